@@ -1,0 +1,83 @@
+using System;
+using System.Collections;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+using UnityEngine;
+
+[Serializable]
+public class ALRANOR_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5 : MonoBehaviour
+{
+    public float aliveTime;
+
+    public int minFrames;
+
+    public Light tlight;
+
+    public ALRANOR_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5()
+    {
+        aliveTime = 0.05F;
+        minFrames = 2;
+    }
+
+    public virtual void Awake()
+    {
+        // Starts hidden; the object shows only when activated from elsewhere.
+        gameObject.SetActive(false);
+    }
+
+    public virtual void ALRANOR_0c1fa610df9fa435fc33370282bfc1b77500a9fe(
+        bool active)
+    {
+        IEnumerator enumerator;
+        // Iterating a Transform yields only its direct children, not deeper descendants.
+        for (enumerator =
+            UnityRuntimeServices.GetEnumerator(gameObject.transform);
+            enumerator.MoveNext();)
+        {
+            var child =
+                (Transform) RuntimeServices.Coerce(enumerator.Current,
+                    typeof (Transform));
+
+            child.gameObject.SetActive(
+                    active);
+
+            UnityRuntimeServices.Update(enumerator,
+                (object) child);
+        }
+    }
+
+    public virtual void Update()
+    {
+        // Unity's implicit bool check on the Light, so an unassigned or destroyed light is skipped
+        // and the countdown still runs.
+        if (tlight)
+            if (ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() ||
+                ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0)
+            {
+                tlight.enabled = false;
+            }
+            else
+            {
+                tlight.enabled = true;
+            }
+
+        aliveTime -= Time.deltaTime;
+
+        minFrames--;
+
+        // Hides only when both limits are spent, so a flash lasts at least minFrames Update calls
+        // even when one frame is longer than the remaining time.
+        if (!(aliveTime > 0) && minFrames <= 0)
+        {
+            gameObject.SetActive(false);
+        }
+    }
+
+    public virtual void Fire(object chainsaw)
+    {
+        // Fire never activates the object; it only resets the countdowns. This visible time
+        // differs from the 0.05 default.
+        aliveTime = 0.075F;
+        minFrames = 2;
+    }
+}

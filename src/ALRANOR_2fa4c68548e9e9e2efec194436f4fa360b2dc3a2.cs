@@ -1,0 +1,336 @@
+using UnityEngine;
+using System;
+
+[Serializable]
+public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehaviour {
+    /// <summary>
+    /// All members here are static, so every field these methods write is shared by all instances
+    /// of this component rather than held per object. The five parameters of this routine are never
+    /// read. The float-to-int casts truncate toward zero: (int)40.0f is 40.
+    /// </summary>
+    static void ALRANOR_f82ed5192abe9befc237e53f567fa1e1778e54cf(object first, object second, object third, object fourth, object fifth) {
+        float valueA = 40.0f;
+        float valueB = -3.75f;
+        ALRANOR_2f127e62fdeebfa979d6fe435cbc380e1367aa2e = 43.25f;
+        ALRANOR_45e1a31c1db5dcf779c29aaa2d9c75ca83551ed6 = (int)valueA;
+        ALRANOR_3ea72c047ad1650cff22d354d5c20137039a49b0 = 161;
+        // The value is doubled before use: if the source holds -56, this gives -112, and the next
+        // line gives 42 - (-112) = 154.
+        ALRANOR_dbb73b4976c2d6e1a72da6fc134509ca30e8e1c7 = ALRANOR_c4b71fcf0917a85ebf84005f7140e3f55918178e + ALRANOR_c4b71fcf0917a85ebf84005f7140e3f55918178e;
+        ALRANOR_7f386735b4ea237386a087af43b5233c682c7002 = (int)(42 - ALRANOR_dbb73b4976c2d6e1a72da6fc134509ca30e8e1c7);
+        ALRANOR_8fbe94d3d504135dbdf914932decf9788b59f719 = 12.75f;
+        // Truncation is toward zero, not floor, so -3.75f becomes -3 rather than -4.
+        ALRANOR_c15019e6c39a79ede1e64320cc363c752d89ec68 = (int)valueB;
+        ALRANOR_c4b71fcf0917a85ebf84005f7140e3f55918178e = ALRANOR_753ea8fef8873021d8db3ba5c5949a5d972e4cbb - ALRANOR_38515f36d9cb34ec6e42d89cea5fa9a39a9b25ae;
+    }
+    /// <summary>
+    /// Resets one player's per-turn values, then releases that player's unit. Every key in the
+    /// collection is rewritten with a value read through one of three getters chosen by key. The
+    /// per-key rewrite, the fixed writes after the loop, the unit release, the slot clearing and
+    /// the final call run in that order.
+    /// </summary>
+    static void ALRANOR_c6d0554ebb013ef1db3c77b23be36d663aa2ffa0(object mpnum) {
+        bool activeFlag = true;
+        float resetValue = 138.75f;
+        float endValue = -48.75f;
+        string key;
+        // The enumerator comes from the UnityScript runtime, so the collection may yield
+        // non-string keys. Line 30 coerces them before any comparison.
+        System.Collections.IEnumerator keyEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)ALRANOR_f00fabe7e5d483f89d22bd31921b836e10c4e245);
+        while (keyEnumerator.MoveNext()) {
+            object current = keyEnumerator.Current;
+            if (!(current is string))
+                current = Boo.Lang.Runtime.RuntimeServices.Coerce(current, typeof(string));
+            key = (string)current;
+            // String == compares by value, and the accessor on the right is called again for every
+            // key.
+            if (key == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()) {
+                ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                                                                key,
+                                                                ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                                                                                  key));
+                // The current key is handed back to the enumerator after each write. The same call
+                // ends all three branches.
+                UnityScript.Lang.UnityRuntimeServices.Update(keyEnumerator,
+                              (object)key);
+                ALRANOR_cc68e28fc31c866604cba9ce78af9d9067d0b673 = (int)(ALRANOR_7f386735b4ea237386a087af43b5233c682c7002 - ALRANOR_c8f33bfac9cc3b33ebe940e2405bab8afb32415e);
+            } else if (key ==
+                       ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7404c94c43f2d193f17cf32b93e56506c79a92ef() ||
+                       key ==
+                       ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b34931c513d9e247240f875911102dc184fac124f() ||
+                       key ==
+                       ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7526eebcdc3c2e1882e671373a52b58ba17ae34f()) {
+                ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                                                                key,
+                                                                ALRANOR_8b7784b65a75e3886023fc2984a27bcaf1e762da(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                                                                                 key));
+                UnityScript.Lang.UnityRuntimeServices.Update(keyEnumerator,
+                              (object)key);
+                ALRANOR_d4a52dbbe1b68eccdada6c2f892c58bd81ae5803 = 48.75f;
+            } else {
+                ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                                                                key,
+                                                                ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                                                                                 key));
+                UnityScript.Lang.UnityRuntimeServices.Update(keyEnumerator,
+                              (object)key);
+                ALRANOR_c4b71fcf0917a85ebf84005f7140e3f55918178e = -56;
+            }
+        }
+        // This runs after the loop, so if the loop also wrote this key, the fixed value 1 wins.
+        ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                                                        ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f71426e509f05f8534c9fe5e5956c888be017565f(), 1);
+        ALRANOR_c15019e6c39a79ede1e64320cc363c752d89ec68 = 80;
+        // This key is rewritten with the default-branch getter whichever branch handled it inside
+        // the loop.
+        ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                                                        ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f(),
+                                                        ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                                                                         ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f()));
+        ALRANOR_c97d85944bdbe4e7bf0ac943b404c83ae7b16aa6 = 49.0f;
+        bool hadUnit = false;
+        bool foundSlot = false;
+        // Unity's overloaded != treats a destroyed object as null, so a unit destroyed earlier
+        // skips the release.
+        if ((UnityEngine.Object)ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                                                       ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()) != (UnityEngine.Object)null) {
+            // This repeats the loop's first-branch write outside the loop, so it happens even when
+            // the collection lacks that key.
+            ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                                                            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f(),
+                                                            ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                                                                              ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()));
+            ((ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)(object)ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                                                                        ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).GetComponent(typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)))
+                .ALRANOR_ffc1c5908fed31f0431f6c797f32f19f2dd885b5(mpnum, (object)false);
+            ALRANOR_dbb73b4976c2d6e1a72da6fc134509ca30e8e1c7 = -65.0f;
+            hadUnit = true;
+            ALRANOR_7a6c807da93865024cbd22d9a5fb13093ec19cab = 39 + ALRANOR_2f127e62fdeebfa979d6fe435cbc380e1367aa2e;
+        }
+        for (int index = 0; index <
+             ((Array)ALRANOR_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3).Length; index++)
+            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator((object)ALRANOR_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3[index],
+                              mpnum) &&
+                ALRANOR_7627e17d2943d3eed74124a16992fa48ae7e3205[index] == activeFlag) {
+                ALRANOR_9ffeb41e0fdd81627395b07dd6f76aa668f2c27b[index] = false;
+                foundSlot = true;
+                ALRANOR_0fe5d9b9ff1e45aa1746e3a78c38720914715ce8 = 127;
+            }
+        // The marker is set to 1 only when a unit was released and at least one active slot was
+        // cleared.
+        if (foundSlot) {
+            if (hadUnit)
+                ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                                                                ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_400cf5323d903bb0ab37eed8dc9a099043ad325cf(), 1);
+        }
+        // (int)138.75f is 138.
+        ALRANOR_1eb7dcba35d0720ed6229e07dbcbe72dfbec795d = (int)resetValue;
+        // This check runs after the marker write above, so when it passes, 2 replaces any 1 set
+        // there.
+        if (ALRANOR_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                                                             ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8ea780f211aa5d78bea74b947836cb4fa8d5d218f()))) {
+            ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                                                            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_400cf5323d903bb0ab37eed8dc9a099043ad325cf(), 2);
+        }
+        // This runs last, after every per-player write and the slot clearing.
+        ALRANOR_02348d454bad03e11d42e1ef463c8154dbef0fb8(mpnum);
+        // (int)-48.75f is -48.
+        ALRANOR_c4b71fcf0917a85ebf84005f7140e3f55918178e = (int)endValue;
+    }
+    static void ALRANOR_fab3a461fc562a79d18121a7a4a55edf53aef8ab(object first, object second, object third, object fourth, object fifth) {
+        float valueA = 71.75f;
+        float valueB = 4.5f;
+        ALRANOR_6ec4bfed2942bff7166987122703bd75e4715d01 = (int)(ALRANOR_dbb73b4976c2d6e1a72da6fc134509ca30e8e1c7 + ALRANOR_71a850fecfba22d00c819b0431a511b9574932db);
+        ALRANOR_0fe5d9b9ff1e45aa1746e3a78c38720914715ce8 = 86 - ALRANOR_caabf2f1fcb4ecf5e7be65fcb83358dfcc2b99b1;
+        ALRANOR_753ea8fef8873021d8db3ba5c5949a5d972e4cbb = (int)valueA;
+        // (int)4.5f is 4. The cast does not round half up.
+        ALRANOR_419b7042f286d7936abeaf3b30cce80cc8914729 = (int)valueB;
+        ALRANOR_140e7f2d364b541b7d1528edc6f41afdeb6971c0 = ALRANOR_45e1a31c1db5dcf779c29aaa2d9c75ca83551ed6 - ALRANOR_0409162092e6b978ed0f41888b4230dba4dbd36d;
+        ALRANOR_4bfde13b59c2a466628b2aa681ac7accfcb2755c = ALRANOR_7a6c807da93865024cbd22d9a5fb13093ec19cab - ALRANOR_1247df8953b163d39ae64c5e27958e54b804429b;
+    }
+    /// <summary>
+    /// Public entry point taking an int player number. It re-arms the player's unit or slot, then
+    /// adjusts a counter.
+    /// </summary>
+    public static void ALRANOR_6103f24ab6168820af710f678eb825fd6955505f(int mpnum) {
+        ALRANOR_16b917d4372b8de2f493a20df2ae9f46d4348e14(mpnum);
+        ALRANOR_1eb7dcba35d0720ed6229e07dbcbe72dfbec795d = (int)(ALRANOR_6ec4bfed2942bff7166987122703bd75e4715d01 - ALRANOR_71a850fecfba22d00c819b0431a511b9574932db);
+    }
+    static void ALRANOR_8d5f42d3e60785a4852d7d5e8069435523fb54d2(object first, object second, object third, object fourth, object fifth) {
+        ALRANOR_2b8106816aa49a9f7f00f1b42a035bacec8df57c = ALRANOR_c97d85944bdbe4e7bf0ac943b404c83ae7b16aa6 + ALRANOR_cc68e28fc31c866604cba9ce78af9d9067d0b673;
+        ALRANOR_8fbe94d3d504135dbdf914932decf9788b59f719 = 96 + ALRANOR_94a23c2beb5ad128bfcd2899728d138a7fed5b01;
+        ALRANOR_1ad559dfbf17268b53ee328f1f70edde5e8e55c9 = 59.25f - ALRANOR_caabf2f1fcb4ecf5e7be65fcb83358dfcc2b99b1;
+        ALRANOR_8fbe94d3d504135dbdf914932decf9788b59f719 = 139;
+    }
+    /// <summary>
+    /// Re-arms a player. If a unit is present, it is stored and told true. Otherwise, a matching
+    /// slot is re-flagged. In both cases, the final call runs.
+    /// </summary>
+    static void ALRANOR_16b917d4372b8de2f493a20df2ae9f46d4348e14(int mpnum) {
+        float slotValue = 36.75f;
+        // The bool conversion on UnityEngine.Object is false for both null and destroyed objects.
+        if ((bool)(UnityEngine.Object)ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(mpnum,
+                     ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f())) {
+            ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(mpnum,
+                                                            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f(),
+                                                            ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(mpnum,
+                                                                        ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()));
+            ((ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)(object)ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(mpnum,
+                            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).GetComponent(typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)))
+                .ALRANOR_ffc1c5908fed31f0431f6c797f32f19f2dd885b5((object)mpnum, (object)true);
+            ALRANOR_c97d85944bdbe4e7bf0ac943b404c83ae7b16aa6 = 66.25f - ALRANOR_c15019e6c39a79ede1e64320cc363c752d89ec68;
+            ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(mpnum,
+                                                            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1d21ac9b4ef30bbce1ad9c8abcb0935908c51165f(), 1);
+            ALRANOR_c8f33bfac9cc3b33ebe940e2405bab8afb32415e = 35.0f;
+        } else if (ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(mpnum,
+                            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f()) > -1
+                   && (bool)(UnityEngine.Object)ALRANOR_4d30ba95a43d9f0d252f84045853aa3b622cf70c[ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(mpnum,
+                                                                       ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f())] && ALRANOR_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3[ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(mpnum,
+                                                                                                                                                                                                                          ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f())] ==
+                   mpnum) {
+            // This sets the slot flag back to true, the reverse of the clearing in the release
+            // routine.
+            ALRANOR_9ffeb41e0fdd81627395b07dd6f76aa668f2c27b[ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(mpnum,
+                                                                 ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f())] = true;
+            ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(mpnum,
+                                                            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1d21ac9b4ef30bbce1ad9c8abcb0935908c51165f(), 1);
+            // (int)36.75f is 36.
+            ALRANOR_1247df8953b163d39ae64c5e27958e54b804429b = (int)slotValue;
+        }
+        // This call runs whether or not either branch matched.
+        ALRANOR_d58d657007f9c9d63c336c7239028f6b6f47587f((object)mpnum);
+        ALRANOR_45e1a31c1db5dcf779c29aaa2d9c75ca83551ed6 = (int)(ALRANOR_45e1a31c1db5dcf779c29aaa2d9c75ca83551ed6 - ALRANOR_71a850fecfba22d00c819b0431a511b9574932db);
+    }
+
+    static void ALRANOR_c5ce1a8cf35ad80928ff8dfd61e561a64e0356c1(object first, object second, object third, object fourth, object fifth) {
+        float valueA = -64.25f;
+        ALRANOR_c15019e6c39a79ede1e64320cc363c752d89ec68 = ALRANOR_6ec4bfed2942bff7166987122703bd75e4715d01 - ALRANOR_94a23c2beb5ad128bfcd2899728d138a7fed5b01;
+        ALRANOR_d57b48db2feccbbb74db0f4fa2b8cd7dff7cdc4a = 112;
+        ALRANOR_23f87a7d174c2c0e935001d3dc3d7967bdf91100 = 156.5f;
+        if (ALRANOR_7a6c807da93865024cbd22d9a5fb13093ec19cab != ALRANOR_45e1a31c1db5dcf779c29aaa2d9c75ca83551ed6) ALRANOR_1ad559dfbf17268b53ee328f1f70edde5e8e55c9 = -22.75f;
+        ALRANOR_796f62b7356880bd122ad82e7542e8a9ccd27a35 = 29.75f - ALRANOR_3c5f97f0e8939856549fe95803d1fcbc5c607274;
+        if (ALRANOR_cc68e28fc31c866604cba9ce78af9d9067d0b673 != ALRANOR_419b7042f286d7936abeaf3b30cce80cc8914729)
+            ALRANOR_419b7042f286d7936abeaf3b30cce80cc8914729 = (int)valueA;
+        // The form !(x > 14) is also true when x is NaN, unlike x <= 14. The same holds for the
+        // negated comparisons below.
+        if (!(ALRANOR_c8f33bfac9cc3b33ebe940e2405bab8afb32415e > 14)) {
+            ALRANOR_0fe5d9b9ff1e45aa1746e3a78c38720914715ce8 = ALRANOR_dbb73b4976c2d6e1a72da6fc134509ca30e8e1c7 - ALRANOR_71a850fecfba22d00c819b0431a511b9574932db;
+            ALRANOR_94a23c2beb5ad128bfcd2899728d138a7fed5b01 = -20;
+            ALRANOR_0fe5d9b9ff1e45aa1746e3a78c38720914715ce8 = 26 + ALRANOR_38515f36d9cb34ec6e42d89cea5fa9a39a9b25ae;
+        }
+        ALRANOR_24ff2f183d5ff4c87be600d13ea964fe46ef5cb6 = 12.25f;
+    }
+
+    /// <summary>
+    /// Public entry point taking a boxed player number. It appends the number to the history
+    /// buffer.
+    /// </summary>
+    public static void ALRANOR_6230e503109af3eb964c133d21a49c0d9460b237(object mpnum) {
+        ALRANOR_a581ecebca5061b2635e9c745b39ed143edafeb2(mpnum);
+        ALRANOR_8fbe94d3d504135dbdf914932decf9788b59f719 = 11 - ALRANOR_7f386735b4ea237386a087af43b5233c682c7002;
+    }
+    static void
+        ALRANOR_5b249c4cdf7c0fa237353bb4f7e009cd8dd51d00(object first, object second, object third, object fourth, object fifth) {
+        // If either operand is NaN, the comparison is false and the block runs.
+        if (!(ALRANOR_d57b48db2feccbbb74db0f4fa2b8cd7dff7cdc4a >= ALRANOR_24ff2f183d5ff4c87be600d13ea964fe46ef5cb6)) {
+            ALRANOR_2f127e62fdeebfa979d6fe435cbc380e1367aa2e = ALRANOR_0409162092e6b978ed0f41888b4230dba4dbd36d -
+                                                              ALRANOR_ce47260e4664eebb0638b767438bde852655d6a6;
+            ALRANOR_753ea8fef8873021d8db3ba5c5949a5d972e4cbb = (int)(34 - ALRANOR_b7f89bc490c2360a474eb6bf4a356d0c09165ee9);
+        }
+        ALRANOR_c4b71fcf0917a85ebf84005f7140e3f55918178e = 99 - ALRANOR_419b7042f286d7936abeaf3b30cce80cc8914729;
+        ALRANOR_7a6c807da93865024cbd22d9a5fb13093ec19cab = 98;
+        ALRANOR_1eb7dcba35d0720ed6229e07dbcbe72dfbec795d = (int)(ALRANOR_2f127e62fdeebfa979d6fe435cbc380e1367aa2e + ALRANOR_2000a5e4be3f6883e424f323b55dbb96f2635216);
+        if (!(ALRANOR_46270b2557f3d54887cc56f7870e5edc6abf1d8e < 67.25f)) {
+            ALRANOR_796f62b7356880bd122ad82e7542e8a9ccd27a35 = ALRANOR_dbe81777cb8fa6a0655e06d10d770e9aa9f5b331 +
+                                                              ALRANOR_753ea8fef8873021d8db3ba5c5949a5d972e4cbb;
+            // This reflects the value around 76.25: 70 becomes 6.25.
+            ALRANOR_46270b2557f3d54887cc56f7870e5edc6abf1d8e = 76.25f - ALRANOR_46270b2557f3d54887cc56f7870e5edc6abf1d8e;
+        }
+        if (ALRANOR_1eb7dcba35d0720ed6229e07dbcbe72dfbec795d <= ALRANOR_2000a5e4be3f6883e424f323b55dbb96f2635216) {
+            ALRANOR_1ad559dfbf17268b53ee328f1f70edde5e8e55c9 = ALRANOR_46270b2557f3d54887cc56f7870e5edc6abf1d8e +
+                                                              ALRANOR_d4a52dbbe1b68eccdada6c2f892c58bd81ae5803;
+            ALRANOR_0409162092e6b978ed0f41888b4230dba4dbd36d = 125;
+            ALRANOR_796f62b7356880bd122ad82e7542e8a9ccd27a35 = 144.25f;
+        }
+        if (ALRANOR_d4a52dbbe1b68eccdada6c2f892c58bd81ae5803 == 18) {
+            ALRANOR_796f62b7356880bd122ad82e7542e8a9ccd27a35 = 51.25f;
+            ALRANOR_796f62b7356880bd122ad82e7542e8a9ccd27a35 = ALRANOR_c97d85944bdbe4e7bf0ac943b404c83ae7b16aa6 -
+                                                              ALRANOR_c4b71fcf0917a85ebf84005f7140e3f55918178e;
+        }
+        ALRANOR_796f62b7356880bd122ad82e7542e8a9ccd27a35 = 2;
+        if (!(ALRANOR_2b8106816aa49a9f7f00f1b42a035bacec8df57c <= 43.25f))
+            ALRANOR_2f127e62fdeebfa979d6fe435cbc380e1367aa2e = 20 - ALRANOR_d4a52dbbe1b68eccdada6c2f892c58bd81ae5803;
+        ALRANOR_cc68e28fc31c866604cba9ce78af9d9067d0b673 = (int)(ALRANOR_d4a52dbbe1b68eccdada6c2f892c58bd81ae5803 - ALRANOR_1eb7dcba35d0720ed6229e07dbcbe72dfbec795d);
+    }
+    /// <summary>
+    /// Fixed-size rotating history of player numbers. The array needs at least 50 elements. The
+    /// 51st call overwrites the oldest entry at index 0.
+    /// </summary>
+    static void ALRANOR_a581ecebca5061b2635e9c745b39ed143edafeb2(object mpnum) {
+        // The write comes before the increment, so the index always names the next slot to fill.
+        ALRANOR_861294c4426b026d7b9e61b92d4f4ce2fdccd76d[ALRANOR_515d90cd86eac91221a2dc02c3d01843fe92d0b6] =
+            Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum);
+        ALRANOR_3c5f97f0e8939856549fe95803d1fcbc5c607274 = -57.75f;
+        ALRANOR_515d90cd86eac91221a2dc02c3d01843fe92d0b6++;
+        ALRANOR_7f386735b4ea237386a087af43b5233c682c7002 = -59;
+        // Indices run from 0 to 49. When the index reaches 49, the value is written there, the
+        // index becomes 50, and it resets to 0.
+        if (ALRANOR_515d90cd86eac91221a2dc02c3d01843fe92d0b6 > 49) ALRANOR_515d90cd86eac91221a2dc02c3d01843fe92d0b6 = 0;
+    }
+    static void ALRANOR_ca4fbbb21286d268f5826fed47b2ad4f1b9de1ae(object first, object second, object third, object fourth, object fifth) {
+        float valueA = 124.75f;
+        float valueB = 63.0f;
+        if (ALRANOR_ce47260e4664eebb0638b767438bde852655d6a6 != ALRANOR_753ea8fef8873021d8db3ba5c5949a5d972e4cbb) {
+            // (int)124.75f is 124.
+            ALRANOR_3ea72c047ad1650cff22d354d5c20137039a49b0 = (int)valueA;
+            ALRANOR_0409162092e6b978ed0f41888b4230dba4dbd36d = 73;
+            ALRANOR_3ea72c047ad1650cff22d354d5c20137039a49b0 = (int)(ALRANOR_cc68e28fc31c866604cba9ce78af9d9067d0b673 -
+                                                                    ALRANOR_23f87a7d174c2c0e935001d3dc3d7967bdf91100);
+            ALRANOR_24ff2f183d5ff4c87be600d13ea964fe46ef5cb6 = -4.0f;
+        }
+        if (!(ALRANOR_c97d85944bdbe4e7bf0ac943b404c83ae7b16aa6 < ALRANOR_1247df8953b163d39ae64c5e27958e54b804429b)) {
+            ALRANOR_0409162092e6b978ed0f41888b4230dba4dbd36d = (int)(ALRANOR_140e7f2d364b541b7d1528edc6f41afdeb6971c0 -
+                                                                    ALRANOR_753ea8fef8873021d8db3ba5c5949a5d972e4cbb);
+            ALRANOR_45e1a31c1db5dcf779c29aaa2d9c75ca83551ed6 = -5;
+        }
+        ALRANOR_4bfde13b59c2a466628b2aa681ac7accfcb2755c = 71;
+        ALRANOR_71a850fecfba22d00c819b0431a511b9574932db = 37;
+        if (ALRANOR_7f386735b4ea237386a087af43b5233c682c7002 != ALRANOR_38515f36d9cb34ec6e42d89cea5fa9a39a9b25ae)
+            ALRANOR_45e1a31c1db5dcf779c29aaa2d9c75ca83551ed6 = (int)valueB;
+        ALRANOR_3ea72c047ad1650cff22d354d5c20137039a49b0 = (int)(ALRANOR_2f127e62fdeebfa979d6fe435cbc380e1367aa2e - ALRANOR_23f87a7d174c2c0e935001d3dc3d7967bdf91100);
+    }
+    /// <summary>
+    /// Public entry point taking a boxed player number. It forwards it and then recomputes a
+    /// counter.
+    /// </summary>
+    public static void ALRANOR_49d0d27a5a0d7146207364f8f2aa4c86e94da45e(object mpnum) {
+        ALRANOR_bc79645534f8cd2891d1b3c3a06f65a3f8f3c886(mpnum);
+        ALRANOR_cc68e28fc31c866604cba9ce78af9d9067d0b673 = (int)(63.5f - ALRANOR_140e7f2d364b541b7d1528edc6f41afdeb6971c0);
+    }
+    static void ALRANOR_d98556fa2e9924e29d28be35f9bd4cf51d72c8fc(object first, object second, object third, object fourth, object fifth) {
+        ALRANOR_0fe5d9b9ff1e45aa1746e3a78c38720914715ce8 = 95 - ALRANOR_7a6c807da93865024cbd22d9a5fb13093ec19cab;
+        ALRANOR_753ea8fef8873021d8db3ba5c5949a5d972e4cbb = (int)(ALRANOR_796f62b7356880bd122ad82e7542e8a9ccd27a35 - ALRANOR_d4a52dbbe1b68eccdada6c2f892c58bd81ae5803);
+        ALRANOR_71a850fecfba22d00c819b0431a511b9574932db = 20;
+        ALRANOR_6ec4bfed2942bff7166987122703bd75e4715d01 = ALRANOR_c4b71fcf0917a85ebf84005f7140e3f55918178e + ALRANOR_0409162092e6b978ed0f41888b4230dba4dbd36d;
+        ALRANOR_dbe81777cb8fa6a0655e06d10d770e9aa9f5b331 = ALRANOR_b7f89bc490c2360a474eb6bf4a356d0c09165ee9 -
+                                                           ALRANOR_f3620a6e14d800ba350c3a0bcc24ccd30a52327c;
+        if (!(ALRANOR_796f62b7356880bd122ad82e7542e8a9ccd27a35 >= ALRANOR_24ff2f183d5ff4c87be600d13ea964fe46ef5cb6)) {
+            ALRANOR_ce47260e4664eebb0638b767438bde852655d6a6 =
+                (int)(ALRANOR_23f87a7d174c2c0e935001d3dc3d7967bdf91100 - ALRANOR_7a6c807da93865024cbd22d9a5fb13093ec19cab);
+            ALRANOR_23f87a7d174c2c0e935001d3dc3d7967bdf91100 =
+                ALRANOR_2000a5e4be3f6883e424f323b55dbb96f2635216 + ALRANOR_c4b71fcf0917a85ebf84005f7140e3f55918178e;
+        }
+        ALRANOR_796f62b7356880bd122ad82e7542e8a9ccd27a35 =
+            ALRANOR_24ff2f183d5ff4c87be600d13ea964fe46ef5cb6 + ALRANOR_c15019e6c39a79ede1e64320cc363c752d89ec68;
+        if (!(ALRANOR_dbb73b4976c2d6e1a72da6fc134509ca30e8e1c7 >= ALRANOR_c4b71fcf0917a85ebf84005f7140e3f55918178e))
+            ALRANOR_796f62b7356880bd122ad82e7542e8a9ccd27a35 =
+                ALRANOR_cc68e28fc31c866604cba9ce78af9d9067d0b673 + ALRANOR_7f386735b4ea237386a087af43b5233c682c7002;
+        ALRANOR_0409162092e6b978ed0f41888b4230dba4dbd36d = 113;
+        ALRANOR_bd012af0bfee827621afb0c7fb3a31e5c8f754fd = (int)(66 - ALRANOR_23f87a7d174c2c0e935001d3dc3d7967bdf91100);
+        // 8.5f is exactly representable, so this matches only a value that is exactly 8.5. One
+        // that drifted through arithmetic would miss.
+        if (ALRANOR_2f127e62fdeebfa979d6fe435cbc380e1367aa2e == 8.5f)
+            ALRANOR_45e1a31c1db5dcf779c29aaa2d9c75ca83551ed6 =
+                (int)(ALRANOR_7a6c807da93865024cbd22d9a5fb13093ec19cab + ALRANOR_45e1a31c1db5dcf779c29aaa2d9c75ca83551ed6);
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using System.Reflection;
+using UnityEngine;
+using UnityScript.Lang;
+
+[Serializable]
+public partial class ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2 : MonoBehaviour
+{
+    [Obfuscation(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]
+    public bool cCall = false;
+
+    /// <summary>
+    /// aRad and vRad default to 1, so a prefab without inspector values gets a unit radius rather
+    /// than zero.
+    /// </summary>
+    public float aRad = 1f;
+
+    public float vRad = 1f;
+
+    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx = null;
+
+    public ParticleEmitter vEm = null;
+
+    public Transform animationTorso = null;
+
+    /// <summary>
+    /// NonSerialized fields are not saved with the scene or prefab, so each instance starts at
+    /// these initial values and must be set at runtime.
+    /// </summary>
+    [NonSerialized]
+    public float explosionDelayTime = 0f;
+
+    [NonSerialized]
+    public float explosionDamage = 0f;
+
+    [NonSerialized]
+    public int willGrantExp = 0;
+
+    [NonSerialized]
+    public float explosionRange = 0f;
+
+    [NonSerialized]
+    public int doHitTimes = 0;
+
+    [NonSerialized]
+    public int explodeNum = 0;
+
+    [NonSerialized]
+    public float lightIntensity = 0f;
+
+    [NonSerialized]
+    public int memberID = 0;
+
+    [NonSerialized]
+    public int playerNum = 0;
+
+    [NonSerialized]
+    public int pvpStatus = 0;
+
+    /// <summary>
+    /// Each instance creates its own lists here, so target lists start empty and are never shared
+    /// between explosions.
+    /// </summary>
+    [NonSerialized]
+    private UnityScript.Lang.Array affectedTargets = new UnityScript.Lang.Array();
+
+    private UnityScript.Lang.Array pendingTargets = new UnityScript.Lang.Array();
+}

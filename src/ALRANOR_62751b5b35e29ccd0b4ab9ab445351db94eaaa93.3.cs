@@ -1,0 +1,85 @@
+public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngine.MonoBehaviour {
+    public virtual System.Collections.IEnumerator TickLoop(object temp, object extra) {
+        for (; ; ) {
+            yield return new UnityEngine.WaitForSeconds(0.1f);
+            if (PlayerState.gameStarted == 1 && PlayerState.playerLoaded == 1 && PlayerState.playerDead == 0) {
+                PlayerState.UpdateTick();
+            }
+            // Cleared every 0.1 s even when the tick was skipped, so a pending flag never stays
+            // set while the player is dead or not loaded.
+            PlayerState.tickPending = false;
+        }
+    }
+    public virtual System.Collections.IEnumerator HungerLoop(object temp, object extra) {
+        for (; ; ) {
+            yield return new UnityEngine.WaitForSeconds(120f);
+            // Hunger is skipped entirely while the immortal value parses to 1 or more.
+            if (UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.GetValue(PrefKeys.ImmortalKey())) < 1 && PlayerState.gameStarted == 1 && PlayerState.playerLoaded == 1 && PlayerState.playerDead == 0) {
+                int food = UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.GetValue(PrefKeys.FoodKey())) - 1;
+                // Food only goes below zero when it was already empty; that costs one damage and
+                // food stays clamped at 0.
+                if (food < 0) {
+                    PlayerState.TakeDamage(1, true, 0, 0, string.Empty);
+                    food = 0;
+                }
+                SecurePrefs.SetValue(PrefKeys.FoodKey(), food);
+                StatsDisplay.RefreshFood();
+                if (GameUIManager.instance != null) {
+                    GameUIManager.instance.playerStatusBarsUI.UpdateFoodBar();
+                }
+            }
+        }
+    }
+    public virtual System.Collections.IEnumerator ManaRegenLoop(object temp, object extra) {
+        for (; ; ) {
+            // While mpSpeed is zero or negative, the interval is re-read from config every 0.2 s;
+            // premium overrides boost, which overrides the base rate. Once positive, it is never
+            // re-read here.
+            if (!(mpSpeed > 0)) {
+                yield return new UnityEngine.WaitForSeconds(0.2f);
+                mpSpeed = UnityScript.Lang.UnityBuiltins.parseFloat(GameConfig.GetValue(PrefKeys.ManaRegenSpeedKey()));
+                if (PlayerFlags.hasManaBoost) {
+                    mpSpeed = UnityScript.Lang.UnityBuiltins.parseFloat(GameConfig.GetValue(PrefKeys.ManaRegenSpeedBoostKey()));
+                }
+                if (PlayerFlags.hasPremium) {
+                    mpSpeed = UnityScript.Lang.UnityBuiltins.parseFloat(GameConfig.GetValue(PrefKeys.ManaRegenSpeedPremiumKey()));
+                }
+            } else {
+                // mpSpeed is the wait in seconds between regen steps, so a smaller configured
+                // value regenerates faster.
+                yield return new UnityEngine.WaitForSeconds(mpSpeed);
+            }
+            if (!PlayerFlags.manaRegenBlocked) PlayerState.RegenerateMana();
+            // Rand(1, 5) == 1 fires idle effects on roughly one regen step in four or five,
+            // depending on whether the upper bound is inclusive.
+            if (RandomUtil.Rand(1, 5) == 1) IdleEffects.Trigger();
+        }
+    }
+    public virtual System.Collections.IEnumerator BoostsLoop(object temp, object extra) {
+        for (; ; ) {
+            yield return new UnityEngine.WaitForSeconds(5f);
+            if (UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.GetValue(PrefKeys.ImmortalKey())) < 1 && PlayerState.gameStarted == 1 && PlayerState.playerLoaded == 1 && PlayerState.playerDead == 0) {
+                if (GameUIManager.instance != null) {
+                    GameUIManager.instance.playerBoostsUI.UpdateBoosts();
+                    GameUIManager.instance.playerCharacterInfoUI.UpdateBoostInfo();
+                }
+                StatsDisplay.RefreshBoosts();
+            }
+        }
+    }
+    public virtual System.Collections.IEnumerator CharacterInfoLoop(object temp, object extra) {
+        for (; ; ) {
+            yield return new UnityEngine.WaitForSeconds(0.3f);
+            // Unlike the other loops, this refresh keeps running while the player is dead.
+            if (PlayerState.gameStarted == 1 && PlayerState.playerLoaded == 1) {
+                StatsDisplay.RefreshCharacter();
+                if (GameUIManager.instance != null) {
+                    GameUIManager.instance.playerCharacterInfoUI.UpdateStats();
+                    GameUIManager.instance.playerCharacterInfoUI.UpdateEquipment();
+                }
+            }
+        }
+    }
+    public virtual void Setup() {
+    }
+}

@@ -1,0 +1,137 @@
+using UnityEngine;
+
+public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBehaviour {
+    /// <summary>
+    /// Removes this object's entry from the shared registry keyed by instance ID, so the registry
+    /// keeps no reference to a destroyed player.
+    /// </summary>
+    public virtual void OnDestroy() {
+        if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_2db26310aa26700b0e2d7764df16636ae1c6d68a.ContainsKey(this.gameObject.GetInstanceID())) ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_2db26310aa26700b0e2d7764df16636ae1c6d68a.Remove(this.gameObject.GetInstanceID());
+    }
+    public virtual void Update() {
+        ALRANOR_80038e6a713b097eef8f15cd7a93b0d28651a09e();
+        ALRANOR_a61465fbbb1dbf9b93fa173bce2614253fe6f163 = 89;
+    }
+    public virtual string ALRANOR_5745cdaa464a4e1f91ee50f034d3d1d73a8afbd8() => ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221;
+    public virtual System.Collections.Generic.Dictionary<string, string> ALRANOR_f1111ba207e61df340650b6a7e613d51ae568529() => ALRANOR_83ba97bc8c6a14b95e4d336eb946012552f5c960;
+    public virtual void ALRANOR_bfa4bd4b56f9e917ee2d31f1bcfadf8eb73edf67() {
+        // Clearing first means an early return on a missing index leaves the map empty rather than
+        // holding stale settings.
+        ALRANOR_83ba97bc8c6a14b95e4d336eb946012552f5c960.Clear();
+        ALRANOR_644dd96ae3736cb97bc148443117ce6568e654c3 = 34.5f;
+        int settingsIndex = ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_31abc885d6efb8d7bbbe03f1bc91c09e71d02646(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_43d88254e59e2fd54368ad8fbeb40fb006d86789f())));
+        // A lookup result of -1 means no settings entry exists for this player, so nothing is
+        // parsed.
+        if (settingsIndex == -1) return;
+        string settingsText = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b4d5bd40b23197d13b10c7826a0c7a34e3ad7b1bf(), settingsIndex.ToString(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_57182dbaf4ab6f9e466dee0949633046bc5163f1f()));
+        // Text equal to the empty marker returned by the helper means the player has no saved
+        // settings.
+        if (settingsText != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf()) {
+            // Entries are separated by commas and each entry must be key=value; the parsed map is
+            // rebuilt from scratch on every call.
+            string[] pairs = settingsText.Split(new char[] { "," [0] });
+            for (int i = 0; i < pairs.Length; i++) {
+                // An entry with no '=' or with more than one '=' is skipped, so a value can never
+                // itself contain '='.
+                string[] pair = pairs[i].Split(new char[] { "=" [0] });
+                if (pair.Length != 2) {
+                    continue;
+                }
+                // Keys and values are trimmed before conversion, and a repeated key overwrites the
+                // earlier entry, so the last occurrence wins.
+                ALRANOR_83ba97bc8c6a14b95e4d336eb946012552f5c960[ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(pair[0].Trim())] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(pair[1].Trim());
+                ALRANOR_c31cbe928e60a5c107df340bf31ff4fc5826841e = 31 - ALRANOR_ce6c49127e5dc1d0e5aa78545d09384f56a5fa19;
+            }
+        }
+    }
+    /// <summary>
+    /// Runs every frame from Update and once from Awake, so lights are correct before the first
+    /// frame.
+    /// </summary>
+    public virtual void ALRANOR_80038e6a713b097eef8f15cd7a93b0d28651a09e() {
+        bool active = true;
+        // Lights turn on only when this condition holds and the local flag is false; otherwise all
+        // three are turned off.
+        if ((!ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() || ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_81b5ac91140715b5ec1818da7c67805dcb04bd82()) && !ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e) {
+            // Each light is null-checked and only toggled when its state differs, so SetActive is
+            // not called every frame for no change.
+            if (sL && !sL.activeSelf) sL.SetActive(true);
+            if (mFL && !mFL.activeSelf) mFL.SetActive(true);
+            if (fFL && !fFL.activeSelf) fFL.SetActive(true);
+        } else {
+            if (sL && sL.activeSelf == active) sL.SetActive(false);
+            if (mFL && mFL.activeSelf == active) mFL.SetActive(false);
+            if (fFL && fFL.activeSelf == active) fFL.SetActive(false);
+        }
+        // This second check runs after the first and can switch the main and secondary lights off
+        // again even if the block above turned them on; the third light is left as set above.
+        if (!ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_00d6560b95155f99e9bfcf0ab76a84b3e9be2a1c || ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0 || ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 1) {
+            if (mFL && mFL.activeSelf == active) mFL.SetActive(false);
+            if (sL && sL.activeSelf == active) sL.SetActive(false);
+        }
+    }
+    /// <summary>
+    /// Receives the PvP status as an untyped object, as passed through the Boo runtime.
+    /// </summary>
+    public virtual void ALRANOR_340d335ba72944cce9cb7f985162cfec20b433ab(object temp) {
+        // The argument must be a boxed int; unboxing a value of another type throws.
+        pvpStatus = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(temp);
+        ALRANOR_ccc04af00cc059b6e7fc3ba0db52e317f3563a8c = 86.75f;
+    }
+    public virtual void Awake() {
+        float firstValue = 120f;
+        int zeroValue = 0;
+        float secondValue = 65.25f;
+        float thirdValue = -43f;
+        // In the wDbg setup the player number is chosen from the object's name, and the rest of
+        // the setup below is skipped.
+        if (wDbg) {
+            if (this.gameObject.name == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_478d2e418167000ac2c6dcac8de220bb01e309a4f()) playerNum = 97; else if (this.gameObject.name == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4ffcf85c127f82c0770f5ee8d0bed29b660b660ff()) playerNum = 98;
+            ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_42d20aa7008522dcc94bdafc96c19dc9a0bc5a5ef();
+            ALRANOR_df87a51558e1bfd432216a94bdac75826713aaea = -3.25f;
+        }
+        if (!wDbg) {
+            // Find returns null when the named child is absent, so this line throws unless the
+            // prefab has that child.
+            ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 = this.transform.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).gameObject;
+            ALRANOR_c041c0381e22930ac2e1ee53c4735ab66fd109bb = 17.75f;
+            ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950 = ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.gameObject.GetComponent<AudioSource>();
+            ALRANOR_d0d12e3cd5c9addc417fe63724854025fa1bec6e = (int) (ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc + ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb);
+            // The manifest and multiplayer links come from the shared instance, which must exist
+            // before this Awake runs.
+            ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest;
+            ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc = ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f + ALRANOR_64e795b09ef03f7ddbf904317e33bc5287c44733;
+            ALRANOR_6ce135db3a1699c1fc60555d13a8735efdeb81c0 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
+            ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb = (int) firstValue;
+            ALRANOR_80038e6a713b097eef8f15cd7a93b0d28651a09e();
+            ALRANOR_a61465fbbb1dbf9b93fa173bce2614253fe6f163 = zeroValue;
+        }
+        // pSB is optional; its collider is cached only when it is assigned.
+        if (pSB) ALRANOR_f339ce56f1a9c00cc89e2f8b8ef42bccb8c6a227 = pSB.GetComponent<Collider>();
+        ALRANOR_77d1f2fdb778ddc46d594d3341669bb59129af4f = this.gameObject.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        ALRANOR_3bca62c07a67783c7a1cdfa2e76e8ba10beb7031 = ALRANOR_85ce0f6df83456d33dd422fef8d9b6b13e0aab0b - ALRANOR_3bca62c07a67783c7a1cdfa2e76e8ba10beb7031;
+        ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570 = this.gameObject.GetComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>();
+        ALRANOR_3bca62c07a67783c7a1cdfa2e76e8ba10beb7031 = (int) (21.75f + ALRANOR_6aa6a1f90c5230020217b850afe4825463654e95);
+        ALRANOR_ee67ccb8cc97bca96fba390aa9d85adbe166134b = this.gameObject.GetComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>();
+        ALRANOR_ccc04af00cc059b6e7fc3ba0db52e317f3563a8c = 10.25f;
+        ALRANOR_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4 = this.gameObject.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb = 54 + ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd;
+        ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372 = this.gameObject.GetComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
+        ALRANOR_2aa306b7d66d635bb2edac46d37cc52aae96f5ae = (int) (92 - ALRANOR_ccc04af00cc059b6e7fc3ba0db52e317f3563a8c);
+        ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79 = this.gameObject.GetComponent<ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443>();
+        ALRANOR_ccc04af00cc059b6e7fc3ba0db52e317f3563a8c = -47.75f;
+        ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389 = this.gameObject.GetComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        ALRANOR_c31cbe928e60a5c107df340bf31ff4fc5826841e = (int) secondValue;
+        ALRANOR_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62 = this.gameObject.GetComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
+        ALRANOR_2aa306b7d66d635bb2edac46d37cc52aae96f5ae = (int) thirdValue;
+        // The Rigidbody must be on this object, because its mass is changed at the end of Awake.
+        ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3 = this.gameObject.GetComponent<Rigidbody>();
+        ALRANOR_90320cb7b6a687a0ee8ff65c7e55e161a9a79b18 = -92;
+        playerCollider = this.gameObject.GetComponent<Collider>();
+        ALRANOR_2aa306b7d66d635bb2edac46d37cc52aae96f5ae = (int) (ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f - ALRANOR_90320cb7b6a687a0ee8ff65c7e55e161a9a79b18);
+        // Scales the existing mass, so a body of mass 2 becomes 10; running this again would
+        // multiply the mass again.
+        ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.mass = ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.mass * 5;
+        ALRANOR_db6f85af8d6ef52e09c07eb106098b74363c85bd = -11.75f;
+    }
+}

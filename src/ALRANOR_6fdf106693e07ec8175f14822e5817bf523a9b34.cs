@@ -1,0 +1,275 @@
+using UnityEngine;
+using Boo.Lang.Runtime;
+
+public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBehaviour
+{
+    public static void ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(int playerNum)
+    {
+        // The call passes false for the second argument before updating the counter. The counter
+        // is set to 15 above the other counter's current value.
+        ALRANOR_71e46c5c301e7fac7641e3b016a2d0aefebfb830(playerNum, false);
+        ALRANOR_aefc472f77333e555c16c8f5e9e366ced9ff3d37 = 15 + ALRANOR_6416f5748ad30fc23cdc3435433451da61be4ec7;
+    }
+
+    private static void AdjustCounters(object first, object second, object third, object fourth, object fifth)
+    {
+        if (ALRANOR_68448fa40b519b57efa3d171497de4e3d84f2d34 > 89.75f)
+        {
+            ALRANOR_20235545244ffe63fd9729cdd0a3d400a3760cbc = (int)(ALRANOR_3ddf4ee58a3fd35bdbc640c6a30636332e81ded5 - ALRANOR_7e5cfa0a3aed07eb89ba7ea8b1e58f54c0773bb4);
+            // This reads the counter before the next line overwrites it. Swapping the two lines
+            // would use the new sum instead.
+            ALRANOR_cefac79b58890ed75ff5defd5a9f59ae05e0dcea = ALRANOR_5c0f3f90382500c2f7d3318da8d3818941ce963e - ALRANOR_6416f5748ad30fc23cdc3435433451da61be4ec7;
+            ALRANOR_6416f5748ad30fc23cdc3435433451da61be4ec7 = (int)(ALRANOR_57ae0f627ea3499090b0265e534776cd657f9817 + ALRANOR_c1a75cb7c54e4af07b8b9ec5e2d04e37687dc58a);
+        }
+
+        ALRANOR_e6e20f5add1bc551c4654501ffab6311a404fd57 = ALRANOR_64a0317932c55995dccea4f0c705c0914664275e - ALRANOR_35be5d02a818ae4c22597bf3c67f869218aa3c7b;
+        ALRANOR_8c247a23058ec909ae722cd7a8e59e7322df3fb5 = 10;
+        ALRANOR_f594305befe165083f85ff5724b9becb69d8257c = -18.75f;
+        // This adds to the 10 assigned just above, so the result is 10 plus the other counter.
+        ALRANOR_8c247a23058ec909ae722cd7a8e59e7322df3fb5 += ALRANOR_64a0317932c55995dccea4f0c705c0914664275e;
+    }
+
+    public static void ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(int playerNum)
+    {
+        ALRANOR_71e46c5c301e7fac7641e3b016a2d0aefebfb830(playerNum, false);
+        ALRANOR_2069f8c1f4497884da60842bae1636bba0c83eeb = 36;
+    }
+
+    private static void UpdateOffsets(object first, object second, object third, object fourth, object fifth)
+    {
+        var firstValue = 22.5f;
+        var secondValue = 144.75f;
+        // Casting to int truncates toward zero, giving 22 here and 144 on the next line.
+        ALRANOR_ca1654e301dd0130bc069e5412b212c3a669d7e9 = (int)firstValue;
+        ALRANOR_886393519170a60c5e8d61727a64b78a373a3ec1 = (int)secondValue;
+
+        if (ALRANOR_ca1654e301dd0130bc069e5412b212c3a669d7e9 != ALRANOR_65e2104ad32176ae05a94397173b63cfad4d0650)
+        {
+            ALRANOR_64a0317932c55995dccea4f0c705c0914664275e = 45 - ALRANOR_ea2377367bb06974f6c7b58ccbad57d9f91bfeef;
+            ALRANOR_4aa630a1aaa6c6bd718eca29b053a6828c4f72b1 = (int)(ALRANOR_e0df0d7522de51c21695477a9cbff00dbd8f5fe6 + ALRANOR_b54db035926815ce07e7c488f878648876f384f9);
+            ALRANOR_c1a75cb7c54e4af07b8b9ec5e2d04e37687dc58a = -81;
+        }
+
+        if (ALRANOR_e0df0d7522de51c21695477a9cbff00dbd8f5fe6 == ALRANOR_65e2104ad32176ae05a94397173b63cfad4d0650) ALRANOR_3f1d8f7527630f1617da790abd1a3e5827de60d2 = ALRANOR_3ddf4ee58a3fd35bdbc640c6a30636332e81ded5 + ALRANOR_cefac79b58890ed75ff5defd5a9f59ae05e0dcea;
+    }
+
+    public static void ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(int playerNum)
+    {
+        ReportStuckOutOfBounds(playerNum, false);
+        ALRANOR_8c247a23058ec909ae722cd7a8e59e7322df3fb5 = ALRANOR_35be5d02a818ae4c22597bf3c67f869218aa3c7b + ALRANOR_886393519170a60c5e8d61727a64b78a373a3ec1;
+    }
+
+    private static void RecomputeOffsets(object first, object second, object third, object fourth, object fifth)
+    {
+        var firstValue = 7;
+        var secondValue = -30;
+        var thirdValue = -18;
+        ALRANOR_5c0f3f90382500c2f7d3318da8d3818941ce963e = 46 + ALRANOR_1d279eb90d7c24e9f4d75b3671148acaa9a33135;
+        ALRANOR_bb2e7d0c7ae01b5456d1e65d8d57319691b1414e = (int)(ALRANOR_886393519170a60c5e8d61727a64b78a373a3ec1 - ALRANOR_74af8a94f125827e23e8165b608e8d1c9a9b11f0);
+        ALRANOR_f594305befe165083f85ff5724b9becb69d8257c = -26.5f;
+        ALRANOR_aefc472f77333e555c16c8f5e9e366ced9ff3d37 = ALRANOR_1597a438f3ea4cc967e13ed54c21347924ecdb47 + ALRANOR_f594305befe165083f85ff5724b9becb69d8257c;
+
+        if (ALRANOR_e0df0d7522de51c21695477a9cbff00dbd8f5fe6 == 15)
+        {
+            ALRANOR_6416f5748ad30fc23cdc3435433451da61be4ec7 = 55 - ALRANOR_8c247a23058ec909ae722cd7a8e59e7322df3fb5;
+            ALRANOR_d0fcdd7327aed67449733f0b08c7a1d7e979545d = -3.5f;
+            ALRANOR_c1a75cb7c54e4af07b8b9ec5e2d04e37687dc58a = ALRANOR_9de7d40c892454ca0e6a3f06a65dd952e27b89fd - ALRANOR_bb2e7d0c7ae01b5456d1e65d8d57319691b1414e;
+        }
+
+        ALRANOR_35be5d02a818ae4c22597bf3c67f869218aa3c7b = (int)(23 - ALRANOR_57ae0f627ea3499090b0265e534776cd657f9817);
+        ALRANOR_ea2377367bb06974f6c7b58ccbad57d9f91bfeef = (int)firstValue;
+
+        if (ALRANOR_cefac79b58890ed75ff5defd5a9f59ae05e0dcea > ALRANOR_8c5bb94a0006182d28eead5153f37a0ab4c04b19)
+        {
+            ALRANOR_9de7d40c892454ca0e6a3f06a65dd952e27b89fd = 80.75f + ALRANOR_48a16bf5fd30e2c78deab11e15ee48306c9750de;
+            ALRANOR_3f1d8f7527630f1617da790abd1a3e5827de60d2 = ALRANOR_ca1654e301dd0130bc069e5412b212c3a669d7e9 + ALRANOR_de2b0c20cc351afa2344c244401c36005d9c804c;
+        }
+
+        ALRANOR_de2b0c20cc351afa2344c244401c36005d9c804c = (int)secondValue;
+
+        if (ALRANOR_b54db035926815ce07e7c488f878648876f384f9 >= ALRANOR_8462544e09cb40bb39990093e4bedc813e2c8fca)
+        {
+            ALRANOR_48a16bf5fd30e2c78deab11e15ee48306c9750de = -83.5f;
+            ALRANOR_cefac79b58890ed75ff5defd5a9f59ae05e0dcea = -45.5f;
+        }
+
+        ALRANOR_e9c0b90955eea4293418fd1df9293bf716d80a14 = (int)thirdValue;
+    }
+
+    /// <summary>
+    /// wDbg is passed through unchanged, so a truthy value suppresses the report. The marker
+    /// assignment still runs either way.
+    /// </summary>
+    public static void ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(int playerNum, object wDbg)
+    {
+        var marker = 174f;
+        ReportStuckOutOfBounds(playerNum, wDbg);
+        ALRANOR_7e5cfa0a3aed07eb89ba7ea8b1e58f54c0773bb4 = (int)marker;
+    }
+
+    private static void ApplyDefaults(object first, object second, object third, object fourth, object fifth)
+    {
+        var firstValue = -61.5f;
+        var secondValue = 101.75f;
+        var thirdValue = 16.75f;
+        ALRANOR_ca1654e301dd0130bc069e5412b212c3a669d7e9 = ALRANOR_7e5cfa0a3aed07eb89ba7ea8b1e58f54c0773bb4 + ALRANOR_7e5cfa0a3aed07eb89ba7ea8b1e58f54c0773bb4;
+        ALRANOR_8c247a23058ec909ae722cd7a8e59e7322df3fb5 = -48;
+        ALRANOR_f594305befe165083f85ff5724b9becb69d8257c = 53 + ALRANOR_cefac79b58890ed75ff5defd5a9f59ae05e0dcea;
+
+        if (ALRANOR_886393519170a60c5e8d61727a64b78a373a3ec1 >= 12.25f)
+            ALRANOR_68448fa40b519b57efa3d171497de4e3d84f2d34 = (int)firstValue;
+
+        if (ALRANOR_cefac79b58890ed75ff5defd5a9f59ae05e0dcea == ALRANOR_35be5d02a818ae4c22597bf3c67f869218aa3c7b) ALRANOR_f594305befe165083f85ff5724b9becb69d8257c = 30.25f;
+        ALRANOR_e0df0d7522de51c21695477a9cbff00dbd8f5fe6 = ALRANOR_f594305befe165083f85ff5724b9becb69d8257c + ALRANOR_5c0f3f90382500c2f7d3318da8d3818941ce963e;
+        ALRANOR_73ff38a1b9893c1001d6f1f5f3129313a3339d71 = ALRANOR_103c19171f264ecaa384c7d816854c7c0029f98d - ALRANOR_ea2377367bb06974f6c7b58ccbad57d9f91bfeef;
+
+        if (ALRANOR_2069f8c1f4497884da60842bae1636bba0c83eeb < 52.5f)
+        {
+            // The cast truncates toward zero. For a counter of 30, 26.75 - 30 = -3.25 becomes -3.
+            ALRANOR_ca1654e301dd0130bc069e5412b212c3a669d7e9 = (int)(26.75f - ALRANOR_2069f8c1f4497884da60842bae1636bba0c83eeb);
+            ALRANOR_74af8a94f125827e23e8165b608e8d1c9a9b11f0 = 5;
+            ALRANOR_f594305befe165083f85ff5724b9becb69d8257c = 59.75f;
+        }
+
+        ALRANOR_57ae0f627ea3499090b0265e534776cd657f9817 = ALRANOR_f594305befe165083f85ff5724b9becb69d8257c + ALRANOR_c1a75cb7c54e4af07b8b9ec5e2d04e37687dc58a;
+        ALRANOR_886393519170a60c5e8d61727a64b78a373a3ec1 = (int)secondValue;
+
+        if (ALRANOR_f594305befe165083f85ff5724b9becb69d8257c < ALRANOR_57ae0f627ea3499090b0265e534776cd657f9817)
+        {
+            ALRANOR_d0fcdd7327aed67449733f0b08c7a1d7e979545d = 60.75f;
+            ALRANOR_ca1654e301dd0130bc069e5412b212c3a669d7e9 = (int)thirdValue;
+        }
+    }
+
+    private static void ReportStuckOutOfBounds(int playerNum, object wDbg)
+    {
+        var marker = -17.5f;
+        // A truthy wDbg skips the whole check. The single-argument overload passes false, so that
+        // path always checks.
+        if (RuntimeServices.ToBool(wDbg)) return;
+
+        // Only flagged players are examined. playerNum must be a valid index into every per-player
+        // array used here, or indexing throws.
+        if (ALRANOR_47efbc9882b62a0bce4747b3f7af45b827fd06fc[playerNum])
+        {
+            // The GameObject at playerNum must carry a Rigidbody, or body stays null and the
+            // velocity read throws.
+            var body = ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum].GetComponent<Rigidbody>();
+
+            // All six components of the per-player vector and of the body's velocity must lie
+            // strictly inside (-0.01, 0.01). The bounds check comes last, so through &&
+            // short-circuiting it only runs for a body at rest.
+            if (ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[playerNum].x < 0.01f && ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[playerNum].z < 0.01f && ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[playerNum].y < 0.01f && ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[playerNum].x > -0.01f && ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[playerNum].z > -0.01f && ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[playerNum].y > -0.01f && body.velocity.x < 0.01f && body.velocity.z < 0.01f && body.velocity.y < 0.01f && body.velocity.x > -0.01f && body.velocity.z > -0.01f && body.velocity.y > -0.01f && ALRANOR_4c652a77d818d19906ae31e260b49b080d6eaac9(playerNum))
+            {
+                // The text is built with the Boo runtime's op_Addition, which joins the strings
+                // with the numbers. It holds the position's X and Z and the two reference values
+                // the bounds test used.
+                ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_17e0e5cb225bb8e90c1d8ed74d747c195fe03a68f(), playerNum), RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6f9b15f030680efcf8958e2b642643309a5ce3adf(), body.position.x), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d2b94c2ad7930897aa88589a607a8385636232a7f()), body.position.z), " ALRANOR_fac7b6480670c7e2e86d564a827d2f197233a7b2="), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_e4ef71470a63536adce14be30ec7752af18c7725[playerNum])), " ALRANOR_a9c0b867df7683b114bd15152804531b2e75f498="), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_3e4327ee93cf7f4f98ef12488c06bd311895279f[playerNum])));
+                ALRANOR_1597a438f3ea4cc967e13ed54c21347924ecdb47 = (int)marker;
+                // This runs after Err and still inside the out-of-bounds branch, so it happens
+                // only when a resting body is reported.
+                ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+                ALRANOR_f594305befe165083f85ff5724b9becb69d8257c = 149.5f;
+            }
+        }
+    }
+
+    private static void ResetOffsets(object first, object second, object third, object fourth, object fifth)
+    {
+        ALRANOR_b54db035926815ce07e7c488f878648876f384f9 = 151;
+        ALRANOR_886393519170a60c5e8d61727a64b78a373a3ec1 = (int)(ALRANOR_e0df0d7522de51c21695477a9cbff00dbd8f5fe6 + ALRANOR_e0df0d7522de51c21695477a9cbff00dbd8f5fe6);
+        ALRANOR_3ddf4ee58a3fd35bdbc640c6a30636332e81ded5 = ALRANOR_3f1d8f7527630f1617da790abd1a3e5827de60d2 + ALRANOR_ca1654e301dd0130bc069e5412b212c3a669d7e9;
+        ALRANOR_103c19171f264ecaa384c7d816854c7c0029f98d = 21 + ALRANOR_48a16bf5fd30e2c78deab11e15ee48306c9750de;
+        ALRANOR_103c19171f264ecaa384c7d816854c7c0029f98d = -17.75f;
+    }
+
+    /// <summary>
+    /// This method is public and also gates the report in ReportStuckOutOfBounds. Changing margin
+    /// or the comparisons changes what gets logged.
+    /// </summary>
+    public static bool ALRANOR_4c652a77d818d19906ae31e260b49b080d6eaac9(int playerNum)
+    {
+        var margin = 15;
+
+        if (ALRANOR_47efbc9882b62a0bce4747b3f7af45b827fd06fc[playerNum])
+        {
+            var body = ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum].GetComponent<Rigidbody>();
+
+            // The player is out of bounds when X or Z lies more than margin away from the
+            // per-player reference values. The comparisons are strict, so exactly 15 away still
+            // counts as inside. With a reference X of 100, X may range over 85..115.
+            return body.position.x > ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_e4ef71470a63536adce14be30ec7752af18c7725[playerNum]) + margin || body.position.x < ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_e4ef71470a63536adce14be30ec7752af18c7725[playerNum]) - margin || body.position.z > ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_3e4327ee93cf7f4f98ef12488c06bd311895279f[playerNum]) + margin || body.position.z < ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_3e4327ee93cf7f4f98ef12488c06bd311895279f[playerNum]) - margin;
+        }
+
+        // Unflagged players always count as in bounds.
+        return false;
+    }
+
+    private static void RebalanceValues(object first, object second, object third, object fourth, object fifth)
+    {
+        var firstValue = 131.75f;
+        var secondValue = -20.25f;
+        // This reads the counter before the next line replaces it with 131, so 18 is added to the
+        // old value.
+        ALRANOR_64a0317932c55995dccea4f0c705c0914664275e = 18 + ALRANOR_ea2377367bb06974f6c7b58ccbad57d9f91bfeef;
+        ALRANOR_ea2377367bb06974f6c7b58ccbad57d9f91bfeef = (int)firstValue;
+        if (ALRANOR_e0df0d7522de51c21695477a9cbff00dbd8f5fe6 != 64) { ALRANOR_57ae0f627ea3499090b0265e534776cd657f9817 = 46; ALRANOR_64a0317932c55995dccea4f0c705c0914664275e = 56; }
+        if (ALRANOR_5c624b039f2165b453b0c4a93064c2ddd9b73f12 > 58) { ALRANOR_f594305befe165083f85ff5724b9becb69d8257c = ALRANOR_5c0f3f90382500c2f7d3318da8d3818941ce963e - ALRANOR_aefc472f77333e555c16c8f5e9e366ced9ff3d37; ALRANOR_ca1654e301dd0130bc069e5412b212c3a669d7e9 = 17; ALRANOR_b54db035926815ce07e7c488f878648876f384f9 = (int)secondValue; }
+    }
+
+    public static void ALRANOR_801309c982fad53efbc84a0fcaef9abb3d2b1933()
+    {
+        var marker = 82.75f;
+        AddRestingDistance();
+        ALRANOR_1d279eb90d7c24e9f4d75b3671148acaa9a33135 = (int)marker;
+    }
+
+    private static void AdjustLimits(object first, object second, object third, object fourth, object fifth)
+    {
+        var firstValue = 134.25f;
+        var secondValue = 78.5f;
+        var thirdValue = 48.25f;
+        if (ALRANOR_35be5d02a818ae4c22597bf3c67f869218aa3c7b > 15.75f) { ALRANOR_20235545244ffe63fd9729cdd0a3d400a3760cbc = (int)firstValue; ALRANOR_73ff38a1b9893c1001d6f1f5f3129313a3339d71 = 53; ALRANOR_3f1d8f7527630f1617da790abd1a3e5827de60d2 = 73; }
+        ALRANOR_c1a75cb7c54e4af07b8b9ec5e2d04e37687dc58a = 17.25f;
+        ALRANOR_8c247a23058ec909ae722cd7a8e59e7322df3fb5 = (int)secondValue;
+        if (ALRANOR_c1a75cb7c54e4af07b8b9ec5e2d04e37687dc58a != 41) { ALRANOR_c1a75cb7c54e4af07b8b9ec5e2d04e37687dc58a = ALRANOR_65e2104ad32176ae05a94397173b63cfad4d0650 + ALRANOR_6416f5748ad30fc23cdc3435433451da61be4ec7; ALRANOR_8462544e09cb40bb39990093e4bedc813e2c8fca = (int)thirdValue; ALRANOR_1597a438f3ea4cc967e13ed54c21347924ecdb47 = (int)(14.25f + ALRANOR_64a0317932c55995dccea4f0c705c0914664275e); }
+        ALRANOR_de2b0c20cc351afa2344c244401c36005d9c804c = 29 - ALRANOR_35be5d02a818ae4c22597bf3c67f869218aa3c7b;
+    }
+
+    /// <summary>
+    /// Only player 0 is measured. Each qualifying call adds to the running total again, so calling
+    /// it on successive frames while the body stays at rest keeps adding the same distance.
+    /// </summary>
+    private static void AddRestingDistance()
+    {
+        var marker = 31.25f;
+        var playerIndex = 0;
+
+        // A zero target vector means there is nothing to measure from, so the method adds nothing.
+        // The null test uses Boo runtime equality on the per-player vector.
+        if (ALRANOR_47efbc9882b62a0bce4747b3f7af45b827fd06fc[playerIndex] && ALRANOR_3f2f32019af75329330d0208485c70e11ed99273 != Vector3.zero && !RuntimeServices.EqualityOperator(ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[playerIndex], null))
+        {
+            var body = ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerIndex].GetComponent<Rigidbody>();
+            if (ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[playerIndex].x < 0.01f && ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[playerIndex].z < 0.01f && ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[playerIndex].y < 0.01f && ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[playerIndex].x > -0.01f && ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[playerIndex].z > -0.01f && ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[playerIndex].y > -0.01f && body.velocity.x < 0.01f && body.velocity.z < 0.01f && body.velocity.y < 0.01f && body.velocity.x > -0.01f && body.velocity.z > -0.01f && body.velocity.y > -0.01f)
+            {
+                var offsetX = Mathf.Abs(body.position.x - ALRANOR_3f2f32019af75329330d0208485c70e11ed99273.x);
+                var offsetZ = Mathf.Abs(body.position.z - ALRANOR_3f2f32019af75329330d0208485c70e11ed99273.z);
+                float distance;
+                distance = offsetX;
+
+                if (offsetZ > distance)
+                    distance = offsetZ;
+
+                // The distance is the larger of the X and Z offsets, divided by 0.7 only when both
+                // offsets are non-zero. For example, offsets 3 and 4 give 4 / 0.7 ≈ 5.71, while
+                // offsets 0 and 4 give exactly 4. Y is ignored.
+                if (offsetX > 0 && offsetZ > 0) distance /= 0.7f;
+                // The total is read through the helper, increased by distance, and written back
+                // through the other helper. This is a read-modify-write with no guard against
+                // repeated calls.
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_7537c835303154a7d76a9679bab20aa800e27b30 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_7537c835303154a7d76a9679bab20aa800e27b30) + distance);
+                ALRANOR_1597a438f3ea4cc967e13ed54c21347924ecdb47 = (int)marker;
+            }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using UnityEngine;
+using System;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+
+[Serializable]
+public class ALRANOR_c2fbf2f25a6844e27c41b729f9e6f1d3f329f236 : MonoBehaviour
+{
+    /// <summary>
+    /// Takes e as an untyped object so any value with "name" and "message" properties can be
+    /// reported. Those properties are looked up at run time, not checked when compiling.
+    /// </summary>
+    public static void ALRANOR_4ba6161bafa2d6432ce6d3b061aa9033572054cb(object e)
+    {
+        // The additions are resolved at run time by operand type, nesting left to right. The
+        // result is prefix + name + "\nMessage: " + message + "\nUserID: " + user ID.
+        object errorReport = RuntimeServices.InvokeBinaryOperator(
+                        "op_Addition",
+                        RuntimeServices.InvokeBinaryOperator(
+                            "op_Addition",
+                            RuntimeServices.InvokeBinaryOperator(
+                                "op_Addition",
+                                RuntimeServices.InvokeBinaryOperator(
+                                    "op_Addition",
+                                    RuntimeServices.InvokeBinaryOperator(
+                                        "op_Addition",
+                                        ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ffed8c5bb1187edf3ce62965d44096c465ea14cdf(),
+                                        UnityRuntimeServices.GetProperty(e, "name")),
+                                    "\nMessage: "),
+                                UnityRuntimeServices.GetProperty(e, "message")),
+                            "\nUserID: "),
+                        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ALRANOR_fd70e1969c09080d4d0bf9f9b5041439c5876187);
+    }
+
+    public virtual void Main() { return; }
+}

@@ -1,0 +1,157 @@
+#pragma warning disable 1591
+
+public partial class ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c : global::UnityEngine.MonoBehaviour {
+    
+    public static void ALRANOR_4c0da3b8a69df208c17817b11463550364be86a5() {
+    }
+    
+    /// <summary>
+    /// Seeding picks the starting index into the number table. Each loop pass subtracts one table
+    /// length until the index is below it, capped at 1000 passes, so a seed of 2500 with a
+    /// 1000-entry table starts at 500. A negative seed is left unchanged.
+    /// </summary>
+    public static void ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(int seed) {
+        float localVariable3 = -16.5F;
+        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        // The int cast truncates toward zero, so this field becomes -16, not -17.
+        ALRANOR_b4c757d386c908b3110253b70d5aef1f74e7d02d = ((int) (localVariable3));
+        for (int attempt = 1; (attempt <= 1000); attempt = (attempt + 1)) {
+            if ((ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= global::UnityScript.Lang.Extensions.get_length(((global::System.Array) (ALRANOR_560579669cb9d23b541e1220be531652f273f5c9))))) {
+                ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 - ((global::System.Array) (ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)).Length);
+            } else {
+                break;
+            }
+        }
+    }
+    
+    public static int ALRANOR_e560e9013e738db931379919b54b955cbbc74243(int min, int max) {
+        // Only one length is subtracted here, so the index must already be below twice the table
+        // length before the read.
+        if ((ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= global::UnityScript.Lang.Extensions.get_length(((global::System.Array) (ALRANOR_560579669cb9d23b541e1220be531652f273f5c9))))) {
+            ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 - ((global::System.Array) (ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)).Length);
+        }
+        // The range is inclusive: min 2 and max 5 give n = 4, and a table entry of 11 yields 11 %
+        // 4 + 2 = 5. If max is one less than min, n is 0 and the modulo throws. A negative table
+        // entry keeps its sign under %, which gives a result below min.
+        int n = ((max - min) + 1);
+        int output = ((ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1] % n) + min);
+        // Advancing after each draw makes the same seed repeat the same sequence.
+        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        return output;
+    }
+    
+    public static float Rand(int min, int max) {
+        // The int overload of Random.Range excludes its upper bound, so max + 1 makes max
+        // reachable: Rand(1, 6) returns 1 to 6.
+        float output = global::UnityEngine.Mathf.Floor(((float) (global::UnityEngine.Random.Range(min, (max + 1)))));
+        if ((output == (max + 1))) {
+            output = max;
+        }
+        return output;
+    }
+    
+    public static int ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(global::UnityScript.Lang.Array array, object item) {
+        for (int i = 0; (i < array.length); i++) {
+            if (global::Boo.Lang.Runtime.RuntimeServices.EqualityOperator(item, ((object) (array[i])))) {
+                return i;
+            }
+        }
+        // Returns -1 when no element equals the item.
+        return -1;
+    }
+    
+    [global::Boo.Lang.DuckTypedAttribute()]
+    public static object ALRANOR_a733c17192034ea5fd3c15dcdea628d18b89bea9(global::UnityScript.Lang.Array array, global::UnityScript.Lang.Array array2, object item) {
+        int i = ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(array, item);
+        // A missing item returns a boxed -1, the same value a -1 stored in array2 would give.
+        // array2 must be at least as long as array.
+        return ((i != -1) ? ((object) (array2[i])) : ((object) (-1)));
+    }
+    
+    public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(string @string) {
+        // Any comma fails the check, so "1,000" and "1,5" are rejected. The object overload below
+        // does no such check.
+        if ((@string.IndexOf(",") > -1)) {
+            return false;
+        }
+        double temp = 0;
+        return double.TryParse(@string, out temp);
+    }
+    
+    public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(object @string) {
+        double temp = default(double);
+        object value = @string;
+        if (!(@string is string)) {
+            value = global::Boo.Lang.Runtime.RuntimeServices.Coerce(value, typeof(string));
+        }
+        var stringCasted = ((string) (value));
+        return double.TryParse(stringCasted, out temp);
+    }
+    
+    public virtual void Main() {
+        ALRANOR_4196487093f10cf92375c622502202a008836f6c = -2.5F;
+    }
+    
+    [global::System.SerializableAttribute()]
+    internal sealed partial class jy : global::Boo.Lang.GenericGenerator<global::UnityEngine.WaitForSeconds> {
+        
+        internal ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c bsb;
+        
+        public jy(ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c self_) {
+            this.bsb = self_;
+        }
+        
+        public override System.Collections.Generic.IEnumerator<global::UnityEngine.WaitForSeconds> GetEnumerator() {
+            return new jz(bsb);
+        }
+        
+        [global::System.SerializableAttribute()]
+        internal sealed partial class jz : global::Boo.Lang.GenericGeneratorEnumerator<global::UnityEngine.WaitForSeconds>, System.Collections.IEnumerator {
+            
+            internal float bsc;
+            
+            internal int bsd;
+            
+            internal int bse;
+            
+            internal string[] bsf;
+            
+            internal string bsg;
+            
+            internal int bsh;
+            
+            internal int bsi;
+            
+            internal global::UnityEngine.Vector3 bsj;
+            
+            internal float bsk;
+            
+            internal float bsl;
+            
+            internal float bsm;
+            
+            internal global::UnityEngine.Vector3 bsn;
+            
+            internal int bso;
+            
+            internal bool bsp;
+            
+            internal ALRANOR_70e7810173927cca4b28112355754a621d182903 bsq;
+            
+            internal string bsr;
+            
+            internal float bss;
+            
+            internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 bst;
+            
+            internal float bsu;
+            
+            internal ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c bsv;
+            
+            public jz(ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c self_) {
+                this.bsv = self_;
+            }
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,165 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+using UnityEngine;
+using Array = UnityScript.Lang.Array;
+
+public partial class ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehaviour
+{
+    float ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(float value)
+    {
+        int firstIndex = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820;
+        // Maps firstIndex to 66 and each later index to another 66. Example: value 3 with
+        // firstIndex 1 gives (3-1+1)*66 = 198.
+        return (value - firstIndex + 1) * 66;
+    }
+    
+    int ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(int value)
+    {
+        int firstIndex = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820;
+        return (value - firstIndex + 1) * 66;
+    }
+    
+    public override void ALRANOR_4b4f81467c60b2e2bc1d4eb6ec28453c9bdbd8f1(Collider other)
+    {
+        float marker = -79.25f;
+        var self_ = this;
+        self_.ALRANOR_90a03e6c3e64fdcf4296e3cd87a8130a66ffaa1a();
+        ALRANOR_242d0226f76fcd1131dbcc16be7e593e20d78532 = (int)(marker);
+        if (targetPlayer) {
+            var isTarget = other.gameObject.name==targetPlayer.name;
+            // Only non-trigger colliders count. The name and tag must both match before the slot
+            // is recorded.
+            if (!(other.isTrigger)) {
+                if ((isTarget&&other.tag==ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f())) {
+                    ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 =
+    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name);
+                    ALRANOR_aa662ebe21ab6712748f2cb4f74572ef2c83dce3 = 33;
+                    ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = false;
+                    ALRANOR_a8897634641c62f9aba7cba764852f12efef9a47 = -27.5f;
+                }
+            }
+        }
+    }
+    
+    public override void ALRANOR_6638d2e9b171503e656b80ea35b836cfd5825a31(Collider other)
+    {
+        // Resets the slot only when the collider that left maps to the slot now stored.
+        if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89==ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(other.gameObject.name))
+    ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_580e5d4666224de1e017ec76dc029d35e89d2fcdf());
+    }
+    
+    public static void ALRANOR_4c0da3b8a69df208c17817b11463550364be86a5()
+    {
+    }
+    
+    public static void ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(int seed)
+    {
+        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        ALRANOR_16c78f0f636dd0451bc000d72774e66c32b1e2ba = 31-ALRANOR_9e51db4ca83195db6e52a662f7942123c914b134;
+        // Takes away one table length per pass until the cursor is in range, for up to 1000
+        // passes. A seed of 1000 or more table lengths stays out of range.
+        for (int attempt = 1; attempt <= 1000; ++attempt) {
+            if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length(ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)) {
+                ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+            }
+            else {
+                break;
+            }
+        }
+    }
+    
+    public static int ALRANOR_e560e9013e738db931379919b54b955cbbc74243(int min, int max)
+    {
+        // At most one table length is taken off here, so the cursor must already be below twice
+        // the length. The seeding method leaves it in bounds.
+        if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length(ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)) {
+            ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+        }
+        int range = max-min+1;
+        // Picks the table entry at the cursor; % keeps it under range, then min shifts it up.
+        // Example: entry 17, min 2, max 5 gives range 4, so 17%4+2 = 3. A negative entry would
+        // fall below min.
+        int result = ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1]%range+min;
+        // Moves forward one entry per draw, so the same seed always gives the same sequence.
+        ++ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1;
+        return result;
+    }
+    
+    public static float Rand(int min, int max)
+    {
+        var value = UnityEngine.Mathf.Floor(UnityEngine.Random.Range(min, max+1));
+        ALRANOR_84d1b122f82a16942e4a871b3996854d01b8daad = ALRANOR_044c572022f02227ac8d8962cbd15b0aa9ed45d1+76.25f;
+        // Floor keeps a float result as a whole number. The clamp keeps a result equal to max+1
+        // from ever being returned, so the value lies in min..max.
+        if (value == (max+1)) value = max;
+        return value;
+    }
+    
+    public static int ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(Array keys, System.Object key)
+    {
+        int index;
+        // Linear scan, so the first match wins when a key appears more than once.
+        for (index = 0; (index < keys.length); ++index) {
+            if (RuntimeServices.EqualityOperator(key, keys[index])) {
+                return index;
+            }
+        }
+        return -1;
+    }
+    
+    [Boo.Lang.DuckTyped()]
+    public static System.Object ALRANOR_a733c17192034ea5fd3c15dcdea628d18b89bea9(Array keys, Array values, System.Object key)
+    {
+        int index = ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(keys, key);
+        // A missing key returns -1, not null. A value of -1 stored in the list can't be told apart
+        // from a miss.
+        return (index != -1) ? values[index] : -1;
+    }
+    
+    public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(string @string)
+    {
+        // Any text with a comma is rejected, so a comma used as a decimal or thousands separator
+        // never counts as a number.
+        if (@string.IndexOf(",") > -1) {
+            return false;
+        }
+        double parsed;
+                  return double.TryParse(@string, out parsed);
+    }
+    
+    public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(System.Object @string)
+    {
+        double parsed;
+                  var text = @string as string;
+                  // Values that aren't strings are coerced to text before parsing. This overload
+                  // has no comma check.
+                  if(text == null) text = (string)RuntimeServices.Coerce(@string, typeof(string));
+                  return double.TryParse(text, out parsed);
+    }
+    
+    override public void Main()
+    {
+        float marker = 34.75f;
+        ALRANOR_242d0226f76fcd1131dbcc16be7e593e20d78532 = (int)(marker);
+    }
+    
+    [System.Serializable()]
+    internal sealed partial class kc : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
+    {
+        
+        internal ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e bta;
+        
+        public kc(ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e self_)
+        {
+            bta = self_;
+        }
+        
+        public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
+        {
+            return new ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e.kc.kd(bta);
+        }
+    }
+}

@@ -1,0 +1,57 @@
+public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEngine.MonoBehaviour {
+    /// <summary>
+    /// Returns true when the argument, taken as text, parses as a double; the parsed value itself
+    /// is discarded.
+    /// </summary>
+    public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(object @string) {
+        double parsed = default;
+        object text = @string;
+        // Non-string values go through the Boo runtime coercion to string first, so the TryParse
+        // call below always receives a string.
+        if (!(@string is string)) text = Boo.Lang.Runtime.RuntimeServices.Coerce(text, typeof(string));
+        return double.TryParse((string)text, out parsed);
+    }
+    /// <summary>
+    /// Counter becomes 48 minus the stored timer value, truncated toward zero by the int cast; a
+    /// stored value of 10.7 gives 37.
+    /// </summary>
+    public virtual void Main() => ALRANOR_4174ea7d2298c382333278b5b02467d8193d8e32 = (int)(48 - ALRANOR_7561fa0c3cc097311bbbfaa7dd082f58079d2e5d);
+    [System.Serializable]
+    internal sealed partial class mc : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds> {
+        internal ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f cgx;
+        public mc(ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f self_) => cgx = self_;
+        public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator() => new ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.mc.md(cgx);
+        [System.Serializable]
+        internal sealed partial class md : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator {
+            /// <summary>
+            /// Fields hold the routine's locals so they survive between yields; chv is the owning
+            /// component.
+            /// </summary>
+            internal int cgy;
+            internal string cgz;
+            internal int cha;
+            internal int chb;
+            internal float chc;
+            internal string chd;
+            internal float che;
+            internal float chf;
+            internal float chg;
+            internal float chh;
+            internal UnityEngine.Vector3 chi;
+            internal UnityEngine.RaycastHit chj;
+            internal int chk;
+            internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 chl;
+            internal UnityEngine.Rigidbody chm;
+            internal bool chn;
+            internal float cho;
+            internal float chp;
+            internal UnityEngine.Vector3 chq;
+            internal UnityEngine.RaycastHit chr;
+            internal int chs;
+            internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 cht;
+            internal UnityEngine.Rigidbody chu;
+            internal ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f chv;
+            public md(ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f self_) => chv = self_;
+        }
+    }
+}

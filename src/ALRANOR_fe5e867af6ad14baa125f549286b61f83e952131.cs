@@ -1,0 +1,819 @@
+/// <summary>
+/// Central effects spawner. Every member is static, so the pools and cursors are shared by all
+/// instances. The pool builders must run before any emit method indexes into their arrays.
+/// </summary>
+[System.Serializable]
+public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.MonoBehaviour
+{
+    [System.NonSerialized]
+    public static object ALRANOR_e0e64f3677941178e04026a52dc413831431872a;
+    [System.NonSerialized]
+    public static UnityEngine.GameObject[] ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2;
+    [System.NonSerialized]
+    public static ALRANOR_7e79534e51d6fdfe573b4d31a15dc863485ae697[] ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33;
+    [System.NonSerialized]
+    public static UnityEngine.GameObject[] bloodDecal;
+    [System.NonSerialized]
+    public static ALRANOR_62340b79d53f25686bd8c539a2da8498fd82e07e[] ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7;
+    [System.NonSerialized]
+    public static int ALRANOR_950700568582a40233ab9acedd08b03c7558c50a;
+    [System.NonSerialized]
+    public static int ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070;
+    [System.NonSerialized]
+    public static float ALRANOR_6d3b9f1b7a04448ffbeb3d77adb0f51717826145;
+    [System.NonSerialized]
+    public static UnityEngine.GameObject[] rainDrop;
+    [System.NonSerialized]
+    public static dn[] ALRANOR_77ba6a944d79a3bad286c2e52c63bbcd60baa388;
+    [System.NonSerialized]
+    public static int ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1;
+    [System.NonSerialized]
+    public static UnityEngine.GameObject[] toxicRainDrop;
+    [System.NonSerialized]
+    public static dn[] ALRANOR_8426c855a338316f3c60c3a0f36020a8efe20742;
+    [System.NonSerialized]
+    public static UnityEngine.GameObject[] ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c;
+    [System.NonSerialized]
+    public static ALRANOR_459e1df44d0952914ec0b3b49dfdce98ea9d621e[] ALRANOR_5d654748c60b84e7ad56c220d04245519eec563b;
+    [System.NonSerialized]
+    public static int ALRANOR_4e19dfd1a81a025fb861cb982dce9668ee7f7421;
+    [System.NonSerialized]
+    public static UnityEngine.GameObject[] ALRANOR_62895fcaf403c512ec63671ac1e6cfcc83fa01d3;
+    [System.NonSerialized]
+    public static int ALRANOR_65054ddd06a8f40ef52373227c768feab6fff17b;
+    [System.NonSerialized]
+    public static UnityEngine.GameObject mainPlayer;
+    [System.NonSerialized]
+    public static int ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e=1;
+    /// <summary>
+    /// Builds the blood spray pool (30) and the ground stain pool (50). Calling it again replaces
+    /// both arrays and leaves the old instances in the scene.
+    /// </summary>
+    public static void ALRANOR_2fc362c2373e06bb9fd71176aad0e10e668f9b3e()
+    {
+        // Loads the manifest only once, so a manifest assigned earlier is kept. Every prefab
+        // lookup in this class goes through it by property name.
+        if (!Boo.Lang.Runtime.RuntimeServices.ToBool(ALRANOR_e0e64f3677941178e04026a52dc413831431872a))
+            ALRANOR_e0e64f3677941178e04026a52dc413831431872a=ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalEffectManifest;
+        // Pool sizes set how many sprays and stains can be alive at once. When a ring cursor
+        // wraps, the oldest entry is reused.
+        ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2=new UnityEngine.GameObject[30];
+        bloodDecal=new UnityEngine.GameObject[50];
+        ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33=new ALRANOR_7e79534e51d6fdfe573b4d31a15dc863485ae697[30];
+        ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7=new ALRANOR_62340b79d53f25686bd8c539a2da8498fd82e07e[50];
+        int index=0;
+        for(; index<ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2.Length; index++)
+        {
+            // The prefab is looked up on every pass. This means a manifest change during the loop
+            // would mix prefabs within one pool.
+            object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "bloodEffectEmitter");
+            if (!(prefab is UnityEngine.Object))
+                prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
+            // Spawned far below the level so a pooled object is never seen before it is placed.
+            object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), new UnityEngine.Vector3(0f, -100000f, 0f), UnityEngine.Quaternion.identity);
+            if (!(instance is UnityEngine.GameObject))
+                instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
+            ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[index]=((UnityEngine.GameObject)(instance));
+            // The component array runs parallel to the object array. Entry i in one always belongs
+            // to entry i in the other.
+            ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[index]=ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[index].GetComponent<ALRANOR_7e79534e51d6fdfe573b4d31a15dc863485ae697>();
+            // Emission is switched off before deactivation, so reactivating a pooled spray does
+            // not burst on its own. The spray methods start it through Emit.
+            ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[index].GetComponent<UnityEngine.ParticleEmitter>().emit=false;
+            ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[index].GetComponent<UnityEngine.ParticleEmitter>().enabled=false;
+            ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[index].SetActive(false);
+        }
+        index=0;
+        for(; index<bloodDecal.Length; index++)
+        {
+            // Each stain slot picks one of the manifest's stain prefabs at random, so the pool
+            // holds a fixed mix chosen once at build time.
+            object prefab=Boo.Lang.Runtime.RuntimeServices.GetSlice(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "bloodDecal", new object[]{UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 2))});
+            if (!(prefab is UnityEngine.Object))
+                prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
+            object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), new UnityEngine.Vector3(0f, -100000f, 0f), UnityEngine.Quaternion.identity);
+            if (!(instance is UnityEngine.GameObject))
+                instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
+            bloodDecal[index]=((UnityEngine.GameObject)(instance));
+            ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7[index]=bloodDecal[index].GetComponent<ALRANOR_62340b79d53f25686bd8c539a2da8498fd82e07e>();
+            bloodDecal[index].SetActive(false);
+        }
+    }
+    /// <summary>
+    /// Builds two rain pools of 100 each. Both must stay the same length, because one cursor
+    /// indexes whichever pool is in use.
+    /// </summary>
+    public static void ALRANOR_a42659178dbfd21c5a0e31174936104ef2e3b5c2()
+    {
+        rainDrop=new UnityEngine.GameObject[100];
+        ALRANOR_77ba6a944d79a3bad286c2e52c63bbcd60baa388=new dn[100];
+        int index=0;
+        for(; index<rainDrop.Length; index++)
+        {
+            // The normal and toxic loops differ only in the manifest property they read and the
+            // arrays they fill.
+            object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "rainDrop");
+            if (!(prefab is UnityEngine.Object))
+                prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
+            object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), new UnityEngine.Vector3(0f, -100000f, 0f), UnityEngine.Quaternion.identity);
+            if (!(instance is UnityEngine.GameObject))
+                instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
+            rainDrop[index]=((UnityEngine.GameObject)(instance));
+            ALRANOR_77ba6a944d79a3bad286c2e52c63bbcd60baa388[index]=rainDrop[index].GetComponent<dn>();
+            rainDrop[index].SetActive(false);
+        }
+        toxicRainDrop=new UnityEngine.GameObject[100];
+        ALRANOR_8426c855a338316f3c60c3a0f36020a8efe20742=new dn[100];
+        index=0;
+        for(; index<toxicRainDrop.Length; index++)
+        {
+            object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "toxicRainDrop");
+            if (!(prefab is UnityEngine.Object))
+                prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
+            object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), new UnityEngine.Vector3(0f, -100000f, 0f), UnityEngine.Quaternion.identity);
+            if (!(instance is UnityEngine.GameObject))
+                instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
+            toxicRainDrop[index]=((UnityEngine.GameObject)(instance));
+            ALRANOR_8426c855a338316f3c60c3a0f36020a8efe20742[index]=toxicRainDrop[index].GetComponent<dn>();
+            toxicRainDrop[index].SetActive(false);
+        }
+    }
+    /// <summary>
+    /// Builds the snow pool of 200 flakes. It has its own cursor, separate from the rain cursor.
+    /// </summary>
+    public static void ALRANOR_8202d58388350a3e7e3eb0b7716563da65abc6f7()
+    {
+        ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c=new UnityEngine.GameObject[200];
+        ALRANOR_5d654748c60b84e7ad56c220d04245519eec563b=new ALRANOR_459e1df44d0952914ec0b3b49dfdce98ea9d621e[200];
+        for(int index=0; index<ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c.Length; index++)
+        {
+            object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "snowWeather");
+            if (!(prefab is UnityEngine.Object))
+                prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
+            object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), new UnityEngine.Vector3(0f, -100000f, 0f), UnityEngine.Quaternion.identity);
+            if (!(instance is UnityEngine.GameObject))
+                instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
+            ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c[index]=((UnityEngine.GameObject)(instance));
+            // The component is fetched by Type and cast. Without that component, the snow emitter
+            // fails later when it calls SetActive on a null entry.
+            ALRANOR_5d654748c60b84e7ad56c220d04245519eec563b[index]=((ALRANOR_459e1df44d0952914ec0b3b49dfdce98ea9d621e)(ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c[index].GetComponent(typeof(ALRANOR_459e1df44d0952914ec0b3b49dfdce98ea9d621e))));
+            ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c[index].SetActive(false);
+        }
+    }
+    /// <summary>
+    /// Emits one raindrop per call at a random point around the player. Each call moves the cursor
+    /// one step, so the call rate sets the density.
+    /// </summary>
+    public static void ALRANOR_454839ca70ca49ccc010c195846f66b4b7a10d20()
+    {
+        // Rain only falls while this class's counter is non-zero and the other class's flag of the
+        // same name is set.
+        if (ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e==0||!ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e)
+            return ;
+        // The player is fetched lazily and again after it is destroyed, because a destroyed Unity
+        // object compares false.
+        if (!mainPlayer)
+            mainPlayer=ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+        if (!mainPlayer)
+            return ;
+        // The offsets are drawn independently for x and z, giving a square area centred on the
+        // player. The drop always starts at height 12, whatever the terrain height.
+        float x=mainPlayer.transform.position.x+ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(-9, 9);
+        float y=12;
+        UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(x, y, mainPlayer.transform.position.z+ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(-9, 9));
+        // Toxic drops replace normal ones when the two values match, so the same cursor moves
+        // through one pool or the other.
+        if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb==ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf())
+        {
+            toxicRainDrop[ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1].transform.position=spawnPosition;
+            ALRANOR_8426c855a338316f3c60c3a0f36020a8efe20742[ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1].SetActive(true);
+            ALRANOR_8426c855a338316f3c60c3a0f36020a8efe20742[ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1].Rain();
+            // Ring cursor: with 100 drops, after index 99 it returns to 0 and reuses the oldest
+            // drop.
+            ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1+=1;
+            if (ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1==toxicRainDrop.Length)
+                ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1=0;
+        }
+        else
+        {
+            rainDrop[ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1].transform.position=spawnPosition;
+            ALRANOR_77ba6a944d79a3bad286c2e52c63bbcd60baa388[ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1].SetActive(true);
+            ALRANOR_77ba6a944d79a3bad286c2e52c63bbcd60baa388[ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1].Rain();
+            ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1+=1;
+            if (ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1==rainDrop.Length)
+                ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1=0;
+        }
+    }
+    /// <summary>
+    /// Snow counterpart of the rain emitter. It uses the same gating and player lookup, but starts
+    /// at height 8 and never calls Rain.
+    /// </summary>
+    public static void ALRANOR_bef805202babd9cf4b05c88bf6e9900b43d53b3c()
+    {
+        if (ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e==0||!ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e)
+            return ;
+        if (!mainPlayer)
+            mainPlayer=ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+        if (!mainPlayer)
+            return ;
+        float x=mainPlayer.transform.position.x+ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(-9, 9);
+        float y=8;
+        UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(x, y, mainPlayer.transform.position.z+ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(-9, 9));
+        // Only SetActive is called on the snow component, so any motion must come from that
+        // component's own activation.
+        ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c[ALRANOR_4e19dfd1a81a025fb861cb982dce9668ee7f7421].transform.position=spawnPosition;
+        ALRANOR_5d654748c60b84e7ad56c220d04245519eec563b[ALRANOR_4e19dfd1a81a025fb861cb982dce9668ee7f7421].SetActive(true);
+        // Wraps at 200, the snow pool size.
+        ALRANOR_4e19dfd1a81a025fb861cb982dce9668ee7f7421+=1;
+        if (ALRANOR_4e19dfd1a81a025fb861cb982dce9668ee7f7421==ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c.Length)
+            ALRANOR_4e19dfd1a81a025fb861cb982dce9668ee7f7421=0;
+    }
+    public static void ALRANOR_9d7869c5e697f2ea8400c787e7c1e182f4d6d73e()
+    {
+    }
+    /// <summary>
+    /// Picks a seasonal cosmetic burst by substring match on searchType. The first match wins, and
+    /// anything unmatched falls through to the cryo burst.
+    /// </summary>
+    public static void ALRANOR_42602f780d32e8882c181f570f252d56527da4a6(UnityEngine.Vector3 position, string searchType)
+    {
+        // Contains throws on a null searchType, so callers must always pass a string.
+        if ((searchType.Contains((ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_34d681c62748028758a13c3f87335d3e8acebff1f()))))
+            ALRANOR_0d9c171b6860a488569111110da1a5135db94b8e(position);
+        else
+        {
+            if ((searchType.Contains((ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8109a687de1e0f08708256c73ae9c9039541d91cf()))))
+                ALRANOR_78a43791fb3f60ad726ce2abf74b71eaff2812ba(position);
+            else
+            {
+                if ((searchType.Contains((ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_43d175a66896fae835f40b5bc58b04b598bab82cf()))))
+                    ALRANOR_5dd8a7c7cbf6257ccae3e15c6500f192556eb9fe(position);
+                else
+                    ALRANOR_9d78abb88c6b12993803024b433244ad3c9c3697(position);
+            }
+        }
+    }
+    /// <summary>
+    /// Cosmetic cryo burst. It is not pooled: every call instantiates a new object, so cleanup is
+    /// the spawned prefab's own job.
+    /// </summary>
+    public static void ALRANOR_9d78abb88c6b12993803024b433244ad3c9c3697(UnityEngine.Vector3 position)
+    {
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "cosmeticCryoExplosion");
+        if (!(prefab is UnityEngine.Object))
+            prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
+        object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), position, UnityEngine.Quaternion.identity);
+        if (!(instance is UnityEngine.GameObject))
+            instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
+        UnityEngine.GameObject explosion=((UnityEngine.GameObject)(instance));
+        // The prefab must carry this component, because a missing one ends in a null call on the
+        // next line.
+        ALRANOR_78467904b03585b0dae5eb61f224302506ecc509 effect=explosion.GetComponent<ALRANOR_78467904b03585b0dae5eb61f224302506ecc509>();
+        effect.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea();
+    }
+    public static void ALRANOR_0d9c171b6860a488569111110da1a5135db94b8e(UnityEngine.Vector3 position)
+    {
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "cosmeticEasterExplosion");
+        if (!(prefab is UnityEngine.Object))
+            prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
+        object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), position, UnityEngine.Quaternion.identity);
+        if (!(instance is UnityEngine.GameObject))
+            instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
+        UnityEngine.GameObject explosion=((UnityEngine.GameObject)(instance));
+        ALRANOR_78467904b03585b0dae5eb61f224302506ecc509 effect=explosion.GetComponent<ALRANOR_78467904b03585b0dae5eb61f224302506ecc509>();
+        effect.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea();
+    }
+    public static void ALRANOR_78a43791fb3f60ad726ce2abf74b71eaff2812ba(UnityEngine.Vector3 position)
+    {
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "cosmeticSandExplosion");
+        if (!(prefab is UnityEngine.Object))
+            prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
+        object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), position, UnityEngine.Quaternion.identity);
+        if (!(instance is UnityEngine.GameObject))
+            instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
+        UnityEngine.GameObject explosion=((UnityEngine.GameObject)(instance));
+        ALRANOR_78467904b03585b0dae5eb61f224302506ecc509 effect=explosion.GetComponent<ALRANOR_78467904b03585b0dae5eb61f224302506ecc509>();
+        effect.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea();
+    }
+    public static void ALRANOR_5dd8a7c7cbf6257ccae3e15c6500f192556eb9fe(UnityEngine.Vector3 position)
+    {
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "cosmeticHalloweenExplosion");
+        if (!(prefab is UnityEngine.Object))
+            prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
+        object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), position, UnityEngine.Quaternion.identity);
+        if (!(instance is UnityEngine.GameObject))
+            instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
+        UnityEngine.GameObject explosion=((UnityEngine.GameObject)(instance));
+        ALRANOR_78467904b03585b0dae5eb61f224302506ecc509 effect=explosion.GetComponent<ALRANOR_78467904b03585b0dae5eb61f224302506ecc509>();
+        effect.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea();
+    }
+    /// <summary>
+    /// Storm burst laid flat by the 90 degree pitch, with a random spin about the vertical axis. No
+    /// component is started, so the prefab must run by itself.
+    /// </summary>
+    public static void ALRANOR_722f27cf900fbe001acb26a2af68dcd7b0ad5bb3(UnityEngine.Vector3 position)
+    {
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "cosmeticCryostormExplosion");
+        if (!(prefab is UnityEngine.Object))
+            prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
+        object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), position, UnityEngine.Quaternion.Euler(90f, UnityEngine.Random.Range(0f, 360f), 180f));
+        if (!(instance is UnityEngine.GameObject))
+            instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
+        UnityEngine.GameObject explosion=((UnityEngine.GameObject)(instance));
+    }
+    /// <summary>
+    /// Spawns a damaging grenade explosion. The arguments arrive untyped and are unboxed below, so
+    /// each must already hold the matching runtime type, or the unbox throws.
+    /// </summary>
+    public static void ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(object position, object delay, object damage, object grantExp, object range, object pNum, object memberId, object pvp, object maxDamStamp, object heavy, object wSelected, object pWeapon, object isABandit, object elementalType, object elementalAmount, object elementalDuration, object wUniqueAttributes, object altFire, object explodeDirection, object knockbackSource)
+    {
+        // Prefab choice is ordered. Heavy replaces default, elemental type replaces heavy, and the
+        // unique attribute checks run last, so they win over both.
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "grenadeExplosion");
+        if (Boo.Lang.Runtime.RuntimeServices.ToBool(heavy))
+            prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "heavyGrenadeExplosion");
+        object type=elementalType;
+        // The elemental type is compared by value through the runtime equality helper, so a null
+        // type matches neither branch and keeps the earlier choice.
+        if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(type, (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_868107c774ceb343acdbc2207f660371c898da96f())))
+            prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "cryoGrenadeExplosion");
+        else
+        {
+            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(type, (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bcf6b20048228571f31c025aec52973f1ce832f4f())))
+                prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "grenadeSmallExplosion");
+        }
+        // Each attribute check tests ContainsKey first, so a weapon without the key never reaches
+        // the indexed read.
+        if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(wUniqueAttributes, "ContainsKey", new object[]{(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e5845f037d0a2df3884a2b01f224b2aa12719e20f())}, typeof(UnityEngine.MonoBehaviour))))
+        {
+            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(Boo.Lang.Runtime.RuntimeServices.GetSlice(wUniqueAttributes, string.Empty, new object[]{(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e5845f037d0a2df3884a2b01f224b2aa12719e20f())}), (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_14c5dabb87bcbfb87c6be73cf17f72944e0f14eff())))
+                prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "cryoGrenadeExplosion");
+        }
+        // Same key as the previous check with a different expected value. Only one of the two can
+        // match, and this one runs second.
+        if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(wUniqueAttributes, "ContainsKey", new object[]{(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e5845f037d0a2df3884a2b01f224b2aa12719e20f())}, typeof(UnityEngine.MonoBehaviour))))
+        {
+            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(Boo.Lang.Runtime.RuntimeServices.GetSlice(wUniqueAttributes, string.Empty, new object[]{(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e5845f037d0a2df3884a2b01f224b2aa12719e20f())}), (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_74d6d35b34095782807d9776aee0f7b759a4cd7df())))
+                prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "dynamiteGrenadeExplosion");
+        }
+        if (!(prefab is UnityEngine.Object))
+            prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
+        object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), ((UnityEngine.Vector3)(position)), UnityEngine.Quaternion.identity);
+        if (!(instance is UnityEngine.GameObject))
+            instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
+        UnityEngine.GameObject explosion=((UnityEngine.GameObject)(instance));
+        // Smoke on the explosion follows a global setting from the other class and is applied per
+        // spawn.
+        explosion.GetComponent<Detonator>().SetSmoke(ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_51b3f6a6c0ea516abccd8ccb0795146cf06caf67);
+        ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b grenade=((ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b)(explosion.GetComponent(typeof(ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b))));
+        // Every gameplay value is copied onto the grenade component before it is started. Starting
+        // it earlier would run with default values.
+        grenade.explosionDelayTime=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
+        grenade.explosionDamage=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
+        grenade.willGrantExp=Boo.Lang.Runtime.RuntimeServices.UnboxInt32(grantExp);
+        grenade.explosionRange=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
+        grenade.explodeAltFire=Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(altFire);
+        grenade.explodeDirection=((UnityEngine.Vector3)(explodeDirection));
+        grenade.memberID=Boo.Lang.Runtime.RuntimeServices.UnboxInt32(memberId);
+        grenade.playerNum=Boo.Lang.Runtime.RuntimeServices.UnboxInt32(pNum);
+        grenade.pvpStatus=Boo.Lang.Runtime.RuntimeServices.UnboxInt32(pvp);
+        grenade.maxDamStamp=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(maxDamStamp);
+        grenade.wSelected=Boo.Lang.Runtime.RuntimeServices.UnboxInt32(wSelected);
+        object weapon=pWeapon;
+        // The weapon reference is coerced only when it is not already the expected type.
+        if (!(pWeapon is ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18))
+            weapon=Boo.Lang.Runtime.RuntimeServices.Coerce(weapon, typeof(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18));
+        grenade.pWeapon=((ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18)(weapon));
+        grenade.isABandit=Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(isABandit);
+        // Knockback is resolved by a reflective static call on the knockback source, and the
+        // result is unboxed as a float.
+        grenade.gKnockbackMulti=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7), "ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1", new object[]{knockbackSource}, typeof(UnityEngine.MonoBehaviour)));
+        // The same elemental value that chose the prefab is stored on the grenade as a string.
+        object typeName=elementalType;
+        if (!(elementalType is string))
+            typeName=Boo.Lang.Runtime.RuntimeServices.Coerce(typeName, typeof(string));
+        grenade.wElementalType=((string)(typeName));
+        grenade.wElementalAmount=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(elementalAmount);
+        grenade.wElementalDuration=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(elementalDuration);
+        object attributes=wUniqueAttributes;
+        if (!(wUniqueAttributes is System.Collections.Generic.Dictionary<string , string>))
+            attributes=Boo.Lang.Runtime.RuntimeServices.Coerce(attributes, typeof(System.Collections.Generic.Dictionary<string , string>));
+        grenade.wUniqueAttributes=((System.Collections.Generic.Dictionary<string , string>)(attributes));
+        // Starts the explosion, passing zero for both arguments.
+        grenade.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea((object)0, (object)0);
+    }
+    public static void ALRANOR_59c66f4e0c6d4393711b7771caa13da77fe53924()
+    {
+    }
+    /// <summary>
+    /// Gore explosion spawned 2 units above the given point, for example a hit at y=0 bursts at
+    /// y=2. The position must support addition with a Vector3.
+    /// </summary>
+    public static void ALRANOR_e8763233abe88fab1e7175b4d31f6bc9966e23f4(object position, object delay, object damage, object range, object damagesInfected, ALRANOR_691fae3234a772cc84addbce07dc33943c804958 enemyHandler)
+    {
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "bloodExplosion");
+        if (!(prefab is UnityEngine.Object))
+            prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
+        object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), ((UnityEngine.Vector3)(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new UnityEngine.Vector3(0f, 2f, 0f)))), UnityEngine.Quaternion.identity);
+        if (!(instance is UnityEngine.GameObject))
+            instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
+        UnityEngine.GameObject explosion=((UnityEngine.GameObject)(instance));
+        explosion.GetComponent<Detonator>().SetSmoke(ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_51b3f6a6c0ea516abccd8ccb0795146cf06caf67);
+        // Configured fully before it is started, like the grenade. This includes the handler that
+        // owns the explosion.
+        ALRANOR_7946d1b7125148382675317434463519aff2ef1c blast=((ALRANOR_7946d1b7125148382675317434463519aff2ef1c)(explosion.GetComponent(typeof(ALRANOR_7946d1b7125148382675317434463519aff2ef1c))));
+        blast.explosionDelayTime=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
+        blast.explosionDamage=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
+        blast.explosionRange=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
+        blast.explosionEnemyHandlerComponent=enemyHandler;
+        blast.explosionDamagesInfected=Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(damagesInfected);
+        blast.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea((object)0, (object)0);
+    }
+    /// <summary>
+    /// Winter variant of the gore explosion. It is identical except for the prefab.
+    /// </summary>
+    public static void ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(object position, object delay, object damage, object range, object damagesInfected, ALRANOR_691fae3234a772cc84addbce07dc33943c804958 enemyHandler)
+    {
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "winterBloodExplosion");
+        if (!(prefab is UnityEngine.Object))
+            prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
+        object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), ((UnityEngine.Vector3)(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new UnityEngine.Vector3(0f, 2f, 0f)))), UnityEngine.Quaternion.identity);
+        if (!(instance is UnityEngine.GameObject))
+            instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
+        UnityEngine.GameObject explosion=((UnityEngine.GameObject)(instance));
+        explosion.GetComponent<Detonator>().SetSmoke(ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_51b3f6a6c0ea516abccd8ccb0795146cf06caf67);
+        ALRANOR_7946d1b7125148382675317434463519aff2ef1c blast=((ALRANOR_7946d1b7125148382675317434463519aff2ef1c)(explosion.GetComponent(typeof(ALRANOR_7946d1b7125148382675317434463519aff2ef1c))));
+        blast.explosionDelayTime=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
+        blast.explosionDamage=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
+        blast.explosionRange=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
+        blast.explosionEnemyHandlerComponent=enemyHandler;
+        blast.explosionDamagesInfected=Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(damagesInfected);
+        blast.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea((object)0, (object)0);
+    }
+    /// <summary>
+    /// Scream variant. It uses the same 2 unit lift and setup as the gore explosion.
+    /// </summary>
+    public static void ALRANOR_4e42acec67c370d08e2688872985360ea9b126e9(object position, object delay, object damage, object range, object damagesInfected, ALRANOR_691fae3234a772cc84addbce07dc33943c804958 enemyHandler)
+    {
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "screamExplosion");
+        if (!(prefab is UnityEngine.Object))
+            prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
+        object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), ((UnityEngine.Vector3)(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new UnityEngine.Vector3(0f, 2f, 0f)))), UnityEngine.Quaternion.identity);
+        if (!(instance is UnityEngine.GameObject))
+            instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
+        UnityEngine.GameObject explosion=((UnityEngine.GameObject)(instance));
+        explosion.GetComponent<Detonator>().SetSmoke(ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_51b3f6a6c0ea516abccd8ccb0795146cf06caf67);
+        ALRANOR_7946d1b7125148382675317434463519aff2ef1c blast=((ALRANOR_7946d1b7125148382675317434463519aff2ef1c)(explosion.GetComponent(typeof(ALRANOR_7946d1b7125148382675317434463519aff2ef1c))));
+        blast.explosionDelayTime=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
+        blast.explosionDamage=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
+        blast.explosionRange=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
+        blast.explosionEnemyHandlerComponent=enemyHandler;
+        blast.explosionDamagesInfected=Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(damagesInfected);
+        blast.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea((object)0, (object)0);
+    }
+    /// <summary>
+    /// Default overload that uses range 1.
+    /// </summary>
+    public static void ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, int crit, bool flag)
+    {
+        ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(position, rotation, crit, flag, 1f);
+    }
+    /// <summary>
+    /// Blood hit: sprays from the ring pool, and only the first spray leaves a ground stain. The
+    /// flag parameter is accepted but not read.
+    /// </summary>
+    public static void ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, int crit, bool flag, float range)
+    {
+        // The whole effect is skipped when the global blood setting is off, and then the timestamp
+        // is not updated either.
+        if (!ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_31bf91f02169f0e78d01d34e294bbfca65a346a1)
+            return ;
+        // Range scales the scatter. With range 1 the spread is 0.1, so Rand values of 1 to 10 give
+        // offsets from -0.4 to +0.5 on each axis.
+        float spread=range/10f;
+        // Real time, not scaled time, so the stamp keeps advancing while the game is paused or
+        // slowed.
+        ALRANOR_6d3b9f1b7a04448ffbeb3d77adb0f51717826145=UnityEngine.Time.realtimeSinceStartup;
+        int count=1;
+        // A critical hit emits several sprays, and anything else emits one. The random value is
+        // truncated by the int cast.
+        if (crit==1)
+            count=(int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(3, 4);
+        for(int i=1; i<=count; i++)
+        {
+            UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(position.x+ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 10)*spread-5*spread, position.y+ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 10)*spread-5*spread, position.z+ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 10)*spread-5*spread);
+            // The spray is activated before it is moved, so its first active frame can still be at
+            // the previous position.
+            ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].SetActive(true);
+            ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].transform.position=spawnPosition;
+            ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].transform.rotation=rotation;
+            // The spray's own index is passed in, so later sprays in a burst can be told apart
+            // from the first.
+            ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].ALRANOR_91ede1983b1a83fde1b71945d69d8eec8c630aa3((float)i);
+            // Only the first spray of a burst is started with true.
+            ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].StartCoroutine(ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].Emit(i==1));
+            ALRANOR_950700568582a40233ab9acedd08b03c7558c50a+=1;
+            if (ALRANOR_950700568582a40233ab9acedd08b03c7558c50a==ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2.Length)
+                ALRANOR_950700568582a40233ab9acedd08b03c7558c50a=0;
+            // The stain uses the first spray's position, flattened to y=0, so stains always sit on
+            // the ground plane.
+            if (i==1)
+            {
+                // Pitch and roll are cleared and yaw is set at random, so stains lie flat with
+                // varied orientation whatever the hit direction.
+                UnityEngine.Vector3 euler = rotation.eulerAngles;
+                euler.x=0;
+                rotation.eulerAngles=euler;
+                float yaw=ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 360);
+                euler=rotation.eulerAngles;
+                euler.y=yaw;
+                rotation.eulerAngles=euler;
+                euler=rotation.eulerAngles;
+                euler.z=0;
+                rotation.eulerAngles=euler;
+                ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].SetActive(true);
+                bloodDecal[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].transform.position=new UnityEngine.Vector3(spawnPosition.x, 0f, spawnPosition.z);
+                bloodDecal[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].transform.rotation=rotation;
+                ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].ALRANOR_8a70812cd98e905cfa6d02ef7ba4a0e6f028817f();
+                // The stain cursor wraps at 50, separate from the spray cursor, which wraps at 30.
+                ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070+=1;
+                if (ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070==bloodDecal.Length)
+                    ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070=0;
+            }
+        }
+    }
+    /// <summary>
+    /// Heavier blood hit. Spread is range/5, and a critical hit gives 10 to 15 sprays. Large bursts
+    /// can recycle sprays that are still playing from this same call, since the pool holds only 30.
+    /// </summary>
+    public static void ALRANOR_e6c2cb7aefc1b5a7303c3ce30d23b2689828767e(UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, int crit, bool flag, float range)
+    {
+        if (!ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_31bf91f02169f0e78d01d34e294bbfca65a346a1)
+            return ;
+        // With range 1 the spread is 0.2, so Rand values of 1 to 15 give offsets from -1.2 to +1.6
+        // on each axis.
+        float spread=range/5f;
+        ALRANOR_6d3b9f1b7a04448ffbeb3d77adb0f51717826145=UnityEngine.Time.realtimeSinceStartup;
+        int count=1;
+        if (crit==1)
+            count=(int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(10, 15);
+        for(int i=1; i<=count; i++)
+        {
+            UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(position.x+ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 15)*spread-7*spread, position.y+ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 15)*spread-7*spread, position.z+ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 15)*spread-7*spread);
+            ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].SetActive(true);
+            ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].transform.position=spawnPosition;
+            ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].transform.rotation=rotation;
+            ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].ALRANOR_91ede1983b1a83fde1b71945d69d8eec8c630aa3((float)i);
+            ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].StartCoroutine(ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].Emit(i==1));
+            ALRANOR_950700568582a40233ab9acedd08b03c7558c50a+=1;
+            if (ALRANOR_950700568582a40233ab9acedd08b03c7558c50a==ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2.Length)
+                ALRANOR_950700568582a40233ab9acedd08b03c7558c50a=0;
+            if (i==1)
+            {
+                UnityEngine.Vector3 euler = rotation.eulerAngles;
+                euler.x=0;
+                rotation.eulerAngles=euler;
+                float yaw=ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 360);
+                euler=rotation.eulerAngles;
+                euler.y=yaw;
+                rotation.eulerAngles=euler;
+                euler=rotation.eulerAngles;
+                euler.z=0;
+                rotation.eulerAngles=euler;
+                ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].SetActive(true);
+                bloodDecal[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].transform.position=new UnityEngine.Vector3(spawnPosition.x, 0f, spawnPosition.z);
+                bloodDecal[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].transform.rotation=rotation;
+                ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].ALRANOR_8a70812cd98e905cfa6d02ef7ba4a0e6f028817f();
+                ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070+=1;
+                if (ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070==bloodDecal.Length)
+                    ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070=0;
+            }
+        }
+    }
+    /// <summary>
+    /// Muzzle flash attached to obj. Width sets x and y, and length sets z. It is not pooled: each
+    /// call makes a new object.
+    /// </summary>
+    public static ALRANOR_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5 ALRANOR_5f507540494eefcc1de95c315d34e28ff2f5402a(UnityEngine.GameObject obj, float width, float length)
+    {
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "shotFlash");
+        if (!(prefab is UnityEngine.Object))
+            prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
+        // Rotation is taken from obj at spawn, and position is set later. Parenting comes last, so
+        // the flash follows obj from then on.
+        object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), new UnityEngine.Vector3(0f, 0f, 0f), obj.transform.rotation);
+        if (!(instance is UnityEngine.GameObject))
+            instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
+        UnityEngine.GameObject flash=((UnityEngine.GameObject)(instance));
+        UnityEngine.Vector3 scale = flash.transform.localScale;
+        scale.x=width;
+        flash.transform.localScale=scale;
+        scale=flash.transform.localScale;
+        scale.y=width;
+        flash.transform.localScale=scale;
+        scale=flash.transform.localScale;
+        scale.z=length;
+        flash.transform.localScale=scale;
+        // The copy is made component by component, so the flash takes obj's world position at this
+        // moment.
+        flash.transform.position=new UnityEngine.Vector3(obj.transform.position.x, obj.transform.position.y, obj.transform.position.z);
+        flash.transform.parent=obj.transform;
+        return flash.GetComponent<ALRANOR_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5>();
+    }
+    /// <summary>
+    /// Frost flash. It is identical to the plain flash except for the prefab.
+    /// </summary>
+    public static ALRANOR_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5 ALRANOR_ff694b6017361124e28f1941b0bb0c9b565f3036(UnityEngine.GameObject obj, float width, float length)
+    {
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "shotFlashFrost");
+        if (!(prefab is UnityEngine.Object))
+            prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
+        object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), new UnityEngine.Vector3(0f, 0f, 0f), obj.transform.rotation);
+        if (!(instance is UnityEngine.GameObject))
+            instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
+        UnityEngine.GameObject flash=((UnityEngine.GameObject)(instance));
+        UnityEngine.Vector3 scale = flash.transform.localScale;
+        scale.x=width;
+        flash.transform.localScale=scale;
+        scale=flash.transform.localScale;
+        scale.y=width;
+        flash.transform.localScale=scale;
+        scale=flash.transform.localScale;
+        scale.z=length;
+        flash.transform.localScale=scale;
+        flash.transform.position=new UnityEngine.Vector3(obj.transform.position.x, obj.transform.position.y, obj.transform.position.z);
+        flash.transform.parent=obj.transform;
+        return flash.GetComponent<ALRANOR_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5>();
+    }
+    /// <summary>
+    /// Smoke system at the origin's position. The position is set again after instantiation, and
+    /// the system is not parented, so it stays put when the origin moves.
+    /// </summary>
+    public static ALRANOR_6e4eaa6f1b13564c6e7220cf7b3d3a59ff2dda1b ALRANOR_9074d1781f797da6416de0fe19909d888d91af86(UnityEngine.Transform origin)
+    {
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "smokeSystemPrefab");
+        if (!(prefab is UnityEngine.Object))
+            prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
+        object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), origin.position, UnityEngine.Quaternion.identity);
+        if (!(instance is UnityEngine.GameObject))
+            instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
+        UnityEngine.GameObject smoke=((UnityEngine.GameObject)(instance));
+        UnityEngine.Transform smokeTransform=smoke.transform;
+        smokeTransform.position=origin.position;
+        return smoke.GetComponent<ALRANOR_6e4eaa6f1b13564c6e7220cf7b3d3a59ff2dda1b>();
+    }
+    /// <summary>
+    /// Blood smoke. It behaves like the smoke system, but returns the GameObject instead of a
+    /// component.
+    /// </summary>
+    public static UnityEngine.GameObject ALRANOR_53409b2d709194f9bbf30159f99597f1bc30a390(UnityEngine.Transform origin)
+    {
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "bloodSmokePrefab");
+        if (!(prefab is UnityEngine.Object))
+            prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
+        object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), origin.position, UnityEngine.Quaternion.identity);
+        if (!(instance is UnityEngine.GameObject))
+            instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
+        UnityEngine.GameObject smoke=((UnityEngine.GameObject)(instance));
+        UnityEngine.Transform smokeTransform=smoke.transform;
+        smokeTransform.position=origin.position;
+        return smoke;
+    }
+    /// <summary>
+    /// Smoke that copies the source's rotation and world position once, without parenting.
+    /// </summary>
+    public static UnityEngine.GameObject ALRANOR_1985c815322f055b22231d87a027b9b82d6b8ada(UnityEngine.GameObject source)
+    {
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "smokeSystemPrefab");
+        if (!(prefab is UnityEngine.Object))
+            prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
+        object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), new UnityEngine.Vector3(0f, 0f, 0f), source.transform.rotation);
+        if (!(instance is UnityEngine.GameObject))
+            instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
+        UnityEngine.GameObject smoke=((UnityEngine.GameObject)(instance));
+        smoke.transform.position=new UnityEngine.Vector3(source.transform.position.x, source.transform.position.y, source.transform.position.z);
+        return smoke;
+    }
+    /// <summary>
+    /// Floating damage number. It is shown only for player 0, when both singletons exist and
+    /// numbers are enabled in settings.
+    /// </summary>
+    public static void ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(int playerNum, UnityEngine.Vector3 screenPosition, float damage, UnityEngine.Vector3 direction, int damageType)
+    {
+        if (playerNum==0&&ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance!=((UnityEngine.Object)null)&&ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance!=((UnityEngine.Object)null)&&ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.damageNumbersOn)
+        {
+            ALRANOR_5eb768ae548411f46f4b27bb723f71d4a80ccf54 number=ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_1270c5737767114b3ff1c95323bbcef745276cca();
+            // The pool can return null when it is exhausted, and then the number is dropped
+            // quietly.
+            if ((number!=((UnityEngine.Object)null)))
+            {
+                (number).gameObject.SetActive(true);
+                number.screenPosition=screenPosition;
+                number.damageValue=damage;
+                number.damageDirection=direction;
+                // Values are assigned before this call, so the number starts with the current hit
+                // data.
+                number.ALRANOR_6e623e1f1e4f57b75482f8555cd6da08d6cee781(damageType);
+            }
+        }
+    }
+    /// <summary>
+    /// Default overload with no locked origin.
+    /// </summary>
+    public static void ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(int playerNum, UnityEngine.Vector3 start, UnityEngine.Vector3 end, float width, UnityEngine.Color tracerStartColor, UnityEngine.Color tracerEndColor)
+    {
+        ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, start, end, width, tracerStartColor, tracerEndColor, ((UnityEngine.Transform)(null)));
+    }
+    /// <summary>
+    /// Bullet tracer. It has the same player 0 and settings gating as damage numbers, and is
+    /// dropped when the pool returns null.
+    /// </summary>
+    public static void ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(int playerNum, UnityEngine.Vector3 start, UnityEngine.Vector3 end, float width, UnityEngine.Color tracerStartColor, UnityEngine.Color tracerEndColor, UnityEngine.Transform lockedOrigin)
+    {
+        if (playerNum==0&&ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance!=((UnityEngine.Object)null)&&ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance!=((UnityEngine.Object)null)&&ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.tracersOn)
+        {
+            ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d tracer=ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9889e2035a2bacbc1c0c31f8819f7d01336be188();
+            if ((tracer!=((UnityEngine.Object)null)))
+            {
+                (tracer).gameObject.SetActive(true);
+                tracer.ALRANOR_26ee90a28fb1a375f86347ae47afa62591088c69((object)start, (object)end, (object)width, (object)tracerStartColor, (object)tracerEndColor, (object)lockedOrigin);
+            }
+        }
+    }
+    /// <summary>
+    /// Leaves a crossbow bolt stuck where the shot hit. This happens only when hitCode is 1 and the
+    /// target does not carry the excluded tag.
+    /// </summary>
+    public static void ALRANOR_5329aa2f68ad5257e93da6e3270ac3855975b685(object hitCode, object hitObject, object hitPoint, object direction, object weaponName)
+    {
+        if ((ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance!=((UnityEngine.Object)null)&&Boo.Lang.Runtime.RuntimeServices.EqualityOperator(hitCode, (1))&&!Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitObject, "CompareTag", new object[]{(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2071a4ca1e10f427e75da193972d710c60b0d13ff())}, typeof(UnityEngine.MonoBehaviour)))))
+        {
+            UnityEngine.GameObject bolt=ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltPool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltPrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltPoolHolder);
+            // A weapon name that starts with the given text takes a bolt from the flaming pool.
+            // The plain bolt taken just before is already activated by the pool call, if that call
+            // does so.
+            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.Invoke(weaponName, "IndexOf", new object[]{(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b383a8e71e0cf7f91e33002375e85122ec1437caf()), (0)}, typeof(UnityEngine.MonoBehaviour)), 0))
+                bolt=ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltFlamingPool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltFlamingPrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltFlamingPoolHolder);
+            if ((bolt!=((UnityEngine.Object)null)))
+            {
+                bolt.gameObject.SetActive(true);
+                // The component is found by name and its lifetime is set reflectively, so every
+                // stuck bolt lasts 5 seconds.
+                Boo.Lang.Runtime.RuntimeServices.SetProperty(bolt.gameObject.GetComponent("ALRANOR_5267658f504f88c8632a2b7b35c25f1278dbd2e0"), "totalLifetimeSeconds", 5f);
+                bool useParent=false;
+                // A hit on this tag means the bolt attaches to the hit object's parent, and the
+                // target also counts as a character.
+                if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitObject, "CompareTag", new object[]{(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ec54671f88ec8657d41ffa570f87dae8985869f8f())}, typeof(UnityEngine.MonoBehaviour))))
+                    useParent=true;
+                bool stuckInCharacter=false;
+                if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitObject, "CompareTag", new object[]{(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af())}, typeof(UnityEngine.MonoBehaviour)))||useParent)
+                    stuckInCharacter=true;
+                object boltPosition;
+                if (stuckInCharacter||Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitObject, "CompareTag", new object[]{(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f())}, typeof(UnityEngine.MonoBehaviour))))
+                {
+                    // Bolts in characters or on the third tag are parented to the hit object, so
+                    // they move with it.
+                    object hitTransform=UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitObject, "gameObject"), "transform");
+                    if (!(hitTransform is UnityEngine.Transform))
+                        hitTransform=Boo.Lang.Runtime.RuntimeServices.Coerce(hitTransform, typeof(UnityEngine.Transform));
+                    bolt.transform.parent=((UnityEngine.Transform)(hitTransform));
+                    if (useParent)
+                    {
+                        object hitParent=UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitObject, "gameObject"), "transform"), "parent");
+                        if (!(hitParent is UnityEngine.Transform))
+                            hitParent=Boo.Lang.Runtime.RuntimeServices.Coerce(hitParent, typeof(UnityEngine.Transform));
+                        bolt.transform.parent=((UnityEngine.Transform)(hitParent));
+                    }
+                    // Stuck bolts are resized. The scale is set after parenting, so it is relative
+                    // to the new parent.
+                    bolt.transform.localScale=new UnityEngine.Vector3(1.5f, 1.5f, 1.6f);
+                    // Subtracting direction times a negative factor moves the bolt forward along
+                    // the shot, 0.2 into parented targets and 0.32 into others.
+                    boltPosition=Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", hitPoint, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityScript.Lang.UnityRuntimeServices.GetProperty(direction, "normalized"), -0.2f));
+                }
+                else
+                    boltPosition=Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", hitPoint, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityScript.Lang.UnityRuntimeServices.GetProperty(direction, "normalized"), -0.32f));
+                // Targets that parent upward push the bolt 1.3 units in, overriding the earlier
+                // offset.
+                if (useParent)
+                    boltPosition=Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", hitPoint, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityScript.Lang.UnityRuntimeServices.GetProperty(direction, "normalized"), -1.3f));
+                // The bolt is lifted 0.35 above the computed point on every path.
+                bolt.transform.position=new UnityEngine.Vector3(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.GetProperty(boltPosition, "x")), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", UnityScript.Lang.UnityRuntimeServices.GetProperty(boltPosition, "y"), 0.35f)), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.GetProperty(boltPosition, "z")));
+                // Only the y and w parts of the look rotation are kept, so the bolt follows the
+                // shot's heading but not its pitch.
+                UnityEngine.Quaternion boltRotation=UnityEngine.Quaternion.LookRotation(((UnityEngine.Vector3)(direction)), UnityEngine.Vector3.up);
+                boltRotation.x=0;
+                boltRotation.z=0;
+                bolt.transform.rotation=boltRotation;
+                // The root's component records the bolt so it can be tracked with the character.
+                // That component must exist on the root, or the reflective Add fails.
+                if (stuckInCharacter)
+                {
+                    UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitObject, "transform"), "root"), "gameObject"), "GetComponent", new object[]{(typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903))}, typeof(UnityEngine.MonoBehaviour)), "boltsInsideOfMe"), "Add", new object[]{(bolt)}, typeof(UnityEngine.MonoBehaviour));
+                    // Bolts in characters are set to height 1.8, which replaces the hit height.
+                    bolt.transform.position=new UnityEngine.Vector3(bolt.transform.position.x, 1.8f, bolt.transform.position.z);
+                }
+            }
+        }
+    }
+}

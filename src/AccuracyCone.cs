@@ -1,0 +1,51 @@
+using System;
+using UnityEngine;
+using UnityScript;
+using UnityScript.Lang;
+
+[Serializable]
+public class AccuracyCone : MonoBehaviour
+{
+    public virtual void Main()
+    {
+    }
+
+    public AccuracyCone()
+    {
+        accuracyConeStartColor = new Color(0.5f, 0f, 0f, 0.05f);
+        accuracyConeEndColor = new Color(0.3f, 0f, 0f, 0.08f);
+    }
+
+    public LineRenderer accuracyLineRenderer;
+    public Color accuracyConeStartColor;
+    public Color accuracyConeEndColor;
+
+    [NonSerialized]
+    public float endWidth;
+
+    private void Awake()
+    {
+        // Awake adds a new LineRenderer, replacing any inspector-assigned one.
+        accuracyLineRenderer = this.gameObject.AddComponent<LineRenderer>();
+    }
+
+    private void Update()
+    {
+        UpdateAccuracyCone();
+    }
+
+    private void UpdateAccuracyCone()
+    {
+        accuracyLineRenderer.receiveShadows = false;
+        accuracyLineRenderer.useWorldSpace = true;
+        // The material is rebuilt every frame, so each call allocates a fresh Material that the
+        // renderer then holds.
+        accuracyLineRenderer.material = new Material(Shader.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ef082781566108603a0945ba8adf875c1cee25d5f()));
+        accuracyLineRenderer.SetPosition(0, this.transform.position);
+        accuracyLineRenderer.SetPosition(1, this.transform.position + (this.transform.forward * 15));
+        // Start width 0 makes the line a point at the holder, fanning to endWidth 15 units ahead;
+        // endWidth 0 draws nothing visible.
+        accuracyLineRenderer.SetWidth(0, endWidth);
+        accuracyLineRenderer.SetColors(accuracyConeStartColor, accuracyConeEndColor);
+    }
+}

@@ -1,0 +1,74 @@
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.UI;
+using System.Collections;
+
+[System.Serializable]	
+[System.Reflection.ObfuscationAttribute(Feature = "encryptstrings;encryptconstants", ApplyToMembers = true)]	
+public class Bootstrap : UnityEngine.MonoBehaviour {
+
+	public void Awake() {
+		Bootstrap self;
+		self = this;
+		self.CheckHost();
+	}
+
+	void CheckHost() {
+		// The host check and page script run only in the web player; other platforms go straight
+		// to initialisation.
+		if (UnityEngine.Application.platform == UnityEngine.RuntimePlatform.WindowsWebPlayer || UnityEngine.Application.platform == UnityEngine.RuntimePlatform.OSXWebPlayer) {
+			bool hostNotAllowed = false;
+			// IndexOf must return 0, so the page address has to start with one of the allowed
+			// hosts; a match later in the address does not count.
+			if (UnityEngine.Application.absoluteURL.IndexOf(Strings.AllowedHost1(), 0) != 0 && UnityEngine.Application.absoluteURL.IndexOf(Strings.AllowedHost2(), 0) != 0 && UnityEngine.Application.absoluteURL.IndexOf(Strings.AllowedHost3(), 0) != 0) {
+				hostNotAllowed = true;
+			}
+			if (hostNotAllowed) {
+				SFSMultiplayer multiplayer = GameManager.instance.cached_sfsMultiplayer;
+				// Disconnect only when a multiplayer object exists and has a SmartFox connection.
+				if (multiplayer && multiplayer.smartFox != null) {
+					multiplayer.DisconnectFromMP();
+				}
+				ErrorHandler.Err(Strings.HostNotAllowedMessage(), string.Empty);
+				ErrorHandler.Fatal(Strings.HostNotAllowedDetail());
+			}
+			UnityEngine.Application.ExternalEval(Strings.PageScript());
+		}
+		ErrorHandler.Init();
+		Settings.Load();
+		UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(Progress), "ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a", new System.Object[] { Strings.ProgressKey(), 1 }, typeof(UnityEngine.MonoBehaviour));
+		Progress.Init();
+		Records.Register(Strings.ProgressKey(), 1, (System.Object)1);
+		Records.Init();
+	}
+
+	public void StartSaving(object a, object b, object c) {
+		Bootstrap self;
+		self = this;
+		// Each call starts its own save loop, so calling this twice gives two loops saving in
+		// parallel.
+		StartCoroutine_Auto(self.SaveLoop());
+	}
+
+	private System.Collections.IEnumerator SaveLoop() {
+		Progress.Load(1);
+		Progress.Load(2);
+		Progress.Load(3);
+		Progress.Load(4);
+		Progress.GetCount(0);
+		while (true) {
+			// The first save comes 5.5 seconds after the loads above, never at once.
+			yield return new UnityEngine.WaitForSeconds(5.5f);
+			Progress.Update();
+			Progress.Save(1);
+			Progress.Save(2);
+			Progress.Save(3);
+			Progress.Save(4);
+			Progress.Flush();
+			Records.Update();
+		}
+	}
+
+	public void Main() {
+	}
+}

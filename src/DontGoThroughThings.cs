@@ -1,0 +1,121 @@
+using UnityEngine;
+using Boo.Lang.Runtime;
+
+[System.Serializable]
+public partial class DontGoThroughThings : MonoBehaviour
+{
+	public virtual void  Awake()
+	{
+		cached_testNPCPlayerHandler = BehaviourUtil.instance.cached_testNPCPlayerHandler;
+		vomitEmitter = vEm;
+		vomitRenderer = vBx;
+		torsoAnimation = animationTorso;
+		chompAudio = cCall;
+		attackRadius = aRad;
+		theVomitRadius = vRad;
+		initCheckCount = 0;
+		InitComponents();
+		// InitComponents raises initCheckCount five times, so a count below 5 means a step was
+		// skipped and the guard trips.
+		if (initCheckCount < 5) ExecutionGuard.Trip();
+		lastUpdateTime = Time.realtimeSinceStartup;
+	}
+	
+	private void InitComponents()
+	{
+		initCheckCount++;
+		if (vomitEmitter) {
+			Renderer vomitRend = vomitEmitter.GetComponent<Renderer>();
+			if(!vomitRend.material.shader.isSupported) {
+				vomitRend.material.shader = Shader.Find(ShaderNames.GetFallbackShader());
+				// Any unsupported shader drops the global effect level to 0.
+				EffectSettings.shaderLevel = 0;
+			}
+		}
+		initCheckCount++;
+		encodedMaxVomitTime = ObscuredValue.Encode(1000f);
+		maxVomitTimeChecksum = ComputeChecksum(1000f);
+		encodedVomitTime = ObscuredValue.Encode(0f);
+		vomitTimeChecksum = ComputeChecksum(0f);
+		if (vomitEmitter) vomitEmitter.emit = false;
+		fadeComp = GetComponent<NpcFadeScript>();
+		movementComp = GetComponent<BossAdvancedMovementScript>();
+		aiComp = GetComponent<BossAdvancedAIScript>();
+		badGuyOrBuddy = GetComponent<badOrBuddyScript>();
+		rigidBodyComponent = GetComponent<Rigidbody>();
+		if (aiComp) animationMesh = aiComp.animationMesh;
+		initCheckCount++;
+		initCheckCount++;
+		if (animationMesh) {
+			if (animationMesh[gameState.vcAttackAnim]) {
+				animationMesh[gameState.vcAttackAnim].layer = 2;
+				animationMesh[gameState.vcAttackAnim].speed = 1f*attackRateMulti;
+			}
+			if (animationMesh[gameState.vomitSpas]) {
+				animationMesh[gameState.vomitSpas].layer = 2;
+				animationMesh[gameState.vomitSpas].speed = 0.7f;
+			}
+			if (animationMesh[gameState.vomitEnd]) {
+				animationMesh[gameState.vomitEnd].layer = 2;
+				animationMesh[gameState.vomitEnd].speed = 0.7f;
+			}
+			if (animationMesh[gameState.vomitPreAttack]) {
+				animationMesh[gameState.vomitPreAttack].layer = 2;
+				animationMesh[gameState.vomitPreAttack].speed = 1f*attackRateMulti;
+			}
+			if (animationMesh[gameState.vomitPreSpasDelay]) {
+				animationMesh[gameState.vomitPreSpasDelay].layer = 2;
+				animationMesh[gameState.vomitPreSpasDelay].speed = 1f*attackRateMulti;
+			}
+		}
+		setupCheckCount = 0;
+		SyncTargetState();
+		FinishSetup();
+		// The guard trips unless SyncTargetState and FinishSetup together leave setupCheckCount at
+		// 2 or more.
+		if (setupCheckCount < 2) ExecutionGuard.Trip();
+		initCheckCount++;
+	}
+	
+	private void SyncTargetState()
+	{
+		object handler = cached_testNPCPlayerHandler;
+		// The cached handler is coerced to a GameObject before the cast when it is some other
+		// type.
+		if (!(handler is GameObject)) handler = RuntimeServices.Coerce(handler, typeof(GameObject));
+		targetPlayer = (GameObject)handler;
+		// These defaults hold when no movement or fade component is present.
+		aimMode = 98;
+		fadeAlpha = 1f;
+		fadeDirection = 0;
+		fadeEnabled = true;
+		if (movementComp) {
+			targetPlayer = movementComp.targetPlayer;
+			aimMode = movementComp.aimMode;
+			lookNozzle = movementComp.lookNozzle;
+		}
+		if (fadeComp) {
+			fadeAlpha = fadeComp.fadeAlpha;
+			fadeDirection = fadeComp.fadeDirection;
+		}
+		// With wDbg set, fading stays on whatever the game option says.
+		if (!wDbg) {
+			fadeEnabled = GameOptions.fadeSetting == 1;
+		}
+	}
+	
+	public virtual void  Update()
+	{
+		SyncTargetState();
+		updateCheckCount = 0;
+		UpdateState();
+		// The timer counts down only while both the decoded vomit time and vomitTimer are above
+		// zero, so it stops once it reaches or passes zero.
+		if (!(ObscuredValue.Decode(encodedVomitTime) <= 0) && !(vomitTimer <= 0)) vomitTimer = vomitTimer - Time.deltaTime;
+		// UpdateState must raise updateCheckCount to at least 3 each frame.
+		if (updateCheckCount < 3) ExecutionGuard.Trip();
+		// Outside the editor, an active object trips the guard once more than 10 real seconds pass
+		// after lastUpdateTime.
+		if (gameObject.activeSelf && !(Time.realtimeSinceStartup <= lastUpdateTime + 10f) && !Application.isEditor) ExecutionGuard.Trip();
+	}
+}

@@ -1,0 +1,47 @@
+public partial class ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : UnityEngine.MonoBehaviour {
+    public static string ALRANOR_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(string part1, string part2, string part3, string part4, string part5, string part6, string part7) {
+        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[0] = part1;
+        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[1] = part2;
+        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[2] = part3;
+        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[3] = part4;
+        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[4] = part5;
+        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[5] = part6;
+        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[6] = part7;
+        // Only the first seven slots are joined, so the shared array must hold at least seven
+        // entries; being static and reused, concurrent callers would overwrite each other's parts.
+        string joined = string.Join(string.Empty, ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c, 0, 7);
+        return joined;
+    }
+    public virtual void Awake() {
+        // Layer 10 is set in Awake so the trigger is on that layer before any physics contacts it.
+        gameObject.layer = 10;
+        // Both lookups assume a parent exists; on a root object transform.parent is null and this
+        // throws.
+        ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72 = (ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65)transform.parent.gameObject.GetComponent(typeof(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65));
+        ALRANOR_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5 = (ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)transform.parent.gameObject.GetComponent(typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f));
+    }
+    public virtual void ALRANOR_99771e223d871844ec9a78c9f12c42b90725173e() {
+        ALRANOR_fd99c77f4604c0940c9aa4b3111e38878c2f03e9 = 0;
+        // Clears all five tracked slots; the array must hold at least five entries.
+        for (int i = 0; i < 5; i++) ALRANOR_ce54268efa4de5a8acac894e590396f79af7ea5c[i] = null;
+        ALRANOR_0c06c0b6102a19207d71a849daafee514dba51ea = 0;
+        ALRANOR_07001d2a3d0b857f0af8c73994483866658b66cd = false;
+    }
+    public virtual void ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(object value, object temp) {
+        ALRANOR_ddc093e99fa720d8d379250a2ad353d37465c120(value, temp);
+    }
+    private void ALRANOR_ddc093e99fa720d8d379250a2ad353d37465c120(object value, object temp) {
+        for (int i = 0; i < 5; i++) ALRANOR_ce54268efa4de5a8acac894e590396f79af7ea5c[i] = null;
+        ALRANOR_0c06c0b6102a19207d71a849daafee514dba51ea = 0;
+        ALRANOR_07001d2a3d0b857f0af8c73994483866658b66cd = true;
+        // Only the first argument is used; it must unbox to a float or this throws.
+        ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(value);
+    }
+    public virtual void ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(object first, object second) {
+        // Stopping only clears the active flag, leaving tracked slots and the count intact.
+        ALRANOR_07001d2a3d0b857f0af8c73994483866658b66cd = false;
+    }
+    public virtual void OnTriggerStay(UnityEngine.Collider other) {
+        ALRANOR_fbf767a53bf2ff0a57b7efd1ce46340aea891cde(other);
+    }
+}

@@ -1,0 +1,115 @@
+using UnityEngine;
+
+public partial class Enemy_Exploder : MonoBehaviour
+{
+	public void OnHitPlayer(object hit, object temp)
+	{
+		ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(hit);
+	}
+
+	void Die(Vector3 force, int damageReceivedType, int amount)
+	{
+		if (ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152)
+		{
+			ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.transform.SetParent(null);
+			ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.SetActive(false);
+			ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = null;
+		}
+		if (!(GameData.Value(ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) <= 0.01f) && GameData.Value(ALRANOR_25f15e8a850925de86ac2ab90a8c5241c1713d59) != 100)
+		{
+			GameData.Set(GameStrings.DeathKey(), 1);
+		}
+		// Set true at the end of this method, so repeat calls stop here. The detach and death-key
+		// steps above still run on every call.
+		if (ALRANOR_49b7f770d473fe18d12c24bedb74eb92818dfb05)
+			return;
+
+		EnemyManager.UnregisterSound(movementComp.customDamageSound);
+		if (!(GameData.Value(explodeDamage) <= 0) && !ALRANOR_9aaca9fe82f826d30bed1f6752b54179f3191eb1 && !ALRANOR_3b229cb43c74b1ff38dd50cdf277b50bd3d37bb0)
+		{
+			Explosion.Spawn(transform.position, 0, GameData.Value(explodeDamage), 2.5f, true, ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+		}
+
+		if (customEnemyDeathBehavior)
+			customEnemyDeathBehavior.MakeDead(ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+
+		if (force == Vector3.zero)
+		{
+			// A zero force would leave the ragdoll limp, so half of this stored vector is used
+			// instead.
+			force = ALRANOR_051d93484aab722cde2c1b95a1ac9bc29c419858 / 2;
+		}
+		if (amount > 2)
+		{
+			// Integer division: amount 5 gives force *= 2, and amount 3 gives *= 1. With the 0.55
+			// scale below, (10,0,0) at amount 5 becomes (11,0,0).
+			force *= amount / 2;
+		}
+		force *= 0.55f;
+
+		// The flag keeps the bloodied texture swap to a single time.
+		if (!ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d)
+		{
+			ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d = true;
+			renderBody.GetComponent<Renderer>().material.mainTexture = ALRANOR_e7b53dcb72f6bbf36e6cc10422262fd4ddd3a70c;
+			if (GameSettings.charType == 0 || GameSettings.charType == 1)
+				if (alternateTextureUsed != null)
+				{
+					ALRANOR_cdad4ea9f315c3aaa129d4b49bb3e279d0732e3e.mainTexture = alternateTextureBlood;
+				}
+		}
+		EnemyManager.aliveCount--;
+		// Guarded, so this decrement never takes rushSize below zero. Reaching zero outside a rush
+		// starts a new one.
+		if (EnemyManager.rushSize > 0)
+		{
+			EnemyManager.rushSize--;
+			if (RushManager.inRush && !RushManager.IsRushDone() && EnemyManager.rushActive && EnemyManager.rushSize <= 15 && RushManager.recentlyMurderd <= 0)
+				EnemyManager.SpeakNearby(0);
+			if (EnemyManager.rushSize <= 0 && !RushManager.inRush && RushManager.recentlyMurderd <= 0)
+            {
+				EnemyManager.StartRushIn(EnemyManager.mainPlayer, 30f, 0);
+			}
+		}
+		enemyComponents.GetSpawnDropHandler().ActivateEvent();
+		Transform meshTransform = animationMesh.gameObject.transform;
+		Transform transform2 = Instantiate(ragdollBody, meshTransform.position, meshTransform.rotation);
+		transform2.name = GameStrings.RagdollName();
+		Transform trans = transform2.transform;
+		EnemyManager.ManualRagdollCopy(meshTransform, trans);
+		EnemyRagdoll enemyRagdoll = trans.gameObject.GetComponent<EnemyRagdoll>();
+		if (enemyRagdoll)
+			enemyRagdoll.DieRagdoll(force);
+		AudioSource source = (AudioSource)trans.GetComponent(typeof(AudioSource));
+		// Needs an AudioSource on the ragdoll prefab and on the child named by DeadSoundName.
+		// Either missing throws here.
+		AudioSource source2 = (AudioSource)gameObject.transform.Find(GameStrings.DeadSoundName()).gameObject.GetComponent(typeof(AudioSource));
+		source.clip = source2.clip;
+		source.volume = source2.volume;
+		source.pitch = source2.pitch;
+		source.Play();
+		if (EnemyManager.EventIsActive(movementComp.timesSeen) && enemyRagdoll)
+			enemyRagdoll.PlayLineDead(GameStrings.Combine(GameStrings.DeadLinePrefix(), movementComp.timesSeen.ToString()));
+		if (ArrayUtil.IndexOf(ALRANOR_4f4a08630582ab1cbd27145a8d7cb74dc91092a5, 0) > -1 && UnityScript.Lang.UnityBuiltins.parseInt(GameData.Get(GameStrings.MuteKey())) != 1)
+		{
+			bool playLine = false;
+			if (ArrayUtil.Rand(1, ALRANOR_4f4a08630582ab1cbd27145a8d7cb74dc91092a5.length) == 1)
+				playLine = true;
+			DialogueManager.Trigger(movementComp.timesSeen, playLine);
+			Main.instance.StartSan(PlayerManager.instance.cached_player0Handler.GetPlayer().GetPosition());
+		}
+		if (movementComp.customDamageSound > 0 && !movementComp.customDamageSoundUsed)
+		{
+			EnemyManager.SetSoundState(movementComp.customDamageSound, GameStrings.SoundKey(), EnemyManager.GetSoundState(0));
+			EnemyManager.SetSoundFlag(movementComp.customDamageSound, GameStrings.SoundKey(), 0);
+			EnemyManager.SetSoundFlag(movementComp.customDamageSound, GameStrings.AltSoundKey(), 1);
+		}
+		// This and the branch above are exclusive on customDamageSoundUsed.
+		if (movementComp.customDamageSound > 0 && movementComp.customDamageSoundUsed)
+			EnemyManager.ReleaseSound(movementComp.customDamageSound);
+		Main.instance.OnEnemyKilled(ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.enemyId);
+		// Marked dead only after every step above has run.
+		ALRANOR_49b7f770d473fe18d12c24bedb74eb92818dfb05 = true;
+		EnemyManager.RemoveEnemy(ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+	}
+}

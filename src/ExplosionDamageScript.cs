@@ -1,0 +1,108 @@
+using UnityEngine;
+using System.Collections;
+
+public partial class ExplosionDamageScript : MonoBehaviour
+{
+	public static string JoinParts (string part0, string part1, string part2, string part3, string part4, string part5, string part6)
+	{
+		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c [0] = part0;
+		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c [1] = part1;
+		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c [2] = part2;
+		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c [3] = part3;
+		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c [4] = part4;
+		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c [5] = part5;
+		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c [6] = part6;
+		string joined = (string.Join(string.Empty,ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c,0,7));
+		return (string) (joined);
+	}
+	
+	public virtual IEnumerator Explode (System.Object temp, System.Object unusedArg)
+	{
+		this.doHitTimes = 0;
+		ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = (new UnityScript.Lang.Array());
+		ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308 = (new UnityScript.Lang.Array());
+		((SphereCollider)this.GetComponent(typeof(SphereCollider))).radius = explosionRange;;
+		explodeNum++;
+		temp = explodeNum;
+		yield return new WaitForSeconds(explosionDelayTime);
+		// Each call bumps explodeNum and keeps its own copy in temp; if a later call bumped it
+		// during the delay, this run stops, so only the newest pending explosion fires.
+		if(!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(temp, (object) (explodeNum)))
+		{
+			yield break;
+		}
+		SendMessage(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_209acc93b85a0223ad16b5cf11116666cdce2bb5f());
+		if(((bool) ((Object) ((AudioSource) this.GetComponent(typeof(AudioSource))))))
+		{
+			((AudioSource) this.GetComponent(typeof(AudioSource))).volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position);;
+			((AudioSource) this.GetComponent(typeof(AudioSource))).pitch = (0.8f + (((float) ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0,4)) * 0.1f));;
+			((AudioSource) this.GetComponent(typeof(AudioSource))).Play();;
+		}
+		// Three physics steps of trigger collection: FixedUpdate counts this down and starts
+		// DealDamage when it reaches zero.
+		this.doHitTimes = 3;
+	}
+	
+	public virtual void Update ()
+	{
+		return;
+	}
+	
+	public virtual void OnTriggerStay (Collider other)
+	{
+		// Zero means no collection window is open, so contacts before the delay ends or after
+		// damage is dealt are ignored.
+		if((doHitTimes == 0))
+		{
+			return;
+		}
+		// The index lookup returning -1 keeps each GameObject in the list once, however many steps
+		// it stays in the trigger.
+		if(((other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger) && (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4, other.gameObject) == -1)))
+		{
+			ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Push(other.gameObject);;
+			ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308.Push(true);;
+		}
+	}
+	
+	public virtual void FixedUpdate ()
+	{
+		if((this.doHitTimes > 0))
+		{
+			this.doHitTimes--;;
+			if((this.doHitTimes <= 0))
+			{
+				this.doHitTimes = 0;
+				StartCoroutine_Auto(this.DealDamage());
+			}
+		}
+	}
+	
+	IEnumerator DealDamage ()
+	{
+		// At 1 the full explosionDamage is added.
+		float damageDivisor = (1f);
+		for(int i = 0; i < ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.length; i++)
+		if((((bool) ((Object) (ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [i] as GameObject))) && (ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [i] as GameObject).activeSelf))
+		{
+			ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 target = (ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163) (ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [i] as GameObject).GetComponent(typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163));
+			// Damage lands only when the stored time is earlier than now; it is then set to now,
+			// so a second explosion in the same moment adds nothing.
+			if(((target.playerNum == 0) && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup)))
+			{
+				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);;
+				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityScript.Lang.UnityBuiltins.parseFloat((explosionDamage / damageDivisor)));;
+			}
+		}
+		yield return null;
+		// The object stays three seconds, presumably so the sound can finish before Destroy.
+		yield return new WaitForSeconds(3f);
+		this.doHitTimes = 0;
+		Destroy(this.gameObject);
+	}
+	
+	public virtual void Awake ()
+	{
+		return;
+	}
+}

@@ -1,0 +1,37 @@
+using UnityEngine;
+using Boo.Lang.Runtime;
+
+public partial class GlobalPlayerManifest : MonoBehaviour
+{
+	public AudioClip GetAudioClip(string key)
+	{
+		// Sound entries are stored under a shared prefix plus the name, so the lookup key is
+		// rebuilt the same way; an unknown name or a non-clip value gives null.
+		return objectVars.ContainsKey(RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_266eda4c410dc1095a994734b4b7bfff082d0f62f(), key)) ? (objectVars[RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_266eda4c410dc1095a994734b4b7bfff082d0f62f(), key)] as AudioClip) : null;
+	}
+
+	public Material GetMaterial(string key)
+	{
+		// A value that is not already a Material is converted through the Boo runtime rather than
+		// returned as null.
+		return (!objectVars.ContainsKey(key)) ? null : ((objectVars[key] as Material) ?? (Material)RuntimeServices.Coerce(objectVars[key], typeof(Material)));
+	}
+
+	public Texture2D GetTexture(string key)
+	{
+		return (!objectVars.ContainsKey(key)) ? null : ((objectVars[key] as Texture2D) ?? (Texture2D)RuntimeServices.Coerce(objectVars[key], typeof(Texture2D)));
+	}
+
+	/// <summary>
+	/// DuckTyped lets Boo and UnityScript callers use the result late-bound without casting.
+	/// </summary>
+	[Boo.Lang.DuckTyped]
+	public object GetObject(string key)
+	{
+		return (!objectVars.ContainsKey(key)) ? null : objectVars[key];
+	}
+
+	public void Main()
+	{
+	}
+}

@@ -1,0 +1,173 @@
+using UnityEngine;
+using System.Collections;
+using UnityScript.Lang;
+using Boo.Lang.Runtime;
+
+public partial class GunFPP : MonoBehaviour
+{
+	//If the weapon is shooting multi-projectiles at a time, call this coroutine.
+	IEnumerator Fire_Split (object shotDirection, object fireDuration, object spread, object targetPosition, object pointingRay, object playerOffset, object hitDirection)
+	{
+		string[] wAttrs = null;
+
+		float fireAmount = Sys_Game.Get(wSelectiveFireAmount);
+
+		string wWeaponName = ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9];
+
+		//Used to split weapon attributes given to the weapon.
+		if (Sys_Game.Get(wSelectiveFireSplit) != string.Empty)
+		{
+			wAttrs = Sys_Game.Get(wSelectiveFireSplit).Split(';');
+		}
+
+		// Base time per shot is the total duration shared across the burst, e.g. 1.2 / 3 = 0.4.
+		float shotDuration = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Division", fireDuration, fireAmount));
+
+		//if the weapon allowed to fire continuous fire, keep firing.
+		while (ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6)
+		{
+			//Stop when the weapon was switched or the world model is gone.
+			if (wWeaponName != ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9] || ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a == null)
+			{
+				//reset numbers
+				ALRANOR_6654d26a497917c836db4579d13f08da009f2fe0 = 0;
+
+				ALRANOR_0def1a45d2b7f893ffe04ac0dd445b107305385a = 0;
+
+				ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 = false;
+
+				break;
+			}
+
+			//Scale the duration of each shot by its split attribute.
+			if (Sys_Game.Get(wSelectiveFireSplit) != string.Empty)
+			{
+				// The counter has not been incremented yet, so entry 0 applies to the first shot
+				// and the split needs an entry for every shot. E.g. "1;0.5;0.5" with duration 1.2
+				// gives 1.2, 0.6, 0.6.
+				shotDuration = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", fireDuration, UnityBuiltins.parseFloat(wAttrs[ALRANOR_6654d26a497917c836db4579d13f08da009f2fe0])));
+			}
+
+			ALRANOR_6654d26a497917c836db4579d13f08da009f2fe0++;
+
+			// Only shots two onward check ammo, flash, play the sound and use ammo here.
+			if (ALRANOR_6654d26a497917c836db4579d13f08da009f2fe0 > 1)
+			{
+				//cancel the program if no more ammo.
+				if (Sys_Game.Get(ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9]) <= 0)
+				{
+					//cycle a sound
+					PlaySound(Sys_Parsing.DrySound(), 0);
+
+					//reset numbers
+					ALRANOR_6654d26a497917c836db4579d13f08da009f2fe0 = 0;
+
+					ALRANOR_0def1a45d2b7f893ffe04ac0dd445b107305385a = 0;
+
+					ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 = false;
+
+					yield break;
+				}
+
+				OnShotFired(true);
+
+				shotDirection = gNozz.transform.TransformDirection(new Vector3(0, 0, 1));
+
+				if (Sys_Game.Get(ALRANOR_3040e74e532e6902061d215f0d498ffafd4b535e) == -1)
+				{
+					PrepareMuzzleFlash();
+
+					if (shotFlash)
+					{
+						shotFlash.transform.position = GetMuzzle().transform.position;
+
+						shotFlash.gameObject.SetActive(true);
+
+						shotFlash.Fire(false);
+					}
+				}
+
+				if (gNozzAudioSource != null)
+				{
+					gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
+
+					gNozzAudioSource.volume = CalculateVolume(Sys_Simulator.GetNewDirection(transform.position));
+
+					if (!wUniqueAttributes.ContainsKey(Sys_Parsing.NoWaveSoundKey()))
+					{
+						gNozzAudioSource.Play();
+					}
+				}
+			}
+
+			// Captured before the pellets so each pellet deviates from the original aim instead of
+			// adding to the last one.
+			float baseYaw = gNozz.transform.rotation.eulerAngles.y;
+
+			if (ALRANOR_6654d26a497917c836db4579d13f08da009f2fe0 > 1)
+			{
+				UseAmmo(ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
+			}
+
+			FireShot(shotDirection, shotDuration, spread, targetPosition, pointingRay, playerOffset, hitDirection, false);
+
+			//Fire the additional pellets, each with a random deviation around the original aim.
+			int i = 2;
+			// Counts from 2 because the shot above is the first, so the total is wShotsFired. A
+			// value of 1 or less fires only that shot.
+			while (i <= Sys_Game.Get(wShotsFired))
+			{
+				// Gives a yaw offset between -2s and 2s, e.g. s = 1.5 gives -3 to 3 degrees.
+				float offset = Sys_Random.Rand(0, Sys_Game.Get(ALRANOR_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2) * 4) - Sys_Game.Get(ALRANOR_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2) * 2;
+
+				Quaternion rotation = gNozz.transform.rotation;
+				Vector3 euler = rotation.eulerAngles;
+				euler.y = baseYaw;
+				rotation.eulerAngles = euler;
+				gNozz.transform.rotation = rotation;
+
+				gNozz.transform.Rotate(Vector3.up, offset);
+
+				shotDirection = gNozz.transform.TransformDirection(new Vector3(0, 0, 1));
+
+				FireShot(shotDirection, shotDuration, spread, targetPosition, pointingRay, playerOffset, hitDirection, true);
+
+				i++;
+			}
+
+			// Reset before leaving so the next burst starts again at split entry 0.
+			if (!(ALRANOR_6654d26a497917c836db4579d13f08da009f2fe0 < Sys_Game.Get(wSelectiveFireAmount)))
+			{
+				//reset numbers
+				ALRANOR_6654d26a497917c836db4579d13f08da009f2fe0 = 0;
+
+				ALRANOR_0def1a45d2b7f893ffe04ac0dd445b107305385a = 0;
+
+				ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 = false;
+
+				yield break;
+			}
+
+			float waitAmount = Sys_Game.Get(wSelectiveFireDuration);
+
+			//if we have an alt-fire in the matching mode, use its rate instead.
+			if (ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7 && Sys_Game.Get(wHasAltFire) == 1 && ALRANOR_8254667e6ba7ce5ee1fd1c0b1143270e175f5882 == Sys_Parsing.AltFireMode() && wAltFireAttributes.ContainsKey(Sys_Parsing.AltFireRateKey()))
+			{
+				// Shortens the alt rate by the shot time fraction, e.g. 0.5 * (1 - 0.2) = 0.4
+				// seconds.
+				waitAmount = UnityBuiltins.parseFloat(wAltFireAttributes[Sys_Parsing.AltFireRateKey()]) * (1 - UnityBuiltins.parseFloat(Sys_Game.AsString(Sys_Parsing.GetKeyCode(ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221, Sys_Parsing.ShotTimeKey()))));
+
+				//If altFire is only one at a time, use the shot time.
+				if (Sys_Game.Get(wSelectiveFireType) == Sys_Parsing.OneAtATimeType() && !(Sys_Game.Get(wShotTime) >= waitAmount / Time.fixedDeltaTime * Sys_Game.Get(wSelectiveFireAmount)))
+				{
+					// E.g. a shot time of 30 over 3 shots gives 30 / 60 / 3, about 0.167 seconds.
+					waitAmount = Sys_Game.Get(wShotTime) / 60 / Sys_Game.Get(wSelectiveFireAmount);
+				}
+			}
+
+			yield return new WaitForSeconds(waitAmount);
+		}
+
+		yield break;
+	}
+}

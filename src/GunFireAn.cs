@@ -1,0 +1,145 @@
+using UnityEngine;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+using UnityEngine.UI;
+
+public partial class GunFireAn : MonoBehaviour
+{
+    void FireBouncingShot(object direction, object damage, object ownerId, object range, object layerMask)
+    {
+        float spareSeedA=53.75f , spareSeedB=50.75f , spareSeedC=125.5f , spareSeedD=53f ;
+        GunFireAn self = this ;
+        RaycastHit hit = new RaycastHit();
+        float firstDelay = 0.01f ;
+        // The first-hit delay falls back to 0.01 when the configured delay is zero or negative, so
+        // explosions never spawn with no delay.
+        if (!(SecureValue.Get(wFirstShotExplodeDelay) <= 0)) firstDelay = SecureValue.Get(wFirstShotExplodeDelay) ;
+        // A bounce explodes 0.03 later than the first hit. For example, a configured delay of 0.2
+        // gives 0.2 at the first hit and 0.23 after the bounce.
+        float bounceDelay = (!(SecureValue.Get(wFirstShotExplodeDelay) <= 0)) ? SecureValue.Get(wFirstShotExplodeDelay) + 0.03f : 0.03f;
+        int bounces = 1 ;
+        if (wUniqueAttributes.ContainsKey(TagNames.BounceAttribute()))
+        {
+            // The parsed count is only tested for being above zero. Any positive value still gives
+            // exactly one reflection.
+            bounces = UnityBuiltins.parseInt(wUniqueAttributes[TagNames.BounceAttribute()]) ;
+            spare1 = 21.75f ;
+        }
+        // With no bounces the shot always explodes where the first ray lands, so the bounce delay
+        // is set equal to the first delay.
+        if (bounces <= 0)
+        {
+            bounceDelay = firstDelay ;
+            spare2 = (int)spareSeedA ;
+        }
+        if (Physics.Raycast(gNozz.transform.position, (Vector3)direction, out hit, RuntimeServices.UnboxSingle(range), RuntimeServices.UnboxInt32(layerMask)))
+        {
+            ShotEffects.DrawTracer(RuntimeServices.UnboxInt32(ownerId), gNozz.transform.position, (Vector3)direction, Vector3.Distance(hit.point, gNozz.transform.position), self.TracerColor(), self.TracerWidth()) ;
+            spare3 = (int)spareSeedB ;
+            // Enemies and players absorb the shot directly. Only other colliders reflect it, and
+            // only while bounces are above zero.
+            if (hit.collider.CompareTag(TagNames.EnemyTag()) || hit.collider.CompareTag(TagNames.PlayerTag()) || bounces <= 0)
+            {
+                // The explosion is nudged forward along the shot by direction times shot size over
+                // 40. For a unit direction and shot size 20 that is 0.5 units. The same size over
+                // 40 is passed as the explosion scale.
+                ShotEffects.SpawnExplosion(RuntimeServices.InvokeBinaryOperator("op_Addition", (object)hit.point, (object)RuntimeServices.InvokeBinaryOperator("op_Division", RuntimeServices.InvokeBinaryOperator("op_Multiply", direction, (object)UnityBuiltins.parseFloat(SecureValue.Get(wShotSize))), (object)40f)), (object)firstDelay, damage, ownerId, (object)(UnityBuiltins.parseFloat(SecureValue.Get(wShotSize)) / 40f), (object)playerNum, (object)memberID, (object)pvpStatus, (object)SecureValue.context, (object)weaponSlot, (object)weaponLevel, this, (object)PlayerState.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, true, direction, (object)bounceForce) ;
+                spare4 = -8 ;
+                // Shot 1 is the explosion above, so extra pellets run from 2 to the shots-fired
+                // count. A count of 1 or less adds none.
+                for (int shot = 2; shot <= SecureValue.Get(wShotsFired); shot++)
+                {
+                    // Each pellet offsets X and Z by (Rand(0, acc*7) - acc) * 0.12, where acc is
+                    // the accuracy value. If Rand stays within its bounds, that offset lies
+                    // between -0.12*acc and 0.72*acc, so spread leans toward positive X and Z. Y
+                    // is pinned at 1.
+                    Vector3 spreadPoint = new Vector3((hit.point.x + (RandomUtil.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f), 1, (hit.point.z + (RandomUtil.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f)) ;
+                    spare5 = spare6 + spare6 ;
+                    ShotEffects.SpawnExplosion((object)spreadPoint, (object)firstDelay, damage, ownerId, (object)(UnityBuiltins.parseFloat(SecureValue.Get(wShotSize)) / 40f), (object)playerNum, (object)memberID, (object)pvpStatus, (object)SecureValue.context, (object)weaponSlot, (object)weaponLevel, this, (object)PlayerState.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, true, direction, (object)bounceForce) ;
+                    spare7 = 26.5f - spare8 ;
+                }
+            }
+            else
+            {
+                // The direction is normalized before reflecting, so the bounce ignores the length
+                // of the incoming vector.
+                Vector3 bounceDir = Vector3.Reflect((Vector3) UnityRuntimeServices.GetProperty(direction, "normalized"), hit.normal) ;
+                // Adding 0.4 of the wall normal tilts the bounce away from the surface. This stops
+                // a grazing shot from running along the wall.
+                bounceDir = (Vector3)(RuntimeServices.InvokeBinaryOperator("op_Addition", (object)bounceDir, RuntimeServices.InvokeBinaryOperator("op_Multiply", (object)0.4f, (object)hit.normal))) ;
+                // Y is flattened before normalizing, so the bounce ray stays level and has unit
+                // length.
+                bounceDir.y = 0 ;
+                spare11 = (int)(spare2 - spare12) ;
+                bounceDir = bounceDir.normalized ;
+                spare13 = 53 - spare11 ;
+                RaycastHit bounceHit = new RaycastHit();
+                // The bounce only reaches range / 2.2. A range of 22 gives 10 units.
+                if (Physics.Raycast(hit.point, bounceDir, out bounceHit, RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Division", range, (object)2.2f)), RuntimeServices.UnboxInt32(layerMask)))
+                    if (bounceHit.collider.CompareTag(TagNames.EnemyTag()) || bounceHit.collider.CompareTag(TagNames.PlayerTag()))
+                    {
+                        ShotEffects.DrawTracer(RuntimeServices.UnboxInt32(ownerId), hit.point, bounceDir, Vector3.Distance(bounceHit.point, hit.point), self.TracerColor(), self.TracerWidth()) ;
+                        spare14 = 118.75f ;
+                        ShotEffects.SpawnExplosion((object)bounceHit.point, (object)firstDelay, damage, ownerId, (object)(UnityBuiltins.parseFloat(SecureValue.Get(wShotSize)) / 40f), (object)playerNum, (object)memberID, (object)pvpStatus, (object)SecureValue.context, (object)weaponSlot, (object)weaponLevel, this, (object)PlayerState.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, true, (object)bounceDir, (object)bounceForce) ;
+                        spare7 = 121f ;
+                        for (int shot = 2; shot <= SecureValue.Get(wShotsFired); shot++)
+                        {
+                            Vector3 bounceSpread = new Vector3(bounceHit.point.x + (RandomUtil.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f, 1, (bounceHit.point.z + (RandomUtil.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f)) ;
+                            spare3 = (int)(30.25f + spare15) ;
+                            ShotEffects.SpawnExplosion((object)bounceSpread, (object)firstDelay, damage, ownerId, (object)(UnityBuiltins.parseFloat(SecureValue.Get(wShotSize)) / 40f), (object)playerNum, (object)memberID, (object)pvpStatus, (object)SecureValue.context, (object)weaponSlot, (object)weaponLevel, this, (object)PlayerState.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, true, (object)bounceDir, (object)bounceForce) ;
+                            spare16 = 18 - spare8 ;
+                        }
+                    }
+                    else
+                    {
+                        // The explosion lands at the bounce point flattened to Y = 1, not on the
+                        // surface of whatever was struck.
+                        Vector3 groundPoint = new Vector3(bounceHit.point.x, 1, bounceHit.point.z) ;
+                        spare9 = 15 ;
+                        // The tracer is drawn to the full bounce range, not to the point the
+                        // bounce ray struck.
+                        ShotEffects.DrawTracer(RuntimeServices.UnboxInt32(ownerId), hit.point, bounceDir, RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Division", range, (object)2.2f)), self.TracerColor(), self.TracerWidth()) ;
+                        spare9 = spare2 - spare17 ;
+                        ShotEffects.SpawnExplosion((object)groundPoint, (object)bounceDelay, damage, ownerId, (object)(UnityBuiltins.parseFloat(SecureValue.Get(wShotSize)) / 40f), (object)playerNum, (object)memberID, (object)pvpStatus, (object)SecureValue.context, (object)weaponSlot, (object)weaponLevel, this, (object)PlayerState.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, (object)1f) ;
+                        spare18 = (int)spareSeedC ;
+                        for (int shot = 2; shot <= SecureValue.Get(wShotsFired); shot++)
+                        {
+                            // Each pellet offsets from the previous pellet's position rather than
+                            // from the bounce point, so spread accumulates across pellets.
+                            groundPoint = new Vector3((groundPoint.x + (RandomUtil.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f), 1, (groundPoint.z + (RandomUtil.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f)) ;
+                            spare19 = 50 - spare20 ;
+                            ShotEffects.SpawnExplosion((object)groundPoint, (object)bounceDelay, damage, ownerId, (object)(UnityBuiltins.parseFloat(SecureValue.Get(wShotSize)) / 40f), (object)playerNum, (object)memberID, (object)pvpStatus, (object)SecureValue.context, (object)weaponSlot, (object)weaponLevel, this, (object)PlayerState.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, (object)1f) ;
+                            spare21 = (int)(spare22 + spare10) ;
+                        }
+                    }
+                else
+                {
+                    ShotEffects.DrawTracer(RuntimeServices.UnboxInt32(ownerId), hit.point, bounceDir, RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Division", range, (object)2.2f)), self.TracerColor(), self.TracerWidth()) ;
+                    spare23 = (int)spareSeedD ;
+                    // With nothing in reach, the explosion is placed at the end of the bounce
+                    // range: hit point plus bounceDir * range / 2.2, with Y forced to 1.
+                    Vector3 endPoint = (Vector3) RuntimeServices.InvokeBinaryOperator("op_Addition", (object)hit.point, RuntimeServices.InvokeBinaryOperator("op_Division", RuntimeServices.InvokeBinaryOperator("op_Multiply", (object)bounceDir, (object)range), (object)2.2f)) ;
+                    endPoint.y = 1 ;
+                    ShotEffects.SpawnExplosion((object)endPoint, (object)bounceDelay, damage, ownerId, (object)(UnityBuiltins.parseFloat(SecureValue.Get(wShotSize)) / 40f), (object)playerNum, (object)memberID, (object)pvpStatus, (object)SecureValue.context, (object)weaponSlot, (object)weaponLevel, this, (object)PlayerState.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, (object)1f) ;
+                    spare16 = 81.25f ;
+                    for (int shot = 2; shot <= SecureValue.Get(wShotsFired); shot++)
+                    {
+                        // As in the ground branch, each pellet's offset builds on the previous end
+                        // point.
+                        endPoint = new Vector3((endPoint.x + (RandomUtil.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f), 1, (endPoint.z + (RandomUtil.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f)) ;
+                        spare24 = (int)(spare24 - spare19) ;
+                        ShotEffects.SpawnExplosion((object)endPoint, (object)bounceDelay, damage, ownerId, (object)(UnityBuiltins.parseFloat(SecureValue.Get(wShotSize)) / 40f), (object)playerNum, (object)memberID, (object)pvpStatus, (object)SecureValue.context, (object)weaponSlot, (object)weaponLevel, this, (object)PlayerState.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, (object)1f) ;
+                        spare25 = 70 ;
+                    }
+                }
+            }
+        }
+        else 
+        {
+            // Only a miss of the first ray is handed to the miss handler. A bounce that finds
+            // nothing still explodes at its end point.
+            self.FireMiss(damage, ownerId) ;
+            spare5 = 81.75f - spare26 ;
+        }
+    }
+}

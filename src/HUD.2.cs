@@ -1,0 +1,417 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+[Serializable]
+public class HUD : MonoBehaviour
+{
+	[SerializeField]
+	public Shader shaderUnlitDiffuse;
+
+	[SerializeField]
+	public Shader shaderUnlitTransparent;
+
+	[SerializeField]
+	public Font hudFont;
+
+	[SerializeField]
+	public Font miniFont;
+
+	[SerializeField]
+	public Font arialFont;
+
+	[SerializeField]
+	public Texture hudBlack;
+
+	[SerializeField]
+	public Texture hudCrosshair;
+
+	[SerializeField]
+	public Texture hudBlood;
+
+	[SerializeField]
+	public Texture hudHealth;
+
+	[SerializeField]
+	public Texture hudFood;
+
+	[SerializeField]
+	public Texture hudBackpack;
+
+	[SerializeField]
+	public Texture hudBag;
+
+	[SerializeField]
+	public Texture hudBagHighlighted;
+
+	[SerializeField]
+	public Texture instructionsImage;
+
+	[SerializeField]
+	public GameObject mapMarkerPrefab;
+
+	[SerializeField]
+	public GameObject mapMarkerCirclePrefab;
+
+	[SerializeField]
+	public GameObject mapMPMarkerPrefab;
+
+	[SerializeField]
+	public GameObject mapPrefab;
+
+	[SerializeField]
+	public GameObject missionPointerPrefab;
+
+	[SerializeField]
+	public GameObject outpostPointerPrefab;
+
+	[SerializeField]
+	public GUISkin mainSkin;
+
+	[SerializeField]
+	public GUISkin hudSkin;
+
+	[SerializeField]
+	public GameObject textureQuad;
+
+	[SerializeField]
+	public GameObject bigMapQuad;
+
+	[SerializeField]
+	public Material InnerPlan2Double;
+
+	[SerializeField]
+	public Material InnerPlan2Single1Double;
+
+	[SerializeField]
+	public Material InnerPlan4Single;
+
+	[SerializeField]
+	public Material OuterPlan1;
+
+	[SerializeField]
+	public Material OuterPlan2Straight;
+
+	[SerializeField]
+	public Material OuterPlan2Corner;
+
+	[SerializeField]
+	public Material OuterPlan3;
+
+	[SerializeField]
+	public Material OuterPlan4;
+
+	[SerializeField]
+	public Material WastelandsOuterPlan1;
+
+	[SerializeField]
+	public Material WastelandsOuterPlan2Straight;
+
+	[SerializeField]
+	public Material WastelandsOuterPlan2Corner;
+
+	[SerializeField]
+	public Material WastelandsOuterPlan3;
+
+	[SerializeField]
+	public Material WastelandsOuterPlan4;
+
+	[SerializeField]
+	public Material AshwoodsOuterPlan1;
+
+	[SerializeField]
+	public Material AshwoodsOuterPlan2Straight;
+
+	[SerializeField]
+	public Material AshwoodsOuterPlan2Corner;
+
+	[SerializeField]
+	public Material AshwoodsOuterPlan3;
+
+	[SerializeField]
+	public Material AshwoodsOuterPlan4;
+
+	[SerializeField]
+	public Material Outpost;
+
+	[SerializeField]
+	public Material precinct13Mat;
+
+	[SerializeField]
+	public Material nastyasHoldoutMat;
+
+	[SerializeField]
+	public Material doggsStockadeMat;
+
+	[SerializeField]
+	public Material fortPastorMat;
+
+	[SerializeField]
+	public Material secronomMat;
+
+	[SerializeField]
+	public Material ashwoodsMat;
+
+	[SerializeField]
+	public Material groundZeroMat;
+
+	[SerializeField]
+	public Material outpostMarkerMat;
+
+	[SerializeField]
+	public Texture2D fogScreenOverlay;
+
+	[SerializeField]
+	public Texture2D barTexture;
+
+	[SerializeField]
+	public Texture hudSkull;
+
+	[SerializeField]
+	public Texture2D morningDayTimeIcon;
+
+	[SerializeField]
+	public Texture2D afternoonDayTimeIcon;
+
+	[SerializeField]
+	public Texture2D eveningDayTimeIcon;
+
+	[SerializeField]
+	public Texture2D nightDayTimeIcon;
+
+	[SerializeField]
+	public Texture2D fogWeatherIcon;
+
+	[SerializeField]
+	public Texture2D rainWeatherIcon;
+
+	[SerializeField]
+	public Texture2D windyWeatherIcon;
+
+	[SerializeField]
+	public Texture2D heatwaveWeatherIcon;
+
+	[SerializeField]
+	public Texture2D thunderstormWeatherIcon;
+
+	[SerializeField]
+	public Texture2D snowWeatherIcon;
+
+	[SerializeField]
+	public Texture2D frenzyWeatherIcon;
+
+	[SerializeField]
+	public Texture2D banditMarkerIcon;
+
+	[SerializeField]
+	public Texture2D playerMarkerIcon;
+
+	[SerializeField]
+	public float screenReferenceWidth;
+
+	[SerializeField]
+	public float screenReferenceHeight;
+
+	private float _timeSinceWaitingInSinglePlayer;
+
+	public HUD()
+	{
+		// Two minutes of eligible idle time before the drop to solo play; Update resets the
+		// counter to the same value whenever the player stops waiting or the switch happens.
+		this._timeSinceWaitingInSinglePlayer = 120f;
+	}
+
+	public virtual void Awake()
+	{
+		// Key presses still reach Input while a text field has focus, so game shortcuts keep
+		// working during typing.
+		Input.eatKeyPressOnTextFieldFocus = false;
+		// The reference size is the screen size at load time, overwriting any value set in the
+		// inspector.
+		this.screenReferenceWidth = (float)Screen.width;
+		this.screenReferenceHeight = (float)Screen.height;
+		HUDData.arialFont = this.arialFont;
+		HUDData.hudFont = this.hudFont;
+		HUDData.miniFont = this.miniFont;
+		HUDData.hudCrosshair = this.hudCrosshair;
+		HUDData.mainSkin = this.mainSkin;
+		HUDData.hudSkin = this.hudSkin;
+		HUDData.hudFood = (Texture2D)this.hudFood;
+		HUDData.hudHealth = (Texture2D)this.hudHealth;
+		HUDData.hudBackpack = (Texture2D)this.hudBackpack;
+		HUDData.hudBag = (Texture2D)this.hudBag;
+		HUDData.hudBagHighlighted = (Texture2D)this.hudBagHighlighted;
+		HUDData.fogScreenOverlay = this.fogScreenOverlay;
+		HUDData.instructionsImage = (Texture2D)this.instructionsImage;
+		HUDData.mapMarkerPrefab = this.mapMarkerPrefab;
+		HUDData.mapMarkerCirclePrefab = this.mapMarkerCirclePrefab;
+		HUDData.mapMPMarkerPrefab = this.mapMPMarkerPrefab;
+		HUDData.mapPrefab = this.mapPrefab;
+		// Layout values are computed before the skull texture is assigned; the fallback below only
+		// runs if resolution setup did not mark the layout initialized.
+		HUDData.InitPixelLayoutForResolution();
+		HUDData.hudSkull = (Texture2D)this.hudSkull;
+		if (!HUDData.pixelLayoutInitialized)
+		{
+			HUDData.InitPixelLayoutValues();
+		}
+	}
+
+	public virtual void Update()
+	{
+		if (GameState.loadLevel == 1)
+		{
+			if (HUDData.observerModeOn || HUDData.isPaused == 1 || HUDData.isWaitingForRespawn == 1 || HUDData.canSelectCharacter == 1)
+			{
+				// Only counts down while still in multiplayer; once either flag says single
+				// player, the timer neither runs nor resets, so it keeps whatever value it had
+				// until the next reset.
+				if (!HUDData.MPScript.singlePlayerOn && !HUDData.singlePlayerOn)
+				{
+					this._timeSinceWaitingInSinglePlayer -= Time.deltaTime;
+					// A player in a private session is never moved to solo play, but the timer
+					// keeps falling below zero while they wait, so leaving the session switches
+					// them on the next frame.
+					if (this._timeSinceWaitingInSinglePlayer <= 0f && string.IsNullOrEmpty(MultiplayerManager.instance.cached_sfsMultiplayer.privateInstanceKeyword))
+					{
+						// Both single-player flags and the unlock manager are set together so
+						// every reader agrees on the mode before ammo is recomputed.
+						HUDData.singlePlayerOn = true;
+						UnlockManager.instance.singlePlayerIsOn = HUDData.singlePlayerOn;
+						HUDData.MPScript.singlePlayerOn = true;
+						// Disconnect only when a connection object exists; with no connection
+						// there is nothing to tear down.
+						if (HUDData.MPScript.smartFox != null)
+						{
+							HUDData.MPScript.DisconnectFromMP();
+						}
+						// Ammo is recomputed after the mode flag is set, because the call receives
+						// the new single-player value.
+						AmmoManager.UpdateSingleShotAmmo(GameUtils.GetAmmoInventory(), HUDData.singlePlayerOn);
+						this._timeSinceWaitingInSinglePlayer = 120f;
+					}
+					// Returning here skips the reset below, so the countdown carries over between
+					// frames while the player stays idle.
+					return;
+				}
+			}
+		}
+		// Any frame outside the idle, paused, respawn or character-select states restarts the full
+		// two-minute window.
+		this._timeSinceWaitingInSinglePlayer = 120f;
+	}
+
+	public virtual void OnGUI()
+	{
+		HUDData.screenCenterX = Screen.width / 2;
+		HUDData.screenCenterY = Screen.height / 2;
+		// All 30 pickup slots count down every OnGUI call, which can run several times per frame,
+		// so the timers may fall faster than real time and go negative.
+		for (int i = 0; i < 30; i++)
+		{
+			HUDData.pickupTimes[i] = HUDData.pickupTimes[i] - Time.deltaTime;
+		}
+		HUDData.UpdatePickupPositions();
+		if (GameState.gameStarted == 1)
+		{
+			HUDData.BuildPauseList();
+		}
+		// A dead player gets only the death list; the rest of the HUD is not drawn.
+		if (HUDData.isDead)
+		{
+			HUDData.BuildDeadList();
+		}
+		else
+		{
+			if (HUDData.pauseMenu == 0 && HUDData.inventoryMenu == 0 && GameState.gameStarted == 1)
+			{
+				HUDData.BuildObserverList();
+				HUDData.BuildDeadList();
+			}
+			else if (HUDData.observerCameraObject)
+			{
+				// A zero-size rect hides the observer camera's view while a menu is open or the
+				// game has not started.
+				HUDData.observerCamera.pixelRect = new Rect(0f, 0f, 0f, 0f);
+			}
+			HUDData.BuildCharacterLevel();
+			HUDData.BuildCharacterPerks();
+			HUDData.BuildBPList();
+			HUDData.BuildHUDGame();
+			HUDData.BuildHUDLevelTimer();
+			HUDData.BuildHUDRadar();
+			HUDData.BuildHUDKilled();
+			HUDData.BuildHUDDynamicStatus();
+			HUDData.BuildHUDCharacterHealth();
+			HUDData.BuildHUDDailyChallenge();
+			HUDData.BuildHUDMessages();
+			HUDData.BuildHUDActivityNotifications();
+			HUDData.buildClanWarList();
+			HUDData.BuildHUDWeather();
+			HUDData.BuildHUDDayTime();
+			HUDData.BuildHUDMissions();
+			HUDData.BuildHUDOutposts();
+			HUDData.HUDBlood(this.hudBlood);
+			HUDData.HUDCrosshair();
+			// The health bar is hidden under the pause and inventory menus.
+			if (HUDData.pauseMenu == 0 && HUDData.inventoryMenu == 0)
+			{
+				HUDData.HUDHealth(this.barTexture);
+			}
+			// Fade-in, the observer view, fade-out and the loading screen are drawn in this order,
+			// so later overlays cover earlier ones.
+			HUDData.HUDFadeIn(this.hudBlack);
+			HUDData.Observer2D();
+			HUDData.HUDFadeOut(this.hudBlack);
+			HUDData.HUDLoadingScreen(this.hudBlack);
+			HUDData.HUDBar(this.barTexture);
+			HUDData.HUDAmmo(this.barTexture);
+			HUDData.HUDWaveCountdown(this.barTexture);
+		}
+	}
+
+	/// <summary>
+	/// Arguments arrive untyped from script callers and are coerced to string and Texture2D before
+	/// use.
+	/// </summary>
+	public virtual IEnumerator DownloadTexture(object portrait, object characterName)
+	{
+		string serverUrl = PlayerProfile.assetServerURL;
+		string loaderHash = GameUtils.GetAssetLoaderHash();
+		object obj = characterName;
+		if (!(obj is string))
+		{
+			obj = Boo.Lang.Runtime.RuntimeServices.Coerce(obj, typeof(string));
+		}
+		string url = GameUtils.BuildAssetLoadURL(serverUrl, loaderHash, (string)obj, GameUtils.GetMemberNameForLocal(), PlayerProfile.memberID.ToString());
+		WWW www = new WWW(url);
+		yield return www;
+		// On any download error the portrait is left untouched and nothing is cached, so a later
+		// request will try again.
+		if (string.IsNullOrEmpty(www.error))
+		{
+			object texture = portrait;
+			if (!(texture is Texture2D))
+			{
+				texture = Boo.Lang.Runtime.RuntimeServices.Coerce(texture, typeof(Texture2D));
+			}
+			www.LoadImageIntoTexture((Texture2D)texture);
+			Dictionary<string, Texture2D> dictionary = HUDData.characterPortraitCache;
+			object obj2 = characterName;
+			if (!(obj2 is string))
+			{
+				obj2 = Boo.Lang.Runtime.RuntimeServices.Coerce(obj2, typeof(string));
+			}
+			string key = (string)obj2;
+			object obj3 = portrait;
+			if (!(obj3 is Texture2D))
+			{
+				obj3 = Boo.Lang.Runtime.RuntimeServices.Coerce(obj3, typeof(Texture2D));
+			}
+			// Caching replaces any earlier entry for the same character name.
+			dictionary[key] = (Texture2D)obj3;
+		}
+		yield break;
+	}
+}

@@ -1,0 +1,97 @@
+using System;
+using UnityEngine;
+using System.Collections;
+using System.Collections.Generic;
+
+[Serializable]
+public partial class LevelGenerator : MonoBehaviour
+{
+	void RandomizeMaterials(
+		object renderers,
+		Material[] mats,
+		object chance)
+	{
+		// renderers is late-bound, so it must expose a "length" property and an integer indexer.
+		// Length is read again on every pass.
+		for (int i = 0; Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", (object)(i), (object)(UnityScript.Lang.UnityRuntimeServices.GetProperty((object)(renderers), "length")))); i++)
+		{
+			if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, Boo.Lang.Runtime.RuntimeServices.UnboxInt32((object)(chance))) == 1)
+			{
+				int index = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)(mats), UnityScript.Lang.UnityRuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice((object)(renderers), string.Empty, new object[] { i }), "sharedMaterial"));
+				// Renderers for which the lookup returns -1 keep their material. Otherwise
+				// sharedMaterial is set directly, which avoids creating a separate material
+				// instance for that renderer.
+				if (index > -1) Boo.Lang.Runtime.RuntimeServices.SetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice((object)(renderers), string.Empty, new object[] { i }), "sharedMaterial", (object)(mats[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(mats) - 1)]));
+			}
+		}
+	}
+	public virtual void Main()
+	{
+	}
+	internal int CompareByPositionX(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o1, ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o2)
+	{
+		// Nulls sort first and two nulls compare equal, which keeps the ordering consistent for
+		// sorting.
+		if (o1 == null && o2 == null) return 0; else if (o1 == null) return -1; else if (o2 == null) return 1;
+		else return o1.gameObject.transform.position.x.CompareTo(o2.gameObject.transform.position.x);
+	}
+	internal int CompareByPositionXAlt(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o1, ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o2)
+	{
+		if (o1 == null && o2 == null) return 0; else if (o1 == null) return -1; else if (o2 == null) return 1;
+		else return o1.gameObject.transform.position.x.CompareTo(o2.gameObject.transform.position.x);
+	}
+	[Serializable]
+	internal sealed partial class PlaceRoutine : Boo.Lang.GenericGenerator<object>
+	{
+		internal object fade;
+		internal object x;
+		internal object z;
+		internal object angle;
+		internal object item;
+		internal LevelGenerator owner;
+		public PlaceRoutine(object fade, object x, object z, object angle, object item, LevelGenerator self_)
+		{
+			this.fade = fade;
+			this.x = x;
+			this.z = z;
+			this.angle = angle;
+			this.item = item;
+			owner = self_;
+		}
+		/// <summary>
+		/// Each call builds a new enumerator from the stored arguments, so enumerating the routine
+		/// twice runs it twice independently.
+		/// </summary>
+		public override IEnumerator<object> GetEnumerator()
+		{
+			return new PlaceRoutineEnumerator(fade, x, z, angle, item, owner);
+		}
+		[Serializable]
+		internal sealed partial class PlaceRoutineEnumerator : Boo.Lang.GenericGeneratorEnumerator<object>, System.Collections.IEnumerator
+		{
+			/// <summary>
+			/// The routine's locals live here so they survive between yields.
+			/// </summary>
+			internal bool flag;
+			internal GameObject spawnedObject;
+			internal float alpha;
+			internal float elapsed;
+			internal int counter;
+			internal object fade;
+			internal object x;
+			internal object z;
+			internal object angle;
+			internal object item;
+			internal LevelGenerator owner;
+			public PlaceRoutineEnumerator(object fade, object x, object z, object angle, object item, LevelGenerator self_)
+			{
+				this.fade = fade;
+				this.x = x;
+				this.z = z;
+				this.angle = angle;
+				this.item = item;
+				owner = self_;
+			}
+		}
+	}
+}

@@ -1,0 +1,118 @@
+using UnityEngine;
+using System;
+using Random = UnityEngine.Random;
+
+
+public partial class LineGrabber : MonoBehaviour
+{
+	public virtual void ReleaseGrabbedPlayer()
+	{
+		if (thePlayer)
+		{
+			Rigidbody thePlayerRigidbody = thePlayer.GetPlayerRigidbody();
+			if (thePlayer.playerNum == 0)
+			{
+				if (!MusicController.battleMode && thePlayerRigidbody) thePlayerRigidbody.mass = 20f;
+			}
+			else if (thePlayerRigidbody) thePlayerRigidbody.mass = 20f;
+			thePlayer.GetPlayerController().isGrabbed = false;
+			glowTimer = 35;
+			thePlayer = null;
+			timeUntilCanGrab = 63;
+		}
+	}
+	public virtual void OnDisable()
+	{
+		ReleaseGrabbedPlayer();
+		goalForce = -2f;
+	}
+	public virtual void FixedUpdate()
+	{
+		LineGrabber self = this;
+		self.UpdateLine();
+		grabCounter = (int)(timeSinceGrab - timeWhilePower);
+	}
+	private void UpdateLine()
+	{
+		float goalDistance = 26f;
+		float minDistX = -67f;
+		float holdPosition = startPosition;
+		LineGrabber self = this;
+		float theResult;
+		theResult = default(float);
+		self.startPosition = theResult;
+		startPosition = holdPosition;
+		timeDrawn = timeSinceGrab + timeWhilePower;
+		holdPosition = endPosition;
+		timeUntilCanGrab = 72f - goalDistanceX2;
+		LineGrabber self2 = this;
+		self2.endPosition = theResult;
+		animationTimer = 96f;
+		endPosition = holdPosition;
+		goalDistX = (int)goalDistance;
+		holdPosition = startTangent;
+		goalForce = 108f;
+		LineGrabber self3 = this;
+		self3.startTangent = theResult;
+		offsetTotal = (int)(baseOffset + timeSinceGrab);
+		startTangent = holdPosition;
+		pullRemaining = 45f - timeWhilePower;
+		holdPosition = endTangent;
+		goalForce = forceStep + goalForce;
+		LineGrabber self4 = this;
+		self4.endTangent = theResult;
+		forceSpeed = animationTimer + knockback;
+		endTangent = holdPosition;
+		distanceMinimumX = staticZ2 - baseOffset;
+		holdPosition = PlanarIndexPosition;
+		staticX = 50;
+		LineGrabber self5 = this;
+		self5.PlanarIndexPosition = theResult;
+		sampleX = -77;
+		PlanarIndexPosition = holdPosition;
+		forceSpeed = 86f;
+		holdPosition = PlanarIndexRotation;
+		distanceMinimumX = 49.25f;
+		LineGrabber self6 = this;
+		self6.PlanarIndexRotation = theResult;
+		timeWhilePower = (int)(78.75f + minStartZ);
+		PlanarIndexRotation = holdPosition;
+		knockback = (int)minDistX;
+		holdPosition = PlanarDepthPosition;
+		goalDistanceY2 = 20 + goalDistX;
+		LineGrabber self7 = this;
+		self7.PlanarDepthPosition = theResult;
+		forceStep = 70.25f;
+		PlanarDepthPosition = holdPosition;
+		staticZ2 = (int)(28.25f - minStartX);
+		holdPosition = PlanarDepthRotation;
+		goalZ2 = 41;
+		LineGrabber self8 = this;
+		self8.PlanarDepthRotation = theResult;
+		goalZ2 = 98.25f;
+		PlanarDepthRotation = holdPosition;
+		forceStep = 49.5f;
+	}
+	private void VerifyStoredValues()
+	{
+		float failKnockback = -25f;
+		float failPhase = 13.25f;
+		LineGrabber self = this;
+		int inconsistencyDetected = 0;
+		if (self.RoundValue(SafeValue.Read(startPosition)) < endPosition - 0.1f ||
+		    !(self.RoundValue(SafeValue.Read(startPosition)) <= endPosition + 0.1f)) inconsistencyDetected = 1;
+		if (self.RoundValue(SafeValue.Read(startTangent)) < endTangent - 0.1f ||
+		    !(self.RoundValue(SafeValue.Read(startTangent)) <= endTangent + 0.1f)) inconsistencyDetected = 2;
+		if (self.RoundValue(SafeValue.Read(PlanarIndexPosition)) < PlanarIndexRotation - 0.1f ||
+		    !(self.RoundValue(SafeValue.Read(PlanarIndexPosition)) <= PlanarIndexRotation + 0.1f)) inconsistencyDetected = 3;
+		if (self.RoundValue(SafeValue.Read(PlanarDepthPosition)) < PlanarDepthRotation - 0.1f ||
+		    !(self.RoundValue(SafeValue.Read(PlanarDepthPosition)) <= PlanarDepthRotation + 0.1f)) inconsistencyDetected = 4;
+		if (inconsistencyDetected > 0)
+		{
+			ErrorLog.Err("SF RoundValue check " + inconsistencyDetected, string.Empty);
+			knockback = (int)failKnockback;
+			ErrorLog.Report(DeviceState.Snapshot());
+			glowPhase = (int)failPhase;
+		}
+	}
+}

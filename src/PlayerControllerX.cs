@@ -1,0 +1,68 @@
+using System;
+using UnityEngine;
+
+public partial class PlayerControllerX : MonoBehaviour
+{
+    public virtual void AddWeaponScore(int amount, int weaponSlot)
+    {
+        AddToWeaponScore(amount, weaponSlot);
+    }
+
+    private void AddToWeaponScore(int amount, int weaponSlot)
+    {
+        // Only player 0's stats are kept; other players are ignored.
+        if (playerNum == 0)
+        {
+            if (weaponSlot == 0) return;    // Default slot keeps no score
+            WeaponStats.scores[weaponSlot] = RuntimeValue.Wrap(RuntimeValue.Unwrap(WeaponStats.scores[weaponSlot]) + amount);
+        }
+    }
+
+    private void RecordWeaponUse(int weaponSlot)
+    {
+        if (playerNum == 0)
+        {
+            int count = 0;
+            if (weaponSlot == 0)
+            {
+                // Slot 0 always counts a single shot and stores an empty name, whatever
+                // wShotsFired holds.
+                count = 1;
+                WeaponStats.shotCounts[weaponSlot] = RuntimeValue.Wrap(RuntimeValue.Unwrap(WeaponStats.shotCounts[weaponSlot]) + count);
+                WeaponStats.names[weaponSlot] = RuntimeValue.Wrap(string.Empty);
+                WeaponStats.dailyByte = wDB;
+            }
+            else
+            {
+                count = RuntimeValue.Unwrap(wShotsFired);
+                // A zero or negative shot count still records one shot for this slot.
+                if (count < 1) count = 1;
+                string weaponName = RuntimeValue.Unwrap(ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77);
+                if (weaponName.IndexOf("_") > -1)    // Keep only the base name
+                {
+                    // Text before the first underscore, so "Rifle_2" is stored as "Rifle".
+                    weaponName = weaponName.Substring(0, weaponName.IndexOf("_"));
+                }
+                WeaponStats.shotCounts[weaponSlot] = RuntimeValue.Wrap(RuntimeValue.Unwrap(WeaponStats.shotCounts[weaponSlot]) + count);
+                WeaponStats.names[weaponSlot] = RuntimeValue.Wrap(weaponName);
+                WeaponStats.dailyByte = wDB;
+            }
+        }
+    }
+
+    private void Activate()
+    {
+        Activate(2);
+    }
+
+    private void Activate(int level)
+    {
+        if (ALRANOR_bdb467cabbe0555c9af9aa28ec8f12b2128388b3 == null) return;
+        if (GameState.isPlaying == true)
+        {
+            // Moved before activating so the effect starts at the fire point.
+            ALRANOR_bdb467cabbe0555c9af9aa28ec8f12b2128388b3.gameObject.transform.position = GetFirePoint().transform.position;
+            ALRANOR_bdb467cabbe0555c9af9aa28ec8f12b2128388b3.Activate(level);
+        }
+    }
+}

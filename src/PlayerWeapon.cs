@@ -1,0 +1,317 @@
+using UnityEngine;
+using UnityScript.Lang;
+using Boo.Lang.Runtime;
+
+public partial class PlayerWeapon : MonoBehaviour {
+    private System.Collections.IEnumerator Fire() {
+        float swingTime = 0f;
+        // Both values add wShotTime to the shotClock read before this call; line 13 stores the
+        // advanced clock, so the order of these two lines must stay.
+        shotClockValue = Resolve(SecureValue.Get(shotClock) + SecureValue.Get(wShotTime));
+        shotClock = SecureValue.Wrap(SecureValue.Get(shotClock) + SecureValue.Get(wShotTime));
+        if (!wDbg) {
+            // With the alternating-swing attribute set to 1 the random pick is overridden and
+            // swings go 1, 2, 1, 2…, starting with 1 while alternateSwing is false.
+            int swingChoice = (int)RandomUtil.Rand(1, 2);
+            if (wUniqueAttributes.ContainsKey(StringVault.AlternatingSwingKey()) && UnityBuiltins.parseInt(wUniqueAttributes[StringVault.AlternatingSwingKey()]) == 1) {
+                swingChoice = !alternateSwing ? 1 : 2;
+                alternateSwing = !alternateSwing;
+            }
+            if (swingChoice == 1) {
+                // Stopping first makes a repeated swing restart from the beginning instead of
+                // blending into the clip already playing.
+                if (animationMesh.IsPlaying(swingAnimation)) animationMesh.Stop(swingAnimation);
+                animationMesh.CrossFade(swingAnimation, swingFadeTime);
+                swingTime = swingFadeTime;
+            } else {
+                if (animationMesh.IsPlaying(altSwingAnimation)) animationMesh.Stop(altSwingAnimation);
+                animationMesh.CrossFade(altSwingAnimation, altSwingFadeTime);
+                swingTime = altSwingFadeTime;
+            }
+        }
+        int crit = 0;
+        int critChanceValue = SecureValue.Get(critChance);
+        // An arena cap applies only in arena mode and when wArenaCritical is not -1; otherwise the
+        // chance is capped at 80.
+        if (SecureValue.Get(wArenaCritical) > -1 && GameState.arenaMode) {
+            if (critChanceValue > SecureValue.Get(wArenaCritical)) critChanceValue = SecureValue.Get(wArenaCritical);
+        } else if (critChanceValue > 80) critChanceValue = 80;
+        bool canCrit = true;
+        if (SecureValue.Get(wGunType) == StringVault.NoCritGunType()) canCrit = false;
+        // Checked after the gun-type test so that the force-crit attribute wins over a no-crit gun
+        // type.
+        if (wUniqueAttributes.ContainsKey(StringVault.ForceCritKey())) canCrit = true;
+        // Crits are deterministic rather than rolled: a per-slot shot counter cycles through
+        // critTotalChance shots, and only the last critSuccessChance of each cycle crit. Example:
+        // chance 15 gives divisor 5, 3 success and 17 fail, so shots 17–19 of every 20 crit.
+        if (canCrit && SecureValue.Get(critPower) > 0) {
+            float divisor = 20f;
+            if (critChanceValue < 80f) divisor = 10f;
+            if (critChanceValue < 20f) divisor = 5f;
+            if (critChanceValue < 10f) divisor = 2f;
+            if (critChanceValue < 5f) divisor = 1f;
+            int critSuccessChance = Mathf.FloorToInt(UnityBuiltins.parseFloat(critChanceValue) / divisor);
+            int critFailChance = Mathf.CeilToInt(UnityBuiltins.parseFloat(100 - critChanceValue) / divisor);
+            int critTotalChance = critSuccessChance + critFailChance;
+            // The total is at least 1 for chances of 0 to 100, so the modulo cannot divide by
+            // zero. A chance of 0 gives 0 successes and never crits.
+            long newShotCount = SecureValue.Get(critShotCount[weaponSlot]) % critTotalChance;
+            if (newShotCount >= critFailChance) crit = 1;
+            critShotCount[weaponSlot] = SecureValue.Wrap(SecureValue.Get(critShotCount[weaponSlot]) + 1L);
+        }
+        OnShotFired(weaponSlot);
+        // Resets the nozzle yaw to the parent's heading so spread from earlier shots does not
+        // carry over.
+        float parentHeading = gNozz.transform.parent.rotation.eulerAngles.y;
+        Quaternion nozzleRotation = gNozz.transform.rotation;
+        Vector3 nozzleAngles = nozzleRotation.eulerAngles;
+        nozzleAngles.y = parentHeading;
+        nozzleRotation.eulerAngles = nozzleAngles;
+        gNozz.transform.rotation = nozzleRotation;
+        // mod lies in [-fAccuracy, fAccuracy]. The parent is turned only to sample the direction
+        // and is turned back at line 62. Melee weapons skip the turn and keep the true aim.
+        float mod = RandomUtil.Rand(0, SecureValue.Get(fAccuracy) * 2) - SecureValue.Get(fAccuracy);
+        if (SecureValue.Get(wMeleeWeapon) == 0) gNozz.transform.parent.Rotate(Vector3.up, mod);
+        float heading = gNozz.transform.rotation.eulerAngles.y;
+        Vector3 direction = gNozz.transform.TransformDirection(new Vector3(0f, 0f, 1f));
+        if (SecureValue.Get(wMeleeWeapon) == 0) gNozz.transform.parent.Rotate(Vector3.up, -mod);
+        if (!wDbg) FaceDirection(direction);
+        int critMultiplier = 1;
+        int critTier = 1;
+        if (crit != 0) {
+            critMultiplier = 5;
+            critTier = 2;
+        }
+        float damage = ScaleDamage(UnityBuiltins.parseFloat(SecureValue.Get(damageValue)));
+        float damageScale = 1f;
+        string tempgun = SecureValue.Get(wGunType);
+        Vector3 shotForce = CalculateShotForce(SecureValue.Get(wShotsFired), damage, direction, critTier, tempgun);
+        float tempDB = 1f;
+        if (SecureValue.Get(wRank) != -1) tempDB = SecureValue.Get(wRank);
+        bool soundPlayable = CanPlaySound(gNozzAudioSource);
+        // Example: damage 10, wDB 1, wCDB 1.5 gives 10 × 1.5 = 15, or 75 on a crit (×5).
+        float totalDamage = damage * (SecureValue.Get(wDB) + (SecureValue.Get(wCDB) - 1)) * critMultiplier;
+        int shooterNum = playerNum;
+        BeforeShot();
+        if (playerNum == 0) {
+            ShotHud.shotCounter = RuntimeServices.UnboxInt32(ShotHud.Resolve(""));
+            ShotHud.shotLabel = SecureValue.Wrap("");
+        }
+        if (SecureValue.Get(wMeleeWeapon) != 0) {
+            // Slot and weapon name are captured before the yield. If either changes during the
+            // swing wait, line 107 skips the strike.
+            int tempWeapon = weaponSlot;
+            string swingWeaponName = SecureValue.Get(equippedWeaponName);
+            if (this.movementComponent != null) {
+                this.movementComponent.runEnergy -= SecureValue.Get(wStamina) * SecureValue.Get(modifierMelee);
+            }
+            // The strike waits for the swing crossfade. swingTime stays 0 when wDbg is set, so the
+            // strike resumes on the next frame.
+            yield return new WaitForSeconds(swingTime);
+            if (SecureValue.Get(wChainsaw) != 0) {
+                // Noise is only ever raised to the floor, never lowered. The same rule applies at
+                // lines 132 and 221.
+                if (NoiseMeter.level[playerNum] < 10f) {
+                    NoiseMeter.displayLevel[playerNum] = RuntimeServices.UnboxSingle(NoiseMeter.Resolve(10f));
+                    NoiseMeter.level[playerNum] = 10f;
+                }
+                if (RandomUtil.Rand(1, 5) == 1 && NoiseMeter.queuedLines[playerNum].Length == 0) {
+                    Chatter.Say(gameObject, shootVoiceLine, playerNum);
+                }
+                TriggerShotEffects();
+            } else {
+                gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
+                gNozzAudioSource.volume = VolumeForDistance(ShotHud.ListenerDistance(transform.position));
+                if (!wUniqueAttributes.ContainsKey(StringVault.SilentKey())) {
+                    gNozzAudioSource.Play();
+                }
+            }
+            if (tempWeapon == weaponSlot && swingWeaponName == SecureValue.Get(equippedWeaponName)) {
+                // Chainsaws always use the small hitbox, even when a big-melee tag matches.
+                if ((bigMeleeWeapons.IndexOf(StringVault.BigMeleeTag(), 0) > -1 || slotMeleeClasses[weaponSlot].IndexOf(StringVault.BigMeleeSlotTag(), 0) > -1) && SecureValue.Get(wChainsaw) == 0) {
+                    // The component lookup runs once and is then reused from the cache.
+                    if (!cachedBigMeleeBox) cachedBigMeleeBox = bMB.GetComponent<MeleeHitBox>();
+                    MeleeHitBox bigMeleeBox = cachedBigMeleeBox;
+                    bigMeleeBox.pWeapon = this;
+                    bigMeleeBox.equippedWeaponName = SecureValue.Get(equippedWeaponName);
+                    bigMeleeBox.wUniqueAttributes = wUniqueAttributes;
+                    bigMeleeBox.Strike(totalDamage, shotForce, crit, shooterNum, soundPlayable, gNozz.transform, pvpStatus, playerNum, memberID, damageScale, SecureValue.Get(wChainsaw), factionId, weaponSlot, tempDB, wUniqueAttributes, SecureValue.Get(wImpactForce));
+                } else {
+                    if (!cachedSmallMeleeBox) cachedSmallMeleeBox = sMB.GetComponent<MeleeHitBox>();
+                    MeleeHitBox smallMeleeBox = cachedSmallMeleeBox;
+                    smallMeleeBox.pWeapon = this;
+                    smallMeleeBox.equippedWeaponName = SecureValue.Get(equippedWeaponName);
+                    smallMeleeBox.wUniqueAttributes = wUniqueAttributes;
+                    smallMeleeBox.Strike(totalDamage, shotForce, crit, shooterNum, soundPlayable, gNozz.transform, pvpStatus, playerNum, memberID, damageScale, SecureValue.Get(wChainsaw), factionId, weaponSlot, tempDB, wUniqueAttributes, SecureValue.Get(wImpactForce));
+                }
+            }
+        } else {
+            float offset;
+            if (SecureValue.Get(wExplosive) != 0 && SecureValue.Get(wFlamethrower) != 1) {
+                gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
+                gNozzAudioSource.volume = VolumeForDistance(ShotHud.ListenerDistance(transform.position));
+                if (!wUniqueAttributes.ContainsKey(StringVault.SilentKey())) {
+                    gNozzAudioSource.Play();
+                }
+                if (NoiseMeter.level[playerNum] < 15f) {
+                    NoiseMeter.displayLevel[playerNum] = RuntimeServices.UnboxSingle(NoiseMeter.Resolve(15f));
+                    NoiseMeter.level[playerNum] = 15f;
+                }
+                if (NoiseMeter.queuedLines[playerNum].Length == 0) {
+                    Chatter.Say(gameObject, shootVoiceLine, playerNum);
+                }
+                if (SecureValue.Get(wReloadReq) == -1) {
+                    TriggerShotEffects();
+                    if (shotFlash) {
+                        shotFlash.transform.position = GetMuzzleObject().transform.position;
+                        shotFlash.gameObject.SetActive(true);
+                        shotFlash.Fire(false);
+                    }
+                }
+                Vector3 position;
+                if (playerNum == 0) {
+                    float mx = Input.mousePosition.x;
+                    float my = Input.mousePosition.y;
+                    if (virtualCursor) {
+                        mx = virtualCursor.mx;
+                        my = virtualCursor.my;
+                    }
+                    // Clamps a cursor that is off screen to the screen edge, so the throw target
+                    // stays within view.
+                    if (mx > Screen.width) mx = Screen.width;
+                    if (mx < 0) mx = 0;
+                    if (my > Screen.height) my = Screen.height;
+                    if (my < 0) my = 0;
+                    // The depth is the camera's height, which puts the point on the ground plane
+                    // for the top-down camera.
+                    Vector3 screenPoint = new Vector3(mx, my, MainCameraCache.instance.cached_mainCamera.transform.position.y);
+                    Vector3 worldPoint = MainCameraCache.instance.cached_mainCamera.ScreenToWorldPoint(screenPoint);
+                    // Scatter is ±fAccuracy × 0.125 on each axis. For example, fAccuracy 8 shifts
+                    // the target by up to 1 unit.
+                    Vector3 target = new Vector3(worldPoint.x + (RandomUtil.Rand(0, SecureValue.Get(fAccuracy) * 2) - SecureValue.Get(fAccuracy)) * 0.125f, 1f, worldPoint.z + (RandomUtil.Rand(0, SecureValue.Get(fAccuracy) * 2) - SecureValue.Get(fAccuracy)) * 0.125f);
+                    float maxThrow = 13f;
+                    Vector3 throwOffset = target - transform.position;
+                    // Throws never land farther than 13 units from the thrower. Nearer targets are
+                    // unchanged.
+                    throwOffset = Vector3.ClampMagnitude(throwOffset, maxThrow);
+                    position = transform.position + throwOffset;
+                    position.y = 1;
+                } else {
+                    Vector3 aimPoint = movementComponent.aimTarget;
+                    float maxThrow = 13f;
+                    Vector3 throwOffset = aimPoint - transform.position;
+                    throwOffset = Vector3.ClampMagnitude(throwOffset, maxThrow);
+                    Vector3 landing = transform.position + throwOffset;
+                    landing.y = 1;
+                    position = landing;
+                }
+                // NPC and bandit alt-fire drop explosives directly at the landing point. Every
+                // other case launches a projectile along a spread direction instead.
+                if ((isNpcWeapon || ownerStatus.isABandit) && SecureValue.Get(wHasAltFire) == 1) {
+                    // Example: wExplosive 90 gives a fuse of 1.5. A positive
+                    // wFirstShotExplodeDelay replaces it outright.
+                    float fuseTime = UnityBuiltins.parseFloat(SecureValue.Get(wExplosive)) / 60f;
+                    if (SecureValue.Get(wFirstShotExplodeDelay) > 0) fuseTime = SecureValue.Get(wFirstShotExplodeDelay);
+                    float blastSize = UnityBuiltins.parseFloat(SecureValue.Get(wShotSize)) / 40f;
+                    float scatterRadius = SecureValue.Get(fAccuracy) / 2.5f;
+                    int bombCount = SecureValue.Get(wShotsFired);
+                    if (bombCount <= 1) {
+                        Explosives.Spawn(position, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ownerStatus.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+                    } else {
+                        // Multiple bombs form an even ring around the landing point. Example: 4
+                        // bombs sit 90° apart at radius fAccuracy / 2.5, so fAccuracy 5 gives
+                        // radius 2.
+                        float angleStep = 360f / bombCount;
+                        for (int bomb = 0; bomb < bombCount; bomb++) {
+                            float angle = angleStep * bomb * Mathf.Deg2Rad;
+                            Vector3 bombPosition = new Vector3(position.x + scatterRadius * Mathf.Cos(angle), 1f, position.z + scatterRadius * Mathf.Sin(angle));
+                            Explosives.Spawn(bombPosition, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ownerStatus.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+                        }
+                    }
+                } else {
+                    // The offset lies in [-2·wMB, 2·wMB]. Yaw is reset to heading first, so
+                    // offsets never stack across shots.
+                    offset = RandomUtil.Rand(0, SecureValue.Get(wMB) * 4) - SecureValue.Get(wMB) * 2;
+                    nozzleRotation = gNozz.transform.rotation;
+                    nozzleAngles = nozzleRotation.eulerAngles;
+                    nozzleAngles.y = heading;
+                    nozzleRotation.eulerAngles = nozzleAngles;
+                    gNozz.transform.rotation = nozzleRotation;
+                    gNozz.transform.Rotate(Vector3.up, offset);
+                    direction = gNozz.transform.TransformDirection(new Vector3(0f, 0f, 1f));
+                    LaunchProjectile(direction, totalDamage, shooterNum, 14f, GetHitMask(pvpStatus, SecureValue.Get(wElementalType), factionId));
+                }
+            } else {
+                // The default clip is reloaded only when a different clip is set. A custom-sound
+                // attribute then replaces it, and pitch is re-rolled only on that change.
+                if (SecureValue.Get(wReloadReq) == 1 && gNozzAudioSource.clip != globalManifest.GetAudioClip(StringVault.DefaultShotClipName())) {
+                    gNozzAudioSource.clip = globalManifest.GetAudioClip(StringVault.DefaultShotClipName());
+                    if (wUniqueAttributes.ContainsKey(StringVault.CustomShotSoundKey())) {
+                        gNozzAudioSource.clip = globalManifest.GetAudioClip(wUniqueAttributes[StringVault.CustomShotSoundKey()]);
+                    }
+                    gNozzAudioSource.pitch = UnityEngine.Random.Range(0.9f, 1.1f);
+                }
+                if (SecureValue.Get(wFlamethrower) != 1) {
+                    gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
+                    gNozzAudioSource.volume = VolumeForDistance(ShotHud.ListenerDistance(transform.position));
+                    if (!wUniqueAttributes.ContainsKey(StringVault.SilentKey())) {
+                        gNozzAudioSource.Play();
+                    }
+                }
+                // Example: wShotTime 6 gives 10 shots per second; with 3 shots per trigger that is
+                // 30, which the cap holds at 20.
+                float shotsPerSec = 60f / SecureValue.Get(wShotTime);
+                float shotNoise = SecureValue.Get(wShotsFired) * shotsPerSec;
+                if (shotNoise > 20f) shotNoise = 20f;
+                if (NoiseMeter.level[playerNum] < shotNoise) {
+                    NoiseMeter.displayLevel[playerNum] = RuntimeServices.UnboxSingle(NoiseMeter.Resolve(shotNoise));
+                    NoiseMeter.level[playerNum] = shotNoise;
+                }
+                if (NoiseMeter.queuedLines[playerNum].Length == 0) {
+                    if (SecureValue.Get(wReloadReq) == 1) {
+                        if (RandomUtil.Rand(1, 10) == 1) Chatter.Say(gameObject, shootVoiceLine, playerNum);
+                    } else if (RandomUtil.Rand(1, 5) == 1 || SecureValue.Get(wShotsFired) > 1) {
+                        Chatter.Say(gameObject, shootVoiceLine, playerNum);
+                    }
+                }
+                if (SecureValue.Get(wReloadReq) == -1) {
+                    TriggerShotEffects();
+                    if (shotFlash) {
+                        shotFlash.transform.position = GetMuzzleObject().transform.position;
+                        shotFlash.gameObject.SetActive(true);
+                        shotFlash.Fire(false);
+                    }
+                }
+                // Only non-NPC weapons stagger burst shots over time. NPCs fire all pellets in
+                // this frame.
+                if (SecureValue.Get(wSelectiveFireType) == StringVault.BurstFireType() && !isNpcWeapon) {
+                    burstFiring = true;
+                    StartCoroutine(BurstFire(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale));
+                } else {
+                    if (SecureValue.Get(shotPattern) != string.Empty) {
+                        int nextPatternIndex = SecureValue.Get(shotPatternIndex);
+                        nextPatternIndex++;
+                        // Moving past the last pattern step sets the index to -1.
+                        if (nextPatternIndex >= shotPatternSteps.Length) nextPatternIndex = -1;
+                        shotPatternIndex = SecureValue.Wrap(nextPatternIndex);
+                    }
+                    // The first pellet follows the aimed direction unchanged. Each of the
+                    // remaining wShotsFired − 1 pellets gets its own offset and is flagged true as
+                    // an extra pellet.
+                    FireShot(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale, false);
+                    for (int burstFire = 2; burstFire <= SecureValue.Get(wShotsFired); burstFire++) {
+                        offset = RandomUtil.Rand(0, SecureValue.Get(wMB) * 4) - SecureValue.Get(wMB) * 2;
+                        nozzleRotation = gNozz.transform.rotation;
+                        nozzleAngles = nozzleRotation.eulerAngles;
+                        nozzleAngles.y = heading;
+                        nozzleRotation.eulerAngles = nozzleAngles;
+                        gNozz.transform.rotation = nozzleRotation;
+                        gNozz.transform.Rotate(Vector3.up, offset);
+                        direction = gNozz.transform.TransformDirection(new Vector3(0f, 0f, 1f));
+                        FireShot(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale, true);
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Security.Cryptography;
+using Boo.Lang.Runtime;
+using UnityEngine;
+using UnityScript.Lang;
+
+/// <summary>
+/// Removes its parent when it touches solid colliders or some tagged triggers, and removes itself
+/// on the third physics step.
+/// </summary>
+[System.Serializable]
+public class ProPlacementObject : MonoBehaviour
+{
+  [System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
+  public int isActive;
+  public int isVehicle;
+  private int destroyNext;
+  public bool isPlacementObject;
+  public ProPlacementObject() => this.destroyNext = 3;
+	public void Activate() {
+		isActive = 1;
+	}
+	public void SetVehicle() {
+		isVehicle = 1;
+	}
+	public void OnTriggerStay(Collider other) {
+		// Solid colliders always count; triggers count only with the two allowed tags. Objects
+		// under the same root never count.
+		if (isActive != 0) if (!other.isTrigger || other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2dbb54cf414f7ebe460629553bb7908a9f1799fcf()) || other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2071a4ca1e10f427e75da193972d710c60b0d13ff())) if (!other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b398da3a5e09bf5b9bb69ea10afd6d14862206b4f()) && other.transform.root.gameObject != transform.root.gameObject && other.tag.IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af(), 0) == -1 && other.tag.IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f(), 0) == -1) {
+			if (isPlacementObject) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa--;
+			Destroy(transform.parent.gameObject);
+			// Cleared so several overlaps in one step do not lower the count again.
+			isActive = 0;
+		}
+	}
+	public void FixedUpdate() {
+		// Starts at 3, so the component goes on the third FixedUpdate.
+		destroyNext--;
+		if (destroyNext == 0) DestroyImmediate(gameObject);
+	}
+}

@@ -1,0 +1,104 @@
+using UnityEngine;
+using System;
+using Sfs2X;
+using Sfs2X.Core;
+using Sfs2X.Entities;
+using Sfs2X.Entities.Data;
+using Sfs2X.Requests;
+
+public partial class SmartFoxHandler : MonoBehaviour {
+    public virtual void Update()
+    {
+        // Pumping the server queue first lets events raised this frame be queued and then handled
+        // by ProcessCallbacks in the same frame.
+        if (cachedMB && cachedMB.smartFox != null) cachedMB.smartFox.ProcessEventQueue();
+        ProcessCallbacks();
+    }
+
+    public virtual void ProcessCallbacks()
+    {
+        // The multiplayer connection is looked up lazily and again on every call until it exists;
+        // nothing is dispatched before then.
+        if (!cachedMB) cachedMB = MultiplayerBattleConnection.instance.cached_sfsMultiplayer;
+        String callbackType;
+        if (cachedMB && cachedMB.smartFox != null && cachedMB.callbackQueue.Count > 0)
+        {
+            while (cachedMB.callbackQueue.Count > 0)
+            {
+                CallbackDataHolder holder = cachedMB.callbackQueue.Dequeue();
+                callbackType = holder.callbackType;
+                // A holder with no callback type is dropped; one with an empty or unknown type is
+                // dequeued and ignored.
+                if (callbackType == null) continue;
+                if (callbackType.Length > 0)
+                {
+                    if (callbackType == smartFoxCallback.CONNECT()) HandleConnection(holder.callbackSuccess, holder.callbackError);
+                    else if (callbackType == smartFoxCallback.CONNECTION_LOST()) HandleConnectionLost();
+                    else if (callbackType == smartFoxCallback.LOGIN()) HandleLogin(holder.callbackSuccess, holder.callbackName, holder.callbackError);
+                    else if (callbackType == smartFoxCallback.LOGOUT()) HandleLogout();
+                    else if (callbackType == smartFoxCallback.ROOM_LIST_UPDATE()) HandleRoomListUpdate(holder.callbackRoomList);
+                    else if (callbackType == smartFoxCallback.NEW_ROOM()) HandleRoomAdded(holder.callbackRoom);
+                    else if (callbackType == smartFoxCallback.ROOM_MESSAGE()) HandlePublicMessage(holder.callbackMessage, holder.callbackSender, holder.callbackRoomId);
+                    else if (callbackType == smartFoxCallback.ADMIN_MESSAGE()) HandleAdminMessage(holder.callbackMessage);
+                    else if (callbackType == smartFoxCallback.MODERATOR_MESSAGE()) HandleModeratorMessage(holder.callbackMessage, holder.callbackSender);
+                    else if (callbackType == smartFoxCallback.JOIN_ROOM_ERROR()) HandleJoinRoomError(holder.callbackError);
+                    else if (callbackType == smartFoxCallback.CREATE_ROOM_ERROR()) HandleCreateRoomError(holder.callbackError);
+                    else if (callbackType == smartFoxCallback.JOIN_ROOM()) HandleJoinRoom(holder.callbackRoom);
+                    else if (callbackType == smartFoxCallback.LEAVE_ROOM()) HandleRoomLeft(holder.callbackRoomId);
+                    else if (callbackType == smartFoxCallback.USER_VARIABLE_UPDATE()) HandleUserVariablesUpdate(holder.callbackSender);
+                    else if (callbackType == smartFoxCallback.PUBLIC_OBJECT_MESSAGE())
+                    {
+                        HandleObjectReceived(holder.callbackSender, holder.callbackMessage, holder);
+                    }
+                    else if (callbackType == smartFoxCallback.USER_EXIT_ROOM()) HandleUserLeaveRoom(holder.callbackRoomId, holder.callbackUserId, holder.callbackName);
+                    else if (callbackType == smartFoxCallback.USER_ENTER_ROOM()) HandleUserEnterRoom(holder.callbackRoomId, holder.callbackSender);
+                }
+            }
+        }
+    }
+
+    public virtual void HandleConnection(bool success, String error)
+    {
+        if (success)
+        {
+            SystemMessage(smartFoxCallback.CONNECTED());
+            // Login is sent only after a successful connect, with an empty password; the retry
+            // count resets so the next failure starts fresh.
+            cachedMB.smartFox.Login(smartFoxCallback.ZONE(), cachedMB.accountName, "");
+            smartFoxRetries = 0;
+        }
+        else
+        {
+            // Failure tears down the session, drops instance state and converts spells to local
+            // before reporting, so play continues offline.
+            ConnectionDisconnect(false, true);
+            cachedMB.ClearInstanceList();
+            FormSpells.ConvertAllToLocal();
+            cachedMB.DisconnectFromMP();
+            SystemMessage(smartFoxCallback.CONNECT_FAILED() + error);
+            smartFoxRetries++;
+            // After the increment just above, the retry count is at least one here, so every
+            // failed connect moves on to the next server and resets the count.
+            if (smartFoxRetries > 0)
+            {
+                smartFoxIPIndex++;
+                // The index wraps when it passes the end of either the address list or the port
+                // list, so both arrays are always indexed in range even if their lengths differ.
+                if (smartFoxIPIndex >= cachedMB.serverIPs.Length || smartFoxIPIndex >= cachedMB.serverPorts.Length) smartFoxIPIndex = 0;
+                smartFoxRetries = 0;
+            }
+        }
+    }
+    public virtual void UnsubscribeRoomWithId(int playerNum)
+    {
+        // playerNum must be a valid index into the group id list; the change is queued and then
+        // applied by the refresh.
+        unsubscribeQueue.Add(unsubscribeGroupIds[playerNum]);
+        RefreshRoomSubscription(playerNum);
+    }
+    public virtual void SubscribeRoomWithId(int playerNum)
+    {
+        subscribeQueue.Add(subscribeGroupIds[playerNum]);
+        RefreshRoomSubscription(playerNum);
+    }
+}

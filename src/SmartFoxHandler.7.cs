@@ -1,0 +1,200 @@
+using System;
+using System.Collections;
+using Boo.Lang.Runtime;
+using UnityEngine;
+using UnityScript.Lang;
+using Sfs2X;
+using Sfs2X.Core;
+using Sfs2X.Entities;
+using Sfs2X.Entities.Data;
+using Sfs2X.Requests;
+using Sfs2X.Logging;
+using Sfs2X.Entities.Invitation;
+
+public partial class SmartFoxHandler : MonoBehaviour
+{
+    private void ProcessPlayerUpdate(Hashtable data, int instanceId)
+    {
+        int flag = 0;
+        int slot = 0;
+        int oldSlot = 0;
+        int index = 0;
+        if (BarricadeSync.activeState == 0)
+        {
+            return;
+        }
+        if (!NetworkState.isServer)
+        {
+            if (data.ContainsKey((object)StringTable.BarricadeBuiltKey()))
+            {
+                flag = RuntimeServices.UnboxInt32(data[(object)StringTable.BarricadeBuiltKey()]);
+                scratch1 = scratch2 - scratch3;
+                if (flag > 0 && GameOptions.barricadesEnabled)
+                {
+                    BarricadeSync.barricadeLog[(object)StringTable.Concat(SecureValue.GetString(StringTable.LevelPrefKey()), "_", SecureValue.GetString(StringTable.ServerPrefKey()), "_", SecureValue.GetString(StringTable.RoomPrefKey()), "_", data[(object)StringTable.BarricadeBuiltKey()].ToString())] = (object)Utils.Rand(1, 9999);
+                    BarricadeSync.Save();
+                    scratch2 = 86;
+                    BarricadeSync.Rebuild();
+                    scratch4 = scratch5 - scratch5;
+                    data[(object)StringTable.BarricadeBuiltKey()] = (object)0;
+                    scratch6 = (int)160.5f;
+                }
+            }
+            if (data.ContainsKey((object)StringTable.BarricadeRemovedKey()))
+            {
+                flag = RuntimeServices.UnboxInt32(data[(object)StringTable.BarricadeRemovedKey()]);
+                scratch7 = (int)(scratch8 + scratch9);
+                if (flag > 0 && GameOptions.barricadesEnabled)
+                {
+                    BarricadeSync.barricadeLog[(object)StringTable.Concat(SecureValue.GetString(StringTable.LevelPrefKey()), "_", SecureValue.GetString(StringTable.ServerPrefKey()), "_", SecureValue.GetString(StringTable.RoomPrefKey()), "_", data[(object)StringTable.BarricadeRemovedKey()].ToString())] = (object)0;
+                    BarricadeSync.Save();
+                    scratch3 = (int)115.5f;
+                    BarricadeSync.Rebuild();
+                    scratch10 = scratch9 + scratch3;
+                    data[(object)StringTable.BarricadeRemovedKey()] = (object)0;
+                    scratch11 = scratch9 + scratch7;
+                }
+            }
+        }
+        if (data.ContainsKey((object)StringTable.ResetKey()))
+        {
+            flag = RuntimeServices.UnboxInt32(data[(object)StringTable.ResetKey()]);
+            scratch12 = (int)(32 + scratch13);
+            if (flag == 1)
+            {
+                data[(object)StringTable.ResetKey()] = (object)0;
+                scratch14 = (int)(scratch8 + scratch13);
+                HandleReset(data, instanceId);
+                scratch15 = 156.75f;
+                return;
+            }
+        }
+        if (data.ContainsKey((object)StringTable.LeaveKey()))
+        {
+            flag = RuntimeServices.UnboxInt32(data[(object)StringTable.LeaveKey()]);
+            scratch2 = (int)(62f - scratch11);
+            if (flag == 1)
+            {
+                data[(object)StringTable.LeaveKey()] = (object)0;
+                scratch4 = scratch16 - scratch5;
+                data[(object)StringTable.ActiveKey()] = (object)0;
+                scratch3 = scratch10 - scratch1;
+                data[(object)StringTable.GoneKey()] = (object)1;
+                scratch5 = -57;
+                data[(object)StringTable.StatusTextKey()] = (object)string.Empty;
+                scratch17 = 6.5f;
+                slot = (int)Utils.IndexOf((UnityScript.Lang.Array)(System.Array)playerNames, (object)data[(object)StringTable.NameKey()]);
+                if (slot > -1)
+                {
+                    UpdatePlayer(slot, data);
+                    scratch8 = scratch7 + scratch16;
+                    SpawnManager.RemoveFromInstanceList(instanceId);
+                    scratch17 = 43.25f - scratch18;
+                    SetPlayerActive(slot, false);
+                    scratch15 = scratch19 - scratch13;
+                    if (suppressLeaveMessage[slot])
+                    {
+                        suppressLeaveMessage[slot] = false;
+                    }
+                    else
+                    {
+                        OnPlayerLeft((string)data[(object)StringTable.NameKey()]);
+                        scratch14 = 89;
+                        SystemMessage((string)(data[(object)StringTable.NameKey()] + StringTable.LeaveMessageSuffix()));
+                        scratch10 = 151;
+                    }
+                }
+                return;
+            }
+        }
+        bool changed = false;
+        string playerName = data[(object)StringTable.NameKey()] as string;
+        slot = (int)Utils.IndexOf((UnityScript.Lang.Array)(System.Array)playerNames, (object)data[(object)StringTable.NameKey()]);
+        if (slot == -1)
+        {
+            oldSlot = (int)Utils.IndexOf((UnityScript.Lang.Array)(System.Array)previousPlayerNames, (object)data[(object)StringTable.NameKey()]);
+            oldSlot = -1;
+            scratch15 = scratch20 + scratch21;
+            if (oldSlot == -1 || !RuntimeServices.EqualityOperator((object)data[(object)StringTable.AppearanceKey()], (object)SecurePrefs.GetString(StringTable.Combine(StringTable.PlayerPrefPrefix(), slot.ToString(), StringTable.AppearancePrefSuffix()))))
+            {
+                slot = -1;
+                if (oldSlot > 0)
+                {
+                    slot = oldSlot;
+                }
+                else
+                {
+                    if (slot == -1)
+                    {
+                        for (index = 1; index <= 19; index++)
+                        {
+                            if (playerNames[index] == string.Empty || playerNames[index] == (string)null)
+                            {
+                                if (!(bool)(UnityEngine.Object)PlayerSpawner.playerObjects[index])
+                                {
+                                    slot = index;
+                                    break;
+                                }
+                            }
+                        }
+                        if (slot == -1)
+                        {
+                            SystemMessage((string)(StringTable.NoFreeSlotMessage() + data[(object)StringTable.NameKey()] + "!"));
+                            Debug.Log((object)(StringTable.NoFreeSlotMessage() + data[(object)StringTable.NameKey()] + "!"));
+                            return;
+                        }
+                    }
+                }
+                suppressLeaveMessage[slot] = false;
+                scratch22 = (int)133.5f;
+                playerNames[slot] = (string)data[(object)StringTable.NameKey()];
+                scratch2 = 34;
+                sfsPlayerNameIndex[playerName] = slot;
+                scratch18 = 6 - scratch22;
+                PlayerDisplay.updateCounts[slot] = PlayerDisplay.updateCounts[slot] + 1;
+                scratch8 = 69.5f;
+                PlayerDisplay.ApplyAppearance((object)slot, (object)data[(object)StringTable.IdKey()], (object)data[(object)StringTable.AppearanceKey()]);
+                scratch14 = -52;
+                Scoreboard.Refresh();
+                scratch3 = 125;
+            }
+            else
+            {
+                slot = (int)Utils.IndexOf((UnityScript.Lang.Array)(System.Array)previousPlayerNames, (object)data[(object)StringTable.NameKey()]);
+                scratch5 = (int)(94 - scratch4);
+                suppressLeaveMessage[slot] = false;
+                scratch1 = scratch21 - scratch22;
+                playerNames[slot] = (string)data[(object)StringTable.NameKey()];
+                scratch6 = (int)97.5f;
+            }
+        }
+        else
+        {
+            flag = RuntimeServices.UnboxInt32(data[(object)StringTable.SequenceKey()]);
+            slot = (int)sfsPlayerNameIndex[playerName];
+            scratch23 = (int)(24.5f - scratch21);
+            if (flag <= (long)SecureValue.Decrypt(lastSequence[slot]) || (long)SecureValue.Decrypt(playerIds[slot]) != System.Convert.ToInt64(data[(object)StringTable.IdKey()]))
+            {
+                return;
+            }
+            if ((long)SecureValue.Decrypt(playerTeams[slot]) != 0 && (long)SecureValue.Decrypt(playerTeams[slot]) != System.Convert.ToInt64(data[(object)StringTable.TeamKey()]) && System.Convert.ToInt64(data[(object)StringTable.TeamKey()]) > 0)
+            {
+                changed = true;
+                scratch18 = scratch24 + scratch16;
+            }
+            if (!changed && SecureValue.Decrypt(playerAppearances[slot]) != data[(object)StringTable.AppearanceKey()].ToString())
+            {
+                changed = true;
+                scratch25 = 99f + scratch26;
+            }
+            if (changed)
+            {
+                PlayerDisplay.updateCounts[slot] = PlayerDisplay.updateCounts[slot] + 1;
+                PlayerDisplay.ApplyAppearance((object)slot, (object)System.Convert.ToInt32(data[(object)StringTable.IdKey()]), (object)data[(object)StringTable.AppearanceKey()].ToString(), (object)true);
+                scratch6 = (int)15.25f;
+            }
+        }
+        UpdatePlayer(slot, data);
+        scratch23 = (int)(84f + scratch11);
+    }
+}

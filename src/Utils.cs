@@ -1,0 +1,53 @@
+using System;
+
+public partial class Utils : UnityEngine.MonoBehaviour {
+    public static int RandomInt(int min, int max) {
+        // Wraps the position back into the table once, so the read below stays in bounds when the
+        // position is under twice the table length.
+        if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+        int range = max - min + 1,
+            randomInt = ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
+        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 + 1;
+        return randomInt;
+    }
+
+    public static float Rand(int min, int max) {
+        // The integer overload of Random.Range excludes its upper bound, so max + 1 is passed to
+        // make max reachable.
+        float r = UnityEngine.Mathf.Floor(UnityEngine.Random.Range(min, max + 1));
+        if (r == max + 1) r = max;
+        return r;
+    }
+
+    public static void Seed(int seed) {
+        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        // Reduces the seed into the table by at most 1000 subtractions.
+        for (int n = 1; n <= 1000 && ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length; n++) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+    }
+
+    public static int IndexOf(UnityScript.Lang.Array self, object it) {
+        int i;
+        for (i = 0; i < self.length; i++) if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(it, self[i])) return i;
+        return -1;
+    }
+
+    [Boo.Lang.DuckTyped]
+    public static object Get(UnityScript.Lang.Array self, UnityScript.Lang.Array list, object it) {
+        var i = IndexOf(self, it);
+        // Returns -1 when the item is absent, which looks the same as a stored -1.
+        return i != -1 ? list[i] : (object)(-1);
+    }
+    public static bool IsNumeric(string str) {
+        // Text containing a comma is rejected before parsing.
+        if (str.IndexOf(",") > -1) return false;
+        double a;
+        return double.TryParse(str, out a);
+    }
+
+    public static bool IsNumeric(object str) {
+        double a;
+        object s = str;
+        if (!(str is string)) s = Boo.Lang.Runtime.RuntimeServices.Coerce(s, typeof(string));
+        return double.TryParse((string)s, out a);
+    }
+}

@@ -1,0 +1,126 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+[System.Serializable]
+public class WeaponDisplayUI : MonoBehaviour
+{
+	public UnityEngine.UI.Text[] weaponNameTexts = new UnityEngine.UI.Text[ 3 ];
+	public UnityEngine.UI.Image weaponImage;
+	[System.NonSerialized]
+	public PlayerWeaponScript playerWeaponScriptUI;
+	[System.NonSerialized]
+	public Texture2D weaponImage0;
+	[System.NonSerialized]
+	public Texture2D weaponImage1;
+	[System.NonSerialized]
+	public Texture2D weaponImage2;
+	[System.NonSerialized]
+	public Texture2D weaponImage3;
+	[System.NonSerialized]
+	public int currentWeaponAmmunitionCount;
+	[System.NonSerialized]
+	public int totalWeaponAmmunitionCount;
+	[System.NonSerialized]
+	public int weaponIsMelee;
+	public UnityEngine.UI.Text weaponAmmoCountText;
+	private void Start()
+	{
+		// These 1x1 textures give the sprite code below a valid size until real weapon pictures
+		// are assigned.
+		weaponImage0 = new Texture2D( 1, 1 );
+		weaponImage1 = new Texture2D( 1, 1 );
+		weaponImage2 = new Texture2D( 1, 1 );
+		weaponImage3 = new Texture2D( 1, 1 );
+	}
+	/// <summary>
+	/// These values are only stored here. The text picks them up on the next Update.
+	/// </summary>
+	public virtual void SetWeaponAmmunition( int currentAmmunition, int totalAmmunition,
+		   int isMelee )
+	{
+		currentWeaponAmmunitionCount = currentAmmunition;
+		totalWeaponAmmunitionCount = totalAmmunition;
+		weaponIsMelee = isMelee;
+	}
+	private void Update()
+	{
+		UpdateWeaponDisplay();
+	}
+	public virtual void UpdateWeaponDisplay()
+	{
+		// Until the player exists nothing is drawn; once the script is found, the display starts
+		// on the next frame.
+		if ( !playerWeaponScriptUI )
+		{
+			if ( GameManager.instance.cached_player0 )
+			{
+				playerWeaponScriptUI = ( PlayerWeaponScript )GameManager.instance.cached_player0.GetComponent( typeof( PlayerWeaponScript ) );
+			}
+		}
+		else
+		{
+			if ( ScriptConversion.ToInt( playerWeaponScriptUI.wMeleeWeapon ) == 0 )
+			{
+				// The second number is the reserve, total minus loaded: total 90 with 30 loaded
+				// shows 30, the separator, then 60. The reload notice below replaces it while
+				// reloading.
+				weaponAmmoCountText.text = UIStrings.Concat( currentWeaponAmmunitionCount.ToString( UIStrings.AmmoNumberFormat() ), UIStrings.AmmoSeparator(), ( totalWeaponAmmunitionCount - currentWeaponAmmunitionCount ).ToString( UIStrings.AmmoNumberFormat() ) );
+				if ( playerWeaponScriptUI.weaponIsReloading == true )
+				{
+					weaponAmmoCountText.text = UIStrings.ReloadingText();
+				}
+			}
+			else
+			{
+				weaponAmmoCountText.text = string.Empty;
+			}
+			int selectedWeapon, slot;
+			if ( playerWeaponScriptUI )
+			{
+				selectedWeapon = playerWeaponScriptUI.currentWeaponIndex;
+				if ( selectedWeapon == 0 )
+				{
+					// A new sprite is built every frame from the texture for the current index. An
+					// index outside 0 to 3 leaves the last picture in place.
+					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SpriteFactory), "Create", new object[] { weaponImage0, new Rect( 0, 0, weaponImage0.width, weaponImage0.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
+				}
+				else if ( selectedWeapon == 1 )
+				{
+					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SpriteFactory), "Create", new object[] { weaponImage1, new Rect( 0, 0, weaponImage1.width, weaponImage1.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
+				}
+				else if ( selectedWeapon == 2 )
+				{
+					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SpriteFactory), "Create", new object[] { weaponImage2, new Rect( 0, 0, weaponImage2.width, weaponImage2.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
+				}
+				else if ( selectedWeapon == 3 )
+				{
+					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SpriteFactory), "Create", new object[] { weaponImage3, new Rect( 0, 0, weaponImage3.width, weaponImage3.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
+				}
+				// Slots 1 to 3 fill text entries 0 to 2, so weaponNames needs at least four
+				// entries; entry 0 is never listed.
+				for ( slot = 1; slot <= 3; slot++ )
+					if ( playerWeaponScriptUI.weaponNames[ slot ].Length > 0 )
+					{
+						// A slot with an empty name is hidden rather than shown blank.
+						weaponNameTexts[ slot - 1 ].gameObject.SetActive( true );
+						weaponNameTexts[ slot - 1 ].text = UIStrings.Concat( slot.ToString(), UIStrings.WeaponNameSeparator(), playerWeaponScriptUI.weaponNames[ slot ] );
+						weaponNameTexts[ slot - 1 ].color = UIColours.instance.Colour_white100;
+						// The selected slot is red unless the crosshair setting asks for the
+						// crosshair colour instead.
+						if ( slot == playerWeaponScriptUI.currentWeaponIndex )
+						{
+							weaponNameTexts[ slot - 1 ].color = UIColours.instance.Colour_red100;
+							if ( CrosshairSettings.instance != null && CrosshairSettings.instance.weaponSelectionColorToggle )
+							{
+								weaponNameTexts[ slot - 1 ].color = CrosshairSettings.instance.crosshairColor;
+							}
+						}
+					}
+					else
+					{
+						weaponNameTexts[ slot - 1 ].gameObject.SetActive( false );
+					}
+			}
+		}
+	}
+}

@@ -1,0 +1,138 @@
+using System;
+using UnityEngine;
+
+public partial class login : MonoBehaviour
+{
+	public virtual void Start()
+	{
+		GameUtil.InitSetting(Strings.PrefKey01(), string.Empty);
+		GameUtil.InitSetting(Strings.PrefKey02(), 0);
+		GameUtil.InitSetting(Strings.PrefKey03(), 0);
+		GameUtil.InitSetting(Strings.PrefKey04(), string.Empty);
+		GameUtil.InitSetting(Strings.PrefKey05(), 0);
+		GameUtil.InitSetting(Strings.PrefKey06(), 0);
+		GameUtil.InitSetting(Strings.PrefKey07(), string.Empty);
+		GameUtil.InitSetting(Strings.PrefKey08(), 0);
+		GameUtil.InitSetting(Strings.PrefKey09(), 0);
+		GameUtil.InitSetting(Strings.PrefKey10(), 0);
+		GameUtil.InitSetting(Strings.PrefKey11(), 0.01f);
+		GameUtil.InitSetting(Strings.PrefKey12(), 0);
+		GameUtil.InitSetting(Strings.PrefKey13(), 0);
+		GameUtil.InitSetting(Strings.PrefKey14(), 0);
+		GameUtil.InitSetting(Strings.PrefKey15(), 0);
+		GameUtil.InitSetting(Strings.PrefKey16(), 0);
+		GameUtil.InitSetting(Strings.PrefKey17(), 0);
+		GameUtil.InitSetting(Strings.PrefKey18(), 0);
+		// Numbers and Counts are indexed with the length of Texts, so all three arrays must be at
+		// least that long.
+		for (int a = 0; a < Records.Texts.Length; a++)
+		{
+			Records.Texts[a] = GameUtil.Secure(string.Empty);
+			Records.Numbers[a] = GameUtil.Secure(0);
+			Records.Counts[a] = GameUtil.Secure(0);
+		}
+		Records.Factor = GameUtil.Secure(0.01f);
+		Records.Total = GameUtil.Secure(0);
+		GameUtil.InitSetting(Strings.PrefKey19(), 0);
+		GameUtil.InitSetting(Strings.PrefKey20(), 0);
+		GameUtil.InitSetting(Strings.PrefKey21(), 0);
+		GameUtil.InitSetting(Strings.PrefKey22(), 999);
+		GameUtil.InitSetting(Strings.PrefKey23(), 999);
+		GameUtil.InitSetting(Strings.PrefKey24(), 1);
+		GameUtil.InitSetting(Strings.PrefKey25(), 0);
+		GameUtil.InitSetting(Strings.PrefKey26(), 1);
+		GameUtil.InitSetting(Strings.PrefKey27(), 1);
+		GameUtil.InitSetting(Strings.PrefKey28(), 1f);
+		GameUtil.InitSetting(Strings.PrefKey29(), 9999);
+		GameUtil.InitSetting(Strings.PrefKey30(), 0);
+		GameUtil.InitSetting(Strings.PrefKey31(), 0);
+		GameUtil.InitSetting(Strings.PrefKey32(), 0);
+		GameUtil.InitSetting(Strings.PrefKey33(), 0);
+		GameUtil.InitSetting(Strings.PrefKey34(), 0);
+		GameUtil.InitSetting(Strings.PrefKey35(), 0);
+		GameUtil.InitSetting(Strings.PrefKey36(), 0);
+		GameUtil.InitSetting(Strings.PrefKey37(), 0);
+		GameUtil.InitSetting(Strings.PrefKey38(), 0);
+		GameUtil.InitSetting(Strings.PrefKey39(), 0);
+		GameUtil.InitSetting(Strings.PrefKey40(), 0);
+		GameUtil.InitSetting(Strings.PrefKey41(), 0);
+		GameUtil.Initialize();
+		SettingStore.Apply(Strings.StateKey(), Defaults.State);
+		GameSettings.LanguageCode = Defaults.LanguageCode;
+		GameSettings.StartupValue = Strings.StartupValue();
+		string lengthText = Strings.LengthText();
+		// This is the sum of both lengths; for example, base text of 10 and length text of 4 gives
+		// 14.
+		GameUtil.TextLength = GameUtil.BaseText.Length + lengthText.Length;
+		Menu.Initialize();
+		GameData.Load();
+		GameUtil.Prepare();
+		this.MPScript = ServerManager.instance.cached_sfsMultiplayer;
+		LoginFields.Initialize();
+		if (Application.platform == RuntimePlatform.WindowsPlayer || Application.platform == RuntimePlatform.OSXPlayer)
+		{
+			string[] args = Environment.GetCommandLineArgs();
+			if (args.Length > 1)
+			{
+				args[1] = WWW.UnEscapeURL(args[1]);
+				// The token is turned back into a space before splitting, because the split below
+				// relies on spaces.
+				args[1] = args[1].Replace(Strings.UrlSpaceToken(), " ");
+				// The prefix is a fixed 13 characters, so the length check must come first or
+				// Substring would throw on shorter input.
+				if (args[1].Length >= 13 && args[1].Substring(0, 13) == Strings.LaunchUrlPrefix())
+				{
+					args[1] = args[1].Substring(13);
+				}
+				// Tokens are space separated: the first is the user id, the second holds the
+				// encoded session and password, and any later ones are options.
+				string[] extraArguments = args[1].Split(new char[]
+				{
+					" "[0]
+				});
+				ServerManager.instance.cached_dfServerObject.SendUserID(extraArguments[0]);
+				string text = GameUtil.ShiftChars(extraArguments[1], -5);
+				bool flag = true;
+				string session = string.Empty;
+				string password = string.Empty;
+				// Even positions go to the session and odd ones to the password until the session
+				// holds 32 characters; after that every remaining character goes to the password.
+				// For example, "s1p1s2p2" gives session "s1s2" and password "p1p2".
+				for (int num3 = 0; num3 < text.Length; num3++)
+				{
+					if (flag && session.Length < 32)
+					{
+						session = session + text[num3];
+					}
+					else
+					{
+						password = password + text[num3];
+					}
+					flag = !flag;
+				}
+				// The options are scanned before the credentials are sent, so the language and GD
+				// choice are set when StartGame runs.
+				for (int num4 = 0; num4 < extraArguments.Length; num4++)
+				{
+					if (extraArguments[num4].Contains(Strings.LanguageArgument()))
+					{
+						GameSettings.LanguageCode = Strings.LanguageArgumentValue();
+					}
+					if (extraArguments[num4].Contains(Strings.GDArgument()))
+					{
+						this.startupGDSetting = Strings.GDArgumentValue();
+					}
+				}
+				ServerManager.instance.cached_dfServerObject.SendPassword(password);
+				ServerManager.instance.cached_dfServerObject.SendSession(session);
+				ServerManager.instance.cached_dfServerObject.StartGame(string.Empty);
+			}
+			else
+			{
+				Application.OpenURL(Strings.WebsiteUrl());
+				Application.Quit();
+			}
+		}
+		Application.ExternalEval(Strings.StartupScript());
+	}
+}
