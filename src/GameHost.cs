@@ -1,4 +1,5 @@
 using System;
+using UnityEngine;
 
 // The start: plays the host's part for the game's first scene (see README), then runs the engine stand-in's loop.
 public class GameHost
@@ -14,6 +15,11 @@ public class GameHost
             }
         }
         Console.WriteLine("frames: " + frames);
+        for (int done = 0; done < frames && !Application.QuitRequested; done += 100)
+        {
+            EnginePlayer.Run(Math.Min(100, frames - done));
+            Console.WriteLine("screen at frame " + Time.frameCount + ": " + string.Join(" | ", EnginePlayer.Screen));
+        }
         return 0;
     }
 }
