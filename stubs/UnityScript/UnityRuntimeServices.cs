@@ -19,7 +19,7 @@ namespace UnityScript.Lang
             object[] converted = null;
             MethodInfo chosen = null;
             int best = int.MaxValue;
-            foreach (MethodInfo method in type.GetMethods(Members).Where(m => m.Name == name && m.IsStatic == (self == null)))
+            foreach (MethodInfo method in type.GetMethods(Members).Where(m => m.Name == name && m.IsStatic == (self == null) && !m.ContainsGenericParameters))
             {
                 object[] values = Convert(method, args, out int cost);
                 if (values != null && cost < best) { chosen = method; converted = values; best = cost; }
