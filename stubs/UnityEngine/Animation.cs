@@ -1,0 +1,82 @@
+// Stand-in for UnityEngine.Animation, AnimationState, AnimationClip, Animator and TrackedReference: plain holders; every clip the code names is a blank one, and Play or CrossFade records which plays.
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class TrackedReference
+    {
+        public static implicit operator bool(TrackedReference reference)
+        {
+            return reference != null;
+        }
+    }
+
+    public class AnimationState : TrackedReference
+    {
+        readonly List<Transform> mixing = new List<Transform>();
+
+        public string name { get; internal set; }
+        public float speed { get; set; } = 1f;
+        public int layer { get; set; }
+        // The clip's length in seconds: blank clips last none.
+        public float length { get { return 0f; } }
+        internal bool playing;
+
+        public void AddMixingTransform(Transform mix, bool recursive)
+        {
+            mixing.Add(mix);
+        }
+
+        public void RemoveMixingTransform(Transform mix)
+        {
+            mixing.Remove(mix);
+        }
+    }
+
+    public class AnimationClip : Object
+    {
+        public float length { get; set; }
+    }
+
+    public class Animation : Behaviour, IEnumerable
+    {
+        readonly Dictionary<string, AnimationState> states = new Dictionary<string, AnimationState>();
+
+        // Clips come with the model, which is not shipped: each name the code asks for is a blank clip.
+        public AnimationState this[string name]
+        {
+            get
+            {
+                AnimationState state;
+                if (!states.TryGetValue(name, out state))
+                    states[name] = state = new AnimationState { name = name };
+                return state;
+            }
+        }
+
+        public bool Play(string animation)
+        {
+            // Playing a clip stops the others of its layer.
+            AnimationState played = this[animation];
+            foreach (AnimationState state in states.Values)
+                if (state.layer == played.layer) state.playing = false;
+            played.playing = true;
+            return true;
+        }
+
+        public void CrossFade(string animation, float fadeLength = 0.3f)
+        {
+            Play(animation);
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return states.Values.GetEnumerator();
+        }
+    }
+
+    public class Animator : Behaviour
+    {
+    }
+}

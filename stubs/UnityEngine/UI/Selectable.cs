@@ -1,0 +1,30 @@
+// Stand-in for UnityEngine.UI.Selectable, InputField and Scrollbar: plain holders of the values the code sets and reads.
+namespace UnityEngine.UI
+{
+    public class Selectable : MonoBehaviour
+    {
+        public void Select()
+        {
+        }
+    }
+
+    public class InputField : Selectable
+    {
+        public string text { get; set; } = "";
+        public bool isFocused { get; private set; }
+
+        public void ActivateInputField()
+        {
+            isFocused = true;
+        }
+
+        public void DeactivateInputField()
+        {
+            isFocused = false;
+        }
+    }
+
+    public class Scrollbar : Selectable
+    {
+    }
+}
