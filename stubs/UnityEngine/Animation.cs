@@ -17,10 +17,10 @@ namespace UnityEngine
         readonly List<Transform> mixing = new List<Transform>();
 
         public string name { get; internal set; }
+        internal AnimationClip clip;
         public float speed { get; set; } = 1f;
         public int layer { get; set; }
-        // The clip's length in seconds: blank clips last none.
-        public float length { get { return 0f; } }
+        public float length { get { return clip != null ? clip.length : 0f; } }
         internal bool playing;
 
         public void AddMixingTransform(Transform mix, bool recursive)
@@ -36,7 +36,8 @@ namespace UnityEngine
 
     public class AnimationClip : Object
     {
-        public float length { get; set; }
+        // Blank clips last no time.
+        public float length { get { return 0f; } }
     }
 
     public class Animation : Behaviour, IEnumerable
@@ -70,6 +71,28 @@ namespace UnityEngine
             Play(animation);
         }
 
+        // Blending in adds the clip beside the others; blending to no weight takes it out.
+        public void Blend(string animation, float targetWeight = 1f, float fadeLength = 0.3f)
+        {
+            this[animation].playing = targetWeight > 0f;
+        }
+
+        public bool IsPlaying(string name)
+        {
+            AnimationState state;
+            return states.TryGetValue(name, out state) && state.playing;
+        }
+
+        public void Stop(string name)
+        {
+            this[name].playing = false;
+        }
+
+        public void AddClip(AnimationClip clip, string newName)
+        {
+            this[newName].clip = clip;
+        }
+
         public IEnumerator GetEnumerator()
         {
             return states.Values.GetEnumerator();
@@ -78,5 +101,11 @@ namespace UnityEngine
 
     public class Animator : Behaviour
     {
+        readonly Dictionary<string, bool> bools = new Dictionary<string, bool>();
+
+        public void SetBool(string name, bool value)
+        {
+            bools[name] = value;
+        }
     }
 }

@@ -11,16 +11,13 @@ namespace UnityEngine.UI
     public class InputField : Selectable
     {
         public string text { get; set; } = "";
-        public bool isFocused { get; private set; }
 
         public void ActivateInputField()
         {
-            isFocused = true;
         }
 
         public void DeactivateInputField()
         {
-            isFocused = false;
         }
     }
 
