@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine's small enums: ThreadPriority and PrimitiveType.
+// Stand-in for UnityEngine.ThreadPriority and PrimitiveType: the enum values the code names.
 namespace UnityEngine
 {
     public enum ThreadPriority

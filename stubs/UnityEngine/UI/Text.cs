@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.UI.Graphic, Text and Image: plain holders of what the code shows; nothing is drawn.
+// Stand-in for UnityEngine.UI.Graphic, Text, Image and RawImage: plain holders of what the code shows; nothing is drawn.
 namespace UnityEngine.UI
 {
     public class Graphic : MonoBehaviour
