@@ -1,6 +1,5 @@
 using System;
 
-[Serializable]
 public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : UnityEngine.MonoBehaviour {
     /// <summary>
     /// Each accessor here follows the same rule: string.Empty in the backing field means the text

@@ -3,8 +3,7 @@ using UnityEngine;
 using Boo.Lang.Runtime;
 using String = System.String;
 
-[Serializable]
-public class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
+public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
 {
 [NonSerialized]
 private static Int32 scratchInt1;
@@ -56,8 +55,6 @@ public static String[] ALRANOR_7b5d2ed325b7022f6d6cb595c7c335dd4d00872c;
 public static String[] ALRANOR_9ec94f7407e8b7b1c9c30bb7d0330acf89616965;
 [NonSerialized]
 public static String ALRANOR_ad608b2abe59bbe0b8f71270ced72d004fca2364;
-[NonSerialized]
-public static String[] ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42;
 
 public static String ALRANOR_ad608b2abe59bbe0b8f71270ced72d004fca2364f()
 {

@@ -4,7 +4,6 @@ using UnityEngine;
 using System;
 
 
-[Serializable]
 
 public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour {
 

@@ -9,7 +9,7 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBeha
 	/// join below. With domain reload turned off in the Unity editor, static fields keep their
 	/// values between play sessions, so a text built in one session is reused in the next.
 	/// </summary>
-	private static string cachedText01 = string.Empty;
+	private static string ALRANOR_e1c9a30a7439be665378e46f60283a5d92082b1c = string.Empty;
 	/// <summary>
 	/// Builds the text on the first call from entries 3670, 29479, 570 and 16233, then returns the
 	/// kept string on every later call.
@@ -19,15 +19,15 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBeha
 		// The != operator on strings compares contents, not references. If the joined result is
 		// itself empty, this test keeps failing and the text is rebuilt on every call, with the
 		// same empty result each time.
-		if (cachedText01 != string.Empty)
+		if (ALRANOR_e1c9a30a7439be665378e46f60283a5d92082b1c != string.Empty)
 		{
-			return cachedText01;
+			return ALRANOR_e1c9a30a7439be665378e46f60283a5d92082b1c;
 		}
 		// The field is assigned only after every lookup and the join have finished. If a lookup
 		// throws, the cache stays empty and the next call tries again. string.Join turns null
 		// entries into nothing, so "ab", null and "c" give "abc". Two threads can both reach this
 		// line and both assign, and with an unchanged table they store equal strings.
-		return (cachedText01 = string.Join(string.Empty, new string[]
+		return (ALRANOR_e1c9a30a7439be665378e46f60283a5d92082b1c = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3670],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29479],
@@ -36,53 +36,53 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBeha
 		}));
 	}
 	
-	private static string cachedText02 = string.Empty;
+	private static string ALRANOR_e0ef8b5425bae315bf0fbce04c3422520bff4846 = string.Empty;
 	/// <summary>
 	/// Joins 13579 then 34339 with nothing in between, so swapping the two indices changes the
 	/// text.
 	/// </summary>
 	public static string ALRANOR_e0ef8b5425bae315bf0fbce04c3422520bff4846f()
 	{
-		if (cachedText02 != string.Empty)
+		if (ALRANOR_e0ef8b5425bae315bf0fbce04c3422520bff4846 != string.Empty)
 		{
-			return cachedText02;
+			return ALRANOR_e0ef8b5425bae315bf0fbce04c3422520bff4846;
 		}
-		return (cachedText02 = string.Join(string.Empty, new string[]
+		return (ALRANOR_e0ef8b5425bae315bf0fbce04c3422520bff4846 = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13579],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34339]
 		}));
 	}
 	
-	private static string cachedText03 = string.Empty;
+	private static string ALRANOR_ddc8537cffeefd3b1818f1b1a0f33577094cab54 = string.Empty;
 	/// <summary>
 	/// Joins two entries in listed order. For example, "x" and "yz" give "xyz".
 	/// </summary>
 	public static string ALRANOR_ddc8537cffeefd3b1818f1b1a0f33577094cab54f()
 	{
-		if (cachedText03 != string.Empty)
+		if (ALRANOR_ddc8537cffeefd3b1818f1b1a0f33577094cab54 != string.Empty)
 		{
-			return cachedText03;
+			return ALRANOR_ddc8537cffeefd3b1818f1b1a0f33577094cab54;
 		}
-		return (cachedText03 = string.Join(string.Empty, new string[]
+		return (ALRANOR_ddc8537cffeefd3b1818f1b1a0f33577094cab54 = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12830],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22022]
 		}));
 	}
 	
-	private static string cachedText04 = string.Empty;
+	private static string ALRANOR_a600decf81e00b399e50d47a16462544e809f146 = string.Empty;
 	/// <summary>
 	/// Seven entries. Reordering or dropping one changes the text every later caller gets, because
 	/// the first result is kept until the static field is reset.
 	/// </summary>
 	public static string ALRANOR_a600decf81e00b399e50d47a16462544e809f146f()
 	{
-		if (cachedText04 != string.Empty)
+		if (ALRANOR_a600decf81e00b399e50d47a16462544e809f146 != string.Empty)
 		{
-			return cachedText04;
+			return ALRANOR_a600decf81e00b399e50d47a16462544e809f146;
 		}
-		return (cachedText04 = string.Join(string.Empty, new string[]
+		return (ALRANOR_a600decf81e00b399e50d47a16462544e809f146 = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2423],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20043],
@@ -94,18 +94,18 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBeha
 		}));
 	}
 	
-	private static string cachedText05 = string.Empty;
+	private static string ALRANOR_4ba11465ed32f6bb1a319d96c86e71f6601c4291 = string.Empty;
 	/// <summary>
 	/// Ten entries, from 21865 down to 238. The indices need not ascend, since only the listed
 	/// order sets the order of the pieces.
 	/// </summary>
 	public static string ALRANOR_4ba11465ed32f6bb1a319d96c86e71f6601c4291f()
 	{
-		if (cachedText05 != string.Empty)
+		if (ALRANOR_4ba11465ed32f6bb1a319d96c86e71f6601c4291 != string.Empty)
 		{
-			return cachedText05;
+			return ALRANOR_4ba11465ed32f6bb1a319d96c86e71f6601c4291;
 		}
-		return (cachedText05 = string.Join(string.Empty, new string[]
+		return (ALRANOR_4ba11465ed32f6bb1a319d96c86e71f6601c4291 = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21865],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26237],
@@ -120,17 +120,17 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBeha
 		}));
 	}
 	
-	private static string cachedText06 = string.Empty;
+	private static string ALRANOR_48946b0a05b5eecbf6aa145f8d1e3e86385eda5d = string.Empty;
 	/// <summary>
 	/// Twelve entries. Each later call returns the same kept string rather than a fresh join.
 	/// </summary>
 	public static string ALRANOR_48946b0a05b5eecbf6aa145f8d1e3e86385eda5df()
 	{
-		if (cachedText06 != string.Empty)
+		if (ALRANOR_48946b0a05b5eecbf6aa145f8d1e3e86385eda5d != string.Empty)
 		{
-			return cachedText06;
+			return ALRANOR_48946b0a05b5eecbf6aa145f8d1e3e86385eda5d;
 		}
-		return (cachedText06 = string.Join(string.Empty, new string[]
+		return (ALRANOR_48946b0a05b5eecbf6aa145f8d1e3e86385eda5d = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4160],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30292],
@@ -147,18 +147,18 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBeha
 		}));
 	}
 	
-	private static string cachedText07 = string.Empty;
+	private static string ALRANOR_1a789dcd3db431051fbd46d3c48b16cba0ca78b9 = string.Empty;
 	/// <summary>
 	/// Twelve entries. 13673 and 13300 are adjacent in the list and are joined in that order, not
 	/// sorted.
 	/// </summary>
 	public static string ALRANOR_1a789dcd3db431051fbd46d3c48b16cba0ca78b9f()
 	{
-		if (cachedText07 != string.Empty)
+		if (ALRANOR_1a789dcd3db431051fbd46d3c48b16cba0ca78b9 != string.Empty)
 		{
-			return cachedText07;
+			return ALRANOR_1a789dcd3db431051fbd46d3c48b16cba0ca78b9;
 		}
-		return (cachedText07 = string.Join(string.Empty, new string[]
+		return (ALRANOR_1a789dcd3db431051fbd46d3c48b16cba0ca78b9 = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1317],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[391],
@@ -175,17 +175,17 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBeha
 		}));
 	}
 	
-	private static string cachedText08 = string.Empty;
+	private static string ALRANOR_9c58ee85d25791083f3826b1537e2954d391f1e9 = string.Empty;
 	/// <summary>
 	/// Six entries, joined with no separator.
 	/// </summary>
 	public static string ALRANOR_9c58ee85d25791083f3826b1537e2954d391f1e9f()
 	{
-		if (cachedText08 != string.Empty)
+		if (ALRANOR_9c58ee85d25791083f3826b1537e2954d391f1e9 != string.Empty)
 		{
-			return cachedText08;
+			return ALRANOR_9c58ee85d25791083f3826b1537e2954d391f1e9;
 		}
-		return (cachedText08 = string.Join(string.Empty, new string[]
+		return (ALRANOR_9c58ee85d25791083f3826b1537e2954d391f1e9 = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26191],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[687],
@@ -196,16 +196,16 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBeha
 		}));
 	}
 	
-	private static string cachedText09 = string.Empty;
+	private static string ALRANOR_2aca1debed54a30ec15b27d94dcb72128b944d7f = string.Empty;
 	public static string ALRANOR_2aca1debed54a30ec15b27d94dcb72128b944d7ff()
 	{
-		if (cachedText09 != string.Empty)
+		if (ALRANOR_2aca1debed54a30ec15b27d94dcb72128b944d7f != string.Empty)
 		{
-			return cachedText09;
+			return ALRANOR_2aca1debed54a30ec15b27d94dcb72128b944d7f;
 		}
 		// Uses index 35977, the highest in this file, so the table needs at least 35978 entries
 		// for every text here to build.
-		return (cachedText09 = string.Join(string.Empty, new string[]
+		return (ALRANOR_2aca1debed54a30ec15b27d94dcb72128b944d7f = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16322],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23015],
@@ -223,18 +223,18 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBeha
 		}));
 	}
 	
-	private static string cachedText10 = string.Empty;
+	private static string ALRANOR_c356a76bf78f641cad98201a4fdc888bfbd04bb4 = string.Empty;
 	/// <summary>
 	/// Five entries. A failed lookup here leaves only this text unbuilt, because each text has its
 	/// own field.
 	/// </summary>
 	public static string ALRANOR_c356a76bf78f641cad98201a4fdc888bfbd04bb4f()
 	{
-		if (cachedText10 != string.Empty)
+		if (ALRANOR_c356a76bf78f641cad98201a4fdc888bfbd04bb4 != string.Empty)
 		{
-			return cachedText10;
+			return ALRANOR_c356a76bf78f641cad98201a4fdc888bfbd04bb4;
 		}
-		return (cachedText10 = string.Join(string.Empty, new string[]
+		return (ALRANOR_c356a76bf78f641cad98201a4fdc888bfbd04bb4 = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3533],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18053],
@@ -244,17 +244,17 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBeha
 		}));
 	}
 	
-	private static string cachedText11 = string.Empty;
+	private static string ALRANOR_d859f7211d66740493c774e36bd4e88f83af5694 = string.Empty;
 	/// <summary>
 	/// Eleven entries, kept in the listed order.
 	/// </summary>
 	public static string ALRANOR_d859f7211d66740493c774e36bd4e88f83af5694f()
 	{
-		if (cachedText11 != string.Empty)
+		if (ALRANOR_d859f7211d66740493c774e36bd4e88f83af5694 != string.Empty)
 		{
-			return cachedText11;
+			return ALRANOR_d859f7211d66740493c774e36bd4e88f83af5694;
 		}
-		return (cachedText11 = string.Join(string.Empty, new string[]
+		return (ALRANOR_d859f7211d66740493c774e36bd4e88f83af5694 = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5268],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13505],
@@ -270,34 +270,34 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBeha
 		}));
 	}
 	
-	private static string cachedText12 = string.Empty;
+	private static string ALRANOR_711a62ec0ab0144c962a76f452199bae07c257e8 = string.Empty;
 	/// <summary>
 	/// Joins 14822 then 6157. The later index comes first, and the pieces stay in listed order.
 	/// </summary>
 	public static string ALRANOR_711a62ec0ab0144c962a76f452199bae07c257e8f()
 	{
-		if (cachedText12 != string.Empty)
+		if (ALRANOR_711a62ec0ab0144c962a76f452199bae07c257e8 != string.Empty)
 		{
-			return cachedText12;
+			return ALRANOR_711a62ec0ab0144c962a76f452199bae07c257e8;
 		}
-		return (cachedText12 = string.Join(string.Empty, new string[]
+		return (ALRANOR_711a62ec0ab0144c962a76f452199bae07c257e8 = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14822],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6157]
 		}));
 	}
 	
-	private static string cachedText13 = string.Empty;
+	private static string ALRANOR_2ab0ccccd4073de17d9aa0c3a65a26d4db049420 = string.Empty;
 	/// <summary>
 	/// Five entries, joined with no separator.
 	/// </summary>
 	public static string ALRANOR_2ab0ccccd4073de17d9aa0c3a65a26d4db049420f()
 	{
-		if (cachedText13 != string.Empty)
+		if (ALRANOR_2ab0ccccd4073de17d9aa0c3a65a26d4db049420 != string.Empty)
 		{
-			return cachedText13;
+			return ALRANOR_2ab0ccccd4073de17d9aa0c3a65a26d4db049420;
 		}
-		return (cachedText13 = string.Join(string.Empty, new string[]
+		return (ALRANOR_2ab0ccccd4073de17d9aa0c3a65a26d4db049420 = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24229],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11613],
@@ -307,18 +307,18 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBeha
 		}));
 	}
 	
-	private static string cachedText14 = string.Empty;
+	private static string ALRANOR_6d7b8a728270cb04093e1cdfb386cb85d3e53eaf = string.Empty;
 	/// <summary>
 	/// Ten entries. Editing the list after the first call has no effect until the static field is
 	/// empty again.
 	/// </summary>
 	public static string ALRANOR_6d7b8a728270cb04093e1cdfb386cb85d3e53eaff()
 	{
-		if (cachedText14 != string.Empty)
+		if (ALRANOR_6d7b8a728270cb04093e1cdfb386cb85d3e53eaf != string.Empty)
 		{
-			return cachedText14;
+			return ALRANOR_6d7b8a728270cb04093e1cdfb386cb85d3e53eaf;
 		}
-		return (cachedText14 = string.Join(string.Empty, new string[]
+		return (ALRANOR_6d7b8a728270cb04093e1cdfb386cb85d3e53eaf = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3761],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34863],
@@ -333,17 +333,17 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBeha
 		}));
 	}
 	
-	private static string cachedText15 = string.Empty;
+	private static string ALRANOR_ca1c287a4f1a38c70836330997440758ee3cdec8 = string.Empty;
 	/// <summary>
 	/// Three entries. For example, "a", "" and "b" give "ab", so an empty entry leaves no gap.
 	/// </summary>
 	public static string ALRANOR_ca1c287a4f1a38c70836330997440758ee3cdec8f()
 	{
-		if (cachedText15 != string.Empty)
+		if (ALRANOR_ca1c287a4f1a38c70836330997440758ee3cdec8 != string.Empty)
 		{
-			return cachedText15;
+			return ALRANOR_ca1c287a4f1a38c70836330997440758ee3cdec8;
 		}
-		return (cachedText15 = string.Join(string.Empty, new string[]
+		return (ALRANOR_ca1c287a4f1a38c70836330997440758ee3cdec8 = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8187],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4951],
@@ -351,34 +351,34 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBeha
 		}));
 	}
 	
-	private static string cachedText16 = string.Empty;
+	private static string ALRANOR_d0f8856167c9b3afc3d640dfb92ff24bb47ffbdb = string.Empty;
 	/// <summary>
 	/// Joins 525 then 34819 with nothing in between.
 	/// </summary>
 	public static string ALRANOR_d0f8856167c9b3afc3d640dfb92ff24bb47ffbdbf()
 	{
-		if (cachedText16 != string.Empty)
+		if (ALRANOR_d0f8856167c9b3afc3d640dfb92ff24bb47ffbdb != string.Empty)
 		{
-			return cachedText16;
+			return ALRANOR_d0f8856167c9b3afc3d640dfb92ff24bb47ffbdb;
 		}
-		return (cachedText16 = string.Join(string.Empty, new string[]
+		return (ALRANOR_d0f8856167c9b3afc3d640dfb92ff24bb47ffbdb = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[525],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34819]
 		}));
 	}
 	
-	private static string cachedText17 = string.Empty;
+	private static string ALRANOR_4bbc7785104dd12d6225eaacdaa2a8ca0d216961 = string.Empty;
 	/// <summary>
 	/// Seven entries, kept in the listed order.
 	/// </summary>
 	public static string ALRANOR_4bbc7785104dd12d6225eaacdaa2a8ca0d216961f()
 	{
-		if (cachedText17 != string.Empty)
+		if (ALRANOR_4bbc7785104dd12d6225eaacdaa2a8ca0d216961 != string.Empty)
 		{
-			return cachedText17;
+			return ALRANOR_4bbc7785104dd12d6225eaacdaa2a8ca0d216961;
 		}
-		return (cachedText17 = string.Join(string.Empty, new string[]
+		return (ALRANOR_4bbc7785104dd12d6225eaacdaa2a8ca0d216961 = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[35903],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29438],
@@ -390,17 +390,17 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBeha
 		}));
 	}
 	
-	private static string cachedText18 = string.Empty;
+	private static string ALRANOR_3682588f935b65596ac4d2ebf533b1e2ad415a43 = string.Empty;
 	/// <summary>
 	/// Eight entries, joined with no separator.
 	/// </summary>
 	public static string ALRANOR_3682588f935b65596ac4d2ebf533b1e2ad415a43f()
 	{
-		if (cachedText18 != string.Empty)
+		if (ALRANOR_3682588f935b65596ac4d2ebf533b1e2ad415a43 != string.Empty)
 		{
-			return cachedText18;
+			return ALRANOR_3682588f935b65596ac4d2ebf533b1e2ad415a43;
 		}
-		return (cachedText18 = string.Join(string.Empty, new string[]
+		return (ALRANOR_3682588f935b65596ac4d2ebf533b1e2ad415a43 = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26809],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24164],
@@ -413,18 +413,18 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBeha
 		}));
 	}
 	
-	private static string cachedText19 = string.Empty;
+	private static string ALRANOR_a9f17564b88243f4e33efce6e2609b7f5e0310da = string.Empty;
 	/// <summary>
 	/// Eleven entries. As with the others, an all-empty result is never kept and is rebuilt on each
 	/// call.
 	/// </summary>
 	public static string ALRANOR_a9f17564b88243f4e33efce6e2609b7f5e0310daf()
 	{
-		if (cachedText19 != string.Empty)
+		if (ALRANOR_a9f17564b88243f4e33efce6e2609b7f5e0310da != string.Empty)
 		{
-			return cachedText19;
+			return ALRANOR_a9f17564b88243f4e33efce6e2609b7f5e0310da;
 		}
-		return (cachedText19 = string.Join(string.Empty, new string[]
+		return (ALRANOR_a9f17564b88243f4e33efce6e2609b7f5e0310da = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20973],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10365],
@@ -440,17 +440,17 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBeha
 		}));
 	}
 	
-	private static string cachedText20 = string.Empty;
+	private static string ALRANOR_7c619a4aea79b3df3ae650facab6d7e2b284c5c6 = string.Empty;
 	/// <summary>
 	/// Seven entries, kept in the listed order.
 	/// </summary>
 	public static string ALRANOR_7c619a4aea79b3df3ae650facab6d7e2b284c5c6f()
 	{
-		if (cachedText20 != string.Empty)
+		if (ALRANOR_7c619a4aea79b3df3ae650facab6d7e2b284c5c6 != string.Empty)
 		{
-			return cachedText20;
+			return ALRANOR_7c619a4aea79b3df3ae650facab6d7e2b284c5c6;
 		}
-		return (cachedText20 = string.Join(string.Empty, new string[]
+		return (ALRANOR_7c619a4aea79b3df3ae650facab6d7e2b284c5c6 = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17822],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31923],
@@ -462,18 +462,18 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBeha
 		}));
 	}
 	
-	private static string cachedText21 = string.Empty;
+	private static string ALRANOR_f6b8e4074779dbbfedccf6dbeb6764d933bb4624 = string.Empty;
 	/// <summary>
 	/// Fourteen entries, the longest list here, so the first call does the most lookups of any
 	/// text.
 	/// </summary>
 	public static string ALRANOR_f6b8e4074779dbbfedccf6dbeb6764d933bb4624f()
 	{
-		if (cachedText21 != string.Empty)
+		if (ALRANOR_f6b8e4074779dbbfedccf6dbeb6764d933bb4624 != string.Empty)
 		{
-			return cachedText21;
+			return ALRANOR_f6b8e4074779dbbfedccf6dbeb6764d933bb4624;
 		}
-		return (cachedText21 = string.Join(string.Empty, new string[]
+		return (ALRANOR_f6b8e4074779dbbfedccf6dbeb6764d933bb4624 = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8333],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27356],
@@ -492,17 +492,17 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBeha
 		}));
 	}
 	
-	private static string cachedText22 = string.Empty;
+	private static string ALRANOR_0b6b54d0b0ee6cfcafdb49461d0ccfc7ad71dd1b = string.Empty;
 	/// <summary>
 	/// Six entries, joined with no separator.
 	/// </summary>
 	public static string ALRANOR_0b6b54d0b0ee6cfcafdb49461d0ccfc7ad71dd1bf()
 	{
-		if (cachedText22 != string.Empty)
+		if (ALRANOR_0b6b54d0b0ee6cfcafdb49461d0ccfc7ad71dd1b != string.Empty)
 		{
-			return cachedText22;
+			return ALRANOR_0b6b54d0b0ee6cfcafdb49461d0ccfc7ad71dd1b;
 		}
-		return (cachedText22 = string.Join(string.Empty, new string[]
+		return (ALRANOR_0b6b54d0b0ee6cfcafdb49461d0ccfc7ad71dd1b = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16092],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31637],
@@ -513,17 +513,17 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBeha
 		}));
 	}
 	
-	private static string cachedText23 = string.Empty;
+	private static string ALRANOR_acc9af2a1bc09c38d364b1573f93a734f51935cb = string.Empty;
 	/// <summary>
 	/// Six entries, kept in the listed order.
 	/// </summary>
 	public static string ALRANOR_acc9af2a1bc09c38d364b1573f93a734f51935cbf()
 	{
-		if (cachedText23 != string.Empty)
+		if (ALRANOR_acc9af2a1bc09c38d364b1573f93a734f51935cb != string.Empty)
 		{
-			return cachedText23;
+			return ALRANOR_acc9af2a1bc09c38d364b1573f93a734f51935cb;
 		}
-		return (cachedText23 = string.Join(string.Empty, new string[]
+		return (ALRANOR_acc9af2a1bc09c38d364b1573f93a734f51935cb = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28023],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10401],
@@ -534,17 +534,17 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBeha
 		}));
 	}
 	
-	private static string cachedText24 = string.Empty;
+	private static string ALRANOR_5d81cafdcc3489391119cd6d82ce229f6d608dcc = string.Empty;
 	/// <summary>
 	/// Nine entries. Index 34182 needs a table of at least 34183 entries.
 	/// </summary>
 	public static string ALRANOR_5d81cafdcc3489391119cd6d82ce229f6d608dccf()
 	{
-		if (cachedText24 != string.Empty)
+		if (ALRANOR_5d81cafdcc3489391119cd6d82ce229f6d608dcc != string.Empty)
 		{
-			return cachedText24;
+			return ALRANOR_5d81cafdcc3489391119cd6d82ce229f6d608dcc;
 		}
-		return (cachedText24 = string.Join(string.Empty, new string[]
+		return (ALRANOR_5d81cafdcc3489391119cd6d82ce229f6d608dcc = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17351],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3044],
@@ -558,17 +558,17 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBeha
 		}));
 	}
 	
-	private static string cachedText25 = string.Empty;
+	private static string ALRANOR_1a03ad8511df30457da9a47f15de5b5a2d6b8394 = string.Empty;
 	/// <summary>
 	/// Six entries, joined with no separator.
 	/// </summary>
 	public static string ALRANOR_1a03ad8511df30457da9a47f15de5b5a2d6b8394f()
 	{
-		if (cachedText25 != string.Empty)
+		if (ALRANOR_1a03ad8511df30457da9a47f15de5b5a2d6b8394 != string.Empty)
 		{
-			return cachedText25;
+			return ALRANOR_1a03ad8511df30457da9a47f15de5b5a2d6b8394;
 		}
-		return (cachedText25 = string.Join(string.Empty, new string[]
+		return (ALRANOR_1a03ad8511df30457da9a47f15de5b5a2d6b8394 = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31420],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13328],
@@ -579,17 +579,17 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBeha
 		}));
 	}
 	
-	private static string cachedText26 = string.Empty;
+	private static string ALRANOR_e25155e03ef449cc8d71cedf6a79caa4c1dbcf76 = string.Empty;
 	/// <summary>
 	/// Four entries: 10478, 11513, 11373 and 22351, kept in that order.
 	/// </summary>
 	public static string ALRANOR_e25155e03ef449cc8d71cedf6a79caa4c1dbcf76f()
 	{
-		if (cachedText26 != string.Empty)
+		if (ALRANOR_e25155e03ef449cc8d71cedf6a79caa4c1dbcf76 != string.Empty)
 		{
-			return cachedText26;
+			return ALRANOR_e25155e03ef449cc8d71cedf6a79caa4c1dbcf76;
 		}
-		return (cachedText26 = string.Join(string.Empty, new string[]
+		return (ALRANOR_e25155e03ef449cc8d71cedf6a79caa4c1dbcf76 = string.Join(string.Empty, new string[]
 		{
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10478],
 			ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11513],
