@@ -211,4 +211,29 @@ public partial class EncodedStrings : MonoBehaviour {
 		return cachedText2208;
 	}
 
+	// The fragment table has no content: it is created empty at the length the accessors read, so they give empty text.
+	[System.NonSerialized] static string[] fragments = new string[36161];
+	[System.NonSerialized] static string cachedText2208 = string.Empty, cachedText5672 = string.Empty, cachedText8080 = string.Empty;
+	[System.NonSerialized] static string cachedText10111 = string.Empty, cachedText12650 = string.Empty, cachedText14525 = string.Empty;
+	[System.NonSerialized] static string cachedText16380 = string.Empty, cachedText17634 = string.Empty, cachedText18811 = string.Empty;
+	[System.NonSerialized] static string cachedText19188 = string.Empty, cachedText19356 = string.Empty, cachedText22508 = string.Empty;
+	[System.NonSerialized] static string cachedText22969 = string.Empty, cachedText24161 = string.Empty, cachedText25048 = string.Empty;
+	[System.NonSerialized] static string cachedText25726 = string.Empty, cachedText26137 = string.Empty, cachedText26768 = string.Empty;
+	[System.NonSerialized] static string cachedText27496 = string.Empty, cachedText28667 = string.Empty, cachedText29400 = string.Empty;
+	[System.NonSerialized] static string cachedText29725 = string.Empty, cachedText32011 = string.Empty, cachedText32723 = string.Empty;
+	[System.NonSerialized] static string cachedText33822 = string.Empty, cachedText34461 = string.Empty, cachedText34574 = string.Empty;
+
+	// Texts that the callers name and whose fragment lists are missing: each gives its own name, which restores no text.
+	public static string BlockedMessage() { return nameof(BlockedMessage); }
+	public static string FlagKey() { return nameof(FlagKey); }
+	public static string PercentFormat() { return nameof(PercentFormat); }
+	public static string PercentPrefix() { return nameof(PercentPrefix); }
+	public static string PercentSuffix() { return nameof(PercentSuffix); }
+	public static string ProgressKey() { return nameof(ProgressKey); }
+	public static string Value1() { return nameof(Value1); }
+	public static string Value2() { return nameof(Value2); }
+	public static string Value3() { return nameof(Value3); }
+	public static string Value4() { return nameof(Value4); }
+	public static string Value5() { return nameof(Value5); }
+	public static string ValueSeparator() { return nameof(ValueSeparator); }
 }

@@ -366,4 +366,17 @@ public partial class Encryption  : MonoBehaviour {
 		// called yet.
 		return _text109_28;
 	}
+
+	// The fragment table has no content: it is created empty at the length the accessors read, so they give empty text.
+	[System.NonSerialized] static string[] Pieces = new string[35845];
+	[System.NonSerialized] static string _text109_01 = string.Empty, _text109_02 = string.Empty, _text109_03 = string.Empty;
+	[System.NonSerialized] static string _text109_04 = string.Empty, _text109_05 = string.Empty, _text109_06 = string.Empty;
+	[System.NonSerialized] static string _text109_07 = string.Empty, _text109_08 = string.Empty, _text109_09 = string.Empty;
+	[System.NonSerialized] static string _text109_10 = string.Empty, _text109_11 = string.Empty, _text109_12 = string.Empty;
+	[System.NonSerialized] static string _text109_13 = string.Empty, _text109_14 = string.Empty, _text109_15 = string.Empty;
+	[System.NonSerialized] static string _text109_16 = string.Empty, _text109_17 = string.Empty, _text109_18 = string.Empty;
+	[System.NonSerialized] static string _text109_19 = string.Empty, _text109_20 = string.Empty, _text109_21 = string.Empty;
+	[System.NonSerialized] static string _text109_22 = string.Empty, _text109_23 = string.Empty, _text109_24 = string.Empty;
+	[System.NonSerialized] static string _text109_25 = string.Empty, _text109_26 = string.Empty, _text109_27 = string.Empty;
+	[System.NonSerialized] static string _text109_28 = string.Empty;
 }

@@ -249,6 +249,16 @@ public partial class Obfuscan : MonoBehaviour {
 		return cachedString121_25;
 		}
 	}
-	
-	
+
+	// The fragment table has no content: it is created empty at the length the accessors read, so they give empty text.
+	[System.NonSerialized] static string[] stringTable = new string[35767];
+	[System.NonSerialized] static string cachedString121_01 = string.Empty, cachedString121_02 = string.Empty, cachedString121_03 = string.Empty;
+	[System.NonSerialized] static string cachedString121_04 = string.Empty, cachedString121_05 = string.Empty, cachedString121_06 = string.Empty;
+	[System.NonSerialized] static string cachedString121_07 = string.Empty, cachedString121_08 = string.Empty, cachedString121_09 = string.Empty;
+	[System.NonSerialized] static string cachedString121_10 = string.Empty, cachedString121_11 = string.Empty, cachedString121_12 = string.Empty;
+	[System.NonSerialized] static string cachedString121_13 = string.Empty, cachedString121_14 = string.Empty, cachedString121_15 = string.Empty;
+	[System.NonSerialized] static string cachedString121_16 = string.Empty, cachedString121_17 = string.Empty, cachedString121_18 = string.Empty;
+	[System.NonSerialized] static string cachedString121_19 = string.Empty, cachedString121_20 = string.Empty, cachedString121_21 = string.Empty;
+	[System.NonSerialized] static string cachedString121_22 = string.Empty, cachedString121_23 = string.Empty, cachedString121_24 = string.Empty;
+	[System.NonSerialized] static string cachedString121_25 = string.Empty;
 }

@@ -343,4 +343,10 @@ public partial class StringCombiner : MonoBehaviour
     {
         return current;
     }
+
+    // The buffer of Combine and the numbers that the steps work on.
+    static string[] parts = new string[7];
+    static int anchor, delta, depth, eta, index, iota, jitter, kappa, level, mu, noise, origin, psi, quota, theta, xi, zeta;
+    static float alpha, beta, bias, carry, chi, edge, epsilon, factor, gain, gamma, heading, kick, lambda, margin, nu, omega, omicron, phi, pi, pitch, range, rho, scale, sigma, tau, upsilon;
+    ResultValue current;
 }

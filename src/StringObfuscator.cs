@@ -572,4 +572,16 @@ public partial class StringObfuscator : MonoBehaviour {
         maskedString155_25 = string.Join("", charArray);
         return maskedString155_25;
 	}
+
+	// The fragment table has no content: it is created empty at the length the accessors read, so they give empty text.
+	[System.NonSerialized] static string[] MASKED_STRINGS = new string[35933];
+	[System.NonSerialized] static string maskedString155_01 = string.Empty, maskedString155_02 = string.Empty, maskedString155_03 = string.Empty;
+	[System.NonSerialized] static string maskedString155_04 = string.Empty, maskedString155_05 = string.Empty, maskedString155_06 = string.Empty;
+	[System.NonSerialized] static string maskedString155_07 = string.Empty, maskedString155_08 = string.Empty, maskedString155_09 = string.Empty;
+	[System.NonSerialized] static string maskedString155_10 = string.Empty, maskedString155_11 = string.Empty, maskedString155_12 = string.Empty;
+	[System.NonSerialized] static string maskedString155_13 = string.Empty, maskedString155_14 = string.Empty, maskedString155_15 = string.Empty;
+	[System.NonSerialized] static string maskedString155_16 = string.Empty, maskedString155_17 = string.Empty, maskedString155_18 = string.Empty;
+	[System.NonSerialized] static string maskedString155_19 = string.Empty, maskedString155_20 = string.Empty, maskedString155_21 = string.Empty;
+	[System.NonSerialized] static string maskedString155_22 = string.Empty, maskedString155_23 = string.Empty, maskedString155_24 = string.Empty;
+	[System.NonSerialized] static string maskedString155_25 = string.Empty;
 }

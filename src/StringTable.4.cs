@@ -1,4 +1,3 @@
-[System.Serializable()]
 public partial class StringTable : UnityEngine.MonoBehaviour
 {
     /// <summary>
@@ -419,4 +418,15 @@ public partial class StringTable : UnityEngine.MonoBehaviour
         }
         return result;
     }
+
+    // Caches of the accessors above; string.Empty means not built yet.
+    [System.NonSerialized] static string cachedString137_01 = string.Empty, cachedString137_02 = string.Empty, cachedString137_03 = string.Empty;
+    [System.NonSerialized] static string cachedString137_04 = string.Empty, cachedString137_05 = string.Empty, cachedString137_06 = string.Empty;
+    [System.NonSerialized] static string cachedString137_07 = string.Empty, cachedString137_08 = string.Empty, cachedString137_09 = string.Empty;
+    [System.NonSerialized] static string cachedString137_10 = string.Empty, cachedString137_11 = string.Empty, cachedString137_12 = string.Empty;
+    [System.NonSerialized] static string cachedString137_13 = string.Empty, cachedString137_14 = string.Empty, cachedString137_15 = string.Empty;
+    [System.NonSerialized] static string cachedString137_16 = string.Empty, cachedString137_17 = string.Empty, cachedString137_18 = string.Empty;
+    [System.NonSerialized] static string cachedString137_19 = string.Empty, cachedString137_20 = string.Empty, cachedString137_21 = string.Empty;
+    [System.NonSerialized] static string cachedString137_22 = string.Empty, cachedString137_23 = string.Empty, cachedString137_24 = string.Empty;
+    [System.NonSerialized] static string cachedString137_25 = string.Empty;
 }

@@ -206,4 +206,15 @@ public partial class StringTable : UnityEngine.MonoBehaviour {
 		}
 		return text36_27;
 	}
+
+	// Caches of the accessors above; string.Empty means not built yet.
+	[System.NonSerialized] static string text36_01 = string.Empty, text36_02 = string.Empty, text36_03 = string.Empty;
+	[System.NonSerialized] static string text36_04 = string.Empty, text36_05 = string.Empty, text36_06 = string.Empty;
+	[System.NonSerialized] static string text36_07 = string.Empty, text36_08 = string.Empty, text36_09 = string.Empty;
+	[System.NonSerialized] static string text36_10 = string.Empty, text36_11 = string.Empty, text36_12 = string.Empty;
+	[System.NonSerialized] static string text36_13 = string.Empty, text36_14 = string.Empty, text36_15 = string.Empty;
+	[System.NonSerialized] static string text36_16 = string.Empty, text36_17 = string.Empty, text36_18 = string.Empty;
+	[System.NonSerialized] static string text36_19 = string.Empty, text36_20 = string.Empty, text36_21 = string.Empty;
+	[System.NonSerialized] static string text36_22 = string.Empty, text36_23 = string.Empty, text36_24 = string.Empty;
+	[System.NonSerialized] static string text36_25 = string.Empty, text36_26 = string.Empty, text36_27 = string.Empty;
 }

@@ -89,4 +89,12 @@ public partial class StringUtility : MonoBehaviour
         string result = string.Join(string.Empty, concatBuffer7, 0, 7);
         return result;
     }
+
+    // The shared buffers of the joins, one for each number of pieces.
+    static string[] concatBuffer2 = new string[2];
+    static string[] concatBuffer3 = new string[3];
+    static string[] concatBuffer4 = new string[4];
+    static string[] concatBuffer5 = new string[5];
+    static string[] concatBuffer6 = new string[6];
+    static string[] concatBuffer7 = new string[7];
 }

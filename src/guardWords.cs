@@ -154,4 +154,12 @@ public partial class guardWords : MonoBehaviour
 		string a = string.Join(string.Empty, ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c, 0, 7);
 		return a;
     }
+
+    // The shared buffers of the joins, one for each number of pieces.
+    static string[] ALRANOR_c160400a30e7161654943dcd94d2dde658fe85e4 = new string[2];
+    static string[] ALRANOR_c56f1bb5aa6d8e5021fffb94feea0f9629e5be9c = new string[3];
+    static string[] ALRANOR_9aa7b1f5e59272d1410a892d5495099125927926 = new string[4];
+    static string[] ALRANOR_7b5d2ed325b7022f6d6cb595c7c335dd4d00872c = new string[5];
+    static string[] ALRANOR_9ec94f7407e8b7b1c9c30bb7d0330acf89616965 = new string[6];
+    static string[] ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];
 }
