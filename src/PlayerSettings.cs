@@ -1,0 +1,6 @@
+// Key-holder of hidden strings (_WIIGLIFTER.NITEISPLANETS___): each member yields its own name as a placeholder and restores nothing.
+public static class PlayerSettings
+{
+    public static string GetDefaultPlayerName() { return nameof(GetDefaultPlayerName); }
+    public static string GetPlayerTag() { return nameof(GetPlayerTag); }
+}
