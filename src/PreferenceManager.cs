@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using System.Reflection;
-using Keys = SecretBootstrap.SecretBootClass;
 
 [Serializable]
 [ObfuscationAttribute(Feature = "encryptstrings;encryptconstants", Exclude = false, ApplyToMembers = true)]
@@ -13,9 +12,9 @@ public class PreferenceManager
     [NonSerialized]
     public static Dictionary<string, string> hashDict;
     [NonSerialized]
-    private static string currentProfile = SecretBootstrap.SecretBootClass.SecretLocalKEYSTRING();
+    private static string currentProfile = Keys.SecretLocalKEYSTRING();
     [NonSerialized]
-    private static string profileHash = SecretBootstrap.SecretBootClass.SecretLocalKEYSTRING();
+    private static string profileHash = Keys.SecretLocalKEYSTRING();
     [NonSerialized]
     public static int hashLength = 30;
     [NonSerialized]
