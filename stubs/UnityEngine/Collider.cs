@@ -111,5 +111,7 @@ namespace UnityEngine
     {
         public Collider collider { get; internal set; }
         public GameObject gameObject { get { return collider != null ? collider.gameObject : null; } }
+        public Collision() { }
+        public Collision(Collider collider) { this.collider = collider; } // host side: a contact, as the physics step reports it
     }
 }

@@ -1,0 +1,162 @@
+// Part 5: world effects, minimap, melee and blasts, barricade rounds, session pieces. Each test builds what the level holds and runs frames.
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+
+// The engine stand-in is one static scene: test classes must not run side by side.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public class Part5Tests
+{
+    static T Make<T>(string name) where T : Component
+    {
+        return new GameObject(name).AddComponent<T>();
+    }
+
+    [Fact]
+    public void FollowerKeepsEachObjectAtItsOffsetFromTheTarget()
+    {
+        EnginePlayer.Reset();
+        var target = new GameObject("target").transform;
+        var obj = new GameObject("obj");
+        obj.transform.position = new Vector3(1, 0, 0);
+        var follow = new GameObject("follow");
+        follow.SetActive(false);
+        var c = follow.AddComponent<ALRANOR_2a4e2203e96ff67143f682e80264c73ab9b2faeb>();
+        c.enableaftertime_objects = new[] { obj };
+        c.enableaftertime_targets = new[] { target };
+        follow.SetActive(true);
+        EnginePlayer.Run(2);
+        target.position = new Vector3(10, 5, 0);
+        EnginePlayer.Step();
+        Assert.Equal(new Vector3(11, 5, 0), obj.transform.position);
+        Assert.Same(follow.transform, obj.transform.parent);
+    }
+
+    static IEnumerator Count()
+    {
+        yield return 1;
+        yield return 2;
+    }
+
+    [Fact]
+    public void CoroutineWithResultKeepsTheLastYield()
+    {
+        EnginePlayer.Reset();
+        var holder = Make<ALRANOR_2a4e2203e96ff67143f682e80264c73ab9b2faeb>("holder");
+        holder.enableaftertime_objects = new GameObject[0];
+        holder.enableaftertime_targets = new Transform[0];
+        var r = new ALRANOR_d079af03533dc9ab4cc88fd7e82046fac6f6c44a(holder, Count());
+        EnginePlayer.Run(3);
+        Assert.Equal(2, r.res);
+    }
+
+    [Fact]
+    public void ArenaClampHaltsBodiesAndKeepsTheObjectInside()
+    {
+        EnginePlayer.Reset();
+        var body = Make<Rigidbody>("body");
+        body.velocity = new Vector3(3, 0, 0);
+        var still = Make<Rigidbody>("still");
+        still.isKinematic = true;
+        still.velocity = new Vector3(3, 0, 0);
+        var go = new GameObject("clamp");
+        go.transform.position = new Vector3(200, 7, 5);
+        var c = go.AddComponent<ApplyForceOnTriggerEnter>();
+        c.rigidbodiesToHalt = new List<Rigidbody> { body, still };
+        EnginePlayer.Step();
+        Assert.Equal(new Vector3(186, 7, 14), go.transform.position);
+        Assert.Equal(Vector3.zero, body.velocity);
+        Assert.Equal(new Vector3(3, 0, 0), still.velocity);
+    }
+
+    [Fact]
+    public void ImpactSoundPlaysOnlyAfterSettlingAndForPlayersOrEnemies()
+    {
+        EnginePlayer.Reset();
+        var go = new GameObject("crate");
+        var audio = go.AddComponent<AudioSource>();
+        var c = go.AddComponent<ALRANOR_2457c253eca275d6592ef37023ea3594a6a9a086>();
+        var player = Make<BoxCollider>("player");
+        player.gameObject.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
+        var other = Make<BoxCollider>("other");
+        c.SendMessage("OnCollisionEnter", new Collision(player));
+        Assert.False(audio.isPlaying);
+        EnginePlayer.Run(6);
+        c.SendMessage("OnCollisionEnter", new Collision(other));
+        Assert.False(audio.isPlaying);
+        c.SendMessage("OnCollisionEnter", new Collision(player));
+        Assert.True(audio.isPlaying);
+    }
+
+    [Fact]
+    public void WallFadesWhilePlayerStaysAndComesBackAfter()
+    {
+        EnginePlayer.Reset();
+        var wall = new GameObject("wall");
+        wall.SetActive(false);
+        var r = wall.AddComponent<MeshRenderer>();
+        var fade = wall.AddComponent<ALRANOR_fb51cc54cecf91db624f4b1bf14f24b4a1f941c9>();
+        fade.rendererToFade = r;
+        wall.SetActive(true);
+        var player = Make<BoxCollider>("player");
+        player.gameObject.tag = S.ALRANOR_bdffa19314662121510135fc791b164d28a1422af();
+        string color = S.ALRANOR_ede106d1de4cca57659173396195027144a50281f();
+        fade.SendMessage("OnTriggerEnter", player);
+        EnginePlayer.Run(5);
+        Assert.Equal(1f, r.material.GetColor(color).a);
+        EnginePlayer.Run(60);
+        float faded = r.material.GetColor(color).a;
+        Assert.True(faded < 0.3f);
+        fade.SendMessage("OnTriggerExit", player);
+        EnginePlayer.Run(200);
+        Assert.True(r.material.GetColor(color).a > faded + 0.5f);
+    }
+
+    [Fact]
+    public void AngryFaceHidesItselfAndItsQuadWhenTimeRunsOut()
+    {
+        EnginePlayer.Reset();
+        var quad = new GameObject("quad");
+        var face = Make<AngryFace>("face");
+        face.quad = quad;
+        face.ResetTimer();
+        EnginePlayer.Run(400);
+        Assert.True(face.gameObject.activeSelf);
+        EnginePlayer.Run(110);
+        Assert.False(face.gameObject.activeSelf);
+        Assert.False(quad.activeSelf);
+    }
+
+    [Fact]
+    public void RefitterOverridesBonesAfterTheAnimation()
+    {
+        EnginePlayer.Reset();
+        var parent = new GameObject("hips").transform;
+        parent.position = new Vector3(0, 1, 0);
+        var bone = new GameObject("bone").transform;
+        var other = new GameObject("other").transform;
+        var m = Make<ModelRefitter>("model");
+        m.boneParent = parent;
+        m.bonesToModify = new List<Transform> { bone, other };
+        m.bonesScale = new List<Vector3> { new Vector3(2, 2, 2) };
+        m.bonesPosition = new List<Vector3> { new Vector3(0, 0.5f, 0) };
+        m.bonesRotation = new List<Quaternion>();
+        EnginePlayer.Step();
+        Assert.Equal(new Vector3(2, 2, 2), bone.localScale);
+        Assert.Equal(new Vector3(0, 1.5f, 0), bone.position);
+        Assert.Equal(Vector3.one, other.localScale);
+    }
+
+    [Fact]
+    public void AccuracyConeDrawsItsOwnLine()
+    {
+        EnginePlayer.Reset();
+        var cone = Make<AccuracyCone>("cone");
+        EnginePlayer.Step();
+        Assert.Same(cone.accuracyLineRenderer, cone.GetComponent<LineRenderer>());
+        Assert.NotNull(cone.accuracyLineRenderer.material);
+    }
+}
