@@ -6,6 +6,8 @@ using UnityScript.Lang;
 
 public partial class ALRANOR_52f21efc76b1eacbfcb99eed84cbd46f858f1d69 : MonoBehaviour
 {
+	[System.NonSerialized] private static int ALRANOR_f521dcea1248edd89daf2ccdffb4d75e1cb13efa;
+	[System.NonSerialized] private static float ALRANOR_5eae410384bedd861f80f15f19667c683868e5c4, ALRANOR_7d0baae63e9087505cc58c782e3cbc10650faee8;
 	public static void SetSeed(int seed)
 	{
 		ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;

@@ -1,4 +1,6 @@
 public partial class ALRANOR_7f180c0a90bed01d6f6b72d4351f1750ebb13044 : UnityEngine.MonoBehaviour {
+	[System.NonSerialized] private static int ALRANOR_1db0b12b7322a02ea1aa8149cd38ffc7aeb46a62, ALRANOR_a05bac36e7a32040b39bb625eea7e24d967d935a, ALRANOR_d0c4699ca688ac66e7051a8b1b2f9d05300531dc, ALRANOR_f22eab58b3a9d68b2e5f02e0a3efb6e034beae9e;
+	[System.NonSerialized] private static float ALRANOR_93fe0975c3ab831db7d8b62f7fc98ff564eed012, ALRANOR_a3bee591f079c15a3bba7e247a5ae20d3adcbd4a;
     public virtual void FixedUpdate() {
         float frameValue = 46.75f;
         ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72.ALRANOR_a115c933bf6728563ad56a6e41452e5af56c6e4a = false;

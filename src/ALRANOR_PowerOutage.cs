@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class ALRANOR_PowerOutage: MonoBehaviour {
+	[System.NonSerialized] private static float ALRANOR_4876bc07964b307deabbb365a58103dd4e462b17, ALRANOR_59764dac391a5cd2ded0c7eb0196141ec3c541e5, ALRANOR_a35042263bc2686c0d24b1a86119819f819accc7, ALRANOR_bc7b80930d96a37d06543ad652264c7f0a6b5f85;
 	
 	public static void ALRANOR_Update () {
 		// Runs at most once every 3 seconds of real time, which keeps counting while time is

@@ -1,6 +1,7 @@
 using UnityEngine;
 
-public partial class ALRANOR_c1d6d2106ae6208aa6cc2ce38e73b338e9145c42 : MonoBehaviour { 
+public partial class ALRANOR_c1d6d2106ae6208aa6cc2ce38e73b338e9145c42 : MonoBehaviour {
+	[System.NonSerialized] private static float ALRANOR_21a8094c55f9c0561c2c93ee9f42485b2902b9b2, ALRANOR_452bec9a7b2a82c07e3ba505fc8d8d9c74c05532, ALRANOR_91ff792f38d832815873367cfa8dd91c2d6c96f6; 
 public static int TableRandom(int min,int max)
 {
 // The cursor wraps by subtracting the table length once, then advances after each draw. Example:

@@ -1,6 +1,7 @@
 using UnityEngine;
 [System.Serializable]
 public partial class AudioManager : MonoBehaviour{
+	[System.NonSerialized] private static float beta, chi, delta, epsilon, eta, gamma, iota, kappa, lambda, mu, nu, omega, omicron, phi, pi, psi, rho, sigma, tau, theta, upsilon, xi, zeta;
 /// <summary>
 /// The five parameters are never read. This routine only overwrites shared static fields, and the
 /// string helpers read and write those same fields. Each int cast truncates toward zero, so

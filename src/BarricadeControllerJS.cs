@@ -3,6 +3,8 @@ using UnityScript.Lang;
 
 public partial class BarricadeControllerJS : MonoBehaviour
 {
+	[System.NonSerialized] private static int scratchB, scratchD, scratchE, scratchF, scratchG, scratchH, scratchJ, scratchM, scratchQ, scratchT, scratchV, scratchW, scratchX, scratchY;
+	[System.NonSerialized] private static float scratchA, scratchC, scratchI, scratchK, scratchL, scratchN, scratchO, scratchP, scratchR, scratchS, scratchU, scratchZ;
     /// <summary>
     /// Runs once per frame. It shows the context prompt and handles entering and leaving buildings,
     /// the hold-to-barricade action, item pickups and stash opening. Nothing runs while interaction

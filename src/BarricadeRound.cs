@@ -3,6 +3,8 @@ using System.Collections.Generic;
 
 public partial class BarricadeRound : MonoBehaviour
 {
+	[System.NonSerialized] private static int padFloatH, padFloatO, padFloatP, padIntB, padIntE;
+	[System.NonSerialized] private static float padFloatA, padFloatB, padFloatC, padFloatD, padFloatE, padFloatF, padFloatG, padFloatI, padFloatJ, padFloatK, padFloatL, padFloatM, padFloatN, padIntA, padIntC, padIntD, padIntF, padIntG;
 	static void PadStateA(System.Object first, System.Object second, System.Object third, System.Object fourth, System.Object fifth){float offsetX = -14.75f;
 	float offsetY = 118f;
 	padFloatA = 64; padIntA = (int)offsetX; padFloatA = 82.25f; padIntB = (int)offsetY; padFloatB = 93 + padFloatC; padFloatD = -54; padIntC = (int)(14 + padFloatA);
