@@ -1,5 +1,4 @@
-[System.Serializable]
-public class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3 : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEngine.MonoBehaviour {
     /// <summary>
     /// Runs one attack as a coroutine: pick an animation, pause movement, check reach and line of
     /// sight, apply the hit and effects, then recover and resume movement.

@@ -6,7 +6,7 @@ using UnityScript.Lang;
 using UnityEngine;
 using Array = UnityScript.Lang.Array;
 
-public partial class ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehaviour
+public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehaviour
 {
     float ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(float value)
     {
@@ -22,7 +22,7 @@ public partial class ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBeha
         return (value - firstIndex + 1) * 66;
     }
     
-    public override void ALRANOR_4b4f81467c60b2e2bc1d4eb6ec28453c9bdbd8f1(Collider other)
+    public void ALRANOR_4b4f81467c60b2e2bc1d4eb6ec28453c9bdbd8f1(Collider other)
     {
         float marker = -79.25f;
         var self_ = this;
@@ -44,7 +44,7 @@ public partial class ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBeha
         }
     }
     
-    public override void ALRANOR_6638d2e9b171503e656b80ea35b836cfd5825a31(Collider other)
+    public void ALRANOR_6638d2e9b171503e656b80ea35b836cfd5825a31(Collider other)
     {
         // Resets the slot only when the collider that left maps to the slot now stored.
         if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89==ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(other.gameObject.name))
@@ -119,47 +119,20 @@ public partial class ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBeha
         return (index != -1) ? values[index] : -1;
     }
     
-    public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(string @string)
-    {
-        // Any text with a comma is rejected, so a comma used as a decimal or thousands separator
-        // never counts as a number.
-        if (@string.IndexOf(",") > -1) {
-            return false;
-        }
-        double parsed;
-                  return double.TryParse(@string, out parsed);
-    }
-    
-    public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(System.Object @string)
-    {
-        double parsed;
-                  var text = @string as string;
-                  // Values that aren't strings are coerced to text before parsing. This overload
-                  // has no comma check.
-                  if(text == null) text = (string)RuntimeServices.Coerce(@string, typeof(string));
-                  return double.TryParse(text, out parsed);
-    }
-    
-    override public void Main()
-    {
-        float marker = 34.75f;
-        ALRANOR_242d0226f76fcd1131dbcc16be7e593e20d78532 = (int)(marker);
-    }
-    
     [System.Serializable()]
     internal sealed partial class kc : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
         
-        internal ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e bta;
+        internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 bta;
         
-        public kc(ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e self_)
+        public kc(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
         {
             bta = self_;
         }
         
         public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
         {
-            return new ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e.kc.kd(bta);
+            return new ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.kc.kd(bta);
         }
     }
 }

@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityScript.Lang;
 
-public partial class ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehaviour
+public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehaviour
 {
 	/// <summary>
 	/// Spew attack coroutine: stops movement, plays the attack clip, emits particles, and after 0.9
@@ -14,9 +14,9 @@ public partial class ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBeha
 	[System.Serializable]
 	internal sealed class ke : GenericGenerator<WaitForSeconds>
 	{
-		internal ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e owner;
+		internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 owner;
 
-		public ke(ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e self_)
+		public ke(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
 		{
 			owner = self_;
 		}
@@ -171,9 +171,9 @@ public partial class ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBeha
 	[System.Serializable]
 	internal sealed class kg : GenericGenerator<WaitForSeconds>
 	{
-		internal ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e owner;
+		internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 owner;
 
-		public kg(ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e self_)
+		public kg(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
 		{
 			owner = self_;
 		}

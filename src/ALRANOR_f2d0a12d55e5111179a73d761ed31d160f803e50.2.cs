@@ -7,8 +7,7 @@ using System.Collections;
 using Boo.Lang;
 using UnityScript.Lang;
 
-[Serializable]
-public partial class ALRANOR_f2d0a12d55e5111179a73d761ed31d160f803e50 : MonoBehaviour
+public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBehaviour
 {
     private static void ALRANOR_35477060fe54a612ed083535729fd48578480765(object first, object second, object third, object fourth, object fifth)
     {
@@ -34,9 +33,9 @@ public partial class ALRANOR_f2d0a12d55e5111179a73d761ed31d160f803e50 : MonoBeha
     /// Entry point for a death. It only starts the coroutine, so the caller returns at once while
     /// the sound, corpse swap and restart delays run over later frames.
     /// </summary>
-    public override void ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(object pass)
+    public void ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(object pass)
     {
-        ALRANOR_f2d0a12d55e5111179a73d761ed31d160f803e50 self = this;
+        ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 self = this;
 
         StartCoroutine_Auto(self.ALRANOR_130888b88ebfe7026982d5e99f8096c6a97bc61e(pass));
         ALRANOR_1d9e5e3d6d11a39f25e9a3522355ce927e4c828e = 43;
@@ -268,7 +267,7 @@ public partial class ALRANOR_f2d0a12d55e5111179a73d761ed31d160f803e50 : MonoBeha
     {
         float noise = 34.5f;
 
-        ALRANOR_f2d0a12d55e5111179a73d761ed31d160f803e50 self = this;
+        ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 self = this;
 
         int mismatch = 0;
 

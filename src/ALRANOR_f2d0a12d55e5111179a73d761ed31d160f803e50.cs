@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System;
 
 [System.Serializable]
-public partial class ALRANOR_f2d0a12d55e5111179a73d761ed31d160f803e50 : MonoBehaviour {
+public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBehaviour {
 	
 	/// <summary>
 	/// Public fields without NonSerialized (wDbg, cCall, aRad, vRad, vBx, pSB, the light objects,

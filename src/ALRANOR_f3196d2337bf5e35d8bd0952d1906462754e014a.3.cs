@@ -3,7 +3,7 @@ using System.Collections;
 using UnityEngine.UI;
 using System.Collections.Generic;
 
-public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehaviour
+public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehaviour
 {
     /// <summary>
     /// Places the player at the given point, turns it to the given heading, then hands the body
@@ -214,7 +214,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
         }
         ALRANOR_d85be46be20cfd4053c49ad7fa8060ce50326176 = ((int)(76f - ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3));
     }
-    public virtual IEnumerator ALRANOR_fbe5a47d1511259fd72e823fe864da022f02561f(object target) => new ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.aj(target, this).GetEnumerator();
+    public virtual IEnumerator ALRANOR_fbe5a47d1511259fd72e823fe864da022f02561f(object target) => new ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.aj(target, this).GetEnumerator();
     private static void ALRANOR_a7e28b94e4113bb5cb8c3a3674a72b31a6c0c964(object arg1, object arg2, object arg3, object arg4, object arg5)
     {
         if (ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7 == ALRANOR_3ab455e5145ad7f3d9e876d743bef27a7812f028)
@@ -239,7 +239,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
             ALRANOR_e4e02ab57c5c39239d40075ab20e5348e429b997 = ALRANOR_dc3cbca7b6a22cea381abb0bfe44ba14d1dadca3 + ALRANOR_9436906ebf4346c7ed57490a8a8507245d2e942d;
         }
     }
-    public virtual IEnumerator ALRANOR_20385baca92cabce0773689d29b42169b18f4d3a(int x, int y, object cars, object misc, object extraA, object extraB, object extraC) => new ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.al(x, y, cars, misc, extraA, extraB, this).GetEnumerator();
+    public virtual IEnumerator ALRANOR_20385baca92cabce0773689d29b42169b18f4d3a(int x, int y, object cars, object misc, object extraA, object extraB, object extraC) => new ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.al(x, y, cars, misc, extraA, extraB, this).GetEnumerator();
     private static void ALRANOR_4a88a757904c4bfab7bef384fa5433cc4b7c0a76(object arg1, object arg2, object arg3, object arg4, object arg5)
     {
         ALRANOR_c3e8c05ffd82246309ae2529224109f40a6c4b45 = 92f;
@@ -248,7 +248,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
     }
     public virtual void ALRANOR_034eda95c38bf98d944c9cac09bcd830da1ca632()
     {
-        ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self = this;
+        ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self = this;
         self.ALRANOR_1eac6674dc73be47d2975b1f64c3d88efe9f603c();
         ALRANOR_a4c031c590c4fdfdd2cbc7c8be7b652bf6b8cb33 = ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3 + ALRANOR_023324784f200dd8bbe8f2ca38a19383040bcc2c;
     }

@@ -4,7 +4,7 @@ using UnityScript.Lang;
 using Boo.Lang;
 using Boo.Lang.Runtime;
 
-public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehaviour
+public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehaviour
 {
 	/// <summary>
 	/// None of the five arguments is read; the method only rewrites static fields, and the order

@@ -1,13 +1,13 @@
-public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEngine.MonoBehaviour
+public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEngine.MonoBehaviour
 {
 	[global::System.Serializable]
 	internal sealed class aj : global::Boo.Lang.GenericGenerator<object>
 	{
 		internal object randomSpawn;
 
-		internal ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self;
+		internal ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self;
 
-		public aj(object ALRANOR_08654e374dfb4358bb33a842119c7a030bb5144b, ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
+		public aj(object ALRANOR_08654e374dfb4358bb33a842119c7a030bb5144b, ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self_)
 		{
 			randomSpawn = ALRANOR_08654e374dfb4358bb33a842119c7a030bb5144b;
 			self = self_;
@@ -63,9 +63,9 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEng
 
 			internal object randomSpawn;
 
-			internal ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self;
+			internal ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self;
 
-			public ak(object ALRANOR_08654e374dfb4358bb33a842119c7a030bb5144b, ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
+			public ak(object ALRANOR_08654e374dfb4358bb33a842119c7a030bb5144b, ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self_)
 			{
 				randomSpawn = ALRANOR_08654e374dfb4358bb33a842119c7a030bb5144b;
 				self = self_;
@@ -86,7 +86,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEng
 				{
 				default:
 					ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
-					ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7 = (int)(91 + ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_3ab455e5145ad7f3d9e876d743bef27a7812f028);
+					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7 = (int)(91 + ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_3ab455e5145ad7f3d9e876d743bef27a7812f028);
 					player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 					savedPosition = player.transform.position;
 					// Clamps the remembered position to at least 0.2 on y, so the fallback restore
@@ -100,16 +100,16 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEng
 					// frames. The position was saved first, so this move does not lose the spot to
 					// return to.
 					player.transform.position = new UnityEngine.Vector3(50f, 999f, 50f);
-					ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_190a98fb5be010cf567ec742b3a60b1e4db45218 = (ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_dc3cbca7b6a22cea381abb0bfe44ba14d1dadca3 - ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_a2d52b02c9ad42cadc21e99d9e8e6b5a4f43881a);
+					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_190a98fb5be010cf567ec742b3a60b1e4db45218 = (ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_dc3cbca7b6a22cea381abb0bfe44ba14d1dadca3 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_a2d52b02c9ad42cadc21e99d9e8e6b5a4f43881a);
 					playerBody = (UnityEngine.Rigidbody)player.GetComponent(typeof(UnityEngine.Rigidbody));
-					ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_16e990ceabdc864a7420ec37b8b14d0cba74d511 -= ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7;
+					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_16e990ceabdc864a7420ec37b8b14d0cba74d511 -= ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7;
 					// The transform and the Rigidbody are set to the same point. Without this,
 					// physics could pull the player back to the body's old position on the next
 					// step.
 					playerBody.position = player.transform.position;
-					ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_a4c031c590c4fdfdd2cbc7c8be7b652bf6b8cb33 = -9.5f;
+					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_a4c031c590c4fdfdd2cbc7c8be7b652bf6b8cb33 = -9.5f;
 					ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
-					ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_4c85ca521dbe7aa9114ead45dc4ed7680f520bbc = (12 + ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7);
+					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_4c85ca521dbe7aa9114ead45dc4ed7680f520bbc = (12 + ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7);
 					// The coroutine yields on three frames in a row (states 2, 3 and 4) before it
 					// searches for exits, entrances or spawn points. This gives objects in the new
 					// scene time to exist.
@@ -117,13 +117,13 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEng
 				case 1:
 					return false;
 				case 2:
-					ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_a885112a4682ab09ec97ca8b63e353214f75af0e = (int)resetValue;
+					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_a885112a4682ab09ec97ca8b63e353214f75af0e = (int)resetValue;
 					return YieldDefault(3);
 				case 3:
-					ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038 = (ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_9e6038e466329304cab601cd6ca7d1db0d756e0f - ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_16e990ceabdc864a7420ec37b8b14d0cba74d511);
+					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038 = (ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_9e6038e466329304cab601cd6ca7d1db0d756e0f - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_16e990ceabdc864a7420ec37b8b14d0cba74d511);
 					return YieldDefault(4);
 				case 4:
-					ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_4c85ca521dbe7aa9114ead45dc4ed7680f520bbc = (int)(ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_9e6038e466329304cab601cd6ca7d1db0d756e0f - ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_c3e8c05ffd82246309ae2529224109f40a6c4b45);
+					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_4c85ca521dbe7aa9114ead45dc4ed7680f520bbc = (int)(ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_9e6038e466329304cab601cd6ca7d1db0d756e0f - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_c3e8c05ffd82246309ae2529224109f40a6c4b45);
 					placed = false;
 					distance = 0f;
 					// An exit number above zero takes priority over an entrance number, because
@@ -147,9 +147,9 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEng
 								// Writes the current item back through the UnityScript enumerator
 								// helper, as UnityScript's foreach does after the loop body runs.
 								UnityScript.Lang.UnityRuntimeServices.Update(exitEnumerator, exit);
-								ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_40074b56c7e4c3a26be6bc095a11280b1ea2cd0b = (int)(ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_40074b56c7e4c3a26be6bc095a11280b1ea2cd0b - ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_16e990ceabdc864a7420ec37b8b14d0cba74d511);
+								ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_40074b56c7e4c3a26be6bc095a11280b1ea2cd0b = (int)(ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_40074b56c7e4c3a26be6bc095a11280b1ea2cd0b - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_16e990ceabdc864a7420ec37b8b14d0cba74d511);
 								placed = true;
-								ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_d51be0d2f3b761eed1ee3155d93ebf784f8d2d7c = (int)exitValue;
+								ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_d51be0d2f3b761eed1ee3155d93ebf784f8d2d7c = (int)exitValue;
 							}
 						}
 					}
@@ -168,9 +168,9 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEng
 							{
 								distance = 1f;
 								self.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(entranceArray[entranceIndex], player, distance);
-								ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3 = (int)entranceValue;
+								ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3 = (int)entranceValue;
 								placed = true;
-								ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038 = (75 - ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_16e990ceabdc864a7420ec37b8b14d0cba74d511);
+								ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038 = (75 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_16e990ceabdc864a7420ec37b8b14d0cba74d511);
 							}
 							entranceIndex++;
 						}
@@ -192,7 +192,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEng
 							spawnIndex = 0;
 							spawnArrayIndex = 0;
 							spawnArray = spawnPoints;
-							for (spawnCount = spawnArray.Length; spawnArrayIndex < spawnCount; spawnIndex++, ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038 = 107f, spawnArrayIndex++)
+							for (spawnCount = spawnArray.Length; spawnArrayIndex < spawnCount; spawnIndex++, ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038 = 107f, spawnArrayIndex++)
 							{
 								if (randomIndex != spawnIndex)
 								{
@@ -206,9 +206,9 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEng
 									distance = 0.5f;
 								}
 								placed = true;
-								ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_c65fbc0ac7d6c927a532aab7eda22c238c2ab42e = (5 - ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_40074b56c7e4c3a26be6bc095a11280b1ea2cd0b);
+								ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_c65fbc0ac7d6c927a532aab7eda22c238c2ab42e = (5 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_40074b56c7e4c3a26be6bc095a11280b1ea2cd0b);
 								self.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(spawnArray[spawnArrayIndex], player, distance);
-								ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_a5b80ba1a97ace3e790796361a1033ab089b334f = (int)spawnValue;
+								ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_a5b80ba1a97ace3e790796361a1033ab089b334f = (int)spawnValue;
 								// Stops after the chosen spawn point, so the player is placed at
 								// most once here.
 								break;
@@ -216,7 +216,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEng
 						}
 					}
 					ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
-					ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038 = -30.25f;
+					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038 = -30.25f;
 					if (!placed)
 					{
 						// This is the fixed start point used when the start flag is set and
@@ -226,29 +226,29 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEng
 						if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 == trueValue)
 						{
 							player.transform.position = new UnityEngine.Vector3(22f, 0.5f, 28f + (float)(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f);
-							ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_16e990ceabdc864a7420ec37b8b14d0cba74d511 = (ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_3ab455e5145ad7f3d9e876d743bef27a7812f028 + ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7);
+							ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_16e990ceabdc864a7420ec37b8b14d0cba74d511 = (ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_3ab455e5145ad7f3d9e876d743bef27a7812f028 + ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7);
 							// The saved position is updated to the start point, and the flag is
 							// cleared. This means the fixed start is used once, and later
 							// placements with no match fall back to the saved position.
 							savedPosition = player.transform.position;
-							ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_f74a4494ae64a11643558ed14e05ad50507547c1 = (int)startValue;
+							ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_f74a4494ae64a11643558ed14e05ad50507547c1 = (int)startValue;
 							ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;
-							ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3 = (int)startMarker;
+							ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3 = (int)startMarker;
 						}
 						else
 						{
 							// Final fallback: the player goes back to where it was before the
 							// scene change, clamped to y of at least 0.2.
 							player.transform.position = savedPosition;
-							ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_e4e02ab57c5c39239d40075ab20e5348e429b997 = 78.5f;
+							ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_e4e02ab57c5c39239d40075ab20e5348e429b997 = 78.5f;
 						}
 					}
 					// The Rigidbody is synced again after every path, because the placement method
 					// or the assignments above moved only the transform.
 					playerBody.position = player.transform.position;
-					ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3 = (int)placedValue;
+					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3 = (int)placedValue;
 					ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
-					ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_4c85ca521dbe7aa9114ead45dc4ed7680f520bbc = (int)finalValue;
+					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_4c85ca521dbe7aa9114ead45dc4ed7680f520bbc = (int)finalValue;
 					// The state is set to 1 and the method returns false, so the coroutine ends
 					// here. Any later MoveNext in state 1 also returns false.
 					YieldDefault(1);
@@ -273,9 +273,9 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEng
 
 		internal object extra;
 
-		internal ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self;
+		internal ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self;
 
-		public al(int x, int y, object cars, object misc, object ALRANOR_eaaa47b3f4879097236c4ed19eaa891c4ff07fba, object ALRANOR_b126b903bbac8d1eb3f03e71e294d0e6b20d6e00, ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
+		public al(int x, int y, object cars, object misc, object ALRANOR_eaaa47b3f4879097236c4ed19eaa891c4ff07fba, object ALRANOR_b126b903bbac8d1eb3f03e71e294d0e6b20d6e00, ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self_)
 		{
 			posX = x;
 			posY = y;
@@ -388,9 +388,9 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEng
 
 			internal object aaq;
 
-			internal ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a aar;
+			internal ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d aar;
 
-			public am(int x, int y, object cars, object misc, object ALRANOR_eaaa47b3f4879097236c4ed19eaa891c4ff07fba, object ALRANOR_b126b903bbac8d1eb3f03e71e294d0e6b20d6e00, ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
+			public am(int x, int y, object cars, object misc, object ALRANOR_eaaa47b3f4879097236c4ed19eaa891c4ff07fba, object ALRANOR_b126b903bbac8d1eb3f03e71e294d0e6b20d6e00, ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self_)
 			{
 				aal = x;
 				aam = y;

@@ -1,4 +1,4 @@
-public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEngine.MonoBehaviour {
     internal sealed partial class al : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds> {
         internal sealed partial class am : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator {
             [System.NonSerialized]

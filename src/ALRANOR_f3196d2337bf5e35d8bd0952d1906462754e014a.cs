@@ -1,5 +1,4 @@
-[System.Serializable]
-public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEngine.MonoBehaviour {
 
 /// <summary>
 /// Closes every off-limits building listed by each mass info, then opens or closes each interior
@@ -96,17 +95,4 @@ void RefreshInteriors() {
     }
   
     }
-public override void ALRANOR_a77fea0b0c0f3face498a3e49a9548f2905e96c8() {
-	    var behav=this;
-
-  		behav.RefreshInteriors ();
-
-	}
-public override void ALRANOR_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e (object pos, object rot, object inName, object noEffect ) {
-	    var behaviour=this;
-	    // inName is coerced to string through the Boo runtime when it is not one already. The
-	    // other arguments pass through as objects.
-	    behaviour.StartCoroutine(behaviour.ALRANOR_fcf7fc4a15a94f77bde1b9bf98eb01f45d6f7ffa(pos,rot,(string)(inName is string ? inName : Boo.Lang.Runtime.RuntimeServices.Coerce(inName, typeof(string))),noEffect));
-
-	}
 }
