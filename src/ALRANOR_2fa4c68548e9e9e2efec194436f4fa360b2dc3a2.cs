@@ -333,4 +333,95 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
             ALRANOR_45e1a31c1db5dcf779c29aaa2d9c75ca83551ed6 =
                 (int)(ALRANOR_7a6c807da93865024cbd22d9a5fb13093ec19cab + ALRANOR_45e1a31c1db5dcf779c29aaa2d9c75ca83551ed6);
     }
+    // Per-peer values by peer number and key: ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9 holds the current ones, ALRANOR_11074751fd4b6f7bafc67f2814caaf7863215a8a the copies kept
+    // when a peer's unit is released; ALRANOR_f00fabe7e5d483f89d22bd31921b836e10c4e245 lists every key set so far.
+    public static System.Collections.Generic.Dictionary<int, System.Collections.Hashtable> ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9 = new System.Collections.Generic.Dictionary<int, System.Collections.Hashtable>();
+    public static System.Collections.Generic.Dictionary<int, System.Collections.Hashtable> ALRANOR_11074751fd4b6f7bafc67f2814caaf7863215a8a = new System.Collections.Generic.Dictionary<int, System.Collections.Hashtable>();
+    public static System.Collections.Generic.List<string> ALRANOR_f00fabe7e5d483f89d22bd31921b836e10c4e245 = new System.Collections.Generic.List<string>();
+    static object PeerValue(System.Collections.Generic.Dictionary<int, System.Collections.Hashtable> table, int mpnum, string key) {
+        System.Collections.Hashtable values;
+        return table.TryGetValue(mpnum, out values) ? values[key] : null;
+    }
+    static int PeerInt(System.Collections.Generic.Dictionary<int, System.Collections.Hashtable> table, int mpnum, string key) {
+        object value = PeerValue(table, mpnum, key);
+        return value == null ? -1 : Convert.ToInt32(value);
+    }
+    static void SetPeerValue(System.Collections.Generic.Dictionary<int, System.Collections.Hashtable> table, int mpnum, string key, object value) {
+        if (!table.ContainsKey(mpnum)) table[mpnum] = new System.Collections.Hashtable();
+        table[mpnum][key] = value;
+        if (!ALRANOR_f00fabe7e5d483f89d22bd31921b836e10c4e245.Contains(key)) ALRANOR_f00fabe7e5d483f89d22bd31921b836e10c4e245.Add(key);
+    }
+    public static GameObject ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(int mpnum, string key) { return PeerValue(ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9, mpnum, key) as GameObject; }
+    public static string ALRANOR_8b7784b65a75e3886023fc2984a27bcaf1e762da(int mpnum, string key) { return PeerValue(ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9, mpnum, key) as string; }
+    public static int ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(int mpnum, string key) { return PeerInt(ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9, mpnum, key); }
+    public static void ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(int mpnum, string key, object value) { SetPeerValue(ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9, mpnum, key, value); }
+    public static void ALRANOR_adca0798025dcb9fa0b68cd7e3d4c2336eec2ed0(int mpnum, string key, object value) { SetPeerValue(ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9, mpnum, key, value); }
+    public static GameObject ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(int mpnum, string key) { return PeerValue(ALRANOR_11074751fd4b6f7bafc67f2814caaf7863215a8a, mpnum, key) as GameObject; }
+    public static int ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(int mpnum, string key) { return PeerInt(ALRANOR_11074751fd4b6f7bafc67f2814caaf7863215a8a, mpnum, key); }
+    public static void ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(int mpnum, string key, object value) { SetPeerValue(ALRANOR_11074751fd4b6f7bafc67f2814caaf7863215a8a, mpnum, key, value); }
+    public static void ALRANOR_89c5fa3d187b88cf134635215e13426d5c57799c(int mpnum, string key, object value) { SetPeerValue(ALRANOR_11074751fd4b6f7bafc67f2814caaf7863215a8a, mpnum, key, value); }
+    // Releases a peer's unit (the values are kept), or drops the current values of a peer that holds none.
+    public static void ALRANOR_2b026241e94399a2357ab987ae1fc6b9b3cccaff(object mpnum) {
+        ALRANOR_c6d0554ebb013ef1db3c77b23be36d663aa2ffa0(mpnum);
+    }
+    public static void ALRANOR_02348d454bad03e11d42e1ef463c8154dbef0fb8(object mpnum) {
+        ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9.Remove(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum));
+    }
+    public static void ALRANOR_d58d657007f9c9d63c336c7239028f6b6f47587f(object mpnum) {
+    }
+    static void ALRANOR_3c9158fafa6d19c8c74fbebdcb3d16142e7192aa() {
+    }
+    // The stored marker of a value: the store's multiplier times the value, plus 5.
+    static object ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(int value) {
+        return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 * value + 5;
+    }
+    public static void ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(int amount) {
+        rushSize += amount;
+        if (rushSize < 0) rushSize = 0;
+    }
+    // Puts the ragdoll's bones where the live body's bones of the same names stand.
+    public static void ALRANOR_1a1284bd6058e804508abbce97fc31132af587b2(Transform live, Transform ragdoll) {
+        ragdoll.position = live.position;
+        ragdoll.rotation = live.rotation;
+        foreach (Transform child in ragdoll) {
+            Transform match = live.Find(child.name);
+            if (match != null) ALRANOR_1a1284bd6058e804508abbce97fc31132af587b2(match, child);
+        }
+    }
+    public static int ALRANOR_8ea4df81b7a640c90ae2fbae762ca87d787f460d, ALRANOR_825236f32404f12c326791f7e6d907fb52fea593 = 1;
+    public static bool ALRANOR_17c098048ce016235c5fdc87829c32e228f21f21;
+    public static float ALRANOR_ae48fc0b2c1c8912e7c2d8de96473502aae25d47;
+    public static int[] ALRANOR_f2cad9ba3067d0660c2f72d1c24c5ed3090f7dd9 = new int[10], ALRANOR_1925c5840abfa4ff81fba9cf10bd5af0ba9dd7a0 = new int[10];
+    public static GameObject[] ALRANOR_598e31973fbc712d6cfeeecc9cafcec2442c30d2 = new GameObject[0];
+    public static System.Collections.Hashtable ALRANOR_3f072f0b456d2824e9841fb49f925f9a231482f4 = new System.Collections.Hashtable();
+    public static int[] ALRANOR_42cff2c97c9935cfc2ea18bbfeb8eafdeee89fc7 = new int[500], ALRANOR_2c0ad02795473fe60911f59f2937314acbee2fd9 = new int[500], ALRANOR_02da84a59d426a52f8ebb255507b29e3f7214658 = new int[500];
+    public static int[] ALRANOR_113020392d36a73701a67e24f45627d394b66c34 = new int[500], ALRANOR_86809b6a5064552605939cda7fc39e2e4ca66f99 = new int[500];
+    public static bool[] ALRANOR_03eb47ca82b8bc2c26424559fe4e625ef0ba8a48 = new bool[500], ALRANOR_a4fe7f4846b202b25d31f95578af03782c864a3d = new bool[500];
+    public static int[] ALRANOR_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3 = new int[500];
+    public static bool[] ALRANOR_7627e17d2943d3eed74124a16992fa48ae7e3205 = new bool[500], ALRANOR_9ffeb41e0fdd81627395b07dd6f76aa668f2c27b = new bool[500];
+    public static GameObject[] ALRANOR_4d30ba95a43d9f0d252f84045853aa3b622cf70c = new GameObject[500];
+    public static int[] ALRANOR_861294c4426b026d7b9e61b92d4f4ce2fdccd76d = new int[50], ALRANOR_c752c3574f949a58ff607f49c3d252b34fbc938e = new int[100];
+    public static int ALRANOR_0409162092e6b978ed0f41888b4230dba4dbd36d, ALRANOR_1247df8953b163d39ae64c5e27958e54b804429b;
+    public static float ALRANOR_0fe5d9b9ff1e45aa1746e3a78c38720914715ce8;
+    public static int ALRANOR_2000a5e4be3f6883e424f323b55dbb96f2635216, ALRANOR_38515f36d9cb34ec6e42d89cea5fa9a39a9b25ae;
+    public static float ALRANOR_1eb7dcba35d0720ed6229e07dbcbe72dfbec795d;
+    public static int ALRANOR_515d90cd86eac91221a2dc02c3d01843fe92d0b6;
+    public static float ALRANOR_419b7042f286d7936abeaf3b30cce80cc8914729;
+    public static float ALRANOR_4bfde13b59c2a466628b2aa681ac7accfcb2755c;
+    public static int ALRANOR_753ea8fef8873021d8db3ba5c5949a5d972e4cbb;
+    public static float ALRANOR_7f386735b4ea237386a087af43b5233c682c7002;
+    public static float ALRANOR_6ec4bfed2942bff7166987122703bd75e4715d01;
+    public static int ALRANOR_8b96eeaa8b8381ce35d9eb46f61b5336e609e350, ALRANOR_94a23c2beb5ad128bfcd2899728d138a7fed5b01, ALRANOR_b605f5b690e92d2730353167161b49ed4796b8d6;
+    public static float ALRANOR_bd012af0bfee827621afb0c7fb3a31e5c8f754fd;
+    public static float ALRANOR_c15019e6c39a79ede1e64320cc363c752d89ec68;
+    public static float ALRANOR_dbe81777cb8fa6a0655e06d10d770e9aa9f5b331;
+    public static float ALRANOR_140e7f2d364b541b7d1528edc6f41afdeb6971c0, ALRANOR_1ad559dfbf17268b53ee328f1f70edde5e8e55c9, ALRANOR_23f87a7d174c2c0e935001d3dc3d7967bdf91100;
+    public static float ALRANOR_24ff2f183d5ff4c87be600d13ea964fe46ef5cb6, ALRANOR_2b8106816aa49a9f7f00f1b42a035bacec8df57c, ALRANOR_2f127e62fdeebfa979d6fe435cbc380e1367aa2e;
+    public static float ALRANOR_3c5f97f0e8939856549fe95803d1fcbc5c607274, ALRANOR_3ea72c047ad1650cff22d354d5c20137039a49b0, ALRANOR_45e1a31c1db5dcf779c29aaa2d9c75ca83551ed6;
+    public static float ALRANOR_46270b2557f3d54887cc56f7870e5edc6abf1d8e, ALRANOR_71a850fecfba22d00c819b0431a511b9574932db, ALRANOR_796f62b7356880bd122ad82e7542e8a9ccd27a35;
+    public static float ALRANOR_7a6c807da93865024cbd22d9a5fb13093ec19cab, ALRANOR_8fbe94d3d504135dbdf914932decf9788b59f719, ALRANOR_b7f89bc490c2360a474eb6bf4a356d0c09165ee9;
+    public static float ALRANOR_c4b71fcf0917a85ebf84005f7140e3f55918178e, ALRANOR_c8f33bfac9cc3b33ebe940e2405bab8afb32415e, ALRANOR_c97d85944bdbe4e7bf0ac943b404c83ae7b16aa6;
+    public static float ALRANOR_caabf2f1fcb4ecf5e7be65fcb83358dfcc2b99b1, ALRANOR_cc68e28fc31c866604cba9ce78af9d9067d0b673, ALRANOR_ce47260e4664eebb0638b767438bde852655d6a6;
+    public static float ALRANOR_d4a52dbbe1b68eccdada6c2f892c58bd81ae5803, ALRANOR_d57b48db2feccbbb74db0f4fa2b8cd7dff7cdc4a, ALRANOR_dbb73b4976c2d6e1a72da6fc134509ca30e8e1c7;
+    public static float ALRANOR_f3620a6e14d800ba350c3a0bcc24ccd30a52327c;
 }

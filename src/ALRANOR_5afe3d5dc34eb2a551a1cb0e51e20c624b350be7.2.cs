@@ -94,4 +94,7 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 		}
 		return result;
 	}
+	// Value and character keys of the in-memory cipher; 1 means not drawn yet.
+	public static int ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 = 1;
+	public static int ALRANOR_041437ea6d3bfe41e41709a00ed8278ed5edcaaa = 1;
 }

@@ -299,4 +299,40 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 			noiseIntF = (int)second;
 		}
 	}
+	// Commit: the staged values become readable through ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (checked against the last commit's digest first).
+	public static void ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a() {
+		if (storedValues.Count == 0) return;
+		if (cachedText != string.Empty) {
+			ALRANOR_c27dd12ba8fe19fd053badc4602e3d793dd4ac07();
+			ALRANOR_dbcc8d491a94bb77367f5a3da1dbaa14a81476ca();
+		}
+		ALRANOR_a51d7c1d1bd4e4c4df24ac19c17211ea59f78246 = System.DateTime.Now.ToString();
+		cachedText = ALRANOR_c0aa103304aa772ac428bdb77154b167f8a5d610.ALRANOR_7f403a0faf496936819346e14d1d0318e0e59f26(BuildSnapshot());
+		foreach (KeyValuePair<string, string> entry in storedValues) loadedValues[entry.Key] = entry.Value;
+		storedValues.Clear();
+	}
+	// Secure set: stages one value alone and commits it.
+	public static void ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(string key, object value) {
+		storedValues.Clear();
+		ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, value.ToString());
+		ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+	}
+	static string BuildSnapshot() {
+		return "1";
+	}
+	public static void ALRANOR_c27dd12ba8fe19fd053badc4602e3d793dd4ac07() {
+		if (ALRANOR_c0aa103304aa772ac428bdb77154b167f8a5d610.ALRANOR_7f403a0faf496936819346e14d1d0318e0e59f26(BuildSnapshot()) != cachedText) {
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c5ae07d4b51846b9e8c4bf3fd33d2155cb133ad4f(), string.Empty);
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+		}
+	}
+	public static void ALRANOR_dbcc8d491a94bb77367f5a3da1dbaa14a81476ca() {
+		if (UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f9b90a1194c5de0a781d93e8751a7f7437a96b6ff())) != 1 || !(bool)(UnityEngine.Object)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_securityChecker || !(bool)GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7aca243817faa0abf5f54efd8566203ec9cad6e6f())) {
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e181a6900ec473f237db6a76a38d15602cb6992ff(), string.Empty);
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+		}
+	}
+	static void ALRANOR_79ffd06db40108b0b45a7aa4cc0d116b0e543858() {
+		storedValues = new Dictionary<string, string>();
+	}
 }

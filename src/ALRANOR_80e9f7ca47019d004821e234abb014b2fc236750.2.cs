@@ -270,7 +270,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
                 .ALRANOR_dda310e6cd24feba5b40e250adfdbbd65021f3ec());
         // The offset passed to the encoder is the negative of the parsed setting, so a stored 7 is
         // passed as -7. The returned text is the encoded payload, not the plain one.
-        var result = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_77b4c0dc1c8e3b21e507f006df7042f0b365a298(payload,
+        var result = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_f826a0092563102e86507dcff6b821e3682d0089(payload,
             -UnityBuiltins.parseInt(
                 ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
                     ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af())));

@@ -238,7 +238,7 @@ public class ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
 		summary = summary.TrimEnd("^"[0]);
 		// The finished text is passed through a final transform with the negated parsed value, and
 		// the result is returned.
-		summary = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_77b4c0dc1c8e3b21e507f006df7042f0b365a298(summary, -UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af())));
+		summary = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_f826a0092563102e86507dcff6b821e3682d0089(summary, -UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af())));
 		return summary;
 	}
 

@@ -1,7 +1,6 @@
 using UnityEngine;
 
-[System.Serializable]
-public partial class GameGlobals : MonoBehaviour {
+public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehaviour {
 	[System.NonSerialized]
 	[System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
 	public static ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1 controller;
@@ -176,7 +175,7 @@ public partial class GameGlobals : MonoBehaviour {
 	/// assigning through the indexer overwrites it.
 	/// </summary>
 	[System.NonSerialized]
-	public static System.Collections.Generic.Dictionary<int, ALRANOR_691fae3234a772cc84addbce07dc33943c804958> charactersById = new System.Collections.Generic.Dictionary<int, ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+	public static System.Collections.Generic.Dictionary<int, ALRANOR_691fae3234a772cc84addbce07dc33943c804958> ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2 = new System.Collections.Generic.Dictionary<int, ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
 	/// <summary>
 	/// Starts at 1, matching firstId, so the first id handed out is never 0 or invalidId.
 	/// </summary>
@@ -368,15 +367,15 @@ public partial class GameGlobals : MonoBehaviour {
 	/// including spaces and case.
 	/// </summary>
 	[System.NonSerialized]
-	public static string leftAttackAnimation = "left attack";
+	public static string ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32 = "left attack";
 	[System.NonSerialized]
-	public static string rightAttackAnimation = "right attack";
+	public static string ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11 = "right attack";
 	[System.NonSerialized]
-	public static string doubleAttackAnimation = "double attack";
+	public static string ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520 = "double attack";
 	[System.NonSerialized]
-	public static string screamAnimation = "scream";
+	public static string ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae = "scream";
 	[System.NonSerialized]
-	public static string vomitAnimation = "vomit";
+	public static string ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3 = "vomit";
 	/// <summary>
 	/// -1 is kept outside the valid id range, which begins at firstId = 1.
 	/// </summary>
@@ -413,11 +412,113 @@ public partial class GameGlobals : MonoBehaviour {
 		noise20 = 20.25f;
 	}
 
+    /// <summary>
+    /// Classifies an object number as true or false. The checks run in order and the first match
+    /// wins. A number listed in a later group keeps the earlier answer: 87 and 157 are true even
+    /// though they also appear in the false list, and 100 to 105 are settled by the 87–107 range
+    /// before the last list is reached.
+    /// </summary>
+    public static bool ALRANOR_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(int id, bool ignoreMode)
+    {
+        // Lower bound of the fallback true range. It is 35 normally and 41 when either game mode
+        // flag is set and ignoreMode is false, so 35 to 40 become false in those modes.
+        int num1 = 35;
+        if ((ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 || ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b) && !ignoreMode)
+            num1 = 41;
+        int num2;
+        switch (id)
+        {
+            case 60:
+            case 105:
+            case 153:
+            case 154:
+            case 157:
+            case 158:
+                num2 = 1;
+                break;
+            default:
+                if (id >= 87 && id <= 107)
+                    num2 = 1;
+                else
+                {
+                    switch (id)
+                    {
+                        case 74:
+                        case 78:
+                        case 79:
+                        case 80:
+                        case 82:
+                        case 83:
+                        case 84:
+                        case 85:
+                        case 86:
+                        case 87:
+                        case 140:
+                        case 141:
+                        case 142:
+                        case 143:
+                        case 144:
+                        case 145:
+                        case 146:
+                        case 147:
+                        case 148:
+                        case 149:
+                        case 150:
+                        case 151:
+                        case 157:
+                        case 159:
+                        case 160:
+                        case 161:
+                        case 162:
+                        case 163:
+                        case 164:
+                        case 165:
+                        case 166:
+                        case 167:
+                        case 168:
+                        case 169:
+                            num2 = 0;
+                            break;
+                        default:
+                            if (id >= 108 && id <= 123 || id >= 136 && id <= 139)
+                                num2 = 0;
+                            else
+                            {
+                                switch (id)
+                                {
+                                    case 73:
+                                    case 75:
+                                    case 76:
+                                    case 100:
+                                    case 102:
+                                    case 103:
+                                    case 104:
+                                    case 152:
+                                    case 999:
+                                        num2 = 1;
+                                        break;
+                                    default:
+                                        // Fallback rule: num1 to 58, or 72 and above, is true.
+                                        // Everything else is false, including negative numbers and
+                                        // the unlisted numbers from 59 to 71. For example, 40 is
+                                        // true in normal mode and false under a flag.
+                                        num2 = !(id >= num1 && id <= 58 || id >= 72) ? 0 : 1;
+                                        break;
+                                }
+                            }
+                            break;
+                    }
+                }
+                break;
+        }
+        return num2 != 0;
+    }
+
 	/// <summary>
 	/// Forwards the index with the flag set to false. Any range or bounds rule for index is
 	/// whatever that method applies.
 	/// </summary>
-	public static bool IsAvailable(int index) {
+	public static bool ALRANOR_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(int index) {
 		return ALRANOR_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(index, false);
 	}
 
