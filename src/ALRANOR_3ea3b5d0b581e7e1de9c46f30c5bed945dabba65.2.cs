@@ -182,6 +182,32 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
         return double.TryParse((string)text, out parsed);
     }
 
+    // The special attack is dropped when a solid collider stands within 1.1 times the distance ahead.
+    public virtual bool ALRANOR_b56c66db7a7abf2a5cb9fe756c7d24849972c560(object distance)
+    {
+        RaycastHit hit = new RaycastHit();
+        int layerMask = ~1793024;
+        return Physics.Raycast(transform.position, transform.forward, out hit, System.Convert.ToSingle(distance) * 1.1f, layerMask)
+            && !hit.collider.isTrigger && !hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f());
+    }
+
+    // ... or when there is no target, or it stands further than the distance from the nozzle (|dx| + |dz|).
+    public virtual bool ALRANOR_bceb54cd38100f15b04f62efe7d38a79a98dfb1e(float tooCloseDistance)
+    {
+        if (!movementComp || movementComp.target == null) return true;
+        Transform target = movementComp.target.transform;
+        return Mathf.Abs(target.position.x - lookNozzle.transform.position.x) + Mathf.Abs(target.position.z - lookNozzle.transform.position.z) > tooCloseDistance;
+    }
+
+    // Called after a swing and on a trigger enter; the files hold no body for either.
+    public virtual void ALRANOR_908f03c628d632c73b9f89d06115d05ea079eca0()
+    {
+    }
+
+    public virtual void ALRANOR_90a03e6c3e64fdcf4296e3cd87a8130a66ffaa1a()
+    {
+    }
+
     public virtual void Main()
     {
         ALRANOR_6ccfc5c2e9cde745e45d6639db2782954097db1c = (int)(
@@ -681,6 +707,13 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
             public ei(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
             {
                 ajm = self_;
+            }
+            // The shell's body is its twin kc.kd (the melee swing): it runs that and hands on each wait.
+            private System.Collections.Generic.IEnumerator<WaitForSeconds> twin;
+            public override bool MoveNext()
+            {
+                if (twin == null) twin = new kc(ajm).GetEnumerator();
+                return twin.MoveNext() ? Yield(2, twin.Current) : false;
             }
         }
     }

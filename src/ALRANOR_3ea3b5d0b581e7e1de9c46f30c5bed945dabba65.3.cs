@@ -251,6 +251,15 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 			{
 				akb = self_;
 			}
+
+			// The shell's body is its twin kg (the scream): it runs that and hands on each wait.
+			private IEnumerator<WaitForSeconds> twin;
+
+			public override bool MoveNext()
+			{
+				if (twin == null) twin = new kg(akb).GetEnumerator();
+				return twin.MoveNext() ? Yield(2, twin.Current) : false;
+			}
 		}
 	}
 }

@@ -28,7 +28,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
         float valueA = 32.5f;
         float valueB = 101;
         this.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
-        this.ALRANOR_c7a93f787e8addfdb753844304f76f1f182bbcc6 = (int)((16) - ALRANOR_044c572022f02227ac8d8962cbd15b0aa9ed45d1);
+        ALRANOR_c7a93f787e8addfdb753844304f76f1f182bbcc6 = (int)((16) - ALRANOR_044c572022f02227ac8d8962cbd15b0aa9ed45d1);
         #pragma warning disable 219
         float alpha = 1f;
         #pragma warning restore 219
@@ -57,7 +57,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
             }
             
             this.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
-            ALRANOR_3cce2a0c638e2445deaa442c05e218fe336e4dc4 = (this.ALRANOR_aea4b9bd867651982e58a19dc336fb620980f3f1 + this.ALRANOR_aea4b9bd867651982e58a19dc336fb620980f3f1);
+            ALRANOR_3cce2a0c638e2445deaa442c05e218fe336e4dc4 = (ALRANOR_aea4b9bd867651982e58a19dc336fb620980f3f1 + ALRANOR_aea4b9bd867651982e58a19dc336fb620980f3f1);
             // This flag marks an attack in progress. It keeps a second attack from starting, and
             // both routines check it. It is cleared at the end of this block or by the
             // stun-recovery helper.
@@ -119,7 +119,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
                                     && !(hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af())))) 
                                 && !(hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f())))) {
                         hitDistance = (Mathf.Abs((hit.point.x - this.lookNozzle.transform.position.x)) + Mathf.Abs((hit.point.z - this.lookNozzle.transform.position.z)));
-                        this.ALRANOR_5f04a2725fd116f32f1730a692caed50575d3b68 = (ALRANOR_6c4c83daf3bd30b7f5b29cfd6a22af08aba57933 + ALRANOR_6da94164c2e81becf47761bb836c5d7381536909);
+                        ALRANOR_5f04a2725fd116f32f1730a692caed50575d3b68 = (ALRANOR_6c4c83daf3bd30b7f5b29cfd6a22af08aba57933 + ALRANOR_6da94164c2e81becf47761bb836c5d7381536909);
                     }
                     
                 }
@@ -152,7 +152,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
             this.ALRANOR_758fefa91f40bfa70ed7e341593dd4b6155fb66c = this.ALRANOR_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
             ALRANOR_84d1b122f82a16942e4a871b3996854d01b8daad = (6 - ALRANOR_6da94164c2e81becf47761bb836c5d7381536909);
             this.ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
-            ALRANOR_d97fc7b9781af0acbdcde3416986b3c4c00c5338 = (25.25f - this.ALRANOR_5f04a2725fd116f32f1730a692caed50575d3b68);
+            ALRANOR_d97fc7b9781af0acbdcde3416986b3c4c00c5338 = (25.25f - ALRANOR_5f04a2725fd116f32f1730a692caed50575d3b68);
             // The trail stops emitting here, after the final stun check, so a normal finish and a
             // stun both leave it off.
             this.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
@@ -226,7 +226,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
             this.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
             ALRANOR_35ad9242d1aa0f89bec29996bb0ef2ed373337fa = ((int)(valueB));
             this.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
-            this.ALRANOR_5f04a2725fd116f32f1730a692caed50575d3b68 = (ALRANOR_6da94164c2e81becf47761bb836c5d7381536909 + ALRANOR_6da94164c2e81becf47761bb836c5d7381536909);
+            ALRANOR_5f04a2725fd116f32f1730a692caed50575d3b68 = (ALRANOR_6da94164c2e81becf47761bb836c5d7381536909 + ALRANOR_6da94164c2e81becf47761bb836c5d7381536909);
             // Only the frost variant shows the start effect and delays the scream animation.
             if (this.isFrostbiteSiren) {
                 this.snowScreamStart.SetActive(true);
@@ -236,7 +236,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
                 // During the frost wind-up, one frame passes and then 2 s with the start effect
                 // shown, all before movement is stopped and the scream animation begins.
                 yield return new WaitForSeconds(2);
-                ALRANOR_253f7691da72c6a34653249bef752ee45c4671d6 = ((int)((this.ALRANOR_fc1696dc5f26a2f6e0cb8e49987800b181324736 - this.ALRANOR_5f04a2725fd116f32f1730a692caed50575d3b68)));
+                ALRANOR_253f7691da72c6a34653249bef752ee45c4671d6 = ((int)((this.ALRANOR_fc1696dc5f26a2f6e0cb8e49987800b181324736 - ALRANOR_5f04a2725fd116f32f1730a692caed50575d3b68)));
             }
             
             // Movement stops only after any frost wind-up, so the enemy can still move during
@@ -296,7 +296,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
             }
             
             ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(this.targetPlayer, 30f, ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
-            ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 = (this.ALRANOR_83481f26c2ce4c265ca8af5c5ff18d13375639da - this.ALRANOR_c7a93f787e8addfdb753844304f76f1f182bbcc6);
+            ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 = (ALRANOR_83481f26c2ce4c265ca8af5c5ff18d13375639da - ALRANOR_c7a93f787e8addfdb753844304f76f1f182bbcc6);
             ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(this.targetPlayer, 30f, ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
             ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 = -58.25f;
             // Both frost effects are switched off here whatever state they are in, so none stays
@@ -311,14 +311,14 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
             // This waits out the remaining 30% of the clip. Together with the 70% wait in the
             // non-frost branch, the scream takes the whole clip length before movement resumes.
             yield return new WaitForSeconds(((this.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f)));
-            this.ALRANOR_c7a93f787e8addfdb753844304f76f1f182bbcc6 = ((int)(((31.5f) + this.ALRANOR_54cd92ddeaddf90b3bdaf76a17054757e80085c3)));
+            ALRANOR_c7a93f787e8addfdb753844304f76f1f182bbcc6 = ((int)(((31.5f) + ALRANOR_54cd92ddeaddf90b3bdaf76a17054757e80085c3)));
             if (((UnityEngine.Object)(this.movementComp) != ((UnityEngine.Object)null))) {
                 this.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
             }
             
             this.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
             this.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
-            ALRANOR_253f7691da72c6a34653249bef752ee45c4671d6 = ((int)((19 + this.ALRANOR_927026266e6ed568b8b68fa9edf10275310e44b1)));
+            ALRANOR_253f7691da72c6a34653249bef752ee45c4671d6 = ((int)((19 + ALRANOR_927026266e6ed568b8b68fa9edf10275310e44b1)));
         }
         
         this.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8++;
@@ -376,7 +376,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
         if ((((UnityEngine.Object)(this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1) != ((UnityEngine.Object)null)) 
                     && this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)) {
             this.ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
-            this.ALRANOR_c7a93f787e8addfdb753844304f76f1f182bbcc6 = ((int)((valueA)));
+            ALRANOR_c7a93f787e8addfdb753844304f76f1f182bbcc6 = ((int)((valueA)));
             this.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
             ALRANOR_1ed8ad609fe3976424ef803fd8f6cf9a52e7f7cf = 58.25f;
             this.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
@@ -385,7 +385,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
             // It is guarded by a check that the clip exists.
             if (((UnityEngine.TrackedReference)(this.animationMesh[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()]) != (null))) {
                 this.animationMesh.Play(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f());
-                this.ALRANOR_83481f26c2ce4c265ca8af5c5ff18d13375639da = (ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 + this.ALRANOR_5f04a2725fd116f32f1730a692caed50575d3b68);
+                ALRANOR_83481f26c2ce4c265ca8af5c5ff18d13375639da = (ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 + ALRANOR_5f04a2725fd116f32f1730a692caed50575d3b68);
             }
             
             this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.lastKnownMovementState = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fdc807a67b118e009c37c91a20950e282c95dfb1f();

@@ -134,5 +134,39 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
         {
             return new ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.kc.kd(bta);
         }
+        
+        [System.Serializable()]
+        internal sealed partial class kd
+        {
+            internal int btb;
+            internal string btc;
+            internal int btd;
+            internal int bte;
+            internal float btf;
+            internal string btg;
+            internal float bth;
+            internal float bti;
+            internal float btj;
+            internal float btk;
+            internal UnityEngine.Vector3 btl;
+            internal UnityEngine.RaycastHit btm;
+            internal int btn;
+            internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 bto;
+            internal UnityEngine.Rigidbody btp;
+            internal bool btq;
+            internal float btr;
+            internal float bts;
+            internal UnityEngine.Vector3 btt;
+            internal UnityEngine.RaycastHit btu;
+            internal int btv;
+            internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 btw;
+            internal UnityEngine.Rigidbody btx;
+            internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 bty;
+            
+            public kd(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
+            {
+                bty = self_;
+            }
+        }
     }
 }
