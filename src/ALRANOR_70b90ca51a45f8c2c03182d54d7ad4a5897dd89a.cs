@@ -43,16 +43,16 @@ private GameObject leftTracer;
 private GameObject rightTracer;
 
 // Tracer component member variables
-private ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d leftTracerEffect;
+private BulletTracer leftTracerEffect;
 
-private ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d rightTracerEffect;
+private BulletTracer rightTracerEffect;
 
 // Member variables
-private ALRANOR_0e1150f8c54e8bdd659e3df9424448b14ce93fb7 accuracyCone;
+private AccuracyCone accuracyCone;
 
 // Grenade member variables
 [System.NonSerialized]
-public ALRANOR_3e26e247a48e8b10025a575b14d83edede3d9954 grenadeCircleLineRenderer;
+public CastCircle grenadeCircleLineRenderer;
 
 private GameObject grenadeTarget;
 
@@ -304,7 +304,7 @@ this.accuracyConeRoot = new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce
 // Parked far away until it is parented and moved to the nozzle below.
 this.accuracyConeRoot.transform.position = new Vector3(10000f, 10000f, 10000f);
 
-this.accuracyCone = (ALRANOR_0e1150f8c54e8bdd659e3df9424448b14ce93fb7) (this.accuracyConeRoot.AddComponent(typeof(ALRANOR_0e1150f8c54e8bdd659e3df9424448b14ce93fb7)));
+this.accuracyCone = (AccuracyCone) (this.accuracyConeRoot.AddComponent(typeof(AccuracyCone)));
 
 this.accuracyCone.accuracyConeStartColor = new Color(0.5f, 0.35f, 0, 0.18f);
 
@@ -326,7 +326,7 @@ this.leftTracer = new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce869757
 
 this.leftTracer.transform.position = new Vector3(10000f, 10000f, 10000f);
 
-this.leftTracerEffect = (ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d) (this.leftTracer.AddComponent(typeof(ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d)));
+this.leftTracerEffect = (BulletTracer) (this.leftTracer.AddComponent(typeof(BulletTracer)));
 
 this.leftTracerEffect.tracerFadesOut = false;
 
@@ -347,7 +347,7 @@ this.rightTracer = new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce86975
 
 this.rightTracer.transform.position = new Vector3(10000f, 10000f, 10000f);
 
-this.rightTracerEffect = (ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d) (this.rightTracer.AddComponent(typeof(ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d)));
+this.rightTracerEffect = (BulletTracer) (this.rightTracer.AddComponent(typeof(BulletTracer)));
 LineRenderer rightLineRenderer = ((LineRenderer) (((Component)(this.rightTracerEffect)).GetComponent(typeof(LineRenderer))));
 rightLineRenderer.SetColors(this.rightTracerEffect.tracerStartColor, this.rightTracerEffect.tracerEndColor);
 
@@ -372,7 +372,7 @@ this.grenadeTarget.transform.position = this.weapon.gNozz.transform.position;
 
 this.grenadeTarget.transform.rotation = this.weapon.gNozz.transform.rotation;
 
-this.grenadeCircleLineRenderer = (ALRANOR_3e26e247a48e8b10025a575b14d83edede3d9954) (this.grenadeTarget.AddComponent(typeof(ALRANOR_3e26e247a48e8b10025a575b14d83edede3d9954)));
+this.grenadeCircleLineRenderer = (CastCircle) (this.grenadeTarget.AddComponent(typeof(CastCircle)));
 
 // The circle radius is the shot size divided by 40. A size of 80 gives a radius of 2 on both axes.
 this.grenadeCircleLineRenderer.xRadius = UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.weapon.wShotSize)) / 40f;
@@ -553,7 +553,7 @@ this.leftTracer.transform.parent = this.accuracyConeRoot.transform;
 
 this.leftTracer.transform.position = this.accuracyConeRoot.transform.position;
 
-this.leftTracerEffect = (ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d) (this.leftTracer.AddComponent(typeof(ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d)));
+this.leftTracerEffect = (BulletTracer) (this.leftTracer.AddComponent(typeof(BulletTracer)));
 
 this.leftTracerEffect.tracerFadesOut = false;
 
@@ -569,7 +569,7 @@ this.rightTracer.transform.parent = this.accuracyConeRoot.transform;
 
 this.rightTracer.transform.position = this.accuracyConeRoot.transform.position;
 
-this.rightTracerEffect = (ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d) (this.rightTracer.AddComponent(typeof(ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d)));
+this.rightTracerEffect = (BulletTracer) (this.rightTracer.AddComponent(typeof(BulletTracer)));
 
 this.rightTracerEffect.tracerFadesOut = false;
 
@@ -607,9 +607,9 @@ this.accuracyCone.accuracyConeStartColor = new Color(0.5f, 0f, 0f, 0.12f);
 this.accuracyCone.accuracyConeEndColor = new Color(0.3f, 0f, 0f, 0.15f);
 }
 
-this.leftTracer.GetComponent<ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d>().ALRANOR_26ee90a28fb1a375f86347ae47afa62591088c69(this.leftTracer.transform.position, leftRotation * this.leftTracer.transform.forward, 17f);
+this.leftTracer.GetComponent<BulletTracer>().ShowTracer(this.leftTracer.transform.position, leftRotation * this.leftTracer.transform.forward, 17f);
 
-this.rightTracer.GetComponent<ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d>().ALRANOR_26ee90a28fb1a375f86347ae47afa62591088c69(this.rightTracer.transform.position, rightRotation * this.rightTracer.transform.forward, 17f);
+this.rightTracer.GetComponent<BulletTracer>().ShowTracer(this.rightTracer.transform.position, rightRotation * this.rightTracer.transform.forward, 17f);
 }
 
 /// <summary>

@@ -527,4 +527,16 @@ public partial class ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c : MonoBeha
         ALRANOR_25a5ee475e5ff7c48436f616ea1f10201c0be665 =
             (int) (ALRANOR_b843841f058269da3e1b380d401822e37331992f - ALRANOR_1fcb4c9a516dc497b87134a8d9706a84598157c7);
     }
+    // Called by the session's save and reset steps; the files hold no body for them.
+    public static void ALRANOR_d844dd546942a2e7386d298fc8d7c2bf03ce23e2()
+    {
+    }
+
+    public static void ALRANOR_19a6abb50d1f78b96a6b40fe916077c3f1462eff(bool force)
+    {
+    }
+
+    static void ALRANOR_279e138c9c3b6fd3694811301974df62dc9b0377()
+    {
+    }
 }

@@ -9,6 +9,9 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
 {
 	internal sealed partial class kw : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
 	{
+		internal object bxd;
+		internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 bxe;
+
 		public kw(object pass, ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 self_)
 		{
 			this.bxd = pass;
