@@ -335,4 +335,39 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 	static void ALRANOR_79ffd06db40108b0b45a7aa4cc0d116b0e543858() {
 		storedValues = new Dictionary<string, string>();
 	}
+	// Persistence of the committed values for the boot's save loop: four parts (a key falls in part
+	// first char % 4 + 1; part 0 is all), each kept in the prefs under the store's name and the part
+	// number, one "key<TAB>plain value" a line. Loaded values are encoded again with this run's keys.
+	public static void Init() {
+		ALRANOR_79ffd06db40108b0b45a7aa4cc0d116b0e543858();
+	}
+	static bool InPart(string key, int part) {
+		return part == 0 || key.Length > 0 && key[0] % 4 == part - 1;
+	}
+	static string PartKey(int part) {
+		return typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + part;
+	}
+	public static void Load(int part) {
+		foreach (string line in PlayerPrefs.GetString(PartKey(part), string.Empty).Split('\n')) {
+			int tab = line.IndexOf('\t');
+			if (tab > 0) ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(line.Substring(0, tab), line.Substring(tab + 1));
+		}
+		ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+	}
+	public static int GetCount(int part) {
+		int count = 0;
+		foreach (string key in loadedValues.Keys) if (InPart(key, part)) count++;
+		return count;
+	}
+	public static void Update() {
+		ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+	}
+	public static void Save(int part) {
+		StringBuilder saved = new StringBuilder();
+		foreach (string key in loadedValues.Keys) if (InPart(key, part)) saved.Append(key).Append('\t').Append(ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key)).Append('\n');
+		PlayerPrefs.SetString(PartKey(part), saved.ToString());
+	}
+	public static void Flush() {
+		PlayerPrefs.Save();
+	}
 }
