@@ -8,7 +8,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 	/// Decorates the manifest.
 	/// </summary>
 	/// <returns>The manifest.</returns>
-	public virtual IEnumerator DecorateManifest ()
+	public virtual IEnumerator ALRANOR_f88779b7193d4f645aaae9c3796a0788c6307042 ()
 	{
 		float placementBoundarySize = 94f;
 		string initManifest = 
@@ -119,7 +119,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 	/// <summary>
 	/// Destroy the trees and wipe the trees.
 	/// </summary>
-	public virtual void WipeExteriorFloraAssets ()
+	public virtual void ALRANOR_1eac6674dc73be47d2975b1f64c3d88efe9f603c ()
 	{
 		// This finds every object in the scene that carries the component, including the trees
 		// spawned above, and destroys it.
@@ -152,7 +152,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 	/// Returns true when the position lies outside any one of the four x/z limits. Each test runs
 	/// only if the earlier ones found nothing, and y is never checked.
 	/// </summary>
-	public virtual bool CheckTreeEligibility (ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 bound)
+	public virtual bool ALRANOR_36d16181dbfc617772eb788d2888752ff443beba (ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 bound)
 	{
 		bool checker = bound.transform.position.x < ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0;
 		if (!checker)
@@ -172,7 +172,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 		maxBoundarySpawnCount = 59 + treeSpawnedCount;
 	}
 	
-	public virtual void BeginClearancePreCheck (object x, object y, object extraA, object extraB, object extraC) {
+	public virtual void ALRANOR_4b8c33811259571b294b437b59b0b4a7c830a921 (object x, object y, object extraA, object extraB, object extraC) {
 		// x and y are unboxed as Int32, so callers must pass boxed ints. The extra arguments are
 		// passed through untouched.
 		StartCoroutine_Auto(ClearancePreCheck(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), extraA, extraB, extraC));
@@ -254,4 +254,9 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 			maximumXDispersal = 83 - maxDistanceInBoundary;
 		}
 	}
+	public static float boundaryDispersal, boundaryXDispersal, colliderSize, maxBoundarySpawnCount, maxDistanceInBoundary, maximumMinimumDispersal, maximumPruneCount;
+	public static float maximumXDispersal, maxPruneRange, maxTreeSpawnDistance, minimumPruneRange, seedDispersalRange, seedPlacementExtents, seedPlacements;
+	public static float seedPruneCount, seedSpawnDistance, seedSpawnExtents, totalSeedPlacements, totalSpawnCount, totalTreesSpawned, treeColliderBoundsLocation;
+	public static float treeMaximumSpawnDistance, treeSpawnBoundaryX, treeSpawnDistance, treeSpawnedCount, treeTrimCount, treeTrimExtents, xDispersal;
+	public List<GameObject> treeSources = new List<GameObject>(), targetSpawns = new List<GameObject>();
 }

@@ -386,12 +386,4 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
         ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038 = (94 + ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038);
         ALRANOR_3ab455e5145ad7f3d9e876d743bef27a7812f028 = 54f;
     }
-    /// <summary>
-    /// Forwards to a separate routine that takes a mode argument, used by the house pass.
-    /// </summary>
-    public virtual void ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435 (object renderers, UnityEngine.Material[] mats, object mode)
-    {
-        this.ALRANOR_03b4e62a216da5f33d63225bf3548907c7452505 (renderers, mats, mode);
-        ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3 = 38 + ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7;
-    }
 }

@@ -451,5 +451,22 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 		internal object vo;
 		internal object vp;
 		internal ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d vq;
+
+		public ah(int x, int y, object extraA, object extraB, object extraC, ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self_)
+		{
+			vl = x;
+			vm = y;
+			vn = extraA;
+			vo = extraB;
+			vp = extraC;
+			vq = self_;
+		}
+
+		// No copy of the class holds this pre-check's body (the other copies' gc/gd shells are empty too):
+		// the run ends at once.
+		public override IEnumerator<WaitForSeconds> GetEnumerator()
+		{
+			yield break;
+		}
 	}
 }

@@ -2,8 +2,82 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
 {
     internal sealed partial class lg : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
+        internal object ccj;
+        internal object cck;
+        internal object ccl;
+        internal ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d ccm;
+
+        public lg(object ccj, object cck, object ccl, ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self_)
+        {
+            this.ccj = ccj;
+            this.cck = cck;
+            this.ccl = ccl;
+            ccm = self_;
+        }
+
+        public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
+        {
+            return new lh(ccj, cck, ccl, ccm);
+        }
+
         internal sealed partial class lh : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
+            internal bool car;
+            internal System.Collections.Generic.List<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83> cas;
+            internal int cat;
+            internal ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 cau;
+            internal System.Collections.IEnumerator cav;
+            internal bool caw;
+            internal bool cax;
+            internal System.Collections.Generic.List<float> cay;
+            internal System.Collections.Generic.List<float> caz;
+            internal float cba;
+            internal int cbb;
+            internal int cbc;
+            internal int cbd;
+            internal System.Collections.Generic.List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> cbe;
+            internal ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87[] cbf;
+            internal System.Collections.Generic.List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> cbg;
+            internal float cbi;
+            internal ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 cbj;
+            internal bool cbk;
+            internal bool cbl;
+            internal float cbm;
+            internal float cbn;
+            internal float cbo;
+            internal int cbp;
+            internal bool cbq;
+            internal string cbr;
+            internal ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 cbs;
+            internal System.Collections.IEnumerator cbt;
+            internal int cbu;
+            internal int cbv;
+            internal int cbw;
+            internal int cbx;
+            internal bool cby;
+            internal float cbz;
+            internal float cca;
+            internal int ccb;
+            internal int ccc;
+            internal int ccd;
+            internal int cce;
+            internal ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87[] ccf;
+            internal int ccg;
+            internal int cch;
+            internal int cci;
+            internal object ccj;
+            internal object cck;
+            internal object ccl;
+            internal ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d ccm;
+
+            public lh(object ccj, object cck, object ccl, ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self_)
+            {
+                this.ccj = ccj;
+                this.cck = cck;
+                this.ccl = ccl;
+                ccm = self_;
+            }
+
             /// <summary>
             /// Each case is one step of the map-load sequence. YieldDefault(n) stores the next
             /// state and pauses until the next frame, so the steps spread across frames. States 10

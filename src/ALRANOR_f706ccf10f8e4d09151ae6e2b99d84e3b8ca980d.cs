@@ -11,7 +11,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 	/// scene reload.
 	/// </summary>
 	[System.Reflection.ObfuscationAttribute( Feature="encryptconstants", ApplyToMembers=true, Exclude=true )]
-	public ALRANOR_47cedf5c086501edfec90a38616ff350cd27f71e seasonalMaterialEdits;
+	public SeasonalMaterialEdits seasonalMaterialEdits;
 	public bool cCall;
 	public float aRad = 1f;
 	public float vRad = 1f;
@@ -244,4 +244,11 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 	public static float scratch01, scratch02, scratch03, scratch04, scratch05, scratch06, scratch07, scratch08, scratch09, scratch10, scratch11, scratch12;
 	public static float scratch13, scratch14, scratch15, scratch16, scratch17, scratch18, scratch19, scratch20, scratch21, scratch22, scratch23, scratch24;
 	public static float scratch25, scratch26, scratch27, scratch28, scratch29, scratch30, scratch31, scratch32, scratch33, scratch34, scratch35, scratch36;
+	// The area load with fade runs in the ky generator; a grid tile level is loaded by the ad generator.
+	private System.Collections.IEnumerator ALRANOR_ef56871b9a7b1835a1c434ee1c38ac1403fa4403(object fade, object x, object z, object angle, object step) {
+		return new ky(fade, x, z, angle, step, this).GetEnumerator();
+	}
+	private System.Collections.IEnumerator ALRANOR_fcf7fc4a15a94f77bde1b9bf98eb01f45d6f7ffa(object x, object y, string levelName, object rotation) {
+		return new ad(x, y, levelName, rotation, this).GetEnumerator();
+	}
 }
