@@ -7,7 +7,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
     /// running copy; calling this again without stopping them doubles every timer and the send
     /// loop.
     /// </summary>
-    public override void ALRANOR_635e0878a46a4d6dce16248b214f5354b12b20c1()
+    public virtual void ALRANOR_635e0878a46a4d6dce16248b214f5354b12b20c1()
     {
         float localConstant = 66.5f;
         
@@ -64,7 +64,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
     /// Starts a wider set of coroutines than the method above, through StartCoroutine_Auto. Both
     /// methods start some of the same ones; calling both runs those twice in parallel.
     /// </summary>
-    public override void ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(object temp, object ALRANOR_499edddbc75a1f773a9f6e3fcb7e0f04eea0f5d4)
+    public virtual void ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(object temp, object ALRANOR_499edddbc75a1f773a9f6e3fcb7e0f04eea0f5d4)
     {
         float localConstant103 = 103.0f;
         float localConstantMinus11_75 = -11.75f;
@@ -289,7 +289,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
     /// Every 0.5 s, while the flag equals 1, calls the same method for the range 0 to 250 and then,
     /// after another 0.5 s, for 250 to 500. A full pass with the flag set takes about 1 s.
     /// </summary>
-    public override System.Collections.IEnumerator ALRANOR_c410fd7773c51b265c35d78ea1f6b43b50071a9a(object temp, object ALRANOR_499edddbc75a1f773a9f6e3fcb7e0f04eea0f5d4)
+    public virtual System.Collections.IEnumerator ALRANOR_c410fd7773c51b265c35d78ea1f6b43b50071a9a(object temp, object ALRANOR_499edddbc75a1f773a9f6e3fcb7e0f04eea0f5d4)
     {
         while (true)
         {
@@ -349,7 +349,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
     /// Every 1 s calls the same method with 3 and then 4, always in that order and in the same
     /// frame.
     /// </summary>
-    public override System.Collections.IEnumerator ALRANOR_4e7163c424d16c79507013c7cd9966193d14b4b9()
+    public virtual System.Collections.IEnumerator ALRANOR_4e7163c424d16c79507013c7cd9966193d14b4b9()
     {
         float localConstant = -87.75f;
         
@@ -396,7 +396,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
     /// The wait length comes from a field when the count is above zero and is 5 s otherwise. The
     /// wait comes before the check, so nothing runs on the first pass until it ends.
     /// </summary>
-    public override System.Collections.IEnumerator ALRANOR_91cb40b5bf63453d13915ddcc2e3db5503bd7242(object temp, object ALRANOR_499edddbc75a1f773a9f6e3fcb7e0f04eea0f5d4)
+    public virtual System.Collections.IEnumerator ALRANOR_91cb40b5bf63453d13915ddcc2e3db5503bd7242(object temp, object ALRANOR_499edddbc75a1f773a9f6e3fcb7e0f04eea0f5d4)
     {
         while (true)
         {

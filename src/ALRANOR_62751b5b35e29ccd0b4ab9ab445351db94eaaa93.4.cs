@@ -36,7 +36,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
                 // A set flag skips this attempt but keeps the loop running, so the check comes
                 // back on the next 5-second tick instead of stopping.
                 if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_9a25a94c36d7d9930880e7a55405af077b414180) continue;
-                ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ALRANOR_acc8ff6100e1a01c132f12245c3e1d923bbb0ccc();
+                ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ConnectToServer();
                 ALRANOR_8dfae6c44f5c723e0a6fa018c5a58e8837355685 = 81.5f;
             }
         }

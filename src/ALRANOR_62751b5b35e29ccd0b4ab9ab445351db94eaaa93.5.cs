@@ -8,6 +8,11 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
     [Serializable]
     internal sealed partial class bw : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
+        public override IEnumerator<WaitForSeconds> GetEnumerator()
+        {
+            return new bx();
+        }
+
         [Serializable]
         internal sealed class bx : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {

@@ -3,9 +3,8 @@ using UnityEngine;
 using UnityEngine.UI;
 using System.Collections;
 
-[System.Serializable]	
 [System.Reflection.ObfuscationAttribute(Feature = "encryptstrings;encryptconstants", ApplyToMembers = true)]	
-public class Bootstrap : UnityEngine.MonoBehaviour {
+public partial class Bootstrap : UnityEngine.MonoBehaviour {
 
 	public void Awake() {
 		Bootstrap self;
@@ -24,7 +23,7 @@ public class Bootstrap : UnityEngine.MonoBehaviour {
 				hostNotAllowed = true;
 			}
 			if (hostNotAllowed) {
-				SFSMultiplayer multiplayer = GameManager.instance.cached_sfsMultiplayer;
+				SFSMultiplayer multiplayer = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
 				// Disconnect only when a multiplayer object exists and has a SmartFox connection.
 				if (multiplayer && multiplayer.smartFox != null) {
 					multiplayer.DisconnectFromMP();
@@ -36,8 +35,8 @@ public class Bootstrap : UnityEngine.MonoBehaviour {
 		}
 		ErrorHandler.Init();
 		Settings.Load();
-		UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(Progress), "ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a", new System.Object[] { Strings.ProgressKey(), 1 }, typeof(UnityEngine.MonoBehaviour));
-		Progress.Init();
+		UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7), "ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a", new System.Object[] { Strings.ProgressKey(), 1 }, typeof(UnityEngine.MonoBehaviour));
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Init();
 		Records.Register(Strings.ProgressKey(), 1, (System.Object)1);
 		Records.Init();
 	}
@@ -51,20 +50,20 @@ public class Bootstrap : UnityEngine.MonoBehaviour {
 	}
 
 	private System.Collections.IEnumerator SaveLoop() {
-		Progress.Load(1);
-		Progress.Load(2);
-		Progress.Load(3);
-		Progress.Load(4);
-		Progress.GetCount(0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(1);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(2);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(3);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(4);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetCount(0);
 		while (true) {
 			// The first save comes 5.5 seconds after the loads above, never at once.
 			yield return new UnityEngine.WaitForSeconds(5.5f);
-			Progress.Update();
-			Progress.Save(1);
-			Progress.Save(2);
-			Progress.Save(3);
-			Progress.Save(4);
-			Progress.Flush();
+			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Update();
+			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Save(1);
+			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Save(2);
+			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Save(3);
+			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Save(4);
+			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Flush();
 			Records.Update();
 		}
 	}

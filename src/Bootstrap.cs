@@ -1,6 +1,6 @@
 #pragma warning disable 0618
 [System.Serializable]
-public class Bootstrap : UnityEngine.MonoBehaviour
+public partial class Bootstrap : UnityEngine.MonoBehaviour
 {
     [System.NonSerialized]
     private static System.String fingerprint;

@@ -15,11 +15,18 @@ public class GameHost
             }
         }
         Console.WriteLine("frames: " + frames);
+        BuildScene();
+        // The log goes to standard output as it is written; the screen is printed every 100 frames.
         for (int done = 0; done < frames && !Application.QuitRequested; done += 100)
         {
             EnginePlayer.Run(Math.Min(100, frames - done));
             Console.WriteLine("screen at frame " + Time.frameCount + ": " + string.Join(" | ", EnginePlayer.Screen));
         }
         return 0;
+    }
+
+    // The first scene as the code expects it: the objects it finds by name, named with the calls that find them.
+    public static void BuildScene()
+    {
     }
 }

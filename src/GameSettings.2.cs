@@ -2,7 +2,7 @@ using System;
 
 [System.Serializable]
 [System.Reflection.Obfuscation(Feature="encryptstrings;encryptconstants", ApplyToMembers=true, Exclude=false)]
-public class GameSettings
+public class ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd
 {
 	public static int UserId;
 	public static bool ServerKeySet;
@@ -11,7 +11,7 @@ public class GameSettings
 	public static bool CDPortsSet;
 	public static bool MPServersSet;
 	public static int InvItemImageVer;
-	public GameSettings()
+	public ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd()
 	{
 	}
 	public static string ServerKey = ObfuscatedStrings.DefaultServerKey();
@@ -33,8 +33,8 @@ public class GameSettings
 			g = true;
 		}
 		else {
-			SFSMultiplayer a = GameGlobals.instance.cached_sfsMultiplayer;
-			SmartFoxHandler b = GameGlobals.instance.cached_sfsHandler;
+			SFSMultiplayer a = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
+			SmartFoxHandler b = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
 			string c = a.serverIPs[b.serverIndex];
 			// The policy check uses the cd port, not the game port, for the selected server index.
 			int e = UnityScript.Lang.UnityBuiltins.parseInt(a.cdPorts[b.serverIndex]);
@@ -97,7 +97,7 @@ public class GameSettings
 		// The value is split on commas, so "9339,9340" gives one port string per server, matched
 		// by index with serverIPs and cdPorts.
 		object a = UnityScript.Lang.UnityRuntimeServices.Invoke(temp, "Split", new object[]{','}, typeof(UnityEngine.MonoBehaviour));
-		SFSMultiplayer b = GameGlobals.instance.cached_sfsMultiplayer;
+		SFSMultiplayer b = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
 		object c = a;
 		if (!(a is string[])) c = Boo.Lang.Runtime.RuntimeServices.Coerce(c, typeof(string[]));
 		b.serverPorts = (string[])c;
@@ -107,7 +107,7 @@ public class GameSettings
 	{
 		if (CDPortsSet) return;
 		object a = UnityScript.Lang.UnityRuntimeServices.Invoke(temp, "Split", new object[]{','}, typeof(UnityEngine.MonoBehaviour));
-		SFSMultiplayer b = GameGlobals.instance.cached_sfsMultiplayer;
+		SFSMultiplayer b = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
 		object c = a;
 		if (!(a is string[])) c = Boo.Lang.Runtime.RuntimeServices.Coerce(c, typeof(string[]));
 		b.cdPorts = (string[])c;
@@ -117,7 +117,7 @@ public class GameSettings
 	{
 		if (MPServersSet) return;
 		object a = UnityScript.Lang.UnityRuntimeServices.Invoke(temp, "Split", new object[]{','}, typeof(UnityEngine.MonoBehaviour));
-		SFSMultiplayer b = GameGlobals.instance.cached_sfsMultiplayer;
+		SFSMultiplayer b = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
 		object c = a;
 		if (!(a is string[])) c = Boo.Lang.Runtime.RuntimeServices.Coerce(c, typeof(string[]));
 		b.serverIPs = (string[])c;
@@ -125,12 +125,13 @@ public class GameSettings
 	}
 	public static void StartGame()
 	{
-		((GameLauncher)(UnityEngine.GameObject.Find(ObfuscatedStrings.GameLauncherObjectName()).GetComponent(typeof(GameLauncher)))).StartGame();
+		ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 launcher = (ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93)(UnityEngine.GameObject.Find(ObfuscatedStrings.GameLauncherObjectName()).GetComponent(typeof(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93)));
+		launcher.StartCoroutine(launcher.StartGame());
 	}
 	public static bool ConnectToServer()
 	{
-		SFSMultiplayer a = GameGlobals.instance.cached_sfsMultiplayer;
-		SmartFoxHandler b = GameGlobals.instance.cached_sfsHandler;
+		SFSMultiplayer a = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
+		SmartFoxHandler b = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
 		string c = a.serverIPs[b.serverIndex];
 		int e = UnityScript.Lang.UnityBuiltins.parseInt(a.serverPorts[b.serverIndex]);
 		int g = UnityScript.Lang.UnityBuiltins.parseInt(a.cdPorts[b.serverIndex]);

@@ -4,14 +4,14 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
-public class mainmanager : MonoBehaviour
+public class ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c : MonoBehaviour
 {
     /// <summary>
     /// Static and not serialized, so it is shared across the scene and never saved with the
     /// component.
     /// </summary>
     [NonSerialized]
-    public static mainmanager instance;
+    public static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c instance;
 
     [NonSerialized]
     public Camera                   cached_mainCamera;
@@ -32,14 +32,14 @@ public class mainmanager : MonoBehaviour
     [NonSerialized]
     public Rigidbody                cached_player0Rigidbody;
     [NonSerialized]
-    public playerhandler            cached_player0Handler;
+    public ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 cached_player0Handler;
 
     [NonSerialized]
     public DistChecker              cached_distanceChecker;
     [NonSerialized]
     public addDetail                cached_addDetail;
     [NonSerialized]
-    public mainloop                 cached_mainLoop;
+    public ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 cached_mainLoop;
     [NonSerialized]
     public GlobalPlayerManifest     cached_globalPlayerManifest;
     [NonSerialized]
@@ -57,13 +57,13 @@ public class mainmanager : MonoBehaviour
     [NonSerialized]
     public GameObject               cached_dfServerObjectGO;
     [NonSerialized]
-    public dfserver                 cached_dfServerObject;
+    public ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78 cached_dfServerObject;
     [NonSerialized]
     public GameObject               cached_securityChecker;
     [NonSerialized]
     public dfsecuritychecker        cached_dfSecurityChecker;
     [NonSerialized]
-    public GameManager              cached_loadingObject;
+    public ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 cached_loadingObject;
     [NonSerialized]
     public HUD                      cached_hud;
     [NonSerialized]
@@ -128,7 +128,7 @@ public class mainmanager : MonoBehaviour
                 cached_player0Rigidbody = cached_player0.GetComponent<Rigidbody>();
                 cached_player0Collider  = cached_player0.GetComponent<Collider>();
 
-                cached_player0Handler   = cached_player0.GetComponent<playerhandler>();
+                cached_player0Handler   = cached_player0.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
             }
         }
 
@@ -151,9 +151,9 @@ public class mainmanager : MonoBehaviour
         // Runs every frame while all five conditions hold, so setServerRush(-1) repeats each frame
         // until one of them changes. For example, rushSize 13 with forestGiantSize 0 and
         // serverGiantSize 19 triggers it, but serverGiantSize 20 does not.
-        if(cached_player0 != null && MapInfo.isGiantMap == 1 && rushTracker.rushSize > 12 && netSync.forestGiantSize <= 0 && rushTracker.serverGiantSize < 20)
+        if(cached_player0 != null && MapInfo.isGiantMap == 1 && ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize > 12 && netSync.forestGiantSize <= 0 && ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.serverGiantSize < 20)
         {
-            rushTracker.setServerRush(-1);
+            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.setServerRush(-1);
         }
     }
 
@@ -186,12 +186,12 @@ public class mainmanager : MonoBehaviour
         cached_sfsHandler           = GameObject.Find(ObjectNames.SmartFoxHandlerName()).GetComponent<SmartFoxHandler>();
 
         cached_dfServerObjectGO     = GameObject.Find(ObjectNames.ServerObjectName());
-        cached_dfServerObject       = cached_dfServerObjectGO.GetComponent<dfserver>();
+        cached_dfServerObject       = cached_dfServerObjectGO.GetComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
 
         cached_securityChecker      = GameObject.Find(ObjectNames.SecurityCheckerName());
         cached_dfSecurityChecker    = cached_securityChecker.GetComponent<dfsecuritychecker>();
 
-        cached_loadingObject        = GameObject.Find(ObjectNames.LoadingObjectName()).GetComponent<GameManager>();
+        cached_loadingObject        = GameObject.Find(ObjectNames.LoadingObjectName()).GetComponent<ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065>();
 
         cached_hud                  = GameObject.Find(ObjectNames.HudName()).GetComponent<HUD>();
 
@@ -206,7 +206,7 @@ public class mainmanager : MonoBehaviour
         // object by that name is active.
         cached_testNPCPlayerHandler = GameObject.Find(ObjectNames.TestNPCName());
 
-        cached_mainLoop             = GameObject.Find(ObjectNames.MainLoopName()).GetComponent<mainloop>();
+        cached_mainLoop             = GameObject.Find(ObjectNames.MainLoopName()).GetComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
     }
 
     [DuckTyped()]

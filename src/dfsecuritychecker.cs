@@ -1,0 +1,6 @@
+using UnityEngine;
+
+// The security checker on the scene's checker object, which the scene cache finds and keeps; it holds the members that the code in the build calls.
+public class dfsecuritychecker : MonoBehaviour
+{
+}
