@@ -61,7 +61,7 @@ public virtual void Awake()
 {
 // Unity may call this handler from any thread that logs, not only the main thread, so it must not
 // touch main-thread-only API.
-Application.RegisterLogCallbackThreaded(ALRANOR_1cd538d873fed4915e6de3543e18b5251219ef77.ALRANOR_61e7cef0d3603862ed51aff5f31050c3cd501df0); 
+Application.RegisterLogCallbackThreaded(LogFileHandler.HandleLog); 
 // This sets the culture of the calling thread only. An unknown culture name makes the CultureInfo
 // constructor throw, which stops the rest of Awake.
 System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f2a5568c161d48d0c7a37d84e043b186d5bcde6ef());

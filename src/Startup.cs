@@ -111,6 +111,6 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93: MonoBehav
 
         ApplyStartupState();
         GameState.Spawn(0, 0, 0, angle, 0);
-        FinishStartup(0, 0);
+        ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
     }
 }
