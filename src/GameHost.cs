@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 // The start: plays the host's part for the game's first scene (see README), then runs the engine stand-in's loop.
-public class GameHost
+public partial class GameHost
 {
     public static int Main(string[] args)
     {
@@ -28,5 +28,9 @@ public class GameHost
     // The first scene as the code expects it: the objects it finds by name, named with the calls that find them.
     public static void BuildScene()
     {
+        BuildStartChain();
     }
+
+    // The start chain's objects (GameHost.StartChain.cs): in the build once the scene cache's classes compile.
+    static partial void BuildStartChain();
 }
