@@ -12,17 +12,17 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
         float localConstant = 66.5f;
         
         ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 localSelf = this;
-        StartCoroutine(ALRANOR_32efb66cb58209036d22c7cd5b0bdfa97b2c79b0(0, 0));
+        StartCoroutine(TickLoop(0, 0));
         ALRANOR_c57e1b0232435424928152ef6fb0b8030d90f3bd = 23.0f;
-        StartCoroutine(ALRANOR_c26d09c153d2967cb452df91ed3da92115d383d0(0, 0));
+        StartCoroutine(HungerLoop(0, 0));
         ALRANOR_7147e3918b718b23cd1ec90544763472352e4fe3 = ALRANOR_7f8fd5a5f5a3e9459f853606a26c789c47f0e4f6 + ALRANOR_b21046db3baaae54dbb7b3eeab62a68a6d0cb31a;
-        StartCoroutine(ALRANOR_0ba4f21e82c4f2249d40dfbf0ffcb9618c1d7376(0, 0));
+        StartCoroutine(ManaRegenLoop(0, 0));
         ALRANOR_4ee689a4930cca05af6cf163a429ff5a1d24adc9 = 140.25f;
-        StartCoroutine(ALRANOR_f740b651ba43f89356d41886246f3c9dab5ef3df(0, 0));
+        StartCoroutine(BoostsLoop(0, 0));
         ALRANOR_01f54bdedc06c4badfa8bc87f51eb04f3275e3fd = -8;
         StartCoroutine(ALRANOR_44ef1013fe817919e4d0fff9333551f1485a6053(0, 0));
         ALRANOR_8aed7efc1a252704184882ad167b51480c65e33a = 20.5f + ALRANOR_4d7be8b27b4c08dd82e8476589cb203b7ef656c9;
-        StartCoroutine(ALRANOR_6476b7aee8ddb876ac56023eef4fefeb0ec146df(0, 0));
+        StartCoroutine(CharacterInfoLoop(0, 0));
         ALRANOR_7147e3918b718b23cd1ec90544763472352e4fe3 = 60.75f - ALRANOR_4a7e30f48f3758ec17dadc1dbd6860c613b124a1;
         StartCoroutine(ALRANOR_b144215c5aea9a7e6390483341b2178ce667ef32(0, 0));
         ALRANOR_6a96f58e499bc84e744da82fc6e6b6dca12e3c6c = 41;
@@ -70,15 +70,15 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
         float localConstantMinus11_75 = -11.75f;
         
         ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 localSelf = this;
-        StartCoroutine_Auto(ALRANOR_32efb66cb58209036d22c7cd5b0bdfa97b2c79b0(0, 0));
+        StartCoroutine_Auto(TickLoop(0, 0));
         ALRANOR_00fecdaba88d1cca581c59ed036fd44e22825a66 = (int)(93 - ALRANOR_4e012800fde3cbc512f7637932be2abf86cc1509);
-        StartCoroutine_Auto(ALRANOR_7e024f068c9e8dcb947e38a7a221240f09a6e0dd(0, 0));
+        StartCoroutine_Auto(ALRANOR_e9f26fe843494b1d915d7a2c840fc2155834f820(0, 0));
         ALRANOR_8dfae6c44f5c723e0a6fa018c5a58e8837355685 = 46.25f;
-        StartCoroutine_Auto(ALRANOR_c26d09c153d2967cb452df91ed3da92115d383d0(0, 0));
+        StartCoroutine_Auto(HungerLoop(0, 0));
         ALRANOR_997093bf2112ff5485bc9af3e036b46d8f2c3cee = (int)localConstant103;
-        StartCoroutine_Auto(ALRANOR_0ba4f21e82c4f2249d40dfbf0ffcb9618c1d7376(0, 0));
+        StartCoroutine_Auto(ManaRegenLoop(0, 0));
         ALRANOR_8aed7efc1a252704184882ad167b51480c65e33a = 14 + ALRANOR_4ee689a4930cca05af6cf163a429ff5a1d24adc9;
-        StartCoroutine_Auto(ALRANOR_f740b651ba43f89356d41886246f3c9dab5ef3df(0, 0));
+        StartCoroutine_Auto(BoostsLoop(0, 0));
         ALRANOR_04893f0e6e888c74138a2d063d77abd3b52a11bc = 9.5f - ALRANOR_bd89d8bed2f4154dfe30d73428b8b1cd95e4d0ca;
         StartCoroutine_Auto(ALRANOR_c410fd7773c51b265c35d78ea1f6b43b50071a9a(0, 0));
         ALRANOR_b21046db3baaae54dbb7b3eeab62a68a6d0cb31a = ALRANOR_6b06fdef3ab0515d6500578c2fc16031dacf160f + ALRANOR_abb0c641203036398c6c56c2184a79e2f959491f;
@@ -86,12 +86,12 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
         ALRANOR_d28e28958b9f6d4db77bc86b343c93246f0fcfb2 = (int)(ALRANOR_a78af96ab817b8f448e24ca9d374a7ae38847ec9 + ALRANOR_04893f0e6e888c74138a2d063d77abd3b52a11bc);
         StartCoroutine_Auto(ALRANOR_44ef1013fe817919e4d0fff9333551f1485a6053(0, 0));
         ALRANOR_4ca7b813b72f9c23287028d8044936c2eff979c7 = 157.75f;
-        StartCoroutine_Auto(ALRANOR_6476b7aee8ddb876ac56023eef4fefeb0ec146df(0, 0));
+        StartCoroutine_Auto(CharacterInfoLoop(0, 0));
         // The cast truncates toward zero, so -11.75 becomes -11, not -12.
         ALRANOR_4d7be8b27b4c08dd82e8476589cb203b7ef656c9 = (int)localConstantMinus11_75;
         StartCoroutine_Auto(ALRANOR_b144215c5aea9a7e6390483341b2178ce667ef32(0, 0));
         ALRANOR_240af61247f125604867ed8d2c90920035f20c92 = 105;
-        StartCoroutine_Auto(ALRANOR_5320d8381f4cae0cb6d3522422cdcd2c9ff1b1f8(0, 0));
+        StartCoroutine_Auto(new cj().GetEnumerator());
         ALRANOR_00fecdaba88d1cca581c59ed036fd44e22825a66 = (int)(89 + ALRANOR_41b95fb842a62ec149da7b4cb48464a64a9408ce);
         StartCoroutine_Auto(localSelf.ALRANOR_b4986a3ee905e7edd5c24d76239e27a256a0008b(0, 0));
         ALRANOR_41b95fb842a62ec149da7b4cb48464a64a9408ce = 121.75f;

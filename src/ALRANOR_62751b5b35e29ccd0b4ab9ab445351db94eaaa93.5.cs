@@ -441,6 +441,12 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
             public cs()
             {
             }
+
+            // The generator's body is not in the sources: it yields nothing.
+            public override bool MoveNext()
+            {
+                return false;
+            }
         }
     }
 }
