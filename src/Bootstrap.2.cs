@@ -28,12 +28,12 @@ public partial class Bootstrap : UnityEngine.MonoBehaviour {
 				if (multiplayer && multiplayer.smartFox != null) {
 					multiplayer.DisconnectFromMP();
 				}
-				ErrorHandler.Err(Strings.HostNotAllowedMessage(), string.Empty);
-				ErrorHandler.Fatal(Strings.HostNotAllowedDetail());
+				ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(Strings.HostNotAllowedMessage(), string.Empty);
+				ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(Strings.HostNotAllowedDetail());
 			}
 			UnityEngine.Application.ExternalEval(Strings.PageScript());
 		}
-		ErrorHandler.Init();
+		ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Init();
 		Settings.Load();
 		UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7), "ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a", new System.Object[] { Strings.ProgressKey(), 1 }, typeof(UnityEngine.MonoBehaviour));
 		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Init();

@@ -151,9 +151,9 @@ public class ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c : MonoBehaviour
         // Runs every frame while all five conditions hold, so setServerRush(-1) repeats each frame
         // until one of them changes. For example, rushSize 13 with forestGiantSize 0 and
         // serverGiantSize 19 triggers it, but serverGiantSize 20 does not.
-        if(cached_player0 != null && MapInfo.isGiantMap == 1 && ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize > 12 && netSync.forestGiantSize <= 0 && ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.serverGiantSize < 20)
+        if(cached_player0 != null && MapInfo.isGiantMap == 1 && rushTracker.rushSize > 12 && netSync.forestGiantSize <= 0 && rushTracker.serverGiantSize < 20)
         {
-            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.setServerRush(-1);
+            rushTracker.setServerRush(-1);
         }
     }
 

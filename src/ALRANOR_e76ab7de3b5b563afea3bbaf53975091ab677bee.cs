@@ -1,0 +1,22 @@
+using UnityEngine;
+
+// The game's error reporter, written from its callers (Bootstrap's host check and the integrity checks: Err, then the
+// fatal second member): errors go to the log, and a fatal one stops the game.
+public static class ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee
+{
+    public static void Init()
+    {
+        // Nothing to ready: the log is always open.
+    }
+
+    public static void Err(string message, string detail)
+    {
+        Debug.LogError(message + detail);
+    }
+
+    public static void ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(string detail)
+    {
+        Debug.LogError(detail);
+        Application.Quit();
+    }
+}
