@@ -24,8 +24,8 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
                 }
                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(PrefKeys.FoodKey(), food);
                 StatsDisplay.RefreshFood();
-                if (GameUIManager.instance != null) {
-                    GameUIManager.instance.playerStatusBarsUI.UpdateFoodBar();
+                if (HUDManager.instance != null) {
+                    HUDManager.instance.playerStatusBarsUI.UpdateFoodBar();
                 }
             }
         }
@@ -37,12 +37,12 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
             // re-read here.
             if (!(mpSpeed > 0)) {
                 yield return new UnityEngine.WaitForSeconds(0.2f);
-                mpSpeed = UnityScript.Lang.UnityBuiltins.parseFloat(GameConfig.GetValue(PrefKeys.ManaRegenSpeedKey()));
+                mpSpeed = UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.ManaRegenSpeedKey()));
                 if (PlayerFlags.hasManaBoost) {
-                    mpSpeed = UnityScript.Lang.UnityBuiltins.parseFloat(GameConfig.GetValue(PrefKeys.ManaRegenSpeedBoostKey()));
+                    mpSpeed = UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.ManaRegenSpeedBoostKey()));
                 }
                 if (PlayerFlags.hasPremium) {
-                    mpSpeed = UnityScript.Lang.UnityBuiltins.parseFloat(GameConfig.GetValue(PrefKeys.ManaRegenSpeedPremiumKey()));
+                    mpSpeed = UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.ManaRegenSpeedPremiumKey()));
                 }
             } else {
                 // mpSpeed is the wait in seconds between regen steps, so a smaller configured
@@ -59,9 +59,9 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
         for (; ; ) {
             yield return new UnityEngine.WaitForSeconds(5f);
             if (UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.ImmortalKey())) < 1 && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0) {
-                if (GameUIManager.instance != null) {
-                    GameUIManager.instance.playerBoostsUI.UpdateBoosts();
-                    GameUIManager.instance.playerCharacterInfoUI.UpdateBoostInfo();
+                if (HUDManager.instance != null) {
+                    HUDManager.instance.playerBoostsUI.UpdateBoosts();
+                    HUDManager.instance.playerCharacterInfoUI.UpdateBoostInfo();
                 }
                 StatsDisplay.RefreshBoosts();
             }
@@ -73,9 +73,9 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
             // Unlike the other loops, this refresh keeps running while the player is dead.
             if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1) {
                 StatsDisplay.RefreshCharacter();
-                if (GameUIManager.instance != null) {
-                    GameUIManager.instance.playerCharacterInfoUI.UpdateStats();
-                    GameUIManager.instance.playerCharacterInfoUI.UpdateEquipment();
+                if (HUDManager.instance != null) {
+                    HUDManager.instance.playerCharacterInfoUI.UpdateStats();
+                    HUDManager.instance.playerCharacterInfoUI.UpdateEquipment();
                 }
             }
         }

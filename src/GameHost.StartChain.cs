@@ -1,12 +1,11 @@
 using UnityEngine;
 
-// The start chain's part of the first scene: the boot object, the objects that the scene cache finds by name (named with
-// the calls that find them), the page bridge and the main loop; then the hosting page's messages to the bridge.
+// The start chain's part of the first scene: the objects that the scene cache finds by name (named with the calls that
+// find them), the page bridge and the main loop, the boot object; then the hosting page's messages to the bridge.
 public partial class GameHost
 {
     static partial void BuildStartChain()
     {
-        Bootstrap boot = new GameObject("Bootstrap").AddComponent<Bootstrap>();
         GameObject camera = new GameObject("Main Camera");
         camera.tag = "MainCamera";
         camera.AddComponent<Camera>();
@@ -34,6 +33,8 @@ public partial class GameHost
         new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_90447951e8e16ad3775e831a009d910c3e8d02edf()).AddComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
         // Last, as its Awake finds all of the above.
         new GameObject("Scene cache").AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+        // The boot object: its Awake runs the host check, which reaches the scene cache.
+        Bootstrap boot = new GameObject("Bootstrap").AddComponent<Bootstrap>();
         boot.StartSaving(null, null, null);
         Bootstrap.Run();
         // The hosting page's part: servers and content on this machine, then the start of the game.

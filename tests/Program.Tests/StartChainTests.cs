@@ -1,0 +1,118 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+using Bridge = ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78;
+using Cache = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c;
+using MainLoop = ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93;
+using Request = ALRANOR_981e92c027540cae8bf56262707a20be3f334562;
+using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using SessionSettings = ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd;
+using Web = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750;
+
+// The start chain's jobs, through the first scene as the start builds it (GameHost.BuildScene).
+public class StartChainTests
+{
+    static void NewScene()
+    {
+        EnginePlayer.Reset();
+        Cache.instance = null;
+        Bridge.instance = null;
+        SessionSettings.MPServersSet = SessionSettings.MPPortsSet = SessionSettings.CDPortsSet = SessionSettings.ContentUrlSet = false;
+    }
+
+    [Fact]
+    public void HostCheckOffTheWebPlatformGoesStraightToInitialisation()
+    {
+        NewScene();
+        GameHost.BuildScene();
+        EnginePlayer.Run(1);
+        Assert.False(Application.QuitRequested);
+        Assert.DoesNotContain("ExternalEval: " + Strings.PageScript(), EnginePlayer.Log);
+    }
+
+    [Fact]
+    public void HostCheckOnTheWebPlatformStopsAPageOffTheAllowedHosts()
+    {
+        NewScene();
+        Application.platform = RuntimePlatform.WindowsWebPlayer;
+        Application.absoluteURL = "http://127.0.0.1/" + Strings.AllowedHost1();
+        GameHost.BuildScene();
+        Assert.True(Application.QuitRequested);
+        Assert.Contains("Error: " + Strings.HostNotAllowedDetail(), EnginePlayer.Log);
+
+        NewScene();
+        Application.platform = RuntimePlatform.WindowsWebPlayer;
+        Application.absoluteURL = Strings.AllowedHost2() + "/game";
+        GameHost.BuildScene();
+        Assert.False(Application.QuitRequested);
+        Assert.Contains("ExternalEval: " + Strings.PageScript(), EnginePlayer.Log);
+    }
+
+    [Fact]
+    public void FingerprintScanHashesTheListedFilesThatTheTestMakes()
+    {
+        NewScene();
+        string folder = Path.GetFullPath(Path.Combine(Application.dataPath, S.ALRANOR_955eaf2bedd2da4bd435a62d6cd91bf83486970af()));
+        string listed = Path.Combine(folder, S.ALRANOR_a661ee043247c53451e5e7f51c4ab892b3b02476f());
+        Directory.CreateDirectory(folder);
+        try
+        {
+            File.WriteAllText(listed, "boot");
+            // The file's name hash stands in the list as the hidden table would hold it.
+            var known = (List<string>)typeof(Bootstrap).GetField("knownFileHashes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            known.Add(Bootstrap.Md5Hex(Path.GetFileName(listed)));
+            GameHost.BuildScene();
+            Assert.True(Bootstrap.IsFingerprintReady());
+            string content = System.BitConverter.ToString(System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes("boot"))).Replace("-", "").ToLowerInvariant();
+            Assert.Equal(Bootstrap.Sha1Hex(content + Bootstrap.Md5Hex("{\"size\":4}")), Bootstrap.GetFingerprint());
+        }
+        finally
+        {
+            Directory.Delete(folder, true);
+        }
+    }
+
+    [Fact]
+    public void PageBridgeHandsTheSessionSettingsOnOnlyOnce()
+    {
+        NewScene();
+        GameHost.BuildScene();
+        SFSMultiplayer multiplayer = Cache.instance.cached_sfsMultiplayer;
+        Assert.Equal(new[] { "127.0.0.1" }, multiplayer.serverIPs);
+        Assert.Equal(new[] { "9339" }, multiplayer.serverPorts);
+        Cache.instance.cached_dfServerObjectGO.SendMessage("SendMPServers", "127.0.0.2,127.0.0.3");
+        Assert.Equal(new[] { "127.0.0.1" }, multiplayer.serverIPs);
+    }
+
+    [Fact]
+    public void SceneCacheFindsTheObjectsOfTheFirstScene()
+    {
+        NewScene();
+        GameHost.BuildScene();
+        Cache cache = Cache.instance;
+        Assert.Same(Camera.main, cache.cached_mainCamera);
+        Assert.Same(GameObject.Find(ObjectNames.SmartFoxName()), cache.cached_smartFoxObject);
+        Assert.Same(GameObject.Find(ObjectNames.ServerObjectName()).GetComponent<Bridge>(), cache.cached_dfServerObject);
+        Assert.NotNull(cache.cached_sfsHandler);
+        Assert.NotNull(cache.cached_sunLight);
+        Assert.NotNull(cache.cached_musicAIAudioListener);
+    }
+
+    [Fact]
+    public void MainLoopSendsAQueuedRequestWhichFailsWithNoServer()
+    {
+        NewScene();
+        GameHost.BuildScene();
+        Object.FindObjectOfType<MainLoop>().ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
+        var request = new Request(1, "http://127.0.0.1/request", string.Empty, 0, 0, new List<string>(), new List<string>(), null);
+        Web.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Enqueue(request);
+        EnginePlayer.Run(5);
+        Assert.False(request.ALRANOR_7cb30c8ea7f0bf16c08163e0170222e1d91c0898());
+        EnginePlayer.Run(100);
+        Assert.True(request.ALRANOR_7cb30c8ea7f0bf16c08163e0170222e1d91c0898());
+        Assert.Equal(-2, request.ALRANOR_4de1d0369b0715c30f74953bb9b24c030b4c713b());
+        Assert.Equal(S.ALRANOR_d3b4f8d2887ed3ccc0a543cd35479ee1d2fa8395f(), Application.loadedLevelName);
+    }
+}
