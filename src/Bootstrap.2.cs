@@ -23,7 +23,7 @@ public partial class Bootstrap : UnityEngine.MonoBehaviour {
 				hostNotAllowed = true;
 			}
 			if (hostNotAllowed) {
-				SFSMultiplayer multiplayer = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
+				SFSMultiplayer multiplayer = mainmanager.instance.cached_sfsMultiplayer;
 				// Disconnect only when a multiplayer object exists and has a SmartFox connection.
 				if (multiplayer && multiplayer.smartFox != null) {
 					multiplayer.DisconnectFromMP();

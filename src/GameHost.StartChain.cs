@@ -32,7 +32,7 @@ public partial class GameHost
         // One object holds the main loop; the page bridge finds it by this name (the scene cache asks for another).
         new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_90447951e8e16ad3775e831a009d910c3e8d02edf()).AddComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
         // Last, as its Awake finds all of the above.
-        new GameObject("Scene cache").AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+        new GameObject("Scene cache").AddComponent<mainmanager>();
         // The boot object: its Awake runs the host check, which reaches the scene cache.
         Bootstrap boot = new GameObject("Bootstrap").AddComponent<Bootstrap>();
         boot.StartSaving(null, null, null);

@@ -33,8 +33,8 @@ public class ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd
 			g = true;
 		}
 		else {
-			SFSMultiplayer a = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
-			SmartFoxHandler b = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
+			SFSMultiplayer a = mainmanager.instance.cached_sfsMultiplayer;
+			SmartFoxHandler b = mainmanager.instance.cached_sfsHandler;
 			string c = a.serverIPs[b.serverIndex];
 			// The policy check uses the cd port, not the game port, for the selected server index.
 			int e = UnityScript.Lang.UnityBuiltins.parseInt(a.cdPorts[b.serverIndex]);
@@ -97,7 +97,7 @@ public class ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd
 		// The value is split on commas, so "9339,9340" gives one port string per server, matched
 		// by index with serverIPs and cdPorts.
 		object a = UnityScript.Lang.UnityRuntimeServices.Invoke(temp, "Split", new object[]{','}, typeof(UnityEngine.MonoBehaviour));
-		SFSMultiplayer b = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
+		SFSMultiplayer b = mainmanager.instance.cached_sfsMultiplayer;
 		object c = a;
 		if (!(a is string[])) c = Boo.Lang.Runtime.RuntimeServices.Coerce(c, typeof(string[]));
 		b.serverPorts = (string[])c;
@@ -107,7 +107,7 @@ public class ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd
 	{
 		if (CDPortsSet) return;
 		object a = UnityScript.Lang.UnityRuntimeServices.Invoke(temp, "Split", new object[]{','}, typeof(UnityEngine.MonoBehaviour));
-		SFSMultiplayer b = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
+		SFSMultiplayer b = mainmanager.instance.cached_sfsMultiplayer;
 		object c = a;
 		if (!(a is string[])) c = Boo.Lang.Runtime.RuntimeServices.Coerce(c, typeof(string[]));
 		b.cdPorts = (string[])c;
@@ -117,7 +117,7 @@ public class ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd
 	{
 		if (MPServersSet) return;
 		object a = UnityScript.Lang.UnityRuntimeServices.Invoke(temp, "Split", new object[]{','}, typeof(UnityEngine.MonoBehaviour));
-		SFSMultiplayer b = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
+		SFSMultiplayer b = mainmanager.instance.cached_sfsMultiplayer;
 		object c = a;
 		if (!(a is string[])) c = Boo.Lang.Runtime.RuntimeServices.Coerce(c, typeof(string[]));
 		b.serverIPs = (string[])c;
@@ -130,8 +130,8 @@ public class ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd
 	}
 	public static bool ConnectToServer()
 	{
-		SFSMultiplayer a = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
-		SmartFoxHandler b = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
+		SFSMultiplayer a = mainmanager.instance.cached_sfsMultiplayer;
+		SmartFoxHandler b = mainmanager.instance.cached_sfsHandler;
 		string c = a.serverIPs[b.serverIndex];
 		int e = UnityScript.Lang.UnityBuiltins.parseInt(a.serverPorts[b.serverIndex]);
 		int g = UnityScript.Lang.UnityBuiltins.parseInt(a.cdPorts[b.serverIndex]);

@@ -22,7 +22,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93: MonoBehav
         // flag.
         GameSettings.slotUnlocked = GameUtil.GetBool(SaveSlot.current + GameKeys.SlotUnlocked(), false);
         GameSettings.instanceKeyword = GameUtil.GetString(GameKeys.InstanceKeyword(), string.Empty);
-        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.privateInstanceKeyword = GameSettings.instanceKeyword;
+        mainmanager.instance.cached_sfsMultiplayer.privateInstanceKeyword = GameSettings.instanceKeyword;
         GameState.currentEntry = System.Convert.ToInt32(GameState.Lookup(0));
         GameState.currentEntryName = DataTable.GetEntry(0);
         // An unlocked slot replaces the default start entry 0 with entry 3.
@@ -61,7 +61,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93: MonoBehav
         else
             GameSettings.SetSpeed(value);
 
-        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_musicAI.Init();
+        mainmanager.instance.cached_musicAI.Init();
         WorldSetup.InitFirst();
         WorldSetup.InitSecond();
         WorldSetup.InitThird();

@@ -4,14 +4,14 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
-public class ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c : MonoBehaviour
+public class mainmanager : MonoBehaviour
 {
     /// <summary>
     /// Static and not serialized, so it is shared across the scene and never saved with the
     /// component.
     /// </summary>
     [NonSerialized]
-    public static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c instance;
+    public static mainmanager instance;
 
     [NonSerialized]
     public Camera                   cached_mainCamera;

@@ -4,7 +4,7 @@ using System.Reflection;
 using UnityEngine;
 using Xunit;
 using Bridge = ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78;
-using Cache = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c;
+using Cache = mainmanager;
 using MainLoop = ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93;
 using Request = ALRANOR_981e92c027540cae8bf56262707a20be3f334562;
 using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
