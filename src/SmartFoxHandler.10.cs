@@ -2,6 +2,29 @@ using UnityEngine;
 
 public partial class SmartFoxHandler : MonoBehaviour
 {
+    private int fillerA, fillerB, fillerE, fillerF, fillerG, fillerH, fillerI, fillerJ, fillerK, fillerL, fillerM, fillerN, fillerP, fillerS, fillerT, fillerU, fillerX;
+    private float fillerC, fillerD, fillerO, fillerQ, fillerR, fillerV, fillerW;
+    [System.NonSerialized] public UnityScript.Lang.Array bannedUsers = new UnityScript.Lang.Array();
+    [System.NonSerialized] public System.Collections.Generic.List<string> ignoredUsers = new System.Collections.Generic.List<string>();
+    [System.NonSerialized] public System.Collections.Generic.List<string> playerFieldNames = new System.Collections.Generic.List<string>();
+    [System.NonSerialized] public System.Collections.Generic.List<string> enemyFieldNames = new System.Collections.Generic.List<string>();
+
+    // An update is read in the order updateUsers writes it: the user keys, then the object keys of each row.
+    private void InitFieldNames()
+    {
+        if (mUsers.Count < 1) InitUserObjects();
+        playerFieldNames.AddRange(mUsers);
+        enemyFieldNames.AddRange(keysArray);
+    }
+
+    // A kicked user is no longer heard, and its slot is cleared.
+    public virtual void KickUser(string userName)
+    {
+        if (!ignoredUsers.Contains(userName)) ignoredUsers.Add(userName);
+        int slot = Utils.IndexOf(playerNames, userName);
+        if (slot > -1) RemovePlayer(slot, false);
+    }
+
     #pragma warning disable 219
     private void ProcessPlayerUpdate( string message, SmartFoxClientAPI.Data.User user, CallbackDataHolder callbackData )
     {
@@ -19,7 +42,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         if (playerFieldNames.Count < 1) InitFieldNames();
         // Banned and ignored senders return before any state is touched, including the
         // EnemyManager update below.
-        if (ArrayUtil.IndexOf(bannedUsers, userName) > -1) return;
+        if (Utils.IndexOf(bannedUsers, userName) > -1) return;
         if (ignoredUsers.Contains(userName)) return;
         int index = default(int);
         string[] playerValues = default(string[]);
@@ -36,10 +59,10 @@ public partial class SmartFoxHandler : MonoBehaviour
         Quaternion rotation = default(Quaternion);
         float posX = default(float);
         float posZ = default(float);
-        if (ArrayUtil.Rand(1, 10) == 1 && CallbackValidator.Verify(callbackData.callbackCheckString, callbackData.callbackHash))
+        if (Utils.Rand(1, 10) == 1 && !CallbackValidator.Verify(callbackData.callbackCheckString, callbackData.callbackHash))
         {
             bannedUsers.Push(userName);
-            index = ArrayUtil.IndexOf(userList, userName);
+            index = Utils.IndexOf(playerNames, userName);
             if (index > 0) RemovePlayer(index, false);
             SystemMessage(global::Boo.Lang.Runtime.RuntimeServices.op_Addition(FieldKeys.CheatWarningText(), userName));
             fillerB += fillerA;
@@ -74,10 +97,10 @@ public partial class SmartFoxHandler : MonoBehaviour
                             // bans them, and returns before any player data is applied.
                             if (!int.TryParse(playerValues[fieldIndex], out parsedValue))
                             {
-                                slotIndex = ArrayUtil.IndexOf(slotUserNames, userName);
+                                slotIndex = Utils.IndexOf(playerNames, userName);
                                 if (slotIndex > -1)
                                 {
-                                    ConnectionState.RemoveFromInstanceList(user.GetId());
+                                    smartFoxInterface.RemoveFromInstanceList(user.GetId());
                                     RemovePlayer(slotIndex, false);
                                     fillerD = 98.75f + fillerE;
                                 }
@@ -97,20 +120,20 @@ public partial class SmartFoxHandler : MonoBehaviour
                 }
                 // The name is taken from the server user, replacing any value the payload carried
                 // under that key.
-                playerData[FieldKeys.UserNameKey()] = userName;
+                playerData[StringTable.NameKey()] = userName;
                 fillerM = ((int) padB);
-                playerData[FieldKeys.MessageNumKey()] = global::UnityScript.Lang.UnityBuiltins.parseInt(callbackData.callbackMessageNum);
+                playerData[StringTable.SequenceKey()] = global::UnityScript.Lang.UnityBuiltins.parseInt(callbackData.callbackMessageNum);
                 fillerH = fillerL - fillerG;
                 // The flag defaults to 0 and becomes 1 only when the marker appears in the raw
                 // message text.
-                playerData[FieldKeys.FlagKey()] = 0;
+                playerData[StringTable.LeaveKey()] = 0;
                 fillerM = fillerN + fillerH;
-                if (message.IndexOf(FieldKeys.FlagMarker()) > -1)
+                if (message.IndexOf(SFSKeys.LeaveTag()) > -1)
                 {
-                    playerData[FieldKeys.FlagKey()] = 1;
+                    playerData[StringTable.LeaveKey()] = 1;
                     fillerO = 45;
                 }
-                handler.ApplyPlayerData(playerData, user.GetId());
+                handler.ProcessPlayerUpdate(playerData, user.GetId());
                 fillerP = (int) (fillerQ - fillerM);
             }
             enemyValues = callbackData.callbackEnemyArray;
@@ -183,7 +206,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                     {
                         // The local copy is dropped when it has no object, its stored state is 0,
                         // or its owner id is above the local user's id.
-                        if (!(bool) (UnityEngine.Object) EnemyManager.GetObject(enemyId, FieldKeys.ObjectKey()) || EnemyManager.GetStoredValue(enemyId, FieldKeys.StateKey()) == 0 || (bool) (UnityEngine.Object) EnemyManager.GetObject(enemyId, FieldKeys.ObjectKey()) && EnemyManager.GetValue(enemyId, FieldKeys.OwnerIdKey()) > global::UnityScript.Lang.UnityBuiltins.parseInt(ConnectionState.mainUserObj.GetId()))
+                        if (!(bool) (UnityEngine.Object) EnemyManager.GetObject(enemyId, FieldKeys.ObjectKey()) || EnemyManager.GetStoredValue(enemyId, FieldKeys.StateKey()) == 0 || (bool) (UnityEngine.Object) EnemyManager.GetObject(enemyId, FieldKeys.ObjectKey()) && EnemyManager.GetValue(enemyId, FieldKeys.OwnerIdKey()) > global::UnityScript.Lang.UnityBuiltins.parseInt(smartFoxInterface.mainUserObj.GetId()))
                         {
                             EnemyManager.RemoveEnemy(enemyId);
                             fillerU = 76 - fillerN;
@@ -220,7 +243,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                     // Spawning needs all of these: not dead, no live or pending object, target -1
                     // in both value sets, positive health, and the id not already in
                     // pendingSpawns. Together they keep the same id from being created twice.
-                    if (EnemyManager.GetValue(enemyId, FieldKeys.DeadKey()) != 1 && (UnityEngine.Object) EnemyManager.GetObject(enemyId, FieldKeys.ObjectKey()) == (UnityEngine.Object) null && (UnityEngine.Object) EnemyManager.GetPendingObject(enemyId, FieldKeys.ObjectKey()) == (UnityEngine.Object) null && EnemyManager.GetValue(enemyId, FieldKeys.TargetKey()) == -1 && EnemyManager.GetStoredValue(enemyId, FieldKeys.TargetKey()) == -1 && EnemyManager.GetValue(enemyId, FieldKeys.HealthKey()) > 0 && ArrayUtil.IndexOf(EnemyManager.pendingSpawns, enemyId) == -1)
+                    if (EnemyManager.GetValue(enemyId, FieldKeys.DeadKey()) != 1 && (UnityEngine.Object) EnemyManager.GetObject(enemyId, FieldKeys.ObjectKey()) == (UnityEngine.Object) null && (UnityEngine.Object) EnemyManager.GetPendingObject(enemyId, FieldKeys.ObjectKey()) == (UnityEngine.Object) null && EnemyManager.GetValue(enemyId, FieldKeys.TargetKey()) == -1 && EnemyManager.GetStoredValue(enemyId, FieldKeys.TargetKey()) == -1 && EnemyManager.GetValue(enemyId, FieldKeys.HealthKey()) > 0 && Utils.IndexOf(EnemyManager.pendingSpawns, enemyId) == -1)
                     {
                         if (EnemyManager.IsPrefabLoaded(EnemyManager.GetValue(enemyId, FieldKeys.PrefabKey())))
                         {
@@ -229,7 +252,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                             rotation = Quaternion.identity;
                             rotation = Quaternion.AngleAxis(((float) EnemyManager.GetValue(enemyId, FieldKeys.RotationKey())), Vector3.up);
                             fillerP = (int) (31.75f + fillerP);
-                            if (!(bool) (UnityEngine.Object) mainPlayer) mainPlayer = PlayerCache.instance.cached_player0;
+                            if (!(bool) (UnityEngine.Object) mainPlayer) mainPlayer = mainmanager.instance.cached_player0;
                             // Positions arrive in tenths of a unit, so 123 becomes 12.3.
                             posX = global::UnityScript.Lang.UnityBuiltins.parseFloat(EnemyManager.GetValue(enemyId, FieldKeys.PosXKey())) * 0.1f;
                             posZ = global::UnityScript.Lang.UnityBuiltins.parseFloat(EnemyManager.GetValue(enemyId, FieldKeys.PosZKey())) * 0.1f;

@@ -6,7 +6,12 @@ using System.Collections.Generic;
 
 public partial class SmartFoxHandler : MonoBehaviour
 {
-    public virtual void Awake() {
+    [NonSerialized] public List<string> mUsers = new List<string>();
+    [NonSerialized] public List<string> keysArray = new List<string>();
+    [NonSerialized] public int XY;
+    [NonSerialized] public int updateCounter;
+
+    public virtual void InitUserObjects() {
         var that = this;
         that.getUserObjects();
     }
@@ -58,12 +63,12 @@ public partial class SmartFoxHandler : MonoBehaviour
     
     
     void sendUpatedUsers(System.Collections.Hashtable allusers, System.Boolean leave) {
-        if (!(object.ReferenceEquals(GameNetwork.roomObj, null))) {
+        if (!(object.ReferenceEquals(smartFoxInterface.roomObj, null))) {
             // With no room nothing is sent. With fewer than two players in the room or the
             // instance, only "|" is sent and no counter is used.
-            if (GameNetwork.roomObj.GetUserCount() < 2 || GameNetwork.UsersInInstance.Count < 2)
+            if (smartFoxInterface.roomObj.GetUserCount() < 2 || smartFoxInterface.UsersInInstance.Count < 2)
             {
-                GameNetwork.SendUserUpdate("|");
+                smartFoxInterface.SendUserUpdate("|");
                 return;
             }
         }
@@ -71,7 +76,7 @@ public partial class SmartFoxHandler : MonoBehaviour
             return;
         // Both key lists are filled lazily, so the message always has key positions to work from.
         if (this.mUsers.Count < 1) {
-            this.Awake();
+            this.InitUserObjects();
         }
         string userUpdateMessage = string.Empty;
         string userValues;
@@ -84,7 +89,7 @@ public partial class SmartFoxHandler : MonoBehaviour
             userValues = string.Join("$", a);
             userUpdateMessage = SFSKeys.Concat(userUpdateMessage, SFSKeys.UsersTag(), userValues);
         }
-        System.Collections.Generic.Dictionary<int, int> objectValues = SFSHandler.objectValues;
+        System.Collections.Generic.Dictionary<int, int> objectValues = EnemyManager.objectValues;
         // On a reset, or when mode is 0, the shared object table is emptied, so no objects section
         // is written.
         if (LevelState.isReset || PlayerSession.mode == 0) objectValues.Clear();
@@ -96,10 +101,10 @@ public partial class SmartFoxHandler : MonoBehaviour
                 int levelObjId = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(enum1.Current);
                 // Only objects with a member entry get a row, and i advances only for them, so
                 // skipped objects leave no gap in keys.
-                if (SFSHandler.getDifferenceSession(levelObjId, SFSKeys.MemberId()) > -1) {
+                if (EnemyManager.GetValue(levelObjId, SFSKeys.MemberId()) > -1) {
                     // An aimed value below 2 is stored back as 0 before the row's fields are read.
-                    if (SFSHandler.getDifferenceSession(levelObjId, SFSKeys.CachedAimedId()) < 2) {
-                        SFSHandler.setDifferenceSession(levelObjId, SFSKeys.CachedAimedId(), 0);
+                    if (EnemyManager.GetValue(levelObjId, SFSKeys.CachedAimedId()) < 2) {
+                        EnemyManager.SetValue(levelObjId, SFSKeys.CachedAimedId(), 0);
                         UnityScript.Lang.UnityRuntimeServices.Update(enum1, levelObjId);
                     }
                     // Each row holds keysArray.Count slots. With 9 keys, the second included
@@ -107,15 +112,15 @@ public partial class SmartFoxHandler : MonoBehaviour
                     // columns come from the user-value lookup, and the others come from the
                     // session value.
                     for (int j = 0; j < this.keysArray.Count; j++) if (this.keysArray[j] == SFSKeys.PlayerObjKey() || this.keysArray[j] == SFSKeys.OpponentObjKey()) {
-                            if (!String.IsNullOrEmpty(SFSHandler.getUserValuesFromKey(levelObjId, this.keysArray[j]))) {
-                                keys[i * this.keysArray.Count + j] = SFSHandler.getUserValuesFromKey(levelObjId, this.keysArray[j]).ToString();
+                            if (!String.IsNullOrEmpty(EnemyManager.GetText(levelObjId, this.keysArray[j]))) {
+                                keys[i * this.keysArray.Count + j] = EnemyManager.GetText(levelObjId, this.keysArray[j]).ToString();
                                 UnityScript.Lang.UnityRuntimeServices.Update(enum1, levelObjId);
                             }
                               
                     }
                     else
-                        if (SFSHandler.getDifferenceSession(levelObjId, this.keysArray[j]) != -1) {
-                            keys[i * this.keysArray.Count + j] = SFSHandler.getDifferenceSession(levelObjId, this.keysArray[j]).ToString();
+                        if (EnemyManager.GetValue(levelObjId, this.keysArray[j]) != -1) {
+                            keys[i * this.keysArray.Count + j] = EnemyManager.GetValue(levelObjId, this.keysArray[j]).ToString();
                             UnityScript.Lang.UnityRuntimeServices.Update(enum1, levelObjId);
                         }
                           
@@ -126,7 +131,7 @@ public partial class SmartFoxHandler : MonoBehaviour
             userUpdateMessage = SFSKeys.Concat(userUpdateMessage, SFSKeys.ObjectsTag(), userValues);
             XY++;
             // XY wraps to 0 once it reaches the length of mObject.
-            if (XY >= UnityScript.Lang.Extensions.get_length(SFSHandler.mObject)) XY = 0;
+            if (XY >= UnityScript.Lang.Extensions.get_length(EnemyManager.mObject)) XY = 0;
         }
         if (leave) userUpdateMessage = SFSKeys.Concat(userUpdateMessage, SFSKeys.LeaveTag());
         // The counter is added before encoding, so the encoded copy covers the counter too.
@@ -135,6 +140,6 @@ public partial class SmartFoxHandler : MonoBehaviour
         userUpdateMessage = SFSKeys.Concat(userUpdateMessage, "$", newValue);
         // It is incremented after use, so the first message sent carries 0.
         updateCounter++;
-        GameNetwork.SendUserUpdate(userUpdateMessage);
+        smartFoxInterface.SendUserUpdate(userUpdateMessage);
     }
 }

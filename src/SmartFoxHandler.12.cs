@@ -18,7 +18,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 		// Only slots 1 to 19 are checked; null or empty names skip their slot.
 		for (int i = 1; i < 20; i++)
 		{
-			if (TrackedNames[i] == null || TrackedNames[i].Length <= 0)
+			if (playerNames[i] == null || playerNames[i].Length <= 0)
 				continue;
 
 			float storedA = UnityBuiltins.parseFloat(Offset((float)SecureValue.Decode(SecureDataA[i])));

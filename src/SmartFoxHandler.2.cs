@@ -7,11 +7,36 @@ using Sfs2X.Entities.Data;
 using Sfs2X.Requests;
 
 public partial class SmartFoxHandler : MonoBehaviour {
+    public int serverIndex;
+    private int smartFoxRetries;
+    [NonSerialized] public int[] subscribeGroupIds = new int[20];
+    [NonSerialized] public int[] unsubscribeGroupIds = new int[20];
+    [NonSerialized] public System.Collections.Generic.List<int> subscribeQueue = new System.Collections.Generic.List<int>();
+    [NonSerialized] public System.Collections.Generic.List<int> unsubscribeQueue = new System.Collections.Generic.List<int>();
+    [NonSerialized] public System.Collections.Generic.List<int> subscribedGroupIds = new System.Collections.Generic.List<int>();
+    [NonSerialized] public bool showLoader;
+
+    // The loader shows while a connection is being tried and hides once the attempt is over.
+    public virtual void SetConnectionState(bool connecting, bool done)
+    {
+        if (smartFoxInterface) smartFoxInterface.isTryingConnection = connecting;
+        showLoader = connecting && !done;
+    }
+
+    // Applies the queued group changes: subscriptions first, then removals.
+    private void RefreshRoomSubscription(int playerNum)
+    {
+        foreach (int id in subscribeQueue) if (!subscribedGroupIds.Contains(id)) subscribedGroupIds.Add(id);
+        foreach (int id in unsubscribeQueue) subscribedGroupIds.Remove(id);
+        subscribeQueue.Clear();
+        unsubscribeQueue.Clear();
+    }
+
     public virtual void Update()
     {
         // Pumping the server queue first lets events raised this frame be queued and then handled
         // by ProcessCallbacks in the same frame.
-        if (cachedMB && cachedMB.smartFox != null) cachedMB.smartFox.ProcessEventQueue();
+        if (smartFoxInterface && smartFoxInterface.smartFox != null) smartFoxInterface.smartFox.ProcessEventQueue();
         ProcessCallbacks();
     }
 
@@ -19,13 +44,13 @@ public partial class SmartFoxHandler : MonoBehaviour {
     {
         // The multiplayer connection is looked up lazily and again on every call until it exists;
         // nothing is dispatched before then.
-        if (!cachedMB) cachedMB = MultiplayerBattleConnection.instance.cached_sfsMultiplayer;
+        if (!smartFoxInterface) smartFoxInterface = mainmanager.instance.cached_sfsMultiplayer;
         String callbackType;
-        if (cachedMB && cachedMB.smartFox != null && cachedMB.callbackQueue.Count > 0)
+        if (smartFoxInterface && smartFoxInterface.smartFox != null && smartFoxInterface.callbackQueue.Count > 0)
         {
-            while (cachedMB.callbackQueue.Count > 0)
+            while (smartFoxInterface.callbackQueue.Count > 0)
             {
-                CallbackDataHolder holder = cachedMB.callbackQueue.Dequeue();
+                CallbackDataHolder holder = smartFoxInterface.callbackQueue.Dequeue();
                 callbackType = holder.callbackType;
                 // A holder with no callback type is dropped; one with an empty or unknown type is
                 // dequeued and ignored.
@@ -64,27 +89,27 @@ public partial class SmartFoxHandler : MonoBehaviour {
             SystemMessage(smartFoxCallback.CONNECTED());
             // Login is sent only after a successful connect, with an empty password; the retry
             // count resets so the next failure starts fresh.
-            cachedMB.smartFox.Login(smartFoxCallback.ZONE(), cachedMB.accountName, "");
+            smartFoxInterface.smartFox.Login(smartFoxCallback.ZONE(), smartFoxInterface.accountName, "");
             smartFoxRetries = 0;
         }
         else
         {
             // Failure tears down the session, drops instance state and converts spells to local
             // before reporting, so play continues offline.
-            ConnectionDisconnect(false, true);
-            cachedMB.ClearInstanceList();
-            FormSpells.ConvertAllToLocal();
-            cachedMB.DisconnectFromMP();
+            SetConnectionState(false, true);
+            smartFoxInterface.ClearInstanceList();
+            ConvertAllToLocal();
+            smartFoxInterface.DisconnectFromMP();
             SystemMessage(smartFoxCallback.CONNECT_FAILED() + error);
             smartFoxRetries++;
             // After the increment just above, the retry count is at least one here, so every
             // failed connect moves on to the next server and resets the count.
             if (smartFoxRetries > 0)
             {
-                smartFoxIPIndex++;
+                serverIndex++;
                 // The index wraps when it passes the end of either the address list or the port
                 // list, so both arrays are always indexed in range even if their lengths differ.
-                if (smartFoxIPIndex >= cachedMB.serverIPs.Length || smartFoxIPIndex >= cachedMB.serverPorts.Length) smartFoxIPIndex = 0;
+                if (serverIndex >= smartFoxInterface.serverIPs.Length || serverIndex >= smartFoxInterface.serverPorts.Length) serverIndex = 0;
                 smartFoxRetries = 0;
             }
         }

@@ -12,22 +12,22 @@ public partial class SmartFoxHandler : MonoBehaviour
 {
 	private void HandleConnectionLost()
 	{
-    	SetLoader(false, true);
+    	SetConnectionState(false, true);
 
-    	myGameManager.ClearInstanceList();
+    	smartFoxInterface.ClearInstanceList();
     	
-        _smartFox.ConvertAllToLocal();
+        ConvertAllToLocal();
     	        
-        myGameManager.DisconnectFromMP();
+        smartFoxInterface.DisconnectFromMP();
         // Single player is checked first; if neither single player nor connected, no message is
         // shown.
-        if (myGameManager.singlePlayerOn)
+        if (smartFoxInterface.singlePlayerOn)
         {
             SystemMessage(SmartFox.CONNECTION_LOST_MSG_SINGLEPLAYER);
         }
-        else if (myGameManager.isConnected)
+        else if (smartFoxInterface.isConnected)
         {
-            if (_smartFox.IsLoggedIn)
+            if (smartFoxInterface.isLoggedIn)
             {
                 SystemMessage(SmartFox.CONNECTION_LOST_MSG_AUTO);
             }
@@ -42,45 +42,45 @@ public partial class SmartFoxHandler : MonoBehaviour
     {
         if (success)
         {
-            myGameManager.isLoggedIn = true;
+            smartFoxInterface.isLoggedIn = true;
             
             SystemMessage(SmartFox.LOGIN_SUCCESS_MSG);
-            SetLoader(false, true);
+            SetConnectionState(false, true);
         }
         else
         {
             SystemMessage(SmartFox.LOGIN_ERROR_MSG + error);
-            SetLoader(false, true);
-            myGameManager.DisconnectFromMP();
+            SetConnectionState(false, true);
+            smartFoxInterface.DisconnectFromMP();
         }
     }
     
     private void HandleLogout()
     {
-        SetLoader(false, true);
+        SetConnectionState(false, true);
     
     	// These steps match HandleConnectionLost in the same order; keep the two aligned.
-    	myGameManager.ClearInstanceList();
+    	smartFoxInterface.ClearInstanceList();
     	
-        _smartFox.ConvertAllToLocal();
+        ConvertAllToLocal();
         	
-        myGameManager.DisconnectFromMP();
+        smartFoxInterface.DisconnectFromMP();
     }
     
     private void HandleRoomListUpdate(Hashtable errorCodeAndNewRoomCount)
     {
     	// The hashtable argument is unused; AutoJoin runs only when outside both lobby and room.
-    	if (!myGameManager.isInLobby && !myGameManager.isInRoom) myGameManager.smartFox.AutoJoin();
+    	if (!smartFoxInterface.isInLobby && !smartFoxInterface.isInRoom) smartFoxInterface.smartFox.AutoJoin();
     }
     
     private void HandleRoomAdded(Room room)
     {
-        if (myGameManager.autoJoinRoom.Length > 0 && myGameManager.autoJoinRoom == room.GetName())
+        if (smartFoxInterface.autoJoinRoom.Length > 0 && smartFoxInterface.autoJoinRoom == room.GetName())
         {
-            myGameManager.smartFox.JoinRoom(room.GetId());
+            smartFoxInterface.smartFox.JoinRoom(room.GetId());
             // Clearing the name means only the first added room with that name is joined; later
             // ones are ignored. The length check keeps a cleared name from matching.
-            myGameManager.autoJoinRoom = String.Empty;
+            smartFoxInterface.autoJoinRoom = String.Empty;
         }
     }
     
@@ -89,7 +89,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 		if (SmartFox.CONTROL && SmartFox.ADMINS.Contains(fromUser.GetName())) return; // don't have to listen for Admin messages (getting them from Admin Message handler, too)
 			
 		// The sender's own messages always pass; anyone else must already be in playerNameIndex.
-		if (myGameManager.accountName != fromUser.GetName() && !playerNameIndex.ContainsKey(fromUser.GetName())) return; // you need to be able to "see" this user
+		if (smartFoxInterface.accountName != fromUser.GetName() && !playerNameIndex.ContainsKey(fromUser.GetName())) return; // you need to be able to "see" this user
 		
 		// The ignore list is split again on every message, so changes to PLAYERS_IGNORED apply at
 		// once.
@@ -103,7 +103,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 		chatHash.Add(SmartFoxKeys.MESSAGE, message);
 		chatHash.Add(SmartFoxKeys.COLOR, Color.white);
 		
-		NewChatMessage(chatHash);
+		ReceiveChatMessage(chatHash);
     }
     
     private void HandleAdminMessage(string message)
@@ -113,7 +113,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 		chatHash.Add(SmartFoxKeys.MESSAGE, message);
 		chatHash.Add(SmartFoxKeys.COLOR, Color.yellow);
 		
-		NewChatMessage(chatHash);
+		ReceiveChatMessage(chatHash);
     }
 
     private void HandleModeratorMessage(string message, User fromUser)
@@ -123,7 +123,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 		chatHash.Add(SmartFoxKeys.MESSAGE, message);
 		chatHash.Add(SmartFoxKeys.COLOR, Color.yellow);
 		
-    	NewChatMessage(chatHash);
+    	ReceiveChatMessage(chatHash);
     }
         
 }

@@ -3,6 +3,16 @@ using System.Collections;
 
 public partial class SmartFoxHandler : MonoBehaviour
 {
+    static int ALRANOR_9cd288c318049a8484b3bafab3d7efff4de72e1f, ALRANOR_3514de134b63d04cbc02c79554016b7c5262b1dc, ALRANOR_f1fe805c052b70eb4a59a7ac2442737f233da80c, ALRANOR_f807f9a9774dc74f13fc84109137fb50c9929b62;
+    static int ALRANOR_81d114cc51e803582727714178588b49d99afded, ALRANOR_619cc329525c543bd1dfaac7292a6edff7e835f8, ALRANOR_cf0e73f508137580d24839e14b8aca65a51f3959, ALRANOR_ec3efc4e823c4ba1d8a187248355087d251f015d;
+    static int ALRANOR_86e3b43d4a1bde6ef6303d4c1fcf29aecd8610a0, ALRANOR_74de2b9b435b705da269fa60a9a8851ef4fa3840, ALRANOR_cc6cf4546b382b8d6483fb3ba7cca1e2de41f42e, ALRANOR_2f7d419ba3e09de0d013e6b315793b0448ebb5dc;
+    static int ALRANOR_431acff3adf2e7b814e76d313f1a59be2091dcdd, ALRANOR_69353d980bcadfe6b5745e5cf02e66217a6300e2, ALRANOR_963c48f089f0da0024f16beb28d31bdd3f737dd4, ALRANOR_4c648ae71860c6118e34043ec84ab9b08f2042b9, ALRANOR_0f233b58d7a79a07cb3e58cf56c2ee30c8a4c078;
+    static float ALRANOR_48d684a50bc7d2661a757aa7bd669b30aadcb244, ALRANOR_c7cd5ec387b328bbe2686e9f11f28f45952e73f2, ALRANOR_46431022e0d39733f24fbf6ca06ba009814bceca, ALRANOR_cb948393855e552da77385ec4e20d21726fa923c;
+    // Per slot: the encoded user id and encoded name of each player, and whether the slot was released.
+    [System.NonSerialized] public long[] ALRANOR_f20a78603426bf2410ce046eb5a1fd8580a35395 = new long[20];
+    [System.NonSerialized] public string[] ALRANOR_919a37a3e3210811ce04524209390a824bb72672 = new string[20];
+    [System.NonSerialized] public bool[] ALRANOR_3db595fa2775c02399aa16447f64cdd4a5c84f33 = new bool[20];
+
     public virtual void ColoredMessage(string message, UnityEngine.Color color)
     {
         ControlGUICommands.AddCommandToChatbox("", message, color);
@@ -17,20 +27,20 @@ public partial class SmartFoxHandler : MonoBehaviour
 
     public virtual void ReceiveChatMessage(System.Collections.Hashtable temp)
     {
-        ControlGUICommands.ReceiveChatMessage(temp[StringTable.SenderKey()], temp[StringTable.MessageKey()],
-            (Color) temp[StringTable.ColorKey()]);
+        ControlGUICommands.ReceiveChatMessage(temp[SmartFoxKeys.NAME], temp[SmartFoxKeys.MESSAGE],
+            (Color) temp[SmartFoxKeys.COLOR]);
         ALRANOR_f807f9a9774dc74f13fc84109137fb50c9929b62 = -19;
     }
 
     public virtual void ConvertAllToLocal()
     {
-        LocalConverter.ConvertAllToLocal();
+        EnemyManager.ConvertAllToLocal();
         ALRANOR_f807f9a9774dc74f13fc84109137fb50c9929b62 = (int) (25 + ALRANOR_48d684a50bc7d2661a757aa7bd669b30aadcb244);
     }
 
     private void HandlePlayerRemoved(System.Collections.Hashtable msgObj, int senderID)
     {
-        var num = ArrayHelper.IndexOf(ALRANOR_c2754c70efe00995902480d8de8e753da20f08f2, msgObj[StringTable.PlayerNameKey()]);
+        var num = Utils.IndexOf(playerNames, msgObj[StringTable.PlayerNameKey()]);
         if (num == -1) return;
         string name = string.Empty;
         int sourceID = System.Convert.ToInt32(msgObj[StringTable.SourceIdKey()]);
@@ -44,7 +54,7 @@ public partial class SmartFoxHandler : MonoBehaviour
             ALRANOR_81d114cc51e803582727714178588b49d99afded = 59;
         }
 
-        ALRANOR_6ce135db3a1699c1fc60555d13a8735efdeb81c0.RemoveFromInstanceList(senderID);
+        smartFoxInterface.RemoveFromInstanceList(senderID);
         ALRANOR_619cc329525c543bd1dfaac7292a6edff7e835f8 = 31;
         PlayerManager.DestroyPlayer(num);
         ALRANOR_cf0e73f508137580d24839e14b8aca65a51f3959 = (int) (ALRANOR_ec3efc4e823c4ba1d8a187248355087d251f015d + ALRANOR_86e3b43d4a1bde6ef6303d4c1fcf29aecd8610a0);
@@ -61,18 +71,18 @@ public partial class SmartFoxHandler : MonoBehaviour
         {
             for (int i = 1; i <= 19; i++)
             {
-                if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(SafeValues.Read(ALRANOR_f20a78603426bf2410ce046eb5a1fd8580a35395[i]),
+                if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_f20a78603426bf2410ce046eb5a1fd8580a35395[i]),
                         msgObj[StringTable.SourceIdKey()]))
                 {
-                    name = SafeValues.Read(ALRANOR_919a37a3e3210811ce04524209390a824bb72672[i]);
+                    name = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_919a37a3e3210811ce04524209390a824bb72672[i]);
                     ALRANOR_431acff3adf2e7b814e76d313f1a59be2091dcdd = (int) (90.75f - ALRANOR_cc6cf4546b382b8d6483fb3ba7cca1e2de41f42e);
                     break;
                 }
             }
 
-            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(msgObj[StringTable.SourceIdKey()], LocalPlayerInfo.id))
+            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(msgObj[StringTable.SourceIdKey()], smartFoxInterface.myUserId))
             {
-                name = ALRANOR_6ce135db3a1699c1fc60555d13a8735efdeb81c0.accountName;
+                name = smartFoxInterface.accountName;
                 ALRANOR_f807f9a9774dc74f13fc84109137fb50c9929b62 = -25;
             }
 
@@ -82,14 +92,14 @@ public partial class SmartFoxHandler : MonoBehaviour
             }
             else
             {
-                if (name == ALRANOR_6ce135db3a1699c1fc60555d13a8735efdeb81c0.accountName)
+                if (name == smartFoxInterface.accountName)
                     ColoredMessage(playerName + StringTable.BySeparator() + name + "!", new Color(0.278f, 0.58f, 0.192f));
                 else
                     SystemMessage(playerName + StringTable.BySeparator() + name + "!");
 
                 if (!GameState.isActive || !LocalRewards.instance) return;
-                if (ALRANOR_6ce135db3a1699c1fc60555d13a8735efdeb81c0.accountName.ToLower() != name.ToLower()) return;
-                string savedKey = SavedSettings.GetString(StringTable.SavedKeyName());
+                if (smartFoxInterface.accountName.ToLower() != name.ToLower()) return;
+                string savedKey = PlayerPrefs.GetString(StringTable.SavedKeyName());
                 if (savedKey == receivedPublicKey && savedKey != StringTable.UnsetValue()) return;
                 LocalRewards.instance.Award();
                 ALRANOR_69353d980bcadfe6b5745e5cf02e66217a6300e2 = 88;

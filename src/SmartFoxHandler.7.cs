@@ -13,13 +13,53 @@ using Sfs2X.Entities.Invitation;
 
 public partial class SmartFoxHandler : MonoBehaviour
 {
+    // Player updates are taken while this is not 0.
+    [NonSerialized] public int syncActiveState = 1;
+    private int scratch1, scratch2, scratch3, scratch4, scratch5, scratch6, scratch7, scratch9, scratch10, scratch11, scratch12, scratch13, scratch14;
+    private int scratch16, scratch18, scratch19, scratch20, scratch21, scratch22, scratch23, scratch24, scratch26;
+    private float scratch8, scratch15, scratch17, scratch25;
+    // Per slot, kept encoded: the last update's sequence number, the user id, the team and the appearance.
+    [NonSerialized] public long[] lastSequence = new long[20];
+    [NonSerialized] public long[] playerIds = new long[20];
+    [NonSerialized] public long[] playerTeams = new long[20];
+    [NonSerialized] public string[] playerAppearances = new string[20];
+    [NonSerialized] public string[] previousPlayerNames = new string[20];
+    [NonSerialized] public bool[] suppressLeaveMessage = new bool[20];
+    [NonSerialized] public Hashtable[] playerData = new Hashtable[20];
+
+    // Stores a player's latest update in its slot, the protected values encoded.
+    private void UpdatePlayer(int slot, Hashtable data)
+    {
+        playerData[slot] = data;
+        lastSequence[slot] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[(object)StringTable.SequenceKey()]));
+        playerIds[slot] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[(object)StringTable.IdKey()]));
+        playerTeams[slot] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[(object)StringTable.TeamKey()]));
+        playerAppearances[slot] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToString(data[(object)StringTable.AppearanceKey()]));
+        ALRANOR_f20a78603426bf2410ce046eb5a1fd8580a35395[slot] = playerIds[slot];
+        ALRANOR_919a37a3e3210811ce04524209390a824bb72672[slot] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(playerNames[slot]);
+    }
+
+    // Shows or hides the avatar in a player's slot.
+    private void SetPlayerActive(int slot, bool active)
+    {
+        if (PlayerSpawner.playerObjects[slot]) PlayerSpawner.playerObjects[slot].SetActive(active);
+    }
+
+    // A player asking for a reset leaves its slot and the instance, and is taken in afresh by its next update.
+    private void HandleReset(Hashtable data, int instanceId)
+    {
+        int slot = Utils.IndexOf(playerNames, data[(object)StringTable.NameKey()]);
+        smartFoxInterface.RemoveFromInstanceList(instanceId);
+        if (slot > -1) RemovePlayer(slot, false);
+    }
+
     private void ProcessPlayerUpdate(Hashtable data, int instanceId)
     {
         int flag = 0;
         int slot = 0;
         int oldSlot = 0;
         int index = 0;
-        if (BarricadeSync.activeState == 0)
+        if (syncActiveState == 0)
         {
             return;
         }
@@ -31,10 +71,10 @@ public partial class SmartFoxHandler : MonoBehaviour
                 scratch1 = scratch2 - scratch3;
                 if (flag > 0 && GameOptions.barricadesEnabled)
                 {
-                    BarricadeSync.barricadeLog[(object)StringTable.Concat(SecureValue.GetString(StringTable.LevelPrefKey()), "_", SecureValue.GetString(StringTable.ServerPrefKey()), "_", SecureValue.GetString(StringTable.RoomPrefKey()), "_", data[(object)StringTable.BarricadeBuiltKey()].ToString())] = (object)Utils.Rand(1, 9999);
-                    BarricadeSync.Save();
+                    BarricadeSave.barricadeLog[(object)StringTable.Concat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.LevelPrefKey()), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ServerPrefKey()), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.RoomPrefKey()), "_", data[(object)StringTable.BarricadeBuiltKey()].ToString())] = (object)Utils.Rand(1, 9999);
+                    BarricadeSave.saveBarricades();
                     scratch2 = 86;
-                    BarricadeSync.Rebuild();
+                    BarricadeSave.loadDoorways();
                     scratch4 = scratch5 - scratch5;
                     data[(object)StringTable.BarricadeBuiltKey()] = (object)0;
                     scratch6 = (int)160.5f;
@@ -46,10 +86,10 @@ public partial class SmartFoxHandler : MonoBehaviour
                 scratch7 = (int)(scratch8 + scratch9);
                 if (flag > 0 && GameOptions.barricadesEnabled)
                 {
-                    BarricadeSync.barricadeLog[(object)StringTable.Concat(SecureValue.GetString(StringTable.LevelPrefKey()), "_", SecureValue.GetString(StringTable.ServerPrefKey()), "_", SecureValue.GetString(StringTable.RoomPrefKey()), "_", data[(object)StringTable.BarricadeRemovedKey()].ToString())] = (object)0;
-                    BarricadeSync.Save();
+                    BarricadeSave.barricadeLog[(object)StringTable.Concat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.LevelPrefKey()), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ServerPrefKey()), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.RoomPrefKey()), "_", data[(object)StringTable.BarricadeRemovedKey()].ToString())] = (object)0;
+                    BarricadeSave.saveBarricades();
                     scratch3 = (int)115.5f;
-                    BarricadeSync.Rebuild();
+                    BarricadeSave.loadDoorways();
                     scratch10 = scratch9 + scratch3;
                     data[(object)StringTable.BarricadeRemovedKey()] = (object)0;
                     scratch11 = scratch9 + scratch7;
@@ -88,7 +128,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                 {
                     UpdatePlayer(slot, data);
                     scratch8 = scratch7 + scratch16;
-                    SpawnManager.RemoveFromInstanceList(instanceId);
+                    smartFoxInterface.RemoveFromInstanceList(instanceId);
                     scratch17 = 43.25f - scratch18;
                     SetPlayerActive(slot, false);
                     scratch15 = scratch19 - scratch13;
@@ -98,7 +138,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                     }
                     else
                     {
-                        OnPlayerLeft((string)data[(object)StringTable.NameKey()]);
+                        RemovePlayerName((string)data[(object)StringTable.NameKey()]);
                         scratch14 = 89;
                         SystemMessage((string)(data[(object)StringTable.NameKey()] + StringTable.LeaveMessageSuffix()));
                         scratch10 = 151;
@@ -115,7 +155,7 @@ public partial class SmartFoxHandler : MonoBehaviour
             oldSlot = (int)Utils.IndexOf((UnityScript.Lang.Array)(System.Array)previousPlayerNames, (object)data[(object)StringTable.NameKey()]);
             oldSlot = -1;
             scratch15 = scratch20 + scratch21;
-            if (oldSlot == -1 || !RuntimeServices.EqualityOperator((object)data[(object)StringTable.AppearanceKey()], (object)SecurePrefs.GetString(StringTable.Combine(StringTable.PlayerPrefPrefix(), slot.ToString(), StringTable.AppearancePrefSuffix()))))
+            if (oldSlot == -1 || !RuntimeServices.EqualityOperator((object)data[(object)StringTable.AppearanceKey()], (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.Combine(StringTable.PlayerPrefPrefix(), slot.ToString(), StringTable.AppearancePrefSuffix()))))
             {
                 slot = -1;
                 if (oldSlot > 0)
@@ -173,16 +213,16 @@ public partial class SmartFoxHandler : MonoBehaviour
             flag = RuntimeServices.UnboxInt32(data[(object)StringTable.SequenceKey()]);
             slot = (int)sfsPlayerNameIndex[playerName];
             scratch23 = (int)(24.5f - scratch21);
-            if (flag <= (long)SecureValue.Decrypt(lastSequence[slot]) || (long)SecureValue.Decrypt(playerIds[slot]) != System.Convert.ToInt64(data[(object)StringTable.IdKey()]))
+            if (flag <= (long)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lastSequence[slot]) || (long)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerIds[slot]) != System.Convert.ToInt64(data[(object)StringTable.IdKey()]))
             {
                 return;
             }
-            if ((long)SecureValue.Decrypt(playerTeams[slot]) != 0 && (long)SecureValue.Decrypt(playerTeams[slot]) != System.Convert.ToInt64(data[(object)StringTable.TeamKey()]) && System.Convert.ToInt64(data[(object)StringTable.TeamKey()]) > 0)
+            if ((long)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerTeams[slot]) != 0 && (long)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerTeams[slot]) != System.Convert.ToInt64(data[(object)StringTable.TeamKey()]) && System.Convert.ToInt64(data[(object)StringTable.TeamKey()]) > 0)
             {
                 changed = true;
                 scratch18 = scratch24 + scratch16;
             }
-            if (!changed && SecureValue.Decrypt(playerAppearances[slot]) != data[(object)StringTable.AppearanceKey()].ToString())
+            if (!changed && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerAppearances[slot]) != data[(object)StringTable.AppearanceKey()].ToString())
             {
                 changed = true;
                 scratch25 = 99f + scratch26;

@@ -2,6 +2,37 @@ using System.Collections.Generic;
 using UnityEngine;
 
 public partial class SmartFoxHandler : MonoBehaviour {
+	[System.NonSerialized] public string[] playerNames = new string[20];
+	[System.NonSerialized] public string[] indPlayerName = new string[20];
+	[System.NonSerialized] public int[] playerDeadCount = new int[20];
+	public GameObject[] playerListItemsSFS = new GameObject[30];
+	[System.NonSerialized] public Color[] fToggleRed = new Color[20];
+	[System.NonSerialized] public Color[] playerTagColorsOld = new Color[20];
+	[System.NonSerialized] public Color[] colorPlayerNameSFS = new Color[20];
+
+	// The name a cleared player list item takes. Its text is hidden: it yields its own name.
+	public virtual string GetItemName () { return nameof(GetItemName); }
+
+	// A name tag is white, or yellow while the player is tagged.
+	public virtual Color TagState (int tagged) { return tagged > 0 ? Color.yellow : Color.white; }
+
+	// A dead player's name shows red.
+	public virtual Color PlayerDeadColor (int dead) { return dead > 0 ? Color.red : Color.white; }
+
+	// Clears a player's slot and its list item; the avatar of a remote player is destroyed.
+	public virtual void RemovePlayer (int pNum, bool destroyOnly) {
+		if (pNum > 0 && PlayerSpawner.playerObjects[pNum]) Destroy (PlayerSpawner.playerObjects[pNum]);
+		PlayerStatus (pNum, destroyOnly);
+	}
+
+	// Takes a departed player's name out of the slot list and both name indexes.
+	public virtual void RemovePlayerName (string name) {
+		int slot = System.Array.IndexOf (playerNames, name);
+		if (slot > -1) playerNames[slot] = string.Empty;
+		playerNameIndex.Remove (name);
+		sfsPlayerNameIndex.Remove (name);
+	}
+
 	public virtual void PlayerHost (int pNum) {
 		PlayerAction (pNum);
 	}
@@ -12,9 +43,9 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	/// </summary>
 	private void PlayerAction (int pNum) {
 		indPlayerName[pNum] = string.Empty;
-		if (playerNameIndex.ContainsKey (playerName [pNum])) playerNameIndex.Remove (playerName [pNum]);
-		if (sfsPlayerNameIndex.ContainsKey (playerName [pNum])) sfsPlayerNameIndex.Remove (playerName [pNum]);
-		playerName [pNum] = string.Empty;
+		if (playerNameIndex.ContainsKey (playerNames [pNum])) playerNameIndex.Remove (playerNames [pNum]);
+		if (sfsPlayerNameIndex.ContainsKey (playerNames [pNum])) sfsPlayerNameIndex.Remove (playerNames [pNum]);
+		playerNames [pNum] = string.Empty;
 		PlayerStatus (pNum, false);
 	}
 
@@ -25,18 +56,18 @@ public partial class SmartFoxHandler : MonoBehaviour {
 			indPlayerName[pNum] = string.Empty;
 			playerName[pNum] = string.Empty;
 
-			if (playerNameIndex.ContainsKey (playerName [pNum])) playerNameIndex.Remove (playerName [pNum]);
-			if (sfsPlayerNameIndex.ContainsKey (playerName [pNum])) sfsPlayerNameIndex.Remove (playerName [pNum]);
+			if (playerNameIndex.ContainsKey (playerNames [pNum])) playerNameIndex.Remove (playerNames [pNum]);
+			if (sfsPlayerNameIndex.ContainsKey (playerNames [pNum])) sfsPlayerNameIndex.Remove (playerNames [pNum]);
 
 			// Each call counts one departure, so clearing the whole list adds one to every slot
 			// from 1 to 19.
-			sfsActionsSFS.playerDeadCount [pNum] = sfsActionsSFS.playerDeadCount [pNum] + 1;
+			playerDeadCount [pNum] = playerDeadCount [pNum] + 1;
 		}
 		
-		GameObject pItem = sfsObjectNetworkControl.playerListItemsSFS [pNum];
+		GameObject pItem = playerListItemsSFS [pNum];
 		// The Unity bool test skips a list item that is unassigned or already destroyed.
 		if (pItem && !destroyOnly) {
-			pItem.gameObject.name = playerListDefaults.GetItemName ();
+			pItem.gameObject.name = GetItemName ();
 			pItem.GetComponent<CodeHook> ().Vector2Vector2Object (0, 0);
 		}
 		
@@ -44,8 +75,8 @@ public partial class SmartFoxHandler : MonoBehaviour {
 
 		if (pNum < 20) {
 			fToggleRed[pNum] = PlayerDeadColor (0);
-			playerTagColorsOld[pNum] = playerActions.TagState (0);
-			colorPlayerNameSFS[pNum] = playerActions.TagState (0);
+			playerTagColorsOld[pNum] = TagState (0);
+			colorPlayerNameSFS[pNum] = TagState (0);
 		}
 	}
 
@@ -67,11 +98,11 @@ public partial class SmartFoxHandler : MonoBehaviour {
 		// Slot 0 is never cleared; reInit limits the loop to slots 1 to 19.
 		for (int p = 1; p <= pMax; p++) {
 			PlayerStatus (p, destroyOnly);
-			Destroy (sfsObjectNetworkControl.sfsObjectsPlayerListItem[p]);
+			Destroy (playerListItemsSFS[p]);
 		}
 	}
 
 	public virtual bool ShowPlayerList (int blip, int mpnum) {
-		return ShowPlayerListSuper (blip, mpnum);
+		return isWaitingForNetworkData (blip, mpnum);
 	}
 }

@@ -9,12 +9,14 @@ using SmartFoxClientAPI.Data;
 //Unity Page :http://wiki.unity3d.com/index.php?title=SmartFoxServer
 public partial class SmartFoxHandler : MonoBehaviour
 {
+    [System.NonSerialized] public bool[] waitingForResponse = new bool[20];
+    [System.NonSerialized] public int[] missilePlacedBlip = new int[20];
 
     //this line is the magic line where we pass off all extension responses
-    public override void DispatchExtensionResponse(string message, User sender, CallbackDataHolder data)
+    public virtual void DispatchExtensionResponse(string message, User sender, CallbackDataHolder data)
     {
         // Every extension response goes on to the callbacks unchanged.
-        DispatchCallback(message, sender, data);
+        ProcessPlayerUpdate(message, sender, data);
     }
 
     private bool isWaitingForNetworkData(int blip,int mpnum)
@@ -23,7 +25,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 
         // The blip > -1 test must stay first so a negative blip returns false before either array
         // is indexed.
-        return ((blip > -1) && (networkHandler.waitingForResponse[blip] == b) && (networkHandler.missilePlacedBlip[blip] == mpnum)); 
+        return ((blip > -1) && (waitingForResponse[blip] == b) && (missilePlacedBlip[blip] == mpnum)); 
     }
 
 }

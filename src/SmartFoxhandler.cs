@@ -10,7 +10,7 @@ public partial class SmartFoxHandler : MonoBehaviour
     public Boolean cCall;
     public float aRad = 1;
     public float vRad = 1;
-    public GameHandler vBx;
+    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     [NonSerialized] public UnityScript.Lang.Array requestsToSend = new UnityScript.Lang.Array();
@@ -115,6 +115,40 @@ public partial class SmartFoxHandler : MonoBehaviour
             // This is cleared in the same step as requestsToSend so the name list and the queue
             // stay empty together after each reset.
             requestNames.Clear();
+        }
+    }
+
+    // The check routine's body is not in the sources: it runs out at once.
+    internal sealed class mo : Boo.Lang.GenericGenerator<object>
+    {
+        public override IEnumerator<object> GetEnumerator()
+        {
+            yield break;
+        }
+    }
+
+    // Sends the queued requests to the room, one a second while the handler is in a room.
+    internal sealed class mq : Boo.Lang.GenericGenerator<object>
+    {
+        internal SmartFoxHandler handler;
+
+        public mq(SmartFoxHandler self_)
+        {
+            handler = self_;
+        }
+
+        public override IEnumerator<object> GetEnumerator()
+        {
+            for (;;)
+            {
+                yield return new WaitForSeconds(1f);
+                SFSMultiplayer multiplayer = handler.smartFoxInterface;
+                if (!multiplayer || !multiplayer.isInRoom || handler.requestsToSend.length == 0) continue;
+                object request = handler.requestsToSend[0];
+                handler.requestsToSend.RemoveAt(0);
+                if (handler.requestNames.Count > 0) handler.requestNames.RemoveAt(0);
+                multiplayer.SendUserUpdate(request.ToString());
+            }
         }
     }
 }

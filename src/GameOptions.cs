@@ -1,0 +1,5 @@
+// The player's game options.
+public partial class GameOptions
+{
+    public static bool barricadesEnabled = true;
+}
