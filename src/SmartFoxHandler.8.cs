@@ -54,7 +54,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 		// their list item reset or destroyed.
 		if (pNum < 20) {
 			indPlayerName[pNum] = string.Empty;
-			playerName[pNum] = string.Empty;
+			playerNames[pNum] = string.Empty;
 
 			if (playerNameIndex.ContainsKey (playerNames [pNum])) playerNameIndex.Remove (playerNames [pNum]);
 			if (sfsPlayerNameIndex.ContainsKey (playerNames [pNum])) sfsPlayerNameIndex.Remove (playerNames [pNum]);
