@@ -257,7 +257,7 @@ public class ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17 : MonoBehaviour
     /// </summary>
     public static void ALRANOR_cde3d4a5573ed75c5d55df51e0ae682cf26b8368()
     {
-        ALRANOR_10e39782c0ebdd897411fe3aa0d64fb9c9207c22 = GlobalPlayerManifest.ALRANOR_c2fa1da68723a6e189ce1b4822aac554403e768c;
+        ALRANOR_10e39782c0ebdd897411fe3aa0d64fb9c9207c22 = GlobalPlayerManifest.shader_transparent;
         ALRANOR_d83e1733b4bb9c9fed65cb5ff564d305d11450c1 = new RenderTexture(128, 128, 24);
         ALRANOR_d83e1733b4bb9c9fed65cb5ff564d305d11450c1.Create();
         cam = new GameObject();

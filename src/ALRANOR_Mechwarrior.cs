@@ -205,11 +205,11 @@ public partial class ALRANOR_Mechwarrior : MonoBehaviour
     {
         // Awake only copies shader references and finds the profile component. It runs before
         // OnEnable and Start, so later code on this object can rely on these fields being set.
-        shaderMain = GlobalPlayerManifest.ALRANOR_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c;
+        shaderMain = GlobalPlayerManifest.shader_default;
 
-        shaderDetail = GlobalPlayerManifest.ALRANOR_46f53cc26c6098514a29239cf7c77cc51fbe8963;
+        shaderDetail = GlobalPlayerManifest.shader_advanced;
 
-        shaderTrans = GlobalPlayerManifest.ALRANOR_c2fa1da68723a6e189ce1b4822aac554403e768c;
+        shaderTrans = GlobalPlayerManifest.shader_transparent;
 
         // Unlike the other shaders, this one comes from Shader.Find, which returns null when no
         // shader of that name is in the build. Anything that uses shaderAdd must allow for null.
@@ -218,10 +218,10 @@ public partial class ALRANOR_Mechwarrior : MonoBehaviour
                                    ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0b5fa76fa02c51e1b63e5fd47a7b5d22c98d092ff());
 
         shaderDetailDye =
-                               GlobalPlayerManifest.ALRANOR_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64;
+                               GlobalPlayerManifest.shader_dyeAdvanced;
 
         shaderTransDye =
-                               GlobalPlayerManifest.ALRANOR_1e6dba4475695201ba815d42d85313b7faad900a;
+                               GlobalPlayerManifest.shader_sharedB;
 
         // GetComponent returns null when the same GameObject has no ALRANOR_Avatar_PlayerProfile.
         // It is called once here and the result is not checked.

@@ -248,7 +248,7 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : MonoBehaviour
 			// texture are kept while alpha drops.
 			if (!fadeMaterial)
 			{
-				fadeMaterial = new Material(GlobalPlayerManifest.ALRANOR_c2fa1da68723a6e189ce1b4822aac554403e768c);
+				fadeMaterial = new Material(GlobalPlayerManifest.shader_transparent);
 				fadeMaterial.CopyPropertiesFromMaterial(bodyRenderer.material);
 				bodyRenderer.material = fadeMaterial;
 			}

@@ -4,7 +4,7 @@ public partial class ChibiController : UnityEngine.MonoBehaviour {
         chibiJumpSound.volume = volume * audioManager.GetMenuVolume(transform.position);
         // Pitch is 0.8 plus a random number of tenths, so jumps don't all sound alike.
         chibiJumpSound.pitch = 0.8f + manifest.Rand(0, 4) * 0.1f;
-        chibiJumpSound.clip = globalManifest.GetClip(resource.Combine(resource.GENERIC_FOOTSTEPS(), manifest.Rand(1, 2).ToString()));
+        chibiJumpSound.clip = globalManifest.GetAudioClip(resource.Combine(resource.GENERIC_FOOTSTEPS(), manifest.Rand(1, 2).ToString()));
         chibiJumpSound.Play();
     }
     public override void Update() {

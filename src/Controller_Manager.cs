@@ -29,7 +29,7 @@ public partial class Controller_Manager : MonoBehaviour
 			// The sound is restarted only when the clip is not already the chainsaw clip, so
 			// reloading the same model does not cut off the loop. A custom chainsaw sound, if one
 			// is set, replaces the default.
-			if (SecureStore.Get(wChainsaw) != 0 && gNozzAudioSource.clip != globalManifest.GetClip(GameStrings.ChainsawSound()))
+			if (SecureStore.Get(wChainsaw) != 0 && gNozzAudioSource.clip != globalManifest.GetAudioClip(GameStrings.ChainsawSound()))
 			{
 				gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
 				walkingBackSpeed = (int)(meleeRange + weaponID);
@@ -39,11 +39,11 @@ public partial class Controller_Manager : MonoBehaviour
 				JointOffsetY = equippedWeaponID + attackRate;
 				gNozzAudioSource.volume = originShred.ScaledVolume(0.55f);
 				gunPitch = -18;
-				gNozzAudioSource.clip = globalManifest.GetClip(GameStrings.ChainsawSound());
+				gNozzAudioSource.clip = globalManifest.GetAudioClip(GameStrings.ChainsawSound());
 				gCurrentGunID = -7;
 				if (wUniqueAttributes.ContainsKey(GameStrings.ChainsawSoundKey()))
 				{
-					gNozzAudioSource.clip = globalManifest.GetClip(wUniqueAttributes[GameStrings.ChainsawSoundKey()]);
+					gNozzAudioSource.clip = globalManifest.GetAudioClip(wUniqueAttributes[GameStrings.ChainsawSoundKey()]);
 					fatigue = -26;
 				}
 				
@@ -55,7 +55,7 @@ public partial class Controller_Manager : MonoBehaviour
 			
 			// Flamethrower handling runs after the chainsaw block, so when both are set, the
 			// flamethrower clip is the one that ends up playing.
-			if (SecureStore.Get(wFlamethrower) != 0 && gNozzAudioSource.clip != globalManifest.GetClip(GameStrings.FlamethrowerSound()))
+			if (SecureStore.Get(wFlamethrower) != 0 && gNozzAudioSource.clip != globalManifest.GetAudioClip(GameStrings.FlamethrowerSound()))
 			{
 				gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
 				JointOffsetZ = -37;
@@ -65,7 +65,7 @@ public partial class Controller_Manager : MonoBehaviour
 				equippedWeaponID = -15;
 				gNozzAudioSource.volume = originShred.ScaledVolume(0.45f);
 				muzzleFlashDuration = animationSpeed - walkingBackSpeed;
-				gNozzAudioSource.clip = globalManifest.GetClip(GameStrings.FlamethrowerSound());
+				gNozzAudioSource.clip = globalManifest.GetAudioClip(GameStrings.FlamethrowerSound());
 				animationFadeLength = swingDuration - fatigue;
 				gNozzAudioSource.Stop();
 				powerCellConsumptionRate = -75;

@@ -69,10 +69,10 @@ public class EnemyPlayer : MonoBehaviour {
 		PrepareSource(voiceSound);
 		AudioClip clip = null;
 		if (enemyComponents.GetProfile().gender == GameStrings.DeathVoiceGender()) {
-			clip = playerManifest.GetClip(GameStrings.FirstDeathClip());
+			clip = playerManifest.GetAudioClip(GameStrings.FirstDeathClip());
 		}
 		else {
-			clip = playerManifest.GetClip(GameStrings.SecondDeathClip());
+			clip = playerManifest.GetAudioClip(GameStrings.SecondDeathClip());
 		}
 		voiceSound.pitch = voicePitch;
 		voiceSound.volume = voiceVolumeMulti * SoundFalloff.VolumeAt(transform.position) * 2;
@@ -84,7 +84,7 @@ public class EnemyPlayer : MonoBehaviour {
 		PrepareSource(voiceSound);
 		voiceSound.pitch = 1f;
 		voiceSound.volume = voiceVolumeMulti * SoundFalloff.VolumeAt(transform.position) * 4;
-		voiceSound.clip = playerManifest.GetClip(GameStrings.ShoutClip());
+		voiceSound.clip = playerManifest.GetAudioClip(GameStrings.ShoutClip());
 		voiceSound.Play();
 	}
 	public virtual void PlayFootstep ( float volume  ){
@@ -99,10 +99,10 @@ public class EnemyPlayer : MonoBehaviour {
 		footstepSound.pitch = footstepPitch * 0.8f + RandomUtil.Rand(1, 4) * (footstepPitch * 0.1f);
 		int variant = (int) RandomUtil.Rand(1, 2);
 		if (variant == 1) {
-			footstepSound.clip = playerManifest.GetClip(GameStrings.FirstFootstepClip());
+			footstepSound.clip = playerManifest.GetAudioClip(GameStrings.FirstFootstepClip());
 		}
 		else {
-			footstepSound.clip = playerManifest.GetClip(GameStrings.SecondFootstepClip());
+			footstepSound.clip = playerManifest.GetAudioClip(GameStrings.SecondFootstepClip());
 		}
 		footstepSound.Play();
 	}
@@ -148,7 +148,7 @@ public class EnemyPlayer : MonoBehaviour {
 		int number = (int) RandomUtil.Rand(1, variants);
 		// The clip name is built from the profile gender, not the gender argument, so callers
 		// should pass the same value.
-		clip = playerManifest.GetClip(GameStrings.VoiceClipName(enemyComponents.GetProfile().gender, category, ""+number));
+		clip = playerManifest.GetAudioClip(GameStrings.VoiceClipName(enemyComponents.GetProfile().gender, category, ""+number));
 		return clip;
 	}
 	/// <summary>

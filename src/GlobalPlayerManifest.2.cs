@@ -1,6 +1,14 @@
 using UnityEngine;
 
 public partial class GlobalPlayerManifest : MonoBehaviour {
+	public System.Collections.Generic.List<string> ALRANOR_f59cc3f2761864970b262d60ba4f2ffd60e197cb = new System.Collections.Generic.List<string>();
+	public System.Collections.Generic.List<string> ALRANOR_dff998f88c228609f67472c995d34a7695a30b7b = new System.Collections.Generic.List<string>();
+	public System.Collections.Generic.List<string> ALRANOR_bbfc9eb31429df6991d63be712842da88eab2081 = new System.Collections.Generic.List<string>();
+	public System.Collections.Generic.List<string> ALRANOR_8b658f9bf8b672a8ae3e4d4cb13876bf2d7d5b7d = new System.Collections.Generic.List<string>();
+	public System.Collections.Generic.List<string> ALRANOR_0baf20ef9059b97fea5baf0150f861904b0e70b2 = new System.Collections.Generic.List<string>();
+	public System.Collections.Generic.List<string> ALRANOR_d80cba58921dacc6dabcfc00c594d1834097a988 = new System.Collections.Generic.List<string>();
+	public System.Collections.Generic.List<string> ALRANOR_47efc66a9f528818c5267b44d8e09de8972d1c7c = new System.Collections.Generic.List<string>();
+	public System.Collections.Generic.List<string> ALRANOR_f3c6784538aad2fd71fa19ec0b67f59b16425a37 = new System.Collections.Generic.List<string>();
 
 	public static float DefaultTint = .9f;
 	public static Color DefaultTintColour = new Color(0.9f,0.9f,0.9f,1f);

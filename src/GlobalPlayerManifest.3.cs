@@ -2,6 +2,10 @@ using UnityEngine;
 using System;
 public partial class GlobalPlayerManifest : MonoBehaviour
 {
+    public static UnityEngine.Shader shader_default, shader_opaque, shader_advanced, shader_dye, shader_dyeAdvanced, shader_dyeTransparent;
+    public static UnityEngine.Shader shader_transparent, shader_transparentAdvanced, shader_sharedA, shader_sharedB, shader_sharedC;
+    public static UnityEngine.Shader effectShaderA, effectShaderB;
+    public System.Collections.Generic.List<string> knownNames = new System.Collections.Generic.List<string>();
     public bool IsKnownName(string name)
     {
         // Matching lowercases the input, so knownNames must hold lowercase entries for a hit; null

@@ -3,6 +3,19 @@ using Boo.Lang.Runtime;
 
 public partial class GlobalPlayerManifest : MonoBehaviour
 {
+	// The registry by name: each asset field of the manifest, a sound under the sound prefix.
+	void Awake()
+	{
+		objectVars = new System.Collections.Hashtable();
+		predefinedColours = new System.Collections.Generic.Dictionary<string, string>();
+		foreach (System.Reflection.FieldInfo field in GetType().GetFields())
+		{
+			object value = field.GetValue(this);
+			if (value is AudioClip) objectVars[RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_266eda4c410dc1095a994734b4b7bfff082d0f62f(), field.Name)] = value;
+			else if (value is UnityEngine.Object) objectVars[field.Name] = value;
+		}
+	}
+
 	public AudioClip GetAudioClip(string key)
 	{
 		// Sound entries are stored under a shared prefix plus the name, so the lookup key is

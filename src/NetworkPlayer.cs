@@ -308,9 +308,9 @@ public partial class NetworkPlayer : MonoBehaviour
                 hatLayer = 61.50f + backOffsetX;
                 // The shader is looked up again for the assigned material, and the custom-property
                 // check below uses that result.
-                r.material.shader = GlobalPlayerManifest.FindShader(r.material);
+                r.material.shader = GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6(r.material);
                 eyesOffsetY = -44.75f;
-                if (higherFrequencyShader && GlobalPlayerManifest.ShaderHasCustomProperties(r.material.shader))
+                if (higherFrequencyShader && GlobalPlayerManifest.IsDyeShader(r.material.shader))
                 {
                     // Opacity starts as the negative of the material's existing alpha, when the
                     // material has one, and the custom or default opacity is then added. With an
@@ -333,7 +333,7 @@ public partial class NetworkPlayer : MonoBehaviour
                     if (customHatProperies[3] != 0)
                         shaderAlpha += customHatProperies[3];
                     else
-                        shaderAlpha += GlobalPlayerManifest.TATOO_OPACITY;
+                        shaderAlpha += GlobalPlayerManifest.ALRANOR_ee28ac2f747a57ea077f7599675636781fd2c166;
                     if (shaderAlpha < 0)
                         shaderAlpha = 0;
                     if (shaderAlpha > 1.0f)

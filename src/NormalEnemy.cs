@@ -481,15 +481,15 @@ public class NormalEnemy : MonoBehaviour
 
 	private void InitialiseComponents()
 	{
-		this.shaderMain = GlobalPlayerManifest.mainShader;
-		this.shaderDetail = GlobalPlayerManifest.detailShader;
-		this.shaderTrans = GlobalPlayerManifest.transparentShader;
+		this.shaderMain = GlobalPlayerManifest.shader_default;
+		this.shaderDetail = GlobalPlayerManifest.shader_advanced;
+		this.shaderTrans = GlobalPlayerManifest.shader_transparent;
 		this.enemyComponents = base.gameObject.GetComponent<EnemyComponents>();
 		this.mainBody = base.gameObject.GetComponent<DamageComponent>().renderBody.GetComponent<Renderer>();
 		// The body starts fully transparent so that the first fade-in has something to fade from.
 		if (this.mainBody.material.shader == null || !this.mainBody.material.shader.name.Contains(EnemyStats.FadeShaderTag()))
 		{
-			this.mainBody.material.shader = GlobalPlayerManifest.GetTransparentShader(this.mainBody.material);
+			this.mainBody.material.shader = GlobalPlayerManifest.ALRANOR_95a2ca96788b71742718094113cc6077f888e68a(this.mainBody.material);
 			Color color = this.mainBody.material.color;
 			color.a = 0f;
 			this.mainBody.material.color = color;
@@ -537,7 +537,7 @@ public class NormalEnemy : MonoBehaviour
 			// stops at exactly 1.
 			if (!(this.fadeAlpha < 1f))
 			{
-				this.mainBody.material.shader = GlobalPlayerManifest.GetOpaqueShader(this.mainBody.material);
+				this.mainBody.material.shader = GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6(this.mainBody.material);
 				this.fadeDirection = 0;
 				this.fadeAlpha = 1f;
 			}

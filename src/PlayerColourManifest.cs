@@ -91,7 +91,7 @@ public partial class PlayerColourManifest : MonoBehaviour
 
         if(accentColour.Length > 0) 
         {
-            m = globalManifest.LoadMat(GlobalString.StringAdd(colourReplace, "_", accentColour));
+            m = globalManifest.GetMaterial(GlobalString.StringAdd(colourReplace, "_", accentColour));
         }
 
         if (fadeAlpha >= 1)

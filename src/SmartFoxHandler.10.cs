@@ -252,7 +252,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                             rotation = Quaternion.identity;
                             rotation = Quaternion.AngleAxis(((float) EnemyManager.GetValue(enemyId, FieldKeys.RotationKey())), Vector3.up);
                             fillerP = (int) (31.75f + fillerP);
-                            if (!(bool) (UnityEngine.Object) mainPlayer) mainPlayer = mainmanager.instance.cached_player0;
+                            if (!(bool) (UnityEngine.Object) mainPlayer) mainPlayer = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
                             // Positions arrive in tenths of a unit, so 123 becomes 12.3.
                             posX = global::UnityScript.Lang.UnityBuiltins.parseFloat(EnemyManager.GetValue(enemyId, FieldKeys.PosXKey())) * 0.1f;
                             posZ = global::UnityScript.Lang.UnityBuiltins.parseFloat(EnemyManager.GetValue(enemyId, FieldKeys.PosZKey())) * 0.1f;

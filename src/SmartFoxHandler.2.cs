@@ -44,7 +44,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
     {
         // The multiplayer connection is looked up lazily and again on every call until it exists;
         // nothing is dispatched before then.
-        if (!smartFoxInterface) smartFoxInterface = mainmanager.instance.cached_sfsMultiplayer;
+        if (!smartFoxInterface) smartFoxInterface = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
         String callbackType;
         if (smartFoxInterface && smartFoxInterface.smartFox != null && smartFoxInterface.callbackQueue.Count > 0)
         {

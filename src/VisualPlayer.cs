@@ -132,7 +132,7 @@ public partial class VisualPlayer : MonoBehaviour {
 			
 		}
 		
-		color = globalManifest.getColor(color);
+		color = globalManifest.ResolveColour(color);
 		 float[] TonerVal = null;
 		 bool hasToner=false;
 		// A colour containing "^" carries toner values, and TonerVal stays null otherwise.
@@ -176,8 +176,8 @@ public partial class VisualPlayer : MonoBehaviour {
 					if(destroyMat) GameObject.Destroy(_r0.material);
 					
 					_r0.material = mat;	
-					_r0.material.shader = GlobalPlayerManifest.FixedShader(_r0.material);
-					if(hasToner && GlobalPlayerManifest.IsTonable(_r0.material.shader))
+					_r0.material.shader = GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6(_r0.material);
+					if(hasToner && GlobalPlayerManifest.IsDyeShader(_r0.material.shader))
 					{
 						// The tint factor starts at minus the material's brightness, then adds the
 						// fourth toner value, or tonerBrightBase when that is 0, and is clamped to
@@ -194,7 +194,7 @@ public partial class VisualPlayer : MonoBehaviour {
 						if(TonerVal[3] != 0)
 							salt += TonerVal[3];
 						else	
-							salt += GlobalPlayerManifest.tonerBrightBase;
+							salt += GlobalPlayerManifest.ALRANOR_ee28ac2f747a57ea077f7599675636781fd2c166;
 						// Written as !(x>=0) so that NaN also clamps.
 						if(!(salt>=0))
 							salt = 0;

@@ -23,7 +23,7 @@ public class l : MonoBehaviour
        vRad = 1.0f;
     }
     public virtual void ApplyDetailShaders() {
-    if( ! GlobalPlayerManifest.ALRANOR_f4d23ee84fe17809c4015469a7a00867c402470c() || ! ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634)
+    if( ! GlobalPlayerManifest.AreAdvancedShadersSupported() || ! ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634)
         return;
     Renderer[] renderers = UnityEngine.Object.FindObjectsOfType<Renderer>();
     Material[] materials;
@@ -60,7 +60,7 @@ public class l : MonoBehaviour
     // Both the global checks and the shader checks are repeated here so a direct call with one
     // material obeys the same gates as ApplyDetailShaders.
     Shader detailShader = GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6( material);
-    if( ! GlobalPlayerManifest.ALRANOR_1078d488c34535b4fa5cf943e6faab98f92fa0c1(detailShader) || ! GlobalPlayerManifest.ALRANOR_f4d23ee84fe17809c4015469a7a00867c402470c() || ! GlobalPlayerManifest.ALRANOR_0ff602d69fcc65be991e3e2063acc01c45550c2e(material.shader) || ! ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634)
+    if( ! GlobalPlayerManifest.IsAdvancedShader(detailShader) || ! GlobalPlayerManifest.AreAdvancedShadersSupported() || ! GlobalPlayerManifest.IsOpaqueShader(material.shader) || ! ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634)
         return;
     // Materials without a shader or main texture are left alone, since the tiling below reads
     // mainTexture.width.
@@ -86,7 +86,7 @@ public class l : MonoBehaviour
     }
     }
     public virtual void RestoreShader(Material material) {
-    if(GlobalPlayerManifest.ALRANOR_1078d488c34535b4fa5cf943e6faab98f92fa0c1(material.shader))
-    material.shader = GlobalPlayerManifest.ALRANOR_ce4e9ae11043eba24e5029fe7db11318ad170895(material.shader);
+    if(GlobalPlayerManifest.IsAdvancedShader(material.shader))
+    material.shader = GlobalPlayerManifest.GetReplacementShader(material.shader);
     }
 }
