@@ -159,7 +159,7 @@ public class ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 : MonoBehaviour
             {
                 isDead = true;
                 ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[playerNum] = true;
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum] = RuntimeServices.UnboxInt64(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))));
+                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum] = RuntimeServices.UnboxInt64(ALRANOR_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))));
                 ALRANOR_5cb112090dc165ad91980874f5754b6b5bbd94e0.ALRANOR_9ba381d67bd881268b8bbf1c174b6ed1682b897e((object) 0, (object) 0);
             }
             else if ((int) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_b4d0e6c1c2f0a088f2f281fe20132d9523700005[playerNum]) == 0 && isDead == trueValue)
@@ -174,7 +174,7 @@ public class ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 : MonoBehaviour
                 // A player whose last update is 130 seconds old or more is timed out for good,
                 // which freezes position sync. The age is measured against local DateTime.Now, so
                 // the stored time must use the same clock.
-                if (!((DateTime.Now - MPScript.ALRANOR_33b50e62f47c1cf74d241f4d8014e224769cbc47[playerNum]).TotalSeconds < 130))
+                if (!((DateTime.Now - MPScript.currentDateTimes[playerNum]).TotalSeconds < 130))
                 {
                     isTimedOut = true;
                 }

@@ -3,11 +3,35 @@ using Boo.Lang.Runtime;
 
 public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBehaviour
 {
+    // Per player: whether the player is watched, its object, its last move, its reference position (encoded x, z),
+    // whether it is dead and its encoded death markers; and the last move target of the local player.
+    public static bool[] ALRANOR_47efbc9882b62a0bce4747b3f7af45b827fd06fc = new bool[20];
+    public static GameObject[] ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601 = new GameObject[20];
+    public static Vector3[] ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e = new Vector3[20];
+    public static long[] ALRANOR_e4ef71470a63536adce14be30ec7752af18c7725 = new long[20];
+    public static long[] ALRANOR_3e4327ee93cf7f4f98ef12488c06bd311895279f = new long[20];
+    public static bool[] ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b = new bool[20];
+    public static long[] ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc = new long[20];
+    public static long[] ALRANOR_12a08840d110c0bfda17e0e2390171fdd9744485 = new long[20];
+    public static Vector3 ALRANOR_3f2f32019af75329330d0208485c70e11ed99273;
+    static int ALRANOR_1597a438f3ea4cc967e13ed54c21347924ecdb47, ALRANOR_1d279eb90d7c24e9f4d75b3671148acaa9a33135, ALRANOR_20235545244ffe63fd9729cdd0a3d400a3760cbc;
+    static int ALRANOR_2069f8c1f4497884da60842bae1636bba0c83eeb, ALRANOR_35be5d02a818ae4c22597bf3c67f869218aa3c7b;
+    static int ALRANOR_4aa630a1aaa6c6bd718eca29b053a6828c4f72b1, ALRANOR_5c0f3f90382500c2f7d3318da8d3818941ce963e, ALRANOR_5c624b039f2165b453b0c4a93064c2ddd9b73f12;
+    static int ALRANOR_6416f5748ad30fc23cdc3435433451da61be4ec7, ALRANOR_64a0317932c55995dccea4f0c705c0914664275e, ALRANOR_65e2104ad32176ae05a94397173b63cfad4d0650;
+    static int ALRANOR_68448fa40b519b57efa3d171497de4e3d84f2d34, ALRANOR_74af8a94f125827e23e8165b608e8d1c9a9b11f0, ALRANOR_7e5cfa0a3aed07eb89ba7ea8b1e58f54c0773bb4;
+    static int ALRANOR_8462544e09cb40bb39990093e4bedc813e2c8fca, ALRANOR_886393519170a60c5e8d61727a64b78a373a3ec1, ALRANOR_8c247a23058ec909ae722cd7a8e59e7322df3fb5;
+    static int ALRANOR_8c5bb94a0006182d28eead5153f37a0ab4c04b19, ALRANOR_b54db035926815ce07e7c488f878648876f384f9, ALRANOR_bb2e7d0c7ae01b5456d1e65d8d57319691b1414e;
+    static int ALRANOR_ca1654e301dd0130bc069e5412b212c3a669d7e9, ALRANOR_de2b0c20cc351afa2344c244401c36005d9c804c, ALRANOR_e6e20f5add1bc551c4654501ffab6311a404fd57;
+    static int ALRANOR_e9c0b90955eea4293418fd1df9293bf716d80a14, ALRANOR_ea2377367bb06974f6c7b58ccbad57d9f91bfeef;
+    static float ALRANOR_3ddf4ee58a3fd35bdbc640c6a30636332e81ded5, ALRANOR_103c19171f264ecaa384c7d816854c7c0029f98d, ALRANOR_3f1d8f7527630f1617da790abd1a3e5827de60d2, ALRANOR_48a16bf5fd30e2c78deab11e15ee48306c9750de;
+    static float ALRANOR_57ae0f627ea3499090b0265e534776cd657f9817, ALRANOR_73ff38a1b9893c1001d6f1f5f3129313a3339d71, ALRANOR_9de7d40c892454ca0e6a3f06a65dd952e27b89fd;
+    static float ALRANOR_aefc472f77333e555c16c8f5e9e366ced9ff3d37, ALRANOR_c1a75cb7c54e4af07b8b9ec5e2d04e37687dc58a, ALRANOR_cefac79b58890ed75ff5defd5a9f59ae05e0dcea;
+    static float ALRANOR_d0fcdd7327aed67449733f0b08c7a1d7e979545d, ALRANOR_e0df0d7522de51c21695477a9cbff00dbd8f5fe6, ALRANOR_f594305befe165083f85ff5724b9becb69d8257c;
     public static void ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(int playerNum)
     {
         // The call passes false for the second argument before updating the counter. The counter
         // is set to 15 above the other counter's current value.
-        ALRANOR_71e46c5c301e7fac7641e3b016a2d0aefebfb830(playerNum, false);
+        ReportStuckOutOfBounds(playerNum, false);
         ALRANOR_aefc472f77333e555c16c8f5e9e366ced9ff3d37 = 15 + ALRANOR_6416f5748ad30fc23cdc3435433451da61be4ec7;
     }
 
@@ -31,7 +55,7 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
 
     public static void ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(int playerNum)
     {
-        ALRANOR_71e46c5c301e7fac7641e3b016a2d0aefebfb830(playerNum, false);
+        ReportStuckOutOfBounds(playerNum, false);
         ALRANOR_2069f8c1f4497884da60842bae1636bba0c83eeb = 36;
     }
 
@@ -217,7 +241,7 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
         if (ALRANOR_5c624b039f2165b453b0c4a93064c2ddd9b73f12 > 58) { ALRANOR_f594305befe165083f85ff5724b9becb69d8257c = ALRANOR_5c0f3f90382500c2f7d3318da8d3818941ce963e - ALRANOR_aefc472f77333e555c16c8f5e9e366ced9ff3d37; ALRANOR_ca1654e301dd0130bc069e5412b212c3a669d7e9 = 17; ALRANOR_b54db035926815ce07e7c488f878648876f384f9 = (int)secondValue; }
     }
 
-    public static void ALRANOR_801309c982fad53efbc84a0fcaef9abb3d2b1933()
+    public static void ALRANOR_1a0525d33f3efe3d846e83f3dfa7b2d5035b0cf2()
     {
         var marker = 82.75f;
         AddRestingDistance();

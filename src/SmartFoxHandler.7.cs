@@ -31,6 +31,7 @@ public partial class SmartFoxHandler : MonoBehaviour
     private void UpdatePlayer(int slot, Hashtable data)
     {
         playerData[slot] = data;
+        currentDateTimes[slot] = DateTime.Now;
         lastSequence[slot] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[(object)StringTable.SequenceKey()]));
         playerIds[slot] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[(object)StringTable.IdKey()]));
         playerTeams[slot] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[(object)StringTable.TeamKey()]));
