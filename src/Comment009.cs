@@ -89,7 +89,7 @@ public partial class Comment009 : MonoBehaviour
 
       private bool PrepareScene()
       {
-        if ((UnityEngine.Object) Comment019.theObject != (UnityEngine.Object) null && RandomHelper.create_random_number(1, 7) == 1)
+        if ((UnityEngine.Object) Comment019.theObject != (UnityEngine.Object) null && RandomHelper.RandomRange(1, 7) == 1)
         {
           Comment019.theObject.newOne();
           Comment009.number1464 = (int) (Comment009.deathDur + Comment009.number1464);

@@ -6,9 +6,9 @@ public partial class ExteriorInitializer : MonoBehaviour
     prepareTiles();
     // The caller's seed is saved here and restored at the end, so the fixed seed below does not
     // change random numbers drawn elsewhere.
-    int previousSeed = SeededRandom.seed;
+    int previousSeed = SeededRandom.randomIndex;
     // A fixed seed gives the same random event symbols, in the same block order, on every run.
-    SeededRandom.setSeed(999);
+    SeededRandom.SetSeed(999);
 
     // Block origins run x = 1000, 1007, ..., 1056 and z = 981, 988, ..., 1016. That makes 9 by 6
     // blocks, and each covers origin to origin+6.
@@ -83,7 +83,7 @@ public partial class ExteriorInitializer : MonoBehaviour
             }
         }}
     }}
-    SeededRandom.setSeed(previousSeed);
+    SeededRandom.SetSeed(previousSeed);
 }
  public static bool isPartOfInitialDungeon (int x, int z) {
         Vector2[] partOfDungeon9x10 = {
@@ -131,7 +131,7 @@ public partial class ExteriorInitializer : MonoBehaviour
         // An empty pool gives the no-event symbol instead of throwing.
         if(freeEventSymbols.Count == 0)
             return ExteriorSymbols.noEventSymbol();
-        int index = SeededRandom.range(0, freeEventSymbols.Count - 1);
+        int index = SeededRandom.NextInt(0, freeEventSymbols.Count - 1);
         string symbol = freeEventSymbols[index];
         freeEventSymbols.RemoveAt(index);
         return symbol;

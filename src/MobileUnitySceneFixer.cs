@@ -26,9 +26,9 @@ public partial class MobileUnitySceneFixer : MonoBehaviour
                 // Offset from x by about minus half the range to plus half, plus a random
                 // fraction; e.g. x=100, range=10 gives roughly 94 to 104. The cast truncates the
                 // fraction away again.
-                x2 = (int)(x - range / 2f + RandomHelper.Range(0, (int)range) - 1f + RandomHelper.Range(0, 99) * 0.01f);
+                x2 = (int)(x - range / 2f + RandomHelper.RandomRange(0, (int)range) - 1f + RandomHelper.RandomRange(0, 99) * 0.01f);
                 ALRANOR_35d370e32123447dbf081d18dab74a225a25beac = (int)(51 + ALRANOR_df4ffc5f654bf168bc85e93a0313d13d5eab7bb4);
-                y2 = (int)(y - range / 2f + RandomHelper.Range(0, (int)range) - 1f + RandomHelper.Range(0, 99) * 0.01f);
+                y2 = (int)(y - range / 2f + RandomHelper.RandomRange(0, (int)range) - 1f + RandomHelper.RandomRange(0, 99) * 0.01f);
                 ALRANOR_908f4b3b13a4943536617d0197ab4eb933065556 = 62.75f - ALRANOR_6c9bb2dd8539715baee3b3aa1011f10f1ab46f46;
                 // Retries until the spot is inside the configured bounds and outside all four
                 // corner squares (below 34 or above 165 on both axes). If no spot near the point
@@ -41,9 +41,9 @@ public partial class MobileUnitySceneFixer : MonoBehaviour
         {
             while (true)
             {
-                x2 = (int)(RandomHelper.Range((int)ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0, (int)ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941) + RandomHelper.Range(0, 99) * 0.01f);
+                x2 = (int)(RandomHelper.RandomRange((int)ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0, (int)ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941) + RandomHelper.RandomRange(0, 99) * 0.01f);
                 ALRANOR_fb31977f2c6e9c30bc3551e911478d4d49b78360 = 93;
-                y2 = (int)(RandomHelper.Range((int)ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919, (int)ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488) + RandomHelper.Range(0, 99) * 0.01f);
+                y2 = (int)(RandomHelper.RandomRange((int)ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919, (int)ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488) + RandomHelper.RandomRange(0, 99) * 0.01f);
                 ALRANOR_880fc52345979a1292872ad850595aa58919e183 = 27;
                 // Same corner exclusion as the near-point case; the bounds hold here by
                 // construction of the random range.
@@ -53,7 +53,7 @@ public partial class MobileUnitySceneFixer : MonoBehaviour
         }
         // Map x becomes world x and map y becomes world z, with a small height so the marker sits
         // just above the ground, facing a random direction.
-        GameObject obj = (GameObject)Object.Instantiate(gameObject, new Vector3(x2, 0.027f, y2), Quaternion.AngleAxis(RandomHelper.Range(1, 360), Vector3.up));
+        GameObject obj = (GameObject)Object.Instantiate(gameObject, new Vector3(x2, 0.027f, y2), Quaternion.AngleAxis(RandomHelper.RandomRange(1, 360), Vector3.up));
         // A marker without an NPCController is still returned, unconfigured.
         NPCController npcController = (NPCController)obj.GetComponent(typeof(NPCController));
         if (npcController)

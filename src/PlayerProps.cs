@@ -52,7 +52,7 @@ public partial class PlayerProps : MonoBehaviour
                 SeededRandom.SetSeed(loadoutSeed);
                 // The upper bound is strArray.Length - 1, so whether the last alternative can be
                 // drawn depends on whether SeededRandom.Range excludes its maximum.
-                loadout.itemChoices[i] = SeededRandom.Range(0, strArray.Length - 1);
+                loadout.itemChoices[i] = SeededRandom.NextInt(0, strArray.Length - 1);
                 achievement = strArray[loadout.itemChoices[i]];
                 loadoutSeed++;
             }

@@ -19,6 +19,15 @@ public class Settings : MonoBehaviour
 	[System.NonSerialized] public float otherPlayerParticleTransparency = 1; //set to show particles of other player's as to be translucent
 	[System.NonSerialized] public bool confineCursorToWindow; //set to whether or not we should lock the mouse cursor to the playable game field
 	[System.NonSerialized] public bool displayBoostsInHUD; //Set to show time based boosts in the hud, off by default
+	public static int Factor; //the multiplier that offsets are scaled by
+	public static void Load()
+	{ //load the stored settings into the singleton, once it exists
+		if (instance != null) instance.LoadSettings();
+	}
+	public static string GetValue(string key)
+	{ //a stored setting as text
+		return PlayerPrefs.GetString(key);
+	}
 	public void Awake()
 	{ //make it so that the instance exists when you start the game
 		// The first instance to wake keeps the slot, and any later copy destroys its whole

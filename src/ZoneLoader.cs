@@ -289,7 +289,7 @@ public partial class ZoneLoader : MonoBehaviour
 
         // A fixed seed makes the refill pick the same spares on every load. The previous seed is
         // restored afterwards, so later random draws are unaffected.
-        var oldSeed = SeededRandom.seed;
+        var oldSeed = SeededRandom.randomIndex;
         SeededRandom.SetSeed(1234);
         float extraMultiplier = UnityBuiltins.parseFloat(ZoneStore.Get(Strings.ExtraMultiplierKey()));
         // A value of -1 means the default multiplier of 1. Negative values, and NaN from an
@@ -306,7 +306,7 @@ public partial class ZoneLoader : MonoBehaviour
             // Each pass removes one spare, so the loop always finishes.
             if (extra > spare.Count) extra = spare.Count;
             if (spare.Count <= 0) break;
-            int index = SeededRandom.Range(0, spare.Count - 1);
+            int index = SeededRandom.NextInt(0, spare.Count - 1);
             if (spare[index] == null)
             {
                 spare.RemoveAt(index);

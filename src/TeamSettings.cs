@@ -1,0 +1,5 @@
+// The team spacing that Target reads when it places a team.
+public class TeamSettings
+{
+    public static int TeamDistance;
+}
