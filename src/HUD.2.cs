@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 [Serializable]
-public class HUD : MonoBehaviour
+public partial class HUD : MonoBehaviour
 {
 	[SerializeField]
 	public Shader shaderUnlitDiffuse;

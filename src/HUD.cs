@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityScript.Lang;
 
-[System.Serializable]
 public partial class HUD : MonoBehaviour {
 	
 	public static void hudAction () {
