@@ -140,7 +140,7 @@ public partial class ExteriorInitializer : MonoBehaviour
         localizeExteriorObjects();
     }
  static void localizeExteriorObjects () {
-        GlobalExteriorManifest manifest = ExteriorManifestProvider.instance.cached_globalExteriorManifest;
+        GlobalExteriorManifest manifest = mainmanager.instance.cached_globalExteriorManifest;
         foreach(var o in manifest.randomVehiclesUrban)
             localizeExteriorObject(o);
         foreach(var o in manifest.randomVehiclesUrbanCrashed)
@@ -163,5 +163,20 @@ public partial class ExteriorInitializer : MonoBehaviour
             localizeExteriorObject(o);
         foreach(var o in manifest.otherObjects)
             localizeExteriorObject(o);
+    }
+ // The exterior map: dungeon entries by cell, the symbol of each forest or road tile and of each block's
+ // teleport point (keyed by the cell's Vector2 text), the event symbols not yet given out, and the entrances.
+ public static Dictionary<Vector2,string> dungeonToSymbol = new Dictionary<Vector2,string>();
+ public static Dictionary<string,string> forestTiles = new Dictionary<string,string>();
+ public static Dictionary<string,string> exteriorTeleportPoints = new Dictionary<string,string>();
+ public static List<string> freeEventSymbols = new List<string>();
+ public static int firstEntranceX, firstEntranceZ, secondEntranceX, secondEntranceZ;
+ // The tile tables are built afresh on each AwakeStatic, so a second run does not add a tile twice.
+ static void prepareTiles () {
+        forestTiles.Clear();
+        exteriorTeleportPoints.Clear();
+    }
+ // No file shows what localizing a manifest object changes: it is left as it is.
+ static void localizeExteriorObject (GameObject exteriorObject) {
     }
 }

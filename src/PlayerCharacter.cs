@@ -16,4 +16,20 @@ public partial class PlayerCharacter : MonoBehaviour {
    public ModuleG GetModuleG()=>moduleG;
    public UnityEngine.Rigidbody GetRigidbody()=>rigidBody;
    public UnityEngine.Collider GetCollider()=>playerCollider;
+   // The character's parts, as the player prefab holds them, and what the other scripts read of it.
+   public bool wDbg;
+   int spareValue;
+   AttachedBehaviour attachedBehaviour;
+   public ModuleA moduleA;
+   public ModuleB moduleB;
+   public ModuleC moduleC;
+   public ModuleD moduleD;
+   public ModuleE moduleE;
+   public ModuleF moduleF;
+   public ModuleG moduleG;
+   public UnityEngine.Rigidbody rigidBody;
+   public UnityEngine.Collider playerCollider;
+   public bool isABandit;
+   public int playerNum;
+   public int pvpStatus;
 }
