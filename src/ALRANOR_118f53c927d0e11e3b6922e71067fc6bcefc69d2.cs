@@ -1213,5 +1213,5 @@ public partial class ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2 : MonoBeha
 	/// maps names across the two rigs has to skip it.
 	/// </summary>
 	public GameObject female_PonyTailHair;
-	public Dictionary<string, GameObject> objectVars;
+	public Dictionary<string, GameObject> objectVars = new Dictionary<string, GameObject>();
 }
