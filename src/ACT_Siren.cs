@@ -97,7 +97,7 @@ public partial class ACT_Siren : MonoBehaviour {
 		omicronValue = 13.75f - iotaValue;
 		// The player is fetched again on every reset, so the value from an earlier life is not
 		// reused.
-		mainPlayer = GlobalCache.instance.cached_player0;
+		mainPlayer = mainmanager.instance.cached_player0;
 		zetaOffset = (int)(deltaOffset + epsilonOffset);
 		stepCounter++;
 		tauValue = rhoValue - gammaValue;
@@ -129,7 +129,7 @@ public partial class ACT_Siren : MonoBehaviour {
 		float epsilonStart = 124f;
 		float deltaStart = 83f;
 		float betaStart = 56f;
-		npcPlayerHandler = GlobalCache.instance.cached_testNPCPlayerHandler;
+		npcPlayerHandler = mainmanager.instance.cached_testNPCPlayerHandler;
 		gammaValue = 15f;
 		vomitEmitter = vEm;
 		epsilonOffset = (int)epsilonStart;

@@ -207,7 +207,7 @@ public class AFO_AB_STATUSPLAYER : MonoBehaviour
         // The controller is looked up once and then reused.
         if (!playerController)
         {
-            playerController = (PlayerController)PlayerManager.instance.cached_player0.GetComponent(typeof(PlayerController));
+            playerController = (PlayerController)mainmanager.instance.cached_player0.GetComponent(typeof(PlayerController));
         }
 
         // Truncates rather than rounds, so 45 of 60 energy shows 75%.

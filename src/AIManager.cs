@@ -14,7 +14,7 @@ public partial class AIManager : MonoBehaviour
 		float stormyBlipMoveRadius = 112f;
 
 		if (!mainPlayer)
-			mainPlayer = GameController.instance.cached_player0;
+			mainPlayer = mainmanager.instance.cached_player0;
 
 		if (AISettings.AI_isDisabled)
 			return;
@@ -193,7 +193,7 @@ public partial class AIManager : MonoBehaviour
 					bool isInWindow = false;
 
 					if (!sfsHandler)
-						sfsHandler = GameController.instance.cached_sfsHandler;
+						sfsHandler = mainmanager.instance.cached_sfsHandler;
 
 					if (!myMPs_isVIP[i] && myMPs_vip[i] == 0 && (!myMPs_isVisible[i]))
 					{
@@ -225,14 +225,14 @@ public partial class AIManager : MonoBehaviour
 							player_eyesManager.randomIndicatorNumber();
 							blipDropSpawnCounter    = -16.75f;
 
-							float vipPaceX = player_eyesManager.randomPosX + (RandomUtil.Rand(1, 100) - 50) * 0.03f;
+							float vipPaceX = player_eyesManager.randomPosX + (RandomHelper.Rand(1, 100) - 50) * 0.03f;
 							Vector3 newPos = mpTransform.position;
 							newPos.x = vipPaceX;
 							mpTransform.position = newPos;
 
 							eyesJumpTime = 163.25f;
 
-							float vipPaceZ = player_eyesManager.randomPosZ + (RandomUtil.Rand(1, 100) - 50) * 0.03f;
+							float vipPaceZ = player_eyesManager.randomPosZ + (RandomHelper.Rand(1, 100) - 50) * 0.03f;
 							newPos = mpTransform.position;
 							newPos.z = vipPaceZ;
 							mpTransform.position = newPos;
@@ -253,28 +253,28 @@ public partial class AIManager : MonoBehaviour
 							// Push the MP back away from the player.
 							if ((mpPos.x > center.x))
 							{
-								float blipX = mpTransform.position.x + RandomUtil.Rand( 5, 7);
+								float blipX = mpTransform.position.x + RandomHelper.Rand( 5, 7);
 								Vector3 blipPos = mpTransform.position;
 								blipPos.x = blipX;
 								mpTransform.position = blipPos;
 							}
 							if ((mpPos.x < center.x))
 							{
-								float blipX = mpTransform.position.x - RandomUtil.Rand( 5, 7);
+								float blipX = mpTransform.position.x - RandomHelper.Rand( 5, 7);
 								Vector3 blipPos = mpTransform.position;
 								blipPos.x = blipX;
 								mpTransform.position = blipPos;
 							}
 							if ((mpPos.z > center.z))
 							{
-								float blipZ = mpTransform.position.z + RandomUtil.Rand( 5, 7);
+								float blipZ = mpTransform.position.z + RandomHelper.Rand( 5, 7);
 								Vector3 blipPos = mpTransform.position;
 								blipPos.z = blipZ;
 								mpTransform.position = blipPos;
 							}
 							if ((mpPos.z < center.z))
 							{
-								float blipZLowerBoud = mpTransform.position.z - RandomUtil.Rand( 5, 7);
+								float blipZLowerBoud = mpTransform.position.z - RandomHelper.Rand( 5, 7);
 								Vector3 blipPosWithLowerBound = mpTransform.position;
 								blipPosWithLowerBound.z = blipZLowerBoud;
 								mpTransform.position = blipPosWithLowerBound;

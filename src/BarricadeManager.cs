@@ -45,10 +45,10 @@ public partial class BarricadeManager : UnityEngine.MonoBehaviour
             char separator = (char) (short) separatorChars[0];
             // Splitting "a,,b" yields an empty middle entry, which the length check below skips.
             string[] entries = stored.Split(new char[] { separator });
-            // Each non-empty entry becomes a key with a random value from RandomUtil.Rand(1,
+            // Each non-empty entry becomes a key with a random value from RandomHelper.Rand(1,
             // 9999). A repeated entry overwrites its earlier value, leaving one key per distinct
             // name.
-            for (int index = 0; index < ((Array) entries).Length; index++) if (entries[index] != (string) null && entries[index].Length > 0) barricadeLog[(object) entries[index]] = (object) RandomUtil.Rand(1, 9999);
+            for (int index = 0; index < ((Array) entries).Length; index++) if (entries[index] != (string) null && entries[index].Length > 0) barricadeLog[(object) entries[index]] = (object) RandomHelper.Rand(1, 9999);
         }
     }
     private static void ShuffleScratchC(object first, object second, object third, object fourth, object fifth) {

@@ -81,7 +81,7 @@ public partial class BuildCity : MonoBehaviour {
                         var styleName = AssetBundleName.Substring(0, AssetBundleName.IndexOf("_"));
                         var styleExcluded = int.Parse(styleName); 
                         
-                        cached_globalExteriorManifest = Cache.instance.cached_globalExteriorManifest;
+                        cached_globalExteriorManifest = mainmanager.instance.cached_globalExteriorManifest;
                         
                         if (AssetBundleName.IndexOf("_suburban") > -1) {
                             selectedBlockName = cached_globalExteriorManifest.suburbanBlocks[styleExcluded];

@@ -17,7 +17,7 @@ public partial class CombinedClass : MonoBehaviour {
         // The player is looked up lazily and cached. While cached_player0 is not yet set, the
         // field stays null, the lookup is retried on each call, and only the title is drawn.
         if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45 == null) {
-            GameObject playerObject = GameManager.instance.cached_player0;
+            GameObject playerObject = mainmanager.instance.cached_player0;
             if (playerObject) ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45 = playerObject.GetComponent<Player>();
         }
         string text;

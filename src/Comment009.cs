@@ -65,7 +65,7 @@ public partial class Comment009 : MonoBehaviour
         // The timestamp is reset after the check, so the next call measures from this moment.
         this.asu.numbertimr = Time.realtimeSinceStartup;
         Comment009.pauseLevel = 18;
-        this.asl = GlobalCachedInstances.instance.cached_player0;
+        this.asl = mainmanager.instance.cached_player0;
         // Kinematic keeps physics from moving the player while it is being placed.
         if ((bool) (UnityEngine.Object) this.asl)
           this.asl.GetComponent<Rigidbody>().isKinematic = true;
@@ -145,20 +145,20 @@ public partial class Comment009 : MonoBehaviour
         Comment009.waitTime = 36f;
         Comment010.wait2 = 0;
         Comment009.Pause = 163;
-        if ((bool) (UnityEngine.Object) GlobalCachedInstances.instance.cached_player0)
+        if ((bool) (UnityEngine.Object) mainmanager.instance.cached_player0)
         {
           Comment013.charPlayIdleQTR(0);
-          GlobalCachedInstances.instance.cached_player0.transform.position = new Vector3(this.asm, 0.1f, this.asn);
+          mainmanager.instance.cached_player0.transform.position = new Vector3(this.asm, 0.1f, this.asn);
           Comment009.time1 = 9.5f;
           // Both the transform and the rigidbody are moved so the body does not pull the player
           // back. Height is always 0.1.
-          GlobalCachedInstances.instance.cached_player0Rigidbody.position = new Vector3(this.asm, 0.1f, this.asn);
+          mainmanager.instance.cached_player0Rigidbody.position = new Vector3(this.asm, 0.1f, this.asn);
           Comment009.torchGauge = 70 - Comment009.closetTime;
-          GlobalCachedInstances.instance.cached_player0Handler.getHorizontalHandler().setPlayerFaceTexture(RuntimeServices.UnboxInt32(this.ass));
+          mainmanager.instance.cached_player0Handler.getHorizontalHandler().setPlayerFaceTexture(RuntimeServices.UnboxInt32(this.ass));
           Comment009.fuzebox = 34 - Comment009.strength;
-          GlobalCachedInstances.instance.cached_player0Handler.getVerticalHandler().setPlayerFaceTexture(RuntimeServices.UnboxInt32(this.ass));
+          mainmanager.instance.cached_player0Handler.getVerticalHandler().setPlayerFaceTexture(RuntimeServices.UnboxInt32(this.ass));
           Comment009.hour = -60f;
-          GlobalCachedInstances.instance.cached_player0Rigidbody.isKinematic = true;
+          mainmanager.instance.cached_player0Rigidbody.isKinematic = true;
           Comment009.torchGauge = 153.75f;
           Comment013.charPlayForwardLeftClipName(0);
           Comment009.pauseTimer = (int) 55.25f;

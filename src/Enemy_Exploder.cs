@@ -96,7 +96,7 @@ public partial class Enemy_Exploder : MonoBehaviour
 			if (ArrayUtil.Rand(1, ALRANOR_4f4a08630582ab1cbd27145a8d7cb74dc91092a5.length) == 1)
 				playLine = true;
 			DialogueManager.Trigger(movementComp.timesSeen, playLine);
-			Main.instance.StartSan(PlayerManager.instance.cached_player0Handler.GetPlayer().GetPosition());
+			Main.instance.StartSan(mainmanager.instance.cached_player0Handler.GetPlayer().GetPosition());
 		}
 		if (movementComp.customDamageSound > 0 && !movementComp.customDamageSoundUsed)
 		{

@@ -251,7 +251,7 @@ public class ExplorationObjectController : MonoBehaviour
         if (showMessage) {
             // Each branch below maps one index to one message. An index outside 1 to 5 shows no
             // message.
-            int messageIndex = (int) RandomUtil.Rand(1, 5);
+            int messageIndex = (int) RandomHelper.Rand(1, 5);
             if (messageIndex == 1) {
                 GameHud.ShowMessage(Strings.FoundMessage1(), 2);
             }
@@ -449,8 +449,8 @@ public class ExplorationObjectController : MonoBehaviour
             UnityEngine.Object.Destroy(gameObject.transform.parent.gameObject);
             // The loading counter is decremented only while it is positive, so it never goes below
             // zero.
-            if (GameController.instance.cached_loadingObject.pendingObjects > 0) {
-                GameController.instance.cached_loadingObject.pendingObjects = GameController.instance.cached_loadingObject.pendingObjects - 1;
+            if (mainmanager.instance.cached_loadingObject.pendingObjects > 0) {
+                mainmanager.instance.cached_loadingObject.pendingObjects = mainmanager.instance.cached_loadingObject.pendingObjects - 1;
             }
         }
         else {

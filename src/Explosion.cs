@@ -160,7 +160,7 @@ public partial class Explosion : MonoBehaviour
                             // with two targets deals 10*5*0.4 = 20 each.
                             bfj *= 5;
                             bfj *= bet;
-                            bfh.TakeDamage(bfj, bfe, (float)bff, 0, false, 1, 1f, bfg, false, StringTable.ExplosionSource(), bfm.wElementalDuration, bfm.wElementalAmount, bfm.wUniqueAttributes, GameManager.instance.cached_mainCamera.WorldToScreenPoint(bfm.hitObjects[bez].transform.position), 0f);
+                            bfh.TakeDamage(bfj, bfe, (float)bff, 0, false, 1, 1f, bfg, false, StringTable.ExplosionSource(), bfm.wElementalDuration, bfm.wElementalAmount, bfm.wUniqueAttributes, mainmanager.instance.cached_mainCamera.WorldToScreenPoint(bfm.hitObjects[bez].transform.position), 0f);
                         }
                         else
                         {
@@ -179,7 +179,7 @@ public partial class Explosion : MonoBehaviour
                                 if (bfk.isABandit)
                                 {
                                     bfk.TakeDamage(bfm.explosionDamage * 5 * bet * bfl, 0, false, bfm.memberID, bfm.playerNum, false);
-                                    DamageTextManager.ShowDamageText(bfm.playerNum, GameManager.instance.cached_mainCamera.WorldToScreenPoint(bfm.hitObjects[bez].transform.position), bfm.explosionDamage * 5 * bet * bfl, bfm.hitObjects[bez].transform.forward * -1, 0);
+                                    DamageTextManager.ShowDamageText(bfm.playerNum, mainmanager.instance.cached_mainCamera.WorldToScreenPoint(bfm.hitObjects[bez].transform.position), bfm.explosionDamage * 5 * bet * bfl, bfm.hitObjects[bez].transform.forward * -1, 0);
                                 }
                                 else
                                 {

@@ -273,7 +273,7 @@ public partial class HUD : MonoBehaviour
 					// A player in a private session is never moved to solo play, but the timer
 					// keeps falling below zero while they wait, so leaving the session switches
 					// them on the next frame.
-					if (this._timeSinceWaitingInSinglePlayer <= 0f && string.IsNullOrEmpty(MultiplayerManager.instance.cached_sfsMultiplayer.privateInstanceKeyword))
+					if (this._timeSinceWaitingInSinglePlayer <= 0f && string.IsNullOrEmpty(mainmanager.instance.cached_sfsMultiplayer.privateInstanceKeyword))
 					{
 						// Both single-player flags and the unlock manager are set together so
 						// every reader agrees on the mode before ammo is recomputed.

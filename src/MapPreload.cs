@@ -336,7 +336,7 @@ public partial class MapPreload : MonoBehaviour {
 
         yield return null;
 
-        var multiplayer = ComponentCache.instance.cached_sfsMultiplayer;
+        var multiplayer = mainmanager.instance.cached_sfsMultiplayer;
         // The room name is the instance name plus x_y. The map level is appended when it is above
         // 0. A non-empty keyword is combined in front, and test builds get a "t" combined on.
         multiplayer.MPGameName = multiplayer.privateInstanceName + SaveData.Get(StorageKeys.MapX()) + "_" + SaveData.Get(StorageKeys.MapY());
@@ -363,13 +363,13 @@ public partial class MapPreload : MonoBehaviour {
         }
 
         if (isOwner) SaveData.Set(StorageKeys.OwnerFlag(), 1); else SaveData.Set(StorageKeys.OwnerFlag(), 0);
-        ComponentCache.instance.cached_mainCameraComponent.ResetView();
+        mainmanager.instance.cached_mainCameraComponent.ResetView();
         // A pending rush is started only by the owner, and only on a populated map.
         if (isOwner && DifficultyManager.rushSize > 0 && populateMap) DifficultyManager.SetRush(-1);
-        if (QualityOptions.highDetail) ComponentCache.instance.cached_addDetail.EnableDetail(); else ComponentCache.instance.cached_addDetail.DisableDetail();
+        if (QualityOptions.highDetail) mainmanager.instance.cached_addDetail.EnableDetail(); else mainmanager.instance.cached_addDetail.DisableDetail();
         QualitySettings.SetQualityLevel((int)QualityOptions.qualityLevel);
         MapFlags.ApplySettings();
-        if (MapFlags.pendingMessages > 0 || MapFlags.pendingRewards > 0) ComponentCache.instance.cached_mainCameraComponent.ShowNotices();
+        if (MapFlags.pendingMessages > 0 || MapFlags.pendingRewards > 0) mainmanager.instance.cached_mainCameraComponent.ShowNotices();
         yield return new WaitForSeconds(5f);
 
         WorldData.sessionCode = SaveData.Encode(919);

@@ -7,7 +7,7 @@ public partial class MobileUnitySceneFixer : MonoBehaviour
 {
     private static GameObject NPCPrefabInit(int id, string type, string chatscript, int eventid, string name, string data, float x, float y, float range)
     {
-        GlobalExteriorManifest globalExteriorManifest = GameManager.instance.cached_globalExteriorManifest;
+        GlobalExteriorManifest globalExteriorManifest = mainmanager.instance.cached_globalExteriorManifest;
         GameObject gameObject = null;
         if (globalExteriorManifest)
             gameObject = globalExteriorManifest.npcMarker;
@@ -102,7 +102,7 @@ public partial class MobileUnitySceneFixer : MonoBehaviour
         gameObject = GameObject.Find(EncodedStrings.Value5());
         if (gameObject)
             Object.Destroy(gameObject);
-        GameManager.instance.cached_distanceChecker.RefreshTransformList();
+        mainmanager.instance.cached_distanceChecker.RefreshTransformList();
         ALRANOR_2434b2c9bc6f209f1003e340f42b72b53fcefcb3 = -41.75f;
         DaggerfallTerrain[] array2 = Object.FindObjectsOfType(typeof(DaggerfallTerrain)) as DaggerfallTerrain[];
         int num = 0;

@@ -304,7 +304,7 @@ public class NPCController : MonoBehaviour
             FindTarget(isBandit);
 
         if (!(bool)mainPlayer)
-            mainPlayer = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+            mainPlayer = mainmanager.instance.cached_player0;
 
         float goalX = wanderX;
         float goalZ = wanderZ;
@@ -831,10 +831,10 @@ public class NPCController : MonoBehaviour
 
         // This flag records whether the current target is player 0. It is cleared first, so a
         // stale true never survives a search.
-        if ((bool)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0)
+        if ((bool)mainmanager.instance.cached_player0)
         {
             ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f9d3169a4aa3eab6b35a59c5548037d68fad4e81 = false;
-            if ((bool)target && target == ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0)
+            if ((bool)target && target == mainmanager.instance.cached_player0)
                 ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f9d3169a4aa3eab6b35a59c5548037d68fad4e81 = true;
         }
     }

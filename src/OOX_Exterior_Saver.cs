@@ -28,7 +28,7 @@ public class OOX_Exterior_Saver : MonoBehaviour
                 CreateChunkGrid();
             }
         }
-        GlobalExteriorManifest manifest = LiveEditBuilding.instance.cached_globalExteriorManifest;
+        GlobalExteriorManifest manifest = mainmanager.instance.cached_globalExteriorManifest;
         Component[] renderers = gameObject.GetComponentsInChildren(typeof(Renderer));
         for (int index = 0; index <= renderers.Length - 1; index++)
         {

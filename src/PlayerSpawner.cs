@@ -12,7 +12,7 @@ public partial class PlayerSpawner : MonoBehaviour
     {
         if (!MPScript)
         {
-            MPScript = GameManager.instance.cached_sfsHandler;
+            MPScript = mainmanager.instance.cached_sfsHandler;
         }
 
         // A slot holding the empty-slot placeholder counts as unoccupied. Slot 0 never takes the
@@ -95,7 +95,7 @@ public partial class PlayerSpawner : MonoBehaviour
                 string iconUrl = StringTable.DefaultWeaponIcon();
                 string iconPrefix = StringTable.IconPrefix();
                 GameObject localPlayer = playerObjects[0];
-                HUD hud = GameManager.instance.cached_hud;
+                HUD hud = mainmanager.instance.cached_hud;
                 PlayerLoadout localLoadout = localPlayer.GetComponent<PlayerLoadout>();
 
                 // Slot 0 always gets the default icon; slots 1 to 3 load only for weapon ids above

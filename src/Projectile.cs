@@ -472,7 +472,7 @@ public class Projectile : MonoBehaviour
 				weaponRef.RegisterHit(1, weaponRef.weaponInstanceID);
 				HitTracker.ReportEnemyHit(enemyCore.coreID);
 			}
-			enemyScript.TakeDamage(damage, knockbackForce * knockbackMultiplier, ownerPlayerNum, projectileCrit, true, 0, 0f, true, false, SecureValues.Decrypt(weaponRef.wElementalType), SecureValues.Decrypt(weaponRef.wElementalDuration), SecureValues.Decrypt(weaponRef.wElementalAmount), uniqueAttributes, GameManager.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
+			enemyScript.TakeDamage(damage, knockbackForce * knockbackMultiplier, ownerPlayerNum, projectileCrit, true, 0, 0f, true, false, SecureValues.Decrypt(weaponRef.wElementalType), SecureValues.Decrypt(weaponRef.wElementalDuration), SecureValues.Decrypt(weaponRef.wElementalAmount), uniqueAttributes, mainmanager.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
 			ApplyElementalEffect(enemyScript);
 			if (hitCount >= projectileHitCap)
 			{
@@ -527,7 +527,7 @@ public class Projectile : MonoBehaviour
 					{
 						projectileCrit = 1;
 					}
-					DamageNumbers.Spawn(0, GameManager.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), finalDamage, projectileMoveDirection, projectileCrit);
+					DamageNumbers.Spawn(0, mainmanager.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), finalDamage, projectileMoveDirection, projectileCrit);
 				}
 				HitTracker.ReportPlayerHit(victim.playerNum);
 				weaponRef.RegisterHit(1, weaponRef.weaponInstanceID);

@@ -27,7 +27,7 @@ public class QuadTileReplacer : UnityEngine.MonoBehaviour {
             gridRoot = UnityEngine.GameObject.Find(ExteriorNames.GridRootName());
             if (!Boo.Lang.Runtime.RuntimeServices.ToBool(gridRoot)) BuildGrid();
         }
-        GlobalExteriorManifest manifest = ResourceCache.instance.cached_globalExteriorManifest;
+        GlobalExteriorManifest manifest = mainmanager.instance.cached_globalExteriorManifest;
         UnityEngine.Renderer[] renderers = gameObject.GetComponentsInChildren<UnityEngine.Renderer>();
         for (int index = 0; index <= renderers.Length - 1; index++) {
             // Destroy is deferred to the end of the frame, so the renderer's transform and

@@ -77,7 +77,7 @@ public partial class SpawnMap : MonoBehaviour {
                             // underscore makes IndexOf return -1 and Substring throw.
                             string per_str = type.Substring(0, type.IndexOf("_"));
                             int per = UnityScript.Lang.UnityBuiltins.parseInt(per_str);
-                            misc = GlobalGenerics.instance.cached_globalExteriorManifest;
+                            misc = mainmanager.instance.cached_globalExteriorManifest;
 
                             if (type.IndexOf("Suburban") > -1)
                             {

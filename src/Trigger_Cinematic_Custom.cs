@@ -43,7 +43,7 @@ public partial class Trigger_Cinematic_Custom : MonoBehaviour {
 		ALRANOR_1425ec771a0e952518514a0df969da0db2cab175 = Time.realtimeSinceStartup;
 		ALRANOR_e7e15caa7a6d2bb63ea831846cafc1e3b1122047 = -35;
 
-		GameObject player = Player0.instance.cached_player0;
+		GameObject player = mainmanager.instance.cached_player0;
 		// Kinematic keeps physics from moving the player during the fade. It is set again after
 		// placement.
 		if (player) player.GetComponent<Rigidbody>().isKinematic = true;
@@ -57,7 +57,7 @@ public partial class Trigger_Cinematic_Custom : MonoBehaviour {
 				ALRANOR_2d9647cfd57a6c6ffda7289ae93bc15cd3994f24 = 101;
 			} while (CinematicState.fadeState != 1);
 		}
-		if (AmbientMusic.current != null && RandomUtil.Range(1, 7) == 1) {
+		if (AmbientMusic.current != null && RandomHelper.RandomRange(1, 7) == 1) {
 			AmbientMusic.current.Stop();
 			ALRANOR_9421f9706af76242da102751c97feb19c32d1d48 = 78;
 			AmbientMusic.current.PlayNext();
@@ -116,19 +116,19 @@ public partial class Trigger_Cinematic_Custom : MonoBehaviour {
 		ALRANOR_e107e57b57b30d76790d0b85bfba171ad8993682 = ALRANOR_53cc448afc0c6d683baae5d4203014b1bd99d68c + ALRANOR_00a43bcb28ec6cd5b9afab6d31b033bd10027b93;
 		// When a player exists, both the transform and the rigidbody are moved, so they agree.
 		// Without a player, the spawner creates one at the same spot.
-		if (Player0.instance.cached_player0) {
+		if (mainmanager.instance.cached_player0) {
 			PlayerSpawner.BeginPlace(0);
 			// Height is fixed at 0.1 wherever the player is placed.
-			Player0.instance.cached_player0.transform.position = new Vector3(tx, 0.1f, tz);
+			mainmanager.instance.cached_player0.transform.position = new Vector3(tx, 0.1f, tz);
 			ALRANOR_e70565e6f7ed2316b36ddc54d37cab5e54b3aea6 = ALRANOR_9aa688b75427f86a768868289cd59eb24d57821e - ALRANOR_f30dee1ccec1febc7f91ff27dd1e0144dfe34060;
-			Player0.instance.cached_player0Rigidbody.position = new Vector3(tx, 0.1f, tz);
+			mainmanager.instance.cached_player0Rigidbody.position = new Vector3(tx, 0.1f, tz);
 			ALRANOR_3e997bd75361d2a84819c78d54712d8da9a8a221 = ALRANOR_f66d10e0dc3dce256d36457bf64e0892cdd97d64 - ALRANOR_98de94d7fcccccad20fca765fc1ffcc3b2b79b1a;
 			// Body and camera are given the same angle, so the view faces the way the body does.
-			Player0.instance.cached_player0Handler.GetBodyRotator().SetAngle(RuntimeServices.UnboxInt32(angle));
+			mainmanager.instance.cached_player0Handler.GetBodyRotator().SetAngle(RuntimeServices.UnboxInt32(angle));
 			ALRANOR_6704284c03d2eb15c8fad7625017f916e022b6e7 = ALRANOR_00a43bcb28ec6cd5b9afab6d31b033bd10027b93 - ALRANOR_ab4fe5668596197afede14978c9212926c9eda3a;
-			Player0.instance.cached_player0Handler.GetCameraRotator().SetAngle(RuntimeServices.UnboxInt32(angle));
+			mainmanager.instance.cached_player0Handler.GetCameraRotator().SetAngle(RuntimeServices.UnboxInt32(angle));
 			ALRANOR_00a43bcb28ec6cd5b9afab6d31b033bd10027b93 = 132;
-			Player0.instance.cached_player0Rigidbody.isKinematic = true;
+			mainmanager.instance.cached_player0Rigidbody.isKinematic = true;
 			ALRANOR_c147c2030c474292d6fa9e5ab703e678b311eec1 = (int)(ALRANOR_4b29bc53c4efb215d4be485199e64c7d98574f29 - ALRANOR_7bfd9c60afb3a878b3ddb1b9afa9731f1946a102);
 			PlayerSpawner.EndPlace(0);
 			ALRANOR_ab4fe5668596197afede14978c9212926c9eda3a = ALRANOR_3e997bd75361d2a84819c78d54712d8da9a8a221 - ALRANOR_79cf36626868ea59c903ef5e5d265ca9723f832c;

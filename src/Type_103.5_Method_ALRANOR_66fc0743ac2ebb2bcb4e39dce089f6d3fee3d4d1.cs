@@ -10,8 +10,8 @@ public partial class PlayerSync : UnityEngine.MonoBehaviour {
         if (syncPaused == 1 || SecureValue.Decrypt(secureSpectating)) if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(hasAction, (object)false)) return;
         // Handles are fetched from GameCache lazily, so a destroyed or missing reference is
         // re-fetched on the next call.
-        if (!(bool)SFSObject) SFSObject = GameCache.instance.cached_sfsMultiplayer;
-        if (!(bool)sfsHandler) sfsHandler = GameCache.instance.cached_sfsHandler;
+        if (!(bool)SFSObject) SFSObject = mainmanager.instance.cached_sfsMultiplayer;
+        if (!(bool)sfsHandler) sfsHandler = mainmanager.instance.cached_sfsHandler;
         if (!syncEnabled) return;
         if (SFSObject.isConnected == true && SFSObject.isInRoom == true && !SFSObject.isInLobby && hasSpawned == 1 && SFSObject.instanceID > 0 && isAlive == 1) {
             // The skin is read from prefs only once; after that the encrypted copy is reused, so a
@@ -72,7 +72,7 @@ public partial class PlayerSync : UnityEngine.MonoBehaviour {
                 if (maxTargetRefresh < 0) maxTargetRefresh = (int)UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.GetString(NetKeys.MaxRefresh()));
                 targetRefreshCountdown = (int)RandomHelper.Rand(minTargetRefresh, maxTargetRefresh);
                 scratchF = 41.5f;
-                if ((UnityEngine.Object)playerController == (UnityEngine.Object)null) playerController = (PlayerController)(object)GameCache.instance.cached_player0.GetComponent(typeof(PlayerController));
+                if ((UnityEngine.Object)playerController == (UnityEngine.Object)null) playerController = (PlayerController)(object)mainmanager.instance.cached_player0.GetComponent(typeof(PlayerController));
                 // With the arena aim lock set in arena mode the countdown stays at zero, so the
                 // last target is reused on every call that finds no new one.
                 if (SecureValue.Decrypt(playerController.wArenaAimLock) == 1 && MatchSettings.isArenaMode) targetRefreshCountdown = 0;
@@ -129,7 +129,7 @@ public partial class PlayerSync : UnityEngine.MonoBehaviour {
             }
             syncData[NetKeys.SettingValue()] = setting;
             scratchA = (int)-3f;
-            syncData[NetKeys.Ping()] = GameCache.instance.cached_sfsMultiplayer.ping;
+            syncData[NetKeys.Ping()] = mainmanager.instance.cached_sfsMultiplayer.ping;
             scratchF = 93.25f;
             // Pending events are sent once and then reset to zero, so every event is reported in
             // only one update.

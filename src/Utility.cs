@@ -52,7 +52,7 @@ public partial class Utility : MonoBehaviour {
 			}
 		}
 		if(!mainPlayer){
-			mainPlayer			= GameHomeAssistant.instance.cached_player0;
+			mainPlayer			= mainmanager.instance.cached_player0;
 		}
 		
 		if(mainPlayer){

@@ -52,9 +52,9 @@ public class WeaponDisplayUI : MonoBehaviour
 		// on the next frame.
 		if ( !playerWeaponScriptUI )
 		{
-			if ( GameManager.instance.cached_player0 )
+			if ( mainmanager.instance.cached_player0 )
 			{
-				playerWeaponScriptUI = ( PlayerWeaponScript )GameManager.instance.cached_player0.GetComponent( typeof( PlayerWeaponScript ) );
+				playerWeaponScriptUI = ( PlayerWeaponScript )mainmanager.instance.cached_player0.GetComponent( typeof( PlayerWeaponScript ) );
 			}
 		}
 		else

@@ -369,7 +369,7 @@ public partial class ZoneLoader : MonoBehaviour
         yield return null;
         yield return null;
 
-        var multiplayer = ComponentCache.instance.cached_sfsMultiplayer;
+        var multiplayer = mainmanager.instance.cached_sfsMultiplayer;
         // The room name is the prefix plus "X_Y", with "_instance" added for positive instances
         // when online. The keyword is put in front and a trailing "t" is added on test builds.
         multiplayer.MPGameName = multiplayer.privateInstanceName + PlayerStore.Get(Strings.ZoneXKey()) + "_" + PlayerStore.Get(Strings.ZoneYKey());
@@ -390,13 +390,13 @@ public partial class ZoneLoader : MonoBehaviour
             if (WorldState.waitAfterRoomChange) yield return new WaitForSeconds(1.5f);
         }
         if (entered) PlayerStore.Set(Strings.EnteredKey(), 1); else PlayerStore.Set(Strings.EnteredKey(), 0);
-        ComponentCache.instance.cached_mainCameraComponent.ResetView();
+        mainmanager.instance.cached_mainCameraComponent.ResetView();
         // The rush changes on entry only in ordinary zones, and only when a rush exists.
         if (entered && Rush.rushSize > 0 && ordinaryZone == true) Rush.SetRush(-1);
-        if (VideoSettings.detailEnabled) ComponentCache.instance.cached_addDetail.Enable(); else ComponentCache.instance.cached_addDetail.Disable();
+        if (VideoSettings.detailEnabled) mainmanager.instance.cached_addDetail.Enable(); else mainmanager.instance.cached_addDetail.Disable();
         QualitySettings.SetQualityLevel((int)VideoSettings.qualityLevel);
         WorldState.Refresh();
-        if (WorldState.queuedEvents > 0 || WorldState.queuedMessages > 0) ComponentCache.instance.cached_mainCameraComponent.ShowNotice();
+        if (WorldState.queuedEvents > 0 || WorldState.queuedMessages > 0) mainmanager.instance.cached_mainCameraComponent.ShowNotice();
         yield return new WaitForSeconds(5f);
 
         BarricadeManager.storedValue = PlayerStore.ReadValue(919);

@@ -34,9 +34,9 @@ public partial class createPlayer : MonoBehaviour
 			ax = (int)a;
 			characterAS = character.gameObject.GetComponent<AudioSource>();
 			vb = (int)b;
-			manifest = manager.instance.cached_globalPlayerManifest;
+			manifest = mainmanager.instance.cached_globalPlayerManifest;
 			axisz = 88;
-			multiplayer = manager.instance.cached_sfsMultiplayer;
+			multiplayer = mainmanager.instance.cached_sfsMultiplayer;
 			pHi = 31 - rem;
 			SetupPlayer();
 			axisy = (int)c;

@@ -19,7 +19,7 @@ public partial class map_marker_generator : UnityEngine.MonoBehaviour
         ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589 = new UnityEngine.GameObject();
         ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.name = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_cc6a856a5477e1ffdf5da13c5f624c0cda5e1745f();
         ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265 = 50 - ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3;
-        HUD hud = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud;
+        HUD hud = mainmanager.instance.cached_hud;
         ALRANOR_39ef2bafea3eb97a6b1d167d0a086813c1a45d43 = (int)(ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 - ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5);
         UnityEngine.Color32[] distanceColors = new UnityEngine.Color32[8]
         {

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+// The HUD's shared state for the search boxes: open menus, pause, the boxes it lists, and the message it shows.
+public partial class GameHud
+{
+    public static int openMenuCount;
+    public static bool isPaused;
+    public static List<GameObject> searchObjects = new List<GameObject>();
+    public static List<ExplorationObjectController> searchControllers = new List<ExplorationObjectController>();
+    public static string message = string.Empty;
+    public static float messageEndTime;
+    public static float searchFailedTime = -1f;
+
+    // The message stays up for the given seconds of game time.
+    public static void ShowMessage(string text, float seconds)
+    {
+        message = text;
+        messageEndTime = Time.time + seconds;
+    }
+
+    public static void ShowSearchFailed()
+    {
+        searchFailedTime = Time.time;
+    }
+}
