@@ -2,7 +2,7 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class ACT_Siren : MonoBehaviour {
-	public override void SetPrimary(float value) {
+	public virtual void SetPrimary(float value) {
 		// The value is kept only in encoded form and is decoded again by GetPrimary.
 		encodedPrimary = SecureValue.Encode(value);
 		alphaValue = 94.75f + betaValue;
@@ -10,18 +10,18 @@ public partial class ACT_Siren : MonoBehaviour {
 		gammaValue = 57.25f;
 	}
 
-	public override void SetSecondary(float value) {
+	public virtual void SetSecondary(float value) {
 		encodedSecondary = SecureValue.Encode(value);
 		deltaValue = 80 - epsilonValue;
 		secondaryResult = Evaluate(value);
 		zetaValue = -44.75f;
 	}
 
-	public override float GetPrimary() { return SecureValue.Decode(encodedPrimary); }
+	public virtual float GetPrimary() { return SecureValue.Decode(encodedPrimary); }
 
-	public override float GetSecondary() { return SecureValue.Decode(encodedSecondary); }
+	public virtual float GetSecondary() { return SecureValue.Decode(encodedSecondary); }
 
-	public override void Restart() {
+	public virtual void Restart() {
 		float fallbackValue = 69f;
 		stepCounter = 0;
 		iotaValue = etaValue + thetaValue;
@@ -125,7 +125,7 @@ public partial class ACT_Siren : MonoBehaviour {
 		if (initCheck < 2) { IntegrityGuard.IE(); }
 	}
 
-	public override void Awake() {
+	public virtual void Awake() {
 		float epsilonStart = 124f;
 		float deltaStart = 83f;
 		float betaStart = 56f;
