@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -20,5 +21,115 @@ public class Part4Tests
         popup.SetActive(true);
         EnginePlayer.Run(4);
         Assert.True(popup.activeSelf);
+    }
+
+    [Fact]
+    public void SettingsLoadTheStoredOptionsAndKeepTheFirstInstance()
+    {
+        EnginePlayer.Reset();
+        Settings.instance = null;
+        PlayerPrefs.SetInt(SettingKeys.TracersKey(), 0);
+        PlayerPrefs.SetInt(SettingKeys.FilmGrainKey(), 3);
+        PlayerPrefs.SetInt(SettingKeys.CpuAffinityKey(), System.Environment.ProcessorCount);
+        PlayerPrefs.SetFloat(SettingKeys.ParticleTransparencyKey(), 0.5f);
+        Settings settings = new GameObject("settings").AddComponent<Settings>();
+        GameObject copy = new GameObject("copy");
+        copy.AddComponent<Settings>();
+        EnginePlayer.Run(1);
+        Assert.Same(settings, Settings.instance);
+        Assert.False(copy);
+        Assert.False(settings.tracersOn);
+        Assert.True(settings.filmGrainOn);
+        Assert.True(settings.damageNumbersOn);
+        Assert.Equal(System.Environment.ProcessorCount, settings.cpuAffinity);
+        Assert.Equal(0.5f, settings.particleTransparency);
+        Assert.Equal(0.75f, settings.otherPlayerParticleTransparency);
+    }
+
+    [Fact]
+    public void SettingsStoreOnlyABoxedFalseAsOff()
+    {
+        EnginePlayer.Reset();
+        Settings.instance = null;
+        Settings settings = new GameObject("settings").AddComponent<Settings>();
+        settings.SetSetting(SettingKeys.TracersKey(), false);
+        settings.SetSetting(SettingKeys.DamageNumbersKey(), 0);
+        PlayerPrefs.SetInt(SettingKeys.CpuAffinityKey(), System.Environment.ProcessorCount);
+        Settings.Load();
+        Assert.False(settings.tracersOn);
+        Assert.True(settings.damageNumbersOn);
+    }
+
+    [Fact]
+    public void SeededRollsReplayOneSharedTableWithinTheirBounds()
+    {
+        RandomHelper.SetSeed(1234);
+        int[] rolls = Enumerable.Range(0, 20).Select(i => RandomHelper.RandomRange(3, 7)).ToArray();
+        Assert.All(rolls, roll => Assert.InRange(roll, 3, 7));
+        Assert.True(rolls.Distinct().Count() > 1);
+        // A seed past the table's end wraps into it: 1234 and 234 start at the same entry.
+        SeededRandom.SetSeed(234);
+        Assert.Equal(rolls, Enumerable.Range(0, 20).Select(i => SeededRandom.NextInt(3, 7)).ToArray());
+        Target.SetSeed(2234);
+        Assert.Equal(rolls, Enumerable.Range(0, 20).Select(i => Target.GetSeededRandom(3, 7)).ToArray());
+    }
+
+    [Fact]
+    public void DecalColliderTagsItselfAndGoesOnTheFourthPhysicsStep()
+    {
+        EnginePlayer.Reset();
+        GameObject decal = new GameObject("decal");
+        decal.AddComponent<DecalPlacementCollider>();
+        EnginePlayer.Run(3);
+        Assert.Equal(PublicStaticVar_DONTRENAME.terrainDecalHoldColliderTag(), decal.tag);
+        Assert.True(decal);
+        EnginePlayer.Run(1);
+        Assert.False(decal);
+    }
+
+    [Fact]
+    public void DecalIsRemovedOnlyByTheFloorOfAnotherObject()
+    {
+        EnginePlayer.Reset();
+        GameObject prop = new GameObject("prop");
+        GameObject decal = new GameObject("decal");
+        decal.transform.parent = prop.transform;
+        decal.AddComponent<DecalPlacementCollider>();
+        GameObject ownFloor = new GameObject("ownFloor");
+        ownFloor.transform.parent = prop.transform;
+        ownFloor.tag = PublicStaticVar_DONTRENAME.floorCollider();
+        GameObject otherFloor = new GameObject("otherFloor");
+        otherFloor.tag = PublicStaticVar_DONTRENAME.floorCollider();
+        // The physics engine reports the overlaps as the trigger messages.
+        decal.SendMessage("OnTriggerStay", ownFloor.AddComponent<BoxCollider>());
+        EnginePlayer.Step();
+        Assert.True(prop);
+        decal.SendMessage("OnTriggerStay", otherFloor.AddComponent<BoxCollider>());
+        EnginePlayer.Step();
+        Assert.False(prop);
+    }
+
+    [Fact]
+    public void BoomEffectEmitsForTwoFramesPlaysByDistanceAndHidesAfterTwoSeconds()
+    {
+        EnginePlayer.Reset();
+        new GameObject("listener").AddComponent<AudioListener>().transform.position = new Vector3(50f, 0f, 0f);
+        GameObject boom = new GameObject("boom");
+        AudioSource audio = boom.AddComponent<AudioSource>();
+        ParticleEmitter emitter = boom.AddComponent<ParticleEmitter>();
+        boom.AddComponent<MeshRenderer>();
+        BoomEffect effect = boom.AddComponent<BoomEffect>();
+        effect.StartCoroutine(effect.Emit(false));
+        EnginePlayer.Step();
+        Assert.True(audio.isPlaying);
+        Assert.Equal(0.65f * 0.5f, audio.volume, 4);
+        Assert.Equal(255, audio.priority);
+        Assert.InRange(audio.pitch, 0.7f, 1f);
+        Assert.True(emitter.emit);
+        EnginePlayer.Run(2);
+        Assert.False(emitter.emit);
+        EnginePlayer.Run(100);
+        Assert.False(boom.activeSelf);
+        Assert.False(audio.isPlaying);
     }
 }
