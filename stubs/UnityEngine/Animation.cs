@@ -56,6 +56,14 @@ namespace UnityEngine
             }
         }
 
+        // The default clip, which Play with no name plays.
+        public AnimationClip clip { get; set; }
+
+        public bool Play()
+        {
+            return clip != null && Play(clip.name);
+        }
+
         public bool Play(string animation)
         {
             // Playing a clip stops the others of its layer.
