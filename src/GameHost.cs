@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 // The start: plays the host's part for the game's first scene (see README), then runs the engine stand-in's loop.
-public class GameHost
+public partial class GameHost
 {
     public static int Main(string[] args)
     {
@@ -15,6 +15,8 @@ public class GameHost
             }
         }
         Console.WriteLine("frames: " + frames);
+        BuildScene();
+        // The log goes to standard output as it is written; the screen is printed every 100 frames.
         for (int done = 0; done < frames && !Application.QuitRequested; done += 100)
         {
             EnginePlayer.Run(Math.Min(100, frames - done));
@@ -22,4 +24,13 @@ public class GameHost
         }
         return 0;
     }
+
+    // The first scene as the code expects it: the objects it finds by name, named with the calls that find them.
+    public static void BuildScene()
+    {
+        BuildStartChain();
+    }
+
+    // The start chain's objects (GameHost.StartChain.cs): in the build once the scene cache's classes compile.
+    static partial void BuildStartChain();
 }
