@@ -10,8 +10,147 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 {
     internal sealed partial class et : GenericGenerator<object>
     {
+        internal float aoh;
+        internal Vector3 aoi;
+        internal int aoj;
+        internal object aok;
+        internal object aol;
+        internal int aom;
+        internal object aon;
+        internal object aoo;
+        internal object aop;
+        internal object aoq;
+        internal object aor;
+        internal object aos;
+        internal Vector3 aot;
+        internal float aou;
+        internal ALRANOR_70e7810173927cca4b28112355754a621d182903 aov;
+
+        public et(float aoh, Vector3 aoi, int aoj, object aok, object aol, int aom, object aon, object aoo, object aop, object aoq, object aor, object aos, Vector3 aot, float aou, ALRANOR_70e7810173927cca4b28112355754a621d182903 self_)
+        {
+            this.aoh = aoh;
+            this.aoi = aoi;
+            this.aoj = aoj;
+            this.aok = aok;
+            this.aol = aol;
+            this.aom = aom;
+            this.aon = aon;
+            this.aoo = aoo;
+            this.aop = aop;
+            this.aoq = aoq;
+            this.aor = aor;
+            this.aos = aos;
+            this.aot = aot;
+            this.aou = aou;
+            aov = self_;
+        }
+
+        public override IEnumerator<object> GetEnumerator()
+        {
+            return new eu(aoh, aoi, aoj, aok, aol, aom, aon, aoo, aop, aoq, aor, aos, aot, aou, aov);
+        }
+
         internal sealed partial class eu : GenericGeneratorEnumerator<object>, System.Collections.IEnumerator
         {
+            internal float aoh;
+            internal Vector3 aoi;
+            internal int aoj;
+            internal object aok;
+            internal object aol;
+            internal int aom;
+            internal object aon;
+            internal object aoo;
+            internal object aop;
+            internal object aoq;
+            internal object aor;
+            internal object aos;
+            internal Vector3 aot;
+            internal float aou;
+            internal ALRANOR_70e7810173927cca4b28112355754a621d182903 aov;
+            internal float alh;
+            internal float ali;
+            internal float alj;
+            internal float alk;
+            internal float all;
+            internal float alm;
+            internal float aln;
+            internal float alo;
+            internal object alp;
+            internal int alq;
+            internal UnityEngine.AudioSource alr;
+            internal float als;
+            internal bool alt;
+            internal int alu;
+            internal float alv;
+            internal object alw;
+            internal int alx;
+            internal int aly;
+            internal ALRANOR_54f012cbdc006e7e4a4699bdc9b43d3d438c861a alz;
+            internal int ama;
+            internal string amb;
+            internal object amc;
+            internal UnityEngine.Rigidbody amd;
+            internal int ame;
+            internal UnityEngine.GameObject amf;
+            internal float amg;
+            internal UnityEngine.GameObject amh;
+            internal ALRANOR_c56676cdadf68b0c5a08857db6d7bdee109b437a ami;
+            internal float amj;
+            internal int amk;
+            internal UnityEngine.Collider[] aml;
+            internal ALRANOR_70e7810173927cca4b28112355754a621d182903 amn;
+            internal string amo;
+            internal float amp;
+            internal float amq;
+            internal int amr;
+            internal int ams;
+            internal string amt;
+            internal float amu;
+            internal string amv;
+            internal float amw;
+            internal float amx;
+            internal int amy;
+            internal UnityEngine.Collider[] amz;
+            internal ALRANOR_70e7810173927cca4b28112355754a621d182903 anb;
+            internal int anc;
+            internal UnityEngine.Collider[] ane;
+            internal int anf;
+            internal int ang;
+            internal UnityEngine.Collider[] anh;
+            internal int ani;
+            internal UnityEngine.Vector3 ank;
+            internal UnityEngine.Vector3 anm;
+            internal UnityEngine.Vector3 ano;
+            internal UnityEngine.Vector3 anq;
+            internal UnityEngine.Vector3 ans;
+            internal float ant;
+            internal UnityEngine.Quaternion anu;
+            internal UnityEngine.Vector3 anw;
+            internal UnityEngine.Vector3 any;
+            internal UnityEngine.Vector3 aoa;
+            internal UnityEngine.Vector3 aoc;
+            internal UnityEngine.Vector3 aoe;
+            internal UnityEngine.Vector3 aog;
+
+            public eu(float aoh, Vector3 aoi, int aoj, object aok, object aol, int aom, object aon, object aoo, object aop, object aoq, object aor, object aos, Vector3 aot, float aou, ALRANOR_70e7810173927cca4b28112355754a621d182903 self_)
+            {
+                this.aoh = aoh;
+                this.aoi = aoi;
+                this.aoj = aoj;
+                this.aok = aok;
+                this.aol = aol;
+                this.aom = aom;
+                this.aon = aon;
+                this.aoo = aoo;
+                this.aop = aop;
+                this.aoq = aoq;
+                this.aor = aor;
+                this.aos = aos;
+                this.aot = aot;
+                this.aou = aou;
+                aov = self_;
+            }
+
             /// <summary>
             /// Checks whether the weapon stat table holds the key, using a dynamic ContainsKey call
             /// because the table's type is only known at run time.
@@ -1120,5 +1259,12 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                 return false;
             }
         }
+    }
+
+    // The hit entry: the hit runs over several frames in the et generator. The third argument, the
+    // exp grant, is not kept by the generator; a hitter of 0 is the local player.
+    public virtual void ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(float damage, Vector3 force, object giveExp, object hitter, object p5, object p6, object p7, object p8, object p9, object element, object elementalDuration, object elementalAmount, object stats, Vector3 screenPoint, float p15)
+    {
+        StartCoroutine_Auto(new et(damage, force, RuntimeServices.UnboxInt32(hitter), p5, p6, RuntimeServices.UnboxInt32(p7), p8, p9, element, elementalDuration, elementalAmount, stats, screenPoint, p15, this).GetEnumerator());
     }
 }

@@ -468,4 +468,20 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 		// or not the branch above ran.
 		ALRANOR_058bd3f99233f5ddbbc92ad5705b5f5423fec200 = (int)(seed);
 	}
+
+	// The health's shadow copy is the store's multiplier times the health, plus 5; a hit first checks
+	// that it still matches the health, as the player's death marker is checked.
+	public virtual float ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(float value)
+	{
+		return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 * value + 5;
+	}
+
+	public virtual void ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b()
+	{
+		if (ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 != ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf)))
+		{
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_70e7810173927cca4b28112355754a621d182903 1", string.Empty);
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+		}
+	}
 }
