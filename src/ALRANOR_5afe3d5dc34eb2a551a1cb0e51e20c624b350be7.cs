@@ -335,14 +335,15 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 	static void ALRANOR_79ffd06db40108b0b45a7aa4cc0d116b0e543858() {
 		storedValues = new Dictionary<string, string>();
 	}
-	// Persistence of the committed values for the boot's save loop: four parts (a key falls in part
-	// first char % 4 + 1; part 0 is all), each kept in the prefs under the store's name and the part
-	// number, one "key<TAB>plain value" a line. Loaded values are encoded again with this run's keys.
+	// Persistence of the committed values for the boot's save loop, in four parts: a key falls in part
+	// (first char % 4) + 1, an empty key in part 1, and part 0 is all. Each part is kept in the prefs
+	// under the store's name and the part number, one "key<TAB>plain value" a line. Loaded values are
+	// encoded again with this run's keys and become readable at once, without a commit.
 	public static void Init() {
 		ALRANOR_79ffd06db40108b0b45a7aa4cc0d116b0e543858();
 	}
 	static bool InPart(string key, int part) {
-		return part == 0 || key.Length > 0 && key[0] % 4 == part - 1;
+		return part == 0 || (key.Length > 0 ? key[0] : 0) % 4 == part - 1;
 	}
 	static string PartKey(int part) {
 		return typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + part;
@@ -350,9 +351,10 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 	public static void Load(int part) {
 		foreach (string line in PlayerPrefs.GetString(PartKey(part), string.Empty).Split('\n')) {
 			int tab = line.IndexOf('\t');
-			if (tab > 0) ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(line.Substring(0, tab), line.Substring(tab + 1));
+			if (tab >= 0) ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(line.Substring(0, tab), line.Substring(tab + 1));
 		}
-		ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+		foreach (KeyValuePair<string, string> entry in storedValues) loadedValues[entry.Key] = entry.Value;
+		storedValues.Clear();
 	}
 	public static int GetCount(int part) {
 		int count = 0;
