@@ -154,4 +154,12 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
         StartCoroutine_Auto(ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
         ALRANOR_6f8577b03f7ffebcfaddced2a38bf5e674e29c48 = (int)value;
     }
+    private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj) {
+        yield return StartCoroutine_Auto(ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(((UnityEngine.Component)obj).transform));
+        UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+        if ((bool)(UnityEngine.Object)player) {
+            ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
+        }
+        StartCoroutine_Auto(ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
+    }
 }

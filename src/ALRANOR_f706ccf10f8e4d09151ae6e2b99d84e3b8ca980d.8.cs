@@ -51,7 +51,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
             internal ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 cbs;
             internal System.Collections.IEnumerator cbt;
             internal int cbu;
-            internal int cbv;
+            internal float cbv;
             internal int cbw;
             internal int cbx;
             internal bool cby;
@@ -828,7 +828,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                                 ccd = 250;
                             }
                             ;
-                            ccd = System.Convert.ToInt32(ccm.ALRANOR_222f207db1665a1fa68f2e060a3fa145e1b385d3(ccd));
+                            ccd = System.Convert.ToInt32(ccm.ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b(ccd));
                             ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_00a43bcb28ec6cd5b9afab6d31b033bd10027b93 = System.Convert.ToInt32(filler12);
                             ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_5120d04eb36c170c6c07aede980dba5ca92c01e2(ccd);
                             ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_53cc448afc0c6d683baae5d4203014b1bd99d68c = System.Convert.ToInt32(96 + ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_848fb297f64718606132280ed8dd294b6ab1306e);
