@@ -252,6 +252,10 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 		return new ad(x, y, levelName, rotation, this).GetEnumerator();
 	}
 
+	// Starts the build of a grid tile (its scenes and blocks) at cell x, y with the tile's name and turn.
+	public virtual void ALRANOR_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(object x, object y, object tileName, object rotation) {
+		StartCoroutine_Auto(ALRANOR_6185e2049d54592bf52506509f754c774f9e9c71(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), (string)tileName, rotation));
+	}
 	// Members that the class's other copies hold (ALRANOR_9170ebab..., ALRANOR_2f8b6486...) and this one calls.
 	// After a placement the player waits, frozen, until the server has confirmed the player as loaded.
 	private System.Collections.IEnumerator ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(GameObject player) {
