@@ -339,8 +339,9 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 	// (first char % 4) + 1, an empty key in part 1, and part 0 is all. Each part is kept in the prefs
 	// under the store's name and the part number, one "key<TAB>plain value" a line. Loaded values are
 	// encoded again with this run's keys and become readable at once, without a commit.
+	// The boot sets its first values, then Init commits them (the first commit: no digest to check yet).
 	public static void Init() {
-		ALRANOR_79ffd06db40108b0b45a7aa4cc0d116b0e543858();
+		ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
 	}
 	static bool InPart(string key, int part) {
 		return part == 0 || (key.Length > 0 ? key[0] : 0) % 4 == part - 1;
