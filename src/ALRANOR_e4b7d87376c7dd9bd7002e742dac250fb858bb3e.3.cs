@@ -62,7 +62,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
             // both routines check it. It is cleared at the end of this block or by the
             // stun-recovery helper.
             this.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
-            this.ALRANOR_0d632cd02d688693ec8b45c3a927b89460890565 = (int)((ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 - ALRANOR_a8897634641c62f9aba7cba764852f12efef9a47));
+            ALRANOR_0d632cd02d688693ec8b45c3a927b89460890565 = (int)((ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 - ALRANOR_a8897634641c62f9aba7cba764852f12efef9a47));
             // The crossfade happens only when the named clip exists. The same check guards the
             // timed wait later on.
             if (((UnityEngine.TrackedReference)(this.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3]) != (null))) {
@@ -76,7 +76,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
             this.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
             ALRANOR_35ad9242d1aa0f89bec29996bb0ef2ed373337fa = 120;
             this.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
-            this.ALRANOR_fc1696dc5f26a2f6e0cb8e49987800b181324736 = ((int)(valueA));
+            ALRANOR_fc1696dc5f26a2f6e0cb8e49987800b181324736 = ((int)(valueA));
             // The stun check runs at each phase boundary. If the enemy was stunned mid-attack, it
             // stops the trail, clears the attack flag and plays the recovery animation.
             this.ALRANOR_2a7a8215297f8fceebc5beeed2481a4676e78607();
@@ -136,7 +136,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
             }
             
             this.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
-            this.ALRANOR_bb7c727cdc049c43aa5c92fca0dc00c224c09de2 = (int)((ALRANOR_d97fc7b9781af0acbdcde3416986b3c4c00c5338 - ALRANOR_9e51db4ca83195db6e52a662f7942123c914b134));
+            ALRANOR_bb7c727cdc049c43aa5c92fca0dc00c224c09de2 = (int)((ALRANOR_d97fc7b9781af0acbdcde3416986b3c4c00c5338 - ALRANOR_9e51db4ca83195db6e52a662f7942123c914b134));
             if (((UnityEngine.TrackedReference)(this.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3]) != (null))) {
                 // The wait ends 0.35 s before the melee clip ends. If the clip is missing, a fixed
                 // 1 s is used instead.
@@ -156,7 +156,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
             // The trail stops emitting here, after the final stun check, so a normal finish and a
             // stun both leave it off.
             this.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
-            this.ALRANOR_bb7c727cdc049c43aa5c92fca0dc00c224c09de2 = ((int)((0 - ALRANOR_2ad8b883c291861e3c7581f8a820f62a3b9a645f)));
+            ALRANOR_bb7c727cdc049c43aa5c92fca0dc00c224c09de2 = ((int)((0 - ALRANOR_2ad8b883c291861e3c7581f8a820f62a3b9a645f)));
             if ((this.attackWhileMoving && ((UnityEngine.Object)(this.movementComp) != ((UnityEngine.Object)null)))) {
                 this.movementComp.state = this.movementComp.state;
             }
@@ -211,7 +211,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
         }
         
         this.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8++;
-        this.ALRANOR_fc1696dc5f26a2f6e0cb8e49987800b181324736 = (ALRANOR_12d8f1e8f6169727e4d1a40b07ad429acd515337 + ALRANOR_253f7691da72c6a34653249bef752ee45c4671d6);
+        ALRANOR_fc1696dc5f26a2f6e0cb8e49987800b181324736 = (ALRANOR_12d8f1e8f6169727e4d1a40b07ad429acd515337 + ALRANOR_253f7691da72c6a34653249bef752ee45c4671d6);
         // The scream needs its animation clip to exist, the attack flag to be clear, the other
         // flag to be true, and the object to be active and fully faded in. Otherwise only the
         // counter below changes.
@@ -222,7 +222,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
             this.ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4++;
             ALRANOR_b5381a42e36503dcaf7c1a6d99b54a5c14b482fa = -valueA;
             this.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
-            this.ALRANOR_bb7c727cdc049c43aa5c92fca0dc00c224c09de2 = ((int)(valueA));
+            ALRANOR_bb7c727cdc049c43aa5c92fca0dc00c224c09de2 = ((int)(valueA));
             this.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
             ALRANOR_35ad9242d1aa0f89bec29996bb0ef2ed373337fa = ((int)(valueB));
             this.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
@@ -236,7 +236,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
                 // During the frost wind-up, one frame passes and then 2 s with the start effect
                 // shown, all before movement is stopped and the scream animation begins.
                 yield return new WaitForSeconds(2);
-                ALRANOR_253f7691da72c6a34653249bef752ee45c4671d6 = ((int)((this.ALRANOR_fc1696dc5f26a2f6e0cb8e49987800b181324736 - ALRANOR_5f04a2725fd116f32f1730a692caed50575d3b68)));
+                ALRANOR_253f7691da72c6a34653249bef752ee45c4671d6 = ((int)((ALRANOR_fc1696dc5f26a2f6e0cb8e49987800b181324736 - ALRANOR_5f04a2725fd116f32f1730a692caed50575d3b68)));
             }
             
             // Movement stops only after any frost wind-up, so the enemy can still move during

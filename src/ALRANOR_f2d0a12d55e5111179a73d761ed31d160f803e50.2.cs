@@ -86,7 +86,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         // is not already one.
         object clipObject = (object)UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]
         {
-            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0((object)gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())
+            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())
         }, (Type)typeof(MonoBehaviour));
 
         if (!(clipObject is AudioClip))
@@ -114,7 +114,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         // The corpse prefab is chosen by gender in the same way as the clip.
         object corpsePrefab = (object)UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[]
         {
-            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0((object)gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f())
+            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f())
         }, (Type)typeof(MonoBehaviour));
 
         if (!(corpsePrefab is UnityEngine.Object))
@@ -151,7 +151,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
             AudioSource deathAudio = audioSource;
             object deathClipObject = (object)UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]
             {
-                ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0((object)gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())
+                ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())
             }, (Type)typeof(MonoBehaviour));
 
             if (!(deathClipObject is AudioClip))
