@@ -316,6 +316,13 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 				facing = direction;
 				owner = self_;
 			}
+
+			// No copy of the class holds this routine's body (ALRANOR_9170ebab...'s ic.ie is the same empty shell), and
+			// nothing starts it: a run ends at once.
+			public override bool MoveNext()
+			{
+				return false;
+			}
 		}
 	}
 }
