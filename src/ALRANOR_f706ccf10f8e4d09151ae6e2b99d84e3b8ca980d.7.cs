@@ -72,7 +72,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 					// transition.
 					byg.lastTransitionTime = Time.realtimeSinceStartup;
 					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch08 = ((int)(t113RosterYPosition));
-					bxx = PlayerCache.instance.cached_player0;
+					bxx = mainmanager.instance.cached_player0;
 					// The Unity bool check is false for a missing or destroyed player. Making it
 					// kinematic keeps physics from moving it during the fade.
 					if (bxx)
@@ -168,20 +168,20 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch14 = ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch26 + ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch07;
 					// Both the transform and the rigidbody are moved, with y fixed at 0.1, between
 					// Freeze and Unfreeze. Facing is applied to body and shadow alike.
-					if (PlayerCache.instance.cached_player0)
+					if (mainmanager.instance.cached_player0)
 					{
-						Party.Freeze(0);
-						PlayerCache.instance.cached_player0.transform.position = new Vector3(bxy, 0.1f, bxz);
+						ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+						mainmanager.instance.cached_player0.transform.position = new Vector3(bxy, 0.1f, bxz);
 						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch27 = ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch18 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch28;
-						PlayerCache.instance.cached_player0Rigidbody.position = new Vector3(bxy, 0.1f, bxz);
+						mainmanager.instance.cached_player0Rigidbody.position = new Vector3(bxy, 0.1f, bxz);
 						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch11 = ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch15 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch19;
-						PlayerCache.instance.cached_player0Handler.GetBody().SetFacing(RuntimeServices.UnboxInt32(bye));
+						mainmanager.instance.cached_player0Handler.GetBody().SetFacing(RuntimeServices.UnboxInt32(bye));
 						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch29 = ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch07 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch30;
-						PlayerCache.instance.cached_player0Handler.GetShadow().SetFacing(RuntimeServices.UnboxInt32(bye));
+						mainmanager.instance.cached_player0Handler.GetShadow().SetFacing(RuntimeServices.UnboxInt32(bye));
 						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch07 = ((int)(t69InMyHeroPositionZ));
-						PlayerCache.instance.cached_player0Rigidbody.isKinematic = true;
+						mainmanager.instance.cached_player0Rigidbody.isKinematic = true;
 						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch31 = ((int)(ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch32 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch12));
-						Party.Unfreeze(0);
+						ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
 						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch30 = ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch11 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch03;
 					}
 					else
