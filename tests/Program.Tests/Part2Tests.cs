@@ -5,8 +5,11 @@ using Xunit;
 using Cache = mainmanager;
 using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
+using Tables = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
+using EnemyAI = ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f;
 
-// Part 2: the secure store (values set, committed, read, saved and loaded; the value cipher; its security check).
+// Part 2: the secure store (values set, committed, read, saved and loaded; the value cipher; its security check);
+// the global per-peer tables (a peer's unit released and re-armed).
 public class Part2Tests
 {
     static string Get(string key) { return Store.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key); }
@@ -76,5 +79,29 @@ public class Part2Tests
         Store.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4("flag", 2);
         Assert.True(Application.QuitRequested);
         Assert.Contains("Error: " + S.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f(), EnginePlayer.Log);
+    }
+
+    [Fact]
+    public void ReleasingAPeerKeepsItsValuesAndReArmingBringsItsUnitBack()
+    {
+        EnginePlayer.Reset();
+        string unitKey = S.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f(), slotKey = S.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f();
+        GameObject unit = new GameObject("unit");
+        unit.AddComponent<EnemyAI>();
+        Tables.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(3, unitKey, unit);
+        Tables.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(3, slotKey, 7);
+        Tables.ALRANOR_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3[7] = 3;
+        Tables.ALRANOR_7627e17d2943d3eed74124a16992fa48ae7e3205[7] = true;
+        Tables.ALRANOR_9ffeb41e0fdd81627395b07dd6f76aa668f2c27b[7] = true;
+        Tables.ALRANOR_4d30ba95a43d9f0d252f84045853aa3b622cf70c[7] = unit;
+
+        Tables.ALRANOR_2b026241e94399a2357ab987ae1fc6b9b3cccaff(3);
+        Assert.Null(Tables.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(3, unitKey));
+        Assert.Same(unit, Tables.ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(3, unitKey));
+        Assert.Equal(7, Tables.ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(3, slotKey));
+        Assert.False(Tables.ALRANOR_9ffeb41e0fdd81627395b07dd6f76aa668f2c27b[7]);
+
+        Tables.ALRANOR_6103f24ab6168820af710f678eb825fd6955505f(3);
+        Assert.Same(unit, Tables.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(3, unitKey));
     }
 }
