@@ -11,7 +11,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
     /// the exterior key and box count from saved settings, spawns copies of the matching prefab,
     /// activates boxCount of them at random and discards the unneeded rest.
     /// </summary>
-    public override IEnumerator ALRANOR_f88779b7193d4f645aaae9c3796a0788c6307042()
+    public virtual IEnumerator ALRANOR_f88779b7193d4f645aaae9c3796a0788c6307042()
     {
         var initialValue = 0.5f;
         var finalValue = 132f;
@@ -132,7 +132,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
     /// Destroys every object in the scene holding the box component, not just those this class
     /// spawned, including pooled spares and event boxes.
     /// </summary>
-    public override void ALRANOR_0590e907b892edf9d3874413379bcaae493966c8()
+    public virtual void ALRANOR_0590e907b892edf9d3874413379bcaae493966c8()
     {
         ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87[] boxes = Object.FindObjectsOfType<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
         for (var index = 0; index < boxes.Length; index++)
@@ -165,7 +165,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
     /// True when the box lies outside the rectangular play area on x or z; y is never checked. A
     /// position exactly on a bound counts as inside, since all four tests are strict.
     /// </summary>
-    public override bool ALRANOR_36d16181dbfc617772eb788d2888752ff443beba(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 box)
+    public virtual bool ALRANOR_36d16181dbfc617772eb788d2888752ff443beba(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 box)
     {
         var outside = box.transform.position.x < ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0;
         if (!outside)
@@ -201,7 +201,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
     /// Unboxes x and y as Int32 before starting the coroutine; other boxed types throw at this
     /// point, before any coroutine runs.
     /// </summary>
-    public override void ALRANOR_4b8c33811259571b294b437b59b0b4a7c830a921(object x, object y, object first, object second, object third)
+    public virtual void ALRANOR_4b8c33811259571b294b437b59b0b4a7c830a921(object x, object y, object first, object second, object third)
     {
         var value1 = 26.25f;
         var self = this;
@@ -267,7 +267,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
     /// Comparison for sorting objects by world x, ascending. Equal x returns 0, so the order of
     /// ties depends on the sort used; both arguments must be non-null.
     /// </summary>
-    public override int ALRANOR_18f626d606f54c9f20c3da1009d92c43a1869695(GameObject first, GameObject second)
+    public virtual int ALRANOR_18f626d606f54c9f20c3da1009d92c43a1869695(GameObject first, GameObject second)
     {
         return first.transform.position.x.CompareTo(second.transform.position.x);
     }

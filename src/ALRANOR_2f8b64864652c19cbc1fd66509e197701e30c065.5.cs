@@ -10,7 +10,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
 	[System.NonSerialized]
 	private static float ALRANOR_abc286bac60dabb2f8f03e15a8e66ab7d3d25640;
 
-	private static void UpdateCounters(object unused1, object unused2, object unused3, object unused4, object unused5){
+	private static void UpdateCountersAgain(object unused1, object unused2, object unused3, object unused4, object unused5){
 		float startValue = 70f;
 		float lowValue = -70.25f;
 		float highValue = 140.5f;

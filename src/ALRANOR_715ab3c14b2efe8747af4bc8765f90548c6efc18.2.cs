@@ -481,7 +481,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
     /// shotFlash exists and the weapon's wChainsaw value is nonzero. Because it waits before the
     /// first check, the first flash comes 0.1 seconds after it starts.
     /// </summary>
-    public override IEnumerator ALRANOR_9e3b5d5b2cdc795c71b0ab06ff1a852463c2b067()
+    public virtual IEnumerator ALRANOR_9e3b5d5b2cdc795c71b0ab06ff1a852463c2b067()
     {
         float seed = 154.25f;
         for (;;)

@@ -98,7 +98,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		ALRANOR_f7733a3b2dbf789f9b308057eb6c3732ea42a24b = 153.75f;
 	}
 
-	public override float ALRANOR_2de4f0ce73b16a628dbce90c31ba21fc15872073(float damage, int targetCount)
+	public virtual float ALRANOR_2de4f0ce73b16a628dbce90c31ba21fc15872073(float damage, int targetCount)
 	{
 		// Per-hit multipliers take priority: while the multiplier array is non-empty and
 		// currentWeaponHitCount is a valid index, damage is scaled by the entry for that hit. Once

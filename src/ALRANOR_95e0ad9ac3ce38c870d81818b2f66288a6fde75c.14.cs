@@ -133,7 +133,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 		return result;
 	}
 	
-	public override void Main() {
+	public virtual void Main() {
 		ALRANOR_eb3d2624f87256fcd1b9ecc553f0e1dd186529da = (int) (((int) ((float) 64.25 + ALRANOR_e025315590aadc74f57073793f08a5f395561abb)));
 		ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 = (int) ((short) -9);
 	}

@@ -330,7 +330,7 @@ enum ALRANOR_04edc46cd0a0ceceb2cabb8afbe6cb0320ba65be {
 /// The values are explicit and can be stored or compared as ints. The static field of this type
 /// starts at 0, TITLE, until code sets it.
 /// </summary>
-public enum ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 {
+public enum ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78_Enum {
     TITLE = 0,
     MAIN = 1,
     INSTRUCTIONS = 2,
@@ -373,7 +373,7 @@ enum ALRANOR_367499a4cc752ec3019dbfbc365feaf09def9bb0 {
 /// HARD is 2, as in the private difficulty enums. The static field of this type starts at 0, EASY,
 /// until assigned.
 /// </summary>
-public enum ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 {
+public enum ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7_Enum {
     EASY = 0,
     NORMAL = 1,
     HARD = 2,
@@ -428,7 +428,7 @@ enum ALRANOR_64b04a1062af34e8565e46b3c1f182204c07b48c {
 /// 0 is the default, so the field of this type starts as MP until code assigns it. It is stored
 /// apart from singlePlayerOn, which starts false, so setting one does not change the other.
 /// </summary>
-public enum ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 {
+public enum ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18_Enum {
     MP = 0,
     SP = 1,
 }
