@@ -3,7 +3,6 @@ using UnityEngine;
 // Partial MonoBehaviour that resolves one weapon shot for a player: finds targets along the aim
 // direction, picks per-hit damage, shows impact effects and tracers, and hands each hit to
 // ALRANOR_b73c479f6746eab8d776def86338b4feed2c819e.
-[System.Serializable]
 #pragma warning disable
 public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
 {

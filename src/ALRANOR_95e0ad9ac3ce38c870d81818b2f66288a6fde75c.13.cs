@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 
-[Serializable]
 public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour {
     /// <summary>
     /// Changes only static fields and ignores all five parameters. Each branch reads fields that

@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using Boo.Lang.Runtime;
 
-[Serializable]
 public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour
 {
  public static void SetHideBackpack ( object toggle ) {

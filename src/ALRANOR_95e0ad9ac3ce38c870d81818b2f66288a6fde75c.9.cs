@@ -1,4 +1,3 @@
-[System.Serializable]
 public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngine.MonoBehaviour {
     public static void ALRANOR_924aaf640b5a17b5296477012fcd4fad3b0b1c23() {
         float seedA = 12.25f;

@@ -1,4 +1,3 @@
-[System.Serializable]
 public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngine.MonoBehaviour {
     #pragma warning disable 169
     /// <summary>
