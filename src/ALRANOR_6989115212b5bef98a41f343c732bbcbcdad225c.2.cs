@@ -1,6 +1,6 @@
 using System;
 using Boo.Lang.Runtime;
-public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : global::UnityEngine.MonoBehaviour
+public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : global::UnityEngine.MonoBehaviour
 {
     /// <summary>
     /// This periodic check runs every 0.2 seconds for as long as the object lives. It is started

@@ -1,4 +1,4 @@
-public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : UnityEngine.MonoBehaviour
+public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEngine.MonoBehaviour
 {
 	/// <summary>
 	/// Handles a hit that names no attacker. The first two branches end the hit early and set the
