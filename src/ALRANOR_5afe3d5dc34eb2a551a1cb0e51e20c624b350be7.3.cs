@@ -109,6 +109,9 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
     public static float ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(  float value ) => value / ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 - 1f;
     public static int ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(  int value ) => value / ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 - 1;
     public static long ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(  long value ) => DecodeValue(value);
+    // A stored flag is kept as itself: a bool has no room for the multiplier.
+    public static bool ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(  bool value ) => value;
+    public static bool ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(  bool value ) => value;
     public static int ALRANOR_0582ac29fe3f98c416d0572ac344e9e2072b1ab2, ALRANOR_1a08059e39c19ad1fab1a39bc41e59ed24ba429b, ALRANOR_1acacaba238debe121d4a04c3eb550083c789fff;
     public static int ALRANOR_39ab8d524f1aed5c5a21fa2807981e06b7fe2720, ALRANOR_3a649baa57d7dcfe40f56f5cbc1b09c4b113ec6c, ALRANOR_5554d9cc58c4baf2ab9dafee6f12c22fb581628f;
     public static int ALRANOR_76c972df5e3cb84fa6c161a1da373df18756aff2, ALRANOR_87ffad610339da982c82bd37666a6239720a96ba, ALRANOR_90ac5ec54c0f393c77466c62600a7ff21e9fc48e;

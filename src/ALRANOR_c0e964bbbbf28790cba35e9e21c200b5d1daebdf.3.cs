@@ -1,4 +1,4 @@
-public partial class ALRANOR_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEngine.MonoBehaviour {
     
     /// <summary>
     /// Returns early when the first field is 0 or the flag is false, so no check runs until both

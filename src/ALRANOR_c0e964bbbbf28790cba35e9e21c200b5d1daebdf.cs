@@ -4,7 +4,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class ALRANOR_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehaviour
+public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehaviour
 {
     /// <summary>
     /// Logs one line per registered point object and then empties the list, so every point is
