@@ -4,8 +4,43 @@ using Object = UnityEngine.Object;
 using Debug = UnityEngine.Debug;
 public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngine.MonoBehaviour
 {
+	[System.NonSerialized] private static float ALRANOR_dbe46b7ad634a314074f907d2927454bc2124f56, ALRANOR_d541d65ba11e093cf4fa6be26f47247b8723d05f;
 	[System.NonSerialized] private static float ALRANOR_01d0ce3204bfb00475821879ff10bcde27b4154a, ALRANOR_0236214de42695af58e6c6f643fa15094e238f97, ALRANOR_04466cef3ff934e6eb35db1acc604e08da13bc6a, ALRANOR_0c8417bad4d0b3474585928cbb88dce29675f03c, ALRANOR_33d14a5e2cd06a6303d34c462443451b663b83b3, ALRANOR_33d2faf13778a7b9fbf1da79087b846119265a7e, ALRANOR_361f6abd939c7fb5437235993e4d19705b667cf0, ALRANOR_421aca7cc5cbb91b1f9b68f0bd35bb333135f0f0, ALRANOR_4d17303ea1a1d34bbd5bdb7ef45e769d1ba59fa2, ALRANOR_4db9682593633e138a96763acda7287ee9c7b7e1, ALRANOR_593fdd22a22c8f085a538e01ec4c7c29e95bbd2d, ALRANOR_5e24dc494784f238f92eb8b95ef540229205648c, ALRANOR_6c35547f13257f34281359181aecbc93d03daad2, ALRANOR_6e6c5bf836ffd6cb1523cbdf91db017b26539db4, ALRANOR_6efcee22afacdc97c68b4f5ad2451e3e935dad38, ALRANOR_70f8f2069a6e78db3b625fb07de2b08fbd7dc2b7, ALRANOR_8e153fe3fc5d355557bb557a22244211edd5d1dc, ALRANOR_8ec421181aea9f2bd157ba62b54ec7cba4e6d937, ALRANOR_91aae694b712c458e85694ca96f6a0bc08b22127, ALRANOR_91ab20d9616fa1879699eea49e83179b222233c6, ALRANOR_9529456a42c821d07041a1e202e3f5bc51e15b39, ALRANOR_9addd4bcda1f20d677b28719b040a1ff9c452f78, ALRANOR_a348b2335b37cfb8bfd6fbe00cea3ed7d42ccb7a, ALRANOR_a517c75ab56746a153c9008b77580288533da3a2, ALRANOR_ad742505ec0b9e1a8539600470f4c81d3977d23f, ALRANOR_afa6a1b648568c7cc13d0c0185ac1b0e62c257cb, ALRANOR_b161abf9eb8457107a368c0ea728884cc5128a74, ALRANOR_b1898f0a884de4c840e59d3acd658fe9a3d2a186, ALRANOR_bb94b2b7ae82d3ea06147de0063ef2b5887696f3, ALRANOR_bd30a39c1c741703473f0c3f263c7d7171200c47, ALRANOR_ccce3deda996e3776afd595aedd03f07132a9168, ALRANOR_d30e0896a0409612d77d992181e7365b3b435d24, ALRANOR_d5a4cd620e8a8bba61b1c03352db16f479c7b053, ALRANOR_d697a34f3a8aaf24ac274daf8decd44319110575, ALRANOR_e9a755d29a76560987dd799fad7ba1c4abf164b5, ALRANOR_ecd1775c50801913af96831bf2e8bc1f2ba418d9;
-	[System.NonSerialized] private static int ALRANOR_3a2e7c92df85f0fa001e299c7084f83b335ddd57, ALRANOR_5c7df96187a27e87820a0abe07c4dd117120110c, ALRANOR_620b41d1a6a8066eddf5d259b419a9a371579fc7, ALRANOR_661405c6cdd6b9123ec26ac311c335cb37de00f5, ALRANOR_d24df8065a9d3547e8b37def42136fc0cacea9e3;
+	[System.NonSerialized] private static float ALRANOR_3a2e7c92df85f0fa001e299c7084f83b335ddd57, ALRANOR_5c7df96187a27e87820a0abe07c4dd117120110c, ALRANOR_620b41d1a6a8066eddf5d259b419a9a371579fc7, ALRANOR_661405c6cdd6b9123ec26ac311c335cb37de00f5, ALRANOR_d24df8065a9d3547e8b37def42136fc0cacea9e3;
+    // The scene fields and starters that the world controller ALRANOR_f706ccf1... declares for the same job.
+    public UnityEngine.Material[] carpetFloorMaterials, tileFloorMaterials, woodenFloorMaterials, concreteFloorMaterials, paintedWallMaterials, wallpaperWallMaterials, brickWallMaterials, woodenWallMaterials, sofaMaterials, armchairMaterials, doorMaterials, kitchenMaterials, shopMaterials, largeWindowMaterials, smallWindowMaterials, bedMaterials, sinkMaterials, bathMaterials, largeWindow1Materials, smallWindow1Materials, largeWindow2Materials, smallWindow2Materials, largeWindow3Materials, smallWindow3Materials;
+    public List<UnityEngine.GameObject> ALRANOR_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e = new List<UnityEngine.GameObject>();
+    public List<UnityEngine.GameObject> ALRANOR_0ef9ec0823941e9569e02f3115b8983766b84467 = new List<UnityEngine.GameObject>();
+    private int[] ALRANOR_d115600dd679180437d118115077735c3922ab7c;
+    public int ALRANOR_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0;
+    private string ALRANOR_41611b4bfca47eeef36e824088ca23c1a369a834 = string.Empty;
+    public float ALRANOR_3eddc322d0bda8e3d51066fa0dae512c9fe8607d;
+    public bool madeMinimapTexture;
+
+    /// <summary>
+    /// Starts loading levelName as the area of map cell (x, y), turned by rotation degrees: the
+    /// map cell loader of ALRANOR_eaa86e2e... calls this with the tile it picked.
+    /// </summary>
+    public virtual void ALRANOR_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(object x, object y, object levelName, object rotation)
+    {
+        StartCoroutine_Auto(LoadLevelRoutine(x, y, (string) levelName, rotation));
+    }
+
+    /// <summary>
+    /// The cell holds a placed level instead of a tile: the level named by text is loaded for it
+    /// unturned.
+    /// </summary>
+    public virtual void ALRANOR_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(object x, object y, object text, object extra)
+    {
+        StartCoroutine_Auto(LoadLevelRoutine(x, y, (string) text, (object) 0));
+    }
+
+    // The stair and exit moves: each runs its generator below (gk to gt) as a coroutine.
+    private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad obj) => new gk(obj, this).GetEnumerator();
+    private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e obj) => new gm(obj, this).GetEnumerator();
+    private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj) => new gp(obj, this).GetEnumerator();
+    private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj) => new gr(obj, this).GetEnumerator();
+    private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj) => new gt(obj, this).GetEnumerator();
     /// <summary>
     /// Loads levelName on top of the current scene, waits for loading, optionally places four tile
     /// scenes, names, tags and rotates the level root, and then runs setup. x, y and rotationAngle

@@ -207,4 +207,26 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
         ALRANOR_202eb3a158febde205c71c321da10c22d56bd21e = 102.25f;
         if (!(ALRANOR_e38998c17c2997cf0fff665dd6f84dbe5449f901 < ALRANOR_32501a3e8384cc6c9abd700f8664d17c26871f42)) ALRANOR_9695cbadb13f6d10a6d6bb829b80d8b44ef92c37 = (int)(31.75f - ALRANOR_968c76d7fd6c2a662fb7dce57f1b29c1e22a6a2e);
     }
+    /// <summary>
+    /// Moves the player to another area. With no label the area is the neighbouring map cell one
+    /// step along (mx, my) from the saved position: the player stands at (x, z) facing angle, and
+    /// the cell is loaded in place of the current one. With a label, that level is loaded for the
+    /// saved cell, the player stands at (firstValue, secondValue), and the entrance numbered
+    /// entranceNum receives the player once the level is placed.
+    /// </summary>
+    private static void ALRANOR_617f7abea744db8319f598e2d830b53009425eef(object mx, object my, object x, object z, object angle, object label, object firstValue, object secondValue, object entranceNum) {
+        UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+        int cellX = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f())) + Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mx);
+        int cellY = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef())) + Boo.Lang.Runtime.RuntimeServices.UnboxInt32(my);
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(entranceNum);
+        if (string.IsNullOrEmpty(label as string)) {
+            player.transform.position = new UnityEngine.Vector3(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(x), player.transform.position.y, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(z));
+            ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = player.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+            if (movement) movement.ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainLoop.StartCoroutine(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b60a7a1cf9e6955a41a4a4bc293f83b261ffad8f(cellX, cellY));
+        } else {
+            player.transform.position = new UnityEngine.Vector3(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(firstValue), player.transform.position.y, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(secondValue));
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.ALRANOR_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(cellX, cellY, label, (object)0);
+        }
+    }
 }

@@ -287,6 +287,6 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEng
 
     public static System.Collections.IEnumerator ALRANOR_f7a6986849d87b80b13afe3213668d1c1d676a55(int x, int y)
     {
-        return new ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.o(x, y).GetEnumerator();
+        return ALRANOR_b60a7a1cf9e6955a41a4a4bc293f83b261ffad8f(x, y);
     }
 }

@@ -309,4 +309,22 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBeha
     {
         return ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(obj, ALRANOR_be62b4f8e8e7c4fb52bf9294796e4a829935dcee, isPlacementObject, (float) 0, (float) 0, (float) 0);
     }
+    /// <summary>
+    /// Records the cell being loaded (world coordinates, offset 1000) as the saved map position,
+    /// which the populate step, the edge checks and the area caption read back.
+    /// </summary>
+    public static void ALRANOR_ca2a354a097e1c9572c69be6d8f7530c62eec819(int x, int y)
+    {
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), x);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), y);
+    }
+    /// <summary>
+    /// The caption of the cell at world coordinates (x, y): the entry stored for its grid
+    /// position, or an empty text when the cell has none.
+    /// </summary>
+    public static string ALRANOR_478249f8291ea6cfb9661cbe8fd459c3ef6936c7(int x, int y)
+    {
+        string caption;
+        return ALRANOR_cdec1332873064ffb218254849251182f31d7b5b.TryGetValue(ALRANOR_432b6885f8488ee614785413d4ad26003976de2f(x, y), out caption) ? caption : string.Empty;
+    }
 }
