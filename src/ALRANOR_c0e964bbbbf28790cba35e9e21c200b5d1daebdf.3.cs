@@ -5,7 +5,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
     /// are set. Checks run one after another, and a later failure overwrites an earlier one, so
     /// only the highest failing number (1 to 15) is reported.
     /// </summary>
-    private static void CheckProtectedValues() {
+    public static void ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b() {
         if (((int)(ALRANOR_5f7ec4184eff02c7e5697d875e946de968324887)) == 0) {
             return;
         }
