@@ -81,8 +81,8 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
         {
             // Each value is stored under a key built from the shared prefix and the entry's own
             // key.
-            ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(
-                ALRANOR_143be3fd189f98b50cc796675506fcbb1f5a382f(prefix, entries.Key[i]),
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(
+                ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, entries.Key[i]),
                 entries.Value[i], 1);
             ALRANOR_bd2c7748786032fed619a120df639f68cafba36c = 37.75f;
             // The marker only counts while the flag is already 1. On the first call the flag is
@@ -98,7 +98,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
         }
 
         // Called once after all entries are written, not once per entry.
-        ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
         ALRANOR_a82eccdcea7e08a244e6b75778fbbeb906a69760 = ALRANOR_c8d5ac75a00b34f8c6eb02bd887af351ba3b6d6d + ALRANOR_83d2543eb6bb79eff76fac215485d888d0a85455;
         ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_2fa8c3b7df6e5bbfa80cbc64e040425024867a78();
         ALRANOR_b61d8765d1ecb9f20490b04c6fddaba9ca921482 = (int)seed;
@@ -238,7 +238,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
                 .ALRANOR_2958ed071469df0bf3ba6f4ee61427b78af05197f()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
                 .ALRANOR_b574b6fbd98c16097f086ec4210066e06b31c235f()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
@@ -272,7 +272,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
         // passed as -7. The returned text is the encoded payload, not the plain one.
         var result = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_77b4c0dc1c8e3b21e507f006df7042f0b365a298(payload,
             -UnityBuiltins.parseInt(
-                ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
                     ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af())));
         ALRANOR_c4418c986f6de0b6a4e59db93761d9fa2d4869c3 = (int)(ALRANOR_540c7c974e239dd86003a5c8725fd63cf733744c - ALRANOR_69a68436e197796d6b4e36a72e06e2af0c0d1fd9);
         return result;

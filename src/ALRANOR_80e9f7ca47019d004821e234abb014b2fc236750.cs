@@ -1,4 +1,75 @@
 public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
+    static int ALRANOR_029428c6015ed24800114cd77fb03814cdb6107a, ALRANOR_29a587fa5c6dd5d7b7d7404f7d08801f2ed0298b, ALRANOR_2fd51a4eeb2c6aaf6b9d4970dc1c93e05500e0f5;
+    static int ALRANOR_37696de917c1fedd20799c702683e0b4ffc26b41, ALRANOR_5a9f8f06199cad08843d39e3529f04cbeee8cf59, ALRANOR_62969b08ba4e16b56439fa677d435b5741f045f4;
+    static int ALRANOR_69a68436e197796d6b4e36a72e06e2af0c0d1fd9, ALRANOR_6c9abe3192ec19ab3183faa9eab878d6c94b8753, ALRANOR_7077fbcf01ec531709bdd8ca23547f41fed5e0e9;
+    static int ALRANOR_7412a67607d59d41fa2613d99fcb3dfebce1f988, ALRANOR_7813ac3eb87ccaaf46ff0c7fcf9f4c2368ecb1c5, ALRANOR_83d2543eb6bb79eff76fac215485d888d0a85455;
+    static int ALRANOR_864e91d65c69abf84d3554f3b177285e43d441bc, ALRANOR_8f4663f392b568f8761356bf4be0ce0e9c7f9cb5, ALRANOR_9e688069535737339cd9f38e9f6d36f495de1d69;
+    static int ALRANOR_a82eccdcea7e08a244e6b75778fbbeb906a69760, ALRANOR_a9d4346dc2c848bf81cbcbf5d36bb1a5ee96b1b0, ALRANOR_ac4d8cf9bf1ef4c451989874925088ff64378f60;
+    static int ALRANOR_b61d8765d1ecb9f20490b04c6fddaba9ca921482, ALRANOR_c3f7ce35343bea0a32de0bf99e9311952205e5f7, ALRANOR_c4418c986f6de0b6a4e59db93761d9fa2d4869c3;
+    static int ALRANOR_c8d5ac75a00b34f8c6eb02bd887af351ba3b6d6d, ALRANOR_cb516f9f3b8c8d5fc24e7c3e7728a68487688793, ALRANOR_cc2196ab3e35202f3b711a6e8f90d8b0d107960e;
+    static int ALRANOR_e34093e2caf0d270b5e631ac6725fdc8cd7b2da6, ALRANOR_e34302ae3ab2e0b0d25425d43563849cc7054bf3, ALRANOR_e78da0292d945c4921c85776e8bf377674a388aa;
+    static int ALRANOR_f88d01c5c9351daa8b1929e16c2fb51fe4e59ac6;
+    static float ALRANOR_02d4c3a4c803023f90f29139b9b292ea9f068e7e, ALRANOR_06fe379646f8e714845aa91826aaaddb56dcf312, ALRANOR_0da0040190f57a8408b6522757e574f43a183dc9;
+    static float ALRANOR_16f00fec5a5c6c5befc176724f15eb46441abf75, ALRANOR_1aca7655c3592f1e72b1318d704974e83e3db8a9, ALRANOR_2a0b3c1d9d2edb4387428ee4fb3c5cde6b0f0133;
+    static float ALRANOR_540c7c974e239dd86003a5c8725fd63cf733744c, ALRANOR_5cb6900ab81a14c0c90ebbd9af69e9dc9a6ae921, ALRANOR_824080590f056fc29420e3f7723c1a54167f3eef;
+    static float ALRANOR_87660541da9bfa5a987ce76d8142e7cb68cc38d1, ALRANOR_90d37f1c25d49d5e389976f18b1beced4f87f2a5, ALRANOR_9a18189ab1a24f483e3d11088a682cbe27f72686;
+    static float ALRANOR_a106f5fcb3562271b9297f77c6b8d89fd65336bf, ALRANOR_a5ccfb54eda669afd5489c60b1fc601a092deb61, ALRANOR_bd2c7748786032fed619a120df639f68cafba36c;
+    static float ALRANOR_cd07e91169f66b687e675e4072733b8c019a2331, ALRANOR_ce5be6b7bce504de7326488743bdeae1b2d4cb11, ALRANOR_d6b600dac12a3af0c0d45317b18456b155d71b07;
+    static float ALRANOR_ee07ebe1bfd4179bf8dc7ec69bb96ec28a252d15, ALRANOR_fc6ed5db6a40a2cddc989874b3c7ed8e5a6ee305;
+	// The web requests waiting their turn (the main loop hands them to the page bridge one at a time).
+	public static global::System.Collections.Generic.Queue<ALRANOR_981e92c027540cae8bf56262707a20be3f334562> ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa = new global::System.Collections.Generic.Queue<ALRANOR_981e92c027540cae8bf56262707a20be3f334562>();
+	// When the current heartbeat was first tried, and whether its one-time pair was sent.
+	public static float ALRANOR_5c8edcec402ae8f3b87939ac66f8091cb728c3da;
+	static bool ALRANOR_116572a893f7c0d1fe52d300227cf4a459b5aad9, ALRANOR_5a9fe2fc595040c1266048246bc61080c3426514;
+
+	// Sends the heartbeat with the encoded stats; the flag is the game's running state.
+	public static void ALRANOR_f5eef452d1b8b2f2a999f912f44bf425a5254464(bool running) {
+		ALRANOR_d1ec2b09a38c1ae484692803829e01e7f2782bce(0, 0, ALRANOR_b2b3ac72e11cb876ab9a6e5a3aa5b58a9b74056d(), running, running);
+	}
+
+	// Sends one value as a request of its own type, with the session's user, password and session.
+	public static void ALRANOR_4810693981e067765f669be4e5809e0d6315b727(object requestType, object value) {
+		global::System.Collections.Generic.List<string> keys = new global::System.Collections.Generic.List<string>();
+		global::System.Collections.Generic.List<string> values = new global::System.Collections.Generic.List<string>();
+		keys.Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_47895c8a97c265a1186fe901d55afaf404fe0ca2f());
+		values.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId.ToString());
+		keys.Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4a7584fb47264b33ccfc408eaacc5b2bd278cd17f());
+		values.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Password);
+		keys.Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9c87db597eb0661c9608f5dfdf202c252509aca9f());
+		values.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Session);
+		keys.Add(requestType.ToString());
+		values.Add(value.ToString());
+		string address = global::Boo.Lang.Runtime.RuntimeServices.op_Addition(global::Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3c653f199d32f7b7020e4717110ee1ad469bbe72f(), ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ContentUrl), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_85990fb192f252fc26080988c9048de0f7a7f028f());
+		ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(address, requestType.ToString(), 0, 5, 1, keys, values, value);
+	}
+
+	// Counts the heartbeats built.
+	public static int heartbeats;
+	private static void ALRANOR_a55b814c6467d693bf385cf9b049e416654a8a91() {
+		heartbeats++;
+	}
+
+	// The id of a heartbeat attempt is its number.
+	public static int ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(int attempt) {
+		return attempt;
+	}
+
+	// Values sent once per request type are stored like a reply.
+	public static void ALRANOR_155b05a575d8beb8bd4cee632fcadac11bbda70e(global::System.Collections.Generic.List<string> keys, global::System.Collections.Generic.List<string> values) {
+		ALRANOR_6dc30cb511efa3dcb037f8c95beeeca9b61a7749(new global::System.Collections.Generic.KeyValuePair<global::System.Collections.Generic.List<string>, global::System.Collections.Generic.List<string>>(keys, values));
+	}
+
+	// A parsed reply: a heartbeat's goes with its attempt number, any other is stored.
+	public static void ALRANOR_7bf4ed7073817f7ef20b6332b642c861becf2155(string requestType, global::System.Collections.Generic.KeyValuePair<global::System.Collections.Generic.List<string>, global::System.Collections.Generic.List<string>> reply, object target) {
+		if (requestType == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f()) ALRANOR_15c03d388484486ff6f4725381ab8809c80a0200(reply, target);
+		else ALRANOR_6dc30cb511efa3dcb037f8c95beeeca9b61a7749(reply);
+	}
+
+	// A heartbeat's reply is stored; the attempt it answers is done.
+	private static void ALRANOR_f7712485cea0b3758a69d052965f08796db46c71(global::System.Collections.Generic.KeyValuePair<global::System.Collections.Generic.List<string>, global::System.Collections.Generic.List<string>> reply, int attempt) {
+		ALRANOR_6dc30cb511efa3dcb037f8c95beeeca9b61a7749(reply);
+	}
+
 	//--- Methods ---
 
 	//----function / method
@@ -16,8 +87,8 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		ALRANOR_a55b814c6467d693bf385cf9b049e416654a8a91();
 		ALRANOR_7077fbcf01ec531709bdd8ca23547f41fed5e0e9 = (int)(ALRANOR_cb516f9f3b8c8d5fc24e7c3e7728a68487688793 + ALRANOR_d6b600dac12a3af0c0d45317b18456b155d71b07);
 		// A targetId of 0 falls back to the stored default, so 0 can never be sent as the target.
-		if(targetId == 0) targetId = ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ALRANOR_fd70e1969c09080d4d0bf9f9b5041439c5876187;
-		string address = global::Boo.Lang.Runtime.RuntimeServices.op_Addition(global::Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3c653f199d32f7b7020e4717110ee1ad469bbe72f(), ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ALRANOR_53b47554e2b77b32bcbe24a925b5e4b6fd2ad985), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_85990fb192f252fc26080988c9048de0f7a7f028f());
+		if(targetId == 0) targetId = ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId;
+		string address = global::Boo.Lang.Runtime.RuntimeServices.op_Addition(global::Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3c653f199d32f7b7020e4717110ee1ad469bbe72f(), ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ContentUrl), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_85990fb192f252fc26080988c9048de0f7a7f028f());
 		ALRANOR_37696de917c1fedd20799c702683e0b4ffc26b41 = 136;
 		string requestKey = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f();
 		ALRANOR_1aca7655c3592f1e72b1318d704974e83e3db8a9 = -62;
@@ -39,13 +110,13 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		ALRANOR_06fe379646f8e714845aa91826aaaddb56dcf312 = (float)(-76f);
 		// The first three values are the stored fields, not the targetId parameter; the parameter
 		// is sent later under its own key.
-		values.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ALRANOR_fd70e1969c09080d4d0bf9f9b5041439c5876187.ToString());
+		values.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId.ToString());
 		keys.Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4a7584fb47264b33ccfc408eaacc5b2bd278cd17f());
 		ALRANOR_62969b08ba4e16b56439fa677d435b5741f045f4 = (int)secondSeed;
-		values.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ALRANOR_1bb5d61041ad11972a54a819878441a3923f2d8a.ToString());
+		values.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Password.ToString());
 		keys.Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9c87db597eb0661c9608f5dfdf202c252509aca9f());
 		ALRANOR_5cb6900ab81a14c0c90ebbd9af69e9dc9a6ae921 = (float)(54f - ALRANOR_62969b08ba4e16b56439fa677d435b5741f045f4);
-		values.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ALRANOR_5b3d9bda936f710a0a4750ef759a8927653539a6.ToString());
+		values.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Session.ToString());
 		keys.Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bbf77c0a6dbac40f865dc7b8530def2122fa5ccbf());
 		ALRANOR_7077fbcf01ec531709bdd8ca23547f41fed5e0e9 = (int)(10);
 		// loadHash is forwarded unchanged when it is already a string and coerced to a string
@@ -76,13 +147,13 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		}
 		// On a retry, a message built from the attempt number is passed together with loadHash
 		// before the send.
-		if(attempt > 0) ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(global::Boo.Lang.Runtime.RuntimeServices.op_Addition(global::Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f(), (global::System.Object)attempt), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_520dc1d9a7ec60cb3d69a83ab9a02cb996aab50df()), loadHash);
+		if(attempt > 0) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(global::Boo.Lang.Runtime.RuntimeServices.op_Addition(global::Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f(), (global::System.Object)attempt), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_520dc1d9a7ec60cb3d69a83ab9a02cb996aab50df()), loadHash);
 		// Setting this after the check above keeps later first tries from adding that pair again.
 		ALRANOR_116572a893f7c0d1fe52d300227cf4a459b5aad9 = (bool)(true);
 		ALRANOR_02d4c3a4c803023f90f29139b9b292ea9f068e7e = (float)(38.25f);
 		// Both branches pass the same arguments; a retry adds a trailing false, while a first try
 		// uses the other call form.
-		if(attempt > 0) ALRANOR_6cbdcfacfa1d23d44602b82c0104805f0d7df776.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(address, requestKey, ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(attempt), requestCode, retryFlag, keys, values, (global::System.Object)attempt, (bool)(false)); else ALRANOR_6cbdcfacfa1d23d44602b82c0104805f0d7df776.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(address, requestKey, ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(attempt), requestCode, retryFlag, keys, values, (global::System.Object)attempt);
+		if(attempt > 0) ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(address, requestKey, ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(attempt), requestCode, retryFlag, keys, values, (global::System.Object)attempt, (bool)(false)); else ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(address, requestKey, ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(attempt), requestCode, retryFlag, keys, values, (global::System.Object)attempt);
 	}
 
 	/// <summary>

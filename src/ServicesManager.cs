@@ -2,9 +2,9 @@ using UnityEngine;
 using System.Collections.Generic;
 using System.Text;
 
-public partial class ServicesManager
+public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
 {
-	private static KeyValuePair<List<string>, List<string>> ParseForServiceData(WWW www){
+	public static KeyValuePair<List<string>, List<string>> ALRANOR_68e5caf080df4810b24ddc25da9a59d41c5aafaa(WWW www){
             float KEY_NextURL = 34.75F;
             float KEY_ENTITLEMENT_SECRET = 35.00F;
             float KEY_LastUpdateService = 138.00F;
@@ -41,8 +41,8 @@ public partial class ServicesManager
 
 		bool serverEntitlementsChanged = false;
 		
-		SFSMultiplayer cachedSFSMultiplayer = MMOController.instance.cached_sfsMultiplayer;
-		SmartFoxHandler cachedSFSHandler = MMOController.instance.cached_sfsHandler;
+		SFSMultiplayer cachedSFSMultiplayer = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
+		SmartFoxHandler cachedSFSHandler = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
 		
 		if(_newServiceIPs.Length > 0){
 			string serverIPs = string.Join(",", cachedSFSMultiplayer.serverIPs, 0, cachedSFSMultiplayer.serverIPs.Length);
@@ -91,9 +91,9 @@ public partial class ServicesManager
 		}
 		
 		if(serverEntitlementsChanged){
-			cachedSFSHandler._serverIndex = 0;
+			cachedSFSHandler.serverIndex = 0;
 			ALRANOR_5cb6900ab81a14c0c90ebbd9af69e9dc9a6ae921 = -47.00F;
-			if(!MMOData.singlePlayerOn){
+			if(!cachedSFSMultiplayer.singlePlayerOn){
 				if(cachedSFSMultiplayer.smartFox != null){
 					cachedSFSMultiplayer.DisconnectFromMP();
 					ALRANOR_5a9f8f06199cad08843d39e3529f04cbeee8cf59 = (int)(26.25F - ALRANOR_864e91d65c69abf84d3554f3b177285e43d441bc);
@@ -124,8 +124,8 @@ public partial class ServicesManager
 			ALRANOR_540c7c974e239dd86003a5c8725fd63cf733744c = ALRANOR_6c9abe3192ec19ab3183faa9eab878d6c94b8753 + ALRANOR_cc2196ab3e35202f3b711a6e8f90d8b0d107960e;
 			Debug.Log(_parameters);
 			ALRANOR_2fd51a4eeb2c6aaf6b9d4970dc1c93e05500e0f5 = (int)(ALRANOR_1aca7655c3592f1e72b1318d704974e83e3db8a9 - ALRANOR_06fe379646f8e714845aa91826aaaddb56dcf312);
-			if(MMOController.instance.cached_player0 != null) GameObject.Destroy(MMOController.instance.cached_player0);
-			if(MMOController.instance.cached_sfsMultiplayer.smartFox != null) MMOController.instance.cached_sfsMultiplayer.DisconnectFromMP();
+			if(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0 != null) GameObject.Destroy(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0);
+			if(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.smartFox != null) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.DisconnectFromMP();
 			if(_nextUrl == ServiceStrings.WarningAction()){
 				ShowWarning();
 				ALRANOR_5a9f8f06199cad08843d39e3529f04cbeee8cf59 = (int)KEY_LastServiceName;
@@ -138,7 +138,7 @@ public partial class ServicesManager
 				Application.LoadLevel(ServiceStrings.GameplayScene());
 				ALRANOR_2fd51a4eeb2c6aaf6b9d4970dc1c93e05500e0f5 = 187;
 			}else{
-				MMOHandler.ShowLogo();
+				ShowLogo();
 				ALRANOR_0da0040190f57a8408b6522757e574f43a183dc9 = 115.25F;
 				Application.LoadLevel(ServiceStrings.GameplayScene());
 				ALRANOR_7077fbcf01ec531709bdd8ca23547f41fed5e0e9 = (int)(ALRANOR_9e688069535737339cd9f38e9f6d36f495de1d69 + ALRANOR_9e688069535737339cd9f38e9f6d36f495de1d69);
@@ -146,10 +146,10 @@ public partial class ServicesManager
 			
 			return new KeyValuePair<List<string>, List<string>>(null, null);
 		}else{
-			if(_checksum != ServiceEncoding.ToHex(ServiceHash.Compute(_parameters, ServiceStrings.HashKey())) || _entitlement.Length == 0){
-				MessagePanel.Err(ServiceStrings.ServiceErrorMessage(), string.Empty);
+			if(_checksum != ALRANOR_c0aa103304aa772ac428bdb77154b167f8a5d610.ALRANOR_7f403a0faf496936819346e14d1d0318e0e59f26(ALRANOR_2f8e2c9b63c6fd6022bf0c391fb0b42804974035.ALRANOR_a629273317750e5e1066a20072fd22221f206aaa(_parameters, ServiceStrings.HashKey())) || _entitlement.Length == 0){
+				ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(ServiceStrings.ServiceErrorMessage(), string.Empty);
 				ALRANOR_5a9f8f06199cad08843d39e3529f04cbeee8cf59 = -13;
-				MessagePanel.ShowDialog(ServiceStrings.ServiceErrorDialog());
+				ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ServiceStrings.ServiceErrorDialog());
 				ALRANOR_a106f5fcb3562271b9297f77c6b8d89fd65336bf = -17.50F;
 			}
 			
@@ -185,7 +185,7 @@ public partial class ServicesManager
 		if(!(ALRANOR_a5ccfb54eda669afd5489c60b1fc601a092deb61 > ALRANOR_83d2543eb6bb79eff76fac215485d888d0a85455)) ALRANOR_62969b08ba4e16b56439fa677d435b5741f045f4 = 6;
 		ALRANOR_2fd51a4eeb2c6aaf6b9d4970dc1c93e05500e0f5 = (int)totalServicedUsers;
 }
-public static UnityEngine.WWWForm InitiateVerify(string url, UnityScript.Lang.Array keys, UnityScript.Lang.Array values) {
+public static UnityEngine.WWWForm ALRANOR_a19dcc9af76d1eaa9668ddfefdc386f4092f447e(string url, UnityScript.Lang.Array keys, UnityScript.Lang.Array values) {
 	return CreateFormFromArrays(url, keys, values);
 }
 
@@ -195,7 +195,7 @@ public static UnityEngine.WWWForm InitiateVerify(string url, UnityScript.Lang.Ar
 		ALRANOR_864e91d65c69abf84d3554f3b177285e43d441bc = (int)(ALRANOR_02d4c3a4c803023f90f29139b9b292ea9f068e7e - ALRANOR_0da0040190f57a8408b6522757e574f43a183dc9);
 		ALRANOR_8f4663f392b568f8761356bf4be0ce0e9c7f9cb5 = (int)(66 - ALRANOR_d6b600dac12a3af0c0d45317b18456b155d71b07);
 }
-public static UnityEngine.WWWForm InitiateVerify(string url, List<string> keys, List<string> values) {
+public static UnityEngine.WWWForm ALRANOR_a19dcc9af76d1eaa9668ddfefdc386f4092f447e(string url, List<string> keys, List<string> values) {
 	return CreateFormFromLists(url, keys, values);
 }
 
@@ -223,4 +223,36 @@ public static UnityEngine.WWWForm InitiateVerify(string url, List<string> keys, 
 			ALRANOR_16f00fec5a5c6c5befc176724f15eb46441abf75 = 1.50f + ALRANOR_2a0b3c1d9d2edb4387428ee4fb3c5cde6b0f0133;
 		}
 }
+
+	// A reply is its pairs joined as "key=value&".
+	private static KeyValuePair<List<string>, List<string>> DecodeServiceData(string text){
+		List<string> keys = new List<string>();
+		List<string> values = new List<string>();
+		foreach(string pair in text.Split('&')){
+			int split = pair.IndexOf('=');
+			if(split < 0) continue;
+			keys.Add(pair.Substring(0, split));
+			values.Add(pair.Substring(split + 1));
+		}
+		return new KeyValuePair<List<string>, List<string>>(keys, values);
+	}
+
+	private static WWWForm CreateFormFromLists(string url, List<string> keys, List<string> values){
+		WWWForm form = new WWWForm();
+		for(int i = 0; i < keys.Count; i++) form.AddField(keys[i], values[i]);
+		return form;
+	}
+
+	private static WWWForm CreateFormFromArrays(string url, UnityScript.Lang.Array keys, UnityScript.Lang.Array values){
+		WWWForm form = new WWWForm();
+		for(int i = 0; i < keys.length; i++) form.AddField(keys[i].ToString(), values[i].ToString());
+		return form;
+	}
+
+	// What the service asks the client to show before it stops: a warning, the developer menu, the policies or the logo.
+	public static bool warningShown, devMenuOpen, policiesShown, logoShown;
+	private static void ShowWarning(){ warningShown = true; }
+	private static void ToggleDevMenu(){ devMenuOpen = !devMenuOpen; }
+	private static void ShowPolicies(){ policiesShown = true; }
+	private static void ShowLogo(){ logoShown = true; }
 } 
