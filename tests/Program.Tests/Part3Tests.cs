@@ -1,0 +1,96 @@
+using System.Linq;
+using SmartFoxClientAPI;
+using UnityEngine;
+using Xunit;
+
+// The engine stand-in and the SmartFox server stand-in are process-wide: tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+// Part 3: networking, web bridge, world manager, input, player look.
+public class Part3Tests
+{
+    static SFSMultiplayer Client(string name, params string[] servers)
+    {
+        SFSMultiplayer client = new GameObject(name).AddComponent<SFSMultiplayer>();
+        client.serverIPs = servers;
+        client.serverPorts = servers.Select(s => "9339").ToArray();
+        client.cdPorts = servers.Select(s => "843").ToArray();
+        client.accountName = name;
+        return client;
+    }
+
+    static CallbackDataHolder[] Events(SFSMultiplayer client)
+    {
+        client.smartFox.ProcessEventQueue();
+        CallbackDataHolder[] events = client.callbackQueue.ToArray();
+        client.callbackQueue.Clear();
+        return events;
+    }
+
+    [Fact]
+    public void ConnectQueuesTheOutcomeOfTheChosenServerForTheHandler()
+    {
+        EnginePlayer.Reset();
+        SmartFoxServer.Reset();
+        SFSMultiplayer client = Client("player", "game.example", "127.0.0.1");
+        client.Connect(smartFoxCallback.ZONE(), 0);
+        CallbackDataHolder failed = Events(client).Single();
+        Assert.Equal(smartFoxCallback.CONNECT(), failed.callbackType);
+        Assert.False(failed.callbackSuccess);
+        Assert.False(string.IsNullOrEmpty(failed.callbackError));
+        client.Connect(smartFoxCallback.ZONE(), 1);
+        CallbackDataHolder connected = Events(client).Single();
+        Assert.True(connected.callbackSuccess);
+        Assert.Equal(1, client.serverIndex);
+        Assert.Equal("127.0.0.1", client.worldServerIP);
+    }
+
+    [Fact]
+    public void AUserUpdateReachesTheOthersInTheRoomReadIntoItsSectionsButNotItsSender()
+    {
+        EnginePlayer.Reset();
+        SmartFoxServer.Reset();
+        SmartFoxServer.AddRoom("room");
+        SFSMultiplayer sender = Client("sender", "127.0.0.1");
+        SFSMultiplayer other = Client("other", "127.0.0.1");
+        foreach (SFSMultiplayer client in new[] { sender, other })
+        {
+            client.Connect(smartFoxCallback.ZONE(), 0);
+            client.smartFox.Login(smartFoxCallback.ZONE(), client.accountName, "");
+            client.smartFox.AutoJoin();
+        }
+        Events(sender);
+        Events(other);
+        string update = SFSKeys.UsersTag() + "3$-1$12" + SFSKeys.ObjectsTag() + "7$0$55" + SFSKeys.CounterTag() + "4";
+        sender.SendUserUpdate(update + "$" + NetworkInterface.aB64Encode(update));
+        Assert.Empty(Events(sender));
+        CallbackDataHolder received = Events(other).Single();
+        Assert.Equal(smartFoxCallback.PUBLIC_OBJECT_MESSAGE(), received.callbackType);
+        Assert.Equal("sender", received.callbackSender.GetName());
+        Assert.Equal(new[] { "3", "-1", "12" }, received.callbackPlayerArray);
+        Assert.Equal(new[] { "7", "0", "55" }, received.callbackEnemyArray);
+        Assert.Equal("4", received.callbackMessageNum);
+        Assert.True(CallbackValidator.Verify(received.callbackCheckString, received.callbackHash));
+        Assert.False(CallbackValidator.Verify(received.callbackCheckString + "0", received.callbackHash));
+    }
+
+    [Fact]
+    public void AnAreaNotYetMadeIsJoinedWhenItsRoomIsAdded()
+    {
+        EnginePlayer.Reset();
+        SmartFoxServer.Reset();
+        SmartFoxServer.AddRoom("lobby");
+        SFSMultiplayer client = Client("player", "127.0.0.1");
+        client.MPGameName = "area";
+        client.Connect(smartFoxCallback.ZONE(), 0);
+        client.smartFox.Login(smartFoxCallback.ZONE(), "player", "");
+        Events(client);
+        client.JoinArea(client.GetAreaName("_1"), client.worldServerIP);
+        Assert.Equal("area_1", client.autoJoinRoom);
+        SmartFoxServer.AddRoom("area_1");
+        client.JoinArea(client.GetAreaName("_1"), client.worldServerIP);
+        CallbackDataHolder joined = Events(client).Last();
+        Assert.Equal(smartFoxCallback.JOIN_ROOM(), joined.callbackType);
+        Assert.Equal("area_1", joined.callbackRoom.GetName());
+    }
+}
