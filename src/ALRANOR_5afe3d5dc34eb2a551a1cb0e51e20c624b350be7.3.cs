@@ -12,8 +12,6 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
         ALRANOR_cb894224494b5265ea538b3bc2dd1563c24a9444 = ALRANOR_76c972df5e3cb84fa6c161a1da373df18756aff2 + ALRANOR_cb894224494b5265ea538b3bc2dd1563c24a9444;
         return value;
     }
-    public static long ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(  long value ) => DecodeValue(value);
-    public static float ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(  float value ) => value / ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 - 1f;
     public static string ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(  string value ) => DecodeValue(value);
     private static string DecodeValue(  string value )
     {

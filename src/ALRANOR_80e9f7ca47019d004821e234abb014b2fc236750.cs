@@ -59,15 +59,10 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		ALRANOR_6dc30cb511efa3dcb037f8c95beeeca9b61a7749(new global::System.Collections.Generic.KeyValuePair<global::System.Collections.Generic.List<string>, global::System.Collections.Generic.List<string>>(keys, values));
 	}
 
-	// A parsed reply: a heartbeat's goes with its attempt number, any other is stored.
+	// A parsed reply: a heartbeat's holds the variables of the player it was sent for, any other is stored.
 	public static void ALRANOR_7bf4ed7073817f7ef20b6332b642c861becf2155(string requestType, global::System.Collections.Generic.KeyValuePair<global::System.Collections.Generic.List<string>, global::System.Collections.Generic.List<string>> reply, object target) {
 		if (requestType == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f()) ALRANOR_15c03d388484486ff6f4725381ab8809c80a0200(reply, target);
 		else ALRANOR_6dc30cb511efa3dcb037f8c95beeeca9b61a7749(reply);
-	}
-
-	// A heartbeat's reply is stored; the attempt it answers is done.
-	private static void ALRANOR_f7712485cea0b3758a69d052965f08796db46c71(global::System.Collections.Generic.KeyValuePair<global::System.Collections.Generic.List<string>, global::System.Collections.Generic.List<string>> reply, int attempt) {
-		ALRANOR_6dc30cb511efa3dcb037f8c95beeeca9b61a7749(reply);
 	}
 
 	//--- Methods ---
@@ -176,7 +171,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		// vars
 		float seedValue = 61.75f;
 		// flow
-		ALRANOR_f7712485cea0b3758a69d052965f08796db46c71(pair, global::Boo.Lang.Runtime.RuntimeServices.UnboxInt32((object)global::UnityScript.Lang.UnityRuntimeServices.Invoke((global::System.Object)typeof(global::UnityScript.Lang.UnityBuiltins), "parseInt", new global::System.Object[]{(global::System.Object)attemptText}, typeof(global::UnityEngine.MonoBehaviour))));
+		ConnectToServer.OnPlayerVarsUpdate(pair, global::Boo.Lang.Runtime.RuntimeServices.UnboxInt32((object)global::UnityScript.Lang.UnityRuntimeServices.Invoke((global::System.Object)typeof(global::UnityScript.Lang.UnityBuiltins), "parseInt", new global::System.Object[]{(global::System.Object)attemptText}, typeof(global::UnityEngine.MonoBehaviour))));
 		// The text is turned into an int by UnityScript's parseInt and passed with the pair before
 		// this field is set, so the call sees the old value.
 		ALRANOR_7077fbcf01ec531709bdd8ca23547f41fed5e0e9 = (int)(seedValue);

@@ -233,7 +233,7 @@ public partial class Avatar_2 : MonoBehaviour
 		hideActionDuration = (int)(17f + spinIconDegrees);
 		material2.shader = GlobalPlayerManifest.shader_unlitTransparent;
 		hideAvatarTimer = actionIconShowTimer + scaleDownTimer;
-		ManifestCache.instance.cached_addDetail.AddTexture(component.sharedMaterial);
+		ManifestCache.instance.cached_addDetail.ApplyDetailShader(component.sharedMaterial);
 		flashItemTimer = -22.75f;
 		SetupAttachment(StringConstants.Socket1());
 		scaleUpTimer = -29.75f;

@@ -1,5 +1,5 @@
 public partial class ConnectToServer {
-    private static void OnPlayerVarsUpdate(System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> variables, int playerIndex) {
+    public static void OnPlayerVarsUpdate(System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> variables, int playerIndex) {
         bool noneLeft = false;
         if (UnityScript.Lang.UnityBuiltins.parseInt(NetVars.Get(Strings.Remaining())) <= 0) noneLeft = true;
         string prefix = Strings.PlayerPrefix() + playerIndex + Strings.PlayerSuffix();

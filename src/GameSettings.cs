@@ -3,18 +3,67 @@ using UnityEngine;
 
 public partial class GameSettings : MonoBehaviour
 {
+	public static bool vSyncEnabled = true;
+	public static int targetFrameRate = 60;
+	public static float volume = 1f;
+	public static float brightness = 0.5f;
+	public static float sensitivity = 1f;
+	public static float speed = 0.3f;
+	public static int quality;
+	public static int lightQuality = 1;
+	public static bool optionA, optionB, optionC, optionD, optionE, optionF;
+	public static bool slotUnlocked;
+	public static string instanceKeyword = string.Empty;
+	public static AudioListener audioListener;
+	public static bool gameEnded;
+	public static int endState;
+	public static bool isPlaying = true;
+
+	public static void SetSensitivity(object value)
+	{
+		sensitivity = RuntimeServices.UnboxSingle(value);
+	}
+
+	public static void SetQuality(object level)
+	{
+		quality = (int)RuntimeServices.UnboxSingle(level);
+		QualitySettings.SetQualityLevel(quality);
+	}
+
+	public static void SetOptionF(object on)
+	{
+		optionF = RuntimeServices.UnboxBoolean(on);
+	}
+
+	public static void SetSpeed(object value)
+	{
+		speed = RuntimeServices.UnboxSingle(value);
+	}
+
+	// Play stops: the running game is over.
+	static void StopGameplay()
+	{
+		GameState.isActive = false;
+	}
+
+	// Only a session with a signed-in user records its progress.
+	static bool CanRecordProgress()
+	{
+		return ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId > 0;
+	}
+
 	public static void SetVSync(object on)
 	{
 		vSyncEnabled = RuntimeServices.UnboxBoolean(on);
 		if (vSyncEnabled) QualitySettings.vSyncCount = 1; else QualitySettings.vSyncCount = 0;
-		SettingsStorage.Save(SettingKeys.VSync(), vSyncEnabled);
+		PrefsStore.Set(SettingKeys.VSync(), vSyncEnabled);
 	}
 
 	public static void SetTargetFrameRate(object fps)
 	{
 		targetFrameRate = RuntimeServices.UnboxInt32(fps);
 		Application.targetFrameRate = targetFrameRate;
-		SettingsStorage.Save(SettingKeys.TargetFrameRate(), targetFrameRate);
+		PrefsStore.Set(SettingKeys.TargetFrameRate(), targetFrameRate);
 	}
 
 	public static void SetVolume(object vol)
@@ -22,10 +71,10 @@ public partial class GameSettings : MonoBehaviour
 		float value = RuntimeServices.UnboxSingle(vol);
 		// Volume never drops below 0.01, so a saved zero reloads as 0.01.
 		if (value < 0.01f) value = 0.01f;
-		if (!audioListener) audioListener = SceneCache.instance.cached_musicAIAudioListener;
+		if (!audioListener) audioListener = mainmanager.instance.cached_musicAIAudioListener;
 		AudioListener.volume = value;
 		volume = value;
-		SettingsStorage.Save(SettingKeys.Volume(), volume);
+		PrefsStore.Set(SettingKeys.Volume(), volume);
 	}
 
 	public static void SetBrightness(float value)
@@ -37,7 +86,7 @@ public partial class GameSettings : MonoBehaviour
 		// Offset is added after the grey value, so the saved brightness excludes it.
 		if (Options.lightingPreset == 0) RenderSettings.ambientLight += LightingDefaults.ambientOffset;
 		brightness = value;
-		SettingsStorage.Save(SettingKeys.Brightness(), value);
+		PrefsStore.Set(SettingKeys.Brightness(), value);
 	}
 
 	public static void SetNoiseEffect(object enabled)
@@ -45,13 +94,13 @@ public partial class GameSettings : MonoBehaviour
 		Options.noiseEffect = RuntimeServices.UnboxBoolean(enabled);
 		if (Options.noiseEffect)
 		{
-			SceneCache.instance.cached_mainCameraNoiseEffect.enabled = true;
+			mainmanager.instance.cached_mainCameraNoiseEffect.enabled = true;
 		}
 		else
 		{
-			SceneCache.instance.cached_mainCameraNoiseEffect.enabled = false;
+			mainmanager.instance.cached_mainCameraNoiseEffect.enabled = false;
 		}
-		SettingsStorage.Save(SettingKeys.NoiseEffect(), Options.noiseEffect);
+		PrefsStore.Set(SettingKeys.NoiseEffect(), Options.noiseEffect);
 	}
 
 	public static void EndGame()
@@ -59,7 +108,7 @@ public partial class GameSettings : MonoBehaviour
 		// gameEnded makes this run once; repeat calls do nothing.
 		if (!gameEnded)
 		{
-			GameObject player = SceneCache.instance.cached_player0;
+			GameObject player = mainmanager.instance.cached_player0;
 			// Mass 99999 makes the player nearly immovable by collisions once play stops.
 			if (player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = 99999f;
 			StopGameplay();
@@ -67,7 +116,7 @@ public partial class GameSettings : MonoBehaviour
 			// allows.
 			if (!GameMode.isDemo && (!GameMode.isRestricted || CanRecordProgress()))
 			{
-				PlayerProgress.Set(SettingKeys.GameCompleted(), (object)1);
+				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(SettingKeys.GameCompleted(), (object)1);
 			}
 			gameEnded = true;
 			endState = 1;

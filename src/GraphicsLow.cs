@@ -118,7 +118,7 @@ public class GraphicsLow : MonoBehaviour {
 
 			ctmcEnabled = false;
 			// Detail is disabled only at level 0, and no other level re-enables it here.
-			SceneCache.instance.cached_addDetail.DisableDetail();
+			mainmanager.instance.cached_addDetail.RestoreShaders();
 			sunShadows = false;
 			cloudGeneration = false;
 			outdoorAmbient = false;
@@ -168,9 +168,9 @@ public class GraphicsLow : MonoBehaviour {
 
 	#region player light
 		// acquire player light
-		if ( playerLightObject == null && SceneCache.instance.cached_player0Handler != null )
+		if ( playerLightObject == null && mainmanager.instance.cached_player0Handler != null )
 		{
-			playerLightObject = SceneCache.instance.cached_player0Handler.sL;
+			playerLightObject = mainmanager.instance.cached_player0Handler.sL;
 			if ( playerLightObject != null ) playerLight = playerLightObject.GetComponent<Light>();
 		}
 		if ( playerLightObject != null )
@@ -190,18 +190,18 @@ public class GraphicsLow : MonoBehaviour {
 
 		// find main light
 		{
-			if ( sun == null ) sun = SceneCache.instance.cached_sun;
+			if ( sun == null ) sun = mainmanager.instance.cached_sun;
 			if ( sun != null )
 			{
 				if ( sunShadows )
 				{
-					SceneCache.instance.cached_sunLight.shadows = LightShadows.Hard;
-					SceneCache.instance.cached_sunLight.renderMode = LightRenderMode.ForcePixel;
+					mainmanager.instance.cached_sunLight.shadows = LightShadows.Hard;
+					mainmanager.instance.cached_sunLight.renderMode = LightRenderMode.ForcePixel;
 				}
 				else
 				{
-					SceneCache.instance.cached_sunLight.shadows = LightShadows.None;
-					SceneCache.instance.cached_sunLight.renderMode = LightRenderMode.ForceVertex;
+					mainmanager.instance.cached_sunLight.shadows = LightShadows.None;
+					mainmanager.instance.cached_sunLight.renderMode = LightRenderMode.ForceVertex;
 				}
 			}
 		}
@@ -225,7 +225,7 @@ public class GraphicsLow : MonoBehaviour {
 				Light[] lights = Object.FindObjectsOfType<Light>();
 				for ( int i = 0, count = lights.Length; i < count; i++ )
 				{
-					if ( lights[ i ] != SceneCache.instance.cached_sunLight && lights[ i ].gameObject.transform.root.gameObject.tag != SettingKeys.IgnoredTag() && lights[ i ].gameObject.name != SettingKeys.IgnoredLightName() && lights[ i ].gameObject.transform.root.gameObject.name != SettingKeys.IgnoredRootNameA() && lights[ i ].gameObject.transform.root.gameObject.name != SettingKeys.IgnoredRootNameB() )
+					if ( lights[ i ] != mainmanager.instance.cached_sunLight && lights[ i ].gameObject.transform.root.gameObject.tag != SettingKeys.IgnoredTag() && lights[ i ].gameObject.name != SettingKeys.IgnoredLightName() && lights[ i ].gameObject.transform.root.gameObject.name != SettingKeys.IgnoredRootNameA() && lights[ i ].gameObject.transform.root.gameObject.name != SettingKeys.IgnoredRootNameB() )
 					lights[ i ].enabled = false;
 				}
 			}
@@ -260,7 +260,7 @@ public class GraphicsLow : MonoBehaviour {
 		fpsSum = 0;
 
 		// if fps is 20 or under, go to low performance mode
-		if ( !( averageFps > 20f ) && PlaySession.timePlayed > 20 && qualityLevel < 4)
+		if ( !( averageFps > 20f ) && Time.time > 20 && qualityLevel < 4)
 		{
 			lowPerformanceMode = true;
 			indoorLighting = false;
@@ -320,15 +320,15 @@ public class GraphicsLow : MonoBehaviour {
 	public static void ApplyScreenEffects()
 	{
 		// attach to screen effects
-		if ( mainCameraObject == null ) mainCameraObject = SceneCache.instance.cached_mainCamera.gameObject;
+		if ( mainCameraObject == null ) mainCameraObject = mainmanager.instance.cached_mainCamera.gameObject;
 		if ( mainCameraObject != null )
-		if ( VisualSettings.instance.filmGrainOn )
+		if ( Settings.instance.filmGrainOn )
 		{
-			SceneCache.instance.cached_mainCameraNoiseEffect.enabled = true;
+			mainmanager.instance.cached_mainCameraNoiseEffect.enabled = true;
 		}
 		else
 		{
-			SceneCache.instance.cached_mainCameraNoiseEffect.enabled = false;
+			mainmanager.instance.cached_mainCameraNoiseEffect.enabled = false;
 		}
 	}
 }

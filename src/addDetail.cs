@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// The detail switcher on the scene's detail object, which the scene cache finds and keeps; it holds the members that the code in the build calls.
-public class addDetail : MonoBehaviour
+// The detail switcher on the scene's detail object, which the scene cache finds and keeps: the detail shaders of l.
+public class addDetail : l
 {
 }

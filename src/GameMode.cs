@@ -1,0 +1,6 @@
+// The kind of game being played: a demo build, or a restricted mode.
+public partial class GameMode
+{
+    public static bool isDemo;
+    public static bool isRestricted;
+}
