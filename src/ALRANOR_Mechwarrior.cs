@@ -13,7 +13,7 @@ public partial class ALRANOR_Mechwarrior : MonoBehaviour
     public float aRad = 1;
     public float vRad = 1;
 
-    public Energy vBx;
+    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     

@@ -5,8 +5,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-[Serializable]
-public partial class Avatar_2 : MonoBehaviour
+public partial class ALRANOR_Mechwarrior : MonoBehaviour
 {
 	public virtual void Init(int pNum)
 	{

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Text;
 using UnityEngine;
 
-public partial class NetworkPlayer : MonoBehaviour
+public partial class ALRANOR_Mechwarrior : MonoBehaviour
 {
     /// <summary>
     /// Dresses one slot from the saved item for this player. The slot string must match one of the

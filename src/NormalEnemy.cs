@@ -6,7 +6,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public class NormalEnemy : MonoBehaviour
+public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 {
 	[Obfuscation(ApplyToMembers = true, Exclude = true, Feature = "encryptconstants")]
 	public bool cCall;
@@ -15,23 +15,23 @@ public class NormalEnemy : MonoBehaviour
 
 	public float vRad = 1f;
 
-	public Hearable vBx;
+	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
 
 	public ParticleEmitter vEm;
 
 	public Transform animationTorso;
 
 	[NonSerialized]
-	public AttackComponent attackComponent;
+	public ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attackComponent;
 
 	[NonSerialized]
-	public MovementComponent movementComponent;
+	public ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movementComponent;
 
 	[NonSerialized]
-	public DamageComponent damageComponent;
+	public ALRANOR_70e7810173927cca4b28112355754a621d182903 damageComponent;
 
 	[NonSerialized]
-	public ArmourComponent armourComponent;
+	public RiotShieldObject armourComponent;
 
 	[NonSerialized]
 	public EnemyComponents enemyComponents;
@@ -73,7 +73,7 @@ public class NormalEnemy : MonoBehaviour
 	[NonSerialized]
 	public Renderer mainBody;
 
-	public virtual EnemyComponents GetEnemyComponents()
+	public virtual EnemyComponents ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb()
 	{
 		return this.enemyComponents;
 	}
@@ -115,7 +115,7 @@ public class NormalEnemy : MonoBehaviour
 		this.fadeAlpha = 0f;
 		if (!this.mainBody)
 		{
-			this.mainBody = base.gameObject.GetComponent<DamageComponent>().renderBody.GetComponent<Renderer>();
+			this.mainBody = base.gameObject.GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>().renderBody.GetComponent<Renderer>();
 		}
 		if (this.mainBody.material.shader == null || !this.mainBody.material.shader.name.Contains(EnemyStats.FadeShaderTag()))
 		{
@@ -144,19 +144,19 @@ public class NormalEnemy : MonoBehaviour
 	{
 		if (!this.attackComponent)
 		{
-			this.attackComponent = base.GetComponent<AttackComponent>();
+			this.attackComponent = base.GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
 		}
 		if (!this.movementComponent)
 		{
-			this.movementComponent = base.GetComponent<MovementComponent>();
+			this.movementComponent = base.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
 		}
 		if (!this.damageComponent)
 		{
-			this.damageComponent = base.GetComponent<DamageComponent>();
+			this.damageComponent = base.GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
 		}
-		if (!this.armourComponent && base.GetComponent<ArmourComponent>() != null)
+		if (!this.armourComponent && base.GetComponent<RiotShieldObject>() != null)
 		{
-			this.armourComponent = base.GetComponent<ArmourComponent>();
+			this.armourComponent = base.GetComponent<RiotShieldObject>();
 		}
 		if (!this.enemyComponents)
 		{
@@ -485,7 +485,7 @@ public class NormalEnemy : MonoBehaviour
 		this.shaderDetail = GlobalPlayerManifest.shader_advanced;
 		this.shaderTrans = GlobalPlayerManifest.shader_transparent;
 		this.enemyComponents = base.gameObject.GetComponent<EnemyComponents>();
-		this.mainBody = base.gameObject.GetComponent<DamageComponent>().renderBody.GetComponent<Renderer>();
+		this.mainBody = base.gameObject.GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>().renderBody.GetComponent<Renderer>();
 		// The body starts fully transparent so that the first fade-in has something to fade from.
 		if (this.mainBody.material.shader == null || !this.mainBody.material.shader.name.Contains(EnemyStats.FadeShaderTag()))
 		{

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using System.Collections.Generic;
 
-public partial class VisualPlayer : MonoBehaviour {
+public partial class ALRANOR_Mechwarrior : MonoBehaviour {
 	
 	/// <summary>
 	/// Applies one look slot (skin, beard or hair) to the model and always returns false, even on
