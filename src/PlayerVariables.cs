@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
 
-[Serializable]
-public partial class PlayerVariables : MonoBehaviour
+public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
 {
     [Obfuscation(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
     public bool wDbg;
@@ -16,7 +15,7 @@ public partial class PlayerVariables : MonoBehaviour
     /// </summary>
     public float aRad = 1f;
     public float vRad = 1f;
-    public FirstPersonController vBx;
+    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
 
