@@ -4,6 +4,8 @@ using System.Text;
 
 public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
 {
+	// Rebuilds a reply's pairs for its checksum.
+	static StringBuilder ALRANOR_a31d1172c0170ab5d1080a427d8a7d6181658491 = new StringBuilder();
 	public static KeyValuePair<List<string>, List<string>> ALRANOR_68e5caf080df4810b24ddc25da9a59d41c5aafaa(WWW www){
             float KEY_NextURL = 34.75F;
             float KEY_ENTITLEMENT_SECRET = 35.00F;

@@ -11,6 +11,10 @@ public partial class SmartFoxHandler : MonoBehaviour
 {
 	#region Private Methods
 
+	// Per slot: three protected values kept encoded, and the plain copies they are checked against.
+	[System.NonSerialized] public float[] SecureDataA = new float[20], SecureDataB = new float[20], SecureDataC = new float[20];
+	[System.NonSerialized] public string[] PlainDataA = new string[20], PlainDataB = new string[20], PlainDataC = new string[20];
+
 	// Compares every protected value with its plain copy and reports a mismatch
 	private void CheckProtectedValues()
 	{
@@ -21,19 +25,19 @@ public partial class SmartFoxHandler : MonoBehaviour
 			if (playerNames[i] == null || playerNames[i].Length <= 0)
 				continue;
 
-			float storedA = UnityBuiltins.parseFloat(Offset((float)SecureValue.Decode(SecureDataA[i])));
+			float storedA = UnityBuiltins.parseFloat(Offset((float)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(SecureDataA[i])));
 			float plainA = UnityBuiltins.parseFloat(PlainDataA[i]);
 			// The negated >= also flags NaN, since any comparison with NaN is false; values within
 			// 0.1 either way pass.
 			if (storedA > plainA + 0.1f || !(storedA >= plainA - 0.1f))
 				mismatch = 1;
 
-			float storedB = UnityBuiltins.parseFloat(Offset((float)SecureValue.Decode(SecureDataB[i])));
+			float storedB = UnityBuiltins.parseFloat(Offset((float)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(SecureDataB[i])));
 			float plainB = UnityBuiltins.parseFloat(PlainDataB[i]);
 			if (storedB > plainB + 0.1f || !(storedB >= plainB - 0.1f))
 				mismatch = 2;
 
-			float storedC = UnityBuiltins.parseFloat(Offset(SecureValue.Decode(SecureDataC[i])));
+			float storedC = UnityBuiltins.parseFloat(Offset(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(SecureDataC[i])));
 			float plainC = UnityBuiltins.parseFloat(PlainDataC[i]);
 			if (storedC > plainC + 0.1f || !(storedC >= plainC - 0.1f))
 				mismatch = 3;
@@ -42,8 +46,8 @@ public partial class SmartFoxHandler : MonoBehaviour
 		// mismatch holds the last failing set (1=A, 2=B, 3=C), so one report is sent per call.
 		if (mismatch > 0)
 		{
-			ErrorReporter.Err("SF Offset SmartFoxHandler " + mismatch, string.Empty);
-			ErrorReporter.Send(ClientInfo.GetDetails());
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF Offset SmartFoxHandler " + mismatch, string.Empty);
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
 		}
 	}
 
@@ -64,21 +68,21 @@ public partial class SmartFoxHandler : MonoBehaviour
 
 	private int Offset(bool plain)
 	{
-		int code = UnityBuiltins.parseInt(CodeReader.Read(ClientInfo.GetCode()));
+		int code = UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()));
 		// Unless plain, the code is tripled first: code 4, key 1 gives 17.
 		return !plain ? ApplyOffset(code * 3) : ApplyOffset(code);
 	}
 
 	private int ApplyOffset(int value)
 	{
-		int key = SecureValue.Key;
+		int key = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5;
 		// With key 3, 10 becomes 25.
 		return value + key * 5;
 	}
 
 	private float ApplyOffset(float value)
 	{
-		int key = SecureValue.Key;
+		int key = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5;
 		return value + key * 5;
 	}
 

@@ -25,6 +25,16 @@ public partial class SmartFoxHandler : MonoBehaviour {
 		PlayerStatus (pNum, destroyOnly);
 	}
 
+	// A player whose data could not be had is dropped from its slot, and taken in afresh by its next update.
+	public virtual void ALRANOR_f4d7165c9d3cd13ae5cd35cf6e143f9e4b94c68f (int pNum) {
+		RemovePlayer (pNum, false);
+	}
+
+	// A kicked player is no longer heard.
+	public virtual void KickPlayer (int pNum) {
+		KickUser (playerNames[pNum]);
+	}
+
 	// Takes a departed player's name out of the slot list and both name indexes.
 	public virtual void RemovePlayerName (string name) {
 		int slot = System.Array.IndexOf (playerNames, name);
