@@ -43,6 +43,11 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(address, requestType.ToString(), 0, 5, 1, keys, values, value);
 	}
 
+	// The variables of the player a heartbeat was sent for are stored like any reply.
+	private static void ALRANOR_f7712485cea0b3758a69d052965f08796db46c71(global::System.Collections.Generic.KeyValuePair<global::System.Collections.Generic.List<string>, global::System.Collections.Generic.List<string>> reply, int playerIndex) {
+		ALRANOR_6dc30cb511efa3dcb037f8c95beeeca9b61a7749(reply);
+	}
+
 	// Counts the heartbeats built.
 	public static int heartbeats;
 	private static void ALRANOR_a55b814c6467d693bf385cf9b049e416654a8a91() {
@@ -171,7 +176,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		// vars
 		float seedValue = 61.75f;
 		// flow
-		ConnectToServer.OnPlayerVarsUpdate(pair, global::Boo.Lang.Runtime.RuntimeServices.UnboxInt32((object)global::UnityScript.Lang.UnityRuntimeServices.Invoke((global::System.Object)typeof(global::UnityScript.Lang.UnityBuiltins), "parseInt", new global::System.Object[]{(global::System.Object)attemptText}, typeof(global::UnityEngine.MonoBehaviour))));
+		ALRANOR_f7712485cea0b3758a69d052965f08796db46c71(pair, global::Boo.Lang.Runtime.RuntimeServices.UnboxInt32((object)global::UnityScript.Lang.UnityRuntimeServices.Invoke((global::System.Object)typeof(global::UnityScript.Lang.UnityBuiltins), "parseInt", new global::System.Object[]{(global::System.Object)attemptText}, typeof(global::UnityEngine.MonoBehaviour))));
 		// The text is turned into an int by UnityScript's parseInt and passed with the pair before
 		// this field is set, so the call sees the old value.
 		ALRANOR_7077fbcf01ec531709bdd8ca23547f41fed5e0e9 = (int)(seedValue);

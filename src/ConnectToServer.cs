@@ -1,5 +1,5 @@
 public partial class ConnectToServer {
-    public static void OnPlayerVarsUpdate(System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> variables, int playerIndex) {
+    private static void OnPlayerVarsUpdate(System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> variables, int playerIndex) {
         bool noneLeft = false;
         if (UnityScript.Lang.UnityBuiltins.parseInt(NetVars.Get(Strings.Remaining())) <= 0) noneLeft = true;
         string prefix = Strings.PlayerPrefix() + playerIndex + Strings.PlayerSuffix();
@@ -15,8 +15,8 @@ public partial class ConnectToServer {
         NetVars.Send();
         if (playerIndex == -1 || playerIndex == 0) {
             RoomState.currentMode = NetVars.Get(Strings.Mode());
-            if (UnityScript.Lang.UnityBuiltins.parseInt(NetVars.Get(Strings.Level())) > GameManager.instance.cached_loadingObject.unlockedLevel) {
-                int rewardCount = GameManager.instance.cached_loadingObject.CountNewRewards();
+            if (UnityScript.Lang.UnityBuiltins.parseInt(NetVars.Get(Strings.Level())) > mainmanager.instance.cached_loadingObject.unlockedLevel) {
+                int rewardCount = mainmanager.instance.cached_loadingObject.CountNewRewards();
                 if (rewardCount > 0) {
                     string rewardText = Strings.OneRewardText();
                     if (rewardCount > 1) rewardText = rewardCount + Strings.RewardsText();
@@ -24,53 +24,53 @@ public partial class ConnectToServer {
                     notice[Strings.NoticeTitleField()] = Strings.NoticeTitle();
                     notice[Strings.NoticeTextField()] = rewardText;
                     notice[Strings.NoticeColorField()] = UnityEngine.Color.cyan;
-                    GameManager.instance.cached_sfsHandler.ShowNotice(notice);
+                    mainmanager.instance.cached_sfsHandler.ShowNotice(notice);
                 }
             }
-            if (GameManager.instance.cached_loadingObject.trackScore && !(SecurePrefs.Decode(GameManager.instance.cached_loadingObject.savedScore) <= UnityScript.Lang.UnityBuiltins.parseFloat(NetVars.Get(Strings.Score())))) {
+            if (mainmanager.instance.cached_loadingObject.trackScore && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(mainmanager.instance.cached_loadingObject.savedScore) <= UnityScript.Lang.UnityBuiltins.parseFloat(NetVars.Get(Strings.Score())))) {
                 float newScore = UnityScript.Lang.UnityBuiltins.parseFloat(NetVars.Get(Strings.Score()));
-                float difference = UnityEngine.Mathf.Abs(SecurePrefs.Decode(GameManager.instance.cached_loadingObject.savedScore) - newScore);
-                int factor = GameManager.instance.cached_loadingObject.scoreFactor;
+                float difference = UnityEngine.Mathf.Abs(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(mainmanager.instance.cached_loadingObject.savedScore) - newScore);
+                int factor = mainmanager.instance.cached_loadingObject.scoreFactor;
                 float amount = factor * difference;
                 Rewards.Grant((int)amount);
-                GameManager.instance.cached_loadingObject.savedScore = SecurePrefs.Encode(newScore);
+                mainmanager.instance.cached_loadingObject.savedScore = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(newScore);
             }
         }
         SmartFoxHandler handler;
         if (UnityScript.Lang.UnityBuiltins.parseInt(NetVars.Get(prefix + Strings.KickSuffix())) == 1) {
             if (playerIndex == -1 || playerIndex == 0) {
-                GameManager.instance.cached_sfsMultiplayer.DisconnectFromMP();
+                mainmanager.instance.cached_sfsMultiplayer.DisconnectFromMP();
                 UnityEngine.Application.LoadLevel(Strings.MenuScene());
             } else {
                 NetVars.Remove(prefix + Strings.KickSuffix(), (object)0);
-                handler = GameManager.instance.cached_sfsHandler;
+                handler = mainmanager.instance.cached_sfsHandler;
                 handler.KickPlayer(playerIndex);
             }
         } else if (UnityScript.Lang.UnityBuiltins.parseInt(NetVars.Get(prefix + Strings.ResetSuffix())) == 1 && playerIndex > 0) {
             NetVars.Remove(prefix + Strings.ResetSuffix(), (object)0);
-            handler = GameManager.instance.cached_sfsHandler;
+            handler = mainmanager.instance.cached_sfsHandler;
             handler.ALRANOR_f4d7165c9d3cd13ae5cd35cf6e143f9e4b94c68f(playerIndex);
         } else {
             bool finished = false;
             if (playerIndex == -1 || playerIndex == 0) {
                 if (NetVars.Get(Strings.State()) != Strings.IdleState()) {
                     if (System.Convert.ToInt64(NetVars.Get(Strings.State())) == 1L || System.Convert.ToInt64(NetVars.Get(Strings.Blocked())) == 1L || System.Convert.ToInt64(NetVars.Get(Strings.Remaining())) <= 0L) {
-                        reporter.StartCoroutine(reporter.SendReport(Strings.ReportStart() + SessionInfo.id + Strings.ReportEnd()));
+                        reporter.StartCoroutine(reporter.SendReport(Strings.ReportStart() + ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId + Strings.ReportEnd()));
                         return;
                     }
                 } else if (System.Convert.ToInt64(NetVars.Get(Strings.StatA())) == 0L && System.Convert.ToInt64(NetVars.Get(Strings.StatB())) == 0L || (System.Convert.ToInt64(NetVars.Get(Strings.Flagged())) == 1L || System.Convert.ToInt64(NetVars.Get(Strings.Remaining())) <= 0L)) {
-                    reporter.StartCoroutine(reporter.SendReport(Strings.ReportStart() + SessionInfo.id + Strings.ReportEnd()));
+                    reporter.StartCoroutine(reporter.SendReport(Strings.ReportStart() + ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId + Strings.ReportEnd()));
                     return;
                 }
                 bool fromLobby = false;
                 if (playerIndex == -1) fromLobby = true;
                 if (playerIndex == -1) {
-                    SecurePrefs.Set(Strings.SavedStatA(), NetVars.Get(Strings.StatA()));
-                    SecurePrefs.Set(Strings.SavedStatB(), NetVars.Get(Strings.StatB()));
-                    SecurePrefs.Set(Strings.SavedStatC(), NetVars.Get(Strings.StatC()));
-                    SecurePrefs.Set(Strings.SavedStatD(), NetVars.Get(Strings.StatD()));
-                    SecurePrefs.Set(Strings.SavedStatE(), NetVars.Get(Strings.StatE()));
-                    SecurePrefs.Set(Strings.SavedStatF(), NetVars.Get(Strings.StatF()));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatA(), NetVars.Get(Strings.StatA()));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatB(), NetVars.Get(Strings.StatB()));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatC(), NetVars.Get(Strings.StatC()));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatD(), NetVars.Get(Strings.StatD()));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatE(), NetVars.Get(Strings.StatE()));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatF(), NetVars.Get(Strings.StatF()));
                 }
                 playerIndex = 0;
                 bool showHud = false;
@@ -78,7 +78,7 @@ public partial class ConnectToServer {
                 ToggleHud(showHud);
                 ToggleMenus(showHud);
                 ToggleInput(showHud);
-                if (UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.Get(Strings.SavedCounterA())) <= 0 || UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.Get(Strings.SavedCounterB())) != 0) SecurePrefs.Set(Strings.SavedCounterA(), 0);
+                if (UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.SavedCounterA())) <= 0 || UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.SavedCounterB())) != 0) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedCounterA(), 0);
                 bool optionsOn = false;
                 if (UnityScript.Lang.UnityBuiltins.parseInt(NetVars.Get(Strings.OptionsOn())) == 1) optionsOn = true;
                 SetOption(Strings.Option01(), optionsOn);
@@ -106,39 +106,39 @@ public partial class ConnectToServer {
                 ItemStore.instance.Clear();
                 int slot;
                 for (slot = 0; slot < GameState.slotNames.Length; slot++) {
-                    GameState.slotTotals[slot] = SecurePrefs.Encode(SecurePrefs.Decode(GameState.slotTotals[slot]) - SecurePrefs.Decode(GameState.slotDeltas[slot]));
-                    GameState.slotScores[slot] = SecurePrefs.Encode(SecurePrefs.Decode(GameState.slotScores[slot]) - SecurePrefs.Decode(GameState.slotScoreDeltas[slot]));
-                    GameState.slotNames[slot] = SecurePrefs.Encode(string.Empty);
-                    GameState.slotDeltas[slot] = SecurePrefs.Encode(0);
-                    GameState.slotScoreDeltas[slot] = SecurePrefs.Encode(0);
+                    GameState.slotTotals[slot] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.slotTotals[slot]) - ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.slotDeltas[slot]));
+                    GameState.slotScores[slot] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.slotScores[slot]) - ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.slotScoreDeltas[slot]));
+                    GameState.slotNames[slot] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
+                    GameState.slotDeltas[slot] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+                    GameState.slotScoreDeltas[slot] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
                 }
-                GameState.rateMultiplier = SecurePrefs.Encode(0.01f);
-                SecurePrefs.Set(Strings.SavedReset01(), 0);
-                SecurePrefs.Set(Strings.SavedReset02(), 0);
-                SecurePrefs.Set(Strings.SavedReset03(), 0);
-                SecurePrefs.Set(Strings.SavedReset04(), 999);
-                SecurePrefs.Set(Strings.SavedReset05(), 999);
-                SecurePrefs.Set(Strings.SavedReset06(), 1);
-                SecurePrefs.Set(Strings.SavedReset07(), 0);
-                SecurePrefs.Set(Strings.SavedReset08(), 1);
-                SecurePrefs.Set(Strings.SavedReset09(), 1);
-                SecurePrefs.Set(Strings.SavedReset10(), 1f);
-                SecurePrefs.Set(Strings.SavedReset11(), 9999);
-                SecurePrefs.Set(Strings.SavedReset12(), 0);
-                SecurePrefs.Set(Strings.SavedReset13(), 0);
+                GameState.rateMultiplier = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0.01f);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset01(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset02(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset03(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset04(), 999);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset05(), 999);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset06(), 1);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset07(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset08(), 1);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset09(), 1);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset10(), 1f);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset11(), 9999);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset12(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset13(), 0);
                 if (UnityScript.Lang.UnityBuiltins.parseInt(NetVars.Get(Strings.Extra())) > 0) {
-                    SecurePrefs.Set(Strings.SavedReset14(), 0);
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset14(), 0);
                 }
-                SecurePrefs.Set(Strings.SavedReset15(), 0);
-                SecurePrefs.Set(Strings.SavedReset16(), 0);
-                SecurePrefs.Set(Strings.SavedReset17(), 0);
-                SecurePrefs.Set(Strings.SavedReset18(), 0);
-                SecurePrefs.Set(Strings.SavedReset19(), 0);
-                SecurePrefs.Set(Strings.SavedReset20(), 0);
-                SecurePrefs.Set(Strings.SavedReset21(), 0);
-                SecurePrefs.Set(Strings.SavedReset22(), 0);
-                SecurePrefs.Set(Strings.SavedReset23(), 0);
-                SecurePrefs.Set(Strings.SavedReset24(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset15(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset16(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset17(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset18(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset19(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset20(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset21(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset22(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset23(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset24(), 0);
                 if (UnityScript.Lang.UnityBuiltins.parseInt(NetVars.Get(Strings.Remaining())) <= 0) finished = true;
                 int setCount = 0;
                 int typeD = 0;
@@ -185,20 +185,20 @@ public partial class ConnectToServer {
                 }
                 setCount += typeD;
                 if (typeC < 1) setCount = 0;
-                SecurePrefs.Set(Strings.SavedSetCount(), setCount);
-                SecurePrefs.Set(Strings.SavedReset25(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedSetCount(), setCount);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset25(), 0);
                 bool bonusTaken = false;
                 if (fromLobby) {
-                    SecurePrefs.Set(Strings.SavedBonus(), 0);
-                    GameState.storedBonus = SecurePrefs.Encode(0);
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedBonus(), 0);
+                    GameState.storedBonus = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
                 } else {
-                    int bonus = SecurePrefs.Encode(SecurePrefs.Decode(GameState.storedBonus) - System.Convert.ToInt32(NetVars.Get(Strings.Bonus())));
-                    if (SecurePrefs.Decode(bonus) < 0) bonus = SecurePrefs.Encode(0);
-                    SecurePrefs.Set(Strings.SavedBonus(), SecurePrefs.Decode(bonus));
+                    int bonus = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.storedBonus) - System.Convert.ToInt32(NetVars.Get(Strings.Bonus())));
+                    if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bonus) < 0) bonus = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedBonus(), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bonus));
                     GameState.storedBonus = bonus;
                     bonusTaken = true;
                 }
-                SecurePrefs.Save();
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
                 if (!fromLobby) Achievements.Check();
                 if (bonusTaken) NetVars.Remove(Strings.Bonus(), (object)0);
                 if (finished && !noneLeft) {
@@ -208,23 +208,23 @@ public partial class ConnectToServer {
                 }
                 Backup.Load();
                 if (Backup.GetInt(Strings.BackupLevel(), false) >= UnityScript.Lang.UnityBuiltins.parseInt(NetVars.Get(Strings.MinLevel())) && fromLobby) {
-                    SecurePrefs.Set(Strings.SavedStatA(), Backup.GetInt(Strings.BackupStatA(), false));
-                    SecurePrefs.Set(Strings.SavedStatB(), Backup.GetInt(Strings.BackupStatB(), false));
-                    SecurePrefs.Set(Strings.SavedStatC(), Backup.GetInt(Strings.BackupStatC(), false));
-                    SecurePrefs.Set(Strings.SavedStatD(), Backup.GetString(Strings.BackupStatD(), false));
-                    SecurePrefs.Set(Strings.SavedStatE(), Backup.GetInt(Strings.BackupStatE(), false));
-                    SecurePrefs.Set(Strings.SavedStatF(), Backup.GetInt(Strings.BackupStatF(), false));
-                    SecurePrefs.Set(Strings.SavedReset25(), Backup.GetInt(Strings.BackupReset25(), false));
-                    SecurePrefs.Set(Strings.SavedReset14(), Backup.GetInt(Strings.BackupReset14(), false));
-                    SecurePrefs.Set(Strings.SavedCounterB(), Backup.GetInt(Strings.BackupCounterB(), false));
-                    SecurePrefs.Set(Strings.SavedExtra(), Backup.GetInt(Strings.BackupExtra(), false));
-                    SecurePrefs.Set(Strings.SavedExtra2(), Backup.GetInt(Strings.BackupExtra2(), false));
-                    SecurePrefs.Set(Strings.SavedCounterA(), Backup.GetInt(Strings.BackupCounterA(), false));
-                    SecurePrefs.Set(Strings.SavedReset02(), 1);
-                    SecurePrefs.Set(Strings.SavedReset06(), 1);
-                    SecurePrefs.Set(Strings.SavedReset08(), 1);
-                    SecurePrefs.Set(Strings.SavedReset09(), 1);
-                    SecurePrefs.Save();
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatA(), Backup.GetInt(Strings.BackupStatA(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatB(), Backup.GetInt(Strings.BackupStatB(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatC(), Backup.GetInt(Strings.BackupStatC(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatD(), Backup.GetString(Strings.BackupStatD(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatE(), Backup.GetInt(Strings.BackupStatE(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatF(), Backup.GetInt(Strings.BackupStatF(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset25(), Backup.GetInt(Strings.BackupReset25(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset14(), Backup.GetInt(Strings.BackupReset14(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedCounterB(), Backup.GetInt(Strings.BackupCounterB(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedExtra(), Backup.GetInt(Strings.BackupExtra(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedExtra2(), Backup.GetInt(Strings.BackupExtra2(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedCounterA(), Backup.GetInt(Strings.BackupCounterA(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset02(), 1);
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset06(), 1);
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset08(), 1);
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset09(), 1);
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
                     string resultText = string.Empty;
                     if (Backup.GetInt(Strings.BackupCounterB(), true) <= 0) resultText = Strings.ResultText();
                     ShowResult(resultText, 0);
@@ -236,7 +236,7 @@ public partial class ConnectToServer {
                 }
                 settingsChecked = true;
                 SetPaused(false);
-                if (UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.Get(Strings.SavedCounterB())) > 0) GameState.hasProgress = 1;
+                if (UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.SavedCounterB())) > 0) GameState.hasProgress = 1;
                 if (pendingRestore == 1) {
                     pendingRestore = 0;
                     GameState.resultShown = 0;
@@ -248,7 +248,7 @@ public partial class ConnectToServer {
                 }
             }
             if (playerIndex > 0 && playerIndex < 20) {
-                SmartFoxHandler playerHandler = GameManager.instance.cached_sfsHandler;
+                SmartFoxHandler playerHandler = mainmanager.instance.cached_sfsHandler;
                 Scoreboard.Register(playerIndex, defaultEntry);
                 playerHandler.playerNames[playerIndex] = NetVars.Get(Strings.Join(Strings.Join(Strings.PlayerPrefix(), playerIndex.ToString(), Strings.PlayerSuffix()), Strings.NameSuffix()));
                 playerHandler.playerNameIndex[playerHandler.playerNames[playerIndex]] = playerIndex;
