@@ -3,9 +3,6 @@ using SmartFoxClientAPI;
 using UnityEngine;
 using Xunit;
 
-// The engine stand-in and the SmartFox server stand-in are process-wide: tests run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 // Part 3: networking, web bridge, world manager, input, player look.
 public class Part3Tests
 {
