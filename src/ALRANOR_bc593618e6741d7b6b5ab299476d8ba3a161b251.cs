@@ -44,7 +44,7 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : MonoBehaviour
 				bones[a].gameObject.tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e3d1ffb63446e38e7e569baf09dc271ebd0e3a2cf();
 			}
 
-		haltComponent = GetComponent(typeof(ALRANOR_1ca57e185140c7aa9f55582814beecb7a8f01c76));
+		haltComponent = GetComponent(typeof(ApplyForceOnTriggerEnter));
 		bodyRenderer = body.GetComponent<Renderer>();
 		if (ragdollIsProp)
 		{
@@ -116,7 +116,7 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : MonoBehaviour
 				UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(enemyLootMarker, "gameObject"), "SetActive", new object[] { true }, typeof(MonoBehaviour));
 				UnityScript.Lang.UnityRuntimeServices.Invoke(
 					enemyLootMarker,
-					"ALRANOR_8f690d8aac53cee7b28c3918e19d820bc1a8f4ab",
+					"Show",
 					new object[] { bones[2].transform, gameObject.GetComponent("ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251") },
 					typeof(MonoBehaviour)
 				);
@@ -130,8 +130,8 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : MonoBehaviour
 			}
 			else if (enemyType != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40e8ff733d579094986ca569cf83293582b25a3af())
 			{
-				var halter = gameObject.AddComponent<ALRANOR_1ca57e185140c7aa9f55582814beecb7a8f01c76>();
-				bones[0].gameObject.gameObject.AddComponent<ALRANOR_1ca57e185140c7aa9f55582814beecb7a8f01c76>();
+				var halter = gameObject.AddComponent<ApplyForceOnTriggerEnter>();
+				bones[0].gameObject.gameObject.AddComponent<ApplyForceOnTriggerEnter>();
 				halter.rigidbodiesToHalt = bones;
 			}
 		}
@@ -210,7 +210,7 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : MonoBehaviour
 	{
 		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(enemyLootMarker, null))
 		{
-			UnityScript.Lang.UnityRuntimeServices.Invoke(enemyLootMarker, "ALRANOR_ffe19276acd197b8ab01f105bcd2c583d96a8768", new object[0], typeof(MonoBehaviour));
+			UnityScript.Lang.UnityRuntimeServices.Invoke(enemyLootMarker, "Hide", new object[0], typeof(MonoBehaviour));
 			enemyLootMarker = null;
 		}
 
