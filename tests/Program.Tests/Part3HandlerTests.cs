@@ -1,0 +1,149 @@
+using System.Linq;
+using SmartFoxClientAPI;
+using UnityEngine;
+using Xunit;
+
+// Part 3: the SmartFox handler's jobs (event pump, connect and offline path, rooms and instance, chat, player state in and
+// out). Out of the test build until SmartFoxHandler compiles with the rest (README, "Left out").
+public class Part3HandlerTests
+{
+    static SmartFoxHandler Scene(string account, params string[] servers)
+    {
+        SFSMultiplayer multiplayer = new GameObject("SmartFox " + account).AddComponent<SFSMultiplayer>();
+        multiplayer.serverIPs = servers;
+        multiplayer.serverPorts = servers.Select(s => "9339").ToArray();
+        multiplayer.cdPorts = servers.Select(s => "843").ToArray();
+        multiplayer.accountName = account;
+        multiplayer.MPGameName = "area";
+        SmartFoxHandler handler = new GameObject("Handler " + account).AddComponent<SmartFoxHandler>();
+        handler.smartFoxInterface = multiplayer;
+        handler.lobbyRoomName = "lobby";
+        handler.firstAreaSuffix = "_1";
+        return handler;
+    }
+
+    [Fact]
+    public void ConnectLogsInJoinsTheLobbyThenTheAreaAndItsFirstInstance()
+    {
+        EnginePlayer.Reset();
+        SmartFoxServer.Reset();
+        ControlGUICommands.chatLines.Clear();
+        SmartFoxServer.AddRoom("lobby");
+        SmartFoxHandler handler = Scene("player", "127.0.0.1");
+        SFSMultiplayer multiplayer = handler.smartFoxInterface;
+        multiplayer.Connect(smartFoxCallback.ZONE(), 0);
+        EnginePlayer.Run(5);
+        Assert.True(multiplayer.isLoggedIn);
+        Assert.True(multiplayer.isInLobby);
+        Assert.Equal("area_1", multiplayer.autoJoinRoom);
+        SmartFoxServer.AddRoom("area_1");
+        EnginePlayer.Run(5);
+        Assert.True(multiplayer.isInRoom);
+        Assert.True(multiplayer.isConnected);
+        Assert.False(multiplayer.isInLobby);
+        Assert.Equal(1, multiplayer.instanceID);
+        Assert.Equal("area_1", multiplayer.roomObj.GetName());
+        Assert.Contains(smartFoxCallback.CONNECTED(), ControlGUICommands.chatLines);
+        Assert.Contains(SmartFox.LOGIN_SUCCESS_MSG, ControlGUICommands.chatLines);
+    }
+
+    [Fact]
+    public void AFailedConnectGoesOfflineAndMovesOnToTheNextServer()
+    {
+        EnginePlayer.Reset();
+        SmartFoxServer.Reset();
+        ControlGUICommands.chatLines.Clear();
+        SmartFoxServer.AddRoom("lobby");
+        SmartFoxHandler handler = Scene("player", "game.example", "127.0.0.1");
+        handler.smartFoxInterface.Connect(smartFoxCallback.ZONE(), handler.serverIndex);
+        EnginePlayer.Run(3);
+        Assert.Equal(1, handler.serverIndex);
+        Assert.False(handler.smartFoxInterface.isConnected);
+        Assert.StartsWith(smartFoxCallback.CONNECT_FAILED(), ControlGUICommands.chatLines.Last());
+        handler.smartFoxInterface.Connect(smartFoxCallback.ZONE(), handler.serverIndex);
+        EnginePlayer.Run(3);
+        Assert.True(handler.smartFoxInterface.isLoggedIn);
+        Assert.True(handler.smartFoxInterface.isInLobby);
+    }
+
+    [Fact]
+    public void AnotherPlayersUpdateTakesAFreeSlotAndItsLeaveFreesIt()
+    {
+        EnginePlayer.Reset();
+        SmartFoxServer.Reset();
+        ControlGUICommands.chatLines.Clear();
+        SmartFoxServer.AddRoom("lobby");
+        SmartFoxServer.AddRoom("area_1");
+        SmartFoxHandler one = Scene("one", "127.0.0.1");
+        SmartFoxHandler two = Scene("two", "127.0.0.1");
+        one.smartFoxInterface.Connect(smartFoxCallback.ZONE(), 0);
+        two.smartFoxInterface.Connect(smartFoxCallback.ZONE(), 0);
+        EnginePlayer.Run(10);
+        Assert.True(one.smartFoxInterface.isInRoom && two.smartFoxInterface.isInRoom);
+        one.InitUserObjects();
+        System.Collections.Hashtable state = new System.Collections.Hashtable();
+        foreach (string key in one.mUsers) state[key] = 7;
+        one.updateUsers(state, false);
+        EnginePlayer.Run(2);
+        int slot = System.Array.IndexOf(two.playerNames, "one");
+        Assert.True(slot > 0);
+        Assert.Equal(slot, two.sfsPlayerNameIndex["one"]);
+        one.updateUsers(state, true);
+        EnginePlayer.Run(2);
+        Assert.Equal(-1, System.Array.IndexOf(two.playerNames, "one"));
+    }
+
+    static SmartFoxHandler[] TwoInArea()
+    {
+        EnginePlayer.Reset();
+        SmartFoxServer.Reset();
+        ControlGUICommands.chatLines.Clear();
+        SmartFoxServer.AddRoom("lobby");
+        SmartFoxServer.AddRoom("area_1");
+        SmartFoxHandler one = Scene("one", "127.0.0.1");
+        SmartFoxHandler two = Scene("two", "127.0.0.1");
+        one.smartFoxInterface.Connect(smartFoxCallback.ZONE(), 0);
+        two.smartFoxInterface.Connect(smartFoxCallback.ZONE(), 0);
+        EnginePlayer.Run(10);
+        return new[] { one, two };
+    }
+
+    [Fact]
+    public void OwnChatIsShownAndAnUnseenPlayersIsNot()
+    {
+        SmartFoxHandler[] handlers = TwoInArea();
+        handlers[0].smartFoxInterface.ChatMessage("hello");
+        EnginePlayer.Run(2);
+        Assert.Equal(1, ControlGUICommands.chatLines.Count(l => l == "one: hello"));
+    }
+
+    [Fact]
+    public void AnUpdateWithANonNumberIsKickedAndBanned()
+    {
+        SmartFoxHandler[] handlers = TwoInArea();
+        handlers[0].InitUserObjects();
+        System.Collections.Hashtable state = new System.Collections.Hashtable();
+        foreach (string key in handlers[0].mUsers) state[key] = "x";
+        handlers[0].updateUsers(state, false);
+        EnginePlayer.Run(2);
+        Assert.Contains("one", handlers[1].ignoredUsers);
+        Assert.Equal(0, Utils.IndexOf(handlers[1].bannedUsers, "one"));
+        Assert.Equal(-1, System.Array.IndexOf(handlers[1].playerNames, "one"));
+    }
+
+    [Fact]
+    public void APlayerLeavingTheRoomIsTakenOutOfItsSlot()
+    {
+        SmartFoxHandler[] handlers = TwoInArea();
+        handlers[0].InitUserObjects();
+        System.Collections.Hashtable state = new System.Collections.Hashtable();
+        foreach (string key in handlers[0].mUsers) state[key] = 7;
+        handlers[0].updateUsers(state, false);
+        EnginePlayer.Run(2);
+        Assert.True(System.Array.IndexOf(handlers[1].playerNames, "one") > 0);
+        handlers[0].smartFoxInterface.smartFox.LeaveRoom();
+        EnginePlayer.Run(2);
+        Assert.Equal(-1, System.Array.IndexOf(handlers[1].playerNames, "one"));
+        Assert.DoesNotContain(handlers[0].smartFoxInterface.myUserId, handlers[1].smartFoxInterface.UsersInInstance);
+    }
+}
