@@ -8,6 +8,11 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
     [Serializable]
     internal sealed partial class bw : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
+        public override IEnumerator<WaitForSeconds> GetEnumerator()
+        {
+            return new bx();
+        }
+
         [Serializable]
         internal sealed class bx : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {
@@ -435,6 +440,12 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
 
             public cs()
             {
+            }
+
+            // The generator's body is not in the sources: it yields nothing.
+            public override bool MoveNext()
+            {
+                return false;
             }
         }
     }

@@ -230,4 +230,18 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 			ALRANOR_c7ea983d15be9895ad79231981d8bf8f2639c7c1 = 31 - ALRANOR_41db6e79109ada77eec7505b382a5dbf42eaf8ab;
 		}
 	}
+	public static float ALRANOR_023324784f200dd8bbe8f2ca38a19383040bcc2c, ALRANOR_16e990ceabdc864a7420ec37b8b14d0cba74d511, ALRANOR_190a98fb5be010cf567ec742b3a60b1e4db45218;
+	public static float ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3, ALRANOR_3ab455e5145ad7f3d9e876d743bef27a7812f028, ALRANOR_476c2641db1cd30ddf16eecc93018ff4eda18096;
+	public static float ALRANOR_4c85ca521dbe7aa9114ead45dc4ed7680f520bbc, ALRANOR_515a003026f0087aafa69eb9d9cf0695c70bcd91, ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7;
+	public static float ALRANOR_9436906ebf4346c7ed57490a8a8507245d2e942d, ALRANOR_9e6038e466329304cab601cd6ca7d1db0d756e0f, ALRANOR_a4c031c590c4fdfdd2cbc7c8be7b652bf6b8cb33;
+	public static float ALRANOR_a5b80ba1a97ace3e790796361a1033ab089b334f, ALRANOR_a885112a4682ab09ec97ca8b63e353214f75af0e, ALRANOR_b7eed5301f6e641633e8856c36196a48c58959fd;
+	public static float ALRANOR_c3e8c05ffd82246309ae2529224109f40a6c4b45, ALRANOR_c52c24809ae6e799a99f2726e596d2de087d6550, ALRANOR_c65fbc0ac7d6c927a532aab7eda22c238c2ab42e;
+	public static float ALRANOR_d51be0d2f3b761eed1ee3155d93ebf784f8d2d7c, ALRANOR_d85be46be20cfd4053c49ad7fa8060ce50326176, ALRANOR_dc3cbca7b6a22cea381abb0bfe44ba14d1dadca3;
+	public static float ALRANOR_e3c3b471ed7ccbb069668209d91126e530e7e533, ALRANOR_e4e02ab57c5c39239d40075ab20e5348e429b997, ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038;
+	public static int ALRANOR_a2d52b02c9ad42cadc21e99d9e8e6b5a4f43881a;
+	public static float ALRANOR_40074b56c7e4c3a26be6bc095a11280b1ea2cd0b;
+	public static float ALRANOR_f74a4494ae64a11643558ed14e05ad50507547c1;
+	public static float scratch01, scratch02, scratch03, scratch04, scratch05, scratch06, scratch07, scratch08, scratch09, scratch10, scratch11, scratch12;
+	public static float scratch13, scratch14, scratch15, scratch16, scratch17, scratch18, scratch19, scratch20, scratch21, scratch22, scratch23, scratch24;
+	public static float scratch25, scratch26, scratch27, scratch28, scratch29, scratch30, scratch31, scratch32, scratch33, scratch34, scratch35, scratch36;
 }
