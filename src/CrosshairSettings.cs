@@ -58,7 +58,7 @@ public class CrosshairSettings : UnityEngine.MonoBehaviour
         // 1.
         if (rainbowColorOverideToggle)
         {
-            crosshairColor = ALRANOR_35dc42c8a34dbd95c877d7b2bd7ad55d0bc42c31.ALRANOR_57f791a8ba4180166b40794efdfb05e1e4149cbc(new ALRANOR_35dc42c8a34dbd95c877d7b2bd7ad55d0bc42c31(UnityEngine.Mathf.PingPong(UnityEngine.Time.time * 0.115f, 1f), 0.7f, 1f));
+            HSVColor.Set(UnityEngine.Mathf.PingPong(UnityEngine.Time.time * 0.115f, 1f) * 360f, 0.7f, 1f); crosshairColor = new HSVColor().ToColor();
         }
     }
     void OnGUI()
@@ -82,7 +82,7 @@ public class CrosshairSettings : UnityEngine.MonoBehaviour
         // the same frame the GUI draws it.
         if (rainbowColorOverideToggle)
         {
-            crosshairColor = ALRANOR_35dc42c8a34dbd95c877d7b2bd7ad55d0bc42c31.ALRANOR_57f791a8ba4180166b40794efdfb05e1e4149cbc(new ALRANOR_35dc42c8a34dbd95c877d7b2bd7ad55d0bc42c31(UnityEngine.Mathf.PingPong(UnityEngine.Time.time * 0.115f, 1f), 0.7f, 1f));
+            HSVColor.Set(UnityEngine.Mathf.PingPong(UnityEngine.Time.time * 0.115f, 1f) * 360f, 0.7f, 1f); crosshairColor = new HSVColor().ToColor();
         }
         else
         {
