@@ -10,8 +10,8 @@ public partial class BarricadeSave : MonoBehaviour {
 			float distance;
 			float minDistance = 999999;
 			float posX = 0, posZ = 0, rotY = 0;
-			if(PlayerManager.playerTransforms[0]) {
-				Vector3 pos = PlayerManager.playerTransforms[0].transform.position;
+			if(GameGlobals.playerObjects[0]) {
+				Vector3 pos = GameGlobals.playerObjects[0].transform.position;
 				List<ClimbPoint> allB = EntryRegistry.GetLedges();
 				foreach (ClimbPoint b in allB) {
 					Vector3 bpos = b.transform.position;
@@ -36,8 +36,8 @@ public partial class BarricadeSave : MonoBehaviour {
 						minDistance = distance;
 					}
 				}
-				List<Doorway> doorways = EntryRegistry.GetDoorways();
-				foreach (Doorway door in doorways) {
+				List<Exits> doorways = EntryRegistry.GetDoorways();
+				foreach (Exits door in doorways) {
 					// Doorways that are already barricaded are skipped, so only ledges, ladders
 					// and open doorways are candidates.
 					if (ScriptConvert.ToInt(door.isBarricaded) != 1) {
@@ -66,18 +66,18 @@ public partial class BarricadeSave : MonoBehaviour {
 
 	private static void applyDoorwayStates() {
 		for (int i = 0; i < exitPoints.Length; i++) if (exitPoints[i]) {
-			Doorway doorway = (Doorway) exitPoints[i].GetComponent(typeof(Doorway));
+			Exits doorway = (Exits) exitPoints[i].GetComponent(typeof(Exits));
 			if (doorway) {
 				// The key ends in the doorway's exitNum, scoped to the current building. If there
 				// is no entry, the doorway is left unchanged.
 				object value = barricadeLog[BarricadeKeys.Compose(ScriptConvert.ToStr(BarricadeKeys.KeyPrefix()), "_", ScriptConvert.ToStr(BarricadeKeys.KeyScope()), "_", ScriptConvert.ToStr(BarricadeKeys.KeyBuilding()), "_", doorway.exitNum.ToString())];
 				if (value != null) {
 					if ((int) value > 0) {
-						doorway.setStatus(true, 0);
-						doorway.setCoverType(1000, 0);
+						doorway.SetBarricaded(true, 0);
+						doorway.SetBarricadeHealth(1000, 0);
 					} else {
-						doorway.setStatus(false, 0);
-						doorway.setCoverType(0, 0);
+						doorway.SetBarricaded(false, 0);
+						doorway.SetBarricadeHealth(0, 0);
 					}
 				}
 			}
@@ -89,9 +89,9 @@ public partial class BarricadeSave : MonoBehaviour {
 	}
 
 	private static void applyEntranceStates() {
-		Entrance[] entrances = (Entrance[])UnityEngine.Object.FindObjectsOfType(typeof(Entrance));
+		BuildingEntrance[] entrances = (BuildingEntrance[])UnityEngine.Object.FindObjectsOfType(typeof(BuildingEntrance));
 
-		foreach(Entrance block in entrances) {
+		foreach(BuildingEntrance block in entrances) {
 			if(block) {
 				object it = barricadeLog[BarricadeKeys.Compose(ScriptConvert.ToStr(BarricadeKeys.KeyPrefix()), "_", ScriptConvert.ToStr(BarricadeKeys.KeyScope()), "_", block.buildingID.ToString(), "_", block.entranceNum.ToString())];
 				if (it != null) {
@@ -142,4 +142,10 @@ public partial class BarricadeSave : MonoBehaviour {
 		string joined = string.Join(",", keys);
 		GameStorage.Write(BarricadeKeys.StorageKey(), joined, true);
 	}
+
+	// The barricade log is the global state's; the exits of the current building, the last save time and the spot saved.
+	static Hashtable barricadeLog { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog; } set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog = value; } }
+	public static GameObject[] exitPoints = new GameObject[0];
+	static float lastSave = -3;
+	public static float barricadePosX, barricadePosZ, barricadeRotY;
 }

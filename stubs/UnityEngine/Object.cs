@@ -48,8 +48,13 @@ namespace UnityEngine
         {
             if (type == typeof(GameObject) || type == typeof(Object))
                 return EnginePlayer.Objects.Where(g => g && g.activeInHierarchy).Cast<Object>().ToArray();
-            return EnginePlayer.Objects.Where(g => g && g.activeInHierarchy)
+            // As in the engine, the array is of the type asked for, so callers may cast it to that array type.
+            Object[] found = EnginePlayer.Objects.Where(g => g && g.activeInHierarchy)
                 .SelectMany(g => g.components).Where(c => c && type.IsInstanceOfType(c)).Cast<Object>().ToArray();
+            if (!typeof(Object).IsAssignableFrom(type)) return found;
+            Object[] typed = (Object[])Array.CreateInstance(type, found.Length);
+            Array.Copy(found, typed, found.Length);
+            return typed;
         }
         public static T FindObjectOfType<T>() where T : Object { return (T)FindObjectOfType(typeof(T)); }
         public static T[] FindObjectsOfType<T>() where T : Object { return FindObjectsOfType(typeof(T)).Cast<T>().ToArray(); }
