@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class CombinedClass : MonoBehaviour {
+public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour {
     /// <summary>
     /// Draws the HUD. Every GUI.color and label-alignment change is undone before returning,
     /// because IMGUI keeps that state globally for later draws in the same frame.

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Enemy_Exploder : MonoBehaviour
+public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBehaviour
 {
 	public void OnHitPlayer(object hit, object temp)
 	{

@@ -3,7 +3,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class MobileUnitySceneFixer : MonoBehaviour
+public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehaviour
 {
     private static GameObject NPCPrefabInit(int id, string type, string chatscript, int eventid, string name, string data, float x, float y, float range)
     {

@@ -3,7 +3,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class Trigger_Cinematic_Custom : MonoBehaviour {
+public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehaviour {
 
 	/// <summary>
 	/// Places the player and then loads the saved area. Player placement happens before the area

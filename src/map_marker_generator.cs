@@ -1,7 +1,7 @@
 using System;
 using Boo.Lang.Runtime;
 
-public partial class map_marker_generator : UnityEngine.MonoBehaviour
+public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngine.MonoBehaviour
 {
     public static void GenerateBigMap()
     {
