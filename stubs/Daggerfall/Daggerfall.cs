@@ -1,0 +1,24 @@
+// Stand-in for the Daggerfall Unity framework types that MobileUnitySceneFixer calls: the terrain component, the
+// regional resource swapper and the mesh replacement importer. Regions and meshes come with that framework, which is
+// not shipped: the swapper and the importer find nothing to load.
+using UnityEngine;
+
+public class DaggerfallTerrain : MonoBehaviour
+{
+}
+
+public class DFRegionSwaperClientvsServer
+{
+    public static DFRegionSwaperClientvsServer instance = new DFRegionSwaperClientvsServer();
+
+    public void PopulateRegionalTargetResources()
+    {
+    }
+}
+
+public static class MeshReplacement
+{
+    public static void ImportCustomFlatsGameobject()
+    {
+    }
+}
