@@ -2,9 +2,6 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// The engine stand-in is one static scene, so the test classes run one after another.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 // Part 4: HUD, options, map cells, barricades, player, weapons, sirens.
 public class Part4Tests
 {
