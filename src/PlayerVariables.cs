@@ -4,7 +4,7 @@ using System.Reflection;
 using UnityEngine;
 
 [Serializable]
-public partial class PlayerVariables : MonoBehaviour
+public partial class Weapon : MonoBehaviour
 {
     [Obfuscation(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
     public bool wDbg;

@@ -2,7 +2,6 @@ using System;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
-[Serializable]
 public partial class Weapon : UnityEngine.MonoBehaviour
 {
     /// <summary>
