@@ -290,4 +290,7 @@ public partial class Weapon : UnityEngine.MonoBehaviour
             noise36 = ((int)(noise27 + noise40));
         }
     }
+    // The fields that the shuffles and checks read and write.
+    static int noise16, noise26, noise28, noise32, noise37, noise38, noise40, noise41, noise42, spareBirch, spareCharlie, spareDune, spareEcho, spareGolf, spareHeath, spareJade, spareKilo, spareLima, spareNettle, spareOscar, spareQuebec, spareRomeo, spareSierra, spareUniform, spareWhiskey, spareYankee;
+    static float noise01, noise02, noise03, noise04, noise05, noise06, noise07, noise08, noise09, noise10, noise11, noise12, noise13, noise14, noise15, noise17, noise18, noise19, noise20, noise21, noise22, noise23, noise24, noise25, noise27, noise29, noise30, noise31, noise33, noise34, noise35, noise36, noise39, spareAlpha, spareAmber, spareBravo, spareCedar, spareFern, spareFoxtrot, spareHotel, spareIndia, spareIris, spareJuliet, spareKelp, spareLotus, spareMaple, spareMike, spareNovember, sparePapa, spareTango, spareVictor, spareXray, spareZulu, spareDelta, spareEmber, spareGlade;
 }
