@@ -41,7 +41,7 @@ public partial class Player : MonoBehaviour
 				// Range gets 0 and Length - 1 as its bounds. The seed is reset before each pick
 				// and advanced after, so each entry's choice depends on how many earlier entries
 				// listed variants.
-				tempPlayerConfig.variants[i] = SeededRandom.Range(0, videoData.Length - 1);
+				tempPlayerConfig.variants[i] = SeededRandom.NextInt(0, videoData.Length - 1);
 				videoInfo = videoData[tempPlayerConfig.variants[i]];
 				randomSeed++;
 			}

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 [System.Serializable]
-public partial class player : MonoBehaviour
+public partial class Player : MonoBehaviour
 {
     public bool wDbg;
     public bool cCall = false;
@@ -88,7 +88,7 @@ public partial class player : MonoBehaviour
     /// Unity serializes aRad and vRad, so values saved on the object replace these constructor
     /// defaults after construction. The [NonSerialized] and private fields keep what is set here.
     /// </summary>
-    public player()
+    public Player()
     {
         aRad = 1.0f;
         vRad = 1.0f;
