@@ -252,7 +252,7 @@ public partial class MapPreload : MonoBehaviour {
 
         // A fixed seed makes the same candidate list yield the same extra picks. The caller's seed
         // is restored at line 259.
-        int previousSeed = SeededRandom.seed;
+        int previousSeed = SeededRandom.randomIndex;
         SeededRandom.SetSeed(1234);
         candidates.Sort(CompareSpawnPriority);
         spawnedCount = spawned;
@@ -271,7 +271,7 @@ public partial class MapPreload : MonoBehaviour {
                 if (candidates.Count <= 0) break;
                 // Every picked candidate is removed, whether it is placed or destroyed, so the
                 // loop ends once candidates run out.
-                int pick = SeededRandom.Range(0, candidates.Count - 1);
+                int pick = SeededRandom.NextInt(0, candidates.Count - 1);
                 if (candidates[pick] == null) {
                     candidates.RemoveAt(pick);
                 } else {

@@ -50,8 +50,8 @@ public partial class PlayerProps : MonoBehaviour
             {
                 string[] strArray = achievement.Split(new char[] { (char)splitChar });
                 SeededRandom.SetSeed(loadoutSeed);
-                // The upper bound is strArray.Length - 1, so whether the last alternative can be
-                // drawn depends on whether SeededRandom.Range excludes its maximum.
+                // The upper bound is strArray.Length - 1, and NextInt includes its maximum, so the
+                // last alternative can be drawn.
                 loadout.itemChoices[i] = SeededRandom.NextInt(0, strArray.Length - 1);
                 achievement = strArray[loadout.itemChoices[i]];
                 loadoutSeed++;
