@@ -75,6 +75,22 @@ public class Part4Tests
     }
 
     [Fact]
+    public void RandomHelperRulesDrawBothEndsAndRejectCommaNumbers()
+    {
+        EnginePlayer.Reset();
+        float[] draws = Enumerable.Range(0, 300).Select(i => RandomHelper.Rand(1, 3)).ToArray();
+        Assert.Equal(new float[] { 1, 2, 3 }, draws.Distinct().OrderBy(d => d).ToArray());
+        Assert.False(RandomHelper.IsNumeric("1,000"));
+        Assert.True(RandomHelper.IsNumeric("-12.5"));
+        UnityScript.Lang.Array keys = new UnityScript.Lang.Array();
+        keys.Push("a");
+        UnityScript.Lang.Array values = new UnityScript.Lang.Array();
+        values.Push(5);
+        Assert.Equal(5, RandomHelper.Lookup(keys, values, "a"));
+        Assert.Equal(-1, RandomHelper.Lookup(keys, values, "b"));
+    }
+
+    [Fact]
     public void DecalColliderTagsItselfAndGoesOnTheFourthPhysicsStep()
     {
         EnginePlayer.Reset();
