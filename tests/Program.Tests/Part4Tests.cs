@@ -91,6 +91,44 @@ public class Part4Tests
     }
 
     [Fact]
+    public void AttackBehaviourHoldsMovementStrikesUntilItsCountdownAndReleases()
+    {
+        EnginePlayer.Reset();
+        // The entity as its prefab holds it: animation, attack and movement parts wired in the inspector.
+        GameObject enemy = new GameObject("enemy");
+        AIAttackPrimitive attack = enemy.AddComponent<AIAttackPrimitive>();
+        attack.animationMesh = enemy.AddComponent<Animation>();
+        AIControllerPrimitive controller = enemy.AddComponent<AIControllerPrimitive>();
+        controller.attackComponent = attack;
+        controller.movementComponent = enemy.AddComponent<AIMovementPrimitive>();
+        TestActionPrimitive2 swipe = ScriptableObject.CreateInstance<TestActionPrimitive2>();
+        swipe.aiBehaviorName = "swipe";
+        swipe.aiBehaviorAnimation = new AnimationClip();
+        swipe.aiBehaviorAdditionalLength = 0.1f;
+
+        attack.attackBehaviorState = AttackBehaviourState.StateBeforeAttack();
+        swipe.ExecuteAIBehavior(controller);
+        Assert.False(controller.movementComponent.enabled);
+        Assert.Equal(AttackBehaviourState.StateAttacking(), attack.attackBehaviorState);
+
+        attack.attackBehaviorState = AttackBehaviourState.StateDuringAttack();
+        swipe.ExecuteAIBehavior(controller);
+        Assert.True(attack.isInflictingDamage && attack.isInStrikableState);
+        Assert.True(attack.animationMesh.IsPlaying("swipe"));
+        EnginePlayer.Run(6);
+        swipe.ExecuteAIBehavior(controller);
+        Assert.False(attack.isInflictingDamage || attack.isInStrikableState);
+        Assert.Equal(AttackBehaviourState.StateTerminal(), attack.attackBehaviorState);
+
+        attack.attackBehaviorState = AttackBehaviourState.StateAfterAttack();
+        swipe.ExecuteAIBehavior(controller);
+        Assert.True(controller.movementComponent.enabled);
+        Assert.Equal(AttackBehaviourState.StateNone(), attack.attackBehaviorState);
+        Assert.Equal(new[] { AttackBehaviourState.AttackBeginLabel(), AttackBehaviourState.AttackContinueLabel(), AttackBehaviourState.AttackEndLabel() },
+            EnginePlayer.Log.Where(line => line.StartsWith("Attack")).ToArray());
+    }
+
+    [Fact]
     public void DecalColliderTagsItselfAndGoesOnTheFourthPhysicsStep()
     {
         EnginePlayer.Reset();
