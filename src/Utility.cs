@@ -20,9 +20,9 @@ public partial class Utility : MonoBehaviour {
 		// below.
 		int _location		= NetByte.GetNetByte(worldIndex);
 		
-		if(GameUI.instance != null)
+		if(HUDManager.instance != null)
 		{
-			GameUI.instance.playerCharacterInfoUI.Refresh();
+			HUDManager.instance.playerCharacterInfoUI.Refresh();
 		}
 
 		if(NetByte.GetNetByte(worldTimer) > 0 ){
@@ -59,8 +59,8 @@ public partial class Utility : MonoBehaviour {
 			// Runs only when the phase changed this frame, or on the first pass while Layer_Idle
 			// is still false.
 			if(_location != NetByte.GetNetByte(worldIndex) || !Layer_Idle){
-				if(GameUI.instance != null){
-					GameUI.instance.playerCharacterInfoUI.Refresh();
+				if(HUDManager.instance != null){
+					HUDManager.instance.playerCharacterInfoUI.Refresh();
 				}
 
 				mainPlayer.BroadcastMessage("ALRANOR_340d335ba72944cce9cb7f985162cfec20b433ab", NetByte.GetNetByte(worldIndex) );
@@ -129,5 +129,23 @@ public partial class Utility : MonoBehaviour {
 		}
 		PrefsManager.SetValue( GameStrings.PLAYERPREFS_KEY_ROOTS(), string.Empty, true );
 		PrefsManager.SetValue( GameStrings.PLAYERPREFS_ROOTSCOUNT(), 0, true );
+	}
+
+	// The object made dynamic, the dynamic roots, the world phase and its timer (net values), the clue ring (four
+	// slots) and its next slot, the searched ids (the global state's), the player and the noise values.
+	static Transform target;
+	static System.Collections.Generic.List<GameObject> Layer_Root = new System.Collections.Generic.List<GameObject>();
+	static bool Layer_Idle;
+	static int worldIndex;
+	static float worldTimer;
+	static string[] RootSchedule = new string[4];
+	static int _lift;
+	static float _frag;
+	static int _lerp;
+	static GameObject mainPlayer;
+	static System.Collections.Hashtable searchedObjects { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects; } }
+
+	static object Current_Value(object value){
+		return value;
 	}
 }

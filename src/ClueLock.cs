@@ -1,0 +1,5 @@
+// While locked, found clues are not recorded.
+public class ClueLock
+{
+	public static int lockCount;
+}
