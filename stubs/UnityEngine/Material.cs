@@ -59,6 +59,7 @@ namespace UnityEngine
         public Texture GetTexture(string property) { return Get<Texture>(property, null); }
         public void SetTexture(string property, Texture value) { values[property] = value; }
         public void SetVector(string property, Vector4 value) { values[property] = value; }
+        public Vector4 GetVector(string property) { return Get(property, Vector4.zero); }
         public Vector2 GetTextureScale(string property) { return Get(property + "_ST_scale", Vector2.one); }
         public void SetTextureScale(string property, Vector2 value) { values[property + "_ST_scale"] = value; }
 

@@ -59,6 +59,10 @@ namespace UnityEngine
             positions[index] = position;
         }
 
+        public int positionCount { get { return positions.Length; } }
+
+        public Vector3 GetPosition(int index) { return positions[index]; }
+
         public void SetColors(Color start, Color end)
         {
         }

@@ -1,0 +1,298 @@
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+// The engine stand-in is one static scene: test classes take turns.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+// Part 6: HUD panels, menus, enemies, explosions, world generation, guards and the small visual scripts.
+public class Part6Tests
+{
+    static T Field<T>(object target, string name)
+    {
+        return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+    }
+
+    [Fact]
+    public void ConnectionErrorScreenShowsItsTextsAndTakesTheStaticOverride()
+    {
+        EnginePlayer.Reset();
+        CE.ceSceneText_Static = "title";
+        CE.ceSceneAdditionalText_Static = null;
+        CE screen = new GameObject("ce").AddComponent<CE>();
+        CE.ceSceneText_Static = null;
+        EnginePlayer.Step();
+        Assert.Contains("label: title", EnginePlayer.Screen);
+        Assert.Contains("label: " + screen.ceSceneAdditionalText, EnginePlayer.Screen);
+        Assert.StartsWith("This may", screen.ceSceneAdditionalText);
+    }
+
+    [Fact]
+    public void DpsMeterReadsEachSecondAndAveragesOverThreeAndKeepsOneInstance()
+    {
+        EnginePlayer.Reset();
+        DPSMeter.instance = null;
+        DPSMeter meter = new GameObject("dps").AddComponent<DPSMeter>();
+        GameObject second = new GameObject("dps2");
+        second.AddComponent<DPSMeter>();
+        meter.AddDamage(60);
+        meter.AddDamage(30);
+        for (int i = 0; i < 12; i++) meter.RegisterHit();
+        EnginePlayer.Run(51);
+        Assert.Equal(90f, Field<float>(meter, "currentDPS"));
+        EnginePlayer.Run(100);
+        Assert.Equal(0f, Field<float>(meter, "currentDPS"));
+        EnginePlayer.Run(50);
+        Assert.Equal(30f, Field<float>(meter, "averageDPS"), 3);
+        Assert.Equal(4f, Field<float>(meter, "hitsPerSecond"), 3);
+        Assert.Same(meter, DPSMeter.instance);
+        Assert.False(second);
+    }
+
+    [Fact]
+    public void ContaminationHazardTravelsForwardUntilItsLifetimeEnds()
+    {
+        EnginePlayer.Reset();
+        ContaminationHazard hazard = new GameObject("hazard").AddComponent<ContaminationHazard>();
+        hazard.lifeTimeEffect = 1f;
+        EnginePlayer.Run(10);
+        Assert.Equal(6f, hazard.transform.position.z, 3);
+        EnginePlayer.Run(41);
+        Assert.False(hazard.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void DeactivateAfterTimeSwitchesOffOrDestroys()
+    {
+        EnginePlayer.Reset();
+        DeactivateAfterTime off = new GameObject("off").AddComponent<DeactivateAfterTime>();
+        GameObject doomed = new GameObject("doomed");
+        doomed.AddComponent<DeactivateAfterTime>().deleteGOAtTime = true;
+        EnginePlayer.Run(45);
+        Assert.True(off.gameObject.activeSelf);
+        EnginePlayer.Run(10);
+        Assert.False(off.gameObject.activeSelf);
+        Assert.False(doomed);
+        off.gameObject.SetActive(true);
+        EnginePlayer.Run(10);
+        Assert.True(off.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void DestroyAfterTimeFadesThenSwitchesOffAndRestoresAlpha()
+    {
+        EnginePlayer.Reset();
+        GameObject go = new GameObject("fading");
+        Renderer renderer = go.AddComponent<MeshRenderer>();
+        DestroyAfterTime timer = go.AddComponent<DestroyAfterTime>();
+        timer.enableMaterialAlphaFade = true;
+        timer.totalLifetimeSeconds = 4f;
+        go.SetActive(false);
+        go.SetActive(true);
+        EnginePlayer.Run(100);
+        Assert.Equal(0.5f, renderer.material.color.a, 2);
+        EnginePlayer.Run(60);
+        Assert.Equal(0f, renderer.material.color.a, 2);
+        EnginePlayer.Run(45);
+        Assert.False(go.activeSelf);
+        Assert.Equal(1f, renderer.material.color.a, 2);
+    }
+
+    [Fact]
+    public void DimLightPulsesBetweenItsLimits()
+    {
+        EnginePlayer.Reset();
+        GameObject go = new GameObject("lamp");
+        Light lamp = go.AddComponent<Light>();
+        DimLight dim = go.AddComponent<DimLight>();
+        dim.colorLerp = true;
+        EnginePlayer.Run(13);
+        Assert.Equal(0.76f, lamp.intensity, 2);
+        EnginePlayer.Run(25);
+        Assert.Equal(0.74f, lamp.intensity, 2);
+        Assert.Equal(0.24f, lamp.color.r, 2);
+    }
+
+    [Fact]
+    public void FullscreenKeeperRestoresFullscreenOnClick()
+    {
+        EnginePlayer.Reset();
+        Screen.SetResolution(1280, 720, true);
+        new GameObject("keeper").AddComponent<FullscreenKeeper>();
+        EnginePlayer.Step();
+        Assert.DoesNotContain("button: ", EnginePlayer.Screen);
+        Screen.SetResolution(640, 480, false);
+        EnginePlayer.Step();
+        Assert.Contains("button: ", EnginePlayer.Screen);
+        GUI.Click("");
+        EnginePlayer.Step();
+        Assert.True(Screen.fullScreen);
+        Assert.Equal(1280, Screen.width);
+        Screen.SetResolution(1024, 768, false);
+    }
+
+    [Fact]
+    public void FogOfWarFeedsItsPositionToTheMaterial()
+    {
+        EnginePlayer.Reset();
+        FogOfWar fog = new GameObject("fog").AddComponent<FogOfWar>();
+        fog.fogOfWarMaterial = new Material(Shader.Find("fog"));
+        fog.fogRadius = 7f;
+        EnginePlayer.Step();
+        fog.transform.position = new Vector3(3, 0, 4);
+        EnginePlayer.Step();
+        Assert.Equal(new Vector3(3, 0, 4), (Vector3)fog.fogOfWarMaterial.GetVector("_WorldPosition"));
+        Assert.Equal(7f, fog.fogOfWarMaterial.GetFloat("_FogRadius"));
+    }
+
+    [Fact]
+    public void CameraFlipYawsTowardsTheAimPoint()
+    {
+        EnginePlayer.Reset();
+        CameraFlip flip = new GameObject("flip").AddComponent<CameraFlip>();
+        flip.transform.position = new Vector3(0, 5, 0);
+        flip.aimX = 10f;
+        EnginePlayer.Step();
+        Assert.Equal(1f, flip.transform.forward.x, 3);
+        Assert.Equal(0f, flip.transform.forward.y, 3);
+    }
+
+    [Fact]
+    public void CapeWindDragsTheCapeBackWhenThePlayerRuns()
+    {
+        EnginePlayer.Reset();
+        GameObject player = new GameObject("player");
+        GameObject bone = new GameObject("bone");
+        CapeWind cape = new GameObject("cape").AddComponent<CapeWind>();
+        cape.playerTransform = player.transform;
+        cape.capeBottomBone = bone.transform;
+        cape.idleWindStrength = cape.idleWindSecondaryStrength = cape.movementFlapStrength = cape.accelerationImpulseStrength = 0f;
+        for (int i = 0; i < 100; i++)
+        {
+            player.transform.position += new Vector3(0, 0, 0.2f);
+            EnginePlayer.Step();
+        }
+        Assert.Equal(28f, bone.transform.localEulerAngles.x, 0);
+    }
+
+    [Fact]
+    public void CapeWindSwitchesOffWithoutAPlayer()
+    {
+        EnginePlayer.Reset();
+        CapeWind cape = new GameObject("cape").AddComponent<CapeWind>();
+        EnginePlayer.Step();
+        Assert.False(cape.enabled);
+    }
+
+    [Fact]
+    public void BeamLineDrawsFromOriginAndFollowsTheLockedOrigin()
+    {
+        EnginePlayer.Reset();
+        GameObject go = new GameObject("beam");
+        LineRenderer line = go.AddComponent<LineRenderer>();
+        BeamLine beam = go.AddComponent<BeamLine>();
+        Transform gun = new GameObject("gun").transform;
+        beam.ShowBeam(Vector3.zero, Vector3.forward, 11f, gun);
+        Assert.Equal(2, line.positionCount);
+        Assert.Equal(new Vector3(0, 0, 10), line.GetPosition(1));
+        gun.position = new Vector3(1, 2, 3);
+        EnginePlayer.Step();
+        Assert.Equal(gun.position, line.GetPosition(0));
+    }
+
+    [Fact]
+    public void BeamLineArcsKeepTheirEndsAndClampTheirSegments()
+    {
+        EnginePlayer.Reset();
+        GameObject go = new GameObject("beam");
+        LineRenderer line = go.AddComponent<LineRenderer>();
+        BeamLine beam = go.AddComponent<BeamLine>();
+        beam.useArcSegments = true;
+        beam.segmentCount = 40;
+        beam.arcStrength = 0f;
+        beam.bendTowardsTarget = true;
+        beam.targetPoint = new Vector3(10, 0, 5);
+        beam.ShowBeamTo(Vector3.zero, new Vector3(0, 0, 10), null);
+        Assert.Equal(16, line.positionCount);
+        Assert.Equal(new Vector3(0, 0, 10), line.GetPosition(15));
+        Assert.True(line.GetPosition(8).x > 2.9f);
+        beam.segmentCount = 1;
+        beam.ShowBeamTo(Vector3.up, Vector3.up * 5, null);
+        Assert.Equal(2, line.positionCount);
+        Assert.Equal(Vector3.up * 5, line.GetPosition(1));
+    }
+
+    [Fact]
+    public void DualWieldOtherModelFollowsTheComponentsEnabledState()
+    {
+        EnginePlayer.Reset();
+        GameObject model = new GameObject("model");
+        GameObject go = new GameObject("other");
+        go.SetActive(false);
+        DualWieldOther other = go.AddComponent<DualWieldOther>();
+        other.dualWieldOtherModel = model;
+        model.SetActive(false);
+        go.SetActive(true);
+        Assert.True(model.activeSelf);
+        other.enabled = false;
+        Assert.False(model.activeSelf);
+    }
+
+    [Fact]
+    public void DyeLightTakesTheParentsDyeColour()
+    {
+        EnginePlayer.Reset();
+        Renderer parent = new GameObject("parent").AddComponent<MeshRenderer>();
+        parent.material.SetColor(DyeColorProperty.GetName(), Color.green);
+        GameObject go = new GameObject("dye");
+        go.SetActive(false);
+        Light light = go.AddComponent<Light>();
+        go.AddComponent<DyeLightColor>().dyeParentRenderer = parent;
+        go.SetActive(true);
+        EnginePlayer.Step();
+        Assert.Equal(Color.green, light.color);
+    }
+
+    [Fact]
+    public void HsvColorConvertsBothWaysAndWrapsNegativeHue()
+    {
+        HSVColor hsv = new GameObject("hsv").AddComponent<HSVColor>();
+        hsv.Set(new Color(1f, 0f, 0.5f));
+        Assert.Equal(330f, HSVColor.h, 3);
+        Assert.Equal(1f, HSVColor.s, 3);
+        HSVColor.Set(90f, 1f, 1f);
+        Assert.Equal(new Color(0.5f, 1f, 0f, 1f), hsv.ToColor());
+        hsv.Set(new Color(0.4f, 0.4f, 0.4f, 0.5f));
+        Assert.Equal(-1f, HSVColor.h);
+        Assert.Equal(new Color(0.4f, 0.4f, 0.4f, 1f), hsv.ToColor());
+    }
+
+    [Fact]
+    public void FrameCounterCountsPhysicsSteps()
+    {
+        EnginePlayer.Reset();
+        EnginePlayer.DeltaTime = 0.04f;
+        try
+        {
+            FrameCounter counter = new GameObject("counter").AddComponent<FrameCounter>();
+            EnginePlayer.Run(10);
+            Assert.Equal(20, counter.fixedUpdateCount);
+        }
+        finally { EnginePlayer.DeltaTime = 0.02f; }
+    }
+
+    [Fact]
+    public void EntityHealthStaysBetweenZeroAndMax()
+    {
+        EnginePlayer.Reset();
+        Entity entity = new GameObject("entity").AddComponent<Entity>();
+        entity.entityMaxHealth = 200f;
+        EnginePlayer.Step();
+        entity.Hurt(150f);
+        Assert.Equal(25f, entity.GetHealth());
+        entity.Hurt(-500f);
+        Assert.Equal(100f, entity.GetHealth());
+        entity.Hurt(500f);
+        Assert.Equal(0f, entity.GetHealth());
+    }
+}
