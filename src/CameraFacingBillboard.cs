@@ -8,7 +8,7 @@ public class CameraFacingBillboard : MonoBehaviour
 	{
 		// Aims forward against the camera's view direction, not at its position; up follows camera
 		// roll.
-		this.transform.LookAt(this.transform.position + cameraController.instance.cached_mainCamera.transform.rotation * Vector3.back, cameraController.instance.cached_mainCamera.transform.rotation * Vector3.up);
+		this.transform.LookAt(this.transform.position + mainmanager.instance.cached_mainCamera.transform.rotation * Vector3.back, mainmanager.instance.cached_mainCamera.transform.rotation * Vector3.up);
 	}
 	
 	public virtual void Main()

@@ -42,8 +42,8 @@ public class SingleInstanceGuard : MonoBehaviour
 		{
 			Debug.LogWarning(StringTable.InstanceRunningWarning());
 			Application.LoadLevel(StringTable.ErrorSceneName());
-			CE.ErrorTitle = StringTable.ErrorTitle();
-			CE.ErrorMessage = StringTable.ErrorMessage();
+			CE.ceSceneText_Static = StringTable.ErrorTitle();
+			CE.ceSceneAdditionalText_Static = StringTable.ErrorMessage();
 		}
 	}
 

@@ -13,6 +13,7 @@ namespace UnityEngine
     public partial class GUIStyleState
     {
         public Color textColor { get; set; } = Color.black;
+        public Texture2D background { get; set; }
         internal object MemberwiseCloneState() { return MemberwiseClone(); }
     }
 

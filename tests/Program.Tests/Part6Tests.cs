@@ -295,4 +295,29 @@ public class Part6Tests
         entity.Hurt(500f);
         Assert.Equal(0f, entity.GetHealth());
     }
+
+    [Fact]
+    public void SingleInstanceGuardHoldsTheLockAndSendsASecondCopyToTheErrorScreen()
+    {
+        EnginePlayer.Reset();
+        SingleInstanceGuard.Instance = null;
+        string path = System.IO.Path.Combine(Application.persistentDataPath, StringTable.LockFileName());
+        SingleInstanceGuard guard = new GameObject("guard").AddComponent<SingleInstanceGuard>();
+        Assert.Throws<System.IO.IOException>(() => new System.IO.FileStream(path, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite));
+        guard.SendMessage("OnApplicationQuit");
+        Assert.False(System.IO.File.Exists(path));
+
+        EnginePlayer.Reset();
+        SingleInstanceGuard.Instance = null;
+        CE.ceSceneText_Static = null;
+        using (new System.IO.FileStream(path, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite, System.IO.FileShare.None))
+        {
+            new GameObject("guard").AddComponent<SingleInstanceGuard>();
+            EnginePlayer.Step();
+        }
+        System.IO.File.Delete(path);
+        Assert.Equal(StringTable.ErrorSceneName(), Application.loadedLevelName);
+        Assert.Equal(StringTable.ErrorTitle(), CE.ceSceneText_Static);
+        CE.ceSceneText_Static = CE.ceSceneAdditionalText_Static = null;
+    }
 }
