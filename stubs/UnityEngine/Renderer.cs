@@ -45,7 +45,7 @@ namespace UnityEngine
 
     public class LineRenderer : Renderer
     {
-        Vector3[] positions = new Vector3[0];
+        Vector3[] positions = new Vector3[2];
 
         public bool useWorldSpace { get; set; } = true;
 

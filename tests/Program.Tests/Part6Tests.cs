@@ -320,4 +320,67 @@ public class Part6Tests
         Assert.Equal(StringTable.ErrorTitle(), CE.ceSceneText_Static);
         CE.ceSceneText_Static = CE.ceSceneAdditionalText_Static = null;
     }
+
+    [Fact]
+    public void BulletTracerDrawsTheShotFollowsItsGunAndFadesOut()
+    {
+        EnginePlayer.Reset();
+        BulletTracer tracer = new GameObject("tracer").AddComponent<BulletTracer>();
+        Transform gun = new GameObject("gun").transform;
+        tracer.ShowTracer(Vector3.zero, Vector3.forward, 100f, Color.red, Color.blue, gun);
+        Assert.Equal(new Vector3(0, 0, 99), tracer.lineRenderer.GetPosition(1));
+        Assert.Equal(0.7f, tracer.tracerEndColor.a);
+        gun.position = Vector3.up;
+        EnginePlayer.Step();
+        Assert.Equal(Vector3.up, tracer.lineRenderer.GetPosition(0));
+        Assert.Equal(new Vector3(0, 0, 99), tracer.lineRenderer.GetPosition(1));
+        EnginePlayer.Run(2);
+        Assert.True(tracer.gameObject.activeSelf);
+        EnginePlayer.Step();
+        Assert.False(tracer.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void CastCircleClosesItsRingAndGoesWithItsOwner()
+    {
+        EnginePlayer.Reset();
+        GameObject owner = new GameObject("owner");
+        GameObject go = new GameObject("circle");
+        go.SetActive(false);
+        CastCircle circle = go.AddComponent<CastCircle>();
+        circle.owner = owner;
+        circle.xRadius = 2f;
+        circle.segments = 4;
+        circle.objectToFollow = owner.transform;
+        go.SetActive(true);
+        EnginePlayer.Step();
+        LineRenderer line = go.GetComponent<LineRenderer>();
+        Assert.Equal(5, line.positionCount);
+        Assert.Equal(line.GetPosition(0).x, line.GetPosition(4).x, 4);
+        Assert.Equal(2f * Mathf.Sin(20f * Mathf.Deg2Rad), line.GetPosition(0).x, 4);
+        Transform fill = go.transform.GetChild(0);
+        Assert.Equal(new Vector3(4f, 0.1f, 2f), fill.localScale);
+        circle.objectToFollow = null;
+        EnginePlayer.Step();
+        Assert.False(fill.gameObject.activeSelf);
+        Object.Destroy(owner);
+        EnginePlayer.Run(2);
+        Assert.False(go);
+    }
+
+    [Fact]
+    public void CastCircleHidesAfterItsWaitWhenSetToFade()
+    {
+        EnginePlayer.Reset();
+        GameObject go = new GameObject("circle");
+        go.SetActive(false);
+        CastCircle circle = go.AddComponent<CastCircle>();
+        circle.owner = go;
+        circle.fadeOutCircle = true;
+        go.SetActive(true);
+        EnginePlayer.Run(20);
+        Assert.True(go.activeSelf);
+        EnginePlayer.Run(10);
+        Assert.False(go.activeSelf);
+    }
 }
