@@ -2,9 +2,6 @@ using System.Reflection;
 using UnityEngine;
 using Xunit;
 
-// The engine stand-in is one static scene: test classes take turns.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 // Part 6: HUD panels, menus, enemies, explosions, world generation, guards and the small visual scripts.
 public class Part6Tests
 {
