@@ -380,4 +380,26 @@ public class Part6Tests
         EnginePlayer.Run(10);
         Assert.False(go.activeSelf);
     }
+
+    [Fact]
+    public void CodeIntegrityGuardReportsAssembliesLoadedAfterItsSnapshotOnce()
+    {
+        EnginePlayer.Reset();
+        CodeIntegrityGuard.Instance = null;
+        CodeIntegrityGuard.Initialized = false;
+        CodeIntegrityGuard guard = new GameObject("guard").AddComponent<CodeIntegrityGuard>();
+        guard.DetectNewAssemblies();
+        Assert.Empty(guard.GetNewAssemblies());
+        EnginePlayer.Step();
+        System.Reflection.Emit.AssemblyBuilder.DefineDynamicAssembly(new AssemblyName("Late^Comer"), System.Reflection.Emit.AssemblyBuilderAccess.Run);
+        guard.DetectNewAssemblies();
+        string name = "Late^Comer" + ProtectedStrings.AssemblyNameSuffix();
+        Assert.Equal(new[] { name }, guard.GetNewAssemblies().Keys);
+        string report = System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(guard.BuildNewAssemblyReport()));
+        Assert.Equal(IntegrityReporter.EncodeName(name), report);
+        Assert.DoesNotContain("^", report);
+        guard.MarkAllReported();
+        guard.DetectNewAssemblies();
+        Assert.Equal("", guard.BuildNewAssemblyReport());
+    }
 }
