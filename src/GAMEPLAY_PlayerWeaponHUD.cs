@@ -21,7 +21,7 @@ public class GAMEPLAY_PlayerWeaponHUD : MonoBehaviour
             shootScript.magDisplayGOs = magazineDisplayItems;
         }
     }
-    public override void Main()
+    public virtual void Main()
     {
     }
 }

@@ -16,7 +16,7 @@ public class GAMEPLAY_ScaleEffect : MonoBehaviour
         originalScale = transform.localScale;
     }
 
-    public override void OnEnable()
+    public virtual void OnEnable()
     {
         transform.localScale = Vector3.zero;
         elapsed = 0f;
@@ -26,7 +26,7 @@ public class GAMEPLAY_ScaleEffect : MonoBehaviour
         scalingUp = true;
     }
 
-    public override void Update()
+    public virtual void Update()
     {
         if (!scalingUp)
         {
@@ -43,7 +43,7 @@ public class GAMEPLAY_ScaleEffect : MonoBehaviour
         }
     }
 
-    public override void Main()
+    public virtual void Main()
     {
         // intentionally left blank
     }

@@ -402,4 +402,36 @@ public class Part6Tests
         guard.DetectNewAssemblies();
         Assert.Equal("", guard.BuildNewAssemblyReport());
     }
+
+    [Fact]
+    public void ScaleEffectGrowsFromNothingToItsSizeOnEachEnable()
+    {
+        EnginePlayer.Reset();
+        GameObject go = new GameObject("pop");
+        go.transform.localScale = new Vector3(2, 2, 2);
+        go.AddComponent<GAMEPLAY_ScaleEffect>();
+        Assert.Equal(Vector3.zero, go.transform.localScale);
+        EnginePlayer.Step();
+        Assert.True(go.transform.localScale.x > 0.19f && go.transform.localScale.x < 0.41f);
+        EnginePlayer.Run(10);
+        Assert.Equal(new Vector3(2, 2, 2), go.transform.localScale);
+        go.SetActive(false);
+        go.SetActive(true);
+        Assert.Equal(Vector3.zero, go.transform.localScale);
+    }
+
+    [Fact]
+    public void WeaponHudHandsItsMagazineItemsToTheRootsShooter()
+    {
+        EnginePlayer.Reset();
+        GameObject player = new GameObject("player");
+        GAMEPLAY_PlayerShoot shoot = player.AddComponent<GAMEPLAY_PlayerShoot>();
+        GameObject hud = new GameObject("hud");
+        hud.transform.parent = player.transform;
+        hud.SetActive(false);
+        GAMEPLAY_PlayerWeaponHUD weaponHud = hud.AddComponent<GAMEPLAY_PlayerWeaponHUD>();
+        weaponHud.magazineDisplayItems = new[] { new GameObject("round") };
+        hud.SetActive(true);
+        Assert.Same(weaponHud.magazineDisplayItems, shoot.magDisplayGOs);
+    }
 }
