@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Collections;
 using System.Collections.Generic;
 
 [System.Serializable]
@@ -75,5 +76,14 @@ public partial class EnvironmentManager : MonoBehaviour
         // The coroutine belongs to this component, so disabling or destroying it stops the
         // transition partway.
         StartCoroutine(TransitionRoutine(fade, x, z, angle, target));
+    }
+
+    // The transition waits out the fade, then places the target at x, z facing angle.
+    private IEnumerator TransitionRoutine(object fade, object x, object z, object angle, object target)
+    {
+        yield return new WaitForSeconds(System.Convert.ToSingle(fade));
+        Transform moved = target is GameObject ? ((GameObject)target).transform : (Transform)target;
+        moved.position = new Vector3(System.Convert.ToSingle(x), moved.position.y, System.Convert.ToSingle(z));
+        moved.eulerAngles = new Vector3(0, System.Convert.ToSingle(angle), 0);
     }
 }

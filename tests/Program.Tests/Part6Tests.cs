@@ -434,4 +434,19 @@ public class Part6Tests
         hud.SetActive(true);
         Assert.Same(weaponHud.magazineDisplayItems, shoot.magDisplayGOs);
     }
+
+    [Fact]
+    public void EnvironmentTransitionPlacesTheTargetOnceTheFadeIsOver()
+    {
+        EnginePlayer.Reset();
+        EnvironmentManager environment = new GameObject("environment").AddComponent<EnvironmentManager>();
+        GameObject player = new GameObject("player");
+        player.transform.position = new Vector3(0, 3, 0);
+        environment.BeginTransition(0.5f, 10, -4f, 90, player);
+        EnginePlayer.Run(20);
+        Assert.Equal(new Vector3(0, 3, 0), player.transform.position);
+        EnginePlayer.Run(10);
+        Assert.Equal(new Vector3(10, 3, -4), player.transform.position);
+        Assert.Equal(90f, player.transform.eulerAngles.y, 3);
+    }
 }
