@@ -73,7 +73,7 @@ public class FlyingEnemyHover : MonoBehaviour
 		// startHeight holds a boxed float, so the addition goes through the Boo runtime. PingPong
 		// over one second sweeps the offset between min and max height, e.g. min 0, max 1 gives
 		// startHeight+0 to startHeight+1 and back.
-		vector.y = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Addition", new object[2] { startHeight, Mathf.Lerp(minFlightHeight, maxFlightHeight, Mathf.PingPong(Time.time, 1f)) }));
+		vector.y = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Addition", startHeight, Mathf.Lerp(minFlightHeight, maxFlightHeight, Mathf.PingPong(Time.time, 1f))));
 		base.transform.position = vector;
 	}
 }

@@ -1,0 +1,18 @@
+// Web request addresses for the HUD's images (HUDManager.LoadImage): the player and session that the page handed to the session settings (GameSettings.2.cs).
+public static class WebRequestHelper
+{
+    public static string BuildImageUrl(string server, string userId, string imageName, string sessionKey, string size)
+    {
+        return server + userId + "/" + imageName + "?" + sessionKey + "&" + size;
+    }
+
+    public static string GetUserId()
+    {
+        return ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId.ToString();
+    }
+
+    public static string GetSessionKey()
+    {
+        return ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Session;
+    }
+}
