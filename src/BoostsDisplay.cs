@@ -76,7 +76,7 @@ public class BoostsDisplay : UnityEngine.MonoBehaviour
     {
         // A percent that rounds to zero from a non-baseline value lands here and is coloured red,
         // like a loss.
-        return percentDiff <= 0 ? ColourManager.instance.Colour_status_red : ColourManager.instance.Colour_status_green;
+        return percentDiff <= 0 ? HUDManager.instance.Colour_status_red : HUDManager.instance.Colour_status_green;
     }
 
     public virtual string PrefixForBoost(float percentDiff)

@@ -73,6 +73,6 @@ public class ChatManager : MonoBehaviour
         Text message;
         // Empty text is neither shown nor sent. Both branches send the raw text to the server and
         // clear the field; only the shown line differs.
-        if(messageText.Length<1)return;message=GetPooledMessage();message.gameObject.SetActive(true);if(highlighted){{message.text=messageText;message.color=ColourPalette.instance.Colour_yellow100;sfsMultiplayerScript.ChatMessage(messageText);chatBoxInputField.text=string.Empty ;}}else{{message.text=ChatText.FormatMessage(ChatText.GetNameOpenTag(),senderName,ChatText.GetNameCloseTag(),messageText);message.color=ColourPalette.instance.Colour_white100;sfsMultiplayerScript.ChatMessage(messageText);chatBoxInputField.text=string.Empty;}}
+        if(messageText.Length<1)return;message=GetPooledMessage();message.gameObject.SetActive(true);if(highlighted){{message.text=messageText;message.color=HUDManager.instance.Colour_yellow100;sfsMultiplayerScript.ChatMessage(messageText);chatBoxInputField.text=string.Empty ;}}else{{message.text=ChatText.FormatMessage(ChatText.GetNameOpenTag(),senderName,ChatText.GetNameCloseTag(),messageText);message.color=HUDManager.instance.Colour_white100;sfsMultiplayerScript.ChatMessage(messageText);chatBoxInputField.text=string.Empty;}}
     }
 }
