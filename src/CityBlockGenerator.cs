@@ -47,7 +47,7 @@ public partial class CityBlockGenerator : MonoBehaviour
                     var chosenSizes = new UnityScript.Lang.Array();
                     int[] sizes = null;
                     var blockName = BlockNames.MiscCategory();
-                    var manifest = ManifestCache.instance.cached_globalExteriorManifest;
+                    var manifest = mainmanager.instance.cached_globalExteriorManifest;
                     var onlySingle = 0;
                     scratch01 = 11;
                     var onlyDouble = 0;
@@ -57,7 +57,7 @@ public partial class CityBlockGenerator : MonoBehaviour
                     // Size restriction for the whole cell. Low rolls allow only size-1 blocks, the
                     // next band only size-2 blocks, and a narrow band marks the cell as mixed use.
                     // All other rolls leave sizes unrestricted.
-                    var roll = RandomUtil.Range(1, 100);
+                    var roll = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(1, 100);
                     if (roll <= 25)
                         onlySingle = 1;
                     else if (roll <= 50)
@@ -116,14 +116,14 @@ public partial class CityBlockGenerator : MonoBehaviour
                         if (!(distX >= 66) && !(distY >= 66))
                             zone = 2;
                         else if (!(distX >= 80) && !(distY >= 80))
-                            zone = RandomUtil.Range(1, 2);
+                            zone = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(1, 2);
                         else
                             zone = 1;
                         // These overrides are applied in order, so the last one that matches wins.
                         // Columns past 49 give zone 3, rows past 39 give zone 4, and the misc-only
                         // flags force zone 4 over everything.
                         if (cellX > 39)
-                            zone = RandomUtil.Range(1, 2);
+                            zone = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(1, 2);
                         if (cellX > 44)
                             zone = 2;
                         if (cellX > 49)
@@ -139,7 +139,7 @@ public partial class CityBlockGenerator : MonoBehaviour
                         // industrial, and otherwise misc. Mixed use replaces the result with misc.
                         if (zone == 1)
                         {
-                            roll = RandomUtil.Range(1, 100);
+                            roll = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(1, 100);
                             if (roll > 50)
                             {
                                 blockName = BlockNames.SuburbanCategory();
@@ -167,7 +167,7 @@ public partial class CityBlockGenerator : MonoBehaviour
                         }
                         else if (zone == 2)
                         {
-                            roll = RandomUtil.Range(1, 100);
+                            roll = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(1, 100);
                             if (roll > 60)
                             {
                                 blockName = BlockNames.UrbanCategory();
@@ -193,7 +193,7 @@ public partial class CityBlockGenerator : MonoBehaviour
                                 scratch26 = 25 - scratch06;
                             }
                             if (mixedUse != 0)
-                                if (RandomUtil.Range(1, 2) == 1)
+                                if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(1, 2) == 1)
                                 {
                                     blockName = BlockNames.RetailCategory();
                                     scratch19 = (int)(46.75f - scratch27);
@@ -210,7 +210,7 @@ public partial class CityBlockGenerator : MonoBehaviour
                         }
                         else if (zone == 3)
                         {
-                            roll = RandomUtil.Range(1, 100);
+                            roll = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(1, 100);
                             if (roll > 85)
                             {
                                 blockName = BlockNames.UrbanCategory();
@@ -254,7 +254,7 @@ public partial class CityBlockGenerator : MonoBehaviour
                                 scratch22 = (int)(68 - scratch27);
                             }
                             if (mixedUse != 0)
-                                if (RandomUtil.Range(1, 2) == 1)
+                                if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(1, 2) == 1)
                                 {
                                     blockName = BlockNames.RetailCategory();
                                     scratch36 = (int)(noise6);
@@ -284,7 +284,7 @@ public partial class CityBlockGenerator : MonoBehaviour
                         // Picks an entry of the chosen size list. The same index is used to look
                         // up that entry's size and, for misc or new blocks, its name in the
                         // manifest.
-                        roll = RandomUtil.Range(0, sizes.Length - 1);
+                        roll = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, sizes.Length - 1);
                         scratch35 = (int)(noise7);
                         // The bare category is saved before the index prefix is added, because the
                         // special-block checks below compare against the plain category name. The
@@ -420,7 +420,7 @@ public partial class CityBlockGenerator : MonoBehaviour
                     // rotation 270, or row 0, with slots (0,0) and (1,0) and rotation 0.
                     if (System.Convert.ToInt32(chosenSizes[largestIndex]) == 2)
                     {
-                        orientation = RandomUtil.Range(1, 2);
+                        orientation = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(1, 2);
                         if (orientation == 1)
                         {
                             rotation = 270;
@@ -495,13 +495,13 @@ public partial class CityBlockGenerator : MonoBehaviour
                     // Landmarks are written after the normal layout and overwrite one random slot.
                     // The forced size-1 layout above means they only ever replace a single block.
                     if (cellX == landmarkAX && cellY == landmarkAY)
-                        lotGrid[cellX, cellY, RandomUtil.Range(0, 1), RandomUtil.Range(0, 1)] = BlockNames.LandmarkA();
+                        lotGrid[cellX, cellY, ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, 1), ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, 1)] = BlockNames.LandmarkA();
                     if (cellX == landmarkBX && cellY == landmarkBY)
-                        lotGrid[cellX, cellY, RandomUtil.Range(0, 1), RandomUtil.Range(0, 1)] = BlockNames.LandmarkB();
+                        lotGrid[cellX, cellY, ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, 1), ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, 1)] = BlockNames.LandmarkB();
                     if (cellX == landmarkCX && cellY == landmarkCY)
-                        lotGrid[cellX, cellY, RandomUtil.Range(0, 1), RandomUtil.Range(0, 1)] = BlockNames.LandmarkC();
+                        lotGrid[cellX, cellY, ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, 1), ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, 1)] = BlockNames.LandmarkC();
                     if (cellX == landmarkDX && cellY == landmarkDY)
-                        lotGrid[cellX, cellY, RandomUtil.Range(0, 1), RandomUtil.Range(0, 1)] = BlockNames.LandmarkD();
+                        lotGrid[cellX, cellY, ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, 1), ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, 1)] = BlockNames.LandmarkD();
                     // These two cells get a fixed block in one set slot, overwriting whatever the
                     // layout put there.
                     if (cellX == 59 && cellY == 36)
@@ -521,4 +521,15 @@ public partial class CityBlockGenerator : MonoBehaviour
                 }
         }
     }
+
+    // The grids and counts GenerateBlocks reads and writes: cells 1..59 by 1..55, each a 2 by 2 lot.
+    public static int[,] landGrid = new int[60, 56];
+    public static string[,] tileGrid = new string[60, 56];
+    public static string[,,,] lotGrid = new string[60, 56, 2, 2];
+    public static int[,] rotationGrid = new int[60, 56];
+    public static int landmarkAX, landmarkAY, landmarkBX, landmarkBY, landmarkCX, landmarkCY, landmarkDX, landmarkDY;
+    public static bool miscOnly, miscOnlyAlt1, miscOnlyAlt2;
+    public static int singleTileCount, doubleTileCount, tripleTileCount, quadTileCount;
+    static int scratch01, scratch03, scratch04, scratch06, scratch07, scratch09, scratch10, scratch11, scratch12, scratch13, scratch15, scratch17, scratch18, scratch19, scratch20, scratch21, scratch22, scratch23, scratch24, scratch26, scratch27, scratch28, scratch29, scratch30, scratch31, scratch32, scratch33, scratch34, scratch35, scratch36, scratch37, scratch38, scratch39, scratch41, scratch42, scratch43, scratch44, scratch45;
+    static float scratch02, scratch05, scratch08, scratch14, scratch16, scratch25, scratch40;
 }

@@ -139,7 +139,7 @@ public class CryoZoneEffect : MonoBehaviour
         {
             this.audioSource.volume = SoundVolumeHelper.GetVolumeAtPosition(this.transform.position);
             // The pitch is 0.9 plus one tenth of the random result, so a result of 0 gives 0.9.
-            this.audioSource.pitch = 0.9f + RandomUtil.Rand(0, 4) * 0.1f;
+            this.audioSource.pitch = 0.9f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.1f;
             this.audioSource.Play();
         }
     }

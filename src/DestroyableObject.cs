@@ -60,7 +60,7 @@ public partial class DestroyableObject : DefaultWeaponScript {
 		if (audioComponent) {
 			audioComponent.volume = Sound.GetZoomAdjustVolume(transform.position);
 			// Pitch is 0.8 plus 0.1 per step of Rand(0, 4), e.g. a roll of 2 gives 1.0.
-			audioComponent.pitch = 0.8f + MathUtils.Rand(0, 4)*0.1f; 	//Change the audio pitch slightly.
+			audioComponent.pitch = 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4)*0.1f; 	//Change the audio pitch slightly.
 			audioComponent.Play();
 		}
 

@@ -90,14 +90,14 @@ public class EnemyPlayer : MonoBehaviour {
 	public virtual void PlayFootstep ( float volume  ){
 		// RandomUtil.Rand range semantics unknown; only state what code shows: skip unless
 		// Rand(1,4) returns a value at most 1.
-		if (!(RandomUtil.Rand(1, 4) <= 1)) return;
+		if (!(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) <= 1)) return;
 		EnsureManifest();
 		PrepareSource(footstepSound);
 		footstepSound.volume = volume * footstepVolumeMulti * SoundFalloff.VolumeAt(transform.position);
 		// Pitch starts at 0.8 of footstepPitch and adds a random multiple of a tenth; with
 		// footstepPitch 1 and Rand giving 2, pitch is 0.8 + 0.2 = 1.0.
-		footstepSound.pitch = footstepPitch * 0.8f + RandomUtil.Rand(1, 4) * (footstepPitch * 0.1f);
-		int variant = (int) RandomUtil.Rand(1, 2);
+		footstepSound.pitch = footstepPitch * 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) * (footstepPitch * 0.1f);
+		int variant = (int) ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 2);
 		if (variant == 1) {
 			footstepSound.clip = playerManifest.GetAudioClip(GameStrings.FirstFootstepClip());
 		}
@@ -113,7 +113,7 @@ public class EnemyPlayer : MonoBehaviour {
 		EnsureManifest();
 		PrepareSource(voiceSound);
 		voiceSound.volume = voiceVolumeMulti * SoundFalloff.VolumeAt(transform.position) * 2;
-		voiceSound.pitch = voicePitch * 0.8f + RandomUtil.Rand(1, 4) * (voicePitch * 0.1f);
+		voiceSound.pitch = voicePitch * 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) * (voicePitch * 0.1f);
 		voiceSound.clip = GetVoiceClip(enemyComponents.GetProfile().gender, GameStrings.IdleCategory(), 3);
 		voiceSound.Play();
 	}
@@ -121,7 +121,7 @@ public class EnemyPlayer : MonoBehaviour {
 		EnsureManifest();
 		PrepareSource(voiceSound);
 		voiceSound.volume = voiceVolumeMulti * SoundFalloff.VolumeAt(transform.position) * 2;
-		voiceSound.pitch = voicePitch * 0.8f + RandomUtil.Rand(1, 4) * (voicePitch * 0.1f);
+		voiceSound.pitch = voicePitch * 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) * (voicePitch * 0.1f);
 		voiceSound.clip = GetVoiceClip(enemyComponents.GetProfile().gender, GameStrings.CombatCategory(), 3);
 		voiceSound.Play();
 	}
@@ -129,7 +129,7 @@ public class EnemyPlayer : MonoBehaviour {
 		EnsureManifest();
 		PrepareSource(voiceSound);
 		voiceSound.volume = voiceVolumeMulti * SoundFalloff.VolumeAt(transform.position) * 2;
-		voiceSound.pitch = voicePitch * 0.8f + RandomUtil.Rand(1, 4) * (voicePitch * 0.1f);
+		voiceSound.pitch = voicePitch * 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) * (voicePitch * 0.1f);
 		voiceSound.clip = GetVoiceClip(enemyComponents.GetProfile().gender, GameStrings.ReactionCategory(), 3);
 		voiceSound.Play();
 	}
@@ -145,7 +145,7 @@ public class EnemyPlayer : MonoBehaviour {
 			variants = 2;
 			if (category == GameStrings.ReactionCategory() || category == GameStrings.IdleCategory()) variants = 1;
 		}
-		int number = (int) RandomUtil.Rand(1, variants);
+		int number = (int) ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, variants);
 		// The clip name is built from the profile gender, not the gender argument, so callers
 		// should pass the same value.
 		clip = playerManifest.GetAudioClip(GameStrings.VoiceClipName(enemyComponents.GetProfile().gender, category, ""+number));
@@ -183,7 +183,7 @@ public class EnemyPlayer : MonoBehaviour {
 		// Checked about once per second; each check calls PlayIdleVoice only when Rand(1, 30)
 		// returns 1.
 		if (!(idleVoiceTimer > 0)) {
-			if (RandomUtil.Rand(1, 30) == 1) {
+			if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 30) == 1) {
 				PlayIdleVoice();
 			}
 			idleVoiceTimer = 1f;

@@ -65,10 +65,10 @@ public partial class ExteriorPropSpawner : UnityEngine.MonoBehaviour
 
             // Both bounds are passed as indices, so index stays within 0..available.Count-1 as
             // long as Rand includes its upper bound.
-            int index = (int)RandomUtil.Rand(0
+            int index = (int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0
                 , available.Count - 1);
             available[index].transform.Rotate(
-                0f, RandomUtil.Rand(0, 360), 0f);
+                0f, ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 360), 0f);
             available[index].SetActive(true);
             PlacedProp prop = available
                 [index].GetComponentInChildren<PlacedProp>();

@@ -53,7 +53,7 @@ public partial class GunFireAn : MonoBehaviour
                     // the accuracy value. If Rand stays within its bounds, that offset lies
                     // between -0.12*acc and 0.72*acc, so spread leans toward positive X and Z. Y
                     // is pinned at 1.
-                    Vector3 spreadPoint = new Vector3((hit.point.x + (RandomUtil.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f), 1, (hit.point.z + (RandomUtil.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f)) ;
+                    Vector3 spreadPoint = new Vector3((hit.point.x + (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f), 1, (hit.point.z + (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f)) ;
                     spare5 = spare6 + spare6 ;
                     ShotEffects.SpawnExplosion((object)spreadPoint, (object)firstDelay, damage, ownerId, (object)(UnityBuiltins.parseFloat(SecureValue.Get(wShotSize)) / 40f), (object)playerNum, (object)memberID, (object)pvpStatus, (object)SecureValue.context, (object)weaponSlot, (object)weaponLevel, this, (object)PlayerState.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, true, direction, (object)bounceForce) ;
                     spare7 = 26.5f - spare8 ;
@@ -84,7 +84,7 @@ public partial class GunFireAn : MonoBehaviour
                         spare7 = 121f ;
                         for (int shot = 2; shot <= SecureValue.Get(wShotsFired); shot++)
                         {
-                            Vector3 bounceSpread = new Vector3(bounceHit.point.x + (RandomUtil.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f, 1, (bounceHit.point.z + (RandomUtil.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f)) ;
+                            Vector3 bounceSpread = new Vector3(bounceHit.point.x + (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f, 1, (bounceHit.point.z + (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f)) ;
                             spare3 = (int)(30.25f + spare15) ;
                             ShotEffects.SpawnExplosion((object)bounceSpread, (object)firstDelay, damage, ownerId, (object)(UnityBuiltins.parseFloat(SecureValue.Get(wShotSize)) / 40f), (object)playerNum, (object)memberID, (object)pvpStatus, (object)SecureValue.context, (object)weaponSlot, (object)weaponLevel, this, (object)PlayerState.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, true, (object)bounceDir, (object)bounceForce) ;
                             spare16 = 18 - spare8 ;
@@ -106,7 +106,7 @@ public partial class GunFireAn : MonoBehaviour
                         {
                             // Each pellet offsets from the previous pellet's position rather than
                             // from the bounce point, so spread accumulates across pellets.
-                            groundPoint = new Vector3((groundPoint.x + (RandomUtil.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f), 1, (groundPoint.z + (RandomUtil.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f)) ;
+                            groundPoint = new Vector3((groundPoint.x + (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f), 1, (groundPoint.z + (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f)) ;
                             spare19 = 50 - spare20 ;
                             ShotEffects.SpawnExplosion((object)groundPoint, (object)bounceDelay, damage, ownerId, (object)(UnityBuiltins.parseFloat(SecureValue.Get(wShotSize)) / 40f), (object)playerNum, (object)memberID, (object)pvpStatus, (object)SecureValue.context, (object)weaponSlot, (object)weaponLevel, this, (object)PlayerState.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, (object)1f) ;
                             spare21 = (int)(spare22 + spare10) ;
@@ -126,7 +126,7 @@ public partial class GunFireAn : MonoBehaviour
                     {
                         // As in the ground branch, each pellet's offset builds on the previous end
                         // point.
-                        endPoint = new Vector3((endPoint.x + (RandomUtil.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f), 1, (endPoint.z + (RandomUtil.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f)) ;
+                        endPoint = new Vector3((endPoint.x + (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f), 1, (endPoint.z + (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, SecureValue.Get(fAccuracy) * 7) - SecureValue.Get(fAccuracy)) * 0.12f)) ;
                         spare24 = (int)(spare24 - spare19) ;
                         ShotEffects.SpawnExplosion((object)endPoint, (object)bounceDelay, damage, ownerId, (object)(UnityBuiltins.parseFloat(SecureValue.Get(wShotSize)) / 40f), (object)playerNum, (object)memberID, (object)pvpStatus, (object)SecureValue.context, (object)weaponSlot, (object)weaponLevel, this, (object)PlayerState.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, (object)1f) ;
                         spare25 = 70 ;
