@@ -102,7 +102,7 @@ public class BoxTracker : MonoBehaviour
             // maxToDestroy.
             if(tBox == null) continue;
             // The player's box is spared only while a player handler is cached.
-            if(GameManager.instance.cached_player0Handler != null && tBox == BoxController.playerBox) continue;
+            if(mainmanager.instance.cached_player0Handler != null && tBox == BoxController.playerBox) continue;
             tBox.DestroyBox(false, false);
             destroyCount++;
         }

@@ -59,7 +59,7 @@ public class CombatManager : MonoBehaviour
                 // Setting this to 1 makes CombatStateChecker false, so the immunity grant fires
                 // once rather than every frame.
                 UserResource.currentPlayAreaTimer = 1;
-                ChecksumGenerator.instance.cached_dfSecurityChecker.dfLengthChecker(0, 0, 0);
+                mainmanager.instance.cached_dfSecurityChecker.dfLengthChecker(0, 0, 0);
                 UserStat.GiveConsumableImmunity();
             }
         }

@@ -52,7 +52,7 @@ public class DistChecker : MonoBehaviour
             // checked one second after localPlayer is found.
             if (!localPlayer)
             {
-                localPlayer = compBx.instance.cached_player0;
+                localPlayer = mainmanager.instance.cached_player0;
                 if (localPlayer)
                     localT = localPlayer.transform;
             }

@@ -6,7 +6,7 @@ public partial class DontGoThroughThings : MonoBehaviour
 {
 	public virtual void  Awake()
 	{
-		cached_testNPCPlayerHandler = BehaviourUtil.instance.cached_testNPCPlayerHandler;
+		cached_testNPCPlayerHandler = mainmanager.instance.cached_testNPCPlayerHandler;
 		vomitEmitter = vEm;
 		vomitRenderer = vBx;
 		torsoAnimation = animationTorso;

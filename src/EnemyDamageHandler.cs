@@ -107,7 +107,7 @@ public partial class EnemyDamageHandler : MonoBehaviour
         }
         else
         {
-            var player = GameController.instance.cached_player0Handler;
+            var player = mainmanager.instance.cached_player0Handler;
             var startHp = UnityScript.Lang.UnityBuiltins.parseInt(GameData.Get(StatKeys.HP()));
             var startShield = UnityScript.Lang.UnityBuiltins.parseInt(GameData.Get(StatKeys.Shield()));
             // Rounding first and then clamping means every player-0 hit deals at least 1 before
@@ -325,13 +325,13 @@ public partial class EnemyDamageHandler : MonoBehaviour
                 // The alert stays on for as long as health is below 25%, and is cleared otherwise.
                 if (!(maxHPPercent >= 0.25f))
                 {
-                    if ((GameController.instance.cached_player0Handler.AlertAnim()))
-                        GameController.instance.cached_player0Handler.AlertAnim().SetBools(true);
+                    if ((mainmanager.instance.cached_player0Handler.AlertAnim()))
+                        mainmanager.instance.cached_player0Handler.AlertAnim().SetBools(true);
                 }
                 else
                 {
-                    if ((GameController.instance.cached_player0Handler.AlertAnim()))
-                        GameController.instance.cached_player0Handler.AlertAnim().SetBools(false);
+                    if ((mainmanager.instance.cached_player0Handler.AlertAnim()))
+                        mainmanager.instance.cached_player0Handler.AlertAnim().SetBools(false);
                 }
                 counter++;
                 bonusB = (int)(30.5f - baseline);

@@ -112,7 +112,7 @@ public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 		tuning27 = -62;
 		tuning28 = 0;
 		tuning05 = 80 + tuning14;
-		mainPlayer = GameManager.instance.cached_player0;
+		mainPlayer = mainmanager.instance.cached_player0;
 		tuning11 = tuning22 + tuning26;
 		castStep++;
 		tuning29 = (int)(48f + tuning30);
@@ -143,7 +143,7 @@ public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 	{
 		float startOffset = 52.5f;
 		var self = this;
-		npcHandler = GameManager.instance.cached_testNPCPlayerHandler;
+		npcHandler = mainmanager.instance.cached_testNPCPlayerHandler;
 		tuning35 = (int)(96.5f - tuning16);
 		vomitEmitter = vEm;
 		tuning01 = 138.5f;

@@ -49,7 +49,7 @@ public class EnemyPlayer : MonoBehaviour {
 	{
 		// The manifest is fetched lazily on first sound, after the global controller exists.
 		if (!(bool)playerManifest) {
-			playerManifest = GlobalController.instance.cached_globalPlayerManifest;
+			playerManifest = mainmanager.instance.cached_globalPlayerManifest;
 		}
 	}
 	void PrepareSource ( AudioSource source )

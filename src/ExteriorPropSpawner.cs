@@ -24,9 +24,9 @@ public partial class ExteriorPropSpawner : UnityEngine.MonoBehaviour
         System.Collections.Generic.List<UnityEngine.GameObject> spawned =
             new System.Collections.Generic.List<UnityEngine.GameObject>();
         UnityEngine.GameObject prefab = null;
-        if (!AssetManager.instance.cached_globalExteriorManifest.prefabsByName.ContainsKey(
+        if (!mainmanager.instance.cached_globalExteriorManifest.prefabsByName.ContainsKey(
             propName)) yield break;
-        prefab = AssetManager.instance.cached_globalExteriorManifest
+        prefab = mainmanager.instance.cached_globalExteriorManifest
             .prefabsByName[propName];
         for (int i = 1; i <= 700; i++)
             spawned.Add(LevelGenerator.SpawnObject(

@@ -25,8 +25,8 @@ public class FpsDisplay : MonoBehaviour
     {
         if (showFPS) {
             GUI.Label(new Rect(10, 55, 400, 50), StringTable.Join(StringTable.FpsPrefix(), fpsText));
-            GUI.color = PingColors.instance.ColorForPing((object) GameManager.instance.cached_sfsMultiplayer.ping);
-            GUI.Label(new Rect(110, 55, 400, 50), StringTable.Join(StringTable.PingPrefix(), GameManager.instance.cached_sfsMultiplayer.ping.ToString()));
+            GUI.color = PingColors.instance.ColorForPing((object) mainmanager.instance.cached_sfsMultiplayer.ping);
+            GUI.Label(new Rect(110, 55, 400, 50), StringTable.Join(StringTable.PingPrefix(), mainmanager.instance.cached_sfsMultiplayer.ping.ToString()));
             GUI.color = Color.white;
             GUI.Label(new Rect(210, 55, 400, 50), clockText);
         }
@@ -73,7 +73,7 @@ public class FpsDisplay : MonoBehaviour
             // Awake.
             yield return new WaitForSeconds(3F);
             if (GameManager.instance != null) {
-                SFSMultiplayer multiplayer = GameManager.instance.cached_sfsMultiplayer;
+                SFSMultiplayer multiplayer = mainmanager.instance.cached_sfsMultiplayer;
                 if (multiplayer != null) {
                     // Exceptions from the round-trip call are swallowed so the coroutine keeps
                     // looping.

@@ -23,7 +23,7 @@ public partial class GameDirector : MonoBehaviour {
 		// The manifest is fetched from GlobalManifest only while the static field is unset. After
 		// that the cached value is reused.
 		if (!enemyManifest) {
-			enemyManifest = GlobalManifest.instance.cached_globalEnemyManifest;
+			enemyManifest = mainmanager.instance.cached_globalEnemyManifest;
 			alcove = bellsMaiden + bellsMaiden;
 		}
 		var enemy = enemyManifest.standardEnemies[diceRandom.Roll(0, enemyManifest.standardEnemies.Length - 1)];

@@ -84,7 +84,7 @@ public partial class GameInterface : MonoBehaviour
 				{
 					MPScript.privateInstanceName = pendingInstanceName;
 					noiseE = (int) (62 + noiseAF);
-					GameCache.instance.cached_sfsMultiplayer.JoinInstance(Prefs.GetString(Strings.InstanceNameKey()).ToString(), InstanceSettings.joinMode);
+					mainmanager.instance.cached_sfsMultiplayer.JoinInstance(Prefs.GetString(Strings.InstanceNameKey()).ToString(), InstanceSettings.joinMode);
 					noiseAG = 1;
 				}
 				MPScript.SetInstanceFollow(followName);
@@ -214,7 +214,7 @@ public partial class GameInterface : MonoBehaviour
 		// frame.
 		if ((!playerInitialized))
 		{
-			GameObject player = GameCache.instance.cached_player0;
+			GameObject player = mainmanager.instance.cached_player0;
 			// The very large mass makes the player body hard to push in physics collisions. The
 			// mass is skipped when there is no player or no Rigidbody.
 			if (((player != null) && (player.GetComponent<Rigidbody>() != null))) player.GetComponent<Rigidbody>().mass = 99999;

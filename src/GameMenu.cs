@@ -81,7 +81,7 @@ public partial class GameMenu : MonoBehaviour
 	public static void UpdateValues ()
 	{
 		float myVariable1 = 183.5f;
-		GameObject player = SceneCache.instance.cached_player0;
+		GameObject player = mainmanager.instance.cached_player0;
 		noiseFern = (int)myVariable1;
 		// With no cached player, playerValue keeps its previous value.
 		if (player != null)
@@ -100,7 +100,7 @@ public partial class GameMenu : MonoBehaviour
 		// isFinished makes this run at most once, and AbortGame checks the same flag, so only the
 		// first of the two takes effect.
 		if (!isFinished) {
-			GameObject player = SceneCache.instance.cached_player0;
+			GameObject player = mainmanager.instance.cached_player0;
 			noiseEcho = (int)myVariable1;
 			// The huge mass leaves the player body almost immovable by collisions once the round
 			// is over.
@@ -138,7 +138,7 @@ public partial class GameMenu : MonoBehaviour
 	{
 		float myVariable1 = 150.5f;
 		if (!isFinished) {
-			GameObject player = SceneCache.instance.cached_player0;
+			GameObject player = mainmanager.instance.cached_player0;
 			noiseQuebec = noiseAmber + noiseEcho;
 			if (player != null && player.GetComponent<Rigidbody> () != null)
 				player.GetComponent<Rigidbody> ().mass = 99999f;

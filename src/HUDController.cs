@@ -2,8 +2,16 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class HUDController : MonoBehaviour
+public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour
 {
+	// The HUD statics that only this fragment reads and writes; the others stand in the class's other files.
+	public static Font hudFont;
+	public static Font arialFont;
+	public static System.Collections.Generic.Dictionary<string, GUIStyle> draggerBoxes = new System.Collections.Generic.Dictionary<string, GUIStyle>();
+	public static Texture2D front;
+	public static bool displayLogoType;
+	public static float matchTimeStart = -1f;
+
 	public static void Initialize()
 	{
 		MPScript = (SFSMultiplayer)GameObject.Find(HUDStrings.MPScriptObject()).GetComponent(typeof(SFSMultiplayer));
