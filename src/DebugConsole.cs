@@ -114,7 +114,7 @@ public class DebugConsole : UnityEngine.MonoBehaviour
 	// checker and the named GameObject exist.
 	if	(UnityScript.Lang.UnityBuiltins.parseInt(	Get(
 	ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f9b90a1194c5de0a781d93e8751a7f7437a96b6ff())) !=	1 || !((bool)(UnityEngine.Object)
-	ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_securityChecker) || !((bool)(UnityEngine.Object)
+	mainmanager.instance.cached_securityChecker) || !((bool)(UnityEngine.Object)
 	UnityEngine.GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7aca243817faa0abf5f54efd8566203ec9cad6e6f()
 			)) ){
 	ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e181a6900ec473f237db6a76a38d15602cb6992ff(),	string.Empty);

@@ -449,4 +449,38 @@ public class Part6Tests
         Assert.Equal(new Vector3(10, 3, -4), player.transform.position);
         Assert.Equal(90f, player.transform.eulerAngles.y, 3);
     }
+
+    [Fact]
+    public void BuildingEntranceRecordsTheBuildingThePlayerStandsIn()
+    {
+        EnginePlayer.Reset();
+        GameState.enteredBuildingType = string.Empty;
+        GameState.playerActive = 1;
+        GameObject player = new GameObject(GameTags.PlayerName());
+        player.tag = GameTags.PlayerTag();
+        Collider body = player.AddComponent<CapsuleCollider>();
+        BuildingEntrance shop = new GameObject("shop").AddComponent<BuildingEntrance>();
+        shop.buildingType = "Shop";
+        shop.buildingID = 7;
+        shop.buildingAngle = 90;
+        shop.isBarricaded = true;
+        BuildingEntrance flat = new GameObject("flat").AddComponent<BuildingEntrance>();
+        Assert.Equal(GameTags.EntranceTag(), shop.tag);
+        shop.SendMessage("OnTriggerEnter", body);
+        flat.SendMessage("OnTriggerEnter", body);
+        Assert.Equal("Shop", GameState.enteredBuildingType);
+        Assert.Equal(7, GameState.enteredBuildingID);
+        Assert.Equal(90, GameState.enteredBuildingAngle);
+        Assert.True(GameState.enteredBuildingBarricaded);
+        flat.SendMessage("OnTriggerExit", body);
+        Assert.Equal("Shop", GameState.enteredBuildingType);
+        shop.SendMessage("OnTriggerExit", body);
+        Assert.Equal(string.Empty, GameState.enteredBuildingType);
+        flat.SendMessage("OnTriggerStay", body);
+        Assert.Equal("Apartment", GameState.enteredBuildingType);
+        GameState.playerActive = 0;
+        GameState.enteredBuildingType = string.Empty;
+        shop.SendMessage("OnTriggerEnter", body);
+        Assert.Equal(string.Empty, GameState.enteredBuildingType);
+    }
 }
