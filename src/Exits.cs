@@ -27,14 +27,14 @@ public class Exits : MonoBehaviour
         // never read.
         if (RuntimeServices.ToBool(barricaded))
         {
-            isBarricaded = ValueGuard.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+            isBarricaded = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
         }
         else
         {
-            // Not-barricaded is stored as the encoding of a random value from GameRandom.Rand(100,
+            // Not-barricaded is stored as the encoding of a random value from ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(100,
             // 1000) rather than 0, so the stored state varies; any check must compare the decoded
             // value to 1.
-            isBarricaded = (int)ValueGuard.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(GameRandom.Rand(100, 1000));
+            isBarricaded = (int)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(100, 1000));
         }
         RefreshBarricade();
     }
@@ -43,10 +43,10 @@ public class Exits : MonoBehaviour
     {
         // The encoder is reached through a late-bound Invoke by name, so renaming that ValueGuard
         // method breaks this at runtime, not at compile time.
-        barricadeHealth = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(ValueGuard), "ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d", new object[1] { hp }, typeof(MonoBehaviour)));
+        barricadeHealth = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7), "ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d", new object[1] { hp }, typeof(MonoBehaviour)));
         // Health at or below zero after decoding drops the barricade; a health write of 0
         // therefore also clears it.
-        if (!(ValueGuard.Decode(barricadeHealth) > 0))
+        if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(barricadeHealth) > 0))
         {
             SetBarricaded(false, 0);
         }
@@ -61,7 +61,7 @@ public class Exits : MonoBehaviour
                 barricadeSoundComp = barricadeObject.GetComponent<BarricadeSfx>();
             }
             // Only a decoded value of exactly 1 counts as barricaded.
-            if (ValueGuard.Decode(isBarricaded) == 1)
+            if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(isBarricaded) == 1)
             {
                 barricadeObject.SetActive(true);
                 System.Collections.IEnumerator enumerator = UnityRuntimeServices.GetEnumerator(barricadeObject.transform);
@@ -102,8 +102,8 @@ public class Exits : MonoBehaviour
     {
         base.gameObject.tag = GameTags.ExitTag();
         // Every exit starts open, with zero health, before it registers itself.
-        isBarricaded = (int)ValueGuard.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(GameRandom.Rand(100, 1000));
-        barricadeHealth = ValueGuard.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+        isBarricaded = (int)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(100, 1000));
+        barricadeHealth = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
         RefreshBarricade();
         ExitRegistry.Register(this);
     }
