@@ -5,8 +5,6 @@ using UnityScript.Lang;
 public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour
 {
 	// The HUD statics that only this fragment reads and writes; the others stand in the class's other files.
-	public static Font hudFont;
-	public static Font arialFont;
 	public static System.Collections.Generic.Dictionary<string, GUIStyle> draggerBoxes = new System.Collections.Generic.Dictionary<string, GUIStyle>();
 	public static Texture2D front;
 	public static bool displayLogoType;
@@ -116,9 +114,9 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 		hideHud = RuntimeServices.UnboxBoolean(toggle);
 		PlayerPrefsX.SetBool(HUDStrings.HideHudPref(), hideHud);
 		// lootMarkerUI is read and called by name at runtime, so renaming it breaks this silently.
-		if ((bool)(UnityEngine.Object)GameController.instance && RuntimeServices.ToBool(UnityRuntimeServices.GetProperty(GameController.instance, "lootMarkerUI")))
+		if ((bool)(UnityEngine.Object)mainmanager.instance && RuntimeServices.ToBool(UnityRuntimeServices.GetProperty(mainmanager.instance, "lootMarkerUI")))
 		{
-			UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(GameController.instance, "lootMarkerUI"), "ToggleLootMarkers", new object[] { !hideHud }, typeof(MonoBehaviour));
+			UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(mainmanager.instance, "lootMarkerUI"), "ToggleLootMarkers", new object[] { !hideHud }, typeof(MonoBehaviour));
 		}
 	}
 
