@@ -39,7 +39,7 @@ public class BillboardFloatingText : MonoBehaviour
     public virtual void OnGUI()
     {
         // Skip calculating
-        if (WP1.hideHud)
+        if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud)
             return;
 
         // Set damage text style and color
@@ -117,10 +117,10 @@ public class BillboardFloatingText : MonoBehaviour
     public virtual GUISkin GetSkin(object damageType)
     {
         if (IsType(damageType, 1) || IsType(damageType, 3))
-            return WP1.hudSkin;
+            return ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudSkin;
 
         // Normal skin
-        return WP1.mainSkin;
+        return ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mainSkin;
     }
 
 

@@ -25,7 +25,7 @@ public class FpsDisplay : MonoBehaviour
     {
         if (showFPS) {
             GUI.Label(new Rect(10, 55, 400, 50), StringTable.Join(StringTable.FpsPrefix(), fpsText));
-            GUI.color = PingColors.instance.ColorForPing((object) mainmanager.instance.cached_sfsMultiplayer.ping);
+            GUI.color = HUDManager.instance.ColorForPing((object) mainmanager.instance.cached_sfsMultiplayer.ping);
             GUI.Label(new Rect(110, 55, 400, 50), StringTable.Join(StringTable.PingPrefix(), mainmanager.instance.cached_sfsMultiplayer.ping.ToString()));
             GUI.color = Color.white;
             GUI.Label(new Rect(210, 55, 400, 50), clockText);
@@ -72,7 +72,7 @@ public class FpsDisplay : MonoBehaviour
             // Waiting comes first, so the first round-trip measurement happens three seconds after
             // Awake.
             yield return new WaitForSeconds(3F);
-            if (GameManager.instance != null) {
+            if (mainmanager.instance != null) {
                 SFSMultiplayer multiplayer = mainmanager.instance.cached_sfsMultiplayer;
                 if (multiplayer != null) {
                     // Exceptions from the round-trip call are swallowed so the coroutine keeps

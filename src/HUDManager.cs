@@ -178,4 +178,15 @@ public class HUDManager : MonoBehaviour
         }
         return result;
     }
+
+    /// <summary>
+    /// The ping's colour on the FPS display: up to 100 ms green, 200 yellow, 400 orange, then red.
+    /// </summary>
+    public virtual Color ColorForPing(object ping)
+    {
+        int milliseconds = RuntimeServices.UnboxInt32(ping);
+        if (milliseconds <= 100) return Colour_status_green;
+        if (milliseconds <= 200) return Colour_status_yellow;
+        return milliseconds <= 400 ? Colour_status_orange : Colour_status_red;
+    }
 }
