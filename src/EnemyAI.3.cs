@@ -123,13 +123,13 @@ public partial class EnemyAI : MonoBehaviour
             yield return new WaitForSeconds(0.15f);
 
             if (NumberUtil.ToInt(stats.explodeDamage) > 0)
-                ExplosionUtil.Explode(transform.position, 0, NumberUtil.ToInt(stats.explodeDamage), 4f, true, enemyBase);
+                AreaDamage.Explode(transform.position, 0, NumberUtil.ToInt(stats.explodeDamage), 4f, true, enemyBase);
             // The blast before the loop and the first loop blast land together, giving five
             // blasts. With a 2s clip the interval is 0.25 + 2 * 0.7 / 4 = 0.6s.
             for (int i = 0; i < 4; i++)
             {
                 if (NumberUtil.ToInt(stats.explodeDamage) > 0)
-                    ExplosionUtil.Explode(transform.position, 0, NumberUtil.ToInt(stats.explodeDamage), 4f, true, enemyBase);
+                    AreaDamage.Explode(transform.position, 0, NumberUtil.ToInt(stats.explodeDamage), 4f, true, enemyBase);
                 yield return new WaitForSeconds(interval);
             }
         }

@@ -483,4 +483,35 @@ public class Part6Tests
         shop.SendMessage("OnTriggerEnter", body);
         Assert.Equal(string.Empty, GameState.enteredBuildingType);
     }
+
+    [Fact]
+    public void BossThrowsBombsEveryTwoSecondsThatHurtWhatTheyLandBy()
+    {
+        EnginePlayer.Reset();
+        GameObject boss = new GameObject("boss");
+        BossEntity bossEntity = boss.AddComponent<BossEntity>();
+        boss.SetActive(false);
+        BossHazardAttacks hazards = boss.AddComponent<BossHazardAttacks>();
+        GameObject spawn = new GameObject("spawn");
+        spawn.transform.position = new Vector3(0, 3, 0);
+        hazards.pumpkinBombSpawnPoint = spawn.transform;
+        hazards.pumpkinBombPrefab = new GameObject("bomb");
+        boss.SetActive(true);
+        GameObject victim = new GameObject("victim");
+        victim.transform.position = new Vector3(0, 0, 6.5f);
+        Entity entity = victim.AddComponent<Entity>();
+        victim.AddComponent<SphereCollider>().radius = 0.5f;
+        GameObject bystander = new GameObject("bystander");
+        bystander.transform.position = new Vector3(20, 0, 0);
+        Entity far = bystander.AddComponent<Entity>();
+        bystander.AddComponent<SphereCollider>().radius = 0.5f;
+        EnginePlayer.Run(150);
+        Assert.Equal(100f, entity.GetHealth());
+        EnginePlayer.Run(20);
+        Assert.Equal(50f, entity.GetHealth());
+        Assert.Equal(100f, far.GetHealth());
+        Assert.Equal(100f, bossEntity.GetHealth());
+        EnginePlayer.Run(100);
+        Assert.Equal(0f, entity.GetHealth());
+    }
 }
