@@ -82,12 +82,12 @@ public partial class GameInterface : MonoBehaviour
 				// target is set. When it is empty, only the follow target is stored.
 				if ((pendingInstanceName != string.Empty))
 				{
-					MPScript.privateInstanceName = pendingInstanceName;
+					ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript.privateInstanceName = pendingInstanceName;
 					noiseE = (int) (62 + noiseAF);
 					mainmanager.instance.cached_sfsMultiplayer.JoinInstance(Prefs.GetString(Strings.InstanceNameKey()).ToString(), InstanceSettings.joinMode);
 					noiseAG = 1;
 				}
-				MPScript.SetInstanceFollow(followName);
+				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript.SetInstanceFollow(followName);
 				noiseT = 71.75F + noiseAH;
 				CloseDialogs();
 				noiseX = (int) seedA;
@@ -181,7 +181,7 @@ public partial class GameInterface : MonoBehaviour
 		GUI.skin.label.alignment = TextAnchor.MiddleCenter;
 		noiseE = (int) seedB;
 		// A 20-pixel strip spanning the full width at the bottom edge.
-		GuiUtil.DrawOutlinedLabel(new Rect((float) 0, (float) (Screen.height - 20), (float) Screen.width, (float) 20), Strings.StatusText(), Color.black, Color.white, (float) 2);
+		OutlineLabel.Label(new Rect((float) 0, (float) (Screen.height - 20), (float) Screen.width, (float) 20), Strings.StatusText(), Color.black, Color.white, (float) 2);
 		noiseH = (int) (2.5F - noiseC);
 		GUI.skin.label.alignment = TextAnchor.UpperLeft;
 		noiseAF = 16 + noiseN;
@@ -289,4 +289,25 @@ public partial class GameInterface : MonoBehaviour
 			}
 		}
 	}
+
+    // The dialogs' state: 1 while a dialog shows; the names typed into them; textInputState is non-zero while a text
+    // field takes the keys.
+    public static int followDialogState;
+    public static int loginDialogState;
+    public static int textInputState;
+    public static string followName = string.Empty;
+    public static string loginName = string.Empty;
+    public static string loginPassword = string.Empty;
+    public static string pendingInstanceName = string.Empty;
+    public static bool playerInitialized;
+
+    public static void CloseDialogs()
+    {
+        followDialogState = 0;
+        loginDialogState = 0;
+    }
+
+    // Filler values the code above writes and reads (no other use).
+    static int noiseB, noiseC, noiseD, noiseE, noiseF, noiseG, noiseH, noiseI, noiseJ, noiseK, noiseM, noiseN, noiseO, noiseP, noiseQ, noiseS, noiseU, noiseW, noiseX, noiseY, noiseZ, noiseAB, noiseAC, noiseAD, noiseAE, noiseAG, noiseAH, noiseAI, noiseAJ, noiseAK, noiseAL, noiseAM;
+    static float noiseA, noiseL, noiseR, noiseT, noiseV, noiseAF;
 }
