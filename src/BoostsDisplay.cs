@@ -39,20 +39,20 @@ public class BoostsDisplay : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void RefreshBoosts()
     {
-        ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(SavedData.GetValue(TextKeys.SpeedBoostKey())), speedBoostTextPrefab, TextKeys.SpeedBoostLabel());
-        ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(SavedData.GetValue(TextKeys.DamageBoostKey())), damageBoostTextPrefab, TextKeys.DamageBoostLabel());
-        ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(SavedData.GetValue(TextKeys.ExpBoostKey())), expBoostTextPrefab, TextKeys.ExpBoostLabel());
+        ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(TextKeys.SpeedBoostKey())), speedBoostTextPrefab, TextKeys.SpeedBoostLabel());
+        ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(TextKeys.DamageBoostKey())), damageBoostTextPrefab, TextKeys.DamageBoostLabel());
+        ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(TextKeys.ExpBoostKey())), expBoostTextPrefab, TextKeys.ExpBoostLabel());
         // Damage reduction is stored inverted, so 2 - v maps it onto the same scale as the others:
         // a stored 0.8 becomes 1.2 and shows as +20%, and a stored 1 stays at baseline and is
         // hidden.
-        ShowBoost(2 - UnityScript.Lang.UnityBuiltins.parseFloat(SavedData.GetValue(TextKeys.DamageReductionBoostKey())), damageReductionBoostTextPrefab, TextKeys.DamageReductionBoostLabel());
-        ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(SavedData.GetValue(TextKeys.PvpPointsBoostKey())), pvpPointsBoostTextPrefab, TextKeys.PvpPointsBoostLabel());
-        ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(SavedData.GetValue(TextKeys.ArmourLootBoostKey())), armourLootBoostTextPrefab, TextKeys.ArmourLootBoostLabel());
-        ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(SavedData.GetValue(TextKeys.WeaponLootBoostKey())), weaponLootBoostTextPrefab, TextKeys.WeaponLootBoostLabel());
-        ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(SavedData.GetValue(TextKeys.CashLootBoostKey())), cashLootBoostTextPrefab, TextKeys.CashLootBoostLabel());
-        ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(SavedData.GetValue(TextKeys.AmmoLootBoostKey())), ammoLootBoostTextPrefab, TextKeys.AmmoLootBoostLabel());
-        ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(SavedData.GetValue(TextKeys.SearchSpeedBoostKey())), searchSpeedBoostTextPrefab, TextKeys.SearchSpeedBoostLabel());
-        ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(SavedData.GetValue(TextKeys.LootSpotBoostKey())), lootSpotBoostTextPrefab, TextKeys.LootSpotBoostLabel());
+        ShowBoost(2 - UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(TextKeys.DamageReductionBoostKey())), damageReductionBoostTextPrefab, TextKeys.DamageReductionBoostLabel());
+        ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(TextKeys.PvpPointsBoostKey())), pvpPointsBoostTextPrefab, TextKeys.PvpPointsBoostLabel());
+        ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(TextKeys.ArmourLootBoostKey())), armourLootBoostTextPrefab, TextKeys.ArmourLootBoostLabel());
+        ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(TextKeys.WeaponLootBoostKey())), weaponLootBoostTextPrefab, TextKeys.WeaponLootBoostLabel());
+        ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(TextKeys.CashLootBoostKey())), cashLootBoostTextPrefab, TextKeys.CashLootBoostLabel());
+        ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(TextKeys.AmmoLootBoostKey())), ammoLootBoostTextPrefab, TextKeys.AmmoLootBoostLabel());
+        ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(TextKeys.SearchSpeedBoostKey())), searchSpeedBoostTextPrefab, TextKeys.SearchSpeedBoostLabel());
+        ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(TextKeys.LootSpotBoostKey())), lootSpotBoostTextPrefab, TextKeys.LootSpotBoostLabel());
     }
 
     public virtual void ShowBoost(float value, Text targetText, string textModifier)
