@@ -151,4 +151,106 @@ public class Part7Tests
         EnginePlayer.Step();
         Assert.Equal(Color.green, child.GetComponent<Renderer>().material.color);
     }
+
+    [Fact]
+    public void RegisteredObjectsStayListedWhileAliveAndKeptObjectsSurviveALevelLoad()
+    {
+        EnginePlayer.Reset();
+        var listed = Add<RegisteredObject>("crate");
+        Assert.Contains(listed, ObjectRegistry.instance.objects);
+        Object.Destroy(listed.gameObject);
+        EnginePlayer.Step();
+        Assert.DoesNotContain(listed, ObjectRegistry.instance.objects);
+        var kept = Add<RegisterOnAwake>("music");
+        var other = new GameObject("scenery");
+        Application.LoadLevel(1);
+        EnginePlayer.Step();
+        Assert.False(kept == null);
+        Assert.True(other == null);
+    }
+
+    [Fact]
+    public void RandomHeightOffsetLiftsByAtMostOneHundredth()
+    {
+        EnginePlayer.Reset();
+        var go = new GameObject("tile");
+        go.transform.position = new Vector3(0, 2, 0);
+        go.AddComponent<RandomHeightOffset>();
+        Assert.InRange(go.transform.position.y, 2f, 2.0100001f);
+    }
+
+    [Fact]
+    public void EventNpcIsRemovedOnTouchOnlyWhileActive()
+    {
+        EnginePlayer.Reset();
+        MainScript.totalNPCs = 2;
+        var npc = Add<NPC>("npc");
+        npc.isEventNPC = true;
+        npc.gameObject.AddComponent<Rigidbody>().isKinematic = true;
+        var wall = new GameObject("wall") { tag = "Untagged" }.AddComponent<BoxCollider>();
+        var item = new GameObject("item") { tag = TagManager.GetItemTag() + "Box" }.AddComponent<BoxCollider>();
+        Assert.Same(npc, NPC.GetNPC(npc.gameObject.GetInstanceID()));
+        npc.OnTriggerStay(wall);
+        Assert.Equal(2, MainScript.totalNPCs);
+        npc.ActivateEventNPC();
+        Assert.False(npc.GetComponent<Rigidbody>().isKinematic);
+        npc.OnTriggerStay(item);
+        Assert.Equal(2, MainScript.totalNPCs);
+        npc.OnTriggerStay(wall);
+        npc.OnTriggerStay(wall);
+        Assert.Equal(1, MainScript.totalNPCs);
+        EnginePlayer.Step();
+        Assert.Null(NPC.GetNPC(npc.GetInstanceID()));
+        Assert.DoesNotContain(npc, NPC.GetNPCList());
+    }
+
+    static MinimapBoatController Boat(string seed, out Transform[] stops, out GameObject exit)
+    {
+        EnginePlayer.Reset();
+        PlayerPrefs.SetString(GuidManager.ExtractionSeedKeyExtraction(), seed);
+        SecurityManager.ExtractionStateInt = 1;
+        var boat = Add<MinimapBoatController>("boatControl");
+        boat.boatExtraction = new GameObject("boat").transform;
+        boat.islandCenterExtraction = new GameObject("island").transform;
+        exit = new GameObject("exit");
+        boat.extractionExitGOExtraction = exit;
+        var marker = new GameObject("marker");
+        marker.AddComponent<MeshRenderer>();
+        boat.minimapBoatPrefabExtraction = marker;
+        stops = new Transform[4];
+        for (int i = 0; i < 4; i++)
+        {
+            stops[i] = new GameObject("stop" + i).transform;
+            stops[i].position = Quaternion.Euler(0, -90 * i, 0) * new Vector3(100, 0, 0);
+        }
+        boat.positionsBoatExtraction = stops;
+        return boat;
+    }
+
+    [Fact]
+    public void BoatSailsToTheStopOfTheCurrentMinuteThenOpensTheExit()
+    {
+        // Seed 125 s: cycle 2, 5 s in, so the boat is still sailing from stop 1 to stop 2.
+        var boat = Boat("125", out Transform[] stops, out GameObject exit);
+        EnginePlayer.Step();
+        Assert.False(exit.activeSelf);
+        var marker = GameObject.Find(GuidManager.GuidExtraction());
+        Assert.Equal(Color.red, marker.GetComponent<Renderer>().material.color);
+        EnginePlayer.Run(760);
+        Assert.True(exit.activeSelf);
+        Assert.Equal(stops[2].position, boat.boatExtraction.position);
+    }
+
+    [Fact]
+    public void BoatWaitsForTheApproachAndDocksWhenPastTheTrip()
+    {
+        var boat = Boat("150", out Transform[] stops, out GameObject exit);
+        SecurityManager.ExtractionStateInt = 0;
+        EnginePlayer.Run(5);
+        Assert.Null(GameObject.Find(GuidManager.GuidExtraction()));
+        SecurityManager.ExtractionStateInt = 1;
+        EnginePlayer.Step();
+        Assert.True(exit.activeSelf);
+        Assert.Equal(stops[2].position, boat.boatExtraction.position);
+    }
 }

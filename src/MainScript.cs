@@ -1,0 +1,5 @@
+// Scene-wide counters.
+public static class MainScript
+{
+    public static int totalNPCs;
+}
