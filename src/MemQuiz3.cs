@@ -77,4 +77,7 @@ public partial class MemQuiz3 : MonoBehaviour
         joinBuffer7[6] = seventh;
         return string.Join(string.Empty, joinBuffer7, 0, 7);
     }
+
+    static string[] joinBuffer2 = new string[2], joinBuffer3 = new string[3], joinBuffer4 = new string[4],
+        joinBuffer5 = new string[5], joinBuffer6 = new string[6], joinBuffer7 = new string[7];
 }

@@ -120,6 +120,10 @@ public class Part7Tests
         var spin = Add<Rotator>("spin");
         EnginePlayer.Run(50);
         Assert.Equal(10f, spin.transform.eulerAngles.z, 2);
+        var turner = Add<ObjectRotator>("turner");
+        turner.rotationDirection = Vector3.up;
+        EnginePlayer.Run(10);
+        Assert.Equal(10f, turner.transform.eulerAngles.y, 2);
         var scaler = Add<ParticleScaler>("fx");
         scaler.particleSystemToScale = scaler.gameObject.AddComponent<ParticleSystem>();
         scaler.transform.localScale = new Vector3(2, 2, 1);
@@ -252,5 +256,79 @@ public class Part7Tests
         EnginePlayer.Step();
         Assert.True(exit.activeSelf);
         Assert.Equal(stops[2].position, boat.boatExtraction.position);
+    }
+
+    [Fact]
+    public void LoaderStopsAtTheRefusedCacheLicence()
+    {
+        EnginePlayer.Reset();
+        var loader = Add<Preloader>("Preloader");
+        loader.logoImage = new Texture2D(4, 4);
+        Assert.Contains("ExternalEval: " + LoaderStrings.ExternalScript(), EnginePlayer.Log);
+        loader.SendMessage("SendUrl", "http://127.0.0.1:1/");
+        loader.SendMessage("SendVersion", "3");
+        loader.SendMessage("StartLoader", "");
+        EnginePlayer.Run(30);
+        Assert.DoesNotContain(EnginePlayer.Screen, line => line.Contains("Loading Game Data"));
+        Assert.NotEqual(LoaderStrings.LevelName(), Application.loadedLevelName);
+    }
+
+    [Fact]
+    public void JoinHelpersJoinInOrderAndForgetEarlierCalls()
+    {
+        Assert.Equal("abcdefg", MemQuiz3.Concat("a", "b", "c", "d", "e", "f", "g"));
+        Assert.Equal("xy", MemQuiz3.Concat("x", "y"));
+        Assert.Equal("x", MemQuiz3.Concat("x", null));
+        Assert.Equal("Memory", MemQuiz3.CapitalizeFirstLetter("memory"));
+    }
+
+    [Fact]
+    public void SecuredRecordKeepsItsValuesOnlyInTheCipheredCopies()
+    {
+        var record = new PredFillingInSB1 { evid = 7, nk = 3, fn = "file", rw = true };
+        record.SecureFields();
+        Assert.NotEqual(7, record.evid);
+        Assert.NotEqual("file", record.fn);
+        Assert.Equal(7, record.GetEvid());
+        Assert.Equal(3, record.GetNk());
+        Assert.Equal("file", record.GetFn());
+        Assert.True(record.GetRw());
+        record.RestoreFields();
+        Assert.Equal(7, record.evid);
+        Assert.True(record.rw);
+        record.SetText("note");
+        Assert.Equal("note", record.GetText());
+    }
+
+    [Fact]
+    public void ProjectileGlowTakesItsElementFromTheParamsOrTheWeapon()
+    {
+        EnginePlayer.Reset();
+        var projectile = Add<MagicProjectile>("bolt");
+        var glowObject = new GameObject("glow");
+        glowObject.transform.parent = projectile.transform;
+        var light = glowObject.AddComponent<Light>();
+        var glow = glowObject.AddComponent<MagicProjectileGlow>();
+        Assert.False(glowObject.activeSelf);
+        glow.projectileRenderers = new Renderer[] { new GameObject("core").AddComponent<MeshRenderer>() };
+        glow.projectileSmokeRenderers = new Renderer[] { new GameObject("smoke").AddComponent<MeshRenderer>() };
+        glow.frostMaterial = new Material((Shader)null) { name = "frost" };
+        glow.sandMaterial = new Material((Shader)null) { name = "sand" };
+        glow.sandSmokeMaterial = new Material((Shader)null) { name = "sandSmoke" };
+        glow.frostColor = Color.cyan;
+        glow.flameColor = Color.yellow;
+        var frost = new System.Collections.Generic.Dictionary<string, string> { { MultiElementProjectileParams.FrostKey(), "1" } };
+        glow.SetProjectileElement(frost, null);
+        Assert.Equal(Color.cyan, light.color);
+        Assert.Same(glow.frostMaterial, glow.projectileRenderers[0].sharedMaterial);
+        var weapon = new GameObject("staff").AddComponent<ProjectileWeapon>();
+        weapon.elementNames = new[] { "flame", MultiElementProjectileParams.SandValue() };
+        weapon.currentElementIndex = 1;
+        glow.SetProjectileElement(new System.Collections.Generic.Dictionary<string, string>(), weapon);
+        Assert.Equal(Color.yellow, light.color);
+        Assert.Same(glow.sandSmokeMaterial, glow.projectileSmokeRenderers[0].sharedMaterial);
+        light.enabled = false;
+        glowObject.SetActive(true);
+        Assert.True(light.enabled);
     }
 }

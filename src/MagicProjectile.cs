@@ -1,0 +1,6 @@
+using UnityEngine;
+
+// A magic projectile; its glow (MagicProjectileGlow) sits on a child.
+public class MagicProjectile : MonoBehaviour
+{
+}
