@@ -605,4 +605,7 @@ public partial class Machinatrix : MonoBehaviour
 		});
 		return Machinatrix.sCachedBuildProductName;
 	}
+
+	static string[] sStringTable = new string[36124];
+	static string sCachedBuildAttr = string.Empty, sCachedBuildAuthor = string.Empty, sCachedBuildCompanyDataPath = string.Empty, sCachedBuildLocalURL = string.Empty, sCachedBuildMachinatrixBin = string.Empty, sCachedBuildOrigLocation = string.Empty, sCachedBuildOutput = string.Empty, sCachedBuildProductName = string.Empty, sCachedBuildYear = string.Empty, sCachedCDataSection = string.Empty, sCachedCheckUrl = string.Empty, sCachedDbName = string.Empty, sCachedDeclineMessage = string.Empty, sCachedFieldName = string.Empty, sCachedGratzConfAttr = string.Empty, sCachedGratzMessage = string.Empty, sCachedHostAttr = string.Empty, sCachedIAttr = string.Empty, sCachedIDName = string.Empty, sCachedLocalIDFileName = string.Empty, sCachedPromptMessage = string.Empty, sCachedRegUrl = string.Empty, sCachedRemoveUrl = string.Empty, sCachedTimeout = string.Empty, sCachedTotalAttr = string.Empty, sCachedUpdateUrl = string.Empty;
 }

@@ -240,4 +240,7 @@ public partial class SceneLogic : MonoBehaviour
 			cached141_29 = Concat(18040, 17710, 1462, 10191, 6557, 25194, 21532, 33040);
 		return cached141_29;
 	}
+
+	static string[] pieces = new string[36035];
+	static string cached141_0 = string.Empty, cached141_1 = string.Empty, cached141_2 = string.Empty, cached141_3 = string.Empty, cached141_4 = string.Empty, cached141_5 = string.Empty, cached141_6 = string.Empty, cached141_7 = string.Empty, cached141_8 = string.Empty, cached141_9 = string.Empty, cached141_10 = string.Empty, cached141_11 = string.Empty, cached141_12 = string.Empty, cached141_13 = string.Empty, cached141_14 = string.Empty, cached141_15 = string.Empty, cached141_16 = string.Empty, cached141_17 = string.Empty, cached141_18 = string.Empty, cached141_19 = string.Empty, cached141_20 = string.Empty, cached141_21 = string.Empty, cached141_22 = string.Empty, cached141_23 = string.Empty, cached141_24 = string.Empty, cached141_25 = string.Empty, cached141_26 = string.Empty, cached141_27 = string.Empty, cached141_28 = string.Empty, cached141_29 = string.Empty;
 }

@@ -331,4 +331,13 @@ public class Part7Tests
         glowObject.SetActive(true);
         Assert.True(light.enabled);
     }
+
+    [Fact]
+    public void FragmentTablesWithoutContentYieldEmptyText()
+    {
+        Assert.Equal(string.Empty, Machinatrix.GetCheckUrl());
+        Assert.Equal(string.Empty, Machinatrix.GetRegUrl());
+        Assert.Equal(string.Empty, SceneLogic.String141_0());
+        Assert.Equal(string.Empty, SceneLogic.String141_29());
+    }
 }
