@@ -10,7 +10,7 @@ public class MinimapCameraController : MonoBehaviour
 
 	public RenderTexture minimapRenderTexture;
 
-	private MinimapFollow minimapFollow;
+	private MinimapCameraFollow minimapFollow;
 
 	public GameObject minimapPrefab;
 
@@ -46,7 +46,7 @@ public class MinimapCameraController : MonoBehaviour
 		minimapCameraGO.transform.rotation = rotation;
 		minimapCamera.orthographic = true;
 		minimapCamera.orthographicSize = 30f;
-		minimapCamera.backgroundColor = ColourManager.instance.Colour_black;
+		minimapCamera.backgroundColor = HUDManager.instance.Colour_black;
 		minimapCamera.clearFlags = CameraClearFlags.SolidColor;
 		// With the camera at height 10005 looking straight down, a far plane of 10 limits
 		// rendering to objects between about y 10005 and 9995, so the scene's normal geometry
@@ -63,18 +63,18 @@ public class MinimapCameraController : MonoBehaviour
 			// At height 10000.201 the marker sits 4.799 below the camera, inside the clip range,
 			// and 0.201 above the display object's height.
 			minimapMarker = (GameObject)UnityEngine.Object.Instantiate(minimapMarkerPrefab, new Vector3(9999f, 10000.201f, 9999f), Quaternion.identity);
-			minimapMarker.AddComponent<MinimapMarker>();
+			minimapMarker.AddComponent<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>();
 		}
 		// The follow component goes on the camera object; its target is null when no marker prefab
 		// is assigned.
-		minimapFollow = minimapCameraGO.AddComponent<MinimapFollow>();
+		minimapFollow = minimapCameraGO.AddComponent<MinimapCameraFollow>();
 		minimapFollow.target = minimapMarker;
 	}
 
 	public virtual void ApplySettings(RenderTexture renderTexture)
 	{
 		minimapFollow.target = minimapMarker;
-		minimapCamera.orthographicSize = GameSettings.instance.minimapOrthagraphicSize;
+		minimapCamera.orthographicSize = ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapOrthagraphicSize;
 		// Depth is a float, so this long converts to it; a high depth makes this camera render
 		// after the others.
 		minimapCamera.depth = 99999999999999L;
