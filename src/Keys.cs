@@ -1,6 +1,5 @@
 // Key-holder of hidden strings (Frost_1, Gun_Script, PlayerProps, PreferenceManager, StatsScreen): each member yields its own name as a placeholder and restores nothing.
 // The joins put their pieces together in order.
-// Left to its callers' part: Hash.
 public static partial class Keys
 {
     public static string Accuracy() { return nameof(Accuracy); }
@@ -135,4 +134,7 @@ public static partial class Keys
     public static string ComposeField(params object[] parts) { return string.Concat(parts); }
     public static string ComposePair(params object[] parts) { return string.Concat(parts); }
     public static string For(params object[] parts) { return string.Concat(parts); }
+
+    // The stored key of a profile's value: the profile's key, then the value's name (PreferenceManager.DeleteHashKeys removes them so).
+    public static string Hash(string key, string type) { return key + type; }
 }

@@ -13,6 +13,8 @@ namespace UnityScript.Lang
 
         public void Push(object value) { Add(value); }
 
+        // As in UnityScript, the text of an Array is its elements joined by commas.
+        public override string ToString() { return Join(","); }
         public string Join(string separator)
         {
             string[] parts = new string[Count];

@@ -340,4 +340,39 @@ public class Part7Tests
         Assert.Equal(string.Empty, SceneLogic.String141_0());
         Assert.Equal(string.Empty, SceneLogic.String141_29());
     }
+
+    [Fact]
+    public void ProfilePrefsSurviveOwnWritesButAreWipedWhenTamperedWith()
+    {
+        EnginePlayer.Reset();
+        PreferenceManager.SelectProfile("alice");
+        Assert.Equal(1, PreferenceManager.GetProtectedInt(Keys.ExistsKey(), true));
+        Assert.True(PreferenceManager.SetProtected(Keys.DataKey2(), 5, true));
+        Assert.True(PreferenceManager.SetProtected(Keys.DataKey16(), 2.5f, true));
+        Assert.Equal(5, PreferenceManager.GetProtectedInt(Keys.DataKey2(), true));
+        Assert.Equal(2.5f, PreferenceManager.GetProtectedFloat(Keys.DataKey16(), true));
+        PlayerPrefs.SetInt("alice$" + Keys.DataKey2(), 9999);
+        Assert.Equal(-1, PreferenceManager.GetProtectedInt(Keys.DataKey2(), true));
+        Assert.Equal(0f, PreferenceManager.GetProtectedFloat(Keys.DataKey16(), false));
+        Assert.Equal(1, PreferenceManager.GetProtectedInt(Keys.ExistsKey(), true));
+    }
+
+    [Fact]
+    public void ProfileSelectionWipesPrefsOfAnotherVersionAndRemembersProfiles()
+    {
+        EnginePlayer.Reset();
+        PlayerPrefs.SetString("stale", "x");
+        PreferenceManager.SelectProfile("bob");
+        Assert.False(PlayerPrefs.HasKey("stale"));
+        PreferenceManager.SelectProfile("carol");
+        Assert.Equal("carol", PlayerPrefs.GetString(Keys.LastProfileKey()));
+        PreferenceManager.SetGlobal("volume", 0.25f);
+        PreferenceManager.SelectProfile("bob");
+        Assert.Equal("bob,carol", PlayerPrefs.GetString(Keys.ProfilesKey()));
+        Assert.Equal(0.25f, PreferenceManager.GetGlobalFloat("volume"));
+        Assert.True(PreferenceManager.GetGlobalBool("unset", true));
+        PreferenceManager.enabled = 1;
+        Assert.False(PreferenceManager.SetProtected(Keys.DataKey2(), 1, true));
+        PreferenceManager.enabled = 0;
+    }
 }
