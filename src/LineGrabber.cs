@@ -109,9 +109,9 @@ public partial class LineGrabber : MonoBehaviour
 		    !(self.RoundValue(SafeValue.Read(PlanarDepthPosition)) <= PlanarDepthRotation + 0.1f)) inconsistencyDetected = 4;
 		if (inconsistencyDetected > 0)
 		{
-			ErrorLog.Err("SF RoundValue check " + inconsistencyDetected, string.Empty);
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF RoundValue check " + inconsistencyDetected, string.Empty);
 			knockback = (int)failKnockback;
-			ErrorLog.Report(DeviceState.Snapshot());
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(DeviceState.Snapshot());
 			glowPhase = (int)failPhase;
 		}
 	}

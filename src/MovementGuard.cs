@@ -85,7 +85,16 @@ public partial class MovementGuard : MonoBehaviour
 
     private static void ReportJump(string title, Vector3 current, Vector3 previous)
     {
-        GuardLog.Err(title, SecureStrings.MovedFromPrefix() + current + SecureStrings.MovedToInfix() + previous);
-        GuardLog.Flag(SecureStrings.ReportMessage());
+        ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(title, SecureStrings.MovedFromPrefix() + current + SecureStrings.MovedToInfix() + previous);
+        ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(SecureStrings.ReportMessage());
     }
+
+    // The timing counters are kept encoded: (value + 1) times the key.
+    private const int CounterKey = 7;
+    private static float frameCount, allowanceFactor, frameRate, fixedStepCount, fixedStepRate, observedTicks, expectedTicks, lastTickTime, lastCheckTime;
+    private static int frameAllowance;
+
+    private static float Encode(float value) { return (value + 1) * CounterKey; }
+    private static int Encode(int value) { return (value + 1) * CounterKey; }
+    private static float Decode(float value) { return value / CounterKey - 1; }
 }

@@ -375,4 +375,16 @@ public class Part7Tests
         Assert.False(PreferenceManager.SetProtected(Keys.DataKey2(), 1, true));
         PreferenceManager.enabled = 0;
     }
+
+    [Fact]
+    public void MovementGuardStopsTheGameOnAJumpOverFiveUnits()
+    {
+        EnginePlayer.Reset();
+        MovementGuard.CheckPosition(new Vector3(5, 5, 5), Vector3.zero);
+        Assert.False(Application.QuitRequested);
+        Assert.Empty(EnginePlayer.Log);
+        MovementGuard.CheckPosition(new Vector3(0, 0, 5.5f), Vector3.zero);
+        Assert.True(Application.QuitRequested);
+        Assert.Contains(EnginePlayer.Log, line => line.Contains(SecureStrings.TeleportTitle() + SecureStrings.MovedFromPrefix()));
+    }
 }
