@@ -24,11 +24,11 @@ public class Halo_Area_Damage : MonoBehaviour
         if (CutsceneManager.CurrentCutsceneState != 1) return;
 
         //Get player script
-        PlayerPropertiesHandler lPPH_0 = GameManager.instance.cached_player0Handler.GetPlayerPropertiesHandler();
-        PlayerForcesHandler lPFH_0 = GameManager.instance.cached_player0Handler.GetPlayerForcesHandler();
+        PlayerPropertiesHandler lPPH_0 = mainmanager.instance.cached_player0Handler.GetPlayerPropertiesHandler();
+        PlayerForcesHandler lPFH_0 = mainmanager.instance.cached_player0Handler.GetPlayerForcesHandler();
 
         //Get value percent of playerY in hazard:0 - 100%
-        float lYpos = GameManager.instance.cached_player0Handler.transform.position.y;
+        float lYpos = mainmanager.instance.cached_player0Handler.transform.position.y;
         // The range runs from top to bottom, so 0 means at or above -0.1 and 1 means at or below
         // -2. For example, y = -1.05 gives 0.5.
         float lHeight = Mathf.Clamp01(Mathf.InverseLerp(topElevationDamageTrigger, botElevationDamageTrigger, lYpos));
@@ -81,8 +81,8 @@ public class Halo_Area_Damage : MonoBehaviour
             // Leaving resets the player's values to 0 and refreshes the colours from them.
             latestHydrationMod = 1f;
             //Get player script
-            PlayerPropertiesHandler lPPH_0 = GameManager.instance.cached_player0Handler.GetPlayerPropertiesHandler();
-            PlayerForcesHandler lPFH_0 = GameManager.instance.cached_player0Handler.GetPlayerForcesHandler();
+            PlayerPropertiesHandler lPPH_0 = mainmanager.instance.cached_player0Handler.GetPlayerPropertiesHandler();
+            PlayerForcesHandler lPFH_0 = mainmanager.instance.cached_player0Handler.GetPlayerForcesHandler();
 
             //Reset stats to default
             lPPH_0.SetHydration(0f, 0f, true);

@@ -171,11 +171,11 @@ public partial class HudDisplay : MonoBehaviour{
 					// Only objects above y = -3 and within 12 units of the camera on both x and z
 					// get a plate.
 					if(NamePlates.plateObjects[ct].transform.position.y>-3)
-				   if(Mathf.Abs(NamePlates.plateObjects[ct].transform.position.x - CameraManager.instance.cached_mainCamera.transform.position.x)<12)
-				   if(Mathf.Abs(NamePlates.plateObjects[ct].transform.position.z - CameraManager.instance.cached_mainCamera.transform.position.z)<12)
+				   if(Mathf.Abs(NamePlates.plateObjects[ct].transform.position.x - mainmanager.instance.cached_mainCamera.transform.position.x)<12)
+				   if(Mathf.Abs(NamePlates.plateObjects[ct].transform.position.z - mainmanager.instance.cached_mainCamera.transform.position.z)<12)
 			       {
 						// The plate is anchored 3 units above the object's position.
-						Vector3 screenPos = CameraManager.instance.cached_mainCamera.WorldToScreenPoint (NamePlates.plateObjects[ct].transform.position+new Vector3(0,3,0));
+						Vector3 screenPos = mainmanager.instance.cached_mainCamera.WorldToScreenPoint (NamePlates.plateObjects[ct].transform.position+new Vector3(0,3,0));
 						GUI.color=Color.white;
 						chat_koreanspace2=11.75f+chat_lastmessage_posy;
 						chat_animpacity=0.8f;

@@ -137,7 +137,7 @@ private static void pVp_updateInputAndRespawn(float totalInputs, bool createNewP
     }
     else
     {
-        pVp_Player0Handler playerHandler3606 = GameController.instance.cached_player0Handler;
+        pVp_Player0Handler playerHandler3606 = mainmanager.instance.cached_player0Handler;
         int toTestR = UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.getString(ConfigKeys.actualCoinsKey()));
         int toTestSC = UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.getString(ConfigKeys.actualFreezerPickupsKey()));
         // Mathf.Round sends halves to the even neighbour, so 2.5 becomes 2. The floor then makes
@@ -356,16 +356,16 @@ private static void pVp_updateInputAndRespawn(float totalInputs, bool createNewP
             // above. This is decided again on every surviving hit.
             if(!(starsSC >= 0.25f))
             {
-                if((GameController.instance.cached_player0Handler.getBrokenPowerUpSpawnManager() != null))
+                if((mainmanager.instance.cached_player0Handler.getBrokenPowerUpSpawnManager() != null))
                 {
-                    GameController.instance.cached_player0Handler.getBrokenPowerUpSpawnManager().setSpawning(true);
+                    mainmanager.instance.cached_player0Handler.getBrokenPowerUpSpawnManager().setSpawning(true);
                 }
             }
             else
             {
-                if((GameController.instance.cached_player0Handler.getBrokenPowerUpSpawnManager() != null))
+                if((mainmanager.instance.cached_player0Handler.getBrokenPowerUpSpawnManager() != null))
                 {
-                    GameController.instance.cached_player0Handler.getBrokenPowerUpSpawnManager().setSpawning(false);
+                    mainmanager.instance.cached_player0Handler.getBrokenPowerUpSpawnManager().setSpawning(false);
                 }
             }
             InfoGamePlay.FTESubStep++;

@@ -63,9 +63,9 @@ public partial class LevelNavigation : UnityEngine.MonoBehaviour {
         foreach (StairEntry stair in stairs) {
             if (stair.stairNum == stairNum) {
                 // The loading screen starts before the main camera's view is reset.
-                GameController.instance.cached_loadingObject.BeginLoadAt(stair);
+                mainmanager.instance.cached_loadingObject.BeginLoadAt(stair);
                 scratchJ = -16.25f;
-                GameController.instance.cached_mainCameraComponent.ResetView();
+                mainmanager.instance.cached_mainCameraComponent.ResetView();
                 scratchD = (int)(scratchL + scratchR);
                 break;
             }
@@ -112,9 +112,9 @@ public partial class LevelNavigation : UnityEngine.MonoBehaviour {
         StairExit[] stairs = (StairExit[])UnityEngine.Object.FindObjectsOfType(typeof(StairExit));
         foreach (StairExit stair in stairs) {
             if (stair.stairNum == stairNum) {
-                GameController.instance.cached_loadingObject.BeginLoadAt(stair);
+                mainmanager.instance.cached_loadingObject.BeginLoadAt(stair);
                 scratchJ = scratchQ - scratchK;
-                GameController.instance.cached_mainCameraComponent.ResetView();
+                mainmanager.instance.cached_mainCameraComponent.ResetView();
                 scratchM = 43 - scratchB;
                 break;
             }

@@ -146,7 +146,7 @@ public  class LogFileHandler : UnityEngine.MonoBehaviour
 			{
 				// The player is notified on every error or exception, before the duplicate check,
 				// so repeats still notify but are written only once.
-				MainController.instance.cached_sfsHandler.SystemMessage(LogStrings.ErrorSystemMessage());
+				mainmanager.instance.cached_sfsHandler.SystemMessage(LogStrings.ErrorSystemMessage());
 				if (loggedMessages.Contains(logString))
 				{
 					return;

@@ -5,7 +5,7 @@ public partial class MPBaseMP : MonoBehaviour
 {
 	public static void OpenChat()
 	{chatState = 1;
-GameObject a = MPFriendlyPlayer.instance.cached_player0;
+GameObject a = mainmanager.instance.cached_player0;
 // The huge mass freezes the player in place while chat is open; closing restores it to 20.
 if (a && a.GetComponent < Rigidbody > ()) a.GetComponent < Rigidbody > ().mass = (float)99999;
 UnlockCursor();
@@ -15,12 +15,12 @@ chatText = string.Empty;
 	{chatState = 0;
 // With the menu still open, the player stays frozen and the cursor stays visible.
 if (!menuOpen)
-{GameObject a = MPFriendlyPlayer.instance.cached_player0;
+{GameObject a = mainmanager.instance.cached_player0;
 if (a && a.GetComponent < Rigidbody > ()) a.GetComponent < Rigidbody > ().mass = (float)20;
 LockCursor();}}
 	public static void LockCursor()
 	{if (!playerSync)
-{if (MPFriendlyPlayer.instance.cached_player0) playerSync = MPFriendlyPlayer.instance.cached_player0.GetComponent < MPFriendlyPlayerSync > () as MPFriendlyPlayerSync;
+{if (mainmanager.instance.cached_player0) playerSync = mainmanager.instance.cached_player0.GetComponent < MPFriendlyPlayerSync > () as MPFriendlyPlayerSync;
 if (playerSync) hasPlayerSync = true;}
 if (hasPlayerSync)
 {Screen.showCursor = false;
@@ -74,7 +74,7 @@ GUI.skin.font = a;
 GUI.skin.textField.font = b;}}
 	public static void OpenMenu()
 	{if (!menuOpen)
-{GameObject a = MPFriendlyPlayer.instance.cached_player0;
+{GameObject a = mainmanager.instance.cached_player0;
 if (a && a.GetComponent < Rigidbody > ()) a.GetComponent < Rigidbody > ().mass = (float)99999;
 UnlockCursor();
 if (!MPSettings.offlineMode) if (!MPSettings.requiresAuth || IsAuthenticated())

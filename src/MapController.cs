@@ -6,7 +6,7 @@ public partial class MapController : MonoBehaviour
 	private IEnumerator UpdateNonPlayerControllers(NonPlayerController obj)
 	{
 		yield return StartCoroutine(SetMapName(obj.transform));
-		GameObject player0 = MyPlayerController.instance.cached_player0;
+		GameObject player0 = mainmanager.instance.cached_player0;
 		if (player0)
 		{
 			UpdatePlayerController(obj, player0, 1f);

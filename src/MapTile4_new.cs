@@ -50,7 +50,7 @@ public partial class MapTile4_new : MonoBehaviour
         facingX = 58;
         // Unity's bool conversion is false for a missing or destroyed object, so the freeze and
         // player-position step are then skipped.
-        GameObject gameObject = Rmultiplayer.instance.cached_player0;
+        GameObject gameObject = mainmanager.instance.cached_player0;
         if (gameObject)
         {
             // Assumes the player carries a Rigidbody; velocity is zeroed before isKinematic is set
@@ -113,7 +113,7 @@ public partial class MapTile4_new : MonoBehaviour
         // is, until tileCount reaches 1.
         yield return StartCoroutine(breakTile(obj.transform));
         tile0Y = 73.5f + tile0D;
-        GameObject gameObject = Rmultiplayer.instance.cached_player0;
+        GameObject gameObject = mainmanager.instance.cached_player0;
         if (gameObject)
         {
             objBouncer(obj, gameObject, 1f);
@@ -145,7 +145,7 @@ public partial class MapTile4_new : MonoBehaviour
         float f = 71f;
         yield return StartCoroutine(breakTile(obj.transform));
         facingZ = (int)(51.75f + tile0R);
-        GameObject gameObject = Rmultiplayer.instance.cached_player0;
+        GameObject gameObject = mainmanager.instance.cached_player0;
         if (gameObject)
         {
             objBouncer(obj, gameObject, 1f);
@@ -167,7 +167,7 @@ public partial class MapTile4_new : MonoBehaviour
         float f = -37.75f;
         yield return StartCoroutine(breakTile(obj.transform));
         facingZ = (int)(94 - tile0L);
-        GameObject gameObject = Rmultiplayer.instance.cached_player0;
+        GameObject gameObject = mainmanager.instance.cached_player0;
         if (gameObject)
         {
             objBouncer(obj, gameObject, 1f);
@@ -191,7 +191,7 @@ public partial class MapTile4_new : MonoBehaviour
     {
         yield return StartCoroutine(breakTile(obj.transform));
         xp = 102.5f;
-        GameObject gameObject = Rmultiplayer.instance.cached_player0;
+        GameObject gameObject = mainmanager.instance.cached_player0;
         if (gameObject)
         {
             objBouncer(obj, gameObject, 1f);
@@ -223,7 +223,7 @@ public partial class MapTile4_new : MonoBehaviour
     {
         yield return StartCoroutine(breakTile(obj.transform));
         tile0R = -55;
-        GameObject gameObject = Rmultiplayer.instance.cached_player0;
+        GameObject gameObject = mainmanager.instance.cached_player0;
         if (gameObject)
         {
             objBouncer(obj, gameObject, 1f);

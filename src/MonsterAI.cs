@@ -8,7 +8,7 @@ public partial class MonsterAI {
 	/// </summary>
 	private void InitializeAI() {
 		MonsterManager.aiStarted = 1;
-		if (!mainPlayer) mainPlayer = GameManager.instance.cached_player0;
+		if (!mainPlayer) mainPlayer = mainmanager.instance.cached_player0;
 		// Far-off sentinel meaning no target position is known yet.
 		lastKnownTargetPosition = new Vector3(-10000, -10000, -10000);
 		enemyComponents.GetMovementModule().ResetModule();

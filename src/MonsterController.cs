@@ -73,7 +73,7 @@ public partial class MonsterController : MonsterBehaviour
         hasHitPlayer = false;
         isStaggered = false;
         targetIndex = 0;
-        mainPlayer = GameManager.instance.cached_player0;
+        mainPlayer = mainmanager.instance.cached_player0;
         resetSteps++;
         isFleeing = false;
         resetSteps++;
@@ -94,7 +94,7 @@ public partial class MonsterController : MonsterBehaviour
 
     public override void Awake()
     {
-        npcPlayerHandler = GameManager.instance.cached_testNPCPlayerHandler;
+        npcPlayerHandler = mainmanager.instance.cached_testNPCPlayerHandler;
         vomitEmitter = vEm;
         vomitBox = vBx;
         torsoAnimation = animationTorso;

@@ -66,22 +66,22 @@ public class MusicPlayer : MonoBehaviour {
   
   public void StateSet(string stateValue) {
     if (stateValue == MusicNetManager.RaidSiren) {
-      audioComponent.clip = MusicAdaptive.instance.cached_musicAI.sirenClip;
+      audioComponent.clip = mainmanager.instance.cached_musicAI.sirenClip;
     }else if (stateValue == MusicNetManager.Spooky2023Raid) {
-      audioComponent.clip = MusicAdaptive.instance.cached_musicAI.halloweenClip;
+      audioComponent.clip = mainmanager.instance.cached_musicAI.halloweenClip;
     }else if (stateValue == MusicNetManager.Xmas2023Raid) {
-      audioComponent.clip = MusicAdaptive.instance.cached_musicAI.christmasClip;
+      audioComponent.clip = mainmanager.instance.cached_musicAI.christmasClip;
     }else if (stateValue == MusicNetManager.Xmas2024Raid) {
-      audioComponent.clip = MusicAdaptive.instance.cached_musicAI.christmasClip2;
+      audioComponent.clip = mainmanager.instance.cached_musicAI.christmasClip2;
     }else if (stateValue == MusicNetManager.Xmas2024Boss) {
-      audioComponent.clip = MusicAdaptive.instance.cached_musicAI.christmasClip3;
+      audioComponent.clip = mainmanager.instance.cached_musicAI.christmasClip3;
     }else if (stateValue == MusicNetManager.Spring2025Raid) {
-      audioComponent.clip = MusicAdaptive.instance.cached_musicAI.easterClip;
+      audioComponent.clip = mainmanager.instance.cached_musicAI.easterClip;
     }else {
       // Any unmatched state falls back to the first cached low clip.
-      audioComponent.clip = MusicAdaptive.instance.cached_musicAI.cachedLowClips[0];
+      audioComponent.clip = mainmanager.instance.cached_musicAI.cachedLowClips[0];
     }
-    MusicAdaptive.instance.cached_musicAI.eventMusicIsPlaying = true;
+    mainmanager.instance.cached_musicAI.eventMusicIsPlaying = true;
   }
 
   /// <summary>
@@ -97,13 +97,13 @@ public class MusicPlayer : MonoBehaviour {
     if (!Network.isBusy) {
       audioComponent.volume = 0;
       audioComponent.Stop();
-      MusicAdaptive.instance.cached_musicAI.eventMusicIsPlaying = false;
+      mainmanager.instance.cached_musicAI.eventMusicIsPlaying = false;
     }else {
       if (audioComponent.clip && !audioComponent.isPlaying && audioComponent.clip.isReadyToPlay == true) {
         // Start playback only while audible, so a clip parked at zero volume stays silent.
         if (audioComponent.volume > 0) {
           audioComponent.Play();
-          MusicAdaptive.instance.cached_musicAI.eventMusicIsPlaying = true;
+          mainmanager.instance.cached_musicAI.eventMusicIsPlaying = true;
         }
       }
       if (audioComponent.volume < targetVolume) {
@@ -119,7 +119,7 @@ public class MusicPlayer : MonoBehaviour {
         // Playback stops only once a fade down has actually reached zero.
         if (audioComponent.volume == 0) {
           audioComponent.Stop();
-          MusicAdaptive.instance.cached_musicAI.eventMusicIsPlaying = false;
+          mainmanager.instance.cached_musicAI.eventMusicIsPlaying = false;
         }
       }
     }

@@ -46,11 +46,11 @@ public partial class NewtonSerenityOutDoor : MonoBehaviour
         int PROP_LIMIT = UnityBuiltins.parseInt(GameSettings.getString(StringTable.propLimitKey()));
         List<GameObject> props = new List<GameObject>();
         GameObject testprop = null;
-        if (!globalExteriorManifest.instance.cached_globalExteriorManifest.PROPS.ContainsKey(_worldID))
+        if (!mainmanager.instance.cached_globalExteriorManifest.PROPS.ContainsKey(_worldID))
         {
             yield break;
         }
-        testprop = globalExteriorManifest.instance.cached_globalExteriorManifest.PROPS[_worldID];
+        testprop = mainmanager.instance.cached_globalExteriorManifest.PROPS[_worldID];
 
 
 

@@ -35,8 +35,8 @@ public partial class OasisController {
 
         // The level is read after the save so the check sees the value this response just stored;
         // a notice appears only when that level is above the cached unlocked level.
-        if (UnityBuiltins.parseInt(DataStore.Get(Strings.LevelKey())) > GameManager.instance.cached_loadingObject.unlockedLevel) {
-            int newUnlocks = GameManager.instance.cached_loadingObject.CountNewUnlocks();
+        if (UnityBuiltins.parseInt(DataStore.Get(Strings.LevelKey())) > mainmanager.instance.cached_loadingObject.unlockedLevel) {
+            int newUnlocks = mainmanager.instance.cached_loadingObject.CountNewUnlocks();
             if (newUnlocks > 0) {
                 string text = Strings.NewUnlockText();
                 // One unlock uses the fixed text, while two or more prepend the count, for example
@@ -46,7 +46,7 @@ public partial class OasisController {
                 notice[(object)Strings.NoticeTypeKey()] = (object)Strings.NoticeTypeValue();
                 notice[(object)Strings.NoticeTextKey()] = (object)text;
                 notice[(object)Strings.NoticeColorKey()] = (object)UnityEngine.Color.cyan;
-                GameManager.instance.cached_sfsHandler.ShowNotice(notice);
+                mainmanager.instance.cached_sfsHandler.ShowNotice(notice);
             }
         }
 

@@ -122,7 +122,7 @@ public partial class PlayerAttack : MonoBehaviour
         }
         else
         {
-            PlayerHandler handler = GameManager.instance.cached_player0Handler;
+            PlayerHandler handler = mainmanager.instance.cached_player0Handler;
             var healthBefore = UnityBuiltins.parseInt(PlayerStats.GetValue(StatKeys.Health()));
             var shieldBefore = UnityBuiltins.parseInt(PlayerStats.GetValue(StatKeys.Shield()));
             // Rounding comes before the floor of 1. For example, 0.4 rounds to 0 and is then
@@ -341,11 +341,11 @@ public partial class PlayerAttack : MonoBehaviour
                 // heal above the threshold clears it on the next hit.
                 if (!(ratioAfter >= 0.25f))
                 {
-                    if (GameManager.instance.cached_player0Handler.GetLowHealthOverlay())
-                        GameManager.instance.cached_player0Handler.GetLowHealthOverlay().SetVisible(true);
+                    if (mainmanager.instance.cached_player0Handler.GetLowHealthOverlay())
+                        mainmanager.instance.cached_player0Handler.GetLowHealthOverlay().SetVisible(true);
                 }
-                else if (GameManager.instance.cached_player0Handler.GetLowHealthOverlay())
-                    GameManager.instance.cached_player0Handler.GetLowHealthOverlay().SetVisible(false);
+                else if (mainmanager.instance.cached_player0Handler.GetLowHealthOverlay())
+                    mainmanager.instance.cached_player0Handler.GetLowHealthOverlay().SetVisible(false);
                 tickCount++;
                 filler12 = (int)(filler25 - filler23);
                 // This is read back from the stored stats after saving and divided by

@@ -117,7 +117,7 @@ public partial class PlayerColourManifest : MonoBehaviour
         r.material.shader = s;
         r.material.color = new Color(r.material.color.r, r.material.color.g, r.material.color.b, alpha);
 
-        CharacterManifest.instance.cached_addDetail.Add(r.sharedMaterial);
+        mainmanager.instance.cached_addDetail.Add(r.sharedMaterial);
     }
 
     public void HideDefault()

@@ -131,7 +131,7 @@ public partial class PlayerDamageHandler : MonoBehaviour
         }
         else
         {
-            playerHandler = GameManager.instance.cached_player0Handler;
+            playerHandler = mainmanager.instance.cached_player0Handler;
             healthBefore = UnityBuiltins.parseInt(PlayerData.Get(DataKeys.Health()));
             fatigueBefore = UnityBuiltins.parseInt(PlayerData.Get(DataKeys.Fatigue()));
             // Damage is rounded before absorption, and a hit on player 0 always deals at least 1.
@@ -384,16 +384,16 @@ public partial class PlayerDamageHandler : MonoBehaviour
                 // clears it on the next hit.
                 if (healthRatioAfter < 0.25f)
                 {
-                    if (GameManager.instance.cached_player0Handler.GetStatusIcon() != null)
+                    if (mainmanager.instance.cached_player0Handler.GetStatusIcon() != null)
                     {
-                        GameManager.instance.cached_player0Handler.GetStatusIcon().SetDanger(true);
+                        mainmanager.instance.cached_player0Handler.GetStatusIcon().SetDanger(true);
                     }
                 }
                 else
                 {
-                    if (GameManager.instance.cached_player0Handler.GetStatusIcon() != null)
+                    if (mainmanager.instance.cached_player0Handler.GetStatusIcon() != null)
                     {
-                        GameManager.instance.cached_player0Handler.GetStatusIcon().SetDanger(false);
+                        mainmanager.instance.cached_player0Handler.GetStatusIcon().SetDanger(false);
                     }
                 }
 

@@ -129,7 +129,7 @@ public partial class PlayerDeath
 		}
 		else if (playerNum < 20 && playerNum > 0)
 		{
-			GameNetwork.instance.cached_sfsHandler.SetPlayerDead(playerNum, true);
+			mainmanager.instance.cached_sfsHandler.SetPlayerDead(playerNum, true);
 		}
 	}
 

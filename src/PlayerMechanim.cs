@@ -23,8 +23,8 @@ public partial class PlayerMechanim : MonoBehaviour
     {
       ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 = transform.Find(DR.get_HEADPATH()).gameObject;
       ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950 = ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.gameObject.GetComponent<AudioSource>();
-      ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7 = CO_AsyncFunctions.instance.cached_globalPlayerManifest;
-      ALRANOR_6ce135db3a1699c1fc60555d13a8735efdeb81c0 = CO_AsyncFunctions.instance.cached_sfsMultiplayer;
+      ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7 = mainmanager.instance.cached_globalPlayerManifest;
+      ALRANOR_6ce135db3a1699c1fc60555d13a8735efdeb81c0 = mainmanager.instance.cached_sfsMultiplayer;
       InitPlayerState();
     }
     if (pSB) ALRANOR_f339ce56f1a9c00cc89e2f8b8ef42bccb8c6a227 = pSB.GetComponent<Collider>();

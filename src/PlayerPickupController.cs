@@ -40,7 +40,7 @@ public partial class PlayerPickupController : MonoBehaviour {
 		// Stamp the entry time after the check, so the next call measures from this entry.
 		lastEnterTime = Time.realtimeSinceStartup;
 		stepMark = loadWeight + loadWeight;
-		var player = PlayerCache.instance.cached_player0;
+		var player = mainmanager.instance.cached_player0;
 		// Kinematic while the scene settles so physics cannot move the player before it is placed.
 		if (player) ((Rigidbody)player.GetComponent(typeof(Rigidbody))).isKinematic = true;
 		if (Boo.Lang.Runtime.RuntimeServices.ToBool(fadeIn)) {
@@ -103,19 +103,19 @@ public partial class PlayerPickupController : MonoBehaviour {
 		overlayMark = defaultSpawnMark - animationMark;
 		SceneState.pendingCount = 0;
 		travelOffset = 90 + travelOffset;
-		if (PlayerCache.instance.cached_player0) {
+		if (mainmanager.instance.cached_player0) {
 			NetworkSync.LockPlayer(0);
 			// Transform and rigidbody are both set so the body does not snap back to its old
 			// physics position.
-			PlayerCache.instance.cached_player0.transform.position = new Vector3(x, 0.1f, z);
+			mainmanager.instance.cached_player0.transform.position = new Vector3(x, 0.1f, z);
 			positionMark = (int)(36 + travelMark);
-			PlayerCache.instance.cached_player0Rigidbody.position = new Vector3(x, 0.1f, z);
+			mainmanager.instance.cached_player0Rigidbody.position = new Vector3(x, 0.1f, z);
 			waitMark = -58.5f;
-			PlayerCache.instance.cached_player0Handler.GetBodyAnimator().SetState(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(pose));
+			mainmanager.instance.cached_player0Handler.GetBodyAnimator().SetState(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(pose));
 			animationMark = (int)(syncMark + defaultSpawnMark);
-			PlayerCache.instance.cached_player0Handler.GetHeadAnimator().SetState(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(pose));
+			mainmanager.instance.cached_player0Handler.GetHeadAnimator().SetState(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(pose));
 			animationMark = (int)(48 - loadWeight);
-			PlayerCache.instance.cached_player0Rigidbody.isKinematic = true;
+			mainmanager.instance.cached_player0Rigidbody.isKinematic = true;
 			unlockMark = (int)(sceneMark - overlayMark);
 			NetworkSync.UnlockPlayer(0);
 			audioMark = 34 + unlockBase;

@@ -184,8 +184,8 @@ public partial class PlayerWeapon : MonoBehaviour {
                     if (my < 0) my = 0;
                     // The depth is the camera's height, which puts the point on the ground plane
                     // for the top-down camera.
-                    Vector3 screenPoint = new Vector3(mx, my, MainCameraCache.instance.cached_mainCamera.transform.position.y);
-                    Vector3 worldPoint = MainCameraCache.instance.cached_mainCamera.ScreenToWorldPoint(screenPoint);
+                    Vector3 screenPoint = new Vector3(mx, my, mainmanager.instance.cached_mainCamera.transform.position.y);
+                    Vector3 worldPoint = mainmanager.instance.cached_mainCamera.ScreenToWorldPoint(screenPoint);
                     // Scatter is ±fAccuracy × 0.125 on each axis. For example, fAccuracy 8 shifts
                     // the target by up to 1 unit.
                     Vector3 target = new Vector3(worldPoint.x + (RandomUtil.Rand(0, SecureValue.Get(fAccuracy) * 2) - SecureValue.Get(fAccuracy)) * 0.125f, 1f, worldPoint.z + (RandomUtil.Rand(0, SecureValue.Get(fAccuracy) * 2) - SecureValue.Get(fAccuracy)) * 0.125f);

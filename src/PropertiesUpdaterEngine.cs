@@ -32,11 +32,11 @@ public partial class PropertiesUpdaterEngine : MonoBehaviour {
 		// The connection and handler are taken from the shared Photon2ISFS instance on first use
 		// and kept for later calls.
 		if((SFSObject)==(null) ){
-			SFSObject = Photon2ISFS.instance.cached_sfsMultiplayer;
+			SFSObject = mainmanager.instance.cached_sfsMultiplayer;
 		}
 
 		if((sfsHandler)==(null) ){
-			sfsHandler = Photon2ISFS.instance.cached_sfsHandler;
+			sfsHandler = mainmanager.instance.cached_sfsHandler;
 		}
 
 		if(!syncEnabled ){
@@ -107,7 +107,7 @@ public partial class PropertiesUpdaterEngine : MonoBehaviour {
 				if(voteMaxDelay<0) voteMaxDelay = UnityBuiltins.parseInt(SettingsStore.GetValue(PropKeys.VoteMaxDelayKey()));
 				voteCountdown = (int) RandomUtil.Rand(voteMinDelay, voteMaxDelay);
 				MainHitCalc = auto_aim_point + powerUnit;
-				if(playerController==null) playerController = Photon2ISFS.instance.cached_player0.GetComponent<PlayerController>();
+				if(playerController==null) playerController = mainmanager.instance.cached_player0.GetComponent<PlayerController>();
 				// An arena aim lock forces the countdown to 0, so the stored choice is reused on
 				// every update.
 				if(SecureValue.Decode(playerController.wArenaAimLock)==1 && MatchSettings.isArenaMode) voteCountdown = 0;
@@ -171,7 +171,7 @@ public partial class PropertiesUpdaterEngine : MonoBehaviour {
 
 			roomProperties[PropKeys.RoomFlagKey()] = roomFlag;
 			hitAnimationPath = 77.5f;
-			roomProperties[PropKeys.PingKey()] = Photon2ISFS.instance.cached_sfsMultiplayer.ping;
+			roomProperties[PropKeys.PingKey()] = mainmanager.instance.cached_sfsMultiplayer.ping;
 			hitAnimationPath = 56.75f;
 			// The pending counter is sent once and then reset to 0, so each value is reported a
 			// single time.

@@ -41,7 +41,7 @@ public partial class Repair : MonoBehaviour
                 buildingPressed = true;
                 UseJingleAction(prompt, gsUsePosX, gsUsePosY, gsUseTime);
                 shieldTotalLength = (int)(HUDLength + PlanLength);
-                GameCache.instance.cached_mainCameraComponent.EnableCameraZenter();
+                mainmanager.instance.cached_mainCameraComponent.EnableCameraZenter();
                 curTexLength = (int)num2;
             }
         }
@@ -102,7 +102,7 @@ public partial class Repair : MonoBehaviour
                     holePosX = (int)(gsPurchase + gsBuyPosX);
                     UseJingleAction(string.Empty, 0, 0, carryNow);
                     curDrawLength = 147;
-                    GameCache.instance.cached_mainCameraComponent.EnableCameraZenter();
+                    mainmanager.instance.cached_mainCameraComponent.EnableCameraZenter();
                     subTitleWait = 39 + barForceAdd;
                 }
             }
@@ -115,7 +115,7 @@ public partial class Repair : MonoBehaviour
                 isHoldingMouse5 = true;
                 barTime = 174.75f;
                 if (!cached_player0)
-                    cached_player0 = GameCache.instance.cached_player0;
+                    cached_player0 = mainmanager.instance.cached_player0;
                 if (cached_player0)
                 {
                     if (!playerScript)
