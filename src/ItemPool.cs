@@ -17,9 +17,9 @@ public class ItemPool : MonoBehaviour
 	public GameObject WeaponSmokeParticlePrefab;
 	public GameObject flameProjectileNewPrefab;
 	public GameObject pierceProjectilePrefab;
-	public List<ALRANOR_5eb768ae548411f46f4b27bb723f71d4a80ccf54> damageNumberPool; // a pool with the components for damage numbers.
-	public List<ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d> tracerPool; // a pool with the components for gunshot tracers.
-	public List<ALRANOR_4d54f2105518abb280228d1566d218b6ecf7c41f> enemyLootMarkerPool; // a pool with the components for enemy loot markers.
+	public List<BillboardFloatingText> damageNumberPool; // a pool with the components for damage numbers.
+	public List<BulletTracer> tracerPool; // a pool with the components for gunshot tracers.
+	public List<EnemyLootMapMarker> enemyLootMarkerPool; // a pool with the components for enemy loot markers.
 	private GameObject damageNumberPoolGroup; // holds the damage number pool.
 	private GameObject tracerPoolGroup; // holds the tracer pool.
 	private GameObject enemyLootMarkerPoolGroup; // holds the enemy loot marker pool.
@@ -158,22 +158,22 @@ public class ItemPool : MonoBehaviour
 	}
 
 	//	Create a new prefab to for damage number pool
-	public virtual ALRANOR_5eb768ae548411f46f4b27bb723f71d4a80ccf54 CreateDamageNumber ()
+	public virtual BillboardFloatingText CreateDamageNumber ()
 	{
-		var damageNumber = new GameObject (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b16b36c3b37f0ae5e3bedfe55cef20fb592bdec2f()).AddComponent<ALRANOR_5eb768ae548411f46f4b27bb723f71d4a80ccf54> ();
+		var damageNumber = new GameObject (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b16b36c3b37f0ae5e3bedfe55cef20fb592bdec2f()).AddComponent<BillboardFloatingText> ();
 		damageNumber.transform.parent = damageNumberPoolGroup.transform;
 		// Damage numbers start with zeroed screen position, value and direction so that a stale
 		// value never shows on first use.
 		damageNumber.screenPosition = new Vector3 (0, 0, 0);
 		damageNumber.damageValue = 0;
 		damageNumber.damageDirection = new Vector3 (0, 0, 0);
-		damageNumber.ALRANOR_6e623e1f1e4f57b75482f8555cd6da08d6cee781 (0);
+		damageNumber.Setup (0);
 		damageNumber.gameObject.SetActive (false);
 		return damageNumber;
 	}
 
 	//	Recycles a damage number 
-	public virtual ALRANOR_5eb768ae548411f46f4b27bb723f71d4a80ccf54 GetDamageNumber ()
+	public virtual BillboardFloatingText GetDamageNumber ()
 	{
 		// Unlike SpawnFromPool, this hands back the component still inactive; the caller activates
 		// it, and until then the same entry is returned again.
@@ -187,17 +187,17 @@ public class ItemPool : MonoBehaviour
 	}
 
 	//	Create a new prefab to for gunshot tracer pool
-	public virtual ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d CreateTracer ()
+	public virtual BulletTracer CreateTracer ()
 	{
-		var tracer = new GameObject (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ab3f90671af4d2d6e1b5611ddd655c1e85ed975cf()).AddComponent<ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d> ();
-		tracer.ALRANOR_26ee90a28fb1a375f86347ae47afa62591088c69 (new Vector3 (0, 0, 0), new Vector3 (0, 0, 0), 0f);
+		var tracer = new GameObject (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ab3f90671af4d2d6e1b5611ddd655c1e85ed975cf()).AddComponent<BulletTracer> ();
+		tracer.ShowTracer (new Vector3 (0, 0, 0), new Vector3 (0, 0, 0), 0f);
 		tracer.transform.parent = tracerPoolGroup.transform;
 		tracer.gameObject.SetActive (false);
 		return tracer;
 	}
 
 	//	Recycles a gunshot tracer
-	public virtual ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d GetTracer ()
+	public virtual BulletTracer GetTracer ()
 	{
 		for (int i = 0; i < tracerPool.Count; i++) {
 			if (tracerPool [i].gameObject.activeSelf == false) {
@@ -209,9 +209,9 @@ public class ItemPool : MonoBehaviour
 	}
 
 	//	Create a new prefab to for enemy loot marker pool
-	public virtual ALRANOR_4d54f2105518abb280228d1566d218b6ecf7c41f CreateEnemyLootMarker ()
+	public virtual EnemyLootMapMarker CreateEnemyLootMarker ()
 	{
-		var lootMarker = new GameObject (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8bdcc70c4c26c152b1d7d0c375b7a6682f96f566f()).AddComponent<ALRANOR_4d54f2105518abb280228d1566d218b6ecf7c41f> ();
+		var lootMarker = new GameObject (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8bdcc70c4c26c152b1d7d0c375b7a6682f96f566f()).AddComponent<EnemyLootMapMarker> ();
 		lootMarker.transform.parent = enemyLootMarkerPoolGroup.transform;
 		// The marker and its outline children are hidden separately, so activating only the root
 		// still leaves both children hidden.
@@ -222,7 +222,7 @@ public class ItemPool : MonoBehaviour
 	}
 
 	//	Recycles an enemy loot marker
-	public virtual ALRANOR_4d54f2105518abb280228d1566d218b6ecf7c41f GetEnemyLootMarker ()
+	public virtual EnemyLootMapMarker GetEnemyLootMarker ()
 	{
 		for (int i = 0; i < enemyLootMarkerPool.Count; i++) {
 			if (enemyLootMarkerPool [i].gameObject.activeSelf == false) {
@@ -231,5 +231,25 @@ public class ItemPool : MonoBehaviour
 		}
 		enemyLootMarkerPool.Add (CreateEnemyLootMarker ());
 		return enemyLootMarkerPool [enemyLootMarkerPool.Count - 1];
+	}
+
+	public List<GameObject> islandFlameHazardPool = new List<GameObject> (); // the volcano's flames.
+	public GameObject islandFlameHazardPrefab;
+	public GameObject hazardContainer;
+
+	//	Hands out an inactive object of the given pool, or a new instance of the prefab under the holder.
+	public virtual GameObject GetPooledObject (List<GameObject> pool, GameObject prefab, GameObject holder)
+	{
+		for (int i = 0; i < pool.Count; i++) {
+			if (pool [i] && pool [i].activeSelf == false) {
+				pool [i].SetActive (true);
+				return pool [i];
+			}
+		}
+		var spawnedObject = (GameObject)Instantiate (prefab);
+		if (holder) spawnedObject.transform.parent = holder.transform;
+		spawnedObject.SetActive (true);
+		pool.Add (spawnedObject);
+		return spawnedObject;
 	}
 }

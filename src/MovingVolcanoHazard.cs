@@ -151,8 +151,8 @@ public class MovingVolcanoHazard : MonoBehaviour
                 // other 12.
                 if ((Mathf.Abs(j) + Mathf.Abs(i)) % 2 != flamePhase)
                     continue;
-                GameObject flame = PoolManager.instance.GetPooledObject(PoolManager.instance.islandFlameHazardPool, PoolManager.instance.islandFlameHazardPrefab,
-                    PoolManager.instance.hazardContainer);
+                GameObject flame = ItemPool.instance.GetPooledObject(ItemPool.instance.islandFlameHazardPool, ItemPool.instance.islandFlameHazardPrefab,
+                    ItemPool.instance.hazardContainer);
                 flame.transform.localScale = new Vector3(8f, 8, 8f);
                 flames[flameCount] = flame;
                 flameCount += 1;
