@@ -38,11 +38,11 @@ public class ProjectileVisualHandler : MonoBehaviour
 		var flag2 = projectilePlayerID == 0;
 		if (flag2)
 		{
-			num4 = GameConfig.instance.particleTransparency;
+			num4 = Settings.instance.particleTransparency;
 		}
 		else
 		{
-			num4 = GameConfig.instance.otherPlayerParticleTransparency;
+			num4 = Settings.instance.otherPlayerParticleTransparency;
 		}
 		// A transparency of 0.05 hides everything, while 0.1 stays visible. The threshold is
 		// strict less-than, so 0.1 itself is shown.
@@ -66,7 +66,7 @@ public class ProjectileVisualHandler : MonoBehaviour
 		bool flag5 = !RuntimeServices.EqualityOperator(projectileVisualObjects, null);
 		if (flag5)
 		{
-			for (int i = 0; i < ((Array) projectileVisualObjects).Length; i++)
+			for (int i = 0; i < ((System.Array) projectileVisualObjects).Length; i++)
 			{
 				bool flag6 = projectileVisualObjects[i] != null;
 				if (flag6)

@@ -387,4 +387,26 @@ public class Part7Tests
         Assert.True(Application.QuitRequested);
         Assert.Contains(EnginePlayer.Log, line => line.Contains(SecureStrings.TeleportTitle() + SecureStrings.MovedFromPrefix()));
     }
+
+    [Fact]
+    public void ProjectileVisualsFollowTheOwnersParticleTransparency()
+    {
+        EnginePlayer.Reset();
+        var settings = Add<Settings>("settings");
+        settings.particleTransparency = 0.05f;
+        settings.otherPlayerParticleTransparency = 0.5f;
+        var projectile = new GameObject("bolt");
+        var renderer = projectile.AddComponent<MeshRenderer>();
+        renderer.material.SetColor(ShaderProperties.TintColor(), Color.white);
+        var handler = projectile.AddComponent<ProjectileVisualHandler>();
+        var trail = new GameObject("trail");
+        handler.projectileVisualObjects = new[] { trail, null };
+        handler.SetPlayerID(0);
+        Assert.False(renderer.enabled);
+        Assert.False(trail.activeSelf);
+        handler.SetPlayerID(3);
+        Assert.True(renderer.enabled);
+        Assert.True(trail.activeSelf);
+        Assert.Equal(0.5f, renderer.material.GetColor(ShaderProperties.TintColor()).a);
+    }
 }
