@@ -24,6 +24,7 @@ namespace UnityEngine
 
         public static void Reset()
         {
+            foreach (GameObject g in Objects) { g.destroyed = true; foreach (Component c in g.components) c.destroyed = true; }
             Objects.Clear(); Coroutines.Clear(); Invokes.Clear(); destroys.Clear(); Screen.Clear(); Log.Clear();
             fixedTime = 0;
             Time.Reset(); Input.Reset(); GUI.Reset(); Application.Reset(); Random.InitState(0); PlayerPrefs.Reset();
