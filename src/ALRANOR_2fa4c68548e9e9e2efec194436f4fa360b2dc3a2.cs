@@ -355,11 +355,14 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
     public static string ALRANOR_8b7784b65a75e3886023fc2984a27bcaf1e762da(int mpnum, string key) { return PeerValue(ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9, mpnum, key) as string; }
     public static int ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(int mpnum, string key) { return PeerInt(ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9, mpnum, key); }
     public static void ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(int mpnum, string key, object value) { SetPeerValue(ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9, mpnum, key, value); }
-    public static void ALRANOR_adca0798025dcb9fa0b68cd7e3d4c2336eec2ed0(int mpnum, string key, object value) { SetPeerValue(ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9, mpnum, key, value); }
     public static GameObject ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(int mpnum, string key) { return PeerValue(ALRANOR_11074751fd4b6f7bafc67f2814caaf7863215a8a, mpnum, key) as GameObject; }
     public static int ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(int mpnum, string key) { return PeerInt(ALRANOR_11074751fd4b6f7bafc67f2814caaf7863215a8a, mpnum, key); }
     public static void ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(int mpnum, string key, object value) { SetPeerValue(ALRANOR_11074751fd4b6f7bafc67f2814caaf7863215a8a, mpnum, key, value); }
-    public static void ALRANOR_89c5fa3d187b88cf134635215e13426d5c57799c(int mpnum, string key, object value) { SetPeerValue(ALRANOR_11074751fd4b6f7bafc67f2814caaf7863215a8a, mpnum, key, value); }
+    // The re-key step keeps each table's session value again as its marker, beside the value (as the store keeps a
+    // digest beside its values); the values themselves stay as they are.
+    static System.Collections.Generic.Dictionary<int, System.Collections.Hashtable> currentMarkers = new System.Collections.Generic.Dictionary<int, System.Collections.Hashtable>(), keptMarkers = new System.Collections.Generic.Dictionary<int, System.Collections.Hashtable>();
+    public static void ALRANOR_adca0798025dcb9fa0b68cd7e3d4c2336eec2ed0(int mpnum, string key, object value) { SetPeerValue(currentMarkers, mpnum, key, value); }
+    public static void ALRANOR_89c5fa3d187b88cf134635215e13426d5c57799c(int mpnum, string key, object value) { SetPeerValue(keptMarkers, mpnum, key, value); }
     // Releases a peer's unit (the values are kept), or drops the current values of a peer that holds none.
     public static void ALRANOR_2b026241e94399a2357ab987ae1fc6b9b3cccaff(object mpnum) {
         ALRANOR_c6d0554ebb013ef1db3c77b23be36d663aa2ffa0(mpnum);
