@@ -5,12 +5,12 @@ using Boo.Lang;
 
 [Serializable]
 [global::System.Reflection.ObfuscationAttribute(Exclude=false, ApplyToMembers=true, Feature="encryptstrings;encryptconstants")]
-public class HashUtility : global::UnityEngine.MonoBehaviour
+public class ALRANOR_c0aa103304aa772ac428bdb77154b167f8a5d610 : global::UnityEngine.MonoBehaviour
 {
     [NonSerialized]
     public static global::System.Text.UTF8Encoding CachedEncoding;
 
-    public HashUtility() {
+    public ALRANOR_c0aa103304aa772ac428bdb77154b167f8a5d610() {
     }
 
     [global::System.NonSerialized]
@@ -36,7 +36,7 @@ public class HashUtility : global::UnityEngine.MonoBehaviour
         return SharedBuilder;
     }
 
-    public static string HashToHex(string text) {
+    public static string ALRANOR_7f403a0faf496936819346e14d1d0318e0e59f26(string text) {
         return ComputeHashHex(text);
     }
 
