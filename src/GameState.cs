@@ -12,4 +12,7 @@ public partial class GameState
     public static int enteredEntranceNum;
     public static bool enteredBuildingBarricaded;
     public static int playerActive;
+    // The stair the player has claimed (StairTrigger.stairNum, 0 for none), and whether stairs may be claimed (non-zero).
+    public static int currentStair;
+    public static int stairsEnabled;
 }

@@ -39,4 +39,6 @@ public class StairTrigger : UnityEngine.MonoBehaviour {
     public virtual void OnDestroy() {
         StairRegistry.Unregister(this);
     }
+    public virtual void Main() {
+    }
 }

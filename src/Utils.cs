@@ -50,4 +50,8 @@ public partial class Utils : UnityEngine.MonoBehaviour {
         if (!(str is string)) s = Boo.Lang.Runtime.RuntimeServices.Coerce(s, typeof(string));
         return double.TryParse((string)s, out a);
     }
+
+    // The seeded draw's table and read position, shared with RandomHelper's.
+    static int[] ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 { get { return RandomHelper.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9; } }
+    static int ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 { get { return RandomHelper.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1; } set { RandomHelper.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = value; } }
 }

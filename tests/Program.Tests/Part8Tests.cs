@@ -1,0 +1,247 @@
+// Part 8: stairs, zones, seasons and effects, audio, HUD gauges, helpers.
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class Part8Tests
+{
+    static T Add<T>(string name) where T : Component { return new GameObject(name).AddComponent<T>(); }
+
+    static Collider Body(string name, string tag, bool trigger = false)
+    {
+        var c = new GameObject(name).AddComponent<BoxCollider>();
+        c.gameObject.tag = tag;
+        c.isTrigger = trigger;
+        return c;
+    }
+
+    [Fact]
+    public void StairIsClaimedByThePlayerAndClearedOnlyByItsOwnExit()
+    {
+        EnginePlayer.Reset();
+        GameState.currentStair = 0;
+        GameState.stairsEnabled = 1;
+        var lower = Add<StairTrigger>("lower");
+        var upper = Add<StairTrigger>("upper");
+        upper.stairNum = 2;
+        Assert.Equal(StringTable.GetStairTag(), lower.gameObject.tag);
+        Assert.Contains(upper, StairRegistry.stairs);
+        var player = Body(StringTable.GetPlayerObjectName(), StringTable.GetPlayerTag());
+        lower.SendMessage("OnTriggerEnter", player);
+        upper.SendMessage("OnTriggerEnter", player);
+        Assert.Equal(1, GameState.currentStair);
+        upper.SendMessage("OnTriggerExit", player);
+        Assert.Equal(1, GameState.currentStair);
+        lower.SendMessage("OnTriggerExit", player);
+        Assert.Equal(0, GameState.currentStair);
+        upper.SendMessage("OnTriggerStay", player);
+        Assert.Equal(2, GameState.currentStair);
+
+        GameState.currentStair = 0;
+        GameState.stairsEnabled = 0;
+        lower.SendMessage("OnTriggerEnter", player);
+        lower.SendMessage("OnTriggerEnter", Body("other", StringTable.GetPlayerTag()));
+        Assert.Equal(0, GameState.currentStair);
+        Object.Destroy(upper.gameObject);
+        EnginePlayer.Step();
+        Assert.DoesNotContain(upper, StairRegistry.stairs);
+    }
+
+    [Fact]
+    public void UtilsSeededDrawsReplayAndLookupsFindTheirKeys()
+    {
+        Utils.Seed(3);
+        int a = Utils.RandomInt(1, 6), b = Utils.RandomInt(1, 6);
+        Utils.Seed(3);
+        Assert.Equal(a, Utils.RandomInt(1, 6));
+        Assert.Equal(b, Utils.RandomInt(1, 6));
+        for (int i = 0; i < 50; i++) { int r = Utils.RandomInt(2, 4); Assert.InRange(r, 2, 4); }
+
+        var keys = new UnityScript.Lang.Array(); keys.Add("a"); keys.Add("b");
+        var values = new UnityScript.Lang.Array(); values.Add(10); values.Add(20);
+        Assert.Equal(1, Utils.IndexOf(keys, "b"));
+        Assert.Equal(20, Utils.Get(keys, values, "b"));
+        Assert.Equal(-1, Utils.Get(keys, values, "c"));
+        Assert.True(Utils.IsNumeric("12.5"));
+        Assert.False(Utils.IsNumeric("1,000"));
+        Assert.True(Utils.IsNumeric((object)"7"));
+        Assert.InRange(Utils.Rand(1, 3), 1, 3);
+    }
+
+    [Fact]
+    public void TriggerSoundPlaysForTaggedBodiesOnlyAfterItsArmingDelay()
+    {
+        EnginePlayer.Reset();
+        var sound = Add<TriggerSound>("sound");
+        var source = sound.gameObject.AddComponent<AudioSource>();
+        sound.Awake();
+        var body = Body("car", GameController.GetPrimaryTag());
+        sound.SendMessage("OnTriggerEnter", body);
+        Assert.False(source.isPlaying);
+        EnginePlayer.Run(10);
+        sound.SendMessage("OnTriggerEnter", Body("zone", GameController.GetSecondaryTag(), true));
+        sound.SendMessage("OnTriggerEnter", Body("rock", "Untagged"));
+        Assert.False(source.isPlaying);
+        sound.SendMessage("OnTriggerEnter", body);
+        Assert.True(source.isPlaying);
+    }
+
+    [Fact]
+    public void AudioFaderStaysSilentUntilTheGameStartsThenFadesToItsTarget()
+    {
+        EnginePlayer.Reset();
+        GameManager.gameStarted = false;
+        var fader = Add<SimpleAudioFader>("music");
+        fader.gameObject.AddComponent<AudioSource>();
+        fader.Awake();
+        fader.audioComponent.clip = new AudioClip();
+        fader.targetVolume = 0.7f;
+        fader.init = true;
+        EnginePlayer.Run(5);
+        Assert.Equal(0f, fader.audioComponent.volume);
+        Assert.False(fader.audioComponent.isPlaying);
+        GameManager.gameStarted = true;
+        EnginePlayer.Run(50);
+        Assert.Equal(0.35f, fader.audioComponent.volume, 3);
+        Assert.True(fader.audioComponent.isPlaying);
+        EnginePlayer.Run(100);
+        Assert.Equal(0.7f, fader.audioComponent.volume, 4);
+        fader.targetVolume = 0f;
+        fader.willDestroy = true;
+        EnginePlayer.Run(110);
+        Assert.False(fader.audioComponent.isPlaying);
+        Assert.True(fader == null);
+        GameManager.gameStarted = false;
+    }
+
+    [Fact]
+    public void WindowLightBlendsTowardTheNightSettings()
+    {
+        EnginePlayer.Reset();
+        var window = Add<WindowLightCycle>("window");
+        window.gameObject.AddComponent<MeshRenderer>();
+        window.windowLight = new GameObject("light").AddComponent<Light>();
+        DayNightCycle.currentTimeCycle = TimeCycleNames.Night();
+        window.ApplyTimeCycleSettings();
+        Assert.True(window.lerpingWindowSettings);
+        Assert.Equal(10f, window.windowLightRange);
+        Assert.Equal(0.5f, window.windowLightIntensity);
+        EnginePlayer.Step();
+        Assert.True(window.windowLight.range < 10f + 0.0001f && window.windowLight.intensity < 1f);
+        window.windowLight.range = 10f; window.windowLight.intensity = 0.5f; window.windowLight.color = window.windowLightColor;
+        window.tempWindowModelRenderer.material.color = window.windowMaterialColor;
+        EnginePlayer.Step();
+        Assert.False(window.lerpingWindowSettings);
+        Assert.Equal(TimeCycleNames.Night(), window.windowLastTimeCycle);
+        DayNightCycle.currentTimeCycle = string.Empty;
+    }
+
+    [Fact]
+    public void WindSwaysOnlyOnItsMenuScreenAtHighDetail()
+    {
+        EnginePlayer.Reset();
+        MenuState.currentScreen = MenuScreens.GetSwayScreen();
+        GraphicsOptions.detailLevel = 2;
+        var tree = Add<WindSway>("tree");
+        EnginePlayer.Run(20);
+        Assert.NotEqual(Quaternion.identity, tree.transform.rotation);
+        GraphicsOptions.detailLevel = 1;
+        var still = Add<WindSway>("still");
+        EnginePlayer.Run(20);
+        Assert.Equal(Quaternion.identity, still.transform.rotation);
+        MenuState.currentScreen = string.Empty;
+        GraphicsOptions.detailLevel = 0;
+    }
+
+    [Fact]
+    public void SmokeShowsWhenFiredAndHidesOnceItsParticlesHaveDied()
+    {
+        EnginePlayer.Reset();
+        var smoke = Add<SmokeParticleController>("smoke");
+        smoke.gameObject.AddComponent<ParticleSystem>();
+        EnginePlayer.Step();
+        Assert.False(smoke.gameObject.activeSelf);
+        smoke.Emit(3);
+        Assert.True(smoke.gameObject.activeSelf);
+        EnginePlayer.Run(100);
+        Assert.True(smoke.gameObject.activeSelf);
+        EnginePlayer.Run(200);
+        Assert.False(smoke.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void SpeedTrapFreesItsBodyWhileATaggedObjectIsInside()
+    {
+        EnginePlayer.Reset();
+        var go = new GameObject("trap");
+        var body = go.AddComponent<Rigidbody>();
+        var trap = go.AddComponent<SpeedTrap>();
+        trap.alteredRigidbody = body;
+        trap.SendMessage("Awake");
+        Assert.True(body.isKinematic);
+        trap.SendMessage("OnTriggerEnter", Body("crate", "Untagged"));
+        Assert.True(body.isKinematic);
+        var player = Body("player", LayerHelper.player());
+        trap.SendMessage("OnTriggerEnter", player);
+        Assert.False(body.isKinematic);
+        trap.SendMessage("OnTriggerExit", player);
+        Assert.True(body.isKinematic);
+        trap.SendMessage("OnTriggerStay", Body("coin", LayerHelper.enemyCollectableTag()));
+        Assert.False(body.isKinematic);
+    }
+
+    [Fact]
+    public void StatusBarShowsStateValueAndPercentFill()
+    {
+        EnginePlayer.Reset();
+        var bar = Add<StatusBarController>("bar");
+        bar.statusBarStateText = bar.gameObject.AddComponent<Text>();
+        bar.statusBarValueText = new GameObject("value").AddComponent<Text>();
+        bar.statusBarImage = new GameObject("fill").AddComponent<Image>();
+        bar.UpdateStatusBar("Hungry", 45, 100, 45, Color.red);
+        Assert.Equal(0.45f, bar.statusBarImage.fillAmount, 4);
+        Assert.Equal(Color.red, bar.statusBarImage.color);
+        Assert.Equal("Hungry", bar.statusBarStateText.text);
+        Assert.StartsWith("45" + EncodedStrings.ValueSeparator() + "100", bar.statusBarValueText.text);
+    }
+
+    [Fact]
+    public void BarricadeAudioLoopsTheBuildAndStopsOnlyThatClip()
+    {
+        EnginePlayer.Reset();
+        var go = new GameObject("barricade");
+        go.transform.position = new Vector3(1, 4, 2);
+        go.AddComponent<AudioSource>();
+        var audio = go.AddComponent<barricadeAudioManager>();
+        Assert.Equal(new Vector3(1, 0, 2), go.transform.position);
+        audio.sound_barricadeBuild = new AudioClip();
+        audio.sound_barricadeHit = new AudioClip();
+        audio.PlayBuild();
+        Assert.True(audio.audioComponent.loop && audio.audioComponent.isPlaying);
+        audio.PlayHit();
+        Assert.False(audio.audioComponent.loop);
+        audio.StopBuild();
+        Assert.True(audio.audioComponent.isPlaying);
+        audio.PlayBuild();
+        audio.StopBuild();
+        Assert.False(audio.audioComponent.isPlaying);
+    }
+
+    [Fact]
+    public void WindTrailGrowsAPointEachStepAndItsPointsRise()
+    {
+        EnginePlayer.Reset();
+        var go = new GameObject("wind");
+        var line = go.AddComponent<LineRenderer>();
+        var wind = go.AddComponent<WindField>();
+        wind.numberOfPoints = 5;
+        EnginePlayer.Step();
+        Assert.Equal(2, line.positionCount);
+        EnginePlayer.Run(13);
+        Assert.Equal(3, line.positionCount);
+        EnginePlayer.Run(60);
+        Assert.Equal(5, line.positionCount);
+        Assert.True(line.GetPosition(4).y > 0f);
+        Assert.Equal(Vector3.zero, line.GetPosition(0));
+    }
+}
