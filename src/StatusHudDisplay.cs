@@ -8,10 +8,10 @@ using UnityScript.Lang;
 [Serializable]
 public class StatusHudDisplay : MonoBehaviour
 {
-    public StatusGaugeUI healthStatusUIPrefab;
-    public StatusGaugeUI hungerStatusUIPrefab;
-    public StatusGaugeUI armourStatusUIPrefab;
-    public StatusGaugeUI backpackStatusUIPrefab;
+    public StatusBarController healthStatusUIPrefab;
+    public StatusBarController hungerStatusUIPrefab;
+    public StatusBarController armourStatusUIPrefab;
+    public StatusBarController backpackStatusUIPrefab;
     [NonSerialized]
     public float healthCurrentValue = 100f;
     [NonSerialized]
@@ -63,7 +63,7 @@ public class StatusHudDisplay : MonoBehaviour
             healthPercentageValue = 1f;
         }
 
-        healthStatusUIPrefab.SetGauge(GetHealthLabel(healthPercentageValue), healthCurrentValue, healthMaxValue, healthPercentageValue, HealthGaugeColour.instance.GetColour(healthPercentageValue));
+        healthStatusUIPrefab.UpdateStatusBar(GetHealthLabel(healthPercentageValue), healthCurrentValue, healthMaxValue, healthPercentageValue, HealthGaugeColour.instance.GetColour(healthPercentageValue));
     }
 
     /// <summary>
@@ -80,7 +80,7 @@ public class StatusHudDisplay : MonoBehaviour
         hungerCurrentValue = UnityScript.Lang.UnityBuiltins.parseInt(StatsPrefs.GetString(StatusKeys.HungerKey()));
         // The stored hunger is used directly as the percentage, with a fixed maximum of 100.
         hungerPercentageValue = hungerCurrentValue;
-        hungerStatusUIPrefab.SetGauge(GetHungerLabel(hungerPercentageValue), hungerCurrentValue, 100f, hungerPercentageValue, HealthGaugeColour.instance.GetColour(hungerPercentageValue));
+        hungerStatusUIPrefab.UpdateStatusBar(GetHungerLabel(hungerPercentageValue), hungerCurrentValue, 100f, hungerPercentageValue, HealthGaugeColour.instance.GetColour(hungerPercentageValue));
     }
 
     /// <summary>
@@ -125,7 +125,7 @@ public class StatusHudDisplay : MonoBehaviour
             object sprite = UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SpriteFactory), "Create", new object[]{armourIconTexture, (object)new UnityEngine.Rect((float)0, (float)0, (float)((UnityEngine.Texture)armourIconTexture).width, (float)((UnityEngine.Texture)armourIconTexture).height), (object)UnityEngine.Vector2.zero}, typeof(UnityEngine.MonoBehaviour));
             if (!(sprite is UnityEngine.Sprite)) sprite = Boo.Lang.Runtime.RuntimeServices.Coerce(sprite, typeof(UnityEngine.Sprite));
             iconImage.sprite = (UnityEngine.Sprite)sprite;
-            armourStatusUIPrefab.SetGauge(GetArmourLabel(armourPercentageValue), armourCurrentValue, armourMaxValue, armourPercentageValue, HealthGaugeColour.instance.GetColour(armourPercentageValue));
+            armourStatusUIPrefab.UpdateStatusBar(GetArmourLabel(armourPercentageValue), armourCurrentValue, armourMaxValue, armourPercentageValue, HealthGaugeColour.instance.GetColour(armourPercentageValue));
         }
     }
 
@@ -141,7 +141,7 @@ public class StatusHudDisplay : MonoBehaviour
     {
         // The slot count must be refreshed before the gauge reads the three backpack fields.
         RefreshBackpackCount();
-        backpackStatusUIPrefab.SetGauge(GetBackpackLabel(backpackPercentageValue), backpackCurrentValue, backpackMaxValue, backpackPercentageValue, HealthGaugeColour.instance.GetColour(backpackPercentageValue));
+        backpackStatusUIPrefab.UpdateStatusBar(GetBackpackLabel(backpackPercentageValue), backpackCurrentValue, backpackMaxValue, backpackPercentageValue, HealthGaugeColour.instance.GetColour(backpackPercentageValue));
     }
 
     /// <summary>

@@ -39,7 +39,7 @@ public class TextOutline : UnityEngine.MonoBehaviour
 		UnityEngine.GUI.color = previousColor;
 		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_121d2d148888e3532e27ebba3b3a131a8a5b163f(rect, text, style);
 	}
-	public override void Main()
+	public virtual void Main()
 	{
 	}
 }
