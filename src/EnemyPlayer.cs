@@ -75,7 +75,7 @@ public class EnemyPlayer : MonoBehaviour {
 			clip = playerManifest.GetAudioClip(GameStrings.SecondDeathClip());
 		}
 		voiceSound.pitch = voicePitch;
-		voiceSound.volume = voiceVolumeMulti * SoundFalloff.VolumeAt(transform.position) * 2;
+		voiceSound.volume = voiceVolumeMulti * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
 		voiceSound.clip = clip;
 		voiceSound.Play();
 	}
@@ -83,7 +83,7 @@ public class EnemyPlayer : MonoBehaviour {
 		EnsureManifest();
 		PrepareSource(voiceSound);
 		voiceSound.pitch = 1f;
-		voiceSound.volume = voiceVolumeMulti * SoundFalloff.VolumeAt(transform.position) * 4;
+		voiceSound.volume = voiceVolumeMulti * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 4;
 		voiceSound.clip = playerManifest.GetAudioClip(GameStrings.ShoutClip());
 		voiceSound.Play();
 	}
@@ -93,7 +93,7 @@ public class EnemyPlayer : MonoBehaviour {
 		if (!(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) <= 1)) return;
 		EnsureManifest();
 		PrepareSource(footstepSound);
-		footstepSound.volume = volume * footstepVolumeMulti * SoundFalloff.VolumeAt(transform.position);
+		footstepSound.volume = volume * footstepVolumeMulti * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
 		// Pitch starts at 0.8 of footstepPitch and adds a random multiple of a tenth; with
 		// footstepPitch 1 and Rand giving 2, pitch is 0.8 + 0.2 = 1.0.
 		footstepSound.pitch = footstepPitch * 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) * (footstepPitch * 0.1f);
@@ -112,7 +112,7 @@ public class EnemyPlayer : MonoBehaviour {
 		if (voiceSound.isPlaying) return;
 		EnsureManifest();
 		PrepareSource(voiceSound);
-		voiceSound.volume = voiceVolumeMulti * SoundFalloff.VolumeAt(transform.position) * 2;
+		voiceSound.volume = voiceVolumeMulti * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
 		voiceSound.pitch = voicePitch * 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) * (voicePitch * 0.1f);
 		voiceSound.clip = GetVoiceClip(enemyComponents.GetProfile().gender, GameStrings.IdleCategory(), 3);
 		voiceSound.Play();
@@ -120,7 +120,7 @@ public class EnemyPlayer : MonoBehaviour {
 	public virtual void PlayCombatVoice (){
 		EnsureManifest();
 		PrepareSource(voiceSound);
-		voiceSound.volume = voiceVolumeMulti * SoundFalloff.VolumeAt(transform.position) * 2;
+		voiceSound.volume = voiceVolumeMulti * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
 		voiceSound.pitch = voicePitch * 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) * (voicePitch * 0.1f);
 		voiceSound.clip = GetVoiceClip(enemyComponents.GetProfile().gender, GameStrings.CombatCategory(), 3);
 		voiceSound.Play();
@@ -128,7 +128,7 @@ public class EnemyPlayer : MonoBehaviour {
 	public virtual void PlayReactionVoice (){
 		EnsureManifest();
 		PrepareSource(voiceSound);
-		voiceSound.volume = voiceVolumeMulti * SoundFalloff.VolumeAt(transform.position) * 2;
+		voiceSound.volume = voiceVolumeMulti * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
 		voiceSound.pitch = voicePitch * 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) * (voicePitch * 0.1f);
 		voiceSound.clip = GetVoiceClip(enemyComponents.GetProfile().gender, GameStrings.ReactionCategory(), 3);
 		voiceSound.Play();
@@ -192,7 +192,7 @@ public class EnemyPlayer : MonoBehaviour {
 	void UpdateFootsteps ()
 	{
 		if (enemyComponents.GetMovement().IsMoving()) {
-			footstepTimer = footstepTimer + GameTime.DeltaTime;
+			footstepTimer = footstepTimer + Time.deltaTime;
 			// Reaching the step time resets the timer to zero, dropping any overshoot, so at low
 			// frame rates steps fall slightly behind the set pace.
 			if (!(footstepTimer < footstepTime)) {
