@@ -2,8 +2,82 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
 {
     internal sealed partial class lg : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
+        internal object ccj;
+        internal object cck;
+        internal object ccl;
+        internal ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d ccm;
+
+        public lg(object ccj, object cck, object ccl, ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self_)
+        {
+            this.ccj = ccj;
+            this.cck = cck;
+            this.ccl = ccl;
+            ccm = self_;
+        }
+
+        public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
+        {
+            return new lh(ccj, cck, ccl, ccm);
+        }
+
         internal sealed partial class lh : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
+            internal bool car;
+            internal System.Collections.Generic.List<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83> cas;
+            internal int cat;
+            internal ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 cau;
+            internal System.Collections.IEnumerator cav;
+            internal bool caw;
+            internal bool cax;
+            internal System.Collections.Generic.List<float> cay;
+            internal System.Collections.Generic.List<float> caz;
+            internal float cba;
+            internal int cbb;
+            internal int cbc;
+            internal int cbd;
+            internal System.Collections.Generic.List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> cbe;
+            internal ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87[] cbf;
+            internal System.Collections.Generic.List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> cbg;
+            internal float cbi;
+            internal ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 cbj;
+            internal bool cbk;
+            internal bool cbl;
+            internal float cbm;
+            internal float cbn;
+            internal float cbo;
+            internal int cbp;
+            internal bool cbq;
+            internal string cbr;
+            internal ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 cbs;
+            internal System.Collections.IEnumerator cbt;
+            internal int cbu;
+            internal float cbv;
+            internal int cbw;
+            internal int cbx;
+            internal bool cby;
+            internal float cbz;
+            internal float cca;
+            internal int ccb;
+            internal int ccc;
+            internal int ccd;
+            internal int cce;
+            internal ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87[] ccf;
+            internal int ccg;
+            internal int cch;
+            internal int cci;
+            internal object ccj;
+            internal object cck;
+            internal object ccl;
+            internal ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d ccm;
+
+            public lh(object ccj, object cck, object ccl, ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self_)
+            {
+                this.ccj = ccj;
+                this.cck = cck;
+                this.ccl = ccl;
+                ccm = self_;
+            }
+
             /// <summary>
             /// Each case is one step of the map-load sequence. YieldDefault(n) stores the next
             /// state and pauses until the next frame, so the steps spread across frames. States 10
@@ -754,7 +828,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                                 ccd = 250;
                             }
                             ;
-                            ccd = System.Convert.ToInt32(ccm.ALRANOR_222f207db1665a1fa68f2e060a3fa145e1b385d3(ccd));
+                            ccd = System.Convert.ToInt32(ccm.ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b(ccd));
                             ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_00a43bcb28ec6cd5b9afab6d31b033bd10027b93 = System.Convert.ToInt32(filler12);
                             ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_5120d04eb36c170c6c07aede980dba5ca92c01e2(ccd);
                             ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_53cc448afc0c6d683baae5d4203014b1bd99d68c = System.Convert.ToInt32(96 + ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_848fb297f64718606132280ed8dd294b6ab1306e);

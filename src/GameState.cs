@@ -1,8 +1,9 @@
-// Whether a game is running, and whether it is paused.
+// Whether a game is running, whether it is paused, and its mode (0 until play starts).
 public partial class GameState
 {
     public static bool isActive;
     public static bool isPaused;
+    public static int mode;
     public static bool isLoading;
     // The building entrance the player stands in (BuildingEntrance), empty when none; playerActive is non-zero while the player plays.
     public static string enteredBuildingType = string.Empty;

@@ -75,6 +75,60 @@ public class Part4Tests
     }
 
     [Fact]
+    public void RandomHelperRulesDrawBothEndsAndRejectCommaNumbers()
+    {
+        EnginePlayer.Reset();
+        float[] draws = Enumerable.Range(0, 300).Select(i => RandomHelper.Rand(1, 3)).ToArray();
+        Assert.Equal(new float[] { 1, 2, 3 }, draws.Distinct().OrderBy(d => d).ToArray());
+        Assert.False(RandomHelper.IsNumeric("1,000"));
+        Assert.True(RandomHelper.IsNumeric("-12.5"));
+        UnityScript.Lang.Array keys = new UnityScript.Lang.Array();
+        keys.Push("a");
+        UnityScript.Lang.Array values = new UnityScript.Lang.Array();
+        values.Push(5);
+        Assert.Equal(5, RandomHelper.Lookup(keys, values, "a"));
+        Assert.Equal(-1, RandomHelper.Lookup(keys, values, "b"));
+    }
+
+    [Fact]
+    public void AttackBehaviourHoldsMovementStrikesUntilItsCountdownAndReleases()
+    {
+        EnginePlayer.Reset();
+        // The entity as its prefab holds it: animation, attack and movement parts wired in the inspector.
+        GameObject enemy = new GameObject("enemy");
+        AIAttackPrimitive attack = enemy.AddComponent<AIAttackPrimitive>();
+        attack.animationMesh = enemy.AddComponent<Animation>();
+        AIControllerPrimitive controller = enemy.AddComponent<AIControllerPrimitive>();
+        controller.attackComponent = attack;
+        controller.movementComponent = enemy.AddComponent<AIMovementPrimitive>();
+        TestActionPrimitive2 swipe = ScriptableObject.CreateInstance<TestActionPrimitive2>();
+        swipe.aiBehaviorName = "swipe";
+        swipe.aiBehaviorAnimation = new AnimationClip();
+        swipe.aiBehaviorAdditionalLength = 0.1f;
+
+        attack.attackBehaviorState = AttackBehaviourState.StateBeforeAttack();
+        swipe.ExecuteAIBehavior(controller);
+        Assert.False(controller.movementComponent.enabled);
+        Assert.Equal(AttackBehaviourState.StateAttacking(), attack.attackBehaviorState);
+
+        attack.attackBehaviorState = AttackBehaviourState.StateDuringAttack();
+        swipe.ExecuteAIBehavior(controller);
+        Assert.True(attack.isInflictingDamage && attack.isInStrikableState);
+        Assert.True(attack.animationMesh.IsPlaying("swipe"));
+        EnginePlayer.Run(6);
+        swipe.ExecuteAIBehavior(controller);
+        Assert.False(attack.isInflictingDamage || attack.isInStrikableState);
+        Assert.Equal(AttackBehaviourState.StateTerminal(), attack.attackBehaviorState);
+
+        attack.attackBehaviorState = AttackBehaviourState.StateAfterAttack();
+        swipe.ExecuteAIBehavior(controller);
+        Assert.True(controller.movementComponent.enabled);
+        Assert.Equal(AttackBehaviourState.StateNone(), attack.attackBehaviorState);
+        Assert.Equal(new[] { AttackBehaviourState.AttackBeginLabel(), AttackBehaviourState.AttackContinueLabel(), AttackBehaviourState.AttackEndLabel() },
+            EnginePlayer.Log.Where(line => line.StartsWith("Attack")).ToArray());
+    }
+
+    [Fact]
     public void DecalColliderTagsItselfAndGoesOnTheFourthPhysicsStep()
     {
         EnginePlayer.Reset();
