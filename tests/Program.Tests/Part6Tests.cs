@@ -514,4 +514,32 @@ public class Part6Tests
         EnginePlayer.Run(100);
         Assert.Equal(0f, entity.GetHealth());
     }
+
+    [Fact]
+    public void EmissionStrobingPutsOneOfItsTexturesOnTheMaterial()
+    {
+        EnginePlayer.Reset();
+        Texture2D[] textures = { new Texture2D(1, 1), new Texture2D(1, 1), new Texture2D(1, 1) };
+        System.Collections.Generic.HashSet<Texture> chosen = new System.Collections.Generic.HashSet<Texture>();
+        for (int i = 0; i < 30; i++)
+        {
+            GameObject go = new GameObject("strobe");
+            go.SetActive(false);
+            Renderer renderer = go.AddComponent<MeshRenderer>();
+            go.AddComponent<EmissionStrobing>().randomTextureArray = textures;
+            go.SetActive(true);
+            chosen.Add(renderer.material.mainTexture);
+        }
+        Assert.Equal(3, chosen.Count);
+        Assert.Subset(new System.Collections.Generic.HashSet<Texture>(textures), chosen);
+
+        GameObject empty = new GameObject("empty");
+        empty.SetActive(false);
+        Renderer plain = empty.AddComponent<MeshRenderer>();
+        EmissionStrobing none = empty.AddComponent<EmissionStrobing>();
+        none.randomTextureArray = new Texture2D[0];
+        empty.SetActive(true);
+        Assert.False(none.enabled);
+        Assert.Null(plain.material.mainTexture);
+    }
 }
