@@ -542,4 +542,31 @@ public class Part6Tests
         Assert.False(none.enabled);
         Assert.Null(plain.material.mainTexture);
     }
+
+    [Fact]
+    public void BodyAnimationTurnsToTheHeadingAndStepsWhileMoving()
+    {
+        EnginePlayer.Reset();
+        GameObject player = new GameObject("player");
+        player.SetActive(false);
+        AudioSource steps = player.AddComponent<AudioSource>();
+        player.AddComponent<PlayerMesh>();
+        player.AddComponent<StateController>();
+        DashAttack body = player.AddComponent<DashAttack>();
+        body.animationMeshMale = player.AddComponent<Animation>();
+        body.animationBody = new GameObject("body").transform;
+        player.SetActive(true);
+        body.setAnimationToTurnTo(new Vector3(1, 0, 0));
+        Assert.True(body.animationMesh.IsPlaying("run_1.1"));
+        EnginePlayer.Run(45);
+        Assert.False(steps.isPlaying);
+        EnginePlayer.Run(10);
+        Assert.True(steps.isPlaying);
+        Assert.Equal(270f, body.animationBody.eulerAngles.y, 0);
+        steps.Stop();
+        body.setAnimationToTurnTo(Vector3.zero);
+        EnginePlayer.Run(60);
+        Assert.False(steps.isPlaying);
+        Assert.True(body.animationMesh.IsPlaying("hang"));
+    }
 }
