@@ -13,6 +13,19 @@ public partial class BuildingInterior : MonoBehaviour
         this.StartCoroutine_Auto(this.waitUntilBuildingsLoaded(x, y, (string)level, path));
     }
 
+    // The finished interiors are the environment's list.
+    string[] interiorsComplete
+    {
+        get { return ((EnvironmentManager)FindObjectOfType(typeof(EnvironmentManager))).interiorsComplete; }
+    }
+
+    // Once the level's buildings stand, their interiors are opened or closed again.
+    System.Collections.IEnumerator waitUntilBuildingsLoaded(object x, object y, string level, object path)
+    {
+        while (FindObjectsOfType(typeof(BuildingInteriorSpawn)).Length == 0) yield return null;
+        this.updateInteriorVisibility();
+    }
+
     void updateInteriorVisibility()
     {
         InaccesibleBuildings[] ib = (InaccesibleBuildings[])FindObjectsOfType(typeof(InaccesibleBuildings));

@@ -569,4 +569,32 @@ public class Part6Tests
         Assert.False(steps.isPlaying);
         Assert.True(body.animationMesh.IsPlaying("hang"));
     }
+
+    static BuildingInteriorSpawn Building(string name, float x, float z, float yaw)
+    {
+        GameObject go = new GameObject(name);
+        go.transform.position = new Vector3(x, 0, z);
+        go.transform.eulerAngles = new Vector3(0, yaw, 0);
+        return go.AddComponent<BuildingInteriorSpawn>();
+    }
+
+    [Fact]
+    public void BuildingInteriorsOpenOnlyWhenFinishedAtAnOddKeyOrForced()
+    {
+        EnginePlayer.Reset();
+        new GameObject("environment").AddComponent<EnvironmentManager>().interiorsComplete = new[] { "flat", "shop" };
+        BuildingInteriorSpawn flat = Building("flat", 12.4f, 7.4f, 89.6f);
+        flat.buildingInteriorRotationAngleOffset = 90;
+        BuildingInteriorSpawn shop = Building("shop", 12.4f, 7.6f, 0);
+        BuildingInteriorSpawn pub = Building(BuildingDatabase.sdm_ssl_4_pub_1(), -50, -50, 0);
+        BuildingInteriorSpawn other = Building("other", 1, 1, 0);
+        new GameObject("interiors").AddComponent<BuildingInterior>();
+        EnginePlayer.Step();
+        Assert.True(flat.interiorAvailable);
+        Assert.Equal(12007f, flat.interiorIndex);
+        Assert.Equal(180f, flat.interiorRotation);
+        Assert.False(shop.interiorAvailable);
+        Assert.True(pub.interiorAvailable);
+        Assert.False(other.interiorAvailable);
+    }
 }
