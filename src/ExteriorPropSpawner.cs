@@ -70,9 +70,9 @@ public partial class ExteriorPropSpawner : UnityEngine.MonoBehaviour
             available[index].transform.Rotate(
                 0f, ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 360), 0f);
             available[index].SetActive(true);
-            PlacedProp prop = available
-                [index].GetComponentInChildren<PlacedProp>();
-            // Assumes each prefab has a PlacedProp in its children; a prefab without one fails
+            ExplorationObjectController prop = available
+                [index].GetComponentInChildren<ExplorationObjectController>();
+            // Assumes each prefab has a ExplorationObjectController in its children; a prefab without one fails
             // here after SetActive.
             prop.eventBox = true;
             prop.exemptFromChecks = true;
@@ -106,9 +106,9 @@ public partial class ExteriorPropSpawner : UnityEngine.MonoBehaviour
 
     public virtual void DestroyAllProps()
     {
-        PlacedProp[] props = UnityEngine.Object
+        ExplorationObjectController[] props = UnityEngine.Object
             .FindObjectsOfType<
-                PlacedProp>();
+                ExplorationObjectController>();
         for (int i = 0;
              i < props.Length;
              i++)
@@ -122,7 +122,7 @@ public partial class ExteriorPropSpawner : UnityEngine.MonoBehaviour
     /// Checks that run in order and stop at the first failure; a prop lying exactly on a bound
     /// still counts as inside.
     /// </summary>
-    public virtual bool IsOutOfBounds(PlacedProp
+    public virtual bool IsOutOfBounds(ExplorationObjectController
         prop)
     {
         bool outOfBounds;

@@ -28,14 +28,14 @@ public partial class LevelGenerator : MonoBehaviour
 	public virtual void Main()
 	{
 	}
-	internal int CompareByPositionX(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o1, ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o2)
+	internal int CompareByPositionX(ExplorationObjectController o1, ExplorationObjectController o2)
 	{
 		// Nulls sort first and two nulls compare equal, which keeps the ordering consistent for
 		// sorting.
 		if (o1 == null && o2 == null) return 0; else if (o1 == null) return -1; else if (o2 == null) return 1;
 		else return o1.gameObject.transform.position.x.CompareTo(o2.gameObject.transform.position.x);
 	}
-	internal int CompareByPositionXAlt(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o1, ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o2)
+	internal int CompareByPositionXAlt(ExplorationObjectController o1, ExplorationObjectController o2)
 	{
 		if (o1 == null && o2 == null) return 0; else if (o1 == null) return -1; else if (o2 == null) return 1;
 		else return o1.gameObject.transform.position.x.CompareTo(o2.gameObject.transform.position.x);
@@ -91,6 +91,39 @@ public partial class LevelGenerator : MonoBehaviour
 				this.angle = angle;
 				this.item = item;
 				owner = self_;
+			}
+			/// <summary>
+			/// Places the item at x, z facing angle, then raises its renderers' alpha from 0 to 1
+			/// over fade seconds, one step a frame.
+			/// </summary>
+			public override bool MoveNext()
+			{
+				switch (_state)
+				{
+					case 1:
+						return false;
+					case 0:
+						spawnedObject = (GameObject)UnityEngine.Object.Instantiate((GameObject)item, new Vector3(Convert.ToSingle(x), 0, Convert.ToSingle(z)), Quaternion.Euler(0, Convert.ToSingle(angle), 0));
+						elapsed = 0;
+						counter = 0;
+						break;
+				}
+				elapsed += Time.deltaTime;
+				counter++;
+				alpha = Mathf.Clamp01(elapsed / Convert.ToSingle(fade));
+				foreach (Renderer renderer in spawnedObject.GetComponentsInChildren<Renderer>())
+				{
+					Color color = renderer.material.color;
+					color.a = alpha;
+					renderer.material.color = color;
+				}
+				flag = !(alpha < 1);
+				if (flag)
+				{
+					YieldDefault(1);
+					return false;
+				}
+				return Yield(2, null);
 			}
 		}
 	}
