@@ -597,4 +597,32 @@ public class Part6Tests
         Assert.True(pub.interiorAvailable);
         Assert.False(other.interiorAvailable);
     }
+
+    [Fact]
+    public void BossAcidPoolGrowsAtItsSpawnPointAndClearsAfterThirtySeconds()
+    {
+        EnginePlayer.Reset();
+        GameObject boss = new GameObject("boss");
+        boss.SetActive(false);
+        BossHazardAttacks hazards = boss.AddComponent<BossHazardAttacks>();
+        GameObject acid = new GameObject("acid");
+        acid.transform.localScale = new Vector3(4, 1, 4);
+        hazards.acidHazardPrefab = acid;
+        hazards.acidHazardSpawnPoint = new GameObject("spawn").transform;
+        hazards.acidHazardSpawnPoint.position = new Vector3(5, 0, 5);
+        boss.SetActive(true);
+        EnginePlayer.Step();
+        hazards.SpawnAcidHazard();
+        GameObject pool = System.Array.Find(Object.FindObjectsOfType<GameObject>(), g => g.name.StartsWith("acid") && g != acid);
+        Assert.True(pool.activeSelf);
+        Assert.Equal(new Vector3(5, 0, 5), pool.transform.position);
+        EnginePlayer.Run(18);
+        Assert.InRange(pool.transform.localScale.x, 1.5f, 2.5f);
+        EnginePlayer.Run(20);
+        Assert.Equal(new Vector3(4, 1, 4), pool.transform.localScale);
+        EnginePlayer.Run(1500);
+        Assert.False(pool.activeSelf);
+        Assert.Equal(999f, pool.transform.position.y);
+        hazards.ClearHazards();
+    }
 }
