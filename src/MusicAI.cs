@@ -54,7 +54,7 @@ public class MusicAI : MonoBehaviour
 	{
 		// The music object follows the main camera so the faders parented under it stay at the
 		// listener's position.
-		transform.position = CameraFacingBillboard.instance.cached_mainCamera.gameObject.transform.position;
+		transform.position = mainmanager.instance.cached_mainCamera.gameObject.transform.position;
 
 		// When music is off or event music is playing, the track timer is held expired. PrepTrack
 		// then returns at once while music is disabled, so nothing new starts.
@@ -113,6 +113,13 @@ public class MusicAI : MonoBehaviour
 					ChangeAlertLevel(1);
 			}
 		}
+	}
+
+	// Starts the music (Startup): the timers run from here and the first track is prepared at once.
+	public void Init(){
+		musicStarted = true;
+		ResetTimers();
+		ChangeMusic();
 	}
 
 	public void ResetTimers(){
