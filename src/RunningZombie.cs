@@ -7,7 +7,7 @@ public class RunningZombie : MonoBehaviour {
 	public bool cCall;
 	public float aRad;
 	public float vRad;
-	public TrapHitTest vBx;
+	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 
