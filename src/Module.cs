@@ -235,4 +235,8 @@ public partial class Module : UnityEngine.MonoBehaviour {
         }
         Fickleness = (int)(Collectives + Poppyseeds);
     }
+
+    static int Accelerated, Dramatised, Flowerbeds, Lilliputian, Newsflashes, Recidivists, Sandbag, Smartening, Terrifying;
+    static float Carpetbaggers, Celluloid, Collectives, Conjunctive, Countrymen, Dismembered, Emancipate, Fickleness, Grumbling, Hairsprings, Illuminating, Laments, Landlines, Mantelpiece, Personalise, Pikestaffs, Poppyseeds, Prevalence, Strangleholds, Woodpecker, Wronghead;
+    static string[] Tonnages = new string[2], Richocheted = new string[3], Unprovided = new string[4], Ableness = new string[5], Denomination = new string[6];
 }

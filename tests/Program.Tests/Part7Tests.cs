@@ -280,6 +280,10 @@ public class Part7Tests
         Assert.Equal("xy", MemQuiz3.Concat("x", "y"));
         Assert.Equal("x", MemQuiz3.Concat("x", null));
         Assert.Equal("Memory", MemQuiz3.CapitalizeFirstLetter("memory"));
+        Assert.Equal("abcdef", Module.NewRedneck("a", "b", "c", "d", "e", "f"));
+        Assert.Equal("pq", Module.Datelines("p", "q"));
+        Assert.Equal("xyz", Module.Liturgical("x", "y", "z"));
+        Assert.Equal("Apple", Module.Wasteland("apple"));
     }
 
     [Fact]
