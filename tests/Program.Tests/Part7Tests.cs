@@ -397,7 +397,6 @@ public class Part7Tests
     {
         EnginePlayer.Reset();
         var settings = Add<Settings>("settings");
-        Settings.instance = settings; // the scene's one settings object (another test's may linger after Reset)
         settings.particleTransparency = 0.05f;
         settings.otherPlayerParticleTransparency = 0.5f;
         var projectile = new GameObject("bolt");
