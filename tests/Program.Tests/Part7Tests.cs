@@ -413,4 +413,32 @@ public class Part7Tests
         Assert.True(trail.activeSelf);
         Assert.Equal(0.5f, renderer.material.GetColor(ShaderProperties.TintColor()).a);
     }
+
+    [Fact]
+    public void DyedParticlesTakeTheBrightenedDyeAndADarkShaderForBlackDye()
+    {
+        EnginePlayer.Reset();
+        var body = new GameObject("body").AddComponent<MeshRenderer>();
+        body.material.SetColor(ShaderProperties.GetDyeColorName(), new Color(0.2f, 0.4f, 0.1f));
+        var smoke = new GameObject("smoke");
+        smoke.AddComponent<ParticleSystem>();
+        var smokeRenderer = smoke.AddComponent<MeshRenderer>();
+        smoke.SetActive(false);
+        smoke.AddComponent<ParticleDyeTints>().dyeParentRenderer = body;
+        smoke.SetActive(true);
+        GlobalPlayerManifest.DarkParticleShader = Shader.Find("dark");
+        EnginePlayer.Step();
+        Assert.Equal(new Color(0.5f, 1f, 0.25f), smoke.GetComponent<ParticleSystem>().startColor);
+        Assert.NotSame(GlobalPlayerManifest.DarkParticleShader, smokeRenderer.material.shader);
+        var soot = new GameObject("soot");
+        soot.AddComponent<ParticleSystem>();
+        var sootRenderer = soot.AddComponent<MeshRenderer>();
+        body.material.SetColor(ShaderProperties.GetDyeColorName(), new Color(0.01f, 0.02f, 0.03f));
+        soot.SetActive(false);
+        soot.AddComponent<ParticleDyeTints>().dyeParentRenderer = body;
+        soot.SetActive(true);
+        EnginePlayer.Step();
+        Assert.Empty(EnginePlayer.Log);
+        Assert.Same(GlobalPlayerManifest.DarkParticleShader, sootRenderer.material.shader);
+    }
 }
