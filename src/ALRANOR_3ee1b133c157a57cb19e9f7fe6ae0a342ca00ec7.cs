@@ -7,6 +7,7 @@ using UnityScript.Lang;
 public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehaviour
 {
 	[System.NonSerialized] private static int ALRANOR_8f8f588d8ae5939273a33143c4cd6a7a6aa583a5;
+
     [System.Reflection.Obfuscation(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
     public int timesRanBeforeNextMPUpdate;
     public bool cCall;
