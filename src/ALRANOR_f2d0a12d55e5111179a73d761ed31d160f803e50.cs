@@ -95,6 +95,10 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
 	public int ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
 	private float ALRANOR_2c8f8eb78d5d3f1dc704685495156c589bff6048;
 
+	// The hit entry (its body is the player handler's damage step, joined to this class).
+	public virtual void ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(float damage, int effectIndex, bool effectFlag, int hitType, int attackerNum, bool attackFlag) {
+		ALRANOR_d1a6a1d77ddaa060852a81c16f368cbf6b1f8bf1(damage, effectIndex, effectFlag, hitType, attackerNum, attackFlag);
+	}
 	// The player's own components, found once and kept.
 	public ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6() { if (!ALRANOR_ee67ccb8cc97bca96fba390aa9d85adbe166134b) ALRANOR_ee67ccb8cc97bca96fba390aa9d85adbe166134b = GetComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>(); return ALRANOR_ee67ccb8cc97bca96fba390aa9d85adbe166134b; }
 	public ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb() { if (!ALRANOR_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4) ALRANOR_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4 = GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>(); return ALRANOR_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4; }
@@ -102,6 +106,8 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
 	public ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0() { if (!ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79) ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79 = GetComponent<ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443>(); return ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79; }
 	public Rigidbody ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8() { if (!ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3) ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3 = GetComponent<Rigidbody>(); return ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3; }
 	public Collider ALRANOR_de1545667bf3da03389e6b4cc78359f70f153083() { if (!playerCollider) playerCollider = GetComponent<Collider>(); return playerCollider; }
+	public ALRANOR_099715388181797a0b81aeed1117e738b54bace7 ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02() { if (!ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570) ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570 = GetComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>(); return ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570; }
+	public ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863() { if (!ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389) ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389 = GetComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>(); return ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389; }
 	public static float ALRANOR_016081de72bbeb7046c66debe6b53bc05b9299a9, ALRANOR_0f169948092b5217c5fb45b5efe3211421394474, ALRANOR_17d347f866d294d83f3f6f43867abe4fb221e8d1;
 	public static float ALRANOR_18c93937e874221979460849f71f03fd1987146a, ALRANOR_1c4902d1b0937d56fa11b7b5dc6ddc5cda66bcab, ALRANOR_3804b4a61293df237921f61b83519f4019945676;
 	public static float ALRANOR_3b1169c7bfa0e07f2bbe426060ddb62ab47e4542, ALRANOR_41437ed598161fe610a36eb4a21901003aaebf85, ALRANOR_592142be15f99ad189c97eee260483a75706ed17;
