@@ -134,4 +134,16 @@ public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBeha
         // has finished; it replaces the default of 0.2.
         configValueB = UnityBuiltins.parseFloat(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf()));
     }
+    /// <summary>
+    /// Turns the player's heading to angle degrees about the vertical axis (the builders call this
+    /// when they place the player at an exit or entrance).
+    /// </summary>
+    public virtual void ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(int angle)
+    {
+        Quaternion rotation = playerDirectionObject.transform.rotation;
+        Vector3 euler = rotation.eulerAngles;
+        euler.y = angle;
+        rotation.eulerAngles = euler;
+        playerDirectionObject.transform.rotation = rotation;
+    }
 }

@@ -6,13 +6,13 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public class PlayerInputController : MonoBehaviour
+public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 {
 	/// <summary>
 	/// Slot selection starts at 1 so that the first scroll step lands inside the 1 to 3 range that
 	/// HandleWeaponScroll keeps.
 	/// </summary>
-	public PlayerInputController()
+	public ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78()
 	{
 		this.aRad = 1f;
 		this.vRad = 1f;
