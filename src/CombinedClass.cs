@@ -18,7 +18,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         // field stays null, the lookup is retried on each call, and only the title is drawn.
         if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45 == null) {
             GameObject playerObject = mainmanager.instance.cached_player0;
-            if (playerObject) ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45 = playerObject.GetComponent<Player>();
+            if (playerObject) ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45 = playerObject.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
         }
         string text;
         // The title line is drawn only when this flag is 0. With the alternate flag set to 1, the
@@ -41,22 +41,22 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             Texture2D tex = null;
             // Only weapons 0 to 3 have an icon. Any other index leaves tex null and no icon is
             // drawn.
-            if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.currentWeapon == 0) tex = ALRANOR_2edcfc5daaf9a70c7b3bcb87c2494bbbb4683c55;
-            if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.currentWeapon == 1) {
+            if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 == 0) tex = ALRANOR_2edcfc5daaf9a70c7b3bcb87c2494bbbb4683c55;
+            if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 == 1) {
                 tex = ALRANOR_95f3c7e25b733e837e7fb48570839267db5120ee;
                 ALRANOR_39ef2bafea3eb97a6b1d167d0a086813c1a45d43 = 51 - ALRANOR_ab65c97ca388226fde8527c325c5d1c0837fc39f;
                 if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.wAltFireOnWeapon1) {
                     ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680 = (int)x;
                 }
             }
-            if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.currentWeapon == 2) {
+            if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 == 2) {
                 tex = ALRANOR_dc3847ab30619b123dde632b1417f12294f0d136;
                 ALRANOR_b1433bcf90b5d6edc3eadab7602943cfbba92a5d = ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393 + ALRANOR_59082e879a971fd051abe5e3845914023feb17fc;
                 if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.wAltFireOnWeapon2) {
                     ALRANOR_39ef2bafea3eb97a6b1d167d0a086813c1a45d43 = (int)(ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862 + ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95);
                 }
             }
-            if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.currentWeapon == 3) {
+            if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 == 3) {
                 tex = ALRANOR_9182a4a3d8c1cdfbf77a9f1e1b60b506b80192cf;
                 ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393 = (int)y;
                 if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.wAltFireOnWeapon3) {
@@ -73,7 +73,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             }
             // The alternate-fire label needs both the player's hasAltFire and wHasAltFire
             // converted to 1.
-            if ((ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.hasAltFire && Conversions.ToInt(ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.wHasAltFire) == 1)) {
+            if ((ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7 && Conversions.ToInt(ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.wHasAltFire) == 1)) {
                 // The colour is saved and restored around the green label, so the slot loop below
                 // starts from the prior colour.
                 var savedColor = GUI.color;
@@ -85,11 +85,11 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             }
             // Only slots 1 to 3 are listed, and slot 0 is never shown. weaponNames must have at
             // least four entries, and slots with an empty name are skipped.
-            for (int i = 1; i <= 3; i++) if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.weaponNames[i].Length > 0) {
+            for (int i = 1; i <= 3; i++) if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[i].Length > 0) {
                 var weaponColour = Colour_white100;
                 // The selected slot is red by default. When the crosshair settings'
                 // selection-colour toggle is on, it uses the crosshair colour instead.
-                if (i == ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.currentWeapon) {
+                if (i == ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9) {
                     weaponColour = Colour_red100;
                     if (CrosshairSettings.instance != null && CrosshairSettings.instance.weaponSelectionColorToggle) {
                         weaponColour = (Color)CrosshairSettings.instance.crosshairColor;
@@ -101,7 +101,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
                 // Each row sits 20 px below the previous one, starting 160 px above the bottom
                 // edge. For example, with a height of 1080, slots 1, 2 and 3 land at y = 930, 950
                 // and 970.
-                OutlinedLabel.Draw(new Rect(10, Screen.height - 70 + i * 20 - 90, 600, 50), Utilities.Combine(i.ToString(), Utilities.WeaponSeparator(), ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.weaponNames[i]), Color.black, Color.white, 2);
+                OutlinedLabel.Draw(new Rect(10, Screen.height - 70 + i * 20 - 90, 600, 50), Utilities.Combine(i.ToString(), Utilities.WeaponSeparator(), ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[i]), Color.black, Color.white, 2);
                 ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819 = 5 - ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a;
                 // Reset to white after each row so an unselected slot never inherits the highlight
                 // colour.
