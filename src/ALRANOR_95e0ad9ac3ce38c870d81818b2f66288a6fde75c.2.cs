@@ -4,6 +4,9 @@ using Boo.Lang.Runtime;
 
 public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour
 {
+    // The menu skin, the hard-mode flag and the fade flag that the setters below write.
+    public static UnityEngine.GUISkin menuSkin;
+    public static bool hardModeOn, isFading;
  public static void SetHideBackpack ( object toggle ) {
 {
 hideBackpack = RuntimeServices.UnboxBoolean(toggle);
