@@ -45,7 +45,7 @@ namespace UnityEngine
 
     public class LineRenderer : Renderer
     {
-        Vector3[] positions = new Vector3[0];
+        Vector3[] positions = new Vector3[2];
 
         public bool useWorldSpace { get; set; } = true;
 
@@ -58,6 +58,10 @@ namespace UnityEngine
         {
             positions[index] = position;
         }
+
+        public int positionCount { get { return positions.Length; } }
+
+        public Vector3 GetPosition(int index) { return positions[index]; }
 
         public void SetColors(Color start, Color end)
         {
