@@ -3,8 +3,9 @@ using SmartFoxClientAPI;
 using UnityEngine;
 using Xunit;
 
-// Part 3: the SmartFox handler's jobs (event pump, connect and offline path, rooms and instance, chat, player state in and
-// out). Out of the test build until SmartFoxHandler compiles with the rest (README, "Left out").
+// Part 3, the jobs whose classes wait on other parts: the SmartFox handler (event pump, connect and offline path, rooms
+// and instance, chat, player state in and out) and the player asset registry. Out of the test build until
+// SmartFoxHandler and GlobalPlayerManifest compile with the rest (README, "Left out").
 public class Part3HandlerTests
 {
     static SmartFoxHandler Scene(string account, params string[] servers)
@@ -145,5 +146,57 @@ public class Part3HandlerTests
         EnginePlayer.Run(2);
         Assert.Equal(-1, System.Array.IndexOf(handlers[1].playerNames, "one"));
         Assert.DoesNotContain(handlers[0].smartFoxInterface.myUserId, handlers[1].smartFoxInterface.UsersInInstance);
+    }
+}
+
+public class Part3ManifestTests
+{
+    [Fact]
+    public void TheRegistryFindsTheInspectorsAssetsByFieldNameAndSoundsUnderTheirPrefix()
+    {
+        EnginePlayer.Reset();
+        GameObject holder = new GameObject("manifest");
+        holder.SetActive(false);
+        GlobalPlayerManifest manifest = holder.AddComponent<GlobalPlayerManifest>();
+        manifest.bloodMaterial = new Material(Shader.Find("blood"));
+        manifest.bloodOverlay = new Texture2D(2, 2);
+        holder.SetActive(true);
+        Assert.Same(manifest.bloodMaterial, manifest.GetMaterial("bloodMaterial"));
+        Assert.Same(manifest.bloodOverlay, manifest.GetTexture("bloodOverlay"));
+        Assert.Null(manifest.GetMaterial("missing"));
+        Assert.Null(manifest.GetAudioClip("bloodMaterial"));
+    }
+
+    [Fact]
+    public void ColoursResolveThroughThePredefinedTableOrFallBackToTheCleanedName()
+    {
+        EnginePlayer.Reset();
+        GlobalPlayerManifest manifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
+        manifest.predefinedColours[StringTable.Combine(StringTable.ColourPrefix(), "red")] = "ff0000";
+        Assert.Equal("ff0000", manifest.ResolveColour("((Red))"));
+        Assert.Equal("teal", manifest.ResolveColour("(Teal)"));
+        Assert.Null(manifest.ResolveColour(""));
+    }
+
+    [Fact]
+    public void TheShaderSchemePicksTheVariantOfADyeOrTransparentShader()
+    {
+        GlobalPlayerManifest.shader_default = Shader.Find("default");
+        GlobalPlayerManifest.shader_dye = Shader.Find("dye");
+        GlobalPlayerManifest.shader_advanced = Shader.Find("advanced");
+        GlobalPlayerManifest.shader_dyeAdvanced = Shader.Find("dyeAdvanced");
+        GlobalPlayerManifest.shader_transparent = Shader.Find("transparent");
+        GlobalPlayerManifest.shader_dyeTransparent = Shader.Find("dyeTransparent");
+        GlobalPlayerManifest.shader_transparentAdvanced = Shader.Find("transparentAdvanced");
+        GlobalPlayerManifest.shader_sharedB = Shader.Find("sharedB");
+        ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = false;
+        Material dyed = new Material(GlobalPlayerManifest.shader_dye);
+        Assert.Same(GlobalPlayerManifest.shader_dye, GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6(dyed));
+        Assert.Same(GlobalPlayerManifest.shader_dyeTransparent, GlobalPlayerManifest.ALRANOR_95a2ca96788b71742718094113cc6077f888e68a(dyed));
+        Material plain = new Material(Shader.Find("plain"));
+        Assert.Same(GlobalPlayerManifest.shader_default, GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6(plain));
+        Assert.Same(GlobalPlayerManifest.shader_default, GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6(null));
+        Assert.True(GlobalPlayerManifest.IsOpaqueShader(GlobalPlayerManifest.shader_dyeAdvanced));
+        Assert.False(GlobalPlayerManifest.IsTransparentShader(GlobalPlayerManifest.shader_dye));
     }
 }
