@@ -25,7 +25,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     /// while loading, so the called method must not rely on the Unity API.
     /// </summary>
     private string gender = player_main.getGenderRegional();
-    private BodyModifier movementComponent;
+    private ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movementComponent;
 
     /// <summary>
     /// NonSerialized keeps this public field out of the Inspector and saved data, so at runtime it
