@@ -1,0 +1,517 @@
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+// Part 6: HUD panels, menus, enemies, explosions, world generation, guards and the small visual scripts.
+public class Part6Tests
+{
+    static T Field<T>(object target, string name)
+    {
+        return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+    }
+
+    [Fact]
+    public void ConnectionErrorScreenShowsItsTextsAndTakesTheStaticOverride()
+    {
+        EnginePlayer.Reset();
+        CE.ceSceneText_Static = "title";
+        CE.ceSceneAdditionalText_Static = null;
+        CE screen = new GameObject("ce").AddComponent<CE>();
+        CE.ceSceneText_Static = null;
+        EnginePlayer.Step();
+        Assert.Contains("label: title", EnginePlayer.Screen);
+        Assert.Contains("label: " + screen.ceSceneAdditionalText, EnginePlayer.Screen);
+        Assert.StartsWith("This may", screen.ceSceneAdditionalText);
+    }
+
+    [Fact]
+    public void DpsMeterReadsEachSecondAndAveragesOverThreeAndKeepsOneInstance()
+    {
+        EnginePlayer.Reset();
+        DPSMeter.instance = null;
+        DPSMeter meter = new GameObject("dps").AddComponent<DPSMeter>();
+        GameObject second = new GameObject("dps2");
+        second.AddComponent<DPSMeter>();
+        meter.AddDamage(60);
+        meter.AddDamage(30);
+        for (int i = 0; i < 12; i++) meter.RegisterHit();
+        EnginePlayer.Run(51);
+        Assert.Equal(90f, Field<float>(meter, "currentDPS"));
+        EnginePlayer.Run(100);
+        Assert.Equal(0f, Field<float>(meter, "currentDPS"));
+        EnginePlayer.Run(50);
+        Assert.Equal(30f, Field<float>(meter, "averageDPS"), 3);
+        Assert.Equal(4f, Field<float>(meter, "hitsPerSecond"), 3);
+        Assert.Same(meter, DPSMeter.instance);
+        Assert.False(second);
+    }
+
+    [Fact]
+    public void ContaminationHazardTravelsForwardUntilItsLifetimeEnds()
+    {
+        EnginePlayer.Reset();
+        ContaminationHazard hazard = new GameObject("hazard").AddComponent<ContaminationHazard>();
+        hazard.lifeTimeEffect = 1f;
+        EnginePlayer.Run(10);
+        Assert.Equal(6f, hazard.transform.position.z, 3);
+        EnginePlayer.Run(41);
+        Assert.False(hazard.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void DeactivateAfterTimeSwitchesOffOrDestroys()
+    {
+        EnginePlayer.Reset();
+        DeactivateAfterTime off = new GameObject("off").AddComponent<DeactivateAfterTime>();
+        GameObject doomed = new GameObject("doomed");
+        doomed.AddComponent<DeactivateAfterTime>().deleteGOAtTime = true;
+        EnginePlayer.Run(45);
+        Assert.True(off.gameObject.activeSelf);
+        EnginePlayer.Run(10);
+        Assert.False(off.gameObject.activeSelf);
+        Assert.False(doomed);
+        off.gameObject.SetActive(true);
+        EnginePlayer.Run(10);
+        Assert.True(off.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void DestroyAfterTimeFadesThenSwitchesOffAndRestoresAlpha()
+    {
+        EnginePlayer.Reset();
+        GameObject go = new GameObject("fading");
+        Renderer renderer = go.AddComponent<MeshRenderer>();
+        DestroyAfterTime timer = go.AddComponent<DestroyAfterTime>();
+        timer.enableMaterialAlphaFade = true;
+        timer.totalLifetimeSeconds = 4f;
+        go.SetActive(false);
+        go.SetActive(true);
+        EnginePlayer.Run(100);
+        Assert.Equal(0.5f, renderer.material.color.a, 2);
+        EnginePlayer.Run(60);
+        Assert.Equal(0f, renderer.material.color.a, 2);
+        EnginePlayer.Run(45);
+        Assert.False(go.activeSelf);
+        Assert.Equal(1f, renderer.material.color.a, 2);
+    }
+
+    [Fact]
+    public void DimLightPulsesBetweenItsLimits()
+    {
+        EnginePlayer.Reset();
+        GameObject go = new GameObject("lamp");
+        Light lamp = go.AddComponent<Light>();
+        DimLight dim = go.AddComponent<DimLight>();
+        dim.colorLerp = true;
+        EnginePlayer.Run(13);
+        Assert.Equal(0.76f, lamp.intensity, 2);
+        EnginePlayer.Run(25);
+        Assert.Equal(0.74f, lamp.intensity, 2);
+        Assert.Equal(0.24f, lamp.color.r, 2);
+    }
+
+    [Fact]
+    public void FullscreenKeeperRestoresFullscreenOnClick()
+    {
+        EnginePlayer.Reset();
+        Screen.SetResolution(1280, 720, true);
+        new GameObject("keeper").AddComponent<FullscreenKeeper>();
+        EnginePlayer.Step();
+        Assert.DoesNotContain("button: ", EnginePlayer.Screen);
+        Screen.SetResolution(640, 480, false);
+        EnginePlayer.Step();
+        Assert.Contains("button: ", EnginePlayer.Screen);
+        GUI.Click("");
+        EnginePlayer.Step();
+        Assert.True(Screen.fullScreen);
+        Assert.Equal(1280, Screen.width);
+        Screen.SetResolution(1024, 768, false);
+    }
+
+    [Fact]
+    public void FogOfWarFeedsItsPositionToTheMaterial()
+    {
+        EnginePlayer.Reset();
+        FogOfWar fog = new GameObject("fog").AddComponent<FogOfWar>();
+        fog.fogOfWarMaterial = new Material(Shader.Find("fog"));
+        fog.fogRadius = 7f;
+        EnginePlayer.Step();
+        fog.transform.position = new Vector3(3, 0, 4);
+        EnginePlayer.Step();
+        Assert.Equal(new Vector3(3, 0, 4), (Vector3)fog.fogOfWarMaterial.GetVector("_WorldPosition"));
+        Assert.Equal(7f, fog.fogOfWarMaterial.GetFloat("_FogRadius"));
+    }
+
+    [Fact]
+    public void CameraFlipYawsTowardsTheAimPoint()
+    {
+        EnginePlayer.Reset();
+        CameraFlip flip = new GameObject("flip").AddComponent<CameraFlip>();
+        flip.transform.position = new Vector3(0, 5, 0);
+        flip.aimX = 10f;
+        EnginePlayer.Step();
+        Assert.Equal(1f, flip.transform.forward.x, 3);
+        Assert.Equal(0f, flip.transform.forward.y, 3);
+    }
+
+    [Fact]
+    public void CapeWindDragsTheCapeBackWhenThePlayerRuns()
+    {
+        EnginePlayer.Reset();
+        GameObject player = new GameObject("player");
+        GameObject bone = new GameObject("bone");
+        CapeWind cape = new GameObject("cape").AddComponent<CapeWind>();
+        cape.playerTransform = player.transform;
+        cape.capeBottomBone = bone.transform;
+        cape.idleWindStrength = cape.idleWindSecondaryStrength = cape.movementFlapStrength = cape.accelerationImpulseStrength = 0f;
+        for (int i = 0; i < 100; i++)
+        {
+            player.transform.position += new Vector3(0, 0, 0.2f);
+            EnginePlayer.Step();
+        }
+        Assert.Equal(28f, bone.transform.localEulerAngles.x, 0);
+    }
+
+    [Fact]
+    public void CapeWindSwitchesOffWithoutAPlayer()
+    {
+        EnginePlayer.Reset();
+        CapeWind cape = new GameObject("cape").AddComponent<CapeWind>();
+        EnginePlayer.Step();
+        Assert.False(cape.enabled);
+    }
+
+    [Fact]
+    public void BeamLineDrawsFromOriginAndFollowsTheLockedOrigin()
+    {
+        EnginePlayer.Reset();
+        GameObject go = new GameObject("beam");
+        LineRenderer line = go.AddComponent<LineRenderer>();
+        BeamLine beam = go.AddComponent<BeamLine>();
+        Transform gun = new GameObject("gun").transform;
+        beam.ShowBeam(Vector3.zero, Vector3.forward, 11f, gun);
+        Assert.Equal(2, line.positionCount);
+        Assert.Equal(new Vector3(0, 0, 10), line.GetPosition(1));
+        gun.position = new Vector3(1, 2, 3);
+        EnginePlayer.Step();
+        Assert.Equal(gun.position, line.GetPosition(0));
+    }
+
+    [Fact]
+    public void BeamLineArcsKeepTheirEndsAndClampTheirSegments()
+    {
+        EnginePlayer.Reset();
+        GameObject go = new GameObject("beam");
+        LineRenderer line = go.AddComponent<LineRenderer>();
+        BeamLine beam = go.AddComponent<BeamLine>();
+        beam.useArcSegments = true;
+        beam.segmentCount = 40;
+        beam.arcStrength = 0f;
+        beam.bendTowardsTarget = true;
+        beam.targetPoint = new Vector3(10, 0, 5);
+        beam.ShowBeamTo(Vector3.zero, new Vector3(0, 0, 10), null);
+        Assert.Equal(16, line.positionCount);
+        Assert.Equal(new Vector3(0, 0, 10), line.GetPosition(15));
+        Assert.True(line.GetPosition(8).x > 2.9f);
+        beam.segmentCount = 1;
+        beam.ShowBeamTo(Vector3.up, Vector3.up * 5, null);
+        Assert.Equal(2, line.positionCount);
+        Assert.Equal(Vector3.up * 5, line.GetPosition(1));
+    }
+
+    [Fact]
+    public void DualWieldOtherModelFollowsTheComponentsEnabledState()
+    {
+        EnginePlayer.Reset();
+        GameObject model = new GameObject("model");
+        GameObject go = new GameObject("other");
+        go.SetActive(false);
+        DualWieldOther other = go.AddComponent<DualWieldOther>();
+        other.dualWieldOtherModel = model;
+        model.SetActive(false);
+        go.SetActive(true);
+        Assert.True(model.activeSelf);
+        other.enabled = false;
+        Assert.False(model.activeSelf);
+    }
+
+    [Fact]
+    public void DyeLightTakesTheParentsDyeColour()
+    {
+        EnginePlayer.Reset();
+        Renderer parent = new GameObject("parent").AddComponent<MeshRenderer>();
+        parent.material.SetColor(DyeColorProperty.GetName(), Color.green);
+        GameObject go = new GameObject("dye");
+        go.SetActive(false);
+        Light light = go.AddComponent<Light>();
+        go.AddComponent<DyeLightColor>().dyeParentRenderer = parent;
+        go.SetActive(true);
+        EnginePlayer.Step();
+        Assert.Equal(Color.green, light.color);
+    }
+
+    [Fact]
+    public void HsvColorConvertsBothWaysAndWrapsNegativeHue()
+    {
+        HSVColor hsv = new GameObject("hsv").AddComponent<HSVColor>();
+        hsv.Set(new Color(1f, 0f, 0.5f));
+        Assert.Equal(330f, HSVColor.h, 3);
+        Assert.Equal(1f, HSVColor.s, 3);
+        HSVColor.Set(90f, 1f, 1f);
+        Assert.Equal(new Color(0.5f, 1f, 0f, 1f), hsv.ToColor());
+        hsv.Set(new Color(0.4f, 0.4f, 0.4f, 0.5f));
+        Assert.Equal(-1f, HSVColor.h);
+        Assert.Equal(new Color(0.4f, 0.4f, 0.4f, 1f), hsv.ToColor());
+    }
+
+    [Fact]
+    public void FrameCounterCountsPhysicsSteps()
+    {
+        EnginePlayer.Reset();
+        EnginePlayer.DeltaTime = 0.04f;
+        try
+        {
+            FrameCounter counter = new GameObject("counter").AddComponent<FrameCounter>();
+            EnginePlayer.Run(10);
+            Assert.Equal(20, counter.fixedUpdateCount);
+        }
+        finally { EnginePlayer.DeltaTime = 0.02f; }
+    }
+
+    [Fact]
+    public void EntityHealthStaysBetweenZeroAndMax()
+    {
+        EnginePlayer.Reset();
+        Entity entity = new GameObject("entity").AddComponent<Entity>();
+        entity.entityMaxHealth = 200f;
+        EnginePlayer.Step();
+        entity.Hurt(150f);
+        Assert.Equal(25f, entity.GetHealth());
+        entity.Hurt(-500f);
+        Assert.Equal(100f, entity.GetHealth());
+        entity.Hurt(500f);
+        Assert.Equal(0f, entity.GetHealth());
+    }
+
+    [Fact]
+    public void SingleInstanceGuardHoldsTheLockAndSendsASecondCopyToTheErrorScreen()
+    {
+        EnginePlayer.Reset();
+        SingleInstanceGuard.Instance = null;
+        string path = System.IO.Path.Combine(Application.persistentDataPath, StringTable.LockFileName());
+        SingleInstanceGuard guard = new GameObject("guard").AddComponent<SingleInstanceGuard>();
+        Assert.Throws<System.IO.IOException>(() => new System.IO.FileStream(path, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite));
+        guard.SendMessage("OnApplicationQuit");
+        Assert.False(System.IO.File.Exists(path));
+
+        EnginePlayer.Reset();
+        SingleInstanceGuard.Instance = null;
+        CE.ceSceneText_Static = null;
+        using (new System.IO.FileStream(path, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite, System.IO.FileShare.None))
+        {
+            new GameObject("guard").AddComponent<SingleInstanceGuard>();
+            EnginePlayer.Step();
+        }
+        System.IO.File.Delete(path);
+        Assert.Equal(StringTable.ErrorSceneName(), Application.loadedLevelName);
+        Assert.Equal(StringTable.ErrorTitle(), CE.ceSceneText_Static);
+        CE.ceSceneText_Static = CE.ceSceneAdditionalText_Static = null;
+    }
+
+    [Fact]
+    public void BulletTracerDrawsTheShotFollowsItsGunAndFadesOut()
+    {
+        EnginePlayer.Reset();
+        BulletTracer tracer = new GameObject("tracer").AddComponent<BulletTracer>();
+        Transform gun = new GameObject("gun").transform;
+        tracer.ShowTracer(Vector3.zero, Vector3.forward, 100f, Color.red, Color.blue, gun);
+        Assert.Equal(new Vector3(0, 0, 99), tracer.lineRenderer.GetPosition(1));
+        Assert.Equal(0.7f, tracer.tracerEndColor.a);
+        gun.position = Vector3.up;
+        EnginePlayer.Step();
+        Assert.Equal(Vector3.up, tracer.lineRenderer.GetPosition(0));
+        Assert.Equal(new Vector3(0, 0, 99), tracer.lineRenderer.GetPosition(1));
+        EnginePlayer.Run(2);
+        Assert.True(tracer.gameObject.activeSelf);
+        EnginePlayer.Step();
+        Assert.False(tracer.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void CastCircleClosesItsRingAndGoesWithItsOwner()
+    {
+        EnginePlayer.Reset();
+        GameObject owner = new GameObject("owner");
+        GameObject go = new GameObject("circle");
+        go.SetActive(false);
+        CastCircle circle = go.AddComponent<CastCircle>();
+        circle.owner = owner;
+        circle.xRadius = 2f;
+        circle.segments = 4;
+        circle.objectToFollow = owner.transform;
+        go.SetActive(true);
+        EnginePlayer.Step();
+        LineRenderer line = go.GetComponent<LineRenderer>();
+        Assert.Equal(5, line.positionCount);
+        Assert.Equal(line.GetPosition(0).x, line.GetPosition(4).x, 4);
+        Assert.Equal(2f * Mathf.Sin(20f * Mathf.Deg2Rad), line.GetPosition(0).x, 4);
+        Transform fill = go.transform.GetChild(0);
+        Assert.Equal(new Vector3(4f, 0.1f, 2f), fill.localScale);
+        circle.objectToFollow = null;
+        EnginePlayer.Step();
+        Assert.False(fill.gameObject.activeSelf);
+        Object.Destroy(owner);
+        EnginePlayer.Run(2);
+        Assert.False(go);
+    }
+
+    [Fact]
+    public void CastCircleHidesAfterItsWaitWhenSetToFade()
+    {
+        EnginePlayer.Reset();
+        GameObject go = new GameObject("circle");
+        go.SetActive(false);
+        CastCircle circle = go.AddComponent<CastCircle>();
+        circle.owner = go;
+        circle.fadeOutCircle = true;
+        go.SetActive(true);
+        EnginePlayer.Run(20);
+        Assert.True(go.activeSelf);
+        EnginePlayer.Run(10);
+        Assert.False(go.activeSelf);
+    }
+
+    [Fact]
+    public void CodeIntegrityGuardReportsAssembliesLoadedAfterItsSnapshotOnce()
+    {
+        EnginePlayer.Reset();
+        CodeIntegrityGuard.Instance = null;
+        CodeIntegrityGuard.Initialized = false;
+        CodeIntegrityGuard guard = new GameObject("guard").AddComponent<CodeIntegrityGuard>();
+        guard.DetectNewAssemblies();
+        Assert.Empty(guard.GetNewAssemblies());
+        EnginePlayer.Step();
+        System.Reflection.Emit.AssemblyBuilder.DefineDynamicAssembly(new AssemblyName("Late^Comer"), System.Reflection.Emit.AssemblyBuilderAccess.Run);
+        guard.DetectNewAssemblies();
+        string name = "Late^Comer" + ProtectedStrings.AssemblyNameSuffix();
+        Assert.Equal(new[] { name }, guard.GetNewAssemblies().Keys);
+        string report = System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(guard.BuildNewAssemblyReport()));
+        Assert.Equal(IntegrityReporter.EncodeName(name), report);
+        Assert.DoesNotContain("^", report);
+        guard.MarkAllReported();
+        guard.DetectNewAssemblies();
+        Assert.Equal("", guard.BuildNewAssemblyReport());
+    }
+
+    [Fact]
+    public void ScaleEffectGrowsFromNothingToItsSizeOnEachEnable()
+    {
+        EnginePlayer.Reset();
+        GameObject go = new GameObject("pop");
+        go.transform.localScale = new Vector3(2, 2, 2);
+        go.AddComponent<GAMEPLAY_ScaleEffect>();
+        Assert.Equal(Vector3.zero, go.transform.localScale);
+        EnginePlayer.Step();
+        Assert.True(go.transform.localScale.x > 0.19f && go.transform.localScale.x < 0.41f);
+        EnginePlayer.Run(10);
+        Assert.Equal(new Vector3(2, 2, 2), go.transform.localScale);
+        go.SetActive(false);
+        go.SetActive(true);
+        Assert.Equal(Vector3.zero, go.transform.localScale);
+    }
+
+    [Fact]
+    public void WeaponHudHandsItsMagazineItemsToTheRootsShooter()
+    {
+        EnginePlayer.Reset();
+        GameObject player = new GameObject("player");
+        GAMEPLAY_PlayerShoot shoot = player.AddComponent<GAMEPLAY_PlayerShoot>();
+        GameObject hud = new GameObject("hud");
+        hud.transform.parent = player.transform;
+        hud.SetActive(false);
+        GAMEPLAY_PlayerWeaponHUD weaponHud = hud.AddComponent<GAMEPLAY_PlayerWeaponHUD>();
+        weaponHud.magazineDisplayItems = new[] { new GameObject("round") };
+        hud.SetActive(true);
+        Assert.Same(weaponHud.magazineDisplayItems, shoot.magDisplayGOs);
+    }
+
+    [Fact]
+    public void EnvironmentTransitionPlacesTheTargetOnceTheFadeIsOver()
+    {
+        EnginePlayer.Reset();
+        EnvironmentManager environment = new GameObject("environment").AddComponent<EnvironmentManager>();
+        GameObject player = new GameObject("player");
+        player.transform.position = new Vector3(0, 3, 0);
+        environment.BeginTransition(0.5f, 10, -4f, 90, player);
+        EnginePlayer.Run(20);
+        Assert.Equal(new Vector3(0, 3, 0), player.transform.position);
+        EnginePlayer.Run(10);
+        Assert.Equal(new Vector3(10, 3, -4), player.transform.position);
+        Assert.Equal(90f, player.transform.eulerAngles.y, 3);
+    }
+
+    [Fact]
+    public void BuildingEntranceRecordsTheBuildingThePlayerStandsIn()
+    {
+        EnginePlayer.Reset();
+        GameState.enteredBuildingType = string.Empty;
+        GameState.playerActive = 1;
+        GameObject player = new GameObject(GameTags.PlayerName());
+        player.tag = GameTags.PlayerTag();
+        Collider body = player.AddComponent<CapsuleCollider>();
+        BuildingEntrance shop = new GameObject("shop").AddComponent<BuildingEntrance>();
+        shop.buildingType = "Shop";
+        shop.buildingID = 7;
+        shop.buildingAngle = 90;
+        shop.isBarricaded = true;
+        BuildingEntrance flat = new GameObject("flat").AddComponent<BuildingEntrance>();
+        Assert.Equal(GameTags.EntranceTag(), shop.tag);
+        shop.SendMessage("OnTriggerEnter", body);
+        flat.SendMessage("OnTriggerEnter", body);
+        Assert.Equal("Shop", GameState.enteredBuildingType);
+        Assert.Equal(7, GameState.enteredBuildingID);
+        Assert.Equal(90, GameState.enteredBuildingAngle);
+        Assert.True(GameState.enteredBuildingBarricaded);
+        flat.SendMessage("OnTriggerExit", body);
+        Assert.Equal("Shop", GameState.enteredBuildingType);
+        shop.SendMessage("OnTriggerExit", body);
+        Assert.Equal(string.Empty, GameState.enteredBuildingType);
+        flat.SendMessage("OnTriggerStay", body);
+        Assert.Equal("Apartment", GameState.enteredBuildingType);
+        GameState.playerActive = 0;
+        GameState.enteredBuildingType = string.Empty;
+        shop.SendMessage("OnTriggerEnter", body);
+        Assert.Equal(string.Empty, GameState.enteredBuildingType);
+    }
+
+    [Fact]
+    public void BossThrowsBombsEveryTwoSecondsThatHurtWhatTheyLandBy()
+    {
+        EnginePlayer.Reset();
+        GameObject boss = new GameObject("boss");
+        BossEntity bossEntity = boss.AddComponent<BossEntity>();
+        boss.SetActive(false);
+        BossHazardAttacks hazards = boss.AddComponent<BossHazardAttacks>();
+        GameObject spawn = new GameObject("spawn");
+        spawn.transform.position = new Vector3(0, 3, 0);
+        hazards.pumpkinBombSpawnPoint = spawn.transform;
+        hazards.pumpkinBombPrefab = new GameObject("bomb");
+        boss.SetActive(true);
+        GameObject victim = new GameObject("victim");
+        victim.transform.position = new Vector3(0, 0, 6.5f);
+        Entity entity = victim.AddComponent<Entity>();
+        victim.AddComponent<SphereCollider>().radius = 0.5f;
+        GameObject bystander = new GameObject("bystander");
+        bystander.transform.position = new Vector3(20, 0, 0);
+        Entity far = bystander.AddComponent<Entity>();
+        bystander.AddComponent<SphereCollider>().radius = 0.5f;
+        EnginePlayer.Run(150);
+        Assert.Equal(100f, entity.GetHealth());
+        EnginePlayer.Run(20);
+        Assert.Equal(50f, entity.GetHealth());
+        Assert.Equal(100f, far.GetHealth());
+        Assert.Equal(100f, bossEntity.GetHealth());
+        EnginePlayer.Run(100);
+        Assert.Equal(0f, entity.GetHealth());
+    }
+}
