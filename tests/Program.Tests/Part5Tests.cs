@@ -5,8 +5,6 @@ using UnityEngine;
 using Xunit;
 using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 
-// The engine stand-in is one static scene: test classes must not run side by side.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 public class Part5Tests
 {
