@@ -106,6 +106,7 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab = true;
         ALRANOR_cff56cf6dc7e05cdf4c01fd7db0c5a725d203eee = ( ( int )( resetMarker ) );
     }
+    public static float ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(  float value ) => value / ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 - 1f;
     public static int ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(  int value ) => value / ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 - 1;
     public static long ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(  long value ) => DecodeValue(value);
     // A stored flag is kept as itself: a bool has no room for the multiplier.

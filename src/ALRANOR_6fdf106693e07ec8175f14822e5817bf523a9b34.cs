@@ -198,6 +198,23 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
         }
     }
 
+    /// <summary>
+    /// Checks each dead player's death marker, as the player's own check does: a marker that differs from a fresh
+    /// encoding of the stored value is reported.
+    /// </summary>
+    public static void ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b()
+    {
+        int tamperCode = 0;
+        for (int playerNum = 0; playerNum < ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b.Length; playerNum++)
+            if (ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[playerNum] && !RuntimeServices.EqualityOperator((object)ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum], ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f())))))
+                tamperCode = 1;
+        if (tamperCode > 0)
+        {
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(RuntimeServices.op_Addition("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 ", (object)tamperCode), string.Empty);
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+        }
+    }
+
     private static void ResetOffsets(object first, object second, object third, object fourth, object fifth)
     {
         ALRANOR_b54db035926815ce07e7c488f878648876f384f9 = 151;

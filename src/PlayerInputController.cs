@@ -243,7 +243,7 @@ public class PlayerInputController : MonoBehaviour
 		{
 			// Called on every frame that passes the three flag checks, with the player's current x
 			// and z position.
-			ALRANOR_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(base.gameObject.transform.position.x, base.gameObject.transform.position.z);
+			ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(base.gameObject.transform.position.x, base.gameObject.transform.position.z);
 		}
 		// While a countdown flag is 1, this button only requests a cancel. It shares its latch
 		// with the leave check below, so the press that cancels cannot also start a leave before
@@ -804,7 +804,7 @@ public class PlayerInputController : MonoBehaviour
 			// Unlike the other countdowns, surrender leaves the flag at 1 when it finishes. Every
 			// check that needs this flag to be 0 stays off afterwards.
 			ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
-			ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = RuntimeServices.UnboxInt64(ALRANOR_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))));
+			ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = RuntimeServices.UnboxInt64(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))));
 			// Together with the stored value 1 and the flag set below, this makes IsInputBlocked
 			// return true from the next frame on.
 			ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] = true;
