@@ -165,12 +165,12 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 		// Table lookups use the lower-cased name, so the enemy name is case-insensitive.
 		string text = enemyName.ToLower();
 
-		float exp = UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.ExpColumn()));
+		float exp = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.ExpColumn()));
 		this.damageComponent.totalEnemyExp = CheatGuard.Protect(exp);
 		this.damageComponent.expGhost = this.ToGhost(exp);
 
-		int meleeAttacks = UnityBuiltins.parseInt(NormalEnemy.LookupStat(text, EnemyStats.MeleeAttacksColumn()));
-		int rangedAttacks = UnityBuiltins.parseInt(NormalEnemy.LookupStat(text, EnemyStats.RangedAttacksColumn()));
+		int meleeAttacks = UnityBuiltins.parseInt(LookupStat(text, EnemyStats.MeleeAttacksColumn()));
+		int rangedAttacks = UnityBuiltins.parseInt(LookupStat(text, EnemyStats.RangedAttacksColumn()));
 		// The shared attack counts are written only when both columns hold values above -1.
 		if (meleeAttacks > -1 && rangedAttacks > -1)
 		{
@@ -178,13 +178,13 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 			AttackRegistry.rangedAttacksFound = rangedAttacks;
 		}
 
-		float health = UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.HealthColumn()));
+		float health = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.HealthColumn()));
 		this.damageComponent.health = CheatGuard.Protect(health);
 		// maxHealth is stored as the plain parsed value, while health goes through CheatGuard.
 		this.damageComponent.maxHealth = health;
 		this.damageComponent.healthGhost = this.damageComponent.ToGhost(health);
 
-		float explodeDamage = UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.ExplodeDamageColumn()));
+		float explodeDamage = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.ExplodeDamageColumn()));
 		this.damageComponent.explodeDamage = CheatGuard.Protect(explodeDamage);
 		this.damageComponent.explodeDamageGhost = this.damageComponent.ToGhost(explodeDamage);
 
@@ -192,7 +192,7 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 		this.damageComponent.eUniqueAttributes.Clear();
 		this.damageComponent.zedKnockbackResistance = CheatGuard.Protect(1f);
 
-		string uniqueAttributes = NormalEnemy.LookupStat(text, EnemyStats.UniqueAttributesColumn());
+		string uniqueAttributes = LookupStat(text, EnemyStats.UniqueAttributesColumn());
 		if (uniqueAttributes != EnemyStats.NoneValue())
 		{
 			// The format is comma-separated key=value pairs. Entries without exactly one '=' are
@@ -265,58 +265,58 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 
 		if (this.armourComponent != null)
 		{
-			this.armourComponent.maxArmourHealth = CheatGuard.Protect(UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.ArmourHealthColumn())));
-			this.armourComponent.armourInstaBreak = CheatGuard.Protect(UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.ArmourInstaBreakColumn())));
+			this.armourComponent.maxArmourHealth = CheatGuard.Protect(UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.ArmourHealthColumn())));
+			this.armourComponent.armourInstaBreak = CheatGuard.Protect(UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.ArmourInstaBreakColumn())));
 		}
 
-		float damage = UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.DamageColumn()));
+		float damage = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.DamageColumn()));
 		this.attackComponent.damage = CheatGuard.Protect(damage);
 		this.attackComponent.damageGhost = this.attackComponent.ToGhost(damage);
 
-		float rangedDamage = UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.RangedDamageColumn()));
+		float rangedDamage = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.RangedDamageColumn()));
 		this.attackComponent.rangedDamage = CheatGuard.Protect(rangedDamage);
 		this.attackComponent.rangedDamageGhost = this.attackComponent.ToGhost(rangedDamage);
 
-		float projectileSpeed = UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.ProjectileSpeedColumn()));
+		float projectileSpeed = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.ProjectileSpeedColumn()));
 		// Projectile speed and range are applied only for a positive speed. Otherwise the
 		// component keeps its current values.
 		if (!(projectileSpeed <= 0f))
 		{
 			this.attackComponent.SetProjectileSpeed(projectileSpeed);
-			this.attackComponent.SetProjectileRange(UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.ProjectileRangeColumn())));
+			this.attackComponent.SetProjectileRange(UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.ProjectileRangeColumn())));
 		}
 
-		string attackRate = NormalEnemy.LookupStat(text, EnemyStats.AttackRateColumn());
+		string attackRate = LookupStat(text, EnemyStats.AttackRateColumn());
 		// A value of -1 or an empty cell leaves the existing attack-rate multiplier unchanged.
 		if (!RuntimeServices.EqualityOperator(attackRate, -1) && attackRate != string.Empty)
 		{
 			this.attackComponent.attackRateMulti = UnityBuiltins.parseFloat(attackRate);
 		}
 
-		float turnSpeed = UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.TurnSpeedColumn()));
+		float turnSpeed = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.TurnSpeedColumn()));
 		this.movementComponent.turnSpeed = CheatGuard.Protect(turnSpeed);
 		this.movementComponent.turnSpeedGhost = this.ToGhost(turnSpeed);
 
-		float walkSpeed = UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.WalkSpeedColumn()));
+		float walkSpeed = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.WalkSpeedColumn()));
 		this.movementComponent.hidden_walkSpeed = CheatGuard.Protect(walkSpeed);
 		this.movementComponent.walkSpeedGhost = this.ToGhost(walkSpeed);
 
-		float jogSpeed = UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.JogSpeedColumn()));
+		float jogSpeed = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.JogSpeedColumn()));
 		this.movementComponent.jogSpeed = CheatGuard.Protect(jogSpeed);
 		this.movementComponent.jogSpeedGhost = this.ToGhost(jogSpeed);
 
-		float runSpeed = UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.RunSpeedColumn()));
+		float runSpeed = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.RunSpeedColumn()));
 		this.movementComponent.hidden_runSpeed = CheatGuard.Protect(runSpeed);
 		this.movementComponent.runSpeedGhost = this.ToGhost(runSpeed);
 
-		string moveAnimation = NormalEnemy.LookupStat(text, EnemyStats.MoveAnimationColumn());
+		string moveAnimation = LookupStat(text, EnemyStats.MoveAnimationColumn());
 		if (moveAnimation != EnemyStats.NoneValue())
 		{
 			this.movementComponent.SetMoveAnimationSpeed(UnityBuiltins.parseFloat(moveAnimation), 1f);
 			this.movementComponent.SetIdleAnimationSpeed(UnityBuiltins.parseFloat(moveAnimation), 0f);
 		}
 
-		float mass = UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.MassColumn()));
+		float mass = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.MassColumn()));
 		Rigidbody body = base.GetComponent<Rigidbody>();
 		// Table mass is scaled by 5 for both the rigidbody and the animation limit. For example, a
 		// mass of 2 gives 10.
