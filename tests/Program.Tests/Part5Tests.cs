@@ -5,7 +5,6 @@ using UnityEngine;
 using Xunit;
 using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 
-
 public class Part5Tests
 {
     static T Make<T>(string name) where T : Component
