@@ -44,7 +44,7 @@ public partial class ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9
         }
         // The name is read before checking whether any lookup matched. For an unknown key, this
         // value becomes the result as is.
-        System.String name = ALRANOR_ba639b0807de097a4568dce655e7909740a74084
+        System.String name = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
             .ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
                 ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
                     .ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565(
@@ -96,7 +96,7 @@ public partial class ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9
                 itemKey !=
                 ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3b22d871c68f2f92c926a2e17b5c22c40eafc35cf())
                 tier++;
-            bonusA = ALRANOR_ba639b0807de097a4568dce655e7909740a74084
+            bonusA = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
                 .ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
                     ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
                         .ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565(
@@ -104,7 +104,7 @@ public partial class ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9
                                 .ALRANOR_529f50283cea561da8c2f09ed01bdd4154b299edf(),
                             table, index.ToString(),
                             ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_700d4fe9d2034ef9f5f0e4f256a87233bd576e2ff()));
-            bonusB = ALRANOR_ba639b0807de097a4568dce655e7909740a74084
+            bonusB = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
                 .ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
                     ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
                         .ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565(
@@ -112,7 +112,7 @@ public partial class ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9
                                 .ALRANOR_529f50283cea561da8c2f09ed01bdd4154b299edf(),
                             table, index.ToString(),
                             ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b10167ef5317cddd569c89f6559f62f2ce67ba22f()));
-            flagA = ALRANOR_ba639b0807de097a4568dce655e7909740a74084
+            flagA = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
                 .ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
                     ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
                         .ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565(
@@ -120,7 +120,7 @@ public partial class ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9
                                 .ALRANOR_529f50283cea561da8c2f09ed01bdd4154b299edf(),
                             table, index.ToString(),
                             ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_feb1ffbfca5677f2d0a4a226117b23978a7caa52f()));
-            flagB = ALRANOR_ba639b0807de097a4568dce655e7909740a74084
+            flagB = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
                 .ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
                     ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
                         .ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565(
@@ -128,7 +128,7 @@ public partial class ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9
                                 .ALRANOR_529f50283cea561da8c2f09ed01bdd4154b299edf(),
                             table, index.ToString(),
                             ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7b067b38efc6f817175d1b29086d05b14fb10f51f()));
-            colorOverride = ALRANOR_ba639b0807de097a4568dce655e7909740a74084
+            colorOverride = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
                 .ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
                     ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
                         .ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565(
@@ -154,7 +154,7 @@ public partial class ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9
             // This runs after the flag check, so for first-table items with this field filled,
             // tier 0 wins over both -1 and any positive tier.
             if (table == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c2c7608bd009cec85b24a215a3aea4a86fcf87af() &&
-                ALRANOR_ba639b0807de097a4568dce655e7909740a74084
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
                     .ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
                         ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
                             .ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565(
@@ -198,7 +198,7 @@ public partial class ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9
             if (table == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a121151f0135c276b08b2a35cf2736b7851f7e59f())
             {
                 weaponValue = UnityBuiltins.parseInt(
-                    ALRANOR_ba639b0807de097a4568dce655e7909740a74084
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
                         .ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
                             ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
                                 .ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565(
@@ -254,7 +254,7 @@ public partial class ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9
             if (table == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_cdf037f5f93816a26cecc48570de584cdb048f3ef())
             {
                 armorValue = UnityBuiltins.parseInt(
-                    ALRANOR_ba639b0807de097a4568dce655e7909740a74084
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
                         .ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
                             ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
                                 .ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565(
@@ -307,7 +307,7 @@ public partial class ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9
             if (table == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ba17c0a35a5e3ce227c84074e64d4df52e863eabf())
             {
                 otherValue = UnityBuiltins.parseInt(
-                    ALRANOR_ba639b0807de097a4568dce655e7909740a74084
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
                         .ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
                             ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
                                 .ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565(
