@@ -9,7 +9,11 @@ public partial class GameSettings : MonoBehaviour
 	public static float brightness = 0.5f;
 	public static float sensitivity = 1f;
 	public static float speed = 0.3f;
-	public static int quality;
+	public static int qualityLevel;
+	public static string quality = string.Empty;
+	public static int gameMode, charType;
+	public static bool lightsEnabled = true, spawningDisabled, isAdjustmentEnabled;
+	public static string LanguageCode = string.Empty, StartupValue = string.Empty;
 	public static int lightQuality = 1;
 	public static bool optionA, optionB, optionC, optionD, optionE, optionF;
 	public static bool slotUnlocked;
@@ -26,8 +30,8 @@ public partial class GameSettings : MonoBehaviour
 
 	public static void SetQuality(object level)
 	{
-		quality = (int)RuntimeServices.UnboxSingle(level);
-		QualitySettings.SetQualityLevel(quality);
+		qualityLevel = (int)RuntimeServices.UnboxSingle(level);
+		QualitySettings.SetQualityLevel(qualityLevel);
 	}
 
 	public static void SetOptionF(object on)
@@ -38,6 +42,12 @@ public partial class GameSettings : MonoBehaviour
 	public static void SetSpeed(object value)
 	{
 		speed = RuntimeServices.UnboxSingle(value);
+	}
+
+	// A setting stored as text.
+	public static string getString(string key)
+	{
+		return PlayerPrefs.GetString(key);
 	}
 
 	// Play stops: the running game is over.
