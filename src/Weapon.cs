@@ -2,6 +2,7 @@ using System;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
+[Serializable]
 public partial class Weapon : UnityEngine.MonoBehaviour
 {
     /// <summary>
