@@ -514,4 +514,115 @@ public class Part6Tests
         EnginePlayer.Run(100);
         Assert.Equal(0f, entity.GetHealth());
     }
+
+    [Fact]
+    public void EmissionStrobingPutsOneOfItsTexturesOnTheMaterial()
+    {
+        EnginePlayer.Reset();
+        Texture2D[] textures = { new Texture2D(1, 1), new Texture2D(1, 1), new Texture2D(1, 1) };
+        System.Collections.Generic.HashSet<Texture> chosen = new System.Collections.Generic.HashSet<Texture>();
+        for (int i = 0; i < 30; i++)
+        {
+            GameObject go = new GameObject("strobe");
+            go.SetActive(false);
+            Renderer renderer = go.AddComponent<MeshRenderer>();
+            go.AddComponent<EmissionStrobing>().randomTextureArray = textures;
+            go.SetActive(true);
+            chosen.Add(renderer.material.mainTexture);
+        }
+        Assert.Equal(3, chosen.Count);
+        Assert.Subset(new System.Collections.Generic.HashSet<Texture>(textures), chosen);
+
+        GameObject empty = new GameObject("empty");
+        empty.SetActive(false);
+        Renderer plain = empty.AddComponent<MeshRenderer>();
+        EmissionStrobing none = empty.AddComponent<EmissionStrobing>();
+        none.randomTextureArray = new Texture2D[0];
+        empty.SetActive(true);
+        Assert.False(none.enabled);
+        Assert.Null(plain.material.mainTexture);
+    }
+
+    [Fact]
+    public void BodyAnimationTurnsToTheHeadingAndStepsWhileMoving()
+    {
+        EnginePlayer.Reset();
+        GameObject player = new GameObject("player");
+        player.SetActive(false);
+        AudioSource steps = player.AddComponent<AudioSource>();
+        player.AddComponent<PlayerMesh>();
+        player.AddComponent<StateController>();
+        DashAttack body = player.AddComponent<DashAttack>();
+        body.animationMeshMale = player.AddComponent<Animation>();
+        body.animationBody = new GameObject("body").transform;
+        player.SetActive(true);
+        body.setAnimationToTurnTo(new Vector3(1, 0, 0));
+        Assert.True(body.animationMesh.IsPlaying("run_1.1"));
+        EnginePlayer.Run(45);
+        Assert.False(steps.isPlaying);
+        EnginePlayer.Run(10);
+        Assert.True(steps.isPlaying);
+        Assert.Equal(270f, body.animationBody.eulerAngles.y, 0);
+        steps.Stop();
+        body.setAnimationToTurnTo(Vector3.zero);
+        EnginePlayer.Run(60);
+        Assert.False(steps.isPlaying);
+        Assert.True(body.animationMesh.IsPlaying("hang"));
+    }
+
+    static BuildingInteriorSpawn Building(string name, float x, float z, float yaw)
+    {
+        GameObject go = new GameObject(name);
+        go.transform.position = new Vector3(x, 0, z);
+        go.transform.eulerAngles = new Vector3(0, yaw, 0);
+        return go.AddComponent<BuildingInteriorSpawn>();
+    }
+
+    [Fact]
+    public void BuildingInteriorsOpenOnlyWhenFinishedAtAnOddKeyOrForced()
+    {
+        EnginePlayer.Reset();
+        new GameObject("environment").AddComponent<EnvironmentManager>().interiorsComplete = new[] { "flat", "shop" };
+        BuildingInteriorSpawn flat = Building("flat", 12.4f, 7.4f, 89.6f);
+        flat.buildingInteriorRotationAngleOffset = 90;
+        BuildingInteriorSpawn shop = Building("shop", 12.4f, 7.6f, 0);
+        BuildingInteriorSpawn pub = Building(BuildingDatabase.sdm_ssl_4_pub_1(), -50, -50, 0);
+        BuildingInteriorSpawn other = Building("other", 1, 1, 0);
+        new GameObject("interiors").AddComponent<BuildingInterior>();
+        EnginePlayer.Step();
+        Assert.True(flat.interiorAvailable);
+        Assert.Equal(12007f, flat.interiorIndex);
+        Assert.Equal(180f, flat.interiorRotation);
+        Assert.False(shop.interiorAvailable);
+        Assert.True(pub.interiorAvailable);
+        Assert.False(other.interiorAvailable);
+    }
+
+    [Fact]
+    public void BossAcidPoolGrowsAtItsSpawnPointAndClearsAfterThirtySeconds()
+    {
+        EnginePlayer.Reset();
+        GameObject boss = new GameObject("boss");
+        boss.SetActive(false);
+        BossHazardAttacks hazards = boss.AddComponent<BossHazardAttacks>();
+        GameObject acid = new GameObject("acid");
+        acid.transform.localScale = new Vector3(4, 1, 4);
+        hazards.acidHazardPrefab = acid;
+        hazards.acidHazardSpawnPoint = new GameObject("spawn").transform;
+        hazards.acidHazardSpawnPoint.position = new Vector3(5, 0, 5);
+        boss.SetActive(true);
+        EnginePlayer.Step();
+        hazards.SpawnAcidHazard();
+        GameObject pool = System.Array.Find(Object.FindObjectsOfType<GameObject>(), g => g.name.StartsWith("acid") && g != acid);
+        Assert.True(pool.activeSelf);
+        Assert.Equal(new Vector3(5, 0, 5), pool.transform.position);
+        EnginePlayer.Run(18);
+        Assert.InRange(pool.transform.localScale.x, 1.5f, 2.5f);
+        EnginePlayer.Run(20);
+        Assert.Equal(new Vector3(4, 1, 4), pool.transform.localScale);
+        EnginePlayer.Run(1500);
+        Assert.False(pool.activeSelf);
+        Assert.Equal(999f, pool.transform.position.y);
+        hazards.ClearHazards();
+    }
 }
