@@ -278,4 +278,33 @@ public partial class SignalHandler : MonoBehaviour
 			necRespCounter = (int)my;
 		rawHeight = (int)(90.5f + baseFontSize);
 	}
+	// The counters that reportSignal and tagSignal update, by id (behaviorMap lists the ids in order), and the list
+	// that SendViaNative sends; a counter reaches its threshold at triggerCount.
+	public static List<int> behaviorMap = new List<int>();
+	public static Dictionary<int, BehaviorCounter> behaviorCounters = new Dictionary<int, BehaviorCounter>();
+	public static List<BehaviorCounter> eventMap = new List<BehaviorCounter>();
+	public static object triggerCount = 0;
+	public static bool listenerActive;
+	static BrownJSInterface brownComm = new BrownJSInterface();
+	static StringBuilder sb;
+
+	// A counter at its threshold, or a new tag, sends the counters to the page at once.
+	static void handleEvtData()
+	{
+		SendViaNative(true);
+	}
+	static void sendEvent(object hash)
+	{
+		SendViaNative(hash);
+	}
+	static void captureGuiTest()
+	{
+	}
+	[System.NonSerialized] static int baseFontSize, captureOffset, fontWidth, frameIndex, genId, innerWidth, instance_id, intEnd;
+	[System.NonSerialized] static int layoutIndex, marginValue, messageCount, necRespCounter, offsetX, offsetY, onScreenCaptured, queueMargin;
+	[System.NonSerialized] static int rawHeight, rawWidth, stackDepth, targetDisplay;
+	[System.NonSerialized] static float adjustments, behaviorTotal, expDenominator, inView, intCounter, intStart, layoutSlot, lineCount;
+	[System.NonSerialized] static float lineOffset, lookOffset, looptype, onScreenOffset, planeHeight, publishFactor, rangeDelta, renderTexPlaneH;
+	[System.NonSerialized] static float renderTexPlaneW, reportSignalIndex, scrollDelta, scrollValue, signalBase, spacing, texWidth, touchCollisions;
+	[System.NonSerialized] static float touchIndex, uiHeight, uiOffset, widthOffset;
 }

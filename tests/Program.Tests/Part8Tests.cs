@@ -245,3 +245,44 @@ public class Part8Tests
         Assert.Equal(Vector3.zero, line.GetPosition(0));
     }
 }
+
+public class Part8SignalTests
+{
+    [Fact]
+    public void SignalsAreCountedAndSentToThePageAsJsonAtTheThreshold()
+    {
+        EnginePlayer.Reset();
+        var jumps = new BehaviorCounter { eventType = 3 };
+        var any = new BehaviorCounter();
+        SignalHandler.behaviorMap.Clear(); SignalHandler.behaviorCounters.Clear(); SignalHandler.eventMap.Clear();
+        SignalHandler.behaviorMap.AddRange(new[] { 1, 2 });
+        SignalHandler.behaviorCounters[1] = jumps; SignalHandler.behaviorCounters[2] = any;
+        SignalHandler.eventMap.AddRange(new[] { jumps, any });
+        SignalHandler.triggerCount = 3;
+        SignalHandler.reportSignal(4, true);
+        Assert.Equal(0, jumps.behaviorCount);
+        Assert.Equal(1, any.behaviorCount);
+        SignalHandler.reportSignal(3, true);
+        Assert.Equal(1, jumps.behaviorCount);
+        Assert.DoesNotContain(EnginePlayer.Log, l => l.Contains("setCampaignItems"));
+        SignalHandler.reportSignal(3, true);
+        string sent = EnginePlayer.Log.Find(l => l.Contains("setCampaignItems"));
+        Assert.Contains(BrownStrings.messageKey(), sent);
+        Assert.Contains("\"behaviorCount\":2", sent);
+        Assert.Contains("\"behaviorCount\":3", sent);
+        Assert.Equal(0, jumps.behaviorCount + any.behaviorCount);
+
+        EnginePlayer.Log.Clear();
+        SignalHandler.tagSignal(2, 5);
+        SignalHandler.tagSignal(2, 15);
+        SignalHandler.tagSignal(2, 5);
+        Assert.Equal("_5_,_15_", any.events);
+        Assert.Contains(EnginePlayer.Log, l => l.Contains("_5_,_15_"));
+
+        PlayerPrefs.SetInt(BrownStrings.disableKey(), 1);
+        SignalHandler.reportSignal(3, true);
+        Assert.Equal(0, jumps.behaviorCount);
+        SignalHandler.behaviorMap.Clear(); SignalHandler.behaviorCounters.Clear(); SignalHandler.eventMap.Clear();
+        SignalHandler.triggerCount = 0;
+    }
+}
