@@ -244,6 +244,30 @@ public class Part8Tests
         Assert.True(line.GetPosition(4).y > 0f);
         Assert.Equal(Vector3.zero, line.GetPosition(0));
     }
+
+    [Fact]
+    public void SnowFallsFromItsStartSizeAndHidesBelowItsDespawnHeight()
+    {
+        EnginePlayer.Reset();
+        var snow = Add<SnowPSController>("snow");
+        var flake = new GameObject("flake");
+        flake.transform.parent = snow.transform;
+        snow.snowRandomStartSize = new Vector2(4, 4);
+        snow.snowDespawnYValue = -1f;
+        snow.transform.position = new Vector3(0, 0.5f, 0);
+        snow.SetActive(false);
+        Assert.False(flake.activeSelf);
+        snow.SetActive(true);
+        Assert.True(flake.activeSelf);
+        Assert.Equal(new Vector3(4, 2, 4), snow.transform.localScale);
+        EnginePlayer.Step();
+        Assert.Equal(0.4f, snow.transform.position.y, 3);
+        EnginePlayer.Run(14);
+        Assert.True(snow.gameObject.activeSelf);
+        EnginePlayer.Run(2);
+        Assert.False(snow.gameObject.activeSelf);
+        Assert.False(flake.activeSelf);
+    }
 }
 
 public class Part8SignalTests
