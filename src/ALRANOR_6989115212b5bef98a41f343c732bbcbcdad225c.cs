@@ -1,6 +1,11 @@
 using UnityEngine;
 
-public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBehaviour {
+public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBehaviour {
+	[System.NonSerialized] private static int ALRANOR_89e76f89e2a2159db6aa72beca3cd78251417c2b, ALRANOR_0c31de048aa13fefb28132a162c0bfddc68bc0b9, ALRANOR_2aa306b7d66d635bb2edac46d37cc52aae96f5ae, ALRANOR_3bca62c07a67783c7a1cdfa2e76e8ba10beb7031, ALRANOR_5642a99d49711006d86070b751b3b8f50fe56b0a, ALRANOR_5a9a4a583ebc647ab512e8ef88db1433e85bd694, ALRANOR_64e795b09ef03f7ddbf904317e33bc5287c44733, ALRANOR_6aa6a1f90c5230020217b850afe4825463654e95, ALRANOR_ab1a1f75c90f6963c05cabbf7e410d78f4b69bbd, ALRANOR_b7f842815b9d78e6d4b61fbd2177036522c02a1c, ALRANOR_bbe127e6e7529097c357034b30241de614d092c8, ALRANOR_ce6c49127e5dc1d0e5aa78545d09384f56a5fa19, ALRANOR_d0d12e3cd5c9addc417fe63724854025fa1bec6e, ALRANOR_87710335a33d007c1b82b2c96cce780e8d7d2799, ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd, ALRANOR_a61465fbbb1dbf9b93fa173bce2614253fe6f163, ALRANOR_be665ce88a1da7cb058264d440a51977eed49009, ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb, ALRANOR_85ce0f6df83456d33dd422fef8d9b6b13e0aab0b, ALRANOR_c31cbe928e60a5c107df340bf31ff4fc5826841e;
+	[System.NonSerialized] private static float ALRANOR_4903d2a22be5b9433a32a8ceea7b92e8be7d9822, ALRANOR_5d58fa63e05f6f8093305d8dc8a57433e8eeac3a, ALRANOR_5e2a0a4c0e11a5d9932ac56e630c010119b9b2d1, ALRANOR_644dd96ae3736cb97bc148443117ce6568e654c3, ALRANOR_90320cb7b6a687a0ee8ff65c7e55e161a9a79b18, ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f, ALRANOR_993aa9d24da3862a38a813552eaca7fdddedbf2f, ALRANOR_9cd2b12a8edcc4c203aed054760c4176c914d401, ALRANOR_c041c0381e22930ac2e1ee53c4735ab66fd109bb, ALRANOR_c305141530857b3112f541cfc7744001c685e473, ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc, ALRANOR_ccc04af00cc059b6e7fc3ba0db52e317f3563a8c, ALRANOR_db6f85af8d6ef52e09c07eb106098b74363c85bd, ALRANOR_df87a51558e1bfd432216a94bdac75826713aaea;
+
+
+
     /// <summary>
     /// Removes this object's entry from the shared registry keyed by instance ID, so the registry
     /// keeps no reference to a destroyed player.
@@ -133,5 +138,9 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
         // multiply the mass again.
         ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.mass = ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.mass * 5;
         ALRANOR_db6f85af8d6ef52e09c07eb106098b74363c85bd = -11.75f;
+    }
+    // The nameplate that Awake caches: the player's name is written to it.
+    public virtual ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 ALRANOR_148883e9eba38aafe056e37976b8359c959683fd() {
+        return ALRANOR_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62;
     }
 }

@@ -7,8 +7,7 @@ using System.Collections;
 using Boo.Lang;
 using UnityScript.Lang;
 
-[Serializable]
-public partial class ALRANOR_f2d0a12d55e5111179a73d761ed31d160f803e50 : MonoBehaviour
+public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBehaviour
 {
     private static void ALRANOR_35477060fe54a612ed083535729fd48578480765(object first, object second, object third, object fourth, object fifth)
     {
@@ -34,9 +33,9 @@ public partial class ALRANOR_f2d0a12d55e5111179a73d761ed31d160f803e50 : MonoBeha
     /// Entry point for a death. It only starts the coroutine, so the caller returns at once while
     /// the sound, corpse swap and restart delays run over later frames.
     /// </summary>
-    public override void ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(object pass)
+    public void ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(object pass)
     {
-        ALRANOR_f2d0a12d55e5111179a73d761ed31d160f803e50 self = this;
+        ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 self = this;
 
         StartCoroutine_Auto(self.ALRANOR_130888b88ebfe7026982d5e99f8096c6a97bc61e(pass));
         ALRANOR_1d9e5e3d6d11a39f25e9a3522355ce927e4c828e = 43;
@@ -87,7 +86,7 @@ public partial class ALRANOR_f2d0a12d55e5111179a73d761ed31d160f803e50 : MonoBeha
         // is not already one.
         object clipObject = (object)UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]
         {
-            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0((object)gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())
+            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())
         }, (Type)typeof(MonoBehaviour));
 
         if (!(clipObject is AudioClip))
@@ -115,7 +114,7 @@ public partial class ALRANOR_f2d0a12d55e5111179a73d761ed31d160f803e50 : MonoBeha
         // The corpse prefab is chosen by gender in the same way as the clip.
         object corpsePrefab = (object)UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[]
         {
-            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0((object)gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f())
+            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f())
         }, (Type)typeof(MonoBehaviour));
 
         if (!(corpsePrefab is UnityEngine.Object))
@@ -152,7 +151,7 @@ public partial class ALRANOR_f2d0a12d55e5111179a73d761ed31d160f803e50 : MonoBeha
             AudioSource deathAudio = audioSource;
             object deathClipObject = (object)UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]
             {
-                ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0((object)gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())
+                ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())
             }, (Type)typeof(MonoBehaviour));
 
             if (!(deathClipObject is AudioClip))
@@ -268,7 +267,7 @@ public partial class ALRANOR_f2d0a12d55e5111179a73d761ed31d160f803e50 : MonoBeha
     {
         float noise = 34.5f;
 
-        ALRANOR_f2d0a12d55e5111179a73d761ed31d160f803e50 self = this;
+        ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 self = this;
 
         int mismatch = 0;
 

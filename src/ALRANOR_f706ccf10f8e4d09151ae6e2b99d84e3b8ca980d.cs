@@ -11,7 +11,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 	/// scene reload.
 	/// </summary>
 	[System.Reflection.ObfuscationAttribute( Feature="encryptconstants", ApplyToMembers=true, Exclude=true )]
-	public ALRANOR_47cedf5c086501edfec90a38616ff350cd27f71e seasonalMaterialEdits;
+	public SeasonalMaterialEdits seasonalMaterialEdits;
 	public bool cCall;
 	public float aRad = 1f;
 	public float vRad = 1f;
@@ -229,5 +229,49 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 			// result is 31 - 65.25 = -34.25. If that branch ran, the result is 31 - (-47) = 78.
 			ALRANOR_c7ea983d15be9895ad79231981d8bf8f2639c7c1 = 31 - ALRANOR_41db6e79109ada77eec7505b382a5dbf42eaf8ab;
 		}
+	}
+	public static float ALRANOR_023324784f200dd8bbe8f2ca38a19383040bcc2c, ALRANOR_16e990ceabdc864a7420ec37b8b14d0cba74d511, ALRANOR_190a98fb5be010cf567ec742b3a60b1e4db45218;
+	public static float ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3, ALRANOR_3ab455e5145ad7f3d9e876d743bef27a7812f028, ALRANOR_476c2641db1cd30ddf16eecc93018ff4eda18096;
+	public static float ALRANOR_4c85ca521dbe7aa9114ead45dc4ed7680f520bbc, ALRANOR_515a003026f0087aafa69eb9d9cf0695c70bcd91, ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7;
+	public static float ALRANOR_9436906ebf4346c7ed57490a8a8507245d2e942d, ALRANOR_9e6038e466329304cab601cd6ca7d1db0d756e0f, ALRANOR_a4c031c590c4fdfdd2cbc7c8be7b652bf6b8cb33;
+	public static float ALRANOR_a5b80ba1a97ace3e790796361a1033ab089b334f, ALRANOR_a885112a4682ab09ec97ca8b63e353214f75af0e, ALRANOR_b7eed5301f6e641633e8856c36196a48c58959fd;
+	public static float ALRANOR_c3e8c05ffd82246309ae2529224109f40a6c4b45, ALRANOR_c52c24809ae6e799a99f2726e596d2de087d6550, ALRANOR_c65fbc0ac7d6c927a532aab7eda22c238c2ab42e;
+	public static float ALRANOR_d51be0d2f3b761eed1ee3155d93ebf784f8d2d7c, ALRANOR_d85be46be20cfd4053c49ad7fa8060ce50326176, ALRANOR_dc3cbca7b6a22cea381abb0bfe44ba14d1dadca3;
+	public static float ALRANOR_e3c3b471ed7ccbb069668209d91126e530e7e533, ALRANOR_e4e02ab57c5c39239d40075ab20e5348e429b997, ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038;
+	public static int ALRANOR_a2d52b02c9ad42cadc21e99d9e8e6b5a4f43881a;
+	public static float ALRANOR_40074b56c7e4c3a26be6bc095a11280b1ea2cd0b;
+	public static float ALRANOR_f74a4494ae64a11643558ed14e05ad50507547c1;
+	public static float scratch01, scratch02, scratch03, scratch04, scratch05, scratch06, scratch07, scratch08, scratch09, scratch10, scratch11, scratch12;
+	public static float scratch13, scratch14, scratch15, scratch16, scratch17, scratch18, scratch19, scratch20, scratch21, scratch22, scratch23, scratch24;
+	public static float scratch25, scratch26, scratch27, scratch28, scratch29, scratch30, scratch31, scratch32, scratch33, scratch34, scratch35, scratch36;
+	// The area load with fade runs in the ky generator; a grid tile level is loaded by the ad generator.
+	private System.Collections.IEnumerator ALRANOR_ef56871b9a7b1835a1c434ee1c38ac1403fa4403(object fade, object x, object z, object angle, object step) {
+		return new ky(fade, x, z, angle, step, this).GetEnumerator();
+	}
+	private System.Collections.IEnumerator ALRANOR_fcf7fc4a15a94f77bde1b9bf98eb01f45d6f7ffa(object x, object y, string levelName, object rotation) {
+		return new ad(x, y, levelName, rotation, this).GetEnumerator();
+	}
+
+	// Starts the build of a grid tile (its scenes and blocks) at cell x, y with the tile's name and turn.
+	public virtual void ALRANOR_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(object x, object y, object tileName, object rotation) {
+		StartCoroutine_Auto(ALRANOR_6185e2049d54592bf52506509f754c774f9e9c71(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), (string)tileName, rotation));
+	}
+	// Members that the class's other copies hold (ALRANOR_9170ebab..., ALRANOR_2f8b6486...) and this one calls.
+	// After a placement the player waits, frozen, until the server has confirmed the player as loaded.
+	private System.Collections.IEnumerator ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(GameObject player) {
+		ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_4697f9e32cfa863290a759232a897ee39852a9a3(0, 500);
+		yield return new WaitForSeconds(1.5f);
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_afbb9b107e41bb2fb16a6907ac28815bac07779b();
+		while (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba != 1) yield return null;
+		if ((bool)player) ((Rigidbody)player.GetComponent(typeof(Rigidbody))).isKinematic = false;
+		ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
+	}
+
+	// A count scaled by the play field's area against 25600 (the preset 160 by 160 field), rounded; under 1 is 0.
+	public virtual float ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b(object value) {
+		int area = 25600;
+		if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47) area = (int)((ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941 - ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0) * (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488 - ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919) * 1.5f);
+		float scaled = Mathf.Round(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(value) * (area / 25600f));
+		return scaled < 1f ? 0 : scaled;
 	}
 }

@@ -49,7 +49,7 @@ public class EnemyPlayer : MonoBehaviour {
 	{
 		// The manifest is fetched lazily on first sound, after the global controller exists.
 		if (!(bool)playerManifest) {
-			playerManifest = GlobalController.instance.cached_globalPlayerManifest;
+			playerManifest = mainmanager.instance.cached_globalPlayerManifest;
 		}
 	}
 	void PrepareSource ( AudioSource source )
@@ -69,13 +69,13 @@ public class EnemyPlayer : MonoBehaviour {
 		PrepareSource(voiceSound);
 		AudioClip clip = null;
 		if (enemyComponents.GetProfile().gender == GameStrings.DeathVoiceGender()) {
-			clip = playerManifest.GetClip(GameStrings.FirstDeathClip());
+			clip = playerManifest.GetAudioClip(GameStrings.FirstDeathClip());
 		}
 		else {
-			clip = playerManifest.GetClip(GameStrings.SecondDeathClip());
+			clip = playerManifest.GetAudioClip(GameStrings.SecondDeathClip());
 		}
 		voiceSound.pitch = voicePitch;
-		voiceSound.volume = voiceVolumeMulti * SoundFalloff.VolumeAt(transform.position) * 2;
+		voiceSound.volume = voiceVolumeMulti * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
 		voiceSound.clip = clip;
 		voiceSound.Play();
 	}
@@ -83,26 +83,26 @@ public class EnemyPlayer : MonoBehaviour {
 		EnsureManifest();
 		PrepareSource(voiceSound);
 		voiceSound.pitch = 1f;
-		voiceSound.volume = voiceVolumeMulti * SoundFalloff.VolumeAt(transform.position) * 4;
-		voiceSound.clip = playerManifest.GetClip(GameStrings.ShoutClip());
+		voiceSound.volume = voiceVolumeMulti * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 4;
+		voiceSound.clip = playerManifest.GetAudioClip(GameStrings.ShoutClip());
 		voiceSound.Play();
 	}
 	public virtual void PlayFootstep ( float volume  ){
 		// RandomUtil.Rand range semantics unknown; only state what code shows: skip unless
 		// Rand(1,4) returns a value at most 1.
-		if (!(RandomUtil.Rand(1, 4) <= 1)) return;
+		if (!(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) <= 1)) return;
 		EnsureManifest();
 		PrepareSource(footstepSound);
-		footstepSound.volume = volume * footstepVolumeMulti * SoundFalloff.VolumeAt(transform.position);
+		footstepSound.volume = volume * footstepVolumeMulti * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
 		// Pitch starts at 0.8 of footstepPitch and adds a random multiple of a tenth; with
 		// footstepPitch 1 and Rand giving 2, pitch is 0.8 + 0.2 = 1.0.
-		footstepSound.pitch = footstepPitch * 0.8f + RandomUtil.Rand(1, 4) * (footstepPitch * 0.1f);
-		int variant = (int) RandomUtil.Rand(1, 2);
+		footstepSound.pitch = footstepPitch * 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) * (footstepPitch * 0.1f);
+		int variant = (int) ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 2);
 		if (variant == 1) {
-			footstepSound.clip = playerManifest.GetClip(GameStrings.FirstFootstepClip());
+			footstepSound.clip = playerManifest.GetAudioClip(GameStrings.FirstFootstepClip());
 		}
 		else {
-			footstepSound.clip = playerManifest.GetClip(GameStrings.SecondFootstepClip());
+			footstepSound.clip = playerManifest.GetAudioClip(GameStrings.SecondFootstepClip());
 		}
 		footstepSound.Play();
 	}
@@ -112,24 +112,24 @@ public class EnemyPlayer : MonoBehaviour {
 		if (voiceSound.isPlaying) return;
 		EnsureManifest();
 		PrepareSource(voiceSound);
-		voiceSound.volume = voiceVolumeMulti * SoundFalloff.VolumeAt(transform.position) * 2;
-		voiceSound.pitch = voicePitch * 0.8f + RandomUtil.Rand(1, 4) * (voicePitch * 0.1f);
+		voiceSound.volume = voiceVolumeMulti * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
+		voiceSound.pitch = voicePitch * 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) * (voicePitch * 0.1f);
 		voiceSound.clip = GetVoiceClip(enemyComponents.GetProfile().gender, GameStrings.IdleCategory(), 3);
 		voiceSound.Play();
 	}
 	public virtual void PlayCombatVoice (){
 		EnsureManifest();
 		PrepareSource(voiceSound);
-		voiceSound.volume = voiceVolumeMulti * SoundFalloff.VolumeAt(transform.position) * 2;
-		voiceSound.pitch = voicePitch * 0.8f + RandomUtil.Rand(1, 4) * (voicePitch * 0.1f);
+		voiceSound.volume = voiceVolumeMulti * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
+		voiceSound.pitch = voicePitch * 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) * (voicePitch * 0.1f);
 		voiceSound.clip = GetVoiceClip(enemyComponents.GetProfile().gender, GameStrings.CombatCategory(), 3);
 		voiceSound.Play();
 	}
 	public virtual void PlayReactionVoice (){
 		EnsureManifest();
 		PrepareSource(voiceSound);
-		voiceSound.volume = voiceVolumeMulti * SoundFalloff.VolumeAt(transform.position) * 2;
-		voiceSound.pitch = voicePitch * 0.8f + RandomUtil.Rand(1, 4) * (voicePitch * 0.1f);
+		voiceSound.volume = voiceVolumeMulti * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
+		voiceSound.pitch = voicePitch * 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) * (voicePitch * 0.1f);
 		voiceSound.clip = GetVoiceClip(enemyComponents.GetProfile().gender, GameStrings.ReactionCategory(), 3);
 		voiceSound.Play();
 	}
@@ -145,10 +145,10 @@ public class EnemyPlayer : MonoBehaviour {
 			variants = 2;
 			if (category == GameStrings.ReactionCategory() || category == GameStrings.IdleCategory()) variants = 1;
 		}
-		int number = (int) RandomUtil.Rand(1, variants);
+		int number = (int) ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, variants);
 		// The clip name is built from the profile gender, not the gender argument, so callers
 		// should pass the same value.
-		clip = playerManifest.GetClip(GameStrings.VoiceClipName(enemyComponents.GetProfile().gender, category, ""+number));
+		clip = playerManifest.GetAudioClip(GameStrings.VoiceClipName(enemyComponents.GetProfile().gender, category, ""+number));
 		return clip;
 	}
 	/// <summary>
@@ -183,7 +183,7 @@ public class EnemyPlayer : MonoBehaviour {
 		// Checked about once per second; each check calls PlayIdleVoice only when Rand(1, 30)
 		// returns 1.
 		if (!(idleVoiceTimer > 0)) {
-			if (RandomUtil.Rand(1, 30) == 1) {
+			if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 30) == 1) {
 				PlayIdleVoice();
 			}
 			idleVoiceTimer = 1f;
@@ -192,7 +192,7 @@ public class EnemyPlayer : MonoBehaviour {
 	void UpdateFootsteps ()
 	{
 		if (enemyComponents.GetMovement().IsMoving()) {
-			footstepTimer = footstepTimer + GameTime.DeltaTime;
+			footstepTimer = footstepTimer + Time.deltaTime;
 			// Reaching the step time resets the timer to zero, dropping any overshoot, so at low
 			// frame rates steps fall slightly behind the set pace.
 			if (!(footstepTimer < footstepTime)) {

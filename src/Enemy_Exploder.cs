@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Enemy_Exploder : MonoBehaviour
+public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBehaviour
 {
 	public void OnHitPlayer(object hit, object temp)
 	{
@@ -96,7 +96,7 @@ public partial class Enemy_Exploder : MonoBehaviour
 			if (ArrayUtil.Rand(1, ALRANOR_4f4a08630582ab1cbd27145a8d7cb74dc91092a5.length) == 1)
 				playLine = true;
 			DialogueManager.Trigger(movementComp.timesSeen, playLine);
-			Main.instance.StartSan(PlayerManager.instance.cached_player0Handler.GetPlayer().GetPosition());
+			Main.instance.StartSan(mainmanager.instance.cached_player0Handler.GetPlayer().GetPosition());
 		}
 		if (movementComp.customDamageSound > 0 && !movementComp.customDamageSoundUsed)
 		{

@@ -6,7 +6,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public class NormalEnemy : MonoBehaviour
+public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 {
 	[Obfuscation(ApplyToMembers = true, Exclude = true, Feature = "encryptconstants")]
 	public bool cCall;
@@ -15,23 +15,23 @@ public class NormalEnemy : MonoBehaviour
 
 	public float vRad = 1f;
 
-	public Hearable vBx;
+	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
 
 	public ParticleEmitter vEm;
 
 	public Transform animationTorso;
 
 	[NonSerialized]
-	public AttackComponent attackComponent;
+	public ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attackComponent;
 
 	[NonSerialized]
-	public MovementComponent movementComponent;
+	public ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movementComponent;
 
 	[NonSerialized]
-	public DamageComponent damageComponent;
+	public ALRANOR_70e7810173927cca4b28112355754a621d182903 damageComponent;
 
 	[NonSerialized]
-	public ArmourComponent armourComponent;
+	public RiotShieldObject armourComponent;
 
 	[NonSerialized]
 	public EnemyComponents enemyComponents;
@@ -73,7 +73,7 @@ public class NormalEnemy : MonoBehaviour
 	[NonSerialized]
 	public Renderer mainBody;
 
-	public virtual EnemyComponents GetEnemyComponents()
+	public virtual EnemyComponents ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb()
 	{
 		return this.enemyComponents;
 	}
@@ -115,7 +115,7 @@ public class NormalEnemy : MonoBehaviour
 		this.fadeAlpha = 0f;
 		if (!this.mainBody)
 		{
-			this.mainBody = base.gameObject.GetComponent<DamageComponent>().renderBody.GetComponent<Renderer>();
+			this.mainBody = base.gameObject.GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>().renderBody.GetComponent<Renderer>();
 		}
 		if (this.mainBody.material.shader == null || !this.mainBody.material.shader.name.Contains(EnemyStats.FadeShaderTag()))
 		{
@@ -144,19 +144,19 @@ public class NormalEnemy : MonoBehaviour
 	{
 		if (!this.attackComponent)
 		{
-			this.attackComponent = base.GetComponent<AttackComponent>();
+			this.attackComponent = base.GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
 		}
 		if (!this.movementComponent)
 		{
-			this.movementComponent = base.GetComponent<MovementComponent>();
+			this.movementComponent = base.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
 		}
 		if (!this.damageComponent)
 		{
-			this.damageComponent = base.GetComponent<DamageComponent>();
+			this.damageComponent = base.GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
 		}
-		if (!this.armourComponent && base.GetComponent<ArmourComponent>() != null)
+		if (!this.armourComponent && base.GetComponent<RiotShieldObject>() != null)
 		{
-			this.armourComponent = base.GetComponent<ArmourComponent>();
+			this.armourComponent = base.GetComponent<RiotShieldObject>();
 		}
 		if (!this.enemyComponents)
 		{
@@ -165,12 +165,12 @@ public class NormalEnemy : MonoBehaviour
 		// Table lookups use the lower-cased name, so the enemy name is case-insensitive.
 		string text = enemyName.ToLower();
 
-		float exp = UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.ExpColumn()));
+		float exp = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.ExpColumn()));
 		this.damageComponent.totalEnemyExp = CheatGuard.Protect(exp);
 		this.damageComponent.expGhost = this.ToGhost(exp);
 
-		int meleeAttacks = UnityBuiltins.parseInt(NormalEnemy.LookupStat(text, EnemyStats.MeleeAttacksColumn()));
-		int rangedAttacks = UnityBuiltins.parseInt(NormalEnemy.LookupStat(text, EnemyStats.RangedAttacksColumn()));
+		int meleeAttacks = UnityBuiltins.parseInt(LookupStat(text, EnemyStats.MeleeAttacksColumn()));
+		int rangedAttacks = UnityBuiltins.parseInt(LookupStat(text, EnemyStats.RangedAttacksColumn()));
 		// The shared attack counts are written only when both columns hold values above -1.
 		if (meleeAttacks > -1 && rangedAttacks > -1)
 		{
@@ -178,13 +178,13 @@ public class NormalEnemy : MonoBehaviour
 			AttackRegistry.rangedAttacksFound = rangedAttacks;
 		}
 
-		float health = UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.HealthColumn()));
+		float health = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.HealthColumn()));
 		this.damageComponent.health = CheatGuard.Protect(health);
 		// maxHealth is stored as the plain parsed value, while health goes through CheatGuard.
 		this.damageComponent.maxHealth = health;
 		this.damageComponent.healthGhost = this.damageComponent.ToGhost(health);
 
-		float explodeDamage = UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.ExplodeDamageColumn()));
+		float explodeDamage = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.ExplodeDamageColumn()));
 		this.damageComponent.explodeDamage = CheatGuard.Protect(explodeDamage);
 		this.damageComponent.explodeDamageGhost = this.damageComponent.ToGhost(explodeDamage);
 
@@ -192,7 +192,7 @@ public class NormalEnemy : MonoBehaviour
 		this.damageComponent.eUniqueAttributes.Clear();
 		this.damageComponent.zedKnockbackResistance = CheatGuard.Protect(1f);
 
-		string uniqueAttributes = NormalEnemy.LookupStat(text, EnemyStats.UniqueAttributesColumn());
+		string uniqueAttributes = LookupStat(text, EnemyStats.UniqueAttributesColumn());
 		if (uniqueAttributes != EnemyStats.NoneValue())
 		{
 			// The format is comma-separated key=value pairs. Entries without exactly one '=' are
@@ -265,58 +265,58 @@ public class NormalEnemy : MonoBehaviour
 
 		if (this.armourComponent != null)
 		{
-			this.armourComponent.maxArmourHealth = CheatGuard.Protect(UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.ArmourHealthColumn())));
-			this.armourComponent.armourInstaBreak = CheatGuard.Protect(UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.ArmourInstaBreakColumn())));
+			this.armourComponent.maxArmourHealth = CheatGuard.Protect(UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.ArmourHealthColumn())));
+			this.armourComponent.armourInstaBreak = CheatGuard.Protect(UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.ArmourInstaBreakColumn())));
 		}
 
-		float damage = UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.DamageColumn()));
+		float damage = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.DamageColumn()));
 		this.attackComponent.damage = CheatGuard.Protect(damage);
 		this.attackComponent.damageGhost = this.attackComponent.ToGhost(damage);
 
-		float rangedDamage = UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.RangedDamageColumn()));
+		float rangedDamage = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.RangedDamageColumn()));
 		this.attackComponent.rangedDamage = CheatGuard.Protect(rangedDamage);
 		this.attackComponent.rangedDamageGhost = this.attackComponent.ToGhost(rangedDamage);
 
-		float projectileSpeed = UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.ProjectileSpeedColumn()));
+		float projectileSpeed = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.ProjectileSpeedColumn()));
 		// Projectile speed and range are applied only for a positive speed. Otherwise the
 		// component keeps its current values.
 		if (!(projectileSpeed <= 0f))
 		{
 			this.attackComponent.SetProjectileSpeed(projectileSpeed);
-			this.attackComponent.SetProjectileRange(UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.ProjectileRangeColumn())));
+			this.attackComponent.SetProjectileRange(UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.ProjectileRangeColumn())));
 		}
 
-		string attackRate = NormalEnemy.LookupStat(text, EnemyStats.AttackRateColumn());
+		string attackRate = LookupStat(text, EnemyStats.AttackRateColumn());
 		// A value of -1 or an empty cell leaves the existing attack-rate multiplier unchanged.
 		if (!RuntimeServices.EqualityOperator(attackRate, -1) && attackRate != string.Empty)
 		{
 			this.attackComponent.attackRateMulti = UnityBuiltins.parseFloat(attackRate);
 		}
 
-		float turnSpeed = UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.TurnSpeedColumn()));
+		float turnSpeed = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.TurnSpeedColumn()));
 		this.movementComponent.turnSpeed = CheatGuard.Protect(turnSpeed);
 		this.movementComponent.turnSpeedGhost = this.ToGhost(turnSpeed);
 
-		float walkSpeed = UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.WalkSpeedColumn()));
+		float walkSpeed = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.WalkSpeedColumn()));
 		this.movementComponent.hidden_walkSpeed = CheatGuard.Protect(walkSpeed);
 		this.movementComponent.walkSpeedGhost = this.ToGhost(walkSpeed);
 
-		float jogSpeed = UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.JogSpeedColumn()));
+		float jogSpeed = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.JogSpeedColumn()));
 		this.movementComponent.jogSpeed = CheatGuard.Protect(jogSpeed);
 		this.movementComponent.jogSpeedGhost = this.ToGhost(jogSpeed);
 
-		float runSpeed = UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.RunSpeedColumn()));
+		float runSpeed = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.RunSpeedColumn()));
 		this.movementComponent.hidden_runSpeed = CheatGuard.Protect(runSpeed);
 		this.movementComponent.runSpeedGhost = this.ToGhost(runSpeed);
 
-		string moveAnimation = NormalEnemy.LookupStat(text, EnemyStats.MoveAnimationColumn());
+		string moveAnimation = LookupStat(text, EnemyStats.MoveAnimationColumn());
 		if (moveAnimation != EnemyStats.NoneValue())
 		{
 			this.movementComponent.SetMoveAnimationSpeed(UnityBuiltins.parseFloat(moveAnimation), 1f);
 			this.movementComponent.SetIdleAnimationSpeed(UnityBuiltins.parseFloat(moveAnimation), 0f);
 		}
 
-		float mass = UnityBuiltins.parseFloat(NormalEnemy.LookupStat(text, EnemyStats.MassColumn()));
+		float mass = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.MassColumn()));
 		Rigidbody body = base.GetComponent<Rigidbody>();
 		// Table mass is scaled by 5 for both the rigidbody and the animation limit. For example, a
 		// mass of 2 gives 10.
@@ -481,15 +481,15 @@ public class NormalEnemy : MonoBehaviour
 
 	private void InitialiseComponents()
 	{
-		this.shaderMain = GlobalPlayerManifest.mainShader;
-		this.shaderDetail = GlobalPlayerManifest.detailShader;
-		this.shaderTrans = GlobalPlayerManifest.transparentShader;
+		this.shaderMain = GlobalPlayerManifest.shader_default;
+		this.shaderDetail = GlobalPlayerManifest.shader_advanced;
+		this.shaderTrans = GlobalPlayerManifest.shader_transparent;
 		this.enemyComponents = base.gameObject.GetComponent<EnemyComponents>();
-		this.mainBody = base.gameObject.GetComponent<DamageComponent>().renderBody.GetComponent<Renderer>();
+		this.mainBody = base.gameObject.GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>().renderBody.GetComponent<Renderer>();
 		// The body starts fully transparent so that the first fade-in has something to fade from.
 		if (this.mainBody.material.shader == null || !this.mainBody.material.shader.name.Contains(EnemyStats.FadeShaderTag()))
 		{
-			this.mainBody.material.shader = GlobalPlayerManifest.GetTransparentShader(this.mainBody.material);
+			this.mainBody.material.shader = GlobalPlayerManifest.ALRANOR_95a2ca96788b71742718094113cc6077f888e68a(this.mainBody.material);
 			Color color = this.mainBody.material.color;
 			color.a = 0f;
 			this.mainBody.material.color = color;
@@ -537,7 +537,7 @@ public class NormalEnemy : MonoBehaviour
 			// stops at exactly 1.
 			if (!(this.fadeAlpha < 1f))
 			{
-				this.mainBody.material.shader = GlobalPlayerManifest.GetOpaqueShader(this.mainBody.material);
+				this.mainBody.material.shader = GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6(this.mainBody.material);
 				this.fadeDirection = 0;
 				this.fadeAlpha = 1f;
 			}

@@ -91,7 +91,7 @@ public partial class PlayerColourManifest : MonoBehaviour
 
         if(accentColour.Length > 0) 
         {
-            m = globalManifest.LoadMat(GlobalString.StringAdd(colourReplace, "_", accentColour));
+            m = globalManifest.GetMaterial(GlobalString.StringAdd(colourReplace, "_", accentColour));
         }
 
         if (fadeAlpha >= 1)
@@ -117,7 +117,7 @@ public partial class PlayerColourManifest : MonoBehaviour
         r.material.shader = s;
         r.material.color = new Color(r.material.color.r, r.material.color.g, r.material.color.b, alpha);
 
-        CharacterManifest.instance.cached_addDetail.Add(r.sharedMaterial);
+        mainmanager.instance.cached_addDetail.Add(r.sharedMaterial);
     }
 
     public void HideDefault()

@@ -1,0 +1,107 @@
+using System.Collections.Generic;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+using Cache = mainmanager;
+using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
+using Tables = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
+using EnemyAI = ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f;
+
+// Part 2: the secure store (values set, committed, read, saved and loaded; the value cipher; its security check);
+// the global per-peer tables (a peer's unit released and re-armed).
+public class Part2Tests
+{
+    static string Get(string key) { return Store.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key); }
+    static void Set(string key, string value) { Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, value); }
+    static void Commit() { Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a(); }
+
+    // An empty scene and an empty store; the first commit carries what the store's security check asks for
+    // (its key at 1, the scene cache's checker and the named object), as the game's boot provides them.
+    static void NewStore()
+    {
+        EnginePlayer.Reset();
+        foreach (string name in new[] { "storedValues", "loadedValues" })
+            ((Dictionary<string, string>)typeof(Store).GetField(name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
+        typeof(Store).GetField("cachedText", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, string.Empty);
+        Cache.instance = new GameObject("cache").AddComponent<Cache>();
+        Cache.instance.cached_securityChecker = new GameObject("checker");
+        new GameObject(S.ALRANOR_7aca243817faa0abf5f54efd8566203ec9cad6e6f());
+        Set(S.ALRANOR_f9b90a1194c5de0a781d93e8751a7f7437a96b6ff(), "1");
+        Commit();
+    }
+
+    [Fact]
+    public void SetValuesAreReadOnlyAfterTheCommit()
+    {
+        NewStore();
+        Set("score", "42");
+        Set("name", "Alice");
+        Assert.Equal(S.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf(), Get("score"));
+        Commit();
+        Assert.Equal("42", Get("score"));
+        Assert.Equal("Alice", Get("name"));
+        Store.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4("flag", 1);
+        Assert.Equal("1", Get("flag"));
+        Assert.False(Application.QuitRequested);
+    }
+
+    [Fact]
+    public void TheValueCipherUndoesItsEncoding()
+    {
+        Assert.Equal(7, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(7)));
+        Assert.Equal(2.5f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(2.5f)));
+        Assert.Equal(9L, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(9L)));
+        Assert.Equal("abc", Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("abc")));
+    }
+
+    [Fact]
+    public void TheSaveLoopsPartsLoadBackIntoAnEmptyStore()
+    {
+        NewStore();
+        Set("score", "42");
+        Set("name", "Alice");
+        Commit();
+        for (int part = 1; part <= 4; part++) Store.Save(part);
+        Assert.Equal(3, Store.GetCount(0));
+        ((Dictionary<string, string>)typeof(Store).GetField("loadedValues", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
+        for (int part = 1; part <= 4; part++) Store.Load(part);
+        Assert.Equal("42", Get("score"));
+        Assert.Equal("Alice", Get("name"));
+        Assert.Equal("1", Get(S.ALRANOR_f9b90a1194c5de0a781d93e8751a7f7437a96b6ff()));
+    }
+
+    [Fact]
+    public void ACommitWithoutTheSecurityCheckerStopsTheGame()
+    {
+        NewStore();
+        Cache.instance.cached_securityChecker = null;
+        Store.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4("flag", 2);
+        Assert.True(Application.QuitRequested);
+        Assert.Contains("Error: " + S.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f(), EnginePlayer.Log);
+    }
+
+    [Fact]
+    public void ReleasingAPeerKeepsItsValuesAndReArmingBringsItsUnitBack()
+    {
+        EnginePlayer.Reset();
+        string unitKey = S.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f(), slotKey = S.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f();
+        GameObject unit = new GameObject("unit");
+        unit.AddComponent<EnemyAI>();
+        Tables.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(3, unitKey, unit);
+        Tables.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(3, slotKey, 7);
+        Tables.ALRANOR_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3[7] = 3;
+        Tables.ALRANOR_7627e17d2943d3eed74124a16992fa48ae7e3205[7] = true;
+        Tables.ALRANOR_9ffeb41e0fdd81627395b07dd6f76aa668f2c27b[7] = true;
+        Tables.ALRANOR_4d30ba95a43d9f0d252f84045853aa3b622cf70c[7] = unit;
+
+        Tables.ALRANOR_2b026241e94399a2357ab987ae1fc6b9b3cccaff(3);
+        Assert.Null(Tables.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(3, unitKey));
+        Assert.Same(unit, Tables.ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(3, unitKey));
+        Assert.Equal(7, Tables.ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(3, slotKey));
+        Assert.False(Tables.ALRANOR_9ffeb41e0fdd81627395b07dd6f76aa668f2c27b[7]);
+
+        Tables.ALRANOR_6103f24ab6168820af710f678eb825fd6955505f(3);
+        Assert.Same(unit, Tables.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(3, unitKey));
+    }
+}

@@ -1,0 +1,444 @@
+// Part 7: player damage and death, movement, firing, monsters, hazards, rooms, HUD, storage.
+using UnityEngine;
+using Xunit;
+
+public class Part7Tests
+{
+    static T Add<T>(string name) where T : Component { return new GameObject(name).AddComponent<T>(); }
+
+    [Fact]
+    public void SwingingHazardDropsThenArmsItsColliderOnImpact()
+    {
+        EnginePlayer.Reset();
+        var hazard = Add<HazardSwingingDown>("hazard");
+        var mover = new GameObject("blade");
+        mover.transform.parent = hazard.transform;
+        var impact = hazard.gameObject.AddComponent<CapsuleCollider>();
+        hazard.movingTransformHazard = mover.transform;
+        hazard.impactColliderHazard = impact;
+        hazard.OnEnable();
+        Assert.False(impact.enabled);
+        Assert.Equal(5f, mover.transform.localPosition.y, 3);
+        EnginePlayer.Run(29);
+        float y = mover.transform.localPosition.y;
+        Assert.True(y > 4f && y < 5f, "eased start: " + y);
+        EnginePlayer.Run(30);
+        Assert.True(impact.enabled);
+        Assert.False(mover.activeSelf);
+        Assert.Equal(Vector3.zero, mover.transform.localPosition);
+    }
+
+    [Fact]
+    public void MissionBannerFadesInHoldsAndFadesOutOnce()
+    {
+        EnginePlayer.Reset();
+        var ui = Add<MissionCompleteUI>("mission");
+        ui.missionCompleteCanvasGroup = ui.gameObject.AddComponent<CanvasGroup>();
+        ui.missionCompleteWaitDuration = 1;
+        EnginePlayer.Run(60);
+        Assert.Equal(1f, ui.missionCompleteCanvasGroup.alpha);
+        ui.ShowMissionComplete();
+        EnginePlayer.Run(60);
+        Assert.True(ui.missionCompleteCanvasGroup.alpha < 1f);
+        EnginePlayer.Run(60);
+        Assert.Equal(0f, ui.missionCompleteCanvasGroup.alpha);
+        var second = Add<MissionCompleteUI>("mission2");
+        EnginePlayer.Step();
+        Assert.Same(ui, MissionCompleteUI.instance);
+        Assert.True(second == null);
+    }
+
+    [Fact]
+    public void NoDecalsRemovesOtherDecalsButNotItsOwn()
+    {
+        EnginePlayer.Reset();
+        var zone = Add<NoDecals>("zone");
+        var holder = new GameObject("decal");
+        var decal = new GameObject("setup") { tag = "Decal.Setup" };
+        decal.transform.parent = holder.transform;
+        var own = new GameObject("own") { tag = "Decal.Setup" };
+        var ownHolder = new GameObject("ownHolder");
+        ownHolder.transform.parent = zone.transform;
+        own.transform.parent = ownHolder.transform;
+        zone.OnTriggerEnter(decal.AddComponent<BoxCollider>());
+        zone.OnTriggerEnter(own.AddComponent<BoxCollider>());
+        EnginePlayer.Step();
+        Assert.True(holder == null);
+        Assert.False(ownHolder == null);
+    }
+
+    [Fact]
+    public void MeshFaderBouncesAlphaBetweenItsLimits()
+    {
+        EnginePlayer.Reset();
+        var fader = new GameObject("glow");
+        fader.AddComponent<MeshRenderer>();
+        var f = fader.AddComponent<MeshFader>();
+        EnginePlayer.Run(50);
+        Assert.Equal(1f, f.cachedMaterial.color.a, 3);
+        EnginePlayer.Run(25);
+        Assert.Equal(0.5f, f.cachedMaterial.color.a, 1);
+        EnginePlayer.Run(200);
+        Assert.InRange(f.cachedMaterial.color.a, 0f, 1f);
+    }
+
+    [Fact]
+    public void RainFadesItsPlanesAndFallsOutOfSight()
+    {
+        EnginePlayer.Reset();
+        var rain = Add<RainGenerator>("rain");
+        rain.plane1 = new GameObject("p1").AddComponent<MeshRenderer>();
+        rain.plane2 = new GameObject("p2").AddComponent<MeshRenderer>();
+        rain.originalRainColor = Color.blue;
+        rain.transform.position = new Vector3(0, 5, 0);
+        EnginePlayer.Step();
+        Assert.Equal(0.14f - 0.02f / 6.5f, rain.plane1.material.GetColor("_TintColor").a, 4);
+        Assert.Equal(5f - 0.3f, rain.transform.position.y, 3);
+        EnginePlayer.Run(60);
+        Assert.Equal(0f, rain.plane2.material.GetColor("_TintColor").a);
+        Assert.False(rain.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void FollowCameraChasesThePlayerAndClampsZoom()
+    {
+        EnginePlayer.Reset();
+        var player = new GameObject("hero");
+        player.transform.position = new Vector3(50, 0, 50);
+        var cam = Add<SCRIPT_CAMERA_followObject>("cam");
+        cam.player = player.transform;
+        EnginePlayer.Step();
+        Assert.Equal(new Vector3(40, 10, 40) * (5f * 0.02f), cam.transform.position);
+        EnginePlayer.Run(300);
+        Assert.True(Vector3.Distance(new Vector3(50, 0, 35), cam.transform.position) < 0.01f);
+    }
+
+    [Fact]
+    public void RotatorAndParticleScalerFollowTheFrame()
+    {
+        EnginePlayer.Reset();
+        var spin = Add<Rotator>("spin");
+        EnginePlayer.Run(50);
+        Assert.Equal(10f, spin.transform.eulerAngles.z, 2);
+        var turner = Add<ObjectRotator>("turner");
+        turner.rotationDirection = Vector3.up;
+        EnginePlayer.Run(10);
+        Assert.Equal(10f, turner.transform.eulerAngles.y, 2);
+        var scaler = Add<ParticleScaler>("fx");
+        scaler.particleSystemToScale = scaler.gameObject.AddComponent<ParticleSystem>();
+        scaler.transform.localScale = new Vector3(2, 2, 1);
+        EnginePlayer.Step();
+        Assert.Equal(3f, scaler.particleSystemToScale.startSize, 4);
+    }
+
+    [Fact]
+    public void ErrorSceneShowsTheErrorTextAndRestoresTheSkin()
+    {
+        EnginePlayer.Reset();
+        Add<SE>("error");
+        EnginePlayer.Step();
+        Assert.Contains("label: " + ErrorText.GetText(), EnginePlayer.Screen);
+        Assert.Equal(Color.white, GUI.color);
+        Assert.Equal(TextAnchor.UpperLeft, GUI.skin.label.alignment);
+    }
+
+    [Fact]
+    public void DyeChildTakesItsParentsMaterial()
+    {
+        EnginePlayer.Reset();
+        var parent = new GameObject("body").AddComponent<MeshRenderer>();
+        parent.material.color = Color.green;
+        var child = new GameObject("hat");
+        child.AddComponent<MeshRenderer>();
+        var dye = child.AddComponent<MatchParentDye>();
+        dye.dyeParentRenderer = parent;
+        EnginePlayer.Step();
+        Assert.Equal(Color.green, child.GetComponent<Renderer>().material.color);
+    }
+
+    [Fact]
+    public void RegisteredObjectsStayListedWhileAliveAndKeptObjectsSurviveALevelLoad()
+    {
+        EnginePlayer.Reset();
+        var listed = Add<RegisteredObject>("crate");
+        Assert.Contains(listed, ObjectRegistry.instance.objects);
+        Object.Destroy(listed.gameObject);
+        EnginePlayer.Step();
+        Assert.DoesNotContain(listed, ObjectRegistry.instance.objects);
+        var kept = Add<RegisterOnAwake>("music");
+        var other = new GameObject("scenery");
+        Application.LoadLevel(1);
+        EnginePlayer.Step();
+        Assert.False(kept == null);
+        Assert.True(other == null);
+    }
+
+    [Fact]
+    public void RandomHeightOffsetLiftsByAtMostOneHundredth()
+    {
+        EnginePlayer.Reset();
+        var go = new GameObject("tile");
+        go.transform.position = new Vector3(0, 2, 0);
+        go.AddComponent<RandomHeightOffset>();
+        Assert.InRange(go.transform.position.y, 2f, 2.0100001f);
+    }
+
+    [Fact]
+    public void EventNpcIsRemovedOnTouchOnlyWhileActive()
+    {
+        EnginePlayer.Reset();
+        MainScript.totalNPCs = 2;
+        var npc = Add<NPC>("npc");
+        npc.isEventNPC = true;
+        npc.gameObject.AddComponent<Rigidbody>().isKinematic = true;
+        var wall = new GameObject("wall") { tag = "Untagged" }.AddComponent<BoxCollider>();
+        var item = new GameObject("item") { tag = TagManager.GetItemTag() + "Box" }.AddComponent<BoxCollider>();
+        Assert.Same(npc, NPC.GetNPC(npc.gameObject.GetInstanceID()));
+        npc.OnTriggerStay(wall);
+        Assert.Equal(2, MainScript.totalNPCs);
+        npc.ActivateEventNPC();
+        Assert.False(npc.GetComponent<Rigidbody>().isKinematic);
+        npc.OnTriggerStay(item);
+        Assert.Equal(2, MainScript.totalNPCs);
+        npc.OnTriggerStay(wall);
+        npc.OnTriggerStay(wall);
+        Assert.Equal(1, MainScript.totalNPCs);
+        EnginePlayer.Step();
+        Assert.Null(NPC.GetNPC(npc.GetInstanceID()));
+        Assert.DoesNotContain(npc, NPC.GetNPCList());
+    }
+
+    static MinimapBoatController Boat(string seed, out Transform[] stops, out GameObject exit)
+    {
+        EnginePlayer.Reset();
+        PlayerPrefs.SetString(GuidManager.ExtractionSeedKeyExtraction(), seed);
+        SecurityManager.ExtractionStateInt = 1;
+        var boat = Add<MinimapBoatController>("boatControl");
+        boat.boatExtraction = new GameObject("boat").transform;
+        boat.islandCenterExtraction = new GameObject("island").transform;
+        exit = new GameObject("exit");
+        boat.extractionExitGOExtraction = exit;
+        var marker = new GameObject("marker");
+        marker.AddComponent<MeshRenderer>();
+        boat.minimapBoatPrefabExtraction = marker;
+        stops = new Transform[4];
+        for (int i = 0; i < 4; i++)
+        {
+            stops[i] = new GameObject("stop" + i).transform;
+            stops[i].position = Quaternion.Euler(0, -90 * i, 0) * new Vector3(100, 0, 0);
+        }
+        boat.positionsBoatExtraction = stops;
+        return boat;
+    }
+
+    [Fact]
+    public void BoatSailsToTheStopOfTheCurrentMinuteThenOpensTheExit()
+    {
+        // Seed 125 s: cycle 2, 5 s in, so the boat is still sailing from stop 1 to stop 2.
+        var boat = Boat("125", out Transform[] stops, out GameObject exit);
+        EnginePlayer.Step();
+        Assert.False(exit.activeSelf);
+        var marker = GameObject.Find(GuidManager.GuidExtraction());
+        Assert.Equal(Color.red, marker.GetComponent<Renderer>().material.color);
+        EnginePlayer.Run(760);
+        Assert.True(exit.activeSelf);
+        Assert.Equal(stops[2].position, boat.boatExtraction.position);
+    }
+
+    [Fact]
+    public void BoatWaitsForTheApproachAndDocksWhenPastTheTrip()
+    {
+        var boat = Boat("150", out Transform[] stops, out GameObject exit);
+        SecurityManager.ExtractionStateInt = 0;
+        EnginePlayer.Run(5);
+        Assert.Null(GameObject.Find(GuidManager.GuidExtraction()));
+        SecurityManager.ExtractionStateInt = 1;
+        EnginePlayer.Step();
+        Assert.True(exit.activeSelf);
+        Assert.Equal(stops[2].position, boat.boatExtraction.position);
+    }
+
+    [Fact]
+    public void LoaderStopsAtTheRefusedCacheLicence()
+    {
+        EnginePlayer.Reset();
+        var loader = Add<Preloader>("Preloader");
+        loader.logoImage = new Texture2D(4, 4);
+        Assert.Contains("ExternalEval: " + LoaderStrings.ExternalScript(), EnginePlayer.Log);
+        loader.SendMessage("SendUrl", "http://127.0.0.1:1/");
+        loader.SendMessage("SendVersion", "3");
+        loader.SendMessage("StartLoader", "");
+        EnginePlayer.Run(30);
+        Assert.DoesNotContain(EnginePlayer.Screen, line => line.Contains("Loading Game Data"));
+        Assert.NotEqual(LoaderStrings.LevelName(), Application.loadedLevelName);
+    }
+
+    [Fact]
+    public void JoinHelpersJoinInOrderAndForgetEarlierCalls()
+    {
+        Assert.Equal("abcdefg", MemQuiz3.Concat("a", "b", "c", "d", "e", "f", "g"));
+        Assert.Equal("xy", MemQuiz3.Concat("x", "y"));
+        Assert.Equal("x", MemQuiz3.Concat("x", null));
+        Assert.Equal("Memory", MemQuiz3.CapitalizeFirstLetter("memory"));
+        Assert.Equal("abcdef", Module.NewRedneck("a", "b", "c", "d", "e", "f"));
+        Assert.Equal("pq", Module.Datelines("p", "q"));
+        Assert.Equal("xyz", Module.Liturgical("x", "y", "z"));
+        Assert.Equal("Apple", Module.Wasteland("apple"));
+    }
+
+    [Fact]
+    public void SecuredRecordKeepsItsValuesOnlyInTheCipheredCopies()
+    {
+        var record = new PredFillingInSB1 { evid = 7, nk = 3, fn = "file", rw = true };
+        record.SecureFields();
+        Assert.NotEqual(7, record.evid);
+        Assert.NotEqual("file", record.fn);
+        Assert.Equal(7, record.GetEvid());
+        Assert.Equal(3, record.GetNk());
+        Assert.Equal("file", record.GetFn());
+        Assert.True(record.GetRw());
+        record.RestoreFields();
+        Assert.Equal(7, record.evid);
+        Assert.True(record.rw);
+        record.SetText("note");
+        Assert.Equal("note", record.GetText());
+    }
+
+    [Fact]
+    public void ProjectileGlowTakesItsElementFromTheParamsOrTheWeapon()
+    {
+        EnginePlayer.Reset();
+        var projectile = Add<MagicProjectile>("bolt");
+        var glowObject = new GameObject("glow");
+        glowObject.transform.parent = projectile.transform;
+        var light = glowObject.AddComponent<Light>();
+        var glow = glowObject.AddComponent<MagicProjectileGlow>();
+        Assert.False(glowObject.activeSelf);
+        glow.projectileRenderers = new Renderer[] { new GameObject("core").AddComponent<MeshRenderer>() };
+        glow.projectileSmokeRenderers = new Renderer[] { new GameObject("smoke").AddComponent<MeshRenderer>() };
+        glow.frostMaterial = new Material((Shader)null) { name = "frost" };
+        glow.sandMaterial = new Material((Shader)null) { name = "sand" };
+        glow.sandSmokeMaterial = new Material((Shader)null) { name = "sandSmoke" };
+        glow.frostColor = Color.cyan;
+        glow.flameColor = Color.yellow;
+        var frost = new System.Collections.Generic.Dictionary<string, string> { { MultiElementProjectileParams.FrostKey(), "1" } };
+        glow.SetProjectileElement(frost, null);
+        Assert.Equal(Color.cyan, light.color);
+        Assert.Same(glow.frostMaterial, glow.projectileRenderers[0].sharedMaterial);
+        var weapon = new GameObject("staff").AddComponent<ProjectileWeapon>();
+        weapon.elementNames = new[] { "flame", MultiElementProjectileParams.SandValue() };
+        weapon.currentElementIndex = 1;
+        glow.SetProjectileElement(new System.Collections.Generic.Dictionary<string, string>(), weapon);
+        Assert.Equal(Color.yellow, light.color);
+        Assert.Same(glow.sandSmokeMaterial, glow.projectileSmokeRenderers[0].sharedMaterial);
+        light.enabled = false;
+        glowObject.SetActive(true);
+        Assert.True(light.enabled);
+    }
+
+    [Fact]
+    public void FragmentTablesWithoutContentYieldEmptyText()
+    {
+        Assert.Equal(string.Empty, Machinatrix.GetCheckUrl());
+        Assert.Equal(string.Empty, Machinatrix.GetRegUrl());
+        Assert.Equal(string.Empty, SceneLogic.String141_0());
+        Assert.Equal(string.Empty, SceneLogic.String141_29());
+    }
+
+    [Fact]
+    public void ProfilePrefsSurviveOwnWritesButAreWipedWhenTamperedWith()
+    {
+        EnginePlayer.Reset();
+        PreferenceManager.SelectProfile("alice");
+        Assert.Equal(1, PreferenceManager.GetProtectedInt(Keys.ExistsKey(), true));
+        Assert.True(PreferenceManager.SetProtected(Keys.DataKey2(), 5, true));
+        Assert.True(PreferenceManager.SetProtected(Keys.DataKey16(), 2.5f, true));
+        Assert.Equal(5, PreferenceManager.GetProtectedInt(Keys.DataKey2(), true));
+        Assert.Equal(2.5f, PreferenceManager.GetProtectedFloat(Keys.DataKey16(), true));
+        PlayerPrefs.SetInt("alice$" + Keys.DataKey2(), 9999);
+        Assert.Equal(-1, PreferenceManager.GetProtectedInt(Keys.DataKey2(), true));
+        Assert.Equal(0f, PreferenceManager.GetProtectedFloat(Keys.DataKey16(), false));
+        Assert.Equal(1, PreferenceManager.GetProtectedInt(Keys.ExistsKey(), true));
+    }
+
+    [Fact]
+    public void ProfileSelectionWipesPrefsOfAnotherVersionAndRemembersProfiles()
+    {
+        EnginePlayer.Reset();
+        PlayerPrefs.SetString("stale", "x");
+        PreferenceManager.SelectProfile("bob");
+        Assert.False(PlayerPrefs.HasKey("stale"));
+        PreferenceManager.SelectProfile("carol");
+        Assert.Equal("carol", PlayerPrefs.GetString(Keys.LastProfileKey()));
+        PreferenceManager.SetGlobal("volume", 0.25f);
+        PreferenceManager.SelectProfile("bob");
+        Assert.Equal("bob,carol", PlayerPrefs.GetString(Keys.ProfilesKey()));
+        Assert.Equal(0.25f, PreferenceManager.GetGlobalFloat("volume"));
+        Assert.True(PreferenceManager.GetGlobalBool("unset", true));
+        PreferenceManager.enabled = 1;
+        Assert.False(PreferenceManager.SetProtected(Keys.DataKey2(), 1, true));
+        PreferenceManager.enabled = 0;
+    }
+
+    [Fact]
+    public void MovementGuardStopsTheGameOnAJumpOverFiveUnits()
+    {
+        EnginePlayer.Reset();
+        MovementGuard.CheckPosition(new Vector3(5, 5, 5), Vector3.zero);
+        Assert.False(Application.QuitRequested);
+        Assert.Empty(EnginePlayer.Log);
+        MovementGuard.CheckPosition(new Vector3(0, 0, 5.5f), Vector3.zero);
+        Assert.True(Application.QuitRequested);
+        Assert.Contains(EnginePlayer.Log, line => line.Contains(SecureStrings.TeleportTitle() + SecureStrings.MovedFromPrefix()));
+    }
+
+    [Fact]
+    public void ProjectileVisualsFollowTheOwnersParticleTransparency()
+    {
+        EnginePlayer.Reset();
+        var settings = Add<Settings>("settings");
+        settings.particleTransparency = 0.05f;
+        settings.otherPlayerParticleTransparency = 0.5f;
+        var projectile = new GameObject("bolt");
+        var renderer = projectile.AddComponent<MeshRenderer>();
+        renderer.material.SetColor(ShaderProperties.TintColor(), Color.white);
+        var handler = projectile.AddComponent<ProjectileVisualHandler>();
+        var trail = new GameObject("trail");
+        handler.projectileVisualObjects = new[] { trail, null };
+        handler.SetPlayerID(0);
+        Assert.False(renderer.enabled);
+        Assert.False(trail.activeSelf);
+        handler.SetPlayerID(3);
+        Assert.True(renderer.enabled);
+        Assert.True(trail.activeSelf);
+        Assert.Equal(0.5f, renderer.material.GetColor(ShaderProperties.TintColor()).a);
+    }
+
+    [Fact]
+    public void DyedParticlesTakeTheBrightenedDyeAndADarkShaderForBlackDye()
+    {
+        EnginePlayer.Reset();
+        var body = new GameObject("body").AddComponent<MeshRenderer>();
+        body.material.SetColor(ShaderProperties.GetDyeColorName(), new Color(0.2f, 0.4f, 0.1f));
+        var smoke = new GameObject("smoke");
+        smoke.AddComponent<ParticleSystem>();
+        var smokeRenderer = smoke.AddComponent<MeshRenderer>();
+        smoke.SetActive(false);
+        smoke.AddComponent<ParticleDyeTints>().dyeParentRenderer = body;
+        smoke.SetActive(true);
+        GlobalPlayerManifest.DarkParticleShader = Shader.Find("dark");
+        EnginePlayer.Step();
+        Assert.Equal(new Color(0.5f, 1f, 0.25f), smoke.GetComponent<ParticleSystem>().startColor);
+        Assert.NotSame(GlobalPlayerManifest.DarkParticleShader, smokeRenderer.material.shader);
+        var soot = new GameObject("soot");
+        soot.AddComponent<ParticleSystem>();
+        var sootRenderer = soot.AddComponent<MeshRenderer>();
+        body.material.SetColor(ShaderProperties.GetDyeColorName(), new Color(0.01f, 0.02f, 0.03f));
+        soot.SetActive(false);
+        soot.AddComponent<ParticleDyeTints>().dyeParentRenderer = body;
+        soot.SetActive(true);
+        EnginePlayer.Step();
+        Assert.Empty(EnginePlayer.Log);
+        Assert.Same(GlobalPlayerManifest.DarkParticleShader, sootRenderer.material.shader);
+    }
+}
