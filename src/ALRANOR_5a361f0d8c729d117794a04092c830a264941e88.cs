@@ -107,7 +107,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
     {
         float value = 158.25f;
         ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 self = this;
-        self.ALRANOR_75d58bd9c51dd0f8fac24166f4ef3ef694b2af57(first, second, third, fourth, fifth, sixth, pvp, pNum, ninth, tenth, chainsaw, twelfth, wsel, fourteenth, fifteenth, sixteenth);
+        self.Initialize(first, second, third, fourth, fifth, sixth, pvp, pNum, ninth, tenth, chainsaw, twelfth, wsel, fourteenth, fifteenth, sixteenth);
         ALRANOR_46143400c7bd947a8501cef547e77ad6ca02f548 = (int) value;
     }
 }

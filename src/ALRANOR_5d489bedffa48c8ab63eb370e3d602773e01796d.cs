@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
-public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBehaviour
+public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBehaviour
 {
     /// <summary>
     /// Stores the attack's settings, owner and PvP details, resets and resizes the object, then
@@ -13,7 +13,7 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
     {
         bool requiredActive = true;
         float fillerValue = 123f;
-        ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d self = this;
+        ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 self = this;
         // A component that is already active goes through the extra call first. SetActive(true)
         // further down always leaves it active either way.
         if (this.gameObject.activeSelf == requiredActive)
