@@ -50,7 +50,7 @@ public class FlameParticle : MonoBehaviour {
 	{
 		// Awake runs before OnEnable, so the camera is cached before the first activation, but
 		// GlobalReferences.instance must already exist by then.
-		mainCamera = GlobalReferences.instance.cached_mainCamera;
+		mainCamera = mainmanager.instance.cached_mainCamera;
 	}
 
 	private void OnEnable()

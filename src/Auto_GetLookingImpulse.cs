@@ -93,10 +93,10 @@ public class Auto_GetLookingImpulse : MonoBehaviour
 			}
 
 			// check that we actually still have the listener
-			if(listenerPlayerTransform == null && Daedalus_ref.instance.cached_player0.transform)
+			if(listenerPlayerTransform == null && mainmanager.instance.cached_player0.transform)
 			{
 				// cache the listener
-				listenerPlayerTransform = Daedalus_ref.instance.cached_player0.transform;
+				listenerPlayerTransform = mainmanager.instance.cached_player0.transform;
 			}
 			else
 			{
@@ -104,7 +104,7 @@ public class Auto_GetLookingImpulse : MonoBehaviour
 				float distance = Vector3.Distance(this.transform.position, listenerPlayerTransform.position);
 				
 				// calculate the volume based on the player distance: this is if the player is NEAR the sound
-				float multOfVol = AL_Sound.appVolume * 2.8f * (boostVolumeMulti);
+				float multOfVol = GameSettings.volume * 2.8f * (boostVolumeMulti);
 				
 				multOfVol = 0.7f;
 				// update the volume

@@ -156,4 +156,47 @@ public class Part5Tests
         Assert.Same(cone.accuracyLineRenderer, cone.GetComponent<LineRenderer>());
         Assert.NotNull(cone.accuracyLineRenderer.material);
     }
+
+    [Fact]
+    public void DeactivateOnEnableHidesItsObject()
+    {
+        EnginePlayer.Reset();
+        var go = new GameObject("hidden");
+        go.AddComponent<DeactivateOnEnable>();
+        Assert.False(go.activeSelf);
+    }
+
+    static Renderer Dyed(string name, Color color)
+    {
+        var r = new GameObject(name).AddComponent<MeshRenderer>();
+        r.material.SetColor(DyeShaderProperties.SourceColorName(), color);
+        return r;
+    }
+
+    [Fact]
+    public void DyeMatcherLiftsADimDyeToFullBrightness()
+    {
+        EnginePlayer.Reset();
+        var parent = Dyed("body", new Color(0.2f, 0.4f, 0.1f, 0.5f));
+        var own = new GameObject("hat").AddComponent<MeshRenderer>();
+        var shader = own.material.shader;
+        own.gameObject.AddComponent<DyeColorMatcher>().dyeParentRenderer = parent;
+        EnginePlayer.Step();
+        Color c = own.material.GetColor(DyeShaderProperties.TargetColorName());
+        Assert.Equal(0.5f, c.r, 4); Assert.Equal(1f, c.g, 4); Assert.Equal(0.25f, c.b, 4); Assert.Equal(0.5f, c.a, 4);
+        Assert.Same(shader, own.material.shader);
+    }
+
+    [Fact]
+    public void DyeMatcherGivesANearBlackDyeTheDarkShader()
+    {
+        EnginePlayer.Reset();
+        GlobalPlayerManifest.darkDyeShader = Shader.Find("dark");
+        var parent = Dyed("body", new Color(0.01f, 0.02f, 0.03f, 1));
+        var own = new GameObject("hat").AddComponent<MeshRenderer>();
+        own.gameObject.AddComponent<DyeColorMatcher>().dyeParentRenderer = parent;
+        EnginePlayer.Step();
+        Assert.Same(GlobalPlayerManifest.darkDyeShader, own.material.shader);
+        Assert.Equal(1f, own.material.GetColor(DyeShaderProperties.TargetColorName()).b, 4);
+    }
 }
