@@ -199,4 +199,54 @@ public class Part5Tests
         Assert.Same(GlobalPlayerManifest.darkDyeShader, own.material.shader);
         Assert.Equal(1f, own.material.GetColor(DyeShaderProperties.TargetColorName()).b, 4);
     }
+
+    [Fact]
+    public void ExitsAndStairsStandInTheRegistryWhileEnabled()
+    {
+        EnginePlayer.Reset();
+        var exits = ALRANOR_7fec0a90994940e58230b1dcd33c6289da958746.ALRANOR_0f9618f0441a3a3c311153cafd437a9a98300762();
+        var stairs = ALRANOR_7fec0a90994940e58230b1dcd33c6289da958746.ALRANOR_9a02679ee09b4e3e5e799cd7a67bfffb2fa7ee79();
+        exits.Clear(); stairs.Clear();
+        var exit = Make<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>("exit");
+        var stair = Make<ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad>("stair");
+        Assert.Same(exit, Assert.Single(exits));
+        Assert.Same(stair, Assert.Single(stairs));
+        exit.gameObject.SetActive(false);
+        Assert.Empty(exits);
+        Assert.Same(stairs, ALRANOR_7fec0a90994940e58230b1dcd33c6289da958746.ALRANOR_0f557241a8555cb9e4caa10539986c311e4de7d7());
+    }
+
+    class CountingEntry : ALRANOR_cfd0eccd5acbc067ba4e14dd564b9daedfc2717f
+    {
+        public int ticks;
+        public override void ALRANOR_658386c30c4ba86babfb68796d5c0c74b0261278() { ticks++; }
+    }
+
+    [Fact]
+    public void DispatcherTicksTheFirstEntryOfEachKind()
+    {
+        EnginePlayer.Reset();
+        var dispatcher = Make<ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a>("dispatcher");
+        CountingEntry Entry(string kind)
+        {
+            var go = new GameObject(kind);
+            go.SetActive(false);
+            var e = go.AddComponent<CountingEntry>();
+            e.hType = kind;
+            go.SetActive(true);
+            return e;
+        }
+        var first = Entry("a"); var second = Entry("a"); var other = Entry("b");
+        EnginePlayer.Run(5);
+        Assert.True(first.ticks >= 3);
+        Assert.Equal(0, second.ticks);
+        Assert.Equal(first.ticks, other.ticks);
+        first.gameObject.SetActive(false);
+        EnginePlayer.Run(3);
+        Assert.True(second.ticks >= 2);
+        var copy = Make<ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a>("copy");
+        EnginePlayer.Step();
+        Assert.False(copy);
+        Assert.Same(dispatcher, ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a.instance);
+    }
 }
