@@ -118,6 +118,10 @@ value38 = 143;
 /// The only public entry with real behaviour; it passes both strings straight through, so null
 /// handling and the combined form depend entirely on the called method.
 /// </summary>
+// The two-piece joiner that Apply hands its strings to: the pieces in order.
+static string ALRANOR_56fe5ffd829b0fa69e31a259faded7fd5c065c4f(string first, string second) {
+return first + second;
+}
 public static string Apply(string first, string second) {
 return ALRANOR_56fe5ffd829b0fa69e31a259faded7fd5c065c4f(first, second);
 }
