@@ -19,7 +19,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
                 // Food only goes below zero when it was already empty; that costs one damage and
                 // food stays clamped at 0.
                 if (food < 0) {
-                    PlayerState.TakeDamage(1, true, 0, 0, string.Empty);
+                    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(1, true, 0, 0, string.Empty);
                     food = 0;
                 }
                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(PrefKeys.FoodKey(), food);
@@ -81,5 +81,10 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
         }
     }
     public virtual void Setup() {
+    }
+    // The heartbeat sent after a delay: the heartbeat loop (cl) starts it when it has just reported.
+    public virtual System.Collections.IEnumerator ALRANOR_2df4031d5cecad1b724a6ed0af48aa089585c3ab(float delay) {
+        yield return new UnityEngine.WaitForSeconds(delay);
+        ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_e0702e1cd226e29d0a30aa04b1336b0424de6d37();
     }
 }

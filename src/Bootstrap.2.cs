@@ -37,8 +37,8 @@ public partial class Bootstrap : UnityEngine.MonoBehaviour {
 		Settings.Load();
 		UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7), "ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a", new System.Object[] { Strings.ProgressKey(), 1 }, typeof(UnityEngine.MonoBehaviour));
 		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Init();
-		Records.Register(Strings.ProgressKey(), 1, (System.Object)1);
-		Records.Init();
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(Strings.ProgressKey(), 1, (System.Object)1);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Init();
 	}
 
 	public void StartSaving(object a, object b, object c) {
@@ -64,7 +64,7 @@ public partial class Bootstrap : UnityEngine.MonoBehaviour {
 			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Save(3);
 			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Save(4);
 			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Flush();
-			Records.Update();
+			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Update();
 		}
 	}
 

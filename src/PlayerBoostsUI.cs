@@ -4,4 +4,8 @@ using UnityEngine;
 [System.Serializable]
 public class PlayerBoostsUI : MonoBehaviour
 {
+    // Called by the main loop's timed loops; the panel's widgets are not in the sources, so there is nothing to update.
+    public void UpdateBoosts()
+    {
+    }
 }

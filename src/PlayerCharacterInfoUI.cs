@@ -4,4 +4,16 @@ using UnityEngine;
 [System.Serializable]
 public class PlayerCharacterInfoUI : MonoBehaviour
 {
+    // Called by the main loop's timed loops; the panel's widgets are not in the sources, so there is nothing to update.
+    public void UpdateBoostInfo()
+    {
+    }
+
+    public void UpdateStats()
+    {
+    }
+
+    public void UpdateEquipment()
+    {
+    }
 }

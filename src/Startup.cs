@@ -70,7 +70,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93: MonoBehav
         GameState.Refresh();
         Hud.title = DataTable.GetEntry(0);
         Hud.Refresh();
-        StartCoroutine(LoadRoutine(0, 0));
+        StartCoroutine(new cl(this).GetEnumerator());
         UiManager.Init();
         UiManager.Show(startupGDSetting, 0);
 
@@ -96,7 +96,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93: MonoBehav
 
         GameState.BeginSession();
         float angle = 90f;
-        int randomIndex = (int)RandomUtil.Rand(1, 999);
+        int randomIndex = (int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 999);
         GameState.randomEntry = System.Convert.ToInt32(GameState.Lookup(randomIndex));
         GameState.randomEntryName = DataTable.GetEntry(randomIndex);
         Effects.Prepare();
@@ -109,7 +109,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93: MonoBehav
             Ambience.Disable();
         }
 
-        ApplyStartupState();
+        Setup();
         GameState.Spawn(0, 0, 0, angle, 0);
         ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
     }

@@ -1,0 +1,30 @@
+// What the start of a game (the main loop's StartGame) reads and sets on the game state: the ready flags it waits for,
+// the start entries, and the steps of the session. The data table is empty, so an entry's id is its index.
+public partial class GameState
+{
+    public static int settingsReady, dataReady, contentReady;
+    public static int currentEntry, randomEntry;
+    public static string currentEntryName = string.Empty, randomEntryName = string.Empty;
+
+    public static object Lookup(int index)
+    {
+        return index;
+    }
+
+    public static void Initialize()
+    {
+    }
+
+    public static void Refresh()
+    {
+    }
+
+    public static void BeginSession()
+    {
+        isActive = true;
+    }
+
+    public static void Spawn(int x, int y, int z, float angle, int option)
+    {
+    }
+}

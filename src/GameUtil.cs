@@ -1,0 +1,32 @@
+using UnityEngine;
+
+// The settings helpers that the start of a game (the main loop's StartGame) reads the player's options with: the log,
+// and values kept in the prefs. A getter with no default reads -1 for a value never stored, which the caller's
+// fallbacks for negative values then replace.
+public partial class GameUtil
+{
+    public static void Log(string text)
+    {
+        Debug.Log(text);
+    }
+
+    public static bool GetBool(string key, bool defaultValue)
+    {
+        return PlayerPrefs.GetInt(key, defaultValue ? 1 : 0) != 0;
+    }
+
+    public static string GetString(string key, string defaultValue)
+    {
+        return PlayerPrefs.GetString(key, defaultValue);
+    }
+
+    public static float GetFloat(string key, float defaultValue = -1f)
+    {
+        return PlayerPrefs.GetFloat(key, defaultValue);
+    }
+
+    public static int GetInt(string key)
+    {
+        return PlayerPrefs.GetInt(key, -1);
+    }
+}

@@ -1,0 +1,15 @@
+// The HUD as the start of a game sets it: its title, a refresh, and hiding it when the data's version is out of range.
+public partial class Hud
+{
+    public static string title = string.Empty;
+    public static bool hidden;
+
+    public static void Refresh()
+    {
+    }
+
+    public static void Hide()
+    {
+        hidden = true;
+    }
+}
