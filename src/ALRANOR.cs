@@ -37,7 +37,7 @@ public class DyeColorMatcher : MonoBehaviour
 		// The dark-shader test uses the unscaled copy, since scaling would lift any nonzero dye to
 		// full brightness.
 		if (c.r <= 0.04f && c.g <= 0.04f && c.b <= 0.04f&& ownRenderer!=null&&ownRenderer.material!=null) {
-			ownRenderer.material.shader = GlobalPlayerManifest.darkDyeShader;
+			ownRenderer.material.shader = GlobalPlayerManifest.DarkParticleShader;
 		}
 	}
 }

@@ -507,7 +507,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                         ALRANOR_deb7da627bf0860d5fb86a2b6d0a4a9eae4da2ce = 141.5f;
                         alr.pitch = 0.65f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.1f;
                         ALRANOR_610f57bd4d0da12e65b440867764744f88940714 = (int)(83.5f - ALRANOR_7c8926c61f4b3edfc14b60015d6cd3e2a489bde9);
-                        alr.clip = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest.ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f(
+                        alr.clip = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest.GetAudioClip(
                             GetStatString(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ec97e1f722104a981e0174e2b4f40eceb853fccbf()));
                         ALRANOR_866ae512a18203205d709748e34aa9820d38625d = (int)filler3;
                         alr.Play();

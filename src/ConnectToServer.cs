@@ -22,8 +22,8 @@ public partial class ConnectToServer {
                     if (rewardCount > 1) rewardText = rewardCount + Strings.RewardsText();
                     System.Collections.Hashtable notice = new System.Collections.Hashtable();
                     notice[Strings.NoticeTitleField()] = Strings.NoticeTitle();
-                    notice[Strings.NoticeTextField()] = rewardText;
-                    notice[Strings.NoticeColorField()] = UnityEngine.Color.cyan;
+                    notice[Strings.NoticeTextKey()] = rewardText;
+                    notice[Strings.NoticeColorKey()] = UnityEngine.Color.cyan;
                     mainmanager.instance.cached_sfsHandler.ShowNotice(notice);
                 }
             }

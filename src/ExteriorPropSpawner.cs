@@ -2,7 +2,7 @@ public partial class ExteriorPropSpawner : UnityEngine.MonoBehaviour
 {
     public virtual System.Collections.IEnumerator SpawnExteriorProps()
     {
-        string propName = GameSettings.GetValue(SettingKeys.ExteriorPropKey());
+        string propName = GameSettings.getString(SettingKeys.ExteriorPropKey());
         placedPropCount = 0;
         // Clears earlier spares every run, so the pool only ever holds objects from the latest
         // call.
@@ -20,7 +20,7 @@ public partial class ExteriorPropSpawner : UnityEngine.MonoBehaviour
             yield break;
         if (!LevelGenerator.IsGenerated) yield break;
         int propCount =
-            UnityScript.Lang.UnityBuiltins.parseInt(GameSettings.GetValue(SettingKeys.ExteriorPropCountKey()));
+            UnityScript.Lang.UnityBuiltins.parseInt(GameSettings.getString(SettingKeys.ExteriorPropCountKey()));
         System.Collections.Generic.List<UnityEngine.GameObject> spawned =
             new System.Collections.Generic.List<UnityEngine.GameObject>();
         UnityEngine.GameObject prefab = null;

@@ -56,7 +56,7 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 	public int deathIndex;
 
 	[NonSerialized]
-	public float animationLimit = 99999f;
+	public float ALRANOR_64cf04ed4f3e741cf02bc4a144e14841ca780123 = 99999f;
 
 	private List<string> statusTypes = new List<string>();
 
@@ -318,10 +318,10 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 
 		float mass = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.MassColumn()));
 		Rigidbody body = base.GetComponent<Rigidbody>();
-		// Table mass is scaled by 5 for both the rigidbody and the animation limit. For example, a
+		// Table mass is scaled by 5 for both the rigidbody and the copy kept to restore it. For example, a
 		// mass of 2 gives 10.
 		body.mass = mass * 5f;
-		this.animationLimit = mass * 5f;
+		this.ALRANOR_64cf04ed4f3e741cf02bc4a144e14841ca780123 = mass * 5f;
 
 		if (text != EnemyStats.SpecialEnemyName())
 		{
@@ -363,7 +363,7 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 		this.statusValues.Add(value);
 	}
 
-	public virtual bool HasStatusEffect(string type)
+	public virtual bool ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(string type)
 	{
 		return this.HasStatusEffectInternal(type);
 	}
@@ -390,14 +390,14 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 		return 0f;
 	}
 
-	public virtual float GetStatusEffectValue(string type)
+	public virtual float ALRANOR_8271ad18c2d894f6dcbb97e89020f34454a32b26(string type)
 	{
 		return this.GetStatusEffectValueInternal(type);
 	}
 
 	/// <summary>
 	/// An absent type returns 0, which cannot be told apart from a stored value of 0. Use
-	/// HasStatusEffect to distinguish them.
+	/// the has-effect check to tell them apart.
 	/// </summary>
 	private float GetStatusEffectValueInternal(string type)
 	{

@@ -82,7 +82,7 @@ public partial class PlayerColourManifest : MonoBehaviour
         // Reading r.material gives this renderer its own material instance, so the alpha captured
         // here belongs to that instance.
         Material m = r.material;
-        Shader s = GlobalPlayerManifest.UsedShader(m);
+        Shader s = GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6(m);
 
         float alpha = m.color.a;
         // Display the GameObject
@@ -96,7 +96,7 @@ public partial class PlayerColourManifest : MonoBehaviour
 
         if (fadeAlpha >= 1)
         {
-            if (GlobalPlayerManifest.SupportsFade() && GameSparkManager.fadeEnabled)
+            if (GlobalPlayerManifest.AreAdvancedShadersSupported() && GameSparkManager.fadeEnabled)
             {
                 s = shaderMain;
             }
@@ -108,7 +108,7 @@ public partial class PlayerColourManifest : MonoBehaviour
         }
         else
         {
-            s = GlobalPlayerManifest.FadeShader(m);
+            s = GlobalPlayerManifest.ALRANOR_95a2ca96788b71742718094113cc6077f888e68a(m);
             alpha = fadeAlpha;
         }
         // The shader and colour are set after the material is assigned, so they apply to the

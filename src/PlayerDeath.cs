@@ -129,7 +129,7 @@ public partial class PlayerDeath
 		}
 		else if (playerNum < 20 && playerNum > 0)
 		{
-			mainmanager.instance.cached_sfsHandler.SetPlayerDead(playerNum, true);
+			mainmanager.instance.cached_sfsHandler.ALRANOR_d80aed151a5c44ecac951dcc045757ba04645604(playerNum, true);
 		}
 	}
 

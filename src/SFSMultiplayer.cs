@@ -17,6 +17,11 @@ public class SFSMultiplayer : MonoBehaviour
     public string privateInstanceName = string.Empty;
     public string privateInstanceKeyword = string.Empty;
     public string instanceVariable = nameof(instanceVariable);
+    public string MPFullGameName = string.Empty;
+    public string MPFullGameNameTime = string.Empty;
+    public string MPInstanceFollow = string.Empty;
+    [NonSerialized] public int softUserMax = 12;
+    [NonSerialized] public int hardUserMax2 = 15;
     [NonSerialized] public SmartFoxClient smartFox;
     [NonSerialized] public Queue<CallbackDataHolder> callbackQueue = new Queue<CallbackDataHolder>();
     [NonSerialized] public string connectTarget;
@@ -160,6 +165,11 @@ public class SFSMultiplayer : MonoBehaviour
         Hashtable variables = new Hashtable();
         variables[instanceVariable] = instanceID;
         smartFox.SetUserVariables(variables);
+    }
+
+    public void SetInstanceFollow(string name)
+    {
+        MPInstanceFollow = name;
     }
 
     public void SetInstanceId(int id)

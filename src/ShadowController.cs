@@ -52,7 +52,7 @@ public partial class ShadowController : MonoBehaviour {
 			if (visibleRenderers[i] && visibleRenderers[i].material.shader != shaderAdd){
 				// Opaque variants cannot fade, so heavy shadows switch to the transparent shader
 				// before alpha starts changing.
-				visibleRenderers[i].material.shader = GlobalPlayerManifest.DetailShadowTransparentShader(visibleRenderers[i].material);
+				visibleRenderers[i].material.shader = GlobalPlayerManifest.ALRANOR_95a2ca96788b71742718094113cc6077f888e68a(visibleRenderers[i].material);
 			}
 		}
 	}
@@ -64,7 +64,7 @@ public partial class ShadowController : MonoBehaviour {
 		for (var i = 0;i < visibleRenderers.Count;i++){
 			if (visibleRenderers[i]){
 				if (visibleRenderers[i].material.shader != shaderAdd){
-					visibleRenderers[i].material.shader = GlobalPlayerManifest.DetailShadowTransparentShader(visibleRenderers[i].material);
+					visibleRenderers[i].material.shader = GlobalPlayerManifest.ALRANOR_95a2ca96788b71742718094113cc6077f888e68a(visibleRenderers[i].material);
 				} else {
 					// Light shadows restart from zero alpha here, while heavy shadows keep their
 					// current alpha.
@@ -85,7 +85,7 @@ public partial class ShadowController : MonoBehaviour {
 		for (var i = 0;i < visibleRenderers.Count;i++){
 			if (visibleRenderers[i]){
 				if (visibleRenderers[i].material.shader != shaderAdd){
-					visibleRenderers[i].material.shader = GlobalPlayerManifest.DetailShadowTransparentShader(visibleRenderers[i].material);
+					visibleRenderers[i].material.shader = GlobalPlayerManifest.ALRANOR_95a2ca96788b71742718094113cc6077f888e68a(visibleRenderers[i].material);
 					Color c = visibleRenderers[i].material.color;
 					c.a = 0;
 					visibleRenderers[i].material.color = c;
@@ -110,7 +110,7 @@ public partial class ShadowController : MonoBehaviour {
 			for (var i = 0; i < visibleRenderers.Count;i++){
 				if (visibleRenderers[i]){
 					if (visibleRenderers[i].material.shader != shaderAdd){
-						visibleRenderers[i].material.shader = GlobalPlayerManifest.DetailShadowTransparentShader(visibleRenderers[i].material);
+						visibleRenderers[i].material.shader = GlobalPlayerManifest.ALRANOR_95a2ca96788b71742718094113cc6077f888e68a(visibleRenderers[i].material);
 						Color c = visibleRenderers[i].material.color;
 						c.a = 0.6f;
 						visibleRenderers[i].material.color = c;
@@ -133,9 +133,9 @@ public partial class ShadowController : MonoBehaviour {
 					// detail requested.
 					if (maxFade >= 1){
 						// heavy shadow case
-						visibleRenderers[i].material.shader = GlobalPlayerManifest.DetailShadowOpaqueShader(visibleRenderers[i].material);
+						visibleRenderers[i].material.shader = GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6(visibleRenderers[i].material);
 						
-						if (GlobalPlayerManifest.IsHeavyShadow(visibleRenderers[i].material.shader) && GlobalPlayerManifest.HasInstance() && GraphicsOptions.vfxEnabled == true){
+						if (GlobalPlayerManifest.IsAdvancedShader(visibleRenderers[i].material.shader) && GlobalPlayerManifest.HasInstance() && GraphicsOptions.vfxEnabled == true){
 							if (!Boo.Lang.Runtime.RuntimeServices.ToBool(ALRANOR_64a9190359c0d9eb69016df58fac844fd5954d6c)){
 								ALRANOR_64a9190359c0d9eb69016df58fac844fd5954d6c = DetailManager.instance.cached_addDetail;
 							}

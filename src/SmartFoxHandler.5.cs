@@ -12,6 +12,10 @@ public partial class SmartFoxHandler : MonoBehaviour
     [System.NonSerialized] public long[] ALRANOR_f20a78603426bf2410ce046eb5a1fd8580a35395 = new long[20];
     [System.NonSerialized] public string[] ALRANOR_919a37a3e3210811ce04524209390a824bb72672 = new string[20];
     [System.NonSerialized] public bool[] ALRANOR_3db595fa2775c02399aa16447f64cdd4a5c84f33 = new bool[20];
+    [System.NonSerialized] public string[] ALRANOR_befa66b0b8370af162f4a2572354db20db190e25 = new string[20];
+    [System.NonSerialized] public long[] ALRANOR_2cdac72eb58f5256ff6b49ca49929be2171ab0f2 = new long[20];
+    [System.NonSerialized] public long[] ALRANOR_621fb1921546f7e73ed9a4197976b974c76435ab = new long[20];
+    [System.NonSerialized] public long[] ALRANOR_d36c84f6bc817b46817f8f4808df83d426452356 = new long[20];
 
     public virtual void ColoredMessage(string message, UnityEngine.Color color)
     {
@@ -23,6 +27,12 @@ public partial class SmartFoxHandler : MonoBehaviour
     {
         ControlGUICommands.AddCommandToChatbox("", message, Color.yellow);
         ALRANOR_3514de134b63d04cbc02c79554016b7c5262b1dc = 82 + ALRANOR_f1fe805c052b70eb4a59a7ac2442737f233da80c;
+    }
+
+    // A notice (a reward, a place reached) is shown in the chat box in its own colour.
+    public virtual void ShowNotice(System.Collections.Hashtable notice)
+    {
+        ControlGUICommands.AddCommandToChatbox("", System.Convert.ToString(notice[Strings.NoticeTextKey()]), (Color) notice[Strings.NoticeColorKey()]);
     }
 
     public virtual void ReceiveChatMessage(System.Collections.Hashtable temp)
