@@ -90,4 +90,24 @@ public class Part3Tests
         Assert.Equal(smartFoxCallback.JOIN_ROOM(), joined.callbackType);
         Assert.Equal("area_1", joined.callbackRoom.GetName());
     }
+
+    [Fact]
+    public void DyeValuesAreReadFromTheirTextAndTurnedIntoTheShownColour()
+    {
+        EnginePlayer.Reset();
+        float[] three = ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_79c369baf1cdf09d2885e45401adc1d899fc9eb1("255^0^0");
+        Assert.Equal(new[] { 255f, 0f, 0f, 0f }, three);
+        Assert.Equal(0.5f, ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_79c369baf1cdf09d2885e45401adc1d899fc9eb1("1^2^3^0.5")[3]);
+        Assert.Null(ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_79c369baf1cdf09d2885e45401adc1d899fc9eb1("1^2"));
+        Assert.Null(ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_79c369baf1cdf09d2885e45401adc1d899fc9eb1("1^x^3"));
+
+        // A full red stays red; a mid grey comes out darkened, then stretched and brightened.
+        Color red = ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_462c6b63ed9918d59f55bf9f2f8bf221ab3416c5(three[0], three[1], three[2]);
+        Assert.Equal(1f, red.r, 3);
+        Assert.Equal(0f, red.g, 3);
+        Assert.Equal(0f, red.b, 3);
+        Color grey = ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_462c6b63ed9918d59f55bf9f2f8bf221ab3416c5(128, 128, 128);
+        Assert.Equal(0.549f, grey.r, 2);
+        Assert.Equal(grey.r, grey.b, 5);
+    }
 }
