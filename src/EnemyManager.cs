@@ -2,12 +2,14 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-// The table of networked enemies by id: the values last received (GetValue), the values applied (GetStoredValue),
-// their objects, and the spawns waiting for a loaded prefab or a nearby player.
+// The table of networked enemies by id: the values last received (GetValue), those waiting to be applied (SetStoredValue),
+// the values applied to the enemy (GetStoredValue), their objects, and the spawns waiting for a loaded prefab or a
+// nearby player.
 public partial class EnemyManager
 {
     public static Dictionary<int, int> objectValues = new Dictionary<int, int>();
     public static Dictionary<int, Hashtable> values = new Dictionary<int, Hashtable>();
+    public static Dictionary<int, Hashtable> receivedValues = new Dictionary<int, Hashtable>();
     public static Dictionary<int, Hashtable> storedValues = new Dictionary<int, Hashtable>();
     public static Dictionary<int, GameObject> objects = new Dictionary<int, GameObject>();
     public static Dictionary<int, GameObject> pendingObjects = new Dictionary<int, GameObject>();
@@ -52,9 +54,9 @@ public partial class EnemyManager
         return values.TryGetValue(id, out row) && row[key] != null ? row[key].ToString() : string.Empty;
     }
     public static string GetTypeInfo(int id, string key) { return GetText(id, key); }
-    public static void SetStoredValue(int id, string key, int value) { Row(storedValues, id)[key] = value; }
+    public static void SetStoredValue(int id, string key, int value) { Row(receivedValues, id)[key] = value; }
     public static int GetStoredValue(int id, string key) { return Read(storedValues, id, key); }
-    public static void SetSmoothedValue(int id, string key, int value) { SetValue(id, key, value); }
+    public static void SetSmoothedValue(int id, string key, int value) { SetStoredValue(id, key, value); }
 
     public static int ConvertValue(object value)
     {
@@ -66,10 +68,10 @@ public partial class EnemyManager
     public static GameObject GetObject(int id, string key) { GameObject enemy; objects.TryGetValue(id, out enemy); return enemy; }
     public static GameObject GetPendingObject(int id, string key) { GameObject enemy; pendingObjects.TryGetValue(id, out enemy); return enemy; }
 
-    // The received values become the applied ones.
+    // The values waiting for the enemy become the applied ones.
     public static void UpdateEnemy(int id)
     {
-        foreach (DictionaryEntry entry in Row(values, id)) Row(storedValues, id)[entry.Key] = ConvertValue(entry.Value);
+        foreach (DictionaryEntry entry in Row(receivedValues, id)) Row(storedValues, id)[entry.Key] = entry.Value;
     }
 
     public static void RemoveEnemy(int id)
@@ -78,6 +80,7 @@ public partial class EnemyManager
         objects.Remove(id);
         pendingObjects.Remove(id);
         values.Remove(id);
+        receivedValues.Remove(id);
         storedValues.Remove(id);
         objectValues.Remove(id);
         pendingSpawns.Remove(id);
@@ -95,7 +98,7 @@ public partial class EnemyManager
 
     public static bool IsPrefabLoaded(int prefab) { return prefab >= 0 && prefab < prefabs.Length && prefabs[prefab]; }
     public static bool IsPriorityPrefab(int prefab) { return priorityPrefabs.Contains(prefab); }
-    public static void PrepareSpawn(int id) { if (Utils.IndexOf(pendingSpawns, id) == -1) pendingSpawns.Push(id); }
+    public static void PrepareSpawn(int id) { if (!pendingSpawns.Contains(id)) pendingSpawns.Push(id); }
 
     public static void SpawnEnemy(int prefab, Vector3 position, Quaternion rotation, string typeInfo, int id, bool remote)
     {
