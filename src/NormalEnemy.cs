@@ -25,7 +25,7 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 	public ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attackComponent;
 
 	[NonSerialized]
-	public ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movementComponent;
+	public ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f movementComponent;
 
 	[NonSerialized]
 	public ALRANOR_70e7810173927cca4b28112355754a621d182903 damageComponent;
@@ -148,7 +148,7 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 		}
 		if (!this.movementComponent)
 		{
-			this.movementComponent = base.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+			this.movementComponent = base.GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
 		}
 		if (!this.damageComponent)
 		{
@@ -166,7 +166,7 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 		string text = enemyName.ToLower();
 
 		float exp = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.ExpColumn()));
-		this.damageComponent.totalEnemyExp = CheatGuard.Protect(exp);
+		this.damageComponent.totalEnemyExp = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(exp);
 		this.damageComponent.expGhost = this.ToGhost(exp);
 
 		int meleeAttacks = UnityBuiltins.parseInt(LookupStat(text, EnemyStats.MeleeAttacksColumn()));
@@ -179,18 +179,18 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 		}
 
 		float health = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.HealthColumn()));
-		this.damageComponent.health = CheatGuard.Protect(health);
-		// maxHealth is stored as the plain parsed value, while health goes through CheatGuard.
+		this.damageComponent.health = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(health);
+		// maxHealth is stored as the plain parsed value, while health goes through the secure store.
 		this.damageComponent.maxHealth = health;
-		this.damageComponent.healthGhost = this.damageComponent.ToGhost(health);
+		this.damageComponent.healthGhost = this.ToGhost(health);
 
 		float explodeDamage = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.ExplodeDamageColumn()));
-		this.damageComponent.explodeDamage = CheatGuard.Protect(explodeDamage);
-		this.damageComponent.explodeDamageGhost = this.damageComponent.ToGhost(explodeDamage);
+		this.damageComponent.explodeDamage = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(explodeDamage);
+		this.damageComponent.explodeDamageGhost = this.ToGhost(explodeDamage);
 
 		// Cleared first so that a reused enemy does not keep attributes from its previous setup.
 		this.damageComponent.eUniqueAttributes.Clear();
-		this.damageComponent.zedKnockbackResistance = CheatGuard.Protect(1f);
+		this.damageComponent.zedKnockbackResistance = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
 
 		string uniqueAttributes = LookupStat(text, EnemyStats.UniqueAttributesColumn());
 		if (uniqueAttributes != EnemyStats.NoneValue())
@@ -265,17 +265,17 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 
 		if (this.armourComponent != null)
 		{
-			this.armourComponent.maxArmourHealth = CheatGuard.Protect(UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.ArmourHealthColumn())));
-			this.armourComponent.armourInstaBreak = CheatGuard.Protect(UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.ArmourInstaBreakColumn())));
+			this.armourComponent.maxArmourHealth = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.ArmourHealthColumn())));
+			this.armourComponent.armourInstaBreak = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.ArmourInstaBreakColumn())));
 		}
 
 		float damage = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.DamageColumn()));
-		this.attackComponent.damage = CheatGuard.Protect(damage);
-		this.attackComponent.damageGhost = this.attackComponent.ToGhost(damage);
+		this.attackComponent.damage = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(damage);
+		this.attackComponent.damageGhost = this.ToGhost(damage);
 
 		float rangedDamage = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.RangedDamageColumn()));
-		this.attackComponent.rangedDamage = CheatGuard.Protect(rangedDamage);
-		this.attackComponent.rangedDamageGhost = this.attackComponent.ToGhost(rangedDamage);
+		this.attackComponent.rangedDamage = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(rangedDamage);
+		this.attackComponent.rangedDamageGhost = this.ToGhost(rangedDamage);
 
 		float projectileSpeed = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.ProjectileSpeedColumn()));
 		// Projectile speed and range are applied only for a positive speed. Otherwise the
@@ -294,19 +294,19 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 		}
 
 		float turnSpeed = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.TurnSpeedColumn()));
-		this.movementComponent.turnSpeed = CheatGuard.Protect(turnSpeed);
+		this.movementComponent.turnSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(turnSpeed);
 		this.movementComponent.turnSpeedGhost = this.ToGhost(turnSpeed);
 
 		float walkSpeed = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.WalkSpeedColumn()));
-		this.movementComponent.hidden_walkSpeed = CheatGuard.Protect(walkSpeed);
+		this.movementComponent.hidden_walkSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(walkSpeed);
 		this.movementComponent.walkSpeedGhost = this.ToGhost(walkSpeed);
 
 		float jogSpeed = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.JogSpeedColumn()));
-		this.movementComponent.jogSpeed = CheatGuard.Protect(jogSpeed);
+		this.movementComponent.jogSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(jogSpeed);
 		this.movementComponent.jogSpeedGhost = this.ToGhost(jogSpeed);
 
 		float runSpeed = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.RunSpeedColumn()));
-		this.movementComponent.hidden_runSpeed = CheatGuard.Protect(runSpeed);
+		this.movementComponent.hidden_runSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(runSpeed);
 		this.movementComponent.runSpeedGhost = this.ToGhost(runSpeed);
 
 		string moveAnimation = LookupStat(text, EnemyStats.MoveAnimationColumn());
@@ -463,14 +463,14 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 
 	private float ToGhost(float value)
 	{
-		int ghostKey = CheatGuard.ghostKey;
+		int ghostKey = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820;
 		// Example with a ghost key of 3: a value of 10 becomes (10 - 3 + 1) * 66 = 528.
 		return (value - (float)ghostKey + 1f) * 66f;
 	}
 
 	private int ToGhost(int value)
 	{
-		int ghostKey = CheatGuard.ghostKey;
+		int ghostKey = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820;
 		return (value - ghostKey + 1) * 66;
 	}
 
