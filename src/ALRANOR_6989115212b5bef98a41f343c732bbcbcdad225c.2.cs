@@ -28,7 +28,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : global::
             {
                 // This value is unboxed as Int64. The method it comes from must therefore return a
                 // boxed long here, or the unbox will throw.
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = RuntimeServices.UnboxInt64(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(global::UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))));
+                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = RuntimeServices.UnboxInt64(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(global::UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))));
                 ALRANOR_ccc04af00cc059b6e7fc3ba0db52e317f3563a8c = 134.25f;
                 ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] = true;
                 ALRANOR_c305141530857b3112f541cfc7744001c685e473 = ALRANOR_90320cb7b6a687a0ee8ff65c7e55e161a9a79b18 - ALRANOR_ce6c49127e5dc1d0e5aa78545d09384f56a5fa19;

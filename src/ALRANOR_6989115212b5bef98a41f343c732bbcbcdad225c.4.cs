@@ -189,7 +189,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 		// Per-player slots are indexed by playerNum, which must lie within both arrays.
 		ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerNum] = true;
 		ALRANOR_d0d12e3cd5c9addc417fe63724854025fa1bec6e = (int)( 12 - ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f );
-		ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_12a08840d110c0bfda17e0e2390171fdd9744485[playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64( ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d( UnityScript.Lang.UnityBuiltins.parseInt( ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f() ) ) ) );
+		ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_12a08840d110c0bfda17e0e2390171fdd9744485[playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64( ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d( UnityScript.Lang.UnityBuiltins.parseInt( ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f() ) ) ) );
 		ALRANOR_5e2a0a4c0e11a5d9932ac56e630c010119b9b2d1 =  -46;
 		// Only player 0 waits 3 seconds, runs two calls, waits 1.5 more and then resets the field
 		// to 0. Players 1 to 19 instead notify the cached handler with true. Negative values and

@@ -107,7 +107,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
             ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_350420676b0c57068d28f66b55c90314dd695c38[
                 playerNum
             ] = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(
+                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(
                     ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[
                         playerNum
                     ]
@@ -145,7 +145,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
                     playerNum
                 ] =
                     Boo.Lang.Runtime.RuntimeServices.UnboxSingle(
-                        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(
+                        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(
                             15f
                         )
                     );
@@ -170,7 +170,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
                     playerNum
                 ] =
                     Boo.Lang.Runtime.RuntimeServices.UnboxSingle(
-                        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(
+                        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(
                             ((float)0)
                         )
                     );
