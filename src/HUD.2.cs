@@ -231,30 +231,30 @@ public partial class HUD : MonoBehaviour
 		// inspector.
 		this.screenReferenceWidth = (float)Screen.width;
 		this.screenReferenceHeight = (float)Screen.height;
-		HUDData.arialFont = this.arialFont;
-		HUDData.hudFont = this.hudFont;
-		HUDData.miniFont = this.miniFont;
-		HUDData.hudCrosshair = this.hudCrosshair;
-		HUDData.mainSkin = this.mainSkin;
-		HUDData.hudSkin = this.hudSkin;
-		HUDData.hudFood = (Texture2D)this.hudFood;
-		HUDData.hudHealth = (Texture2D)this.hudHealth;
-		HUDData.hudBackpack = (Texture2D)this.hudBackpack;
-		HUDData.hudBag = (Texture2D)this.hudBag;
-		HUDData.hudBagHighlighted = (Texture2D)this.hudBagHighlighted;
-		HUDData.fogScreenOverlay = this.fogScreenOverlay;
-		HUDData.instructionsImage = (Texture2D)this.instructionsImage;
-		HUDData.mapMarkerPrefab = this.mapMarkerPrefab;
-		HUDData.mapMarkerCirclePrefab = this.mapMarkerCirclePrefab;
-		HUDData.mapMPMarkerPrefab = this.mapMPMarkerPrefab;
-		HUDData.mapPrefab = this.mapPrefab;
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.arialFont = this.arialFont;
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudFont = this.hudFont;
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.miniFont = this.miniFont;
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudCrosshair = this.hudCrosshair;
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mainSkin = this.mainSkin;
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudSkin = this.hudSkin;
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudFood = (Texture2D)this.hudFood;
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudHealth = (Texture2D)this.hudHealth;
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudBackpack = (Texture2D)this.hudBackpack;
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudBag = (Texture2D)this.hudBag;
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudBagHighlighted = (Texture2D)this.hudBagHighlighted;
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.fogScreenOverlay = this.fogScreenOverlay;
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.instructionsImage = (Texture2D)this.instructionsImage;
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerPrefab = this.mapMarkerPrefab;
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab = this.mapMarkerCirclePrefab;
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMPMarkerPrefab = this.mapMPMarkerPrefab;
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapPrefab = this.mapPrefab;
 		// Layout values are computed before the skull texture is assigned; the fallback below only
 		// runs if resolution setup did not mark the layout initialized.
-		HUDData.InitPixelLayoutForResolution();
-		HUDData.hudSkull = (Texture2D)this.hudSkull;
-		if (!HUDData.pixelLayoutInitialized)
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.InitPixelLayoutForResolution();
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudSkull = (Texture2D)this.hudSkull;
+		if (!ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.pixelLayoutInitialized)
 		{
-			HUDData.InitPixelLayoutValues();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.InitPixelLayoutValues();
 		}
 	}
 
@@ -262,12 +262,12 @@ public partial class HUD : MonoBehaviour
 	{
 		if (GameState.loadLevel == 1)
 		{
-			if (HUDData.observerModeOn || HUDData.isPaused == 1 || HUDData.isWaitingForRespawn == 1 || HUDData.canSelectCharacter == 1)
+			if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.observerModeOn || ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isPaused == 1 || ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isWaitingForRespawn == 1 || ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.canSelectCharacter == 1)
 			{
 				// Only counts down while still in multiplayer; once either flag says single
 				// player, the timer neither runs nor resets, so it keeps whatever value it had
 				// until the next reset.
-				if (!HUDData.MPScript.singlePlayerOn && !HUDData.singlePlayerOn)
+				if (!ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript.singlePlayerOn && !ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn)
 				{
 					this._timeSinceWaitingInSinglePlayer -= Time.deltaTime;
 					// A player in a private session is never moved to solo play, but the timer
@@ -277,18 +277,18 @@ public partial class HUD : MonoBehaviour
 					{
 						// Both single-player flags and the unlock manager are set together so
 						// every reader agrees on the mode before ammo is recomputed.
-						HUDData.singlePlayerOn = true;
-						UnlockManager.instance.singlePlayerIsOn = HUDData.singlePlayerOn;
-						HUDData.MPScript.singlePlayerOn = true;
+						ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = true;
+						UnlockManager.instance.singlePlayerIsOn = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn;
+						ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript.singlePlayerOn = true;
 						// Disconnect only when a connection object exists; with no connection
 						// there is nothing to tear down.
-						if (HUDData.MPScript.smartFox != null)
+						if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript.smartFox != null)
 						{
-							HUDData.MPScript.DisconnectFromMP();
+							ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript.DisconnectFromMP();
 						}
 						// Ammo is recomputed after the mode flag is set, because the call receives
 						// the new single-player value.
-						AmmoManager.UpdateSingleShotAmmo(GameUtils.GetAmmoInventory(), HUDData.singlePlayerOn);
+						AmmoManager.UpdateSingleShotAmmo(GameUtils.GetAmmoInventory(), ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn);
 						this._timeSinceWaitingInSinglePlayer = 120f;
 					}
 					// Returning here skips the reset below, so the countdown carries over between
@@ -304,70 +304,70 @@ public partial class HUD : MonoBehaviour
 
 	public virtual void OnGUI()
 	{
-		HUDData.screenCenterX = Screen.width / 2;
-		HUDData.screenCenterY = Screen.height / 2;
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.screenCenterX = Screen.width / 2;
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.screenCenterY = Screen.height / 2;
 		// All 30 pickup slots count down every OnGUI call, which can run several times per frame,
 		// so the timers may fall faster than real time and go negative.
 		for (int i = 0; i < 30; i++)
 		{
-			HUDData.pickupTimes[i] = HUDData.pickupTimes[i] - Time.deltaTime;
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.pickupTimes[i] = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.pickupTimes[i] - Time.deltaTime;
 		}
-		HUDData.UpdatePickupPositions();
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.UpdatePickupPositions();
 		if (GameState.gameStarted == 1)
 		{
-			HUDData.BuildPauseList();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildPauseList();
 		}
 		// A dead player gets only the death list; the rest of the HUD is not drawn.
-		if (HUDData.isDead)
+		if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isDead)
 		{
-			HUDData.BuildDeadList();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildDeadList();
 		}
 		else
 		{
-			if (HUDData.pauseMenu == 0 && HUDData.inventoryMenu == 0 && GameState.gameStarted == 1)
+			if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.pauseMenu == 0 && ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.inventoryMenu == 0 && GameState.gameStarted == 1)
 			{
-				HUDData.BuildObserverList();
-				HUDData.BuildDeadList();
+				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildObserverList();
+				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildDeadList();
 			}
-			else if (HUDData.observerCameraObject)
+			else if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.observerCameraObject)
 			{
 				// A zero-size rect hides the observer camera's view while a menu is open or the
 				// game has not started.
-				HUDData.observerCamera.pixelRect = new Rect(0f, 0f, 0f, 0f);
+				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.observerCamera.pixelRect = new Rect(0f, 0f, 0f, 0f);
 			}
-			HUDData.BuildCharacterLevel();
-			HUDData.BuildCharacterPerks();
-			HUDData.BuildBPList();
-			HUDData.BuildHUDGame();
-			HUDData.BuildHUDLevelTimer();
-			HUDData.BuildHUDRadar();
-			HUDData.BuildHUDKilled();
-			HUDData.BuildHUDDynamicStatus();
-			HUDData.BuildHUDCharacterHealth();
-			HUDData.BuildHUDDailyChallenge();
-			HUDData.BuildHUDMessages();
-			HUDData.BuildHUDActivityNotifications();
-			HUDData.buildClanWarList();
-			HUDData.BuildHUDWeather();
-			HUDData.BuildHUDDayTime();
-			HUDData.BuildHUDMissions();
-			HUDData.BuildHUDOutposts();
-			HUDData.HUDBlood(this.hudBlood);
-			HUDData.HUDCrosshair();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildCharacterLevel();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildCharacterPerks();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildBPList();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDGame();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDLevelTimer();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDRadar();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDKilled();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDDynamicStatus();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDCharacterHealth();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDDailyChallenge();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDMessages();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDActivityNotifications();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.buildClanWarList();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDWeather();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDDayTime();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDMissions();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDOutposts();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDBlood(this.hudBlood);
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDCrosshair();
 			// The health bar is hidden under the pause and inventory menus.
-			if (HUDData.pauseMenu == 0 && HUDData.inventoryMenu == 0)
+			if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.pauseMenu == 0 && ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.inventoryMenu == 0)
 			{
-				HUDData.HUDHealth(this.barTexture);
+				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDHealth(this.barTexture);
 			}
 			// Fade-in, the observer view, fade-out and the loading screen are drawn in this order,
 			// so later overlays cover earlier ones.
-			HUDData.HUDFadeIn(this.hudBlack);
-			HUDData.Observer2D();
-			HUDData.HUDFadeOut(this.hudBlack);
-			HUDData.HUDLoadingScreen(this.hudBlack);
-			HUDData.HUDBar(this.barTexture);
-			HUDData.HUDAmmo(this.barTexture);
-			HUDData.HUDWaveCountdown(this.barTexture);
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDFadeIn(this.hudBlack);
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Observer2D();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDFadeOut(this.hudBlack);
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDLoadingScreen(this.hudBlack);
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDBar(this.barTexture);
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDAmmo(this.barTexture);
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDWaveCountdown(this.barTexture);
 		}
 	}
 
@@ -397,7 +397,7 @@ public partial class HUD : MonoBehaviour
 				texture = Boo.Lang.Runtime.RuntimeServices.Coerce(texture, typeof(Texture2D));
 			}
 			www.LoadImageIntoTexture((Texture2D)texture);
-			Dictionary<string, Texture2D> dictionary = HUDData.characterPortraitCache;
+			Dictionary<string, Texture2D> dictionary = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.characterPortraitCache;
 			object obj2 = characterName;
 			if (!(obj2 is string))
 			{
