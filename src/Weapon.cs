@@ -2,8 +2,7 @@ using System;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
-[Serializable]
-public partial class Weapon : UnityEngine.MonoBehaviour
+public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEngine.MonoBehaviour
 {
     /// <summary>
     /// Each stored field is copied to a local, cleared, then written back, so every field ends with
@@ -260,7 +259,7 @@ public partial class Weapon : UnityEngine.MonoBehaviour
     }
     private void VerifyStats()
     {
-        Weapon g = this;
+        ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 g = this;
         // Verification is skipped completely while wDbg is set.
         if (wDbg) return;
         int a = 0;
