@@ -40,7 +40,7 @@ public partial class BarricadeSave : MonoBehaviour {
 				foreach (Exits door in doorways) {
 					// Doorways that are already barricaded are skipped, so only ledges, ladders
 					// and open doorways are candidates.
-					if (ScriptConvert.ToInt(door.isBarricaded) != 1) {
+					if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(door.isBarricaded) != 1) {
 						Vector3 bpos = door.transform.position;
 						distance = Mathf.Abs(bpos.x - pos.x) + Mathf.Abs(bpos.z - pos.z);
 						if (distance < minDistance) {
@@ -70,7 +70,7 @@ public partial class BarricadeSave : MonoBehaviour {
 			if (doorway) {
 				// The key ends in the doorway's exitNum, scoped to the current building. If there
 				// is no entry, the doorway is left unchanged.
-				object value = barricadeLog[BarricadeKeys.Compose(ScriptConvert.ToStr(BarricadeKeys.KeyPrefix()), "_", ScriptConvert.ToStr(BarricadeKeys.KeyScope()), "_", ScriptConvert.ToStr(BarricadeKeys.KeyBuilding()), "_", doorway.exitNum.ToString())];
+				object value = barricadeLog[BarricadeKeys.Compose(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(BarricadeKeys.KeyPrefix()), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(BarricadeKeys.KeyScope()), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(BarricadeKeys.KeyBuilding()), "_", doorway.exitNum.ToString())];
 				if (value != null) {
 					if ((int) value > 0) {
 						doorway.SetBarricaded(true, 0);
@@ -93,7 +93,7 @@ public partial class BarricadeSave : MonoBehaviour {
 
 		foreach(BuildingEntrance block in entrances) {
 			if(block) {
-				object it = barricadeLog[BarricadeKeys.Compose(ScriptConvert.ToStr(BarricadeKeys.KeyPrefix()), "_", ScriptConvert.ToStr(BarricadeKeys.KeyScope()), "_", block.buildingID.ToString(), "_", block.entranceNum.ToString())];
+				object it = barricadeLog[BarricadeKeys.Compose(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(BarricadeKeys.KeyPrefix()), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(BarricadeKeys.KeyScope()), "_", block.buildingID.ToString(), "_", block.entranceNum.ToString())];
 				if (it != null) {
 					if ((int)it > 0) {
 						block.isBarricaded = true;
@@ -116,7 +116,7 @@ public partial class BarricadeSave : MonoBehaviour {
 		if(barricadeLog.Keys.Count > 10) { // a lot of occurance of key occur which makes the hashtable bloated
 			Hashtable newList = new Hashtable();
 			foreach(DictionaryEntry pair in barricadeLog) {
-				if(pair.Key.ToString().IndexOf(BarricadeKeys.ComposePrefix(ScriptConvert.ToStr(BarricadeKeys.KeyPrefix()), "_", ScriptConvert.ToStr(BarricadeKeys.KeyScope()), "_")) > -1) {
+				if(pair.Key.ToString().IndexOf(BarricadeKeys.ComposePrefix(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(BarricadeKeys.KeyPrefix()), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(BarricadeKeys.KeyScope()), "_")) > -1) {
 					newList[pair.Key] = pair.Value;
 				}
 			}

@@ -73,7 +73,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             }
             // The alternate-fire label needs both the player's hasAltFire and wHasAltFire
             // converted to 1.
-            if ((ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7 && Conversions.ToInt(ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.wHasAltFire) == 1)) {
+            if ((ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.wHasAltFire) == 1)) {
                 // The colour is saved and restored around the green label, so the slot loop below
                 // starts from the prior colour.
                 var savedColor = GUI.color;

@@ -7,7 +7,7 @@ public class WeaponDisplayUI : MonoBehaviour
 	public UnityEngine.UI.Text[] weaponNameTexts = new UnityEngine.UI.Text[ 3 ];
 	public UnityEngine.UI.Image weaponImage;
 	[System.NonSerialized]
-	public PlayerWeaponScript playerWeaponScriptUI;
+	public ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 playerWeaponScriptUI;
 	[System.NonSerialized]
 	public Texture2D weaponImage0;
 	[System.NonSerialized]
@@ -54,12 +54,12 @@ public class WeaponDisplayUI : MonoBehaviour
 		{
 			if ( mainmanager.instance.cached_player0 )
 			{
-				playerWeaponScriptUI = ( PlayerWeaponScript )mainmanager.instance.cached_player0.GetComponent( typeof( PlayerWeaponScript ) );
+				playerWeaponScriptUI = ( ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 )mainmanager.instance.cached_player0.GetComponent( typeof( ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 ) );
 			}
 		}
 		else
 		{
-			if ( ScriptConversion.ToInt( playerWeaponScriptUI.wMeleeWeapon ) == 0 )
+			if ( ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( playerWeaponScriptUI.wMeleeWeapon ) == 0 )
 			{
 				// The second number is the reserve, total minus loaded: total 90 with 30 loaded
 				// shows 30, the separator, then 60. The reload notice below replaces it while
@@ -77,7 +77,7 @@ public class WeaponDisplayUI : MonoBehaviour
 			int selectedWeapon, slot;
 			if ( playerWeaponScriptUI )
 			{
-				selectedWeapon = playerWeaponScriptUI.currentWeaponIndex;
+				selectedWeapon = playerWeaponScriptUI.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9;
 				if ( selectedWeapon == 0 )
 				{
 					// A new sprite is built every frame from the texture for the current index. An
@@ -99,15 +99,15 @@ public class WeaponDisplayUI : MonoBehaviour
 				// Slots 1 to 3 fill text entries 0 to 2, so weaponNames needs at least four
 				// entries; entry 0 is never listed.
 				for ( slot = 1; slot <= 3; slot++ )
-					if ( playerWeaponScriptUI.weaponNames[ slot ].Length > 0 )
+					if ( playerWeaponScriptUI.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[ slot ].Length > 0 )
 					{
 						// A slot with an empty name is hidden rather than shown blank.
 						weaponNameTexts[ slot - 1 ].gameObject.SetActive( true );
-						weaponNameTexts[ slot - 1 ].text = UIStrings.Concat( slot.ToString(), UIStrings.WeaponNameSeparator(), playerWeaponScriptUI.weaponNames[ slot ] );
+						weaponNameTexts[ slot - 1 ].text = UIStrings.Concat( slot.ToString(), UIStrings.WeaponNameSeparator(), playerWeaponScriptUI.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[ slot ] );
 						weaponNameTexts[ slot - 1 ].color = UIColours.instance.Colour_white100;
 						// The selected slot is red unless the crosshair setting asks for the
 						// crosshair colour instead.
-						if ( slot == playerWeaponScriptUI.currentWeaponIndex )
+						if ( slot == playerWeaponScriptUI.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 )
 						{
 							weaponNameTexts[ slot - 1 ].color = UIColours.instance.Colour_red100;
 							if ( CrosshairSettings.instance != null && CrosshairSettings.instance.weaponSelectionColorToggle )

@@ -89,7 +89,7 @@ public partial class sirenAI : MonoBehaviour
                 // within 2.5 times theVomitRadius. If the ray hits nothing, the clear distance
                 // stays 9999 and only the range check applies.
                 if (closestFleetingly > playerDist && playerDist < theVomitRadius * 2.5f)
-                    vomitDamage.StartDamage(TypeConvert.ToInt(vomitDamageAmount), 0);
+                    vomitDamage.StartDamage(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(vomitDamageAmount), 0);
             }
             BreachThan++;
             MissStat = brokerDetermines - myFragrant;
@@ -201,13 +201,13 @@ public partial class sirenAI : MonoBehaviour
                 yield return new WaitForSeconds(0.15f);
                 // One burst lands 0.15 s in, then four more follow, so a frostbite scream deals
                 // area damage five times in total.
-                if (TypeConvert.ToInt(enemyStats.explodeDamage) > 0)
-                    DamageHelper.ApplyAreaDamage(transform.position, 0, TypeConvert.ToInt(enemyStats.explodeDamage), 4f, true, targetPlayer_fov);
+                if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyStats.explodeDamage) > 0)
+                    DamageHelper.ApplyAreaDamage(transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyStats.explodeDamage), 4f, true, targetPlayer_fov);
                 int i = 0;
                 while (i < 4)
                 {
-                    if (TypeConvert.ToInt(enemyStats.explodeDamage) > 0)
-                        DamageHelper.ApplyAreaDamage(transform.position, 0, TypeConvert.ToInt(enemyStats.explodeDamage), 4f, true, targetPlayer_fov);
+                    if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyStats.explodeDamage) > 0)
+                        DamageHelper.ApplyAreaDamage(transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyStats.explodeDamage), 4f, true, targetPlayer_fov);
                     yield return new WaitForSeconds(screamTime);
                     i++;
                 }
