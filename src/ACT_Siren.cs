@@ -1,7 +1,6 @@
 using UnityEngine;
 
-[System.Serializable]
-public partial class ACT_Siren : MonoBehaviour {
+public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3 : MonoBehaviour {
 	public virtual void SetPrimary(float value) {
 		// The value is kept only in encoded form and is decoded again by GetPrimary.
 		encodedPrimary = SecureValue.Encode(value);
