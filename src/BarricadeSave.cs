@@ -36,8 +36,8 @@ public partial class BarricadeSave : MonoBehaviour {
 						minDistance = distance;
 					}
 				}
-				List<Exits> doorways = EntryRegistry.GetDoorways();
-				foreach (Exits door in doorways) {
+				List<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83> doorways = EntryRegistry.GetDoorways();
+				foreach (ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 door in doorways) {
 					// Doorways that are already barricaded are skipped, so only ledges, ladders
 					// and open doorways are candidates.
 					if (ScriptConvert.ToInt(door.isBarricaded) != 1) {
@@ -66,7 +66,7 @@ public partial class BarricadeSave : MonoBehaviour {
 
 	private static void applyDoorwayStates() {
 		for (int i = 0; i < exitPoints.Length; i++) if (exitPoints[i]) {
-			Exits doorway = (Exits) exitPoints[i].GetComponent(typeof(Exits));
+			ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 doorway = (ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83) exitPoints[i].GetComponent(typeof(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83));
 			if (doorway) {
 				// The key ends in the doorway's exitNum, scoped to the current building. If there
 				// is no entry, the doorway is left unchanged.
@@ -89,9 +89,9 @@ public partial class BarricadeSave : MonoBehaviour {
 	}
 
 	private static void applyEntranceStates() {
-		BuildingEntrance[] entrances = (BuildingEntrance[])UnityEngine.Object.FindObjectsOfType(typeof(BuildingEntrance));
+		ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384[] entrances = (ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384[])UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384));
 
-		foreach(BuildingEntrance block in entrances) {
+		foreach(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 block in entrances) {
 			if(block) {
 				object it = barricadeLog[BarricadeKeys.Compose(ScriptConvert.ToStr(BarricadeKeys.KeyPrefix()), "_", ScriptConvert.ToStr(BarricadeKeys.KeyScope()), "_", block.buildingID.ToString(), "_", block.entranceNum.ToString())];
 				if (it != null) {

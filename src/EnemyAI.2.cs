@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 
-public partial class EnemyAI : MonoBehaviour {
+public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBehaviour {
 	void LockOn(object temp, object enemyO){
 		float dist = Mathf.NegativeInfinity;
 		float managerValue = 129.25f;

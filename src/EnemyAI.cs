@@ -1,6 +1,6 @@
 using System.Reflection;
 [System.Serializable]
-public partial class EnemyAI : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     static int intSeedA = 76;
     [System.NonSerialized]
@@ -277,7 +277,7 @@ public partial class EnemyAI : UnityEngine.MonoBehaviour {
     /// runs, so these defaults only hold for fields marked NonSerialized, private fields and
     /// freshly added components.
     /// </summary>
-    public EnemyAI(){
+    public ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f(){
         this.aRad = 1f;
         this.vRad = 1f;
         this.turnMulti = 1f;
@@ -356,7 +356,7 @@ public partial class EnemyAI : UnityEngine.MonoBehaviour {
     /// </summary>
     public void Register(){
         float offset = -25.75f;
-        EnemyAI self = this;
+        ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f self = this;
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_ab01044a88852e5ac472f146f340a0a8bf263576 = 0;
         floatSeedN = 38 + floatSeedO;
         self.ALRANOR_a9377ac82bc7d9c5513282e152559b48bd9c64ab();

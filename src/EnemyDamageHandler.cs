@@ -258,9 +258,9 @@ public partial class EnemyDamageHandler : MonoBehaviour
                 popCounter = 45;
                 counter++;
                 marker = 134;
-                EnemyAI.rushSize = 0;
+                ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.rushSize = 0;
                 encounterNum = 94 + baseValue;
-                EnemyAI.SetTrigger(true);
+                ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.SetTrigger(true);
                 drift = weight - healthDisplay;
                 ResetAbilityRecords();
                 weight = 130.25f;

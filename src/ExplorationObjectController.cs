@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public class ExplorationObjectController : MonoBehaviour
+public class ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 : MonoBehaviour
 {
     [NonSerialized]
     [Obfuscation(Exclude=true, Feature="encryptconstants", ApplyToMembers=true)]
@@ -57,7 +57,7 @@ public class ExplorationObjectController : MonoBehaviour
     private Vector2 screenPoint;
     private object cachedData;
     private bool isFinished;
-    public ExplorationObjectController()
+    public ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87()
     {
         searchType = "none";
         nameValue = Strings.DefaultValue();

@@ -70,9 +70,9 @@ public partial class ExteriorPropSpawner : UnityEngine.MonoBehaviour
             available[index].transform.Rotate(
                 0f, ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 360), 0f);
             available[index].SetActive(true);
-            ExplorationObjectController prop = available
-                [index].GetComponentInChildren<ExplorationObjectController>();
-            // Assumes each prefab has a ExplorationObjectController in its children; a prefab without one fails
+            ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 prop = available
+                [index].GetComponentInChildren<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+            // Assumes each prefab has a ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 in its children; a prefab without one fails
             // here after SetActive.
             prop.eventBox = true;
             prop.exemptFromChecks = true;
@@ -106,9 +106,9 @@ public partial class ExteriorPropSpawner : UnityEngine.MonoBehaviour
 
     public virtual void DestroyAllProps()
     {
-        ExplorationObjectController[] props = UnityEngine.Object
+        ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87[] props = UnityEngine.Object
             .FindObjectsOfType<
-                ExplorationObjectController>();
+                ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
         for (int i = 0;
              i < props.Length;
              i++)
@@ -122,7 +122,7 @@ public partial class ExteriorPropSpawner : UnityEngine.MonoBehaviour
     /// Checks that run in order and stop at the first failure; a prop lying exactly on a bound
     /// still counts as inside.
     /// </summary>
-    public virtual bool IsOutOfBounds(ExplorationObjectController
+    public virtual bool IsOutOfBounds(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87
         prop)
     {
         bool outOfBounds;

@@ -7,7 +7,7 @@ public partial class GameHud
     public static int openMenuCount;
     public static bool isPaused;
     public static List<GameObject> searchObjects = new List<GameObject>();
-    public static List<ExplorationObjectController> searchControllers = new List<ExplorationObjectController>();
+    public static List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> searchControllers = new List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
     public static string message = string.Empty;
     public static float messageEndTime;
     public static float searchFailedTime = -1f;

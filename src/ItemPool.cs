@@ -5,9 +5,9 @@ using UnityEngine;
 /// Singleton object pool. Pooled objects count as free while inactive, so callers hand an object
 /// back by deactivating it rather than destroying it.
 /// </summary>
-public class ItemPool : MonoBehaviour
+public class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour
 {
-	public static ItemPool instance; // singleton.
+	public static ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 instance; // singleton.
 	public Dictionary<string, GameObject> prefabDictionary; // a dictionary to keep track of the prefab base for each pooled prefab type.
 	public Dictionary<string, List<GameObject>> poolDictionary; // a dictionary holds the pool of each pooled prefab type.
 	private Dictionary<string, GameObject> poolGroups; // a dictionary holds the empty GameObject with the item pool name.
@@ -24,7 +24,7 @@ public class ItemPool : MonoBehaviour
 	private GameObject tracerPoolGroup; // holds the tracer pool.
 	private GameObject enemyLootMarkerPoolGroup; // holds the enemy loot marker pool.
 
-	public ItemPool ()
+	public ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 ()
 	{
 		prefabDictionary = new Dictionary<string, GameObject> ();
 		poolDictionary = new Dictionary<string, List<GameObject>> ();
@@ -33,7 +33,7 @@ public class ItemPool : MonoBehaviour
 
 	public virtual void Awake ()
 	{
-		// The first ItemPool to wake becomes the instance and any later copy destroys its own
+		// The first ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 to wake becomes the instance and any later copy destroys its own
 		// GameObject.
 		if (instance == null) {
 			instance = this;
@@ -236,9 +236,13 @@ public class ItemPool : MonoBehaviour
 	public List<GameObject> islandFlameHazardPool = new List<GameObject> (); // the volcano's flames.
 	public GameObject islandFlameHazardPrefab;
 	public GameObject hazardContainer;
+	// The pools that the enemies, weapons and explosions draw from, each with its prefab and holder.
+	public List<GameObject> audioSourcePool = new List<GameObject> (), enemyFlameHazardPool = new List<GameObject> (), permafrostWeaponEffectPool = new List<GameObject> (), stunIconPool = new List<GameObject> (), cryostormTracerPool = new List<GameObject> (), enemyAcidProjectilePool = new List<GameObject> (), enemyFlameProjectilePool = new List<GameObject> (), crossbowBoltPool = new List<GameObject> (), crossbowBoltFlamingPool = new List<GameObject> ();
+	public GameObject audioSourcePrefab, enemyFlameHazardPrefab, permafrostWeaponEffectPrefab, stunIconPrefab, cryostormTracerPrefab, enemyAcidProjectilePrefab, enemyFlameProjectilePrefab;
+	public GameObject ALRANOR_2fc84728d2f2d4729d8f847705afbf39156ccdaa, ALRANOR_532d94b2f9c6be58c0a536ad581d92ae8b4d1245, ALRANOR_63e9877036fafaa9cb57d09ff1a12c3b93a9d81e, stunIconPoolHolder, ALRANOR_93ba2de72c3b675b54a754c9d6d32ed7e00b20ac, ALRANOR_b9784d0d4f2b40b83c67264f21481a9efb1a6bfb, ALRANOR_cd14b65985c9494a92cf0d3b05fb7fb52dbcc44d, crossbowBoltPoolHolder, crossbowBoltFlamingPoolHolder;
 
 	//	Hands out an inactive object of the given pool, or a new instance of the prefab under the holder.
-	public virtual GameObject GetPooledObject (List<GameObject> pool, GameObject prefab, GameObject holder)
+	public virtual GameObject ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (List<GameObject> pool, GameObject prefab, GameObject holder)
 	{
 		for (int i = 0; i < pool.Count; i++) {
 			if (pool [i] && pool [i].activeSelf == false) {

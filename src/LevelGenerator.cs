@@ -28,14 +28,14 @@ public partial class LevelGenerator : MonoBehaviour
 	public virtual void Main()
 	{
 	}
-	internal int CompareByPositionX(ExplorationObjectController o1, ExplorationObjectController o2)
+	internal int CompareByPositionX(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o1, ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o2)
 	{
 		// Nulls sort first and two nulls compare equal, which keeps the ordering consistent for
 		// sorting.
 		if (o1 == null && o2 == null) return 0; else if (o1 == null) return -1; else if (o2 == null) return 1;
 		else return o1.gameObject.transform.position.x.CompareTo(o2.gameObject.transform.position.x);
 	}
-	internal int CompareByPositionXAlt(ExplorationObjectController o1, ExplorationObjectController o2)
+	internal int CompareByPositionXAlt(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o1, ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o2)
 	{
 		if (o1 == null && o2 == null) return 0; else if (o1 == null) return -1; else if (o2 == null) return 1;
 		else return o1.gameObject.transform.position.x.CompareTo(o2.gameObject.transform.position.x);

@@ -7,10 +7,10 @@ using UnityEngine;
 // dialog, a cutscene).
 public class SearchManager
 {
-    public static ExplorationObjectController currentObject;
-    public static ExplorationObjectController activeSearch;
-    public static Dictionary<string, ExplorationObjectController> nearbyByName = new Dictionary<string, ExplorationObjectController>();
-    public static List<ExplorationObjectController> nearbyObjects = new List<ExplorationObjectController>();
+    public static ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 currentObject;
+    public static ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 activeSearch;
+    public static Dictionary<string, ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> nearbyByName = new Dictionary<string, ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+    public static List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> nearbyObjects = new List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
     public static int busyState;
     public static string pendingAction = string.Empty;
     public static int dialogState;

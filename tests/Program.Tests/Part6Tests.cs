@@ -459,12 +459,12 @@ public class Part6Tests
         GameObject player = new GameObject(GameTags.PlayerName());
         player.tag = GameTags.PlayerTag();
         Collider body = player.AddComponent<CapsuleCollider>();
-        BuildingEntrance shop = new GameObject("shop").AddComponent<BuildingEntrance>();
+        ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 shop = new GameObject("shop").AddComponent<ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
         shop.buildingType = "Shop";
         shop.buildingID = 7;
         shop.buildingAngle = 90;
         shop.isBarricaded = true;
-        BuildingEntrance flat = new GameObject("flat").AddComponent<BuildingEntrance>();
+        ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 flat = new GameObject("flat").AddComponent<ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
         Assert.Equal(GameTags.EntranceTag(), shop.tag);
         shop.SendMessage("OnTriggerEnter", body);
         flat.SendMessage("OnTriggerEnter", body);
