@@ -49,7 +49,7 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEng
             UnityEngine.Object.Destroy((UnityEngine.Object)found);
         // Reset the distance checker held by the shared instance once the level's objects are
         // scheduled for removal.
-        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_distanceChecker.ALRANOR_89d468bab6643c6ef9457e4b9c2c7587e01ead8f();
+        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_distanceChecker.DeleteActives();
         ALRANOR_2434b2c9bc6f209f1003e340f42b72b53fcefcb3 = -41.75f;
         ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2[] placements = default(ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2[]);
         placements = (ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2[])(UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2)) as ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2[]);
@@ -82,10 +82,10 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEng
             UnityEngine.Object.Destroy((UnityEngine.Object)parent);
             ALRANOR_35d370e32123447dbf081d18dab74a225a25beac = (int)((float)ALRANOR_880fc52345979a1292872ad850595aa58919e183 + ALRANOR_df4ffc5f654bf168bc85e93a0313d13d5eab7bb4);
         }
-        ALRANOR_d41fa48af294b2943298b1f5efabec2619295ec3.instance.ALRANOR_707dbfcb0817229285753e8cfc44d4746294b3e6();
+        DFRegionSwaperClientvsServer.instance.PopulateRegionalTargetResources();
         // The cast truncates 22.75 to 22.
         ALRANOR_b6b9624e38fd961ae2072aafc2b507e0a9604f93 = (int)firstValue;
-        ALRANOR_cfaafc1782645920be3ac346cebc39f681a572b3.ALRANOR_af4b2ef54387913ae7a40ebb464f49635ba39796();
+        MeshReplacement.ImportCustomFlatsGameobject();
         // The cast truncates 105.25 to 105.
         ALRANOR_5eff0aaf62ff60c849ea0d9038f944fc40f51d3f = (int)secondValue;
         // Unloading is skipped in the Windows and macOS editors; every other platform waits for it

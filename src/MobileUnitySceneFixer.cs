@@ -102,7 +102,7 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBeha
         gameObject = GameObject.Find(EncodedStrings.Value5());
         if (gameObject)
             Object.Destroy(gameObject);
-        mainmanager.instance.cached_distanceChecker.RefreshTransformList();
+        mainmanager.instance.cached_distanceChecker.DeleteActives();
         ALRANOR_2434b2c9bc6f209f1003e340f42b72b53fcefcb3 = -41.75f;
         DaggerfallTerrain[] array2 = Object.FindObjectsOfType(typeof(DaggerfallTerrain)) as DaggerfallTerrain[];
         int num = 0;

@@ -9,14 +9,14 @@ using UnityScript.Lang;
 /// on the third physics step.
 /// </summary>
 [System.Serializable]
-public class ProPlacementObject : MonoBehaviour
+public class ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2 : MonoBehaviour
 {
   [System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
   public int isActive;
   public int isVehicle;
   private int destroyNext;
   public bool isPlacementObject;
-  public ProPlacementObject() => this.destroyNext = 3;
+  public ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2() => this.destroyNext = 3;
 	public void Activate() {
 		isActive = 1;
 	}
