@@ -21,4 +21,10 @@ public partial class @ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeh
         // false.
         return !(bool)target ? false : (ALRANOR_896321986f8822397a0b2f4c4786eef009ee20b4.position.x >= ALRANOR_b4d0b2efa1b4e5e23d065a8fc15019c367cc2097.position.x + 1.5f | ALRANOR_896321986f8822397a0b2f4c4786eef009ee20b4.position.x <= ALRANOR_b4d0b2efa1b4e5e23d065a8fc15019c367cc2097.position.x - 1.5f | ALRANOR_896321986f8822397a0b2f4c4786eef009ee20b4.position.z >= ALRANOR_b4d0b2efa1b4e5e23d065a8fc15019c367cc2097.position.z + 1.5f | ALRANOR_896321986f8822397a0b2f4c4786eef009ee20b4.position.z <= ALRANOR_b4d0b2efa1b4e5e23d065a8fc15019c367cc2097.position.z - 1.5f) ? false : true;
     }
+
+    // Stops (false) or resumes (true) the enemy's movement, as the attacks do around their animations.
+    public virtual void ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(object move, object value)
+    {
+        canMove = Boo.Lang.Runtime.RuntimeServices.ToBool(move);
+    }
 }

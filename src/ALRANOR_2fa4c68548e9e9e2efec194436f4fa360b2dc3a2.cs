@@ -427,4 +427,32 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
     public static float ALRANOR_caabf2f1fcb4ecf5e7be65fcb83358dfcc2b99b1, ALRANOR_cc68e28fc31c866604cba9ce78af9d9067d0b673, ALRANOR_ce47260e4664eebb0638b767438bde852655d6a6;
     public static float ALRANOR_d4a52dbbe1b68eccdada6c2f892c58bd81ae5803, ALRANOR_d57b48db2feccbbb74db0f4fa2b8cd7dff7cdc4a, ALRANOR_dbb73b4976c2d6e1a72da6fc134509ca30e8e1c7;
     public static float ALRANOR_f3620a6e14d800ba350c3a0bcc24ccd30a52327c;
+    // Calls the enemies within range of the player onto that player (a scream's call for help); the
+    // caller's own id is left out.
+    public static void ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(GameObject player, float range, int callerId) {
+        if (!player) return;
+        foreach (ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f enemy in UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f))) {
+            if (enemy.enemyId == callerId || enemy.isDead) continue;
+            if (Vector3.Distance(enemy.transform.position, player.transform.position) <= range) {
+                enemy.target = player;
+                enemy.targetPlayer = player;
+            }
+        }
+    }
+    // Called with the area load, the main loop's timed passes over the entity slots (first, last) and the
+    // session end; nothing in the code shows what they do beyond their callers.
+    public static void ALRANOR_188f4e4cb3c3f7e8d69659c06e4f493db2f5266a() {
+    }
+    public static void ALRANOR_4697f9e32cfa863290a759232a897ee39852a9a3(int first, int last) {
+    }
+    public static void ALRANOR_5120d04eb36c170c6c07aede980dba5ca92c01e2(int count) {
+    }
+    public static void ALRANOR_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e() {
+    }
+    public static void ALRANOR_dfceeed2b98f1d71387d09b940653dee7145b05a() {
+    }
+    public static void ALRANOR_e7e29a89df482ef652caf2634f046dc54743e473() {
+    }
+    public static void ALRANOR_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(object flag) {
+    }
 }

@@ -103,7 +103,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : UnityEng
     public int xxxhtml14;
 
     public float turnMulti;
-    private ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 enemyComponents;
+    private EnemyComponents enemyComponents;
     private UnityEngine.Transform cachedTransform;
 
     private UnityEngine.Rigidbody cachedRigidbody;
