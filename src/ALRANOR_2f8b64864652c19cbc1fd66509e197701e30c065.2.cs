@@ -46,8 +46,8 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
         GameObject prefab = null;
         // An exterior key absent from the cached manifest ends the routine instead of throwing on
         // the dictionary lookup.
-        if (!ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.ALRANOR_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(exteriorKey)) yield break;
-        prefab = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.ALRANOR_77fbf362156cf56cf37a106cd3e349108ac869a0[exteriorKey];
+        if (!ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.seasonalBoxes.ContainsKey(exteriorKey)) yield break;
+        prefab = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.seasonalBoxes[exteriorKey];
         ALRANOR_3a2e7c92df85f0fa001e299c7084f83b335ddd57 = (int)(68 + ALRANOR_abc286bac60dabb2f8f03e15a8e66ab7d3d25640);
         // Always spawns 700 copies regardless of the saved box count; the count only limits how
         // many are activated below, so a saved count above 700 is capped at 700.

@@ -160,6 +160,14 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
 				extraArg = extra;
 				owner = self_;
 			}
+
+			// The fade's steps stand in the world controller's generator ky (started there by Aae2515): this runs them.
+			internal System.Collections.Generic.IEnumerator<object> steps;
+
+			public override bool MoveNext(){
+				if (steps == null) steps = new ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ky(fadeArg, xArg, zArg, angleArg, extraArg, owner.ALRANOR_worldController()).GetEnumerator();
+				return steps.MoveNext() ? Yield(1, steps.Current) : false;
+			}
 		}
 	}
 }

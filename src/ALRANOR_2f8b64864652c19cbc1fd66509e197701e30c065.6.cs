@@ -224,8 +224,8 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
                     prefab = null;
                     // ContainsKey is checked before the indexer so a key missing from the manifest
                     // ends the coroutine instead of throwing KeyNotFoundException.
-                    if (!ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.ALRANOR_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(manifestKey)) return false;
-                    prefab = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.ALRANOR_77fbf362156cf56cf37a106cd3e349108ac869a0[manifestKey];
+                    if (!ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.seasonalBoxes.ContainsKey(manifestKey)) return false;
+                    prefab = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.seasonalBoxes[manifestKey];
                     ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_3a2e7c92df85f0fa001e299c7084f83b335ddd57 = (int)(68 + ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_abc286bac60dabb2f8f03e15a8e66ab7d3d25640);
                     spawnIndex = 1;
                     // This always creates 700 instances, counting 1 through 700, whatever
@@ -336,6 +336,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
             this.thirdFlag = thirdFlag;
             self = self_;
         }
-        public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator() => new ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.gc.gd(x, y, firstFlag, secondFlag, thirdFlag, self);
+        // The body of this generator is the world controller's map-load sequence lg, run with the three flags.
+        public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator() => new ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.lg(firstFlag, secondFlag, thirdFlag, self.ALRANOR_worldController()).GetEnumerator();
     }
 }

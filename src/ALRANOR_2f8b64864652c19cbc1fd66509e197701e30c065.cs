@@ -299,4 +299,22 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
             ALRANOR_4db9682593633e138a96763acda7287ee9c7b7e1 = 22.75f + ALRANOR_d24df8065a9d3547e8b37def42136fc0cacea9e3;
         ALRANOR_d697a34f3a8aaf24ac274daf8decd44319110575 = 85.5f;
     }
+
+    // The freeze at a reached stair or exit, the scene setup, the material swap and the box clearing stand in the
+    // world controller ALRANOR_f706ccf1...; the area builder runs them through the scene's world controller.
+    ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d ALRANOR_worldController() {
+        return ((ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d)UnityEngine.Object.FindObjectOfType(typeof(ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d)));
+    }
+    System.Collections.IEnumerator ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(UnityEngine.Transform target) {
+        return ALRANOR_worldController().ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(target);
+    }
+    public virtual void ALRANOR_a77fea0b0c0f3face498a3e49a9548f2905e96c8() {
+        ALRANOR_worldController().ALRANOR_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
+    }
+    void ALRANOR_03b4e62a216da5f33d63225bf3548907c7452505(object renderers, UnityEngine.Material[] mats, object chance) {
+        ALRANOR_worldController().ALRANOR_03b4e62a216da5f33d63225bf3548907c7452505(renderers, mats, chance);
+    }
+    public virtual void ALRANOR_1eac6674dc73be47d2975b1f64c3d88efe9f603c() {
+        ALRANOR_worldController().ALRANOR_1eac6674dc73be47d2975b1f64c3d88efe9f603c();
+    }
 }

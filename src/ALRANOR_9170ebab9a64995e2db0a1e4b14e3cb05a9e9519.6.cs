@@ -304,8 +304,8 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
                     boxCount = UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_43285bd53460ac346d3264a0fb0b935f5d7eec29f()));
                     spawned = new System.Collections.Generic.List<GameObject>();
                     prefab = null;
-                    if (!ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.ALRANOR_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(exteriorKey)) return false;
-                    prefab = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.ALRANOR_77fbf362156cf56cf37a106cd3e349108ac869a0[exteriorKey];
+                    if (!ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.seasonalBoxes.ContainsKey(exteriorKey)) return false;
+                    prefab = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.seasonalBoxes[exteriorKey];
                     ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_d2662b625b33d44aef77b3c3daae27c446fe7fd8 = ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_eaedfbbd3318d750a752a1e500ee7a520eaacfd0 - ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_f68d7cc2d8da92d47e22067fe07021b6c1d51721;
                     // Always exactly 700 candidates. This puts an upper bound on boxCount: at most
                     // 700 boxes can be placed.

@@ -38,10 +38,10 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 		GameObject sourceTree = null;
 		// Stop if the cached exterior manifest has no entry for this key. Indexing it directly
 		// would throw.
-		if (!ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.ALRANOR_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey (initManifest)) 
+		if (!ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.seasonalBoxes.ContainsKey (initManifest)) 
 			yield break;
 		sourceTree = 
-			ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.ALRANOR_77fbf362156cf56cf37a106cd3e349108ac869a0 [initManifest];
+			ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.seasonalBoxes [initManifest];
 		maximumXDispersal = totalSpawnCount - maximumMinimumDispersal;
 		// Exactly 700 copies are created no matter what maxTreeSpawnCount is. Any copies not
 		// spawned or kept in reserve are destroyed further down.

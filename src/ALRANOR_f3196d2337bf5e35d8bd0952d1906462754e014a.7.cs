@@ -310,11 +310,11 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 						activeCount = UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_43285bd53460ac346d3264a0fb0b935f5d7eec29f()));
 						spawned = new System.Collections.Generic.List<GameObject>();
 						prefab = null;
-						if (!ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.ALRANOR_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(prefabKey))
+						if (!ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.seasonalBoxes.ContainsKey(prefabKey))
 						{
 							return false;
 						}
-						prefab = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.ALRANOR_77fbf362156cf56cf37a106cd3e349108ac869a0[prefabKey];
+						prefab = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.seasonalBoxes[prefabKey];
 						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038 = ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_c3e8c05ffd82246309ae2529224109f40a6c4b45 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_e3c3b471ed7ccbb069668209d91126e530e7e533;
 						copy = 1;
 						// Always 700 copies, counted from 1 to 700 inclusive. They are spawned in
@@ -462,11 +462,10 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 			vq = self_;
 		}
 
-		// No copy of the class holds this pre-check's body (the other copies' gc/gd shells are empty too):
-		// the run ends at once.
+		// The body of this pre-check is the map-load sequence lg (lh), which nothing else starts: it runs with the three flags.
 		public override IEnumerator<WaitForSeconds> GetEnumerator()
 		{
-			yield break;
+			return new lg(vn, vo, vp, vq).GetEnumerator();
 		}
 	}
 }

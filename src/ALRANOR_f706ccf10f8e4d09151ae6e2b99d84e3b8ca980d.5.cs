@@ -17,7 +17,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
     /// object reports the value 1. Nothing here times out, so if that value never becomes 1 the
     /// coroutine never finishes and the caller's follow-up never runs.
     /// </summary>
-    private System.Collections.IEnumerator ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(UnityEngine.Transform target) {
+    internal System.Collections.IEnumerator ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(UnityEngine.Transform target) {
         float floats = 2.75f;
         float ft = 89.75f;
         float v = 55f;

@@ -49,7 +49,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 		ALRANOR_c30b50aa45beb20f19d3fbbb06f0cae73d1335f7 = 1.5f;
 	}
 
-	private void ALRANOR_03b4e62a216da5f33d63225bf3548907c7452505(object renderers, Material[] mats, object chance)
+	internal void ALRANOR_03b4e62a216da5f33d63225bf3548907c7452505(object renderers, Material[] mats, object chance)
 	{
 		// renderers is late-bound: it needs a readable "length" property and an integer indexer,
 		// and it is re-read on every pass. A mismatch shows up only at run time.

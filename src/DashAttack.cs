@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class DashAttack : MonoBehaviour {
+public class ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 : MonoBehaviour {
 	
 	public bool cCall=false;
 	public float aRad = 1;
@@ -105,11 +105,11 @@ public class DashAttack : MonoBehaviour {
 		pMesh = stateController.GetPlayerMesh();
 	}
 	
-	public void BaseRun (float angle) {
+	public void ALRANOR_acc76ba9ef9503da4953956e211d5b7a2946e1a6 (float angle) {
 		swingTorsoZTarget = angle;
 	}
 	
-	public void BaseSwing (float angle) {
+	public void ALRANOR_8b4d26af48a0fb7003a9dc23f4d1b8808fd6e3f5 (float angle) {
 		swingTorsoYTarget = angle;
 	}
 	
@@ -375,7 +375,7 @@ public class DashAttack : MonoBehaviour {
 		return angle;
 	}
 	
-	public void BodyWalk (float speed) {
+	public void ALRANOR_249a84a71416bdc701871df3c2687d271006a32b (float speed) {
 		animationMesh["StrideHell1/MallHell1BaseRunningThrustWood"].speed = speed/walkSpeed;
 		animationMesh["run_1.1"].speed = speed/walkSpeed;
 		// A footstep plays every half clip length at current playback rate; a 1 s clip at 7.8
@@ -383,7 +383,7 @@ public class DashAttack : MonoBehaviour {
 		walkFootstepTime = animationMesh["run_1.1"].length / (speed/walkSpeed) * 0.5f;
 	}
 	
-	public void BodyRun (float speed) {
+	public void ALRANOR_6f840e8e27f10c3f83f01d88b5cee95fecd79246 (float speed) {
 		animationMesh["run_1.2"].speed = speed/baseRunSpeed;
 		animationMesh["StrideHell1to2"].speed = speed/baseRunSpeed;
 		runFootstepTime = animationMesh["StrideHell1to2"].length / (speed/baseRunSpeed) * 0.5f;
@@ -403,7 +403,7 @@ public class DashAttack : MonoBehaviour {
 		}
 	}
 
-	public void TurnToAngle (int angle) {
+	public void ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d (int angle) {
 		// Maps negative angles into 0..359 for a single wrap only; values at or below -360 or at
 		// or above 360 match no range and do nothing.
 		if (angle < 0) angle = 360 + angle;

@@ -155,7 +155,7 @@ public class ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 : MonoBehaviour
         this.myBoxCollider = GetComponent<BoxCollider>();
         ExplorationRegistry.Register(this);
     }
-    public virtual void Init() {
+    public virtual void ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e() {
         this.Init(false, (GameObject) null, string.Empty);
     }
     public virtual void Update() {

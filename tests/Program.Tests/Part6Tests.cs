@@ -552,7 +552,7 @@ public class Part6Tests
         AudioSource steps = player.AddComponent<AudioSource>();
         player.AddComponent<PlayerMesh>();
         player.AddComponent<StateController>();
-        DashAttack body = player.AddComponent<DashAttack>();
+        ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 body = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
         body.animationMeshMale = player.AddComponent<Animation>();
         body.animationBody = new GameObject("body").transform;
         player.SetActive(true);
