@@ -291,4 +291,30 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     /// component shares it.
     /// </summary>
     [System.NonSerialized] private static Texture2D ALRANOR_107752b80d651e007b4c4cbd857e4ef4c616c25f = new Texture2D(25, 25, TextureFormat.RGBA32, false);
+
+    // The timed notice: its text and the time (Time.time) until which it stands.
+    [System.NonSerialized] public static string noticeText = string.Empty;
+    [System.NonSerialized] public static float noticeUntil;
+    public static void ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(object message, object seconds) {
+        noticeText = message == null ? string.Empty : message.ToString();
+        noticeUntil = Time.time + System.Convert.ToSingle(seconds);
+    }
+    // Closes whichever menu is open: the options panel, the help screen and the pop-up dialog.
+    public static void ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2() {
+        ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
+        ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e = 0;
+        ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2 = 0;
+    }
+    // Called when a menu closes (A803fcb, Ad2acfe, Af2a6c6), after an area settles (Aafbb9b) and after a level's
+    // minimap is marked unmade (A282430); nothing in the code shows what they do beyond their callers.
+    public static void ALRANOR_803fcbb15b5a001b9922a4eb6e2227fb0bb3659f() {
+    }
+    public static void ALRANOR_d2acfef21a06646b36cec5fdd13d9c3a4b657eec() {
+    }
+    public static void ALRANOR_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b() {
+    }
+    public static void ALRANOR_afbb9b107e41bb2fb16a6907ac28815bac07779b() {
+    }
+    public static void ALRANOR_2824301d40c44b614fcad21bd70d04d68830a893() {
+    }
 }
