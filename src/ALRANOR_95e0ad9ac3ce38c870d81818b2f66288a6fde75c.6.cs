@@ -112,7 +112,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                 UnityEngine.GUI.color = UnityEngine.Color.white;
                 // Screen y is measured from the bottom while GUI y is measured from the top, so it
                 // is flipped; the 500-wide rect is centred on the point by subtracting 250.
-                ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new UnityEngine.Rect(screenPos.x - 250, UnityEngine.Screen.height - screenPos.y, 500f, 50f), "?", UnityEngine.Color.black, UnityEngine.Color.white, 4f, style);
+                OutlinedLabel.Draw(new UnityEngine.Rect(screenPos.x - 250, UnityEngine.Screen.height - screenPos.y, 500f, 50f), "?", UnityEngine.Color.black, UnityEngine.Color.white, 4f, style);
             }
         }
         // Restores the GUI colour that the loop overwrote, so later GUI drawing is not tinted

@@ -71,7 +71,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             // would also be drawn yellow.
             GUI.color = Color.yellow;
             ALRANOR_8ee24a17cfaddd10acdb9c05f16fa67467840dc4 = 63 + ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5;
-            ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect(ALRANOR_41520b20d9f401f5c1e2ae47c7e9fc2ca8d729ce - 50 - 160,
+            OutlinedLabel.Draw(new Rect(ALRANOR_41520b20d9f401f5c1e2ae47c7e9fc2ca8d729ce - 50 - 160,
                                                                                                                        ALRANOR_1e534338a1d43d51bc82aefc780761ab6c83cefe - 170,
                                                                                                                        200,
                                                                                                                        40),
@@ -394,7 +394,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             }
             GUI.color = Color.yellow;
             ALRANOR_62f074c2eeee0c6ad7fc0c6accc17ed7893fdaed = (int) filler6;
-            ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect(ALRANOR_41520b20d9f401f5c1e2ae47c7e9fc2ca8d729ce - 50 + 95,
+            OutlinedLabel.Draw(new Rect(ALRANOR_41520b20d9f401f5c1e2ae47c7e9fc2ca8d729ce - 50 + 95,
                                                                                                                        ALRANOR_1e534338a1d43d51bc82aefc780761ab6c83cefe + 80,
                                                                                                                        200,
                                                                                                                        40),
@@ -450,7 +450,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             {
                 GUI.color = Color.yellow;
                 ALRANOR_825573c0fdc7afb5eb9e6414c9075107e67c3296 = (int) filler8;
-                ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect(ALRANOR_41520b20d9f401f5c1e2ae47c7e9fc2ca8d729ce - 50 - 160,
+                OutlinedLabel.Draw(new Rect(ALRANOR_41520b20d9f401f5c1e2ae47c7e9fc2ca8d729ce - 50 - 160,
                                                                                                                            ALRANOR_1e534338a1d43d51bc82aefc780761ab6c83cefe + 80,
                                                                                                                            200,
                                                                                                                            40),
@@ -569,7 +569,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             ALRANOR_e025315590aadc74f57073793f08a5f395561abb = (int) (15.0f - ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560);
             GUI.color = Color.yellow;
             ALRANOR_c4c08a1e95a7891b0debef39d2d17666eab4a5db = 66.0f - ALRANOR_3fd756169cc177fb3d0c656e46a1682d2f465c61;
-            ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect(ALRANOR_41520b20d9f401f5c1e2ae47c7e9fc2ca8d729ce - 50 + 95,
+            OutlinedLabel.Draw(new Rect(ALRANOR_41520b20d9f401f5c1e2ae47c7e9fc2ca8d729ce - 50 + 95,
                                                                                                                        ALRANOR_1e534338a1d43d51bc82aefc780761ab6c83cefe - 170,
                                                                                                                        200,
                                                                                                                        40),
@@ -740,7 +740,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
                                                                                                                            ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.displayBoostsInHUD);
             GUI.color = Color.yellow;
             ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 = 4 - ALRANOR_e025315590aadc74f57073793f08a5f395561abb;
-            ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect(ALRANOR_41520b20d9f401f5c1e2ae47c7e9fc2ca8d729ce - 50 + 95,
+            OutlinedLabel.Draw(new Rect(ALRANOR_41520b20d9f401f5c1e2ae47c7e9fc2ca8d729ce - 50 + 95,
                                                                                                                        ALRANOR_1e534338a1d43d51bc82aefc780761ab6c83cefe - 170,
                                                                                                                        200,
                                                                                                                        40),

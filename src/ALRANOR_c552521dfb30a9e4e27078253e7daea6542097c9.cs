@@ -183,7 +183,7 @@ public class ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9 : UnityEngine.Mono
 				UnityEngine.GUI.skin = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudSkin;
 				UnityEngine.GUI.color = UnityEngine.Color.red;
 				UnityEngine.GUI.skin.label.alignment = UnityEngine.TextAnchor.MiddleCenter;
-				ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new UnityEngine.Rect( (float)0 , UnityEngine.Screen.height - (float)20 , UnityEngine.Screen.width , (float)20 ) ,  ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_01e3a86d7b87ef5216c3c9491b26582b6a9826f6f() , UnityEngine.Color.black , UnityEngine.Color.white ,  (float)2 );
+				OutlinedLabel.Draw(new UnityEngine.Rect( (float)0 , UnityEngine.Screen.height - (float)20 , UnityEngine.Screen.width , (float)20 ) ,  ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_01e3a86d7b87ef5216c3c9491b26582b6a9826f6f() , UnityEngine.Color.black , UnityEngine.Color.white ,  (float)2 );
 				UnityEngine.GUI.skin.label.alignment = UnityEngine.TextAnchor.UpperLeft;
 				UnityEngine.GUI.color = UnityEngine.Color.white;
 			} else {
@@ -375,9 +375,9 @@ public class ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9 : UnityEngine.Mono
 				}
 				string g = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[b].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78.ToString();
 				UnityEngine.Vector2 h = UnityEngine.GUI.skin.label.CalcSize(new UnityEngine.GUIContent(g));
-				ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new UnityEngine.Rect( UnityEngine.Screen.width / 2 + minimapSize * 0.56f , UnityEngine.Screen.height / 2 - minimapSize * 0.6f + a , h.x , (float)40 ) , g , UnityEngine.Color.black , UnityEngine.Color.white , (float)2 );
+				OutlinedLabel.Draw(new UnityEngine.Rect( UnityEngine.Screen.width / 2 + minimapSize * 0.56f , UnityEngine.Screen.height / 2 - minimapSize * 0.6f + a , h.x , (float)40 ) , g , UnityEngine.Color.black , UnityEngine.Color.white , (float)2 );
 				UnityEngine.GUI.color = ALRANOR_7385c0b098f0c1bfaff6baa2b19197a09ca20296( (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_b6f0cc3d23f6f0e89468a72505a253f3eeca4d4a[b] ) );
-				ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new UnityEngine.Rect( UnityEngine.Screen.width / 2 + minimapSize * 0.56f + h.x + 5 , UnityEngine.Screen.height / 2 - minimapSize * 0.6f + a , 200f , (float)40 ) , Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_b6f0cc3d23f6f0e89468a72505a253f3eeca4d4a[b] ).ToString() , ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b4bde41f5abcca4fcbd848233586a75b591e97b2f()) , UnityEngine.Color.black , UnityEngine.Color.white ,  (float)2 );
+				OutlinedLabel.Draw(new UnityEngine.Rect( UnityEngine.Screen.width / 2 + minimapSize * 0.56f + h.x + 5 , UnityEngine.Screen.height / 2 - minimapSize * 0.6f + a , 200f , (float)40 ) , Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_b6f0cc3d23f6f0e89468a72505a253f3eeca4d4a[b] ).ToString() , ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b4bde41f5abcca4fcbd848233586a75b591e97b2f()) , UnityEngine.Color.black , UnityEngine.Color.white ,  (float)2 );
 				// A second line is shown only when the string is non-empty and differs from one
 				// fixed key; it is cyan when it matches the value in
 				// ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c and blue otherwise.
@@ -389,7 +389,7 @@ public class ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9 : UnityEngine.Mono
 						UnityEngine.GUI.color = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_blue;
 					}
 					UnityEngine.Vector2 i = UnityEngine.GUI.skin.label.CalcSize(new UnityEngine.GUIContent(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[b].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b.ToString()));
-					ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new UnityEngine.Rect( UnityEngine.Screen.width / 2 + minimapSize * 0.56f , UnityEngine.Screen.height / 2 - minimapSize * 0.6f + a , i.x , (float)40 ) , ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[b].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b , UnityEngine.Color.black , UnityEngine.Color.white ,  2.2f );
+					OutlinedLabel.Draw(new UnityEngine.Rect( UnityEngine.Screen.width / 2 + minimapSize * 0.56f , UnityEngine.Screen.height / 2 - minimapSize * 0.6f + a , i.x , (float)40 ) , ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[b].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b , UnityEngine.Color.black , UnityEngine.Color.white ,  2.2f );
 				}
 				// Each bar is drawn only for values from 1 to 100, with its width in pixels equal
 				// to the value, 10 pixels apart in height. The colour in use is saved first and
