@@ -55,7 +55,7 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBeha
         // just above the ground, facing a random direction.
         GameObject obj = (GameObject)Object.Instantiate(gameObject, new Vector3(x2, 0.027f, y2), Quaternion.AngleAxis(RandomHelper.RandomRange(1, 360), Vector3.up));
         // A marker without an NPCController is still returned, unconfigured.
-        NPCController npcController = (NPCController)obj.GetComponent(typeof(NPCController));
+        ALRANOR_099715388181797a0b81aeed1117e738b54bace7 npcController = (ALRANOR_099715388181797a0b81aeed1117e738b54bace7)obj.GetComponent(typeof(ALRANOR_099715388181797a0b81aeed1117e738b54bace7));
         if (npcController)
         {
             npcController.NPCID = id;

@@ -6,7 +6,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public class NPCController : MonoBehaviour
+public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
 {
     [ObfuscationAttribute(Exclude = true, Feature = "encryptconstants", ApplyToMembers = true)]
     public bool cCall;
@@ -150,7 +150,7 @@ public class NPCController : MonoBehaviour
     [NonSerialized]
     public Vector3 banditGrenadePosition;
 
-    public NPCController()
+    public ALRANOR_099715388181797a0b81aeed1117e738b54bace7()
     {
         // By default the character starts frozen, has no target index (-1), and runs its first
         // searches after 1 to 2 seconds.
