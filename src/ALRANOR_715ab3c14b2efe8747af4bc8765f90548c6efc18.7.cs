@@ -45,12 +45,12 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 				// Initialization also receives that transform, so the tracer can follow it.
 				tracer.transform.position = ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a.transform.position;
 				ALRANOR_8a1816c2bdd8b366f81a8bfb189aa826da423358 = 71;
-				ALRANOR_5a6672d03a251b5e5a18880efcf137770c32d59e tracerComponent = (ALRANOR_5a6672d03a251b5e5a18880efcf137770c32d59e)tracer.GetComponent(typeof(ALRANOR_5a6672d03a251b5e5a18880efcf137770c32d59e));
+				BeamLine tracerComponent = (BeamLine)tracer.GetComponent(typeof(BeamLine));
 				// A pooled object without the tracer component is left positioned but never
 				// initialized.
 				if (tracerComponent != null)
 				{
-					tracerComponent.ALRANOR_3538169229ebc672377b8658a994e0c4a845eb15(ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a.transform.position, (Vector3)direction, distance, ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a.transform);
+					tracerComponent.ShowBeam(ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a.transform.position, (Vector3)direction, distance, ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a.transform);
 					ALRANOR_7c62c1bbc3fd1d484edeb727c62ddaec83e1cde3 = (int)(89 + ALRANOR_f7733a3b2dbf789f9b308057eb6c3732ea42a24b);
 				}
 				return;

@@ -317,14 +317,14 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 // and not wherever the pooled object was left.
                 tracer.transform.position = shootPosition;
                 ALRANOR_1a02c8d5987973536f444b66b46410f726f1e545 = (int)(ALRANOR_7c62c1bbc3fd1d484edeb727c62ddaec83e1cde3 + ALRANOR_a3fcfb61f8b963ff5573b43a518b891121052393);
-                ALRANOR_5a6672d03a251b5e5a18880efcf137770c32d59e cryostormTracerScript =
-                    (ALRANOR_5a6672d03a251b5e5a18880efcf137770c32d59e) tracer.GetComponent(typeof(ALRANOR_5a6672d03a251b5e5a18880efcf137770c32d59e));
+                BeamLine cryostormTracerScript =
+                    (BeamLine) tracer.GetComponent(typeof(BeamLine));
                 // A pooled object without the tracer script is placed but never started.
                 if (cryostormTracerScript != null)
                 {
                     // The tracer is given the shoot point transform, along with the start
                     // position, direction and range.
-                    cryostormTracerScript.ALRANOR_3538169229ebc672377b8658a994e0c4a845eb15(shootPosition, (Vector3)direction,
+                    cryostormTracerScript.ShowBeam(shootPosition, (Vector3)direction,
                         Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range),
                         self.ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2()
                             .transform);

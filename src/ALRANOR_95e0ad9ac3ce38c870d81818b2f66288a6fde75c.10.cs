@@ -47,9 +47,9 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         ALRANOR_4ae1c5330685f7bd377256ffef2418ca10c95498=ALRANOR_59082e879a971fd051abe5e3845914023feb17fc+ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819;
         ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf=((Camera)(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.GetComponent(typeof(Camera))));
         ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95=79f;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.AddComponent<ALRANOR_71e8627d2b09674873fc9354248ffd87a65df0ed>();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.AddComponent<MinimapCameraFollow>();
         ALRANOR_2787789fb7daef3d5870db98feb4e212b431547a=((int)secondOffset);
-        ((ALRANOR_71e8627d2b09674873fc9354248ffd87a65df0ed)(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.GetComponent(typeof(ALRANOR_71e8627d2b09674873fc9354248ffd87a65df0ed)))).target=ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7eca893409144afd3c3951a64f79c97e0f056ec0;
+        ((MinimapCameraFollow)(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.GetComponent(typeof(MinimapCameraFollow)))).target=ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7eca893409144afd3c3951a64f79c97e0f056ec0;
         ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695=((int)thirdOffset);
         // The camera sits 5 units above the map at 10005. With a far clip plane of 10 it sees down
         // to height 9995, which takes in the map at 10000 and the markers just above it.

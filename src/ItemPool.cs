@@ -236,9 +236,12 @@ public class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour
 	public List<GameObject> islandFlameHazardPool = new List<GameObject> (); // the volcano's flames.
 	public GameObject islandFlameHazardPrefab;
 	public GameObject hazardContainer;
-	// The pools that the enemies, weapons and explosions draw from, each with its prefab and holder.
+	// The pools that the enemies, weapons, hit effects and explosions draw from, each with its prefab and holder.
 	public List<GameObject> audioSourcePool = new List<GameObject> (), enemyFlameHazardPool = new List<GameObject> (), permafrostWeaponEffectPool = new List<GameObject> (), stunIconPool = new List<GameObject> (), cryostormTracerPool = new List<GameObject> (), enemyAcidProjectilePool = new List<GameObject> (), enemyFlameProjectilePool = new List<GameObject> (), crossbowBoltPool = new List<GameObject> (), crossbowBoltFlamingPool = new List<GameObject> ();
 	public GameObject audioSourcePrefab, enemyFlameHazardPrefab, permafrostWeaponEffectPrefab, stunIconPrefab, cryostormTracerPrefab, enemyAcidProjectilePrefab, enemyFlameProjectilePrefab;
+	public List<GameObject> lightningHitPool = new List<GameObject> (), cryostormHitPool = new List<GameObject> (), laserHitPool = new List<GameObject> (), defaultHitPool = new List<GameObject> (), lightningTracerPool = new List<GameObject> (), laserTracerPool = new List<GameObject> ();
+	public GameObject lightningHitPrefab, cryostormHitPrefab, laserHitPrefab, defaultHitPrefab, lightningTracerPrefab, laserTracerPrefab;
+	public GameObject lightningHitPoolHolder, cryostormHitPoolHolder, laserHitPoolHolder, defaultHitPoolHolder, lightningTracerPoolHolder, laserTracerPoolHolder;
 	public GameObject ALRANOR_2fc84728d2f2d4729d8f847705afbf39156ccdaa, ALRANOR_532d94b2f9c6be58c0a536ad581d92ae8b4d1245, ALRANOR_63e9877036fafaa9cb57d09ff1a12c3b93a9d81e, stunIconPoolHolder, ALRANOR_93ba2de72c3b675b54a754c9d6d32ed7e00b20ac, ALRANOR_b9784d0d4f2b40b83c67264f21481a9efb1a6bfb, ALRANOR_cd14b65985c9494a92cf0d3b05fb7fb52dbcc44d, crossbowBoltPoolHolder, crossbowBoltFlamingPoolHolder;
 
 	//	Hands out an inactive object of the given pool, or a new instance of the prefab under the holder.

@@ -1,14 +1,14 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-public partial class WeaponHitEffectManager : MonoBehaviour {
+public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour {
 	/// <summary>
 	/// Places one pooled impact effect at hitPos, facing along hitNormal, and tints its particles,
 	/// light and material from the weapon's unique attributes. Nothing plays unless
 	/// wUniqueAttributes has an entry for the unique-type key.
 	/// </summary>
-	public virtual void PlayWeaponHitEffect(Vector3 hitPos, Vector3 hitNormal) {
-		WeaponHitEffectManager all = this;
+	public virtual void ALRANOR_68253e26cf73e519d416e2acae6cf1c24fcd3473(Vector3 hitPos, Vector3 hitNormal) {
+		ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 all = this;
 		string used = WeaponFXKeys.GetUsedWeaponType();
 		if (!wUniqueAttributes.ContainsKey(WeaponFXKeys.GetWeaponUniqueType())) return ;
 		// The unique-type entry replaces the used weapon type, so it alone decides which impact
@@ -29,31 +29,31 @@ public partial class WeaponHitEffectManager : MonoBehaviour {
 		GameObject process = null;
 		// Electric and ultimate weapons share the lightning impact pool.
 		if (used == WeaponFXKeys.GetElectricWeaponType() || used == WeaponFXKeys.GetUltimateWeaponType()) {
-			process = WeaponFXPool.instance.GetPooledObject (WeaponFXPool.instance.lightningHitPool, WeaponFXPool.instance.lightningHitPrefab, WeaponFXPool.instance.lightningHitPoolHolder);
+			process = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.lightningHitPool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.lightningHitPrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.lightningHitPoolHolder);
 		} else if (used == WeaponFXKeys.GetCryoWeaponType()) {
-			WeaponFXPool who = WeaponFXPool.instance;
-			object it = WeaponFXPool.instance.cryostormHitPool;
+			ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 who = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance;
+			object it = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.cryostormHitPool;
 			if (!(it is List<GameObject>)) it = Boo.Lang.Runtime.RuntimeServices.Coerce (it, typeof(List<GameObject>));
 			List<GameObject> fn = (List<GameObject>)it;
-			object hp = WeaponFXPool.instance.cryostormHitPrefab;
+			object hp = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.cryostormHitPrefab;
 			if (!(hp is GameObject)) hp = Boo.Lang.Runtime.RuntimeServices.Coerce (hp, typeof(GameObject));
 			GameObject h = (GameObject)hp;
-			object mi = WeaponFXPool.instance.cryostormHitPoolHolder;
+			object mi = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.cryostormHitPoolHolder;
 			if (!(mi is GameObject)) mi = Boo.Lang.Runtime.RuntimeServices.Coerce (mi, typeof(GameObject));
-			process = who.GetPooledObject (fn, h, (GameObject)mi);
+			process = who.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (fn, h, (GameObject)mi);
 		} else if (used == WeaponFXKeys.GetLaserWeaponType()) {
-			process = WeaponFXPool.instance.GetPooledObject (WeaponFXPool.instance.laserHitPool, WeaponFXPool.instance.laserHitPrefab, WeaponFXPool.instance.laserHitPoolHolder);
+			process = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.laserHitPool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.laserHitPrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.laserHitPoolHolder);
 		} else {
-			WeaponFXPool me = WeaponFXPool.instance;
-			object use = WeaponFXPool.instance.defaultHitPool;
+			ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 me = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance;
+			object use = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.defaultHitPool;
 			if (!(use is List<GameObject>)) use = Boo.Lang.Runtime.RuntimeServices.Coerce (use, typeof(List<GameObject>));
 			List<GameObject> iz = (List<GameObject>)use;
-			object j = WeaponFXPool.instance.defaultHitPrefab;
+			object j = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.defaultHitPrefab;
 			if (!(j is GameObject)) j = Boo.Lang.Runtime.RuntimeServices.Coerce (j, typeof(GameObject));
 			GameObject k = (GameObject)j;
-			object l = WeaponFXPool.instance.defaultHitPoolHolder;
+			object l = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.defaultHitPoolHolder;
 			if (!(l is GameObject)) l = Boo.Lang.Runtime.RuntimeServices.Coerce (l, typeof(GameObject));
-			process = me.GetPooledObject (iz, k, (GameObject)l);
+			process = me.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (iz, k, (GameObject)l);
 		}
 
 		Component[] g;
@@ -122,8 +122,8 @@ public partial class WeaponHitEffectManager : MonoBehaviour {
 	/// Draws a beam or bullet trail of distanceTracer along _fwdDir from startPosTracer.
 	/// forceElectric overrides any tracer type from the attributes.
 	/// </summary>
-	public virtual void PlayShootTracer(Vector3 startPosTracer , Vector3 _fwdDir, float distanceTracer, Transform lockTransform, bool forceElectric) {
-		WeaponHitEffectManager manager = this;
+	public virtual void ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(Vector3 startPosTracer , Vector3 _fwdDir, float distanceTracer, Transform lockTransform, bool forceElectric) {
+		ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 manager = this;
 
 		float lineWidth = 0.05f;
 
@@ -157,7 +157,7 @@ public partial class WeaponHitEffectManager : MonoBehaviour {
 		}
 
 		if (used == WeaponFXKeys.GetElectricWeaponType() || used == WeaponFXKeys.GetUltimateWeaponType()) {
-			GameObject obj = WeaponFXPool.instance.GetPooledObject (WeaponFXPool.instance.lightningTracerPool, WeaponFXPool.instance.lightningTracerPrefab, WeaponFXPool.instance.lightningTracerPoolHolder);
+			GameObject obj = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.lightningTracerPool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.lightningTracerPrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.lightningTracerPoolHolder);
 
 
             LaserBeamAdvanced myBeam = (LaserBeamAdvanced) obj.GetComponent(typeof(LaserBeamAdvanced));
@@ -169,7 +169,7 @@ public partial class WeaponHitEffectManager : MonoBehaviour {
 			myBeam.SetupBeamType(startPosTracer , _fwdDir, distanceTracer, lockTransform);
 
 		} else if (used == WeaponFXKeys.GetCryoWeaponType()) {
-			GameObject obj1 = WeaponFXPool.instance.GetPooledObject (WeaponFXPool.instance.cryostormTracerPool, WeaponFXPool.instance.cryostormTracerPrefab, WeaponFXPool.instance.cryostormTracerPoolHolder);
+			GameObject obj1 = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.cryostormTracerPool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.cryostormTracerPrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_93ba2de72c3b675b54a754c9d6d32ed7e00b20ac);
 
 
             LaserBeamAdvanced myBeam1 = (LaserBeamAdvanced) obj1.GetComponent(typeof(LaserBeamAdvanced));
@@ -180,7 +180,7 @@ public partial class WeaponHitEffectManager : MonoBehaviour {
 			myBeam1.SetupBeamType(startPosTracer  , _fwdDir, distanceTracer, lockTransform);
 
 		} else if (used == WeaponFXKeys.GetLaserWeaponType()) {
-			GameObject obj2 = WeaponFXPool.instance.GetPooledObject (WeaponFXPool.instance.laserTracerPool, WeaponFXPool.instance.laserTracerPrefab, WeaponFXPool.instance.laserTracerPoolHolder);
+			GameObject obj2 = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.laserTracerPool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.laserTracerPrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.laserTracerPoolHolder);
 
 
             LaserBeamAdvanced myBeam2 = (LaserBeamAdvanced) obj2.GetComponent(typeof(LaserBeamAdvanced));
@@ -194,7 +194,7 @@ public partial class WeaponHitEffectManager : MonoBehaviour {
 			// The dummy type draws no tracer; every other unmatched type spawns a bullet effect
 			// for playerNum.
 			if (used == WeaponFXKeys.GetDummyWeaponType()) return ;
-			BulletEffectSpawner.SpawnBulletEffect(playerNum, startPosTracer , _fwdDir, distanceTracer, tracerBeamColor1, tracerBeamColor2);
+			ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, startPosTracer , _fwdDir, distanceTracer, tracerBeamColor1, tracerBeamColor2);
 
 
 		}
