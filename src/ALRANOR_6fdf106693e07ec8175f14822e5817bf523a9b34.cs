@@ -72,6 +72,12 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
         ALRANOR_2069f8c1f4497884da60842bae1636bba0c83eeb = 36;
     }
 
+    // As ALRANOR_562ed441's overload: wDbg is passed through, so a truthy value suppresses the report.
+    public static void ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(int playerNum, object wDbg)
+    {
+        ReportStuckOutOfBounds(playerNum, wDbg);
+    }
+
     private static void UpdateOffsets(object first, object second, object third, object fourth, object fifth)
     {
         var firstValue = 22.5f;

@@ -199,7 +199,7 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
         retargetTimer = retargetInterval;
     }
 
-    public virtual void Tame(object password)
+    public virtual void ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(object password)
     {
         tamingCheck(password);
     }

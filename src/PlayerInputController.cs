@@ -27,7 +27,7 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 	/// A value that does not match is ignored, and there is no path that clears an earlier
 	/// acceptance.
 	/// </summary>
-	public virtual void ReceiveCancelCode(object password)
+	public virtual void ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(object password)
 	{
 		this.CheckCancelCode(password);
 	}
