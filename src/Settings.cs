@@ -66,13 +66,13 @@ public class Settings : MonoBehaviour
 		// whatever value is stored.
 		ProcessAffinity.SetMaxCPUCores(cpuAffinity);
 	}
-	public void SetSetting(string key, object value)
+	public void ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(string key, object value)
 	{
 		PlayerPrefs.SetInt(key, BoolToInt(value));
 	}
 	public int BoolToInt(object value)
 	{
-		// Only a boxed false gives 0; null, true, ints and strings all give 1, so SetSetting
+		// Only a boxed false gives 0; null, true, ints and strings all give 1, so the setter
 		// stores "on" for any value that is not exactly false.
 		if (object.Equals(value, false)) return 0;
 		return 1;

@@ -52,8 +52,8 @@ public class Part4Tests
         EnginePlayer.Reset();
         Settings.instance = null;
         Settings settings = new GameObject("settings").AddComponent<Settings>();
-        settings.SetSetting(SettingKeys.TracersKey(), false);
-        settings.SetSetting(SettingKeys.DamageNumbersKey(), 0);
+        settings.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(SettingKeys.TracersKey(), false);
+        settings.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(SettingKeys.DamageNumbersKey(), 0);
         PlayerPrefs.SetInt(SettingKeys.CpuAffinityKey(), System.Environment.ProcessorCount);
         Settings.Load();
         Assert.False(settings.tracersOn);
