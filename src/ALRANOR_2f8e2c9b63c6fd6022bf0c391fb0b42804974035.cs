@@ -186,4 +186,10 @@ value38 = (int)(value32-value30);
 value40 = 71+value18;
 }
 }
+/// <summary>
+/// The keyed text that the store's and the services' digests are taken of: the text followed by the key.
+/// </summary>
+public static string ALRANOR_a629273317750e5e1066a20072fd22221f206aaa(string text, string key) {
+return text + key;
+}
 }
