@@ -2,6 +2,6 @@ using UnityEngine;
 
 // The component that holds an enemy's parts together, on the enemy's object (EnemyPlayer finds it there).
 [System.Serializable]
-public class EnemyComponents : MonoBehaviour
+public partial class EnemyComponents : MonoBehaviour
 {
 }

@@ -459,12 +459,12 @@ public class Part6Tests
         GameObject player = new GameObject(GameTags.PlayerName());
         player.tag = GameTags.PlayerTag();
         Collider body = player.AddComponent<CapsuleCollider>();
-        BuildingEntrance shop = new GameObject("shop").AddComponent<BuildingEntrance>();
+        ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 shop = new GameObject("shop").AddComponent<ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
         shop.buildingType = "Shop";
         shop.buildingID = 7;
         shop.buildingAngle = 90;
         shop.isBarricaded = true;
-        BuildingEntrance flat = new GameObject("flat").AddComponent<BuildingEntrance>();
+        ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 flat = new GameObject("flat").AddComponent<ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
         Assert.Equal(GameTags.EntranceTag(), shop.tag);
         shop.SendMessage("OnTriggerEnter", body);
         flat.SendMessage("OnTriggerEnter", body);
@@ -552,7 +552,7 @@ public class Part6Tests
         AudioSource steps = player.AddComponent<AudioSource>();
         player.AddComponent<PlayerMesh>();
         player.AddComponent<StateController>();
-        DashAttack body = player.AddComponent<DashAttack>();
+        ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 body = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
         body.animationMeshMale = player.AddComponent<Animation>();
         body.animationBody = new GameObject("body").transform;
         player.SetActive(true);
