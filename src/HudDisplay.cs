@@ -1,6 +1,57 @@
 using UnityEngine;
 
-public partial class HudDisplay : MonoBehaviour{	
+public partial class HudDisplay : MonoBehaviour{
+	public static int banner_center_relative;
+	public static int banner_mod_size_temple;
+	public static float chat_animpacity2;
+	public static int chat_banner_offset;
+	public static float chat_bestlatency;
+	public static float chat_boxoffset;
+	public static int chat_boxpos;
+	public static int chat_boxwidth;
+	public static float chat_bulletpos;
+	public static int chat_chatpos;
+	public static float chat_chatpos2;
+	public static UnityEngine.Color[] chat_col;
+	public static int chat_hud_mode;
+	public static string[] chat_info;
+	public static float chat_info2;
+	public static float chat_info3;
+	public static float chat_koreanspace;
+	public static float chat_koreanspace2;
+	public static float chat_lastmessage_offset;
+	public static int chat_lastmessage_posx;
+	public static float chat_lastmessage_posy;
+	public static int chat_lastmessage_posy2;
+	public static int[] chat_name_bullet;
+	public static int chat_namepos;
+	public static int chat_namepos2;
+	public static int chat_npc;
+	public static float chat_npc2;
+	public static int chat_offset_x;
+	public static string[] chat_player;
+	public static int chat_playerpos;
+	public static float chat_posy;
+	public static int chat_posy_of_target;
+	public static float chat_posy3;
+	public static int chat_screenSize;
+	public static float chat_sizes;
+	public static int chat_textpos;
+	public static int chat_textpos2;
+	public static float chat_thickness;
+	public static int[] chat_timeout;
+	public static UnityEngine.Color Colour_status_brightorange;
+	public static UnityEngine.Color Colour_status_gold;
+	public static UnityEngine.Color Colour_status_green;
+	public static UnityEngine.Color Colour_status_orange;
+	public static UnityEngine.Color Colour_status_red;
+	public static UnityEngine.Color Colour_status_yellow;
+	public static UnityEngine.Color Colour_white100;
+	public static UnityEngine.Color Colour_yellow100;
+	public static bool hideHud;
+	public static int lv;
+	public static int[] payment_3dhud_name_alpha;
+	public static float payment_extra_text_anchor;	
 	
 	/// <summary>
 	/// Draws recent chat lines and sender names from the newest entry backwards, stacking upwards

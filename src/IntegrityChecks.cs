@@ -6,6 +6,39 @@ using System;
 [System.Serializable]
 [System.Reflection.ObfuscationAttribute(Feature = "encryptstrings;encryptconstants", ApplyToMembers = true, Exclude = false)]
 public partial class IntegrityChecks {
+	public static float filler01;
+	public static float filler04;
+	public static float filler05;
+	public static float filler06;
+	public static float filler08;
+	public static int filler09;
+	public static float filler11;
+	public static float filler12;
+	public static int filler13;
+	public static int filler14;
+	public static int filler15;
+	public static int filler16;
+	public static int filler17;
+	public static int filler18;
+	public static int filler19;
+	public static float filler20;
+	public static float filler23;
+	public static int filler24;
+	public static float filler26;
+	public static float filler27;
+	public static float filler28;
+	public static int filler29;
+	public static int filler30;
+	public static float filler31;
+	public static float filler34;
+	public static float filler35;
+	public static int filler36;
+	public static int filler38;
+	public static int filler40;
+	public static float filler41;
+	public static int filler42;
+	public static float filler43;
+	public static float filler44;
 
     /// <summary>
     /// The arguments are never read. This only rewrites static counter fields.

@@ -3,6 +3,51 @@ using System.Collections;
 using UnityScript.Lang;
 
 public partial class KnifeEnemy : MonoBehaviour {
+	public float angerOffset;
+	public float angerTime;
+	public float animWait;
+	public int asylumTime;
+	public bool attackingPlayer;
+	public int attackPatternIndex;
+	public bool attackReady;
+	public float attackSpeedScale;
+	public bool attackWhileMoving;
+	public int attackWindup;
+	public float attAnimWait;
+	public int beforeTime;
+	public float chestStabTime;
+	public int doingSpecial;
+	public PlayerControl grabbedPlayer;
+	public int grabHoldTime;
+	public float idolSetId;
+	public float idolTime;
+	public int idolWait;
+	public int interruptState;
+	public bool isAngry;
+	public bool isAttacking;
+	public bool isFrostbiteSiren;
+	public int maskWait;
+	public float moveCooldown;
+	public int moveWaitTime;
+	public float myLength;
+	public int normalThrustTime;
+	public int patternDelay;
+	public float pinDownWaitTime;
+	public bool playerGrabbed;
+	public int roastTime;
+	public int spearDistance;
+	public int spearGrabTime;
+	public float stabFinishTime;
+	public float stabOffset;
+	public float stubTime;
+	public int tempPinDownType;
+	public float thrustBackOffset;
+	public int thrustBackTime;
+	public int thrustLinger;
+	public float thrustOutTime;
+	public int timeLastAttacked;
+	public int visorKey;
+	public bool wDbg;
 
 	/// <summary>
 	/// Coroutine for one attack. It decides whether to attack, picks an animation, checks for

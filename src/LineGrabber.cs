@@ -5,6 +5,34 @@ using Random = UnityEngine.Random;
 
 public partial class LineGrabber : MonoBehaviour
 {
+	public float animationTimer;
+	public float distanceMinimumX;
+	public float endPosition;
+	public float endTangent;
+	public float forceSpeed;
+	public float forceStep;
+	public int glowPhase;
+	public int glowTimer;
+	public float goalDistanceX2;
+	public int goalDistX;
+	public float goalForce;
+	public float goalZ2;
+	public int grabCounter;
+	public int knockback;
+	public float minStartX;
+	public float minStartZ;
+	public int offsetTotal;
+	public float PlanarDepthPosition;
+	public float PlanarDepthRotation;
+	public float PlanarIndexPosition;
+	public float PlanarIndexRotation;
+	public int sampleX;
+	public float startPosition;
+	public float startTangent;
+	public int staticX;
+	public int staticZ2;
+	public int timeUntilCanGrab;
+	public float timeWhilePower;
 	public virtual void ReleaseGrabbedPlayer()
 	{
 		if (thePlayer)

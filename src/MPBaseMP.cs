@@ -3,6 +3,14 @@ using UnityEngine;
 [System.Serializable]
 public partial class MPBaseMP : MonoBehaviour
 {
+	public static UnityEngine.Font arialFont;
+	public static int chatState;
+	public static string chatText;
+	public static bool cursorLocked;
+	public static bool hasPlayerSync;
+	public static bool menuOpen;
+	public static int menuPage;
+	public static bool playerSync;
 	public static void OpenChat()
 	{chatState = 1;
 GameObject a = mainmanager.instance.cached_player0;

@@ -3,6 +3,38 @@ using System.Collections.Generic;
 
 public partial class MapCamera : MonoBehaviour
 {
+	public static int closeButtonLock;
+	public static UnityEngine.Texture colorPixel;
+	public static UnityEngine.Color Colour_status_green;
+	public static UnityEngine.Color Colour_status_yellow;
+	public static UnityEngine.Color Colour_white100;
+	public static UnityEngine.Vector3 dragStart;
+	public static float fifthLandmarkX;
+	public static float fifthLandmarkZ;
+	public static float firstLandmarkX;
+	public static float firstLandmarkZ;
+	public static float fourthLandmarkX;
+	public static float fourthLandmarkZ;
+	public static UnityEngine.GUISkin hudSkin;
+	public static bool isDragging;
+	public static UnityEngine.Color[] keyColours;
+	public static UnityEngine.GUISkin mainSkin;
+	public static System.Collections.Generic.KeyValuePair<string,UnityEngine.Vector3>[] mapIconPositions;
+	public static UnityEngine.Font miniFont;
+	public static float playerMapX;
+	public static float playerMapZ;
+	public static int purchaseValue;
+	public static int renderWindowToggled;
+	public static bool resumeOnClose;
+	public static float secondLandmarkX;
+	public static float secondLandmarkZ;
+	public static float seventhLandmarkX;
+	public static float seventhLandmarkZ;
+	public static float sixthLandmarkX;
+	public static float sixthLandmarkZ;
+	public static float thirdLandmarkX;
+	public static float thirdLandmarkZ;
+	public static bool toggleKeyIndicator;
 	
 	public static void  Main (){
 		

@@ -3,6 +3,22 @@ using System.Collections;
 
 public partial class MapController : MonoBehaviour
 {
+	public UnityEngine.Material[] armchairMaterials;
+	public UnityEngine.Material[] brickWallMaterials;
+	public UnityEngine.Material[] carpetFloorMaterials;
+	public UnityEngine.Material[] concreteFloorMaterials;
+	public UnityEngine.Material[] doorMaterials;
+	public UnityEngine.Material[] kitchenMaterials;
+	public UnityEngine.Material[] largeWindowMaterials;
+	public int[] materialOrder;
+	public UnityEngine.Material[] paintedWallMaterials;
+	public UnityEngine.Material[] shopMaterials;
+	public UnityEngine.Material[] smallWindowMaterials;
+	public UnityEngine.Material[] sofaMaterials;
+	public UnityEngine.Material[] tileFloorMaterials;
+	public UnityEngine.Material[] wallpaperWallMaterials;
+	public UnityEngine.Material[] woodenFloorMaterials;
+	public UnityEngine.Material[] woodenWallMaterials;
 	private IEnumerator UpdateNonPlayerControllers(NonPlayerController obj)
 	{
 		yield return StartCoroutine(SetMapName(obj.transform));

@@ -2,6 +2,17 @@ using UnityEngine;
 using System.Collections;
 
 public partial class MapLoadLevel : MonoBehaviour {
+	public static System.Collections.DictionaryEntry[] barricadeLog;
+	public static bool barricadePending;
+	public static int barricadesCompleted;
+	public static int levelActive;
+	public static int levelStarted;
+	public static bool objectsHidden;
+	public static int rushState;
+	public static bool targetsRestored;
+	public static int zombiesAlive;
+	public static int zombiesQueued;
+	public static int zombiesSpawning;
 
 static void saveBarricadesLog () {
 	// Above ten entries the log is pruned to keys containing "_<this player>_", dropping other

@@ -4,6 +4,31 @@ using System.Collections.Generic;
 
 public partial class MapTile4_new : MonoBehaviour
 {
+    public static int bonusXp;
+    public static int bonusZ;
+    public static float breakTimer;
+    public static float facingX;
+    public static float facingX1;
+    public static int facingX2;
+    public static int facingX3;
+    public static int facingZ;
+    public static float r;
+    public static float tile0A;
+    public int tile0B;
+    public static float tile0D;
+    public static int tile0F;
+    public static int tile0L;
+    public static float tile0R;
+    public static float tile0X;
+    public static float tile0Y;
+    public static float tileperimeter;
+    public static float tilepushsecondary;
+    public static int tilesecondary1;
+    public static int tilesecondary2;
+    public static float xp;
+    public static float y;
+    public static float z;
+    public static int zOffset;
     /// <summary>
     /// Runs as a coroutine: resets the shared tile state, freezes the player, records positions,
     /// then resumes each frame until TileInfo.tileCount is 1.

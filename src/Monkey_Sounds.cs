@@ -3,6 +3,43 @@ using System;
 
 public partial class Monkey_Sounds : MonoBehaviour
 {
+    public static string[] joinBuffer;
+    public static float mixAlpha;
+    public static float mixBeta;
+    public static int mixChi;
+    public static float mixDelta;
+    public static int mixEpsilon;
+    public static float mixEta;
+    public static float mixGamma;
+    public static float mixIota;
+    public static int mixKappa;
+    public static float mixLambda;
+    public static int mixMu;
+    public static float mixNu;
+    public static int mixOmega;
+    public static int mixOmicron;
+    public static float mixPhi;
+    public static int mixPi;
+    public static int mixPsi;
+    public static float mixRho;
+    public static float mixSigma;
+    public static int mixTau;
+    public static float mixTheta;
+    public static int mixUpsilon;
+    public static float mixXi;
+    public static float tuneAlpha;
+    public static float tuneBeta;
+    public static float tuneDelta;
+    public static float tuneEpsilon;
+    public static int tuneGamma;
+    public static float tuneIota;
+    public static int tuneKappa;
+    public static float tuneLambda;
+    public static int tuneOmicron;
+    public static int tunePi;
+    public static int tuneTheta;
+    public static int tuneXi;
+    public static float tuneZeta;
     /// <summary>
     /// Fills the shared static joinBuffer and joins its first seven slots, so joinBuffer must hold
     /// at least seven entries. Every call overwrites the same slots. String.Join treats a null part

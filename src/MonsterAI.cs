@@ -1,6 +1,38 @@
 using UnityEngine;
 
 public partial class MonsterAI {
+	public int attackCooldown;
+	public bool canBePulled;
+	public bool canMove;
+	public string currentAnimation;
+	public bool hasAggro;
+	public bool hasTarget;
+	public int idleTime;
+	public bool isAttacking;
+	public bool isBeingPulled;
+	public bool isFleeing;
+	public bool isStunned;
+	public bool isWandering;
+	public string lastAnimation;
+	public UnityEngine.Vector3 lastKnownTargetPosition;
+	public UnityEngine.Vector3 lastPosition;
+	public UnityEngine.GameObject mainPlayer;
+	public bool muteSounds;
+	public int pullElapsed;
+	public UnityEngine.GameObject puller;
+	public bool pullHalted;
+	public int pullSoundId;
+	public float pullSpeed;
+	public float pullStoppingRadius;
+	public UnityEngine.Vector3 pullTargetPosition;
+	public float speedMultiplier;
+	public string statusText;
+	public int strafeDirection;
+	public int stuckCheckDelay;
+	public int stuckTime;
+	public int targetIndex;
+	public UnityEngine.Quaternion targetRotation;
+	public int wanderTimer;
 
 	/// <summary>
 	/// Resets every per-spawn field so a reused monster starts clean, points the target at a random

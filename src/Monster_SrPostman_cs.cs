@@ -5,6 +5,21 @@ using UnityScript.Lang;
 
 public partial class Monster_SrPostman_cs : MonoBehaviour
 {
+	public int attackCounter;
+	public bool attackInProgress;
+	public int attackPatternIndex;
+	public float attackRange;
+	public float attackSpeed;
+	public bool attackWhileMoving;
+	public float attAnimWait;
+	public bool buried;
+	public PlayerControl grabbedPlayer;
+	public int interruptCount;
+	public bool isAlive;
+	public bool isAttacking;
+	public bool isFrostbiteSiren;
+	public bool isStunned;
+	public bool wDbg;
 	IEnumerator AttackRoutine()
 	{
 		if (stuck && stuck.isFemaleSrPostman)

@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class MoveMountain2 : MonoBehaviour {
+    public int ALRANOR_27b91672da9ac0abb2e5f18c5eb18a3084eaa2e3;
     /// <summary>
     /// Forwards the wave request unchanged, then always resets the shared field.
     /// </summary>

@@ -3,6 +3,39 @@ using UnityEngine;
 [System.Serializable]
 public partial class NewHUD : MonoBehaviour
 {
+	public static float chatOffset;
+	public static float chatTextStart;
+	public static float chatTextTimer;
+	public static UnityEngine.Color Colour_white100;
+	public static float fadeAlpha;
+	public static int fadeAmount;
+	public static float fadeDirection;
+	public static int floatUpYDist;
+	public static float focusBase;
+	public static float focusFadeAmount;
+	public static float focusLimit;
+	public static int focusStart;
+	public static int focusTime;
+	public static float focusTimeout;
+	public static int hudDelay;
+	public static int immortalTimer;
+	public static int introDelay;
+	public static int introFocusTime;
+	public static int introStart;
+	public static int introTimerDelay;
+	public static int introTimerDelay2;
+	public static bool isFocused;
+	public static UnityEngine.Texture levelTintTexture;
+	public static float playerHealthPercentage;
+	public static int playerSwirlTimer;
+	public static float popUpTimer;
+	public static int readyDelay;
+	public static int scoreOffset;
+	public static int scoreY;
+	public static int tintBase;
+	public static int tintOffset;
+	public static float tintTimer;
+	public static string tmpDrawText;
 
     public static void  showDrops ()
     {

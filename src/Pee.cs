@@ -3,6 +3,29 @@ using System.Collections;
 
 public partial class Pee : MonoBehaviour
 {
+    public bool activateMasterFreeze;
+    public int activeEnemyIndex;
+    public bool attackAllowed;
+    public bool attackDisabled;
+    public int attackDisabledCount;
+    public bool attackFollowsPlayer;
+    public bool bodyScaleActive;
+    public bool canAttack;
+    public float fadeAlpha;
+    public int fadeDirection;
+    public bool frozenEnemySeePlayer;
+    public float lastCheckTime;
+    public object peeDistance;
+    public bool peeing;
+    public bool preventLookOnStartTouch;
+    public bool screamBlocked;
+    public int screamCount;
+    public float speedMultiplier;
+    public object theVomitRadius;
+    public int vomitCooldown;
+    public bool vomitEnabled;
+    public bool vomitObj;
+    public bool vomitSpawnPoint;
     void CheckPeeAttack()
     {
         if (targetPlayer && activeEnemyIndex > -1 && activeEnemyIndex < enemiesCon.aiActive.Length && !(fadeAlpha < 1f) && fadeDirection == 0 && targetPlayer.activeSelf && targetPlayer && !enemiesCon.aiActive[activeEnemyIndex] && !enemiesCon.enemyBlink[activeEnemyIndex])

@@ -3,6 +3,37 @@ using UnityScript.Lang;
 
 public partial class PlayerAttack : MonoBehaviour
 {
+    public static int battleActive;
+    public static int battleOver;
+    public static long[] damageByAttacker;
+    public static int deathProcessed;
+    public static int filler01;
+    public static int filler02;
+    public static float filler03;
+    public static int filler04;
+    public static float filler05;
+    public static float filler07;
+    public static float filler08;
+    public static float filler09;
+    public static int filler10;
+    public static int filler12;
+    public static int filler13;
+    public static float filler14;
+    public static float filler15;
+    public static float filler16;
+    public static int filler17;
+    public static float filler18;
+    public static float filler19;
+    public static int filler20;
+    public static float filler21;
+    public static int filler22;
+    public static int filler23;
+    public static int filler24;
+    public static float filler25;
+    public static int filler27;
+    public static int lastAttackerIndex;
+    public static int playerDefeated;
+    public static int tickCount;
     private static void DamagePlayer(float damage, bool ignoreShield, int attackerId, int playerNum, string damageType)
     {
         var add = -29.5f;

@@ -3,6 +3,9 @@ using System;
 
 public partial class PlayerColourManifest : MonoBehaviour
 {
+    public float fadeAlpha;
+    public object[] gender;
+    public UnityEngine.Shader shaderMain;
     public void OnDestroy()
     {
 

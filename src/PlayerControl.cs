@@ -5,6 +5,13 @@ using UnityScript.Lang;
 
 public partial class PlayerControl : MonoBehaviour
 {
+    public int hitCombo;
+    public int hitCooldown;
+    public float maxRunEnergy;
+    public int playerNum;
+    public float runEnergy;
+    public bool runOn;
+    public float torsoRotationSpeed;
     public virtual void TurnTowards(float targetAngle, float temp)
     {
         RotateTowards(targetAngle, temp, 0);

@@ -3,6 +3,7 @@ using UnityEngine;
 
 public partial class PlayerControllerX : MonoBehaviour
 {
+    public int playerNum;
     public virtual void AddWeaponScore(int amount, int weaponSlot)
     {
         AddToWeaponScore(amount, weaponSlot);

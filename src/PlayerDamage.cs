@@ -2,6 +2,45 @@ using UnityEngine;
 using UnityEngine.UI;
 
 public partial class PlayerDamage : MonoBehaviour {
+	public bool godMode;
+	public int hitCount;
+	public bool isABandit;
+	public object mapDisplay;
+	public bool ourPlayer;
+	public static float pad1;
+	public static float pad10;
+	public static int pad11;
+	public static int pad12;
+	public static float pad13;
+	public static int pad14;
+	public static int pad15;
+	public static int pad16;
+	public static int pad17;
+	public static int pad18;
+	public int pad19;
+	public static float pad2;
+	public static int pad21;
+	public static int pad22;
+	public float pad23;
+	public float pad26;
+	public static int pad27;
+	public static int pad28;
+	public static int pad29;
+	public static int pad3;
+	public static int pad30;
+	public float pad31;
+	public static int pad32;
+	public int pad34;
+	public static float pad36;
+	public static float pad4;
+	public static float pad5;
+	public int pad6;
+	public static float pad7;
+	public static int pad8;
+	public float pad9;
+	public int playerNum;
+	public object soundBank;
+	public bool wDbg;
 
 	private void UpdatePlayer () {
 		bool flag = true;

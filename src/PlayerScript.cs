@@ -4,6 +4,14 @@ using UnityEngine.UI;
 
 public partial class PlayerScript : MonoBehaviour
 {
+    public bool isGrabbed;
+    public bool isPlayerStunned;
+    public UnityEngine.Vector3 lastPosition;
+    public UnityEngine.Vector3 lookAtTarget;
+    public int playerNum;
+    public float runEnergy;
+    public bool runOn;
+    public float stuckTime;
     /// <summary>
     /// Moves the player one step along pos; pos.x and pos.z are each clamped to -1..1 first. Does
     /// nothing while stunned or grabbed, and a zero time falls back to the fixed timestep.

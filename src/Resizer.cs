@@ -4,6 +4,8 @@ using UnityScript.Lang;
 
 [System.Serializable]
 public partial class Resizer {
+	public static System.Collections.Generic.Dictionary<string,float> FloatValues;
+	public static System.Collections.Generic.Dictionary<string,int> IntValues;
 
 	public static void Load () {
 		// New tables on every call, so nothing from an earlier Load survives.

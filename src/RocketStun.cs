@@ -6,6 +6,10 @@ using UnityScript.Lang;
 
 public partial class RocketStun : MonoBehaviour
 {
+    public bool controllerEnabled;
+    public bool hasBeenFrozen;
+    public static int mersenneRando;
+    public static int[] randomValuesForMath;
     private void liftOffFreezeCo()
     {
         if (this.spellCastingComponent != null && this.spellCastingComponent.isStunned)

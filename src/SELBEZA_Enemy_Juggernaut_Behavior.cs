@@ -2,6 +2,44 @@ using UnityEngine;
 using System.Collections;
 
 public partial class SELBEZA_Enemy_Juggernaut_Behavior {
+	public int ability2Active;
+	public int ability2Cooldown;
+	public int ability2IgnoreTime;
+	public bool abilityActive;
+	public int abilityBigCheeseStage;
+	public bool abilityCancelled;
+	public int abilityFirstStagescore;
+	public bool abilityStart;
+	public int abilityStepCount;
+	public int abilityTime;
+	public int attackWeight;
+	public bool attackWhileMoving;
+	public float calmMethodOffDefine;
+	public float cheeseRounds;
+	public bool currentHealthcheck;
+	public float defPathSiren;
+	public int defStateBigCheese;
+	public float emitTimeMagicEffect;
+	public float frostScreamTotal;
+	public bool isFrostbiteSiren;
+	public bool isLocked;
+	public int isPinEnabled;
+	public int snowScreamSeconds;
+	public float snowScreamSpecToTart;
+	public int snowScreamTime;
+	public float Special_Cancel_CheckEnd;
+	public int Special_Cancel_Checker;
+	public int Special_Cancel_Hit;
+	public float Special_EndIllum;
+	public int Special_Last_Major_Prevt;
+	public int Special_PreDestruction_CheckTimer;
+	public float Special_PreExplode_Delay;
+	public int Special_PreQuake_Delay;
+	public int Special_Proj_All_Force;
+	public int Special_Spawn_Multiple_Time;
+	public int Special_Spawn_Revert_Delay;
+	public int Special_Spawn_Revert_Uncontrollable;
+	public float theVomitRadius;
 
 	private IEnumerator IEmtest(){
 		bool initCheck = true;
