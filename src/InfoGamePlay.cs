@@ -15,13 +15,13 @@ public partial class InfoGamePlay : UnityEngine.MonoBehaviour
 	public static int actual_top_pos;
 	public static int actual_warningBox_pos;
 	public static int ads_pos;
-	public static long[] damageByPlayer;
+	public static System.Collections.Generic.Dictionary<int, long> damageByPlayer = new System.Collections.Generic.Dictionary<int, long>();
 	public static int finalScreen_pos;
 	public static int FTESubStep;
 	public static int gameOverFlag;
 	public static int lastKillerTeam;
 	public static float nextHint_pos;
-	public static int noInputCounter_pos;
+	public static float noInputCounter_pos;
 	public static int rushFreezerEnabled;
 	public static int rushHaloEnabled;
 	public static int secondChanceCounter;

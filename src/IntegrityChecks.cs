@@ -16,7 +16,7 @@ public partial class IntegrityChecks {
 	public static float filler12;
 	public static int filler13;
 	public static int filler14;
-	public static int filler15;
+	public static float filler15;
 	public static int filler16;
 	public static int filler17;
 	public static int filler18;
@@ -34,7 +34,7 @@ public partial class IntegrityChecks {
 	public static float filler35;
 	public static int filler36;
 	public static int filler38;
-	public static int filler40;
+	public static float filler40;
 	public static float filler41;
 	public static int filler42;
 	public static float filler43;

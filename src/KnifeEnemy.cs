@@ -45,7 +45,7 @@ public partial class KnifeEnemy : MonoBehaviour {
 	public int thrustBackTime;
 	public int thrustLinger;
 	public float thrustOutTime;
-	public int timeLastAttacked;
+	public float timeLastAttacked;
 	public int visorKey;
 	public bool wDbg;
 

@@ -31,7 +31,7 @@ public partial class LineGrabber : MonoBehaviour
 	public float startTangent;
 	public int staticX;
 	public int staticZ2;
-	public int timeUntilCanGrab;
+	public float timeUntilCanGrab;
 	public float timeWhilePower;
 	public virtual void ReleaseGrabbedPlayer()
 	{

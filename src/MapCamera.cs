@@ -19,7 +19,7 @@ public partial class MapCamera : MonoBehaviour
 	public static bool isDragging;
 	public static UnityEngine.Color[] keyColours;
 	public static UnityEngine.GUISkin mainSkin;
-	public static System.Collections.Generic.KeyValuePair<string,UnityEngine.Vector3>[] mapIconPositions;
+	public static System.Collections.Generic.Dictionary<string, UnityEngine.Vector3> mapIconPositions = new System.Collections.Generic.Dictionary<string, UnityEngine.Vector3>();
 	public static UnityEngine.Font miniFont;
 	public static float playerMapX;
 	public static float playerMapZ;

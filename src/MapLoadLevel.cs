@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections;
 
 public partial class MapLoadLevel : MonoBehaviour {
-	public static System.Collections.DictionaryEntry[] barricadeLog;
+	public static System.Collections.Hashtable barricadeLog;
 	public static bool barricadePending;
 	public static int barricadesCompleted;
 	public static int levelActive;

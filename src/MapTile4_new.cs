@@ -17,7 +17,7 @@ public partial class MapTile4_new : MonoBehaviour
     public int tile0B;
     public static float tile0D;
     public static int tile0F;
-    public static int tile0L;
+    public static float tile0L;
     public static float tile0R;
     public static float tile0X;
     public static float tile0Y;
@@ -28,7 +28,7 @@ public partial class MapTile4_new : MonoBehaviour
     public static float xp;
     public static float y;
     public static float z;
-    public static int zOffset;
+    public static float zOffset;
     /// <summary>
     /// Runs as a coroutine: resets the shared tile state, freezes the player, records positions,
     /// then resumes each frame until TileInfo.tileCount is 1.

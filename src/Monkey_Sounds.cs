@@ -35,10 +35,10 @@ public partial class Monkey_Sounds : MonoBehaviour
     public static float tuneIota;
     public static int tuneKappa;
     public static float tuneLambda;
-    public static int tuneOmicron;
+    public static float tuneOmicron;
     public static int tunePi;
     public static int tuneTheta;
-    public static int tuneXi;
+    public static float tuneXi;
     public static float tuneZeta;
     /// <summary>
     /// Fills the shared static joinBuffer and joins its first seven slots, so joinBuffer must hold

@@ -9,10 +9,10 @@ public partial class Monster_Interactive : MonoBehaviour
 {
 	public static float ALRANOR_016081de72bbeb7046c66debe6b53bc05b9299a9;
 	public static int ALRANOR_18c93937e874221979460849f71f03fd1987146a;
-	public static int ALRANOR_1bfe4d4e605f1b68689fe85a6f5a9ba5e371c77c;
+	public static float ALRANOR_1bfe4d4e605f1b68689fe85a6f5a9ba5e371c77c;
 	public static float ALRANOR_1d9e5e3d6d11a39f25e9a3522355ce927e4c828e;
 	public static float ALRANOR_22fa31285a5b64d097736b93a5b1e4831fee9d64;
-	public static int ALRANOR_24e6c5e54c78f29c3c632ee9367016049890c19f;
+	public static float ALRANOR_24e6c5e54c78f29c3c632ee9367016049890c19f;
 	public bool ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e;
 	public static int ALRANOR_3804b4a61293df237921f61b83519f4019945676;
 	public UnityEngine.AudioSource ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950;
@@ -25,7 +25,7 @@ public partial class Monster_Interactive : MonoBehaviour
 	public static int ALRANOR_6bc8e149d68d4a614671e71ca86cee7fc7ff7aed;
 	public static int ALRANOR_720c8e5895feafe4fee3f10b783ef5de3026df36;
 	public static float ALRANOR_85daba3e587889859fe38cc83efe12cada785100;
-	public static int ALRANOR_87fb80a5ad2d4d78a779619fdb06d9799af9d624;
+	public static float ALRANOR_87fb80a5ad2d4d78a779619fdb06d9799af9d624;
 	public int ALRANOR_921428c585d78075649ca62c2ac63379206edca6;
 	public static float ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf;
 	public static float ALRANOR_c79dad56e93f42a23f8641af0764845ccccc8b12;
@@ -36,7 +36,7 @@ public partial class Monster_Interactive : MonoBehaviour
 	public object ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7;
 	public static float ALRANOR_e76ae596ed421537f2f1ebda81ecff4ccdda07c4;
 	public static float ALRANOR_e919d26329e984bf3b323f0767acdbaac3aa3d92;
-	public static int ALRANOR_ec868210ee1fd31667ad50cd89ccaee1358749fe;
+	public static float ALRANOR_ec868210ee1fd31667ad50cd89ccaee1358749fe;
 	public static int ALRANOR_fdcf46595ccaf121dc4fa96912e8598e67cbafd0;
 	public bool isABandit;
 	public int playerNum;

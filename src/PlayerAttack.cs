@@ -5,9 +5,9 @@ public partial class PlayerAttack : MonoBehaviour
 {
     public static int battleActive;
     public static int battleOver;
-    public static long[] damageByAttacker;
+    public static System.Collections.Generic.Dictionary<int, long> damageByAttacker = new System.Collections.Generic.Dictionary<int, long>();
     public static int deathProcessed;
-    public static int filler01;
+    public static float filler01;
     public static int filler02;
     public static float filler03;
     public static int filler04;

@@ -5,7 +5,7 @@ using UnityScript.Lang;
 public partial class PlayerDamageHandler : MonoBehaviour
 {
     public static int battleActive;
-    public static long[] damageByType;
+    public static System.Collections.Generic.Dictionary<int, long> damageByType = new System.Collections.Generic.Dictionary<int, long>();
     public static int deathHandled;
     public static int gameOverFlag;
     public static int isDead;
@@ -14,7 +14,7 @@ public partial class PlayerDamageHandler : MonoBehaviour
     public static float noiseB;
     public static float noiseC;
     public static float noiseD;
-    public static int noiseE;
+    public static float noiseE;
     public static int noiseF;
     public static float noiseG;
     public static float noiseH;
@@ -28,9 +28,9 @@ public partial class PlayerDamageHandler : MonoBehaviour
     public static int noiseP;
     public static float noiseQ;
     public static float noiseR;
-    public static int noiseS;
+    public static float noiseS;
     public static int noiseT;
-    public static int noiseV;
+    public static float noiseV;
     public static int tickCount;
     /// <summary>
     /// Applies one hit to a player. Only player 0 has health, fatigue and death handled here; other

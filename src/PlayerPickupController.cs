@@ -19,7 +19,7 @@ public partial class PlayerPickupController : MonoBehaviour {
 	public int sceneMark;
 	public bool skipRushPenalty;
 	public float spawnMark;
-	public int stepMark;
+	public float stepMark;
 	public int syncMark;
 	public float transitionMark;
 	public int travelMark;

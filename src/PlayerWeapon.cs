@@ -2,18 +2,7 @@ using UnityEngine;
 using UnityScript.Lang;
 using Boo.Lang.Runtime;
 
-public partial class PlayerWeapon : MonoBehaviour {
-    public bool alternateSwing;
-    public float altSwingFadeTime;
-    public bool burstFiring;
-    public bool cachedBigMeleeBox;
-    public bool cachedSmallMeleeBox;
-    public bool isNpcWeapon;
-    public int playerNum;
-    public float swingFadeTime;
-    public bool wDbg;
-    public int weaponSlot;
-    public string[] wUniqueAttributes;
+public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour {
     private System.Collections.IEnumerator Fire() {
         float swingTime = 0f;
         // Both values add wShotTime to the shotClock read before this call; line 13 stores the

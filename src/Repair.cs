@@ -32,7 +32,7 @@ public partial class Repair : MonoBehaviour
     public static int shieldTotalLength;
     public static float Skill;
     public static int subTitleReset;
-    public static int subTitleWait;
+    public static float subTitleWait;
     public static int SwitchPrimary;
     public static int SwitchSecondary;
     public static int SwitchTutVisible;

@@ -4,7 +4,7 @@ using System.Collections;
 public partial class SELBEZA_Enemy_Juggernaut_Behavior {
 	public int ability2Active;
 	public int ability2Cooldown;
-	public int ability2IgnoreTime;
+	public float ability2IgnoreTime;
 	public bool abilityActive;
 	public int abilityBigCheeseStage;
 	public bool abilityCancelled;
@@ -31,7 +31,7 @@ public partial class SELBEZA_Enemy_Juggernaut_Behavior {
 	public int Special_Cancel_Checker;
 	public int Special_Cancel_Hit;
 	public float Special_EndIllum;
-	public int Special_Last_Major_Prevt;
+	public float Special_Last_Major_Prevt;
 	public int Special_PreDestruction_CheckTimer;
 	public float Special_PreExplode_Delay;
 	public int Special_PreQuake_Delay;
