@@ -3,6 +3,10 @@ using System.Collections;
 using UnityScript.Lang;
 
 public partial class KnifeEnemy : MonoBehaviour {
+	public UnityEngine.Animation animationMesh;
+	public UnityEngine.GameObject lookNozzle;
+	public UnityEngine.Rigidbody rightHand;
+	public UnityEngine.GameObject targetPlayer;
 	public float angerOffset;
 	public float angerTime;
 	public float animWait;

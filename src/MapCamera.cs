@@ -3,6 +3,19 @@ using System.Collections.Generic;
 
 public partial class MapCamera : MonoBehaviour
 {
+	public static UnityEngine.GameObject fifthLandmark;
+	public static UnityEngine.GameObject firstLandmark;
+	public static UnityEngine.GameObject fourthLandmark;
+	public static UnityEngine.Camera mapCamera;
+	public static UnityEngine.GameObject mapCameraObject;
+	public static UnityEngine.GameObject mapRoot;
+	public static UnityEngine.Camera minimapCamera;
+	public static UnityEngine.GameObject playerMarker;
+	public static UnityEngine.GameObject playerObject;
+	public static UnityEngine.GameObject secondLandmark;
+	public static UnityEngine.GameObject seventhLandmark;
+	public static UnityEngine.GameObject sixthLandmark;
+	public static UnityEngine.GameObject thirdLandmark;
 	public static int closeButtonLock;
 	public static UnityEngine.Texture colorPixel;
 	public static UnityEngine.Color Colour_status_green;

@@ -1,6 +1,9 @@
 using UnityEngine;
 
 public partial class MonsterAI {
+	public UnityEngine.Rigidbody rigidBody;
+	public UnityEngine.GameObject target;
+	public UnityEngine.GameObject wanderTarget;
 	public int attackCooldown;
 	public bool canBePulled;
 	public bool canMove;

@@ -5,6 +5,10 @@ using UnityScript.Lang;
 
 public partial class Monster_SrPostman_cs : MonoBehaviour
 {
+	public UnityEngine.Animation animationMesh;
+	public UnityEngine.GameObject lookNozzle;
+	public UnityEngine.Rigidbody rigidBody;
+	public UnityEngine.GameObject targetPlayer;
 	public int attackCounter;
 	public bool attackInProgress;
 	public int attackPatternIndex;

@@ -3,6 +3,9 @@ using System.Collections;
 
 public partial class Pee : MonoBehaviour
 {
+    public ALRANOR_70e7810173927cca4b28112355754a621d182903 enemyBody;
+    public EnemyAI movementComp;
+    public UnityEngine.GameObject targetPlayer;
     public bool activateMasterFreeze;
     public int activeEnemyIndex;
     public bool attackAllowed;

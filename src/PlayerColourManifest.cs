@@ -3,6 +3,8 @@ using System;
 
 public partial class PlayerColourManifest : MonoBehaviour
 {
+    public GlobalPlayerManifest ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7;
+    public GlobalPlayerManifest globalManifest;
     public float fadeAlpha;
     public object[] gender;
     public UnityEngine.Shader shaderMain;

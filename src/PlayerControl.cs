@@ -5,6 +5,8 @@ using UnityScript.Lang;
 
 public partial class PlayerControl : MonoBehaviour
 {
+    public UnityEngine.Transform playerDirectionObject;
+    public UnityEngine.Transform playerMathObject;
     public int hitCombo;
     public int hitCooldown;
     public float maxRunEnergy;

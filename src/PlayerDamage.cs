@@ -2,6 +2,8 @@ using UnityEngine;
 using UnityEngine.UI;
 
 public partial class PlayerDamage : MonoBehaviour {
+	public UnityEngine.AudioSource audioArrayStandAlone2;
+	public UnityEngine.Rigidbody playerRigidbody;
 	public bool godMode;
 	public int hitCount;
 	public bool isABandit;

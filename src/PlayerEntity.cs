@@ -1,4 +1,7 @@
 public partial class PlayerEntity : UnityEngine.MonoBehaviour {
+    public UnityEngine.GameObject fFL;
+    public UnityEngine.GameObject mFL;
+    public UnityEngine.GameObject sL;
     public bool lightsDisabled;
     public UnityEngine.Collider playerCollider;
     public string playerName;

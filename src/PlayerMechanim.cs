@@ -11,6 +11,7 @@ using UnityScript.Lang;
 
 public partial class PlayerMechanim : MonoBehaviour
 {
+  public UnityEngine.GameObject pSB;
   public SFSMultiplayer ALRANOR_6ce135db3a1699c1fc60555d13a8735efdeb81c0;
   public UnityEngine.Rigidbody ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3;
   public UnityEngine.GameObject ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1;

@@ -4,6 +4,9 @@ using UnityEngine.UI;
 
 public partial class PlayerScript : MonoBehaviour
 {
+    public UnityEngine.Transform playerMathObject;
+    public UnityEngine.Rigidbody playerRigidBody;
+    public UnityEngine.AudioSource playerSound;
     public bool isGrabbed;
     public bool isPlayerStunned;
     public UnityEngine.Vector3 lastPosition;

@@ -3,6 +3,7 @@ using UnityScript.Lang;
 using Boo.Lang.Runtime;
 
 public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour {
+    public ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 virtualCursor;
     private System.Collections.IEnumerator Fire() {
         float swingTime = 0f;
         // Both values add wShotTime to the shotClock read before this call; line 13 stores the

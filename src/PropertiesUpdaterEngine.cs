@@ -4,6 +4,7 @@ using UnityScript.Lang;
 
 [System.Serializable]
 public partial class PropertiesUpdaterEngine : MonoBehaviour {
+	public static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 playerController;
 	public static float aimOffset;
 	public static int animatingOffset;
 	public static int animationDelay;

@@ -6,6 +6,8 @@ using UnityScript.Lang;
 
 public partial class RocketStun : MonoBehaviour
 {
+    public UnityEngine.ParticleEmitter smokeGen;
+    public UnityEngine.GameObject targetPlayer;
     public bool controllerEnabled;
     public bool hasBeenFrozen;
     public static int mersenneRando;

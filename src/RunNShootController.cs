@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class RunNShootController : MonoBehaviour
 {
+	public UnityEngine.Rigidbody playerRigidBody;
 	public float ALRANOR_694373330784f0306cb7fec2f7b1dfa646bbcd2e;
 	public float ALRANOR_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05;
 	public float ALRANOR_f0b68689ca81d764f3a9caf11e031adb807f6081;

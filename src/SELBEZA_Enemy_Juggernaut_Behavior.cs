@@ -2,6 +2,12 @@ using UnityEngine;
 using System.Collections;
 
 public partial class SELBEZA_Enemy_Juggernaut_Behavior {
+	public UnityEngine.Animation animationMesh;
+	public UnityEngine.ParticleEmitter dashEffectInfinite;
+	public UnityEngine.GameObject lookNozzle;
+	public UnityEngine.GameObject snowScreamCurrent;
+	public UnityEngine.GameObject snowScreamStart;
+	public UnityEngine.GameObject targetPlayer;
 	public int ability2Active;
 	public int ability2Cooldown;
 	public float ability2IgnoreTime;

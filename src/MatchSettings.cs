@@ -1,0 +1,4 @@
+// The state PropertiesUpdaterEngine reads and writes under this name; no file declared it.
+public static class MatchSettings {
+	public static bool isArenaMode;
+}

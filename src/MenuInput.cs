@@ -1,0 +1,4 @@
+// The state MapCamera reads and writes under this name; no file declared it.
+public static class MenuInput {
+	public static bool closeKeyHeld;
+}

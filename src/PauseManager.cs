@@ -1,0 +1,4 @@
+// The state Halo_Area_Damage reads and writes under this name; no file declared it.
+public static class PauseManager {
+	public static bool IsPaused;
+}
