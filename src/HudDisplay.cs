@@ -1,6 +1,10 @@
 using UnityEngine;
 
 public partial class HudDisplay : MonoBehaviour{
+	public static bool[] chat_col_rich;
+	public static string[] payment_3dhud_name;
+	public static int Level;
+	public static int xp;
 	public static int banner_center_relative;
 	public static int banner_mod_size_temple;
 	public static float chat_animpacity2;

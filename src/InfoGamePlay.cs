@@ -1,5 +1,7 @@
 public partial class InfoGamePlay : UnityEngine.MonoBehaviour
 {
+	public static int lastKillerSkin;
+	public static int secondChanceMaxUses;
 	public static float actual_coinsBar_pos;
 	public static int actual_digits_pos;
 	public static float actual_hint_pos;

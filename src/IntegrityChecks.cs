@@ -6,6 +6,7 @@ using System;
 [System.Serializable]
 [System.Reflection.ObfuscationAttribute(Feature = "encryptstrings;encryptconstants", ApplyToMembers = true, Exclude = false)]
 public partial class IntegrityChecks {
+	public static float filler48;
 	public static float filler01;
 	public static float filler04;
 	public static float filler05;

@@ -3,6 +3,13 @@ using System.Collections;
 using UnityScript.Lang;
 
 public partial class KnifeEnemy : MonoBehaviour {
+	public int attackForce;
+	public int attackPatternCount;
+	public int chestDam;
+	public int knifeDam;
+	public float counterTime;
+	public float rayExtra;
+	public string targetNum;
 	public UnityEngine.Animation animationMesh;
 	public UnityEngine.GameObject lookNozzle;
 	public UnityEngine.Rigidbody rightHand;

@@ -5,6 +5,7 @@ using Random = UnityEngine.Random;
 
 public partial class LineGrabber : MonoBehaviour
 {
+	public float timeDrawn;
 	public float animationTimer;
 	public float distanceMinimumX;
 	public float endPosition;

@@ -3,6 +3,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class MPBaseMP : MonoBehaviour
 {
+	public static string followInstance;
+	public static string instanceName;
 	public static UnityEngine.Font arialFont;
 	public static int chatState;
 	public static string chatText;

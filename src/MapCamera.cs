@@ -3,6 +3,10 @@ using System.Collections.Generic;
 
 public partial class MapCamera : MonoBehaviour
 {
+	public static string[] keyNames;
+	public static Color keyStatusColourA;
+	public static Color keyStatusColourB;
+	public static string playerMarkerLabel;
 	public static UnityEngine.GameObject fifthLandmark;
 	public static UnityEngine.GameObject firstLandmark;
 	public static UnityEngine.GameObject fourthLandmark;

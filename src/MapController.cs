@@ -3,6 +3,15 @@ using System.Collections;
 
 public partial class MapController : MonoBehaviour
 {
+	public Material[] bathMaterials;
+	public Material[] bedMaterials;
+	public Material[] largeWindow1Materials;
+	public Material[] largeWindow2Materials;
+	public Material[] largeWindow3Materials;
+	public Material[] sinkMaterials;
+	public Material[] smallWindow1Materials;
+	public Material[] smallWindow2Materials;
+	public Material[] smallWindow3Materials;
 	public UnityEngine.Material[] armchairMaterials;
 	public UnityEngine.Material[] brickWallMaterials;
 	public UnityEngine.Material[] carpetFloorMaterials;

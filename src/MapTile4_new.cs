@@ -4,6 +4,8 @@ using System.Collections.Generic;
 
 public partial class MapTile4_new : MonoBehaviour
 {
+    public static int bonusX;
+    public static float zD;
     public static int bonusXp;
     public static int bonusZ;
     public static float breakTimer;

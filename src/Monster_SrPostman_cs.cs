@@ -5,6 +5,11 @@ using UnityScript.Lang;
 
 public partial class Monster_SrPostman_cs : MonoBehaviour
 {
+	public int attackDamage;
+	public int attackPatternLength;
+	public int effectDuration;
+	public int effectStrength;
+	public string targetName;
 	public UnityEngine.Animation animationMesh;
 	public UnityEngine.GameObject lookNozzle;
 	public UnityEngine.Rigidbody rigidBody;

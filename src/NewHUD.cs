@@ -3,6 +3,12 @@ using UnityEngine;
 [System.Serializable]
 public partial class NewHUD : MonoBehaviour
 {
+	public static float floatOffset;
+	public static float focusEnd;
+	public static float hudBase;
+	public static int introFocusDelay;
+	public static float scoreBaseY;
+	public static int scoreX;
 	public static float chatOffset;
 	public static float chatTextStart;
 	public static float chatTextTimer;

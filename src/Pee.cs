@@ -3,6 +3,10 @@ using System.Collections;
 
 public partial class Pee : MonoBehaviour
 {
+    public float attackFollowSpeed;
+    public int screamRatio;
+    public int targetTagIndex;
+    public float vomitAmount;
     public ALRANOR_70e7810173927cca4b28112355754a621d182903 enemyBody;
     public EnemyAI movementComp;
     public UnityEngine.GameObject targetPlayer;

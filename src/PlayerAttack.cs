@@ -3,6 +3,10 @@ using UnityScript.Lang;
 
 public partial class PlayerAttack : MonoBehaviour
 {
+    public static float filler06;
+    public static float filler11;
+    public static int filler26;
+    public static int lastAttackerCode;
     public static int battleActive;
     public static int battleOver;
     public static System.Collections.Generic.Dictionary<int, long> damageByAttacker = new System.Collections.Generic.Dictionary<int, long>();

@@ -3,6 +3,9 @@ using UnityEngine;
 
 public partial class PlayerControllerX : MonoBehaviour
 {
+    public string ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77;
+    public float wDB;
+    public int wShotsFired;
     public int playerNum;
     public virtual void AddWeaponScore(int amount, int weaponSlot)
     {

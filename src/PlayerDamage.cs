@@ -2,6 +2,13 @@ using UnityEngine;
 using UnityEngine.UI;
 
 public partial class PlayerDamage : MonoBehaviour {
+	public static float pad20;
+	public float pad24;
+	public float pad25;
+	public int pad33;
+	public static float pad35;
+	public static float pad37;
+	public static int pad38;
 	public UnityEngine.AudioSource audioArrayStandAlone2;
 	public UnityEngine.Rigidbody playerRigidbody;
 	public bool godMode;

@@ -4,6 +4,9 @@ using UnityScript.Lang;
 
 public partial class PlayerDamageHandler : MonoBehaviour
 {
+    public static int lastDamageTypeSecure;
+    public static float noiseU;
+    public static float noiseW;
     public static int battleActive;
     public static System.Collections.Generic.Dictionary<int, long> damageByType = new System.Collections.Generic.Dictionary<int, long>();
     public static int deathHandled;

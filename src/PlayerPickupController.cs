@@ -2,6 +2,8 @@ using UnityEngine;
 using System.Collections;
 
 public partial class PlayerPickupController : MonoBehaviour {
+	public int arrivalBase;
+	public int menuMark;
 	public int animationMark;
 	public int audioBase;
 	public float audioMark;

@@ -3,6 +3,35 @@ using UnityScript.Lang;
 using Boo.Lang.Runtime;
 
 public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour {
+    public bool alternateSwing;
+    public string altSwingAnimation;
+    public float altSwingFadeTime;
+    public string bigMeleeWeapons = string.Empty;
+    public bool burstFiring;
+    public int critChance;
+    public int critPower;
+    public long[] critShotCount = new long[10];
+    public int damageValue;
+    public string equippedWeaponName;
+    public GameObject explosionPrefab;
+    public int factionId;
+    public bool isNpcWeapon;
+    public float modifierMelee;
+    public string shootVoiceLine;
+    public float shotClock;
+    public float shotClockValue;
+    public string shotPattern;
+    public int shotPatternIndex;
+    public int[] shotPatternSteps;
+    public string[] slotMeleeClasses = new string[10];
+    public string swingAnimation;
+    public float swingFadeTime;
+    public int weaponSlot;
+    public int wImpactForce;
+    public int wMB;
+    public int wRank;
+    public int wReloadReq;
+    public float wStamina;
     public ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 virtualCursor;
     private System.Collections.IEnumerator Fire() {
         float swingTime = 0f;

@@ -4,6 +4,21 @@ using UnityScript.Lang;
 
 [System.Serializable]
 public partial class PropertiesUpdaterEngine : MonoBehaviour {
+	public static float ammoPredictCircleType;
+	public static int encodedAssists;
+	public static int encodedBonus;
+	public static string encodedCharacter;
+	public static int encodedDeaths;
+	public static int encodedKills;
+	public static bool encodedPaused;
+	public static int encodedRank;
+	public static float encodedRate;
+	public static float encodedScale;
+	public static int encodedScore;
+	public static int encodedStreak;
+	public static string encodedVoteChoice;
+	public static float metersToFoolTarget;
+	public static float powerUpDelay;
 	public static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 playerController;
 	public static float aimOffset;
 	public static int animatingOffset;

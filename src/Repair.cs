@@ -4,6 +4,15 @@ using UnityScript.Lang;
 
 public partial class Repair : MonoBehaviour
 {
+    public static int endingEvaded;
+    public static float gsBuyPosX;
+    public static float gsDrawLabelState;
+    public static float gsUsePosX;
+    public static float gsUsePosY;
+    public static float gsUseTime;
+    public static float PlanLength;
+    public static float pressKey;
+    public static string prompt = string.Empty;
     public static bool barCheck;
     public static float barForceAdd;
     public static bool barLocked;
@@ -25,7 +34,7 @@ public partial class Repair : MonoBehaviour
     public static int keypad;
     public static float limpetgun;
     public static float limpetgunNotify;
-    public static int newIndex;
+    public static float newIndex;
     public static PlayerScript playerScript;
     public static float quickScoresOnce;
     public static float radLength;

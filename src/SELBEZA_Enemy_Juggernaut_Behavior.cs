@@ -2,6 +2,19 @@ using UnityEngine;
 using System.Collections;
 
 public partial class SELBEZA_Enemy_Juggernaut_Behavior {
+	public int Special_Final_Check;
+	public float Special_Max_Duration;
+	public float Special_Max_WindowTime;
+	public float Special_PreQuake_Duration;
+	public float Special_Revert_Uncontrollable;
+	public float Special_Timer_WarningDur;
+	public float stunRecoveryValue;
+	public float warningOffset;
+	public float ability2Normal;
+	public float abilityBigCheeseStage2;
+	public float abilityBigCheeseStageIL;
+	public float cheeseStageBase;
+	public float shortstreakDamage;
 	public UnityEngine.Animation animationMesh;
 	public UnityEngine.ParticleEmitter dashEffectInfinite;
 	public UnityEngine.GameObject lookNozzle;
@@ -12,7 +25,7 @@ public partial class SELBEZA_Enemy_Juggernaut_Behavior {
 	public int ability2Cooldown;
 	public float ability2IgnoreTime;
 	public bool abilityActive;
-	public int abilityBigCheeseStage;
+	public float abilityBigCheeseStage;
 	public bool abilityCancelled;
 	public int abilityFirstStagescore;
 	public bool abilityStart;
@@ -371,7 +384,7 @@ public partial class SELBEZA_Enemy_Juggernaut_Behavior {
 	}
 	
 	public override int GetCountdown(int num){
-		return CalculateCountdown(num);
+		return (int)CalculateCountdown(num);
 	}
 	
 	private float CalculateCountdown(float num){
