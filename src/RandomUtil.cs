@@ -1,3 +1,4 @@
-// The random helpers ALRANOR_a9174991... under the name the damage passes and the weapon call them by (Rand).
-public class RandomUtil : ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b {
+// Utils, the random helper, under the name that 14 files call it by: every member is Utils'.
+public class RandomUtil : Utils
+{
 }
