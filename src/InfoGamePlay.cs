@@ -1,36 +1,5 @@
 public partial class InfoGamePlay : UnityEngine.MonoBehaviour
 {
-	public static int lastKillerSkin;
-	public static int secondChanceMaxUses;
-	public static float actual_coinsBar_pos;
-	public static int actual_digits_pos;
-	public static float actual_hint_pos;
-	public static float actual_minLocalMultiFactor_pos;
-	public static float actual_multiplier_pos;
-	public static float actual_NITRO_pos;
-	public static float actual_noInputCounter_pos;
-	public static int actual_pos_y_grid;
-	public static int actual_rushSize_pos;
-	public static int actual_rushTimer_pos;
-	public static float actual_stars_pos;
-	public static float actual_TEST_SAMPLE_pos;
-	public static int actual_top_pos;
-	public static int actual_warningBox_pos;
-	public static int ads_pos;
-	public static System.Collections.Generic.Dictionary<int, long> damageByPlayer = new System.Collections.Generic.Dictionary<int, long>();
-	public static int finalScreen_pos;
-	public static int FTESubStep;
-	public static int gameOverFlag;
-	public static int lastKillerTeam;
-	public static float nextHint_pos;
-	public static float noInputCounter_pos;
-	public static int rushFreezerEnabled;
-	public static int rushHaloEnabled;
-	public static int secondChanceCounter;
-	public static int stopInputFlag;
-	public static int stopReduceCounter;
-	public static float testSample;
-	public static int top_pos;
 /// <summary>
 /// Applies a hit of totalInputs damage from the attacker with skin playerIDSkin to player
 /// playerNum. Only player 0 loses coins and pickups here, and id selects which bonus reacts to the

@@ -4,37 +4,6 @@ using UnityScript.Lang;
 
 public partial class PlayerDamageHandler : MonoBehaviour
 {
-    public static int lastDamageTypeSecure;
-    public static float noiseU;
-    public static float noiseW;
-    public static int battleActive;
-    public static System.Collections.Generic.Dictionary<int, long> damageByType = new System.Collections.Generic.Dictionary<int, long>();
-    public static int deathHandled;
-    public static int gameOverFlag;
-    public static int isDead;
-    public static int lastDamageTypeId;
-    public static int noiseA;
-    public static float noiseB;
-    public static float noiseC;
-    public static float noiseD;
-    public static float noiseE;
-    public static int noiseF;
-    public static float noiseG;
-    public static float noiseH;
-    public static float noiseI;
-    public static float noiseJ;
-    public static float noiseK;
-    public static float noiseL;
-    public static int noiseM;
-    public static int noiseN;
-    public static int noiseO;
-    public static int noiseP;
-    public static float noiseQ;
-    public static float noiseR;
-    public static float noiseS;
-    public static int noiseT;
-    public static float noiseV;
-    public static int tickCount;
     /// <summary>
     /// Applies one hit to a player. Only player 0 has health, fatigue and death handled here; other
     /// player numbers only get the shared scaling and status updates.

@@ -4,47 +4,6 @@ using UnityScript.Lang;
 
 public partial class Repair : MonoBehaviour
 {
-    public static int endingEvaded;
-    public static float gsBuyPosX;
-    public static float gsDrawLabelState;
-    public static float gsUsePosX;
-    public static float gsUsePosY;
-    public static float gsUseTime;
-    public static float PlanLength;
-    public static float pressKey;
-    public static string prompt = string.Empty;
-    public static bool barCheck;
-    public static float barForceAdd;
-    public static bool barLocked;
-    public static float barTime;
-    public static bool buildingPressed;
-    public static UnityEngine.GameObject cached_player0;
-    public static int carryNow;
-    public static int crowbar;
-    public static float curDrawLength;
-    public static int curTexLength;
-    public static int dupelingsInProgress;
-    public static float gsPurchase;
-    public static int guiTextLoc;
-    public static float holeDelay;
-    public static float holePosX;
-    public static int HUDLength;
-    public static int HUDState;
-    public static bool isHoldingMouse5;
-    public static int keypad;
-    public static float limpetgun;
-    public static float limpetgunNotify;
-    public static float newIndex;
-    public static PlayerScript playerScript;
-    public static float quickScoresOnce;
-    public static float radLength;
-    public static int shieldTotalLength;
-    public static float Skill;
-    public static int subTitleReset;
-    public static float subTitleWait;
-    public static int SwitchPrimary;
-    public static int SwitchSecondary;
-    public static int SwitchTutVisible;
     private static void Update()
     {
         var flag = true;

@@ -1,4 +1,0 @@
-// The state InfoGamePlay reads and writes under this name; no file declared it.
-public static class BuffState {
-	public static int buffbonus;
-}

@@ -1,4 +1,0 @@
-// The state PlayerDamageHandler reads and writes under this name; no file declared it.
-public static class HapticsSettings {
-	public static bool enabled;
-}
