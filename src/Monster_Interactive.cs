@@ -7,40 +7,6 @@ using UnityEngine.UI;
 
 public partial class Monster_Interactive : MonoBehaviour
 {
-	public static float ALRANOR_016081de72bbeb7046c66debe6b53bc05b9299a9;
-	public static int ALRANOR_18c93937e874221979460849f71f03fd1987146a;
-	public static float ALRANOR_1bfe4d4e605f1b68689fe85a6f5a9ba5e371c77c;
-	public static float ALRANOR_1d9e5e3d6d11a39f25e9a3522355ce927e4c828e;
-	public static float ALRANOR_22fa31285a5b64d097736b93a5b1e4831fee9d64;
-	public static float ALRANOR_24e6c5e54c78f29c3c632ee9367016049890c19f;
-	public bool ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e;
-	public static int ALRANOR_3804b4a61293df237921f61b83519f4019945676;
-	public UnityEngine.AudioSource ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950;
-	public static int ALRANOR_3e2e217410940543e76da80bd55ac5c7d89a7a6c;
-	public int ALRANOR_579513b020323603ff285cafa2d8e65a6fad687e;
-	public int ALRANOR_592142be15f99ad189c97eee260483a75706ed17;
-	public static int ALRANOR_66dd5afdb7f27824d5916d9e94154eaf2b97e50f;
-	public static float ALRANOR_6a1c7b79465d443d418f07a199eaf07e79a7dc7d;
-	public static float ALRANOR_6ae9edc20a4dbc51a043c4b6d0224067ba6ca707;
-	public static int ALRANOR_6bc8e149d68d4a614671e71ca86cee7fc7ff7aed;
-	public static int ALRANOR_720c8e5895feafe4fee3f10b783ef5de3026df36;
-	public static float ALRANOR_85daba3e587889859fe38cc83efe12cada785100;
-	public static float ALRANOR_87fb80a5ad2d4d78a779619fdb06d9799af9d624;
-	public int ALRANOR_921428c585d78075649ca62c2ac63379206edca6;
-	public static float ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf;
-	public static float ALRANOR_c79dad56e93f42a23f8641af0764845ccccc8b12;
-	public static int ALRANOR_d1fbe93499cad5b65583ca85d76f87ca4e7aa5b0;
-	public int ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
-	public static int ALRANOR_dacfd4210ef57411c96a545d42de75fd66e4b79f;
-	public static int ALRANOR_e0415ba74eaab9b254433c0db231d261c025b719;
-	public object ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7;
-	public static float ALRANOR_e76ae596ed421537f2f1ebda81ecff4ccdda07c4;
-	public static float ALRANOR_e919d26329e984bf3b323f0767acdbaac3aa3d92;
-	public static float ALRANOR_ec868210ee1fd31667ad50cd89ccaee1358749fe;
-	public static int ALRANOR_fdcf46595ccaf121dc4fa96912e8598e67cbafd0;
-	public bool isABandit;
-	public int playerNum;
-	public bool wDbg;
 	/// <summary>
 	/// Handles a hit. The first two branches are special cases that skip the sound, voice, tally
 	/// and loot steps entirely; only the else branch does the full hit handling.

@@ -5,30 +5,6 @@ using UnityScript.Lang;
 
 public partial class Monster_SrPostman_cs : MonoBehaviour
 {
-	public int attackDamage;
-	public int attackPatternLength;
-	public int effectDuration;
-	public int effectStrength;
-	public string targetName;
-	public UnityEngine.Animation animationMesh;
-	public UnityEngine.GameObject lookNozzle;
-	public UnityEngine.Rigidbody rigidBody;
-	public UnityEngine.GameObject targetPlayer;
-	public int attackCounter;
-	public bool attackInProgress;
-	public int attackPatternIndex;
-	public float attackRange;
-	public float attackSpeed;
-	public bool attackWhileMoving;
-	public float attAnimWait;
-	public bool buried;
-	public PlayerControl grabbedPlayer;
-	public int interruptCount;
-	public bool isAlive;
-	public bool isAttacking;
-	public bool isFrostbiteSiren;
-	public bool isStunned;
-	public bool wDbg;
 	IEnumerator AttackRoutine()
 	{
 		if (stuck && stuck.isFemaleSrPostman)

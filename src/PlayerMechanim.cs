@@ -11,16 +11,6 @@ using UnityScript.Lang;
 
 public partial class PlayerMechanim : MonoBehaviour
 {
-  public UnityEngine.GameObject pSB;
-  public SFSMultiplayer ALRANOR_6ce135db3a1699c1fc60555d13a8735efdeb81c0;
-  public UnityEngine.Rigidbody ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3;
-  public UnityEngine.GameObject ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1;
-  public string ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221;
-  public GlobalPlayerManifest ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7;
-  public string gender;
-  public UnityEngine.Collider playerCollider;
-  public int playerNum;
-  public bool wDbg;
   public void Awake()
   {
     if (wDbg) {
