@@ -1,6 +1,9 @@
 using UnityEngine;
 
 public partial class HudDisplay : MonoBehaviour{
+	public static float chat_banner_bg_custom_img;
+	public static float chat_compare_ref;
+	public static float chat_hud_boxtype;
 	public static bool[] chat_col_rich;
 	public static string[] payment_3dhud_name;
 	public static int Level;

@@ -6,6 +6,20 @@ using System;
 [System.Serializable]
 [System.Reflection.ObfuscationAttribute(Feature = "encryptstrings;encryptconstants", ApplyToMembers = true, Exclude = false)]
 public partial class IntegrityChecks {
+	public static float filler02;
+	public static int filler03;
+	public static float filler07;
+	public static float filler10;
+	public static float filler21;
+	public static float filler22;
+	public static float filler25;
+	public static float filler32;
+	public static float filler33;
+	public static float filler37;
+	public static float filler39;
+	public static float filler45;
+	public static float filler46;
+	public static float filler47;
 	public static float filler48;
 	public static float filler01;
 	public static float filler04;

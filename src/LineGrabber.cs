@@ -5,6 +5,10 @@ using Random = UnityEngine.Random;
 
 public partial class LineGrabber : MonoBehaviour
 {
+	public int baseOffset;
+	public int goalDistanceY2;
+	public float pullRemaining;
+	public float timeSinceGrab;
 	public float timeDrawn;
 	public float animationTimer;
 	public float distanceMinimumX;

@@ -3,6 +3,10 @@ using System;
 
 public partial class Monkey_Sounds : MonoBehaviour
 {
+    public static float mixZeta;
+    public static float tuneEta;
+    public static float tuneMu;
+    public static float tuneNu;
     public static string[] joinBuffer;
     public static float mixAlpha;
     public static float mixBeta;

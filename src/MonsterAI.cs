@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class MonsterAI {
+	public UnityEngine.Transform targetTransform;
 	public UnityEngine.Rigidbody rigidBody;
 	public UnityEngine.GameObject target;
 	public UnityEngine.GameObject wanderTarget;
