@@ -7,7 +7,7 @@ using System;
 [System.Reflection.ObfuscationAttribute(Feature = "encryptstrings;encryptconstants", ApplyToMembers = true, Exclude = false)]
 public partial class IntegrityChecks {
 	public static float filler02;
-	public static int filler03;
+	public static float filler03;
 	public static float filler07;
 	public static float filler10;
 	public static float filler21;

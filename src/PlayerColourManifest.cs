@@ -6,8 +6,9 @@ public partial class PlayerColourManifest : MonoBehaviour
     public GlobalPlayerManifest ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7;
     public GlobalPlayerManifest globalManifest;
     public float fadeAlpha;
-    public object[] gender;
+    public string gender;
     public UnityEngine.Shader shaderMain;
+    public System.Collections.Generic.List<Renderer> visibleRenderers = new System.Collections.Generic.List<Renderer>();
     public void OnDestroy()
     {
 
@@ -50,7 +51,7 @@ public partial class PlayerColourManifest : MonoBehaviour
             // call.
             if (SceneCheck(key, gender + GlobalString.VarColour()) == true & ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.objectVars[key] != null)
             {
-                ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.objectVars[key].SetActive(false);
+                ((GameObject)ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.objectVars[key]).SetActive(false);
             }
         }
     }
@@ -79,7 +80,7 @@ public partial class PlayerColourManifest : MonoBehaviour
         // The placeholder selection is rejected only after the object name has already been built.
         if (colourReplace == GlobalString.pleaseSelect()) {return;}
 
-        GameObject colorObject = ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetObject(objectName);
+        GameObject colorObject = (GameObject)ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetObject(objectName);
             
         if (!colorObject){return;}
 
@@ -87,11 +88,11 @@ public partial class PlayerColourManifest : MonoBehaviour
         // Reading r.material gives this renderer its own material instance, so the alpha captured
         // here belongs to that instance.
         Material m = r.material;
-        Shader s = GlobalPlayerManifest.UsedShader(m);
+        Shader s = GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6(m);
 
         float alpha = m.color.a;
         // Display the GameObject
-        ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetObject(objectName).SetActive (true);
+        ((GameObject)ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetObject(objectName)).SetActive (true);
         visibleRenderers.Add(r);
 
         if(accentColour.Length > 0) 
@@ -101,7 +102,7 @@ public partial class PlayerColourManifest : MonoBehaviour
 
         if (fadeAlpha >= 1)
         {
-            if (GlobalPlayerManifest.SupportsFade() && GameSparkManager.fadeEnabled)
+            if (GlobalPlayerManifest.AreAdvancedShadersSupported() && GameSparkManager.fadeEnabled)
             {
                 s = shaderMain;
             }
@@ -113,7 +114,7 @@ public partial class PlayerColourManifest : MonoBehaviour
         }
         else
         {
-            s = GlobalPlayerManifest.FadeShader(m);
+            s = GlobalPlayerManifest.ALRANOR_95a2ca96788b71742718094113cc6077f888e68a(m);
             alpha = fadeAlpha;
         }
         // The shader and colour are set after the material is assigned, so they apply to the
@@ -128,13 +129,13 @@ public partial class PlayerColourManifest : MonoBehaviour
     public void HideDefault()
     {
         string objectName = GlobalString.StringConcat(gender, GlobalString.VarDefault());
-        ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetObject(objectName).SetActive(false);
+        ((GameObject)ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetObject(objectName)).SetActive(false);
     }
 
     public void ShowDefault()
     {
         string objectName = GlobalString.StringConcat(gender, GlobalString.VarDefault());
-        ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetObject(objectName).SetActive(true);
+        ((GameObject)ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetObject(objectName)).SetActive(true);
     }
 
 } // end of PlayerColourManifest
