@@ -4,6 +4,7 @@ public partial class GameState
     public static bool isActive;
     public static bool isPaused;
     public static int mode;
+    public static bool arenaMode;
     public static bool isLoading;
     // The building entrance the player stands in (BuildingEntrance), empty when none; playerActive is non-zero while the player plays.
     public static string enteredBuildingType = string.Empty;

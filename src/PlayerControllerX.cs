@@ -1,12 +1,9 @@
 using System;
 using UnityEngine;
 
-public partial class PlayerControllerX : MonoBehaviour
+public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
 {
     public string ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77;
-    public float wDB;
-    public int wShotsFired;
-    public int playerNum;
     public virtual void AddWeaponScore(int amount, int weaponSlot)
     {
         AddToWeaponScore(amount, weaponSlot);
@@ -62,11 +59,17 @@ public partial class PlayerControllerX : MonoBehaviour
     private void Activate(int level)
     {
         if (ALRANOR_bdb467cabbe0555c9af9aa28ec8f12b2128388b3 == null) return;
-        if (GameState.isPlaying == true)
+        if (GameState.isActive == true)
         {
             // Moved before activating so the effect starts at the fire point.
-            ALRANOR_bdb467cabbe0555c9af9aa28ec8f12b2128388b3.gameObject.transform.position = GetFirePoint().transform.position;
+            ALRANOR_bdb467cabbe0555c9af9aa28ec8f12b2128388b3.gameObject.transform.position = ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position;
             ALRANOR_bdb467cabbe0555c9af9aa28ec8f12b2128388b3.Activate(level);
         }
+    }
+
+    // The muzzle that shots and effects start from: the gun's muzzle point gNozz.
+    public GameObject ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2()
+    {
+        return gNozz;
     }
 }
