@@ -2,33 +2,6 @@ using UnityEngine;
 using System.Collections;
 
 public partial class PlayerPickupController : MonoBehaviour {
-	public int arrivalBase;
-	public int menuMark;
-	public int animationMark;
-	public int audioBase;
-	public float audioMark;
-	public int defaultSpawnMark;
-	public int entryCounter;
-	public float fadeMark;
-	public float lastEnterTime;
-	public float loadWeight;
-	public int offsetSeed;
-	public float overlayMark;
-	public int positionMark;
-	public int prefsMark;
-	public int rushFloorMark;
-	public int rushPenaltyMark;
-	public int sceneMark;
-	public bool skipRushPenalty;
-	public float spawnMark;
-	public float stepMark;
-	public int syncMark;
-	public float transitionMark;
-	public int travelMark;
-	public int travelOffset;
-	public int unlockBase;
-	public int unlockMark;
-	public float waitMark;
 	/// <summary>
 	/// Coroutine for entering an area; arguments arrive as boxed objects and are converted with Boo
 	/// runtime helpers, so a non-numeric spawnX, spawnZ or pose fails at the unbox calls.
