@@ -123,7 +123,7 @@ public partial class PlayerColourManifest : MonoBehaviour
         r.material.shader = s;
         r.material.color = new Color(r.material.color.r, r.material.color.g, r.material.color.b, alpha);
 
-        mainmanager.instance.cached_addDetail.Add(r.sharedMaterial);
+        mainmanager.instance.cached_addDetail.ApplyDetailShader(r.sharedMaterial);
     }
 
     public void HideDefault()
