@@ -2,63 +2,6 @@ using UnityEngine;
 using System.Collections;
 
 public partial class SELBEZA_Enemy_Juggernaut_Behavior {
-	public int Special_Final_Check;
-	public float Special_Max_Duration;
-	public float Special_Max_WindowTime;
-	public float Special_PreQuake_Duration;
-	public float Special_Revert_Uncontrollable;
-	public float Special_Timer_WarningDur;
-	public float stunRecoveryValue;
-	public float warningOffset;
-	public float ability2Normal;
-	public float abilityBigCheeseStage2;
-	public float abilityBigCheeseStageIL;
-	public float cheeseStageBase;
-	public float shortstreakDamage;
-	public UnityEngine.Animation animationMesh;
-	public UnityEngine.ParticleEmitter dashEffectInfinite;
-	public UnityEngine.GameObject lookNozzle;
-	public UnityEngine.GameObject snowScreamCurrent;
-	public UnityEngine.GameObject snowScreamStart;
-	public UnityEngine.GameObject targetPlayer;
-	public int ability2Active;
-	public int ability2Cooldown;
-	public float ability2IgnoreTime;
-	public bool abilityActive;
-	public float abilityBigCheeseStage;
-	public bool abilityCancelled;
-	public int abilityFirstStagescore;
-	public bool abilityStart;
-	public int abilityStepCount;
-	public int abilityTime;
-	public int attackWeight;
-	public bool attackWhileMoving;
-	public float calmMethodOffDefine;
-	public float cheeseRounds;
-	public bool currentHealthcheck;
-	public float defPathSiren;
-	public int defStateBigCheese;
-	public float emitTimeMagicEffect;
-	public float frostScreamTotal;
-	public bool isFrostbiteSiren;
-	public bool isLocked;
-	public int isPinEnabled;
-	public int snowScreamSeconds;
-	public float snowScreamSpecToTart;
-	public int snowScreamTime;
-	public float Special_Cancel_CheckEnd;
-	public int Special_Cancel_Checker;
-	public int Special_Cancel_Hit;
-	public float Special_EndIllum;
-	public float Special_Last_Major_Prevt;
-	public int Special_PreDestruction_CheckTimer;
-	public float Special_PreExplode_Delay;
-	public int Special_PreQuake_Delay;
-	public int Special_Proj_All_Force;
-	public int Special_Spawn_Multiple_Time;
-	public int Special_Spawn_Revert_Delay;
-	public int Special_Spawn_Revert_Uncontrollable;
-	public float theVomitRadius;
 
 	private IEnumerator IEmtest(){
 		bool initCheck = true;
@@ -384,7 +327,7 @@ public partial class SELBEZA_Enemy_Juggernaut_Behavior {
 	}
 	
 	public override int GetCountdown(int num){
-		return (int)CalculateCountdown(num);
+		return CalculateCountdown(num);
 	}
 	
 	private float CalculateCountdown(float num){
