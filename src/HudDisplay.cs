@@ -6,8 +6,8 @@ public partial class HudDisplay : MonoBehaviour{
 	public static float chat_hud_boxtype;
 	public static bool[] chat_col_rich;
 	public static string[] payment_3dhud_name;
-	public static int Level;
-	public static int xp;
+	public static string Level;
+	public static string xp;
 	public static int banner_center_relative;
 	public static int banner_mod_size_temple;
 	public static float chat_animpacity2;
@@ -120,11 +120,11 @@ public partial class HudDisplay : MonoBehaviour{
 				{
 					// Mode 1 raises the chat block by 25 pixels (35 instead of 10 from the bottom
 					// edge).
-					HudRichFont.DrawOutline(new Rect(Screen.width - 240 - 10, Screen.height - 35 - totalH, 240, newH), chat_info[ct], Color.black, Color.white, 2, brich_texts);
+					OutlinedLabel.Draw(new Rect(Screen.width - 240 - 10, Screen.height - 35 - totalH, 240, newH), chat_info[ct], Color.black, Color.white, 2, brich_texts);
 					chat_boxpos=(int)(71.75f + chat_boxoffset);
 				}
 				else
-					HudRichFont.DrawOutline(new Rect(Screen.width - 240 - 10, Screen.height - 10 - totalH, 240, newH), chat_info[ct], Color.black, Color.white, 2, brich_texts);
+					OutlinedLabel.Draw(new Rect(Screen.width - 240 - 10, Screen.height - 10 - totalH, 240, newH), chat_info[ct], Color.black, Color.white, 2, brich_texts);
 				
 				// Colour is reset after every draw so one coloured line does not tint the next.
 				GUI.color=Color.white;
@@ -165,11 +165,11 @@ public partial class HudDisplay : MonoBehaviour{
 			
 				if(chat_hud_mode==1)
 				{
-					HudRichFont.DrawOutline(new Rect(Screen.width - 240 - 10, Screen.height - 35 - totalH,240, newH), chat_player[ct], Color.black, Color.white, 2, brich_texts);
+					OutlinedLabel.Draw(new Rect(Screen.width - 240 - 10, Screen.height - 35 - totalH,240, newH), chat_player[ct], Color.black, Color.white, 2, brich_texts);
 					chat_playerpos=(int)playerOffset;
 				}
 				else
-					HudRichFont.DrawOutline(new Rect(Screen.width - 240 - 10, Screen.height - 10 - totalH,240, newH), chat_player[ct], Color.black, Color.white, 2, brich_texts);
+					OutlinedLabel.Draw(new Rect(Screen.width - 240 - 10, Screen.height - 10 - totalH,240, newH), chat_player[ct], Color.black, Color.white, 2, brich_texts);
 				
 				GUI.color=Color.white;
 				
@@ -275,7 +275,7 @@ public partial class HudDisplay : MonoBehaviour{
 						
 						// The 150 pixel box is centred on the object by shifting it 75 pixels
 						// left; screen y is flipped because GUI space grows downwards.
-						HudRichFont.DrawOutline(new Rect (screenPos.x-75, Screen.height - screenPos.y+35, 150, 200), payment_3dhud_name[ct], fback, foutline, 2,brich_texts);		
+						OutlinedLabel.Draw(new Rect (screenPos.x-75, Screen.height - screenPos.y+35, 150, 200), payment_3dhud_name[ct], fback, foutline, 2,brich_texts);		
 				
 						chat_npc2=(int)npcValue;
 			   }
@@ -330,20 +330,20 @@ public partial class HudDisplay : MonoBehaviour{
 		Color hud_textcol = GUI.color;
 		GUI.color=Colour_white100;
 		
-		HudRichFont.DrawOutline(new Rect(10, 110, 100, 50), BodyMarker, Color.black, Color.white, 2);
+		OutlinedLabel.Draw(new Rect(10, 110, 100, 50), BodyMarker, Color.black, Color.white, 2);
 		
 		chat_thickness=-77.25f;
 		
 		// Level 100 is drawn in yellow instead of white.
 		if(lv == 100)GUI.color=Colour_yellow100;
 			
-		HudRichFont.DrawOutline(new Rect(10, 85, 300, 50), Level, Color.black, Color.white, 2);
+		OutlinedLabel.Draw(new Rect(10, 85, 300, 50), Level, Color.black, Color.white, 2);
 		chat_koreanspace2=60.5f;
 		
 		
 		GUI.color=Colour_status_yellow;
 		chat_namepos2=(int)chat_hud_boxtype_realll3a;
-		HudRichFont.DrawOutline(new Rect(10, 130, 100, 50), xp, Color.black, Color.white, 2);
+		OutlinedLabel.Draw(new Rect(10, 130, 100, 50), xp, Color.black, Color.white, 2);
 		chat_posy_of_target=(int)dropdownlogic_ffi_fov2;
 		GUI.color=Colour_white100;
 		chat_banner_offset=(int)chat_biggesttarget3a;
@@ -387,7 +387,7 @@ public partial class HudDisplay : MonoBehaviour{
 		}
 		
 		
-		HudRichFont.DrawOutline(new Rect(10, 155, 400, 50), databar_order4, Color.black, Color.white, 2);
+		OutlinedLabel.Draw(new Rect(10, 155, 400, 50), databar_order4, Color.black, Color.white, 2);
 		chat_textpos2=(int)payment_benefit_hud_x;
 		
 		// Restores the caller's GUI colour after the status line.

@@ -22,7 +22,7 @@ static void saveBarricadesLog () {
 		Hashtable newBarricades = new Hashtable();
 		foreach(DictionaryEntry b in barricadeLog)
 		{
-			if(b.Key.ToString().IndexOf("_"+Network.player+"_") > -1)
+			if(b.Key.ToString().IndexOf("_"+UnityEngine.Network.player+"_") > -1)
 			{
 				newBarricades[b.Key] = b.Value;
 			}
@@ -45,7 +45,7 @@ static void saveBarricadesLog () {
 	}
 	string strStops = string.Join(",", spots);
 	
-	gameLogic.setGameData("barricadeLog_"+Network.player, strStops, true);
+	gameLogic.setGameData("barricadeLog_"+UnityEngine.Network.player, strStops, true);
 }
 
 public static void loadBarricadedSpots () {
@@ -54,7 +54,7 @@ public static void loadBarricadedSpots () {
 
 static void loadBarricadesLog () {
 	// load in all the barricaded spots
-	string storedSpots = gameLogic.getStoreData("barricadeLog_"+Network.player, true);
+	string storedSpots = gameLogic.getStoreData("barricadeLog_"+UnityEngine.Network.player, true);
 	if(storedSpots != null
 	   && storedSpots.Length > 0)
 	{
@@ -160,7 +160,7 @@ static void checkBarricades () {
 			barricadeRush.killOffExistingBarricadeTargets((true));
 			barricadedSpotsControl();
 			gameLogic.setEnemiesSpawn();
-			gameLogic.setGameData("beaconLevel_"+Network.player, "0", (false));
+			gameLogic.setGameData("beaconLevel_"+UnityEngine.Network.player, "0", (false));
 			gameLogic.saveGameData();
 			screenFader.fadeOut();
 			barricadesCompleted = 1;

@@ -192,7 +192,7 @@ public partial class NewHUD : MonoBehaviour
             focusLimit = 138.75f;
             black2.a = alpha;
             scoreY = (int)(47 - tintBase);
-            HUDUtils.BoxOutlineText (new Rect (0, Screen.height - 80, Screen.width, 50), tmpDrawText, black, black2, 2);
+            OutlinedLabel.Draw (new Rect (0, Screen.height - 80, Screen.width, 50), tmpDrawText, black, black2, 2);
             scoreOffset = (int)(focusTimeout - introFocusTime);
 
             Color tmpCol8 = GUI.color;
