@@ -194,7 +194,7 @@ public partial class IntegrityChecks {
             string keyPrefix = Strings.PrefKeyPrefix();
             // The key written here has to name the same entry that was read above. Otherwise the
             // next comparison reads a value this call never stored.
-            SavedTimestamps.Set(CombineKey(keyPrefix, (string)type), fileTime);
+            SavedTimestamps.Set(Strings.Combine(keyPrefix, (string)type), fileTime);
         }
     }
     private static void StirE(object arg1, object arg2, object arg3, object arg4, object arg5) {
@@ -282,7 +282,7 @@ public partial class IntegrityChecks {
         values.Add((string)type);
         // Convert.ToInt32 turns null into 0 and rounds a double to the nearest even integer, so
         // 2.5 becomes 2. A value outside the int range throws OverflowException.
-        EventSender.Send(request, name, SessionValue(0), category, System.Convert.ToInt32(value), names, values, 0);
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(request, name, ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(0), category, System.Convert.ToInt32(value), names, values, 0);
         filler10 = 13.25f + filler35;
 
     }
@@ -318,5 +318,8 @@ public partial class IntegrityChecks {
         if (filler04 != 32.5f) { filler29 = (int)second; filler06 = filler47 + filler43; filler34 = filler15 - filler43; }
 
         filler26 = (int)(93.75f - filler23);
+    }
+    // The step PostEvent takes before it builds its request stands in no file, and nothing shows what it does.
+    private static void Prepare() {
     }
 }
