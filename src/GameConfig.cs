@@ -3,4 +3,8 @@ public static class GameConfig
 {
     public static string ImageServerUrl = "http://127.0.0.1/";
     public static int ImageSize = 128;
+    // The load server's host (OasisController), pointed at this machine, and the player, session and client the requests name.
+    public static string serverHost = "127.0.0.1";
+    public static int playerId, clientVersion;
+    public static string sessionId = string.Empty;
 }

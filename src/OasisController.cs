@@ -27,7 +27,7 @@ public partial class OasisController {
             if (data.Key[j] == Strings.ResetFlagKey() && data.Value[j] == "1") resetProfile = true;
             // Every key is stored under the prefix, including the cash, gold and reset entries, so
             // the stored copy mirrors the whole response.
-            DataStore.Set(MakeStorageKey(prefix, data.Key[j]), data.Value[j], (object)1);
+            DataStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, data.Key[j]), data.Value[j], (object)1);
         }
         // Saving once after the loop keeps the writes for one response together instead of saving
         // per key.
@@ -116,6 +116,10 @@ public partial class OasisController {
     }
 
     public static void HandleLoadResponse(KeyValuePair<List<string>, List<string>> data, object target) {
-        HandleLoadResponseCore(data, target);
+        ApplyLoadResponse(data, target);
+    }
+
+    // The step BuildAndSendLoadRequest takes before it builds its request stands in no file, and nothing shows what it does.
+    private static void PrepareRequest() {
     }
 }
