@@ -3,6 +3,36 @@ using System.Collections;
 
 public partial class Pee : MonoBehaviour
 {
+    public float attackFollowSpeed;
+    public int screamRatio;
+    public int targetTagIndex;
+    public float vomitAmount;
+    public ALRANOR_70e7810173927cca4b28112355754a621d182903 enemyBody;
+    public EnemyAI movementComp;
+    public UnityEngine.GameObject targetPlayer;
+    public bool activateMasterFreeze;
+    public int activeEnemyIndex;
+    public bool attackAllowed;
+    public bool attackDisabled;
+    public int attackDisabledCount;
+    public bool attackFollowsPlayer;
+    public bool bodyScaleActive;
+    public bool canAttack;
+    public float fadeAlpha;
+    public int fadeDirection;
+    public bool frozenEnemySeePlayer;
+    public float lastCheckTime;
+    public object peeDistance;
+    public bool peeing;
+    public bool preventLookOnStartTouch;
+    public bool screamBlocked;
+    public int screamCount;
+    public float speedMultiplier;
+    public object theVomitRadius;
+    public int vomitCooldown;
+    public bool vomitEnabled;
+    public bool vomitObj;
+    public bool vomitSpawnPoint;
     void CheckPeeAttack()
     {
         if (targetPlayer && activeEnemyIndex > -1 && activeEnemyIndex < enemiesCon.aiActive.Length && !(fadeAlpha < 1f) && fadeDirection == 0 && targetPlayer.activeSelf && targetPlayer && !enemiesCon.aiActive[activeEnemyIndex] && !enemiesCon.enemyBlink[activeEnemyIndex])
