@@ -288,4 +288,10 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             ALRANOR_39ef2bafea3eb97a6b1d167d0a086813c1a45d43 = (int)secondValue;
         }
     }
+    // Holds the player still: its body turns kinematic after the heavy mass is set; the release turns kinematic off.
+    public static void ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6()
+    {
+        GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+        if ((bool)player && (bool)player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().isKinematic = true;
+    }
 }

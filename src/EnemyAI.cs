@@ -103,7 +103,7 @@ public partial class EnemyAI : UnityEngine.MonoBehaviour {
     public int xxxhtml14;
 
     public float turnMulti;
-    private ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 enemyComponents;
+    private EnemyComponents enemyComponents;
     private UnityEngine.Transform cachedTransform;
 
     private UnityEngine.Rigidbody cachedRigidbody;
@@ -367,6 +367,11 @@ public partial class EnemyAI : UnityEngine.MonoBehaviour {
             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2a1df0a3f687599553d60ab6140873f2ac23a3f1f(), (object)1);
             intSeedA = (int)(37 + floatSeedC);
         }
+    }
+
+    // The check Register runs: it marks the shared counter to show that it ran, so the follow-up is skipped.
+    void ALRANOR_a9377ac82bc7d9c5513282e152559b48bd9c64ab(){
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_ab01044a88852e5ac472f146f340a0a8bf263576 = 1;
     }
 
     /// <summary>
