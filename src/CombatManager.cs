@@ -182,7 +182,7 @@ public class CombatManager : MonoBehaviour
 
     public virtual void ApplyTagLayers()
     {
-        if (GameSettings.GetValue(UserResource.settingKey) == 3)
+        if (UnityScript.Lang.UnityBuiltins.parseInt(GameSettings.GetValue(UserResource.settingKey)) == 3)
         {
             foreach (GameObject g in FindObjectsOfType<GameObject>())
             {

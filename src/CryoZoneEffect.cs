@@ -146,7 +146,7 @@ public class CryoZoneEffect : MonoBehaviour
 
     public virtual void ApplyTransparency()
     {
-        float a = GameSettings.instance.particleTransparency;
+        float a = Settings.instance.particleTransparency;
         if (this.decalMaterial != null)
         {
             this.SetMaterialAlpha(this.decalMaterial, decalBaseAlpha * a);
@@ -171,7 +171,7 @@ public class CryoZoneEffect : MonoBehaviour
         // The fade fraction runs from 0 when half a second remains to 1 at expiry. With 0.25 s
         // left it is 0.5, so alpha is half the scaled base and scale z is halfway to -0.2.
         float a = Mathf.Clamp01(1f - this.remainingLifetime / this.fadeOutDuration);
-        float b = GameSettings.instance.particleTransparency;
+        float b = Settings.instance.particleTransparency;
         if (this.decalMaterial != null)
         {
             this.SetMaterialAlpha(this.decalMaterial, Mathf.Lerp(decalBaseAlpha * b, (float)0, a));
@@ -222,7 +222,7 @@ public class CryoZoneEffect : MonoBehaviour
 
     public virtual void ApplySlow(Collider col)
     {
-        EnemyController a = (EnemyController)col.GetComponent(typeof(EnemyController));
+        ALRANOR_70e7810173927cca4b28112355754a621d182903 a = (ALRANOR_70e7810173927cca4b28112355754a621d182903)col.GetComponent(typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903));
         if (a == null) return;
         a.elementalEffectActive = true;
         a.elementalDurationTimer = this.slowDurationSecondsMechanic;

@@ -50,6 +50,11 @@ public partial class GameSettings : MonoBehaviour
 		return PlayerPrefs.GetString(key);
 	}
 
+	public static string GetValue(string key)
+	{
+		return getString(key);
+	}
+
 	// Play stops: the running game is over.
 	static void StopGameplay()
 	{
