@@ -161,7 +161,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 
 	private ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9= null;
 
-	private ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 enemyComponents= null;
+	private EnemyComponents enemyComponents= null;
 
 	private  Vector3 ALRANOR_051d93484aab722cde2c1b95a1ac9bc29c419858 = new Vector3(0, 0, 0);
 

@@ -479,6 +479,16 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 		this.InitialiseComponents();
 	}
 
+	private Vector3 lastPosition;
+
+	// Moving: the enemy's position changed since the last call (its footsteps ask once a frame).
+	public virtual bool IsMoving()
+	{
+		bool moved = base.transform.position != this.lastPosition;
+		this.lastPosition = base.transform.position;
+		return moved;
+	}
+
 	private void InitialiseComponents()
 	{
 		this.shaderMain = GlobalPlayerManifest.shader_default;

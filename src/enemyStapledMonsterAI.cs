@@ -3,7 +3,7 @@ using System;
 using System.Runtime;
 using Boo.Lang;
 [Serializable]
-public class enemyStapledMonsterAI : MonoBehaviour
+public class EnemyComponents : MonoBehaviour
 {
 	public Animation enemyAnimationMesh;
 	Rigidbody rigidbodyCache;
@@ -31,6 +31,11 @@ public class enemyStapledMonsterAI : MonoBehaviour
 		return(rigidbodyCache);
 	}
 	public virtual ALRANOR_691fae3234a772cc84addbce07dc33943c804958 GetMovement()
+	{
+		return(movementComponent);
+	}
+	// The enemy's profile (its gender and stats) is the same handler.
+	public virtual ALRANOR_691fae3234a772cc84addbce07dc33943c804958 GetProfile()
 	{
 		return(movementComponent);
 	}

@@ -1,7 +1,0 @@
-using UnityEngine;
-
-// The component that holds an enemy's parts together, on the enemy's object (EnemyPlayer finds it there).
-[System.Serializable]
-public class EnemyComponents : MonoBehaviour
-{
-}
