@@ -2,4 +2,5 @@
 public partial class GameOptions
 {
     public static bool barricadesEnabled = true;
+    public static bool musicEnabled = true;
 }

@@ -10,9 +10,9 @@ public class MusicAI : MonoBehaviour
 	private GameObject bgm1;
 	private GameObject sting1;
 	private GameObject bgm2;
-	private Fader bgm1Fader;
-	private Fader sting1Fader;
-	private Fader bgm2Fader;
+	private SimpleAudioFader bgm1Fader;
+	private SimpleAudioFader sting1Fader;
+	private SimpleAudioFader bgm2Fader;
 	public string[] lowTracks;
 	public string[] midTracks;
 	public string[] highTracks;
@@ -86,15 +86,15 @@ public class MusicAI : MonoBehaviour
 		if(aggroTimer < 0){
 			int nearbyLOSAggroEnemyCount = 0;
 			for(int i=0; i<AIAlertManager.alertArray.Length; i++){
-				if(!string.IsNullOrEmpty(AIAlertManager.alertArray[i]) && GameController.LOSAgent(AIAlertManager.alertArray[i]) != GlobalFunctions.NoLineOfSight())
+				if(!string.IsNullOrEmpty(AIAlertManager.alertArray[i]) && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(AIAlertManager.alertArray[i]) != GlobalFunctions.NoLineOfSight())
 					nearbyLOSAggroEnemyCount++;
 				// Each entry whose LOSAgent value falls between 35 and 58 adds 16. One such entry
 				// alone gets past both the 5 and the 15 thresholds below.
-				if(AIAlertManager.alertDist[i] != 0 && GameController.LOSAgent(AIAlertManager.alertDist[i]) >= 35 && GameController.LOSAgent(AIAlertManager.alertDist[i]) <= 58)
+				if(AIAlertManager.alertDist[i] != 0 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(AIAlertManager.alertDist[i]) >= 35 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(AIAlertManager.alertDist[i]) <= 58)
 					nearbyLOSAggroEnemyCount += 16;
-				if(!string.IsNullOrEmpty(AIAlertManager.alertAttackTriggers[i]) && GameController.LOSAgent(AIAlertManager.alertAttackTriggers[i]) != GlobalFunctions.NoLineOfSight())
+				if(!string.IsNullOrEmpty(AIAlertManager.alertAttackTriggers[i]) && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(AIAlertManager.alertAttackTriggers[i]) != GlobalFunctions.NoLineOfSight())
 					nearbyLOSAggroEnemyCount++;
-				if(AIAlertManager.alertAttackTriggersDist[i] != 0 && GameController.LOSAgent(AIAlertManager.alertAttackTriggersDist[i]) >= 35 && GameController.LOSAgent(AIAlertManager.alertAttackTriggersDist[i]) <= 58)
+				if(AIAlertManager.alertAttackTriggersDist[i] != 0 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(AIAlertManager.alertAttackTriggersDist[i]) >= 35 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(AIAlertManager.alertAttackTriggersDist[i]) <= 58)
 					nearbyLOSAggroEnemyCount += 16;
 			}
 
@@ -157,18 +157,18 @@ public class MusicAI : MonoBehaviour
 				sustainAudio = bgm1.GetComponent<AudioSource>();
 			}
 			if(sting1 && sting1Fader)
-				StartCoroutine(sting1Fader.FadeTo(0f, 2f));
+				StartCoroutine(sting1Fader.SetTimeBeforeStart(0f, 2f));
 			if(bgm2 && bgm2Fader)
-				StartCoroutine(bgm2Fader.FadeTo(0f, 2f));
+				StartCoroutine(bgm2Fader.SetTimeBeforeStart(0f, 2f));
 			// When ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) returns 1, the calm layer is faded out right after being
 			// raised, leaving silence at level 0.
 			if(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) == 1)
-				StartCoroutine(bgm1Fader.FadeTo(0f, 2f));
+				StartCoroutine(bgm1Fader.SetTimeBeforeStart(0f, 2f));
 		}
 
 		if(alertLevel == 1){
 			if(bgm1 && bgm1Fader)
-				StartCoroutine(bgm1Fader.FadeTo(0f, 2f));
+				StartCoroutine(bgm1Fader.SetTimeBeforeStart(0f, 2f));
 			if(sting1 && sting1Fader){
 				sting1Fader.targetVolume = 1;
 				sting1Fader.volMulti = 0.85f;
@@ -176,14 +176,14 @@ public class MusicAI : MonoBehaviour
 				sustainAudio = sting1.GetComponent<AudioSource>();
 			}
 			if(bgm2 && bgm2Fader)
-				StartCoroutine(bgm2Fader.FadeTo(0f, 2f));
+				StartCoroutine(bgm2Fader.SetTimeBeforeStart(0f, 2f));
 		}
 
 		if(alertLevel == 2){
 			if(bgm1 && bgm1Fader)
-				StartCoroutine(bgm1Fader.FadeTo(0f, 2f));
+				StartCoroutine(bgm1Fader.SetTimeBeforeStart(0f, 2f));
 			if(sting1 && sting1Fader)
-				StartCoroutine(sting1Fader.FadeTo(0f, 2f));
+				StartCoroutine(sting1Fader.SetTimeBeforeStart(0f, 2f));
 			if(bgm2 && bgm2Fader){
 				bgm2Fader.targetVolume = 1;
 				bgm2Fader.volMulti = 1;
@@ -257,7 +257,7 @@ public class MusicAI : MonoBehaviour
 			value = trackShuffleBag[(int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, bagValueCount-1)];
 		}
 
-		string unlockedTracks = SaveData.GetString(GlobalFunctions.SpecialTrackPrefKey());
+		string unlockedTracks = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(GlobalFunctions.SpecialTrackPrefKey());
 		if(unlockedTracks.Contains(GlobalFunctions.SpecialTrackToken()) && GlobalState.gameMode == GlobalFunctions.SpecialTrackMode()){
 			bagValueCount = 0;
 			trackShuffleBag[bagValueCount++] = 8;
@@ -352,7 +352,7 @@ public class MusicAI : MonoBehaviour
 	public void PlayPreppedTrack(){
 		if(!GameOptions.musicEnabled) return;
 
-		StatTracker.Record(GlobalFunctions.TrackStatKey(), currentTrack);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(GlobalFunctions.TrackStatKey(), currentTrack);
 
 		// Old layers fade to zero and destroy themselves, so they overlap the new layers instead
 		// of cutting out.
@@ -381,19 +381,19 @@ public class MusicAI : MonoBehaviour
 		bgm1 = (GameObject)Instantiate(faderPrefab, gameObject.transform.position, Quaternion.identity);
 		bgm1.transform.parent = gameObject.transform;
 		bgm1.GetComponent<AudioSource>().clip = currentLowClip;
-		bgm1Fader = bgm1.GetComponent<Fader>();
+		bgm1Fader = bgm1.GetComponent<SimpleAudioFader>();
 		bgm1Fader.init = true;
 		
 		sting1 = (GameObject)Instantiate(faderPrefab, gameObject.transform.position, Quaternion.identity);
 		sting1.transform.parent = gameObject.transform;
 		sting1.GetComponent<AudioSource>().clip = currentMidClip;
-		sting1Fader = sting1.GetComponent<Fader>();
+		sting1Fader = sting1.GetComponent<SimpleAudioFader>();
 		sting1Fader.init = true;
 
 		bgm2 = (GameObject)Instantiate(faderPrefab, gameObject.transform.position, Quaternion.identity);
 		bgm2.transform.parent = gameObject.transform;
 		bgm2.GetComponent<AudioSource>().clip = currentHighClip;
-		bgm2Fader = bgm2.GetComponent<Fader>();
+		bgm2Fader = bgm2.GetComponent<SimpleAudioFader>();
 		bgm2Fader.init = true;
 
 		isPrepped = false;
