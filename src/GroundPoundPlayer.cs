@@ -2,6 +2,13 @@ using UnityEngine;
 
 public partial class GroundPoundPlayer : MonoBehaviour 
 {
+	GroundPoundOwner owner;
+	ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ownerStatus;
+	int poundCounter;
+	GameObject[] hitObjects = new GameObject[5];
+	int hitIndex;
+	bool isPounding;
+	float poundDamage;
 
 	public virtual void Awake() 
 	{
@@ -9,7 +16,7 @@ public partial class GroundPoundPlayer : MonoBehaviour
 		
 		owner = (GroundPoundOwner)transform.parent.gameObject.GetComponent(typeof(GroundPoundOwner));
 		
-		ownerStatus = (PlayerStatus)transform.parent.gameObject.GetComponent(typeof(PlayerStatus));
+		ownerStatus = (ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163)transform.parent.gameObject.GetComponent(typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163));
 	}
 
 
@@ -73,19 +80,19 @@ public partial class GroundPoundPlayer : MonoBehaviour
 						if (hitIndex>4) hitIndex=0;
 						if (other.gameObject && other.gameObject.activeSelf)
 						{
-							PlayerHealth target = (PlayerHealth)other.gameObject.GetComponent(typeof(PlayerHealth));
+							ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 target = (ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163)other.gameObject.GetComponent(typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163));
 							if (target.playerNum==0)
 							{
 								// The total grows only when the real time has moved past the
 								// stored time.
-								if (!(SecureStats.Decode(SecureStats.LastPoundTime)>=Time.realtimeSinceStartup))
+								if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728)>=Time.realtimeSinceStartup))
 								{
-									SecureStats.LastPoundTime = SecureStats.Encode(Time.realtimeSinceStartup);
-									SecureStats.PoundDamageTotal = SecureStats.Encode(SecureStats.Decode(SecureStats.PoundDamageTotal)+poundDamage);	
+									ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
+									ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad)+poundDamage);	
 								}
 									
 							}
-							target.TakeDamage(poundDamage, 1.0f, false, 0, -1, false);
+							target.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(poundDamage, 1, false, 0, -1, false);
 						}
 					}
 				}
