@@ -16,6 +16,16 @@ public class Entity : MonoBehaviour {
         entityCurrentHealth = Mathf.Clamp(entityCurrentHealth, 0, entityMaxHealth);
     }
 
+    // Hooks for the entities that can be picked up (Obstacle): here nothing is held.
+    public virtual void OnDisable() {
+    }
+
+    public virtual void DropIfHeld() {
+    }
+
+    public virtual void FixedUpdate() {
+    }
+
     public virtual float GetHealth() {
         // For example, 25 of 100 health gives 25.
         return entityCurrentHealth / entityMaxHealth * 100;

@@ -2,4 +2,11 @@
 public partial class GameManager
 {
     public static bool gameStarted;
+
+    // The round's rules a held obstacle reads when it drops: player 1's number, whether the game is timed, the
+    // mass a dropped holder gets back (20, as LineGrabber sets it).
+    public static GameManager instance = new GameManager();
+    public int p1Num;
+    public bool isGameTimed;
+    public float defaultMass = 20f;
 }

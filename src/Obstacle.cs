@@ -3,6 +3,12 @@ using Boo.Lang;
 
 public partial class Obstacle : Entity
 {
+	// The player holding this obstacle, and how the grab turns and lifts it.
+	ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 m_entityHoldingThis;
+	float m_rotationSpeed;
+	float m_yPositionOfGrabbedObject;
+	// Protected values, each beside the check value it must match.
+	float m_guardedValue1, m_guardedCheck1, m_guardedValue2, m_guardedCheck2, m_guardedValue3, m_guardedCheck3, m_guardedValue4, m_guardedCheck4;
 
 	/// <summary>
 	/// OnDisable this instance.
@@ -19,7 +25,7 @@ public partial class Obstacle : Entity
 	public override void DropIfHeld ()
 	{
 		if (m_entityHoldingThis) {
-			Rigidbody isRigidbody = m_entityHoldingThis.GetRigidbodyPublicAccess ();
+			Rigidbody isRigidbody = m_entityHoldingThis.ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8 ();
 			if (m_entityHoldingThis.playerNum == GameManager.instance.p1Num) {
 				// The holder's mass is reset only in timed games when the holder is player 1, but
 				// always for any other player.
@@ -29,7 +35,7 @@ public partial class Obstacle : Entity
 				if (isRigidbody)
 					isRigidbody.mass = GameManager.instance.defaultMass;
 			}
-			m_entityHoldingThis.GetPoofScriptPublicAccess ().isGrabbed = false;
+			m_entityHoldingThis.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb ().isGrabbed = false;
 			m_rotationSpeed = 45f;
 			// Clear the holder last, since the lines above still dereference it.
 			m_entityHoldingThis = null;
@@ -81,7 +87,7 @@ public partial class Obstacle : Entity
 	/// </summary>
 	private bool IsGuardedValueChanged (float value, float check)
 	{
-		float decoded = Decode (ValueGuard.Encode (value));
+		float decoded = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1 (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d (value));
 		// Differences up to 0.1 either way pass: with check 5, 5.05 passes and 5.2 fails. A NaN
 		// decode fails because the negated upper test is true for NaN.
 		return decoded < check - 0.1f || !(decoded <= check + 0.1f);
@@ -105,8 +111,8 @@ public partial class Obstacle : Entity
 		// Later checks overwrite earlier ones, so when several pairs fail only the highest failing
 		// index is logged and reported.
 		if (failedIndex > 0) {
-			DebugLog.Err ("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 " + failedIndex, string.Empty);
-			DebugLog.Report (SessionInfo.GetDetails ());
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err ("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 " + failedIndex, string.Empty);
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c (SessionInfo.GetDetails ());
 		}
 	}
 

@@ -7,4 +7,10 @@ public partial class SessionInfo
     {
         return PlayerPrefs.GetString(key);
     }
+
+    // What a tamper report tells of the session: the platform, the level and the time into it.
+    public static string GetDetails()
+    {
+        return Application.platform + " " + Application.loadedLevelName + " " + Time.time;
+    }
 }
