@@ -1,4 +1,8 @@
 public partial class FightingGameTool: UnityEngine.MonoBehaviour {
+    static int ALRANOR_12cf0e0e01c6020883eaac8c6655599d7bec7e43, ALRANOR_9f7b254823dd990a322642d0fdd63af76369a293, ALRANOR_52150a4bfdcb363131765e1368e8993f0a7a7a27, ALRANOR_bbba2fabd00725f8ed70fca0d6022f64fe2bbfd4, ALRANOR_3a04cea66209c0f2a43517c206ed40ba6072a2e9, ALRANOR_662b2356e5b3752c9ddfb64cf4f8c20069caa388, ALRANOR_e67a3b1f2b90a20709025793d5d4d31e1b48f63a, ALRANOR_efe53da1509aef428d452c8caddfd94efd4bde44, ALRANOR_dba1e6622a4d20ca7382916d3a57ba3318ca149f, ALRANOR_82635bf493093817f7bbea5deb9b0df31b9d4e22, ALRANOR_675ee6610369c2f4d81c9edf14f4d852f565757e, ALRANOR_bc8fd12dfaaa502ff31f5d726479c5453e1d81b8;
+    static float ALRANOR_41a5989d8c374d662ee1cf3e582e08543382b65b, ALRANOR_0ce54a794719649e977023439afeb369469bd2f7, ALRANOR_50b1ae3fa99c503be04207b6661104f8b94191a3, ALRANOR_1a30983fb3d7e70046fd14d0a00422e7827be8b8, ALRANOR_49b51e8d14a66d1da1e0fc268757198c4fcbb9f7, ALRANOR_0ba36dc67f8052127d06130227f84a01b36e764b, ALRANOR_af24ee9165edb6cfdcde34dc240b230a6a7df922;
+    static bool ALRANOR_49a8cef64224e45cac1168d52eada3f0ea76ea9d;
+    static PlayerCommands playerCommands = new PlayerCommands();
     
     /// <summary>
     /// Shared static state is read and written in a fixed order here, so moving a step changes what
@@ -55,9 +59,9 @@ public partial class FightingGameTool: UnityEngine.MonoBehaviour {
 		    playerCommands.CheckDirectionHistory();
 		    // Converting 186 to int is exact, so this stores 186.
 		    FightingGameTool.ALRANOR_82635bf493093817f7bbea5deb9b0df31b9d4e22 = (int)one;
-		    super.instance.playerStatusBarsUI.setCharacterName1();
+		    HUDManager.instance.playerStatusBarsUI.setCharacterName1();
 		    FightingGameTool.ALRANOR_3a04cea66209c0f2a43517c206ed40ba6072a2e9 = (int)two;
-		    super.instance.playerStatusBarsUI.giveName2();
+		    HUDManager.instance.playerStatusBarsUI.giveName2();
 		    FightingGameTool.ALRANOR_0ce54a794719649e977023439afeb369469bd2f7 = 148;
     }
     

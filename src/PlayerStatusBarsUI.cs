@@ -4,4 +4,12 @@ using UnityEngine;
 [System.Serializable]
 public class PlayerStatusBarsUI : MonoBehaviour
 {
+    // The fighters' names on the bars (FightingGameTool); nothing in the files shows where the names come from.
+    public void setCharacterName1()
+    {
+    }
+
+    public void giveName2()
+    {
+    }
 }
