@@ -3,21 +3,21 @@ using System.Collections;
 using UnityScript.Lang;
 using Boo.Lang.Runtime;
 
-public partial class GunFPP : MonoBehaviour
+public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
 {
 	//If the weapon is shooting multi-projectiles at a time, call this coroutine.
 	IEnumerator Fire_Split (object shotDirection, object fireDuration, object spread, object targetPosition, object pointingRay, object playerOffset, object hitDirection)
 	{
 		string[] wAttrs = null;
 
-		float fireAmount = Sys_Game.Get(wSelectiveFireAmount);
+		float fireAmount = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireAmount);
 
 		string wWeaponName = ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9];
 
 		//Used to split weapon attributes given to the weapon.
-		if (Sys_Game.Get(wSelectiveFireSplit) != string.Empty)
+		if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireSplit) != string.Empty)
 		{
-			wAttrs = Sys_Game.Get(wSelectiveFireSplit).Split(';');
+			wAttrs = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireSplit).Split(';');
 		}
 
 		// Base time per shot is the total duration shared across the burst, e.g. 1.2 / 3 = 0.4.
@@ -40,7 +40,7 @@ public partial class GunFPP : MonoBehaviour
 			}
 
 			//Scale the duration of each shot by its split attribute.
-			if (Sys_Game.Get(wSelectiveFireSplit) != string.Empty)
+			if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireSplit) != string.Empty)
 			{
 				// The counter has not been incremented yet, so entry 0 applies to the first shot
 				// and the split needs an entry for every shot. E.g. "1;0.5;0.5" with duration 1.2
@@ -54,7 +54,7 @@ public partial class GunFPP : MonoBehaviour
 			if (ALRANOR_6654d26a497917c836db4579d13f08da009f2fe0 > 1)
 			{
 				//cancel the program if no more ammo.
-				if (Sys_Game.Get(ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9]) <= 0)
+				if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9]) <= 0)
 				{
 					//cycle a sound
 					PlaySound(Sys_Parsing.DrySound(), 0);
@@ -73,7 +73,7 @@ public partial class GunFPP : MonoBehaviour
 
 				shotDirection = gNozz.transform.TransformDirection(new Vector3(0, 0, 1));
 
-				if (Sys_Game.Get(ALRANOR_3040e74e532e6902061d215f0d498ffafd4b535e) == -1)
+				if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_3040e74e532e6902061d215f0d498ffafd4b535e) == -1)
 				{
 					PrepareMuzzleFlash();
 
@@ -115,10 +115,10 @@ public partial class GunFPP : MonoBehaviour
 			int i = 2;
 			// Counts from 2 because the shot above is the first, so the total is wShotsFired. A
 			// value of 1 or less fires only that shot.
-			while (i <= Sys_Game.Get(wShotsFired))
+			while (i <= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired))
 			{
 				// Gives a yaw offset between -2s and 2s, e.g. s = 1.5 gives -3 to 3 degrees.
-				float offset = Sys_Random.Rand(0, Sys_Game.Get(ALRANOR_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2) * 4) - Sys_Game.Get(ALRANOR_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2) * 2;
+				float offset = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2) * 4) - ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2) * 2;
 
 				Quaternion rotation = gNozz.transform.rotation;
 				Vector3 euler = rotation.eulerAngles;
@@ -136,7 +136,7 @@ public partial class GunFPP : MonoBehaviour
 			}
 
 			// Reset before leaving so the next burst starts again at split entry 0.
-			if (!(ALRANOR_6654d26a497917c836db4579d13f08da009f2fe0 < Sys_Game.Get(wSelectiveFireAmount)))
+			if (!(ALRANOR_6654d26a497917c836db4579d13f08da009f2fe0 < ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireAmount)))
 			{
 				//reset numbers
 				ALRANOR_6654d26a497917c836db4579d13f08da009f2fe0 = 0;
@@ -148,20 +148,20 @@ public partial class GunFPP : MonoBehaviour
 				yield break;
 			}
 
-			float waitAmount = Sys_Game.Get(wSelectiveFireDuration);
+			float waitAmount = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireDuration);
 
 			//if we have an alt-fire in the matching mode, use its rate instead.
-			if (ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7 && Sys_Game.Get(wHasAltFire) == 1 && ALRANOR_8254667e6ba7ce5ee1fd1c0b1143270e175f5882 == Sys_Parsing.AltFireMode() && wAltFireAttributes.ContainsKey(Sys_Parsing.AltFireRateKey()))
+			if (ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wHasAltFire) == 1 && ALRANOR_8254667e6ba7ce5ee1fd1c0b1143270e175f5882 == Sys_Parsing.AltFireMode() && wAltFireAttributes.ContainsKey(Sys_Parsing.AltFireRateKey()))
 			{
 				// Shortens the alt rate by the shot time fraction, e.g. 0.5 * (1 - 0.2) = 0.4
 				// seconds.
-				waitAmount = UnityBuiltins.parseFloat(wAltFireAttributes[Sys_Parsing.AltFireRateKey()]) * (1 - UnityBuiltins.parseFloat(Sys_Game.AsString(Sys_Parsing.GetKeyCode(ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221, Sys_Parsing.ShotTimeKey()))));
+				waitAmount = UnityBuiltins.parseFloat(wAltFireAttributes[Sys_Parsing.AltFireRateKey()]) * (1 - UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221, Sys_Parsing.ShotTimeKey()))));
 
 				//If altFire is only one at a time, use the shot time.
-				if (Sys_Game.Get(wSelectiveFireType) == Sys_Parsing.OneAtATimeType() && !(Sys_Game.Get(wShotTime) >= waitAmount / Time.fixedDeltaTime * Sys_Game.Get(wSelectiveFireAmount)))
+				if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireType) == Sys_Parsing.OneAtATimeType() && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotTime) >= waitAmount / Time.fixedDeltaTime * ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireAmount)))
 				{
 					// E.g. a shot time of 30 over 3 shots gives 30 / 60 / 3, about 0.167 seconds.
-					waitAmount = Sys_Game.Get(wShotTime) / 60 / Sys_Game.Get(wSelectiveFireAmount);
+					waitAmount = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotTime) / 60 / ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireAmount);
 				}
 			}
 
