@@ -83,6 +83,34 @@ using UnityScript.Lang;
 
 [System.Serializable]
 public partial class DU_Extra_SP_StoryConfigBase : MonoBehaviour {
+	// The story's 30 NPC slots (the first four for the hideout) and their controllers.
+	public static GameObject[] storyNPCs = new GameObject[30];
+	public static StoryNPCController[] npcControllers = new StoryNPCController[30];
+	// Each slot's last recorded state for the sync: quantized position, velocity, and whether it changed.
+	public static float[] playerPosX = new float[30];
+	public static float[] playerPosZ = new float[30];
+	public static Vector3[] playerVelocity = new Vector3[30];
+	public static bool[] playerStateDirty = new bool[30];
+	public static Vector3 localPlayerPosition;
+
+	// An NPC takes its slot at the given ground position and yaw, with its type, id, name, string, chat script and event.
+	public static void SpawnStoryNPC(int slot, float x, float z, float yaw, string npcType, string npcId, string npcName, NPCStringData npcData, string chatScript, int eventId) {
+		GameObject npc = new GameObject(npcId);
+		npc.transform.position = new Vector3(x, 0, z);
+		npc.transform.rotation = Quaternion.Euler(0, yaw, 0);
+		npc.AddComponent<Rigidbody>();
+		npc.AddComponent<StoryNPCBrain>();
+		StoryNPCController controller = npc.AddComponent<StoryNPCController>();
+		controller.NPCType = npcType;
+		controller.NPCID = npcId;
+		controller.NPCName = npcName;
+		controller.NPCData = npcData;
+		controller.NPCChatScript = chatScript;
+		controller.NPCEventID = eventId;
+		storyNPCs[slot] = npc;
+		npcControllers[slot] = controller;
+	}
+
 	/// <summary>
 	/// Adds the length, the first character's code and the length minus one, then scales. "AB"
 	/// gives 2 + 65 + 1 = 68. An empty string skips the additions, so it yields just 5.

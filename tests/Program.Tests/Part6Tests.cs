@@ -625,4 +625,45 @@ public class Part6Tests
         Assert.Equal(999f, pool.transform.position.y);
         hazards.ClearHazards();
     }
+
+    [Fact]
+    public void StoryTakesTheShopNpcsIntoItsFreeSlotsFromTwenty()
+    {
+        EnginePlayer.Reset();
+        DU_Extra_SP_StoryConfigBase.storyNPCs = new GameObject[30];
+        DU_Extra_SP_StoryConfigBase.npcControllers = new StoryNPCController[30];
+        DU_Extra_SP_StoryConfigBase.storyNPCs[20] = new GameObject("taken");
+        FrontendShopNPC shop = new GameObject("shop").AddComponent<FrontendShopNPC>();
+        shop.NPCID = "keeper";
+        shop.NPCEventID = 4;
+        shop.transform.position = new Vector3(3, 2, 5);
+        shop.transform.rotation = Quaternion.Euler(10, 90, 0);
+        DU_Extra_SP_StoryConfigBase.TransferFrontendNPCS();
+        EnginePlayer.Step();
+        GameObject npc = DU_Extra_SP_StoryConfigBase.storyNPCs[21];
+        Assert.Equal("keeper", npc.name);
+        Assert.Equal(new Vector3(3, 0, 5), npc.transform.position);
+        Assert.Equal(4, DU_Extra_SP_StoryConfigBase.npcControllers[21].NPCEventID);
+        Assert.Null(GameObject.Find("shop"));
+        Assert.Null(DU_Extra_SP_StoryConfigBase.storyNPCs[22]);
+    }
+
+    [Fact]
+    public void StoryRecordsASlotsQuantizedStateUnlessDebugged()
+    {
+        EnginePlayer.Reset();
+        DU_Extra_SP_StoryConfigBase.storyNPCs = new GameObject[30];
+        DU_Extra_SP_StoryConfigBase.playerStateDirty = new bool[30];
+        GameObject player = new GameObject("p");
+        player.AddComponent<Rigidbody>().position = new Vector3(1.234f, 0, 5.678f);
+        DU_Extra_SP_StoryConfigBase.storyNPCs[0] = player;
+        DU_Extra_SP_StoryConfigBase.UpdatePlayerState(0, true);
+        Assert.False(DU_Extra_SP_StoryConfigBase.playerStateDirty[0]);
+        DU_Extra_SP_StoryConfigBase.RefreshPlayerState(0, false);
+        Assert.True(DU_Extra_SP_StoryConfigBase.playerStateDirty[0]);
+        Assert.Equal(1.23f, DU_Extra_SP_StoryConfigBase.playerPosX[0], 3);
+        Assert.Equal(5.68f, DU_Extra_SP_StoryConfigBase.playerPosZ[0], 3);
+        Assert.Equal(new Vector3(1.234f, 0, 5.678f), DU_Extra_SP_StoryConfigBase.localPlayerPosition);
+        Assert.Equal(5 + 68 * NetSync.HashMultiplier, (int)DU_Extra_SP_StoryConfigBase.GetChecksum("AB"));
+    }
 }
