@@ -222,7 +222,7 @@ public class CryoZoneEffect : MonoBehaviour
 
     public virtual void ApplySlow(Collider col)
     {
-        EnemyController a = (EnemyController)col.GetComponent(typeof(EnemyController));
+        ALRANOR_70e7810173927cca4b28112355754a621d182903 a = (ALRANOR_70e7810173927cca4b28112355754a621d182903)col.GetComponent(typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903));
         if (a == null) return;
         a.elementalEffectActive = true;
         a.elementalDurationTimer = this.slowDurationSecondsMechanic;

@@ -369,6 +369,11 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : UnityEng
         }
     }
 
+    // The check Register runs: it marks the shared counter to show that it ran, so the follow-up is skipped.
+    void ALRANOR_a9377ac82bc7d9c5513282e152559b48bd9c64ab(){
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_ab01044a88852e5ac472f146f340a0a8bf263576 = 1;
+    }
+
     /// <summary>
     /// Like ShuffleSeedsA, this only touches static seed fields and ignores its parameters. With
     /// the starting values, floatSeedL = 38 - 6 = 32. The result of each later step depends on the

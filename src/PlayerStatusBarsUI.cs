@@ -8,4 +8,13 @@ public class PlayerStatusBarsUI : MonoBehaviour
     public void UpdateFoodBar()
     {
     }
+
+    // The fighters' names on the bars (FightingGameTool); nothing in the files shows where the names come from.
+    public void setCharacterName1()
+    {
+    }
+
+    public void giveName2()
+    {
+    }
 }
