@@ -7,7 +7,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     // The menu skin, the hard-mode flag and the fade flag that the setters below write.
     public static UnityEngine.GUISkin menuSkin;
     public static bool hardModeOn, isFading;
- public static void SetHideBackpack ( object toggle ) {
+ public static void ALRANOR_fe1ce281c0c49e84b63ba99afbe155a5aa2ac4ae ( object toggle ) {
 {
 hideBackpack = RuntimeServices.UnboxBoolean(toggle);
 PrefsUtility.SetBool("ALRANOR_0f75848336bbe7b7347b57a1ef73a13e12be2e64", hideBackpack);
