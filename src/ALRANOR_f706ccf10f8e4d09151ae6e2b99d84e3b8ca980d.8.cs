@@ -240,7 +240,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                                 ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_b0f64882f703eef7b74001776873527a7a48930a = System.Convert.ToInt32(111);
                                 ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog[(object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_01d24f0260981d4ab3585bfe45886242be427b19(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f()), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef()), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f()), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a6555d956178dda3a1afb4f05b275106f793af2df())] = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 9999);
                                 ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_9421f9706af76242da102751c97feb19c32d1d48 = System.Convert.ToInt32(ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_9421f9706af76242da102751c97feb19c32d1d48 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_2d2db2557de716a7d26189c567e5996d5abef2bb);
-                                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_fda373b14aefcadef5519a686caa673d08ffa1fa();
+                                BarricadeSave.saveBarricades();
                                 ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_e70565e6f7ed2316b36ddc54d37cab5e54b3aea6 = System.Convert.ToInt32(ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_c30b50aa45beb20f19d3fbbb06f0cae73d1335f7 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_1668aafa66f8b372e442aeb66ef8b0fe6cf55e79);
                                 caw = true;
                                 ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_c147c2030c474292d6fa9e5ab703e678b311eec1 = System.Convert.ToInt32(ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_e70565e6f7ed2316b36ddc54d37cab5e54b3aea6 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_e107e57b57b30d76790d0b85bfba171ad8993682);
@@ -264,7 +264,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                                 ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_12dd7cb8e53a613c7a05196661d847ff6b9c9fa7 = (int)filler4;
                                 ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog[(object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_01d24f0260981d4ab3585bfe45886242be427b19(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f()), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef()), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f()), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a6555d956178dda3a1afb4f05b275106f793af2df())] = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 1);
                                 ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_51ac2777e3f422bc6d8702b65730ceeffa1421bb = 44.5f;
-                                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_fda373b14aefcadef5519a686caa673d08ffa1fa();
+                                BarricadeSave.saveBarricades();
                                 ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_53cc448afc0c6d683baae5d4203014b1bd99d68c = 65.75f;
                                 // The second stored value is set to 3, so neither branch sees it
                                 // as 2 next time.
@@ -276,14 +276,14 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                                 ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_c147c2030c474292d6fa9e5ab703e678b311eec1 = System.Convert.ToInt32(ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_848fb297f64718606132280ed8dd294b6ab1306e + ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_12dd7cb8e53a613c7a05196661d847ff6b9c9fa7);
                             }
                             ;
-                            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_091096ee936addfb02f002a0969788d182ece9b2();
+                            BarricadeSave.loadDoorways();
                             ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_76c0532b5eaf5cf8edd50851b6f027f1d18b0107 = -6;
                         }
                         else
                         {
                             // This runs in place of the barricade block whenever the event flag at
                             // line 99 is off.
-                            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_737575ca0f307a14ea076f65ab23f379bc4d3d25();
+                            BarricadeSave.loadEntrances();
                         }
                         ;
                         cax = false;
