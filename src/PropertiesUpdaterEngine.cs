@@ -4,59 +4,6 @@ using UnityScript.Lang;
 
 [System.Serializable]
 public partial class PropertiesUpdaterEngine : MonoBehaviour {
-	public static float ammoPredictCircleType;
-	public static int encodedAssists;
-	public static int encodedBonus;
-	public static string encodedCharacter;
-	public static int encodedDeaths;
-	public static int encodedKills;
-	public static bool encodedPaused;
-	public static int encodedRank;
-	public static float encodedRate;
-	public static float encodedScale;
-	public static int encodedScore;
-	public static int encodedStreak;
-	public static string encodedVoteChoice;
-	public static float metersToFoolTarget;
-	public static float powerUpDelay;
-	public static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 playerController;
-	public static float aimOffset;
-	public static int animatingOffset;
-	public static int animationDelay;
-	public static float auto_aim_point;
-	public static int bulletCounter;
-	public static int bulletFrameCount;
-	public static int cameraDistPitch;
-	public static float cameraMoveOffset;
-	public static int characterId;
-	public static float fadeDistance;
-	public static float hitAnimationPath;
-	public static int hitHalfFadeTimer;
-	public static int hitMultiplier;
-	public static int hostFlag;
-	public static float MainHitCalc;
-	public static float manaCostOnSpawn;
-	public static System.Collections.Hashtable mapVotes;
-	public static int mapVotingEnabled;
-	public static int matchFlag;
-	public static float metersToFullBullet;
-	public static int pendingVote;
-	public static System.Collections.Hashtable playerVotes;
-	public static float powerUnit;
-	public static float recoveryTimer;
-	public static UnityScript.Lang.Array removalList = new UnityScript.Lang.Array();
-	public static float rMovementDyamics;
-	public static System.Collections.Hashtable roomProperties;
-	public static int selectedVote;
-	public static SmartFoxHandler sfsHandler;
-	public static SFSMultiplayer SFSObject;
-	public static int spectatorMode;
-	public static bool syncEnabled;
-	public static int TargetLockUi;
-	public static int timeToFullBullet;
-	public static int voteCountdown;
-	public static int voteMaxDelay;
-	public static int voteMinDelay;
 	/// <summary>
 	/// Publishes the local player's match state as room properties, then prunes spent or hidden
 	/// items and resets vote tallies. forceUpdate and IsForceUpdate are separate flags: the first

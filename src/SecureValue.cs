@@ -1,5 +1,5 @@
-// The secure store ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 under the name PlayerWeapon, PropertiesUpdaterEngine and MonsterController call it by:
-// Get and Decode read an encoded value, Wrap and Encode encode one, GetValue and Store read and set a stored key.
+// The secure store ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 under the name the weapon's fire routine (PlayerWeapon.cs) and MonsterController call it by:
+// Get and Decode read an encoded value, Wrap and Encode encode one, Store sets a stored key.
 public static class SecureValue {
 	public static object Context;
 	public static int Wrap(int value) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(value);
@@ -18,7 +18,5 @@ public static class SecureValue {
 	public static float Decode(float value) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value);
 	public static long Decode(long value) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value);
 	public static string Decode(string value) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value);
-	public static bool Decode(bool value) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value);
-	public static string GetValue(string key) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key);
 	public static void Store(string key, object value) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(key, value);
 }
