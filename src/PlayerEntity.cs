@@ -1,13 +1,4 @@
 public partial class PlayerEntity : UnityEngine.MonoBehaviour {
-    public UnityEngine.GameObject fFL;
-    public UnityEngine.GameObject mFL;
-    public UnityEngine.GameObject sL;
-    public bool lightsDisabled;
-    public UnityEngine.Collider playerCollider;
-    public string playerName;
-    public UnityEngine.Rigidbody playerRigidbody;
-    public System.Collections.Generic.Dictionary<string,string> properties;
-    public int pvpStatus;
     public virtual PlayerInfo GetPlayerInfo() => playerInfo;
     public virtual UnityEngine.Rigidbody GetRigidbody() => playerRigidbody;
     public virtual UnityEngine.Collider GetCollider() => playerCollider;
