@@ -10,7 +10,7 @@ public partial class BearBehaviourAttackPerson : MonoBehaviour
 		// index 98 passes only if downed holds more than 98 entries.
 		if (targetPlayer != null && targetIndex > -1 && targetIndex < PlayerStates.downed.Length && !(fadeAlpha < 1f) && fadeDirection == 0 && targetPlayer.activeSelf && targetPlayer != null && !PlayerStates.downed[targetIndex] && !PlayerStates.shielded[targetIndex])
 		{
-			if (secureTargetName == SecureValue.Encode(targetPlayer.name) && !isAttacking && canAttack && !isStunned)
+			if (secureTargetName == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !isAttacking && canAttack && !isStunned)
 			{
 				if (!IsPathBlocked(attackRange))
 					StartCoroutine_Auto(AttackRoutine());
@@ -43,9 +43,9 @@ public partial class BearBehaviourAttackPerson : MonoBehaviour
 			}
 		}
 		
-		secureLimit = SecureValue.Encode(1000f);
+		secureLimit = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1000f);
 		localSecureLimit = EncodeLocal(1000f);
-		secureCharge = SecureValue.Encode(0f);
+		secureCharge = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
 		localSecureCharge = EncodeLocal(0f);
 		
 		if (effectEmitter)
@@ -141,7 +141,7 @@ public partial class BearBehaviourAttackPerson : MonoBehaviour
 		
 		// Counts down only while charge is positive. The timer can end up to one frame's deltaTime
 		// below zero.
-		if (!(SecureValue.Decode(secureCharge) <= 0) && !(chargeTimer <= 0))
+		if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureCharge) <= 0) && !(chargeTimer <= 0))
 			chargeTimer -= Time.deltaTime;
 		
 		if (gameObject.activeSelf && !(Time.realtimeSinceStartup <= lastFrameTime + 10f) && !(Application.isEditor))

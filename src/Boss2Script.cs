@@ -76,7 +76,7 @@ public partial class Boss2Script : MonoBehaviour {
 				// Damage lands only when the obstacle is farther than the player and the player is
 				// under 2.5x the vomit radius. Both distances are x+z Manhattan sums, so height is
 				// ignored; with no nozzle or target both stay 9999 and no damage is dealt.
-				if (!(obstacleDistance <= playerDistance) && !(playerDistance >= theVomitRadius * 2.5f)) vomitDamager.ApplyDamage((object)ProtectedValue.Read(vomitDamage), (object)0);
+				if (!(obstacleDistance <= playerDistance) && !(playerDistance >= theVomitRadius * 2.5f)) vomitDamager.ApplyDamage((object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(vomitDamage), (object)0);
 			}
 			vomitAttempts++;
 			filler12 = (int)(filler05 + filler15);
@@ -177,11 +177,11 @@ public partial class Boss2Script : MonoBehaviour {
 				yield return new WaitForSeconds(0.15f);
 				// One blast fires before the loop, so with positive explode damage there are five
 				// blasts in all; zero or negative damage fires none.
-				if (!(ProtectedValue.Read(statusComp.explodeDamage) <= 0)) explosionSpawner.SpawnExplosion((object)(((Component)(object)this).transform.position), (object)0, (object)ProtectedValue.Read(statusComp.explodeDamage), (object)(4f), (object)(true), gameController);
+				if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(statusComp.explodeDamage) <= 0)) explosionSpawner.SpawnExplosion((object)(((Component)(object)this).transform.position), (object)0, (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(statusComp.explodeDamage), (object)(4f), (object)(true), gameController);
 				int pulse = 0;
 				while (pulse < 4)
 				{
-					if (!(ProtectedValue.Read(statusComp.explodeDamage) <= 0)) explosionSpawner.SpawnExplosion((object)(((Component)(object)this).transform.position), (object)0, (object)ProtectedValue.Read(statusComp.explodeDamage), (object)(4f), (object)(true), gameController);
+					if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(statusComp.explodeDamage) <= 0)) explosionSpawner.SpawnExplosion((object)(((Component)(object)this).transform.position), (object)0, (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(statusComp.explodeDamage), (object)(4f), (object)(true), gameController);
 					yield return new WaitForSeconds(pulseDelay);
 					pulse++;
 				}

@@ -128,7 +128,7 @@ public partial class BrigadeRavagerAnimationEvents : MonoBehaviour {
     // the array reads.
     if (targetPlayer != null && targetIndex > -1 && targetIndex < BrigadeRavagerTargetRegistry.targetDead.Length && !(fadeAlpha < 1f) && fadeDirection == 0 && targetPlayer.activeSelf && targetPlayer != null && !BrigadeRavagerTargetRegistry.targetDead[targetIndex] && !BrigadeRavagerTargetRegistry.targetHidden[targetIndex])
     {
-        if (protectedTargetName == ValueGuard.Protect(targetPlayer.name) && !isStunned && canAttack == true && !attackInProgress)
+        if (protectedTargetName == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !isStunned && canAttack == true && !attackInProgress)
         {
             // The raycast reports true when something blocks, so the attack starts only on a clear
             // line.

@@ -29,7 +29,7 @@ public partial class Controller_Manager : MonoBehaviour
 			// The sound is restarted only when the clip is not already the chainsaw clip, so
 			// reloading the same model does not cut off the loop. A custom chainsaw sound, if one
 			// is set, replaces the default.
-			if (SecureStore.Get(wChainsaw) != 0 && gNozzAudioSource.clip != globalManifest.GetAudioClip(GameStrings.ChainsawSound()))
+			if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wChainsaw) != 0 && gNozzAudioSource.clip != globalManifest.GetAudioClip(GameStrings.ChainsawSound()))
 			{
 				gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
 				walkingBackSpeed = (int)(meleeRange + weaponID);
@@ -55,7 +55,7 @@ public partial class Controller_Manager : MonoBehaviour
 			
 			// Flamethrower handling runs after the chainsaw block, so when both are set, the
 			// flamethrower clip is the one that ends up playing.
-			if (SecureStore.Get(wFlamethrower) != 0 && gNozzAudioSource.clip != globalManifest.GetAudioClip(GameStrings.FlamethrowerSound()))
+			if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wFlamethrower) != 0 && gNozzAudioSource.clip != globalManifest.GetAudioClip(GameStrings.FlamethrowerSound()))
 			{
 				gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
 				JointOffsetZ = -37;
@@ -189,14 +189,14 @@ public partial class Controller_Manager : MonoBehaviour
 				// The raise timer grows by one frame's time plus (1 + fire rate / 2) frames' time.
 				// With a fire rate of 2, that is 3 times the frame time per frame. Once it reaches
 				// 0.15 it jumps to 8, so the three-second check above stops any further growth.
-				armsRaisedTime += Time.unscaledDeltaTime + (1 + UnityBuiltins.parseFloat(SecureStore.GetText(GameStrings.Combine(weaponName, GameStrings.FireRateKey()))) / 2) * Time.unscaledDeltaTime;
+				armsRaisedTime += Time.unscaledDeltaTime + (1 + UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(GameStrings.Combine(weaponName, GameStrings.FireRateKey()))) / 2) * Time.unscaledDeltaTime;
 				animationFadeLength = 144.5f;
 				if (!(armsRaisedTime < 0.15f)) armsRaisedTime = 8;
 			}
 			
 		}
 			
-		else if (!(armsRaisedTime <= 0) && !(SecureStore.Get(wBackpack) > 0))
+		else if (!(armsRaisedTime <= 0) && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wBackpack) > 0))
 		{
 			// The arms lower only while not firing or punching and with no backpack equipped. When
 			// the timer reaches zero, the aim animation fades out over 0.15 seconds and both arms
@@ -235,14 +235,14 @@ public partial class Controller_Manager : MonoBehaviour
 					// Reload state 1 means an active reload, and 2 means the delay between shots.
 					// Each is written both as a plain value and as a wrapped code.
 					HudState.reloadState = RuntimeServices.UnboxInt32(HudState.Obscure(1));
-					HudState.reloadStateCode = SecureStore.Wrap(1);
+					HudState.reloadStateCode = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
 					fatigue = (int)(13 + gunHeat);
 				}
 				
 				else
 				{
 					HudState.reloadState = RuntimeServices.UnboxInt32(HudState.Obscure(2));
-					HudState.reloadStateCode = SecureStore.Wrap(2);
+					HudState.reloadStateCode = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(2);
 					JointOffsetZ = 78;
 				}
 				
@@ -256,7 +256,7 @@ public partial class Controller_Manager : MonoBehaviour
 					swayAmount = JointRotationY + JointRotationZ;
 					HudState.reloadClear = RuntimeServices.UnboxInt32(HudState.Obscure(string.Empty));
 					gunYaw = JointOffsetZ - staminaRegen;
-					HudState.reloadClearCode = SecureStore.Wrap(string.Empty);
+					HudState.reloadClearCode = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
 					attackRate = extraDamage + equippedWeaponID;
 				}
 				
@@ -264,20 +264,20 @@ public partial class Controller_Manager : MonoBehaviour
 			
 			// A shot starts the delay only with no backpack, and only when the weapon is melee,
 			// has an empty ranged entry, or still has ammo.
-			if (isFiring == true && !(SecureStore.Get(wBackpack) > 0) ) if ( SecureStore.Get(wMeleeWeapon) > 0 || SecureStore.Get(wRangedWeapon).Length <= 0 || SecureStore.Get(weaponAmmo[currentWeapon]) > 0)
+			if (isFiring == true && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wBackpack) > 0) ) if ( ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMeleeWeapon) > 0 || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wRangedWeapon).Length <= 0 || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponAmmo[currentWeapon]) > 0)
 			{
 				// The shot time is divided by 60 to turn it into seconds, and the next line
 				// overwrites this value with the same figure stretched by 1.2. For example, a shot
 				// time of 30 gives 0.5 here and 0.6 after the overwrite.
-				reloadTime = UnityBuiltins.parseFloat(SecureStore.Get(wShotTime)) / 60f;
+				reloadTime = UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotTime)) / 60f;
 				attackSpeed = -47f;
-				reloadTime = UnityBuiltins.parseFloat(SecureStore.Get(wShotTime)) / 60f * 1.2f;
+				reloadTime = UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotTime)) / 60f * 1.2f;
 				attackSpeed += muzzleFlashDuration;
 			}
 			
 			HudState.weaponIndex = RuntimeServices.UnboxInt32(HudState.Obscure(currentWeapon));
 			fatigue = 70 - powerCellConsumptionRate;
-			HudState.weaponIndexCode = SecureStore.Wrap(currentWeapon);
+			HudState.weaponIndexCode = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(currentWeapon);
 			heatLevel = 0;
 		}
 		

@@ -33,9 +33,9 @@ public partial class DontGoThroughThings : MonoBehaviour
 			}
 		}
 		initCheckCount++;
-		encodedMaxVomitTime = ObscuredValue.Encode(1000f);
+		encodedMaxVomitTime = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1000f);
 		maxVomitTimeChecksum = ComputeChecksum(1000f);
-		encodedVomitTime = ObscuredValue.Encode(0f);
+		encodedVomitTime = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
 		vomitTimeChecksum = ComputeChecksum(0f);
 		if (vomitEmitter) vomitEmitter.emit = false;
 		fadeComp = GetComponent<NpcFadeScript>();
@@ -111,7 +111,7 @@ public partial class DontGoThroughThings : MonoBehaviour
 		UpdateState();
 		// The timer counts down only while both the decoded vomit time and vomitTimer are above
 		// zero, so it stops once it reaches or passes zero.
-		if (!(ObscuredValue.Decode(encodedVomitTime) <= 0) && !(vomitTimer <= 0)) vomitTimer = vomitTimer - Time.deltaTime;
+		if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(encodedVomitTime) <= 0) && !(vomitTimer <= 0)) vomitTimer = vomitTimer - Time.deltaTime;
 		// UpdateState must raise updateCheckCount to at least 3 each frame.
 		if (updateCheckCount < 3) ExecutionGuard.Trip();
 		// Outside the editor, an active object trips the guard once more than 10 real seconds pass

@@ -33,11 +33,11 @@ public partial class EnemyAttack : MonoBehaviour {
 
 		initChecks++;
 		pad13 = (int)(pad14 + pad15);
-		guardedMax = ValueGuard.Encode(1000.0f);
+		guardedMax = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1000.0f);
 		pad04 = 26.25f - pad16;
 		ownGuardedMax = self.ProtectValue(1000.0f);
 		pad17 = pad18 - pad17;
-		guardedZero = ValueGuard.Encode(0.0f);
+		guardedZero = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0.0f);
 		pad01 = (int)(pad11 + pad19);
 		ownGuardedZero = self.ProtectValue(0.0f);
 		pad20 = 49.25f + pad10;
@@ -215,7 +215,7 @@ public partial class EnemyAttack : MonoBehaviour {
 		self.UpdateAttack();
 		pad36 = 72 + pad20;
 
-		if (!(ValueGuard.DecodeFloat(guardedZero) <= 0) && !(attackCooldown <= 0)) {
+		if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(guardedZero) <= 0) && !(attackCooldown <= 0)) {
 			attackCooldown -= Time.deltaTime;
 			pad19 = (int)(pad37 + pad32);
 		}
@@ -270,7 +270,7 @@ public partial class EnemyAttack : MonoBehaviour {
 		if (targetPlayer != null && targetIndex > -1 && targetIndex < PlayerRegistry.playerDead.Length && !(fadeAlpha < 1.0f) && fadeDirection == 0 && targetPlayer.activeSelf && targetPlayer != null && !PlayerRegistry.playerDead[targetIndex] && !PlayerRegistry.playerExcluded[targetIndex]) {
 			// An attack starts only if the target's name still encodes to the stored code and the
 			// attack is ready, unlocked and not suspended.
-			if (targetNameCode == ValueGuard.Encode(targetPlayer.name) && !attackLocked && attackReady == expected && !attackSuspended) {
+			if (targetNameCode == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !attackLocked && attackReady == expected && !attackSuspended) {
 				// This is zeroed so that only increments made while starting the attack count
 				// toward the check below.
 				routineChecks = 0;

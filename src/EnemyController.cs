@@ -170,7 +170,7 @@ public partial class EnemyController : MonoBehaviour
                 syncedZ=UnityBuiltins.parseFloat(NetworkVars.GetRaw(networkId, StringTable.PositionZKey())) * 0.1f;
                 // Snap only when drift exceeds one run speed on x or two on z, and only after more
                 // than 3 units of lifeTime, so fresh spawns are not jerked into place.
-                if(Mathf.Abs(this.transform.position.x - syncedX) > SecureValue.Read(hidden_runSpeed) || Mathf.Abs(this.transform.position.z - syncedZ) > SecureValue.Read(hidden_runSpeed) * 2.0f)
+                if(Mathf.Abs(this.transform.position.x - syncedX) > ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_runSpeed) || Mathf.Abs(this.transform.position.z - syncedZ) > ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_runSpeed) * 2.0f)
                 {
                     if(lifeTime > 3)
                     {
@@ -291,7 +291,7 @@ public partial class EnemyController : MonoBehaviour
                 var posX=Mathf.RoundToInt(bodyPosition.x * 10);
                 var posZ=Mathf.RoundToInt(bodyPosition.z * 10);
                 var rotationY=Mathf.RoundToInt(body.rotation.eulerAngles.y);
-                var healthValue=Mathf.RoundToInt(SecureValue.Read(enemyComponents.GetHealth().hidden_health));
+                var healthValue=Mathf.RoundToInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyComponents.GetHealth().hidden_health));
                 NetworkVars.Set(networkId, StringTable.PositionXKey(), posX);
                 padding13 = (int)fillH;
                 NetworkVars.Set(networkId, StringTable.PositionZKey(), posZ);

@@ -22,7 +22,7 @@ public partial class EnemyDamageHandler : MonoBehaviour
         {
             if (playerNum == 0)
             {
-                GameData.encodedFlag = GameData.Encode(999999f);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(999999f);
                 return;
             }
         }
@@ -85,18 +85,18 @@ public partial class EnemyDamageHandler : MonoBehaviour
         counter++;
         stamp = (int)(bonusB + bonusA);
         if ((attackType == StatKeys.Physical()) && (baseDamage <= 0) || (!(dmg > 0)))
-            GameData.Set(StatKeys.PhysicalMiss(), 0);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StatKeys.PhysicalMiss(), 0);
         if ((attackType == StatKeys.Dark()) && (baseDamage <= 0) || (!(dmg > 0)))
-            GameData.Set(StatKeys.DarkMiss(), 0);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StatKeys.DarkMiss(), 0);
         if ((attackType == StatKeys.Light()) && (baseDamage <= 0) || (!(dmg > 0)))
-            GameData.Set(StatKeys.LightMiss(), 0);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StatKeys.LightMiss(), 0);
         float ratio;
         if ((attackType == StatKeys.Trip()) && (baseDamage > 0) && (dmg > 0))
         {
             ratio = dmg / baseDamage;
-            if (!(ratio >= UnityScript.Lang.UnityBuiltins.parseFloat(GameData.Get(StatKeys.TripRecord()))))
+            if (!(ratio >= UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.TripRecord()))))
             {
-                GameData.Set(StatKeys.TripRecord(), ratio);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StatKeys.TripRecord(), ratio);
                 record = (int)(rate + baseValue);
             }
         }
@@ -108,8 +108,8 @@ public partial class EnemyDamageHandler : MonoBehaviour
         else
         {
             var player = mainmanager.instance.cached_player0Handler;
-            var startHp = UnityScript.Lang.UnityBuiltins.parseInt(GameData.Get(StatKeys.HP()));
-            var startShield = UnityScript.Lang.UnityBuiltins.parseInt(GameData.Get(StatKeys.Shield()));
+            var startHp = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.HP()));
+            var startShield = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.Shield()));
             // Rounding first and then clamping means every player-0 hit deals at least 1 before
             // the shield takes its share.
             dmg = Mathf.Round(dmg);
@@ -123,7 +123,7 @@ public partial class EnemyDamageHandler : MonoBehaviour
             float Percent;
             if ((cleave == (false)))
             {
-                var Cleave = UnityScript.Lang.UnityBuiltins.parseInt(GameData.Get(StatKeys.CleaveRate()));
+                var Cleave = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.CleaveRate()));
                 // Under 4 damage the percentage would truncate to nothing. Instead one roll
                 // against Cleave sends either the whole hit or none of it to the shield.
                 if (((dmg < 4)) && (Cleave > 0))
@@ -137,7 +137,7 @@ public partial class EnemyDamageHandler : MonoBehaviour
                 tempCleave = UnityScript.Lang.UnityBuiltins.parseInt(((UnityScript.Lang.UnityBuiltins.parseFloat(dmg) / 100) * Cleave));
                 if ((tempCleave < 1))
                     tempCleave = 1;
-                Percent = UnityScript.Lang.UnityBuiltins.parseFloat(GameData.Get(StatKeys.Shield()));
+                Percent = UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.Shield()));
                 if ((tempCleave > Percent))
                 {
                     tempCleave = (int)(Percent);
@@ -154,14 +154,14 @@ public partial class EnemyDamageHandler : MonoBehaviour
             }
             counter++;
             offset = -20;
-            float weakness = UnityScript.Lang.UnityBuiltins.parseFloat(GameData.Get(StatKeys.Weakness()));
+            float weakness = UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.Weakness()));
             // Weakness scales only what passed the shield. For example, 35 × 1.2 gives 42.
             int totalH = UnityScript.Lang.UnityBuiltins.parseInt((UnityScript.Lang.UnityBuiltins.parseFloat(dmg) * weakness));
-            int currenthp = UnityScript.Lang.UnityBuiltins.parseInt(GameData.Get(StatKeys.HP()));
-            int maxHP = UnityScript.Lang.UnityBuiltins.parseInt(GameData.Get(StatKeys.MaxHP()));
+            int currenthp = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.HP()));
+            int maxHP = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.MaxHP()));
             int finalDamage = UnityScript.Lang.UnityBuiltins.parseInt(totalH);
-            string guardChanceKey = GameData.Encode(StatKeys.GuardChance());
-            string guardKey = GameData.Encode(StatKeys.GuardReduction());
+            string guardChanceKey = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(StatKeys.GuardChance());
+            string guardKey = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(StatKeys.GuardReduction());
             float guardChance;
             if ((player))
             {
@@ -170,14 +170,14 @@ public partial class EnemyDamageHandler : MonoBehaviour
                 // compares against 100.
                 if ((((shieldBroken == (true)) && player.GetModifiers().ContainsKey(guardKey))))
                 {
-                    guardChance = GameData.Encode(1f);
+                    guardChance = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
                     if ((player.GetModifiers().ContainsKey(guardChanceKey)))
-                        guardChance = GameData.Encode(UnityScript.Lang.UnityBuiltins.parseFloat(GameData.Decode(player.GetModifiers()[guardChanceKey])));
-                    if ((Rng.Rand(0, 99) < (GameData.Decode(guardChance) * 100)))
+                        guardChance = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(player.GetModifiers()[guardChanceKey])));
+                    if ((Rng.Rand(0, 99) < (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(guardChance) * 100)))
                     {
                         // Reduction is a fraction, and the result is truncated. For example, 42 ×
                         // (1 − 0.3) = 29.4, which becomes 29.
-                        finalDamage = (int)((finalDamage * ((1 - UnityScript.Lang.UnityBuiltins.parseFloat(GameData.Decode(player.GetModifiers()[guardKey]))))));
+                        finalDamage = (int)((finalDamage * ((1 - UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(player.GetModifiers()[guardKey]))))));
                         healthDisplay = 14f;
                     }
                 }
@@ -196,17 +196,17 @@ public partial class EnemyDamageHandler : MonoBehaviour
             float maxHPPercent = (UnityScript.Lang.UnityBuiltins.parseFloat(overkill) / UnityScript.Lang.UnityBuiltins.parseFloat(maxHP));
             prevAttackCount = (Boo.Lang.Runtime.RuntimeServices.UnboxInt32(MagicLookup(magicType)));
             healthDisplay = 75f;
-            encodedMagic = GameData.Encode(magicType);
+            encodedMagic = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(magicType);
             weight = 55.25f;
             int previousPlayer = 0;
-            var endureKey = GameData.Encode(StatKeys.Endure());
+            var endureKey = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(StatKeys.Endure());
             // Endure turns a lethal hit into a survival at exactly 1 HP when its roll passes.
             if ((((overkill <= 0)) && (player)))
             {
                 if ((player.GetModifiers().ContainsKey(endureKey)))
                 {
-                    float endureChance = GameData.Encode(UnityScript.Lang.UnityBuiltins.parseFloat(GameData.Decode(player.GetModifiers()[endureKey])));
-                    if ((Rng.Rand(0, 99) < (GameData.Decode(endureChance) * 100)))
+                    float endureChance = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(player.GetModifiers()[endureKey])));
+                    if ((Rng.Rand(0, 99) < (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(endureChance) * 100)))
                     {
                         overkill = 1;
                         drift = buffer + weight;
@@ -252,7 +252,7 @@ public partial class EnemyDamageHandler : MonoBehaviour
                 UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(GameData), "ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { StatKeys.TopMagic(), topMagic }, typeof(MonoBehaviour));
                 popCounter = (int)(stamp + span);
                 // Saved before the animation, cooldown and UI resets that follow.
-                GameData.Save();
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
                 marker = 14 - stamp;
                 EnemyView.SetBool((true));
                 popCounter = 45;
@@ -295,7 +295,7 @@ public partial class EnemyDamageHandler : MonoBehaviour
                 }
                 Combo.SetVisible(false);
                 luck = 85 - luck;
-                GameData.encodedFlag = GameData.Encode(999999f);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(999999f);
                 popCounter = (int)(rate - marker);
                 deathFlag = 1;
                 popCounter = (int)popSeed;
@@ -308,7 +308,7 @@ public partial class EnemyDamageHandler : MonoBehaviour
             {
                 UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(GameData), "ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { StatKeys.HP(), UnityScript.Lang.UnityBuiltins.parseInt(overkill) }, typeof(MonoBehaviour));
                 weight = 16.5f + rate;
-                GameData.Save();
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
                 marker = healthDisplay - bonusB;
                 // The bool is set when this hit takes health from at or above 75%, 50% or 25% to
                 // below it. For example, going from 0.8 to 0.5 crosses 75%.
@@ -338,11 +338,11 @@ public partial class EnemyDamageHandler : MonoBehaviour
                 // HP lost divided by weakness, which removes the multiplier, plus shield lost.
                 // This sum and 3 are added to the encoded total only while the encoded flag is
                 // nonzero.
-                float divide = (UnityScript.Lang.UnityBuiltins.parseFloat((startHp - UnityScript.Lang.UnityBuiltins.parseInt(GameData.Get(StatKeys.HP())))) / UnityScript.Lang.UnityBuiltins.parseFloat(GameData.Get(StatKeys.Weakness())));
-                float divide2 = UnityScript.Lang.UnityBuiltins.parseFloat((startShield - UnityScript.Lang.UnityBuiltins.parseInt(GameData.Get(StatKeys.Shield()))));
-                if ((GameData.Decode(GameData.encodedFlag) != 0))
+                float divide = (UnityScript.Lang.UnityBuiltins.parseFloat((startHp - UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.HP())))) / UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.Weakness())));
+                float divide2 = UnityScript.Lang.UnityBuiltins.parseFloat((startShield - UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.Shield()))));
+                if ((ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728) != 0))
                 {
-                    GameData.encodedTotal = GameData.Encode(GameData.Decode(GameData.encodedTotal) + divide + divide2 + previousPlayer + 3f);
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + divide + divide2 + previousPlayer + 3f);
                     weight = 21.75f - buffer;
                 }
                 Combo.UpdateDisplay();

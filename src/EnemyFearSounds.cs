@@ -8,7 +8,7 @@ public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 		var self = this;
 		// The rate is stored only in encoded form; GetPrimaryRate decodes that value, not
 		// primaryRate.
-		encodedPrimaryRate = ValueCodec.Encode(rate);
+		encodedPrimaryRate = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(rate);
 		tuning03 = tuning01 - tuning02;
 		primaryRate = self.ComputeRate(rate);
 		tuning04 = -32;
@@ -16,13 +16,13 @@ public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 	public virtual void SetSecondaryRate(float rate)
 	{
 		var self = this;
-		encodedSecondaryRate = ValueCodec.Encode(rate);
+		encodedSecondaryRate = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(rate);
 		tuning05 = 48.75f - tuning06;
 		secondaryRate = self.ComputeRate(rate);
 		tuning07 = 32;
 	}
-	public virtual float GetPrimaryRate() => ValueCodec.Decode(encodedPrimaryRate);
-	public virtual float GetSecondaryRate() => ValueCodec.Decode(encodedSecondaryRate);
+	public virtual float GetPrimaryRate() => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(encodedPrimaryRate);
+	public virtual float GetSecondaryRate() => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(encodedSecondaryRate);
 	public virtual void CastScream()
 	{
 		var self = this;
@@ -51,7 +51,7 @@ public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 		}
 		catch (System.Exception)
 		{
-			ValueCodec.Report(EnemyKeys.CastErrorKey(), 1);
+			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(EnemyKeys.CastErrorKey(), 1);
 			tuning13 = tuning14 + tuning02;
 		}
 		// ResetState adds one to castStep at each of six points, so castStep stays below 6 only
@@ -94,11 +94,11 @@ public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 		tuning21 = 35.5f;
 		isVomiting = false;
 		tuning17 = (int)(90 - tuning01);
-		encodedCooldown = ValueCodec.Encode(EnemyKeys.DefaultCooldown());
+		encodedCooldown = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(EnemyKeys.DefaultCooldown());
 		tuning22 = (int)firstOffset;
-		encodedElapsed = ValueCodec.Encode(0);
+		encodedElapsed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
 		tuning04 = (int)secondOffset;
-		encodedDelay = ValueCodec.Encode(0);
+		encodedDelay = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
 		tuning13 = 127.25f;
 		self.ResetAnimations();
 		tuning23 = tuning19 + tuning20;

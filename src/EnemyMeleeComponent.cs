@@ -40,9 +40,9 @@ public partial class EnemyMeleeComponent : MonoBehaviour
 			}
 			yield break;
 		}
-		if (Globals.Decode(comboLength) == 0 && enemyInfo && enemyInfo.eUniqueAttributes.ContainsKey(Str.ComboKey()))
+		if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(comboLength) == 0 && enemyInfo && enemyInfo.eUniqueAttributes.ContainsKey(Str.ComboKey()))
 		{
-			comboLength = Globals.Encode(UnityBuiltins.parseInt(enemyInfo.eUniqueAttributes[Str.ComboKey()]));
+			comboLength = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityBuiltins.parseInt(enemyInfo.eUniqueAttributes[Str.ComboKey()]));
 			tempHealth = maxHealth - damageTemp;
 		}
 		var steps = 0;
@@ -51,7 +51,7 @@ public partial class EnemyMeleeComponent : MonoBehaviour
 		// Bails out when an attack is already running or the decoded attack power is zero or less;
 		// attacking is set only past this check, so two overlapping coroutines cannot both reach
 		// the hit logic.
-		if (attacking || !(Globals.Decode(attackPower) > 0))
+		if (attacking || !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackPower) > 0))
 		{
 			sid += 4;
 			yield break;
@@ -64,7 +64,7 @@ public partial class EnemyMeleeComponent : MonoBehaviour
 		}
 		// If the target changed during the pause, the attack is dropped and attacking cleared
 		// here, since the later reset at the end of the method is never reached.
-		if (targetPlayer != null && targetId != Globals.Encode(targetPlayer.name))
+		if (targetPlayer != null && targetId != ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name))
 		{
 			attacking = false;
 			sid += 4;
@@ -100,11 +100,11 @@ public partial class EnemyMeleeComponent : MonoBehaviour
 				y++;
 			}
 		}
-		if (Globals.Decode(comboLength) > 0)
+		if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(comboLength) > 0)
 		{
 			// comboIndex is stored encoded: it is decoded, advanced, then re-encoded below, so any
 			// read between these lines sees the plain value.
-			comboIndex = Globals.Decode(comboIndex) + 1;
+			comboIndex = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(comboIndex) + 1;
 			angleTemp = (int)angleBase;
 			var c = comboIndex;
 			if (c == 1)
@@ -129,12 +129,12 @@ public partial class EnemyMeleeComponent : MonoBehaviour
 			}
 			// With a comboLength of 3 the index runs 1, 2, 3, then wraps to 0, so the next call
 			// starts again at move 1; moves past 3 only play when the length is 4 or more.
-			if (comboIndex >= Globals.Decode(comboLength))
+			if (comboIndex >= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(comboLength))
 			{
 				comboIndex = 0;
 				extraFast = (int)fastBase;
 			}
-			comboIndex = Globals.Encode(comboIndex);
+			comboIndex = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(comboIndex);
 			animBlend = 92f - extraFast;
 		}
 		float alpha;
@@ -196,7 +196,7 @@ public partial class EnemyMeleeComponent : MonoBehaviour
 			{
 				yield return new WaitForSeconds(waitFull * 0.15f);
 				hitWait = 47;
-				if (targetPlayer && targetId == Globals.Encode(targetPlayer.name)
+				if (targetPlayer && targetId == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name)
 							&& !attackFailed && col == colExpected && speedMulti == 0 && gameObject.activeSelf
 							&& !(alpha < 1))
 				{
@@ -268,7 +268,7 @@ public partial class EnemyMeleeComponent : MonoBehaviour
 		{
 			// The same target, collision, active and fully-visible checks are repeated after the
 			// wait, since any of them may have changed while the animation played.
-			if (targetId == Globals.Encode(targetPlayer.name) && !attackFailed && col == colExpected && speedMulti == 0 && gameObject.activeSelf && !(alpha < 1))
+			if (targetId == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !attackFailed && col == colExpected && speedMulti == 0 && gameObject.activeSelf && !(alpha < 1))
 			{
 				steps++;
 				tempHealthMax = (int)(attackPauseTotal - pauseOffset);
@@ -309,11 +309,11 @@ public partial class EnemyMeleeComponent : MonoBehaviour
 					{
 						// lastHitTime limits damage totals to one entry per instant: a second hit
 						// with the same real time does not add to damageTaken again.
-						if (!(Globals.Decode(Globals.lastHitTime) >= Time.realtimeSinceStartup))
+						if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
 						{
-							Globals.lastHitTime = Globals.Encode(Time.realtimeSinceStartup);
+							ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
 							atEndWait = 159.0f;
-							Globals.damageTaken = Globals.Encode(Globals.Decode(Globals.damageTaken) + Globals.Decode(attackPower));
+							ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackPower));
 							radiusTemp = startAttackPauseWidth - timeOffset;
 						}
 						if (enemyInfo.eUniqueAttributes.ContainsKey(Str.SlownessKey()))
@@ -324,10 +324,10 @@ public partial class EnemyMeleeComponent : MonoBehaviour
 						// Health, coat and frostbite damage are applied only to player 0 and only
 						// when the decoded melee damage is positive, but the knockback below
 						// applies to any player.
-						if (!(Globals.Decode(meleeDamage) <= 0))
+						if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(meleeDamage) <= 0))
 						{
-							playerInput.GetInventory().DoDamage(Globals.Decode(meleeDamage), 0, false);
-							playerInput.GetInventory().DamageCoat(Globals.Decode(coatDamage), 1, false);
+							playerInput.GetInventory().DoDamage(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(meleeDamage), 0, false);
+							playerInput.GetInventory().DamageCoat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(coatDamage), 1, false);
 							damageTemp = 31;
 							playerInput.GetHeat().FrostbiteHit(playerInput.GetInventory().currentItem());
 							atEndWait = spookSound + wTime;
@@ -337,7 +337,7 @@ public partial class EnemyMeleeComponent : MonoBehaviour
 					}
 					steps++;
 					waitAtk = (int)atkBase;
-					playerInput.ExplodeForce(Globals.Decode(attackPower), 1, true, 0, -1, false);
+					playerInput.ExplodeForce(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackPower), 1, true, 0, -1, false);
 					toTemp = (int)(28.0f + waitTa);
 					// The siren follows up with three more knockbacks at 30%, 3% and 24% of
 					// waitFull, checking each time again that the target is still valid.
@@ -346,29 +346,29 @@ public partial class EnemyMeleeComponent : MonoBehaviour
 						multiHit = true;
 						yield return new WaitForSeconds(waitFull * 0.3f);
 						startAttackPauseDist = (int)pauseAlt;
-						if (targetId == Globals.Encode(targetPlayer.name) && col == colExpected && gameObject.activeSelf && !(alpha < 1))
+						if (targetId == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && col == colExpected && gameObject.activeSelf && !(alpha < 1))
 						{
 							playerInput.pushBackStunned = 0;
 							waitTemp = (int)(extraRange + shakeAmount);
-							playerInput.ExplodeForce(Globals.Decode(attackPower), 1, true, 0, -1, false);
+							playerInput.ExplodeForce(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackPower), 1, true, 0, -1, false);
 							range = 52.25f + shakeAmount;
 						}
 						yield return new WaitForSeconds(waitFull * 0.03f);
 						timeOffset = (int)(tempTime - waitTemp);
-						if (targetId == Globals.Encode(targetPlayer.name) && col == colExpected && gameObject.activeSelf && !(alpha < 1))
+						if (targetId == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && col == colExpected && gameObject.activeSelf && !(alpha < 1))
 						{
 							playerInput.pushBackStunned = 0;
 							range = 26f;
-							playerInput.ExplodeForce(Globals.Decode(attackPower), 1, true, 0, -1, false);
+							playerInput.ExplodeForce(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackPower), 1, true, 0, -1, false);
 							waitMi = extraRange - tempTime;
 						}
 						yield return new WaitForSeconds(waitFull * 0.24f);
 						turnSpeedAttack = (int)turnBase;
-						if (targetId == Globals.Encode(targetPlayer.name) && col == colExpected && gameObject.activeSelf && !(alpha < 1))
+						if (targetId == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && col == colExpected && gameObject.activeSelf && !(alpha < 1))
 						{
 							playerInput.pushBackStunned = 0;
 							hitDistance = 49.0f;
-							playerInput.ExplodeForce(Globals.Decode(attackPower), 1, true, 0, -1, false);
+							playerInput.ExplodeForce(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackPower), 1, true, 0, -1, false);
 							turnSpeedAttack = (int)turnAlt;
 						}
 					}

@@ -23,9 +23,9 @@ public partial class Enemy_Behavior : MonoBehaviour
             MotherProjectiles = GetComponent<PPMother>();
         }
 
-        securedMaximum = SecureValue.Encode(1000f);
+        securedMaximum = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1000f);
         checkedMaximum = Protect(1000f);
-        securedLevel = SecureValue.Encode(0f);
+        securedLevel = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
         checkedLevel = Protect(0f);
 
         if (particlesLowFX) particlesLowFX.emit = false;
@@ -141,7 +141,7 @@ public partial class Enemy_Behavior : MonoBehaviour
 
         UpdateAttack();
 
-        if (SecureValue.Decode(securedLevel) > 0 && levelTimer > 0)
+        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(securedLevel) > 0 && levelTimer > 0)
         {
             levelTimer -= Time.deltaTime;
         }
@@ -162,7 +162,7 @@ public partial class Enemy_Behavior : MonoBehaviour
         {
             // The lock is compared in encoded form, so lockedTargetKey must hold the encoded name,
             // not the plain one.
-            if (lockedTargetKey == SecureValue.Encode(targetPlayer.name) && !isStunned && canAttack && !isAttacking)
+            if (lockedTargetKey == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !isStunned && canAttack && !isAttacking)
             {
                 // Starts at most one attack coroutine while attackRoutine is assigned.
                 if (!IsAssigned((object)attackRoutine))

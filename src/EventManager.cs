@@ -46,19 +46,19 @@ public partial class EventManager : MonoBehaviour
     {
         scheduleReady = false;
         int index = 0;
-        int versionMajor = UnityBuiltins.parseInt(LocalStore.Get(StringTable.VersionMajor()));
-        int versionMinor = UnityBuiltins.parseInt(LocalStore.Get(StringTable.VersionMinor()));
-        int versionPatch = UnityBuiltins.parseInt(LocalStore.Get(StringTable.VersionPatch()));
+        int versionMajor = UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.VersionMajor()));
+        int versionMinor = UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.VersionMinor()));
+        int versionPatch = UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.VersionPatch()));
         // -1 marks a missing stored version. In that case nothing is loaded and scheduleReady
         // stays false.
         if (versionMajor == -1 || versionMinor == -1) return;
-        string versionId = StringTable.Concat3(LocalStore.Get(StringTable.VersionMajor()).ToString(), "_", LocalStore.Get(StringTable.VersionMinor()).ToString());
+        string versionId = StringTable.Concat3(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.VersionMajor()).ToString(), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.VersionMinor()).ToString());
         string aliasId = string.Empty;
         // A nonzero patch adds a third part to the version id, e.g. major_minor_patch instead of
         // major_minor.
         if (versionPatch > 0)
         {
-            versionId = StringTable.Concat5(LocalStore.Get(StringTable.VersionMajor()).ToString(), "_", LocalStore.Get(StringTable.VersionMinor()).ToString(), "_", versionPatch.ToString());
+            versionId = StringTable.Concat5(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.VersionMajor()).ToString(), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.VersionMinor()).ToString(), "_", versionPatch.ToString());
         }
         // The alias checks apply only when the patch is 0. A later match overrides an earlier one.
         if (versionMajor == GameConfig.AliasMajor1 + 1000 - 1 && versionMinor == GameConfig.AliasMinor1 + 1000 - 20 && versionPatch == 0) aliasId = StringTable.Alias1();
@@ -192,7 +192,7 @@ public partial class EventManager : MonoBehaviour
         hasShopItems = false;
         shopPlatformCount = 0;
         shopCurrency = 1;
-        highlightedEventId = LocalStore.Protect(0);
+        highlightedEventId = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
         bonusCharacters = new string[100];
         bonusRate = 0;
         bonusStacks = false;
@@ -206,20 +206,20 @@ public partial class EventManager : MonoBehaviour
         dropItemExtras = new string[10];
         dropOncePerItem = 0;
         dropEventId = 0;
-        entryLabel = LocalStore.Protect(string.Empty);
-        entryGoal = LocalStore.Protect(0);
-        entryRewardName = LocalStore.Protect(string.Empty);
-        entryRewardCount = LocalStore.Protect(0);
-        entryBonusName = LocalStore.Protect(string.Empty);
-        entryBonusCount = LocalStore.Protect(0);
-        entryEventId = LocalStore.Protect(0);
+        entryLabel = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
+        entryGoal = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        entryRewardName = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
+        entryRewardCount = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        entryBonusName = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
+        entryBonusCount = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        entryEventId = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
         entryEventType = 0;
-        entryEventIndex = LocalStore.Protect(0);
-        entryScore = LocalStore.Protect(0);
-        entryRank = LocalStore.Protect(0);
-        entryProgress = LocalStore.Protect(0);
+        entryEventIndex = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        entryScore = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        entryRank = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        entryProgress = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
         // entryEventIndex is reset twice; the second assignment leaves the same value.
-        entryEventIndex = LocalStore.Protect(0);
+        entryEventIndex = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
         EventStatus.headline = string.Empty;
         PresenceRefresher.instance.Refresh();
         EventStatus.subline = string.Empty;
@@ -302,15 +302,15 @@ public partial class EventManager : MonoBehaviour
             // When several events are entered, the last one processed supplies the entry details.
             if (isEntered)
             {
-                entryLabel = LocalStore.Protect(ReadEventValue(eventIndex, StringTable.EntryLabelSuffix()));
-                entryGoal = LocalStore.Protect(ReadEventInt(eventIndex, StringTable.EntryGoalSuffix()));
-                entryRewardName = LocalStore.Protect(ReadEventValue(eventIndex, StringTable.EntryRewardNameSuffix()));
-                entryRewardCount = LocalStore.Protect(ReadEventInt(eventIndex, StringTable.EntryRewardCountSuffix()));
-                entryBonusName = LocalStore.Protect(ReadEventValue(eventIndex, StringTable.EntryBonusNameSuffix()));
-                entryBonusCount = LocalStore.Protect(ReadEventInt(eventIndex, StringTable.EntryBonusCountSuffix()));
-                entryEventId = LocalStore.Protect(eventId);
+                entryLabel = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ReadEventValue(eventIndex, StringTable.EntryLabelSuffix()));
+                entryGoal = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ReadEventInt(eventIndex, StringTable.EntryGoalSuffix()));
+                entryRewardName = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ReadEventValue(eventIndex, StringTable.EntryRewardNameSuffix()));
+                entryRewardCount = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ReadEventInt(eventIndex, StringTable.EntryRewardCountSuffix()));
+                entryBonusName = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ReadEventValue(eventIndex, StringTable.EntryBonusNameSuffix()));
+                entryBonusCount = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ReadEventInt(eventIndex, StringTable.EntryBonusCountSuffix()));
+                entryEventId = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(eventId);
                 entryEventType = ParseEventType(ReadEventValue(eventIndex, StringTable.TypeSuffix()));
-                entryEventIndex = LocalStore.Protect(eventIndex);
+                entryEventIndex = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(eventIndex);
                 isRelevant = true;
             }
             if (isRelevant)
@@ -330,7 +330,7 @@ public partial class EventManager : MonoBehaviour
                 if (globalGoal > 0 || globalGoalKey.Length > 0 && globalGoalKey != StringTable.NoneValue()) isGlobalGoal = true;
                 if (isGlobalGoal)
                 {
-                    highlightedEventId = LocalStore.Protect(eventId);
+                    highlightedEventId = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(eventId);
                     int entryIndex = FindEntryIndex(eventId);
                     if (entryIndex >= 0)
                     {
@@ -461,7 +461,7 @@ public partial class EventManager : MonoBehaviour
                 if (stock > 0)
                 {
                     hasEventShop = true;
-                    highlightedEventId = LocalStore.Protect(eventId);
+                    highlightedEventId = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(eventId);
                     shopStock = stock;
                     shopCurrency = ReadEventInt(eventIndex, StringTable.ShopCurrencySuffix());
                     string items = ReadEventValue(eventIndex, StringTable.ShopItemsSuffix());
