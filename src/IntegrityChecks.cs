@@ -6,6 +6,54 @@ using System;
 [System.Serializable]
 [System.Reflection.ObfuscationAttribute(Feature = "encryptstrings;encryptconstants", ApplyToMembers = true, Exclude = false)]
 public partial class IntegrityChecks {
+	public static float filler02;
+	public static float filler03;
+	public static float filler07;
+	public static float filler10;
+	public static float filler21;
+	public static float filler22;
+	public static float filler25;
+	public static float filler32;
+	public static float filler33;
+	public static float filler37;
+	public static float filler39;
+	public static float filler45;
+	public static float filler46;
+	public static float filler47;
+	public static float filler48;
+	public static float filler01;
+	public static float filler04;
+	public static float filler05;
+	public static float filler06;
+	public static float filler08;
+	public static int filler09;
+	public static float filler11;
+	public static float filler12;
+	public static int filler13;
+	public static int filler14;
+	public static float filler15;
+	public static int filler16;
+	public static int filler17;
+	public static int filler18;
+	public static int filler19;
+	public static float filler20;
+	public static float filler23;
+	public static int filler24;
+	public static float filler26;
+	public static float filler27;
+	public static float filler28;
+	public static int filler29;
+	public static int filler30;
+	public static float filler31;
+	public static float filler34;
+	public static float filler35;
+	public static int filler36;
+	public static int filler38;
+	public static float filler40;
+	public static float filler41;
+	public static int filler42;
+	public static float filler43;
+	public static float filler44;
 
     /// <summary>
     /// The arguments are never read. This only rewrites static counter fields.
@@ -146,7 +194,7 @@ public partial class IntegrityChecks {
             string keyPrefix = Strings.PrefKeyPrefix();
             // The key written here has to name the same entry that was read above. Otherwise the
             // next comparison reads a value this call never stored.
-            SavedTimestamps.Set(CombineKey(keyPrefix, (string)type), fileTime);
+            SavedTimestamps.Set(Strings.Combine(keyPrefix, (string)type), fileTime);
         }
     }
     private static void StirE(object arg1, object arg2, object arg3, object arg4, object arg5) {
@@ -234,7 +282,7 @@ public partial class IntegrityChecks {
         values.Add((string)type);
         // Convert.ToInt32 turns null into 0 and rounds a double to the nearest even integer, so
         // 2.5 becomes 2. A value outside the int range throws OverflowException.
-        EventSender.Send(request, name, SessionValue(0), category, System.Convert.ToInt32(value), names, values, 0);
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(request, name, ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(0), category, System.Convert.ToInt32(value), names, values, 0);
         filler10 = 13.25f + filler35;
 
     }
@@ -270,5 +318,8 @@ public partial class IntegrityChecks {
         if (filler04 != 32.5f) { filler29 = (int)second; filler06 = filler47 + filler43; filler34 = filler15 - filler43; }
 
         filler26 = (int)(93.75f - filler23);
+    }
+    // The step PostEvent takes before it builds its request stands in no file, and nothing shows what it does.
+    private static void Prepare() {
     }
 }

@@ -4,6 +4,11 @@ using UnityEngine;
 [System.Serializable]
 public class PlayerStatusBarsUI : MonoBehaviour
 {
+    // Called by the main loop's timed loops; the panel's widgets are not in the sources, so there is nothing to update.
+    public void UpdateFoodBar()
+    {
+    }
+
     // The fighters' names on the bars (FightingGameTool); nothing in the files shows where the names come from.
     public void setCharacterName1()
     {

@@ -3,7 +3,7 @@ using System;
 using System.Runtime;
 using Boo.Lang;
 [Serializable]
-public class EnemyComponents : MonoBehaviour
+public partial class EnemyComponents : MonoBehaviour
 {
 	public Animation enemyAnimationMesh;
 	Rigidbody rigidbodyCache;

@@ -1,4 +1,5 @@
 using UnityEngine;
+// (File named apart from netSync.cs: the compiler takes two source paths that differ only in case as one.)
 
 // The network sync of the story's players: positions go out quantized to hundredths, and the multiplier that scales
 // the story's checksums.
