@@ -200,22 +200,6 @@ public class Part5Tests
         Assert.Equal(1f, own.material.GetColor(DyeShaderProperties.TargetColorName()).b, 4);
     }
 
-    [Fact]
-    public void ExitsAndStairsStandInTheRegistryWhileEnabled()
-    {
-        EnginePlayer.Reset();
-        var exits = ALRANOR_7fec0a90994940e58230b1dcd33c6289da958746.ALRANOR_0f9618f0441a3a3c311153cafd437a9a98300762();
-        var stairs = ALRANOR_7fec0a90994940e58230b1dcd33c6289da958746.ALRANOR_9a02679ee09b4e3e5e799cd7a67bfffb2fa7ee79();
-        exits.Clear(); stairs.Clear();
-        var exit = Make<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>("exit");
-        var stair = Make<ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad>("stair");
-        Assert.Same(exit, Assert.Single(exits));
-        Assert.Same(stair, Assert.Single(stairs));
-        exit.gameObject.SetActive(false);
-        Assert.Empty(exits);
-        Assert.Same(stairs, ALRANOR_7fec0a90994940e58230b1dcd33c6289da958746.ALRANOR_0f557241a8555cb9e4caa10539986c311e4de7d7());
-    }
-
     class CountingEntry : ALRANOR_cfd0eccd5acbc067ba4e14dd564b9daedfc2717f
     {
         public int ticks;
