@@ -2,6 +2,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class AudioManager : MonoBehaviour{
 	[System.NonSerialized] private static float beta, chi, delta, epsilon, eta, gamma, iota, kappa, lambda, mu, nu, omega, omicron, phi, pi, psi, rho, sigma, tau, theta, upsilon, xi, zeta;
+	[System.NonSerialized] private static float alpha, baseValue, biasValue, gainValue, spanValue, stepValue;
+	private static string[] pairParts = new string[2], tripleParts = new string[3], quadParts = new string[4], quintParts = new string[5], sextParts = new string[6];
 /// <summary>
 /// The five parameters are never read. This routine only overwrites shared static fields, and the
 /// string helpers read and write those same fields. Each int cast truncates toward zero, so

@@ -2,7 +2,6 @@ using UnityEngine;
 
 public partial class GlobalPlayerManifest : MonoBehaviour {
 	public static Shader DarkParticleShader; // for particles tinted with a near-black dye (ParticleDyeTints)
-	public static Shader darkDyeShader; // for renderers matched to a near-black dye (DyeColorMatcher)
 	public System.Collections.Generic.List<string> ALRANOR_f59cc3f2761864970b262d60ba4f2ffd60e197cb = new System.Collections.Generic.List<string>();
 	public System.Collections.Generic.List<string> ALRANOR_dff998f88c228609f67472c995d34a7695a30b7b = new System.Collections.Generic.List<string>();
 	public System.Collections.Generic.List<string> ALRANOR_bbfc9eb31429df6991d63be712842da88eab2081 = new System.Collections.Generic.List<string>();

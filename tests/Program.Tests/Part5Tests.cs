@@ -191,12 +191,12 @@ public class Part5Tests
     public void DyeMatcherGivesANearBlackDyeTheDarkShader()
     {
         EnginePlayer.Reset();
-        GlobalPlayerManifest.darkDyeShader = Shader.Find("dark");
+        GlobalPlayerManifest.DarkParticleShader = Shader.Find("dark");
         var parent = Dyed("body", new Color(0.01f, 0.02f, 0.03f, 1));
         var own = new GameObject("hat").AddComponent<MeshRenderer>();
         own.gameObject.AddComponent<DyeColorMatcher>().dyeParentRenderer = parent;
         EnginePlayer.Step();
-        Assert.Same(GlobalPlayerManifest.darkDyeShader, own.material.shader);
+        Assert.Same(GlobalPlayerManifest.DarkParticleShader, own.material.shader);
         Assert.Equal(1f, own.material.GetColor(DyeShaderProperties.TargetColorName()).b, 4);
     }
 
@@ -232,5 +232,18 @@ public class Part5Tests
         EnginePlayer.Step();
         Assert.False(copy);
         Assert.Same(dispatcher, ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a.instance);
+    }
+
+    [Fact]
+    public void AudioManagerTextHelpersCapitalizeAndJoinInOrder()
+    {
+        EnginePlayer.Reset();
+        Assert.Equal("Apple", AudioManager.Capitalize("apple"));
+        Assert.Equal("", AudioManager.Capitalize(""));
+        Assert.Null(AudioManager.Capitalize(null));
+        Assert.Equal("abcdef", AudioManager.Concat("a", "b", "c", "d", "e", "f"));
+        Assert.Equal("xy", AudioManager.Concat("x", "y"));
+        Assert.Equal("pqr", AudioManager.Concat("p", "q", "r"));
+        Assert.Equal("ac", AudioManager.Join(new[] { "a", null, "c" }));
     }
 }
