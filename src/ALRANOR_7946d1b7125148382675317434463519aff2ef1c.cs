@@ -40,7 +40,7 @@ public partial class ALRANOR_7946d1b7125148382675317434463519aff2ef1c : MonoBeha
     {
         doHitTimes = 0;
         // A fresh list per trigger, so objects hit by an earlier blast can be hit again.
-        ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new List<GameObject>();
+        ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<GameObject>();
         ALRANOR_8e6685fa2fbfb3cdbd3b59d8c41856d11af7805b.radius = explosionRange;
         if ((bool)circleLineRendererBloodExplode)
         {
