@@ -44,7 +44,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 
 	private ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ownerEntity;
 
-	private ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 activeBox;
+	private ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af;
 
 	private ParticleEmitter activeEmitter;
 
@@ -231,7 +231,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 
 	private bool isRegistered;
 
-	private ALRANOR_691fae3234a772cc84addbce07dc33943c804958 entityComp;
+	private ALRANOR_691fae3234a772cc84addbce07dc33943c804958 ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377;
 
 	private ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
 

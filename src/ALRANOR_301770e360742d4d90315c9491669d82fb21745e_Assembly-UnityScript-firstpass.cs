@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-[Serializable]
 public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBehaviour
 {
     /// <summary>
