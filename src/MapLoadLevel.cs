@@ -2,17 +2,6 @@ using UnityEngine;
 using System.Collections;
 
 public partial class MapLoadLevel : MonoBehaviour {
-	public static System.Collections.Hashtable barricadeLog;
-	public static bool barricadePending;
-	public static int barricadesCompleted;
-	public static int levelActive;
-	public static int levelStarted;
-	public static bool objectsHidden;
-	public static int rushState;
-	public static bool targetsRestored;
-	public static int zombiesAlive;
-	public static int zombiesQueued;
-	public static int zombiesSpawning;
 
 static void saveBarricadesLog () {
 	// Above ten entries the log is pruned to keys containing "_<this player>_", dropping other
@@ -22,7 +11,7 @@ static void saveBarricadesLog () {
 		Hashtable newBarricades = new Hashtable();
 		foreach(DictionaryEntry b in barricadeLog)
 		{
-			if(b.Key.ToString().IndexOf("_"+UnityEngine.Network.player+"_") > -1)
+			if(b.Key.ToString().IndexOf("_"+Network.player+"_") > -1)
 			{
 				newBarricades[b.Key] = b.Value;
 			}
@@ -45,7 +34,7 @@ static void saveBarricadesLog () {
 	}
 	string strStops = string.Join(",", spots);
 	
-	gameLogic.setGameData("barricadeLog_"+UnityEngine.Network.player, strStops, true);
+	gameLogic.setGameData("barricadeLog_"+Network.player, strStops, true);
 }
 
 public static void loadBarricadedSpots () {
@@ -54,7 +43,7 @@ public static void loadBarricadedSpots () {
 
 static void loadBarricadesLog () {
 	// load in all the barricaded spots
-	string storedSpots = gameLogic.getStoreData("barricadeLog_"+UnityEngine.Network.player, true);
+	string storedSpots = gameLogic.getStoreData("barricadeLog_"+Network.player, true);
 	if(storedSpots != null
 	   && storedSpots.Length > 0)
 	{
@@ -160,7 +149,7 @@ static void checkBarricades () {
 			barricadeRush.killOffExistingBarricadeTargets((true));
 			barricadedSpotsControl();
 			gameLogic.setEnemiesSpawn();
-			gameLogic.setGameData("beaconLevel_"+UnityEngine.Network.player, "0", (false));
+			gameLogic.setGameData("beaconLevel_"+Network.player, "0", (false));
 			gameLogic.saveGameData();
 			screenFader.fadeOut();
 			barricadesCompleted = 1;

@@ -1,4 +1,4 @@
-// The network state MusicPlayer reads under this name (the project's own class, not UnityEngine.Network): whether
+// The network state MusicPlayer reads under this name (the project's own class): whether
 // the session is busy (music plays only then), and the done-track value and client version its bundle address holds.
 public static class Network {
 	public static bool isBusy;

@@ -10,7 +10,6 @@ using UnityScript.Lang;
 
 public partial class NewtonSerenityOutDoor : MonoBehaviour
 {
-    public int ALRANOR_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0;
     [NonSerialized]
     public List<GameObject> propsCache;
     [NonSerialized]
