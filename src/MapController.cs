@@ -3,31 +3,6 @@ using System.Collections;
 
 public partial class MapController : MonoBehaviour
 {
-	public Material[] bathMaterials;
-	public Material[] bedMaterials;
-	public Material[] largeWindow1Materials;
-	public Material[] largeWindow2Materials;
-	public Material[] largeWindow3Materials;
-	public Material[] sinkMaterials;
-	public Material[] smallWindow1Materials;
-	public Material[] smallWindow2Materials;
-	public Material[] smallWindow3Materials;
-	public UnityEngine.Material[] armchairMaterials;
-	public UnityEngine.Material[] brickWallMaterials;
-	public UnityEngine.Material[] carpetFloorMaterials;
-	public UnityEngine.Material[] concreteFloorMaterials;
-	public UnityEngine.Material[] doorMaterials;
-	public UnityEngine.Material[] kitchenMaterials;
-	public UnityEngine.Material[] largeWindowMaterials;
-	public int[] materialOrder;
-	public UnityEngine.Material[] paintedWallMaterials;
-	public UnityEngine.Material[] shopMaterials;
-	public UnityEngine.Material[] smallWindowMaterials;
-	public UnityEngine.Material[] sofaMaterials;
-	public UnityEngine.Material[] tileFloorMaterials;
-	public UnityEngine.Material[] wallpaperWallMaterials;
-	public UnityEngine.Material[] woodenFloorMaterials;
-	public UnityEngine.Material[] woodenWallMaterials;
 	private IEnumerator UpdateNonPlayerControllers(NonPlayerController obj)
 	{
 		yield return StartCoroutine(SetMapName(obj.transform));
