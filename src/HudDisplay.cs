@@ -5,8 +5,9 @@ public partial class HudDisplay : MonoBehaviour{
 	public static float chat_compare_ref;
 	public static float chat_hud_boxtype;
 	public static bool[] chat_col_rich;
-	public static string[] payment_3dhud_name;
+	public static string[] payment_3dhud_name = new string[30];
 	public static string Level;
+	public static string BodyMarker;
 	public static string xp;
 	public static int banner_center_relative;
 	public static int banner_mod_size_temple;
@@ -57,7 +58,7 @@ public partial class HudDisplay : MonoBehaviour{
 	public static UnityEngine.Color Colour_yellow100;
 	public static bool hideHud;
 	public static int lv;
-	public static int[] payment_3dhud_name_alpha;
+	public static int[] payment_3dhud_name_alpha = new int[30];
 	public static float payment_extra_text_anchor;	
 	
 	/// <summary>
