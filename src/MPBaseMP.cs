@@ -56,7 +56,7 @@ chatText = e;
 GUI.FocusControl(MPStrings.ChatControlName());
 if (chatText.Length < 1) GUI.enabled = false;
 if (Input.GetKeyDown(KeyCode.Return))
-{if (chatText.Length > 0) if (!MPChatScript.instance || !MPChatScript.instance.playerChatUI) MPScript.ChatMessage(chatText);
+{if (chatText.Length > 0) if (!HUDManager.instance || !HUDManager.instance.playerChatUI) mainmanager.instance.cached_sfsMultiplayer.ChatMessage(chatText);
 CloseChat();}
 GUI.enabled = true;
 GUI.skin.textField.richText = c;
@@ -78,7 +78,7 @@ else
 // or Tab, which discard it.
 if (Event.current.type == EventType.MouseDown) if (!new Rect(Screen.width - 260, Screen.height - 38, 260, 30).Contains(Event.current.mousePosition))
 {CloseChat();
-if (chatText.Length > 0) if (!MPChatScript.instance || !MPChatScript.instance.playerChatUI) MPScript.ChatMessage(chatText);}
+if (chatText.Length > 0) if (!HUDManager.instance || !HUDManager.instance.playerChatUI) mainmanager.instance.cached_sfsMultiplayer.ChatMessage(chatText);}
 GUI.depth = 1;
 GUI.skin.font = a;
 GUI.skin.textField.font = b;}}
@@ -91,6 +91,6 @@ if (!MPSettings.offlineMode) if (!MPSettings.requiresAuth || IsAuthenticated())
 {MPEvents.Send(MPStrings.MenuEventName(), 1);}
 menuOpen = true;
 menuPage = 1;
-followInstance = MPScript.MPInstanceFollow;
-instanceName = MPScript.privateInstanceName;}}
+followInstance = mainmanager.instance.cached_sfsMultiplayer.MPInstanceFollow;
+instanceName = mainmanager.instance.cached_sfsMultiplayer.privateInstanceName;}}
 }
