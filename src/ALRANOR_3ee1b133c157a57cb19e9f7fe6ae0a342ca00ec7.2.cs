@@ -1,6 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
 		public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MovementControllerBase {
 	public override void SetWalkSpeed (float speed, float temp) {
 		ApplyWalkSpeed (speed, temp);

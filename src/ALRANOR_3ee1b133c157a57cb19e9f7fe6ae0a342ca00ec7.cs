@@ -146,4 +146,27 @@ public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBeha
         rotation.eulerAngles = euler;
         playerDirectionObject.transform.rotation = rotation;
     }
+
+    public static float ALRANOR_eed6519883256a1b2f4f9f982fdc38129688973b, ALRANOR_97548a87b6705db4311be9c4368479fdab163666, ALRANOR_8c99cdd9a628e5c8ea20e8eedafec34119cb34ab;
+
+    // A speed's shadow copy: the store's multiplier times the speed, plus 5 (as the enemy body's health copy).
+    public virtual float ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(float value)
+    {
+        return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 * value + 5;
+    }
+
+    // Run every five seconds: each speed's shadow copy must still match its hidden value, as the player's and the
+    // enemy body's checks do; a mismatch is reported and the player is sent off.
+    public virtual System.Collections.IEnumerator ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b()
+    {
+        if (walkSpeed != ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_walkSpeed))
+            || runSpeed != ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_runSpeed))
+            || speedC != ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_speedC))
+            || speedD != ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_speedD)))
+        {
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 1", string.Empty);
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+        }
+        yield break;
+    }
 }
