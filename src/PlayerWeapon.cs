@@ -2,7 +2,37 @@ using UnityEngine;
 using UnityScript.Lang;
 using Boo.Lang.Runtime;
 
-public partial class PlayerWeapon : MonoBehaviour {
+public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour {
+    public bool alternateSwing;
+    public string altSwingAnimation;
+    public float altSwingFadeTime;
+    public string bigMeleeWeapons = string.Empty;
+    public bool burstFiring;
+    public int critChance;
+    public int critPower;
+    public long[] critShotCount = new long[10];
+    public int damageValue;
+    public string equippedWeaponName;
+    public GameObject explosionPrefab;
+    public int factionId;
+    public bool isNpcWeapon;
+    public float modifierMelee;
+    public string shootVoiceLine;
+    public float shotClock;
+    public float shotClockValue;
+    public string shotPattern;
+    public int shotPatternIndex;
+    public int[] shotPatternSteps;
+    public string[] slotMeleeClasses = new string[10];
+    public string swingAnimation;
+    public float swingFadeTime;
+    public int weaponSlot;
+    public int wImpactForce;
+    public int wMB;
+    public int wRank;
+    public int wReloadReq;
+    public float wStamina;
+    public ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 virtualCursor;
     private System.Collections.IEnumerator Fire() {
         float swingTime = 0f;
         // Both values add wShotTime to the shotClock read before this call; line 13 stores the
@@ -163,7 +193,7 @@ public partial class PlayerWeapon : MonoBehaviour {
                 if (SecureValue.Get(wReloadReq) == -1) {
                     TriggerShotEffects();
                     if (shotFlash) {
-                        shotFlash.transform.position = GetMuzzleObject().transform.position;
+                        shotFlash.transform.position = ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position;
                         shotFlash.gameObject.SetActive(true);
                         shotFlash.Fire(false);
                     }
@@ -277,7 +307,7 @@ public partial class PlayerWeapon : MonoBehaviour {
                 if (SecureValue.Get(wReloadReq) == -1) {
                     TriggerShotEffects();
                     if (shotFlash) {
-                        shotFlash.transform.position = GetMuzzleObject().transform.position;
+                        shotFlash.transform.position = ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position;
                         shotFlash.gameObject.SetActive(true);
                         shotFlash.Fire(false);
                     }
