@@ -11,8 +11,8 @@ public partial class SmartFoxHandler : MonoBehaviour
     // Per slot: the encoded user id and encoded name of each player, and whether the slot was released.
     [System.NonSerialized] public long[] ALRANOR_f20a78603426bf2410ce046eb5a1fd8580a35395 = new long[20];
     [System.NonSerialized] public string[] ALRANOR_919a37a3e3210811ce04524209390a824bb72672 = new string[20];
-    // Per peer: the encoded health values it reports for the boss, and the ids they belong to (the boss reads both).
-    [System.NonSerialized] public string[] ALRANOR_befa66b0b8370af162f4a2572354db20db190e25 = new string[20], ALRANOR_c2754c70efe00995902480d8de8e753da20f08f2 = new string[20];
+    // Per peer: the ids of the boss-health values it reports (the boss reads them beside ALRANOR_befa66b0...).
+    [System.NonSerialized] public string[] ALRANOR_c2754c70efe00995902480d8de8e753da20f08f2 = new string[20];
     [System.NonSerialized] public bool[] ALRANOR_3db595fa2775c02399aa16447f64cdd4a5c84f33 = new bool[20];
     [System.NonSerialized] public string[] ALRANOR_befa66b0b8370af162f4a2572354db20db190e25 = new string[20];
     [System.NonSerialized] public long[] ALRANOR_2cdac72eb58f5256ff6b49ca49929be2171ab0f2 = new long[20];
