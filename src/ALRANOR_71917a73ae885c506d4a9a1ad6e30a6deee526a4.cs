@@ -34,8 +34,8 @@ public class ALRANOR_71917a73ae885c506d4a9a1ad6e30a6deee526a4 : MonoBehaviour
             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_681683c13714f7303d737f7d5704fb6d1dbcf413 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
         }
 
-        ALRANOR_70e7810173927cca4b28112355754a621d182903 receiver = entry.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_0f599880bde3ef3775159fcc5311322f66bd6fd5();
-        ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f info = entry.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_d5ea179a8790a33ddcac3a425aa73a8bb76839d8();
+        ALRANOR_70e7810173927cca4b28112355754a621d182903 receiver = entry.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetSenses();
+        ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f info = entry.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetCombat();
         // These flags, empty string and zeros are positional, so their order must match the
         // receiver's signature.
         receiver.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (Vector3) penetrationForce, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(penetrationGiveXP), damageType, true, penetrationShotFired, penetrationSpecialMulti, true, false, string.Empty, 0f, 0f, newsUniqueAttributes, hit.point, 0f);

@@ -191,7 +191,7 @@ public class EnemyPlayer : MonoBehaviour {
 	}
 	void UpdateFootsteps ()
 	{
-		if (enemyComponents.GetMovement().IsMoving()) {
+		if (enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().IsMoving()) {
 			footstepTimer = footstepTimer + Time.deltaTime;
 			// Reaching the step time resets the timer to zero, dropping any overshoot, so at low
 			// frame rates steps fall slightly behind the set pace.

@@ -30,7 +30,7 @@ public partial class EnemyComponents : MonoBehaviour
 	{
 		return(rigidbodyCache);
 	}
-	public virtual ALRANOR_691fae3234a772cc84addbce07dc33943c804958 GetMovement()
+	public virtual ALRANOR_691fae3234a772cc84addbce07dc33943c804958 ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f()
 	{
 		return(movementComponent);
 	}
