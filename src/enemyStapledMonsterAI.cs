@@ -51,7 +51,7 @@ public partial class EnemyComponents : MonoBehaviour
 	{
 		return(senseComponent);
 	}
-	public virtual ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 GetSound()
+	public virtual ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()
 	{
 		return(soundComponent);
 	}
