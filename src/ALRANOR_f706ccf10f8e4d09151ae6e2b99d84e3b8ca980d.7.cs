@@ -53,12 +53,12 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 					{
 						if (!AreaLoader.isLoading && !AreaLoader.isSaving)
 						{
-							RushMeter.rushSize -= 30;
+							ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize -= 30;
 							ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch03 = ((int)(t71ChanceToDecreaseRosterFriends));
 						}
-						if (RushMeter.rushSize < 0)
+						if (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize < 0)
 						{
-							RushMeter.rushSize = 0;
+							ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
 							ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch05 = 59.5f + ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch06;
 						}
 						RushMeter.Refresh((object)(true));
