@@ -149,6 +149,10 @@ public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBeha
 
     public static float ALRANOR_eed6519883256a1b2f4f9f982fdc38129688973b, ALRANOR_97548a87b6705db4311be9c4368479fdab163666, ALRANOR_8c99cdd9a628e5c8ea20e8eedafec34119cb34ab;
 
+    // The junk statics that the .2 half's speed setters pad their work with.
+    public static float scratch1, scratch2, scratch3, scratch4, scratch5, scratch6, scratch7, scratch8, scratch9, scratch10,
+        scratch11, scratch12, scratch13, scratch14, scratch15, scratch16, scratch17, scratch18, scratch19;
+
     // A speed's shadow copy: the store's multiplier times the speed, plus 5 (as the enemy body's health copy).
     public virtual float ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(float value)
     {
