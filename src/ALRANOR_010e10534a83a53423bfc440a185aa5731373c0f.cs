@@ -34,4 +34,71 @@ public partial class @ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeh
     {
         canMove = Boo.Lang.Runtime.RuntimeServices.ToBool(move);
     }
+
+    // Stuns (true) or frees (false) the movement: a stunned enemy stands.
+    public virtual void ALRANOR_83802d6fb41542d08b977e54060227dc4760915f(object stunned, object value)
+    {
+        canMove = !Boo.Lang.Runtime.RuntimeServices.ToBool(stunned);
+    }
+
+    // Plays the animation of the current state (the state names are the clip names).
+    public virtual void ALRANOR_52d081dc126dd56f31f7015745e409bcec454e65(object first, object second)
+    {
+        currentAnimation = state;
+        if (animationMesh && animationMesh[state])
+            animationMesh.CrossFade(state, crossFadeSpeed);
+    }
+
+    // The enemy table's values (NormalEnemy's setup): speeds in the secure store's form beside their
+    // ghosts, and whether it is a standard enemy, whose speeds the main loop watches.
+    [System.NonSerialized] public float turnSpeed, turnSpeedGhost, walkSpeedGhost, jogSpeedGhost, runSpeedGhost, idleAnimationSpeed = 1f;
+    [System.NonSerialized] public float ALRANOR_a6c6f5fdeec51b390540704d4ff9a7aea2061218;
+    [System.NonSerialized] public bool ALRANOR_d04779bbe06b380bf94d6f3382a66af34d3f6302;
+    // The main loop's last position sample of this enemy; an x of -9000 or below means none yet.
+    [System.NonSerialized] public Vector3 ALRANOR_0571f3b4869a9128d1b6e18954d7923223078be8 = new Vector3(-10000, -10000, -10000);
+    [System.NonSerialized] public bool ALRANOR_3a862fb53792a74813115b8ccb0ceb553376236f;
+    // The key the hit counts are kept under: the enemy's kind.
+    [System.NonSerialized] public string ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2 = string.Empty;
+    // The death's custom damage sound and the times this enemy kind was seen (Enemy_Exploder).
+    [System.NonSerialized] public int customDamageSound, timesSeen;
+    [System.NonSerialized] public bool customDamageSoundUsed;
+
+    public virtual void SetMoveAnimationSpeed(float speed, float value)
+    {
+        walkAnimationSpeed = fastWalkAnimationSpeed = runAnimationSpeed = speed;
+    }
+
+    public virtual void SetIdleAnimationSpeed(float speed, float value)
+    {
+        idleAnimationSpeed = speed;
+    }
+
+    // Readies the movement once the enemy's values are set: its parts, its animation, and alive and
+    // free to move.
+    public virtual void Initialise()
+    {
+        cachedTransform = transform;
+        cachedGameObject = gameObject;
+        cachedRigidbody = GetComponent<Rigidbody>();
+        enemyComponents = GetComponent<EnemyComponents>();
+        if (enemyComponents && enemyComponents.GetAnimation())
+            animationMesh = enemyComponents.GetAnimation();
+        isDead = false;
+        canMove = true;
+        isInitialized = true;
+    }
+
+    // Whether the enemy stands on purpose (it may not move, or is dead): the main loop's check of
+    // still enemies leaves those out.
+    public virtual bool ALRANOR_d40bbce0ed26fe676c3aac600390129221f1c82d()
+    {
+        return !canMove || isDead;
+    }
+
+    // The global tables hand the enemy to a multiplayer number, as a remote (true) or local (false) one.
+    public virtual void ALRANOR_ffc1c5908fed31f0431f6c797f32f19f2dd885b5(object mpnum, object remote)
+    {
+        enemyId = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum);
+        isMultiplayer = Boo.Lang.Runtime.RuntimeServices.ToBool(remote);
+    }
 }

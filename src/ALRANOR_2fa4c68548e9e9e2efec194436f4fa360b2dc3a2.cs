@@ -455,4 +455,12 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
     }
     public static void ALRANOR_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(object flag) {
     }
+    // The gore piece for a limb (the enemy body's dismemberment), taken from the item pools when they
+    // hold that piece; its script is then scaled to the body's gore size.
+    public static object ALRANOR_470c1b63ae9f3fc590b4cef3bd4a3d0729e50a14(string piece) {
+        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 pools = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance;
+        if (!pools || pools.poolDictionary == null || !pools.poolDictionary.ContainsKey(piece)) return null;
+        GameObject spawned = pools.SpawnFromPool(piece);
+        return spawned ? spawned.GetComponent<MonoBehaviour>() : null;
+    }
 }

@@ -168,7 +168,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 
 	private bool ALRANOR_c0b7dd39463452b91418626c09e53b024e2d0b66 = true;
 
-	private bool ALRANOR_f0639ae9a90f7778ced0d3a4eaf040dca766eeaa;
+	public bool ALRANOR_f0639ae9a90f7778ced0d3a4eaf040dca766eeaa;
 
 	[NonSerialized]
 	public float ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67;
@@ -350,4 +350,38 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 	public static int ALRANOR_0d632cd02d688693ec8b45c3a927b89460890565;
 	public static int ALRANOR_bb7c727cdc049c43aa5c92fca0dc00c224c09de2;
 	public static float ALRANOR_fc1696dc5f26a2f6e0cb8e49987800b181324736;
+
+	// The enemy table's projectile speed and range for the ranged attack (NormalEnemy's setup).
+	[NonSerialized]
+	public float projectileSpeed, projectileRange;
+
+	public virtual void SetProjectileSpeed(float speed)
+	{
+		projectileSpeed = speed;
+	}
+
+	public virtual void SetProjectileRange(float range)
+	{
+		projectileRange = range;
+	}
+
+	// The parts holder's hit box: the enemy's own box.
+	public virtual ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 ALRANOR_ca5e82659d5e00afe89dca3173b0b98ee3418ce2()
+	{
+		return vBx;
+	}
+
+	// Stuns (true) or frees (false) the attack: a stunned enemy starts no attack.
+	public virtual void ALRANOR_83802d6fb41542d08b977e54060227dc4760915f(object stunned, object value)
+	{
+		ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 = Boo.Lang.Runtime.RuntimeServices.ToBool(stunned);
+	}
+
+	// Breaks off the running attack: its routine stops and the enemy is no longer attacking or busy.
+	public virtual void ALRANOR_d3ac4afed6f3fb543429baf4002d36cb025eea62()
+	{
+		StopAllCoroutines();
+		ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+		ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
+	}
 }

@@ -484,4 +484,20 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
 		}
 	}
+
+	// The check the registration runs: it marks the shared counter to show that it ran.
+	void ALRANOR_a9377ac82bc7d9c5513282e152559b48bd9c64ab()
+	{
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_89aa242ad5c9d12d37426e38f63ef672345c8901 = 1;
+	}
+
+	// Stuns (true) or frees (false) the body; the status update ends a stun after 0.3 s.
+	public virtual void ALRANOR_83802d6fb41542d08b977e54060227dc4760915f(object stunned, object value)
+	{
+		ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 = Boo.Lang.Runtime.RuntimeServices.ToBool(stunned);
+	}
+
+	// The health's ghost from the enemy table (NormalEnemy's setup), beside the exp and explosion ghosts.
+	[System.NonSerialized]
+	public float healthGhost;
 }

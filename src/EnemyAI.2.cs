@@ -2,6 +2,19 @@ using UnityEngine;
 using System.Collections;
 
 public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBehaviour {
+	// The lock-on and roam routines' own state, and the filler values they pad their work with.
+	Transform myTransform { get { return transform; } }
+	[System.NonSerialized] public Transform targetTransform;
+	public GameObject defaultTarget;
+	public bool fixTarget;
+	bool changeTargetToPlayer, targetToChange, overlaps;
+	string tempChoice = string.Empty, distToAttack = string.Empty;
+	int randomAttackManager, distToMove, randomStuckManager = -1, impactTarget, randomFixTarget, findClosestPlayerResults, randomWalkGeneral, circlingTarget, randomSandManager, sandChange, randomTargetStraightX, addOffsetX, randomOverlapPlayer, walkOffset, randomFacingTarget, randomRangeAdd;
+	float aiMovementSpeed, distToSplash, randomCutsceneSpecific, randomDelay, neckOffset, distToTarget, deadzone, enemyRoamingSpeed, closeToRoam, timeStuck, turnDistance, randomCutsceneGeneral, randomMessageManagerSpecific, distRangeTarget, sandRotate, enemyAnimationSpeed;
+	public float circleMax;
+	// The mover is this movement component itself.
+	ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f enemyMover { get { return this; } }
+
 	void LockOn(object temp, object enemyO){
 		float dist = Mathf.NegativeInfinity;
 		float managerValue = 129.25f;
@@ -10,7 +23,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
 		float resultsValue = 31.5f;
 		int closestDistance = (int)dist;
 		int closestIndex = -1;
-		enemyComponents.GetAnimationController().interruptable = false;
+		enemyComponents.GetState().interruptable = false;
 		aiMovementSpeed = 1.75f;
 		// With fixTarget set, no search runs, closestIndex stays -1 and the enemy falls through to
 		// roaming.
@@ -104,7 +117,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
 			
 			if (circlingTarget > 0) {
 				addOffsetX += 8;
-				yield return new WaitForSeconds (enemyRandom.Rand (1, 5));
+				yield return new WaitForSeconds (Utils.Rand (1, 5));
 			}
 			
 			// State is checked again because it may have left Roam during the wait above.
@@ -181,6 +194,25 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
 		}
 		addOffsetX += 8;
 		enemyRoamingSpeed = 110f;
+	}
+
+	// Looks for the closest player while the enemy holds no target.
+	void findTargetRange() {
+		if (!hasTarget)
+			LockOn(null, null);
+	}
+
+	// Turns toward the target on the ground plane and steps ahead at the move speed, slowed by the
+	// cryo multiplier; it stands while it may not move, is dead or is already near its target.
+	public void Move() {
+		if (!canMove || isDead || !targetTransform || IsNearTarget())
+			return;
+		Vector3 toTarget = targetTransform.position - transform.position;
+		toTarget.y = 0;
+		if (toTarget.sqrMagnitude < 0.0001f)
+			return;
+		transform.rotation = Quaternion.LookRotation(toTarget);
+		transform.position += transform.forward * Mathf.Min(moveSpeed * speedMultiplier * cryoSpeedMulti * Time.deltaTime, toTarget.magnitude);
 	}
 
 	public void FixedUpdate() {

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class EnemyPlayer : MonoBehaviour {
+public class ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 : MonoBehaviour {
 	private GlobalPlayerManifest playerManifest;
 	private EnemyComponents enemyComponents;
 	public GameObject footstepSoundGO;
@@ -79,12 +79,20 @@ public class EnemyPlayer : MonoBehaviour {
 		voiceSound.clip = clip;
 		voiceSound.Play();
 	}
-	public virtual void PlayShoutSound (){
+	public virtual void ALRANOR_e2839078d0a25636162454d8b5053a1194f18e2d (){
 		EnsureManifest();
 		PrepareSource(voiceSound);
 		voiceSound.pitch = 1f;
 		voiceSound.volume = voiceVolumeMulti * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 4;
 		voiceSound.clip = playerManifest.GetAudioClip(GameStrings.ShoutClip());
+		voiceSound.Play();
+	}
+	// The vomit attack's voice.
+	public virtual void ALRANOR_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6 (){
+		EnsureManifest();
+		PrepareSource(voiceSound);
+		voiceSound.volume = voiceVolumeMulti * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
+		voiceSound.clip = playerManifest.GetAudioClip(GameStrings.VomitClip());
 		voiceSound.Play();
 	}
 	public virtual void PlayFootstep ( float volume  ){
@@ -117,7 +125,7 @@ public class EnemyPlayer : MonoBehaviour {
 		voiceSound.clip = GetVoiceClip(enemyComponents.GetProfile().gender, GameStrings.IdleCategory(), 3);
 		voiceSound.Play();
 	}
-	public virtual void PlayCombatVoice (){
+	public virtual void ALRANOR_35779be25f3255191290501484c71cb23b3e6fc8 (){
 		EnsureManifest();
 		PrepareSource(voiceSound);
 		voiceSound.volume = voiceVolumeMulti * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
@@ -125,7 +133,7 @@ public class EnemyPlayer : MonoBehaviour {
 		voiceSound.clip = GetVoiceClip(enemyComponents.GetProfile().gender, GameStrings.CombatCategory(), 3);
 		voiceSound.Play();
 	}
-	public virtual void PlayReactionVoice (){
+	public virtual void ALRANOR_d9910d17f6ecb6d9e8dd6b01a5f39736cf7f75a4 (){
 		EnsureManifest();
 		PrepareSource(voiceSound);
 		voiceSound.volume = voiceVolumeMulti * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;

@@ -7,7 +7,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 		ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(hit);
 	}
 
-	void Die(Vector3 force, int damageReceivedType, int amount)
+	void ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(Vector3 force, int damageReceivedType, int amount)
 	{
 		if (ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152)
 		{

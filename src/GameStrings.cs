@@ -118,5 +118,6 @@ public static class GameStrings
     public static string TargetName() { return nameof(TargetName); }
     public static string UrbanMarker() { return nameof(UrbanMarker); }
     public static string Combine(params object[] parts) { return string.Concat(parts); }
+    public static string VomitClip() { return nameof(VomitClip); }
     public static string VoiceClipName(params object[] parts) { return string.Concat(parts); }
 }

@@ -2,4 +2,7 @@
 public static class GraphicsOptions
 {
     public static int detailLevel;
+    // Whether the host is a low-end device (enemies' lights stay off there); none is by default.
+    public static bool lowEndDevice;
+    public static bool IsLowEndDevice() { return lowEndDevice; }
 }

@@ -179,9 +179,9 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 		}
 
 		float health = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.HealthColumn()));
-		this.damageComponent.health = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(health);
+		this.damageComponent.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(health);
 		// maxHealth is stored as the plain parsed value, while health goes through the secure store.
-		this.damageComponent.maxHealth = health;
+		this.damageComponent.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 = health;
 		this.damageComponent.healthGhost = this.ToGhost(health);
 
 		float explodeDamage = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.ExplodeDamageColumn()));
@@ -215,10 +215,10 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 			}
 			if (this.damageComponent.eUniqueAttributes.ContainsKey(EnemyStats.AttackSpeedKey()))
 			{
-				this.attackComponent.attackSpeed = UnityBuiltins.parseFloat(this.damageComponent.eUniqueAttributes[EnemyStats.AttackSpeedKey()]);
-				this.attackComponent.animationMesh[EnemyStats.FirstAttackAnimation()].speed = this.attackComponent.attackSpeed;
-				this.attackComponent.animationMesh[EnemyStats.SecondAttackAnimation()].speed = this.attackComponent.attackSpeed;
-				this.attackComponent.animationMesh[EnemyStats.ThirdAttackAnimation()].speed = this.attackComponent.attackSpeed;
+				this.attackComponent.ALRANOR_8df87a34b2cfcb090c4ae810443315e2b70d4227 = UnityBuiltins.parseFloat(this.damageComponent.eUniqueAttributes[EnemyStats.AttackSpeedKey()]);
+				this.attackComponent.animationMesh[EnemyStats.FirstAttackAnimation()].speed = this.attackComponent.ALRANOR_8df87a34b2cfcb090c4ae810443315e2b70d4227;
+				this.attackComponent.animationMesh[EnemyStats.SecondAttackAnimation()].speed = this.attackComponent.ALRANOR_8df87a34b2cfcb090c4ae810443315e2b70d4227;
+				this.attackComponent.animationMesh[EnemyStats.ThirdAttackAnimation()].speed = this.attackComponent.ALRANOR_8df87a34b2cfcb090c4ae810443315e2b70d4227;
 			}
 			if (this.damageComponent.eUniqueAttributes.ContainsKey(EnemyStats.SpecialAttackKey()))
 			{
@@ -270,12 +270,12 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 		}
 
 		float damage = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.DamageColumn()));
-		this.attackComponent.damage = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(damage);
-		this.attackComponent.damageGhost = this.ToGhost(damage);
+		this.attackComponent.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(damage);
+		this.attackComponent.ALRANOR_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a = this.ToGhost(damage);
 
 		float rangedDamage = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.RangedDamageColumn()));
-		this.attackComponent.rangedDamage = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(rangedDamage);
-		this.attackComponent.rangedDamageGhost = this.ToGhost(rangedDamage);
+		this.attackComponent.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(rangedDamage);
+		this.attackComponent.ALRANOR_c076f98f59099e65be72fc63bb0aa6b5899305c3 = this.ToGhost(rangedDamage);
 
 		float projectileSpeed = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.ProjectileSpeedColumn()));
 		// Projectile speed and range are applied only for a positive speed. Otherwise the
@@ -302,7 +302,7 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 		this.movementComponent.walkSpeedGhost = this.ToGhost(walkSpeed);
 
 		float jogSpeed = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.JogSpeedColumn()));
-		this.movementComponent.jogSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(jogSpeed);
+		this.movementComponent.ALRANOR_a6c6f5fdeec51b390540704d4ff9a7aea2061218 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(jogSpeed);
 		this.movementComponent.jogSpeedGhost = this.ToGhost(jogSpeed);
 
 		float runSpeed = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.RunSpeedColumn()));
@@ -325,8 +325,8 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 
 		if (text != EnemyStats.SpecialEnemyName())
 		{
-			this.movementComponent.isStandardEnemy = true;
-			this.attackComponent.isStandardEnemy = true;
+			this.movementComponent.ALRANOR_d04779bbe06b380bf94d6f3382a66af34d3f6302 = true;
+			this.attackComponent.ALRANOR_669efd5cc637f2e7cb6f2383892e041264dc2094 = true;
 		}
 		if (this.movementComponent)
 		{
@@ -533,10 +533,10 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 		// isFading is cleared every frame and set only while a fade is in progress.
 		// attackComponent is assigned in SetupStats, so SetupStats must run before the first
 		// Update.
-		this.attackComponent.isFading = false;
+		this.attackComponent.ALRANOR_f0639ae9a90f7778ced0d3a4eaf040dca766eeaa = false;
 		if (this.fadeDirection != 0)
 		{
-			this.attackComponent.isFading = true;
+			this.attackComponent.ALRANOR_f0639ae9a90f7778ced0d3a4eaf040dca766eeaa = true;
 			// Alpha moves by two units per second, so a full fade takes half a second. For
 			// example, at deltaTime 0.02 it moves 0.04 per frame and finishes in 25 frames.
 			this.fadeAlpha += Time.deltaTime * (float)this.fadeDirection * 2f;
