@@ -463,4 +463,42 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
         GameObject spawned = pools.SpawnFromPool(piece);
         return spawned ? spawned.GetComponent<MonoBehaviour>() : null;
     }
+    // The enemies alive and whether a rush is running (an enemy's death counts down both the alive
+    // count and the rush).
+    public static int aliveCount;
+    public static bool rushActive;
+    // The dialogue events that are running, by the count of times an enemy kind was seen.
+    public static System.Collections.Generic.List<int> activeEvents = new System.Collections.Generic.List<int>();
+    public static bool EventIsActive(int timesSeen) {
+        return activeEvents.Contains(timesSeen);
+    }
+    // Called when a rush thins out; nothing in the code shows what it does beyond its caller.
+    public static void SpeakNearby(int speaker) {
+    }
+    // The custom damage sounds of enemies: those registered, and each sound's keyed states and flags.
+    public static System.Collections.Generic.List<int> registeredSounds = new System.Collections.Generic.List<int>();
+    public static System.Collections.Generic.Dictionary<int, System.Collections.Hashtable> soundStates = new System.Collections.Generic.Dictionary<int, System.Collections.Hashtable>();
+    static System.Collections.Hashtable SoundRow(int sound) {
+        if (!soundStates.ContainsKey(sound)) soundStates[sound] = new System.Collections.Hashtable();
+        return soundStates[sound];
+    }
+    public static void UnregisterSound(int sound) {
+        registeredSounds.Remove(sound);
+    }
+    public static System.Collections.Hashtable GetSoundState(int sound) {
+        return SoundRow(sound);
+    }
+    public static void SetSoundState(int sound, string key, object state) {
+        SoundRow(sound)[key] = state;
+    }
+    public static void SetSoundFlag(int sound, string key, int flag) {
+        SoundRow(sound)[key] = flag;
+    }
+    public static void ReleaseSound(int sound) {
+        soundStates.Remove(sound);
+    }
+    // Takes a dead enemy out of the live enemies (ALRANOR_22834625, kept by the enemy's object id).
+    public static void RemoveEnemy(ALRANOR_691fae3234a772cc84addbce07dc33943c804958 enemy) {
+        if (enemy) ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Remove(enemy.gameObject.GetInstanceID());
+    }
 }

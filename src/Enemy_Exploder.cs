@@ -15,19 +15,19 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 			ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.SetActive(false);
 			ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = null;
 		}
-		if (!(GameData.Value(ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) <= 0.01f) && GameData.Value(ALRANOR_25f15e8a850925de86ac2ab90a8c5241c1713d59) != 100)
+		if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) <= 0.01f) && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_25f15e8a850925de86ac2ab90a8c5241c1713d59) != 100)
 		{
-			GameData.Set(GameStrings.DeathKey(), 1);
+			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(GameStrings.DeathKey(), 1);
 		}
 		// Set true at the end of this method, so repeat calls stop here. The detach and death-key
 		// steps above still run on every call.
 		if (ALRANOR_49b7f770d473fe18d12c24bedb74eb92818dfb05)
 			return;
 
-		EnemyManager.UnregisterSound(movementComp.customDamageSound);
-		if (!(GameData.Value(explodeDamage) <= 0) && !ALRANOR_9aaca9fe82f826d30bed1f6752b54179f3191eb1 && !ALRANOR_3b229cb43c74b1ff38dd50cdf277b50bd3d37bb0)
+		ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.UnregisterSound(movementComp.customDamageSound);
+		if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explodeDamage) <= 0) && !ALRANOR_9aaca9fe82f826d30bed1f6752b54179f3191eb1 && !ALRANOR_3b229cb43c74b1ff38dd50cdf277b50bd3d37bb0)
 		{
-			Explosion.Spawn(transform.position, 0, GameData.Value(explodeDamage), 2.5f, true, ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+			ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e8763233abe88fab1e7175b4d31f6bc9966e23f4(transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explodeDamage), 2.5f, true, ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
 		}
 
 		if (customEnemyDeathBehavior)
@@ -58,17 +58,17 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 					ALRANOR_cdad4ea9f315c3aaa129d4b49bb3e279d0732e3e.mainTexture = alternateTextureBlood;
 				}
 		}
-		EnemyManager.aliveCount--;
+		ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.aliveCount--;
 		// Guarded, so this decrement never takes rushSize below zero. Reaching zero outside a rush
 		// starts a new one.
-		if (EnemyManager.rushSize > 0)
+		if (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize > 0)
 		{
-			EnemyManager.rushSize--;
-			if (RushManager.inRush && !RushManager.IsRushDone() && EnemyManager.rushActive && EnemyManager.rushSize <= 15 && RushManager.recentlyMurderd <= 0)
-				EnemyManager.SpeakNearby(0);
-			if (EnemyManager.rushSize <= 0 && !RushManager.inRush && RushManager.recentlyMurderd <= 0)
+			ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize--;
+			if (RushManager.inRush && !RushManager.IsRushDone() && ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushActive && ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize <= 15 && RushManager.recentlyMurderd <= 0)
+				ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.SpeakNearby(0);
+			if (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize <= 0 && !RushManager.inRush && RushManager.recentlyMurderd <= 0)
             {
-				EnemyManager.StartRushIn(EnemyManager.mainPlayer, 30f, 0);
+				ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.mainPlayer, 30f, 0);
 			}
 		}
 		enemyComponents.GetSpawnDropHandler().ActivateEvent();
@@ -76,7 +76,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 		Transform transform2 = Instantiate(ragdollBody, meshTransform.position, meshTransform.rotation);
 		transform2.name = GameStrings.RagdollName();
 		Transform trans = transform2.transform;
-		EnemyManager.ManualRagdollCopy(meshTransform, trans);
+		ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_1a1284bd6058e804508abbce97fc31132af587b2(meshTransform, trans);
 		EnemyRagdoll enemyRagdoll = trans.gameObject.GetComponent<EnemyRagdoll>();
 		if (enemyRagdoll)
 			enemyRagdoll.DieRagdoll(force);
@@ -88,28 +88,28 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 		source.volume = source2.volume;
 		source.pitch = source2.pitch;
 		source.Play();
-		if (EnemyManager.EventIsActive(movementComp.timesSeen) && enemyRagdoll)
+		if (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.EventIsActive(movementComp.timesSeen) && enemyRagdoll)
 			enemyRagdoll.PlayLineDead(GameStrings.Combine(GameStrings.DeadLinePrefix(), movementComp.timesSeen.ToString()));
-		if (ArrayUtil.IndexOf(ALRANOR_4f4a08630582ab1cbd27145a8d7cb74dc91092a5, 0) > -1 && UnityScript.Lang.UnityBuiltins.parseInt(GameData.Get(GameStrings.MuteKey())) != 1)
+		if (Utils.IndexOf(ALRANOR_4f4a08630582ab1cbd27145a8d7cb74dc91092a5, 0) > -1 && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(GameStrings.MuteKey())) != 1)
 		{
 			bool playLine = false;
-			if (ArrayUtil.Rand(1, ALRANOR_4f4a08630582ab1cbd27145a8d7cb74dc91092a5.length) == 1)
+			if (Utils.Rand(1, ALRANOR_4f4a08630582ab1cbd27145a8d7cb74dc91092a5.length) == 1)
 				playLine = true;
 			DialogueManager.Trigger(movementComp.timesSeen, playLine);
 			Main.instance.StartSan(mainmanager.instance.cached_player0Handler.GetPlayer().GetPosition());
 		}
 		if (movementComp.customDamageSound > 0 && !movementComp.customDamageSoundUsed)
 		{
-			EnemyManager.SetSoundState(movementComp.customDamageSound, GameStrings.SoundKey(), EnemyManager.GetSoundState(0));
-			EnemyManager.SetSoundFlag(movementComp.customDamageSound, GameStrings.SoundKey(), 0);
-			EnemyManager.SetSoundFlag(movementComp.customDamageSound, GameStrings.AltSoundKey(), 1);
+			ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.SetSoundState(movementComp.customDamageSound, GameStrings.SoundKey(), ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.GetSoundState(0));
+			ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.SetSoundFlag(movementComp.customDamageSound, GameStrings.SoundKey(), 0);
+			ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.SetSoundFlag(movementComp.customDamageSound, GameStrings.AltSoundKey(), 1);
 		}
 		// This and the branch above are exclusive on customDamageSoundUsed.
 		if (movementComp.customDamageSound > 0 && movementComp.customDamageSoundUsed)
-			EnemyManager.ReleaseSound(movementComp.customDamageSound);
+			ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ReleaseSound(movementComp.customDamageSound);
 		Main.instance.OnEnemyKilled(ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.enemyId);
 		// Marked dead only after every step above has run.
 		ALRANOR_49b7f770d473fe18d12c24bedb74eb92818dfb05 = true;
-		EnemyManager.RemoveEnemy(ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+		ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.RemoveEnemy(ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
 	}
 }

@@ -15,6 +15,7 @@ public partial class EnemyComponents : MonoBehaviour
 	ALRANOR_4a1235a16583221940c010916be700a5bf17c281 stateComponent;
 	ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 hitBox;
 	Collider colliderCache;
+	SpawnDropHandler spawnDropHandler;
 	/// <summary>
 	/// Set in the inspector rather than looked up in Awake, so it stays null unless assigned there.
 	/// </summary>
@@ -63,6 +64,10 @@ public partial class EnemyComponents : MonoBehaviour
 	{
 		return(hitBox);
 	}
+	public virtual SpawnDropHandler GetSpawnDropHandler()
+	{
+		return(spawnDropHandler);
+	}
 	public virtual Collider GetCollider()
 	{
 		return(colliderCache);
@@ -81,6 +86,7 @@ public partial class EnemyComponents : MonoBehaviour
 		soundComponent = (ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64)gameObject.GetComponent(typeof(ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64));
 		stateComponent = (ALRANOR_4a1235a16583221940c010916be700a5bf17c281)gameObject.GetComponent(typeof(ALRANOR_4a1235a16583221940c010916be700a5bf17c281));
 		colliderCache = (Collider)gameObject.GetComponent(typeof(Collider));
+		spawnDropHandler = (SpawnDropHandler)gameObject.GetComponent(typeof(SpawnDropHandler));
 		// Unity's bool conversion treats a missing or destroyed component as false. The model must
 		// be fetched before this point, because the hit box comes from it.
 		if ((bool)modelComponent)

@@ -1,0 +1,12 @@
+// The rush of enemies as an enemy's death reads it (Enemy_Exploder): whether one runs, the kills
+// still holding it back, and whether it is done (no rush left in the global tables).
+public static class RushManager
+{
+	public static bool inRush;
+	public static int recentlyMurderd;
+
+	public static bool IsRushDone()
+	{
+		return ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize <= 0;
+	}
+}
