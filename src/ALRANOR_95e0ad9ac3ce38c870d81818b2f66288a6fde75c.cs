@@ -317,4 +317,10 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     }
     public static void ALRANOR_2824301d40c44b614fcad21bd70d04d68830a893() {
     }
+    // The HUD's label draw (TextOutline draws its outline passes and the text through it): the label in
+    // the given style, or in the skin's when none is given.
+    public static void ALRANOR_121d2d148888e3532e27ebba3b3a131a8a5b163f(Rect rect, string text, GUIStyle style) {
+        if (style != null) GUI.Label(rect, text, style);
+        else GUI.Label(rect, text);
+    }
 }

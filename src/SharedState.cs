@@ -72,6 +72,6 @@ public partial class SharedState
 
     static public KeyValuePair<List<string>, List<string>> ReadResponseLists(UnityEngine.WWW www)
     {
-        return ALRANOR_bc3b7ab68b016f8fec22f1e3c3fb6b61b97ed97d(www);
+        return ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_68e5caf080df4810b24ddc25da9a59d41c5aafaa(www);
     }
 }

@@ -199,4 +199,24 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 
 		}
 	}
+
+	// The weapon's own effect colours, used where its unique attributes name none.
+	public Color defaultWeaponColor1 = Color.white, defaultWeaponColor2 = Color.white;
+
+	public virtual Color GetDefaultWeaponColor1() {
+		return defaultWeaponColor1;
+	}
+
+	public virtual Color GetDefaultWeaponColor2() {
+		return defaultWeaponColor2;
+	}
+
+	// A colour attribute in hex (RRGGBB or RRGGBBAA, '#' optional); other text keeps the fallback.
+	static Color ColorFromString(string text, Color fallback) {
+		string hex = (text ?? string.Empty).Trim().TrimStart('#');
+		uint value;
+		if ((hex.Length != 6 && hex.Length != 8) || !uint.TryParse(hex, System.Globalization.NumberStyles.HexNumber, null, out value)) return fallback;
+		if (hex.Length == 6) value = (value << 8) | 0xFF;
+		return new Color(((value >> 24) & 255) / 255f, ((value >> 16) & 255) / 255f, ((value >> 8) & 255) / 255f, (value & 255) / 255f);
+	}
 }

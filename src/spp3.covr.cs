@@ -5,7 +5,7 @@ public class ZombieManager : UnityEngine.MonoBehaviour {
     public bool cCall;
     public float aRad;
     public float vRad;
-    public ViewBox vBx;
+    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
     public UnityEngine.ParticleEmitter vEm;
     public UnityEngine.Transform animationTorso;
     public UnityEngine.GameObject enemySearchBox;
@@ -373,7 +373,7 @@ public class ZombieManager : UnityEngine.MonoBehaviour {
     /// touching lastPlayerPosition, so the first real call still gets no bias.
     /// </summary>
     public virtual void SpawnZombie(object state) {
-        if (!mainPlayer) mainPlayer = GameManager.instance.cached_player0;
+        if (!mainPlayer) mainPlayer = mainmanager.instance.cached_player0;
         if (!mainPlayer) return;
         // Each side starts at a quarter of the 1..100 roll. Every shift below moves 15 from one
         // side to its opposite, so the four weights always sum to 100 and each stays between 10
@@ -490,7 +490,7 @@ public class ZombieManager : UnityEngine.MonoBehaviour {
         }
         // The spawn rotation is the one set on the last attempt, so it always pairs with the
         // position that was actually chosen.
-        MobSpawner.Spawn(0, spawnPosition, spawnRotation, state, 0, false);
+        EnemyManager.SpawnEnemy(0, spawnPosition, spawnRotation, (string)state, 0, false);
     }
     /// <summary>
     /// This must run before any StringCipher.Decode call. Changing the key changes every name
