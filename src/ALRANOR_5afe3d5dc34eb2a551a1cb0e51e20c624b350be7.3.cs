@@ -119,4 +119,11 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
     public static int ALRANOR_ff514d476bd71df9858834731d7f57418cbc407a;
     public static float ALRANOR_0d2bb66afe77d7c7ae28173d072ce9a33af95877, ALRANOR_32afbb7d03f779b96dce263b90f935ed133d735b, ALRANOR_474b85609b4fffb14575f42eb0a698b59d0ce4a3;
     public static float ALRANOR_4b81b5ff0755deab737ff916fcdb554bfde6a4c3, ALRANOR_7a5d58d0ecf6b809a74d3c902a50dfc98a0edb32;
+    // The enemy movement's position guard: the last position a mover stepped to and the one its body
+    // reports.
+    public static Vector3 trackedPosition, trackedActual;
+    public static void Track(Vector3 position, Vector3 actual) {
+        trackedPosition = position;
+        trackedActual = actual;
+    }
 }

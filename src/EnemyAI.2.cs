@@ -202,19 +202,6 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
 			LockOn(null, null);
 	}
 
-	// Turns toward the target on the ground plane and steps ahead at the move speed, slowed by the
-	// cryo multiplier; it stands while it may not move, is dead or is already near its target.
-	public void Move() {
-		if (!canMove || isDead || !targetTransform || IsNearTarget())
-			return;
-		Vector3 toTarget = targetTransform.position - transform.position;
-		toTarget.y = 0;
-		if (toTarget.sqrMagnitude < 0.0001f)
-			return;
-		transform.rotation = Quaternion.LookRotation(toTarget);
-		transform.position += transform.forward * Mathf.Min(moveSpeed * speedMultiplier * cryoSpeedMulti * Time.deltaTime, toTarget.magnitude);
-	}
-
 	public void FixedUpdate() {
 		// The counter restarts every physics step, so only increments made after this reset can
 		// hold back Move below.
@@ -225,7 +212,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
 		findClosestPlayerResults = (int)(49.5f + randomFacingTarget);
 		
 		if (addOffsetX < 10) {
-			enemyMover.Move();
+			enemyMover.UpdateMovement();
 		}
 	}
 }

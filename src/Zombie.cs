@@ -1,8 +1,69 @@
 using UnityEngine;
 
-[System.Serializable]
-public partial class Zombie : MonoBehaviour
+public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBehaviour
 {
+	// The movement update's own state: the walk clip variant, the last step and turn, where it
+	// looks, its stuck and blocked times, the movement lock, and what it knows of its target.
+	int walkVariant;
+	Vector3 lastMovePosition, lookPosition;
+	Quaternion lastRotation;
+	float stuckThreshold, blockedTime, distanceToTarget;
+	[System.NonSerialized] public bool isHolding;
+	public GameObject homeTarget;
+	MoveLock moveLock = new MoveLock();
+	int moveLockId;
+	TargetInfo targetInfo = new TargetInfo();
+	EvadeInfo evadeInfo = new EvadeInfo();
+
+	// The gait's speed scale: the speed multiplier slowed by the cryo multiplier (the step itself is
+	// scaled by the frame time).
+	float GetDeltaTime()
+	{
+		return speedMultiplier * cryoSpeedMulti;
+	}
+
+	// Whether the enemy is in one of its action states, which the hit reaction cancels.
+	bool IsOnAnyAttackState()
+	{
+		return state == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff() || state == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a250d2e3fb3259c9f5243501e38d5e471639acaaf();
+	}
+
+	// Starts the movement afresh: no stuck or blocked time, no run build-up, no last step.
+	void ResetMovement(int first, int second)
+	{
+		stuckTime = 0;
+		blockedTime = 0;
+		runTransitionProgress = 0;
+		lastMovePosition = Vector3.zero;
+	}
+
+	void EndSideKnockback()
+	{
+		isSideKnockbacking = false;
+		knockbackDistance = 0;
+	}
+
+	void MoveBy(Vector3 step)
+	{
+		if (cachedRigidbody)
+			cachedRigidbody.MovePosition(cachedRigidbody.position + step);
+		else
+			transform.position += step;
+	}
+
+	// Keeps the look point on the target.
+	void UpdateFacing()
+	{
+		if (target)
+			lookPosition = target.transform.position;
+	}
+
+	// 1 when an obstacle stands within the radius of the point, else 0.
+	int CheckObstacle(Vector3 position, float radius)
+	{
+		return Physics.OverlapSphere(position, radius, 1 << obstacleLayer).Length > 0 ? 1 : 0;
+	}
+
 	/// <summary>
 	/// Runs each frame. Full knockback skips movement entirely. Side knockback replaces normal
 	/// state handling, and turning and moving happen only when a target exists.
@@ -19,19 +80,19 @@ public partial class Zombie : MonoBehaviour
 			// The step is capped at the distance left, so the zombie never slides past the
 			// knockback distance. A non-positive step, from zero speed, zero delta or nothing
 			// left, ends the knockback at once.
-			var step = Mathf.Min(sideKnockbackSpeed * FrameTime.delta, sideKnockbackDistance);
+			var step = Mathf.Min(knockbackSpeed * Time.deltaTime, knockbackDistance);
 			if(step <= 0)
 			{
 				EndSideKnockback();
 			}
 			else
 			{
-				sideKnockbackDistance -= step;
-				var knockbackMove = sideKnockbackDirection * step;
+				knockbackDistance -= step;
+				var knockbackMove = knockbackDirection * step;
 				MoveBy(knockbackMove);
 				// A remainder of 0.01 or less counts as done, so the knockback does not trail on
 				// with tiny steps.
-				if(sideKnockbackDistance <= 0.01f)
+				if(knockbackDistance <= 0.01f)
 				{
 					EndSideKnockback();
 				}
@@ -53,7 +114,7 @@ public partial class Zombie : MonoBehaviour
 				{
 					if(state == ZombieAnims.Idle())
 					{
-						speed = ValueGuard.Reveal(hidden_walkSpeed) * GetDeltaTime();
+						speed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_walkSpeed) * GetDeltaTime();
 						if(!animationMesh[ZombieAnims.WalkVariant()])
 						{
 							walkVariant = 0;
@@ -77,14 +138,14 @@ public partial class Zombie : MonoBehaviour
 					{
 						if(transitionToARun)
 						{
-							runTransition = 0;
-							speed = ValueGuard.Reveal(hiddenJogSpeed) * GetDeltaTime();
+							runTransitionProgress = 0;
+							speed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_a6c6f5fdeec51b390540704d4ff9a7aea2061218) * GetDeltaTime();
 							state = ZombieAnims.RunTransition();
 						}
 						// This line sets speed again after the transition branch, so jog speed
 						// applies in both cases. State is now RunTransition, so the RunTransition
 						// block further down also runs this frame.
-						speed = ValueGuard.Reveal(hiddenJogSpeed) * GetDeltaTime();
+						speed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_a6c6f5fdeec51b390540704d4ff9a7aea2061218) * GetDeltaTime();
 						if(animationMesh[ZombieAnims.JogClip()])
 						{
 							if(!animationMesh.IsPlaying(ZombieAnims.JogClip()))
@@ -97,11 +158,11 @@ public partial class Zombie : MonoBehaviour
 					}
 					
 					var limping = false;
-					if(enemyComponents.GetAnimationHandler().IsActive(ZombieAnims.Limp()))
+					if(enemyComponents.GetProfile().ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ZombieAnims.Limp()))
 					{
 						// A limp animation slows the zombie only while the stats value is below
 						// 2000.
-						if(enemyComponents.GetStats().value < 2000f)
+						if(enemyComponents.GetSenses().ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 < 2000f)
 						{
 							limping = true;
 						}
@@ -111,7 +172,7 @@ public partial class Zombie : MonoBehaviour
 					{
 						if(limping)
 						{
-							speed = ValueGuard.Reveal(hidden_walkSpeed) * GetDeltaTime();
+							speed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_walkSpeed) * GetDeltaTime();
 							if(!animationMesh[ZombieAnims.WalkVariant()])
 							{
 								walkVariant = 0;
@@ -135,15 +196,15 @@ public partial class Zombie : MonoBehaviour
 					
 					if(state == ZombieAnims.RunTransition() && !limping)
 					{
-						// runTransition ramps up by real time. Its product with GetDeltaTime is
+						// runTransitionProgress ramps up by real time. Its product with GetDeltaTime is
 						// compared with the raw run speed, so the frame delta decides how soon the
 						// run starts.
-						runTransition += Time.deltaTime * runTransitionSpeedRate;
-						speed = runTransition * GetDeltaTime();
-						if(speed >= ValueGuard.Reveal(hidden_runSpeed))
+						runTransitionProgress += Time.deltaTime * runTransitionSpeedRate;
+						speed = runTransitionProgress * GetDeltaTime();
+						if(speed >= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_runSpeed))
 						{
-							speed = ValueGuard.Reveal(hidden_runSpeed) * GetDeltaTime();
-							runTransition = 0;
+							speed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_runSpeed) * GetDeltaTime();
+							runTransitionProgress = 0;
 							state = ZombieAnims.Run();
 						}
 						if(animationMesh[ZombieAnims.JogClip()])
@@ -163,13 +224,13 @@ public partial class Zombie : MonoBehaviour
 					{
 						if(transitionToARun)
 						{
-							runTransition = 0;
+							runTransitionProgress = 0;
 						}
 						// With no Run clip the zombie falls back to Jog. The Jog block already ran
 						// this frame, so the clip change shows up next frame.
 						if(animationMesh[ZombieAnims.Run()])
 						{
-							speed = ValueGuard.Reveal(hidden_runSpeed) * GetDeltaTime();
+							speed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_runSpeed) * GetDeltaTime();
 							if(!animationMesh.IsPlaying(ZombieAnims.Run()))
 							{
 								animationMesh.CrossFade(ZombieAnims.Run(), crossFadeSpeed);
@@ -210,9 +271,9 @@ public partial class Zombie : MonoBehaviour
 				// Turn speed scales with move speed, so an idle zombie (speed 0) does not rotate.
 				// When cryoSpeedMulti is below 1, the turn rate gets a 1.2 boost.
 				var turnSpeedin = speed * (turnMulti * turnBoost);
-				body.MoveRotation(Quaternion.Slerp(bodyTransform.rotation, myTransform.rotation, turnSpeedin * 1f * FrameTime.delta));
+				cachedRigidbody.MoveRotation(Quaternion.Slerp(cachedTransform.rotation, myTransform.rotation, turnSpeedin * 1f * Time.deltaTime));
 				var targetPosition = target.transform.position;
-				var currentPosition = body.position;
+				var currentPosition = cachedRigidbody.position;
 				var xdif = targetPosition.x - currentPosition.x;
 				var zdif = targetPosition.z - currentPosition.z;
 				
@@ -239,7 +300,7 @@ public partial class Zombie : MonoBehaviour
 						else
 						{
 							var side = Vector3.Cross(Vector3.up, toTarget);
-							moveMath = toTarget + side * arcDirection * arcStrength;
+							moveMath = toTarget + side * arcSide * arcAmount;
 							moveMath.Normalize();
 							moveMath *= speed;
 						}
@@ -258,7 +319,7 @@ public partial class Zombie : MonoBehaviour
 					{
 						// Bodies of mass 250 or more never zigzag. The sway amplitude is a quarter
 						// of speed.
-						if(body.mass < 250)
+						if(cachedRigidbody.mass < 250)
 						{
 							var zigzagMath = Mathf.Sin(Time.time * zigzagSpeed) * (speed * 0.25f);
 							moveMath += transform.right * zigzagMath;
@@ -267,20 +328,20 @@ public partial class Zombie : MonoBehaviour
 					
 					if(lastMovePosition != Vector3.zero)
 					if(currentPosition.x > targetPosition.x + 2 || currentPosition.x < targetPosition.x - 2 || currentPosition.z > targetPosition.z + 2 || currentPosition.z < targetPosition.z - 2 || target == homeTarget)
-					if(currentPosition.x > lastMovePosition.x + speed * FrameTime.delta * 0.25f || currentPosition.x < lastMovePosition.x - speed * FrameTime.delta * 0.25f || currentPosition.z > lastMovePosition.z + speed * FrameTime.delta * 0.25f || currentPosition.z < lastMovePosition.z - speed * FrameTime.delta * 0.25f)
+					if(currentPosition.x > lastMovePosition.x + speed * Time.deltaTime * 0.25f || currentPosition.x < lastMovePosition.x - speed * Time.deltaTime * 0.25f || currentPosition.z > lastMovePosition.z + speed * Time.deltaTime * 0.25f || currentPosition.z < lastMovePosition.z - speed * Time.deltaTime * 0.25f)
 					{
 						
 						if(distanceToTarget > 2f)
 						{
-							if(enemyComponents.GetStats().value > 2000f)
+							if(enemyComponents.GetSenses().ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 > 2000f)
 							{
 								// Zombies with a stats value above 2000 build up stuck time five
 								// times more slowly.
-								stuckTime += FrameTime.delta / 5f;
+								stuckTime += Time.deltaTime / 5f;
 							}
 							else
 							{
-								stuckTime += FrameTime.delta;
+								stuckTime += Time.deltaTime;
 							}
 						}
 						
@@ -298,12 +359,12 @@ public partial class Zombie : MonoBehaviour
 					
 					lastRotation = mathObject.transform.rotation;
 					
-					if(enemyComponents.GetAnimationHandler().fadeDirection != 0)
+					if(enemyComponents.GetProfile().fadeDirection != 0)
 					{
 						moveMath *= 0.35f;
 					}
 					
-					var nextPosition = currentPosition + moveMath * FrameTime.delta;
+					var nextPosition = currentPosition + moveMath * Time.deltaTime;
 					var probePosition = nextPosition;
 					// The obstacle probe is taken at a fixed height of 0.7. When the full step is
 					// blocked, a half step is tried, and if that is blocked too the zombie stays
@@ -314,24 +375,24 @@ public partial class Zombie : MonoBehaviour
 					
 					if(CheckObstacle(probePosition, 0.2f) != 1)
 					{
-						body.MovePosition(nextPosition);
+						cachedRigidbody.MovePosition(nextPosition);
 						
-						ValueGuard.Track(nextPosition, body.position);
+						ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Track(nextPosition, cachedRigidbody.position);
 						
-						ValueGuard.Track(body.position, nextPosition);
+						ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Track(cachedRigidbody.position, nextPosition);
 					}
 					else
 					{
-						nextPosition = currentPosition + moveMath * FrameTime.delta * 0.5f;
+						nextPosition = currentPosition + moveMath * Time.deltaTime * 0.5f;
 						
 						probePosition = nextPosition;
 						probePosition.y = 0.7f;
 						
 						if(CheckObstacle(probePosition, 0.2f) != 1)
 						{
-							body.MovePosition(nextPosition);
-							ValueGuard.Track(nextPosition, body.position);
-							ValueGuard.Track(body.position, nextPosition);
+							cachedRigidbody.MovePosition(nextPosition);
+							ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Track(nextPosition, cachedRigidbody.position);
+							ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Track(cachedRigidbody.position, nextPosition);
 						}
 					}
 					
