@@ -7,7 +7,9 @@ using Bridge = ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78;
 using Cache = mainmanager;
 using MainLoop = ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93;
 using Request = ALRANOR_981e92c027540cae8bf56262707a20be3f334562;
+using GlobalStateTable = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e;
 using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using SecureStore = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 using SessionSettings = ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd;
 using Web = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750;
 
@@ -72,6 +74,36 @@ public class StartChainTests
         {
             Directory.Delete(folder, true);
         }
+    }
+
+    [Fact]
+    public void SaveLoopFirstSavesFiveAndAHalfSecondsAfterTheBoot()
+    {
+        NewScene();
+        GameHost.BuildScene();
+        string firstPart = typeof(SecureStore).Name + 1;
+        EnginePlayer.Run(270);
+        Assert.False(PlayerPrefs.HasKey(firstPart));
+        EnginePlayer.Run(10);
+        Assert.Contains(Strings.ProgressKey(), PlayerPrefs.GetString(firstPart));
+    }
+
+    [Fact]
+    public void MainLoopTicksTheLivingPlayerTenTimesASecond()
+    {
+        NewScene();
+        GameHost.BuildScene();
+        GlobalStateTable.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+        GlobalStateTable.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+        GlobalStateTable.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        Object.FindObjectOfType<MainLoop>().ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
+        int before = PlayerState.tickCount;
+        EnginePlayer.Run(51);
+        int ticks = PlayerState.tickCount - before;
+        Assert.InRange(ticks, 8, 10);
+        GlobalStateTable.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
+        EnginePlayer.Run(50);
+        Assert.Equal(before + ticks, PlayerState.tickCount);
     }
 
     [Fact]
