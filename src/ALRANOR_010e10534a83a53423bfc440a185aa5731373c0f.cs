@@ -1,9 +1,9 @@
 using UnityEngine;
 
-public partial class @ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : EnemyAI
+public partial class @ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBehaviour
 {
-    // The enemy's movement under its hashed name: state, target and cryoSpeedMulti are EnemyAI's. Near is measured from
-    // this enemy to its target.
+    // The rest of this class (state, target, cryoSpeedMulti) stands in EnemyAI.cs. Near is measured from this enemy to its
+    // target.
     private bool ALRANOR_560014eea4a6221da1d9e8c0cac0ead25c52e6c2;
     [System.NonSerialized] private static int ALRANOR_60ed04f2671e1b4cc8e57fd0d4ad8ef35a46e47f;
     private Transform ALRANOR_896321986f8822397a0b2f4c4786eef009ee20b4 { get { return transform; } }

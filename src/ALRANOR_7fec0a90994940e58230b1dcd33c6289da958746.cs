@@ -14,7 +14,7 @@ public class ALRANOR_7fec0a90994940e58230b1dcd33c6289da958746 {
 	/// anyway.
 	/// </summary>
 	[NonSerialized]
-	static List<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83> primaryEntries = new List<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+	static List<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83> primaryEntries = ExitRegistry.exits;
 	[NonSerialized]
 	static List<ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad> secondaryEntries = new List<ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad>();
 	[NonSerialized]

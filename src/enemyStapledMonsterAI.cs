@@ -30,7 +30,7 @@ public partial class EnemyComponents : MonoBehaviour
 	{
 		return(rigidbodyCache);
 	}
-	public virtual ALRANOR_691fae3234a772cc84addbce07dc33943c804958 GetMovement()
+	public virtual ALRANOR_691fae3234a772cc84addbce07dc33943c804958 ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f()
 	{
 		return(movementComponent);
 	}
@@ -51,7 +51,7 @@ public partial class EnemyComponents : MonoBehaviour
 	{
 		return(senseComponent);
 	}
-	public virtual ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 GetSound()
+	public virtual ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()
 	{
 		return(soundComponent);
 	}

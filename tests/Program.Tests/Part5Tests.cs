@@ -191,12 +191,59 @@ public class Part5Tests
     public void DyeMatcherGivesANearBlackDyeTheDarkShader()
     {
         EnginePlayer.Reset();
-        GlobalPlayerManifest.darkDyeShader = Shader.Find("dark");
+        GlobalPlayerManifest.DarkParticleShader = Shader.Find("dark");
         var parent = Dyed("body", new Color(0.01f, 0.02f, 0.03f, 1));
         var own = new GameObject("hat").AddComponent<MeshRenderer>();
         own.gameObject.AddComponent<DyeColorMatcher>().dyeParentRenderer = parent;
         EnginePlayer.Step();
-        Assert.Same(GlobalPlayerManifest.darkDyeShader, own.material.shader);
+        Assert.Same(GlobalPlayerManifest.DarkParticleShader, own.material.shader);
         Assert.Equal(1f, own.material.GetColor(DyeShaderProperties.TargetColorName()).b, 4);
+    }
+
+    class CountingEntry : ALRANOR_cfd0eccd5acbc067ba4e14dd564b9daedfc2717f
+    {
+        public int ticks;
+        public override void ALRANOR_658386c30c4ba86babfb68796d5c0c74b0261278() { ticks++; }
+    }
+
+    [Fact]
+    public void DispatcherTicksTheFirstEntryOfEachKind()
+    {
+        EnginePlayer.Reset();
+        var dispatcher = Make<ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a>("dispatcher");
+        CountingEntry Entry(string kind)
+        {
+            var go = new GameObject(kind);
+            go.SetActive(false);
+            var e = go.AddComponent<CountingEntry>();
+            e.hType = kind;
+            go.SetActive(true);
+            return e;
+        }
+        var first = Entry("a"); var second = Entry("a"); var other = Entry("b");
+        EnginePlayer.Run(5);
+        Assert.True(first.ticks >= 3);
+        Assert.Equal(0, second.ticks);
+        Assert.Equal(first.ticks, other.ticks);
+        first.gameObject.SetActive(false);
+        EnginePlayer.Run(3);
+        Assert.True(second.ticks >= 2);
+        var copy = Make<ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a>("copy");
+        EnginePlayer.Step();
+        Assert.False(copy);
+        Assert.Same(dispatcher, ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a.instance);
+    }
+
+    [Fact]
+    public void AudioManagerTextHelpersCapitalizeAndJoinInOrder()
+    {
+        EnginePlayer.Reset();
+        Assert.Equal("Apple", AudioManager.Capitalize("apple"));
+        Assert.Equal("", AudioManager.Capitalize(""));
+        Assert.Null(AudioManager.Capitalize(null));
+        Assert.Equal("abcdef", AudioManager.Concat("a", "b", "c", "d", "e", "f"));
+        Assert.Equal("xy", AudioManager.Concat("x", "y"));
+        Assert.Equal("pqr", AudioManager.Concat("p", "q", "r"));
+        Assert.Equal("ac", AudioManager.Join(new[] { "a", null, "c" }));
     }
 }
