@@ -4,6 +4,9 @@ using System.Collections.Generic;
 using UnityEngine;
 
 public partial class Boss2Script : MonoBehaviour {
+	// Junk statics: padding that the code writes and reads beside its real work.
+	static float filler02, filler04, filler05, filler07, filler08, filler10, filler11, filler14, filler20, filler26, filler30, filler31, filler32, filler34, filler36, filler37, filler40, filler41;
+	static int filler01, filler03, filler06, filler09, filler12, filler13, filler15, filler16, filler17, filler18, filler19, filler21, filler22, filler23, filler24, filler25, filler27, filler28, filler29, filler33, filler35, filler38, filler39, filler42, filler43, filler44, filler45;
 
 	private IEnumerator VomitAttack()
 	{

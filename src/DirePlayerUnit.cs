@@ -1,6 +1,8 @@
 using UnityEngine;
 
 public partial class DirePlayerUnit : MonoBehaviour {
+	// Junk statics: padding that the code writes and reads beside its real work.
+	static int noiseLevel;
 	/// <summary>
 	/// The unit is moved to the death point before the skeleton plays between the two points, so
 	/// both Play calls start from the death position.

@@ -2,6 +2,10 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class EnemyAttack : MonoBehaviour {
+	// Junk statics: padding that the code writes and reads beside its real work.
+	static bool padFlag;
+	static float pad02, pad04, pad06, pad11, pad14, pad15, pad17, pad20, pad23, pad24, pad26, pad27, pad29, pad30, pad31, pad34, pad36, pad37, pad41;
+	static int pad01, pad03, pad05, pad07, pad08, pad09, pad10, pad12, pad13, pad16, pad18, pad19, pad21, pad22, pad25, pad28, pad32, pad33, pad35, pad38, pad39, pad40;
 	private static void ShuffleA(object arg1, object arg2, object arg3, object arg4, object arg5) {
 		float valueA = 48.0f;
 

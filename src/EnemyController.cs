@@ -6,6 +6,9 @@ using UnityEngine.UI;
 
 public partial class EnemyController : MonoBehaviour
 {
+	// Junk statics: padding that the code writes and reads beside its real work.
+	static float padding10, padding11, padding12, padding18, padding19, padding20, padding26, padding28, padding4, padding6;
+	static int padding1, padding13, padding14, padding15, padding16, padding17, padding2, padding21, padding22, padding23, padding24, padding25, padding27, padding3, padding5, padding7, padding8, padding9;
     /// <summary>
     /// Runs once per physics step: timers use Time.fixedDeltaTime, and every
     /// SyncSettings.ticksPerSync calls the sync branch runs in place of the counting branch.

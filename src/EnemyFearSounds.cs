@@ -2,6 +2,9 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
+	// Junk statics: padding that the code writes and reads beside its real work.
+	static float tuning01, tuning03, tuning05, tuning07, tuning09, tuning10, tuning13, tuning18, tuning21, tuning25, tuning31, tuning39;
+	static int tuning02, tuning04, tuning06, tuning08, tuning11, tuning12, tuning14, tuning15, tuning16, tuning17, tuning19, tuning20, tuning22, tuning23, tuning24, tuning26, tuning27, tuning28, tuning29, tuning30, tuning32, tuning33, tuning34, tuning35, tuning36, tuning37, tuning38;
 	
 	public virtual void SetPrimaryRate(float rate)
 	{

@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class GameMenu : MonoBehaviour
 {
+	// Junk statics: padding that the code writes and reads beside its real work.
+	static float noiseBravo, noiseHotel, noiseNovember, noisePapa, noiseQuebec, noiseWhiskey, noiseZulu;
+	static int noiseAlpha, noiseAmber, noiseBlue, noiseCharlie, noiseCoral, noiseDelta, noiseDusk, noiseEcho, noiseEmber, noiseFern, noiseFoxtrot, noiseGolf, noiseGrey, noiseHaze, noiseIndia, noiseIvory, noiseJade, noiseJuliet, noiseKhaki, noiseKilo, noiseLilac, noiseLima, noiseMike, noiseOscar, noiseRomeo, noiseSierra, noiseTango, noiseUniform, noiseVictor, noiseXray, noiseYankee;
 	private static void UpdateFillerA (object arg1, object arg2, object arg3, object arg4, object arg5)
 	{
 		float myVariable1 = 10.75f;

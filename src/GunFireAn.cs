@@ -5,6 +5,9 @@ using UnityEngine.UI;
 
 public partial class GunFireAn : MonoBehaviour
 {
+	// Junk statics: padding that the code writes and reads beside its real work.
+	static float spare1, spare14, spare16, spare5, spare7;
+	static int spare10, spare11, spare12, spare13, spare15, spare17, spare18, spare19, spare2, spare20, spare21, spare22, spare23, spare24, spare25, spare26, spare3, spare4, spare6, spare8, spare9;
     void FireBouncingShot(object direction, object damage, object ownerId, object range, object layerMask)
     {
         float spareSeedA=53.75f , spareSeedB=50.75f , spareSeedC=125.5f , spareSeedD=53f ;
