@@ -3,4 +3,6 @@ using UnityEngine;
 // The enemy manifest on the scene's manifest object, which the scene cache finds and keeps; it holds the members that the code in the build calls.
 public class GlobalEnemyManifest : MonoBehaviour
 {
+    // The enemy ids of each list GameDirector picks from (set in the scene).
+    public int[] advancedEnemies, bonusEnemies, bossEnemies, catBossEnemies, catCrashEnemies, chubbyEnemies, chubbyLevel2Enemies, chubbyLevel3Enemies, chubbyLevel4Enemies, connectedEnemies, earlyConnectedEnemies, finalEnemies, garbageEnemies, lastDayEnemies, lizardEnemies, miscEnemies, noPerkEnemies, oddityEnemies, perkEnemies, premierEnemies, rareBonusEnemies, rareBossEnemies, rareCatEnemies, rarePerkEnemies, reviveEnemies, standardEnemies, steadyBeatEnemies;
 }
