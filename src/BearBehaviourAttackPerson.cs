@@ -3,6 +3,22 @@ using Boo.Lang.Runtime;
 
 public partial class BearBehaviourAttackPerson : MonoBehaviour
 {
+	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public Animation animationMesh;
+	public float attackFollowSpeed;
+	public bool attackFollowsPlayer;
+	public int attackRange;
+	public float attackRateMulti;
+	public bool canAttack;
+	public float fadeAlpha;
+	public int fadeDirection;
+	public bool isAttacking;
+	public bool isStunned;
+	public GameObject lookNozzle;
+	public BearBehaviourMovement movementComp;
+	public int targetIndex;
+	public GameObject targetPlayer;
+	public bool wDbg;
 	void AttackPlayerUpdate()
 	{
 		// Attacks need an index inside PlayerStates.downed, full fade-in (alpha at least 1) with

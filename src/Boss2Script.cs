@@ -4,6 +4,21 @@ using System.Collections.Generic;
 using UnityEngine;
 
 public partial class Boss2Script : MonoBehaviour {
+	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public Animation animationMesh;
+	public bool attackWhileMoving;
+	public bool canAttack;
+	public bool isAttacking;
+	public bool isDead;
+	public bool isFrostbiteSiren;
+	public GameObject lookNozzle;
+	public ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
+	public int screamCount;
+	public GameObject snowScreamCurrent;
+	public GameObject snowScreamStart;
+	public GameObject targetPlayer;
+	public float theVomitRadius;
+	public ParticleEmitter vomitEmitter;
 	// Junk statics: padding that the code writes and reads beside its real work.
 	static float filler02, filler04, filler05, filler07, filler08, filler10, filler11, filler14, filler20, filler26, filler30, filler31, filler32, filler34, filler36, filler37, filler40, filler41;
 	static int filler01, filler03, filler06, filler09, filler12, filler13, filler15, filler16, filler17, filler18, filler19, filler21, filler22, filler23, filler24, filler25, filler27, filler28, filler29, filler33, filler35, filler38, filler39, filler42, filler43, filler44, filler45;

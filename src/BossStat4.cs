@@ -4,6 +4,18 @@ using UnityEngine;
 
 public partial class BossStat4 : BossBaseStat
 {
+	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public Animation animationMesh;
+	public float elementalBossSlowMulti;
+	public float elementalDurationTimer;
+	public bool elementalEffectActive;
+	public float elementalRegularSlowMulti;
+	public EnemyComponents enemyComponents;
+	public bool isStunned;
+	public string lastKnownMovementState;
+	public ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
+	public float stunTimer;
+	public GameObject targetBeforeStun;
 	private IEnumerator StunRoutine()
 	{
 		// Bosses heavier than 501 mass are never stunned or knocked back by this routine.

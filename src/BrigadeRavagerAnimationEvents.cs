@@ -2,6 +2,22 @@ using UnityEngine;
 [System.Serializable]  
 
 public partial class BrigadeRavagerAnimationEvents : MonoBehaviour {  
+	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public Animation animationMesh;
+	public float attackFollowSpeed;
+	public bool attackFollowsPlayer;
+	public float attackRateMulti;
+	public bool canAttack;
+	public float fadeAlpha;
+	public int fadeDirection;
+	public int hitCount;
+	public bool isAttacking;
+	public bool isStunned;
+	public GameObject lookNozzle;
+	public BrigadeRavagerMovementScript movementComp;
+	public int targetIndex;
+	public GameObject targetPlayer;
+	public bool wDbg;
  
 	
   void Initialize () {     

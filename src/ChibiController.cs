@@ -1,5 +1,12 @@
 [System.Serializable]
 public partial class ChibiController : UnityEngine.MonoBehaviour {
+	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public GlobalPlayerManifest globalManifest;
+	public float hidden_runSpeed;
+	public float hidden_walkSpeed;
+	public bool isPlayerStunned;
+	public float maxRunEnergy;
+	public float runEnergy;
     public override void PlayJumpSound(float volume) {
         chibiJumpSound.volume = volume * audioManager.GetMenuVolume(transform.position);
         // Pitch is 0.8 plus a random number of tenths, so jumps don't all sound alike.

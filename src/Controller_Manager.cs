@@ -8,6 +8,19 @@ using Random = UnityEngine.Random;
 
 public partial class Controller_Manager : MonoBehaviour
 {
+	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	static public float aimOffset;
+	public Animation animationMesh;
+	public AudioSource gNozzAudioSource;
+	public GlobalPlayerManifest globalManifest;
+	public bool isFiring;
+	public int playerNum;
+	public int wChainsaw;
+	public bool wDbg;
+	public int wFlamethrower;
+	public int wMeleeWeapon;
+	public float wShotTime;
+	public System.Collections.Generic.Dictionary<string, string> wUniqueAttributes;
 	public virtual void LoadGunModel( System.Object password,  System.Object temp)
 	{
 		var originShred = this;

@@ -3,6 +3,22 @@ using UnityEngine;
 [Serializable]
 public partial class Curse1 : MonoBehaviour
 {
+	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public Animation animationMesh;
+	public float attackFollowSpeed;
+	public bool attackFollowsPlayer;
+	public float attackRateMulti;
+	public bool canAttack;
+	public float cooldown;
+	public float fadeAlpha;
+	public int fadeDirection;
+	public bool isAttacking;
+	public GameObject lookNozzle;
+	public Curse5_Movement_Enemy movementComp;
+	public Rigidbody rigidBody;
+	public int targetIndex;
+	public GameObject targetPlayer;
+	public bool wDbg;
 	private void Start()
 	{
         if ((bool)this.attackEmitter)

@@ -5,6 +5,14 @@ using System.Collections.Generic;
 using UnityEngine.Events;
 
 public partial class DestroyableObject : DefaultWeaponScript {
+	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public AudioSource audioComponent;
+	public int doHitTimes;
+	public int explodeNum;
+	public float explosionDelayTime;
+	public float explosionRange;
+	public SphereCollider sphereCollider;
+	public System.Collections.Generic.Dictionary<string, string> wUniqueAttributes;
 
 	public override void beginExplode(object temp, object owner) {
 		StartCoroutine(explode(temp, owner));

@@ -1,6 +1,13 @@
 using UnityEngine;
 
 public partial class DirePlayerUnit : MonoBehaviour {
+	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public Animation animationMesh;
+	public float baseSlowWalkSpeed;
+	public float cryoSpeedMulti;
+	static public Int64[] health;
+	public float hidden_walkSpeed;
+	static public int width;
 	// Junk statics: padding that the code writes and reads beside its real work.
 	static int noiseLevel;
 	/// <summary>

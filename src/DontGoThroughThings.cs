@@ -4,6 +4,27 @@ using Boo.Lang.Runtime;
 [System.Serializable]
 public partial class DontGoThroughThings : MonoBehaviour
 {
+	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public float aRad;
+	public Animation animationMesh;
+	public Transform animationTorso;
+	public float attackRadius;
+	public float attackRateMulti;
+	public bool cCall;
+	public GameObject cached_testNPCPlayerHandler;
+	public float fadeAlpha;
+	public int fadeDirection;
+	public bool fadeEnabled;
+	public float lastUpdateTime;
+	public GameObject lookNozzle;
+	public BossAdvancedMovementScript movementComp;
+	public GameObject targetPlayer;
+	public float theVomitRadius;
+	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ParticleEmitter vEm;
+	public float vRad;
+	public ParticleEmitter vomitEmitter;
+	public bool wDbg;
 	public virtual void  Awake()
 	{
 		cached_testNPCPlayerHandler = mainmanager.instance.cached_testNPCPlayerHandler;

@@ -2,6 +2,8 @@ using UnityEngine;
 using System.Collections;
 
 public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBehaviour {
+	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public Transform targetTransform;
 	void LockOn(object temp, object enemyO){
 		float dist = Mathf.NegativeInfinity;
 		float managerValue = 129.25f;

@@ -3,6 +3,10 @@ using UnityEngine;
 
 public partial class EnemyAi5 : MonoBehaviour
 {
+	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public EnemyComponents enemyComponents;
+	public GameObject mainPlayer;
+	public string state;
 	/// <summary>
 	/// Runs as a coroutine for the object's lifetime; the loop never exits, so the check repeats
 	/// every second until the object is destroyed or disabled.

@@ -2,6 +2,22 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class EnemyAttack : MonoBehaviour {
+	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public Animation animationMesh;
+	public float attackCooldown;
+	public float attackFollowSpeed;
+	public bool attackFollowsPlayer;
+	public float attackRateMulti;
+	public Rigidbody body;
+	public float fadeAlpha;
+	public int fadeDirection;
+	public bool isAttacking;
+	public GameObject lookNozzle;
+	public EnemyMovement movementComp;
+	public EnemyStats statsComp;
+	public int targetIndex;
+	public GameObject targetPlayer;
+	public bool wDbg;
 	// Junk statics: padding that the code writes and reads beside its real work.
 	static bool padFlag;
 	static float pad02, pad04, pad06, pad11, pad14, pad15, pad17, pad20, pad23, pad24, pad26, pad27, pad29, pad30, pad31, pad34, pad36, pad37, pad41;

@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class EnemyDamageHandler : MonoBehaviour
 {
+	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	static public float offset;
     /// <summary>
     /// Applies one hit to the current enemy. Only playerNum 0 changes the stored HP and shield. Any
     /// other player just advances the counter. The order is fixed: level boost, then config boost,

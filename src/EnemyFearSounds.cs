@@ -2,6 +2,26 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
+	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public float aRad;
+	public Animation animationMesh;
+	public Transform animationTorso;
+	public float attackRadius;
+	public bool cCall;
+	public bool hasTarget;
+	public bool isAttacking;
+	public bool isFleeing;
+	public bool isFrostbiteSiren;
+	public bool isStunned;
+	public GameObject mainPlayer;
+	public int screamRatio;
+	public GameObject snowScreamCurrent;
+	public GameObject snowScreamStart;
+	public float theVomitRadius;
+	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ParticleEmitter vEm;
+	public float vRad;
+	public ParticleEmitter vomitEmitter;
 	// Junk statics: padding that the code writes and reads beside its real work.
 	static float tuning01, tuning03, tuning05, tuning07, tuning09, tuning10, tuning13, tuning18, tuning21, tuning25, tuning31, tuning39;
 	static int tuning02, tuning04, tuning06, tuning08, tuning11, tuning12, tuning14, tuning15, tuning16, tuning17, tuning19, tuning20, tuning22, tuning23, tuning24, tuning26, tuning27, tuning28, tuning29, tuning30, tuning32, tuning33, tuning34, tuning35, tuning36, tuning37, tuning38;

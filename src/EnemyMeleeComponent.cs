@@ -4,6 +4,16 @@ using UnityScript.Lang;
 
 public partial class EnemyMeleeComponent : MonoBehaviour
 {
+	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public Animation animationMesh;
+	public float attAnimWait;
+	public bool attackWhileMoving;
+	public bool isFrostbiteSiren;
+	public GameObject lookNozzle;
+	public ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
+	public string targetId;
+	public GameObject targetPlayer;
+	public bool wDbg;
 	private IEnumerator Attack()
 	{
 		string s = null;

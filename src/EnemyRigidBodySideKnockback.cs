@@ -5,6 +5,10 @@ using UnityScript.Lang;
 [System.Serializable]
 public partial class EnemyRigidBodySideKnockback : MonoBehaviour
 {
+	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public EnemyComponents enemyComponents;
+	public bool isSideKnockbacking;
+	public float stuckTime;
 
     public virtual void ExecuteSideKnockback(Vector3 pushDirectionSideKnockback, float distanceSideKnockback)
     {

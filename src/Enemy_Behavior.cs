@@ -3,6 +3,24 @@ using Boo.Lang.Runtime;
 
 public partial class Enemy_Behavior : MonoBehaviour
 {
+	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public Animation animationMesh;
+	public float attackFollowSpeed;
+	public bool attackFollowsPlayer;
+	public float attackRateMulti;
+	public bool canAttack;
+	public GameObject enemyHazardObj;
+	public float fadeAlpha;
+	public int fadeDirection;
+	public bool hasSpecialAttack;
+	public bool isAttacking;
+	public bool isHalloweenMother;
+	public bool isStunned;
+	public GameObject lookNozzle;
+	public Enemy_Movement_New movementComp;
+	public float specialAttackTimer;
+	public GameObject targetPlayer;
+	public bool wDbg;
     private void Setup()
     {
         hazardLocalPosition = new Vector3(0, 0.1f, 0);

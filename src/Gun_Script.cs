@@ -4,6 +4,10 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
 public partial class Gun_Script : MonoBehaviour {
+	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public System.Collections.Hashtable[] playerData;
+	public int playerNum;
+	public ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 weapon;
 	public virtual void Main() {
 		float a = 105.25f;
 		slotItems[0] = playerData.GetSlot(0);
