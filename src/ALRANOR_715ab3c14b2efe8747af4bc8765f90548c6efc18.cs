@@ -148,4 +148,42 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		ALRANOR_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62 = gameObject.GetComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
 		ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372 = gameObject.GetComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
 	}
+
+	// A value's shadow copy: the store's multiplier times the value, plus 5, as the player's and the movement's are.
+	public object ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(float value)
+	{
+		return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 * value + 5;
+	}
+
+	// Run each step: the two hidden values must still match their shadow copies, as the player's check does; a
+	// mismatch is reported and the player is sent off.
+	private void ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b()
+	{
+		int tamperCode = 0;
+		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(ALRANOR_bdcb5cfdfc6070a3e59a6c68ca2e20193f275e6b, ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_289f4cb2a765769519407d45c956c91d76cb42bd)))) tamperCode = 1;
+		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(ALRANOR_b8113d7ff8985bc187f7e5e3cf290c201c7dbb51, ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_b5f25ab7496f3958bcf1083a50ba6e321f6f77c9)))) tamperCode = 2;
+		if (tamperCode > 0)
+		{
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 " + tamperCode, string.Empty);
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+		}
+	}
+
+	// The ray hits in the order the shots need them: nearest first.
+	static int cng(RaycastHit first, RaycastHit second) { return first.distance.CompareTo(second.distance); }
+	static int cnh(RaycastHit first, RaycastHit second) { return first.distance.CompareTo(second.distance); }
+	static int cni(RaycastHit first, RaycastHit second) { return first.distance.CompareTo(second.distance); }
+	static int cnj(RaycastHit first, RaycastHit second) { return first.distance.CompareTo(second.distance); }
+
+	// Damage and knockback past the falloff start halve every steepness units of distance and never fall below
+	// the amount's share of the full value (the readable twin's DistanceFalloff).
+	private float ALRANOR_ce699a4a1a18dc6c44ffc9d9114fafa98eb8da26(float damage, float distance, float amount, float start, float steepness)
+	{
+		return distance > start ? Mathf.Clamp(damage * Mathf.Pow(0.5f, (distance - start) / steepness), damage * amount, damage) : damage;
+	}
+
+	private float ALRANOR_90c5e1417140d92ca93d1446b9dbb4fc79b4439e(float force, float distance, float amount, float start, float steepness)
+	{
+		return ALRANOR_ce699a4a1a18dc6c44ffc9d9114fafa98eb8da26(force, distance, amount, start, steepness);
+	}
 }

@@ -150,6 +150,15 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 		[Serializable]
 		internal sealed partial class fm : Boo.Lang.GenericGeneratorEnumerator<WaitForEndOfFrame>, System.Collections.IEnumerator {
 			
+			// The snapshot's steps stand complete in ALRANOR_e47ff92f...; this shell runs them.
+			internal IEnumerator steps;
+			
+			public override bool MoveNext() {
+				if (steps == null) steps = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_e47ff92fbc9ad5d39f42b7cd9b2e4330ff92fc74();
+				if (!steps.MoveNext()) return false;
+				return Yield(2, steps.Current as WaitForEndOfFrame);
+			}
+			
 			internal GameObject aqf;
 			
 			internal GameObject aqg;

@@ -1,5 +1,5 @@
 public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngine.MonoBehaviour {
-    public static void AddMessage(object name, object message, UnityEngine.Color color, bool flagged) {
+    public static void ALRANOR_245dfc00683ead68303a0b0f0b4352228dc40f5f(object name, object message, UnityEngine.Color color, bool flagged) {
         int rank = 0;
         int prefixed = 0;
         if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", UnityScript.Lang.UnityRuntimeServices.GetProperty(name, "Length"), 0))) {

@@ -261,7 +261,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
                                                                                    0.05f, 1.8f);
             ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3 = (int) (54.5f - ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862);
             if (previousSliderValue != ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d)
-                ALRANOR_390708c23a229edbc46e3738396a98fe4772f15c(ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d);
+                GameSettings.SetBrightness(ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d);
             GUI.Label(new Rect(ALRANOR_41520b20d9f401f5c1e2ae47c7e9fc2ca8d729ce - 50 - 160,
                                ALRANOR_1e534338a1d43d51bc82aefc780761ab6c83cefe - 40,
                                200,
@@ -280,7 +280,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
                                                                           string.Empty);
             ALRANOR_b1433bcf90b5d6edc3eadab7602943cfbba92a5d = 36 - ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862;
             if (previousLimitToggle != ALRANOR_34b105fe04132e34fe826fdd89db4e38aebf5f1c)
-                ALRANOR_76974591ac922265696cc3c5aa37572ef0e672b9(ALRANOR_34b105fe04132e34fe826fdd89db4e38aebf5f1c);
+                GameSettings.SetVSync(ALRANOR_34b105fe04132e34fe826fdd89db4e38aebf5f1c);
             if (!ALRANOR_34b105fe04132e34fe826fdd89db4e38aebf5f1c)
             {
                 // The label is drawn before the slider updates the value, so during a drag the
@@ -308,7 +308,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
                                                                                              30.0f, 240.0f);
                 ALRANOR_e2d82df00b6d55585e0d3ecca6c3d552d3099829 = 72 - ALRANOR_62f074c2eeee0c6ad7fc0c6accc17ed7893fdaed;
                 if (previousFrameLimit != ALRANOR_2f7cba800d2e355a1234dcacf79878df778672f3)
-                    ALRANOR_fc5a678be9e3f0c351cd4377593b489e0f1219c9(ALRANOR_2f7cba800d2e355a1234dcacf79878df778672f3);
+                    GameSettings.SetTargetFrameRate(ALRANOR_2f7cba800d2e355a1234dcacf79878df778672f3);
             }
 
             GUI.Label(new Rect(ALRANOR_41520b20d9f401f5c1e2ae47c7e9fc2ca8d729ce - 50 - 160,
@@ -424,7 +424,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             // listener (0.46) still differ, so the handler keeps being called each pass until the
             // slider lands on a two-decimal value.
             if (ALRANOR_775a81322a7a28600897d87f927365d116e7ac80 != AudioListener.volume)
-                ALRANOR_f0f4e28dea64d38c619caba4d009de0510a1dd9f(System.Math.Round(ALRANOR_775a81322a7a28600897d87f927365d116e7ac80, 2));
+                GameSettings.SetVolume(System.Math.Round(ALRANOR_775a81322a7a28600897d87f927365d116e7ac80, 2));
             GUI.Label(new Rect(ALRANOR_41520b20d9f401f5c1e2ae47c7e9fc2ca8d729ce - 50 + 95,
                                ALRANOR_1e534338a1d43d51bc82aefc780761ab6c83cefe + 135,
                                200,
@@ -773,9 +773,9 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
                            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_666ac3b78b1f3bc245b4578f4994e06d03b14c73f())
                 && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0)
             {
-                ALRANOR_4e9bc138de20e905363809a07920a66127be13ce.instance.ALRANOR_7c1bbb511a51ab30f6af7baf46bafca32202d15e();
+                ALRANOR_4e9bc138de20e905363809a07920a66127be13ce.instance.SaveSettings();
                 ALRANOR_59082e879a971fd051abe5e3845914023feb17fc = 63;
-                ALRANOR_4e9bc138de20e905363809a07920a66127be13ce.instance.ALRANOR_a7d4ab1a5c993b1e4c19558b91438e910e4d2638();
+                ALRANOR_4e9bc138de20e905363809a07920a66127be13ce.instance.LoadSettings();
                 ALRANOR_39ef2bafea3eb97a6b1d167d0a086813c1a45d43 = (int) (ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862 + ALRANOR_3fd756169cc177fb3d0c656e46a1682d2f465c61);
                 ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
                 ALRANOR_5ca1fccb20fbd78f5e65b46ed1e3630673247784 = (int)(filler19);
@@ -800,9 +800,9 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
                 if (!ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 &&
                     ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0)
                 {
-                    ALRANOR_4e9bc138de20e905363809a07920a66127be13ce.instance.ALRANOR_7c1bbb511a51ab30f6af7baf46bafca32202d15e();
+                    ALRANOR_4e9bc138de20e905363809a07920a66127be13ce.instance.SaveSettings();
                     ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 = 33;
-                    ALRANOR_4e9bc138de20e905363809a07920a66127be13ce.instance.ALRANOR_a7d4ab1a5c993b1e4c19558b91438e910e4d2638();
+                    ALRANOR_4e9bc138de20e905363809a07920a66127be13ce.instance.LoadSettings();
                     ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95 = 77.5f + ALRANOR_a0be389e50d0f7d8e855be76afe223ac70e94d88;
                     ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
                     ALRANOR_a0be389e50d0f7d8e855be76afe223ac70e94d88 = (int) (ALRANOR_db87a7fc5ae89cbe121a40aded8f7d0d25b1a5e6 + ALRANOR_c4c08a1e95a7891b0debef39d2d17666eab4a5db);

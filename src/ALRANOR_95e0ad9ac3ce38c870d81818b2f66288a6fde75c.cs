@@ -317,4 +317,26 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     }
     public static void ALRANOR_2824301d40c44b614fcad21bd70d04d68830a893() {
     }
+    // The loading and start-up captions' dots: one more each half second, none after three.
+    public static void ALRANOR_85a557b31a2e03a3ea29347b4a8c531f0f7fab87() {
+        ALRANOR_c2bd77dc3a2aa66d217c62bccca910dcb7561606 = (int)(Time.realtimeSinceStartup * 2f) % 4;
+    }
+    // The overlays drawn after the markers; nothing in the code shows what they draw.
+    public static void ALRANOR_e1254d8ad31312ced432d60e3d536fe4da15b410() {
+    }
+    public static void ALRANOR_256bf2dc8d54001e97a772ad8f4036b26e83a099() {
+    }
+    public static void ALRANOR_f4637be0616cad886fa7f391c33a1284005a0f5d() {
+    }
+    // The current skin's style of that name.
+    public static GUIStyle ALRANOR_b1e899b7dcd7a34ac4a381056e6ffaffaf465a5f(string styleName) {
+        return GUI.skin.GetStyle(styleName);
+    }
+    // The options panel's HUD toggle keeps its choice, as the backpack toggle does.
+    public static void ALRANOR_fd2251090fdcc2d5b6ba76d9ce28cec044af1d97(bool hidden) {
+        ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(nameof(hideHud), hidden);
+    }
+    // The options panel's gameplay toggle has already set its flag; nothing shows what else it does.
+    public static void ALRANOR_3971c308e4c606836ebf284b04b4dfbd43147381(bool on) {
+    }
 }

@@ -167,6 +167,12 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         ALRANOR_a0be389e50d0f7d8e855be76afe223ac70e94d88 = 11 - ALRANOR_62f074c2eeee0c6ad7fc0c6accc17ed7893fdaed;
         ALRANOR_c4c08a1e95a7891b0debef39d2d17666eab4a5db = ALRANOR_b1433bcf90b5d6edc3eadab7602943cfbba92a5d + ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3;
     }
+    // A label style of the current skin at that font size (0: the skin's own size).
+    static GUIStyle CreateLabelStyle(int fontSize) {
+        GUIStyle style = new GUIStyle(GUI.skin.label);
+        style.fontSize = fontSize;
+        return style;
+    }
     /// <summary>
     /// Draws each non-empty message in its own colour, one row per array index.
     /// </summary>

@@ -3,4 +3,7 @@ public partial class GameMode
 {
     public static bool isDemo;
     public static bool isRestricted;
+    // An online game is under way; a level is loading.
+    public static bool isMultiplayer;
+    public static bool isLoading;
 }

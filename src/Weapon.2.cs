@@ -46,39 +46,39 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 				}
 			}
 		}
-		StartCoroutine(Shoot_o(chosenheading,
+		StartCoroutine(ALRANOR_35b29d0fdf1ef75c8ecd12047e29245031df24b0(chosenheading,
 			spray, force, recoil, crit,
 			range, rof, layerMask, multishot));
 	}
 	
-	private bool ExecuteDamage (RaycastHit hit, object direction,
+	private bool ALRANOR_b73c479f6746eab8d776def86338b4feed2c819e (RaycastHit hit, object direction,
 		object spray, object force, object recoil,
 		object crit, object range, object rof, object layerMask, object multishot
 	) {
-		spray = applySpray(spray, hit);
+		spray = ALRANOR_82cda7e3aaeac29ff72f012b1ae01fcc5e50576f(spray, hit);
 		if(hit.collider.CompareTag(BuffData.EnemyTag()))
-			return shootEnemy(hit, direction, spray,
+			return ALRANOR_45b5a571c77e2f551167e0f22946f12935bbd1eb(hit, direction, spray,
 				crit, force, recoil, rof, layerMask);
 		else if(hit.collider.CompareTag(BuffData.BossTag()))
-			return shootBoss(hit, direction, spray,
+			return ALRANOR_3016ce2e6046fa29ee997c09aaadb0979f4e6f0e(hit, direction, spray,
 				force, recoil, crit, rof, multishot, layerMask);
 		else return hit.collider.CompareTag(BuffData.ObjectTag())
-				&& shootObj(hit, direction, spray,
+				&& ALRANOR_611f2452ef8227a1854ffa51b5e05f88636e0460(hit, direction, spray,
 				force, recoil, crit, rof);
 	}
 	
-	private void forceShoot(object direction, object range)
+	private void ALRANOR_80930dcad81ceafa26b3620d817fecc7cc64d10a(object direction, object range)
 	{
-		shootAll(direction, range, false);
+		ALRANOR_a5a79d1dea6e929e5d41bdb98290d7e46978dd2c(direction, range, false);
 	}
 	
-	private void forceShoot(object direction, object range, object force)
+	private void ALRANOR_80930dcad81ceafa26b3620d817fecc7cc64d10a(object direction, object range, object force)
 	{
-		shootAll(direction, range, (bool)force);
+		ALRANOR_a5a79d1dea6e929e5d41bdb98290d7e46978dd2c(direction, range, (bool)force);
 	}
 	
-	private void processHit(RaycastHit hit, object direction)
+	private void ALRANOR_16a6d092abcf93e7cf09b70fa9fe9812a8246ea9(RaycastHit hit, object direction)
 	{
-		processHit(hit, direction, (object)false);
+		ALRANOR_16a6d092abcf93e7cf09b70fa9fe9812a8246ea9(hit, direction, (object)false);
 	}
 }

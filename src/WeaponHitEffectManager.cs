@@ -2,6 +2,29 @@ using UnityEngine;
 using System.Collections.Generic;
 
 public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour {
+	// The weapon's own effect colours, used where its attributes name none.
+	public Color defaultWeaponColor1 = Color.white;
+	public Color defaultWeaponColor2 = Color.white;
+
+	public Color GetDefaultWeaponColor1() {
+		return defaultWeaponColor1;
+	}
+
+	public Color GetDefaultWeaponColor2() {
+		return defaultWeaponColor2;
+	}
+
+	// An attribute colour "r,g,b" or "r,g,b,a" (0 to 1 each); anything else keeps the fallback.
+	static Color ColorFromString(string text, Color fallback) {
+		string[] parts = text.Split(',');
+		if (parts.Length < 3) return fallback;
+		float[] channels = new float[] { 0f, 0f, 0f, 1f };
+		for (int i = 0; i < parts.Length && i < 4; i++) {
+			if (!float.TryParse(parts[i], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out channels[i])) return fallback;
+		}
+		return new Color(channels[0], channels[1], channels[2], channels[3]);
+	}
+
 	/// <summary>
 	/// Places one pooled impact effect at hitPos, facing along hitNormal, and tints its particles,
 	/// light and material from the weapon's unique attributes. Nothing plays unless

@@ -146,7 +146,7 @@ public class Part6Tests
     public void CameraFlipYawsTowardsTheAimPoint()
     {
         EnginePlayer.Reset();
-        CameraFlip flip = new GameObject("flip").AddComponent<CameraFlip>();
+        ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9 flip = new GameObject("flip").AddComponent<ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9>();
         flip.transform.position = new Vector3(0, 5, 0);
         flip.aimX = 10f;
         EnginePlayer.Step();

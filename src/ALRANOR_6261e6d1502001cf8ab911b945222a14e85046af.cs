@@ -1,0 +1,32 @@
+using UnityEngine;
+
+// The plain preferences (PrefsUtility in the readable files): a number is kept as an int, a flag as 1 or 0, as
+// PlayerPrefsX keeps it. The readers' second argument changes nothing that the code shows.
+public class ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af
+{
+    public static void ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(object key, object value)
+    {
+        PlayerPrefs.SetInt(key.ToString(), value is bool ? ((bool)value ? 1 : 0) : System.Convert.ToInt32(value));
+    }
+
+    public static string ALRANOR_98130993034e785e4a578ee013618f596b85d8d5(string key, bool flag)
+    {
+        return PlayerPrefs.GetString(key);
+    }
+
+    public static int ALRANOR_0932cccb3b1e1e50db2d929838e00a2411456280(string key, bool flag)
+    {
+        return PlayerPrefs.GetInt(key);
+    }
+
+    // Run by the save loop and the map's periodic update before the write below; nothing shows what it checks.
+    public static void ALRANOR_67045ef1f9fca8b7dc621a1af619ac5aacd51b61()
+    {
+    }
+
+    // Writes the preferences out.
+    public static void ALRANOR_6607dda022be0efede3153ffc69556b1e36d3434()
+    {
+        PlayerPrefs.Save();
+    }
+}

@@ -1,0 +1,11 @@
+// The CPU cores the game runs on: the options panel's slider sets how many, and the process is held to that many.
+public class ALRANOR_a0d8f286421ecaf7d34c681011a5857ccc020c7b
+{
+    public static int coresThatAreSet;
+
+    public static void SetMaxCPUCores(int cores)
+    {
+        coresThatAreSet = cores;
+        System.Diagnostics.Process.GetCurrentProcess().ProcessorAffinity = (System.IntPtr)((1L << cores) - 1);
+    }
+}
