@@ -186,4 +186,61 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 	{
 		return ALRANOR_ce699a4a1a18dc6c44ffc9d9114fafa98eb8da26(force, distance, amount, start, steepness);
 	}
+
+	// Readies the gun model for the weapon just loaded (Controller_Manager's LoadGunModel, under the name the weapon's
+	// reset calls it by): firing stops, the model's animator is set ready, and a chainsaw's or flamethrower's looping
+	// sound starts unless it already plays; a silence attribute stops it again. Calls without the password change
+	// nothing.
+	private void ALRANOR_fa56b1ca05f3033a3bcc97b8fe4e05d50e4ba750(object password, object temp)
+	{
+		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, (object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f())) return;
+		isFiring = false;
+		if (animatorComponent != null && animatorComponent.isActiveAndEnabled)
+		{
+			animatorComponent.SetBool(GameStrings.ReadyParam(), true);
+			animatorComponent.SetBool(GameStrings.FireParam(), false);
+		}
+		if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wChainsaw) != 0 && gNozzAudioSource.clip != globalManifest.GetAudioClip(GameStrings.ChainsawSound()))
+		{
+			gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
+			gNozzAudioSource.loop = true;
+			gNozzAudioSource.pitch = 1f;
+			gNozzAudioSource.volume = 0.55f;
+			gNozzAudioSource.clip = globalManifest.GetAudioClip(GameStrings.ChainsawSound());
+			if (wUniqueAttributes.ContainsKey(GameStrings.ChainsawSoundKey())) gNozzAudioSource.clip = globalManifest.GetAudioClip(wUniqueAttributes[GameStrings.ChainsawSoundKey()]);
+			gNozzAudioSource.Stop();
+			gNozzAudioSource.Play();
+		}
+		if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wFlamethrower) != 0 && gNozzAudioSource.clip != globalManifest.GetAudioClip(GameStrings.FlamethrowerSound()))
+		{
+			gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
+			gNozzAudioSource.loop = true;
+			gNozzAudioSource.pitch = 1f;
+			gNozzAudioSource.volume = 0.45f;
+			gNozzAudioSource.clip = globalManifest.GetAudioClip(GameStrings.FlamethrowerSound());
+			gNozzAudioSource.Stop();
+			gNozzAudioSource.Play();
+		}
+		if (wUniqueAttributes.ContainsKey(GameStrings.SilenceKey())) gNozzAudioSource.Stop();
+	}
+
+	// Whether a shot can start (non-zero): always for a melee weapon or one with no ranged entry, else while the slot
+	// has rounds left, as the step's cooldown tests it. Once the shot has started (spend), one round is used.
+	private int ALRANOR_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(object spend)
+	{
+		if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMeleeWeapon) > 0 || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_21d47fd93426db16700667ea2c04772d89159f79).Length <= 0) return 1;
+		int rounds = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9]);
+		if (rounds <= 0) return 0;
+		if (Boo.Lang.Runtime.RuntimeServices.ToBool(spend)) ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(rounds - 1);
+		return 1;
+	}
+
+	// The step's two passes after the fire gate; nothing in the code shows what they do.
+	private void ALRANOR_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e()
+	{
+	}
+
+	private void ALRANOR_b49cb9b505059d1065df65e7d444608d80a3b93a()
+	{
+	}
 }

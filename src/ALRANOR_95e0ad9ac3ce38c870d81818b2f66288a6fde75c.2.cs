@@ -101,7 +101,7 @@ MPScript.singlePlayerOn = true;
 ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(TextKeys.SinglePlayerKey(),singlePlayerOn);
 }
 // This runs on every path, so offline with any other mode it passes on the earlier value.
-ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.singlePlayerIsOn = singlePlayerOn;
+DiscordController.instance.singlePlayerIsOn = singlePlayerOn;
 }
 }
 

@@ -318,7 +318,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                 if (ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a==0)
                 {
                     ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
-                    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5bc2d7941c4e273d18668c6d8fd5eae768824e76();
+                    WebBridge.OpenLink();
                     ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819 = (int)pair;
                 }
             }
@@ -328,7 +328,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
             {
                 if (ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a==0)
                 {
-                    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8b1e00d37b7e2375858bda42d79314fe274662df();
+                    WebBridge.CloseExternal();
                     ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a = 1;
                     ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 = -19.5f;
                 }

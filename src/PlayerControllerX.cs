@@ -53,10 +53,10 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 
     private void Activate()
     {
-        Activate(2);
+        ALRANOR_3f88e2c010042e849ca6374c55f76b8cfa6ce536(2);
     }
 
-    private void Activate(int level)
+    private void ALRANOR_3f88e2c010042e849ca6374c55f76b8cfa6ce536(int level)
     {
         if (ALRANOR_bdb467cabbe0555c9af9aa28ec8f12b2128388b3 == null) return;
         if (GameState.isActive == true)

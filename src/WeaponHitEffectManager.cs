@@ -2,15 +2,16 @@ using UnityEngine;
 using System.Collections.Generic;
 
 public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour {
-	// The weapon's own effect colours, used where its attributes name none.
+	// The weapon's own tracer and effect colours (start and end), used where its attributes name none. The tracer
+	// type that some callers pass changes nothing that the code shows.
 	public Color defaultWeaponColor1 = Color.white;
 	public Color defaultWeaponColor2 = Color.white;
 
-	public Color GetDefaultWeaponColor1() {
+	public Color ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(string tracerType = null) {
 		return defaultWeaponColor1;
 	}
 
-	public Color GetDefaultWeaponColor2() {
+	public Color ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1(string tracerType = null) {
 		return defaultWeaponColor2;
 	}
 
@@ -39,12 +40,12 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		if (wUniqueAttributes.ContainsKey(WeaponFXKeys.GetWeaponUniqueType())) used = wUniqueAttributes[WeaponFXKeys.GetWeaponUniqueType()];
 		// Color 1 tints the light, the material and every particle system except those marked by
 		// the unique object name; each colour falls back to its default when its key is absent.
-		Color used1 = all.GetDefaultWeaponColor1();
+		Color used1 = all.ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2();
 		if (wUniqueAttributes.ContainsKey(WeaponFXKeys.GetWeaponHitEffectColor1Type())) {
 			used1 = ColorFromString(wUniqueAttributes[WeaponFXKeys.GetWeaponHitEffectColor1Type()], used1);
 		}
 
-		Color color1 = all.GetDefaultWeaponColor2();
+		Color color1 = all.ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1();
 		if (wUniqueAttributes.ContainsKey(WeaponFXKeys.GetWeaponHitEffectColor2Type())) {
 			color1 = ColorFromString(wUniqueAttributes[WeaponFXKeys.GetWeaponHitEffectColor2Type()], color1);
 		} 
@@ -158,8 +159,8 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		lineWidth = Mathf.Clamp(lineWidth , 0.02f , 0.5f);
 
 
-		Color tracerBeamColor1 = manager.GetDefaultWeaponColor1();
-		Color tracerBeamColor2 = manager.GetDefaultWeaponColor2();
+		Color tracerBeamColor1 = manager.ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2();
+		Color tracerBeamColor2 = manager.ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1();
 
 		if (wUniqueAttributes.ContainsKey(WeaponFXKeys.GetWeaponHitEffectColor1Type())) {
 			tracerBeamColor1 = ColorFromString(wUniqueAttributes[WeaponFXKeys.GetWeaponHitEffectColor1Type()], tracerBeamColor1);
