@@ -128,13 +128,13 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 		{
 			object timeName = time;
 			if (!(time is string)) timeName = Boo.Lang.Runtime.RuntimeServices.Coerce(timeName, typeof(string));
-			ALRANOR_69e56beaf13ae878c02940e429c3e9764b1863c4 = (string)timeName;
-			ALRANOR_0b9282e2e8c61818f7c6e2e37306b29f24fd95ab[] interiorObjects = (ALRANOR_0b9282e2e8c61818f7c6e2e37306b29f24fd95ab[])(object)UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_0b9282e2e8c61818f7c6e2e37306b29f24fd95ab));
+			DayNightCycle.currentTimeCycle = ALRANOR_69e56beaf13ae878c02940e429c3e9764b1863c4 = (string)timeName;
+			WindowLightCycle[] interiorObjects = (WindowLightCycle[])(object)UnityEngine.Object.FindObjectsOfType(typeof(WindowLightCycle));
 			int index = 0;
-			ALRANOR_0b9282e2e8c61818f7c6e2e37306b29f24fd95ab[] items = interiorObjects;
+			WindowLightCycle[] items = interiorObjects;
 			for (int count = ((System.Array)items).Length; index < count; index++)
 			{
-				items[index].ALRANOR_0863c4d25481d9360d04e112c11f1659a064e195();
+				items[index].ApplyTimeCycleSettings();
 			}
 		}
 		if (ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0 || ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 1)

@@ -496,7 +496,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
                                                                                                                          ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
                                                                                                                             .ALRANOR_1e0979ce9b7988a76dbb7f47e78b2702363cfffdf(),
                                                                                                                          singlePlayerOn);
-                        ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.singlePlayerIsOn = singlePlayerOn;
+                        DiscordController.instance.singlePlayerIsOn = singlePlayerOn;
                         ALRANOR_ab65c97ca388226fde8527c325c5d1c0837fc39f  = (int) (4.5f - ALRANOR_ab65c97ca388226fde8527c325c5d1c0837fc39f);
                     }
 
@@ -507,7 +507,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
                     if (!singlePlayerOn)
                     {
                         MPScript.singlePlayerOn                          = false;
-                        ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.singlePlayerIsOn = singlePlayerOn;
+                        DiscordController.instance.singlePlayerIsOn = singlePlayerOn;
                         ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265 =
                             ALRANOR_ab65c97ca388226fde8527c325c5d1c0837fc39f - ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862;
                     }

@@ -442,63 +442,63 @@ public class ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9 : UnityEngine.Mono
 		} else {
 			areaCoordinateText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245( a.ToString() , ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_21cba1373528d34f4bf46db6e9804da11f306dfcf() , b.ToString() );
 			areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_26f0e7c83e0ac749c379ad62cf6600ec5665755df();
-			if( (UnityEngine.Object)ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object)null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled ) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245( areaTypeText , " " , areaCoordinateText );
+			if( (UnityEngine.Object)DiscordController.instance != (UnityEngine.Object)null && DiscordController.instance.richPresenceIsEnabled ) DiscordController.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245( areaTypeText , " " , areaCoordinateText );
 			// The default caption from ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 replaces
 			// the one used for the presence text just above; that presence text keeps its earlier
 			// value unless a special cell below matches.
 			areaTypeText = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_478249f8291ea6cfb9661cbe8fd459c3ef6936c7( a , b );
 			if( a == 1000 && b == 1000 ) {
 				areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ce07fe4e3291f833d49479d9337f643f6d63f52ff();
-				if( (UnityEngine.Object)ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object)null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled ) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ce07fe4e3291f833d49479d9337f643f6d63f52ff();
+				if( (UnityEngine.Object)DiscordController.instance != (UnityEngine.Object)null && DiscordController.instance.richPresenceIsEnabled ) DiscordController.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ce07fe4e3291f833d49479d9337f643f6d63f52ff();
 			}
 			if( a == 1005 && b == 985 ) {
 				areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_006ec5498a898fda18918f79a8347bd8f45695fdf();
-				if( (UnityEngine.Object)ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object)null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled ) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_006ec5498a898fda18918f79a8347bd8f45695fdf();
+				if( (UnityEngine.Object)DiscordController.instance != (UnityEngine.Object)null && DiscordController.instance.richPresenceIsEnabled ) DiscordController.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_006ec5498a898fda18918f79a8347bd8f45695fdf();
 			}
 			if( a == 1012 && b == 1019 ) {
 				areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5fa68b999aa3f36df416c47d75795b9fda88feb1f();
-				if( (UnityEngine.Object)ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object)null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled ) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5fa68b999aa3f36df416c47d75795b9fda88feb1f();
+				if( (UnityEngine.Object)DiscordController.instance != (UnityEngine.Object)null && DiscordController.instance.richPresenceIsEnabled ) DiscordController.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5fa68b999aa3f36df416c47d75795b9fda88feb1f();
 			}
 			if( a == 1029 && b == 1003 ) {
 				areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_795ca5f8eff15657402e6d9199a20effb5fa4ac6f();
-				if( (UnityEngine.Object)ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object)null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled ) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_795ca5f8eff15657402e6d9199a20effb5fa4ac6f();
+				if( (UnityEngine.Object)DiscordController.instance != (UnityEngine.Object)null && DiscordController.instance.richPresenceIsEnabled ) DiscordController.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_795ca5f8eff15657402e6d9199a20effb5fa4ac6f();
 			}
 			if( a == 1054 && b == 987 ) {
 				areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_29661961121e1dbd39cf85fe6f0f51d16dd4a46bf();
-				if( (UnityEngine.Object)ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object)null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled ) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_29661961121e1dbd39cf85fe6f0f51d16dd4a46bf();
+				if( (UnityEngine.Object)DiscordController.instance != (UnityEngine.Object)null && DiscordController.instance.richPresenceIsEnabled ) DiscordController.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_29661961121e1dbd39cf85fe6f0f51d16dd4a46bf();
 			}
 			if( b == 2000 ) {
 				areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1283343645141f488f914a832fd3e2031bea457bf();
-				if( (UnityEngine.Object)ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object)null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled ) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1283343645141f488f914a832fd3e2031bea457bf();
+				if( (UnityEngine.Object)DiscordController.instance != (UnityEngine.Object)null && DiscordController.instance.richPresenceIsEnabled ) DiscordController.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1283343645141f488f914a832fd3e2031bea457bf();
 			}
 			if( b == 2001 ) {
 				areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_287b8b1c9608a59c40263804186428166fc0d2f8f();
-				if( (UnityEngine.Object)ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object)null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled ) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_287b8b1c9608a59c40263804186428166fc0d2f8f();
+				if( (UnityEngine.Object)DiscordController.instance != (UnityEngine.Object)null && DiscordController.instance.richPresenceIsEnabled ) DiscordController.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_287b8b1c9608a59c40263804186428166fc0d2f8f();
 			}
 			if( b == 2002 ) {
 				areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_afd4f91a9c50d2fec24b6856635b91e3b0219c32f();
-				if( (UnityEngine.Object)ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object)null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled ) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_afd4f91a9c50d2fec24b6856635b91e3b0219c32f();
+				if( (UnityEngine.Object)DiscordController.instance != (UnityEngine.Object)null && DiscordController.instance.richPresenceIsEnabled ) DiscordController.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_afd4f91a9c50d2fec24b6856635b91e3b0219c32f();
 			}
 			if( b == 2003 ) {
 				areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f66a41fbce3d4bf96631a3983091d469a134edcdf();
 				// For 2003 and 2004 the presence text comes from a different key than the caption.
-				if( (UnityEngine.Object)ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object)null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled ) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b189c76126caad3f262f40dc293210f8b1fed2f5f();
+				if( (UnityEngine.Object)DiscordController.instance != (UnityEngine.Object)null && DiscordController.instance.richPresenceIsEnabled ) DiscordController.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b189c76126caad3f262f40dc293210f8b1fed2f5f();
 			}
 			if( b == 2004 ) {
 				areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8096d1c3670ac9a5f1006544a5ca9bdf3157a940f();
-				if( (UnityEngine.Object)ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object)null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled ) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_93f8cdf7d477e6f6c97924fbda993b06ab024ef3f();
+				if( (UnityEngine.Object)DiscordController.instance != (UnityEngine.Object)null && DiscordController.instance.richPresenceIsEnabled ) DiscordController.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_93f8cdf7d477e6f6c97924fbda993b06ab024ef3f();
 			}
 			if( b == 2005 ) {
 				areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9e86267060b3bbd4870377699b2411a6236a965cf();
-				if( (UnityEngine.Object)ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object)null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled ) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9e86267060b3bbd4870377699b2411a6236a965cf();
+				if( (UnityEngine.Object)DiscordController.instance != (UnityEngine.Object)null && DiscordController.instance.richPresenceIsEnabled ) DiscordController.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9e86267060b3bbd4870377699b2411a6236a965cf();
 			}
 			if( b == 2006 ) {
 				areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e835599f8bcaa912a7382d2381651bb1c768b78cf();
-				if( (UnityEngine.Object)ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object)null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled ) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e835599f8bcaa912a7382d2381651bb1c768b78cf();
+				if( (UnityEngine.Object)DiscordController.instance != (UnityEngine.Object)null && DiscordController.instance.richPresenceIsEnabled ) DiscordController.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e835599f8bcaa912a7382d2381651bb1c768b78cf();
 			}
 			if( ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 ) {
 				areaTypeText = GetRegionName( ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ce14d4556334fc7e8636f433a8c05eb8fe945971f() ) );
-				if( (UnityEngine.Object)ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object)null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled ) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245( areaTypeText , " " , areaCoordinateText );
+				if( (UnityEngine.Object)DiscordController.instance != (UnityEngine.Object)null && DiscordController.instance.richPresenceIsEnabled ) DiscordController.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245( areaTypeText , " " , areaCoordinateText );
 			}
 		}
 	}

@@ -24,17 +24,17 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
     [System.NonSerialized]
     public static UnityEngine.GameObject[] rainDrop;
     [System.NonSerialized]
-    public static dn[] ALRANOR_77ba6a944d79a3bad286c2e52c63bbcd60baa388;
+    public static RainGenerator[] ALRANOR_77ba6a944d79a3bad286c2e52c63bbcd60baa388;
     [System.NonSerialized]
     public static int ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1;
     [System.NonSerialized]
     public static UnityEngine.GameObject[] toxicRainDrop;
     [System.NonSerialized]
-    public static dn[] ALRANOR_8426c855a338316f3c60c3a0f36020a8efe20742;
+    public static RainGenerator[] ALRANOR_8426c855a338316f3c60c3a0f36020a8efe20742;
     [System.NonSerialized]
     public static UnityEngine.GameObject[] ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c;
     [System.NonSerialized]
-    public static ALRANOR_459e1df44d0952914ec0b3b49dfdce98ea9d621e[] ALRANOR_5d654748c60b84e7ad56c220d04245519eec563b;
+    public static SnowPSController[] ALRANOR_5d654748c60b84e7ad56c220d04245519eec563b;
     [System.NonSerialized]
     public static int ALRANOR_4e19dfd1a81a025fb861cb982dce9668ee7f7421;
     [System.NonSerialized]
@@ -106,7 +106,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
     public static void ALRANOR_a42659178dbfd21c5a0e31174936104ef2e3b5c2()
     {
         rainDrop=new UnityEngine.GameObject[100];
-        ALRANOR_77ba6a944d79a3bad286c2e52c63bbcd60baa388=new dn[100];
+        ALRANOR_77ba6a944d79a3bad286c2e52c63bbcd60baa388=new RainGenerator[100];
         int index=0;
         for(; index<rainDrop.Length; index++)
         {
@@ -119,11 +119,11 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
             if (!(instance is UnityEngine.GameObject))
                 instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
             rainDrop[index]=((UnityEngine.GameObject)(instance));
-            ALRANOR_77ba6a944d79a3bad286c2e52c63bbcd60baa388[index]=rainDrop[index].GetComponent<dn>();
+            ALRANOR_77ba6a944d79a3bad286c2e52c63bbcd60baa388[index]=rainDrop[index].GetComponent<RainGenerator>();
             rainDrop[index].SetActive(false);
         }
         toxicRainDrop=new UnityEngine.GameObject[100];
-        ALRANOR_8426c855a338316f3c60c3a0f36020a8efe20742=new dn[100];
+        ALRANOR_8426c855a338316f3c60c3a0f36020a8efe20742=new RainGenerator[100];
         index=0;
         for(; index<toxicRainDrop.Length; index++)
         {
@@ -134,7 +134,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
             if (!(instance is UnityEngine.GameObject))
                 instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
             toxicRainDrop[index]=((UnityEngine.GameObject)(instance));
-            ALRANOR_8426c855a338316f3c60c3a0f36020a8efe20742[index]=toxicRainDrop[index].GetComponent<dn>();
+            ALRANOR_8426c855a338316f3c60c3a0f36020a8efe20742[index]=toxicRainDrop[index].GetComponent<RainGenerator>();
             toxicRainDrop[index].SetActive(false);
         }
     }
@@ -144,7 +144,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
     public static void ALRANOR_8202d58388350a3e7e3eb0b7716563da65abc6f7()
     {
         ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c=new UnityEngine.GameObject[200];
-        ALRANOR_5d654748c60b84e7ad56c220d04245519eec563b=new ALRANOR_459e1df44d0952914ec0b3b49dfdce98ea9d621e[200];
+        ALRANOR_5d654748c60b84e7ad56c220d04245519eec563b=new SnowPSController[200];
         for(int index=0; index<ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c.Length; index++)
         {
             object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "snowWeather");
@@ -156,7 +156,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
             ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c[index]=((UnityEngine.GameObject)(instance));
             // The component is fetched by Type and cast. Without that component, the snow emitter
             // fails later when it calls SetActive on a null entry.
-            ALRANOR_5d654748c60b84e7ad56c220d04245519eec563b[index]=((ALRANOR_459e1df44d0952914ec0b3b49dfdce98ea9d621e)(ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c[index].GetComponent(typeof(ALRANOR_459e1df44d0952914ec0b3b49dfdce98ea9d621e))));
+            ALRANOR_5d654748c60b84e7ad56c220d04245519eec563b[index]=((SnowPSController)(ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c[index].GetComponent(typeof(SnowPSController))));
             ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c[index].SetActive(false);
         }
     }
@@ -649,7 +649,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
     /// Smoke system at the origin's position. The position is set again after instantiation, and
     /// the system is not parented, so it stays put when the origin moves.
     /// </summary>
-    public static ALRANOR_6e4eaa6f1b13564c6e7220cf7b3d3a59ff2dda1b ALRANOR_9074d1781f797da6416de0fe19909d888d91af86(UnityEngine.Transform origin)
+    public static SmokeParticleController ALRANOR_9074d1781f797da6416de0fe19909d888d91af86(UnityEngine.Transform origin)
     {
         object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "smokeSystemPrefab");
         if (!(prefab is UnityEngine.Object))
@@ -660,7 +660,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
         UnityEngine.GameObject smoke=((UnityEngine.GameObject)(instance));
         UnityEngine.Transform smokeTransform=smoke.transform;
         smokeTransform.position=origin.position;
-        return smoke.GetComponent<ALRANOR_6e4eaa6f1b13564c6e7220cf7b3d3a59ff2dda1b>();
+        return smoke.GetComponent<SmokeParticleController>();
     }
     /// <summary>
     /// Blood smoke. It behaves like the smoke system, but returns the GameObject instead of a
@@ -702,7 +702,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
     {
         if (playerNum==0&&ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance!=((UnityEngine.Object)null)&&ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance!=((UnityEngine.Object)null)&&ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.damageNumbersOn)
         {
-            ALRANOR_5eb768ae548411f46f4b27bb723f71d4a80ccf54 number=ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_1270c5737767114b3ff1c95323bbcef745276cca();
+            BillboardFloatingText number=ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.GetDamageNumber();
             // The pool can return null when it is exhausted, and then the number is dropped
             // quietly.
             if ((number!=((UnityEngine.Object)null)))
@@ -713,7 +713,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
                 number.damageDirection=direction;
                 // Values are assigned before this call, so the number starts with the current hit
                 // data.
-                number.ALRANOR_6e623e1f1e4f57b75482f8555cd6da08d6cee781(damageType);
+                number.Setup(damageType);
             }
         }
     }
@@ -732,11 +732,11 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
     {
         if (playerNum==0&&ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance!=((UnityEngine.Object)null)&&ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance!=((UnityEngine.Object)null)&&ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.tracersOn)
         {
-            ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d tracer=ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9889e2035a2bacbc1c0c31f8819f7d01336be188();
+            BulletTracer tracer=ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.GetTracer();
             if ((tracer!=((UnityEngine.Object)null)))
             {
                 (tracer).gameObject.SetActive(true);
-                tracer.ALRANOR_26ee90a28fb1a375f86347ae47afa62591088c69((object)start, (object)end, (object)width, (object)tracerStartColor, (object)tracerEndColor, (object)lockedOrigin);
+                tracer.ShowTracer((object)start, (object)end, (object)width, (object)tracerStartColor, (object)tracerEndColor, (object)lockedOrigin);
             }
         }
     }

@@ -4,6 +4,8 @@ public partial class GameState
     public static bool isActive;
     public static bool isPaused;
     public static int mode;
+    // The game type (Application_cs.GameTypeA, B, C), empty until one is chosen.
+    public static string gameType = string.Empty;
     public static bool arenaMode;
     public static bool isLoading;
     // The building entrance the player stands in (BuildingEntrance), empty when none; playerActive is non-zero while the player plays.

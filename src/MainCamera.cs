@@ -160,7 +160,7 @@ public class MainCamera : MonoBehaviour
     {
         if (!target)
         {
-            GameObject player = CharacterSystem_cs.instance.cached_player0;
+            GameObject player = mainmanager.instance.cached_player0;
             if (player) target = player.transform;
         }
         if (target)

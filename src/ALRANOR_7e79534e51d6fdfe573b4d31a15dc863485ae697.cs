@@ -1,0 +1,24 @@
+using System.Collections;
+using UnityEngine;
+
+// A pooled blood spray of the effects (ALRANOR_fe5e867a..., the manifest's bloodEffectEmitter): its place in the burst,
+// and one burst of its particle emitter, which the effects leave switched off between uses.
+[System.Serializable]
+public class ALRANOR_7e79534e51d6fdfe573b4d31a15dc863485ae697 : MonoBehaviour
+{
+    public float burstIndex;
+
+    public void ALRANOR_91ede1983b1a83fde1b71945d69d8eec8c630aa3(float index)
+    {
+        burstIndex = index;
+    }
+
+    public IEnumerator Emit(bool first)
+    {
+        ParticleEmitter emitter = GetComponent<ParticleEmitter>();
+        emitter.enabled = true;
+        emitter.emit = true;
+        yield return null;
+        emitter.emit = false;
+    }
+}
