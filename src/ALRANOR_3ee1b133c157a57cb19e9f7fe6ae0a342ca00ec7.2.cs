@@ -1,7 +1,7 @@
 using UnityEngine;
 
-		public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MovementControllerBase {
-	public override void SetWalkSpeed (float speed, float temp) {
+		public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehaviour {
+	public virtual void ALRANOR_5e4a84b5b622d6174390eb492fc31db4bc8e82f3 (float speed, float temp, bool force) {
 		ApplyWalkSpeed (speed, temp);
 		scratch1 = 83.25f + scratch2;
 	}
@@ -12,7 +12,7 @@ using UnityEngine;
 		float b = 14.25f;
 		float c = -28.25f;
 
-		if (playerNum > 0 && PlayerRegistry.playerIds [playerNum].Length == 0) {
+		if (playerNum > 0 && ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5 [playerNum].Length == 0) {
 			if (GameSettings.isAdjustmentEnabled) {
 				speed *= 1f;
 				scratch3 = (int)b;
@@ -23,9 +23,9 @@ using UnityEngine;
 		}
 
 		// Both stored forms are written from the same adjusted speed so they stay in step.
-		encodedWalkSpeed = EncodeValue (speed);
+		walkSpeed = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d (speed);
 		scratch5 = (int)c;
-		hidden_walkSpeed = ValueObscurer.Obscure (speed);
+		hidden_walkSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d (speed);
 		scratch1 = scratch6 + scratch7;
 
 		if (playerNum == 0) {
@@ -34,7 +34,7 @@ using UnityEngine;
 			scratch8 = 23f;
 		}
 	}
-	public override void SetRunSpeed (float speed, float temp) {
+	public virtual void ALRANOR_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd (float speed, float temp, bool force) {
 		ApplyRunSpeed (speed, temp);
 		scratch6 = -52;
 	}
@@ -42,7 +42,7 @@ using UnityEngine;
 		float b = 129.5f;
 		float c = -9.75f;
 
-		if (playerNum > 0 && PlayerRegistry.playerIds [playerNum].Length == 0) {
+		if (playerNum > 0 && ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5 [playerNum].Length == 0) {
 			if (GameSettings.isAdjustmentEnabled) {
 				speed *= 1f;
 				scratch9 = 36.5f - scratch10;
@@ -52,9 +52,9 @@ using UnityEngine;
 			}
 		}
 
-		encodedRunSpeed = EncodeValue (speed);
+		runSpeed = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d (speed);
 		scratch13 = (int)b;
-		hidden_runSpeed = ValueObscurer.Obscure (speed);
+		hidden_runSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d (speed);
 		scratch14 = (int)c;
 
 		if (playerNum == 0) {
@@ -62,22 +62,22 @@ using UnityEngine;
 			scratch15 = 73.75f;
 		}
 	}
-	public override void SetBonusSpeed (float speed, float temp, bool force) {
+	public virtual void ALRANOR_e063e477da69e15297f552d7ead7e90063d88bf9 (float speed, float temp, bool force) {
 		ApplyBonusSpeed (speed, temp, force);
 		scratch16 = scratch17 + scratch13;
 	}
 	private void ApplyBonusSpeed (float speed, float temp, bool force) {
 		// Unless forced, nothing is written while the overrides map holds the obscured current
 		// session key, so both stored forms keep their earlier values.
-		if (!force && SpeedOverrides.GetOverrides ().ContainsKey (ValueObscurer.Obscure (SessionInfo.GetCurrentKey ())))
+		if (!force && controlComponent.ALRANOR_445e88de8ab27daf7812b2f83e6cdac16d08cd65 ().ContainsKey (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bf3e6be1977f1541ab19cb377a4682fd27b34dd4f ())))
 			return;
 
-		encodedBonusSpeed = EncodeValue (speed);
+		speedC = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d (speed);
 		scratch1 = 35.25f;
-		hiddenBonusSpeed = ValueObscurer.Obscure (speed);
+		hidden_speedC = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d (speed);
 		scratch14 = (int)(48 + scratch9);
 	}
-	public override void SetMaxSpeed (float speed, float temp, bool force) {
+	public virtual void ALRANOR_c16e81a9496e8381a09eb026d93bf0235bf723aa (float speed, float temp, bool force) {
 		float b = 93.75f;
 
 		ApplyMaxSpeed (speed, temp, force);
@@ -85,12 +85,12 @@ using UnityEngine;
 	}
 	private void ApplyMaxSpeed (float speed, float temp, bool force) {
 		// Same skip rule as the bonus speed.
-		if (!force && SpeedOverrides.GetOverrides ().ContainsKey (ValueObscurer.Obscure (SessionInfo.GetCurrentKey ())))
+		if (!force && controlComponent.ALRANOR_445e88de8ab27daf7812b2f83e6cdac16d08cd65 ().ContainsKey (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bf3e6be1977f1541ab19cb377a4682fd27b34dd4f ())))
 			return;
 
-		encodedMaxSpeed = EncodeValue (speed);
+		speedD = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d (speed);
 		scratch18 = (int)(scratch19 - scratch14);
-		hiddenMaxSpeed = ValueObscurer.Obscure (speed);
+		hidden_speedD = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d (speed);
 		scratch12 = 93.5f;
 	}
 }

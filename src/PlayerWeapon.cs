@@ -227,7 +227,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                     position = transform.position + throwOffset;
                     position.y = 1;
                 } else {
-                    Vector3 aimPoint = movementComponent.aimTarget;
+                    Vector3 aimPoint = movementComponent.ALRANOR_8ce1a9c7da16ab8835823dbe4ef60378484d8f01;
                     float maxThrow = 13f;
                     Vector3 throwOffset = aimPoint - transform.position;
                     throwOffset = Vector3.ClampMagnitude(throwOffset, maxThrow);

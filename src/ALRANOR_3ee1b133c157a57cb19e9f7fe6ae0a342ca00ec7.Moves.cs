@@ -1,0 +1,164 @@
+using System.Collections;
+using UnityEngine;
+
+// The movement's moves that its callers name and no file holds under these names. They stand under readable names in
+// PlayerScript.cs (moveInDirection, movePlayer), PlayerControl.cs (TurnTowards, SetRunning) and ChibiController.cs
+// (StunPlayer, the forward walk and run speeds); here they work on this class's own fields, its blocking probe
+// ALRANOR_7195a255... and its animation component (DashAttack.cs). Their HUD, noise and footstep helpers are in no file.
+public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7
+{
+    // Started on Awake: the five-second loop nz that runs the speed check ALRANOR_8fdbba2c...
+    public virtual void ALRANOR_8b3210ec61cbbf75fd0cef14ef347d051ad8b7ed()
+    {
+        StartCoroutine_Auto(new nz(this).GetEnumerator());
+    }
+
+    // The walk and run speeds the setters stored hidden (the animation's walk and run rates follow them).
+    public virtual float ALRANOR_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac()
+    {
+        return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_walkSpeed);
+    }
+
+    public virtual float ALRANOR_6a3fcf2c52407a3454514130c1e1f40822a58103()
+    {
+        return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_runSpeed);
+    }
+
+    // Only player 0 pushes a new speed to its live movement: the animation's walk or run rate.
+    private void ApplyLocalPlayerSpeed(float speed, bool run)
+    {
+        if (run) animationComponent.ALRANOR_6f840e8e27f10c3f83f01d88b5cee95fecd79246(speed);
+        else animationComponent.ALRANOR_249a84a71416bdc701871df3c2687d271006a32b(speed);
+    }
+
+    // Stuns the player for time seconds; an active stun is not lengthened.
+    public virtual void ALRANOR_cd3840ccb51abe15aa580c2e34d52ce126395e8d(float time)
+    {
+        if (isPlayerStunned) return;
+        isPlayerStunned = true;
+        stunTimer = time;
+        StartCoroutine(EndStun());
+    }
+
+    IEnumerator EndStun()
+    {
+        while (stunTimer > 0)
+        {
+            yield return null;
+            stunTimer -= Time.deltaTime;
+        }
+        isPlayerStunned = false;
+    }
+
+    // One step along dir (x and z clamped to -1..1), at the walk or the run speed; running drains player 0's energy.
+    // A zero time falls back to the fixed timestep. A blocked step is tried once at half length.
+    public virtual void ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3 dir, float temp)
+    {
+        ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(dir, temp, 0);
+    }
+
+    public virtual void ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3 dir, float temp, float time)
+    {
+        if (isPlayerStunned || isGrabbed) return;
+        dir.x = Mathf.Clamp(dir.x, -1, 1);
+        dir.z = Mathf.Clamp(dir.z, -1, 1);
+        if (time == 0) time = Time.fixedDeltaTime;
+        float speed = runOn ? ALRANOR_6a3fcf2c52407a3454514130c1e1f40822a58103() : ALRANOR_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac();
+        dir *= speed;
+        if (runOn && dir != Vector3.zero && playerNum == 0)
+        {
+            runEnergy -= time * 3;
+            if (runEnergy <= 0.0012f) runEnergy = 0.0012f;
+        }
+        if (moveDirection != Vector3.zero
+            && (Mathf.Abs(transform.position.x - moveDirection.x) > speed * Time.fixedDeltaTime * 0.25f
+                || Mathf.Abs(transform.position.z - moveDirection.z) > speed * Time.fixedDeltaTime * 0.25f))
+            stuckTime += Time.fixedDeltaTime;
+        else
+            stuckTime = 0;
+        if (dir.x != 0 && dir.z != 0) dir *= 0.7f;
+        moveDirection = Vector3.zero;
+        if (dir != Vector3.zero)
+        {
+            Vector3 target = transform.position + dir * time;
+            moveDirection = target;
+            if (!ALRANOR_7195a2550f1a8b55e5beeaf8f0af853512b33121(target + new Vector3(0, 0.7f, 0), 0.25f))
+                playerRigidBody.MovePosition(target);
+            else
+            {
+                target = transform.position + dir * time * 0.5f;
+                if (!ALRANOR_7195a2550f1a8b55e5beeaf8f0af853512b33121(target + new Vector3(0, 0.7f, 0), 0.25f))
+                    playerRigidBody.MovePosition(target);
+            }
+        }
+        if (animationComponent) animationComponent.setAnimationToTurnTo(dir);
+    }
+
+    // Faces lookAt: the aim point is kept, the heading eases toward it at a positive speed or snaps to it, and the
+    // yaw is handed to the turn ALRANOR_3770f0ca...
+    public virtual void ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(Vector3 lookAt, float temp)
+    {
+        ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(lookAt, temp, 0, 0);
+    }
+
+    public virtual void ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(Vector3 lookAt, float temp, float time)
+    {
+        ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(lookAt, temp, time, 0);
+    }
+
+    public virtual void ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(Vector3 lookAt, float temp, float time, float speed)
+    {
+        if (time == 0) time = Time.deltaTime;
+        ALRANOR_8ce1a9c7da16ab8835823dbe4ef60378484d8f01 = lookAt;
+        if (speed > 0)
+            playerMathObject.rotation = Quaternion.Slerp(playerMathObject.rotation, Quaternion.LookRotation(lookAt - playerMathObject.position), Time.deltaTime * speed);
+        else
+            playerMathObject.LookAt(lookAt);
+        playerMathObject.eulerAngles = new Vector3(0, playerMathObject.eulerAngles.y, 0);
+        ALRANOR_3770f0caf16221cf8904089433b3b526dd23cb16(playerMathObject.rotation.eulerAngles.y, 0, time);
+    }
+
+    // Turns the heading toward angle at the torso rotation speed, scaled by the weapon's turn multiplier (-1 for
+    // none, else at least 0.15); the animation is told the turn's side and follows the heading.
+    public virtual void ALRANOR_3770f0caf16221cf8904089433b3b526dd23cb16(float angle, float temp)
+    {
+        ALRANOR_3770f0caf16221cf8904089433b3b526dd23cb16(angle, temp, 0);
+    }
+
+    public virtual void ALRANOR_3770f0caf16221cf8904089433b3b526dd23cb16(float angle, float temp, float time)
+    {
+        if (time == 0) time = Time.deltaTime;
+        float currentAngle = playerDirectionObject.rotation.eulerAngles.y;
+        Vector3 euler = playerMathObject.rotation.eulerAngles;
+        euler.y = angle;
+        playerMathObject.rotation = Quaternion.Euler(euler);
+        float step = torsoRotationSpeed * time;
+        if (controlState && controlState.wTurnSpeedMulti != -1f) step *= Mathf.Max(controlState.wTurnSpeedMulti, 0.15f);
+        playerDirectionObject.rotation = Quaternion.Slerp(playerDirectionObject.rotation, playerMathObject.rotation, step);
+        if (!animationComponent) return;
+        animationComponent.SetDirectionMod(angle > currentAngle ? 1 : -1);
+        animationComponent.setAnimationToDestory(playerDirectionObject);
+    }
+
+    // Running on or off: player 0 starts a run only above 3.48 energy and keeps it down to 0.0012.
+    public virtual void ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(int run)
+    {
+        bool running = run != 0;
+        if (running && playerNum == 0 && (!(runEnergy > 0.0012f) || !(runEnergy > 3.48f) && !runOn))
+        {
+            runOn = false;
+            return;
+        }
+        runOn = running;
+    }
+
+    // A remote player's synced step: along the pad direction as the local moves go, and drawn back at the synced
+    // speed to the synced spot once it has drifted more than a unit from it.
+    public virtual void ALRANOR_1e92f62c7b5904223324e9bbe19e5cae58589827(Vector3 pad, float plyX, float plyZ, float mvSpeed)
+    {
+        ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(pad, 0, 0);
+        Vector3 spot = new Vector3(plyX, transform.position.y, plyZ);
+        if (Vector3.Distance(transform.position, spot) > 1)
+            playerRigidBody.MovePosition(Vector3.MoveTowards(transform.position, spot, mvSpeed * Time.fixedDeltaTime));
+    }
+}
