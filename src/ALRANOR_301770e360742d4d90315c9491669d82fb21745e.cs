@@ -5,6 +5,9 @@ using UnityEngine;
 [Serializable]
 public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBehaviour
 {
+	// The junk statics that the firstpass routines pad their work with.
+	[NonSerialized] public static float ALRANOR_02d0bcb97bad3a014b9b5fb066235131eb43f7a1, ALRANOR_11996e81fccd94176c97d8f4912a580528754413, ALRANOR_17dbe378d9bbb64de596428f998a3cbfd7287e7a, ALRANOR_2de70700c997aa74e4895bb04545be1f25e2bc73, ALRANOR_32f6ad745340ff740a8d61f1d2010e7b232799db, ALRANOR_3bc3ad15bd9734fde216bd7d4595d9c7aa4e16bf, ALRANOR_4ff239d955f801c2e302267f1694992ba4a8ea9d, ALRANOR_6869a6ae997416e8bef0571fe4d9b0fac577591f, ALRANOR_6a07c89e4497f1a04f167022aa61fd247db37020, ALRANOR_6f5b6ff0a133b062d1a92e530e1aeaea4f97014a, ALRANOR_780600c5221f71642a965c0ed6c80e401f1d03e1, ALRANOR_801fe019854c737977a6d02f9ba91cb6be52ee02, ALRANOR_834198fe4c4f860aa5b7127e5003044597433445, ALRANOR_8c85624f1004525ae482fc63e6226a1308806528, ALRANOR_a4f9169e8531615f8fea510b93366fd1e5f9cffd, ALRANOR_af0e6a9afb9209e5d60f26980e4bbff885aa05e3, ALRANOR_cd98195fa5ed0b2b7ccbea8111230796181564a3, ALRANOR_cf9be12bca9e4e8310f387c23b0a1db872c0198f, ALRANOR_d1071828c7210e3d11e32a485839105f42f8fb06, ALRANOR_d954eaa40734e93e03c6c0592df4783b840d8fd4, ALRANOR_d9bdbfac90fb72e5c0659ba2fcd98577937136c6, ALRANOR_e8d3e7975cf63383745b751c654f5e4cddae9cda, ALRANOR_ea30d1790acc1eaa62d6e5e97407661c0836ae1f, ALRANOR_fcfcf81399d762d3898271cbe9ec21458c014d93;
+
 	[Obfuscation(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
 	public bool wDbg;
 
@@ -46,7 +49,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 
 	private ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af;
 
-	private ParticleEmitter activeEmitter;
+	private ParticleEmitter ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e;
 
 	private float radiusScale = 1f;
 
@@ -97,9 +100,9 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 
 	private int stunDuration;
 
-	private int cooldownFrames;
+	private int ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb;
 
-	private int windupFrames;
+	private int ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8;
 
 	private int recoveryFrames;
 
@@ -115,7 +118,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 
 	private int comboCount;
 
-	private int soundIndex;
+	private int ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4;
 
 	[NonSerialized]
 	public int screamRatio = 30;
@@ -136,7 +139,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 	/// <summary>
 	/// -1 lies outside every valid index, so it cannot be mistaken for the first entry.
 	/// </summary>
-	private int targetIndex = -1;
+	private int ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = -1;
 
 	/// <summary>
 	/// Starts fully opaque, at 1, with fadeDirection 0.
@@ -159,7 +162,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 	public float screamCooldown;
 
 	[NonSerialized]
-	public float moveSpeedMulti;
+	public float ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
 
 	[NonSerialized]
 	public float damageMulti;
@@ -181,7 +184,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 	public bool isFrozen;
 
 	[NonSerialized]
-	public bool isBurning;
+	public bool ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a;
 
 	[NonSerialized]
 	public bool isSlowed;
@@ -196,16 +199,16 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 	public bool isActive;
 
 	[NonSerialized]
-	public bool isPaused;
+	public bool ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20;
 
 	[NonSerialized]
 	public bool isInvulnerable;
 
 	[NonSerialized]
-	public bool isRetreating;
+	public bool ALRANOR_381112a6fc07346839e9cb04de249c2814291106;
 
 	[NonSerialized]
-	public bool isEnraged;
+	public bool ALRANOR_47c56b486515b8a1bade745c301fc79528869549;
 
 	[NonSerialized]
 	public object mainPlayer;
@@ -215,9 +218,9 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 
 	public float ALRANOR_8df87a34b2cfcb090c4ae810443315e2b70d4227 = 1f;
 
-	private float maxDistance = 10f;
+	private float ALRANOR_eeb39f671383df6eb092b4ee306b93799c9d0d0b = 10f;
 
-	private float distanceToTarget;
+	private float ALRANOR_758fefa91f40bfa70ed7e341593dd4b6155fb66c;
 
 	/// <summary>
 	/// Assigned by a field initializer, so each instance gets it when the component is constructed,
@@ -225,9 +228,9 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 	/// </summary>
 	private string entityId = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c4efccddc3211cf9b1aaadb023a1815badc58e23f();
 
-	private bool initialized;
+	private bool ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635;
 
-	private int updateCounter;
+	private int ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d;
 
 	private bool isRegistered;
 
@@ -240,4 +243,21 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 	private ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68 audioComp;
 
 	private Rigidbody body;
+
+	/// <summary>
+	/// While the siren's body is stunned, the attack under way is broken off (as the enemy attack's
+	/// ALRANOR_2a7a8215... does): the vomit box and the spray stop, the busy flag clears, the recovery
+	/// clip plays, and the movement gets back its state and target from before the stun.
+	/// </summary>
+	private void ALRANOR_2a7a8215297f8fceebc5beeed2481a4676e78607()
+	{
+		if (!sirenAI || !sirenAI.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d) return;
+		ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+		ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+		ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+		if (animationMesh[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()] != null)
+			animationMesh.Play(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f());
+		sirenAI.lastKnownMovementState = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fdc807a67b118e009c37c91a20950e282c95dfb1f();
+		movementComp.target = sirenAI.targetBeforeStun;
+	}
 }

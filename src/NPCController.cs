@@ -46,6 +46,8 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
 
     [NonSerialized]
     public int pvpStatus;
+    // The status its map marker (ALRANOR_545a9414...) colours it by, as the player script's.
+    public int ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6;
 
     [NonSerialized]
     public string[] dialogue;
