@@ -246,4 +246,30 @@ public class Part5Tests
         Assert.Equal("pqr", AudioManager.Concat("p", "q", "r"));
         Assert.Equal("ac", AudioManager.Join(new[] { "a", null, "c" }));
     }
+
+    [Fact]
+    public void BloodSprayBurstsForOneFrameAndStainWakesItsPlacementCollider()
+    {
+        EnginePlayer.Reset();
+        var spray = Make<ALRANOR_7e79534e51d6fdfe573b4d31a15dc863485ae697>("spray");
+        var emitter = spray.gameObject.AddComponent<ParticleEmitter>();
+        emitter.emit = false;
+        emitter.enabled = false;
+        spray.ALRANOR_91ede1983b1a83fde1b71945d69d8eec8c630aa3(2);
+        spray.StartCoroutine(spray.Emit(false));
+        Assert.True(emitter.enabled && emitter.emit);
+        EnginePlayer.Step();
+        Assert.False(emitter.emit);
+        Assert.Equal(2f, spray.burstIndex);
+
+        var stain = Make<ALRANOR_62340b79d53f25686bd8c539a2da8498fd82e07e>("stain");
+        var placement = new GameObject("placement").AddComponent<DecalPlacementCollider>();
+        placement.transform.parent = stain.transform;
+        placement.isActive = 0;
+        stain.SetActive(false);
+        Assert.False(stain.gameObject.activeSelf);
+        stain.SetActive(true);
+        stain.ALRANOR_8a70812cd98e905cfa6d02ef7ba4a0e6f028817f();
+        Assert.Equal(1, placement.isActive);
+    }
 }
