@@ -100,7 +100,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 				}
 				if (state != 3 && state != 4)
 				{
-					if (Ambience.current != null && Dice.Range(1, 7) == 1)
+					if (Ambience.current != null && RandomHelper.RandomRange(1, 7) == 1)
 					{
 						Ambience.current.Stop();
 						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch06 = ((int)(t130SizeLeftOver));
@@ -175,9 +175,9 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch27 = ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch18 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch28;
 						mainmanager.instance.cached_player0Rigidbody.position = new Vector3(bxy, 0.1f, bxz);
 						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch11 = ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch15 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch19;
-						mainmanager.instance.cached_player0Handler.GetBody().SetFacing(RuntimeServices.UnboxInt32(bye));
+						mainmanager.instance.cached_player0Handler.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(RuntimeServices.UnboxInt32(bye));
 						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch29 = ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch07 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch30;
-						mainmanager.instance.cached_player0Handler.GetShadow().SetFacing(RuntimeServices.UnboxInt32(bye));
+						mainmanager.instance.cached_player0Handler.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(RuntimeServices.UnboxInt32(bye));
 						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch07 = ((int)(t69InMyHeroPositionZ));
 						mainmanager.instance.cached_player0Rigidbody.isKinematic = true;
 						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch31 = ((int)(ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch32 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch12));

@@ -938,7 +938,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_02a11c09aa87027c2425307ee4f8c718932af9a1f(), 0);
                     }
                     ;
-                    ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.ALRANOR_fa217983402f7cadfe8a01aab31c5a8cc36b5451();
+                    ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.ResetState();
                     ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_89f03faede4469daaad70ca414f2792b5c71e107 = 58;
                     // The -1 call needs cck, a positive rushSize, and car still true from state 0.
                     if ((Boo.Lang.Runtime.RuntimeServices.ToBool(cck) && (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize > 0) && (car == trueFlag)))
@@ -948,11 +948,11 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                     ;
                     if (ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634)
                     {
-                        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_addDetail.ALRANOR_74d0a03044030da7138d8cd06c59e0d995a9992d();
+                        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_addDetail.ApplyDetailShaders();
                     }
                     else
                     {
-                        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_addDetail.ALRANOR_f17538b00d164dda534f6d74644d7fd01b8bcda9();
+                        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_addDetail.RestoreShaders();
                     }
                     ;
                     // The quality level is parsed from a stored string, so text that is not a
@@ -963,7 +963,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                     ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_17a4a320993ee78e44e8009e6b8e1b7608424fb0 = System.Convert.ToInt32(ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_2cf03487da69f76f27652f5fffbc7285632cf5b7 + ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_6ae6da2ab5dfc9fba4d82cb9e8278c6a992ba27d);
                     if ((ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 > 0) || (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219 > 0))
                     {
-                        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.ALRANOR_3aa8631b5dff074fa2a45b2302235a9a5f5a3d1c();
+                        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.DoorOpenSound();
                     }
                     ;
                     // A 5 s pause comes before the final step.

@@ -2,6 +2,8 @@
 public partial class Ambience
 {
     public static bool disabled;
+    // The ambient sound playing now (none until the scene gives one); an area transition may restart it.
+    public static UnityEngine.AudioSource current;
 
     public static void Prepare()
     {

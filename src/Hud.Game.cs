@@ -4,6 +4,8 @@ public partial class Hud
 {
     public static string title = string.Empty;
     public static bool hidden;
+    // The alerts shown, which an area transition clears.
+    public static int alertCount;
 
     public static void Refresh()
     {

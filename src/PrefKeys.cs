@@ -14,6 +14,7 @@ public static class PrefKeys
     public static string SavedAreaY() { return nameof(SavedAreaY); }
     public static string SavedPositionX() { return nameof(SavedPositionX); }
     public static string SavedPositionZ() { return nameof(SavedPositionZ); }
+    public static string Slot() { return nameof(Slot); }
     public static string StartScene() { return nameof(StartScene); }
     public static string inputKey() { return nameof(inputKey); }
     public static string playerPositionXKey() { return nameof(playerPositionXKey); }

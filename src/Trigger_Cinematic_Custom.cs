@@ -11,31 +11,31 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 	/// </summary>
 	private IEnumerator MoveToPosition(object fade, object x, object z, object angle, object hideCutscene)
 	{
-		CinematicState.sceneName = SaveData.Read(0);
+		GameState.currentSlot = Prefs.GetSlot(0);
 		ALRANOR_41db6e79109ada77eec7505b382a5dbf42eaf8ab = ALRANOR_51ac2777e3f422bc6d8702b65730ceeffa1421bb - ALRANOR_79cf36626868ea59c903ef5e5d265ca9723f832c;
-		TouchPad.direction = 0;
+		Hud.alertCount = 0;
 		ALRANOR_b0f64882f703eef7b74001776873527a7a48930a = 60;
 		bool hasRespawnPoint = false;
 		// A respawn point counts as present whenever its saved string is non-empty, and that
 		// blocks use of the checkpoint.
-		if (SaveData.GetString(SaveKeys.RespawnKey()).Length > 0) hasRespawnPoint = true;
+		if (Prefs.GetString(SaveKeys.RespawnKey()).Length > 0) hasRespawnPoint = true;
 		// Runs only when more than 15 real seconds have passed since the time stored below on an
 		// earlier run, and the flag is not set. Real time is used, so a paused or scaled timeScale
 		// does not affect it.
 		if (Time.realtimeSinceStartup - ALRANOR_1425ec771a0e952518514a0df969da0db2cab175 > 15f && !ALRANOR_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87)
 		{
-			if (!PlayerState.isRushed && !PlayerState.isJetpacked)
+			if (!AreaLoader.isLoading && !AreaLoader.isSaving)
 			{
 				// Rush drops by 30 unless the player is rushed or jetpacked, and is clamped at 0
 				// below. For example, 20 becomes -10 and then 0.
-				PlayerRush.rushSize -= 30;
+				ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize -= 30;
 				ALRANOR_79cf36626868ea59c903ef5e5d265ca9723f832c = 0;
 			}
-			if (PlayerRush.rushSize < 0) {
-				PlayerRush.rushSize = 0;
+			if (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize < 0) {
+				ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
 				ALRANOR_ae73c4071f1d596e02f1c3bb2e6def8f7a2c38d0 = 59.5f + ALRANOR_9421f9706af76242da102751c97feb19c32d1d48;
 			}
-			PlayerRush.Toggle((object)true);
+			RushMeter.Refresh((object)true);
 			ALRANOR_00a43bcb28ec6cd5b9afab6d31b033bd10027b93 = 187;
 		}
 		if (ALRANOR_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87)
@@ -48,51 +48,51 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 		// placement.
 		if (player) player.GetComponent<Rigidbody>().isKinematic = true;
 		if (RuntimeServices.ToBool(fade)) {
-			ScreenEffects.StartFade();
+			ScreenFader.FadeOut();
 			ALRANOR_ae73c4071f1d596e02f1c3bb2e6def8f7a2c38d0 = -24.75f;
 			// This is a do-while, so at least one frame passes even if the fade has already
 			// reached state 1.
 			do {
 				yield return null;
 				ALRANOR_2d9647cfd57a6c6ffda7289ae93bc15cd3994f24 = 101;
-			} while (CinematicState.fadeState != 1);
+			} while (GameState.overlayDone != 1);
 		}
-		if (AmbientMusic.current != null && RandomHelper.RandomRange(1, 7) == 1) {
-			AmbientMusic.current.Stop();
+		if (Ambience.current != null && RandomHelper.RandomRange(1, 7) == 1) {
+			Ambience.current.Stop();
 			ALRANOR_9421f9706af76242da102751c97feb19c32d1d48 = 78;
-			AmbientMusic.current.PlayNext();
+			Ambience.current.Play();
 			ALRANOR_6ae6da2ab5dfc9fba4d82cb9e8278c6a992ba27d = ALRANOR_3e997bd75361d2a84819c78d54712d8da9a8a221 + ALRANOR_7bfd9c60afb3a878b3ddb1b9afa9731f1946a102;
 		}
-		PlayerState.controlsEnabled = false;
+		AreaLoader.isReady = false;
 		ALRANOR_c7ea983d15be9895ad79231981d8bf8f2639c7c1 = 37 + ALRANOR_e107e57b57b30d76790d0b85bfba171ad8993682;
-		CinematicState.Begin();
+		GameState.ResetTransition();
 		ALRANOR_f66d10e0dc3dce256d36457bf64e0892cdd97d64 = 111.25f;
-		PlayerSpawner.Refresh();
+		Party.Refresh();
 		ALRANOR_2cf03487da69f76f27652f5fffbc7285632cf5b7 = 49 - ALRANOR_6f8577b03f7ffebcfaddced2a38bf5e674e29c48;
-		ScreenEffects.ClearOverlays();
+		ScreenFader.Reset();
 		ALRANOR_9aa688b75427f86a768868289cd59eb24d57821e = 73 - ALRANOR_98de94d7fcccccad20fca765fc1ffcc3b2b79b1a;
-		ScreenEffects.ResetOverlays();
+		ScreenFader.FadeIn();
 		ALRANOR_5cc51e56bc18bac2ac30c47fda8a4c901ebc9b96 = -12;
 		// Waits one frame after the overlays are reset before the cutscene is hidden.
 		yield return null;
 		ALRANOR_00a43bcb28ec6cd5b9afab6d31b033bd10027b93 = -7;
-		if (RuntimeServices.ToBool(hideCutscene)) CutscenePlayer.SetVisible((object)false);
+		if (RuntimeServices.ToBool(hideCutscene)) Options.SetMenuVisible((object)false);
 
 		float tx = 0;
 		float tz = 0;
-		CheckpointStore.Load();
+		SaveData.Load();
 		ALRANOR_033e5b1ae099449a2499d99c42f7a8711ca04965 = -34;
 		// The checkpoint is used only when both x and z are 0, the checkpoint was saved in the
 		// area the save data marks as current, and no respawn point is stored. Otherwise the given
 		// x and z are used, even if they are 0.
 		if (RuntimeServices.EqualityOperator(x, (object)0) && RuntimeServices.EqualityOperator(z, (object)0) &&
-		    CheckpointStore.GetInt(SaveKeys.CheckpointAreaXKey(), false) == UnityBuiltins.parseInt(SaveData.GetString(SaveKeys.AreaXKey())) &&
-		    CheckpointStore.GetInt(SaveKeys.CheckpointAreaYKey(), false) == UnityBuiltins.parseInt(SaveData.GetString(SaveKeys.AreaYKey())) &&
+		    SaveData.GetInt(SaveKeys.CheckpointAreaXKey(), false) == UnityBuiltins.parseInt(Prefs.GetString(SaveKeys.AreaXKey())) &&
+		    SaveData.GetInt(SaveKeys.CheckpointAreaYKey(), false) == UnityBuiltins.parseInt(Prefs.GetString(SaveKeys.AreaYKey())) &&
 		    !hasRespawnPoint)
 		{
 			// no position given: use the saved checkpoint of the current area
-			tx = CheckpointStore.GetFloat(SaveKeys.CheckpointPosXKey(), false);
-			tz = CheckpointStore.GetFloat(SaveKeys.CheckpointPosZKey(), false);
+			tx = SaveData.GetFloat(SaveKeys.CheckpointPosXKey(), false);
+			tz = SaveData.GetFloat(SaveKeys.CheckpointPosZKey(), false);
 			ALRANOR_e7814cdd717c3f13f1dbbea1c74ec8fb1d67eb82 = 48.75f;
 		}
 		else
@@ -102,67 +102,67 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 			tz = RuntimeServices.UnboxSingle(z);
 			ALRANOR_b83e97d2f427be1420802b55572a0bca62cc6852 = -24;
 		}
-		CinematicState.noPosition = false;
+		GameState.positionMissing = false;
 		ALRANOR_76c0532b5eaf5cf8edd50851b6f027f1d18b0107 = 112.5f;
 		// Either coordinate being 0 marks the cinematic as having no position, so (5, 0) counts as
 		// no position as well as (0, 0).
 		if (tx == 0 || tz == 0) {
-			CinematicState.noPosition = true;
+			GameState.positionMissing = true;
 			ALRANOR_7bfd9c60afb3a878b3ddb1b9afa9731f1946a102 = 1.75f;
 		}
-		PlayerState.moveInput = 0;
+		AreaLoader.loadStep = 0;
 		ALRANOR_79cf36626868ea59c903ef5e5d265ca9723f832c = 11;
-		CinematicState.step = 0;
+		GameState.stepCount = 0;
 		ALRANOR_e107e57b57b30d76790d0b85bfba171ad8993682 = ALRANOR_53cc448afc0c6d683baae5d4203014b1bd99d68c + ALRANOR_00a43bcb28ec6cd5b9afab6d31b033bd10027b93;
 		// When a player exists, both the transform and the rigidbody are moved, so they agree.
 		// Without a player, the spawner creates one at the same spot.
 		if (mainmanager.instance.cached_player0) {
-			PlayerSpawner.BeginPlace(0);
+			ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
 			// Height is fixed at 0.1 wherever the player is placed.
 			mainmanager.instance.cached_player0.transform.position = new Vector3(tx, 0.1f, tz);
 			ALRANOR_e70565e6f7ed2316b36ddc54d37cab5e54b3aea6 = ALRANOR_9aa688b75427f86a768868289cd59eb24d57821e - ALRANOR_f30dee1ccec1febc7f91ff27dd1e0144dfe34060;
 			mainmanager.instance.cached_player0Rigidbody.position = new Vector3(tx, 0.1f, tz);
 			ALRANOR_3e997bd75361d2a84819c78d54712d8da9a8a221 = ALRANOR_f66d10e0dc3dce256d36457bf64e0892cdd97d64 - ALRANOR_98de94d7fcccccad20fca765fc1ffcc3b2b79b1a;
 			// Body and camera are given the same angle, so the view faces the way the body does.
-			mainmanager.instance.cached_player0Handler.GetBodyRotator().SetAngle(RuntimeServices.UnboxInt32(angle));
+			mainmanager.instance.cached_player0Handler.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(RuntimeServices.UnboxInt32(angle));
 			ALRANOR_6704284c03d2eb15c8fad7625017f916e022b6e7 = ALRANOR_00a43bcb28ec6cd5b9afab6d31b033bd10027b93 - ALRANOR_ab4fe5668596197afede14978c9212926c9eda3a;
-			mainmanager.instance.cached_player0Handler.GetCameraRotator().SetAngle(RuntimeServices.UnboxInt32(angle));
+			mainmanager.instance.cached_player0Handler.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(RuntimeServices.UnboxInt32(angle));
 			ALRANOR_00a43bcb28ec6cd5b9afab6d31b033bd10027b93 = 132;
 			mainmanager.instance.cached_player0Rigidbody.isKinematic = true;
 			ALRANOR_c147c2030c474292d6fa9e5ab703e678b311eec1 = (int)(ALRANOR_4b29bc53c4efb215d4be485199e64c7d98574f29 - ALRANOR_7bfd9c60afb3a878b3ddb1b9afa9731f1946a102);
-			PlayerSpawner.EndPlace(0);
+			ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
 			ALRANOR_ab4fe5668596197afede14978c9212926c9eda3a = ALRANOR_3e997bd75361d2a84819c78d54712d8da9a8a221 - ALRANOR_79cf36626868ea59c903ef5e5d265ca9723f832c;
 		} else {
-			PlayerSpawner.Spawn(0, (object)tx, (object)tz, angle);
+			Party.SpawnPlayer(0, (object)tx, (object)tz, angle);
 		}
 
 		// Here x is reused to hold the saved area X. Area (0, 0) loads the start level and ends
 		// the coroutine, so the intro and LoadArea are skipped.
-		x = (object)UnityBuiltins.parseInt(SaveData.GetString(SaveKeys.AreaXKey()));
+		x = (object)UnityBuiltins.parseInt(Prefs.GetString(SaveKeys.AreaXKey()));
 		ALRANOR_12dd7cb8e53a613c7a05196661d847ff6b9c9fa7 = 56;
-		int y = UnityBuiltins.parseInt(SaveData.GetString(SaveKeys.AreaYKey()));
+		int y = UnityBuiltins.parseInt(Prefs.GetString(SaveKeys.AreaYKey()));
 		if (RuntimeServices.EqualityOperator(x, (object)0) && y == 0) {
 			Application.LoadLevel(SaveKeys.StartLevel());
 			ALRANOR_0514b1c8dc8c91fb5052e8973cec87c410631eb1 = -61;
 			yield break;
 		}
-		PlayerSpawner.Refresh();
+		Party.Refresh();
 		ALRANOR_23f3e9f79e32eed145450e0c83ea4a26977a9045 = ALRANOR_9aa688b75427f86a768868289cd59eb24d57821e - ALRANOR_51ac2777e3f422bc6d8702b65730ceeffa1421bb;
-		if (CinematicState.introPending == 1 || CinematicState.introForced == 1)
+		if (GameState.pendingSaveA == 1 || GameState.pendingSaveB == 1)
 		{
-			CinematicState.introPlaying = 1;
-			CinematicState.introWaiting = 1;
+			GameState.savingA = 1;
+			GameState.savingB = 1;
 			ALRANOR_c147c2030c474292d6fa9e5ab703e678b311eec1 = 92;
-			CutscenePlayer.Play((object)SaveKeys.IntroCutscene(), (object)0);
+			Options.SetValue((object)SaveKeys.IntroCutscene(), (object)0);
 			ALRANOR_e70565e6f7ed2316b36ddc54d37cab5e54b3aea6 = 21;
 			// Waits until both flags are cleared elsewhere. If neither is ever reset to 0, this
 			// loop never ends and the area never loads.
-			while (CinematicState.introPlaying == 1 || CinematicState.introWaiting == 1) {
+			while (GameState.savingA == 1 || GameState.savingB == 1) {
 				yield return null;
 				ALRANOR_6f8577b03f7ffebcfaddced2a38bf5e674e29c48 = 73 - ALRANOR_033e5b1ae099449a2499d99c42f7a8711ca04965;
 			}
 		}
-		StartCoroutine(PlayerState.LoadArea(RuntimeServices.UnboxInt32(x), y));
+		StartCoroutine(AreaLoader.LoadArea(RuntimeServices.UnboxInt32(x), y));
 		ALRANOR_01eef6c7e3f43ed85e5456a7b2484dde220bb66e = -49;
 	}
 
@@ -187,6 +187,11 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 		if (!(cinematicName is string)) name = RuntimeServices.Coerce(name, typeof(string));
 		StartCoroutine_Auto(PlayCinematic(areaX, areaY, (string)name, hideCutscene));
 		ALRANOR_6704284c03d2eb15c8fad7625017f916e022b6e7 = -71.75f;
+	}
+
+	// The cinematic's run is the generator la, built from the area, the name and the last argument.
+	private IEnumerator PlayCinematic(int x, int y, string name, object hideCutscene) {
+		return new la(x, y, name, hideCutscene, this).GetEnumerator();
 	}
 
 	private static void AdjustCounters(object arg0, object arg1, object arg2, object arg3, object arg4) {
