@@ -332,4 +332,9 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
             }
         }
     }
+
+    // The registry's refresh after a map load (as MapPreload's twin calls it, Lobby.Refresh); no file shows more of it.
+    public static void ALRANOR_9645de4892e12bbb843bc644edbb323e9a7c080c()
+    {
+    }
 }

@@ -54,8 +54,8 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBeha
         // Map x becomes world x and map y becomes world z, with a small height so the marker sits
         // just above the ground, facing a random direction.
         GameObject obj = (GameObject)Object.Instantiate(gameObject, new Vector3(x2, 0.027f, y2), Quaternion.AngleAxis(RandomHelper.RandomRange(1, 360), Vector3.up));
-        // A marker without an NPCController is still returned, unconfigured.
-        ALRANOR_099715388181797a0b81aeed1117e738b54bace7 npcController = (ALRANOR_099715388181797a0b81aeed1117e738b54bace7)obj.GetComponent(typeof(ALRANOR_099715388181797a0b81aeed1117e738b54bace7));
+        // A marker without an NPC is still returned, unconfigured.
+        NPC npcController = (NPC)obj.GetComponent(typeof(NPC));
         if (npcController)
         {
             npcController.NPCID = id;
@@ -71,10 +71,10 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBeha
             ALRANOR_70aa2aa3a5488d7243135e0eff6f3e5a64956f9c = 90.25f - ALRANOR_47b573e45339488983e59d01a6aa3c0f7aeae7f4;
             npcController.NPCNewData = data;
             ALRANOR_550a1c1f00af6a848ac652244b18bb156a48dde7 = 35.75f;
-            // Must be set before RefreshNPC so the refresh treats this as an event character.
+            // Must be set before ActivateEventNPC so it treats this as an event character.
             npcController.isEventNPC = true;
             ALRANOR_d5452ce118741953b09fa76cc79d616ae7e024fe = 4.75f;
-            npcController.RefreshNPC();
+            npcController.ActivateEventNPC();
             ALRANOR_880fc52345979a1292872ad850595aa58919e183 = -6;
         }
         return obj;
