@@ -621,7 +621,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
             )
             {
                 StartCoroutine_Auto(
-                    self.ALRANOR_df00723265fb70c17308e1432660c5b2364447b3()
+                    self.Fire()
                 );
                 ALRANOR_0b01817890464e1f2dd162ec260034bdbac3c6e2 =
                     ALRANOR_7c62c1bbc3fd1d484edeb727c62ddaec83e1cde3 - ALRANOR_c7015a95c8ca8d5a624a514efb91bb304a0a2a58;

@@ -82,6 +82,9 @@ if (chatText.Length > 0) if (!HUDManager.instance || !HUDManager.instance.player
 GUI.depth = 1;
 GUI.skin.font = a;
 GUI.skin.textField.font = b;}}
+	// Whether the player has logged in to the multiplayer server.
+	public static bool IsAuthenticated()
+	{return mainmanager.instance.cached_sfsMultiplayer.isLoggedIn;}
 	public static void OpenMenu()
 	{if (!menuOpen)
 {GameObject a = mainmanager.instance.cached_player0;

@@ -61,6 +61,14 @@ public partial class PlayerColourManifest : MonoBehaviour
         Hide(0, 0);
     }
 
+    // Takes the colour off the body when the component is disabled: its colour objects are switched off as SaveColor
+    // does and no renderer stays on show (the disable passes 0 for both numbers; nothing reads them).
+    public void Hide(int first, int second)
+    {
+        SaveColor();
+        visibleRenderers.Clear();
+    }
+
     public void UpdateColour(string colour)
     {
         string accentColour = string.Empty;
