@@ -53,6 +53,22 @@ public partial class MapCamera : MonoBehaviour
 	public static float thirdLandmarkZ;
 	public static bool toggleKeyIndicator;
 	
+	// Closes the map window and drops the drag in progress.
+	public static void CloseMapAndClearAllSelections()
+	{
+		renderWindowToggled = 0;
+		isDragging = false;
+	}
+
+	// The screen to go back to after the map (resumeOnClose) and the window's extras: no file shows what they hold.
+	public static void storeScreen()
+	{
+	}
+
+	public static void DrawMapExtras()
+	{
+	}
+
 	public static void  Main (){
 		
 		if (renderWindowToggled == 1) {
@@ -81,13 +97,13 @@ public partial class MapCamera : MonoBehaviour
 			GUI.skin.label.alignment = TextAnchor.MiddleCenter;
 			
 			// MINIMAP AREA NAME
-			Minimap.instance.UpdateAreaText();
+			ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.ALRANOR_f55f687fd660c7aae4d79067bacd7f13ef1658cc();
 			
-			GUIContent zoneNameContent = new GUIContent(GameText.Concat(Minimap.instance.areaTypeText,GameText.AreaNameSeparator(),Minimap.instance.areaCoordinateText));
+			GUIContent zoneNameContent = new GUIContent(GameText.Concat(ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaTypeText,GameText.AreaNameSeparator(),ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaCoordinateText));
 			
 			Vector2 zoneNameSize = GUI.skin.label.CalcSize(zoneNameContent);
 			
-			GUI.Label (new Rect(Screen.width/2 -zoneNameSize.x/2 , Screen.height/2 -290, zoneNameSize.x, 16), GameText.Concat(Minimap.instance.areaTypeText,GameText.AreaNameSeparator(),Minimap.instance.areaCoordinateText));
+			GUI.Label (new Rect(Screen.width/2 -zoneNameSize.x/2 , Screen.height/2 -290, zoneNameSize.x, 16), GameText.Concat(ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaTypeText,GameText.AreaNameSeparator(),ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaCoordinateText));
 			
 			// reset this skin to avoid strange rendering
 			GUI.skin = mainSkin;
@@ -110,11 +126,11 @@ public partial class MapCamera : MonoBehaviour
 			if (GUI.Button(new Rect(Screen.width/2 - 50, Screen.height/2 + 275 - 50, 100, 40), GameText.CloseButtonLabel()) && closeButtonLock == 0) {
 				// Closing resets both cameras' zoom so the next opening starts from fixed sizes.
 				mapCamera.orthographicSize = 2.5f;
-				Minimap.instance.minimapOrthagraphicSize = 32;
-				minimapCamera.orthographicSize = Minimap.instance.minimapOrthagraphicSize;
+				ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapOrthagraphicSize = 32;
+				minimapCamera.orthographicSize = ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapOrthagraphicSize;
 				
 				// The map objects stay active if the minimap snippet still needs them.
-				if (!Minimap.instance.mapSnippetToggled) {
+				if (!ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.mapSnippetToggled) {
 					mapRoot.SetActive(false);
 					mapCamera.enabled = false;
 				}
@@ -234,7 +250,7 @@ public partial class MapCamera : MonoBehaviour
 					
 						var mapValue = UnityScript.Lang.UnityBuiltins.parseInt(partsName[1]);
 					
-						var fullName = AreaIndex.GetAreaName(bytesValue, mapValue);
+						var fullName = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_478249f8291ea6cfb9661cbe8fd459c3ef6936c7(bytesValue, mapValue);
 
 						fullName2 = fullName;
 				
@@ -423,12 +439,12 @@ public partial class MapCamera : MonoBehaviour
 				CloseMapAndClearAllSelections();
 				storeScreen();
 							
-				if (!Minimap.instance.mapSnippetToggled) {
+				if (!ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.mapSnippetToggled) {
 					mapRoot.SetActive(false);
 					mapCamera.enabled = false;
 				}
 							
-				Minimap.instance.RestoreMinimap();
+				ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.ALRANOR_cbd7f98e56432bc9e0fbd3dc8f95a62932aa84ee();
 							
 				// The key path resets zoom to 5, while the button resets it to 2.5.
 				mapCamera.orthographicSize = (float)5.0;
@@ -442,8 +458,8 @@ public partial class MapCamera : MonoBehaviour
 			}
 			
 			// Extras are left out while an area load or save is in progress.
-			if (AreaIndex.isLoading == false &&
-				AreaIndex.isSaving == false) {
+			if (AreaLoader.isLoading == false &&
+				AreaLoader.isSaving == false) {
 				DrawMapExtras();
 			}
 			
