@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c : MonoBehaviour
+public partial class ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c : ALRANOR_7946d1b7125148382675317434463519aff2ef1c
 {
 	public override void ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(object temp, object data)
 	{
