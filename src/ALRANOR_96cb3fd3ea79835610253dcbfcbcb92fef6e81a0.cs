@@ -22,6 +22,12 @@ public partial class ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : MonoBeha
 		ALRANOR_9f98c1415d46b39f148e2fedb464644594d0b6d4 = 87.75f;
 	}
 
+	// Each physics step clears the attack's a115c933 flag (moved from the repeat ALRANOR_7f180c0a..., the only member it adds).
+	public virtual void FixedUpdate()
+	{
+		ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72.ALRANOR_a115c933bf6728563ad56a6e41452e5af56c6e4a = false;
+	}
+
 	private ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72;
 	private ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f ALRANOR_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5;
 	// While spraying (07001d2a), each player in the box is hit once, up to five a spray, for the damage set at the start.
