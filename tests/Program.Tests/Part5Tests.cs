@@ -272,4 +272,13 @@ public class Part5Tests
         stain.ALRANOR_8a70812cd98e905cfa6d02ef7ba4a0e6f028817f();
         Assert.Equal(1, placement.isActive);
     }
+
+    [Fact]
+    public void TextHelpersCapitalizeAndJoinThroughTheSharedPieceBuffers()
+    {
+        Assert.Equal("Apple", ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb.Capitalize("apple"));
+        Assert.Equal("", ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb.Capitalize(""));
+        Assert.Equal("abc", ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb.Join("a", "b", "c"));
+        Assert.Equal("ac", ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb.Join(new[] { "a", null, "c" }));
+    }
 }
