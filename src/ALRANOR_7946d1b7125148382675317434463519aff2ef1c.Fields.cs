@@ -3,7 +3,8 @@ using UnityEngine;
 
 // The blood blast's fields, which no file declares: what the effects spawner ALRANOR_fe5e867a... sets before it starts the
 // blast, the counters of its delay and hit window, its parts found on Awake and the players it gathers (the thrown blast
-// ALRANOR_e406d44e... derives from it: its per-frame and hit-window steps are virtual here).
+// ALRANOR_e406d44e... derives from it: its per-frame and hit-window steps are virtual here),
+// and its damage step.
 public partial class ALRANOR_7946d1b7125148382675317434463519aff2ef1c
 {
     public float explosionDelayTime, explosionDamage, explosionRange;
@@ -28,5 +29,29 @@ public partial class ALRANOR_7946d1b7125148382675317434463519aff2ef1c
             doHitTimes = 0;
             StartCoroutine_Auto(ALRANOR_187374d3e6df029da5bc912e15f08fa0a7f2cfd1());
         }
+    }
+
+    // The damage step, as its readable twin Explodable.Explosion runs it: every gathered player still active takes the
+    // blast's damage (through the player's hit, as an effect 1 hit from no player); a hit on player 0 is stamped once a
+    // moment and added to the damage it has taken. After a frame and 3 s the blast removes itself. (The twin's delayed
+    // destroy sequence on the enemy handler's in-explosion time stands on members of ALRANOR_691fae32..., held by no file.)
+    System.Collections.IEnumerator ALRANOR_187374d3e6df029da5bc912e15f08fa0a7f2cfd1()
+    {
+        for (int i = 0; i < ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count; i++)
+        {
+            GameObject target = ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i];
+            if (!target || !target.activeSelf || !target.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f())) continue;
+            ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = target.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            if (player.playerNum == 0 && Time.realtimeSinceStartup > ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728))
+            {
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + explosionDamage);
+            }
+            player.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(explosionDamage, 1, false, 0, -1, false);
+        }
+        yield return null;
+        yield return new WaitForSeconds(3f);
+        doHitTimes = 0;
+        Destroy(gameObject);
     }
 }
