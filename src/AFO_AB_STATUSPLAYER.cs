@@ -19,7 +19,7 @@ public class AFO_AB_STATUSPLAYER : MonoBehaviour
         int currentPlayerLevelXP       = int.Parse(GameManager.GetCurrentPlayerLevelXP());
         float currentPlayerLevelXPMulti  = 1f;
 
-        string currentPlayerCurseStatus  = NoCodingForYou.Load(MyConst.Concat(MyConst.CurseKeyPrefix(), NoCodingForYou.Load(MyConst.CurseNameKey()).ToLower(), MyConst.CurseKeySuffix()));
+        string currentPlayerCurseStatus  = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(MyConst.Concat(MyConst.CurseKeyPrefix(), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(MyConst.CurseNameKey()).ToLower(), MyConst.CurseKeySuffix()));
 
         // A curse value of -1 or 0 leaves the multiplier at 1. Otherwise it adds value/100, so 20
         // means x1.2.
@@ -28,7 +28,7 @@ public class AFO_AB_STATUSPLAYER : MonoBehaviour
 
         currentPlayerLevelXP     = (int)(currentPlayerLevelXP * currentPlayerLevelXPMulti);
 
-        string currentPlayerBlessingStatus  = NoCodingForYou.Load(MyConst.BlessingKey());
+        string currentPlayerBlessingStatus  = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(MyConst.BlessingKey());
 
         // Only a stored blessing of 1 boosts XP by 1.5. Any other stored value, or none, cuts it
         // to 0.75.
@@ -44,24 +44,24 @@ public class AFO_AB_STATUSPLAYER : MonoBehaviour
             currentPlayerLevelXP = (int)(currentPlayerLevelXP * 0.75f);
         }
 
-        float myXpChange = MyMath.Encode(1f);
+        float myXpChange = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
 
         // With no stored rate, the multiplier stays 1.
-        if (NoCodingForYou.Load(MyConst.XpRateKey()).ToString() != MyConst.UnsetValue())
-            myXpChange = MyMath.Encode(
-                float.Parse(NoCodingForYou.Load(MyConst.XpRateKey()))
+        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(MyConst.XpRateKey()).ToString() != MyConst.UnsetValue())
+            myXpChange = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(
+                float.Parse(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(MyConst.XpRateKey()))
             );
 
-        currentPlayerLevelXP = (int)Mathf.Round(currentPlayerLevelXP * MyMath.Decode(myXpChange));
+        currentPlayerLevelXP = (int)Mathf.Round(currentPlayerLevelXP * ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(myXpChange));
         // From level 9999 up, only the max-level text is shown and no threshold is loaded.
-        if (int.Parse(NoCodingForYou.Load(MyConst.PlayerLevelKey())) >= 9999)
+        if (int.Parse(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(MyConst.PlayerLevelKey())) >= 9999)
             playerLevelText.text = MyConst.MaxLevelText();
         else
         {
-            float nextLevelXP            = float.Parse(NoCodingForYou.Load(MyConst.LevelXpKeyPrefix() + (int.Parse(NoCodingForYou.Load(MyConst.PlayerLevelKey())) + 1)));
+            float nextLevelXP            = float.Parse(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(MyConst.LevelXpKeyPrefix() + (int.Parse(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(MyConst.PlayerLevelKey())) + 1)));
             // Percent of the next level's threshold reached. E.g. 450 stored XP plus 300 adjusted
             // XP against a 1000 threshold gives 75.
-            float currentPlayerXpDiff    = (float.Parse(NoCodingForYou.Load(MyConst.PlayerXpKey())) + currentPlayerLevelXP) / nextLevelXP * 100;
+            float currentPlayerXpDiff    = (float.Parse(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(MyConst.PlayerXpKey())) + currentPlayerLevelXP) / nextLevelXP * 100;
             int currentPlayerXpDiffResult   = (int)Mathf.Floor(Mathf.RoundToInt(currentPlayerXpDiff));
 
             // Progress past the threshold is capped at 100.
@@ -73,9 +73,9 @@ public class AFO_AB_STATUSPLAYER : MonoBehaviour
             if (currentPlayerXpDiffResult == 100 && !(currentPlayerXpDiff >= 100))
                 currentPlayerXpDiffResult = 99;
 
-            string LvlColor = MyConst.Concat(MyConst.LevelColorPrefix(), NoCodingForYou.Load(MyConst.PlayerLevelKey()), MyConst.LevelColorSuffix());
+            string LvlColor = MyConst.Concat(MyConst.LevelColorPrefix(), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(MyConst.PlayerLevelKey()), MyConst.LevelColorSuffix());
 
-            string playerXP         = (float.Parse(NoCodingForYou.Load(MyConst.PlayerXpKey())) + currentPlayerLevelXP).ToString();
+            string playerXP         = (float.Parse(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(MyConst.PlayerXpKey())) + currentPlayerLevelXP).ToString();
             string nextPlayerLevelXP        = nextLevelXP.ToString();
             string currentPlayerXpDormColor = MyConst.Concat(MyConst.XpPercentPrefix(), currentPlayerXpDiffResult.ToString(), MyConst.XpPercentSuffix());
             // A figure longer than 8 characters loses its last 4 digits and gets "K". For example,
@@ -91,13 +91,13 @@ public class AFO_AB_STATUSPLAYER : MonoBehaviour
             // When the threshold or the percent text is -1, this replaces the full text with the
             // formatted stored XP alone.
             if (nextLevelXP == -1 || currentPlayerXpDormColor == "-1")
-                playerLevelText.text = MyConst.Concat(LvlColor, float.Parse(NoCodingForYou.Load(MyConst.PlayerXpKey())).ToString(MyConst.NumberFormat()));
+                playerLevelText.text = MyConst.Concat(LvlColor, float.Parse(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(MyConst.PlayerXpKey())).ToString(MyConst.NumberFormat()));
         }
     }
 
     public void UpdatePvPStatus()
     {
-        int powerStatus = MyMath.Decode(GameManager.pvpStatusLevel);
+        int powerStatus = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameManager.pvpStatusLevel);
         if (powerStatus == 0)
         {
             playerPvPStatusText.text    = MyConst.PvPStatusLevel0Text();
@@ -145,38 +145,38 @@ public class AFO_AB_STATUSPLAYER : MonoBehaviour
 
         if (isOnline == true)
         {
-            if (MyMath.Decode(GameManager.pvpStatusLevel) == 0)
+            if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameManager.pvpStatusLevel) == 0)
             {
                 GameManager.damageMin      = Convert.ToInt32(GameManager.WrapValue(1));
                 GameManager.damageMax      = Convert.ToSingle(GameManager.WrapValue(10.0f));
-                GameManager.pvpStatusLevel = MyMath.Encode(1);
-                GameManager.pvpStatus      = MyMath.Encode(10.0f);
+                GameManager.pvpStatusLevel = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+                GameManager.pvpStatus      = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(10.0f);
             }
 
-            if (MyMath.Decode(GameManager.pvpStatusLevel) == 2)
+            if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameManager.pvpStatusLevel) == 2)
             {
                 GameManager.damageMin      = Convert.ToInt32(GameManager.WrapValue(3));
                 GameManager.damageMax      = Convert.ToSingle(GameManager.WrapValue(0f));
-                GameManager.pvpStatusLevel = MyMath.Encode(3);
-                GameManager.pvpStatus      = MyMath.Encode(0f);
+                GameManager.pvpStatusLevel = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3);
+                GameManager.pvpStatus      = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
             }
         }
         else
         {
-            if (MyMath.Decode(GameManager.pvpStatusLevel) == 3)
+            if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameManager.pvpStatusLevel) == 3)
             {
                 GameManager.damageMin      = Convert.ToInt32(GameManager.WrapValue(2));
                 GameManager.damageMax      = Convert.ToSingle(GameManager.WrapValue(15.0f));
-                GameManager.pvpStatusLevel = MyMath.Encode(2);
-                GameManager.pvpStatus      = MyMath.Encode(15.0f);
+                GameManager.pvpStatusLevel = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(2);
+                GameManager.pvpStatus      = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(15.0f);
             }
 
-            if (MyMath.Decode(GameManager.pvpStatusLevel) == 1)
+            if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameManager.pvpStatusLevel) == 1)
             {
                 GameManager.damageMin      = Convert.ToInt32(GameManager.WrapValue(0));
                 GameManager.damageMax      = Convert.ToSingle(GameManager.WrapValue(0f));
-                GameManager.pvpStatusLevel = MyMath.Encode(0);
-                GameManager.pvpStatus      = MyMath.Encode(0f);
+                GameManager.pvpStatusLevel = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+                GameManager.pvpStatus      = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
             }
         }
 
@@ -190,9 +190,9 @@ public class AFO_AB_STATUSPLAYER : MonoBehaviour
     public void UpdatePlayerCash()
     {
         // Zero or negative cash hides the label entirely.
-        if (long.Parse(NoCodingForYou.Load(MyConst.CashKey())) > 0)
+        if (long.Parse(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(MyConst.CashKey())) > 0)
         {
-            playerCashText.text = MyConst.Concat(MyConst.CashPrefix(), long.Parse(NoCodingForYou.Load(MyConst.CashKey())).ToString(MyConst.NumberFormat()));
+            playerCashText.text = MyConst.Concat(MyConst.CashPrefix(), long.Parse(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(MyConst.CashKey())).ToString(MyConst.NumberFormat()));
             playerCashText.gameObject.SetActive(true);
         }
         else

@@ -115,7 +115,7 @@ public partial class BarricadeManager : UnityEngine.MonoBehaviour
                 // A single point whose guarded isBarricaded value is not 1 leaves the method
                 // before the spawner and restore steps, so they run only when every live point
                 // reads 1.
-                if (ValueGuard.Read(((BarricadePoint) barricadeObjects[index].GetComponent(typeof(BarricadePoint))).isBarricaded) != 1) {
+                if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(((BarricadePoint) barricadeObjects[index].GetComponent(typeof(BarricadePoint))).isBarricaded) != 1) {
                     completionPending = false;
                     scratchValueR = -26;
                     spawnersCleared = false;

@@ -41,13 +41,13 @@ public partial class Explodable : MonoBehaviour {
 					// each timestamp.
 					if (Time.realtimeSinceStartup > SecureValues.Decode (SecureValues.lastEnemyHitTime)) {
 						SecureValues.lastEnemyHitTime = SecureValues.Encode (Time.realtimeSinceStartup);
-						SecureValues.enemyDamageTaken = SecureValues.Encode (SecureValues.Decode(SecureValues.enemyDamageTaken) + explosionDamage/explosionLimit);
+						SecureValues.enemyDamageTaken = SecureValues.Encode (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(SecureValues.enemyDamageTaken) + explosionDamage/explosionLimit);
 					}
 					// A positive in-explosion time starts a delayed destroy. The battle canvas
 					// then shows the remaining time and the button type that were just set.
-					if(SecureValues.Decode(explosionEnemyHandlerComponent.GetEnemyHealthHandlerComponent().GetEnemyHealthComponent().GetInExplosionTime())>0) {
-						destructibleObject.GetDestroyHandler().StartDestroySequenceWithThisDelay(SecureValues.Decode(explosionEnemyHandlerComponent.GetEnemyHealthHandlerComponent().GetEnemyHealthComponent().GetInExplosionTime()),0f,false);
-						destructibleObject.GetDestroyHandler().SetSubjectVirtualButtonType(SecureValues.Decode(explosionEnemyHandlerComponent.GetEnemyHealthHandlerComponent().GetEnemyHealthComponent().GetVirtualButtonChangeTime()),1f,false);
+					if(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.GetEnemyHealthHandlerComponent().GetEnemyHealthComponent().GetInExplosionTime())>0) {
+						destructibleObject.GetDestroyHandler().StartDestroySequenceWithThisDelay(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.GetEnemyHealthHandlerComponent().GetEnemyHealthComponent().GetInExplosionTime()),0f,false);
+						destructibleObject.GetDestroyHandler().SetSubjectVirtualButtonType(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.GetEnemyHealthHandlerComponent().GetEnemyHealthComponent().GetVirtualButtonChangeTime()),1f,false);
 						destructibleObject.GetAttackJoystickHandler().UpdatePercentageFilledOnBattleCanvas(destructibleObject.GetDestroyHandler().GetRemainingSequenceDestroyTime());
 						destructibleObject.GetAttackJoystickHandler().UpdateVirtualButtonOnBattleCanvas(destructibleObject.GetDestroyHandler().GetSubjectVirtualButtonType());
 					}

@@ -167,10 +167,10 @@ public partial class Explosion : MonoBehaviour
                             bfk = (Player)bfm.hitObjects[bez].GetComponent(typeof(Player));
                             // Friendly fire from another player onto player 0 is recorded at most
                             // once per stamp, stored through the game's encode/decode pair.
-                            if (bfk.playerNum == 0 && bfm.playerNum != 0 && !(GameData.Decode(GameData.friendlyFireStamp) >= Time.realtimeSinceStartup))
+                            if (bfk.playerNum == 0 && bfm.playerNum != 0 && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameData.friendlyFireStamp) >= Time.realtimeSinceStartup))
                             {
-                                GameData.friendlyFireStamp = GameData.Encode(Time.realtimeSinceStartup);
-                                GameData.friendlyFireDamage = GameData.Encode(GameData.Decode(GameData.friendlyFireDamage) + UnityBuiltins.parseFloat(bfm.explosionDamage / bet / 2f));
+                                GameData.friendlyFireStamp = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
+                                GameData.friendlyFireDamage = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameData.friendlyFireDamage) + UnityBuiltins.parseFloat(bfm.explosionDamage / bet / 2f));
                             }
                             // Hits on other players are halved; bandits take the shared scaled
                             // damage, others only a fifth of the base.

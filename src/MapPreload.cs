@@ -22,8 +22,8 @@ public partial class MapPreload : MonoBehaviour {
         if (MapFlags.arenaMode || MapFlags.nightmareMode || MapFlags.hordeMode || MapFlags.raidMode) {
             DifficultyManager.level = 70;
         }
-        mapX = UnityBuiltins.parseInt(SaveData.Get(StorageKeys.MapX()));
-        mapY = UnityBuiltins.parseInt(SaveData.Get(StorageKeys.MapY()));
+        mapX = UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.MapX()));
+        mapY = UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.MapY()));
         bool populateMap = true;
         MapFlags.safeZone = false;
         // A town matches when the saved x is townX + 999 and the saved y is townY + 980. For
@@ -73,7 +73,7 @@ public partial class MapPreload : MonoBehaviour {
             }
             // This runs once per reset, because WorldReset is cleared afterwards. It is skipped
             // while WorldState is 2, so the block below takes that case instead.
-            if (UnityBuiltins.parseInt(RemoteData.Get(StorageKeys.WorldReset())) > 0 && UnityBuiltins.parseInt(RemoteData.Get(StorageKeys.WorldState())) != 2) {
+            if (UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.WorldReset())) > 0 && UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.WorldState())) != 2) {
                 WorldData.barricadeLog[BarricadeKey(StorageKeys.BarricadeSuffixA())] = SeededRandom.Rand(1, 9999);
                 WorldData.barricadeLog[BarricadeKey(StorageKeys.BarricadeSuffixB())] = SeededRandom.Rand(1, 9999);
                 WorldData.barricadeLog[BarricadeKey(StorageKeys.BarricadeSuffixC())] = SeededRandom.Rand(1, 9999);
@@ -81,18 +81,18 @@ public partial class MapPreload : MonoBehaviour {
                 WorldData.barricadeLog[BarricadeKey(StorageKeys.BarricadeSuffixE())] = SeededRandom.Rand(1, 9999);
                 WorldData.SaveBarricadeLog();
                 barricadesReset = true;
-                RemoteData.Set(StorageKeys.WorldReset(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StorageKeys.WorldReset(), 0);
             }
             // Setting WorldState to 3 makes this branch one-shot. Barricade A is forced to 0, and
             // the others get 0 or 1.
-            if (UnityBuiltins.parseInt(RemoteData.Get(StorageKeys.WorldState())) == 2) {
+            if (UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.WorldState())) == 2) {
                 WorldData.barricadeLog[BarricadeKey(StorageKeys.BarricadeSuffixA())] = 0;
                 WorldData.barricadeLog[BarricadeKey(StorageKeys.BarricadeSuffixB())] = SeededRandom.Rand(0, 1);
                 WorldData.barricadeLog[BarricadeKey(StorageKeys.BarricadeSuffixC())] = SeededRandom.Rand(0, 1);
                 WorldData.barricadeLog[BarricadeKey(StorageKeys.BarricadeSuffixD())] = SeededRandom.Rand(0, 1);
                 WorldData.barricadeLog[BarricadeKey(StorageKeys.BarricadeSuffixE())] = SeededRandom.Rand(0, 1);
                 WorldData.SaveBarricadeLog();
-                RemoteData.Set(StorageKeys.WorldState(), 3);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StorageKeys.WorldState(), 3);
                 DifficultyManager.SetRush(0);
                 barricadesReset = true;
             }
@@ -108,12 +108,12 @@ public partial class MapPreload : MonoBehaviour {
 
         List<float> usedX = new List<float>();
         List<float> usedZ = new List<float>();
-        float baseSpacing = UnityBuiltins.parseFloat(RemoteData.Get(StorageKeys.SpawnSpacing()));
-        if (RemoteData.Get(StorageKeys.AltSpacingEnabled()) == "1") {
-            SaveData.Set(StorageKeys.AltSpacingUsed(), 1);
-            baseSpacing = UnityBuiltins.parseFloat(RemoteData.Get(StorageKeys.AltSpacing()));
+        float baseSpacing = UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.SpawnSpacing()));
+        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.AltSpacingEnabled()) == "1") {
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StorageKeys.AltSpacingUsed(), 1);
+            baseSpacing = UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.AltSpacing()));
         } else {
-            SaveData.Set(StorageKeys.AltSpacingUsed(), 0);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StorageKeys.AltSpacingUsed(), 0);
         }
         int spawned = 0;
         int questRemaining = QuestData.itemCount;
@@ -164,7 +164,7 @@ public partial class MapPreload : MonoBehaviour {
                 spacing /= 2;
             }
             if (MapFlags.specialMap && !MapFlags.arenaMode) {
-                string currentBiome = SaveData.Get(StorageKeys.CurrentBiome());
+                string currentBiome = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.CurrentBiome());
                 if (currentBiome == StorageKeys.Biome10()) spacing /= 3.2f;
                 else if (currentBiome == StorageKeys.Biome1()) spacing /= 2.5f;
                 else spacing /= 3;
@@ -177,7 +177,7 @@ public partial class MapPreload : MonoBehaviour {
                 float factor = 1f;
                 if (MapFlags.specialMap) {
                     factor = 1.1f;
-                    string currentBiome = SaveData.Get(StorageKeys.CurrentBiome());
+                    string currentBiome = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.CurrentBiome());
                     if (currentBiome == StorageKeys.Biome11() || currentBiome == StorageKeys.Biome12() || currentBiome == StorageKeys.Biome13() || currentBiome == StorageKeys.Biome14() || currentBiome == StorageKeys.Biome15() || currentBiome == StorageKeys.Biome16() || currentBiome == StorageKeys.Biome17() || currentBiome == StorageKeys.Biome18() || currentBiome == StorageKeys.Biome19() || currentBiome == StorageKeys.Biome20()) factor = 0.9f;
                     if (currentBiome == StorageKeys.Biome21()) factor = 1.3f;
                 }
@@ -256,7 +256,7 @@ public partial class MapPreload : MonoBehaviour {
         SeededRandom.SetSeed(1234);
         candidates.Sort(CompareSpawnPriority);
         spawnedCount = spawned;
-        float density = UnityBuiltins.parseFloat(RemoteData.Get(StorageKeys.DensityMultiplier()));
+        float density = UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.DensityMultiplier()));
         densityCode = SaveData.Encode(density);
         spawnDone = true;
         // This branch also handles a NaN density, since the comparison with 1 is then false.
@@ -339,30 +339,30 @@ public partial class MapPreload : MonoBehaviour {
         var multiplayer = mainmanager.instance.cached_sfsMultiplayer;
         // The room name is the instance name plus x_y. The map level is appended when it is above
         // 0. A non-empty keyword is combined in front, and test builds get a "t" combined on.
-        multiplayer.MPGameName = multiplayer.privateInstanceName + SaveData.Get(StorageKeys.MapX()) + "_" + SaveData.Get(StorageKeys.MapY());
-        if (UnityBuiltins.parseInt(SaveData.Get(StorageKeys.MapLevel())) > 0 && !MapFlags.customMap) multiplayer.MPGameName = multiplayer.privateInstanceName + SaveData.Get(StorageKeys.MapX()) + "_" + SaveData.Get(StorageKeys.MapY()) + "_" + SaveData.Get(StorageKeys.MapLevel());
+        multiplayer.MPGameName = multiplayer.privateInstanceName + ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.MapX()) + "_" + ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.MapY());
+        if (UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.MapLevel())) > 0 && !MapFlags.customMap) multiplayer.MPGameName = multiplayer.privateInstanceName + ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.MapX()) + "_" + ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.MapY()) + "_" + ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.MapLevel());
         if (!MapFlags.customMap && !string.IsNullOrEmpty(multiplayer.privateInstanceKeyword)) multiplayer.MPGameName = StorageKeys.Combine(multiplayer.privateInstanceKeyword, multiplayer.MPGameName);
         if (BuildInfo.IsTestBuild()) multiplayer.MPGameName = StorageKeys.Combine(multiplayer.MPGameName, "t");
         WorldData.mapLoaded = 1;
         MapFlags.mapReady = 1;
         HudController.instance.Refresh();
-        string mapKey = SaveData.Get(StorageKeys.MapX()) + "_" + SaveData.Get(StorageKeys.MapY());
+        string mapKey = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.MapX()) + "_" + ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.MapY());
         // Room limits come from per-map remote keys. They fall back to 12 soft and 15 hard when
         // the value is unset.
-        if (RemoteData.Get(StorageKeys.RoomLimitPrefix() + mapKey + StorageKeys.SoftLimitSuffix()) != StorageKeys.UnsetValue()) multiplayer.softUserMax = UnityBuiltins.parseInt(RemoteData.Get(StorageKeys.RoomLimitPrefix() + mapKey + StorageKeys.SoftLimitSuffix())); else multiplayer.softUserMax = 12;
-        if (RemoteData.Get(StorageKeys.RoomLimitPrefix() + mapKey + StorageKeys.HardLimitSuffix()) != StorageKeys.UnsetValue()) multiplayer.hardUserMax2 = UnityBuiltins.parseInt(RemoteData.Get(StorageKeys.RoomLimitPrefix() + mapKey + StorageKeys.HardLimitSuffix())); else multiplayer.hardUserMax2 = 15;
+        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.RoomLimitPrefix() + mapKey + StorageKeys.SoftLimitSuffix()) != StorageKeys.UnsetValue()) multiplayer.softUserMax = UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.RoomLimitPrefix() + mapKey + StorageKeys.SoftLimitSuffix())); else multiplayer.softUserMax = 12;
+        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.RoomLimitPrefix() + mapKey + StorageKeys.HardLimitSuffix()) != StorageKeys.UnsetValue()) multiplayer.hardUserMax2 = UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.RoomLimitPrefix() + mapKey + StorageKeys.HardLimitSuffix())); else multiplayer.hardUserMax2 = 15;
         // A room change is attempted only for a connected multiplayer session. The start time is
         // kept in roomChangeTime.
         if (WorldData.multiplayerGame && !GameSession.singlePlayerOn && multiplayer.isConnected) {
             roomChangeTime = Time.realtimeSinceStartup;
             WorldData.PrepareRoomChange();
-            multiplayer.ChangeRoom(RemoteData.Get(StorageKeys.RoomName()).ToString(), Lobby.roomPassword);
+            multiplayer.ChangeRoom(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.RoomName()).ToString(), Lobby.roomPassword);
             if (MapFlags.waitAfterRoomChange) {
                 yield return new WaitForSeconds(1.5f);
             }
         }
 
-        if (isOwner) SaveData.Set(StorageKeys.OwnerFlag(), 1); else SaveData.Set(StorageKeys.OwnerFlag(), 0);
+        if (isOwner) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StorageKeys.OwnerFlag(), 1); else ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StorageKeys.OwnerFlag(), 0);
         mainmanager.instance.cached_mainCameraComponent.ResetView();
         // A pending rush is started only by the owner, and only on a populated map.
         if (isOwner && DifficultyManager.rushSize > 0 && populateMap) DifficultyManager.SetRush(-1);
@@ -378,6 +378,6 @@ public partial class MapPreload : MonoBehaviour {
     private string BarricadeKey(string suffix)
     {
         // The key includes the map level, so each level of a map keeps its own barricade entries.
-        return StorageKeys.Join(SaveData.Get(StorageKeys.MapX()), "_", SaveData.Get(StorageKeys.MapY()), "_", SaveData.Get(StorageKeys.MapLevel()), suffix);
+        return StorageKeys.Join(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.MapX()), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.MapY()), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StorageKeys.MapLevel()), suffix);
     }
 }

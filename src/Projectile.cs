@@ -472,7 +472,7 @@ public class Projectile : MonoBehaviour
 				weaponRef.RegisterHit(1, weaponRef.weaponInstanceID);
 				HitTracker.ReportEnemyHit(enemyCore.coreID);
 			}
-			enemyScript.TakeDamage(damage, knockbackForce * knockbackMultiplier, ownerPlayerNum, projectileCrit, true, 0, 0f, true, false, SecureValues.Decrypt(weaponRef.wElementalType), SecureValues.Decrypt(weaponRef.wElementalDuration), SecureValues.Decrypt(weaponRef.wElementalAmount), uniqueAttributes, mainmanager.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
+			enemyScript.TakeDamage(damage, knockbackForce * knockbackMultiplier, ownerPlayerNum, projectileCrit, true, 0, 0f, true, false, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalType), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalDuration), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalAmount), uniqueAttributes, mainmanager.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
 			ApplyElementalEffect(enemyScript);
 			if (hitCount >= projectileHitCap)
 			{
@@ -513,10 +513,10 @@ public class Projectile : MonoBehaviour
 			finalDamage *= multiplier;
 			// Damage taken by player 0 from other players is added up only while the stored last
 			// hit time is before the current time.
-			if (victim.playerNum == 0 && ownerPlayerNum != 0 && !(SecureValues.Decrypt(SecureValues.lastPvpHitTime) >= Time.realtimeSinceStartup))
+			if (victim.playerNum == 0 && ownerPlayerNum != 0 && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(SecureValues.lastPvpHitTime) >= Time.realtimeSinceStartup))
 			{
-				SecureValues.lastPvpHitTime = SecureValues.Encrypt(Time.realtimeSinceStartup);
-				SecureValues.pvpDamageTaken = SecureValues.Encrypt(SecureValues.Decrypt(SecureValues.pvpDamageTaken) + UnityBuiltins.parseFloat(finalDamage));
+				SecureValues.lastPvpHitTime = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
+				SecureValues.pvpDamageTaken = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(SecureValues.pvpDamageTaken) + UnityBuiltins.parseFloat(finalDamage));
 			}
 			victim.TakeDamage(UnityBuiltins.parseFloat(finalDamage), 0f, true, projectMemberIDRef, ownerPlayerNum, false);
 			if (ownerPlayerNum == 0)
@@ -537,27 +537,27 @@ public class Projectile : MonoBehaviour
 
 	private void ApplyElementalEffect(EnemyScript enemy)
 	{
-		string elementType = SecureValues.Decrypt(weaponRef.wElementalType);
+		string elementType = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalType);
 		if (elementType == GameStrings.CryoElement())
 		{
 			enemy.elementalEffectActive = true;
-			enemy.elementalDurationTimer = SecureValues.Decrypt(weaponRef.wElementalDuration);
-			enemy.movementComp.cryoSpeedMulti = SecureValues.Decrypt(weaponRef.wElementalAmount);
+			enemy.elementalDurationTimer = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalDuration);
+			enemy.movementComp.cryoSpeedMulti = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalAmount);
 		}
 		else if (elementType == GameStrings.BurnElement())
 		{
 			enemy.elementalEffectActive = true;
-			enemy.elementalDurationTimer = SecureValues.Decrypt(weaponRef.wElementalDuration);
+			enemy.elementalDurationTimer = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalDuration);
 		}
 		else if (elementType == GameStrings.ShockElement())
 		{
 			enemy.elementalEffectActive = true;
-			enemy.elementalDurationTimer = SecureValues.Decrypt(weaponRef.wElementalDuration);
+			enemy.elementalDurationTimer = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalDuration);
 		}
 		else if (elementType == GameStrings.PoisonElement())
 		{
 			enemy.elementalEffectActive = true;
-			enemy.elementalDurationTimer = SecureValues.Decrypt(weaponRef.wElementalDuration);
+			enemy.elementalDurationTimer = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalDuration);
 		}
 	}
 }

@@ -15,9 +15,9 @@ public partial class ServerApi
 	public static void CollectStats(List<string> labels, List<string> values)
 	{
 		labels.Add(Texts.StatsLabel01());
-		values.Add(LocalStore.GetString(Texts.StatsKey01()));
+		values.Add(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Texts.StatsKey01()));
 		labels.Add(Texts.StatsLabel02());
-		values.Add(LocalStore.GetString(Texts.StatsKey02()));
+		values.Add(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Texts.StatsKey02()));
 		labels.Add(Texts.StatsLabel03());
 		values.Add(GetSummaryText());
 		labels.Add(Texts.StatsLabel04());

@@ -76,7 +76,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
                 	// player and the player is within 2.5 times theVomitRadius. With no blocker
                 	// hit, only the range test decides.
                 	if (dist > fogDist && fogDist < theVomitRadius*2.5f) {
-                 		playerHitbox.ApplyHit(SecureValue.Decode(laserDamage), 0);
+                 		playerHitbox.ApplyHit(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(laserDamage), 0);
                  	}
 				}
                 laserAttackTicks++;
@@ -154,9 +154,9 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
                     yield return new WaitForSeconds(0.15f);
                     // One blast fires here and four more fire in the loop, five in all, and only
                     // when explodeDamage is positive.
-                    if (SecureValue.Decode(inhibitor.explodeDamage) > 0) Storm.ThunderPoint(transform.position, 0, SecureValue.Decode(inhibitor.explodeDamage), 4f, true, fader);
+                    if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(inhibitor.explodeDamage) > 0) Storm.ThunderPoint(transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(inhibitor.explodeDamage), 4f, true, fader);
                     for (int i = 0; i < 4; i++) {
-                        if (SecureValue.Decode(inhibitor.explodeDamage) > 0) Storm.ThunderPoint(transform.position, 0, SecureValue.Decode(inhibitor.explodeDamage), 4f, true, fader);
+                        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(inhibitor.explodeDamage) > 0) Storm.ThunderPoint(transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(inhibitor.explodeDamage), 4f, true, fader);
                         yield return new WaitForSeconds(maxExplosions);
                     }
                 } else {

@@ -18,7 +18,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 		bool hasRespawnPoint = false;
 		// A respawn point counts as present whenever its saved string is non-empty, and that
 		// blocks use of the checkpoint.
-		if (SaveData.GetString(SaveKeys.RespawnKey()).Length > 0) hasRespawnPoint = true;
+		if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(SaveKeys.RespawnKey()).Length > 0) hasRespawnPoint = true;
 		// Runs only when more than 15 real seconds have passed since the time stored below on an
 		// earlier run, and the flag is not set. Real time is used, so a paused or scaled timeScale
 		// does not affect it.
@@ -86,8 +86,8 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 		// area the save data marks as current, and no respawn point is stored. Otherwise the given
 		// x and z are used, even if they are 0.
 		if (RuntimeServices.EqualityOperator(x, (object)0) && RuntimeServices.EqualityOperator(z, (object)0) &&
-		    CheckpointStore.GetInt(SaveKeys.CheckpointAreaXKey(), false) == UnityBuiltins.parseInt(SaveData.GetString(SaveKeys.AreaXKey())) &&
-		    CheckpointStore.GetInt(SaveKeys.CheckpointAreaYKey(), false) == UnityBuiltins.parseInt(SaveData.GetString(SaveKeys.AreaYKey())) &&
+		    CheckpointStore.GetInt(SaveKeys.CheckpointAreaXKey(), false) == UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(SaveKeys.AreaXKey())) &&
+		    CheckpointStore.GetInt(SaveKeys.CheckpointAreaYKey(), false) == UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(SaveKeys.AreaYKey())) &&
 		    !hasRespawnPoint)
 		{
 			// no position given: use the saved checkpoint of the current area
@@ -138,9 +138,9 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 
 		// Here x is reused to hold the saved area X. Area (0, 0) loads the start level and ends
 		// the coroutine, so the intro and LoadArea are skipped.
-		x = (object)UnityBuiltins.parseInt(SaveData.GetString(SaveKeys.AreaXKey()));
+		x = (object)UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(SaveKeys.AreaXKey()));
 		ALRANOR_12dd7cb8e53a613c7a05196661d847ff6b9c9fa7 = 56;
-		int y = UnityBuiltins.parseInt(SaveData.GetString(SaveKeys.AreaYKey()));
+		int y = UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(SaveKeys.AreaYKey()));
 		if (RuntimeServices.EqualityOperator(x, (object)0) && y == 0) {
 			Application.LoadLevel(SaveKeys.StartLevel());
 			ALRANOR_0514b1c8dc8c91fb5052e8973cec87c410631eb1 = -61;

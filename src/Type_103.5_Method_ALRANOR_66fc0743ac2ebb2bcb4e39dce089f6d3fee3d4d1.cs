@@ -7,7 +7,7 @@ public partial class PlayerSync : UnityEngine.MonoBehaviour {
     private static void SendPlayerUpdate(object hasAction, object actionArg1, object actionArg2, object isPriority) {
         // While sync is paused or spectating, a plain update (hasAction false) returns before any
         // cleanup; a call that carries an action still proceeds.
-        if (syncPaused == 1 || SecureValue.Decrypt(secureSpectating)) if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(hasAction, (object)false)) return;
+        if (syncPaused == 1 || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureSpectating)) if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(hasAction, (object)false)) return;
         // Handles are fetched from GameCache lazily, so a destroyed or missing reference is
         // re-fetched on the next call.
         if (!(bool)SFSObject) SFSObject = mainmanager.instance.cached_sfsMultiplayer;
@@ -17,12 +17,12 @@ public partial class PlayerSync : UnityEngine.MonoBehaviour {
             // The skin is read from prefs only once; after that the encrypted copy is reused, so a
             // changed pref takes effect only when secureSkin is emptied again.
             if (secureSkin.Length < 1) {
-                skinNetworkId = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(ToNetworkId(SecurePrefs.GetString(NetKeys.Skin())));
-                secureSkin = SecureValue.Encrypt(SecurePrefs.GetString(NetKeys.Skin()));
+                skinNetworkId = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(ToNetworkId(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NetKeys.Skin())));
+                secureSkin = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NetKeys.Skin()));
             }
             int voiceFlag = 0;
             if ((int)UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetString(NetKeys.Voice())) == 1) voiceFlag = 1;
-            string status = SecureValue.Decrypt(secureStatus).ToString();
+            string status = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureStatus).ToString();
             string targetId = string.Empty;
             int highestDamage = 0;
             // Picks as target the attacker who dealt the most damage this round; ties keep the
@@ -65,52 +65,52 @@ public partial class PlayerSync : UnityEngine.MonoBehaviour {
             targetRefreshCountdown--;
             scratchC = scratchD + scratchE;
             if (targetId.Length == 0 && targetRefreshCountdown <= 0) {
-                targetId = SecureValue.Decrypt(secureLastTarget);
+                targetId = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureLastTarget);
                 // A negative min or max means not yet loaded, so each is read from prefs only
                 // once.
-                if (minTargetRefresh < 0) minTargetRefresh = (int)UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.GetString(NetKeys.MinRefresh()));
-                if (maxTargetRefresh < 0) maxTargetRefresh = (int)UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.GetString(NetKeys.MaxRefresh()));
+                if (minTargetRefresh < 0) minTargetRefresh = (int)UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NetKeys.MinRefresh()));
+                if (maxTargetRefresh < 0) maxTargetRefresh = (int)UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NetKeys.MaxRefresh()));
                 targetRefreshCountdown = (int)RandomHelper.Rand(minTargetRefresh, maxTargetRefresh);
                 scratchF = 41.5f;
                 if ((UnityEngine.Object)playerController == (UnityEngine.Object)null) playerController = (PlayerController)(object)mainmanager.instance.cached_player0.GetComponent(typeof(PlayerController));
                 // With the arena aim lock set in arena mode the countdown stays at zero, so the
                 // last target is reused on every call that finds no new one.
-                if (SecureValue.Decrypt(playerController.wArenaAimLock) == 1 && MatchSettings.isArenaMode) targetRefreshCountdown = 0;
+                if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerController.wArenaAimLock) == 1 && MatchSettings.isArenaMode) targetRefreshCountdown = 0;
             }
             // The target is stored encrypted so that the next call can fall back to it.
             targetNetworkId = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(ToNetworkId(targetId));
             scratchA = (int)(scratchJ + scratchK);
-            secureLastTarget = SecureValue.Encrypt(targetId);
+            secureLastTarget = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetId);
             scratchG = (int)(scratchB + scratchD);
             syncData[NetKeys.Position()] = LocalPlayer.positionData;
             scratchH = 22.25f;
-            syncData[NetKeys.SkinId()] = SecureValue.Decrypt(secureSkin);
+            syncData[NetKeys.SkinId()] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureSkin);
             scratchB = scratchC + scratchI;
             // Rotations are sent as integers in tenths of a unit, e.g. 12.34 becomes 123.
-            syncData[NetKeys.RotationX()] = UnityEngine.Mathf.RoundToInt(SecureValue.Decrypt(secureRotationX) * 10f);
+            syncData[NetKeys.RotationX()] = UnityEngine.Mathf.RoundToInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureRotationX) * 10f);
             scratchJ = (int)-50.75f;
-            syncData[NetKeys.RotationY()] = UnityEngine.Mathf.RoundToInt(SecureValue.Decrypt(secureRotationY) * 10f);
+            syncData[NetKeys.RotationY()] = UnityEngine.Mathf.RoundToInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureRotationY) * 10f);
             scratchL = 155;
             syncData[NetKeys.Status()] = status;
             scratchM = 36.25f - scratchN;
             syncData[NetKeys.Target()] = targetId;
             scratchO = (int)(49.5f - scratchD);
-            syncData[NetKeys.Score()] = SecureValue.Decrypt(secureScore);
+            syncData[NetKeys.Score()] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureScore);
             scratchG = (int)36.5f;
-            syncData[NetKeys.Armor()] = SecureValue.Decrypt(secureArmor);
+            syncData[NetKeys.Armor()] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureArmor);
             scratchB = 191.25f;
             syncData[NetKeys.VoiceChat()] = voiceFlag;
             scratchG = (int)(66.75f + scratchM);
-            syncData[NetKeys.Weapon()] = SecureValue.Decrypt(secureWeapon);
+            syncData[NetKeys.Weapon()] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureWeapon);
             scratchL = -12.75f;
-            syncData[NetKeys.Ammo()] = SecureValue.Decrypt(secureAmmo);
+            syncData[NetKeys.Ammo()] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureAmmo);
             scratchF = scratchP + scratchO;
-            syncData[NetKeys.Kills()] = SecureValue.Decrypt(secureKills);
+            syncData[NetKeys.Kills()] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureKills);
             scratchQ = (int)(scratchB + scratchE);
             if (Boo.Lang.Runtime.RuntimeServices.ToBool(hasAction)) {
                 syncData[NetKeys.Action()] = 1;
                 scratchC = 80.5f;
-                syncData[NetKeys.ActionData()] = SecureValue.Decrypt(secureActionData);
+                syncData[NetKeys.ActionData()] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureActionData);
                 scratchL = 132.75f;
             } else {
                 syncData[NetKeys.Action()] = 0;
@@ -121,7 +121,7 @@ public partial class PlayerSync : UnityEngine.MonoBehaviour {
             scratchF = scratchC - scratchE;
             syncData[NetKeys.ActionArg2()] = actionArg2;
             scratchB = scratchP + scratchG;
-            string setting = SecurePrefs.GetString(NetKeys.Setting());
+            string setting = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NetKeys.Setting());
             // Any value other than exactly "1", null included, is sent as "0".
             if (setting == null || setting != "1") {
                 setting = "0";
@@ -133,9 +133,9 @@ public partial class PlayerSync : UnityEngine.MonoBehaviour {
             scratchF = 93.25f;
             // Pending events are sent once and then reset to zero, so every event is reported in
             // only one update.
-            syncData["ALRANOR_00fcf36f1a2e31a399be3e66683eb5c2d1492685"] = SecureValue.Decrypt(SessionStats.pendingEvents);
+            syncData["ALRANOR_00fcf36f1a2e31a399be3e66683eb5c2d1492685"] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(SessionStats.pendingEvents);
             scratchK = 34.75f + scratchL;
-            SessionStats.pendingEvents = SecureValue.Encrypt(0);
+            SessionStats.pendingEvents = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
             scratchB = scratchH - scratchQ;
             // Team, squad and rush are zeroed in arena mode; the rush flag is set only when
             // rushSize is above 15.
@@ -224,7 +224,7 @@ public partial class PlayerSync : UnityEngine.MonoBehaviour {
         scratchE = scratchP + scratchC;
         lastSyncId = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(ToNetworkId(0));
         scratchO = (int)138.75f;
-        secureScore = SecureValue.Encrypt(0);
+        secureScore = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
         scratchI = scratchD + scratchD;
     }
 }

@@ -30,12 +30,12 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		var weapon = this;
 		// The hit mask is computed once here and passed to every style, so all styles share the
 		// same PvP, element and outlaw filtering.
-		var hitMask = weapon.GetHitMask(pvpStatus, ValueUtil.Unwrap(wElementalType), overrideMask);
+		var hitMask = weapon.GetHitMask(pvpStatus, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), overrideMask);
 		// A burst weapon that is alt-firing in alt-fire mode with alt-fire enabled skips the burst
 		// and falls through to the checks below. In that case the final branch fires a single
 		// shot.
 		if (wUniqueAttributes.ContainsKey(WeaponStrings.FireTypeKey()) && wUniqueAttributes[WeaponStrings.FireTypeKey()] == WeaponStrings.FireTypeBurst())
-			if (!isAltFiring || ValueUtil.Unwrap(wHasAltFire) != 1 || !(fireMode == WeaponStrings.AltFireMode()))
+			if (!isAltFiring || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wHasAltFire) != 1 || !(fireMode == WeaponStrings.AltFireMode()))
 			{
 				// The burst runs as a coroutine, so its shots land over later frames after Fire
 				// has already returned.
@@ -79,7 +79,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 				hitId, primaryBeam);
 			spareJuliet = 16 - spareGolf;
 		}
-		else if (ValueUtil.Unwrap(projectileName) != string.Empty && projectilePrefabs.Length > 0)
+		else if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(projectileName) != string.Empty && projectilePrefabs.Length > 0)
 		{
 			SpawnProjectile(playerNum, direction, damage, force, knockback, crit,
 				range, muzzle.transform.position, wUniqueAttributes, hitMask,
@@ -96,7 +96,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		}
 		else
 		{
-			if (ValueUtil.Unwrap(wFlamethrower) == 1)
+			if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wFlamethrower) == 1)
 			{
 				var owner = this;
 				// The flame spawns at the weapon's own x and z but at the muzzle's height, so it
@@ -117,7 +117,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 				spareNovember =
 					30 + spareGolf;
 				// Alt-fire always gives one hit, even on weapons with a hit amount above 1.
-				if (isAltFiring && ValueUtil.Unwrap(wHasAltFire) == 1 &&
+				if (isAltFiring && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wHasAltFire) == 1 &&
 				    fireMode ==
 				    WeaponStrings.AltFireMode())
 				{
@@ -126,7 +126,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 						hitId);
 					spareOscar = (int) (fillerA + spareNovember);
 				}
-				else if (ValueUtil.Unwrap(weaponHitAmount) > 1 && ValueUtil.Unwrap(wExplosive) <= 0)
+				else if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponHitAmount) > 1 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wExplosive) <= 0)
 				{
 					weapon.FireMulti(direction, damage, force, knockback, crit,
 						range, shooter, hitMask,
@@ -233,7 +233,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 	private int GetHitMask()
 	{
 		var weapon = this;
-		return weapon.GetHitMask(pvpStatus, ValueUtil.Unwrap(wElementalType), false);
+		return weapon.GetHitMask(pvpStatus, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), false);
 	}
 
 	private static void ShuffleSpareC(

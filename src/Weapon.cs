@@ -269,16 +269,16 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
         // the loop throws.
         for (b = 0; b <= 3; b++)
         {
-            c = g.Decode(ValueMask.Unmask(wEncodedStats[b]));
+            c = g.Decode(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wEncodedStats[b]));
             // A decoded stat may differ from the plain one by 1. For example, a stored value of 10
             // passes when it decodes to 9, 10 or 11, and fails when it decodes to 12.
             if (c > wStats[b] + 1 || c < wStats[b] - 1) a = b;
         }
-        float e = g.Decode(ValueMask.Unmask(wEncodedCheckA));
+        float e = g.Decode(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wEncodedCheckA));
         // Floats get a tolerance of 0.1. Writing the lower test as !(e >= ...) also flags a NaN
         // decode as a mismatch, because every comparison with NaN is false.
         if (e > wCheckA + 0.1f || !(e >= wCheckA - 0.1f)) a = 4;
-        e = g.Decode(ValueMask.Unmask(wEncodedCheckB));
+        e = g.Decode(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wEncodedCheckB));
         noise33 = 14 - noise23;
         if (e > wCheckB + 0.1f || !(e >= wCheckB - 0.1f)) a = 5;
         // A nonzero a causes the code to be logged and the device id to be reported.
@@ -291,6 +291,6 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
         }
     }
     // The fields that the shuffles and checks read and write.
-    static int noise16, noise26, noise28, noise32, noise37, noise38, noise40, noise41, noise42, spareBirch, spareCharlie, spareDune, spareEcho, spareGolf, spareHeath, spareJade, spareKilo, spareLima, spareNettle, spareOscar, spareQuebec, spareRomeo, spareSierra, spareUniform, spareWhiskey, spareYankee;
-    static float noise01, noise02, noise03, noise04, noise05, noise06, noise07, noise08, noise09, noise10, noise11, noise12, noise13, noise14, noise15, noise17, noise18, noise19, noise20, noise21, noise22, noise23, noise24, noise25, noise27, noise29, noise30, noise31, noise33, noise34, noise35, noise36, noise39, spareAlpha, spareAmber, spareBravo, spareCedar, spareFern, spareFoxtrot, spareHotel, spareIndia, spareIris, spareJuliet, spareKelp, spareLotus, spareMaple, spareMike, spareNovember, sparePapa, spareTango, spareVictor, spareXray, spareZulu, spareDelta, spareEmber, spareGlade;
+    static int noise16, noise26, noise28, noise32, noise37, noise38, noise40, noise41, noise42, spareBirch, spareDune, spareEcho, spareGolf, spareHeath, spareJade, spareKilo, spareLima, spareNettle, spareOscar, spareQuebec, spareRomeo, spareSierra, spareUniform, spareWhiskey, spareYankee;
+    static float noise01, noise02, noise03, noise04, noise05, noise06, noise07, noise08, noise09, noise10, noise11, noise12, noise13, noise14, noise15, noise17, noise18, noise19, noise20, noise21, noise22, noise23, noise24, noise25, noise27, noise29, noise30, noise31, noise33, noise34, noise35, noise36, noise39, spareAlpha, spareAmber, spareBravo, spareCedar, spareFern, spareFoxtrot, spareHotel, spareIndia, spareIris, spareJuliet, spareKelp, spareLotus, spareMaple, spareMike, spareNovember, sparePapa, spareTango, spareVictor, spareXray, spareZulu, spareDelta, spareEmber, spareGlade, spareCharlie;
 }

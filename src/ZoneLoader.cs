@@ -19,8 +19,8 @@ public partial class ZoneLoader : MonoBehaviour
             Rush.level = 70;
         }
         // From here on the zone is identified by the stored coordinates, not by the arguments.
-        zoneX = UnityBuiltins.parseInt(PlayerStore.Get(Strings.ZoneXKey()));
-        zoneY = UnityBuiltins.parseInt(PlayerStore.Get(Strings.ZoneYKey()));
+        zoneX = UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ZoneXKey()));
+        zoneY = UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ZoneYKey()));
         bool ordinaryZone = true;
         WorldState.isSpecialZone = false;
         // Stored coordinates for a base zone are the base value plus 999 on X and plus 980 on Y. A
@@ -74,12 +74,12 @@ public partial class ZoneLoader : MonoBehaviour
                 barricadeIndex++;
             }
             barricadesReset = false;
-            string zoneXText = PlayerStore.Get(Strings.ZoneXKey());
-            string zoneYText = PlayerStore.Get(Strings.ZoneYKey());
-            string zoneInstanceText = PlayerStore.Get(Strings.ZoneInstanceKey());
+            string zoneXText = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ZoneXKey());
+            string zoneYText = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ZoneYKey());
+            string zoneInstanceText = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ZoneInstanceKey());
             // A pending reset reseeds all five barricade entries and clears its own flag, so it
             // runs once per request. State 2 is excluded here and handled by the next block.
-            if (UnityBuiltins.parseInt(ZoneStore.Get(Strings.BarricadeResetKey())) > 0 && UnityBuiltins.parseInt(ZoneStore.Get(Strings.BarricadeStateKey())) != 2)
+            if (UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.BarricadeResetKey())) > 0 && UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.BarricadeStateKey())) != 2)
             {
                 BarricadeManager.barricadeLog[Strings.Join(zoneXText, "_", zoneYText, "_", zoneInstanceText, Strings.BarricadeSuffix1())] = SeededRandom.Rand(1, 9999);
                 BarricadeManager.barricadeLog[Strings.Join(zoneXText, "_", zoneYText, "_", zoneInstanceText, Strings.BarricadeSuffix2())] = SeededRandom.Rand(1, 9999);
@@ -88,10 +88,10 @@ public partial class ZoneLoader : MonoBehaviour
                 BarricadeManager.barricadeLog[Strings.Join(zoneXText, "_", zoneYText, "_", zoneInstanceText, Strings.BarricadeSuffix5())] = SeededRandom.Rand(1, 9999);
                 BarricadeManager.Save();
                 barricadesReset = true;
-                ZoneStore.Set(Strings.BarricadeResetKey(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(Strings.BarricadeResetKey(), 0);
             }
             // State 2 moves to state 3, so this block runs once. It also sets the rush to zero.
-            if (UnityBuiltins.parseInt(ZoneStore.Get(Strings.BarricadeStateKey())) == 2)
+            if (UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.BarricadeStateKey())) == 2)
             {
                 BarricadeManager.barricadeLog[Strings.Join(zoneXText, "_", zoneYText, "_", zoneInstanceText, Strings.BarricadeSuffix1())] = 0;
                 BarricadeManager.barricadeLog[Strings.Join(zoneXText, "_", zoneYText, "_", zoneInstanceText, Strings.BarricadeSuffix2())] = SeededRandom.Rand(0, 1);
@@ -99,7 +99,7 @@ public partial class ZoneLoader : MonoBehaviour
                 BarricadeManager.barricadeLog[Strings.Join(zoneXText, "_", zoneYText, "_", zoneInstanceText, Strings.BarricadeSuffix4())] = SeededRandom.Rand(0, 1);
                 BarricadeManager.barricadeLog[Strings.Join(zoneXText, "_", zoneYText, "_", zoneInstanceText, Strings.BarricadeSuffix5())] = SeededRandom.Rand(0, 1);
                 BarricadeManager.Save();
-                ZoneStore.Set(Strings.BarricadeStateKey(), 3);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(Strings.BarricadeStateKey(), 3);
                 Rush.SetRush(0);
                 barricadesReset = true;
             }
@@ -116,14 +116,14 @@ public partial class ZoneLoader : MonoBehaviour
 
         List<float> takenX = new List<float>();
         List<float> takenZ = new List<float>();
-        float baseSpacing = UnityBuiltins.parseFloat(ZoneStore.Get(Strings.SpacingKey()));
-        if (ZoneStore.Get(Strings.AltSpacingFlagKey()) == "1")
+        float baseSpacing = UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.SpacingKey()));
+        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.AltSpacingFlagKey()) == "1")
         {
-            PlayerStore.Set(Strings.AltSpacingUsedKey(), 1);
-            baseSpacing = UnityBuiltins.parseFloat(ZoneStore.Get(Strings.AltSpacingKey()));
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(Strings.AltSpacingUsedKey(), 1);
+            baseSpacing = UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.AltSpacingKey()));
         } else
         {
-            PlayerStore.Set(Strings.AltSpacingUsedKey(), 0);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(Strings.AltSpacingUsedKey(), 0);
         }
         int placed = 0;
         int eventBoxesLeft = LootEvent.boxCount;
@@ -186,7 +186,7 @@ public partial class ZoneLoader : MonoBehaviour
             }
             if (WorldState.isBase && !WorldState.isArena)
             {
-                string mode = PlayerStore.Get(Strings.ModeKey());
+                string mode = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ModeKey());
                 // Bases pack loot more densely, at one third of the spacing by default and less
                 // for the listed modes.
                 if (mode == Strings.FlagName10()) spacing /= 3.2f; else if (mode == Strings.FlagName1()) spacing /= 2.5f; else spacing /= 3;
@@ -201,7 +201,7 @@ public partial class ZoneLoader : MonoBehaviour
                 if (WorldState.isBase)
                 {
                     factor = 1.1f;
-                    string mode = PlayerStore.Get(Strings.ModeKey());
+                    string mode = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ModeKey());
                     if (mode == Strings.DenseMode1() || mode == Strings.DenseMode2() || mode == Strings.DenseMode3() || mode == Strings.DenseMode4() || mode == Strings.DenseMode5() || mode == Strings.DenseMode6() || mode == Strings.DenseMode7() || mode == Strings.DenseMode8() || mode == Strings.DenseMode9() || mode == Strings.DenseMode10()) factor = 0.9f;
                     if (mode == Strings.SparseMode()) factor = 1.3f;
                 }
@@ -291,7 +291,7 @@ public partial class ZoneLoader : MonoBehaviour
         // restored afterwards, so later random draws are unaffected.
         var oldSeed = SeededRandom.randomIndex;
         SeededRandom.SetSeed(1234);
-        float extraMultiplier = UnityBuiltins.parseFloat(ZoneStore.Get(Strings.ExtraMultiplierKey()));
+        float extraMultiplier = UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ExtraMultiplierKey()));
         // A value of -1 means the default multiplier of 1. Negative values, and NaN from an
         // unparsable entry, become 0, which means no extras.
         if (extraMultiplier == -1) extraMultiplier = 1;
@@ -372,8 +372,8 @@ public partial class ZoneLoader : MonoBehaviour
         var multiplayer = mainmanager.instance.cached_sfsMultiplayer;
         // The room name is the prefix plus "X_Y", with "_instance" added for positive instances
         // when online. The keyword is put in front and a trailing "t" is added on test builds.
-        multiplayer.MPGameName = multiplayer.privateInstanceName + PlayerStore.Get(Strings.ZoneXKey()) + "_" + PlayerStore.Get(Strings.ZoneYKey());
-        if (UnityBuiltins.parseInt(PlayerStore.Get(Strings.ZoneInstanceKey())) > 0 && !WorldState.isOffline) multiplayer.MPGameName = multiplayer.privateInstanceName + PlayerStore.Get(Strings.ZoneXKey()) + "_" + PlayerStore.Get(Strings.ZoneYKey()) + "_" + PlayerStore.Get(Strings.ZoneInstanceKey());
+        multiplayer.MPGameName = multiplayer.privateInstanceName + ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ZoneXKey()) + "_" + ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ZoneYKey());
+        if (UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ZoneInstanceKey())) > 0 && !WorldState.isOffline) multiplayer.MPGameName = multiplayer.privateInstanceName + ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ZoneXKey()) + "_" + ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ZoneYKey()) + "_" + ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ZoneInstanceKey());
         if (!WorldState.isOffline && !string.IsNullOrEmpty(multiplayer.privateInstanceKeyword)) multiplayer.MPGameName = Strings.Concat(multiplayer.privateInstanceKeyword, multiplayer.MPGameName);
         if (BuildInfo.IsTestBuild()) multiplayer.MPGameName = Strings.Concat(multiplayer.MPGameName, "t");
         // These stage flags are set before the room change, so other code sees the zone as loaded.
@@ -384,12 +384,12 @@ public partial class ZoneLoader : MonoBehaviour
         {
             roomChangeStartTime = Time.realtimeSinceStartup;
             BarricadeManager.BeginRoomChange();
-            multiplayer.ChangeRoom(ZoneStore.Get(Strings.RoomKey()).ToString(), Lobby.roomPassword);
+            multiplayer.ChangeRoom(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.RoomKey()).ToString(), Lobby.roomPassword);
             // When requested, the short wait lets the room change settle before the camera and
             // rush updates run.
             if (WorldState.waitAfterRoomChange) yield return new WaitForSeconds(1.5f);
         }
-        if (entered) PlayerStore.Set(Strings.EnteredKey(), 1); else PlayerStore.Set(Strings.EnteredKey(), 0);
+        if (entered) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(Strings.EnteredKey(), 1); else ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(Strings.EnteredKey(), 0);
         mainmanager.instance.cached_mainCameraComponent.ResetView();
         // The rush changes on entry only in ordinary zones, and only when a rush exists.
         if (entered && Rush.rushSize > 0 && ordinaryZone == true) Rush.SetRush(-1);
