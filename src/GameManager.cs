@@ -9,4 +9,6 @@ public partial class GameManager
     public int p1Num;
     public bool isGameTimed;
     public float defaultMass = 20f;
+    // The scene objects still to be placed while a level loads; a spawned search box's item counts one off.
+    public int pendingObjects;
 }
