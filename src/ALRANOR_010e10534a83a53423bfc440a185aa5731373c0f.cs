@@ -59,8 +59,6 @@ public partial class @ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeh
     // The main loop's last position sample of this enemy; an x of -9000 or below means none yet.
     [System.NonSerialized] public Vector3 ALRANOR_0571f3b4869a9128d1b6e18954d7923223078be8 = new Vector3(-10000, -10000, -10000);
     [System.NonSerialized] public bool ALRANOR_3a862fb53792a74813115b8ccb0ceb553376236f;
-    // The key the hit counts are kept under: the enemy's kind.
-    [System.NonSerialized] public string ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2 = string.Empty;
     // The death's custom damage sound and the times this enemy kind was seen (Enemy_Exploder).
     [System.NonSerialized] public int customDamageSound, timesSeen;
     [System.NonSerialized] public bool customDamageSoundUsed;
