@@ -327,4 +327,11 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBeha
         string caption;
         return ALRANOR_cdec1332873064ffb218254849251182f31d7b5b.TryGetValue(ALRANOR_432b6885f8488ee614785413d4ad26003976de2f(x, y), out caption) ? caption : string.Empty;
     }
+    /// <summary>
+    /// Whether the cell at world coordinates (x, y) has a caption of its own, which the map marks.
+    /// </summary>
+    public static bool ALRANOR_bd02b93e50a45358f87fb64508ea41d96dd315af(int x, int y)
+    {
+        return ALRANOR_cdec1332873064ffb218254849251182f31d7b5b.ContainsKey(ALRANOR_432b6885f8488ee614785413d4ad26003976de2f(x, y));
+    }
 }
