@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class PlayerAttack : MonoBehaviour
+public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehaviour
 {
     public static float filler06;
     public static float filler11;
@@ -38,7 +38,7 @@ public partial class PlayerAttack : MonoBehaviour
     public static int lastAttackerIndex;
     public static int playerDefeated;
     public static int tickCount;
-    private static void DamagePlayer(float damage, bool ignoreShield, int attackerId, int playerNum, string damageType)
+    public static void ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(float damage, bool ignoreShield, int attackerId, int playerNum, string damageType)
     {
         var add = -29.5f;
         var aim = 9.25f;
