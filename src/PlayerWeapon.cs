@@ -33,6 +33,10 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     public int wReloadReq;
     public float wStamina;
     public ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 virtualCursor;
+    // The shadow copy of a checked value, as the global state keeps it (its stored marker).
+    private float Resolve(float value) {
+        return RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(value));
+    }
     private System.Collections.IEnumerator Fire() {
         float swingTime = 0f;
         // Both values add wShotTime to the shotClock read before this call; line 13 stores the
@@ -89,7 +93,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             if (newShotCount >= critFailChance) crit = 1;
             critShotCount[weaponSlot] = SecureValue.Wrap(SecureValue.Get(critShotCount[weaponSlot]) + 1L);
         }
-        OnShotFired(weaponSlot);
+        RecordWeaponUse(weaponSlot);
         // Resets the nozzle yaw to the parent's heading so spread from earlier shots does not
         // carry over.
         float parentHeading = gNozz.transform.parent.rotation.eulerAngles.y;
@@ -141,17 +145,17 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             if (SecureValue.Get(wChainsaw) != 0) {
                 // Noise is only ever raised to the floor, never lowered. The same rule applies at
                 // lines 132 and 221.
-                if (NoiseMeter.level[playerNum] < 10f) {
-                    NoiseMeter.displayLevel[playerNum] = RuntimeServices.UnboxSingle(NoiseMeter.Resolve(10f));
-                    NoiseMeter.level[playerNum] = 10f;
+                if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] < 10f) {
+                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_350420676b0c57068d28f66b55c90314dd695c38[playerNum] = RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(10f));
+                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] = 10f;
                 }
-                if (RandomUtil.Rand(1, 5) == 1 && NoiseMeter.queuedLines[playerNum].Length == 0) {
+                if (RandomUtil.Rand(1, 5) == 1 && ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length == 0) {
                     Chatter.Say(gameObject, shootVoiceLine, playerNum);
                 }
-                TriggerShotEffects();
+                Activate();
             } else {
                 gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
-                gNozzAudioSource.volume = VolumeForDistance(ShotHud.ListenerDistance(transform.position));
+                gNozzAudioSource.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
                 if (!wUniqueAttributes.ContainsKey(StringVault.SilentKey())) {
                     gNozzAudioSource.Play();
                 }
@@ -179,19 +183,19 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             float offset;
             if (SecureValue.Get(wExplosive) != 0 && SecureValue.Get(wFlamethrower) != 1) {
                 gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
-                gNozzAudioSource.volume = VolumeForDistance(ShotHud.ListenerDistance(transform.position));
+                gNozzAudioSource.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
                 if (!wUniqueAttributes.ContainsKey(StringVault.SilentKey())) {
                     gNozzAudioSource.Play();
                 }
-                if (NoiseMeter.level[playerNum] < 15f) {
-                    NoiseMeter.displayLevel[playerNum] = RuntimeServices.UnboxSingle(NoiseMeter.Resolve(15f));
-                    NoiseMeter.level[playerNum] = 15f;
+                if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] < 15f) {
+                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_350420676b0c57068d28f66b55c90314dd695c38[playerNum] = RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(15f));
+                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] = 15f;
                 }
-                if (NoiseMeter.queuedLines[playerNum].Length == 0) {
+                if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length == 0) {
                     Chatter.Say(gameObject, shootVoiceLine, playerNum);
                 }
                 if (SecureValue.Get(wReloadReq) == -1) {
-                    TriggerShotEffects();
+                    Activate();
                     if (shotFlash) {
                         shotFlash.transform.position = ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position;
                         shotFlash.gameObject.SetActive(true);
@@ -237,7 +241,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 }
                 // NPC and bandit alt-fire drop explosives directly at the landing point. Every
                 // other case launches a projectile along a spread direction instead.
-                if ((isNpcWeapon || ownerStatus.isABandit) && SecureValue.Get(wHasAltFire) == 1) {
+                if ((isNpcWeapon || ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit) && SecureValue.Get(wHasAltFire) == 1) {
                     // Example: wExplosive 90 gives a fuse of 1.5. A positive
                     // wFirstShotExplodeDelay replaces it outright.
                     float fuseTime = UnityBuiltins.parseFloat(SecureValue.Get(wExplosive)) / 60f;
@@ -246,7 +250,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                     float scatterRadius = SecureValue.Get(fAccuracy) / 2.5f;
                     int bombCount = SecureValue.Get(wShotsFired);
                     if (bombCount <= 1) {
-                        Explosives.Spawn(position, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ownerStatus.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+                        Explosives.Spawn(position, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
                     } else {
                         // Multiple bombs form an even ring around the landing point. Example: 4
                         // bombs sit 90° apart at radius fAccuracy / 2.5, so fAccuracy 5 gives
@@ -255,7 +259,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                         for (int bomb = 0; bomb < bombCount; bomb++) {
                             float angle = angleStep * bomb * Mathf.Deg2Rad;
                             Vector3 bombPosition = new Vector3(position.x + scatterRadius * Mathf.Cos(angle), 1f, position.z + scatterRadius * Mathf.Sin(angle));
-                            Explosives.Spawn(bombPosition, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ownerStatus.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+                            Explosives.Spawn(bombPosition, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
                         }
                     }
                 } else {
@@ -283,7 +287,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 }
                 if (SecureValue.Get(wFlamethrower) != 1) {
                     gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
-                    gNozzAudioSource.volume = VolumeForDistance(ShotHud.ListenerDistance(transform.position));
+                    gNozzAudioSource.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
                     if (!wUniqueAttributes.ContainsKey(StringVault.SilentKey())) {
                         gNozzAudioSource.Play();
                     }
@@ -293,11 +297,11 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 float shotsPerSec = 60f / SecureValue.Get(wShotTime);
                 float shotNoise = SecureValue.Get(wShotsFired) * shotsPerSec;
                 if (shotNoise > 20f) shotNoise = 20f;
-                if (NoiseMeter.level[playerNum] < shotNoise) {
-                    NoiseMeter.displayLevel[playerNum] = RuntimeServices.UnboxSingle(NoiseMeter.Resolve(shotNoise));
-                    NoiseMeter.level[playerNum] = shotNoise;
+                if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] < shotNoise) {
+                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_350420676b0c57068d28f66b55c90314dd695c38[playerNum] = RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(shotNoise));
+                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] = shotNoise;
                 }
-                if (NoiseMeter.queuedLines[playerNum].Length == 0) {
+                if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length == 0) {
                     if (SecureValue.Get(wReloadReq) == 1) {
                         if (RandomUtil.Rand(1, 10) == 1) Chatter.Say(gameObject, shootVoiceLine, playerNum);
                     } else if (RandomUtil.Rand(1, 5) == 1 || SecureValue.Get(wShotsFired) > 1) {
@@ -305,7 +309,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                     }
                 }
                 if (SecureValue.Get(wReloadReq) == -1) {
-                    TriggerShotEffects();
+                    Activate();
                     if (shotFlash) {
                         shotFlash.transform.position = ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position;
                         shotFlash.gameObject.SetActive(true);

@@ -10,6 +10,7 @@ namespace UnityEngine
 
         public Color startColor { get; set; } = Color.white;
         public float startSize { get; set; } = 1f;
+        public bool loop { get; set; } = true;
 
         public Renderer renderer { get { return GetComponent<Renderer>(); } }
 
