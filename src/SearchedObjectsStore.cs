@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class SearchedObjectsStore : MonoBehaviour
+public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehaviour
 {
     /// <summary>
     /// 見つけたオブジェクトの記録を消去する
@@ -73,5 +73,15 @@ public partial class SearchedObjectsStore : MonoBehaviour
                 }
             }
         }
+    }
+
+    // The searched names go out comma-joined beside their count, as ReadSearchedObjects reads them back.
+    static void WriteSearchedObjects()
+    {
+        System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>();
+        foreach (object name in searchedObjects.Keys)
+            names.Add(name.ToString());
+        SaveData.Save(SaveKeys.SearchedObjectsKey(), string.Join(",", names.ToArray()), true);
+        SaveData.Save(SaveKeys.SearchedCountKey(), ALRANOR_6edf6027c5019e2cb626478517ea7cbc63fe5396, true);
     }
 }

@@ -11,7 +11,7 @@ public class Seeker : MonoBehaviour
     private float steerNextSearchTime = 0.0f;                       
     public float seekerIgnoreRange = 0.5f;            
     public Transform seekerVisualTransform;                
-    private ProjectileMover projMover;                                     
+    private Projectile projMover;                                     
     private Transform target;                         
     private List<Transform> ignoreTargets;
     private float randomMoveInterval = 0.75f;
@@ -32,7 +32,7 @@ public class Seeker : MonoBehaviour
     private int bounceCount = 0;
     public void Awake()
     {
-        projMover = GetComponent<ProjectileMover>();
+        projMover = GetComponent<Projectile>();
         steerCheckMask = (1 << steerActorLayer) | (1 << 17);
         ignoreTargets = new List<Transform>();
         // The line-of-sight rays hit every layer except those in steerSightIgnoreMask, overwriting
@@ -121,7 +121,7 @@ public class Seeker : MonoBehaviour
                 continue; 
             }
 
-            ActorManager eM = steersInRadius[s].GetComponent<ActorManager>();
+            EnemyComponents eM = steersInRadius[s].GetComponent<EnemyComponents>();
 
             if(eM != null)
             {
