@@ -49,8 +49,8 @@ public class StatusHudDisplay : MonoBehaviour
     // Update health meter.
     public virtual void UpdateHealth()
     {
-        healthCurrentValue = UnityScript.Lang.UnityBuiltins.parseFloat(StatsPrefs.GetString(StatusKeys.HealthKey()));
-        healthMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(StatsPrefs.GetString(StatusKeys.HealthMaxKey()));
+        healthCurrentValue = UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatusKeys.HealthKey()));
+        healthMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatusKeys.HealthMaxKey()));
         // parseInt truncates the ratio, so the percentage is a whole number. For example, 37 of 50
         // gives 74.
         healthPercentageValue = UnityScript.Lang.UnityBuiltins.parseInt(healthCurrentValue / healthMaxValue * 100f);
@@ -77,7 +77,7 @@ public class StatusHudDisplay : MonoBehaviour
     // Update hunger meter.
     public virtual void UpdateHunger()
     {
-        hungerCurrentValue = UnityScript.Lang.UnityBuiltins.parseInt(StatsPrefs.GetString(StatusKeys.HungerKey()));
+        hungerCurrentValue = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatusKeys.HungerKey()));
         // The stored hunger is used directly as the percentage, with a fixed maximum of 100.
         hungerPercentageValue = hungerCurrentValue;
         hungerStatusUIPrefab.UpdateStatusBar(GetHungerLabel(hungerPercentageValue), hungerCurrentValue, 100f, hungerPercentageValue, HealthGaugeColour.instance.GetColour(hungerPercentageValue));
@@ -94,7 +94,7 @@ public class StatusHudDisplay : MonoBehaviour
     // Update armour status bar and icon.
     public virtual void UpdateArmour()
     {
-        float armourMax = UnityScript.Lang.UnityBuiltins.parseFloat(InventoryPrefs.GetString(StatusKeys.ArmourMaxKey()));
+        float armourMax = UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatusKeys.ArmourMaxKey()));
 
         if (!(armourMax > 0))
         {
@@ -116,13 +116,13 @@ public class StatusHudDisplay : MonoBehaviour
                 ((UnityEngine.Component)armourStatusUIPrefab).gameObject.SetActive(true);
             }
 
-            armourCurrentValue = UnityScript.Lang.UnityBuiltins.parseFloat(StatsPrefs.GetString(StatusKeys.ArmourCurrentKey()));
+            armourCurrentValue = UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatusKeys.ArmourCurrentKey()));
             armourMaxValue = armourMax;
             armourPercentageValue = UnityScript.Lang.UnityBuiltins.parseInt(armourCurrentValue / armourMaxValue * 100f);
             UnityEngine.UI.Image iconImage = armourStatusUIPrefab.statusBarIcon;
             // The sprite covers the whole 1×1 texture created in Start, with its pivot at the
             // bottom-left corner.
-            object sprite = UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SpriteFactory), "Create", new object[]{armourIconTexture, (object)new UnityEngine.Rect((float)0, (float)0, (float)((UnityEngine.Texture)armourIconTexture).width, (float)((UnityEngine.Texture)armourIconTexture).height), (object)UnityEngine.Vector2.zero}, typeof(UnityEngine.MonoBehaviour));
+            object sprite = UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(UnityEngine.Sprite), "Create", new object[]{armourIconTexture, (object)new UnityEngine.Rect((float)0, (float)0, (float)((UnityEngine.Texture)armourIconTexture).width, (float)((UnityEngine.Texture)armourIconTexture).height), (object)UnityEngine.Vector2.zero}, typeof(UnityEngine.MonoBehaviour));
             if (!(sprite is UnityEngine.Sprite)) sprite = Boo.Lang.Runtime.RuntimeServices.Coerce(sprite, typeof(UnityEngine.Sprite));
             iconImage.sprite = (UnityEngine.Sprite)sprite;
             armourStatusUIPrefab.UpdateStatusBar(GetArmourLabel(armourPercentageValue), armourCurrentValue, armourMaxValue, armourPercentageValue, HealthGaugeColour.instance.GetColour(armourPercentageValue));
@@ -157,8 +157,8 @@ public class StatusHudDisplay : MonoBehaviour
         int armourUsable = 1;
         int emptySlots = 0;
         string slotItem = string.Empty;
-        string equippedArmour = InventoryPrefs.GetString(StatusKeys.EquippedArmourKey());
-        int armourDurability = UnityScript.Lang.UnityBuiltins.parseInt(InventoryPrefs.GetString(StatusKeys.ArmourDurabilityKey()));
+        string equippedArmour = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatusKeys.EquippedArmourKey());
+        int armourDurability = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatusKeys.ArmourDurabilityKey()));
 
         if (equippedArmour == StatusKeys.NoArmourValue())
         {
@@ -203,10 +203,10 @@ public class StatusHudDisplay : MonoBehaviour
 
             // The backpack size is read and parsed again on every iteration. A size of 0 or less
             // skips the loop.
-            for (; slot <= UnityScript.Lang.UnityBuiltins.parseInt(InventoryPrefs.GetString(StatusKeys.BackpackSizeKey()));slot++)
+            for (; slot <= UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatusKeys.BackpackSizeKey()));slot++)
             {
-                slotItem = InventoryPrefs.GetString(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(StatusKeys.SlotKeyPrefix(), (object)slot), StatusKeys.SlotItemSuffix()));
-                int slotAmount = UnityScript.Lang.UnityBuiltins.parseInt(InventoryPrefs.GetString(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(StatusKeys.SlotKeyPrefix(), (object)slot), StatusKeys.SlotAmountSuffix())));
+                slotItem = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(StatusKeys.SlotKeyPrefix(), (object)slot), StatusKeys.SlotItemSuffix()));
+                int slotAmount = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(StatusKeys.SlotKeyPrefix(), (object)slot), StatusKeys.SlotAmountSuffix())));
 
                 // Each slot holding the equipped armour with less than full capacity reduces
                 // durability by the shortfall. For example, a capacity of 1600 and an amount of
@@ -225,9 +225,9 @@ public class StatusHudDisplay : MonoBehaviour
 
         slot = 1;
 
-        for (; slot <= UnityScript.Lang.UnityBuiltins.parseInt(InventoryPrefs.GetString(StatusKeys.BackpackSizeKey()));slot++)
+        for (; slot <= UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatusKeys.BackpackSizeKey()));slot++)
         {
-            slotItem = InventoryPrefs.GetString(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(StatusKeys.SlotKeyPrefix(), (object)slot), StatusKeys.SlotItemSuffix()));
+            slotItem = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(StatusKeys.SlotKeyPrefix(), (object)slot), StatusKeys.SlotItemSuffix()));
 
             // A slot counts as free when its item is empty or equals -1 under Boo's loose
             // equality.
@@ -238,7 +238,7 @@ public class StatusHudDisplay : MonoBehaviour
         }
 
         backpackCurrentValue = emptySlots;
-        backpackMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(InventoryPrefs.GetString(StatusKeys.BackpackSizeKey()));
+        backpackMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatusKeys.BackpackSizeKey()));
         // This is the percentage of free slots. For example, 3 free of 12 gives 25. A backpack
         // size of 0 gives 0/0, which is NaN.
         backpackPercentageValue = UnityScript.Lang.UnityBuiltins.parseFloat(emptySlots) / backpackMaxValue * 100f;
@@ -253,9 +253,9 @@ public class StatusHudDisplay : MonoBehaviour
         string slotItem = string.Empty;
         int slot = 1;
 
-        for (; slot <= UnityScript.Lang.UnityBuiltins.parseInt(InventoryPrefs.GetString(StatusKeys.BackpackSizeKey()));slot++)
+        for (; slot <= UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatusKeys.BackpackSizeKey()));slot++)
         {
-            slotItem = InventoryPrefs.GetString(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(StatusKeys.SlotKeyPrefix(), (object)slot), StatusKeys.SlotItemSuffix()));
+            slotItem = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(StatusKeys.SlotKeyPrefix(), (object)slot), StatusKeys.SlotItemSuffix()));
 
             if (slotItem == string.Empty || Boo.Lang.Runtime.RuntimeServices.EqualityOperator((object)slotItem, (object)(-1)))
             {
@@ -264,7 +264,7 @@ public class StatusHudDisplay : MonoBehaviour
         }
 
         backpackCurrentValue = emptySlots;
-        backpackMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(InventoryPrefs.GetString(StatusKeys.BackpackSizeKey()));
+        backpackMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatusKeys.BackpackSizeKey()));
         backpackPercentageValue = UnityScript.Lang.UnityBuiltins.parseFloat(emptySlots) / backpackMaxValue * 100f;
     }
 }
