@@ -13,4 +13,7 @@ public partial class SessionInfo
     {
         return Application.platform + " " + Application.loadedLevelName + " " + Time.time;
     }
+
+    // The session's hidden token string: a placeholder, its own name, that restores nothing.
+    public static string Token() { return nameof(Token); }
 }
