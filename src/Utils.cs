@@ -54,4 +54,29 @@ public partial class Utils : UnityEngine.MonoBehaviour {
     // The seeded draw's table and read position, shared with RandomHelper's.
     static int[] ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 { get { return RandomHelper.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9; } }
     static int ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 { get { return RandomHelper.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1; } set { RandomHelper.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = value; } }
+
+    // The warp values the map load reads from the prefs (a level's editor warp number, the fountain
+    // warp's coordinates), each read once and kept until the cache is reset.
+    static System.Collections.Generic.Dictionary<string, float> warpCache = new System.Collections.Generic.Dictionary<string, float>();
+
+    public static void ResetWarpCache() {
+        warpCache.Clear();
+    }
+
+    static float ReadWarp(string key) {
+        float value;
+        if (warpCache.TryGetValue(key, out value)) return value;
+        // A missing or unreadable value reads as 0.
+        float.TryParse(UnityEngine.PlayerPrefs.GetString(key), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out value);
+        warpCache[key] = value;
+        return value;
+    }
+
+    public static int GetEditorWarpNumber(string key, bool flag) {
+        return (int)ReadWarp(key);
+    }
+
+    public static float randomGodsFountain(string key, bool flag) {
+        return ReadWarp(key);
+    }
 }
