@@ -277,4 +277,13 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
             }
         }
     }
+
+	// The player as its handler hands it on (an enemy's death asks where it stands).
+	public virtual ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 GetPlayer() {
+		return this;
+	}
+
+	public virtual Vector3 GetPosition() {
+		return transform.position;
+	}
 }
