@@ -28,13 +28,13 @@ public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3 : MonoBeha
 				yield break;
 			}
 			owner.idleTime = 0;
-			if ((bool)(UnityEngine.Object)owner.movementComp) owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
+			if ((bool)(UnityEngine.Object)owner.movementComp) owner.movementComp.SetMoving(false, 0);
 			// movementComp is read here without the null check used on the line above, so this
 			// routine expects it to be present.
 			string previousState = owner.movementComp.state;
 			if (owner.attackWhileMoving && (bool)(UnityEngine.Object)owner.movementComp)
 			{
-				owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+				owner.movementComp.SetMoving(true, 0);
 				owner.movementComp.state = EnemyStrings.VomitMoveState();
 			}
 			owner.playingAttack = true;
@@ -91,7 +91,7 @@ public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3 : MonoBeha
 			owner.vomitSpray.StopSpray(0, 0);
 			owner.vomitEmitter.emit = false;
 			if (owner.attackWhileMoving && (bool)(UnityEngine.Object)owner.movementComp) owner.movementComp.state = previousState;
-			if ((bool)(UnityEngine.Object)owner.movementComp) owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+			if ((bool)(UnityEngine.Object)owner.movementComp) owner.movementComp.SetMoving(true, 0);
 			owner.playingAttack = false;
 			owner.isAttacking = false;
 			owner.vomitTicks = owner.vomitTicks + 1;
@@ -129,7 +129,7 @@ public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3 : MonoBeha
 					yield return null;
 					yield return new WaitForSeconds(2f);
 				}
-				if ((bool)(UnityEngine.Object)owner.movementComp) owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
+				if ((bool)(UnityEngine.Object)owner.movementComp) owner.movementComp.SetMoving(false, 0);
 				owner.animationMesh.CrossFade(EnemyDirector.screamAnimation);
 				if ((bool)(UnityEngine.Object)owner.ownerCharacter.GetBody().GetVoice()) owner.ownerCharacter.GetBody().GetVoice().PlayScream();
 				owner.screamTicks = owner.screamTicks + 1;
@@ -169,7 +169,7 @@ public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3 : MonoBeha
 				// flags clear.
 				yield return new WaitForSeconds(owner.animationMesh[EnemyDirector.screamAnimation].length * 0.3f);
 
-				if ((bool)(UnityEngine.Object)owner.movementComp) owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+				if ((bool)(UnityEngine.Object)owner.movementComp) owner.movementComp.SetMoving(true, 0);
 				owner.playingAttack = false;
 				owner.isAttacking = false;
 			}
