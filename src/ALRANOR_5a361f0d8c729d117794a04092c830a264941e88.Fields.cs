@@ -8,7 +8,8 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88
     public int playerNum, pvpStatus, memberID, wSelected, willGrantExp;
     public ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 pWeapon;
     public Dictionary<string, string> wUniqueAttributes = new Dictionary<string, string>();
-    public List<string> ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77 = new List<string>();
+    // The swinging weapon's name (the weapon's ALRANOR_03919adf, which its fire routine hands over).
+    public string ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77 = string.Empty;
     private List<GameObject> ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new List<GameObject>();
     private List<bool> ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308 = new List<bool>();
     private int ALRANOR_52f9ca8c39c41fb21289b4b75807152cc659d655, ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53, ALRANOR_76b680032d363260c2e56c5c8a96400bbc16266d;

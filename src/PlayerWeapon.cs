@@ -12,7 +12,6 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     public int critPower;
     public long[] critShotCount = new long[10];
     public int damageValue;
-    public string equippedWeaponName;
     public GameObject explosionPrefab;
     public int factionId;
     public bool isNpcWeapon;
@@ -33,6 +32,8 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     public int wReloadReq;
     public float wStamina;
     public ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 virtualCursor;
+    // The big and small melee boxes' swing components, looked up once.
+    private ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 cachedBigMeleeBox, cachedSmallMeleeBox;
     // The shadow copy of a checked value, as the global state keeps it (its stored marker).
     private float Resolve(float value) {
         return RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(value));
@@ -135,7 +136,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             // Slot and weapon name are captured before the yield. If either changes during the
             // swing wait, line 107 skips the strike.
             int tempWeapon = weaponSlot;
-            string swingWeaponName = SecureValue.Get(equippedWeaponName);
+            string swingWeaponName = SecureValue.Get(ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77);
             if (this.movementComponent != null) {
                 this.movementComponent.runEnergy -= SecureValue.Get(wStamina) * SecureValue.Get(modifierMelee);
             }
@@ -160,23 +161,23 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                     gNozzAudioSource.Play();
                 }
             }
-            if (tempWeapon == weaponSlot && swingWeaponName == SecureValue.Get(equippedWeaponName)) {
+            if (tempWeapon == weaponSlot && swingWeaponName == SecureValue.Get(ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77)) {
                 // Chainsaws always use the small hitbox, even when a big-melee tag matches.
                 if ((bigMeleeWeapons.IndexOf(StringVault.BigMeleeTag(), 0) > -1 || slotMeleeClasses[weaponSlot].IndexOf(StringVault.BigMeleeSlotTag(), 0) > -1) && SecureValue.Get(wChainsaw) == 0) {
                     // The component lookup runs once and is then reused from the cache.
-                    if (!cachedBigMeleeBox) cachedBigMeleeBox = bMB.GetComponent<MeleeHitBox>();
-                    MeleeHitBox bigMeleeBox = cachedBigMeleeBox;
+                    if (!cachedBigMeleeBox) cachedBigMeleeBox = bMB.GetComponent<ALRANOR_5a361f0d8c729d117794a04092c830a264941e88>();
+                    ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 bigMeleeBox = cachedBigMeleeBox;
                     bigMeleeBox.pWeapon = this;
-                    bigMeleeBox.equippedWeaponName = SecureValue.Get(equippedWeaponName);
+                    bigMeleeBox.ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77 = SecureValue.Get(ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77);
                     bigMeleeBox.wUniqueAttributes = wUniqueAttributes;
-                    bigMeleeBox.Strike(totalDamage, shotForce, crit, shooterNum, soundPlayable, gNozz.transform, pvpStatus, playerNum, memberID, damageScale, SecureValue.Get(wChainsaw), factionId, weaponSlot, tempDB, wUniqueAttributes, SecureValue.Get(wImpactForce));
+                    bigMeleeBox.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(totalDamage, shotForce, crit, shooterNum, soundPlayable, gNozz.transform, pvpStatus, playerNum, memberID, damageScale, SecureValue.Get(wChainsaw), factionId, weaponSlot, tempDB, wUniqueAttributes, SecureValue.Get(wImpactForce));
                 } else {
-                    if (!cachedSmallMeleeBox) cachedSmallMeleeBox = sMB.GetComponent<MeleeHitBox>();
-                    MeleeHitBox smallMeleeBox = cachedSmallMeleeBox;
+                    if (!cachedSmallMeleeBox) cachedSmallMeleeBox = sMB.GetComponent<ALRANOR_5a361f0d8c729d117794a04092c830a264941e88>();
+                    ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 smallMeleeBox = cachedSmallMeleeBox;
                     smallMeleeBox.pWeapon = this;
-                    smallMeleeBox.equippedWeaponName = SecureValue.Get(equippedWeaponName);
+                    smallMeleeBox.ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77 = SecureValue.Get(ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77);
                     smallMeleeBox.wUniqueAttributes = wUniqueAttributes;
-                    smallMeleeBox.Strike(totalDamage, shotForce, crit, shooterNum, soundPlayable, gNozz.transform, pvpStatus, playerNum, memberID, damageScale, SecureValue.Get(wChainsaw), factionId, weaponSlot, tempDB, wUniqueAttributes, SecureValue.Get(wImpactForce));
+                    smallMeleeBox.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(totalDamage, shotForce, crit, shooterNum, soundPlayable, gNozz.transform, pvpStatus, playerNum, memberID, damageScale, SecureValue.Get(wChainsaw), factionId, weaponSlot, tempDB, wUniqueAttributes, SecureValue.Get(wImpactForce));
                 }
             }
         } else {
@@ -250,7 +251,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                     float scatterRadius = SecureValue.Get(fAccuracy) / 2.5f;
                     int bombCount = SecureValue.Get(wShotsFired);
                     if (bombCount <= 1) {
-                        Explosives.Spawn(position, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+                        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(position, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
                     } else {
                         // Multiple bombs form an even ring around the landing point. Example: 4
                         // bombs sit 90° apart at radius fAccuracy / 2.5, so fAccuracy 5 gives
@@ -259,7 +260,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                         for (int bomb = 0; bomb < bombCount; bomb++) {
                             float angle = angleStep * bomb * Mathf.Deg2Rad;
                             Vector3 bombPosition = new Vector3(position.x + scatterRadius * Mathf.Cos(angle), 1f, position.z + scatterRadius * Mathf.Sin(angle));
-                            Explosives.Spawn(bombPosition, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+                            ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(bombPosition, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
                         }
                     }
                 } else {
