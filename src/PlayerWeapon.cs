@@ -333,7 +333,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                     // The first pellet follows the aimed direction unchanged. Each of the
                     // remaining wShotsFired − 1 pellets gets its own offset and is flagged true as
                     // an extra pellet.
-                    FireShot(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale, false);
+                    Fire(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale, false);
                     for (int burstFire = 2; burstFire <= SecureValue.Get(wShotsFired); burstFire++) {
                         offset = RandomUtil.Rand(0, SecureValue.Get(wMB) * 4) - SecureValue.Get(wMB) * 2;
                         nozzleRotation = gNozz.transform.rotation;
@@ -343,7 +343,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                         gNozz.transform.rotation = nozzleRotation;
                         gNozz.transform.Rotate(Vector3.up, offset);
                         direction = gNozz.transform.TransformDirection(new Vector3(0f, 0f, 1f));
-                        FireShot(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale, true);
+                        Fire(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale, true);
                     }
                 }
             }
