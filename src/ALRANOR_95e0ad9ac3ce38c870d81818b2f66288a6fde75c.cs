@@ -317,6 +317,12 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     }
     public static void ALRANOR_2824301d40c44b614fcad21bd70d04d68830a893() {
     }
+    // The HUD's label draw (TextOutline draws its outline passes and the text through it): the label in
+    // the given style, or in the skin's when none is given.
+    public static void ALRANOR_121d2d148888e3532e27ebba3b3a131a8a5b163f(Rect rect, string text, GUIStyle style) {
+        if (style != null) GUI.Label(rect, text, style);
+        else GUI.Label(rect, text);
+    }
     // The loading and start-up captions' dots: one more each half second, none after three.
     public static void ALRANOR_85a557b31a2e03a3ea29347b4a8c531f0f7fab87() {
         ALRANOR_c2bd77dc3a2aa66d217c62bccca910dcb7561606 = (int)(Time.realtimeSinceStartup * 2f) % 4;
