@@ -38,17 +38,24 @@ public partial class LineGrabber : MonoBehaviour
 	public int staticZ2;
 	public float timeUntilCanGrab;
 	public float timeWhilePower;
+	// The player held by the line (the enemy attack's grab holds the same player type).
+	public ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 thePlayer;
+	// A value's shadow copy: the store's multiplier times the value, plus 5 (as the movement's and the enemy body's).
+	public virtual float RoundValue(float value)
+	{
+		return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 * value + 5;
+	}
 	public virtual void ReleaseGrabbedPlayer()
 	{
 		if (thePlayer)
 		{
-			Rigidbody thePlayerRigidbody = thePlayer.GetPlayerRigidbody();
+			Rigidbody thePlayerRigidbody = thePlayer.ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8();
 			if (thePlayer.playerNum == 0)
 			{
 				if (!MusicController.battleMode && thePlayerRigidbody) thePlayerRigidbody.mass = 20f;
 			}
 			else if (thePlayerRigidbody) thePlayerRigidbody.mass = 20f;
-			thePlayer.GetPlayerController().isGrabbed = false;
+			thePlayer.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().isGrabbed = false;
 			glowTimer = 35;
 			thePlayer = null;
 			timeUntilCanGrab = 63;
@@ -144,7 +151,7 @@ public partial class LineGrabber : MonoBehaviour
 		{
 			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF RoundValue check " + inconsistencyDetected, string.Empty);
 			knockback = (int)failKnockback;
-			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(DeviceState.Snapshot());
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
 			glowPhase = (int)failPhase;
 		}
 	}
