@@ -1,6 +1,11 @@
 using UnityEngine;
 
 // The seasonal material editor, which the scene cache finds and keeps; it holds the members that the code in the build calls.
+// SeasonalTextureSwapper is the editor that does the swap.
 public class SeasonalMaterialEdits : MonoBehaviour
 {
+    // Applies the season's textures; with forceDefault the default ones (the map state passes its custom-map flag).
+    public virtual void ALRANOR_340fbbd8371c520b9ddf24ca2c350177e891d0d6(bool forceDefault)
+    {
+    }
 }

@@ -1,5 +1,5 @@
 [System.Serializable]
-public class SeasonalTextureSwapper : UnityEngine.MonoBehaviour {
+public class SeasonalTextureSwapper : SeasonalMaterialEdits {
     public UnityEngine.Material[] materials;
     public UnityEngine.Texture2D[] defaultTextures;
     public UnityEngine.Texture2D[] winterTextures;
@@ -12,6 +12,10 @@ public class SeasonalTextureSwapper : UnityEngine.MonoBehaviour {
     public UnityEngine.Texture2D[] snowBiomeTextures;
     public UnityEngine.Texture2D[] burningBiomeTextures;
     public UnityEngine.Texture2D[] toxicBiomeTextures;
+    // The scene cache's seasonal material editor: its swap is ApplyTextures.
+    public override void ALRANOR_340fbbd8371c520b9ddf24ca2c350177e891d0d6(bool forceDefault) {
+        ApplyTextures(forceDefault);
+    }
     public virtual void ApplyTextures(object forceDefault) {
         // On biome levels the seasonal materials are left untouched, and forceDefault is passed on
         // although ApplyBiomeTextures never reads it.
