@@ -321,7 +321,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 // this frame.
                 if (SecureValue.Get(wSelectiveFireType) == StringVault.BurstFireType() && !isNpcWeapon) {
                     burstFiring = true;
-                    StartCoroutine(BurstFire(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale));
+                    StartCoroutine(Fire_Split(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale));
                 } else {
                     if (SecureValue.Get(shotPattern) != string.Empty) {
                         int nextPatternIndex = SecureValue.Get(shotPatternIndex);
