@@ -338,7 +338,7 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 		}
 	}
 
-	public virtual void AddStatusEffect(string type, float duration, float value)
+	public virtual void ALRANOR_d000405d84a1f159b5321d1e86ae49dd070fd830(string type, float duration, float value)
 	{
 		this.AddStatusEffectInternal(type, duration, value);
 	}
