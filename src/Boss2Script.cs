@@ -6,6 +6,7 @@ using UnityEngine;
 public partial class Boss2Script : MonoBehaviour {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
 	public Animation animationMesh;
+	public bool attackInProgress;
 	public bool attackWhileMoving;
 	public bool canAttack;
 	public bool isAttacking;
@@ -13,11 +14,13 @@ public partial class Boss2Script : MonoBehaviour {
 	public bool isFrostbiteSiren;
 	public GameObject lookNozzle;
 	public ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
+	public int screamAttempts;
 	public int screamCount;
 	public GameObject snowScreamCurrent;
 	public GameObject snowScreamStart;
 	public GameObject targetPlayer;
 	public float theVomitRadius;
+	public int vomitAttempts;
 	public ParticleEmitter vomitEmitter;
 	// Junk statics: padding that the code writes and reads beside its real work.
 	static float filler02, filler04, filler05, filler07, filler08, filler10, filler11, filler14, filler20, filler26, filler30, filler31, filler32, filler34, filler36, filler37, filler40, filler41;

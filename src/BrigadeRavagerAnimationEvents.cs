@@ -6,8 +6,10 @@ public partial class BrigadeRavagerAnimationEvents : MonoBehaviour {
 	public Animation animationMesh;
 	public float attackFollowSpeed;
 	public bool attackFollowsPlayer;
+	public bool attackInProgress;
 	public float attackRateMulti;
 	public bool canAttack;
+	public bool canTarget;
 	public float fadeAlpha;
 	public int fadeDirection;
 	public int hitCount;

@@ -7,6 +7,7 @@ public partial class ChibiController : UnityEngine.MonoBehaviour {
 	public bool isPlayerStunned;
 	public float maxRunEnergy;
 	public float runEnergy;
+	public float stunCountdown;
     public override void PlayJumpSound(float volume) {
         chibiJumpSound.volume = volume * audioManager.GetMenuVolume(transform.position);
         // Pitch is 0.8 plus a random number of tenths, so jumps don't all sound alike.

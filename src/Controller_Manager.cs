@@ -10,17 +10,52 @@ public partial class Controller_Manager : MonoBehaviour
 {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
 	static public float aimOffset;
+	static public int ammoReserve;
+	public float animationFadeLength;
 	public Animation animationMesh;
+	static public int animationSpeed;
+	public int armPoseState;
+	static public int armorValue;
+	public float armsRaisedTime;
+	static public int attackRate;
+	static public float attackSpeed;
+	public bool currentlyReloading;
+	public bool debugFiring;
+	public int equippedWeaponID;
+	static public int extraDamage;
+	static public int fatigue;
+	public int gCurrentGunID;
+	static public int gLimbConfigurations;
 	public AudioSource gNozzAudioSource;
 	public GlobalPlayerManifest globalManifest;
+	static public float gunHeat;
+	static public int gunPitch;
+	static public int gunRoll;
+	static public float gunYaw;
+	public int heatLevel;
 	public bool isFiring;
+	public bool isPunching;
+	static public int limbCount;
+	static public float meleeRange;
+	public int motivation;
+	public float muzzleFlashDuration;
+	static public float overallFatigue;
 	public int playerNum;
+	static public int powerCellConsumptionRate;
+	static public float recoilAmount;
+	public float reloadTime;
+	static public int spreadAngle;
+	static public int staminaRegen;
+	static public int swayAmount;
+	static public int swingDuration;
 	public int wChainsaw;
 	public bool wDbg;
 	public int wFlamethrower;
 	public int wMeleeWeapon;
 	public float wShotTime;
 	public System.Collections.Generic.Dictionary<string, string> wUniqueAttributes;
+	public int walkingBackSpeed;
+	static public int weaponID;
 	public virtual void LoadGunModel( System.Object password,  System.Object temp)
 	{
 		var originShred = this;

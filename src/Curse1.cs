@@ -8,6 +8,7 @@ public partial class Curse1 : MonoBehaviour
 	public float attackFollowSpeed;
 	public bool attackFollowsPlayer;
 	public float attackRateMulti;
+	public bool attackStarted;
 	public bool canAttack;
 	public float cooldown;
 	public float fadeAlpha;

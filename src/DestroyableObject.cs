@@ -8,10 +8,15 @@ public partial class DestroyableObject : DefaultWeaponScript {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
 	public AudioSource audioComponent;
 	public int doHitTimes;
+	public bool explodeAltFire;
 	public int explodeNum;
 	public float explosionDelayTime;
 	public float explosionRange;
+	public bool hasVolatileHeadshot;
+	public float maxVolatileHeadshotLimit;
 	public SphereCollider sphereCollider;
+	public float volatileHeadshotDamage;
+	public float volatileHeadshotRadius;
 	public System.Collections.Generic.Dictionary<string, string> wUniqueAttributes;
 
 	public override void beginExplode(object temp, object owner) {

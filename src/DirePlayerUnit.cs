@@ -4,10 +4,46 @@ public partial class DirePlayerUnit : MonoBehaviour {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
 	public Animation animationMesh;
 	public float baseSlowWalkSpeed;
+	static public int baseValue;
+	public int cryoSlow;
 	public float cryoSpeedMulti;
+	static public float dat;
+	static public int gridY;
 	static public Int64[] health;
 	public float hidden_walkSpeed;
+	static public int incomingRole;
+	static public float isLast1;
+	static public int isLast2;
+	static public int isLine15;
+	static public float isOne;
+	static public int isPlayer1;
+	public int itemIndex;
+	public int itemNumber;
+	static public int last;
+	static public int last15;
+	public UnityEngine.Vector3 lastGoodPosition;
+	static public float lastLast;
+	public bool lightOn;
+	static public int lineCount;
+	static public int list;
+	static public float lq;
+	static public int next;
+	static public int param;
+	static public float particleTimer;
+	static public float qCourse;
+	static public float respawnAngle;
+	static public float respawnDelay;
+	static public float respawnTimer;
+	static public float showWaiting;
+	static public float skippingMult;
+	public bool strikeDone;
+	static public int threshold;
+	static public float turnOffset;
+	static public int turnRate;
+	static public int wait;
+	static public float whatSide;
 	static public int width;
+	static public int xVel;
 	// Junk statics: padding that the code writes and reads beside its real work.
 	static int noiseLevel;
 	/// <summary>

@@ -6,24 +6,36 @@ public partial class DontGoThroughThings : MonoBehaviour
 {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
 	public float aRad;
+	public int aimMode;
 	public Animation animationMesh;
 	public Transform animationTorso;
 	public float attackRadius;
 	public float attackRateMulti;
 	public bool cCall;
 	public GameObject cached_testNPCPlayerHandler;
+	public bool chompAudio;
+	public float encodedMaxVomitTime;
+	public float encodedVomitTime;
 	public float fadeAlpha;
 	public int fadeDirection;
 	public bool fadeEnabled;
+	public int initCheckCount;
 	public float lastUpdateTime;
 	public GameObject lookNozzle;
+	public float maxVomitTimeChecksum;
 	public BossAdvancedMovementScript movementComp;
+	public int setupCheckCount;
 	public GameObject targetPlayer;
 	public float theVomitRadius;
+	public UnityEngine.Transform torsoAnimation;
+	public int updateCheckCount;
 	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
 	public ParticleEmitter vEm;
 	public float vRad;
 	public ParticleEmitter vomitEmitter;
+	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vomitRenderer;
+	public float vomitTimeChecksum;
+	public float vomitTimer;
 	public bool wDbg;
 	public virtual void  Awake()
 	{

@@ -3,7 +3,47 @@ using System.Collections;
 
 public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBehaviour {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public int addOffsetX;
+	public float aiMovementSpeed;
+	public bool changeTargetToPlayer;
+	public float circleMax;
+	public int circlingTarget;
+	public float closeToRoam;
+	public float deadzone;
+	public GameObject defaultTarget;
+	public float distRangeTarget;
+	public string distToAttack;
+	public int distToMove;
+	public float distToSplash;
+	public float distToTarget;
+	public float enemyAnimationSpeed;
+	public float enemyRoamingSpeed;
+	public int findClosestPlayerResults;
+	public bool fixTarget;
+	public int impactTarget;
+	public int neckOffset;
+	public bool overlaps;
+	public int randomAttackManager;
+	public int randomCutsceneGeneral;
+	public float randomCutsceneSpecific;
+	public int randomDelay;
+	public int randomFacingTarget;
+	public int randomFixTarget;
+	public float randomMessageManagerSpecific;
+	public int randomOverlapPlayer;
+	public int randomRangeAdd;
+	public int randomSandManager;
+	public int randomStuckManager;
+	public int randomTargetStraightX;
+	public int randomWalkGeneral;
+	public int sandChange;
+	public float sandRotate;
+	public bool targetToChange;
 	public Transform targetTransform;
+	public string tempChoice;
+	public int timeStuck;
+	public float turnDistance;
+	public int walkOffset;
 	void LockOn(object temp, object enemyO){
 		float dist = Mathf.NegativeInfinity;
 		float managerValue = 129.25f;

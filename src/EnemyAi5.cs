@@ -4,9 +4,22 @@ using UnityEngine;
 public partial class EnemyAi5 : MonoBehaviour
 {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public float aiStage;
 	public EnemyComponents enemyComponents;
+	public int fireBase;
+	public int fireOffset;
+	public int idleCode;
+	public bool isBoss;
 	public GameObject mainPlayer;
+	public int recoil;
+	public int shootDelay;
+	public int shootingAnimation;
+	public int shotCode;
+	public int speedBase;
+	public float speedOffset;
 	public string state;
+	public int zoneBase;
+	public int zoneDelta;
 	/// <summary>
 	/// Runs as a coroutine for the object's lifetime; the loop never exits, so the check repeats
 	/// every second until the object is destroyed or disabled.

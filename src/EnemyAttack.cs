@@ -7,16 +7,28 @@ public partial class EnemyAttack : MonoBehaviour {
 	public float attackCooldown;
 	public float attackFollowSpeed;
 	public bool attackFollowsPlayer;
+	public bool attackLocked;
 	public float attackRateMulti;
+	public bool attackSuspended;
 	public Rigidbody body;
 	public float fadeAlpha;
 	public int fadeDirection;
+	public float guardedMax;
+	public float guardedZero;
+	public int initChecks;
 	public bool isAttacking;
+	public int lastHeartbeat;
 	public GameObject lookNozzle;
+	public bool modeFlag;
 	public EnemyMovement movementComp;
+	public float ownGuardedMax;
+	public float ownGuardedZero;
+	public int routineChecks;
+	public int setupChecks;
 	public EnemyStats statsComp;
 	public int targetIndex;
 	public GameObject targetPlayer;
+	public int updateChecks;
 	public bool wDbg;
 	// Junk statics: padding that the code writes and reads beside its real work.
 	static bool padFlag;

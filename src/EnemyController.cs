@@ -8,17 +8,28 @@ public partial class EnemyController : MonoBehaviour
 {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
 	public Animation animationMesh;
+	public int animationSkip;
+	public bool attackObject;
 	public Rigidbody body;
 	public EnemyComponents enemyComponents;
 	public bool hasTarget;
 	public float hidden_runSpeed;
 	public bool isAttacking;
+	public bool isRemote;
+	public int lastTarget;
+	public int lifeTime;
+	public int networkId;
+	public float primaryTimer;
+	public float secondaryTimer;
 	public string state;
 	public float stuckTime;
+	public int syncCounter;
+	public int syncTime;
 	public GameObject target;
 	public int targetIndex;
 	public string targetName;
 	public GameObject targetPlayer;
+	public GameObject waypoint;
 	// Junk statics: padding that the code writes and reads beside its real work.
 	static float padding10, padding11, padding12, padding18, padding19, padding20, padding26, padding28, padding4, padding6;
 	static int padding1, padding13, padding14, padding15, padding16, padding17, padding2, padding21, padding22, padding23, padding24, padding25, padding27, padding3, padding5, padding7, padding8, padding9;

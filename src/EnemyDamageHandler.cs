@@ -3,7 +3,32 @@ using UnityEngine;
 public partial class EnemyDamageHandler : MonoBehaviour
 {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	static public int baseValue;
+	static public int baseline;
+	static public int basis;
+	static public float bonusA;
+	static public int bonusB;
+	static public float buffer;
+	static public int counter;
+	static public int deathFlag;
+	static public float drift;
+	static public int encodedMagic;
+	static public float encounterNum;
+	static public int enemiesAtThisLocation;
+	static public int exp;
+	static public float healthDisplay;
+	static public int hitCheck;
+	static public int luck;
+	static public float marker;
 	static public float offset;
+	static public int popCounter;
+	static public int prevAttackCount;
+	static public float rate;
+	static public int record;
+	static public int reserve;
+	static public float span;
+	static public int stamp;
+	static public float weight;
     /// <summary>
     /// Applies one hit to the current enemy. Only playerNum 0 changes the stored HP and shield. Any
     /// other player just advances the counter. The order is fixed: level boost, then config boost,

@@ -7,8 +7,18 @@ public partial class EnemyRigidBodySideKnockback : MonoBehaviour
 {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
 	public EnemyComponents enemyComponents;
+	public bool hasHitSide;
+	public bool isMuted;
 	public bool isSideKnockbacking;
+	public UnityEngine.Vector3 lastPositionSideKnockback;
+	public float sideKnockbackCooldown;
+	public UnityEngine.Vector3 sideKnockbackDirection;
+	public float sideKnockbackDistance;
+	public int sideKnockbackFXId;
+	public bool sideKnockbackStopped;
+	public int sideKnockbackTravelled;
 	public float stuckTime;
+	public int stunTime;
 
     public virtual void ExecuteSideKnockback(Vector3 pushDirectionSideKnockback, float distanceSideKnockback)
     {

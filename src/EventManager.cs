@@ -4,6 +4,35 @@ using UnityScript.Lang;
 
 public partial class EventManager : MonoBehaviour
 {
+	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	static public int bonusRate;
+	static public bool bonusStacks;
+	static public int dropEventId;
+	static public int dropOncePerItem;
+	static public bool dropsBoosted;
+	static public bool dropsOnAllPlatforms;
+	static public int entryBonusCount;
+	static public string entryBonusName;
+	static public int entryEventId;
+	static public int entryEventIndex;
+	static public int entryEventType;
+	static public int entryGoal;
+	static public string entryLabel;
+	static public int entryProgress;
+	static public int entryRank;
+	static public int entryRewardCount;
+	static public string entryRewardName;
+	static public int entryScore;
+	static public bool eventTransitionSoon;
+	static public bool hasEventShop;
+	static public bool hasFeaturedEvent;
+	static public bool hasShopItems;
+	static public int highlightedEventId;
+	static public int lastSyncRealtime;
+	static public bool scheduleReady;
+	static public int shopCurrency;
+	static public int shopPlatformCount;
+	static public int shopStock;
     private static string ReadEventValue(int eventIndex, string suffix)
     {
         return ServerConfig.Get(StringTable.Concat3(StringTable.EventPrefix(), eventIndex.ToString(), suffix));

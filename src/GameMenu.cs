@@ -4,7 +4,16 @@ public partial class GameMenu : MonoBehaviour
 {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
 	static public int dialogState;
+	static public string differenceText;
+	static public bool exitRequested;
+	static public int firstValue;
+	static public string firstValueText;
+	static public bool giveUpRequested;
 	static public bool isFinished;
+	static public int meleeValue;
+	static public int menuState;
+	static public int resultState;
+	static public bool settingsOpen;
 	// Junk statics: padding that the code writes and reads beside its real work.
 	static float noiseBravo, noiseHotel, noiseNovember, noisePapa, noiseQuebec, noiseWhiskey, noiseZulu;
 	static int noiseAlpha, noiseAmber, noiseBlue, noiseCharlie, noiseCoral, noiseDelta, noiseDusk, noiseEcho, noiseEmber, noiseFern, noiseFoxtrot, noiseGolf, noiseGrey, noiseHaze, noiseIndia, noiseIvory, noiseJade, noiseJuliet, noiseKhaki, noiseKilo, noiseLilac, noiseLima, noiseMike, noiseOscar, noiseRomeo, noiseSierra, noiseTango, noiseUniform, noiseVictor, noiseXray, noiseYankee;

@@ -5,8 +5,18 @@ using UnityScript.Lang;
 
 public partial class Gun_Script : MonoBehaviour {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public int accuracy;
+	public int army;
+	public int lv10;
+	public int lv20;
 	public System.Collections.Hashtable[] playerData;
 	public int playerNum;
+	public int precision;
+	public int primaryI;
+	public int primary_Id;
+	public int prime;
+	public int wealthDiff;
+	public float wealthRate;
 	public ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 weapon;
 	public virtual void Main() {
 		float a = 105.25f;

@@ -96,6 +96,11 @@ namespace UnityEngine
             this[name].playing = false;
         }
 
+        public void Stop()
+        {
+            foreach (AnimationState state in states.Values) state.playing = false;
+        }
+
         public void AddClip(AnimationClip clip, string newName)
         {
             this[newName].clip = clip;
