@@ -3,22 +3,22 @@ using UnityEngine;
 public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3 : MonoBehaviour {
 	public virtual void SetPrimary(float value) {
 		// The value is kept only in encoded form and is decoded again by GetPrimary.
-		encodedPrimary = SecureValue.Encode(value);
+		encodedPrimary = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(value);
 		alphaValue = 94.75f + betaValue;
 		primaryResult = Evaluate(value);
 		gammaValue = 57.25f;
 	}
 
 	public virtual void SetSecondary(float value) {
-		encodedSecondary = SecureValue.Encode(value);
+		encodedSecondary = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(value);
 		deltaValue = 80 - epsilonValue;
 		secondaryResult = Evaluate(value);
 		zetaValue = -44.75f;
 	}
 
-	public virtual float GetPrimary() { return SecureValue.Decode(encodedPrimary); }
+	public virtual float GetPrimary() { return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(encodedPrimary); }
 
-	public virtual float GetSecondary() { return SecureValue.Decode(encodedSecondary); }
+	public virtual float GetSecondary() { return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(encodedSecondary); }
 
 	public virtual void Restart() {
 		float fallbackValue = 69f;
@@ -76,11 +76,11 @@ public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3 : MonoBeha
 		etaValue = 50.5f;
 		stateFlagD = false;
 		alphaOffset = (int)emitterValue;
-		encodedDefault = SecureValue.Encode(SirenKeys.DefaultAmount());
+		encodedDefault = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(SirenKeys.DefaultAmount());
 		etaValue = xiValue + betaOffset;
-		encodedZeroA = SecureValue.Encode(0);
+		encodedZeroA = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
 		upsilonValue = nuValue + iotaValue;
-		encodedZeroB = SecureValue.Encode(0);
+		encodedZeroB = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
 		gammaOffset = (int)callValue;
 		ApplyDefaults();
 		xiValue = (int)(etaValue - omegaValue);

@@ -42,9 +42,9 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 		}
 		// The combo count is read from the unique attributes only while the stored count is still
 		// zero.
-		if (SecureStats.Decode(comboCount) == 0 && (bool)sirenAI && sirenAI.eUniqueAttributes.ContainsKey(SirenStrings.ComboCountKey()))
+		if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(comboCount) == 0 && (bool)sirenAI && sirenAI.eUniqueAttributes.ContainsKey(SirenStrings.ComboCountKey()))
 		{
-			comboCount = SecureStats.Encode(UnityBuiltins.parseInt(sirenAI.eUniqueAttributes[SirenStrings.ComboCountKey()]));
+			comboCount = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityBuiltins.parseInt(sirenAI.eUniqueAttributes[SirenStrings.ComboCountKey()]));
 			filler02 = 38 - filler03;
 		}
 		int localChecks = 0;
@@ -52,7 +52,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 		filler04 = (int)(filler05 + filler06);
 		// This stops a second attack from starting while one is running, and skips attacks that
 		// deal no damage. Every exit after this point must clear isAttacking again.
-		if (isAttacking || !(SecureStats.Decode(attackDamage) > 0))
+		if (isAttacking || !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackDamage) > 0))
 		{
 			checkCounter += 4;
 			yield break;
@@ -66,7 +66,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 			yield return new WaitForSeconds(0.25f);
 		}
 		// If the target has changed since the attack began, the attack is abandoned.
-		if (targetPlayer != null && targetId != SecureStats.Encode(targetPlayer.name))
+		if (targetPlayer != null && targetId != ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name))
 		{
 			isAttacking = false;
 			checkCounter += 4;
@@ -91,9 +91,9 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 		}
 		// A combo overrides the random pick. Step 1 uses the left arm, step 2 the right, step 3
 		// both, and any later step the left. The step goes back to 0 once it reaches comboCount.
-		if (SecureStats.Decode(comboCount) > 0)
+		if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(comboCount) > 0)
 		{
-			comboStep = SecureStats.Decode(comboStep) + 1;
+			comboStep = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(comboStep) + 1;
 			filler09 = 41;
 			int step = comboStep;
 			if (step == 1)
@@ -116,14 +116,14 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 				anim = SirenAnims.leftArmAttack;
 				filler11 = (int)offsetD;
 			}
-			if (comboStep >= SecureStats.Decode(comboCount))
+			if (comboStep >= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(comboCount))
 			{
 				comboStep = 0;
 				filler03 = (int)offsetE;
 			}
 			// comboStep is stored encoded. It is decoded at the top of this block before being
 			// incremented.
-			comboStep = SecureStats.Encode(comboStep);
+			comboStep = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(comboStep);
 			filler14 = 66;
 		}
 		// The fade value is taken once, here. Hits are skipped while the camera is faded below
@@ -139,13 +139,13 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 		if (!wDbg)
 		{
 			interruptCount = 0;
-			if ((bool)movementComp) movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
+			if ((bool)movementComp) movementComp.SetMovement(false, 0);
 			// The state is saved after movement is switched off. It is put back only when
 			// attackWhileMoving is set, which mirrors the change just below.
 			if ((bool)movementComp) savedState = movementComp.state;
 			if (attackWhileMoving && (bool)movementComp)
 			{
-				movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+				movementComp.SetMovement(true, 0);
 				movementComp.state = SirenStrings.AttackState();
 			}
 			if ((bool)sirenAI && sirenAI.isDead)
@@ -183,7 +183,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 			{
 				yield return new WaitForSeconds(attackDuration * 0.15f);
 				filler20 = 71.25f + filler09;
-				if ((bool)targetPlayer && targetId == SecureStats.Encode(targetPlayer.name) && !isStunned && isActive == requiredActive && interruptCount == 0 && gameObject.activeSelf && !(fadeAlpha < 1f))
+				if ((bool)targetPlayer && targetId == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !isStunned && isActive == requiredActive && interruptCount == 0 && gameObject.activeSelf && !(fadeAlpha < 1f))
 				{
 					float hitDistance = 9999f;
 					float targetDistance = 9999f;
@@ -237,7 +237,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 		checkCounter++;
 		filler08 = (int)offsetH;
 		bool frostHitLanded = false;
-		if ((bool)targetPlayer) if (targetId == SecureStats.Encode(targetPlayer.name) && !isStunned && isActive == requiredActive && interruptCount == 0 && gameObject.activeSelf && !(fadeAlpha < 1f))
+		if ((bool)targetPlayer) if (targetId == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !isStunned && isActive == requiredActive && interruptCount == 0 && gameObject.activeSelf && !(fadeAlpha < 1f))
 		{
 			localChecks++;
 			filler27 = (int)offsetE;
@@ -275,11 +275,11 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 				{
 					// The damage total grows at most once per real-time instant, because
 					// lastDamageTime must already lie in the past.
-					if (!(SecureStats.Decode(SecureStats.lastDamageTime) >= Time.realtimeSinceStartup))
+					if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(SecureStats.lastDamageTime) >= Time.realtimeSinceStartup))
 					{
-						SecureStats.lastDamageTime = SecureStats.Encode(Time.realtimeSinceStartup);
+						SecureStats.lastDamageTime = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
 						filler13 = (int)offsetK;
-						SecureStats.damageTakenTotal = SecureStats.Encode(SecureStats.Decode(SecureStats.damageTakenTotal) + SecureStats.Decode(attackDamage));
+						SecureStats.damageTakenTotal = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(SecureStats.damageTakenTotal) + ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackDamage));
 						filler04 = (int)(61.5f + filler02);
 					}
 					if (sirenAI.eUniqueAttributes.ContainsKey(SirenStrings.FreezeKey()))
@@ -287,10 +287,10 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 						playerController.GetStatus().ApplyFreeze(UnityBuiltins.parseFloat(sirenAI.eUniqueAttributes[SirenStrings.FreezeKey()]));
 						filler23 = 95.75f + filler06;
 					}
-					if (!(SecureStats.Decode(poisonDamage) <= 0))
+					if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(poisonDamage) <= 0))
 					{
-						playerController.GetStatus().AddPoison(SecureStats.Decode(poisonDamage), 0, false);
-						playerController.GetStatus().AddSlow(SecureStats.Decode(slowTime), 1f, false);
+						playerController.GetStatus().AddPoison(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(poisonDamage), 0, false);
+						playerController.GetStatus().AddSlow(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(slowTime), 1f, false);
 						filler01 = 99.75f;
 						playerController.GetHud().UpdateHealth(playerController.GetStatus().GetHealth());
 						filler27 = (int)(filler11 + filler21);
@@ -300,7 +300,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 				}
 				localChecks++;
 				filler31 = 72;
-				playerController.TakeHit(SecureStats.Decode(attackDamage), 1, true, 0, -1, false);
+				playerController.TakeHit(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackDamage), 1, true, 0, -1, false);
 				filler29 = (int)offsetL;
 				// A frostbite siren lands four hits in all, at 0.3, 0.03 and 0.24 of
 				// attackDuration after the first. Each later hit is dropped if the target, active
@@ -310,29 +310,29 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 					frostHitLanded = true;
 					yield return new WaitForSeconds(attackDuration * 0.3f);
 					filler15 = (int)(filler17 - filler06);
-					if (targetId == SecureStats.Encode(targetPlayer.name) && isActive == requiredActive && gameObject.activeSelf && !(fadeAlpha < 1f))
+					if (targetId == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && isActive == requiredActive && gameObject.activeSelf && !(fadeAlpha < 1f))
 					{
 						playerController.comboHits = 0;
 						filler32 = (int)offsetM;
-						playerController.TakeHit(SecureStats.Decode(attackDamage), 1, true, 0, -1, false);
+						playerController.TakeHit(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackDamage), 1, true, 0, -1, false);
 						filler21 = filler04 - filler33;
 					}
 					yield return new WaitForSeconds(attackDuration * 0.03f);
 					filler08 = (int)offsetN;
-					if (targetId == SecureStats.Encode(targetPlayer.name) && isActive == requiredActive && gameObject.activeSelf && !(fadeAlpha < 1f))
+					if (targetId == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && isActive == requiredActive && gameObject.activeSelf && !(fadeAlpha < 1f))
 					{
 						playerController.comboHits = 0;
 						filler31 = 13 + filler14;
-						playerController.TakeHit(SecureStats.Decode(attackDamage), 1, true, 0, -1, false);
+						playerController.TakeHit(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackDamage), 1, true, 0, -1, false);
 						filler22 = (int)(filler34 - filler19);
 					}
 					yield return new WaitForSeconds(attackDuration * 0.24f);
 					filler24 = 27f - filler12;
-					if (targetId == SecureStats.Encode(targetPlayer.name) && isActive == requiredActive && gameObject.activeSelf && !(fadeAlpha < 1f))
+					if (targetId == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && isActive == requiredActive && gameObject.activeSelf && !(fadeAlpha < 1f))
 					{
 						playerController.comboHits = 0;
 						filler35 = -6.75f;
-						playerController.TakeHit(SecureStats.Decode(attackDamage), 1, true, 0, -1, false);
+						playerController.TakeHit(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackDamage), 1, true, 0, -1, false);
 						filler24 = -44.75f;
 					}
 				}
@@ -396,7 +396,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 		filler21 = filler04 - filler26;
 		yield return null;
 		filler32 = (int)offsetQ;
-		if ((bool)movementComp) movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+		if ((bool)movementComp) movementComp.SetMovement(true, 0);
 		if (attackWhileMoving && (bool)movementComp) movementComp.state = savedState;
 		isAnimating = false;
 		filler36 = filler28 + filler37;

@@ -21,11 +21,11 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 		// fader, w stays 1, so the fade check passes.
 		if (!tweaking && isTargetInSight == alreadyNoticedState && canAttackasap == alreadyNoticedState && gameObject.activeSelf && w >= 1) {
 				userHasHitThisAttack = 0;
-				if (movementComp) movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
+				if (movementComp) movementComp.SetMoving(false, 0);
 				string state = movementComp.state;
 				if (attackWhileMoving) {
 					if (movementComp) {
-						movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+						movementComp.SetMoving(true, 0);
 						movementComp.state = StringTable.MovingAttackState();
 					}
 				}
@@ -76,7 +76,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
                 	// player and the player is within 2.5 times theVomitRadius. With no blocker
                 	// hit, only the range test decides.
                 	if (dist > fogDist && fogDist < theVomitRadius*2.5f) {
-                 		playerHitbox.ApplyHit(SecureValue.Decode(laserDamage), 0);
+                 		playerHitbox.ApplyHit(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(laserDamage), 0);
                  	}
 				}
                 laserAttackTicks++;
@@ -95,7 +95,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 				attackStaleTime = 38.25f;
 				if (attackWhileMoving) {if (movementComp) movementComp.state = movementComp.state;}
 				// Movement resumes and both flags clear, so the next attack can start.
-				if (movementComp) movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+				if (movementComp) movementComp.SetMoving(true, 0);
 				isAttacking = false;
 				tweaking = false;
 				sirenDodgeScore = (int)(theVomitRadiusMaxRange + totalTweaksNow);
@@ -138,7 +138,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 					yield return new WaitForSeconds (2f);
 					attackDurationFixed = 77;
 				}
-				if (movementComp) movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
+				if (movementComp) movementComp.SetMoving(false, 0);
 				animationMesh.CrossFade(Swarm.screamAnimation);
 				if (fader.GetAudio().GetSirenVoice()) fader.GetAudio().GetSirenVoice().PlayScream();
 				throwVelocitySpeedMaximum++;
@@ -154,9 +154,9 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
                     yield return new WaitForSeconds(0.15f);
                     // One blast fires here and four more fire in the loop, five in all, and only
                     // when explodeDamage is positive.
-                    if (SecureValue.Decode(inhibitor.explodeDamage) > 0) Storm.ThunderPoint(transform.position, 0, SecureValue.Decode(inhibitor.explodeDamage), 4f, true, fader);
+                    if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(inhibitor.explodeDamage) > 0) Storm.ThunderPoint(transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(inhibitor.explodeDamage), 4f, true, fader);
                     for (int i = 0; i < 4; i++) {
-                        if (SecureValue.Decode(inhibitor.explodeDamage) > 0) Storm.ThunderPoint(transform.position, 0, SecureValue.Decode(inhibitor.explodeDamage), 4f, true, fader);
+                        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(inhibitor.explodeDamage) > 0) Storm.ThunderPoint(transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(inhibitor.explodeDamage), 4f, true, fader);
                         yield return new WaitForSeconds(maxExplosions);
                     }
                 } else {
@@ -180,7 +180,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
                 }
 				yield return new WaitForSeconds(animationMesh[Swarm.screamAnimation].length*.3f);
 				thingieDummy = 79f;
-				if (movementComp) movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+				if (movementComp) movementComp.SetMoving(true, 0);
 				isAttacking = false;
 				tweaking = false;
 				attackMaxStaleTime = (int)(attackDurationMin + lostPlayerState);
