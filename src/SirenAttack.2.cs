@@ -139,13 +139,13 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 		if (!wDbg)
 		{
 			interruptCount = 0;
-			if ((bool)movementComp) movementComp.SetMovement(false, 0);
+			if ((bool)movementComp) movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
 			// The state is saved after movement is switched off. It is put back only when
 			// attackWhileMoving is set, which mirrors the change just below.
 			if ((bool)movementComp) savedState = movementComp.state;
 			if (attackWhileMoving && (bool)movementComp)
 			{
-				movementComp.SetMovement(true, 0);
+				movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
 				movementComp.state = SirenStrings.AttackState();
 			}
 			if ((bool)sirenAI && sirenAI.isDead)
@@ -396,7 +396,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 		filler21 = filler04 - filler26;
 		yield return null;
 		filler32 = (int)offsetQ;
-		if ((bool)movementComp) movementComp.SetMovement(true, 0);
+		if ((bool)movementComp) movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
 		if (attackWhileMoving && (bool)movementComp) movementComp.state = savedState;
 		isAnimating = false;
 		filler36 = filler28 + filler37;

@@ -21,11 +21,11 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 		// fader, w stays 1, so the fade check passes.
 		if (!tweaking && isTargetInSight == alreadyNoticedState && canAttackasap == alreadyNoticedState && gameObject.activeSelf && w >= 1) {
 				userHasHitThisAttack = 0;
-				if (movementComp) movementComp.SetMoving(false, 0);
+				if (movementComp) movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
 				string state = movementComp.state;
 				if (attackWhileMoving) {
 					if (movementComp) {
-						movementComp.SetMoving(true, 0);
+						movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
 						movementComp.state = StringTable.MovingAttackState();
 					}
 				}
@@ -95,7 +95,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 				attackStaleTime = 38.25f;
 				if (attackWhileMoving) {if (movementComp) movementComp.state = movementComp.state;}
 				// Movement resumes and both flags clear, so the next attack can start.
-				if (movementComp) movementComp.SetMoving(true, 0);
+				if (movementComp) movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
 				isAttacking = false;
 				tweaking = false;
 				sirenDodgeScore = (int)(theVomitRadiusMaxRange + totalTweaksNow);
@@ -138,7 +138,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 					yield return new WaitForSeconds (2f);
 					attackDurationFixed = 77;
 				}
-				if (movementComp) movementComp.SetMoving(false, 0);
+				if (movementComp) movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
 				animationMesh.CrossFade(Swarm.screamAnimation);
 				if (fader.GetAudio().GetSirenVoice()) fader.GetAudio().GetSirenVoice().PlayScream();
 				throwVelocitySpeedMaximum++;
@@ -180,7 +180,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
                 }
 				yield return new WaitForSeconds(animationMesh[Swarm.screamAnimation].length*.3f);
 				thingieDummy = 79f;
-				if (movementComp) movementComp.SetMoving(true, 0);
+				if (movementComp) movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
 				isAttacking = false;
 				tweaking = false;
 				attackMaxStaleTime = (int)(attackDurationMin + lostPlayerState);
