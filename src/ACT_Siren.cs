@@ -39,13 +39,13 @@ public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3 : MonoBeha
 			lambdaValue = 84;
 		}
 		catch (System.Exception) {
-			SecureValue.Report(SirenKeys.ErrorKey(), 1);
+			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(SirenKeys.ErrorKey(), 1);
 			piValue = (int)fallbackValue;
 		}
 		// ResetSiren adds six to stepCounter when it runs to the end, so a lower count means it
-		// stopped early and IntegrityGuard.IE is called.
+		// stopped early and the error reporter's check trip is called.
 		if (stepCounter < 6) {
-			IntegrityGuard.IE();
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
 		}
 	}
 
@@ -67,7 +67,7 @@ public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3 : MonoBeha
 			vomitEmitter.gameObject.SetActive(false);
 			chiValue = 98;
 		}
-		if (vomitBox) { vomitBox.Restart(); }
+		if (vomitBox) { vomitBox.ALRANOR_99771e223d871844ec9a78c9f12c42b90725173e(); }
 		stateFlagA = false;
 		alphaValue = muValue + psiValue;
 		stateFlagB = false;
@@ -119,9 +119,9 @@ public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3 : MonoBeha
 		iotaOffset = gammaOffset - alphaValue;
 		animationMesh[SirenKeys.ThirdAnimation()].speed = animationSpeed;
 		piValue = (int)(73.25f - zetaValue);
-		// initCheck is zeroed at the start of this method, so IntegrityGuard.IE runs unless
+		// initCheck is zeroed at the start of this method, so the check trip runs unless
 		// ApplyDefaults or RefreshState raise it to at least 2.
-		if (initCheck < 2) { IntegrityGuard.IE(); }
+		if (initCheck < 2) { ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc(); }
 	}
 
 	public virtual void Awake() {
@@ -146,10 +146,61 @@ public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3 : MonoBeha
 		kappaOffset = 41;
 		SetupComponents();
 		muValue = psiValue - thetaOffset;
-		// awakeCheck is zeroed just above, so IntegrityGuard.Verify runs unless SetupComponents
+		// awakeCheck is zeroed just above, so the check trip runs unless SetupComponents
 		// raises it to at least 5.
-		if (awakeCheck < 5) { IntegrityGuard.Verify(); }
+		if (awakeCheck < 5) { ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc(); }
 		startTime = Time.realtimeSinceStartup;
 		betaValue = (int)betaStart;
 	}
+
+	// The shadow copy kept beside each stored value: the enemy body's and the movement's checksum of a plain value.
+	float Evaluate(float value) { return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 * value + 5; }
+
+	// The counted steps that Awake (awakeCheck, five) and ResetSiren (initCheck, two) check, as the readable twins'
+	// setup does them (DontGoThroughThings.InitComponents and SyncTargetState): the components the attack works
+	// through, the starting mode and fade, and the target.
+	private void SetupComponents() {
+		awakeCheck++;
+		if (vomitEmitter) vomitEmitter.emit = false;
+		awakeCheck++;
+		cachedTransform = transform;
+		body = GetComponent<Rigidbody>();
+		awakeCheck++;
+		movementComp = GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+		linkedComponentA = GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+		linkedComponentB = GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+		linkedComponentC = GetComponent<ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68>();
+		awakeCheck++;
+		if (movementComp) animationMesh = movementComp.animationMesh;
+		awakeCheck++;
+	}
+
+	private void ApplyDefaults() {
+		modeIndex = -1;
+		fadeAlpha = 1f;
+		fadeDirection = 0;
+		initCheck++;
+	}
+
+	private void RefreshState() {
+		targetPlayer = npcPlayerHandler;
+		if (movementComp) targetPlayer = movementComp.target;
+		initCheck++;
+	}
+
+	public float animationSpeed = 1f;
+	private GameObject npcPlayerHandler;
+	private Transform torsoAnimation;
+	private bool callSound;
+	private float attackRadius;
+	private float startTime;
+	private float encodedPrimary, encodedSecondary, primaryResult, secondaryResult;
+	private string encodedDefault;
+	private int encodedZeroA, encodedZeroB;
+	private int stepCounter, initCheck, awakeCheck, pendingCount;
+	private bool stateFlagA, stateFlagB, stateFlagC, stateFlagD, stateFlagE, stateFlagF, stateFlagG;
+	private int betaValue, deltaValue, epsilonValue, kappaValue, xiValue, piValue, sigmaValue, chiValue;
+	private float alphaValue, gammaValue, zetaValue, etaValue, thetaValue, iotaValue, lambdaValue, muValue, nuValue, omicronValue, rhoValue, tauValue, upsilonValue, phiValue, psiValue, omegaValue;
+	private int alphaOffset, gammaOffset, zetaOffset, epsilonOffset, kappaOffset;
+	private float betaOffset, deltaOffset, etaOffset, thetaOffset, iotaOffset;
 }

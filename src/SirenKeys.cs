@@ -1,7 +1,7 @@
 // Key-holder of hidden strings (ACT_Siren): each member yields its own name as a placeholder and restores nothing.
-// Left to its callers' part: DefaultAmount.
 public static partial class SirenKeys
 {
+    public static string DefaultAmount() { return nameof(DefaultAmount); }
     public static string ErrorKey() { return nameof(ErrorKey); }
     public static string FirstAnimation() { return nameof(FirstAnimation); }
     public static string SecondAnimation() { return nameof(SecondAnimation); }
