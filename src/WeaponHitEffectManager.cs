@@ -223,4 +223,5 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 
 		}
 	}
+
 }
