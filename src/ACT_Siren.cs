@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3 : MonoBehaviour {
+public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehaviour {
 	public virtual void SetPrimary(float value) {
 		// The value is kept only in encoded form and is decoded again by GetPrimary.
 		encodedPrimary = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(value);
@@ -59,15 +59,15 @@ public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3 : MonoBeha
 		betaValue = (int)(rhoValue - sigmaValue);
 		stepCounter++;
 		tauValue = 25.5f + upsilonValue;
-		if (vomitEmitter) {
+		if (ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e) {
 			// Emission is stopped before the object is deactivated, so no vomit particles remain
 			// after a respawn.
-			vomitEmitter.emit = false;
+			ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
 			omicronValue = 59.5f + phiValue;
-			vomitEmitter.gameObject.SetActive(false);
+			ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(false);
 			chiValue = 98;
 		}
-		if (vomitBox) { vomitBox.ALRANOR_99771e223d871844ec9a78c9f12c42b90725173e(); }
+		if (ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af) { ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af.ALRANOR_99771e223d871844ec9a78c9f12c42b90725173e(); }
 		stateFlagA = false;
 		alphaValue = muValue + psiValue;
 		stateFlagB = false;
@@ -130,9 +130,9 @@ public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3 : MonoBeha
 		float betaStart = 56f;
 		npcPlayerHandler = mainmanager.instance.cached_testNPCPlayerHandler;
 		gammaValue = 15f;
-		vomitEmitter = vEm;
+		ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e = vEm;
 		epsilonOffset = (int)epsilonStart;
-		vomitBox = vBx;
+		ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af = vBx;
 		betaOffset = chiValue + alphaOffset;
 		torsoAnimation = animationTorso;
 		lambdaValue = 65f - phiValue;
@@ -161,22 +161,22 @@ public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3 : MonoBeha
 	// through, the starting mode and fade, and the target.
 	private void SetupComponents() {
 		awakeCheck++;
-		if (vomitEmitter) vomitEmitter.emit = false;
+		if (ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e) ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
 		awakeCheck++;
-		cachedTransform = transform;
-		body = GetComponent<Rigidbody>();
+		ALRANOR_65f88e8ab01b0de1673cb5172c1988a1c7a590bc = transform;
+		ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa = GetComponent<Rigidbody>();
 		awakeCheck++;
 		movementComp = GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
-		linkedComponentA = GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
-		linkedComponentB = GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
-		linkedComponentC = GetComponent<ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68>();
+		ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+		ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 = GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+		ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5 = GetComponent<ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68>();
 		awakeCheck++;
 		if (movementComp) animationMesh = movementComp.animationMesh;
 		awakeCheck++;
 	}
 
 	private void ApplyDefaults() {
-		modeIndex = -1;
+		ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = -1;
 		fadeAlpha = 1f;
 		fadeDirection = 0;
 		initCheck++;

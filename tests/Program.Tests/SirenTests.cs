@@ -1,15 +1,15 @@
 using UnityEngine;
 using Xunit;
 
-// The siren family: the siren's reset and awake (ACT_Siren.cs with its field half ALRANOR_4c3c3878....cs), built as the
+// The siren family: the enemy attack's reset and awake (ACT_Siren.cs, in the attack class ALRANOR_3ea3b5d0...), built as the
 // level holds a siren (its inspector fields set before the object wakes).
 public class SirenTests
 {
-    static ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3 Siren(bool frost, GameObject start, GameObject current)
+    static ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 Siren(bool frost, GameObject start, GameObject current)
     {
         GameObject body = new GameObject("siren");
         body.SetActive(false);
-        var siren = body.AddComponent<ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3>();
+        var siren = body.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
         siren.isFrostbiteSiren = frost;
         siren.snowScreamStart = start;
         siren.snowScreamCurrent = current;
