@@ -1,0 +1,59 @@
+using UnityEngine;
+using Xunit;
+
+// The siren family: the enemy attack's reset and awake (ACT_Siren.cs, in the attack class ALRANOR_3ea3b5d0...), built as the
+// level holds a siren (its inspector fields set before the object wakes).
+public class SirenTests
+{
+    static ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 Siren(bool frost, GameObject start, GameObject current)
+    {
+        GameObject body = new GameObject("siren");
+        body.SetActive(false);
+        var siren = body.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        siren.isFrostbiteSiren = frost;
+        siren.snowScreamStart = start;
+        siren.snowScreamCurrent = current;
+        siren.vRad = 3f;
+        siren.animationSpeed = 0.5f;
+        // The siren's clips come through its enemy AI.
+        body.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>().animationMesh = body.AddComponent<Animation>();
+        body.SetActive(true);
+        return siren;
+    }
+
+    [Fact]
+    public void AFrostSirenWakesWithItsInspectorRadiusAndResetsWithItsSnowScreamHidden()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        GameObject start = new GameObject("snowScreamStart"), current = new GameObject("snowScreamCurrent");
+        var siren = Siren(true, start, current);
+        Assert.Equal(3f, siren.theVomitRadius);
+        siren.Restart();
+        Assert.Equal(20, siren.screamRatio);
+        Assert.False(start.activeSelf);
+        Assert.False(current.activeSelf);
+        Assert.Equal(0.5f, siren.GetComponent<Animation>()[SirenKeys.ThirdAnimation()].speed);
+        siren.SetPrimary(250f);
+        siren.SetSecondary(40f);
+        Assert.Equal(250f, siren.GetPrimary());
+        Assert.Equal(40f, siren.GetSecondary());
+        Assert.False(Application.QuitRequested);
+    }
+
+    [Fact]
+    public void AResetThatStopsPartWayTripsTheCallFlowCheck()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        var siren = Siren(false, new GameObject("snowScreamStart"), new GameObject("snowScreamCurrent"));
+        Assert.False(Application.QuitRequested);
+        // The reset fetches the player through the scene cache; without it the reset throws before its sixth step.
+        mainmanager.instance = null;
+        siren.Restart();
+        Assert.Equal(30, siren.screamRatio);
+        Assert.True(Application.QuitRequested);
+    }
+}
