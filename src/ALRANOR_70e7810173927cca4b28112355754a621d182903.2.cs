@@ -335,7 +335,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                         alm = GetStatFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_dbb07dd9b221aa5f666e07364cfee6dc93d03555f());
                         if (!(UnityEngine.Random.Range(0f, 100f) >= alm))
                         {
-                            aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().AddStatusEffect(
+                            aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_d000405d84a1f159b5321d1e86ae49dd070fd830(
                                 GetStatString(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_35bb9ae3711d14aed8486b69f64afb0eb423dce4f()),
                                 GetStatFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6fd17ea380825758c98b8f9e965d71fe368994f4f()),
                                 GetStatFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c3f2a2ea8622770b29e504b31cd9fed86b56cd80f()));
