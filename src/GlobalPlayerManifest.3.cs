@@ -168,4 +168,10 @@ public partial class GlobalPlayerManifest : MonoBehaviour
         }
         return result;
     }
+
+    // Whether the scene holds a manifest.
+    public static bool HasInstance()
+    {
+        return FindObjectOfType(typeof(GlobalPlayerManifest)) != null;
+    }
 }

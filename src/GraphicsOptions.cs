@@ -5,4 +5,6 @@ public static class GraphicsOptions
     // Whether the host is a low-end device (enemies' lights stay off there); none is by default.
     public static bool lowEndDevice;
     public static bool IsLowEndDevice() { return lowEndDevice; }
+    // Whether the detail effects are on (the shadows' fade then applies the detail shaders).
+    public static bool vfxEnabled;
 }

@@ -1,6 +1,8 @@
 using UnityEngine;
 
-public partial class ShadowController : MonoBehaviour {
+public partial class ALRANOR_Mechwarrior : MonoBehaviour {
+	// The scene cache's detail shader applier, once the fade has fetched it.
+	object ALRANOR_64a9190359c0d9eb69016df58fac844fd5954d6c;
 	
 	// Update is called once per frame
 	public virtual void  Update (){
@@ -137,10 +139,10 @@ public partial class ShadowController : MonoBehaviour {
 						
 						if (GlobalPlayerManifest.IsAdvancedShader(visibleRenderers[i].material.shader) && GlobalPlayerManifest.HasInstance() && GraphicsOptions.vfxEnabled == true){
 							if (!Boo.Lang.Runtime.RuntimeServices.ToBool(ALRANOR_64a9190359c0d9eb69016df58fac844fd5954d6c)){
-								ALRANOR_64a9190359c0d9eb69016df58fac844fd5954d6c = DetailManager.instance.cached_addDetail;
+								ALRANOR_64a9190359c0d9eb69016df58fac844fd5954d6c = mainmanager.instance.cached_addDetail;
 							}
 							// detail happens as the fade in completes
-							DetailManager.instance.cached_addDetail.Send(visibleRenderers[i].material);
+							mainmanager.instance.cached_addDetail.ApplyDetailShader(visibleRenderers[i].material);
 						}
 					}
 					// Clamp so alpha stays at most 1; the light tint then reaches at most 0.5.
