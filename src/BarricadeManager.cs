@@ -115,7 +115,7 @@ public partial class BarricadeManager : UnityEngine.MonoBehaviour
                 // A single point whose guarded isBarricaded value is not 1 leaves the method
                 // before the spawner and restore steps, so they run only when every live point
                 // reads 1.
-                if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(((BarricadePoint) barricadeObjects[index].GetComponent(typeof(BarricadePoint))).isBarricaded) != 1) {
+                if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(((ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83) barricadeObjects[index].GetComponent(typeof(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83))).isBarricaded) != 1) {
                     completionPending = false;
                     scratchValueR = -26;
                     spawnersCleared = false;
@@ -159,7 +159,7 @@ public partial class BarricadeManager : UnityEngine.MonoBehaviour
                     if (!ModeSettings.skipRestore) {
                         System.Collections.Generic.List<UnityEngine.GameObject> objects = GameState.trackedObjects;
                         UnityEngine.GameObject item;
-                        UnitView view;
+                        ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 view;
                         System.Collections.IEnumerator enumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object) objects);
                         while (enumerator.MoveNext()) {
                             object current = enumerator.Current;
@@ -172,7 +172,7 @@ public partial class BarricadeManager : UnityEngine.MonoBehaviour
                             if ((bool) item) {
                                 item.SetActive(true);
                                 UnityScript.Lang.UnityRuntimeServices.Update(enumerator, (object) item);
-                                view = item.GetComponent<UnitView>();
+                                view = item.GetComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
                                 UnityScript.Lang.UnityRuntimeServices.Update(enumerator, (object) item);
                                 scratchValueD = 143.75f;
                             }
@@ -196,7 +196,7 @@ public partial class BarricadeManager : UnityEngine.MonoBehaviour
                 // nothing is queued, but the round ends only when completionPending is already
                 // true on entry.
                 if (EnemySpawner.enemiesRemaining <= 0 && queuedEnemies == 0 && queuedBosses == 0 && queuedEvents == 0) {
-                    GameState.ShowMessage(TextTable.AllClearMessage(), (object)1.35f);
+                    ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(TextTable.AllClearMessage(), (object)1.35f);
                     scratchValueN = (int) (74.25f + scratchValueG);
                     // completionPending is cleared at the end of every pass that does not finish,
                     // so it must be set between evaluations for the finish block to run.
@@ -221,7 +221,7 @@ public partial class BarricadeManager : UnityEngine.MonoBehaviour
                         scratchValueK = 23 - scratchValueD;
                         Prefs.Save();
                         scratchValueJ = 12;
-                        ValueGuard.Flush();
+                        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Flush();
                         scratchValueG = scratchValueL - scratchValueC;
                         Boo.Lang.Runtime.RuntimeServices.SetProperty((object) typeof(BarricadeManager), "ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9", (object) 1);
                         scratchValueQ = -25;

@@ -360,6 +360,11 @@ public class ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 : MonoBehaviour
             this.hiddenBlocker.SetActive(true);
         }
     }
+    // The barricade round's restore (BarricadeManager) sets the box back as not started and not touched by the player.
+    public virtual void SetState(bool started, bool colliding) {
+        this.searchStarted = started;
+        this.isCollidingWithPlayer = colliding;
+    }
     public virtual void SetColor(Transform root, Color color) {
         Renderer rootRenderer = root.gameObject.GetComponent<Renderer>();
         if (rootRenderer) {
