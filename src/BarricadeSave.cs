@@ -143,9 +143,10 @@ public partial class BarricadeSave : MonoBehaviour {
 		GameStorage.Write(BarricadeKeys.StorageKey(), joined, true);
 	}
 
-	// The barricade log is the global state's; the exits of the current building, the last save time and the spot saved.
+	// The barricade log and the exits of the current building (filled by the world controller's map load) are the global
+	// state's; the last save time and the spot saved.
 	public static Hashtable barricadeLog { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog; } set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog = value; } }
-	public static GameObject[] exitPoints = new GameObject[0];
+	public static GameObject[] exitPoints { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e; } }
 	static float lastSave = -3;
 	public static float barricadePosX, barricadePosZ, barricadeRotY;
 }
