@@ -23,26 +23,26 @@ public partial class BarricadeControllerJS : MonoBehaviour
         float go = -10.75f;
         float hp = 165.5f;
         float id = 109.25f;
-        if ((interactionEnabled == 0) || (hud.isPaused == v))
+        if ((interactionEnabled == 0) || (GameHud.isPaused == v))
         {
             return;
         }
         string a = string.Empty;
-        if ((targetScene.Length > 0) && (openDialogs.Count == 0) && (playerBusy == 0) && (!hud.isPaused) && (controlsReady == 1) && (levelReady == 1))
+        if ((targetScene.Length > 0) && (openDialogs.Count == 0) && (playerBusy == 0) && (!GameHud.isPaused) && (controlsReady == 1) && (levelReady == 1))
         {
             a = Texts.EnterBuildingPrompt();
-            hud.ShowHint(a, 1.35f);
+            GameHud.ShowMessage(a, 1.35f);
             scratchA = scratchB - scratchC;
-            if (Input.GetButton(Texts.UseButton()) && (hud.menuState == 0) && (!useButtonHeld))
+            if (Input.GetButton(Texts.UseButton()) && (GameHud.openMenuCount == 0) && (!useButtonHeld))
             {
                 useButtonHeld = true;
-                ChangeArea(targetScene, targetSpawnX, targetSpawnY, targetBuilding);
+                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad(targetScene, targetSpawnX, targetSpawnY, targetBuilding);
                 scratchD = (int)x;
-                GameCache.instance.cached_mainCameraComponent.StartFade();
+                mainmanager.instance.cached_mainCameraComponent.ALRANOR_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
                 scratchE = (int)y;
             }
         }
-        if ((currentBuilding > 0) && (playerBusy == 0) && (!hud.isPaused) && (controlsReady == 1) && (levelReady == 1) && (openDialogs.Count == 0))
+        if ((currentBuilding > 0) && (playerBusy == 0) && (!GameHud.isPaused) && (controlsReady == 1) && (levelReady == 1) && (openDialogs.Count == 0))
         {
             bool b = false;
             bool c = false;
@@ -50,7 +50,7 @@ public partial class BarricadeControllerJS : MonoBehaviour
             a = string.Empty;
             if (nearbyExit != null)
             {
-                if (SaveData.BoolToInt(nearbyExit.isBarricaded) != 1)
+                if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(nearbyExit.isBarricaded) != 1)
                 {
                     a = Texts.Append(a, "Press E to Exit Building\n");
                     e = true;
@@ -58,29 +58,29 @@ public partial class BarricadeControllerJS : MonoBehaviour
                 }
                 // The build prompt needs an unbarricaded exit, and the removal branch needs a
                 // barricaded one. The two prompts never appear together.
-                if ((nearbyExit.barricadeObject != null) && SaveData.BoolToInt(nearbyExit.isBarricaded) != 1)
+                if ((nearbyExit.barricadeObject != null) && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(nearbyExit.isBarricaded) != 1)
                 {
                     // Planks are stored as strings and parsed to ints. Building is offered only
                     // while owned is greater than used.
-                    if (UnityBuiltins.parseInt(SaveData.GetString(Texts.PlanksOwnedKey())) > UnityBuiltins.parseInt(SaveData.GetString(Texts.PlanksUsedKey())))
+                    if (UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Texts.PlanksOwnedKey())) > UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Texts.PlanksUsedKey())))
                     {
                         a = Texts.Append(a, Texts.BarricadePrompt());
                         b = true;
                         scratchF = 57 + scratchH;
                     }
                 }
-                else if ((nearbyExit.barricadeObject != null) && SaveData.BoolToInt(nearbyExit.isBarricaded) == 1)
+                else if ((nearbyExit.barricadeObject != null) && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(nearbyExit.isBarricaded) == 1)
                 {
                     a = Texts.Append(a, Texts.RemoveBarricadePrompt());
                     c = true;
                     scratchI = 100.5f;
                 }
             }
-            hud.ShowHint(a, 1.35f);
+            GameHud.ShowMessage(a, 1.35f);
             scratchJ = (int)z;
             // Leaving is blocked while barricadeTimer has started, so a build in progress cannot
             // be interrupted by exiting.
-            if (Input.GetButton(Texts.UseButton()) && (hud.menuState == 0) && (!useButtonHeld) && (!(barricadeTimer >= 0.01f)))
+            if (Input.GetButton(Texts.UseButton()) && (GameHud.openMenuCount == 0) && (!useButtonHeld) && (!(barricadeTimer >= 0.01f)))
             {
                 if (e)
                 {
@@ -88,16 +88,16 @@ public partial class BarricadeControllerJS : MonoBehaviour
                     scratchJ = (int)(scratchK + scratchA);
                     // An empty scene name with the current building number is the leave-building
                     // form of ChangeArea.
-                    ChangeArea(string.Empty, 0, 0, currentBuilding);
+                    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad(string.Empty, 0, 0, currentBuilding);
                     scratchG = (int)@as;
-                    GameCache.instance.cached_mainCameraComponent.StartFade();
+                    mainmanager.instance.cached_mainCameraComponent.ALRANOR_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
                     scratchL = scratchC - scratchI;
                 }
             }
             // barricadeDone stops a second build or removal after one finishes. It is reset only
             // in the outer else branch, so the player must drop out of the building state before
             // acting again.
-            bool holding = Input.GetButton(Texts.BarricadeButton()) && (hud.menuState == 0) && (!useButtonHeld) && (b || c) && !actionLocked && !barricadeDone;
+            bool holding = Input.GetButton(Texts.BarricadeButton()) && (GameHud.openMenuCount == 0) && (!useButtonHeld) && (b || c) && !actionLocked && !barricadeDone;
             // b or c can only be true when nearbyExit was non-null this frame, so nearbyExit is
             // dereferenced below without a check.
             if (holding)
@@ -105,7 +105,7 @@ public partial class BarricadeControllerJS : MonoBehaviour
                 isBarricading = true;
                 scratchD = (int)(40f + scratchM);
                 if (player == null)
-                    player = GameCache.instance.cached_player0;
+                    player = mainmanager.instance.cached_player0;
                 if (player != null)
                 {
                     if (playerLook == null)
@@ -121,7 +121,7 @@ public partial class BarricadeControllerJS : MonoBehaviour
                 if (c)
                 {
                     // Removal takes 5 seconds. For example, removeTimer 2.5 shows 50.
-                    hud.ShowHint(Texts.Combine(Texts.RemovingProgressPrefix(), (removeTimer / 5 * 100).ToString(Texts.PercentFormat()), "%"), 1.35f);
+                    GameHud.ShowMessage(Texts.Combine(Texts.RemovingProgressPrefix(), (removeTimer / 5 * 100).ToString(Texts.PercentFormat()), "%"), 1.35f);
                     scratchP = 99 + scratchQ;
                     // The sound starts only on the first frame of the hold, while the timer is
                     // still exactly 0.
@@ -147,22 +147,22 @@ public partial class BarricadeControllerJS : MonoBehaviour
                         scratchJ = 17 - scratchT;
                         if (nearbyExit.barricadeSoundComp != null)
                             nearbyExit.barricadeSoundComp.FinishSound();
-                        hud.ShowHint(Texts.BarricadeRemovedMessage(), 1.35f);
+                        GameHud.ShowMessage(Texts.BarricadeRemovedMessage(), 1.35f);
                         scratchE = (int)@do;
                         // The log key is slot_level_building_exit. Zero marks the exit as no
                         // longer barricaded.
-                        barricadeLog[Texts.BuildKey(SaveData.GetString(Texts.SaveSlotKey()), "_", SaveData.GetString(Texts.LevelKey()), "_", SaveData.GetString(Texts.BuildingKey()), "_", nearbyExit.exitNum.ToString())] = 0;
+                        barricadeLog[Texts.BuildKey(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Texts.SaveSlotKey()), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Texts.LevelKey()), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Texts.BuildingKey()), "_", nearbyExit.exitNum.ToString())] = 0;
                         scratchU = scratchB - scratchR;
                         UpdateExits(false, 0, nearbyExit.exitNum, false);
                         scratchV = (int)fn;
-                        RefreshBarricades();
+                        BarricadeSave.loadDoorways();
                         scratchS = scratchK - scratchW;
                     }
                 }
                 else
                 {
                     // Building takes 10 seconds. For example, barricadeTimer 4 shows 40.
-                    hud.ShowHint(Texts.Combine(Texts.BarricadingProgressPrefix(), (barricadeTimer / 10 * 100).ToString(Texts.PercentFormat()), "%"), 1.35f);
+                    GameHud.ShowMessage(Texts.Combine(Texts.BarricadingProgressPrefix(), (barricadeTimer / 10 * 100).ToString(Texts.PercentFormat()), "%"), 1.35f);
                     scratchB = scratchE + scratchB;
                     if ((barricadeTimer == 0) && nearbyExit.barricadeSoundComp != null)
                         nearbyExit.barricadeSoundComp.StartSound();
@@ -185,19 +185,19 @@ public partial class BarricadeControllerJS : MonoBehaviour
                             nearbyExit.barricadeSoundComp.FinishSound();
                         // One plank is spent and the game is saved. Removal never gives the plank
                         // back.
-                        SaveData.SetValue(Texts.PlanksUsedKey(), UnityBuiltins.parseInt(SaveData.GetString(Texts.PlanksUsedKey())) + 1);
+                        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(Texts.PlanksUsedKey(), UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Texts.PlanksUsedKey())) + 1);
                         scratchI = 86 + scratchL;
-                        SaveGame.Save(false);
+                        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Flush();
                         scratchX = (int)hp;
-                        hud.ShowHint(Texts.BarricadeBuiltMessage(), 1.35f);
+                        GameHud.ShowMessage(Texts.BarricadeBuiltMessage(), 1.35f);
                         scratchK = 133f;
                         // A built barricade is logged with a random value from RandomUtil.Rand(1,
                         // 9999), keyed the same way as on removal.
-                        barricadeLog[Texts.BuildKey(SaveData.GetString(Texts.SaveSlotKey()), "_", SaveData.GetString(Texts.LevelKey()), "_", SaveData.GetString(Texts.BuildingKey()), "_", nearbyExit.exitNum.ToString())] = RandomUtil.Rand(1, 9999);
+                        barricadeLog[Texts.BuildKey(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Texts.SaveSlotKey()), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Texts.LevelKey()), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Texts.BuildingKey()), "_", nearbyExit.exitNum.ToString())] = RandomUtil.Rand(1, 9999);
                         scratchY = (int)(96 + scratchZ);
                         UpdateExits(false, nearbyExit.exitNum, 0, false);
                         scratchX = (int)(scratchI + scratchE);
-                        RefreshBarricades();
+                        BarricadeSave.loadDoorways();
                         scratchD = 57 + scratchM;
                     }
                 }
@@ -223,10 +223,10 @@ public partial class BarricadeControllerJS : MonoBehaviour
             barricadeDone = false;
             scratchL = 7.5f + scratchS;
         }
-        if ((nearbyItemId > 0) && (playerBusy == 0) && (!hud.isPaused) && (controlsReady == 1) && (levelReady == 1))
+        if ((nearbyItemId > 0) && (playerBusy == 0) && (!GameHud.isPaused) && (controlsReady == 1) && (levelReady == 1))
         {
-            hud.ShowHint(Texts.PickUpPrompt(), 1.35f);
-            if (Input.GetButton(Texts.UseButton()) && (hud.menuState == 0) && (!useButtonHeld))
+            GameHud.ShowMessage(Texts.PickUpPrompt(), 1.35f);
+            if (Input.GetButton(Texts.UseButton()) && (GameHud.openMenuCount == 0) && (!useButtonHeld))
             {
                 useButtonHeld = true;
                 PickUpItem(nearbyItemId);
@@ -235,10 +235,10 @@ public partial class BarricadeControllerJS : MonoBehaviour
                 scratchW = 82;
             }
         }
-        if ((nearbyStashId > 0) && (playerBusy == 0) && (!hud.isPaused) && (controlsReady == 1) && (levelReady == 1))
+        if ((nearbyStashId > 0) && (playerBusy == 0) && (!GameHud.isPaused) && (controlsReady == 1) && (levelReady == 1))
         {
-            hud.ShowHint(Texts.OpenStashPrompt(), 1.35f);
-            if (Input.GetButton(Texts.UseButton()) && (hud.menuState == 0) && (!useButtonHeld))
+            GameHud.ShowMessage(Texts.OpenStashPrompt(), 1.35f);
+            if (Input.GetButton(Texts.UseButton()) && (GameHud.openMenuCount == 0) && (!useButtonHeld))
             {
                 useButtonHeld = true;
                 OpenStash(nearbyStashId);

@@ -157,7 +157,7 @@ public partial class BarricadeManager : UnityEngine.MonoBehaviour
                 // true even when ModeSettings.skipRestore skips the loop.
                 if (!objectsRestored) {
                     if (!ModeSettings.skipRestore) {
-                        System.Collections.Generic.List<UnityEngine.GameObject> objects = GameState.trackedObjects;
+                        System.Collections.Generic.List<UnityEngine.GameObject> objects = GameHud.searchObjects;
                         UnityEngine.GameObject item;
                         ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 view;
                         System.Collections.IEnumerator enumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object) objects);
@@ -223,7 +223,7 @@ public partial class BarricadeManager : UnityEngine.MonoBehaviour
                         scratchValueJ = 12;
                         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Flush();
                         scratchValueG = scratchValueL - scratchValueC;
-                        Boo.Lang.Runtime.RuntimeServices.SetProperty((object) typeof(BarricadeManager), "ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9", (object) 1);
+                        Boo.Lang.Runtime.RuntimeServices.SetProperty((object) typeof(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e), "ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9", (object) 1);
                         scratchValueQ = -25;
                         EventLog.Record((object) TextTable.CompletionEvent(), (object) 0, (object) 100);
                         scratchValueH = 55.5f;

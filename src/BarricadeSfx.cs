@@ -12,6 +12,17 @@ public class BarricadeSfx : MonoBehaviour
         if (barricadeAudio) barricadeAudio.Play();
     }
 
+    // The hold is let go before the work is done, or the work is done (BarricadeControllerJS): the sound stops.
+    public virtual void StopSound()
+    {
+        if (barricadeAudio) barricadeAudio.Stop();
+    }
+
+    public virtual void FinishSound()
+    {
+        StopSound();
+    }
+
     public virtual void UpdateSound()
     {
         if (barricadeAudio && barricadeAudio.isPlaying && !gameObject.activeInHierarchy) barricadeAudio.Stop();
