@@ -12,6 +12,8 @@ public class EnemySpawner
     public static bool[] spawnPointLocked = new bool[0];
     public static int[] spawnPointCounts = new int[0];
     public static bool[] spawnPointActive = new bool[0];
+    // Paused after the player's defeat (PlayerAttack), so nothing new appears.
+    public static bool paused;
 
     // Ends the rush; with the flag, the points that still show are hidden too.
     public static void StopSpawning(object hideAll)
@@ -23,5 +25,10 @@ public class EnemySpawner
             spawnPoints[point].SetActive(false);
             spawnPointActive[point] = false;
         }
+    }
+
+    public static void SetPaused(bool value)
+    {
+        paused = value;
     }
 }
