@@ -3,18 +3,18 @@ using System.Collections.Generic;
 using UnityEngine;
 
 // BarricadeControllerJS's field half. The entrance the player stands in (BuildingEntrance records it in GameState) is the
-// area the use button enters: its building type, id, angle and entrance number; the exit the player stands at (Exits
-// records it in GameState) is the one barricaded, and its number the building left. The barricade log is the global
-// state's. The loop runs each frame (its twin Repair calls it Update).
+// area the use button enters: its building type is the level, its number the entrance taken; the exit the player stands
+// at (Exits records it in GameState) is the one barricaded, its number the building left. The barricade log is the
+// global state's. The loop runs each frame (its twin Repair calls it Update).
 public partial class BarricadeControllerJS
 {
     static string targetScene { get { return GameState.enteredBuildingType; } }
-    static int targetSpawnX { get { return GameState.enteredBuildingID; } }
-    static int targetSpawnY { get { return GameState.enteredBuildingAngle; } }
     static int targetBuilding { get { return GameState.enteredEntranceNum; } }
     static ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 nearbyExit { get { return GameState.nearExit; } }
     static int currentBuilding { get { return GameState.nearExitNum; } }
     static Hashtable barricadeLog { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog; } }
+    // Where the player stands in the level entered.
+    public static float targetSpawnX, targetSpawnY;
     // Interaction is allowed while non-zero; the player is busy while non-zero; controls and level are ready at 1; the
     // item and stash in reach (0 for none); the dialogs open.
     public static int interactionEnabled, playerBusy, controlsReady, levelReady, nearbyItemId, nearbyStashId;
