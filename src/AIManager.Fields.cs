@@ -16,4 +16,10 @@ public partial class AIManager
     static float ShootingCenterScore, ShootingCenterNormal, VeryFarStealerSpawnTimeBeginIndex, blipDriftRadius, blipDropSpawnCounter, blipTypeSwitchCounter, blipMoveRadiusIndex;
     static float countermeasuresDecay, countermeasuresRange, decoyWarningBase, decoy_maxHoldTimeForBlipGroup, delayBlipOffset, eyesJumpTime, globalCounterForMPs, preBlipDelay;
     static float resetWarningCountdown, rocketHitTimeCount, spawnTimeBeginIndex, spawnTimeOffset, spreadBlipBase, spreadBlipCounter, veryNearStealerSpawnTime, veryNearStealerSpawnTimeBeginIndex, warningCountdown;
+
+    // The colliders at a map point within the radius: a point that stands in something is moved away.
+    static int GetRayCastHitCount(Vector3 position, float radius)
+    {
+        return Physics.OverlapSphere(position, radius).Length;
+    }
 }

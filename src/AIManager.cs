@@ -129,9 +129,9 @@ public partial class AIManager : MonoBehaviour
 
 				if (myMPs_isVIP[i] == testIriePlayer)
 				{
-					if ((getBlipGroupValue(myMPs_vip[i], GameConstants.AS_keyPosX()) == -1) ||
-						(getBlipGroupValue(myMPs_vip[i], GameConstants.AS_keyPosZ()) == -1) ||
-						(getBlipGroupValue(myMPs_vip[i], GameConstants.AS_keyLife()) < 1))
+					if ((EnemyManager.GetValue(myMPs_vip[i], GameConstants.AS_keyPosX()) == -1) ||
+						(EnemyManager.GetValue(myMPs_vip[i], GameConstants.AS_keyPosZ()) == -1) ||
+						(EnemyManager.GetValue(myMPs_vip[i], GameConstants.AS_keyLife()) < 1))
 					{
 						// The stolen target is gone, so drop this MP.
 						resetBlipList_withIndex(myMPs_vip[i]);
@@ -151,8 +151,8 @@ public partial class AIManager : MonoBehaviour
 					else
 					{
 						// Follow the stolen target.
-						float vipBlipMoveX_pace  = UnityBuiltins.parseFloat(getBlipGroupValue(myMPs_vip[i], GameConstants.AS_keyPosX())) * .1f;
-						float vipBlipMoveZ_pace  = UnityBuiltins.parseFloat(getBlipGroupValue(myMPs_vip[i], GameConstants.AS_keyPosZ())) * .1f;
+						float vipBlipMoveX_pace  = UnityBuiltins.parseFloat(EnemyManager.GetValue(myMPs_vip[i], GameConstants.AS_keyPosX())) * .1f;
+						float vipBlipMoveZ_pace  = UnityBuiltins.parseFloat(EnemyManager.GetValue(myMPs_vip[i], GameConstants.AS_keyPosZ())) * .1f;
 
 						Vector3 vipPos = mpTransform.position;
 						vipPos.x = vipBlipMoveX_pace;
@@ -361,7 +361,7 @@ public partial class AIManager : MonoBehaviour
 		float vipSpawnTime = 116.75f;
 		if (isVIPInScene(blipGroupTypeNum))
 		{
-			createBlip(blipGroupTypeNum, blipGroupCenterPos, blipGroupRotation, blipGroupState, blipGroupMPNum, blipGroupIsExternal, blipGroupLoseMPTime, blipGroupDontAddLocal, blipGroupIsInstantSpawn, 0);
+			EnemyManager.QueueSpawn(blipGroupTypeNum, blipGroupCenterPos, blipGroupRotation, blipGroupState, blipGroupMPNum, blipGroupIsExternal, blipGroupLoseMPTime, blipGroupDontAddLocal, blipGroupIsInstantSpawn);
 			spawnTimeCircumType = (int)vipSpawnTime;
 		}
 		else
@@ -387,7 +387,7 @@ public partial class AIManager : MonoBehaviour
 					blipMPNum = blipGroupMPNum + n;
 					veryNearStealerSpawnTime = -42.25f;
 				}
-				createBlip(blipGroupTypeNum, blipPos, blipGroupRotation, blipGroupState, blipMPNum, blipGroupIsExternal, blipGroupLoseMPTime, blipGroupDontAddLocal, true, 0);
+				EnemyManager.QueueSpawn(blipGroupTypeNum, blipPos, blipGroupRotation, blipGroupState, blipMPNum, blipGroupIsExternal, blipGroupLoseMPTime, blipGroupDontAddLocal, true);
 				warningCountdown = 78.25f;
 			}
 		}
