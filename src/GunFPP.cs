@@ -79,7 +79,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 
 					if (shotFlash)
 					{
-						shotFlash.transform.position = GetMuzzle().transform.position;
+						shotFlash.transform.position = ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position;
 
 						shotFlash.gameObject.SetActive(true);
 

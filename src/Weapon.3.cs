@@ -35,7 +35,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		// and falls through to the checks below. In that case the final branch fires a single
 		// shot.
 		if (wUniqueAttributes.ContainsKey(WeaponStrings.FireTypeKey()) && wUniqueAttributes[WeaponStrings.FireTypeKey()] == WeaponStrings.FireTypeBurst())
-			if (!isAltFiring || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wHasAltFire) != 1 || !(fireMode == WeaponStrings.AltFireMode()))
+			if (!ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7 || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wHasAltFire) != 1 || !(ALRANOR_8254667e6ba7ce5ee1fd1c0b1143270e175f5882 == WeaponStrings.AltFireMode()))
 			{
 				// The burst runs as a coroutine, so its shots land over later frames after Fire
 				// has already returned.
@@ -55,7 +55,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 			// Chain and beam pass false when alt-firing, so the same attribute drives both primary
 			// and alternate behaviour.
 			var primaryChain = true;
-			if (isAltFiring)
+			if (ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7)
 			{
 				primaryChain = false;
 				spareFoxtrot =
@@ -69,7 +69,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		else if (wUniqueAttributes.ContainsKey(WeaponStrings.FireTypeKey()) && wUniqueAttributes[WeaponStrings.FireTypeKey()] == WeaponStrings.FireTypeBeam())
 		{
 			var primaryBeam = true;
-			if (isAltFiring)
+			if (ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7)
 			{
 				primaryBeam = false;
 				spareIndia = 42f;
@@ -82,14 +82,14 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		else if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(projectileName) != string.Empty && projectilePrefabs.Length > 0)
 		{
 			SpawnProjectile(playerNum, direction, damage, force, knockback, crit,
-				range, muzzle.transform.position, wUniqueAttributes, hitMask,
+				range, gNozz.transform.position, wUniqueAttributes, hitMask,
 				WeaponStrings.ProjectileTag(), this, memberID, hitId, shooter);
 			spareKilo = -14;
 		}
 		else if (wUniqueAttributes.ContainsKey(WeaponStrings.AreaEffectKey()))
 		{
 			SpawnAreaEffect(playerNum, direction, damage, force, knockback,
-				crit, range, muzzle.transform.position, wUniqueAttributes,
+				crit, range, gNozz.transform.position, wUniqueAttributes,
 				WeaponStrings.ProjectileTag(), this, memberID, wUniqueAttributes,
 				wUniqueAttributes[WeaponStrings.AreaEffectKey()]);
 			spareLima = (int) fillerA;
@@ -104,7 +104,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 				owner.SpawnAreaEffect(playerNum, direction, damage, force,
 					knockback, crit, range,
 					new Vector3(transform.position.x,
-						muzzle.transform.position.y, transform.position.z),
+						gNozz.transform.position.y, transform.position.z),
 					wUniqueAttributes, WeaponStrings.ProjectileTag(), this, memberID,
 					wUniqueAttributes, WeaponStrings.FlameEffectName());
 				spareMike = 75f;
@@ -117,24 +117,24 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 				spareNovember =
 					30 + spareGolf;
 				// Alt-fire always gives one hit, even on weapons with a hit amount above 1.
-				if (isAltFiring && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wHasAltFire) == 1 &&
-				    fireMode ==
+				if (ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wHasAltFire) == 1 &&
+				    ALRANOR_8254667e6ba7ce5ee1fd1c0b1143270e175f5882 ==
 				    WeaponStrings.AltFireMode())
 				{
-					weapon.FireSingle(direction, damage, force, knockback, crit,
+					weapon.ALRANOR_f62aad61d33e1d0230e011e7c73245539dfeff0e(direction, damage, force, knockback, crit,
 						range, shooter, hitMask,
 						hitId);
 					spareOscar = (int) (fillerA + spareNovember);
 				}
 				else if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponHitAmount) > 1 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wExplosive) <= 0)
 				{
-					weapon.FireMulti(direction, damage, force, knockback, crit,
+					weapon.ALRANOR_d4f0842710c9b42f179ec7e2dc9ea40173df7dd1(direction, damage, force, knockback, crit,
 						range, shooter, hitMask,
 						hitId);
 				}
 				else
 				{
-					weapon.FireSingle(direction, damage, force, knockback, crit,
+					weapon.ALRANOR_f62aad61d33e1d0230e011e7c73245539dfeff0e(direction, damage, force, knockback, crit,
 						range, shooter, hitMask,
 						hitId);
 					sparePapa = (int) fillerB;
@@ -179,7 +179,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		// The rocket launches only on primary fire and only when the rocket attribute matches the
 		// leviathan value.
 		if (rocketType == WeaponStrings.LeviathanRocketValue())
-			if (!isAltFiring)
+			if (!ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7)
 			{
 				var rocket = ObjectPool.instance.Spawn(
 					ObjectPool.instance.leviathanRocketPool,
@@ -188,9 +188,9 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 				spareEcho = (int) spareValue;
 				// The rocket starts 0.38 units along negative x from the muzzle, and its forward
 				// axis faces the fire direction.
-				rocket.transform.position = new Vector3(muzzle.transform.position.x - 0.38f,
-					muzzle.transform.position.y,
-					muzzle.transform.position.z);
+				rocket.transform.position = new Vector3(gNozz.transform.position.x - 0.38f,
+					gNozz.transform.position.y,
+					gNozz.transform.position.z);
 				spareZulu =
 					spareEcho + spareGolf;
 				rocket.transform.rotation = Quaternion.LookRotation(direction);
@@ -278,6 +278,8 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 	/// Builds a mask of layers to ignore, then inverts it on return so the result is the set of
 	/// layers a shot may hit.
 	/// </summary>
+	// Set, every shot's mask ignores one layer only (GetHitMask's override).
+	private bool overrideMask;
 	private int GetHitMask(
 		object pvpStatus,
 		object elementalType,
@@ -303,7 +305,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 
 		// For a bandit, one bit is removed from the ignore set, so the matching layer becomes
 		// hittable.
-		if (PlayerInfo.isABandit)
+		if (ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit)
 		{
 			mask &= -4194305;
 			spareIris =

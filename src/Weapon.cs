@@ -284,13 +284,20 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
         // A nonzero a causes the code to be logged and the device id to be reported.
         if (a > 0)
         {
-            GameLog.Err(RuntimeServices.op_Addition("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 ", a), string.Empty);
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(RuntimeServices.op_Addition("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 ", a), string.Empty);
             noise08 = -2;
-            GameLog.Report(DeviceInfo.GetId());
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
             noise36 = ((int)(noise27 + noise40));
         }
     }
+    // A checked value's plain value: the inverse of its shadow copy ALRANOR_f0c0467f (the store's multiplier times the value, plus 5).
+    private int Decode(int value) { return (value - 5) / ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820; }
+    private float Decode(float value) { return (value - 5) / ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820; }
     // The fields that the shuffles and checks read and write.
+    private string wText1 = string.Empty, wText2 = string.Empty;
+    private int[] wEncodedStats = new int[4], wStats = new int[4];
+    private float wValue1, wValue2, wValue3, wValue4, wValue5, wValue6, wValue7, wEncodedCheckA, wCheckA, wEncodedCheckB, wCheckB;
+    private int wCount1, wCount2, wCount3, wCount4, wCount5, wCount6, wCount7;
     static int noise16, noise26, noise28, noise32, noise37, noise38, noise40, noise41, noise42, spareBirch, spareDune, spareEcho, spareGolf, spareHeath, spareJade, spareKilo, spareLima, spareNettle, spareOscar, spareQuebec, spareRomeo, spareSierra, spareUniform, spareWhiskey, spareYankee;
     static float noise01, noise02, noise03, noise04, noise05, noise06, noise07, noise08, noise09, noise10, noise11, noise12, noise13, noise14, noise15, noise17, noise18, noise19, noise20, noise21, noise22, noise23, noise24, noise25, noise27, noise29, noise30, noise31, noise33, noise34, noise35, noise36, noise39, spareAlpha, spareAmber, spareBravo, spareCedar, spareFern, spareFoxtrot, spareHotel, spareIndia, spareIris, spareJuliet, spareKelp, spareLotus, spareMaple, spareMike, spareNovember, sparePapa, spareTango, spareVictor, spareXray, spareZulu, spareDelta, spareEmber, spareGlade, spareCharlie;
 }
