@@ -6,6 +6,8 @@ using UnityScript.Lang;
 
 public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehaviour
 {
+    // The loading counter that a searched object counts down once it is spent.
+    public int pendingObjects;
     /// <summary>
     /// Coroutine that rebuilds the exterior event boxes. It destroys the previous spare pool, reads
     /// the exterior key and box count from saved settings, spawns copies of the matching prefab,

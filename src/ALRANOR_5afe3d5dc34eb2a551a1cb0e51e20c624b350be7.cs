@@ -378,4 +378,8 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 	public static void ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, int value, object extra) {
 		ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, (long)value);
 	}
+	// The same with a text value (the web class stores its entries so), stored as the text setter stores it.
+	public static void ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, string value, object extra) {
+		ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, value);
+	}
 }

@@ -938,7 +938,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_02a11c09aa87027c2425307ee4f8c718932af9a1f(), 0);
                     }
                     ;
-                    ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.ResetState();
+                    ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.ALRANOR_fa217983402f7cadfe8a01aab31c5a8cc36b5451();
                     ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_89f03faede4469daaad70ca414f2792b5c71e107 = 58;
                     // The -1 call needs cck, a positive rushSize, and car still true from state 0.
                     if ((Boo.Lang.Runtime.RuntimeServices.ToBool(cck) && (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize > 0) && (car == trueFlag)))

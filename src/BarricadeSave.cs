@@ -10,8 +10,8 @@ public partial class BarricadeSave : MonoBehaviour {
 			float distance;
 			float minDistance = 999999;
 			float posX = 0, posZ = 0, rotY = 0;
-			if(GameGlobals.playerObjects[0]) {
-				Vector3 pos = GameGlobals.playerObjects[0].transform.position;
+			if(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.playerObjects[0]) {
+				Vector3 pos = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.playerObjects[0].transform.position;
 				List<ClimbPoint> allB = EntryRegistry.GetLedges();
 				foreach (ClimbPoint b in allB) {
 					Vector3 bpos = b.transform.position;
@@ -144,7 +144,7 @@ public partial class BarricadeSave : MonoBehaviour {
 	}
 
 	// The barricade log is the global state's; the exits of the current building, the last save time and the spot saved.
-	static Hashtable barricadeLog { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog; } set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog = value; } }
+	public static Hashtable barricadeLog { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog; } set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog = value; } }
 	public static GameObject[] exitPoints = new GameObject[0];
 	static float lastSave = -3;
 	public static float barricadePosX, barricadePosZ, barricadeRotY;
