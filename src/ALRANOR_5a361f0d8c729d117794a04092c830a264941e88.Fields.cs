@@ -7,6 +7,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88
 {
     public int playerNum, pvpStatus, memberID, wSelected, willGrantExp;
     public ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 pWeapon;
+    public string equippedWeaponName = string.Empty;
     public Dictionary<string, string> wUniqueAttributes = new Dictionary<string, string>();
     public List<string> ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77 = new List<string>();
     private List<GameObject> ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new List<GameObject>();

@@ -337,4 +337,11 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
     public static void ALRANOR_9645de4892e12bbb843bc644edbb323e9a7c080c()
     {
     }
+
+    // The PvP rule (Plot_Caves' CanAttackPlayer, its readable twin): a player may be hit when it is a bandit, when PvP is on
+    // for both sides (its status and the attacker's both at least 2), or when the attacker's slot is its own.
+    public static bool ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 player, int pvpLevel, int attackerNum)
+    {
+        return player.isABandit || (player.pvpStatus >= 2 && pvpLevel >= 2) || attackerNum == player.playerNum;
+    }
 }

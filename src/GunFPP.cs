@@ -75,7 +75,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 
 				if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_3040e74e532e6902061d215f0d498ffafd4b535e) == -1)
 				{
-					PrepareMuzzleFlash();
+					Activate();
 
 					if (shotFlash)
 					{
@@ -91,7 +91,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 				{
 					gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
 
-					gNozzAudioSource.volume = CalculateVolume(Sys_Simulator.GetNewDirection(transform.position));
+					gNozzAudioSource.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
 
 					if (!wUniqueAttributes.ContainsKey(Sys_Parsing.NoWaveSoundKey()))
 					{
@@ -109,7 +109,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 				UseAmmo(ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
 			}
 
-			FireShot(shotDirection, shotDuration, spread, targetPosition, pointingRay, playerOffset, hitDirection, false);
+			Fire(shotDirection, shotDuration, spread, targetPosition, pointingRay, playerOffset, hitDirection, false);
 
 			//Fire the additional pellets, each with a random deviation around the original aim.
 			int i = 2;
@@ -118,7 +118,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 			while (i <= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired))
 			{
 				// Gives a yaw offset between -2s and 2s, e.g. s = 1.5 gives -3 to 3 degrees.
-				float offset = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2) * 4) - ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2) * 2;
+				float offset = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMB) * 4) - ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMB) * 2;
 
 				Quaternion rotation = gNozz.transform.rotation;
 				Vector3 euler = rotation.eulerAngles;
@@ -130,7 +130,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 
 				shotDirection = gNozz.transform.TransformDirection(new Vector3(0, 0, 1));
 
-				FireShot(shotDirection, shotDuration, spread, targetPosition, pointingRay, playerOffset, hitDirection, true);
+				Fire(shotDirection, shotDuration, spread, targetPosition, pointingRay, playerOffset, hitDirection, true);
 
 				i++;
 			}

@@ -18,6 +18,8 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     public bool isNpcWeapon;
     public float modifierMelee;
     public string shootVoiceLine;
+    // The swing boxes of the big and small melee muzzles, looked up once.
+    private ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 cachedBigMeleeBox, cachedSmallMeleeBox;
     public float shotClock;
     public float shotClockValue;
     public string shotPattern;
@@ -164,19 +166,19 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 // Chainsaws always use the small hitbox, even when a big-melee tag matches.
                 if ((bigMeleeWeapons.IndexOf(StringVault.BigMeleeTag(), 0) > -1 || slotMeleeClasses[weaponSlot].IndexOf(StringVault.BigMeleeSlotTag(), 0) > -1) && SecureValue.Get(wChainsaw) == 0) {
                     // The component lookup runs once and is then reused from the cache.
-                    if (!cachedBigMeleeBox) cachedBigMeleeBox = bMB.GetComponent<MeleeHitBox>();
-                    MeleeHitBox bigMeleeBox = cachedBigMeleeBox;
+                    if (!cachedBigMeleeBox) cachedBigMeleeBox = bMB.GetComponent<ALRANOR_5a361f0d8c729d117794a04092c830a264941e88>();
+                    ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 bigMeleeBox = cachedBigMeleeBox;
                     bigMeleeBox.pWeapon = this;
                     bigMeleeBox.equippedWeaponName = SecureValue.Get(equippedWeaponName);
                     bigMeleeBox.wUniqueAttributes = wUniqueAttributes;
-                    bigMeleeBox.Strike(totalDamage, shotForce, crit, shooterNum, soundPlayable, gNozz.transform, pvpStatus, playerNum, memberID, damageScale, SecureValue.Get(wChainsaw), factionId, weaponSlot, tempDB, wUniqueAttributes, SecureValue.Get(wImpactForce));
+                    bigMeleeBox.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(totalDamage, shotForce, crit, shooterNum, soundPlayable, gNozz.transform, pvpStatus, playerNum, memberID, damageScale, SecureValue.Get(wChainsaw), factionId, weaponSlot, tempDB, wUniqueAttributes, SecureValue.Get(wImpactForce));
                 } else {
-                    if (!cachedSmallMeleeBox) cachedSmallMeleeBox = sMB.GetComponent<MeleeHitBox>();
-                    MeleeHitBox smallMeleeBox = cachedSmallMeleeBox;
+                    if (!cachedSmallMeleeBox) cachedSmallMeleeBox = sMB.GetComponent<ALRANOR_5a361f0d8c729d117794a04092c830a264941e88>();
+                    ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 smallMeleeBox = cachedSmallMeleeBox;
                     smallMeleeBox.pWeapon = this;
                     smallMeleeBox.equippedWeaponName = SecureValue.Get(equippedWeaponName);
                     smallMeleeBox.wUniqueAttributes = wUniqueAttributes;
-                    smallMeleeBox.Strike(totalDamage, shotForce, crit, shooterNum, soundPlayable, gNozz.transform, pvpStatus, playerNum, memberID, damageScale, SecureValue.Get(wChainsaw), factionId, weaponSlot, tempDB, wUniqueAttributes, SecureValue.Get(wImpactForce));
+                    smallMeleeBox.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(totalDamage, shotForce, crit, shooterNum, soundPlayable, gNozz.transform, pvpStatus, playerNum, memberID, damageScale, SecureValue.Get(wChainsaw), factionId, weaponSlot, tempDB, wUniqueAttributes, SecureValue.Get(wImpactForce));
                 }
             }
         } else {
@@ -250,7 +252,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                     float scatterRadius = SecureValue.Get(fAccuracy) / 2.5f;
                     int bombCount = SecureValue.Get(wShotsFired);
                     if (bombCount <= 1) {
-                        Explosives.Spawn(position, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+                        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(position, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
                     } else {
                         // Multiple bombs form an even ring around the landing point. Example: 4
                         // bombs sit 90° apart at radius fAccuracy / 2.5, so fAccuracy 5 gives
@@ -259,7 +261,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                         for (int bomb = 0; bomb < bombCount; bomb++) {
                             float angle = angleStep * bomb * Mathf.Deg2Rad;
                             Vector3 bombPosition = new Vector3(position.x + scatterRadius * Mathf.Cos(angle), 1f, position.z + scatterRadius * Mathf.Sin(angle));
-                            Explosives.Spawn(bombPosition, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+                            ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(bombPosition, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
                         }
                     }
                 } else {
@@ -332,7 +334,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                     // The first pellet follows the aimed direction unchanged. Each of the
                     // remaining wShotsFired − 1 pellets gets its own offset and is flagged true as
                     // an extra pellet.
-                    FireShot(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale, false);
+                    Fire(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale, false);
                     for (int burstFire = 2; burstFire <= SecureValue.Get(wShotsFired); burstFire++) {
                         offset = RandomUtil.Rand(0, SecureValue.Get(wMB) * 4) - SecureValue.Get(wMB) * 2;
                         nozzleRotation = gNozz.transform.rotation;
@@ -342,7 +344,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                         gNozz.transform.rotation = nozzleRotation;
                         gNozz.transform.Rotate(Vector3.up, offset);
                         direction = gNozz.transform.TransformDirection(new Vector3(0f, 0f, 1f));
-                        FireShot(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale, true);
+                        Fire(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale, true);
                     }
                 }
             }
