@@ -505,4 +505,18 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
         ALRANOR_9b48154828d8af56e9a8e0ce0e2030d816e44973 = (int)(95f + ALRANOR_968c76d7fd6c2a662fb7dce57f1b29c1e22a6a2e);
         ALRANOR_32501a3e8384cc6c9abd700f8664d17c26871f42 = (int)(1 - ALRANOR_e38998c17c2997cf0fff665dd6f84dbe5449f901);
     }
+
+    // The main loop's per-frame steps after its timer (its Update); no file shows what they do.
+    public static void ALRANOR_bf392974a231985383c65cc08c6c0fb199d8b7ae()
+    {
+    }
+
+    public static void ALRANOR_aca01fca1267d8f406ef1a9d7f1bcdf5a51fa9ce()
+    {
+    }
+
+    // The main loop's two-second step, as the global tables' and the weapon's of that name; no file shows what it does.
+    public static void ALRANOR_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e()
+    {
+    }
 }

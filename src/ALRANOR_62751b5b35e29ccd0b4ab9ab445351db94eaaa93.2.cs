@@ -357,9 +357,9 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
         {
             yield return new UnityEngine.WaitForSeconds(1f);
             ALRANOR_d8e45f033426ef5c78dbabcb4234d10caeaa8a93 = 20;
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_ac056db266f86318c25f576e6a6f3c7508565e22(3);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Save(3);
             ALRANOR_e0a182a5cb56cb7eae395c84046a0918ed14575b = (int)(39 - ALRANOR_8dfae6c44f5c723e0a6fa018c5a58e8837355685);
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_ac056db266f86318c25f576e6a6f3c7508565e22(4);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Save(4);
             ALRANOR_abb0c641203036398c6c56c2184a79e2f959491f = (int)localConstant;
         }
     }

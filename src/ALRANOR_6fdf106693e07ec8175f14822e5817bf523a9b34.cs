@@ -344,4 +344,13 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
     {
         return player.isABandit || (player.pvpStatus >= 2 && pvpLevel >= 2) || attackerNum == player.playerNum;
     }
+
+    // The main loop's two-second steps, as the global tables' ALRANOR_dd06ad8a; no file shows what they do.
+    public static void ALRANOR_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e()
+    {
+    }
+
+    public static void ALRANOR_bd57cb7872bacc45e48566698d8e6491e5e40d0c()
+    {
+    }
 }

@@ -191,7 +191,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 	// reset calls it by): firing stops, the model's animator is set ready, and a chainsaw's or flamethrower's looping
 	// sound starts unless it already plays; a silence attribute stops it again. Calls without the password change
 	// nothing.
-	private void ALRANOR_fa56b1ca05f3033a3bcc97b8fe4e05d50e4ba750(object password, object temp)
+	public void ALRANOR_fa56b1ca05f3033a3bcc97b8fe4e05d50e4ba750(object password, object temp)
 	{
 		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, (object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f())) return;
 		isFiring = false;
