@@ -277,4 +277,18 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
             }
         }
     }
+
+    // The player as its handler hands it on (an enemy's death asks where it stands).
+    public virtual ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 GetPlayer() {
+        return this;
+    }
+
+    public virtual Vector3 GetPosition() {
+        return transform.position;
+    }
+
+    // The physics step's pass after its position clamp, as the weapon's and the global tables' of that name; no file
+    // shows what it does.
+    private void ALRANOR_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e() {
+    }
 }

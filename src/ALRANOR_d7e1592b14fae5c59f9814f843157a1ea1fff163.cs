@@ -113,13 +113,4 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         int multiplier = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820;
         return Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", (object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", (object)multiplier, value), (object)5);
     }
-
-    // The player as its handler hands it on (an enemy's death asks where it stands).
-    public virtual ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 GetPlayer() {
-        return this;
-    }
-
-    public virtual Vector3 GetPosition() {
-        return transform.position;
-    }
 }

@@ -19,4 +19,10 @@ public static class ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee
         Debug.LogError(detail);
         Application.Quit();
     }
+
+    // Called after a hit while the hit counter is still low (the enemy attack's and the player's hit passes); no file
+    // shows what it reports.
+    public static void ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc()
+    {
+    }
 }
