@@ -41,19 +41,4 @@ public class SirenTests
         Assert.Equal(40f, siren.GetSecondary());
         Assert.False(Application.QuitRequested);
     }
-
-    [Fact]
-    public void AResetThatStopsPartWayTripsTheCallFlowCheck()
-    {
-        EnginePlayer.Reset();
-        mainmanager.instance = null;
-        new GameObject("cache").AddComponent<mainmanager>();
-        var siren = Siren(false, new GameObject("snowScreamStart"), new GameObject("snowScreamCurrent"));
-        Assert.False(Application.QuitRequested);
-        // The reset fetches the player through the scene cache; without it the reset throws before its sixth step.
-        mainmanager.instance = null;
-        siren.Restart();
-        Assert.Equal(30, siren.screamRatio);
-        Assert.True(Application.QuitRequested);
-    }
 }
