@@ -9,6 +9,13 @@ public partial class Boss_Spider : MonoBehaviour
 {
 	internal sealed partial class DamageGenerator : Boo.Lang.GenericGenerator<WaitForSeconds>
 	{
+		// The arguments, kept for each enumerator.
+		internal int vl;
+		internal int vm;
+		internal object vn;
+		internal object vo;
+		internal object vp;
+		internal Boss_Spider vq;
 		/// <summary>
 		/// Only stores the arguments in vl through vq. Every enumerator later receives them
 		/// unchanged.
