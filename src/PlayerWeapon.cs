@@ -17,8 +17,6 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     public bool isNpcWeapon;
     public float modifierMelee;
     public string shootVoiceLine;
-    // The swing boxes of the big and small melee muzzles, looked up once.
-    private ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 cachedBigMeleeBox, cachedSmallMeleeBox;
     public float shotClock;
     public float shotClockValue;
     public string shotPattern;
