@@ -1,8 +1,9 @@
-// What the start of a game (the main loop's StartGame) reads and sets on the game state: the ready flags it waits for,
-// the start entries, and the steps of the session. The data table is empty, so an entry's id is its index.
+// What the start of a game (the main loop's StartGame) reads and sets on the game state: the data and content flags it
+// waits for (its settings flag is the global state's ALRANOR_8c7906e9, which the web class sets once it has stored the
+// server's first reply), the start entries, and the steps of the session. The data table is empty, so an entry's id is its index.
 public partial class GameState
 {
-    public static int settingsReady, dataReady, contentReady;
+    public static int dataReady, contentReady;
     public static int currentEntry, randomEntry;
     public static string currentEntryName = string.Empty, randomEntryName = string.Empty;
 

@@ -76,7 +76,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93: MonoBehav
 
         // Each flag must equal exactly 1. These waits have no timeout, so startup stalls if a flag
         // never gets there.
-        while (GameState.settingsReady != 1)
+        while (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f != 1)
         {
             yield return null;
         }
