@@ -104,8 +104,8 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : MonoBehaviour
 			searchBox.transform.position = transform.position;
 			// Indexes bones[0], and the marker call below indexes bones[2], so at least three
 			// bones are required whenever enemyType is set.
-			searchBoxScript.ALRANOR_b9ca6474921518f6cd9fbd368cd9e6948ef31736 = bones[0].transform;
-			searchBoxScript.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(true, gameObject, enemyType);
+			searchBoxScript.followTarget = bones[0].transform;
+			searchBoxScript.Init(true, gameObject, enemyType);
 			searchBoxScript.exemptFromChecks = true;
 			// The gold tint marks a lootable body; this branch never starts a fade, so the tint
 			// stays until RemoveLootAndFade runs.

@@ -43,7 +43,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
                 ALRANOR_5dd8ca22a81b32ee5f2fc8d0bb0bfc2cb2ecbc18(line);
                 // GetComponent returns null when the object has no such component, and this call
                 // would then throw partway through the list, before the Clear below.
-                pointComponent.ALRANOR_8982caa74d8b30d5ef2d8cabae5d62c104a56545(false, true);
+                pointComponent.FinishSearch(false, true);
                 ALRANOR_12cf0e0e01c6020883eaac8c6655599d7bec7e43 = 89f - ALRANOR_e67a3b1f2b90a20709025793d5d4d31e1b48f63a;
             }
         }
