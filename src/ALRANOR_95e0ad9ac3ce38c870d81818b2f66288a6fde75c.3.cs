@@ -30,7 +30,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     /// tested below equals 1. It must be called from an OnGUI pass, because GUI.DrawTexture and
     /// GUI.Label only work there.
     /// </summary>
-    public static void ALRANOR_60bf626507e104ef765ce5d82e82e1d2e061404f(Texture background)
+    public static void HUDLoadingScreen(Texture background)
     {
         float columnValue = 156.5F;
         float extraValue = 163.25F;

@@ -11,7 +11,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     /// act only when the returned value differs. Preferences are therefore written only when the
     /// player actually changes something, not on every pass.
     /// </summary>
-    public static void ALRANOR_c53fb6380976e2d9cfcd0a116d42ef9926d62248()
+    public static void BuildPauseList()
     {
         // Stays null when the index below is outside 0 to 4 and the flag is off, because no branch
         // assigns it then.

@@ -9,7 +9,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     /// immediate-mode GUI, so it has to run from an OnGUI pass every frame; the layout is rebuilt
     /// on each call.
     /// </summary>
-    public static void ALRANOR_f44a867b4ebc4a6bce0278094335292e4938a048() {
+    public static void BuildHUDRadar() {
         float fillerA = 141.25f;
         float fillerB = -36.75f;
         float fillerC = 137.25f;

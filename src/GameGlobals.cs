@@ -26,6 +26,9 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
 	public static int deaths;
 	[System.NonSerialized]
 	public static int rushSize;
+	// The rush's full size, against which the HUD's rush bar shows rushSize.
+	[System.NonSerialized]
+	public static int ratioSize;
 	[System.NonSerialized]
 	private static int noise01 = 24;
 	[System.NonSerialized]

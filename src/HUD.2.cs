@@ -2,6 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
+// The single-player flag that HUD sets beside its own stands on the Discord controller, as the HUD statics set it.
+using UnlockManager = DiscordController;
 
 [Serializable]
 public partial class HUD : MonoBehaviour
@@ -310,7 +312,7 @@ public partial class HUD : MonoBehaviour
 		// so the timers may fall faster than real time and go negative.
 		for (int i = 0; i < 30; i++)
 		{
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.pickupTimes[i] = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.pickupTimes[i] - Time.deltaTime;
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[i] = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[i] - Time.deltaTime;
 		}
 		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.UpdatePickupPositions();
 		if (GameState.gameStarted == 1)
@@ -345,7 +347,7 @@ public partial class HUD : MonoBehaviour
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDDynamicStatus();
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDCharacterHealth();
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDDailyChallenge();
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDMessages();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DrawMessages();
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDActivityNotifications();
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.buildClanWarList();
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDWeather();
@@ -353,11 +355,11 @@ public partial class HUD : MonoBehaviour
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDMissions();
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDOutposts();
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDBlood(this.hudBlood);
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDCrosshair();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DrawCrosshair();
 			// The health bar is hidden under the pause and inventory menus.
 			if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.pauseMenu == 0 && ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.inventoryMenu == 0)
 			{
-				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDHealth(this.barTexture);
+				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudAction();
 			}
 			// Fade-in, the observer view, fade-out and the loading screen are drawn in this order,
 			// so later overlays cover earlier ones.
@@ -365,8 +367,8 @@ public partial class HUD : MonoBehaviour
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Observer2D();
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDFadeOut(this.hudBlack);
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDLoadingScreen(this.hudBlack);
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDBar(this.barTexture);
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDAmmo(this.barTexture);
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudBar();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DrawWeaponHud();
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDWaveCountdown(this.barTexture);
 		}
 	}
@@ -397,7 +399,7 @@ public partial class HUD : MonoBehaviour
 				texture = Boo.Lang.Runtime.RuntimeServices.Coerce(texture, typeof(Texture2D));
 			}
 			www.LoadImageIntoTexture((Texture2D)texture);
-			Dictionary<string, Texture2D> dictionary = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.characterPortraitCache;
+			Dictionary<string, Texture2D> dictionary = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_79178b5b109e6118a02ca44bc909a7cb02b01951;
 			object obj2 = characterName;
 			if (!(obj2 is string))
 			{

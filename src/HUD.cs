@@ -1,7 +1,40 @@
 using UnityEngine;
 using UnityScript.Lang;
+// The minimap's size and toggles stand on the minimap controller; the HUD options on Settings.
+using GUIcontrol = ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9;
+using playerInventoryControl = Settings;
+// The rush bar reads the rush's size from the global tables.
+using backpack = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
 
 public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour {
+	// The survival values the bars show (health, food, water, the backpack's fill and the rush bar's fill), their
+	// regeneration, maximum, increase, title and change figures, and the icons of the water and rush bars.
+	public static float Health, Food, Water, Health2, Health3;
+	public static float HealthRegen, HealthMax, HealthIncrease, HealthTitle, HealthLossMult;
+	public static float FoodRegen, FoodMax, FoodIncrease, FoodTitle, FoodHUDAmount;
+	public static float WaterRegen, WaterMax, WaterIncrease, WaterTitle, WaterHUDAmount;
+	public static float BackpackPoints, BackpackMax, BackpackIncrease, BackpackTitle, BackpackChange;
+	public static Texture2D hydroBar, theBox;
+	private static int Dist, Dist4, FoodIntensity, FoodLoss2, FoodLoss3, FoodLoss4, FoodW2, FoodW3, FoodW5, HealthB, HealthText, HealthW, HealthW4, HealthW5, HungerWaterRegen, Title, TitleChange, TitleDist2, TitleDist3, TitleDist4, TitleRestartY, adv_gunnerHUDY;
+	private static float AquaTitleW, BackpackDist, FoodChange, FoodDistance, FoodW, HealthChange, HealthColor, HealthDistance, HealthH, HealthH2, HealthLoss, HealthLossMult2, HealthX, HealthY, RefillableHeadlampDur, StatusLoss2, TitleDist;
+
+	// One bar: its icon at loc (scaled by iconSize) in the status colour, the status word beside it and the
+	// value over its maximum below the word.
+	public static void hudOnLocation(Vector2 loc, Texture image, Vector2 iconSize, Color color, string text, float points, float max, float increase, float title, float value, float change) {
+		hudOnLocation(loc, image, iconSize, color, text, value, max, value);
+	}
+
+	public static void hudOnLocation(Vector2 loc, Texture image, Vector2 iconSize, Color color, string text, float value, float max, float fill) {
+		float width = 0, height = 0;
+		if(image) {
+			width = image.width * iconSize.x;
+			height = image.height * iconSize.y;
+			GUI.DrawTexture(new Rect(loc.x, loc.y, width, height), image);
+		}
+		GUI.color = color;
+		GUI.Label(new Rect(loc.x + width + 5, loc.y, 120, 25), text);
+		GUI.Label(new Rect(loc.x + width + 5, loc.y + 20, 120, 25), Mathf.Round(value) + "/" + Mathf.Round(max));
+	}
 	
 	public static void hudAction () {
 		// Saved here and restored at the end, so the level colour picked below doesn't tint GUI
