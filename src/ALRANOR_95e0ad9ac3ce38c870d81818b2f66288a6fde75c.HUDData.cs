@@ -10,6 +10,8 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     [System.NonSerialized] public static int isPaused, isWaitingForRespawn, canSelectCharacter, pauseMenu, inventoryMenu, screenCenterX, screenCenterY;
     [System.NonSerialized] public static GameObject observerCameraObject;
     [System.NonSerialized] public static Camera observerCamera;
+    // The armour's icon beside the weapon icons (PlayerSpawner loads both).
+    [System.NonSerialized] public static Texture2D armourIcon;
 
     // The layout follows the screen once it has a size; until then the fallback values stand.
     public static void InitPixelLayoutForResolution() {

@@ -41,23 +41,23 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             Texture2D tex = null;
             // Only weapons 0 to 3 have an icon. Any other index leaves tex null and no icon is
             // drawn.
-            if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 == 0) tex = ALRANOR_2edcfc5daaf9a70c7b3bcb87c2494bbbb4683c55;
+            if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 == 0) tex = weaponIcon0;
             if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 == 1) {
-                tex = ALRANOR_95f3c7e25b733e837e7fb48570839267db5120ee;
+                tex = weaponIcon1;
                 ALRANOR_39ef2bafea3eb97a6b1d167d0a086813c1a45d43 = 51 - ALRANOR_ab65c97ca388226fde8527c325c5d1c0837fc39f;
                 if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.wAltFireOnWeapon1) {
                     ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680 = (int)x;
                 }
             }
             if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 == 2) {
-                tex = ALRANOR_dc3847ab30619b123dde632b1417f12294f0d136;
+                tex = weaponIcon2;
                 ALRANOR_b1433bcf90b5d6edc3eadab7602943cfbba92a5d = ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393 + ALRANOR_59082e879a971fd051abe5e3845914023feb17fc;
                 if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.wAltFireOnWeapon2) {
                     ALRANOR_39ef2bafea3eb97a6b1d167d0a086813c1a45d43 = (int)(ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862 + ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95);
                 }
             }
             if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 == 3) {
-                tex = ALRANOR_9182a4a3d8c1cdfbf77a9f1e1b60b506b80192cf;
+                tex = weaponIcon3;
                 ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393 = (int)y;
                 if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.wAltFireOnWeapon3) {
                     ALRANOR_62f074c2eeee0c6ad7fc0c6accc17ed7893fdaed = (int)z;

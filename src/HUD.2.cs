@@ -373,6 +373,17 @@ public partial class HUD : MonoBehaviour
 		}
 	}
 
+	// Downloads an icon from its address into the given texture; on an error the texture keeps its placeholder.
+	public virtual IEnumerator LoadTexture(Texture2D texture, string url)
+	{
+		WWW www = new WWW(url);
+		yield return www;
+		if (string.IsNullOrEmpty(www.error))
+		{
+			www.LoadImageIntoTexture(texture);
+		}
+	}
+
 	/// <summary>
 	/// Arguments arrive untyped from script callers and are coerced to string and Texture2D before
 	/// use.

@@ -114,6 +114,17 @@ public class HUDManager : MonoBehaviour
         displayHUD = display;
     }
 
+    // Downloads an icon from its address into a panel's texture (PlayerSpawner); on an error the texture is left unchanged.
+    public virtual System.Collections.IEnumerator LoadTexture(Texture2D texture, string url)
+    {
+        WWW www = new WWW(url);
+        yield return www;
+        if (string.IsNullOrEmpty(www.error))
+        {
+            www.LoadImageIntoTexture(texture);
+        }
+    }
+
     /// <summary>
     /// This is a coroutine and must be run with StartCoroutine; it finishes after the download
     /// completes.

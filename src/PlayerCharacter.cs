@@ -32,4 +32,11 @@ public partial class PlayerCharacter : MonoBehaviour {
    public bool isABandit;
    public int playerNum;
    public int pvpStatus;
+   // Whether the player's input moves the character (PlayerSpawner turns it on for the slot it activates, or off).
+   public bool controlsEnabled;
+   public void EnableControls(){controlsEnabled=true;}
+   public void DisableControls(){controlsEnabled=false;}
+   // Nothing in the files shows what state or health a fresh activation resets beyond its callers' names.
+   public void ResetState(){}
+   public void ResetHealth(){}
 }

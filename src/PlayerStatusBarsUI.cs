@@ -4,6 +4,8 @@ using UnityEngine;
 [System.Serializable]
 public class PlayerStatusBarsUI : MonoBehaviour
 {
+    // The armour's icon, a 1x1 placeholder until its download finishes (PlayerSpawner).
+    public Texture2D armourIconTexture;
     // Called by the main loop's timed loops; the panel's widgets are not in the sources, so there is nothing to update.
     public void UpdateFoodBar()
     {

@@ -4,6 +4,8 @@ using UnityEngine;
 public partial class SmartFoxHandler : MonoBehaviour {
 	[System.NonSerialized] public string[] playerNames = new string[20];
 	[System.NonSerialized] public string[] indPlayerName = new string[20];
+	// Each slot's spawn position and rotation as the network sends them ("x,y,z"), read when PlayerSpawner spawns the slot's player.
+	[System.NonSerialized] public string[] spawnPositions = new string[20], spawnRotations = new string[20];
 	[System.NonSerialized] public int[] playerDeadCount = new int[20];
 	public GameObject[] playerListItemsSFS = new GameObject[30];
 	[System.NonSerialized] public Color[] fToggleRed = new Color[20];

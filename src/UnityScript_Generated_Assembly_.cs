@@ -215,13 +215,13 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
     [System.NonSerialized]
     public static UnityEngine.Texture2D ALRANOR_d557b04b3c90b871baba0dd16e8c32328434110f;
     [System.NonSerialized]
-    public static UnityEngine.Texture2D ALRANOR_2edcfc5daaf9a70c7b3bcb87c2494bbbb4683c55;
+    public static UnityEngine.Texture2D weaponIcon0;
     [System.NonSerialized]
-    public static UnityEngine.Texture2D ALRANOR_95f3c7e25b733e837e7fb48570839267db5120ee;
+    public static UnityEngine.Texture2D weaponIcon1;
     [System.NonSerialized]
-    public static UnityEngine.Texture2D ALRANOR_dc3847ab30619b123dde632b1417f12294f0d136;
+    public static UnityEngine.Texture2D weaponIcon2;
     [System.NonSerialized]
-    public static UnityEngine.Texture2D ALRANOR_9182a4a3d8c1cdfbf77a9f1e1b60b506b80192cf;
+    public static UnityEngine.Texture2D weaponIcon3;
     [System.NonSerialized]
     public static UnityEngine.Texture2D ALRANOR_be237f3498f62f2bd84e790b9961956f59d0af70;
     [System.NonSerialized]
