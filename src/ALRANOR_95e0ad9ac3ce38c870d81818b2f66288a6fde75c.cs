@@ -305,6 +305,11 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e = 0;
         ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2 = 0;
     }
+    // The page opened the inventory (its pop-up was not blocked; ALRANOR_6c49f3f1 raises the pop-up dialog when it was):
+    // the dialog closes.
+    public static void ALRANOR_3e8943b5fd6d320cb8b6e63bbac2e3401c09a61b() {
+        ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2 = 0;
+    }
     // Called when a menu closes (A803fcb, Ad2acfe, Af2a6c6), after an area settles (Aafbb9b) and after a level's
     // minimap is marked unmade (A282430); nothing in the code shows what they do beyond their callers.
     public static void ALRANOR_803fcbb15b5a001b9922a4eb6e2227fb0bb3659f() {
