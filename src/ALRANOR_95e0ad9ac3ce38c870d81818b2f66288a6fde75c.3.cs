@@ -260,7 +260,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     }
 
     /// <summary>
-    /// Sets the flag read elsewhere to 1. It is called from the start-up screen only when the
+    /// Sets the game-started flag that HUD reads to 1. It is called from the start-up screen only when the
     /// setting tested there is 0.
     /// </summary>
     public static void ALRANOR_e615d7054a610b2537e78671999596b4489f56c6()

@@ -4,8 +4,8 @@ public partial class GameState
     public static bool isActive;
     public static bool isPaused;
     public static int mode;
-    // 1 once a game has started and once its level has loaded (HUD draws and counts its idle time only then).
-    public static int gameStarted, loadLevel;
+    // 1 once the level has loaded (HUD counts its idle time only then).
+    public static int loadLevel;
     // The game type (Application_cs.GameTypeA, B, C), empty until one is chosen.
     public static string gameType = string.Empty;
     public static bool arenaMode;

@@ -315,7 +315,7 @@ public partial class HUD : MonoBehaviour
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[i] = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[i] - Time.deltaTime;
 		}
 		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.UpdatePickupPositions();
-		if (GameState.gameStarted == 1)
+		if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add == 1)
 		{
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildPauseList();
 		}
@@ -326,7 +326,7 @@ public partial class HUD : MonoBehaviour
 		}
 		else
 		{
-			if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.pauseMenu == 0 && ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.inventoryMenu == 0 && GameState.gameStarted == 1)
+			if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.pauseMenu == 0 && ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.inventoryMenu == 0 && ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add == 1)
 			{
 				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildObserverList();
 				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildDeadList();
