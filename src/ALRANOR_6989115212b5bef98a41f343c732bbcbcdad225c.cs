@@ -21,6 +21,10 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
     public virtual System.Collections.Generic.Dictionary<string, string> ALRANOR_f1111ba207e61df340650b6a7e613d51ae568529() => ALRANOR_83ba97bc8c6a14b95e4d336eb946012552f5c960;
     // The same settings map, under the name the movement's speed setters ask it by (their overrides).
     public virtual System.Collections.Generic.Dictionary<string, string> ALRANOR_445e88de8ab27daf7812b2f83e6cdac16d08cd65() => ALRANOR_83ba97bc8c6a14b95e4d336eb946012552f5c960;
+    // The same map again: the perks the damage pass looks up by their encoded names (PlayerAttack); and the low-health
+    // overlay it shows below a quarter of the player's health.
+    public virtual System.Collections.Generic.Dictionary<string, string> GetPerks() => ALRANOR_83ba97bc8c6a14b95e4d336eb946012552f5c960;
+    public virtual LowHealthOverlay GetLowHealthOverlay() => GetComponent<LowHealthOverlay>();
     public virtual void ALRANOR_bfa4bd4b56f9e917ee2d31f1bcfadf8eb73edf67() {
         // Clearing first means an early return on a missing index leaves the map empty rather than
         // holding stale settings.

@@ -15,4 +15,27 @@ public partial class Hud
     {
         hidden = true;
     }
+
+    // A hit on the player flashes the HUD; the health and shield bars are drawn from the store's values, so their
+    // refresh has nothing to keep; a defeat takes the HUD's input away (PlayerAttack).
+    public static bool hitFlash;
+    public static bool inputEnabled = true;
+
+    public static void ShowHitFlash()
+    {
+        hitFlash = true;
+    }
+
+    public static void UpdateHealth()
+    {
+    }
+
+    public static void UpdateShield()
+    {
+    }
+
+    public static void SetInputEnabled(bool enabled)
+    {
+        inputEnabled = enabled;
+    }
 }

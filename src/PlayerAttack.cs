@@ -122,9 +122,9 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
                 }
             }
         }
-        if (GameOptions.GetValue(StatKeys.DamageModifier()) != StatKeys.Unset() && playerNum == 0)
+        if (PlayerStats.GetValue(StatKeys.DamageModifier()) != StatKeys.Unset() && playerNum == 0)
         {
-            damage *= UnityBuiltins.parseFloat(GameOptions.GetValue(StatKeys.DamageModifier()));
+            damage *= UnityBuiltins.parseFloat(PlayerStats.GetValue(StatKeys.DamageModifier()));
         }
         tickCount++;
         filler07 = 90 + filler22;
@@ -157,7 +157,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
         }
         else
         {
-            PlayerHandler handler = mainmanager.instance.cached_player0Handler;
+            ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 handler = mainmanager.instance.cached_player0Handler;
             var healthBefore = UnityBuiltins.parseInt(PlayerStats.GetValue(StatKeys.Health()));
             var shieldBefore = UnityBuiltins.parseInt(PlayerStats.GetValue(StatKeys.Shield()));
             // Rounding comes before the floor of 1. For example, 0.4 rounds to 0 and is then
@@ -334,10 +334,10 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
                 filler24 = (int)czc;
                 Hud.UpdateShield();
                 filler07 = -43f;
-                if (UIManager.instance)
+                if (HUDManager.instance)
                 {
-                    UIManager.instance.playerStatusBarsUI.RefreshHealth();
-                    UIManager.instance.playerStatusBarsUI.RefreshShield();
+                    HUDManager.instance.playerStatusBarsUI.RefreshHealth();
+                    HUDManager.instance.playerStatusBarsUI.RefreshShield();
                     filler03 = 47.25f;
                 }
                 Hud.SetInputEnabled(false);
@@ -406,11 +406,11 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
                 filler15 = -34.5f;
                 Hud.UpdateShield();
                 filler15 = 19f + filler19;
-                if (UIManager.instance != null)
+                if (HUDManager.instance != null)
                 {
-                    UIManager.instance.playerStatusBarsUI.RefreshHealth();
+                    HUDManager.instance.playerStatusBarsUI.RefreshHealth();
                     filler18 = (int)(filler22 + filler26);
-                    UIManager.instance.playerStatusBarsUI.RefreshShield();
+                    HUDManager.instance.playerStatusBarsUI.RefreshShield();
                     filler03 = filler13 - filler17;
                 }
                 tickCount++;

@@ -17,4 +17,13 @@ public class PlayerStatusBarsUI : MonoBehaviour
     public void giveName2()
     {
     }
+
+    // Called after a hit on the player (PlayerAttack); the bars' widgets are not in the sources either.
+    public void RefreshHealth()
+    {
+    }
+
+    public void RefreshShield()
+    {
+    }
 }
