@@ -224,6 +224,23 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		if (wUniqueAttributes.ContainsKey(GameStrings.SilenceKey())) gNozzAudioSource.Stop();
 	}
 
+	// The trigger pressed (the input's second button, an NPC taking aim): with the password, firing starts and the model's
+	// animator shows it, until ALRANOR_fa56b1ca stops it on release.
+	public void ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(object password, object temp)
+	{
+		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, (object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f())) return;
+		isFiring = true;
+		if (animatorComponent != null && animatorComponent.isActiveAndEnabled) animatorComponent.SetBool(GameStrings.FireParam(), true);
+	}
+
+	// A shot asked for while the fire button is held (the input; an NPC's bandit step): with the password, the request
+	// stands until the step's fire gate starts the shot and clears it.
+	public void ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(object password, object temp)
+	{
+		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, (object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f())) return;
+		ALRANOR_16384b8dface37b715afe6e0367faefda55b3849 = true;
+	}
+
 	// Whether a shot can start (non-zero): always for a melee weapon or one with no ranged entry, else while the slot
 	// has rounds left, as the step's cooldown tests it. Once the shot has started (spend), one round is used.
 	private int ALRANOR_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(object spend)
