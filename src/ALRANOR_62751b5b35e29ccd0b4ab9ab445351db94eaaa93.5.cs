@@ -180,7 +180,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
                     // are read or stored.
                     if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1 && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1)
                     {
-                        this.trackedObjects = ALRANOR_cfaafc1782645920be3ac346cebc39f681a572b3.ALRANOR_c11b1fb5f2cb6ec6a053e87a71fcbf6b7498042b();
+                        this.trackedObjects = ExplorationRegistry.all;
                         this.checkedCount = 0;
                         this.trackedEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)(this.trackedObjects));
                         while (this.trackedEnumerator.MoveNext())

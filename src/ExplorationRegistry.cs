@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 
-// Every search box in the scene, and those placed by the player or raised by an event.
+// Every search box in the scene (the main loop counts them: its ALRANOR_cfaafc17...), and those placed by the player or
+// raised by an event.
 public class ExplorationRegistry
 {
     public static List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> all = new List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
