@@ -106,7 +106,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 
 			if (ALRANOR_6654d26a497917c836db4579d13f08da009f2fe0 > 1)
 			{
-				UseAmmo(ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
+				ALRANOR_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(true);
 			}
 
 			Fire(shotDirection, shotDuration, spread, targetPosition, pointingRay, playerOffset, hitDirection, false);
@@ -169,5 +169,13 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		}
 
 		yield break;
+	}
+
+	// A named clip on the muzzle's audio source, as the weapon plays its looping sounds (here the dry click of an empty
+	// burst).
+	void PlaySound(string clip, int temp)
+	{
+		gNozzAudioSource.clip = globalManifest.GetAudioClip(clip);
+		gNozzAudioSource.Play();
 	}
 }
