@@ -14,4 +14,6 @@ public static class PlayerStats {
 	public static string Decode(string value) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value);
 	public static void Normalize() => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_372a0e9770e5c406b541b822de269f775f23e5ed();
 	public static void Save() => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+	// The store's whole-number setter under its own name, as the damage pass invokes it by that name on this class.
+	public static void ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, int value) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, (long)value);
 }
