@@ -70,6 +70,8 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     #region Firing
     [NonSerialized] public int fireMode = 1;
     [NonSerialized] public string ALRANOR_8254667e6ba7ce5ee1fd1c0b1143270e175f5882 = string.Empty; // the fire mode the alt fire runs in
+    [NonSerialized] public string projectileName = string.Empty;   // the projectile a shot launches, encoded; empty for none
+    public GameObject[] projectilePrefabs = new GameObject[0];
     [NonSerialized] public bool isFiring;
     private bool wasReloading;
 
