@@ -1,7 +1,8 @@
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour {
+[System.Serializable]
+public partial class HUD : MonoBehaviour {
 	
 	public static void hudAction () {
 		// Saved here and restored at the end, so the level colour picked below doesn't tint GUI
