@@ -1,13 +1,13 @@
 using UnityEngine;
 
-// The HUD's data and draw steps that HUD (HUD.2.cs) calls under its readable names: the crosshair and fog
-// textures it hands over, the menu, death, respawn and observer states, the screen centre and the layout.
+// The HUD's data and draw steps that HUD (HUD.2.cs) calls under its readable names: the fog texture it hands
+// over, the menu, death, respawn and observer states, the screen centre and the layout. (Its crosshair is
+// DrawCrosshair's default ALRANOR_ec1b7d52; its pause menu the options panel's flag ALRANOR_43fe1b82.)
 public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour
 {
-    [System.NonSerialized] public static Texture hudCrosshair;
     [System.NonSerialized] public static Texture2D fogScreenOverlay;
     [System.NonSerialized] public static bool pixelLayoutInitialized, observerModeOn, isDead;
-    [System.NonSerialized] public static int isPaused, isWaitingForRespawn, canSelectCharacter, pauseMenu, inventoryMenu, screenCenterX, screenCenterY;
+    [System.NonSerialized] public static int isPaused, isWaitingForRespawn, canSelectCharacter, inventoryMenu, screenCenterX, screenCenterY;
     [System.NonSerialized] public static GameObject observerCameraObject;
     [System.NonSerialized] public static Camera observerCamera;
     // The armour's icon beside the weapon icons (PlayerSpawner loads both).

@@ -236,7 +236,7 @@ public partial class HUD : MonoBehaviour
 		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.arialFont = this.arialFont;
 		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudFont = this.hudFont;
 		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.miniFont = this.miniFont;
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudCrosshair = this.hudCrosshair;
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_ec1b7d5235018144fde928ed16ca322e54b0b733 = this.hudCrosshair;
 		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mainSkin = this.mainSkin;
 		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudSkin = this.hudSkin;
 		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudFood = (Texture2D)this.hudFood;
@@ -326,7 +326,7 @@ public partial class HUD : MonoBehaviour
 		}
 		else
 		{
-			if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.pauseMenu == 0 && ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.inventoryMenu == 0 && ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add == 1)
+			if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e == 0 && ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.inventoryMenu == 0 && ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add == 1)
 			{
 				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildObserverList();
 				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildDeadList();
@@ -357,7 +357,7 @@ public partial class HUD : MonoBehaviour
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDBlood(this.hudBlood);
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DrawCrosshair();
 			// The health bar is hidden under the pause and inventory menus.
-			if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.pauseMenu == 0 && ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.inventoryMenu == 0)
+			if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e == 0 && ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.inventoryMenu == 0)
 			{
 				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudAction();
 			}
