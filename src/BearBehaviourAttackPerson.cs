@@ -4,6 +4,7 @@ using Boo.Lang.Runtime;
 public partial class BearBehaviourAttackPerson : MonoBehaviour
 {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public BearBehaviourAnimation animationComp;
 	public Animation animationMesh;
 	public float attackFollowSpeed;
 	public bool attackFollowsPlayer;
@@ -15,7 +16,9 @@ public partial class BearBehaviourAttackPerson : MonoBehaviour
 	public float chargeTimer;
 	public bool debugBool;
 	public float fadeAlpha;
+	public BearBehaviourFade fadeComp;
 	public int fadeDirection;
+	public Rigidbody hitComp;
 	public bool isAttacking;
 	public bool isStunned;
 	public int lastFrameTime;
@@ -25,6 +28,7 @@ public partial class BearBehaviourAttackPerson : MonoBehaviour
 	public BearBehaviourMovement movementComp;
 	public float secureCharge;
 	public float secureLimit;
+	public BearBehaviourSteer steerComp;
 	public int targetIndex;
 	public GameObject targetPlayer;
 	public bool wDbg;

@@ -3,6 +3,7 @@ using UnityEngine;
 
 public partial class BrigadeRavagerAnimationEvents : MonoBehaviour {  
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public BrigadeRavagerAnimationController animComp;
 	public Animation animationMesh;
 	public float attackFollowSpeed;
 	public bool attackFollowsPlayer;
@@ -12,14 +13,17 @@ public partial class BrigadeRavagerAnimationEvents : MonoBehaviour {
 	public bool canTarget;
 	public float fadeAlpha;
 	public int fadeDirection;
+	public BrigadeRavagerHealthComponent hc;
 	public int hitCount;
 	public bool isAttacking;
 	public bool isStunned;
 	public GameObject lookNozzle;
 	public BrigadeRavagerMovementScript movementComp;
+	public Rigidbody rb;
 	public int targetIndex;
 	public GameObject targetPlayer;
 	public bool wDbg;
+	public BrigadeRavagerWeaponScript weaponScript;
  
 	
   void Initialize () {     

@@ -4,16 +4,24 @@ using UnityEngine;
 public partial class Curse1 : MonoBehaviour
 {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public Curse2_Animation animationComp;
 	public Animation animationMesh;
 	public float attackFollowSpeed;
 	public bool attackFollowsPlayer;
 	public float attackRateMulti;
 	public bool attackStarted;
 	public bool canAttack;
+	public int codedCount;
+	public float codedLimit;
 	public float cooldown;
+	public Curse6_Enemy enemyComp;
+	public EnemyManager enemyManager;
 	public float fadeAlpha;
 	public int fadeDirection;
 	public bool isAttacking;
+	public bool isOnline;
+	public int localCount;
+	public float localLimit;
 	public GameObject lookNozzle;
 	public Curse5_Movement_Enemy movementComp;
 	public Rigidbody rigidBody;

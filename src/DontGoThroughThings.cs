@@ -6,17 +6,20 @@ public partial class DontGoThroughThings : MonoBehaviour
 {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
 	public float aRad;
+	public BossAdvancedAIScript aiComp;
 	public int aimMode;
 	public Animation animationMesh;
 	public Transform animationTorso;
 	public float attackRadius;
 	public float attackRateMulti;
+	public badOrBuddyScript badGuyOrBuddy;
 	public bool cCall;
 	public GameObject cached_testNPCPlayerHandler;
 	public bool chompAudio;
 	public float encodedMaxVomitTime;
 	public float encodedVomitTime;
 	public float fadeAlpha;
+	public NpcFadeScript fadeComp;
 	public int fadeDirection;
 	public bool fadeEnabled;
 	public int initCheckCount;
@@ -24,6 +27,7 @@ public partial class DontGoThroughThings : MonoBehaviour
 	public GameObject lookNozzle;
 	public float maxVomitTimeChecksum;
 	public BossAdvancedMovementScript movementComp;
+	public Rigidbody rigidBodyComponent;
 	public int setupCheckCount;
 	public GameObject targetPlayer;
 	public float theVomitRadius;

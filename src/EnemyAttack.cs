@@ -3,6 +3,7 @@ using UnityEngine;
 [System.Serializable]
 public partial class EnemyAttack : MonoBehaviour {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public EnemyAnimation animationComp;
 	public Animation animationMesh;
 	public float attackCooldown;
 	public float attackFollowSpeed;
@@ -12,6 +13,7 @@ public partial class EnemyAttack : MonoBehaviour {
 	public bool attackSuspended;
 	public Rigidbody body;
 	public float fadeAlpha;
+	public EnemyFade fadeComp;
 	public int fadeDirection;
 	public float guardedMax;
 	public float guardedZero;

@@ -5,6 +5,7 @@ public partial class Enemy_Behavior : MonoBehaviour
 {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
 	public Animation animationMesh;
+	public Enemy_Animator animationSource;
 	public float attackFollowSpeed;
 	public bool attackFollowsPlayer;
 	public bool attackInProgress;
@@ -16,6 +17,8 @@ public partial class Enemy_Behavior : MonoBehaviour
 	public GameObject enemyHazardObj;
 	public float fadeAlpha;
 	public int fadeDirection;
+	public Enemy_Fader fader;
+	public Enemy_Format form;
 	public bool hasSpecialAttack;
 	public bool hitRegistered;
 	public bool isAttacking;
@@ -24,6 +27,7 @@ public partial class Enemy_Behavior : MonoBehaviour
 	public float levelTimer;
 	public GameObject lookNozzle;
 	public Enemy_Movement_New movementComp;
+	public Rigidbody myBody;
 	public int playerIndex;
 	public float securedLevel;
 	public float securedMaximum;

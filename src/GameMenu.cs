@@ -12,6 +12,7 @@ public partial class GameMenu : MonoBehaviour
 	static public bool isFinished;
 	static public int meleeValue;
 	static public int menuState;
+	static public PlayerUnit playerValue;
 	static public int resultState;
 	static public bool settingsOpen;
 	// Junk statics: padding that the code writes and reads beside its real work.
