@@ -332,4 +332,25 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
             }
         }
     }
+
+    // The registry's refresh after a map load (as MapPreload's twin calls it, Lobby.Refresh); no file shows more of it.
+    public static void ALRANOR_9645de4892e12bbb843bc644edbb323e9a7c080c()
+    {
+    }
+
+    // The PvP rule (Plot_Caves' CanAttackPlayer, its readable twin): a player may be hit when it is a bandit, when PvP is on
+    // for both sides (its status and the attacker's both at least 2), or when the attacker's slot is its own.
+    public static bool ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 player, int pvpLevel, int attackerNum)
+    {
+        return player.isABandit || (player.pvpStatus >= 2 && pvpLevel >= 2) || attackerNum == player.playerNum;
+    }
+
+    // The main loop's two-second steps, as the global tables' ALRANOR_dd06ad8a; no file shows what they do.
+    public static void ALRANOR_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e()
+    {
+    }
+
+    public static void ALRANOR_bd57cb7872bacc45e48566698d8e6491e5e40d0c()
+    {
+    }
 }

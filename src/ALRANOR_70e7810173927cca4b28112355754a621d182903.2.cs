@@ -852,7 +852,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                                     amc = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_470c1b63ae9f3fc590b4cef3bd4a3d0729e50a14(amb);
                                     if ((UnityEngine.Object)amc != (UnityEngine.Object)null)
                                     {
-                                        amc.ALRANOR_b369aaf21cb881733e34e1eea441c0d3abe93b70((object)aov.GS);
+                                        UnityScript.Lang.UnityRuntimeServices.Invoke(amc, "ALRANOR_b369aaf21cb881733e34e1eea441c0d3abe93b70", new object[] { aov.GS }, typeof(MonoBehaviour));
                                         ALRANOR_6f925b3a1eeda269cc033aecffb3cec51779ec59 = (int)filler17;
                                     }
                                     if ((UnityEngine.Object)amc != (UnityEngine.Object)null)

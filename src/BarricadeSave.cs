@@ -10,8 +10,8 @@ public partial class BarricadeSave : MonoBehaviour {
 			float distance;
 			float minDistance = 999999;
 			float posX = 0, posZ = 0, rotY = 0;
-			if(GameGlobals.playerObjects[0]) {
-				Vector3 pos = GameGlobals.playerObjects[0].transform.position;
+			if(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.playerObjects[0]) {
+				Vector3 pos = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.playerObjects[0].transform.position;
 				List<ClimbPoint> allB = EntryRegistry.GetLedges();
 				foreach (ClimbPoint b in allB) {
 					Vector3 bpos = b.transform.position;
@@ -143,9 +143,10 @@ public partial class BarricadeSave : MonoBehaviour {
 		GameStorage.Write(BarricadeKeys.StorageKey(), joined, true);
 	}
 
-	// The barricade log is the global state's; the exits of the current building, the last save time and the spot saved.
-	static Hashtable barricadeLog { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog; } set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog = value; } }
-	public static GameObject[] exitPoints = new GameObject[0];
+	// The barricade log and the exits of the current building (filled by the world controller's map load) are the global
+	// state's; the last save time and the spot saved.
+	public static Hashtable barricadeLog { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog; } set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog = value; } }
+	public static GameObject[] exitPoints { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e; } }
 	static float lastSave = -3;
 	public static float barricadePosX, barricadePosZ, barricadeRotY;
 }

@@ -2,48 +2,19 @@ using UnityEngine;
 using System.Collections;
 
 public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBehaviour {
-	// Fields the code reads and writes, typed as their twins in the other files declare them.
-	public int addOffsetX;
-	public float aiMovementSpeed;
-	public bool changeTargetToPlayer;
-	public float circleMax;
-	public int circlingTarget;
-	public float closeToRoam;
-	public float deadzone;
+	// The lock-on and roam routines' own state, and the filler values they pad their work with.
+	Transform myTransform { get { return transform; } }
+	[System.NonSerialized] public Transform targetTransform;
 	public GameObject defaultTarget;
-	public float distRangeTarget;
-	public string distToAttack;
-	public int distToMove;
-	public float distToSplash;
-	public float distToTarget;
-	public float enemyAnimationSpeed;
-	public float enemyRoamingSpeed;
-	public int findClosestPlayerResults;
 	public bool fixTarget;
-	public int impactTarget;
-	public int neckOffset;
-	public bool overlaps;
-	public int randomAttackManager;
-	public int randomCutsceneGeneral;
-	public float randomCutsceneSpecific;
-	public int randomDelay;
-	public int randomFacingTarget;
-	public int randomFixTarget;
-	public float randomMessageManagerSpecific;
-	public int randomOverlapPlayer;
-	public int randomRangeAdd;
-	public int randomSandManager;
-	public int randomStuckManager;
-	public int randomTargetStraightX;
-	public int randomWalkGeneral;
-	public int sandChange;
-	public float sandRotate;
-	public bool targetToChange;
-	public Transform targetTransform;
-	public string tempChoice;
-	public int timeStuck;
-	public float turnDistance;
-	public int walkOffset;
+	bool changeTargetToPlayer, targetToChange, overlaps;
+	string tempChoice = string.Empty, distToAttack = string.Empty;
+	int randomAttackManager, distToMove, randomStuckManager = -1, impactTarget, randomFixTarget, findClosestPlayerResults, randomWalkGeneral, circlingTarget, randomSandManager, sandChange, randomTargetStraightX, addOffsetX, randomOverlapPlayer, walkOffset, randomFacingTarget, randomRangeAdd;
+	float aiMovementSpeed, distToSplash, randomCutsceneSpecific, randomDelay, neckOffset, distToTarget, deadzone, enemyRoamingSpeed, closeToRoam, timeStuck, turnDistance, randomCutsceneGeneral, randomMessageManagerSpecific, distRangeTarget, sandRotate, enemyAnimationSpeed;
+	public float circleMax;
+	// The mover is this movement component itself.
+	ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f enemyMover { get { return this; } }
+
 	void LockOn(object temp, object enemyO){
 		float dist = Mathf.NegativeInfinity;
 		float managerValue = 129.25f;
@@ -52,7 +23,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
 		float resultsValue = 31.5f;
 		int closestDistance = (int)dist;
 		int closestIndex = -1;
-		enemyComponents.GetAnimationController().interruptable = false;
+		enemyComponents.GetState().interruptable = false;
 		aiMovementSpeed = 1.75f;
 		// With fixTarget set, no search runs, closestIndex stays -1 and the enemy falls through to
 		// roaming.
@@ -146,7 +117,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
 			
 			if (circlingTarget > 0) {
 				addOffsetX += 8;
-				yield return new WaitForSeconds (enemyRandom.Rand (1, 5));
+				yield return new WaitForSeconds (Utils.Rand (1, 5));
 			}
 			
 			// State is checked again because it may have left Roam during the wait above.
@@ -225,6 +196,12 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
 		enemyRoamingSpeed = 110f;
 	}
 
+	// Looks for the closest player while the enemy holds no target.
+	void findTargetRange() {
+		if (!hasTarget)
+			LockOn(null, null);
+	}
+
 	public void FixedUpdate() {
 		// The counter restarts every physics step, so only increments made after this reset can
 		// hold back Move below.
@@ -235,7 +212,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
 		findClosestPlayerResults = (int)(49.5f + randomFacingTarget);
 		
 		if (addOffsetX < 10) {
-			enemyMover.Move();
+			enemyMover.UpdateMovement();
 		}
 	}
 }

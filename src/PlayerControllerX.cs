@@ -4,12 +4,12 @@ using UnityEngine;
 public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
 {
     public string ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77;
-    public virtual void AddWeaponScore(int amount, int weaponSlot)
+    public virtual void ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(int amount, int weaponSlot)
     {
-        AddToWeaponScore(amount, weaponSlot);
+        ALRANOR_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(amount, weaponSlot);
     }
 
-    private void AddToWeaponScore(int amount, int weaponSlot)
+    private void ALRANOR_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(int amount, int weaponSlot)
     {
         // Only player 0's stats are kept; other players are ignored.
         if (playerNum == 0)
@@ -53,17 +53,18 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 
     private void Activate()
     {
-        Activate(2);
+        ALRANOR_3f88e2c010042e849ca6374c55f76b8cfa6ce536(2);
     }
 
-    private void Activate(int level)
+    private void ALRANOR_3f88e2c010042e849ca6374c55f76b8cfa6ce536(int level)
     {
         if (ALRANOR_bdb467cabbe0555c9af9aa28ec8f12b2128388b3 == null) return;
         if (GameState.isActive == true)
         {
             // Moved before activating so the effect starts at the fire point.
             ALRANOR_bdb467cabbe0555c9af9aa28ec8f12b2128388b3.gameObject.transform.position = ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position;
-            ALRANOR_bdb467cabbe0555c9af9aa28ec8f12b2128388b3.Activate(level);
+            // The effect component has no declared type: Activate is found by name, as UnityScript calls it.
+            Boo.Lang.Runtime.RuntimeServices.Invoke(ALRANOR_bdb467cabbe0555c9af9aa28ec8f12b2128388b3, "Activate", new object[] { level });
         }
     }
 

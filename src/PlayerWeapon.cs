@@ -12,7 +12,6 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     public int critPower;
     public long[] critShotCount = new long[10];
     public int damageValue;
-    public string equippedWeaponName;
     public GameObject explosionPrefab;
     public int factionId;
     public bool isNpcWeapon;
@@ -33,6 +32,12 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     public int wReloadReq;
     public float wStamina;
     public ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 virtualCursor;
+    // The big and small melee boxes' swing components, looked up once.
+    private ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 cachedBigMeleeBox, cachedSmallMeleeBox;
+    // The shadow copy of a checked value, as the global state keeps it (its stored marker).
+    private float Resolve(float value) {
+        return RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(value));
+    }
     private System.Collections.IEnumerator Fire() {
         float swingTime = 0f;
         // Both values add wShotTime to the shotClock read before this call; line 13 stores the
@@ -89,7 +94,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             if (newShotCount >= critFailChance) crit = 1;
             critShotCount[weaponSlot] = SecureValue.Wrap(SecureValue.Get(critShotCount[weaponSlot]) + 1L);
         }
-        OnShotFired(weaponSlot);
+        RecordWeaponUse(weaponSlot);
         // Resets the nozzle yaw to the parent's heading so spread from earlier shots does not
         // carry over.
         float parentHeading = gNozz.transform.parent.rotation.eulerAngles.y;
@@ -131,7 +136,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             // Slot and weapon name are captured before the yield. If either changes during the
             // swing wait, line 107 skips the strike.
             int tempWeapon = weaponSlot;
-            string swingWeaponName = SecureValue.Get(equippedWeaponName);
+            string swingWeaponName = SecureValue.Get(ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77);
             if (this.movementComponent != null) {
                 this.movementComponent.runEnergy -= SecureValue.Get(wStamina) * SecureValue.Get(modifierMelee);
             }
@@ -141,57 +146,57 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             if (SecureValue.Get(wChainsaw) != 0) {
                 // Noise is only ever raised to the floor, never lowered. The same rule applies at
                 // lines 132 and 221.
-                if (NoiseMeter.level[playerNum] < 10f) {
-                    NoiseMeter.displayLevel[playerNum] = RuntimeServices.UnboxSingle(NoiseMeter.Resolve(10f));
-                    NoiseMeter.level[playerNum] = 10f;
+                if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] < 10f) {
+                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_350420676b0c57068d28f66b55c90314dd695c38[playerNum] = RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(10f));
+                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] = 10f;
                 }
-                if (RandomUtil.Rand(1, 5) == 1 && NoiseMeter.queuedLines[playerNum].Length == 0) {
+                if (RandomUtil.Rand(1, 5) == 1 && ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length == 0) {
                     Chatter.Say(gameObject, shootVoiceLine, playerNum);
                 }
-                TriggerShotEffects();
+                Activate();
             } else {
                 gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
-                gNozzAudioSource.volume = VolumeForDistance(ShotHud.ListenerDistance(transform.position));
+                gNozzAudioSource.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
                 if (!wUniqueAttributes.ContainsKey(StringVault.SilentKey())) {
                     gNozzAudioSource.Play();
                 }
             }
-            if (tempWeapon == weaponSlot && swingWeaponName == SecureValue.Get(equippedWeaponName)) {
+            if (tempWeapon == weaponSlot && swingWeaponName == SecureValue.Get(ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77)) {
                 // Chainsaws always use the small hitbox, even when a big-melee tag matches.
                 if ((bigMeleeWeapons.IndexOf(StringVault.BigMeleeTag(), 0) > -1 || slotMeleeClasses[weaponSlot].IndexOf(StringVault.BigMeleeSlotTag(), 0) > -1) && SecureValue.Get(wChainsaw) == 0) {
                     // The component lookup runs once and is then reused from the cache.
-                    if (!cachedBigMeleeBox) cachedBigMeleeBox = bMB.GetComponent<MeleeHitBox>();
-                    MeleeHitBox bigMeleeBox = cachedBigMeleeBox;
+                    if (!cachedBigMeleeBox) cachedBigMeleeBox = bMB.GetComponent<ALRANOR_5a361f0d8c729d117794a04092c830a264941e88>();
+                    ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 bigMeleeBox = cachedBigMeleeBox;
                     bigMeleeBox.pWeapon = this;
-                    bigMeleeBox.equippedWeaponName = SecureValue.Get(equippedWeaponName);
+                    bigMeleeBox.ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77 = SecureValue.Get(ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77);
                     bigMeleeBox.wUniqueAttributes = wUniqueAttributes;
-                    bigMeleeBox.Strike(totalDamage, shotForce, crit, shooterNum, soundPlayable, gNozz.transform, pvpStatus, playerNum, memberID, damageScale, SecureValue.Get(wChainsaw), factionId, weaponSlot, tempDB, wUniqueAttributes, SecureValue.Get(wImpactForce));
+                    bigMeleeBox.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(totalDamage, shotForce, crit, shooterNum, soundPlayable, gNozz.transform, pvpStatus, playerNum, memberID, damageScale, SecureValue.Get(wChainsaw), factionId, weaponSlot, tempDB, wUniqueAttributes, SecureValue.Get(wImpactForce));
                 } else {
-                    if (!cachedSmallMeleeBox) cachedSmallMeleeBox = sMB.GetComponent<MeleeHitBox>();
-                    MeleeHitBox smallMeleeBox = cachedSmallMeleeBox;
+                    if (!cachedSmallMeleeBox) cachedSmallMeleeBox = sMB.GetComponent<ALRANOR_5a361f0d8c729d117794a04092c830a264941e88>();
+                    ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 smallMeleeBox = cachedSmallMeleeBox;
                     smallMeleeBox.pWeapon = this;
-                    smallMeleeBox.equippedWeaponName = SecureValue.Get(equippedWeaponName);
+                    smallMeleeBox.ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77 = SecureValue.Get(ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77);
                     smallMeleeBox.wUniqueAttributes = wUniqueAttributes;
-                    smallMeleeBox.Strike(totalDamage, shotForce, crit, shooterNum, soundPlayable, gNozz.transform, pvpStatus, playerNum, memberID, damageScale, SecureValue.Get(wChainsaw), factionId, weaponSlot, tempDB, wUniqueAttributes, SecureValue.Get(wImpactForce));
+                    smallMeleeBox.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(totalDamage, shotForce, crit, shooterNum, soundPlayable, gNozz.transform, pvpStatus, playerNum, memberID, damageScale, SecureValue.Get(wChainsaw), factionId, weaponSlot, tempDB, wUniqueAttributes, SecureValue.Get(wImpactForce));
                 }
             }
         } else {
             float offset;
             if (SecureValue.Get(wExplosive) != 0 && SecureValue.Get(wFlamethrower) != 1) {
                 gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
-                gNozzAudioSource.volume = VolumeForDistance(ShotHud.ListenerDistance(transform.position));
+                gNozzAudioSource.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
                 if (!wUniqueAttributes.ContainsKey(StringVault.SilentKey())) {
                     gNozzAudioSource.Play();
                 }
-                if (NoiseMeter.level[playerNum] < 15f) {
-                    NoiseMeter.displayLevel[playerNum] = RuntimeServices.UnboxSingle(NoiseMeter.Resolve(15f));
-                    NoiseMeter.level[playerNum] = 15f;
+                if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] < 15f) {
+                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_350420676b0c57068d28f66b55c90314dd695c38[playerNum] = RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(15f));
+                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] = 15f;
                 }
-                if (NoiseMeter.queuedLines[playerNum].Length == 0) {
+                if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length == 0) {
                     Chatter.Say(gameObject, shootVoiceLine, playerNum);
                 }
                 if (SecureValue.Get(wReloadReq) == -1) {
-                    TriggerShotEffects();
+                    Activate();
                     if (shotFlash) {
                         shotFlash.transform.position = ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position;
                         shotFlash.gameObject.SetActive(true);
@@ -227,7 +232,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                     position = transform.position + throwOffset;
                     position.y = 1;
                 } else {
-                    Vector3 aimPoint = movementComponent.aimTarget;
+                    Vector3 aimPoint = movementComponent.ALRANOR_8ce1a9c7da16ab8835823dbe4ef60378484d8f01;
                     float maxThrow = 13f;
                     Vector3 throwOffset = aimPoint - transform.position;
                     throwOffset = Vector3.ClampMagnitude(throwOffset, maxThrow);
@@ -237,7 +242,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 }
                 // NPC and bandit alt-fire drop explosives directly at the landing point. Every
                 // other case launches a projectile along a spread direction instead.
-                if ((isNpcWeapon || ownerStatus.isABandit) && SecureValue.Get(wHasAltFire) == 1) {
+                if ((isNpcWeapon || ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit) && SecureValue.Get(wHasAltFire) == 1) {
                     // Example: wExplosive 90 gives a fuse of 1.5. A positive
                     // wFirstShotExplodeDelay replaces it outright.
                     float fuseTime = UnityBuiltins.parseFloat(SecureValue.Get(wExplosive)) / 60f;
@@ -246,7 +251,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                     float scatterRadius = SecureValue.Get(fAccuracy) / 2.5f;
                     int bombCount = SecureValue.Get(wShotsFired);
                     if (bombCount <= 1) {
-                        Explosives.Spawn(position, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ownerStatus.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+                        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(position, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
                     } else {
                         // Multiple bombs form an even ring around the landing point. Example: 4
                         // bombs sit 90° apart at radius fAccuracy / 2.5, so fAccuracy 5 gives
@@ -255,7 +260,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                         for (int bomb = 0; bomb < bombCount; bomb++) {
                             float angle = angleStep * bomb * Mathf.Deg2Rad;
                             Vector3 bombPosition = new Vector3(position.x + scatterRadius * Mathf.Cos(angle), 1f, position.z + scatterRadius * Mathf.Sin(angle));
-                            Explosives.Spawn(bombPosition, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ownerStatus.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+                            ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(bombPosition, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
                         }
                     }
                 } else {
@@ -283,7 +288,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 }
                 if (SecureValue.Get(wFlamethrower) != 1) {
                     gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
-                    gNozzAudioSource.volume = VolumeForDistance(ShotHud.ListenerDistance(transform.position));
+                    gNozzAudioSource.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
                     if (!wUniqueAttributes.ContainsKey(StringVault.SilentKey())) {
                         gNozzAudioSource.Play();
                     }
@@ -293,11 +298,11 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 float shotsPerSec = 60f / SecureValue.Get(wShotTime);
                 float shotNoise = SecureValue.Get(wShotsFired) * shotsPerSec;
                 if (shotNoise > 20f) shotNoise = 20f;
-                if (NoiseMeter.level[playerNum] < shotNoise) {
-                    NoiseMeter.displayLevel[playerNum] = RuntimeServices.UnboxSingle(NoiseMeter.Resolve(shotNoise));
-                    NoiseMeter.level[playerNum] = shotNoise;
+                if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] < shotNoise) {
+                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_350420676b0c57068d28f66b55c90314dd695c38[playerNum] = RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(shotNoise));
+                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] = shotNoise;
                 }
-                if (NoiseMeter.queuedLines[playerNum].Length == 0) {
+                if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length == 0) {
                     if (SecureValue.Get(wReloadReq) == 1) {
                         if (RandomUtil.Rand(1, 10) == 1) Chatter.Say(gameObject, shootVoiceLine, playerNum);
                     } else if (RandomUtil.Rand(1, 5) == 1 || SecureValue.Get(wShotsFired) > 1) {
@@ -305,7 +310,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                     }
                 }
                 if (SecureValue.Get(wReloadReq) == -1) {
-                    TriggerShotEffects();
+                    Activate();
                     if (shotFlash) {
                         shotFlash.transform.position = ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position;
                         shotFlash.gameObject.SetActive(true);
@@ -316,7 +321,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 // this frame.
                 if (SecureValue.Get(wSelectiveFireType) == StringVault.BurstFireType() && !isNpcWeapon) {
                     burstFiring = true;
-                    StartCoroutine(BurstFire(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale));
+                    StartCoroutine(Fire_Split(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale));
                 } else {
                     if (SecureValue.Get(shotPattern) != string.Empty) {
                         int nextPatternIndex = SecureValue.Get(shotPatternIndex);
@@ -328,7 +333,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                     // The first pellet follows the aimed direction unchanged. Each of the
                     // remaining wShotsFired − 1 pellets gets its own offset and is flagged true as
                     // an extra pellet.
-                    FireShot(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale, false);
+                    Fire(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale, false);
                     for (int burstFire = 2; burstFire <= SecureValue.Get(wShotsFired); burstFire++) {
                         offset = RandomUtil.Rand(0, SecureValue.Get(wMB) * 4) - SecureValue.Get(wMB) * 2;
                         nozzleRotation = gNozz.transform.rotation;
@@ -338,7 +343,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                         gNozz.transform.rotation = nozzleRotation;
                         gNozz.transform.Rotate(Vector3.up, offset);
                         direction = gNozz.transform.TransformDirection(new Vector3(0f, 0f, 1f));
-                        FireShot(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale, true);
+                        Fire(direction, totalDamage, shotForce, shooterNum, crit, 15f, damageScale, true);
                     }
                 }
             }

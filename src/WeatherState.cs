@@ -1,4 +1,5 @@
-// The state PlayerEntity reads and writes under this name; no file declared it.
-public static class WeatherState {
-	public static bool isDark;
+// The weather's level (0 for clear); MainCamera's thunder only comes with weather.
+public static class WeatherState
+{
+    public static int level;
 }

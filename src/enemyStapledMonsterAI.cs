@@ -15,6 +15,7 @@ public partial class EnemyComponents : MonoBehaviour
 	ALRANOR_4a1235a16583221940c010916be700a5bf17c281 stateComponent;
 	ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 hitBox;
 	Collider colliderCache;
+	SpawnDropHandler spawnDropHandler;
 	/// <summary>
 	/// Set in the inspector rather than looked up in Awake, so it stays null unless assigned there.
 	/// </summary>
@@ -30,7 +31,7 @@ public partial class EnemyComponents : MonoBehaviour
 	{
 		return(rigidbodyCache);
 	}
-	public virtual ALRANOR_691fae3234a772cc84addbce07dc33943c804958 GetMovement()
+	public virtual ALRANOR_691fae3234a772cc84addbce07dc33943c804958 ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f()
 	{
 		return(movementComponent);
 	}
@@ -51,7 +52,7 @@ public partial class EnemyComponents : MonoBehaviour
 	{
 		return(senseComponent);
 	}
-	public virtual ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 GetSound()
+	public virtual ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()
 	{
 		return(soundComponent);
 	}
@@ -62,6 +63,10 @@ public partial class EnemyComponents : MonoBehaviour
 	public virtual ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 GetHitBox()
 	{
 		return(hitBox);
+	}
+	public virtual SpawnDropHandler GetSpawnDropHandler()
+	{
+		return(spawnDropHandler);
 	}
 	public virtual Collider GetCollider()
 	{
@@ -81,6 +86,7 @@ public partial class EnemyComponents : MonoBehaviour
 		soundComponent = (ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64)gameObject.GetComponent(typeof(ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64));
 		stateComponent = (ALRANOR_4a1235a16583221940c010916be700a5bf17c281)gameObject.GetComponent(typeof(ALRANOR_4a1235a16583221940c010916be700a5bf17c281));
 		colliderCache = (Collider)gameObject.GetComponent(typeof(Collider));
+		spawnDropHandler = (SpawnDropHandler)gameObject.GetComponent(typeof(SpawnDropHandler));
 		// Unity's bool conversion treats a missing or destroyed component as false. The model must
 		// be fetched before this point, because the hit box comes from it.
 		if ((bool)modelComponent)

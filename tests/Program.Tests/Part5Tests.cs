@@ -156,4 +156,129 @@ public class Part5Tests
         Assert.Same(cone.accuracyLineRenderer, cone.GetComponent<LineRenderer>());
         Assert.NotNull(cone.accuracyLineRenderer.material);
     }
+
+    [Fact]
+    public void DeactivateOnEnableHidesItsObject()
+    {
+        EnginePlayer.Reset();
+        var go = new GameObject("hidden");
+        go.AddComponent<DeactivateOnEnable>();
+        Assert.False(go.activeSelf);
+    }
+
+    static Renderer Dyed(string name, Color color)
+    {
+        var r = new GameObject(name).AddComponent<MeshRenderer>();
+        r.material.SetColor(DyeShaderProperties.SourceColorName(), color);
+        return r;
+    }
+
+    [Fact]
+    public void DyeMatcherLiftsADimDyeToFullBrightness()
+    {
+        EnginePlayer.Reset();
+        var parent = Dyed("body", new Color(0.2f, 0.4f, 0.1f, 0.5f));
+        var own = new GameObject("hat").AddComponent<MeshRenderer>();
+        var shader = own.material.shader;
+        own.gameObject.AddComponent<DyeColorMatcher>().dyeParentRenderer = parent;
+        EnginePlayer.Step();
+        Color c = own.material.GetColor(DyeShaderProperties.TargetColorName());
+        Assert.Equal(0.5f, c.r, 4); Assert.Equal(1f, c.g, 4); Assert.Equal(0.25f, c.b, 4); Assert.Equal(0.5f, c.a, 4);
+        Assert.Same(shader, own.material.shader);
+    }
+
+    [Fact]
+    public void DyeMatcherGivesANearBlackDyeTheDarkShader()
+    {
+        EnginePlayer.Reset();
+        GlobalPlayerManifest.DarkParticleShader = Shader.Find("dark");
+        var parent = Dyed("body", new Color(0.01f, 0.02f, 0.03f, 1));
+        var own = new GameObject("hat").AddComponent<MeshRenderer>();
+        own.gameObject.AddComponent<DyeColorMatcher>().dyeParentRenderer = parent;
+        EnginePlayer.Step();
+        Assert.Same(GlobalPlayerManifest.DarkParticleShader, own.material.shader);
+        Assert.Equal(1f, own.material.GetColor(DyeShaderProperties.TargetColorName()).b, 4);
+    }
+
+    class CountingEntry : ALRANOR_cfd0eccd5acbc067ba4e14dd564b9daedfc2717f
+    {
+        public int ticks;
+        public override void ALRANOR_658386c30c4ba86babfb68796d5c0c74b0261278() { ticks++; }
+    }
+
+    [Fact]
+    public void DispatcherTicksTheFirstEntryOfEachKind()
+    {
+        EnginePlayer.Reset();
+        var dispatcher = Make<ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a>("dispatcher");
+        CountingEntry Entry(string kind)
+        {
+            var go = new GameObject(kind);
+            go.SetActive(false);
+            var e = go.AddComponent<CountingEntry>();
+            e.hType = kind;
+            go.SetActive(true);
+            return e;
+        }
+        var first = Entry("a"); var second = Entry("a"); var other = Entry("b");
+        EnginePlayer.Run(5);
+        Assert.True(first.ticks >= 3);
+        Assert.Equal(0, second.ticks);
+        Assert.Equal(first.ticks, other.ticks);
+        first.gameObject.SetActive(false);
+        EnginePlayer.Run(3);
+        Assert.True(second.ticks >= 2);
+        var copy = Make<ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a>("copy");
+        EnginePlayer.Step();
+        Assert.False(copy);
+        Assert.Same(dispatcher, ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a.instance);
+    }
+
+    [Fact]
+    public void AudioManagerTextHelpersCapitalizeAndJoinInOrder()
+    {
+        EnginePlayer.Reset();
+        Assert.Equal("Apple", AudioManager.Capitalize("apple"));
+        Assert.Equal("", AudioManager.Capitalize(""));
+        Assert.Null(AudioManager.Capitalize(null));
+        Assert.Equal("abcdef", AudioManager.Concat("a", "b", "c", "d", "e", "f"));
+        Assert.Equal("xy", AudioManager.Concat("x", "y"));
+        Assert.Equal("pqr", AudioManager.Concat("p", "q", "r"));
+        Assert.Equal("ac", AudioManager.Join(new[] { "a", null, "c" }));
+    }
+
+    [Fact]
+    public void BloodSprayBurstsForOneFrameAndStainWakesItsPlacementCollider()
+    {
+        EnginePlayer.Reset();
+        var spray = Make<ALRANOR_7e79534e51d6fdfe573b4d31a15dc863485ae697>("spray");
+        var emitter = spray.gameObject.AddComponent<ParticleEmitter>();
+        emitter.emit = false;
+        emitter.enabled = false;
+        spray.ALRANOR_91ede1983b1a83fde1b71945d69d8eec8c630aa3(2);
+        spray.StartCoroutine(spray.Emit(false));
+        Assert.True(emitter.enabled && emitter.emit);
+        EnginePlayer.Step();
+        Assert.False(emitter.emit);
+        Assert.Equal(2f, spray.burstIndex);
+
+        var stain = Make<ALRANOR_62340b79d53f25686bd8c539a2da8498fd82e07e>("stain");
+        var placement = new GameObject("placement").AddComponent<DecalPlacementCollider>();
+        placement.transform.parent = stain.transform;
+        placement.isActive = 0;
+        stain.SetActive(false);
+        Assert.False(stain.gameObject.activeSelf);
+        stain.SetActive(true);
+        stain.ALRANOR_8a70812cd98e905cfa6d02ef7ba4a0e6f028817f();
+        Assert.Equal(1, placement.isActive);
+    }
+
+    [Fact]
+    public void TextHelpersCapitalizeAndJoinThroughTheSharedPieceBuffers()
+    {
+        Assert.Equal("Apple", ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb.Capitalize("apple"));
+        Assert.Equal("", ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb.Capitalize(""));
+        Assert.Equal("abc", ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb.Join("a", "b", "c"));
+        Assert.Equal("ac", ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb.Join(new[] { "a", null, "c" }));
+    }
 }
