@@ -9,7 +9,7 @@ public partial class DirePlayerUnit : MonoBehaviour {
 	public float cryoSpeedMulti;
 	static public float dat;
 	static public int gridY;
-	static public Int64[] health;
+	static public long[] health;
 	public float hidden_walkSpeed;
 	static public int incomingRole;
 	static public float isLast1;
