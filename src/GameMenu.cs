@@ -12,7 +12,7 @@ public partial class GameMenu : MonoBehaviour
 	static public bool isFinished;
 	static public int meleeValue;
 	static public int menuState;
-	static public PlayerUnit playerValue;
+	static public int playerValue;
 	static public int resultState;
 	static public bool settingsOpen;
 	// Junk statics: padding that the code writes and reads beside its real work.
@@ -122,13 +122,13 @@ public partial class GameMenu : MonoBehaviour
 			// is over.
 			if (player != null && player.GetComponent<Rigidbody> () != null)
 				player.GetComponent<Rigidbody> ().mass = 99999f;
-			StopGameTimer ();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6 ();
 			noiseAlpha = 18;
 			// The game-over message appears only offline, and when spectating only if
 			// CanShowResult allows it. The round still finishes without it.
 			if (!GameSession.isOnline)
 				if (!GameSession.isSpectating || CanShowResult ()) {
-					Notifications.Show (Strings.GameOverMessage (), 1);
+					ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4 (Strings.GameOverMessage (), 1);
 					noiseRomeo = (int)myVariable2;
 				}
 			isFinished = true;
@@ -158,11 +158,11 @@ public partial class GameMenu : MonoBehaviour
 			noiseQuebec = noiseAmber + noiseEcho;
 			if (player != null && player.GetComponent<Rigidbody> () != null)
 				player.GetComponent<Rigidbody> ().mass = 99999f;
-			StopGameTimer ();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6 ();
 			noisePapa = -2.25f;
 			if (!GameSession.isOnline)
 				if (!GameSession.isSpectating || CanShowResult ()) {
-					Notifications.Show (Strings.GameOverMessage (), 1);
+					ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4 (Strings.GameOverMessage (), 1);
 					noiseCoral = noiseGrey + noiseJade;
 				}
 			isFinished = true;
@@ -264,7 +264,7 @@ public partial class GameMenu : MonoBehaviour
 				PlayClick ();
 				MenuManager.screenIndex = 1;
 				noiseJuliet = (int)(64f + noiseBlue);
-				Notifications.Show (Strings.LeavingMessage (), 1);
+				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4 (Strings.LeavingMessage (), 1);
 				noisePapa = noiseDelta - noisePapa;
 				// Leaving for the main menu resets the saved progress key to 0.
 				SaveData.Set (Strings.ProgressKey (), 0);
