@@ -19,6 +19,25 @@ public partial class EnemyRigidBodySideKnockback : MonoBehaviour
 	public int sideKnockbackTravelled;
 	public float stuckTime;
 	public int stunTime;
+	public Rigidbody rb;
+	public Transform bodyTransform;
+	public EnemyControl enemyControl;
+	public EnemyConfig enemyConfig;
+	public NavMeshHandler navMeshHandler;
+	public string sideKnockbackBlockerKey = nameof(sideKnockbackBlockerKey);
+
+	// 1 when a solid collider lies within the radius of the probe point, else 0.
+	private int CheckBlocked(Vector3 probe, float radius)
+	{
+		foreach (Collider other in Physics.OverlapSphere(probe, radius))
+			if (!other.isTrigger && other.gameObject != gameObject) return 1;
+		return 0;
+	}
+
+	// The periodic check of VerifySense; nothing in the files shows what it verifies.
+	private void CheckSense()
+	{
+	}
 
     public virtual void ExecuteSideKnockback(Vector3 pushDirectionSideKnockback, float distanceSideKnockback)
     {

@@ -6,6 +6,9 @@ using UnityEngine;
 // its own name. The rows come with the game data; a name or column not in the table reads as the none value.
 public partial class EnemyStats : MonoBehaviour
 {
+    // The enemy's weight as its table gives it (heavy enemies push others aside: EnemyRigidBodySideKnockback).
+    public string weight = "0";
+
     static readonly Dictionary<string, Dictionary<string, string>> enemyTable = new Dictionary<string, Dictionary<string, string>>();
 
     public static Dictionary<string, Dictionary<string, string>> EnemyTable() { return enemyTable; }

@@ -68,6 +68,11 @@ public partial class EnemyComponents : MonoBehaviour
 	{
 		return(spawnDropHandler);
 	}
+	// The enemy's stats (its weight among them), on the enemy's object.
+	public virtual EnemyStats GetEnemyStats()
+	{
+		return(GetComponent<EnemyStats>());
+	}
 	public virtual Collider GetCollider()
 	{
 		return(colliderCache);
