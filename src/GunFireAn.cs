@@ -3,22 +3,8 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 using UnityEngine.UI;
 
-public partial class GunFireAn : MonoBehaviour
+public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
 {
-	// Fields the code reads and writes, typed as their twins in the other files declare them.
-	public int fAccuracy;
-	public GameObject gNozz;
-	public int memberID;
-	public int playerNum;
-	public int pvpStatus;
-	public float wElementalAmount;
-	public float wElementalDuration;
-	public string wElementalType;
-	public float wFirstShotExplodeDelay;
-	public int wShotSize;
-	public int wShotsFired;
-	public System.Collections.Generic.Dictionary<string, string> wUniqueAttributes;
-	public int weaponSlot;
 	// Junk statics: padding that the code writes and reads beside its real work.
 	static float spare1, spare14, spare16, spare5, spare7;
 	static int spare10, spare11, spare12, spare13, spare15, spare17, spare18, spare19, spare2, spare20, spare21, spare22, spare23, spare24, spare25, spare26, spare3, spare4, spare6, spare8, spare9;
