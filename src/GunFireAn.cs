@@ -5,6 +5,9 @@ using UnityEngine.UI;
 
 public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
 {
+	// The weapon's level and the push its bounce shots give, handed on to each explosion.
+	public int weaponLevel;
+	public float bounceForce;
 	// Junk statics: padding that the code writes and reads beside its real work.
 	static float spare1, spare14, spare16, spare5, spare7;
 	static int spare10, spare11, spare12, spare13, spare15, spare17, spare18, spare19, spare2, spare20, spare21, spare22, spare23, spare24, spare25, spare26, spare3, spare4, spare6, spare8, spare9;
