@@ -54,7 +54,7 @@ public partial class DontGoThroughThings : MonoBehaviour
 		InitComponents();
 		// InitComponents raises initCheckCount five times, so a count below 5 means a step was
 		// skipped and the guard trips.
-		if (initCheckCount < 5) ExecutionGuard.Trip();
+		if (initCheckCount < 5) ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
 		lastUpdateTime = Time.realtimeSinceStartup;
 	}
 	
@@ -110,7 +110,7 @@ public partial class DontGoThroughThings : MonoBehaviour
 		FinishSetup();
 		// The guard trips unless SyncTargetState and FinishSetup together leave setupCheckCount at
 		// 2 or more.
-		if (setupCheckCount < 2) ExecutionGuard.Trip();
+		if (setupCheckCount < 2) ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
 		initCheckCount++;
 	}
 	
@@ -150,9 +150,9 @@ public partial class DontGoThroughThings : MonoBehaviour
 		// zero, so it stops once it reaches or passes zero.
 		if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(encodedVomitTime) <= 0) && !(vomitTimer <= 0)) vomitTimer = vomitTimer - Time.deltaTime;
 		// UpdateState must raise updateCheckCount to at least 3 each frame.
-		if (updateCheckCount < 3) ExecutionGuard.Trip();
+		if (updateCheckCount < 3) ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
 		// Outside the editor, an active object trips the guard once more than 10 real seconds pass
 		// after lastUpdateTime.
-		if (gameObject.activeSelf && !(Time.realtimeSinceStartup <= lastUpdateTime + 10f) && !Application.isEditor) ExecutionGuard.Trip();
+		if (gameObject.activeSelf && !(Time.realtimeSinceStartup <= lastUpdateTime + 10f) && !Application.isEditor) ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
 	}
 }

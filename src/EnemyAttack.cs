@@ -143,7 +143,7 @@ public partial class EnemyAttack : MonoBehaviour {
 		pad27 = pad29 - pad32;
 		SetupAttacks();
 		pad33 = (int)(5 - pad07);
-		if (setupChecks < 2) TamperGuard.ReportTampering();
+		if (setupChecks < 2) ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
 		initChecks++;
 		pad15 = -61.5f;
 	}
@@ -254,10 +254,10 @@ public partial class EnemyAttack : MonoBehaviour {
 			pad19 = (int)(pad37 + pad32);
 		}
 
-		if (updateChecks < 3) TamperGuard.ReportTampering();
+		if (updateChecks < 3) ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
 		// Outside the editor, an active enemy must have refreshed lastHeartbeat within the last 10
 		// seconds of real time.
-		if (gameObject.activeSelf && !(Time.realtimeSinceStartup <= lastHeartbeat + 10.0f) && !Application.isEditor) TamperGuard.ReportTampering();
+		if (gameObject.activeSelf && !(Time.realtimeSinceStartup <= lastHeartbeat + 10.0f) && !Application.isEditor) ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
 	}
 
 	private static void ShuffleD(object arg1, object arg2, object arg3, object arg4, object arg5) {
@@ -317,7 +317,7 @@ public partial class EnemyAttack : MonoBehaviour {
 					pad28 = (int)valueE;
 				}
 
-				if (routineChecks < 1) TamperGuard.ReportTampering();
+				if (routineChecks < 1) ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
 			}
 
 			if (isAttacking && attackFollowsPlayer) {

@@ -3,6 +3,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public float animationSpeed;
+	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 linkedSiren;
 	public float aRad;
 	public Animation animationMesh;
 	public Transform animationTorso;
@@ -99,7 +101,7 @@ public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 		// fallback.
 		if (castStep < 6)
 		{
-			SirenAudio.IE();
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
 		}
 	}
 	private void ResetState()
@@ -176,7 +178,7 @@ public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 		tuning34 = (int)(19 + tuning31);
 		if (initStep < 2) 
 		{
-			SirenAudio.IE();
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
 		}
 	}
 	public virtual void Awake()
@@ -205,7 +207,7 @@ public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 		// awakeStep to 5 or more.
 		if (awakeStep < 5) 
 		{
-			SirenAudio.Prepare();
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
 		}
 		lastResetTime = UnityEngine.Time.realtimeSinceStartup;
 		tuning05 = 139;
