@@ -97,7 +97,7 @@ public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 			tuning13 = tuning14 + tuning02;
 		}
 		// ResetState adds one to castStep at each of six points, so castStep stays below 6 only
-		// when ResetState threw before its sixth increment; in that case SirenAudio.IE runs as the
+		// when ResetState threw before its sixth increment; in that case the call-flow trip runs as the
 		// fallback.
 		if (castStep < 6)
 		{
@@ -203,7 +203,7 @@ public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 		tuning39 = tuning31 + tuning26;
 		self.InitializeSiren();
 		tuning22 = tuning17 - tuning12;
-		// awakeStep is set to 0 above, so SirenAudio.Prepare runs unless InitializeSiren raises
+		// awakeStep is set to 0 above, so the call-flow trip runs unless InitializeSiren raises
 		// awakeStep to 5 or more.
 		if (awakeStep < 5) 
 		{
