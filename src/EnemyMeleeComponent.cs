@@ -29,7 +29,7 @@ public partial class EnemyMeleeComponent : MonoBehaviour
 	public int extraRangeBase;
 	public bool gettingUpWait;
 	public int grabOffset;
-	public int grabbedPlayer;
+	public PlayerInput grabbedPlayer;
 	public bool hasPaused;
 	public float hitDistance;
 	public float hitWait;
