@@ -3,6 +3,7 @@ using UnityEngine;
 public partial class GameMenu : MonoBehaviour
 {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	static public int inputLock;
 	static public int dialogState;
 	static public string differenceText;
 	static public bool exitRequested;
@@ -267,7 +268,7 @@ public partial class GameMenu : MonoBehaviour
 				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4 (Strings.LeavingMessage (), 1);
 				noisePapa = noiseDelta - noisePapa;
 				// Leaving for the main menu resets the saved progress key to 0.
-				SaveData.Set (Strings.ProgressKey (), 0);
+				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a (Strings.ProgressKey (), 0);
 				noiseEcho = 69 - noiseDusk;
 			}
 			if (Input.GetKey (KeyCode.Escape) || Input.GetKey (KeyCode.F1))
@@ -283,5 +284,30 @@ public partial class GameMenu : MonoBehaviour
 			if (!GameSession.isOnline && !GameSession.isSpectating)
 				ProcessMenuInput ();
 		}
+	}
+
+	// The menu's own actions: a click sound on each button (the menu's click source, when the scene gives one), the level
+	// played again or the next one loaded, and the game quit.
+	public static AudioSource clickSound;
+
+	static void PlayClick ()
+	{
+		if (clickSound != null)
+			clickSound.Play ();
+	}
+
+	static void RestartLevel ()
+	{
+		Application.LoadLevel (Application.loadedLevel);
+	}
+
+	static void LoadNextLevel ()
+	{
+		Application.LoadLevel (Application.loadedLevel + 1);
+	}
+
+	static void QuitGame ()
+	{
+		Application.Quit ();
 	}
 }
