@@ -1,6 +1,8 @@
 // Whether a game is running, whether it is paused, and its mode (0 until play starts).
 public partial class GameState
 {
+    // Whether enemies may attack (1) or hold off (Enemy_Behavior); play starts with attacks allowed.
+    public static int attackMode = 1;
     public static bool isActive;
     public static bool isPaused;
     public static int mode;
