@@ -9,7 +9,7 @@ public partial class DirePlayerUnit : MonoBehaviour {
 	public float cryoSpeedMulti;
 	static public float dat;
 	static public int gridY;
-	static public long[] health;
+	static public int health;
 	public float hidden_walkSpeed;
 	static public int incomingRole;
 	static public float isLast1;
