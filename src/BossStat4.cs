@@ -11,7 +11,6 @@ public partial class BossStat4 : BossBaseStat
 	public bool elementalEffectActive;
 	public float elementalRegularSlowMulti;
 	public EnemyComponents enemyComponents;
-	public GameObject gameObject;
 	public bool isStunned;
 	public string lastKnownMovementState;
 	public ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
