@@ -28,6 +28,8 @@ public partial class GameHost
     // The first scene as the code expects it: the objects it finds by name, named with the calls that find them.
     public static void BuildScene()
     {
+        // The options singleton lives on the scene's lasting object; the boot's Settings.Load finds it there.
+        GameObject.DontDestroyOnLoad(new GameObject(nameof(Settings)).AddComponent<Settings>().gameObject);
         BuildStartChain();
     }
 
