@@ -3,6 +3,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	public float animationSpeed;
+	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 linkedSiren;
 	public float aRad;
 	public Animation animationMesh;
 	public Transform animationTorso;
@@ -95,11 +97,11 @@ public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 			tuning13 = tuning14 + tuning02;
 		}
 		// ResetState adds one to castStep at each of six points, so castStep stays below 6 only
-		// when ResetState threw before its sixth increment; in that case SirenAudio.IE runs as the
+		// when ResetState threw before its sixth increment; in that case the call-flow trip runs as the
 		// fallback.
 		if (castStep < 6)
 		{
-			SirenAudio.IE();
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
 		}
 	}
 	private void ResetState()
@@ -176,7 +178,7 @@ public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 		tuning34 = (int)(19 + tuning31);
 		if (initStep < 2) 
 		{
-			SirenAudio.IE();
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
 		}
 	}
 	public virtual void Awake()
@@ -201,11 +203,11 @@ public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 		tuning39 = tuning31 + tuning26;
 		self.InitializeSiren();
 		tuning22 = tuning17 - tuning12;
-		// awakeStep is set to 0 above, so SirenAudio.Prepare runs unless InitializeSiren raises
+		// awakeStep is set to 0 above, so the call-flow trip runs unless InitializeSiren raises
 		// awakeStep to 5 or more.
 		if (awakeStep < 5) 
 		{
-			SirenAudio.Prepare();
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
 		}
 		lastResetTime = UnityEngine.Time.realtimeSinceStartup;
 		tuning05 = 139;

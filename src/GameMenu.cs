@@ -3,6 +3,7 @@ using UnityEngine;
 public partial class GameMenu : MonoBehaviour
 {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
+	static public int inputLock;
 	static public int dialogState;
 	static public string differenceText;
 	static public bool exitRequested;
@@ -12,6 +13,7 @@ public partial class GameMenu : MonoBehaviour
 	static public bool isFinished;
 	static public int meleeValue;
 	static public int menuState;
+	static public int playerValue;
 	static public int resultState;
 	static public bool settingsOpen;
 	// Junk statics: padding that the code writes and reads beside its real work.
@@ -121,13 +123,13 @@ public partial class GameMenu : MonoBehaviour
 			// is over.
 			if (player != null && player.GetComponent<Rigidbody> () != null)
 				player.GetComponent<Rigidbody> ().mass = 99999f;
-			StopGameTimer ();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6 ();
 			noiseAlpha = 18;
 			// The game-over message appears only offline, and when spectating only if
 			// CanShowResult allows it. The round still finishes without it.
 			if (!GameSession.isOnline)
 				if (!GameSession.isSpectating || CanShowResult ()) {
-					Notifications.Show (Strings.GameOverMessage (), 1);
+					ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4 (Strings.GameOverMessage (), 1);
 					noiseRomeo = (int)myVariable2;
 				}
 			isFinished = true;
@@ -157,11 +159,11 @@ public partial class GameMenu : MonoBehaviour
 			noiseQuebec = noiseAmber + noiseEcho;
 			if (player != null && player.GetComponent<Rigidbody> () != null)
 				player.GetComponent<Rigidbody> ().mass = 99999f;
-			StopGameTimer ();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6 ();
 			noisePapa = -2.25f;
 			if (!GameSession.isOnline)
 				if (!GameSession.isSpectating || CanShowResult ()) {
-					Notifications.Show (Strings.GameOverMessage (), 1);
+					ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4 (Strings.GameOverMessage (), 1);
 					noiseCoral = noiseGrey + noiseJade;
 				}
 			isFinished = true;
@@ -263,10 +265,10 @@ public partial class GameMenu : MonoBehaviour
 				PlayClick ();
 				MenuManager.screenIndex = 1;
 				noiseJuliet = (int)(64f + noiseBlue);
-				Notifications.Show (Strings.LeavingMessage (), 1);
+				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4 (Strings.LeavingMessage (), 1);
 				noisePapa = noiseDelta - noisePapa;
 				// Leaving for the main menu resets the saved progress key to 0.
-				SaveData.Set (Strings.ProgressKey (), 0);
+				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a (Strings.ProgressKey (), 0);
 				noiseEcho = 69 - noiseDusk;
 			}
 			if (Input.GetKey (KeyCode.Escape) || Input.GetKey (KeyCode.F1))
@@ -282,5 +284,30 @@ public partial class GameMenu : MonoBehaviour
 			if (!GameSession.isOnline && !GameSession.isSpectating)
 				ProcessMenuInput ();
 		}
+	}
+
+	// The menu's own actions: a click sound on each button (the menu's click source, when the scene gives one), the level
+	// played again or the next one loaded, and the game quit.
+	public static AudioSource clickSound;
+
+	static void PlayClick ()
+	{
+		if (clickSound != null)
+			clickSound.Play ();
+	}
+
+	static void RestartLevel ()
+	{
+		Application.LoadLevel (Application.loadedLevel);
+	}
+
+	static void LoadNextLevel ()
+	{
+		Application.LoadLevel (Application.loadedLevel + 1);
+	}
+
+	static void QuitGame ()
+	{
+		Application.Quit ();
 	}
 }
