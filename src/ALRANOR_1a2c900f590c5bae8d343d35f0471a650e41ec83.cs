@@ -17,7 +17,7 @@ public partial class ALRANOR_1a2c900f590c5bae8d343d35f0471a650e41ec83 : UnityEng
 	public virtual void Awake() {
 		// Registration is skipped when noDist is set; otherwise the distance checker coroutine
 		// runs for this object with argument 1.
-		if (!noDist) StartCoroutine_Auto(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_distanceChecker.ALRANOR_fda9624d351e6337fc7617952dfc48b221dd4eac(((Component) (this)).gameObject, 1));
+		if (!noDist) StartCoroutine_Auto(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_distanceChecker.StabilizeOBJ(((Component) (this)).gameObject, 1));
 	}
 
 	/// <summary>

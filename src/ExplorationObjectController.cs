@@ -40,6 +40,9 @@ public class ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 : MonoBehaviour
     public int searchState;
     [NonSerialized]
     public bool searchStarted;
+    // Set by the page bridge when an event box's request has failed for good.
+    [System.NonSerialized] public bool ALRANOR_3e8f1bad24e8741a364f0abd9cc2d9742efb8c7b;
+    [System.NonSerialized] public bool ALRANOR_034aa25700a260a08a47cc9f017df4542f7f36be;
     public BoxCollider myBoxCollider;
     private bool hasRagdoll;
     [NonSerialized]
