@@ -350,4 +350,17 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     // The options panel's gameplay toggle has already set its flag; nothing shows what else it does.
     public static void ALRANOR_3971c308e4c606836ebf284b04b4dfbd43147381(bool on) {
     }
+    // The menu button (PlayerInputController's toggle): opens the menu when none is open, else closes whichever is.
+    public static void ALRANOR_9ecba94752dd0132dc90a48784e7bdcf4fc88fac() {
+        ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 1;
+    }
+    public static void ALRANOR_0381cdb46b1fc1c78c8157f536cf1a4ca0e0d113() {
+        ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+        ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 0;
+    }
+    // Called when a respawn or revival countdown has run out; nothing shows what they do beyond their callers.
+    public static void ALRANOR_1c9276543474d77815d3ab4da2a9c00461bb472b() {
+    }
+    public static void ALRANOR_3aaa9a531d2e53aa9ff8716ff1a80d75e88d7672() {
+    }
 }

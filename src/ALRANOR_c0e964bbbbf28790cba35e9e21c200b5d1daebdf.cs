@@ -264,4 +264,24 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
             ALRANOR_1a30983fb3d7e70046fd14d0a00422e7827be8b8 = ALRANOR_0ba36dc67f8052127d06130227f84a01b36e764b + ALRANOR_82635bf493093817f7bbea5deb9b0df31b9d4e22;
         }
     }
+
+    // The point report's line for each registered point object.
+    public static void ALRANOR_5dd8ca22a81b32ee5f2fc8d0bb0bfc2cb2ecbc18(string line)
+    {
+        Debug.Log(line);
+    }
+
+    // The pass that ALRANOR_f4a22941 hands on to, the step before each movement and the one after a respawn
+    // countdown: nothing shows what they do beyond their callers.
+    public static void ALRANOR_24069d8d0d617c2a1108130a98a921f96de80241()
+    {
+    }
+
+    public static void ALRANOR_bac61c66c230d18f3a8ff562d49c7d8ed45023a8()
+    {
+    }
+
+    public static void ALRANOR_e57784809103d987d2a431605bb2772526ca41bb()
+    {
+    }
 }

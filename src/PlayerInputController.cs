@@ -566,6 +566,12 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 		return flag2;
 	}
 
+	// The global state's input stop (ALRANOR_f5b56b98 on the local player).
+	public virtual void ALRANOR_f5b56b981791a2d6b6c1708a709832681969d6a3()
+	{
+		ClearInput();
+	}
+
 	/// <summary>
 	/// Zeroes every per-frame input and turns off inputEnabled and aimEnabled. This also stops
 	/// LateUpdate from aiming and makes FixedUpdate move with a zero vector.
