@@ -252,6 +252,27 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		return 1;
 	}
 
+	// The slot chosen by key, scroll or the server (the input's slots 1 to 3): the weapon's current slot, whose rounds the
+	// fire gate counts and whose icon the HUD shows.
+	public virtual void ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(int slot, object temp)
+	{
+		ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = slot;
+	}
+
+	// The cycle button: the next or the previous of slots 1 to 3, wrapping round as the scroll does.
+	public virtual void ALRANOR_ca17a734d2d4ee68c0ef0eed0fbe9983f97786d1(int direction, object temp)
+	{
+		int slot = ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 + direction;
+		if (slot < 1) slot = 3;
+		if (slot > 3) slot = 1;
+		ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(slot, temp);
+	}
+
+	// The reload button: nothing in the code shows how many rounds a reload gives back.
+	public virtual void ALRANOR_6d74538ae3285a3d45525a25cad83f5bad0eb758()
+	{
+	}
+
 	// The step's two passes after the fire gate; nothing in the code shows what they do.
 	private void ALRANOR_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e()
 	{

@@ -539,4 +539,11 @@ public partial class ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c : MonoBeha
     static void ALRANOR_279e138c9c3b6fd3694811301974df62dc9b0377()
     {
     }
+
+    // An NPC's mission reported done: when it is the current mission (ALRANOR_d819c3cc), its state becomes 1, which the
+    // NPC then reads before walking away.
+    public static void ALRANOR_2dc9389b3edeb672fd0fd361906ba49208fa5579(int missionId, int missionParam)
+    {
+        if (ALRANOR_d819c3cc2c012e924d29a36d1b34c088063c64cf == missionId) ALRANOR_b7cb6f36e0e77b120987ed7e17cd0b071f368b94 = 1;
+    }
 }

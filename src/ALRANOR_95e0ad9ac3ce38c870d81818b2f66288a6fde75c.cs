@@ -358,6 +358,10 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
         ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 0;
     }
+    // An NPC's line of dialogue to the player it speaks to, shown as the timed notice.
+    public static void ALRANOR_344422a364ca2c286f270980d1f510b2c9f8fc2e(int playerNum, string line) {
+        ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(line, 3);
+    }
     // Called when a respawn or revival countdown has run out; nothing shows what they do beyond their callers.
     public static void ALRANOR_1c9276543474d77815d3ab4da2a9c00461bb472b() {
     }

@@ -52,6 +52,10 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
     [NonSerialized]
     public string[] dialogue;
 
+    // Its id among the bandit ids of the global tables, by which the boss matches the health its peers report.
+    [NonSerialized]
+    public int ALRANOR_6153885800306f12fb11e6ac61e1ea3de6654f72;
+
     [NonSerialized]
     public int missionId;
 
@@ -839,5 +843,11 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
             if ((bool)target && target == mainmanager.instance.cached_player0)
                 ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f9d3169a4aa3eab6b35a59c5548037d68fad4e81 = true;
         }
+    }
+
+    // The label its kill is counted under in the kill summary: its object's name.
+    public virtual string ALRANOR_3dc4167fb8a932207ba6ed1c61ba06d16a505194()
+    {
+        return gameObject.name;
     }
 }
