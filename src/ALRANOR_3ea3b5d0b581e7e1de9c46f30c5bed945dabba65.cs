@@ -303,7 +303,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 	public Vector3 pushSideKnockbackPos;
 	public static string[] ALRANOR_c160400a30e7161654943dcd94d2dde658fe85e4 = new string[2], ALRANOR_c56f1bb5aa6d8e5021fffb94feea0f9629e5be9c = new string[3], ALRANOR_9aa7b1f5e59272d1410a892d5495099125927926 = new string[4];
 	public static string[] ALRANOR_7b5d2ed325b7022f6d6cb595c7c335dd4d00872c = new string[5], ALRANOR_9ec94f7407e8b7b1c9c30bb7d0330acf89616965 = new string[6], ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];
-	public static int[] ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 = new int[0];
+	public static int[] ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9;
 	public static int ALRANOR_044c572022f02227ac8d8962cbd15b0aa9ed45d1, ALRANOR_050b0655b6e049ff9195daa5703db38feaf08243, ALRANOR_0577056fb5f716bd55e05c5b3cb450c80765b6bf;
 	public static int ALRANOR_097663aac285ef9f39ea21ad94546942a4c5e5a6;
 	public static float ALRANOR_0b33ab42b33541abe9164b3130a3463d796ceab5;

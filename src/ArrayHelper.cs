@@ -1,12 +1,4 @@
-using Boo.Lang.Runtime;
-
-public static class ArrayHelper
+// Utils, the lookup helpers, under the name that one file calls them by (IndexOf): every member is Utils'.
+public class ArrayHelper : Utils
 {
-    // The index of the first element equal to item, or -1.
-    public static int IndexOf(UnityScript.Lang.Array array, object item)
-    {
-        for (int i = 0; i < array.length; i++)
-            if (RuntimeServices.EqualityOperator(item, array[i])) return i;
-        return -1;
-    }
 }

@@ -1,12 +1,4 @@
-using UnityEngine;
-
-public static class RandomUtility
+// The random helpers ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b, under the name that three files call them by (Rand): every member is theirs.
+public class RandomUtility : ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b
 {
-    // A whole number from min to max, both included.
-    public static float Rand(int min, int max)
-    {
-        var value = Mathf.Floor((float)Random.Range(min, max + 1));
-        if (value == max + 1) value = max;
-        return value;
-    }
 }
