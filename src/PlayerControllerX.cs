@@ -15,7 +15,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
         if (playerNum == 0)
         {
             if (weaponSlot == 0) return;    // Default slot keeps no score
-            WeaponStats.scores[weaponSlot] = RuntimeValue.Wrap(RuntimeValue.Unwrap(WeaponStats.scores[weaponSlot]) + amount);
+            WeaponStats.scores[weaponSlot] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[weaponSlot]) + amount);
         }
     }
 
@@ -29,23 +29,23 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 // Slot 0 always counts a single shot and stores an empty name, whatever
                 // wShotsFired holds.
                 count = 1;
-                WeaponStats.shotCounts[weaponSlot] = RuntimeValue.Wrap(RuntimeValue.Unwrap(WeaponStats.shotCounts[weaponSlot]) + count);
-                WeaponStats.names[weaponSlot] = RuntimeValue.Wrap(string.Empty);
+                WeaponStats.shotCounts[weaponSlot] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.shotCounts[weaponSlot]) + count);
+                WeaponStats.names[weaponSlot] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
                 WeaponStats.dailyByte = wDB;
             }
             else
             {
-                count = RuntimeValue.Unwrap(wShotsFired);
+                count = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired);
                 // A zero or negative shot count still records one shot for this slot.
                 if (count < 1) count = 1;
-                string weaponName = RuntimeValue.Unwrap(ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77);
+                string weaponName = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77);
                 if (weaponName.IndexOf("_") > -1)    // Keep only the base name
                 {
                     // Text before the first underscore, so "Rifle_2" is stored as "Rifle".
                     weaponName = weaponName.Substring(0, weaponName.IndexOf("_"));
                 }
-                WeaponStats.shotCounts[weaponSlot] = RuntimeValue.Wrap(RuntimeValue.Unwrap(WeaponStats.shotCounts[weaponSlot]) + count);
-                WeaponStats.names[weaponSlot] = RuntimeValue.Wrap(weaponName);
+                WeaponStats.shotCounts[weaponSlot] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.shotCounts[weaponSlot]) + count);
+                WeaponStats.names[weaponSlot] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(weaponName);
                 WeaponStats.dailyByte = wDB;
             }
         }

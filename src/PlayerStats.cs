@@ -1,17 +1,9 @@
 // The secure store ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 under the name PlayerAttack's damage pass calls it by: GetValue and SetValue read and stage a stored
-// value, Encode and Decode encode and decode one, Normalize drops the staged values and Save commits them.
-public static class PlayerStats {
+// value, Encode and Decode (SecureValue's) encode and decode one, Normalize drops the staged values and Save commits them.
+public class PlayerStats : SecureValue {
 	public static float damageTakenScore, noDamageTime;
 	public static string GetValue(string key) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key);
 	public static void SetValue(string key, float value) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, value);
-	public static int Encode(int value) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(value);
-	public static float Encode(float value) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(value);
-	public static long Encode(long value) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(value);
-	public static string Encode(string value) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(value);
-	public static int Decode(int value) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value);
-	public static float Decode(float value) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value);
-	public static long Decode(long value) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value);
-	public static string Decode(string value) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value);
 	public static void Normalize() => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_372a0e9770e5c406b541b822de269f775f23e5ed();
 	public static void Save() => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
 	// The store's whole-number setter under its own name, as the damage pass invokes it by that name on this class.

@@ -1,6 +1,6 @@
 // The secure store ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 under the name the weapon's fire routine (PlayerWeapon.cs) and MonsterController call it by:
 // Get and Decode read an encoded value, Wrap and Encode encode one, Store sets a stored key.
-public static class SecureValue {
+public class SecureValue {
 	public static object Context;
 	public static int Wrap(int value) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(value);
 	public static float Wrap(float value) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(value);
