@@ -70,16 +70,8 @@ public class Part3HandlerTests
     [Fact]
     public void AnotherPlayersUpdateTakesAFreeSlotAndItsLeaveFreesIt()
     {
-        EnginePlayer.Reset();
-        SmartFoxServer.Reset();
-        ControlGUICommands.chatLines.Clear();
-        SmartFoxServer.AddRoom("lobby");
-        SmartFoxServer.AddRoom("area_1");
-        SmartFoxHandler one = Scene("one", "127.0.0.1");
-        SmartFoxHandler two = Scene("two", "127.0.0.1");
-        one.smartFoxInterface.Connect(smartFoxCallback.ZONE(), 0);
-        two.smartFoxInterface.Connect(smartFoxCallback.ZONE(), 0);
-        EnginePlayer.Run(10);
+        SmartFoxHandler[] pair = TwoInArea();
+        SmartFoxHandler one = pair[0], two = pair[1];
         Assert.True(one.smartFoxInterface.isInRoom && two.smartFoxInterface.isInRoom);
         one.InitUserObjects();
         System.Collections.Hashtable state = new System.Collections.Hashtable();
