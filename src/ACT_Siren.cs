@@ -188,6 +188,23 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 		initCheck++;
 	}
 
+	// The per-frame attack check that the template copies hold under readable names (EnemyAttack's and Enemy_Behavior's
+	// Update and UpdateAttack, BearBehaviourAttackPerson's, Curse1's): the target and fade are read again, the hazard
+	// stays on, the special attack's cooldown runs down, a ready attack on the locked target starts its routine when
+	// nothing blocks the way, and a running one turns the enemy toward the target.
+	public virtual void Update() {
+		RefreshState();
+		if (movementComp) lookNozzle = movementComp.lookNozzle;
+		if (ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377) { fadeAlpha = ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha; fadeDirection = ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeDirection; }
+		if (hasSpecialAttack) specialAttackTimer -= Time.deltaTime;
+		if (enemyHazardObj) { enemyHazardObj.SetActive(true); enemyHazardObj.transform.localPosition = ALRANOR_6b8b591d1b04ce222dafe4ccb02f6b4eea604baf; }
+		if (!targetPlayer || fadeAlpha < 1f || fadeDirection != 0 || !targetPlayer.activeSelf) return;
+		if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 && ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a && !ALRANOR_47c56b486515b8a1bade745c301fc79528869549 && !ALRANOR_b56c66db7a7abf2a5cb9fe756c7d24849972c560(attackRadius))
+			StartCoroutine(ALRANOR_aa07d2140a8d5a6040b6b67862afa4d1f4c899d8());
+		if (ALRANOR_381112a6fc07346839e9cb04de249c2814291106 && attackFollowsPlayer)
+			transform.rotation = Quaternion.Slerp(transform.rotation, Quaternion.LookRotation(targetPlayer.transform.position - transform.position), Time.deltaTime * (attackFollowSpeed * movementComp.cryoSpeedMulti));
+	}
+
 	public float animationSpeed = 1f;
 	private GameObject npcPlayerHandler;
 	private Transform torsoAnimation;
