@@ -386,4 +386,9 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 	// loaded and the pop-up key is unset); no file shows what it does.
 	public static void ALRANOR_19abc06108b3fc096cdc690942bcb1724d320483() {
 	}
+
+	// The local player's hit absorbed while the stored guard flag (set by the HUD on arming) is on; its caller marks the
+	// hit absorbed, and nothing shows what more this does.
+	public static void ALRANOR_4f54f617c7ba4fc863917b5888981d2f37b645ca() {
+	}
 }

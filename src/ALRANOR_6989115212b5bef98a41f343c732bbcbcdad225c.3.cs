@@ -273,4 +273,9 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
 			ALRANOR_89e76f89e2a2159db6aa72beca3cd78251417c2b = (int)scratchC;
 		}
 	}
+
+	// The switch the two companion methods above turn off and on; nothing shows what it switches.
+	public virtual void ALRANOR_5246bda0072e8722d61c679aaeb467401571600c(bool on)
+	{
+	}
 }
