@@ -501,4 +501,7 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
     public static void RemoveEnemy(ALRANOR_691fae3234a772cc84addbce07dc33943c804958 enemy) {
         if (enemy) ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Remove(enemy.gameObject.GetInstanceID());
     }
+
+    // The player manifest, as the player links it (ALRANOR_e41a5a10 there too): the scene cache's.
+    public static GlobalPlayerManifest ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7 { get { return ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest; } }
 }

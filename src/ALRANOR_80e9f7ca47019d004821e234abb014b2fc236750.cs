@@ -207,4 +207,14 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		// The negated test runs the assignment for values of 79 or less.
 		if(!(ALRANOR_ce5be6b7bce504de7326488743bdeae1b2d4cb11 > 79)) ALRANOR_bd2c7748786032fed619a120df639f68cafba36c = ALRANOR_c8d5ac75a00b34f8c6eb02bd887af351ba3b6d6d - ALRANOR_c3f7ce35343bea0a32de0bf99e9311952205e5f7;
 	}
+
+	// The session start's report (type and 1) and a stored state's report (its stored key and the state): one value sent
+	// as a request of its own type, as ALRANOR_48106939 sends it.
+	public static void ALRANOR_b8115c800c49245a82ab75efcd54a708584ef9ab(object requestType, object value) {
+		ALRANOR_4810693981e067765f669be4e5809e0d6315b727(requestType, value);
+	}
+
+	public static void ALRANOR_2511a669861fe99328d1b9b26f252377216475f1(object requestType, object value) {
+		ALRANOR_4810693981e067765f669be4e5809e0d6315b727(requestType, value);
+	}
 }

@@ -242,4 +242,8 @@ public partial class ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9
                                                : ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d523a32e042db66674af64f20f8be2dabb6145abf())
                                     : null;
     }
+
+    // The rebuild after a reply's entries are stored: the tables' contents are in no file, so there is nothing to rebuild.
+    public static void ALRANOR_2fa8c3b7df6e5bbfa80cbc64e040425024867a78() {
+    }
 }

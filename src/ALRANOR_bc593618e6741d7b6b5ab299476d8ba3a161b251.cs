@@ -112,7 +112,7 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : MonoBehaviour
 			bodyMaterial.color = new Color(1, 0.84f, 0, 1);
 			if (ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance != null)
 			{
-				enemyLootMarker = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_419a9df9d23c3991c10b34306e15349220eea05f();
+				enemyLootMarker = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.GetEnemyLootMarker();
 				UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(enemyLootMarker, "gameObject"), "SetActive", new object[] { true }, typeof(MonoBehaviour));
 				UnityScript.Lang.UnityRuntimeServices.Invoke(
 					enemyLootMarker,

@@ -15,6 +15,8 @@ public partial class GlobalPlayerManifest : MonoBehaviour
 	public Texture2D bloodOverlay;
 	public Material bloodMaterial;
 	public GameObject mainPlayerPrefab;
+	// The search box a lootable enemy body gets (the ragdoll instantiates it).
+	public GameObject enemySearchBox;
 	public bool cCall;
 	public float aRad;
 	public float vRad;
