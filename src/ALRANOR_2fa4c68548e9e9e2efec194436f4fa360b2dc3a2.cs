@@ -504,4 +504,26 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
 
     // The player manifest, as the player links it (ALRANOR_e41a5a10 there too): the scene cache's.
     public static GlobalPlayerManifest ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7 { get { return ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest; } }
+
+    // The chest tables of the loot roll, one entry a chest slot: its chest type, whether it drops, the drops it has
+    // left and its one-in-n chance; and the drops counted per type. Their contents are in no file.
+    public static int[] chestTypes = new int[0], chestDropsLeft = new int[0], chestDropChances = new int[0];
+    public static bool[] chestDrops = new bool[0];
+    public static System.Collections.Generic.Dictionary<int, int> chestDropCounts = new System.Collections.Generic.Dictionary<int, int>();
+
+    // The loot roll of a kill, as zcMinecart.ShouldDropChest's second form (its readable twin) rolls it: nothing for a
+    // player whose rounded kill share is under the AFK threshold once the AFK timer has run out; else the first slot of
+    // that chest type that still drops and wins its roll uses up one drop and counts the type.
+    public static bool ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499(int chestType, ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a loot)
+    {
+        if (Mathf.Round(loot.killParticipationPercentage) < loot.individualLootEligibityAFKThreshold && loot.lootEligibityAFKThresholdTimer <= 0) return false;
+        for (int i = 0; i < chestTypes.Length; i++)
+        {
+            if (chestTypes[i] != chestType || !chestDrops[i] || chestDropsLeft[i] <= 0 || ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, chestDropChances[i]) != 1) continue;
+            chestDropsLeft[i]--;
+            chestDropCounts[chestType] = chestDropCounts.ContainsKey(chestType) && chestDropCounts[chestType] > 0 ? chestDropCounts[chestType] + 1 : 1;
+            return true;
+        }
+        return false;
+    }
 }

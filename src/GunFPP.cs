@@ -171,6 +171,11 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		yield break;
 	}
 
+	// Each burst shot from the second on is announced before it flies; nothing shows what hears it.
+	void OnShotFired(bool temp)
+	{
+	}
+
 	// A named clip on the muzzle's audio source, as the weapon plays its looping sounds (here the dry click of an empty
 	// burst).
 	void PlaySound(string clip, int temp)
