@@ -284,4 +284,25 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
     public static void ALRANOR_e57784809103d987d2a431605bb2772526ca41bb()
     {
     }
+
+    // The damage pass's attacker: the slot (1 to 19) whose user id, as the network handler keeps it encoded, is the
+    // attacker's, as the handler finds a departing player's name; -1 for none.
+    private static object FindAttackerIndex(int attackerId)
+    {
+        long[] userIds = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_f20a78603426bf2410ce046eb5a1fd8580a35395;
+        for (int slot = 1; slot <= 19; slot++)
+        {
+            if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(userIds[slot]) == attackerId) return slot;
+        }
+        return -1;
+    }
+
+    // After the player's defeat the enemies stop: each enemy AI is switched off.
+    private static void StopEnemies()
+    {
+        foreach (ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f enemy in FindObjectsOfType(typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)))
+        {
+            enemy.enabled = false;
+        }
+    }
 }
