@@ -97,6 +97,12 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
 		return result;
 	}
 
+	// Starts the fade-and-place routine (WebBridge.ShowLoading's call; the world controller's is Aae2515).
+	public virtual void ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(object fade, object x, object z, object angle, object extra)
+	{
+		StartCoroutine_Auto(new FadeGenerator(fade, x, z, angle, extra, this).GetEnumerator());
+	}
+
 	[System.Serializable]
 	internal sealed partial class FadeGenerator : Boo.Lang.GenericGenerator<object>
 	{

@@ -25,6 +25,8 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
     public static float[] ALRANOR_350420676b0c57068d28f66b55c90314dd695c38 = new float[20];
     public static string[] ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5 = new string[20];
     public static string ALRANOR_03cf0a87bafe5c8eb5bb7ac22592c846ad6c07ad = string.Empty;
+    // Per player: its chat box (the name it displays and the player's public key), as SmartFoxHandler reads it when the player leaves.
+    public static ChatBox[] chatBoxs = new ChatBox[20];
     // Objects registered by their instance id.
     public static System.Collections.Generic.Dictionary<int, GameObject> ALRANOR_2db26310aa26700b0e2d7764df16636ae1c6d68a = new System.Collections.Generic.Dictionary<int, GameObject>();
     static int ALRANOR_1597a438f3ea4cc967e13ed54c21347924ecdb47, ALRANOR_1d279eb90d7c24e9f4d75b3671148acaa9a33135, ALRANOR_20235545244ffe63fd9729cdd0a3d400a3760cbc;
@@ -331,6 +333,13 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
                 ALRANOR_1597a438f3ea4cc967e13ed54c21347924ecdb47 = (int)marker;
             }
         }
+    }
+
+    // A departed player's object is destroyed and its slot emptied (SmartFoxHandler's HandlePlayerRemoved).
+    public static void DestroyPlayer(int playerNum)
+    {
+        if (ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum]) Destroy(ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum]);
+        ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum] = null;
     }
 
     // The registry's refresh after a map load (as MapPreload's twin calls it, Lobby.Refresh); no file shows more of it.
