@@ -110,7 +110,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
         object flag
     )
     {
-        ALRANOR_66fc0743ac2ebb2bcb4e39dce089f6d3fee3d4d1(
+        PlayerSync.SendPlayerUpdate(
             died,
             first,
             second,

@@ -27,6 +27,8 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
     public static string ALRANOR_03cf0a87bafe5c8eb5bb7ac22592c846ad6c07ad = string.Empty;
     // Per player: its chat box (the name it displays and the player's public key), as SmartFoxHandler reads it when the player leaves.
     public static ChatBox[] chatBoxs = new ChatBox[20];
+    // Per player: its info (the id that PlayerSync's send names a target by).
+    public static PlayerInfo[] playerInfos = new PlayerInfo[20];
     // Objects registered by their instance id.
     public static System.Collections.Generic.Dictionary<int, GameObject> ALRANOR_2db26310aa26700b0e2d7764df16636ae1c6d68a = new System.Collections.Generic.Dictionary<int, GameObject>();
     static int ALRANOR_1597a438f3ea4cc967e13ed54c21347924ecdb47, ALRANOR_1d279eb90d7c24e9f4d75b3671148acaa9a33135, ALRANOR_20235545244ffe63fd9729cdd0a3d400a3760cbc;

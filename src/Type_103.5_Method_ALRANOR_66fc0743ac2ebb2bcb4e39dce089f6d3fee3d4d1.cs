@@ -4,7 +4,7 @@ public partial class PlayerSync : UnityEngine.MonoBehaviour {
     /// with a positive instance id and alive; the cleanup of tracked objects and the reset of
     /// per-round tallies after that block run on every call, even when nothing is sent.
     /// </summary>
-    private static void SendPlayerUpdate(object hasAction, object actionArg1, object actionArg2, object isPriority) {
+    internal static void SendPlayerUpdate(object hasAction, object actionArg1, object actionArg2, object isPriority) {
         // While sync is paused or spectating, a plain update (hasAction false) returns before any
         // cleanup; a call that carries an action still proceeds.
         if (syncPaused == 1 || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureSpectating)) if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(hasAction, (object)false)) return;
@@ -36,8 +36,8 @@ public partial class PlayerSync : UnityEngine.MonoBehaviour {
                     string playerTag = string.Empty;
                     // Only an attacker whose registry slot is set yields a "P"-prefixed id;
                     // otherwise the target becomes empty even though highestDamage was raised.
-                    if ((bool)PlayerRegistry.players[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[] { attackerKey }, typeof(UnityEngine.MonoBehaviour)))]) {
-                        playerTag = Boo.Lang.Runtime.RuntimeServices.op_Addition("P", PlayerRegistry.playerInfos[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[] { attackerKey }, typeof(UnityEngine.MonoBehaviour)))].playerId);
+                    if ((bool)ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[] { attackerKey }, typeof(UnityEngine.MonoBehaviour)))]) {
+                        playerTag = Boo.Lang.Runtime.RuntimeServices.op_Addition("P", ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.playerInfos[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[] { attackerKey }, typeof(UnityEngine.MonoBehaviour)))].playerId);
                         UnityScript.Lang.UnityRuntimeServices.Update(attackerEnumerator, attackerKey);
                     }
                     targetId = playerTag;
@@ -187,7 +187,7 @@ public partial class PlayerSync : UnityEngine.MonoBehaviour {
                 syncData[NetKeys.Score()] = 0;
                 scratchC = 11 + scratchJ;
             }
-            sfsHandler.SendUpdate(syncData, Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(isPriority));
+            sfsHandler.updateUsers(syncData, Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(isPriority));
             scratchF = 53.25f + scratchH;
         }
         ((System.Collections.CollectionBase)removalQueue).Clear();

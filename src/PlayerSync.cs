@@ -1,0 +1,29 @@
+using System.Collections;
+
+// The state of PlayerSync's send (Type_103.5_Method_ALRANOR_66fc0743....cs, the global state's net send ALRANOR_66fc0743):
+// its connection and handler are the global state's, its tallies the global state's per-player and per-target hit counts
+// (as RoomManager's twin adds to them), its check values the global state's ALRANOR_f0c0467f; the rest no file declared.
+public partial class PlayerSync
+{
+    static SFSMultiplayer SFSObject { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.SFSObject; } set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.SFSObject = value; } }
+    static SmartFoxHandler sfsHandler { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021; } set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021 = value; } }
+    static Hashtable damageTakenBy { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79; } }
+    static Hashtable hitsDealtTo { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78; } }
+    static object ToNetworkId(int value) { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(value); }
+    static object ToNetworkId(string value) { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(value); }
+
+    public static int syncPaused, hasSpawned, isAlive, trackHits;
+    public static bool syncEnabled, secureSpectating;
+    static Hashtable syncData = new Hashtable();
+    // The ids to prune: pushed, walked and cleared as a collection (UnityScript's Array is a CollectionBase; the stand-in's
+    // is an ArrayList).
+    static ObjectQueue removalQueue = new ObjectQueue();
+    class ObjectQueue : CollectionBase { public void Push(object value) { List.Add(value); } }
+    static int skinNetworkId, targetNetworkId, lastSyncId, targetRefreshCountdown, minTargetRefresh = -1, maxTargetRefresh = -1;
+    static string secureSkin = string.Empty, secureLastTarget = string.Empty;
+    public static int secureStatus, secureScore, secureArmor, secureWeapon, secureAmmo, secureKills, secureActionData;
+    public static float secureRotationX, secureRotationY;
+    static PlayerController playerController;
+    static int scratchA, scratchD, scratchG, scratchI, scratchJ, scratchN, scratchO, scratchP, scratchQ, scratchR, scratchT;
+    static float scratchB, scratchC, scratchE, scratchF, scratchH, scratchK, scratchL, scratchM, scratchS;
+}
