@@ -281,4 +281,54 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 	private void ALRANOR_b49cb9b505059d1065df65e7d444608d80a3b93a()
 	{
 	}
+	// A shot's damage from the weapon's damage value, by the rule the attack class scales by (its ALRANOR_3db00988):
+	// the first level gives 66, each later one another 66.
+	private float ScaleDamage(float num)
+	{
+		return (num - ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
+	}
+
+	// The push a shot gives along its direction: the damage, times the crit tier, shared by the pellets of one shot.
+	private Vector3 CalculateShotForce(int shotsFired, float damage, Vector3 direction, int critTier, string gunType)
+	{
+		return direction.normalized * damage * critTier / Mathf.Max(shotsFired, 1);
+	}
+
+	// A hit may play its sound only while the weapon's own sound is not already playing.
+	private bool CanPlaySound(AudioSource source)
+	{
+		return source != null && !source.isPlaying;
+	}
+
+	// A thrown shot: the projectile flies along direction from the muzzle, at the given speed as its range.
+	private void LaunchProjectile(Vector3 direction, float damage, int shooter, float speed, int hitMask)
+	{
+		SpawnProjectile(playerNum, direction, damage, Vector3.zero, 0, 0, speed, gNozz.transform.position, wUniqueAttributes,
+			hitMask, WeaponStrings.ProjectileTag(), this, memberID, 0, shooter);
+	}
+
+	// A projectile shot: the weapon's projectile prefab, placed at the position and turned along the shot; what it
+	// does then is its own component's work.
+	private GameObject SpawnProjectile(object shooterNum, object direction, object damage, object force, object knockback,
+		object crit, object range, object position, object attributes, object hitMask, object tag, object weapon,
+		object memberId, object hitId, object shooter)
+	{
+		if (projectilePrefabs.Length == 0 || projectilePrefabs[0] == null) return null;
+		GameObject projectile = (GameObject)Instantiate(projectilePrefabs[0], (Vector3)position, Quaternion.LookRotation((Vector3)direction));
+		projectile.tag = (string)tag;
+		return projectile;
+	}
+
+	// An area effect (a flame, a cloud): the manifest's object of that name, placed at the position and turned along
+	// the shot.
+	private GameObject SpawnAreaEffect(object shooterNum, object direction, object damage, object force, object knockback,
+		object crit, object range, object position, object attributes, object tag, object weapon, object memberId,
+		object effectAttributes, object effectName)
+	{
+		GameObject prefab = globalManifest != null ? globalManifest.GetObject((string)effectName) as GameObject : null;
+		if (prefab == null) return null;
+		GameObject effect = (GameObject)Instantiate(prefab, (Vector3)position, Quaternion.LookRotation((Vector3)direction));
+		effect.tag = (string)tag;
+		return effect;
+	}
 }

@@ -110,7 +110,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
         float heading = gNozz.transform.rotation.eulerAngles.y;
         Vector3 direction = gNozz.transform.TransformDirection(new Vector3(0f, 0f, 1f));
         if (SecureValue.Get(wMeleeWeapon) == 0) gNozz.transform.parent.Rotate(Vector3.up, -mod);
-        if (!wDbg) FaceDirection(direction);
+        if (!wDbg) movementComponent.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(direction, 0);
         int critMultiplier = 1;
         int critTier = 1;
         if (crit != 0) {
@@ -127,7 +127,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
         // Example: damage 10, wDB 1, wCDB 1.5 gives 10 × 1.5 = 15, or 75 on a crit (×5).
         float totalDamage = damage * (SecureValue.Get(wDB) + (SecureValue.Get(wCDB) - 1)) * critMultiplier;
         int shooterNum = playerNum;
-        BeforeShot();
+        OnShotFired(false);
         if (playerNum == 0) {
             ShotHud.shotCounter = RuntimeServices.UnboxInt32(ShotHud.Resolve(""));
             ShotHud.shotLabel = SecureValue.Wrap("");

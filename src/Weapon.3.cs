@@ -39,15 +39,14 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 			{
 				// The burst runs as a coroutine, so its shots land over later frames after Fire
 				// has already returned.
-				StartCoroutine(FireBurst(direction, damage, force, knockback, crit, range, shooter, hitMask,
+				StartCoroutine(ALRANOR_35b29d0fdf1ef75c8ecd12047e29245031df24b0(direction, damage, force, knockback, crit, range, shooter, hitMask,
 					hitId));
 				spareAlpha = 44.25f - spareBravo;
 				return;
 			}
 		if (wUniqueAttributes.ContainsKey(WeaponStrings.FireTypeKey()) && wUniqueAttributes[WeaponStrings.FireTypeKey()] == WeaponStrings.FireTypeSpread())
 		{
-			FireSpread(direction, damage, force, knockback, crit, range, shooter, hitMask,
-				hitId);
+			ALRANOR_920d01b89184c5c4086661b89f3d5d5045361718(direction, damage, force, knockback, crit, range, shooter, hitMask);
 			spareCharlie = spareDelta + spareEcho;
 		}
 		else if (wUniqueAttributes.ContainsKey(WeaponStrings.FireTypeKey()) && wUniqueAttributes[WeaponStrings.FireTypeKey()] == WeaponStrings.FireTypeChain())
@@ -61,7 +60,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 				spareFoxtrot =
 					64.5f + spareGolf;
 			}
-			weapon.FireChain(direction, damage, force, knockback, crit, range, shooter,
+			weapon.ALRANOR_51058d68409b7696e84105aa4a4fdb4f07814542(direction, damage, force, knockback, crit, range, shooter,
 				hitMask,
 				hitId, primaryChain);
 			spareHotel = 172.25f;
@@ -74,7 +73,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 				primaryBeam = false;
 				spareIndia = 42f;
 			}
-			weapon.FireBeam(direction, damage, force, knockback, crit, range, shooter,
+			weapon.ALRANOR_48e4350307abb9f6c9687b1fc03f066a3f817073(direction, damage, force, knockback, crit, range, shooter,
 				hitMask,
 				hitId, primaryBeam);
 			spareJuliet = 16 - spareGolf;
