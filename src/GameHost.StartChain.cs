@@ -36,6 +36,8 @@ public partial class GameHost
         // The boot object: its Awake runs the host check, which reaches the scene cache.
         Bootstrap boot = new GameObject("Bootstrap").AddComponent<Bootstrap>();
         boot.StartSaving(null, null, null);
+        // The player's data folder, which the fingerprint scan reads: the host's files, none of them shipped here.
+        System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Application.dataPath, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_955eaf2bedd2da4bd435a62d6cd91bf83486970af()));
         Bootstrap.Run();
         // The hosting page's part: servers and content on this machine, then the start of the game.
         server.SendMessage("SendMPServers", "127.0.0.1");
