@@ -138,7 +138,7 @@ namespace UnityEngine
             catch (Exception ex) { Report(ex); }
             return null;
         }
-        static void Report(Exception ex) { Debug.LogError(ex.GetType().FullName + ": " + ex.Message); }
+        static void Report(Exception ex) { Debug.LogError(ex.GetType().FullName + ": " + ex.Message + " " + (ex.StackTrace ?? "").Split('\n')[0].Trim()); }
 
         internal static void Wake(Component c)
         {
