@@ -19,4 +19,26 @@ public class Part1Tests
         Assert.All(first, value => Assert.InRange(value, 0, 3));
         Assert.Contains(first, value => value != first[0]);
     }
+
+    [Fact]
+    public void SoundVolumeFallsOffWithTheFlatGapToThePlayer()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.mainPlayer = null;
+        Assert.Equal(0.3f, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(Vector3.zero));
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.mainPlayer = new GameObject("player");
+        // The gap is x plus z, height aside; silence from 30 on.
+        Assert.Equal(0.175f, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(new Vector3(6f, 50f, -9f)), 4);
+        Assert.Equal(0f, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(new Vector3(20f, 0f, 20f)));
+        Object.DestroyImmediate(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.mainPlayer);
+        Assert.Equal(0.3f, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(Vector3.zero));
+    }
+
+    [Fact]
+    public void CellGridShiftRoundTrips()
+    {
+        Vector2 shifted = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1d9bcf1dd548866bf32ddc973435e1171fb1cc2a(5, 3);
+        Assert.Equal(new Vector2(1004, 983), shifted);
+        Assert.Equal(new Vector2(5, 3), ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_432b6885f8488ee614785413d4ad26003976de2f((int)shifted.x, (int)shifted.y));
+    }
 }

@@ -186,4 +186,17 @@ public class Part4Tests
         Assert.False(boom.activeSelf);
         Assert.False(audio.isPlaying);
     }
+
+    [Fact]
+    public void BarricadeLogLoadsEachNamedEntryOnceAndSkipsTheEmptyMark()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog = new System.Collections.Hashtable();
+        PlayerPrefs.SetString(TextTable.BarricadeLogKey(), TextTable.EmptyLogValue());
+        BarricadeManager.LoadBarricadeLog();
+        Assert.Empty(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog);
+        PlayerPrefs.SetString(TextTable.BarricadeLogKey(), "a,,b,a");
+        BarricadeManager.LoadBarricadeLog();
+        Assert.Equal(new[] { "a", "b" }, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog.Keys.Cast<string>().OrderBy(k => k).ToArray());
+    }
 }
