@@ -37,6 +37,8 @@ public class SFSMultiplayer : MonoBehaviour
     [NonSerialized] public int instanceID;
     [NonSerialized] public int myUserId;
     [NonSerialized] public int ping;
+    // The local player's position, which the player writes by name each physics step it moves.
+    [NonSerialized] public float mainPlayerX, mainPlayerZ;
     [NonSerialized] public Room roomObj;
     [NonSerialized] public User mainUserObj;
     [NonSerialized] public Hashtable users;

@@ -41,4 +41,27 @@ public class Part1Tests
         Assert.Equal(new Vector2(1004, 983), shifted);
         Assert.Equal(new Vector2(5, 3), ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_432b6885f8488ee614785413d4ad26003976de2f((int)shifted.x, (int)shifted.y));
     }
+
+    [Fact]
+    public void PlayerIsHeldInsideTheMapAndAStaleCopyRemovesItself()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+        GameObject player = new GameObject("player");
+        new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).transform.parent = player.transform;
+        player.AddComponent<Rigidbody>();
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = player;
+        player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().playerNum = 0;
+        player.transform.position = new Vector3(195f, 3f, 5f);
+        EnginePlayer.Step();
+        Assert.Equal(new Vector3(192f, 3f, 10f), player.transform.position);
+        Assert.True(player);
+        Assert.Equal(192f, mainmanager.instance.cached_sfsMultiplayer.mainPlayerX);
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
+        EnginePlayer.Step();
+        Assert.False(player);
+    }
 }
