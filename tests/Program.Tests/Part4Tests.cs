@@ -199,4 +199,53 @@ public class Part4Tests
         BarricadeManager.LoadBarricadeLog();
         Assert.Equal(new[] { "a", "b" }, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog.Keys.Cast<string>().OrderBy(k => k).ToArray());
     }
+
+    [Fact]
+    public void SealCheckHidesIdleSpawnPointsAndAnnouncesAllClearOnlyWhenEveryExitIsSealed()
+    {
+        EnginePlayer.Reset();
+        BarricadeManager.blockingState = BarricadeManager.queuedEnemies = BarricadeManager.queuedBosses = BarricadeManager.queuedEvents = 0;
+        BarricadeManager.gameMode = BarricadeManager.stageMode = 1;
+        GameState.isBusy = SessionState.isPaused = false;
+        SessionState.isReady = ModeSettings.skipRestore = true;
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.aliveCount = 0;
+        GameObject spawn = new GameObject("spawn");
+        EnemySpawner.spawnPoints = new[] { spawn };
+        EnemySpawner.spawnPointLocked = new[] { false };
+        EnemySpawner.spawnPointCounts = new[] { 0 };
+        EnemySpawner.spawnPointActive = new[] { true };
+        var exits = new[] { new GameObject("exit0").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>(), new GameObject("exit1").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>() };
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e = new[] { exits[0].gameObject, null, exits[1].gameObject };
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText = string.Empty;
+        exits[0].SetBarricaded(true, null);
+        exits[1].SetBarricaded(false, null);
+        BarricadeManager.CheckBarricades();
+        Assert.True(spawn.activeSelf);
+        Assert.Equal(string.Empty, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
+        exits[1].SetBarricaded(true, null);
+        BarricadeManager.CheckBarricades();
+        Assert.False(spawn.activeSelf);
+        Assert.Equal(TextTable.AllClearMessage(), ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
+    }
+
+    [Fact]
+    public void SearchBoxListsThePlayerOnceWhileInsideAndDropsItOnExit()
+    {
+        EnginePlayer.Reset();
+        SearchManager.nearbyByName.Clear();
+        SearchManager.nearbyObjects.Clear();
+        GameObject crate = new GameObject("crate");
+        crate.AddComponent<Rigidbody>();
+        var box = crate.AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+        Collider player = new GameObject(Strings.PlayerObjectName()).AddComponent<BoxCollider>();
+        crate.SendMessage("OnTriggerStay", new GameObject("other").AddComponent<BoxCollider>());
+        Assert.False(box.isCollidingWithPlayer);
+        crate.SendMessage("OnTriggerStay", player);
+        crate.SendMessage("OnTriggerStay", player);
+        Assert.True(box.isCollidingWithPlayer);
+        Assert.Equal(new[] { box }, SearchManager.nearbyObjects);
+        crate.SendMessage("OnTriggerExit", player);
+        Assert.False(box.isCollidingWithPlayer);
+        Assert.Empty(SearchManager.nearbyByName);
+    }
 }
