@@ -1,6 +1,7 @@
 using System.Linq;
 using UnityEngine;
 using Xunit;
+using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 
 // Part 4: HUD, options, map cells, barricades, player, weapons, sirens.
 public class Part4Tests
@@ -247,5 +248,28 @@ public class Part4Tests
         crate.SendMessage("OnTriggerExit", player);
         Assert.False(box.isCollidingWithPlayer);
         Assert.Empty(SearchManager.nearbyByName);
+    }
+
+    [Fact]
+    public void CrosshairLoadsItsSavedColourAndSizeAndFallsBackToTheFirstImage()
+    {
+        EnginePlayer.Reset();
+        CrosshairSettings.instance = null;
+        string prefix = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(S.ALRANOR_a76e73ae5132a6e9f69d57da9a2235c20d38b128f());
+        System.Func<string, string> key = name => S.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", prefix, "$", name);
+        PlayerPrefs.SetString(key(S.ALRANOR_c9a4d40063e1881280e604c636fd5388937d5712f()), "200");
+        PlayerPrefs.SetString(key(S.ALRANOR_a8c46f5cf32a92b352c778279de645ed4c4729d4f()), "10");
+        PlayerPrefs.SetString(key(S.ALRANOR_b2cd552bc7682f5ff6598be8155a8296f0bdd290f()), "20");
+        PlayerPrefs.SetString(key(S.ALRANOR_8726ddda6b093ca0fee06b3ea4ab399c79bc0cb6f()), "255");
+        PlayerPrefs.SetString(key(S.ALRANOR_bcd9e8dc15614465864bac8a1a0255f9f55e2d2ef()), "12");
+        PlayerPrefs.SetInt(key(S.ALRANOR_a30f08f9c00351c2f0ffb763b6e5dc46e3f3d40bf()), 5);
+        CrosshairSettings crosshair = new GameObject("crosshair").AddComponent<CrosshairSettings>();
+        crosshair.crosshairImages = new[] { new Texture2D(8, 8), new Texture2D(8, 8) };
+        new GameObject("copy").AddComponent<CrosshairSettings>();
+        EnginePlayer.Step();
+        Assert.Same(crosshair, CrosshairSettings.instance);
+        Assert.Equal(new Color32(200, 10, 20, 255), crosshair.crosshairColor);
+        Assert.Equal(12f, crosshair.crosshairSize);
+        Assert.Same(crosshair.crosshairImages[0], crosshair.crosshairTexture);
     }
 }
