@@ -1,5 +1,6 @@
 using UnityEngine;
 using Xunit;
+using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 
 // Part 1: area builder, movement, global state, player handler, weapons, HUD statics, map state.
 // The classes of the part wait on the scene cache (README, "Left out"); what is in the build is tested here.
@@ -63,5 +64,35 @@ public class Part1Tests
         ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
         EnginePlayer.Step();
         Assert.False(player);
+    }
+
+    [Fact]
+    public void MoveStepsAtWalkSpeedAndHalvesOrHoldsTheStepWhenSomethingSolidIsInTheWay()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        GameObject player = new GameObject("mover");
+        foreach (string child in new[] { S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f(), S.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df(), S.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f() })
+            new GameObject(child).transform.parent = player.transform;
+        player.AddComponent<Rigidbody>();
+        player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().wDbg = true;
+        // The two movement settings, as the session's settings hold them.
+        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f() + "\t6\n" + S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf() + "\t0.2");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
+        var movement = player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        // Walk speed 3 over a 0.02 s step: 0.06 along x.
+        movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
+        Assert.Equal(0.06f, player.transform.position.x, 4);
+        GameObject wall = new GameObject("wall");
+        wall.AddComponent<BoxCollider>();
+        wall.transform.position = new Vector3(0.455f, 0.7f, 0f);
+        wall.transform.localScale = new Vector3(0.2f, 1f, 1f);
+        movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
+        Assert.Equal(0.09f, player.transform.position.x, 4);
+        wall.transform.position = new Vector3(0.40f, 0.7f, 0f);
+        movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
+        Assert.Equal(0.09f, player.transform.position.x, 4);
     }
 }
