@@ -3,9 +3,8 @@ using SmartFoxClientAPI;
 using UnityEngine;
 using Xunit;
 
-// Part 3, the jobs whose classes wait on other parts: the SmartFox handler (event pump, connect and offline path, rooms
-// and instance, chat, player state in and out) and the player asset registry. Out of the test build until
-// SmartFoxHandler and GlobalPlayerManifest compile with the rest (README, "Left out").
+// Part 3, the SmartFox handler (event pump, connect and offline path, rooms and instance, chat, player state in and out)
+// and the player asset registry.
 public class Part3HandlerTests
 {
     static SmartFoxHandler Scene(string account, params string[] servers)
