@@ -6,12 +6,20 @@ public partial class GameHost
 {
     static partial void BuildStartChain()
     {
+        // The log file's path is set in its Awake; the main loop hands it the log.
+        new GameObject(nameof(LogFileHandler)).AddComponent<LogFileHandler>();
         GameObject camera = new GameObject("Main Camera");
         camera.tag = "MainCamera";
+        camera.SetActive(false);
         camera.AddComponent<Camera>();
         camera.AddComponent<NoiseEffect>();
         camera.AddComponent<AudioSource>();
-        camera.AddComponent<MainCamera>();
+        // Its inspector field: the scene's sound and thunder light.
+        GameObject enviromentSound = new GameObject(nameof(MainCamera.enviromentSound));
+        enviromentSound.AddComponent<AudioSource>();
+        enviromentSound.AddComponent<Light>();
+        camera.AddComponent<MainCamera>().enviromentSound = enviromentSound;
+        camera.SetActive(true);
         new GameObject(ObjectNames.DistanceCheckerName()).AddComponent<DistChecker>();
         new GameObject(ObjectNames.AddDetailName()).AddComponent<addDetail>();
         new GameObject(ObjectNames.PlayerManifestName()).AddComponent<GlobalPlayerManifest>();
@@ -26,11 +34,18 @@ public partial class GameHost
         new GameObject(ObjectNames.LoadingObjectName()).AddComponent<ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065>();
         new GameObject(ObjectNames.HudName()).AddComponent<HUD>();
         GameObject music = new GameObject(ObjectNames.MusicAIName());
-        music.AddComponent<MusicAI>();
+        // Its inspector field: the fader prefab that each music layer is cloned from.
+        GameObject fader = new GameObject(nameof(MusicAI.faderPrefab));
+        fader.AddComponent<AudioSource>();
+        fader.AddComponent<SimpleAudioFader>();
+        MusicAI musicAI = music.AddComponent<MusicAI>();
+        musicAI.faderPrefab = fader;
+        // Its track lists: the names of the music bundles, one a track (no bundle is shipped or served here).
+        musicAI.lowTracks = musicAI.midTracks = musicAI.highTracks = new string[musicAI.trackIsLoaded.Length];
         music.AddComponent<AudioListener>();
         new GameObject(ObjectNames.SunName()).AddComponent<Light>();
-        // One object holds the main loop; the page bridge finds it by this name (the scene cache asks for another).
-        new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_90447951e8e16ad3775e831a009d910c3e8d02edf()).AddComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
+        // One object holds the main loop; the page bridge and the scene cache find it by this name.
+        new GameObject(ObjectNames.MainLoopName()).AddComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
         // Last, as its Awake finds all of the above.
         new GameObject("Scene cache").AddComponent<mainmanager>();
         // The boot object: its Awake runs the host check, which reaches the scene cache.

@@ -258,6 +258,8 @@ public partial class HUD : MonoBehaviour
 		{
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.InitPixelLayoutValues();
 		}
+		// The prefabs are in place: the minimap's map, marker and camera are built.
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_f5f03a4c82969661b869fd58be473f6c44f7fb29();
 	}
 
 	public virtual void Update()

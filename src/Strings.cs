@@ -321,7 +321,7 @@ public static class Strings
     public static string PrefKeyB() { return nameof(PrefKeyB); }
     public static string PrefKeyC() { return nameof(PrefKeyC); }
     public static string PrefKeyPrefix() { return nameof(PrefKeyPrefix); }
-    public static string ProgressKey() { return nameof(ProgressKey); }
+    public static string ProgressKey() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f9b90a1194c5de0a781d93e8751a7f7437a96b6ff(); }
     public static string PropertiesPrefix() { return nameof(PropertiesPrefix); }
     public static string PropertiesSuffix() { return nameof(PropertiesSuffix); }
     public static string QuerySuffix() { return nameof(QuerySuffix); }
