@@ -12,7 +12,7 @@ public static class ObjectNames
     public static string MusicAIName() { return nameof(MusicAIName); }
     public static string PlayerManifestName() { return nameof(PlayerManifestName); }
     public static string PlayerName() { return nameof(PlayerName); }
-    public static string SecurityCheckerName() { return nameof(SecurityCheckerName); }
+    public static string SecurityCheckerName() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7aca243817faa0abf5f54efd8566203ec9cad6e6f(); }
     public static string ServerObjectName() { return nameof(ServerObjectName); }
     public static string SmartFoxHandlerName() { return nameof(SmartFoxHandlerName); }
     public static string SmartFoxName() { return nameof(SmartFoxName); }

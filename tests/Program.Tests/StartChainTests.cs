@@ -85,7 +85,7 @@ public class StartChainTests
         EnginePlayer.Run(270);
         Assert.False(PlayerPrefs.HasKey(firstPart));
         EnginePlayer.Run(10);
-        Assert.Contains(Strings.ProgressKey(), PlayerPrefs.GetString(firstPart));
+        Assert.Contains(Strings.ProgressKey() + "\t1", PlayerPrefs.GetString(firstPart));
     }
 
     [Fact]
@@ -130,6 +130,7 @@ public class StartChainTests
         Assert.NotNull(cache.cached_sfsHandler);
         Assert.NotNull(cache.cached_sunLight);
         Assert.NotNull(cache.cached_musicAIAudioListener);
+        Assert.Same(Object.FindObjectOfType<MainLoop>(), cache.cached_mainLoop);
     }
 
     [Fact]
