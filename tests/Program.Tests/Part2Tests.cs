@@ -104,4 +104,31 @@ public class Part2Tests
         Tables.ALRANOR_6103f24ab6168820af710f678eb825fd6955505f(3);
         Assert.Same(unit, Tables.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(3, unitKey));
     }
+
+    // The slot table (zNum, id, count, level, flag, active, extra): an id keeps its slot on update, a new id takes a
+    // free one, deactivation clears only the active flag, removal frees the slot for the next id.
+    [Fact]
+    public void TheSlotTableKeepsAnIdInItsSlotAndFreesItOnRemoval()
+    {
+        EnginePlayer.Reset();
+        int[] zNum = Tables.ALRANOR_42cff2c97c9935cfc2ea18bbfeb8eafdeee89fc7, ids = Tables.ALRANOR_2c0ad02795473fe60911f59f2937314acbee2fd9, counts = Tables.ALRANOR_02da84a59d426a52f8ebb255507b29e3f7214658;
+        bool[] active = Tables.ALRANOR_a4fe7f4846b202b25d31f95578af03782c864a3d;
+        Tables.ALRANOR_9accaab7ed76a84a9e95d18c665001bd3bcdab3b();
+        Tables.ALRANOR_fd2c12150a4ca4c808c46bb3dc941a13a8426d48(2, 7, 3, 1, false, true, 0);
+        Tables.ALRANOR_fd2c12150a4ca4c808c46bb3dc941a13a8426d48(4, 7, 5, 2, false, true, 0);
+        Tables.ALRANOR_fd2c12150a4ca4c808c46bb3dc941a13a8426d48(2, 9, 1, 1, false, true, 0);
+        Assert.Equal(new[] { 7, 9, 0 }, new[] { ids[0], ids[1], ids[2] });
+        Assert.Equal(4, zNum[0]);
+        Assert.Equal(5, counts[0]);
+
+        Tables.ALRANOR_d93021980c9725bec25a752e8cb656f8dabe79f6(7);
+        Assert.False(active[0]);
+        Assert.True(active[1]);
+        Assert.Equal(5, counts[0]);
+
+        Tables.ALRANOR_73539b3a1a2e762fdd57ac64eab312a38c85cde4(7);
+        Assert.Equal(-1, zNum[0]);
+        Tables.ALRANOR_fd2c12150a4ca4c808c46bb3dc941a13a8426d48(3, 11, 1, 1, false, true, 0);
+        Assert.Equal(11, ids[0]);
+    }
 }
