@@ -110,4 +110,29 @@ public class Part3Tests
         Assert.Equal(0.549f, grey.r, 2);
         Assert.Equal(grey.r, grey.b, 5);
     }
+
+    // The teleport bracket's check: a watched player at rest more than 15 from its reference point is reported and the
+    // game quits; one inside it, or a call with the debug flag, passes.
+    [Fact]
+    public void ATeleportLeavingAWatchedPlayerAtRestOutOfBoundsEndsTheGame()
+    {
+        EnginePlayer.Reset();
+        GameObject body = new GameObject("peer");
+        body.AddComponent<Rigidbody>();
+        body.transform.position = new Vector3(110f, 0f, 50f);
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_47efbc9882b62a0bce4747b3f7af45b827fd06fc[2] = true;
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = body;
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[2] = Vector3.zero;
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_e4ef71470a63536adce14be30ec7752af18c7725[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(100L);
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_3e4327ee93cf7f4f98ef12488c06bd311895279f[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(50L);
+
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(2);
+        Assert.False(Application.QuitRequested);
+        body.transform.position = new Vector3(120f, 0f, 50f);
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(2, true);
+        Assert.False(Application.QuitRequested);
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(2);
+        Assert.True(Application.QuitRequested);
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_47efbc9882b62a0bce4747b3f7af45b827fd06fc[2] = false;
+    }
 }
