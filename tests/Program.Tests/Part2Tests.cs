@@ -131,4 +131,35 @@ public class Part2Tests
         Tables.ALRANOR_fd2c12150a4ca4c808c46bb3dc941a13a8426d48(3, 11, 1, 1, false, true, 0);
         Assert.Equal(11, ids[0]);
     }
+
+    // The world controller's interiors: a building listed as complete whose position key (x*1000+z) is odd gets its
+    // interior (its entrance box learns the building's name and key); one with an even key is shut, its box removed.
+    [Fact]
+    public void CompleteBuildingsWithAnOddKeyGetTheirInteriorAndTheOthersAreShut()
+    {
+        EnginePlayer.Reset();
+        Cache.instance = new GameObject("cache").AddComponent<Cache>();
+        Cache.instance.cached_distanceChecker = new GameObject("dist").AddComponent<DistChecker>();
+        ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 Building(string name, float z)
+        {
+            GameObject building = new GameObject(name);
+            building.transform.position = new Vector3(12f, 0f, z);
+            ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 box = new GameObject("box").AddComponent<ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+            ALRANOR_1a2c900f590c5bae8d343d35f0471a650e41ec83 b = building.AddComponent<ALRANOR_1a2c900f590c5bae8d343d35f0471a650e41ec83>();
+            b.entranceBoxes = new[] { box.transform };
+            b.entranceBarricades = new Transform[0];
+            b.miscBarricades = new Transform[0];
+            return box;
+        }
+        ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 house = Building("house", 9f), shed = Building("shed", 8f);
+        ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        world.interiorsComplete = new[] { "house", "shed" };
+
+        world.ALRANOR_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
+        EnginePlayer.Step();
+        Assert.Equal("house", house.buildingType);
+        Assert.Equal(12009, house.buildingID);
+        Assert.True(house);
+        Assert.False(shed);
+    }
 }
