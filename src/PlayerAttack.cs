@@ -37,7 +37,8 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
     public static int filler27;
     public static int lastAttackerIndex;
     public static int playerDefeated;
-    public static int tickCount;
+    // The damage report's step count is the global state's ALRANOR_d20aae2a..., which the player's hit check reads.
+    public static int tickCount { get { return ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7; } set { ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = value; } }
     public static void ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(float damage, bool ignoreShield, int attackerId, int playerNum, string damageType)
     {
         var add = -29.5f;

@@ -162,4 +162,35 @@ public class Part2Tests
         Assert.True(house);
         Assert.False(shed);
     }
+
+    // The vomit box under an enemy: while spraying, a player in it is hit once a spray (a hit on a peer runs the damage
+    // report and the game goes on); a stopped box hits no one.
+    [Fact]
+    public void ASprayingVomitBoxHitsAPlayerInItOnceAndAStoppedOneNoOne()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<Cache>();
+        GameObject enemy = new GameObject("siren");
+        enemy.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        enemy.AddComponent<EnemyAI>().animationMesh = enemy.AddComponent<Animation>();
+        GameObject vomit = new GameObject("vomit");
+        vomit.transform.parent = enemy.transform;
+        var box = vomit.AddComponent<ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0>();
+        GameObject peer = new GameObject("peer");
+        Collider body = peer.AddComponent<BoxCollider>();
+        var player = peer.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        player.playerNum = 3;
+
+        box.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(10f, null);
+        box.OnTriggerStay(body);
+        int hit = player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
+        Assert.True(hit > 0);
+        box.OnTriggerStay(body);
+        box.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(null, null);
+        box.ALRANOR_99771e223d871844ec9a78c9f12c42b90725173e();
+        box.OnTriggerStay(body);
+        Assert.Equal(hit, player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7);
+        Assert.False(Application.QuitRequested);
+    }
 }
