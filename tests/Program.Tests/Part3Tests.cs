@@ -135,4 +135,27 @@ public class Part3Tests
         Assert.True(Application.QuitRequested);
         ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_47efbc9882b62a0bce4747b3f7af45b827fd06fc[2] = false;
     }
+
+    // The player's input: the fullscreen button switches the screen once a press, however long it is held.
+    [Fact]
+    public void TheFullscreenButtonSwitchesOnceAPress()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        GameObject player = new GameObject("player");
+        player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        player.AddComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
+        Screen.fullScreen = false;
+        string button = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6944d14095ae4b08abccff38ce91e39f8313c6acf();
+        Input.SetButton(button, true);
+        EnginePlayer.Run(2);
+        Assert.True(Screen.fullScreen);
+        Input.SetButton(button, false);
+        EnginePlayer.Step();
+        Input.SetButton(button, true);
+        EnginePlayer.Step();
+        Assert.False(Screen.fullScreen);
+        Input.SetButton(button, false);
+    }
 }
