@@ -259,12 +259,17 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = slot;
 	}
 
-	// The cycle button: the next or the previous of slots 1 to 3, wrapping round as the scroll does.
+	// The cycle button: the next or the previous of slots 1 to 3, wrapping round as the scroll does, passing over slots
+	// with no weapon name (as Gun_Script.cs's cycle does).
 	public virtual void ALRANOR_ca17a734d2d4ee68c0ef0eed0fbe9983f97786d1(int direction, object temp)
 	{
-		int slot = ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 + direction;
-		if (slot < 1) slot = 3;
-		if (slot > 3) slot = 1;
+		int slot = ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9;
+		for (int i = 0; i < 3; i++) {
+			slot += direction;
+			if (slot < 1) slot = 3;
+			if (slot > 3) slot = 1;
+			if (!string.IsNullOrEmpty(ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[slot])) break;
+		}
 		ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(slot, temp);
 	}
 

@@ -667,3 +667,19 @@ public class Part6Tests
         Assert.Equal(5 + 68 * NetSync.HashMultiplier, (int)DU_Extra_SP_StoryConfigBase.GetChecksum("AB"));
     }
 }
+
+public class Part6WeaponCycleTests
+{
+    [Fact]
+    public void CycleButtonPassesOverSlotsWithNoWeapon()
+    {
+        EnginePlayer.Reset();
+        var weapon = new GameObject("w").AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "", "pistol", "", "rifle" };
+        weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 1;
+        weapon.ALRANOR_ca17a734d2d4ee68c0ef0eed0fbe9983f97786d1(1, 0);
+        Assert.Equal(3, weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
+        weapon.ALRANOR_ca17a734d2d4ee68c0ef0eed0fbe9983f97786d1(1, 0);
+        Assert.Equal(1, weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
+    }
+}
