@@ -1,8 +1,24 @@
 using UnityEngine;
+using LabelDrawer = TextOutline;
 
 [System.Serializable]
 public partial class StatusEffectsDisplay : MonoBehaviour
 {
+	// Fields the code reads and writes: the status effects' factors (at neutral, 1 or for the 19th 0, no line is drawn) and their lines' texts,
+	// the list's top and indent, and junk statics, padding that the code writes and reads beside its real work.
+	public static float statusFactor01 = 1f, statusFactor02 = 1f, statusFactor03 = 1f, statusFactor04 = 1f, statusFactor05 = 1f, statusFactor06 = 1f, statusFactor07 = 1f, statusFactor08 = 1f, statusFactor09 = 1f, statusFactor10 = 1f, statusFactor11 = 1f, statusFactor12 = 1f, statusFactor13 = 1f, statusFactor14 = 1f, statusFactor15 = 1f, statusFactor16 = 1f, statusFactor17 = 1f, statusFactor18 = 1f, statusFactor19, statusFactor20 = 1f, statusFactor21 = 1f, statusFactor22 = 1f, statusFactor23 = 1f, statusFactor24 = 1f, statusFactor25 = 1f, statusFactor26 = 1f, statusFactor27 = 1f, statusFactor28 = 1f;
+	public static string statusText01, statusText02, statusText03, statusText04, statusText05, statusText06, statusText07, statusText08, statusText09, statusText10, statusText11, statusText12, statusText13, statusText14, statusText15, statusText16, statusText17, statusText18, statusText19, statusText20, statusText21, statusText22, statusText23, statusText24, statusText25, statusText26, statusText27, statusText28;
+	public static float statusTop, indentWidth;
+	static int filler01, filler02, filler04, filler08, filler11, filler13, filler14, filler20, filler21, filler23, filler25, filler26, filler28, filler30, filler31, filler34;
+	static float filler03, filler05, filler06, filler07, filler09, filler10, filler12, filler15, filler16, filler17, filler18, filler19, filler22, filler24, filler27, filler29, filler32, filler33, filler35, filler36, filler37;
+	static Color Colour_status_green { get { return ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_green; } }
+	// A label style of the current skin at that font size (0: the skin's own size), as the HUD's CreateLabelStyle.
+	static GUIStyle GetLabelStyle(int fontSize)
+	{
+		GUIStyle style = new GUIStyle(GUI.skin.label);
+		style.fontSize = fontSize;
+		return style;
+	}
 	/// <summary>
 	/// Draws one shadowed line per status effect whose factor is not at its neutral value, stacked
 	/// downwards from (posX, statusTop + posY). The order of the checks below fixes the order of

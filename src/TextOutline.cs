@@ -7,11 +7,11 @@ using UnityEngine.UI;
 [System.Serializable]
 public class TextOutline : UnityEngine.MonoBehaviour
 {
-	public static void DrawOutline( UnityEngine.Rect rect, string text, UnityEngine.Color outlineColor, UnityEngine.Color textColor, float size )
+	public static void DrawShadowed( UnityEngine.Rect rect, string text, UnityEngine.Color outlineColor, UnityEngine.Color textColor, float size )
 	{
-		DrawOutline(rect, text, outlineColor, textColor, size, null);
+		DrawShadowed(rect, text, outlineColor, textColor, size, null);
 	}
-	public static void DrawOutline( UnityEngine.Rect rect, string text, UnityEngine.Color outlineColor, UnityEngine.Color textColor, float size, UnityEngine.GUIStyle style )
+	public static void DrawShadowed( UnityEngine.Rect rect, string text, UnityEngine.Color outlineColor, UnityEngine.Color textColor, float size, UnityEngine.GUIStyle style )
 	{
 		var halfSize = size * 0.5f;
 		var previousColor = UnityEngine.GUI.color;

@@ -310,3 +310,21 @@ public class Part8SignalTests
         SignalHandler.triggerCount = 0;
     }
 }
+
+public class Part8StatusEffectsTests
+{
+    [Fact]
+    public void StatusListDrawsOnlyEffectsAwayFromNeutralStackedWithoutGaps()
+    {
+        EnginePlayer.Reset();
+        StatusEffectsDisplay.statusFactor01 = 1f;
+        StatusEffectsDisplay.statusFactor19 = 0;
+        StatusEffectsDisplay.statusFactor02 = 0.5f;
+        StatusEffectsDisplay.statusText02 = "slowed";
+        StatusEffectsDisplay.statusFactor05 = 2f;
+        StatusEffectsDisplay.statusText05 = "hasted";
+        StatusEffectsDisplay.statusText01 = "neutral";
+        StatusEffectsDisplay.DrawStatusEffects(0, 0, false);
+        Assert.Equal(new[] { "label: slowed", "label: hasted" }, EnginePlayer.Screen.FindAll(line => line.StartsWith("label: ")).ToArray());
+    }
+}
