@@ -268,6 +268,74 @@ public class Part8Tests
         Assert.False(snow.gameObject.activeSelf);
         Assert.False(flake.activeSelf);
     }
+
+    [Fact]
+    public void BarrelSpinsAndHeatOverlayFadesOnlyWhileTheShooterFires()
+    {
+        EnginePlayer.Reset();
+        var shooter = Add<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>("player");
+        var barrel = Add<SpinFX>("barrel");
+        barrel.transform.parent = shooter.transform;
+        var scope = new GameObject("scope").AddComponent<MeshRenderer>();
+        scope.transform.parent = shooter.transform;
+        var heat = scope.gameObject.AddComponent<ThermalHeatEffect>();
+        heat.targetRendererHeatEffect = scope;
+        heat.Awake();
+        barrel.SendMessage("Awake");
+        shooter.isFiring = true;
+        EnginePlayer.Run(10);
+        Assert.Equal(0.5f, scope.materials[0].color.a, 3);
+        Assert.Equal(33f, barrel.transform.eulerAngles.z, 1);
+        EnginePlayer.Run(10);
+        Assert.Equal(0.75f, scope.materials[0].color.a, 3);
+        shooter.isFiring = false;
+        EnginePlayer.Run(10);
+        Assert.Equal(0.55f, scope.materials[0].color.a, 3);
+    }
+
+    [Fact]
+    public void VelocityLimiterClampsEachAxisOfADynamicBodyOnly()
+    {
+        EnginePlayer.Reset();
+        var limiter = Add<VelocityLimiter>("car");
+        var body = limiter.gameObject.AddComponent<Rigidbody>();
+        body.velocity = new Vector3(7, -9, 2);
+        EnginePlayer.Step();
+        Assert.Equal(new Vector3(5, -5, 2), body.velocity);
+        body.isKinematic = true;
+        body.velocity = new Vector3(7, 0, 0);
+        EnginePlayer.Step();
+        Assert.Equal(7f, body.velocity.x);
+    }
+
+    [Fact]
+    public void LimbShrinksOnlyOnceTheBreakerIsEnabled()
+    {
+        EnginePlayer.Reset();
+        var limb = Add<animationBreaker>("arm");
+        EnginePlayer.Step();
+        Assert.Equal(Vector3.one, limb.transform.localScale);
+        limb.SetEnabled(true);
+        EnginePlayer.Step();
+        Assert.Equal(Vector3.one * 0.01f, limb.transform.localScale);
+    }
+
+    [Fact]
+    public void WaterPlaysItsClipAtIntervalsWithSteppedPitch()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.mainPlayer = null;
+        var water = Add<WaterInterval>("water");
+        var source = water.gameObject.AddComponent<AudioSource>();
+        water.intervalSoundClip = new AudioClip();
+        water.intervalSoundRateMin = 1;
+        water.intervalSoundRateMax = 1;
+        EnginePlayer.Run(49);
+        Assert.Equal(1f, source.volume);
+        EnginePlayer.Run(2);
+        Assert.InRange(source.pitch, 0.95f, 1.05f);
+        Assert.Equal(0.3f, source.volume, 3);
+    }
 }
 
 public class Part8SignalTests
