@@ -441,4 +441,54 @@ public class Part7Tests
         Assert.Empty(EnginePlayer.Log);
         Assert.Same(GlobalPlayerManifest.DarkParticleShader, sootRenderer.material.shader);
     }
+
+    [Fact]
+    public void VolcanoRidesTheServerClockAlongItsWayPointsInIslandModeOnly()
+    {
+        EnginePlayer.Reset();
+        ServerData.values[StringTable.ServerTimeKey()] = 65.0;
+        GameSettings.gameMode = 0;
+        var hazard = Add<MovingVolcanoHazard>("volcanoHazard");
+        hazard.targetObjectVolcano = new GameObject("volcano");
+        hazard.extractionBoatGO = new GameObject("boat");
+        hazard.extractionBoatGO.SetActive(false);
+        EnginePlayer.Step();
+        Assert.Null(GameObject.Find(StringTable.VolcanoMarkerName()));
+        GameSettings.gameMode = 1;
+        EnginePlayer.Run(2);
+        var marker = GameObject.Find(StringTable.VolcanoMarkerName());
+        Assert.Equal(new Vector3(30 - 101 + 10000, 10002, -78 - 101 + 10000), marker.transform.position);
+        Assert.True(hazard.extractionBoatGO.activeSelf);
+        ServerData.values[StringTable.ServerTimeKey()] = 95.0;
+        EnginePlayer.Run(60);
+        Assert.True(marker.transform.position.x > 30 - 101 + 10000 + 0.5f, marker.transform.position.ToString());
+        ServerData.values.Clear();
+        GameSettings.gameMode = 0;
+    }
+
+    [Fact]
+    public void WeaponScoreIsAddedInTheSecureStoreForTheLocalPlayersNamedSlotsOnly()
+    {
+        EnginePlayer.Reset();
+        var player = Add<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>("player");
+        WeaponStats.scores[0] = WeaponStats.scores[3] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(5);
+        player.playerNum = 0;
+        player.ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(7, 3);
+        player.ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(7, 0);
+        player.playerNum = 1;
+        player.ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(7, 3);
+        Assert.Equal(12, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[3]));
+        Assert.Equal(5, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[0]));
+        Assert.NotEqual(12, WeaponStats.scores[3]);
+    }
+
+    [Fact]
+    public void OrbitRotatorCirclesTheIslandCentreFiveDegreesAFrame()
+    {
+        EnginePlayer.Reset();
+        var boat = Add<OrbitRotator>("boat");
+        boat.transform.position = new Vector3(110.6f, 0, 100.1f);
+        EnginePlayer.Run(18);
+        Assert.True(Vector3.Distance(new Vector3(100.6f, 0, 90.1f), boat.transform.position) < 0.01f, boat.transform.position.ToString());
+    }
 }
