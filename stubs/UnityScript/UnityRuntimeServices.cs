@@ -46,6 +46,9 @@ namespace UnityScript.Lang
                 if (target is string text) return text.Length;
                 if (target is ICollection collection) return collection.Count;
             }
+            // The compiled code names some members in another case ("empty" for String.Empty).
+            FieldInfo loose = type.GetField(name, Members | BindingFlags.IgnoreCase);
+            if (loose != null) return loose.GetValue(self);
             throw new MissingMemberException(type.FullName, name);
         }
 

@@ -281,4 +281,43 @@ public class Part5Tests
         Assert.Equal("abc", ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb.Join("a", "b", "c"));
         Assert.Equal("ac", ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb.Join(new[] { "a", null, "c" }));
     }
+
+    [Fact]
+    public void MinimapCameraFollowsThePlayerInsideTheMapSquare()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = null;
+        Make<ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9>("map").enabled = false;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+        var cam = new GameObject("minimap");
+        cam.AddComponent<Camera>();
+        var follow = cam.AddComponent<MinimapCameraFollow>();
+        cam.transform.position = new Vector3(0, 50, 0);
+        follow.target = new GameObject("player");
+        follow.target.transform.position = new Vector3(10020, 0, 10100);
+        EnginePlayer.Step();
+        Assert.Equal(new Vector3(10020, 50, 10070), cam.transform.position);
+        Assert.Equal(CameraClearFlags.Depth, cam.GetComponent<Camera>().clearFlags);
+        ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargedMinimap = true;
+        EnginePlayer.Step();
+        Assert.Equal(new Vector3(10000, 50, 10000), cam.transform.position);
+    }
+
+    [Fact]
+    public void AngleDestroyerTellsTheMainCameraWhileAWallTouchesIt()
+    {
+        EnginePlayer.Reset();
+        var host = new GameObject(S.ALRANOR_dce2e72e4508bea86c4f1e6f1c6dc397522c1f57f());
+        var camera = host.AddComponent<MainCamera>();
+        var mover = Make<AngleDestroyer>("mover");
+        var wall = Make<BoxCollider>("wall");
+        wall.tag = S.ALRANOR_451b27c0a486b4757dc6d113372f7a5b05afdf3df();
+        var other = Make<BoxCollider>("other");
+        mover.OnTriggerEnter(wall);
+        Assert.Equal(1, camera.angleMoverIsColliding);
+        mover.OnTriggerExit(other);
+        Assert.Equal(1, camera.angleMoverIsColliding);
+        mover.OnTriggerExit(wall);
+        Assert.Equal(0, camera.angleMoverIsColliding);
+    }
 }

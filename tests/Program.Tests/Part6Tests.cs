@@ -666,4 +666,68 @@ public class Part6Tests
         Assert.Equal(new Vector3(1.234f, 0, 5.678f), DU_Extra_SP_StoryConfigBase.localPlayerPosition);
         Assert.Equal(5 + 68 * NetSync.HashMultiplier, (int)DU_Extra_SP_StoryConfigBase.GetChecksum("AB"));
     }
+
+    [Fact]
+    public void CombatClosesThePlayAreasUntilItsTimerRunsOutAndATagBlocksReentry()
+    {
+        EnginePlayer.Reset();
+        CombatManager.instance = null;
+        new GameObject("ui").AddComponent<InterfaceChecker>();
+        UserStat.playAreaState = 0;
+        var combat = new GameObject("combat").AddComponent<CombatManager>();
+        var area = new GameObject("area");
+        var shop = new GameObject("shop");
+        combat.playAreaList.Add(area);
+        combat.shopList.Add(shop);
+        combat.EnterCombat(false);
+        Assert.False(area.activeSelf || shop.activeSelf);
+        EnginePlayer.Run(260);
+        Assert.True(area.activeSelf && shop.activeSelf);
+        combat.LeaveCombat();
+        combat.EnterCombat(true);
+        Assert.True(area.activeSelf);
+        EnginePlayer.Run(110);
+        combat.EnterCombat(true);
+        Assert.False(area.activeSelf);
+        Assert.Equal(5f, combat.combatTimer);
+    }
+
+    [Fact]
+    public void DistCheckerSwitchesRegisteredObjectsByTheirDistanceFromThePlayer()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        mainmanager.instance.cached_player0 = new GameObject("player");
+        TerrainExistsAtPosition.terrainExists = 1;
+        var checker = new GameObject("dist").AddComponent<DistChecker>();
+        var near = new GameObject("near");
+        var far = new GameObject("far");
+        far.transform.position = new Vector3(60, 0, 0);
+        var big = new GameObject("big");
+        big.transform.position = new Vector3(60, 0, 0);
+        checker.StartCoroutine(checker.StabilizeOBJ(near, 0));
+        checker.StartCoroutine(checker.StabilizeOBJ(far, 0));
+        checker.StartCoroutine(checker.StabilizeOBJ(big, 1));
+        EnginePlayer.Run(110);
+        Assert.True(near.activeSelf && big.activeSelf);
+        Assert.False(far.activeSelf);
+        far.transform.position = new Vector3(40, 0, 30);
+        EnginePlayer.Run(50);
+        Assert.True(far.activeSelf);
+    }
+
+    [Fact]
+    public void BillboardFacesAlongTheCamerasView()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        var cam = new GameObject("cam").AddComponent<Camera>();
+        cam.transform.rotation = Quaternion.Euler(0, 90, 0);
+        mainmanager.instance.cached_mainCamera = cam;
+        var board = new GameObject("board").AddComponent<CameraFacingBillboard>();
+        EnginePlayer.Step();
+        Assert.True(Vector3.Distance(Vector3.left, board.transform.forward) < 1e-4f);
+    }
 }
