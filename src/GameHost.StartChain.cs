@@ -32,7 +32,13 @@ public partial class GameHost
         server.AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
         new GameObject(ObjectNames.SecurityCheckerName()).AddComponent<dfsecuritychecker>();
         new GameObject(ObjectNames.LoadingObjectName()).AddComponent<ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065>();
-        new GameObject(ObjectNames.HudName()).AddComponent<HUD>();
+        GameObject hudObject = new GameObject(ObjectNames.HudName());
+        hudObject.SetActive(false);
+        // Its inspector fields: the HUD's two skins (its fonts and textures are art, not shipped).
+        HUD hud = hudObject.AddComponent<HUD>();
+        hud.mainSkin = new GUISkin();
+        hud.hudSkin = new GUISkin();
+        hudObject.SetActive(true);
         GameObject music = new GameObject(ObjectNames.MusicAIName());
         // Its inspector field: the fader prefab that each music layer is cloned from.
         GameObject fader = new GameObject(nameof(MusicAI.faderPrefab));

@@ -260,6 +260,8 @@ public partial class HUD : MonoBehaviour
 		}
 		// The prefabs are in place: the minimap's map, marker and camera are built.
 		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_f5f03a4c82969661b869fd58be473f6c44f7fb29();
+		// The fonts and skins are in place: the HUD's styles, prefs and connection are set from them.
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Initialize();
 	}
 
 	public virtual void Update()

@@ -12,7 +12,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 
 	public static void Initialize()
 	{
-		MPScript = (SFSMultiplayer)GameObject.Find(HUDStrings.MPScriptObject()).GetComponent(typeof(SFSMultiplayer));
+		MPScript = (SFSMultiplayer)GameObject.Find(ObjectNames.SmartFoxName()).GetComponent(typeof(SFSMultiplayer));
 		GUIStyle val = new GUIStyle();
 		val.alignment = TextAnchor.UpperLeft;
 		val.normal = new GUIStyleState();

@@ -7,6 +7,7 @@ using Bridge = ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78;
 using Cache = mainmanager;
 using MainLoop = ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93;
 using Request = ALRANOR_981e92c027540cae8bf56262707a20be3f334562;
+using HudStatics = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
 using GlobalStateTable = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e;
 using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 using SecureStore = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
@@ -21,6 +22,8 @@ public class StartChainTests
         EnginePlayer.Reset();
         Cache.instance = null;
         Bridge.instance = null;
+        // The HUD's styles are static and kept for the session; each scene built here starts them anew.
+        HudStatics.draggerBoxes.Clear();
         SessionSettings.MPServersSet = SessionSettings.MPPortsSet = SessionSettings.CDPortsSet = SessionSettings.ContentUrlSet = false;
     }
 
@@ -147,5 +150,14 @@ public class StartChainTests
         Assert.True(request.ALRANOR_7cb30c8ea7f0bf16c08163e0170222e1d91c0898());
         Assert.Equal(-2, request.ALRANOR_4de1d0369b0715c30f74953bb9b24c030b4c713b());
         Assert.Equal(S.ALRANOR_d3b4f8d2887ed3ccc0a543cd35479ee1d2fa8395f(), Application.loadedLevelName);
+    }
+
+    [Fact]
+    public void HudAwakeSetsTheStylesAndTheConnectionOfTheStart()
+    {
+        NewScene();
+        GameHost.BuildScene();
+        Assert.Same(GameObject.Find(ObjectNames.SmartFoxName()).GetComponent<SFSMultiplayer>(), HudStatics.MPScript);
+        Assert.Equal(TextAnchor.MiddleCenter, HudStatics.GetGuiStyle(HUDStrings.PouchSlot()).alignment);
     }
 }
