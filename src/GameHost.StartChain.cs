@@ -27,7 +27,10 @@ public partial class GameHost
         new GameObject(ObjectNames.EffectManifestName()).AddComponent<GlobalEffectManifest>();
         new GameObject(ObjectNames.ExteriorManifestName()).AddComponent<GlobalExteriorManifest>();
         new GameObject(ObjectNames.SmartFoxName()).AddComponent<SFSMultiplayer>();
-        new GameObject(ObjectNames.SmartFoxHandlerName()).AddComponent<SmartFoxHandler>();
+        SmartFoxHandler handler = new GameObject(ObjectNames.SmartFoxHandlerName()).AddComponent<SmartFoxHandler>();
+        // The game's server on this machine (its stand-in) holds the lobby room that the client joins first.
+        SmartFoxClientAPI.SmartFoxServer.Reset();
+        SmartFoxClientAPI.SmartFoxServer.AddRoom(handler.lobbyRoomName);
         GameObject server = new GameObject(ObjectNames.ServerObjectName());
         server.AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
         new GameObject(ObjectNames.SecurityCheckerName()).AddComponent<dfsecuritychecker>();

@@ -153,6 +153,8 @@ public class ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd
 			}
 		}
 		if (h) {
+			// The connection logs in under the signed-in account, the name the main loop's check compares it with.
+			a.accountName = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f());
 			a.Connect(StringDecoder.Decode(ObfuscatedStrings.EncodedConnectTarget()), b.serverIndex);
 		}
 		// This returns false even after Connect is called, so callers should rely on

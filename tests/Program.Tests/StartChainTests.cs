@@ -160,4 +160,17 @@ public class StartChainTests
         Assert.Same(GameObject.Find(ObjectNames.SmartFoxName()).GetComponent<SFSMultiplayer>(), HudStatics.MPScript);
         Assert.Equal(TextAnchor.MiddleCenter, HudStatics.GetGuiStyle(HUDStrings.PouchSlot()).alignment);
     }
+
+    [Fact]
+    public void ConnectionOfTheStartLogsInUnderTheSignedInAccountAndJoinsTheLobby()
+    {
+        NewScene();
+        GameHost.BuildScene();
+        SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f(), "player");
+        SessionSettings.ConnectToServer();
+        EnginePlayer.Run(6);
+        SFSMultiplayer connection = Cache.instance.cached_sfsMultiplayer;
+        Assert.True(connection.isInLobby);
+        Assert.Equal("player", connection.mainUserObj.GetName());
+    }
 }
