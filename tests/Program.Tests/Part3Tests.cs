@@ -158,4 +158,38 @@ public class Part3Tests
         Assert.False(Screen.fullScreen);
         Input.SetButton(button, false);
     }
+
+    // A remote avatar follows its player's death flag from the handler's per-player arrays: the death and the revival
+    // each mark the shared per-player flag once.
+    [Fact]
+    public void ARemoteAvatarMarksItsPlayersDeathAndRevival()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_9a31a45f1ccac261b0093494ed2d176900313229 = 1;
+        SmartFoxHandler handler = new GameObject("handler").AddComponent<SmartFoxHandler>();
+        for (int i = 0; i < 20; i++)
+        {
+            handler.ALRANOR_40f6c2d9dcd19bb57b7c1dfaeefc18c8ab0fdbd3[i] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0L);
+            handler.ALRANOR_fbf1df7799c41f32d9591c810276d330667eddf3[i] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0L);
+        }
+        handler.ALRANOR_b4d0e6c1c2f0a088f2f281fe20132d9523700005[4] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1L);
+        var avatar = new GameObject("remote").AddComponent<ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443>();
+        avatar.MPScript = handler;
+        avatar.playerNum = 4;
+        handler.currentDateTimes[4] = System.DateTime.Now;
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[4] = false;
+
+        EnginePlayer.Run(2);
+        Assert.True(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[4]);
+        handler.ALRANOR_b4d0e6c1c2f0a088f2f281fe20132d9523700005[4] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0L);
+        EnginePlayer.Run(2);
+        Assert.False(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[4]);
+        // A player not heard from for 130 s is timed out: its avatar follows it no more.
+        handler.currentDateTimes[4] = System.DateTime.Now.AddSeconds(-130);
+        EnginePlayer.Step();
+        handler.ALRANOR_b4d0e6c1c2f0a088f2f281fe20132d9523700005[4] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1L);
+        EnginePlayer.Run(2);
+        Assert.False(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[4]);
+        Assert.False(Application.QuitRequested);
+    }
 }
