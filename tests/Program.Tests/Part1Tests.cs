@@ -1,5 +1,6 @@
 using UnityEngine;
 using Xunit;
+using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 
 // Part 1: area builder, movement, global state, player handler, weapons, HUD statics, map state.
 // The classes of the part wait on the scene cache (README, "Left out"); what is in the build is tested here.
@@ -18,5 +19,80 @@ public class Part1Tests
         Assert.Equal(first, second);
         Assert.All(first, value => Assert.InRange(value, 0, 3));
         Assert.Contains(first, value => value != first[0]);
+    }
+
+    [Fact]
+    public void SoundVolumeFallsOffWithTheFlatGapToThePlayer()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.mainPlayer = null;
+        Assert.Equal(0.3f, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(Vector3.zero));
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.mainPlayer = new GameObject("player");
+        // The gap is x plus z, height aside; silence from 30 on.
+        Assert.Equal(0.175f, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(new Vector3(6f, 50f, -9f)), 4);
+        Assert.Equal(0f, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(new Vector3(20f, 0f, 20f)));
+        Object.DestroyImmediate(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.mainPlayer);
+        Assert.Equal(0.3f, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(Vector3.zero));
+    }
+
+    [Fact]
+    public void CellGridShiftRoundTrips()
+    {
+        Vector2 shifted = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1d9bcf1dd548866bf32ddc973435e1171fb1cc2a(5, 3);
+        Assert.Equal(new Vector2(1004, 983), shifted);
+        Assert.Equal(new Vector2(5, 3), ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_432b6885f8488ee614785413d4ad26003976de2f((int)shifted.x, (int)shifted.y));
+    }
+
+    [Fact]
+    public void PlayerIsHeldInsideTheMapAndAStaleCopyRemovesItself()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+        GameObject player = new GameObject("player");
+        new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).transform.parent = player.transform;
+        player.AddComponent<Rigidbody>();
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = player;
+        player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().playerNum = 0;
+        player.transform.position = new Vector3(195f, 3f, 5f);
+        EnginePlayer.Step();
+        Assert.Equal(new Vector3(192f, 3f, 10f), player.transform.position);
+        Assert.True(player);
+        Assert.Equal(192f, mainmanager.instance.cached_sfsMultiplayer.mainPlayerX);
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
+        EnginePlayer.Step();
+        Assert.False(player);
+    }
+
+    [Fact]
+    public void MoveStepsAtWalkSpeedAndHalvesOrHoldsTheStepWhenSomethingSolidIsInTheWay()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        GameObject player = new GameObject("mover");
+        foreach (string child in new[] { S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f(), S.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df(), S.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f() })
+            new GameObject(child).transform.parent = player.transform;
+        player.AddComponent<Rigidbody>();
+        player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().wDbg = true;
+        // The two movement settings, as the session's settings hold them.
+        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f() + "\t6\n" + S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf() + "\t0.2");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
+        var movement = player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        // Walk speed 3 over a 0.02 s step: 0.06 along x.
+        movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
+        Assert.Equal(0.06f, player.transform.position.x, 4);
+        GameObject wall = new GameObject("wall");
+        wall.AddComponent<BoxCollider>();
+        wall.transform.position = new Vector3(0.455f, 0.7f, 0f);
+        wall.transform.localScale = new Vector3(0.2f, 1f, 1f);
+        movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
+        Assert.Equal(0.09f, player.transform.position.x, 4);
+        wall.transform.position = new Vector3(0.40f, 0.7f, 0f);
+        movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
+        Assert.Equal(0.09f, player.transform.position.x, 4);
     }
 }
