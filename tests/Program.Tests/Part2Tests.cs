@@ -18,7 +18,7 @@ public class Part2Tests
 
     // An empty scene and an empty store; the first commit carries what the store's security check asks for
     // (its key at 1, the scene cache's checker and the named object), as the game's boot provides them.
-    static void NewStore()
+    internal static void NewStore()
     {
         EnginePlayer.Reset();
         foreach (string name in new[] { "storedValues", "loadedValues" })

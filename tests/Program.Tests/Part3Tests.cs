@@ -192,4 +192,18 @@ public class Part3Tests
         Assert.False(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[4]);
         Assert.False(Application.QuitRequested);
     }
+
+    // A web reply's entries go into the secure store under the reply prefix and are committed, so they read back at once.
+    [Fact]
+    public void AWebReplysEntriesAreStoredAndReadBack()
+    {
+        Part2Tests.NewStore();
+        var keys = new System.Collections.Generic.List<string> { "gold", "level" };
+        var values = new System.Collections.Generic.List<string> { "250", "7" };
+        ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_6dc30cb511efa3dcb037f8c95beeeca9b61a7749(new System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>>(keys, values));
+        string prefix = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_529f50283cea561da8c2f09ed01bdd4154b299edf();
+        Assert.Equal("250", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, "gold")));
+        Assert.Equal("7", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, "level")));
+        Assert.False(Application.QuitRequested);
+    }
 }
