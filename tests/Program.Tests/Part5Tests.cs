@@ -320,4 +320,25 @@ public class Part5Tests
         mover.OnTriggerExit(wall);
         Assert.Equal(0, camera.angleMoverIsColliding);
     }
+
+    [Fact]
+    public void AppxObjectsShowOnlyWithinFifteenOfThePlayerOnEachAxis()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        Make<mainmanager>("cache");
+        mainmanager.instance.cached_player0 = new GameObject("player");
+        AppxExtra.player = null;
+        AppxExtra.objects = new UnityScript.Lang.Array();
+        var near = new GameObject("near");
+        near.transform.position = new Vector3(15, 0, -15);
+        near.SetActive(false);
+        var far = new GameObject("far");
+        far.transform.position = new Vector3(0, 0, 16);
+        AppxExtra.Register(near);
+        AppxExtra.Register(far);
+        AppxExtra.UpdateVisibility();
+        Assert.True(near.activeSelf);
+        Assert.False(far.activeSelf);
+    }
 }

@@ -1,5 +1,6 @@
 using System.Reflection;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 // Part 6: HUD panels, menus, enemies, explosions, world generation, guards and the small visual scripts.
@@ -729,5 +730,43 @@ public class Part6Tests
         var board = new GameObject("board").AddComponent<CameraFacingBillboard>();
         EnginePlayer.Step();
         Assert.True(Vector3.Distance(Vector3.left, board.transform.forward) < 1e-4f);
+    }
+
+    [Fact]
+    public void ChatOpensOnReturnSendsTheTypedLineAndEscapeClosesIt()
+    {
+        EnginePlayer.Reset();
+        HUDManager.instance = null;
+        new GameObject("hud").AddComponent<HUDManager>();
+        var chat = new GameObject("chat").AddComponent<ChatManager>();
+        chat.messagePrefab = new GameObject("line");
+        chat.messagePrefab.AddComponent<Text>();
+        chat.chatBoxBackground = new GameObject("bg");
+        chat.chatBoxInputField = new GameObject("input").AddComponent<InputField>();
+        chat.chatBoxScrollbar = new GameObject("bar").AddComponent<Scrollbar>();
+        chat.chatBoxMessageHolder = new GameObject("holder").transform;
+        chat.sfsMultiplayerScript = new GameObject("sfs").AddComponent<SFSMultiplayer>();
+        chat.sfsMultiplayerScript.smartFox = new SmartFoxClientAPI.SmartFoxClient();
+        chat.messageObjectPool = new System.Collections.Generic.List<Text>();
+        EnginePlayer.Step();
+        Assert.Equal(20, chat.messageObjectPool.Count);
+        Input.SetKey(KeyCode.Return, true);
+        EnginePlayer.Step();
+        Assert.True(chat.chatIsActive && chat.chatBoxBackground.activeSelf);
+        Input.SetKey(KeyCode.Return, false);
+        EnginePlayer.Step();
+        chat.chatBoxInputField.text = "hi";
+        Input.SetKey(KeyCode.Return, true);
+        EnginePlayer.Step();
+        Assert.False(chat.chatIsActive);
+        Assert.Equal("", chat.chatBoxInputField.text);
+        Assert.Equal(ChatText.GetNameOpenTag() + ChatText.GetPlayerName() + ChatText.GetNameCloseTag() + "hi", chat.messageObjectPool.Find(t => t.gameObject.activeSelf).text);
+        Input.SetKey(KeyCode.Return, false);
+        EnginePlayer.Step();
+        Input.SetKey(KeyCode.Return, true);
+        EnginePlayer.Step();
+        Input.SetKey(KeyCode.Escape, true);
+        EnginePlayer.Step();
+        Assert.False(chat.chatIsActive || chat.chatBoxBackground.activeSelf);
     }
 }
