@@ -491,4 +491,34 @@ public class Part7Tests
         EnginePlayer.Run(18);
         Assert.True(Vector3.Distance(new Vector3(100.6f, 0, 90.1f), boat.transform.position) < 0.01f, boat.transform.position.ToString());
     }
+
+    [Fact]
+    public void ItemPoolHandsOutIdleCopiesAndGrowsWhenAllAreInUse()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab = new GameObject("circle");
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab.AddComponent<MeshRenderer>();
+        var pool = Add<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>("pool");
+        pool.damageNumberPool = new System.Collections.Generic.List<BillboardFloatingText>();
+        pool.tracerPool = new System.Collections.Generic.List<BulletTracer>();
+        pool.enemyLootMarkerPool = new System.Collections.Generic.List<EnemyLootMapMarker>();
+        var second = Add<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>("pool2");
+        EnginePlayer.Step();
+        Assert.Same(pool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance);
+        Assert.True(second == null);
+        Assert.Equal(20, pool.tracerPool.Count);
+        for (int i = 0; i < 20; i++) pool.GetDamageNumber().gameObject.SetActive(true);
+        Assert.Equal(20, pool.damageNumberPool.Count);
+        Assert.False(pool.GetDamageNumber().gameObject.activeSelf);
+        Assert.Equal(21, pool.damageNumberPool.Count);
+        var flames = new System.Collections.Generic.List<GameObject>();
+        var holder = new GameObject("hazards");
+        var flame = pool.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(flames, new GameObject("flame"), holder);
+        Assert.Same(holder.transform, flame.transform.parent);
+        flame.SetActive(false);
+        Assert.Same(flame, pool.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(flames, null, holder));
+        Assert.True(flame.activeSelf);
+        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+    }
 }

@@ -336,6 +336,54 @@ public class Part8Tests
         Assert.InRange(source.pitch, 0.95f, 1.05f);
         Assert.Equal(0.3f, source.volume, 3);
     }
+    [Fact]
+    public void SearchedObjectsSurviveASaveAndLoadAndAResetForgetsThem()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ResetSearchedObjects();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects["crate"] = true;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects["locker"] = true;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6edf6027c5019e2cb626478517ea7cbc63fe5396 = 2;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.SaveSearchedObjects();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects.Clear();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6edf6027c5019e2cb626478517ea7cbc63fe5396 = 0;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.LoadSearchedObjects();
+        Assert.True(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects.ContainsKey("locker"));
+        Assert.Equal(2, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects.Count);
+        Assert.Equal(2, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6edf6027c5019e2cb626478517ea7cbc63fe5396);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ResetSearchedObjects();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.LoadSearchedObjects();
+        Assert.Empty(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects);
+    }
+
+    [Fact]
+    public void OutlinedTextDrawsFourOffsetCopiesOnlyWhenOutliningIsOn()
+    {
+        EnginePlayer.Reset();
+        GUI.color = Color.white;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_c4d0485a68789de76a7869278992055b1b335524 = true;
+        TextOutline.DrawOutline(new Rect(0, 0, 50, 20), "score", Color.black, Color.white, 2);
+        Assert.Equal(5, EnginePlayer.Screen.FindAll(l => l == "label: score").Count);
+        Assert.Equal(Color.white, GUI.color);
+        EnginePlayer.Screen.Clear();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_c4d0485a68789de76a7869278992055b1b335524 = false;
+        TextOutline.DrawOutline(new Rect(0, 0, 50, 20), "score", Color.black, Color.white, 2);
+        Assert.Single(EnginePlayer.Screen);
+    }
+
+    [Fact]
+    public void NpcPlacedAboveTheGroundIsSnappedDownToIt()
+    {
+        EnginePlayer.Reset();
+        var high = new GameObject("npc");
+        high.transform.position = new Vector3(3, 4, 5);
+        high.AddComponent<npcInteliScript3>();
+        Assert.Equal(new Vector3(3, 0, 5), high.transform.position);
+        var low = new GameObject("npc2");
+        low.transform.position = new Vector3(3, -2, 5);
+        low.AddComponent<npcInteliScript3>();
+        Assert.Equal(-2f, low.transform.position.y);
+    }
 }
 
 public class Part8SignalTests
