@@ -18,7 +18,7 @@ public class Part2Tests
 
     // An empty scene and an empty store; the first commit carries what the store's security check asks for
     // (its key at 1, the scene cache's checker and the named object), as the game's boot provides them.
-    static void NewStore()
+    internal static void NewStore()
     {
         EnginePlayer.Reset();
         foreach (string name in new[] { "storedValues", "loadedValues" })
@@ -103,5 +103,94 @@ public class Part2Tests
 
         Tables.ALRANOR_6103f24ab6168820af710f678eb825fd6955505f(3);
         Assert.Same(unit, Tables.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(3, unitKey));
+    }
+
+    // The slot table (zNum, id, count, level, flag, active, extra): an id keeps its slot on update, a new id takes a
+    // free one, deactivation clears only the active flag, removal frees the slot for the next id.
+    [Fact]
+    public void TheSlotTableKeepsAnIdInItsSlotAndFreesItOnRemoval()
+    {
+        EnginePlayer.Reset();
+        int[] zNum = Tables.ALRANOR_42cff2c97c9935cfc2ea18bbfeb8eafdeee89fc7, ids = Tables.ALRANOR_2c0ad02795473fe60911f59f2937314acbee2fd9, counts = Tables.ALRANOR_02da84a59d426a52f8ebb255507b29e3f7214658;
+        bool[] active = Tables.ALRANOR_a4fe7f4846b202b25d31f95578af03782c864a3d;
+        Tables.ALRANOR_9accaab7ed76a84a9e95d18c665001bd3bcdab3b();
+        Tables.ALRANOR_fd2c12150a4ca4c808c46bb3dc941a13a8426d48(2, 7, 3, 1, false, true, 0);
+        Tables.ALRANOR_fd2c12150a4ca4c808c46bb3dc941a13a8426d48(4, 7, 5, 2, false, true, 0);
+        Tables.ALRANOR_fd2c12150a4ca4c808c46bb3dc941a13a8426d48(2, 9, 1, 1, false, true, 0);
+        Assert.Equal(new[] { 7, 9, 0 }, new[] { ids[0], ids[1], ids[2] });
+        Assert.Equal(4, zNum[0]);
+        Assert.Equal(5, counts[0]);
+
+        Tables.ALRANOR_d93021980c9725bec25a752e8cb656f8dabe79f6(7);
+        Assert.False(active[0]);
+        Assert.True(active[1]);
+        Assert.Equal(5, counts[0]);
+
+        Tables.ALRANOR_73539b3a1a2e762fdd57ac64eab312a38c85cde4(7);
+        Assert.Equal(-1, zNum[0]);
+        Tables.ALRANOR_fd2c12150a4ca4c808c46bb3dc941a13a8426d48(3, 11, 1, 1, false, true, 0);
+        Assert.Equal(11, ids[0]);
+    }
+
+    // The world controller's interiors: a building listed as complete whose position key (x*1000+z) is odd gets its
+    // interior (its entrance box learns the building's name and key); one with an even key is shut, its box removed.
+    [Fact]
+    public void CompleteBuildingsWithAnOddKeyGetTheirInteriorAndTheOthersAreShut()
+    {
+        EnginePlayer.Reset();
+        Cache.instance = new GameObject("cache").AddComponent<Cache>();
+        Cache.instance.cached_distanceChecker = new GameObject("dist").AddComponent<DistChecker>();
+        ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 Building(string name, float z)
+        {
+            GameObject building = new GameObject(name);
+            building.transform.position = new Vector3(12f, 0f, z);
+            ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 box = new GameObject("box").AddComponent<ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+            ALRANOR_1a2c900f590c5bae8d343d35f0471a650e41ec83 b = building.AddComponent<ALRANOR_1a2c900f590c5bae8d343d35f0471a650e41ec83>();
+            b.entranceBoxes = new[] { box.transform };
+            b.entranceBarricades = new Transform[0];
+            b.miscBarricades = new Transform[0];
+            return box;
+        }
+        ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 house = Building("house", 9f), shed = Building("shed", 8f);
+        ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        world.interiorsComplete = new[] { "house", "shed" };
+
+        world.ALRANOR_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
+        EnginePlayer.Step();
+        Assert.Equal("house", house.buildingType);
+        Assert.Equal(12009, house.buildingID);
+        Assert.True(house);
+        Assert.False(shed);
+    }
+
+    // The vomit box under an enemy: while spraying, a player in it is hit once a spray (a hit on a peer runs the damage
+    // report and the game goes on); a stopped box hits no one.
+    [Fact]
+    public void ASprayingVomitBoxHitsAPlayerInItOnceAndAStoppedOneNoOne()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<Cache>();
+        GameObject enemy = new GameObject("siren");
+        enemy.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        enemy.AddComponent<EnemyAI>().animationMesh = enemy.AddComponent<Animation>();
+        GameObject vomit = new GameObject("vomit");
+        vomit.transform.parent = enemy.transform;
+        var box = vomit.AddComponent<ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0>();
+        GameObject peer = new GameObject("peer");
+        Collider body = peer.AddComponent<BoxCollider>();
+        var player = peer.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        player.playerNum = 3;
+
+        box.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(10f, null);
+        box.OnTriggerStay(body);
+        int hit = player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
+        Assert.True(hit > 0);
+        box.OnTriggerStay(body);
+        box.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(null, null);
+        box.ALRANOR_99771e223d871844ec9a78c9f12c42b90725173e();
+        box.OnTriggerStay(body);
+        Assert.Equal(hit, player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7);
+        Assert.False(Application.QuitRequested);
     }
 }

@@ -1,6 +1,7 @@
 using System.Linq;
 using UnityEngine;
 using Xunit;
+using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 
 // Part 4: HUD, options, map cells, barricades, player, weapons, sirens.
 public class Part4Tests
@@ -185,5 +186,90 @@ public class Part4Tests
         EnginePlayer.Run(100);
         Assert.False(boom.activeSelf);
         Assert.False(audio.isPlaying);
+    }
+
+    [Fact]
+    public void BarricadeLogLoadsEachNamedEntryOnceAndSkipsTheEmptyMark()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog = new System.Collections.Hashtable();
+        PlayerPrefs.SetString(TextTable.BarricadeLogKey(), TextTable.EmptyLogValue());
+        BarricadeManager.LoadBarricadeLog();
+        Assert.Empty(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog);
+        PlayerPrefs.SetString(TextTable.BarricadeLogKey(), "a,,b,a");
+        BarricadeManager.LoadBarricadeLog();
+        Assert.Equal(new[] { "a", "b" }, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog.Keys.Cast<string>().OrderBy(k => k).ToArray());
+    }
+
+    [Fact]
+    public void SealCheckHidesIdleSpawnPointsAndAnnouncesAllClearOnlyWhenEveryExitIsSealed()
+    {
+        EnginePlayer.Reset();
+        BarricadeManager.blockingState = BarricadeManager.queuedEnemies = BarricadeManager.queuedBosses = BarricadeManager.queuedEvents = 0;
+        BarricadeManager.gameMode = BarricadeManager.stageMode = 1;
+        GameState.isBusy = SessionState.isPaused = false;
+        SessionState.isReady = ModeSettings.skipRestore = true;
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.aliveCount = 0;
+        GameObject spawn = new GameObject("spawn");
+        EnemySpawner.spawnPoints = new[] { spawn };
+        EnemySpawner.spawnPointLocked = new[] { false };
+        EnemySpawner.spawnPointCounts = new[] { 0 };
+        EnemySpawner.spawnPointActive = new[] { true };
+        var exits = new[] { new GameObject("exit0").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>(), new GameObject("exit1").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>() };
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e = new[] { exits[0].gameObject, null, exits[1].gameObject };
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText = string.Empty;
+        exits[0].SetBarricaded(true, null);
+        exits[1].SetBarricaded(false, null);
+        BarricadeManager.CheckBarricades();
+        Assert.True(spawn.activeSelf);
+        Assert.Equal(string.Empty, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
+        exits[1].SetBarricaded(true, null);
+        BarricadeManager.CheckBarricades();
+        Assert.False(spawn.activeSelf);
+        Assert.Equal(TextTable.AllClearMessage(), ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
+    }
+
+    [Fact]
+    public void SearchBoxListsThePlayerOnceWhileInsideAndDropsItOnExit()
+    {
+        EnginePlayer.Reset();
+        SearchManager.nearbyByName.Clear();
+        SearchManager.nearbyObjects.Clear();
+        GameObject crate = new GameObject("crate");
+        crate.AddComponent<Rigidbody>();
+        var box = crate.AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+        Collider player = new GameObject(Strings.PlayerObjectName()).AddComponent<BoxCollider>();
+        crate.SendMessage("OnTriggerStay", new GameObject("other").AddComponent<BoxCollider>());
+        Assert.False(box.isCollidingWithPlayer);
+        crate.SendMessage("OnTriggerStay", player);
+        crate.SendMessage("OnTriggerStay", player);
+        Assert.True(box.isCollidingWithPlayer);
+        Assert.Equal(new[] { box }, SearchManager.nearbyObjects);
+        crate.SendMessage("OnTriggerExit", player);
+        Assert.False(box.isCollidingWithPlayer);
+        Assert.Empty(SearchManager.nearbyByName);
+    }
+
+    [Fact]
+    public void CrosshairLoadsItsSavedColourAndSizeAndFallsBackToTheFirstImage()
+    {
+        EnginePlayer.Reset();
+        CrosshairSettings.instance = null;
+        string prefix = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(S.ALRANOR_a76e73ae5132a6e9f69d57da9a2235c20d38b128f());
+        System.Func<string, string> key = name => S.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", prefix, "$", name);
+        PlayerPrefs.SetString(key(S.ALRANOR_c9a4d40063e1881280e604c636fd5388937d5712f()), "200");
+        PlayerPrefs.SetString(key(S.ALRANOR_a8c46f5cf32a92b352c778279de645ed4c4729d4f()), "10");
+        PlayerPrefs.SetString(key(S.ALRANOR_b2cd552bc7682f5ff6598be8155a8296f0bdd290f()), "20");
+        PlayerPrefs.SetString(key(S.ALRANOR_8726ddda6b093ca0fee06b3ea4ab399c79bc0cb6f()), "255");
+        PlayerPrefs.SetString(key(S.ALRANOR_bcd9e8dc15614465864bac8a1a0255f9f55e2d2ef()), "12");
+        PlayerPrefs.SetInt(key(S.ALRANOR_a30f08f9c00351c2f0ffb763b6e5dc46e3f3d40bf()), 5);
+        CrosshairSettings crosshair = new GameObject("crosshair").AddComponent<CrosshairSettings>();
+        crosshair.crosshairImages = new[] { new Texture2D(8, 8), new Texture2D(8, 8) };
+        new GameObject("copy").AddComponent<CrosshairSettings>();
+        EnginePlayer.Step();
+        Assert.Same(crosshair, CrosshairSettings.instance);
+        Assert.Equal(new Color32(200, 10, 20, 255), crosshair.crosshairColor);
+        Assert.Equal(12f, crosshair.crosshairSize);
+        Assert.Same(crosshair.crosshairImages[0], crosshair.crosshairTexture);
     }
 }
