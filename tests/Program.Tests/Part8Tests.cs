@@ -362,12 +362,12 @@ public class Part8Tests
         EnginePlayer.Reset();
         GUI.color = Color.white;
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_c4d0485a68789de76a7869278992055b1b335524 = true;
-        TextOutline.DrawOutline(new Rect(0, 0, 50, 20), "score", Color.black, Color.white, 2);
+        TextOutline.DrawShadowed(new Rect(0, 0, 50, 20), "score", Color.black, Color.white, 2);
         Assert.Equal(5, EnginePlayer.Screen.FindAll(l => l == "label: score").Count);
         Assert.Equal(Color.white, GUI.color);
         EnginePlayer.Screen.Clear();
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_c4d0485a68789de76a7869278992055b1b335524 = false;
-        TextOutline.DrawOutline(new Rect(0, 0, 50, 20), "score", Color.black, Color.white, 2);
+        TextOutline.DrawShadowed(new Rect(0, 0, 50, 20), "score", Color.black, Color.white, 2);
         Assert.Single(EnginePlayer.Screen);
     }
 
