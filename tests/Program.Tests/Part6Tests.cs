@@ -785,4 +785,32 @@ public class Part6WeaponCycleTests
         weapon.ALRANOR_ca17a734d2d4ee68c0ef0eed0fbe9983f97786d1(1, 0);
         Assert.Equal(1, weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
     }
+
+    [Fact]
+    public void CryoZoneSlowsEnemiesItTouchesDownToTheFloorsAndEndsWithItsLifetime()
+    {
+        EnginePlayer.Reset();
+        Settings.instance = new GameObject("settings").AddComponent<Settings>();
+        var zone = new GameObject("cryo");
+        var sphere = zone.AddComponent<SphereCollider>();
+        var cryo = zone.AddComponent<CryoZoneEffect>();
+        cryo.Initialize(1, 3, 0.5f, 3);
+        Assert.Equal(2f, sphere.radius);
+        var body = new GameObject("enemy");
+        var col = body.AddComponent<BoxCollider>();
+        var enemy = body.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        enemy.enabled = false;
+        enemy.movementComp = body.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        enemy.movementComp.enabled = false;
+        cryo.OnTriggerEnter(col);
+        Assert.True(enemy.elementalEffectActive);
+        Assert.Equal(3f, enemy.elementalDurationTimer);
+        Assert.Equal(0.5f, enemy.movementComp.cryoSpeedMulti);
+        Assert.Equal(0.5f, enemy.elementalRegularSlowMulti);
+        cryo.OnTriggerEnter(col);
+        Assert.Equal(0.35f, enemy.elementalRegularSlowMulti);
+        Assert.Equal(0.75f, enemy.elementalBossSlowMulti);
+        EnginePlayer.Run(51);
+        Assert.False(zone.activeSelf);
+    }
 }
