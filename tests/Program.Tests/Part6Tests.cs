@@ -813,4 +813,23 @@ public class Part6WeaponCycleTests
         EnginePlayer.Run(51);
         Assert.False(zone.activeSelf);
     }
+
+    [Fact]
+    public void BoostShowsItsRoundedPercentInTheColourOfItsSignAndHidesAtOne()
+    {
+        EnginePlayer.Reset();
+        HUDManager.instance = null;
+        var hud = new GameObject("hud").AddComponent<HUDManager>();
+        var boosts = new GameObject("boosts").AddComponent<BoostsDisplay>();
+        var text = new GameObject("speed").AddComponent<Text>();
+        boosts.ShowBoost(1.1234f, text, "speed");
+        Assert.Equal(TextKeys.PositivePrefix() + "12.25speed", text.text);
+        Assert.Equal(hud.Colour_status_green, text.color);
+        boosts.ShowBoost(0.8f, text, "speed");
+        Assert.Equal(TextKeys.NegativePrefix() + "-20speed", text.text);
+        Assert.Equal(hud.Colour_status_red, text.color);
+        Assert.True(text.gameObject.activeSelf);
+        boosts.ShowBoost(1, text, "speed");
+        Assert.False(text.gameObject.activeSelf);
+    }
 }
