@@ -521,4 +521,30 @@ public class Part7Tests
         Assert.True(flame.activeSelf);
         ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
     }
+
+    [Fact]
+    public void PlacementProbeRemovesWhatItTouchesOnceActiveAndVanishesAfterThreeSteps()
+    {
+        EnginePlayer.Reset();
+        var holder = new GameObject("holder");
+        var probe = new GameObject("probe").AddComponent<ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2>();
+        probe.transform.parent = holder.transform;
+        probe.isPlacementObject = true;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa = 4;
+        var wall = new GameObject("wall").AddComponent<BoxCollider>();
+        probe.OnTriggerStay(wall);
+        EnginePlayer.Step();
+        Assert.False(holder == null);
+        probe.Activate();
+        probe.OnTriggerStay(wall);
+        Assert.Equal(0, probe.isActive);
+        Assert.Equal(3, ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa);
+        EnginePlayer.Step();
+        Assert.True(holder == null);
+        var lone = new GameObject("lone").AddComponent<ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2>();
+        EnginePlayer.Run(2);
+        Assert.False(lone == null);
+        EnginePlayer.Step();
+        Assert.True(lone == null);
+    }
 }

@@ -384,6 +384,22 @@ public class Part8Tests
         low.AddComponent<npcInteliScript3>();
         Assert.Equal(-2f, low.transform.position.y);
     }
+    [Fact]
+    public void SeasonalObjectStaysOnlyInItsSeason()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f(), "winter");
+        GameObject Seasonal(string season)
+        {
+            var go = new GameObject(season);
+            go.SetActive(false);
+            go.AddComponent<SeasonalToggle>().seasonToToggleOnFor = season;
+            go.SetActive(true);
+            return go;
+        }
+        Assert.True(Seasonal("winter").activeSelf);
+        Assert.False(Seasonal("summer").activeSelf);
+    }
 }
 
 public class Part8SignalTests
