@@ -1,5 +1,6 @@
 using System.Reflection;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 // Part 6: HUD panels, menus, enemies, explosions, world generation, guards and the small visual scripts.
@@ -665,5 +666,170 @@ public class Part6Tests
         Assert.Equal(5.68f, DU_Extra_SP_StoryConfigBase.playerPosZ[0], 3);
         Assert.Equal(new Vector3(1.234f, 0, 5.678f), DU_Extra_SP_StoryConfigBase.localPlayerPosition);
         Assert.Equal(5 + 68 * NetSync.HashMultiplier, (int)DU_Extra_SP_StoryConfigBase.GetChecksum("AB"));
+    }
+
+    [Fact]
+    public void CombatClosesThePlayAreasUntilItsTimerRunsOutAndATagBlocksReentry()
+    {
+        EnginePlayer.Reset();
+        CombatManager.instance = null;
+        new GameObject("ui").AddComponent<InterfaceChecker>();
+        UserStat.playAreaState = 0;
+        var combat = new GameObject("combat").AddComponent<CombatManager>();
+        var area = new GameObject("area");
+        var shop = new GameObject("shop");
+        combat.playAreaList.Add(area);
+        combat.shopList.Add(shop);
+        combat.EnterCombat(false);
+        Assert.False(area.activeSelf || shop.activeSelf);
+        EnginePlayer.Run(260);
+        Assert.True(area.activeSelf && shop.activeSelf);
+        combat.LeaveCombat();
+        combat.EnterCombat(true);
+        Assert.True(area.activeSelf);
+        EnginePlayer.Run(110);
+        combat.EnterCombat(true);
+        Assert.False(area.activeSelf);
+        Assert.Equal(5f, combat.combatTimer);
+    }
+
+    [Fact]
+    public void DistCheckerSwitchesRegisteredObjectsByTheirDistanceFromThePlayer()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        mainmanager.instance.cached_player0 = new GameObject("player");
+        TerrainExistsAtPosition.terrainExists = 1;
+        var checker = new GameObject("dist").AddComponent<DistChecker>();
+        var near = new GameObject("near");
+        var far = new GameObject("far");
+        far.transform.position = new Vector3(60, 0, 0);
+        var big = new GameObject("big");
+        big.transform.position = new Vector3(60, 0, 0);
+        checker.StartCoroutine(checker.StabilizeOBJ(near, 0));
+        checker.StartCoroutine(checker.StabilizeOBJ(far, 0));
+        checker.StartCoroutine(checker.StabilizeOBJ(big, 1));
+        EnginePlayer.Run(110);
+        Assert.True(near.activeSelf && big.activeSelf);
+        Assert.False(far.activeSelf);
+        far.transform.position = new Vector3(40, 0, 30);
+        EnginePlayer.Run(50);
+        Assert.True(far.activeSelf);
+    }
+
+    [Fact]
+    public void BillboardFacesAlongTheCamerasView()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        var cam = new GameObject("cam").AddComponent<Camera>();
+        cam.transform.rotation = Quaternion.Euler(0, 90, 0);
+        mainmanager.instance.cached_mainCamera = cam;
+        var board = new GameObject("board").AddComponent<CameraFacingBillboard>();
+        EnginePlayer.Step();
+        Assert.True(Vector3.Distance(Vector3.left, board.transform.forward) < 1e-4f);
+    }
+
+    [Fact]
+    public void ChatOpensOnReturnSendsTheTypedLineAndEscapeClosesIt()
+    {
+        EnginePlayer.Reset();
+        HUDManager.instance = null;
+        new GameObject("hud").AddComponent<HUDManager>();
+        var chat = new GameObject("chat").AddComponent<ChatManager>();
+        chat.messagePrefab = new GameObject("line");
+        chat.messagePrefab.AddComponent<Text>();
+        chat.chatBoxBackground = new GameObject("bg");
+        chat.chatBoxInputField = new GameObject("input").AddComponent<InputField>();
+        chat.chatBoxScrollbar = new GameObject("bar").AddComponent<Scrollbar>();
+        chat.chatBoxMessageHolder = new GameObject("holder").transform;
+        chat.sfsMultiplayerScript = new GameObject("sfs").AddComponent<SFSMultiplayer>();
+        chat.sfsMultiplayerScript.smartFox = new SmartFoxClientAPI.SmartFoxClient();
+        chat.messageObjectPool = new System.Collections.Generic.List<Text>();
+        EnginePlayer.Step();
+        Assert.Equal(20, chat.messageObjectPool.Count);
+        Input.SetKey(KeyCode.Return, true);
+        EnginePlayer.Step();
+        Assert.True(chat.chatIsActive && chat.chatBoxBackground.activeSelf);
+        Input.SetKey(KeyCode.Return, false);
+        EnginePlayer.Step();
+        chat.chatBoxInputField.text = "hi";
+        Input.SetKey(KeyCode.Return, true);
+        EnginePlayer.Step();
+        Assert.False(chat.chatIsActive);
+        Assert.Equal("", chat.chatBoxInputField.text);
+        Assert.Equal(ChatText.GetNameOpenTag() + ChatText.GetPlayerName() + ChatText.GetNameCloseTag() + "hi", chat.messageObjectPool.Find(t => t.gameObject.activeSelf).text);
+        Input.SetKey(KeyCode.Return, false);
+        EnginePlayer.Step();
+        Input.SetKey(KeyCode.Return, true);
+        EnginePlayer.Step();
+        Input.SetKey(KeyCode.Escape, true);
+        EnginePlayer.Step();
+        Assert.False(chat.chatIsActive || chat.chatBoxBackground.activeSelf);
+    }
+}
+
+public class Part6WeaponCycleTests
+{
+    [Fact]
+    public void CycleButtonPassesOverSlotsWithNoWeapon()
+    {
+        EnginePlayer.Reset();
+        var weapon = new GameObject("w").AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "", "pistol", "", "rifle" };
+        weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 1;
+        weapon.ALRANOR_ca17a734d2d4ee68c0ef0eed0fbe9983f97786d1(1, 0);
+        Assert.Equal(3, weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
+        weapon.ALRANOR_ca17a734d2d4ee68c0ef0eed0fbe9983f97786d1(1, 0);
+        Assert.Equal(1, weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
+    }
+
+    [Fact]
+    public void CryoZoneSlowsEnemiesItTouchesDownToTheFloorsAndEndsWithItsLifetime()
+    {
+        EnginePlayer.Reset();
+        Settings.instance = new GameObject("settings").AddComponent<Settings>();
+        var zone = new GameObject("cryo");
+        var sphere = zone.AddComponent<SphereCollider>();
+        var cryo = zone.AddComponent<CryoZoneEffect>();
+        cryo.Initialize(1, 3, 0.5f, 3);
+        Assert.Equal(2f, sphere.radius);
+        var body = new GameObject("enemy");
+        var col = body.AddComponent<BoxCollider>();
+        var enemy = body.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        enemy.enabled = false;
+        enemy.movementComp = body.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        enemy.movementComp.enabled = false;
+        cryo.OnTriggerEnter(col);
+        Assert.True(enemy.elementalEffectActive);
+        Assert.Equal(3f, enemy.elementalDurationTimer);
+        Assert.Equal(0.5f, enemy.movementComp.cryoSpeedMulti);
+        Assert.Equal(0.5f, enemy.elementalRegularSlowMulti);
+        cryo.OnTriggerEnter(col);
+        Assert.Equal(0.35f, enemy.elementalRegularSlowMulti);
+        Assert.Equal(0.75f, enemy.elementalBossSlowMulti);
+        EnginePlayer.Run(51);
+        Assert.False(zone.activeSelf);
+    }
+
+    [Fact]
+    public void BoostShowsItsRoundedPercentInTheColourOfItsSignAndHidesAtOne()
+    {
+        EnginePlayer.Reset();
+        HUDManager.instance = null;
+        var hud = new GameObject("hud").AddComponent<HUDManager>();
+        var boosts = new GameObject("boosts").AddComponent<BoostsDisplay>();
+        var text = new GameObject("speed").AddComponent<Text>();
+        boosts.ShowBoost(1.1234f, text, "speed");
+        Assert.Equal(TextKeys.PositivePrefix() + "12.25speed", text.text);
+        Assert.Equal(hud.Colour_status_green, text.color);
+        boosts.ShowBoost(0.8f, text, "speed");
+        Assert.Equal(TextKeys.NegativePrefix() + "-20speed", text.text);
+        Assert.Equal(hud.Colour_status_red, text.color);
+        Assert.True(text.gameObject.activeSelf);
+        boosts.ShowBoost(1, text, "speed");
+        Assert.False(text.gameObject.activeSelf);
     }
 }

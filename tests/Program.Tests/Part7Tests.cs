@@ -441,4 +441,110 @@ public class Part7Tests
         Assert.Empty(EnginePlayer.Log);
         Assert.Same(GlobalPlayerManifest.DarkParticleShader, sootRenderer.material.shader);
     }
+
+    [Fact]
+    public void VolcanoRidesTheServerClockAlongItsWayPointsInIslandModeOnly()
+    {
+        EnginePlayer.Reset();
+        ServerData.values[StringTable.ServerTimeKey()] = 65.0;
+        GameSettings.gameMode = 0;
+        var hazard = Add<MovingVolcanoHazard>("volcanoHazard");
+        hazard.targetObjectVolcano = new GameObject("volcano");
+        hazard.extractionBoatGO = new GameObject("boat");
+        hazard.extractionBoatGO.SetActive(false);
+        EnginePlayer.Step();
+        Assert.Null(GameObject.Find(StringTable.VolcanoMarkerName()));
+        GameSettings.gameMode = 1;
+        EnginePlayer.Run(2);
+        var marker = GameObject.Find(StringTable.VolcanoMarkerName());
+        Assert.Equal(new Vector3(30 - 101 + 10000, 10002, -78 - 101 + 10000), marker.transform.position);
+        Assert.True(hazard.extractionBoatGO.activeSelf);
+        ServerData.values[StringTable.ServerTimeKey()] = 95.0;
+        EnginePlayer.Run(60);
+        Assert.True(marker.transform.position.x > 30 - 101 + 10000 + 0.5f, marker.transform.position.ToString());
+        ServerData.values.Clear();
+        GameSettings.gameMode = 0;
+    }
+
+    [Fact]
+    public void WeaponScoreIsAddedInTheSecureStoreForTheLocalPlayersNamedSlotsOnly()
+    {
+        EnginePlayer.Reset();
+        var player = Add<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>("player");
+        WeaponStats.scores[0] = WeaponStats.scores[3] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(5);
+        player.playerNum = 0;
+        player.ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(7, 3);
+        player.ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(7, 0);
+        player.playerNum = 1;
+        player.ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(7, 3);
+        Assert.Equal(12, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[3]));
+        Assert.Equal(5, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[0]));
+        Assert.NotEqual(12, WeaponStats.scores[3]);
+    }
+
+    [Fact]
+    public void OrbitRotatorCirclesTheIslandCentreFiveDegreesAFrame()
+    {
+        EnginePlayer.Reset();
+        var boat = Add<OrbitRotator>("boat");
+        boat.transform.position = new Vector3(110.6f, 0, 100.1f);
+        EnginePlayer.Run(18);
+        Assert.True(Vector3.Distance(new Vector3(100.6f, 0, 90.1f), boat.transform.position) < 0.01f, boat.transform.position.ToString());
+    }
+
+    [Fact]
+    public void ItemPoolHandsOutIdleCopiesAndGrowsWhenAllAreInUse()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab = new GameObject("circle");
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab.AddComponent<MeshRenderer>();
+        var pool = Add<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>("pool");
+        pool.damageNumberPool = new System.Collections.Generic.List<BillboardFloatingText>();
+        pool.tracerPool = new System.Collections.Generic.List<BulletTracer>();
+        pool.enemyLootMarkerPool = new System.Collections.Generic.List<EnemyLootMapMarker>();
+        var second = Add<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>("pool2");
+        EnginePlayer.Step();
+        Assert.Same(pool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance);
+        Assert.True(second == null);
+        Assert.Equal(20, pool.tracerPool.Count);
+        for (int i = 0; i < 20; i++) pool.GetDamageNumber().gameObject.SetActive(true);
+        Assert.Equal(20, pool.damageNumberPool.Count);
+        Assert.False(pool.GetDamageNumber().gameObject.activeSelf);
+        Assert.Equal(21, pool.damageNumberPool.Count);
+        var flames = new System.Collections.Generic.List<GameObject>();
+        var holder = new GameObject("hazards");
+        var flame = pool.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(flames, new GameObject("flame"), holder);
+        Assert.Same(holder.transform, flame.transform.parent);
+        flame.SetActive(false);
+        Assert.Same(flame, pool.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(flames, null, holder));
+        Assert.True(flame.activeSelf);
+        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+    }
+
+    [Fact]
+    public void PlacementProbeRemovesWhatItTouchesOnceActiveAndVanishesAfterThreeSteps()
+    {
+        EnginePlayer.Reset();
+        var holder = new GameObject("holder");
+        var probe = new GameObject("probe").AddComponent<ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2>();
+        probe.transform.parent = holder.transform;
+        probe.isPlacementObject = true;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa = 4;
+        var wall = new GameObject("wall").AddComponent<BoxCollider>();
+        probe.OnTriggerStay(wall);
+        EnginePlayer.Step();
+        Assert.False(holder == null);
+        probe.Activate();
+        probe.OnTriggerStay(wall);
+        Assert.Equal(0, probe.isActive);
+        Assert.Equal(3, ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa);
+        EnginePlayer.Step();
+        Assert.True(holder == null);
+        var lone = new GameObject("lone").AddComponent<ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2>();
+        EnginePlayer.Run(2);
+        Assert.False(lone == null);
+        EnginePlayer.Step();
+        Assert.True(lone == null);
+    }
 }

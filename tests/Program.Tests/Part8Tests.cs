@@ -268,6 +268,138 @@ public class Part8Tests
         Assert.False(snow.gameObject.activeSelf);
         Assert.False(flake.activeSelf);
     }
+
+    [Fact]
+    public void BarrelSpinsAndHeatOverlayFadesOnlyWhileTheShooterFires()
+    {
+        EnginePlayer.Reset();
+        var shooter = Add<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>("player");
+        var barrel = Add<SpinFX>("barrel");
+        barrel.transform.parent = shooter.transform;
+        var scope = new GameObject("scope").AddComponent<MeshRenderer>();
+        scope.transform.parent = shooter.transform;
+        var heat = scope.gameObject.AddComponent<ThermalHeatEffect>();
+        heat.targetRendererHeatEffect = scope;
+        heat.Awake();
+        barrel.SendMessage("Awake");
+        shooter.isFiring = true;
+        EnginePlayer.Run(10);
+        Assert.Equal(0.5f, scope.materials[0].color.a, 3);
+        Assert.Equal(33f, barrel.transform.eulerAngles.z, 1);
+        EnginePlayer.Run(10);
+        Assert.Equal(0.75f, scope.materials[0].color.a, 3);
+        shooter.isFiring = false;
+        EnginePlayer.Run(10);
+        Assert.Equal(0.55f, scope.materials[0].color.a, 3);
+    }
+
+    [Fact]
+    public void VelocityLimiterClampsEachAxisOfADynamicBodyOnly()
+    {
+        EnginePlayer.Reset();
+        var limiter = Add<VelocityLimiter>("car");
+        var body = limiter.gameObject.AddComponent<Rigidbody>();
+        body.velocity = new Vector3(7, -9, 2);
+        EnginePlayer.Step();
+        Assert.Equal(new Vector3(5, -5, 2), body.velocity);
+        body.isKinematic = true;
+        body.velocity = new Vector3(7, 0, 0);
+        EnginePlayer.Step();
+        Assert.Equal(7f, body.velocity.x);
+    }
+
+    [Fact]
+    public void LimbShrinksOnlyOnceTheBreakerIsEnabled()
+    {
+        EnginePlayer.Reset();
+        var limb = Add<animationBreaker>("arm");
+        EnginePlayer.Step();
+        Assert.Equal(Vector3.one, limb.transform.localScale);
+        limb.SetEnabled(true);
+        EnginePlayer.Step();
+        Assert.Equal(Vector3.one * 0.01f, limb.transform.localScale);
+    }
+
+    [Fact]
+    public void WaterPlaysItsClipAtIntervalsWithSteppedPitch()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.mainPlayer = null;
+        var water = Add<WaterInterval>("water");
+        var source = water.gameObject.AddComponent<AudioSource>();
+        water.intervalSoundClip = new AudioClip();
+        water.intervalSoundRateMin = 1;
+        water.intervalSoundRateMax = 1;
+        EnginePlayer.Run(49);
+        Assert.Equal(1f, source.volume);
+        EnginePlayer.Run(2);
+        Assert.InRange(source.pitch, 0.95f, 1.05f);
+        Assert.Equal(0.3f, source.volume, 3);
+    }
+    [Fact]
+    public void SearchedObjectsSurviveASaveAndLoadAndAResetForgetsThem()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ResetSearchedObjects();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects["crate"] = true;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects["locker"] = true;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6edf6027c5019e2cb626478517ea7cbc63fe5396 = 2;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.SaveSearchedObjects();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects.Clear();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6edf6027c5019e2cb626478517ea7cbc63fe5396 = 0;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.LoadSearchedObjects();
+        Assert.True(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects.ContainsKey("locker"));
+        Assert.Equal(2, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects.Count);
+        Assert.Equal(2, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6edf6027c5019e2cb626478517ea7cbc63fe5396);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ResetSearchedObjects();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.LoadSearchedObjects();
+        Assert.Empty(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects);
+    }
+
+    [Fact]
+    public void OutlinedTextDrawsFourOffsetCopiesOnlyWhenOutliningIsOn()
+    {
+        EnginePlayer.Reset();
+        GUI.color = Color.white;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_c4d0485a68789de76a7869278992055b1b335524 = true;
+        TextOutline.DrawShadowed(new Rect(0, 0, 50, 20), "score", Color.black, Color.white, 2);
+        Assert.Equal(5, EnginePlayer.Screen.FindAll(l => l == "label: score").Count);
+        Assert.Equal(Color.white, GUI.color);
+        EnginePlayer.Screen.Clear();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_c4d0485a68789de76a7869278992055b1b335524 = false;
+        TextOutline.DrawShadowed(new Rect(0, 0, 50, 20), "score", Color.black, Color.white, 2);
+        Assert.Single(EnginePlayer.Screen);
+    }
+
+    [Fact]
+    public void NpcPlacedAboveTheGroundIsSnappedDownToIt()
+    {
+        EnginePlayer.Reset();
+        var high = new GameObject("npc");
+        high.transform.position = new Vector3(3, 4, 5);
+        high.AddComponent<npcInteliScript3>();
+        Assert.Equal(new Vector3(3, 0, 5), high.transform.position);
+        var low = new GameObject("npc2");
+        low.transform.position = new Vector3(3, -2, 5);
+        low.AddComponent<npcInteliScript3>();
+        Assert.Equal(-2f, low.transform.position.y);
+    }
+    [Fact]
+    public void SeasonalObjectStaysOnlyInItsSeason()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f(), "winter");
+        GameObject Seasonal(string season)
+        {
+            var go = new GameObject(season);
+            go.SetActive(false);
+            go.AddComponent<SeasonalToggle>().seasonToToggleOnFor = season;
+            go.SetActive(true);
+            return go;
+        }
+        Assert.True(Seasonal("winter").activeSelf);
+        Assert.False(Seasonal("summer").activeSelf);
+    }
 }
 
 public class Part8SignalTests
@@ -308,5 +440,23 @@ public class Part8SignalTests
         Assert.Equal(0, jumps.behaviorCount);
         SignalHandler.behaviorMap.Clear(); SignalHandler.behaviorCounters.Clear(); SignalHandler.eventMap.Clear();
         SignalHandler.triggerCount = 0;
+    }
+}
+
+public class Part8StatusEffectsTests
+{
+    [Fact]
+    public void StatusListDrawsOnlyEffectsAwayFromNeutralStackedWithoutGaps()
+    {
+        EnginePlayer.Reset();
+        StatusEffectsDisplay.statusFactor01 = 1f;
+        StatusEffectsDisplay.statusFactor19 = 0;
+        StatusEffectsDisplay.statusFactor02 = 0.5f;
+        StatusEffectsDisplay.statusText02 = "slowed";
+        StatusEffectsDisplay.statusFactor05 = 2f;
+        StatusEffectsDisplay.statusText05 = "hasted";
+        StatusEffectsDisplay.statusText01 = "neutral";
+        StatusEffectsDisplay.DrawStatusEffects(0, 0, false);
+        Assert.Equal(new[] { "label: slowed", "label: hasted" }, EnginePlayer.Screen.FindAll(line => line.StartsWith("label: ")).ToArray());
     }
 }
