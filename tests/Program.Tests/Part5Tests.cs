@@ -341,4 +341,46 @@ public class Part5Tests
         Assert.True(near.activeSelf);
         Assert.False(far.activeSelf);
     }
+
+    [Fact]
+    public void EnemyEffectShowsOnlyInItsTwoStatesAndHidesWhenDisabled()
+    {
+        EnginePlayer.Reset();
+        var enemy = new GameObject("enemy");
+        var mover = enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        mover.enabled = false;
+        var fx = enemy.AddComponent<ALRANOR_bad0d35bbaba705cc5a60f3c134741dc63f29c43>();
+        fx.visualEffectGO = new GameObject("fx");
+        mover.state = "idle";
+        EnginePlayer.Step();
+        Assert.False(fx.visualEffectGO.activeSelf);
+        mover.state = S.ALRANOR_a250d2e3fb3259c9f5243501e38d5e471639acaaf();
+        EnginePlayer.Step();
+        Assert.True(fx.visualEffectGO.activeSelf);
+        fx.enabled = false;
+        Assert.False(fx.visualEffectGO.activeSelf);
+    }
+
+    [Fact]
+    public void LaunchedPieceFallsForThreeSecondsThenRestsAndFadesAway()
+    {
+        EnginePlayer.Reset();
+        var piece = new GameObject("piece");
+        var body = piece.AddComponent<Rigidbody>();
+        var col = piece.AddComponent<BoxCollider>();
+        var launch = piece.AddComponent<ALRANOR_54f012cbdc006e7e4a4699bdc9b43d3d438c861a>();
+        launch.body = new GameObject("body");
+        launch.body.AddComponent<MeshRenderer>();
+        body.isKinematic = true;
+        launch.Launch(2f);
+        EnginePlayer.Step();
+        Assert.Equal(new Vector3(2, 2, 2), piece.transform.localScale);
+        Assert.True(body.useGravity && !body.isKinematic && !col.isTrigger);
+        EnginePlayer.Run(150);
+        Assert.True(body.isKinematic && col.isTrigger && !body.useGravity);
+        EnginePlayer.Run(160);
+        Assert.True(piece.activeSelf);
+        EnginePlayer.Run(160);
+        Assert.False(piece.activeSelf || launch.body.activeSelf);
+    }
 }
