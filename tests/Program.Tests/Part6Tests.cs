@@ -832,4 +832,29 @@ public class Part6WeaponCycleTests
         boosts.ShowBoost(1, text, "speed");
         Assert.False(text.gameObject.activeSelf);
     }
+
+    [Fact]
+    public void FlyerBobsWithoutATargetDivesNearItAndClimbsWhenItIsFar()
+    {
+        EnginePlayer.Reset();
+        var enemy = new GameObject("enemy");
+        var ai = enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        ai.enabled = false;
+        var flyer = new GameObject("flyer");
+        flyer.transform.parent = enemy.transform;
+        flyer.transform.position = new Vector3(0, 2, 0);
+        var hover = flyer.AddComponent<FlyingEnemyHover>();
+        hover.minFlightHeight = 1;
+        hover.maxFlightHeight = 2;
+        EnginePlayer.Step();
+        Assert.InRange(flyer.transform.position.y, 3f, 4f);
+        ai.targetPlayer = new GameObject("player");
+        flyer.transform.position = new Vector3(0, 10, 0);
+        EnginePlayer.Step();
+        Assert.InRange(flyer.transform.position.y, 3.5f, 9.9f);
+        ai.targetPlayer.transform.position = new Vector3(5, 0, 0);
+        flyer.transform.position = Vector3.zero;
+        EnginePlayer.Step();
+        Assert.InRange(flyer.transform.position.y, 0.1f, 4.5f);
+    }
 }
