@@ -383,4 +383,18 @@ public class Part5Tests
         EnginePlayer.Run(160);
         Assert.False(piece.activeSelf || launch.body.activeSelf);
     }
+
+    [Fact]
+    public void MuzzleFlashStartsHiddenAndLastsItsTimeAfterAFire()
+    {
+        EnginePlayer.Reset();
+        var flash = Make<ALRANOR_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5>("flash");
+        Assert.False(flash.gameObject.activeSelf);
+        flash.Fire(null);
+        flash.gameObject.SetActive(true);
+        EnginePlayer.Run(3);
+        Assert.True(flash.gameObject.activeSelf);
+        EnginePlayer.Step();
+        Assert.False(flash.gameObject.activeSelf);
+    }
 }
