@@ -400,6 +400,33 @@ public class Part8Tests
         Assert.True(Seasonal("winter").activeSelf);
         Assert.False(Seasonal("summer").activeSelf);
     }
+    [Fact]
+    public void ShadowHidesShowsMovingFadesInAndRemovesItselfAfterFadingOut()
+    {
+        EnginePlayer.Reset();
+        foreach (var field in typeof(GlobalPlayerManifest).GetFields())
+            if (field.FieldType == typeof(Shader) && field.IsStatic) field.SetValue(null, Shader.Find(field.Name));
+        var shadow = Add<ALRANOR_Mechwarrior>("shadow");
+        var body = shadow.gameObject.AddComponent<MeshRenderer>();
+        shadow.visibleRenderers.Add(body);
+        shadow.Hide(null, null);
+        Assert.Equal(0f, body.material.color.a);
+        shadow.ShowMoving(null, null);
+        Assert.Equal(0.6f, body.material.color.a, 3);
+        shadow.Hide(null, null);
+        shadow.maxFade = 1;
+        shadow.Unfade(null, null);
+        EnginePlayer.Run(50);
+        Assert.Equal(0.5f, body.material.color.a, 2);
+        EnginePlayer.Run(55);
+        Assert.Equal(0, shadow.fadeDirection);
+        Assert.Equal(1f, body.material.color.a, 3);
+        shadow.Fade(null, null);
+        shadow.Unfade(null, null);
+        Assert.Equal(-1, shadow.fadeDirection);
+        EnginePlayer.Run(201);
+        Assert.True(shadow == null);
+    }
 }
 
 public class Part8SignalTests
