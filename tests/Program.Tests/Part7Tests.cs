@@ -547,4 +547,24 @@ public class Part7Tests
         EnginePlayer.Step();
         Assert.True(lone == null);
     }
+
+    [Fact]
+    public void RiotShieldWearsDownBreaksOnAHardHitAndIsRepaired()
+    {
+        EnginePlayer.Reset();
+        var shield = Add<RiotShieldObject>("riot");
+        shield.riotShieldGO = new GameObject("shield");
+        shield.extraShieldGOs = new System.Collections.Generic.List<GameObject> { new GameObject("rim") };
+        for (int i = 0; i < 15; i++) shield.BreakArmour(100f);
+        Assert.False(shield.armourBroken);
+        shield.BreakArmour(1f);
+        Assert.True(shield.armourBroken);
+        Assert.False(shield.extraShieldGOs[0].activeSelf);
+        shield.RepairArmour();
+        Assert.True(shield.riotShieldGO.activeSelf && shield.extraShieldGOs[0].activeSelf);
+        shield.BreakArmour(140f);
+        Assert.False(shield.armourBroken);
+        shield.BreakArmour(151f);
+        Assert.True(shield.armourBroken);
+    }
 }

@@ -427,6 +427,25 @@ public class Part8Tests
         EnginePlayer.Run(201);
         Assert.True(shadow == null);
     }
+    [Fact]
+    public void SeasonTexturesReplaceOnlyWhereTheSeasonHasOneAndForcedDefaultsRestore()
+    {
+        EnginePlayer.Reset();
+        LevelManager.isBiomeLevel = false;
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SeasonKey(), Strings.Winter());
+        SeasonalMaterialEdits edits = Add<SeasonalTextureSwapper>("seasons");
+        var swapper = (SeasonalTextureSwapper)edits;
+        Texture2D snow = new Texture2D(1, 1), plainA = new Texture2D(1, 1), plainB = new Texture2D(1, 1);
+        swapper.materials = new[] { new Material(Shader.Find("a")), new Material(Shader.Find("b")) };
+        swapper.winterTextures = new Texture2D[] { snow, null };
+        swapper.defaultTextures = new[] { plainA, plainB };
+        edits.ALRANOR_340fbbd8371c520b9ddf24ca2c350177e891d0d6(false);
+        Assert.Same(snow, swapper.materials[0].GetTexture(Strings.MainTexture()));
+        Assert.Null(swapper.materials[1].GetTexture(Strings.MainTexture()));
+        edits.ALRANOR_340fbbd8371c520b9ddf24ca2c350177e891d0d6(true);
+        Assert.Same(plainA, swapper.materials[0].GetTexture(Strings.MainTexture()));
+        Assert.Same(plainB, swapper.materials[1].GetTexture(Strings.MainTexture()));
+    }
 }
 
 public class Part8SignalTests
