@@ -387,8 +387,9 @@ public class Part8Tests
     [Fact]
     public void SeasonalObjectStaysOnlyInItsSeason()
     {
-        EnginePlayer.Reset();
+        Part2Tests.NewStore();
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f(), "winter");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
         GameObject Seasonal(string season)
         {
             var go = new GameObject(season);
