@@ -272,4 +272,26 @@ public class Part4Tests
         Assert.Equal(12f, crosshair.crosshairSize);
         Assert.Same(crosshair.crosshairImages[0], crosshair.crosshairTexture);
     }
+
+    [Fact]
+    public void BarricadeLogSavesOnlyTheBarricadedKeysOfItsScopeAndLoadsThemOntoTheEntrances()
+    {
+        EnginePlayer.Reset();
+        System.Func<string, string> text = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1;
+        string stem = text(BarricadeKeys.KeyPrefix()) + "_" + text(BarricadeKeys.KeyScope()) + "_";
+        BarricadeSave.barricadeLog = new System.Collections.Hashtable();
+        for (int i = 0; i < 10; i++) BarricadeSave.barricadeLog[stem + "7_" + i] = i % 2;
+        BarricadeSave.barricadeLog["other_7_1"] = 1;
+        BarricadeSave.saveBarricades();
+        string[] saved = PlayerPrefs.GetString(BarricadeKeys.StorageKey()).Split(',');
+        Assert.Equal(100, saved.Length);
+        Assert.Equal(new[] { stem + "7_1", stem + "7_3", stem + "7_5", stem + "7_7", stem + "7_9" }, System.Linq.Enumerable.OrderBy(System.Linq.Enumerable.Where(saved, k => k != ""), k => k));
+        var open = new GameObject("entrance").AddComponent<ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+        open.buildingID = 7; open.entranceNum = 3;
+        var shut = new GameObject("entrance").AddComponent<ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+        shut.buildingID = 7; shut.entranceNum = 2; shut.isBarricaded = true;
+        BarricadeSave.loadEntrances();
+        Assert.True(open.isBarricaded);
+        Assert.False(shut.isBarricaded);
+    }
 }
