@@ -294,4 +294,28 @@ public class Part4Tests
         Assert.True(open.isBarricaded);
         Assert.False(shut.isBarricaded);
     }
+
+    [Fact]
+    public void QuadTileReplacerSwapsEachPartForATileInTheNearestGridCell()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        GameObject quad = new GameObject("quad");
+        quad.AddComponent<MeshRenderer>();
+        mainmanager.instance.cached_globalExteriorManifest.quadTile = quad;
+        GameObject building = new GameObject("building");
+        GameObject part = new GameObject("part");
+        part.transform.parent = building.transform;
+        part.transform.position = new Vector3(37f, 0f, 48f);
+        Material wall = new Material((Shader) null);
+        part.AddComponent<MeshRenderer>().sharedMaterial = wall;
+        building.AddComponent<QuadTileReplacer>();
+        EnginePlayer.Run(2);
+        Assert.False(part);
+        Transform tile = QuadTileReplacer.cellGrid[1, 2].transform.GetChild(0);
+        Assert.Equal(new Vector3(36f, 0f, 47f), tile.position);
+        Assert.Same(wall, tile.GetComponent<Renderer>().sharedMaterial);
+    }
 }
