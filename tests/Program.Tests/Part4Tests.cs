@@ -318,4 +318,18 @@ public class Part4Tests
         Assert.Equal(new Vector3(36f, 0f, 47f), tile.position);
         Assert.Same(wall, tile.GetComponent<Renderer>().sharedMaterial);
     }
+
+    [Fact]
+    public void HudDrawsEachSetMessageOutlinedOnTheScreen()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isDead = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_a014f289a51237345aecd94604e7b1e47346e4de = new[] { "", "ping", null };
+        EnginePlayer.Step();
+        // The text eight times in the outline colour around its place, then once on top.
+        Assert.Equal(9, EnginePlayer.Screen.FindAll(entry => entry.Contains("ping")).Count);
+    }
 }
