@@ -332,4 +332,20 @@ public class Part4Tests
         // The text eight times in the outline colour around its place, then once on top.
         Assert.Equal(9, EnginePlayer.Screen.FindAll(entry => entry.Contains("ping")).Count);
     }
+
+    [Fact]
+    public void ExteriorMapGivesEachBlockItsDungeonOrAFreeEventAndKeepsTheCallersSeed()
+    {
+        EnginePlayer.Reset();
+        SeededRandom.SetSeed(5);
+        ExteriorInitializer.dungeonToSymbol = new System.Collections.Generic.Dictionary<Vector2, string> { { new Vector2(1004, 982), "dungeon" } };
+        ExteriorInitializer.freeEventSymbols = new System.Collections.Generic.List<string> { "event" };
+        ExteriorInitializer.AwakeStatic();
+        Assert.Equal("dungeon", ExteriorInitializer.exteriorTeleportPoints[new Vector2(1003, 984).ToString()]);
+        Assert.Equal("event", ExteriorInitializer.exteriorTeleportPoints[new Vector2(1003, 991).ToString()]);
+        Assert.Equal(ExteriorSymbols.noEventSymbol(), ExteriorInitializer.exteriorTeleportPoints[new Vector2(1003, 998).ToString()]);
+        Assert.Equal("dungeon " + ExteriorSymbols.forestSymbol(), ExteriorInitializer.symbolAt(1000, 981));
+        Assert.Equal(ExteriorSymbols.roadCrossingSymbol() + " event", ExteriorInitializer.symbolAt(1003, 991));
+        Assert.Equal(5, SeededRandom.randomIndex);
+    }
 }
