@@ -857,4 +857,32 @@ public class Part6WeaponCycleTests
         EnginePlayer.Step();
         Assert.InRange(flyer.transform.position.y, 0.1f, 4.5f);
     }
+
+    [Fact]
+    public void ExitMarksThePlayerNearItWhenOpenAndShowsItsPlanksOnlyWhileBarricaded()
+    {
+        EnginePlayer.Reset();
+        GameState.nearExitNum = 0;
+        GameState.canExit = 1;
+        var exit = new GameObject("exit").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+        exit.exitNum = 3;
+        exit.barricadeObject = new GameObject("barricade");
+        var plank = new GameObject("plank");
+        plank.transform.parent = exit.barricadeObject.transform;
+        exit.SetBarricadeHealth(0f, 0);
+        Assert.False(plank.activeSelf);
+        exit.SetBarricaded(true, 0);
+        Assert.True(plank.activeSelf);
+        var player = new GameObject(GameTags.PlayerName()).AddComponent<BoxCollider>();
+        player.tag = GameTags.PlayerTag();
+        var stranger = new GameObject("other").AddComponent<BoxCollider>();
+        stranger.tag = GameTags.PlayerTag();
+        exit.OnTriggerEnter(stranger);
+        Assert.Equal(0, GameState.nearExitNum);
+        exit.OnTriggerEnter(player);
+        Assert.Equal(3, GameState.nearExitNum);
+        Assert.Same(exit, GameState.nearExit);
+        exit.OnTriggerExit(player);
+        Assert.Equal(0, GameState.nearExitNum);
+    }
 }
