@@ -397,4 +397,25 @@ public class Part5Tests
         EnginePlayer.Step();
         Assert.False(flash.gameObject.activeSelf);
     }
+
+    [Fact]
+    public void DistantSoundFadesInTowardItsVolumeByTheListenersDistance()
+    {
+        EnginePlayer.Reset();
+        var listener = new GameObject("listener");
+        listener.transform.position = new Vector3(25.5f, 0, 0);
+        var go = new GameObject("sound");
+        var audio = go.AddComponent<AudioSource>();
+        var sound = go.AddComponent<Auto_GetLookingImpulse>();
+        sound.listenerPlayerTransform = listener.transform;
+        Assert.Equal(0f, audio.volume);
+        EnginePlayer.Run(25);
+        Assert.True(audio.isPlaying);
+        Assert.InRange(audio.volume, 0.09f, 0.11f);
+        EnginePlayer.Run(100);
+        Assert.InRange(audio.volume, 0.19f, 0.21f);
+        listener.transform.position = new Vector3(60, 0, 0);
+        EnginePlayer.Run(100);
+        Assert.InRange(audio.volume, -0.01f, 0.01f);
+    }
 }
