@@ -418,4 +418,19 @@ public class Part5Tests
         EnginePlayer.Run(100);
         Assert.InRange(audio.volume, -0.01f, 0.01f);
     }
+
+    [Fact]
+    public void SlitherBossCurlsItsSegmentsAndSinksToTheFloorWhenItDies()
+    {
+        EnginePlayer.Reset();
+        var boss = Make<SlitherBoss3D>("boss");
+        boss.transform.position = new Vector3(0, 3, 0);
+        boss.slitherBones = new[] { new GameObject("s0").transform, new GameObject("s1").transform };
+        foreach (var s in boss.slitherBones) s.parent = boss.transform;
+        EnginePlayer.Step();
+        boss.Die();
+        EnginePlayer.Run(60);
+        Assert.InRange(boss.transform.position.y, 0.34f, 0.37f);
+        foreach (var s in boss.slitherBones) Assert.InRange(s.localRotation.eulerAngles.z, 86f, 90.5f);
+    }
 }
