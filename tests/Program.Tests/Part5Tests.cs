@@ -433,4 +433,24 @@ public class Part5Tests
         Assert.InRange(boss.transform.position.y, 0.34f, 0.37f);
         foreach (var s in boss.slitherBones) Assert.InRange(s.localRotation.eulerAngles.z, 86f, 90.5f);
     }
+
+    [Fact]
+    public void BombSizesItsBlastSoundsAfterItsDelayAndRemovesItselfAfterTheBlast()
+    {
+        EnginePlayer.Reset();
+        var go = new GameObject("bomb");
+        var range = go.AddComponent<SphereCollider>();
+        var audio = go.AddComponent<AudioSource>();
+        var bomb = go.AddComponent<ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2>();
+        bomb.explosionRange = 4f;
+        bomb.explosionDelayTime = 0.1f;
+        bomb.StartCoroutine(bomb.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null));
+        Assert.Equal(4f, range.radius);
+        EnginePlayer.Run(3);
+        Assert.False(audio.isPlaying);
+        EnginePlayer.Run(5);
+        Assert.True(audio.isPlaying);
+        EnginePlayer.Run(170);
+        Assert.True(go == null);
+    }
 }
