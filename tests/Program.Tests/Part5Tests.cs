@@ -453,4 +453,25 @@ public class Part5Tests
         EnginePlayer.Run(170);
         Assert.True(go == null);
     }
+
+    [Fact]
+    public void BloodBlastSizesItsRangeAndRingAndSoundsAfterItsDelay()
+    {
+        EnginePlayer.Reset();
+        var go = new GameObject("blood blast");
+        var range = go.AddComponent<SphereCollider>();
+        go.AddComponent<Detonator>();
+        var audio = go.AddComponent<AudioSource>();
+        var blast = go.AddComponent<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>();
+        blast.circleLineRendererBloodExplode = new GameObject("ring").AddComponent<CastCircle>();
+        blast.explosionRange = 5f;
+        blast.explosionDelayTime = 0.1f;
+        blast.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+        Assert.Equal(5f, range.radius);
+        Assert.Equal(5f, blast.circleLineRendererBloodExplode.zRadius);
+        EnginePlayer.Run(3);
+        Assert.False(audio.isPlaying);
+        EnginePlayer.Run(5);
+        Assert.True(audio.isPlaying);
+    }
 }
