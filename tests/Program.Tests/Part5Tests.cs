@@ -474,4 +474,59 @@ public class Part5Tests
         EnginePlayer.Run(5);
         Assert.True(audio.isPlaying);
     }
+
+    static Collider TaggedPlayer()
+    {
+        var player = new GameObject("player");
+        player.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
+        var local = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        local.playerNum = 0;
+        local.enabled = false;
+        return player.AddComponent<BoxCollider>();
+    }
+
+    [Fact]
+    public void BombHitPassAddsItsDamageOnceToTheStoredCounterOfAPlayerInside()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(100f);
+        var go = new GameObject("bomb");
+        go.AddComponent<SphereCollider>();
+        var audio = go.AddComponent<AudioSource>();
+        var bomb = go.AddComponent<ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2>();
+        bomb.explosionDamage = 40;
+        bomb.explosionDelayTime = 0.1f;
+        var body = TaggedPlayer();
+        bomb.StartCoroutine(bomb.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null));
+        bomb.OnTriggerStay(body);
+        while (!audio.isPlaying) EnginePlayer.Step();
+        bomb.OnTriggerStay(body);
+        bomb.OnTriggerStay(body);
+        EnginePlayer.Run(5);
+        Assert.Equal(140f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+    }
+
+    [Fact]
+    public void BloodBlastHitPassAddsItsDamageOnceToTheStoredCounterOfAPlayerInside()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(10f);
+        var go = new GameObject("blood blast");
+        go.AddComponent<SphereCollider>();
+        go.AddComponent<Detonator>();
+        var audio = go.AddComponent<AudioSource>();
+        var blast = go.AddComponent<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>();
+        blast.explosionDamage = 25f;
+        blast.explosionDelayTime = 0.1f;
+        var body = TaggedPlayer();
+        blast.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+        blast.OnTriggerStay(body);
+        while (!audio.isPlaying) EnginePlayer.Step();
+        blast.OnTriggerStay(body);
+        blast.OnTriggerStay(body);
+        EnginePlayer.Run(5);
+        Assert.Equal(35f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+    }
 }
