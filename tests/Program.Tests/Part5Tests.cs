@@ -529,4 +529,29 @@ public class Part5Tests
         EnginePlayer.Run(5);
         Assert.Equal(35f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
     }
+
+    [Fact]
+    public void ThrownBlastOfAnotherPvpPlayerAddsItsShareOfDamageToTheLocalPlayersStoredCounter()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+        var go = new GameObject("shell");
+        go.AddComponent<SphereCollider>();
+        go.AddComponent<Detonator>();
+        var audio = go.AddComponent<AudioSource>();
+        var shell = go.AddComponent<ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c>();
+        shell.explosionDamage = 14f;
+        shell.explosionDelayTime = 0.1f;
+        shell.playerNum = 3;
+        shell.pvpStatus = 2;
+        var body = TaggedPlayer();
+        body.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().pvpStatus = 2;
+        shell.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+        while (!audio.isPlaying) EnginePlayer.Step();
+        shell.OnTriggerStay(body);
+        shell.OnTriggerStay(body);
+        EnginePlayer.Run(5);
+        Assert.Equal(10f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad), 3);
+    }
 }
