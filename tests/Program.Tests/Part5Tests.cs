@@ -554,4 +554,14 @@ public class Part5Tests
         EnginePlayer.Run(5);
         Assert.Equal(10f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad), 3);
     }
+
+    [Fact]
+    public void StoresDigestTakenOfTheReportTablesKeyedTextFlagsAChangedValueOnly()
+    {
+        EnginePlayer.Reset();
+        string digest = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_e02a6dfa6b5c48e5aa2231705c0220a9f351c0bd("120");
+        Assert.False(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_b27429542ffae6c37fce24563bcb92d14a7ce6ab("120", digest));
+        Assert.True(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_b27429542ffae6c37fce24563bcb92d14a7ce6ab("121", digest));
+        Assert.Equal("ab", ALRANOR_2f8e2c9b63c6fd6022bf0c391fb0b42804974035.Apply("a", "b"));
+    }
 }
