@@ -885,4 +885,23 @@ public class Part6WeaponCycleTests
         exit.OnTriggerExit(player);
         Assert.Equal(0, GameState.nearExitNum);
     }
+
+    [Fact]
+    public void BoxTrackerKeepsEachBoxOnceAndLeavesAnEmptySlotWhenOneGoes()
+    {
+        EnginePlayer.Reset();
+        BoxTracker.ClearAll();
+        var a = new GameObject("a").AddComponent<Box>();
+        var b = new GameObject("b").AddComponent<Box>();
+        BoxTracker.RegisterTracked(a);
+        BoxTracker.RegisterTracked(a);
+        BoxTracker.RegisterTracked(b);
+        Assert.Equal(new[] { a, b }, BoxTracker.GetTrackedBoxes());
+        BoxTracker.Unregister(a);
+        Assert.Equal(new Box[] { null, b }, BoxTracker.GetTrackedBoxes());
+        BoxTracker.RegisterTracked(a);
+        BoxTracker.Unregister(b);
+        Assert.Equal(new Box[] { null, null, a }, BoxTracker.GetTrackedBoxes());
+        BoxTracker.ClearAll();
+    }
 }
