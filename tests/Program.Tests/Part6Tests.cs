@@ -904,4 +904,28 @@ public class Part6WeaponCycleTests
         Assert.Equal(new Box[] { null, null, a }, BoxTracker.GetTrackedBoxes());
         BoxTracker.ClearAll();
     }
+
+    [Fact]
+    public void SideKnockbackStartsOnceAlongItsNormalizedPushAndPlaysItsEffectUnlessMuted()
+    {
+        EnginePlayer.Reset();
+        var enemy = new GameObject("enemy");
+        var knock = enemy.AddComponent<EnemyRigidBodySideKnockback>();
+        knock.enemyControl = enemy.AddComponent<EnemyControl>();
+        knock.enemyConfig = enemy.AddComponent<EnemyConfig>();
+        knock.sideKnockbackFXId = 7;
+        knock.ExecuteSideKnockback(new Vector3(3, 0, 4), 2f);
+        Assert.True(knock.isSideKnockbacking);
+        Assert.Equal(new Vector3(0.6f, 0, 0.8f), knock.sideKnockbackDirection);
+        Assert.Equal(7, knock.enemyControl.lastFXId);
+        knock.ExecuteSideKnockback(new Vector3(1, 0, 0), 5f);
+        Assert.Equal(2f, knock.sideKnockbackDistance);
+        var muted = new GameObject("muted").AddComponent<EnemyRigidBodySideKnockback>();
+        muted.enemyControl = muted.gameObject.AddComponent<EnemyControl>();
+        muted.isMuted = true;
+        muted.sideKnockbackFXId = 7;
+        muted.ExecuteSideKnockback(Vector3.right, 1f);
+        Assert.True(muted.isSideKnockbacking);
+        Assert.Equal(0, muted.enemyControl.lastFXId);
+    }
 }
