@@ -928,4 +928,21 @@ public class Part6WeaponCycleTests
         Assert.True(muted.isSideKnockbacking);
         Assert.Equal(0, muted.enemyControl.lastFXId);
     }
+
+    [Fact]
+    public void FpsDisplayRecordsTheMeanRateEachIntervalUntilToggledOff()
+    {
+        EnginePlayer.Reset();
+        PerformanceStats.lastFps = 0;
+        PerformanceStats.measuredSeconds = 0;
+        new GameObject("fps").AddComponent<FpsDisplay>();
+        EnginePlayer.Run(26);
+        Assert.Equal(50f, PerformanceStats.lastFps, 2);
+        Assert.Equal(0.5f, PerformanceStats.measuredSeconds, 3);
+        Input.SetButton(StringTable.ToggleFpsButton(), true);
+        EnginePlayer.Step();
+        Input.SetButton(StringTable.ToggleFpsButton(), false);
+        EnginePlayer.Run(60);
+        Assert.Equal(0.5f, PerformanceStats.measuredSeconds, 3);
+    }
 }
