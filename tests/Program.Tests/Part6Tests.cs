@@ -945,4 +945,26 @@ public class Part6WeaponCycleTests
         EnginePlayer.Run(60);
         Assert.Equal(0.5f, PerformanceStats.measuredSeconds, 3);
     }
+
+    [Fact]
+    public void LootMarkerShowsOverItsTargetOnTheMapAndHidesWhenTheRagdollGoes()
+    {
+        EnginePlayer.Reset();
+        var circle = new GameObject("circle");
+        circle.AddComponent<MeshRenderer>();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab = circle;
+        var marker = new GameObject("loot").AddComponent<EnemyLootMapMarker>();
+        var target = new GameObject("target");
+        target.transform.position = new Vector3(50, 0, 30);
+        var ragdoll = new GameObject("ragdoll").AddComponent<ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
+        marker.Show(target, ragdoll);
+        EnginePlayer.Step();
+        Assert.Equal(new Vector3(9949f, 10000.901f, 9930f), marker.enemyLootMarker.transform.position);
+        Assert.Equal(10000.701f, marker.enemyLootMarkerOutline.transform.position.y);
+        Assert.Equal(Color.red, marker.enemyLootMarkerOutline.GetComponent<Renderer>().material.color);
+        Object.Destroy(ragdoll);
+        EnginePlayer.Run(2);
+        Assert.False(marker.gameObject.activeSelf);
+        Assert.False(marker.enemyLootMarker.activeSelf);
+    }
 }
