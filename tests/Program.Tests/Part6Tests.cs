@@ -967,4 +967,29 @@ public class Part6WeaponCycleTests
         Assert.False(marker.gameObject.activeSelf);
         Assert.False(marker.enemyLootMarker.activeSelf);
     }
+
+    [Fact]
+    public void ColorPickerTakesTheClickedPixelOfItsPaletteAndKeepsItOnOk()
+    {
+        EnginePlayer.Reset();
+        Screen.SetResolution(1024, 768, Screen.fullScreen);
+        var palette = new Texture2D(36, 12) { name = "palette" };
+        var picked = new Color(0.5f, 0.2f, 0.2f);
+        palette.SetPixel(10, 4, picked);
+        var go = new GameObject("picker");
+        go.SetActive(false);
+        var picker = go.AddComponent<ColorPicker>();
+        picker.colorPicker = palette;
+        picker.showPicker = true;
+        go.SetActive(true);
+        Assert.Equal(332, picker.positionLeft);
+        Assert.Equal(36, picker.textureWidth);
+        Input.mousePosition = new Vector3(342, 768 - 320, 0);
+        GUI.Click("palette");
+        EnginePlayer.Step();
+        GUI.Click(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3897b25eb069935db5100a3f46cb1a11fbcb56daf());
+        EnginePlayer.Step();
+        Assert.False(picker.showPicker);
+        Assert.Equal((Vector3)(Vector4)picked, (Vector3)(Vector4)picker.setColor);
+    }
 }
