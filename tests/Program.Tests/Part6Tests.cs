@@ -992,4 +992,24 @@ public class Part6WeaponCycleTests
         Assert.False(picker.showPicker);
         Assert.Equal((Vector3)(Vector4)picked, (Vector3)(Vector4)picker.setColor);
     }
+
+    [Fact]
+    public void HudMatchStartWindowLastsThirtySecondsFromTheFirstMatchMessage()
+    {
+        EnginePlayer.Reset();
+        NetworkTest.matchFirstMessageReceived = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.matchTimeStart = -1f;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.setMatchTime();
+        Assert.Equal(-1f, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.matchTimeStart);
+        NetworkTest.matchFirstMessageReceived = true;
+        Assert.False(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.WithinMatchStartWindow());
+        EnginePlayer.Run(10);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.setMatchTime();
+        EnginePlayer.Run(1490);
+        Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.WithinMatchStartWindow());
+        EnginePlayer.Run(10);
+        Assert.False(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.WithinMatchStartWindow());
+        NetworkTest.matchFirstMessageReceived = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.matchTimeStart = -1f;
+    }
 }
