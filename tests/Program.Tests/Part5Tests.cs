@@ -397,4 +397,81 @@ public class Part5Tests
         EnginePlayer.Step();
         Assert.False(flash.gameObject.activeSelf);
     }
+
+    [Fact]
+    public void DistantSoundFadesInTowardItsVolumeByTheListenersDistance()
+    {
+        EnginePlayer.Reset();
+        var listener = new GameObject("listener");
+        listener.transform.position = new Vector3(25.5f, 0, 0);
+        var go = new GameObject("sound");
+        var audio = go.AddComponent<AudioSource>();
+        var sound = go.AddComponent<Auto_GetLookingImpulse>();
+        sound.listenerPlayerTransform = listener.transform;
+        Assert.Equal(0f, audio.volume);
+        EnginePlayer.Run(25);
+        Assert.True(audio.isPlaying);
+        Assert.InRange(audio.volume, 0.09f, 0.11f);
+        EnginePlayer.Run(100);
+        Assert.InRange(audio.volume, 0.19f, 0.21f);
+        listener.transform.position = new Vector3(60, 0, 0);
+        EnginePlayer.Run(100);
+        Assert.InRange(audio.volume, -0.01f, 0.01f);
+    }
+
+    [Fact]
+    public void SlitherBossCurlsItsSegmentsAndSinksToTheFloorWhenItDies()
+    {
+        EnginePlayer.Reset();
+        var boss = Make<SlitherBoss3D>("boss");
+        boss.transform.position = new Vector3(0, 3, 0);
+        boss.slitherBones = new[] { new GameObject("s0").transform, new GameObject("s1").transform };
+        foreach (var s in boss.slitherBones) s.parent = boss.transform;
+        EnginePlayer.Step();
+        boss.Die();
+        EnginePlayer.Run(60);
+        Assert.InRange(boss.transform.position.y, 0.34f, 0.37f);
+        foreach (var s in boss.slitherBones) Assert.InRange(s.localRotation.eulerAngles.z, 86f, 90.5f);
+    }
+
+    [Fact]
+    public void BombSizesItsBlastSoundsAfterItsDelayAndRemovesItselfAfterTheBlast()
+    {
+        EnginePlayer.Reset();
+        var go = new GameObject("bomb");
+        var range = go.AddComponent<SphereCollider>();
+        var audio = go.AddComponent<AudioSource>();
+        var bomb = go.AddComponent<ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2>();
+        bomb.explosionRange = 4f;
+        bomb.explosionDelayTime = 0.1f;
+        bomb.StartCoroutine(bomb.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null));
+        Assert.Equal(4f, range.radius);
+        EnginePlayer.Run(3);
+        Assert.False(audio.isPlaying);
+        EnginePlayer.Run(5);
+        Assert.True(audio.isPlaying);
+        EnginePlayer.Run(170);
+        Assert.True(go == null);
+    }
+
+    [Fact]
+    public void BloodBlastSizesItsRangeAndRingAndSoundsAfterItsDelay()
+    {
+        EnginePlayer.Reset();
+        var go = new GameObject("blood blast");
+        var range = go.AddComponent<SphereCollider>();
+        go.AddComponent<Detonator>();
+        var audio = go.AddComponent<AudioSource>();
+        var blast = go.AddComponent<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>();
+        blast.circleLineRendererBloodExplode = new GameObject("ring").AddComponent<CastCircle>();
+        blast.explosionRange = 5f;
+        blast.explosionDelayTime = 0.1f;
+        blast.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+        Assert.Equal(5f, range.radius);
+        Assert.Equal(5f, blast.circleLineRendererBloodExplode.zRadius);
+        EnginePlayer.Run(3);
+        Assert.False(audio.isPlaying);
+        EnginePlayer.Run(5);
+        Assert.True(audio.isPlaying);
+    }
 }
