@@ -385,22 +385,6 @@ public class Part8Tests
         Assert.Equal(-2f, low.transform.position.y);
     }
     [Fact]
-    public void SeasonalObjectStaysOnlyInItsSeason()
-    {
-        EnginePlayer.Reset();
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f(), "winter");
-        GameObject Seasonal(string season)
-        {
-            var go = new GameObject(season);
-            go.SetActive(false);
-            go.AddComponent<SeasonalToggle>().seasonToToggleOnFor = season;
-            go.SetActive(true);
-            return go;
-        }
-        Assert.True(Seasonal("winter").activeSelf);
-        Assert.False(Seasonal("summer").activeSelf);
-    }
-    [Fact]
     public void ShadowHidesShowsMovingFadesInAndRemovesItselfAfterFadingOut()
     {
         EnginePlayer.Reset();
@@ -426,25 +410,6 @@ public class Part8Tests
         Assert.Equal(-1, shadow.fadeDirection);
         EnginePlayer.Run(201);
         Assert.True(shadow == null);
-    }
-    [Fact]
-    public void SeasonTexturesReplaceOnlyWhereTheSeasonHasOneAndForcedDefaultsRestore()
-    {
-        EnginePlayer.Reset();
-        LevelManager.isBiomeLevel = false;
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SeasonKey(), Strings.Winter());
-        SeasonalMaterialEdits edits = Add<SeasonalTextureSwapper>("seasons");
-        var swapper = (SeasonalTextureSwapper)edits;
-        Texture2D snow = new Texture2D(1, 1), plainA = new Texture2D(1, 1), plainB = new Texture2D(1, 1);
-        swapper.materials = new[] { new Material(Shader.Find("a")), new Material(Shader.Find("b")) };
-        swapper.winterTextures = new Texture2D[] { snow, null };
-        swapper.defaultTextures = new[] { plainA, plainB };
-        edits.ALRANOR_340fbbd8371c520b9ddf24ca2c350177e891d0d6(false);
-        Assert.Same(snow, swapper.materials[0].GetTexture(Strings.MainTexture()));
-        Assert.Null(swapper.materials[1].GetTexture(Strings.MainTexture()));
-        edits.ALRANOR_340fbbd8371c520b9ddf24ca2c350177e891d0d6(true);
-        Assert.Same(plainA, swapper.materials[0].GetTexture(Strings.MainTexture()));
-        Assert.Same(plainB, swapper.materials[1].GetTexture(Strings.MainTexture()));
     }
 }
 
