@@ -272,4 +272,80 @@ public class Part4Tests
         Assert.Equal(12f, crosshair.crosshairSize);
         Assert.Same(crosshair.crosshairImages[0], crosshair.crosshairTexture);
     }
+
+    [Fact]
+    public void BarricadeLogSavesOnlyTheBarricadedKeysOfItsScopeAndLoadsThemOntoTheEntrances()
+    {
+        EnginePlayer.Reset();
+        System.Func<string, string> text = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1;
+        string stem = text(BarricadeKeys.KeyPrefix()) + "_" + text(BarricadeKeys.KeyScope()) + "_";
+        BarricadeSave.barricadeLog = new System.Collections.Hashtable();
+        for (int i = 0; i < 10; i++) BarricadeSave.barricadeLog[stem + "7_" + i] = i % 2;
+        BarricadeSave.barricadeLog["other_7_1"] = 1;
+        BarricadeSave.saveBarricades();
+        string[] saved = PlayerPrefs.GetString(BarricadeKeys.StorageKey()).Split(',');
+        Assert.Equal(100, saved.Length);
+        Assert.Equal(new[] { stem + "7_1", stem + "7_3", stem + "7_5", stem + "7_7", stem + "7_9" }, System.Linq.Enumerable.OrderBy(System.Linq.Enumerable.Where(saved, k => k != ""), k => k));
+        var open = new GameObject("entrance").AddComponent<ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+        open.buildingID = 7; open.entranceNum = 3;
+        var shut = new GameObject("entrance").AddComponent<ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+        shut.buildingID = 7; shut.entranceNum = 2; shut.isBarricaded = true;
+        BarricadeSave.loadEntrances();
+        Assert.True(open.isBarricaded);
+        Assert.False(shut.isBarricaded);
+    }
+
+    [Fact]
+    public void QuadTileReplacerSwapsEachPartForATileInTheNearestGridCell()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        GameObject quad = new GameObject("quad");
+        quad.AddComponent<MeshRenderer>();
+        mainmanager.instance.cached_globalExteriorManifest.quadTile = quad;
+        GameObject building = new GameObject("building");
+        GameObject part = new GameObject("part");
+        part.transform.parent = building.transform;
+        part.transform.position = new Vector3(37f, 0f, 48f);
+        Material wall = new Material((Shader) null);
+        part.AddComponent<MeshRenderer>().sharedMaterial = wall;
+        building.AddComponent<QuadTileReplacer>();
+        EnginePlayer.Run(2);
+        Assert.False(part);
+        Transform tile = QuadTileReplacer.cellGrid[1, 2].transform.GetChild(0);
+        Assert.Equal(new Vector3(36f, 0f, 47f), tile.position);
+        Assert.Same(wall, tile.GetComponent<Renderer>().sharedMaterial);
+    }
+
+    [Fact]
+    public void HudDrawsEachSetMessageOutlinedOnTheScreen()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isDead = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_a014f289a51237345aecd94604e7b1e47346e4de = new[] { "", "ping", null };
+        EnginePlayer.Step();
+        // The text eight times in the outline colour around its place, then once on top.
+        Assert.Equal(9, EnginePlayer.Screen.FindAll(entry => entry.Contains("ping")).Count);
+    }
+
+    [Fact]
+    public void ExteriorMapGivesEachBlockItsDungeonOrAFreeEventAndKeepsTheCallersSeed()
+    {
+        EnginePlayer.Reset();
+        SeededRandom.SetSeed(5);
+        ExteriorInitializer.dungeonToSymbol = new System.Collections.Generic.Dictionary<Vector2, string> { { new Vector2(1004, 982), "dungeon" } };
+        ExteriorInitializer.freeEventSymbols = new System.Collections.Generic.List<string> { "event" };
+        ExteriorInitializer.AwakeStatic();
+        Assert.Equal("dungeon", ExteriorInitializer.exteriorTeleportPoints[new Vector2(1003, 984).ToString()]);
+        Assert.Equal("event", ExteriorInitializer.exteriorTeleportPoints[new Vector2(1003, 991).ToString()]);
+        Assert.Equal(ExteriorSymbols.noEventSymbol(), ExteriorInitializer.exteriorTeleportPoints[new Vector2(1003, 998).ToString()]);
+        Assert.Equal("dungeon " + ExteriorSymbols.forestSymbol(), ExteriorInitializer.symbolAt(1000, 981));
+        Assert.Equal(ExteriorSymbols.roadCrossingSymbol() + " event", ExteriorInitializer.symbolAt(1003, 991));
+        Assert.Equal(5, SeededRandom.randomIndex);
+    }
 }
