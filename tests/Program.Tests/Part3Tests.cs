@@ -206,4 +206,18 @@ public class Part3Tests
         Assert.Equal("7", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, "level")));
         Assert.False(Application.QuitRequested);
     }
+
+    // Player death: any pass but the death key ends the coroutine before the body is touched.
+    [Fact]
+    public void PlayerDeathWithAWrongPassLeavesTheBodyAlone()
+    {
+        EnginePlayer.Reset();
+        GameObject go = new GameObject("player");
+        Rigidbody body = go.AddComponent<Rigidbody>();
+        var player = go.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        player.ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a("wrong");
+        EnginePlayer.Run(3);
+        Assert.False(body.isKinematic);
+        Assert.True(body);
+    }
 }
