@@ -220,4 +220,24 @@ public class Part3Tests
         Assert.False(body.isKinematic);
         Assert.True(body);
     }
+
+    // The attack class's Update: each frame the hazard under the enemy is kept on and the special attack's cooldown runs
+    // down; with no target it goes no further.
+    [Fact]
+    public void EnemyAttackUpdateKeepsTheHazardOnAndRunsTheSpecialCooldownDown()
+    {
+        EnginePlayer.Reset();
+        new GameObject("cache").AddComponent<mainmanager>();
+        GameObject enemy = new GameObject("enemy");
+        GameObject hazard = new GameObject("hazard");
+        hazard.transform.parent = enemy.transform;
+        hazard.SetActive(false);
+        var attack = enemy.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        attack.enemyHazardObj = hazard;
+        attack.hasSpecialAttack = true;
+        attack.specialAttackTimer = 1f;
+        EnginePlayer.Run(5);
+        Assert.True(hazard.activeSelf);
+        Assert.Equal(0.9f, attack.specialAttackTimer, 3);
+    }
 }
