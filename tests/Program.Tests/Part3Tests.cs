@@ -240,4 +240,35 @@ public class Part3Tests
         Assert.True(hazard.activeSelf);
         Assert.Equal(0.9f, attack.specialAttackTimer, 3);
     }
+
+    // The ragdoll of an enemy with no type: its bones fall under gravity, settle into kinematic triggers after 1.5 s, then
+    // the body fades out and the ragdoll is removed.
+    [Fact]
+    public void AnUntypedRagdollFallsSettlesThenFadesAway()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de = false;
+        ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc = false;
+        GameObject go = new GameObject("ragdoll");
+        go.SetActive(false);
+        var ragdoll = go.AddComponent<ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
+        GameObject bone = new GameObject("bone");
+        bone.transform.parent = go.transform;
+        Collider boneCollider = bone.AddComponent<BoxCollider>();
+        Rigidbody boneBody = bone.AddComponent<Rigidbody>();
+        boneBody.isKinematic = true;
+        ragdoll.bones.Add(boneBody);
+        ragdoll.body = new GameObject("body");
+        ragdoll.body.AddComponent<MeshRenderer>().material = new Material(Shader.Find("body"));
+        go.SetActive(true);
+        EnginePlayer.Run(10);
+        Assert.False(boneBody.isKinematic);
+        Assert.True(boneBody.useGravity);
+        EnginePlayer.Run(70);
+        Assert.True(boneBody.isKinematic);
+        Assert.True(boneCollider.isTrigger);
+        Assert.True(go);
+        EnginePlayer.Run(40);
+        Assert.False(go);
+    }
 }
