@@ -271,4 +271,27 @@ public class Part3Tests
         EnginePlayer.Run(40);
         Assert.False(go);
     }
+
+    // The texture bake: each given material is copied onto the bake quad with its opacity, a missing one leaves its slot
+    // empty, and after the frame's render the baked texture is the coroutine's last value.
+    [Fact]
+    public void TheTextureBakeCopiesEachMaterialWithItsOpacityAndYieldsTheTexture()
+    {
+        EnginePlayer.Reset();
+        var bake = new GameObject("bake").AddComponent<ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17>();
+        ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17.ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247 = new GameObject("cam").AddComponent<Camera>();
+        ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17.quad = new GameObject("quad");
+        Renderer quad = ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17.quad.AddComponent<MeshRenderer>();
+        Material skin = new Material(Shader.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b40fa79511ee9c5be4f96d180bd4e45b86c843acf()));
+        skin.SetFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_72357d3925466924f6d1f94e00a7b2767b49000ef(), 1f);
+        var settings = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Material, float[]>> {
+            new System.Collections.Generic.KeyValuePair<Material, float[]>(skin, new[] { 0.2f, 0.4f, 0.6f, 0.5f }),
+            new System.Collections.Generic.KeyValuePair<Material, float[]>(null, null) };
+        System.Collections.IEnumerator run = bake.ALRANOR_1b6fee50cfc44b0d5619191e234f716bb01efd3b(settings);
+        while (run.MoveNext()) { }
+        Assert.IsType<Texture2D>(run.Current);
+        Assert.NotSame(skin, quad.materials[0]);
+        Assert.Equal(0.5f, quad.materials[0].GetFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_50dfb95011f45f4d1b97c1a08c3eb51edb9e1c23f()));
+        Assert.Null(quad.materials[1]);
+    }
 }
