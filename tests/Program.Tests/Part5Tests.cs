@@ -341,4 +341,137 @@ public class Part5Tests
         Assert.True(near.activeSelf);
         Assert.False(far.activeSelf);
     }
+
+    [Fact]
+    public void EnemyEffectShowsOnlyInItsTwoStatesAndHidesWhenDisabled()
+    {
+        EnginePlayer.Reset();
+        var enemy = new GameObject("enemy");
+        var mover = enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        mover.enabled = false;
+        var fx = enemy.AddComponent<ALRANOR_bad0d35bbaba705cc5a60f3c134741dc63f29c43>();
+        fx.visualEffectGO = new GameObject("fx");
+        mover.state = "idle";
+        EnginePlayer.Step();
+        Assert.False(fx.visualEffectGO.activeSelf);
+        mover.state = S.ALRANOR_a250d2e3fb3259c9f5243501e38d5e471639acaaf();
+        EnginePlayer.Step();
+        Assert.True(fx.visualEffectGO.activeSelf);
+        fx.enabled = false;
+        Assert.False(fx.visualEffectGO.activeSelf);
+    }
+
+    [Fact]
+    public void LaunchedPieceFallsForThreeSecondsThenRestsAndFadesAway()
+    {
+        EnginePlayer.Reset();
+        var piece = new GameObject("piece");
+        var body = piece.AddComponent<Rigidbody>();
+        var col = piece.AddComponent<BoxCollider>();
+        var launch = piece.AddComponent<ALRANOR_54f012cbdc006e7e4a4699bdc9b43d3d438c861a>();
+        launch.body = new GameObject("body");
+        launch.body.AddComponent<MeshRenderer>();
+        body.isKinematic = true;
+        launch.Launch(2f);
+        EnginePlayer.Step();
+        Assert.Equal(new Vector3(2, 2, 2), piece.transform.localScale);
+        Assert.True(body.useGravity && !body.isKinematic && !col.isTrigger);
+        EnginePlayer.Run(150);
+        Assert.True(body.isKinematic && col.isTrigger && !body.useGravity);
+        EnginePlayer.Run(160);
+        Assert.True(piece.activeSelf);
+        EnginePlayer.Run(160);
+        Assert.False(piece.activeSelf || launch.body.activeSelf);
+    }
+
+    [Fact]
+    public void MuzzleFlashStartsHiddenAndLastsItsTimeAfterAFire()
+    {
+        EnginePlayer.Reset();
+        var flash = Make<ALRANOR_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5>("flash");
+        Assert.False(flash.gameObject.activeSelf);
+        flash.Fire(null);
+        flash.gameObject.SetActive(true);
+        EnginePlayer.Run(3);
+        Assert.True(flash.gameObject.activeSelf);
+        EnginePlayer.Step();
+        Assert.False(flash.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void DistantSoundFadesInTowardItsVolumeByTheListenersDistance()
+    {
+        EnginePlayer.Reset();
+        var listener = new GameObject("listener");
+        listener.transform.position = new Vector3(25.5f, 0, 0);
+        var go = new GameObject("sound");
+        var audio = go.AddComponent<AudioSource>();
+        var sound = go.AddComponent<Auto_GetLookingImpulse>();
+        sound.listenerPlayerTransform = listener.transform;
+        Assert.Equal(0f, audio.volume);
+        EnginePlayer.Run(25);
+        Assert.True(audio.isPlaying);
+        Assert.InRange(audio.volume, 0.09f, 0.11f);
+        EnginePlayer.Run(100);
+        Assert.InRange(audio.volume, 0.19f, 0.21f);
+        listener.transform.position = new Vector3(60, 0, 0);
+        EnginePlayer.Run(100);
+        Assert.InRange(audio.volume, -0.01f, 0.01f);
+    }
+
+    [Fact]
+    public void SlitherBossCurlsItsSegmentsAndSinksToTheFloorWhenItDies()
+    {
+        EnginePlayer.Reset();
+        var boss = Make<SlitherBoss3D>("boss");
+        boss.transform.position = new Vector3(0, 3, 0);
+        boss.slitherBones = new[] { new GameObject("s0").transform, new GameObject("s1").transform };
+        foreach (var s in boss.slitherBones) s.parent = boss.transform;
+        EnginePlayer.Step();
+        boss.Die();
+        EnginePlayer.Run(60);
+        Assert.InRange(boss.transform.position.y, 0.34f, 0.37f);
+        foreach (var s in boss.slitherBones) Assert.InRange(s.localRotation.eulerAngles.z, 86f, 90.5f);
+    }
+
+    [Fact]
+    public void BombSizesItsBlastSoundsAfterItsDelayAndRemovesItselfAfterTheBlast()
+    {
+        EnginePlayer.Reset();
+        var go = new GameObject("bomb");
+        var range = go.AddComponent<SphereCollider>();
+        var audio = go.AddComponent<AudioSource>();
+        var bomb = go.AddComponent<ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2>();
+        bomb.explosionRange = 4f;
+        bomb.explosionDelayTime = 0.1f;
+        bomb.StartCoroutine(bomb.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null));
+        Assert.Equal(4f, range.radius);
+        EnginePlayer.Run(3);
+        Assert.False(audio.isPlaying);
+        EnginePlayer.Run(5);
+        Assert.True(audio.isPlaying);
+        EnginePlayer.Run(170);
+        Assert.True(go == null);
+    }
+
+    [Fact]
+    public void BloodBlastSizesItsRangeAndRingAndSoundsAfterItsDelay()
+    {
+        EnginePlayer.Reset();
+        var go = new GameObject("blood blast");
+        var range = go.AddComponent<SphereCollider>();
+        go.AddComponent<Detonator>();
+        var audio = go.AddComponent<AudioSource>();
+        var blast = go.AddComponent<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>();
+        blast.circleLineRendererBloodExplode = new GameObject("ring").AddComponent<CastCircle>();
+        blast.explosionRange = 5f;
+        blast.explosionDelayTime = 0.1f;
+        blast.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+        Assert.Equal(5f, range.radius);
+        Assert.Equal(5f, blast.circleLineRendererBloodExplode.zRadius);
+        EnginePlayer.Run(3);
+        Assert.False(audio.isPlaying);
+        EnginePlayer.Run(5);
+        Assert.True(audio.isPlaying);
+    }
 }

@@ -832,4 +832,57 @@ public class Part6WeaponCycleTests
         boosts.ShowBoost(1, text, "speed");
         Assert.False(text.gameObject.activeSelf);
     }
+
+    [Fact]
+    public void FlyerBobsWithoutATargetDivesNearItAndClimbsWhenItIsFar()
+    {
+        EnginePlayer.Reset();
+        var enemy = new GameObject("enemy");
+        var ai = enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        ai.enabled = false;
+        var flyer = new GameObject("flyer");
+        flyer.transform.parent = enemy.transform;
+        flyer.transform.position = new Vector3(0, 2, 0);
+        var hover = flyer.AddComponent<FlyingEnemyHover>();
+        hover.minFlightHeight = 1;
+        hover.maxFlightHeight = 2;
+        EnginePlayer.Step();
+        Assert.InRange(flyer.transform.position.y, 3f, 4f);
+        ai.targetPlayer = new GameObject("player");
+        flyer.transform.position = new Vector3(0, 10, 0);
+        EnginePlayer.Step();
+        Assert.InRange(flyer.transform.position.y, 3.5f, 9.9f);
+        ai.targetPlayer.transform.position = new Vector3(5, 0, 0);
+        flyer.transform.position = Vector3.zero;
+        EnginePlayer.Step();
+        Assert.InRange(flyer.transform.position.y, 0.1f, 4.5f);
+    }
+
+    [Fact]
+    public void ExitMarksThePlayerNearItWhenOpenAndShowsItsPlanksOnlyWhileBarricaded()
+    {
+        EnginePlayer.Reset();
+        GameState.nearExitNum = 0;
+        GameState.canExit = 1;
+        var exit = new GameObject("exit").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+        exit.exitNum = 3;
+        exit.barricadeObject = new GameObject("barricade");
+        var plank = new GameObject("plank");
+        plank.transform.parent = exit.barricadeObject.transform;
+        exit.SetBarricadeHealth(0f, 0);
+        Assert.False(plank.activeSelf);
+        exit.SetBarricaded(true, 0);
+        Assert.True(plank.activeSelf);
+        var player = new GameObject(GameTags.PlayerName()).AddComponent<BoxCollider>();
+        player.tag = GameTags.PlayerTag();
+        var stranger = new GameObject("other").AddComponent<BoxCollider>();
+        stranger.tag = GameTags.PlayerTag();
+        exit.OnTriggerEnter(stranger);
+        Assert.Equal(0, GameState.nearExitNum);
+        exit.OnTriggerEnter(player);
+        Assert.Equal(3, GameState.nearExitNum);
+        Assert.Same(exit, GameState.nearExit);
+        exit.OnTriggerExit(player);
+        Assert.Equal(0, GameState.nearExitNum);
+    }
 }
