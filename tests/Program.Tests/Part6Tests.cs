@@ -885,4 +885,131 @@ public class Part6WeaponCycleTests
         exit.OnTriggerExit(player);
         Assert.Equal(0, GameState.nearExitNum);
     }
+
+    [Fact]
+    public void BoxTrackerKeepsEachBoxOnceAndLeavesAnEmptySlotWhenOneGoes()
+    {
+        EnginePlayer.Reset();
+        BoxTracker.ClearAll();
+        var a = new GameObject("a").AddComponent<Box>();
+        var b = new GameObject("b").AddComponent<Box>();
+        BoxTracker.RegisterTracked(a);
+        BoxTracker.RegisterTracked(a);
+        BoxTracker.RegisterTracked(b);
+        Assert.Equal(new[] { a, b }, BoxTracker.GetTrackedBoxes());
+        BoxTracker.Unregister(a);
+        Assert.Equal(new Box[] { null, b }, BoxTracker.GetTrackedBoxes());
+        BoxTracker.RegisterTracked(a);
+        BoxTracker.Unregister(b);
+        Assert.Equal(new Box[] { null, null, a }, BoxTracker.GetTrackedBoxes());
+        BoxTracker.ClearAll();
+    }
+
+    [Fact]
+    public void SideKnockbackStartsOnceAlongItsNormalizedPushAndPlaysItsEffectUnlessMuted()
+    {
+        EnginePlayer.Reset();
+        var enemy = new GameObject("enemy");
+        var knock = enemy.AddComponent<EnemyRigidBodySideKnockback>();
+        knock.enemyControl = enemy.AddComponent<EnemyControl>();
+        knock.enemyConfig = enemy.AddComponent<EnemyConfig>();
+        knock.sideKnockbackFXId = 7;
+        knock.ExecuteSideKnockback(new Vector3(3, 0, 4), 2f);
+        Assert.True(knock.isSideKnockbacking);
+        Assert.Equal(new Vector3(0.6f, 0, 0.8f), knock.sideKnockbackDirection);
+        Assert.Equal(7, knock.enemyControl.lastFXId);
+        knock.ExecuteSideKnockback(new Vector3(1, 0, 0), 5f);
+        Assert.Equal(2f, knock.sideKnockbackDistance);
+        var muted = new GameObject("muted").AddComponent<EnemyRigidBodySideKnockback>();
+        muted.enemyControl = muted.gameObject.AddComponent<EnemyControl>();
+        muted.isMuted = true;
+        muted.sideKnockbackFXId = 7;
+        muted.ExecuteSideKnockback(Vector3.right, 1f);
+        Assert.True(muted.isSideKnockbacking);
+        Assert.Equal(0, muted.enemyControl.lastFXId);
+    }
+
+    [Fact]
+    public void FpsDisplayRecordsTheMeanRateEachIntervalUntilToggledOff()
+    {
+        EnginePlayer.Reset();
+        PerformanceStats.lastFps = 0;
+        PerformanceStats.measuredSeconds = 0;
+        new GameObject("fps").AddComponent<FpsDisplay>();
+        EnginePlayer.Run(26);
+        Assert.Equal(50f, PerformanceStats.lastFps, 2);
+        Assert.Equal(0.5f, PerformanceStats.measuredSeconds, 3);
+        Input.SetButton(StringTable.ToggleFpsButton(), true);
+        EnginePlayer.Step();
+        Input.SetButton(StringTable.ToggleFpsButton(), false);
+        EnginePlayer.Run(60);
+        Assert.Equal(0.5f, PerformanceStats.measuredSeconds, 3);
+    }
+
+    [Fact]
+    public void LootMarkerShowsOverItsTargetOnTheMapAndHidesWhenTheRagdollGoes()
+    {
+        EnginePlayer.Reset();
+        var circle = new GameObject("circle");
+        circle.AddComponent<MeshRenderer>();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab = circle;
+        var marker = new GameObject("loot").AddComponent<EnemyLootMapMarker>();
+        var target = new GameObject("target");
+        target.transform.position = new Vector3(50, 0, 30);
+        var ragdoll = new GameObject("ragdoll").AddComponent<ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
+        marker.Show(target, ragdoll);
+        EnginePlayer.Step();
+        Assert.Equal(new Vector3(9949f, 10000.901f, 9930f), marker.enemyLootMarker.transform.position);
+        Assert.Equal(10000.701f, marker.enemyLootMarkerOutline.transform.position.y);
+        Assert.Equal(Color.red, marker.enemyLootMarkerOutline.GetComponent<Renderer>().material.color);
+        Object.Destroy(ragdoll);
+        EnginePlayer.Run(2);
+        Assert.False(marker.gameObject.activeSelf);
+        Assert.False(marker.enemyLootMarker.activeSelf);
+    }
+
+    [Fact]
+    public void ColorPickerTakesTheClickedPixelOfItsPaletteAndKeepsItOnOk()
+    {
+        EnginePlayer.Reset();
+        Screen.SetResolution(1024, 768, Screen.fullScreen);
+        var palette = new Texture2D(36, 12) { name = "palette" };
+        var picked = new Color(0.5f, 0.2f, 0.2f);
+        palette.SetPixel(10, 4, picked);
+        var go = new GameObject("picker");
+        go.SetActive(false);
+        var picker = go.AddComponent<ColorPicker>();
+        picker.colorPicker = palette;
+        picker.showPicker = true;
+        go.SetActive(true);
+        Assert.Equal(332, picker.positionLeft);
+        Assert.Equal(36, picker.textureWidth);
+        Input.mousePosition = new Vector3(342, 768 - 320, 0);
+        GUI.Click("palette");
+        EnginePlayer.Step();
+        GUI.Click(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3897b25eb069935db5100a3f46cb1a11fbcb56daf());
+        EnginePlayer.Step();
+        Assert.False(picker.showPicker);
+        Assert.Equal((Vector3)(Vector4)picked, (Vector3)(Vector4)picker.setColor);
+    }
+
+    [Fact]
+    public void HudMatchStartWindowLastsThirtySecondsFromTheFirstMatchMessage()
+    {
+        EnginePlayer.Reset();
+        NetworkTest.matchFirstMessageReceived = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.matchTimeStart = -1f;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.setMatchTime();
+        Assert.Equal(-1f, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.matchTimeStart);
+        NetworkTest.matchFirstMessageReceived = true;
+        Assert.False(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.WithinMatchStartWindow());
+        EnginePlayer.Run(10);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.setMatchTime();
+        EnginePlayer.Run(1490);
+        Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.WithinMatchStartWindow());
+        EnginePlayer.Run(10);
+        Assert.False(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.WithinMatchStartWindow());
+        NetworkTest.matchFirstMessageReceived = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.matchTimeStart = -1f;
+    }
 }

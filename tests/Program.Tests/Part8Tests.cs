@@ -431,7 +431,7 @@ public class Part8Tests
     [Fact]
     public void SeasonTexturesReplaceOnlyWhereTheSeasonHasOneAndForcedDefaultsRestore()
     {
-        EnginePlayer.Reset();
+        Part2Tests.NewStore();
         LevelManager.isBiomeLevel = false;
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SeasonKey(), Strings.Winter());
         SeasonalMaterialEdits edits = Add<SeasonalTextureSwapper>("seasons");
