@@ -568,7 +568,7 @@ public class Part5Tests
     [Fact]
     public void SwingBoxOfAnotherPvpPlayerHitsTheLocalPlayerForHalfItsDamageWhenItsLifetimeEnds()
     {
-        EnginePlayer.Reset();
+        Part2Tests.NewStore();
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
         var hand = new GameObject("hand");
@@ -579,7 +579,6 @@ public class Part5Tests
         var box = go.AddComponent<ALRANOR_5a361f0d8c729d117794a04092c830a264941e88>();
         Assert.False(go.activeSelf);
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), "0");
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
         var body = TaggedPlayer();
         body.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().pvpStatus = 2;
         box.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(20f, Vector3.zero, 0, 0, false, null, 2, 3, 0, 0f, 0, false, 0, -1, null, 0f);
