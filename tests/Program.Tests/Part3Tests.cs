@@ -294,4 +294,16 @@ public class Part3Tests
         Assert.Equal(0.5f, quad.materials[0].GetFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_50dfb95011f45f4d1b97c1a08c3eb51edb9e1c23f()));
         Assert.Null(quad.materials[1]);
     }
+
+    // The web queue's reply reader: a WWW that found no server yields no pairs, which the queue counts as a failed attempt.
+    [Fact]
+    public void TheReplyReaderGivesNoPairsForARequestThatFoundNoServer()
+    {
+        EnginePlayer.Reset();
+        WWW www = new WWW("http://127.0.0.1/service");
+        var reply = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_68e5caf080df4810b24ddc25da9a59d41c5aafaa(www);
+        Assert.Null(reply.Key);
+        Assert.Null(reply.Value);
+        Assert.Contains(www.error, EnginePlayer.Log);
+    }
 }
