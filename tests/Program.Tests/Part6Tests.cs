@@ -1012,4 +1012,19 @@ public class Part6WeaponCycleTests
         NetworkTest.matchFirstMessageReceived = false;
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.matchTimeStart = -1f;
     }
+
+    [Fact]
+    public void HideHudSwitchIsSavedAndBoxAreasDrawTheirTextWithOrWithoutAStyle()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.SetHideHud(true);
+        Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud);
+        Assert.True(PlayerPrefsX.GetBool(HUDStrings.HideHudPref(), false));
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.SetHideHud(false);
+        Assert.False(PlayerPrefsX.GetBool(HUDStrings.HideHudPref(), true));
+        EnginePlayer.Screen.Clear();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.myBoxArea(new Rect(0, 0, 9, 9), "plain");
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.myBoxArea(new Rect(0, 0, 9, 9), "styled", ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.GetGuiStyle("none"));
+        Assert.Equal(new[] { "label: plain", "label: styled" }, EnginePlayer.Screen);
+    }
 }
