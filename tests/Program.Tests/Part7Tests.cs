@@ -567,4 +567,23 @@ public class Part7Tests
         shield.BreakArmour(151f);
         Assert.True(shield.armourBroken);
     }
+
+    [Fact]
+    public void MinimapCameraLooksDownOnTheMapCentreWithoutMinimapSettings()
+    {
+        EnginePlayer.Reset();
+        HUDManager.instance = Add<HUDManager>("hud");
+        var go = new GameObject("minimap");
+        go.SetActive(false);
+        var minimap = go.AddComponent<MinimapCameraController>();
+        minimap.minimapMarkerPrefab = new GameObject("marker");
+        go.SetActive(true);
+        var cam = GameObject.Find(StringTable.CameraName()).GetComponent<Camera>();
+        Assert.True(cam.orthographic);
+        Assert.Equal(30f, cam.orthographicSize);
+        Assert.Equal(90f, cam.transform.eulerAngles.x, 2);
+        EnginePlayer.Step();
+        Assert.Equal(cam.transform.position.x, 10000f);
+        HUDManager.instance = null;
+    }
 }
