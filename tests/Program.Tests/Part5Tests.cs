@@ -590,4 +590,34 @@ public class Part5Tests
         Assert.False(go.activeSelf);
         Assert.Equal(10f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad), 3);
     }
+
+    [Fact]
+    public void MainCameraFollowsThePlayerAndFlashesThunderThenWaitsItsNextInterval()
+    {
+        EnginePlayer.Reset();
+        GameState.gameType = Application_cs.GameTypeA();
+        WeatherState.level = 1;
+        DefaultConfig_cs.disableGlare = DefaultConfig_cs.disableSounds = false;
+        LoadState.applicationLoaded = LoadState.modelsLoaded = 1;
+        mainmanager.instance = new GameObject("cache").AddComponent<mainmanager>();
+        mainmanager.instance.enabled = false;
+        mainmanager.instance.cached_player0 = new GameObject("player");
+        mainmanager.instance.cached_player0.transform.position = new Vector3(5, 0, 10);
+        var sound = new GameObject("sound");
+        var audio = sound.AddComponent<AudioSource>();
+        var light = sound.AddComponent<Light>();
+        var go = new GameObject("camera");
+        var cam = go.AddComponent<MainCamera>();
+        cam.enviromentSound = sound;
+        cam.Awake();
+        cam.angleMover = new GameObject("mover").transform;
+        cam.nextThunder = 0.1f;
+        EnginePlayer.Run(10);
+        Assert.Equal(new Vector3(5, 11, 6), go.transform.position);
+        Assert.True(light.enabled && audio.isPlaying);
+        Assert.InRange(cam.nextThunder, 10f, 60f);
+        EnginePlayer.Run(200);
+        Assert.False(light.enabled);
+        Assert.Equal(0f, light.intensity, 1);
+    }
 }
