@@ -620,4 +620,22 @@ public class Part5Tests
         Assert.False(light.enabled);
         Assert.Equal(0f, light.intensity, 1);
     }
+
+    [Fact]
+    public void EffectsSpawnerSetsUpAndStartsAGoreBlastTwoUnitsAboveTheHit()
+    {
+        EnginePlayer.Reset();
+        var prefab = new GameObject("prefab");
+        prefab.AddComponent<SphereCollider>();
+        prefab.AddComponent<Detonator>();
+        prefab.AddComponent<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>();
+        var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
+        manifest.bloodExplosion = prefab;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e8763233abe88fab1e7175b4d31f6bc9966e23f4(new Vector3(1, 0, 3), 0.1f, 30f, 6f, false, null);
+        var blast = System.Array.Find(Object.FindObjectsOfType<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>(), b => b.gameObject != prefab);
+        Assert.Equal(new Vector3(1, 2, 3), blast.transform.position);
+        Assert.Equal(30f, blast.explosionDamage);
+        Assert.Equal(6f, blast.GetComponent<SphereCollider>().radius);
+    }
 }
