@@ -1027,4 +1027,30 @@ public class Part6WeaponCycleTests
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.myBoxArea(new Rect(0, 0, 9, 9), "styled", ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.GetGuiStyle("none"));
         Assert.Equal(new[] { "label: plain", "label: styled" }, EnginePlayer.Screen);
     }
+
+    [Fact]
+    public void GroundPoundHitsEachTargetOnceAPoundAndFlagsItsOwnerOnContact()
+    {
+        EnginePlayer.Reset();
+        var owner = new GameObject("pounder").AddComponent<GroundPoundOwner>();
+        var pound = new GameObject("pound");
+        pound.transform.parent = owner.transform;
+        var player = pound.AddComponent<GroundPoundPlayer>();
+        var body = new GameObject("target") { tag = TagNames.TargetTag() };
+        var target = body.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        target.playerNum = 1;
+        var hits = target.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
+        var collider = body.AddComponent<BoxCollider>();
+        player.OnTriggerStay(collider);
+        Assert.True(owner.isPoundHitting);
+        Assert.Equal(hits, target.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7);
+        player.FixedUpdate();
+        Assert.False(owner.isPoundHitting);
+        player.StartPound(5f, null);
+        player.OnTriggerStay(collider);
+        var hitOnce = target.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
+        player.OnTriggerStay(collider);
+        Assert.NotEqual(hits, hitOnce);
+        Assert.Equal(hitOnce, target.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7);
+    }
 }
