@@ -1053,4 +1053,24 @@ public class Part6WeaponCycleTests
         Assert.NotEqual(hits, hitOnce);
         Assert.Equal(hitOnce, target.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7);
     }
+
+    [Fact]
+    public void DirectorPicksAStandardEnemyAtLowRankAndTheTestingOverrideWins()
+    {
+        EnginePlayer.Reset();
+        var manifest = new GameObject("manifest").AddComponent<GlobalEnemyManifest>();
+        manifest.standardEnemies = new[] { 7 };
+        manifest.premierEnemies = manifest.earlyConnectedEnemies = manifest.connectedEnemies = new[] { 8 };
+        var flags = BindingFlags.Static | BindingFlags.NonPublic;
+        typeof(GameDirector).GetField("enemyManifest", flags).SetValue(null, manifest);
+        MethodInfo pick = typeof(GameDirector).GetMethod("Pick_Enemy", flags);
+        GameDirector.lastRequestedEnemyRank = 0;
+        GameDirector.testingOverrideEnemyID = -1;
+        Assert.Equal(7, pick.Invoke(null, null));
+        GameDirector.testingOverrideEnemyID = 99;
+        GameDirector.testingOverrideOdds = 1;
+        Assert.Equal(99, pick.Invoke(null, null));
+        GameDirector.testingOverrideEnemyID = -1;
+        typeof(GameDirector).GetField("enemyManifest", flags).SetValue(null, null);
+    }
 }
