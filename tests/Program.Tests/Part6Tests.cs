@@ -1073,4 +1073,27 @@ public class Part6WeaponCycleTests
         GameDirector.testingOverrideEnemyID = -1;
         typeof(GameDirector).GetField("enemyManifest", flags).SetValue(null, null);
     }
+
+    [Fact]
+    public void CityBlocksFillAFreeLandCellWithATileOfItsChosenBlocks()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        var manifest = new GameObject("exterior").AddComponent<GlobalExteriorManifest>();
+        foreach (FieldInfo field in typeof(GlobalExteriorManifest).GetFields())
+        {
+            if (field.Name.EndsWith("BlocksSize")) field.SetValue(manifest, new[] { 1, 1, 1, 1, 2, 2 });
+            else if (field.Name.EndsWith("Blocks")) field.SetValue(manifest, new[] { "a", "b", "c", "d", "e", "f" });
+        }
+        mainmanager.instance.cached_globalExteriorManifest = manifest;
+        CityBlockGenerator.landGrid[5, 6] = 1;
+        CityBlockGenerator.tileGrid[5, 6] = " ";
+        CityBlockGenerator.GenerateBlocks();
+        Assert.Contains(CityBlockGenerator.tileGrid[5, 6], new[] { BlockNames.QuadTile(), BlockNames.TripleTile(), BlockNames.DoubleTile() });
+        Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains(BlockNames.LoopLimitMessage()));
+        Assert.NotNull(CityBlockGenerator.lotGrid[5, 6, 0, 0]);
+        CityBlockGenerator.landGrid[5, 6] = 0;
+        CityBlockGenerator.tileGrid[5, 6] = null;
+    }
 }
