@@ -1027,4 +1027,73 @@ public class Part6WeaponCycleTests
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.myBoxArea(new Rect(0, 0, 9, 9), "styled", ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.GetGuiStyle("none"));
         Assert.Equal(new[] { "label: plain", "label: styled" }, EnginePlayer.Screen);
     }
+
+    [Fact]
+    public void GroundPoundHitsEachTargetOnceAPoundAndFlagsItsOwnerOnContact()
+    {
+        EnginePlayer.Reset();
+        var owner = new GameObject("pounder").AddComponent<GroundPoundOwner>();
+        var pound = new GameObject("pound");
+        pound.transform.parent = owner.transform;
+        var player = pound.AddComponent<GroundPoundPlayer>();
+        var body = new GameObject("target") { tag = TagNames.TargetTag() };
+        var target = body.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        target.playerNum = 1;
+        var hits = target.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
+        var collider = body.AddComponent<BoxCollider>();
+        player.OnTriggerStay(collider);
+        Assert.True(owner.isPoundHitting);
+        Assert.Equal(hits, target.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7);
+        player.FixedUpdate();
+        Assert.False(owner.isPoundHitting);
+        player.StartPound(5f, null);
+        player.OnTriggerStay(collider);
+        var hitOnce = target.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
+        player.OnTriggerStay(collider);
+        Assert.NotEqual(hits, hitOnce);
+        Assert.Equal(hitOnce, target.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7);
+    }
+
+    [Fact]
+    public void DirectorPicksAStandardEnemyAtLowRankAndTheTestingOverrideWins()
+    {
+        EnginePlayer.Reset();
+        var manifest = new GameObject("manifest").AddComponent<GlobalEnemyManifest>();
+        manifest.standardEnemies = new[] { 7 };
+        manifest.premierEnemies = manifest.earlyConnectedEnemies = manifest.connectedEnemies = new[] { 8 };
+        var flags = BindingFlags.Static | BindingFlags.NonPublic;
+        typeof(GameDirector).GetField("enemyManifest", flags).SetValue(null, manifest);
+        MethodInfo pick = typeof(GameDirector).GetMethod("Pick_Enemy", flags);
+        GameDirector.lastRequestedEnemyRank = 0;
+        GameDirector.testingOverrideEnemyID = -1;
+        Assert.Equal(7, pick.Invoke(null, null));
+        GameDirector.testingOverrideEnemyID = 99;
+        GameDirector.testingOverrideOdds = 1;
+        Assert.Equal(99, pick.Invoke(null, null));
+        GameDirector.testingOverrideEnemyID = -1;
+        typeof(GameDirector).GetField("enemyManifest", flags).SetValue(null, null);
+    }
+
+    [Fact]
+    public void CityBlocksFillAFreeLandCellWithATileOfItsChosenBlocks()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        var manifest = new GameObject("exterior").AddComponent<GlobalExteriorManifest>();
+        foreach (FieldInfo field in typeof(GlobalExteriorManifest).GetFields())
+        {
+            if (field.Name.EndsWith("BlocksSize")) field.SetValue(manifest, new[] { 1, 1, 1, 1, 2, 2 });
+            else if (field.Name.EndsWith("Blocks")) field.SetValue(manifest, new[] { "a", "b", "c", "d", "e", "f" });
+        }
+        mainmanager.instance.cached_globalExteriorManifest = manifest;
+        CityBlockGenerator.landGrid[5, 6] = 1;
+        CityBlockGenerator.tileGrid[5, 6] = " ";
+        CityBlockGenerator.GenerateBlocks();
+        Assert.Contains(CityBlockGenerator.tileGrid[5, 6], new[] { BlockNames.QuadTile(), BlockNames.TripleTile(), BlockNames.DoubleTile() });
+        Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains(BlockNames.LoopLimitMessage()));
+        Assert.NotNull(CityBlockGenerator.lotGrid[5, 6, 0, 0]);
+        CityBlockGenerator.landGrid[5, 6] = 0;
+        CityBlockGenerator.tileGrid[5, 6] = null;
+    }
 }
