@@ -1096,4 +1096,28 @@ public class Part6WeaponCycleTests
         CityBlockGenerator.landGrid[5, 6] = 0;
         CityBlockGenerator.tileGrid[5, 6] = null;
     }
+
+    [Fact]
+    public void EnemySoundsPlayTheDeathVoiceOnItsVoiceSourceAndStopBothSources()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        mainmanager.instance.cached_globalPlayerManifest = new GameObject("players").AddComponent<GlobalPlayerManifest>();
+        var voice = new GameObject("voice").AddComponent<AudioSource>();
+        var steps = new GameObject("steps").AddComponent<AudioSource>();
+        var enemy = new GameObject("enemy");
+        enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        enemy.AddComponent<EnemyComponents>();
+        var sounds = enemy.AddComponent<ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64>();
+        sounds.voiceSoundGO = voice.gameObject;
+        sounds.footstepSoundGO = steps.gameObject;
+        sounds.SendMessage("Awake");
+        sounds.PlayDeathVoice();
+        Assert.True(voice.isPlaying);
+        steps.Play();
+        sounds.StopSounds();
+        Assert.False(voice.isPlaying);
+        Assert.False(steps.isPlaying);
+    }
 }
