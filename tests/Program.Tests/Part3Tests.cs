@@ -206,4 +206,104 @@ public class Part3Tests
         Assert.Equal("7", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, "level")));
         Assert.False(Application.QuitRequested);
     }
+
+    // Player death: any pass but the death key ends the coroutine before the body is touched.
+    [Fact]
+    public void PlayerDeathWithAWrongPassLeavesTheBodyAlone()
+    {
+        EnginePlayer.Reset();
+        GameObject go = new GameObject("player");
+        Rigidbody body = go.AddComponent<Rigidbody>();
+        var player = go.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        player.ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a("wrong");
+        EnginePlayer.Run(3);
+        Assert.False(body.isKinematic);
+        Assert.True(body);
+    }
+
+    // The attack class's Update: each frame the hazard under the enemy is kept on and the special attack's cooldown runs
+    // down; with no target it goes no further.
+    [Fact]
+    public void EnemyAttackUpdateKeepsTheHazardOnAndRunsTheSpecialCooldownDown()
+    {
+        EnginePlayer.Reset();
+        new GameObject("cache").AddComponent<mainmanager>();
+        GameObject enemy = new GameObject("enemy");
+        GameObject hazard = new GameObject("hazard");
+        hazard.transform.parent = enemy.transform;
+        hazard.SetActive(false);
+        var attack = enemy.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        attack.enemyHazardObj = hazard;
+        attack.hasSpecialAttack = true;
+        attack.specialAttackTimer = 1f;
+        EnginePlayer.Run(5);
+        Assert.True(hazard.activeSelf);
+        Assert.Equal(0.9f, attack.specialAttackTimer, 3);
+    }
+
+    // The ragdoll of an enemy with no type: its bones fall under gravity, settle into kinematic triggers after 1.5 s, then
+    // the body fades out and the ragdoll is removed.
+    [Fact]
+    public void AnUntypedRagdollFallsSettlesThenFadesAway()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de = false;
+        ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc = false;
+        GameObject go = new GameObject("ragdoll");
+        go.SetActive(false);
+        var ragdoll = go.AddComponent<ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
+        GameObject bone = new GameObject("bone");
+        bone.transform.parent = go.transform;
+        Collider boneCollider = bone.AddComponent<BoxCollider>();
+        Rigidbody boneBody = bone.AddComponent<Rigidbody>();
+        boneBody.isKinematic = true;
+        ragdoll.bones.Add(boneBody);
+        ragdoll.body = new GameObject("body");
+        ragdoll.body.AddComponent<MeshRenderer>().material = new Material(Shader.Find("body"));
+        go.SetActive(true);
+        EnginePlayer.Run(10);
+        Assert.False(boneBody.isKinematic);
+        Assert.True(boneBody.useGravity);
+        EnginePlayer.Run(70);
+        Assert.True(boneBody.isKinematic);
+        Assert.True(boneCollider.isTrigger);
+        Assert.True(go);
+        EnginePlayer.Run(40);
+        Assert.False(go);
+    }
+
+    // The texture bake: each given material is copied onto the bake quad with its opacity, a missing one leaves its slot
+    // empty, and after the frame's render the baked texture is the coroutine's last value.
+    [Fact]
+    public void TheTextureBakeCopiesEachMaterialWithItsOpacityAndYieldsTheTexture()
+    {
+        EnginePlayer.Reset();
+        var bake = new GameObject("bake").AddComponent<ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17>();
+        ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17.ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247 = new GameObject("cam").AddComponent<Camera>();
+        ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17.quad = new GameObject("quad");
+        Renderer quad = ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17.quad.AddComponent<MeshRenderer>();
+        Material skin = new Material(Shader.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b40fa79511ee9c5be4f96d180bd4e45b86c843acf()));
+        skin.SetFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_72357d3925466924f6d1f94e00a7b2767b49000ef(), 1f);
+        var settings = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Material, float[]>> {
+            new System.Collections.Generic.KeyValuePair<Material, float[]>(skin, new[] { 0.2f, 0.4f, 0.6f, 0.5f }),
+            new System.Collections.Generic.KeyValuePair<Material, float[]>(null, null) };
+        System.Collections.IEnumerator run = bake.ALRANOR_1b6fee50cfc44b0d5619191e234f716bb01efd3b(settings);
+        while (run.MoveNext()) { }
+        Assert.IsType<Texture2D>(run.Current);
+        Assert.NotSame(skin, quad.materials[0]);
+        Assert.Equal(0.5f, quad.materials[0].GetFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_50dfb95011f45f4d1b97c1a08c3eb51edb9e1c23f()));
+        Assert.Null(quad.materials[1]);
+    }
+
+    // The web queue's reply reader: a WWW that found no server yields no pairs, which the queue counts as a failed attempt.
+    [Fact]
+    public void TheReplyReaderGivesNoPairsForARequestThatFoundNoServer()
+    {
+        EnginePlayer.Reset();
+        WWW www = new WWW("http://127.0.0.1/service");
+        var reply = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_68e5caf080df4810b24ddc25da9a59d41c5aafaa(www);
+        Assert.Null(reply.Key);
+        Assert.Null(reply.Value);
+        Assert.Contains(www.error, EnginePlayer.Log);
+    }
 }

@@ -397,4 +397,245 @@ public class Part5Tests
         EnginePlayer.Step();
         Assert.False(flash.gameObject.activeSelf);
     }
+
+    [Fact]
+    public void DistantSoundFadesInTowardItsVolumeByTheListenersDistance()
+    {
+        EnginePlayer.Reset();
+        var listener = new GameObject("listener");
+        listener.transform.position = new Vector3(25.5f, 0, 0);
+        var go = new GameObject("sound");
+        var audio = go.AddComponent<AudioSource>();
+        var sound = go.AddComponent<Auto_GetLookingImpulse>();
+        sound.listenerPlayerTransform = listener.transform;
+        Assert.Equal(0f, audio.volume);
+        EnginePlayer.Run(25);
+        Assert.True(audio.isPlaying);
+        Assert.InRange(audio.volume, 0.09f, 0.11f);
+        EnginePlayer.Run(100);
+        Assert.InRange(audio.volume, 0.19f, 0.21f);
+        listener.transform.position = new Vector3(60, 0, 0);
+        EnginePlayer.Run(100);
+        Assert.InRange(audio.volume, -0.01f, 0.01f);
+    }
+
+    [Fact]
+    public void SlitherBossCurlsItsSegmentsAndSinksToTheFloorWhenItDies()
+    {
+        EnginePlayer.Reset();
+        var boss = Make<SlitherBoss3D>("boss");
+        boss.transform.position = new Vector3(0, 3, 0);
+        boss.slitherBones = new[] { new GameObject("s0").transform, new GameObject("s1").transform };
+        foreach (var s in boss.slitherBones) s.parent = boss.transform;
+        EnginePlayer.Step();
+        boss.Die();
+        EnginePlayer.Run(60);
+        Assert.InRange(boss.transform.position.y, 0.34f, 0.37f);
+        foreach (var s in boss.slitherBones) Assert.InRange(s.localRotation.eulerAngles.z, 86f, 90.5f);
+    }
+
+    [Fact]
+    public void BombSizesItsBlastSoundsAfterItsDelayAndRemovesItselfAfterTheBlast()
+    {
+        EnginePlayer.Reset();
+        var go = new GameObject("bomb");
+        var range = go.AddComponent<SphereCollider>();
+        var audio = go.AddComponent<AudioSource>();
+        var bomb = go.AddComponent<ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2>();
+        bomb.explosionRange = 4f;
+        bomb.explosionDelayTime = 0.1f;
+        bomb.StartCoroutine(bomb.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null));
+        Assert.Equal(4f, range.radius);
+        EnginePlayer.Run(3);
+        Assert.False(audio.isPlaying);
+        EnginePlayer.Run(5);
+        Assert.True(audio.isPlaying);
+        EnginePlayer.Run(170);
+        Assert.True(go == null);
+    }
+
+    [Fact]
+    public void BloodBlastSizesItsRangeAndRingAndSoundsAfterItsDelay()
+    {
+        EnginePlayer.Reset();
+        var go = new GameObject("blood blast");
+        var range = go.AddComponent<SphereCollider>();
+        go.AddComponent<Detonator>();
+        var audio = go.AddComponent<AudioSource>();
+        var blast = go.AddComponent<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>();
+        blast.circleLineRendererBloodExplode = new GameObject("ring").AddComponent<CastCircle>();
+        blast.explosionRange = 5f;
+        blast.explosionDelayTime = 0.1f;
+        blast.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+        Assert.Equal(5f, range.radius);
+        Assert.Equal(5f, blast.circleLineRendererBloodExplode.zRadius);
+        EnginePlayer.Run(3);
+        Assert.False(audio.isPlaying);
+        EnginePlayer.Run(5);
+        Assert.True(audio.isPlaying);
+    }
+
+    static Collider TaggedPlayer()
+    {
+        var player = new GameObject("player");
+        player.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
+        var local = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        local.playerNum = 0;
+        local.enabled = false;
+        return player.AddComponent<BoxCollider>();
+    }
+
+    [Fact]
+    public void BombHitPassAddsItsDamageOnceToTheStoredCounterOfAPlayerInside()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(100f);
+        var go = new GameObject("bomb");
+        go.AddComponent<SphereCollider>();
+        var audio = go.AddComponent<AudioSource>();
+        var bomb = go.AddComponent<ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2>();
+        bomb.explosionDamage = 40;
+        bomb.explosionDelayTime = 0.1f;
+        var body = TaggedPlayer();
+        bomb.StartCoroutine(bomb.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null));
+        bomb.OnTriggerStay(body);
+        while (!audio.isPlaying) EnginePlayer.Step();
+        bomb.OnTriggerStay(body);
+        bomb.OnTriggerStay(body);
+        EnginePlayer.Run(5);
+        Assert.Equal(140f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+    }
+
+    [Fact]
+    public void BloodBlastHitPassAddsItsDamageOnceToTheStoredCounterOfAPlayerInside()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(10f);
+        var go = new GameObject("blood blast");
+        go.AddComponent<SphereCollider>();
+        go.AddComponent<Detonator>();
+        var audio = go.AddComponent<AudioSource>();
+        var blast = go.AddComponent<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>();
+        blast.explosionDamage = 25f;
+        blast.explosionDelayTime = 0.1f;
+        var body = TaggedPlayer();
+        blast.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+        blast.OnTriggerStay(body);
+        while (!audio.isPlaying) EnginePlayer.Step();
+        blast.OnTriggerStay(body);
+        blast.OnTriggerStay(body);
+        EnginePlayer.Run(5);
+        Assert.Equal(35f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+    }
+
+    [Fact]
+    public void ThrownBlastOfAnotherPvpPlayerAddsItsShareOfDamageToTheLocalPlayersStoredCounter()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+        var go = new GameObject("shell");
+        go.AddComponent<SphereCollider>();
+        go.AddComponent<Detonator>();
+        var audio = go.AddComponent<AudioSource>();
+        var shell = go.AddComponent<ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c>();
+        shell.explosionDamage = 14f;
+        shell.explosionDelayTime = 0.1f;
+        shell.playerNum = 3;
+        shell.pvpStatus = 2;
+        var body = TaggedPlayer();
+        body.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().pvpStatus = 2;
+        shell.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+        while (!audio.isPlaying) EnginePlayer.Step();
+        shell.OnTriggerStay(body);
+        shell.OnTriggerStay(body);
+        EnginePlayer.Run(5);
+        Assert.Equal(10f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad), 3);
+    }
+
+    [Fact]
+    public void StoresDigestTakenOfTheReportTablesKeyedTextFlagsAChangedValueOnly()
+    {
+        EnginePlayer.Reset();
+        string digest = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_e02a6dfa6b5c48e5aa2231705c0220a9f351c0bd("120");
+        Assert.False(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_b27429542ffae6c37fce24563bcb92d14a7ce6ab("120", digest));
+        Assert.True(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_b27429542ffae6c37fce24563bcb92d14a7ce6ab("121", digest));
+        Assert.Equal("ab", ALRANOR_2f8e2c9b63c6fd6022bf0c391fb0b42804974035.Apply("a", "b"));
+    }
+
+    [Fact]
+    public void SwingBoxOfAnotherPvpPlayerHitsTheLocalPlayerForHalfItsDamageWhenItsLifetimeEnds()
+    {
+        Part2Tests.NewStore();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+        var hand = new GameObject("hand");
+        hand.transform.parent = new GameObject("attacker").transform;
+        var go = new GameObject("swing");
+        go.transform.parent = hand.transform;
+        go.transform.localScale = new Vector3(1, 1, 2);
+        var box = go.AddComponent<ALRANOR_5a361f0d8c729d117794a04092c830a264941e88>();
+        Assert.False(go.activeSelf);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), "0");
+        var body = TaggedPlayer();
+        body.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().pvpStatus = 2;
+        box.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(20f, Vector3.zero, 0, 0, false, null, 2, 3, 0, 0f, 0, false, 0, -1, null, 0f);
+        Assert.True(go.activeSelf);
+        Assert.Equal(0.5f, go.transform.localPosition.z);
+        box.OnTriggerStay(body);
+        box.OnTriggerStay(body);
+        EnginePlayer.Run(4);
+        Assert.False(go.activeSelf);
+        Assert.Equal(10f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad), 3);
+    }
+
+    [Fact]
+    public void MainCameraFollowsThePlayerAndFlashesThunderThenWaitsItsNextInterval()
+    {
+        EnginePlayer.Reset();
+        GameState.gameType = Application_cs.GameTypeA();
+        WeatherState.level = 1;
+        DefaultConfig_cs.disableGlare = DefaultConfig_cs.disableSounds = false;
+        LoadState.applicationLoaded = LoadState.modelsLoaded = 1;
+        mainmanager.instance = new GameObject("cache").AddComponent<mainmanager>();
+        mainmanager.instance.enabled = false;
+        mainmanager.instance.cached_player0 = new GameObject("player");
+        mainmanager.instance.cached_player0.transform.position = new Vector3(5, 0, 10);
+        var sound = new GameObject("sound");
+        var audio = sound.AddComponent<AudioSource>();
+        var light = sound.AddComponent<Light>();
+        var go = new GameObject("camera");
+        var cam = go.AddComponent<MainCamera>();
+        cam.enviromentSound = sound;
+        cam.Awake();
+        cam.angleMover = new GameObject("mover").transform;
+        cam.nextThunder = 0.1f;
+        EnginePlayer.Run(10);
+        Assert.Equal(new Vector3(5, 11, 6), go.transform.position);
+        Assert.True(light.enabled && audio.isPlaying);
+        Assert.InRange(cam.nextThunder, 10f, 60f);
+        EnginePlayer.Run(200);
+        Assert.False(light.enabled);
+        Assert.Equal(0f, light.intensity, 1);
+    }
+
+    [Fact]
+    public void EffectsSpawnerSetsUpAndStartsAGoreBlastTwoUnitsAboveTheHit()
+    {
+        EnginePlayer.Reset();
+        var prefab = new GameObject("prefab");
+        prefab.AddComponent<SphereCollider>();
+        prefab.AddComponent<Detonator>();
+        prefab.AddComponent<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>();
+        var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
+        manifest.bloodExplosion = prefab;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e8763233abe88fab1e7175b4d31f6bc9966e23f4(new Vector3(1, 0, 3), 0.1f, 30f, 6f, false, null);
+        var blast = System.Array.Find(Object.FindObjectsOfType<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>(), b => b.gameObject != prefab);
+        Assert.Equal(new Vector3(1, 2, 3), blast.transform.position);
+        Assert.Equal(30f, blast.explosionDamage);
+        Assert.Equal(6f, blast.GetComponent<SphereCollider>().radius);
+    }
 }

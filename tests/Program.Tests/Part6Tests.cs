@@ -857,4 +857,267 @@ public class Part6WeaponCycleTests
         EnginePlayer.Step();
         Assert.InRange(flyer.transform.position.y, 0.1f, 4.5f);
     }
+
+    [Fact]
+    public void ExitMarksThePlayerNearItWhenOpenAndShowsItsPlanksOnlyWhileBarricaded()
+    {
+        EnginePlayer.Reset();
+        GameState.nearExitNum = 0;
+        GameState.canExit = 1;
+        var exit = new GameObject("exit").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+        exit.exitNum = 3;
+        exit.barricadeObject = new GameObject("barricade");
+        var plank = new GameObject("plank");
+        plank.transform.parent = exit.barricadeObject.transform;
+        exit.SetBarricadeHealth(0f, 0);
+        Assert.False(plank.activeSelf);
+        exit.SetBarricaded(true, 0);
+        Assert.True(plank.activeSelf);
+        var player = new GameObject(GameTags.PlayerName()).AddComponent<BoxCollider>();
+        player.tag = GameTags.PlayerTag();
+        var stranger = new GameObject("other").AddComponent<BoxCollider>();
+        stranger.tag = GameTags.PlayerTag();
+        exit.OnTriggerEnter(stranger);
+        Assert.Equal(0, GameState.nearExitNum);
+        exit.OnTriggerEnter(player);
+        Assert.Equal(3, GameState.nearExitNum);
+        Assert.Same(exit, GameState.nearExit);
+        exit.OnTriggerExit(player);
+        Assert.Equal(0, GameState.nearExitNum);
+    }
+
+    [Fact]
+    public void BoxTrackerKeepsEachBoxOnceAndLeavesAnEmptySlotWhenOneGoes()
+    {
+        EnginePlayer.Reset();
+        BoxTracker.ClearAll();
+        var a = new GameObject("a").AddComponent<Box>();
+        var b = new GameObject("b").AddComponent<Box>();
+        BoxTracker.RegisterTracked(a);
+        BoxTracker.RegisterTracked(a);
+        BoxTracker.RegisterTracked(b);
+        Assert.Equal(new[] { a, b }, BoxTracker.GetTrackedBoxes());
+        BoxTracker.Unregister(a);
+        Assert.Equal(new Box[] { null, b }, BoxTracker.GetTrackedBoxes());
+        BoxTracker.RegisterTracked(a);
+        BoxTracker.Unregister(b);
+        Assert.Equal(new Box[] { null, null, a }, BoxTracker.GetTrackedBoxes());
+        BoxTracker.ClearAll();
+    }
+
+    [Fact]
+    public void SideKnockbackStartsOnceAlongItsNormalizedPushAndPlaysItsEffectUnlessMuted()
+    {
+        EnginePlayer.Reset();
+        var enemy = new GameObject("enemy");
+        var knock = enemy.AddComponent<EnemyRigidBodySideKnockback>();
+        knock.enemyControl = enemy.AddComponent<EnemyControl>();
+        knock.enemyConfig = enemy.AddComponent<EnemyConfig>();
+        knock.sideKnockbackFXId = 7;
+        knock.ExecuteSideKnockback(new Vector3(3, 0, 4), 2f);
+        Assert.True(knock.isSideKnockbacking);
+        Assert.Equal(new Vector3(0.6f, 0, 0.8f), knock.sideKnockbackDirection);
+        Assert.Equal(7, knock.enemyControl.lastFXId);
+        knock.ExecuteSideKnockback(new Vector3(1, 0, 0), 5f);
+        Assert.Equal(2f, knock.sideKnockbackDistance);
+        var muted = new GameObject("muted").AddComponent<EnemyRigidBodySideKnockback>();
+        muted.enemyControl = muted.gameObject.AddComponent<EnemyControl>();
+        muted.isMuted = true;
+        muted.sideKnockbackFXId = 7;
+        muted.ExecuteSideKnockback(Vector3.right, 1f);
+        Assert.True(muted.isSideKnockbacking);
+        Assert.Equal(0, muted.enemyControl.lastFXId);
+    }
+
+    [Fact]
+    public void FpsDisplayRecordsTheMeanRateEachIntervalUntilToggledOff()
+    {
+        EnginePlayer.Reset();
+        PerformanceStats.lastFps = 0;
+        PerformanceStats.measuredSeconds = 0;
+        new GameObject("fps").AddComponent<FpsDisplay>();
+        EnginePlayer.Run(26);
+        Assert.Equal(50f, PerformanceStats.lastFps, 2);
+        Assert.Equal(0.5f, PerformanceStats.measuredSeconds, 3);
+        Input.SetButton(StringTable.ToggleFpsButton(), true);
+        EnginePlayer.Step();
+        Input.SetButton(StringTable.ToggleFpsButton(), false);
+        EnginePlayer.Run(60);
+        Assert.Equal(0.5f, PerformanceStats.measuredSeconds, 3);
+    }
+
+    [Fact]
+    public void LootMarkerShowsOverItsTargetOnTheMapAndHidesWhenTheRagdollGoes()
+    {
+        EnginePlayer.Reset();
+        var circle = new GameObject("circle");
+        circle.AddComponent<MeshRenderer>();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab = circle;
+        var marker = new GameObject("loot").AddComponent<EnemyLootMapMarker>();
+        var target = new GameObject("target");
+        target.transform.position = new Vector3(50, 0, 30);
+        var ragdoll = new GameObject("ragdoll").AddComponent<ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
+        marker.Show(target, ragdoll);
+        EnginePlayer.Step();
+        Assert.Equal(new Vector3(9949f, 10000.901f, 9930f), marker.enemyLootMarker.transform.position);
+        Assert.Equal(10000.701f, marker.enemyLootMarkerOutline.transform.position.y);
+        Assert.Equal(Color.red, marker.enemyLootMarkerOutline.GetComponent<Renderer>().material.color);
+        Object.Destroy(ragdoll);
+        EnginePlayer.Run(2);
+        Assert.False(marker.gameObject.activeSelf);
+        Assert.False(marker.enemyLootMarker.activeSelf);
+    }
+
+    [Fact]
+    public void ColorPickerTakesTheClickedPixelOfItsPaletteAndKeepsItOnOk()
+    {
+        EnginePlayer.Reset();
+        Screen.SetResolution(1024, 768, Screen.fullScreen);
+        var palette = new Texture2D(36, 12) { name = "palette" };
+        var picked = new Color(0.5f, 0.2f, 0.2f);
+        palette.SetPixel(10, 4, picked);
+        var go = new GameObject("picker");
+        go.SetActive(false);
+        var picker = go.AddComponent<ColorPicker>();
+        picker.colorPicker = palette;
+        picker.showPicker = true;
+        go.SetActive(true);
+        Assert.Equal(332, picker.positionLeft);
+        Assert.Equal(36, picker.textureWidth);
+        Input.mousePosition = new Vector3(342, 768 - 320, 0);
+        GUI.Click("palette");
+        EnginePlayer.Step();
+        GUI.Click(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3897b25eb069935db5100a3f46cb1a11fbcb56daf());
+        EnginePlayer.Step();
+        Assert.False(picker.showPicker);
+        Assert.Equal((Vector3)(Vector4)picked, (Vector3)(Vector4)picker.setColor);
+    }
+
+    [Fact]
+    public void HudMatchStartWindowLastsThirtySecondsFromTheFirstMatchMessage()
+    {
+        EnginePlayer.Reset();
+        NetworkTest.matchFirstMessageReceived = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.matchTimeStart = -1f;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.setMatchTime();
+        Assert.Equal(-1f, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.matchTimeStart);
+        NetworkTest.matchFirstMessageReceived = true;
+        Assert.False(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.WithinMatchStartWindow());
+        EnginePlayer.Run(10);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.setMatchTime();
+        EnginePlayer.Run(1490);
+        Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.WithinMatchStartWindow());
+        EnginePlayer.Run(10);
+        Assert.False(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.WithinMatchStartWindow());
+        NetworkTest.matchFirstMessageReceived = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.matchTimeStart = -1f;
+    }
+
+    [Fact]
+    public void HideHudSwitchIsSavedAndBoxAreasDrawTheirTextWithOrWithoutAStyle()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.SetHideHud(true);
+        Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud);
+        Assert.True(PlayerPrefsX.GetBool(HUDStrings.HideHudPref(), false));
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.SetHideHud(false);
+        Assert.False(PlayerPrefsX.GetBool(HUDStrings.HideHudPref(), true));
+        EnginePlayer.Screen.Clear();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.myBoxArea(new Rect(0, 0, 9, 9), "plain");
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.myBoxArea(new Rect(0, 0, 9, 9), "styled", ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.GetGuiStyle("none"));
+        Assert.Equal(new[] { "label: plain", "label: styled" }, EnginePlayer.Screen);
+    }
+
+    [Fact]
+    public void GroundPoundHitsEachTargetOnceAPoundAndFlagsItsOwnerOnContact()
+    {
+        EnginePlayer.Reset();
+        var owner = new GameObject("pounder").AddComponent<GroundPoundOwner>();
+        var pound = new GameObject("pound");
+        pound.transform.parent = owner.transform;
+        var player = pound.AddComponent<GroundPoundPlayer>();
+        var body = new GameObject("target") { tag = TagNames.TargetTag() };
+        var target = body.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        target.playerNum = 1;
+        var hits = target.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
+        var collider = body.AddComponent<BoxCollider>();
+        player.OnTriggerStay(collider);
+        Assert.True(owner.isPoundHitting);
+        Assert.Equal(hits, target.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7);
+        player.FixedUpdate();
+        Assert.False(owner.isPoundHitting);
+        player.StartPound(5f, null);
+        player.OnTriggerStay(collider);
+        var hitOnce = target.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
+        player.OnTriggerStay(collider);
+        Assert.NotEqual(hits, hitOnce);
+        Assert.Equal(hitOnce, target.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7);
+    }
+
+    [Fact]
+    public void DirectorPicksAStandardEnemyAtLowRankAndTheTestingOverrideWins()
+    {
+        EnginePlayer.Reset();
+        var manifest = new GameObject("manifest").AddComponent<GlobalEnemyManifest>();
+        manifest.standardEnemies = new[] { 7 };
+        manifest.premierEnemies = manifest.earlyConnectedEnemies = manifest.connectedEnemies = new[] { 8 };
+        var flags = BindingFlags.Static | BindingFlags.NonPublic;
+        typeof(GameDirector).GetField("enemyManifest", flags).SetValue(null, manifest);
+        MethodInfo pick = typeof(GameDirector).GetMethod("Pick_Enemy", flags);
+        GameDirector.lastRequestedEnemyRank = 0;
+        GameDirector.testingOverrideEnemyID = -1;
+        Assert.Equal(7, pick.Invoke(null, null));
+        GameDirector.testingOverrideEnemyID = 99;
+        GameDirector.testingOverrideOdds = 1;
+        Assert.Equal(99, pick.Invoke(null, null));
+        GameDirector.testingOverrideEnemyID = -1;
+        typeof(GameDirector).GetField("enemyManifest", flags).SetValue(null, null);
+    }
+
+    [Fact]
+    public void CityBlocksFillAFreeLandCellWithATileOfItsChosenBlocks()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        var manifest = new GameObject("exterior").AddComponent<GlobalExteriorManifest>();
+        foreach (FieldInfo field in typeof(GlobalExteriorManifest).GetFields())
+        {
+            if (field.Name.EndsWith("BlocksSize")) field.SetValue(manifest, new[] { 1, 1, 1, 1, 2, 2 });
+            else if (field.Name.EndsWith("Blocks")) field.SetValue(manifest, new[] { "a", "b", "c", "d", "e", "f" });
+        }
+        mainmanager.instance.cached_globalExteriorManifest = manifest;
+        CityBlockGenerator.landGrid[5, 6] = 1;
+        CityBlockGenerator.tileGrid[5, 6] = " ";
+        CityBlockGenerator.GenerateBlocks();
+        Assert.Contains(CityBlockGenerator.tileGrid[5, 6], new[] { BlockNames.QuadTile(), BlockNames.TripleTile(), BlockNames.DoubleTile() });
+        Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains(BlockNames.LoopLimitMessage()));
+        Assert.NotNull(CityBlockGenerator.lotGrid[5, 6, 0, 0]);
+        CityBlockGenerator.landGrid[5, 6] = 0;
+        CityBlockGenerator.tileGrid[5, 6] = null;
+    }
+
+    [Fact]
+    public void EnemySoundsPlayTheDeathVoiceOnItsVoiceSourceAndStopBothSources()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        mainmanager.instance.cached_globalPlayerManifest = new GameObject("players").AddComponent<GlobalPlayerManifest>();
+        var voice = new GameObject("voice").AddComponent<AudioSource>();
+        var steps = new GameObject("steps").AddComponent<AudioSource>();
+        var enemy = new GameObject("enemy");
+        enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        enemy.AddComponent<EnemyComponents>();
+        var sounds = enemy.AddComponent<ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64>();
+        sounds.voiceSoundGO = voice.gameObject;
+        sounds.footstepSoundGO = steps.gameObject;
+        sounds.SendMessage("Awake");
+        sounds.PlayDeathVoice();
+        Assert.True(voice.isPlaying);
+        steps.Play();
+        sounds.StopSounds();
+        Assert.False(voice.isPlaying);
+        Assert.False(steps.isPlaying);
+    }
 }
