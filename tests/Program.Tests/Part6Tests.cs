@@ -6,7 +6,7 @@ using Xunit;
 // Part 6: HUD panels, menus, enemies, explosions, world generation, guards and the small visual scripts.
 public class Part6Tests
 {
-    static T Field<T>(object target, string name)
+    internal static T Field<T>(object target, string name)
     {
         return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
     }
@@ -1119,5 +1119,69 @@ public class Part6WeaponCycleTests
         sounds.StopSounds();
         Assert.False(voice.isPlaying);
         Assert.False(steps.isPlaying);
+    }
+
+    // The music object as the start's scene holds it, its first track's three clips already loaded: Init prepares the
+    // track and the next frame plays its layers, the calm one raised; a raised alert level brings up its own layer,
+    // and with no enemy alerted the level falls back to calm once its hold time runs out.
+    [Fact]
+    public void MusicPlaysATracksThreeLayersAndRaisesTheLayerOfTheAlertLevel()
+    {
+        Part2Tests.NewStore();
+        mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        GameManager.gameStarted = true;
+        GameObject fader = new GameObject("fader");
+        fader.AddComponent<AudioSource>();
+        fader.AddComponent<SimpleAudioFader>();
+        MusicAI music = new GameObject("music").AddComponent<MusicAI>();
+        music.faderPrefab = fader;
+        music.aggroChangeTime = 1;
+        music.trackIsLoaded[0] = true;
+        AudioClip low = music.cachedLowClips[0] = new AudioClip(), mid = music.cachedMidClips[0] = new AudioClip(), high = music.cachedHighClips[0] = new AudioClip();
+        music.Init();
+        EnginePlayer.Step();
+        AudioSource calm = Part6Tests.Field<GameObject>(music, "bgm1").GetComponent<AudioSource>();
+        AudioSource loud = Part6Tests.Field<GameObject>(music, "bgm2").GetComponent<AudioSource>();
+        Assert.Same(low, calm.clip);
+        Assert.Same(mid, Part6Tests.Field<GameObject>(music, "sting1").GetComponent<AudioSource>().clip);
+        Assert.Same(high, loud.clip);
+        Assert.Equal(1f, calm.GetComponent<SimpleAudioFader>().targetVolume);
+        music.ChangeAlertLevel(2);
+        EnginePlayer.Run(110);
+        Assert.Equal(0f, calm.GetComponent<SimpleAudioFader>().targetVolume);
+        Assert.True(loud.isPlaying);
+        Assert.True(loud.volume > 0.5f);
+        EnginePlayer.Run(50);
+        Assert.Equal(1f, calm.GetComponent<SimpleAudioFader>().targetVolume);
+        Assert.Equal(0.7f, calm.GetComponent<SimpleAudioFader>().volMulti);
+        EnginePlayer.Run(110);
+        Assert.Equal(0f, loud.GetComponent<SimpleAudioFader>().targetVolume);
+        GameManager.gameStarted = false;
+    }
+
+    // The HUD's object as the level holds it: HUDManager finds the panels beside it, stays the one instance (a second
+    // destroys its own object), and colours a status percentage by its band.
+    [Fact]
+    public void HudManagerFindsItsPanelsStaysTheOneInstanceAndColoursAStatusByItsBand()
+    {
+        EnginePlayer.Reset();
+        HUDManager.instance = null;
+        GameObject hud = new GameObject("hud");
+        PlayerStatusBarsUI bars = hud.AddComponent<PlayerStatusBarsUI>();
+        PlayerChatUI chat = hud.AddComponent<PlayerChatUI>();
+        HUDManager manager = hud.AddComponent<HUDManager>();
+        GameObject second = new GameObject("hud2");
+        second.AddComponent<HUDManager>();
+        EnginePlayer.Step();
+        Assert.Same(manager, HUDManager.instance);
+        Assert.Same(bars, manager.playerStatusBarsUI);
+        Assert.Same(chat, manager.playerChatUI);
+        Assert.True(manager.playerWeaponUI == null);
+        Assert.False(second);
+        Assert.Equal(manager.Colour_status_green, manager.GetStatusColour(76));
+        Assert.Equal(manager.Colour_status_yellow, manager.GetStatusColour(51));
+        Assert.Equal(manager.Colour_status_orange, manager.GetStatusColour(26));
+        Assert.Equal(manager.Colour_status_red, manager.GetStatusColour(25));
+        Assert.Equal(manager.Colour_status_red, manager.GetStatusColour(0));
     }
 }
