@@ -7,7 +7,8 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     public string altSwingAnimation;
     public float altSwingFadeTime;
     public string bigMeleeWeapons = string.Empty;
-    public bool burstFiring;
+    // The burst's continue flag that Fire_Split loops on and clears at the burst's end (ALRANOR_6f1cb5c0).
+    public bool burstFiring { get { return ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6; } set { ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 = value; } }
     public int critChance;
     public int critPower;
     public long[] critShotCount = new long[10];

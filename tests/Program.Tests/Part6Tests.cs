@@ -1184,4 +1184,72 @@ public class Part6WeaponCycleTests
         Assert.Equal(manager.Colour_status_red, manager.GetStatusColour(25));
         Assert.Equal(manager.Colour_status_red, manager.GetStatusColour(0));
     }
+
+    // An enemy as its prefab holds it, readied as its stats setup readies the movement (Initialise): with no player to
+    // lock on to, each physics step's lock-on falls back to roaming towards its default target; a roam shifts that
+    // target sideways by seven steps of its walk direction, and the next roam first waits.
+    [Fact]
+    public void EnemyWithNoPlayerToLockOnToRoamsTowardsItsDefaultTargetAndShiftsIt()
+    {
+        EnginePlayer.Reset();
+        GameObject enemy = new GameObject("enemy");
+        enemy.SetActive(false);
+        enemy.AddComponent<Rigidbody>();
+        var state = enemy.AddComponent<ALRANOR_4a1235a16583221940c010916be700a5bf17c281>();
+        state.interruptable = true;
+        enemy.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>().renderBody = new GameObject("body", typeof(MeshRenderer));
+        enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>().enabled = false;
+        enemy.AddComponent<EnemyComponents>();
+        var ai = enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        ai.animationMesh = enemy.AddComponent<Animation>();
+        ai.defaultTarget = new GameObject("roam point");
+        ai.mathObject = new GameObject("math");
+        enemy.SetActive(true);
+        ai.Initialise();
+        EnginePlayer.Step();
+        Assert.Equal(enemyStates.Roam(), ai.state);
+        Assert.Same(ai.defaultTarget, ai.target);
+        Assert.True(ai.animationMesh.IsPlaying(enemyStates.Roam()));
+        Assert.False(state.interruptable);
+        ai.attackCutsceneRemote(null, null);
+        Assert.Equal(new Vector3(7, 0, 0), ai.defaultTarget.transform.position);
+        ai.attackCutsceneRemote(null, null);
+        Assert.Equal(new Vector3(7, 0, 0), ai.defaultTarget.transform.position);
+        EnginePlayer.Run(260);
+        Assert.Equal(new Vector3(14, 0, 0), ai.defaultTarget.transform.position);
+        Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains(nameof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)));
+    }
+
+    // A burst weapon's shot, as the weapon's fire starts it (the burst flag set, then Fire_Split): the burst's shots fire
+    // one wait apart, the muzzle sounding from the second shot on, and the burst ends with its flag down.
+    [Fact]
+    public void BurstFiresItsShotsOneWaitApartAndEndsWithItsFlagDown()
+    {
+        EnginePlayer.Reset();
+        GameObject player = new GameObject("player");
+        player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().enabled = false;
+        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "burst" };
+        weapon.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a = new GameObject("model");
+        weapon.gNozz = new GameObject("muzzle");
+        weapon.gNozzAudioSource = weapon.gNozz.AddComponent<AudioSource>();
+        weapon.wSelectiveFireAmount = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3f);
+        weapon.wSelectiveFireDuration = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0.1f);
+        weapon.wShotsFired = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+        weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(5);
+        var burst = (System.Collections.IEnumerator)weapon.GetType().GetMethod("Fire_Split", BindingFlags.Instance | BindingFlags.NonPublic)
+            .Invoke(weapon, new object[] { Vector3.forward, 1f, 0f, 15f, 1f, 1f, 1f });
+        System.Func<int> shots = () => EnginePlayer.Log.FindAll(line => line.Contains(WeaponStrings.FireLogPrefix())).Count;
+        weapon.burstFiring = true;
+        weapon.StartCoroutine(burst);
+        EnginePlayer.Step();
+        Assert.Equal(1, shots());
+        Assert.False(weapon.gNozzAudioSource.isPlaying);
+        EnginePlayer.Run(4);
+        Assert.Equal(2, shots());
+        EnginePlayer.Run(8);
+        Assert.Equal(3, shots());
+        Assert.True(weapon.gNozzAudioSource.isPlaying);
+        Assert.False(weapon.burstFiring);
+    }
 }
