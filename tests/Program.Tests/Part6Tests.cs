@@ -1252,4 +1252,45 @@ public class Part6WeaponCycleTests
         Assert.True(weapon.gNozzAudioSource.isPlaying);
         Assert.False(weapon.burstFiring);
     }
+
+    // GameInterface's follow dialog, drawn from an OnGUI as the HUD draws its dialogs (nothing in the files draws it):
+    // its button stores the typed account as the connection's follow target and closes it; it can't follow the
+    // player's own account, whatever the case; Escape closes it once a press; the status bar shows under it.
+    [Fact]
+    public void FollowDialogSetsTheTypedAccountToFollowAndEscapeClosesIt()
+    {
+        Part2Tests.NewStore();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.AccountNameKey(), "me");
+        SFSMultiplayer connection = new GameObject("connection").AddComponent<SFSMultiplayer>();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript = connection;
+        new GameObject("dialogs").AddComponent<FollowDialogHost>();
+        GameInterface.textInputState = 0;
+        GameInterface.pendingInstanceName = string.Empty;
+        GameInterface.followDialogState = 1;
+        GameInterface.followName = "friend";
+        GUI.Click(Strings.FollowButton());
+        EnginePlayer.Run(2);
+        Assert.Equal("friend", connection.MPInstanceFollow);
+        Assert.Equal(0, GameInterface.followDialogState);
+        GameInterface.followDialogState = 1;
+        GameInterface.followName = "ME";
+        GUI.Click(Strings.FollowButton());
+        EnginePlayer.Run(2);
+        Assert.Equal(1, GameInterface.followDialogState);
+        Assert.Contains("label: " + Strings.StatusText(), EnginePlayer.Screen);
+        Input.SetKey(KeyCode.Escape, true);
+        EnginePlayer.Step();
+        Assert.Equal(0, GameInterface.followDialogState);
+        GameInterface.followDialogState = 1;
+        EnginePlayer.Step();
+        Assert.Equal(1, GameInterface.followDialogState);
+        Input.SetKey(KeyCode.Escape, false);
+        KeyLatch.escapeHeld = false;
+        GameInterface.followDialogState = 0;
+    }
+
+    class FollowDialogHost : MonoBehaviour
+    {
+        void OnGUI() { GameInterface.DrawFollowDialog(); }
+    }
 }
