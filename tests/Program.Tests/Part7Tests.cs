@@ -587,3 +587,167 @@ public class Part7Tests
         HUDManager.instance = null;
     }
 }
+
+public class Part7JobTests
+{
+    static T Add<T>(string name) where T : Component { return new GameObject(name).AddComponent<T>(); }
+    // A component on an inactive object: it holds its inspector fields without running its own messages.
+    static T Held<T>(string name) where T : Component { var go = new GameObject(name); go.SetActive(false); return go.AddComponent<T>(); }
+
+    [Fact]
+    public void LogFileKeepsThePreviousLogWritesAHeaderAndEachWarningOnce()
+    {
+        EnginePlayer.Reset();
+        Application.platform = RuntimePlatform.WindowsPlayer;
+        string log = Application.persistentDataPath + "\\DeadFrontierLog.txt", old = Application.persistentDataPath + "\\old_DeadFrontierLog.txt";
+        System.IO.File.WriteAllText(log, "previous run\n");
+        try
+        {
+            Add<LogFileHandler>("log");
+            Assert.Equal(new[] { "previous run" }, System.IO.File.ReadAllLines(old));
+            Assert.Equal(LogStrings.UnityVersionLabel() + Application.unityVersion, System.IO.File.ReadAllLines(log)[0]);
+            string warning = "low ammo " + System.Guid.NewGuid();
+            Debug.LogWarning(warning);
+            Debug.LogWarning(warning);
+            Debug.Log("plain " + warning);
+            string[] lines = System.IO.File.ReadAllLines(log);
+            Assert.Single(lines, line => line.Contains(warning));
+            Assert.EndsWith(LogStrings.MessageSeparator() + LogStrings.WarningPrefix() + warning, lines[lines.Length - 1]);
+        }
+        finally { System.IO.File.Delete(log); System.IO.File.Delete(old); }
+    }
+
+    [Fact]
+    public void FileTimeChecksKeepTheEarliestTimeUnlessForced()
+    {
+        EnginePlayer.Reset();
+        string file = Strings.FileKeyA(), typed = Strings.Combine(Strings.FileKeyPrefix(), "dll");
+        System.DateTime start = new System.DateTime(2020, 1, 1, 0, 0, 0, System.DateTimeKind.Utc);
+        try
+        {
+            foreach (string path in new[] { file, typed }) { System.IO.File.WriteAllText(path, "x"); System.IO.File.SetLastWriteTimeUtc(path, start); }
+            IntegrityChecks.CheckFirstFile(false);
+            IntegrityChecks.CheckFile("dll", null);
+            System.IO.File.SetLastWriteTimeUtc(file, start.AddDays(1));
+            System.IO.File.SetLastWriteTimeUtc(typed, start.AddDays(1));
+            IntegrityChecks.CheckFirstFile(false);
+            IntegrityChecks.CheckFile("dll", false);
+            Assert.Equal(start.Ticks, SavedTimestamps.Get(Strings.PrefKeyA()));
+            Assert.Equal(start.Ticks, SavedTimestamps.Get(Strings.Combine(Strings.PrefKeyPrefix(), "dll")));
+            System.IO.File.SetLastWriteTimeUtc(file, start.AddDays(-1));
+            IntegrityChecks.CheckFirstFile(false);
+            Assert.Equal(start.AddDays(-1).Ticks, SavedTimestamps.Get(Strings.PrefKeyA()));
+            IntegrityChecks.CheckFile("dll", true);
+            Assert.Equal(start.AddDays(1).Ticks, SavedTimestamps.Get(Strings.Combine(Strings.PrefKeyPrefix(), "dll")));
+        }
+        finally { System.IO.File.Delete(file); System.IO.File.Delete(typed); }
+    }
+
+    [Fact]
+    public void MusicTakesTheSeasonalClipAndIsSilencedWhileTheSessionIsIdle()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = Add<mainmanager>("cache");
+        var ai = Held<MusicAI>("musicAI");
+        mainmanager.instance.cached_musicAI = ai;
+        ai.sirenClip = new AudioClip();
+        ai.cachedLowClips[0] = new AudioClip();
+        var source = new GameObject("music").AddComponent<AudioSource>();
+        var music = source.gameObject.AddComponent<MusicPlayer>();
+        music.StateSet(MusicNetManager.RaidSiren);
+        Assert.Same(ai.sirenClip, source.clip);
+        music.StateSet("another state");
+        Assert.Same(ai.cachedLowClips[0], source.clip);
+        Assert.True(ai.eventMusicIsPlaying);
+        source.Play();
+        EnginePlayer.Step();
+        Assert.Equal(0f, source.volume);
+        Assert.False(source.isPlaying || ai.eventMusicIsPlaying);
+        music.StartCoroutine(music.DelayRaiseVolume(0.25, 0.5f));
+        EnginePlayer.Run(20);
+        Assert.Equal(1f, music.targetVolume);
+        EnginePlayer.Run(10);
+        Assert.Equal(0.25f, music.targetVolume);
+    }
+
+    [Fact]
+    public void LineLetsGoOfTheHeldPlayerWhenDisabled()
+    {
+        EnginePlayer.Reset();
+        var hero = Held<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>("hero");
+        hero.gameObject.AddComponent<Rigidbody>().mass = 99999;
+        var movement = hero.gameObject.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        movement.isGrabbed = true;
+        var line = Add<LineGrabber>("line");
+        line.thePlayer = hero;
+        EnginePlayer.Step();
+        line.enabled = false;
+        Assert.Equal(20f, hero.GetComponent<Rigidbody>().mass);
+        Assert.False(movement.isGrabbed);
+        Assert.Null(line.thePlayer);
+        Assert.Equal(-2f, line.goalForce);
+    }
+
+    [Fact]
+    public void ShieldArmHoldsItsPoseAndItsColliderIsOffWhileReloading()
+    {
+        EnginePlayer.Reset();
+        var go = new GameObject("riotZed");
+        go.SetActive(false);
+        var model = go.AddComponent<PlayerModelHandling>();
+        var shield = go.AddComponent<RiotShieldObject>();
+        var arm = go.AddComponent<RiotShieldObject3rdPerson>();
+        arm.riotZedUpperArmTrans = new GameObject("upperArm").transform;
+        arm.upperArmPosition = new Vector3(0, 1, 0);
+        arm.upperArmRotation = new Vector3(0, 90, 0);
+        arm.riotShieldModelCollider = go.AddComponent<BoxCollider>();
+        go.SetActive(true);
+        model.playerReloadVal = true;
+        EnginePlayer.Step();
+        Assert.Equal(new Vector3(0, 1, 0), arm.riotZedUpperArmTrans.localPosition);
+        Assert.Equal(90f, arm.riotZedUpperArmTrans.localEulerAngles.y, 2);
+        Assert.False(arm.riotShieldModelCollider.enabled);
+        model.playerReloadVal = false;
+        EnginePlayer.Step();
+        Assert.True(arm.riotShieldModelCollider.enabled);
+        shield.armourBroken = true;
+        model.playerReloadVal = true;
+        arm.riotZedUpperArmTrans.localPosition = Vector3.zero;
+        EnginePlayer.Step();
+        Assert.Equal(Vector3.zero, arm.riotZedUpperArmTrans.localPosition);
+        Assert.True(arm.riotShieldModelCollider.enabled);
+    }
+
+    [Fact]
+    public void ChatAndMenuFreezeThePlayerAndFreeTheCursor()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = Add<mainmanager>("cache");
+        var player = new GameObject("player");
+        var body = player.AddComponent<Rigidbody>();
+        player.AddComponent<MPFriendlyPlayerSync>();
+        mainmanager.instance.cached_player0 = player;
+        var mp = Held<SFSMultiplayer>("mp");
+        mp.MPInstanceFollow = "friend";
+        mp.privateInstanceName = "den";
+        mainmanager.instance.cached_sfsMultiplayer = mp;
+        MPBaseMP.OpenChat();
+        Assert.Equal(99999f, body.mass);
+        Assert.True(Screen.showCursor);
+        MPBaseMP.CloseChat();
+        Assert.Equal(20f, body.mass);
+        Assert.False(Screen.showCursor);
+        Assert.True(MPBaseMP.cursorLocked);
+        MPSettings.offlineMode = true;
+        MPBaseMP.OpenMenu();
+        MPBaseMP.OpenChat();
+        MPBaseMP.CloseChat();
+        Assert.Equal(99999f, body.mass);
+        Assert.False(MPBaseMP.cursorLocked);
+        Assert.Equal("friend", MPBaseMP.followInstance);
+        Assert.Equal("den", MPBaseMP.instanceName);
+        MPBaseMP.menuOpen = false;
+        MPSettings.offlineMode = false;
+        Screen.showCursor = true;
+    }
+}
