@@ -750,4 +750,56 @@ public class Part7JobTests
         MPSettings.offlineMode = false;
         Screen.showCursor = true;
     }
+    [Fact]
+    public void ColourShowsItsBodyPartWithTheAccentMaterialAndFadeAndIsTakenOffOnDisable()
+    {
+        EnginePlayer.Reset();
+        foreach (var field in typeof(GlobalPlayerManifest).GetFields())
+            if (field.FieldType == typeof(Shader) && field.IsStatic && field.GetValue(null) == null) field.SetValue(null, Shader.Find(field.Name));
+        mainmanager.instance = Add<mainmanager>("cache");
+        mainmanager.instance.cached_addDetail = Held<addDetail>("detail");
+        var manifest = Held<GlobalPlayerManifest>("manifest");
+        var red = new GameObject("red");
+        var renderer = red.AddComponent<MeshRenderer>();
+        renderer.material = new Material(Shader.Find("body")) { color = Color.red };
+        red.SetActive(false);
+        var gold = new Material(Shader.Find("body")) { color = new Color(1, 1, 0) };
+        manifest.objectVars = new System.Collections.Hashtable { { "male" + GlobalString.VarColour() + "red", red }, { "red_gold", gold } };
+        var colours = new GameObject("hero").AddComponent<PlayerColourManifest>();
+        colours.gender = "male";
+        colours.ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7 = colours.globalManifest = manifest;
+        colours.UpdateColour(GlobalString.pleaseSelect());
+        Assert.False(red.activeSelf);
+        colours.fadeAlpha = 0.5f;
+        colours.UpdateColour("red_gold");
+        Assert.True(red.activeSelf);
+        Assert.Contains(renderer, colours.visibleRenderers);
+        Assert.Equal(new Color(1, 1, 0, 0.5f), renderer.material.color);
+        colours.fadeAlpha = 1;
+        colours.shaderMain = Shader.Find("main");
+        renderer.sharedMaterial = new Material(Shader.Find("body")) { color = Color.red };
+        colours.UpdateColour("red");
+        Assert.Same(colours.shaderMain, renderer.material.shader);
+        Assert.Equal(Color.red, renderer.material.color);
+        colours.enabled = false;
+        Assert.False(red.activeSelf);
+        Assert.Empty(colours.visibleRenderers);
+    }
+
+    [Fact]
+    public void DamageToTheLocalPlayerIsIgnoredOutsideABattle()
+    {
+        // The store's multiplier is drawn by a number first, as the boot's first value is.
+        PlayerStats.SetValue(StatKeys.Health(), 0);
+        Part2Tests.NewStore();
+        PlayerStats.SetValue(StatKeys.Health(), 100);
+        PlayerStats.Save();
+        Hud.hitFlash = false;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(50, false, 7, 0, "zombie");
+        Assert.Equal("100", PlayerStats.GetValue(StatKeys.Health()));
+        Assert.False(Hud.hitFlash);
+        Assert.Equal(999999f, PlayerStats.Decode(PlayerStats.noDamageTime));
+        Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.damageByAttacker.ContainsKey(7));
+    }
 }
+
