@@ -25,13 +25,15 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     public string[] slotMeleeClasses = new string[10];
     public string swingAnimation;
     public float swingFadeTime;
-    public int weaponSlot;
+    // The weapon's current slot: the one the slot choice sets and the fire gate counts (ALRANOR_07140e1c).
+    public int weaponSlot { get { return ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9; } set { ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = value; } }
     public int wImpactForce;
     public int wMB;
     public int wRank;
     public int wReloadReq;
     public float wStamina;
-    public ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 virtualCursor;
+    // The player's virtual cursor, as Awake caches it (ALRANOR_1daf979c).
+    public ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 virtualCursor { get { return ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372; } set { ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372 = value; } }
     // The big and small melee boxes' swing components, looked up once.
     private ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 cachedBigMeleeBox, cachedSmallMeleeBox;
     // The shadow copy of a checked value, as the global state keeps it (its stored marker).
