@@ -801,5 +801,23 @@ public class Part7JobTests
         Assert.Equal(999999f, PlayerStats.Decode(PlayerStats.noDamageTime));
         Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.damageByAttacker.ContainsKey(7));
     }
+    [Fact]
+    public void IntegrityEventIsQueuedWithTheGameKeyAndItsTypeBesideItsParameterName()
+    {
+        EnginePlayer.Reset();
+        var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
+        queue.Clear();
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = Held<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>("server");
+        IntegrityChecks.SendEvent("speed", 2.5);
+        IntegrityChecks.SendEvent();
+        var speed = queue.Dequeue();
+        Assert.Equal(Strings.RequestPrefix() + GameInfo.Key + Strings.RequestSuffix(), speed.ALRANOR_572486ef13e3d4f03b525b04c11a6af3338ebaf3);
+        Assert.Equal(Strings.RequestName(), speed.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de());
+        Assert.Equal(Strings.ParamName4(), speed.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676()[3]);
+        Assert.Equal("speed", speed.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695()[3]);
+        Assert.Equal(2, speed.ALRANOR_bd4335bf2405862c1e631484c029aa4ba291396f());
+        Assert.Equal(Strings.DefaultEventType(), queue.Dequeue().ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695()[3]);
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+    }
 }
 
