@@ -507,3 +507,221 @@ public class Part8StatusEffectsTests
         Assert.Equal(new[] { "label: slowed", "label: hasted" }, EnginePlayer.Screen.FindAll(line => line.StartsWith("label: ")).ToArray());
     }
 }
+
+// Part 8's jobs that the level or the program's other parts drive: the status HUD, the weapon's impact and tracer,
+// the zombie spawner, the cloaker's shield, the enemy's parts holder, the reward link, the text cache.
+public class Part8JobTests
+{
+    static void Stored(params string[] pairs)
+    {
+        for (int i = 0; i < pairs.Length; i += 2) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(pairs[i], pairs[i + 1]);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+    }
+
+    static StatusBarController Gauge(string name)
+    {
+        var bar = new GameObject(name).AddComponent<StatusBarController>();
+        bar.statusBarStateText = bar.gameObject.AddComponent<Text>();
+        bar.statusBarValueText = new GameObject(name + "Value").AddComponent<Text>();
+        bar.statusBarImage = new GameObject(name + "Fill").AddComponent<Image>();
+        bar.statusBarIcon = new GameObject(name + "Icon").AddComponent<Image>();
+        return bar;
+    }
+
+    [Fact]
+    public void StatusHudShowsStoredHealthHungerArmourAndFreeBackpackSlotsAsLabelledGauges()
+    {
+        Part2Tests.NewStore();
+        var hud = new GameObject("hud").AddComponent<StatusHudDisplay>();
+        hud.healthStatusUIPrefab = Gauge("health");
+        hud.hungerStatusUIPrefab = Gauge("hunger");
+        hud.armourStatusUIPrefab = Gauge("armour");
+        hud.backpackStatusUIPrefab = Gauge("backpack");
+        EnginePlayer.Step();
+        Stored(StatusKeys.HealthKey(), "37", StatusKeys.HealthMaxKey(), "50", StatusKeys.HungerKey(), "20", StatusKeys.ArmourMaxKey(), "0",
+            StatusKeys.BackpackSizeKey(), "4", StatusKeys.SlotKeyPrefix() + 1 + StatusKeys.SlotItemSuffix(), "",
+            StatusKeys.SlotKeyPrefix() + 2 + StatusKeys.SlotItemSuffix(), "sword", StatusKeys.SlotKeyPrefix() + 3 + StatusKeys.SlotItemSuffix(), "",
+            StatusKeys.SlotKeyPrefix() + 4 + StatusKeys.SlotItemSuffix(), "axe");
+        hud.UpdateHealth();
+        hud.UpdateHunger();
+        hud.UpdateArmour();
+        hud.UpdateBackpack();
+        Assert.Equal(StatusKeys.HealthLabelGood(), hud.healthStatusUIPrefab.statusBarStateText.text);
+        Assert.Equal(0.74f, hud.healthStatusUIPrefab.statusBarImage.fillAmount, 4);
+        Assert.Equal(StatusKeys.HungerLabelCritical(), hud.hungerStatusUIPrefab.statusBarStateText.text);
+        Assert.False(hud.armourStatusUIPrefab.gameObject.activeSelf);
+        Assert.Equal(2f, hud.backpackCurrentValue);
+        Assert.Equal(StatusKeys.BackpackLabelLow(), hud.backpackStatusUIPrefab.statusBarStateText.text);
+
+        Stored(StatusKeys.HealthKey(), "0.4", StatusKeys.HealthMaxKey(), "100", StatusKeys.ArmourMaxKey(), "200", StatusKeys.ArmourCurrentKey(), "50");
+        hud.UpdateHealth();
+        hud.UpdateArmour();
+        Assert.Equal(1f, hud.healthPercentageValue);
+        Assert.Equal(StatusKeys.HealthLabelCritical(), hud.healthStatusUIPrefab.statusBarStateText.text);
+        Assert.True(hud.armourStatusUIPrefab.gameObject.activeSelf);
+        Assert.Equal(StatusKeys.ArmourLabelLow(), hud.armourStatusUIPrefab.statusBarStateText.text);
+        Assert.Same(hud.armourIconTexture, hud.armourStatusUIPrefab.statusBarIcon.sprite.texture);
+    }
+
+    [Fact]
+    public void WeaponImpactTintsAPooledEffectByItsAttributesAndTracersDrawFromTheirTypesPool()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+        var pools = new GameObject("pools").AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+        pools.laserHitPrefab = new GameObject("laserHit");
+        var light = pools.laserHitPrefab.AddComponent<Light>();
+        light.intensity = 2f;
+        var spark = new GameObject("spark").AddComponent<ParticleSystem>();
+        spark.transform.parent = pools.laserHitPrefab.transform;
+        var glow = new GameObject(WeaponFXKeys.GetWeaponHitEffectUniqueObjName()).AddComponent<ParticleSystem>();
+        glow.transform.parent = pools.laserHitPrefab.transform;
+        pools.lightningTracerPrefab = new GameObject("bolt");
+        pools.lightningTracerPrefab.AddComponent<LaserBeamAdvanced>().lineRenderer = pools.lightningTracerPrefab.AddComponent<LineRenderer>();
+        var weapon = new GameObject("player").AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+
+        weapon.ALRANOR_68253e26cf73e519d416e2acae6cf1c24fcd3473(Vector3.one, Vector3.forward);
+        Assert.Empty(pools.laserHitPool);
+        weapon.wUniqueAttributes[WeaponFXKeys.GetWeaponUniqueType()] = WeaponFXKeys.GetLaserWeaponType();
+        weapon.wUniqueAttributes[WeaponFXKeys.GetWeaponHitEffectColor1Type()] = "1,0,0";
+        weapon.wUniqueAttributes[WeaponFXKeys.GetWeaponHitEffectColor2Type()] = "0,0,1";
+        weapon.ALRANOR_68253e26cf73e519d416e2acae6cf1c24fcd3473(new Vector3(1, 2, 3), Vector3.right);
+        GameObject hit = Assert.Single(pools.laserHitPool);
+        Assert.Equal(new Vector3(1, 2, 3), hit.transform.position);
+        Assert.Equal(Color.red, hit.GetComponent<Light>().color);
+        Assert.Equal(2.4f, hit.GetComponent<Light>().intensity, 4);
+        var particles = hit.GetComponentsInChildren<ParticleSystem>();
+        Assert.Equal(Color.red, System.Array.Find(particles, p => p.name == "spark(Clone)" || p.name == "spark").startColor);
+        Assert.Equal(Color.blue, System.Array.Find(particles, p => p.name.StartsWith(WeaponFXKeys.GetWeaponHitEffectUniqueObjName())).startColor);
+
+        weapon.ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(Vector3.zero, Vector3.forward, 10f, null, true);
+        GameObject bolt = Assert.Single(pools.lightningTracerPool);
+        var line = bolt.GetComponent<LaserBeamAdvanced>().lineRenderer;
+        Assert.Same(bolt, line.gameObject);
+        Assert.Equal(new Vector3(0, 0, 10), line.GetPosition(1));
+    }
+
+    [Fact]
+    public void ZombieSpawnsOnTheEdgeAroundThePlayerLeaningTowardWhereThePlayerMoves()
+    {
+        EnginePlayer.Reset();
+        Utils.Seed(5);
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        var player = new GameObject("player");
+        player.transform.position = new Vector3(100, 0, 100);
+        mainmanager.instance.cached_player0 = player;
+        EnemyManager.prefabs[0] = new GameObject("zombie");
+        var go = new GameObject("zombies");
+        go.SetActive(false);
+        var manager = go.AddComponent<ZombieManager>();
+        manager.zombieBloodTextures = new Texture2D[0];
+        go.SetActive(true);
+        Assert.Equal(19, StringCipher.key);
+        Assert.Equal(StringCipher.Decode(EncodedNames.Name26()), manager.mobNames[26]);
+        Assert.Equal(4, manager.enemyGroupCounts[162]);
+
+        manager.SpawnZombie("walker");
+        Vector3 first = EnemyManager.objects[0].transform.position;
+        Assert.Equal(0.3f, first.y);
+        Assert.Equal(8f, Mathf.Max(Mathf.Abs(first.x - 100), Mathf.Abs(first.z - 100)));
+        int east = 0, west = 0;
+        for (int i = 0; i < 200; i++)
+        {
+            player.transform.position += new Vector3(5, 0, 0);
+            manager.SpawnZombie("walker");
+            float x = EnemyManager.objects[0].transform.position.x;
+            if (x == player.transform.position.x + 8) east++;
+            if (x == player.transform.position.x - 8) west++;
+        }
+        Assert.InRange(east, 60, 100);
+        Assert.InRange(west, 5, 35);
+        EnemyManager.prefabs[0] = null;
+        EnemyManager.objects.Clear();
+    }
+
+    [Fact]
+    public void CloakerShieldFadesOutNearItsTargetAndBackInWhenTheTargetIsFar()
+    {
+        EnginePlayer.Reset();
+        var player = new GameObject("player");
+        var enemy = new GameObject("cloaker");
+        enemy.SetActive(false);
+        var ai = enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        ai.enabled = false;
+        ai.targetPlayer = player;
+        enemy.AddComponent<enemy_cloaker>();
+        var shield = enemy.AddComponent<enemy_cloaker_shield>();
+        shield.cloakerRenderer = enemy.AddComponent<MeshRenderer>();
+        player.transform.position = new Vector3(1, 0, 1);
+        enemy.SetActive(true);
+        EnginePlayer.Run(20);
+        Assert.InRange(shield.cloakerRenderer.material.color.a, -0.06f, 0.07f);
+        EnginePlayer.Run(40);
+        Assert.InRange(shield.cloakerRenderer.material.color.a, 0.84f, 0.96f);
+        player.transform.position = new Vector3(10, 0, 0);
+        EnginePlayer.Run(50);
+        Assert.InRange(shield.cloakerRenderer.material.color.a, 0.14f, 0.26f);
+    }
+
+    [Fact]
+    public void EnemyPartsHolderFindsTheEnemysPartsAndTakesItsHitBoxFromTheModel()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        var enemy = new GameObject("enemy");
+        enemy.SetActive(false);
+        var body = enemy.AddComponent<Rigidbody>();
+        var box = enemy.AddComponent<BoxCollider>();
+        var model = enemy.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        model.vBx = new GameObject("hitbox").AddComponent<ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0>();
+        var parts = enemy.AddComponent<EnemyComponents>();
+        enemy.SetActive(true);
+        Assert.Same(body, parts.GetRigidbody());
+        Assert.Same(box, parts.GetCollider());
+        Assert.Same(model, parts.GetModel());
+        Assert.Same(model.vBx, parts.GetHitBox());
+        Assert.Null(parts.GetCombat());
+    }
+
+    [Fact]
+    public void RewardLinkOpensOnceMarksTheRewardClaimedAndClosingThePageStopsIt()
+    {
+        Part2Tests.NewStore();
+        Stored(Strings.UserIdKey(), "77");
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039 = true;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2 = 1;
+        string url = Strings.UrlPrefix() + NakamaUI.shareHost + Strings.UrlPath() + WWW.EscapeURL("77" + Strings.UserIdSuffix()) + Strings.UrlQueryPart() + NakamaUI.shareTag;
+        WebBridge.OpenLink();
+        Assert.Contains("ExternalEval: " + Strings.ScriptPrefix() + url + Strings.ScriptMiddle(), EnginePlayer.Log[EnginePlayer.Log.Count - 1]);
+        Application.platform = RuntimePlatform.WindowsPlayer;
+        WebBridge.OpenLink();
+        Assert.StartsWith("OpenURL: " + url + Strings.UrlSeparator(), EnginePlayer.Log[EnginePlayer.Log.Count - 1]);
+        Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
+        Assert.Equal(0, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2);
+
+        WebBridge.CloseExternal();
+        Assert.Equal("ExternalEval: " + Strings.CloseScript(), EnginePlayer.Log[EnginePlayer.Log.Count - 1]);
+        Assert.True(Popup.visible);
+        int logged = EnginePlayer.Log.Count;
+        WebBridge.OpenLink();
+        Assert.Equal(logged, EnginePlayer.Log.Count);
+        Application.platform = RuntimePlatform.LinuxPlayer;
+    }
+
+    [Fact]
+    public void SharedTextIsFetchedBySectionAndKeyAndServedFromItsCacheOnceKept()
+    {
+        SharedState.TextCache.Clear();
+        Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0("menu", "play"), SharedState.GetText("menu", "play"));
+        Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0("menu", "quit"), SharedState.GetText("menu", "quit"));
+        SharedState.TextCache["menu"]["quit"] = "kept";
+        Assert.Equal("kept", SharedState.GetText("menu", "quit"));
+        SharedState.ValueTable[0] = 9;
+        Assert.Equal(9, SharedState.GetTableValue(-3));
+        SharedState.TextCache.Clear();
+    }
+}
