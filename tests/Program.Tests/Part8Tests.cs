@@ -724,4 +724,55 @@ public class Part8JobTests
         Assert.Equal(9, SharedState.GetTableValue(-3));
         SharedState.TextCache.Clear();
     }
+
+    [Fact]
+    public void ShowLoadingFadesOutThenSpawnsThePlayerAtTheGivenPointAndWithNoAreaLoadsTheStartScene()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        mainmanager.instance.cached_loadingObject = new GameObject("loading").AddComponent<ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065>();
+        new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        Party.spawnX = Party.spawnZ = 0;
+        PlayerPrefs.SetString(PrefKeys.AreaX(), "0");
+        PlayerPrefs.SetString(PrefKeys.AreaY(), "0");
+        WebBridge.ShowLoading(true, 12f, 34f, 90, null);
+        Assert.Equal(0f, Party.spawnX);
+        EnginePlayer.Run(5);
+        Assert.Equal(12f, Party.spawnX);
+        Assert.Equal(34f, Party.spawnZ);
+        Assert.Equal(90, Party.spawnFacing);
+        Assert.False(GameState.positionMissing);
+        Assert.Equal(PrefKeys.StartScene(), Application.loadedLevelName);
+    }
+
+    [Fact]
+    public void ClaimGrantsTheRewardOnceAndNotWhileClaimingIsDisabled()
+    {
+        Part2Tests.NewStore();
+        Stored(Strings.ClaimedFlagKey(), "0");
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 1;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText = string.Empty;
+        WebBridge.Claim();
+        Assert.Equal(string.Empty, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 0;
+        WebBridge.Claim();
+        Assert.Equal(Strings.ClaimMessage(), ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
+        Assert.Equal("1", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ClaimedFlagStoreKey()));
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText = string.Empty;
+        WebBridge.Claim();
+        Assert.Equal(string.Empty, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+    }
+
+    [Fact]
+    public void NextSelectsTheFollowingItemAndKeepsItsGuardCopyInStep()
+    {
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_55e731ad5e09fbb6a1a75f55a0de435afb3cc84f = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(2);
+        WebBridge.Next();
+        Assert.Equal(3, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_55e731ad5e09fbb6a1a75f55a0de435afb3cc84f));
+        Assert.Equal(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(3), ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6b6a5ac26f060a5ddfc03b0eb09b112fbc15ee57);
+        Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_c1ff792206d526538d49b0e6caa04a5ca8d375cf);
+    }
 }
