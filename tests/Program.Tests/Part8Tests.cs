@@ -775,4 +775,105 @@ public class Part8JobTests
         Assert.Equal(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(3), ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6b6a5ac26f060a5ddfc03b0eb09b112fbc15ee57);
         Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_c1ff792206d526538d49b0e6caa04a5ca8d375cf);
     }
+
+    [Fact]
+    public void TracerTypeFromTheAttributesPicksItsPoolTheDummyDrawsNoneAndOthersLeaveABulletTrail()
+    {
+        EnginePlayer.Reset();
+        Settings.instance = null;
+        new GameObject("settings").AddComponent<Settings>().tracersOn = true;
+        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+        var pools = new GameObject("pools").AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+        pools.damageNumberPool = new System.Collections.Generic.List<BillboardFloatingText>();
+        pools.tracerPool = new System.Collections.Generic.List<BulletTracer>();
+        pools.enemyLootMarkerPool = new System.Collections.Generic.List<EnemyLootMapMarker>();
+        pools.cryostormTracerPrefab = new GameObject("frost");
+        pools.cryostormTracerPrefab.AddComponent<LaserBeamAdvanced>().lineRenderer = pools.cryostormTracerPrefab.AddComponent<LineRenderer>();
+        EnginePlayer.Step();
+        var weapon = new GameObject("player").AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.wUniqueAttributes[WeaponFXKeys.GetWeaponTracerUniqueType()] = WeaponFXKeys.GetCryoWeaponType();
+        weapon.ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(Vector3.up, Vector3.right, 4f, null, false);
+        Assert.Equal(Vector3.up + Vector3.right * 4f, Assert.Single(pools.cryostormTracerPool).GetComponent<LineRenderer>().GetPosition(1));
+
+        weapon.wUniqueAttributes[WeaponFXKeys.GetWeaponTracerUniqueType()] = WeaponFXKeys.GetDummyWeaponType();
+        weapon.ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(Vector3.up, Vector3.right, 4f, null, false);
+        Assert.DoesNotContain(pools.tracerPool, t => t.gameObject.activeSelf);
+        weapon.wUniqueAttributes.Remove(WeaponFXKeys.GetWeaponTracerUniqueType());
+        weapon.ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(Vector3.up, Vector3.right, 4f, null, false);
+        BulletTracer trail = Assert.Single(pools.tracerPool, t => t.gameObject.activeSelf);
+        Assert.Equal(Vector3.up + Vector3.right * 3f, trail.lineRenderer.GetPosition(1));
+        Assert.Single(pools.cryostormTracerPool);
+    }
+
+    static void Wall(float x, float z, Vector3 size, bool trigger)
+    {
+        var wall = new GameObject("wall").AddComponent<BoxCollider>();
+        wall.transform.position = new Vector3(x, 1, z);
+        wall.transform.localScale = size;
+        wall.isTrigger = trigger;
+    }
+
+    [Fact]
+    public void ZombieSpawnWaitsForAPlayerAndRetriesSpotsThatASolidColliderBlocksButNotATrigger()
+    {
+        EnginePlayer.Reset();
+        Utils.Seed(7);
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        EnemyManager.prefabs[0] = new GameObject("zombie");
+        EnemyManager.objects.Clear();
+        var go = new GameObject("zombies");
+        go.SetActive(false);
+        var manager = go.AddComponent<ZombieManager>();
+        manager.zombieBloodTextures = new Texture2D[0];
+        go.SetActive(true);
+        manager.SpawnZombie("walker");
+        Assert.Empty(EnemyManager.objects);
+
+        var player = new GameObject("player");
+        player.transform.position = new Vector3(50, 0, 50);
+        mainmanager.instance.cached_player0 = player;
+        Wall(50, 58, new Vector3(40, 2, 2), false);
+        Wall(50, 42, new Vector3(40, 2, 2), false);
+        Wall(42, 50, new Vector3(2, 2, 40), false);
+        Wall(58, 50, new Vector3(2, 2, 40), true);
+        int east = 0;
+        for (int i = 0; i < 20; i++)
+        {
+            manager.SpawnZombie("walker");
+            if (EnemyManager.objects[0].transform.position.x == 58) east++;
+        }
+        Assert.InRange(east, 17, 20);
+        EnemyManager.prefabs[0] = null;
+        EnemyManager.objects.Clear();
+    }
+
+    [Fact]
+    public void AreaLoadRestoresTheSavedSpotOnlyWithoutCoordinatesOrPendingTravelAndFlagsAMissingOne()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        mainmanager.instance.cached_loadingObject = new GameObject("loading").AddComponent<ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065>();
+        new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        PlayerPrefs.SetString(PrefKeys.AreaX(), "3");
+        PlayerPrefs.SetString(PrefKeys.AreaY(), "4");
+        PlayerPrefs.SetInt(PrefKeys.SavedAreaX(), 3);
+        PlayerPrefs.SetInt(PrefKeys.SavedAreaY(), 4);
+        PlayerPrefs.SetFloat(PrefKeys.SavedPositionX(), 5f);
+        PlayerPrefs.SetFloat(PrefKeys.SavedPositionZ(), 7f);
+        WebBridge.ShowLoading(false, 0, 0, 0, null);
+        EnginePlayer.Run(3);
+        Assert.Equal(5f, Party.spawnX);
+        Assert.Equal(7f, Party.spawnZ);
+        Assert.False(GameState.positionMissing);
+        Assert.Equal(3, AreaLoader.areaX);
+
+        PlayerPrefs.SetString(PrefKeys.PendingTravel(), "outpost");
+        WebBridge.ShowLoading(false, 0, 0, 0, null);
+        EnginePlayer.Run(3);
+        Assert.Equal(0f, Party.spawnX);
+        Assert.True(GameState.positionMissing);
+        GameState.positionMissing = false;
+    }
 }
