@@ -710,6 +710,7 @@ public class Part8JobTests
         WebBridge.OpenLink();
         Assert.Equal(logged, EnginePlayer.Log.Count);
         Application.platform = RuntimePlatform.LinuxPlayer;
+        Popup.visible = false;
     }
 
     [Fact]
@@ -875,5 +876,29 @@ public class Part8JobTests
         Assert.Equal(0f, Party.spawnX);
         Assert.True(GameState.positionMissing);
         GameState.positionMissing = false;
+        AreaLoader.isLoading = false;
+    }
+
+    [Fact]
+    public void StatusHudBandsEmptyAndFullGaugesAndMarksAWornOutArmourBroken()
+    {
+        Part2Tests.NewStore();
+        var hud = new GameObject("hud").AddComponent<StatusHudDisplay>();
+        hud.healthStatusUIPrefab = Gauge("health");
+        hud.hungerStatusUIPrefab = Gauge("hunger");
+        hud.armourStatusUIPrefab = Gauge("armour");
+        EnginePlayer.Step();
+        Stored(StatusKeys.HealthKey(), "0", StatusKeys.HealthMaxKey(), "100", StatusKeys.HungerKey(), "90", StatusKeys.ArmourMaxKey(), "100", StatusKeys.ArmourCurrentKey(), "0");
+        hud.UpdateHealth();
+        hud.UpdateHunger();
+        hud.UpdateArmour();
+        Assert.Equal(StatusKeys.HealthLabelEmpty(), hud.healthStatusUIPrefab.statusBarStateText.text);
+        Assert.Equal(StatusKeys.HungerLabelFull(), hud.hungerStatusUIPrefab.statusBarStateText.text);
+        Assert.Equal(StatusKeys.ArmourLabelBroken(), hud.armourStatusUIPrefab.statusBarStateText.text);
+        Stored(StatusKeys.HealthKey(), "100", StatusKeys.ArmourCurrentKey(), "60");
+        hud.UpdateHealth();
+        hud.UpdateArmour();
+        Assert.Equal(StatusKeys.HealthLabelFull(), hud.healthStatusUIPrefab.statusBarStateText.text);
+        Assert.Equal(StatusKeys.ArmourLabelGood(), hud.armourStatusUIPrefab.statusBarStateText.text);
     }
 }
