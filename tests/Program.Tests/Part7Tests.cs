@@ -595,7 +595,7 @@ public class Part7JobTests
     static T Held<T>(string name) where T : Component { var go = new GameObject(name); go.SetActive(false); return go.AddComponent<T>(); }
 
     [Fact]
-    public void LogFileKeepsThePreviousLogWritesAHeaderAndEachWarningOnce()
+    public void LogFileKeepsThePreviousLogWritesAHeaderAndEachWarningOrErrorOnce()
     {
         EnginePlayer.Reset();
         Application.platform = RuntimePlatform.WindowsPlayer;
@@ -613,6 +613,15 @@ public class Part7JobTests
             string[] lines = System.IO.File.ReadAllLines(log);
             Assert.Single(lines, line => line.Contains(warning));
             Assert.EndsWith(LogStrings.MessageSeparator() + LogStrings.WarningPrefix() + warning, lines[lines.Length - 1]);
+            // An error notifies the player each time and is written once.
+            mainmanager.instance = Add<mainmanager>("cache");
+            mainmanager.instance.cached_sfsHandler = Held<SmartFoxHandler>("sfs");
+            int notices = ControlGUICommands.chatLines.Count;
+            Debug.LogError("broken " + warning);
+            Debug.LogError("broken " + warning);
+            Assert.Equal(notices + 2, ControlGUICommands.chatLines.Count);
+            Assert.Equal(LogStrings.ErrorSystemMessage(), ControlGUICommands.chatLines[notices]);
+            Assert.Single(System.IO.File.ReadAllLines(log), line => line.EndsWith(LogStrings.ErrorSeparator() + "broken " + warning));
         }
         finally { System.IO.File.Delete(log); System.IO.File.Delete(old); }
     }
