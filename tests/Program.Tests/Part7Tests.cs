@@ -828,5 +828,45 @@ public class Part7JobTests
         Assert.Equal(Strings.DefaultEventType(), queue.Dequeue().ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695()[3]);
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
     }
+    [Fact]
+    public void RunStartsOnlyWithEnoughEnergyDrainsItAndAStunHoldsTheMoverUntilItEnds()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = Add<mainmanager>("cache");
+        var player = new GameObject("mover");
+        player.SetActive(false);
+        foreach (string child in new[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f() })
+            new GameObject(child).transform.parent = player.transform;
+        player.AddComponent<Rigidbody>();
+        player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().wDbg = true;
+        // The two movement settings, as the session's settings hold them.
+        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f() + "\t6\n" + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf() + "\t0.2");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
+        var movement = player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        player.SetActive(true);
+        movement.runEnergy = 3f;
+        movement.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+        Assert.False(movement.runOn);
+        movement.runEnergy = 4f;
+        movement.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+        movement.runEnergy = 1f;
+        movement.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+        Assert.True(movement.runOn);
+        movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
+        Assert.Equal(0.94f, movement.runEnergy, 4);
+        Assert.Equal(0.1f, player.transform.position.x, 4);
+        movement.ALRANOR_cd3840ccb51abe15aa580c2e34d52ce126395e8d(0.5f);
+        movement.ALRANOR_cd3840ccb51abe15aa580c2e34d52ce126395e8d(5f);
+        movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
+        Assert.Equal(0.1f, player.transform.position.x, 4);
+        EnginePlayer.Run(26);
+        Assert.False(movement.isPlayerStunned);
+        movement.runEnergy = 0.001f;
+        movement.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+        Assert.False(movement.runOn);
+        movement.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(1, 0);
+        movement.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+        Assert.True(movement.runOn);
+    }
 }
 
