@@ -1293,4 +1293,34 @@ public class Part6WeaponCycleTests
     {
         void OnGUI() { GameInterface.DrawFollowDialog(); }
     }
+
+    // The boot's StartGame, as the page's StartGame message starts it in the start's scene: the saved options go into
+    // the settings (a negative sensitivity falls back to 1), the private instance keyword to the connection, an unlocked
+    // save slot starts at entry 3, and the music starts; then it waits for the server's settings.
+    [Fact]
+    public void StartGameLoadsTheSavedOptionsAndStartsTheMusic()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.draggerBoxes.Clear();
+        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.MPServersSet = ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.MPPortsSet = ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.CDPortsSet = ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ContentUrlSet = false;
+        PlayerPrefs.SetFloat(GameKeys.Volume(), 40f);
+        PlayerPrefs.SetFloat(GameKeys.Sensitivity(), -2f);
+        PlayerPrefs.SetFloat(GameKeys.Speed(), 0.5f);
+        PlayerPrefs.SetString(GameKeys.InstanceKeyword(), "den");
+        PlayerPrefs.SetInt(SaveSlot.current + GameKeys.SlotUnlocked(), 1);
+        GameHost.BuildScene();
+        EnginePlayer.Run(3);
+        Assert.Equal(40f, GameSettings.volume);
+        Assert.Equal(1f, GameSettings.sensitivity);
+        Assert.Equal(0.5f, GameSettings.speed);
+        Assert.Equal("den", mainmanager.instance.cached_sfsMultiplayer.privateInstanceKeyword);
+        Assert.Equal(3, GameState.currentEntry);
+        Assert.True(Part6Tests.Field<bool>(mainmanager.instance.cached_musicAI, "musicStarted"));
+        GameSettings.volume = 1f;
+        GameSettings.speed = 0.3f;
+        GameSettings.slotUnlocked = false;
+        GameSettings.instanceKeyword = string.Empty;
+    }
 }
