@@ -137,8 +137,8 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		ALRANOR_dc490a55c45cb243efbba9008b2c9769c54dfd9c();
 	}
 	/// <summary>
-	/// Awake's setup: caches the components of the player this weapon belongs to, as the player's
-	/// own Awake does.
+	/// Awake's setup: caches the components of the player this weapon belongs to, and the scene's
+	/// player manifest (its sounds), as the player's own Awake does.
 	/// </summary>
 	private void ALRANOR_dc490a55c45cb243efbba9008b2c9769c54dfd9c()
 	{
@@ -147,6 +147,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1 = gameObject.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
 		ALRANOR_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62 = gameObject.GetComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
 		ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372 = gameObject.GetComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
+		globalManifest = mainmanager.instance.cached_globalPlayerManifest;
 	}
 
 	// A value's shadow copy: the store's multiplier times the value, plus 5, as the player's and the movement's are.

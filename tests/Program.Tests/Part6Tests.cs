@@ -1221,11 +1221,15 @@ public class Part6WeaponCycleTests
     }
 
     // A burst weapon's shot, as the weapon's fire starts it (the burst flag set, then Fire_Split): the burst's shots fire
-    // one wait apart, the muzzle sounding from the second shot on, and the burst ends with its flag down.
+    // one wait apart, the muzzle sounding from the second shot on, and the burst ends with its flag down; with an empty
+    // magazine it ends at the second shot with the dry click.
     [Fact]
     public void BurstFiresItsShotsOneWaitApartAndEndsWithItsFlagDown()
     {
         EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        mainmanager.instance.cached_globalPlayerManifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
         GameObject player = new GameObject("player");
         player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().enabled = false;
         var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
@@ -1237,11 +1241,11 @@ public class Part6WeaponCycleTests
         weapon.wSelectiveFireDuration = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0.1f);
         weapon.wShotsFired = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
         weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(5);
-        var burst = (System.Collections.IEnumerator)weapon.GetType().GetMethod("Fire_Split", BindingFlags.Instance | BindingFlags.NonPublic)
+        System.Func<System.Collections.IEnumerator> burst = () => (System.Collections.IEnumerator)weapon.GetType().GetMethod("Fire_Split", BindingFlags.Instance | BindingFlags.NonPublic)
             .Invoke(weapon, new object[] { Vector3.forward, 1f, 0f, 15f, 1f, 1f, 1f });
         System.Func<int> shots = () => EnginePlayer.Log.FindAll(line => line.Contains(WeaponStrings.FireLogPrefix())).Count;
         weapon.burstFiring = true;
-        weapon.StartCoroutine(burst);
+        weapon.StartCoroutine(burst());
         EnginePlayer.Step();
         Assert.Equal(1, shots());
         Assert.False(weapon.gNozzAudioSource.isPlaying);
@@ -1249,6 +1253,14 @@ public class Part6WeaponCycleTests
         Assert.Equal(2, shots());
         EnginePlayer.Run(8);
         Assert.Equal(3, shots());
+        Assert.True(weapon.gNozzAudioSource.isPlaying);
+        Assert.False(weapon.burstFiring);
+        weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        weapon.gNozzAudioSource.Stop();
+        weapon.burstFiring = true;
+        weapon.StartCoroutine(burst());
+        EnginePlayer.Run(12);
+        Assert.Equal(4, shots());
         Assert.True(weapon.gNozzAudioSource.isPlaying);
         Assert.False(weapon.burstFiring);
     }
