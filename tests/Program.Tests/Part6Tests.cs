@@ -1301,9 +1301,33 @@ public class Part6WeaponCycleTests
         GameInterface.followDialogState = 0;
     }
 
+    // Its first pass for the player: the player's body pinned (a huge mass) and frozen, the login prompt noted in the
+    // secure store, and the login dialog opened empty, once only.
+    [Fact]
+    public void InitializePlayerPinsThePlayerAndOpensTheLoginDialogOnce()
+    {
+        Part2Tests.NewStore();
+        GameObject player = mainmanager.instance.cached_player0 = new GameObject("player");
+        Rigidbody body = player.AddComponent<Rigidbody>();
+        new GameObject("dialogs").AddComponent<FollowDialogHost>();
+        GameInterface.playerInitialized = false;
+        GameInterface.loginName = "old";
+        GameInterface.InitializePlayer();
+        Assert.Equal(99999f, body.mass);
+        Assert.True(body.isKinematic);
+        Assert.Equal("1", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.LoginPrompt()));
+        Assert.Equal(string.Empty, GameInterface.loginName);
+        EnginePlayer.Step();
+        Assert.Contains("box: " + Strings.LoginTitle(), EnginePlayer.Screen);
+        GameInterface.loginName = "typed";
+        GameInterface.InitializePlayer();
+        Assert.Equal("typed", GameInterface.loginName);
+        GameInterface.CloseDialogs();
+    }
+
     class FollowDialogHost : MonoBehaviour
     {
-        void OnGUI() { GameInterface.DrawFollowDialog(); }
+        void OnGUI() { GameInterface.DrawFollowDialog(); GameInterface.DrawLoginDialog(); }
     }
 
     // The boot's StartGame, as the page's StartGame message starts it in the start's scene: the saved options go into
