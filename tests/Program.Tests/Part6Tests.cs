@@ -1359,4 +1359,35 @@ public class Part6WeaponCycleTests
         GameSettings.slotUnlocked = false;
         GameSettings.instanceKeyword = string.Empty;
     }
+
+    // The music's track rule: in an area with its own tracks, each new track (when a track's play time is over at the
+    // calm level) is one of that area's, and never the one that was playing.
+    [Fact]
+    public void MusicPlaysOnlyTheAreasTracksAndNeverTheSameOneTwiceInARow()
+    {
+        Part2Tests.NewStore();
+        mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        GameObject fader = new GameObject("fader");
+        fader.AddComponent<AudioSource>();
+        fader.AddComponent<SimpleAudioFader>();
+        MusicAI music = new GameObject("music").AddComponent<MusicAI>();
+        music.faderPrefab = fader;
+        music.trackPlayTime = 0.5f;
+        for (int track = 0; track < 10; track++)
+        {
+            music.trackIsLoaded[track] = true;
+            music.cachedLowClips[track] = music.cachedMidClips[track] = music.cachedHighClips[track] = new AudioClip();
+        }
+        LevelInfo.areaName = GlobalFunctions.SceneKey7();
+        music.Init();
+        var played = new System.Collections.Generic.List<int>();
+        for (int i = 0; i < 8; i++)
+        {
+            EnginePlayer.Run(26);
+            played.Add(Part6Tests.Field<int>(music, "currentTrack"));
+        }
+        LevelInfo.areaName = string.Empty;
+        Assert.All(played, track => Assert.Contains(track, new[] { 3, 6, 7 }));
+        for (int i = 1; i < played.Count; i++) Assert.NotEqual(played[i - 1], played[i]);
+    }
 }
