@@ -306,4 +306,61 @@ public class Part3Tests
         Assert.Null(reply.Value);
         Assert.Contains(www.error, EnginePlayer.Log);
     }
+
+    // An enemy set up from its table row (the names lower-cased) takes the row's health, mass and special attack, then
+    // fades in from transparent over half a second; a status effect runs out with its time,
+    // and only a longer duration replaces one already running.
+    [Fact]
+    public void AnEnemySetUpFromItsRowFadesInAndItsStatusEffectsRunOut()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        // Nothing in the program sets the manifest's static shaders; the test sets those the fade reads.
+        GlobalPlayerManifest.shader_advanced = GlobalPlayerManifest.shader_dyeAdvanced = GlobalPlayerManifest.shader_transparentAdvanced = GlobalPlayerManifest.shader_sharedB = Shader.Find("advanced");
+        GlobalPlayerManifest.shader_transparent = Shader.Find("transparent");
+        GameObject go = new GameObject("enemy");
+        go.SetActive(false);
+        go.AddComponent<Rigidbody>();
+        var damage = go.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        damage.renderBody = new GameObject("body");
+        Renderer body = damage.renderBody.AddComponent<MeshRenderer>();
+        body.material = new Material(Shader.Find("default"));
+        var attack = go.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        go.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        var enemy = go.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        go.SetActive(true);
+        Assert.Equal(0f, body.material.color.a);
+
+        var row = new System.Collections.Generic.Dictionary<string, string>();
+        foreach (var column in typeof(EnemyStats).GetMethods().Where(m => m.Name.EndsWith("Column")))
+            row[(string)column.Invoke(null, null)] = "0";
+        row[EnemyStats.HealthColumn()] = "120";
+        row[EnemyStats.MassColumn()] = "2";
+        row[EnemyStats.AttackRateColumn()] = "";
+        row[EnemyStats.MoveAnimationColumn()] = EnemyStats.NoneValue();
+        row[EnemyStats.UniqueAttributesColumn()] = EnemyStats.SpecialAttackKey() + " = spit, bad, " + EnemyStats.SpecialDurationKey() + "=2";
+        EnemyStats.EnemyTable()["walker"] = row;
+        enemy.SetupStats("Walker", null);
+        EnemyStats.EnemyTable().Remove("walker");
+        Assert.Equal(120f, damage.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59);
+        Assert.Equal(10f, go.GetComponent<Rigidbody>().mass);
+        Assert.True(attack.hasSpecialAttack);
+        Assert.Equal("spit", attack.specialAttackType);
+        Assert.Equal(2f, attack.specialAttackDuration);
+        Assert.Equal(1f, attack.specialAttackTimer);
+
+        enemy.ALRANOR_d000405d84a1f159b5321d1e86ae49dd070fd830("slow", 0.1f, 0.5f);
+        enemy.ALRANOR_d000405d84a1f159b5321d1e86ae49dd070fd830("slow", 0.05f, 0.9f);
+        Assert.Equal(0.5f, enemy.ALRANOR_8271ad18c2d894f6dcbb97e89020f34454a32b26("slow"));
+        enemy.ALRANOR_d000405d84a1f159b5321d1e86ae49dd070fd830("slow", 0.3f, 0.7f);
+        Assert.Equal(0.7f, enemy.ALRANOR_8271ad18c2d894f6dcbb97e89020f34454a32b26("slow"));
+        EnginePlayer.Run(12);
+        Assert.True(enemy.ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426("slow"));
+        Assert.True(body.material.color.a > 0.4f && body.material.color.a < 0.6f);
+        EnginePlayer.Run(14);
+        Assert.False(enemy.ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426("slow"));
+        Assert.Equal(1f, body.material.color.a, 4);
+        Assert.False(Application.QuitRequested);
+    }
 }
