@@ -363,4 +363,21 @@ public class Part3Tests
         Assert.Equal(1f, body.material.color.a, 4);
         Assert.False(Application.QuitRequested);
     }
+
+    // The claim is granted once: its stored flag keeps a later session (the session flag clear again) from a second grant.
+    [Fact]
+    public void AClaimStoredInAnEarlierSessionIsNotGrantedAgain()
+    {
+        Part2Tests.NewStore();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.ClaimedFlagStoreKey(), 0);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText = string.Empty;
+        WebBridge.Claim();
+        Assert.Equal(Strings.ClaimMessage(), ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText = string.Empty;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        WebBridge.Claim();
+        Assert.Equal(string.Empty, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
+        Assert.False(Application.QuitRequested);
+    }
 }
