@@ -380,4 +380,34 @@ public class Part3Tests
         Assert.Equal(string.Empty, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
         Assert.False(Application.QuitRequested);
     }
+
+    // The session watchdog waits while its flag holds; once the flag drops to 0 (as the player's checks leave it) it
+    // disconnects from the game server, opens the closing page and, on a desktop player, quits.
+    [Fact]
+    public void TheSessionWatchdogClosesTheSessionOnceItsFlagDrops()
+    {
+        EnginePlayer.Reset();
+        SmartFoxServer.Reset();
+        mainmanager.instance = null;
+        mainmanager cache = new GameObject("cache").AddComponent<mainmanager>();
+        SFSMultiplayer multiplayer = cache.cached_sfsMultiplayer = Client("player", "127.0.0.1");
+        cache.cached_smartFoxObject = multiplayer.gameObject;
+        multiplayer.Connect(smartFoxCallback.ZONE(), 0);
+        Events(multiplayer);
+        multiplayer.isConnected = true;
+        Application.platform = RuntimePlatform.WindowsPlayer;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 1;
+        var bridge = new GameObject("bridge").AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+        bridge.ALRANOR_d6d442892016711f693caff85ca9defd65e02c1a();
+        EnginePlayer.Run(20);
+        Assert.True(multiplayer.isConnected);
+        Assert.False(Application.QuitRequested);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
+        EnginePlayer.Run(10);
+        Assert.False(multiplayer.isConnected);
+        Assert.Single(EnginePlayer.Log, l => l.StartsWith("OpenURL: ") && l.Contains(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ServerKey));
+        Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018);
+        Assert.True(Application.QuitRequested);
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+    }
 }
