@@ -410,4 +410,28 @@ public class Part3Tests
         Assert.True(Application.QuitRequested);
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
     }
+
+    // The game's end (nothing in the program calls it): play stops, the player is made all but immovable, completion
+    // is recorded in the secure store, and a second call changes nothing.
+    [Fact]
+    public void TheGamesEndStopsPlayAndRecordsCompletionOnce()
+    {
+        Part2Tests.NewStore();
+        GameObject player = mainmanager.instance.cached_player0 = new GameObject("player");
+        Rigidbody body = player.AddComponent<Rigidbody>();
+        GameSettings.gameEnded = false;
+        GameSettings.isPlaying = GameState.isActive = true;
+        GameSettings.EndGame();
+        Assert.False(GameState.isActive);
+        Assert.False(GameSettings.isPlaying);
+        Assert.Equal(99999f, body.mass);
+        Assert.Equal("1", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(SettingKeys.GameCompleted()));
+        body.mass = 1f;
+        GameState.isActive = true;
+        GameSettings.EndGame();
+        Assert.Equal(1f, body.mass);
+        Assert.True(GameState.isActive);
+        GameSettings.gameEnded = GameState.isActive = false;
+        GameSettings.isPlaying = true;
+    }
 }
