@@ -434,4 +434,32 @@ public class Part3Tests
         GameSettings.gameEnded = GameState.isActive = false;
         GameSettings.isPlaying = true;
     }
+
+    // The graphics settings' load (nothing in the program calls it): a first run, with no level stored, starts at the
+    // extreme level and stores it; a stored medium level turns the sun's shadows off, also on the scene's sun.
+    [Fact]
+    public void GraphicsSettingsLoadTheStoredQualityLevelOrTheExtremeOne()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        mainmanager cache = new GameObject("cache").AddComponent<mainmanager>();
+        cache.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        cache.cached_mainCameraNoiseEffect = cache.cached_mainCamera.gameObject.AddComponent<NoiseEffect>();
+        cache.cached_sun = new GameObject("sun");
+        cache.cached_sunLight = cache.cached_sun.AddComponent<Light>();
+        Settings.instance = new GameObject("settings").AddComponent<Settings>();
+        GraphicsLow.qualityLevel = 3;
+        GraphicsLow.mainCameraObject = GraphicsLow.sun = null;
+        GraphicsLow.LoadSettings();
+        Assert.Equal(4, GraphicsLow.qualityLevel);
+        Assert.Equal((int)QualityLevel.Fantastic, QualitySettings.GetQualityLevel());
+        Assert.Equal(4, PlayerPrefs.GetInt(SettingKeys.QualityLevelKey()));
+        Assert.Equal(LightShadows.Hard, cache.cached_sunLight.shadows);
+        PlayerPrefs.SetInt(SettingKeys.QualityLevelKey(), 1);
+        GraphicsLow.LoadSettings();
+        Assert.False(GraphicsLow.sunShadows);
+        Assert.Equal(LightShadows.None, cache.cached_sunLight.shadows);
+        Assert.Equal((int)QualityLevel.Fast, QualitySettings.GetQualityLevel());
+        GraphicsLow.qualityLevel = 3;
+    }
 }
