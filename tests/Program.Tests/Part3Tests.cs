@@ -462,4 +462,25 @@ public class Part3Tests
         Assert.Equal((int)QualityLevel.Fast, QualitySettings.GetQualityLevel());
         GraphicsLow.qualityLevel = 3;
     }
+
+    // The page pauses rendering by shrinking the main camera's view to one pixel and marking the HUD paused; resuming
+    // gives the camera back the whole screen.
+    [Fact]
+    public void ThePagePausesAndResumesTheMainCamerasView()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        mainmanager cache = new GameObject("cache").AddComponent<mainmanager>();
+        Camera camera = cache.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        GameObject page = new GameObject("bridge");
+        page.AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+        page.SendMessage("PauseRender", string.Empty);
+        Assert.Equal(new Rect(0, 0, 1, 1), camera.pixelRect);
+        Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_06b667e37ec5ea0048a99956c41416f8ed43218f);
+        page.SendMessage("UnpauseRender", string.Empty);
+        Assert.Equal(new Rect(0, 0, 1, 1), camera.rect);
+        Assert.False(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_06b667e37ec5ea0048a99956c41416f8ed43218f);
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+    }
 }
