@@ -7,9 +7,11 @@ namespace UnityEngine
     {
         readonly Dictionary<string, object> values = new Dictionary<string, object>();
 
+        // As in the engine, a new material's name is empty, not null.
         public Material(Shader shader)
         {
             this.shader = shader;
+            name = string.Empty;
         }
 
         public Material(Material source)

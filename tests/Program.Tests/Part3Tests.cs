@@ -483,4 +483,36 @@ public class Part3Tests
         Assert.False(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_06b667e37ec5ea0048a99956c41416f8ed43218f);
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
     }
+
+    // The detail switch (the world controller's, with the detail setting on): each opaque textured material in the
+    // scene takes the advanced shader and the detail texture, tiled by its main texture's width; a protected root's
+    // renderers are left alone; restoring puts the plain shader back.
+    [Fact]
+    public void DetailShadersGoOnTheScenesOpaqueMaterialsAndComeOffAgain()
+    {
+        EnginePlayer.Reset();
+        foreach (var field in typeof(GlobalPlayerManifest).GetFields())
+            if (field.FieldType == typeof(Shader) && field.IsStatic) field.SetValue(null, Shader.Find(field.Name));
+        ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = true;
+        addDetail detail = new GameObject("detail").AddComponent<addDetail>();
+        detail.detailTex = new Texture2D(8, 8);
+        Material Textured(string name)
+        {
+            Material material = new Material(GlobalPlayerManifest.shader_default);
+            material.mainTexture = new Texture2D(256, 256);
+            Renderer renderer = new GameObject(name).AddComponent<MeshRenderer>();
+            renderer.material = material;
+            return renderer.material;
+        }
+        Material wall = Textured("wall");
+        Material kept = Textured(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f());
+        detail.ApplyDetailShaders();
+        Assert.Same(GlobalPlayerManifest.shader_advanced, wall.shader);
+        Assert.Same(detail.detailTex, wall.GetTexture(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_64a1dfd870250042ebb4e2044a1ae2b8d69d8d61f()));
+        Assert.Equal(new Vector2(4, 4), wall.GetTextureScale(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_64a1dfd870250042ebb4e2044a1ae2b8d69d8d61f()));
+        Assert.Same(GlobalPlayerManifest.shader_default, kept.shader);
+        detail.RestoreShaders();
+        Assert.Same(GlobalPlayerManifest.shader_default, wall.shader);
+        ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = false;
+    }
 }
