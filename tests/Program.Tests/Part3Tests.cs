@@ -515,4 +515,27 @@ public class Part3Tests
         Assert.Same(GlobalPlayerManifest.shader_default, wall.shader);
         ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = false;
     }
+
+    // The options panel's settings go to the engine and are stored: a volume of 0 is kept at 0.01, a brightness below
+    // 0.01 (or none) becomes 0.05 with the preset's offset on the ambient light, and vsync off sets no sync.
+    [Fact]
+    public void OptionsReachTheEngineWithinTheirFloorsAndAreStored()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>().cached_musicAIAudioListener = new GameObject("ears").AddComponent<AudioListener>();
+        Options.lightingPreset = 0;
+        GameSettings.SetVolume(0f);
+        Assert.Equal(0.01f, AudioListener.volume);
+        Assert.Equal(0.01f, PlayerPrefs.GetFloat(SettingKeys.Volume()));
+        GameSettings.SetBrightness(float.NaN);
+        Assert.Equal(0.05f + LightingDefaults.ambientOffset.r, RenderSettings.ambientLight.r, 5);
+        Assert.Equal(0.05f, PlayerPrefs.GetFloat(SettingKeys.Brightness()));
+        GameSettings.SetVSync(false);
+        Assert.Equal(0, QualitySettings.vSyncCount);
+        Assert.Equal(0, PlayerPrefs.GetInt(SettingKeys.VSync()));
+        GameSettings.SetVSync(true);
+        GameSettings.audioListener = null;
+        AudioListener.volume = 1f;
+    }
 }
