@@ -138,6 +138,28 @@ public class Part3HandlerTests
         Assert.Equal(-1, System.Array.IndexOf(handlers[1].playerNames, "one"));
         Assert.DoesNotContain(handlers[0].smartFoxInterface.myUserId, handlers[1].smartFoxInterface.UsersInInstance);
     }
+
+    // The instance list follows the players' instance variable: a player in this instance is listed; one who moves to
+    // another instance of the area is taken off the list and out of its slot.
+    [Fact]
+    public void APlayerMovingToAnotherInstanceLeavesTheListAndItsSlot()
+    {
+        SmartFoxHandler[] handlers = TwoInArea();
+        SFSMultiplayer one = handlers[0].smartFoxInterface, two = handlers[1].smartFoxInterface;
+        Assert.Contains(one.myUserId, two.UsersInInstance);
+        handlers[0].InitUserObjects();
+        System.Collections.Hashtable state = new System.Collections.Hashtable();
+        foreach (string key in handlers[0].mUsers) state[key] = 7;
+        handlers[0].updateUsers(state, false);
+        EnginePlayer.Run(2);
+        Assert.True(System.Array.IndexOf(handlers[1].playerNames, "one") > 0);
+        System.Collections.Hashtable variables = new System.Collections.Hashtable();
+        variables[one.instanceVariable] = 2;
+        one.smartFox.SetUserVariables(variables);
+        EnginePlayer.Run(2);
+        Assert.DoesNotContain(one.myUserId, two.UsersInInstance);
+        Assert.Equal(-1, System.Array.IndexOf(handlers[1].playerNames, "one"));
+    }
 }
 
 public class Part3ManifestTests
