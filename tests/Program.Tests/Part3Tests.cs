@@ -159,6 +159,30 @@ public class Part3Tests
         Input.SetButton(button, false);
     }
 
+    // The player's input: a menu button opens the menu, holding it does nothing more, and the next press closes it.
+    [Fact]
+    public void AMenuButtonOpensTheMenuAndItsNextPressClosesIt()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        GameObject player = new GameObject("player");
+        player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        player.AddComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 0;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_72da88cb9df66fb48e9cc050a6aba9b6cd184424 = false;
+        string button = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9e9206d5de7499a54513d4e1a272bc135a40bf2df();
+        Input.SetButton(button, true);
+        EnginePlayer.Run(2);
+        Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0);
+        Input.SetButton(button, false);
+        EnginePlayer.Step();
+        Input.SetButton(button, true);
+        EnginePlayer.Step();
+        Input.SetButton(button, false);
+        Assert.Equal(0, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0);
+    }
+
     // A remote avatar follows its player's death flag from the handler's per-player arrays: the death and the revival
     // each mark the shared per-player flag once.
     [Fact]
