@@ -562,4 +562,31 @@ public class Part3Tests
         GameSettings.audioListener = null;
         AudioListener.volume = 1f;
     }
+
+    // A request whose fail mode lets play go on is tried once more a second later, then ends failed without leaving
+    // the level; a failed claim request clears the claim and link flags for another try.
+    [Fact]
+    public void ARequestThatMayFailIsRetriedThenEndsFailedInPlace()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        var bridge = new GameObject("bridge").AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+        string claim = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_41b55308db251f3f02c5bab2633aa1b1e248d66ff();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039 = true;
+        var request = new ALRANOR_981e92c027540cae8bf56262707a20be3f334562(7, "http://127.0.0.1/claim", claim, 1, 1, new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>(), claim);
+        bridge.ALRANOR_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(request);
+        EnginePlayer.Run(30);
+        Assert.False(request.ALRANOR_7cb30c8ea7f0bf16c08163e0170222e1d91c0898());
+        EnginePlayer.Run(100);
+        Assert.True(request.ALRANOR_7cb30c8ea7f0bf16c08163e0170222e1d91c0898());
+        Assert.Equal(-2, request.ALRANOR_4de1d0369b0715c30f74953bb9b24c030b4c713b());
+        Assert.Equal(2, EnginePlayer.Log.Count(l => l.StartsWith("WWW: http://127.0.0.1/claim")));
+        Assert.Equal("", Application.loadedLevelName);
+        Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
+        Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039);
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+    }
 }
