@@ -171,6 +171,7 @@ public class Part3Tests
         player.AddComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 0;
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_72da88cb9df66fb48e9cc050a6aba9b6cd184424 = false;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
         string button = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9e9206d5de7499a54513d4e1a272bc135a40bf2df();
         Input.SetButton(button, true);
         EnginePlayer.Run(2);
@@ -181,6 +182,7 @@ public class Part3Tests
         EnginePlayer.Step();
         Input.SetButton(button, false);
         Assert.Equal(0, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_72da88cb9df66fb48e9cc050a6aba9b6cd184424 = false;
     }
 
     // A remote avatar follows its player's death flag from the handler's per-player arrays: the death and the revival
@@ -402,6 +404,7 @@ public class Part3Tests
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
         WebBridge.Claim();
         Assert.Equal(string.Empty, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
         Assert.False(Application.QuitRequested);
     }
 
