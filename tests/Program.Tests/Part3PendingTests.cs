@@ -64,6 +64,12 @@ public class Part3HandlerTests
         EnginePlayer.Run(3);
         Assert.True(handler.smartFoxInterface.isLoggedIn);
         Assert.True(handler.smartFoxInterface.isInLobby);
+        // Past the last server the index wraps to the first.
+        handler.smartFoxInterface.serverIPs[1] = "other.example";
+        handler.smartFoxInterface.DisconnectFromMP();
+        handler.smartFoxInterface.Connect(smartFoxCallback.ZONE(), handler.serverIndex);
+        EnginePlayer.Run(3);
+        Assert.Equal(0, handler.serverIndex);
     }
 
     [Fact]
