@@ -40,7 +40,8 @@ public static class Strings
     public static string CastBarLabel() { return nameof(CastBarLabel); }
     public static string CastBarSuffix() { return nameof(CastBarSuffix); }
     public static string ClaimMessage() { return nameof(ClaimMessage); }
-    public static string ClaimedFlagKey() { return nameof(ClaimedFlagKey); }
+    // WebBridge's claim reads under this name the flag it stores under ClaimedFlagStoreKey: one key under two names.
+    public static string ClaimedFlagKey() { return ClaimedFlagStoreKey(); }
     public static string ClaimedFlagStoreKey() { return nameof(ClaimedFlagStoreKey); }
     public static string CloseScript() { return nameof(CloseScript); }
     public static string ContinueLabel() { return nameof(ContinueLabel); }

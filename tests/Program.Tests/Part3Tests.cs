@@ -395,6 +395,7 @@ public class Part3Tests
     public void AClaimStoredInAnEarlierSessionIsNotGrantedAgain()
     {
         Part2Tests.NewStore();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.ClaimedFlagKey(), 0);
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.ClaimedFlagStoreKey(), 0);
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText = string.Empty;
