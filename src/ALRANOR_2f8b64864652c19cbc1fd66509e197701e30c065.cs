@@ -20,6 +20,8 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
     private string ALRANOR_41611b4bfca47eeef36e824088ca23c1a369a834 = string.Empty;
     public float ALRANOR_3eddc322d0bda8e3d51066fa0dae512c9fe8607d;
     public bool madeMinimapTexture;
+    // The ambient clips that the weather ALRANOR_89806c85... reads from this object by name.
+    public UnityEngine.AudioClip morningAmbient, afternoonAmbient, eveningAmbient, nightAmbient, rainAmbient, fogAmbient, interiorAmbient, interiorRainAmbient, arenaAmbient;
 
     /// <summary>
     /// Starts loading levelName as the area of map cell (x, y), turned by rotation degrees: the

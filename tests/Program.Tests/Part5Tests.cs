@@ -638,4 +638,46 @@ public class Part5Tests
         Assert.Equal(30f, blast.explosionDamage);
         Assert.Equal(6f, blast.GetComponent<SphereCollider>().radius);
     }
+
+    [Fact]
+    public void WeatherSetsTheFogAndSunTargetsOfItsTimeAndWeatherAndTheCameraGlareLoopBlendsToThem()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c = ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = "-1";
+        ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.sun = null;
+        ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d = ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_61e78b38a35369d8b6982f0f9a0f42d3ad2ebd0c = null;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        GameState.gameType = Application_cs.GameTypeA();
+        DefaultConfig_cs.disableGlare = false;
+        var cache = new GameObject("cache").AddComponent<mainmanager>();
+        cache.enabled = false;
+        mainmanager.instance = cache;
+        cache.cached_sun = new GameObject("sun");
+        cache.cached_sunLight = cache.cached_sun.AddComponent<Light>();
+        var lamp = new GameObject("lamp").AddComponent<Light>();
+        var camera = new GameObject("camera");
+        cache.cached_mainCameraAudioSource = camera.AddComponent<AudioSource>();
+        var holder = new GameObject("loading");
+        holder.SetActive(false);
+        var loading = cache.cached_loadingObject = holder.AddComponent<ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065>();
+        loading.morningAmbient = new AudioClip();
+        loading.fogAmbient = new AudioClip();
+        cache.cached_musicAI = holder.AddComponent<MusicAI>();
+        cache.cached_hud = holder.AddComponent<HUD>();
+        ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_5a26beb9771ee288af1f6813ebcda95999d6ee61(S.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f(), S.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f(), false);
+        Assert.Same(loading.fogAmbient, cache.cached_mainCameraAudioSource.clip);
+        Assert.True(cache.cached_mainCameraAudioSource.isPlaying);
+        Assert.False(lamp.enabled);
+        Assert.True(cache.cached_sunLight.enabled);
+        var cam = camera.AddComponent<MainCamera>();
+        cam.enabled = false;
+        cam.StartCoroutine(cam.GlareLoop());
+        EnginePlayer.Run(3);
+        Assert.Equal(0.016f, RenderSettings.fogDensity, 4);
+        Assert.Equal(0.7f, cache.cached_sunLight.intensity, 4);
+        Assert.True(Vector4.Distance(new Color(1f, 0.79f, 0.1f, 1f), cache.cached_sunLight.color) < 0.001f);
+        Assert.True(Vector4.Distance(new Color(1f, 0.8f, 0.6f, 1f), RenderSettings.fogColor) < 0.001f);
+        Assert.Equal(45f, cache.cached_sun.transform.eulerAngles.x, 1);
+    }
 }
