@@ -451,7 +451,7 @@ public class Part5Tests
         EnginePlayer.Run(5);
         Assert.True(audio.isPlaying);
         EnginePlayer.Run(170);
-        Assert.True(go == null);
+        Assert.True(go == null, string.Join("\n", EnginePlayer.Log));
     }
 
     [Fact]
@@ -679,5 +679,48 @@ public class Part5Tests
         Assert.True(Vector4.Distance(new Color(1f, 0.79f, 0.1f, 1f), cache.cached_sunLight.color) < 0.001f);
         Assert.True(Vector4.Distance(new Color(1f, 0.8f, 0.6f, 1f), RenderSettings.fogColor) < 0.001f);
         Assert.Equal(45f, cache.cached_sun.transform.eulerAngles.x, 1);
+    }
+
+    [Fact]
+    public void LocalPlayersGrenadeCountsItsHitsCappedAtFiveOnTheWeaponAndEachPlayerItHitsThenRemovesItself()
+    {
+        EnginePlayer.Reset();
+        var prefab = new GameObject("grenade prefab");
+        prefab.AddComponent<SphereCollider>();
+        prefab.AddComponent<Detonator>();
+        prefab.AddComponent<ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b>();
+        var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
+        manifest.grenadeExplosion = prefab;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        var holder = new GameObject("weapon");
+        holder.SetActive(false);
+        var weapon = holder.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.playerNum = 0;
+        WeaponStats.scores[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(new Vector3(4, 0, 4), 0.1f, 10f, 0, 5f, 0, 0, 2, 0f, false, 2, weapon, false, "", 0f, 0f,
+            new Dictionary<string, string>(), false, Vector3.zero, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f));
+        var grenade = System.Array.Find(Object.FindObjectsOfType<ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b>(), g => g.gameObject != prefab);
+        Assert.Equal(new Vector3(4, 0, 4), grenade.transform.position);
+        Assert.Equal(5f, grenade.GetComponent<SphereCollider>().radius);
+        var hit = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79;
+        hit.Clear();
+        var players = new List<Collider>();
+        for (int n = 1; n <= 6; n++)
+        {
+            players.Add(TaggedPlayer());
+            players[n - 1].GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().playerNum = n;
+        }
+        grenade.OnTriggerStay(players[0]);
+        EnginePlayer.Run(6);
+        foreach (var p in players) grenade.OnTriggerStay(p);
+        grenade.OnTriggerStay(players[0]);
+        EnginePlayer.Run(5);
+        Assert.Equal(6, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[2]));
+        for (int n = 1; n <= 6; n++) Assert.Equal(1, hit[n]);
+        var go = grenade.gameObject;
+        EnginePlayer.Run(140);
+        Assert.True(go);
+        EnginePlayer.Run(20);
+        Assert.True(go == null);
     }
 }
