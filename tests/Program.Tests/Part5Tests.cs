@@ -723,4 +723,100 @@ public class Part5Tests
         EnginePlayer.Run(20);
         Assert.True(go == null);
     }
+
+    [Fact]
+    public void CosmeticBlastSoundsAtTheVolumeOfItsDistanceFromThePlayer()
+    {
+        EnginePlayer.Reset();
+        var prefab = new GameObject("cryo prefab");
+        prefab.AddComponent<Detonator>();
+        prefab.AddComponent<AudioSource>();
+        prefab.AddComponent<ALRANOR_78467904b03585b0dae5eb61f224302506ecc509>();
+        var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
+        manifest.cosmeticCryoExplosion = prefab;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.mainPlayer = new GameObject("player");
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_9d78abb88c6b12993803024b433244ad3c9c3697(new Vector3(6, 5, 9));
+        var audio = System.Array.Find(Object.FindObjectsOfType<AudioSource>(), a => a.gameObject != prefab);
+        Assert.True(audio.isPlaying);
+        Assert.Equal(0.175f, audio.volume, 4);
+        Assert.Contains(System.Math.Round(audio.pitch, 2), new[] { 0.8, 0.9, 1.0, 1.1, 1.2 });
+        Assert.False(prefab.GetComponent<AudioSource>().isPlaying);
+    }
+
+    [Fact]
+    public void SoundFadesInFromSilenceToTheSoundLevelAtOneUnitASecond()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_775a81322a7a28600897d87f927365d116e7ac80 = 0.5f;
+        var go = new GameObject("sound");
+        go.SetActive(false);
+        var audio = go.AddComponent<AudioSource>();
+        audio.volume = 1f;
+        go.AddComponent<ALRANOR_31cc27de5d2250bbb31873a9394c241012f1aedf>();
+        go.SetActive(true);
+        Assert.Equal(0f, audio.volume);
+        EnginePlayer.Run(10);
+        Assert.Equal(0.2f, audio.volume, 3);
+        EnginePlayer.Run(40);
+        Assert.Equal(0.5f, audio.volume, 3);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_775a81322a7a28600897d87f927365d116e7ac80 = 1f;
+    }
+
+    [Fact]
+    public void FlameParticleStartsAtItsParentAndDriftsAtItsSpeedWhileFacingAwayFromTheCamera()
+    {
+        EnginePlayer.Reset();
+        var cache = new GameObject("cache").AddComponent<mainmanager>();
+        cache.enabled = false;
+        mainmanager.instance = cache;
+        cache.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        cache.cached_mainCamera.transform.position = new Vector3(1, 2, -10);
+        var parent = new GameObject("fire");
+        parent.transform.position = new Vector3(1, 2, 3);
+        var go = new GameObject("flame");
+        go.SetActive(false);
+        go.transform.parent = parent.transform;
+        var flame = go.AddComponent<FlameParticle>();
+        flame.flameParticleMinMaxMoveSpeed = new Vector2(2, 2);
+        flame.flameParticleMinRandomMovement = flame.flameParticleMaxRandomMovement = new Vector3(0, 1, 0);
+        go.transform.localPosition = new Vector3(5, 5, 5);
+        go.SetActive(true);
+        Assert.Equal(new Vector3(1, 2, 3), go.transform.position);
+        EnginePlayer.Run(50);
+        Assert.Equal(4f, go.transform.position.y, 3);
+        var away = (go.transform.position - cache.cached_mainCamera.transform.position).normalized;
+        Assert.True(Vector3.Distance(away, go.transform.forward) < 0.01f);
+    }
+
+    [Fact]
+    public void DamageNumbersAndTracersShowOnlyForTheLocalPlayerWhileTheirSettingIsOn()
+    {
+        EnginePlayer.Reset();
+        Settings.instance = null;
+        var settings = new GameObject("settings").AddComponent<ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca>();
+        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab = new GameObject("circle");
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab.AddComponent<MeshRenderer>();
+        var pool = new GameObject("pool").AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+        pool.damageNumberPool = new List<BillboardFloatingText>();
+        pool.tracerPool = new List<BulletTracer>();
+        pool.enemyLootMarkerPool = new List<EnemyLootMapMarker>();
+        EnginePlayer.Step();
+        int Shown<T>(List<T> list) where T : Component { return list.FindAll(c => c.gameObject.activeSelf).Count; }
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(1, Vector3.zero, 12f, Vector3.up, 0);
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(1, Vector3.zero, Vector3.one, 0.1f, Color.white, Color.red);
+        Assert.Equal(0, Shown(pool.damageNumberPool) + Shown(pool.tracerPool));
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(0, new Vector3(5, 6, 0), 12f, Vector3.up, 0);
+        var number = pool.damageNumberPool.Find(n => n.gameObject.activeSelf);
+        Assert.Equal(12f, number.damageValue);
+        Assert.Equal(new Vector3(5, 6, 0), number.screenPosition);
+        settings.tracersOn = false;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(0, Vector3.zero, Vector3.one, 0.1f, Color.white, Color.red);
+        Assert.Equal(0, Shown(pool.tracerPool));
+        settings.tracersOn = true;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(0, Vector3.zero, Vector3.one, 0.1f, Color.white, Color.red);
+        Assert.Equal(1, Shown(pool.tracerPool));
+        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+    }
 }
