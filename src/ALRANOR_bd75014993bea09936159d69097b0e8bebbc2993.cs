@@ -12,17 +12,17 @@ public class ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
 	[NonSerialized]
 	public static ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993 instance;
 
-	private Dictionary<int, int> enemyCounts;
+	private Dictionary<int, int> enemyCounts = new Dictionary<int, int>();
 
-	private Dictionary<int, int> sentEnemyCounts;
+	private Dictionary<int, int> sentEnemyCounts = new Dictionary<int, int>();
 
-	private Dictionary<string, int> labelCounts;
+	private Dictionary<string, int> labelCounts = new Dictionary<string, int>();
 
-	private Dictionary<string, int> sentLabelCounts;
+	private Dictionary<string, int> sentLabelCounts = new Dictionary<string, int>();
 
-	private Dictionary<string, int> convertedLabelCounts;
+	private Dictionary<string, int> convertedLabelCounts = new Dictionary<string, int>();
 
-	private Dictionary<string, int> sentConvertedLabelCounts;
+	private Dictionary<string, int> sentConvertedLabelCounts = new Dictionary<string, int>();
 
 	/// <summary>
 	/// Keeps a single live instance. A later duplicate destroys its whole GameObject, not just this

@@ -819,4 +819,46 @@ public class Part5Tests
         Assert.Equal(1, Shown(pool.tracerPool));
         ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
     }
+
+    [Fact]
+    public void EnemyProjectileFliesAtItsSpeedPassesItsOwnerAndAddsItsDamageToTheLocalPlayersCounterOnHit()
+    {
+        Part2Tests.NewStore();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), "0");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(5f);
+        var owner = new GameObject("enemy");
+        owner.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
+        var ownerBody = owner.AddComponent<BoxCollider>();
+        var shot = Make<ALRANOR_036f197cb49fda77b57a07a705b6b5c739f8d422>("shot");
+        shot.ALRANOR_41acd124b042fca4d6e56ad07a3d70134c554ea6(new Vector3(2, 0, 0), 7f, 15f, 1f, 0.5f, owner, null);
+        Assert.Equal(new Vector3(0.5f, 0.5f, 0.5f), shot.transform.localScale);
+        EnginePlayer.Run(10);
+        Assert.Equal(3f, shot.transform.position.x, 3);
+        shot.OnTriggerEnter(ownerBody);
+        Assert.True(shot.gameObject.activeSelf);
+        shot.OnTriggerEnter(TaggedPlayer());
+        Assert.False(shot.gameObject.activeSelf);
+        Assert.Equal(12f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad), 3);
+    }
+
+    [Fact]
+    public void KillTallyReportsEachLabelsCountShiftedAndSettlingKeepsOnlyWhatCameAfterTheReport()
+    {
+        Part2Tests.NewStore();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af(), "1");
+        ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993.instance = null;
+        var tally = Make<ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993>("tally");
+        var kills = ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993.instance;
+        Assert.Same(tally, kills);
+        kills.ALRANOR_032437fcccf32e412ab6663617dcb891fc9de319("a");
+        kills.ALRANOR_032437fcccf32e412ab6663617dcb891fc9de319("b");
+        kills.ALRANOR_032437fcccf32e412ab6663617dcb891fc9de319("a");
+        string label = S.ALRANOR_f11c7c86fe84f396f9a0e59ad079c02977854a6af();
+        string Shifted(string plain) { return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_f826a0092563102e86507dcff6b821e3682d0089(plain, -1); }
+        Assert.Equal(Shifted(label + "a:2^" + label + "b:1"), kills.ALRANOR_77260420bebabbc542ef8f795daa79123177ff6f());
+        kills.ALRANOR_032437fcccf32e412ab6663617dcb891fc9de319("a");
+        kills.ALRANOR_c4a2c900faafcf5567644319f8d46f6b8d0adaa6();
+        Assert.Equal(Shifted(label + "a:1"), kills.ALRANOR_77260420bebabbc542ef8f795daa79123177ff6f());
+    }
 }
