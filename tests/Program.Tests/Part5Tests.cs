@@ -861,4 +861,64 @@ public class Part5Tests
         kills.ALRANOR_c4a2c900faafcf5567644319f8d46f6b8d0adaa6();
         Assert.Equal(Shifted(label + "a:1"), kills.ALRANOR_77260420bebabbc542ef8f795daa79123177ff6f());
     }
+
+    [Fact]
+    public void MinimapMarkerOfARemotePlayerFollowsItInMapSpaceInItsStatusColourAndGoesWithIt()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = new GameObject("cache").AddComponent<mainmanager>();
+        mainmanager.instance.enabled = false;
+        var player = new GameObject("player 2");
+        player.SetActive(false);
+        player.transform.position = new Vector3(10, 0, 20);
+        var data = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        player.AddComponent<ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443>().ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6 = 3;
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = player;
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[2] = data;
+        var go = new GameObject("marker");
+        var look = go.AddComponent<MeshRenderer>();
+        var marker = go.AddComponent<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>();
+        marker.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(2);
+        EnginePlayer.Step();
+        Assert.Equal(new Vector3(9909, 0, 9920), go.transform.position);
+        Assert.Equal(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_red, look.material.color);
+        Object.Destroy(player);
+        EnginePlayer.Run(2);
+        Assert.True(go == null);
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = null;
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[2] = null;
+    }
+
+    [Fact]
+    public void MinimapKeyEnlargesTheMapWithItsAreaCaptionAndASecondPressShrinksIt()
+    {
+        Part2Tests.NewStore();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1000");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1000");
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 0;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_c2d0e4eee8610ae4032072c77cb6dd7dd48b40ef = 0;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_890b8bced3241486a53a84743dffbe82819ca39f = 0;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_e19dac88e9c9d090b6b03171d60ce320d017ff05 = new GameObject("minimap plane").AddComponent<MeshRenderer>().material;
+        ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = null;
+        var map = Make<ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9>("minimap");
+        EnginePlayer.Step();
+        Assert.Equal(180f, map.minimapSize);
+        string key = S.ALRANOR_d7aca703c8982adb28df765ae0d8baea337b8baef();
+        Input.SetButton(key, true);
+        EnginePlayer.Step();
+        Assert.True(map.enlargedMinimap);
+        Assert.Equal(450f, map.minimapSize);
+        Assert.Equal(95f, map.minimapOrthagraphicSize);
+        Assert.Equal(S.ALRANOR_ce07fe4e3291f833d49479d9337f643f6d63f52ff(), map.areaTypeText);
+        Input.SetButton(key, false);
+        EnginePlayer.Step();
+        Input.SetButton(key, true);
+        EnginePlayer.Step();
+        Assert.False(map.enlargedMinimap);
+        Assert.Equal(180f, map.minimapSize);
+        Assert.Equal(32f, map.minimapOrthagraphicSize);
+        ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = null;
+    }
 }
