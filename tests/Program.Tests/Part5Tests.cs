@@ -921,4 +921,28 @@ public class Part5Tests
         Assert.Equal(32f, map.minimapOrthagraphicSize);
         ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = null;
     }
+
+    [Fact]
+    public void CrossingTheEastEdgeMovesThePlayerToTheWestSideOfTheNextCellFacingEast()
+    {
+        Part2Tests.NewStore();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1000");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1000");
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 = false;
+        var cache = mainmanager.instance;
+        cache.cached_player0 = new GameObject("player");
+        cache.cached_player0.transform.position = new Vector3(195, 1, 150);
+        var loop = new GameObject("main loop");
+        loop.SetActive(false);
+        cache.cached_mainLoop = loop.AddComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 150f);
+        Assert.Equal(new Vector3(195, 1, 150), cache.cached_player0.transform.position);
+        EnginePlayer.Run(260);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 150f);
+        var at = cache.cached_player0.transform.position;
+        Assert.Equal(20f, at.x);
+        Assert.Equal(1f, at.y);
+        Assert.InRange(at.z, 169f, 175f);
+    }
 }
