@@ -945,4 +945,43 @@ public class Part5Tests
         Assert.Equal(1f, at.y);
         Assert.InRange(at.z, 169f, 175f);
     }
+
+    [Fact]
+    public void EnemyIsNearItsTargetOnlyStrictlyInsideTheThreeByThreeSquareAroundIt()
+    {
+        EnginePlayer.Reset();
+        var enemy = Make<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>("enemy");
+        enemy.enabled = false;
+        Assert.False(enemy.IsWithinReach());
+        enemy.target = new GameObject("target");
+        enemy.target.transform.position = new Vector3(10, 0, 10);
+        enemy.transform.position = new Vector3(11.4f, 9, 8.6f);
+        Assert.True(enemy.IsWithinReach());
+        enemy.transform.position = new Vector3(11.5f, 0, 10);
+        Assert.False(enemy.IsNearTarget());
+        enemy.transform.position = new Vector3(10, 0, 8.5f);
+        Assert.False(enemy.IsNearTarget());
+    }
+
+    [Fact]
+    public void DoorAndStairSoundsShareTheEnvironmentSoundEachReplacingTheLast()
+    {
+        EnginePlayer.Reset();
+        var sound = new GameObject("sound");
+        var audio = sound.AddComponent<AudioSource>();
+        sound.AddComponent<Light>();
+        var go = new GameObject("camera");
+        go.SetActive(false);
+        var cam = go.AddComponent<MainCamera>();
+        cam.enviromentSound = sound;
+        cam.sound_doorOpen = new AudioClip();
+        cam.sound_stairs = new AudioClip();
+        cam.Awake();
+        cam.DoorOpenSound();
+        Assert.Same(cam.sound_doorOpen, audio.clip);
+        Assert.True(audio.isPlaying);
+        cam.StairsSound();
+        Assert.Same(cam.sound_stairs, audio.clip);
+        Assert.True(audio.isPlaying);
+    }
 }
