@@ -759,7 +759,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
                 bolt.gameObject.SetActive(true);
                 // The component is found by name and its lifetime is set reflectively, so every
                 // stuck bolt lasts 5 seconds.
-                Boo.Lang.Runtime.RuntimeServices.SetProperty(bolt.gameObject.GetComponent("ALRANOR_5267658f504f88c8632a2b7b35c25f1278dbd2e0"), "totalLifetimeSeconds", 5f);
+                Boo.Lang.Runtime.RuntimeServices.SetProperty(bolt.gameObject.GetComponent("DestroyAfterTime"), "totalLifetimeSeconds", 5f);
                 bool useParent=false;
                 // A hit on this tag means the bolt attaches to the hit object's parent, and the
                 // target also counts as a character.

@@ -984,4 +984,32 @@ public class Part5Tests
         Assert.Same(cam.sound_stairs, audio.clip);
         Assert.True(audio.isPlaying);
     }
+
+    [Fact]
+    public void CrossbowBoltSticksInTheWallItHitFacingTheShotWithAFiveSecondLifetime()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab = new GameObject("circle");
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab.AddComponent<MeshRenderer>();
+        var pool = new GameObject("pool").AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+        pool.damageNumberPool = new List<BillboardFloatingText>();
+        pool.tracerPool = new List<BulletTracer>();
+        pool.enemyLootMarkerPool = new List<EnemyLootMapMarker>();
+        pool.crossbowBoltPrefab = new GameObject("bolt");
+        pool.crossbowBoltPrefab.SetActive(false);
+        pool.crossbowBoltPrefab.AddComponent<DestroyAfterTime>();
+        pool.crossbowBoltPoolHolder = new GameObject("bolts");
+        EnginePlayer.Step();
+        var wall = new GameObject("wall");
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_5329aa2f68ad5257e93da6e3270ac3855975b685(1, wall, new Vector3(5, 1, 5), new Vector3(2, 0, 0), "bow");
+        var bolt = pool.crossbowBoltPool[0];
+        Assert.True(bolt.activeSelf);
+        Assert.True(Vector3.Distance(new Vector3(5.32f, 1.35f, 5), bolt.transform.position) < 0.001f);
+        Assert.Equal(90f, bolt.transform.eulerAngles.y, 1);
+        Assert.Equal(5f, bolt.GetComponent<DestroyAfterTime>().totalLifetimeSeconds);
+        EnginePlayer.Run(505);
+        Assert.False(bolt.activeSelf);
+        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+    }
 }
