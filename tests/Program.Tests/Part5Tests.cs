@@ -1012,4 +1012,27 @@ public class Part5Tests
         Assert.False(bolt.activeSelf);
         ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
     }
+
+    [Fact]
+    public void BloodPoolsHoldThirtyQuietSpraysAndFiftyStainsHiddenFarBelowTheLevel()
+    {
+        EnginePlayer.Reset();
+        var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
+        manifest.bloodEffectEmitter = new GameObject("spray");
+        manifest.bloodEffectEmitter.AddComponent<ParticleEmitter>();
+        manifest.bloodEffectEmitter.AddComponent<ALRANOR_7e79534e51d6fdfe573b4d31a15dc863485ae697>();
+        manifest.bloodDecal = new GameObject[3];
+        for (int i = 0; i < 3; i++) manifest.bloodDecal[i] = new GameObject("stain").AddComponent<ALRANOR_62340b79d53f25686bd8c539a2da8498fd82e07e>().gameObject;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_2fc362c2373e06bb9fd71176aad0e10e668f9b3e();
+        var sprays = ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2;
+        var stains = ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.bloodDecal;
+        Assert.Equal(30, sprays.Length);
+        Assert.Equal(50, stains.Length);
+        Assert.Equal(30, System.Array.FindAll(ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33, c => c && c.gameObject != manifest.bloodEffectEmitter).Length);
+        Assert.All(sprays, s => Assert.False(s.activeSelf || s.GetComponent<ParticleEmitter>().emit || s.GetComponent<ParticleEmitter>().enabled));
+        Assert.All(stains, s => Assert.False(s.activeSelf));
+        Assert.All(stains, s => Assert.Equal(-100000f, s.transform.position.y));
+        Assert.Equal(50, System.Array.FindAll(ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7, c => c).Length);
+    }
 }
