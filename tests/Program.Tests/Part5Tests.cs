@@ -1035,4 +1035,41 @@ public class Part5Tests
         Assert.All(stains, s => Assert.Equal(-100000f, s.transform.position.y));
         Assert.Equal(50, System.Array.FindAll(ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7, c => c).Length);
     }
+
+    [Fact]
+    public void PiercingShotOfTheLocalPlayerCountsItsHitOnTheEnemyKindAndOnTheWeapon()
+    {
+        EnginePlayer.Reset();
+        var cache = new GameObject("cache").AddComponent<mainmanager>();
+        cache.enabled = false;
+        mainmanager.instance = cache;
+        cache.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        var enemy = new GameObject("enemy");
+        enemy.SetActive(false);
+        var parts = enemy.AddComponent<EnemyComponents>();
+        var senses = enemy.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        var combat = enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        combat.ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2 = "zombie";
+        var handler = enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        handler.enemyComponents = parts;
+        enemy.SetActive(true);
+        senses.enabled = combat.enabled = handler.enabled = false;
+        var body = new GameObject("body");
+        body.transform.parent = enemy.transform;
+        body.transform.position = new Vector3(0, 0, 5);
+        body.AddComponent<BoxCollider>();
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[enemy.GetInstanceID()] = handler;
+        var weapon = new GameObject("weapon");
+        weapon.SetActive(false);
+        var guns = weapon.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        guns.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 3;
+        WeaponStats.scores[3] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78.Clear();
+        Assert.True(Physics.Raycast(Vector3.zero, Vector3.forward, out RaycastHit hit, 20f));
+        int hits = guns.currentWeaponHitCount;
+        ALRANOR_71917a73ae885c506d4a9a1ad6e30a6deee526a4.ALRANOR_9f04952912409f0b35f0942b30ef3d60ba054b5f(hit, 0, 30f, 0, Vector3.forward, Vector3.forward, 1f, 1, 1f, guns, new Dictionary<string, string>());
+        Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78["zombie"]);
+        Assert.Equal(hits + 1, guns.currentWeaponHitCount);
+        Assert.Equal(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[3]));
+    }
 }
