@@ -648,6 +648,8 @@ public class Part5Tests
         ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d = ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_61e78b38a35369d8b6982f0f9a0f42d3ad2ebd0c = null;
         ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb = string.Empty;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 = false;
         GameState.gameType = Application_cs.GameTypeA();
         DefaultConfig_cs.disableGlare = false;
         var cache = new GameObject("cache").AddComponent<mainmanager>();
@@ -670,6 +672,8 @@ public class Part5Tests
         Assert.True(cache.cached_mainCameraAudioSource.isPlaying);
         Assert.False(lamp.enabled);
         Assert.True(cache.cached_sunLight.enabled);
+        Assert.StartsWith("Morning:", ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_b3ddd18f6ed8db6ea6742480dc1ebc878c232321());
+        Assert.StartsWith("Fog:", ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_5b787a1fddf16ef8014842f93b089bf399790109());
         var cam = camera.AddComponent<MainCamera>();
         cam.enabled = false;
         cam.StartCoroutine(cam.GlareLoop());
