@@ -685,8 +685,8 @@ public class Part5Tests
         Assert.Equal(45f, cache.cached_sun.transform.eulerAngles.x, 1);
     }
 
-    [Fact]
-    public void LocalPlayersGrenadeCountsItsHitsCappedAtFiveOnTheWeaponAndEachPlayerItHitsThenRemovesItself()
+    // The local player's grenade (weapon slot 2, which scores 1 before) bursts among six rival players: the weapon's score after.
+    static int GrenadeScoreOverSixPlayers(Dictionary<string, string> attributes, out GameObject grenadeObject)
     {
         EnginePlayer.Reset();
         var prefab = new GameObject("grenade prefab");
@@ -702,12 +702,11 @@ public class Part5Tests
         weapon.playerNum = 0;
         WeaponStats.scores[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
         ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(new Vector3(4, 0, 4), 0.1f, 10f, 0, 5f, 0, 0, 2, 0f, false, 2, weapon, false, "", 0f, 0f,
-            new Dictionary<string, string>(), false, Vector3.zero, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f));
+            attributes, false, Vector3.zero, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f));
         var grenade = System.Array.Find(Object.FindObjectsOfType<ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b>(), g => g.gameObject != prefab);
         Assert.Equal(new Vector3(4, 0, 4), grenade.transform.position);
         Assert.Equal(5f, grenade.GetComponent<SphereCollider>().radius);
-        var hit = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79;
-        hit.Clear();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79.Clear();
         var players = new List<Collider>();
         for (int n = 1; n <= 6; n++)
         {
@@ -719,13 +718,26 @@ public class Part5Tests
         foreach (var p in players) grenade.OnTriggerStay(p);
         grenade.OnTriggerStay(players[0]);
         EnginePlayer.Run(5);
-        Assert.Equal(6, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[2]));
-        for (int n = 1; n <= 6; n++) Assert.Equal(1, hit[n]);
-        var go = grenade.gameObject;
+        grenadeObject = grenade.gameObject;
+        return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[2]);
+    }
+
+    [Fact]
+    public void LocalPlayersGrenadeCountsItsHitsCappedAtFiveOnTheWeaponAndEachPlayerItHitsThenRemovesItself()
+    {
+        Assert.Equal(6, GrenadeScoreOverSixPlayers(new Dictionary<string, string>(), out GameObject go));
+        for (int n = 1; n <= 6; n++) Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79[n]);
         EnginePlayer.Run(140);
         Assert.True(go);
         EnginePlayer.Run(20);
         Assert.True(go == null);
+    }
+
+    [Fact]
+    public void GrenadeWeaponsAttackCountAttributeReplacesTheCapOfFive()
+    {
+        var attributes = new Dictionary<string, string> { { S.ALRANOR_62ae47e324615532093dffb84c76d2fe0d982cf6f(), "3.9" } };
+        Assert.Equal(4, GrenadeScoreOverSixPlayers(attributes, out GameObject go));
     }
 
     [Fact]
