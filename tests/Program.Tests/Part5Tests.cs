@@ -741,6 +741,45 @@ public class Part5Tests
     }
 
     [Fact]
+    public void SnareGrenadeSlowsEachEnemyItCatchesForItsDuration()
+    {
+        EnginePlayer.Reset();
+        var cache = new GameObject("cache").AddComponent<mainmanager>();
+        cache.enabled = false;
+        mainmanager.instance = cache;
+        cache.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        var prefab = new GameObject("grenade prefab");
+        prefab.AddComponent<SphereCollider>();
+        prefab.AddComponent<Detonator>();
+        prefab.AddComponent<ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b>();
+        var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
+        manifest.cryoGrenadeExplosion = prefab;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(Vector3.zero, 0.1f, 10f, 0, 5f, 0, 0, 0, 0f, false, 0, null, false, S.ALRANOR_868107c774ceb343acdbc2207f660371c898da96f(), 0.4f, 3f,
+            new Dictionary<string, string>(), false, Vector3.zero, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f));
+        var grenade = System.Array.Find(Object.FindObjectsOfType<ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b>(), g => g.gameObject != prefab);
+        var enemies = new List<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        for (int n = 0; n < 2; n++)
+        {
+            var body = new GameObject("enemy");
+            var enemy = body.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+            enemy.enabled = false;
+            enemy.movementComp = body.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+            enemy.movementComp.enabled = false;
+            enemies.Add(enemy);
+        }
+        EnginePlayer.Run(6);
+        foreach (var e in enemies) grenade.OnTriggerStay(e.gameObject.AddComponent<BoxCollider>());
+        EnginePlayer.Run(5);
+        foreach (var e in enemies)
+        {
+            Assert.True(e.elementalEffectActive);
+            Assert.Equal(3f, e.elementalDurationTimer);
+            Assert.Equal(0.4f, e.movementComp.cryoSpeedMulti);
+        }
+    }
+
+    [Fact]
     public void CosmeticBlastSoundsAtTheVolumeOfItsDistanceFromThePlayer()
     {
         EnginePlayer.Reset();
