@@ -451,7 +451,7 @@ public class Part5Tests
         EnginePlayer.Run(5);
         Assert.True(audio.isPlaying);
         EnginePlayer.Run(170);
-        Assert.True(go == null);
+        Assert.True(go == null, string.Join("\n", EnginePlayer.Log));
     }
 
     [Fact]
@@ -637,5 +637,494 @@ public class Part5Tests
         Assert.Equal(new Vector3(1, 2, 3), blast.transform.position);
         Assert.Equal(30f, blast.explosionDamage);
         Assert.Equal(6f, blast.GetComponent<SphereCollider>().radius);
+    }
+
+    [Fact]
+    public void WeatherSetsTheFogAndSunTargetsOfItsTimeAndWeatherAndTheCameraGlareLoopBlendsToThem()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c = ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = "-1";
+        ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.sun = null;
+        ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d = ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_61e78b38a35369d8b6982f0f9a0f42d3ad2ebd0c = null;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb = string.Empty;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 = false;
+        GameState.gameType = Application_cs.GameTypeA();
+        DefaultConfig_cs.disableGlare = false;
+        var cache = new GameObject("cache").AddComponent<mainmanager>();
+        cache.enabled = false;
+        mainmanager.instance = cache;
+        cache.cached_sun = new GameObject("sun");
+        cache.cached_sunLight = cache.cached_sun.AddComponent<Light>();
+        var lamp = new GameObject("lamp").AddComponent<Light>();
+        var camera = new GameObject("camera");
+        cache.cached_mainCameraAudioSource = camera.AddComponent<AudioSource>();
+        var holder = new GameObject("loading");
+        holder.SetActive(false);
+        var loading = cache.cached_loadingObject = holder.AddComponent<ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065>();
+        loading.morningAmbient = new AudioClip();
+        loading.fogAmbient = new AudioClip();
+        cache.cached_musicAI = holder.AddComponent<MusicAI>();
+        cache.cached_hud = holder.AddComponent<HUD>();
+        ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_5a26beb9771ee288af1f6813ebcda95999d6ee61(S.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f(), S.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f(), false);
+        Assert.Same(loading.fogAmbient, cache.cached_mainCameraAudioSource.clip);
+        Assert.True(cache.cached_mainCameraAudioSource.isPlaying);
+        Assert.False(lamp.enabled);
+        Assert.True(cache.cached_sunLight.enabled);
+        Assert.StartsWith("Morning:", ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_b3ddd18f6ed8db6ea6742480dc1ebc878c232321());
+        Assert.StartsWith("Fog:", ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_5b787a1fddf16ef8014842f93b089bf399790109());
+        var cam = camera.AddComponent<MainCamera>();
+        cam.enabled = false;
+        cam.StartCoroutine(cam.GlareLoop());
+        EnginePlayer.Run(3);
+        Assert.Equal(0.016f, RenderSettings.fogDensity, 4);
+        Assert.Equal(0.7f, cache.cached_sunLight.intensity, 4);
+        Assert.True(Vector4.Distance(new Color(1f, 0.79f, 0.1f, 1f), cache.cached_sunLight.color) < 0.001f);
+        Assert.True(Vector4.Distance(new Color(1f, 0.8f, 0.6f, 1f), RenderSettings.fogColor) < 0.001f);
+        Assert.Equal(45f, cache.cached_sun.transform.eulerAngles.x, 1);
+    }
+
+    // The local player's grenade (weapon slot 2, which scores 1 before) bursts among six rival players: the weapon's score after.
+    static int GrenadeScoreOverSixPlayers(Dictionary<string, string> attributes, out GameObject grenadeObject)
+    {
+        EnginePlayer.Reset();
+        var prefab = new GameObject("grenade prefab");
+        prefab.AddComponent<SphereCollider>();
+        prefab.AddComponent<Detonator>();
+        prefab.AddComponent<ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b>();
+        var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
+        manifest.grenadeExplosion = prefab;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        var holder = new GameObject("weapon");
+        holder.SetActive(false);
+        var weapon = holder.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.playerNum = 0;
+        WeaponStats.scores[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(new Vector3(4, 0, 4), 0.1f, 10f, 0, 5f, 0, 0, 2, 0f, false, 2, weapon, false, "", 0f, 0f,
+            attributes, false, Vector3.zero, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f));
+        var grenade = System.Array.Find(Object.FindObjectsOfType<ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b>(), g => g.gameObject != prefab);
+        Assert.Equal(new Vector3(4, 0, 4), grenade.transform.position);
+        Assert.Equal(5f, grenade.GetComponent<SphereCollider>().radius);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79.Clear();
+        var players = new List<Collider>();
+        for (int n = 1; n <= 6; n++)
+        {
+            players.Add(TaggedPlayer());
+            players[n - 1].GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().playerNum = n;
+        }
+        grenade.OnTriggerStay(players[0]);
+        EnginePlayer.Run(6);
+        foreach (var p in players) grenade.OnTriggerStay(p);
+        grenade.OnTriggerStay(players[0]);
+        EnginePlayer.Run(5);
+        grenadeObject = grenade.gameObject;
+        return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[2]);
+    }
+
+    [Fact]
+    public void LocalPlayersGrenadeCountsItsHitsCappedAtFiveOnTheWeaponAndEachPlayerItHitsThenRemovesItself()
+    {
+        Assert.Equal(6, GrenadeScoreOverSixPlayers(new Dictionary<string, string>(), out GameObject go));
+        for (int n = 1; n <= 6; n++) Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79[n]);
+        EnginePlayer.Run(140);
+        Assert.True(go);
+        EnginePlayer.Run(20);
+        Assert.True(go == null);
+    }
+
+    [Fact]
+    public void GrenadeWeaponsAttackCountAttributeReplacesTheCapOfFive()
+    {
+        var attributes = new Dictionary<string, string> { { S.ALRANOR_62ae47e324615532093dffb84c76d2fe0d982cf6f(), "3.9" } };
+        Assert.Equal(4, GrenadeScoreOverSixPlayers(attributes, out GameObject go));
+    }
+
+    [Fact]
+    public void SnareGrenadeSlowsEachEnemyItCatchesForItsDuration()
+    {
+        EnginePlayer.Reset();
+        var cache = new GameObject("cache").AddComponent<mainmanager>();
+        cache.enabled = false;
+        mainmanager.instance = cache;
+        cache.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        var prefab = new GameObject("grenade prefab");
+        prefab.AddComponent<SphereCollider>();
+        prefab.AddComponent<Detonator>();
+        prefab.AddComponent<ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b>();
+        var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
+        manifest.cryoGrenadeExplosion = prefab;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(Vector3.zero, 0.1f, 10f, 0, 5f, 0, 0, 0, 0f, false, 0, null, false, S.ALRANOR_868107c774ceb343acdbc2207f660371c898da96f(), 0.4f, 3f,
+            new Dictionary<string, string>(), false, Vector3.zero, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f));
+        var grenade = System.Array.Find(Object.FindObjectsOfType<ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b>(), g => g.gameObject != prefab);
+        var enemies = new List<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        for (int n = 0; n < 2; n++)
+        {
+            var body = new GameObject("enemy");
+            var enemy = body.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+            enemy.enabled = false;
+            enemy.movementComp = body.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+            enemy.movementComp.enabled = false;
+            enemies.Add(enemy);
+        }
+        EnginePlayer.Run(6);
+        foreach (var e in enemies) grenade.OnTriggerStay(e.gameObject.AddComponent<BoxCollider>());
+        EnginePlayer.Run(5);
+        foreach (var e in enemies)
+        {
+            Assert.True(e.elementalEffectActive);
+            Assert.Equal(3f, e.elementalDurationTimer);
+            Assert.Equal(0.4f, e.movementComp.cryoSpeedMulti);
+        }
+    }
+
+    [Fact]
+    public void CosmeticBlastSoundsAtTheVolumeOfItsDistanceFromThePlayer()
+    {
+        EnginePlayer.Reset();
+        var prefab = new GameObject("cryo prefab");
+        prefab.AddComponent<Detonator>();
+        prefab.AddComponent<AudioSource>();
+        prefab.AddComponent<ALRANOR_78467904b03585b0dae5eb61f224302506ecc509>();
+        var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
+        manifest.cosmeticCryoExplosion = prefab;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.mainPlayer = new GameObject("player");
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_9d78abb88c6b12993803024b433244ad3c9c3697(new Vector3(6, 5, 9));
+        var audio = System.Array.Find(Object.FindObjectsOfType<AudioSource>(), a => a.gameObject != prefab);
+        Assert.True(audio.isPlaying);
+        Assert.Equal(0.175f, audio.volume, 4);
+        Assert.Contains(System.Math.Round(audio.pitch, 2), new[] { 0.8, 0.9, 1.0, 1.1, 1.2 });
+        Assert.False(prefab.GetComponent<AudioSource>().isPlaying);
+    }
+
+    [Fact]
+    public void SoundFadesInFromSilenceToTheSoundLevelAtOneUnitASecond()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_775a81322a7a28600897d87f927365d116e7ac80 = 0.5f;
+        var go = new GameObject("sound");
+        go.SetActive(false);
+        var audio = go.AddComponent<AudioSource>();
+        audio.volume = 1f;
+        go.AddComponent<ALRANOR_31cc27de5d2250bbb31873a9394c241012f1aedf>();
+        go.SetActive(true);
+        Assert.Equal(0f, audio.volume);
+        EnginePlayer.Run(10);
+        Assert.Equal(0.2f, audio.volume, 3);
+        EnginePlayer.Run(40);
+        Assert.Equal(0.5f, audio.volume, 3);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_775a81322a7a28600897d87f927365d116e7ac80 = 1f;
+    }
+
+    [Fact]
+    public void FlameParticleStartsAtItsParentAndDriftsAtItsSpeedWhileFacingAwayFromTheCamera()
+    {
+        EnginePlayer.Reset();
+        var cache = new GameObject("cache").AddComponent<mainmanager>();
+        cache.enabled = false;
+        mainmanager.instance = cache;
+        cache.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        cache.cached_mainCamera.transform.position = new Vector3(1, 2, -10);
+        var parent = new GameObject("fire");
+        parent.transform.position = new Vector3(1, 2, 3);
+        var go = new GameObject("flame");
+        go.SetActive(false);
+        go.transform.parent = parent.transform;
+        var flame = go.AddComponent<FlameParticle>();
+        flame.flameParticleMinMaxMoveSpeed = new Vector2(2, 2);
+        flame.flameParticleMinRandomMovement = flame.flameParticleMaxRandomMovement = new Vector3(0, 1, 0);
+        go.transform.localPosition = new Vector3(5, 5, 5);
+        go.SetActive(true);
+        Assert.Equal(new Vector3(1, 2, 3), go.transform.position);
+        EnginePlayer.Run(50);
+        Assert.Equal(4f, go.transform.position.y, 3);
+        var away = (go.transform.position - cache.cached_mainCamera.transform.position).normalized;
+        Assert.True(Vector3.Distance(away, go.transform.forward) < 0.01f);
+    }
+
+    [Fact]
+    public void DamageNumbersAndTracersShowOnlyForTheLocalPlayerWhileTheirSettingIsOn()
+    {
+        EnginePlayer.Reset();
+        Settings.instance = null;
+        var settings = new GameObject("settings").AddComponent<ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca>();
+        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab = new GameObject("circle");
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab.AddComponent<MeshRenderer>();
+        var pool = new GameObject("pool").AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+        pool.damageNumberPool = new List<BillboardFloatingText>();
+        pool.tracerPool = new List<BulletTracer>();
+        pool.enemyLootMarkerPool = new List<EnemyLootMapMarker>();
+        EnginePlayer.Step();
+        int Shown<T>(List<T> list) where T : Component { return list.FindAll(c => c.gameObject.activeSelf).Count; }
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(1, Vector3.zero, 12f, Vector3.up, 0);
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(1, Vector3.zero, Vector3.one, 0.1f, Color.white, Color.red);
+        Assert.Equal(0, Shown(pool.damageNumberPool) + Shown(pool.tracerPool));
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(0, new Vector3(5, 6, 0), 12f, Vector3.up, 0);
+        var number = pool.damageNumberPool.Find(n => n.gameObject.activeSelf);
+        Assert.Equal(12f, number.damageValue);
+        Assert.Equal(new Vector3(5, 6, 0), number.screenPosition);
+        settings.tracersOn = false;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(0, Vector3.zero, Vector3.one, 0.1f, Color.white, Color.red);
+        Assert.Equal(0, Shown(pool.tracerPool));
+        settings.tracersOn = true;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(0, Vector3.zero, Vector3.one, 0.1f, Color.white, Color.red);
+        Assert.Equal(1, Shown(pool.tracerPool));
+        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+    }
+
+    [Fact]
+    public void EnemyProjectileFliesAtItsSpeedPassesItsOwnerAndAddsItsDamageToTheLocalPlayersCounterOnHit()
+    {
+        Part2Tests.NewStore();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), "0");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(5f);
+        var owner = new GameObject("enemy");
+        owner.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
+        var ownerBody = owner.AddComponent<BoxCollider>();
+        var shot = Make<ALRANOR_036f197cb49fda77b57a07a705b6b5c739f8d422>("shot");
+        shot.ALRANOR_41acd124b042fca4d6e56ad07a3d70134c554ea6(new Vector3(2, 0, 0), 7f, 15f, 1f, 0.5f, owner, null);
+        Assert.Equal(new Vector3(0.5f, 0.5f, 0.5f), shot.transform.localScale);
+        EnginePlayer.Run(10);
+        Assert.Equal(3f, shot.transform.position.x, 3);
+        shot.OnTriggerEnter(ownerBody);
+        Assert.True(shot.gameObject.activeSelf);
+        shot.OnTriggerEnter(TaggedPlayer());
+        Assert.False(shot.gameObject.activeSelf);
+        Assert.Equal(12f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad), 3);
+    }
+
+    [Fact]
+    public void KillTallyReportsEachLabelsCountShiftedAndSettlingKeepsOnlyWhatCameAfterTheReport()
+    {
+        Part2Tests.NewStore();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af(), "1");
+        ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993.instance = null;
+        var tally = Make<ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993>("tally");
+        var kills = ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993.instance;
+        Assert.Same(tally, kills);
+        kills.ALRANOR_032437fcccf32e412ab6663617dcb891fc9de319("a");
+        kills.ALRANOR_032437fcccf32e412ab6663617dcb891fc9de319("b");
+        kills.ALRANOR_032437fcccf32e412ab6663617dcb891fc9de319("a");
+        string label = S.ALRANOR_f11c7c86fe84f396f9a0e59ad079c02977854a6af();
+        string Shifted(string plain) { return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_f826a0092563102e86507dcff6b821e3682d0089(plain, -1); }
+        Assert.Equal(Shifted(label + "a:2^" + label + "b:1"), kills.ALRANOR_77260420bebabbc542ef8f795daa79123177ff6f());
+        kills.ALRANOR_032437fcccf32e412ab6663617dcb891fc9de319("a");
+        kills.ALRANOR_c4a2c900faafcf5567644319f8d46f6b8d0adaa6();
+        Assert.Equal(Shifted(label + "a:1"), kills.ALRANOR_77260420bebabbc542ef8f795daa79123177ff6f());
+    }
+
+    [Fact]
+    public void MinimapMarkerOfARemotePlayerFollowsItInMapSpaceInItsStatusColourAndGoesWithIt()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = new GameObject("cache").AddComponent<mainmanager>();
+        mainmanager.instance.enabled = false;
+        var player = new GameObject("player 2");
+        player.SetActive(false);
+        player.transform.position = new Vector3(10, 0, 20);
+        var data = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        player.AddComponent<ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443>().ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6 = 3;
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = player;
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[2] = data;
+        var go = new GameObject("marker");
+        var look = go.AddComponent<MeshRenderer>();
+        var marker = go.AddComponent<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>();
+        marker.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(2);
+        EnginePlayer.Step();
+        Assert.Equal(new Vector3(9909, 0, 9920), go.transform.position);
+        Assert.Equal(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_red, look.material.color);
+        Object.Destroy(player);
+        EnginePlayer.Run(2);
+        Assert.True(go == null);
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = null;
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[2] = null;
+    }
+
+    [Fact]
+    public void MinimapKeyEnlargesTheMapWithItsAreaCaptionAndASecondPressShrinksIt()
+    {
+        Part2Tests.NewStore();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1000");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1000");
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 0;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_c2d0e4eee8610ae4032072c77cb6dd7dd48b40ef = 0;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_890b8bced3241486a53a84743dffbe82819ca39f = 0;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_e19dac88e9c9d090b6b03171d60ce320d017ff05 = new GameObject("minimap plane").AddComponent<MeshRenderer>().material;
+        ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = null;
+        var map = Make<ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9>("minimap");
+        EnginePlayer.Step();
+        Assert.Equal(180f, map.minimapSize);
+        string key = S.ALRANOR_d7aca703c8982adb28df765ae0d8baea337b8baef();
+        Input.SetButton(key, true);
+        EnginePlayer.Step();
+        Assert.True(map.enlargedMinimap);
+        Assert.Equal(450f, map.minimapSize);
+        Assert.Equal(95f, map.minimapOrthagraphicSize);
+        Assert.Equal(S.ALRANOR_ce07fe4e3291f833d49479d9337f643f6d63f52ff(), map.areaTypeText);
+        Input.SetButton(key, false);
+        EnginePlayer.Step();
+        Input.SetButton(key, true);
+        EnginePlayer.Step();
+        Assert.False(map.enlargedMinimap);
+        Assert.Equal(180f, map.minimapSize);
+        Assert.Equal(32f, map.minimapOrthagraphicSize);
+        ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = null;
+    }
+
+    [Fact]
+    public void CrossingTheEastEdgeMovesThePlayerToTheWestSideOfTheNextCellFacingEast()
+    {
+        Part2Tests.NewStore();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1000");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1000");
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 = false;
+        var cache = mainmanager.instance;
+        cache.cached_player0 = new GameObject("player");
+        cache.cached_player0.transform.position = new Vector3(195, 1, 150);
+        var loop = new GameObject("main loop");
+        loop.SetActive(false);
+        cache.cached_mainLoop = loop.AddComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 150f);
+        Assert.Equal(new Vector3(195, 1, 150), cache.cached_player0.transform.position);
+        EnginePlayer.Run(260);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 150f);
+        var at = cache.cached_player0.transform.position;
+        Assert.Equal(20f, at.x);
+        Assert.Equal(1f, at.y);
+        Assert.InRange(at.z, 169f, 175f);
+    }
+
+    [Fact]
+    public void EnemyIsNearItsTargetOnlyStrictlyInsideTheThreeByThreeSquareAroundIt()
+    {
+        EnginePlayer.Reset();
+        var enemy = Make<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>("enemy");
+        enemy.enabled = false;
+        Assert.False(enemy.IsWithinReach());
+        enemy.target = new GameObject("target");
+        enemy.target.transform.position = new Vector3(10, 0, 10);
+        enemy.transform.position = new Vector3(11.4f, 9, 8.6f);
+        Assert.True(enemy.IsWithinReach());
+        enemy.transform.position = new Vector3(11.5f, 0, 10);
+        Assert.False(enemy.IsNearTarget());
+        enemy.transform.position = new Vector3(10, 0, 8.5f);
+        Assert.False(enemy.IsNearTarget());
+    }
+
+    [Fact]
+    public void DoorAndStairSoundsShareTheEnvironmentSoundEachReplacingTheLast()
+    {
+        EnginePlayer.Reset();
+        var sound = new GameObject("sound");
+        var audio = sound.AddComponent<AudioSource>();
+        sound.AddComponent<Light>();
+        var go = new GameObject("camera");
+        go.SetActive(false);
+        var cam = go.AddComponent<MainCamera>();
+        cam.enviromentSound = sound;
+        cam.sound_doorOpen = new AudioClip();
+        cam.sound_stairs = new AudioClip();
+        cam.Awake();
+        cam.DoorOpenSound();
+        Assert.Same(cam.sound_doorOpen, audio.clip);
+        Assert.True(audio.isPlaying);
+        cam.StairsSound();
+        Assert.Same(cam.sound_stairs, audio.clip);
+        Assert.True(audio.isPlaying);
+    }
+
+    [Fact]
+    public void CrossbowBoltSticksInTheWallItHitFacingTheShotWithAFiveSecondLifetime()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab = new GameObject("circle");
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab.AddComponent<MeshRenderer>();
+        var pool = new GameObject("pool").AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+        pool.damageNumberPool = new List<BillboardFloatingText>();
+        pool.tracerPool = new List<BulletTracer>();
+        pool.enemyLootMarkerPool = new List<EnemyLootMapMarker>();
+        pool.crossbowBoltPrefab = new GameObject("bolt");
+        pool.crossbowBoltPrefab.SetActive(false);
+        pool.crossbowBoltPrefab.AddComponent<DestroyAfterTime>();
+        pool.crossbowBoltPoolHolder = new GameObject("bolts");
+        EnginePlayer.Step();
+        var wall = new GameObject("wall");
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_5329aa2f68ad5257e93da6e3270ac3855975b685(1, wall, new Vector3(5, 1, 5), new Vector3(2, 0, 0), "bow");
+        var bolt = pool.crossbowBoltPool[0];
+        Assert.True(bolt.activeSelf);
+        Assert.True(Vector3.Distance(new Vector3(5.32f, 1.35f, 5), bolt.transform.position) < 0.001f);
+        Assert.Equal(90f, bolt.transform.eulerAngles.y, 1);
+        Assert.Equal(5f, bolt.GetComponent<DestroyAfterTime>().totalLifetimeSeconds);
+        EnginePlayer.Run(505);
+        Assert.False(bolt.activeSelf);
+        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+    }
+
+    [Fact]
+    public void BloodPoolsHoldThirtyQuietSpraysAndFiftyStainsHiddenFarBelowTheLevel()
+    {
+        EnginePlayer.Reset();
+        var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
+        manifest.bloodEffectEmitter = new GameObject("spray");
+        manifest.bloodEffectEmitter.AddComponent<ParticleEmitter>();
+        manifest.bloodEffectEmitter.AddComponent<ALRANOR_7e79534e51d6fdfe573b4d31a15dc863485ae697>();
+        manifest.bloodDecal = new GameObject[3];
+        for (int i = 0; i < 3; i++) manifest.bloodDecal[i] = new GameObject("stain").AddComponent<ALRANOR_62340b79d53f25686bd8c539a2da8498fd82e07e>().gameObject;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_2fc362c2373e06bb9fd71176aad0e10e668f9b3e();
+        var sprays = ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2;
+        var stains = ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.bloodDecal;
+        Assert.Equal(30, sprays.Length);
+        Assert.Equal(50, stains.Length);
+        Assert.Equal(30, System.Array.FindAll(ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33, c => c && c.gameObject != manifest.bloodEffectEmitter).Length);
+        Assert.All(sprays, s => Assert.False(s.activeSelf || s.GetComponent<ParticleEmitter>().emit || s.GetComponent<ParticleEmitter>().enabled));
+        Assert.All(stains, s => Assert.False(s.activeSelf));
+        Assert.All(stains, s => Assert.Equal(-100000f, s.transform.position.y));
+        Assert.Equal(50, System.Array.FindAll(ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7, c => c).Length);
+    }
+
+    [Fact]
+    public void PiercingShotOfTheLocalPlayerCountsItsHitOnTheEnemyKindAndOnTheWeapon()
+    {
+        EnginePlayer.Reset();
+        var cache = new GameObject("cache").AddComponent<mainmanager>();
+        cache.enabled = false;
+        mainmanager.instance = cache;
+        cache.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        var enemy = new GameObject("enemy");
+        enemy.SetActive(false);
+        var parts = enemy.AddComponent<EnemyComponents>();
+        var senses = enemy.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        var combat = enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        combat.ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2 = "zombie";
+        var handler = enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        handler.enemyComponents = parts;
+        enemy.SetActive(true);
+        senses.enabled = combat.enabled = handler.enabled = false;
+        var body = new GameObject("body");
+        body.transform.parent = enemy.transform;
+        body.transform.position = new Vector3(0, 0, 5);
+        body.AddComponent<BoxCollider>();
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[enemy.GetInstanceID()] = handler;
+        var weapon = new GameObject("weapon");
+        weapon.SetActive(false);
+        var guns = weapon.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        guns.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 3;
+        WeaponStats.scores[3] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78.Clear();
+        Assert.True(Physics.Raycast(Vector3.zero, Vector3.forward, out RaycastHit hit, 20f));
+        int hits = guns.currentWeaponHitCount;
+        ALRANOR_71917a73ae885c506d4a9a1ad6e30a6deee526a4.ALRANOR_9f04952912409f0b35f0942b30ef3d60ba054b5f(hit, 0, 30f, 0, Vector3.forward, Vector3.forward, 1f, 1, 1f, guns, new Dictionary<string, string>());
+        Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78["zombie"]);
+        Assert.Equal(hits + 1, guns.currentWeaponHitCount);
+        Assert.Equal(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[3]));
     }
 }
