@@ -1160,7 +1160,7 @@ public class Part6WeaponCycleTests
     }
 
     // The HUD's object as the level holds it: HUDManager finds the panels beside it, stays the one instance (a second
-    // destroys its own object), and colours a status percentage by its band.
+    // destroys its own object), and colours a status percentage and a ping by their bands.
     [Fact]
     public void HudManagerFindsItsPanelsStaysTheOneInstanceAndColoursAStatusByItsBand()
     {
@@ -1183,6 +1183,10 @@ public class Part6WeaponCycleTests
         Assert.Equal(manager.Colour_status_orange, manager.GetStatusColour(26));
         Assert.Equal(manager.Colour_status_red, manager.GetStatusColour(25));
         Assert.Equal(manager.Colour_status_red, manager.GetStatusColour(0));
+        Assert.Equal(manager.Colour_status_green, manager.ColorForPing(100));
+        Assert.Equal(manager.Colour_status_yellow, manager.ColorForPing(200));
+        Assert.Equal(manager.Colour_status_orange, manager.ColorForPing(400));
+        Assert.Equal(manager.Colour_status_red, manager.ColorForPing(401));
     }
 
     // An enemy as its prefab holds it, readied as its stats setup readies the movement (Initialise): with no player to
