@@ -497,6 +497,15 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 		ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 = Boo.Lang.Runtime.RuntimeServices.ToBool(stunned);
 	}
 
+	// Caches the parts of the enemy that a hit works through, as the enemy's other components do in their Awake.
+	void Awake()
+	{
+		enemyComponents = GetComponent<EnemyComponents>();
+		ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+		ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9 = GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+		ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc = GetComponent<Rigidbody>();
+	}
+
 	// The health's ghost from the enemy table (NormalEnemy's setup), beside the exp and explosion ghosts.
 	[System.NonSerialized]
 	public float healthGhost;
