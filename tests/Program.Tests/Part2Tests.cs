@@ -7,6 +7,7 @@ using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 using Tables = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
 using EnemyAI = ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f;
+using Session = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c;
 
 // Part 2: the secure store (values set, committed, read, saved and loaded; the value cipher; its security check);
 // the global per-peer tables (a peer's unit released and re-armed).
@@ -236,5 +237,41 @@ public class Part2Tests
         Assert.Equal(score + 40f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835));
         Assert.Equal(2.5f, rigidbody.velocity.x, 3);
         Assert.False(Application.QuitRequested);
+    }
+
+    // The bandit boss: the server's stats set its health, which is pushed into the peer table under its id; a hit from the
+    // local player on the bandit's body is forwarded to it and lowers that health, the party's total and its loot share.
+    [Fact]
+    public void AHitOnTheBanditIsForwardedToItsHealthAndItsLootShare()
+    {
+        NewStore();
+        Set(S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "10");
+        Set(S.ALRANOR_a0c2f24935ac1de5387299fdc12d932b6b503f59f(), "10");
+        Set(S.ALRANOR_11a0b919c0547123871a68b94c6489b853cdaa0ef(), "65");
+        Commit();
+        Cache.instance.cached_loadingObject = new GameObject("loading").AddComponent<ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065>();
+        Cache.instance.cached_sfsMultiplayer = new GameObject("sfs").AddComponent<SFSMultiplayer>();
+        Session.ALRANOR_5f6a99dd7aafa9096c49743cb967160cff33e318[1] = "42";
+        GameObject go = new GameObject("bandit");
+        go.SetActive(false);
+        var player = go.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        player.playerNum = 5;
+        go.AddComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>().ALRANOR_6153885800306f12fb11e6ac61e1ea3de6654f72 = 42;
+        go.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>().gNozz = new GameObject("nozzle");
+        go.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        go.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        var bandit = go.AddComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>();
+        go.SetActive(true);
+        float partyTotal = Session.ALRANOR_2e17c2236cbdaffb21db395f5769c251821c445a;
+
+        bandit.ALRANOR_b1b07f8921772c18c5920e1814b8c01e8474d29c("1000", "200", "1", "1", "1", "1", "1");
+        EnginePlayer.Step();
+        Assert.Equal(42, Tables.ALRANOR_f2cad9ba3067d0660c2f72d1c24c5ed3090f7dd9[1]);
+        Assert.Equal(1000, Tables.ALRANOR_1925c5840abfa4ff81fba9cf10bd5af0ba9dd7a0[1]);
+        Assert.Equal(partyTotal + 1000f, Session.ALRANOR_2e17c2236cbdaffb21db395f5769c251821c445a);
+        player.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(250f, 0, false, 0, 0, false);
+        Assert.Equal(750, Tables.ALRANOR_1925c5840abfa4ff81fba9cf10bd5af0ba9dd7a0[1]);
+        Assert.Equal(25f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bandit.killParticipationPercentage), 0);
+        Session.ALRANOR_5f6a99dd7aafa9096c49743cb967160cff33e318[1] = null;
     }
 }
