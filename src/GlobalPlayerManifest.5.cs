@@ -44,6 +44,10 @@ public partial class GlobalPlayerManifest : MonoBehaviour
 		return (!objectVars.ContainsKey(key)) ? null : objectVars[key];
 	}
 
+	// The same lookups under the names the player's hit and death sounds call by reflection: the clip, and the corpse.
+	public AudioClip ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f(string key) { return GetAudioClip(key); }
+	public object ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f(string key) { return GetObject(key); }
+
 	public void Main()
 	{
 	}

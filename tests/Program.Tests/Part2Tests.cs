@@ -274,4 +274,36 @@ public class Part2Tests
         Assert.Equal(25f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bandit.killParticipationPercentage), 0);
         Session.ALRANOR_5f6a99dd7aafa9096c49743cb967160cff33e318[1] = null;
     }
+
+    // The player's death (the death key passed, as the bandit's death passes it): a peer's body is swapped for its corpse,
+    // its rigidbody removed, its slot marked dead and its death reported to the handler.
+    [Fact]
+    public void APeersDeathSwapsItsBodyForTheCorpseAndReportsIt()
+    {
+        NewStore();
+        Cache.instance.cached_globalPlayerManifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
+        Cache.instance.cached_sfsHandler = new GameObject("sfs").AddComponent<SmartFoxHandler>();
+        GameObject corpse = new GameObject("corpse");
+        Cache.instance.cached_globalPlayerManifest.objectVars[S.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(S.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f(), S.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f())] = corpse.transform;
+        GameObject go = new GameObject("peer");
+        go.SetActive(false);
+        new GameObject(S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).AddComponent<AudioSource>().transform.parent = go.transform;
+        go.AddComponent<Rigidbody>();
+        var models = go.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        models.mainMale = models.mainFemale = new GameObject("body").transform;
+        models.mainMale.position = new Vector3(4f, 0f, 2f);
+        var player = go.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        player.playerNum = 3;
+        go.SetActive(true);
+
+        player.ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(S.ALRANOR_79c93fb7e770d8ae72cfb1bdb1d15e701ed846d0f());
+        EnginePlayer.Step();
+        GameObject dead = GameObject.Find("corpse(Clone)");
+        Assert.Equal(new Vector3(4f, 0f, 2f), dead.transform.position);
+        Assert.False(models.mainMale.gameObject.activeSelf);
+        Assert.Null(go.GetComponent<Rigidbody>());
+        Assert.True(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[3]);
+        Assert.Equal(Color.red, Cache.instance.cached_sfsHandler.fToggleRed[3]);
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[3] = false;
+    }
 }
