@@ -306,4 +306,27 @@ public class Part2Tests
         Assert.Equal(Color.red, Cache.instance.cached_sfsHandler.fToggleRed[3]);
         ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[3] = false;
     }
+
+    // The store's idle monitor (the main loop's sweep calls it): a player who has not moved more than 5 units for over
+    // 180 s is idle, and the exp share stops; moving again turns it back on.
+    [Fact]
+    public void APlayerStillForThreeMinutesIsIdleUntilHeMoves()
+    {
+        EnginePlayer.Reset();
+        Cache.instance = new GameObject("cache").AddComponent<Cache>();
+        GameObject player = Cache.instance.cached_player0 = new GameObject("player");
+        player.transform.position = new Vector3(10f, 0f, 0f);
+        Store.ALRANOR_e100af63059d1baeb999f4b74b55d3abb31d033b();
+        EnginePlayer.Step();
+        Store.ALRANOR_eb388371333ba0d08ba655642ecc3eaf97ca2819();
+        EnginePlayer.DeltaTime = 1f;
+        EnginePlayer.Run(181);
+        EnginePlayer.DeltaTime = 0.02f;
+        player.transform.position = new Vector3(14f, 0f, 0f);
+        Store.ALRANOR_eb388371333ba0d08ba655642ecc3eaf97ca2819();
+        Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab);
+        player.transform.position = new Vector3(20f, 0f, 0f);
+        Store.ALRANOR_eb388371333ba0d08ba655642ecc3eaf97ca2819();
+        Assert.True(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab);
+    }
 }
