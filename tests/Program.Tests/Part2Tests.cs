@@ -195,16 +195,19 @@ public class Part2Tests
         Assert.False(Application.QuitRequested);
     }
 
-    // The enemy body's hit (the hit entry runs its coroutine): 40 damage takes a 150-health enemy to 110 and adds 40 to the
-    // score, the hitter is recorded, and the push is clamped to 2.5 on each axis.
-    [Fact]
-    public void AHitOnTheEnemyBodyTakesItsHealthAddsTheScoreAndClampsThePush()
+    // An enemy as its prefab holds it (body, movement, profile, attack, voice and the parts cache), with the enemy table's
+    // health as NormalEnemy's setup stores it; the store holds the player's values that the exp share reads.
+    static ALRANOR_70e7810173927cca4b28112355754a621d182903 Enemy(float health)
     {
         NewStore();
+        Set(S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "10");
+        Set(S.ALRANOR_a0c2f24935ac1de5387299fdc12d932b6b503f59f(), "10");
+        Set(S.ALRANOR_11a0b919c0547123871a68b94c6489b853cdaa0ef(), "65");
+        Commit();
         Cache.instance.cached_globalPlayerManifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
         GameObject enemy = new GameObject("enemy");
         enemy.SetActive(false);
-        Rigidbody rigidbody = enemy.AddComponent<Rigidbody>();
+        enemy.AddComponent<Rigidbody>();
         Animation animation = enemy.AddComponent<Animation>();
         var body = enemy.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
         body.renderBody = new GameObject("render");
@@ -213,30 +216,63 @@ public class Part2Tests
         body.movementComp = enemy.AddComponent<EnemyAI>();
         enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
         enemy.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        enemy.AddComponent<SpawnDropHandler>();
         var sound = enemy.AddComponent<ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64>();
         sound.voiceSoundGO = new GameObject("voice");
         sound.voiceSoundGO.AddComponent<AudioSource>();
         sound.footstepSoundGO = sound.voiceSoundGO;
         enemy.AddComponent<EnemyComponents>().enemyAnimationMesh = animation;
-        // The enemy table's values as NormalEnemy's setup stores them.
-        body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(150f);
-        body.ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 = body.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(150f);
+        body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(health);
+        body.ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 = body.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(health);
         body.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 = 150f;
         body.zedKnockbackResistance = body.zedStaggerResistance = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
         enemy.SetActive(true);
-        // The player's values that the exp share reads, as the loaded save holds them.
-        Set(S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "10");
-        Set(S.ALRANOR_a0c2f24935ac1de5387299fdc12d932b6b503f59f(), "10");
-        Set(S.ALRANOR_11a0b919c0547123871a68b94c6489b853cdaa0ef(), "65");
-        Commit();
-        float score = Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835);
+        return body;
+    }
 
-        body.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(40f, new Vector3(50f, 0f, 0f), 0f, 0, 0, false, 1, true, false, string.Empty, 0f, 0f, new Dictionary<string, string>(), Vector3.zero, -100f);
+    static void Hit(ALRANOR_70e7810173927cca4b28112355754a621d182903 body, float damage)
+    {
+        body.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, new Vector3(50f, 0f, 0f), 0f, 0, 0, false, 1, true, false, string.Empty, 0f, 0f, new Dictionary<string, string>(), Vector3.zero, -100f);
         EnginePlayer.Step();
+    }
+
+    // The enemy body's hit (the hit entry runs its coroutine): 40 damage takes a 150-health enemy to 110 and adds 40 to the
+    // score, and the push is clamped to 2.5 on each axis.
+    [Fact]
+    public void AHitOnTheEnemyBodyTakesItsHealthAddsTheScoreAndClampsThePush()
+    {
+        var body = Enemy(150f);
+        float score = Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835);
+        Hit(body, 40f);
         Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
         Assert.Equal(score + 40f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835));
-        Assert.Equal(2.5f, rigidbody.velocity.x, 3);
+        Assert.Equal(2.5f, body.GetComponent<Rigidbody>().velocity.x, 3);
         Assert.False(Application.QuitRequested);
+    }
+
+    // A killing hit: the body dies once (its ragdoll is spawned where the mesh stands, the kill is counted and one fewer
+    // enemy is alive) and a second hit on the dead body changes nothing.
+    [Fact]
+    public void AKillingHitSpawnsTheRagdollOnceAndCountsTheKill()
+    {
+        var body = Enemy(30f);
+        body.transform.position = new Vector3(3f, 0f, 7f);
+        Main.instance = new GameObject("main").AddComponent<Main>();
+        GameObject ragdoll = new GameObject("ragdoll");
+        ragdoll.AddComponent<AudioSource>();
+        body.ragdollBody = ragdoll.transform;
+        new GameObject(GameStrings.DeadSoundName()).AddComponent<AudioSource>().transform.parent = body.transform;
+        Set(GameStrings.MuteKey(), "1");
+        Commit();
+        int alive = Tables.aliveCount;
+
+        Hit(body, 40f);
+        Hit(body, 40f);
+        Assert.Single(Object.FindObjectsOfType<Transform>(), t => t.name == GameStrings.RagdollName());
+        Assert.Equal(new Vector3(3f, 0f, 7f), GameObject.Find(GameStrings.RagdollName()).transform.position);
+        Assert.Single(Main.instance.killedEnemies);
+        Assert.Equal(alive - 1, Tables.aliveCount);
+        Assert.Equal(CollisionDetectionMode.Continuous, body.GetComponent<Rigidbody>().collisionDetectionMode);
     }
 
     // The bandit boss: the server's stats set its health, which is pushed into the peer table under its id; a hit from the
