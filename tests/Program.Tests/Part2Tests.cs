@@ -230,9 +230,9 @@ public class Part2Tests
         return body;
     }
 
-    static void Hit(ALRANOR_70e7810173927cca4b28112355754a621d182903 body, float damage)
+    static void Hit(ALRANOR_70e7810173927cca4b28112355754a621d182903 body, float damage, int crit = 0, Dictionary<string, string> stats = null)
     {
-        body.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, new Vector3(50f, 0f, 0f), 0f, 0, 0, false, 1, true, false, string.Empty, 0f, 0f, new Dictionary<string, string>(), Vector3.zero, -100f);
+        body.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, new Vector3(50f, 0f, 0f), 0f, 0, crit, false, 1, true, false, string.Empty, 0f, 0f, stats ?? new Dictionary<string, string>(), Vector3.zero, -100f);
         EnginePlayer.Step();
     }
 
@@ -248,6 +248,20 @@ public class Part2Tests
         Assert.Equal(score + 40f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835));
         Assert.Equal(2.5f, body.GetComponent<Rigidbody>().velocity.x, 3);
         Assert.False(Application.QuitRequested);
+    }
+
+    // Resistances: the enemy's resistance to a critical hit halves it; a weapon element's resistance of 2 is capped at 1
+    // and leaves the hit whole.
+    [Fact]
+    public void ResistancesScaleAHitDownButNeverUp()
+    {
+        var body = Enemy(150f);
+        body.eUniqueAttributes[S.ALRANOR_564e2e76e45e941c489752cc58c38016b9394fc1f()] = "0.5";
+        body.eUniqueAttributes[S.ALRANOR_4855b424b1f5cc812fb3841bd8a46a91b7b7f8ecf()] = "2";
+        Hit(body, 40f, 1);
+        Assert.Equal(130f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Hit(body, 40f, 0, new Dictionary<string, string> { { S.ALRANOR_f7c59688768c9ad7f40cc22cbe9319993486d6d7f(), S.ALRANOR_6256114c944826010574d9c4fe79272f28d23712f() } });
+        Assert.Equal(90f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
     }
 
     // A killing hit: the body dies once (its ragdoll is spawned where the mesh stands, the kill is counted and one fewer
