@@ -379,4 +379,46 @@ public class Part2Tests
         Store.ALRANOR_eb388371333ba0d08ba655642ecc3eaf97ca2819();
         Assert.True(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab);
     }
+
+    // The world controller's move to a reached building entrance: the player is frozen at once and the party sync is off;
+    // once the server's confirmation flag is read he is placed beside the entrance (within half a unit, at its height
+    // bonus) and freed; the party sync comes back on only once the game has started, after at least 1.5 s.
+    [Fact]
+    public void AnEntranceFreezesThePlayerPlacesHimThereAndResumesThePartySyncOnceStarted()
+    {
+        EnginePlayer.Reset();
+        Cache.instance = new GameObject("cache").AddComponent<Cache>();
+        GameObject player = Cache.instance.cached_player0 = new GameObject("player");
+        player.SetActive(false);
+        Rigidbody body = player.AddComponent<Rigidbody>();
+        player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().playerDirectionObject = new GameObject("heading").transform;
+        player.AddComponent<StateController>();
+        var turn = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        turn.animationMeshMale = player.AddComponent<Animation>();
+        turn.animationBody = turn.animationTorsoMale = new GameObject("torso").transform;
+        player.SetActive(true);
+        var entrance = new GameObject("entrance").AddComponent<ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+        entrance.transform.position = new Vector3(5f, 0f, 9f);
+        entrance.yHeightBonus = 2f;
+        var world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        int started = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = true;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+
+        world.ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(entrance);
+        Assert.True(body.isKinematic);
+        Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        EnginePlayer.Run(2);
+        Assert.InRange(player.transform.position.x, 4.5f, 5.5f);
+        Assert.Equal(2.1f, player.transform.position.y, 3);
+        Assert.Equal(9f, player.transform.position.z, 3);
+        Assert.False(body.isKinematic);
+        EnginePlayer.Run(100);
+        Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+        EnginePlayer.Step();
+        Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = false;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = started;
+    }
 }
