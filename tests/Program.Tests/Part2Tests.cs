@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -420,5 +421,44 @@ public class Part2Tests
         Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = false;
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = started;
+    }
+
+    // The world controller's material shuffle: in a numbered room each set's materials are permuted (every renderer of the
+    // set keeps a distinct one of them), armchairs follow the sofas' permutation, and other materials stay; with rooms
+    // skipped nothing changes.
+    [Fact]
+    public void RoomMaterialsArePermutedArmchairsFollowTheSofasAndSkippedRoomsStay()
+    {
+        EnginePlayer.Reset();
+        var world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        foreach (FieldInfo field in world.GetType().GetFields())
+            if (field.FieldType == typeof(Material[])) field.SetValue(world, new Material[0]);
+        Material[] Set3(string name) { return new[] { new Material(Shader.Find(name)), new Material(Shader.Find(name)), new Material(Shader.Find(name)) }; }
+        world.sofaMaterials = Set3("sofa");
+        world.armchairMaterials = Set3("armchair");
+        GameObject room = new GameObject(S.ALRANOR_6a35420348cbe80da9743434449c3eeb7b89efc3f() + "3");
+        Renderer Piece(Material material)
+        {
+            Renderer renderer = new GameObject("piece").AddComponent<MeshRenderer>();
+            renderer.transform.parent = room.transform;
+            renderer.sharedMaterial = material;
+            return renderer;
+        }
+        Renderer[] sofas = { Piece(world.sofaMaterials[0]), Piece(world.sofaMaterials[1]), Piece(world.sofaMaterials[2]) };
+        Renderer[] armchairs = { Piece(world.armchairMaterials[0]), Piece(world.armchairMaterials[1]), Piece(world.armchairMaterials[2]) };
+        Material other = new Material(Shader.Find("other"));
+        Renderer table = Piece(other);
+
+        world.ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da(true);
+        Assert.Same(world.sofaMaterials[1], sofas[1].sharedMaterial);
+        world.ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da(false);
+        int[] picked = new int[3];
+        for (int i = 0; i < 3; i++)
+        {
+            picked[i] = System.Array.IndexOf(world.sofaMaterials, sofas[i].sharedMaterial);
+            Assert.Same(world.armchairMaterials[picked[i]], armchairs[i].sharedMaterial);
+        }
+        Assert.Equal(new[] { 0, 1, 2 }, picked.OrderBy(k => k));
+        Assert.Same(other, table.sharedMaterial);
     }
 }
