@@ -18,7 +18,8 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
     private int[] ALRANOR_d115600dd679180437d118115077735c3922ab7c;
     public int ALRANOR_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0;
     private string ALRANOR_41611b4bfca47eeef36e824088ca23c1a369a834 = string.Empty;
-    public float ALRANOR_3eddc322d0bda8e3d51066fa0dae512c9fe8607d;
+    // The room join's time, which the map load writes on the world controller.
+    public float ALRANOR_3eddc322d0bda8e3d51066fa0dae512c9fe8607d { get { return ALRANOR_worldController().ALRANOR_3eddc322d0bda8e3d51066fa0dae512c9fe8607d; } }
     public bool madeMinimapTexture;
 
     /// <summary>

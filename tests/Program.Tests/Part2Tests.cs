@@ -292,6 +292,8 @@ public class Part2Tests
 
     // The bandit boss: the server's stats set its health, which is pushed into the peer table under its id; a hit from the
     // local player on the bandit's body is forwarded to it and lowers that health, the party's total and its loot share.
+    // A hit within 1.5 s of the room join (the map load notes it on the world controller) opens no idle-loot window;
+    // a later one opens it for 20 s.
     [Fact]
     public void AHitOnTheBanditIsForwardedToItsHealthAndItsLootShare()
     {
@@ -302,6 +304,7 @@ public class Part2Tests
         Commit();
         Cache.instance.cached_loadingObject = new GameObject("loading").AddComponent<ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065>();
         Cache.instance.cached_sfsMultiplayer = new GameObject("sfs").AddComponent<SFSMultiplayer>();
+        var world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
         Session.ALRANOR_5f6a99dd7aafa9096c49743cb967160cff33e318[1] = "42";
         GameObject go = new GameObject("bandit");
         go.SetActive(false);
@@ -312,6 +315,7 @@ public class Part2Tests
         go.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
         go.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
         var bandit = go.AddComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>();
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[5] = go;
         go.SetActive(true);
         float partyTotal = Session.ALRANOR_2e17c2236cbdaffb21db395f5769c251821c445a;
 
@@ -320,10 +324,18 @@ public class Part2Tests
         Assert.Equal(42, Tables.ALRANOR_f2cad9ba3067d0660c2f72d1c24c5ed3090f7dd9[1]);
         Assert.Equal(1000, Tables.ALRANOR_1925c5840abfa4ff81fba9cf10bd5af0ba9dd7a0[1]);
         Assert.Equal(partyTotal + 1000f, Session.ALRANOR_2e17c2236cbdaffb21db395f5769c251821c445a);
+        EnginePlayer.Run(100);
+        world.ALRANOR_3eddc322d0bda8e3d51066fa0dae512c9fe8607d = Time.realtimeSinceStartup;
         player.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(250f, 0, false, 0, 0, false);
         Assert.Equal(750, Tables.ALRANOR_1925c5840abfa4ff81fba9cf10bd5af0ba9dd7a0[1]);
         Assert.Equal(25f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bandit.killParticipationPercentage), 0);
+        Assert.Equal(0f, bandit.lootEligibityAFKThresholdTimer);
+        world.ALRANOR_3eddc322d0bda8e3d51066fa0dae512c9fe8607d = Time.realtimeSinceStartup - 2f;
+        player.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(250f, 0, false, 0, 0, false);
+        Assert.Equal(500, Tables.ALRANOR_1925c5840abfa4ff81fba9cf10bd5af0ba9dd7a0[1]);
+        Assert.Equal(20f, bandit.lootEligibityAFKThresholdTimer);
         Session.ALRANOR_5f6a99dd7aafa9096c49743cb967160cff33e318[1] = null;
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[5] = null;
     }
 
     // The player's death (the death key passed, as the bandit's death passes it): a peer's body is swapped for its corpse,
