@@ -265,6 +265,27 @@ public class Part2Tests
         Assert.Equal(90f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
     }
 
+    // A hit with a certain stun (chance 100, 2 s) on a light enemy stuns it: a stun icon from the pool hangs over it at
+    // height 3, and its stun timer runs up from -2.
+    [Fact]
+    public void ACertainStunHangsThePooledIconOverTheEnemy()
+    {
+        var body = Enemy(150f);
+        body.transform.position = new Vector3(4f, 0f, 6f);
+        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+        var pool = new GameObject("pool").AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+        pool.stunIconPrefab = new GameObject("stun");
+        pool.stunIconPoolHolder = new GameObject("stuns");
+        Hit(body, 10f, 0, new Dictionary<string, string> { { S.ALRANOR_f4b28551d1d1a913a80c42fa4eefe0d82871ce63f(), "100" }, { S.ALRANOR_da3f9308eff30ea4fc51b09cf3899a9c07d5d5faf(), "2" } });
+        Assert.True(body.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d);
+        GameObject icon = Assert.Single(pool.stunIconPool);
+        Assert.True(icon.activeSelf);
+        Assert.Same(body.transform, icon.transform.parent);
+        Assert.Equal(new Vector3(4f, 3f, 6f), icon.transform.position);
+        Assert.Equal(-2f, (float)typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903).GetField("ALRANOR_eaa79bf6928b6355266c7e705101dccb78f02834", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(body), 1);
+        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+    }
+
     // A killing hit: the body dies once (its ragdoll is spawned where the mesh stands, the kill is counted and one fewer
     // enemy is alive) and a second hit on the dead body changes nothing.
     [Fact]
