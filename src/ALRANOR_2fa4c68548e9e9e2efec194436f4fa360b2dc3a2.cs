@@ -512,11 +512,11 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
     public static System.Collections.Generic.Dictionary<int, int> chestDropCounts = new System.Collections.Generic.Dictionary<int, int>();
 
     // The loot roll of a kill, as zcMinecart.ShouldDropChest's second form (its readable twin) rolls it: nothing for a
-    // player whose rounded kill share is under the AFK threshold once the AFK timer has run out; else the first slot of
+    // player whose rounded kill share (kept in the secure store's form) is under the AFK threshold once the AFK timer has run out; else the first slot of
     // that chest type that still drops and wins its roll uses up one drop and counts the type.
     public static bool ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499(int chestType, ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a loot)
     {
-        if (Mathf.Round(loot.killParticipationPercentage) < loot.individualLootEligibityAFKThreshold && loot.lootEligibityAFKThresholdTimer <= 0) return false;
+        if (Mathf.Round(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(loot.killParticipationPercentage)) < loot.individualLootEligibityAFKThreshold && loot.lootEligibityAFKThresholdTimer <= 0) return false;
         for (int i = 0; i < chestTypes.Length; i++)
         {
             if (chestTypes[i] != chestType || !chestDrops[i] || chestDropsLeft[i] <= 0 || ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, chestDropChances[i]) != 1) continue;

@@ -494,4 +494,26 @@ public class Part2Tests
         Assert.Equal(new[] { 0, 1, 2 }, picked.OrderBy(k => k));
         Assert.Same(other, table.sharedMaterial);
     }
+
+    // A bandit kill's loot roll: a player whose share of the kill (stored in the secure store's form, as the bandit keeps
+    // it) is under the idle threshold gets nothing once his idle window is shut; a 25 % share wins a sure chest of the
+    // type and uses up one of its drops.
+    [Fact]
+    public void ALootRollNeedsAKillShareAboveTheIdleThreshold()
+    {
+        EnginePlayer.Reset();
+        var loot = new GameObject("bandit").AddComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>();
+        Tables.chestTypes = new[] { 999 };
+        Tables.chestDrops = new[] { true };
+        Tables.chestDropsLeft = new[] { 2 };
+        Tables.chestDropChances = new[] { 1 };
+        loot.killParticipationPercentage = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(10f);
+        Assert.False(Tables.ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499(999, loot));
+        loot.killParticipationPercentage = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(25f);
+        Assert.True(Tables.ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499(999, loot));
+        Assert.Equal(1, Tables.chestDropsLeft[0]);
+        Tables.chestTypes = Tables.chestDropsLeft = Tables.chestDropChances = new int[0];
+        Tables.chestDrops = new bool[0];
+        Tables.chestDropCounts.Clear();
+    }
 }
