@@ -1261,10 +1261,11 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
         }
     }
 
-    // The hit entry: the hit runs over several frames in the et generator. The third argument, the
-    // exp grant, is not kept by the generator; a hitter of 0 is the local player.
-    public virtual void ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(float damage, Vector3 force, object giveExp, object hitter, object p5, object p6, object p7, object p8, object p9, object element, object elementalDuration, object elementalAmount, object stats, Vector3 screenPoint, float p15)
+    // The hit entry: the hit runs over several frames in the et generator. The exp grant is the
+    // shooter's number (0 the local player, as the grenades' grantExp is), then come the crit, the
+    // blood flag and the shots fired; the seventh argument, the weapon's multiplier, is not kept.
+    public virtual void ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(float damage, Vector3 force, object giveExp, object crit, object p5, object p6, object p7, object p8, object p9, object element, object elementalDuration, object elementalAmount, object stats, Vector3 screenPoint, float p15)
     {
-        StartCoroutine_Auto(new et(damage, force, RuntimeServices.UnboxInt32(hitter), p5, p6, RuntimeServices.UnboxInt32(p7), p8, p9, element, elementalDuration, elementalAmount, stats, screenPoint, p15, this).GetEnumerator());
+        StartCoroutine_Auto(new et(damage, force, RuntimeServices.UnboxInt32(giveExp), crit, p5, RuntimeServices.UnboxInt32(p6), p8, p9, element, elementalDuration, elementalAmount, stats, screenPoint, p15, this).GetEnumerator());
     }
 }

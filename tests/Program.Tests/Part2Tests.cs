@@ -233,12 +233,13 @@ public class Part2Tests
 
     static void Hit(ALRANOR_70e7810173927cca4b28112355754a621d182903 body, float damage, int crit = 0, Dictionary<string, string> stats = null)
     {
-        body.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, new Vector3(50f, 0f, 0f), 0f, 0, crit, false, 1, true, false, string.Empty, 0f, 0f, stats ?? new Dictionary<string, string>(), Vector3.zero, -100f);
+        // As the local player's gun calls it: shooter 0, the crit, the blood flag, one shot, the weapon's multiplier.
+        body.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, new Vector3(50f, 0f, 0f), 0f, crit, true, 1, 1f, true, false, string.Empty, 0f, 0f, stats ?? new Dictionary<string, string>(), Vector3.zero, -100f);
         EnginePlayer.Step();
     }
 
     // The enemy body's hit (the hit entry runs its coroutine): 40 damage takes a 150-health enemy to 110 and adds 40 to the
-    // score, and the push is clamped to 2.5 on each axis.
+    // local player's score, and the push is clamped to 2.5 on each axis; a critical hit of his counts for him too.
     [Fact]
     public void AHitOnTheEnemyBodyTakesItsHealthAddsTheScoreAndClampsThePush()
     {
@@ -248,6 +249,8 @@ public class Part2Tests
         Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
         Assert.Equal(score + 40f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835));
         Assert.Equal(2.5f, body.GetComponent<Rigidbody>().velocity.x, 3);
+        Hit(body, 10f, 1);
+        Assert.Equal(score + 50f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835), 3);
         Assert.False(Application.QuitRequested);
     }
 
