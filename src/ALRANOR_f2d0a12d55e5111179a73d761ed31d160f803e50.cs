@@ -99,6 +99,10 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
 	public virtual void ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(float damage, int effectIndex, bool effectFlag, int hitType, int attackerNum, bool attackFlag) {
 		ALRANOR_d1a6a1d77ddaa060852a81c16f368cbf6b1f8bf1(damage, effectIndex, effectFlag, hitType, attackerNum, attackFlag);
 	}
+	// The form a player's weapon calls (by reflection) on the player it hits: no attack flag, as its direct calls pass false.
+	public virtual void ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(float damage, int effectIndex, bool effectFlag, int hitType, int attackerNum) {
+		ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, effectIndex, effectFlag, hitType, attackerNum, false);
+	}
 	// The player's own components, found once and kept.
 	public ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6() { if (!ALRANOR_ee67ccb8cc97bca96fba390aa9d85adbe166134b) ALRANOR_ee67ccb8cc97bca96fba390aa9d85adbe166134b = GetComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>(); return ALRANOR_ee67ccb8cc97bca96fba390aa9d85adbe166134b; }
 	public ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb() { if (!ALRANOR_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4) ALRANOR_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4 = GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>(); return ALRANOR_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4; }

@@ -519,4 +519,21 @@ public class Part2Tests
         Tables.chestDrops = new bool[0];
         Tables.chestDropCounts.Clear();
     }
+
+    // A shot of player 0's weapon on a peer, in the five-argument form the weapon invokes by name: the peer takes the
+    // hit, records player 0's object as its last hitter, and the damage report runs (the game goes on).
+    [Fact]
+    public void APlayersShotOnAPeerRecordsTheShooterAsItsLastHitter()
+    {
+        NewStore();
+        GameObject shooter = new GameObject("shooter");
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = shooter;
+        var peer = new GameObject("peer").AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        peer.playerNum = 3;
+        UnityScript.Lang.UnityRuntimeServices.Invoke(peer, "ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e", new object[] { 12f, 0, true, 0, 0 }, typeof(MonoBehaviour));
+        Assert.Same(shooter, peer.lastHitByPlayerGO);
+        Assert.True(peer.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 > 0);
+        Assert.False(Application.QuitRequested);
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
+    }
 }
