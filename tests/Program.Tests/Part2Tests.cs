@@ -314,12 +314,9 @@ public class Part2Tests
         Assert.Equal(CollisionDetectionMode.Continuous, body.GetComponent<Rigidbody>().collisionDetectionMode);
     }
 
-    // The bandit boss: the server's stats set its health, which is pushed into the peer table under its id; a hit from the
-    // local player on the bandit's body is forwarded to it and lowers that health, the party's total and its loot share.
-    // A hit within 1.5 s of the room join (the map load notes it on the world controller) opens no idle-loot window;
-    // a later one opens it for 20 s.
-    [Fact]
-    public void AHitOnTheBanditIsForwardedToItsHealthAndItsLootShare()
+    // A bandit as a level holds one: its body (a player registered under 5), its AI under id 42, weapon, movement and
+    // models; the session's peer ids put 42 in slot 1; the store holds the player's values the exp share reads.
+    static ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a Bandit()
     {
         NewStore();
         Set(S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "10");
@@ -328,12 +325,12 @@ public class Part2Tests
         Commit();
         Cache.instance.cached_loadingObject = new GameObject("loading").AddComponent<ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065>();
         Cache.instance.cached_sfsMultiplayer = new GameObject("sfs").AddComponent<SFSMultiplayer>();
-        var world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        Cache.instance.cached_sfsHandler = Cache.instance.cached_sfsMultiplayer.gameObject.AddComponent<SmartFoxHandler>();
+        new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
         Session.ALRANOR_5f6a99dd7aafa9096c49743cb967160cff33e318[1] = "42";
         GameObject go = new GameObject("bandit");
         go.SetActive(false);
-        var player = go.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-        player.playerNum = 5;
+        go.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().playerNum = 5;
         go.AddComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>().ALRANOR_6153885800306f12fb11e6ac61e1ea3de6654f72 = 42;
         go.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>().gNozz = new GameObject("nozzle");
         go.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
@@ -341,6 +338,25 @@ public class Part2Tests
         var bandit = go.AddComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>();
         ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[5] = go;
         go.SetActive(true);
+        return bandit;
+    }
+
+    static void Unregister()
+    {
+        Session.ALRANOR_5f6a99dd7aafa9096c49743cb967160cff33e318[1] = null;
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[5] = null;
+    }
+
+    // The bandit boss: the server's stats set its health, which is pushed into the peer table under its id; a hit from the
+    // local player on the bandit's body is forwarded to it and lowers that health, the party's total and its loot share.
+    // A hit within 1.5 s of the room join (the map load notes it on the world controller) opens no idle-loot window;
+    // a later one opens it for 20 s.
+    [Fact]
+    public void AHitOnTheBanditIsForwardedToItsHealthAndItsLootShare()
+    {
+        var bandit = Bandit();
+        var player = bandit.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var world = Object.FindObjectOfType<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
         float partyTotal = Session.ALRANOR_2e17c2236cbdaffb21db395f5769c251821c445a;
 
         bandit.ALRANOR_b1b07f8921772c18c5920e1814b8c01e8474d29c("1000", "200", "1", "1", "1", "1", "1");
@@ -358,8 +374,28 @@ public class Part2Tests
         player.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(250f, 0, false, 0, 0, false);
         Assert.Equal(500, Tables.ALRANOR_1925c5840abfa4ff81fba9cf10bd5af0ba9dd7a0[1]);
         Assert.Equal(20f, bandit.lootEligibityAFKThresholdTimer);
-        Session.ALRANOR_5f6a99dd7aafa9096c49743cb967160cff33e318[1] = null;
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[5] = null;
+        Unregister();
+    }
+
+    // The bandit's party sync (every 0.2 s once the player is in the party): it takes the lowest live health that a
+    // connected peer reports for its id, and a peer that reports it dead is not followed.
+    [Fact]
+    public void TheBanditKeepsTheLowestLiveHealthItsPartyReports()
+    {
+        var bandit = Bandit();
+        bandit.ALRANOR_b1b07f8921772c18c5920e1814b8c01e8474d29c("1000", "200", "1", "1", "1", "1", "1");
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
+        Cache.instance.cached_sfsMultiplayer.isConnected = true;
+        SmartFoxHandler handler = Cache.instance.cached_sfsHandler;
+        handler.playerNames[2] = "bob";
+        handler.playerNames[3] = "eve";
+        handler.ALRANOR_befa66b0b8370af162f4a2572354db20db190e25[2] = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("A600");
+        handler.ALRANOR_befa66b0b8370af162f4a2572354db20db190e25[3] = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("A0");
+        EnginePlayer.Run(15);
+        Assert.Equal(600, Tables.ALRANOR_1925c5840abfa4ff81fba9cf10bd5af0ba9dd7a0[1]);
+        Assert.True(bandit);
+        Unregister();
+        handler.playerNames[2] = handler.playerNames[3] = null;
     }
 
     // The player's death (the death key passed, as the bandit's death passes it): a peer's body is swapped for its corpse,
