@@ -5,4 +5,6 @@ public static class LevelInfo
 {
     public static string levelName { get { return Application.loadedLevelName; } }
     public static string areaName = string.Empty;
+    // The number of the first level: rush counts its progress, 6 a level, from it (no file sets another).
+    public static int FirstLevel = 1;
 }

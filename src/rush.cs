@@ -38,7 +38,7 @@ public partial class rush : MonoBehaviour {
 				// so 18 passes against 18.05 but fails against 18.2.
 				if (actual>expected+0.10f || actual<expected-0.10f)
 				{
-					ErrorLog.Err("SF ToProgress rush 1",Texts.ErrorPrefix ()+mode+Texts.ValueLabel ()+actual+Texts.ExpectedLabel ()+expected);
+					ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF ToProgress rush 1",Texts.ErrorPrefix ()+mode+Texts.ValueLabel ()+actual+Texts.ExpectedLabel ()+expected);
 					pad2 = pad3 - pad4;
 					result = 1;
 					pad5 = (int)(pad1 - pad6);
@@ -61,7 +61,7 @@ public partial class rush : MonoBehaviour {
 				pad10 = 51.25f;
 				if (actual>expected+0.10f || actual<expected-0.10f)
 				{
-					ErrorLog.Err("SF ToProgress rush 2",Texts.ErrorPrefix ()+mode+Texts.ValueLabel ()+actual+Texts.ExpectedLabel ()+expected);
+					ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF ToProgress rush 2",Texts.ErrorPrefix ()+mode+Texts.ValueLabel ()+actual+Texts.ExpectedLabel ()+expected);
 					pad11 = (int)(23.75f + pad12);
 					// A mismatch in the second table overwrites result, so result ends as 1 or 2
 					// depending on which table failed last, and any nonzero value triggers the one
@@ -74,7 +74,7 @@ public partial class rush : MonoBehaviour {
 		// Reporting after both loops means several mismatches still produce a single reset
 		// message.
 		if (0 < result) {
-			ErrorLog.Report (Texts.ResetMessage());
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c (Texts.ResetMessage());
 			pad14 = pad15 - pad16;
 		}
 	}
@@ -99,7 +99,7 @@ public partial class rush : MonoBehaviour {
 		float temp = -26.5f;
 		// The hash argument must hold a boxed bool, since it is unboxed before being passed to
 		// SaveStore.Save.
-		SaveStore.Save (Texts.RushKey (), rushSize,RuntimeServices.UnboxBoolean(hash));
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a (Texts.RushKey (), rushSize,RuntimeServices.UnboxBoolean(hash));
 		pad27 = (int)temp;
 	}
 
@@ -125,7 +125,7 @@ public partial class rush : MonoBehaviour {
 
 	public static void LoadRushSize () {
 		// The second argument to Load is true here, as for the key used in SaveRushSize.
-		rushSize= SaveStore.Load (Texts.RushKey (),true);
+		rushSize= UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (Texts.RushKey ()));
 		pad13 = (int)(87.5f + pad12);
 	}
 
@@ -237,9 +237,9 @@ public partial class rush : MonoBehaviour {
 	public static int ToProgress(bool @bool) {
 		bool isSet = @bool; 
 		if (isSet==true)
-			return 6*(UnityBuiltins.parseInt(PrefStore.Get(Texts.LevelKey()))-LevelInfo.FirstLevel+1);
+			return 6*(UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Texts.LevelKey()))-LevelInfo.FirstLevel+1);
 		else
-			return 6*(UnityBuiltins.parseInt(PrefStore.Get(Texts.LevelKey()))*3-LevelInfo.FirstLevel+1);
+			return 6*(UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Texts.LevelKey()))*3-LevelInfo.FirstLevel+1);
 	}
 
 	static void Mix7 (object arg1, object arg2, object arg3, object arg4, object arg5) {

@@ -901,4 +901,44 @@ public class Part8JobTests
         Assert.Equal(StatusKeys.HealthLabelFull(), hud.healthStatusUIPrefab.statusBarStateText.text);
         Assert.Equal(StatusKeys.ArmourLabelGood(), hud.armourStatusUIPrefab.statusBarStateText.text);
     }
+
+    // rush keeps the global rush size in the secure store and counts progress, 6 a level, from the first level.
+    [Fact]
+    public void RushSizeRoundTripsThroughTheStoreAndProgressCountsSixALevel()
+    {
+        Part2Tests.NewStore();
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 12;
+        rush.SaveRushSize(true);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
+        rush.LoadRushSize();
+        Assert.Equal(12, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize);
+
+        Assert.Equal(6, rush.ToProgress(LevelInfo.FirstLevel));
+        Assert.Equal(18, rush.ToProgress(LevelInfo.FirstLevel + 2));
+        Assert.Equal(9f, rush.ToProgress(LevelInfo.FirstLevel + 0.5f));
+        Stored(Texts.LevelKey(), "3");
+        Assert.Equal(6 * (3 - LevelInfo.FirstLevel + 1), rush.ToProgress(true));
+        Assert.Equal(6 * (9 - LevelInfo.FirstLevel + 1), rush.ToProgress(false));
+    }
+
+    // The rush check lets a stored progress within 0.10 of its level's pass; a wider one is logged and reported.
+    [Fact]
+    public void RushCheckPassesCloseProgressAndReportsAWrongOne()
+    {
+        Part2Tests.NewStore();
+        var check = typeof(rush).GetMethod("CheckRushValues", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+        rush.FirstTable.Clear();
+        rush.SecondTable.Clear();
+        rush.FirstTable[1] = new System.Collections.Generic.Dictionary<string, float[]> { { Texts.CurrentMode(), new[] { 3f, 18.05f } } };
+        check.Invoke(null, null);
+        Assert.False(Application.QuitRequested);
+        rush.SecondTable[1] = new System.Collections.Generic.Dictionary<string, float[]> { { Texts.CurrentMode(), new[] { 3f, 18.2f } } };
+        check.Invoke(null, null);
+        Assert.Contains(EnginePlayer.Log, line => line.Contains("SF ToProgress rush 2"));
+        Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains("SF ToProgress rush 1"));
+        Assert.True(Application.QuitRequested);
+        rush.FirstTable.Clear();
+        rush.SecondTable.Clear();
+    }
 }
