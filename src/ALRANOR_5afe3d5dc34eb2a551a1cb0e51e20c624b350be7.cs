@@ -382,6 +382,10 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 	public static void ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, string value, object extra) {
 		ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, value);
 	}
+	// The same with a float value (the outpost zone's saved values): stored as the float setter stores it.
+	public static void ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, float value, object extra) {
+		ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, value);
+	}
 	// The main loop's one-frame pass after the global tables' ALRANOR_dfceeed2 and ALRANOR_e7e29a89 (while the player is
 	// loaded and the pop-up key is unset); no file shows what it does.
 	public static void ALRANOR_19abc06108b3fc096cdc690942bcb1724d320483() {

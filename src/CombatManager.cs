@@ -84,6 +84,18 @@ public class CombatManager : MonoBehaviour
         }
     }
 
+    // The outpost zone's checks on the player (TemporaryParticle): no file holds a stun or a loadout state for it, so
+    // the player is never counted as stunned or inside the loadout.
+    public virtual bool IsStunned()
+    {
+        return false;
+    }
+
+    public virtual bool IsInsideLoadout()
+    {
+        return false;
+    }
+
     public virtual bool ConsumbableImmunityOnCooldown()
     {
         return consumableImmunityTimer > 0;

@@ -19,6 +19,13 @@ public partial class GameHud
         messageEndTime = Time.time + seconds;
     }
 
+    // Takes the message down at once (the outpost zone's countdown, when its travel starts).
+    public static void HideMessage()
+    {
+        message = string.Empty;
+        messageEndTime = 0f;
+    }
+
     public static void ShowSearchFailed()
     {
         searchFailedTime = Time.time;

@@ -36,9 +36,9 @@ public class TemporaryParticle : MonoBehaviour
         if (particleState == 0 || NonpersistentPersistentScript.isLoading == 1 || NonpersistentPersistentScript.isTravelling == 1)
         {
             outpostCaptureTime = 0;
-            GameController.instance.isLeaving = false;
+            CombatManager.instance.isLeaving = false;
         }
-        else if (GameController.instance.IsStunned())
+        else if (CombatManager.instance.IsStunned())
         {
             // Being stunned restarts the countdown from zero rather than pausing it.
             outpostCaptureTime = 0;
@@ -48,13 +48,13 @@ public class TemporaryParticle : MonoBehaviour
             outpostCaptureTime += Time.deltaTime;
             if (GameSession.isOnline)
             {
-                if (GameController.instance.IsInsideLoadout())
+                if (CombatManager.instance.IsInsideLoadout())
                 {
                     // Inside the loadout the timer gains a second deltaTime each frame, so the
                     // default 3 s countdown finishes in about 1.5 s.
                     outpostCaptureTime += Time.deltaTime;
                 }
-                CastBar.Show(Strings.Concat(Strings.CastBarLabel(), (outpostCaptureDuration - outpostCaptureTime).ToString(Strings.TimeFormat()), Strings.CastBarSuffix()), 1.35f);
+                GameHud.ShowMessage(Strings.Concat(Strings.CastBarLabel(), (outpostCaptureDuration - outpostCaptureTime).ToString(Strings.TimeFormat()), Strings.CastBarSuffix()), 1.35f);
             }
             // Offline there is no countdown, so travel starts on the first frame the player is
             // counted as inside.
@@ -79,22 +79,22 @@ public class TemporaryParticle : MonoBehaviour
             return;
         }
         NonpersistentPersistentScript.PrepareForTravel();
-        if (!RuntimeServices.EqualityOperator(MultiplayerController.instance.cached_sfsMultiplayer.smartFox, null))
+        if (!RuntimeServices.EqualityOperator(mainmanager.instance.cached_sfsMultiplayer.smartFox, null))
         {
-            MultiplayerController.instance.cached_sfsMultiplayer.DisconnectFromMP();
+            mainmanager.instance.cached_sfsMultiplayer.DisconnectFromMP();
         }
-        CastBar.Hide();
+        GameHud.HideMessage();
         RushController.rushSize = 0;
         RushController.Reset(true);
         NonpersistentPersistentScript.ClearState();
         // Outposts numbered 99 and above keep these three saved values.
         if (outpostNum < 99)
         {
-            SavedValues.Begin();
-            SavedValues.SetValue(Strings.FirstSavedKey(), UnityBuiltins.parseFloat(0f), false);
-            SavedValues.SetValue(Strings.SecondSavedKey(), UnityBuiltins.parseFloat(0f), false);
-            SavedValues.SetValue(Strings.ThirdSavedKey(), "0", false);
-            SavedValues.End();
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_372a0e9770e5c406b541b822de269f775f23e5ed();
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(Strings.FirstSavedKey(), UnityBuiltins.parseFloat(0f), false);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(Strings.SecondSavedKey(), UnityBuiltins.parseFloat(0f), false);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(Strings.ThirdSavedKey(), "0", false);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
         }
         ScriptControllerScript.TerminateScriptAndRefresh();
         // Set before Load so the loading and travelling checks in Update and ResetParticle block
@@ -110,7 +110,7 @@ public class TemporaryParticle : MonoBehaviour
         NonpersistentPersistentScript.activeScript = ScriptControllerScript.GetScriptForOutpost(0);
         if (GameSession.isOnline)
         {
-            GameController.instance.isLeaving = false;
+            CombatManager.instance.isLeaving = false;
         }
     }
     public virtual void OnTriggerEnter(Collider other)
@@ -133,7 +133,7 @@ public class TemporaryParticle : MonoBehaviour
             particleState = 1;
             if (GameSession.isOnline)
             {
-                GameController.instance.isLeaving = true;
+                CombatManager.instance.isLeaving = true;
             }
         }
     }

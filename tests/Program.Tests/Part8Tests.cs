@@ -902,11 +902,19 @@ public class Part8JobTests
         Assert.Equal(StatusKeys.ArmourLabelGood(), hud.armourStatusUIPrefab.statusBarStateText.text);
     }
 
+    // An empty store whose multiplier is drawn (as the boot's first numeric value draws it), so that numbers stored
+    // before and after a later numeric save decode alike.
+    static void NewDrawnStore()
+    {
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(nameof(NewDrawnStore), 0L);
+        Part2Tests.NewStore();
+    }
+
     // rush keeps the global rush size in the secure store and counts progress, 6 a level, from the first level.
     [Fact]
     public void RushSizeRoundTripsThroughTheStoreAndProgressCountsSixALevel()
     {
-        Part2Tests.NewStore();
+        NewDrawnStore();
         ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 12;
         rush.SaveRushSize(true);
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
@@ -926,7 +934,7 @@ public class Part8JobTests
     [Fact]
     public void RushCheckPassesCloseProgressAndReportsAWrongOne()
     {
-        Part2Tests.NewStore();
+        NewDrawnStore();
         var check = typeof(rush).GetMethod("CheckRushValues", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
         rush.FirstTable.Clear();
         rush.SecondTable.Clear();
@@ -940,5 +948,61 @@ public class Part8JobTests
         Assert.True(Application.QuitRequested);
         rush.FirstTable.Clear();
         rush.SecondTable.Clear();
+    }
+
+    // The outpost zone: online, 3 s inside it disconnect, end the rush, reset the saved values and travel; a stay
+    // outside the zone, or offline, takes no countdown.
+    [Fact]
+    public void OutpostZoneTravelsAfterItsCountdownOnlineAndAtOnceOffline()
+    {
+        NewDrawnStore();
+        new GameObject("ui").AddComponent<InterfaceChecker>();
+        var combat = new GameObject("combat").AddComponent<CombatManager>();
+        var mp = new GameObject("mp").AddComponent<SFSMultiplayer>();
+        mp.smartFox = new SmartFoxClientAPI.SmartFoxClient();
+        mp.isConnected = true;
+        mainmanager.instance.cached_sfsMultiplayer = mp;
+        NonpersistentPersistentScript.isLoading = NonpersistentPersistentScript.isTravelling = 0;
+        ScriptControllerScript.scriptStatus.Clear();
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 9;
+        Stored(Strings.ThirdSavedKey(), "5");
+        var zone = new GameObject("outpost").AddComponent<TemporaryParticle>();
+        zone.outpostNum = 4;
+        var player = new GameObject(Strings.PlayerObjectName()).AddComponent<BoxCollider>();
+        player.gameObject.tag = Strings.PlayerTag();
+        EnginePlayer.Run(200);
+        Assert.False(zone.activated);
+
+        NonpersistentPersistentScript.activeScript = ScriptControllerScript.GetScriptForOutpost(0);
+        ScriptControllerScript.scriptStatus[0] = 1;
+        zone.SendMessage("OnTriggerStay", player);
+        Assert.Equal(0, NonpersistentPersistentScript.currentOutpostId);
+        ScriptControllerScript.scriptStatus.Clear();
+        zone.SendMessage("OnTriggerStay", player);
+        Assert.Equal(4, NonpersistentPersistentScript.currentOutpostId);
+        Assert.True(combat.isLeaving);
+        EnginePlayer.Run(100);
+        Assert.False(zone.activated);
+        Assert.Equal(GameHud.message, Strings.Concat(Strings.CastBarLabel(), (zone.outpostCaptureDuration - zone.outpostCaptureTime).ToString(Strings.TimeFormat()), Strings.CastBarSuffix()));
+        EnginePlayer.Run(60);
+        Assert.True(zone.activated);
+        Assert.False(zone.gameObject.activeSelf);
+        Assert.False(mp.isConnected);
+        Assert.Equal(0, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize);
+        Assert.Equal("0", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ThirdSavedKey()));
+        Assert.Equal(string.Empty, GameHud.message);
+        Assert.Equal(0, NonpersistentPersistentScript.currentOutpostId);
+        Assert.Equal(4, LevelLoader.arrivalOutpost);
+        EnginePlayer.Step();
+        Assert.Equal(Strings.TravelSceneName(), Application.loadedLevelName);
+
+        NewDrawnStore();
+        mainmanager.instance.cached_sfsMultiplayer = new GameObject("mp").AddComponent<SFSMultiplayer>();
+        var offline = new GameObject("outpost").AddComponent<TemporaryParticle>();
+        EnginePlayer.Step();
+        offline.SendMessage("OnTriggerEnter", player);
+        EnginePlayer.Step();
+        Assert.True(offline.activated);
+        Assert.Equal(1, LevelLoader.arrivalOutpost);
     }
 }
