@@ -27,10 +27,10 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEng
         found = ((UnityEngine.GameObject)UnityEngine.GameObject.Find(((string)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff())));
         // Find returns null when no object has that name, so the destroy only runs if the object
         // exists in this level.
-        if ((bool)(object)((UnityEngine.Object)found))
+        if ((bool)((UnityEngine.Object)found))
             UnityEngine.Object.Destroy((UnityEngine.Object)found);
         found = ((UnityEngine.GameObject)UnityEngine.GameObject.Find(((string)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf())));
-        if ((bool)(object)((UnityEngine.Object)found))
+        if ((bool)((UnityEngine.Object)found))
             UnityEngine.Object.Destroy((UnityEngine.Object)found);
         UnityEngine.GameObject[] tagged = default(UnityEngine.GameObject[]);
         tagged = ((UnityEngine.GameObject[])UnityEngine.GameObject.FindGameObjectsWithTag(((string)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9f0177f8737ab5645e50b274cb19f53feb470daaf())));
@@ -42,10 +42,10 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEng
         found = ((UnityEngine.GameObject)UnityEngine.GameObject.Find(((string)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_74b2399c0e5d225e9f4a0175d5b5f8e66c3e7be0f())));
         // Stores the difference of two fields, truncated toward zero by the int cast.
         ALRANOR_79376166f88e866dbbc77c05b9ccfcf48b084711 = (int)(ALRANOR_8cecb1cb15bedf2dddb896c1ff65cfaa6e87559e - ALRANOR_6da82a2dd0b7f455be947c41e5b6045c1efd51d3);
-        if ((bool)(object)((UnityEngine.Object)found))
+        if ((bool)((UnityEngine.Object)found))
             UnityEngine.Object.Destroy((UnityEngine.Object)found);
         found = ((UnityEngine.GameObject)UnityEngine.GameObject.Find(((string)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4b31248afce876a945863318ee4388608831220af())));
-        if ((bool)(object)((UnityEngine.Object)found))
+        if ((bool)((UnityEngine.Object)found))
             UnityEngine.Object.Destroy((UnityEngine.Object)found);
         // Reset the distance checker held by the shared instance once the level's objects are
         // scheduled for removal.

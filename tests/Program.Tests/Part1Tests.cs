@@ -95,4 +95,41 @@ public class Part1Tests
         movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
         Assert.Equal(0.09f, player.transform.position.x, 4);
     }
+
+    [Fact]
+    public void CrossingTheEastEdgeLoadsTheNextCellsTileAndPlacesThePlayerAtItsSpawnPoint()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        // The scene cache's inspector field, and the player as its prefab holds it.
+        mainmanager.instance.cached_seasonalMaterialEdits = new GameObject("season").AddComponent<SeasonalMaterialEdits>();
+        GameObject player = new GameObject(ObjectNames.PlayerName());
+        foreach (string child in new[] { S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f(), S.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df(), S.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f() })
+            new GameObject(child).transform.parent = player.transform;
+        player.AddComponent<Rigidbody>();
+        player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().playerDirectionObject = player.transform.GetChild(0);
+        // The saved map cell, as the session's settings hold it.
+        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f() + "\t1003\n" + S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef() + "\t1005\n" + S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f() + "\t7");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
+        // What the tile's level holds: its root and a spawn point.
+        GameObject root = new GameObject(S.ALRANOR_9ab328213965cb5fd0444be288c8d4b93f291eb9f());
+        root.AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        GameObject spawn = new GameObject("spawn");
+        spawn.transform.position = new Vector3(80f, 0f, 90f);
+        spawn.AddComponent<ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863>().yHeightBonus = 0.4f;
+        // Past the first 5 s, the player's input controller reports its spot each frame: here, past the east edge.
+        EnginePlayer.Run(260);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 50f);
+        EnginePlayer.Run(20);
+        Assert.Equal(S.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf() + "4", Application.loadedLevelName);
+        Assert.Equal("1004", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f()));
+        Assert.Equal(S.ALRANOR_bd062b3b54335c9cc5270a8c8cb17668f584b8a8f(), root.name);
+        Assert.Equal(S.ALRANOR_9f0177f8737ab5645e50b274cb19f53feb470daaf(), root.tag);
+        Assert.Equal(0.5f, player.transform.position.y, 4);
+        Assert.Equal(90f, player.transform.position.z, 4);
+        Assert.InRange(player.transform.position.x, 77f, 83f);
+    }
 }
