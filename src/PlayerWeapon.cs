@@ -17,8 +17,6 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     public bool isNpcWeapon;
     public float modifierMelee;
     public string shootVoiceLine;
-    public float shotClock;
-    public float shotClockValue;
     public string shotPattern;
     public int shotPatternIndex;
     public int[] shotPatternSteps;
@@ -34,16 +32,12 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     public ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 virtualCursor;
     // The big and small melee boxes' swing components, looked up once.
     private ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 cachedBigMeleeBox, cachedSmallMeleeBox;
-    // The shadow copy of a checked value, as the global state keeps it (its stored marker).
-    private float Resolve(float value) {
-        return RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(value));
-    }
     private System.Collections.IEnumerator Fire() {
         float swingTime = 0f;
         // Both values add wShotTime to the shotClock read before this call; line 13 stores the
         // advanced clock, so the order of these two lines must stay.
-        shotClockValue = Resolve(SecureValue.Get(shotClock) + SecureValue.Get(wShotTime));
-        shotClock = SecureValue.Wrap(SecureValue.Get(shotClock) + SecureValue.Get(wShotTime));
+        ALRANOR_bdcb5cfdfc6070a3e59a6c68ca2e20193f275e6b = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(SecureValue.Get(ALRANOR_289f4cb2a765769519407d45c956c91d76cb42bd) + SecureValue.Get(wShotTime));
+        ALRANOR_289f4cb2a765769519407d45c956c91d76cb42bd = SecureValue.Wrap(SecureValue.Get(ALRANOR_289f4cb2a765769519407d45c956c91d76cb42bd) + SecureValue.Get(wShotTime));
         if (!wDbg) {
             // With the alternating-swing attribute set to 1 the random pick is overridden and
             // swings go 1, 2, 1, 2…, starting with 1 while alternateSwing is false.

@@ -132,4 +132,36 @@ public class Part1Tests
         Assert.Equal(90f, player.transform.position.z, 4);
         Assert.InRange(player.transform.position.x, 77f, 83f);
     }
+
+    [Fact]
+    public void HeldTriggerWarmsTheGunUpThenFiresOneRoundEachTimeTheShotCountdownRunsOut()
+    {
+        EnginePlayer.Reset();
+        // In a game, the player's stat that the warm-up reads is in the session's settings.
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, S.ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f() + S.ALRANOR_54f0ca1b239ac82fcabeb0a6fe31f984c0254620f() + "\t1");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
+        GameObject player = new GameObject("player");
+        player.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>().fadeAlpha = 1f;
+        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(0, 0);
+        // A ranged gun with three rounds in its slot and a 12-frame shot time, as the weapon's load stores them.
+        weapon.wMeleeWeapon = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        weapon.ALRANOR_21d47fd93426db16700667ea2c04772d89159f79 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("gun");
+        weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3);
+        weapon.wShotTime = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(12f);
+        System.Func<int> rounds = () => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0]);
+        weapon.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(S.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
+        // The warm-up: 0.04 a step reaches 0.15 on the fourth step; the fifth fires.
+        EnginePlayer.Run(4);
+        Assert.Equal(3, rounds());
+        EnginePlayer.Step();
+        Assert.Equal(2, rounds());
+        // Twelve frames of shot time, at 1.2 a step, hold the next shot for ten steps.
+        int held = 0;
+        for (; rounds() == 2 && held < 20; held++) EnginePlayer.Step();
+        Assert.InRange(held, 10, 11);
+        Assert.Equal(1, rounds());
+        Assert.False(Application.QuitRequested);
+    }
 }
