@@ -587,3 +587,286 @@ public class Part7Tests
         HUDManager.instance = null;
     }
 }
+
+public class Part7JobTests
+{
+    static T Add<T>(string name) where T : Component { return new GameObject(name).AddComponent<T>(); }
+    // A component on an inactive object: it holds its inspector fields without running its own messages.
+    static T Held<T>(string name) where T : Component { var go = new GameObject(name); go.SetActive(false); return go.AddComponent<T>(); }
+
+    [Fact]
+    public void LogFileKeepsThePreviousLogWritesAHeaderAndEachWarningOrErrorOnce()
+    {
+        EnginePlayer.Reset();
+        Application.platform = RuntimePlatform.WindowsPlayer;
+        string log = Application.persistentDataPath + "\\DeadFrontierLog.txt", old = Application.persistentDataPath + "\\old_DeadFrontierLog.txt";
+        System.IO.File.WriteAllText(log, "previous run\n");
+        try
+        {
+            Add<LogFileHandler>("log");
+            Assert.Equal(new[] { "previous run" }, System.IO.File.ReadAllLines(old));
+            Assert.Equal(LogStrings.UnityVersionLabel() + Application.unityVersion, System.IO.File.ReadAllLines(log)[0]);
+            string warning = "low ammo " + System.Guid.NewGuid();
+            Debug.LogWarning(warning);
+            Debug.LogWarning(warning);
+            Debug.Log("plain " + warning);
+            string[] lines = System.IO.File.ReadAllLines(log);
+            Assert.Single(lines, line => line.Contains(warning));
+            Assert.EndsWith(LogStrings.MessageSeparator() + LogStrings.WarningPrefix() + warning, lines[lines.Length - 1]);
+            // An error notifies the player each time and is written once.
+            mainmanager.instance = Add<mainmanager>("cache");
+            mainmanager.instance.cached_sfsHandler = Held<SmartFoxHandler>("sfs");
+            int notices = ControlGUICommands.chatLines.Count;
+            Debug.LogError("broken " + warning);
+            Debug.LogError("broken " + warning);
+            Assert.Equal(notices + 2, ControlGUICommands.chatLines.Count);
+            Assert.Equal(LogStrings.ErrorSystemMessage(), ControlGUICommands.chatLines[notices]);
+            Assert.Single(System.IO.File.ReadAllLines(log), line => line.EndsWith(LogStrings.ErrorSeparator() + "broken " + warning));
+        }
+        finally { System.IO.File.Delete(log); System.IO.File.Delete(old); }
+    }
+
+    [Fact]
+    public void FileTimeChecksKeepTheEarliestTimeUnlessForced()
+    {
+        EnginePlayer.Reset();
+        string file = Strings.FileKeyA(), typed = Strings.Combine(Strings.FileKeyPrefix(), "dll");
+        System.DateTime start = new System.DateTime(2020, 1, 1, 0, 0, 0, System.DateTimeKind.Utc);
+        try
+        {
+            foreach (string path in new[] { file, typed }) { System.IO.File.WriteAllText(path, "x"); System.IO.File.SetLastWriteTimeUtc(path, start); }
+            IntegrityChecks.CheckFirstFile(false);
+            IntegrityChecks.CheckFile("dll", null);
+            System.IO.File.SetLastWriteTimeUtc(file, start.AddDays(1));
+            System.IO.File.SetLastWriteTimeUtc(typed, start.AddDays(1));
+            IntegrityChecks.CheckFirstFile(false);
+            IntegrityChecks.CheckFile("dll", false);
+            Assert.Equal(start.Ticks, SavedTimestamps.Get(Strings.PrefKeyA()));
+            Assert.Equal(start.Ticks, SavedTimestamps.Get(Strings.Combine(Strings.PrefKeyPrefix(), "dll")));
+            System.IO.File.SetLastWriteTimeUtc(file, start.AddDays(-1));
+            IntegrityChecks.CheckFirstFile(false);
+            Assert.Equal(start.AddDays(-1).Ticks, SavedTimestamps.Get(Strings.PrefKeyA()));
+            IntegrityChecks.CheckFile("dll", true);
+            Assert.Equal(start.AddDays(1).Ticks, SavedTimestamps.Get(Strings.Combine(Strings.PrefKeyPrefix(), "dll")));
+        }
+        finally { System.IO.File.Delete(file); System.IO.File.Delete(typed); }
+    }
+
+    [Fact]
+    public void MusicTakesTheSeasonalClipAndIsSilencedWhileTheSessionIsIdle()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = Add<mainmanager>("cache");
+        var ai = Held<MusicAI>("musicAI");
+        mainmanager.instance.cached_musicAI = ai;
+        ai.sirenClip = new AudioClip();
+        ai.cachedLowClips[0] = new AudioClip();
+        var source = new GameObject("music").AddComponent<AudioSource>();
+        var music = source.gameObject.AddComponent<MusicPlayer>();
+        music.StateSet(MusicNetManager.RaidSiren);
+        Assert.Same(ai.sirenClip, source.clip);
+        music.StateSet("another state");
+        Assert.Same(ai.cachedLowClips[0], source.clip);
+        Assert.True(ai.eventMusicIsPlaying);
+        source.Play();
+        EnginePlayer.Step();
+        Assert.Equal(0f, source.volume);
+        Assert.False(source.isPlaying || ai.eventMusicIsPlaying);
+        music.StartCoroutine(music.DelayRaiseVolume(0.25, 0.5f));
+        EnginePlayer.Run(20);
+        Assert.Equal(1f, music.targetVolume);
+        EnginePlayer.Run(10);
+        Assert.Equal(0.25f, music.targetVolume);
+    }
+
+    [Fact]
+    public void LineLetsGoOfTheHeldPlayerWhenDisabled()
+    {
+        EnginePlayer.Reset();
+        var hero = Held<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>("hero");
+        hero.gameObject.AddComponent<Rigidbody>().mass = 99999;
+        var movement = hero.gameObject.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        movement.isGrabbed = true;
+        var line = Add<LineGrabber>("line");
+        line.thePlayer = hero;
+        EnginePlayer.Step();
+        line.enabled = false;
+        Assert.Equal(20f, hero.GetComponent<Rigidbody>().mass);
+        Assert.False(movement.isGrabbed);
+        Assert.Null(line.thePlayer);
+        Assert.Equal(-2f, line.goalForce);
+    }
+
+    [Fact]
+    public void ShieldArmHoldsItsPoseAndItsColliderIsOffWhileReloading()
+    {
+        EnginePlayer.Reset();
+        var go = new GameObject("riotZed");
+        go.SetActive(false);
+        var model = go.AddComponent<PlayerModelHandling>();
+        var shield = go.AddComponent<RiotShieldObject>();
+        var arm = go.AddComponent<RiotShieldObject3rdPerson>();
+        arm.riotZedUpperArmTrans = new GameObject("upperArm").transform;
+        arm.upperArmPosition = new Vector3(0, 1, 0);
+        arm.upperArmRotation = new Vector3(0, 90, 0);
+        arm.riotShieldModelCollider = go.AddComponent<BoxCollider>();
+        go.SetActive(true);
+        model.playerReloadVal = true;
+        EnginePlayer.Step();
+        Assert.Equal(new Vector3(0, 1, 0), arm.riotZedUpperArmTrans.localPosition);
+        Assert.Equal(90f, arm.riotZedUpperArmTrans.localEulerAngles.y, 2);
+        Assert.False(arm.riotShieldModelCollider.enabled);
+        model.playerReloadVal = false;
+        EnginePlayer.Step();
+        Assert.True(arm.riotShieldModelCollider.enabled);
+        shield.armourBroken = true;
+        model.playerReloadVal = true;
+        arm.riotZedUpperArmTrans.localPosition = Vector3.zero;
+        EnginePlayer.Step();
+        Assert.Equal(Vector3.zero, arm.riotZedUpperArmTrans.localPosition);
+        Assert.True(arm.riotShieldModelCollider.enabled);
+    }
+
+    [Fact]
+    public void ChatAndMenuFreezeThePlayerAndFreeTheCursor()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = Add<mainmanager>("cache");
+        var player = new GameObject("player");
+        var body = player.AddComponent<Rigidbody>();
+        player.AddComponent<MPFriendlyPlayerSync>();
+        mainmanager.instance.cached_player0 = player;
+        var mp = Held<SFSMultiplayer>("mp");
+        mp.MPInstanceFollow = "friend";
+        mp.privateInstanceName = "den";
+        mainmanager.instance.cached_sfsMultiplayer = mp;
+        MPBaseMP.OpenChat();
+        Assert.Equal(99999f, body.mass);
+        Assert.True(Screen.showCursor);
+        MPBaseMP.CloseChat();
+        Assert.Equal(20f, body.mass);
+        Assert.False(Screen.showCursor);
+        Assert.True(MPBaseMP.cursorLocked);
+        MPSettings.offlineMode = true;
+        MPBaseMP.OpenMenu();
+        MPBaseMP.OpenChat();
+        MPBaseMP.CloseChat();
+        Assert.Equal(99999f, body.mass);
+        Assert.False(MPBaseMP.cursorLocked);
+        Assert.Equal("friend", MPBaseMP.followInstance);
+        Assert.Equal("den", MPBaseMP.instanceName);
+        MPBaseMP.menuOpen = false;
+        MPSettings.offlineMode = false;
+        Screen.showCursor = true;
+    }
+    [Fact]
+    public void ColourShowsItsBodyPartWithTheAccentMaterialAndFadeAndIsTakenOffOnDisable()
+    {
+        EnginePlayer.Reset();
+        foreach (var field in typeof(GlobalPlayerManifest).GetFields())
+            if (field.FieldType == typeof(Shader) && field.IsStatic && field.GetValue(null) == null) field.SetValue(null, Shader.Find(field.Name));
+        mainmanager.instance = Add<mainmanager>("cache");
+        mainmanager.instance.cached_addDetail = Held<addDetail>("detail");
+        var manifest = Held<GlobalPlayerManifest>("manifest");
+        var red = new GameObject("red");
+        var renderer = red.AddComponent<MeshRenderer>();
+        renderer.material = new Material(Shader.Find("body")) { color = Color.red };
+        red.SetActive(false);
+        var gold = new Material(Shader.Find("body")) { color = new Color(1, 1, 0) };
+        manifest.objectVars = new System.Collections.Hashtable { { "male" + GlobalString.VarColour() + "red", red }, { "red_gold", gold } };
+        var colours = new GameObject("hero").AddComponent<PlayerColourManifest>();
+        colours.gender = "male";
+        colours.ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7 = colours.globalManifest = manifest;
+        colours.UpdateColour(GlobalString.pleaseSelect());
+        Assert.False(red.activeSelf);
+        colours.fadeAlpha = 0.5f;
+        colours.UpdateColour("red_gold");
+        Assert.True(red.activeSelf);
+        Assert.Contains(renderer, colours.visibleRenderers);
+        Assert.Equal(new Color(1, 1, 0, 0.5f), renderer.material.color);
+        colours.fadeAlpha = 1;
+        colours.shaderMain = Shader.Find("main");
+        renderer.sharedMaterial = new Material(Shader.Find("body")) { color = Color.red };
+        colours.UpdateColour("red");
+        Assert.Same(colours.shaderMain, renderer.material.shader);
+        Assert.Equal(Color.red, renderer.material.color);
+        colours.enabled = false;
+        Assert.False(red.activeSelf);
+        Assert.Empty(colours.visibleRenderers);
+    }
+
+    [Fact]
+    public void DamageToTheLocalPlayerIsIgnoredOutsideABattle()
+    {
+        // The store's multiplier is drawn by a number first, as the boot's first value is.
+        PlayerStats.SetValue(StatKeys.Health(), 0);
+        Part2Tests.NewStore();
+        PlayerStats.SetValue(StatKeys.Health(), 100);
+        PlayerStats.Save();
+        Hud.hitFlash = false;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(50, false, 7, 0, "zombie");
+        Assert.Equal("100", PlayerStats.GetValue(StatKeys.Health()));
+        Assert.False(Hud.hitFlash);
+        Assert.Equal(999999f, PlayerStats.Decode(PlayerStats.noDamageTime));
+        Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.damageByAttacker.ContainsKey(7));
+    }
+    [Fact]
+    public void IntegrityEventIsQueuedWithTheGameKeyAndItsTypeBesideItsParameterName()
+    {
+        EnginePlayer.Reset();
+        var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
+        queue.Clear();
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = Held<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>("server");
+        IntegrityChecks.SendEvent("speed", 2.5);
+        IntegrityChecks.SendEvent();
+        var speed = queue.Dequeue();
+        Assert.Equal(Strings.RequestPrefix() + GameInfo.Key + Strings.RequestSuffix(), speed.ALRANOR_572486ef13e3d4f03b525b04c11a6af3338ebaf3);
+        Assert.Equal(Strings.RequestName(), speed.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de());
+        Assert.Equal(Strings.ParamName4(), speed.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676()[3]);
+        Assert.Equal("speed", speed.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695()[3]);
+        Assert.Equal(2, speed.ALRANOR_bd4335bf2405862c1e631484c029aa4ba291396f());
+        Assert.Equal(Strings.DefaultEventType(), queue.Dequeue().ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695()[3]);
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+    }
+    [Fact]
+    public void RunStartsOnlyWithEnoughEnergyDrainsItAndAStunHoldsTheMoverUntilItEnds()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = Add<mainmanager>("cache");
+        var player = new GameObject("mover");
+        player.SetActive(false);
+        foreach (string child in new[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f() })
+            new GameObject(child).transform.parent = player.transform;
+        player.AddComponent<Rigidbody>();
+        player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().wDbg = true;
+        // The two movement settings, as the session's settings hold them.
+        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f() + "\t6\n" + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf() + "\t0.2");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
+        var movement = player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        player.SetActive(true);
+        movement.runEnergy = 3f;
+        movement.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+        Assert.False(movement.runOn);
+        movement.runEnergy = 4f;
+        movement.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+        movement.runEnergy = 1f;
+        movement.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+        Assert.True(movement.runOn);
+        movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
+        Assert.Equal(0.94f, movement.runEnergy, 4);
+        Assert.Equal(0.1f, player.transform.position.x, 4);
+        movement.ALRANOR_cd3840ccb51abe15aa580c2e34d52ce126395e8d(0.5f);
+        movement.ALRANOR_cd3840ccb51abe15aa580c2e34d52ce126395e8d(5f);
+        movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
+        Assert.Equal(0.1f, player.transform.position.x, 4);
+        EnginePlayer.Run(26);
+        Assert.False(movement.isPlayerStunned);
+        movement.runEnergy = 0.001f;
+        movement.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+        Assert.False(movement.runOn);
+        movement.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(1, 0);
+        movement.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+        Assert.True(movement.runOn);
+    }
+}
+
