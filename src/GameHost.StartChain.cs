@@ -19,6 +19,7 @@ public partial class GameHost
         enviromentSound.AddComponent<AudioSource>();
         enviromentSound.AddComponent<Light>();
         camera.AddComponent<MainCamera>().enviromentSound = enviromentSound;
+        camera.GetComponent<MainCamera>().angleMover = new GameObject(nameof(MainCamera.angleMover)).transform;
         camera.SetActive(true);
         new GameObject(ObjectNames.DistanceCheckerName()).AddComponent<DistChecker>();
         new GameObject(ObjectNames.AddDetailName()).AddComponent<addDetail>();

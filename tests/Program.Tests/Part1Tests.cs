@@ -99,18 +99,7 @@ public class Part1Tests
     [Fact]
     public void CrossingTheEastEdgeLoadsTheNextCellsTileAndPlacesThePlayerAtItsSpawnPoint()
     {
-        EnginePlayer.Reset();
-        mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
-        GameHost.BuildScene();
-        // The scene cache's inspector field, and the player as its prefab holds it.
-        mainmanager.instance.cached_seasonalMaterialEdits = new GameObject("season").AddComponent<SeasonalMaterialEdits>();
-        GameObject player = new GameObject(ObjectNames.PlayerName());
-        foreach (string child in new[] { S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f(), S.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df(), S.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f() })
-            new GameObject(child).transform.parent = player.transform;
-        player.AddComponent<Rigidbody>();
-        player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
-        player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().playerDirectionObject = player.transform.GetChild(0);
+        GameObject player = SceneWithPlayer();
         // The saved map cell, as the session's settings hold it.
         PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f() + "\t1003\n" + S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef() + "\t1005\n" + S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f() + "\t7");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
@@ -163,5 +152,59 @@ public class Part1Tests
         Assert.InRange(held, 10, 11);
         Assert.Equal(1, rounds());
         Assert.False(Application.QuitRequested);
+    }
+
+    // The first scene, the scene cache's inspector field, and the player as its prefab holds it.
+    static GameObject SceneWithPlayer()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        mainmanager.instance.cached_seasonalMaterialEdits = new GameObject("season").AddComponent<SeasonalMaterialEdits>();
+        GameObject player = new GameObject(ObjectNames.PlayerName());
+        player.SetActive(false);
+        foreach (string child in new[] { S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f(), S.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df(), S.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f() })
+            new GameObject(child).transform.parent = player.transform;
+        player.AddComponent<Rigidbody>();
+        player.AddComponent<StateController>();
+        var body = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        body.animationMeshMale = player.AddComponent<Animation>();
+        body.animationBody = player.transform.GetChild(0);
+        player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().playerDirectionObject = player.transform.GetChild(0);
+        player.SetActive(true);
+        return player;
+    }
+
+    [Fact]
+    public void TakingAStairSetsThePlayerDownAtThatStairAndSignalsTheMoveDoneAfterwards()
+    {
+        GameObject player = SceneWithPlayer();
+        new GameObject("level").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+        // The level's two entry stairs.
+        foreach (int number in new[] { 1, 2 })
+        {
+            var stair = new GameObject("stair" + number).AddComponent<ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad>();
+            stair.stairNum = number;
+            stair.yHeightBonus = 0.3f;
+            stair.transform.position = new Vector3(40f * number, 0f, 60f);
+        }
+        EnginePlayer.Step();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b065f178a42dc3675c3637ce7b43ed540601d957(2);
+        EnginePlayer.Run(3);
+        Assert.False(player.GetComponent<Rigidbody>().isKinematic);
+        Assert.Equal(0.4f, player.transform.position.y, 4);
+        Assert.Equal(60f, player.transform.position.z, 4);
+        Assert.InRange(player.transform.position.x, 79.5f, 80.5f);
+        // The move is signalled done 1.5 s later.
+        EnginePlayer.Run(70);
+        Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        EnginePlayer.Run(10);
+        Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        // The stairs leave the shared stair list as the level unloads.
+        foreach (var stair in Object.FindObjectsOfType<ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad>()) Object.Destroy(stair.gameObject);
+        EnginePlayer.Step();
     }
 }
