@@ -13,6 +13,8 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
 
     // The scene fields and starters that the world controller ALRANOR_f706ccf1... declares for the same job.
     public UnityEngine.Material[] carpetFloorMaterials, tileFloorMaterials, woodenFloorMaterials, concreteFloorMaterials, paintedWallMaterials, wallpaperWallMaterials, brickWallMaterials, woodenWallMaterials, sofaMaterials, armchairMaterials, doorMaterials, kitchenMaterials, shopMaterials, largeWindowMaterials, smallWindowMaterials, bedMaterials, sinkMaterials, bathMaterials, largeWindow1Materials, smallWindow1Materials, largeWindow2Materials, smallWindow2Materials, largeWindow3Materials, smallWindow3Materials;
+    // The ambient clips that the time-of-day applier ALRANOR_89806c85... reads from the loading object by name.
+    public UnityEngine.AudioClip arenaAmbient, rainAmbient, fogAmbient, nightAmbient, interiorAmbient, interiorRainAmbient, morningAmbient, afternoonAmbient, eveningAmbient;
     public List<UnityEngine.GameObject> ALRANOR_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e = new List<UnityEngine.GameObject>();
     public List<UnityEngine.GameObject> ALRANOR_0ef9ec0823941e9569e02f3115b8983766b84467 = new List<UnityEngine.GameObject>();
     private int[] ALRANOR_d115600dd679180437d118115077735c3922ab7c;

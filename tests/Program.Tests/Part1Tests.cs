@@ -79,8 +79,7 @@ public class Part1Tests
         player.AddComponent<Rigidbody>();
         player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().wDbg = true;
         // The two movement settings, as the session's settings hold them.
-        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f() + "\t6\n" + S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf() + "\t0.2");
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
+        Settings(S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f(), "6", S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf(), "0.2");
         var movement = player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
         // Walk speed 3 over a 0.02 s step: 0.06 along x.
         movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
@@ -101,8 +100,7 @@ public class Part1Tests
     {
         GameObject player = SceneWithPlayer();
         // The saved map cell, as the session's settings hold it.
-        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f() + "\t1003\n" + S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef() + "\t1005\n" + S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f() + "\t7");
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
+        Settings(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1003", S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1005", S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f(), "7");
         // What the tile's level holds: its root and a spawn point.
         GameObject root = new GameObject(S.ALRANOR_9ab328213965cb5fd0444be288c8d4b93f291eb9f());
         root.AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
@@ -128,8 +126,7 @@ public class Part1Tests
         EnginePlayer.Reset();
         // In a game, the player's stat that the warm-up reads is in the session's settings.
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
-        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, S.ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f() + S.ALRANOR_54f0ca1b239ac82fcabeb0a6fe31f984c0254620f() + "\t1");
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
+        Settings(S.ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f() + S.ALRANOR_54f0ca1b239ac82fcabeb0a6fe31f984c0254620f(), "1");
         GameObject player = new GameObject("player");
         player.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>().fadeAlpha = 1f;
         var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
@@ -206,5 +203,49 @@ public class Part1Tests
         // The stairs leave the shared stair list as the level unloads.
         foreach (var stair in Object.FindObjectsOfType<ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad>()) Object.Destroy(stair.gameObject);
         EnginePlayer.Step();
+    }
+
+    [Fact]
+    public void GainIsScaledByTheBandOfTheCurrentValueAndAddedToTheHiddenTotal()
+    {
+        EnginePlayer.Reset();
+        var state = typeof(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e);
+        // Level 10: the top is 50 + 15 = 65, so the bands start at 48.75, 32.5 and 16.25.
+        int total = int.Parse(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_82ac793f3398ae4001bf1f216ba57f94ea5eb4ef());
+        foreach (var (current, gain) in new[] { ("50", 15), ("40", 12), ("20", 9), ("16", 6) })
+        {
+            Settings(S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), current, S.ALRANOR_a0c2f24935ac1de5387299fdc12d932b6b503f59f(), "10");
+            Assert.Equal(gain, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_77f94b64ea31f0cdd258365e095264c8a87ec235(10));
+            total += gain;
+        }
+        Assert.Equal(total.ToString(), ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_82ac793f3398ae4001bf1f216ba57f94ea5eb4ef());
+    }
+
+    [Fact]
+    public void DayPhaseFollowsTheFourHourCycleAndTheLatestStartedEventIsTheWeather()
+    {
+        SceneWithPlayer();
+        // An hour into a cycle (a quarter: the second band); two events running, the later started wins.
+        long now = 1300000000L + 14400L * 1000 + 3600;
+        ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_76f27b5fd8d0e0fb8a9e8d82148b2ff221b09dd7 = Time.realtimeSinceStartup;
+        System.Func<int, string, string> eventKey = (index, part) => S.ALRANOR_e86e92f7a19c218d1f366e3227ef5fb64eda35c0f() + index + part;
+        Settings(S.ALRANOR_0656acd7de6b79eb948b8725b6f01ef44fe0aff7f(), now.ToString(), S.ALRANOR_36469158e7e36dae54729d705b6228bc2645c7f0f(), "3",
+            eventKey(0, S.ALRANOR_634e52fd144b75fb4851f675503656f0b4851ae5f()), (now - 100).ToString(), eventKey(0, S.ALRANOR_d8a56d51bc8ef59f58966b8eafb289c59fb5a84df()), (now + 100).ToString(), eventKey(0, S.ALRANOR_493d4b1948cbd9d041f558fd5a86bccc353d696bf()), "rain",
+            eventKey(1, S.ALRANOR_634e52fd144b75fb4851f675503656f0b4851ae5f()), (now - 50).ToString(), eventKey(1, S.ALRANOR_d8a56d51bc8ef59f58966b8eafb289c59fb5a84df()), (now + 100).ToString(), eventKey(1, S.ALRANOR_493d4b1948cbd9d041f558fd5a86bccc353d696bf()), "snow",
+            eventKey(2, S.ALRANOR_634e52fd144b75fb4851f675503656f0b4851ae5f()), (now - 10).ToString(), eventKey(2, S.ALRANOR_d8a56d51bc8ef59f58966b8eafb289c59fb5a84df()), now.ToString(), eventKey(2, S.ALRANOR_493d4b1948cbd9d041f558fd5a86bccc353d696bf()), "fog");
+        // The session's loops (as the start begins them) pick the phase every 5 s.
+        mainmanager.instance.cached_mainLoop.ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
+        EnginePlayer.Run(251);
+        Assert.Equal(S.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f(), ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221);
+        Assert.Equal("snow", ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c);
+    }
+
+    // Values as the session's settings hold them: key, value, key, value...
+    static void Settings(params string[] pairs)
+    {
+        var lines = new System.Text.StringBuilder();
+        for (int i = 0; i < pairs.Length; i += 2) lines.Append(pairs[i]).Append('\t').Append(pairs[i + 1]).Append('\n');
+        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, lines.ToString());
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
     }
 }
