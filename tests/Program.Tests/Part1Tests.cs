@@ -240,6 +240,39 @@ public class Part1Tests
         Assert.Equal("snow", ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c);
     }
 
+    [Fact]
+    public void ABlockedInventoryPopupHoldsThePlayerAndRaisesTheDialogUntilThePageReportsItOpened()
+    {
+        GameObject player = SceneWithPlayer();
+        EnginePlayer.Step();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+        GameObject page = GameObject.Find(ObjectNames.ServerObjectName());
+        float played = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056;
+        EnginePlayer.Step();
+        Assert.True(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056 > played);
+        page.SendMessage("InventoryPopupResult", "1");
+        Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2);
+        Assert.Equal(99999f, player.GetComponent<Rigidbody>().mass);
+        Assert.True(player.GetComponent<Rigidbody>().isKinematic);
+        // The session's play time stands still meanwhile.
+        played = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056;
+        EnginePlayer.Run(5);
+        Assert.Equal(played, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056);
+        page.SendMessage("InventoryPopupResult", "0");
+        Assert.Equal(0, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2);
+    }
+
+    [Fact]
+    public void TimedNoticeStandsOnTheHudUntilItsTimeIsUp()
+    {
+        SceneWithPlayer();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875("notice", 1f);
+        EnginePlayer.Step();
+        Assert.Contains("label: notice", EnginePlayer.Screen);
+        EnginePlayer.Run(50);
+        Assert.DoesNotContain("label: notice", EnginePlayer.Screen);
+    }
+
     // Values as the session's settings hold them: key, value, key, value...
     static void Settings(params string[] pairs)
     {
