@@ -159,6 +159,32 @@ public class Part3Tests
         Input.SetButton(button, false);
     }
 
+    // The player's input: a menu button opens the menu, holding it does nothing more, and the next press closes it.
+    [Fact]
+    public void AMenuButtonOpensTheMenuAndItsNextPressClosesIt()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        GameObject player = new GameObject("player");
+        player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        player.AddComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 0;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_72da88cb9df66fb48e9cc050a6aba9b6cd184424 = false;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        string button = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9e9206d5de7499a54513d4e1a272bc135a40bf2df();
+        Input.SetButton(button, true);
+        EnginePlayer.Run(2);
+        Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0);
+        Input.SetButton(button, false);
+        EnginePlayer.Step();
+        Input.SetButton(button, true);
+        EnginePlayer.Step();
+        Input.SetButton(button, false);
+        Assert.Equal(0, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_72da88cb9df66fb48e9cc050a6aba9b6cd184424 = false;
+    }
+
     // A remote avatar follows its player's death flag from the handler's per-player arrays: the death and the revival
     // each mark the shared per-player flag once.
     [Fact]
@@ -305,5 +331,266 @@ public class Part3Tests
         Assert.Null(reply.Key);
         Assert.Null(reply.Value);
         Assert.Contains(www.error, EnginePlayer.Log);
+    }
+
+    // An enemy set up from its table row (the names lower-cased) takes the row's health, mass and special attack, then
+    // fades in from transparent over half a second; a status effect runs out with its time,
+    // and only a longer duration replaces one already running.
+    [Fact]
+    public void AnEnemySetUpFromItsRowFadesInAndItsStatusEffectsRunOut()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        // Nothing in the program sets the manifest's static shaders; the test sets those the fade reads.
+        GlobalPlayerManifest.shader_advanced = GlobalPlayerManifest.shader_dyeAdvanced = GlobalPlayerManifest.shader_transparentAdvanced = GlobalPlayerManifest.shader_sharedB = Shader.Find("advanced");
+        GlobalPlayerManifest.shader_transparent = Shader.Find("transparent");
+        GameObject go = new GameObject("enemy");
+        go.SetActive(false);
+        go.AddComponent<Rigidbody>();
+        var damage = go.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        damage.renderBody = new GameObject("body");
+        Renderer body = damage.renderBody.AddComponent<MeshRenderer>();
+        body.material = new Material(Shader.Find("default"));
+        var attack = go.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        go.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        var enemy = go.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        go.SetActive(true);
+        Assert.Equal(0f, body.material.color.a);
+
+        var row = new System.Collections.Generic.Dictionary<string, string>();
+        foreach (var column in typeof(EnemyStats).GetMethods().Where(m => m.Name.EndsWith("Column")))
+            row[(string)column.Invoke(null, null)] = "0";
+        row[EnemyStats.HealthColumn()] = "120";
+        row[EnemyStats.MassColumn()] = "2";
+        row[EnemyStats.AttackRateColumn()] = "";
+        row[EnemyStats.MoveAnimationColumn()] = EnemyStats.NoneValue();
+        row[EnemyStats.UniqueAttributesColumn()] = EnemyStats.SpecialAttackKey() + " = spit, bad, " + EnemyStats.SpecialDurationKey() + "=2";
+        EnemyStats.EnemyTable()["walker"] = row;
+        enemy.SetupStats("Walker", null);
+        EnemyStats.EnemyTable().Remove("walker");
+        Assert.Equal(120f, damage.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59);
+        Assert.Equal(10f, go.GetComponent<Rigidbody>().mass);
+        Assert.True(attack.hasSpecialAttack);
+        Assert.Equal("spit", attack.specialAttackType);
+        Assert.Equal(2f, attack.specialAttackDuration);
+        Assert.Equal(1f, attack.specialAttackTimer);
+
+        enemy.ALRANOR_d000405d84a1f159b5321d1e86ae49dd070fd830("slow", 0.1f, 0.5f);
+        enemy.ALRANOR_d000405d84a1f159b5321d1e86ae49dd070fd830("slow", 0.05f, 0.9f);
+        Assert.Equal(0.5f, enemy.ALRANOR_8271ad18c2d894f6dcbb97e89020f34454a32b26("slow"));
+        enemy.ALRANOR_d000405d84a1f159b5321d1e86ae49dd070fd830("slow", 0.3f, 0.7f);
+        Assert.Equal(0.7f, enemy.ALRANOR_8271ad18c2d894f6dcbb97e89020f34454a32b26("slow"));
+        EnginePlayer.Run(12);
+        Assert.True(enemy.ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426("slow"));
+        Assert.True(body.material.color.a > 0.4f && body.material.color.a < 0.6f);
+        EnginePlayer.Run(14);
+        Assert.False(enemy.ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426("slow"));
+        Assert.Equal(1f, body.material.color.a, 4);
+        Assert.False(Application.QuitRequested);
+    }
+
+    // The claim is granted once: its stored flag keeps a later session (the session flag clear again) from a second grant.
+    [Fact]
+    public void AClaimStoredInAnEarlierSessionIsNotGrantedAgain()
+    {
+        Part2Tests.NewStore();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.ClaimedFlagKey(), 0);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.ClaimedFlagStoreKey(), 0);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText = string.Empty;
+        WebBridge.Claim();
+        Assert.Equal(Strings.ClaimMessage(), ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText = string.Empty;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        WebBridge.Claim();
+        Assert.Equal(string.Empty, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        Assert.False(Application.QuitRequested);
+    }
+
+    // The session watchdog waits while its flag holds; once the flag drops to 0 (as the player's checks leave it) it
+    // disconnects from the game server, opens the closing page and, on a desktop player, quits.
+    [Fact]
+    public void TheSessionWatchdogClosesTheSessionOnceItsFlagDrops()
+    {
+        EnginePlayer.Reset();
+        SmartFoxServer.Reset();
+        mainmanager.instance = null;
+        mainmanager cache = new GameObject("cache").AddComponent<mainmanager>();
+        SFSMultiplayer multiplayer = cache.cached_sfsMultiplayer = Client("player", "127.0.0.1");
+        cache.cached_smartFoxObject = multiplayer.gameObject;
+        multiplayer.Connect(smartFoxCallback.ZONE(), 0);
+        Events(multiplayer);
+        multiplayer.isConnected = true;
+        Application.platform = RuntimePlatform.WindowsPlayer;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 1;
+        var bridge = new GameObject("bridge").AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+        bridge.ALRANOR_d6d442892016711f693caff85ca9defd65e02c1a();
+        EnginePlayer.Run(20);
+        Assert.True(multiplayer.isConnected);
+        Assert.False(Application.QuitRequested);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
+        EnginePlayer.Run(10);
+        Assert.False(multiplayer.isConnected);
+        Assert.Single(EnginePlayer.Log, l => l.StartsWith("OpenURL: ") && l.Contains(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ServerKey));
+        Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018);
+        Assert.True(Application.QuitRequested);
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+    }
+
+    // The game's end (nothing in the program calls it): play stops, the player is made all but immovable, completion
+    // is recorded in the secure store, and a second call changes nothing.
+    [Fact]
+    public void TheGamesEndStopsPlayAndRecordsCompletionOnce()
+    {
+        Part2Tests.NewStore();
+        GameObject player = mainmanager.instance.cached_player0 = new GameObject("player");
+        Rigidbody body = player.AddComponent<Rigidbody>();
+        GameSettings.gameEnded = false;
+        GameSettings.isPlaying = GameState.isActive = true;
+        GameSettings.EndGame();
+        Assert.False(GameState.isActive);
+        Assert.False(GameSettings.isPlaying);
+        Assert.Equal(99999f, body.mass);
+        Assert.Equal("1", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(SettingKeys.GameCompleted()));
+        body.mass = 1f;
+        GameState.isActive = true;
+        GameSettings.EndGame();
+        Assert.Equal(1f, body.mass);
+        Assert.True(GameState.isActive);
+        GameSettings.gameEnded = GameState.isActive = false;
+        GameSettings.isPlaying = true;
+    }
+
+    // The graphics settings' load (nothing in the program calls it): a first run, with no level stored, starts at the
+    // extreme level and stores it; a stored medium level turns the sun's shadows off, also on the scene's sun.
+    [Fact]
+    public void GraphicsSettingsLoadTheStoredQualityLevelOrTheExtremeOne()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        mainmanager cache = new GameObject("cache").AddComponent<mainmanager>();
+        cache.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        cache.cached_mainCameraNoiseEffect = cache.cached_mainCamera.gameObject.AddComponent<NoiseEffect>();
+        cache.cached_sun = new GameObject("sun");
+        cache.cached_sunLight = cache.cached_sun.AddComponent<Light>();
+        Settings.instance = new GameObject("settings").AddComponent<Settings>();
+        GraphicsLow.qualityLevel = 3;
+        GraphicsLow.mainCameraObject = GraphicsLow.sun = null;
+        GraphicsLow.LoadSettings();
+        Assert.Equal(4, GraphicsLow.qualityLevel);
+        Assert.Equal((int)QualityLevel.Fantastic, QualitySettings.GetQualityLevel());
+        Assert.Equal(4, PlayerPrefs.GetInt(SettingKeys.QualityLevelKey()));
+        Assert.Equal(LightShadows.Hard, cache.cached_sunLight.shadows);
+        PlayerPrefs.SetInt(SettingKeys.QualityLevelKey(), 1);
+        GraphicsLow.LoadSettings();
+        Assert.False(GraphicsLow.sunShadows);
+        Assert.Equal(LightShadows.None, cache.cached_sunLight.shadows);
+        Assert.Equal((int)QualityLevel.Fast, QualitySettings.GetQualityLevel());
+        GraphicsLow.qualityLevel = 3;
+    }
+
+    // The page pauses rendering by shrinking the main camera's view to one pixel and marking the HUD paused; resuming
+    // gives the camera back the whole screen.
+    [Fact]
+    public void ThePagePausesAndResumesTheMainCamerasView()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        mainmanager cache = new GameObject("cache").AddComponent<mainmanager>();
+        Camera camera = cache.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        GameObject page = new GameObject("bridge");
+        page.AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+        page.SendMessage("PauseRender", string.Empty);
+        Assert.Equal(new Rect(0, 0, 1, 1), camera.pixelRect);
+        Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_06b667e37ec5ea0048a99956c41416f8ed43218f);
+        page.SendMessage("UnpauseRender", string.Empty);
+        Assert.Equal(new Rect(0, 0, 1, 1), camera.rect);
+        Assert.False(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_06b667e37ec5ea0048a99956c41416f8ed43218f);
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+    }
+
+    // The detail switch (the world controller's, with the detail setting on): each opaque textured material in the
+    // scene takes the advanced shader and the detail texture, tiled by its main texture's width; a protected root's
+    // renderers are left alone; restoring puts the plain shader back.
+    [Fact]
+    public void DetailShadersGoOnTheScenesOpaqueMaterialsAndComeOffAgain()
+    {
+        EnginePlayer.Reset();
+        foreach (var field in typeof(GlobalPlayerManifest).GetFields())
+            if (field.FieldType == typeof(Shader) && field.IsStatic) field.SetValue(null, Shader.Find(field.Name));
+        ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = true;
+        addDetail detail = new GameObject("detail").AddComponent<addDetail>();
+        detail.detailTex = new Texture2D(8, 8);
+        Material Textured(string name)
+        {
+            Material material = new Material(GlobalPlayerManifest.shader_default);
+            material.mainTexture = new Texture2D(256, 256);
+            Renderer renderer = new GameObject(name).AddComponent<MeshRenderer>();
+            renderer.material = material;
+            return renderer.material;
+        }
+        Material wall = Textured("wall");
+        Material kept = Textured(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f());
+        detail.ApplyDetailShaders();
+        Assert.Same(GlobalPlayerManifest.shader_advanced, wall.shader);
+        Assert.Same(detail.detailTex, wall.GetTexture(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_64a1dfd870250042ebb4e2044a1ae2b8d69d8d61f()));
+        Assert.Equal(new Vector2(4, 4), wall.GetTextureScale(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_64a1dfd870250042ebb4e2044a1ae2b8d69d8d61f()));
+        Assert.Same(GlobalPlayerManifest.shader_default, kept.shader);
+        detail.RestoreShaders();
+        Assert.Same(GlobalPlayerManifest.shader_default, wall.shader);
+        ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = false;
+    }
+
+    // The options panel's settings go to the engine and are stored: a volume of 0 is kept at 0.01, a brightness below
+    // 0.01 (or none) becomes 0.05 with the preset's offset on the ambient light, and vsync off sets no sync.
+    [Fact]
+    public void OptionsReachTheEngineWithinTheirFloorsAndAreStored()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>().cached_musicAIAudioListener = new GameObject("ears").AddComponent<AudioListener>();
+        Options.lightingPreset = 0;
+        GameSettings.SetVolume(0f);
+        Assert.Equal(0.01f, AudioListener.volume);
+        Assert.Equal(0.01f, PlayerPrefs.GetFloat(SettingKeys.Volume()));
+        GameSettings.SetBrightness(float.NaN);
+        Assert.Equal(0.05f + LightingDefaults.ambientOffset.r, RenderSettings.ambientLight.r, 5);
+        Assert.Equal(0.05f, PlayerPrefs.GetFloat(SettingKeys.Brightness()));
+        GameSettings.SetVSync(false);
+        Assert.Equal(0, QualitySettings.vSyncCount);
+        Assert.Equal(0, PlayerPrefs.GetInt(SettingKeys.VSync()));
+        GameSettings.SetVSync(true);
+        GameSettings.audioListener = null;
+        AudioListener.volume = 1f;
+    }
+
+    // A request whose fail mode lets play go on is tried once more a second later, then ends failed without leaving
+    // the level; a failed claim request clears the claim and link flags for another try.
+    [Fact]
+    public void ARequestThatMayFailIsRetriedThenEndsFailedInPlace()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        var bridge = new GameObject("bridge").AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+        string claim = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_41b55308db251f3f02c5bab2633aa1b1e248d66ff();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039 = true;
+        var request = new ALRANOR_981e92c027540cae8bf56262707a20be3f334562(7, "http://127.0.0.1/claim", claim, 1, 1, new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>(), claim);
+        bridge.ALRANOR_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(request);
+        EnginePlayer.Run(30);
+        Assert.False(request.ALRANOR_7cb30c8ea7f0bf16c08163e0170222e1d91c0898());
+        EnginePlayer.Run(100);
+        Assert.True(request.ALRANOR_7cb30c8ea7f0bf16c08163e0170222e1d91c0898());
+        Assert.Equal(-2, request.ALRANOR_4de1d0369b0715c30f74953bb9b24c030b4c713b());
+        Assert.Equal(2, EnginePlayer.Log.Count(l => l.StartsWith("WWW: http://127.0.0.1/claim")));
+        Assert.Equal("", Application.loadedLevelName);
+        Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
+        Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039);
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
     }
 }
