@@ -121,7 +121,7 @@ public class Part1Tests
     }
 
     [Fact]
-    public void HeldTriggerWarmsTheGunUpThenFiresOneRoundEachTimeTheShotCountdownRunsOut()
+    public void HeldTriggerWarmsTheGunUpThenFiresARoundEachTimeTheCountdownRunsOutUntilTheWeaponIsReset()
     {
         EnginePlayer.Reset();
         // In a game, the player's stat that the warm-up reads is in the session's settings.
@@ -132,7 +132,7 @@ public class Part1Tests
         var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
         weapon.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(0, 0);
         // A ranged gun with three rounds in its slot and a 12-frame shot time, as the weapon's load stores them.
-        weapon.wMeleeWeapon = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        weapon.wMeleeWeapon = weapon.wChainsaw = weapon.wFlamethrower = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
         weapon.ALRANOR_21d47fd93426db16700667ea2c04772d89159f79 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("gun");
         weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3);
         weapon.wShotTime = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(12f);
@@ -148,6 +148,15 @@ public class Part1Tests
         for (; rounds() == 2 && held < 20; held++) EnginePlayer.Step();
         Assert.InRange(held, 10, 11);
         Assert.Equal(1, rounds());
+        // A reset without the weapon's password changes nothing; with it, the gun holds fire.
+        weapon.ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(string.Empty);
+        EnginePlayer.Run(12);
+        Assert.Equal(0, rounds());
+        weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3);
+        weapon.ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(S.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+        weapon.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(S.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
+        EnginePlayer.Run(30);
+        Assert.Equal(3, rounds());
         Assert.False(Application.QuitRequested);
     }
 
