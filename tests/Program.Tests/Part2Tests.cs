@@ -439,6 +439,8 @@ public class Part2Tests
         Cache.instance = new GameObject("cache").AddComponent<Cache>();
         GameObject player = Cache.instance.cached_player0 = new GameObject("player");
         player.transform.position = new Vector3(10f, 0f, 0f);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+        ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_c93d920c82e06c86802066214fec8e826de55ab7 = false;
         Store.ALRANOR_e100af63059d1baeb999f4b74b55d3abb31d033b();
         EnginePlayer.Step();
         Store.ALRANOR_eb388371333ba0d08ba655642ecc3eaf97ca2819();
