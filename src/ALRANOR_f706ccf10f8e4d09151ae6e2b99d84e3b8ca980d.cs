@@ -241,9 +241,10 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 	public static int ALRANOR_a2d52b02c9ad42cadc21e99d9e8e6b5a4f43881a;
 	public static float ALRANOR_40074b56c7e4c3a26be6bc095a11280b1ea2cd0b;
 	public static float ALRANOR_f74a4494ae64a11643558ed14e05ad50507547c1;
-	// When the last area transition ran (real time) and whether the next one is forced, as the fade-and-place routine reads them.
-	public float lastTransitionTime;
-	public bool forceRefresh;
+	// When the last area transition ran (real time) and whether the next one is forced, as the fade-and-place routine reads them:
+	// the fields its readable copy (Trigger_Cinematic_Custom.cs) keeps them in.
+	public float lastTransitionTime { get { return ALRANOR_1425ec771a0e952518514a0df969da0db2cab175; } set { ALRANOR_1425ec771a0e952518514a0df969da0db2cab175 = value; } }
+	public bool forceRefresh { get { return ALRANOR_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87; } set { ALRANOR_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87 = value; } }
 	public static float scratch01, scratch02, scratch03, scratch04, scratch05, scratch06, scratch07, scratch08, scratch09, scratch10, scratch11, scratch12;
 	public static float scratch13, scratch14, scratch15, scratch16, scratch17, scratch18, scratch19, scratch20, scratch21, scratch22, scratch23, scratch24;
 	public static float scratch25, scratch26, scratch27, scratch28, scratch29, scratch30, scratch31, scratch32, scratch33, scratch34, scratch35, scratch36;

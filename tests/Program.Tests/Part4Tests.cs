@@ -348,4 +348,44 @@ public class Part4Tests
         Assert.Equal(ExteriorSymbols.roadCrossingSymbol() + " event", ExteriorInitializer.symbolAt(1003, 991));
         Assert.Equal(5, SeededRandom.randomIndex);
     }
+
+    [Fact]
+    public void FadeAndPlacePutsThePlayerAtItsSpotAndCutsTheRushOnlyOnALaterTransition()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        // The player as its prefab holds it, and the level's world controller.
+        GameObject player = new GameObject("player");
+        player.SetActive(false);
+        mainmanager.instance.cached_player0 = player;
+        mainmanager.instance.cached_player0Rigidbody = player.AddComponent<Rigidbody>();
+        mainmanager.instance.cached_player0Handler = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        Transform heading = new GameObject("heading").transform;
+        player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().playerDirectionObject = heading;
+        var models = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        models.animationMesh = player.AddComponent<Animation>();
+        models.animationBody = new GameObject("body").transform;
+        var world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        EnginePlayer.DeltaTime = 1f;
+        EnginePlayer.Run(20);
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 40;
+        PlayerPrefs.SetString(PrefKeys.AreaX(), "3");
+        PlayerPrefs.SetString(PrefKeys.AreaY(), "4");
+        // The level's first transition is a forced one: the rush stays.
+        world.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(false, 12f, 34f, 90, false);
+        EnginePlayer.Run(3);
+        Assert.Equal(new Vector3(12f, 0.1f, 34f), player.transform.position);
+        Assert.Equal(new Vector3(12f, 0.1f, 34f), mainmanager.instance.cached_player0Rigidbody.position);
+        Assert.Equal(90f, heading.eulerAngles.y, 3);
+        Assert.Equal(40, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize);
+        // Then the saved area loads.
+        Assert.True(AreaLoader.isReady);
+        Assert.Equal(new[] { 3, 4 }, new[] { AreaLoader.areaX, AreaLoader.areaY });
+        EnginePlayer.Run(16);
+        world.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(false, 5f, 6f, 0, false);
+        EnginePlayer.Run(2);
+        EnginePlayer.DeltaTime = 0.02f;
+        Assert.Equal(10, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize);
+    }
 }
