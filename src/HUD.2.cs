@@ -80,6 +80,10 @@ public partial class HUD : MonoBehaviour
 	[SerializeField]
 	public GameObject bigMapQuad;
 
+	// The big map's background tile material (GenerateBigMap reads it by name).
+	[SerializeField]
+	public Material backgroundMaterial;
+
 	[SerializeField]
 	public Material InnerPlan2Double;
 

@@ -388,4 +388,41 @@ public class Part4Tests
         EnginePlayer.DeltaTime = 0.02f;
         Assert.Equal(10, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize);
     }
+
+    [Fact]
+    public void BigMapLaysTilesOnEachExploredCellTurnedToItsNeighboursAndMarksTheTarget()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        // The HUD's inspector fields, and the marker prefab its Awake hands on.
+        HUD hud = mainmanager.instance.cached_hud;
+        hud.bigMapQuad = new GameObject("quad");
+        hud.bigMapQuad.AddComponent<MeshRenderer>();
+        hud.missionPointerPrefab = new GameObject("pointer");
+        hud.missionPointerPrefab.AddComponent<ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9>();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerPrefab = new GameObject("marker");
+        var explored = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
+        System.Array.Clear(explored);
+        explored[25, 30] = explored[26, 30] = explored[5, 30] = 1;
+        // Cell (5, 30) holds the plan drawn over a background tile.
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[5, 30] = S.ALRANOR_04294f4b9ee58c9970791b4ee8fc37208d18711af();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_731e3ded9e6c188dffa5783f069d432b148175e4 = new[] { "1025_1010" };
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7cf4de1e2ff26ece0bdb4af2d0201c6ff452f21e.Clear();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_0a98dec69f15dc15f60e846a53ad0ae3f0743f47 = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.GenerateBigMap();
+        Transform root = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.transform;
+        // Cell (5, 30): its background tinted by its distance band from the start cell, then its plan.
+        Assert.Equal(6, root.childCount);
+        Assert.Equal((Color) new Color32(25, 95, 20, 255), root.GetChild(0).GetComponent<Renderer>().material.color);
+        // The outer tile turns to the one explored neighbour: next for (25, 30), previous for the target (26, 30).
+        Assert.Equal(90f, root.GetChild(3).eulerAngles.y, 3);
+        Assert.Equal(270f, root.GetChild(5).eulerAngles.y, 3);
+        Assert.Equal(new Color(1f, 0.5f, 0f, 1f), root.GetChild(5).GetComponent<Renderer>().material.color);
+        Assert.Equal(20006f, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.GetComponent<ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9>().aimX, 3);
+        // It is built once.
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.GenerateBigMap();
+        Assert.Same(root, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.transform);
+    }
 }
