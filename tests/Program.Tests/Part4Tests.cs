@@ -425,4 +425,45 @@ public class Part4Tests
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.GenerateBigMap();
         Assert.Same(root, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.transform);
     }
+
+    [Fact]
+    public void CompanionStepsBackToItsWanderPointSweepsItsHeadAndHoldsOnceTamed()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        // The NPC as its prefab holds it: a player body in its own player slot, its movement, weapon and parts.
+        GameObject body = new GameObject("npc");
+        foreach (string child in new[] { S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f(), S.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df(), S.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f() })
+            new GameObject(child).transform.parent = body.transform;
+        body.transform.position = new Vector3(20f, 0f, 20f);
+        body.AddComponent<Rigidbody>();
+        body.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().playerNum = 5;
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[5] = body;
+        // The two movement settings, as the session's settings hold them.
+        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f() + "\t6\n" + S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf() + "\t0.2");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
+        var movement = body.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        movement.playerMathObject = new GameObject("math").transform;
+        movement.playerDirectionObject = new GameObject("heading").transform;
+        body.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        body.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
+        var npc = body.AddComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>();
+        npc.Initialize("companion", 90f);
+        npc.SetPlayer(5, 0);
+        EnginePlayer.Step();
+        body.transform.position = new Vector3(22f, 0f, 20f);
+        EnginePlayer.Run(5);
+        // Walk speed 3 over five 0.02 s steps along -x; the head sweeps off its 90 degrees by 10 to 20 a second.
+        Assert.Equal(21.7f, body.transform.position.x, 3);
+        Assert.InRange(movement.playerMathObject.eulerAngles.y, 87.5f, 92.5f);
+        Assert.NotEqual(90f, movement.playerMathObject.eulerAngles.y, 3);
+        npc.ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d("wrong");
+        EnginePlayer.Run(5);
+        Assert.Equal(21.4f, body.transform.position.x, 3);
+        npc.ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(S.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+        EnginePlayer.Run(5);
+        Assert.Equal(21.4f, body.transform.position.x, 3);
+    }
 }
