@@ -507,3 +507,398 @@ public class Part8StatusEffectsTests
         Assert.Equal(new[] { "label: slowed", "label: hasted" }, EnginePlayer.Screen.FindAll(line => line.StartsWith("label: ")).ToArray());
     }
 }
+
+// Part 8's jobs that the level or the program's other parts drive: the status HUD, the weapon's impact and tracer,
+// the zombie spawner, the cloaker's shield, the enemy's parts holder, the reward link, the text cache.
+public class Part8JobTests
+{
+    static void Stored(params string[] pairs)
+    {
+        for (int i = 0; i < pairs.Length; i += 2) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(pairs[i], pairs[i + 1]);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+    }
+
+    static StatusBarController Gauge(string name)
+    {
+        var bar = new GameObject(name).AddComponent<StatusBarController>();
+        bar.statusBarStateText = bar.gameObject.AddComponent<Text>();
+        bar.statusBarValueText = new GameObject(name + "Value").AddComponent<Text>();
+        bar.statusBarImage = new GameObject(name + "Fill").AddComponent<Image>();
+        bar.statusBarIcon = new GameObject(name + "Icon").AddComponent<Image>();
+        return bar;
+    }
+
+    [Fact]
+    public void StatusHudShowsStoredHealthHungerArmourAndFreeBackpackSlotsAsLabelledGauges()
+    {
+        Part2Tests.NewStore();
+        var hud = new GameObject("hud").AddComponent<StatusHudDisplay>();
+        hud.healthStatusUIPrefab = Gauge("health");
+        hud.hungerStatusUIPrefab = Gauge("hunger");
+        hud.armourStatusUIPrefab = Gauge("armour");
+        hud.backpackStatusUIPrefab = Gauge("backpack");
+        EnginePlayer.Step();
+        Stored(StatusKeys.HealthKey(), "37", StatusKeys.HealthMaxKey(), "50", StatusKeys.HungerKey(), "20", StatusKeys.ArmourMaxKey(), "0",
+            StatusKeys.BackpackSizeKey(), "4", StatusKeys.SlotKeyPrefix() + 1 + StatusKeys.SlotItemSuffix(), "",
+            StatusKeys.SlotKeyPrefix() + 2 + StatusKeys.SlotItemSuffix(), "sword", StatusKeys.SlotKeyPrefix() + 3 + StatusKeys.SlotItemSuffix(), "",
+            StatusKeys.SlotKeyPrefix() + 4 + StatusKeys.SlotItemSuffix(), "axe");
+        hud.UpdateHealth();
+        hud.UpdateHunger();
+        hud.UpdateArmour();
+        hud.UpdateBackpack();
+        Assert.Equal(StatusKeys.HealthLabelGood(), hud.healthStatusUIPrefab.statusBarStateText.text);
+        Assert.Equal(0.74f, hud.healthStatusUIPrefab.statusBarImage.fillAmount, 4);
+        Assert.Equal(StatusKeys.HungerLabelCritical(), hud.hungerStatusUIPrefab.statusBarStateText.text);
+        Assert.False(hud.armourStatusUIPrefab.gameObject.activeSelf);
+        Assert.Equal(2f, hud.backpackCurrentValue);
+        Assert.Equal(StatusKeys.BackpackLabelLow(), hud.backpackStatusUIPrefab.statusBarStateText.text);
+
+        Stored(StatusKeys.HealthKey(), "0.4", StatusKeys.HealthMaxKey(), "100", StatusKeys.ArmourMaxKey(), "200", StatusKeys.ArmourCurrentKey(), "50");
+        hud.UpdateHealth();
+        hud.UpdateArmour();
+        Assert.Equal(1f, hud.healthPercentageValue);
+        Assert.Equal(StatusKeys.HealthLabelCritical(), hud.healthStatusUIPrefab.statusBarStateText.text);
+        Assert.True(hud.armourStatusUIPrefab.gameObject.activeSelf);
+        Assert.Equal(StatusKeys.ArmourLabelLow(), hud.armourStatusUIPrefab.statusBarStateText.text);
+        Assert.Same(hud.armourIconTexture, hud.armourStatusUIPrefab.statusBarIcon.sprite.texture);
+    }
+
+    [Fact]
+    public void WeaponImpactTintsAPooledEffectByItsAttributesAndTracersDrawFromTheirTypesPool()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+        var pools = new GameObject("pools").AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+        pools.laserHitPrefab = new GameObject("laserHit");
+        var light = pools.laserHitPrefab.AddComponent<Light>();
+        light.intensity = 2f;
+        var spark = new GameObject("spark").AddComponent<ParticleSystem>();
+        spark.transform.parent = pools.laserHitPrefab.transform;
+        var glow = new GameObject(WeaponFXKeys.GetWeaponHitEffectUniqueObjName()).AddComponent<ParticleSystem>();
+        glow.transform.parent = pools.laserHitPrefab.transform;
+        pools.lightningTracerPrefab = new GameObject("bolt");
+        pools.lightningTracerPrefab.AddComponent<LaserBeamAdvanced>().lineRenderer = pools.lightningTracerPrefab.AddComponent<LineRenderer>();
+        var weapon = new GameObject("player").AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+
+        weapon.ALRANOR_68253e26cf73e519d416e2acae6cf1c24fcd3473(Vector3.one, Vector3.forward);
+        Assert.Empty(pools.laserHitPool);
+        weapon.wUniqueAttributes[WeaponFXKeys.GetWeaponUniqueType()] = WeaponFXKeys.GetLaserWeaponType();
+        weapon.wUniqueAttributes[WeaponFXKeys.GetWeaponHitEffectColor1Type()] = "1,0,0";
+        weapon.wUniqueAttributes[WeaponFXKeys.GetWeaponHitEffectColor2Type()] = "0,0,1";
+        weapon.ALRANOR_68253e26cf73e519d416e2acae6cf1c24fcd3473(new Vector3(1, 2, 3), Vector3.right);
+        GameObject hit = Assert.Single(pools.laserHitPool);
+        Assert.Equal(new Vector3(1, 2, 3), hit.transform.position);
+        Assert.Equal(Color.red, hit.GetComponent<Light>().color);
+        Assert.Equal(2.4f, hit.GetComponent<Light>().intensity, 4);
+        var particles = hit.GetComponentsInChildren<ParticleSystem>();
+        Assert.Equal(Color.red, System.Array.Find(particles, p => p.name == "spark(Clone)" || p.name == "spark").startColor);
+        Assert.Equal(Color.blue, System.Array.Find(particles, p => p.name.StartsWith(WeaponFXKeys.GetWeaponHitEffectUniqueObjName())).startColor);
+
+        weapon.ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(Vector3.zero, Vector3.forward, 10f, null, true);
+        GameObject bolt = Assert.Single(pools.lightningTracerPool);
+        var line = bolt.GetComponent<LaserBeamAdvanced>().lineRenderer;
+        Assert.Same(bolt, line.gameObject);
+        Assert.Equal(new Vector3(0, 0, 10), line.GetPosition(1));
+    }
+
+    [Fact]
+    public void ZombieSpawnsOnTheEdgeAroundThePlayerLeaningTowardWhereThePlayerMoves()
+    {
+        EnginePlayer.Reset();
+        Utils.Seed(5);
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        var player = new GameObject("player");
+        player.transform.position = new Vector3(100, 0, 100);
+        mainmanager.instance.cached_player0 = player;
+        EnemyManager.prefabs[0] = new GameObject("zombie");
+        var go = new GameObject("zombies");
+        go.SetActive(false);
+        var manager = go.AddComponent<ZombieManager>();
+        manager.zombieBloodTextures = new Texture2D[0];
+        go.SetActive(true);
+        Assert.Equal(19, StringCipher.key);
+        Assert.Equal(StringCipher.Decode(EncodedNames.Name26()), manager.mobNames[26]);
+        Assert.Equal(4, manager.enemyGroupCounts[162]);
+
+        manager.SpawnZombie("walker");
+        Vector3 first = EnemyManager.objects[0].transform.position;
+        Assert.Equal(0.3f, first.y);
+        Assert.Equal(8f, Mathf.Max(Mathf.Abs(first.x - 100), Mathf.Abs(first.z - 100)));
+        int east = 0, west = 0;
+        for (int i = 0; i < 200; i++)
+        {
+            player.transform.position += new Vector3(5, 0, 0);
+            manager.SpawnZombie("walker");
+            float x = EnemyManager.objects[0].transform.position.x;
+            if (x == player.transform.position.x + 8) east++;
+            if (x == player.transform.position.x - 8) west++;
+        }
+        Assert.InRange(east, 60, 100);
+        Assert.InRange(west, 5, 35);
+        EnemyManager.prefabs[0] = null;
+        EnemyManager.objects.Clear();
+    }
+
+    [Fact]
+    public void CloakerShieldFadesOutNearItsTargetAndBackInWhenTheTargetIsFar()
+    {
+        EnginePlayer.Reset();
+        var player = new GameObject("player");
+        var enemy = new GameObject("cloaker");
+        enemy.SetActive(false);
+        var ai = enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        ai.enabled = false;
+        ai.targetPlayer = player;
+        enemy.AddComponent<enemy_cloaker>();
+        var shield = enemy.AddComponent<enemy_cloaker_shield>();
+        shield.cloakerRenderer = enemy.AddComponent<MeshRenderer>();
+        player.transform.position = new Vector3(1, 0, 1);
+        enemy.SetActive(true);
+        EnginePlayer.Run(20);
+        Assert.InRange(shield.cloakerRenderer.material.color.a, -0.06f, 0.07f);
+        EnginePlayer.Run(40);
+        Assert.InRange(shield.cloakerRenderer.material.color.a, 0.84f, 0.96f);
+        player.transform.position = new Vector3(10, 0, 0);
+        EnginePlayer.Run(50);
+        Assert.InRange(shield.cloakerRenderer.material.color.a, 0.14f, 0.26f);
+    }
+
+    [Fact]
+    public void EnemyPartsHolderFindsTheEnemysPartsAndTakesItsHitBoxFromTheModel()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        var enemy = new GameObject("enemy");
+        enemy.SetActive(false);
+        var body = enemy.AddComponent<Rigidbody>();
+        var box = enemy.AddComponent<BoxCollider>();
+        var model = enemy.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        model.vBx = new GameObject("hitbox").AddComponent<ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0>();
+        var parts = enemy.AddComponent<EnemyComponents>();
+        enemy.SetActive(true);
+        Assert.Same(body, parts.GetRigidbody());
+        Assert.Same(box, parts.GetCollider());
+        Assert.Same(model, parts.GetModel());
+        Assert.Same(model.vBx, parts.GetHitBox());
+        Assert.Null(parts.GetCombat());
+    }
+
+    [Fact]
+    public void RewardLinkOpensOnceMarksTheRewardClaimedAndClosingThePageStopsIt()
+    {
+        Part2Tests.NewStore();
+        Stored(Strings.UserIdKey(), "77");
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039 = true;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2 = 1;
+        string url = Strings.UrlPrefix() + NakamaUI.shareHost + Strings.UrlPath() + WWW.EscapeURL("77" + Strings.UserIdSuffix()) + Strings.UrlQueryPart() + NakamaUI.shareTag;
+        WebBridge.OpenLink();
+        Assert.Contains("ExternalEval: " + Strings.ScriptPrefix() + url + Strings.ScriptMiddle(), EnginePlayer.Log[EnginePlayer.Log.Count - 1]);
+        Application.platform = RuntimePlatform.WindowsPlayer;
+        WebBridge.OpenLink();
+        Assert.StartsWith("OpenURL: " + url + Strings.UrlSeparator(), EnginePlayer.Log[EnginePlayer.Log.Count - 1]);
+        Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
+        Assert.Equal(0, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2);
+
+        WebBridge.CloseExternal();
+        Assert.Equal("ExternalEval: " + Strings.CloseScript(), EnginePlayer.Log[EnginePlayer.Log.Count - 1]);
+        Assert.True(Popup.visible);
+        int logged = EnginePlayer.Log.Count;
+        WebBridge.OpenLink();
+        Assert.Equal(logged, EnginePlayer.Log.Count);
+        Application.platform = RuntimePlatform.LinuxPlayer;
+        Popup.visible = false;
+    }
+
+    [Fact]
+    public void SharedTextIsFetchedBySectionAndKeyAndServedFromItsCacheOnceKept()
+    {
+        SharedState.TextCache.Clear();
+        Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0("menu", "play"), SharedState.GetText("menu", "play"));
+        Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0("menu", "quit"), SharedState.GetText("menu", "quit"));
+        SharedState.TextCache["menu"]["quit"] = "kept";
+        Assert.Equal("kept", SharedState.GetText("menu", "quit"));
+        SharedState.ValueTable[0] = 9;
+        Assert.Equal(9, SharedState.GetTableValue(-3));
+        SharedState.TextCache.Clear();
+    }
+
+    [Fact]
+    public void ShowLoadingFadesOutThenSpawnsThePlayerAtTheGivenPointAndWithNoAreaLoadsTheStartScene()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        mainmanager.instance.cached_loadingObject = new GameObject("loading").AddComponent<ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065>();
+        new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        Party.spawnX = Party.spawnZ = 0;
+        PlayerPrefs.SetString(PrefKeys.AreaX(), "0");
+        PlayerPrefs.SetString(PrefKeys.AreaY(), "0");
+        WebBridge.ShowLoading(true, 12f, 34f, 90, null);
+        Assert.Equal(0f, Party.spawnX);
+        EnginePlayer.Run(5);
+        Assert.Equal(12f, Party.spawnX);
+        Assert.Equal(34f, Party.spawnZ);
+        Assert.Equal(90, Party.spawnFacing);
+        Assert.False(GameState.positionMissing);
+        Assert.Equal(PrefKeys.StartScene(), Application.loadedLevelName);
+    }
+
+    [Fact]
+    public void ClaimGrantsTheRewardOnceAndNotWhileClaimingIsDisabled()
+    {
+        Part2Tests.NewStore();
+        Stored(Strings.ClaimedFlagKey(), "0");
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 1;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText = string.Empty;
+        WebBridge.Claim();
+        Assert.Equal(string.Empty, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 0;
+        WebBridge.Claim();
+        Assert.Equal(Strings.ClaimMessage(), ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
+        Assert.Equal("1", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ClaimedFlagStoreKey()));
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText = string.Empty;
+        WebBridge.Claim();
+        Assert.Equal(string.Empty, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+    }
+
+    [Fact]
+    public void NextSelectsTheFollowingItemAndKeepsItsGuardCopyInStep()
+    {
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_55e731ad5e09fbb6a1a75f55a0de435afb3cc84f = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(2);
+        WebBridge.Next();
+        Assert.Equal(3, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_55e731ad5e09fbb6a1a75f55a0de435afb3cc84f));
+        Assert.Equal(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(3), ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6b6a5ac26f060a5ddfc03b0eb09b112fbc15ee57);
+        Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_c1ff792206d526538d49b0e6caa04a5ca8d375cf);
+    }
+
+    [Fact]
+    public void TracerTypeFromTheAttributesPicksItsPoolTheDummyDrawsNoneAndOthersLeaveABulletTrail()
+    {
+        EnginePlayer.Reset();
+        Settings.instance = null;
+        new GameObject("settings").AddComponent<Settings>().tracersOn = true;
+        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+        var pools = new GameObject("pools").AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+        pools.damageNumberPool = new System.Collections.Generic.List<BillboardFloatingText>();
+        pools.tracerPool = new System.Collections.Generic.List<BulletTracer>();
+        pools.enemyLootMarkerPool = new System.Collections.Generic.List<EnemyLootMapMarker>();
+        pools.cryostormTracerPrefab = new GameObject("frost");
+        pools.cryostormTracerPrefab.AddComponent<LaserBeamAdvanced>().lineRenderer = pools.cryostormTracerPrefab.AddComponent<LineRenderer>();
+        EnginePlayer.Step();
+        var weapon = new GameObject("player").AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.wUniqueAttributes[WeaponFXKeys.GetWeaponTracerUniqueType()] = WeaponFXKeys.GetCryoWeaponType();
+        weapon.ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(Vector3.up, Vector3.right, 4f, null, false);
+        Assert.Equal(Vector3.up + Vector3.right * 4f, Assert.Single(pools.cryostormTracerPool).GetComponent<LineRenderer>().GetPosition(1));
+
+        weapon.wUniqueAttributes[WeaponFXKeys.GetWeaponTracerUniqueType()] = WeaponFXKeys.GetDummyWeaponType();
+        weapon.ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(Vector3.up, Vector3.right, 4f, null, false);
+        Assert.DoesNotContain(pools.tracerPool, t => t.gameObject.activeSelf);
+        weapon.wUniqueAttributes.Remove(WeaponFXKeys.GetWeaponTracerUniqueType());
+        weapon.ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(Vector3.up, Vector3.right, 4f, null, false);
+        BulletTracer trail = Assert.Single(pools.tracerPool, t => t.gameObject.activeSelf);
+        Assert.Equal(Vector3.up + Vector3.right * 3f, trail.lineRenderer.GetPosition(1));
+        Assert.Single(pools.cryostormTracerPool);
+    }
+
+    static void Wall(float x, float z, Vector3 size, bool trigger)
+    {
+        var wall = new GameObject("wall").AddComponent<BoxCollider>();
+        wall.transform.position = new Vector3(x, 1, z);
+        wall.transform.localScale = size;
+        wall.isTrigger = trigger;
+    }
+
+    [Fact]
+    public void ZombieSpawnWaitsForAPlayerAndRetriesSpotsThatASolidColliderBlocksButNotATrigger()
+    {
+        EnginePlayer.Reset();
+        Utils.Seed(7);
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        EnemyManager.prefabs[0] = new GameObject("zombie");
+        EnemyManager.objects.Clear();
+        var go = new GameObject("zombies");
+        go.SetActive(false);
+        var manager = go.AddComponent<ZombieManager>();
+        manager.zombieBloodTextures = new Texture2D[0];
+        go.SetActive(true);
+        manager.SpawnZombie("walker");
+        Assert.Empty(EnemyManager.objects);
+
+        var player = new GameObject("player");
+        player.transform.position = new Vector3(50, 0, 50);
+        mainmanager.instance.cached_player0 = player;
+        Wall(50, 58, new Vector3(40, 2, 2), false);
+        Wall(50, 42, new Vector3(40, 2, 2), false);
+        Wall(42, 50, new Vector3(2, 2, 40), false);
+        Wall(58, 50, new Vector3(2, 2, 40), true);
+        int east = 0;
+        for (int i = 0; i < 20; i++)
+        {
+            manager.SpawnZombie("walker");
+            if (EnemyManager.objects[0].transform.position.x == 58) east++;
+        }
+        Assert.InRange(east, 17, 20);
+        EnemyManager.prefabs[0] = null;
+        EnemyManager.objects.Clear();
+    }
+
+    [Fact]
+    public void AreaLoadRestoresTheSavedSpotOnlyWithoutCoordinatesOrPendingTravelAndFlagsAMissingOne()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        mainmanager.instance.cached_loadingObject = new GameObject("loading").AddComponent<ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065>();
+        new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        PlayerPrefs.SetString(PrefKeys.AreaX(), "3");
+        PlayerPrefs.SetString(PrefKeys.AreaY(), "4");
+        PlayerPrefs.SetInt(PrefKeys.SavedAreaX(), 3);
+        PlayerPrefs.SetInt(PrefKeys.SavedAreaY(), 4);
+        PlayerPrefs.SetFloat(PrefKeys.SavedPositionX(), 5f);
+        PlayerPrefs.SetFloat(PrefKeys.SavedPositionZ(), 7f);
+        WebBridge.ShowLoading(false, 0, 0, 0, null);
+        EnginePlayer.Run(3);
+        Assert.Equal(5f, Party.spawnX);
+        Assert.Equal(7f, Party.spawnZ);
+        Assert.False(GameState.positionMissing);
+        Assert.Equal(3, AreaLoader.areaX);
+
+        PlayerPrefs.SetString(PrefKeys.PendingTravel(), "outpost");
+        WebBridge.ShowLoading(false, 0, 0, 0, null);
+        EnginePlayer.Run(3);
+        Assert.Equal(0f, Party.spawnX);
+        Assert.True(GameState.positionMissing);
+        GameState.positionMissing = false;
+        AreaLoader.isLoading = false;
+    }
+
+    [Fact]
+    public void StatusHudBandsEmptyAndFullGaugesAndMarksAWornOutArmourBroken()
+    {
+        Part2Tests.NewStore();
+        var hud = new GameObject("hud").AddComponent<StatusHudDisplay>();
+        hud.healthStatusUIPrefab = Gauge("health");
+        hud.hungerStatusUIPrefab = Gauge("hunger");
+        hud.armourStatusUIPrefab = Gauge("armour");
+        EnginePlayer.Step();
+        Stored(StatusKeys.HealthKey(), "0", StatusKeys.HealthMaxKey(), "100", StatusKeys.HungerKey(), "90", StatusKeys.ArmourMaxKey(), "100", StatusKeys.ArmourCurrentKey(), "0");
+        hud.UpdateHealth();
+        hud.UpdateHunger();
+        hud.UpdateArmour();
+        Assert.Equal(StatusKeys.HealthLabelEmpty(), hud.healthStatusUIPrefab.statusBarStateText.text);
+        Assert.Equal(StatusKeys.HungerLabelFull(), hud.hungerStatusUIPrefab.statusBarStateText.text);
+        Assert.Equal(StatusKeys.ArmourLabelBroken(), hud.armourStatusUIPrefab.statusBarStateText.text);
+        Stored(StatusKeys.HealthKey(), "100", StatusKeys.ArmourCurrentKey(), "60");
+        hud.UpdateHealth();
+        hud.UpdateArmour();
+        Assert.Equal(StatusKeys.HealthLabelFull(), hud.healthStatusUIPrefab.statusBarStateText.text);
+        Assert.Equal(StatusKeys.ArmourLabelGood(), hud.armourStatusUIPrefab.statusBarStateText.text);
+    }
+}
