@@ -466,4 +466,35 @@ public class Part4Tests
         EnginePlayer.Run(5);
         Assert.Equal(21.4f, body.transform.position.x, 3);
     }
+
+    [Fact]
+    public void HudTurnsToSoloPlayAfterTwoMinutesWaitingInAPauseAndRestartsTheWaitWhenPlayResumes()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        // The scene's rich-presence component, which the switch tells too.
+        new GameObject("discord").AddComponent<DiscordController>();
+        EnginePlayer.Step();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript.singlePlayerOn = false;
+        GameState.loadLevel = 1;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isPaused = 1;
+        EnginePlayer.DeltaTime = 1f;
+        EnginePlayer.Run(100);
+        // One frame of play restarts the two-minute wait.
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isPaused = 0;
+        EnginePlayer.Step();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isPaused = 1;
+        EnginePlayer.Run(119);
+        bool soloTooSoon = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn;
+        EnginePlayer.Run(1);
+        EnginePlayer.DeltaTime = 0.02f;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isPaused = 0;
+        GameState.loadLevel = 0;
+        Assert.False(soloTooSoon);
+        Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn);
+        Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript.singlePlayerOn);
+        Assert.True(DiscordController.instance.singlePlayerIsOn);
+    }
 }
