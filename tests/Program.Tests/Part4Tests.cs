@@ -496,5 +496,8 @@ public class Part4Tests
         Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn);
         Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript.singlePlayerOn);
         Assert.True(DiscordController.instance.singlePlayerIsOn);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = false;
+        // The requests the main loop queued over these minutes go with the scene.
+        ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
     }
 }
