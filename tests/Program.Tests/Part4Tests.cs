@@ -500,4 +500,46 @@ public class Part4Tests
         // The requests the main loop queued over these minutes go with the scene.
         ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
     }
+
+    [Fact]
+    public void SurvivalBarsNameTheHealthByItsLowestThresholdReached()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isDead = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HealthMax = 100f;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Food = 60f;
+        System.Func<float, string[]> draw = health =>
+        {
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Health = health;
+            EnginePlayer.Step();
+            return EnginePlayer.Screen.ToArray();
+        };
+        Assert.Equal(new[] { "label: HP", "label: 80/100" }, draw(80f).Take(2));
+        Assert.Equal(new[] { "label: FIT", "label: 60/100" }, draw(60f).Take(2));
+        // 20 is under 75, 50 and 25: the last of them names it.
+        Assert.Equal(new[] { "label: BLD", "label: 20/100" }, draw(20f).Take(2));
+        Assert.Equal("label: INJ", draw(0f)[0]);
+    }
+
+    [Fact]
+    public void WeaponHudListsTheNamedSlotsOneToThree()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isDead = false;
+        GameObject player = new GameObject("player");
+        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "knife", "pistol", "", "rifle" };
+        weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 3;
+        mainmanager.instance.cached_player0 = player;
+        EnginePlayer.Step();
+        string separator = Utilities.WeaponSeparator();
+        // Slot 0 is never listed and the unnamed slot 2 is skipped; each name is drawn outlined.
+        Assert.Equal(new[] { "label: 1" + separator + "pistol", "label: 3" + separator + "rifle" }, EnginePlayer.Screen.Where(entry => entry.Contains(separator)).Distinct());
+    }
 }
