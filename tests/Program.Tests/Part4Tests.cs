@@ -511,17 +511,18 @@ public class Part4Tests
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isDead = false;
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HealthMax = 100f;
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Food = 60f;
-        System.Func<float, string[]> draw = health =>
+        // The health bar's word, drawn just before its value over the maximum.
+        System.Func<float, string> word = health =>
         {
             ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Health = health;
             EnginePlayer.Step();
-            return EnginePlayer.Screen.ToArray();
+            return EnginePlayer.Screen[EnginePlayer.Screen.IndexOf("label: " + health + "/100") - 1];
         };
-        Assert.Equal(new[] { "label: HP", "label: 80/100" }, draw(80f).Take(2));
-        Assert.Equal(new[] { "label: FIT", "label: 60/100" }, draw(60f).Take(2));
+        Assert.Equal("label: HP", word(80f));
+        Assert.Equal("label: FIT", word(60f));
         // 20 is under 75, 50 and 25: the last of them names it.
-        Assert.Equal(new[] { "label: BLD", "label: 20/100" }, draw(20f).Take(2));
-        Assert.Equal("label: INJ", draw(0f)[0]);
+        Assert.Equal("label: BLD", word(20f));
+        Assert.Equal("label: INJ", word(0f));
     }
 
     [Fact]
