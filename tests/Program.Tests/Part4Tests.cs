@@ -543,4 +543,38 @@ public class Part4Tests
         // Slot 0 is never listed and the unnamed slot 2 is skipped; each name is drawn outlined.
         Assert.Equal(new[] { "label: 1" + separator + "pistol", "label: 3" + separator + "rifle" }, EnginePlayer.Screen.Where(entry => entry.Contains(separator)).Distinct());
     }
+
+    [Fact]
+    public void HoldingInteractAtTheBoxInReachSearchesItInThreeSecondsAndMarksItSearched()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        SearchManager.nearbyByName.Clear();
+        SearchManager.nearbyObjects.Clear();
+        // The box as its prefab holds it, set up as the area builder does.
+        GameObject crate = new GameObject("crate");
+        GameObject lid = new GameObject("lid");
+        lid.transform.parent = crate.transform;
+        lid.AddComponent<Rigidbody>();
+        lid.AddComponent<BoxCollider>();
+        var box = lid.AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+        box.canComplete = box.hasLoot = true;
+        box.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
+        Collider player = new GameObject(Strings.PlayerObjectName()).AddComponent<BoxCollider>();
+        lid.SendMessage("OnTriggerStay", player);
+        // The stored search speed: -1 keeps the plain speed (nothing in the program stores it).
+        PlayerPrefs.SetString(Strings.SearchSpeedKey(), "-1");
+        Input.SetButton(Strings.InteractButton(), true);
+        EnginePlayer.Run(100);
+        // The main loop's selection makes the box in reach the current one; two seconds of three are done.
+        Assert.Same(box, SearchManager.currentObject);
+        Assert.Equal(2f, box.searchProgress, 2);
+        Assert.Same(box, SearchManager.activeSearch);
+        EnginePlayer.Run(60);
+        Input.SetButton(Strings.InteractButton(), false);
+        Assert.False(lid);
+        Assert.Equal(true, SearchManager.searchedObjects[box.searchId]);
+    }
 }
