@@ -577,4 +577,30 @@ public class Part4Tests
         Assert.False(lid);
         Assert.Equal(true, SearchManager.searchedObjects[box.searchId]);
     }
+
+    [Fact]
+    public void ExteriorSaverMovesEachPieceIntoItsNearestCellOfOneSharedGridClampedAtTheEdges()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        System.Func<Vector3, GameObject> building = position =>
+        {
+            GameObject block = new GameObject("block");
+            GameObject piece = new GameObject("piece");
+            piece.transform.parent = block.transform;
+            piece.transform.position = position;
+            piece.AddComponent<MeshRenderer>();
+            block.AddComponent<OOX_Exterior_Saver>();
+            return piece;
+        };
+        GameObject near = building(new Vector3(50f, 0f, 70f)), far = building(new Vector3(500f, 0f, -30f));
+        EnginePlayer.Run(2);
+        Assert.Same(ExteriorGrid.chunks[2, 3].transform, near.transform.parent);
+        Assert.Same(ExteriorGrid.chunks[20, 0].transform, far.transform.parent);
+        Assert.Equal(new Vector3(48f, 0f, 68f), ExteriorGrid.chunks[2, 3].transform.position);
+        Assert.Equal(1, ExteriorGrid.chunks[2, 3].GetComponent<ExteriorChunk>().isBig);
+        Assert.Single(Object.FindObjectsOfType<ExteriorChunk>().Select(chunk => chunk.transform.parent).Distinct());
+    }
 }
