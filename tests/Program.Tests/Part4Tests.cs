@@ -603,4 +603,38 @@ public class Part4Tests
         Assert.Equal(1, ExteriorGrid.chunks[2, 3].GetComponent<ExteriorChunk>().isBig);
         Assert.Single(Object.FindObjectsOfType<ExteriorChunk>().Select(chunk => chunk.transform.parent).Distinct());
     }
+
+    [Fact]
+    public void EventNpcIsPlacedNearItsPointWithinTheMapAndSetUpFromItsEntry()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        // The exterior manifest's marker prefab, as the level holds it, and the map's bounds.
+        GameObject marker = new GameObject("marker");
+        marker.AddComponent<Rigidbody>().isKinematic = true;
+        marker.AddComponent<NPC>().NPCChatScript = new string[0];
+        mainmanager.instance.cached_globalExteriorManifest.npcMarker = marker;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0 = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919 = 10;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941 = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488 = 190;
+        GameObject npc = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_066ee0af66dfd66020d98de9ec14038986e54bd2(7, "trader", "hi;bye", 3, "Bob", "data", 100f, 100f, 10f);
+        Assert.InRange(npc.transform.position.x, 94f, 104f);
+        Assert.InRange(npc.transform.position.z, 94f, 104f);
+        Assert.Equal(0.027f, npc.transform.position.y, 4);
+        NPC entry = npc.GetComponent<NPC>();
+        Assert.Equal(new object[] { 7, "trader", 3, "Bob", "data", true }, new object[] { entry.NPCID, entry.NPCType, entry.NPCEventID, entry.NPCNewName, entry.NPCNewData, entry.isEventNPC });
+        Assert.Equal(new[] { "hi", "bye" }, entry.NPCChatScript);
+        Assert.False(npc.GetComponent<Rigidbody>().isKinematic);
+        // With no point, anywhere in the bounds but the four corner squares.
+        for (int i = 0; i < 20; i++)
+        {
+            Vector3 spot = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_066ee0af66dfd66020d98de9ec14038986e54bd2(8, "trader", "", 0, "", "", 0f, 0f, 0f).transform.position;
+            Assert.InRange(spot.x, 10f, 190f);
+            Assert.False((spot.x < 34 || spot.x > 165) && (spot.z < 34 || spot.z > 165));
+        }
+        // The NPCs leave the shared NPC registry with the scene.
+        foreach (NPC placed in Object.FindObjectsOfType<NPC>()) Object.Destroy(placed.gameObject);
+        EnginePlayer.Step();
+    }
 }
