@@ -637,4 +637,22 @@ public class Part4Tests
         foreach (NPC placed in Object.FindObjectsOfType<NPC>()) Object.Destroy(placed.gameObject);
         EnginePlayer.Step();
     }
+
+    [Fact]
+    public void RainbowCrosshairCyclesItsHueOverTime()
+    {
+        EnginePlayer.Reset();
+        CrosshairSettings.instance = null;
+        CrosshairSettings crosshair = new GameObject("crosshair").AddComponent<CrosshairSettings>();
+        crosshair.crosshairImages = new[] { new Texture2D(8, 8) };
+        EnginePlayer.Step();
+        crosshair.rainbowColorOverideToggle = true;
+        // A third of the way through its sweep (0.115 a second): hue 120, at saturation 0.7 and full value.
+        EnginePlayer.DeltaTime = 1f / 3f / 0.115f - 0.02f;
+        EnginePlayer.Step();
+        EnginePlayer.DeltaTime = 0.02f;
+        Assert.InRange(crosshair.crosshairColor.r, 76, 77);
+        Assert.Equal(255, crosshair.crosshairColor.g);
+        Assert.InRange(crosshair.crosshairColor.b, 76, 77);
+    }
 }
