@@ -7,7 +7,8 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     public string altSwingAnimation;
     public float altSwingFadeTime;
     public string bigMeleeWeapons = string.Empty;
-    public bool burstFiring;
+    // The burst's continue flag that Fire_Split loops on and clears at the burst's end (ALRANOR_6f1cb5c0).
+    public bool burstFiring { get { return ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6; } set { ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 = value; } }
     public int critChance;
     public int critPower;
     public long[] critShotCount = new long[10];
@@ -17,33 +18,29 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     public bool isNpcWeapon;
     public float modifierMelee;
     public string shootVoiceLine;
-    public float shotClock;
-    public float shotClockValue;
     public string shotPattern;
     public int shotPatternIndex;
     public int[] shotPatternSteps;
     public string[] slotMeleeClasses = new string[10];
     public string swingAnimation;
     public float swingFadeTime;
-    public int weaponSlot;
+    // The weapon's current slot: the one the slot choice sets and the fire gate counts (ALRANOR_07140e1c).
+    public int weaponSlot { get { return ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9; } set { ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = value; } }
     public int wImpactForce;
     public int wMB;
     public int wRank;
     public int wReloadReq;
     public float wStamina;
-    public ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 virtualCursor;
+    // The player's virtual cursor, as Awake caches it (ALRANOR_1daf979c).
+    public ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 virtualCursor { get { return ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372; } set { ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372 = value; } }
     // The big and small melee boxes' swing components, looked up once.
     private ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 cachedBigMeleeBox, cachedSmallMeleeBox;
-    // The shadow copy of a checked value, as the global state keeps it (its stored marker).
-    private float Resolve(float value) {
-        return RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(value));
-    }
     private System.Collections.IEnumerator Fire() {
         float swingTime = 0f;
         // Both values add wShotTime to the shotClock read before this call; line 13 stores the
         // advanced clock, so the order of these two lines must stay.
-        shotClockValue = Resolve(SecureValue.Get(shotClock) + SecureValue.Get(wShotTime));
-        shotClock = SecureValue.Wrap(SecureValue.Get(shotClock) + SecureValue.Get(wShotTime));
+        ALRANOR_bdcb5cfdfc6070a3e59a6c68ca2e20193f275e6b = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(SecureValue.Get(ALRANOR_289f4cb2a765769519407d45c956c91d76cb42bd) + SecureValue.Get(wShotTime));
+        ALRANOR_289f4cb2a765769519407d45c956c91d76cb42bd = SecureValue.Wrap(SecureValue.Get(ALRANOR_289f4cb2a765769519407d45c956c91d76cb42bd) + SecureValue.Get(wShotTime));
         if (!wDbg) {
             // With the alternating-swing attribute set to 1 the random pick is overridden and
             // swings go 1, 2, 1, 2…, starting with 1 while alternateSwing is false.

@@ -79,8 +79,7 @@ public class Part1Tests
         player.AddComponent<Rigidbody>();
         player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().wDbg = true;
         // The two movement settings, as the session's settings hold them.
-        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f() + "\t6\n" + S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf() + "\t0.2");
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
+        Settings(S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f(), "6", S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf(), "0.2");
         var movement = player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
         // Walk speed 3 over a 0.02 s step: 0.06 along x.
         movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
@@ -94,5 +93,201 @@ public class Part1Tests
         wall.transform.position = new Vector3(0.40f, 0.7f, 0f);
         movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
         Assert.Equal(0.09f, player.transform.position.x, 4);
+    }
+
+    [Fact]
+    public void CrossingTheEastEdgeLoadsTheNextCellsTileAndPlacesThePlayerAtItsSpawnPoint()
+    {
+        GameObject player = SceneWithPlayer();
+        // The saved map cell, as the session's settings hold it.
+        Settings(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1003", S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1005", S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f(), "7");
+        // What the tile's level holds: its root and a spawn point.
+        GameObject root = new GameObject(S.ALRANOR_9ab328213965cb5fd0444be288c8d4b93f291eb9f());
+        root.AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        GameObject spawn = new GameObject("spawn");
+        spawn.transform.position = new Vector3(80f, 0f, 90f);
+        spawn.AddComponent<ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863>().yHeightBonus = 0.4f;
+        // Past the first 5 s, the player's input controller reports its spot each frame: here, past the east edge.
+        EnginePlayer.Run(260);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 50f);
+        EnginePlayer.Run(20);
+        Assert.Equal(S.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf() + "4", Application.loadedLevelName);
+        Assert.Equal("1004", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f()));
+        Assert.Equal(S.ALRANOR_bd062b3b54335c9cc5270a8c8cb17668f584b8a8f(), root.name);
+        Assert.Equal(S.ALRANOR_9f0177f8737ab5645e50b274cb19f53feb470daaf(), root.tag);
+        Assert.Equal(0.5f, player.transform.position.y, 4);
+        Assert.Equal(90f, player.transform.position.z, 4);
+        Assert.InRange(player.transform.position.x, 77f, 83f);
+    }
+
+    [Fact]
+    public void HeldTriggerWarmsTheGunUpThenFiresARoundEachTimeTheCountdownRunsOutUntilTheWeaponIsReset()
+    {
+        EnginePlayer.Reset();
+        // In a game, the player's stat that the warm-up reads is in the session's settings.
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+        Settings(S.ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f() + S.ALRANOR_54f0ca1b239ac82fcabeb0a6fe31f984c0254620f(), "1");
+        GameObject player = new GameObject("player");
+        player.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>().fadeAlpha = 1f;
+        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(0, 0);
+        // A ranged gun with three rounds in its slot and a 12-frame shot time, as the weapon's load stores them.
+        weapon.wMeleeWeapon = weapon.wChainsaw = weapon.wFlamethrower = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        weapon.ALRANOR_21d47fd93426db16700667ea2c04772d89159f79 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("gun");
+        weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3);
+        weapon.wShotTime = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(12f);
+        System.Func<int> rounds = () => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0]);
+        weapon.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(S.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
+        // The warm-up: 0.04 a step reaches 0.15 on the fourth step; the fifth fires.
+        EnginePlayer.Run(4);
+        Assert.Equal(3, rounds());
+        EnginePlayer.Step();
+        Assert.Equal(2, rounds());
+        // Twelve frames of shot time, at 1.2 a step, hold the next shot for ten steps.
+        int held = 0;
+        for (; rounds() == 2 && held < 20; held++) EnginePlayer.Step();
+        Assert.InRange(held, 10, 11);
+        Assert.Equal(1, rounds());
+        // A reset without the weapon's password changes nothing; with it, the gun holds fire.
+        weapon.ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(string.Empty);
+        EnginePlayer.Run(12);
+        Assert.Equal(0, rounds());
+        weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3);
+        weapon.ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(S.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+        weapon.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(S.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
+        EnginePlayer.Run(30);
+        Assert.Equal(3, rounds());
+        Assert.False(Application.QuitRequested);
+    }
+
+    // The first scene, the scene cache's inspector field, and the player as its prefab holds it.
+    static GameObject SceneWithPlayer()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        mainmanager.instance.cached_seasonalMaterialEdits = new GameObject("season").AddComponent<SeasonalMaterialEdits>();
+        GameObject player = new GameObject(ObjectNames.PlayerName());
+        player.SetActive(false);
+        foreach (string child in new[] { S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f(), S.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df(), S.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f() })
+            new GameObject(child).transform.parent = player.transform;
+        player.AddComponent<Rigidbody>();
+        player.AddComponent<StateController>();
+        var body = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        body.animationMeshMale = player.AddComponent<Animation>();
+        body.animationBody = player.transform.GetChild(0);
+        player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().playerDirectionObject = player.transform.GetChild(0);
+        player.SetActive(true);
+        return player;
+    }
+
+    [Fact]
+    public void TakingAStairSetsThePlayerDownAtThatStairAndSignalsTheMoveDoneAfterwards()
+    {
+        GameObject player = SceneWithPlayer();
+        new GameObject("level").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+        // The level's two entry stairs.
+        foreach (int number in new[] { 1, 2 })
+        {
+            var stair = new GameObject("stair" + number).AddComponent<ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad>();
+            stair.stairNum = number;
+            stair.yHeightBonus = 0.3f;
+            stair.transform.position = new Vector3(40f * number, 0f, 60f);
+        }
+        EnginePlayer.Step();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b065f178a42dc3675c3637ce7b43ed540601d957(2);
+        EnginePlayer.Run(3);
+        Assert.False(player.GetComponent<Rigidbody>().isKinematic);
+        Assert.Equal(0.4f, player.transform.position.y, 4);
+        Assert.Equal(60f, player.transform.position.z, 4);
+        Assert.InRange(player.transform.position.x, 79.5f, 80.5f);
+        // The move is signalled done 1.5 s later.
+        EnginePlayer.Run(70);
+        Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        EnginePlayer.Run(10);
+        Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        // The stairs leave the shared stair list as the level unloads.
+        foreach (var stair in Object.FindObjectsOfType<ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad>()) Object.Destroy(stair.gameObject);
+        EnginePlayer.Step();
+    }
+
+    [Fact]
+    public void GainIsScaledByTheBandOfTheCurrentValueAndAddedToTheHiddenTotal()
+    {
+        EnginePlayer.Reset();
+        var state = typeof(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e);
+        // Level 10: the top is 50 + 15 = 65, so the bands start at 48.75, 32.5 and 16.25.
+        int total = int.Parse(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_82ac793f3398ae4001bf1f216ba57f94ea5eb4ef());
+        foreach (var (current, gain) in new[] { ("50", 15), ("40", 12), ("20", 9), ("16", 6) })
+        {
+            Settings(S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), current, S.ALRANOR_a0c2f24935ac1de5387299fdc12d932b6b503f59f(), "10");
+            Assert.Equal(gain, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_77f94b64ea31f0cdd258365e095264c8a87ec235(10));
+            total += gain;
+        }
+        Assert.Equal(total.ToString(), ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_82ac793f3398ae4001bf1f216ba57f94ea5eb4ef());
+    }
+
+    [Fact]
+    public void DayPhaseFollowsTheFourHourCycleAndTheLatestStartedEventIsTheWeather()
+    {
+        SceneWithPlayer();
+        // An hour into a cycle (a quarter: the second band); two events running, the later started wins.
+        long now = 1300000000L + 14400L * 1000 + 3600;
+        ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_76f27b5fd8d0e0fb8a9e8d82148b2ff221b09dd7 = Time.realtimeSinceStartup;
+        System.Func<int, string, string> eventKey = (index, part) => S.ALRANOR_e86e92f7a19c218d1f366e3227ef5fb64eda35c0f() + index + part;
+        Settings(S.ALRANOR_0656acd7de6b79eb948b8725b6f01ef44fe0aff7f(), now.ToString(), S.ALRANOR_36469158e7e36dae54729d705b6228bc2645c7f0f(), "3",
+            eventKey(0, S.ALRANOR_634e52fd144b75fb4851f675503656f0b4851ae5f()), (now - 100).ToString(), eventKey(0, S.ALRANOR_d8a56d51bc8ef59f58966b8eafb289c59fb5a84df()), (now + 100).ToString(), eventKey(0, S.ALRANOR_493d4b1948cbd9d041f558fd5a86bccc353d696bf()), "rain",
+            eventKey(1, S.ALRANOR_634e52fd144b75fb4851f675503656f0b4851ae5f()), (now - 50).ToString(), eventKey(1, S.ALRANOR_d8a56d51bc8ef59f58966b8eafb289c59fb5a84df()), (now + 100).ToString(), eventKey(1, S.ALRANOR_493d4b1948cbd9d041f558fd5a86bccc353d696bf()), "snow",
+            eventKey(2, S.ALRANOR_634e52fd144b75fb4851f675503656f0b4851ae5f()), (now - 10).ToString(), eventKey(2, S.ALRANOR_d8a56d51bc8ef59f58966b8eafb289c59fb5a84df()), now.ToString(), eventKey(2, S.ALRANOR_493d4b1948cbd9d041f558fd5a86bccc353d696bf()), "fog");
+        // The session's loops (as the start begins them) pick the phase every 5 s.
+        mainmanager.instance.cached_mainLoop.ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
+        EnginePlayer.Run(251);
+        Assert.Equal(S.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f(), ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221);
+        Assert.Equal("snow", ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c);
+    }
+
+    [Fact]
+    public void ABlockedInventoryPopupHoldsThePlayerAndRaisesTheDialogUntilThePageReportsItOpened()
+    {
+        GameObject player = SceneWithPlayer();
+        EnginePlayer.Step();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+        GameObject page = GameObject.Find(ObjectNames.ServerObjectName());
+        float played = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056;
+        EnginePlayer.Step();
+        Assert.True(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056 > played);
+        page.SendMessage("InventoryPopupResult", "1");
+        Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2);
+        Assert.Equal(99999f, player.GetComponent<Rigidbody>().mass);
+        Assert.True(player.GetComponent<Rigidbody>().isKinematic);
+        // The session's play time stands still meanwhile.
+        played = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056;
+        EnginePlayer.Run(5);
+        Assert.Equal(played, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056);
+        page.SendMessage("InventoryPopupResult", "0");
+        Assert.Equal(0, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2);
+    }
+
+    [Fact]
+    public void TimedNoticeStandsOnTheHudUntilItsTimeIsUp()
+    {
+        SceneWithPlayer();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875("notice", 1f);
+        EnginePlayer.Step();
+        Assert.Contains("label: notice", EnginePlayer.Screen);
+        EnginePlayer.Run(50);
+        Assert.DoesNotContain("label: notice", EnginePlayer.Screen);
+    }
+
+    // Values as the session's settings hold them: key, value, key, value...
+    static void Settings(params string[] pairs)
+    {
+        var lines = new System.Text.StringBuilder();
+        for (int i = 0; i < pairs.Length; i += 2) lines.Append(pairs[i]).Append('\t').Append(pairs[i + 1]).Append('\n');
+        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, lines.ToString());
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -7,6 +8,7 @@ using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 using Tables = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
 using EnemyAI = ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f;
+using Session = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c;
 
 // Part 2: the secure store (values set, committed, read, saved and loaded; the value cipher; its security check);
 // the global per-peer tables (a peer's unit released and re-armed).
@@ -192,5 +194,382 @@ public class Part2Tests
         box.OnTriggerStay(body);
         Assert.Equal(hit, player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7);
         Assert.False(Application.QuitRequested);
+    }
+
+    // An enemy as its prefab holds it (body, movement, profile, attack, voice and the parts cache), with the enemy table's
+    // health as NormalEnemy's setup stores it; the store holds the player's values that the exp share reads.
+    static ALRANOR_70e7810173927cca4b28112355754a621d182903 Enemy(float health)
+    {
+        NewStore();
+        Set(S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "10");
+        Set(S.ALRANOR_a0c2f24935ac1de5387299fdc12d932b6b503f59f(), "10");
+        Set(S.ALRANOR_11a0b919c0547123871a68b94c6489b853cdaa0ef(), "65");
+        Commit();
+        Cache.instance.cached_globalPlayerManifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
+        GameObject enemy = new GameObject("enemy");
+        enemy.SetActive(false);
+        enemy.AddComponent<Rigidbody>();
+        Animation animation = enemy.AddComponent<Animation>();
+        var body = enemy.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        body.renderBody = new GameObject("render");
+        body.renderBody.AddComponent<MeshRenderer>();
+        body.animationMesh = animation;
+        body.movementComp = enemy.AddComponent<EnemyAI>();
+        enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        enemy.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        enemy.AddComponent<SpawnDropHandler>();
+        var sound = enemy.AddComponent<ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64>();
+        sound.voiceSoundGO = new GameObject("voice");
+        sound.voiceSoundGO.AddComponent<AudioSource>();
+        sound.footstepSoundGO = sound.voiceSoundGO;
+        enemy.AddComponent<EnemyComponents>().enemyAnimationMesh = animation;
+        body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(health);
+        body.ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 = body.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(health);
+        body.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 = 150f;
+        body.zedKnockbackResistance = body.zedStaggerResistance = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
+        enemy.SetActive(true);
+        return body;
+    }
+
+    static void Hit(ALRANOR_70e7810173927cca4b28112355754a621d182903 body, float damage, int crit = 0, Dictionary<string, string> stats = null)
+    {
+        // As the local player's gun calls it: shooter 0, the crit, the blood flag, one shot, the weapon's multiplier.
+        body.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, new Vector3(50f, 0f, 0f), 0f, crit, true, 1, 1f, true, false, string.Empty, 0f, 0f, stats ?? new Dictionary<string, string>(), Vector3.zero, -100f);
+        EnginePlayer.Step();
+    }
+
+    // The enemy body's hit (the hit entry runs its coroutine): 40 damage takes a 150-health enemy to 110 and adds 40 to the
+    // local player's score, and the push is clamped to 2.5 on each axis; a critical hit of his counts for him too.
+    [Fact]
+    public void AHitOnTheEnemyBodyTakesItsHealthAddsTheScoreAndClampsThePush()
+    {
+        var body = Enemy(150f);
+        float score = Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835);
+        Hit(body, 40f);
+        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Assert.Equal(score + 40f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835));
+        Assert.Equal(2.5f, body.GetComponent<Rigidbody>().velocity.x, 3);
+        Hit(body, 10f, 1);
+        Assert.Equal(score + 50f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835), 3);
+        Assert.False(Application.QuitRequested);
+    }
+
+    // Resistances: the enemy's resistance to a critical hit halves it; a weapon element's resistance of 2 is capped at 1
+    // and leaves the hit whole.
+    [Fact]
+    public void ResistancesScaleAHitDownButNeverUp()
+    {
+        var body = Enemy(150f);
+        body.eUniqueAttributes[S.ALRANOR_564e2e76e45e941c489752cc58c38016b9394fc1f()] = "0.5";
+        body.eUniqueAttributes[S.ALRANOR_4855b424b1f5cc812fb3841bd8a46a91b7b7f8ecf()] = "2";
+        Hit(body, 40f, 1);
+        Assert.Equal(130f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Hit(body, 40f, 0, new Dictionary<string, string> { { S.ALRANOR_f7c59688768c9ad7f40cc22cbe9319993486d6d7f(), S.ALRANOR_6256114c944826010574d9c4fe79272f28d23712f() } });
+        Assert.Equal(90f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+    }
+
+    // A hit with a certain stun (chance 100, 2 s) on a light enemy stuns it: a stun icon from the pool hangs over it at
+    // height 3, and its stun timer runs up from -2.
+    [Fact]
+    public void ACertainStunHangsThePooledIconOverTheEnemy()
+    {
+        var body = Enemy(150f);
+        body.transform.position = new Vector3(4f, 0f, 6f);
+        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+        var pool = new GameObject("pool").AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+        pool.stunIconPrefab = new GameObject("stun");
+        pool.stunIconPoolHolder = new GameObject("stuns");
+        Hit(body, 10f, 0, new Dictionary<string, string> { { S.ALRANOR_f4b28551d1d1a913a80c42fa4eefe0d82871ce63f(), "100" }, { S.ALRANOR_da3f9308eff30ea4fc51b09cf3899a9c07d5d5faf(), "2" } });
+        Assert.True(body.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d);
+        GameObject icon = Assert.Single(pool.stunIconPool);
+        Assert.True(icon.activeSelf);
+        Assert.Same(body.transform, icon.transform.parent);
+        Assert.Equal(new Vector3(4f, 3f, 6f), icon.transform.position);
+        Assert.Equal(-2f, (float)typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903).GetField("ALRANOR_eaa79bf6928b6355266c7e705101dccb78f02834", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(body), 1);
+        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+    }
+
+    // A killing hit: the body dies once (its ragdoll is spawned where the mesh stands, the kill is counted and one fewer
+    // enemy is alive) and a second hit on the dead body changes nothing.
+    [Fact]
+    public void AKillingHitSpawnsTheRagdollOnceAndCountsTheKill()
+    {
+        var body = Enemy(30f);
+        body.transform.position = new Vector3(3f, 0f, 7f);
+        Main.instance = new GameObject("main").AddComponent<Main>();
+        GameObject ragdoll = new GameObject("ragdoll");
+        ragdoll.AddComponent<AudioSource>();
+        body.ragdollBody = ragdoll.transform;
+        new GameObject(GameStrings.DeadSoundName()).AddComponent<AudioSource>().transform.parent = body.transform;
+        Set(GameStrings.MuteKey(), "1");
+        Commit();
+        int alive = Tables.aliveCount;
+
+        Hit(body, 40f);
+        Hit(body, 40f);
+        Assert.Single(Object.FindObjectsOfType<Transform>(), t => t.name == GameStrings.RagdollName());
+        Assert.Equal(new Vector3(3f, 0f, 7f), GameObject.Find(GameStrings.RagdollName()).transform.position);
+        Assert.Single(Main.instance.killedEnemies);
+        Assert.Equal(alive - 1, Tables.aliveCount);
+        Assert.Equal(CollisionDetectionMode.Continuous, body.GetComponent<Rigidbody>().collisionDetectionMode);
+    }
+
+    // A bandit as a level holds one: its body (a player registered under 5), its AI under id 42, weapon, movement and
+    // models; the session's peer ids put 42 in slot 1; the store holds the player's values the exp share reads.
+    static ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a Bandit()
+    {
+        NewStore();
+        Set(S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "10");
+        Set(S.ALRANOR_a0c2f24935ac1de5387299fdc12d932b6b503f59f(), "10");
+        Set(S.ALRANOR_11a0b919c0547123871a68b94c6489b853cdaa0ef(), "65");
+        Commit();
+        Cache.instance.cached_loadingObject = new GameObject("loading").AddComponent<ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065>();
+        Cache.instance.cached_sfsMultiplayer = new GameObject("sfs").AddComponent<SFSMultiplayer>();
+        Cache.instance.cached_sfsHandler = Cache.instance.cached_sfsMultiplayer.gameObject.AddComponent<SmartFoxHandler>();
+        new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        Session.ALRANOR_5f6a99dd7aafa9096c49743cb967160cff33e318[1] = "42";
+        GameObject go = new GameObject("bandit");
+        go.SetActive(false);
+        go.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().playerNum = 5;
+        go.AddComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>().ALRANOR_6153885800306f12fb11e6ac61e1ea3de6654f72 = 42;
+        go.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>().gNozz = new GameObject("nozzle");
+        go.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        go.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        var bandit = go.AddComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>();
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[5] = go;
+        go.SetActive(true);
+        return bandit;
+    }
+
+    static void Unregister()
+    {
+        Session.ALRANOR_5f6a99dd7aafa9096c49743cb967160cff33e318[1] = null;
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[5] = null;
+    }
+
+    // The bandit boss: the server's stats set its health, which is pushed into the peer table under its id; a hit from the
+    // local player on the bandit's body is forwarded to it and lowers that health, the party's total and its loot share.
+    // A hit within 1.5 s of the room join (the map load notes it on the world controller) opens no idle-loot window;
+    // a later one opens it for 20 s.
+    [Fact]
+    public void AHitOnTheBanditIsForwardedToItsHealthAndItsLootShare()
+    {
+        var bandit = Bandit();
+        var player = bandit.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var world = Object.FindObjectOfType<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        float partyTotal = Session.ALRANOR_2e17c2236cbdaffb21db395f5769c251821c445a;
+
+        bandit.ALRANOR_b1b07f8921772c18c5920e1814b8c01e8474d29c("1000", "200", "1", "1", "1", "1", "1");
+        EnginePlayer.Step();
+        Assert.Equal(42, Tables.ALRANOR_f2cad9ba3067d0660c2f72d1c24c5ed3090f7dd9[1]);
+        Assert.Equal(1000, Tables.ALRANOR_1925c5840abfa4ff81fba9cf10bd5af0ba9dd7a0[1]);
+        Assert.Equal(partyTotal + 1000f, Session.ALRANOR_2e17c2236cbdaffb21db395f5769c251821c445a);
+        EnginePlayer.Run(100);
+        world.ALRANOR_3eddc322d0bda8e3d51066fa0dae512c9fe8607d = Time.realtimeSinceStartup;
+        player.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(250f, 0, false, 0, 0, false);
+        Assert.Equal(750, Tables.ALRANOR_1925c5840abfa4ff81fba9cf10bd5af0ba9dd7a0[1]);
+        Assert.Equal(25f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bandit.killParticipationPercentage), 0);
+        Assert.Equal(0f, bandit.lootEligibityAFKThresholdTimer);
+        world.ALRANOR_3eddc322d0bda8e3d51066fa0dae512c9fe8607d = Time.realtimeSinceStartup - 2f;
+        player.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(250f, 0, false, 0, 0, false);
+        Assert.Equal(500, Tables.ALRANOR_1925c5840abfa4ff81fba9cf10bd5af0ba9dd7a0[1]);
+        Assert.Equal(20f, bandit.lootEligibityAFKThresholdTimer);
+        Unregister();
+    }
+
+    // The bandit's party sync (every 0.2 s once the player is in the party): it takes the lowest live health that a
+    // connected peer reports for its id, and a peer that reports it dead is not followed.
+    [Fact]
+    public void TheBanditKeepsTheLowestLiveHealthItsPartyReports()
+    {
+        var bandit = Bandit();
+        bandit.ALRANOR_b1b07f8921772c18c5920e1814b8c01e8474d29c("1000", "200", "1", "1", "1", "1", "1");
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
+        Cache.instance.cached_sfsMultiplayer.isConnected = true;
+        SmartFoxHandler handler = Cache.instance.cached_sfsHandler;
+        handler.playerNames[2] = "bob";
+        handler.playerNames[3] = "eve";
+        handler.ALRANOR_befa66b0b8370af162f4a2572354db20db190e25[2] = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("A600");
+        handler.ALRANOR_befa66b0b8370af162f4a2572354db20db190e25[3] = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("A0");
+        EnginePlayer.Run(15);
+        Assert.Equal(600, Tables.ALRANOR_1925c5840abfa4ff81fba9cf10bd5af0ba9dd7a0[1]);
+        Assert.True(bandit);
+        Unregister();
+        handler.playerNames[2] = handler.playerNames[3] = null;
+    }
+
+    // The player's death (the death key passed, as the bandit's death passes it): a peer's body is swapped for its corpse,
+    // its rigidbody removed, its slot marked dead and its death reported to the handler.
+    [Fact]
+    public void APeersDeathSwapsItsBodyForTheCorpseAndReportsIt()
+    {
+        NewStore();
+        Cache.instance.cached_globalPlayerManifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
+        Cache.instance.cached_sfsHandler = new GameObject("sfs").AddComponent<SmartFoxHandler>();
+        GameObject corpse = new GameObject("corpse");
+        Cache.instance.cached_globalPlayerManifest.objectVars[S.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(S.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f(), S.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f())] = corpse.transform;
+        GameObject go = new GameObject("peer");
+        go.SetActive(false);
+        new GameObject(S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).AddComponent<AudioSource>().transform.parent = go.transform;
+        go.AddComponent<Rigidbody>();
+        var models = go.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        models.mainMale = models.mainFemale = new GameObject("body").transform;
+        models.mainMale.position = new Vector3(4f, 0f, 2f);
+        var player = go.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        player.playerNum = 3;
+        go.SetActive(true);
+
+        player.ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(S.ALRANOR_79c93fb7e770d8ae72cfb1bdb1d15e701ed846d0f());
+        EnginePlayer.Step();
+        GameObject dead = GameObject.Find("corpse(Clone)");
+        Assert.Equal(new Vector3(4f, 0f, 2f), dead.transform.position);
+        Assert.False(models.mainMale.gameObject.activeSelf);
+        Assert.Null(go.GetComponent<Rigidbody>());
+        Assert.True(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[3]);
+        Assert.Equal(Color.red, Cache.instance.cached_sfsHandler.fToggleRed[3]);
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[3] = false;
+    }
+
+    // The store's idle monitor (the main loop's sweep calls it): a player who has not moved more than 5 units for over
+    // 180 s is idle, and the exp share stops; moving again turns it back on.
+    [Fact]
+    public void APlayerStillForThreeMinutesIsIdleUntilHeMoves()
+    {
+        EnginePlayer.Reset();
+        Cache.instance = new GameObject("cache").AddComponent<Cache>();
+        GameObject player = Cache.instance.cached_player0 = new GameObject("player");
+        player.transform.position = new Vector3(10f, 0f, 0f);
+        Store.ALRANOR_e100af63059d1baeb999f4b74b55d3abb31d033b();
+        EnginePlayer.Step();
+        Store.ALRANOR_eb388371333ba0d08ba655642ecc3eaf97ca2819();
+        EnginePlayer.DeltaTime = 1f;
+        EnginePlayer.Run(181);
+        EnginePlayer.DeltaTime = 0.02f;
+        player.transform.position = new Vector3(14f, 0f, 0f);
+        Store.ALRANOR_eb388371333ba0d08ba655642ecc3eaf97ca2819();
+        Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab);
+        player.transform.position = new Vector3(20f, 0f, 0f);
+        Store.ALRANOR_eb388371333ba0d08ba655642ecc3eaf97ca2819();
+        Assert.True(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab);
+    }
+
+    // The world controller's move to a reached building entrance: the player is frozen at once and the party sync is off;
+    // once the server's confirmation flag is read he is placed beside the entrance (within half a unit, at its height
+    // bonus) and freed; the party sync comes back on only once the game has started, after at least 1.5 s.
+    [Fact]
+    public void AnEntranceFreezesThePlayerPlacesHimThereAndResumesThePartySyncOnceStarted()
+    {
+        EnginePlayer.Reset();
+        Cache.instance = new GameObject("cache").AddComponent<Cache>();
+        GameObject player = Cache.instance.cached_player0 = new GameObject("player");
+        player.SetActive(false);
+        Rigidbody body = player.AddComponent<Rigidbody>();
+        player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().playerDirectionObject = new GameObject("heading").transform;
+        player.AddComponent<StateController>();
+        var turn = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        turn.animationMeshMale = player.AddComponent<Animation>();
+        turn.animationBody = turn.animationTorsoMale = new GameObject("torso").transform;
+        player.SetActive(true);
+        var entrance = new GameObject("entrance").AddComponent<ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+        entrance.transform.position = new Vector3(5f, 0f, 9f);
+        entrance.yHeightBonus = 2f;
+        var world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        int started = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = true;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+
+        world.ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(entrance);
+        Assert.True(body.isKinematic);
+        Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        EnginePlayer.Run(2);
+        Assert.InRange(player.transform.position.x, 4.5f, 5.5f);
+        Assert.Equal(2.1f, player.transform.position.y, 3);
+        Assert.Equal(9f, player.transform.position.z, 3);
+        Assert.False(body.isKinematic);
+        EnginePlayer.Run(100);
+        Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+        EnginePlayer.Step();
+        Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = false;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = started;
+    }
+
+    // The world controller's material shuffle: in a numbered room each set's materials are permuted (every renderer of the
+    // set keeps a distinct one of them), armchairs follow the sofas' permutation, and other materials stay; with rooms
+    // skipped nothing changes.
+    [Fact]
+    public void RoomMaterialsArePermutedArmchairsFollowTheSofasAndSkippedRoomsStay()
+    {
+        EnginePlayer.Reset();
+        var world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        foreach (FieldInfo field in world.GetType().GetFields())
+            if (field.FieldType == typeof(Material[])) field.SetValue(world, new Material[0]);
+        Material[] Set3(string name) { return new[] { new Material(Shader.Find(name)), new Material(Shader.Find(name)), new Material(Shader.Find(name)) }; }
+        world.sofaMaterials = Set3("sofa");
+        world.armchairMaterials = Set3("armchair");
+        GameObject room = new GameObject(S.ALRANOR_6a35420348cbe80da9743434449c3eeb7b89efc3f() + "3");
+        Renderer Piece(Material material)
+        {
+            Renderer renderer = new GameObject("piece").AddComponent<MeshRenderer>();
+            renderer.transform.parent = room.transform;
+            renderer.sharedMaterial = material;
+            return renderer;
+        }
+        Renderer[] sofas = { Piece(world.sofaMaterials[0]), Piece(world.sofaMaterials[1]), Piece(world.sofaMaterials[2]) };
+        Renderer[] armchairs = { Piece(world.armchairMaterials[0]), Piece(world.armchairMaterials[1]), Piece(world.armchairMaterials[2]) };
+        Material other = new Material(Shader.Find("other"));
+        Renderer table = Piece(other);
+
+        world.ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da(true);
+        Assert.Same(world.sofaMaterials[1], sofas[1].sharedMaterial);
+        world.ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da(false);
+        int[] picked = new int[3];
+        for (int i = 0; i < 3; i++)
+        {
+            picked[i] = System.Array.IndexOf(world.sofaMaterials, sofas[i].sharedMaterial);
+            Assert.Same(world.armchairMaterials[picked[i]], armchairs[i].sharedMaterial);
+        }
+        Assert.Equal(new[] { 0, 1, 2 }, picked.OrderBy(k => k));
+        Assert.Same(other, table.sharedMaterial);
+    }
+
+    // A bandit kill's loot roll: a player whose share of the kill (stored in the secure store's form, as the bandit keeps
+    // it) is under the idle threshold gets nothing once his idle window is shut; a 25 % share wins a sure chest of the
+    // type and uses up one of its drops.
+    [Fact]
+    public void ALootRollNeedsAKillShareAboveTheIdleThreshold()
+    {
+        EnginePlayer.Reset();
+        var loot = new GameObject("bandit").AddComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>();
+        Tables.chestTypes = new[] { 999 };
+        Tables.chestDrops = new[] { true };
+        Tables.chestDropsLeft = new[] { 2 };
+        Tables.chestDropChances = new[] { 1 };
+        loot.killParticipationPercentage = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(10f);
+        Assert.False(Tables.ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499(999, loot));
+        loot.killParticipationPercentage = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(25f);
+        Assert.True(Tables.ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499(999, loot));
+        Assert.Equal(1, Tables.chestDropsLeft[0]);
+        Tables.chestTypes = Tables.chestDropsLeft = Tables.chestDropChances = new int[0];
+        Tables.chestDrops = new bool[0];
+        Tables.chestDropCounts.Clear();
+    }
+
+    // A shot of player 0's weapon on a peer, in the five-argument form the weapon invokes by name: the peer takes the
+    // hit, records player 0's object as its last hitter, and the damage report runs (the game goes on).
+    [Fact]
+    public void APlayersShotOnAPeerRecordsTheShooterAsItsLastHitter()
+    {
+        NewStore();
+        GameObject shooter = new GameObject("shooter");
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = shooter;
+        var peer = new GameObject("peer").AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        peer.playerNum = 3;
+        UnityScript.Lang.UnityRuntimeServices.Invoke(peer, "ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e", new object[] { 12f, 0, true, 0, 0 }, typeof(MonoBehaviour));
+        Assert.Same(shooter, peer.lastHitByPlayerGO);
+        Assert.True(peer.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 > 0);
+        Assert.False(Application.QuitRequested);
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
     }
 }
