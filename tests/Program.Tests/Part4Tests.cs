@@ -348,4 +348,311 @@ public class Part4Tests
         Assert.Equal(ExteriorSymbols.roadCrossingSymbol() + " event", ExteriorInitializer.symbolAt(1003, 991));
         Assert.Equal(5, SeededRandom.randomIndex);
     }
+
+    [Fact]
+    public void FadeAndPlacePutsThePlayerAtItsSpotAndCutsTheRushOnlyOnALaterTransition()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        // The player as its prefab holds it, and the level's world controller.
+        GameObject player = new GameObject("player");
+        player.SetActive(false);
+        mainmanager.instance.cached_player0 = player;
+        mainmanager.instance.cached_player0Rigidbody = player.AddComponent<Rigidbody>();
+        mainmanager.instance.cached_player0Handler = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        Transform heading = new GameObject("heading").transform;
+        player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().playerDirectionObject = heading;
+        var models = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        models.animationMesh = player.AddComponent<Animation>();
+        models.animationBody = new GameObject("body").transform;
+        var world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        EnginePlayer.DeltaTime = 1f;
+        EnginePlayer.Run(20);
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 40;
+        PlayerPrefs.SetString(PrefKeys.AreaX(), "3");
+        PlayerPrefs.SetString(PrefKeys.AreaY(), "4");
+        // The level's first transition is a forced one: the rush stays.
+        world.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(false, 12f, 34f, 90, false);
+        EnginePlayer.Run(3);
+        Assert.Equal(new Vector3(12f, 0.1f, 34f), player.transform.position);
+        Assert.Equal(new Vector3(12f, 0.1f, 34f), mainmanager.instance.cached_player0Rigidbody.position);
+        Assert.Equal(90f, heading.eulerAngles.y, 3);
+        Assert.Equal(40, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize);
+        // Then the saved area loads.
+        Assert.True(AreaLoader.isReady);
+        Assert.Equal(new[] { 3, 4 }, new[] { AreaLoader.areaX, AreaLoader.areaY });
+        EnginePlayer.Run(16);
+        world.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(false, 5f, 6f, 0, false);
+        EnginePlayer.Run(2);
+        EnginePlayer.DeltaTime = 0.02f;
+        Assert.Equal(10, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize);
+    }
+
+    [Fact]
+    public void BigMapLaysTilesOnEachExploredCellTurnedToItsNeighboursAndMarksTheTarget()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        // The HUD's inspector fields, and the marker prefab its Awake hands on.
+        HUD hud = mainmanager.instance.cached_hud;
+        hud.bigMapQuad = new GameObject("quad");
+        hud.bigMapQuad.AddComponent<MeshRenderer>();
+        hud.missionPointerPrefab = new GameObject("pointer");
+        hud.missionPointerPrefab.AddComponent<ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9>();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerPrefab = new GameObject("marker");
+        var explored = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
+        System.Array.Clear(explored);
+        explored[25, 30] = explored[26, 30] = explored[5, 30] = 1;
+        // Cell (5, 30) holds the plan drawn over a background tile.
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[5, 30] = S.ALRANOR_04294f4b9ee58c9970791b4ee8fc37208d18711af();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_731e3ded9e6c188dffa5783f069d432b148175e4 = new[] { "1025_1010" };
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7cf4de1e2ff26ece0bdb4af2d0201c6ff452f21e.Clear();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_0a98dec69f15dc15f60e846a53ad0ae3f0743f47 = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.GenerateBigMap();
+        Transform root = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.transform;
+        // Cell (5, 30): its background tinted by its distance band from the start cell, then its plan.
+        Assert.Equal(6, root.childCount);
+        Assert.Equal((Color) new Color32(25, 95, 20, 255), root.GetChild(0).GetComponent<Renderer>().material.color);
+        // The outer tile turns to the one explored neighbour: next for (25, 30), previous for the target (26, 30).
+        Assert.Equal(90f, root.GetChild(3).eulerAngles.y, 3);
+        Assert.Equal(270f, root.GetChild(5).eulerAngles.y, 3);
+        Assert.Equal(new Color(1f, 0.5f, 0f, 1f), root.GetChild(5).GetComponent<Renderer>().material.color);
+        Assert.Equal(20006f, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.GetComponent<ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9>().aimX, 3);
+        // It is built once.
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.GenerateBigMap();
+        Assert.Same(root, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.transform);
+    }
+
+    [Fact]
+    public void CompanionStepsBackToItsWanderPointSweepsItsHeadAndHoldsOnceTamed()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        // The NPC as its prefab holds it: a player body in its own player slot, its movement, weapon and parts.
+        GameObject body = new GameObject("npc");
+        foreach (string child in new[] { S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f(), S.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df(), S.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f() })
+            new GameObject(child).transform.parent = body.transform;
+        body.transform.position = new Vector3(20f, 0f, 20f);
+        body.AddComponent<Rigidbody>();
+        body.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().playerNum = 5;
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[5] = body;
+        // The two movement settings, as the session's settings hold them.
+        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f() + "\t6\n" + S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf() + "\t0.2");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
+        var movement = body.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        movement.playerMathObject = new GameObject("math").transform;
+        movement.playerDirectionObject = new GameObject("heading").transform;
+        body.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        body.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
+        var npc = body.AddComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>();
+        npc.Initialize("companion", 90f);
+        npc.SetPlayer(5, 0);
+        EnginePlayer.Step();
+        body.transform.position = new Vector3(22f, 0f, 20f);
+        EnginePlayer.Run(5);
+        // Walk speed 3 over five 0.02 s steps along -x; the head sweeps off its 90 degrees by 10 to 20 a second.
+        Assert.Equal(21.7f, body.transform.position.x, 3);
+        Assert.InRange(movement.playerMathObject.eulerAngles.y, 87.5f, 92.5f);
+        Assert.NotEqual(90f, movement.playerMathObject.eulerAngles.y, 3);
+        npc.ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d("wrong");
+        EnginePlayer.Run(5);
+        Assert.Equal(21.4f, body.transform.position.x, 3);
+        npc.ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(S.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+        EnginePlayer.Run(5);
+        Assert.Equal(21.4f, body.transform.position.x, 3);
+    }
+
+    [Fact]
+    public void HudTurnsToSoloPlayAfterTwoMinutesWaitingInAPauseAndRestartsTheWaitWhenPlayResumes()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        // The scene's rich-presence component, which the switch tells too.
+        new GameObject("discord").AddComponent<DiscordController>();
+        EnginePlayer.Step();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript.singlePlayerOn = false;
+        GameState.loadLevel = 1;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isPaused = 1;
+        EnginePlayer.DeltaTime = 1f;
+        EnginePlayer.Run(100);
+        // One frame of play restarts the two-minute wait.
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isPaused = 0;
+        EnginePlayer.Step();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isPaused = 1;
+        EnginePlayer.Run(119);
+        bool soloTooSoon = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn;
+        EnginePlayer.Run(1);
+        EnginePlayer.DeltaTime = 0.02f;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isPaused = 0;
+        GameState.loadLevel = 0;
+        Assert.False(soloTooSoon);
+        Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn);
+        Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript.singlePlayerOn);
+        Assert.True(DiscordController.instance.singlePlayerIsOn);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = false;
+        // The requests the main loop queued over these minutes go with the scene.
+        ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
+    }
+
+    [Fact]
+    public void SurvivalBarsNameTheHealthByItsLowestThresholdReached()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isDead = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HealthMax = 100f;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Food = 60f;
+        // The health bar's word, drawn just before its value over the maximum.
+        System.Func<float, string> word = health =>
+        {
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Health = health;
+            EnginePlayer.Step();
+            return EnginePlayer.Screen[EnginePlayer.Screen.IndexOf("label: " + health + "/100") - 1];
+        };
+        Assert.Equal("label: HP", word(80f));
+        Assert.Equal("label: FIT", word(60f));
+        // 20 is under 75, 50 and 25: the last of them names it.
+        Assert.Equal("label: BLD", word(20f));
+        Assert.Equal("label: INJ", word(0f));
+    }
+
+    [Fact]
+    public void WeaponHudListsTheNamedSlotsOneToThree()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isDead = false;
+        GameObject player = new GameObject("player");
+        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "knife", "pistol", "", "rifle" };
+        weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 3;
+        mainmanager.instance.cached_player0 = player;
+        EnginePlayer.Step();
+        string separator = Utilities.WeaponSeparator();
+        // Slot 0 is never listed and the unnamed slot 2 is skipped; each name is drawn outlined.
+        Assert.Equal(new[] { "label: 1" + separator + "pistol", "label: 3" + separator + "rifle" }, EnginePlayer.Screen.Where(entry => entry.Contains(separator)).Distinct());
+    }
+
+    [Fact]
+    public void HoldingInteractAtTheBoxInReachSearchesItInThreeSecondsAndMarksItSearched()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        SearchManager.nearbyByName.Clear();
+        SearchManager.nearbyObjects.Clear();
+        // The box as its prefab holds it, set up as the area builder does.
+        GameObject crate = new GameObject("crate");
+        GameObject lid = new GameObject("lid");
+        lid.transform.parent = crate.transform;
+        lid.AddComponent<Rigidbody>();
+        lid.AddComponent<BoxCollider>();
+        var box = lid.AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+        box.canComplete = box.hasLoot = true;
+        box.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
+        Collider player = new GameObject(Strings.PlayerObjectName()).AddComponent<BoxCollider>();
+        lid.SendMessage("OnTriggerStay", player);
+        // The stored search speed: -1 keeps the plain speed (nothing in the program stores it).
+        PlayerPrefs.SetString(Strings.SearchSpeedKey(), "-1");
+        Input.SetButton(Strings.InteractButton(), true);
+        EnginePlayer.Run(100);
+        // The main loop's selection makes the box in reach the current one; two seconds of three are done.
+        Assert.Same(box, SearchManager.currentObject);
+        Assert.Equal(2f, box.searchProgress, 2);
+        Assert.Same(box, SearchManager.activeSearch);
+        EnginePlayer.Run(60);
+        Input.SetButton(Strings.InteractButton(), false);
+        Assert.False(lid);
+        Assert.Equal(true, SearchManager.searchedObjects[box.searchId]);
+    }
+
+    [Fact]
+    public void ExteriorSaverMovesEachPieceIntoItsNearestCellOfOneSharedGridClampedAtTheEdges()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        System.Func<Vector3, GameObject> building = position =>
+        {
+            GameObject block = new GameObject("block");
+            GameObject piece = new GameObject("piece");
+            piece.transform.parent = block.transform;
+            piece.transform.position = position;
+            piece.AddComponent<MeshRenderer>();
+            block.AddComponent<OOX_Exterior_Saver>();
+            return piece;
+        };
+        GameObject near = building(new Vector3(50f, 0f, 70f)), far = building(new Vector3(500f, 0f, -30f));
+        EnginePlayer.Run(2);
+        Assert.Same(ExteriorGrid.chunks[2, 3].transform, near.transform.parent);
+        Assert.Same(ExteriorGrid.chunks[20, 0].transform, far.transform.parent);
+        Assert.Equal(new Vector3(48f, 0f, 68f), ExteriorGrid.chunks[2, 3].transform.position);
+        Assert.Equal(1, ExteriorGrid.chunks[2, 3].GetComponent<ExteriorChunk>().isBig);
+        Assert.Single(Object.FindObjectsOfType<ExteriorChunk>().Select(chunk => chunk.transform.parent).Distinct());
+    }
+
+    [Fact]
+    public void EventNpcIsPlacedNearItsPointWithinTheMapAndSetUpFromItsEntry()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        // The exterior manifest's marker prefab, as the level holds it, and the map's bounds.
+        GameObject marker = new GameObject("marker");
+        marker.AddComponent<Rigidbody>().isKinematic = true;
+        marker.AddComponent<NPC>().NPCChatScript = new string[0];
+        mainmanager.instance.cached_globalExteriorManifest.npcMarker = marker;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0 = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919 = 10;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941 = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488 = 190;
+        GameObject npc = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_066ee0af66dfd66020d98de9ec14038986e54bd2(7, "trader", "hi;bye", 3, "Bob", "data", 100f, 100f, 10f);
+        Assert.InRange(npc.transform.position.x, 94f, 104f);
+        Assert.InRange(npc.transform.position.z, 94f, 104f);
+        Assert.Equal(0.027f, npc.transform.position.y, 4);
+        NPC entry = npc.GetComponent<NPC>();
+        Assert.Equal(new object[] { 7, "trader", 3, "Bob", "data", true }, new object[] { entry.NPCID, entry.NPCType, entry.NPCEventID, entry.NPCNewName, entry.NPCNewData, entry.isEventNPC });
+        Assert.Equal(new[] { "hi", "bye" }, entry.NPCChatScript);
+        Assert.False(npc.GetComponent<Rigidbody>().isKinematic);
+        // With no point, anywhere in the bounds but the four corner squares.
+        for (int i = 0; i < 20; i++)
+        {
+            Vector3 spot = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_066ee0af66dfd66020d98de9ec14038986e54bd2(8, "trader", "", 0, "", "", 0f, 0f, 0f).transform.position;
+            Assert.InRange(spot.x, 10f, 190f);
+            Assert.False((spot.x < 34 || spot.x > 165) && (spot.z < 34 || spot.z > 165));
+        }
+        // The NPCs leave the shared NPC registry with the scene.
+        foreach (NPC placed in Object.FindObjectsOfType<NPC>()) Object.Destroy(placed.gameObject);
+        EnginePlayer.Step();
+    }
+
+    [Fact]
+    public void RainbowCrosshairCyclesItsHueOverTime()
+    {
+        EnginePlayer.Reset();
+        CrosshairSettings.instance = null;
+        CrosshairSettings crosshair = new GameObject("crosshair").AddComponent<CrosshairSettings>();
+        crosshair.crosshairImages = new[] { new Texture2D(8, 8) };
+        EnginePlayer.Step();
+        crosshair.rainbowColorOverideToggle = true;
+        // A third of the way through its sweep (0.115 a second): hue 120, at saturation 0.7 and full value.
+        EnginePlayer.DeltaTime = 1f / 3f / 0.115f - 0.02f;
+        EnginePlayer.Step();
+        EnginePlayer.DeltaTime = 0.02f;
+        Assert.InRange(crosshair.crosshairColor.r, 76, 77);
+        Assert.Equal(255, crosshair.crosshairColor.g);
+        Assert.InRange(crosshair.crosshairColor.b, 76, 77);
+    }
 }
