@@ -1005,4 +1005,34 @@ public class Part8JobTests
         Assert.True(offline.activated);
         Assert.Equal(1, LevelLoader.arrivalOutpost);
     }
+
+    // The fruit slots: every peer of the global tables gets a fruit; unlocking raises only a stat below one; a removed
+    // peer's fruit goes.
+    [Fact]
+    public void FruitIsSpawnedForEachPeerUnlockedAndRemoved()
+    {
+        EnginePlayer.Reset();
+        var peers = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9;
+        peers.Clear();
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(7, fruitKeys.unlockedKey(), 0);
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(9, fruitKeys.unlockedKey(), 2);
+        fruitController.createFruit();
+        GameObject fruit = fruitController.getFruitObject(7, fruitKeys.objectKey());
+        Assert.NotNull(fruit);
+        Assert.NotSame(fruit, fruitController.getFruitObject(9, fruitKeys.objectKey()));
+        Assert.Null(fruitController.getFruitObject(7, fruitKeys.unlockedKey()));
+        Assert.Null(fruitController.getFruitObject(8, fruitKeys.objectKey()));
+
+        fruitController.unlockFruit();
+        Assert.Equal(1, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(7, fruitKeys.unlockedKey()));
+        Assert.Equal(2, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(9, fruitKeys.unlockedKey()));
+
+        fruitController.removeFruit(7);
+        EnginePlayer.Step();
+        Assert.False(fruit);
+        Assert.Null(fruitController.getFruitObject(7, fruitKeys.objectKey()));
+        fruitController.createFruit();
+        Assert.NotNull(fruitController.getFruitObject(7, fruitKeys.objectKey()));
+        peers.Clear();
+    }
 }
