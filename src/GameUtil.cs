@@ -29,4 +29,17 @@ public partial class GameUtil
     {
         return PlayerPrefs.GetInt(key, -1);
     }
+
+    // The desktop start's (login) own steps: the text the launch check measures, the length it keeps, and the two
+    // set-up calls, for which no file shows anything to do.
+    public static string BaseText = string.Empty;
+    public static int TextLength;
+
+    public static void Initialize()
+    {
+    }
+
+    public static void Prepare()
+    {
+    }
 }

@@ -5,57 +5,57 @@ public partial class login : MonoBehaviour
 {
 	public virtual void Start()
 	{
-		GameUtil.InitSetting(Strings.PrefKey01(), string.Empty);
-		GameUtil.InitSetting(Strings.PrefKey02(), 0);
-		GameUtil.InitSetting(Strings.PrefKey03(), 0);
-		GameUtil.InitSetting(Strings.PrefKey04(), string.Empty);
-		GameUtil.InitSetting(Strings.PrefKey05(), 0);
-		GameUtil.InitSetting(Strings.PrefKey06(), 0);
-		GameUtil.InitSetting(Strings.PrefKey07(), string.Empty);
-		GameUtil.InitSetting(Strings.PrefKey08(), 0);
-		GameUtil.InitSetting(Strings.PrefKey09(), 0);
-		GameUtil.InitSetting(Strings.PrefKey10(), 0);
-		GameUtil.InitSetting(Strings.PrefKey11(), 0.01f);
-		GameUtil.InitSetting(Strings.PrefKey12(), 0);
-		GameUtil.InitSetting(Strings.PrefKey13(), 0);
-		GameUtil.InitSetting(Strings.PrefKey14(), 0);
-		GameUtil.InitSetting(Strings.PrefKey15(), 0);
-		GameUtil.InitSetting(Strings.PrefKey16(), 0);
-		GameUtil.InitSetting(Strings.PrefKey17(), 0);
-		GameUtil.InitSetting(Strings.PrefKey18(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey01(), string.Empty);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey02(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey03(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey04(), string.Empty);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey05(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey06(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey07(), string.Empty);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey08(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey09(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey10(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey11(), 0.01f);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey12(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey13(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey14(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey15(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey16(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey17(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey18(), 0);
 		// Numbers and Counts are indexed with the length of Texts, so all three arrays must be at
 		// least that long.
 		for (int a = 0; a < Records.Texts.Length; a++)
 		{
-			Records.Texts[a] = GameUtil.Secure(string.Empty);
-			Records.Numbers[a] = GameUtil.Secure(0);
-			Records.Counts[a] = GameUtil.Secure(0);
+			Records.Texts[a] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
+			Records.Numbers[a] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+			Records.Counts[a] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
 		}
-		Records.Factor = GameUtil.Secure(0.01f);
-		Records.Total = GameUtil.Secure(0);
-		GameUtil.InitSetting(Strings.PrefKey19(), 0);
-		GameUtil.InitSetting(Strings.PrefKey20(), 0);
-		GameUtil.InitSetting(Strings.PrefKey21(), 0);
-		GameUtil.InitSetting(Strings.PrefKey22(), 999);
-		GameUtil.InitSetting(Strings.PrefKey23(), 999);
-		GameUtil.InitSetting(Strings.PrefKey24(), 1);
-		GameUtil.InitSetting(Strings.PrefKey25(), 0);
-		GameUtil.InitSetting(Strings.PrefKey26(), 1);
-		GameUtil.InitSetting(Strings.PrefKey27(), 1);
-		GameUtil.InitSetting(Strings.PrefKey28(), 1f);
-		GameUtil.InitSetting(Strings.PrefKey29(), 9999);
-		GameUtil.InitSetting(Strings.PrefKey30(), 0);
-		GameUtil.InitSetting(Strings.PrefKey31(), 0);
-		GameUtil.InitSetting(Strings.PrefKey32(), 0);
-		GameUtil.InitSetting(Strings.PrefKey33(), 0);
-		GameUtil.InitSetting(Strings.PrefKey34(), 0);
-		GameUtil.InitSetting(Strings.PrefKey35(), 0);
-		GameUtil.InitSetting(Strings.PrefKey36(), 0);
-		GameUtil.InitSetting(Strings.PrefKey37(), 0);
-		GameUtil.InitSetting(Strings.PrefKey38(), 0);
-		GameUtil.InitSetting(Strings.PrefKey39(), 0);
-		GameUtil.InitSetting(Strings.PrefKey40(), 0);
-		GameUtil.InitSetting(Strings.PrefKey41(), 0);
+		Records.Factor = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0.01f);
+		Records.Total = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey19(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey20(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey21(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey22(), 999);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey23(), 999);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey24(), 1);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey25(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey26(), 1);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey27(), 1);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey28(), 1f);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey29(), 9999);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey30(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey31(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey32(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey33(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey34(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey35(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey36(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey37(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey38(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey39(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey40(), 0);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.PrefKey41(), 0);
 		GameUtil.Initialize();
 		SettingStore.Apply(Strings.StateKey(), Defaults.State);
 		GameSettings.LanguageCode = Defaults.LanguageCode;
@@ -65,9 +65,9 @@ public partial class login : MonoBehaviour
 		// 14.
 		GameUtil.TextLength = GameUtil.BaseText.Length + lengthText.Length;
 		Menu.Initialize();
-		GameData.Load();
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
 		GameUtil.Prepare();
-		this.MPScript = ServerManager.instance.cached_sfsMultiplayer;
+		this.MPScript = mainmanager.instance.cached_sfsMultiplayer;
 		LoginFields.Initialize();
 		if (Application.platform == RuntimePlatform.WindowsPlayer || Application.platform == RuntimePlatform.OSXPlayer)
 		{
@@ -90,8 +90,8 @@ public partial class login : MonoBehaviour
 				{
 					" "[0]
 				});
-				ServerManager.instance.cached_dfServerObject.SendUserID(extraArguments[0]);
-				string text = GameUtil.ShiftChars(extraArguments[1], -5);
+				mainmanager.instance.cached_dfServerObject.SendUserID(extraArguments[0]);
+				string text = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_f826a0092563102e86507dcff6b821e3682d0089(extraArguments[1], -5);
 				bool flag = true;
 				string session = string.Empty;
 				string password = string.Empty;
@@ -123,9 +123,9 @@ public partial class login : MonoBehaviour
 						this.startupGDSetting = Strings.GDArgumentValue();
 					}
 				}
-				ServerManager.instance.cached_dfServerObject.SendPassword(password);
-				ServerManager.instance.cached_dfServerObject.SendSession(session);
-				ServerManager.instance.cached_dfServerObject.StartGame(string.Empty);
+				mainmanager.instance.cached_dfServerObject.SendPassword(password);
+				mainmanager.instance.cached_dfServerObject.SendSession(session);
+				mainmanager.instance.cached_dfServerObject.StartGame(string.Empty);
 			}
 			else
 			{

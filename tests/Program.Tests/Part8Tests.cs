@@ -1035,4 +1035,26 @@ public class Part8JobTests
         Assert.NotNull(fruitController.getFruitObject(7, fruitKeys.objectKey()));
         peers.Clear();
     }
+
+    // The desktop start's set-up: the secure defaults are set, the records cleared encoded, the link kept and the page
+    // told; off the desktop the launch gate does not run, and nothing logs in.
+    [Fact]
+    public void LoginSetsTheSecureDefaultsAndClearsTheRecords()
+    {
+        NewDrawnStore();
+        mainmanager.instance.cached_sfsMultiplayer = new GameObject("mp").AddComponent<SFSMultiplayer>();
+        Records.Numbers[3] = 42;
+        var start = new GameObject("login").AddComponent<login>();
+        EnginePlayer.Step();
+        Assert.Equal("999", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.PrefKey22()));
+        Assert.Equal(0.01, double.Parse(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.PrefKey11())), 6);
+        Assert.Equal(string.Empty, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.PrefKey01()));
+        Assert.Equal(0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Records.Numbers[3]));
+        Assert.Equal(0.01f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Records.Factor), 4);
+        Assert.Equal(Strings.LengthText().Length, GameUtil.TextLength);
+        Assert.Same(mainmanager.instance.cached_sfsMultiplayer, start.MPScript);
+        Assert.Equal(Defaults.State, PlayerPrefs.GetString(Strings.StateKey()));
+        Assert.Contains("ExternalEval: " + Strings.StartupScript(), EnginePlayer.Log);
+        Assert.False(Application.QuitRequested);
+    }
 }
