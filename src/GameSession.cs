@@ -1,6 +1,7 @@
-// The session as the outpost zone reads it (TemporaryParticle): online while the scene cache's multiplayer link is
+// The session: the secure store's session copy (ALRANOR_ba639b08, whose setter and getter the session's callers use under
+// this name), and, as the outpost zone reads it (TemporaryParticle), online while the scene cache's multiplayer link is
 // connected.
-public static partial class GameSession
+public partial class GameSession : ALRANOR_ba639b0807de097a4568dce655e7909740a74084
 {
 	public static bool isOnline
 	{
