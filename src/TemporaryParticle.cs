@@ -84,8 +84,8 @@ public class TemporaryParticle : MonoBehaviour
             mainmanager.instance.cached_sfsMultiplayer.DisconnectFromMP();
         }
         GameHud.HideMessage();
-        RushController.rushSize = 0;
-        RushController.Reset(true);
+        EnemySpawner.rushSize = 0;
+        EnemySpawner.StopSpawning(true);
         NonpersistentPersistentScript.ClearState();
         // Outposts numbered 99 and above keep these three saved values.
         if (outpostNum < 99)
