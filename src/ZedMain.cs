@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public partial class ZedMain : MonoBehaviour
+public partial class ZedMain : ALRANOR_70e7810173927cca4b28112355754a621d182903
 {
 	/// <summary>
 	/// Returns a pooled enemy to its spawn state; every field a previous life could have changed is
@@ -58,15 +58,15 @@ public partial class ZedMain : MonoBehaviour
 			chest.enabled = false;
 			neck.enabled = false;
 		}
-		totalEnemyExp = eNumMod.NegParseFloat(0f);
-		expValueAdd = eNumMod.NegParseFloat(150f);
-		expValueLow = eNumMod.NegParseFloat(0f);
-		explodeDamage = eNumMod.NegParseFloat(0f);
-		expGhost = RandomRunRange(0f);
-		expValueHighGhost = RandomRunRange(150f);
-		explodeDamageGhost = RandomRunRange(0f);
-		expValueLow = eNumMod.NegParseFloat(0f);
-		expValueLowGhost = RandomRunRange(0f);
+		totalEnemyExp = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+		expValueAdd = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(150f);
+		expValueLow = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+		explodeDamage = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+		expGhost = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(0f);
+		expValueHighGhost = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(150f);
+		explodeDamageGhost = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(0f);
+		expValueLow = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+		expValueLowGhost = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(0f);
 		zedOSS = new UnityScript.Lang.Array();
 		zedTex.mainTexture = (Texture)outerSoul;
 		zedTex.color = glowColor;
@@ -109,19 +109,19 @@ public partial class ZedMain : MonoBehaviour
 		// A missing attribute means neutral resistance, a factor of 1.
 		if (eUniqueAttributes.ContainsKey(eUniqueKeys.zedKnockbackResistanceKey()))
 		{
-			zedKnockbackResistance = eNumMod.NegParseFloat(UnityBuiltins.parseFloat(eUniqueAttributes[eUniqueKeys.zedKnockbackResistanceKey()]));
+			zedKnockbackResistance = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityBuiltins.parseFloat(eUniqueAttributes[eUniqueKeys.zedKnockbackResistanceKey()]));
 		}
 		else
 		{
-			zedKnockbackResistance = eNumMod.NegParseFloat(1f);
+			zedKnockbackResistance = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
 		}
 		if (eUniqueAttributes.ContainsKey(eUniqueKeys.zedStaggerResistanceKey()))
 		{
-			zedStaggerResistance = eNumMod.NegParseFloat(UnityBuiltins.parseFloat(eUniqueAttributes[eUniqueKeys.zedStaggerResistanceKey()]));
+			zedStaggerResistance = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityBuiltins.parseFloat(eUniqueAttributes[eUniqueKeys.zedStaggerResistanceKey()]));
 		}
 		else
 		{
-			zedStaggerResistance = eNumMod.NegParseFloat(1f);
+			zedStaggerResistance = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
 		}
 		if (zedStringLife)
 		{
@@ -150,7 +150,7 @@ public partial class ZedMain : MonoBehaviour
 		{
 			isElite = false;
 		}
-		eNumMod.memCheck = 1;
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_89aa242ad5c9d12d37426e38f63ef672345c8901 = 1;
 	}
 	public virtual void FixedUpdate()
 	{

@@ -5,6 +5,8 @@ public class ZombieManager : UnityEngine.MonoBehaviour {
     public bool cCall;
     public float aRad;
     public float vRad;
+    // The mass a zombie body it spawned takes again when it is reused (ZedMain).
+    public float eMass;
     public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
     public UnityEngine.ParticleEmitter vEm;
     public UnityEngine.Transform animationTorso;

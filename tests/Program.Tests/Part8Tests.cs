@@ -1057,4 +1057,71 @@ public class Part8JobTests
         Assert.Contains("ExternalEval: " + Strings.StartupScript(), EnginePlayer.Log);
         Assert.False(Application.QuitRequested);
     }
+
+    // A zombie body's reset on reuse (as its pool sends it): motion, limbs, bones and colliders back to spawn, bolts
+    // dropped, resistances and elite values from its attributes, a fresh encoded exp and its shadow.
+    [Fact]
+    public void ZombieBodyResetsToItsSpawnStateForReuse()
+    {
+        EnginePlayer.Reset();
+        var zed = new GameObject("zed").AddComponent<ZedMain>();
+        zed.reg = zed.gameObject.AddComponent<Rigidbody>();
+        zed.reg.velocity = Vector3.one;
+        zed.eSpawner = new GameObject("spawner").AddComponent<ZombieManager>();
+        zed.eSpawner.eMass = 30f;
+        zed.LThighBone = zed.RThighBone = zed.RLegBone = zed.LShoulderBone = zed.RShoulderBone = new GameObject("bone").transform;
+        zed.torsoBone = new GameObject("torso").transform;
+        zed.LLegBone = new GameObject("leg").transform;
+        zed.HeadBone = new GameObject("head").transform;
+        zed.torsoBone.localScale = zed.LLegBone.localScale = zed.HeadBone.localScale = Vector3.zero;
+        zed.torsoScale = new Vector3(2f, 2f, 2f);
+        zed.lLegScale = new Vector3(1f, 2f, 1f);
+        zed.headScale = new Vector3(3f, 3f, 3f);
+        zed.hips = zed.rightFoot = zed.leftFoot = zed.torso = zed.back = zed.gameObject.AddComponent<BoxCollider>();
+        zed.leftForeArm = zed.rightForeArm = zed.traps = zed.chest = zed.neck = new GameObject("arm").AddComponent<BoxCollider>();
+        zed.zedTex = new Material((Shader)null);
+        zed.outerSoul = new Texture2D(1, 1);
+        zed.glowColor = Color.red;
+        zed.leftLegDamage = 2;
+        var bolt = new GameObject("bolt");
+        bolt.transform.parent = zed.transform;
+        bolt.transform.position = new Vector3(4f, 0f, 4f);
+        zed.boltsInsideOfMe.Add(bolt);
+        var stringLife = new GameObject("string");
+        zed.zedStringLife = stringLife;
+        zed.eUniqueAttributes[eUniqueKeys.zedKnockbackResistanceKey()] = "0.5";
+        zed.eUniqueAttributes[eUniqueKeys.zedEliteKey()] = eUniqueKeys.zedEliteYes();
+        zed.eUniqueAttributes[eUniqueKeys.zedEliteModKey()] = "0.3";
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_89aa242ad5c9d12d37426e38f63ef672345c8901 = 0;
+
+        zed.SendMessage("ResetState");
+        Assert.Equal(Vector3.zero, zed.reg.velocity);
+        Assert.Equal(30f, zed.reg.mass);
+        Assert.Equal(0, zed.leftLegDamage);
+        Assert.Equal(zed.torsoScale, zed.torsoBone.localScale);
+        Assert.Equal(zed.lLegScale, zed.LLegBone.localScale);
+        Assert.Equal(zed.headScale, zed.HeadBone.localScale);
+        Assert.False(zed.hips.enabled);
+        Assert.False(zed.neck.enabled);
+        Assert.Null(bolt.transform.parent);
+        Assert.Equal(Vector3.zero, bolt.transform.position);
+        Assert.Equal(new Vector3(1.5f, 1.5f, 1.6f), bolt.transform.localScale);
+        Assert.Empty(zed.boltsInsideOfMe);
+        Assert.Null(zed.zedStringLife);
+        Assert.False(stringLife.activeSelf);
+        Assert.Same(zed.outerSoul, zed.zedTex.mainTexture);
+        Assert.Equal(Color.red, zed.zedTex.color);
+        Assert.Equal(0.5f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(zed.zedKnockbackResistance), 4);
+        Assert.Equal(1f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(zed.zedStaggerResistance), 4);
+        Assert.Equal(150f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(zed.expValueAdd), 3);
+        Assert.Equal(zed.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(150f), zed.expValueHighGhost);
+        Assert.True(zed.isElite);
+        Assert.Equal(0.3f, zed.armorRedFloat, 4);
+        Assert.Equal(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_89aa242ad5c9d12d37426e38f63ef672345c8901);
+
+        zed.eUniqueAttributes.Clear();
+        zed.SendMessage("ResetState");
+        Assert.False(zed.isElite);
+        Assert.Equal(1f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(zed.zedKnockbackResistance), 4);
+    }
 }
