@@ -655,4 +655,28 @@ public class Part4Tests
         Assert.Equal(255, crosshair.crosshairColor.g);
         Assert.InRange(crosshair.crosshairColor.b, 76, 77);
     }
+
+    [Fact]
+    public void RushBarShowsTheRushOverItsRatioBesideTheMinimapWhileNoOrderIsOpen()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isDead = false;
+        // The scene's minimap control, beside which the bar stands.
+        ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = null;
+        new GameObject("map").AddComponent<ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9>().enabled = false;
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 12;
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ratioSize = 40;
+        backpackOrder.orderNumber = 0;
+        EnginePlayer.Step();
+        int bar = EnginePlayer.Screen.IndexOf("label: HEALTH");
+        Assert.Equal("label: 12/40", EnginePlayer.Screen[bar + 1]);
+        backpackOrder.orderNumber = 1;
+        EnginePlayer.Step();
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
+        Assert.DoesNotContain("label: HEALTH", EnginePlayer.Screen);
+        backpackOrder.orderNumber = 0;
+    }
 }
