@@ -679,4 +679,34 @@ public class Part4Tests
         Assert.DoesNotContain("label: HEALTH", EnginePlayer.Screen);
         backpackOrder.orderNumber = 0;
     }
+
+    [Fact]
+    public void DoorwaysTakeTheirLoggedStateAndAnUnloggedOneKeepsItsOwn()
+    {
+        EnginePlayer.Reset();
+        System.Func<string, string> text = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1;
+        // The current building's exits, each with its barricade's boards as the level holds them.
+        var exits = new ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83[3];
+        GameObject[] boards = new GameObject[3];
+        for (int i = 0; i < 3; i++)
+        {
+            GameObject exit = new GameObject("exit" + i);
+            exit.SetActive(false);
+            exits[i] = exit.AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+            exits[i].exitNum = i;
+            exits[i].barricadeObject = new GameObject("barricade");
+            boards[i] = new GameObject("boards");
+            boards[i].transform.parent = exits[i].barricadeObject.transform;
+            exit.SetActive(true);
+        }
+        // The keys, in the session's cipher (drawn by the exits' first stored values).
+        string stem = text(BarricadeKeys.KeyPrefix()) + "_" + text(BarricadeKeys.KeyScope()) + "_" + text(BarricadeKeys.KeyBuilding()) + "_";
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e = exits.Select(exit => exit.gameObject).ToArray();
+        exits[1].SetBarricaded(true, 0);
+        exits[2].SetBarricaded(true, 0);
+        BarricadeSave.barricadeLog = new System.Collections.Hashtable { { stem + "0", 5 }, { stem + "1", 0 } };
+        BarricadeSave.loadDoorways();
+        Assert.Equal(new[] { 1, 0, 1 }, exits.Select(exit => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(exit.isBarricaded) == 1 ? 1 : 0));
+        Assert.Equal(new[] { true, false, true }, boards.Select(board => board.activeSelf));
+    }
 }
