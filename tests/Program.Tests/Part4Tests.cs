@@ -349,29 +349,34 @@ public class Part4Tests
         Assert.Equal(5, SeededRandom.randomIndex);
     }
 
-    [Fact]
-    public void FadeAndPlacePutsThePlayerAtItsSpotAndCutsTheRushOnlyOnALaterTransition()
+    // The level's world controller, and the player as its prefab holds it, registered in the scene cache.
+    static ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d FadeScene(out GameObject player, out Transform heading)
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
         new GameObject("cache").AddComponent<mainmanager>();
-        // The player as its prefab holds it, and the level's world controller.
-        GameObject player = new GameObject("player");
+        player = new GameObject("player");
         player.SetActive(false);
         mainmanager.instance.cached_player0 = player;
         mainmanager.instance.cached_player0Rigidbody = player.AddComponent<Rigidbody>();
         mainmanager.instance.cached_player0Handler = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-        Transform heading = new GameObject("heading").transform;
+        heading = new GameObject("heading").transform;
         player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().playerDirectionObject = heading;
         var models = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
         models.animationMesh = player.AddComponent<Animation>();
         models.animationBody = new GameObject("body").transform;
-        var world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        PlayerPrefs.SetString(PrefKeys.AreaX(), "3");
+        PlayerPrefs.SetString(PrefKeys.AreaY(), "4");
+        return new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+    }
+
+    [Fact]
+    public void FadeAndPlacePutsThePlayerAtItsSpotAndCutsTheRushOnlyOnALaterTransition()
+    {
+        var world = FadeScene(out GameObject player, out Transform heading);
         EnginePlayer.DeltaTime = 1f;
         EnginePlayer.Run(20);
         ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 40;
-        PlayerPrefs.SetString(PrefKeys.AreaX(), "3");
-        PlayerPrefs.SetString(PrefKeys.AreaY(), "4");
         // The level's first transition is a forced one: the rush stays.
         world.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(false, 12f, 34f, 90, false);
         EnginePlayer.Run(3);
@@ -708,5 +713,24 @@ public class Part4Tests
         BarricadeSave.loadDoorways();
         Assert.Equal(new[] { 1, 0, 1 }, exits.Select(exit => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(exit.isBarricaded) == 1 ? 1 : 0));
         Assert.Equal(new[] { true, false, true }, boards.Select(board => board.activeSelf));
+    }
+
+    [Fact]
+    public void FadeAndPlaceWithNoSpotUsesTheCheckpointOfTheCurrentAreaUnlessATravelIsPending()
+    {
+        var world = FadeScene(out GameObject player, out Transform heading);
+        PlayerPrefs.SetInt(PrefKeys.SavedAreaX(), 3);
+        PlayerPrefs.SetInt(PrefKeys.SavedAreaY(), 4);
+        PlayerPrefs.SetFloat(PrefKeys.SavedPositionX(), 50f);
+        PlayerPrefs.SetFloat(PrefKeys.SavedPositionZ(), 60f);
+        world.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(false, 0, 0, 0, false);
+        EnginePlayer.Run(3);
+        Assert.Equal(new Vector3(50f, 0.1f, 60f), player.transform.position);
+        Assert.False(GameState.positionMissing);
+        PlayerPrefs.SetString(PrefKeys.PendingTravel(), "travel");
+        world.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(false, 0, 0, 0, false);
+        EnginePlayer.Run(3);
+        Assert.Equal(new Vector3(0f, 0.1f, 0f), player.transform.position);
+        Assert.True(GameState.positionMissing);
     }
 }
