@@ -235,6 +235,7 @@ public class Part4Tests
         EnginePlayer.Reset();
         SearchManager.nearbyByName.Clear();
         SearchManager.nearbyObjects.Clear();
+        SearchManager.searchedObjects.Clear();
         GameObject crate = new GameObject("crate");
         crate.AddComponent<Rigidbody>();
         var box = crate.AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
@@ -549,8 +550,9 @@ public class Part4Tests
         Assert.Equal(new[] { "label: 1" + separator + "pistol", "label: 3" + separator + "rifle" }, EnginePlayer.Screen.Where(entry => entry.Contains(separator)).Distinct());
     }
 
-    [Fact]
-    public void HoldingInteractAtTheBoxInReachSearchesItInThreeSecondsAndMarksItSearched()
+    // The start scene with a search box as its prefab holds it, set up as the area builder does, the player inside
+    // its trigger and holding Interact.
+    static ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 SearchBox(bool hasLoot)
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
@@ -558,20 +560,28 @@ public class Part4Tests
         GameHost.BuildScene();
         SearchManager.nearbyByName.Clear();
         SearchManager.nearbyObjects.Clear();
-        // The box as its prefab holds it, set up as the area builder does.
+        SearchManager.searchedObjects.Clear();
         GameObject crate = new GameObject("crate");
         GameObject lid = new GameObject("lid");
         lid.transform.parent = crate.transform;
         lid.AddComponent<Rigidbody>();
         lid.AddComponent<BoxCollider>();
         var box = lid.AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
-        box.canComplete = box.hasLoot = true;
+        box.canComplete = true;
+        box.hasLoot = hasLoot;
         box.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
-        Collider player = new GameObject(Strings.PlayerObjectName()).AddComponent<BoxCollider>();
-        lid.SendMessage("OnTriggerStay", player);
+        lid.SendMessage("OnTriggerStay", new GameObject(Strings.PlayerObjectName()).AddComponent<BoxCollider>());
         // The stored search speed: -1 keeps the plain speed (nothing in the program stores it).
         PlayerPrefs.SetString(Strings.SearchSpeedKey(), "-1");
         Input.SetButton(Strings.InteractButton(), true);
+        return box;
+    }
+
+    [Fact]
+    public void HoldingInteractAtTheBoxInReachSearchesItInThreeSecondsAndMarksItSearched()
+    {
+        var box = SearchBox(true);
+        GameObject lid = box.gameObject;
         EnginePlayer.Run(100);
         // The main loop's selection makes the box in reach the current one; two seconds of three are done.
         Assert.Same(box, SearchManager.currentObject);
@@ -732,5 +742,18 @@ public class Part4Tests
         EnginePlayer.Run(3);
         Assert.Equal(new Vector3(0f, 0.1f, 0f), player.transform.position);
         Assert.True(GameState.positionMissing);
+    }
+
+    [Fact]
+    public void ABoxWithNoLootFailsAtFullProgressAndMustBeHeldAgain()
+    {
+        var box = SearchBox(false);
+        EnginePlayer.Run(140);
+        Assert.InRange(box.searchProgress, 2.7f, 2.9f);
+        EnginePlayer.Run(12);
+        Assert.True(box);
+        Assert.InRange(box.searchProgress, 0f, 0.05f);
+        Assert.True(GameHud.searchFailedTime > 0);
+        Input.SetButton(Strings.InteractButton(), false);
     }
 }
