@@ -432,14 +432,14 @@ public class Part4Tests
         Assert.Same(root, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.transform);
     }
 
-    [Fact]
-    public void CompanionStepsBackToItsWanderPointSweepsItsHeadAndHoldsOnceTamed()
+    // An NPC as its prefab holds it: a player body in its own player slot (5), its movement, weapon and parts; set up
+    // with its type and heading (nothing in the program calls that setup).
+    static ALRANOR_099715388181797a0b81aeed1117e738b54bace7 Npc(bool bandit)
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
         GameHost.BuildScene();
-        // The NPC as its prefab holds it: a player body in its own player slot, its movement, weapon and parts.
         GameObject body = new GameObject("npc");
         foreach (string child in new[] { S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f(), S.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df(), S.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f() })
             new GameObject(child).transform.parent = body.transform;
@@ -453,11 +453,30 @@ public class Part4Tests
         var movement = body.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
         movement.playerMathObject = new GameObject("math").transform;
         movement.playerDirectionObject = new GameObject("heading").transform;
-        body.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        var weapon = body.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
         body.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
         var npc = body.AddComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>();
+        npc.isBandit = bandit;
+        if (bandit)
+        {
+            weapon.gNozz = new GameObject("muzzle");
+            weapon.gNozz.transform.parent = new GameObject("gun").transform;
+            body.AddComponent<StateController>();
+            var models = body.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+            models.mainMale = models.mainFemale = new GameObject("model").transform;
+            body.AddComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>();
+        }
         npc.Initialize("companion", 90f);
         npc.SetPlayer(5, 0);
+        return npc;
+    }
+
+    [Fact]
+    public void CompanionStepsBackToItsWanderPointSweepsItsHeadAndHoldsOnceTamed()
+    {
+        var npc = Npc(false);
+        GameObject body = npc.gameObject;
+        var movement = npc.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
         EnginePlayer.Step();
         body.transform.position = new Vector3(22f, 0f, 20f);
         EnginePlayer.Run(5);
@@ -755,5 +774,26 @@ public class Part4Tests
         Assert.InRange(box.searchProgress, 0f, 0.05f);
         Assert.True(GameHud.searchFailedTime > 0);
         Input.SetButton(Strings.InteractButton(), false);
+    }
+
+    [Fact]
+    public void BanditFindsAPlayerInReachTracksItThenAims()
+    {
+        var npc = Npc(true);
+        GameObject target = new GameObject("target");
+        target.transform.position = new Vector3(25f, 0f, 20f);
+        target.AddComponent<BoxCollider>();
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[6] = target;
+        EnginePlayer.Run(110);
+        // The first search, after two seconds, finds the player in sight within 15 and starts tracking it.
+        Assert.True(npc.hasTarget);
+        Assert.Same(target, npc.target);
+        Assert.Equal(1, npc.banditState);
+        Assert.False(npc.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>().ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7);
+        // After 4.5 to 6 seconds of tracking it aims.
+        EnginePlayer.Run(300);
+        Assert.Equal(2, npc.banditState);
+        Assert.True(npc.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>().ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7);
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[6] = null;
     }
 }
