@@ -796,4 +796,23 @@ public class Part4Tests
         Assert.True(npc.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>().ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7);
         ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[6] = null;
     }
+
+    [Fact]
+    public void CluesFillARingOfFourKeptInThePrefsAndMarkedSearchedUntilCleared()
+    {
+        EnginePlayer.Reset();
+        Utility.ClearClues();
+        ClueLock.lockCount = 0;
+        for (int i = 1; i <= 5; i++) Utility.RegisterClue("clue" + i);
+        // The fifth wraps to the first slot.
+        Assert.Equal("clue5,clue2,clue3,clue4", PlayerPrefs.GetString(GameStrings.PLAYERPREFS_KEY_ROOTS()));
+        Assert.Equal(true, SearchManager.searchedObjects["clue1"]);
+        ClueLock.lockCount = 1;
+        Utility.RegisterClue("clue6");
+        ClueLock.lockCount = 0;
+        Assert.Null(SearchManager.searchedObjects["clue6"]);
+        Utility.ClearClues();
+        Assert.Empty(SearchManager.searchedObjects);
+        Assert.Equal(string.Empty, PlayerPrefs.GetString(GameStrings.PLAYERPREFS_KEY_ROOTS()));
+    }
 }
