@@ -2,6 +2,8 @@ using System;
 using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
+// The weapon panel is WeaponDisplayUI.
+using PlayerWeaponUI = WeaponDisplayUI;
 
 [Serializable]
 public class HUDManager : MonoBehaviour

@@ -1,5 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
+// A sprite is made by the engine's Sprite; the HUD colours are HUDManager's.
+using SpriteFactory = UnityEngine.Sprite;
+using UIColours = HUDManager;
 
 [System.Serializable]
 public class WeaponDisplayUI : MonoBehaviour

@@ -1,5 +1,6 @@
 using System.Linq;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 
@@ -814,5 +815,35 @@ public class Part4Tests
         Utility.ClearClues();
         Assert.Empty(SearchManager.searchedObjects);
         Assert.Equal(string.Empty, PlayerPrefs.GetString(GameStrings.PLAYERPREFS_KEY_ROOTS()));
+    }
+
+    [Fact]
+    public void WeaponPanelNamesTheFilledSlotsAndMarksTheSelectedOneRed()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        HUDManager.instance = null;
+        // The HUD's panels as its prefab holds them.
+        GameObject hud = new GameObject("hud");
+        hud.SetActive(false);
+        var panel = hud.AddComponent<WeaponDisplayUI>();
+        for (int i = 0; i < 3; i++) panel.weaponNameTexts[i] = new GameObject("slot" + i).AddComponent<Text>();
+        panel.weaponImage = new GameObject("icon").AddComponent<Image>();
+        panel.weaponAmmoCountText = new GameObject("ammo").AddComponent<Text>();
+        HUDManager manager = hud.AddComponent<HUDManager>();
+        hud.SetActive(true);
+        GameObject player = new GameObject("player");
+        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "knife", "pistol", "", "rifle" };
+        weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 3;
+        mainmanager.instance.cached_player0 = player;
+        EnginePlayer.Run(2);
+        Assert.Same(panel, manager.playerWeaponUI);
+        Assert.Equal("1" + UIStrings.WeaponNameSeparator() + "pistol", panel.weaponNameTexts[0].text);
+        Assert.Equal(manager.Colour_white100, panel.weaponNameTexts[0].color);
+        Assert.False(panel.weaponNameTexts[1].gameObject.activeSelf);
+        Assert.Equal(manager.Colour_red100, panel.weaponNameTexts[2].color);
+        Assert.Same(panel.weaponImage3, panel.weaponImage.sprite.texture);
     }
 }
