@@ -282,6 +282,21 @@ public class Part1Tests
         Assert.DoesNotContain("label: notice", EnginePlayer.Screen);
     }
 
+    [Fact]
+    public void PlayersFrontLightIsOnAtNightAndOffByDay()
+    {
+        SceneWithPlayer();
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+        var handler = new GameObject("other").AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        handler.fFL = new GameObject("front light");
+        ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = S.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f();
+        EnginePlayer.Step();
+        Assert.False(handler.fFL.activeSelf);
+        ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = S.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f();
+        EnginePlayer.Step();
+        Assert.True(handler.fFL.activeSelf);
+    }
+
     // Values as the session's settings hold them: key, value, key, value...
     static void Settings(params string[] pairs)
     {
