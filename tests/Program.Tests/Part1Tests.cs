@@ -231,6 +231,22 @@ public class Part1Tests
     }
 
     [Fact]
+    public void RewardCheckReportsAGainThatTheTopValueDoesNotBearOut()
+    {
+        SceneWithPlayer();
+        string report = S.ALRANOR_648daec4988d55ab239b406ccb8a598f5dc67476f();
+        // A gain of 15 for 10 at 50 of 65 stands; the same gain against a top of 100 (1.2: 12) is reported.
+        Settings(S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "50", S.ALRANOR_a0c2f24935ac1de5387299fdc12d932b6b503f59f(), "10", S.ALRANOR_11a0b919c0547123871a68b94c6489b853cdaa0ef(), "65", report, "none");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_77f94b64ea31f0cdd258365e095264c8a87ec235(10);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_649e4ef41faaa269b193da35f5e835886225a826(10);
+        Assert.Equal("none", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(report));
+        Settings(S.ALRANOR_11a0b919c0547123871a68b94c6489b853cdaa0ef(), "100");
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_649e4ef41faaa269b193da35f5e835886225a826(10);
+        Assert.Equal("12_15", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(report));
+        Assert.False(Application.QuitRequested);
+    }
+
+    [Fact]
     public void DayPhaseFollowsTheFourHourCycleAndTheLatestStartedEventIsTheWeather()
     {
         SceneWithPlayer();
