@@ -313,6 +313,29 @@ public class Part1Tests
         Assert.True(handler.fFL.activeSelf);
     }
 
+    [Fact]
+    public void RandomPlacementCopiesTheTemplateNearThePointOrOverTheAreaOutsideItsCorners()
+    {
+        EnginePlayer.Reset();
+        GameObject template = new GameObject("crate");
+        new GameObject("box").AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>().transform.parent = template.transform;
+        for (int i = 0; i < 30; i++)
+        {
+            GameObject near = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(template, 0, true, 100f, 60f, 10f);
+            Assert.Equal("crate", near.name);
+            Assert.InRange(near.transform.position.x, 94f, 104f);
+            Assert.InRange(near.transform.position.z, 54f, 64f);
+            Assert.True(near.GetComponentInChildren<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>().wasPlaced);
+            GameObject anywhere = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(template, 0, false, 0f, 0f, 0f);
+            if (anywhere == null) continue;
+            Vector3 spot = anywhere.transform.position;
+            Assert.InRange(spot.x, 20f, 180f);
+            Assert.InRange(spot.z, 20f, 180f);
+            Assert.False((spot.x < 34 || spot.x > 165) && (spot.z < 34 || spot.z > 165));
+            Assert.False(anywhere.GetComponentInChildren<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>().wasPlaced);
+        }
+    }
+
     // Values as the session's settings hold them: key, value, key, value...
     static void Settings(params string[] pairs)
     {
