@@ -336,6 +336,29 @@ public class Part1Tests
         }
     }
 
+    [Fact]
+    public void EnteringABuildingLoadsItsLevelForTheSavedCellAndSetsThePlayerAtTheNumberedEntrance()
+    {
+        GameObject player = SceneWithPlayer();
+        Settings(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1003", S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1005", S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f(), "7");
+        // What the building's level holds: its root and two entrances.
+        new GameObject(S.ALRANOR_9ab328213965cb5fd0444be288c8d4b93f291eb9f()).AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        foreach (int number in new[] { 1, 2 })
+        {
+            var entrance = new GameObject("entrance" + number).AddComponent<ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+            entrance.entranceNum = number;
+            entrance.transform.position = new Vector3(30f * number, 0f, 40f);
+        }
+        EnginePlayer.Step();
+        // As a barricaded building's door hands its scene, spot and entrance on.
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad("store", 50f, 60f, 2);
+        Assert.Equal(new Vector3(50f, player.transform.position.y, 60f), player.transform.position);
+        EnginePlayer.Run(20);
+        Assert.Equal("store", Application.loadedLevelName);
+        Assert.Equal(40f, player.transform.position.z, 4);
+        Assert.InRange(player.transform.position.x, 59.5f, 60.5f);
+    }
+
     // Values as the session's settings hold them: key, value, key, value...
     static void Settings(params string[] pairs)
     {
