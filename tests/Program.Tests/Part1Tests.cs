@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
@@ -357,6 +358,27 @@ public class Part1Tests
         Assert.Equal("store", Application.loadedLevelName);
         Assert.Equal(40f, player.transform.position.z, 4);
         Assert.InRange(player.transform.position.x, 59.5f, 60.5f);
+    }
+
+    [Fact]
+    public void PopulatingAnAreaScattersItsInteriorMiscAndBodiesOverIt()
+    {
+        SceneWithPlayer();
+        new GameObject("level").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+        // The exterior manifest's lists, as its inspector holds them.
+        var manifest = mainmanager.instance.cached_globalExteriorManifest;
+        manifest.randomMiscInterior = new[] { new GameObject("misc") };
+        manifest.randomBodies = new[] { new GameObject("body") };
+        foreach (GameObject template in new[] { manifest.randomMiscInterior[0], manifest.randomBodies[0] }) template.AddComponent<BoxCollider>();
+        // Cell (5, 25): density 30, so 250 + 150 misc and 100 + 150 bodies, less those that fall in a corner square.
+        var builder = mainmanager.instance.cached_loadingObject;
+        builder.StartCoroutine(builder.ALRANOR_20385baca92cabce0773689d29b42169b18f4d3a(5, 25, false, false, true, true, 0));
+        EnginePlayer.Run(100);
+        var placed = Object.FindObjectsOfType<BoxCollider>().Where(c => c.transform.position.y > 0).ToList();
+        Assert.InRange(placed.Count(c => c.name == "misc"), 300, 400);
+        Assert.InRange(placed.Count(c => c.name == "body"), 180, 250);
+        Assert.All(placed, c => Assert.InRange(c.transform.position.x, 20f, 180f));
     }
 
     // Values as the session's settings hold them: key, value, key, value...
