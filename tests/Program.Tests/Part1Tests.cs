@@ -381,6 +381,29 @@ public class Part1Tests
         Assert.All(placed, c => Assert.InRange(c.transform.position.x, 20f, 180f));
     }
 
+    [Fact]
+    public void MinimapIsBuiltFarAboveTheWorldWithAStraightDownCameraOnTheLocalMarker()
+    {
+        SceneWithPlayer();
+        // The HUD's map and marker prefabs, as its Awake hands them on.
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapPrefab = new GameObject("map");
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapPrefab.AddComponent<MeshRenderer>();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerPrefab = new GameObject("marker");
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_f5f03a4c82969661b869fd58be473f6c44f7fb29();
+        GameObject map = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f;
+        GameObject marker = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7eca893409144afd3c3951a64f79c97e0f056ec0;
+        Camera camera = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.GetComponent<Camera>();
+        Assert.Equal(10000f, map.transform.position.y);
+        Assert.True(marker.transform.position.y > 10000f);
+        Assert.NotNull(marker.GetComponent<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>());
+        Assert.Equal(new Vector3(10000f, 10005f, 10000f), camera.transform.position);
+        Assert.Equal(90f, camera.transform.eulerAngles.x, 2);
+        Assert.True(camera.orthographic);
+        Assert.Equal(30f, camera.orthographicSize);
+        Assert.Equal(10f, camera.farClipPlane);
+        Assert.Same(marker, camera.GetComponent<MinimapCameraFollow>().target);
+    }
+
     // Values as the session's settings hold them: key, value, key, value...
     static void Settings(params string[] pairs)
     {
