@@ -145,8 +145,8 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		ALRANOR_81d6432059bc89707f4622d2b5492da6f96907bd();
 	}
 	/// <summary>
-	/// Awake's setup: caches the components of the player this weapon belongs to, as the player's
-	/// own Awake does.
+	/// Awake's setup: caches the components of the player this weapon belongs to, and the scene's
+	/// player manifest (its sounds), as the player's own Awake does.
 	/// </summary>
 	private void ALRANOR_dc490a55c45cb243efbba9008b2c9769c54dfd9c()
 	{
@@ -155,6 +155,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1 = gameObject.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
 		ALRANOR_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62 = gameObject.GetComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
 		ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372 = gameObject.GetComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
+		globalManifest = mainmanager.instance.cached_globalPlayerManifest;
 		// The step's check starts from shadow copies paired with the two hidden values, as the reset pairs them.
 		ALRANOR_bdcb5cfdfc6070a3e59a6c68ca2e20193f275e6b = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_289f4cb2a765769519407d45c956c91d76cb42bd));
 		ALRANOR_b8113d7ff8985bc187f7e5e3cf290c201c7dbb51 = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_b5f25ab7496f3958bcf1083a50ba6e321f6f77c9));

@@ -6,7 +6,7 @@ using Xunit;
 // Part 6: HUD panels, menus, enemies, explosions, world generation, guards and the small visual scripts.
 public class Part6Tests
 {
-    static T Field<T>(object target, string name)
+    internal static T Field<T>(object target, string name)
     {
         return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
     }
@@ -1119,5 +1119,279 @@ public class Part6WeaponCycleTests
         sounds.StopSounds();
         Assert.False(voice.isPlaying);
         Assert.False(steps.isPlaying);
+    }
+
+    // The music object as the start's scene holds it, its first track's three clips already loaded: Init prepares the
+    // track and the next frame plays its layers, the calm one raised; a raised alert level brings up its own layer,
+    // and with no enemy alerted the level falls back to calm once its hold time runs out.
+    [Fact]
+    public void MusicPlaysATracksThreeLayersAndRaisesTheLayerOfTheAlertLevel()
+    {
+        Part2Tests.NewStore();
+        mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        GameManager.gameStarted = true;
+        GameObject fader = new GameObject("fader");
+        fader.AddComponent<AudioSource>();
+        fader.AddComponent<SimpleAudioFader>();
+        MusicAI music = new GameObject("music").AddComponent<MusicAI>();
+        music.faderPrefab = fader;
+        music.aggroChangeTime = 1;
+        music.trackIsLoaded[0] = true;
+        AudioClip low = music.cachedLowClips[0] = new AudioClip(), mid = music.cachedMidClips[0] = new AudioClip(), high = music.cachedHighClips[0] = new AudioClip();
+        music.Init();
+        EnginePlayer.Step();
+        AudioSource calm = Part6Tests.Field<GameObject>(music, "bgm1").GetComponent<AudioSource>();
+        AudioSource loud = Part6Tests.Field<GameObject>(music, "bgm2").GetComponent<AudioSource>();
+        Assert.Same(low, calm.clip);
+        Assert.Same(mid, Part6Tests.Field<GameObject>(music, "sting1").GetComponent<AudioSource>().clip);
+        Assert.Same(high, loud.clip);
+        Assert.Equal(1f, calm.GetComponent<SimpleAudioFader>().targetVolume);
+        music.ChangeAlertLevel(2);
+        EnginePlayer.Run(110);
+        Assert.Equal(0f, calm.GetComponent<SimpleAudioFader>().targetVolume);
+        Assert.True(loud.isPlaying);
+        Assert.True(loud.volume > 0.5f);
+        EnginePlayer.Run(50);
+        Assert.Equal(1f, calm.GetComponent<SimpleAudioFader>().targetVolume);
+        Assert.Equal(0.7f, calm.GetComponent<SimpleAudioFader>().volMulti);
+        EnginePlayer.Run(110);
+        Assert.Equal(0f, loud.GetComponent<SimpleAudioFader>().targetVolume);
+        GameManager.gameStarted = false;
+    }
+
+    // The HUD's object as the level holds it: HUDManager finds the panels beside it, stays the one instance (a second
+    // destroys its own object), and colours a status percentage and a ping by their bands.
+    [Fact]
+    public void HudManagerFindsItsPanelsStaysTheOneInstanceAndColoursAStatusByItsBand()
+    {
+        EnginePlayer.Reset();
+        HUDManager.instance = null;
+        GameObject hud = new GameObject("hud");
+        PlayerStatusBarsUI bars = hud.AddComponent<PlayerStatusBarsUI>();
+        PlayerChatUI chat = hud.AddComponent<PlayerChatUI>();
+        HUDManager manager = hud.AddComponent<HUDManager>();
+        GameObject second = new GameObject("hud2");
+        second.AddComponent<HUDManager>();
+        EnginePlayer.Step();
+        Assert.Same(manager, HUDManager.instance);
+        Assert.Same(bars, manager.playerStatusBarsUI);
+        Assert.Same(chat, manager.playerChatUI);
+        Assert.True(manager.playerWeaponUI == null);
+        Assert.False(second);
+        Assert.Equal(manager.Colour_status_green, manager.GetStatusColour(76));
+        Assert.Equal(manager.Colour_status_yellow, manager.GetStatusColour(51));
+        Assert.Equal(manager.Colour_status_orange, manager.GetStatusColour(26));
+        Assert.Equal(manager.Colour_status_red, manager.GetStatusColour(25));
+        Assert.Equal(manager.Colour_status_red, manager.GetStatusColour(0));
+        Assert.Equal(manager.Colour_status_green, manager.ColorForPing(100));
+        Assert.Equal(manager.Colour_status_yellow, manager.ColorForPing(200));
+        Assert.Equal(manager.Colour_status_orange, manager.ColorForPing(400));
+        Assert.Equal(manager.Colour_status_red, manager.ColorForPing(401));
+    }
+
+    // An enemy as its prefab holds it, readied as its stats setup readies the movement (Initialise): with no player to
+    // lock on to, each physics step's lock-on falls back to roaming towards its default target; a roam shifts that
+    // target sideways by seven steps of its walk direction, and the next roam first waits.
+    [Fact]
+    public void EnemyWithNoPlayerToLockOnToRoamsTowardsItsDefaultTargetAndShiftsIt()
+    {
+        EnginePlayer.Reset();
+        GameObject enemy = new GameObject("enemy");
+        enemy.SetActive(false);
+        enemy.AddComponent<Rigidbody>();
+        var state = enemy.AddComponent<ALRANOR_4a1235a16583221940c010916be700a5bf17c281>();
+        state.interruptable = true;
+        enemy.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>().renderBody = new GameObject("body", typeof(MeshRenderer));
+        enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>().enabled = false;
+        enemy.AddComponent<EnemyComponents>();
+        var ai = enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        ai.animationMesh = enemy.AddComponent<Animation>();
+        ai.defaultTarget = new GameObject("roam point");
+        ai.mathObject = new GameObject("math");
+        enemy.SetActive(true);
+        ai.Initialise();
+        EnginePlayer.Step();
+        Assert.Equal(enemyStates.Roam(), ai.state);
+        Assert.Same(ai.defaultTarget, ai.target);
+        Assert.True(ai.animationMesh.IsPlaying(enemyStates.Roam()));
+        Assert.False(state.interruptable);
+        ai.attackCutsceneRemote(null, null);
+        Assert.Equal(new Vector3(7, 0, 0), ai.defaultTarget.transform.position);
+        ai.attackCutsceneRemote(null, null);
+        Assert.Equal(new Vector3(7, 0, 0), ai.defaultTarget.transform.position);
+        EnginePlayer.Run(260);
+        Assert.Equal(new Vector3(14, 0, 0), ai.defaultTarget.transform.position);
+        Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains(nameof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)));
+    }
+
+    // A burst weapon's shot, as the weapon's fire starts it (the burst flag set, then Fire_Split): the burst's shots fire
+    // one wait apart, the muzzle sounding from the second shot on, and the burst ends with its flag down; with an empty
+    // magazine it ends at the second shot with the dry click.
+    [Fact]
+    public void BurstFiresItsShotsOneWaitApartAndEndsWithItsFlagDown()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        mainmanager.instance.cached_globalPlayerManifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
+        GameObject player = new GameObject("player");
+        player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().enabled = false;
+        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "burst" };
+        weapon.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a = new GameObject("model");
+        weapon.gNozz = new GameObject("muzzle");
+        weapon.gNozzAudioSource = weapon.gNozz.AddComponent<AudioSource>();
+        weapon.wSelectiveFireAmount = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3f);
+        weapon.wSelectiveFireDuration = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0.1f);
+        weapon.wShotsFired = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+        weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(5);
+        System.Func<System.Collections.IEnumerator> burst = () => (System.Collections.IEnumerator)weapon.GetType().GetMethod("Fire_Split", BindingFlags.Instance | BindingFlags.NonPublic)
+            .Invoke(weapon, new object[] { Vector3.forward, 1f, 0f, 15f, 1f, 1f, 1f });
+        System.Func<int> shots = () => EnginePlayer.Log.FindAll(line => line.Contains(WeaponStrings.FireLogPrefix())).Count;
+        weapon.burstFiring = true;
+        weapon.StartCoroutine(burst());
+        EnginePlayer.Step();
+        Assert.Equal(1, shots());
+        Assert.False(weapon.gNozzAudioSource.isPlaying);
+        EnginePlayer.Run(4);
+        Assert.Equal(2, shots());
+        EnginePlayer.Run(8);
+        Assert.Equal(3, shots());
+        Assert.True(weapon.gNozzAudioSource.isPlaying);
+        Assert.False(weapon.burstFiring);
+        weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        weapon.gNozzAudioSource.Stop();
+        weapon.burstFiring = true;
+        weapon.StartCoroutine(burst());
+        EnginePlayer.Run(12);
+        Assert.Equal(4, shots());
+        Assert.True(weapon.gNozzAudioSource.isPlaying);
+        Assert.False(weapon.burstFiring);
+    }
+
+    // GameInterface's follow dialog, drawn from an OnGUI as the HUD draws its dialogs (nothing in the files draws it):
+    // its button stores the typed account as the connection's follow target and closes it; it can't follow the
+    // player's own account, whatever the case; Escape closes it once a press; the status bar shows under it.
+    [Fact]
+    public void FollowDialogSetsTheTypedAccountToFollowAndEscapeClosesIt()
+    {
+        Part2Tests.NewStore();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.AccountNameKey(), "me");
+        SFSMultiplayer connection = new GameObject("connection").AddComponent<SFSMultiplayer>();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript = connection;
+        new GameObject("dialogs").AddComponent<FollowDialogHost>();
+        GameInterface.textInputState = 0;
+        GameInterface.pendingInstanceName = string.Empty;
+        GameInterface.followDialogState = 1;
+        GameInterface.followName = "friend";
+        GUI.Click(Strings.FollowButton());
+        EnginePlayer.Run(2);
+        Assert.Equal("friend", connection.MPInstanceFollow);
+        Assert.Equal(0, GameInterface.followDialogState);
+        GameInterface.followDialogState = 1;
+        GameInterface.followName = "ME";
+        GUI.Click(Strings.FollowButton());
+        EnginePlayer.Run(2);
+        Assert.Equal(1, GameInterface.followDialogState);
+        Assert.Contains("label: " + Strings.StatusText(), EnginePlayer.Screen);
+        Input.SetKey(KeyCode.Escape, true);
+        EnginePlayer.Step();
+        Assert.Equal(0, GameInterface.followDialogState);
+        GameInterface.followDialogState = 1;
+        EnginePlayer.Step();
+        Assert.Equal(1, GameInterface.followDialogState);
+        Input.SetKey(KeyCode.Escape, false);
+        KeyLatch.escapeHeld = false;
+        GameInterface.followDialogState = 0;
+    }
+
+    // Its first pass for the player: the player's body pinned (a huge mass) and frozen, the login prompt noted in the
+    // secure store, and the login dialog opened empty, once only.
+    [Fact]
+    public void InitializePlayerPinsThePlayerAndOpensTheLoginDialogOnce()
+    {
+        Part2Tests.NewStore();
+        GameObject player = mainmanager.instance.cached_player0 = new GameObject("player");
+        Rigidbody body = player.AddComponent<Rigidbody>();
+        new GameObject("dialogs").AddComponent<FollowDialogHost>();
+        GameInterface.playerInitialized = false;
+        GameInterface.loginName = "old";
+        GameInterface.InitializePlayer();
+        Assert.Equal(99999f, body.mass);
+        Assert.True(body.isKinematic);
+        Assert.Equal("1", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.LoginPrompt()));
+        Assert.Equal(string.Empty, GameInterface.loginName);
+        EnginePlayer.Step();
+        Assert.Contains("box: " + Strings.LoginTitle(), EnginePlayer.Screen);
+        GameInterface.loginName = "typed";
+        GameInterface.InitializePlayer();
+        Assert.Equal("typed", GameInterface.loginName);
+        GameInterface.CloseDialogs();
+    }
+
+    class FollowDialogHost : MonoBehaviour
+    {
+        void OnGUI() { GameInterface.DrawFollowDialog(); GameInterface.DrawLoginDialog(); }
+    }
+
+    // The boot's StartGame, as the page's StartGame message starts it in the start's scene: the saved options go into
+    // the settings (a negative sensitivity falls back to 1), the private instance keyword to the connection, an unlocked
+    // save slot starts at entry 3, and the music starts; then it waits for the server's settings.
+    [Fact]
+    public void StartGameLoadsTheSavedOptionsAndStartsTheMusic()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.draggerBoxes.Clear();
+        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.MPServersSet = ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.MPPortsSet = ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.CDPortsSet = ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ContentUrlSet = false;
+        PlayerPrefs.SetFloat(GameKeys.Volume(), 40f);
+        PlayerPrefs.SetFloat(GameKeys.Sensitivity(), -2f);
+        PlayerPrefs.SetFloat(GameKeys.Speed(), 0.5f);
+        PlayerPrefs.SetString(GameKeys.InstanceKeyword(), "den");
+        PlayerPrefs.SetInt(SaveSlot.current + GameKeys.SlotUnlocked(), 1);
+        GameHost.BuildScene();
+        EnginePlayer.Run(3);
+        Assert.Equal(40f, GameSettings.volume);
+        Assert.Equal(1f, GameSettings.sensitivity);
+        Assert.Equal(0.5f, GameSettings.speed);
+        Assert.Equal("den", mainmanager.instance.cached_sfsMultiplayer.privateInstanceKeyword);
+        Assert.Equal(3, GameState.currentEntry);
+        Assert.True(Part6Tests.Field<bool>(mainmanager.instance.cached_musicAI, "musicStarted"));
+        GameSettings.volume = 1f;
+        GameSettings.speed = 0.3f;
+        GameSettings.slotUnlocked = false;
+        GameSettings.instanceKeyword = string.Empty;
+    }
+
+    // The music's track rule: in an area with its own tracks, each new track (when a track's play time is over at the
+    // calm level) is one of that area's, and never the one that was playing.
+    [Fact]
+    public void MusicPlaysOnlyTheAreasTracksAndNeverTheSameOneTwiceInARow()
+    {
+        Part2Tests.NewStore();
+        mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        GameObject fader = new GameObject("fader");
+        fader.AddComponent<AudioSource>();
+        fader.AddComponent<SimpleAudioFader>();
+        MusicAI music = new GameObject("music").AddComponent<MusicAI>();
+        music.faderPrefab = fader;
+        music.trackPlayTime = 0.5f;
+        for (int track = 0; track < 10; track++)
+        {
+            music.trackIsLoaded[track] = true;
+            music.cachedLowClips[track] = music.cachedMidClips[track] = music.cachedHighClips[track] = new AudioClip();
+        }
+        LevelInfo.areaName = GlobalFunctions.SceneKey7();
+        music.Init();
+        var played = new System.Collections.Generic.List<int>();
+        for (int i = 0; i < 8; i++)
+        {
+            EnginePlayer.Run(26);
+            played.Add(Part6Tests.Field<int>(music, "currentTrack"));
+        }
+        LevelInfo.areaName = string.Empty;
+        Assert.All(played, track => Assert.Contains(track, new[] { 3, 6, 7 }));
+        for (int i = 1; i < played.Count; i++) Assert.NotEqual(played[i - 1], played[i]);
     }
 }
