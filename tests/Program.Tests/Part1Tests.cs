@@ -124,7 +124,7 @@ public class Part1Tests
     [Fact]
     public void HeldTriggerWarmsTheGunUpThenFiresARoundEachTimeTheCountdownRunsOutUntilTheWeaponIsReset()
     {
-        EnginePlayer.Reset();
+        SceneWithPlayer();
         // In a game, the player's stat that the warm-up reads is in the session's settings.
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
         Settings(S.ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f() + S.ALRANOR_54f0ca1b239ac82fcabeb0a6fe31f984c0254620f(), "1");
