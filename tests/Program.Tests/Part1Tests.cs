@@ -68,7 +68,7 @@ public class Part1Tests
     }
 
     [Fact]
-    public void MoveStepsAtWalkSpeedAndHalvesOrHoldsTheStepWhenSomethingSolidIsInTheWay()
+    public void MoveStepsAtTheWalkSpeedItIsSetToAndHalvesOrHoldsTheStepWhenSomethingSolidIsInTheWay()
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
@@ -94,6 +94,14 @@ public class Part1Tests
         wall.transform.position = new Vector3(0.40f, 0.7f, 0f);
         movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
         Assert.Equal(0.09f, player.transform.position.x, 4);
+        // A slow sets a walk speed of 1.5 (a player's own, so its body's walk rate too): 0.03 a step.
+        Object.DestroyImmediate(wall);
+        movement.animationComponent = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        movement.animationComponent.animationMesh = player.AddComponent<Animation>();
+        movement.animationComponent.animationBody = player.transform.GetChild(0);
+        movement.ALRANOR_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(1.5f, 0f, false);
+        movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
+        Assert.Equal(0.12f, player.transform.position.x, 4);
     }
 
     [Fact]
