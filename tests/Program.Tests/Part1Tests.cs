@@ -412,6 +412,22 @@ public class Part1Tests
         Assert.Same(marker, camera.GetComponent<MinimapCameraFollow>().target);
     }
 
+    [Fact]
+    public void ChatKeepsItsLastSixteenLinesEachWithItsSenderColourAndRank()
+    {
+        SceneWithPlayer();
+        for (int i = 0; i < 20; i++)
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_245dfc00683ead68303a0b0f0b4352228dc40f5f(string.Empty, "line " + i, i % 2 == 0 ? Color.red : Color.blue);
+        var lines = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_c922bdd621fc97b374f89dec9d5c103c659813bf;
+        Assert.Equal(16, lines.Count);
+        Assert.Equal("line 4\n", lines[0]);
+        Assert.Equal("line 19\n", lines[15]);
+        Assert.Equal(16, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_051e0404faed098f8b142fa9af9a7c6af8aef8c1.Count);
+        Assert.Equal(16, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7b05f88922980e4fbfc5f6ec417069426eaddd9f.Count);
+        Assert.Equal(Color.red, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd[0]);
+        Assert.Equal(Color.blue, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd[15]);
+    }
+
     // Values as the session's settings hold them: key, value, key, value...
     static void Settings(params string[] pairs)
     {
