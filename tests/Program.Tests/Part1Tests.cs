@@ -116,8 +116,12 @@ public class Part1Tests
         GameObject spawn = new GameObject("spawn");
         spawn.transform.position = new Vector3(80f, 0f, 90f);
         spawn.AddComponent<ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863>().yHeightBonus = 0.4f;
-        // Past the first 5 s, the player's input controller reports its spot each frame: here, past the east edge.
-        EnginePlayer.Run(260);
+        // The player's input controller reports its spot each frame: here, past the east edge. In the first 5 s nothing happens.
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 50f);
+        EnginePlayer.Run(20);
+        Assert.Equal(Vector3.zero, player.transform.position);
+        Assert.Equal(string.Empty, Application.loadedLevelName);
+        EnginePlayer.Run(240);
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 50f);
         EnginePlayer.Run(20);
         Assert.Equal(S.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf() + "4", Application.loadedLevelName);
