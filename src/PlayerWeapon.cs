@@ -37,7 +37,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     private ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 cachedBigMeleeBox, cachedSmallMeleeBox;
     private System.Collections.IEnumerator Fire() {
         float swingTime = 0f;
-        // Both values add wShotTime to the shotClock read before this call; line 13 stores the
+        // Both values add wShotTime to the shot countdown read before this call; line 13 stores the
         // advanced clock, so the order of these two lines must stay.
         ALRANOR_bdcb5cfdfc6070a3e59a6c68ca2e20193f275e6b = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(SecureValue.Get(ALRANOR_289f4cb2a765769519407d45c956c91d76cb42bd) + SecureValue.Get(wShotTime));
         ALRANOR_289f4cb2a765769519407d45c956c91d76cb42bd = SecureValue.Wrap(SecureValue.Get(ALRANOR_289f4cb2a765769519407d45c956c91d76cb42bd) + SecureValue.Get(wShotTime));
