@@ -57,7 +57,7 @@ public partial class GameHost
         // One object holds the main loop; the page bridge and the scene cache find it by this name.
         new GameObject(ObjectNames.MainLoopName()).AddComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
         // Last, as its Awake finds all of the above.
-        new GameObject("Scene cache").AddComponent<mainmanager>();
+        new GameObject("Scene cache").AddComponent<mainmanager>().cached_seasonalMaterialEdits = new GameObject(nameof(SeasonalMaterialEdits)).AddComponent<SeasonalMaterialEdits>();
         // The boot object: its Awake runs the host check, which reaches the scene cache.
         Bootstrap boot = new GameObject("Bootstrap").AddComponent<Bootstrap>();
         boot.StartSaving(null, null, null);
