@@ -151,9 +151,12 @@ public class Part1Tests
         weapon.wShotTime = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(12f);
         System.Func<int> rounds = () => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0]);
         weapon.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(S.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
+        // The player's per-step value is held to 15 at most and falls 0.25 a second.
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[0] = 20f;
         // The warm-up: 0.04 a step reaches 0.15 on the fourth step; the fifth fires.
         EnginePlayer.Run(4);
         Assert.Equal(3, rounds());
+        Assert.Equal(14.985f, ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[0], 3);
         EnginePlayer.Step();
         Assert.Equal(2, rounds());
         // Twelve frames of shot time, at 1.2 a step, hold the next shot for ten steps.
