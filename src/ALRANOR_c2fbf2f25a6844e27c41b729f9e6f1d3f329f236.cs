@@ -29,7 +29,7 @@ public class ALRANOR_c2fbf2f25a6844e27c41b729f9e6f1d3f329f236 : MonoBehaviour
                                     "\nMessage: "),
                                 UnityRuntimeServices.GetProperty(e, "message")),
                             "\nUserID: "),
-                        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ALRANOR_fd70e1969c09080d4d0bf9f9b5041439c5876187);
+                        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId);
     }
 
     public virtual void Main() { return; }
