@@ -1,6 +1,10 @@
 using UnityEngine;
 
 public partial class ALRANOR_Hard : MonoBehaviour {
+	// The exterior's dungeon entries by cell and its pool of free event symbols, which the generation fills
+	// (ExteriorInitializer's tables).
+	static System.Collections.Generic.Dictionary<Vector2, string> ALRANOR_Data { get { return ExteriorInitializer.dungeonToSymbol; } }
+	static System.Collections.Generic.List<string> ALRANOR_Items { get { return ExteriorInitializer.freeEventSymbols; } }
 	[System.NonSerialized] private static int ALRANOR_Field06, ALRANOR_Field07, ALRANOR_Field10, ALRANOR_Field13, ALRANOR_Field16, ALRANOR_Field18, ALRANOR_Field20, ALRANOR_Field21, ALRANOR_Field23, ALRANOR_Field26, ALRANOR_Field27, ALRANOR_Field30, ALRANOR_Field32, ALRANOR_Field34, ALRANOR_Field40, ALRANOR_Field43, ALRANOR_Field46;
 	[System.NonSerialized] private static float ALRANOR_Field01, ALRANOR_Field02, ALRANOR_Field03, ALRANOR_Field04, ALRANOR_Field05, ALRANOR_Field08, ALRANOR_Field09, ALRANOR_Field11, ALRANOR_Field12, ALRANOR_Field14, ALRANOR_Field15, ALRANOR_Field17, ALRANOR_Field19, ALRANOR_Field22, ALRANOR_Field24, ALRANOR_Field25, ALRANOR_Field28, ALRANOR_Field29, ALRANOR_Field31, ALRANOR_Field33, ALRANOR_Field35, ALRANOR_Field36, ALRANOR_Field37, ALRANOR_Field38, ALRANOR_Field39, ALRANOR_Field41, ALRANOR_Field42, ALRANOR_Field44, ALRANOR_Field45;
     /// <summary>

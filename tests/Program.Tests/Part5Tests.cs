@@ -1127,4 +1127,21 @@ public class Part5Tests
         Assert.Equal(hits + 1, guns.currentWeaponHitCount);
         Assert.Equal(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[3]));
     }
+
+    // ALRANOR_Hard's generation fills the exterior's tables: its three dungeon entries land on the blocks that hold
+    // them, and each other block draws its event from the 133 symbols of the pool.
+    [Fact]
+    public void TheGenerationPlacesItsDungeonsAndFillsTheEventPoolThatTheOtherBlocksDrawFrom()
+    {
+        EnginePlayer.Reset();
+        ExteriorInitializer.dungeonToSymbol = new Dictionary<Vector2, string>();
+        ExteriorInitializer.freeEventSymbols = new List<string>();
+        ALRANOR_Hard.ALRANOR_Generate();
+        ExteriorInitializer.AwakeStatic();
+        Assert.Equal(ALRANOR_Factory.Create001(), ExteriorInitializer.exteriorTeleportPoints[new Vector2(1059, 1019).ToString()]);
+        Assert.Equal(ALRANOR_Factory.Create002(), ExteriorInitializer.exteriorTeleportPoints[new Vector2(1003, 998).ToString()]);
+        Assert.Equal(ALRANOR_Factory.Create003(), ExteriorInitializer.exteriorTeleportPoints[new Vector2(1052, 984).ToString()]);
+        Assert.StartsWith("Create", ExteriorInitializer.exteriorTeleportPoints[new Vector2(1003, 984).ToString()]);
+        Assert.Equal(133 - (54 - 3), ExteriorInitializer.freeEventSymbols.Count);
+    }
 }
