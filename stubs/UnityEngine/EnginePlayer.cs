@@ -38,8 +38,9 @@ namespace UnityEngine
         public static void Step()
         {
             Time.Advance(DeltaTime);
+            // A UnityScript class's top-level code (its Main) runs once, just before its Start.
             foreach (MonoBehaviour b in Behaviours())
-                if (!b.started) { b.started = true; Call(b, "Start"); }
+                if (!b.started) { b.started = true; Call(b, "Main"); Call(b, "Start"); }
             while (fixedTime + Time.fixedDeltaTime <= Time.time + 1e-5f)
             {
                 fixedTime += Time.fixedDeltaTime;
