@@ -43,6 +43,8 @@ public partial class GameHost
         hud.mainSkin = new GUISkin();
         hud.hudSkin = new GUISkin();
         hudObject.SetActive(true);
+        // The rich-presence controller that the HUD reaches by its instance.
+        new GameObject(nameof(DiscordController)).AddComponent<DiscordController>();
         GameObject music = new GameObject(ObjectNames.MusicAIName());
         // Its inspector field: the fader prefab that each music layer is cloned from.
         GameObject fader = new GameObject(nameof(MusicAI.faderPrefab));
