@@ -1268,4 +1268,11 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
     {
         StartCoroutine_Auto(new et(damage, force, RuntimeServices.UnboxInt32(giveExp), crit, p5, RuntimeServices.UnboxInt32(p6), p8, p9, element, elementalDuration, elementalAmount, stats, screenPoint, p15, this).GetEnumerator());
     }
+
+    // The weapons' shots invoke it by name without the screen point and the stagger value: the point is the body's own on
+    // screen, as the other weapon hits compute it, and -100 is no stagger value.
+    public virtual void ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(float damage, Vector3 force, object giveExp, object crit, object p5, object p6, object p7, object p8, object p9, object element, object elementalDuration, object elementalAmount, object stats)
+    {
+        ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, force, giveExp, crit, p5, p6, p7, p8, p9, element, elementalDuration, elementalAmount, stats, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(transform.position), -100f);
+    }
 }

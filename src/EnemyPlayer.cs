@@ -217,7 +217,7 @@ public class ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 : MonoBehaviour {
 	public virtual void ALRANOR_ff9f66fe03078edd02aa3b368c6fc2db4b9bd724(object damage)
 	{
 		ALRANOR_70e7810173927cca4b28112355754a621d182903 body = GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
-		if (body != null) body.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), Vector3.zero, true, -1, 0, null, 1, false, false, string.Empty, 0f, 0f, new System.Collections.Generic.Dictionary<string, string>(), Vector3.zero, -100f);
+		if (body != null) body.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), Vector3.zero, -1, 0, true, 1, 1f, false, false, string.Empty, 0f, 0f, new System.Collections.Generic.Dictionary<string, string>(), Vector3.zero, -100f);
 	}
 
 	// The elemental share of a weapon's hit: handed to the body's hit entry with the shooter, the crit, the push and
@@ -225,6 +225,6 @@ public class ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 : MonoBehaviour {
 	public virtual void ALRANOR_2cde42e73d2c3e4535934cb82446b98dc120508a(object shooter, object damage, object crit, object direction, object layerMask, object force, object extra, object shotsFired, object source, ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 weapon, Vector3 point, object attributes)
 	{
 		ALRANOR_70e7810173927cca4b28112355754a621d182903 body = GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
-		if (body != null) body.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (Vector3)force, true, shooter, crit, null, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(shotsFired), false, false, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.wElementalType), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.wElementalDuration), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.wElementalAmount), attributes, point, -100f);
+		if (body != null) body.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (Vector3)force, shooter, crit, true, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(shotsFired), source, false, false, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.wElementalType), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.wElementalDuration), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.wElementalAmount), attributes, point, -100f);
 	}
 }

@@ -254,6 +254,29 @@ public class Part2Tests
         Assert.False(Application.QuitRequested);
     }
 
+    // A spread shot of player 0's weapon, fired as its shot step fires it (the shooter's number fourth, the damage scale
+    // seventh): the spread hands the hit to the enemy body by name in the thirteen-argument form, which takes 40 of its
+    // health and adds the 40 to player 0's score.
+    [Fact]
+    public void ASpreadShotReachesTheEnemyBodyByNameAndCountsForTheShooter()
+    {
+        var body = Enemy(150f);
+        body.gameObject.AddComponent<BoxCollider>();
+        body.gameObject.tag = S.ALRANOR_bdffa19314662121510135fc791b164d28a1422af();
+        body.transform.position = new Vector3(0f, 0f, 5f);
+        Cache.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        GameObject player = new GameObject("player");
+        player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.gNozz = new GameObject("nozzle");
+        weapon.wUniqueAttributes[WeaponStrings.FireTypeKey()] = WeaponStrings.FireTypeSpread();
+        float score = Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835);
+        UnityScript.Lang.UnityRuntimeServices.Invoke(weapon, "Fire", new object[] { Vector3.forward, 40f, new Vector3(0f, 0f, 50f), 0, 0, 15f, 1f, false }, typeof(MonoBehaviour));
+        EnginePlayer.Step();
+        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Assert.Equal(score + 40f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835));
+    }
+
     // Resistances: the enemy's resistance to a critical hit halves it; a weapon element's resistance of 2 is capped at 1
     // and leaves the hit whole.
     [Fact]
