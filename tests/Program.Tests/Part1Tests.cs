@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
@@ -67,7 +68,7 @@ public class Part1Tests
     }
 
     [Fact]
-    public void MoveStepsAtWalkSpeedAndHalvesOrHoldsTheStepWhenSomethingSolidIsInTheWay()
+    public void MoveStepsAtTheWalkSpeedItIsSetToAndHalvesOrHoldsTheStepWhenSomethingSolidIsInTheWay()
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
@@ -93,6 +94,14 @@ public class Part1Tests
         wall.transform.position = new Vector3(0.40f, 0.7f, 0f);
         movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
         Assert.Equal(0.09f, player.transform.position.x, 4);
+        // A slow sets a walk speed of 1.5 (a player's own, so its body's walk rate too): 0.03 a step.
+        Object.DestroyImmediate(wall);
+        movement.animationComponent = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        movement.animationComponent.animationMesh = player.AddComponent<Animation>();
+        movement.animationComponent.animationBody = player.transform.GetChild(0);
+        movement.ALRANOR_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(1.5f, 0f, false);
+        movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
+        Assert.Equal(0.12f, player.transform.position.x, 4);
     }
 
     [Fact]
@@ -107,8 +116,12 @@ public class Part1Tests
         GameObject spawn = new GameObject("spawn");
         spawn.transform.position = new Vector3(80f, 0f, 90f);
         spawn.AddComponent<ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863>().yHeightBonus = 0.4f;
-        // Past the first 5 s, the player's input controller reports its spot each frame: here, past the east edge.
-        EnginePlayer.Run(260);
+        // The player's input controller reports its spot each frame: here, past the east edge. In the first 5 s nothing happens.
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 50f);
+        EnginePlayer.Run(20);
+        Assert.Equal(Vector3.zero, player.transform.position);
+        Assert.Equal(string.Empty, Application.loadedLevelName);
+        EnginePlayer.Run(240);
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 50f);
         EnginePlayer.Run(20);
         Assert.Equal(S.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf() + "4", Application.loadedLevelName);
@@ -123,7 +136,7 @@ public class Part1Tests
     [Fact]
     public void HeldTriggerWarmsTheGunUpThenFiresARoundEachTimeTheCountdownRunsOutUntilTheWeaponIsReset()
     {
-        EnginePlayer.Reset();
+        SceneWithPlayer();
         // In a game, the player's stat that the warm-up reads is in the session's settings.
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
         Settings(S.ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f() + S.ALRANOR_54f0ca1b239ac82fcabeb0a6fe31f984c0254620f(), "1");
@@ -138,9 +151,12 @@ public class Part1Tests
         weapon.wShotTime = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(12f);
         System.Func<int> rounds = () => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0]);
         weapon.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(S.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
+        // The player's per-step value is held to 15 at most and falls 0.25 a second.
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[0] = 20f;
         // The warm-up: 0.04 a step reaches 0.15 on the fourth step; the fifth fires.
         EnginePlayer.Run(4);
         Assert.Equal(3, rounds());
+        Assert.Equal(14.985f, ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[0], 3);
         EnginePlayer.Step();
         Assert.Equal(2, rounds());
         // Twelve frames of shot time, at 1.2 a step, hold the next shot for ten steps.
@@ -160,14 +176,13 @@ public class Part1Tests
         Assert.False(Application.QuitRequested);
     }
 
-    // The first scene, the scene cache's inspector field, and the player as its prefab holds it.
+    // The first scene and the player as its prefab holds it.
     static GameObject SceneWithPlayer()
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
         GameHost.BuildScene();
-        mainmanager.instance.cached_seasonalMaterialEdits = new GameObject("season").AddComponent<SeasonalMaterialEdits>();
         GameObject player = new GameObject(ObjectNames.PlayerName());
         player.SetActive(false);
         foreach (string child in new[] { S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f(), S.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df(), S.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f() })
@@ -231,6 +246,22 @@ public class Part1Tests
     }
 
     [Fact]
+    public void RewardCheckReportsAGainThatTheTopValueDoesNotBearOut()
+    {
+        SceneWithPlayer();
+        string report = S.ALRANOR_648daec4988d55ab239b406ccb8a598f5dc67476f();
+        // A gain of 15 for 10 at 50 of 65 stands; the same gain against a top of 100 (1.2: 12) is reported.
+        Settings(S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "50", S.ALRANOR_a0c2f24935ac1de5387299fdc12d932b6b503f59f(), "10", S.ALRANOR_11a0b919c0547123871a68b94c6489b853cdaa0ef(), "65", report, "none");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_77f94b64ea31f0cdd258365e095264c8a87ec235(10);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_649e4ef41faaa269b193da35f5e835886225a826(10);
+        Assert.Equal("none", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(report));
+        Settings(S.ALRANOR_11a0b919c0547123871a68b94c6489b853cdaa0ef(), "100");
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_649e4ef41faaa269b193da35f5e835886225a826(10);
+        Assert.Equal("12_15", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(report));
+        Assert.False(Application.QuitRequested);
+    }
+
+    [Fact]
     public void DayPhaseFollowsTheFourHourCycleAndTheLatestStartedEventIsTheWeather()
     {
         SceneWithPlayer();
@@ -280,6 +311,127 @@ public class Part1Tests
         Assert.Contains("label: notice", EnginePlayer.Screen);
         EnginePlayer.Run(50);
         Assert.DoesNotContain("label: notice", EnginePlayer.Screen);
+    }
+
+    [Fact]
+    public void PlayersFrontLightIsOnAtNightAndOffByDay()
+    {
+        SceneWithPlayer();
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+        var handler = new GameObject("other").AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        handler.fFL = new GameObject("front light");
+        ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = S.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f();
+        EnginePlayer.Step();
+        Assert.False(handler.fFL.activeSelf);
+        ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = S.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f();
+        EnginePlayer.Step();
+        Assert.True(handler.fFL.activeSelf);
+    }
+
+    [Fact]
+    public void RandomPlacementCopiesTheTemplateNearThePointOrOverTheAreaOutsideItsCorners()
+    {
+        EnginePlayer.Reset();
+        GameObject template = new GameObject("crate");
+        new GameObject("box").AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>().transform.parent = template.transform;
+        for (int i = 0; i < 30; i++)
+        {
+            GameObject near = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(template, 0, true, 100f, 60f, 10f);
+            Assert.Equal("crate", near.name);
+            Assert.InRange(near.transform.position.x, 94f, 104f);
+            Assert.InRange(near.transform.position.z, 54f, 64f);
+            Assert.True(near.GetComponentInChildren<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>().wasPlaced);
+            GameObject anywhere = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(template, 0, false, 0f, 0f, 0f);
+            if (anywhere == null) continue;
+            Vector3 spot = anywhere.transform.position;
+            Assert.InRange(spot.x, 20f, 180f);
+            Assert.InRange(spot.z, 20f, 180f);
+            Assert.False((spot.x < 34 || spot.x > 165) && (spot.z < 34 || spot.z > 165));
+            Assert.False(anywhere.GetComponentInChildren<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>().wasPlaced);
+        }
+    }
+
+    [Fact]
+    public void EnteringABuildingLoadsItsLevelForTheSavedCellAndSetsThePlayerAtTheNumberedEntrance()
+    {
+        GameObject player = SceneWithPlayer();
+        Settings(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1003", S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1005", S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f(), "7");
+        // What the building's level holds: its root and two entrances.
+        new GameObject(S.ALRANOR_9ab328213965cb5fd0444be288c8d4b93f291eb9f()).AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        foreach (int number in new[] { 1, 2 })
+        {
+            var entrance = new GameObject("entrance" + number).AddComponent<ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+            entrance.entranceNum = number;
+            entrance.transform.position = new Vector3(30f * number, 0f, 40f);
+        }
+        EnginePlayer.Step();
+        // As a barricaded building's door hands its scene, spot and entrance on.
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad("store", 50f, 60f, 2);
+        Assert.Equal(new Vector3(50f, player.transform.position.y, 60f), player.transform.position);
+        EnginePlayer.Run(20);
+        Assert.Equal("store", Application.loadedLevelName);
+        Assert.Equal(40f, player.transform.position.z, 4);
+        Assert.InRange(player.transform.position.x, 59.5f, 60.5f);
+    }
+
+    [Fact]
+    public void PopulatingAnAreaScattersItsInteriorMiscAndBodiesOverIt()
+    {
+        SceneWithPlayer();
+        new GameObject("level").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+        // The exterior manifest's lists, as its inspector holds them.
+        var manifest = mainmanager.instance.cached_globalExteriorManifest;
+        manifest.randomMiscInterior = new[] { new GameObject("misc") };
+        manifest.randomBodies = new[] { new GameObject("body") };
+        foreach (GameObject template in new[] { manifest.randomMiscInterior[0], manifest.randomBodies[0] }) template.AddComponent<BoxCollider>();
+        // Cell (5, 25): density 30, so 250 + 150 misc and 100 + 150 bodies, less those that fall in a corner square.
+        var builder = mainmanager.instance.cached_loadingObject;
+        builder.StartCoroutine(builder.ALRANOR_20385baca92cabce0773689d29b42169b18f4d3a(5, 25, false, false, true, true, 0));
+        EnginePlayer.Run(100);
+        var placed = Object.FindObjectsOfType<BoxCollider>().Where(c => c.transform.position.y > 0).ToList();
+        Assert.InRange(placed.Count(c => c.name == "misc"), 300, 400);
+        Assert.InRange(placed.Count(c => c.name == "body"), 180, 250);
+        Assert.All(placed, c => Assert.InRange(c.transform.position.x, 20f, 180f));
+    }
+
+    [Fact]
+    public void MinimapIsBuiltFarAboveTheWorldWithAStraightDownCameraOnTheLocalMarker()
+    {
+        SceneWithPlayer();
+        // The HUD's map and marker prefabs, as its Awake hands them on.
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapPrefab = new GameObject("map");
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapPrefab.AddComponent<MeshRenderer>();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerPrefab = new GameObject("marker");
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_f5f03a4c82969661b869fd58be473f6c44f7fb29();
+        GameObject map = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f;
+        GameObject marker = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7eca893409144afd3c3951a64f79c97e0f056ec0;
+        Camera camera = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.GetComponent<Camera>();
+        Assert.Equal(10000f, map.transform.position.y);
+        Assert.True(marker.transform.position.y > 10000f);
+        Assert.NotNull(marker.GetComponent<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>());
+        Assert.Equal(new Vector3(10000f, 10005f, 10000f), camera.transform.position);
+        Assert.Equal(90f, camera.transform.eulerAngles.x, 2);
+        Assert.True(camera.orthographic);
+        Assert.Equal(30f, camera.orthographicSize);
+        Assert.Equal(10f, camera.farClipPlane);
+        Assert.Same(marker, camera.GetComponent<MinimapCameraFollow>().target);
+    }
+
+    [Fact]
+    public void ChatKeepsItsLastSixteenLinesEachWithItsSenderColourAndRank()
+    {
+        SceneWithPlayer();
+        for (int i = 0; i < 20; i++)
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_245dfc00683ead68303a0b0f0b4352228dc40f5f(string.Empty, "line " + i, i % 2 == 0 ? Color.red : Color.blue);
+        var lines = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_c922bdd621fc97b374f89dec9d5c103c659813bf;
+        Assert.Equal(16, lines.Count);
+        Assert.Equal("line 4\n", lines[0]);
+        Assert.Equal("line 19\n", lines[15]);
+        Assert.Equal(16, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_051e0404faed098f8b142fa9af9a7c6af8aef8c1.Count);
+        Assert.Equal(16, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7b05f88922980e4fbfc5f6ec417069426eaddd9f.Count);
+        Assert.Equal(Color.red, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd[0]);
+        Assert.Equal(Color.blue, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd[15]);
     }
 
     // Values as the session's settings hold them: key, value, key, value...
