@@ -3,8 +3,7 @@ using UnityScript.Lang;
 using Boo.Lang;
 using System;
 
-[System.Serializable()]
-public partial class WeaponBehaviour : MonoBehaviour
+public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
 {
 private void FireProjectile(object projectileSource,
 object projectileMoveDirection, 
@@ -22,10 +21,10 @@ object projectileMemberID,
 object tempIsAdditionalProjectile, 
 object tempSpecialMulti){    {
         float temp27 = -15.75f;
-        WeaponBehaviour self = this;
+        ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self = this;
         // The stored fire-mode index picks a name, and the name picks the pattern. A name that
         // matches no pattern falls through to a single projectile.
-        String fireMode = fireModeNames[(int)SecureStore.Get(wFireMode)];
+        String fireMode = fireModeNames[(int)SecureValue.Get(wFireMode)];
         if (fireMode==HiddenStrings.FirePatternAName()) {
             self.FirePatternA(projectileMoveDirection, projectileDamage, projectileForce, projectileGiveXP, projectileCrit, projectileRange, tempSpecialMulti, projectileOwnerID, tempIsAdditionalProjectile);
             filler1 = filler2-filler3;
@@ -45,7 +44,7 @@ temp28);
         else
         {
             // The single projectile spawns at the muzzle's current position.
-            self.SpawnProjectile(projectileSource, projectileMoveDirection, projectileDamage, projectileForce, projectileGiveXP, projectileCrit, projectileRange, muzzle.transform.position, projectileUniqueParams, HiddenStrings.ProjectileTag(), this, projectileMemberID, projectileUniqueParams, fireModeNames[(int)SecureStore.Get(wFireMode)]);
+            self.SpawnProjectile(projectileSource, projectileMoveDirection, projectileDamage, projectileForce, projectileGiveXP, projectileCrit, projectileRange, gNozz.transform.position, projectileUniqueParams, HiddenStrings.ProjectileTag(), this, projectileMemberID, projectileUniqueParams, fireModeNames[(int)SecureValue.Get(wFireMode)]);
             filler9 = 106f;
         }
 
@@ -107,7 +106,7 @@ private Vector3 CalculateProjectileForce(int mode, float charge, Vector3 directi
         float powerMultiplier = Mathf.Min(baseMultiplier + charge / 5 ,4f);
         float temp37 = 1f;
         // A stored -1 means no multiplier is set, so the factor stays 1.
-        if(SecureStore.Get(wForceMultiplier)!=- 1) temp37 = SecureStore.Get(wForceMultiplier);
+        if(SecureValue.Get(wForceMultiplier)!=- 1) temp37 = SecureValue.Get(wForceMultiplier);
         // The attribute is stored as a string and is parsed each call.
         float attributeMultiplier = !wUniqueAttributes.ContainsKey(HiddenStrings.ForceAttributeKey()) ? 1f : UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[HiddenStrings.ForceAttributeKey()]);
         float forceMultiplier = temp37 * attributeMultiplier;
@@ -168,14 +167,14 @@ private bool SetShotPitch(AudioSource source)
     if(wUniqueAttributes.ContainsKey(HiddenStrings.PitchAttributeKey())) pitchScale = UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[HiddenStrings.PitchAttributeKey()]);
     // Shots with a shot time under 20 vary in finer 0.025 steps from 0.95. Melee uses 0.1 steps
     // from 0.6, and others use 0.05 steps from 0.9. Every step is scaled by pitchScale.
-    if(!(SecureStore.Get(wShotTime)>=20f)) {source.pitch = 0.95f + RandomSource.Rand(0,4) * (0.025f * pitchScale);
-    filler40 = filler26 - filler35;} else if(SecureStore.Get(wMeleeWeapon)==1) source.pitch = 0.6f + RandomSource.Rand(0,8) * (0.1f * pitchScale); else {
+    if(!(SecureValue.Get(wShotTime)>=20f)) {source.pitch = 0.95f + RandomSource.Rand(0,4) * (0.025f * pitchScale);
+    filler40 = filler26 - filler35;} else if(SecureValue.Get(wMeleeWeapon)==1) source.pitch = 0.6f + RandomSource.Rand(0,8) * (0.1f * pitchScale); else {
         source.pitch = 0.9f + RandomSource.Rand(0,4) * (0.05f * pitchScale);
         filler25 = 58;
     }
     // This runs after the random pitch, so chainsaw and flamethrower always get a fixed pitch. The
     // method then returns false to report that the pitch was not varied.
-    if(SecureStore.Get(wChainsaw)==1 || SecureStore.Get(wFlamethrower)==1) {
+    if(SecureValue.Get(wChainsaw)==1 || SecureValue.Get(wFlamethrower)==1) {
         source.pitch = 1f * pitchScale;
         varyPitch = false;
         filler21 = (int)(filler7-filler35);
@@ -195,7 +194,7 @@ private static void UpdateFillers7(object arg1, object arg2, object arg3, object
 /// An empty save key returns -1 without reading storage. Otherwise the stored string under the
 /// combined key is parsed.
 /// </summary>
-public virtual int GetSavedIndex() => SecureStore.Get(wSaveKey).Length>=1 ? UnityScript.Lang.UnityBuiltins.parseInt(SecureStore.LoadString(HiddenStrings.Combine(HiddenStrings.SavedIndexPrefix(), SecureStore.Get(wSaveKey)))) : -1;
+public virtual int GetSavedIndex() => SecureValue.Get(wSaveKey).Length>=1 ? UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetString(HiddenStrings.Combine(HiddenStrings.SavedIndexPrefix(), SecureValue.Get(wSaveKey)))) : -1;
 private static void UpdateFillers8(object arg1, object arg2, object arg3, object arg4, object arg5){    {
         float temp46 = 1.25f;
         filler9 = 90.5f;

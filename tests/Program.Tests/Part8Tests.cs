@@ -1124,4 +1124,49 @@ public class Part8JobTests
         Assert.False(zed.isElite);
         Assert.Equal(1f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(zed.zedKnockbackResistance), 4);
     }
+
+    // The weapon's shot helpers (WeaponBehaviour.cs): a fire mode that names no pattern sends one projectile from the
+    // muzzle; the push grows with the charge up to four times and doubles for mode 1; a looping weapon's pitch is fixed
+    // and reports no variation; the saved slot index is read only under a save key.
+    [Fact]
+    public void WeaponShotHelpersSpawnFromTheMuzzlePushByChargeAndFixALoopingPitch()
+    {
+        NewDrawnStore();
+        var go = new GameObject("gun");
+        go.SetActive(false);
+        var weapon = go.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.gNozz = new GameObject("muzzle");
+        weapon.gNozz.transform.position = new Vector3(1f, 2f, 3f);
+        weapon.projectilePrefabs = new[] { new GameObject("bullet") };
+        weapon.fireModeNames = new[] { "single" };
+        weapon.wFireMode = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        weapon.wForceMultiplier = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+        var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+        System.Func<string, object[], object> call = (name, args) => typeof(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18).GetMethod(name, flags).Invoke(weapon, args);
+
+        call("FireProjectile", new object[] { 0, Vector3.forward, 10f, Vector3.zero, 0, 0, 5f, Vector3.zero, null, 0, 0, null, 0, false, 1f });
+        var shots = System.Array.FindAll(Object.FindObjectsOfType<GameObject>(), g => g.name.StartsWith("bullet") && g != weapon.projectilePrefabs[0]);
+        Assert.Single(shots);
+        Assert.Equal(new Vector3(1f, 2f, 3f), shots[0].transform.position);
+
+        float scale = 800f / (Time.fixedDeltaTime / 0.035f);
+        Assert.Equal(3f * scale, ((Vector3)call("CalculateProjectileForce", new object[] { 1, 5f, Vector3.forward, 1, "" })).z, 2);
+        Assert.Equal(4f * scale, ((Vector3)call("CalculateProjectileForce", new object[] { 2, 100f, Vector3.forward, 1, "" })).z, 2);
+
+        var source = weapon.gNozz.AddComponent<AudioSource>();
+        weapon.wShotTime = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(10f);
+        weapon.wChainsaw = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        weapon.wFlamethrower = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        Assert.True((bool)call("SetShotPitch", new object[] { source }));
+        Assert.InRange(source.pitch, 0.95f, 1.05f);
+        weapon.wChainsaw = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+        Assert.False((bool)call("SetShotPitch", new object[] { source }));
+        Assert.Equal(1f, source.pitch);
+
+        weapon.wSaveKey = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
+        Assert.Equal(-1, weapon.GetSavedIndex());
+        weapon.wSaveKey = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("rifle");
+        Stored(HiddenStrings.Combine(HiddenStrings.SavedIndexPrefix(), "rifle"), "2");
+        Assert.Equal(2, weapon.GetSavedIndex());
+    }
 }
