@@ -73,7 +73,7 @@ public partial class US_DrawStandardRestartQuit : MonoBehaviour {
 					countingCars = (int)goalOffset;
 				}
 
-				ShadowLabel.DrawShadow(new Rect(Screen.width / 2 - 130, Screen.height / 2 + 100 + extraHeight, 260, 100),
+				TextOutline.DrawShadowed(new Rect(Screen.width / 2 - 130, Screen.height / 2 + 100 + extraHeight, 260, 100),
 					playGoal, Color.black, Color.white, 2);
 
 				onscreenHudRestart = (int)(restartHudTop + restartHudYOffset);
@@ -354,7 +354,7 @@ public partial class US_DrawStandardRestartQuit : MonoBehaviour {
 		{
 			// The player is null-checked before use, and the mass is set to 99999 so collisions
 			// hardly move the car while the restart is pending.
-			GameObject player = US_CarManager.instance.cached_player0;
+			GameObject player = mainmanager.instance.cached_player0;
 			if (player && player.GetComponent<Rigidbody>())
 				player.GetComponent<Rigidbody>().mass = 99999;
 

@@ -1169,4 +1169,53 @@ public class Part8JobTests
         Stored(HiddenStrings.Combine(HiddenStrings.SavedIndexPrefix(), "rifle"), "2");
         Assert.Equal(2, weapon.GetSavedIndex());
     }
+
+    // The restart popup as a menu's OnGUI draws it.
+    public class RestartPopupHost : MonoBehaviour
+    {
+        void OnGUI() { US_DrawStandardRestartQuit.DrawRestartQuitMenu(); }
+    }
+
+    // The restart popup: the question with its goal line, a restart that confirms and tells the other racers, a cancel
+    // that greys the buttons until the selection ends; a restart request posts its message once and pins the car.
+    [Fact]
+    public void RestartPopupConfirmsOrCancelsAndARestartIsRequestedOnce()
+    {
+        Part2Tests.NewStore();
+        US_DrawStandardRestartQuit.showMenu = 1;
+        US_DrawStandardRestartQuit.partyGoalKills = 3;
+        US_DrawStandardRestartQuit.disableSelectButtons = US_DrawStandardRestartQuit.quitMenu = 0;
+        US_DrawStandardRestartQuit.labelSubject = "track";
+        US_DrawStandardRestartQuit.labelValue = "lap";
+        US_MenuSelection.confirmed = US_MenuSelection.highlighted = false;
+        new GameObject("menu").AddComponent<RestartPopupHost>();
+        EnginePlayer.Step();
+        Assert.Contains("box: " + MenuResources.GetPopupBackground(), EnginePlayer.Screen);
+        Assert.Contains("label: " + MenuResources.GetLabelPrefix() + "track" + MenuResources.GetLabelMiddle() + "lap?", EnginePlayer.Screen);
+        Assert.Contains(EnginePlayer.Screen, line => line.Contains("(3" + MenuResources.GetGoalSuffix()));
+
+        GUI.Click(MenuResources.GetRestartButtonContent());
+        EnginePlayer.Step();
+        Assert.True(US_MenuSelection.confirmed);
+        Assert.Equal(MenuResources.GetParticularsMethod(), US_RemoteCalls.lastMethod);
+        Assert.Equal(0, US_DrawStandardRestartQuit.disableSelectButtons);
+        GUI.Click(MenuResources.GetCancelButtonContent());
+        EnginePlayer.Step();
+        Assert.Equal(1, US_DrawStandardRestartQuit.disableSelectButtons);
+        US_MenuSelection.confirmed = false;
+        GUI.Click(MenuResources.GetRestartButtonContent());
+        EnginePlayer.Step();
+        Assert.False(US_MenuSelection.confirmed);
+
+        var car = new GameObject("car").AddComponent<Rigidbody>();
+        mainmanager.instance.cached_player0 = car.gameObject;
+        US_DrawStandardRestartQuit.restartRequested = false;
+        US_MessageBoard.messages.Clear();
+        US_DrawStandardRestartQuit.RequestRestart();
+        US_DrawStandardRestartQuit.RequestRestart();
+        Assert.Equal(99999f, car.mass);
+        Assert.Equal(new[] { MenuResources.GetRestartRequestMessage() }, US_MessageBoard.messages);
+        US_DrawStandardRestartQuit.showMenu = 0;
+        US_DrawStandardRestartQuit.disableSelectButtons = 0;
+    }
 }
