@@ -49,6 +49,10 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
 	[System.NonSerialized]
 	public bool isABandit = false;
 
+	// Whether this player counts as hostile to the others (Plot_Caves.CanAttackPlayer asks); no file shows what makes one
+	// hostile, so none is.
+	public bool IsHostile() { return false; }
+
 	public GameObject pSB = null;
 
 	[System.NonSerialized]

@@ -23,6 +23,14 @@ public partial class SmartFoxHandler : MonoBehaviour {
         showLoader = connecting && !done;
     }
 
+    // Leaves the current room (Plot_Caves.LeaveCaves); the loader flags are set as SetConnectionState sets them, and the
+    // server's room-left event (HandleRoomLeft) moves the lobby and room flags on.
+    public virtual void LeaveRoom(bool connecting, bool done)
+    {
+        SetConnectionState(connecting, done);
+        if (smartFoxInterface && smartFoxInterface.smartFox != null) smartFoxInterface.smartFox.LeaveRoom();
+    }
+
     // Applies the queued group changes: subscriptions first, then removals.
     private void RefreshRoomSubscription(int playerNum)
     {

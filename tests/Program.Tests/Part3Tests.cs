@@ -593,4 +593,85 @@ public class Part3Tests
         Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039);
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
     }
+
+    // The caves' timed entries: each tick counts every entry down by one and drops those that reach zero.
+    [Fact]
+    public void PlotCavesTickCountsEntriesDownAndDropsThoseAtZero()
+    {
+        Plot_Caves.DS.Clear();
+        Plot_Caves.DS["a"] = 3;
+        Plot_Caves.DS["b"] = 1;
+        Plot_Caves.DS["c"] = 0;
+        Plot_Caves.UpdateDS();
+        Assert.Single(Plot_Caves.DS.Keys.Cast<object>());
+        Assert.Equal(2, Plot_Caves.DS["a"]);
+        Plot_Caves.DS.Clear();
+    }
+
+    // A player may be hit when it is a bandit, when PvP is on for both sides and its slot is not interpolated, or by itself.
+    [Fact]
+    public void PlotCavesAttackRuleFollowsBanditPvpAndOwnSlot()
+    {
+        EnginePlayer.Reset();
+        var target = new GameObject("target").AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        target.playerNum = 4;
+        Assert.False(Plot_Caves.CanAttackPlayer(target, 2, 1));
+        Assert.True(Plot_Caves.CanAttackPlayer(target, 0, 4));
+        target.pvpStatus = 2;
+        Assert.False(Plot_Caves.CanAttackPlayer(target, 1, 1));
+        Assert.True(Plot_Caves.CanAttackPlayer(target, 2, 1));
+        Plot_Caves.UseInterpolation[4] = true;
+        Assert.False(Plot_Caves.CanAttackPlayer(target, 2, 1));
+        Plot_Caves.UseInterpolation[4] = false;
+        target.isABandit = true;
+        target.pvpStatus = 0;
+        Assert.True(Plot_Caves.CanAttackPlayer(target, 0, 1));
+    }
+
+    [Fact]
+    public void PlotCavesCreateNPCPlacesARegisteredNPCInItsSlot()
+    {
+        EnginePlayer.Reset();
+        NPC.GetNPCDict().Clear();
+        NPC.GetNPCList().Clear();
+        Plot_Caves.CreateNPC(3, 4f, -2, 90);
+        GameObject npcObject = Plot_Caves.AnimObject[3];
+        NPC npc = npcObject.GetComponent<NPC>();
+        Assert.Equal(new Vector3(4, 0, -2), npcObject.transform.position);
+        Assert.Equal(90f, npcObject.transform.rotation.eulerAngles.y, 3);
+        Assert.Same(npc, NPC.GetNPC(npcObject.GetInstanceID()));
+        Assert.Equal(0, npc.NPCID);
+        Assert.Equal(string.Empty, Plot_Caves.NPCType[3]);
+        NPC.GetNPCDict().Clear();
+        NPC.GetNPCList().Clear();
+    }
+
+    // Leaving the caves leaves the play room through the scene's network handler: the server's room-left event brings
+    // the client back to the lobby, with the loader up for the next room.
+    [Fact]
+    public void PlotCavesLeaveTakesThePlayerOutOfTheRoom()
+    {
+        EnginePlayer.Reset();
+        SmartFoxServer.Reset();
+        SmartFoxServer.AddRoom("lobby");
+        SmartFoxServer.AddRoom("area_1");
+        mainmanager.instance = new GameObject("cache").AddComponent<mainmanager>();
+        SFSMultiplayer multiplayer = Client("player", "127.0.0.1");
+        multiplayer.MPGameName = "area";
+        SmartFoxHandler handler = new GameObject("handler").AddComponent<SmartFoxHandler>();
+        handler.smartFoxInterface = multiplayer;
+        handler.lobbyRoomName = "lobby";
+        handler.firstAreaSuffix = "_1";
+        mainmanager.instance.cached_sfsHandler = handler;
+        multiplayer.Connect(smartFoxCallback.ZONE(), 0);
+        EnginePlayer.Run(10);
+        Assert.True(multiplayer.isInRoom);
+        Plot_Caves.LeaveCaves();
+        EnginePlayer.Run(3);
+        Assert.False(multiplayer.isInRoom);
+        Assert.True(multiplayer.isInLobby);
+        Assert.True(handler.showLoader);
+        Assert.Empty(multiplayer.smartFox.GetAllRooms().Values.Cast<SmartFoxClientAPI.Data.Room>().Single(r => r.GetName() == "area_1").GetUserList().Keys);
+        mainmanager.instance = null;
+    }
 }
