@@ -373,6 +373,11 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 	public static void Flush() {
 		PlayerPrefs.Save();
 	}
+	// Takes a value out of the store, staged or committed (NetVars.Remove).
+	public static void Remove(string key) {
+		storedValues.Remove(key);
+		loadedValues.Remove(key);
+	}
 	// The setter with an extra argument that the boot registers its first value through (DebugConsole, a readable copy of
 	// this store, has it): the number is stored as the long setter stores it, and the extra argument is not used.
 	public static void ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, int value, object extra) {

@@ -43,9 +43,9 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(address, requestType.ToString(), 0, 5, 1, keys, values, value);
 	}
 
-	// The variables of the player a heartbeat was sent for are stored like any reply.
+	// The variables of the player a heartbeat was sent for: ConnectToServer.OnPlayerVarsUpdate is this job under its readable name.
 	private static void ALRANOR_f7712485cea0b3758a69d052965f08796db46c71(global::System.Collections.Generic.KeyValuePair<global::System.Collections.Generic.List<string>, global::System.Collections.Generic.List<string>> reply, int playerIndex) {
-		ALRANOR_6dc30cb511efa3dcb037f8c95beeeca9b61a7749(reply);
+		ConnectToServer.OnPlayerVarsUpdate(reply, playerIndex);
 	}
 
 	// Counts the heartbeats built.

@@ -1,5 +1,5 @@
 public partial class ConnectToServer {
-    private static void OnPlayerVarsUpdate(System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> variables, int playerIndex) {
+    public static void OnPlayerVarsUpdate(System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> variables, int playerIndex) {
         bool noneLeft = false;
         if (UnityScript.Lang.UnityBuiltins.parseInt(NetVars.Get(Strings.Remaining())) <= 0) noneLeft = true;
         string prefix = Strings.PlayerPrefix() + playerIndex + Strings.PlayerSuffix();
@@ -55,11 +55,11 @@ public partial class ConnectToServer {
             if (playerIndex == -1 || playerIndex == 0) {
                 if (NetVars.Get(Strings.State()) != Strings.IdleState()) {
                     if (System.Convert.ToInt64(NetVars.Get(Strings.State())) == 1L || System.Convert.ToInt64(NetVars.Get(Strings.Blocked())) == 1L || System.Convert.ToInt64(NetVars.Get(Strings.Remaining())) <= 0L) {
-                        reporter.StartCoroutine(reporter.SendReport(Strings.ReportStart() + ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId + Strings.ReportEnd()));
+                        reporter.StartCoroutine(reporter.ALRANOR_d9fc6fbb57b5697122754d788a6f8a02657685af(Strings.ReportStart() + ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId + Strings.ReportEnd()));
                         return;
                     }
                 } else if (System.Convert.ToInt64(NetVars.Get(Strings.StatA())) == 0L && System.Convert.ToInt64(NetVars.Get(Strings.StatB())) == 0L || (System.Convert.ToInt64(NetVars.Get(Strings.Flagged())) == 1L || System.Convert.ToInt64(NetVars.Get(Strings.Remaining())) <= 0L)) {
-                    reporter.StartCoroutine(reporter.SendReport(Strings.ReportStart() + ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId + Strings.ReportEnd()));
+                    reporter.StartCoroutine(reporter.ALRANOR_d9fc6fbb57b5697122754d788a6f8a02657685af(Strings.ReportStart() + ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId + Strings.ReportEnd()));
                     return;
                 }
                 bool fromLobby = false;

@@ -674,4 +674,90 @@ public class Part3Tests
         Assert.Empty(multiplayer.smartFox.GetAllRooms().Values.Cast<SmartFoxClientAPI.Data.Room>().Single(r => r.GetName() == "area_1").GetUserList().Keys);
         mainmanager.instance = null;
     }
+
+    // The account variables of a heartbeat's reply (ConnectToServer, the reply handler under its readable name): the
+    // account's state is in the store as earlier replies left it, the boot's security check behind it.
+    static SmartFoxHandler Account(params string[] state)
+    {
+        Part2Tests.NewStore();
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        new GameObject("bridge").AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+        mainmanager.instance.cached_loadingObject = new GameObject("loading").AddComponent<ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065>();
+        mainmanager.instance.cached_sfsHandler = new GameObject("handler").AddComponent<SmartFoxHandler>();
+        for (int i = 0; i < state.Length; i += 2) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(state[i], state[i + 1]);
+        NetVars.Send();
+        Scoreboard.entries.Clear();
+        return mainmanager.instance.cached_sfsHandler;
+    }
+
+    static void Heartbeat(int target, params string[] pairs)
+    {
+        var reply = new System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>>(new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>());
+        for (int i = 0; i < pairs.Length; i += 2) { reply.Key.Add(pairs[i]); reply.Value.Add(pairs[i + 1]); }
+        ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_7bf4ed7073817f7ef20b6332b642c861becf2155(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f(), reply, target);
+    }
+
+    static readonly string[] GoodStanding = { Strings.Remaining(), "5", Strings.State(), Strings.IdleState(), Strings.StatA(), "3", Strings.StatB(), "2",
+        Strings.Flagged(), "0", Strings.Blocked(), "0", Strings.Score(), "50", Strings.Bonus(), "2", Strings.Level(), "0", Strings.OptionsOn(), "1",
+        Strings.SavedCounterA(), "1", Strings.SavedCounterB(), "0", Strings.Extra(), "0", Strings.ItemCount(), "0", Strings.ExtraItemCount(), "0",
+        Strings.MinLevel(), "0", Strings.OwnPrefix() + Strings.KickSuffix(), "0", Strings.OwnPrefix() + Strings.ResetSuffix(), "0" };
+
+    [Fact]
+    public void AHeartbeatReplyStoresTheOwnVariablesRewardsTheScoreAndResetsTheSlots()
+    {
+        Account(GoodStanding);
+        var area = mainmanager.instance.cached_loadingObject;
+        area.trackScore = true;
+        area.scoreFactor = 2;
+        area.savedScore = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(60f);
+        GameState.slotTotals[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(10);
+        GameState.slotDeltas[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(4);
+        GameState.storedBonus = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(7);
+        GameState.inMatch = true;
+        Rewards.total = 0;
+        Heartbeat(0, "Gold", "9");
+        Assert.Equal("9", NetVars.Get(Strings.OwnPrefix() + "Gold"));
+        Assert.Equal(20, Rewards.total);
+        Assert.Equal(50f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(area.savedScore), 3);
+        Assert.Equal(6, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.slotTotals[2]));
+        Assert.Equal(5, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.storedBonus));
+        Assert.NotEqual("2", NetVars.Get(Strings.Bonus()));
+        Assert.Equal(1, PlayerPrefs.GetInt(Strings.Option01()));
+        Assert.True(Hud.inputEnabled && !Hud.hidden);
+        Assert.True(Scoreboard.entries.ContainsKey(0));
+        Assert.False(GameState.inMatch);
+        Assert.False(Application.QuitRequested);
+    }
+
+    // A flagged or blocked account, or one with no plays left, is reported: the bridge opens the report page and the
+    // update goes no further.
+    [Fact]
+    public void AFlaggedOrBlockedAccountIsReportedAndGoesNoFurther()
+    {
+        foreach (string[] change in new[] { new[] { Strings.Flagged(), "1" }, new[] { Strings.State(), "1" }, new[] { Strings.Remaining(), "0" } })
+        {
+            Account(GoodStanding.Concat(change).ToArray());
+            Heartbeat(0);
+            EnginePlayer.Step();
+            Assert.Contains("OpenURL: " + Strings.ReportStart() + ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId + Strings.ReportEnd(), EnginePlayer.Log);
+            Assert.Empty(Scoreboard.entries);
+        }
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+    }
+
+    // Another player's kick flag kicks that player and is taken out; its reset flag drops the player from its slot.
+    [Fact]
+    public void AnotherPlayersKickOrResetFlagIsActedOnAndCleared()
+    {
+        SmartFoxHandler handler = Account(GoodStanding);
+        string prefix = Strings.PlayerPrefix() + 3 + Strings.PlayerSuffix();
+        handler.playerNames[3] = "three";
+        Heartbeat(3, Strings.KickSuffix(), "1");
+        Assert.Contains("three", handler.ignoredUsers);
+        Assert.NotEqual("1", NetVars.Get(prefix + Strings.KickSuffix()));
+        handler.playerNames[4] = "four";
+        Heartbeat(4, Strings.KickSuffix(), "0", Strings.ResetSuffix(), "1");
+        Assert.Equal(string.Empty, handler.playerNames[4]);
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+    }
 }
