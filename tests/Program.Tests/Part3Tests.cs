@@ -760,4 +760,77 @@ public class Part3Tests
         Assert.Equal(string.Empty, handler.playerNames[4]);
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
     }
+
+    // The avatar's look (ALRANOR_Mechwarrior) as its Init leaves it: the scene's player manifest, and model parts named
+    // gender_item under the avatar.
+    static ALRANOR_Mechwarrior Avatar(out GlobalPlayerManifest manifest)
+    {
+        EnginePlayer.Reset();
+        GlobalPlayerManifest.shader_default = Shader.Find("default");
+        GlobalPlayerManifest.shader_advanced = GlobalPlayerManifest.shader_dyeAdvanced = GlobalPlayerManifest.shader_transparentAdvanced = GlobalPlayerManifest.shader_sharedB = Shader.Find("advanced");
+        manifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
+        ALRANOR_Mechwarrior avatar = new GameObject("avatar").AddComponent<ALRANOR_Mechwarrior>();
+        typeof(ALRANOR_Mechwarrior).GetField("globalManifest", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(avatar, manifest);
+        return avatar;
+    }
+
+    static Renderer Part(string name)
+    {
+        GameObject part = new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f() + "_" + name);
+        return part.AddComponent<MeshRenderer>();
+    }
+
+    // A saved clothing item dresses its slot: the model part gets the item's material and is recorded for the slot; the
+    // same item again is taken from the slot's record; an item the manifest queues for combining is queued instead.
+    [Fact]
+    public void SetClothDressesTheSlotFromTheSavedItemAndReusesItsRecord()
+    {
+        ALRANOR_Mechwarrior avatar = Avatar(out GlobalPlayerManifest manifest);
+        Material red = new Material(GlobalPlayerManifest.shader_default);
+        manifest.objectVars["cap_red"] = red;
+        manifest.manifestMaterials.Add("cap");
+        Renderer cap = Part("cap");
+        PlayerPrefs.SetString(ClothingSystem.PREF_KEY_HAT, "Cap_red,cap_blue");
+        avatar.SetCloth(ClothingSystem.CLOTHING_SLOT_HAT);
+        Assert.Same(red, cap.sharedMaterial);
+        Assert.Equal(new[] { cap }, avatar.visibleRenderersHats);
+        avatar.visibleRenderers.Clear();
+        manifest.objectVars.Remove("cap_red");
+        avatar.SetCloth(ClothingSystem.CLOTHING_SLOT_HAT);
+        Assert.Equal(new[] { cap }, avatar.visibleRenderers);
+        PlayerPrefs.SetString(ClothingSystem.PREF_KEY_TOP, "vest_7^8^9^0.5");
+        manifest.addedMaterials.Add("vest");
+        manifest.objectVars["vest_7^8^9^0.5"] = red;
+        avatar.SetCloth(ClothingSystem.CLOTHING_SLOT_TOP);
+        Assert.Equal(new[] { 7f, 8f, 9f, 0.5f }, avatar.materialsToCombineShirts.Single().Value);
+        PlayerPrefs.SetString(ClothingSystem.PREF_KEY_TOP, ClothingSystem.ITEM_NAME_DENIED);
+        avatar.SetCloth(ClothingSystem.CLOTHING_SLOT_TOP);
+        Assert.Empty(avatar.materialsToCombineShirts);
+    }
+
+    // A look slot takes its atlas material when the manifest supports the choice, else its scene part takes it; a list
+    // of choices is picked from by the player's number, the same pick each time.
+    [Fact]
+    public void SetPlayerSpriteAppliesTheLookFromTheAtlasOrItsPart()
+    {
+        ALRANOR_Mechwarrior avatar = Avatar(out GlobalPlayerManifest manifest);
+        string gender = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f();
+        Material hair = new Material(GlobalPlayerManifest.shader_default), skin = new Material(GlobalPlayerManifest.shader_default);
+        PlayerPrefs.SetString(Texts.HairKey(), "Short");
+        PlayerPrefs.SetString(Texts.DefaultColorKey(), "brown");
+        manifest.supportedSlots.Add("short");
+        manifest.objectVars[Texts.HairSlot() + "_short"] = hair;
+        avatar.SetPlayerSprite(Texts.HairSlot());
+        Assert.Same(hair, avatar.visibleMaterial.Single().Key);
+        Assert.Same(hair, avatar.materialsToCombineHair.Single().Key);
+        PlayerPrefs.SetString(Texts.SkinColorKey(), "pale");
+        manifest.objectVars[gender + "_" + Texts.SkinSlot() + "_" + Texts.SkinSlot().ToLower()] = skin;
+        Renderer part = Part(Texts.SkinSlot().ToLower());
+        avatar.SetPlayerSprite(Texts.SkinSlot());
+        Assert.Same(skin, part.sharedMaterial);
+        Assert.Equal(new[] { part }, avatar.visibleRenderersSkin);
+        string first = avatar.processMapping("a,b,c,d,e");
+        Assert.Equal(first, avatar.processMapping("a,b,c,d,e"));
+        Assert.Contains(first, new[] { "a", "b", "c", "d", "e" });
+    }
 }
