@@ -833,4 +833,56 @@ public class Part3Tests
         Assert.Equal(first, avatar.processMapping("a,b,c,d,e"));
         Assert.Contains(first, new[] { "a", "b", "c", "d", "e" });
     }
+
+    // The avatar's Init builds its base look: the head, top and body on, the other clothing and everything in the hands
+    // and bottom off, the body and head see-through to fade in, the action icon shown and the caption tag on its frame.
+    [Fact]
+    public void InitBuildsTheBaseLookAndFadesTheBodyIn()
+    {
+        ALRANOR_Mechwarrior avatar = Avatar(out GlobalPlayerManifest manifest);
+        Object.DestroyImmediate(avatar.gameObject);
+        GlobalPlayerManifest.shader_unlitTransparent = Shader.Find("unlitTransparent");
+        mainmanager.instance = new GameObject("cache").AddComponent<mainmanager>();
+        mainmanager.instance.cached_globalPlayerManifest = manifest;
+        mainmanager.instance.cached_addDetail = new GameObject("detail").AddComponent<addDetail>();
+        GameObject icon = new GameObject("icon");
+        icon.SetActive(false);
+        playerActionManager.actionIconHolders[0] = icon;
+        GameObject root = new GameObject("avatar");
+        root.AddComponent<AvatarAttachtmentManifest>();
+        string gender = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f();
+        System.Func<string, Transform, GameObject> add = (name, parent) => { GameObject g = new GameObject(gender + name); g.transform.parent = parent; return g; };
+        GameObject neck = new GameObject("neck");
+        neck.transform.parent = root.transform;
+        neck.SetActive(false);
+        Renderer head = add(StringConstants.EmptyHead(), neck.transform).AddComponent<MeshRenderer>();
+        Renderer body = add(StringConstants.EmptyBody(), root.transform).AddComponent<MeshRenderer>();
+        body.material = new Material(Shader.Find("plain"));
+        head.material = new Material(Shader.Find("plain"));
+        GameObject top = add(StringConstants.EmptyGeneralTop(), root.transform);
+        top.SetActive(false);
+        GameObject shoes = add(StringConstants.EmptyShoes(), root.transform);
+        foreach (string part in new[] { StringConstants.EmptyJewelry(), StringConstants.EmptyWob(), StringConstants.EmptyMakeup(), StringConstants.EmptyHeadwear(), StringConstants.EmptyHelmet(), StringConstants.EmptyGeneralBack() })
+            add(part, root.transform);
+        GameObject sword = new GameObject("sword");
+        sword.transform.parent = add(StringConstants.EmptyGeneralLeftHand(), root.transform).transform;
+        add(StringConstants.EmptyGeneralRightHand(), root.transform);
+        GameObject legs = new GameObject("legs");
+        legs.transform.parent = add(StringConstants.EmptyBottom(), root.transform).transform;
+        ALRANOR_Mechwarrior mech = root.AddComponent<ALRANOR_Mechwarrior>();
+        mech.usingHeader = true;
+        mech.avatarHeaderFrame = new GameObject("frame").AddComponent<AvatarHeaderFrame>();
+        mech.Init(0);
+        Assert.True(icon.activeSelf && neck.activeSelf && head.gameObject.activeSelf && top.activeSelf && body.gameObject.activeSelf);
+        Assert.False(shoes.activeSelf || sword.activeSelf || legs.activeSelf);
+        Assert.Equal(new[] { body, head }, mech.visibleRenderers);
+        Assert.Same(GlobalPlayerManifest.shader_unlitTransparent, body.material.shader);
+        Assert.Equal(0f, body.material.color.a);
+        Assert.Equal(StringConstants.DefaultTag(), mech.avatarHeaderFrame.caption);
+        Assert.False(mech.IsBusy());
+        EnginePlayer.Run(50);
+        Assert.Equal(0.5f, body.material.color.a, 2);
+        mainmanager.instance = null;
+        playerActionManager.actionIconHolders[0] = null;
+    }
 }
