@@ -24,6 +24,8 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	// Clears a player's slot and its list item; the avatar of a remote player is destroyed.
 	public virtual void RemovePlayer (int pNum, bool destroyOnly) {
 		if (pNum > 0 && PlayerSpawner.playerObjects[pNum]) Destroy (PlayerSpawner.playerObjects[pNum]);
+		// The name leaves both indexes while the slot still holds it (as PlayerAction takes it out).
+		if (pNum < 20 && !string.IsNullOrEmpty (playerNames [pNum])) RemovePlayerName (playerNames [pNum]);
 		PlayerStatus (pNum, destroyOnly);
 	}
 

@@ -756,8 +756,10 @@ public class Part3Tests
         Assert.Contains("three", handler.ignoredUsers);
         Assert.NotEqual("1", NetVars.Get(prefix + Strings.KickSuffix()));
         handler.playerNames[4] = "four";
+        handler.playerNameIndex["four"] = 4;
         Heartbeat(4, Strings.KickSuffix(), "0", Strings.ResetSuffix(), "1");
         Assert.Equal(string.Empty, handler.playerNames[4]);
+        Assert.False(handler.playerNameIndex.ContainsKey("four"));
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
     }
 
