@@ -11,6 +11,4 @@ public partial class GameManager
     public float defaultMass = 20f;
     // The scene objects still to be placed while a level loads; a spawned search box's item counts one off.
     public int pendingObjects;
-    // The network handler of the scene cache (Plot_Caves.LeaveCaves reads it here).
-    public SmartFoxHandler cached_sfsHandler { get { return mainmanager.instance.cached_sfsHandler; } }
 }
