@@ -1,4 +1,5 @@
 // Part 7: player damage and death, movement, firing, monsters, hazards, rooms, HUD, storage.
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -868,5 +869,41 @@ public class Part7JobTests
         movement.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
         Assert.True(movement.runOn);
     }
-}
 
+    [Fact]
+    public void RunningZombieRegistersWithTheMapsDistanceChecker()
+    {
+        EnginePlayer.Reset();
+        int terrain = TerrainExistsAtPosition.terrainExists;
+        TerrainExistsAtPosition.terrainExists = 1;
+        var checker = Add<DistChecker>("checker");
+        var zombie = Add<RunningZombieBig>("zombie");
+        zombie.isBig = 1;
+        EnginePlayer.Run(3);
+        checker.DeleteActives();
+        TerrainExistsAtPosition.terrainExists = terrain;
+        Assert.True(zombie == null);
+    }
+
+    [Fact]
+    public void RunningZombieDrawsTheMapGridMarkers()
+    {
+        EnginePlayer.Reset();
+        Part2Tests.NewStore();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(MapKeys.ColumnKey(), "1005");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(MapKeys.RowKey(), "990");
+        var blocks = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
+        var cells = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa;
+        blocks[3, 2] = 1;
+        cells[3, 2, 1, 0] = "a" + MapKeys.MarkerR();
+        cells[3, 2, 0, 1] = MapKeys.MarkerS();
+        blocks[4, 4] = 2;
+        cells[4, 4, 0, 0] = MapKeys.MarkerU();
+        Add<RunningZombie>("map");
+        EnginePlayer.Step();
+        var screen = EnginePlayer.Screen;
+        blocks[3, 2] = blocks[4, 4] = 0;
+        cells[3, 2, 1, 0] = cells[3, 2, 0, 1] = cells[4, 4, 0, 0] = null;
+        Assert.Equal(new[] { "label: -", "label: R", "label: S" }, screen.OrderBy(t => t).ToArray());
+    }
+}
