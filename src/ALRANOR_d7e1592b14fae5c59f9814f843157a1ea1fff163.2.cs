@@ -287,6 +287,15 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
 		return transform.position;
 	}
 
+	// The player's property and force handlers, components beside it (the desert zone dries and tints through them).
+	public virtual PlayerPropertiesHandler GetPlayerPropertiesHandler() {
+		return GetComponent<PlayerPropertiesHandler>();
+	}
+
+	public virtual PlayerForcesHandler GetPlayerForcesHandler() {
+		return GetComponent<PlayerForcesHandler>();
+	}
+
 	// The physics step's pass after its position clamp, as the weapon's and the global tables' of that name; no file
 	// shows what it does.
 	private void ALRANOR_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e() {

@@ -906,4 +906,32 @@ public class Part7JobTests
         cells[3, 2, 1, 0] = cells[3, 2, 0, 1] = cells[4, 4, 0, 0] = null;
         Assert.Equal(new[] { "label: -", "label: R", "label: S" }, screen.OrderBy(t => t).ToArray());
     }
+
+    // The desert zone: a player sunk in it dries toward its depth's level at 0.4 a second, and leaving resets both.
+    [Fact]
+    public void DesertZoneDriesASunkPlayerAndResetsOnExit()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        GameHost.BuildScene();
+        CutsceneManager.CurrentCutsceneFunction = CutsceneManager.CurrentCutsceneState = 1;
+        var player = new GameObject(ObjectNames.PlayerName());
+        var hub = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var properties = player.AddComponent<PlayerPropertiesHandler>();
+        var forces = player.AddComponent<PlayerForcesHandler>();
+        player.transform.position = new Vector3(0, -1.05f, 0);
+        var body = new GameObject(PublicStaticProperties.strPlayerEntityName) { tag = PublicStaticProperties.strPlayerTag }.AddComponent<BoxCollider>();
+        var zone = Add<Halo_Area_Damage>("zone");
+        EnginePlayer.Step();
+        mainmanager.instance.cached_player0Handler = hub;
+        zone.OnTriggerEnter(body);
+        EnginePlayer.Run(60);
+        Assert.Equal(0.3f, properties.GetHydration(), 3);
+        Assert.Equal(0.25f, forces.holoFillColor);
+        Assert.Equal(0.3f, forces.minimapArrowColor, 3);
+        zone.OnTriggerExit(body);
+        CutsceneManager.CurrentCutsceneFunction = CutsceneManager.CurrentCutsceneState = 0;
+        Assert.Equal(0f, properties.GetHydration());
+        Assert.Equal(0f, forces.holoFillColor);
+    }
 }
