@@ -23,7 +23,7 @@ public partial class Resizer {
 		ReadFloat(Strings.FloatKey5(), Strings.FloatSource5());
 		ReadFloat(Strings.FloatKey6(), Strings.FloatSource6());
 
-		string list = SettingsStore.Read(Strings.ItemList());
+		string list = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ItemList());
 		// When the stored list equals the no-items marker, Load stops here, so float keys 7 to 23
 		// and all per-item keys are absent from FloatValues, not zero.
 		if (list == Strings.NoItems()) return;
@@ -69,15 +69,15 @@ public partial class Resizer {
 
 	static void ReadInt (string key, string source) {
 		// Indexer assignment keeps the last value for a repeated key instead of throwing.
-		IntValues[key] = ValueGuard.Check(UnityBuiltins.parseInt(SettingsStore.Read(source)));
+		IntValues[key] = ValueGuard.Check(UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(source)));
 	}
 
 	static void ReadFloat (string key, string source) {
-		FloatValues[key] = ValueGuard.Check(UnityBuiltins.parseFloat(SettingsStore.Read(source)));
+		FloatValues[key] = ValueGuard.Check(UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(source)));
 	}
 
 	static void ReadItem (string field, string name) {
-		string key = JoinKey(field, name);
-		FloatValues[key] = ValueGuard.Check(UnityBuiltins.parseFloat(SettingsStore.Read(KeyFormat.Build(Strings.ItemPrefix(), key))));
+		string key = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(field, name);
+		FloatValues[key] = ValueGuard.Check(UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(Strings.ItemPrefix(), key))));
 	}
 }

@@ -934,4 +934,30 @@ public class Part7JobTests
         Assert.Equal(0f, properties.GetHydration());
         Assert.Equal(0f, forces.holoFillColor);
     }
+
+    // The settings load: the eleven first values always; the rest and every listed item's fields only when the stored
+    // item list is not the no-items mark.
+    [Fact]
+    public void ResizerLoadsItsSettingsAndTheListedItemsFields()
+    {
+        Part2Tests.NewStore();
+        System.Func<string, string> key = n => (string)typeof(Strings).GetMethod(n).Invoke(null, null);
+        System.Action<string, string> set = (k, v) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(k, v);
+        for (int i = 1; i <= 5; i++) set(key("IntSource" + i), (10 + i).ToString());
+        for (int i = 1; i <= 23; i++) set(key("FloatSource" + i), "2.5");
+        set(Strings.ItemList(), Strings.NoItems());
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        Resizer.Load();
+        Assert.Equal(15, Resizer.IntValues[key("IntKey5")]);
+        Assert.Equal(11, Resizer.FloatValues.Count + Resizer.IntValues.Count);
+        set(Strings.ItemList(), "gun,hat");
+        for (int i = 1; i <= 23; i++)
+            foreach (string item in new[] { "gun", "hat" })
+                set(Strings.ItemPrefix() + key("ItemField" + i) + item, item == "gun" ? "1" : "3");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        Resizer.Load();
+        Assert.Equal(23 + 46, Resizer.FloatValues.Count);
+        Assert.Equal(3f, Resizer.FloatValues[key("ItemField23") + "hat"]);
+        Assert.Equal(2.5f, Resizer.FloatValues[key("FloatKey23")]);
+    }
 }
