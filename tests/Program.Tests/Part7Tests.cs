@@ -960,4 +960,49 @@ public class Part7JobTests
         Assert.Equal(3f, Resizer.FloatValues[key("ItemField23") + "hat"]);
         Assert.Equal(2.5f, Resizer.FloatValues[key("FloatKey23")]);
     }
+
+    // The load reply: a currency above zero is credited, every entry is stored under the prefix, a level past the
+    // counted one shows the unlock notice, and a reset profile sends its view to setup.
+    [Fact]
+    public void OasisLoadReplyCreditsStoresNotifiesAndResetsTheProfile()
+    {
+        Part2Tests.NewStore();
+        mainmanager.instance = null;
+        GameHost.BuildScene();
+        EnginePlayer.Step();
+        DataStore.Set(Strings.LevelKey(), "4", 1);
+        DataStore.Save();
+        mainmanager.instance.cached_loadingObject.unlockedLevel = 1;
+        PlayerResources.amounts.Clear();
+        ControlGUICommands.chatLines.Clear();
+        var view = new GameObject("profile").AddComponent<ProfileView>();
+        var keys = new System.Collections.Generic.List<string> { Strings.CashKey(), Strings.GoldKey(), Strings.ResetFlagKey() };
+        var values = new System.Collections.Generic.List<string> { "30", "0", "1" };
+        OasisController.HandleLoadResponse(new System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>>(keys, values), view);
+        Assert.Equal(30, PlayerResources.amounts[Strings.CashType()]);
+        Assert.False(PlayerResources.amounts.ContainsKey(Strings.GoldType()));
+        Assert.Equal("0", DataStore.Get(Strings.StoragePrefix() + Strings.GoldKey()));
+        Assert.Equal(3 + Strings.NewUnlocksSuffix(), ControlGUICommands.chatLines.Single());
+        Assert.Equal(4, mainmanager.instance.cached_loadingObject.unlockedLevel);
+        Assert.True(view.needsSetup && view.isLoaded);
+    }
+
+    // The load request: queued for the load server on this machine, with the details' keys only when asked.
+    [Fact]
+    public void OasisLoadRequestIsQueuedForTheLoadServerWithItsDetails()
+    {
+        EnginePlayer.Reset();
+        var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
+        queue.Clear();
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = new GameObject("server").AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+        OasisController.SendLoadRequest("7", true);
+        OasisController.SendLoadRequest("8", false);
+        var first = queue.Dequeue();
+        var second = queue.Dequeue();
+        Assert.Equal(Strings.UrlStart() + "127.0.0.1" + Strings.UrlEnd(), first.ALRANOR_572486ef13e3d4f03b525b04c11a6af3338ebaf3);
+        Assert.Equal(Strings.LoadAction(), first.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de());
+        Assert.Equal(new[] { "1", "7" }, first.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695().Where(v => v == "1" || v == "7"));
+        Assert.Equal(first.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676().Count - 3, second.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676().Count);
+        Assert.Equal("8", second.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695().Last());
+    }
 }
