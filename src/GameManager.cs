@@ -11,4 +11,6 @@ public partial class GameManager
     public float defaultMass = 20f;
     // The scene objects still to be placed while a level loads; a spawned search box's item counts one off.
     public int pendingObjects;
+    // The game's state that the HUD tints by (NewHUD's poisoned state).
+    public string state;
 }

@@ -1005,4 +1005,27 @@ public class Part7JobTests
         Assert.Equal(first.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676().Count - 3, second.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676().Count);
         Assert.Equal("8", second.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695().Last());
     }
+
+    // The HUD's black fade: at 1.9 a second it reaches black, marks the tint camera faded out and stops; fading back it
+    // reaches clear and marks it faded in.
+    [Fact]
+    public void NewHudFadesToBlackAndBackMarkingTheTintCamera()
+    {
+        EnginePlayer.Reset();
+        NewHUD.levelTintFadeEffectCamera = Add<FadeEffectCamera>("tint camera");
+        NewHUD.fadeListener = Add<FadeListener>("fade listener");
+        NewHUD.fadeAlpha = 0;
+        NewHUD.fadeDirection = 1;
+        EnginePlayer.Step();
+        for (int i = 0; i < 26; i++) NewHUD.doHUD(null);
+        Assert.Equal(0, NewHUD.levelTintFadeEffectCamera.fadedOut);
+        NewHUD.doHUD(null);
+        Assert.Equal(1, NewHUD.levelTintFadeEffectCamera.fadedOut);
+        Assert.Equal(0f, NewHUD.fadeDirection);
+        Assert.Equal(1f, NewHUD.fadeAlpha);
+        NewHUD.fadeDirection = -1;
+        for (int i = 0; i < 27; i++) NewHUD.doHUD(null);
+        Assert.Equal(1, NewHUD.levelTintFadeEffectCamera.fadedIn);
+        Assert.Equal(0f, NewHUD.fadeAlpha);
+    }
 }
