@@ -1028,4 +1028,46 @@ public class Part7JobTests
         Assert.Equal(1, NewHUD.levelTintFadeEffectCamera.fadedIn);
         Assert.Equal(0f, NewHUD.fadeAlpha);
     }
+
+    // The HUD's chat: newest line first, each with its sender below; a line older than 30 seconds is not drawn.
+    [Fact]
+    public void HudChatDrawsRecentLinesNewestFirstAndDropsOldOnes()
+    {
+        EnginePlayer.Reset();
+        int now = (int)Time.realtimeSinceStartup;
+        HudDisplay.hideHud = false;
+        HudDisplay.chat_hud_mode = 0;
+        HudDisplay.chat_info.Clear();
+        HudDisplay.chat_info.AddRange(new[] { "old line", "new line" });
+        HudDisplay.chat_timeout = new[] { now - 100, now };
+        HudDisplay.chat_col = new[] { Color.white, Color.red };
+        HudDisplay.chat_col_rich = new[] { true, false };
+        HudDisplay.chat_player = new[] { "ann", "bob" };
+        HudDisplay.chat_name_bullet = new[] { 0, 1 };
+        HudDisplay.ShowHud();
+        Assert.Equal(new[] { "label: new line", "label: bob" }, EnginePlayer.Screen.Distinct());
+        HudDisplay.chat_info.Clear();
+    }
+
+    // The HUD's status line: the local player's status level picks its text; a poisoned player in another's fog
+    // overrides it.
+    [Fact]
+    public void HudStatusLineFollowsTheLocalPlayersStatusAndFogPoison()
+    {
+        EnginePlayer.Reset();
+        var players = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb;
+        players[0] = Add<ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443>("local");
+        players[0].ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6 = 2;
+        HudDisplay.ShowCommands();
+        Assert.Contains("label: " + SceneData.getLocalizedString3(), EnginePlayer.Screen);
+        EnginePlayer.Screen.Clear();
+        FogState.someoneelseowns_localplayer_fog = true;
+        GameController.instance = new GameController { playerPoison = true };
+        HudDisplay.ShowCommands();
+        FogState.someoneelseowns_localplayer_fog = false;
+        GameController.instance = null;
+        players[0] = null;
+        Assert.Contains("label: " + SceneData.getLocalizedString5(), EnginePlayer.Screen);
+        Assert.DoesNotContain("label: " + SceneData.getLocalizedString3(), EnginePlayer.Screen);
+    }
 }
