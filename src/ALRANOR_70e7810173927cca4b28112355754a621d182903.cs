@@ -476,6 +476,12 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 		return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 * value + 5;
 	}
 
+	// A running player's footstep near the enemy (RunNShootController's footstep pass); nothing in the code shows what
+	// the enemy does on it.
+	public virtual void ALRANOR_1bf49715dbca31bbbffe705ab6ab7b879a81aae3()
+	{
+	}
+
 	public virtual void ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b()
 	{
 		if (ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 != ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf)))

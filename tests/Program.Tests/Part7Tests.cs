@@ -1070,4 +1070,33 @@ public class Part7JobTests
         Assert.Contains("label: " + SceneData.getLocalizedString5(), EnginePlayer.Screen);
         Assert.DoesNotContain("label: " + SceneData.getLocalizedString3(), EnginePlayer.Screen);
     }
+
+    // The run-and-shoot physics step clips a rising player's speed at 3 (a kinematic body is left alone); its value
+    // setters keep the value and its shadow copy, skipped while the player's overrides hold the session key unless
+    // forced.
+    [Fact]
+    public void RunNShootClipsRisingSpeedAndGatesItsSettersByTheOverrides()
+    {
+        EnginePlayer.Reset();
+        var player = new GameObject("player");
+        var hub = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var body = player.AddComponent<Rigidbody>();
+        var run = player.AddComponent<RunNShootController>();
+        run.playerRigidBody = body;
+        body.useGravity = false;
+        body.velocity = new Vector3(1, 8, 2);
+        EnginePlayer.Step();
+        Assert.Equal(new Vector3(1, 3, 2), body.velocity);
+        body.isKinematic = true;
+        body.velocity = new Vector3(0, 8, 0);
+        EnginePlayer.Step();
+        Assert.Equal(8f, body.velocity.y);
+        hub.ALRANOR_445e88de8ab27daf7812b2f83e6cdac16d08cd65()[ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bf3e6be1977f1541ab19cb377a4682fd27b34dd4f())] = "1";
+        run.SetPrimaryValue(4f, 0, false);
+        Assert.Equal(0f, run.ALRANOR_f0b68689ca81d764f3a9caf11e031adb807f6081);
+        run.SetPrimaryValue(4f, 0, true);
+        run.SetSecondaryValue(6f, 0, true);
+        Assert.Equal(4f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(run.ALRANOR_f0b68689ca81d764f3a9caf11e031adb807f6081), 3);
+        Assert.Equal(run.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(6f), run.ALRANOR_f497ebcf0d8eebc1a5c0dc34b1605d07e584adae);
+    }
 }
