@@ -47,7 +47,7 @@ public partial class MonsterAI {
 		if (!mainPlayer) mainPlayer = mainmanager.instance.cached_player0;
 		// Far-off sentinel meaning no target position is known yet.
 		lastKnownTargetPosition = new Vector3(-10000, -10000, -10000);
-		enemyComponents.GetMovementModule().ResetModule();
+		enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ResetState();
 		target = null;
 		hasTarget = false;
 		targetPlayer = null;
@@ -96,7 +96,7 @@ public partial class MonsterAI {
 	public override bool CanBePulled() {
 		return canBePulled
 			&& rigidBody
-			&& UnityScript.Lang.UnityBuiltins.parseFloat(enemyComponents.GetHealthModule().healthValue) <= 2000f
+			&& UnityScript.Lang.UnityBuiltins.parseFloat(enemyComponents.GetSenses().ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59) <= 2000f
 			&& rigidBody.mass < 250f;
 	}
 

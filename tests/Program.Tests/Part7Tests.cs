@@ -1099,4 +1099,51 @@ public class Part7JobTests
         Assert.Equal(4f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(run.ALRANOR_f0b68689ca81d764f3a9caf11e031adb807f6081), 3);
         Assert.Equal(run.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(6f), run.ALRANOR_f497ebcf0d8eebc1a5c0dc34b1605d07e584adae);
     }
+
+    // The monster's pull: a heavy monster cannot be pulled; a light one is dragged toward the pull's target at its
+    // speed, to the stopping radius and no further, with the pull sound and the drag loop; only its puller releases it.
+    [Fact]
+    public void MonsterIsPulledToTheStoppingRadiusAndReleasedOnlyByItsPuller()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        GameHost.BuildScene();
+        EnginePlayer.Step();
+        var monster = new GameObject("monster");
+        monster.SetActive(false);
+        var rigidBody = monster.AddComponent<Rigidbody>();
+        rigidBody.useGravity = false;
+        rigidBody.mass = 300f;
+        var senses = monster.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        senses.renderBody = new GameObject("render");
+        senses.renderBody.AddComponent<MeshRenderer>().material.shader = Shader.Find(EnemyStats.FadeShaderTag());
+        senses.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 = 1500f;
+        monster.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        var ai = monster.AddComponent<MonsterAI>();
+        ai.enemyComponents = monster.AddComponent<EnemyComponents>();
+        ai.rigidBody = rigidBody;
+        ai.canBePulled = true;
+        ai.wanderTarget = new GameObject("wander");
+        ai.dragLoopSound = 8;
+        monster.SetActive(true);
+        EnginePlayer.Step();
+        ai.pullSoundId = 7;
+        var puller = new GameObject("puller");
+        ai.StartPull(puller, new Vector3(10, 0, 0), 5f, 1f);
+        Assert.False(ai.IsBeingPulled());
+        rigidBody.mass = 100f;
+        ai.StartPull(puller, new Vector3(10, 0, 0), 5f, 1f);
+        Assert.True(ai.IsBeingPulled());
+        Assert.Equal(7, SoundManager.lastPlayed[MonsterConstants.PullSoundChannel()]);
+        EnginePlayer.Run(50);
+        Assert.InRange(monster.transform.position.x, 4.8f, 5.2f);
+        Assert.Contains(8, SoundManager.loops);
+        EnginePlayer.Run(60);
+        Assert.Equal(9f, monster.transform.position.x, 2);
+        Assert.DoesNotContain(8, SoundManager.loops);
+        ai.StopPull(new GameObject("other"));
+        Assert.True(ai.IsBeingPulled());
+        ai.StopPull(puller);
+        Assert.False(ai.IsBeingPulled());
+    }
 }
