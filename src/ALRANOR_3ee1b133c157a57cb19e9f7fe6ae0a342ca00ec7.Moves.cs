@@ -152,6 +152,22 @@ public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7
         runOn = running;
     }
 
+    // Held only by PlayerControl.cs, its repeat: a new maximum run energy (a full bar stays full at it), and the
+    // heading snapped to an angle, then turned to so that the animation follows it.
+    public virtual void SetMaxRunEnergy(float value, float temp)
+    {
+        if (runEnergy == maxRunEnergy) runEnergy = value;
+        maxRunEnergy = value;
+    }
+
+    public virtual void SetFacing(int angle)
+    {
+        Vector3 euler = playerDirectionObject.rotation.eulerAngles;
+        euler.y = angle;
+        playerDirectionObject.rotation = Quaternion.Euler(euler);
+        ALRANOR_3770f0caf16221cf8904089433b3b526dd23cb16(angle, 0, 1f);
+    }
+
     // A remote player's synced step: along the pad direction as the local moves go, and drawn back at the synced
     // speed to the synced spot once it has drifted more than a unit from it.
     public virtual void ALRANOR_1e92f62c7b5904223324e9bbe19e5cae58589827(Vector3 pad, float plyX, float plyZ, float mvSpeed)
