@@ -43,6 +43,8 @@ public partial class GameHost
         hud.mainSkin = new GUISkin();
         hud.hudSkin = new GUISkin();
         hudObject.SetActive(true);
+        // The rich-presence controller that the HUD reaches by its instance.
+        new GameObject(nameof(DiscordController)).AddComponent<DiscordController>();
         GameObject music = new GameObject(ObjectNames.MusicAIName());
         // Its inspector field: the fader prefab that each music layer is cloned from.
         GameObject fader = new GameObject(nameof(MusicAI.faderPrefab));
@@ -57,7 +59,7 @@ public partial class GameHost
         // One object holds the main loop; the page bridge and the scene cache find it by this name.
         new GameObject(ObjectNames.MainLoopName()).AddComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
         // Last, as its Awake finds all of the above.
-        new GameObject("Scene cache").AddComponent<mainmanager>();
+        new GameObject("Scene cache").AddComponent<mainmanager>().cached_seasonalMaterialEdits = new GameObject(nameof(SeasonalMaterialEdits)).AddComponent<SeasonalMaterialEdits>();
         // The boot object: its Awake runs the host check, which reaches the scene cache.
         Bootstrap boot = new GameObject("Bootstrap").AddComponent<Bootstrap>();
         boot.StartSaving(null, null, null);
