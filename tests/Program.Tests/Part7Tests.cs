@@ -985,6 +985,18 @@ public class Part7JobTests
         Assert.Equal(3 + Strings.NewUnlocksSuffix(), ControlGUICommands.chatLines.Single());
         Assert.Equal(4, mainmanager.instance.cached_loadingObject.unlockedLevel);
         Assert.True(view.needsSetup && view.isLoaded);
+        // A stored profile fills the view, and its language goes to the server as the player's variable.
+        SmartFoxClientAPI.SmartFoxServer.Reset();
+        var client = mainmanager.instance.cached_sfsMultiplayer.smartFox = new SmartFoxClientAPI.SmartFoxClient();
+        client.Connect("127.0.0.1", 9339);
+        client.Login(smartFoxCallback.ZONE(), "ann", "");
+        view = new GameObject("profile").AddComponent<ProfileView>();
+        keys = new System.Collections.Generic.List<string> { Strings.NameKey(), Strings.LanguageKey() };
+        values = new System.Collections.Generic.List<string> { "Ann", "fr" };
+        OasisController.HandleLoadResponse(new System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>>(keys, values), view);
+        Assert.False(view.needsSetup);
+        Assert.Equal("Ann", view.displayName);
+        Assert.Equal("fr", client.myUser.GetVariables()[Strings.LanguagePropertyName()]);
     }
 
     // The load request: queued for the load server on this machine, with the details' keys only when asked.
