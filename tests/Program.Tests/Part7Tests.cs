@@ -1,4 +1,5 @@
 // Part 7: player damage and death, movement, firing, monsters, hazards, rooms, HUD, storage.
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -868,5 +869,293 @@ public class Part7JobTests
         movement.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
         Assert.True(movement.runOn);
     }
-}
 
+    [Fact]
+    public void RunningZombieRegistersWithTheMapsDistanceChecker()
+    {
+        EnginePlayer.Reset();
+        int terrain = TerrainExistsAtPosition.terrainExists;
+        TerrainExistsAtPosition.terrainExists = 1;
+        var checker = Add<DistChecker>("checker");
+        var zombie = Add<RunningZombieBig>("zombie");
+        zombie.isBig = 1;
+        EnginePlayer.Run(3);
+        checker.DeleteActives();
+        TerrainExistsAtPosition.terrainExists = terrain;
+        Assert.True(zombie == null);
+    }
+
+    [Fact]
+    public void RunningZombieDrawsTheMapGridMarkers()
+    {
+        EnginePlayer.Reset();
+        Part2Tests.NewStore();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(MapKeys.ColumnKey(), "1005");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(MapKeys.RowKey(), "990");
+        var blocks = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
+        var cells = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa;
+        blocks[3, 2] = 1;
+        cells[3, 2, 1, 0] = "a" + MapKeys.MarkerR();
+        cells[3, 2, 0, 1] = MapKeys.MarkerS();
+        blocks[4, 4] = 2;
+        cells[4, 4, 0, 0] = MapKeys.MarkerU();
+        Add<RunningZombie>("map");
+        EnginePlayer.Step();
+        var screen = EnginePlayer.Screen;
+        blocks[3, 2] = blocks[4, 4] = 0;
+        cells[3, 2, 1, 0] = cells[3, 2, 0, 1] = cells[4, 4, 0, 0] = null;
+        Assert.Equal(new[] { "label: -", "label: R", "label: S" }, screen.OrderBy(t => t).ToArray());
+    }
+
+    // The desert zone: a player sunk in it dries toward its depth's level at 0.4 a second, and leaving resets both.
+    [Fact]
+    public void DesertZoneDriesASunkPlayerAndResetsOnExit()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        GameHost.BuildScene();
+        CutsceneManager.CurrentCutsceneFunction = CutsceneManager.CurrentCutsceneState = 1;
+        var player = new GameObject(ObjectNames.PlayerName());
+        var hub = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var properties = player.AddComponent<PlayerPropertiesHandler>();
+        var forces = player.AddComponent<PlayerForcesHandler>();
+        player.transform.position = new Vector3(0, -1.05f, 0);
+        var body = new GameObject(PublicStaticProperties.strPlayerEntityName) { tag = PublicStaticProperties.strPlayerTag }.AddComponent<BoxCollider>();
+        var zone = Add<Halo_Area_Damage>("zone");
+        EnginePlayer.Step();
+        mainmanager.instance.cached_player0Handler = hub;
+        zone.OnTriggerEnter(body);
+        EnginePlayer.Run(60);
+        Assert.Equal(0.3f, properties.GetHydration(), 3);
+        Assert.Equal(0.25f, forces.holoFillColor);
+        Assert.Equal(0.3f, forces.minimapArrowColor, 3);
+        zone.OnTriggerExit(body);
+        CutsceneManager.CurrentCutsceneFunction = CutsceneManager.CurrentCutsceneState = 0;
+        Assert.Equal(0f, properties.GetHydration());
+        Assert.Equal(0f, forces.holoFillColor);
+    }
+
+    // The settings load: the eleven first values always; the rest and every listed item's fields only when the stored
+    // item list is not the no-items mark.
+    [Fact]
+    public void ResizerLoadsItsSettingsAndTheListedItemsFields()
+    {
+        Part2Tests.NewStore();
+        System.Func<string, string> key = n => (string)typeof(Strings).GetMethod(n).Invoke(null, null);
+        System.Action<string, string> set = (k, v) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(k, v);
+        for (int i = 1; i <= 5; i++) set(key("IntSource" + i), (10 + i).ToString());
+        for (int i = 1; i <= 23; i++) set(key("FloatSource" + i), "2.5");
+        set(Strings.ItemList(), Strings.NoItems());
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        Resizer.Load();
+        Assert.Equal(15, Resizer.IntValues[key("IntKey5")]);
+        Assert.Equal(11, Resizer.FloatValues.Count + Resizer.IntValues.Count);
+        set(Strings.ItemList(), "gun,hat");
+        for (int i = 1; i <= 23; i++)
+            foreach (string item in new[] { "gun", "hat" })
+                set(Strings.ItemPrefix() + key("ItemField" + i) + item, item == "gun" ? "1" : "3");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        Resizer.Load();
+        Assert.Equal(23 + 46, Resizer.FloatValues.Count);
+        Assert.Equal(3f, Resizer.FloatValues[key("ItemField23") + "hat"]);
+        Assert.Equal(2.5f, Resizer.FloatValues[key("FloatKey23")]);
+    }
+
+    // The load reply: a currency above zero is credited, every entry is stored under the prefix, a level past the
+    // counted one shows the unlock notice, and a reset profile sends its view to setup.
+    [Fact]
+    public void OasisLoadReplyCreditsStoresNotifiesAndResetsTheProfile()
+    {
+        Part2Tests.NewStore();
+        mainmanager.instance = null;
+        GameHost.BuildScene();
+        EnginePlayer.Step();
+        DataStore.Set(Strings.LevelKey(), "4", 1);
+        DataStore.Save();
+        mainmanager.instance.cached_loadingObject.unlockedLevel = 1;
+        PlayerResources.amounts.Clear();
+        ControlGUICommands.chatLines.Clear();
+        var view = new GameObject("profile").AddComponent<ProfileView>();
+        var keys = new System.Collections.Generic.List<string> { Strings.CashKey(), Strings.GoldKey(), Strings.ResetFlagKey() };
+        var values = new System.Collections.Generic.List<string> { "30", "0", "1" };
+        OasisController.HandleLoadResponse(new System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>>(keys, values), view);
+        Assert.Equal(30, PlayerResources.amounts[Strings.CashType()]);
+        Assert.False(PlayerResources.amounts.ContainsKey(Strings.GoldType()));
+        Assert.Equal("0", DataStore.Get(Strings.StoragePrefix() + Strings.GoldKey()));
+        Assert.Equal(3 + Strings.NewUnlocksSuffix(), ControlGUICommands.chatLines.Single());
+        Assert.Equal(4, mainmanager.instance.cached_loadingObject.unlockedLevel);
+        Assert.True(view.needsSetup && view.isLoaded);
+        // A stored profile fills the view, and its language goes to the server as the player's variable.
+        SmartFoxClientAPI.SmartFoxServer.Reset();
+        var client = mainmanager.instance.cached_sfsMultiplayer.smartFox = new SmartFoxClientAPI.SmartFoxClient();
+        client.Connect("127.0.0.1", 9339);
+        client.Login(smartFoxCallback.ZONE(), "ann", "");
+        view = new GameObject("profile").AddComponent<ProfileView>();
+        keys = new System.Collections.Generic.List<string> { Strings.NameKey(), Strings.LanguageKey() };
+        values = new System.Collections.Generic.List<string> { "Ann", "fr" };
+        OasisController.HandleLoadResponse(new System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>>(keys, values), view);
+        Assert.False(view.needsSetup);
+        Assert.Equal("Ann", view.displayName);
+        Assert.Equal("fr", client.myUser.GetVariables()[Strings.LanguagePropertyName()]);
+    }
+
+    // The load request: queued for the load server on this machine, with the details' keys only when asked.
+    [Fact]
+    public void OasisLoadRequestIsQueuedForTheLoadServerWithItsDetails()
+    {
+        EnginePlayer.Reset();
+        var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
+        queue.Clear();
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = new GameObject("server").AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+        OasisController.SendLoadRequest("7", true);
+        OasisController.SendLoadRequest("8", false);
+        var first = queue.Dequeue();
+        var second = queue.Dequeue();
+        Assert.Equal(Strings.UrlStart() + "127.0.0.1" + Strings.UrlEnd(), first.ALRANOR_572486ef13e3d4f03b525b04c11a6af3338ebaf3);
+        Assert.Equal(Strings.LoadAction(), first.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de());
+        Assert.Equal(new[] { "1", "7" }, first.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695().Where(v => v == "1" || v == "7"));
+        Assert.Equal(first.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676().Count - 3, second.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676().Count);
+        Assert.Equal("8", second.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695().Last());
+    }
+
+    // The HUD's black fade: at 1.9 a second it reaches black, marks the tint camera faded out and stops; fading back it
+    // reaches clear and marks it faded in.
+    [Fact]
+    public void NewHudFadesToBlackAndBackMarkingTheTintCamera()
+    {
+        EnginePlayer.Reset();
+        NewHUD.levelTintFadeEffectCamera = Add<FadeEffectCamera>("tint camera");
+        NewHUD.fadeListener = Add<FadeListener>("fade listener");
+        NewHUD.fadeAlpha = 0;
+        NewHUD.fadeDirection = 1;
+        EnginePlayer.Step();
+        for (int i = 0; i < 26; i++) NewHUD.doHUD(null);
+        Assert.Equal(0, NewHUD.levelTintFadeEffectCamera.fadedOut);
+        NewHUD.doHUD(null);
+        Assert.Equal(1, NewHUD.levelTintFadeEffectCamera.fadedOut);
+        Assert.Equal(0f, NewHUD.fadeDirection);
+        Assert.Equal(1f, NewHUD.fadeAlpha);
+        NewHUD.fadeDirection = -1;
+        for (int i = 0; i < 27; i++) NewHUD.doHUD(null);
+        Assert.Equal(1, NewHUD.levelTintFadeEffectCamera.fadedIn);
+        Assert.Equal(0f, NewHUD.fadeAlpha);
+    }
+
+    // The HUD's chat: newest line first, each with its sender below; a line older than 30 seconds is not drawn.
+    [Fact]
+    public void HudChatDrawsRecentLinesNewestFirstAndDropsOldOnes()
+    {
+        EnginePlayer.Reset();
+        int now = (int)Time.realtimeSinceStartup;
+        HudDisplay.hideHud = false;
+        HudDisplay.chat_hud_mode = 0;
+        HudDisplay.chat_info.Clear();
+        HudDisplay.chat_info.AddRange(new[] { "old line", "new line" });
+        HudDisplay.chat_timeout = new[] { now - 100, now };
+        HudDisplay.chat_col = new[] { Color.white, Color.red };
+        HudDisplay.chat_col_rich = new[] { true, false };
+        HudDisplay.chat_player = new[] { "ann", "bob" };
+        HudDisplay.chat_name_bullet = new[] { 0, 1 };
+        HudDisplay.ShowHud();
+        Assert.Equal(new[] { "label: new line", "label: bob" }, EnginePlayer.Screen.Distinct());
+        HudDisplay.chat_info.Clear();
+    }
+
+    // The HUD's status line: the local player's status level picks its text; a poisoned player in another's fog
+    // overrides it.
+    [Fact]
+    public void HudStatusLineFollowsTheLocalPlayersStatusAndFogPoison()
+    {
+        EnginePlayer.Reset();
+        var players = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb;
+        players[0] = Add<ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443>("local");
+        players[0].ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6 = 2;
+        HudDisplay.ShowCommands();
+        Assert.Contains("label: " + SceneData.getLocalizedString3(), EnginePlayer.Screen);
+        EnginePlayer.Screen.Clear();
+        FogState.someoneelseowns_localplayer_fog = true;
+        GameController.instance = new GameController { playerPoison = true };
+        HudDisplay.ShowCommands();
+        FogState.someoneelseowns_localplayer_fog = false;
+        GameController.instance = null;
+        players[0] = null;
+        Assert.Contains("label: " + SceneData.getLocalizedString5(), EnginePlayer.Screen);
+        Assert.DoesNotContain("label: " + SceneData.getLocalizedString3(), EnginePlayer.Screen);
+    }
+
+    // The run-and-shoot physics step clips a rising player's speed at 3 (a kinematic body is left alone); its value
+    // setters keep the value and its shadow copy, skipped while the player's overrides hold the session key unless
+    // forced.
+    [Fact]
+    public void RunNShootClipsRisingSpeedAndGatesItsSettersByTheOverrides()
+    {
+        EnginePlayer.Reset();
+        var player = new GameObject("player");
+        var hub = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var body = player.AddComponent<Rigidbody>();
+        var run = player.AddComponent<RunNShootController>();
+        run.playerRigidBody = body;
+        body.useGravity = false;
+        body.velocity = new Vector3(1, 8, 2);
+        EnginePlayer.Step();
+        Assert.Equal(new Vector3(1, 3, 2), body.velocity);
+        body.isKinematic = true;
+        body.velocity = new Vector3(0, 8, 0);
+        EnginePlayer.Step();
+        Assert.Equal(8f, body.velocity.y);
+        hub.ALRANOR_445e88de8ab27daf7812b2f83e6cdac16d08cd65()[ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bf3e6be1977f1541ab19cb377a4682fd27b34dd4f())] = "1";
+        run.SetPrimaryValue(4f, 0, false);
+        Assert.Equal(0f, run.ALRANOR_f0b68689ca81d764f3a9caf11e031adb807f6081);
+        run.SetPrimaryValue(4f, 0, true);
+        run.SetSecondaryValue(6f, 0, true);
+        Assert.Equal(4f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(run.ALRANOR_f0b68689ca81d764f3a9caf11e031adb807f6081), 3);
+        Assert.Equal(run.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(6f), run.ALRANOR_f497ebcf0d8eebc1a5c0dc34b1605d07e584adae);
+    }
+
+    // The monster's pull: a heavy monster cannot be pulled; a light one is dragged toward the pull's target at its
+    // speed, to the stopping radius and no further, with the pull sound and the drag loop; only its puller releases it.
+    [Fact]
+    public void MonsterIsPulledToTheStoppingRadiusAndReleasedOnlyByItsPuller()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        GameHost.BuildScene();
+        EnginePlayer.Step();
+        var monster = new GameObject("monster");
+        monster.SetActive(false);
+        var rigidBody = monster.AddComponent<Rigidbody>();
+        rigidBody.useGravity = false;
+        rigidBody.mass = 300f;
+        var senses = monster.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        senses.renderBody = new GameObject("render");
+        senses.renderBody.AddComponent<MeshRenderer>().material.shader = Shader.Find(EnemyStats.FadeShaderTag());
+        senses.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 = 1500f;
+        monster.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        var ai = monster.AddComponent<MonsterAI>();
+        ai.enemyComponents = monster.AddComponent<EnemyComponents>();
+        ai.rigidBody = rigidBody;
+        ai.canBePulled = true;
+        ai.wanderTarget = new GameObject("wander");
+        ai.dragLoopSound = 8;
+        monster.SetActive(true);
+        EnginePlayer.Step();
+        ai.pullSoundId = 7;
+        var puller = new GameObject("puller");
+        ai.StartPull(puller, new Vector3(10, 0, 0), 5f, 1f);
+        Assert.False(ai.IsBeingPulled());
+        rigidBody.mass = 100f;
+        ai.StartPull(puller, new Vector3(10, 0, 0), 5f, 1f);
+        Assert.True(ai.IsBeingPulled());
+        Assert.Equal(7, SoundManager.lastPlayed[MonsterConstants.PullSoundChannel()]);
+        EnginePlayer.Run(50);
+        Assert.InRange(monster.transform.position.x, 4.8f, 5.2f);
+        Assert.Contains(8, SoundManager.loops);
+        EnginePlayer.Run(60);
+        Assert.Equal(9f, monster.transform.position.x, 2);
+        Assert.DoesNotContain(8, SoundManager.loops);
+        ai.StopPull(new GameObject("other"));
+        Assert.True(ai.IsBeingPulled());
+        ai.StopPull(puller);
+        Assert.False(ai.IsBeingPulled());
+    }
+}
