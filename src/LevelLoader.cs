@@ -2,7 +2,7 @@ using UnityEngine;
 
 // Loads a level by name, written from its one caller (the outpost zone's travel, TemporaryParticle): the spawn point
 // and the outpost the player arrives at are kept for the new level. The level asked for replaces this one at the end of
-// the frame, so the new level starts with no load or travel under way.
+// the frame, so the new level starts with no travel under way.
 public static class LevelLoader
 {
 	public static int spawnPoint;
@@ -12,9 +12,7 @@ public static class LevelLoader
 	{
 		spawnPoint = spawn;
 		arrivalOutpost = outpostNum;
-		NonpersistentPersistentScript.isLoading = 1;
 		Application.LoadLevel(levelName);
-		NonpersistentPersistentScript.isLoading = 0;
 		NonpersistentPersistentScript.isTravelling = 0;
 	}
 }
