@@ -22,6 +22,8 @@ public class Part2Tests
     // (its key at 1, the scene cache's checker and the named object), as the game's boot provides them.
     internal static void NewStore()
     {
+        // The store draws its value multiplier on the first number saved (the boot saves one first).
+        Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(nameof(NewStore), 0L);
         EnginePlayer.Reset();
         foreach (string name in new[] { "storedValues", "loadedValues" })
             ((Dictionary<string, string>)typeof(Store).GetField(name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();

@@ -904,17 +904,11 @@ public class Part8JobTests
 
     // An empty store whose multiplier is drawn (as the boot's first numeric value draws it), so that numbers stored
     // before and after a later numeric save decode alike.
-    static void NewDrawnStore()
-    {
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(nameof(NewDrawnStore), 0L);
-        Part2Tests.NewStore();
-    }
-
     // rush keeps the global rush size in the secure store and counts progress, 6 a level, from the first level.
     [Fact]
     public void RushSizeRoundTripsThroughTheStoreAndProgressCountsSixALevel()
     {
-        NewDrawnStore();
+        Part2Tests.NewStore();
         ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 12;
         rush.SaveRushSize(true);
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
@@ -934,7 +928,7 @@ public class Part8JobTests
     [Fact]
     public void RushCheckPassesCloseProgressAndReportsAWrongOne()
     {
-        NewDrawnStore();
+        Part2Tests.NewStore();
         var check = typeof(rush).GetMethod("CheckRushValues", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
         rush.FirstTable.Clear();
         rush.SecondTable.Clear();
@@ -955,7 +949,7 @@ public class Part8JobTests
     [Fact]
     public void OutpostZoneTravelsAfterItsCountdownOnlineAndAtOnceOffline()
     {
-        NewDrawnStore();
+        Part2Tests.NewStore();
         new GameObject("ui").AddComponent<InterfaceChecker>();
         var combat = new GameObject("combat").AddComponent<CombatManager>();
         var mp = new GameObject("mp").AddComponent<SFSMultiplayer>();
@@ -996,7 +990,7 @@ public class Part8JobTests
         EnginePlayer.Step();
         Assert.Equal(Strings.TravelSceneName(), Application.loadedLevelName);
 
-        NewDrawnStore();
+        Part2Tests.NewStore();
         mainmanager.instance.cached_sfsMultiplayer = new GameObject("mp").AddComponent<SFSMultiplayer>();
         var offline = new GameObject("outpost").AddComponent<TemporaryParticle>();
         EnginePlayer.Step();
@@ -1041,7 +1035,7 @@ public class Part8JobTests
     [Fact]
     public void LoginSetsTheSecureDefaultsAndClearsTheRecords()
     {
-        NewDrawnStore();
+        Part2Tests.NewStore();
         mainmanager.instance.cached_sfsMultiplayer = new GameObject("mp").AddComponent<SFSMultiplayer>();
         Records.Numbers[3] = 42;
         var start = new GameObject("login").AddComponent<login>();
@@ -1131,7 +1125,7 @@ public class Part8JobTests
     [Fact]
     public void WeaponShotHelpersSpawnFromTheMuzzlePushByChargeAndFixALoopingPitch()
     {
-        NewDrawnStore();
+        Part2Tests.NewStore();
         var go = new GameObject("gun");
         go.SetActive(false);
         var weapon = go.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
