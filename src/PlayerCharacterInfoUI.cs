@@ -17,6 +17,10 @@ public class PlayerCharacterInfoUI : MonoBehaviour
     {
     }
 
+    public void Refresh()
+    {
+    }
+
     // The character info key shows or hides the panel.
     public void ALRANOR_cc7c328ff865042865e508a37fddf5052f97baeb(bool show)
     {

@@ -46,7 +46,8 @@ namespace UnityEngine
         public static Object FindObjectOfType(Type type) { return FindObjectsOfType(type).FirstOrDefault(); }
         public static Object[] FindObjectsOfType(Type type)
         {
-            if (type == typeof(GameObject) || type == typeof(Object))
+            if (type == typeof(GameObject)) return EnginePlayer.Objects.Where(g => g && g.activeInHierarchy).ToArray();
+            if (type == typeof(Object))
                 return EnginePlayer.Objects.Where(g => g && g.activeInHierarchy).Cast<Object>().ToArray();
             // As in the engine, the array is of the type asked for, so callers may cast it to that array type.
             Object[] found = EnginePlayer.Objects.Where(g => g && g.activeInHierarchy)

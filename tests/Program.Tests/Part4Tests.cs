@@ -656,3 +656,31 @@ public class Part4Tests
         Assert.InRange(crosshair.crosshairColor.b, 76, 77);
     }
 }
+
+// Part 4 bring-in: jobs of the files brought into the build this round.
+public class Part4BroughtInTests
+{
+    [Fact]
+    public void WorldUpdateBroadcastsThePhaseOnceAndMovesTheFloorsOutOfTheirLayer()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        GameObject player = new GameObject("player");
+        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.pvpStatus = 7;
+        mainmanager.instance.cached_player0 = player;
+        GameObject floor = new GameObject("floor") { tag = GameStrings.GRAND_FLOOR_TAG(), layer = 4 };
+        GameObject sunFloor = new GameObject("sun floor") { tag = GameStrings.GRAND_FLOOR_TAG(), layer = 4 };
+        sunFloor.AddComponent<Sun_Level>();
+        Utility.UpdateWorld();
+        // Phase 0 outside the timer: the player hears it, plain floors take the open layer, sun floors keep theirs.
+        Assert.Equal(0, weapon.pvpStatus);
+        Assert.Equal(LayerMask.NameToLayer(GameStrings.GRAND_F_ESPROGK_OPEN_LAYER()), floor.layer);
+        Assert.Equal(4, sunFloor.layer);
+        // With no phase change, the next pass leaves them be.
+        floor.layer = 4;
+        Utility.UpdateWorld();
+        Assert.Equal(4, floor.layer);
+    }
+}
