@@ -683,4 +683,44 @@ public class Part4BroughtInTests
         Utility.UpdateWorld();
         Assert.Equal(4, floor.layer);
     }
+    [Fact]
+    public void GoliathLeaperSacsBlowUpWithTheEnemysExplodeDamageAndRegrowBeforeTheNextBlast()
+    {
+        EnginePlayer.Reset();
+        var prefab = new GameObject("winter blood prefab");
+        prefab.AddComponent<SphereCollider>();
+        prefab.AddComponent<Detonator>();
+        prefab.AddComponent<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>();
+        var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
+        manifest.winterBloodExplosion = prefab;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        // The leaper as its prefab holds it: the enemy's body (its stats, set as NormalEnemy sets them), its movement,
+        // the mod with its two sacs.
+        GameObject leaper = new GameObject("goliath leaper");
+        leaper.SetActive(false);
+        var body = leaper.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        body.enabled = false;
+        body.explodeDamage = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(40f);
+        leaper.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>().enabled = false;
+        var mod = leaper.AddComponent<GoliathLeaperCustomMod>();
+        Transform sac1 = new GameObject("sac 1").transform, sac2 = new GameObject("sac 2").transform;
+        sac1.parent = sac2.parent = leaper.transform;
+        sac1.position = new Vector3(3f, 7f, 4f);
+        mod.goliathLeaperSac1 = sac1;
+        mod.goliathLeaperSac2 = sac2;
+        leaper.SetActive(true);
+        mod.TriggerVolatileExplosion();
+        Assert.False(mod.volatileExplosionReady);
+        Assert.Equal(Vector3.zero, sac2.localScale);
+        var blast = System.Array.Find(Object.FindObjectsOfType<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>(), b => b.gameObject != prefab);
+        Assert.Equal(40f, blast.explosionDamage);
+        Assert.Equal(3.5f, blast.explosionRange);
+        Assert.Equal(new Vector3(3f, 3f, 4f), blast.transform.position);
+        // Sac 1 regrows at 25 a second, sac 2 1.8 times slower: ready again once both are back.
+        EnginePlayer.Run(3);
+        Assert.True(sac1.localScale.x >= 1f);
+        Assert.False(mod.volatileExplosionReady);
+        EnginePlayer.Run(2);
+        Assert.True(mod.volatileExplosionReady);
+    }
 }
