@@ -1,5 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
+using SpriteFactory = UnityEngine.Sprite;
+using UIColours = HUDManager;
 
 [System.Serializable]
 public class WeaponDisplayUI : MonoBehaviour

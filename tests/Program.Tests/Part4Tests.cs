@@ -723,4 +723,39 @@ public class Part4BroughtInTests
         EnginePlayer.Run(2);
         Assert.True(mod.volatileExplosionReady);
     }
+    [Fact]
+    public void WeaponDisplayShowsTheAmmoOrReloadAndMarksTheSelectedSlotOfThePlayersWeapon()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        HUDManager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        GameObject player = new GameObject("player");
+        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.enabled = false;
+        weapon.wMeleeWeapon = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "", "pistol", "", "rifle" };
+        weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 3;
+        mainmanager.instance.cached_player0 = player;
+        // The HUD as the level holds it: its colours, the three slot texts, the ammo text and the weapon picture.
+        GameObject hud = new GameObject("hud");
+        var colours = hud.AddComponent<HUDManager>();
+        colours.Colour_white100 = Color.white;
+        colours.Colour_red100 = Color.red;
+        var display = hud.AddComponent<WeaponDisplayUI>();
+        for (int i = 0; i < 3; i++) display.weaponNameTexts[i] = new GameObject("slot").AddComponent<UnityEngine.UI.Text>();
+        display.weaponAmmoCountText = new GameObject("ammo").AddComponent<UnityEngine.UI.Text>();
+        display.weaponImage = new GameObject("picture").AddComponent<UnityEngine.UI.Image>();
+        display.SetWeaponAmmunition(30, 90, 0);
+        EnginePlayer.Run(2);
+        Assert.Equal(UIStrings.Concat(30.ToString(UIStrings.AmmoNumberFormat()), UIStrings.AmmoSeparator(), 60.ToString(UIStrings.AmmoNumberFormat())), display.weaponAmmoCountText.text);
+        Assert.Equal("1" + UIStrings.WeaponNameSeparator() + "pistol", display.weaponNameTexts[0].text);
+        Assert.Equal(Color.white, display.weaponNameTexts[0].color);
+        Assert.False(display.weaponNameTexts[1].gameObject.activeSelf);
+        Assert.Equal(Color.red, display.weaponNameTexts[2].color);
+        Assert.Same(display.weaponImage3, display.weaponImage.sprite.texture);
+        weapon.weaponIsReloading = true;
+        EnginePlayer.Run(1);
+        Assert.Equal(UIStrings.ReloadingText(), display.weaponAmmoCountText.text);
+    }
 }
