@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
+using HudColors = HUDManager;
 
 [Serializable]
 public class AFO_AB_STATUSPLAYER : MonoBehaviour
@@ -9,7 +10,7 @@ public class AFO_AB_STATUSPLAYER : MonoBehaviour
     public Text playerLevelText;
     public Text playerCashText;
     public Text playerEnergyText;
-    PlayerController playerController;
+    ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 playerController;
 
     public void UpdatePlayerLevel()
     {
@@ -184,7 +185,7 @@ public class AFO_AB_STATUSPLAYER : MonoBehaviour
         UpdatePvPStatus();
 
         bool currentStatus  = isOnline;
-        SavedPrefs.SetBool(PlayerInfo.currentPlayerName + MyConst.OnlineStatusKeySuffix(), currentStatus);
+        PlayerPrefsX.SetBool(PlayerInfo.currentPlayerName + MyConst.OnlineStatusKeySuffix(), currentStatus);
     }
 
     public void UpdatePlayerCash()
@@ -207,7 +208,7 @@ public class AFO_AB_STATUSPLAYER : MonoBehaviour
         // The controller is looked up once and then reused.
         if (!playerController)
         {
-            playerController = (PlayerController)mainmanager.instance.cached_player0.GetComponent(typeof(PlayerController));
+            playerController = (ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)mainmanager.instance.cached_player0.GetComponent(typeof(ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7));
         }
 
         // Truncates rather than rounds, so 45 of 60 energy shows 75%.

@@ -3,4 +3,6 @@
 public class PlayerInfo
 {
     public string playerId;
+    // The name the local player plays under; per-player settings are saved under it.
+    public static string currentPlayerName = string.Empty;
 }

@@ -758,4 +758,92 @@ public class Part4BroughtInTests
         EnginePlayer.Run(1);
         Assert.Equal(UIStrings.ReloadingText(), display.weaponAmmoCountText.text);
     }
+    static AFO_AB_STATUSPLAYER StatusPanel()
+    {
+        var panel = new GameObject("status panel").AddComponent<AFO_AB_STATUSPLAYER>();
+        panel.playerPvPStatusText = new GameObject("pvp").AddComponent<UnityEngine.UI.Text>();
+        panel.playerLevelText = new GameObject("level").AddComponent<UnityEngine.UI.Text>();
+        panel.playerCashText = new GameObject("cash").AddComponent<UnityEngine.UI.Text>();
+        panel.playerEnergyText = new GameObject("energy").AddComponent<UnityEngine.UI.Text>();
+        return panel;
+    }
+
+    static void Stored(params string[] pairs)
+    {
+        for (int i = 0; i < pairs.Length; i += 2)
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(pairs[i], pairs[i + 1]);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+    }
+
+    [Fact]
+    public void StatusPanelShowsTheLevelProgressWithCurseBlessingAndRateAppliedToTheLevelsXp()
+    {
+        Part2Tests.NewStore();
+        Stored(MyConst.CurseNameKey(), "Rot", MyConst.Concat(MyConst.CurseKeyPrefix(), "rot", MyConst.CurseKeySuffix()), "20",
+            MyConst.BlessingKey(), "1", MyConst.XpRateKey(), "2", MyConst.PlayerLevelKey(), "4",
+            MyConst.LevelXpKeyPrefix() + "5", "10000", MyConst.PlayerXpKey(), "500", MyConst.CashKey(), "0");
+        GameManager.currentPlayerLevelXP = 1000;
+        var panel = StatusPanel();
+        panel.UpdatePlayerLevel();
+        // 1000 with curse 20 is 1200, blessed 1800, at rate 2 3600: 500 + 3600 of 10000 is 41%.
+        Assert.Equal(MyConst.Concat(MyConst.Concat(MyConst.LevelColorPrefix(), "4", MyConst.LevelColorSuffix()), "4100", MyConst.XpSeparator(), "10000",
+            MyConst.Concat(MyConst.XpPercentPrefix(), "41", MyConst.XpPercentSuffix())), panel.playerLevelText.text);
+        // No blessing cuts it to three quarters; from level 9999 only the top text shows.
+        Stored(MyConst.BlessingKey(), "0");
+        panel.UpdatePlayerLevel();
+        Assert.Contains("2300" + MyConst.XpSeparator(), panel.playerLevelText.text);
+        Stored(MyConst.PlayerLevelKey(), "9999");
+        panel.UpdatePlayerLevel();
+        Assert.Equal(MyConst.MaxLevelText(), panel.playerLevelText.text);
+        // No cash hides its text.
+        panel.UpdatePlayerCash();
+        Assert.False(panel.playerCashText.gameObject.activeSelf);
+        GameManager.currentPlayerLevelXP = 0;
+    }
+
+    [Fact]
+    public void StatusPanelStepsThePvPLevelOneStepAtATimeAndSavesTheOnlineFlag()
+    {
+        EnginePlayer.Reset();
+        HUDManager.instance = null;
+        new GameObject("hud").AddComponent<HUDManager>();
+        PlayerInfo.currentPlayerName = "ann";
+        var panel = StatusPanel();
+        GameManager.pvpStatusLevel = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        panel.SetPvPStatus(true);
+        Assert.Equal(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameManager.pvpStatusLevel));
+        Assert.Equal(10f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameManager.pvpStatus));
+        Assert.Equal(1, GameManager.damageMin);
+        Assert.Equal(MyConst.PvPStatusLevel1Text(), panel.playerPvPStatusText.text);
+        Assert.Equal(HUDManager.instance.Colour_status_brightorange, panel.playerPvPStatusText.color);
+        Assert.True(PlayerPrefsX.GetBool("ann" + MyConst.OnlineStatusKeySuffix(), false));
+        // Online again from 1 stays at 1; offline goes back to 0, green.
+        panel.SetPvPStatus(true);
+        Assert.Equal(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameManager.pvpStatusLevel));
+        panel.SetPvPStatus(false);
+        Assert.Equal(0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameManager.pvpStatusLevel));
+        Assert.Equal(HUDManager.instance.Colour_status_green, panel.playerPvPStatusText.color);
+        Assert.False(PlayerPrefsX.GetBool("ann" + MyConst.OnlineStatusKeySuffix(), true));
+        // In the arena nothing steps.
+        NotGLobalVals.isInArena = true;
+        panel.SetPvPStatus(true);
+        NotGLobalVals.isInArena = false;
+        Assert.Equal(0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameManager.pvpStatusLevel));
+    }
+
+    [Fact]
+    public void StatusPanelShowsThePlayersRunEnergyAsATruncatedPercent()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        GameObject player = new GameObject("player");
+        var movement = player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        movement.enabled = false;
+        mainmanager.instance.cached_player0 = player;
+        var panel = StatusPanel();
+        movement.runEnergy = movement.maxRunEnergy * 0.759f;
+        panel.UpdatePlayerEnergy();
+        Assert.Equal(MyConst.Concat(MyConst.EnergyPrefix(), "75", "%"), panel.playerEnergyText.text);
+    }
 }
