@@ -1,5 +1,6 @@
 using System.Linq;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 
@@ -235,6 +236,7 @@ public class Part4Tests
         EnginePlayer.Reset();
         SearchManager.nearbyByName.Clear();
         SearchManager.nearbyObjects.Clear();
+        SearchManager.searchedObjects.Clear();
         GameObject crate = new GameObject("crate");
         crate.AddComponent<Rigidbody>();
         var box = crate.AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
@@ -349,29 +351,34 @@ public class Part4Tests
         Assert.Equal(5, SeededRandom.randomIndex);
     }
 
-    [Fact]
-    public void FadeAndPlacePutsThePlayerAtItsSpotAndCutsTheRushOnlyOnALaterTransition()
+    // The level's world controller, and the player as its prefab holds it, registered in the scene cache.
+    static ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d FadeScene(out GameObject player, out Transform heading)
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
         new GameObject("cache").AddComponent<mainmanager>();
-        // The player as its prefab holds it, and the level's world controller.
-        GameObject player = new GameObject("player");
+        player = new GameObject("player");
         player.SetActive(false);
         mainmanager.instance.cached_player0 = player;
         mainmanager.instance.cached_player0Rigidbody = player.AddComponent<Rigidbody>();
         mainmanager.instance.cached_player0Handler = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-        Transform heading = new GameObject("heading").transform;
+        heading = new GameObject("heading").transform;
         player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().playerDirectionObject = heading;
         var models = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
         models.animationMesh = player.AddComponent<Animation>();
         models.animationBody = new GameObject("body").transform;
-        var world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        PlayerPrefs.SetString(PrefKeys.AreaX(), "3");
+        PlayerPrefs.SetString(PrefKeys.AreaY(), "4");
+        return new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+    }
+
+    [Fact]
+    public void FadeAndPlacePutsThePlayerAtItsSpotAndCutsTheRushOnlyOnALaterTransition()
+    {
+        var world = FadeScene(out GameObject player, out Transform heading);
         EnginePlayer.DeltaTime = 1f;
         EnginePlayer.Run(20);
         ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 40;
-        PlayerPrefs.SetString(PrefKeys.AreaX(), "3");
-        PlayerPrefs.SetString(PrefKeys.AreaY(), "4");
         // The level's first transition is a forced one: the rush stays.
         world.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(false, 12f, 34f, 90, false);
         EnginePlayer.Run(3);
@@ -426,14 +433,14 @@ public class Part4Tests
         Assert.Same(root, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.transform);
     }
 
-    [Fact]
-    public void CompanionStepsBackToItsWanderPointSweepsItsHeadAndHoldsOnceTamed()
+    // An NPC as its prefab holds it: a player body in its own player slot (5), its movement, weapon and parts; set up
+    // with its type and heading (nothing in the program calls that setup).
+    static ALRANOR_099715388181797a0b81aeed1117e738b54bace7 Npc(bool bandit)
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
         GameHost.BuildScene();
-        // The NPC as its prefab holds it: a player body in its own player slot, its movement, weapon and parts.
         GameObject body = new GameObject("npc");
         foreach (string child in new[] { S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f(), S.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df(), S.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f() })
             new GameObject(child).transform.parent = body.transform;
@@ -447,11 +454,30 @@ public class Part4Tests
         var movement = body.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
         movement.playerMathObject = new GameObject("math").transform;
         movement.playerDirectionObject = new GameObject("heading").transform;
-        body.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        var weapon = body.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
         body.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
         var npc = body.AddComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>();
+        npc.isBandit = bandit;
+        if (bandit)
+        {
+            weapon.gNozz = new GameObject("muzzle");
+            weapon.gNozz.transform.parent = new GameObject("gun").transform;
+            body.AddComponent<StateController>();
+            var models = body.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+            models.mainMale = models.mainFemale = new GameObject("model").transform;
+            body.AddComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>();
+        }
         npc.Initialize("companion", 90f);
         npc.SetPlayer(5, 0);
+        return npc;
+    }
+
+    [Fact]
+    public void CompanionStepsBackToItsWanderPointSweepsItsHeadAndHoldsOnceTamed()
+    {
+        var npc = Npc(false);
+        GameObject body = npc.gameObject;
+        var movement = npc.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
         EnginePlayer.Step();
         body.transform.position = new Vector3(22f, 0f, 20f);
         EnginePlayer.Run(5);
@@ -544,8 +570,9 @@ public class Part4Tests
         Assert.Equal(new[] { "label: 1" + separator + "pistol", "label: 3" + separator + "rifle" }, EnginePlayer.Screen.Where(entry => entry.Contains(separator)).Distinct());
     }
 
-    [Fact]
-    public void HoldingInteractAtTheBoxInReachSearchesItInThreeSecondsAndMarksItSearched()
+    // The start scene with a search box as its prefab holds it, set up as the area builder does, the player inside
+    // its trigger and holding Interact.
+    static ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 SearchBox(bool hasLoot)
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
@@ -553,20 +580,28 @@ public class Part4Tests
         GameHost.BuildScene();
         SearchManager.nearbyByName.Clear();
         SearchManager.nearbyObjects.Clear();
-        // The box as its prefab holds it, set up as the area builder does.
+        SearchManager.searchedObjects.Clear();
         GameObject crate = new GameObject("crate");
         GameObject lid = new GameObject("lid");
         lid.transform.parent = crate.transform;
         lid.AddComponent<Rigidbody>();
         lid.AddComponent<BoxCollider>();
         var box = lid.AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
-        box.canComplete = box.hasLoot = true;
+        box.canComplete = true;
+        box.hasLoot = hasLoot;
         box.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
-        Collider player = new GameObject(Strings.PlayerObjectName()).AddComponent<BoxCollider>();
-        lid.SendMessage("OnTriggerStay", player);
+        lid.SendMessage("OnTriggerStay", new GameObject(Strings.PlayerObjectName()).AddComponent<BoxCollider>());
         // The stored search speed: -1 keeps the plain speed (nothing in the program stores it).
         PlayerPrefs.SetString(Strings.SearchSpeedKey(), "-1");
         Input.SetButton(Strings.InteractButton(), true);
+        return box;
+    }
+
+    [Fact]
+    public void HoldingInteractAtTheBoxInReachSearchesItInThreeSecondsAndMarksItSearched()
+    {
+        var box = SearchBox(true);
+        GameObject lid = box.gameObject;
         EnginePlayer.Run(100);
         // The main loop's selection makes the box in reach the current one; two seconds of three are done.
         Assert.Same(box, SearchManager.currentObject);
@@ -655,6 +690,162 @@ public class Part4Tests
         Assert.Equal(255, crosshair.crosshairColor.g);
         Assert.InRange(crosshair.crosshairColor.b, 76, 77);
     }
+
+    [Fact]
+    public void RushBarShowsTheRushOverItsRatioBesideTheMinimapWhileNoOrderIsOpen()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isDead = false;
+        // The scene's minimap control, beside which the bar stands.
+        ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = null;
+        new GameObject("map").AddComponent<ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9>().enabled = false;
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 12;
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ratioSize = 40;
+        backpackOrder.orderNumber = 0;
+        EnginePlayer.Step();
+        int bar = EnginePlayer.Screen.IndexOf("label: HEALTH");
+        Assert.Equal("label: 12/40", EnginePlayer.Screen[bar + 1]);
+        backpackOrder.orderNumber = 1;
+        EnginePlayer.Step();
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
+        Assert.DoesNotContain("label: HEALTH", EnginePlayer.Screen);
+        backpackOrder.orderNumber = 0;
+    }
+
+    [Fact]
+    public void DoorwaysTakeTheirLoggedStateAndAnUnloggedOneKeepsItsOwn()
+    {
+        EnginePlayer.Reset();
+        System.Func<string, string> text = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1;
+        // The current building's exits, each with its barricade's boards as the level holds them.
+        var exits = new ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83[3];
+        GameObject[] boards = new GameObject[3];
+        for (int i = 0; i < 3; i++)
+        {
+            GameObject exit = new GameObject("exit" + i);
+            exit.SetActive(false);
+            exits[i] = exit.AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+            exits[i].exitNum = i;
+            exits[i].barricadeObject = new GameObject("barricade");
+            boards[i] = new GameObject("boards");
+            boards[i].transform.parent = exits[i].barricadeObject.transform;
+            exit.SetActive(true);
+        }
+        // The keys, in the session's cipher (drawn by the exits' first stored values).
+        string stem = text(BarricadeKeys.KeyPrefix()) + "_" + text(BarricadeKeys.KeyScope()) + "_" + text(BarricadeKeys.KeyBuilding()) + "_";
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e = exits.Select(exit => exit.gameObject).ToArray();
+        exits[1].SetBarricaded(true, 0);
+        exits[2].SetBarricaded(true, 0);
+        BarricadeSave.barricadeLog = new System.Collections.Hashtable { { stem + "0", 5 }, { stem + "1", 0 } };
+        BarricadeSave.loadDoorways();
+        Assert.Equal(new[] { 1, 0, 1 }, exits.Select(exit => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(exit.isBarricaded) == 1 ? 1 : 0));
+        Assert.Equal(new[] { true, false, true }, boards.Select(board => board.activeSelf));
+    }
+
+    [Fact]
+    public void FadeAndPlaceWithNoSpotUsesTheCheckpointOfTheCurrentAreaUnlessATravelIsPending()
+    {
+        var world = FadeScene(out GameObject player, out Transform heading);
+        PlayerPrefs.SetInt(PrefKeys.SavedAreaX(), 3);
+        PlayerPrefs.SetInt(PrefKeys.SavedAreaY(), 4);
+        PlayerPrefs.SetFloat(PrefKeys.SavedPositionX(), 50f);
+        PlayerPrefs.SetFloat(PrefKeys.SavedPositionZ(), 60f);
+        world.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(false, 0, 0, 0, false);
+        EnginePlayer.Run(3);
+        Assert.Equal(new Vector3(50f, 0.1f, 60f), player.transform.position);
+        Assert.False(GameState.positionMissing);
+        PlayerPrefs.SetString(PrefKeys.PendingTravel(), "travel");
+        world.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(false, 0, 0, 0, false);
+        EnginePlayer.Run(3);
+        Assert.Equal(new Vector3(0f, 0.1f, 0f), player.transform.position);
+        Assert.True(GameState.positionMissing);
+    }
+
+    [Fact]
+    public void ABoxWithNoLootFailsAtFullProgressAndMustBeHeldAgain()
+    {
+        var box = SearchBox(false);
+        EnginePlayer.Run(140);
+        Assert.InRange(box.searchProgress, 2.7f, 2.9f);
+        EnginePlayer.Run(12);
+        Assert.True(box);
+        Assert.InRange(box.searchProgress, 0f, 0.05f);
+        Assert.True(GameHud.searchFailedTime > 0);
+        Input.SetButton(Strings.InteractButton(), false);
+    }
+
+    [Fact]
+    public void BanditFindsAPlayerInReachTracksItThenAims()
+    {
+        var npc = Npc(true);
+        GameObject target = new GameObject("target");
+        target.transform.position = new Vector3(25f, 0f, 20f);
+        target.AddComponent<BoxCollider>();
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[6] = target;
+        EnginePlayer.Run(110);
+        // The first search, after two seconds, finds the player in sight within 15 and starts tracking it.
+        Assert.True(npc.hasTarget);
+        Assert.Same(target, npc.target);
+        Assert.Equal(1, npc.banditState);
+        Assert.False(npc.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>().ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7);
+        // After 4.5 to 6 seconds of tracking it aims.
+        EnginePlayer.Run(300);
+        Assert.Equal(2, npc.banditState);
+        Assert.True(npc.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>().ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7);
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[6] = null;
+    }
+
+    [Fact]
+    public void CluesFillARingOfFourKeptInThePrefsAndMarkedSearchedUntilCleared()
+    {
+        EnginePlayer.Reset();
+        Utility.ClearClues();
+        ClueLock.lockCount = 0;
+        for (int i = 1; i <= 5; i++) Utility.RegisterClue("clue" + i);
+        // The fifth wraps to the first slot.
+        Assert.Equal("clue5,clue2,clue3,clue4", PlayerPrefs.GetString(GameStrings.PLAYERPREFS_KEY_ROOTS()));
+        Assert.Equal(true, SearchManager.searchedObjects["clue1"]);
+        ClueLock.lockCount = 1;
+        Utility.RegisterClue("clue6");
+        ClueLock.lockCount = 0;
+        Assert.Null(SearchManager.searchedObjects["clue6"]);
+        Utility.ClearClues();
+        Assert.Empty(SearchManager.searchedObjects);
+        Assert.Equal(string.Empty, PlayerPrefs.GetString(GameStrings.PLAYERPREFS_KEY_ROOTS()));
+    }
+
+    [Fact]
+    public void WeaponPanelNamesTheFilledSlotsAndMarksTheSelectedOneRed()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        HUDManager.instance = null;
+        // The HUD's panels as its prefab holds them.
+        GameObject hud = new GameObject("hud");
+        hud.SetActive(false);
+        var panel = hud.AddComponent<WeaponDisplayUI>();
+        for (int i = 0; i < 3; i++) panel.weaponNameTexts[i] = new GameObject("slot" + i).AddComponent<Text>();
+        panel.weaponImage = new GameObject("icon").AddComponent<Image>();
+        panel.weaponAmmoCountText = new GameObject("ammo").AddComponent<Text>();
+        HUDManager manager = hud.AddComponent<HUDManager>();
+        hud.SetActive(true);
+        GameObject player = new GameObject("player");
+        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "knife", "pistol", "", "rifle" };
+        weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 3;
+        mainmanager.instance.cached_player0 = player;
+        EnginePlayer.Run(2);
+        Assert.Same(panel, manager.playerWeaponUI);
+        Assert.Equal("1" + UIStrings.WeaponNameSeparator() + "pistol", panel.weaponNameTexts[0].text);
+        Assert.Equal(manager.Colour_white100, panel.weaponNameTexts[0].color);
+        Assert.False(panel.weaponNameTexts[1].gameObject.activeSelf);
+        Assert.Equal(manager.Colour_red100, panel.weaponNameTexts[2].color);
+        Assert.Same(panel.weaponImage3, panel.weaponImage.sprite.texture);
+    }
 }
 
 // Part 4 bring-in: jobs of the files brought into the build this round.
@@ -724,7 +915,7 @@ public class Part4BroughtInTests
         Assert.True(mod.volatileExplosionReady);
     }
     [Fact]
-    public void WeaponDisplayShowsTheAmmoOrReloadAndMarksTheSelectedSlotOfThePlayersWeapon()
+    public void WeaponPanelShowsTheLoadedAndReserveAmmoOfAGunAndTheReloadNotice()
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
@@ -732,32 +923,27 @@ public class Part4BroughtInTests
         new GameObject("cache").AddComponent<mainmanager>();
         GameObject player = new GameObject("player");
         var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
-        weapon.enabled = false;
         weapon.wMeleeWeapon = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
-        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "", "pistol", "", "rifle" };
-        weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 3;
+        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "", "", "", "" };
         mainmanager.instance.cached_player0 = player;
-        // The HUD as the level holds it: its colours, the three slot texts, the ammo text and the weapon picture.
         GameObject hud = new GameObject("hud");
-        var colours = hud.AddComponent<HUDManager>();
-        colours.Colour_white100 = Color.white;
-        colours.Colour_red100 = Color.red;
+        hud.AddComponent<HUDManager>();
         var display = hud.AddComponent<WeaponDisplayUI>();
         for (int i = 0; i < 3; i++) display.weaponNameTexts[i] = new GameObject("slot").AddComponent<UnityEngine.UI.Text>();
         display.weaponAmmoCountText = new GameObject("ammo").AddComponent<UnityEngine.UI.Text>();
         display.weaponImage = new GameObject("picture").AddComponent<UnityEngine.UI.Image>();
         display.SetWeaponAmmunition(30, 90, 0);
         EnginePlayer.Run(2);
+        // The second figure is the reserve: 90 in all less the 30 loaded.
         Assert.Equal(UIStrings.Concat(30.ToString(UIStrings.AmmoNumberFormat()), UIStrings.AmmoSeparator(), 60.ToString(UIStrings.AmmoNumberFormat())), display.weaponAmmoCountText.text);
-        Assert.Equal("1" + UIStrings.WeaponNameSeparator() + "pistol", display.weaponNameTexts[0].text);
-        Assert.Equal(Color.white, display.weaponNameTexts[0].color);
-        Assert.False(display.weaponNameTexts[1].gameObject.activeSelf);
-        Assert.Equal(Color.red, display.weaponNameTexts[2].color);
-        Assert.Same(display.weaponImage3, display.weaponImage.sprite.texture);
         weapon.weaponIsReloading = true;
         EnginePlayer.Run(1);
         Assert.Equal(UIStrings.ReloadingText(), display.weaponAmmoCountText.text);
+        weapon.wMeleeWeapon = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+        EnginePlayer.Run(1);
+        Assert.Equal(string.Empty, display.weaponAmmoCountText.text);
     }
+
     static AFO_AB_STATUSPLAYER StatusPanel()
     {
         var panel = new GameObject("status panel").AddComponent<AFO_AB_STATUSPLAYER>();
