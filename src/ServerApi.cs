@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityScript.Lang;
+using Preferences = UnityEngine.PlayerPrefs;
 
 public partial class ServerApi
 {
@@ -19,7 +20,7 @@ public partial class ServerApi
 		labels.Add(Texts.StatsLabel02());
 		values.Add(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Texts.StatsKey02()));
 		labels.Add(Texts.StatsLabel03());
-		values.Add(GetSummaryText());
+		values.Add(ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_b2b3ac72e11cb876ab9a6e5a3aa5b58a9b74056d());
 		labels.Add(Texts.StatsLabel04());
 		values.Add(Preferences.GetInt(PreferenceKeys.Main).ToString());
 		labels.Add(Texts.StatsLabel05());
@@ -62,7 +63,7 @@ public partial class ServerApi
 		}
 		// The version pair always comes last, after any item pairs.
 		labels.Add(Texts.StatsLabel15());
-		values.Add(AppInfo.instance.GetVersionString());
+		values.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.BuildVersion.ToString());
 	}
 
 	public static void RequestOutpostPage(object page, object callbackId)
@@ -79,21 +80,21 @@ public partial class ServerApi
 	private static void SendOutpostRequest(object page, object callbackId, object outpostNum)
 	{
 		ResetRequestState();
-		SetInputEnabled(false);
-		string url = RuntimeServices.op_Addition(RuntimeServices.op_Addition(Texts.OutpostUrlStart(), Session.BasePath), Texts.OutpostUrlEnd());
+		Hud.SetInputEnabled(false);
+		string url = RuntimeServices.op_Addition(RuntimeServices.op_Addition(Texts.OutpostUrlStart(), ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ContentUrl), Texts.OutpostUrlEnd());
 		string requestName = Texts.OutpostRequestName();
 		int attempts = 5;
 		// The main page gets 3 attempts instead of 5.
 		if (RuntimeServices.EqualityOperator(page, (object)Texts.MainPage())) attempts = 3;
-		lastRequestTime = Time.realtimeSinceStartup;
+		ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_5c8edcec402ae8f3b87939ac66f8091cb728c3da = Time.realtimeSinceStartup;
 		List<string> fieldNames = new List<string>();
 		List<string> fieldValues = new List<string>();
 		fieldNames.Add(Texts.OutpostField01());
-		fieldValues.Add(Session.UserId.ToString());
+		fieldValues.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId.ToString());
 		fieldNames.Add(Texts.OutpostField02());
-		fieldValues.Add(Session.WorldId.ToString());
+		fieldValues.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Password.ToString());
 		fieldNames.Add(Texts.OutpostField03());
-		fieldValues.Add(Session.SessionNumber.ToString());
+		fieldValues.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Session.ToString());
 		// The player id field is sent only when a player exists, so the request carries six or
 		// seven fields, with names and values still paired by index.
 		if (Player.current != (UnityEngine.Object)null)
@@ -109,6 +110,6 @@ public partial class ServerApi
 		fieldValues.Add(outpostNum.ToString());
 		if (Player.current != (UnityEngine.Object)null) Player.current.SaveState();
 		// callbackId must hold an int for the unboxing.
-		RequestQueue.Post(url, requestName, GetCallback(0), attempts, RuntimeServices.UnboxInt32(callbackId), fieldNames, fieldValues, page);
+		ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(url, requestName, ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(0), attempts, RuntimeServices.UnboxInt32(callbackId), fieldNames, fieldValues, page);
 	}
 }

@@ -1032,4 +1032,63 @@ public class Part4BroughtInTests
         panel.UpdatePlayerEnergy();
         Assert.Equal(MyConst.Concat(MyConst.EnergyPrefix(), "75", "%"), panel.playerEnergyText.text);
     }
+    [Fact]
+    public void OutpostRequestIsQueuedWithTheSessionsFieldsAndFewerAttemptsForTheMainPage()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        new GameObject("page bridge").AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+        var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
+        queue.Clear();
+        Player.current = null;
+        Hud.inputEnabled = true;
+        ServerApi.RequestOutpostPage(Texts.MainPage(), 7);
+        var request = queue.Dequeue();
+        Assert.Equal(Texts.OutpostUrlStart() + ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ContentUrl + Texts.OutpostUrlEnd(), request.ALRANOR_572486ef13e3d4f03b525b04c11a6af3338ebaf3);
+        Assert.Equal(Texts.OutpostRequestName(), request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de());
+        Assert.Equal(3, request.ALRANOR_38b0e824f5699700e5711cabf565b7714759c685());
+        Assert.Equal(7, request.ALRANOR_bd4335bf2405862c1e631484c029aa4ba291396f());
+        // No current player: six fields, the outpost number (0 when not given) last.
+        Assert.Equal(6, request.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676().Count);
+        Assert.Equal("0", request.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695()[5]);
+        Assert.False(Hud.inputEnabled);
+        // Another page with a player: five attempts and the player's id among seven fields.
+        Player.current = new GameObject("player").AddComponent<Player>();
+        ServerApi.RequestOutpostPage("shop", 1, 4);
+        request = queue.Dequeue();
+        Assert.Equal(5, request.ALRANOR_38b0e824f5699700e5711cabf565b7714759c685());
+        Assert.Equal(Texts.OutpostField04(), request.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676()[3]);
+        Assert.Equal("4", request.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695()[6]);
+        Player.current = null;
+        Hud.inputEnabled = true;
+    }
+
+    [Fact]
+    public void StatsListPairsEachLabelWithItsValueTrackedItemsBeforeTheVersion()
+    {
+        Part2Tests.NewStore();
+        Stored(S.ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af(), "0");
+        PlayerPrefs.SetInt(PreferenceKeys.Main, 12);
+        PlayerPrefs.SetString(Texts.StatsItemKeyPrefix() + "rope", "3");
+        ItemRegistry.Items.Clear();
+        ItemRegistry.Items["rope"] = 1;
+        // The summary's per-item arrays as the load leaves them with no items, and the main loop it reads the device from.
+        mainmanager.instance = null;
+        GameObject loop = new GameObject("main loop");
+        loop.SetActive(false);
+        new GameObject("cache").AddComponent<mainmanager>().cached_mainLoop = loop.AddComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
+        string[] items = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce = new string[0];
+        var labels = new System.Collections.Generic.List<string>();
+        var values = new System.Collections.Generic.List<string>();
+        ServerApi.CollectStats(labels, values);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce = items;
+        ItemRegistry.Items.Clear();
+        Assert.Equal(16, labels.Count);
+        Assert.Equal(16, values.Count);
+        Assert.Equal("12", values[labels.IndexOf(Texts.StatsLabel04())]);
+        Assert.Equal("3", values[labels.IndexOf("rope")]);
+        Assert.Equal(Texts.StatsLabel15(), labels[15]);
+        Assert.Equal(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.BuildVersion.ToString(), values[15]);
+    }
 }
