@@ -70,6 +70,8 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 	static int[] reservedSlots = new int[5];
 	public static List<string> ALRANOR_677f9480d5b6a75297379321d0dd536da4bdade7 = new List<string>();
 	public static StringBuilder ALRANOR_4ec654757535603772bac509e2edf9bf7b30cecc = new StringBuilder(100);
+	// The local player's special attack damage, encoded, as the player's character info step sets it (Player.3).
+	public static float specialDamage;
 	static void Scramble1(object arg1, object arg2, object arg3, object arg4, object arg5)
 	{
 		float first = 69.25f;

@@ -1,5 +1,8 @@
 using UnityEngine;
 using UnityScript.Lang;
+using StatStore = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
+using Values = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
+using PlayerHealthUI = HUDManager;
 
 public partial class Player : MonoBehaviour
 {
@@ -33,7 +36,7 @@ public partial class Player : MonoBehaviour
 		int temp;
 		for (int i = 1; i <= 3; i++)
 		{
-			videoInfo = Values.GetString(SaveKeys.LookupEntry(saveData, SaveKeys.EntryPrefix(), i.ToString(), SaveKeys.NameSuffix()));
+			videoInfo = Values.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(SaveKeys.LookupEntry(saveData, SaveKeys.EntryPrefix(), i.ToString(), SaveKeys.NameSuffix()));
 			if (LoadPlayers.playerCharID[playerNum].Length > 0 && videoInfo.IndexOf(",", 0) > -1)
 			{	// Several variants are listed: pick one reproducibly from the seed
 				videoData = videoInfo.Split(new char[] { (char)separator });
@@ -64,9 +67,9 @@ public partial class Player : MonoBehaviour
 				}
 				else
 				{
-					tempPlayerConfig.descriptions[slot] = Values.GetString(SaveKeys.LookupEntry(saveData, SaveKeys.EntryPrefix(), i.ToString(), SaveKeys.DescriptionSuffix()));
+					tempPlayerConfig.descriptions[slot] = Values.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(SaveKeys.LookupEntry(saveData, SaveKeys.EntryPrefix(), i.ToString(), SaveKeys.DescriptionSuffix()));
 				}
-				tempPlayerConfig.keys[slot] = TextUtil.ToKey(videoInfo);
+				tempPlayerConfig.keys[slot] = TextUtil.Normalize(videoInfo);
 				// Filled slots are packed from 1 with no gaps, and this records which entry each
 				// came from.
 				tempPlayerConfig.slots[slot] = i;
@@ -105,7 +108,7 @@ public partial class Player : MonoBehaviour
 		int level = ReadStat(SaveKeys.Level());
 		int gold = ReadStat(SaveKeys.Gold());
 		// The local player's gold comes from StatStore, not from saveData.
-		if (playerNum == 0) gold = int.Parse(StatStore.GetString(SaveKeys.StoredGold()));
+		if (playerNum == 0) gold = int.Parse(StatStore.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(SaveKeys.StoredGold()));
 		int hpMax = ReadStat(SaveKeys.HpMax());
 		int hp = ReadStat(SaveKeys.Hp());
 		int mana = ReadStat(SaveKeys.Mana());
@@ -133,15 +136,15 @@ public partial class Player : MonoBehaviour
 		share = hpMax / shareTotal;
 		// Horsepower 50 gives (30.124 + 12.06) * 1.5 ≈ 63.28.
 		playerWeapon().SetBaseDamage((30.124f + 0.2412f * horsepower) * 1.5f, 0f);
-		float weaponModifier = StatStore.Normalize(1f);
+		float weaponModifier = StatStore.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
 		if (ReadText(SaveKeys.WeaponModifier()) != SaveKeys.NoValue())
 		{
-			weaponModifier = StatStore.Normalize(UnityBuiltins.parseFloat(ReadText(SaveKeys.WeaponModifier())));
+			weaponModifier = StatStore.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityBuiltins.parseFloat(ReadText(SaveKeys.WeaponModifier())));
 		}
 		// The max-to-min ratio is fixed at 3.6/2.3. With magic 0 and scale 1 they are about 3.42
 		// and 5.35.
-		float damage1 = 2.3f * (1.1f + .004f * magic) * 1.35f * StatStore.Scale(weaponModifier);
-		float damage2 = 3.6f * (1.1f + .004f * magic) * 1.35f * StatStore.Scale(weaponModifier);
+		float damage1 = 2.3f * (1.1f + .004f * magic) * 1.35f * StatStore.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponModifier);
+		float damage2 = 3.6f * (1.1f + .004f * magic) * 1.35f * StatStore.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponModifier);
 		playerWeapon().SetMinDamage(damage1, 0f);
 		playerWeapon().SetMaxDamage(damage2, 0f);
 		if (playerAttributesUI() != null)
@@ -149,7 +152,7 @@ public partial class Player : MonoBehaviour
 			playerAttributesUI().ShowMinDamage(damage1);
 			playerAttributesUI().ShowMaxDamage(damage2);
 		}
-		if (playerNum == 0) StatStore.SetValue(SaveKeys.DamageScale(), StatStore.Scale(weaponModifier));
+		if (playerNum == 0) StatStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(SaveKeys.DamageScale(), StatStore.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponModifier));
 		// Speed 124 or more reaches 0.
 		float speedWeaponCharge = 24.8f - 0.2f * speed;
 		if (speedWeaponCharge < 0) speedWeaponCharge = 0;
@@ -166,8 +169,8 @@ public partial class Player : MonoBehaviour
 		if (inDemon > .99f) inDemon = .99f;
 		if (playerNum == 0)
 		{
-			StatStore.Begin();
-			StatStore.specialDamage = StatStore.Normalize(4.5f * (1f + .005f * magic) * 1.2f * StatStore.Scale(weaponModifier));
+			StatStore.ALRANOR_372a0e9770e5c406b541b822de269f775f23e5ed();
+			StatStore.specialDamage = StatStore.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(4.5f * (1f + .005f * magic) * 1.2f * StatStore.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponModifier));
 		}
 		StatStore.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(SaveKeys.Lookup(saveData, SaveKeys.WeightShare()), share);
 		// mana and hpMax are ints, so they are passed boxed and dispatched at runtime.
@@ -180,7 +183,7 @@ public partial class Player : MonoBehaviour
 		StatStore.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(SaveKeys.Lookup(saveData, SaveKeys.Chance()), inDemon);
 		StatStore.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(SaveKeys.Lookup(saveData, SaveKeys.CameraShake()), camShake);
 		UnityRuntimeServices.Invoke(typeof(StatStore), "ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { SaveKeys.Lookup(saveData, SaveKeys.HpMaxStat()), hpMax }, typeof(MonoBehaviour));
-		StatStore.Apply();
+		StatStore.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
 		if (playerNum == 0)
 		{
 			PlayerHud.RefreshBoosts();
@@ -205,7 +208,7 @@ public partial class Player : MonoBehaviour
 
 	private string ReadText(string key)
 	{
-		return Values.GetString(SaveKeys.Lookup(saveData, key));
+		return Values.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(SaveKeys.Lookup(saveData, key));
 	}
 
 	private int ReadStat(string key)

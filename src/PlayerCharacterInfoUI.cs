@@ -26,4 +26,12 @@ public class PlayerCharacterInfoUI : MonoBehaviour
     {
         enabled = show;
     }
+
+    public void UpdateLevel()
+    {
+    }
+
+    public void UpdateGold()
+    {
+    }
 }

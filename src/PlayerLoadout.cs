@@ -12,4 +12,12 @@ public class PlayerLoadout : MonoBehaviour
         selectedWeapon = weaponName;
         selectedSlot = slot;
     }
+
+    // The character info step's view of the slots (Player.3): each filled slot's name, description and key, the saved
+    // entry it came from and, where the entry lists variants, the variant picked.
+    public string[] names = new string[4];
+    public string[] descriptions = new string[4];
+    public string[] keys = new string[4];
+    public int[] slots = new int[4];
+    public int[] variants = new int[4];
 }

@@ -28,4 +28,25 @@ public class PlayerStatusBarsUI : MonoBehaviour
     public void RefreshShield()
     {
     }
+
+    // The character info step (Player.3): the low-gold warning and the bars' refresh, with no widgets to update either.
+    public void SetWarning(bool on)
+    {
+    }
+
+    public void UpdateHealthBar()
+    {
+    }
+
+    public void UpdateManaBar()
+    {
+    }
+
+    public void UpdateExperienceBar()
+    {
+    }
+
+    public void UpdateLabels()
+    {
+    }
 }

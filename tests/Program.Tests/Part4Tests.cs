@@ -1091,4 +1091,43 @@ public class Part4BroughtInTests
         Assert.Equal(Texts.StatsLabel15(), labels[15]);
         Assert.Equal(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.BuildVersion.ToString(), values[15]);
     }
+    static string StoredText(string key) { return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key); }
+
+    [Fact]
+    public void CharacterInfoFillsTheLoadoutAndStoresTheStatsHalvedWhenGoldRunsLow()
+    {
+        // The boot's first value goes in as a number, which draws the store's multiplier before any text is saved.
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a("boot", 0, null);
+        Part2Tests.NewStore();
+        Stored(SaveKeys.EntryPrefix() + "1" + SaveKeys.NameSuffix(), "sword", SaveKeys.EntryPrefix() + "2" + SaveKeys.NameSuffix(), "",
+            SaveKeys.EntryPrefix() + "3" + SaveKeys.NameSuffix(), "Bow", SaveKeys.EntryPrefix() + "3" + SaveKeys.DescriptionSuffix(), "long",
+            SaveKeys.Equipment(), "", SaveKeys.MinAttack(), "10", SaveKeys.Horsepower(), "50", SaveKeys.Magic(), "0", SaveKeys.Speed(), "24",
+            SaveKeys.Vitality(), "25", SaveKeys.Spellpower(), "25", SaveKeys.Relic(), "100", SaveKeys.Level(), "50", SaveKeys.Gold(), "0",
+            SaveKeys.StoredGold(), "100", SaveKeys.HpMax(), "100", SaveKeys.Hp(), "80", SaveKeys.Mana(), "30", SaveKeys.WeaponModifier(), SaveKeys.NoValue());
+        // The local player as it is spawned: its loadout and weapon beside it.
+        GameObject go = new GameObject("player");
+        var player = go.AddComponent<Player>();
+        player.playerNum = 0;
+        var loadout = go.AddComponent<PlayerLoadout>();
+        var weapon = go.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.enabled = false;
+        go.SendMessage("UpdateCharacterInfo", true);
+        // Filled entries are packed from slot 1, each with the entry it came from.
+        Assert.Equal(new[] { "", "sword", "Bow", "" }, loadout.names);
+        Assert.Equal(new[] { 0, 1, 3, 0 }, loadout.slots);
+        Assert.Equal("bow", loadout.keys[2]);
+        Assert.Equal("long", loadout.descriptions[2]);
+        Assert.Equal((30.124f + 0.2412f * 50) * 1.5f, weapon.baseDamage, 3);
+        Assert.Equal(2.3f * 1.1f * 1.35f, weapon.minDamage, 3);
+        Assert.Equal("20", StoredText(SaveKeys.ChargeTime()));
+        Assert.Equal("5", StoredText(SaveKeys.ReloadTime()));
+        Assert.Equal("0.25", StoredText(SaveKeys.CameraShake()));
+        Assert.Equal("30", StoredText(SaveKeys.ManaStat()));
+        // Gold under a quarter of the maximum health halves the stats (level 50 to 25), but not the weapon's base.
+        Stored(SaveKeys.StoredGold(), "10");
+        go.SendMessage("UpdateCharacterInfo", true);
+        Assert.Equal("0.125", StoredText(SaveKeys.CameraShake()));
+        Assert.Equal(22.4, double.Parse(StoredText(SaveKeys.ChargeTime())), 4);
+        Assert.Equal((30.124f + 0.2412f * 50) * 1.5f, weapon.baseDamage, 3);
+    }
 }
