@@ -29,4 +29,10 @@ public partial class GameUtil
     {
         return PlayerPrefs.GetInt(key, -1);
     }
+
+    // A position the network sent as text (AIManager reads the players' x and z so); no value reads as 0.
+    public static float GU_getFloat(string value)
+    {
+        return string.IsNullOrEmpty(value) ? 0f : UnityScript.Lang.UnityBuiltins.parseFloat(value);
+    }
 }

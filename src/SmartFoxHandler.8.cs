@@ -7,6 +7,8 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	// Each slot's spawn position and rotation as the network sends them ("x,y,z"), read when PlayerSpawner spawns the slot's player.
 	[System.NonSerialized] public string[] spawnPositions = new string[20], spawnRotations = new string[20];
 	[System.NonSerialized] public int[] playerDeadCount = new int[20];
+	// Each slot's position as the network sends it (x and z as text), which AIManager keeps the map points clear of.
+	[System.NonSerialized] public string[] playerPosX = new string[20], playerPosZ = new string[20];
 	public GameObject[] playerListItemsSFS = new GameObject[30];
 	[System.NonSerialized] public Color[] fToggleRed = new Color[20];
 	[System.NonSerialized] public Color[] playerTagColorsOld = new Color[20];

@@ -1130,4 +1130,23 @@ public class Part4BroughtInTests
         Assert.Equal(22.4, double.Parse(StoredText(SaveKeys.ChargeTime())), 4);
         Assert.Equal((30.124f + 0.2412f * 50) * 1.5f, weapon.baseDamage, 3);
     }
+    [Fact]
+    public void BlipGroupQueuesItsMembersOnASpiralNumberedFromTheGroupsMapPoint()
+    {
+        EnginePlayer.Reset();
+        EnemyManager.spawnQueue.Clear();
+        AIManager.createBlipGroup(164, new Vector3(10f, 0f, 20f), Quaternion.identity, "idle", 5, false, 2f, false, false, 3, 2f);
+        var queue = EnemyManager.spawnQueue;
+        Assert.Equal(3, queue.Count);
+        // The first keeps the group's type, the rest take 160; each is instant and numbered on from the group's.
+        Assert.Equal(new object[] { 164, 160, 160 }, queue.Select(q => q[0]).ToArray());
+        Assert.Equal(new object[] { 5, 6, 7 }, queue.Select(q => q[4]).ToArray());
+        Assert.True((bool)queue[2][8]);
+        Assert.Equal(new Vector3(12f, 0f, 20f), (Vector3)queue[0][1]);
+        float angle = 137.5f * Mathf.Deg2Rad;
+        Vector3 second = (Vector3)queue[1][1];
+        Assert.Equal(10f + Mathf.Cos(angle) * 1.5f * 2f, second.x, 4);
+        Assert.Equal(20f + Mathf.Sin(angle) * 1.5f * 2f, second.z, 4);
+        EnemyManager.spawnQueue.Clear();
+    }
 }
