@@ -30,6 +30,19 @@ public partial class GameUtil
         return PlayerPrefs.GetInt(key, -1);
     }
 
+    // The desktop start's (login) own steps: the text the launch check measures, the length it keeps, and the two
+    // set-up calls, for which no file shows anything to do.
+    public static string BaseText = string.Empty;
+    public static int TextLength;
+
+    public static void Initialize()
+    {
+    }
+
+    public static void Prepare()
+    {
+    }
+
     // A position the network sent as text (AIManager reads the players' x and z so); no value reads as 0.
     public static float GU_getFloat(string value)
     {

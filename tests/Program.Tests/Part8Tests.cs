@@ -901,4 +901,321 @@ public class Part8JobTests
         Assert.Equal(StatusKeys.HealthLabelFull(), hud.healthStatusUIPrefab.statusBarStateText.text);
         Assert.Equal(StatusKeys.ArmourLabelGood(), hud.armourStatusUIPrefab.statusBarStateText.text);
     }
+
+    // An empty store whose multiplier is drawn (as the boot's first numeric value draws it), so that numbers stored
+    // before and after a later numeric save decode alike.
+    static void NewDrawnStore()
+    {
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(nameof(NewDrawnStore), 0L);
+        Part2Tests.NewStore();
+    }
+
+    // rush keeps the global rush size in the secure store and counts progress, 6 a level, from the first level.
+    [Fact]
+    public void RushSizeRoundTripsThroughTheStoreAndProgressCountsSixALevel()
+    {
+        NewDrawnStore();
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 12;
+        rush.SaveRushSize(true);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
+        rush.LoadRushSize();
+        Assert.Equal(12, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize);
+
+        Assert.Equal(6, rush.ToProgress(LevelInfo.FirstLevel));
+        Assert.Equal(18, rush.ToProgress(LevelInfo.FirstLevel + 2));
+        Assert.Equal(9f, rush.ToProgress(LevelInfo.FirstLevel + 0.5f));
+        Stored(Texts.LevelKey(), "3");
+        Assert.Equal(6 * (3 - LevelInfo.FirstLevel + 1), rush.ToProgress(true));
+        Assert.Equal(6 * (9 - LevelInfo.FirstLevel + 1), rush.ToProgress(false));
+    }
+
+    // The rush check lets a stored progress within 0.10 of its level's pass; a wider one is logged and reported.
+    [Fact]
+    public void RushCheckPassesCloseProgressAndReportsAWrongOne()
+    {
+        NewDrawnStore();
+        var check = typeof(rush).GetMethod("CheckRushValues", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+        rush.FirstTable.Clear();
+        rush.SecondTable.Clear();
+        rush.FirstTable[1] = new System.Collections.Generic.Dictionary<string, float[]> { { Texts.CurrentMode(), new[] { 3f, 18.05f } } };
+        check.Invoke(null, null);
+        Assert.False(Application.QuitRequested);
+        rush.SecondTable[1] = new System.Collections.Generic.Dictionary<string, float[]> { { Texts.CurrentMode(), new[] { 3f, 18.2f } } };
+        check.Invoke(null, null);
+        Assert.Contains(EnginePlayer.Log, line => line.Contains("SF ToProgress rush 2"));
+        Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains("SF ToProgress rush 1"));
+        Assert.True(Application.QuitRequested);
+        rush.FirstTable.Clear();
+        rush.SecondTable.Clear();
+    }
+
+    // The outpost zone: online, 3 s inside it disconnect, end the rush, reset the saved values and travel; a stay
+    // outside the zone, or offline, takes no countdown.
+    [Fact]
+    public void OutpostZoneTravelsAfterItsCountdownOnlineAndAtOnceOffline()
+    {
+        NewDrawnStore();
+        new GameObject("ui").AddComponent<InterfaceChecker>();
+        var combat = new GameObject("combat").AddComponent<CombatManager>();
+        var mp = new GameObject("mp").AddComponent<SFSMultiplayer>();
+        mp.smartFox = new SmartFoxClientAPI.SmartFoxClient();
+        mp.isConnected = true;
+        mainmanager.instance.cached_sfsMultiplayer = mp;
+        NonpersistentPersistentScript.isLoading = NonpersistentPersistentScript.isTravelling = 0;
+        ScriptControllerScript.scriptStatus.Clear();
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 9;
+        Stored(Strings.ThirdSavedKey(), "5");
+        var zone = new GameObject("outpost").AddComponent<TemporaryParticle>();
+        zone.outpostNum = 4;
+        var player = new GameObject(Strings.PlayerObjectName()).AddComponent<BoxCollider>();
+        player.gameObject.tag = Strings.PlayerTag();
+        EnginePlayer.Run(200);
+        Assert.False(zone.activated);
+
+        NonpersistentPersistentScript.activeScript = ScriptControllerScript.GetScriptForOutpost(0);
+        ScriptControllerScript.scriptStatus[0] = 1;
+        zone.SendMessage("OnTriggerStay", player);
+        Assert.Equal(0, NonpersistentPersistentScript.currentOutpostId);
+        ScriptControllerScript.scriptStatus.Clear();
+        zone.SendMessage("OnTriggerStay", player);
+        Assert.Equal(4, NonpersistentPersistentScript.currentOutpostId);
+        Assert.True(combat.isLeaving);
+        EnginePlayer.Run(100);
+        Assert.False(zone.activated);
+        Assert.Equal(GameHud.message, Strings.Concat(Strings.CastBarLabel(), (zone.outpostCaptureDuration - zone.outpostCaptureTime).ToString(Strings.TimeFormat()), Strings.CastBarSuffix()));
+        EnginePlayer.Run(60);
+        Assert.True(zone.activated);
+        Assert.False(zone.gameObject.activeSelf);
+        Assert.False(mp.isConnected);
+        Assert.Equal(0, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize);
+        Assert.Equal("0", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ThirdSavedKey()));
+        Assert.Equal(string.Empty, GameHud.message);
+        Assert.Equal(0, NonpersistentPersistentScript.currentOutpostId);
+        Assert.Equal(4, LevelLoader.arrivalOutpost);
+        EnginePlayer.Step();
+        Assert.Equal(Strings.TravelSceneName(), Application.loadedLevelName);
+
+        NewDrawnStore();
+        mainmanager.instance.cached_sfsMultiplayer = new GameObject("mp").AddComponent<SFSMultiplayer>();
+        var offline = new GameObject("outpost").AddComponent<TemporaryParticle>();
+        EnginePlayer.Step();
+        offline.SendMessage("OnTriggerEnter", player);
+        EnginePlayer.Step();
+        Assert.True(offline.activated);
+        Assert.Equal(1, LevelLoader.arrivalOutpost);
+    }
+
+    // The fruit slots: every peer of the global tables gets a fruit; unlocking raises only a stat below one; a removed
+    // peer's fruit goes.
+    [Fact]
+    public void FruitIsSpawnedForEachPeerUnlockedAndRemoved()
+    {
+        EnginePlayer.Reset();
+        var peers = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9;
+        peers.Clear();
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(7, fruitKeys.unlockedKey(), 0);
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(9, fruitKeys.unlockedKey(), 2);
+        fruitController.createFruit();
+        GameObject fruit = fruitController.getFruitObject(7, fruitKeys.objectKey());
+        Assert.NotNull(fruit);
+        Assert.NotSame(fruit, fruitController.getFruitObject(9, fruitKeys.objectKey()));
+        Assert.Null(fruitController.getFruitObject(7, fruitKeys.unlockedKey()));
+        Assert.Null(fruitController.getFruitObject(8, fruitKeys.objectKey()));
+
+        fruitController.unlockFruit();
+        Assert.Equal(1, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(7, fruitKeys.unlockedKey()));
+        Assert.Equal(2, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(9, fruitKeys.unlockedKey()));
+
+        fruitController.removeFruit(7);
+        EnginePlayer.Step();
+        Assert.False(fruit);
+        Assert.Null(fruitController.getFruitObject(7, fruitKeys.objectKey()));
+        fruitController.createFruit();
+        Assert.NotNull(fruitController.getFruitObject(7, fruitKeys.objectKey()));
+        peers.Clear();
+    }
+
+    // The desktop start's set-up: the secure defaults are set, the records cleared encoded, the link kept and the page
+    // told; off the desktop the launch gate does not run, and nothing logs in.
+    [Fact]
+    public void LoginSetsTheSecureDefaultsAndClearsTheRecords()
+    {
+        NewDrawnStore();
+        mainmanager.instance.cached_sfsMultiplayer = new GameObject("mp").AddComponent<SFSMultiplayer>();
+        Records.Numbers[3] = 42;
+        var start = new GameObject("login").AddComponent<login>();
+        EnginePlayer.Step();
+        Assert.Equal("999", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.PrefKey22()));
+        Assert.Equal(0.01, double.Parse(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.PrefKey11())), 6);
+        Assert.Equal(string.Empty, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.PrefKey01()));
+        Assert.Equal(0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Records.Numbers[3]));
+        Assert.Equal(0.01f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Records.Factor), 4);
+        Assert.Equal(Strings.LengthText().Length, GameUtil.TextLength);
+        Assert.Same(mainmanager.instance.cached_sfsMultiplayer, start.MPScript);
+        Assert.Equal(Defaults.State, PlayerPrefs.GetString(Strings.StateKey()));
+        Assert.Contains("ExternalEval: " + Strings.StartupScript(), EnginePlayer.Log);
+        Assert.False(Application.QuitRequested);
+    }
+
+    // A zombie body's reset on reuse (as its pool sends it): motion, limbs, bones and colliders back to spawn, bolts
+    // dropped, resistances and elite values from its attributes, a fresh encoded exp and its shadow.
+    [Fact]
+    public void ZombieBodyResetsToItsSpawnStateForReuse()
+    {
+        EnginePlayer.Reset();
+        var zed = new GameObject("zed").AddComponent<ZedMain>();
+        zed.reg = zed.gameObject.AddComponent<Rigidbody>();
+        zed.reg.velocity = Vector3.one;
+        zed.eSpawner = new GameObject("spawner").AddComponent<ZombieManager>();
+        zed.eSpawner.eMass = 30f;
+        zed.LThighBone = zed.RThighBone = zed.RLegBone = zed.LShoulderBone = zed.RShoulderBone = new GameObject("bone").transform;
+        zed.torsoBone = new GameObject("torso").transform;
+        zed.LLegBone = new GameObject("leg").transform;
+        zed.HeadBone = new GameObject("head").transform;
+        zed.torsoBone.localScale = zed.LLegBone.localScale = zed.HeadBone.localScale = Vector3.zero;
+        zed.torsoScale = new Vector3(2f, 2f, 2f);
+        zed.lLegScale = new Vector3(1f, 2f, 1f);
+        zed.headScale = new Vector3(3f, 3f, 3f);
+        zed.hips = zed.rightFoot = zed.leftFoot = zed.torso = zed.back = zed.gameObject.AddComponent<BoxCollider>();
+        zed.leftForeArm = zed.rightForeArm = zed.traps = zed.chest = zed.neck = new GameObject("arm").AddComponent<BoxCollider>();
+        zed.zedTex = new Material((Shader)null);
+        zed.outerSoul = new Texture2D(1, 1);
+        zed.glowColor = Color.red;
+        zed.leftLegDamage = 2;
+        var bolt = new GameObject("bolt");
+        bolt.transform.parent = zed.transform;
+        bolt.transform.position = new Vector3(4f, 0f, 4f);
+        zed.boltsInsideOfMe.Add(bolt);
+        var stringLife = new GameObject("string");
+        zed.zedStringLife = stringLife;
+        zed.eUniqueAttributes[eUniqueKeys.zedKnockbackResistanceKey()] = "0.5";
+        zed.eUniqueAttributes[eUniqueKeys.zedEliteKey()] = eUniqueKeys.zedEliteYes();
+        zed.eUniqueAttributes[eUniqueKeys.zedEliteModKey()] = "0.3";
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_89aa242ad5c9d12d37426e38f63ef672345c8901 = 0;
+
+        zed.SendMessage("ResetState");
+        Assert.Equal(Vector3.zero, zed.reg.velocity);
+        Assert.Equal(30f, zed.reg.mass);
+        Assert.Equal(0, zed.leftLegDamage);
+        Assert.Equal(zed.torsoScale, zed.torsoBone.localScale);
+        Assert.Equal(zed.lLegScale, zed.LLegBone.localScale);
+        Assert.Equal(zed.headScale, zed.HeadBone.localScale);
+        Assert.False(zed.hips.enabled);
+        Assert.False(zed.neck.enabled);
+        Assert.Null(bolt.transform.parent);
+        Assert.Equal(Vector3.zero, bolt.transform.position);
+        Assert.Equal(new Vector3(1.5f, 1.5f, 1.6f), bolt.transform.localScale);
+        Assert.Empty(zed.boltsInsideOfMe);
+        Assert.Null(zed.zedStringLife);
+        Assert.False(stringLife.activeSelf);
+        Assert.Same(zed.outerSoul, zed.zedTex.mainTexture);
+        Assert.Equal(Color.red, zed.zedTex.color);
+        Assert.Equal(0.5f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(zed.zedKnockbackResistance), 4);
+        Assert.Equal(1f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(zed.zedStaggerResistance), 4);
+        Assert.Equal(150f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(zed.expValueAdd), 3);
+        Assert.Equal(zed.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(150f), zed.expValueHighGhost);
+        Assert.True(zed.isElite);
+        Assert.Equal(0.3f, zed.armorRedFloat, 4);
+        Assert.Equal(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_89aa242ad5c9d12d37426e38f63ef672345c8901);
+
+        zed.eUniqueAttributes.Clear();
+        zed.SendMessage("ResetState");
+        Assert.False(zed.isElite);
+        Assert.Equal(1f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(zed.zedKnockbackResistance), 4);
+    }
+
+    // The weapon's shot helpers (WeaponBehaviour.cs): a fire mode that names no pattern sends one projectile from the
+    // muzzle; the push grows with the charge up to four times and doubles for mode 1; a looping weapon's pitch is fixed
+    // and reports no variation; the saved slot index is read only under a save key.
+    [Fact]
+    public void WeaponShotHelpersSpawnFromTheMuzzlePushByChargeAndFixALoopingPitch()
+    {
+        NewDrawnStore();
+        var go = new GameObject("gun");
+        go.SetActive(false);
+        var weapon = go.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.gNozz = new GameObject("muzzle");
+        weapon.gNozz.transform.position = new Vector3(1f, 2f, 3f);
+        weapon.projectilePrefabs = new[] { new GameObject("bullet") };
+        weapon.fireModeNames = new[] { "single" };
+        weapon.wFireMode = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        weapon.wForceMultiplier = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+        var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+        System.Func<string, object[], object> call = (name, args) => typeof(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18).GetMethod(name, flags).Invoke(weapon, args);
+
+        call("FireProjectile", new object[] { 0, Vector3.forward, 10f, Vector3.zero, 0, 0, 5f, Vector3.zero, null, 0, 0, null, 0, false, 1f });
+        var shots = System.Array.FindAll(Object.FindObjectsOfType<GameObject>(), g => g.name.StartsWith("bullet") && g != weapon.projectilePrefabs[0]);
+        Assert.Single(shots);
+        Assert.Equal(new Vector3(1f, 2f, 3f), shots[0].transform.position);
+
+        float scale = 800f / (Time.fixedDeltaTime / 0.035f);
+        Assert.Equal(3f * scale, ((Vector3)call("CalculateProjectileForce", new object[] { 1, 5f, Vector3.forward, 1, "" })).z, 2);
+        Assert.Equal(4f * scale, ((Vector3)call("CalculateProjectileForce", new object[] { 2, 100f, Vector3.forward, 1, "" })).z, 2);
+
+        var source = weapon.gNozz.AddComponent<AudioSource>();
+        weapon.wShotTime = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(10f);
+        weapon.wChainsaw = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        weapon.wFlamethrower = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        Assert.True((bool)call("SetShotPitch", new object[] { source }));
+        Assert.InRange(source.pitch, 0.95f, 1.05f);
+        weapon.wChainsaw = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+        Assert.False((bool)call("SetShotPitch", new object[] { source }));
+        Assert.Equal(1f, source.pitch);
+
+        weapon.wSaveKey = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
+        Assert.Equal(-1, weapon.GetSavedIndex());
+        weapon.wSaveKey = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("rifle");
+        Stored(HiddenStrings.Combine(HiddenStrings.SavedIndexPrefix(), "rifle"), "2");
+        Assert.Equal(2, weapon.GetSavedIndex());
+    }
+
+    // The restart popup as a menu's OnGUI draws it.
+    public class RestartPopupHost : MonoBehaviour
+    {
+        void OnGUI() { US_DrawStandardRestartQuit.DrawRestartQuitMenu(); }
+    }
+
+    // The restart popup: the question with its goal line, a restart that confirms and tells the other racers, a cancel
+    // that greys the buttons until the selection ends; a restart request posts its message once and pins the car.
+    [Fact]
+    public void RestartPopupConfirmsOrCancelsAndARestartIsRequestedOnce()
+    {
+        Part2Tests.NewStore();
+        US_DrawStandardRestartQuit.showMenu = 1;
+        US_DrawStandardRestartQuit.partyGoalKills = 3;
+        US_DrawStandardRestartQuit.disableSelectButtons = US_DrawStandardRestartQuit.quitMenu = 0;
+        US_DrawStandardRestartQuit.labelSubject = "track";
+        US_DrawStandardRestartQuit.labelValue = "lap";
+        US_MenuSelection.confirmed = US_MenuSelection.highlighted = false;
+        new GameObject("menu").AddComponent<RestartPopupHost>();
+        EnginePlayer.Step();
+        Assert.Contains("box: " + MenuResources.GetPopupBackground(), EnginePlayer.Screen);
+        Assert.Contains("label: " + MenuResources.GetLabelPrefix() + "track" + MenuResources.GetLabelMiddle() + "lap?", EnginePlayer.Screen);
+        Assert.Contains(EnginePlayer.Screen, line => line.Contains("(3" + MenuResources.GetGoalSuffix()));
+
+        GUI.Click(MenuResources.GetRestartButtonContent());
+        EnginePlayer.Step();
+        Assert.True(US_MenuSelection.confirmed);
+        Assert.Equal(MenuResources.GetParticularsMethod(), US_RemoteCalls.lastMethod);
+        Assert.Equal(0, US_DrawStandardRestartQuit.disableSelectButtons);
+        GUI.Click(MenuResources.GetCancelButtonContent());
+        EnginePlayer.Step();
+        Assert.Equal(1, US_DrawStandardRestartQuit.disableSelectButtons);
+        US_MenuSelection.confirmed = false;
+        GUI.Click(MenuResources.GetRestartButtonContent());
+        EnginePlayer.Step();
+        Assert.False(US_MenuSelection.confirmed);
+
+        var car = new GameObject("car").AddComponent<Rigidbody>();
+        mainmanager.instance.cached_player0 = car.gameObject;
+        US_DrawStandardRestartQuit.restartRequested = false;
+        US_MessageBoard.messages.Clear();
+        US_DrawStandardRestartQuit.RequestRestart();
+        US_DrawStandardRestartQuit.RequestRestart();
+        Assert.Equal(99999f, car.mass);
+        Assert.Equal(new[] { MenuResources.GetRestartRequestMessage() }, US_MessageBoard.messages);
+        US_DrawStandardRestartQuit.showMenu = 0;
+        US_DrawStandardRestartQuit.disableSelectButtons = 0;
+    }
 }
