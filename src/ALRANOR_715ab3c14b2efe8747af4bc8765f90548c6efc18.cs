@@ -305,18 +305,6 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		return (num - ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
 	}
 
-	// The push a shot gives along its direction: the damage, times the crit tier, shared by the pellets of one shot.
-	private Vector3 CalculateShotForce(int shotsFired, float damage, Vector3 direction, int critTier, string gunType)
-	{
-		return direction.normalized * damage * critTier / Mathf.Max(shotsFired, 1);
-	}
-
-	// A hit may play its sound only while the weapon's own sound is not already playing.
-	private bool CanPlaySound(AudioSource source)
-	{
-		return source != null && !source.isPlaying;
-	}
-
 	// A thrown shot: the projectile flies along direction from the muzzle, at the given speed as its range.
 	private void LaunchProjectile(Vector3 direction, float damage, int shooter, float speed, int hitMask)
 	{

@@ -117,10 +117,10 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
         float damage = ScaleDamage(UnityBuiltins.parseFloat(SecureValue.Get(damageValue)));
         float damageScale = 1f;
         string tempgun = SecureValue.Get(wGunType);
-        Vector3 shotForce = CalculateShotForce(SecureValue.Get(wShotsFired), damage, direction, critTier, tempgun);
+        Vector3 shotForce = CalculateProjectileForce(SecureValue.Get(wShotsFired), damage, direction, critTier, tempgun);
         float tempDB = 1f;
         if (SecureValue.Get(wRank) != -1) tempDB = SecureValue.Get(wRank);
-        bool soundPlayable = CanPlaySound(gNozzAudioSource);
+        bool soundPlayable = SetShotPitch(gNozzAudioSource);
         // Example: damage 10, wDB 1, wCDB 1.5 gives 10 × 1.5 = 15, or 75 on a crit (×5).
         float totalDamage = damage * (SecureValue.Get(wDB) + (SecureValue.Get(wCDB) - 1)) * critMultiplier;
         int shooterNum = playerNum;
