@@ -4,13 +4,57 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehaviour
+public partial class ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehaviour
 {
     public float fadeAlpha = 0.0f;
     public bool isUpdatingAvatar;
     public bool isDead;
     public string ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221;
     public Texture ALRANOR_99f7eb3d9b04094e65477e367f0bb576535a85b2;
+    // setRandomAvatar's and friendConfirmed's state: the player number and gender of the avatar, the remote player's
+    // material, the confirmed friend's face texture and whether it shows, the flag the update clears, and the avatar's
+    // parts and player that Awake finds on its object (as the avatar's Init and the weapon find theirs).
+    public int playerNum;
+    public string gender = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f();
+    public Material ALRANOR_9d294fcba9e141a40225ad2acb18e2a61c10fc17;
+    public Texture ALRANOR_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07;
+    bool ALRANOR_7644c744356ee8386a5789ca88ad97ed22e9c31a, ALRANOR_560014eea4a6221da1d9e8c0cac0ead25c52e6c2;
+    AvatarAttachtmentManifest ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7;
+    ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1;
+
+    // The friends' saved avatars by player number, which setRandomAvatar reads (no file writes them): an empty entry
+    // for each of the twenty players, as the players' other per-number tables start (LoadPlayers).
+    public static class User
+    {
+        public static string[] friendAvatars = { "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "" };
+    }
+
+    public virtual void Awake()
+    {
+        ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7 = GetComponent<AvatarAttachtmentManifest>();
+        ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1 = GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+    }
+
+    // setRandomAvatar's load steps, for a player with no saved friend avatar and for one with it: no file shows what
+    // they load.
+    public virtual void ALRANOR_afbb9b107e41bb2fb16a6907ac28815bac07779b(int a, int b)
+    {
+    }
+
+    public virtual void ALRANOR_7b9124faf48a486719bc80350693ac0e76f3d0c3(int a, int b)
+    {
+    }
+
+    // Its backpack steps, as the shared flag says: the backpack hidden or drawn (the options panel's toggle does the same).
+    public virtual void ALRANOR_0f75848336bbe7b7347b57a1ef73a13e12be2e64()
+    {
+        BackpackView.Hide();
+    }
+
+    public virtual void ALRANOR_4418a2aa443646734ebaf2ec2121575a422363d1()
+    {
+        BackpackView.Show();
+    }
 
     // setNameChanger
     public virtual void ALRANOR_14d6fb708bab12cbcea4608f2a9a1f9efcc2a767(string newName, int temp)

@@ -1213,3 +1213,63 @@ public class Part8JobTests
         US_DrawStandardRestartQuit.disableSelectButtons = 0;
     }
 }
+
+// The files brought in late: the avatar component's readable half (AvatarSetterBase.cs), on the player's object as its
+// prefab holds it, beside the avatar's parts, the face part named by its gender among them.
+public class LateBroughtInTests
+{
+    static ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 Avatar(out Renderer face)
+    {
+        EnginePlayer.Reset();
+        var go = new GameObject("player");
+        go.AddComponent<AvatarAttachtmentManifest>();
+        go.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var avatar = go.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
+        var part = new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(avatar.gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d4177484c62cb3e339337070f8e13e5558d27425f()));
+        part.transform.parent = go.transform;
+        face = part.AddComponent<MeshRenderer>();
+        return avatar;
+    }
+
+    [Fact]
+    public void SettingTheAvatarDressesARemotePlayersFaceAndMakesTheBackpackFollowTheSharedFlag()
+    {
+        var avatar = Avatar(out Renderer face);
+        var remoteLook = new Material((Shader)null);
+        var faceTexture = new Texture2D(1, 1);
+        avatar.ALRANOR_9d294fcba9e141a40225ad2acb18e2a61c10fc17 = remoteLook;
+        avatar.ALRANOR_99f7eb3d9b04094e65477e367f0bb576535a85b2 = faceTexture;
+        avatar.isUpdatingAvatar = true;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideBackpack = true;
+        avatar.setRandomAvatar(false);
+        Assert.Same(remoteLook, face.sharedMaterial);
+        Assert.Same(faceTexture, remoteLook.mainTexture);
+        Assert.True(BackpackView.hidden);
+        Assert.False(avatar.isUpdatingAvatar);
+
+        // The local player's face is left as it is; the backpack is drawn again once the flag is off.
+        avatar.ALRANOR_9d294fcba9e141a40225ad2acb18e2a61c10fc17 = new Material((Shader)null);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideBackpack = false;
+        avatar.setRandomAvatar(true);
+        Assert.Same(remoteLook, face.sharedMaterial);
+        Assert.False(BackpackView.hidden);
+    }
+
+    [Fact]
+    public void AConfirmedFriendShowsItsFaceUntilTheConfirmationIsWithdrawn()
+    {
+        var avatar = Avatar(out Renderer face);
+        var friendFace = new Texture2D(1, 1);
+        var ownFace = new Texture2D(1, 1);
+        avatar.ALRANOR_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07 = friendFace;
+        avatar.ALRANOR_99f7eb3d9b04094e65477e367f0bb576535a85b2 = ownFace;
+        avatar.friendConfirmed(true);
+        Assert.Same(friendFace, face.material.mainTexture);
+        // Only a change of the confirmed state changes the face.
+        face.material.mainTexture = null;
+        avatar.friendConfirmed(true);
+        Assert.Null(face.material.mainTexture);
+        avatar.friendConfirmed(false);
+        Assert.Same(ownFace, face.material.mainTexture);
+    }
+}
