@@ -1,8 +1,11 @@
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
+using Tables = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
 
 // Part 4: HUD, options, map cells, barricades, player, weapons, sirens.
 public class Part4Tests
@@ -845,5 +848,49 @@ public class Part4Tests
         Assert.False(panel.weaponNameTexts[1].gameObject.activeSelf);
         Assert.Equal(manager.Colour_red100, panel.weaponNameTexts[2].color);
         Assert.Same(panel.weaponImage3, panel.weaponImage.sprite.texture);
+    }
+
+    // Enemy_Exploder's death (ALRANOR_346f4674) through a killing hit on the enemy body, built as Part 2 builds it with an
+    // explosion damage from the enemy table: its blood blast rises 2 above the body with that damage and a 2.5 range, hurts
+    // player 0 standing in it once (the physics' trigger contacts played by the test), and the enemy leaves the live table.
+    [Fact]
+    public void AnExplodersKillingHitBlastsThePlayerNearItOnceAndLeavesTheLiveEnemies()
+    {
+        var body = (ALRANOR_70e7810173927cca4b28112355754a621d182903)typeof(Part2Tests).GetMethod("Enemy", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { 30f });
+        body.transform.position = new Vector3(3f, 0f, 7f);
+        body.torsoBone = new GameObject("torso").transform;
+        body.explodeDamage = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(25f);
+        Main.instance = new GameObject("main").AddComponent<Main>();
+        body.ragdollBody = new GameObject("ragdoll").AddComponent<AudioSource>().transform;
+        new GameObject(GameStrings.DeadSoundName()).AddComponent<AudioSource>().transform.parent = body.transform;
+        Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(GameStrings.MuteKey(), "1");
+        Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        var prefab = new GameObject("blood explosion");
+        prefab.AddComponent<SphereCollider>();
+        prefab.AddComponent<Detonator>();
+        prefab.AddComponent<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>();
+        var manifest = new GameObject("effects").AddComponent<GlobalEffectManifest>();
+        manifest.bloodExplosion = prefab;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        Store.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+        Store.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+        var player = new GameObject("player");
+        player.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
+        var local = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        local.playerNum = 0;
+        local.enabled = false;
+        var contact = player.AddComponent<BoxCollider>();
+        int enemyId = body.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>().gameObject.GetInstanceID();
+        Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[enemyId] = body.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+
+        body.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(40f, new Vector3(50f, 0f, 0f), 0f, 0, true, 1, 1f, true, false, string.Empty, 0f, 0f, new System.Collections.Generic.Dictionary<string, string>(), Vector3.zero, -100f);
+        EnginePlayer.Step();
+        var blast = System.Array.Find(Object.FindObjectsOfType<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>(), b => b.gameObject != prefab);
+        Assert.Equal(new Vector3(3f, 2f, 7f), blast.transform.position);
+        Assert.Equal(25f, blast.explosionDamage);
+        Assert.Equal(2.5f, blast.GetComponent<SphereCollider>().radius);
+        Assert.False(Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.ContainsKey(enemyId));
+        for (int i = 0; i < 5; i++) { blast.OnTriggerStay(contact); EnginePlayer.Step(); }
+        Assert.Equal(25f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
     }
 }
