@@ -893,4 +893,24 @@ public class Part4Tests
         for (int i = 0; i < 5; i++) { blast.OnTriggerStay(contact); EnginePlayer.Step(); }
         Assert.Equal(25f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
     }
+
+    // A single shot of player 0's weapon (Fire's last branch, no fire type) on an enemy tagged as one: the shot's hit step
+    // (Weapon.2) finds the enemy by its tag and hands the hit to the enemy's sound component (EnemyPlayer) on its root,
+    // which passes it to the enemy body's hit entry: 40 of its 150 health go.
+    [Fact]
+    public void ASingleShotOnATaggedEnemyReachesItsBodyThroughItsSoundComponent()
+    {
+        var body = (ALRANOR_70e7810173927cca4b28112355754a621d182903)typeof(Part2Tests).GetMethod("Enemy", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { 150f });
+        body.gameObject.AddComponent<BoxCollider>();
+        body.gameObject.tag = BuffData.EnemyTag();
+        body.transform.position = new Vector3(0f, 0f, 5f);
+        mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        GameObject player = new GameObject("player");
+        player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.gNozz = new GameObject("nozzle");
+        UnityScript.Lang.UnityRuntimeServices.Invoke(weapon, "Fire", new object[] { Vector3.forward, 40f, new Vector3(0f, 0f, 50f), 0, 0, 15f, 1f, false }, typeof(MonoBehaviour));
+        EnginePlayer.Step();
+        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+    }
 }
