@@ -850,11 +850,9 @@ public class Part4Tests
         Assert.Same(panel.weaponImage3, panel.weaponImage.sprite.texture);
     }
 
-    // Enemy_Exploder's death (ALRANOR_346f4674) through a killing hit on the enemy body, built as Part 2 builds it with an
-    // explosion damage from the enemy table: its blood blast rises 2 above the body with that damage and a 2.5 range, hurts
-    // player 0 standing in it once (the physics' trigger contacts played by the test), and the enemy leaves the live table.
-    [Fact]
-    public void AnExplodersKillingHitBlastsThePlayerNearItOnceAndLeavesTheLiveEnemies()
+    // An exploder as Part 2 builds an enemy body, with its torso, ragdoll and dead sound, an explosion damage of 25 from the
+    // enemy table, its live-table entry, and the effects manifest's blood blast; the mute setting on. Player 0 stands by.
+    static ALRANOR_70e7810173927cca4b28112355754a621d182903 Exploder(out GameObject prefab, out BoxCollider player)
     {
         var body = (ALRANOR_70e7810173927cca4b28112355754a621d182903)typeof(Part2Tests).GetMethod("Enemy", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { 30f });
         body.transform.position = new Vector3(3f, 0f, 7f);
@@ -865,7 +863,9 @@ public class Part4Tests
         new GameObject(GameStrings.DeadSoundName()).AddComponent<AudioSource>().transform.parent = body.transform;
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(GameStrings.MuteKey(), "1");
         Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
-        var prefab = new GameObject("blood explosion");
+        var enemy = body.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[enemy.gameObject.GetInstanceID()] = enemy;
+        prefab = new GameObject("blood explosion");
         prefab.AddComponent<SphereCollider>();
         prefab.AddComponent<Detonator>();
         prefab.AddComponent<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>();
@@ -874,24 +874,49 @@ public class Part4Tests
         ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
         Store.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
         Store.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
-        var player = new GameObject("player");
-        player.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
-        var local = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var go = new GameObject("player");
+        go.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
+        var local = go.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
         local.playerNum = 0;
         local.enabled = false;
-        var contact = player.AddComponent<BoxCollider>();
-        int enemyId = body.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>().gameObject.GetInstanceID();
-        Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[enemyId] = body.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        player = go.AddComponent<BoxCollider>();
+        return body;
+    }
 
-        body.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(40f, new Vector3(50f, 0f, 0f), 0f, 0, true, 1, 1f, true, false, string.Empty, 0f, 0f, new System.Collections.Generic.Dictionary<string, string>(), Vector3.zero, -100f);
+    // A killing hit of player 0's (as his gun calls the body's hit entry), with the weapon's stats given.
+    static ALRANOR_7946d1b7125148382675317434463519aff2ef1c[] Kill(ALRANOR_70e7810173927cca4b28112355754a621d182903 body, GameObject prefab, System.Collections.Generic.Dictionary<string, string> stats)
+    {
+        body.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(40f, new Vector3(50f, 0f, 0f), 0f, 0, true, 1, 1f, true, false, string.Empty, 0f, 0f, stats, Vector3.zero, -100f);
         EnginePlayer.Step();
-        var blast = System.Array.Find(Object.FindObjectsOfType<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>(), b => b.gameObject != prefab);
+        return System.Array.FindAll(Object.FindObjectsOfType<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>(), b => b.gameObject != prefab);
+    }
+
+    // Enemy_Exploder's death (ALRANOR_346f4674) through a killing hit on the enemy body: its blood blast rises 2 above the
+    // body with the explosion damage and a 2.5 range, hurts player 0 standing in it once (the physics' trigger contacts
+    // played by the test), and the enemy leaves the live table.
+    [Fact]
+    public void AnExplodersKillingHitBlastsThePlayerNearItOnceAndLeavesTheLiveEnemies()
+    {
+        var body = Exploder(out GameObject prefab, out BoxCollider player);
+        int enemyId = body.gameObject.GetInstanceID();
+        var blast = Assert.Single(Kill(body, prefab, new System.Collections.Generic.Dictionary<string, string>()));
         Assert.Equal(new Vector3(3f, 2f, 7f), blast.transform.position);
         Assert.Equal(25f, blast.explosionDamage);
         Assert.Equal(2.5f, blast.GetComponent<SphereCollider>().radius);
         Assert.False(Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.ContainsKey(enemyId));
-        for (int i = 0; i < 5; i++) { blast.OnTriggerStay(contact); EnginePlayer.Step(); }
+        for (int i = 0; i < 5; i++) { blast.OnTriggerStay(player); EnginePlayer.Step(); }
         Assert.Equal(25f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+    }
+
+    // A killing hit from a weapon whose stat (ALRANOR_0218ed5a) is 1 marks the body so that its death sets off no blast;
+    // it dies all the same (out of the live table).
+    [Fact]
+    public void AWeaponStatOfOneKeepsTheDyingExploderFromBlasting()
+    {
+        var body = Exploder(out GameObject prefab, out BoxCollider player);
+        int enemyId = body.gameObject.GetInstanceID();
+        Assert.Empty(Kill(body, prefab, new System.Collections.Generic.Dictionary<string, string> { { S.ALRANOR_0218ed5ab10b17a0a22663bf5b080da0222993e5f(), "1" } }));
+        Assert.False(Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.ContainsKey(enemyId));
     }
 
     // A single shot of player 0's weapon (Fire's last branch, no fire type) on an enemy tagged as one: the shot's hit step
