@@ -12,12 +12,16 @@ public partial class ALRANOR_7946d1b7125148382675317434463519aff2ef1c
     public ALRANOR_691fae3234a772cc84addbce07dc33943c804958 explosionEnemyHandlerComponent;
     public CastCircle circleLineRendererBloodExplode;
     protected int explodeNum, doHitTimes;
-    private SphereCollider ALRANOR_8e6685fa2fbfb3cdbd3b59d8c41856d11af7805b;
+    protected SphereCollider ALRANOR_8e6685fa2fbfb3cdbd3b59d8c41856d11af7805b;
     protected Detonator ALRANOR_ff908d4621a678ecdcae27045971de51c42a2661;
     protected List<GameObject> ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new List<GameObject>();
     static string[] ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];
 
     public virtual void Update()
+    {
+    }
+
+    public virtual void OnDestroy()
     {
     }
 

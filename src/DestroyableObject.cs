@@ -4,22 +4,20 @@ using System;
 using System.Collections.Generic;
 using UnityEngine.Events;
 
-public partial class DestroyableObject : DefaultWeaponScript {
+public partial class DestroyableObject : ALRANOR_7946d1b7125148382675317434463519aff2ef1c {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
 	public AudioSource audioComponent;
-	public int doHitTimes;
 	public bool explodeAltFire;
-	public int explodeNum;
-	public float explosionDelayTime;
-	public float explosionRange;
 	public bool hasVolatileHeadshot;
 	public float maxVolatileHeadshotLimit;
-	public SphereCollider sphereCollider;
 	public float volatileHeadshotDamage;
 	public float volatileHeadshotRadius;
 	public System.Collections.Generic.Dictionary<string, string> wUniqueAttributes;
+	List<GameObject> alreadyPulled = new List<GameObject>();
+	Vector3 shiverOrigin;
+	Coroutine shiverRoutine;
 
-	public override void beginExplode(object temp, object owner) {
+	public override void ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(object temp, object owner) {
 		StartCoroutine(explode(temp, owner));
 	}
 
@@ -28,11 +26,11 @@ public partial class DestroyableObject : DefaultWeaponScript {
 		doHitTimes = 0;
 		StopShiver();
 
-		enemyList = new List<GameObject>();
+		ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new List<GameObject>();
 		alreadyPulled = new List<GameObject>();
 		// Set the radius before HandleVolatileHeadshotStats, since validation clamps the headshot
 		// radius against it.
-		sphereCollider.radius = explosionRange;
+		ALRANOR_8e6685fa2fbfb3cdbd3b59d8c41856d11af7805b.radius = explosionRange;
 
 		HandleVolatileHeadshotStats();
 
@@ -68,10 +66,10 @@ public partial class DestroyableObject : DefaultWeaponScript {
 			StopShiver();
 		}
 
-		explosionEffect.Explode();
+		ALRANOR_ff908d4621a678ecdcae27045971de51c42a2661.Explode();
 
 		if (audioComponent) {
-			audioComponent.volume = Sound.GetZoomAdjustVolume(transform.position);
+			audioComponent.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
 			// Pitch is 0.8 plus 0.1 per step of Rand(0, 4), e.g. a roll of 2 gives 1.0.
 			audioComponent.pitch = 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4)*0.1f; 	//Change the audio pitch slightly.
 			audioComponent.Play();
@@ -120,7 +118,7 @@ public partial class DestroyableObject : DefaultWeaponScript {
 
 	// Keep the volatile headshot values within valid bounds.
 	void ValidateVolatileHeadshotStats(){
-		float colliderRadius = sphereCollider.radius;
+		float colliderRadius = ALRANOR_8e6685fa2fbfb3cdbd3b59d8c41856d11af7805b.radius;
 		volatileHeadshotDamage = Mathf.Max(0, volatileHeadshotDamage);
 		volatileHeadshotRadius = Mathf.Max(0, volatileHeadshotRadius);
 		// Keep the inner radius at least 0.1 below the collider radius, never negative; a radius
@@ -138,5 +136,43 @@ public partial class DestroyableObject : DefaultWeaponScript {
 			Debug.LogWarning(WHAMOverhaulScript._Constant.MIN_VOLATILE_MISSMATCH());
 			maxVolatileHeadshotLimit = volatileHeadshotRadius;
 		}
+	}
+
+	// The charge shivers in place until StopShiver puts it back where it started.
+	void StartShiver(){
+		StopShiver();
+		shiverOrigin = transform.localPosition;
+		shiverRoutine = StartCoroutine(Shiver());
+	}
+
+	System.Collections.IEnumerator Shiver(){
+		while (true) {
+			transform.localPosition = shiverOrigin + UnityEngine.Random.insideUnitSphere * 0.05f;
+			yield return null;
+		}
+	}
+
+	void StopShiver(){
+		if (shiverRoutine == null) {return;}
+		StopCoroutine(shiverRoutine);
+		shiverRoutine = null;
+		transform.localPosition = shiverOrigin;
+	}
+
+	void PlayActivateAnimation(){
+		Animation activateAnimation = GetComponent<Animation>();
+		if (activateAnimation) {
+			activateAnimation.Play();
+		}
+	}
+
+	// Bodies in range are gathered as the base gathers them; with a volatile headshot each solid body is also drawn in
+	// once, to the pull's inner radius.
+	void Attract(Collider other){
+		base.OnTriggerStay(other);
+		if (!hasVolatileHeadshot || other.isTrigger || alreadyPulled.Contains(other.gameObject)) {return;}
+		alreadyPulled.Add(other.gameObject);
+		Vector3 offset = other.transform.position - transform.position;
+		other.transform.position = transform.position + Vector3.ClampMagnitude(offset, volatileHeadshotRadius);
 	}
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
@@ -1393,5 +1394,67 @@ public class Part6WeaponCycleTests
         LevelInfo.areaName = string.Empty;
         Assert.All(played, track => Assert.Contains(track, new[] { 3, 6, 7 }));
         for (int i = 1; i < played.Count; i++) Assert.NotEqual(played[i - 1], played[i]);
+    }
+
+    static DestroyableObject Charge(Dictionary<string, string> attributes, bool altFire)
+    {
+        var go = new GameObject("charge");
+        go.AddComponent<SphereCollider>();
+        go.AddComponent<Detonator>();
+        go.AddComponent<AudioSource>();
+        var charge = go.AddComponent<DestroyableObject>();
+        charge.audioComponent = go.GetComponent<AudioSource>();
+        charge.explosionRange = 2f;
+        charge.explosionDelayTime = 0.5f;
+        charge.explodeAltFire = altFire;
+        charge.wUniqueAttributes = attributes;
+        return charge;
+    }
+
+    [Fact]
+    public void VolatileChargeClampsItsPullAndDrawsABodyInOnceWhileItShiversThenBlowsOnTime()
+    {
+        EnginePlayer.Reset();
+        var attributes = new Dictionary<string, string>
+        {
+            { WHAMOverhaulScript._Constant.FIREMODE(), WHAMOverhaulScript._Constant.ALT() },
+            { WHAMOverhaulScript._Constant.VOLATILE_HEADSHOT_DAMAGE(), "10" },
+            { WHAMOverhaulScript._Constant.VOLATILE_HEADSHOT_RADIUS(), "5" },
+            { WHAMOverhaulScript._Constant.VOLATILE_HEADSHOT_UPPERLIMIT(), "1" },
+        };
+        var charge = Charge(attributes, false);
+        charge.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+        Assert.True(charge.hasVolatileHeadshot);
+        Assert.Equal(1.9f, charge.volatileHeadshotRadius, 4);
+        Assert.Equal(1.9f, charge.maxVolatileHeadshotLimit, 4);
+        var body = new GameObject("body").AddComponent<BoxCollider>();
+        body.transform.position = new Vector3(0, 0, 2f);
+        charge.OnTriggerStay(body);
+        Assert.Equal(1.9f, Vector3.Distance(charge.transform.position, body.transform.position), 4);
+        body.transform.position = new Vector3(0, 0, 2f);
+        charge.OnTriggerStay(body);
+        Assert.Equal(2f, body.transform.position.z, 4);
+        EnginePlayer.Run(3);
+        Assert.NotEqual(Vector3.zero, charge.transform.localPosition);
+        Assert.False(charge.audioComponent.isPlaying);
+        EnginePlayer.Run(25);
+        Assert.True(charge.audioComponent.isPlaying);
+        Assert.Equal(Vector3.zero, charge.transform.localPosition);
+    }
+
+    [Fact]
+    public void AltFiredChargeBlowsAtOnceWithoutAPullAndAChargeMissingAValueLogsIt()
+    {
+        EnginePlayer.Reset();
+        var attributes = new Dictionary<string, string> { { WHAMOverhaulScript._Constant.FIREMODE(), WHAMOverhaulScript._Constant.ALT() } };
+        var alt = Charge(attributes, true);
+        alt.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+        EnginePlayer.Run(2);
+        Assert.False(alt.hasVolatileHeadshot);
+        Assert.True(alt.audioComponent.isPlaying);
+        var missing = Charge(attributes, false);
+        missing.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+        Assert.False(missing.hasVolatileHeadshot);
+        Assert.Contains(EnginePlayer.Log, line => line.Contains(WHAMOverhaulScript._Constant.VOLATILE_HEADSHOT_LOG_ERROR()));
     }
 }
