@@ -36,9 +36,11 @@ namespace UnityEngine
                 if (t2 < far) far = t2;
                 if (near > far) return false;
             }
+            // As the engine does, a ray that starts inside the box (or on its face, leaving it) does not meet it.
+            if (axis < 0) return false;
             distance = near;
             Vector3 local = Vector3.zero;
-            if (axis >= 0) local[axis] = d[axis] > 0 ? -1f : 1f;
+            local[axis] = d[axis] > 0 ? -1f : 1f;
             normal = transform.rotation * local;
             return true;
         }

@@ -1457,4 +1457,46 @@ public class Part6WeaponCycleTests
         Assert.False(missing.hasVolatileHeadshot);
         Assert.Contains(EnginePlayer.Log, line => line.Contains(WHAMOverhaulScript._Constant.VOLATILE_HEADSHOT_LOG_ERROR()));
     }
+
+    // The bouncing shot (GunFireAn's FireBouncingShot, a fire mode that no dispatch of the weapon starts): a shot at a
+    // wall glances back off it onto an enemy behind the shooter and bursts there; with the bounce attribute at 0 it
+    // bursts at the wall, nudged along the shot by a fortieth of the shot size.
+    [Fact]
+    public void BouncingShotGlancesOffAWallOntoAnEnemyAndBurstsAtTheWallWithNoBounce()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        var prefab = new GameObject("grenade prefab");
+        prefab.transform.position = new Vector3(100, 100, 100);
+        prefab.AddComponent<SphereCollider>();
+        prefab.AddComponent<Detonator>();
+        prefab.AddComponent<ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b>();
+        var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
+        manifest.grenadeExplosion = prefab;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        GameObject player = new GameObject("player");
+        player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().enabled = false;
+        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.gNozz = new GameObject("muzzle");
+        weapon.wShotSize = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(20);
+        weapon.wShotsFired = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+        new GameObject("wall").AddComponent<BoxCollider>().transform.position = new Vector3(0, 0, 5);
+        var enemy = new GameObject("enemy");
+        enemy.tag = TagNames.EnemyTag();
+        enemy.AddComponent<BoxCollider>().transform.position = new Vector3(0, 0, -3);
+        MethodInfo fire = weapon.GetType().GetMethod("FireBouncingShot", BindingFlags.Instance | BindingFlags.NonPublic);
+        System.Func<Vector3> burst = () =>
+        {
+            var grenades = System.Array.FindAll(Object.FindObjectsOfType<ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b>(), g => g.gameObject != prefab);
+            Assert.Single(grenades);
+            Object.DestroyImmediate(grenades[0].gameObject);
+            return grenades[0].transform.position;
+        };
+        fire.Invoke(weapon, new object[] { Vector3.forward, 10f, 0, 22f, -1 });
+        Assert.Equal(new Vector3(0, 0, -2.5f), burst());
+        weapon.wUniqueAttributes[TagNames.BounceAttribute()] = "0";
+        fire.Invoke(weapon, new object[] { Vector3.forward, 10f, 0, 22f, -1 });
+        Assert.Equal(new Vector3(0, 0, 5f), burst());
+    }
 }
