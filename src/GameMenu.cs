@@ -310,4 +310,21 @@ public partial class GameMenu : MonoBehaviour
 	{
 		Application.Quit ();
 	}
+
+	// Settings opens the HUD's options panel.
+	static void OpenSettings ()
+	{
+		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 1;
+	}
+
+	// Only a session with a signed-in user shows its result.
+	static bool CanShowResult ()
+	{
+		return ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId > 0;
+	}
+
+	// Nothing in the files shows which other input the menu takes: it handles none.
+	static void ProcessMenuInput ()
+	{
+	}
 }

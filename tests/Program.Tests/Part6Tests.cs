@@ -1499,4 +1499,84 @@ public class Part6WeaponCycleTests
         fire.Invoke(weapon, new object[] { Vector3.forward, 10f, 0, 22f, -1 });
         Assert.Equal(new Vector3(0, 0, 5f), burst());
     }
+
+    class EndMenuHost : MonoBehaviour
+    {
+        void OnGUI() { GameMenu.DrawEndMenu(); }
+    }
+
+    // GameMenu's end of a round, drawn from an OnGUI as the HUD draws its menus (nothing in the files draws it): the
+    // finish holds the player, notes the game over offline and opens the end menu, once; its buttons open the options
+    // panel, leave for the main menu (progress reset), and load the next level; the give-up after a finish does nothing.
+    [Fact]
+    public void FinishedRoundHoldsThePlayerAndOpensTheEndMenuWhoseButtonsAct()
+    {
+        Part2Tests.NewStore();
+        GameObject player = new GameObject("player");
+        Rigidbody body = player.AddComponent<Rigidbody>();
+        mainmanager.instance.cached_player0 = player;
+        GameMenu.isFinished = false;
+        GameMenu.menuState = GameMenu.resultState = GameMenu.inputLock = GameMenu.dialogState = 0;
+        GameSession.isOnline = GameSession.isSpectating = GameSession.isLastLevel = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
+        new GameObject("menu").AddComponent<EndMenuHost>();
+        EnginePlayer.Step();
+        Assert.Empty(EnginePlayer.Screen);
+        GameMenu.FinishGame();
+        GameMenu.AbortGame();
+        Assert.Equal(99999f, body.mass);
+        Assert.True(body.isKinematic);
+        Assert.Equal("1", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.GameOverMessage()));
+        Assert.Equal(0, GameMenu.resultState);
+        GUI.Click(Strings.SettingsLabel());
+        EnginePlayer.Step();
+        Assert.Contains("box: " + Strings.MenuTitle(), EnginePlayer.Screen);
+        Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e);
+        Assert.True(GameMenu.settingsOpen);
+        System.Func<string> progress = () => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ProgressKey());
+        string unset = progress();
+        GUI.Click(Strings.MainMenuLabel());
+        EnginePlayer.Step();
+        Assert.Equal(1, MenuManager.screenIndex);
+        Assert.NotEqual(unset, progress());
+        GUI.Click(Strings.NextLevelLabel());
+        EnginePlayer.Run(2);
+        Assert.Equal(1, Application.loadedLevel);
+    }
+
+    // The end menu's gates: a locked menu takes no click; the last level greys Next; an online game greys Exit; the
+    // back key latches from its press until both keys are up.
+    [Fact]
+    public void EndMenuTakesNoClickWhileLockedAndGreysNextOnTheLastLevelAndExitOnline()
+    {
+        EnginePlayer.Reset();
+        GameMenu.menuState = 1;
+        GameMenu.inputLock = 1;
+        GameMenu.dialogState = 0;
+        GameSession.isOnline = GameSession.isSpectating = false;
+        GameSession.isLastLevel = true;
+        MenuManager.backKeyHeld = false;
+        new GameObject("menu").AddComponent<EndMenuHost>();
+        GUI.Click(Strings.RestartLabel());
+        GUI.Click(Strings.ExitLabel());
+        EnginePlayer.Step();
+        GameMenu.inputLock = 0;
+        GUI.Click(Strings.NextLevelLabel());
+        EnginePlayer.Run(2);
+        GameSession.isOnline = true;
+        GUI.Click(Strings.ExitLabel());
+        Input.SetKey(KeyCode.F1, true);
+        EnginePlayer.Run(2);
+        Assert.False(Application.QuitRequested);
+        Assert.Equal(0, Application.loadedLevel);
+        Assert.True(MenuManager.backKeyHeld);
+        Input.SetKey(KeyCode.F1, false);
+        EnginePlayer.Step();
+        Assert.False(MenuManager.backKeyHeld);
+        GameSession.isOnline = false;
+        EnginePlayer.Step();
+        GUI.Click(Strings.ExitLabel());
+        EnginePlayer.Step();
+        Assert.True(Application.QuitRequested);
+    }
 }
