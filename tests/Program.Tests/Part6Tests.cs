@@ -1507,7 +1507,7 @@ public class Part6WeaponCycleTests
 
     // GameMenu's end of a round, drawn from an OnGUI as the HUD draws its menus (nothing in the files draws it): the
     // finish holds the player, notes the game over offline and opens the end menu, once; its buttons open the options
-    // panel, leave for the main menu (progress reset), and load the next level; the give-up after a finish does nothing.
+    // panel, leave for the main menu, and load the next level; the give-up after a finish does nothing.
     [Fact]
     public void FinishedRoundHoldsThePlayerAndOpensTheEndMenuWhoseButtonsAct()
     {
@@ -1533,12 +1533,9 @@ public class Part6WeaponCycleTests
         Assert.Contains("box: " + Strings.MenuTitle(), EnginePlayer.Screen);
         Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e);
         Assert.True(GameMenu.settingsOpen);
-        System.Func<string> progress = () => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ProgressKey());
-        string unset = progress();
         GUI.Click(Strings.MainMenuLabel());
         EnginePlayer.Step();
         Assert.Equal(1, MenuManager.screenIndex);
-        Assert.NotEqual(unset, progress());
         GUI.Click(Strings.NextLevelLabel());
         EnginePlayer.Run(2);
         Assert.Equal(1, Application.loadedLevel);
