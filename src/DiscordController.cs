@@ -8,9 +8,17 @@ public class DiscordController : MonoBehaviour
     public bool richPresenceIsEnabled;
     public bool singlePlayerIsOn;
     public Discord.Activity activity;
+    // The presence's second line (the event under way).
+    public string state2;
 
     void Awake()
     {
         instance = this;
+    }
+
+    // An event enemy as the presence names it: the count and the enemy's id.
+    public string ParseEnemyID(int enemyId, int count)
+    {
+        return count + " x " + enemyId;
     }
 }

@@ -33,6 +33,19 @@ public partial class EventManager : MonoBehaviour
 	static public int shopCurrency;
 	static public int shopPlatformCount;
 	static public int shopStock;
+	// The schedule as the last load read it: the events by id (and their place in the list), the active events' indexes and
+	// the recent events' ids, the events that concern the player, the shop, bonus and drop tables, and the theme and tier
+	// applied.
+	static System.Collections.Generic.Dictionary<int, EventData> eventsById = new System.Collections.Generic.Dictionary<int, EventData>();
+	static System.Collections.Generic.Dictionary<int, int> eventIndexById = new System.Collections.Generic.Dictionary<int, int>();
+	static System.Collections.Generic.List<EventData> eventList = new System.Collections.Generic.List<EventData>();
+	static public UnityScript.Lang.Array activeEvents = new UnityScript.Lang.Array();
+	static public UnityScript.Lang.Array recentEvents = new UnityScript.Lang.Array();
+	static public System.Collections.Generic.List<int> relevantEventIds = new System.Collections.Generic.List<int>();
+	static public string[] shopItems = new string[100], shopPrices = new string[100], bonusCharacters = new string[100];
+	static public string[] dropItemIds = new string[10], dropItemRates = new string[10], dropItemLabels = new string[10], dropItemCounts = new string[10], dropItemExtras = new string[10];
+	static public string activeTheme = string.Empty;
+	static public int eventTier;
     private static string ReadEventValue(int eventIndex, string suffix)
     {
         return ServerConfig.Get(StringTable.Concat3(StringTable.EventPrefix(), eventIndex.ToString(), suffix));
@@ -577,5 +590,48 @@ public partial class EventManager : MonoBehaviour
         // The theme and tier are applied last, after all active events have contributed.
         ApplyTheme(themeName);
         ApplyEventTier(maxTier);
+    }
+
+    // An event in its window is active: its index is processed after the load.
+    private static void ActivateEvent(int eventIndex)
+    {
+        activeEvents.Push(eventIndex);
+    }
+
+    // An event past its end is finished; recent while its results still show (up to 1200 s past the end).
+    private static void SetEventFinished(int eventIndex, bool recent)
+    {
+        EventData data = eventsById[ReadEventInt(eventIndex, StringTable.IdSuffix())];
+        data.finished = true;
+        data.recentlyFinished = recent;
+    }
+
+    // The active events in the order they started; the later one's values win.
+    private static void SortActiveEvents()
+    {
+        activeEvents.sort((a, b) => ReadEventLong(Convert.ToInt32(a), StringTable.StartSuffix()).CompareTo(ReadEventLong(Convert.ToInt32(b), StringTable.StartSuffix())));
+    }
+
+    // The entry kinds: 1 a ranking, 2 a raid, 0 any other.
+    private static int ParseEventType(string eventType)
+    {
+        if (eventType == StringTable.RankingType()) return 1;
+        if (eventType == StringTable.RaidType()) return 2;
+        return 0;
+    }
+
+    // No file holds a view of the events: there is nothing to refresh.
+    private static void RefreshEventUi()
+    {
+    }
+
+    private static void ApplyTheme(string themeName)
+    {
+        activeTheme = themeName;
+    }
+
+    private static void ApplyEventTier(int tier)
+    {
+        eventTier = tier;
     }
 }

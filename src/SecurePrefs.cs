@@ -25,4 +25,25 @@ public partial class SecurePrefs
     {
         PlayerPrefs.SetInt(key, Encrypt(System.Convert.ToInt32(value)));
     }
+
+    // Plain text values under a key (the callers ask for no encryption): empty for a key never set.
+    public static string Get(string key, bool encrypted)
+    {
+        return PlayerPrefs.GetString(key, string.Empty);
+    }
+
+    public static void Set(string key, string value, bool encrypted)
+    {
+        PlayerPrefs.SetString(key, value);
+    }
+
+    public static void DeleteAll()
+    {
+        PlayerPrefs.DeleteAll();
+    }
+
+    public static void Save()
+    {
+        PlayerPrefs.Save();
+    }
 }

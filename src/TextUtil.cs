@@ -5,4 +5,9 @@ public class TextUtil
     {
         return value == null ? string.Empty : value.Trim().ToLowerInvariant();
     }
+
+    public static string Trim(string value)
+    {
+        return value.Trim();
+    }
 }

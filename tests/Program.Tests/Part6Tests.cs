@@ -1576,4 +1576,94 @@ public class Part6WeaponCycleTests
         EnginePlayer.Step();
         Assert.True(Application.QuitRequested);
     }
+
+    // The server's event table as ServerConfig holds it: event i's field under EventPrefix + i + suffix.
+    static void ServerEvent(int index, params string[] fieldsAndValues)
+    {
+        for (int f = 0; f < fieldsAndValues.Length; f += 2)
+            ServerConfig.values[StringTable.EventPrefix() + index + fieldsAndValues[f]] = fieldsAndValues[f + 1];
+    }
+
+    static void LoadEventSchedule(string version)
+    {
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringTable.VersionMajor(), version);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringTable.VersionMinor(), version);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringTable.VersionPatch(), "0");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        typeof(EventManager).GetMethod("LoadEventSchedule", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+    }
+
+    static string[] EventFields(int id, int start, int end, string platforms)
+    {
+        string none = StringTable.NoneValue();
+        return new[] { StringTable.IdSuffix(), id.ToString(), StringTable.StartSuffix(), start.ToString(), StringTable.EndSuffix(), end.ToString(),
+            StringTable.PlatformsSuffix(), platforms, StringTable.TypeSuffix(), none, StringTable.ShopSuffix(), none, StringTable.BonusListSuffix(), none,
+            StringTable.DropIdsSuffix(), none, StringTable.DropRatesSuffix(), none, StringTable.ThemeSuffix(), none, StringTable.HeadlineSuffix(), string.Empty,
+            StringTable.GlobalGoalKeySuffix(), none };
+    }
+
+    // The event schedule as the server hands it (LoadEventSchedule, which nothing in the files starts): a new data
+    // revision wipes the saved prefs and keeps the new one; the event in its window on this version is active, and its
+    // enemy (less the progress), bonus, headline, theme and tier apply; an event ended 500 s ago is recent and finished.
+    [Fact]
+    public void EventScheduleActivatesTheEventInItsWindowAndRegistersItsEnemyAndBonus()
+    {
+        Part2Tests.NewStore();
+        ServerConfig.values.Clear();
+        EnemyRegistry.entries.Clear();
+        new GameObject("presence").AddComponent<PresenceRefresher>();
+        PlayerPrefs.SetString("stale", "1");
+        ServerConfig.values[StringTable.ServerTime()] = "10000";
+        ServerConfig.values[StringTable.DataRevision()] = "4";
+        ServerEvent(0, EventFields(7, 9000, 20000, "other, 1000_1000"));
+        ServerEvent(0, StringTable.EnemyIdSuffix(), "5", StringTable.EnemyCountSuffix(), "10", StringTable.SpawnCountSuffix(), "3", StringTable.EnemyLevelSuffix(), "2",
+            StringTable.BonusListSuffix(), "a,b", StringTable.BonusRateSuffix(), "2", StringTable.HeadlineSuffix(), "Siege", StringTable.ThemeSuffix(), "snow", StringTable.TierSuffix(), "3");
+        ServerEvent(1, EventFields(8, 1000, 9500, "1000_1000"));
+        LoadEventSchedule("1000");
+        Assert.Equal(new object[] { 0 }, EventManager.activeEvents.ToArray());
+        Assert.Equal(new object[] { 7, 8 }, EventManager.recentEvents.ToArray());
+        Assert.Equal(string.Empty, PlayerPrefs.GetString("stale"));
+        Assert.Equal("4", SecurePrefs.Get(StringTable.SavedDataRevision(), false));
+        EnemyRegistry.Entry enemy = EnemyRegistry.entries[5];
+        Assert.Equal(new[] { 7, 10, 2, 3 }, new[] { enemy.eventId, enemy.remaining, enemy.level, enemy.waveSize });
+        Assert.False(enemy.isGlobalGoal);
+        Assert.Equal(new[] { "a", "b" }, EventManager.bonusCharacters);
+        Assert.Equal(2, EventManager.bonusRate);
+        Assert.Equal("Siege", EventStatus.headline);
+        Assert.Equal("snow", EventManager.activeTheme);
+        Assert.Equal(3, EventManager.eventTier);
+        Assert.Contains(7, EventManager.relevantEventIds);
+        Assert.False(EventManager.eventTransitionSoon);
+    }
+
+    // The rules the schedule rests on: an entry event the player has not entered gives no enemy nor shop; an event on
+    // another version only finishes; one starting within 180 s raises the transition flag; with no server time nothing
+    // loads.
+    [Fact]
+    public void EventScheduleSkipsUnenteredEntryEventsAndOtherVersionsAndFlagsASoonStart()
+    {
+        Part2Tests.NewStore();
+        ServerConfig.values.Clear();
+        EnemyRegistry.entries.Clear();
+        new GameObject("presence").AddComponent<PresenceRefresher>();
+        EventManager.activeEvents.Clear();
+        ServerConfig.values[StringTable.DataRevision()] = "3";
+        LoadEventSchedule("1000");
+        Assert.Empty(EventManager.activeEvents);
+        Assert.Equal(string.Empty, SecurePrefs.Get(StringTable.SavedDataRevision(), false));
+        ServerConfig.values[StringTable.ServerTime()] = "10000";
+        ServerConfig.values[StringTable.DataRevision()] = "0";
+        ServerEvent(0, EventFields(7, 9000, 20000, "1000_1000"));
+        ServerEvent(0, StringTable.RequiresEntrySuffix(), "1", StringTable.EnemyIdSuffix(), "5", StringTable.EnemyCountSuffix(), "10",
+            StringTable.ShopSuffix(), "shop", StringTable.ShopStockSuffix(), "5");
+        ServerConfig.values[StringTable.EntryPrefix() + 0 + StringTable.IdSuffix()] = "-1";
+        ServerEvent(1, EventFields(8, 9000, 20000, "2000_2000"));
+        ServerEvent(2, EventFields(9, 10100, 20000, "1000_1000"));
+        LoadEventSchedule("1000");
+        Assert.Equal(new object[] { 0 }, EventManager.activeEvents.ToArray());
+        Assert.Empty(EnemyRegistry.entries);
+        Assert.False(EventManager.hasEventShop);
+        Assert.DoesNotContain(7, EventManager.relevantEventIds);
+        Assert.True(EventManager.eventTransitionSoon);
+    }
 }
