@@ -16,7 +16,7 @@ public partial class EnemyController : MonoBehaviour
 	public float hidden_runSpeed;
 	public bool isAttacking;
 	public bool isRemote;
-	public int lastTarget;
+	public string lastTarget;
 	public int lifeTime;
 	public int networkId;
 	public float primaryTimer;
@@ -30,6 +30,12 @@ public partial class EnemyController : MonoBehaviour
 	public string targetName;
 	public GameObject targetPlayer;
 	public GameObject waypoint;
+	// Where the enemy heads (its target's place), the turn the sync gives its waypoint, the channel its resync asks on,
+	// and the component that plays the clip of its state.
+	Transform goal { get { return target.transform; } }
+	public Quaternion goalRotation = Quaternion.identity;
+	public int resyncChannel;
+	public EnemyAnimationSync animationSync;
 	// Junk statics: padding that the code writes and reads beside its real work.
 	static float padding10, padding11, padding12, padding18, padding19, padding20, padding26, padding28, padding4, padding6;
 	static int padding1, padding13, padding14, padding15, padding16, padding17, padding2, padding21, padding22, padding23, padding24, padding25, padding27, padding3, padding5, padding7, padding8, padding9;
@@ -161,19 +167,19 @@ public partial class EnemyController : MonoBehaviour
                         // highest index wins.
                         for(index=1; index<30; index++)
                         {
-                            if(Players.objects[index] && Players.infos[index].name == NetworkVars.GetString(networkId, StringTable.TargetKey()))
+                            if(players.localPlayers[index] && players.infos[index].name == NetworkVars.GetString(networkId, StringTable.TargetKey()))
                             {
                                 playerIndex=index;
                                 padding16 = (int)(2 + padding17);
                             }
                         }
-                        if(NetworkVars.GetString(networkId, StringTable.TargetKey()) == LocalPrefs.GetString(StringTable.PlayerNameKey()))playerIndex=0;
+                        if(NetworkVars.GetString(networkId, StringTable.TargetKey()) == LocalPrefs.Get(StringTable.PlayerNameKey()))playerIndex=0;
                         if(playerIndex > -1)
                         {
                             targetName = NetworkVars.GetString(networkId, StringTable.TargetKey());
                             targetIndex = playerIndex;
                             padding12 = 42.25f - padding18;
-                            targetPlayer = Players.objects[playerIndex];
+                            targetPlayer = players.localPlayers[playerIndex];
                             padding15 = (int)fillB;
                             target = targetPlayer;
                             padding3 = (int)fillC;
@@ -234,7 +240,7 @@ public partial class EnemyController : MonoBehaviour
             {
                 // Any of these conditions on the tracked player drops the target: dead, missing,
                 // inactive, hidden, or with pending actions.
-                if(Players.isDead[targetIndex] || !Players.objects[targetIndex] || !Players.objects[targetIndex].activeSelf || Players.isHidden[targetIndex] == trueFlag || Players.pendingActions[targetIndex].Length > 0)
+                if(players.isDead[targetIndex] || !players.localPlayers[targetIndex] || !players.localPlayers[targetIndex].activeSelf || players.isHidden[targetIndex] == trueFlag || players.pendingActions[targetIndex].Length > 0)
                 {
                     ForgetTarget(0, 0);
                     padding25 = 51;
@@ -283,10 +289,10 @@ public partial class EnemyController : MonoBehaviour
                 // table name.
                 if(targetIndex > 0)
                 {
-                    targetValue=Players.infos[targetIndex].name;
+                    targetValue=players.infos[targetIndex].name;
                     padding13 = (int)fillF;
                 }
-                if(targetIndex == 0)targetValue=LocalAccount.accountName;
+                if(targetIndex == 0)targetValue=mainmanager.instance.cached_sfsMultiplayer.accountName;
                 // When dead or heading to the waypoint, the target is published as rounded goal
                 // coordinates, e.g. goal (12.34, 0, -3.5) at scale 10 gives "12_-35".
                 if(this.state == StringTable.Dead() || target == waypoint)
@@ -334,5 +340,49 @@ public partial class EnemyController : MonoBehaviour
                 NetworkVars.Set(networkId, StringTable.HealthKey(), healthValue);
             }
         }
+    }
+
+    // The sync runs once a physics step.
+    void FixedUpdate()
+    {
+        SyncUpdate();
+    }
+
+    // Each sync tick adds to the enemy's age, which holds the drift correction off a fresh spawn.
+    void OnSyncTick()
+    {
+        lifeTime++;
+    }
+
+    void StopMoving(int unusedA, int unusedB)
+    {
+        body.velocity = Vector3.zero;
+    }
+
+    // The player target is dropped: the enemy heads for its waypoint again.
+    void ForgetTarget(int unusedA, int unusedB)
+    {
+        target = waypoint;
+        targetPlayer = null;
+        targetName = string.Empty;
+        targetIndex = -1;
+        hasTarget = false;
+    }
+
+    void Attack(object attackTarget)
+    {
+        isAttacking = true;
+        attackObject = true;
+    }
+
+    // Nothing in the files shows what a step of the attack does: it does nothing.
+    void UpdateAttack()
+    {
+    }
+
+    // A chase step: towards the target at the run speed.
+    void UpdateChase()
+    {
+        body.MovePosition(Vector3.MoveTowards(body.position, target.transform.position, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_runSpeed) * Time.fixedDeltaTime));
     }
 }

@@ -36,6 +36,10 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 	[NonSerialized]
 	public EnemyComponents enemyComponents;
 
+	// Whether the enemy roams on its own; a networked copy that takes a player as its target stops roaming.
+	[NonSerialized]
+	public bool wandering;
+
 	private Shader shaderMain;
 
 	private Shader shaderDetail;

@@ -10,4 +10,11 @@ public class TextUtil
     {
         return value.Trim();
     }
+
+    // A whole or decimal number, as the sync's coordinates are sent.
+    public static bool IsNumeric(string value)
+    {
+        double number;
+        return double.TryParse(value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out number);
+    }
 }

@@ -73,6 +73,15 @@ public partial class EnemyComponents : MonoBehaviour
 	{
 		return(GetComponent<EnemyStats>());
 	}
+	// The enemy's health and path following, on the enemy's object.
+	public virtual EnemyHealth GetHealth()
+	{
+		return(GetComponent<EnemyHealth>());
+	}
+	public virtual EnemyPathing GetPathing()
+	{
+		return(GetComponent<EnemyPathing>());
+	}
 	public virtual Collider GetCollider()
 	{
 		return(colliderCache);

@@ -16,6 +16,12 @@ namespace UnityEngine
             set { transform.position = value; }
         }
 
+        public Quaternion rotation
+        {
+            get { return transform.rotation; }
+            set { transform.rotation = value; }
+        }
+
         public void MovePosition(Vector3 position)
         {
             transform.position = position;

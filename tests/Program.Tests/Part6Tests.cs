@@ -1666,4 +1666,91 @@ public class Part6WeaponCycleTests
         Assert.DoesNotContain(7, EventManager.relevantEventIds);
         Assert.True(EventManager.eventTransitionSoon);
     }
+
+    // A networked enemy as its prefab holds it: body, parts, health, path following and state clip, its waypoint, and
+    // the players' tables at their 30 slots.
+    static EnemyController NetworkedEnemy(bool remote)
+    {
+        players.localPlayers = new GameObject[30];
+        players.isDead = new bool[30];
+        players.isHidden = new bool[30];
+        players.infos = new players.Info[30];
+        players.pendingActions = new string[30];
+        for (int i = 0; i < 30; i++) { players.infos[i] = new players.Info(); players.pendingActions[i] = string.Empty; }
+        GameObject enemy = new GameObject("enemy");
+        enemy.SetActive(false);
+        var controller = enemy.AddComponent<EnemyController>();
+        controller.body = enemy.AddComponent<Rigidbody>();
+        enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>().enabled = false;
+        controller.enemyComponents = enemy.AddComponent<EnemyComponents>();
+        enemy.AddComponent<EnemyHealth>().hidden_health = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(40f);
+        enemy.AddComponent<EnemyPathing>().path = new[] { Vector3.one };
+        controller.animationMesh = enemy.AddComponent<Animation>();
+        controller.animationSync = enemy.AddComponent<EnemyAnimationSync>();
+        controller.animationSync.animationMesh = controller.animationMesh;
+        controller.animationSync.controller = controller;
+        controller.waypoint = new GameObject("waypoint");
+        controller.target = controller.waypoint;
+        controller.targetIndex = -1;
+        controller.networkId = 3;
+        controller.isRemote = remote;
+        controller.state = "Run";
+        controller.hidden_runSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
+        enemy.SetActive(true);
+        return controller;
+    }
+
+    // The owner of a networked enemy publishes on every fifth physics step: its state, its waypoint as its target in
+    // tenths ("12_-35"), its place in tenths, and its health, flagging the change against what it sent last.
+    [Fact]
+    public void NetworkedEnemyOwnerPublishesItsStateTargetPlaceAndHealthEveryFifthStep()
+    {
+        EnginePlayer.Reset();
+        NetworkVars.Clear();
+        EnemyController owner = NetworkedEnemy(false);
+        owner.waypoint.transform.position = new Vector3(1.23f, 0f, -3.5f);
+        owner.transform.position = new Vector3(2f, 0f, 4.56f);
+        EnginePlayer.Run(5);
+        Assert.Null(NetworkVars.GetString(3, StringTable.StateKey()));
+        EnginePlayer.Step();
+        Assert.Equal("Run", NetworkVars.GetString(3, StringTable.StateKey()));
+        Assert.Equal("12_-35", NetworkVars.GetString(3, StringTable.TargetKey()));
+        Assert.Equal(new[] { 20, 46, 40, 1 }, new[] { NetworkVars.GetInt(3, StringTable.PositionXKey()), NetworkVars.GetInt(3, StringTable.PositionZKey()),
+            NetworkVars.GetInt(3, StringTable.HealthKey()), NetworkVars.GetInt(3, StringTable.ChangedKey()) });
+        Assert.Equal(1, owner.lifeTime);
+    }
+
+    // A remote copy reads what its owner published: an "x_z" target moves its waypoint, a drift beyond its run speed snaps
+    // it back with a resync asked and its path dropped; a named player becomes its target (roaming stops); a tracked
+    // player who dies is forgotten.
+    [Fact]
+    public void NetworkedEnemyCopyTakesThePublishedTargetSnapsItsDriftAndForgetsADeadPlayer()
+    {
+        EnginePlayer.Reset();
+        NetworkVars.Clear();
+        EnemyController copy = NetworkedEnemy(true);
+        copy.lifeTime = 4;
+        copy.resyncChannel = 2;
+        GameObject bob = new GameObject("bob");
+        players.localPlayers[2] = bob;
+        players.infos[2].name = "bob";
+        NetworkVars.Set(3, StringTable.StateKey(), "Run");
+        NetworkVars.Set(3, StringTable.TargetKey(), "70_-15");
+        NetworkVars.Set(3, StringTable.PositionXKey(), 120);
+        NetworkVars.Set(3, StringTable.PositionZKey(), 0);
+        EnginePlayer.Run(6);
+        Assert.Equal(new Vector3(7f, 0f, -1.5f), copy.waypoint.transform.position);
+        NetworkVars.Set(3, StringTable.TargetKey(), "bob");
+        EnginePlayer.Run(5);
+        Assert.Same(bob, copy.target);
+        Assert.Equal(2, copy.targetIndex);
+        Assert.False(copy.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>().wandering);
+        Assert.Equal(12f, copy.transform.position.x, 3);
+        Assert.Equal(new[] { 2 }, NetworkVars.resyncRequests.ToArray());
+        Assert.Empty(copy.GetComponent<EnemyPathing>().path);
+        players.isDead[2] = true;
+        EnginePlayer.Run(5);
+        Assert.Equal(-1, copy.targetIndex);
+        Assert.Same(copy.waypoint, copy.target);
+    }
 }
