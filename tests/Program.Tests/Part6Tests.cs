@@ -1533,6 +1533,7 @@ public class Part6WeaponCycleTests
         Assert.Contains("box: " + Strings.MenuTitle(), EnginePlayer.Screen);
         Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e);
         Assert.True(GameMenu.settingsOpen);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
         GUI.Click(Strings.MainMenuLabel());
         EnginePlayer.Step();
         Assert.Equal(1, MenuManager.screenIndex);
