@@ -20,6 +20,10 @@ public partial class EnemyAi5 : MonoBehaviour
 	public string state;
 	public int zoneBase;
 	public int zoneDelta;
+	// The enemy's skin (the bullets' look) and its bullet prefab.
+	public string skin = string.Empty;
+	public GameObject m_Bullet;
+	Transform m_MyTransform { get { return transform; } }
 	/// <summary>
 	/// Runs as a coroutine for the object's lifetime; the loop never exits, so the check repeats
 	/// every second until the object is destroyed or disabled.
@@ -71,9 +75,9 @@ public partial class EnemyAi5 : MonoBehaviour
 						NativeFun.delayFire(shootingAnimation, AnimType.Normal(), bossTarget);
 					}
 					float num3 = 0f;
-					if (enemyComponents.getHitZone() && !isBoss)
+					if (enemyComponents.GetCollider() && !isBoss)
 					{
-						num3 = ZoneMath.volume(enemyComponents.getHitZone().bounds);
+						num3 = ZoneMath.volume(enemyComponents.GetCollider().bounds);
 						zoneDelta = (int)(zoneBase - shootDelay);
 					}
 					// The hit zone's volume is truncated to an int here, and stays 0 for bosses or
@@ -84,7 +88,7 @@ public partial class EnemyAi5 : MonoBehaviour
 					shotCode = 39;
 					enemyComponents.getInsertController().updateCounter();
 					aiStage = -71.25f;
-					NativeFun.returnToIdle(enemyComponents.getEnemyAnimation());
+					NativeFun.returnToIdle(enemyComponents.GetAnimation());
 					idleCode = 87;
 				}
 			}

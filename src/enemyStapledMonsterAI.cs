@@ -82,6 +82,11 @@ public partial class EnemyComponents : MonoBehaviour
 	{
 		return(GetComponent<EnemyPathing>());
 	}
+	// The shooting enemy's shot counter, on the enemy's object.
+	public virtual InsertController getInsertController()
+	{
+		return(GetComponent<InsertController>());
+	}
 	public virtual Collider GetCollider()
 	{
 		return(colliderCache);

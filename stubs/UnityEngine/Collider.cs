@@ -12,6 +12,16 @@ namespace UnityEngine
         // Half the box's size in the object's own units.
         internal virtual Vector3 HalfSize { get { return new Vector3(0.5f, 0.5f, 0.5f); } }
 
+        // The world box around the shape (its own box scaled, unrotated).
+        public Bounds bounds
+        {
+            get
+            {
+                Vector3 scale = transform.lossyScale, half = HalfSize;
+                return new Bounds(transform.position, new Vector3(half.x * Math.Abs(scale.x), half.y * Math.Abs(scale.y), half.z * Math.Abs(scale.z)) * 2f);
+            }
+        }
+
         // Where the ray, widened by radius, first meets the shape within maxDistance.
         internal virtual bool Cast(Vector3 origin, Vector3 direction, float radius, float maxDistance, out float distance, out Vector3 normal)
         {

@@ -1754,4 +1754,33 @@ public class Part6WeaponCycleTests
         Assert.Equal(-1, copy.targetIndex);
         Assert.Same(copy.waypoint, copy.target);
     }
+
+    // The shooting enemy (EnemyAi5), as its prefab holds it: once a second it shoots a bullet from its place when the
+    // player is outside its box (25 units on x, 20 on z), counting the shot and taking its skin as its state.
+    [Fact]
+    public void ShootingEnemyShootsOnceASecondOnlyWhileThePlayerIsOutsideItsBox()
+    {
+        EnginePlayer.Reset();
+        var bullet = new GameObject("bullet");
+        bullet.transform.position = new Vector3(0, -100, 0);
+        var enemy = new GameObject("shooter");
+        enemy.transform.position = new Vector3(1, 0, 2);
+        var counter = enemy.AddComponent<InsertController>();
+        var shooter = enemy.AddComponent<EnemyAi5>();
+        shooter.enemyComponents = enemy.AddComponent<EnemyComponents>();
+        shooter.m_Bullet = bullet;
+        shooter.skin = "green";
+        shooter.mainPlayer = new GameObject("player");
+        shooter.mainPlayer.transform.position = new Vector3(20, 0, 2);
+        System.Func<int> bullets = () => System.Array.FindAll(Object.FindObjectsOfType<Transform>(), t => t.name.StartsWith("bullet") && t.gameObject != bullet).Length;
+        EnginePlayer.Run(55);
+        Assert.Equal(0, bullets());
+        shooter.mainPlayer.transform.position = new Vector3(30, 0, 2);
+        EnginePlayer.Run(50);
+        Assert.Equal(1, bullets());
+        Assert.Equal(1, counter.counter);
+        Assert.Equal("green", shooter.state);
+        var shot = System.Array.Find(Object.FindObjectsOfType<Transform>(), t => t.name.StartsWith("bullet") && t.gameObject != bullet);
+        Assert.Equal(new Vector3(1, 0, 2), shot.position);
+    }
 }
