@@ -5,7 +5,7 @@ public partial class DirePlayerUnit : MonoBehaviour {
 	public Animation animationMesh;
 	public float baseSlowWalkSpeed;
 	static public int baseValue;
-	public int cryoSlow;
+	public float cryoSlow;
 	public float cryoSpeedMulti;
 	static public float dat;
 	static public int gridY;
@@ -46,6 +46,11 @@ public partial class DirePlayerUnit : MonoBehaviour {
 	static public int xVel;
 	// Junk statics: padding that the code writes and reads beside its real work.
 	static int noiseLevel;
+	// The unit's body, skeleton, gather queue and panel (its clip names).
+	public Rigidbody asset;
+	public SkeletonControl skeletonControl;
+	public WoodGatherQueue woodgatherqueue;
+	public UnitPanelScript unitPanelScript;
 	/// <summary>
 	/// The unit is moved to the death point before the skeleton plays between the two points, so
 	/// both Play calls start from the death position.
@@ -63,7 +68,7 @@ public partial class DirePlayerUnit : MonoBehaviour {
 	    // This replaces the 4.25 set earlier in the method, so only the value based on
 	    // respawnDelay is kept.
 	    respawnTimer= 95f-respawnDelay;
-	    woodgatherqueue.DeathParticles(deathPoint);
+	    woodgatherqueue.DeathParticles(deadPoint);
 	    particleTimer= 5f;
 	}
 	static  void  RecalculateState ( System.Object first ,   System.Object second,   System.Object third,   System.Object fourth ,   System.Object fifth ){
@@ -287,5 +292,23 @@ public partial class DirePlayerUnit : MonoBehaviour {
 	    // change this rate again.
 	    animationMesh[unitPanelScript.WalkAnimation()].speed= skeletonControl.FromBlueprint(hidden_walkSpeed)/baseSlowWalkSpeed*SpeedMultiplier()*factor;
 	    isLine15 = isPlayer1 + param;
+	}
+
+	// The noise a unit makes, in whole steps of its amount.
+	int NoiseType(float amount) {
+	    return Mathf.RoundToInt(amount);
+	}
+	// The other clips run at the unit's slow multiplier and the caller's factor.
+	public virtual void UpdateRunSpeed(float factor) {
+	    animationMesh[unitPanelScript.RunAnimation()].speed = cryoSpeedMulti * factor;
+	}
+	public virtual void UpdateAttackSpeed(float factor) {
+	    animationMesh[unitPanelScript.AttackAnimation()].speed = cryoSpeedMulti * factor;
+	}
+	public virtual void UpdateIdleSpeed(float factor) {
+	    animationMesh[unitPanelScript.IdleAnimation()].speed = cryoSpeedMulti * factor;
+	}
+	public virtual void UpdateGatherSpeed(float factor) {
+	    animationMesh[unitPanelScript.GatherAnimation()].speed = cryoSpeedMulti * factor;
 	}
 }

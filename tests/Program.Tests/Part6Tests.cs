@@ -1783,4 +1783,51 @@ public class Part6WeaponCycleTests
         var shot = System.Array.Find(Object.FindObjectsOfType<Transform>(), t => t.name.StartsWith("bullet") && t.gameObject != bullet);
         Assert.Equal(new Vector3(1, 0, 2), shot.position);
     }
+
+    static DirePlayerUnit DireUnit()
+    {
+        var go = new GameObject("unit");
+        var unit = go.AddComponent<DirePlayerUnit>();
+        unit.animationMesh = go.AddComponent<Animation>();
+        unit.asset = go.AddComponent<Rigidbody>();
+        unit.skeletonControl = new GameObject("skeleton").AddComponent<SkeletonControl>();
+        unit.woodgatherqueue = go.AddComponent<WoodGatherQueue>();
+        unit.unitPanelScript = go.AddComponent<UnitPanelScript>();
+        return unit;
+    }
+
+    // A unit's slow (DirePlayerUnit): a slow of -0.25 on a 0.8 multiplier gives 0.6, and the walk clip runs at the walk
+    // speed over the slow walk speed times it (3 / 2 x 0.6); the other clips at the multiplier; it never speeds past 1.
+    [Fact]
+    public void UnitSlowCompoundsIntoItsMultiplierAndSetsItsClipRates()
+    {
+        EnginePlayer.Reset();
+        DirePlayerUnit unit = DireUnit();
+        unit.hidden_walkSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3f);
+        unit.baseSlowWalkSpeed = 2f;
+        unit.cryoSpeedMulti = 0.8f;
+        unit.ApplySlow(-0.25f, 0f);
+        unit.RefreshSpeeds();
+        Assert.Equal(0.9f, unit.animationMesh[unit.unitPanelScript.WalkAnimation()].speed, 4);
+        Assert.Equal(0.6f, unit.animationMesh[unit.unitPanelScript.RunAnimation()].speed, 4);
+        unit.ApplySlow(0.5f, 0f);
+        Assert.Equal(0.9f, unit.SpeedMultiplier(), 4);
+        Assert.Equal(1f, unit.SpeedMultiplier(), 4);
+    }
+
+    // A unit's death (DirePlayerUnit's MoveToDeathPosition, which nothing in the files calls): the unit is moved to where it
+    // fell, its skeleton plays back from there, that place is its last good one, and its death particles are left there.
+    [Fact]
+    public void UnitDeathMovesItToWhereItFellAndLeavesItsParticlesThere()
+    {
+        EnginePlayer.Reset();
+        DirePlayerUnit unit = DireUnit();
+        unit.woodgatherqueue.deathParticles = new GameObject("particles");
+        Vector3 fell = new Vector3(4, 0, 5), heading = new Vector3(6, 0, 5);
+        typeof(DirePlayerUnit).GetMethod("MoveToDeathPosition", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(unit, new object[] { heading, fell });
+        Assert.Equal(fell, unit.transform.position);
+        Assert.Equal(fell, unit.lastGoodPosition);
+        Assert.Equal(new[] { heading, fell }, new[] { unit.skeletonControl.playFrom, unit.skeletonControl.playTo });
+        Assert.Contains(Object.FindObjectsOfType<Transform>(), t => t.name.StartsWith("particles") && t.gameObject != unit.woodgatherqueue.deathParticles && t.position == fell);
+    }
 }
