@@ -70,6 +70,8 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 	static int[] reservedSlots = new int[5];
 	public static List<string> ALRANOR_677f9480d5b6a75297379321d0dd536da4bdade7 = new List<string>();
 	public static StringBuilder ALRANOR_4ec654757535603772bac509e2edf9bf7b30cecc = new StringBuilder(100);
+	// The local player's special attack damage, encoded, as the player's character info step sets it (Player.3).
+	public static float specialDamage;
 	static void Scramble1(object arg1, object arg2, object arg3, object arg4, object arg5)
 	{
 		float first = 69.25f;
@@ -373,6 +375,11 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 	public static void Flush() {
 		PlayerPrefs.Save();
 	}
+	// Takes a value out of the store, staged or committed (NetVars.Remove).
+	public static void Remove(string key) {
+		storedValues.Remove(key);
+		loadedValues.Remove(key);
+	}
 	// The setter with an extra argument that the boot registers its first value through (DebugConsole, a readable copy of
 	// this store, has it): the number is stored as the long setter stores it, and the extra argument is not used.
 	public static void ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, int value, object extra) {
@@ -380,6 +387,10 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 	}
 	// The same with a text value (the web queue stores each reply entry through it).
 	public static void ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, string value, object extra) {
+		ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, value);
+	}
+	// The same with a float value (the outpost zone's saved values): stored as the float setter stores it.
+	public static void ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, float value, object extra) {
 		ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, value);
 	}
 	// The main loop's one-frame pass after the global tables' ALRANOR_dfceeed2 and ALRANOR_e7e29a89 (while the player is

@@ -593,4 +593,298 @@ public class Part3Tests
         Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039);
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
     }
+
+    // The caves' timed entries: each tick counts every entry down by one and drops those that reach zero.
+    [Fact]
+    public void PlotCavesTickCountsEntriesDownAndDropsThoseAtZero()
+    {
+        Plot_Caves.DS.Clear();
+        Plot_Caves.DS["a"] = 3;
+        Plot_Caves.DS["b"] = 1;
+        Plot_Caves.DS["c"] = 0;
+        Plot_Caves.UpdateDS();
+        Assert.Single(Plot_Caves.DS.Keys.Cast<object>());
+        Assert.Equal(2, Plot_Caves.DS["a"]);
+        Plot_Caves.DS.Clear();
+    }
+
+    // A player may be hit when it is a bandit, when PvP is on for both sides and its slot is not interpolated, or by itself.
+    [Fact]
+    public void PlotCavesAttackRuleFollowsBanditPvpAndOwnSlot()
+    {
+        EnginePlayer.Reset();
+        var target = new GameObject("target").AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        target.playerNum = 4;
+        Assert.False(Plot_Caves.CanAttackPlayer(target, 2, 1));
+        Assert.True(Plot_Caves.CanAttackPlayer(target, 0, 4));
+        target.pvpStatus = 2;
+        Assert.False(Plot_Caves.CanAttackPlayer(target, 1, 1));
+        Assert.True(Plot_Caves.CanAttackPlayer(target, 2, 1));
+        Plot_Caves.UseInterpolation[4] = true;
+        Assert.False(Plot_Caves.CanAttackPlayer(target, 2, 1));
+        Plot_Caves.UseInterpolation[4] = false;
+        target.isABandit = true;
+        target.pvpStatus = 0;
+        Assert.True(Plot_Caves.CanAttackPlayer(target, 0, 1));
+    }
+
+    [Fact]
+    public void PlotCavesCreateNPCPlacesARegisteredNPCInItsSlot()
+    {
+        EnginePlayer.Reset();
+        NPC.GetNPCDict().Clear();
+        NPC.GetNPCList().Clear();
+        Plot_Caves.CreateNPC(3, 4f, -2, 90);
+        GameObject npcObject = Plot_Caves.AnimObject[3];
+        NPC npc = npcObject.GetComponent<NPC>();
+        Assert.Equal(new Vector3(4, 0, -2), npcObject.transform.position);
+        Assert.Equal(90f, npcObject.transform.rotation.eulerAngles.y, 3);
+        Assert.Same(npc, NPC.GetNPC(npcObject.GetInstanceID()));
+        Assert.Equal(0, npc.NPCID);
+        Assert.Equal(string.Empty, Plot_Caves.NPCType[3]);
+        NPC.GetNPCDict().Clear();
+        NPC.GetNPCList().Clear();
+    }
+
+    // Leaving the caves leaves the play room through the scene's network handler: the server's room-left event brings
+    // the client back to the lobby, with the loader up for the next room.
+    [Fact]
+    public void PlotCavesLeaveTakesThePlayerOutOfTheRoom()
+    {
+        EnginePlayer.Reset();
+        SmartFoxServer.Reset();
+        SmartFoxServer.AddRoom("lobby");
+        SmartFoxServer.AddRoom("area_1");
+        mainmanager.instance = new GameObject("cache").AddComponent<mainmanager>();
+        SFSMultiplayer multiplayer = Client("player", "127.0.0.1");
+        multiplayer.MPGameName = "area";
+        SmartFoxHandler handler = new GameObject("handler").AddComponent<SmartFoxHandler>();
+        handler.smartFoxInterface = multiplayer;
+        handler.lobbyRoomName = "lobby";
+        handler.firstAreaSuffix = "_1";
+        mainmanager.instance.cached_sfsHandler = handler;
+        multiplayer.Connect(smartFoxCallback.ZONE(), 0);
+        EnginePlayer.Run(10);
+        Assert.True(multiplayer.isInRoom);
+        Plot_Caves.LeaveCaves();
+        EnginePlayer.Run(3);
+        Assert.False(multiplayer.isInRoom);
+        Assert.True(multiplayer.isInLobby);
+        Assert.True(handler.showLoader);
+        Assert.Empty(multiplayer.smartFox.GetAllRooms().Values.Cast<SmartFoxClientAPI.Data.Room>().Single(r => r.GetName() == "area_1").GetUserList().Keys);
+        mainmanager.instance = null;
+    }
+
+    // The account variables of a heartbeat's reply (ConnectToServer, the reply handler under its readable name): the
+    // account's state is in the store as earlier replies left it, the boot's security check behind it.
+    static SmartFoxHandler Account(params string[] state)
+    {
+        Part2Tests.NewStore();
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        new GameObject("bridge").AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+        mainmanager.instance.cached_loadingObject = new GameObject("loading").AddComponent<ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065>();
+        mainmanager.instance.cached_sfsHandler = new GameObject("handler").AddComponent<SmartFoxHandler>();
+        for (int i = 0; i < state.Length; i += 2) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(state[i], state[i + 1]);
+        NetVars.Send();
+        Scoreboard.entries.Clear();
+        return mainmanager.instance.cached_sfsHandler;
+    }
+
+    static void Heartbeat(int target, params string[] pairs)
+    {
+        var reply = new System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>>(new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>());
+        for (int i = 0; i < pairs.Length; i += 2) { reply.Key.Add(pairs[i]); reply.Value.Add(pairs[i + 1]); }
+        ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_7bf4ed7073817f7ef20b6332b642c861becf2155(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f(), reply, target);
+    }
+
+    static readonly string[] GoodStanding = { Strings.Remaining(), "5", Strings.State(), Strings.IdleState(), Strings.StatA(), "3", Strings.StatB(), "2",
+        Strings.Flagged(), "0", Strings.Blocked(), "0", Strings.Score(), "50", Strings.Bonus(), "2", Strings.Level(), "0", Strings.OptionsOn(), "1",
+        Strings.SavedCounterA(), "1", Strings.SavedCounterB(), "0", Strings.Extra(), "0", Strings.ItemCount(), "0", Strings.ExtraItemCount(), "0",
+        Strings.MinLevel(), "0", Strings.OwnPrefix() + Strings.KickSuffix(), "0", Strings.OwnPrefix() + Strings.ResetSuffix(), "0" };
+
+    [Fact]
+    public void AHeartbeatReplyStoresTheOwnVariablesRewardsTheScoreAndResetsTheSlots()
+    {
+        Account(GoodStanding);
+        var area = mainmanager.instance.cached_loadingObject;
+        area.trackScore = true;
+        area.scoreFactor = 2;
+        area.savedScore = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(60f);
+        GameState.slotTotals[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(10);
+        GameState.slotDeltas[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(4);
+        GameState.storedBonus = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(7);
+        GameState.inMatch = true;
+        Rewards.total = 0;
+        Heartbeat(0, "Gold", "9");
+        Assert.Equal("9", NetVars.Get(Strings.OwnPrefix() + "Gold"));
+        Assert.Equal(20, Rewards.total);
+        Assert.Equal(50f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(area.savedScore), 3);
+        Assert.Equal(6, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.slotTotals[2]));
+        Assert.Equal(5, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.storedBonus));
+        Assert.NotEqual("2", NetVars.Get(Strings.Bonus()));
+        Assert.Equal(1, PlayerPrefs.GetInt(Strings.Option01()));
+        Assert.True(Hud.inputEnabled && !Hud.hidden);
+        Assert.True(Scoreboard.entries.ContainsKey(0));
+        Assert.False(GameState.inMatch);
+        Assert.False(Application.QuitRequested);
+    }
+
+    // A flagged or blocked account, or one with no plays left, is reported: the bridge opens the report page and the
+    // update goes no further.
+    [Fact]
+    public void AFlaggedOrBlockedAccountIsReportedAndGoesNoFurther()
+    {
+        foreach (string[] change in new[] { new[] { Strings.Flagged(), "1" }, new[] { Strings.State(), "1" }, new[] { Strings.Remaining(), "0" } })
+        {
+            Account(GoodStanding.Concat(change).ToArray());
+            Heartbeat(0);
+            EnginePlayer.Step();
+            Assert.Contains("OpenURL: " + Strings.ReportStart() + ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId + Strings.ReportEnd(), EnginePlayer.Log);
+            Assert.Empty(Scoreboard.entries);
+        }
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+    }
+
+    // Another player's kick flag kicks that player and is taken out; its reset flag drops the player from its slot.
+    [Fact]
+    public void AnotherPlayersKickOrResetFlagIsActedOnAndCleared()
+    {
+        SmartFoxHandler handler = Account(GoodStanding);
+        string prefix = Strings.PlayerPrefix() + 3 + Strings.PlayerSuffix();
+        handler.playerNames[3] = "three";
+        Heartbeat(3, Strings.KickSuffix(), "1");
+        Assert.Contains("three", handler.ignoredUsers);
+        Assert.NotEqual("1", NetVars.Get(prefix + Strings.KickSuffix()));
+        handler.playerNames[4] = "four";
+        handler.playerNameIndex["four"] = 4;
+        Heartbeat(4, Strings.KickSuffix(), "0", Strings.ResetSuffix(), "1");
+        Assert.Equal(string.Empty, handler.playerNames[4]);
+        Assert.False(handler.playerNameIndex.ContainsKey("four"));
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+    }
+
+    // The avatar's look (ALRANOR_Mechwarrior) as its Init leaves it: the scene's player manifest, and model parts named
+    // gender_item under the avatar.
+    static ALRANOR_Mechwarrior Avatar(out GlobalPlayerManifest manifest)
+    {
+        EnginePlayer.Reset();
+        GlobalPlayerManifest.shader_default = Shader.Find("default");
+        GlobalPlayerManifest.shader_advanced = GlobalPlayerManifest.shader_dyeAdvanced = GlobalPlayerManifest.shader_transparentAdvanced = GlobalPlayerManifest.shader_sharedB = Shader.Find("advanced");
+        manifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
+        ALRANOR_Mechwarrior avatar = new GameObject("avatar").AddComponent<ALRANOR_Mechwarrior>();
+        typeof(ALRANOR_Mechwarrior).GetField("globalManifest", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(avatar, manifest);
+        return avatar;
+    }
+
+    static Renderer Part(string name)
+    {
+        GameObject part = new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f() + "_" + name);
+        return part.AddComponent<MeshRenderer>();
+    }
+
+    // A saved clothing item dresses its slot: the model part gets the item's material and is recorded for the slot; the
+    // same item again is taken from the slot's record; an item the manifest queues for combining is queued instead.
+    [Fact]
+    public void SetClothDressesTheSlotFromTheSavedItemAndReusesItsRecord()
+    {
+        ALRANOR_Mechwarrior avatar = Avatar(out GlobalPlayerManifest manifest);
+        Material red = new Material(GlobalPlayerManifest.shader_default);
+        manifest.objectVars["cap_red"] = red;
+        manifest.manifestMaterials.Add("cap");
+        Renderer cap = Part("cap");
+        PlayerPrefs.SetString(ClothingSystem.PREF_KEY_HAT, "Cap_red,cap_blue");
+        avatar.SetCloth(ClothingSystem.CLOTHING_SLOT_HAT);
+        Assert.Same(red, cap.sharedMaterial);
+        Assert.Equal(new[] { cap }, avatar.visibleRenderersHats);
+        avatar.visibleRenderers.Clear();
+        manifest.objectVars.Remove("cap_red");
+        avatar.SetCloth(ClothingSystem.CLOTHING_SLOT_HAT);
+        Assert.Equal(new[] { cap }, avatar.visibleRenderers);
+        PlayerPrefs.SetString(ClothingSystem.PREF_KEY_TOP, "vest_7^8^9^0.5");
+        manifest.addedMaterials.Add("vest");
+        manifest.objectVars["vest_7^8^9^0.5"] = red;
+        avatar.SetCloth(ClothingSystem.CLOTHING_SLOT_TOP);
+        Assert.Equal(new[] { 7f, 8f, 9f, 0.5f }, avatar.materialsToCombineShirts.Single().Value);
+        PlayerPrefs.SetString(ClothingSystem.PREF_KEY_TOP, ClothingSystem.ITEM_NAME_DENIED);
+        avatar.SetCloth(ClothingSystem.CLOTHING_SLOT_TOP);
+        Assert.Empty(avatar.materialsToCombineShirts);
+    }
+
+    // A look slot takes its atlas material when the manifest supports the choice, else its scene part takes it; a list
+    // of choices is picked from by the player's number, the same pick each time.
+    [Fact]
+    public void SetPlayerSpriteAppliesTheLookFromTheAtlasOrItsPart()
+    {
+        ALRANOR_Mechwarrior avatar = Avatar(out GlobalPlayerManifest manifest);
+        string gender = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f();
+        Material hair = new Material(GlobalPlayerManifest.shader_default), skin = new Material(GlobalPlayerManifest.shader_default);
+        PlayerPrefs.SetString(Texts.HairKey(), "Short");
+        PlayerPrefs.SetString(Texts.DefaultColorKey(), "brown");
+        manifest.supportedSlots.Add("short");
+        manifest.objectVars[Texts.HairSlot() + "_short"] = hair;
+        avatar.SetPlayerSprite(Texts.HairSlot());
+        Assert.Same(hair, avatar.visibleMaterial.Single().Key);
+        Assert.Same(hair, avatar.materialsToCombineHair.Single().Key);
+        PlayerPrefs.SetString(Texts.SkinColorKey(), "pale");
+        manifest.objectVars[gender + "_" + Texts.SkinSlot() + "_" + Texts.SkinSlot().ToLower()] = skin;
+        Renderer part = Part(Texts.SkinSlot().ToLower());
+        avatar.SetPlayerSprite(Texts.SkinSlot());
+        Assert.Same(skin, part.sharedMaterial);
+        Assert.Equal(new[] { part }, avatar.visibleRenderersSkin);
+        string first = avatar.processMapping("a,b,c,d,e");
+        Assert.Equal(first, avatar.processMapping("a,b,c,d,e"));
+        Assert.Contains(first, new[] { "a", "b", "c", "d", "e" });
+    }
+
+    // The avatar's Init builds its base look: the head, top and body on, the other clothing and everything in the hands
+    // and bottom off, the body and head see-through to fade in, the action icon shown and the caption tag on its frame.
+    [Fact]
+    public void InitBuildsTheBaseLookAndFadesTheBodyIn()
+    {
+        ALRANOR_Mechwarrior avatar = Avatar(out GlobalPlayerManifest manifest);
+        Object.DestroyImmediate(avatar.gameObject);
+        GlobalPlayerManifest.shader_unlitTransparent = Shader.Find("unlitTransparent");
+        mainmanager.instance = new GameObject("cache").AddComponent<mainmanager>();
+        mainmanager.instance.cached_globalPlayerManifest = manifest;
+        mainmanager.instance.cached_addDetail = new GameObject("detail").AddComponent<addDetail>();
+        GameObject icon = new GameObject("icon");
+        icon.SetActive(false);
+        playerActionManager.actionIconHolders[0] = icon;
+        GameObject root = new GameObject("avatar");
+        root.AddComponent<AvatarAttachtmentManifest>();
+        string gender = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f();
+        System.Func<string, Transform, GameObject> add = (name, parent) => { GameObject g = new GameObject(gender + name); g.transform.parent = parent; return g; };
+        GameObject neck = new GameObject("neck");
+        neck.transform.parent = root.transform;
+        neck.SetActive(false);
+        Renderer head = add(StringConstants.EmptyHead(), neck.transform).AddComponent<MeshRenderer>();
+        Renderer body = add(StringConstants.EmptyBody(), root.transform).AddComponent<MeshRenderer>();
+        body.material = new Material(Shader.Find("plain"));
+        head.material = new Material(Shader.Find("plain"));
+        GameObject top = add(StringConstants.EmptyGeneralTop(), root.transform);
+        top.SetActive(false);
+        GameObject shoes = add(StringConstants.EmptyShoes(), root.transform);
+        foreach (string part in new[] { StringConstants.EmptyJewelry(), StringConstants.EmptyWob(), StringConstants.EmptyMakeup(), StringConstants.EmptyHeadwear(), StringConstants.EmptyHelmet(), StringConstants.EmptyGeneralBack() })
+            add(part, root.transform);
+        GameObject sword = new GameObject("sword");
+        sword.transform.parent = add(StringConstants.EmptyGeneralLeftHand(), root.transform).transform;
+        add(StringConstants.EmptyGeneralRightHand(), root.transform);
+        GameObject legs = new GameObject("legs");
+        legs.transform.parent = add(StringConstants.EmptyBottom(), root.transform).transform;
+        ALRANOR_Mechwarrior mech = root.AddComponent<ALRANOR_Mechwarrior>();
+        mech.usingHeader = true;
+        mech.avatarHeaderFrame = new GameObject("frame").AddComponent<AvatarHeaderFrame>();
+        mech.Init(0);
+        Assert.True(icon.activeSelf && neck.activeSelf && head.gameObject.activeSelf && top.activeSelf && body.gameObject.activeSelf);
+        Assert.False(shoes.activeSelf || sword.activeSelf || legs.activeSelf);
+        Assert.Equal(new[] { body, head }, mech.visibleRenderers);
+        Assert.Same(GlobalPlayerManifest.shader_unlitTransparent, body.material.shader);
+        Assert.Equal(0f, body.material.color.a);
+        Assert.Equal(StringConstants.DefaultTag(), mech.avatarHeaderFrame.caption);
+        Assert.False(mech.IsBusy());
+        EnginePlayer.Run(50);
+        Assert.Equal(0.5f, body.material.color.a, 2);
+        mainmanager.instance = null;
+        playerActionManager.actionIconHolders[0] = null;
+    }
 }

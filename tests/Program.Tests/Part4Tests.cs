@@ -1,5 +1,6 @@
 using System.Linq;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 
@@ -235,6 +236,7 @@ public class Part4Tests
         EnginePlayer.Reset();
         SearchManager.nearbyByName.Clear();
         SearchManager.nearbyObjects.Clear();
+        SearchManager.searchedObjects.Clear();
         GameObject crate = new GameObject("crate");
         crate.AddComponent<Rigidbody>();
         var box = crate.AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
@@ -349,29 +351,34 @@ public class Part4Tests
         Assert.Equal(5, SeededRandom.randomIndex);
     }
 
-    [Fact]
-    public void FadeAndPlacePutsThePlayerAtItsSpotAndCutsTheRushOnlyOnALaterTransition()
+    // The level's world controller, and the player as its prefab holds it, registered in the scene cache.
+    static ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d FadeScene(out GameObject player, out Transform heading)
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
         new GameObject("cache").AddComponent<mainmanager>();
-        // The player as its prefab holds it, and the level's world controller.
-        GameObject player = new GameObject("player");
+        player = new GameObject("player");
         player.SetActive(false);
         mainmanager.instance.cached_player0 = player;
         mainmanager.instance.cached_player0Rigidbody = player.AddComponent<Rigidbody>();
         mainmanager.instance.cached_player0Handler = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-        Transform heading = new GameObject("heading").transform;
+        heading = new GameObject("heading").transform;
         player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().playerDirectionObject = heading;
         var models = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
         models.animationMesh = player.AddComponent<Animation>();
         models.animationBody = new GameObject("body").transform;
-        var world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        PlayerPrefs.SetString(PrefKeys.AreaX(), "3");
+        PlayerPrefs.SetString(PrefKeys.AreaY(), "4");
+        return new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+    }
+
+    [Fact]
+    public void FadeAndPlacePutsThePlayerAtItsSpotAndCutsTheRushOnlyOnALaterTransition()
+    {
+        var world = FadeScene(out GameObject player, out Transform heading);
         EnginePlayer.DeltaTime = 1f;
         EnginePlayer.Run(20);
         ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 40;
-        PlayerPrefs.SetString(PrefKeys.AreaX(), "3");
-        PlayerPrefs.SetString(PrefKeys.AreaY(), "4");
         // The level's first transition is a forced one: the rush stays.
         world.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(false, 12f, 34f, 90, false);
         EnginePlayer.Run(3);
@@ -426,14 +433,14 @@ public class Part4Tests
         Assert.Same(root, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.transform);
     }
 
-    [Fact]
-    public void CompanionStepsBackToItsWanderPointSweepsItsHeadAndHoldsOnceTamed()
+    // An NPC as its prefab holds it: a player body in its own player slot (5), its movement, weapon and parts; set up
+    // with its type and heading (nothing in the program calls that setup).
+    static ALRANOR_099715388181797a0b81aeed1117e738b54bace7 Npc(bool bandit)
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
         GameHost.BuildScene();
-        // The NPC as its prefab holds it: a player body in its own player slot, its movement, weapon and parts.
         GameObject body = new GameObject("npc");
         foreach (string child in new[] { S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f(), S.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df(), S.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f() })
             new GameObject(child).transform.parent = body.transform;
@@ -447,11 +454,30 @@ public class Part4Tests
         var movement = body.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
         movement.playerMathObject = new GameObject("math").transform;
         movement.playerDirectionObject = new GameObject("heading").transform;
-        body.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        var weapon = body.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
         body.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
         var npc = body.AddComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>();
+        npc.isBandit = bandit;
+        if (bandit)
+        {
+            weapon.gNozz = new GameObject("muzzle");
+            weapon.gNozz.transform.parent = new GameObject("gun").transform;
+            body.AddComponent<StateController>();
+            var models = body.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+            models.mainMale = models.mainFemale = new GameObject("model").transform;
+            body.AddComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>();
+        }
         npc.Initialize("companion", 90f);
         npc.SetPlayer(5, 0);
+        return npc;
+    }
+
+    [Fact]
+    public void CompanionStepsBackToItsWanderPointSweepsItsHeadAndHoldsOnceTamed()
+    {
+        var npc = Npc(false);
+        GameObject body = npc.gameObject;
+        var movement = npc.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
         EnginePlayer.Step();
         body.transform.position = new Vector3(22f, 0f, 20f);
         EnginePlayer.Run(5);
@@ -544,8 +570,9 @@ public class Part4Tests
         Assert.Equal(new[] { "label: 1" + separator + "pistol", "label: 3" + separator + "rifle" }, EnginePlayer.Screen.Where(entry => entry.Contains(separator)).Distinct());
     }
 
-    [Fact]
-    public void HoldingInteractAtTheBoxInReachSearchesItInThreeSecondsAndMarksItSearched()
+    // The start scene with a search box as its prefab holds it, set up as the area builder does, the player inside
+    // its trigger and holding Interact.
+    static ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 SearchBox(bool hasLoot)
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
@@ -553,20 +580,28 @@ public class Part4Tests
         GameHost.BuildScene();
         SearchManager.nearbyByName.Clear();
         SearchManager.nearbyObjects.Clear();
-        // The box as its prefab holds it, set up as the area builder does.
+        SearchManager.searchedObjects.Clear();
         GameObject crate = new GameObject("crate");
         GameObject lid = new GameObject("lid");
         lid.transform.parent = crate.transform;
         lid.AddComponent<Rigidbody>();
         lid.AddComponent<BoxCollider>();
         var box = lid.AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
-        box.canComplete = box.hasLoot = true;
+        box.canComplete = true;
+        box.hasLoot = hasLoot;
         box.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
-        Collider player = new GameObject(Strings.PlayerObjectName()).AddComponent<BoxCollider>();
-        lid.SendMessage("OnTriggerStay", player);
+        lid.SendMessage("OnTriggerStay", new GameObject(Strings.PlayerObjectName()).AddComponent<BoxCollider>());
         // The stored search speed: -1 keeps the plain speed (nothing in the program stores it).
         PlayerPrefs.SetString(Strings.SearchSpeedKey(), "-1");
         Input.SetButton(Strings.InteractButton(), true);
+        return box;
+    }
+
+    [Fact]
+    public void HoldingInteractAtTheBoxInReachSearchesItInThreeSecondsAndMarksItSearched()
+    {
+        var box = SearchBox(true);
+        GameObject lid = box.gameObject;
         EnginePlayer.Run(100);
         // The main loop's selection makes the box in reach the current one; two seconds of three are done.
         Assert.Same(box, SearchManager.currentObject);
@@ -654,5 +689,464 @@ public class Part4Tests
         Assert.InRange(crosshair.crosshairColor.r, 76, 77);
         Assert.Equal(255, crosshair.crosshairColor.g);
         Assert.InRange(crosshair.crosshairColor.b, 76, 77);
+    }
+
+    [Fact]
+    public void RushBarShowsTheRushOverItsRatioBesideTheMinimapWhileNoOrderIsOpen()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isDead = false;
+        // The scene's minimap control, beside which the bar stands.
+        ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = null;
+        new GameObject("map").AddComponent<ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9>().enabled = false;
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 12;
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ratioSize = 40;
+        backpackOrder.orderNumber = 0;
+        EnginePlayer.Step();
+        int bar = EnginePlayer.Screen.IndexOf("label: HEALTH");
+        Assert.Equal("label: 12/40", EnginePlayer.Screen[bar + 1]);
+        backpackOrder.orderNumber = 1;
+        EnginePlayer.Step();
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
+        Assert.DoesNotContain("label: HEALTH", EnginePlayer.Screen);
+        backpackOrder.orderNumber = 0;
+    }
+
+    [Fact]
+    public void DoorwaysTakeTheirLoggedStateAndAnUnloggedOneKeepsItsOwn()
+    {
+        EnginePlayer.Reset();
+        System.Func<string, string> text = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1;
+        // The current building's exits, each with its barricade's boards as the level holds them.
+        var exits = new ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83[3];
+        GameObject[] boards = new GameObject[3];
+        for (int i = 0; i < 3; i++)
+        {
+            GameObject exit = new GameObject("exit" + i);
+            exit.SetActive(false);
+            exits[i] = exit.AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+            exits[i].exitNum = i;
+            exits[i].barricadeObject = new GameObject("barricade");
+            boards[i] = new GameObject("boards");
+            boards[i].transform.parent = exits[i].barricadeObject.transform;
+            exit.SetActive(true);
+        }
+        // The keys, in the session's cipher (drawn by the exits' first stored values).
+        string stem = text(BarricadeKeys.KeyPrefix()) + "_" + text(BarricadeKeys.KeyScope()) + "_" + text(BarricadeKeys.KeyBuilding()) + "_";
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e = exits.Select(exit => exit.gameObject).ToArray();
+        exits[1].SetBarricaded(true, 0);
+        exits[2].SetBarricaded(true, 0);
+        BarricadeSave.barricadeLog = new System.Collections.Hashtable { { stem + "0", 5 }, { stem + "1", 0 } };
+        BarricadeSave.loadDoorways();
+        Assert.Equal(new[] { 1, 0, 1 }, exits.Select(exit => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(exit.isBarricaded) == 1 ? 1 : 0));
+        Assert.Equal(new[] { true, false, true }, boards.Select(board => board.activeSelf));
+    }
+
+    [Fact]
+    public void FadeAndPlaceWithNoSpotUsesTheCheckpointOfTheCurrentAreaUnlessATravelIsPending()
+    {
+        var world = FadeScene(out GameObject player, out Transform heading);
+        PlayerPrefs.SetInt(PrefKeys.SavedAreaX(), 3);
+        PlayerPrefs.SetInt(PrefKeys.SavedAreaY(), 4);
+        PlayerPrefs.SetFloat(PrefKeys.SavedPositionX(), 50f);
+        PlayerPrefs.SetFloat(PrefKeys.SavedPositionZ(), 60f);
+        world.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(false, 0, 0, 0, false);
+        EnginePlayer.Run(3);
+        Assert.Equal(new Vector3(50f, 0.1f, 60f), player.transform.position);
+        Assert.False(GameState.positionMissing);
+        PlayerPrefs.SetString(PrefKeys.PendingTravel(), "travel");
+        world.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(false, 0, 0, 0, false);
+        EnginePlayer.Run(3);
+        Assert.Equal(new Vector3(0f, 0.1f, 0f), player.transform.position);
+        Assert.True(GameState.positionMissing);
+    }
+
+    [Fact]
+    public void ABoxWithNoLootFailsAtFullProgressAndMustBeHeldAgain()
+    {
+        var box = SearchBox(false);
+        EnginePlayer.Run(140);
+        Assert.InRange(box.searchProgress, 2.7f, 2.9f);
+        EnginePlayer.Run(12);
+        Assert.True(box);
+        Assert.InRange(box.searchProgress, 0f, 0.05f);
+        Assert.True(GameHud.searchFailedTime > 0);
+        Input.SetButton(Strings.InteractButton(), false);
+    }
+
+    [Fact]
+    public void BanditFindsAPlayerInReachTracksItThenAims()
+    {
+        var npc = Npc(true);
+        GameObject target = new GameObject("target");
+        target.transform.position = new Vector3(25f, 0f, 20f);
+        target.AddComponent<BoxCollider>();
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[6] = target;
+        EnginePlayer.Run(110);
+        // The first search, after two seconds, finds the player in sight within 15 and starts tracking it.
+        Assert.True(npc.hasTarget);
+        Assert.Same(target, npc.target);
+        Assert.Equal(1, npc.banditState);
+        Assert.False(npc.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>().ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7);
+        // After 4.5 to 6 seconds of tracking it aims.
+        EnginePlayer.Run(300);
+        Assert.Equal(2, npc.banditState);
+        Assert.True(npc.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>().ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7);
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[6] = null;
+    }
+
+    [Fact]
+    public void CluesFillARingOfFourKeptInThePrefsAndMarkedSearchedUntilCleared()
+    {
+        EnginePlayer.Reset();
+        Utility.ClearClues();
+        ClueLock.lockCount = 0;
+        for (int i = 1; i <= 5; i++) Utility.RegisterClue("clue" + i);
+        // The fifth wraps to the first slot.
+        Assert.Equal("clue5,clue2,clue3,clue4", PlayerPrefs.GetString(GameStrings.PLAYERPREFS_KEY_ROOTS()));
+        Assert.Equal(true, SearchManager.searchedObjects["clue1"]);
+        ClueLock.lockCount = 1;
+        Utility.RegisterClue("clue6");
+        ClueLock.lockCount = 0;
+        Assert.Null(SearchManager.searchedObjects["clue6"]);
+        Utility.ClearClues();
+        Assert.Empty(SearchManager.searchedObjects);
+        Assert.Equal(string.Empty, PlayerPrefs.GetString(GameStrings.PLAYERPREFS_KEY_ROOTS()));
+    }
+
+    [Fact]
+    public void WeaponPanelNamesTheFilledSlotsAndMarksTheSelectedOneRed()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        HUDManager.instance = null;
+        // The HUD's panels as its prefab holds them.
+        GameObject hud = new GameObject("hud");
+        hud.SetActive(false);
+        var panel = hud.AddComponent<WeaponDisplayUI>();
+        for (int i = 0; i < 3; i++) panel.weaponNameTexts[i] = new GameObject("slot" + i).AddComponent<Text>();
+        panel.weaponImage = new GameObject("icon").AddComponent<Image>();
+        panel.weaponAmmoCountText = new GameObject("ammo").AddComponent<Text>();
+        HUDManager manager = hud.AddComponent<HUDManager>();
+        hud.SetActive(true);
+        GameObject player = new GameObject("player");
+        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "knife", "pistol", "", "rifle" };
+        weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 3;
+        mainmanager.instance.cached_player0 = player;
+        EnginePlayer.Run(2);
+        Assert.Same(panel, manager.playerWeaponUI);
+        Assert.Equal("1" + UIStrings.WeaponNameSeparator() + "pistol", panel.weaponNameTexts[0].text);
+        Assert.Equal(manager.Colour_white100, panel.weaponNameTexts[0].color);
+        Assert.False(panel.weaponNameTexts[1].gameObject.activeSelf);
+        Assert.Equal(manager.Colour_red100, panel.weaponNameTexts[2].color);
+        Assert.Same(panel.weaponImage3, panel.weaponImage.sprite.texture);
+    }
+}
+
+// Part 4 bring-in: jobs of the files brought into the build this round.
+public class Part4BroughtInTests
+{
+    [Fact]
+    public void WorldUpdateBroadcastsThePhaseOnceAndMovesTheFloorsOutOfTheirLayer()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        GameObject player = new GameObject("player");
+        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.pvpStatus = 7;
+        mainmanager.instance.cached_player0 = player;
+        GameObject floor = new GameObject("floor") { tag = GameStrings.GRAND_FLOOR_TAG(), layer = 4 };
+        GameObject sunFloor = new GameObject("sun floor") { tag = GameStrings.GRAND_FLOOR_TAG(), layer = 4 };
+        sunFloor.AddComponent<Sun_Level>();
+        Utility.UpdateWorld();
+        // Phase 0 outside the timer: the player hears it, plain floors take the open layer, sun floors keep theirs.
+        Assert.Equal(0, weapon.pvpStatus);
+        Assert.Equal(LayerMask.NameToLayer(GameStrings.GRAND_F_ESPROGK_OPEN_LAYER()), floor.layer);
+        Assert.Equal(4, sunFloor.layer);
+        // With no phase change, the next pass leaves them be.
+        floor.layer = 4;
+        Utility.UpdateWorld();
+        Assert.Equal(4, floor.layer);
+    }
+    [Fact]
+    public void GoliathLeaperSacsBlowUpWithTheEnemysExplodeDamageAndRegrowBeforeTheNextBlast()
+    {
+        EnginePlayer.Reset();
+        var prefab = new GameObject("winter blood prefab");
+        prefab.AddComponent<SphereCollider>();
+        prefab.AddComponent<Detonator>();
+        prefab.AddComponent<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>();
+        var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
+        manifest.winterBloodExplosion = prefab;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        // The leaper as its prefab holds it: the enemy's body (its stats, set as NormalEnemy sets them), its movement,
+        // the mod with its two sacs.
+        GameObject leaper = new GameObject("goliath leaper");
+        leaper.SetActive(false);
+        var body = leaper.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        body.enabled = false;
+        body.explodeDamage = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(40f);
+        leaper.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>().enabled = false;
+        var mod = leaper.AddComponent<GoliathLeaperCustomMod>();
+        Transform sac1 = new GameObject("sac 1").transform, sac2 = new GameObject("sac 2").transform;
+        sac1.parent = sac2.parent = leaper.transform;
+        sac1.position = new Vector3(3f, 7f, 4f);
+        mod.goliathLeaperSac1 = sac1;
+        mod.goliathLeaperSac2 = sac2;
+        leaper.SetActive(true);
+        mod.TriggerVolatileExplosion();
+        Assert.False(mod.volatileExplosionReady);
+        Assert.Equal(Vector3.zero, sac2.localScale);
+        var blast = System.Array.Find(Object.FindObjectsOfType<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>(), b => b.gameObject != prefab);
+        Assert.Equal(40f, blast.explosionDamage);
+        Assert.Equal(3.5f, blast.explosionRange);
+        Assert.Equal(new Vector3(3f, 3f, 4f), blast.transform.position);
+        // Sac 1 regrows at 25 a second, sac 2 1.8 times slower: ready again once both are back.
+        EnginePlayer.Run(3);
+        Assert.True(sac1.localScale.x >= 1f);
+        Assert.False(mod.volatileExplosionReady);
+        EnginePlayer.Run(2);
+        Assert.True(mod.volatileExplosionReady);
+    }
+    [Fact]
+    public void WeaponPanelShowsTheLoadedAndReserveAmmoOfAGunAndTheReloadNotice()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        HUDManager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        GameObject player = new GameObject("player");
+        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.wMeleeWeapon = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "", "", "", "" };
+        mainmanager.instance.cached_player0 = player;
+        GameObject hud = new GameObject("hud");
+        hud.AddComponent<HUDManager>();
+        var display = hud.AddComponent<WeaponDisplayUI>();
+        for (int i = 0; i < 3; i++) display.weaponNameTexts[i] = new GameObject("slot").AddComponent<UnityEngine.UI.Text>();
+        display.weaponAmmoCountText = new GameObject("ammo").AddComponent<UnityEngine.UI.Text>();
+        display.weaponImage = new GameObject("picture").AddComponent<UnityEngine.UI.Image>();
+        display.SetWeaponAmmunition(30, 90, 0);
+        EnginePlayer.Run(2);
+        // The second figure is the reserve: 90 in all less the 30 loaded.
+        Assert.Equal(UIStrings.Concat(30.ToString(UIStrings.AmmoNumberFormat()), UIStrings.AmmoSeparator(), 60.ToString(UIStrings.AmmoNumberFormat())), display.weaponAmmoCountText.text);
+        weapon.weaponIsReloading = true;
+        EnginePlayer.Run(1);
+        Assert.Equal(UIStrings.ReloadingText(), display.weaponAmmoCountText.text);
+        weapon.wMeleeWeapon = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+        EnginePlayer.Run(1);
+        Assert.Equal(string.Empty, display.weaponAmmoCountText.text);
+    }
+
+    static AFO_AB_STATUSPLAYER StatusPanel()
+    {
+        var panel = new GameObject("status panel").AddComponent<AFO_AB_STATUSPLAYER>();
+        panel.playerPvPStatusText = new GameObject("pvp").AddComponent<UnityEngine.UI.Text>();
+        panel.playerLevelText = new GameObject("level").AddComponent<UnityEngine.UI.Text>();
+        panel.playerCashText = new GameObject("cash").AddComponent<UnityEngine.UI.Text>();
+        panel.playerEnergyText = new GameObject("energy").AddComponent<UnityEngine.UI.Text>();
+        return panel;
+    }
+
+    static void Stored(params string[] pairs)
+    {
+        for (int i = 0; i < pairs.Length; i += 2)
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(pairs[i], pairs[i + 1]);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+    }
+
+    [Fact]
+    public void StatusPanelShowsTheLevelProgressWithCurseBlessingAndRateAppliedToTheLevelsXp()
+    {
+        Part2Tests.NewStore();
+        Stored(MyConst.CurseNameKey(), "Rot", MyConst.Concat(MyConst.CurseKeyPrefix(), "rot", MyConst.CurseKeySuffix()), "20",
+            MyConst.BlessingKey(), "1", MyConst.XpRateKey(), "2", MyConst.PlayerLevelKey(), "4",
+            MyConst.LevelXpKeyPrefix() + "5", "10000", MyConst.PlayerXpKey(), "500", MyConst.CashKey(), "0");
+        GameManager.currentPlayerLevelXP = 1000;
+        var panel = StatusPanel();
+        panel.UpdatePlayerLevel();
+        // 1000 with curse 20 is 1200, blessed 1800, at rate 2 3600: 500 + 3600 of 10000 is 41%.
+        Assert.Equal(MyConst.Concat(MyConst.Concat(MyConst.LevelColorPrefix(), "4", MyConst.LevelColorSuffix()), "4100", MyConst.XpSeparator(), "10000",
+            MyConst.Concat(MyConst.XpPercentPrefix(), "41", MyConst.XpPercentSuffix())), panel.playerLevelText.text);
+        // No blessing cuts it to three quarters; from level 9999 only the top text shows.
+        Stored(MyConst.BlessingKey(), "0");
+        panel.UpdatePlayerLevel();
+        Assert.Contains("2300" + MyConst.XpSeparator(), panel.playerLevelText.text);
+        Stored(MyConst.PlayerLevelKey(), "9999");
+        panel.UpdatePlayerLevel();
+        Assert.Equal(MyConst.MaxLevelText(), panel.playerLevelText.text);
+        // No cash hides its text.
+        panel.UpdatePlayerCash();
+        Assert.False(panel.playerCashText.gameObject.activeSelf);
+        GameManager.currentPlayerLevelXP = 0;
+    }
+
+    [Fact]
+    public void StatusPanelStepsThePvPLevelOneStepAtATimeAndSavesTheOnlineFlag()
+    {
+        EnginePlayer.Reset();
+        HUDManager.instance = null;
+        new GameObject("hud").AddComponent<HUDManager>();
+        PlayerInfo.currentPlayerName = "ann";
+        var panel = StatusPanel();
+        GameManager.pvpStatusLevel = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        panel.SetPvPStatus(true);
+        Assert.Equal(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameManager.pvpStatusLevel));
+        Assert.Equal(10f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameManager.pvpStatus));
+        Assert.Equal(1, GameManager.damageMin);
+        Assert.Equal(MyConst.PvPStatusLevel1Text(), panel.playerPvPStatusText.text);
+        Assert.Equal(HUDManager.instance.Colour_status_brightorange, panel.playerPvPStatusText.color);
+        Assert.True(PlayerPrefsX.GetBool("ann" + MyConst.OnlineStatusKeySuffix(), false));
+        // Online again from 1 stays at 1; offline goes back to 0, green.
+        panel.SetPvPStatus(true);
+        Assert.Equal(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameManager.pvpStatusLevel));
+        panel.SetPvPStatus(false);
+        Assert.Equal(0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameManager.pvpStatusLevel));
+        Assert.Equal(HUDManager.instance.Colour_status_green, panel.playerPvPStatusText.color);
+        Assert.False(PlayerPrefsX.GetBool("ann" + MyConst.OnlineStatusKeySuffix(), true));
+        // In the arena nothing steps.
+        NotGLobalVals.isInArena = true;
+        panel.SetPvPStatus(true);
+        NotGLobalVals.isInArena = false;
+        Assert.Equal(0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameManager.pvpStatusLevel));
+    }
+
+    [Fact]
+    public void StatusPanelShowsThePlayersRunEnergyAsATruncatedPercent()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        GameObject player = new GameObject("player");
+        var movement = player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        movement.enabled = false;
+        mainmanager.instance.cached_player0 = player;
+        var panel = StatusPanel();
+        movement.runEnergy = movement.maxRunEnergy * 0.759f;
+        panel.UpdatePlayerEnergy();
+        Assert.Equal(MyConst.Concat(MyConst.EnergyPrefix(), "75", "%"), panel.playerEnergyText.text);
+    }
+    [Fact]
+    public void OutpostRequestIsQueuedWithTheSessionsFieldsAndFewerAttemptsForTheMainPage()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        new GameObject("page bridge").AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+        var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
+        queue.Clear();
+        Player.current = null;
+        Hud.inputEnabled = true;
+        ServerApi.RequestOutpostPage(Texts.MainPage(), 7);
+        var request = queue.Dequeue();
+        Assert.Equal(Texts.OutpostUrlStart() + ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ContentUrl + Texts.OutpostUrlEnd(), request.ALRANOR_572486ef13e3d4f03b525b04c11a6af3338ebaf3);
+        Assert.Equal(Texts.OutpostRequestName(), request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de());
+        Assert.Equal(3, request.ALRANOR_38b0e824f5699700e5711cabf565b7714759c685());
+        Assert.Equal(7, request.ALRANOR_bd4335bf2405862c1e631484c029aa4ba291396f());
+        // No current player: six fields, the outpost number (0 when not given) last.
+        Assert.Equal(6, request.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676().Count);
+        Assert.Equal("0", request.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695()[5]);
+        Assert.False(Hud.inputEnabled);
+        // Another page with a player: five attempts and the player's id among seven fields.
+        Player.current = new GameObject("player").AddComponent<Player>();
+        ServerApi.RequestOutpostPage("shop", 1, 4);
+        request = queue.Dequeue();
+        Assert.Equal(5, request.ALRANOR_38b0e824f5699700e5711cabf565b7714759c685());
+        Assert.Equal(Texts.OutpostField04(), request.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676()[3]);
+        Assert.Equal("4", request.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695()[6]);
+        Player.current = null;
+        Hud.inputEnabled = true;
+    }
+
+    [Fact]
+    public void StatsListPairsEachLabelWithItsValueTrackedItemsBeforeTheVersion()
+    {
+        Part2Tests.NewStore();
+        Stored(S.ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af(), "0");
+        PlayerPrefs.SetInt(PreferenceKeys.Main, 12);
+        PlayerPrefs.SetString(Texts.StatsItemKeyPrefix() + "rope", "3");
+        ItemRegistry.Items.Clear();
+        ItemRegistry.Items["rope"] = 1;
+        // The summary's per-item arrays as the load leaves them with no items, and the main loop it reads the device from.
+        mainmanager.instance = null;
+        GameObject loop = new GameObject("main loop");
+        loop.SetActive(false);
+        new GameObject("cache").AddComponent<mainmanager>().cached_mainLoop = loop.AddComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
+        string[] items = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce = new string[0];
+        var labels = new System.Collections.Generic.List<string>();
+        var values = new System.Collections.Generic.List<string>();
+        ServerApi.CollectStats(labels, values);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce = items;
+        ItemRegistry.Items.Clear();
+        Assert.Equal(16, labels.Count);
+        Assert.Equal(16, values.Count);
+        Assert.Equal("12", values[labels.IndexOf(Texts.StatsLabel04())]);
+        Assert.Equal("3", values[labels.IndexOf("rope")]);
+        Assert.Equal(Texts.StatsLabel15(), labels[15]);
+        Assert.Equal(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.BuildVersion.ToString(), values[15]);
+    }
+    static string StoredText(string key) { return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key); }
+
+    [Fact]
+    public void CharacterInfoFillsTheLoadoutAndStoresTheStatsHalvedWhenGoldRunsLow()
+    {
+        // The boot's first value goes in as a number, which draws the store's multiplier before any text is saved.
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a("boot", 0, null);
+        Part2Tests.NewStore();
+        Stored(SaveKeys.EntryPrefix() + "1" + SaveKeys.NameSuffix(), "sword", SaveKeys.EntryPrefix() + "2" + SaveKeys.NameSuffix(), "",
+            SaveKeys.EntryPrefix() + "3" + SaveKeys.NameSuffix(), "Bow", SaveKeys.EntryPrefix() + "3" + SaveKeys.DescriptionSuffix(), "long",
+            SaveKeys.Equipment(), "", SaveKeys.MinAttack(), "10", SaveKeys.Horsepower(), "50", SaveKeys.Magic(), "0", SaveKeys.Speed(), "24",
+            SaveKeys.Vitality(), "25", SaveKeys.Spellpower(), "25", SaveKeys.Relic(), "100", SaveKeys.Level(), "50", SaveKeys.Gold(), "0",
+            SaveKeys.StoredGold(), "100", SaveKeys.HpMax(), "100", SaveKeys.Hp(), "80", SaveKeys.Mana(), "30", SaveKeys.WeaponModifier(), SaveKeys.NoValue());
+        // The local player as it is spawned: its loadout and weapon beside it.
+        GameObject go = new GameObject("player");
+        var player = go.AddComponent<Player>();
+        player.playerNum = 0;
+        var loadout = go.AddComponent<PlayerLoadout>();
+        var weapon = go.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.enabled = false;
+        go.SendMessage("UpdateCharacterInfo", true);
+        // Filled entries are packed from slot 1, each with the entry it came from.
+        Assert.Equal(new[] { "", "sword", "Bow", "" }, loadout.names);
+        Assert.Equal(new[] { 0, 1, 3, 0 }, loadout.slots);
+        Assert.Equal("bow", loadout.keys[2]);
+        Assert.Equal("long", loadout.descriptions[2]);
+        Assert.Equal((30.124f + 0.2412f * 50) * 1.5f, weapon.baseDamage, 3);
+        Assert.Equal(2.3f * 1.1f * 1.35f, weapon.minDamage, 3);
+        Assert.Equal("20", StoredText(SaveKeys.ChargeTime()));
+        Assert.Equal("5", StoredText(SaveKeys.ReloadTime()));
+        Assert.Equal("0.25", StoredText(SaveKeys.CameraShake()));
+        Assert.Equal("30", StoredText(SaveKeys.ManaStat()));
+        // Gold under a quarter of the maximum health halves the stats (level 50 to 25), but not the weapon's base.
+        Stored(SaveKeys.StoredGold(), "10");
+        go.SendMessage("UpdateCharacterInfo", true);
+        Assert.Equal("0.125", StoredText(SaveKeys.CameraShake()));
+        Assert.Equal(22.4, double.Parse(StoredText(SaveKeys.ChargeTime())), 4);
+        Assert.Equal((30.124f + 0.2412f * 50) * 1.5f, weapon.baseDamage, 3);
+    }
+    [Fact]
+    public void BlipGroupQueuesItsMembersOnASpiralNumberedFromTheGroupsMapPoint()
+    {
+        EnginePlayer.Reset();
+        EnemyManager.spawnQueue.Clear();
+        AIManager.createBlipGroup(164, new Vector3(10f, 0f, 20f), Quaternion.identity, "idle", 5, false, 2f, false, false, 3, 2f);
+        var queue = EnemyManager.spawnQueue;
+        Assert.Equal(3, queue.Count);
+        // The first keeps the group's type, the rest take 160; each is instant and numbered on from the group's.
+        Assert.Equal(new object[] { 164, 160, 160 }, queue.Select(q => q[0]).ToArray());
+        Assert.Equal(new object[] { 5, 6, 7 }, queue.Select(q => q[4]).ToArray());
+        Assert.True((bool)queue[2][8]);
+        Assert.Equal(new Vector3(12f, 0f, 20f), (Vector3)queue[0][1]);
+        float angle = 137.5f * Mathf.Deg2Rad;
+        Vector3 second = (Vector3)queue[1][1];
+        Assert.Equal(10f + Mathf.Cos(angle) * 1.5f * 2f, second.x, 4);
+        Assert.Equal(20f + Mathf.Sin(angle) * 1.5f * 2f, second.z, 4);
+        EnemyManager.spawnQueue.Clear();
     }
 }

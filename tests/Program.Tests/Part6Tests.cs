@@ -1517,7 +1517,7 @@ public class Part6WeaponCycleTests
         mainmanager.instance.cached_player0 = player;
         GameMenu.isFinished = false;
         GameMenu.menuState = GameMenu.resultState = GameMenu.inputLock = GameMenu.dialogState = 0;
-        GameSession.isOnline = GameSession.isSpectating = GameSession.isLastLevel = false;
+        GameSession.isSpectating = GameSession.isLastLevel = false;
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
         new GameObject("menu").AddComponent<EndMenuHost>();
         EnginePlayer.Step();
@@ -1542,16 +1542,16 @@ public class Part6WeaponCycleTests
         Assert.Equal(1, Application.loadedLevel);
     }
 
-    // The end menu's gates: a locked menu takes no click; the last level greys Next; an online game greys Exit; the
+    // The end menu's gates: a locked menu takes no click; the last level greys Next; a spectated game greys Exit; the
     // back key latches from its press until both keys are up.
     [Fact]
-    public void EndMenuTakesNoClickWhileLockedAndGreysNextOnTheLastLevelAndExitOnline()
+    public void EndMenuTakesNoClickWhileLockedAndGreysNextOnTheLastLevelAndExitWhenSpectated()
     {
         EnginePlayer.Reset();
         GameMenu.menuState = 1;
         GameMenu.inputLock = 1;
         GameMenu.dialogState = 0;
-        GameSession.isOnline = GameSession.isSpectating = false;
+        GameSession.isSpectating = false;
         GameSession.isLastLevel = true;
         MenuManager.backKeyHeld = false;
         new GameObject("menu").AddComponent<EndMenuHost>();
@@ -1561,7 +1561,7 @@ public class Part6WeaponCycleTests
         GameMenu.inputLock = 0;
         GUI.Click(Strings.NextLevelLabel());
         EnginePlayer.Run(2);
-        GameSession.isOnline = true;
+        GameSession.isSpectating = true;
         GUI.Click(Strings.ExitLabel());
         Input.SetKey(KeyCode.F1, true);
         EnginePlayer.Run(2);
@@ -1571,7 +1571,7 @@ public class Part6WeaponCycleTests
         Input.SetKey(KeyCode.F1, false);
         EnginePlayer.Step();
         Assert.False(MenuManager.backKeyHeld);
-        GameSession.isOnline = false;
+        GameSession.isSpectating = false;
         EnginePlayer.Step();
         GUI.Click(Strings.ExitLabel());
         EnginePlayer.Step();
