@@ -166,10 +166,8 @@ public partial class DestroyableObject : ALRANOR_7946d1b712514838267531743446351
 		}
 	}
 
-	// Bodies in range are gathered as the base gathers them; with a volatile headshot each solid body is also drawn in
-	// once, to the pull's inner radius.
+	// With a volatile headshot each solid body in range is drawn in once, to the pull's inner radius.
 	void Attract(Collider other){
-		base.OnTriggerStay(other);
 		if (!hasVolatileHeadshot || other.isTrigger || alreadyPulled.Contains(other.gameObject)) {return;}
 		alreadyPulled.Add(other.gameObject);
 		Vector3 offset = other.transform.position - transform.position;
