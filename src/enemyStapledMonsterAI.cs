@@ -73,6 +73,20 @@ public partial class EnemyComponents : MonoBehaviour
 	{
 		return(GetComponent<EnemyStats>());
 	}
+	// The enemy's health and path following, on the enemy's object.
+	public virtual EnemyHealth GetHealth()
+	{
+		return(GetComponent<EnemyHealth>());
+	}
+	public virtual EnemyPathing GetPathing()
+	{
+		return(GetComponent<EnemyPathing>());
+	}
+	// The shooting enemy's shot counter, on the enemy's object.
+	public virtual InsertController getInsertController()
+	{
+		return(GetComponent<InsertController>());
+	}
 	public virtual Collider GetCollider()
 	{
 		return(colliderCache);
