@@ -939,3 +939,306 @@ public class Part4Tests
         Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
     }
 }
+
+// Part 4 bring-in: jobs of the files brought into the build this round.
+public class Part4BroughtInTests
+{
+    [Fact]
+    public void WorldUpdateBroadcastsThePhaseOnceAndMovesTheFloorsOutOfTheirLayer()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        GameObject player = new GameObject("player");
+        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.pvpStatus = 7;
+        mainmanager.instance.cached_player0 = player;
+        GameObject floor = new GameObject("floor") { tag = GameStrings.GRAND_FLOOR_TAG(), layer = 4 };
+        GameObject sunFloor = new GameObject("sun floor") { tag = GameStrings.GRAND_FLOOR_TAG(), layer = 4 };
+        sunFloor.AddComponent<Sun_Level>();
+        Utility.UpdateWorld();
+        // Phase 0 outside the timer: the player hears it, plain floors take the open layer, sun floors keep theirs.
+        Assert.Equal(0, weapon.pvpStatus);
+        Assert.Equal(LayerMask.NameToLayer(GameStrings.GRAND_F_ESPROGK_OPEN_LAYER()), floor.layer);
+        Assert.Equal(4, sunFloor.layer);
+        // With no phase change, the next pass leaves them be.
+        floor.layer = 4;
+        Utility.UpdateWorld();
+        Assert.Equal(4, floor.layer);
+    }
+    [Fact]
+    public void GoliathLeaperSacsBlowUpWithTheEnemysExplodeDamageAndRegrowBeforeTheNextBlast()
+    {
+        EnginePlayer.Reset();
+        var prefab = new GameObject("winter blood prefab");
+        prefab.AddComponent<SphereCollider>();
+        prefab.AddComponent<Detonator>();
+        prefab.AddComponent<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>();
+        var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
+        manifest.winterBloodExplosion = prefab;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        // The leaper as its prefab holds it: the enemy's body (its stats, set as NormalEnemy sets them), its movement,
+        // the mod with its two sacs.
+        GameObject leaper = new GameObject("goliath leaper");
+        leaper.SetActive(false);
+        var body = leaper.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        body.enabled = false;
+        body.explodeDamage = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(40f);
+        leaper.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>().enabled = false;
+        var mod = leaper.AddComponent<GoliathLeaperCustomMod>();
+        Transform sac1 = new GameObject("sac 1").transform, sac2 = new GameObject("sac 2").transform;
+        sac1.parent = sac2.parent = leaper.transform;
+        sac1.position = new Vector3(3f, 7f, 4f);
+        mod.goliathLeaperSac1 = sac1;
+        mod.goliathLeaperSac2 = sac2;
+        leaper.SetActive(true);
+        mod.TriggerVolatileExplosion();
+        Assert.False(mod.volatileExplosionReady);
+        Assert.Equal(Vector3.zero, sac2.localScale);
+        var blast = System.Array.Find(Object.FindObjectsOfType<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>(), b => b.gameObject != prefab);
+        Assert.Equal(40f, blast.explosionDamage);
+        Assert.Equal(3.5f, blast.explosionRange);
+        Assert.Equal(new Vector3(3f, 3f, 4f), blast.transform.position);
+        // Sac 1 regrows at 25 a second, sac 2 1.8 times slower: ready again once both are back.
+        EnginePlayer.Run(3);
+        Assert.True(sac1.localScale.x >= 1f);
+        Assert.False(mod.volatileExplosionReady);
+        EnginePlayer.Run(2);
+        Assert.True(mod.volatileExplosionReady);
+    }
+    [Fact]
+    public void WeaponPanelShowsTheLoadedAndReserveAmmoOfAGunAndTheReloadNotice()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        HUDManager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        GameObject player = new GameObject("player");
+        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.wMeleeWeapon = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "", "", "", "" };
+        mainmanager.instance.cached_player0 = player;
+        GameObject hud = new GameObject("hud");
+        hud.AddComponent<HUDManager>();
+        var display = hud.AddComponent<WeaponDisplayUI>();
+        for (int i = 0; i < 3; i++) display.weaponNameTexts[i] = new GameObject("slot").AddComponent<UnityEngine.UI.Text>();
+        display.weaponAmmoCountText = new GameObject("ammo").AddComponent<UnityEngine.UI.Text>();
+        display.weaponImage = new GameObject("picture").AddComponent<UnityEngine.UI.Image>();
+        display.SetWeaponAmmunition(30, 90, 0);
+        EnginePlayer.Run(2);
+        // The second figure is the reserve: 90 in all less the 30 loaded.
+        Assert.Equal(UIStrings.Concat(30.ToString(UIStrings.AmmoNumberFormat()), UIStrings.AmmoSeparator(), 60.ToString(UIStrings.AmmoNumberFormat())), display.weaponAmmoCountText.text);
+        weapon.weaponIsReloading = true;
+        EnginePlayer.Run(1);
+        Assert.Equal(UIStrings.ReloadingText(), display.weaponAmmoCountText.text);
+        weapon.wMeleeWeapon = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+        EnginePlayer.Run(1);
+        Assert.Equal(string.Empty, display.weaponAmmoCountText.text);
+    }
+
+    static AFO_AB_STATUSPLAYER StatusPanel()
+    {
+        var panel = new GameObject("status panel").AddComponent<AFO_AB_STATUSPLAYER>();
+        panel.playerPvPStatusText = new GameObject("pvp").AddComponent<UnityEngine.UI.Text>();
+        panel.playerLevelText = new GameObject("level").AddComponent<UnityEngine.UI.Text>();
+        panel.playerCashText = new GameObject("cash").AddComponent<UnityEngine.UI.Text>();
+        panel.playerEnergyText = new GameObject("energy").AddComponent<UnityEngine.UI.Text>();
+        return panel;
+    }
+
+    static void Stored(params string[] pairs)
+    {
+        for (int i = 0; i < pairs.Length; i += 2)
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(pairs[i], pairs[i + 1]);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+    }
+
+    [Fact]
+    public void StatusPanelShowsTheLevelProgressWithCurseBlessingAndRateAppliedToTheLevelsXp()
+    {
+        Part2Tests.NewStore();
+        Stored(MyConst.CurseNameKey(), "Rot", MyConst.Concat(MyConst.CurseKeyPrefix(), "rot", MyConst.CurseKeySuffix()), "20",
+            MyConst.BlessingKey(), "1", MyConst.XpRateKey(), "2", MyConst.PlayerLevelKey(), "4",
+            MyConst.LevelXpKeyPrefix() + "5", "10000", MyConst.PlayerXpKey(), "500", MyConst.CashKey(), "0");
+        GameManager.currentPlayerLevelXP = 1000;
+        var panel = StatusPanel();
+        panel.UpdatePlayerLevel();
+        // 1000 with curse 20 is 1200, blessed 1800, at rate 2 3600: 500 + 3600 of 10000 is 41%.
+        Assert.Equal(MyConst.Concat(MyConst.Concat(MyConst.LevelColorPrefix(), "4", MyConst.LevelColorSuffix()), "4100", MyConst.XpSeparator(), "10000",
+            MyConst.Concat(MyConst.XpPercentPrefix(), "41", MyConst.XpPercentSuffix())), panel.playerLevelText.text);
+        // No blessing cuts it to three quarters; from level 9999 only the top text shows.
+        Stored(MyConst.BlessingKey(), "0");
+        panel.UpdatePlayerLevel();
+        Assert.Contains("2300" + MyConst.XpSeparator(), panel.playerLevelText.text);
+        Stored(MyConst.PlayerLevelKey(), "9999");
+        panel.UpdatePlayerLevel();
+        Assert.Equal(MyConst.MaxLevelText(), panel.playerLevelText.text);
+        // No cash hides its text.
+        panel.UpdatePlayerCash();
+        Assert.False(panel.playerCashText.gameObject.activeSelf);
+        GameManager.currentPlayerLevelXP = 0;
+    }
+
+    [Fact]
+    public void StatusPanelStepsThePvPLevelOneStepAtATimeAndSavesTheOnlineFlag()
+    {
+        EnginePlayer.Reset();
+        HUDManager.instance = null;
+        new GameObject("hud").AddComponent<HUDManager>();
+        PlayerInfo.currentPlayerName = "ann";
+        var panel = StatusPanel();
+        GameManager.pvpStatusLevel = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        panel.SetPvPStatus(true);
+        Assert.Equal(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameManager.pvpStatusLevel));
+        Assert.Equal(10f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameManager.pvpStatus));
+        Assert.Equal(1, GameManager.damageMin);
+        Assert.Equal(MyConst.PvPStatusLevel1Text(), panel.playerPvPStatusText.text);
+        Assert.Equal(HUDManager.instance.Colour_status_brightorange, panel.playerPvPStatusText.color);
+        Assert.True(PlayerPrefsX.GetBool("ann" + MyConst.OnlineStatusKeySuffix(), false));
+        // Online again from 1 stays at 1; offline goes back to 0, green.
+        panel.SetPvPStatus(true);
+        Assert.Equal(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameManager.pvpStatusLevel));
+        panel.SetPvPStatus(false);
+        Assert.Equal(0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameManager.pvpStatusLevel));
+        Assert.Equal(HUDManager.instance.Colour_status_green, panel.playerPvPStatusText.color);
+        Assert.False(PlayerPrefsX.GetBool("ann" + MyConst.OnlineStatusKeySuffix(), true));
+        // In the arena nothing steps.
+        NotGLobalVals.isInArena = true;
+        panel.SetPvPStatus(true);
+        NotGLobalVals.isInArena = false;
+        Assert.Equal(0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameManager.pvpStatusLevel));
+    }
+
+    [Fact]
+    public void StatusPanelShowsThePlayersRunEnergyAsATruncatedPercent()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        GameObject player = new GameObject("player");
+        var movement = player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        movement.enabled = false;
+        mainmanager.instance.cached_player0 = player;
+        var panel = StatusPanel();
+        movement.runEnergy = movement.maxRunEnergy * 0.759f;
+        panel.UpdatePlayerEnergy();
+        Assert.Equal(MyConst.Concat(MyConst.EnergyPrefix(), "75", "%"), panel.playerEnergyText.text);
+    }
+    [Fact]
+    public void OutpostRequestIsQueuedWithTheSessionsFieldsAndFewerAttemptsForTheMainPage()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        new GameObject("page bridge").AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+        var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
+        queue.Clear();
+        Player.current = null;
+        Hud.inputEnabled = true;
+        ServerApi.RequestOutpostPage(Texts.MainPage(), 7);
+        var request = queue.Dequeue();
+        Assert.Equal(Texts.OutpostUrlStart() + ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ContentUrl + Texts.OutpostUrlEnd(), request.ALRANOR_572486ef13e3d4f03b525b04c11a6af3338ebaf3);
+        Assert.Equal(Texts.OutpostRequestName(), request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de());
+        Assert.Equal(3, request.ALRANOR_38b0e824f5699700e5711cabf565b7714759c685());
+        Assert.Equal(7, request.ALRANOR_bd4335bf2405862c1e631484c029aa4ba291396f());
+        // No current player: six fields, the outpost number (0 when not given) last.
+        Assert.Equal(6, request.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676().Count);
+        Assert.Equal("0", request.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695()[5]);
+        Assert.False(Hud.inputEnabled);
+        // Another page with a player: five attempts and the player's id among seven fields.
+        Player.current = new GameObject("player").AddComponent<Player>();
+        ServerApi.RequestOutpostPage("shop", 1, 4);
+        request = queue.Dequeue();
+        Assert.Equal(5, request.ALRANOR_38b0e824f5699700e5711cabf565b7714759c685());
+        Assert.Equal(Texts.OutpostField04(), request.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676()[3]);
+        Assert.Equal("4", request.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695()[6]);
+        Player.current = null;
+        Hud.inputEnabled = true;
+    }
+
+    [Fact]
+    public void StatsListPairsEachLabelWithItsValueTrackedItemsBeforeTheVersion()
+    {
+        Part2Tests.NewStore();
+        Stored(S.ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af(), "0");
+        PlayerPrefs.SetInt(PreferenceKeys.Main, 12);
+        PlayerPrefs.SetString(Texts.StatsItemKeyPrefix() + "rope", "3");
+        ItemRegistry.Items.Clear();
+        ItemRegistry.Items["rope"] = 1;
+        // The summary's per-item arrays as the load leaves them with no items, and the main loop it reads the device from.
+        mainmanager.instance = null;
+        GameObject loop = new GameObject("main loop");
+        loop.SetActive(false);
+        new GameObject("cache").AddComponent<mainmanager>().cached_mainLoop = loop.AddComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
+        string[] items = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce = new string[0];
+        var labels = new System.Collections.Generic.List<string>();
+        var values = new System.Collections.Generic.List<string>();
+        ServerApi.CollectStats(labels, values);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce = items;
+        ItemRegistry.Items.Clear();
+        Assert.Equal(16, labels.Count);
+        Assert.Equal(16, values.Count);
+        Assert.Equal("12", values[labels.IndexOf(Texts.StatsLabel04())]);
+        Assert.Equal("3", values[labels.IndexOf("rope")]);
+        Assert.Equal(Texts.StatsLabel15(), labels[15]);
+        Assert.Equal(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.BuildVersion.ToString(), values[15]);
+    }
+    static string StoredText(string key) { return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key); }
+
+    [Fact]
+    public void CharacterInfoFillsTheLoadoutAndStoresTheStatsHalvedWhenGoldRunsLow()
+    {
+        // The boot's first value goes in as a number, which draws the store's multiplier before any text is saved.
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a("boot", 0, null);
+        Part2Tests.NewStore();
+        Stored(SaveKeys.EntryPrefix() + "1" + SaveKeys.NameSuffix(), "sword", SaveKeys.EntryPrefix() + "2" + SaveKeys.NameSuffix(), "",
+            SaveKeys.EntryPrefix() + "3" + SaveKeys.NameSuffix(), "Bow", SaveKeys.EntryPrefix() + "3" + SaveKeys.DescriptionSuffix(), "long",
+            SaveKeys.Equipment(), "", SaveKeys.MinAttack(), "10", SaveKeys.Horsepower(), "50", SaveKeys.Magic(), "0", SaveKeys.Speed(), "24",
+            SaveKeys.Vitality(), "25", SaveKeys.Spellpower(), "25", SaveKeys.Relic(), "100", SaveKeys.Level(), "50", SaveKeys.Gold(), "0",
+            SaveKeys.StoredGold(), "100", SaveKeys.HpMax(), "100", SaveKeys.Hp(), "80", SaveKeys.Mana(), "30", SaveKeys.WeaponModifier(), SaveKeys.NoValue());
+        // The local player as it is spawned: its loadout and weapon beside it.
+        GameObject go = new GameObject("player");
+        var player = go.AddComponent<Player>();
+        player.playerNum = 0;
+        var loadout = go.AddComponent<PlayerLoadout>();
+        var weapon = go.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.enabled = false;
+        go.SendMessage("UpdateCharacterInfo", true);
+        // Filled entries are packed from slot 1, each with the entry it came from.
+        Assert.Equal(new[] { "", "sword", "Bow", "" }, loadout.names);
+        Assert.Equal(new[] { 0, 1, 3, 0 }, loadout.slots);
+        Assert.Equal("bow", loadout.keys[2]);
+        Assert.Equal("long", loadout.descriptions[2]);
+        Assert.Equal((30.124f + 0.2412f * 50) * 1.5f, weapon.baseDamage, 3);
+        Assert.Equal(2.3f * 1.1f * 1.35f, weapon.minDamage, 3);
+        Assert.Equal("20", StoredText(SaveKeys.ChargeTime()));
+        Assert.Equal("5", StoredText(SaveKeys.ReloadTime()));
+        Assert.Equal("0.25", StoredText(SaveKeys.CameraShake()));
+        Assert.Equal("30", StoredText(SaveKeys.ManaStat()));
+        // Gold under a quarter of the maximum health halves the stats (level 50 to 25), but not the weapon's base.
+        Stored(SaveKeys.StoredGold(), "10");
+        go.SendMessage("UpdateCharacterInfo", true);
+        Assert.Equal("0.125", StoredText(SaveKeys.CameraShake()));
+        Assert.Equal(22.4, double.Parse(StoredText(SaveKeys.ChargeTime())), 4);
+        Assert.Equal((30.124f + 0.2412f * 50) * 1.5f, weapon.baseDamage, 3);
+    }
+    [Fact]
+    public void BlipGroupQueuesItsMembersOnASpiralNumberedFromTheGroupsMapPoint()
+    {
+        EnginePlayer.Reset();
+        EnemyManager.spawnQueue.Clear();
+        AIManager.createBlipGroup(164, new Vector3(10f, 0f, 20f), Quaternion.identity, "idle", 5, false, 2f, false, false, 3, 2f);
+        var queue = EnemyManager.spawnQueue;
+        Assert.Equal(3, queue.Count);
+        // The first keeps the group's type, the rest take 160; each is instant and numbered on from the group's.
+        Assert.Equal(new object[] { 164, 160, 160 }, queue.Select(q => q[0]).ToArray());
+        Assert.Equal(new object[] { 5, 6, 7 }, queue.Select(q => q[4]).ToArray());
+        Assert.True((bool)queue[2][8]);
+        Assert.Equal(new Vector3(12f, 0f, 20f), (Vector3)queue[0][1]);
+        float angle = 137.5f * Mathf.Deg2Rad;
+        Vector3 second = (Vector3)queue[1][1];
+        Assert.Equal(10f + Mathf.Cos(angle) * 1.5f * 2f, second.x, 4);
+        Assert.Equal(20f + Mathf.Sin(angle) * 1.5f * 2f, second.z, 4);
+        EnemyManager.spawnQueue.Clear();
+    }
+}
