@@ -919,11 +919,12 @@ public class Part4Tests
         Assert.False(Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.ContainsKey(enemyId));
     }
 
-    // A single shot of player 0's weapon (Fire's last branch, no fire type) on an enemy tagged as one: the shot's hit step
-    // (Weapon.2) finds the enemy by its tag and hands the hit to the enemy's sound component (EnemyPlayer) on its root,
-    // which passes it to the enemy body's hit entry: 40 of its 150 health go.
+    // A single shot of player 0's weapon (Fire's last branch, no fire type) by the hit step's tag rule (Weapon.2): on an
+    // enemy tagged as one, the hit goes to the enemy's sound component (EnemyPlayer) on its root, which passes it to the
+    // enemy body's hit entry: 40 of its 150 health go; tagged as a boss, the shot hits the body itself for the shooter:
+    // 40 more go, and his score gains the 40.
     [Fact]
-    public void ASingleShotOnATaggedEnemyReachesItsBodyThroughItsSoundComponent()
+    public void ASingleShotReachesATaggedEnemysBodyThroughItsSoundComponentAndABosssBodyDirectly()
     {
         var body = (ALRANOR_70e7810173927cca4b28112355754a621d182903)typeof(Part2Tests).GetMethod("Enemy", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { 150f });
         body.gameObject.AddComponent<BoxCollider>();
@@ -934,9 +935,16 @@ public class Part4Tests
         player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
         var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
         weapon.gNozz = new GameObject("nozzle");
-        UnityScript.Lang.UnityRuntimeServices.Invoke(weapon, "Fire", new object[] { Vector3.forward, 40f, new Vector3(0f, 0f, 50f), 0, 0, 15f, 1f, false }, typeof(MonoBehaviour));
+        object[] shot = { Vector3.forward, 40f, new Vector3(0f, 0f, 50f), 0, 0, 15f, 1f, false };
+        UnityScript.Lang.UnityRuntimeServices.Invoke(weapon, "Fire", shot, typeof(MonoBehaviour));
         EnginePlayer.Step();
         Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        body.gameObject.tag = BuffData.BossTag();
+        float score = Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835);
+        UnityScript.Lang.UnityRuntimeServices.Invoke(weapon, "Fire", shot, typeof(MonoBehaviour));
+        EnginePlayer.Step();
+        Assert.Equal(70f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Assert.Equal(score + 40f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835));
     }
 }
 
