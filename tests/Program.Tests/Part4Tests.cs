@@ -860,6 +860,8 @@ public class Part4Tests
         body.explodeDamage = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(25f);
         Main.instance = new GameObject("main").AddComponent<Main>();
         body.ragdollBody = new GameObject("ragdoll").AddComponent<AudioSource>().transform;
+        body.ragdollBody.gameObject.AddComponent<Rigidbody>();
+        body.ragdollBody.gameObject.AddComponent<EnemyRagdoll>();
         new GameObject(GameStrings.DeadSoundName()).AddComponent<AudioSource>().transform.parent = body.transform;
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(GameStrings.MuteKey(), "1");
         Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
@@ -883,17 +885,18 @@ public class Part4Tests
         return body;
     }
 
-    // A killing hit of player 0's (as his gun calls the body's hit entry), with the weapon's stats given.
+    // A killing hit of player 0's (as his gun calls the body's hit entry) of five shots, with the weapon's stats given.
     static ALRANOR_7946d1b7125148382675317434463519aff2ef1c[] Kill(ALRANOR_70e7810173927cca4b28112355754a621d182903 body, GameObject prefab, System.Collections.Generic.Dictionary<string, string> stats)
     {
-        body.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(40f, new Vector3(50f, 0f, 0f), 0f, 0, true, 1, 1f, true, false, string.Empty, 0f, 0f, stats, Vector3.zero, -100f);
+        body.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(40f, new Vector3(10f, 0f, 0f), 0f, 0, true, 5, 1f, true, false, string.Empty, 0f, 0f, stats, Vector3.zero, -100f);
         EnginePlayer.Step();
         return System.Array.FindAll(Object.FindObjectsOfType<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>(), b => b.gameObject != prefab);
     }
 
     // Enemy_Exploder's death (ALRANOR_346f4674) through a killing hit on the enemy body: its blood blast rises 2 above the
     // body with the explosion damage and a 2.5 range, hurts player 0 standing in it once (the physics' trigger contacts
-    // played by the test), and the enemy leaves the live table.
+    // played by the test), and the enemy leaves the live table; its ragdoll is thrown by the hit's force, times half the
+    // shots (whole) and 0.55.
     [Fact]
     public void AnExplodersKillingHitBlastsThePlayerNearItOnceAndLeavesTheLiveEnemies()
     {
@@ -904,6 +907,7 @@ public class Part4Tests
         Assert.Equal(25f, blast.explosionDamage);
         Assert.Equal(2.5f, blast.GetComponent<SphereCollider>().radius);
         Assert.False(Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.ContainsKey(enemyId));
+        Assert.Equal(11f, GameObject.Find(GameStrings.RagdollName()).GetComponent<Rigidbody>().velocity.x, 3);
         for (int i = 0; i < 5; i++) { blast.OnTriggerStay(player); EnginePlayer.Step(); }
         Assert.Equal(25f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
     }
