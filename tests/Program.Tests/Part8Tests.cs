@@ -1213,3 +1213,210 @@ public class Part8JobTests
         US_DrawStandardRestartQuit.disableSelectButtons = 0;
     }
 }
+
+// Jobs gated by values that no file of the first commit sets: each test sets them as the missing part would.
+public class Part8GatedJobTests
+{
+    // A field that only the missing code would set or that the job keeps to itself.
+    static System.Reflection.FieldInfo Hidden(System.Type type, string name)
+    {
+        return type.GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance);
+    }
+
+    // The round's end, once every exit is sealed, nothing is left to fight and the finish is pending: the barricades come
+    // down, the log and the saved progress are wiped and the round is marked over.
+    [Fact]
+    public void SealedRoundWithItsFinishPendingEndsTheRoundAndWipesTheBarricadesAndProgress()
+    {
+        EnginePlayer.Reset();
+        BarricadeManager.blockingState = BarricadeManager.queuedEnemies = BarricadeManager.queuedBosses = BarricadeManager.queuedEvents = 0;
+        BarricadeManager.gameMode = BarricadeManager.stageMode = 1;
+        GameState.isBusy = SessionState.isPaused = false;
+        SessionState.isReady = ModeSettings.skipRestore = true;
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.aliveCount = 0;
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushActive = true;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 0;
+        EnemySpawner.spawnPoints = new GameObject[0];
+        var exits = new[] { new GameObject("exit0").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>(), new GameObject("exit1").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>() };
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e = new[] { exits[0].gameObject, exits[1].gameObject };
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog = new System.Collections.Hashtable { { "exit0", 5 } };
+        foreach (var exit in exits) exit.SetBarricaded(true, null);
+        PlayerPrefs.SetString(TextTable.ProgressKey(), "40");
+        Hidden(typeof(BarricadeManager), "completionPending").SetValue(null, true);
+        BarricadeManager.CheckBarricades();
+        Assert.All(exits, exit => Assert.Equal(0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(exit.isBarricaded) == 1 ? 1 : 0));
+        Assert.Empty(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog);
+        Assert.Equal("0", PlayerPrefs.GetString(TextTable.ProgressKey()));
+        Assert.False(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushActive);
+        Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9);
+        Assert.Contains(TextTable.CompletionEvent() + " 0 100", EnginePlayer.Log);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 0;
+    }
+
+    // The player's state update, once the match has it spawned, alive and syncing in a room: the top attacker of the
+    // round is its target and the loadout goes as one "A"-joined text; the round's tallies are cleared after every call,
+    // and a dead player sends nothing.
+    [Fact]
+    public void PlayerUpdateSendsTheTopAttackerAsTargetAndClearsTheTalliesEvenWhenNothingIsSent()
+    {
+        Part2Tests.NewStore();
+        SmartFoxClientAPI.SmartFoxServer.Reset();
+        SmartFoxClientAPI.SmartFoxServer.AddRoom("lobby");
+        SmartFoxClientAPI.SmartFoxServer.AddRoom("area_1");
+        var sfs = mainmanager.instance.cached_sfsMultiplayer = new GameObject("sfs").AddComponent<SFSMultiplayer>();
+        sfs.serverIPs = new[] { "127.0.0.1" };
+        sfs.serverPorts = new[] { "9339" };
+        sfs.cdPorts = new[] { "843" };
+        sfs.accountName = "one";
+        sfs.MPGameName = "area";
+        var handler = mainmanager.instance.cached_sfsHandler = new GameObject("handler").AddComponent<SmartFoxHandler>();
+        handler.smartFoxInterface = sfs;
+        handler.lobbyRoomName = "lobby";
+        handler.firstAreaSuffix = "_1";
+        sfs.Connect(smartFoxCallback.ZONE(), 0);
+        EnginePlayer.Run(10);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(NetKeys.Voice(), "1");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        PlayerSync.syncEnabled = true;
+        PlayerSync.hasSpawned = PlayerSync.isAlive = 1;
+        var damage = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79;
+        damage["3"] = 5;
+        damage["4"] = 9;
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[4] = new GameObject("attacker");
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.playerInfos[4] = new PlayerInfo { playerId = "44" };
+        WorldState.loadout = new[] { 3, -1, 7 };
+        WorldState.loadoutNames = new[] { "a", "b", "c" };
+        var sent = (System.Collections.Hashtable)Hidden(typeof(PlayerSync), "syncData").GetValue(null);
+        sent.Clear();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false);
+        Assert.Equal("P44", sent[NetKeys.Target()]);
+        Assert.Equal("3A0A7", sent[NetKeys.Loadout()]);
+        Assert.Equal(1, sent[NetKeys.VoiceChat()]);
+        Assert.Equal(0, WorldState.loadout[1]);
+        Assert.Empty(damage);
+
+        sent.Clear();
+        PlayerSync.isAlive = 0;
+        damage["3"] = 5;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false);
+        Assert.Empty(sent);
+        Assert.Empty(damage);
+        PlayerSync.syncEnabled = false;
+        PlayerSync.hasSpawned = 0;
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[4] = null;
+        WorldState.loadout = new int[0];
+        WorldState.loadoutNames = new string[0];
+    }
+
+    // The zombie's gait, once a local player is listed: it locks on and walks at its walk speed while idle; set jogging
+    // with a run to come, it ramps up through the transition until it runs at its run speed.
+    [Fact]
+    public void ZombieLocksOnTheListedPlayerWalksWhenIdleAndRampsFromJogIntoARun()
+    {
+        Part2Tests.NewStore();
+        var player = new GameObject("player");
+        player.transform.position = new Vector3(0, 0, 30);
+        players.localPlayers = new[] { player };
+        players.isDead = new[] { false };
+        players.poisonSplashesOnMe = new[] { false };
+        players.poisonDirections = new[] { string.Empty };
+        players.selfSuffocateTimer = new[] { 0f };
+        var zombie = new GameObject("zombie");
+        zombie.SetActive(false);
+        zombie.transform.position = new Vector3(0, 0, -10);
+        zombie.AddComponent<Rigidbody>();
+        var parts = zombie.AddComponent<EnemyComponents>();
+        parts.enemyAnimationMesh = zombie.AddComponent<Animation>();
+        var senses = zombie.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        var profile = zombie.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        zombie.AddComponent<ALRANOR_4a1235a16583221940c010916be700a5bf17c281>();
+        var ai = zombie.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        ai.mathObject = new GameObject("look");
+        ai.mathObject.transform.parent = zombie.transform;
+        ai.mathObject.transform.localPosition = Vector3.zero;
+        ai.hidden_walkSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(2f);
+        ai.ALRANOR_a6c6f5fdeec51b390540704d4ff9a7aea2061218 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(2.5f);
+        ai.hidden_runSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3f);
+        ai.state = ZombieAnims.Idle();
+        zombie.SetActive(true);
+        senses.enabled = profile.enabled = false;
+        profile.fadeDirection = 0;
+        ai.Initialise();
+        EnginePlayer.Run(5);
+        Assert.Same(player, ai.target);
+        Assert.Equal(-9.8f, zombie.transform.position.z, 3);
+        Assert.True(parts.enemyAnimationMesh.IsPlaying(ZombieAnims.Walk()));
+
+        ai.state = ZombieAnims.Jog();
+        ai.transitionToARun = true;
+        EnginePlayer.Step();
+        Assert.Equal(ZombieAnims.RunTransition(), ai.state);
+        Assert.True(parts.enemyAnimationMesh.IsPlaying(ZombieAnims.JogClip()));
+        EnginePlayer.Run(148);
+        Assert.Equal(ZombieAnims.RunTransition(), ai.state);
+        EnginePlayer.Run(2);
+        Assert.Equal(ZombieAnims.Run(), ai.state);
+        float z = zombie.transform.position.z;
+        EnginePlayer.Step();
+        Assert.Equal(0.06f, zombie.transform.position.z - z, 3);
+        Assert.True(parts.enemyAnimationMesh.IsPlaying(ZombieAnims.Run()));
+        players.localPlayers = new GameObject[0];
+    }
+
+    // The stored-value check, once its guard is switched on with the watched keys and the hashes they gave: untouched
+    // values pass; a changed one is reported by its number and stops the game; a guard switched off checks nothing.
+    [Fact]
+    public void StoredValueCheckReportsTheChangedWatchedValueOnlyWhileTheGuardIsOn()
+    {
+        Part2Tests.NewStore();
+        int seed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820;
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 = 5;
+        for (int n = 1; n <= 15; n++)
+        {
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a("watched" + n, "abc");
+            typeof(StoredValueGuard).GetField("watchedKey" + n).SetValue(null, "watched" + n);
+            // "abc": its length 3, its first character 97 and its last index 2, salted by four times the seed.
+            typeof(StoredValueGuard).GetField("expectedValue" + n).SetValue(null, n <= 3 ? (object)122f : 122);
+        }
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        StoredValueGuard.guardLevel = 1;
+        StoredValueGuard.guardActive = true;
+        var check = typeof(StoredValueGuard).GetMethod("CheckValues", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+        check.Invoke(null, null);
+        Assert.False(Application.QuitRequested);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a("watched7", "xbc");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        StoredValueGuard.guardActive = false;
+        check.Invoke(null, null);
+        Assert.False(Application.QuitRequested);
+        StoredValueGuard.guardActive = true;
+        check.Invoke(null, null);
+        Assert.Contains(EnginePlayer.Log, line => line.EndsWith("SF Hash CheckValues 7"));
+        Assert.True(Application.QuitRequested);
+        StoredValueGuard.guardLevel = 0;
+        StoredValueGuard.guardActive = false;
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 = seed;
+    }
+
+    // The speed overlay, once switched on: every half second it measures how far each tracked object moved and lists
+    // it by name, in the corner and above the object.
+    [Fact]
+    public void SpeedOverlayMeasuresEachTrackedObjectEveryHalfSecondAndLabelsIt()
+    {
+        EnginePlayer.Reset();
+        new GameObject("camera") { tag = "MainCamera" }.AddComponent<Camera>();
+        var car = new GameObject("car") { tag = StringTable.TrackedTag() };
+        car.transform.position = new Vector3(0, 0, 5);
+        var overlay = new GameObject("overlay").AddComponent<SpeedOverlay>();
+        Hidden(typeof(SpeedOverlay), "showSpeeds").SetValue(overlay, true);
+        var speeds = Hidden(typeof(SpeedOverlay), "speeds");
+        EnginePlayer.Run(26);
+        Assert.Equal(10f, ((float[])speeds.GetValue(overlay))[0], 3);
+        car.transform.position = new Vector3(0, 0, 6);
+        EnginePlayer.Run(27);
+        Assert.Equal(2f, ((float[])speeds.GetValue(overlay))[0], 3);
+        string line = "car" + StringTable.NameSeparator() + (((float[])speeds.GetValue(overlay))[0] * 1.04f).ToString(StringTable.SpeedFormat());
+        Assert.Contains("label: " + line + "\n", EnginePlayer.Screen);
+        Assert.Contains("label: " + line, EnginePlayer.Screen);
+    }
+}
