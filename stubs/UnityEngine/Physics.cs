@@ -58,6 +58,8 @@ namespace UnityEngine
             direction = direction.normalized;
             foreach (Collider collider in Colliders(layerMask))
             {
+                // A ray does not meet a collider that it starts inside, as in the engine (a sphere cast does, at distance 0).
+                if (radius == 0f && collider.ClosestPoint(origin) == origin) continue;
                 float distance;
                 Vector3 normal;
                 if (collider.Cast(origin, direction, radius, maxDistance, out distance, out normal))

@@ -200,7 +200,7 @@ public class Part2Tests
 
     // An enemy as its prefab holds it (body, movement, profile, attack, voice and the parts cache), with the enemy table's
     // health as NormalEnemy's setup stores it; the store holds the player's values that the exp share reads.
-    static ALRANOR_70e7810173927cca4b28112355754a621d182903 Enemy(float health)
+    internal static ALRANOR_70e7810173927cca4b28112355754a621d182903 Enemy(float health)
     {
         NewStore();
         Set(S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "10");

@@ -1150,3 +1150,78 @@ public class Part4BroughtInTests
         EnemyManager.spawnQueue.Clear();
     }
 }
+
+// Part 4 bring-in: the projectile (Projectile.cs) and the seeker that steers it (Seeker.cs), as a projectile prefab holds them.
+public class ProjectileTests
+{
+    // The prefab's trigger sphere and mover (with a seeker when asked), launched along +z from the origin by player 0's
+    // weapon in slot 1, with the unique params the weapon hands on.
+    static Projectile Launch(bool seeker, params string[] uniqueParams)
+    {
+        mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        var weapon = new GameObject("player").AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 1;
+        GameObject shot = new GameObject("shot");
+        shot.AddComponent<SphereCollider>().isTrigger = true;
+        var projectile = shot.AddComponent<Projectile>();
+        if (seeker) shot.AddComponent<Seeker>().seekerVisualTransform = shot.transform;
+        var parameters = new System.Collections.Generic.Dictionary<string, string>();
+        for (int i = 0; i < uniqueParams.Length; i += 2) parameters[uniqueParams[i]] = uniqueParams[i + 1];
+        projectile.Initialize(0, Vector3.forward, 10f, Vector3.zero, 0, 0, 15f, Vector3.zero, parameters, "Default", weapon, 0,
+            new System.Collections.Generic.Dictionary<string, string>(), 0f, 0f, 0f);
+        return projectile;
+    }
+
+    // It flies 0.1 a physics step at the default speed 5; the physics' contact with a live enemy (on the enemy layer, in
+    // the live enemies by its object id) hands the enemy body 10 damage by the split sequence's factor 0.5, counts the
+    // hit on weapon slot 1, and spends the hit cap of 1, so the projectile goes out.
+    [Fact]
+    public void ProjectileFliesAlongItsDirectionAndHandsAnEnemyBodyItsSplitDamage()
+    {
+        var body = Part2Tests.Enemy(150f);
+        body.gameObject.tag = GameStrings.EnemyTag();
+        body.gameObject.layer = 12;
+        body.transform.position = new Vector3(0f, 0f, 1.5f);
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[body.gameObject.GetInstanceID()] =
+            body.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        WeaponStats.scores[1] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        Projectile projectile = Launch(false, GameStrings.DamageSplitKey(), "0.5");
+        EnginePlayer.Run(10);
+        Assert.Equal(1f, projectile.transform.position.z, 4);
+        Assert.True(projectile.gameObject.activeSelf);
+        projectile.SendMessage("OnTriggerEnter", body.gameObject.AddComponent<BoxCollider>());
+        EnginePlayer.Step();
+        Assert.Equal(145f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Assert.Equal(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[1]));
+        Assert.False(projectile.gameObject.activeSelf);
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
+    }
+
+    // A seeker finds the nearest enemy in sight ahead (an enemy's parts on the enemy layer) and turns the projectile's
+    // course toward it, level, a tenth of the way each physics step.
+    [Fact]
+    public void SeekerTurnsTheProjectilesCourseTowardTheNearestEnemy()
+    {
+        EnginePlayer.Reset();
+        new GameObject("cache").AddComponent<mainmanager>();
+        GameObject enemy = new GameObject("enemy") { layer = 12 };
+        enemy.AddComponent<BoxCollider>();
+        enemy.AddComponent<EnemyComponents>();
+        enemy.transform.position = new Vector3(3f, 0f, 3f);
+        Projectile projectile = Launch(true);
+        EnginePlayer.Step();
+        Vector3 course = projectile.projectileMoveDirection;
+        // The first step: the mover has gone 0.1 ahead, then the seeker turns it a tenth of the way toward the enemy.
+        Vector3 turned = Vector3.Lerp(Vector3.forward, new Vector3(3f, 0f, 2.9f).normalized, 0.1f).normalized;
+        Assert.Equal(turned.x, course.x, 4);
+        Assert.Equal(turned.z, course.z, 4);
+        EnginePlayer.Run(20);
+        Vector3 toEnemy = enemy.transform.position - projectile.transform.position;
+        toEnemy.y = 0f;
+        // It keeps turning after the enemy: 21 steps on it aims within 10 degrees of it and has come nearer than the
+        // straight flight's 3.1.
+        Assert.True(Vector3.Angle(projectile.projectileMoveDirection, toEnemy) < 10f);
+        Assert.True(toEnemy.magnitude < 2.5f);
+    }
+}
