@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
@@ -1393,5 +1394,440 @@ public class Part6WeaponCycleTests
         LevelInfo.areaName = string.Empty;
         Assert.All(played, track => Assert.Contains(track, new[] { 3, 6, 7 }));
         for (int i = 1; i < played.Count; i++) Assert.NotEqual(played[i - 1], played[i]);
+    }
+
+    static DestroyableObject Charge(Dictionary<string, string> attributes, bool altFire)
+    {
+        var go = new GameObject("charge");
+        go.AddComponent<SphereCollider>();
+        go.AddComponent<Detonator>();
+        go.AddComponent<AudioSource>();
+        var charge = go.AddComponent<DestroyableObject>();
+        charge.audioComponent = go.GetComponent<AudioSource>();
+        charge.explosionRange = 2f;
+        charge.explosionDelayTime = 0.5f;
+        charge.explodeAltFire = altFire;
+        charge.wUniqueAttributes = attributes;
+        return charge;
+    }
+
+    [Fact]
+    public void VolatileChargeClampsItsPullAndDrawsABodyInOnceWhileItShiversThenBlowsOnTime()
+    {
+        EnginePlayer.Reset();
+        var attributes = new Dictionary<string, string>
+        {
+            { WHAMOverhaulScript._Constant.FIREMODE(), WHAMOverhaulScript._Constant.ALT() },
+            { WHAMOverhaulScript._Constant.VOLATILE_HEADSHOT_DAMAGE(), "10" },
+            { WHAMOverhaulScript._Constant.VOLATILE_HEADSHOT_RADIUS(), "5" },
+            { WHAMOverhaulScript._Constant.VOLATILE_HEADSHOT_UPPERLIMIT(), "1" },
+        };
+        var charge = Charge(attributes, false);
+        charge.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+        Assert.True(charge.hasVolatileHeadshot);
+        Assert.Equal(1.9f, charge.volatileHeadshotRadius, 4);
+        Assert.Equal(1.9f, charge.maxVolatileHeadshotLimit, 4);
+        var body = new GameObject("body").AddComponent<BoxCollider>();
+        body.transform.position = new Vector3(0, 0, 2f);
+        charge.OnTriggerStay(body);
+        Assert.Equal(1.9f, Vector3.Distance(charge.transform.position, body.transform.position), 4);
+        body.transform.position = new Vector3(0, 0, 2f);
+        charge.OnTriggerStay(body);
+        Assert.Equal(2f, body.transform.position.z, 4);
+        EnginePlayer.Run(3);
+        Assert.NotEqual(Vector3.zero, charge.transform.localPosition);
+        Assert.False(charge.audioComponent.isPlaying);
+        EnginePlayer.Run(25);
+        Assert.True(charge.audioComponent.isPlaying);
+        Assert.Equal(Vector3.zero, charge.transform.localPosition);
+    }
+
+    [Fact]
+    public void AltFiredChargeBlowsAtOnceWithoutAPullAndAChargeMissingAValueLogsIt()
+    {
+        EnginePlayer.Reset();
+        var attributes = new Dictionary<string, string> { { WHAMOverhaulScript._Constant.FIREMODE(), WHAMOverhaulScript._Constant.ALT() } };
+        var alt = Charge(attributes, true);
+        alt.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+        EnginePlayer.Run(2);
+        Assert.False(alt.hasVolatileHeadshot);
+        Assert.True(alt.audioComponent.isPlaying);
+        var missing = Charge(attributes, false);
+        missing.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+        Assert.False(missing.hasVolatileHeadshot);
+        Assert.Contains(EnginePlayer.Log, line => line.Contains(WHAMOverhaulScript._Constant.VOLATILE_HEADSHOT_LOG_ERROR()));
+    }
+
+    // The bouncing shot (GunFireAn's FireBouncingShot, a fire mode that no dispatch of the weapon starts): a shot at a
+    // wall glances back off it onto an enemy behind the shooter and bursts there; with the bounce attribute at 0 it
+    // bursts at the wall, nudged along the shot by a fortieth of the shot size.
+    [Fact]
+    public void BouncingShotGlancesOffAWallOntoAnEnemyAndBurstsAtTheWallWithNoBounce()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        var prefab = new GameObject("grenade prefab");
+        prefab.transform.position = new Vector3(100, 100, 100);
+        prefab.AddComponent<SphereCollider>();
+        prefab.AddComponent<Detonator>();
+        prefab.AddComponent<ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b>();
+        var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
+        manifest.grenadeExplosion = prefab;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        GameObject player = new GameObject("player");
+        player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().enabled = false;
+        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.gNozz = new GameObject("muzzle");
+        weapon.wShotSize = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(20);
+        weapon.wShotsFired = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+        new GameObject("wall").AddComponent<BoxCollider>().transform.position = new Vector3(0, 0, 5);
+        var enemy = new GameObject("enemy");
+        enemy.tag = TagNames.EnemyTag();
+        enemy.AddComponent<BoxCollider>().transform.position = new Vector3(0, 0, -3);
+        MethodInfo fire = weapon.GetType().GetMethod("FireBouncingShot", BindingFlags.Instance | BindingFlags.NonPublic);
+        System.Func<Vector3> burst = () =>
+        {
+            var grenades = System.Array.FindAll(Object.FindObjectsOfType<ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b>(), g => g.gameObject != prefab);
+            Assert.Single(grenades);
+            Object.DestroyImmediate(grenades[0].gameObject);
+            return grenades[0].transform.position;
+        };
+        fire.Invoke(weapon, new object[] { Vector3.forward, 10f, 0, 22f, -1 });
+        Assert.Equal(new Vector3(0, 0, -2.5f), burst());
+        weapon.wUniqueAttributes[TagNames.BounceAttribute()] = "0";
+        fire.Invoke(weapon, new object[] { Vector3.forward, 10f, 0, 22f, -1 });
+        Assert.Equal(new Vector3(0, 0, 5f), burst());
+    }
+
+    class EndMenuHost : MonoBehaviour
+    {
+        void OnGUI() { GameMenu.DrawEndMenu(); }
+    }
+
+    // GameMenu's end of a round, drawn from an OnGUI as the HUD draws its menus (nothing in the files draws it): the
+    // finish holds the player, notes the game over offline and opens the end menu, once; its buttons open the options
+    // panel, leave for the main menu, and load the next level; the give-up after a finish does nothing.
+    [Fact]
+    public void FinishedRoundHoldsThePlayerAndOpensTheEndMenuWhoseButtonsAct()
+    {
+        Part2Tests.NewStore();
+        GameObject player = new GameObject("player");
+        Rigidbody body = player.AddComponent<Rigidbody>();
+        mainmanager.instance.cached_player0 = player;
+        GameMenu.isFinished = false;
+        GameMenu.menuState = GameMenu.resultState = GameMenu.inputLock = GameMenu.dialogState = 0;
+        GameSession.isSpectating = GameSession.isLastLevel = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
+        new GameObject("menu").AddComponent<EndMenuHost>();
+        EnginePlayer.Step();
+        Assert.Empty(EnginePlayer.Screen);
+        GameMenu.FinishGame();
+        GameMenu.AbortGame();
+        Assert.Equal(99999f, body.mass);
+        Assert.True(body.isKinematic);
+        Assert.Equal("1", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.GameOverMessage()));
+        Assert.Equal(0, GameMenu.resultState);
+        GUI.Click(Strings.SettingsLabel());
+        EnginePlayer.Step();
+        Assert.Contains("box: " + Strings.MenuTitle(), EnginePlayer.Screen);
+        Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e);
+        Assert.True(GameMenu.settingsOpen);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
+        GUI.Click(Strings.MainMenuLabel());
+        EnginePlayer.Step();
+        Assert.Equal(1, MenuManager.screenIndex);
+        GUI.Click(Strings.NextLevelLabel());
+        EnginePlayer.Run(2);
+        Assert.Equal(1, Application.loadedLevel);
+    }
+
+    // The end menu's gates: a locked menu takes no click; the last level greys Next; a spectated game greys Exit; the
+    // back key latches from its press until both keys are up.
+    [Fact]
+    public void EndMenuTakesNoClickWhileLockedAndGreysNextOnTheLastLevelAndExitWhenSpectated()
+    {
+        EnginePlayer.Reset();
+        GameMenu.menuState = 1;
+        GameMenu.inputLock = 1;
+        GameMenu.dialogState = 0;
+        GameSession.isSpectating = false;
+        GameSession.isLastLevel = true;
+        MenuManager.backKeyHeld = false;
+        new GameObject("menu").AddComponent<EndMenuHost>();
+        GUI.Click(Strings.RestartLabel());
+        GUI.Click(Strings.ExitLabel());
+        EnginePlayer.Step();
+        GameMenu.inputLock = 0;
+        GUI.Click(Strings.NextLevelLabel());
+        EnginePlayer.Run(2);
+        GameSession.isSpectating = true;
+        GUI.Click(Strings.ExitLabel());
+        Input.SetKey(KeyCode.F1, true);
+        EnginePlayer.Run(2);
+        Assert.False(Application.QuitRequested);
+        Assert.Equal(0, Application.loadedLevel);
+        Assert.True(MenuManager.backKeyHeld);
+        Input.SetKey(KeyCode.F1, false);
+        EnginePlayer.Step();
+        Assert.False(MenuManager.backKeyHeld);
+        GameSession.isSpectating = false;
+        EnginePlayer.Step();
+        GUI.Click(Strings.ExitLabel());
+        EnginePlayer.Step();
+        Assert.True(Application.QuitRequested);
+    }
+
+    // The server's event table as ServerConfig holds it: event i's field under EventPrefix + i + suffix.
+    static void ServerEvent(int index, params string[] fieldsAndValues)
+    {
+        for (int f = 0; f < fieldsAndValues.Length; f += 2)
+            ServerConfig.values[StringTable.EventPrefix() + index + fieldsAndValues[f]] = fieldsAndValues[f + 1];
+    }
+
+    static void LoadEventSchedule(string version)
+    {
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringTable.VersionMajor(), version);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringTable.VersionMinor(), version);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringTable.VersionPatch(), "0");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        typeof(EventManager).GetMethod("LoadEventSchedule", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+    }
+
+    static string[] EventFields(int id, int start, int end, string platforms)
+    {
+        string none = StringTable.NoneValue();
+        return new[] { StringTable.IdSuffix(), id.ToString(), StringTable.StartSuffix(), start.ToString(), StringTable.EndSuffix(), end.ToString(),
+            StringTable.PlatformsSuffix(), platforms, StringTable.TypeSuffix(), none, StringTable.ShopSuffix(), none, StringTable.BonusListSuffix(), none,
+            StringTable.DropIdsSuffix(), none, StringTable.DropRatesSuffix(), none, StringTable.ThemeSuffix(), none, StringTable.HeadlineSuffix(), string.Empty,
+            StringTable.GlobalGoalKeySuffix(), none };
+    }
+
+    // The event schedule as the server hands it (LoadEventSchedule, which nothing in the files starts): a new data
+    // revision wipes the saved prefs and keeps the new one; the event in its window on this version is active, and its
+    // enemy (less the progress), bonus, headline, theme and tier apply; an event ended 500 s ago is recent and finished.
+    [Fact]
+    public void EventScheduleActivatesTheEventInItsWindowAndRegistersItsEnemyAndBonus()
+    {
+        Part2Tests.NewStore();
+        ServerConfig.values.Clear();
+        EnemyRegistry.entries.Clear();
+        new GameObject("presence").AddComponent<PresenceRefresher>();
+        PlayerPrefs.SetString("stale", "1");
+        ServerConfig.values[StringTable.ServerTime()] = "10000";
+        ServerConfig.values[StringTable.DataRevision()] = "4";
+        ServerEvent(0, EventFields(7, 9000, 20000, "other, 1000_1000"));
+        ServerEvent(0, StringTable.EnemyIdSuffix(), "5", StringTable.EnemyCountSuffix(), "10", StringTable.SpawnCountSuffix(), "3", StringTable.EnemyLevelSuffix(), "2",
+            StringTable.BonusListSuffix(), "a,b", StringTable.BonusRateSuffix(), "2", StringTable.HeadlineSuffix(), "Siege", StringTable.ThemeSuffix(), "snow", StringTable.TierSuffix(), "3");
+        ServerEvent(1, EventFields(8, 1000, 9500, "1000_1000"));
+        LoadEventSchedule("1000");
+        Assert.Equal(new object[] { 0 }, EventManager.activeEvents.ToArray());
+        Assert.Equal(new object[] { 7, 8 }, EventManager.recentEvents.ToArray());
+        Assert.Equal(string.Empty, PlayerPrefs.GetString("stale"));
+        Assert.Equal("4", SecurePrefs.Get(StringTable.SavedDataRevision(), false));
+        EnemyRegistry.Entry enemy = EnemyRegistry.entries[5];
+        Assert.Equal(new[] { 7, 10, 2, 3 }, new[] { enemy.eventId, enemy.remaining, enemy.level, enemy.waveSize });
+        Assert.False(enemy.isGlobalGoal);
+        Assert.Equal(new[] { "a", "b" }, EventManager.bonusCharacters);
+        Assert.Equal(2, EventManager.bonusRate);
+        Assert.Equal("Siege", EventStatus.headline);
+        Assert.Equal("snow", EventManager.activeTheme);
+        Assert.Equal(3, EventManager.eventTier);
+        Assert.Contains(7, EventManager.relevantEventIds);
+        Assert.False(EventManager.eventTransitionSoon);
+    }
+
+    // The rules the schedule rests on: an entry event the player has not entered gives no enemy nor shop; an event on
+    // another version only finishes; one starting within 180 s raises the transition flag; with no server time nothing
+    // loads.
+    [Fact]
+    public void EventScheduleSkipsUnenteredEntryEventsAndOtherVersionsAndFlagsASoonStart()
+    {
+        Part2Tests.NewStore();
+        ServerConfig.values.Clear();
+        EnemyRegistry.entries.Clear();
+        new GameObject("presence").AddComponent<PresenceRefresher>();
+        EventManager.activeEvents.Clear();
+        ServerConfig.values[StringTable.DataRevision()] = "3";
+        LoadEventSchedule("1000");
+        Assert.Empty(EventManager.activeEvents);
+        Assert.Equal(string.Empty, SecurePrefs.Get(StringTable.SavedDataRevision(), false));
+        ServerConfig.values[StringTable.ServerTime()] = "10000";
+        ServerConfig.values[StringTable.DataRevision()] = "0";
+        ServerEvent(0, EventFields(7, 9000, 20000, "1000_1000"));
+        ServerEvent(0, StringTable.RequiresEntrySuffix(), "1", StringTable.EnemyIdSuffix(), "5", StringTable.EnemyCountSuffix(), "10",
+            StringTable.ShopSuffix(), "shop", StringTable.ShopStockSuffix(), "5");
+        ServerConfig.values[StringTable.EntryPrefix() + 0 + StringTable.IdSuffix()] = "-1";
+        ServerEvent(1, EventFields(8, 9000, 20000, "2000_2000"));
+        ServerEvent(2, EventFields(9, 10100, 20000, "1000_1000"));
+        LoadEventSchedule("1000");
+        Assert.Equal(new object[] { 0 }, EventManager.activeEvents.ToArray());
+        Assert.Empty(EnemyRegistry.entries);
+        Assert.False(EventManager.hasEventShop);
+        Assert.DoesNotContain(7, EventManager.relevantEventIds);
+        Assert.True(EventManager.eventTransitionSoon);
+    }
+
+    // A networked enemy as its prefab holds it: body, parts, health, path following and state clip, its waypoint, and
+    // the players' tables at their 30 slots.
+    static EnemyController NetworkedEnemy(bool remote)
+    {
+        players.localPlayers = new GameObject[30];
+        players.isDead = new bool[30];
+        players.isHidden = new bool[30];
+        players.infos = new players.Info[30];
+        players.pendingActions = new string[30];
+        for (int i = 0; i < 30; i++) { players.infos[i] = new players.Info(); players.pendingActions[i] = string.Empty; }
+        GameObject enemy = new GameObject("enemy");
+        enemy.SetActive(false);
+        var controller = enemy.AddComponent<EnemyController>();
+        controller.body = enemy.AddComponent<Rigidbody>();
+        enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>().enabled = false;
+        controller.enemyComponents = enemy.AddComponent<EnemyComponents>();
+        enemy.AddComponent<EnemyHealth>().hidden_health = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(40f);
+        enemy.AddComponent<EnemyPathing>().path = new[] { Vector3.one };
+        controller.animationMesh = enemy.AddComponent<Animation>();
+        controller.animationSync = enemy.AddComponent<EnemyAnimationSync>();
+        controller.animationSync.animationMesh = controller.animationMesh;
+        controller.animationSync.controller = controller;
+        controller.waypoint = new GameObject("waypoint");
+        controller.target = controller.waypoint;
+        controller.targetIndex = -1;
+        controller.networkId = 3;
+        controller.isRemote = remote;
+        controller.state = "Run";
+        controller.hidden_runSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
+        enemy.SetActive(true);
+        return controller;
+    }
+
+    // The owner of a networked enemy publishes on every fifth physics step: its state, its waypoint as its target in
+    // tenths ("12_-35"), its place in tenths, and its health, flagging the change against what it sent last.
+    [Fact]
+    public void NetworkedEnemyOwnerPublishesItsStateTargetPlaceAndHealthEveryFifthStep()
+    {
+        EnginePlayer.Reset();
+        NetworkVars.Clear();
+        EnemyController owner = NetworkedEnemy(false);
+        owner.waypoint.transform.position = new Vector3(1.23f, 0f, -3.5f);
+        owner.transform.position = new Vector3(2f, 0f, 4.56f);
+        EnginePlayer.Run(5);
+        Assert.Null(NetworkVars.GetString(3, StringTable.StateKey()));
+        EnginePlayer.Step();
+        Assert.Equal("Run", NetworkVars.GetString(3, StringTable.StateKey()));
+        Assert.Equal("12_-35", NetworkVars.GetString(3, StringTable.TargetKey()));
+        Assert.Equal(new[] { 20, 46, 40, 1 }, new[] { NetworkVars.GetInt(3, StringTable.PositionXKey()), NetworkVars.GetInt(3, StringTable.PositionZKey()),
+            NetworkVars.GetInt(3, StringTable.HealthKey()), NetworkVars.GetInt(3, StringTable.ChangedKey()) });
+        Assert.Equal(1, owner.lifeTime);
+    }
+
+    // A remote copy reads what its owner published: an "x_z" target moves its waypoint, a drift beyond its run speed snaps
+    // it back with a resync asked and its path dropped; a named player becomes its target (roaming stops); a tracked
+    // player who dies is forgotten.
+    [Fact]
+    public void NetworkedEnemyCopyTakesThePublishedTargetSnapsItsDriftAndForgetsADeadPlayer()
+    {
+        EnginePlayer.Reset();
+        NetworkVars.Clear();
+        EnemyController copy = NetworkedEnemy(true);
+        copy.lifeTime = 4;
+        copy.resyncChannel = 2;
+        GameObject bob = new GameObject("bob");
+        players.localPlayers[2] = bob;
+        players.infos[2].name = "bob";
+        NetworkVars.Set(3, StringTable.StateKey(), "Run");
+        NetworkVars.Set(3, StringTable.TargetKey(), "70_-15");
+        NetworkVars.Set(3, StringTable.PositionXKey(), 120);
+        NetworkVars.Set(3, StringTable.PositionZKey(), 0);
+        EnginePlayer.Run(6);
+        Assert.Equal(new Vector3(7f, 0f, -1.5f), copy.waypoint.transform.position);
+        NetworkVars.Set(3, StringTable.TargetKey(), "bob");
+        EnginePlayer.Run(5);
+        Assert.Same(bob, copy.target);
+        Assert.Equal(2, copy.targetIndex);
+        Assert.False(copy.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>().wandering);
+        Assert.Equal(12f, copy.transform.position.x, 3);
+        Assert.Equal(new[] { 2 }, NetworkVars.resyncRequests.ToArray());
+        Assert.Empty(copy.GetComponent<EnemyPathing>().path);
+        players.isDead[2] = true;
+        EnginePlayer.Run(5);
+        Assert.Equal(-1, copy.targetIndex);
+        Assert.Same(copy.waypoint, copy.target);
+    }
+
+    // The shooting enemy (EnemyAi5), as its prefab holds it: once a second it shoots a bullet from its place when the
+    // player is outside its box (25 units on x, 20 on z), counting the shot and taking its skin as its state.
+    [Fact]
+    public void ShootingEnemyShootsOnceASecondOnlyWhileThePlayerIsOutsideItsBox()
+    {
+        EnginePlayer.Reset();
+        var bullet = new GameObject("bullet");
+        bullet.transform.position = new Vector3(0, -100, 0);
+        var enemy = new GameObject("shooter");
+        enemy.transform.position = new Vector3(1, 0, 2);
+        var counter = enemy.AddComponent<InsertController>();
+        var shooter = enemy.AddComponent<EnemyAi5>();
+        shooter.enemyComponents = enemy.AddComponent<EnemyComponents>();
+        shooter.m_Bullet = bullet;
+        shooter.skin = "green";
+        shooter.mainPlayer = new GameObject("player");
+        shooter.mainPlayer.transform.position = new Vector3(20, 0, 2);
+        System.Func<int> bullets = () => System.Array.FindAll(Object.FindObjectsOfType<Transform>(), t => t.name.StartsWith("bullet") && t.gameObject != bullet).Length;
+        EnginePlayer.Run(55);
+        Assert.Equal(0, bullets());
+        shooter.mainPlayer.transform.position = new Vector3(30, 0, 2);
+        EnginePlayer.Run(50);
+        Assert.Equal(1, bullets());
+        Assert.Equal(1, counter.counter);
+        Assert.Equal("green", shooter.state);
+        var shot = System.Array.Find(Object.FindObjectsOfType<Transform>(), t => t.name.StartsWith("bullet") && t.gameObject != bullet);
+        Assert.Equal(new Vector3(1, 0, 2), shot.position);
+    }
+
+    static DirePlayerUnit DireUnit()
+    {
+        var go = new GameObject("unit");
+        var unit = go.AddComponent<DirePlayerUnit>();
+        unit.animationMesh = go.AddComponent<Animation>();
+        unit.asset = go.AddComponent<Rigidbody>();
+        unit.skeletonControl = new GameObject("skeleton").AddComponent<SkeletonControl>();
+        unit.woodgatherqueue = go.AddComponent<WoodGatherQueue>();
+        unit.unitPanelScript = go.AddComponent<UnitPanelScript>();
+        return unit;
+    }
+
+    // A unit's slow (DirePlayerUnit): a slow of -0.25 on a 0.8 multiplier gives 0.6, and the walk clip runs at the walk
+    // speed over the slow walk speed times it (3 / 2 x 0.6); the other clips at the multiplier; it never speeds past 1.
+    [Fact]
+    public void UnitSlowCompoundsIntoItsMultiplierAndSetsItsClipRates()
+    {
+        EnginePlayer.Reset();
+        DirePlayerUnit unit = DireUnit();
+        unit.hidden_walkSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3f);
+        unit.baseSlowWalkSpeed = 2f;
+        unit.cryoSpeedMulti = 0.8f;
+        unit.ApplySlow(-0.25f, 0f);
+        unit.RefreshSpeeds();
+        Assert.Equal(0.9f, unit.animationMesh[unit.unitPanelScript.WalkAnimation()].speed, 4);
+        Assert.Equal(0.6f, unit.animationMesh[unit.unitPanelScript.RunAnimation()].speed, 4);
+        unit.ApplySlow(0.5f, 0f);
+        Assert.Equal(0.9f, unit.SpeedMultiplier(), 4);
+        Assert.Equal(1f, unit.SpeedMultiplier(), 4);
+    }
+
+    // A unit's death (DirePlayerUnit's MoveToDeathPosition, which nothing in the files calls): the unit is moved to where it
+    // fell, its skeleton plays back from there, that place is its last good one, and its death particles are left there.
+    [Fact]
+    public void UnitDeathMovesItToWhereItFellAndLeavesItsParticlesThere()
+    {
+        EnginePlayer.Reset();
+        DirePlayerUnit unit = DireUnit();
+        unit.woodgatherqueue.deathParticles = new GameObject("particles");
+        Vector3 fell = new Vector3(4, 0, 5), heading = new Vector3(6, 0, 5);
+        typeof(DirePlayerUnit).GetMethod("MoveToDeathPosition", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(unit, new object[] { heading, fell });
+        Assert.Equal(fell, unit.transform.position);
+        Assert.Equal(fell, unit.lastGoodPosition);
+        Assert.Equal(new[] { heading, fell }, new[] { unit.skeletonControl.playFrom, unit.skeletonControl.playTo });
+        Assert.Contains(Object.FindObjectsOfType<Transform>(), t => t.name.StartsWith("particles") && t.gameObject != unit.woodgatherqueue.deathParticles && t.position == fell);
     }
 }
