@@ -1145,3 +1145,205 @@ public class Part5Tests
         Assert.Equal(133 - (54 - 3), ExteriorInitializer.freeEventSymbols.Count);
     }
 }
+
+// The jobs gated by values that no code of the first commit sets (the options menu, the level's start, the server's
+// replies): each test sets them as that missing code would, then runs the job.
+public class Part5GatedJobTests
+{
+    static GlobalEffectManifest BloodManifest()
+    {
+        var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
+        manifest.bloodEffectEmitter = new GameObject("spray");
+        manifest.bloodEffectEmitter.AddComponent<ParticleEmitter>();
+        manifest.bloodEffectEmitter.AddComponent<ALRANOR_7e79534e51d6fdfe573b4d31a15dc863485ae697>();
+        manifest.bloodDecal = new GameObject[3];
+        for (int i = 0; i < 3; i++) manifest.bloodDecal[i] = new GameObject("stain").AddComponent<ALRANOR_62340b79d53f25686bd8c539a2da8498fd82e07e>().gameObject;
+        return manifest;
+    }
+
+    // The death burst, with the blood setting on as the options would set it: one spray at the hit and one stain on the
+    // ground below it; a critical heavy burst sprays 10 to 15 and still stains once; with the setting off nothing shows.
+    [Fact]
+    public void DeathBurstSpraysAndStainsOnlyWhileTheBloodSettingIsOn()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = BloodManifest();
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_2fc362c2373e06bb9fd71176aad0e10e668f9b3e();
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_950700568582a40233ab9acedd08b03c7558c50a = 0;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070 = 0;
+        var sprays = ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2;
+        var stains = ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.bloodDecal;
+        var at = new Vector3(4, 1.5f, 6);
+        ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_31bf91f02169f0e78d01d34e294bbfca65a346a1 = false;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(at, Quaternion.identity, 1, false);
+        Assert.DoesNotContain(sprays, s => s.activeSelf);
+        try
+        {
+            ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_31bf91f02169f0e78d01d34e294bbfca65a346a1 = true;
+            ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(at, Quaternion.identity, 0, false);
+            Assert.Single(sprays, s => s.activeSelf);
+            Assert.True(Vector3.Distance(at, sprays[0].transform.position) < 0.9f);
+            Assert.True(sprays[0].GetComponent<ParticleEmitter>().emit);
+            Assert.True(stains[0].activeSelf);
+            Assert.Equal(new Vector3(sprays[0].transform.position.x, 0, sprays[0].transform.position.z), stains[0].transform.position);
+            ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e6c2cb7aefc1b5a7303c3ce30d23b2689828767e(at, Quaternion.identity, 1, false, 1f);
+            Assert.InRange(System.Array.FindAll(sprays, s => s.activeSelf).Length, 11, 16);
+            Assert.Equal(2, System.Array.FindAll(stains, s => s.activeSelf).Length);
+            Assert.Equal(1f, sprays[1].GetComponent<ALRANOR_7e79534e51d6fdfe573b4d31a15dc863485ae697>().burstIndex);
+            Assert.Equal(2f, sprays[2].GetComponent<ALRANOR_7e79534e51d6fdfe573b4d31a15dc863485ae697>().burstIndex);
+        }
+        finally
+        {
+            ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_31bf91f02169f0e78d01d34e294bbfca65a346a1 = false;
+        }
+    }
+
+    static GameObject Drop(string name)
+    {
+        var drop = new GameObject(name);
+        var rain = drop.AddComponent<RainGenerator>();
+        rain.plane1 = new GameObject("plane1").AddComponent<MeshRenderer>();
+        rain.plane2 = new GameObject("plane2").AddComponent<MeshRenderer>();
+        rain.plane1.transform.parent = rain.plane2.transform.parent = drop.transform;
+        return drop;
+    }
+
+    // The weather's rain and snow, with the weather effects setting on: the pools are built at the level's start (100
+    // drops, 100 toxic drops, 200 flakes, all hidden), then each call drops one piece within 9 of the player, rain from
+    // 12 falling 15 a second, snow from 8; toxic rain takes the toxic pool; with the setting off nothing falls.
+    [Fact]
+    public void RainAndSnowFallAroundThePlayerFromTheirPoolsOnlyWhileTheWeatherSettingIsOn()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = new GameObject("cache").AddComponent<mainmanager>();
+        mainmanager.instance.enabled = false;
+        mainmanager.instance.cached_player0 = new GameObject("player");
+        mainmanager.instance.cached_player0.transform.position = new Vector3(50, 0, 70);
+        var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
+        manifest.rainDrop = Drop("rain");
+        manifest.toxicRainDrop = Drop("toxic");
+        manifest.snowWeather = new GameObject("snow");
+        var flake = manifest.snowWeather.AddComponent<SnowPSController>();
+        flake.snowRandomStartSize = new Vector2(2, 2);
+        new GameObject("flake plane").transform.parent = manifest.snowWeather.transform;
+        manifest.rainDrop.SetActive(false);
+        manifest.toxicRainDrop.SetActive(false);
+        manifest.snowWeather.SetActive(false);
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.mainPlayer = null;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1 = 0;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_4e19dfd1a81a025fb861cb982dce9668ee7f7421 = 0;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_a42659178dbfd21c5a0e31174936104ef2e3b5c2();
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8202d58388350a3e7e3eb0b7716563da65abc6f7();
+        var drops = ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.rainDrop;
+        var toxic = ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.toxicRainDrop;
+        var flakes = ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c;
+        Assert.Equal(new[] { 100, 100, 200 }, new[] { drops.Length, toxic.Length, flakes.Length });
+        Assert.All(drops, d => Assert.False(d.activeSelf));
+        Assert.All(flakes, f => Assert.False(f.activeSelf));
+        Assert.All(ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_5d654748c60b84e7ad56c220d04245519eec563b, c => Assert.NotNull(c));
+        ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e = false;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_454839ca70ca49ccc010c195846f66b4b7a10d20();
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_bef805202babd9cf4b05c88bf6e9900b43d53b3c();
+        Assert.False(drops[0].activeSelf || flakes[0].activeSelf);
+        try
+        {
+            ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e = true;
+            ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_454839ca70ca49ccc010c195846f66b4b7a10d20();
+            ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_bef805202babd9cf4b05c88bf6e9900b43d53b3c();
+            Assert.True(drops[0].activeSelf && flakes[0].activeSelf && !drops[1].activeSelf);
+            Assert.Equal(12f, drops[0].transform.position.y);
+            Assert.Equal(8f, flakes[0].transform.position.y);
+            Assert.InRange(drops[0].transform.position.x, 41f, 59f);
+            Assert.InRange(flakes[0].transform.position.z, 61f, 79f);
+            Assert.Equal(new Vector3(2, 1, 2), flakes[0].transform.localScale);
+            EnginePlayer.Step();
+            Assert.Equal(12f - 0.3f, drops[0].transform.position.y, 3);
+            Assert.Equal(8f - 0.1f, flakes[0].transform.position.y, 3);
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf();
+            ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_454839ca70ca49ccc010c195846f66b4b7a10d20();
+            Assert.True(toxic[1].activeSelf && !drops[1].activeSelf);
+        }
+        finally
+        {
+            ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e = false;
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb = string.Empty;
+            ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.mainPlayer = null;
+        }
+    }
+
+    // The barricade controls, with the level's flags up as its start would raise them (interaction on, controls and level
+    // ready): at an open exit with a spare plank, holding the barricade button turns the player away from the exit and
+    // builds the barricade in 10 s (a plank spent, the exit logged); once the player has stepped away and back, holding
+    // it again takes the barricade down in 5 s with its sound. While interaction is off, holding does nothing.
+    [Fact]
+    public void HoldingTheBarricadeButtonBuildsThenRemovesTheExitsBarricadeOnlyWhileInteractionIsOn()
+    {
+        Part2Tests.NewStore();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(Texts.PlanksOwnedKey(), "2");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(Texts.PlanksUsedKey(), "0");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        mainmanager.instance.enabled = false;
+        var player = mainmanager.instance.cached_player0 = new GameObject("player");
+        player.AddComponent<PlayerLook>();
+        var exit = new GameObject("exit").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+        exit.exitNum = 3;
+        exit.transform.eulerAngles = new Vector3(0, 30, 0);
+        exit.barricadeObject = new GameObject("barricade");
+        var sound = exit.barricadeObject.AddComponent<BarricadeSfx>();
+        sound.barricadeAudio = exit.barricadeObject.AddComponent<AudioSource>();
+        var plank = new GameObject("plank");
+        plank.transform.parent = exit.barricadeObject.transform;
+        exit.RefreshBarricade();
+        new GameObject("controls").AddComponent<BarricadeControllerJS>();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog.Clear();
+        GameHud.HideMessage();
+        GameHud.openMenuCount = 0;
+        GameHud.isPaused = false;
+        try
+        {
+            BarricadeControllerJS.interactionEnabled = BarricadeControllerJS.controlsReady = BarricadeControllerJS.levelReady = 1;
+            EnginePlayer.Step();
+            GameState.nearExit = exit;
+            GameState.nearExitNum = 3;
+            BarricadeControllerJS.interactionEnabled = 0;
+            Input.SetButton(Texts.BarricadeButton(), true);
+            EnginePlayer.Run(600);
+            Assert.False(plank.activeSelf);
+            Assert.Equal(string.Empty, GameHud.message);
+            BarricadeControllerJS.interactionEnabled = 1;
+            EnginePlayer.Run(250);
+            Assert.StartsWith(Texts.BarricadingProgressPrefix(), GameHud.message);
+            Assert.Equal(210f, player.transform.eulerAngles.y, 2);
+            EnginePlayer.Run(260);
+            Assert.Equal(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(exit.isBarricaded));
+            Assert.True(plank.activeSelf);
+            Assert.Equal(Texts.RemoveBarricadePrompt(), GameHud.message);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+            Assert.Equal("1", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Texts.PlanksUsedKey()));
+            var logged = System.Linq.Enumerable.Single(System.Linq.Enumerable.Cast<System.Collections.DictionaryEntry>(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog));
+            Assert.EndsWith("_3", (string)logged.Key);
+            Assert.InRange(System.Convert.ToInt32(logged.Value), 1, 9999);
+            EnginePlayer.Run(300);
+            Assert.True(plank.activeSelf);
+            GameState.nearExitNum = 0;
+            EnginePlayer.Step();
+            GameState.nearExitNum = 3;
+            EnginePlayer.Run(100);
+            Assert.True(sound.barricadeAudio.isPlaying);
+            Assert.StartsWith(Texts.RemovingProgressPrefix(), GameHud.message);
+            EnginePlayer.Run(160);
+            Assert.NotEqual(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(exit.isBarricaded));
+            Assert.False(plank.activeSelf || sound.barricadeAudio.isPlaying);
+            Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog[logged.Key]);
+            Assert.Equal("1", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Texts.PlanksUsedKey()));
+        }
+        finally
+        {
+            BarricadeControllerJS.interactionEnabled = BarricadeControllerJS.controlsReady = BarricadeControllerJS.levelReady = 0;
+            GameState.nearExit = null;
+            GameState.nearExitNum = 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog.Clear();
+        }
+    }
+}
