@@ -1346,4 +1346,183 @@ public class Part5GatedJobTests
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog.Clear();
         }
     }
+
+    // The protected values that the session checks, each beside its shadow copy (the global state's own pairs), as the
+    // code that sets them stores them: the value in the secure store's encoding, the shadow keyed from the plain value.
+    static readonly string[][] Guarded =
+    {
+        new[] { "805927ed", "824ccb49" }, new[] { "baca1338", "653cea9e" }, new[] { "4ba29162", "90085bd3" },
+        new[] { "572c4f38", "03145348" }, new[] { "73b193ad", "896133ad" }, new[] { "89f76016", "96784e14" },
+        new[] { "8e04ea7c", "9dd1dca4" }, new[] { "f9c7c978", "b2956214" }, new[] { "ff086099", "5c5e68da" },
+        new[] { "a71f9b9c", "1e9b4a3b" }, new[] { "b4ca352c", "7ed35ef7" }, new[] { "1d90a16e", "719e46f5" },
+        new[] { "55e731ad", "6b6a5ac2" }, new[] { "58dffc23", "32547243" }, new[] { "69ba2ed3", "1dc78d8b" },
+    };
+
+    static System.Reflection.FieldInfo StateField(string hash)
+    {
+        return System.Array.Find(typeof(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static), f => f.Name.StartsWith("ALRANOR_" + hash));
+    }
+
+    static void Protect(string valueHash, string shadowHash, object plain)
+    {
+        var value = StateField(valueHash);
+        var shadow = StateField(shadowHash);
+        object encoded = typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).GetMethod("ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d", new[] { value.FieldType }).Invoke(null, new[] { plain });
+        value.SetValue(null, encoded);
+        object keyed = typeof(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e).GetMethod("ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d", new[] { value.FieldType }).Invoke(null, new[] { plain });
+        shadow.SetValue(null, System.Convert.ChangeType(keyed, shadow.FieldType));
+    }
+
+    // The session's check of its protected values, once the session is under way (its two flags set as the login sets
+    // them): with every value matching its shadow it stays silent; with the player's position moved behind its back it
+    // reports the failed check's number and ends the game. Until the session is under way it checks nothing.
+    [Fact]
+    public void SessionCheckPassesMatchingProtectedValuesAndEndsTheGameOnAChangedOne()
+    {
+        Part2Tests.NewStore();
+        mainmanager.instance.enabled = false;
+        EnginePlayer.Log.Clear();
+        var plain = new object[] { 12.5f, 40f, 3f, true, "abc", 7, true, "name", 2, 5, "xyz", 9, 1, 1, 4 };
+        for (int i = 0; i < Guarded.Length; i++)
+        {
+            var type = StateField(Guarded[i][0]).FieldType;
+            Protect(Guarded[i][0], Guarded[i][1], System.Convert.ChangeType(plain[i], type));
+        }
+        try
+        {
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5f7ec4184eff02c7e5697d875e946de968324887 = 1;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_ed67a3327c5ef4c7ebe763c456af33e1e9b9bebd = true;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();
+            Assert.Empty(EnginePlayer.Log);
+            Assert.False(Application.QuitRequested);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_805927ed8d8cbc21c5d25cf0ebed616b535433bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(14f);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_ed67a3327c5ef4c7ebe763c456af33e1e9b9bebd = false;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();
+            Assert.Empty(EnginePlayer.Log);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_ed67a3327c5ef4c7ebe763c456af33e1e9b9bebd = true;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();
+            Assert.EndsWith(" 1", EnginePlayer.Log[0]);
+            Assert.True(Application.QuitRequested);
+        }
+        finally
+        {
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5f7ec4184eff02c7e5697d875e946de968324887 = 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_ed67a3327c5ef4c7ebe763c456af33e1e9b9bebd = false;
+        }
+    }
+
+    static void LocalPlayers(params GameObject[] local)
+    {
+        players.localPlayers = local;
+        players.isDead = new bool[local.Length];
+        players.poisonSplashesOnMe = new bool[local.Length];
+        players.poisonDirections = new string[local.Length];
+        for (int i = 0; i < local.Length; i++) players.poisonDirections[i] = string.Empty;
+        players.selfSuffocateTimer = new float[local.Length];
+    }
+
+    // The enemy's lock-on, with the local players' tables filled as the players' join would fill them: it takes the
+    // player with the best score (100 less the larger ground gap, plus the player's suffocation time), passing over a dead
+    // player, a poisoned one and an inactive one; with none left it roams to its default target.
+    [Fact]
+    public void EnemyLocksOnToTheNearestLivePlayerWeighingItsSuffocationAndRoamsWhenNoneQualifies()
+    {
+        EnginePlayer.Reset();
+        var enemy = new GameObject("enemy");
+        enemy.SetActive(false);
+        enemy.AddComponent<Rigidbody>();
+        enemy.AddComponent<ALRANOR_4a1235a16583221940c010916be700a5bf17c281>();
+        enemy.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>().renderBody = new GameObject("body", typeof(MeshRenderer));
+        enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>().enabled = false;
+        enemy.AddComponent<EnemyComponents>();
+        var ai = enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        ai.animationMesh = enemy.AddComponent<Animation>();
+        ai.defaultTarget = new GameObject("roam point");
+        ai.mathObject = new GameObject("math");
+        enemy.SetActive(true);
+        ai.Initialise();
+        var far = new GameObject("far");
+        far.transform.position = new Vector3(30, 0, 5);
+        var near = new GameObject("near");
+        near.transform.position = new Vector3(-4, 50, 10);
+        var dead = new GameObject("dead");
+        var poisoned = new GameObject("poisoned");
+        var away = new GameObject("away");
+        away.SetActive(false);
+        try
+        {
+            LocalPlayers(far, dead, near, poisoned, away);
+            players.isDead[1] = true;
+            players.poisonDirections[3] = "north";
+            EnginePlayer.Step();
+            Assert.Same(near, ai.targetPlayer);
+            Assert.Same(near, ai.target);
+            Assert.Same(near.transform, ai.targetTransform);
+            players.selfSuffocateTimer[0] = 21;
+            EnginePlayer.Step();
+            Assert.Same(far, ai.target);
+            players.isDead[0] = players.isDead[2] = true;
+            EnginePlayer.Step();
+            Assert.Same(ai.defaultTarget, ai.target);
+            Assert.Equal(enemyStates.Roam(), ai.state);
+        }
+        finally
+        {
+            LocalPlayers();
+        }
+    }
+
+    static void Alerts(int alerted, params int[] distances)
+    {
+        AIAlertManager.alertArray = new string[distances.Length];
+        AIAlertManager.alertDist = new int[distances.Length];
+        AIAlertManager.alertAttackTriggers = new string[distances.Length];
+        AIAlertManager.alertAttackTriggersDist = new int[distances.Length];
+        for (int i = 0; i < distances.Length; i++)
+        {
+            AIAlertManager.alertArray[i] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(distances[i] > 0 ? "zombie" : GlobalFunctions.NoLineOfSight());
+            AIAlertManager.alertDist[i] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(distances[i]);
+        }
+        AIAlertManager.alertedCount = alerted;
+    }
+
+    // The music's alert level, with the enemies' alerts filled as the enemies' senses would fill them: each alert in
+    // sight counts 1 and 16 more within 35 to 58; many alerted enemies close by raise the loud layer (level 2), fewer the
+    // middle one (level 1), and with none in sight the calm layer comes back (level 0), each level held for its time.
+    [Fact]
+    public void MusicRaisesItsAlertLevelByTheAlertedEnemiesInSightAndNearAndFallsBackWhenTheyAreGone()
+    {
+        Part2Tests.NewStore();
+        mainmanager.instance.enabled = false;
+        mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        GameObject fader = new GameObject("fader");
+        fader.AddComponent<AudioSource>();
+        fader.AddComponent<SimpleAudioFader>();
+        MusicAI music = new GameObject("music").AddComponent<MusicAI>();
+        music.faderPrefab = fader;
+        music.aggroChangeTime = 1;
+        music.trackIsLoaded[0] = true;
+        music.cachedLowClips[0] = music.cachedMidClips[0] = music.cachedHighClips[0] = new AudioClip();
+        try
+        {
+            Alerts(7, 40, 40, 0);
+            music.Init();
+            EnginePlayer.Run(60);
+            Assert.Equal(2, Part6Tests.Field<int>(music, "alertLevel"));
+            Assert.Equal(1f, Part6Tests.Field<GameObject>(music, "bgm2").GetComponent<SimpleAudioFader>().targetVolume);
+            Alerts(5, 40, 70, 0);
+            EnginePlayer.Run(100);
+            Assert.Equal(2, Part6Tests.Field<int>(music, "alertLevel"));
+            EnginePlayer.Run(60);
+            Assert.Equal(1, Part6Tests.Field<int>(music, "alertLevel"));
+            Assert.Equal(1f, Part6Tests.Field<GameObject>(music, "sting1").GetComponent<SimpleAudioFader>().targetVolume);
+            Alerts(7, 70, 70, 70, 70);
+            EnginePlayer.Run(80);
+            Assert.Equal(0, Part6Tests.Field<int>(music, "alertLevel"));
+        }
+        finally
+        {
+            Alerts(0);
+        }
+    }
 }
