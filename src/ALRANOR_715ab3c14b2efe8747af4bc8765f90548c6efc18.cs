@@ -312,15 +312,22 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 			hitMask, WeaponStrings.ProjectileTag(), this, memberID, 0, shooter);
 	}
 
-	// A projectile shot: the weapon's projectile prefab, placed at the position and turned along the shot; what it
-	// does then is its own component's work.
-	private GameObject SpawnProjectile(object shooterNum, object direction, object damage, object force, object knockback,
+	// A projectile shot: the weapon's projectile prefab, placed at the position and turned along the shot, and its
+	// Projectile given the shot (the force is its knockback, the tag its layer, the attributes both its params and its
+	// unique attributes); it starts at the muzzle (no distance to the nozzle), takes its speed from its params (no dex
+	// speed, which Initialize does not read) and carries no stagger value (-100).
+	private GameObject SpawnProjectile(object shooterNum, object direction, object damage, object force, object giveXP,
 		object crit, object range, object position, object attributes, object hitMask, object tag, object weapon,
 		object memberId, object hitId, object shooter)
 	{
 		if (projectilePrefabs.Length == 0 || projectilePrefabs[0] == null) return null;
 		GameObject projectile = (GameObject)Instantiate(projectilePrefabs[0], (Vector3)position, Quaternion.LookRotation((Vector3)direction));
 		projectile.tag = (string)tag;
+		projectile.GetComponent<Projectile>().Initialize(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(shooterNum), (Vector3)direction,
+			Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (Vector3)force, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(giveXP),
+			Boo.Lang.Runtime.RuntimeServices.UnboxInt32(crit), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), (Vector3)position,
+			attributes, (string)tag, (ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18)weapon, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(memberId),
+			attributes, 0f, 0f, -100f);
 		return projectile;
 	}
 

@@ -24,11 +24,11 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18
 	}
 
 	// A single projectile of the given fire mode: the weapon's projectile spawn, with no hit mask or hit id.
-	private GameObject SpawnProjectile(object shooterNum, object direction, object damage, object force, object knockback,
+	private GameObject SpawnProjectile(object shooterNum, object direction, object damage, object force, object giveXP,
 		object crit, object range, object position, object attributes, object tag, object weapon, object memberId,
 		object uniqueAttributes, object fireMode)
 	{
-		return SpawnProjectile(shooterNum, direction, damage, force, knockback, crit, range, position, attributes, 0, tag, weapon, memberId, 0, fireMode);
+		return SpawnProjectile(shooterNum, direction, damage, force, giveXP, crit, range, position, attributes, 0, tag, weapon, memberId, 0, fireMode);
 	}
 
 	static int filler2, filler6, filler8, filler12, filler15, filler16, filler18, filler20, filler21, filler22, filler23,

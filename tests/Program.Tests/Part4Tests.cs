@@ -1328,4 +1328,33 @@ public class ProjectileTests
         Assert.True(Vector3.Angle(projectile.projectileMoveDirection, toEnemy) < 10f);
         Assert.True(toEnemy.magnitude < 2.5f);
     }
+
+    // Player 0's weapon fires its projectile (Fire's projectile branch, as its shot step calls it): the spawned prefab's
+    // Projectile takes the shot at the muzzle, flies 0.1 a physics step, and its contact with a live enemy hands the
+    // enemy body the shot's 40 damage.
+    [Fact]
+    public void TheWeaponsProjectileShotFliesFromTheMuzzleAndTakesAnEnemysHealth()
+    {
+        var body = Part2Tests.Enemy(150f);
+        body.gameObject.tag = GameStrings.EnemyTag();
+        body.gameObject.layer = 12;
+        Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[body.gameObject.GetInstanceID()] = body.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        var weapon = new GameObject("player", typeof(ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)).AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.gNozz = new GameObject("nozzle");
+        weapon.gNozz.transform.position = new Vector3(0f, 1f, 0f);
+        weapon.projectileName = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("bullet");
+        weapon.projectilePrefabs = new[] { new GameObject("bullet", typeof(SphereCollider), typeof(Projectile)) };
+        weapon.wUniqueAttributes[GameStrings.DamageSplitKey()] = "1";
+        UnityScript.Lang.UnityRuntimeServices.Invoke(weapon, "Fire", new object[] { Vector3.forward, 40f, new Vector3(0f, 0f, 50f), 0, 0, 15f, 1f, false }, typeof(MonoBehaviour));
+        Projectile shot = Object.FindObjectsOfType<Projectile>().Single(p => p.gameObject != weapon.projectilePrefabs[0]);
+        EnginePlayer.Run(10);
+        Assert.Equal(new Vector3(0f, 1f, 1f), shot.transform.position);
+        Assert.True(shot.gameObject.activeSelf);
+        shot.SendMessage("OnTriggerEnter", body.gameObject.AddComponent<BoxCollider>());
+        EnginePlayer.Step();
+        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Assert.False(shot.gameObject.activeSelf);
+        Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
+    }
 }

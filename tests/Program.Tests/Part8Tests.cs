@@ -1131,14 +1131,14 @@ public class Part8JobTests
         var weapon = go.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
         weapon.gNozz = new GameObject("muzzle");
         weapon.gNozz.transform.position = new Vector3(1f, 2f, 3f);
-        weapon.projectilePrefabs = new[] { new GameObject("bullet") };
+        weapon.projectilePrefabs = new[] { new GameObject("bullet", typeof(SphereCollider), typeof(Projectile)) };
         weapon.fireModeNames = new[] { "single" };
         weapon.wFireMode = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
         weapon.wForceMultiplier = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
         var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
         System.Func<string, object[], object> call = (name, args) => typeof(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18).GetMethod(name, flags).Invoke(weapon, args);
 
-        call("FireProjectile", new object[] { 0, Vector3.forward, 10f, Vector3.zero, 0, 0, 5f, Vector3.zero, null, 0, 0, null, 0, false, 1f });
+        call("FireProjectile", new object[] { 0, Vector3.forward, 10f, Vector3.zero, 0, 0, 5f, Vector3.zero, weapon.wUniqueAttributes, 0, 0, null, 0, false, 1f });
         var shots = System.Array.FindAll(Object.FindObjectsOfType<GameObject>(), g => g.name.StartsWith("bullet") && g != weapon.projectilePrefabs[0]);
         Assert.Single(shots);
         Assert.Equal(new Vector3(1f, 2f, 3f), shots[0].transform.position);
