@@ -1159,3 +1159,253 @@ public class Part7JobTests
         Assert.False(ai.IsBeingPulled());
     }
 }
+
+// Jobs gated by values that the missing part of the program would set (the "in play" flag, a battle start, a busy
+// session): each test sets them as that part would, then runs the job.
+public class Part7GatedJobTests
+{
+    static string Key(string name) { return (string)typeof(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578).GetMethod(name).Invoke(null, null); }
+
+    // The first scene and the local player as its prefab holds it: body, movement, weapon and input.
+    static GameObject SceneWithPlayer()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        GameObject player = new GameObject(ObjectNames.PlayerName());
+        player.SetActive(false);
+        foreach (string child in new[] { "ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f", "ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df", "ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f" })
+            new GameObject(Key(child)).transform.parent = player.transform;
+        player.AddComponent<Rigidbody>();
+        player.AddComponent<StateController>();
+        var body = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        body.animationMeshMale = player.AddComponent<Animation>();
+        body.animationBody = player.transform.GetChild(0);
+        var movement = player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        movement.playerDirectionObject = player.transform.GetChild(0);
+        movement.playerMathObject = player.transform.GetChild(1);
+        // The session's settings that the movement reads, and the account's surrender mark as the load stores it.
+        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, Key("ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f") + "\t6\n" + Key("ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf") + "\t0.2\n" + Key("ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f") + "\t0");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
+        player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        player.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>().fadeAlpha = 1f;
+        player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        player.AddComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
+        player.SetActive(true);
+        return player;
+    }
+
+    // The player's input: nothing moves, sprints or changes weapon while the "in play" flag is 0; once the game is in
+    // play the axis moves the player at 0.895 of its value, sprint starts the run and a slot key picks a weapon (the
+    // three slot keys' names come from a fragment table without content, so they are one button and the third wins).
+    // The respawn key then counts down five seconds on the HUD notice; the leave button during a countdown cancels it.
+    [Fact]
+    public void InputIsBlockedUntilTheGameIsInPlayThenMovesSprintsPicksAWeaponAndCountsDown()
+    {
+        GameObject player = SceneWithPlayer();
+        var movement = player.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        var weapon = player.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        // The other stops the input heeds (a transition, a pause, a surrender, an open menu, a dead player) are off.
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 0;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 0;
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
+        movement.runEnergy = 10f;
+        string[] held = { Key("ALRANOR_7b8fbf8600f9725be8d545925a595223a15a01b8f"), Key("ALRANOR_158aaff6bfe8c4131703ced7621bb254ae9ab209f"), Key("ALRANOR_209dd948e1fde2de9a5b9e9a5779794a4b2cd530f") };
+        string axis = Key("ALRANOR_c4e13b50afb17bbd093c6e9e812dd661bcf0a809f"), leave = Key("ALRANOR_e72b39d263dee8a814e29f48c192574023a923c0f");
+        System.Func<string> notice = () => ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText;
+        string counting = Key("ALRANOR_23f4003ec3b811c37ff014e5ad37ef48324657c5f") + 5 + Key("ALRANOR_00b90403581d12bf170c5a87e4161b155461adbbf");
+        Input.SetAxis(axis, 1f);
+        foreach (string button in held) Input.SetButton(button, true);
+        try
+        {
+            EnginePlayer.Run(5);
+            Assert.Equal(0f, player.transform.position.x);
+            Assert.False(movement.runOn);
+            Assert.Equal(0, weapon.weaponSlot);
+            Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+            EnginePlayer.Run(2);
+            Assert.Equal(0.895f, player.GetComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>().xAxis, 4);
+            Assert.True(player.transform.position.x > 0f);
+            Assert.True(movement.runOn);
+            Assert.Equal(3, weapon.weaponSlot);
+            Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
+            Assert.Equal(counting, notice());
+            foreach (string button in held) Input.SetButton(button, false);
+            EnginePlayer.Run(260);
+            Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
+            Assert.Equal(string.Empty, notice());
+            // A second countdown, cancelled by the leave button at its next one-second step.
+            Input.SetButton(held[2], true);
+            EnginePlayer.Step();
+            Input.SetButton(held[2], false);
+            Input.SetButton(leave, true);
+            EnginePlayer.Run(60);
+            Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
+            Assert.Equal(Key("ALRANOR_2454796a9023ea7b913c20f581693dd4b1a9d371f"), notice());
+        }
+        finally
+        {
+            Input.SetAxis(axis, 0f);
+            foreach (string button in held) Input.SetButton(button, false);
+            Input.SetButton(leave, false);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
+        }
+    }
+
+    // The main loop's heartbeat: every 15 s, only while the game is in play, a heartbeat request is queued whose stats
+    // field is the summary (each item's three values, then the fixed fields, then the device) shifted by minus the
+    // stored offset; building it copies each item's second and third values into the two "last sent" arrays.
+    [Fact]
+    public void HeartbeatIsQueuedEveryFifteenSecondsOnlyInPlayWithTheShiftedStats()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.draggerBoxes.Clear();
+        GameHost.BuildScene();
+        EnginePlayer.Step();
+        var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
+        queue.Clear();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Key("ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af"), "2");
+        // One item as the load leaves it: its name and two counts, kept encoded.
+        string[] names = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce;
+        long[] second = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_06ebf67ec8db7fb2fc3de520ff767baa492762b6, third = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_83c15f0de7db29818ec3723d36075348f600d982;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce = new[] { ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("Gun") };
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_06ebf67ec8db7fb2fc3de520ff767baa492762b6 = new[] { ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(6L) };
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_83c15f0de7db29818ec3723d36075348f600d982 = new[] { ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(7L) };
+        long[] sentSecond = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_139f522000a01df0a7f89261b88ea933b6310da2, sentThird = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4c2eab8ce6e32864ef157d95cd47f78596d0c026;
+        long[] sentBefore = { sentSecond[0], sentThird[0] };
+        string heartbeat = Key("ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f");
+        System.Func<int, ALRANOR_981e92c027540cae8bf56262707a20be3f334562> watch = frames =>
+        {
+            for (int i = 0; i < frames; i++)
+            {
+                EnginePlayer.Step();
+                var sent = queue.FirstOrDefault(r => r.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() == heartbeat);
+                if (sent != null) return sent;
+            }
+            return null;
+        };
+        try
+        {
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+            Object.FindObjectOfType<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>().ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
+            Assert.Null(watch(760));
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+            var request = watch(760);
+            Assert.NotNull(request);
+            Assert.InRange(Time.time, 29.9f, 30.2f);
+            string stats = request.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695()[request.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676().IndexOf(Key("ALRANOR_bbf77c0a6dbac40f865dc7b8530def2122fa5ccbf"))];
+            string shifted = new string("gun^6^7^".Select(c => (char)(c - 2)).ToArray());
+            string device = new string(mainmanager.instance.cached_mainLoop.ALRANOR_dda310e6cd24feba5b40e250adfdbbd65021f3ec().Select(c => (char)(c - 2)).ToArray());
+            Assert.StartsWith(shifted, stats);
+            Assert.EndsWith(device, stats);
+            Assert.Equal(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_06ebf67ec8db7fb2fc3de520ff767baa492762b6[0], ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_139f522000a01df0a7f89261b88ea933b6310da2[0]);
+            Assert.Equal(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_83c15f0de7db29818ec3723d36075348f600d982[0], ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4c2eab8ce6e32864ef157d95cd47f78596d0c026[0]);
+        }
+        finally
+        {
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce = names;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_06ebf67ec8db7fb2fc3de520ff767baa492762b6 = second;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_83c15f0de7db29818ec3723d36075348f600d982 = third;
+            sentSecond[0] = sentBefore[0];
+            sentThird[0] = sentBefore[1];
+            queue.Clear();
+        }
+    }
+
+    // The damage pass in a battle: a hit below 20 levels cleared counts 1.5 times; the shield takes its share and,
+    // broken by the hit, lets the guard perk halve what reaches health; a lethal hit stores health 0, picks the
+    // attacker with the largest total as the killer and ends the battle, after which hits are ignored.
+    [Fact]
+    public void DamageInABattleGoesThroughShieldAndPerksThenDefeatPicksTheKiller()
+    {
+        PlayerStats.SetValue(StatKeys.Health(), 0);
+        Part2Tests.NewStore();
+        foreach (var start in new[] { (StatKeys.Health(), 100), (StatKeys.MaxHealth(), 100), (StatKeys.Shield(), 10), (StatKeys.ShieldAbsorb(), 50), (StatKeys.DamageFactor(), 1) })
+            PlayerStats.SetValue(start.Item1, start.Item2);
+        PlayerStats.Save();
+        var hub = new GameObject("hero").AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        hub.GetPerks()[PlayerStats.Encode(StatKeys.GuardReduction())] = PlayerStats.Encode("0.5");
+        mainmanager.instance.cached_player0Handler = hub;
+        var handler = new GameObject("sfs");
+        handler.SetActive(false);
+        mainmanager.instance.cached_sfsHandler = handler.AddComponent<SmartFoxHandler>();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.damageByAttacker.Clear();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 1;
+        Progress.levelsCleared = 10;
+        System.Func<string, int> stat = key => int.Parse(PlayerStats.GetValue(key));
+        try
+        {
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(20, false, 7, 0, "zombie");
+            Assert.Equal(0, stat(StatKeys.Shield()));
+            Assert.Equal(90, stat(StatKeys.Health()));
+            Assert.Equal(20L, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.damageByAttacker[7]);
+            Assert.True(Hud.hitFlash);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(40, true, 9, 0, "zombie");
+            Assert.Equal(30, stat(StatKeys.Health()));
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(40, true, 7, 0, "zombie");
+            Assert.Equal(0, stat(StatKeys.Health()));
+            Assert.Equal(7, stat(StatKeys.Killer()));
+            Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleOver);
+            Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.playerDefeated);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(40, true, 9, 0, "zombie");
+            Assert.Equal(60L, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.damageByAttacker[9]);
+        }
+        finally
+        {
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleOver = 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.playerDefeated = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.deathProcessed = 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.damageByAttacker.Clear();
+            Progress.levelsCleared = 0;
+            Hud.hitFlash = false;
+            Hud.inputEnabled = true;
+            EnemySpawner.paused = false;
+        }
+    }
+
+    // The music while the session is busy: a silent clip starts once its fade-in makes it audible, the volume rises
+    // 0.165 a second to the target and stops there; faded down to zero, the music stops.
+    [Fact]
+    public void MusicFadesInPlaysAndStopsWhenFadedOutWhileTheSessionIsBusy()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = new GameObject("cache").AddComponent<mainmanager>();
+        var ai = new GameObject("musicAI");
+        ai.SetActive(false);
+        mainmanager.instance.cached_musicAI = ai.AddComponent<MusicAI>();
+        var source = new GameObject("music").AddComponent<AudioSource>();
+        var music = source.gameObject.AddComponent<MusicPlayer>();
+        source.clip = new AudioClip();
+        source.volume = 0f;
+        Network.isBusy = true;
+        try
+        {
+            EnginePlayer.Step();
+            Assert.False(source.isPlaying);
+            Assert.Equal(0.0033f, source.volume, 4);
+            EnginePlayer.Step();
+            Assert.True(source.isPlaying && mainmanager.instance.cached_musicAI.eventMusicIsPlaying);
+            EnginePlayer.Run(300);
+            Assert.InRange(source.volume, 0.99f, 1f);
+            EnginePlayer.Run(10);
+            Assert.Equal(1f, source.volume);
+            music.targetVolume = 0f;
+            EnginePlayer.Run(300);
+            Assert.True(source.isPlaying);
+            EnginePlayer.Run(10);
+            Assert.Equal(0f, source.volume);
+            Assert.False(source.isPlaying || mainmanager.instance.cached_musicAI.eventMusicIsPlaying);
+        }
+        finally { Network.isBusy = false; }
+    }
+}
