@@ -23,7 +23,8 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
     public static bool[] ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be = new bool[20];
     public static float[] ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84 = new float[20];
     public static float[] ALRANOR_350420676b0c57068d28f66b55c90314dd695c38 = new float[20];
-    public static string[] ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5 = new string[20];
+    // Per player: a text each reader takes the length of (empty until set).
+    public static string[] ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5 = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat(string.Empty, 20));
     public static string ALRANOR_03cf0a87bafe5c8eb5bb7ac22592c846ad6c07ad = string.Empty;
     // Per player: its chat box (the name it displays and the player's public key), as SmartFoxHandler reads it when the player leaves.
     public static ChatBox[] chatBoxs = new ChatBox[20];

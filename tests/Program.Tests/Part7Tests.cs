@@ -1186,7 +1186,7 @@ public class Part7GatedJobTests
         movement.playerDirectionObject = player.transform.GetChild(0);
         movement.playerMathObject = player.transform.GetChild(1);
         // The session's settings that the movement reads, and the account's surrender mark as the load stores it.
-        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, Key("ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f") + "\t6\n" + Key("ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf") + "\t0.2\n" + Key("ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f") + "\t0");
+        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, Key("ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f") + "\t6\n" + Key("ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf") + "\t0.2\n" + Key("ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f") + "\t0\n" + Key("ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f") + Key("ALRANOR_54f0ca1b239ac82fcabeb0a6fe31f984c0254620f") + "\t1");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
         player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
         player.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>().fadeAlpha = 1f;
@@ -1407,5 +1407,65 @@ public class Part7GatedJobTests
             Assert.False(source.isPlaying || mainmanager.instance.cached_musicAI.eventMusicIsPlaying);
         }
         finally { Network.isBusy = false; }
+    }
+
+    // The weapon's shot, started by its trigger only while the game is in play: once warmed up, each shot spends a
+    // round, advances the slot's crit count, and sends its pellets from the muzzle along the arm's heading (with no
+    // spread): three pellets for a three-shot gun.
+    [Fact]
+    public void TriggerFiresOnlyInPlayAndEachShotSendsItsPelletsFromTheMuzzle()
+    {
+        GameObject player = SceneWithPlayer();
+        var weapon = player.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        // The player's muzzle on its turned gun arm, the weapon's projectile and sound, as the player's setup holds them.
+        var arm = new GameObject("arm");
+        arm.transform.parent = player.transform;
+        arm.transform.rotation = Quaternion.Euler(0, 90, 0);
+        weapon.gNozz = new GameObject("muzzle");
+        weapon.gNozz.transform.parent = arm.transform;
+        weapon.gNozz.transform.position = new Vector3(1, 1, 0);
+        weapon.gNozzAudioSource = weapon.gNozz.AddComponent<AudioSource>();
+        weapon.animationMesh = player.GetComponent<Animation>();
+        weapon.swingAnimation = "swing";
+        weapon.altSwingAnimation = "swing2";
+        weapon.projectilePrefabs = new[] { new GameObject("bullet") };
+        weapon.projectileName = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("bullet");
+        weapon.shotPattern = weapon.wSelectiveFireType = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
+        weapon.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(0, 0);
+        // A plain gun, as the weapon's load stores it: no melee, saw, flame or blast, no reload need, no spread.
+        weapon.wMeleeWeapon = weapon.wChainsaw = weapon.wFlamethrower = weapon.wExplosive = weapon.wReloadReq = weapon.wMB = weapon.fAccuracy = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        weapon.wShotsFired = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3);
+        weapon.critChance = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(15);
+        weapon.critPower = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+        weapon.ALRANOR_21d47fd93426db16700667ea2c04772d89159f79 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("gun");
+        weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(2);
+        weapon.wShotTime = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(12f);
+        System.Func<int> rounds = () => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0]);
+        System.Func<GameObject[]> pellets = () => GameObject.FindGameObjectsWithTag(WeaponStrings.ProjectileTag());
+        System.Func<long> crits = () => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.critShotCount[0]);
+        long critsBefore = crits();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        weapon.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(Key("ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f"), 0);
+        try
+        {
+            EnginePlayer.Run(10);
+            Assert.Equal(2, rounds());
+            Assert.Empty(pellets());
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+            EnginePlayer.Run(5);
+            Assert.Equal(1, rounds());
+            Assert.Equal(critsBefore + 1, crits());
+            Assert.Equal(3, pellets().Length);
+            foreach (GameObject pellet in pellets())
+            {
+                Assert.True(Vector3.Distance(weapon.gNozz.transform.position, pellet.transform.position) < 0.001f);
+                Assert.Equal(90f, pellet.transform.rotation.eulerAngles.y, 2);
+            }
+            EnginePlayer.Run(12);
+            Assert.Equal(0, rounds());
+            Assert.Equal(6, pellets().Length);
+            Assert.Equal(critsBefore + 2, crits());
+        }
+        finally { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0; }
     }
 }
