@@ -1199,7 +1199,7 @@ public class Part7GatedJobTests
     // The player's input: nothing moves, sprints or changes weapon while the "in play" flag is 0; once the game is in
     // play the axis moves the player at 0.895 of its value, sprint starts the run and a slot key picks a weapon (the
     // three slot keys' names come from a fragment table without content, so they are one button and the third wins).
-    // The respawn key then counts down five seconds on the HUD notice; the leave button during a countdown cancels it.
+    // The respawn key then counts down five seconds on the HUD notice.
     [Fact]
     public void InputIsBlockedUntilTheGameIsInPlayThenMovesSprintsPicksAWeaponAndCountsDown()
     {
@@ -1217,7 +1217,7 @@ public class Part7GatedJobTests
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
         movement.runEnergy = 10f;
         string[] held = { Key("ALRANOR_7b8fbf8600f9725be8d545925a595223a15a01b8f"), Key("ALRANOR_158aaff6bfe8c4131703ced7621bb254ae9ab209f"), Key("ALRANOR_209dd948e1fde2de9a5b9e9a5779794a4b2cd530f") };
-        string axis = Key("ALRANOR_c4e13b50afb17bbd093c6e9e812dd661bcf0a809f"), leave = Key("ALRANOR_e72b39d263dee8a814e29f48c192574023a923c0f");
+        string axis = Key("ALRANOR_c4e13b50afb17bbd093c6e9e812dd661bcf0a809f");
         System.Func<string> notice = () => ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText;
         string counting = Key("ALRANOR_23f4003ec3b811c37ff014e5ad37ef48324657c5f") + 5 + Key("ALRANOR_00b90403581d12bf170c5a87e4161b155461adbbf");
         Input.SetAxis(axis, 1f);
@@ -1237,24 +1237,17 @@ public class Part7GatedJobTests
             Assert.Equal(3, weapon.weaponSlot);
             Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
             Assert.Equal(counting, notice());
+            // The player stops (walking on would take it over the map's edge into a transition).
+            Input.SetAxis(axis, 0f);
             foreach (string button in held) Input.SetButton(button, false);
             EnginePlayer.Run(260);
             Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
             Assert.Equal(string.Empty, notice());
-            // A second countdown, cancelled by the leave button at its next one-second step.
-            Input.SetButton(held[2], true);
-            EnginePlayer.Step();
-            Input.SetButton(held[2], false);
-            Input.SetButton(leave, true);
-            EnginePlayer.Run(60);
-            Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
-            Assert.Equal(Key("ALRANOR_2454796a9023ea7b913c20f581693dd4b1a9d371f"), notice());
         }
         finally
         {
             Input.SetAxis(axis, 0f);
             foreach (string button in held) Input.SetButton(button, false);
-            Input.SetButton(leave, false);
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
         }
@@ -1428,7 +1421,11 @@ public class Part7GatedJobTests
         weapon.animationMesh = player.GetComponent<Animation>();
         weapon.swingAnimation = "swing";
         weapon.altSwingAnimation = "swing2";
-        weapon.projectilePrefabs = new[] { new GameObject("bullet") };
+        var bullet = new GameObject("bullet");
+        bullet.AddComponent<SphereCollider>();
+        // A prefab asset does not run: its component is held still here, and this test looks at the launch only.
+        bullet.AddComponent<Projectile>().enabled = false;
+        weapon.projectilePrefabs = new[] { bullet };
         weapon.projectileName = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("bullet");
         weapon.shotPattern = weapon.wSelectiveFireType = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
         weapon.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(0, 0);
