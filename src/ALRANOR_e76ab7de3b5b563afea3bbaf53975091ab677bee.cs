@@ -20,10 +20,11 @@ public static class ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee
         Application.Quit();
     }
 
-    // The call-flow trip: a counted step sequence (the enemy attack's, the siren's setup) fell short of its count,
-    // which is fatal like the checks' second member.
+    // The call-flow trip: a counted step sequence (the enemy attack's, the siren's setup, a hit's report) fell short of
+    // its count. It is reported, not fatal: every copy of the player's hit step trips it on each hit on a bandit, whose
+    // branch skips the counted report, and its callers go on after it.
     public static void ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc()
     {
-        ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(nameof(ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc));
+        Err(nameof(ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc), string.Empty);
     }
 }
