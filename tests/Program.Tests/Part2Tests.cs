@@ -200,7 +200,7 @@ public class Part2Tests
 
     // An enemy as its prefab holds it (body, movement, profile, attack, voice and the parts cache), with the enemy table's
     // health as NormalEnemy's setup stores it; the store holds the player's values that the exp share reads.
-    static ALRANOR_70e7810173927cca4b28112355754a621d182903 Enemy(float health)
+    internal static ALRANOR_70e7810173927cca4b28112355754a621d182903 Enemy(float health, System.Action<GameObject> level = null)
     {
         NewStore();
         Set(S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "10");
@@ -229,6 +229,7 @@ public class Part2Tests
         body.ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 = body.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(health);
         body.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 = 150f;
         body.zedKnockbackResistance = body.zedStaggerResistance = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
+        if (level != null) level(enemy);
         enemy.SetActive(true);
         return body;
     }
@@ -598,5 +599,175 @@ public class Part2Tests
         Assert.True(peer.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 > 0);
         Assert.False(Application.QuitRequested);
         ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
+    }
+}
+
+// Part 2's jobs that wait on values nothing in the first commit sets (the enemy table's attack flags, the battle start,
+// the rush count): each test sets them as the missing part of the program would, then runs the job.
+public class Part2GatedJobTests
+{
+    static readonly BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+    // An enemy as its prefab holds one (Part2Tests.Enemy) with the attack's vomit box and trail and its nozzle, a step
+    // from player 0 (registered, in play, with full health, at the play field's corner where his bounds keep him); the
+    // battle has begun, the fade is done and the trigger has locked the target.
+    static ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 Attacker(out ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 player)
+    {
+        var body = Part2Tests.Enemy(150f, enemy =>
+        {
+            var level = enemy.GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+            GameObject vomit = new GameObject("vomit");
+            vomit.transform.parent = enemy.transform;
+            level.vBx = vomit.AddComponent<ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0>();
+            level.vEm = vomit.AddComponent<ParticleEmitter>();
+            EnemyAI ai = enemy.GetComponent<EnemyAI>();
+            ai.animationMesh = enemy.GetComponent<Animation>();
+            ai.lookNozzle = new GameObject("nozzle");
+            ai.lookNozzle.transform.parent = enemy.transform;
+        });
+        foreach (string key in new[] { StatKeys.Health(), StatKeys.MaxHealth() }) Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, 100L);
+        foreach (string key in new[] { StatKeys.DamageFactor(), StatKeys.DamageModifier() }) Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, 1f);
+        foreach (string key in new[] { StatKeys.Shield(), StatKeys.ShieldAbsorb(), S.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f() }) Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, 0L);
+        Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        Cache.instance.cached_sfsHandler = new GameObject("sfs").AddComponent<SmartFoxHandler>();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 1;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleOver = 0;
+        GameObject target = new GameObject("player0");
+        target.SetActive(false);
+        target.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
+        target.transform.position = new Vector3(10f, 0f, 10f);
+        body.transform.position = new Vector3(9f, 0f, 10f);
+        new GameObject(S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).AddComponent<AudioSource>().transform.parent = target.transform;
+        target.AddComponent<Rigidbody>();
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = target;
+        player = target.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        player.playerNum = 0;
+        Cache.instance.cached_player0Handler = player;
+        target.SetActive(true);
+        body.GetComponent<EnemyAI>().target = target;
+        var normal = body.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        normal.fadeAlpha = 1f;
+        normal.fadeDirection = 0;
+        var attack = body.GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        EnginePlayer.Step();
+        attack.ALRANOR_4b4f81467c60b2e2bc1d4eb6ec28453c9bdbd8f1(target.AddComponent<BoxCollider>());
+        return attack;
+    }
+
+    static void Unregister()
+    {
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 0;
+    }
+
+    static float Health() { return UnityScript.Lang.UnityBuiltins.parseFloat(Store.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.Health())); }
+
+    // Starts one of the attack's routines as its generator or coroutine is started.
+    static void Start(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attack, string generator)
+    {
+        System.Type type = typeof(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65).GetNestedType(generator, BindingFlags.NonPublic);
+        object routine = type != null ? ((System.Collections.IEnumerable)System.Activator.CreateInstance(type, new object[] { attack })).GetEnumerator() : typeof(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65).GetMethod(generator, Private).Invoke(attack, null);
+        attack.StartCoroutine((System.Collections.IEnumerator)routine);
+    }
+
+    // The melee swing (the attack's Update starts it on the locked target): nothing while the enemy table has not let
+    // the enemy attack; once it may, the first swing (after its 0.25 s wait) takes its damage off player 0's health and
+    // adds it to his damage-taken total.
+    [Fact]
+    public void TheMeleeSwingHitsTheLockedPlayerOnlyOnceTheEnemyMayAttack()
+    {
+        var attack = Attacker(out var player);
+        attack.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67 = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(30f);
+        float taken = Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad);
+        EnginePlayer.Run(40);
+        Assert.Equal(100f, Health());
+        attack.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = true;
+        EnginePlayer.Run(20);
+        Assert.Equal(70f, Health());
+        Assert.Equal(taken + 30f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+        Assert.False(Application.QuitRequested);
+        Unregister();
+    }
+
+    // Runs frames with player 0 standing in the vomit box (the physics reports him staying in its trigger each frame).
+    static void InTheBox(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attack, ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 player, int frames)
+    {
+        for (int i = 0; i < frames; i++)
+        {
+            EnginePlayer.Step();
+            attack.vBx.OnTriggerStay(player.GetComponent<Collider>());
+        }
+    }
+
+    // The vomit (its generator started as the attack scheduler would): without the flags that let the enemy attack and
+    // vomit nothing happens; with them, after its 0.9 s wind-up the box sprays the table's ranged damage onto player 0,
+    // once, then stops and the enemy is free for its next attack.
+    [Fact]
+    public void TheVomitSpraysTheRangedDamageOnceTheEnemyMayAttackAndVomit()
+    {
+        var attack = Attacker(out var player);
+        attack.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(20f);
+        Start(attack, "ej");
+        InTheBox(attack, player, 60);
+        Assert.Equal(100f, Health());
+        attack.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = attack.ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = true;
+        Start(attack, "ej");
+        Assert.True(attack.vEm.emit);
+        InTheBox(attack, player, 60);
+        Assert.Equal(80f, Health());
+        Assert.False(attack.vEm.emit);
+        Assert.False(attack.ALRANOR_47c56b486515b8a1bade745c301fc79528869549);
+        Assert.False(Application.QuitRequested);
+        Unregister();
+    }
+
+    // The stun recovery (each phase of an attack runs it): an enemy that its body has stunned drops the vomit it was
+    // starting, plays its stun clip, and goes back to the target it had before the stun; the player is not hit.
+    [Fact]
+    public void AStunnedEnemyDropsItsVomitAndReturnsToItsTargetBeforeTheStun()
+    {
+        var attack = Attacker(out var player);
+        attack.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(20f);
+        attack.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = attack.ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = true;
+        var body = attack.GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        GameObject before = new GameObject("before");
+        body.targetBeforeStun = before;
+        body.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d = true;
+        Start(attack, "ej");
+        Assert.False(attack.vEm.emit);
+        Assert.False(attack.ALRANOR_47c56b486515b8a1bade745c301fc79528869549);
+        Assert.True(attack.animationMesh.IsPlaying(S.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()));
+        Assert.Same(before, attack.GetComponent<EnemyAI>().target);
+        Assert.Equal(S.ALRANOR_fdc807a67b118e009c37c91a20950e282c95dfb1f(), body.lastKnownMovementState);
+        InTheBox(attack, player, 60);
+        Assert.Equal(100f, Health());
+        Unregister();
+    }
+
+    // The scream (its coroutine started as the scheduler would): only once the enemy may attack, it adds a rush of 3
+    // while the rush is under 15 and alerts the other enemies within 30 of its target.
+    [Fact]
+    public void TheScreamStartsARushAndAlertsTheEnemiesNearItsTarget()
+    {
+        var attack = Attacker(out var player);
+        Tables.rushSize = 0;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d = false;
+        var other = new GameObject("other").AddComponent<EnemyAI>();
+        other.enemyId = 7;
+        Start(attack, "ALRANOR_a307044615c9c1470df51f30009607dee9897e0c");
+        EnginePlayer.Run(5);
+        Assert.Equal(0, Tables.rushSize);
+        Assert.Null(other.target);
+        attack.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = true;
+        Start(attack, "ALRANOR_a307044615c9c1470df51f30009607dee9897e0c");
+        EnginePlayer.Run(5);
+        Assert.Equal(3, Tables.rushSize);
+        Assert.Same(player.gameObject, other.target);
+        Tables.rushSize = 15;
+        Start(attack, "ALRANOR_a307044615c9c1470df51f30009607dee9897e0c");
+        EnginePlayer.Run(5);
+        Assert.Equal(15, Tables.rushSize);
+        Tables.rushSize = 0;
+        Unregister();
     }
 }
