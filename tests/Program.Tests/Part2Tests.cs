@@ -770,4 +770,53 @@ public class Part2GatedJobTests
         Tables.rushSize = 0;
         Unregister();
     }
+
+    // The special projectile (its generator started as the attack scheduler would start it): only once the enemy may
+    // attack, after its wind-up it takes an acid projectile from the pool and launches it level (at height 1.5) toward
+    // the target with the table's damage, speed and size, the enemy as its owner.
+    [Fact]
+    public void TheSpecialAttackLaunchesAPooledAcidProjectileAtItsTarget()
+    {
+        var attack = Attacker(out var player);
+        var pool = new GameObject("pool").AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+        pool.enemyAcidProjectilePrefab = new GameObject("acid");
+        pool.enemyAcidProjectilePrefab.SetActive(false);
+        pool.enemyAcidProjectilePrefab.AddComponent<ALRANOR_036f197cb49fda77b57a07a705b6b5c739f8d422>();
+        attack.specialAttackType = S.ALRANOR_7e6b815b0cd27d383a0a8032cccfeea9302dcd6df();
+        attack.specialAttackDamage = 12f;
+        attack.specialAttackSize = 0.5f;
+        Start(attack, "ed");
+        EnginePlayer.Run(60);
+        Assert.Empty(pool.enemyAcidProjectilePool);
+        attack.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = true;
+        Start(attack, "ed");
+        Assert.True(attack.ALRANOR_47c56b486515b8a1bade745c301fc79528869549);
+        EnginePlayer.Run(60);
+        var projectile = Assert.Single(pool.enemyAcidProjectilePool).GetComponent<ALRANOR_036f197cb49fda77b57a07a705b6b5c739f8d422>();
+        Assert.Equal(12f, projectile.ep_damage);
+        Assert.Same(attack.gameObject, projectile.ep_owner);
+        Assert.Equal(1.5f, projectile.transform.position.y, 3);
+        Assert.Equal(0.5f, projectile.transform.localScale.x);
+        Assert.True(Vector3.Distance(Vector3.right, projectile.transform.forward) < 0.001f);
+        Assert.False(attack.ALRANOR_47c56b486515b8a1bade745c301fc79528869549);
+        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+        Unregister();
+    }
+
+    // The session totals' rush points (the save loop runs them every 15 s): nothing while no rush is pending; with a
+    // pending count they are handed to the rush, which then stands cleared.
+    [Fact]
+    public void PendingRushPointsAreHandedOverAndClearTheRush()
+    {
+        Tables.rushSize = 5;
+        Tables.ALRANOR_ae48fc0b2c1c8912e7c2d8de96473502aae25d47 = 2;
+        Session.ALRANOR_dd19faf6c75f75c0eaa2dd6597921e1c8385250b = 0;
+        Session.ALRANOR_801608bc67697de67feccd8b57b475da218d03a4();
+        Assert.Equal(5, Tables.rushSize);
+        Session.ALRANOR_dd19faf6c75f75c0eaa2dd6597921e1c8385250b = 3;
+        Session.ALRANOR_801608bc67697de67feccd8b57b475da218d03a4();
+        Assert.Equal(0, Tables.rushSize);
+        Session.ALRANOR_dd19faf6c75f75c0eaa2dd6597921e1c8385250b = 0;
+        Tables.ALRANOR_ae48fc0b2c1c8912e7c2d8de96473502aae25d47 = 0;
+    }
 }
