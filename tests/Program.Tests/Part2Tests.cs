@@ -200,7 +200,10 @@ public class Part2Tests
 
     // An enemy as its prefab holds it (body, movement, profile, attack, voice and the parts cache), with the enemy table's
     // health as NormalEnemy's setup stores it; the store holds the player's values that the exp share reads.
-    internal static ALRANOR_70e7810173927cca4b28112355754a621d182903 Enemy(float health, System.Action<GameObject> level = null)
+    internal static ALRANOR_70e7810173927cca4b28112355754a621d182903 Enemy(float health) { return LevelEnemy(health, null); }
+
+    // The same, with the level's inspector fields set before the enemy wakes.
+    internal static ALRANOR_70e7810173927cca4b28112355754a621d182903 LevelEnemy(float health, System.Action<GameObject> level)
     {
         NewStore();
         Set(S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "10");
@@ -613,7 +616,7 @@ public class Part2GatedJobTests
     // battle has begun, the fade is done and the trigger has locked the target.
     static ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 Attacker(out ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 player)
     {
-        var body = Part2Tests.Enemy(150f, enemy =>
+        var body = Part2Tests.LevelEnemy(150f, enemy =>
         {
             var level = enemy.GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
             GameObject vomit = new GameObject("vomit");

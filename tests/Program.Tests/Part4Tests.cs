@@ -1,8 +1,11 @@
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
+using Tables = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
 
 // Part 4: HUD, options, map cells, barricades, player, weapons, sirens.
 public class Part4Tests
@@ -846,6 +849,107 @@ public class Part4Tests
         Assert.Equal(manager.Colour_red100, panel.weaponNameTexts[2].color);
         Assert.Same(panel.weaponImage3, panel.weaponImage.sprite.texture);
     }
+
+    // An exploder as Part 2 builds an enemy body, with its torso, ragdoll and dead sound, an explosion damage of 25 from the
+    // enemy table, its live-table entry, and the effects manifest's blood blast; the mute setting on. Player 0 stands by.
+    static ALRANOR_70e7810173927cca4b28112355754a621d182903 Exploder(out GameObject prefab, out BoxCollider player)
+    {
+        var body = (ALRANOR_70e7810173927cca4b28112355754a621d182903)typeof(Part2Tests).GetMethod("Enemy", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { 30f });
+        body.transform.position = new Vector3(3f, 0f, 7f);
+        body.torsoBone = new GameObject("torso").transform;
+        body.explodeDamage = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(25f);
+        Main.instance = new GameObject("main").AddComponent<Main>();
+        body.ragdollBody = new GameObject("ragdoll").AddComponent<AudioSource>().transform;
+        body.ragdollBody.gameObject.AddComponent<Rigidbody>();
+        body.ragdollBody.gameObject.AddComponent<EnemyRagdoll>();
+        new GameObject(GameStrings.DeadSoundName()).AddComponent<AudioSource>().transform.parent = body.transform;
+        Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(GameStrings.MuteKey(), "1");
+        Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        var enemy = body.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[enemy.gameObject.GetInstanceID()] = enemy;
+        prefab = new GameObject("blood explosion");
+        prefab.AddComponent<SphereCollider>();
+        prefab.AddComponent<Detonator>();
+        prefab.AddComponent<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>();
+        var manifest = new GameObject("effects").AddComponent<GlobalEffectManifest>();
+        manifest.bloodExplosion = prefab;
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        Store.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+        Store.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+        var go = new GameObject("player");
+        go.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
+        var local = go.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        local.playerNum = 0;
+        local.enabled = false;
+        player = go.AddComponent<BoxCollider>();
+        return body;
+    }
+
+    // A killing hit of player 0's (as his gun calls the body's hit entry) of five shots, with the weapon's stats given.
+    static ALRANOR_7946d1b7125148382675317434463519aff2ef1c[] Kill(ALRANOR_70e7810173927cca4b28112355754a621d182903 body, GameObject prefab, System.Collections.Generic.Dictionary<string, string> stats)
+    {
+        body.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(40f, new Vector3(10f, 0f, 0f), 0f, 0, true, 5, 1f, true, false, string.Empty, 0f, 0f, stats, Vector3.zero, -100f);
+        EnginePlayer.Step();
+        return System.Array.FindAll(Object.FindObjectsOfType<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>(), b => b.gameObject != prefab);
+    }
+
+    // Enemy_Exploder's death (ALRANOR_346f4674) through a killing hit on the enemy body: its blood blast rises 2 above the
+    // body with the explosion damage and a 2.5 range, hurts player 0 standing in it once (the physics' trigger contacts
+    // played by the test), and the enemy leaves the live table; its ragdoll is thrown by the hit's force, times half the
+    // shots (whole) and 0.55.
+    [Fact]
+    public void AnExplodersKillingHitBlastsThePlayerNearItOnceAndLeavesTheLiveEnemies()
+    {
+        var body = Exploder(out GameObject prefab, out BoxCollider player);
+        int enemyId = body.gameObject.GetInstanceID();
+        var blast = Assert.Single(Kill(body, prefab, new System.Collections.Generic.Dictionary<string, string>()));
+        Assert.Equal(new Vector3(3f, 2f, 7f), blast.transform.position);
+        Assert.Equal(25f, blast.explosionDamage);
+        Assert.Equal(2.5f, blast.GetComponent<SphereCollider>().radius);
+        Assert.False(Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.ContainsKey(enemyId));
+        Assert.Equal(11f, GameObject.Find(GameStrings.RagdollName()).GetComponent<Rigidbody>().velocity.x, 3);
+        for (int i = 0; i < 5; i++) { blast.OnTriggerStay(player); EnginePlayer.Step(); }
+        Assert.Equal(25f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+    }
+
+    // A killing hit from a weapon whose stat (ALRANOR_0218ed5a) is 1 marks the body so that its death sets off no blast;
+    // it dies all the same (out of the live table).
+    [Fact]
+    public void AWeaponStatOfOneKeepsTheDyingExploderFromBlasting()
+    {
+        var body = Exploder(out GameObject prefab, out BoxCollider player);
+        int enemyId = body.gameObject.GetInstanceID();
+        Assert.Empty(Kill(body, prefab, new System.Collections.Generic.Dictionary<string, string> { { S.ALRANOR_0218ed5ab10b17a0a22663bf5b080da0222993e5f(), "1" } }));
+        Assert.False(Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.ContainsKey(enemyId));
+    }
+
+    // A single shot of player 0's weapon (Fire's last branch, no fire type) by the hit step's tag rule (Weapon.2): on an
+    // enemy tagged as one, the hit goes to the enemy's sound component (EnemyPlayer) on its root, which passes it to the
+    // enemy body's hit entry: 40 of its 150 health go; tagged as a boss, the shot hits the body itself for the shooter:
+    // 40 more go, and his score gains the 40.
+    [Fact]
+    public void ASingleShotReachesATaggedEnemysBodyThroughItsSoundComponentAndABosssBodyDirectly()
+    {
+        var body = (ALRANOR_70e7810173927cca4b28112355754a621d182903)typeof(Part2Tests).GetMethod("Enemy", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { 150f });
+        body.gameObject.AddComponent<BoxCollider>();
+        body.gameObject.tag = BuffData.EnemyTag();
+        body.transform.position = new Vector3(0f, 0f, 5f);
+        mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        GameObject player = new GameObject("player");
+        player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.gNozz = new GameObject("nozzle");
+        object[] shot = { Vector3.forward, 40f, new Vector3(0f, 0f, 50f), 0, 0, 15f, 1f, false };
+        UnityScript.Lang.UnityRuntimeServices.Invoke(weapon, "Fire", shot, typeof(MonoBehaviour));
+        EnginePlayer.Step();
+        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        body.gameObject.tag = BuffData.BossTag();
+        float score = Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835);
+        UnityScript.Lang.UnityRuntimeServices.Invoke(weapon, "Fire", shot, typeof(MonoBehaviour));
+        EnginePlayer.Step();
+        Assert.Equal(70f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Assert.Equal(score + 40f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835));
+    }
 }
 
 // Part 4 bring-in: jobs of the files brought into the build this round.
@@ -1148,5 +1252,109 @@ public class Part4BroughtInTests
         Assert.Equal(10f + Mathf.Cos(angle) * 1.5f * 2f, second.x, 4);
         Assert.Equal(20f + Mathf.Sin(angle) * 1.5f * 2f, second.z, 4);
         EnemyManager.spawnQueue.Clear();
+    }
+}
+
+// Part 4 bring-in: the projectile (Projectile.cs) and the seeker that steers it (Seeker.cs), as a projectile prefab holds them.
+public class ProjectileTests
+{
+    // The prefab's trigger sphere and mover (with a seeker when asked), launched along +z from the origin by player 0's
+    // weapon in slot 1, with the unique params the weapon hands on.
+    static Projectile Launch(bool seeker, params string[] uniqueParams)
+    {
+        mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        var weapon = new GameObject("player").AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 1;
+        GameObject shot = new GameObject("shot");
+        shot.AddComponent<SphereCollider>().isTrigger = true;
+        var projectile = shot.AddComponent<Projectile>();
+        if (seeker) shot.AddComponent<Seeker>().seekerVisualTransform = shot.transform;
+        var parameters = new System.Collections.Generic.Dictionary<string, string>();
+        for (int i = 0; i < uniqueParams.Length; i += 2) parameters[uniqueParams[i]] = uniqueParams[i + 1];
+        projectile.Initialize(0, Vector3.forward, 10f, Vector3.zero, 0, 0, 15f, Vector3.zero, parameters, "Default", weapon, 0,
+            new System.Collections.Generic.Dictionary<string, string>(), 0f, 0f, 0f);
+        return projectile;
+    }
+
+    // It flies 0.1 a physics step at the default speed 5; the physics' contact with a live enemy (on the enemy layer, in
+    // the live enemies by its object id) hands the enemy body 10 damage by the split sequence's factor 0.5, counts the
+    // hit on weapon slot 1, and spends the hit cap of 1, so the projectile goes out.
+    [Fact]
+    public void ProjectileFliesAlongItsDirectionAndHandsAnEnemyBodyItsSplitDamage()
+    {
+        var body = Part2Tests.Enemy(150f);
+        body.gameObject.tag = GameStrings.EnemyTag();
+        body.gameObject.layer = 12;
+        body.transform.position = new Vector3(0f, 0f, 1.5f);
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[body.gameObject.GetInstanceID()] =
+            body.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        WeaponStats.scores[1] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        Projectile projectile = Launch(false, GameStrings.DamageSplitKey(), "0.5");
+        EnginePlayer.Run(10);
+        Assert.Equal(1f, projectile.transform.position.z, 4);
+        Assert.True(projectile.gameObject.activeSelf);
+        projectile.SendMessage("OnTriggerEnter", body.gameObject.AddComponent<BoxCollider>());
+        EnginePlayer.Step();
+        Assert.Equal(145f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Assert.Equal(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[1]));
+        Assert.False(projectile.gameObject.activeSelf);
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
+    }
+
+    // A seeker finds the nearest enemy in sight ahead (an enemy's parts on the enemy layer) and turns the projectile's
+    // course toward it, level, a tenth of the way each physics step.
+    [Fact]
+    public void SeekerTurnsTheProjectilesCourseTowardTheNearestEnemy()
+    {
+        EnginePlayer.Reset();
+        new GameObject("cache").AddComponent<mainmanager>();
+        GameObject enemy = new GameObject("enemy") { layer = 12 };
+        enemy.AddComponent<BoxCollider>();
+        enemy.AddComponent<EnemyComponents>();
+        enemy.transform.position = new Vector3(3f, 0f, 3f);
+        Projectile projectile = Launch(true);
+        EnginePlayer.Step();
+        Vector3 course = projectile.projectileMoveDirection;
+        // The first step: the mover has gone 0.1 ahead, then the seeker turns it a tenth of the way toward the enemy.
+        Vector3 turned = Vector3.Lerp(Vector3.forward, new Vector3(3f, 0f, 2.9f).normalized, 0.1f).normalized;
+        Assert.Equal(turned.x, course.x, 4);
+        Assert.Equal(turned.z, course.z, 4);
+        EnginePlayer.Run(20);
+        Vector3 toEnemy = enemy.transform.position - projectile.transform.position;
+        toEnemy.y = 0f;
+        // It keeps turning after the enemy: 21 steps on it aims within 10 degrees of it and has come nearer than the
+        // straight flight's 3.1.
+        Assert.True(Vector3.Angle(projectile.projectileMoveDirection, toEnemy) < 10f);
+        Assert.True(toEnemy.magnitude < 2.5f);
+    }
+
+    // Player 0's weapon fires its projectile (Fire's projectile branch, as its shot step calls it): the spawned prefab's
+    // Projectile takes the shot at the muzzle, flies 0.1 a physics step, and its contact with a live enemy hands the
+    // enemy body the shot's 40 damage.
+    [Fact]
+    public void TheWeaponsProjectileShotFliesFromTheMuzzleAndTakesAnEnemysHealth()
+    {
+        var body = Part2Tests.Enemy(150f);
+        body.gameObject.tag = GameStrings.EnemyTag();
+        body.gameObject.layer = 12;
+        Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[body.gameObject.GetInstanceID()] = body.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        var weapon = new GameObject("player", typeof(ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)).AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.gNozz = new GameObject("nozzle");
+        weapon.gNozz.transform.position = new Vector3(0f, 1f, 0f);
+        weapon.projectileName = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("bullet");
+        weapon.projectilePrefabs = new[] { new GameObject("bullet", typeof(SphereCollider), typeof(Projectile)) };
+        weapon.wUniqueAttributes[GameStrings.DamageSplitKey()] = "1";
+        UnityScript.Lang.UnityRuntimeServices.Invoke(weapon, "Fire", new object[] { Vector3.forward, 40f, new Vector3(0f, 0f, 50f), 0, 0, 15f, 1f, false }, typeof(MonoBehaviour));
+        Projectile shot = Object.FindObjectsOfType<Projectile>().Single(p => p.gameObject != weapon.projectilePrefabs[0]);
+        EnginePlayer.Run(10);
+        Assert.Equal(new Vector3(0f, 1f, 1f), shot.transform.position);
+        Assert.True(shot.gameObject.activeSelf);
+        shot.SendMessage("OnTriggerEnter", body.gameObject.AddComponent<BoxCollider>());
+        EnginePlayer.Step();
+        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Assert.False(shot.gameObject.activeSelf);
+        Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
     }
 }
