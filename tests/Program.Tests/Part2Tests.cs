@@ -629,7 +629,7 @@ public class Part2GatedJobTests
             ai.lookNozzle.transform.parent = enemy.transform;
         });
         foreach (string key in new[] { StatKeys.Health(), StatKeys.MaxHealth() }) Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, 100L);
-        foreach (string key in new[] { StatKeys.DamageFactor(), StatKeys.DamageModifier() }) Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, 1f);
+        Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StatKeys.DamageFactor(), 1f);
         foreach (string key in new[] { StatKeys.Shield(), StatKeys.ShieldAbsorb(), S.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f() }) Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, 0L);
         Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
         Cache.instance.cached_sfsHandler = new GameObject("sfs").AddComponent<SmartFoxHandler>();
