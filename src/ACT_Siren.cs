@@ -20,6 +20,12 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 
 	public virtual float GetSecondary() { return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(encodedSecondary); }
 
+	// Held only by the repeats Titan.cs (SetHalted) and Pee.cs (SetAttackDisabled, the same setter): moved here.
+	/// <summary>
+	/// haltCount counts only calls whose boxed value equals true. The second argument is ignored.
+	/// </summary>
+	public virtual void SetHalted(object temp, object unusedArg) { isHalted = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(temp); if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(temp, (object)true)) haltCount++; }
+
 	public virtual void Restart() {
 		float fallbackValue = 69f;
 		stepCounter = 0;
@@ -215,6 +221,8 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 	private string encodedDefault;
 	private int encodedZeroA, encodedZeroB;
 	private int stepCounter, initCheck, awakeCheck, pendingCount;
+	public bool isHalted;
+	private int haltCount;
 	private bool stateFlagA, stateFlagB, stateFlagC, stateFlagD, stateFlagE, stateFlagF, stateFlagG;
 	private int betaValue, deltaValue, epsilonValue, kappaValue, xiValue, piValue, sigmaValue, chiValue;
 	private float alphaValue, gammaValue, zetaValue, etaValue, thetaValue, iotaValue, lambdaValue, muValue, nuValue, omicronValue, rhoValue, tauValue, upsilonValue, phiValue, psiValue, omegaValue;
