@@ -82,6 +82,20 @@ public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7
         {
             Vector3 target = transform.position + dir * time;
             moveDirection = target;
+            // Held only by the repeat PlayerScript.cs's moveInDirection: moved here.
+            float maxSpeed = 10.0f; // Maximum speed
+            float dampingForce = 0.5f;
+
+            if (playerRigidBody != null)
+            {
+                // Above 10 units per second, a force against the velocity of half the excess is
+                // applied; at 14 this is 2 back along the motion.
+                if (playerRigidBody.velocity.magnitude > maxSpeed)
+                {
+                    Vector3 dampingForceVector = playerRigidBody.velocity.normalized * (playerRigidBody.velocity.magnitude - maxSpeed) * dampingForce;
+                    playerRigidBody.AddForce(-dampingForceVector);
+                }
+            }
             if (!ALRANOR_7195a2550f1a8b55e5beeaf8f0af853512b33121(target + new Vector3(0, 0.7f, 0), 0.25f))
                 playerRigidBody.MovePosition(target);
             else
