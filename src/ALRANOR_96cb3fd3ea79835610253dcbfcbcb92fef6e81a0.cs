@@ -30,7 +30,8 @@ public partial class ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : MonoBeha
 
 	private ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72;
 	private ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f ALRANOR_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5;
-	// While spraying (07001d2a), each player in the box is hit once, up to five a spray, for the damage set at the start.
+	// While spraying (07001d2a), each player in the box is hit once a spray, for the damage set at the start (five slots,
+	// the oldest overwritten by a sixth).
 	private bool ALRANOR_07001d2a3d0b857f0af8c73994483866658b66cd;
 	private float ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
 	private GameObject[] ALRANOR_ce54268efa4de5a8acac894e590396f79af7ea5c = new GameObject[5];
@@ -39,13 +40,54 @@ public partial class ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : MonoBeha
 	public static float ALRANOR_9f98c1415d46b39f148e2fedb464644594d0b6d4;
 	public static string[] ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];
 
+	// The hit step, as its readable repeat BallTriggerList.cs (checkTrigger) holds it: moved here.
 	private void ALRANOR_fbf767a53bf2ff0a57b7efd1ce46340aea891cde(Collider other)
 	{
-		if (!ALRANOR_07001d2a3d0b857f0af8c73994483866658b66cd || other.isTrigger) return;
-		ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = other.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-		if (!player || ALRANOR_0c06c0b6102a19207d71a849daafee514dba51ea >= ALRANOR_ce54268efa4de5a8acac894e590396f79af7ea5c.Length) return;
-		for (int i = 0; i < ALRANOR_0c06c0b6102a19207d71a849daafee514dba51ea; i++) if (ALRANOR_ce54268efa4de5a8acac894e590396f79af7ea5c[i] == other.gameObject) return;
-		ALRANOR_ce54268efa4de5a8acac894e590396f79af7ea5c[ALRANOR_0c06c0b6102a19207d71a849daafee514dba51ea++] = other.gameObject;
-		player.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd, 1, true, 0, -1, false);
+		if (other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger)
+		{
+			if (ALRANOR_07001d2a3d0b857f0af8c73994483866658b66cd)
+			{
+				bool addNwObj = true;
+				// Scans all 5 slots, including empty ones, so a ball still touching the trigger is
+				// only added and fired once per volley.
+				for (int g = 0; g < 5; g++) if (ALRANOR_ce54268efa4de5a8acac894e590396f79af7ea5c[g] == other.gameObject) //if already in list discard it
+				{
+					addNwObj = false;
+					break;
+				}
+				if (addNwObj) //add to queue
+				{
+					ALRANOR_ce54268efa4de5a8acac894e590396f79af7ea5c[ALRANOR_0c06c0b6102a19207d71a849daafee514dba51ea] = other.gameObject;
+					ALRANOR_0c06c0b6102a19207d71a849daafee514dba51ea++;
+
+					// Wraps the write index back to 0 once it passes 4, so a sixth new ball
+					// overwrites slot 0 and the list never holds more than 5.
+					if (ALRANOR_0c06c0b6102a19207d71a849daafee514dba51ea > 4)
+					{
+						ALRANOR_0c06c0b6102a19207d71a849daafee514dba51ea = 0; //loop around if there are too many objects
+					}
+
+					if (other.gameObject && other.gameObject.activeSelf)
+					{
+						ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 component = (ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163)other.gameObject.GetComponent(typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163));
+
+						// Only balls with playerNum 0 count as neutral, and only when the stored
+						// hit time is not ahead of the current real time.
+						if (component.playerNum == 0 && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
+						{
+							ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
+							// Adds this volley's offset to the running total. For example, with a
+							// total of 2.5 and an offset of 0.5, the new total is 3.0.
+							ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + this.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd);
+						}
+
+						component.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(this.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd, 1, false, 0, -1, false);
+					}
+				}
+			}
+			// Runs for every tagged non-trigger collider that stays inside the trigger, even when
+			// no volley is running.
+			ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72.ALRANOR_a115c933bf6728563ad56a6e41452e5af56c6e4a = true;
+		}
 	}
 }

@@ -182,6 +182,7 @@ public class Part2Tests
         vomit.transform.parent = enemy.transform;
         var box = vomit.AddComponent<ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0>();
         GameObject peer = new GameObject("peer");
+        peer.tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
         Collider body = peer.AddComponent<BoxCollider>();
         var player = peer.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
         player.playerNum = 3;
