@@ -37,10 +37,10 @@ public partial class @ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeh
         canMove = Boo.Lang.Runtime.RuntimeServices.ToBool(move);
     }
 
-    // Stuns (true) or frees (false) the movement: a stunned enemy stands.
-    public virtual void ALRANOR_83802d6fb41542d08b977e54060227dc4760915f(object stunned, object value)
+    // Resumes (true) the movement after the body's stagger, hit reaction or stun (false holds it: a held enemy stands).
+    public virtual void ALRANOR_83802d6fb41542d08b977e54060227dc4760915f(object resume, object value)
     {
-        canMove = !Boo.Lang.Runtime.RuntimeServices.ToBool(stunned);
+        canMove = Boo.Lang.Runtime.RuntimeServices.ToBool(resume);
     }
 
     // Plays the animation of the current state (the state names are the clip names).

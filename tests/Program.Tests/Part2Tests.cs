@@ -309,8 +309,13 @@ public class Part2Tests
         var pool = new GameObject("pool").AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
         pool.stunIconPrefab = new GameObject("stun");
         pool.stunIconPoolHolder = new GameObject("stuns");
+        body.animationMesh.AddClip(new AnimationClip(), S.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f());
         Hit(body, 10f, 0, new Dictionary<string, string> { { S.ALRANOR_f4b28551d1d1a913a80c42fa4eefe0d82871ce63f(), "100" }, { S.ALRANOR_da3f9308eff30ea4fc51b09cf3899a9c07d5d5faf(), "2" } });
         Assert.True(body.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d);
+        // The stun clip plays and the body resumes its parts, as the hit routine's comments say: the enemy may move and
+        // attack again.
+        Assert.True((bool)typeof(EnemyAI).GetField("canMove", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(body.movementComp));
+        Assert.False((bool)typeof(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65).GetField("ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(body.GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>()));
         GameObject icon = Assert.Single(pool.stunIconPool);
         Assert.True(icon.activeSelf);
         Assert.Same(body.transform, icon.transform.parent);
