@@ -177,7 +177,7 @@ public class Part1Tests
     }
 
     // The first scene and the player as its prefab holds it.
-    static GameObject SceneWithPlayer()
+    internal static GameObject SceneWithPlayer()
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
@@ -435,11 +435,89 @@ public class Part1Tests
     }
 
     // Values as the session's settings hold them: key, value, key, value...
-    static void Settings(params string[] pairs)
+    internal static void Settings(params string[] pairs)
     {
         var lines = new System.Text.StringBuilder();
         for (int i = 0; i < pairs.Length; i += 2) lines.Append(pairs[i]).Append('\t').Append(pairs[i + 1]).Append('\n');
         PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, lines.ToString());
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
     }
+}
+
+// The part's jobs whose callers are not in the first commit: each is called as its caller would.
+public class Part1LateJobTests
+{
+    static readonly System.Reflection.BindingFlags Private = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+
+    [Fact]
+    public void ACellCountsAsInsideOnlyWhenAnAllowedRectangleHoldsItAndNoExcludedOneDoes()
+    {
+        EnginePlayer.Reset();
+        string bound = S.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(S.ALRANOR_2a95a541377a4e04f07358605c2dfc8ae599b710f(), "zone", "_") + "0";
+        System.Func<int, int, string[]> area = (x, y) => new[] { S.ALRANOR_e1babf5dbc0b77f92e93ad7d36887c41b541c221f(), "1", S.ALRANOR_d4f36b0b7ffc9ac5fa145b8cf0a3c669f968a9daf(), "1",
+            S.ALRANOR_61bca562a29d1a3b08b7495c010d1ca31b13b2b0f(), "1", S.ALRANOR_f2f40fb41b2ea92106035a50cccd928829a4c881f(), "zone", S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), x.ToString(), S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), y.ToString(),
+            // Allowed: x from 1000; its other three bounds' names are hidden (empty), so they share one key: x to 1010, y 1010.
+            bound + S.ALRANOR_2b008dcc64a59ef10fdb30ba11e4fe3e89659abbf(), "1000", bound, "1010",
+            // Excluded: x 1004..1006, y 1008..1012.
+            bound + S.ALRANOR_b8be156967fcb47bfe42b46914deb17a84309953f(), "1004", bound + S.ALRANOR_785e4564a4182b177cd04ca6b1e885dc0efa76b0f(), "1006",
+            bound + S.ALRANOR_a792c6b1839721d25673a4a60f0e3712c9d424c8f(), "1008", bound + S.ALRANOR_2026d57376464040d3fa4031c6cb4b267a3f0e00f(), "1012" };
+        foreach (var (x, y, inside) in new[] { (1003, 1010, true), (1010, 1010, true), (1005, 1010, false), (1011, 1010, false), (1003, 1009, false) })
+        {
+            Settings(area(x, y));
+            Assert.Equal(inside, ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1b4eec2d1b6c6317f3717d7f98d2e8b50d1a2764());
+        }
+        string[] off = area(1003, 1010);
+        off[5] = "0";
+        Settings(off);
+        Assert.False(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1b4eec2d1b6c6317f3717d7f98d2e8b50d1a2764());
+    }
+
+    [Fact]
+    public void APlayersSavedSettingsAreParsedFromKeyValuePairsAndMalformedOnesSkipped()
+    {
+        SceneWithPlayer();
+        var handler = new GameObject("other").AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        string name = handler.ALRANOR_5745cdaa464a4e1f91ee50f034d3d1d73a8afbd8();
+        // The item tables know the player's settings entry as the third.
+        ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_51d619502147f962f89e5f309779ac51bc97bbb3["entry"] = 3;
+        Settings(S.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(name, S.ALRANOR_43d88254e59e2fd54368ad8fbeb40fb006d86789f()), "entry",
+            S.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(S.ALRANOR_b4d5bd40b23197d13b10c7826a0c7a34e3ad7b1bf(), "3", S.ALRANOR_57182dbaf4ab6f9e466dee0949633046bc5163f1f()), " a = 1,b=2,bad,c=1=2,a=3");
+        handler.ALRANOR_bfa4bd4b56f9e917ee2d31f1bcfadf8eb73edf67();
+        ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_51d619502147f962f89e5f309779ac51bc97bbb3.Remove("entry");
+        var map = handler.ALRANOR_f1111ba207e61df340650b6a7e613d51ae568529();
+        System.Func<string, string> hide = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d;
+        Assert.Equal(2, map.Count);
+        Assert.Equal(hide("3"), map[hide("a")]);
+        Assert.Equal(hide("2"), map[hide("b")]);
+        // Without an entry the map is emptied.
+        handler.ALRANOR_bfa4bd4b56f9e917ee2d31f1bcfadf8eb73edf67();
+        Assert.Empty(map);
+    }
+
+    [Fact]
+    public void AHitWithNoAttackerPlaysTheVoiceAndIsReportedUnlessThePlayerIsShielded()
+    {
+        SceneWithPlayer();
+        GameObject other = new GameObject("other");
+        other.SetActive(false);
+        GameObject voice = new GameObject(S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f());
+        voice.transform.parent = other.transform;
+        AudioSource audio = voice.AddComponent<AudioSource>();
+        var handler = other.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        handler.playerNum = 1;
+        other.SetActive(true);
+        var hit = typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163).GetMethod("ALRANOR_dd78621d9bc22730dc10b739de95778dbe2d9274", Private);
+        handler.ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e = true;
+        hit.Invoke(handler, new object[] { 10f, 0, false, 0 });
+        Assert.False(audio.isPlaying);
+        handler.ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e = false;
+        hit.Invoke(handler, new object[] { 10f, 0, false, 0 });
+        Assert.True(audio.isPlaying);
+        Assert.Equal(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(other.transform.position), audio.volume);
+        // The report ran its counted steps: no call-flow trip.
+        Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains(nameof(ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc)));
+    }
+
+    static GameObject SceneWithPlayer() => Part1Tests.SceneWithPlayer();
+    static void Settings(params string[] pairs) => Part1Tests.Settings(pairs);
 }
