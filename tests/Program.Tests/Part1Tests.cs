@@ -518,6 +518,89 @@ public class Part1LateJobTests
         Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains(nameof(ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc)));
     }
 
+    [Fact]
+    public void HardModeMovesTheDifficultyOneTierAndIsSavedButNotDuringAnOnlineGame()
+    {
+        EnginePlayer.Reset();
+        string saved = ProfileData.keyPrefix + TextKeys.HardModeSuffix();
+        System.Func<int> tier = () => SecurePrefs.Decrypt(GameState.encryptedDifficultyLevel);
+        GameState.encryptedDifficultyLevel = SecurePrefs.Encrypt(0);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.SetHardMode(true);
+        Assert.Equal(1, tier());
+        Assert.Equal(10f, GameState.difficultyValue);
+        Assert.Equal(1, PlayerPrefs.GetInt(saved));
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.SetHardMode(true);
+        Assert.Equal(1, tier());
+        GameMode.isMultiplayer = true;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.SetHardMode(false);
+        GameMode.isMultiplayer = false;
+        Assert.Equal(1, tier());
+        Assert.Equal(1, PlayerPrefs.GetInt(saved));
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.SetHardMode(false);
+        Assert.Equal(0, tier());
+        Assert.Equal(0, PlayerPrefs.GetInt(saved));
+        Assert.False(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hardModeOn);
+    }
+
+    [Fact]
+    public void TheBackpackToggleHidesOrShowsTheBackpackAndKeepsTheChoice()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_fe1ce281c0c49e84b63ba99afbe155a5aa2ac4ae(true);
+        Assert.True(BackpackView.hidden);
+        Assert.Equal(1, PlayerPrefs.GetInt("ALRANOR_0f75848336bbe7b7347b57a1ef73a13e12be2e64"));
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_fe1ce281c0c49e84b63ba99afbe155a5aa2ac4ae(false);
+        Assert.False(BackpackView.hidden);
+        Assert.Equal(0, PlayerPrefs.GetInt("ALRANOR_0f75848336bbe7b7347b57a1ef73a13e12be2e64"));
+    }
+
+    // Inventory slots as the settings hold them, under the slot's number. The item's and its count's key ends are hidden (empty):
+    // the two share one key, so a slot's count is its item read as a number.
+    static string[] Slots(string container, params string[] items)
+    {
+        var pairs = new System.Collections.Generic.List<string> { S.ALRANOR_ddad4a860106923ee6b4a2aa189d12dd07e7930ff(), items.Length.ToString(), S.ALRANOR_b809f4eb4773b8c1639d82485d2dc9e2d72134fbf(), container, S.ALRANOR_c383e5970aa1a366a4d73cebda17fc583a5dc763f(), "2" };
+        for (int k = 1; k <= items.Length; k++)
+            pairs.AddRange(new[] { S.ALRANOR_a760e53991b49be372eb4e5e49fb9a74eb301220f() + k + S.ALRANOR_9f8a7085a4d2a1aca2bbe74e73177d68d982705ff(), items[k - 1] });
+        return pairs.ToArray();
+    }
+
+    [Fact]
+    public void FreeSlotsCountEmptyInventorySlotsAndUnsetContainerSlotsAsAShareOfAll()
+    {
+        EnginePlayer.Reset();
+        var hud = typeof(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c);
+        // Four inventory slots (an empty one, a -1 one, two items) and a known container of two slots, the second holding an item.
+        ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_9e3a440a4dd378701aa02318b7e79346125f0dee["box"] = 0;
+        Settings(Slots("box", "", "-1", "gun", "knife").Concat(new[] { S.ALRANOR_b809f4eb4773b8c1639d82485d2dc9e2d72134fbf() + 2 + S.ALRANOR_9f8a7085a4d2a1aca2bbe74e73177d68d982705ff(), "rope" }).ToArray());
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d29a39e577000ad7e1bbe233213b678414dad6b9();
+        // The -1 is compared as text with the number through the Boo runtime, so it is not free.
+        Assert.Equal(2, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b028e6fe639e577a657ac450b3015653e802df41);
+        Assert.Equal(6, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_2c0c8c73332456e178c8718bc346b4a7ad3fd9a9);
+        Assert.Equal(33, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7aee2d37fb7080248d51ec0a99d8220c0e423424);
+        // An unknown container adds its slots to the total but not its free ones.
+        ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_9e3a440a4dd378701aa02318b7e79346125f0dee.Remove("box");
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d29a39e577000ad7e1bbe233213b678414dad6b9();
+        Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b028e6fe639e577a657ac450b3015653e802df41);
+        Assert.Equal(16, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7aee2d37fb7080248d51ec0a99d8220c0e423424);
+    }
+
+    [Fact]
+    public void APickedStackLeftWithNothingToPlaceOrTheOneBarredItemClearsThePlacementFlag()
+    {
+        EnginePlayer.Reset();
+        // A stackable item (its name holds the stack marker) whose holder set caps a stack at 100; no slot holds it (the slots hold item numbers, which their counts are read as).
+        string item = "ammo" + S.ALRANOR_edc14410b9f02d99897cb4d49c97637208ea7c55f();
+        ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_0346241880ea2dd2d9e9c8dae1f02615d33ac40b[item] = 5;
+        string[] slots = Slots("none", "7", "8").Concat(new[] { S.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(S.ALRANOR_9d4b01ed7277d6900640eda8de585216ab1c623cf(), "5", S.ALRANOR_d1361334ca56ea515220141c217e96b5ce7bf966f()), "100" }).ToArray();
+        foreach (var (picked, count, flag) in new[] { (item, "0", 0), (item, "5", 1), (item, "150", 1), (S.ALRANOR_32d090ee9bc6c6b1c18b06a63916e404706f6594f(), "5", 0) })
+        {
+            Settings(slots.Concat(new[] { S.ALRANOR_4e9480461f29ff051f49a5020ab1c87c99bed2d6f(), picked, S.ALRANOR_cd937dd74584adda7d459afcee316d08ca400dfbf(), count }).ToArray());
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b29e204b3134a38ce0b470e941fd230ca42b56ab();
+            Assert.Equal(flag, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d3bbe7aef474286771f033a01f5b37389246bdbb);
+        }
+        ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_0346241880ea2dd2d9e9c8dae1f02615d33ac40b.Remove(item);
+    }
+
     static GameObject SceneWithPlayer() => Part1Tests.SceneWithPlayer();
     static void Settings(params string[] pairs) => Part1Tests.Settings(pairs);
 }
