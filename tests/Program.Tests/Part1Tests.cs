@@ -568,7 +568,6 @@ public class Part1LateJobTests
     public void FreeSlotsCountEmptyInventorySlotsAndUnsetContainerSlotsAsAShareOfAll()
     {
         EnginePlayer.Reset();
-        var hud = typeof(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c);
         // Four inventory slots (an empty one, a -1 one, two items) and a known container of two slots, the second holding an item.
         ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_9e3a440a4dd378701aa02318b7e79346125f0dee["box"] = 0;
         Settings(Slots("box", "", "-1", "gun", "knife").Concat(new[] { S.ALRANOR_b809f4eb4773b8c1639d82485d2dc9e2d72134fbf() + 2 + S.ALRANOR_9f8a7085a4d2a1aca2bbe74e73177d68d982705ff(), "rope" }).ToArray());
@@ -599,6 +598,109 @@ public class Part1LateJobTests
             Assert.Equal(flag, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d3bbe7aef474286771f033a01f5b37389246bdbb);
         }
         ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_0346241880ea2dd2d9e9c8dae1f02615d33ac40b.Remove(item);
+    }
+
+    // The HUD's OnGUI, as it draws the hub's panels each GUI pass.
+    class HudHost : MonoBehaviour
+    {
+        public System.Action draw;
+        void OnGUI() { draw(); }
+    }
+
+    static void DrawEachFrame(System.Action panel) => new GameObject("hud").AddComponent<HudHost>().draw = panel;
+
+    [Fact]
+    public void TheFreezeHoldsThePlayerOnceAndTheStartUpScreenNamesTheRoomAfterTheCellThenLetsThePlayerGo()
+    {
+        GameObject player = SceneWithPlayer();
+        EnginePlayer.Step();
+        var body = player.GetComponent<Rigidbody>();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_da6430f2b28313e56f83a44dc221f7168bbe6ba5();
+        Assert.Equal(99999f, body.mass);
+        Assert.True(body.isKinematic);
+        Assert.Equal(0f, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.fadeAlpha);
+        // Armed once: a second call changes nothing.
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.fadeAlpha = 0.5f;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_da6430f2b28313e56f83a44dc221f7168bbe6ba5();
+        Assert.Equal(0.5f, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.fadeAlpha);
+        // The saved cell and its instance; the room's base name; the level's move done; the help not yet seen.
+        Settings(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1003", S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1005", S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f(), "2");
+        var multiplayer = mainmanager.instance.cached_sfsMultiplayer;
+        multiplayer.privateInstanceName = "room";
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript = multiplayer;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 0;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add = 0;
+        DrawEachFrame(() => ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7c78ad26c4a116610c97ec8918a87e48ef68187b(null));
+        EnginePlayer.Step();
+        Assert.Contains(EnginePlayer.Screen, line => line.StartsWith("label: " + S.ALRANOR_36202999bdcc7569453ecfbea77d5d07e3cac749f()));
+        Assert.Equal("room1003_1005_2", multiplayer.MPGameName);
+        Assert.False(body.isKinematic);
+        Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7616ad62a477fe57f08c66548d3f402a9fbf238b = 0;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript = null;
+    }
+
+    [Fact]
+    public void ThePopupDialogRetriesTheOpeningOrCancelsForGoodAfterWhichItsButtonsAreDead()
+    {
+        SceneWithPlayer();
+        bool open = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2 = 1;
+        DrawEachFrame(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_a9d43849c155edc6f9cbdbc426eec0ce9976ea60);
+        EnginePlayer.Step();
+        Assert.Contains("box: " + S.ALRANOR_a3079cc759a86bb4e39827d437c32be9866fb821f(), EnginePlayer.Screen);
+        GUI.Click(S.ALRANOR_95a125fbcab9113c7a7015ff32bac5c5465fce24f());
+        EnginePlayer.Step();
+        Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a);
+        Assert.Equal(1, Popup.Mode);
+        Assert.Contains("ExternalEval: " + Strings.CloseScript(), EnginePlayer.Log);
+        GUI.Click(S.ALRANOR_970f48b1987479e52b6c6725d109f35d1245c1c6f());
+        EnginePlayer.Step();
+        Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2);
+        // Live again, the retry closes the dialog.
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a = 0;
+        GUI.Click(S.ALRANOR_970f48b1987479e52b6c6725d109f35d1245c1c6f());
+        EnginePlayer.Step();
+        Assert.Equal(0, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2);
+        EnginePlayer.Step();
+        Assert.DoesNotContain("box: " + S.ALRANOR_a3079cc759a86bb4e39827d437c32be9866fb821f(), EnginePlayer.Screen);
+        Popup.Mode = 0;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039 = open;
+    }
+
+    [Fact]
+    public void TheHelpScreenClosesOnItsButtonOrOncePerPressOfEscapeAndIsMarkedSeen()
+    {
+        SceneWithPlayer();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_ad8a89f339a81ad51c32c3ac6742c20573599d94 = false;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 0;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e = 1;
+        DrawEachFrame(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_924aaf640b5a17b5296477012fcd4fad3b0b1c23);
+        EnginePlayer.Step();
+        Assert.Contains("box: " + S.ALRANOR_6f6adbe884cfb539be99d31738abed8fd4f4d479f(), EnginePlayer.Screen);
+        GUI.Click(S.ALRANOR_666ac3b78b1f3bc245b4578f4994e06d03b14c73f());
+        EnginePlayer.Step();
+        Assert.Equal(0, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e);
+        Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e);
+        Assert.Equal(1, PlayerPrefs.GetInt(S.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f()));
+        // Escape closes it; held, it does not close it again until it is let go.
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e = 1;
+        Input.SetKey(KeyCode.Escape, true);
+        EnginePlayer.Step();
+        Assert.Equal(0, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e = 1;
+        EnginePlayer.Step();
+        Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e);
+        Input.SetKey(KeyCode.Escape, false);
+        EnginePlayer.Step();
+        Input.SetKey(KeyCode.Escape, true);
+        EnginePlayer.Step();
+        Assert.Equal(0, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 0;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
     }
 
     static GameObject SceneWithPlayer() => Part1Tests.SceneWithPlayer();
