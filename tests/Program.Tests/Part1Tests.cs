@@ -703,6 +703,68 @@ public class Part1LateJobTests
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
     }
 
+    [Fact]
+    public void ARemotePlayersMapMarkerIsMadeOnceFromTheOnlineMarkerJustAboveTheMap()
+    {
+        SceneWithPlayer();
+        // A remote player in slot 2, as the session registers it.
+        GameObject remote = new GameObject("remote");
+        remote.SetActive(false);
+        new GameObject(S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).AddComponent<AudioSource>().transform.parent = remote.transform;
+        var handler = remote.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        handler.playerNum = 2;
+        remote.SetActive(true);
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = remote;
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[2] = handler;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMPMarkerPrefab = new GameObject("online marker");
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_0b8208f5b994cd3a087212737adad29d4767dde3(2);
+        GameObject marker = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[2];
+        Assert.StartsWith("online marker", marker.name);
+        Assert.InRange(marker.transform.position.y, 10000.1f, 10000.192f);
+        Assert.Equal(2, marker.GetComponent<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>().playerNum);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_0b8208f5b994cd3a087212737adad29d4767dde3(2);
+        Assert.Same(marker, ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[2]);
+        Assert.Single(Object.FindObjectsOfType<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>());
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = null;
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[2] = null;
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[2] = null;
+    }
+
+    [Fact]
+    public void TheMinimapOverlaysTimeIconShowsItsTooltipOnHoverOnlyWhileTheGameIsHeldAndTheHudShown()
+    {
+        SceneWithPlayer();
+        // The minimap as its Start sizes it on a 1024-wide screen; the HUD's icons, as its Awake loads them.
+        var minimap = new GameObject("minimap").AddComponent<ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9>();
+        minimap.enabled = false;
+        minimap.minimapSize = 180f;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 = new Texture2D(64, 64) { name = "position" };
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = new Texture2D(64, 64) { name = "expand" };
+        ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = S.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f();
+        string tooltip = "label: " + ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_b3ddd18f6ed8db6ea6742480dc1ebc878c232321();
+        DrawEachFrame(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_a2ffca9dd4a4e86c4432ba7e822411cca601f4e3);
+        // The mouse on the position icon: 32 by 32 at x 1024 - (180 + 75), y 18.
+        Input.mousePosition = new Vector3(1024 - 255 + 31, Screen.height - 49, 0f);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+        EnginePlayer.Step();
+        Assert.DoesNotContain(tooltip, EnginePlayer.Screen);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = true;
+        EnginePlayer.Step();
+        Assert.Contains(tooltip, EnginePlayer.Screen);
+        Input.mousePosition = new Vector3(1024 - 255 + 33, Screen.height - 49, 0f);
+        EnginePlayer.Step();
+        Assert.DoesNotContain(tooltip, EnginePlayer.Screen);
+        Input.mousePosition = new Vector3(1024 - 255 + 31, Screen.height - 49, 0f);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud = true;
+        EnginePlayer.Step();
+        Assert.DoesNotContain(tooltip, EnginePlayer.Screen);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 = null;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = null;
+        ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = null;
+    }
+
     static GameObject SceneWithPlayer() => Part1Tests.SceneWithPlayer();
     static void Settings(params string[] pairs) => Part1Tests.Settings(pairs);
 }
