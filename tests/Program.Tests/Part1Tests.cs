@@ -639,6 +639,7 @@ public class Part1LateJobTests
         Assert.False(body.isKinematic);
         Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add);
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7616ad62a477fe57f08c66548d3f402a9fbf238b = 0;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add = 0;
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript = null;
     }
@@ -762,6 +763,60 @@ public class Part1LateJobTests
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 = null;
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = null;
+        ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = null;
+    }
+
+    [Fact]
+    public void AFadeInStartsOpaqueAndClearsTheRoundAnOnlineOneLeavesSinglePlayerAndAnOfflineOneMarksTheSessionStarted()
+    {
+        SceneWithPlayer();
+        var discord = new GameObject("presence").AddComponent<DiscordController>();
+        var multiplayer = mainmanager.instance.cached_sfsMultiplayer;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript = multiplayer;
+        GameState.currentWave = 4;
+        GameState.currentScore = 90;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = multiplayer.singlePlayerOn = true;
+        GameMode.isMultiplayer = true;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BeginFadeIn();
+        GameMode.isMultiplayer = false;
+        Assert.Equal(1f, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.fadeAlpha);
+        Assert.Equal(-1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.fadeDirection);
+        Assert.Equal(0, GameState.currentWave + GameState.currentScore);
+        Assert.False(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn || multiplayer.singlePlayerOn || discord.singlePlayerIsOn);
+        Assert.False(PlayerPrefs.HasKey(TextKeys.SessionStartedKey()));
+        // Offline, the presence takes the HUD's single-player state as it stands.
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = true;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BeginFadeIn();
+        Assert.Equal(1, SecurePrefs.Decrypt(PlayerPrefs.GetInt(TextKeys.SessionStartedKey())));
+        Assert.True(discord.singlePlayerIsOn);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BeginFadeOut();
+        Assert.Equal(0f, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.fadeAlpha);
+        Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.fadeDirection);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isFading = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.fadeDirection = 0;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript = null;
+        DiscordController.instance = null;
+    }
+
+    [Fact]
+    public void ThePausePanelsCrosshairButtonSwapsThePanelForTheCrosshairMenu()
+    {
+        SceneWithPlayer();
+        // The level's crosshair settings and minimap, whose values the panel reads and sets.
+        var crosshair = new GameObject("crosshair").AddComponent<CrosshairSettings>();
+        new GameObject("minimap").AddComponent<ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9>().enabled = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 1;
+        DrawEachFrame(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildPauseList);
+        EnginePlayer.Step();
+        string button = "button: " + S.ALRANOR_357e9864bf4ceeb6a05f56cc5e760880e2649180f();
+        Assert.Contains(button, EnginePlayer.Screen);
+        GUI.Click(S.ALRANOR_357e9864bf4ceeb6a05f56cc5e760880e2649180f());
+        EnginePlayer.Step();
+        Assert.Equal(0, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e);
+        Assert.True(crosshair.crosshairMenuOpen);
+        EnginePlayer.Step();
+        Assert.DoesNotContain(button, EnginePlayer.Screen);
+        CrosshairSettings.instance = null;
         ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = null;
     }
 
