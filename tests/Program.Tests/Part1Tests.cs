@@ -820,6 +820,34 @@ public class Part1LateJobTests
         ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = null;
     }
 
+    [Fact]
+    public void ASeasonalEventPlacesItsCountOfBoxesKeepsSparesAndARaisedCountActivatesTheMissingOnesFromTheSpares()
+    {
+        SceneWithPlayer();
+        var builder = mainmanager.instance.cached_loadingObject;
+        // The season's box, as the exterior manifest's inspector holds it; the event running with 5 boxes.
+        GameObject template = new GameObject("crate");
+        new GameObject("box").AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>().transform.parent = template.transform;
+        mainmanager.instance.cached_globalExteriorManifest.seasonalBoxes["winter"] = template;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_402ac5918fd56a167b9a448f72771b972b877777 = true;
+        Settings(S.ALRANOR_f2f40fb41b2ea92106035a50cccd928829a4c881f(), "winter", S.ALRANOR_43285bd53460ac346d3264a0fb0b935f5d7eec29f(), "5");
+        template.SetActive(false);
+        builder.StartCoroutine(builder.ALRANOR_f88779b7193d4f645aaae9c3796a0788c6307042());
+        EnginePlayer.Run(5);
+        System.Func<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87[]> placed = () => Object.FindObjectsOfType<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>().Where(b => b.eventBox && b.gameObject.activeInHierarchy).ToArray();
+        Assert.True(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e);
+        Assert.Equal(5, placed().Length);
+        Assert.Equal(5, builder.ALRANOR_0ef9ec0823941e9569e02f3115b8983766b84467.Count);
+        Assert.InRange(builder.ALRANOR_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count, 36, 41);
+        Assert.All(builder.ALRANOR_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e, spare => Assert.False(spare.activeSelf));
+        Settings(S.ALRANOR_43285bd53460ac346d3264a0fb0b935f5d7eec29f(), "8");
+        Assert.Equal(3, builder.ActivateEventBoxes());
+        Assert.Equal(8, placed().Length);
+        Assert.Equal(0, builder.ActivateEventBoxes());
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_402ac5918fd56a167b9a448f72771b972b877777 = false;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = false;
+    }
+
     static GameObject SceneWithPlayer() => Part1Tests.SceneWithPlayer();
     static void Settings(params string[] pairs) => Part1Tests.Settings(pairs);
 }
