@@ -848,6 +848,40 @@ public class Part1LateJobTests
         ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = false;
     }
 
+    [Fact]
+    public void ARoomsMaterialsAreShuffledWithinTheirListSoPiecesThatMatchedStillMatchAndOthersAreLeftAlone()
+    {
+        SceneWithPlayer();
+        var builder = mainmanager.instance.cached_loadingObject;
+        // The builder's material lists, as its inspector holds them: three carpets, the rest empty.
+        foreach (var field in builder.GetType().GetFields().Where(f => f.FieldType == typeof(Material[]))) field.SetValue(builder, new Material[0]);
+        Material[] carpets = { new Material(Shader.Find("a")), new Material(Shader.Find("b")), new Material(Shader.Find("c")) };
+        builder.carpetFloorMaterials = carpets;
+        Material other = new Material(Shader.Find("d"));
+        // Room 1 of the level: two pieces on the first carpet, one on each other, one on another material.
+        GameObject room = new GameObject(S.ALRANOR_6a35420348cbe80da9743434449c3eeb7b89efc3f() + "1");
+        var pieces = new[] { carpets[0], carpets[0], carpets[1], carpets[2], other }.Select(material =>
+        {
+            var piece = new GameObject("piece").AddComponent<MeshRenderer>();
+            piece.transform.parent = room.transform;
+            piece.sharedMaterial = material;
+            return piece;
+        }).ToArray();
+        builder.ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da(true);
+        Assert.Equal(new[] { carpets[0], carpets[0], carpets[1], carpets[2], other }, pieces.Select(p => p.sharedMaterial));
+        bool moved = false;
+        for (int i = 0; i < 20; i++)
+        {
+            Material before = pieces[2].sharedMaterial;
+            builder.ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da(false);
+            moved |= pieces[2].sharedMaterial != before;
+            Assert.Same(pieces[0].sharedMaterial, pieces[1].sharedMaterial);
+            Assert.Equal(carpets.OrderBy(m => m.GetHashCode()), pieces.Skip(1).Take(3).Select(p => p.sharedMaterial).OrderBy(m => m.GetHashCode()));
+            Assert.Same(other, pieces[4].sharedMaterial);
+        }
+        Assert.True(moved);
+    }
+
     static GameObject SceneWithPlayer() => Part1Tests.SceneWithPlayer();
     static void Settings(params string[] pairs) => Part1Tests.Settings(pairs);
 }
