@@ -882,6 +882,107 @@ public class Part1LateJobTests
         Assert.True(moved);
     }
 
+    // The builder's placement of the player in a freshly loaded level, as the level load starts it.
+    static GameObject Place(bool force)
+    {
+        EnginePlayer.Step();
+        var builder = mainmanager.instance.cached_loadingObject;
+        builder.StartCoroutine(builder.ALRANOR_fbe5a47d1511259fd72e823fe864da022f02561f(force));
+        EnginePlayer.Run(10);
+        return mainmanager.instance.cached_player0;
+    }
+
+    [Fact]
+    public void ALevelEnteredByAnExitSetsThePlayerAtTheExitOfThatNumber()
+    {
+        SceneWithPlayer();
+        new GameObject("level").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        foreach (int number in new[] { 1, 2 })
+        {
+            var exit = new GameObject("exit" + number).AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+            exit.exitNum = number;
+            exit.yHeightBonus = 0.2f;
+            exit.transform.position = new Vector3(50f * number, 0f, 30f);
+        }
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219 = 2;
+        GameObject player = Place(false);
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219 = 0;
+        Assert.Equal(30f, player.transform.position.z, 4);
+        Assert.InRange(player.transform.position.x, 99.5f, 100.5f);
+        foreach (var exit in Object.FindObjectsOfType<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>()) Object.Destroy(exit.gameObject);
+        EnginePlayer.Step();
+    }
+
+    [Fact]
+    public void ALevelEnteredByABuildingsDoorSetsThePlayerAtThatBuildingsEntranceOfThatNumber()
+    {
+        SceneWithPlayer();
+        new GameObject("level").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        foreach (int building in new[] { 4, 7 })
+        {
+            var entrance = new GameObject("entrance").AddComponent<ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+            entrance.entranceNum = 1;
+            entrance.buildingID = building;
+            entrance.transform.position = new Vector3(10f * building, 0f, 40f);
+        }
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 = 1;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_88733e92e5c4743768dea4fe69caac00203a3ccd = 7;
+        GameObject player = Place(false);
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 = 0;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_88733e92e5c4743768dea4fe69caac00203a3ccd = 0;
+        Assert.Equal(40f, player.transform.position.z, 4);
+        Assert.InRange(player.transform.position.x, 69.5f, 70.5f);
+    }
+
+    [Fact]
+    public void WithNothingToClaimThePlayerTheFirstPlacementIsTheDefaultStartAndLaterOnesPutThePlayerBack()
+    {
+        SceneWithPlayer();
+        new GameObject("level").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = true;
+        GameObject player = Place(false);
+        Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933);
+        Assert.Equal(22f, player.transform.position.x);
+        Assert.InRange(player.transform.position.z, 25f, 31f);
+        player.transform.position = new Vector3(60f, -2f, 70f);
+        Place(false);
+        Assert.Equal(new Vector3(60f, 0.2f, 70f), player.transform.position);
+    }
+
+    [Fact]
+    public void TheFourTileLevelSetsItsTilesInTheirQuadrantsAndPlacesThePlayerCloseAtASpawnPoint()
+    {
+        SceneWithPlayer();
+        float maxDelta = Time.maximumDeltaTime;
+        var state = typeof(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e);
+        var pace = new[] { "ALRANOR_32547243dbf02209994b46bb036c468bf2c2f0e8", "ALRANOR_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a", "ALRANOR_90085bd30957ec22e542d3b3f9b5b6816c34b912", "ALRANOR_4ba291625be8700beda9b47aa08905314f0f529b" }.Select(state.GetField).ToArray();
+        object[] paceBefore = pace.Select(field => field.GetValue(null)).ToArray();
+        // What the four-tile level holds: its root, its four tiles and a spawn point.
+        new GameObject(S.ALRANOR_9ab328213965cb5fd0444be288c8d4b93f291eb9f()).AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        GameObject[] tiles = new[] { S.ALRANOR_fd8f41fdb36d8d95c9074b14f970fffffb7f3dd9f(), S.ALRANOR_b7422012d49a6dcdadc0b090bbbe8ca320fc057ff(), S.ALRANOR_9434375117e796b64dabe5ab7cc518408900c00ef(), S.ALRANOR_b64005b63d7940099d5268daf3903a5e94f991f2f() }.Select(name => new GameObject(name)).ToArray();
+        GameObject spawn = new GameObject("spawn");
+        spawn.transform.position = new Vector3(80f, 0f, 90f);
+        spawn.AddComponent<ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863>();
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 = true;
+        EnginePlayer.Step();
+        var builder = mainmanager.instance.cached_loadingObject;
+        // Started within a frame, as the cell loader starts it, so the scenes have loaded by the next.
+        bool started = false;
+        DrawEachFrame(() => { if (!started) builder.ALRANOR_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(5, 5, S.ALRANOR_ab5d2d0a061fa5ffb5607d165e883649700ad637f(), 0); started = true; });
+        EnginePlayer.Run(60);
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 = false;
+        Assert.Equal(new[] { new Vector3(67.4f, 0.03f, 135.4f), new Vector3(139.4f, 0.03f, 135.7f), new Vector3(67.4f, 0.03f, 63.7f), new Vector3(136.4f, 0.03f, 61f) }, tiles.Select(tile => tile.transform.position));
+        Assert.Equal(0.33f, Time.maximumDeltaTime);
+        Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_15c0e1e6865580a8b06d057fcba1f311d69f0ed9);
+        // A spawn point's spread here is half a unit, not six.
+        GameObject player = mainmanager.instance.cached_player0;
+        Assert.Equal(90f, player.transform.position.z, 4);
+        Assert.InRange(player.transform.position.x, 79.75f, 80.25f);
+        Time.maximumDeltaTime = maxDelta;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_15c0e1e6865580a8b06d057fcba1f311d69f0ed9 = false;
+        for (int i = 0; i < pace.Length; i++) pace[i].SetValue(null, paceBefore[i]);
+    }
+
     static GameObject SceneWithPlayer() => Part1Tests.SceneWithPlayer();
     static void Settings(params string[] pairs) => Part1Tests.Settings(pairs);
 }
