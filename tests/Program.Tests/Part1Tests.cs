@@ -983,6 +983,67 @@ public class Part1LateJobTests
         for (int i = 0; i < pace.Length; i++) pace[i].SetValue(null, paceBefore[i]);
     }
 
+    [Fact]
+    public void TheDefaultEntryIsTheSearchStillNearbyElseTheFirstNearbyObjectElseNone()
+    {
+        EnginePlayer.Reset();
+        var nearby = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_c45a297a85968be16bab51c48fbdc02b64465aca;
+        var list = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_72e27650594dd381ae68781eb7ab0a0b22bdd0e8;
+        System.Func<string, ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> box = name => new GameObject(name).AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+        System.Func<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> entry = () => { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_50201cb51692d9649440f815c4266af9f805de0b(); return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b; };
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b = box("old");
+        nearby.Clear();
+        list.Clear();
+        Assert.Null(entry());
+        // Two objects in reach, as the search keeps them by name and in order.
+        var first = box("crateA");
+        var second = box("crateB");
+        foreach (var near in new[] { first, second }) { nearby[near.name] = near; list.Add(near); }
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 = second;
+        Assert.Same(second, entry());
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 = box("crateC");
+        Assert.Same(first, entry());
+        nearby.Clear();
+        list.Clear();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b = null;
+    }
+
+    [Fact]
+    public void TheCellLoaderPicksTheTileByTheOccupiedNeighboursTurnedToFitUnlessTheCellIsOverriddenOrHoldsAPlacedLevel()
+    {
+        SceneWithPlayer();
+        var map = typeof(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416);
+        int[,] grid = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
+        string prefix = S.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf();
+        // The session's instance number, which the cell's seed adds in.
+        Settings(S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f(), "0");
+        EnginePlayer.Step();
+        // World cell (1003, 1005) is grid cell (4, 25): its neighbours east (5, 25), west (3, 25), north (4, 26), south (4, 24).
+        var cases = new (int[][] occupied, string flag, string level, float turn)[]
+        {
+            (new[] { new[] { 5, 25 }, new[] { 3, 25 }, new[] { 4, 26 } }, null, prefix + "3", 90f),
+            (new[] { new[] { 5, 25 }, new[] { 4, 26 } }, null, prefix + S.ALRANOR_77ff4591a8df97fa37e4f3c67642c0ad4c3f2813f(), 90f),
+            (new[] { new[] { 3, 25 } }, null, prefix + "1", 270f),
+            (new[] { new[] { 3, 25 } }, "ALRANOR_f181c634138b8e7dab7ec9a0b2f0d8dab9e7335d", S.ALRANOR_583745bd57e57f68f18af67f0017020e367535b0f(), 0f),
+            (new[] { new[] { 3, 25 } }, "ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47", "placed", 0f),
+        };
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d8e45ed81daac1d1ce7a9caae6e2839dd03fb6cb = "placed";
+        foreach (var (occupied, flag, level, turn) in cases)
+        {
+            foreach (int[] cell in occupied) grid[cell[0], cell[1]] = 1;
+            if (flag != null) map.GetField(flag).SetValue(null, true);
+            // The level's root, as the tile's scene holds it.
+            GameObject root = new GameObject(S.ALRANOR_9ab328213965cb5fd0444be288c8d4b93f291eb9f());
+            mainmanager.instance.cached_mainLoop.StartCoroutine(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b60a7a1cf9e6955a41a4a4bc293f83b261ffad8f(1003, 1005));
+            EnginePlayer.Run(20);
+            if (flag != null) map.GetField(flag).SetValue(null, false);
+            foreach (int[] cell in occupied) grid[cell[0], cell[1]] = 0;
+            Assert.Equal(level, Application.loadedLevelName);
+            Assert.Equal(turn, root.transform.eulerAngles.y, 2);
+        }
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d8e45ed81daac1d1ce7a9caae6e2839dd03fb6cb = string.Empty;
+    }
+
     static GameObject SceneWithPlayer() => Part1Tests.SceneWithPlayer();
     static void Settings(params string[] pairs) => Part1Tests.Settings(pairs);
 }
