@@ -40,4 +40,7 @@ public class DecalPlacementCollider : MonoBehaviour
         // counter has reached 3.
         if(destroyNext==3)Destroy(this.gameObject);else destroyNext++;
 	}
+
+    // The object this collider sits on, which the scene fix (MobileUnitySceneFixer) reads by name and removes whole.
+    public GameObject parent { get { return transform.parent.gameObject; } }
 }

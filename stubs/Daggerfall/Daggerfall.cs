@@ -5,6 +5,8 @@ using UnityEngine;
 
 public class DaggerfallTerrain : MonoBehaviour
 {
+    // The object holding the terrain, which the scene fix reads by name and removes whole.
+    public GameObject parent { get { return transform.parent.gameObject; } }
 }
 
 public class DFRegionSwaperClientvsServer

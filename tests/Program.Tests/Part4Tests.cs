@@ -1358,3 +1358,152 @@ public class ProjectileTests
         Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
     }
 }
+
+// Part 4, last round: the jobs whose callers are not in the program, called as those callers would.
+public class Part4LateJobTests
+{
+    static object Call(object target, string name, params object[] args)
+    {
+        var flags = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+        return (target as System.Type ?? target.GetType()).GetMethod(name, flags).Invoke(target is System.Type ? null : target, args);
+    }
+
+    static void Set(object target, string name, object value)
+    {
+        target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
+    }
+
+    // The rig registry's top-level code (its Main, run before its Start) registers the helmet parts under their names.
+    [Fact]
+    public void RigRegistryFindsTheHelmetPartsItsMainRegisters()
+    {
+        EnginePlayer.Reset();
+        var rig = new GameObject("rig").AddComponent<ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2>();
+        rig.female_MegaHelmet = new GameObject("mega");
+        EnginePlayer.Step();
+        Assert.Same(rig.female_MegaHelmet, rig.GetObjectVar("female_MegaHelmet"));
+        Assert.Null(rig.GetObjectVar("male_Body"));
+    }
+
+    // The weapon's stat check: each checked stat's shadow copy (the store's multiplier times it, plus 5, masked) may
+    // be off by one; a copy that decodes further off is reported with the stat's index, fatally.
+    [Fact]
+    public void WeaponStatCheckPassesShadowCopiesWithinOneAndReportsALargerGap()
+    {
+        EnginePlayer.Reset();
+        Store.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 = 3;
+        var weapon = new GameObject("player").AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        int[] stats = { 10, 20, 30, 40 };
+        Set(weapon, "wStats", stats);
+        Set(weapon, "wEncodedStats", stats.Select(s => Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3 * s + 5 + (s == 20 ? 3 : 0))).ToArray());
+        Set(weapon, "wCheckA", 1.5f);
+        Set(weapon, "wEncodedCheckA", Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3 * 1.5f + 5));
+        Set(weapon, "wCheckB", 2f);
+        Set(weapon, "wEncodedCheckB", Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3 * 2f + 5));
+        Call(weapon, "VerifyStats");
+        Assert.False(Application.QuitRequested);
+        Set(weapon, "wEncodedStats", stats.Select(s => Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3 * s + 5 + (s == 30 ? 6 : 0))).ToArray());
+        Call(weapon, "VerifyStats");
+        Store.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 = 0;
+        Assert.True(Application.QuitRequested);
+        Assert.Contains(EnginePlayer.Log, line => line.EndsWith(" 2"));
+    }
+
+    // A remote player's slot as the network handler holds it: the player's object, a bandit's, activated with controls
+    // on: it is shown, flagged a bandit, armed with the default weapon and left initialised; released, it goes.
+    [Fact]
+    public void ActivatedRemotePlayerIsShownArmedAndFlaggedAndReleasedFromItsSlot()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        GameObject player = new GameObject("remote", typeof(PlayerController), typeof(PlayerCharacter), typeof(BanditMarker), typeof(PlayerLoadout));
+        player.SetActive(false);
+        PlayerSpawner.playerObjects[2] = player;
+        Call(typeof(PlayerSpawner), "ActivatePlayer", 2, false, true);
+        Assert.True(player.activeSelf);
+        Assert.True(player.GetComponent<PlayerCharacter>().isABandit && player.GetComponent<PlayerCharacter>().controlsEnabled);
+        Assert.Equal(StringTable.DefaultWeaponName(), player.GetComponent<PlayerLoadout>().selectedWeapon);
+        Assert.False(player.GetComponent<PlayerController>().isInitializing || player.GetComponent<PlayerController>().isLocalPlayer);
+        PlayerSpawner.ReleasePlayer(2);
+        EnginePlayer.Step();
+        Assert.Null(PlayerSpawner.playerObjects[2]);
+        Assert.False(player);
+        PlayerSpawner.MPScript = null;
+    }
+
+    // The scene fix: the named leftovers, the tagged ones, the distance checker's registered objects and the whole
+    // object under each terrain and decal collider go within the frame; the rest of the scene stays.
+    [Fact]
+    public void SceneFixRemovesTheLeftoversAndTheObjectsUnderEachTerrainAndDecal()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        mainmanager.instance.cached_distanceChecker = new GameObject("dist").AddComponent<DistChecker>();
+        GameObject[] leftovers = { new GameObject(EncodedStrings.Value1()), new GameObject(EncodedStrings.Value2()), new GameObject("tagged"),
+            new GameObject(EncodedStrings.Value4()), new GameObject(EncodedStrings.Value5()), new GameObject("terrain root"), new GameObject("decal root") };
+        leftovers[2].tag = EncodedStrings.Value3();
+        new GameObject("terrain", typeof(DaggerfallTerrain)).transform.parent = leftovers[5].transform;
+        new GameObject("decal", typeof(DecalPlacementCollider)).transform.parent = leftovers[6].transform;
+        GameObject keep = new GameObject("keep");
+        var fixer = new GameObject("fixer").AddComponent<ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416>();
+        fixer.StartCoroutine((System.Collections.IEnumerator)Call(fixer, "WaitForFix"));
+        EnginePlayer.Step();
+        Assert.All(leftovers, left => Assert.False(left));
+        Assert.True(keep);
+    }
+
+    // The barricade spot kept for player 0: the nearest (on the ground plane) ledge, ladder or open doorway; a sealed
+    // doorway nearer still is passed over. A second save within three seconds keeps the first spot.
+    [Fact]
+    public void NearestBarricadeSpotIsTheClosestOpenEntryAndSavesAtMostEveryThreeSeconds()
+    {
+        EnginePlayer.Reset();
+        typeof(BarricadeSave).GetField("lastSave", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, -3f);
+        GameObject player = new GameObject("player");
+        player.transform.position = new Vector3(0f, 5f, 0f);
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.playerObjects[0] = player;
+        new GameObject("ledge").AddComponent<ClimbPoint>().transform.position = new Vector3(6f, 0f, 0f);
+        var ladder = new GameObject("ladder").AddComponent<ClimbPoint>();
+        ladder.isLadder = true;
+        ladder.transform.position = new Vector3(-5f, 0f, 3f);
+        var sealedDoor = new GameObject("sealed").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+        sealedDoor.transform.position = new Vector3(1f, 0f, 1f);
+        sealedDoor.SetBarricaded(true, 0);
+        var door = new GameObject("door").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+        door.transform.position = new Vector3(2f, 0f, -3f);
+        door.transform.eulerAngles = new Vector3(0f, 90f, 0f);
+        BarricadeSave.saveNearestBarricade();
+        float[] spot = { BarricadeSave.barricadePosX, BarricadeSave.barricadePosZ, BarricadeSave.barricadeRotY };
+        door.transform.position = new Vector3(0f, 0f, 0.5f);
+        EnginePlayer.Run(100);
+        BarricadeSave.saveNearestBarricade();
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.playerObjects[0] = null;
+        Assert.Equal(new[] { 2f, -3f }, spot.Take(2));
+        Assert.Equal(90f, spot[2], 3);
+        Assert.Equal(-3f, BarricadeSave.barricadePosZ);
+    }
+
+    // A portrait's download from the asset server: the request goes to the server's loader address for the name, and
+    // as it fails the portrait keeps its picture and nothing is cached under the name.
+    [Fact]
+    public void PortraitDownloadThatFailsLeavesThePortraitAndCachesNothing()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        PlayerProfile.assetServerURL = "http://127.0.0.1/assets/";
+        PlayerProfile.memberID = 7;
+        Texture2D portrait = new Texture2D(2, 2);
+        HUD hud = mainmanager.instance.cached_hud;
+        hud.StartCoroutine(hud.DownloadTexture(portrait, "ann"));
+        EnginePlayer.Run(2);
+        PlayerProfile.assetServerURL = string.Empty;
+        PlayerProfile.memberID = 0;
+        Assert.Contains("WWW: http://127.0.0.1/assets//ann//7 (no network)", EnginePlayer.Log);
+        Assert.Equal(2, portrait.width);
+        Assert.False(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_79178b5b109e6118a02ca44bc909a7cb02b01951.ContainsKey("ann"));
+    }
+}
