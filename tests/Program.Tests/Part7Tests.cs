@@ -1466,3 +1466,89 @@ public class Part7GatedJobTests
         finally { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0; }
     }
 }
+
+// The last jobs that nothing in the files calls: each is set up and called as its missing caller would.
+public class Part7LateJobTests
+{
+    static T Held<T>(string name) where T : Component { var go = new GameObject(name); go.SetActive(false); return go.AddComponent<T>(); }
+
+    // The join helpers' buffers are never allocated in the files: the missing code gives them their seven slots.
+    [Fact]
+    public void SevenPartJoinsJoinInOrderWithNullsAsEmpty()
+    {
+        setupFilesUntil.parts = new string[7];
+        Monkey_Sounds.joinBuffer = new string[7];
+        Assert.Equal("abcdefg", setupFilesUntil.JoinParts("a", "b", "c", "d", "e", "f", "g"));
+        Assert.Equal("acdefg", Monkey_Sounds.JoinParts("a", null, "c", "d", "e", "f", "g"));
+        setupFilesUntil.parts = null;
+        Monkey_Sounds.joinBuffer = null;
+    }
+
+    [Fact]
+    public void SecondAndThirdFileChecksKeepTheEarliestTimeOfTheirOwnFile()
+    {
+        EnginePlayer.Reset();
+        System.DateTime start = new System.DateTime(2020, 1, 1, 0, 0, 0, System.DateTimeKind.Utc);
+        try
+        {
+            System.IO.File.WriteAllText(Strings.FileKeyB(), "x");
+            System.IO.File.WriteAllText(Strings.FileKeyC(), "x");
+            System.IO.File.SetLastWriteTimeUtc(Strings.FileKeyB(), start);
+            System.IO.File.SetLastWriteTimeUtc(Strings.FileKeyC(), start.AddDays(2));
+            IntegrityChecks.CheckSecondFile(false);
+            IntegrityChecks.CheckThirdFile(false);
+            System.IO.File.SetLastWriteTimeUtc(Strings.FileKeyB(), start.AddDays(1));
+            System.IO.File.SetLastWriteTimeUtc(Strings.FileKeyC(), start.AddDays(1));
+            IntegrityChecks.CheckSecondFile(false);
+            IntegrityChecks.CheckThirdFile(false);
+            Assert.Equal(start.Ticks, SavedTimestamps.Get(Strings.PrefKeyB()));
+            Assert.Equal(start.AddDays(1).Ticks, SavedTimestamps.Get(Strings.PrefKeyC()));
+        }
+        finally { System.IO.File.Delete(Strings.FileKeyB()); System.IO.File.Delete(Strings.FileKeyC()); }
+    }
+
+    [Fact]
+    public void MaxRunEnergyKeepsAFullBarFullAndFacingSnapsTheHeading()
+    {
+        EnginePlayer.Reset();
+        var movement = Held<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>("mover");
+        movement.playerDirectionObject = new GameObject("direction").transform;
+        movement.playerMathObject = new GameObject("math").transform;
+        movement.SetMaxRunEnergy(50f, 0);
+        Assert.Equal(50f, movement.runEnergy);
+        movement.runEnergy = 10f;
+        movement.SetMaxRunEnergy(60f, 0);
+        Assert.Equal(10f, movement.runEnergy);
+        Assert.Equal(60f, movement.maxRunEnergy);
+        movement.SetFacing(90);
+        Assert.Equal(90f, movement.playerDirectionObject.eulerAngles.y, 2);
+    }
+
+    // The chat box as the HUD's OnGUI draws it.
+    class ChatHost : MonoBehaviour { void OnGUI() { MPBaseMP.DrawChatGUI(); } }
+
+    [Fact]
+    public void ChatBoxStripsPipesAndSendsTheLineOnReturn()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = Held<mainmanager>("cache");
+        var mp = Held<SFSMultiplayer>("mp");
+        mainmanager.instance.cached_sfsMultiplayer = mp;
+        var sent = new System.Collections.Generic.List<string>();
+        mp.smartFox = new SmartFoxClientAPI.SmartFoxClient();
+        mp.smartFox.onPublicMessage += (message, sender, room) => sent.Add(message);
+        new GameObject("hud").AddComponent<ChatHost>();
+        MPBaseMP.OpenChat();
+        MPBaseMP.chatText = "hi|there";
+        EnginePlayer.Step();
+        Assert.Equal("hithere", MPBaseMP.chatText);
+        Assert.Equal(1, MPBaseMP.chatState);
+        Input.SetKey(KeyCode.Return, true);
+        EnginePlayer.Step();
+        mp.smartFox.ProcessEventQueue();
+        Assert.Equal(0, MPBaseMP.chatState);
+        Assert.Equal(new[] { "hithere" }, sent);
+        MPKeyLatch.toggleHeld = false;
+        Screen.showCursor = true;
+    }
+}
