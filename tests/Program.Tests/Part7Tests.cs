@@ -1551,4 +1551,113 @@ public class Part7LateJobTests
         MPKeyLatch.toggleHeld = false;
         Screen.showCursor = true;
     }
+
+    // An enemy as the level holds one, listed in the enemy table, with its body collider (tagged) on a child 5 units
+    // ahead (1.5 for the riot shield), and the local player's weapons that count its hits.
+    static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 ShotScene(string tag, float distance)
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = Held<mainmanager>("cache");
+        mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        var enemy = new GameObject("enemy");
+        enemy.SetActive(false);
+        var parts = enemy.AddComponent<EnemyComponents>();
+        var senses = enemy.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        var combat = enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        combat.ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2 = "zombie";
+        var handler = enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        handler.enemyComponents = parts;
+        enemy.SetActive(true);
+        senses.enabled = combat.enabled = handler.enabled = false;
+        var body = new GameObject("body");
+        body.transform.parent = enemy.transform;
+        body.transform.position = new Vector3(0, 0, distance);
+        body.AddComponent<BoxCollider>();
+        body.tag = tag;
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[enemy.GetInstanceID()] = handler;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78.Clear();
+        var guns = Held<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>("weapon");
+        guns.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 3;
+        WeaponStats.scores[3] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        return guns;
+    }
+
+    // A shot that passed through a penetrable surface goes on up to 9 units, and hurts only a body behind that is
+    // itself penetrable.
+    [Fact]
+    public void PenetratingShotHitsAPenetrableBodyWithinNineUnits()
+    {
+        var guns = ShotScene(GameTags.GetPenetrableTag(), 5f);
+        var surface = Held<PenetrableSurface>("wall");
+        var attrs = new System.Collections.Generic.Dictionary<string, string>();
+        surface.Penetrate(0, 30f, 0, Vector3.forward, null, Vector3.forward, 1f, 1, 1f, guns, new Vector3(0, 0, -5), attrs);
+        Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78.ContainsKey("zombie"));
+        surface.Penetrate(0, 30f, 0, Vector3.forward, null, Vector3.forward, 1f, 1, 1f, guns, Vector3.zero, attrs);
+        Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78["zombie"]);
+        Assert.Equal(1, guns.currentWeaponHitCount);
+        mainmanager.instance = null;
+    }
+
+    // A shot on the riot shield reaches only the riot enemy right behind it (2 units).
+    [Fact]
+    public void RiotShieldPassesTheShotToTheRiotEnemyRightBehindIt()
+    {
+        var guns = ShotScene(ZedTags.RiotZedTag(), 1.5f);
+        var shield = Held<RiotShieldObject>("riot");
+        var attrs = new System.Collections.Generic.Dictionary<string, string>();
+        shield.RiotShieldHit(0, 30f, 0, Vector3.forward, 1f, Vector3.forward, 1f, 1, 1f, guns, new Vector3(0, 0, -1.5f), attrs);
+        Assert.Equal(0, guns.currentWeaponHitCount);
+        shield.RiotShieldHit(0, 30f, 0, Vector3.forward, 1f, Vector3.forward, 1f, 1, 1f, guns, Vector3.zero, attrs);
+        Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78["zombie"]);
+        Assert.Equal(1, guns.currentWeaponHitCount);
+        mainmanager.instance = null;
+    }
+
+    // The map window as the HUD's OnGUI draws it.
+    class MapHost : MonoBehaviour { void OnGUI() { MapCamera.Main(); } }
+
+    // The map's statics are the HUD's map camera, its object and the map root, set as the HUD's missing code would.
+    [Fact]
+    public void MapWindowZoomsWithTheWheelAndEscapeClosesItAndHidesTheMap()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f = new GameObject("map camera");
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8 = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.AddComponent<Camera>();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589 = new GameObject("map");
+        MapCamera.mapCameraObject = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f;
+        Camera map = MapCamera.mapCamera = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8;
+        MapCamera.mapRoot = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589;
+        MapCamera.firstLandmark = MapCamera.secondLandmark = MapCamera.thirdLandmark = MapCamera.fourthLandmark =
+            MapCamera.fifthLandmark = MapCamera.sixthLandmark = MapCamera.seventhLandmark = new GameObject("landmark");
+        ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = Held<ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9>("minimap");
+        // The session's settings: no current cell, so the area caption is empty.
+        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f() + "\t-1\n" + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef() + "\t-1");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
+        // Main is static, so the engine does not run it as a script's top-level code: the HUD draws it. Closed, the map
+        // camera draws nothing.
+        map.pixelRect = new Rect(0, 0, 100, 100);
+        new GameObject("hud").AddComponent<MapHost>();
+        EnginePlayer.Step();
+        Assert.Equal(new Rect(0, 0, 0, 0), map.pixelRect);
+        MapCamera.renderWindowToggled = 1;
+        map.orthographicSize = 5f;
+        Input.SetAxis(GameText.ZoomAxisName(), 0.5f);
+        EnginePlayer.Step();
+        Assert.Equal(4.9f, map.orthographicSize, 3);
+        Assert.Equal(600f, map.pixelRect.width);
+        Input.SetAxis(GameText.ZoomAxisName(), 0f);
+        Input.SetKey(KeyCode.Escape, true);
+        EnginePlayer.Step();
+        Assert.Equal(0, MapCamera.renderWindowToggled);
+        Assert.False(MapCamera.mapRoot.activeSelf || map.enabled);
+        Assert.Equal(5f, map.orthographicSize);
+        Assert.True(MenuInput.closeKeyHeld);
+        MenuInput.closeKeyHeld = false;
+        MapCamera.mapCameraObject = MapCamera.mapRoot = MapCamera.firstLandmark = MapCamera.secondLandmark = MapCamera.thirdLandmark =
+            MapCamera.fourthLandmark = MapCamera.fifthLandmark = MapCamera.sixthLandmark = MapCamera.seventhLandmark = null;
+        MapCamera.mapCamera = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8 = null;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589 = null;
+        ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = null;
+    }
 }
