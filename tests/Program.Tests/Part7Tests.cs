@@ -1660,4 +1660,38 @@ public class Part7LateJobTests
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589 = null;
         ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = null;
     }
+
+    // The enemy's gait step (Zombie.cs), which no file calls, as its frame would: an idle enemy walks forward toward its
+    // target at its walk speed, and with no target it stands.
+    [Fact]
+    public void IdleEnemyWalksTowardItsTargetAtItsWalkSpeedAndStandsWithoutOne()
+    {
+        EnginePlayer.Reset();
+        var enemy = new GameObject("enemy");
+        enemy.SetActive(false);
+        enemy.AddComponent<Rigidbody>();
+        var parts = enemy.AddComponent<EnemyComponents>();
+        parts.enemyAnimationMesh = enemy.AddComponent<Animation>();
+        var senses = enemy.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        var mover = enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        var profile = enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        profile.enemyComponents = parts;
+        enemy.SetActive(true);
+        senses.enabled = mover.enabled = profile.enabled = false;
+        EnginePlayer.Step();
+        mover.Initialise();
+        // Faded in: a fading enemy moves at 0.35 of its speed.
+        profile.fadeDirection = 0;
+        mover.state = ZombieAnims.Idle();
+        mover.mathObject = new GameObject("math");
+        mover.target = new GameObject("target");
+        mover.target.transform.position = new Vector3(0, 0, 10);
+        mover.hidden_walkSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(2f);
+        var step = typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f).GetMethod("UpdateMovement", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+        step.Invoke(mover, null);
+        Assert.Equal(0.04f, enemy.transform.position.z, 4);
+        mover.target = null;
+        step.Invoke(mover, null);
+        Assert.Equal(0.04f, enemy.transform.position.z, 4);
+    }
 }
