@@ -1480,6 +1480,7 @@ public class Part4LateJobTests
         EnginePlayer.Run(100);
         BarricadeSave.saveNearestBarricade();
         ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.playerObjects[0] = null;
+        typeof(BarricadeSave).GetField("lastSave", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, -3f);
         Assert.Equal(new[] { 2f, -3f }, spot.Take(2));
         Assert.Equal(90f, spot[2], 3);
         Assert.Equal(-3f, BarricadeSave.barricadePosZ);
@@ -1505,5 +1506,110 @@ public class Part4LateJobTests
         Assert.Contains("WWW: http://127.0.0.1/assets//ann//7 (no network)", EnginePlayer.Log);
         Assert.Equal(2, portrait.width);
         Assert.False(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_79178b5b109e6118a02ca44bc909a7cb02b01951.ContainsKey("ann"));
+    }
+
+    // The map points' step around player 0: a far one walks its speed toward him on each axis; one that comes up in his
+    // view window is pushed back 5 to 7 on each axis.
+    [Fact]
+    public void MapPointsWalkTowardThePlayerAndArePushedBackOutOfHisViewWindow()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>();
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = new GameObject("player");
+        GameObject far = new GameObject("far"), near = new GameObject("near");
+        far.transform.position = new Vector3(50f, 0f, 40f);
+        near.transform.position = new Vector3(5f, 0f, 5f);
+        AIManager.myMPs = new[] { far, near };
+        AIManager.myMPs_active = new[] { true, true };
+        AIManager.myMPs_isVIP = new bool[2];
+        AIManager.myMPs_isVisible = new bool[2];
+        AIManager.myMPs_moveSpeed = new[] { 2, 0 };
+        AIManager.myMPs_vip = new int[2];
+        AIManager.myMPs_blipType = new int[2];
+        AIManager.myMPs_stealingTime = new int[2];
+        Call(typeof(AIManager), "moveMPs", 0, 5);
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
+        AIManager.myMPs = new GameObject[0];
+        AIManager.myMPs_active = AIManager.myMPs_isVIP = AIManager.myMPs_isVisible = new bool[0];
+        AIManager.myMPs_moveSpeed = AIManager.myMPs_vip = AIManager.myMPs_blipType = AIManager.myMPs_stealingTime = new int[0];
+        Assert.Equal(new Vector3(48f, 0f, 38f), far.transform.position);
+        Assert.InRange(near.transform.position.x, 10f, 12f);
+        Assert.InRange(near.transform.position.z, 10f, 12f);
+    }
+
+    // The respawn move as its caller starts it, with no fade, a spot and a heading: player 0 is put at the spot facing
+    // the heading; with the saved area 0, 0 (none entered yet), the start level loads.
+    [Fact]
+    public void RespawnMovePlacesThePlayerAndWithNoSavedAreaLoadsTheStartLevel()
+    {
+        Part2Tests.NewStore();
+        Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(SaveKeys.AreaXKey(), "0");
+        Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(SaveKeys.AreaYKey(), "0");
+        Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        object[] scene = { null, null };
+        var world = (ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d)typeof(Part4Tests).GetMethod("FadeScene", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, scene);
+        var player = (GameObject)scene[0];
+        world.StartCoroutine((System.Collections.IEnumerator)Call(world, "MoveToPosition", false, 12f, 34f, 90, false));
+        EnginePlayer.Run(3);
+        var stored = (System.Collections.Generic.Dictionary<string, string>)typeof(Store).GetField("loadedValues", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+        stored.Remove(SaveKeys.AreaXKey());
+        stored.Remove(SaveKeys.AreaYKey());
+        Assert.Equal(new Vector3(12f, 0.1f, 34f), player.transform.position);
+        Assert.Equal(new Vector3(12f, 0.1f, 34f), mainmanager.instance.cached_player0Rigidbody.position);
+        Assert.Equal(90f, ((Transform)scene[1]).eulerAngles.y, 3);
+        Assert.Equal(SaveKeys.StartLevel(), Application.loadedLevelName);
+    }
+
+    // Player 0's weapon and an enemy body of 150 health tagged as one, on the enemy layer, with its sound component.
+    static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Armed(Vector3 enemyAt, out ALRANOR_70e7810173927cca4b28112355754a621d182903 body)
+    {
+        body = Part2Tests.Enemy(150f);
+        body.gameObject.AddComponent<BoxCollider>();
+        body.gameObject.tag = BuffData.EnemyTag();
+        body.gameObject.layer = 12;
+        body.transform.position = enemyAt;
+        mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        var weapon = new GameObject("player", typeof(ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)).AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.gNozz = new GameObject("nozzle");
+        return weapon;
+    }
+
+    // A weapon loaded with the element rule on (ALRANOR_3040e74e is 1) and no element of the kind the rule asks for
+    // marks its hit on an enemy but deals none; given that element, its hit lands again.
+    [Fact]
+    public void AWeaponUnderTheElementRuleDealsNoDamageWithoutTheElement()
+    {
+        var weapon = Armed(new Vector3(0f, 0f, 5f), out var body);
+        weapon.ALRANOR_3040e74e532e6902061d215f0d498ffafd4b535e = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+        object[] shot = { Vector3.forward, 40f, new Vector3(0f, 0f, 50f), 0, 0, 15f, 1f, false };
+        UnityScript.Lang.UnityRuntimeServices.Invoke(weapon, "Fire", shot, typeof(MonoBehaviour));
+        EnginePlayer.Step();
+        Assert.Equal(150f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        weapon.wElementalType = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(S.ALRANOR_d5ea581dd09fe10c75de1c898c5c2bbe13ee8a74f());
+        UnityScript.Lang.UnityRuntimeServices.Invoke(weapon, "Fire", shot, typeof(MonoBehaviour));
+        EnginePlayer.Step();
+        Assert.True(Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) < 150f);
+    }
+
+    // The auto-aim shot: of the enemy parts in the scan sphere, the nearest ahead and in clear sight of the muzzle is
+    // shot (a nearer one behind is passed over), off the line the player aims along: the bolt takes the shot's 40.
+    [Fact]
+    public void AutoAimShotTurnsToTheNearestEnemyAheadAndHitsIt()
+    {
+        var weapon = Armed(new Vector3(4f, 0f, 6f), out var body);
+        GameObject behind = new GameObject("behind", typeof(BoxCollider)) { layer = 12 };
+        behind.transform.position = new Vector3(0f, 0f, -2f);
+        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "bolt" };
+        weapon.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a = new GameObject("bolt");
+        // Effects off in the options; the player's stored bonus to the bolt's hop delay, none.
+        Settings.instance = null;
+        new GameObject("settings").AddComponent<ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca>().particleTransparency = 0f;
+        Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(weapon.ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 + S.ALRANOR_54f0ca1b239ac82fcabeb0a6fe31f984c0254620f(), "0");
+        Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        weapon.ShootAtNearestTarget(Vector3.forward, 40f, 0f, 0f, 0, 30f, 1f, -1, 0);
+        EnginePlayer.Step();
+        Settings.instance = null;
+        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
     }
 }
