@@ -1526,3 +1526,205 @@ public class Part5GatedJobTests
         }
     }
 }
+
+// The jobs whose callers are in the part of the program that is not here: each test sets up what that caller would
+// and calls the job as it would.
+public class Part5LateJobTests
+{
+    static System.Reflection.FieldInfo Hidden(System.Type type, string name)
+    {
+        return type.GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static);
+    }
+
+    // The status line carries both session numbers; the position line carries the pending amounts (as the secure store
+    // encodes them) and the player's x and z, and reports each pending amount once.
+    [Fact]
+    public void PositionMessageReportsThePendingAmountsOnceWithThePlayersGroundPosition()
+    {
+        Part2Tests.NewStore();
+        mainmanager.instance.enabled = false;
+        mainmanager.instance.cached_player0 = new GameObject("player");
+        mainmanager.instance.cached_player0.transform.position = new Vector3(3, 9, 4);
+        var reports = new GameObject("reports").AddComponent<ALRANOR_9788a6dc8d460508941b251cba2c3852eea28198>();
+        ALRANOR_9788a6dc8d460508941b251cba2c3852eea28198.pendingCount = 0;
+        ALRANOR_9788a6dc8d460508941b251cba2c3852eea28198.AddPending(4);
+        ALRANOR_9788a6dc8d460508941b251cba2c3852eea28198.AddPending(1);
+        int pending = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(4) + ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+        Assert.True(reports.HasPending());
+        Assert.Equal(S.ALRANOR_083d845716eee3deb55285d6346932fc9db52e4bf() + pending + "^(3,2,4)", reports.BuildPositionMessage());
+        Assert.Equal(S.ALRANOR_083d845716eee3deb55285d6346932fc9db52e4bf() + "0^(3,2,4)", reports.BuildPositionMessage());
+        Assert.False(reports.HasPending());
+        Assert.Equal(S.ALRANOR_97d01e4d55d37261b41e2655e89aa71de051295ff() + ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b4ca0126996a4b593bd0090a5490c34093940ce3 + "^" + ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7437431033d5d476e07857f7eb1b76bfbcf336ee, reports.BuildStatusMessage());
+    }
+
+    // The trigger zone records its target player when the player's own body (named as the target, player-tagged, not a
+    // trigger) enters; another collider's exit leaves the record, the player's exit clears it.
+    [Fact]
+    public void TriggerZoneRecordsItsPlayerOnEnterAndClearsItOnlyWhenThatPlayerLeaves()
+    {
+        Part2Tests.NewStore();
+        var zone = new GameObject("zone").AddComponent<ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f>();
+        var record = Hidden(typeof(ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f), "ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89");
+        record.SetValue(null, null);
+        var body = new GameObject("hero").AddComponent<BoxCollider>();
+        body.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
+        var sensor = new GameObject("hero").AddComponent<BoxCollider>();
+        sensor.isTrigger = true;
+        sensor.tag = body.tag;
+        var other = new GameObject("other").AddComponent<BoxCollider>();
+        other.tag = body.tag;
+        zone.HandleTriggerEnter(body);
+        Assert.Null(record.GetValue(null));
+        zone.targetPlayer = body.gameObject;
+        zone.HandleTriggerEnter(sensor);
+        zone.HandleTriggerEnter(other);
+        Assert.Null(record.GetValue(null));
+        zone.HandleTriggerEnter(body);
+        string recorded = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("hero");
+        Assert.Equal(recorded, record.GetValue(null));
+        zone.HandleTriggerExit(other);
+        Assert.Equal(recorded, record.GetValue(null));
+        zone.HandleTriggerExit(body);
+        Assert.Equal(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(S.ALRANOR_580e5d4666224de1e017ec76dc029d35e89d2fcdf()), record.GetValue(null));
+        record.SetValue(null, null);
+    }
+
+    // The object-count records: the active, non-exempt search boxes are counted, and a count above a stored record
+    // replaces it; the second record is kept only while its mode is on.
+    [Fact]
+    public void ObjectCountRaisesOnlyTheRecordsItExceeds()
+    {
+        Part2Tests.NewStore();
+        for (int i = 0; i < 4; i++) new GameObject("box").AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+        Object.FindObjectsOfType<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>()[0].exemptFromChecks = true;
+        Object.FindObjectsOfType<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>()[1].gameObject.SetActive(false);
+        string first = S.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0((string)Hidden(typeof(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e), "ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323").GetValue(null), (string)Hidden(typeof(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e), "ALRANOR_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53").GetValue(null));
+        string second = S.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0((string)Hidden(typeof(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e), "ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323").GetValue(null), (string)Hidden(typeof(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e), "ALRANOR_897cc33dc865535188ee4b09190aa4828b80cce1").GetValue(null));
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(first, "1");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(second, "1");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_37266217b1b848f92c53b67597f8d889642383d3();
+        Assert.Equal("2", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(first));
+        Assert.Equal("1", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(second));
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(first, 5);
+        try
+        {
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 = true;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_37266217b1b848f92c53b67597f8d889642383d3();
+            Assert.Equal("5", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(first));
+            Assert.Equal("2", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(second));
+        }
+        finally
+        {
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 = false;
+        }
+    }
+
+    // The point log: each registered point is logged with its position and its search finished (the box goes at the
+    // frame's end), and the list is emptied.
+    [Fact]
+    public void PointLogLogsEachRegisteredPointFinishesItsSearchAndEmptiesTheList()
+    {
+        Part2Tests.NewStore();
+        mainmanager.instance.enabled = false;
+        var points = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2;
+        points.Clear();
+        for (int i = 1; i <= 2; i++)
+        {
+            var holder = new GameObject("holder");
+            var box = new GameObject("point").AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+            box.searchType = string.Empty;
+            box.transform.parent = holder.transform;
+            box.transform.position = new Vector3(i, 0, 5 * i);
+            points.Add(box.gameObject);
+        }
+        var boxes = points.ToArray();
+        EnginePlayer.Log.Clear();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_de845e0db4c3bd60e558e46f49792920313155cd();
+        Assert.Empty(points);
+        Assert.Equal(2, EnginePlayer.Log.Count);
+        Assert.EndsWith(" " + 10f.ToString(S.ALRANOR_a7799477853e9c63c00bbde4de66e9262c1f974cf()), EnginePlayer.Log[1]);
+        EnginePlayer.Step();
+        Assert.All(boxes, b => Assert.True(b == null));
+    }
+
+    // The stored state's report: the state goes out as a request of the type stored under its key, queued for the page
+    // bridge with the session's user.
+    [Fact]
+    public void StoredStateIsQueuedAsARequestOfItsStoredType()
+    {
+        Part2Tests.NewStore();
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        new GameObject("bridge").AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(S.ALRANOR_3a29a3a55ef0b6712d452562456a61b848f52a20f(), "mode");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
+        queue.Clear();
+        try
+        {
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_95e2f87023c3e5c9694ca9e4ae42ad57d34740df(true);
+            var request = Assert.Single(queue);
+            Assert.Equal("mode", request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de());
+            Assert.Equal(true, request.ALRANOR_055d09145c7dc33075ff3aca500c7b81be52234d());
+            Assert.Equal("mode", request.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676()[3]);
+            Assert.Equal(new[] { ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId.ToString(), ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Password, ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Session, true.ToString() }, request.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695());
+        }
+        finally
+        {
+            queue.Clear();
+            ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        }
+    }
+
+    // The status send, once in a room of the SmartFox stand-in with the player spawned and alive: while the session's
+    // send flag is down nothing goes; with it up a priority update goes (voice forced on, no target, score 0).
+    [Fact]
+    public void StatusSendGoesAsAPriorityUpdateOnlyWhileItsFlagIsUpAndTheClientIsConnected()
+    {
+        Part2Tests.NewStore();
+        SmartFoxClientAPI.SmartFoxServer.Reset();
+        SmartFoxClientAPI.SmartFoxServer.AddRoom("lobby");
+        SmartFoxClientAPI.SmartFoxServer.AddRoom("area_1");
+        var sfs = mainmanager.instance.cached_sfsMultiplayer = new GameObject("sfs").AddComponent<SFSMultiplayer>();
+        sfs.serverIPs = new[] { "127.0.0.1" };
+        sfs.serverPorts = new[] { "9339" };
+        sfs.cdPorts = new[] { "843" };
+        sfs.accountName = "one";
+        sfs.MPGameName = "area";
+        var handler = mainmanager.instance.cached_sfsHandler = new GameObject("handler").AddComponent<SmartFoxHandler>();
+        handler.smartFoxInterface = sfs;
+        handler.lobbyRoomName = "lobby";
+        handler.firstAreaSuffix = "_1";
+        sfs.Connect(smartFoxCallback.ZONE(), 0);
+        EnginePlayer.Run(10);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(NetKeys.Voice(), "0");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.SFSObject = null;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021 = null;
+        var sent = (System.Collections.Hashtable)Hidden(typeof(PlayerSync), "syncData").GetValue(null);
+        sent.Clear();
+        Hidden(typeof(PlayerSync), "targetRefreshCountdown").SetValue(null, 100);
+        PlayerSync.syncEnabled = true;
+        PlayerSync.hasSpawned = PlayerSync.isAlive = 1;
+        try
+        {
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = false;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_63caf82a9f0d46c8984e143c4bcdd8ed8cdf833f();
+            Assert.Same(sfs, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.SFSObject);
+            Assert.Empty(sent);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = true;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_63caf82a9f0d46c8984e143c4bcdd8ed8cdf833f();
+            Assert.Equal(1, sent[NetKeys.VoiceChat()]);
+            Assert.Equal(string.Empty, sent[NetKeys.Target()]);
+            Assert.Equal(0, sent[NetKeys.Score()]);
+            Assert.Equal(0, sent[NetKeys.Action()]);
+        }
+        finally
+        {
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = false;
+            PlayerSync.syncEnabled = false;
+            PlayerSync.hasSpawned = PlayerSync.isAlive = 0;
+            sent.Clear();
+        }
+    }
+}
