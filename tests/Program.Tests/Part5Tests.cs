@@ -1727,4 +1727,113 @@ public class Part5LateJobTests
             sent.Clear();
         }
     }
+
+    static System.Collections.IEnumerator WorldRoutine(ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d world, string generator, params object[] args)
+    {
+        var type = typeof(ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d).GetNestedType(generator, System.Reflection.BindingFlags.NonPublic);
+        return ((IEnumerable)System.Activator.CreateInstance(type, args)).GetEnumerator();
+    }
+
+    // The event boxes, with the season's box stored and the event on as the session's settings would set them: 700
+    // copies are spawned, the stored number of them switched on as exempt event boxes (the world's list and count),
+    // 41 others kept hidden as spares and the rest destroyed; with the event off nothing is spawned.
+    [Fact]
+    public void EventBoxesSwitchOnTheStoredNumberOfSeasonalBoxesAndKeepFortyOneSpares()
+    {
+        Part2Tests.NewStore();
+        mainmanager.instance.enabled = false;
+        var manifest = mainmanager.instance.cached_globalExteriorManifest = new GameObject("exterior").AddComponent<GlobalExteriorManifest>();
+        var prefab = new GameObject("season box");
+        new GameObject("box").AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>().transform.parent = prefab.transform;
+        manifest.seasonalBoxes["season"] = prefab;
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(S.ALRANOR_f2f40fb41b2ea92106035a50cccd928829a4c881f(), "season");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(S.ALRANOR_43285bd53460ac346d3264a0fb0b935f5d7eec29f(), "5");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        var world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        world.enabled = false;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = false;
+        world.StartCoroutine(WorldRoutine(world, "af", world));
+        EnginePlayer.Run(5);
+        Assert.Single(Object.FindObjectsOfType<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>());
+        try
+        {
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_402ac5918fd56a167b9a448f72771b972b877777 = true;
+            world.StartCoroutine(WorldRoutine(world, "af", world));
+            EnginePlayer.Run(5);
+            var boxes = world.ALRANOR_0ef9ec0823941e9569e02f3115b8983766b84467;
+            Assert.Equal(5, boxes.Count);
+            Assert.Equal(5, world.ALRANOR_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0);
+            Assert.All(boxes, b => Assert.True(b.activeSelf && b.GetComponentInChildren<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>().eventBox && b.GetComponentInChildren<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>().exemptFromChecks));
+            var spares = world.ALRANOR_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e;
+            Assert.InRange(spares.Count, 36, 41);
+            Assert.All(spares, b => Assert.False(b.activeSelf || boxes.Contains(b)));
+            Assert.Equal(1 + boxes.Count, Object.FindObjectsOfType<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>().Length);
+            Assert.True(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e);
+        }
+        finally
+        {
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_402ac5918fd56a167b9a448f72771b972b877777 = false;
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = false;
+        }
+    }
+
+    // The level load of a grid cell, with the level's map root attached as the level would hold it: the level is loaded
+    // additively and its name kept, the map root is renamed, tagged and turned about the tile pivot by the cell's turn,
+    // and once the player is placed and the area populated the ordinary frame cap (0.1 s) is set.
+    [Fact]
+    public void LevelLoadRecordsTheLevelTurnsItsMapRootAndEndsOnTheOrdinaryFrameCap()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        new GameObject(ObjectNames.PlayerName()).AddComponent<Rigidbody>();
+        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f() + "\t7\n");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
+        var world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        var root = new GameObject(S.ALRANOR_9ab328213965cb5fd0444be288c8d4b93f291eb9f());
+        root.transform.position = new Vector3(100.6f, 0, 110.1f);
+        EnginePlayer.Step();
+        Time.maximumDeltaTime = 1f;
+        EnginePlayer.Log.Clear();
+        world.ALRANOR_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(3, 4, "tile", 90f);
+        EnginePlayer.Run(300);
+        Assert.Equal("tile", typeof(ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d).GetField("ALRANOR_41611b4bfca47eeef36e824088ca23c1a369a834", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(world));
+        Assert.Equal("tile", Application.loadedLevelName);
+        Assert.Equal(S.ALRANOR_bd062b3b54335c9cc5270a8c8cb17668f584b8a8f(), root.name);
+        Assert.Equal(S.ALRANOR_9f0177f8737ab5645e50b274cb19f53feb470daaf(), root.tag);
+        Assert.Equal(110.6f, root.transform.position.x, 3);
+        Assert.Equal(100.1f, root.transform.position.z, 3);
+        Assert.False(world.madeMinimapTexture);
+        Assert.True(Time.maximumDeltaTime == 0.1f, string.Join("\n", EnginePlayer.Log));
+        Time.maximumDeltaTime = 0.3333333f;
+    }
+
+    // The world's populate step at the map's centre cell (20, 20), with vehicles and street misc asked for and the
+    // manifest's lists as its inspector holds them: 200 + 3 × 100 vehicles (a centre cell has the full count, drawn from
+    // the suburban, urban, service and military sets) and 250 + 5 × 30 misc pieces, none of the interior misc or bodies.
+    [Fact]
+    public void PopulateAtTheCentreCellPlacesTheFullVehicleCountAndTheStreetMisc()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        var world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        EnginePlayer.Step();
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+        var manifest = mainmanager.instance.cached_globalExteriorManifest;
+        System.Func<string, GameObject[]> one = name => { var t = new GameObject(name); t.AddComponent<BoxCollider>(); return new[] { t }; };
+        manifest.randomVehiclesSuburban = manifest.randomVehiclesSuburbanCrashed = manifest.randomVehiclesUrban = manifest.randomVehiclesUrbanCrashed = one("car");
+        manifest.randomVehiclesServices = manifest.randomVehiclesServicesCrashed = manifest.randomVehiclesMilitary = manifest.randomVehiclesMilitaryCrashed = one("car");
+        manifest.randomMisc = one("misc");
+        manifest.randomMiscInterior = one("interior");
+        manifest.randomBodies = one("body");
+        world.StartCoroutine(world.ALRANOR_20385baca92cabce0773689d29b42169b18f4d3a(20, 20, true, true, false, false, 0));
+        EnginePlayer.Run(200);
+        var placed = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(Object.FindObjectsOfType<BoxCollider>(), c => c.transform.position.y > 0));
+        Assert.InRange(System.Linq.Enumerable.Count(placed, c => c.name == "car"), 450, 500);
+        Assert.InRange(System.Linq.Enumerable.Count(placed, c => c.name == "misc"), 300, 400);
+        Assert.DoesNotContain(placed, c => c.name == "interior" || c.name == "body");
+    }
 }
