@@ -1836,4 +1836,85 @@ public class Part5LateJobTests
         Assert.InRange(System.Linq.Enumerable.Count(placed, c => c.name == "misc"), 300, 400);
         Assert.DoesNotContain(placed, c => c.name == "interior" || c.name == "body");
     }
+
+    // The session's start report: the start is marked at the real time, and a request of the start's type carrying 1
+    // is queued for the page bridge.
+    [Fact]
+    public void SessionStartReportMarksTheStartAndQueuesItsRequestWithOne()
+    {
+        Part2Tests.NewStore();
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        new GameObject("bridge").AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+        var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
+        queue.Clear();
+        ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_e8857c64234a9564307a0537edfc6e76ea39ed64 = -1;
+        try
+        {
+            ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_e0702e1cd226e29d0a30aa04b1336b0424de6d37();
+            Assert.InRange(ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_e8857c64234a9564307a0537edfc6e76ea39ed64, 0f, Time.realtimeSinceStartup);
+            var request = Assert.Single(queue);
+            Assert.Equal(S.ALRANOR_f13a31ecf29a88925e82d6a3740d3bd4380305a0f(), request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de());
+            Assert.Equal(1, request.ALRANOR_055d09145c7dc33075ff3aca500c7b81be52234d());
+        }
+        finally
+        {
+            queue.Clear();
+            ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        }
+    }
+
+    // The district build of a grid cell, with what its scenes hold attached as they would hold it (the tile's root and
+    // origin, one block object for each block scene): the tile is turned by its turn, a block that fills two quadrants
+    // is set once at the first quadrant's corner off the origin, turned 0 when it runs along the top row and 180 when it
+    // runs along the bottom one, each renamed and tagged as placed; the origin then takes the cell's stored turn.
+    [Fact]
+    public void DistrictBuildPlacesEachTwoQuadrantBlockOnceAtItsCornerAndTurnsTheTile()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+        new GameObject(ObjectNames.PlayerName()).AddComponent<Rigidbody>();
+        var world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        EnginePlayer.Step();
+        var manifest = mainmanager.instance.cached_globalExteriorManifest;
+        manifest.randomVehiclesSuburban = manifest.randomVehiclesSuburbanCrashed = manifest.randomVehiclesUrban = manifest.randomVehiclesUrbanCrashed = new[] { new GameObject("car") };
+        manifest.randomVehiclesServices = manifest.randomVehiclesServicesCrashed = manifest.randomVehiclesMilitary = manifest.randomVehiclesMilitaryCrashed = manifest.randomVehiclesUrban;
+        manifest.randomMisc = manifest.randomBodies = new[] { new GameObject("misc") };
+        string top = S.ALRANOR_7b616274e4261b95d24ca46bf05dbd31223a7ba8f(), bottom = S.ALRANOR_13501b3c4bd083d72f9a413b83428b23319b89c8f();
+        var blocks = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa;
+        blocks[3, 4, 0, 0] = blocks[3, 4, 1, 0] = top;
+        blocks[3, 4, 0, 1] = blocks[3, 4, 1, 1] = bottom;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[3, 4] = "ground";
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[3, 4] = 180;
+        var tile = new GameObject(S.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf());
+        tile.transform.position = new Vector3(100.6f, 0, 110.1f);
+        var origin = new GameObject(S.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff());
+        origin.transform.position = new Vector3(10, 0, 20);
+        var first = new GameObject(S.ALRANOR_e58e53b5bb6d2cfe96d029081540785c54e9eaebf());
+        var second = new GameObject(S.ALRANOR_e58e53b5bb6d2cfe96d029081540785c54e9eaebf());
+        try
+        {
+            world.ALRANOR_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(3, 4, "tile", 90f);
+            EnginePlayer.Run(10);
+            Assert.Equal(110.6f, tile.transform.position.x, 3);
+            Assert.Equal(100.1f, tile.transform.position.z, 3);
+            Assert.Equal(new Vector3(-14.5f, 0.03f, 41.36634f), first.transform.position);
+            Assert.Equal(0f, first.transform.eulerAngles.y, 2);
+            Assert.Equal(215.7f, second.transform.position.x, 3);
+            Assert.Equal(158.83366f, second.transform.position.z, 3);
+            Assert.Equal(180f, second.transform.eulerAngles.y, 2);
+            Assert.All(new[] { first, second }, b => Assert.Equal(S.ALRANOR_244999bdbda9e33806ef4bf011574d321ebb849af() + "/" + S.ALRANOR_9f0177f8737ab5645e50b274cb19f53feb470daaf(), b.name + "/" + b.tag));
+            Assert.Equal(191.2f, origin.transform.position.x, 3);
+            Assert.Equal(180.2f, origin.transform.position.z, 3);
+            Assert.NotNull(GameObject.Find(S.ALRANOR_4b31248afce876a945863318ee4388608831220af()).GetComponent<CombineChildren>());
+            Assert.False(world.madeMinimapTexture);
+        }
+        finally
+        {
+            blocks[3, 4, 0, 0] = blocks[3, 4, 1, 0] = blocks[3, 4, 0, 1] = blocks[3, 4, 1, 1] = null;
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[3, 4] = null;
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[3, 4] = 0;
+        }
+    }
 }
