@@ -16,6 +16,8 @@ public class ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2 : MonoBehaviour
   public int isVehicle;
   private int destroyNext;
   public bool isPlacementObject;
+  // The object the placement stands under, which the map's cleanup destroys by this name.
+  public GameObject parent { get { return transform.parent.gameObject; } }
   public ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2() => this.destroyNext = 3;
 	public void Activate() {
 		isActive = 1;
