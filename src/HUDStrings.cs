@@ -10,8 +10,9 @@ public static class HUDStrings
     public static string MPScriptObject() { return nameof(MPScriptObject); }
     public static string PouchSlot() { return nameof(PouchSlot); }
     public static string SinglePlayerPref() { return nameof(SinglePlayerPref); }
-    public static string SinglePlayerUrl1() { return nameof(SinglePlayerUrl1); }
-    public static string SinglePlayerUrl2() { return nameof(SinglePlayerUrl2); }
+    // The page addresses that HUDController compares with the lower-cased address: their placeholders are lower-cased too.
+    public static string SinglePlayerUrl1() { return nameof(SinglePlayerUrl1).ToLower(); }
+    public static string SinglePlayerUrl2() { return nameof(SinglePlayerUrl2).ToLower(); }
     public static string UrlKey() { return nameof(UrlKey); }
     public static string WeaponStatBar() { return nameof(WeaponStatBar); }
 }

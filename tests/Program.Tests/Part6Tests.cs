@@ -1831,3 +1831,129 @@ public class Part6WeaponCycleTests
         Assert.Contains(Object.FindObjectsOfType<Transform>(), t => t.name.StartsWith("particles") && t.gameObject != unit.woodgatherqueue.deathParticles && t.position == fell);
     }
 }
+
+// The last jobs of part 6 that nothing in the files calls, each called as its missing caller would.
+public class Part6LateJobTests
+{
+    static object Static(System.Type type, string name)
+    {
+        return type.GetField(name, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(null);
+    }
+
+    // A car (CarController) once its speed and turn are set: each LateUpdate moves it along its heading and turns it.
+    [Fact]
+    public void CarDrivesAlongItsHeadingAndTurnsEachFrameOnceItsSpeedIsSet()
+    {
+        EnginePlayer.Reset();
+        CarController car = new GameObject("car").AddComponent<CarController>();
+        EnginePlayer.Step();
+        Assert.Equal(Vector3.zero, car.transform.position);
+        typeof(CarController).GetField("speed", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(car, 2f);
+        typeof(CarController).GetField("rotationSpeed", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(car, 90f);
+        EnginePlayer.Run(2);
+        Assert.Equal(2f, car.transform.position.z, 3);
+        Assert.Equal(2f, car.transform.position.x, 3);
+        Assert.Equal(180f, car.transform.eulerAngles.y, 3);
+    }
+
+    // The fighting tool's charge gauge: entered while the attack button is held, not while the controls are frozen.
+    [Fact]
+    public void ChargeGaugeIsEnteredWhileAttackIsHeldUnlessTheControlsAreFrozen()
+    {
+        EnginePlayer.Reset();
+        FieldInfo entered = typeof(FightingGameTool).GetField("ALRANOR_49a8cef64224e45cac1168d52eada3f0ea76ea9d", BindingFlags.Static | BindingFlags.NonPublic);
+        PlayerCommands commands = (PlayerCommands)Static(typeof(FightingGameTool), "playerCommands");
+        entered.SetValue(null, false);
+        commands.freezeControl = 1;
+        Input.SetButton(general.AttackInputName(), true);
+        FightingGameTool.ChargeGaugeEnter();
+        Assert.False((bool)entered.GetValue(null));
+        commands.freezeControl = 0;
+        FightingGameTool.ChargeGaugeEnter();
+        Assert.True((bool)entered.GetValue(null));
+        entered.SetValue(null, false);
+        EnginePlayer.Reset();
+    }
+
+    // An obstacle's guarded values (Obstacle.VerifyGuardedValues): each within 0.1 of its check passes; where several
+    // pairs fail, the highest failing pair is reported and the game stops.
+    [Fact]
+    public void ObstacleReportsTheHighestGuardedValueOffItsCheckAndStops()
+    {
+        EnginePlayer.Reset();
+        Obstacle obstacle = new GameObject("obstacle").AddComponent<Obstacle>();
+        System.Action<string, float> set = (name, value) => typeof(Obstacle).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(obstacle, value);
+        for (int i = 1; i <= 4; i++) { set("m_guardedValue" + i, 5.05f); set("m_guardedCheck" + i, 5f); }
+        MethodInfo verify = typeof(Obstacle).GetMethod("VerifyGuardedValues", BindingFlags.Instance | BindingFlags.NonPublic);
+        verify.Invoke(obstacle, null);
+        Assert.False(Application.QuitRequested);
+        set("m_guardedValue2", 5.2f);
+        set("m_guardedCheck3", 4f);
+        verify.Invoke(obstacle, null);
+        Assert.Contains(EnginePlayer.Log, l => l.StartsWith("Error: SF ") && l.EndsWith(" 3"));
+        Assert.True(Application.QuitRequested);
+    }
+
+    // The HUD's web loads (HUDManager.LoadTexture from the spawner, LoadImage from the image server): with no server
+    // they fail, and the target is left alone, even one that is not a texture yet.
+    [Fact]
+    public void HudImageLoadsAskTheImageServerAndLeaveTheTargetAloneWhenTheyFail()
+    {
+        EnginePlayer.Reset();
+        HUDManager.instance = null;
+        HUDManager hud = new GameObject("hud").AddComponent<HUDManager>();
+        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId = 7;
+        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Session = "key";
+        hud.StartCoroutine(hud.LoadImage("not yet a texture", "icon"));
+        hud.StartCoroutine(hud.LoadTexture(new Texture2D(2, 2), "http://127.0.0.1/icon.png"));
+        EnginePlayer.Run(3);
+        Assert.Contains("WWW: " + GameConfig.ImageServerUrl + "7/icon?key&128 (no network)", EnginePlayer.Log);
+        Assert.Contains("WWW: http://127.0.0.1/icon.png (no network)", EnginePlayer.Log);
+        Assert.DoesNotContain(EnginePlayer.Log, l => l.Contains("Exception"));
+        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId = 0;
+        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Session = string.Empty;
+        HUDManager.instance = null;
+    }
+    // The HUD's start (HUDController.Initialize, as the HUD's Awake calls it): off the single-player pages the saved
+    // choice stands; on one of them, whatever the case of its address, single-player is forced on, for the connection too.
+    [Fact]
+    public void HudStartForcesSinglePlayerOnlyOnTheSinglePlayerPages()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudSkin = new GUISkin();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mainSkin = new GUISkin();
+        SFSMultiplayer connection = new GameObject(ObjectNames.SmartFoxName()).AddComponent<SFSMultiplayer>();
+        Application.absoluteURL = "http://127.0.0.1/game";
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.draggerBoxes.Clear();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Initialize();
+        Assert.False(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn);
+        Assert.False(connection.singlePlayerOn);
+        Application.absoluteURL = HUDStrings.SinglePlayerUrl2().ToUpper();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.draggerBoxes.Clear();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Initialize();
+        Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn);
+        Assert.True(connection.singlePlayerOn);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.draggerBoxes.Clear();
+        EnginePlayer.Reset();
+    }
+
+    // A round finished in a spectated game by a guest (GameMenu.FinishGame): no game-over note, but the end menu opens.
+    [Fact]
+    public void SpectatedRoundOfAGuestFinishesWithoutTheGameOverNote()
+    {
+        Part2Tests.NewStore();
+        mainmanager.instance.cached_player0 = null;
+        GameMenu.isFinished = false;
+        GameMenu.menuState = 0;
+        GameSession.isSpectating = true;
+        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId = 0;
+        GameMenu.FinishGame();
+        Assert.Equal(1, GameMenu.menuState);
+        Assert.True(GameMenu.isFinished);
+        Assert.NotEqual("1", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.GameOverMessage()));
+        GameSession.isSpectating = false;
+        GameMenu.isFinished = false;
+        GameMenu.menuState = 0;
+    }
+}
