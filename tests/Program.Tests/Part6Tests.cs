@@ -1670,7 +1670,7 @@ public class Part6WeaponCycleTests
 
     // A networked enemy as its prefab holds it: body, parts, health, path following and state clip, its waypoint, and
     // the players' tables at their 30 slots.
-    static EnemyController NetworkedEnemy(bool remote)
+    internal static EnemyController NetworkedEnemy(bool remote)
     {
         players.localPlayers = new GameObject[30];
         players.isDead = new bool[30];
@@ -1955,5 +1955,61 @@ public class Part6LateJobTests
         GameSession.isSpectating = false;
         GameMenu.isFinished = false;
         GameMenu.menuState = 0;
+    }
+    // A networked enemy's owner on the low-quality setting publishes its waypoint target in fifths, not tenths; its place
+    // stays in tenths.
+    [Fact]
+    public void NetworkedEnemyOwnerOnLowQualityPublishesItsTargetInFifths()
+    {
+        EnginePlayer.Reset();
+        NetworkVars.Clear();
+        GameSettings.quality = StringTable.LowQuality();
+        EnemyController owner = Part6WeaponCycleTests.NetworkedEnemy(false);
+        owner.waypoint.transform.position = new Vector3(1.23f, 0f, -3.62f);
+        owner.transform.position = new Vector3(2f, 0f, 4.56f);
+        EnginePlayer.Run(6);
+        GameSettings.quality = string.Empty;
+        Assert.Equal("6_-18", NetworkVars.GetString(3, StringTable.TargetKey()));
+        Assert.Equal(46, NetworkVars.GetInt(3, StringTable.PositionZKey()));
+    }
+    // The level's material shuffle (LevelGenerator.RandomizeMaterials): at a chance of one in one, a renderer wearing one
+    // of the set's materials takes one drawn from the set; one wearing another material keeps it.
+    [Fact]
+    public void LevelShufflesOnlyTheRenderersWearingOneOfItsMaterials()
+    {
+        EnginePlayer.Reset();
+        LevelGenerator level = new GameObject("level").AddComponent<LevelGenerator>();
+        Material[] mats = { new Material((Shader)null), new Material((Shader)null) };
+        Material other = new Material((Shader)null);
+        Renderer[] renderers = { new GameObject("a").AddComponent<MeshRenderer>(), new GameObject("b").AddComponent<MeshRenderer>() };
+        renderers[0].sharedMaterial = mats[0];
+        renderers[1].sharedMaterial = other;
+        ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = 0;
+        typeof(LevelGenerator).GetMethod("RandomizeMaterials", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(level, new object[] { renderers, mats, 1 });
+        Assert.Same(mats[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[1] % 2], renderers[0].sharedMaterial);
+        Assert.Same(other, renderers[1].sharedMaterial);
+        ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = 0;
+    }
+
+    // The level's placing routine (LevelGenerator.PlaceRoutine): a copy of the item stands at x, z facing the angle, and
+    // its renderers fade in from clear over the fade time, a step a frame, then the routine ends.
+    [Fact]
+    public void LevelPlacesAnItemAndFadesItInOverItsFadeTime()
+    {
+        EnginePlayer.Reset();
+        LevelGenerator level = new GameObject("level").AddComponent<LevelGenerator>();
+        GameObject item = new GameObject("item");
+        item.AddComponent<MeshRenderer>();
+        System.Type routine = typeof(LevelGenerator).GetNestedType("PlaceRoutine", BindingFlags.NonPublic);
+        var steps = (System.Collections.IEnumerable)System.Activator.CreateInstance(routine, new object[] { 0.1f, 3, 4, 90, item, level });
+        level.StartCoroutine(steps.GetEnumerator());
+        GameObject placed = System.Array.Find(Object.FindObjectsOfType<MeshRenderer>(), r => r.gameObject != item).gameObject;
+        Assert.Equal(new Vector3(3, 0, 4), placed.transform.position);
+        Assert.Equal(90f, placed.transform.eulerAngles.y, 3);
+        Assert.Equal(0f, placed.GetComponent<MeshRenderer>().material.color.a, 3);
+        EnginePlayer.Run(2);
+        Assert.Equal(0.4f, placed.GetComponent<MeshRenderer>().material.color.a, 3);
+        EnginePlayer.Run(6);
+        Assert.Equal(1f, placed.GetComponent<MeshRenderer>().material.color.a, 3);
     }
 }
