@@ -2012,4 +2012,33 @@ public class Part6LateJobTests
         EnginePlayer.Run(6);
         Assert.Equal(1f, placed.GetComponent<MeshRenderer>().material.color.a, 3);
     }
+    // A car's motor test (CarMovement's MotorTest routine, which nothing in the files starts; its reach and forces, which
+    // nothing sets either, set here): a car ahead within reach blocks it and is pushed on, one at its right is pushed
+    // aside; with the way clear it drives on a step each tenth of a second.
+    [Fact]
+    public void MotorTestPushesTheCarsItMeetsAndDrivesOnOnlyWhenTheWayIsClear()
+    {
+        EnginePlayer.Reset();
+        CarMovement car = new GameObject("car").AddComponent<CarMovement>();
+        System.Func<string, Vector3, Rigidbody> other = (name, at) =>
+        {
+            GameObject go = new GameObject(name);
+            go.transform.position = at;
+            go.AddComponent<BoxCollider>();
+            go.AddComponent<CarCtrl>();
+            return go.AddComponent<Rigidbody>();
+        };
+        Rigidbody ahead = other("ahead", new Vector3(0, 0, 3)), aside = other("aside", new Vector3(3, 0, 0));
+        System.Type generator = typeof(CarMovement).GetNestedType("MotorTestGenerator", BindingFlags.NonPublic);
+        object steps = ((System.Collections.IEnumerable)System.Activator.CreateInstance(generator, new object[] { car })).GetEnumerator();
+        foreach (var tuning in new[] { ("rayLength", 5f), ("forceForward", 10f), ("forceSide", 4f) })
+            steps.GetType().GetField(tuning.Item1, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(steps, tuning.Item2);
+        car.StartCoroutine((System.Collections.IEnumerator)steps);
+        Assert.Equal(Vector3.zero, car.transform.position);
+        Assert.Equal(0.2f, ahead.velocity.z, 4);
+        Assert.Equal(0.08f, aside.velocity.x, 4);
+        ahead.transform.position = new Vector3(0, 0, -3);
+        EnginePlayer.Run(7);
+        Assert.Equal(0.2f, car.transform.position.z, 4);
+    }
 }
