@@ -91,7 +91,7 @@ public class Part3HandlerTests
         Assert.Equal(-1, System.Array.IndexOf(two.playerNames, "one"));
     }
 
-    static SmartFoxHandler[] TwoInArea()
+    internal static SmartFoxHandler[] TwoInArea()
     {
         EnginePlayer.Reset();
         SmartFoxServer.Reset();

@@ -888,3 +888,160 @@ public class Part3Tests
         playerActionManager.actionIconHolders[0] = null;
     }
 }
+
+// Part 3 jobs whose caller is not in the sources, each called as that caller would call it.
+public class Part3LateJobTests
+{
+    // The server's admin and moderator messages, queued as the client queues every server event, reach the chat box
+    // under the admin's name or the moderator's, in yellow.
+    [Fact]
+    public void AdminAndModeratorMessagesReachTheChatUnderTheirSendersNames()
+    {
+        SmartFoxHandler[] handlers = Part3HandlerTests.TwoInArea();
+        int before = ControlGUICommands.chatLines.Count;
+        handlers[0].smartFoxInterface.callbackQueue.Enqueue(new CallbackDataHolder(smartFoxCallback.ADMIN_MESSAGE()) { callbackMessage = "restart soon" });
+        handlers[0].smartFoxInterface.callbackQueue.Enqueue(new CallbackDataHolder(smartFoxCallback.MODERATOR_MESSAGE()) { callbackMessage = "calm down", callbackSender = handlers[1].smartFoxInterface.smartFox.myUser });
+        EnginePlayer.Step();
+        Assert.Equal(new[] { SmartFox.ADMIN_NAME + ": restart soon", SmartFox.MODERATOR_NAME + "two: calm down" }, ControlGUICommands.chatLines.Skip(before));
+        Assert.Equal(Color.yellow, ControlGUICommands.chatColors.Last());
+    }
+
+    // Requests queued on the handler (requestsToSend, with their names) go to the room one a second, in order.
+    [Fact]
+    public void QueuedRequestsAreSentToTheRoomOneASecond()
+    {
+        SmartFoxHandler[] handlers = Part3HandlerTests.TwoInArea();
+        SFSMultiplayer receiver = handlers[1].smartFoxInterface;
+        Object.DestroyImmediate(handlers[1].gameObject);
+        SmartFoxHandler sender = handlers[0];
+        sender.requestsToSend.Add("first");
+        sender.requestNames.Add("a");
+        sender.requestsToSend.Add("second");
+        sender.requestNames.Add("b");
+        System.Func<string[]> received = () =>
+        {
+            receiver.smartFox.ProcessEventQueue();
+            return receiver.callbackQueue.Where(h => h.callbackType == smartFoxCallback.PUBLIC_OBJECT_MESSAGE()).Select(h => h.callbackMessage).ToArray();
+        };
+        EnginePlayer.Run(50);
+        Assert.Equal(new[] { "first" }, received());
+        Assert.Equal(new[] { "b" }, sender.requestNames);
+        EnginePlayer.Run(50);
+        Assert.Equal(new[] { "first", "second" }, received());
+        Assert.Equal(0, sender.requestsToSend.length);
+    }
+
+    // A removed player's message names who took it out: the local player's kill is told in its own colour and
+    // rewarded; another player's kill, read from the encoded slot ids and names, is only told.
+    [Fact]
+    public void ARemovedPlayersKillerIsToldAndOnlyTheLocalPlayersKillRewarded()
+    {
+        EnginePlayer.Reset();
+        ControlGUICommands.chatLines.Clear();
+        SFSMultiplayer multiplayer = new GameObject("SmartFox").AddComponent<SFSMultiplayer>();
+        multiplayer.accountName = "me";
+        multiplayer.myUserId = 5;
+        SmartFoxHandler handler = new GameObject("handler").AddComponent<SmartFoxHandler>();
+        handler.smartFoxInterface = multiplayer;
+        LocalRewards rewards = new GameObject("rewards").AddComponent<LocalRewards>();
+        GameState.isActive = true;
+        PlayerPrefs.SetString(StringTable.SavedKeyName(), "saved");
+        handler.ALRANOR_f20a78603426bf2410ce046eb5a1fd8580a35395[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(9L);
+        handler.ALRANOR_919a37a3e3210811ce04524209390a824bb72672[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("killer");
+        System.Reflection.MethodInfo removed = typeof(SmartFoxHandler).GetMethod("HandlePlayerRemoved", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        foreach (int source in new[] { 5, 9 })
+        {
+            handler.playerNames[3] = "victim";
+            GameObject body = new GameObject("body");
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[3] = body;
+            ChatBox box = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.chatBoxs[3] = body.AddComponent<ChatBox>();
+            box.display = "Victim";
+            box.publicKey = "key";
+            removed.Invoke(handler, new object[] { new System.Collections.Hashtable { { StringTable.PlayerNameKey(), "victim" }, { StringTable.SourceIdKey(), source } }, 11 });
+            Assert.Equal(string.Empty, handler.playerNames[3]);
+            Assert.Null(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[3]);
+        }
+        Assert.Equal(new[] { "Victim" + StringTable.BySeparator() + "me!", "Victim" + StringTable.BySeparator() + "killer!" }, ControlGUICommands.chatLines);
+        Assert.Equal(1, rewards.awarded);
+        Assert.True(handler.ALRANOR_3db595fa2775c02399aa16447f64cdd4a5c84f33[3]);
+        GameState.isActive = false;
+        LocalRewards.instance = null;
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.chatBoxs[3] = null;
+    }
+
+    // While a game is played, the frame rate's average steps the quality down below 15 fps and up above 45 fps, and
+    // skips frames at the low levels; with no game running nothing changes.
+    [Fact]
+    public void TheFrameRateStepsTheQualityWhileAGameIsPlayed()
+    {
+        EnginePlayer.Reset();
+        mainmanager cache = new GameObject("cache").AddComponent<mainmanager>();
+        cache.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        cache.cached_mainCameraNoiseEffect = cache.cached_mainCamera.gameObject.AddComponent<NoiseEffect>();
+        cache.cached_sun = new GameObject("sun");
+        cache.cached_sunLight = cache.cached_sun.AddComponent<Light>();
+        Settings.instance = new GameObject("settings").AddComponent<Settings>();
+        GraphicsLow.mainCameraObject = GraphicsLow.sun = null;
+        GraphicsLow.qualityLevel = 3;
+        GraphicsLow.autoQuality = true;
+        GraphicsLow.fpsSamples = GraphicsLow.fpsSum = 0;
+        GraphicsLow.optimizeTimer = 10;
+        GameState.mode = 0;
+        GraphicsLow.RecordFrame(10, 11);
+        Assert.Equal(3, GraphicsLow.qualityLevel);
+        GameState.mode = 1;
+        GraphicsLow.RecordFrame(10, 1);
+        Assert.Equal(2, GraphicsLow.qualityLevel);
+        Assert.Equal(2, GraphicsLow.savedQualityLevel);
+        Assert.Equal(15f, GraphicsLow.optimizeTimer);
+        GraphicsLow.RecordFrame(60, 15);
+        Assert.Equal(3, GraphicsLow.qualityLevel);
+        GraphicsLow.qualityLevel = 1;
+        GraphicsLow.RecordFrame(10, 15);
+        Assert.Equal(1, GraphicsLow.qualityLevel);
+        Assert.Equal(2, GraphicsLow.frameSkip);
+        Assert.Equal(Time.fixedDeltaTime * 2, GraphicsLow.scaledFixedStep);
+        GameState.mode = 0;
+        GraphicsLow.qualityLevel = GraphicsLow.savedQualityLevel = 3;
+        GraphicsLow.frameSkip = 1;
+        GraphicsLow.optimizeTimer = 10;
+        mainmanager.instance = null;
+    }
+
+    // An item code is rebuilt from its numeric parts (a zero third part dropped), fixed codes and codes not starting
+    // with a number pass unchanged; a category name maps to its key, an unknown one to itself lower-cased.
+    [Fact]
+    public void ItemCodesAreRebuiltFromTheirPartsAndCategoriesMappedToKeys()
+    {
+        string fixedCode = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_928814989e88502c14381c7295fb2f885f7fb738f();
+        Assert.Equal(fixedCode, ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50(fixedCode));
+        Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_23ec47467e175b10a4b6ce6a53f1830912bc5c0ff(), ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50("g"));
+        Assert.Equal("12_3", ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50("12_3_0"));
+        Assert.Equal("12_3_5", ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50("12_3_5_7"));
+        Assert.Equal("a_1", ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50("a_1"));
+        Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf(), ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_d1aa6e03468b194403ab9d7a16c49bb0c17159e5(null));
+        Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c9adbdebcd144529c2c322b848159087a5490b17f(), ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_d1aa6e03468b194403ab9d7a16c49bb0c17159e5(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3d835506decb4059b137f188c11425ddf12f6684f()));
+        Assert.Equal("shield", ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_d1aa6e03468b194403ab9d7a16c49bb0c17159e5("Shield"));
+    }
+
+    // An item's label: a weapon-table item takes its stored name, wrapped in the colour its stat value picks over its
+    // tier's; an item no table knows keeps the looked-up name with no colour.
+    [Fact]
+    public void AnItemsLabelTakesItsNameInTheColourItsStatsPick()
+    {
+        Part2Tests.NewStore();
+        ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_3071aaed568c1a15f0ca6334080965c2546c7cd7["sword"] = 4;
+        string row = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_529f50283cea561da8c2f09ed01bdd4154b299edf() + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a121151f0135c276b08b2a35cf2736b7851f7e59f() + "4";
+        foreach (var field in new[] {
+            new[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f4b9d6892031e50d6118486000685161f378944cf(), " Blade " },
+            new[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_700d4fe9d2034ef9f5f0e4f256a87233bd576e2ff(), "1" },
+            new[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b10167ef5317cddd569c89f6559f62f2ce67ba22f(), "0" },
+            new[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_74f9ca3133483c57f89c7ab48230c6a290e80525f(), "130" } })
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(row + field[0], field[1]);
+        Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_45683b99bded33a65fdc595801c69bd136ccdf21f() + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7a73a4290deeef0feb0b678ece2cf7606ef9251bf() + ">Blade" + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b99137cf054129345a02df952a6c080900e9527bf(),
+            ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_bdbaeb85fce81bade10e8b193fb3771523335c1a("sword"));
+        Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf(), ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_bdbaeb85fce81bade10e8b193fb3771523335c1a("stone"));
+        ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_3071aaed568c1a15f0ca6334080965c2546c7cd7.Clear();
+        mainmanager.instance = null;
+    }
+}
