@@ -1044,4 +1044,58 @@ public class Part3LateJobTests
         ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_3071aaed568c1a15f0ca6334080965c2546c7cd7.Clear();
         mainmanager.instance = null;
     }
+    // The main loop's enemy check over the enemy registry (filled as a spawner fills it, the worst values seen so far in
+    // the store as the account's replies leave them): a lower attack or speed than stored is stored, more enemies without
+    // a body than stored are stored; on the next pass, enemies that have not moved are counted and their count stored.
+    [Fact]
+    public void TheEnemyCheckStoresTheWorstValuesItFinds()
+    {
+        Part2Tests.NewStore();
+        System.Func<string, string> stored = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab;
+        string attack = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a1a3c06666e8e9008b5014d49a118fe200ca5eaff(), walk = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0d56dd9e1f6c4c99ce5979e32e51738432c96f7ef(),
+            run = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5cb8816f3ff318b5ab82e27c931a4ede9cace398f(), detached = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ff5b6f9328883bc4b8f79a09fb11f07cb8918495f(),
+            still = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_af61dda85059d09379309ed9d30c844e3a48741af(), boxes = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b9985900d912265ce09c95a1e57d22604d395cb6f();
+        foreach (string[] value in new[] { new[] { attack, "5" }, new[] { walk, "5" }, new[] { run, "4" }, new[] { detached, "0" }, new[] { still, "0" }, new[] { boxes, "0" } })
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(value[0], value[1]);
+        var registry = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2;
+        registry.Clear();
+        foreach (bool fast in new[] { true, false })
+        {
+            GameObject enemy = new GameObject("enemy");
+            enemy.SetActive(false);
+            var unit = enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+            unit.attackComponent = enemy.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+            unit.movementComponent = enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+            unit.movementComponent.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+            unit.attackComponent.ALRANOR_669efd5cc637f2e7cb6f2383892e041264dc2094 = unit.movementComponent.ALRANOR_d04779bbe06b380bf94d6f3382a66af34d3f6302 = fast;
+            unit.attackComponent.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3f);
+            unit.movementComponent.hidden_runSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(2f);
+            unit.movementComponent.hidden_walkSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(6f);
+            unit.movementComponent.ALRANOR_a6c6f5fdeec51b390540704d4ff9a7aea2061218 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
+            if (fast) unit.mainBody = enemy.AddComponent<MeshRenderer>();
+            registry[enemy.GetInstanceID()] = unit;
+        }
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+        var check = ((System.Collections.IEnumerable)System.Activator.CreateInstance(typeof(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93).GetNestedType("cj", System.Reflection.BindingFlags.NonPublic), true)).GetEnumerator();
+        try
+        {
+            Assert.True(check.MoveNext());
+            Assert.IsType<WaitForSeconds>(check.Current);
+            Assert.Equal("5", stored(attack));
+            Assert.True(check.MoveNext());
+            Assert.Equal(3f, System.Convert.ToSingle(stored(attack)));
+            Assert.Equal(2f, System.Convert.ToSingle(stored(run)));
+            Assert.Equal(1f, System.Convert.ToSingle(stored(walk)));
+            Assert.Equal("1", stored(detached));
+            Assert.Equal("0", stored(still));
+            Assert.True(check.MoveNext());
+            Assert.Equal("2", stored(still));
+        }
+        finally
+        {
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+            registry.Clear();
+            mainmanager.instance = null;
+        }
+    }
 }
