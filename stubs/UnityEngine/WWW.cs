@@ -1,4 +1,5 @@
-// Stand-in for UnityEngine.WWW and WWWForm: web requests with no network; each finishes at once with an error.
+// Stand-in for UnityEngine.WWW and WWWForm: web requests with no network; each finishes at once with an error, unless the
+// host side (a test) has set the reply for the request's address.
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -7,7 +8,16 @@ namespace UnityEngine
 {
     public partial class WWW : IDisposable
     {
-        public WWW(string url) { this.url = url; Debug.Log("WWW: " + url + " (no network)"); }
+        // Host side only: the reply text for a request whose address starts with the key.
+        public static readonly Dictionary<string, string> hostReplies = new Dictionary<string, string>();
+        readonly string reply;
+
+        public WWW(string url)
+        {
+            this.url = url;
+            foreach (KeyValuePair<string, string> hostReply in hostReplies) if (url.StartsWith(hostReply.Key)) reply = hostReply.Value;
+            if (reply == null) Debug.Log("WWW: " + url + " (no network)");
+        }
         public WWW(string url, WWWForm form) : this(url) { }
         public WWW(string url, byte[] postData) : this(url) { }
         public WWW(string url, byte[] postData, Dictionary<string, string> headers) : this(url) { }
@@ -19,9 +29,9 @@ namespace UnityEngine
         public bool isDone { get { return true; } }
         public float progress { get { return 1f; } }
         public float uploadProgress { get { return 1f; } }
-        public string error { get { return "Couldn't resolve host: no network"; } }
-        public string text { get { return ""; } }
-        public byte[] bytes { get { return new byte[0]; } }
+        public string error { get { return reply == null ? "Couldn't resolve host: no network" : null; } }
+        public string text { get { return reply ?? ""; } }
+        public byte[] bytes { get { return Encoding.UTF8.GetBytes(text); } }
         public int bytesDownloaded { get { return 0; } }
         public Dictionary<string, string> responseHeaders { get { return new Dictionary<string, string>(); } }
         public void Dispose() { }

@@ -1098,4 +1098,49 @@ public class Part3LateJobTests
             mainmanager.instance = null;
         }
     }
+    // A web reply read by the reply handler as the service sends it: new server lists replace the client's and send it
+    // back to the first server, a reply with no checksum gives no pairs; a service notice stops play and shows the
+    // warning; a reply whose checksum does not match its pairs is refused and ends the game.
+    [Fact]
+    public void AWebReplysServerListsAreTakenAndAWrongChecksumEndsTheGame()
+    {
+        Part2Tests.NewStore();
+        SFSMultiplayer multiplayer = mainmanager.instance.cached_sfsMultiplayer = new GameObject("SmartFox").AddComponent<SFSMultiplayer>();
+        multiplayer.serverIPs = new[] { "127.0.0.1" };
+        multiplayer.serverPorts = new[] { "9339" };
+        multiplayer.cdPorts = new[] { "843" };
+        SmartFoxHandler handler = mainmanager.instance.cached_sfsHandler = new GameObject("handler").AddComponent<SmartFoxHandler>();
+        handler.serverIndex = 1;
+        GameObject player = mainmanager.instance.cached_player0 = new GameObject("player");
+        mainmanager.instance.enabled = false;
+        System.Func<string, System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>>> reply = text =>
+        {
+            WWW.hostReplies["http://127.0.0.1/service"] = text;
+            return ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_68e5caf080df4810b24ddc25da9a59d41c5aafaa(new WWW("http://127.0.0.1/service?id=1"));
+        };
+        try
+        {
+            var lists = reply(ServiceStrings.NewServiceIPsKey() + "=127.0.0.1,127.0.0.2&" + ServiceStrings.NewServicePortsKey() + "=9339,9340&" + ServiceStrings.NewServiceCDPortsKey() + "=843,844");
+            Assert.Null(lists.Key);
+            Assert.Equal(new[] { "127.0.0.1", "127.0.0.2" }, multiplayer.serverIPs);
+            Assert.Equal(new[] { "9339", "9340" }, multiplayer.serverPorts);
+            Assert.Equal(new[] { "843", "844" }, multiplayer.cdPorts);
+            Assert.Equal(0, handler.serverIndex);
+            Assert.Null(reply(ServiceStrings.ChecksumKey() + "=c&" + ServiceStrings.EntitlementKey() + "=e&" + ServiceStrings.ServerServiceKey() + "=down&" + ServiceStrings.NextUrlKey() + "=" + ServiceStrings.WarningAction()).Key);
+            Assert.True(ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.warningShown);
+            EnginePlayer.Step();
+            Assert.True(player == null);
+            Assert.False(Application.QuitRequested);
+            var refused = reply(ServiceStrings.ChecksumKey() + "=wrong&" + ServiceStrings.EntitlementKey() + "=e&Gold=9");
+            Assert.Equal("9", refused.Value[refused.Key.IndexOf("Gold")]);
+            Assert.Contains("Error: " + ServiceStrings.ServiceErrorDialog(), EnginePlayer.Log);
+            Assert.True(Application.QuitRequested);
+        }
+        finally
+        {
+            WWW.hostReplies.Clear();
+            ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.warningShown = false;
+            mainmanager.instance = null;
+        }
+    }
 }
