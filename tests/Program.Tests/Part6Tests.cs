@@ -1670,7 +1670,7 @@ public class Part6WeaponCycleTests
 
     // A networked enemy as its prefab holds it: body, parts, health, path following and state clip, its waypoint, and
     // the players' tables at their 30 slots.
-    static EnemyController NetworkedEnemy(bool remote)
+    internal static EnemyController NetworkedEnemy(bool remote)
     {
         players.localPlayers = new GameObject[30];
         players.isDead = new bool[30];
@@ -1829,5 +1829,216 @@ public class Part6WeaponCycleTests
         Assert.Equal(fell, unit.lastGoodPosition);
         Assert.Equal(new[] { heading, fell }, new[] { unit.skeletonControl.playFrom, unit.skeletonControl.playTo });
         Assert.Contains(Object.FindObjectsOfType<Transform>(), t => t.name.StartsWith("particles") && t.gameObject != unit.woodgatherqueue.deathParticles && t.position == fell);
+    }
+}
+
+// The last jobs of part 6 that nothing in the files calls, each called as its missing caller would.
+public class Part6LateJobTests
+{
+    static object Static(System.Type type, string name)
+    {
+        return type.GetField(name, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(null);
+    }
+
+    // A car (CarController) once its speed and turn are set: each LateUpdate moves it along its heading and turns it.
+    [Fact]
+    public void CarDrivesAlongItsHeadingAndTurnsEachFrameOnceItsSpeedIsSet()
+    {
+        EnginePlayer.Reset();
+        CarController car = new GameObject("car").AddComponent<CarController>();
+        EnginePlayer.Step();
+        Assert.Equal(Vector3.zero, car.transform.position);
+        typeof(CarController).GetField("speed", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(car, 2f);
+        typeof(CarController).GetField("rotationSpeed", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(car, 90f);
+        EnginePlayer.Run(2);
+        Assert.Equal(2f, car.transform.position.z, 3);
+        Assert.Equal(2f, car.transform.position.x, 3);
+        Assert.Equal(180f, car.transform.eulerAngles.y, 3);
+    }
+
+    // The fighting tool's charge gauge: entered while the attack button is held, not while the controls are frozen.
+    [Fact]
+    public void ChargeGaugeIsEnteredWhileAttackIsHeldUnlessTheControlsAreFrozen()
+    {
+        EnginePlayer.Reset();
+        FieldInfo entered = typeof(FightingGameTool).GetField("ALRANOR_49a8cef64224e45cac1168d52eada3f0ea76ea9d", BindingFlags.Static | BindingFlags.NonPublic);
+        PlayerCommands commands = (PlayerCommands)Static(typeof(FightingGameTool), "playerCommands");
+        entered.SetValue(null, false);
+        commands.freezeControl = 1;
+        Input.SetButton(general.AttackInputName(), true);
+        FightingGameTool.ChargeGaugeEnter();
+        Assert.False((bool)entered.GetValue(null));
+        commands.freezeControl = 0;
+        FightingGameTool.ChargeGaugeEnter();
+        Assert.True((bool)entered.GetValue(null));
+        entered.SetValue(null, false);
+        EnginePlayer.Reset();
+    }
+
+    // An obstacle's guarded values (Obstacle.VerifyGuardedValues): each within 0.1 of its check passes; where several
+    // pairs fail, the highest failing pair is reported and the game stops.
+    [Fact]
+    public void ObstacleReportsTheHighestGuardedValueOffItsCheckAndStops()
+    {
+        EnginePlayer.Reset();
+        Obstacle obstacle = new GameObject("obstacle").AddComponent<Obstacle>();
+        System.Action<string, float> set = (name, value) => typeof(Obstacle).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(obstacle, value);
+        for (int i = 1; i <= 4; i++) { set("m_guardedValue" + i, 5.05f); set("m_guardedCheck" + i, 5f); }
+        MethodInfo verify = typeof(Obstacle).GetMethod("VerifyGuardedValues", BindingFlags.Instance | BindingFlags.NonPublic);
+        verify.Invoke(obstacle, null);
+        Assert.False(Application.QuitRequested);
+        set("m_guardedValue2", 5.2f);
+        set("m_guardedCheck3", 4f);
+        verify.Invoke(obstacle, null);
+        Assert.Contains(EnginePlayer.Log, l => l.StartsWith("Error: SF ") && l.EndsWith(" 3"));
+        Assert.True(Application.QuitRequested);
+    }
+
+    // The HUD's web loads (HUDManager.LoadTexture from the spawner, LoadImage from the image server): with no server
+    // they fail, and the target is left alone, even one that is not a texture yet.
+    [Fact]
+    public void HudImageLoadsAskTheImageServerAndLeaveTheTargetAloneWhenTheyFail()
+    {
+        EnginePlayer.Reset();
+        HUDManager.instance = null;
+        HUDManager hud = new GameObject("hud").AddComponent<HUDManager>();
+        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId = 7;
+        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Session = "key";
+        hud.StartCoroutine(hud.LoadImage("not yet a texture", "icon"));
+        hud.StartCoroutine(hud.LoadTexture(new Texture2D(2, 2), "http://127.0.0.1/icon.png"));
+        EnginePlayer.Run(3);
+        Assert.Contains("WWW: " + GameConfig.ImageServerUrl + "7/icon?key&128 (no network)", EnginePlayer.Log);
+        Assert.Contains("WWW: http://127.0.0.1/icon.png (no network)", EnginePlayer.Log);
+        Assert.DoesNotContain(EnginePlayer.Log, l => l.Contains("Exception"));
+        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId = 0;
+        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Session = string.Empty;
+        HUDManager.instance = null;
+    }
+    // The HUD's start (HUDController.Initialize, as the HUD's Awake calls it): off the single-player pages the saved
+    // choice stands; on one of them, whatever the case of its address, single-player is forced on, for the connection too.
+    [Fact]
+    public void HudStartForcesSinglePlayerOnlyOnTheSinglePlayerPages()
+    {
+        EnginePlayer.Reset();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudSkin = new GUISkin();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mainSkin = new GUISkin();
+        SFSMultiplayer connection = new GameObject(ObjectNames.SmartFoxName()).AddComponent<SFSMultiplayer>();
+        Application.absoluteURL = "http://127.0.0.1/game";
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.draggerBoxes.Clear();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Initialize();
+        Assert.False(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn);
+        Assert.False(connection.singlePlayerOn);
+        Application.absoluteURL = HUDStrings.SinglePlayerUrl2().ToUpper();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.draggerBoxes.Clear();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Initialize();
+        Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn);
+        Assert.True(connection.singlePlayerOn);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = false;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.draggerBoxes.Clear();
+        EnginePlayer.Reset();
+    }
+
+    // A round finished in a spectated game by a guest (GameMenu.FinishGame): no game-over note, but the end menu opens.
+    [Fact]
+    public void SpectatedRoundOfAGuestFinishesWithoutTheGameOverNote()
+    {
+        Part2Tests.NewStore();
+        mainmanager.instance.cached_player0 = null;
+        GameMenu.isFinished = false;
+        GameMenu.menuState = 0;
+        GameSession.isSpectating = true;
+        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId = 0;
+        GameMenu.FinishGame();
+        Assert.Equal(1, GameMenu.menuState);
+        Assert.True(GameMenu.isFinished);
+        Assert.NotEqual("1", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.GameOverMessage()));
+        GameSession.isSpectating = false;
+        GameMenu.isFinished = false;
+        GameMenu.menuState = 0;
+    }
+    // A networked enemy's owner on the low-quality setting publishes its waypoint target in fifths, not tenths; its place
+    // stays in tenths.
+    [Fact]
+    public void NetworkedEnemyOwnerOnLowQualityPublishesItsTargetInFifths()
+    {
+        EnginePlayer.Reset();
+        NetworkVars.Clear();
+        GameSettings.quality = StringTable.LowQuality();
+        EnemyController owner = Part6WeaponCycleTests.NetworkedEnemy(false);
+        owner.waypoint.transform.position = new Vector3(1.23f, 0f, -3.62f);
+        owner.transform.position = new Vector3(2f, 0f, 4.56f);
+        EnginePlayer.Run(6);
+        GameSettings.quality = string.Empty;
+        Assert.Equal("6_-18", NetworkVars.GetString(3, StringTable.TargetKey()));
+        Assert.Equal(46, NetworkVars.GetInt(3, StringTable.PositionZKey()));
+    }
+    // The level's material shuffle (LevelGenerator.RandomizeMaterials): at a chance of one in one, a renderer wearing one
+    // of the set's materials takes one drawn from the set; one wearing another material keeps it.
+    [Fact]
+    public void LevelShufflesOnlyTheRenderersWearingOneOfItsMaterials()
+    {
+        EnginePlayer.Reset();
+        LevelGenerator level = new GameObject("level").AddComponent<LevelGenerator>();
+        Material[] mats = { new Material((Shader)null), new Material((Shader)null) };
+        Material other = new Material((Shader)null);
+        Renderer[] renderers = { new GameObject("a").AddComponent<MeshRenderer>(), new GameObject("b").AddComponent<MeshRenderer>() };
+        renderers[0].sharedMaterial = mats[0];
+        renderers[1].sharedMaterial = other;
+        ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = 0;
+        typeof(LevelGenerator).GetMethod("RandomizeMaterials", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(level, new object[] { renderers, mats, 1 });
+        Assert.Same(mats[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[1] % 2], renderers[0].sharedMaterial);
+        Assert.Same(other, renderers[1].sharedMaterial);
+        ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = 0;
+    }
+
+    // The level's placing routine (LevelGenerator.PlaceRoutine): a copy of the item stands at x, z facing the angle, and
+    // its renderers fade in from clear over the fade time, a step a frame, then the routine ends.
+    [Fact]
+    public void LevelPlacesAnItemAndFadesItInOverItsFadeTime()
+    {
+        EnginePlayer.Reset();
+        LevelGenerator level = new GameObject("level").AddComponent<LevelGenerator>();
+        GameObject item = new GameObject("item");
+        item.AddComponent<MeshRenderer>();
+        System.Type routine = typeof(LevelGenerator).GetNestedType("PlaceRoutine", BindingFlags.NonPublic);
+        var steps = (System.Collections.IEnumerable)System.Activator.CreateInstance(routine, new object[] { 0.1f, 3, 4, 90, item, level });
+        level.StartCoroutine(steps.GetEnumerator());
+        GameObject placed = System.Array.Find(Object.FindObjectsOfType<MeshRenderer>(), r => r.gameObject != item).gameObject;
+        Assert.Equal(new Vector3(3, 0, 4), placed.transform.position);
+        Assert.Equal(90f, placed.transform.eulerAngles.y, 3);
+        Assert.Equal(0f, placed.GetComponent<MeshRenderer>().material.color.a, 3);
+        EnginePlayer.Run(2);
+        Assert.Equal(0.4f, placed.GetComponent<MeshRenderer>().material.color.a, 3);
+        EnginePlayer.Run(6);
+        Assert.Equal(1f, placed.GetComponent<MeshRenderer>().material.color.a, 3);
+    }
+    // A car's motor test (CarMovement's MotorTest routine, which nothing in the files starts; its reach and forces, which
+    // nothing sets either, set here): a car ahead within reach blocks it and is pushed on, one at its right is pushed
+    // aside; with the way clear it drives on a step each tenth of a second.
+    [Fact]
+    public void MotorTestPushesTheCarsItMeetsAndDrivesOnOnlyWhenTheWayIsClear()
+    {
+        EnginePlayer.Reset();
+        CarMovement car = new GameObject("car").AddComponent<CarMovement>();
+        System.Func<string, Vector3, Rigidbody> other = (name, at) =>
+        {
+            GameObject go = new GameObject(name);
+            go.transform.position = at;
+            go.AddComponent<BoxCollider>();
+            go.AddComponent<CarCtrl>();
+            return go.AddComponent<Rigidbody>();
+        };
+        Rigidbody ahead = other("ahead", new Vector3(0, 0, 3)), aside = other("aside", new Vector3(3, 0, 0));
+        System.Type generator = typeof(CarMovement).GetNestedType("MotorTestGenerator", BindingFlags.NonPublic);
+        object steps = ((System.Collections.IEnumerable)System.Activator.CreateInstance(generator, new object[] { car })).GetEnumerator();
+        foreach (var tuning in new[] { ("rayLength", 5f), ("forceForward", 10f), ("forceSide", 4f) })
+            steps.GetType().GetField(tuning.Item1, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(steps, tuning.Item2);
+        car.StartCoroutine((System.Collections.IEnumerator)steps);
+        Assert.Equal(Vector3.zero, car.transform.position);
+        Assert.Equal(0.2f, ahead.velocity.z, 4);
+        Assert.Equal(0.08f, aside.velocity.x, 4);
+        ahead.transform.position = new Vector3(0, 0, -3);
+        EnginePlayer.Run(7);
+        Assert.Equal(0.2f, car.transform.position.z, 4);
     }
 }
