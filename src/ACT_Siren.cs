@@ -178,7 +178,27 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 		ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5 = GetComponent<ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68>();
 		awakeCheck++;
 		if (movementComp) animationMesh = movementComp.animationMesh;
+		// An enemy whose prefab holds the vomit box and its emitter can vomit: the vomit routines spray through both (its
+		// repeat Titan.cs asks for its vomit particles and mouth point beside the flag).
+		ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = vBx && vEm;
 		awakeCheck++;
+	}
+
+	// The attack's check loop, as its readable repeats hold it (Titan.cs StartAI and ThinkLoop, Pee.cs StartChecking and
+	// CheckRoutine): every 0.35 s over the enemy's speed it tries the scream (a roll of one in screamRatio, or at once
+	// while none has run), the vomit (with ranged damage, the way ahead clear for its radius) and the special attack (once
+	// its cooldown has run), and then whether the enemy may attack: an active target, and not halted.
+	public virtual void Start() { StartCoroutine(CheckRoutine()); }
+
+	System.Collections.IEnumerator CheckRoutine() {
+		while (true) {
+			yield return new WaitForSeconds(0.35f / (movementComp ? movementComp.speedMultiplier : 1f));
+			if (!targetPlayer) { ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = false; continue; }
+			if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, screamRatio) == 1 || ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0) StartCoroutine(ALRANOR_a307044615c9c1470df51f30009607dee9897e0c());
+			if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd) > 0 && !ALRANOR_b56c66db7a7abf2a5cb9fe756c7d24849972c560(theVomitRadius)) StartCoroutine(new ej(this).GetEnumerator());
+			if (hasSpecialAttack && specialAttackTimer <= 0) { StartCoroutine(new ed(this).GetEnumerator()); specialAttackTimer = specialAttackCooldown; }
+			ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = targetPlayer.activeSelf && !isHalted;
+		}
 	}
 
 	private void ApplyDefaults() {

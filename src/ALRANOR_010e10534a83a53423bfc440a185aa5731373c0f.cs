@@ -37,10 +37,11 @@ public partial class @ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeh
         canMove = Boo.Lang.Runtime.RuntimeServices.ToBool(move);
     }
 
-    // Resumes (true) the movement after the body's stagger, hit reaction or stun (false holds it: a held enemy stands).
-    public virtual void ALRANOR_83802d6fb41542d08b977e54060227dc4760915f(object resume, object value)
+    // Holds (true) the movement through the body's stagger, hit reaction or stun: a held enemy stands until the body's
+    // status update releases it (false) 0.3 s on, as Frost_1's SetStunned(false) calls end the stun.
+    public virtual void ALRANOR_83802d6fb41542d08b977e54060227dc4760915f(object stunned, object value)
     {
-        canMove = Boo.Lang.Runtime.RuntimeServices.ToBool(resume);
+        canMove = !Boo.Lang.Runtime.RuntimeServices.ToBool(stunned);
     }
 
     // Plays the animation of the current state (the state names are the clip names).
@@ -94,6 +95,9 @@ public partial class @ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeh
     {
         return !canMove || isDead;
     }
+
+    // Whether the global tables handed the enemy over as a remote one (the body's status update syncs its health then).
+    public bool isRemote { get { return isMultiplayer; } }
 
     // The global tables hand the enemy to a multiplayer number, as a remote (true) or local (false) one.
     public virtual void ALRANOR_ffc1c5908fed31f0431f6c797f32f19f2dd885b5(object mpnum, object remote)

@@ -244,6 +244,39 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 
 	private Rigidbody body;
 
+	// The siren's setup, as the attack class's Awake does it and its repeat EnemyFearSounds.cs holds it: its emitter, vomit
+	// box and vomit radius, the parts of the enemy it works through, and whether it can vomit (it holds the box and emitter).
+	public virtual void Awake()
+	{
+		ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e = vEm;
+		ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af = vBx;
+		theVomitRadius = vRad;
+		ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+		movementComp = GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+		sirenAI = GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+		audioComp = GetComponent<ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68>();
+		if (movementComp) animationMesh = movementComp.animationMesh;
+		ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = vBx && vEm;
+	}
+
+	// The siren's check loop, as the attack class's (its repeats Titan.cs and Pee.cs): every 0.35 s over the enemy's speed
+	// it takes the movement's target, tries the scream (one roll in screamRatio, or at once while none has run) and then the
+	// vomit, which sprays a target in reach; then whether it may attack: an active target.
+	public virtual void Start() { StartCoroutine(CheckRoutine()); }
+
+	System.Collections.IEnumerator CheckRoutine()
+	{
+		while (true)
+		{
+			yield return new WaitForSeconds(0.35f / (movementComp ? movementComp.speedMultiplier : 1f));
+			if (movementComp) targetPlayer = movementComp.target;
+			if (!targetPlayer) { ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = false; continue; }
+			if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, screamRatio) == 1 || ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0) StartCoroutine(new ScreamAttackRoutine(this).GetEnumerator());
+			StartCoroutine(new VomitAttackRoutine(this).GetEnumerator());
+			ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = targetPlayer.activeSelf;
+		}
+	}
+
 	/// <summary>
 	/// While the siren's body is stunned, the attack under way is broken off (as the enemy attack's
 	/// ALRANOR_2a7a8215... does): the vomit box and the spray stop, the busy flag clears, the recovery

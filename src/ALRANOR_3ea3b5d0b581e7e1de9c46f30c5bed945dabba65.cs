@@ -371,10 +371,11 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 		return vBx;
 	}
 
-	// Resumes (true) the attack after the body's stagger, hit reaction or stun (false holds it: a held enemy starts no attack).
-	public virtual void ALRANOR_83802d6fb41542d08b977e54060227dc4760915f(object resume, object value)
+	// Holds (true) the attack through the body's stagger, hit reaction or stun (a held enemy starts no attack), until the
+	// body's status update releases it (false).
+	public virtual void ALRANOR_83802d6fb41542d08b977e54060227dc4760915f(object stunned, object value)
 	{
-		ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 = !Boo.Lang.Runtime.RuntimeServices.ToBool(resume);
+		ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 = Boo.Lang.Runtime.RuntimeServices.ToBool(stunned);
 	}
 
 	// Breaks off the running attack: its routine stops and the enemy is no longer attacking or busy.

@@ -240,8 +240,8 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                         return false;
                     case 2:
                         ALRANOR_6f925b3a1eeda269cc033aecffb3cec51779ec59 = (int)filler23;
-                        // Resumes movement, the secondary component and the enemy itself after the
-                        // stagger that was started before yield 2.
+                        // Holds movement, the secondary component and the enemy itself after the
+                        // stagger that was started before yield 2, until the status update releases them.
                         aov.movementComp.ALRANOR_83802d6fb41542d08b977e54060227dc4760915f((object)true, (object)0);
                         ALRANOR_fe6423d547af7e6f9c0f02ae6a5fdf141420aa53 = 86;
                         aov.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_83802d6fb41542d08b977e54060227dc4760915f((object)true, (object)0);
@@ -255,7 +255,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                 if (_state == 3)
                 {
                     ALRANOR_98b2b78148a890788cc8ff135ff24422041483e4 = 160;
-                    // After the hit reaction (yield 3), all three parts are resumed before the
+                    // After the hit reaction (yield 3), all three parts are held before the
                     // stun check runs.
                     aov.movementComp.ALRANOR_83802d6fb41542d08b977e54060227dc4760915f((object)true, (object)0);
                     ALRANOR_35a867fcfd6972b207616ccf1ab4f5ac7b1a9072 = ALRANOR_610f57bd4d0da12e65b440867764744f88940714 - ALRANOR_d2b2cbac845c1eddb81a22df61b43d850da2876b;
@@ -268,7 +268,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                 else if (_state == 4)
                 {
                     ALRANOR_b5978f6ab0ae09aac040776b80c574d4a61464a0 = ALRANOR_d2b2cbac845c1eddb81a22df61b43d850da2876b - ALRANOR_c73b8cd095c82100fb682a436b1b8bd2d502dfb6;
-                    // After the stun animation (yield 4), all three parts are resumed before the
+                    // After the stun animation (yield 4), all three parts are held before the
                     // freeze burst is checked.
                     aov.movementComp.ALRANOR_83802d6fb41542d08b977e54060227dc4760915f((object)true, (object)0);
                     ALRANOR_c506299fc9fefc16a0f1512e506fbb66f1b42ad9 = (int)(ALRANOR_d85036d2ee3b112e1fee60a3883f8cef42bfec20 + ALRANOR_98b2b78148a890788cc8ff135ff24422041483e4);

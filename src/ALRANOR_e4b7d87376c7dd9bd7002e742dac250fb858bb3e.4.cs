@@ -22,7 +22,9 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
         return (value - firstIndex + 1) * 66;
     }
     
-    public void ALRANOR_4b4f81467c60b2e2bc1d4eb6ec28453c9bdbd8f1(Collider other)
+    // The attack's trigger messages, as its readable repeats RocketStun.cs and god_mode_5.cs hold them under their engine
+    // names: the locked target's solid collider coming into reach records it, and its leaving clears the record.
+    public void OnTriggerEnter(Collider other)
     {
         float marker = -79.25f;
         var self_ = this;
@@ -44,7 +46,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
         }
     }
     
-    public void ALRANOR_6638d2e9b171503e656b80ea35b836cfd5825a31(Collider other)
+    public void OnTriggerExit(Collider other)
     {
         // Resets the slot only when the collider that left maps to the slot now stored.
         if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89==ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(other.gameObject.name))

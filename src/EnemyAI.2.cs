@@ -63,6 +63,8 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
 		
 		// -1 means no player qualified.
 		if (closestIndex != -1) {
+			// Locked on a player after roaming, the enemy takes up its starting gait, which the movement walks in.
+			if (state == enemyStates.Roam ()) state = ZombieAnims.Idle ();
 			randomStuckManager = closestIndex;
 			impactTarget = (int)(73 - randomFacingTarget);
 			targetPlayer = players.localPlayers [randomStuckManager];

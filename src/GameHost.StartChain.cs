@@ -24,6 +24,9 @@ public partial class GameHost
         new GameObject(ObjectNames.DistanceCheckerName()).AddComponent<DistChecker>();
         new GameObject(ObjectNames.AddDetailName()).AddComponent<addDetail>();
         new GameObject(ObjectNames.PlayerManifestName()).AddComponent<GlobalPlayerManifest>();
+        // The manifest's shaders, as the scene holds them on it (blank ones: the art is not here).
+        foreach (System.Reflection.FieldInfo shader in typeof(GlobalPlayerManifest).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+            if (shader.FieldType == typeof(Shader)) shader.SetValue(null, Shader.Find(shader.Name));
         new GameObject(ObjectNames.EnemyManifestName()).AddComponent<GlobalEnemyManifest>();
         new GameObject(ObjectNames.EffectManifestName()).AddComponent<GlobalEffectManifest>();
         new GameObject(ObjectNames.ExteriorManifestName()).AddComponent<GlobalExteriorManifest>();

@@ -1,6 +1,10 @@
+using System.Linq;
+
 // The local players that the enemy AI's lock-on and the enemies' network sync look through (EnemyAI.2.cs,
-// EnemyController.cs): one slot a player, in parallel arrays; the sync also reads each player's info (the name it plays
-// under), whether it is hidden, and its pending actions.
+// EnemyController.cs): one slot a player, in parallel arrays. The objects and the dead flags are the player registry's
+// own (ALRANOR_6fdf1066...: each player's object and whether it is dead); the rest are kept here, one entry for each of
+// the thirty slots the network sync scans: no poison on a player, an empty poison direction, no suffocation time, the
+// player's info (the name it plays under), not hidden, and no pending action.
 public static class players
 {
 	public class Info
@@ -8,12 +12,12 @@ public static class players
 		public string name = string.Empty;
 	}
 
-	public static UnityEngine.GameObject[] localPlayers = new UnityEngine.GameObject[0];
-	public static bool[] isDead = new bool[0];
-	public static bool[] poisonSplashesOnMe = new bool[0];
-	public static string[] poisonDirections = new string[0];
-	public static float[] selfSuffocateTimer = new float[0];
-	public static Info[] infos = new Info[0];
-	public static bool[] isHidden = new bool[0];
-	public static string[] pendingActions = new string[0];
+	public static UnityEngine.GameObject[] localPlayers = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601;
+	public static bool[] isDead = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b;
+	public static bool[] poisonSplashesOnMe = new bool[30];
+	public static string[] poisonDirections = System.Linq.Enumerable.Repeat(string.Empty, 30).ToArray();
+	public static float[] selfSuffocateTimer = new float[30];
+	public static Info[] infos = System.Linq.Enumerable.Range(0, 30).Select(i => new Info()).ToArray();
+	public static bool[] isHidden = new bool[30];
+	public static string[] pendingActions = System.Linq.Enumerable.Repeat(string.Empty, 30).ToArray();
 }

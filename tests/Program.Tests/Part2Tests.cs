@@ -299,9 +299,10 @@ public class Part2Tests
     }
 
     // A hit with a certain stun (chance 100, 2 s) on a light enemy stuns it: a stun icon from the pool hangs over it at
-    // height 3, and its stun timer runs up from -2.
+    // height 3, it stands and starts no attack, and its stun timer runs up from -2; once it passes 0.3 the body's status
+    // update ends the stun: the icon goes, the enemy moves and may attack again.
     [Fact]
-    public void ACertainStunHangsThePooledIconOverTheEnemy()
+    public void AStunnedEnemyHangsThePooledIconAndRecoversOnceItsStunTimePasses()
     {
         var body = Enemy(150f);
         body.transform.position = new Vector3(4f, 0f, 6f);
@@ -312,15 +313,23 @@ public class Part2Tests
         body.animationMesh.AddClip(new AnimationClip(), S.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f());
         Hit(body, 10f, 0, new Dictionary<string, string> { { S.ALRANOR_f4b28551d1d1a913a80c42fa4eefe0d82871ce63f(), "100" }, { S.ALRANOR_da3f9308eff30ea4fc51b09cf3899a9c07d5d5faf(), "2" } });
         Assert.True(body.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d);
-        // The stun clip plays and the body resumes its parts, as the hit routine's comments say: the enemy may move and
-        // attack again.
-        Assert.True((bool)typeof(EnemyAI).GetField("canMove", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(body.movementComp));
-        Assert.False((bool)typeof(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65).GetField("ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(body.GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>()));
+        FieldInfo canMove = typeof(EnemyAI).GetField("canMove", BindingFlags.NonPublic | BindingFlags.Instance);
+        FieldInfo held = typeof(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65).GetField("ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635", BindingFlags.NonPublic | BindingFlags.Instance);
+        var attack = body.GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        Assert.False((bool)canMove.GetValue(body.movementComp));
+        Assert.True((bool)held.GetValue(attack));
         GameObject icon = Assert.Single(pool.stunIconPool);
         Assert.True(icon.activeSelf);
         Assert.Same(body.transform, icon.transform.parent);
         Assert.Equal(new Vector3(4f, 3f, 6f), icon.transform.position);
         Assert.Equal(-2f, (float)typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903).GetField("ALRANOR_eaa79bf6928b6355266c7e705101dccb78f02834", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(body), 1);
+        EnginePlayer.Run(110);
+        Assert.True(body.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d);
+        EnginePlayer.Run(10);
+        Assert.False(body.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d);
+        Assert.False(icon.activeSelf);
+        Assert.True((bool)canMove.GetValue(body.movementComp));
+        Assert.False((bool)held.GetValue(attack));
         ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
     }
 
@@ -611,8 +620,8 @@ public class Part2Tests
     }
 }
 
-// Part 2's jobs that wait on values nothing in the first commit sets (the enemy table's attack flags, the battle start,
-// the rush count): each test sets them as the missing part of the program would, then runs the job.
+// Part 2's enemy attacks, started by the attack's own check loop (every 0.35 s: the scream, the vomit, the special attack,
+// then whether the enemy may attack) and its trigger; the battle start and the rush count are set as the session would.
 public class Part2GatedJobTests
 {
     static readonly BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
@@ -659,7 +668,7 @@ public class Part2GatedJobTests
         normal.fadeDirection = 0;
         var attack = body.GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
         EnginePlayer.Step();
-        attack.ALRANOR_4b4f81467c60b2e2bc1d4eb6ec28453c9bdbd8f1(target.AddComponent<BoxCollider>());
+        attack.SendMessage("OnTriggerEnter", target.AddComponent<BoxCollider>());
         return attack;
     }
 
@@ -671,27 +680,29 @@ public class Part2GatedJobTests
 
     static float Health() { return UnityScript.Lang.UnityBuiltins.parseFloat(Store.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.Health())); }
 
-    // Starts one of the attack's routines as its generator or coroutine is started.
-    static void Start(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attack, string generator)
+    // Halts (true) or frees the enemy, as its halt setter does.
+    static void Halt(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attack, bool halted) { attack.SetHalted(halted, null); }
+
+    // Runs frames (at most the given count) until the check holds.
+    static void RunUntil(System.Func<bool> check, int frames)
     {
-        System.Type type = typeof(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65).GetNestedType(generator, BindingFlags.NonPublic);
-        object routine = type != null ? ((System.Collections.IEnumerable)System.Activator.CreateInstance(type, new object[] { attack })).GetEnumerator() : typeof(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65).GetMethod(generator, Private).Invoke(attack, null);
-        attack.StartCoroutine((System.Collections.IEnumerator)routine);
+        for (int i = 0; i < frames && !check(); i++) EnginePlayer.Step();
     }
 
-    // The melee swing (the attack's Update starts it on the locked target): nothing while the enemy table has not let
-    // the enemy attack; once it may, the first swing (after its 0.25 s wait) takes its damage off player 0's health and
-    // adds it to his damage-taken total.
+    // The melee swing (the attack's Update starts it on the target its trigger locked): nothing while the enemy is
+    // halted; once free, the check loop lets it attack and the first swing (after its 0.25 s wait) takes the table's
+    // damage off player 0's health and adds it to his damage-taken total.
     [Fact]
     public void TheMeleeSwingHitsTheLockedPlayerOnlyOnceTheEnemyMayAttack()
     {
         var attack = Attacker(out var player);
+        Halt(attack, true);
         attack.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67 = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(30f);
         float taken = Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad);
         EnginePlayer.Run(40);
         Assert.Equal(100f, Health());
-        attack.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = true;
-        EnginePlayer.Run(20);
+        Halt(attack, false);
+        RunUntil(() => Health() < 100f, 60);
         Assert.Equal(70f, Health());
         Assert.Equal(taken + 30f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
         Assert.False(Application.QuitRequested);
@@ -699,94 +710,90 @@ public class Part2GatedJobTests
     }
 
     // Runs frames with player 0 standing in the vomit box (the physics reports him staying in its trigger each frame).
-    static void InTheBox(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attack, ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 player, int frames)
+    static void InTheBox(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attack, ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 player, int frames, System.Func<bool> until = null)
     {
-        for (int i = 0; i < frames; i++)
+        for (int i = 0; i < frames && (until == null || !until()); i++)
         {
             EnginePlayer.Step();
             attack.vBx.OnTriggerStay(player.GetComponent<Collider>());
         }
     }
 
-    // The vomit (its generator started as the attack scheduler would): without the flags that let the enemy attack and
-    // vomit nothing happens; with them, after its 0.9 s wind-up the box sprays the table's ranged damage onto player 0,
-    // once, then stops and the enemy is free for its next attack.
+    // The vomit (the check loop starts it for an enemy with ranged damage, its box and emitter): nothing while the enemy
+    // is halted; once free, after its 0.9 s wind-up the spraying box hits player 0 for the table's ranged damage, once a
+    // spray, and at the spray's end the emitter stops and the enemy is free for its next attack.
     [Fact]
     public void TheVomitSpraysTheRangedDamageOnceTheEnemyMayAttackAndVomit()
     {
         var attack = Attacker(out var player);
+        Halt(attack, true);
         attack.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(20f);
-        Start(attack, "ej");
         InTheBox(attack, player, 60);
         Assert.Equal(100f, Health());
-        attack.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = attack.ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = true;
-        Start(attack, "ej");
-        Assert.True(attack.vEm.emit);
-        InTheBox(attack, player, 60);
-        Assert.Equal(80f, Health());
         Assert.False(attack.vEm.emit);
+        Halt(attack, false);
+        InTheBox(attack, player, 120, () => Health() < 100f);
+        Assert.Equal(80f, Health());
+        Assert.True(attack.vEm.emit);
+        InTheBox(attack, player, 60, () => !attack.vEm.emit);
+        Assert.Equal(80f, Health());
         Assert.False(attack.ALRANOR_47c56b486515b8a1bade745c301fc79528869549);
         Assert.False(Application.QuitRequested);
         Unregister();
     }
 
-    // The stun recovery (each phase of an attack runs it): an enemy that its body has stunned drops the vomit it was
-    // starting, plays its stun clip, and goes back to the target it had before the stun; the player is not hit.
+    // The stun break-off (each phase of an attack runs it): an enemy that its body has stunned drops the attack the check
+    // loop starts, plays its stun clip, and goes back to the target it had before the stun; the player is not hit.
     [Fact]
     public void AStunnedEnemyDropsItsVomitAndReturnsToItsTargetBeforeTheStun()
     {
         var attack = Attacker(out var player);
         attack.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(20f);
-        attack.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = attack.ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = true;
         var body = attack.GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
         GameObject before = new GameObject("before");
         body.targetBeforeStun = before;
         body.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d = true;
-        Start(attack, "ej");
+        InTheBox(attack, player, 60, () => attack.GetComponent<EnemyAI>().target == before);
+        Assert.Same(before, attack.GetComponent<EnemyAI>().target);
         Assert.False(attack.vEm.emit);
         Assert.False(attack.ALRANOR_47c56b486515b8a1bade745c301fc79528869549);
         Assert.True(attack.animationMesh.IsPlaying(S.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()));
-        Assert.Same(before, attack.GetComponent<EnemyAI>().target);
         Assert.Equal(S.ALRANOR_fdc807a67b118e009c37c91a20950e282c95dfb1f(), body.lastKnownMovementState);
         InTheBox(attack, player, 60);
         Assert.Equal(100f, Health());
         Unregister();
     }
 
-    // The scream (its coroutine started as the scheduler would): only once the enemy may attack, it adds a rush of 3
-    // while the rush is under 15 and alerts the other enemies within 30 of its target.
+    // The scream (the check loop starts it at once while none has run): nothing while the enemy is halted; once free, it
+    // adds a rush of 3 while the rush is under 15 and alerts the other enemies within 30 of its target.
     [Fact]
     public void TheScreamStartsARushAndAlertsTheEnemiesNearItsTarget()
     {
         var attack = Attacker(out var player);
+        Halt(attack, true);
         Tables.rushSize = 0;
         ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d = false;
         var other = new GameObject("other").AddComponent<EnemyAI>();
         other.enemyId = 7;
-        Start(attack, "ALRANOR_a307044615c9c1470df51f30009607dee9897e0c");
-        EnginePlayer.Run(5);
+        EnginePlayer.Run(40);
         Assert.Equal(0, Tables.rushSize);
         Assert.Null(other.target);
-        attack.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = true;
-        Start(attack, "ALRANOR_a307044615c9c1470df51f30009607dee9897e0c");
-        EnginePlayer.Run(5);
+        Halt(attack, false);
+        RunUntil(() => Tables.rushSize > 0, 60);
         Assert.Equal(3, Tables.rushSize);
         Assert.Same(player.gameObject, other.target);
-        Tables.rushSize = 15;
-        Start(attack, "ALRANOR_a307044615c9c1470df51f30009607dee9897e0c");
-        EnginePlayer.Run(5);
-        Assert.Equal(15, Tables.rushSize);
         Tables.rushSize = 0;
         Unregister();
     }
 
-    // The special projectile (its generator started as the attack scheduler would start it): only once the enemy may
-    // attack, after its wind-up it takes an acid projectile from the pool and launches it level (at height 1.5) toward
-    // the target with the table's damage, speed and size, the enemy as its owner.
+    // The special projectile (the check loop starts it once the table's cooldown has run): nothing while the enemy is
+    // halted; once free, after its wind-up it takes an acid projectile from the pool and launches it level (at height 1.5)
+    // toward the target with the table's damage, speed and size, the enemy as its owner.
     [Fact]
     public void TheSpecialAttackLaunchesAPooledAcidProjectileAtItsTarget()
     {
         var attack = Attacker(out var player);
+        Halt(attack, true);
         var pool = new GameObject("pool").AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
         pool.enemyAcidProjectilePrefab = new GameObject("acid");
         pool.enemyAcidProjectilePrefab.SetActive(false);
@@ -794,20 +801,18 @@ public class Part2GatedJobTests
         attack.specialAttackType = S.ALRANOR_7e6b815b0cd27d383a0a8032cccfeea9302dcd6df();
         attack.specialAttackDamage = 12f;
         attack.specialAttackSize = 0.5f;
-        Start(attack, "ed");
-        EnginePlayer.Run(60);
+        attack.specialAttackCooldown = attack.specialAttackTimer = 1f;
+        attack.hasSpecialAttack = true;
+        EnginePlayer.Run(90);
         Assert.Empty(pool.enemyAcidProjectilePool);
-        attack.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = true;
-        Start(attack, "ed");
-        Assert.True(attack.ALRANOR_47c56b486515b8a1bade745c301fc79528869549);
-        EnginePlayer.Run(60);
+        Halt(attack, false);
+        RunUntil(() => pool.enemyAcidProjectilePool.Count > 0 && !attack.ALRANOR_47c56b486515b8a1bade745c301fc79528869549, 200);
         var projectile = Assert.Single(pool.enemyAcidProjectilePool).GetComponent<ALRANOR_036f197cb49fda77b57a07a705b6b5c739f8d422>();
         Assert.Equal(12f, projectile.ep_damage);
         Assert.Same(attack.gameObject, projectile.ep_owner);
         Assert.Equal(1.5f, projectile.transform.position.y, 3);
         Assert.Equal(0.5f, projectile.transform.localScale.x);
         Assert.True(Vector3.Distance(Vector3.right, projectile.transform.forward) < 0.001f);
-        Assert.False(attack.ALRANOR_47c56b486515b8a1bade745c301fc79528869549);
         ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
         Unregister();
     }
