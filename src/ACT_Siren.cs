@@ -177,7 +177,9 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 		ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 = GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
 		ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5 = GetComponent<ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68>();
 		awakeCheck++;
-		if (movementComp) animationMesh = movementComp.animationMesh;
+		// The animation is the animation component's (the enemy body, which the siren's first-commit field names animComp),
+		// as the readable twins take theirs from their animation component.
+		if (ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1) animationMesh = ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.animationMesh;
 		// An enemy whose prefab holds the vomit box and its emitter can vomit: the vomit routines spray through both (its
 		// repeat Titan.cs asks for its vomit particles and mouth point beside the flag).
 		ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = vBx && vEm;

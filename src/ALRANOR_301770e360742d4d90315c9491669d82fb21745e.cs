@@ -255,7 +255,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 		movementComp = GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
 		sirenAI = GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
 		audioComp = GetComponent<ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68>();
-		if (movementComp) animationMesh = movementComp.animationMesh;
+		if (sirenAI) animationMesh = sirenAI.animationMesh;
 		ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = vBx && vEm;
 	}
 

@@ -2,6 +2,6 @@
 // active, and its status (empty while it has none). No file sets them.
 public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34
 {
-    public static bool[] players_isActive = new bool[20];
-    public static string[] players_status = new string[20];
+    public static bool[] players_isActive = new bool[30];
+    public static string[] players_status = new string[30];
 }

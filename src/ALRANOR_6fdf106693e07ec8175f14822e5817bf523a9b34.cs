@@ -3,33 +3,34 @@ using Boo.Lang.Runtime;
 
 public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBehaviour
 {
-    // Per player: whether the player is watched, its object, its last move, its reference position (encoded x, z),
-    // whether it is dead and its encoded death markers; and the last move target of the local player.
-    public static bool[] ALRANOR_47efbc9882b62a0bce4747b3f7af45b827fd06fc = new bool[20];
-    public static GameObject[] ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601 = new GameObject[20];
-    public static Vector3[] ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e = new Vector3[20];
-    public static long[] ALRANOR_e4ef71470a63536adce14be30ec7752af18c7725 = new long[20];
-    public static long[] ALRANOR_3e4327ee93cf7f4f98ef12488c06bd311895279f = new long[20];
-    public static bool[] ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b = new bool[20];
-    public static long[] ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc = new long[20];
-    public static long[] ALRANOR_12a08840d110c0bfda17e0e2390171fdd9744485 = new long[20];
+    // Per player, in thirty slots (the networked enemies scan the local players up to slot 29, EnemyController.cs): whether
+    // the player is watched, its object, its last move, its reference position (encoded x, z), whether it is dead and its
+    // encoded death markers; and the last move target of the local player.
+    public static bool[] ALRANOR_47efbc9882b62a0bce4747b3f7af45b827fd06fc = new bool[30];
+    public static GameObject[] ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601 = new GameObject[30];
+    public static Vector3[] ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e = new Vector3[30];
+    public static long[] ALRANOR_e4ef71470a63536adce14be30ec7752af18c7725 = new long[30];
+    public static long[] ALRANOR_3e4327ee93cf7f4f98ef12488c06bd311895279f = new long[30];
+    public static bool[] ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b = new bool[30];
+    public static long[] ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc = new long[30];
+    public static long[] ALRANOR_12a08840d110c0bfda17e0e2390171fdd9744485 = new long[30];
     public static Vector3 ALRANOR_3f2f32019af75329330d0208485c70e11ed99273;
     // Per player: its player component, its two avatar drivers, its map marker, a flag set on events, a countdown,
     // a timer, its name tag, and the room password the world controller passes on a room change.
-    public static ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163[] ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145 = new ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163[20];
-    public static ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443[] ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb = new ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443[20];
-    public static ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443[] ALRANOR_334354ca3df2650f2e13c603d80e9a4cbe894956 = new ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443[20];
-    public static GameObject[] ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb = new GameObject[20];
-    public static bool[] ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be = new bool[20];
-    public static float[] ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84 = new float[20];
-    public static float[] ALRANOR_350420676b0c57068d28f66b55c90314dd695c38 = new float[20];
+    public static ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163[] ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145 = new ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163[30];
+    public static ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443[] ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb = new ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443[30];
+    public static ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443[] ALRANOR_334354ca3df2650f2e13c603d80e9a4cbe894956 = new ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443[30];
+    public static GameObject[] ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb = new GameObject[30];
+    public static bool[] ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be = new bool[30];
+    public static float[] ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84 = new float[30];
+    public static float[] ALRANOR_350420676b0c57068d28f66b55c90314dd695c38 = new float[30];
     // Per player: a text each reader takes the length of (empty until set).
-    public static string[] ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5 = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat(string.Empty, 20));
+    public static string[] ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5 = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat(string.Empty, 30));
     public static string ALRANOR_03cf0a87bafe5c8eb5bb7ac22592c846ad6c07ad = string.Empty;
     // Per player: its chat box (the name it displays and the player's public key), as SmartFoxHandler reads it when the player leaves.
-    public static ChatBox[] chatBoxs = new ChatBox[20];
+    public static ChatBox[] chatBoxs = new ChatBox[30];
     // Per player: its info (the id that PlayerSync's send names a target by).
-    public static PlayerInfo[] playerInfos = new PlayerInfo[20];
+    public static PlayerInfo[] playerInfos = new PlayerInfo[30];
     // Objects registered by their instance id.
     public static System.Collections.Generic.Dictionary<int, GameObject> ALRANOR_2db26310aa26700b0e2d7764df16636ae1c6d68a = new System.Collections.Generic.Dictionary<int, GameObject>();
     static int ALRANOR_1597a438f3ea4cc967e13ed54c21347924ecdb47, ALRANOR_1d279eb90d7c24e9f4d75b3671148acaa9a33135, ALRANOR_20235545244ffe63fd9729cdd0a3d400a3760cbc;

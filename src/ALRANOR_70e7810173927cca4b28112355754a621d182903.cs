@@ -508,12 +508,10 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 	void Awake()
 	{
 		enemyComponents = GetComponent<EnemyComponents>();
+		movementComp = GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
 		ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
 		ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9 = GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
 		ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc = GetComponent<Rigidbody>();
 	}
 
-	// The health's ghost from the enemy table (NormalEnemy's setup), beside the exp and explosion ghosts.
-	[System.NonSerialized]
-	public float healthGhost;
 }

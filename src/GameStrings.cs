@@ -70,7 +70,9 @@ public static class GameStrings
     public static string MiscMarker() { return nameof(MiscMarker); }
     public static string MissingAudioSourceMessage() { return nameof(MissingAudioSourceMessage); }
     public static string MoveSpeedKey() { return nameof(MoveSpeedKey); }
-    public static string MuteKey() { return nameof(MuteKey); }
+    // Player 0's down state in the secure store (1 down), which the player's status loop reads into its dead flag and which
+    // gates the NPCs' lines as it gates an enemy death's line: the string table's accessor for that key.
+    public static string MuteKey() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(); }
     public static string NewMarker() { return nameof(NewMarker); }
     public static string OfficeMarker() { return nameof(OfficeMarker); }
     public static string PLAYERPREFS_KEY_ROOTS() { return nameof(PLAYERPREFS_KEY_ROOTS); }

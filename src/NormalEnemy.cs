@@ -190,11 +190,12 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 		this.damageComponent.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(health);
 		// maxHealth is stored as the plain parsed value, while health goes through the secure store.
 		this.damageComponent.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 = health;
-		this.damageComponent.healthGhost = this.ToGhost(health);
+		// The body's own shadow copy of its health (ALRANOR_aa7dfcb1, which its hit check compares), by its own ToGhost.
+		this.damageComponent.ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 = this.damageComponent.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(health);
 
 		float explodeDamage = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.ExplodeDamageColumn()));
 		this.damageComponent.explodeDamage = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(explodeDamage);
-		this.damageComponent.explodeDamageGhost = this.ToGhost(explodeDamage);
+		this.damageComponent.explodeDamageGhost = this.damageComponent.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(explodeDamage);
 
 		// Cleared first so that a reused enemy does not keep attributes from its previous setup.
 		this.damageComponent.eUniqueAttributes.Clear();

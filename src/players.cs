@@ -2,9 +2,9 @@ using System.Linq;
 
 // The local players that the enemy AI's lock-on and the enemies' network sync look through (EnemyAI.2.cs,
 // EnemyController.cs): one slot a player, in parallel arrays. The objects and the dead flags are the player registry's
-// own (ALRANOR_6fdf1066...: each player's object and whether it is dead); the rest are kept here, one entry for each of
-// the thirty slots the network sync scans: no poison on a player, an empty poison direction, no suffocation time, the
-// player's info (the name it plays under), not hidden, and no pending action.
+// own (ALRANOR_6fdf1066...: each player's object and whether it is dead); the rest are kept here, one entry a slot: no
+// poison on a player, an empty poison direction, no suffocation time, the player's info (the name it plays under), not
+// hidden, and no pending action.
 public static class players
 {
 	public class Info
@@ -14,10 +14,10 @@ public static class players
 
 	public static UnityEngine.GameObject[] localPlayers = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601;
 	public static bool[] isDead = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b;
-	public static bool[] poisonSplashesOnMe = new bool[30];
-	public static string[] poisonDirections = System.Linq.Enumerable.Repeat(string.Empty, 30).ToArray();
-	public static float[] selfSuffocateTimer = new float[30];
-	public static Info[] infos = System.Linq.Enumerable.Range(0, 30).Select(i => new Info()).ToArray();
-	public static bool[] isHidden = new bool[30];
-	public static string[] pendingActions = System.Linq.Enumerable.Repeat(string.Empty, 30).ToArray();
+	public static bool[] poisonSplashesOnMe = new bool[localPlayers.Length];
+	public static string[] poisonDirections = Enumerable.Repeat(string.Empty, localPlayers.Length).ToArray();
+	public static float[] selfSuffocateTimer = new float[localPlayers.Length];
+	public static Info[] infos = Enumerable.Range(0, localPlayers.Length).Select(i => new Info()).ToArray();
+	public static bool[] isHidden = new bool[localPlayers.Length];
+	public static string[] pendingActions = Enumerable.Repeat(string.Empty, localPlayers.Length).ToArray();
 }

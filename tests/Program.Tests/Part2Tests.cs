@@ -33,6 +33,8 @@ public class Part2Tests
         new GameObject(S.ALRANOR_7aca243817faa0abf5f54efd8566203ec9cad6e6f());
         Set(S.ALRANOR_f9b90a1194c5de0a781d93e8751a7f7437a96b6ff(), "1");
         Commit();
+        // The store's last hit time goes with the engine's clock, which starts again.
+        Store.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
     }
 
     [Fact]
@@ -220,7 +222,7 @@ public class Part2Tests
         body.renderBody = new GameObject("render");
         body.renderBody.AddComponent<MeshRenderer>();
         body.animationMesh = animation;
-        body.movementComp = enemy.AddComponent<EnemyAI>();
+        enemy.AddComponent<EnemyAI>();
         enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
         enemy.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
         enemy.AddComponent<SpawnDropHandler>();
@@ -333,14 +335,14 @@ public class Part2Tests
         ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
     }
 
-    // A killing hit: the body dies once (its ragdoll is spawned where the mesh stands, the kill is counted and one fewer
-    // enemy is alive) and a second hit on the dead body changes nothing.
+    // A killing hit while player 0 is down (no dead line): the body dies once (its ragdoll is spawned where the mesh
+    // stands, the kill is counted and one fewer enemy is alive) and a second hit on the dead body changes nothing.
     [Fact]
     public void AKillingHitSpawnsTheRagdollOnceAndCountsTheKill()
     {
         var body = Enemy(30f);
         body.transform.position = new Vector3(3f, 0f, 7f);
-        Main.instance = new GameObject("main").AddComponent<Main>();
+        new GameObject("main").AddComponent<Main>();
         GameObject ragdoll = new GameObject("ragdoll");
         ragdoll.AddComponent<AudioSource>();
         body.ragdollBody = ragdoll.transform;

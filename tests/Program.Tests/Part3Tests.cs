@@ -341,10 +341,9 @@ public class Part3Tests
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        new GameObject("cache").AddComponent<mainmanager>();
-        // Nothing in the program sets the manifest's static shaders; the test sets those the fade reads.
-        GlobalPlayerManifest.shader_advanced = GlobalPlayerManifest.shader_dyeAdvanced = GlobalPlayerManifest.shader_transparentAdvanced = GlobalPlayerManifest.shader_sharedB = Shader.Find("advanced");
-        GlobalPlayerManifest.shader_transparent = Shader.Find("transparent");
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        // The first scene as the start builds it: its player manifest holds the shaders the fade reads.
+        GameHost.BuildScene();
         GameObject go = new GameObject("enemy");
         go.SetActive(false);
         go.AddComponent<Rigidbody>();

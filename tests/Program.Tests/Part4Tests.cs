@@ -858,7 +858,7 @@ public class Part4Tests
         body.transform.position = new Vector3(3f, 0f, 7f);
         body.torsoBone = new GameObject("torso").transform;
         body.explodeDamage = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(25f);
-        Main.instance = new GameObject("main").AddComponent<Main>();
+        new GameObject("main").AddComponent<Main>();
         body.ragdollBody = new GameObject("ragdoll").AddComponent<AudioSource>().transform;
         body.ragdollBody.gameObject.AddComponent<Rigidbody>();
         body.ragdollBody.gameObject.AddComponent<EnemyRagdoll>();

@@ -1,4 +1,5 @@
 // Part 5: world effects, minimap, melee and blasts, barricade rounds, session pieces. Each test builds what the level holds and runs frames.
+using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
@@ -1411,18 +1412,21 @@ public class Part5GatedJobTests
         }
     }
 
-    static void LocalPlayers(params GameObject[] local)
+    // Players registered by their init at slots 1 on (none: the slots emptied and their states cleared again).
+    static GameObject[] LocalPlayers(params Vector3[] places)
     {
-        players.localPlayers = local;
-        players.isDead = new bool[local.Length];
-        players.poisonSplashesOnMe = new bool[local.Length];
-        players.poisonDirections = new string[local.Length];
-        for (int i = 0; i < local.Length; i++) players.poisonDirections[i] = string.Empty;
-        players.selfSuffocateTimer = new float[local.Length];
+        for (int i = 1; i < players.localPlayers.Length; i++)
+        {
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.DestroyPlayer(i);
+            players.isDead[i] = false;
+            players.poisonDirections[i] = string.Empty;
+            players.selfSuffocateTimer[i] = 0;
+        }
+        return places.Select((place, i) => EnemyTests.RegisteredPlayer(i + 1, place).gameObject).ToArray();
     }
 
-    // The enemy's lock-on, with the local players' tables filled as the players' join would fill them: it takes the
-    // player with the best score (100 less the larger ground gap, plus the player's suffocation time), passing over a dead
+    // The enemy's lock-on over the players registered by their init (their dead flags and poison as their states set
+    // them): it takes the player with the best score (100 less the larger ground gap, plus the player's suffocation time), passing over a dead
     // player, a poisoned one and an inactive one; with none left it roams to its default target.
     [Fact]
     public void EnemyLocksOnToTheNearestLivePlayerWeighingItsSuffocationAndRoamsWhenNoneQualifies()
@@ -1441,27 +1445,21 @@ public class Part5GatedJobTests
         ai.mathObject = new GameObject("math");
         enemy.SetActive(true);
         ai.Initialise();
-        var far = new GameObject("far");
-        far.transform.position = new Vector3(30, 0, 5);
-        var near = new GameObject("near");
-        near.transform.position = new Vector3(-4, 50, 10);
-        var dead = new GameObject("dead");
-        var poisoned = new GameObject("poisoned");
-        var away = new GameObject("away");
-        away.SetActive(false);
         try
         {
-            LocalPlayers(far, dead, near, poisoned, away);
-            players.isDead[1] = true;
-            players.poisonDirections[3] = "north";
+            GameObject[] local = LocalPlayers(new Vector3(30, 0, 5), Vector3.zero, new Vector3(-4, 50, 10), Vector3.zero, Vector3.zero);
+            GameObject far = local[0], near = local[2];
+            local[4].SetActive(false);
+            players.isDead[2] = true;
+            players.poisonDirections[4] = "north";
             EnginePlayer.Step();
             Assert.Same(near, ai.targetPlayer);
             Assert.Same(near, ai.target);
             Assert.Same(near.transform, ai.targetTransform);
-            players.selfSuffocateTimer[0] = 21;
+            players.selfSuffocateTimer[1] = 21;
             EnginePlayer.Step();
             Assert.Same(far, ai.target);
-            players.isDead[0] = players.isDead[2] = true;
+            players.isDead[1] = players.isDead[3] = true;
             EnginePlayer.Step();
             Assert.Same(ai.defaultTarget, ai.target);
             Assert.Equal(enemyStates.Roam(), ai.state);

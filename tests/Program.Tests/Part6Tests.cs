@@ -1672,12 +1672,7 @@ public class Part6WeaponCycleTests
     // the players' tables at their 30 slots.
     internal static EnemyController NetworkedEnemy(bool remote)
     {
-        players.localPlayers = new GameObject[30];
-        players.isDead = new bool[30];
-        players.isHidden = new bool[30];
-        players.infos = new players.Info[30];
-        players.pendingActions = new string[30];
-        for (int i = 0; i < 30; i++) { players.infos[i] = new players.Info(); players.pendingActions[i] = string.Empty; }
+        for (int i = 0; i < 30; i++) { players.localPlayers[i] = null; players.isDead[i] = players.isHidden[i] = false; players.infos[i].name = players.pendingActions[i] = string.Empty; }
         GameObject enemy = new GameObject("enemy");
         enemy.SetActive(false);
         var controller = enemy.AddComponent<EnemyController>();
@@ -1753,6 +1748,8 @@ public class Part6WeaponCycleTests
         EnginePlayer.Run(5);
         Assert.Equal(-1, copy.targetIndex);
         Assert.Same(copy.waypoint, copy.target);
+        players.localPlayers[2] = null;
+        players.isDead[2] = false;
     }
 
     // The shooting enemy (EnemyAi5), as its prefab holds it: once a second it shoots a bullet from its place when the

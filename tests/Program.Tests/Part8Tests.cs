@@ -1308,22 +1308,16 @@ public class Part8GatedJobTests
         WorldState.loadoutNames = new string[0];
     }
 
-    // The zombie's gait, once a local player is listed: it locks on and walks at its walk speed while idle; set jogging
-    // with a run to come, it ramps up through the transition until it runs at its run speed.
+    // The zombie's gait, once a player is registered: it locks on and walks at its walk speed from its starting state;
+    // set jogging with a run to come, it ramps up through the transition until it runs at its run speed.
     [Fact]
     public void ZombieLocksOnTheListedPlayerWalksWhenIdleAndRampsFromJogIntoARun()
     {
         Part2Tests.NewStore();
-        var player = new GameObject("player");
-        player.transform.position = new Vector3(0, 0, 30);
-        players.localPlayers = new[] { player };
-        players.isDead = new[] { false };
-        players.poisonSplashesOnMe = new[] { false };
-        players.poisonDirections = new[] { string.Empty };
-        players.selfSuffocateTimer = new[] { 0f };
+        var player = EnemyTests.RegisteredPlayer(1, new Vector3(10, 0, 30)).gameObject;
         var zombie = new GameObject("zombie");
         zombie.SetActive(false);
-        zombie.transform.position = new Vector3(0, 0, -10);
+        zombie.transform.position = new Vector3(10, 0, -10);
         zombie.AddComponent<Rigidbody>();
         var parts = zombie.AddComponent<EnemyComponents>();
         parts.enemyAnimationMesh = zombie.AddComponent<Animation>();
@@ -1337,7 +1331,6 @@ public class Part8GatedJobTests
         ai.hidden_walkSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(2f);
         ai.ALRANOR_a6c6f5fdeec51b390540704d4ff9a7aea2061218 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(2.5f);
         ai.hidden_runSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3f);
-        ai.state = ZombieAnims.Idle();
         zombie.SetActive(true);
         senses.enabled = profile.enabled = false;
         profile.fadeDirection = 0;
@@ -1360,7 +1353,7 @@ public class Part8GatedJobTests
         EnginePlayer.Step();
         Assert.Equal(0.06f, zombie.transform.position.z - z, 3);
         Assert.True(parts.enemyAnimationMesh.IsPlaying(ZombieAnims.Run()));
-        players.localPlayers = new GameObject[0];
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.DestroyPlayer(1);
     }
 
     // The stored-value check, once its guard is switched on with the watched keys and the hashes they gave: untouched

@@ -15,8 +15,8 @@ public class SirenTests
         siren.snowScreamCurrent = current;
         siren.vRad = 3f;
         siren.animationSpeed = 0.5f;
-        // The siren's clips come through its enemy AI.
-        body.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>().animationMesh = body.AddComponent<Animation>();
+        // The siren's clips come through its animation component, the enemy body.
+        body.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>().animationMesh = body.AddComponent<Animation>();
         body.SetActive(true);
         return siren;
     }

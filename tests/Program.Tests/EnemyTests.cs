@@ -1,0 +1,270 @@
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
+using Tables = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
+using EnemyAI = ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f;
+using Body = ALRANOR_70e7810173927cca4b28112355754a621d182903;
+using Profile = ALRANOR_691fae3234a772cc84addbce07dc33943c804958;
+using Attack = ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65;
+using Siren = ALRANOR_301770e360742d4d90315c9491669d82fb21745e;
+using Hero = ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163;
+
+// The enemies as the program runs them: the first scene as the start builds it, players registered by their init, an
+// enemy prefab set up from its table row, its movement, attack, siren and body driven by their own messages.
+public class EnemyTests
+{
+    // The first scene (the start's objects, the manifest's shaders among them) over a fresh secure store.
+    internal static void Scene()
+    {
+        Part2Tests.NewStore();
+        mainmanager.instance = null;
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        GameHost.BuildScene();
+    }
+
+    // A player as its prefab holds it (its sound child, body, collider and nameplate), set up for its slot by its init;
+    // player 0 is the scene's named player, with the health values the store keeps for him.
+    internal static Hero RegisteredPlayer(int slot, Vector3 position)
+    {
+        GameObject go = new GameObject(slot == 0 ? ObjectNames.PlayerName() : "player" + slot);
+        go.SetActive(false);
+        go.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
+        go.transform.position = position;
+        new GameObject(S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).AddComponent<AudioSource>().transform.parent = go.transform;
+        go.AddComponent<Rigidbody>();
+        go.AddComponent<BoxCollider>();
+        go.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
+        Hero player = go.AddComponent<Hero>();
+        go.SetActive(true);
+        player.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(slot, 0);
+        return player;
+    }
+
+    // Player 0 in play: his health values and the values his exp share reads in the store, and his down state stored as up
+    // (0), as the session keeps them.
+    static Hero PlayerInPlay(Vector3 position)
+    {
+        Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "10");
+        Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(S.ALRANOR_a0c2f24935ac1de5387299fdc12d932b6b503f59f(), "10");
+        Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(S.ALRANOR_11a0b919c0547123871a68b94c6489b853cdaa0ef(), "65");
+        foreach (string key in new[] { StatKeys.Health(), StatKeys.MaxHealth() }) Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, 100L);
+        Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StatKeys.DamageFactor(), 1f);
+        foreach (string key in new[] { StatKeys.Shield(), StatKeys.ShieldAbsorb(), GameStrings.MuteKey() }) Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, 0L);
+        Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 1;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleOver = 0;
+        return RegisteredPlayer(0, position);
+    }
+
+    internal static float Health() { return UnityScript.Lang.UnityBuiltins.parseFloat(Store.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.Health())); }
+
+    // An enemy prefab (inactive, as a prefab is): its body, movement (look object, roam point, nozzle), profile, attack,
+    // parts, state, voice and drop handler, its vomit box and emitter, and what the level adds.
+    internal static GameObject EnemyPrefab(System.Action<GameObject> level = null)
+    {
+        GameObject enemy = new GameObject("enemy");
+        enemy.SetActive(false);
+        enemy.AddComponent<Rigidbody>();
+        enemy.AddComponent<SphereCollider>().isTrigger = true;
+        Animation animation = enemy.AddComponent<Animation>();
+        var body = enemy.AddComponent<Body>();
+        body.renderBody = new GameObject("render");
+        body.renderBody.AddComponent<MeshRenderer>().material = new Material(Shader.Find("default"));
+        body.renderBody.transform.parent = enemy.transform;
+        body.animationMesh = animation;
+        var ai = enemy.AddComponent<EnemyAI>();
+        ai.mathObject = new GameObject("look");
+        ai.mathObject.transform.parent = enemy.transform;
+        ai.defaultTarget = new GameObject("roam point");
+        ai.lookNozzle = new GameObject("nozzle");
+        ai.lookNozzle.transform.parent = enemy.transform;
+        enemy.AddComponent<Profile>();
+        var attack = enemy.AddComponent<Attack>();
+        enemy.AddComponent<EnemyComponents>().enemyAnimationMesh = animation;
+        enemy.AddComponent<ALRANOR_4a1235a16583221940c010916be700a5bf17c281>();
+        enemy.AddComponent<SpawnDropHandler>();
+        var sound = enemy.AddComponent<ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64>();
+        sound.voiceSoundGO = new GameObject("voice");
+        sound.voiceSoundGO.AddComponent<AudioSource>();
+        sound.footstepSoundGO = sound.voiceSoundGO;
+        GameObject vomit = new GameObject("vomit");
+        vomit.transform.parent = enemy.transform;
+        attack.vBx = vomit.AddComponent<ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0>();
+        attack.vEm = vomit.AddComponent<ParticleEmitter>();
+        new GameObject(GameStrings.DeadSoundName()).AddComponent<AudioSource>().transform.parent = enemy.transform;
+        if (level != null) level(enemy);
+        return enemy;
+    }
+
+    // The enemy table's row for a walker: health 150, a melee damage, a ranged damage, and its speeds.
+    static void WalkerRow(float damage, float rangedDamage)
+    {
+        var row = new Dictionary<string, string>();
+        foreach (var column in typeof(EnemyStats).GetMethods().Where(m => m.Name.EndsWith("Column")))
+            row[(string)column.Invoke(null, null)] = "0";
+        row[EnemyStats.HealthColumn()] = "150";
+        row[EnemyStats.DamageColumn()] = damage.ToString();
+        row[EnemyStats.RangedDamageColumn()] = rangedDamage.ToString();
+        row[EnemyStats.WalkSpeedColumn()] = "2";
+        row[EnemyStats.JogSpeedColumn()] = "3";
+        row[EnemyStats.RunSpeedColumn()] = "4";
+        row[EnemyStats.MassColumn()] = "2";
+        row[EnemyStats.AttackRateColumn()] = "";
+        row[EnemyStats.MoveAnimationColumn()] = EnemyStats.NoneValue();
+        row[EnemyStats.UniqueAttributesColumn()] = string.Empty;
+        EnemyStats.EnemyTable()["walker"] = row;
+    }
+
+    // An enemy of the prefab, brought into the level and set up from the walker's row as a spawn sets it up.
+    internal static GameObject Walker(Vector3 position, float damage, float rangedDamage, System.Action<GameObject> level = null)
+    {
+        WalkerRow(damage, rangedDamage);
+        GameObject enemy = EnemyPrefab(level);
+        enemy.transform.position = position;
+        enemy.SetActive(true);
+        enemy.GetComponent<Profile>().SetupStats("Walker", null);
+        return enemy;
+    }
+
+    // Runs frames (at most the given count) until the check holds.
+    static void RunUntil(System.Func<bool> check, int frames)
+    {
+        for (int i = 0; i < frames && !check(); i++) EnginePlayer.Step();
+    }
+
+    // An enemy locks on to the registered player, walks toward him from its starting gait, and once he stands in its
+    // reach (its trigger reports him) and it has faded in, its check loop lets it attack: the melee swing takes the
+    // table's damage off his health.
+    [Fact]
+    public void AnEnemyLocksOnWalksAndAttacks()
+    {
+        Scene();
+        Hero player = PlayerInPlay(new Vector3(10f, 0f, 30f));
+        GameObject enemy = Walker(new Vector3(10f, 0f, 12f), 30f, 0f);
+        EnemyAI ai = enemy.GetComponent<EnemyAI>();
+        EnginePlayer.Run(25);
+        Assert.Same(player.gameObject, ai.target);
+        Assert.True(enemy.transform.position.z > 12.2f);
+        Assert.True(enemy.GetComponent<Animation>().IsPlaying(ZombieAnims.Walk()));
+        Assert.Equal(100f, Health());
+        player.transform.position = enemy.transform.position + new Vector3(0f, 0f, 1f);
+        enemy.SendMessage("OnTriggerEnter", player.GetComponent<Collider>());
+        RunUntil(() => Health() < 100f, 60);
+        Assert.Equal(70f, Health());
+        Assert.False(Application.QuitRequested);
+        EnemyStats.EnemyTable().Remove("walker");
+        Player0Leaves();
+    }
+
+    // A pellet hurts an enemy that a spawn brought in: the spawn registers it among the live enemies, and the pellet
+    // (its prefab holding the damage split of one factor a hit) that the physics reports touching its collider hands
+    // the body its damage and goes out.
+    [Fact]
+    public void APelletHurtsASpawnedEnemy()
+    {
+        Scene();
+        WalkerRow(0f, 0f);
+        GameObject prefab = EnemyPrefab(enemy => enemy.tag = GameStrings.EnemyTag());
+        EnemyManager.prefabs[0] = prefab;
+        EnemyManager.SpawnEnemy(0, new Vector3(10f, 0f, 12f), Quaternion.identity, string.Empty, 5, false);
+        GameObject spawned = EnemyManager.objects[5];
+        // A prefab asset is active; the stand-in's prefab is kept inactive, so the spawned copy is woken here.
+        spawned.SetActive(true);
+        spawned.GetComponent<Profile>().SetupStats("Walker", null);
+        Assert.Same(spawned.GetComponent<Profile>(), Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[spawned.GetInstanceID()]);
+        var weapon = new GameObject("gun").AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        GameObject shot = new GameObject("pellet");
+        shot.AddComponent<SphereCollider>().isTrigger = true;
+        var pellet = shot.AddComponent<Projectile>();
+        pellet.projectileDamageSplitSequence = new[] { "1" };
+        pellet.Initialize(0, Vector3.forward, 10f, Vector3.zero, 0, 0, 15f, new Vector3(10f, 0f, 8f), new Dictionary<string, string>(), "Default", weapon, 0,
+            new Dictionary<string, string>(), 0f, 0f, 0f);
+        EnginePlayer.Run(15);
+        Assert.True(shot.activeSelf);
+        shot.SendMessage("OnTriggerEnter", spawned.GetComponent<Collider>());
+        EnginePlayer.Step();
+        Assert.Equal(140f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(spawned.GetComponent<Body>().ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Assert.False(shot.activeSelf);
+        EnemyStats.EnemyTable().Remove("walker");
+        EnemyManager.RemoveEnemy(5);
+        EnemyManager.prefabs[0] = null;
+        Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
+    }
+
+    // A siren as its prefab holds it (the enemy's parts with the siren, beside the attack its vomit box belongs to, kept
+    // off): once it has locked on to player 0 and faded in, its check loop screams at once (a rush of 3 and the enemies
+    // near him alerted) and then vomits: the emitter sprays and the box hits him while he stands in it.
+    [Fact]
+    public void ASirenScreamsAndVomitsAtAPlayerInReach()
+    {
+        Scene();
+        Tables.rushSize = 0;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d = false;
+        Hero player = PlayerInPlay(new Vector3(10f, 0f, 13f));
+        Siren siren = null;
+        GameObject enemy = Walker(new Vector3(10f, 0f, 12f), 0f, 0f, level =>
+        {
+            Attack attack = level.GetComponent<Attack>();
+            attack.enabled = false;
+            siren = level.AddComponent<Siren>();
+            siren.vBx = attack.vBx;
+            siren.vEm = attack.vEm;
+            siren.vRad = 1f;
+            siren.lookNozzle = level.GetComponent<EnemyAI>().lookNozzle;
+        });
+        var other = new GameObject("other").AddComponent<EnemyAI>();
+        other.enemyId = 7;
+        RunUntil(() => Tables.rushSize > 0, 100);
+        Assert.Equal(3, Tables.rushSize);
+        Assert.Same(player.gameObject, other.target);
+        int hits = player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
+        bool sprayed = false;
+        for (int i = 0; i < 150 && !sprayed; i++)
+        {
+            EnginePlayer.Step();
+            siren.vBx.OnTriggerStay(player.GetComponent<Collider>());
+            sprayed = player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 > hits;
+        }
+        Assert.True(sprayed);
+        Assert.True(siren.vEm.emit);
+        Assert.False(Application.QuitRequested);
+        Tables.rushSize = 0;
+        EnemyStats.EnemyTable().Remove("walker");
+        Player0Leaves();
+    }
+
+    // A kill by player 0 counts: a hit that takes the body's health below 0 spawns its ragdoll, plays the dead line by
+    // player 0 while he is up, and reports the kill to the level's main controller.
+    [Fact]
+    public void AnEnemyKilledByPlayer0IsCounted()
+    {
+        Scene();
+        Hero player = PlayerInPlay(new Vector3(10f, 0f, 20f));
+        Main main = new GameObject("main").AddComponent<Main>();
+        GameObject enemy = Walker(new Vector3(10f, 0f, 12f), 0f, 0f, level =>
+        {
+            GameObject ragdoll = new GameObject("ragdoll");
+            ragdoll.AddComponent<AudioSource>();
+            level.GetComponent<Body>().ragdollBody = ragdoll.transform;
+        });
+        enemy.GetComponent<Profile>().enemyId = 9;
+        EnginePlayer.Step();
+        enemy.GetComponent<Body>().ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(200f, Vector3.zero, 0f, 0, true, 1, 1f, true, false, string.Empty, 0f, 0f, new Dictionary<string, string>(), Vector3.zero, -100f);
+        EnginePlayer.Step();
+        Assert.Equal(new[] { 9 }, main.killedEnemies.ToArray());
+        Assert.Equal(player.transform.position, main.sanPosition);
+        Assert.NotNull(GameObject.Find(GameStrings.RagdollName()));
+        Assert.False(Application.QuitRequested, string.Join(" | ", EnginePlayer.Log.Distinct()));
+        EnemyStats.EnemyTable().Remove("walker");
+        Player0Leaves();
+    }
+
+    static void Player0Leaves()
+    {
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.DestroyPlayer(0);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 0;
+    }
+}
