@@ -1,5 +1,6 @@
-// Stand-in for UnityEngine.Collider, BoxCollider, SphereCollider, CapsuleCollider, Collision and RaycastHit's collider: the shapes the code's own objects carry, for the physics stand-in's casts.
+// Stand-in for UnityEngine.Collider, BoxCollider, SphereCollider, CapsuleCollider, Collision and RaycastHit's collider: the shapes the code's own objects carry, for the physics stand-in's casts and contacts.
 using System;
+using System.Collections.Generic;
 
 namespace UnityEngine
 {
@@ -55,6 +56,34 @@ namespace UnityEngine
             return true;
         }
 
+        // The box's three half-edges in the world (rotated and scaled), as the casts see it.
+        Vector3[] HalfEdges()
+        {
+            Vector3 scale = transform.lossyScale, half = HalfSize;
+            Quaternion rotation = transform.rotation;
+            return new[] { rotation * new Vector3(half.x * Math.Abs(scale.x), 0, 0), rotation * new Vector3(0, half.y * Math.Abs(scale.y), 0), rotation * new Vector3(0, 0, half.z * Math.Abs(scale.z)) };
+        }
+
+        // Whether the two shapes overlap (touching counts): boxes by their separating axes.
+        internal virtual bool Overlaps(Collider other)
+        {
+            if (other is SphereCollider) return other.Overlaps(this);
+            Vector3[] a = HalfEdges(), b = other.HalfEdges();
+            Vector3 offset = other.transform.position - transform.position;
+            List<Vector3> axes = new List<Vector3>(a);
+            axes.AddRange(b);
+            foreach (Vector3 edge in a) foreach (Vector3 otherEdge in b) axes.Add(Vector3.Cross(edge, otherEdge));
+            foreach (Vector3 axis in axes)
+            {
+                if (axis.sqrMagnitude < 1e-12f) continue;
+                Vector3 n = axis.normalized;
+                float reach = 0f;
+                for (int i = 0; i < 3; i++) reach += Math.Abs(Vector3.Dot(a[i], n)) + Math.Abs(Vector3.Dot(b[i], n));
+                if (Math.Abs(Vector3.Dot(offset, n)) > reach + 1e-5f) return false;
+            }
+            return true;
+        }
+
         internal virtual Vector3 ClosestPoint(Vector3 position)
         {
             Vector3 scale = transform.lossyScale, half = HalfSize;
@@ -102,6 +131,12 @@ namespace UnityEngine
             if (distance < 0 || distance > maxDistance) return false;
             normal = (origin + direction * distance - transform.position).normalized;
             return true;
+        }
+
+        internal override bool Overlaps(Collider other)
+        {
+            float r = WorldRadius;
+            return (other.ClosestPoint(transform.position) - transform.position).sqrMagnitude <= r * r + 1e-5f;
         }
 
         internal override Vector3 ClosestPoint(Vector3 position)

@@ -1,4 +1,4 @@
-// Stand-in for the Unity player loop (the host side): the scene, the frame loop, messages by reflection, coroutines, invokes, destroys.
+// Stand-in for the Unity player loop (the host side): the scene, the frame loop, messages by reflection, the physics step's contacts, coroutines, invokes, destroys.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -27,7 +27,7 @@ namespace UnityEngine
             foreach (GameObject g in Objects) { g.destroyed = true; foreach (Component c in g.components) c.destroyed = true; }
             Objects.Clear(); Coroutines.Clear(); Invokes.Clear(); destroys.Clear(); Screen.Clear(); Log.Clear();
             fixedTime = 0;
-            Time.Reset(); Input.Reset(); GUI.Reset(); Application.Reset(); Random.InitState(0); PlayerPrefs.Reset();
+            Time.Reset(); Input.Reset(); GUI.Reset(); Application.Reset(); Random.InitState(0); PlayerPrefs.Reset(); Physics.Reset();
         }
 
         public static void Run(int frames)
@@ -46,6 +46,7 @@ namespace UnityEngine
                 fixedTime += Time.fixedDeltaTime;
                 Time.inFixed = true;
                 Each("FixedUpdate");
+                Physics.Step();
                 Time.inFixed = false;
                 ResumeCoroutines(y => y is WaitForFixedUpdate);
             }

@@ -1,6 +1,7 @@
-// Stand-in for UnityEngine.Physics and Plane: casts meet only the colliders that the code's own objects carry, with the real geometry; Plane has the real math.
+// Stand-in for UnityEngine.Physics and Plane: casts and contacts meet only the colliders that the code's own objects carry, with the real geometry (nothing is simulated or pushed apart); Plane has the real math.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -45,9 +46,57 @@ namespace UnityEngine
             return found.ToArray();
         }
 
-        // Nothing is simulated, so no contact happens between the pair either way.
+        // The pair's contacts are reported no more.
         public static void IgnoreCollision(Collider collider1, Collider collider2)
         {
+            ignored.Add(Key(collider1, collider2));
+        }
+
+        static HashSet<long> ignored = new HashSet<long>();
+        static Dictionary<long, Contact> contacts = new Dictionary<long, Contact>();
+        class Contact { public Collider a, b; public bool trigger; }
+        static long Key(Collider a, Collider b)
+        {
+            int x = a.GetInstanceID(), y = b.GetInstanceID();
+            return x < y ? ((long)x << 32) | (uint)y : ((long)y << 32) | (uint)x;
+        }
+
+        internal static void Reset() { ignored.Clear(); contacts.Clear(); }
+
+        // The physics step's contacts, as the engine reports them: the overlapping pairs of which one has a Rigidbody (on it or
+        // on a parent) get OnTrigger- (if either is a trigger) or OnCollision- Enter on the first step, Stay after, and Exit on
+        // the step the overlap ends or a collider is disabled or destroyed.
+        internal static void Step()
+        {
+            Collider[] all = Colliders(~0).ToArray();
+            Rigidbody[] bodies = all.Select(c => c.GetComponentInParent<Rigidbody>()).ToArray();
+            Dictionary<long, Contact> now = new Dictionary<long, Contact>();
+            for (int i = 0; i < all.Length; i++)
+                for (int j = i + 1; j < all.Length; j++)
+                {
+                    if ((!bodies[i] && !bodies[j]) || bodies[i] == bodies[j] || all[i].gameObject == all[j].gameObject) continue;
+                    long key = Key(all[i], all[j]);
+                    if (!ignored.Contains(key) && all[i].Overlaps(all[j]))
+                        now[key] = new Contact { a = all[i], b = all[j], trigger = all[i].isTrigger || all[j].isTrigger };
+                }
+            Dictionary<long, Contact> before = contacts;
+            contacts = now;
+            foreach (var pair in now) Send(pair.Value, before.ContainsKey(pair.Key) ? "Stay" : "Enter");
+            foreach (var pair in before) if (!now.ContainsKey(pair.Key)) Send(pair.Value, "Exit");
+        }
+
+        // To every MonoBehaviour on the collider's object and on its Rigidbody's object, enabled or not.
+        static void Send(Contact contact, string phase)
+        {
+            Deliver(contact.a, contact.b, contact.trigger, phase);
+            Deliver(contact.b, contact.a, contact.trigger, phase);
+        }
+        static void Deliver(Collider self, Collider other, bool trigger, string phase)
+        {
+            GameObject own = self.gameObject, body = own ? own.GetComponentInParent<Rigidbody>()?.gameObject : null;
+            GameObject[] targets = new[] { own, body }.Where(g => g && g.activeInHierarchy).Distinct().ToArray();
+            if (trigger) EnginePlayer.SendTo(targets, "OnTrigger" + phase, other);
+            else EnginePlayer.SendTo(targets, "OnCollision" + phase, new Collision(other));
         }
 
         // Hits sorted nearest first.
