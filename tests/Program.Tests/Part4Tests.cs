@@ -1276,8 +1276,8 @@ public class ProjectileTests
         return projectile;
     }
 
-    // It flies 0.1 a physics step at the default speed 5; the physics' contact with a live enemy (on the enemy layer, in
-    // the live enemies by its object id) hands the enemy body 10 damage by the split sequence's factor 0.5, counts the
+    // It flies 0.1 a physics step at the default speed 5; the physics step's trigger contact with a live enemy's collider
+    // (on the enemy layer, in the live enemies by its object id) hands the enemy body 10 damage by the split sequence's factor 0.5, counts the
     // hit on weapon slot 1, and spends the hit cap of 1, so the projectile goes out.
     [Fact]
     public void ProjectileFliesAlongItsDirectionAndHandsAnEnemyBodyItsSplitDamage()
@@ -1290,12 +1290,14 @@ public class ProjectileTests
         ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[body.gameObject.GetInstanceID()] =
             body.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
         WeaponStats.scores[1] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        body.gameObject.AddComponent<BoxCollider>();
         Projectile projectile = Launch(false, GameStrings.DamageSplitKey(), "0.5");
         EnginePlayer.Run(10);
         Assert.Equal(1f, projectile.transform.position.z, 4);
         Assert.True(projectile.gameObject.activeSelf);
-        projectile.SendMessage("OnTriggerEnter", body.gameObject.AddComponent<BoxCollider>());
-        EnginePlayer.Step();
+        Assert.Equal(150f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        // Its collider comes on a quarter second after launch (its scale of 1 over 4), inside the enemy's box.
+        EnginePlayer.Run(5);
         Assert.Equal(145f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
         Assert.Equal(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[1]));
         Assert.False(projectile.gameObject.activeSelf);

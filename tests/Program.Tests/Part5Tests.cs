@@ -75,16 +75,22 @@ public class Part5Tests
         EnginePlayer.Reset();
         var go = new GameObject("crate");
         var audio = go.AddComponent<AudioSource>();
+        go.AddComponent<BoxCollider>();
+        go.AddComponent<Rigidbody>();
         var c = go.AddComponent<ALRANOR_2457c253eca275d6592ef37023ea3594a6a9a086>();
         var player = Make<BoxCollider>("player");
         player.gameObject.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
         var other = Make<BoxCollider>("other");
-        c.SendMessage("OnCollisionEnter", new Collision(player));
+        // Bodies pushed against the crate: the physics step's collision contacts tell it.
+        System.Action<Collider, float> moveTo = (body, x) => { body.transform.position = new Vector3(x, 0, 0); EnginePlayer.Step(); };
+        other.transform.position = new Vector3(-5, 0, 0);
+        moveTo(player, 0.8f);
         Assert.False(audio.isPlaying);
         EnginePlayer.Run(6);
-        c.SendMessage("OnCollisionEnter", new Collision(other));
+        moveTo(player, 5f);
+        moveTo(other, -0.8f);
         Assert.False(audio.isPlaying);
-        c.SendMessage("OnCollisionEnter", new Collision(player));
+        moveTo(player, 0.8f);
         Assert.True(audio.isPlaying);
     }
 

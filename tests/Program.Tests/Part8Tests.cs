@@ -15,6 +15,8 @@ public class Part8Tests
         return c;
     }
 
+    // A player's body (with a Rigidbody) walked through two overlapping stair triggers: the physics step's contacts claim
+    // the first stair on entering, clear it only on leaving that stair, and let the other claim it while the player stays.
     [Fact]
     public void StairIsClaimedByThePlayerAndClearedOnlyByItsOwnExit()
     {
@@ -24,23 +26,29 @@ public class Part8Tests
         var lower = Add<StairTrigger>("lower");
         var upper = Add<StairTrigger>("upper");
         upper.stairNum = 2;
+        upper.transform.position = new Vector3(0.8f, 0f, 0f);
+        foreach (var stair in new[] { lower, upper }) stair.gameObject.AddComponent<BoxCollider>().isTrigger = true;
         Assert.Equal(StringTable.GetStairTag(), lower.gameObject.tag);
         Assert.Contains(upper, StairRegistry.stairs);
         var player = Body(StringTable.GetPlayerObjectName(), StringTable.GetPlayerTag());
-        lower.SendMessage("OnTriggerEnter", player);
-        upper.SendMessage("OnTriggerEnter", player);
+        player.gameObject.AddComponent<Rigidbody>();
+        player.transform.position = new Vector3(-5f, 0f, 0f);
+        System.Action<float> walkTo = x => { player.transform.position = new Vector3(x, 0f, 0f); EnginePlayer.Step(); };
+        walkTo(-0.3f);
         Assert.Equal(1, GameState.currentStair);
-        upper.SendMessage("OnTriggerExit", player);
-        Assert.Equal(1, GameState.currentStair);
-        lower.SendMessage("OnTriggerExit", player);
+        walkTo(1.1f);
         Assert.Equal(0, GameState.currentStair);
-        upper.SendMessage("OnTriggerStay", player);
+        EnginePlayer.Step();
         Assert.Equal(2, GameState.currentStair);
+        walkTo(5f);
+        Assert.Equal(0, GameState.currentStair);
 
-        GameState.currentStair = 0;
         GameState.stairsEnabled = 0;
-        lower.SendMessage("OnTriggerEnter", player);
-        lower.SendMessage("OnTriggerEnter", Body("other", StringTable.GetPlayerTag()));
+        walkTo(0f);
+        Assert.Equal(0, GameState.currentStair);
+        GameState.stairsEnabled = 1;
+        player.gameObject.name = "other";
+        EnginePlayer.Step();
         Assert.Equal(0, GameState.currentStair);
         Object.Destroy(upper.gameObject);
         EnginePlayer.Step();
