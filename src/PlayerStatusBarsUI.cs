@@ -1,14 +1,14 @@
 using UnityEngine;
 
-// The HUD's status bars panel, on the HUD's object beside HUDManager, which finds it in Awake.
+// The HUD's status bars panel, on the HUD's object beside HUDManager, which finds it in Awake: the status gauges
+// (StatusHudDisplay) under the HUD's name, whose armour icon the spawner sets (PlayerSpawner).
 [System.Serializable]
-public class PlayerStatusBarsUI : MonoBehaviour
+public class PlayerStatusBarsUI : StatusHudDisplay
 {
-    // The armour's icon, a 1x1 placeholder until its download finishes (PlayerSpawner).
-    public Texture2D armourIconTexture;
-    // Called by the main loop's timed loops; the panel's widgets are not in the sources, so there is nothing to update.
+    // The main loop's hunger tick: the hunger gauge.
     public void UpdateFoodBar()
     {
+        UpdateHunger();
     }
 
     // The fighters' names on the bars (FightingGameTool); nothing in the files shows where the names come from.
@@ -29,13 +29,15 @@ public class PlayerStatusBarsUI : MonoBehaviour
     {
     }
 
-    // The character info step (Player.3): the low-gold warning and the bars' refresh, with no widgets to update either.
+    // The character info step (Player.3): the low-gold warning and the mana, experience and label refreshes have no
+    // gauge here; the health bar is the health gauge.
     public void SetWarning(bool on)
     {
     }
 
     public void UpdateHealthBar()
     {
+        UpdateHealth();
     }
 
     public void UpdateManaBar()
