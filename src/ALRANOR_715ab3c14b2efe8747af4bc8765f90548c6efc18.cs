@@ -285,12 +285,23 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(slot, temp);
 	}
 
-	// The reload button: nothing in the code shows how many rounds a reload gives back.
+	// The reload button: the weapon's ammo handling (PlayerVariables) reloads for its reload time while the weapon panel
+	// shows the reloading notice (weaponIsReloading), then the current slot holds its magazine (wReloadMagCount).
 	public virtual void ALRANOR_6d74538ae3285a3d45525a25cad83f5bad0eb758()
 	{
+		if (!weaponIsReloading) StartCoroutine(Reload());
 	}
 
-	// The step's two passes after the fire gate; nothing in the code shows what they do.
+	System.Collections.IEnumerator Reload()
+	{
+		weaponIsReloading = true;
+		yield return new WaitForSeconds(wReloadSpeed);
+		ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(wReloadMagCount);
+		weaponIsReloading = false;
+	}
+
+	// The step's two passes after the fire gate, named as the player's, the global state's and the global tables'
+	// passes beside their shadow-value checks (ALRANOR_8fdbba2c), all bodiless: nothing in the code shows what they do.
 	private void ALRANOR_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e()
 	{
 	}

@@ -49,13 +49,13 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         if (observerModeOn && fogScreenOverlay) GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), fogScreenOverlay);
     }
 
-    // The time of day's and the weather's icons (ALRANOR_dec7cd67 picks them), beside the minimap.
+    // The time of day's and the weather's icons (ALRANOR_dec7cd67 picks them) beside the minimap, with their tooltips:
+    // the first commit draws both in ALRANOR_a2ffca9d, so the weather's own turn draws nothing.
     public static void BuildHUDDayTime() {
-        if (ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482) GUI.DrawTexture(new Rect(Screen.width - 74, 10, 32, 32), ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482);
+        ALRANOR_a2ffca9dd4a4e86c4432ba7e822411cca601f4e3();
     }
 
     public static void BuildHUDWeather() {
-        if (ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409) GUI.DrawTexture(new Rect(Screen.width - 42, 10, 32, 32), ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409);
     }
 
     // The timed notice (ALRANOR_612f73b4 sets it) stands at the top centre until its time is up.

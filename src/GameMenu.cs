@@ -286,6 +286,12 @@ public partial class GameMenu : MonoBehaviour
 		}
 	}
 
+	// The end menu is drawn on the menu's own GUI pass (a GameMenu the level holds) once FinishGame opens it.
+	void OnGUI ()
+	{
+		DrawEndMenu ();
+	}
+
 	// The menu's own actions: a click sound on each button (the menu's click source, when the scene gives one), the level
 	// played again or the next one loaded, and the game quit.
 	public static AudioSource clickSound;

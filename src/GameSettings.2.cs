@@ -20,9 +20,10 @@ public class ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd
 	public static string Password = string.Empty;
 	public static string Session = string.Empty;
 	public static int MusicVer = 3;
-	// The test-build check (a "t" joins the room name) and the step after the multiplayer names are read: nothing shows
-	// what either does, so no build is a test build.
-	public static bool ALRANOR_168ff36e1dfd489ab96371080fb80f560b2073cf() { return false; }
+	// The test-build check (a "t" joins the room name): the build still on the default server key, the class's one check
+	// that nothing calls under its readable name (HasDefaultServerKey). The step after the multiplayer names are read:
+	// nothing shows what it does.
+	public static bool ALRANOR_168ff36e1dfd489ab96371080fb80f560b2073cf() { return HasDefaultServerKey(); }
 	public static void ALRANOR_acc8ff6100e1a01c132f12245c3e1d923bbb0ccc() { }
 	public static bool HasDefaultServerKey()
 	{

@@ -28,10 +28,11 @@ public partial class GameSettings : MonoBehaviour
 		sensitivity = RuntimeServices.UnboxSingle(value);
 	}
 
+	// The stored quality level is applied by the graphics settings (GraphicsLow), which set the lights and the preset.
 	public static void SetQuality(object level)
 	{
 		qualityLevel = (int)RuntimeServices.UnboxSingle(level);
-		QualitySettings.SetQualityLevel(qualityLevel);
+		GraphicsLow.SetQuality(qualityLevel, false);
 	}
 
 	public static void SetOptionF(object on)

@@ -16,8 +16,9 @@ public partial class Hud
         hidden = true;
     }
 
-    // A hit on the player flashes the HUD; the health and shield bars are drawn from the store's values, so their
-    // refresh has nothing to keep; a defeat takes the HUD's input away (PlayerAttack).
+    // A hit on the player flashes the HUD; its health and shield refresh stand beside the status bars panel's, which
+    // redraws the health gauge (PlayerStatusBarsUI.RefreshHealth), and no file shows another display for them to
+    // redraw; a defeat takes the HUD's input away (PlayerAttack).
     public static bool hitFlash;
     public static bool inputEnabled = true;
 

@@ -5,8 +5,12 @@ public static class MenuManager
     public static int screenIndex;
     public static bool backKeyHeld;
 
-    // Nothing in the files shows what the shop screen is or which index it has: the call opens nothing.
+    // The end menu's Shop button opens the shop, as its Settings button opens the settings (GameMenu.settingsOpen); the
+    // shop's screen itself is in no file.
+    public static bool shopOpen;
+
     public static void OpenShop()
     {
+        shopOpen = true;
     }
 }

@@ -1,11 +1,13 @@
 using UnityEngine;
 
-// The HUD's boosts panel, on the HUD's object beside HUDManager, which finds it in Awake.
+// The HUD's boosts panel, on the HUD's object beside HUDManager, which finds it in Awake: the boosts display
+// (BoostsDisplay) under the HUD's name.
 [System.Serializable]
-public class PlayerBoostsUI : MonoBehaviour
+public class PlayerBoostsUI : BoostsDisplay
 {
-    // Called by the main loop's timed loops; the panel's widgets are not in the sources, so there is nothing to update.
+    // Called by the main loop's timed loops: the panel rereads the stored boosts.
     public void UpdateBoosts()
     {
+        RefreshBoosts();
     }
 }

@@ -20,9 +20,11 @@ public class PlayerStatusBarsUI : StatusHudDisplay
     {
     }
 
-    // Called after a hit on the player (PlayerAttack); the bars' widgets are not in the sources either.
+    // Called after a hit on the player (PlayerAttack): the health gauge shows what is left; the gauges have no shield
+    // part (the armour gauge is the worn armour's durability).
     public void RefreshHealth()
     {
+        UpdateHealth();
     }
 
     public void RefreshShield()

@@ -635,7 +635,8 @@ public class Part1LateJobTests
         DrawEachFrame(() => ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7c78ad26c4a116610c97ec8918a87e48ef68187b(null));
         EnginePlayer.Step();
         Assert.Contains(EnginePlayer.Screen, line => line.StartsWith("label: " + S.ALRANOR_36202999bdcc7569453ecfbea77d5d07e3cac749f()));
-        Assert.Equal("room1003_1005_2", multiplayer.MPGameName);
+        // No page gave a server key: the build is a test build, whose room names end in a t.
+        Assert.Equal("room1003_1005_2t", multiplayer.MPGameName);
         Assert.False(body.isKinematic);
         Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add);
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7616ad62a477fe57f08c66548d3f402a9fbf238b = 0;

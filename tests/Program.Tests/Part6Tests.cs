@@ -1500,14 +1500,9 @@ public class Part6WeaponCycleTests
         Assert.Equal(new Vector3(0, 0, 5f), burst());
     }
 
-    class EndMenuHost : MonoBehaviour
-    {
-        void OnGUI() { GameMenu.DrawEndMenu(); }
-    }
-
-    // GameMenu's end of a round, drawn from an OnGUI as the HUD draws its menus (nothing in the files draws it): the
-    // finish holds the player, notes the game over offline and opens the end menu, once; its buttons open the options
-    // panel, leave for the main menu, and load the next level; the give-up after a finish does nothing.
+    // GameMenu's end of a round, drawn on the level's menu's GUI pass: the finish holds the player, notes the game over
+    // offline and opens the end menu, once; its buttons open the options panel and the shop, leave for the main menu, and
+    // load the next level; the give-up after a finish does nothing.
     [Fact]
     public void FinishedRoundHoldsThePlayerAndOpensTheEndMenuWhoseButtonsAct()
     {
@@ -1519,7 +1514,7 @@ public class Part6WeaponCycleTests
         GameMenu.menuState = GameMenu.resultState = GameMenu.inputLock = GameMenu.dialogState = 0;
         GameSession.isSpectating = GameSession.isLastLevel = false;
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
-        new GameObject("menu").AddComponent<EndMenuHost>();
+        new GameObject("menu").AddComponent<GameMenu>();
         EnginePlayer.Step();
         Assert.Empty(EnginePlayer.Screen);
         GameMenu.FinishGame();
@@ -1534,6 +1529,10 @@ public class Part6WeaponCycleTests
         Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e);
         Assert.True(GameMenu.settingsOpen);
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
+        MenuManager.shopOpen = false;
+        GUI.Click(Strings.ShopLabel());
+        EnginePlayer.Step();
+        Assert.True(MenuManager.shopOpen);
         GUI.Click(Strings.MainMenuLabel());
         EnginePlayer.Step();
         Assert.Equal(1, MenuManager.screenIndex);
@@ -1554,7 +1553,7 @@ public class Part6WeaponCycleTests
         GameSession.isSpectating = false;
         GameSession.isLastLevel = true;
         MenuManager.backKeyHeld = false;
-        new GameObject("menu").AddComponent<EndMenuHost>();
+        new GameObject("menu").AddComponent<GameMenu>();
         GUI.Click(Strings.RestartLabel());
         GUI.Click(Strings.ExitLabel());
         EnginePlayer.Step();

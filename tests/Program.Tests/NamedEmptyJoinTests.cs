@@ -1,0 +1,110 @@
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
+using State = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e;
+using Weapon = ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18;
+
+// The named cases of issue 18: the empty refreshes, menu steps and weapon steps joined to the first commit's members.
+public class NamedEmptyJoinTests
+{
+    static StatusBarController Gauge(string name)
+    {
+        var gauge = new GameObject(name).AddComponent<StatusBarController>();
+        gauge.statusBarStateText = gauge.gameObject.AddComponent<Text>();
+        gauge.statusBarValueText = new GameObject("value").AddComponent<Text>();
+        gauge.statusBarImage = new GameObject("fill").AddComponent<Image>();
+        return gauge;
+    }
+
+    // The main loop's boosts refresh redraws the HUD's boosts panel (the first commit's BoostsDisplay) from the stored
+    // boosts: a stored speed boost of 1.5 shows as +50, a damage boost at its baseline 1 stays hidden.
+    [Fact]
+    public void TheMainLoopsBoostsRefreshShowsTheStoredBoostsOnTheHudsPanel()
+    {
+        Part2Tests.NewStore();
+        HUDManager.instance = null;
+        var hud = new GameObject("hud");
+        PlayerBoostsUI panel = hud.AddComponent<PlayerBoostsUI>();
+        foreach (var field in typeof(BoostsDisplay).GetFields())
+            field.SetValue(panel, new GameObject(field.Name).AddComponent<Text>());
+        hud.AddComponent<HUDManager>();
+        Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(PrefKeys.ImmortalKey(), "0");
+        Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(TextKeys.SpeedBoostKey(), "1.5");
+        Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(TextKeys.DamageBoostKey(), "1");
+        Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        State.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = State.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+        State.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        var loop = new GameObject("main loop").AddComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
+        loop.StartCoroutine(loop.BoostsLoop(0, 0));
+        EnginePlayer.DeltaTime = 1f;
+        EnginePlayer.Run(6);
+        EnginePlayer.DeltaTime = 0.02f;
+        State.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = State.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 0;
+        Assert.Equal(TextKeys.FormatBoost(TextKeys.PositivePrefix(), "50", TextKeys.SpeedBoostLabel()), panel.speedBoostTextPrefab.text);
+        Assert.True(panel.speedBoostTextPrefab.gameObject.activeSelf);
+        Assert.False(panel.damageBoostTextPrefab.gameObject.activeSelf);
+    }
+
+    // In a battle, a hit on the local player (the damage pass) redraws the HUD's status bars: the health gauge shows
+    // what is left of 100.
+    [Fact]
+    public void AHitOnThePlayerShowsInTheHudsHealthBar()
+    {
+        Part2Tests.NewStore();
+        foreach (var start in new[] { (StatKeys.Health(), 100), (StatKeys.MaxHealth(), 100), (StatKeys.Shield(), 0), (StatKeys.ShieldAbsorb(), 0), (StatKeys.DamageFactor(), 1) })
+            PlayerStats.SetValue(start.Item1, start.Item2);
+        PlayerStats.Save();
+        mainmanager.instance.cached_player0Handler = new GameObject("hero").AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var sfs = new GameObject("sfs");
+        sfs.SetActive(false);
+        mainmanager.instance.cached_sfsHandler = sfs.AddComponent<SmartFoxHandler>();
+        HUDManager.instance = null;
+        var hud = new GameObject("hud");
+        PlayerStatusBarsUI bars = hud.AddComponent<PlayerStatusBarsUI>();
+        bars.healthStatusUIPrefab = Gauge("health");
+        hud.AddComponent<HUDManager>();
+        State.battleActive = 1;
+        try
+        {
+            State.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(20, false, 7, 0, "zombie");
+            float left = float.Parse(PlayerStats.GetValue(StatKeys.Health()));
+            Assert.True(left < 100f);
+            Assert.Equal(left, bars.healthCurrentValue);
+            Assert.Equal(left / 100f, bars.healthStatusUIPrefab.statusBarImage.fillAmount, 4);
+        }
+        finally
+        {
+            State.battleActive = 0;
+            State.damageByAttacker.Clear();
+        }
+    }
+
+    // The weapon's physics step runs on player 0's weapon: it publishes the slot chosen to the global state and lets the
+    // per-player value of the tables fall by a quarter a second.
+    [Fact]
+    public void TheWeaponsStepPublishesItsSlotAndLetsThePlayersValueFall()
+    {
+        Part1Tests.SceneWithPlayer();
+        var weapon = new GameObject("player", typeof(ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)).AddComponent<Weapon>();
+        weapon.ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(2, 0);
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[0] = 10f;
+        EnginePlayer.Step();
+        Assert.Equal(2, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(State.ALRANOR_1d90a16e9d60becd554344f8cc5c85909d81c0c5));
+        Assert.InRange(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[0], 9.9f, 9.999f);
+    }
+
+    // The reload button reloads the weapon: it is reloading (the weapon panel's notice) until its reload time is over,
+    // and a second press meanwhile starts no other reload.
+    [Fact]
+    public void TheReloadButtonReloadsTheWeaponUntilItsReloadTimeIsOver()
+    {
+        Part1Tests.SceneWithPlayer();
+        var weapon = new GameObject("player", typeof(ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)).AddComponent<Weapon>();
+        weapon.ALRANOR_6d74538ae3285a3d45525a25cad83f5bad0eb758();
+        Assert.True(weapon.weaponIsReloading);
+        weapon.ALRANOR_6d74538ae3285a3d45525a25cad83f5bad0eb758();
+        EnginePlayer.Step();
+        Assert.False(weapon.weaponIsReloading);
+    }
+}
