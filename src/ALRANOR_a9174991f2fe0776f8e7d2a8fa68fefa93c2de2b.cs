@@ -13,7 +13,9 @@ public partial class ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b : MonoBeha
     static int[] ALRANOR_560579Fill()
     {
         System.Random random = new System.Random(560579);
-        int[] table = new int[1000];
+        // The seeding wraps its position at most a thousand times, and the cell loader's seeds reach
+        // ((59 - 1) * 49 + 55) * 350 plus the instance number: the table is longer than a thousandth of that.
+        int[] table = new int[2000];
         for (int i = 0; i < table.Length; i++) table[i] = random.Next(0, 10000);
         return table;
     }

@@ -68,14 +68,14 @@ public class Part4Tests
     [Fact]
     public void SeededRollsReplayOneSharedTableWithinTheirBounds()
     {
-        RandomHelper.SetSeed(1234);
+        RandomHelper.SetSeed(2234);
         int[] rolls = Enumerable.Range(0, 20).Select(i => RandomHelper.RandomRange(3, 7)).ToArray();
         Assert.All(rolls, roll => Assert.InRange(roll, 3, 7));
         Assert.True(rolls.Distinct().Count() > 1);
-        // A seed past the table's end wraps into it: 1234 and 234 start at the same entry.
+        // A seed past the table's end wraps into it: 2234 and 234 start at the same entry.
         SeededRandom.SetSeed(234);
         Assert.Equal(rolls, Enumerable.Range(0, 20).Select(i => SeededRandom.NextInt(3, 7)).ToArray());
-        Target.SetSeed(2234);
+        Target.SetSeed(4234);
         Assert.Equal(rolls, Enumerable.Range(0, 20).Select(i => Target.GetSeededRandom(3, 7)).ToArray());
     }
 

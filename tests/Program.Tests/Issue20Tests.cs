@@ -1,0 +1,26 @@
+using UnityEngine;
+using Xunit;
+using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+
+// Issue 20: parts that nothing started and faults on jobs' paths.
+public class Issue20Tests
+{
+    // The edge crossing onto the east edge (grid column 59, rows past 17): its seed passes a thousand table lengths,
+    // and the cell still loads its variant 3, turned away from the missing east side.
+    [Fact]
+    public void TheEastEdgeCellLoadsItsThreeSidedTile()
+    {
+        Part1Tests.SceneWithPlayer();
+        Part1Tests.Settings(S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f(), "0");
+        EnginePlayer.Step();
+        int[,] grid = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
+        int[][] occupied = { new[] { 58, 30 }, new[] { 59, 31 }, new[] { 59, 29 } };
+        foreach (int[] cell in occupied) grid[cell[0], cell[1]] = 1;
+        GameObject root = new GameObject(S.ALRANOR_9ab328213965cb5fd0444be288c8d4b93f291eb9f());
+        mainmanager.instance.cached_mainLoop.StartCoroutine(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b60a7a1cf9e6955a41a4a4bc293f83b261ffad8f(1058, 1010));
+        EnginePlayer.Run(20);
+        foreach (int[] cell in occupied) grid[cell[0], cell[1]] = 0;
+        Assert.Equal(S.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf() + "3", Application.loadedLevelName);
+        Assert.Equal(180f, root.transform.eulerAngles.y, 2);
+    }
+}
