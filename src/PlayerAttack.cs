@@ -347,6 +347,9 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
                 // as taking no further damage.
                 PlayerStats.noDamageTime = PlayerStats.Encode(999999f);
                 filler02 = (int)czd;
+                // Player 0's body dies with its death key, as the bandit's death passes it (nothing else started it).
+                if (handler)
+                    handler.ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_79c93fb7e770d8ae72cfb1bdb1d15e701ed846d0f());
                 deathProcessed = 1;
                 filler18 = 115;
                 ScreenEffects.SendEvent(StatKeys.PlayerDefeatedEvent(), 0);

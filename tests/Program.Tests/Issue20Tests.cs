@@ -23,4 +23,49 @@ public class Issue20Tests
         Assert.Equal(S.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf() + "3", Application.loadedLevelName);
         Assert.Equal(180f, root.transform.eulerAngles.y, 2);
     }
+
+    // Player 0's defeat: a lethal hit through the player's own hit entry ends the battle and runs the death routine on
+    // player 0's body: it goes kinematic, its corpse takes its place and it is marked dead.
+    [Fact]
+    public void ALethalHitKillsPlayerZeroThroughItsDeathRoutine()
+    {
+        PlayerStats.SetValue(StatKeys.Health(), 0);
+        Part2Tests.NewStore();
+        foreach (var start in new[] { (StatKeys.Health(), 10), (StatKeys.MaxHealth(), 100), (StatKeys.DamageFactor(), 1), (StatKeys.Shield(), 0), (StatKeys.ShieldAbsorb(), 0), (S.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 0) })
+            PlayerStats.SetValue(start.Item1, start.Item2);
+        PlayerStats.Save();
+        mainmanager.instance.cached_globalPlayerManifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
+        mainmanager.instance.cached_globalPlayerManifest.objectVars[S.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(S.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f(), S.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f())] = new GameObject("corpse").transform;
+        GameObject go = new GameObject("player0");
+        go.SetActive(false);
+        new GameObject(S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).AddComponent<AudioSource>().transform.parent = go.transform;
+        Rigidbody body = go.AddComponent<Rigidbody>();
+        var models = go.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        models.mainMale = models.mainFemale = new GameObject("model").transform;
+        var player = go.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        player.playerNum = 0;
+        go.SetActive(true);
+        mainmanager.instance.cached_player0Handler = player;
+        GameObject sfs = new GameObject("sfs");
+        sfs.SetActive(false);
+        mainmanager.instance.cached_sfsHandler = sfs.AddComponent<SmartFoxHandler>();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 1;
+        try
+        {
+            player.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(50f, 0, false, 0, 0, false);
+            Assert.Equal("0", PlayerStats.GetValue(StatKeys.Health()));
+            Assert.True(body.isKinematic);
+            Assert.NotNull(GameObject.Find("corpse(Clone)"));
+            Assert.False(models.mainMale.gameObject.activeSelf);
+            Assert.True(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[0]);
+        }
+        finally
+        {
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[0] = false;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleOver = 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.playerDefeated = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.deathProcessed = 0;
+            Hud.inputEnabled = true;
+            EnemySpawner.paused = false;
+        }
+    }
 }
