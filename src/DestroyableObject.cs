@@ -88,6 +88,8 @@ public partial class DestroyableObject : ALRANOR_7946d1b712514838267531743446351
 
 	public override void OnTriggerStay(Collider other)
 	{
+		// The override hid the blast's own gathering of the bodies its damage step hurts.
+		base.OnTriggerStay(other);
 		Attract(other);
 	}
 

@@ -1,6 +1,7 @@
 using UnityEngine;
 using Xunit;
 using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 
 // Issue 20: parts that nothing started and faults on jobs' paths.
 public class Issue20Tests
@@ -67,5 +68,31 @@ public class Issue20Tests
             Hud.inputEnabled = true;
             EnemySpawner.paused = false;
         }
+    }
+
+    // The thrown charge (DestroyableObject): its override of the contact now gathers as the blast it derives from does,
+    // so a player inside when it goes off takes its damage once.
+    [Fact]
+    public void AChargeHurtsThePlayerInItsRange()
+    {
+        EnginePlayer.Reset();
+        Store.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+        Store.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(10f);
+        var go = new GameObject("charge");
+        go.AddComponent<SphereCollider>().isTrigger = true;
+        go.AddComponent<Detonator>();
+        var charge = go.AddComponent<DestroyableObject>();
+        charge.audioComponent = go.AddComponent<AudioSource>();
+        charge.wUniqueAttributes = new System.Collections.Generic.Dictionary<string, string>();
+        charge.explosionRange = 2f;
+        charge.explosionDamage = 25f;
+        charge.explosionDelayTime = 0.1f;
+        var body = Part5Tests.TaggedPlayer();
+        charge.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+        while (!charge.audioComponent.isPlaying) EnginePlayer.Step();
+        charge.OnTriggerStay(body);
+        charge.OnTriggerStay(body);
+        EnginePlayer.Run(5);
+        Assert.Equal(35f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
     }
 }

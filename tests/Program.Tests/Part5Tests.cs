@@ -475,7 +475,7 @@ public class Part5Tests
         Assert.True(audio.isPlaying);
     }
 
-    static Collider TaggedPlayer()
+    internal static Collider TaggedPlayer()
     {
         var player = new GameObject("player");
         player.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
