@@ -522,11 +522,12 @@ public partial class CityBlockGenerator : MonoBehaviour
         }
     }
 
-    // The grids and counts GenerateBlocks reads and writes: cells 1..59 by 1..55, each a 2 by 2 lot.
-    public static int[,] landGrid = new int[60, 56];
-    public static string[,] tileGrid = new string[60, 56];
-    public static string[,,,] lotGrid = new string[60, 56, 2, 2];
-    public static int[,] rotationGrid = new int[60, 56];
+    // The grids GenerateBlocks reads and writes are the world's cell tables (cells 1..59 by 1..55), which the cell
+    // loader and the map read: land, the tile type (the map's inner shape), the 2 by 2 lot's blocks and the rotation.
+    public static int[,] landGrid { get { return ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa; } }
+    public static string[,] tileGrid { get { return ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9; } }
+    public static string[,,,] lotGrid { get { return ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa; } }
+    public static int[,] rotationGrid { get { return ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_3e9133c200d1740a8b76f0a86ec8ee9718ee8106; } }
     public static int landmarkAX, landmarkAY, landmarkBX, landmarkBY, landmarkCX, landmarkCY, landmarkDX, landmarkDY;
     public static bool miscOnly, miscOnlyAlt1, miscOnlyAlt2;
     public static int singleTileCount, doubleTileCount, tripleTileCount, quadTileCount;

@@ -1088,14 +1088,19 @@ public class Part6WeaponCycleTests
             else if (field.Name.EndsWith("Blocks")) field.SetValue(manifest, new[] { "a", "b", "c", "d", "e", "f" });
         }
         mainmanager.instance.cached_globalExteriorManifest = manifest;
-        CityBlockGenerator.landGrid[5, 6] = 1;
-        CityBlockGenerator.tileGrid[5, 6] = " ";
+        // The world's land and tile tables, which the cell loader and the map read.
+        int[,] land = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
+        string[,] tiles = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9;
+        land[5, 6] = 1;
+        tiles[5, 6] = " ";
         CityBlockGenerator.GenerateBlocks();
-        Assert.Contains(CityBlockGenerator.tileGrid[5, 6], new[] { BlockNames.QuadTile(), BlockNames.TripleTile(), BlockNames.DoubleTile() });
+        Assert.Contains(tiles[5, 6], new[] { BlockNames.QuadTile(), BlockNames.TripleTile(), BlockNames.DoubleTile() });
         Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains(BlockNames.LoopLimitMessage()));
-        Assert.NotNull(CityBlockGenerator.lotGrid[5, 6, 0, 0]);
-        CityBlockGenerator.landGrid[5, 6] = 0;
-        CityBlockGenerator.tileGrid[5, 6] = null;
+        string[,,,] lots = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa;
+        Assert.NotNull(lots[5, 6, 0, 0]);
+        land[5, 6] = 0;
+        tiles[5, 6] = null;
+        for (int slot = 0; slot < 4; slot++) lots[5, 6, slot / 2, slot % 2] = null;
     }
 
     [Fact]
