@@ -71,7 +71,8 @@ public class Issue20Tests
     }
 
     // The thrown charge (DestroyableObject): its override of the contact now gathers as the blast it derives from does,
-    // so a player inside when it goes off takes its damage once.
+    // so a player's body (with a Rigidbody) inside its range when it goes off takes its damage once; the physics step's
+    // contacts tell the charge.
     [Fact]
     public void AChargeHurtsThePlayerInItsRange()
     {
@@ -87,12 +88,9 @@ public class Issue20Tests
         charge.explosionRange = 2f;
         charge.explosionDamage = 25f;
         charge.explosionDelayTime = 0.1f;
-        var body = Part5Tests.TaggedPlayer();
+        Part5Tests.TaggedPlayer().gameObject.AddComponent<Rigidbody>().transform.position = new Vector3(1f, 0f, 0f);
         charge.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
-        while (!charge.audioComponent.isPlaying) EnginePlayer.Step();
-        charge.OnTriggerStay(body);
-        charge.OnTriggerStay(body);
-        EnginePlayer.Run(5);
+        EnginePlayer.Run(15);
         Assert.Equal(35f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
     }
 }
