@@ -1,7 +1,7 @@
 public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEngine.MonoBehaviour {
 	[System.NonSerialized] private static int ALRANOR_4174ea7d2298c382333278b5b02467d8193d8e32, ALRANOR_4941d8fb285ee38efe3c588c6f77c89bec36adae, ALRANOR_69d8b27257aae60c473af3c15d93ae9002e4de1a, ALRANOR_917a35ee75629548e564e8f78cd24a3ca23a8bc4, ALRANOR_a0938868276533f5a01b4dcc1beec25a23e77808;
 	[System.NonSerialized] private static float ALRANOR_0ac4f070f568bd937551853648669c05db2f46f4, ALRANOR_7561fa0c3cc097311bbbfaa7dd082f58079d2e5d, ALRANOR_9416b29bd7b348503851c67845be49920b37528c, ALRANOR_9ed7f3851ecfcb486394b6cd3aa4515d9cae2b55;
-	// The zone's recorded player (the encoded name that HandleTriggerEnter stores and HandleTriggerExit compares).
+	// The zone's recorded player (the encoded name that OnTriggerEnter stores and OnTriggerExit compares).
 	[System.NonSerialized] private static string ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89;
 	// The player the zone watches for, set on the zone as the level holds it.
 	public UnityEngine.GameObject targetPlayer;

@@ -8,7 +8,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEng
         int baseIndex = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820;
         return (value - baseIndex + 1) * 66;
     }
-    public virtual void HandleTriggerEnter(UnityEngine.Collider other) {
+    public virtual void OnTriggerEnter(UnityEngine.Collider other) {
         ALRANOR_90a03e6c3e64fdcf4296e3cd87a8130a66ffaa1a();
         ALRANOR_0ac4f070f568bd937551853648669c05db2f46f4 = 22 + ALRANOR_917a35ee75629548e564e8f78cd24a3ca23a8bc4;
         // With no target player set, nothing is recorded.
@@ -24,7 +24,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEng
             }
         }
     }
-    public virtual void HandleTriggerExit(UnityEngine.Collider other) {
+    public virtual void OnTriggerExit(UnityEngine.Collider other) {
         // The zone resets only when the collider that leaves maps to the zone currently recorded.
         if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(other.gameObject.name)) ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_580e5d4666224de1e017ec76dc029d35e89d2fcdf());
     }

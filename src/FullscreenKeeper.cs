@@ -16,7 +16,7 @@ public class FullscreenKeeper : MonoBehaviour
 		height = 600;
 	}
 
-	public void OnFocusChanged(bool hasFocus)
+	public void OnApplicationFocus(bool hasFocus)
 	{
 		// Games launched windowed are never forced fullscreen.
 		if (hasFocus && fullScreen)

@@ -1564,33 +1564,36 @@ public class Part5LateJobTests
     }
 
     // The trigger zone records its target player when the player's own body (named as the target, player-tagged, not a
-    // trigger) enters; another collider's exit leaves the record, the player's exit clears it.
+    // trigger) enters; another collider's exit leaves the record, the player's exit clears it. The physics step's contacts
+    // tell the zone (its trigger carries a Rigidbody).
     [Fact]
     public void TriggerZoneRecordsItsPlayerOnEnterAndClearsItOnlyWhenThatPlayerLeaves()
     {
         Part2Tests.NewStore();
         var zone = new GameObject("zone").AddComponent<ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f>();
+        zone.gameObject.AddComponent<BoxCollider>().isTrigger = true;
+        zone.gameObject.AddComponent<Rigidbody>();
         var record = Hidden(typeof(ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f), "ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89");
         record.SetValue(null, null);
-        var body = new GameObject("hero").AddComponent<BoxCollider>();
-        body.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
-        var sensor = new GameObject("hero").AddComponent<BoxCollider>();
+        System.Func<string, BoxCollider> away = name => { var c = new GameObject(name).AddComponent<BoxCollider>(); c.transform.position = new Vector3(10, 0, 0); c.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f(); return c; };
+        System.Action<Collider, float> moveTo = (c, x) => { c.transform.position = new Vector3(x, 0, 0); EnginePlayer.Step(); };
+        var body = away("hero");
+        var sensor = away("hero");
         sensor.isTrigger = true;
-        sensor.tag = body.tag;
-        var other = new GameObject("other").AddComponent<BoxCollider>();
-        other.tag = body.tag;
-        zone.HandleTriggerEnter(body);
+        var other = away("other");
+        moveTo(body, 0);
         Assert.Null(record.GetValue(null));
+        moveTo(body, 10);
         zone.targetPlayer = body.gameObject;
-        zone.HandleTriggerEnter(sensor);
-        zone.HandleTriggerEnter(other);
+        moveTo(sensor, 0);
+        moveTo(other, 0);
         Assert.Null(record.GetValue(null));
-        zone.HandleTriggerEnter(body);
+        moveTo(body, 0);
         string recorded = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("hero");
         Assert.Equal(recorded, record.GetValue(null));
-        zone.HandleTriggerExit(other);
+        moveTo(other, 10);
         Assert.Equal(recorded, record.GetValue(null));
-        zone.HandleTriggerExit(body);
+        moveTo(body, 10);
         Assert.Equal(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(S.ALRANOR_580e5d4666224de1e017ec76dc029d35e89d2fcdf()), record.GetValue(null));
         record.SetValue(null, null);
     }

@@ -113,7 +113,7 @@ public class Part6Tests
     }
 
     [Fact]
-    public void FullscreenKeeperRestoresFullscreenOnClick()
+    public void FullscreenKeeperRestoresFullscreenOnClickAndOnFocus()
     {
         EnginePlayer.Reset();
         Screen.SetResolution(1280, 720, true);
@@ -126,6 +126,10 @@ public class Part6Tests
         GUI.Click("");
         EnginePlayer.Step();
         Assert.True(Screen.fullScreen);
+        Assert.Equal(1280, Screen.width);
+        // Regaining the window's focus (the engine's focus message, which only the host raises) restores it too.
+        Screen.SetResolution(640, 480, false);
+        Object.FindObjectOfType<FullscreenKeeper>().SendMessage("OnApplicationFocus", true);
         Assert.Equal(1280, Screen.width);
         Screen.SetResolution(1024, 768, false);
     }
