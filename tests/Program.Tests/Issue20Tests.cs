@@ -26,7 +26,7 @@ public class Issue20Tests
     }
 
     // Player 0's defeat: a lethal hit through the player's own hit entry ends the battle and runs the death routine on
-    // player 0's body: it goes kinematic, its corpse takes its place and it is marked dead.
+    // player 0's body: it goes kinematic, its corpse takes its place and it is marked dead; the defeat is reported.
     [Fact]
     public void ALethalHitKillsPlayerZeroThroughItsDeathRoutine()
     {
@@ -50,6 +50,11 @@ public class Issue20Tests
         GameObject sfs = new GameObject("sfs");
         sfs.SetActive(false);
         mainmanager.instance.cached_sfsHandler = sfs.AddComponent<SmartFoxHandler>();
+        GameObject server = new GameObject("server");
+        server.SetActive(false);
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = server.AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+        var reports = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
+        reports.Clear();
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 1;
         try
         {
@@ -59,9 +64,12 @@ public class Issue20Tests
             Assert.NotNull(GameObject.Find("corpse(Clone)"));
             Assert.False(models.mainMale.gameObject.activeSelf);
             Assert.True(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[0]);
+            // The defeat's event goes out as the game's event report.
+            Assert.Equal(StatKeys.PlayerDefeatedEvent(), reports.Dequeue().ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695()[3]);
         }
         finally
         {
+            ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
             ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[0] = false;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleOver = 0;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.playerDefeated = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.deathProcessed = 0;

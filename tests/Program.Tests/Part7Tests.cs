@@ -1338,6 +1338,7 @@ public class Part7GatedJobTests
         var handler = new GameObject("sfs");
         handler.SetActive(false);
         mainmanager.instance.cached_sfsHandler = handler.AddComponent<SmartFoxHandler>();
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = handler.AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.damageByAttacker.Clear();
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 1;
         Progress.levelsCleared = 10;
@@ -1363,6 +1364,7 @@ public class Part7GatedJobTests
         {
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleOver = 0;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.playerDefeated = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.deathProcessed = 0;
+            ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.damageByAttacker.Clear();
             Progress.levelsCleared = 0;
             Hud.hitFlash = false;
