@@ -14,12 +14,12 @@ public static partial class GameKeys
     public static string OptionD() { return nameof(OptionD); }
     public static string OptionE() { return nameof(OptionE); }
     public static string OptionF() { return nameof(OptionF); }
-    public static string Quality() { return nameof(Quality); }
+    public static string Quality() { return SettingKeys.QualityLevelKey(); }
     public static string SecondAnimation() { return nameof(SecondAnimation); }
     public static string Sensitivity() { return nameof(Sensitivity); }
     public static string SlotUnlocked() { return nameof(SlotUnlocked); }
     public static string Speed() { return nameof(Speed); }
     public static string ThirdAnimation() { return nameof(ThirdAnimation); }
     public static string Version() { return nameof(Version); }
-    public static string Volume() { return nameof(Volume); }
+    public static string Volume() { return SettingKeys.Volume(); }
 }

@@ -24,7 +24,7 @@ public static class GameStrings
     public static string DeadSoundName() { return nameof(DeadSoundName); }
     public static string DeathKey() { return nameof(DeathKey); }
     public static string DeathVoiceGender() { return nameof(DeathVoiceGender); }
-    public static string EnemyTag() { return nameof(EnemyTag); }
+    public static string EnemyTag() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af(); }
     public static string FallbackShader() { return nameof(FallbackShader); }
     public static string FastWalkAnimation() { return nameof(FastWalkAnimation); }
     public static string FireParam() { return nameof(FireParam); }
@@ -77,8 +77,8 @@ public static class GameStrings
     public static string PLAYERPREFS_ROOTSCOUNT() { return nameof(PLAYERPREFS_ROOTSCOUNT); }
     public static string PlacedBlockName() { return nameof(PlacedBlockName); }
     public static string PlayAreaName() { return nameof(PlayAreaName); }
-    public static string PlayerName() { return nameof(PlayerName); }
-    public static string PlayerTag() { return nameof(PlayerTag); }
+    public static string PlayerName() { return Strings.PlayerObjectName(); }
+    public static string PlayerTag() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f(); }
     public static string PoisonElement() { return nameof(PoisonElement); }
     public static string PvpDamageKey() { return nameof(PvpDamageKey); }
     public static string RagdollName() { return nameof(RagdollName); }

@@ -21,14 +21,14 @@ public static class StatusKeys
     public static string BackpackLabelLow() { return nameof(BackpackLabelLow); }
     public static string BackpackSizeKey() { return nameof(BackpackSizeKey); }
     public static string EquippedArmourKey() { return nameof(EquippedArmourKey); }
-    public static string HealthKey() { return nameof(HealthKey); }
+    public static string HealthKey() { return StatKeys.Health(); }
     public static string HealthLabelCritical() { return nameof(HealthLabelCritical); }
     public static string HealthLabelEmpty() { return nameof(HealthLabelEmpty); }
     public static string HealthLabelFull() { return nameof(HealthLabelFull); }
     public static string HealthLabelGood() { return nameof(HealthLabelGood); }
     public static string HealthLabelLow() { return nameof(HealthLabelLow); }
-    public static string HealthMaxKey() { return nameof(HealthMaxKey); }
-    public static string HungerKey() { return nameof(HungerKey); }
+    public static string HealthMaxKey() { return StatKeys.MaxHealth(); }
+    public static string HungerKey() { return PrefKeys.FoodKey(); }
     public static string HungerLabelCritical() { return nameof(HungerLabelCritical); }
     public static string HungerLabelFull() { return nameof(HungerLabelFull); }
     public static string HungerLabelGood() { return nameof(HungerLabelGood); }

@@ -100,8 +100,8 @@ public partial class StringTable : UnityEngine.MonoBehaviour
     public static string GameModeParam() { return nameof(GameModeParam); }
     public static string GetDefaultId() { return nameof(GetDefaultId); }
     public static string GetLevelKey() { return nameof(GetLevelKey); }
-    public static string GetPlayerObjectName() { return nameof(GetPlayerObjectName); }
-    public static string GetPlayerTag() { return nameof(GetPlayerTag); }
+    public static string GetPlayerObjectName() { return Strings.PlayerObjectName(); }
+    public static string GetPlayerTag() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f(); }
     public static string GetReportKey() { return nameof(GetReportKey); }
     public static string GetStairTag() { return nameof(GetStairTag); }
     public static string GlobalGoalKeySuffix() { return nameof(GlobalGoalKeySuffix); }
@@ -161,7 +161,7 @@ public partial class StringTable : UnityEngine.MonoBehaviour
     public static string PlatformsSuffix() { return nameof(PlatformsSuffix); }
     public static string PlayerNameKey() { return nameof(PlayerNameKey); }
     public static string PlayerPrefPrefix() { return nameof(PlayerPrefPrefix); }
-    public static string PlayerTag() { return nameof(PlayerTag); }
+    public static string PlayerTag() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f(); }
     public static string PositionXKey() { return nameof(PositionXKey); }
     public static string PositionXParam() { return nameof(PositionXParam); }
     public static string PositionZKey() { return nameof(PositionZKey); }

@@ -275,7 +275,7 @@ public static class Strings
     public static string PlayerObjectName() { return nameof(PlayerObjectName); }
     public static string PlayerPrefix() { return nameof(PlayerPrefix); }
     public static string PlayerSuffix() { return nameof(PlayerSuffix); }
-    public static string PlayerTag() { return nameof(PlayerTag); }
+    public static string PlayerTag() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f(); }
     public static string PlayerValueKey() { return nameof(PlayerValueKey); }
     public static string PrefKey01() { return nameof(PrefKey01); }
     public static string PrefKey02() { return nameof(PrefKey02); }

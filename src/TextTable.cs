@@ -2,7 +2,7 @@
 public static class TextTable
 {
     public static string AllClearMessage() { return nameof(AllClearMessage); }
-    public static string BarricadeLogKey() { return nameof(BarricadeLogKey); }
+    public static string BarricadeLogKey() { return BarricadeKeys.StorageKey(); }
     public static string CompletionEvent() { return nameof(CompletionEvent); }
     public static string EmptyLogValue() { return nameof(EmptyLogValue); }
     public static string GetValue(string key) { return key; }
