@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.GUI and GUIUtility: immediate-mode controls recorded into EnginePlayer.Screen; a button is
-// pressed only when the host side clicked its text (GUI.Click).
+// pressed only when the host side clicked its text (GUI.Click) or pressed the mouse inside its rect (Input).
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -32,6 +32,14 @@ namespace UnityEngine
         internal static void EndFrame() { clicks.Clear(); }
         internal static void Reset() { queuedClicks.Clear(); clicks.Clear(); skinField = null; focused = nextControlName = ""; }
         internal static void Record(string kind, string text) { EnginePlayer.Screen.Add(kind + ": " + text); nextControlName = ""; }
+        // Host side: a mouse press (Input's button 0 going down) inside a control's rect clicks it, as for a control
+        // drawn with no text.
+        static bool Pressed(Rect position)
+        {
+            if (!enabled || Event.current == null || !Input.GetMouseButtonDown(0) || !position.Contains(Event.current.mousePosition)) return false;
+            changed = true;
+            return true;
+        }
         internal static bool Clicked(string text)
         {
             if (!enabled || text == null || !clicks.Remove(text)) return false;
@@ -47,7 +55,7 @@ namespace UnityEngine
         public static void Box(Rect position, string text, GUIStyle style) { Record("box", text); }
         public static void Box(Rect position, GUIContent content) { Record("box", content?.text); }
         public static void Box(Rect position, GUIContent content, GUIStyle style) { Record("box", content?.text); }
-        public static bool Button(Rect position, string text) { Record("button", text); return Clicked(text); }
+        public static bool Button(Rect position, string text) { Record("button", text); return Clicked(text) || Pressed(position); }
         public static bool Button(Rect position, string text, GUIStyle style) { return Button(position, text); }
         public static bool Button(Rect position, GUIContent content) { return Button(position, content?.text); }
         public static bool Button(Rect position, GUIContent content, GUIStyle style) { return Button(position, content?.text); }
@@ -63,7 +71,7 @@ namespace UnityEngine
         public static string PasswordField(Rect position, string password, char maskChar, int maxLength, GUIStyle style) { return PasswordField(position, password, maskChar); }
         public static string TextArea(Rect position, string text) { Record("textarea", text); return text; }
         public static string TextArea(Rect position, string text, GUIStyle style) { return TextArea(position, text); }
-        public static bool Toggle(Rect position, bool value, string text) { Record("toggle", (value ? "[x] " : "[ ] ") + text); return Clicked(text) ? !value : value; }
+        public static bool Toggle(Rect position, bool value, string text) { Record("toggle", (value ? "[x] " : "[ ] ") + text); return Clicked(text) || Pressed(position) ? !value : value; }
         public static bool Toggle(Rect position, bool value, string text, GUIStyle style) { return Toggle(position, value, text); }
         public static bool Toggle(Rect position, bool value, GUIContent content) { return Toggle(position, value, content?.text); }
         public static bool Toggle(Rect position, bool value, GUIContent content, GUIStyle style) { return Toggle(position, value, content?.text); }

@@ -924,15 +924,13 @@ public class Part4Tests
     }
 
     // A single shot of player 0's weapon (Fire's last branch, no fire type) by the hit step's tag rule (Weapon.2): on an
-    // enemy tagged as one, the hit goes to the enemy's sound component (EnemyPlayer) on its root, which passes it to the
-    // enemy body's hit entry: 40 of its 150 health go; tagged as a boss, the shot hits the body itself for the shooter:
-    // 40 more go, and his score gains the 40.
+    // enemy tagged as a boss, the shot hits the body itself for the shooter: 40 of its 150 health go, and his score
+    // gains the 40 (an enemy tagged as the enemies are: HiddenKeyJoinTests).
     [Fact]
-    public void ASingleShotReachesATaggedEnemysBodyThroughItsSoundComponentAndABosssBodyDirectly()
+    public void ASingleShotReachesABosssBodyDirectly()
     {
         var body = (ALRANOR_70e7810173927cca4b28112355754a621d182903)typeof(Part2Tests).GetMethod("Enemy", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { 150f });
         body.gameObject.AddComponent<BoxCollider>();
-        body.gameObject.tag = BuffData.EnemyTag();
         body.transform.position = new Vector3(0f, 0f, 5f);
         mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
         GameObject player = new GameObject("player");
@@ -940,14 +938,11 @@ public class Part4Tests
         var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
         weapon.gNozz = new GameObject("nozzle");
         object[] shot = { Vector3.forward, 40f, new Vector3(0f, 0f, 50f), 0, 0, 15f, 1f, false };
-        UnityScript.Lang.UnityRuntimeServices.Invoke(weapon, "Fire", shot, typeof(MonoBehaviour));
-        EnginePlayer.Step();
-        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
         body.gameObject.tag = BuffData.BossTag();
         float score = Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835);
         UnityScript.Lang.UnityRuntimeServices.Invoke(weapon, "Fire", shot, typeof(MonoBehaviour));
         EnginePlayer.Step();
-        Assert.Equal(70f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
         Assert.Equal(score + 40f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835));
     }
 }
@@ -1561,12 +1556,12 @@ public class Part4LateJobTests
         Assert.Equal(SaveKeys.StartLevel(), Application.loadedLevelName);
     }
 
-    // Player 0's weapon and an enemy body of 150 health tagged as one, on the enemy layer, with its sound component.
+    // Player 0's weapon and an enemy body of 150 health tagged as the enemies are, on the enemy layer, with its sound component.
     static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Armed(Vector3 enemyAt, out ALRANOR_70e7810173927cca4b28112355754a621d182903 body)
     {
         body = Part2Tests.Enemy(150f);
         body.gameObject.AddComponent<BoxCollider>();
-        body.gameObject.tag = BuffData.EnemyTag();
+        body.gameObject.tag = S.ALRANOR_bdffa19314662121510135fc791b164d28a1422af();
         body.gameObject.layer = 12;
         body.transform.position = enemyAt;
         mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();

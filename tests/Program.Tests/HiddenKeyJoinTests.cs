@@ -1,0 +1,104 @@
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
+using PauseHud = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
+using Global = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e;
+
+// Issue 16: a hidden string that one file writes and another reads under another accessor; each job below meets
+// its partner's value.
+public class HiddenKeyJoinTests
+{
+    // Player 0's single shot (Fire's last branch) on an enemy tagged with the enemy tag the other hit paths compare
+    // (as its prefab tags it): the hit step finds it and 40 of its 150 health go.
+    [Fact]
+    public void ASingleRayShotHitsAnEnemyTaggedAsTheEnemiesAre()
+    {
+        var body = Part2Tests.Enemy(150f);
+        body.gameObject.AddComponent<BoxCollider>();
+        body.gameObject.tag = S.ALRANOR_bdffa19314662121510135fc791b164d28a1422af();
+        body.transform.position = new Vector3(0f, 0f, 5f);
+        mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+        var weapon = new GameObject("player", typeof(ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)).AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.gNozz = new GameObject("nozzle");
+        UnityScript.Lang.UnityRuntimeServices.Invoke(weapon, "Fire", new object[] { Vector3.forward, 40f, new Vector3(0f, 0f, 50f), 0, 0, 15f, 1f, false }, typeof(MonoBehaviour));
+        EnginePlayer.Step();
+        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+    }
+
+    // In a battle, a hit on the local player (the damage pass) shows on the status HUD's health gauge, what is left of 100.
+    [Fact]
+    public void AHitOnThePlayerShowsInTheStatusHud()
+    {
+        Part2Tests.NewStore();
+        foreach (var start in new[] { (StatKeys.Health(), 100), (StatKeys.MaxHealth(), 100), (StatKeys.Shield(), 0), (StatKeys.ShieldAbsorb(), 0), (StatKeys.DamageFactor(), 1) })
+            PlayerStats.SetValue(start.Item1, start.Item2);
+        PlayerStats.Save();
+        mainmanager.instance.cached_player0Handler = new GameObject("hero").AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var sfs = new GameObject("sfs");
+        sfs.SetActive(false);
+        mainmanager.instance.cached_sfsHandler = sfs.AddComponent<SmartFoxHandler>();
+        var hud = new GameObject("hud").AddComponent<StatusHudDisplay>();
+        hud.healthStatusUIPrefab = new GameObject("health").AddComponent<StatusBarController>();
+        hud.healthStatusUIPrefab.statusBarStateText = hud.healthStatusUIPrefab.gameObject.AddComponent<Text>();
+        hud.healthStatusUIPrefab.statusBarValueText = new GameObject("value").AddComponent<Text>();
+        hud.healthStatusUIPrefab.statusBarImage = new GameObject("fill").AddComponent<Image>();
+        Global.battleActive = 1;
+        try
+        {
+            Global.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(20, false, 7, 0, "zombie");
+            hud.UpdateHealth();
+            float left = float.Parse(PlayerStats.GetValue(StatKeys.Health()));
+            Assert.True(left < 100f);
+            Assert.Equal(left, hud.healthCurrentValue);
+            Assert.Equal(left / 100f, hud.healthStatusUIPrefab.statusBarImage.fillAmount, 4);
+        }
+        finally
+        {
+            Global.battleActive = 0;
+            Global.damageByAttacker.Clear();
+        }
+    }
+
+    // The options panel's film-grain box, ticked with the mouse, is saved where the options' load reads it: a reload
+    // turns film grain back on.
+    [Fact]
+    public void TheFilmGrainOptionReloads()
+    {
+        Part1Tests.SceneWithPlayer();
+        PlayerPrefs.DeleteAll();
+        EnginePlayer.Step();
+        PauseHud.ALRANOR_e615d7054a610b2537e78671999596b4489f56c6();
+        PauseHud.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 1;
+        try
+        {
+            // The box sits 65 px left and 95 px up of the screen's centre (GUI space, top down).
+            Input.mousePosition = new Vector3(Screen.width / 2 - 55, Screen.height - (Screen.height / 2 - 85), 0f);
+            Input.SetMouseButton(0, true);
+            EnginePlayer.Step();
+            Input.SetMouseButton(0, false);
+            Assert.True(Settings.instance.filmGrainOn);
+            Settings.instance.filmGrainOn = false;
+            Settings.Load();
+            Assert.True(Settings.instance.filmGrainOn);
+        }
+        finally
+        {
+            PauseHud.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
+            PauseHud.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add = 0;
+        }
+    }
+
+    // The page's StartGame call on the settings object finds the main loop the scene names and starts its game.
+    [Fact]
+    public void GameSettingsStartGameFindsTheMainLoop()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        GameHost.BuildScene();
+        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.StartGame();
+        EnginePlayer.Step();
+        Assert.NotNull(GameObject.Find(GameKeys.ManagerName()).GetComponent<SessionManager>());
+    }
+}
