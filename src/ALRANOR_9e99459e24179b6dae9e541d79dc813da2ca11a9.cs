@@ -243,7 +243,9 @@ public partial class ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9
                                     : null;
     }
 
-    // The rebuild after a reply's entries are stored: the tables' contents are in no file, so there is nothing to rebuild.
+    // The rebuild after a reply's entries are stored: the tables' contents are in no file, so there is nothing to rebuild;
+    // the data and content that the reply brings are then ready, which the start of a game (StartGame) waits for.
     public static void ALRANOR_2fa8c3b7df6e5bbfa80cbc64e040425024867a78() {
+        GameState.dataReady = GameState.contentReady = 1;
     }
 }

@@ -1,6 +1,8 @@
 // What the start of a game (the main loop's StartGame) reads and sets on the game state: the data and content flags it
 // waits for (its settings flag is the global state's ALRANOR_8c7906e9, which the web class sets once it has stored the
-// server's first reply), the start entries, and the steps of the session. The data table is empty, so an entry's id is its index.
+// server's first reply; the data and content flags are set by the tables' rebuild after that store,
+// ALRANOR_9e99459e.ALRANOR_2fa8c3b7), the start entries, and the steps of the session. No table gives an entry an id
+// of its own, so an entry's id is its index.
 public partial class GameState
 {
     public static int dataReady, contentReady;
@@ -25,7 +27,10 @@ public partial class GameState
         isActive = true;
     }
 
+    // The spawn of player 0: the loading object's fade-and-place (WebBridge.ShowLoading's call), with the same five
+    // arguments (fade, x, z, facing, step).
     public static void Spawn(int x, int y, int z, float angle, int option)
     {
+        mainmanager.instance.cached_loadingObject.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(x, y, z, angle, option);
     }
 }

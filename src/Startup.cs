@@ -71,6 +71,9 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93: MonoBehav
         Hud.title = DataTable.GetEntry(0);
         Hud.Refresh();
         StartCoroutine(new cl(this).GetEnumerator());
+        // The web request queue's pump (generator bw, the twin of ALRANOR_e9f26fe8): the load routine's first report is
+        // queued, and its reply is what the settings wait below needs.
+        StartCoroutine(new bw().GetEnumerator());
         UiManager.Init();
         UiManager.Show(startupGDSetting, 0);
 
