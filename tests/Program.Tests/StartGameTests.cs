@@ -41,7 +41,7 @@ public class StartGameTests
     // The start's state is static: the next scene starts behind the reply again.
     static void Reset()
     {
-        GlobalStateTable.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f = 0;
+        GlobalStateTable.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f = GlobalStateTable.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
         GameState.dataReady = GameState.contentReady = 0;
         GameState.isActive = Hud.hidden = Ambience.disabled = false;
         AreaLoader.isLoading = false;
