@@ -14,6 +14,7 @@ public class StartGameTests
 {
     static GameObject Scene()
     {
+        Reset();
         HudStatics.draggerBoxes.Clear();
         SessionSettings.MPServersSet = SessionSettings.MPPortsSet = SessionSettings.CDPortsSet = SessionSettings.ContentUrlSet = false;
         GameObject player = Part1Tests.SceneWithPlayer();
@@ -38,13 +39,15 @@ public class StartGameTests
         Web.ALRANOR_6dc30cb511efa3dcb037f8c95beeeca9b61a7749(new KeyValuePair<List<string>, List<string>>(new List<string> { GameKeys.Version(), "0" }, new List<string> { version, "entry" }));
     }
 
-    // The start's state is static: the next scene starts behind the reply again.
+    // The start's state is static (other tests store replies too): each scene starts behind the reply.
     static void Reset()
     {
         GlobalStateTable.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f = GlobalStateTable.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
         GameState.dataReady = GameState.contentReady = 0;
         GameState.isActive = Hud.hidden = Ambience.disabled = false;
         AreaLoader.isLoading = false;
+        // When the load routine last reported (a fresh start has not).
+        ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_e8857c64234a9564307a0537edfc6e76ea39ed64 = 0;
     }
 
     [Fact]
@@ -100,6 +103,7 @@ public class StartGameTests
     [Fact]
     public void TheStartSendsItsFirstReportToTheContentAddressAndWaitsWithNoServer()
     {
+        Reset();
         EnginePlayer.Reset();
         mainmanager.instance = null;
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
