@@ -59,9 +59,9 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		return attempt;
 	}
 
-	// Values sent once per request type are stored like a reply.
+	// The values handed over once before a request's first attempt: no file shows where they go. They are not stored
+	// as a reply, which would set the settings flag without the reply reader's entitlement check.
 	public static void ALRANOR_155b05a575d8beb8bd4cee632fcadac11bbda70e(global::System.Collections.Generic.List<string> keys, global::System.Collections.Generic.List<string> values) {
-		ALRANOR_6dc30cb511efa3dcb037f8c95beeeca9b61a7749(new global::System.Collections.Generic.KeyValuePair<global::System.Collections.Generic.List<string>, global::System.Collections.Generic.List<string>>(keys, values));
 	}
 
 	// A parsed reply: a heartbeat's holds the variables of the player it was sent for, any other is stored.
