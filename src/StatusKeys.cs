@@ -28,7 +28,7 @@ public static class StatusKeys
     public static string HealthLabelGood() { return nameof(HealthLabelGood); }
     public static string HealthLabelLow() { return nameof(HealthLabelLow); }
     public static string HealthMaxKey() { return StatKeys.MaxHealth(); }
-    public static string HungerKey() { return nameof(HungerKey); }
+    public static string HungerKey() { return PrefKeys.FoodKey(); }
     public static string HungerLabelCritical() { return nameof(HungerLabelCritical); }
     public static string HungerLabelFull() { return nameof(HungerLabelFull); }
     public static string HungerLabelGood() { return nameof(HungerLabelGood); }
