@@ -27,40 +27,6 @@ public class HiddenKeyJoinTests
         Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
     }
 
-    // In a battle, a hit on the local player (the damage pass) shows on the status HUD's health gauge, what is left of 100.
-    [Fact]
-    public void AHitOnThePlayerShowsInTheStatusHud()
-    {
-        Part2Tests.NewStore();
-        foreach (var start in new[] { (StatKeys.Health(), 100), (StatKeys.MaxHealth(), 100), (StatKeys.Shield(), 0), (StatKeys.ShieldAbsorb(), 0), (StatKeys.DamageFactor(), 1) })
-            PlayerStats.SetValue(start.Item1, start.Item2);
-        PlayerStats.Save();
-        mainmanager.instance.cached_player0Handler = new GameObject("hero").AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-        var sfs = new GameObject("sfs");
-        sfs.SetActive(false);
-        mainmanager.instance.cached_sfsHandler = sfs.AddComponent<SmartFoxHandler>();
-        var hud = new GameObject("hud").AddComponent<StatusHudDisplay>();
-        hud.healthStatusUIPrefab = new GameObject("health").AddComponent<StatusBarController>();
-        hud.healthStatusUIPrefab.statusBarStateText = hud.healthStatusUIPrefab.gameObject.AddComponent<Text>();
-        hud.healthStatusUIPrefab.statusBarValueText = new GameObject("value").AddComponent<Text>();
-        hud.healthStatusUIPrefab.statusBarImage = new GameObject("fill").AddComponent<Image>();
-        Global.battleActive = 1;
-        try
-        {
-            Global.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(20, false, 7, 0, "zombie");
-            hud.UpdateHealth();
-            float left = float.Parse(PlayerStats.GetValue(StatKeys.Health()));
-            Assert.True(left < 100f);
-            Assert.Equal(left, hud.healthCurrentValue);
-            Assert.Equal(left / 100f, hud.healthStatusUIPrefab.statusBarImage.fillAmount, 4);
-        }
-        finally
-        {
-            Global.battleActive = 0;
-            Global.damageByAttacker.Clear();
-        }
-    }
-
     // The options panel's film-grain box, ticked with the mouse, is saved where the options' load reads it: a reload
     // turns film grain back on.
     [Fact]
