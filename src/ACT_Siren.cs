@@ -203,9 +203,6 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 	// nothing blocks the way, and a running one turns the enemy toward the target.
 	public virtual void Update() {
 		RefreshState();
-		// The copies' heartbeat check: outside the editor, an active attacker whose start time (Awake, reset) is over
-		// 10 s of real time old trips the call-flow check.
-		if (gameObject.activeSelf && !(Time.realtimeSinceStartup <= startTime + 10f) && !Application.isEditor) ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
 		if (movementComp) lookNozzle = movementComp.lookNozzle;
 		if (ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377) { fadeAlpha = ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha; fadeDirection = ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeDirection; }
 		if (hasSpecialAttack) specialAttackTimer -= Time.deltaTime;
