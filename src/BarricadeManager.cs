@@ -198,8 +198,8 @@ public partial class BarricadeManager : UnityEngine.MonoBehaviour
                 if (EnemySpawner.enemiesRemaining <= 0 && queuedEnemies == 0 && queuedBosses == 0 && queuedEvents == 0) {
                     ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(TextTable.AllClearMessage(), (object)1.35f);
                     scratchValueN = (int) (74.25f + scratchValueG);
-                    // completionPending is cleared at the end of every pass that does not finish,
-                    // so it must be set between evaluations for the finish block to run.
+                    // The first all-clear pass marks the completion pending (below); the next pass
+                    // that still finds every exit sealed and nothing left finishes the round.
                     if (completionPending) {
                         // The level is finished and the round ended before spawning stops and
                         // saved progress is wiped, and the wipe is saved before ValueGuard is
@@ -231,6 +231,8 @@ public partial class BarricadeManager : UnityEngine.MonoBehaviour
                         scratchValueM = (int) doneValue;
                         return;
                     }
+                    completionPending = true;
+                    return;
                 }
                 completionPending = false;
                 scratchValueF = (int) idleValue;

@@ -27,7 +27,7 @@ public partial class GameHost
         new GameObject(ObjectNames.EnemyManifestName()).AddComponent<GlobalEnemyManifest>();
         new GameObject(ObjectNames.EffectManifestName()).AddComponent<GlobalEffectManifest>();
         new GameObject(ObjectNames.ExteriorManifestName()).AddComponent<GlobalExteriorManifest>();
-        new GameObject(ObjectNames.SmartFoxName()).AddComponent<SFSMultiplayer>();
+        SFSMultiplayer multiplayer = new GameObject(ObjectNames.SmartFoxName()).AddComponent<SFSMultiplayer>();
         SmartFoxHandler handler = new GameObject(ObjectNames.SmartFoxHandlerName()).AddComponent<SmartFoxHandler>();
         // The game's server on this machine (its stand-in) holds the lobby room that the client joins first.
         SmartFoxClientAPI.SmartFoxServer.Reset();
@@ -57,7 +57,8 @@ public partial class GameHost
         music.AddComponent<AudioListener>();
         new GameObject(ObjectNames.SunName()).AddComponent<Light>();
         // One object holds the main loop; the page bridge and the scene cache find it by this name.
-        new GameObject(ObjectNames.MainLoopName()).AddComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
+        // Its inspector field: the connection that its reconnect check asks and connects (the SmartFox object's).
+        new GameObject(ObjectNames.MainLoopName()).AddComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>().MPScript = multiplayer;
         // Last, as its Awake finds all of the above.
         new GameObject("Scene cache").AddComponent<mainmanager>().cached_seasonalMaterialEdits = new GameObject(nameof(SeasonalMaterialEdits)).AddComponent<SeasonalMaterialEdits>();
         // The boot object: its Awake runs the host check, which reaches the scene cache.

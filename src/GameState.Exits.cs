@@ -1,10 +1,9 @@
-// The rest of GameState: the exit the player stands at (Exits), 0 and null when none; canExit, paused and gameOver
-// are non-zero while so. In the build with Exits.
+// The rest of GameState: the exit the player stands at (Exits), 0 and null when none; paused and gameOver are
+// non-zero while so (canExit is in GameState.cs). In the build with Exits.
 public partial class GameState
 {
     public static int nearExitNum;
     public static ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 nearExit;
-    public static int canExit;
     public static int paused;
     public static int gameOver;
 }

@@ -20,9 +20,13 @@ public partial class GameState
     {
     }
 
+    // The session begins: play is on (the global state's ALRANOR_81e84bf1, which the main loop's timed steps, the input
+    // and the placement's release wait on) and the session is ready for the barricade round's check.
     public static void BeginSession()
     {
         isActive = true;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+        SessionState.isReady = true;
     }
 
     public static void Spawn(int x, int y, int z, float angle, int option)

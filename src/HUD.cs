@@ -8,10 +8,16 @@ using backpack = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
 
 public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour {
 	// The survival values the bars show (health, food, water, the backpack's fill and the rush bar's fill), their
-	// regeneration, maximum, increase, title and change figures, and the icons of the water and rush bars.
-	public static float Health, Food, Water, Health2, Health3;
-	public static float HealthRegen, HealthMax, HealthIncrease, HealthTitle, HealthLossMult;
-	public static float FoodRegen, FoodMax, FoodIncrease, FoodTitle, FoodHUDAmount;
+	// regeneration, maximum, increase, title and change figures, and the icons of the water and rush bars. Health and
+	// its maximum are the stored ones that the damage pass writes, food the stored one that the main loop's hunger
+	// step lowers (0 while none is stored); food's maximum is 100, as the status display's hunger bar has it.
+	public static float Health { get { return Stored(StatKeys.Health()); } }
+	public static float HealthMax { get { return Stored(StatKeys.MaxHealth()); } }
+	public static float Food { get { return Stored(PrefKeys.FoodKey()); } }
+	static float Stored(string key) { float value; return float.TryParse(PlayerStats.GetValue(key), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out value) ? value : 0; }
+	public static float Water, Health2, Health3;
+	public static float HealthRegen, HealthIncrease, HealthTitle, HealthLossMult;
+	public static float FoodRegen, FoodMax = 100, FoodIncrease, FoodTitle, FoodHUDAmount;
 	public static float WaterRegen, WaterMax, WaterIncrease, WaterTitle, WaterHUDAmount;
 	public static float BackpackPoints, BackpackMax, BackpackIncrease, BackpackTitle, BackpackChange;
 	public static Texture2D hydroBar, theBox;

@@ -7,7 +7,9 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
     public static float filler11;
     public static int filler26;
     public static int lastAttackerCode;
-    public static int battleActive;
+    // The damage report's "in battle" is the global state's in-play flag ALRANOR_81e84bf1 (the same gate as the main
+    // loop's drains and the input: no harm out of play).
+    public static int battleActive { get { return ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba; } set { ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = value; } }
     public static int battleOver;
     public static System.Collections.Generic.Dictionary<int, long> damageByAttacker = new System.Collections.Generic.Dictionary<int, long>();
     public static int deathProcessed;

@@ -19,10 +19,11 @@ public partial class Prefs
         PlayerPrefs.SetString(key, value);
     }
 
-    // ClearSession opens a write that Save closes (BarricadeRound's twin calls them BeginWrite and EndWrite), so the
-    // values between them reach the store's file together.
+    // The round's stored barricade log is emptied (its empty mark, which BarricadeManager's load skips), as the round's
+    // finish empties the log itself; Save then writes it with the progress.
     public static void ClearSession()
     {
+        SetString(TextTable.BarricadeLogKey(), TextTable.EmptyLogValue(), true);
     }
 
     public static void Save()

@@ -50,6 +50,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 		
 		if (test == lobbyRoomName) //joined lobby room
 		{
+			smartFoxInterface.isConnected = true;
 			smartFoxInterface.isInRoom = false;
 			smartFoxInterface.isInLobby = true;
 			smartFoxInterface.SetInstanceId(0);

@@ -138,7 +138,7 @@ public class Part1Tests
     {
         SceneWithPlayer();
         // In a game, the player's stat that the warm-up reads is in the session's settings.
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+        GameState.BeginSession();
         Settings(S.ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f() + S.ALRANOR_54f0ca1b239ac82fcabeb0a6fe31f984c0254620f(), "1");
         GameObject player = new GameObject("player");
         player.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>().fadeAlpha = 1f;
@@ -202,7 +202,7 @@ public class Part1Tests
     {
         GameObject player = SceneWithPlayer();
         new GameObject("level").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+        GameState.BeginSession();
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
         // The level's two entry stairs.
         foreach (int number in new[] { 1, 2 })

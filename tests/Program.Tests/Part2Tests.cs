@@ -25,6 +25,8 @@ public class Part2Tests
         // The store draws its value multiplier on the first number saved (the boot saves one first).
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(nameof(NewStore), 0L);
         EnginePlayer.Reset();
+        // No session has begun (GameState.BeginSession turns play on).
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
         foreach (string name in new[] { "storedValues", "loadedValues" })
             ((Dictionary<string, string>)typeof(Store).GetField(name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
         typeof(Store).GetField("cachedText", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, string.Empty);
@@ -525,7 +527,7 @@ public class Part2Tests
         Assert.False(body.isKinematic);
         EnginePlayer.Run(100);
         Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+        GameState.BeginSession();
         EnginePlayer.Step();
         Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = false;
@@ -639,7 +641,7 @@ public class Part2GatedJobTests
         foreach (string key in new[] { StatKeys.Shield(), StatKeys.ShieldAbsorb(), S.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f() }) Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, 0L);
         Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
         Cache.instance.cached_sfsHandler = new GameObject("sfs").AddComponent<SmartFoxHandler>();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 1;
+        GameState.BeginSession();
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleOver = 0;
         GameObject target = new GameObject("player0");
         target.SetActive(false);

@@ -1075,7 +1075,8 @@ public class Part3LateJobTests
             if (fast) unit.mainBody = enemy.AddComponent<MeshRenderer>();
             registry[enemy.GetInstanceID()] = unit;
         }
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+        GameState.BeginSession();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
         var check = ((System.Collections.IEnumerable)System.Activator.CreateInstance(typeof(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93).GetNestedType("cj", System.Reflection.BindingFlags.NonPublic), true)).GetEnumerator();
         try
         {

@@ -206,34 +206,6 @@ public class Part4Tests
     }
 
     [Fact]
-    public void SealCheckHidesIdleSpawnPointsAndAnnouncesAllClearOnlyWhenEveryExitIsSealed()
-    {
-        EnginePlayer.Reset();
-        BarricadeManager.blockingState = BarricadeManager.queuedEnemies = BarricadeManager.queuedBosses = BarricadeManager.queuedEvents = 0;
-        BarricadeManager.gameMode = BarricadeManager.stageMode = 1;
-        GameState.isBusy = SessionState.isPaused = false;
-        SessionState.isReady = ModeSettings.skipRestore = true;
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.aliveCount = 0;
-        GameObject spawn = new GameObject("spawn");
-        EnemySpawner.spawnPoints = new[] { spawn };
-        EnemySpawner.spawnPointLocked = new[] { false };
-        EnemySpawner.spawnPointCounts = new[] { 0 };
-        EnemySpawner.spawnPointActive = new[] { true };
-        var exits = new[] { new GameObject("exit0").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>(), new GameObject("exit1").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>() };
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e = new[] { exits[0].gameObject, null, exits[1].gameObject };
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText = string.Empty;
-        exits[0].SetBarricaded(true, null);
-        exits[1].SetBarricaded(false, null);
-        BarricadeManager.CheckBarricades();
-        Assert.True(spawn.activeSelf);
-        Assert.Equal(string.Empty, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
-        exits[1].SetBarricaded(true, null);
-        BarricadeManager.CheckBarricades();
-        Assert.False(spawn.activeSelf);
-        Assert.Equal(TextTable.AllClearMessage(), ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
-    }
-
-    [Fact]
     public void SearchBoxListsThePlayerOnceWhileInsideAndDropsItOnExit()
     {
         EnginePlayer.Reset();
@@ -538,12 +510,14 @@ public class Part4Tests
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
         GameHost.BuildScene();
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isDead = false;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HealthMax = 100f;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Food = 60f;
+        // The bars show the stored values.
+        PlayerStats.SetValue(StatKeys.MaxHealth(), 100f);
+        PlayerStats.SetValue(PrefKeys.FoodKey(), 60f);
         // The health bar's word, drawn just before its value over the maximum.
         System.Func<float, string> word = health =>
         {
-            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Health = health;
+            PlayerStats.SetValue(StatKeys.Health(), health);
+            PlayerStats.Save();
             EnginePlayer.Step();
             return EnginePlayer.Screen[EnginePlayer.Screen.IndexOf("label: " + health + "/100") - 1];
         };

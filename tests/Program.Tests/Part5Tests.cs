@@ -1278,10 +1278,11 @@ public class Part5GatedJobTests
         }
     }
 
-    // The barricade controls, with the level's flags up as its start would raise them (interaction on, controls and level
-    // ready): at an open exit with a spare plank, holding the barricade button turns the player away from the exit and
-    // builds the barricade in 10 s (a plank spent, the exit logged); once the player has stepped away and back, holding
-    // it again takes the barricade down in 5 s with its sound. While interaction is off, holding does nothing.
+    // The barricade controls, once the session is in play and the player placed (controls and level ready) and while
+    // the HUD takes input: at an open exit with a spare plank, holding the barricade button turns the player away from
+    // the exit and builds the barricade in 10 s (a plank spent, the exit logged); once the player has stepped away and
+    // back, holding it again takes the barricade down in 5 s with its sound. While the HUD takes no input, holding does
+    // nothing.
     [Fact]
     public void HoldingTheBarricadeButtonBuildsThenRemovesTheExitsBarricadeOnlyWhileInteractionIsOn()
     {
@@ -1290,6 +1291,7 @@ public class Part5GatedJobTests
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(Texts.PlanksUsedKey(), "0");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
         mainmanager.instance.enabled = false;
+        PlayStateTests.PlacedInPlay();
         var player = mainmanager.instance.cached_player0 = new GameObject("player");
         player.AddComponent<PlayerLook>();
         var exit = new GameObject("exit").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
@@ -1308,16 +1310,14 @@ public class Part5GatedJobTests
         GameHud.isPaused = false;
         try
         {
-            BarricadeControllerJS.interactionEnabled = BarricadeControllerJS.controlsReady = BarricadeControllerJS.levelReady = 1;
-            EnginePlayer.Step();
             GameState.nearExit = exit;
             GameState.nearExitNum = 3;
-            BarricadeControllerJS.interactionEnabled = 0;
+            Hud.SetInputEnabled(false);
             Input.SetButton(Texts.BarricadeButton(), true);
             EnginePlayer.Run(600);
             Assert.False(plank.activeSelf);
             Assert.Equal(string.Empty, GameHud.message);
-            BarricadeControllerJS.interactionEnabled = 1;
+            Hud.SetInputEnabled(true);
             EnginePlayer.Run(250);
             Assert.StartsWith(Texts.BarricadingProgressPrefix(), GameHud.message);
             Assert.Equal(210f, player.transform.eulerAngles.y, 2);
@@ -1346,7 +1346,8 @@ public class Part5GatedJobTests
         }
         finally
         {
-            BarricadeControllerJS.interactionEnabled = BarricadeControllerJS.controlsReady = BarricadeControllerJS.levelReady = 0;
+            Hud.SetInputEnabled(true);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
             GameState.nearExit = null;
             GameState.nearExitNum = 0;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog.Clear();

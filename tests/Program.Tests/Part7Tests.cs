@@ -1234,7 +1234,7 @@ public class Part7GatedJobTests
             Assert.False(movement.runOn);
             Assert.Equal(0, weapon.weaponSlot);
             Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+            GameState.BeginSession();
             EnginePlayer.Run(2);
             Assert.Equal(0.895f, player.GetComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>().xAxis, 4);
             Assert.True(player.transform.position.x > 0f);
@@ -1297,7 +1297,7 @@ public class Part7GatedJobTests
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
             Object.FindObjectOfType<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>().ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
             Assert.Null(watch(760));
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+            GameState.BeginSession();
             var request = watch(760);
             Assert.NotNull(request);
             Assert.InRange(Time.time, 29.9f, 30.2f);
@@ -1339,7 +1339,7 @@ public class Part7GatedJobTests
         handler.SetActive(false);
         mainmanager.instance.cached_sfsHandler = handler.AddComponent<SmartFoxHandler>();
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.damageByAttacker.Clear();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 1;
+        GameState.BeginSession();
         Progress.levelsCleared = 10;
         System.Func<string, int> stat = key => int.Parse(PlayerStats.GetValue(key));
         try
@@ -1453,7 +1453,7 @@ public class Part7GatedJobTests
             EnginePlayer.Run(10);
             Assert.Equal(2, rounds());
             Assert.Empty(pellets());
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+            GameState.BeginSession();
             EnginePlayer.Run(5);
             Assert.Equal(1, rounds());
             Assert.Equal(critsBefore + 1, crits());

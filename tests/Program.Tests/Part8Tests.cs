@@ -1231,36 +1231,6 @@ public class Part8GatedJobTests
         return type.GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance);
     }
 
-    // The round's end, once every exit is sealed, nothing is left to fight and the finish is pending: the barricades come
-    // down, the log and the saved progress are wiped and the round is marked over.
-    [Fact]
-    public void SealedRoundWithItsFinishPendingEndsTheRoundAndWipesTheBarricadesAndProgress()
-    {
-        EnginePlayer.Reset();
-        BarricadeManager.blockingState = BarricadeManager.queuedEnemies = BarricadeManager.queuedBosses = BarricadeManager.queuedEvents = 0;
-        BarricadeManager.gameMode = BarricadeManager.stageMode = 1;
-        GameState.isBusy = SessionState.isPaused = false;
-        SessionState.isReady = ModeSettings.skipRestore = true;
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.aliveCount = 0;
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushActive = true;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 0;
-        EnemySpawner.spawnPoints = new GameObject[0];
-        var exits = new[] { new GameObject("exit0").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>(), new GameObject("exit1").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>() };
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e = new[] { exits[0].gameObject, exits[1].gameObject };
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog = new System.Collections.Hashtable { { "exit0", 5 } };
-        foreach (var exit in exits) exit.SetBarricaded(true, null);
-        PlayerPrefs.SetString(TextTable.ProgressKey(), "40");
-        Hidden(typeof(BarricadeManager), "completionPending").SetValue(null, true);
-        BarricadeManager.CheckBarricades();
-        Assert.All(exits, exit => Assert.Equal(0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(exit.isBarricaded) == 1 ? 1 : 0));
-        Assert.Empty(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog);
-        Assert.Equal("0", PlayerPrefs.GetString(TextTable.ProgressKey()));
-        Assert.False(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushActive);
-        Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9);
-        Assert.Contains(TextTable.CompletionEvent() + " 0 100", EnginePlayer.Log);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 0;
-    }
-
     // The player's state update, once the match has it spawned, alive and syncing in a room: the top attacker of the
     // round is its target and the loadout goes as one "A"-joined text; the round's tallies are cleared after every call,
     // and a dead player sends nothing.

@@ -1,0 +1,96 @@
+// The play state that the program itself sets (issue 17): the session's start turns play on, the placement releases the
+// player, and the jobs gated on them run: the reconnect check, the barricade round's finish, the stairs.
+using UnityEngine;
+using Xunit;
+using Global = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e;
+using World = ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d;
+using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using SecureStore = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
+using Exit = ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83;
+
+public class PlayStateTests
+{
+    // The session begins and the world controller sets the player down at a spot; it releases the player once play
+    // is on.
+    internal static World PlacedInPlay()
+    {
+        var world = new GameObject("level").AddComponent<World>();
+        GameState.BeginSession();
+        world.ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(new GameObject("spawn").AddComponent<ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863>());
+        EnginePlayer.Run(100);
+        return world;
+    }
+
+    [Fact]
+    public void ReconnectCheckOfTheMainLoopLogsInOnceThePlayerIsPlacedInPlay()
+    {
+        // A new page: it hands its servers on again.
+        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.MPServersSet = ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.MPPortsSet = ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.CDPortsSet = false;
+        Part1Tests.SceneWithPlayer();
+        // Nothing is in play before the session begins.
+        Global.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = Global.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+        SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f(), "player");
+        SFSMultiplayer connection = mainmanager.instance.cached_sfsMultiplayer;
+        // The main loop's timed steps, as the end of its StartGame starts them.
+        Object.FindObjectOfType<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>().ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
+        EnginePlayer.Run(320);
+        Assert.False(connection.isTryingConnection || connection.isLoggedIn);
+        Assert.Equal(0, Global.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        PlacedInPlay();
+        Assert.Equal(1, Global.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        EnginePlayer.Run(320);
+        Assert.True(connection.isLoggedIn && connection.isInLobby && connection.isConnected);
+        Assert.Equal("player", connection.mainUserObj.GetName());
+        // Connected in the lobby, the next checks leave the connection as it is.
+        var first = connection.mainUserObj;
+        EnginePlayer.Run(320);
+        Assert.Same(first, connection.mainUserObj);
+    }
+
+    // A barricade round, with the seal check as the level holds it: with an exit open nothing happens; once every exit
+    // is sealed and no enemy is left, the idle spawn points hide and the all-clear shows, and the next check finishes
+    // the round: the game's end menu opens, the barricades come down, the log and its stored copy and the progress are
+    // wiped, and the round is marked over.
+    [Fact]
+    public void BarricadeRoundCompletesOnceEveryExitIsSealedAndItsFinishRuns()
+    {
+        Part1Tests.SceneWithPlayer();
+        Global.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 0;
+        GameMenu.isFinished = false;
+        GameMenu.menuState = 0;
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.aliveCount = 0;
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushActive = true;
+        GameObject spawn = new GameObject("spawn");
+        EnemySpawner.spawnPoints = new[] { spawn };
+        EnemySpawner.spawnPointLocked = new[] { false };
+        EnemySpawner.spawnPointCounts = new[] { 0 };
+        EnemySpawner.spawnPointActive = new[] { true };
+        var exits = new[] { new GameObject("exit0").AddComponent<Exit>(), new GameObject("exit1").AddComponent<Exit>() };
+        Global.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e = new[] { exits[0].gameObject, null, exits[1].gameObject };
+        Global.barricadeLog = new System.Collections.Hashtable { { "exit0", 5 } };
+        Prefs.SetString(TextTable.ProgressKey(), "40", false);
+        PlacedInPlay();
+        new GameObject("round").AddComponent<BarricadeManager>();
+        exits[0].SetBarricaded(true, null);
+        EnginePlayer.Run(3);
+        Assert.True(spawn.activeSelf);
+        Assert.DoesNotContain(TextTable.AllClearMessage(), ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
+        exits[1].SetBarricaded(true, null);
+        EnginePlayer.Step();
+        Assert.False(spawn.activeSelf);
+        Assert.Equal(TextTable.AllClearMessage(), ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
+        Assert.Equal(0, GameMenu.menuState);
+        EnginePlayer.Step();
+        Assert.Equal(1, GameMenu.menuState);
+        Assert.All(exits, exit => Assert.NotEqual(1, SecureStore.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(exit.isBarricaded)));
+        Assert.Empty(Global.barricadeLog);
+        Assert.Equal(TextTable.EmptyLogValue(), Prefs.GetString(TextTable.BarricadeLogKey()));
+        Assert.Equal("0", Prefs.GetString(TextTable.ProgressKey()));
+        Assert.False(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushActive);
+        Assert.Equal(1, Global.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9);
+        Assert.Contains(TextTable.CompletionEvent() + " 0 100", EnginePlayer.Log);
+        Global.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 0;
+        GameMenu.isFinished = false;
+        GameMenu.menuState = 0;
+    }
+}
