@@ -192,7 +192,10 @@ public class Part1Tests
         var body = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
         body.animationMeshMale = player.AddComponent<Animation>();
         body.animationBody = player.transform.GetChild(0);
-        player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().playerDirectionObject = player.transform.GetChild(0);
+        var movement = player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        movement.playerDirectionObject = player.transform.GetChild(0);
+        // The prefab's heading helper, on which the turn works out the facing.
+        (movement.playerMathObject = new GameObject(nameof(movement.playerMathObject)).transform).parent = player.transform;
         player.SetActive(true);
         return player;
     }

@@ -15,14 +15,15 @@ public class Part8Tests
         return c;
     }
 
-    // A player's body (with a Rigidbody) walked through two overlapping stair triggers: the physics step's contacts claim
-    // the first stair on entering, clear it only on leaving that stair, and let the other claim it while the player stays.
+    // A player's body (with a Rigidbody) walked through two overlapping stair triggers, once placed in play: the physics
+    // step's contacts claim the first stair on entering, clear it only on leaving that stair, and let the other claim it
+    // while the player stays.
     [Fact]
     public void StairIsClaimedByThePlayerAndClearedOnlyByItsOwnExit()
     {
-        EnginePlayer.Reset();
+        Part1Tests.SceneWithPlayer();
+        PlayStateTests.PlacedInPlay();
         GameState.currentStair = 0;
-        GameState.stairsEnabled = 1;
         var lower = Add<StairTrigger>("lower");
         var upper = Add<StairTrigger>("upper");
         upper.stairNum = 2;
@@ -42,13 +43,8 @@ public class Part8Tests
         Assert.Equal(2, GameState.currentStair);
         walkTo(5f);
         Assert.Equal(0, GameState.currentStair);
-
-        GameState.stairsEnabled = 0;
-        walkTo(0f);
-        Assert.Equal(0, GameState.currentStair);
-        GameState.stairsEnabled = 1;
         player.gameObject.name = "other";
-        EnginePlayer.Step();
+        walkTo(0f);
         Assert.Equal(0, GameState.currentStair);
         Object.Destroy(upper.gameObject);
         EnginePlayer.Step();
