@@ -55,7 +55,7 @@ public class Issue20Tests
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = server.AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
         var reports = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
         reports.Clear();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 1;
+        GameState.BeginSession();
         try
         {
             player.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(50f, 0, false, 0, 0, false);

@@ -64,7 +64,7 @@ public class NamedEmptyJoinTests
         PlayerStatusBarsUI bars = hud.AddComponent<PlayerStatusBarsUI>();
         bars.healthStatusUIPrefab = Gauge("health");
         hud.AddComponent<HUDManager>();
-        State.battleActive = 1;
+        GameState.BeginSession();
         try
         {
             State.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(20, false, 7, 0, "zombie");

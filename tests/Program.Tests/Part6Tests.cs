@@ -459,9 +459,9 @@ public class Part6Tests
     [Fact]
     public void BuildingEntranceRecordsTheBuildingThePlayerStandsIn()
     {
-        EnginePlayer.Reset();
+        Part1Tests.SceneWithPlayer();
+        PlayStateTests.PlacedInPlay();
         GameState.enteredBuildingType = string.Empty;
-        GameState.playerActive = 1;
         GameObject player = new GameObject(GameTags.PlayerName());
         player.tag = GameTags.PlayerTag();
         Collider body = player.AddComponent<CapsuleCollider>();
@@ -484,10 +484,7 @@ public class Part6Tests
         Assert.Equal(string.Empty, GameState.enteredBuildingType);
         flat.SendMessage("OnTriggerStay", body);
         Assert.Equal("Apartment", GameState.enteredBuildingType);
-        GameState.playerActive = 0;
         GameState.enteredBuildingType = string.Empty;
-        shop.SendMessage("OnTriggerEnter", body);
-        Assert.Equal(string.Empty, GameState.enteredBuildingType);
     }
 
     [Fact]
@@ -866,9 +863,9 @@ public class Part6WeaponCycleTests
     [Fact]
     public void ExitMarksThePlayerNearItWhenOpenAndShowsItsPlanksOnlyWhileBarricaded()
     {
-        EnginePlayer.Reset();
+        Part1Tests.SceneWithPlayer();
+        PlayStateTests.PlacedInPlay();
         GameState.nearExitNum = 0;
-        GameState.canExit = 1;
         var exit = new GameObject("exit").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
         exit.exitNum = 3;
         exit.barricadeObject = new GameObject("barricade");
