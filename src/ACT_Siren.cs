@@ -167,6 +167,9 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 	// through, the starting mode and fade, and the target.
 	private void SetupComponents() {
 		awakeCheck++;
+		// The guarded pair the copies set here (guardedMax and guardedZero, with their checksums).
+		SetPrimary(1000f);
+		SetSecondary(0f);
 		if (ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e) ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
 		awakeCheck++;
 		ALRANOR_65f88e8ab01b0de1673cb5172c1988a1c7a590bc = transform;

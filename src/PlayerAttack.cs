@@ -7,7 +7,9 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
     public static float filler11;
     public static int filler26;
     public static int lastAttackerCode;
-    public static int battleActive;
+    // The damage report's "in battle" is the global state's in-play flag ALRANOR_81e84bf1 (the same gate as the main
+    // loop's drains and the input: no harm out of play).
+    public static int battleActive { get { return ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba; } set { ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = value; } }
     public static int battleOver;
     public static System.Collections.Generic.Dictionary<int, long> damageByAttacker = new System.Collections.Generic.Dictionary<int, long>();
     public static int deathProcessed;
@@ -347,6 +349,9 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
                 // as taking no further damage.
                 PlayerStats.noDamageTime = PlayerStats.Encode(999999f);
                 filler02 = (int)czd;
+                // Player 0's body dies with its death key, as the bandit's death passes it (nothing else started it).
+                if (handler)
+                    handler.ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_79c93fb7e770d8ae72cfb1bdb1d15e701ed846d0f());
                 deathProcessed = 1;
                 filler18 = 115;
                 ScreenEffects.SendEvent(StatKeys.PlayerDefeatedEvent(), 0);

@@ -231,7 +231,6 @@ public class EnemyTests
         Assert.True(sprayed);
         Assert.True(siren.vEm.emit);
         Assert.False(Application.QuitRequested);
-        Tables.rushSize = 0;
         EnemyStats.EnemyTable().Remove("walker");
         Player0Leaves();
     }
@@ -262,9 +261,11 @@ public class EnemyTests
         Player0Leaves();
     }
 
+    // Player 0 leaves and the rush the enemies' screams raised is over.
     static void Player0Leaves()
     {
         ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.DestroyPlayer(0);
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 0;
+        Tables.rushSize = 0;
     }
 }

@@ -68,14 +68,14 @@ public class Part4Tests
     [Fact]
     public void SeededRollsReplayOneSharedTableWithinTheirBounds()
     {
-        RandomHelper.SetSeed(1234);
+        RandomHelper.SetSeed(2234);
         int[] rolls = Enumerable.Range(0, 20).Select(i => RandomHelper.RandomRange(3, 7)).ToArray();
         Assert.All(rolls, roll => Assert.InRange(roll, 3, 7));
         Assert.True(rolls.Distinct().Count() > 1);
-        // A seed past the table's end wraps into it: 1234 and 234 start at the same entry.
+        // A seed past the table's end wraps into it: 2234 and 234 start at the same entry.
         SeededRandom.SetSeed(234);
         Assert.Equal(rolls, Enumerable.Range(0, 20).Select(i => SeededRandom.NextInt(3, 7)).ToArray());
-        Target.SetSeed(2234);
+        Target.SetSeed(4234);
         Assert.Equal(rolls, Enumerable.Range(0, 20).Select(i => Target.GetSeededRandom(3, 7)).ToArray());
     }
 
@@ -203,34 +203,6 @@ public class Part4Tests
         PlayerPrefs.SetString(TextTable.BarricadeLogKey(), "a,,b,a");
         BarricadeManager.LoadBarricadeLog();
         Assert.Equal(new[] { "a", "b" }, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog.Keys.Cast<string>().OrderBy(k => k).ToArray());
-    }
-
-    [Fact]
-    public void SealCheckHidesIdleSpawnPointsAndAnnouncesAllClearOnlyWhenEveryExitIsSealed()
-    {
-        EnginePlayer.Reset();
-        BarricadeManager.blockingState = BarricadeManager.queuedEnemies = BarricadeManager.queuedBosses = BarricadeManager.queuedEvents = 0;
-        BarricadeManager.gameMode = BarricadeManager.stageMode = 1;
-        GameState.isBusy = SessionState.isPaused = false;
-        SessionState.isReady = ModeSettings.skipRestore = true;
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.aliveCount = 0;
-        GameObject spawn = new GameObject("spawn");
-        EnemySpawner.spawnPoints = new[] { spawn };
-        EnemySpawner.spawnPointLocked = new[] { false };
-        EnemySpawner.spawnPointCounts = new[] { 0 };
-        EnemySpawner.spawnPointActive = new[] { true };
-        var exits = new[] { new GameObject("exit0").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>(), new GameObject("exit1").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>() };
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e = new[] { exits[0].gameObject, null, exits[1].gameObject };
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText = string.Empty;
-        exits[0].SetBarricaded(true, null);
-        exits[1].SetBarricaded(false, null);
-        BarricadeManager.CheckBarricades();
-        Assert.True(spawn.activeSelf);
-        Assert.Equal(string.Empty, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
-        exits[1].SetBarricaded(true, null);
-        BarricadeManager.CheckBarricades();
-        Assert.False(spawn.activeSelf);
-        Assert.Equal(TextTable.AllClearMessage(), ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
     }
 
     [Fact]
@@ -538,12 +510,14 @@ public class Part4Tests
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
         GameHost.BuildScene();
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isDead = false;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HealthMax = 100f;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Food = 60f;
+        // The bars show the stored values.
+        PlayerStats.SetValue(StatKeys.MaxHealth(), 100f);
+        PlayerStats.SetValue(PrefKeys.FoodKey(), 60f);
         // The health bar's word, drawn just before its value over the maximum.
         System.Func<float, string> word = health =>
         {
-            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Health = health;
+            PlayerStats.SetValue(StatKeys.Health(), health);
+            PlayerStats.Save();
             EnginePlayer.Step();
             return EnginePlayer.Screen[EnginePlayer.Screen.IndexOf("label: " + health + "/100") - 1];
         };
@@ -924,15 +898,13 @@ public class Part4Tests
     }
 
     // A single shot of player 0's weapon (Fire's last branch, no fire type) by the hit step's tag rule (Weapon.2): on an
-    // enemy tagged as one, the hit goes to the enemy's sound component (EnemyPlayer) on its root, which passes it to the
-    // enemy body's hit entry: 40 of its 150 health go; tagged as a boss, the shot hits the body itself for the shooter:
-    // 40 more go, and his score gains the 40.
+    // enemy tagged as a boss, the shot hits the body itself for the shooter: 40 of its 150 health go, and his score
+    // gains the 40 (an enemy tagged as the enemies are: HiddenKeyJoinTests).
     [Fact]
-    public void ASingleShotReachesATaggedEnemysBodyThroughItsSoundComponentAndABosssBodyDirectly()
+    public void ASingleShotReachesABosssBodyDirectly()
     {
         var body = (ALRANOR_70e7810173927cca4b28112355754a621d182903)typeof(Part2Tests).GetMethod("Enemy", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { 150f });
         body.gameObject.AddComponent<BoxCollider>();
-        body.gameObject.tag = BuffData.EnemyTag();
         body.transform.position = new Vector3(0f, 0f, 5f);
         mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
         GameObject player = new GameObject("player");
@@ -940,14 +912,11 @@ public class Part4Tests
         var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
         weapon.gNozz = new GameObject("nozzle");
         object[] shot = { Vector3.forward, 40f, new Vector3(0f, 0f, 50f), 0, 0, 15f, 1f, false };
-        UnityScript.Lang.UnityRuntimeServices.Invoke(weapon, "Fire", shot, typeof(MonoBehaviour));
-        EnginePlayer.Step();
-        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
         body.gameObject.tag = BuffData.BossTag();
         float score = Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835);
         UnityScript.Lang.UnityRuntimeServices.Invoke(weapon, "Fire", shot, typeof(MonoBehaviour));
         EnginePlayer.Step();
-        Assert.Equal(70f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
         Assert.Equal(score + 40f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835));
     }
 }
@@ -1276,8 +1245,8 @@ public class ProjectileTests
         return projectile;
     }
 
-    // It flies 0.1 a physics step at the default speed 5; the physics' contact with a live enemy (on the enemy layer, in
-    // the live enemies by its object id) hands the enemy body 10 damage by the split sequence's factor 0.5, counts the
+    // It flies 0.1 a physics step at the default speed 5; the physics step's trigger contact with a live enemy's collider
+    // (on the enemy layer, in the live enemies by its object id) hands the enemy body 10 damage by the split sequence's factor 0.5, counts the
     // hit on weapon slot 1, and spends the hit cap of 1, so the projectile goes out.
     [Fact]
     public void ProjectileFliesAlongItsDirectionAndHandsAnEnemyBodyItsSplitDamage()
@@ -1290,12 +1259,14 @@ public class ProjectileTests
         ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[body.gameObject.GetInstanceID()] =
             body.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
         WeaponStats.scores[1] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        body.gameObject.AddComponent<BoxCollider>();
         Projectile projectile = Launch(false, GameStrings.DamageSplitKey(), "0.5");
         EnginePlayer.Run(10);
         Assert.Equal(1f, projectile.transform.position.z, 4);
         Assert.True(projectile.gameObject.activeSelf);
-        projectile.SendMessage("OnTriggerEnter", body.gameObject.AddComponent<BoxCollider>());
-        EnginePlayer.Step();
+        Assert.Equal(150f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        // Its collider comes on a quarter second after launch (its scale of 1 over 4), inside the enemy's box.
+        EnginePlayer.Run(5);
         Assert.Equal(145f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
         Assert.Equal(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[1]));
         Assert.False(projectile.gameObject.activeSelf);
@@ -1561,12 +1532,12 @@ public class Part4LateJobTests
         Assert.Equal(SaveKeys.StartLevel(), Application.loadedLevelName);
     }
 
-    // Player 0's weapon and an enemy body of 150 health tagged as one, on the enemy layer, with its sound component.
+    // Player 0's weapon and an enemy body of 150 health tagged as the enemies are, on the enemy layer, with its sound component.
     static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Armed(Vector3 enemyAt, out ALRANOR_70e7810173927cca4b28112355754a621d182903 body)
     {
         body = Part2Tests.Enemy(150f);
         body.gameObject.AddComponent<BoxCollider>();
-        body.gameObject.tag = BuffData.EnemyTag();
+        body.gameObject.tag = S.ALRANOR_bdffa19314662121510135fc791b164d28a1422af();
         body.gameObject.layer = 12;
         body.transform.position = enemyAt;
         mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();

@@ -76,16 +76,22 @@ public class Part5Tests
         EnginePlayer.Reset();
         var go = new GameObject("crate");
         var audio = go.AddComponent<AudioSource>();
+        go.AddComponent<BoxCollider>();
+        go.AddComponent<Rigidbody>();
         var c = go.AddComponent<ALRANOR_2457c253eca275d6592ef37023ea3594a6a9a086>();
         var player = Make<BoxCollider>("player");
         player.gameObject.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
         var other = Make<BoxCollider>("other");
-        c.SendMessage("OnCollisionEnter", new Collision(player));
+        // Bodies pushed against the crate: the physics step's collision contacts tell it.
+        System.Action<Collider, float> moveTo = (body, x) => { body.transform.position = new Vector3(x, 0, 0); EnginePlayer.Step(); };
+        other.transform.position = new Vector3(-5, 0, 0);
+        moveTo(player, 0.8f);
         Assert.False(audio.isPlaying);
         EnginePlayer.Run(6);
-        c.SendMessage("OnCollisionEnter", new Collision(other));
+        moveTo(player, 5f);
+        moveTo(other, -0.8f);
         Assert.False(audio.isPlaying);
-        c.SendMessage("OnCollisionEnter", new Collision(player));
+        moveTo(player, 0.8f);
         Assert.True(audio.isPlaying);
     }
 
@@ -476,7 +482,7 @@ public class Part5Tests
         Assert.True(audio.isPlaying);
     }
 
-    static Collider TaggedPlayer()
+    internal static Collider TaggedPlayer()
     {
         var player = new GameObject("player");
         player.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
@@ -1273,10 +1279,11 @@ public class Part5GatedJobTests
         }
     }
 
-    // The barricade controls, with the level's flags up as its start would raise them (interaction on, controls and level
-    // ready): at an open exit with a spare plank, holding the barricade button turns the player away from the exit and
-    // builds the barricade in 10 s (a plank spent, the exit logged); once the player has stepped away and back, holding
-    // it again takes the barricade down in 5 s with its sound. While interaction is off, holding does nothing.
+    // The barricade controls, once the session is in play and the player placed (controls and level ready) and while
+    // the HUD takes input: at an open exit with a spare plank, holding the barricade button turns the player away from
+    // the exit and builds the barricade in 10 s (a plank spent, the exit logged); once the player has stepped away and
+    // back, holding it again takes the barricade down in 5 s with its sound. While the HUD takes no input, holding does
+    // nothing.
     [Fact]
     public void HoldingTheBarricadeButtonBuildsThenRemovesTheExitsBarricadeOnlyWhileInteractionIsOn()
     {
@@ -1285,6 +1292,7 @@ public class Part5GatedJobTests
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(Texts.PlanksUsedKey(), "0");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
         mainmanager.instance.enabled = false;
+        PlayStateTests.PlacedInPlay();
         var player = mainmanager.instance.cached_player0 = new GameObject("player");
         player.AddComponent<PlayerLook>();
         var exit = new GameObject("exit").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
@@ -1303,16 +1311,14 @@ public class Part5GatedJobTests
         GameHud.isPaused = false;
         try
         {
-            BarricadeControllerJS.interactionEnabled = BarricadeControllerJS.controlsReady = BarricadeControllerJS.levelReady = 1;
-            EnginePlayer.Step();
             GameState.nearExit = exit;
             GameState.nearExitNum = 3;
-            BarricadeControllerJS.interactionEnabled = 0;
+            Hud.SetInputEnabled(false);
             Input.SetButton(Texts.BarricadeButton(), true);
             EnginePlayer.Run(600);
             Assert.False(plank.activeSelf);
             Assert.Equal(string.Empty, GameHud.message);
-            BarricadeControllerJS.interactionEnabled = 1;
+            Hud.SetInputEnabled(true);
             EnginePlayer.Run(250);
             Assert.StartsWith(Texts.BarricadingProgressPrefix(), GameHud.message);
             Assert.Equal(210f, player.transform.eulerAngles.y, 2);
@@ -1341,7 +1347,8 @@ public class Part5GatedJobTests
         }
         finally
         {
-            BarricadeControllerJS.interactionEnabled = BarricadeControllerJS.controlsReady = BarricadeControllerJS.levelReady = 0;
+            Hud.SetInputEnabled(true);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
             GameState.nearExit = null;
             GameState.nearExitNum = 0;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog.Clear();
@@ -1556,33 +1563,36 @@ public class Part5LateJobTests
     }
 
     // The trigger zone records its target player when the player's own body (named as the target, player-tagged, not a
-    // trigger) enters; another collider's exit leaves the record, the player's exit clears it.
+    // trigger) enters; another collider's exit leaves the record, the player's exit clears it. The physics step's contacts
+    // tell the zone (its trigger carries a Rigidbody).
     [Fact]
     public void TriggerZoneRecordsItsPlayerOnEnterAndClearsItOnlyWhenThatPlayerLeaves()
     {
         Part2Tests.NewStore();
         var zone = new GameObject("zone").AddComponent<ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f>();
+        zone.gameObject.AddComponent<BoxCollider>().isTrigger = true;
+        zone.gameObject.AddComponent<Rigidbody>();
         var record = Hidden(typeof(ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f), "ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89");
         record.SetValue(null, null);
-        var body = new GameObject("hero").AddComponent<BoxCollider>();
-        body.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
-        var sensor = new GameObject("hero").AddComponent<BoxCollider>();
+        System.Func<string, BoxCollider> away = name => { var c = new GameObject(name).AddComponent<BoxCollider>(); c.transform.position = new Vector3(10, 0, 0); c.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f(); return c; };
+        System.Action<Collider, float> moveTo = (c, x) => { c.transform.position = new Vector3(x, 0, 0); EnginePlayer.Step(); };
+        var body = away("hero");
+        var sensor = away("hero");
         sensor.isTrigger = true;
-        sensor.tag = body.tag;
-        var other = new GameObject("other").AddComponent<BoxCollider>();
-        other.tag = body.tag;
-        zone.HandleTriggerEnter(body);
+        var other = away("other");
+        moveTo(body, 0);
         Assert.Null(record.GetValue(null));
+        moveTo(body, 10);
         zone.targetPlayer = body.gameObject;
-        zone.HandleTriggerEnter(sensor);
-        zone.HandleTriggerEnter(other);
+        moveTo(sensor, 0);
+        moveTo(other, 0);
         Assert.Null(record.GetValue(null));
-        zone.HandleTriggerEnter(body);
+        moveTo(body, 0);
         string recorded = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("hero");
         Assert.Equal(recorded, record.GetValue(null));
-        zone.HandleTriggerExit(other);
+        moveTo(other, 10);
         Assert.Equal(recorded, record.GetValue(null));
-        zone.HandleTriggerExit(body);
+        moveTo(body, 10);
         Assert.Equal(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(S.ALRANOR_580e5d4666224de1e017ec76dc029d35e89d2fcdf()), record.GetValue(null));
         record.SetValue(null, null);
     }

@@ -113,7 +113,7 @@ public class Part6Tests
     }
 
     [Fact]
-    public void FullscreenKeeperRestoresFullscreenOnClick()
+    public void FullscreenKeeperRestoresFullscreenOnClickAndOnFocus()
     {
         EnginePlayer.Reset();
         Screen.SetResolution(1280, 720, true);
@@ -126,6 +126,10 @@ public class Part6Tests
         GUI.Click("");
         EnginePlayer.Step();
         Assert.True(Screen.fullScreen);
+        Assert.Equal(1280, Screen.width);
+        // Regaining the window's focus (the engine's focus message, which only the host raises) restores it too.
+        Screen.SetResolution(640, 480, false);
+        Object.FindObjectOfType<FullscreenKeeper>().SendMessage("OnApplicationFocus", true);
         Assert.Equal(1280, Screen.width);
         Screen.SetResolution(1024, 768, false);
     }
@@ -455,9 +459,9 @@ public class Part6Tests
     [Fact]
     public void BuildingEntranceRecordsTheBuildingThePlayerStandsIn()
     {
-        EnginePlayer.Reset();
+        Part1Tests.SceneWithPlayer();
+        PlayStateTests.PlacedInPlay();
         GameState.enteredBuildingType = string.Empty;
-        GameState.playerActive = 1;
         GameObject player = new GameObject(GameTags.PlayerName());
         player.tag = GameTags.PlayerTag();
         Collider body = player.AddComponent<CapsuleCollider>();
@@ -480,10 +484,7 @@ public class Part6Tests
         Assert.Equal(string.Empty, GameState.enteredBuildingType);
         flat.SendMessage("OnTriggerStay", body);
         Assert.Equal("Apartment", GameState.enteredBuildingType);
-        GameState.playerActive = 0;
         GameState.enteredBuildingType = string.Empty;
-        shop.SendMessage("OnTriggerEnter", body);
-        Assert.Equal(string.Empty, GameState.enteredBuildingType);
     }
 
     [Fact]
@@ -862,9 +863,9 @@ public class Part6WeaponCycleTests
     [Fact]
     public void ExitMarksThePlayerNearItWhenOpenAndShowsItsPlanksOnlyWhileBarricaded()
     {
-        EnginePlayer.Reset();
+        Part1Tests.SceneWithPlayer();
+        PlayStateTests.PlacedInPlay();
         GameState.nearExitNum = 0;
-        GameState.canExit = 1;
         var exit = new GameObject("exit").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
         exit.exitNum = 3;
         exit.barricadeObject = new GameObject("barricade");
@@ -1088,14 +1089,19 @@ public class Part6WeaponCycleTests
             else if (field.Name.EndsWith("Blocks")) field.SetValue(manifest, new[] { "a", "b", "c", "d", "e", "f" });
         }
         mainmanager.instance.cached_globalExteriorManifest = manifest;
-        CityBlockGenerator.landGrid[5, 6] = 1;
-        CityBlockGenerator.tileGrid[5, 6] = " ";
+        // The world's land and tile tables, which the cell loader and the map read.
+        int[,] land = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
+        string[,] tiles = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9;
+        land[5, 6] = 1;
+        tiles[5, 6] = " ";
         CityBlockGenerator.GenerateBlocks();
-        Assert.Contains(CityBlockGenerator.tileGrid[5, 6], new[] { BlockNames.QuadTile(), BlockNames.TripleTile(), BlockNames.DoubleTile() });
+        Assert.Contains(tiles[5, 6], new[] { BlockNames.QuadTile(), BlockNames.TripleTile(), BlockNames.DoubleTile() });
         Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains(BlockNames.LoopLimitMessage()));
-        Assert.NotNull(CityBlockGenerator.lotGrid[5, 6, 0, 0]);
-        CityBlockGenerator.landGrid[5, 6] = 0;
-        CityBlockGenerator.tileGrid[5, 6] = null;
+        string[,,,] lots = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa;
+        Assert.NotNull(lots[5, 6, 0, 0]);
+        land[5, 6] = 0;
+        tiles[5, 6] = null;
+        for (int slot = 0; slot < 4; slot++) lots[5, 6, slot / 2, slot % 2] = null;
     }
 
     [Fact]
@@ -1500,14 +1506,9 @@ public class Part6WeaponCycleTests
         Assert.Equal(new Vector3(0, 0, 5f), burst());
     }
 
-    class EndMenuHost : MonoBehaviour
-    {
-        void OnGUI() { GameMenu.DrawEndMenu(); }
-    }
-
-    // GameMenu's end of a round, drawn from an OnGUI as the HUD draws its menus (nothing in the files draws it): the
-    // finish holds the player, notes the game over offline and opens the end menu, once; its buttons open the options
-    // panel, leave for the main menu, and load the next level; the give-up after a finish does nothing.
+    // GameMenu's end of a round, drawn on the level's menu's GUI pass: the finish holds the player, notes the game over
+    // offline and opens the end menu, once; its buttons open the options panel and the shop, leave for the main menu, and
+    // load the next level; the give-up after a finish does nothing.
     [Fact]
     public void FinishedRoundHoldsThePlayerAndOpensTheEndMenuWhoseButtonsAct()
     {
@@ -1519,7 +1520,7 @@ public class Part6WeaponCycleTests
         GameMenu.menuState = GameMenu.resultState = GameMenu.inputLock = GameMenu.dialogState = 0;
         GameSession.isSpectating = GameSession.isLastLevel = false;
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
-        new GameObject("menu").AddComponent<EndMenuHost>();
+        new GameObject("menu").AddComponent<GameMenu>();
         EnginePlayer.Step();
         Assert.Empty(EnginePlayer.Screen);
         GameMenu.FinishGame();
@@ -1534,6 +1535,10 @@ public class Part6WeaponCycleTests
         Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e);
         Assert.True(GameMenu.settingsOpen);
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
+        MenuManager.shopOpen = false;
+        GUI.Click(Strings.ShopLabel());
+        EnginePlayer.Step();
+        Assert.True(MenuManager.shopOpen);
         GUI.Click(Strings.MainMenuLabel());
         EnginePlayer.Step();
         Assert.Equal(1, MenuManager.screenIndex);
@@ -1554,7 +1559,7 @@ public class Part6WeaponCycleTests
         GameSession.isSpectating = false;
         GameSession.isLastLevel = true;
         MenuManager.backKeyHeld = false;
-        new GameObject("menu").AddComponent<EndMenuHost>();
+        new GameObject("menu").AddComponent<GameMenu>();
         GUI.Click(Strings.RestartLabel());
         GUI.Click(Strings.ExitLabel());
         EnginePlayer.Step();

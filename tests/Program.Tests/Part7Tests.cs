@@ -907,7 +907,8 @@ public class Part7JobTests
         Assert.Equal(new[] { "label: -", "label: R", "label: S" }, screen.OrderBy(t => t).ToArray());
     }
 
-    // The desert zone: a player sunk in it dries toward its depth's level at 0.4 a second, and leaving resets both.
+    // The desert zone: a player's body (with a Rigidbody) that walks into its trigger, sunk there, dries toward its depth's
+    // level at 0.4 a second, and walking out resets both; the physics step's contacts tell the zone.
     [Fact]
     public void DesertZoneDriesASunkPlayerAndResetsOnExit()
     {
@@ -921,15 +922,19 @@ public class Part7JobTests
         var forces = player.AddComponent<PlayerForcesHandler>();
         player.transform.position = new Vector3(0, -1.05f, 0);
         var body = new GameObject(PublicStaticProperties.strPlayerEntityName) { tag = PublicStaticProperties.strPlayerTag }.AddComponent<BoxCollider>();
+        body.gameObject.AddComponent<Rigidbody>();
+        body.transform.position = new Vector3(5f, 0f, 0f);
         var zone = Add<Halo_Area_Damage>("zone");
+        zone.gameObject.AddComponent<BoxCollider>().isTrigger = true;
         EnginePlayer.Step();
         mainmanager.instance.cached_player0Handler = hub;
-        zone.OnTriggerEnter(body);
+        body.transform.position = Vector3.zero;
         EnginePlayer.Run(60);
         Assert.Equal(0.3f, properties.GetHydration(), 3);
         Assert.Equal(0.25f, forces.holoFillColor);
         Assert.Equal(0.3f, forces.minimapArrowColor, 3);
-        zone.OnTriggerExit(body);
+        body.transform.position = new Vector3(5f, 0f, 0f);
+        EnginePlayer.Step();
         CutsceneManager.CurrentCutsceneFunction = CutsceneManager.CurrentCutsceneState = 0;
         Assert.Equal(0f, properties.GetHydration());
         Assert.Equal(0f, forces.holoFillColor);
@@ -1229,7 +1234,7 @@ public class Part7GatedJobTests
             Assert.False(movement.runOn);
             Assert.Equal(0, weapon.weaponSlot);
             Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+            GameState.BeginSession();
             EnginePlayer.Run(2);
             Assert.Equal(0.895f, player.GetComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>().xAxis, 4);
             Assert.True(player.transform.position.x > 0f);
@@ -1292,7 +1297,7 @@ public class Part7GatedJobTests
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
             Object.FindObjectOfType<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>().ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
             Assert.Null(watch(760));
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+            GameState.BeginSession();
             var request = watch(760);
             Assert.NotNull(request);
             Assert.InRange(Time.time, 29.9f, 30.2f);
@@ -1333,8 +1338,9 @@ public class Part7GatedJobTests
         var handler = new GameObject("sfs");
         handler.SetActive(false);
         mainmanager.instance.cached_sfsHandler = handler.AddComponent<SmartFoxHandler>();
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = handler.AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.damageByAttacker.Clear();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 1;
+        GameState.BeginSession();
         Progress.levelsCleared = 10;
         System.Func<string, int> stat = key => int.Parse(PlayerStats.GetValue(key));
         try
@@ -1358,6 +1364,7 @@ public class Part7GatedJobTests
         {
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleOver = 0;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.playerDefeated = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.deathProcessed = 0;
+            ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.damageByAttacker.Clear();
             Progress.levelsCleared = 0;
             Hud.hitFlash = false;
@@ -1448,7 +1455,7 @@ public class Part7GatedJobTests
             EnginePlayer.Run(10);
             Assert.Equal(2, rounds());
             Assert.Empty(pellets());
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+            GameState.BeginSession();
             EnginePlayer.Run(5);
             Assert.Equal(1, rounds());
             Assert.Equal(critsBefore + 1, crits());
