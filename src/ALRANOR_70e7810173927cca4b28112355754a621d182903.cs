@@ -497,22 +497,21 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_89aa242ad5c9d12d37426e38f63ef672345c8901 = 1;
 	}
 
-	// Resumes (true) the body after a stagger, a hit reaction or a stun, as the hit routine's comments say of its calls.
-	public virtual void ALRANOR_83802d6fb41542d08b977e54060227dc4760915f(object resume, object value)
+	// Holds (true) the body through a stagger, a hit reaction or a stun, as its first-commit twin OnHitPlayer (Enemy_Exploder)
+	// stores the flag; the status update (Frost_1) releases it (false) once the stun time passes 0.3 s.
+	public virtual void ALRANOR_83802d6fb41542d08b977e54060227dc4760915f(object stunned, object value)
 	{
-		ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 = !Boo.Lang.Runtime.RuntimeServices.ToBool(resume);
+		ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 = Boo.Lang.Runtime.RuntimeServices.ToBool(stunned);
 	}
 
 	// Caches the parts of the enemy that a hit works through, as the enemy's other components do in their Awake.
 	void Awake()
 	{
 		enemyComponents = GetComponent<EnemyComponents>();
+		movementComp = GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
 		ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
 		ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9 = GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
 		ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc = GetComponent<Rigidbody>();
 	}
 
-	// The health's ghost from the enemy table (NormalEnemy's setup), beside the exp and explosion ghosts.
-	[System.NonSerialized]
-	public float healthGhost;
 }
