@@ -160,14 +160,15 @@ public class EnemyTests
     }
 
     // A pellet hurts an enemy that a spawn brought in: the spawn registers it among the live enemies, and the pellet
-    // (its prefab holding the damage split of one factor a hit) that the physics reports touching its collider hands
-    // the body its damage and goes out.
+    // (its prefab holding the damage split of one factor a hit), flying onto its collider, gets the physics step's contact,
+    // hands the body its damage, counts the hit on the weapon's slot and goes out.
     [Fact]
     public void APelletHurtsASpawnedEnemy()
     {
         Scene();
         WalkerRow(0f, 0f);
-        GameObject prefab = EnemyPrefab(enemy => enemy.tag = GameStrings.EnemyTag());
+        // The prefab is on the enemy layer, which the pellet's way-ahead ray passes through.
+        GameObject prefab = EnemyPrefab(enemy => { enemy.tag = GameStrings.EnemyTag(); enemy.layer = 12; });
         EnemyManager.prefabs[0] = prefab;
         EnemyManager.SpawnEnemy(0, new Vector3(10f, 0f, 12f), Quaternion.identity, string.Empty, 5, false);
         GameObject spawned = EnemyManager.objects[5];
@@ -176,6 +177,8 @@ public class EnemyTests
         spawned.GetComponent<Profile>().SetupStats("Walker", null);
         Assert.Same(spawned.GetComponent<Profile>(), Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[spawned.GetInstanceID()]);
         var weapon = new GameObject("gun").AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 1;
+        WeaponStats.scores[1] = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
         GameObject shot = new GameObject("pellet");
         shot.AddComponent<SphereCollider>().isTrigger = true;
         var pellet = shot.AddComponent<Projectile>();
@@ -184,10 +187,10 @@ public class EnemyTests
             new Dictionary<string, string>(), 0f, 0f, 0f);
         EnginePlayer.Run(15);
         Assert.True(shot.activeSelf);
-        shot.SendMessage("OnTriggerEnter", spawned.GetComponent<Collider>());
-        EnginePlayer.Step();
+        for (int frame = 0; frame < 60 && shot.activeSelf; frame++) EnginePlayer.Step();
         Assert.Equal(140f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(spawned.GetComponent<Body>().ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
         Assert.False(shot.activeSelf);
+        Assert.Equal(1, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[1]));
         EnemyStats.EnemyTable().Remove("walker");
         EnemyManager.RemoveEnemy(5);
         EnemyManager.prefabs[0] = null;
