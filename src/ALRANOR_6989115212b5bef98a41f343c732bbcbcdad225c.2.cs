@@ -54,9 +54,10 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : global::
         float third = 119.25f;
         float fourth = 174.25f;
         playerNum = RuntimeServices.UnboxInt32(playerIndex);
-        // The player takes its slot in the registry (its frame check destroys a player that is not the one registered
-        // at its slot, and a departed player's slot is emptied).
+        // The player takes its slot in the registry, its object and its component (its frame check destroys a player
+        // that is not the one registered at its slot, and a departed player's slot is emptied).
         ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum] = gameObject;
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[playerNum] = this;
         ALRANOR_5642a99d49711006d86070b751b3b8f50fe56b0a = ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd - ALRANOR_be665ce88a1da7cb058264d440a51977eed49009;
         if (playerNum == 0)
         {

@@ -54,7 +54,7 @@ public class EnemyTests
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StatKeys.DamageFactor(), 1f);
         foreach (string key in new[] { StatKeys.Shield(), StatKeys.ShieldAbsorb(), GameStrings.MuteKey() }) Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, 0L);
         Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 1;
+        GameState.BeginSession();
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleOver = 0;
         return RegisteredPlayer(0, position);
     }
@@ -97,6 +97,17 @@ public class EnemyTests
         new GameObject(GameStrings.DeadSoundName()).AddComponent<AudioSource>().transform.parent = enemy.transform;
         if (level != null) level(enemy);
         return enemy;
+    }
+
+    // The spawn's copy of an enemy prefab (EnemyManager.SpawnEnemy registers it among the live enemies), woken: a prefab
+    // asset is active, the stand-in's prefab is kept inactive.
+    internal static GameObject Spawned(GameObject prefab, int id)
+    {
+        EnemyManager.prefabs[0] = prefab;
+        EnemyManager.SpawnEnemy(0, prefab.transform.position, prefab.transform.rotation, string.Empty, id, false);
+        EnemyManager.prefabs[0] = null;
+        EnemyManager.objects[id].SetActive(true);
+        return EnemyManager.objects[id];
     }
 
     // The enemy table's row for a walker: health 150, a melee damage, a ranged damage, and its speeds.
@@ -169,11 +180,8 @@ public class EnemyTests
         WalkerRow(0f, 0f);
         // The prefab is on the enemy layer, which the pellet's way-ahead ray passes through.
         GameObject prefab = EnemyPrefab(enemy => { enemy.tag = GameStrings.EnemyTag(); enemy.layer = 12; });
-        EnemyManager.prefabs[0] = prefab;
-        EnemyManager.SpawnEnemy(0, new Vector3(10f, 0f, 12f), Quaternion.identity, string.Empty, 5, false);
-        GameObject spawned = EnemyManager.objects[5];
-        // A prefab asset is active; the stand-in's prefab is kept inactive, so the spawned copy is woken here.
-        spawned.SetActive(true);
+        prefab.transform.position = new Vector3(10f, 0f, 12f);
+        GameObject spawned = Spawned(prefab, 5);
         spawned.GetComponent<Profile>().SetupStats("Walker", null);
         Assert.Same(spawned.GetComponent<Profile>(), Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[spawned.GetInstanceID()]);
         var weapon = new GameObject("gun").AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
@@ -193,7 +201,6 @@ public class EnemyTests
         Assert.Equal(1, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[1]));
         EnemyStats.EnemyTable().Remove("walker");
         EnemyManager.RemoveEnemy(5);
-        EnemyManager.prefabs[0] = null;
         Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
     }
 

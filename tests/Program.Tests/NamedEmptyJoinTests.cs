@@ -33,7 +33,9 @@ public class NamedEmptyJoinTests
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(TextKeys.SpeedBoostKey(), "1.5");
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(TextKeys.DamageBoostKey(), "1");
         Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
-        State.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = State.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+        GameState.BeginSession();
+        // The help screen seen (its close sets it).
+        State.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
         State.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
         var loop = new GameObject("main loop").AddComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
         loop.StartCoroutine(loop.BoostsLoop(0, 0));

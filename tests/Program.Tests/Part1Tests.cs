@@ -52,12 +52,7 @@ public class Part1Tests
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
         GameHost.BuildScene();
         ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
-        GameObject player = new GameObject("player");
-        new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).transform.parent = player.transform;
-        player.AddComponent<Rigidbody>();
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = player;
-        player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().playerNum = 0;
-        player.transform.position = new Vector3(195f, 3f, 5f);
+        GameObject player = EnemyTests.RegisteredPlayer(0, new Vector3(195f, 3f, 5f)).gameObject;
         EnginePlayer.Step();
         Assert.Equal(new Vector3(192f, 3f, 10f), player.transform.position);
         Assert.True(player);
@@ -616,7 +611,8 @@ public class Part1LateJobTests
     public void TheFreezeHoldsThePlayerOnceAndTheStartUpScreenNamesTheRoomAfterTheCellThenLetsThePlayerGo()
     {
         GameObject player = SceneWithPlayer();
-        EnginePlayer.Step();
+        // The player is placed in play (the placement's release), then frozen for the start-up screen.
+        PlayStateTests.PlacedInPlay();
         var body = player.GetComponent<Rigidbody>();
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_da6430f2b28313e56f83a44dc221f7168bbe6ba5();
@@ -631,8 +627,6 @@ public class Part1LateJobTests
         Settings(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1003", S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1005", S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f(), "2");
         var multiplayer = mainmanager.instance.cached_sfsMultiplayer;
         multiplayer.privateInstanceName = "room";
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript = multiplayer;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 0;
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add = 0;
         DrawEachFrame(() => ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7c78ad26c4a116610c97ec8918a87e48ef68187b(null));
@@ -712,15 +706,8 @@ public class Part1LateJobTests
     public void ARemotePlayersMapMarkerIsMadeOnceFromTheOnlineMarkerJustAboveTheMap()
     {
         SceneWithPlayer();
-        // A remote player in slot 2, as the session registers it.
-        GameObject remote = new GameObject("remote");
-        remote.SetActive(false);
-        new GameObject(S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).AddComponent<AudioSource>().transform.parent = remote.transform;
-        var handler = remote.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-        handler.playerNum = 2;
-        remote.SetActive(true);
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = remote;
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[2] = handler;
+        // A remote player in slot 2, registered by its init.
+        EnemyTests.RegisteredPlayer(2, Vector3.zero);
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMPMarkerPrefab = new GameObject("online marker");
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_0b8208f5b994cd3a087212737adad29d4767dde3(2);
         GameObject marker = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[2];
@@ -776,7 +763,6 @@ public class Part1LateJobTests
         SceneWithPlayer();
         var discord = new GameObject("presence").AddComponent<DiscordController>();
         var multiplayer = mainmanager.instance.cached_sfsMultiplayer;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript = multiplayer;
         GameState.currentWave = 4;
         GameState.currentScore = 90;
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = multiplayer.singlePlayerOn = true;

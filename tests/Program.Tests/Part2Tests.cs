@@ -205,10 +205,11 @@ public class Part2Tests
 
     // An enemy as its prefab holds it (body, movement, profile, attack, voice and the parts cache), with the enemy table's
     // health as NormalEnemy's setup stores it; the store holds the player's values that the exp share reads.
-    internal static ALRANOR_70e7810173927cca4b28112355754a621d182903 Enemy(float health) { return LevelEnemy(health, null); }
+    internal static ALRANOR_70e7810173927cca4b28112355754a621d182903 Enemy(float health, int spawnId = -1) { return LevelEnemy(health, null, spawnId); }
 
-    // The same, with the level's inspector fields set before the enemy wakes.
-    internal static ALRANOR_70e7810173927cca4b28112355754a621d182903 LevelEnemy(float health, System.Action<GameObject> level)
+    // The same, with the level's inspector fields set before the enemy wakes; given a spawn id, the enemy is the spawn's
+    // copy of that prefab (EnemyManager.SpawnEnemy, which registers it among the live enemies).
+    internal static ALRANOR_70e7810173927cca4b28112355754a621d182903 LevelEnemy(float health, System.Action<GameObject> level, int spawnId = -1)
     {
         NewStore();
         Set(S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "10");
@@ -238,6 +239,7 @@ public class Part2Tests
         body.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 = 150f;
         body.zedKnockbackResistance = body.zedStaggerResistance = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
         if (level != null) level(enemy);
+        if (spawnId >= 0) return EnemyTests.Spawned(enemy, spawnId).GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
         enemy.SetActive(true);
         return body;
     }
@@ -362,18 +364,15 @@ public class Part2Tests
         Assert.Equal(CollisionDetectionMode.Continuous, body.GetComponent<Rigidbody>().collisionDetectionMode);
     }
 
-    // A bandit as a level holds one: its body (a player registered under 5), its AI under id 42, weapon, movement and
-    // models; the session's peer ids put 42 in slot 1; the store holds the player's values the exp share reads.
+    // A bandit as a level holds one: its body (a player registered by its init under 5), its AI under id 42, weapon,
+    // movement and models; the session's peer ids put 42 in slot 1; the store holds the player's values the exp share reads.
     static ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a Bandit()
     {
-        NewStore();
+        EnemyTests.Scene();
         Set(S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "10");
         Set(S.ALRANOR_a0c2f24935ac1de5387299fdc12d932b6b503f59f(), "10");
         Set(S.ALRANOR_11a0b919c0547123871a68b94c6489b853cdaa0ef(), "65");
         Commit();
-        Cache.instance.cached_loadingObject = new GameObject("loading").AddComponent<ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065>();
-        Cache.instance.cached_sfsMultiplayer = new GameObject("sfs").AddComponent<SFSMultiplayer>();
-        Cache.instance.cached_sfsHandler = Cache.instance.cached_sfsMultiplayer.gameObject.AddComponent<SmartFoxHandler>();
         new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
         Session.ALRANOR_5f6a99dd7aafa9096c49743cb967160cff33e318[1] = "42";
         GameObject go = new GameObject("bandit");
@@ -383,9 +382,11 @@ public class Part2Tests
         go.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>().gNozz = new GameObject("nozzle");
         go.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
         go.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        go.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
+        new GameObject(S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).AddComponent<AudioSource>().transform.parent = go.transform;
         var bandit = go.AddComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>();
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[5] = go;
         go.SetActive(true);
+        go.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(5, 0);
         return bandit;
     }
 
@@ -432,8 +433,8 @@ public class Part2Tests
     {
         var bandit = Bandit();
         bandit.ALRANOR_b1b07f8921772c18c5920e1814b8c01e8474d29c("1000", "200", "1", "1", "1", "1", "1");
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
-        Cache.instance.cached_sfsMultiplayer.isConnected = true;
+        PlayStateTests.PlacedInPlay();
+        Assert.True(PlayStateTests.JoinedLobby().isConnected);
         SmartFoxHandler handler = Cache.instance.cached_sfsHandler;
         handler.playerNames[2] = "bob";
         handler.playerNames[3] = "eve";
@@ -524,7 +525,6 @@ public class Part2Tests
         entrance.transform.position = new Vector3(5f, 0f, 9f);
         entrance.yHeightBonus = 2f;
         var world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
-        int started = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba;
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = true;
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
 
@@ -542,7 +542,7 @@ public class Part2Tests
         EnginePlayer.Step();
         Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = false;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = started;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
     }
 
     // The world controller's material shuffle: in a numbered room each set's materials are permuted (every renderer of the
@@ -612,8 +612,7 @@ public class Part2Tests
     public void APlayersShotOnAPeerRecordsTheShooterAsItsLastHitter()
     {
         NewStore();
-        GameObject shooter = new GameObject("shooter");
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = shooter;
+        GameObject shooter = EnemyTests.RegisteredPlayer(0, Vector3.zero).gameObject;
         var peer = new GameObject("peer").AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
         peer.playerNum = 3;
         UnityScript.Lang.UnityRuntimeServices.Invoke(peer, "ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e", new object[] { 12f, 0, true, 0, 0 }, typeof(MonoBehaviour));
@@ -661,11 +660,11 @@ public class Part2GatedJobTests
         body.transform.position = new Vector3(9f, 0f, 10f);
         new GameObject(S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).AddComponent<AudioSource>().transform.parent = target.transform;
         target.AddComponent<Rigidbody>();
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = target;
+        target.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
         player = target.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-        player.playerNum = 0;
         Cache.instance.cached_player0Handler = player;
         target.SetActive(true);
+        player.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(0, 0);
         body.GetComponent<EnemyAI>().target = target;
         var normal = body.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
         normal.fadeAlpha = 1f;

@@ -116,12 +116,9 @@ public class Part3Tests
     [Fact]
     public void ATeleportLeavingAWatchedPlayerAtRestOutOfBoundsEndsTheGame()
     {
-        EnginePlayer.Reset();
-        GameObject body = new GameObject("peer");
-        body.AddComponent<Rigidbody>();
-        body.transform.position = new Vector3(110f, 0f, 50f);
+        EnemyTests.Scene();
+        GameObject body = EnemyTests.RegisteredPlayer(2, new Vector3(110f, 0f, 50f)).gameObject;
         ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_47efbc9882b62a0bce4747b3f7af45b827fd06fc[2] = true;
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = body;
         ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[2] = Vector3.zero;
         ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_e4ef71470a63536adce14be30ec7752af18c7725[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(100L);
         ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_3e4327ee93cf7f4f98ef12488c06bd311895279f[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(50L);
@@ -200,6 +197,7 @@ public class Part3Tests
         }
         handler.ALRANOR_b4d0e6c1c2f0a088f2f281fe20132d9523700005[4] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1L);
         var avatar = new GameObject("remote").AddComponent<ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443>();
+        // Its init (InitComponents, which takes the scene's handler) has no caller in the program: the handler is given.
         avatar.MPScript = handler;
         avatar.playerNum = 4;
         handler.currentDateTimes[4] = System.DateTime.Now;
@@ -413,19 +411,11 @@ public class Part3Tests
     [Fact]
     public void TheSessionWatchdogClosesTheSessionOnceItsFlagDrops()
     {
-        EnginePlayer.Reset();
-        SmartFoxServer.Reset();
-        mainmanager.instance = null;
-        mainmanager cache = new GameObject("cache").AddComponent<mainmanager>();
-        SFSMultiplayer multiplayer = cache.cached_sfsMultiplayer = Client("player", "127.0.0.1");
-        cache.cached_smartFoxObject = multiplayer.gameObject;
-        multiplayer.Connect(smartFoxCallback.ZONE(), 0);
-        Events(multiplayer);
-        multiplayer.isConnected = true;
+        EnemyTests.Scene();
+        SFSMultiplayer multiplayer = PlayStateTests.JoinedLobby();
         Application.platform = RuntimePlatform.WindowsPlayer;
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 1;
-        var bridge = new GameObject("bridge").AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
-        bridge.ALRANOR_d6d442892016711f693caff85ca9defd65e02c1a();
+        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance.ALRANOR_d6d442892016711f693caff85ca9defd65e02c1a();
         EnginePlayer.Run(20);
         Assert.True(multiplayer.isConnected);
         Assert.False(Application.QuitRequested);
@@ -447,19 +437,21 @@ public class Part3Tests
         GameObject player = mainmanager.instance.cached_player0 = new GameObject("player");
         Rigidbody body = player.AddComponent<Rigidbody>();
         GameSettings.gameEnded = false;
-        GameSettings.isPlaying = GameState.isActive = true;
+        GameSettings.isPlaying = true;
+        GameState.BeginSession();
         GameSettings.EndGame();
         Assert.False(GameState.isActive);
         Assert.False(GameSettings.isPlaying);
         Assert.Equal(99999f, body.mass);
         Assert.Equal("1", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(SettingKeys.GameCompleted()));
         body.mass = 1f;
-        GameState.isActive = true;
+        GameState.BeginSession();
         GameSettings.EndGame();
         Assert.Equal(1f, body.mass);
         Assert.True(GameState.isActive);
         GameSettings.gameEnded = GameState.isActive = false;
         GameSettings.isPlaying = true;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
     }
 
     // The graphics settings' load (nothing in the program calls it): a first run, with no level stored, starts at the
@@ -935,7 +927,7 @@ public class Part3LateJobTests
     [Fact]
     public void ARemovedPlayersKillerIsToldAndOnlyTheLocalPlayersKillRewarded()
     {
-        EnginePlayer.Reset();
+        EnemyTests.Scene();
         ControlGUICommands.chatLines.Clear();
         SFSMultiplayer multiplayer = new GameObject("SmartFox").AddComponent<SFSMultiplayer>();
         multiplayer.accountName = "me";
@@ -943,7 +935,7 @@ public class Part3LateJobTests
         SmartFoxHandler handler = new GameObject("handler").AddComponent<SmartFoxHandler>();
         handler.smartFoxInterface = multiplayer;
         LocalRewards rewards = new GameObject("rewards").AddComponent<LocalRewards>();
-        GameState.isActive = true;
+        GameState.BeginSession();
         PlayerPrefs.SetString(StringTable.SavedKeyName(), "saved");
         handler.ALRANOR_f20a78603426bf2410ce046eb5a1fd8580a35395[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(9L);
         handler.ALRANOR_919a37a3e3210811ce04524209390a824bb72672[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("killer");
@@ -951,8 +943,7 @@ public class Part3LateJobTests
         foreach (int source in new[] { 5, 9 })
         {
             handler.playerNames[3] = "victim";
-            GameObject body = new GameObject("body");
-            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[3] = body;
+            GameObject body = EnemyTests.RegisteredPlayer(3, Vector3.zero).gameObject;
             ChatBox box = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.chatBoxs[3] = body.AddComponent<ChatBox>();
             box.display = "Victim";
             box.publicKey = "key";
@@ -964,6 +955,7 @@ public class Part3LateJobTests
         Assert.Equal(1, rewards.awarded);
         Assert.True(handler.ALRANOR_3db595fa2775c02399aa16447f64cdd4a5c84f33[3]);
         GameState.isActive = false;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
         LocalRewards.instance = null;
         ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.chatBoxs[3] = null;
     }
@@ -1072,10 +1064,11 @@ public class Part3LateJobTests
             unit.movementComponent.hidden_walkSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(6f);
             unit.movementComponent.ALRANOR_a6c6f5fdeec51b390540704d4ff9a7aea2061218 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
             if (fast) unit.mainBody = enemy.AddComponent<MeshRenderer>();
-            registry[enemy.GetInstanceID()] = unit;
+            // A spawn of the prefab registers its copy among the live enemies.
+            EnemyManager.prefabs[0] = enemy;
+            EnemyManager.SpawnEnemy(0, Vector3.zero, Quaternion.identity, string.Empty, fast ? 1 : 2, false);
         }
-        GameState.BeginSession();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
+        PlayStateTests.PlacedInPlay();
         var check = ((System.Collections.IEnumerable)System.Activator.CreateInstance(typeof(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93).GetNestedType("cj", System.Reflection.BindingFlags.NonPublic), true)).GetEnumerator();
         try
         {
@@ -1095,6 +1088,9 @@ public class Part3LateJobTests
         {
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
             registry.Clear();
+            EnemyManager.RemoveEnemy(1);
+            EnemyManager.RemoveEnemy(2);
+            EnemyManager.prefabs[0] = null;
             mainmanager.instance = null;
         }
     }

@@ -408,8 +408,8 @@ public class Part4Tests
         Assert.Same(root, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.transform);
     }
 
-    // An NPC as its prefab holds it: a player body in its own player slot (5), its movement, weapon and parts; set up
-    // with its type and heading (nothing in the program calls that setup).
+    // An NPC as its prefab holds it: a player body registered by its init in its own slot (5), its movement, weapon and
+    // parts; set up with its type and heading (nothing in the program calls that setup).
     static ALRANOR_099715388181797a0b81aeed1117e738b54bace7 Npc(bool bandit)
     {
         EnginePlayer.Reset();
@@ -421,8 +421,8 @@ public class Part4Tests
             new GameObject(child).transform.parent = body.transform;
         body.transform.position = new Vector3(20f, 0f, 20f);
         body.AddComponent<Rigidbody>();
-        body.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().playerNum = 5;
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[5] = body;
+        body.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
+        body.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(5, 0);
         // The two movement settings, as the session's settings hold them.
         PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f() + "\t6\n" + S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf() + "\t0.2");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
@@ -430,7 +430,6 @@ public class Part4Tests
         movement.playerMathObject = new GameObject("math").transform;
         movement.playerDirectionObject = new GameObject("heading").transform;
         var weapon = body.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
-        body.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
         var npc = body.AddComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>();
         npc.isBandit = bandit;
         if (bandit)
@@ -758,10 +757,7 @@ public class Part4Tests
     public void BanditFindsAPlayerInReachTracksItThenAims()
     {
         var npc = Npc(true);
-        GameObject target = new GameObject("target");
-        target.transform.position = new Vector3(25f, 0f, 20f);
-        target.AddComponent<BoxCollider>();
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[6] = target;
+        GameObject target = EnemyTests.RegisteredPlayer(6, new Vector3(25f, 0f, 20f)).gameObject;
         EnginePlayer.Run(110);
         // The first search, after two seconds, finds the player in sight within 15 and starts tracking it.
         Assert.True(npc.hasTarget);
@@ -824,11 +820,12 @@ public class Part4Tests
         Assert.Same(panel.weaponImage3, panel.weaponImage.sprite.texture);
     }
 
-    // An exploder as Part 2 builds an enemy body, with its torso, ragdoll and dead sound, an explosion damage of 25 from the
-    // enemy table, its live-table entry, and the effects manifest's blood blast; the mute setting on. Player 0 stands by.
+    // An exploder as Part 2 builds an enemy body (spawned, so in the live table), with its torso, ragdoll and dead sound,
+    // an explosion damage of 25 from the enemy table, and the effects manifest's blood blast; the mute setting on. Player 0
+    // stands by.
     static ALRANOR_70e7810173927cca4b28112355754a621d182903 Exploder(out GameObject prefab, out BoxCollider player)
     {
-        var body = (ALRANOR_70e7810173927cca4b28112355754a621d182903)typeof(Part2Tests).GetMethod("Enemy", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { 30f });
+        var body = Part2Tests.Enemy(30f, 1);
         body.transform.position = new Vector3(3f, 0f, 7f);
         body.torsoBone = new GameObject("torso").transform;
         body.explodeDamage = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(25f);
@@ -839,8 +836,6 @@ public class Part4Tests
         new GameObject(GameStrings.DeadSoundName()).AddComponent<AudioSource>().transform.parent = body.transform;
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(GameStrings.MuteKey(), "1");
         Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
-        var enemy = body.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
-        Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[enemy.gameObject.GetInstanceID()] = enemy;
         prefab = new GameObject("blood explosion");
         prefab.AddComponent<SphereCollider>();
         prefab.AddComponent<Detonator>();
@@ -903,7 +898,7 @@ public class Part4Tests
     [Fact]
     public void ASingleShotReachesABosssBodyDirectly()
     {
-        var body = (ALRANOR_70e7810173927cca4b28112355754a621d182903)typeof(Part2Tests).GetMethod("Enemy", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { 150f });
+        var body = Part2Tests.Enemy(150f);
         body.gameObject.AddComponent<BoxCollider>();
         body.transform.position = new Vector3(0f, 0f, 5f);
         mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
@@ -1251,13 +1246,11 @@ public class ProjectileTests
     [Fact]
     public void ProjectileFliesAlongItsDirectionAndHandsAnEnemyBodyItsSplitDamage()
     {
-        var body = Part2Tests.Enemy(150f);
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
+        var body = Part2Tests.Enemy(150f, 1);
         body.gameObject.tag = GameStrings.EnemyTag();
         body.gameObject.layer = 12;
         body.transform.position = new Vector3(0f, 0f, 1.5f);
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[body.gameObject.GetInstanceID()] =
-            body.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
         WeaponStats.scores[1] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
         body.gameObject.AddComponent<BoxCollider>();
         Projectile projectile = Launch(false, GameStrings.DamageSplitKey(), "0.5");
@@ -1306,10 +1299,9 @@ public class ProjectileTests
     [Fact]
     public void TheWeaponsProjectileShotFliesFromTheMuzzleAndTakesAnEnemysHealth()
     {
-        var body = Part2Tests.Enemy(150f);
+        var body = Part2Tests.Enemy(150f, 1);
         body.gameObject.tag = GameStrings.EnemyTag();
         body.gameObject.layer = 12;
-        Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[body.gameObject.GetInstanceID()] = body.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
         mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
         var weapon = new GameObject("player", typeof(ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)).AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
         weapon.gNozz = new GameObject("nozzle");

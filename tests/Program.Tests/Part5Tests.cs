@@ -930,13 +930,8 @@ public class Part5Tests
         EnginePlayer.Reset();
         mainmanager.instance = new GameObject("cache").AddComponent<mainmanager>();
         mainmanager.instance.enabled = false;
-        var player = new GameObject("player 2");
-        player.SetActive(false);
-        player.transform.position = new Vector3(10, 0, 20);
-        var data = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var player = EnemyTests.RegisteredPlayer(2, new Vector3(10, 0, 20)).gameObject;
         player.AddComponent<ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443>().ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6 = 3;
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = player;
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[2] = data;
         var go = new GameObject("marker");
         var look = go.AddComponent<MeshRenderer>();
         var marker = go.AddComponent<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>();
@@ -1108,19 +1103,15 @@ public class Part5Tests
         cache.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
         var enemy = new GameObject("enemy");
         enemy.SetActive(false);
-        var parts = enemy.AddComponent<EnemyComponents>();
-        var senses = enemy.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
-        var combat = enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
-        combat.ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2 = "zombie";
-        var handler = enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
-        handler.enemyComponents = parts;
-        enemy.SetActive(true);
-        senses.enabled = combat.enabled = handler.enabled = false;
+        enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>().enemyComponents = enemy.AddComponent<EnemyComponents>();
+        enemy.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>().ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2 = "zombie";
         var body = new GameObject("body");
         body.transform.parent = enemy.transform;
         body.transform.position = new Vector3(0, 0, 5);
         body.AddComponent<BoxCollider>();
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[enemy.GetInstanceID()] = handler;
+        enemy = EnemyTests.Spawned(enemy, 1);
+        foreach (MonoBehaviour part in enemy.GetComponents<MonoBehaviour>()) part.enabled = false;
         var weapon = new GameObject("weapon");
         weapon.SetActive(false);
         var guns = weapon.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
@@ -1438,7 +1429,7 @@ public class Part5GatedJobTests
     [Fact]
     public void EnemyLocksOnToTheNearestLivePlayerWeighingItsSuffocationAndRoamsWhenNoneQualifies()
     {
-        EnginePlayer.Reset();
+        EnemyTests.Scene();
         var enemy = new GameObject("enemy");
         enemy.SetActive(false);
         enemy.AddComponent<Rigidbody>();
@@ -1457,6 +1448,7 @@ public class Part5GatedJobTests
             GameObject[] local = LocalPlayers(new Vector3(30, 0, 5), Vector3.zero, new Vector3(-4, 50, 10), Vector3.zero, Vector3.zero);
             GameObject far = local[0], near = local[2];
             local[4].SetActive(false);
+            // A remote player's death is set by his avatar's server sync, whose init (and so its handler) nothing calls.
             players.isDead[2] = true;
             players.poisonDirections[4] = "north";
             EnginePlayer.Step();

@@ -1282,10 +1282,10 @@ public class Part6WeaponCycleTests
     [Fact]
     public void FollowDialogSetsTheTypedAccountToFollowAndEscapeClosesIt()
     {
-        Part2Tests.NewStore();
+        // The start's scene, whose HUD takes its connection.
+        EnemyTests.Scene();
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.AccountNameKey(), "me");
-        SFSMultiplayer connection = new GameObject("connection").AddComponent<SFSMultiplayer>();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript = connection;
+        SFSMultiplayer connection = mainmanager.instance.cached_sfsMultiplayer;
         new GameObject("dialogs").AddComponent<FollowDialogHost>();
         GameInterface.textInputState = 0;
         GameInterface.pendingInstanceName = string.Empty;
@@ -1727,13 +1727,12 @@ public class Part6WeaponCycleTests
     [Fact]
     public void NetworkedEnemyCopyTakesThePublishedTargetSnapsItsDriftAndForgetsADeadPlayer()
     {
-        EnginePlayer.Reset();
+        EnemyTests.Scene();
         NetworkVars.Clear();
         EnemyController copy = NetworkedEnemy(true);
         copy.lifeTime = 4;
         copy.resyncChannel = 2;
-        GameObject bob = new GameObject("bob");
-        players.localPlayers[2] = bob;
+        GameObject bob = EnemyTests.RegisteredPlayer(2, Vector3.zero).gameObject;
         players.infos[2].name = "bob";
         NetworkVars.Set(3, StringTable.StateKey(), "Run");
         NetworkVars.Set(3, StringTable.TargetKey(), "70_-15");
@@ -1749,6 +1748,7 @@ public class Part6WeaponCycleTests
         Assert.Equal(12f, copy.transform.position.x, 3);
         Assert.Equal(new[] { 2 }, NetworkVars.resyncRequests.ToArray());
         Assert.Empty(copy.GetComponent<EnemyPathing>().path);
+        // A remote player's death is set by his avatar's server sync, whose init (and so its handler) nothing calls.
         players.isDead[2] = true;
         EnginePlayer.Run(5);
         Assert.Equal(-1, copy.targetIndex);

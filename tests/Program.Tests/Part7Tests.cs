@@ -1212,7 +1212,7 @@ public class Part7GatedJobTests
         var movement = player.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
         var weapon = player.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
+        PlayStateTests.Placed();
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
         // The other stops the input heeds (a transition, a pause, a surrender, an open menu, a dead player) are off.
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 0;
@@ -1229,15 +1229,19 @@ public class Part7GatedJobTests
         foreach (string button in held) Input.SetButton(button, true);
         try
         {
+            // Set down at the spot, the player stays there.
+            EnginePlayer.Run(80);
+            float placed = player.transform.position.x;
             EnginePlayer.Run(5);
-            Assert.Equal(0f, player.transform.position.x);
+            Assert.Equal(placed, player.transform.position.x);
             Assert.False(movement.runOn);
             Assert.Equal(0, weapon.weaponSlot);
             Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
+            // Play on, the placement releases the player at the next frame.
             GameState.BeginSession();
-            EnginePlayer.Run(2);
+            EnginePlayer.Run(3);
             Assert.Equal(0.895f, player.GetComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>().xAxis, 4);
-            Assert.True(player.transform.position.x > 0f);
+            Assert.True(player.transform.position.x > placed);
             Assert.True(movement.runOn);
             Assert.Equal(3, weapon.weaponSlot);
             Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
@@ -1253,7 +1257,7 @@ public class Part7GatedJobTests
         {
             Input.SetAxis(axis, 0f);
             foreach (string button in held) Input.SetButton(button, false);
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
         }
     }
@@ -1559,7 +1563,7 @@ public class Part7LateJobTests
         Screen.showCursor = true;
     }
 
-    // An enemy as the level holds one, listed in the enemy table, with its body collider (tagged) on a child 5 units
+    // An enemy as a spawn brings it in (among the live enemies), with its body collider (tagged) on a child 5 units
     // ahead (1.5 for the riot shield), and the local player's weapons that count its hits.
     static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 ShotScene(string tag, float distance)
     {
@@ -1568,21 +1572,17 @@ public class Part7LateJobTests
         mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
         var enemy = new GameObject("enemy");
         enemy.SetActive(false);
-        var parts = enemy.AddComponent<EnemyComponents>();
-        var senses = enemy.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
-        var combat = enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
-        combat.ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2 = "zombie";
-        var handler = enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
-        handler.enemyComponents = parts;
-        enemy.SetActive(true);
-        senses.enabled = combat.enabled = handler.enabled = false;
+        enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>().enemyComponents = enemy.AddComponent<EnemyComponents>();
+        enemy.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>().ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2 = "zombie";
         var body = new GameObject("body");
         body.transform.parent = enemy.transform;
         body.transform.position = new Vector3(0, 0, distance);
         body.AddComponent<BoxCollider>();
         body.tag = tag;
         ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[enemy.GetInstanceID()] = handler;
+        enemy = EnemyTests.Spawned(enemy, 1);
+        foreach (MonoBehaviour part in enemy.GetComponents<MonoBehaviour>()) part.enabled = false;
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78.Clear();
         var guns = Held<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>("weapon");
         guns.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 3;

@@ -953,13 +953,10 @@ public class Part8JobTests
     [Fact]
     public void OutpostZoneTravelsAfterItsCountdownOnlineAndAtOnceOffline()
     {
-        Part2Tests.NewStore();
+        EnemyTests.Scene();
+        SFSMultiplayer mp = PlayStateTests.JoinedLobby();
         new GameObject("ui").AddComponent<InterfaceChecker>();
         var combat = new GameObject("combat").AddComponent<CombatManager>();
-        var mp = new GameObject("mp").AddComponent<SFSMultiplayer>();
-        mp.smartFox = new SmartFoxClientAPI.SmartFoxClient();
-        mp.isConnected = true;
-        mainmanager.instance.cached_sfsMultiplayer = mp;
         NonpersistentPersistentScript.isLoading = NonpersistentPersistentScript.isTravelling = 0;
         ScriptControllerScript.scriptStatus.Clear();
         ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 9;

@@ -7,25 +7,44 @@ using World = ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d;
 using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 using SecureStore = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 using Exit = ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83;
+using Session = ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd;
 
 public class PlayStateTests
 {
-    // The session begins and the world controller sets the player down at a spot; it releases the player once play
-    // is on.
-    internal static World PlacedInPlay()
+    // The world controller sets the player down at a spot; it releases the player once play is on.
+    internal static void Placed()
     {
         var world = new GameObject("level").AddComponent<World>();
-        GameState.BeginSession();
         world.ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(new GameObject("spawn").AddComponent<ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863>());
+    }
+
+    // The session begins and the player is placed.
+    internal static void PlacedInPlay()
+    {
+        GameState.BeginSession();
+        Placed();
         EnginePlayer.Run(100);
-        return world;
+    }
+
+    // The connection's lobby join, as the reconnect check starts it: the page hands its servers on, and the connection
+    // logs in under the signed-in account and joins the lobby.
+    internal static SFSMultiplayer JoinedLobby()
+    {
+        Session.MPServersSet = Session.MPPortsSet = Session.CDPortsSet = false;
+        Session.SendMPServers("127.0.0.1");
+        Session.SendMPPorts("9339");
+        Session.SendCDPorts("843");
+        SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f(), "player");
+        Session.ConnectToServer();
+        EnginePlayer.Run(6);
+        return mainmanager.instance.cached_sfsMultiplayer;
     }
 
     [Fact]
     public void ReconnectCheckOfTheMainLoopLogsInOnceThePlayerIsPlacedInPlay()
     {
         // A new page: it hands its servers on again.
-        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.MPServersSet = ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.MPPortsSet = ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.CDPortsSet = false;
+        Session.MPServersSet = Session.MPPortsSet = Session.CDPortsSet = false;
         Part1Tests.SceneWithPlayer();
         // Nothing is in play before the session begins.
         Global.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = Global.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
