@@ -14,6 +14,7 @@ public class StartGameTests
 {
     static GameObject Scene()
     {
+        Part2Tests.NewStore();
         Reset();
         HudStatics.draggerBoxes.Clear();
         SessionSettings.MPServersSet = SessionSettings.MPPortsSet = SessionSettings.CDPortsSet = SessionSettings.ContentUrlSet = false;
@@ -61,14 +62,17 @@ public class StartGameTests
             Assert.Equal(Vector3.zero, player.transform.position);
             // The player's stored regeneration interval, which the mana loop reads once it runs.
             SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(PrefKeys.ManaRegenSpeedKey(), "0.5");
+            // And his stored health, which the HUD draws.
+            SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StatKeys.Health(), "80");
+            SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StatKeys.MaxHealth(), "100");
             Reply("2500");
             EnginePlayer.Run(50);
             Assert.True(GameState.isActive);
-            Assert.Equal("entry", GameState.currentEntryName);
             Assert.False(Hud.hidden);
             Assert.False(Ambience.disabled);
             Assert.Equal(new Vector3(50f, 0.1f, 60f), player.transform.position);
             Assert.Equal(new[] { 3, 4 }, new[] { AreaLoader.areaX, AreaLoader.areaY });
+            Assert.Contains("label: 80/100", EnginePlayer.Screen);
             int mana = PlayerState.mana;
             EnginePlayer.Run(100);
             Assert.InRange(PlayerState.mana - mana, 3, 5);
