@@ -228,7 +228,8 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 	/// </summary>
 	private string entityId = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c4efccddc3211cf9b1aaadb023a1815badc58e23f();
 
-	private bool ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635;
+	// Held while its body is stunned: the body's stun flag, which its break-off (ALRANOR_2a7a8215 below) reads too.
+	private bool ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 { get { return sirenAI && sirenAI.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d; } }
 
 	private int ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d;
 

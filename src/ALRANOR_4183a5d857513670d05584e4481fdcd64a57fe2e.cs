@@ -457,6 +457,8 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
     public static float ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(Vector3 position)
     {
         float volume;
+        // The local player is the scene's player, fetched again once gone (as the secure store's activity check does).
+        if (!(bool)mainPlayer && (bool)mainmanager.instance) mainPlayer = mainmanager.instance.cached_player0;
         // The Unity bool conversion is false both when no player is set and when the player object
         // has been destroyed. In either case a fixed volume of 0.3 is used, without any distance
         // falloff.

@@ -6,10 +6,11 @@ public partial class ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4
     public static int ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8;
     public static int ALRANOR_e6d03857cb933fbe5aae7d9470cdccd76a8907b4;
     public static int ALRANOR_d9d465e34d245af77434a8313e92a7b8d6722e3e;
-    public static int ALRANOR_9a31a45f1ccac261b0093494ed2d176900313229;
+    // The frame skip (steps between runs) and the advanced effects switch are the readable settings class's (GraphicsLow).
+    public static int ALRANOR_9a31a45f1ccac261b0093494ed2d176900313229 { get { return GraphicsLow.frameSkip; } set { GraphicsLow.frameSkip = value; } }
     public static bool ALRANOR_6d9473e5db4e3ca2b0077be410f1e84caa30d2c1;
     public static bool ALRANOR_00d6560b95155f99e9bfcf0ab76a84b3e9be2a1c;
-    public static bool ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634;
+    public static bool ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634 { get { return GraphicsLow.advancedEffects; } set { GraphicsLow.advancedEffects = value; } }
     public static bool ALRANOR_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc;
     public static bool ALRANOR_c8332761baccb8c06c1c67f6b4753095bda31881;
     public static bool ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e;

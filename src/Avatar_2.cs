@@ -9,6 +9,8 @@ public partial class ALRANOR_Mechwarrior : MonoBehaviour
 {
 	public virtual void Init(int pNum)
 	{
+		// The slot read below (playerNum) is the player this avatar is set up for, which no other line sets.
+		playerNum = pNum;
 		float hideActionTime = 26.25f;
 		float iconHideTime = 115.75f;
 		float iconShowTime = 63.25f;

@@ -130,6 +130,8 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     /// cursor is drawn.
     /// </summary>
     public static void DrawCrosshair() {
+        // The aim point is the scene player's input controller's (its clamped mouse), fetched as the global state fetches it.
+        if (!ALRANOR_1862594a6b39c8fd0428357b3a12494944e362bc && (bool)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance && ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0) ALRANOR_1862594a6b39c8fd0428357b3a12494944e362bc = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0.GetComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
         float x = 112f;
         var previousColor = GUI.color;
         if (ALRANOR_027c6e5a2962e93be66cb35066eb1bb7b54a614d) if (CrosshairSettings.instance != null) {

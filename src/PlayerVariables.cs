@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
+// The muzzle flash is the first commit's flash component (its countdown Fire; made by ALRANOR_fe5e867a's ALRANOR_5f507540).
+using ShotFlash = ALRANOR_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5;
 
 public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
 {

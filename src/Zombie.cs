@@ -274,6 +274,8 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
 				cachedRigidbody.MoveRotation(Quaternion.Slerp(cachedTransform.rotation, myTransform.rotation, turnSpeedin * 1f * Time.deltaTime));
 				var targetPosition = target.transform.position;
 				var currentPosition = cachedRigidbody.position;
+				// What it knows of its target: how far it is (the stuck check below reads it).
+				distanceToTarget = Vector3.Distance(targetPosition, currentPosition);
 				var xdif = targetPosition.x - currentPosition.x;
 				var zdif = targetPosition.z - currentPosition.z;
 				

@@ -26,13 +26,15 @@ public class Part1Tests
     public void SoundVolumeFallsOffWithTheFlatGapToThePlayer()
     {
         EnginePlayer.Reset();
+        mainmanager.instance = null;
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.mainPlayer = null;
         Assert.Equal(0.3f, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(Vector3.zero));
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.mainPlayer = new GameObject("player");
+        // The listener is the scene cache's player.
+        new GameObject("cache").AddComponent<mainmanager>().cached_player0 = new GameObject("player");
         // The gap is x plus z, height aside; silence from 30 on.
         Assert.Equal(0.175f, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(new Vector3(6f, 50f, -9f)), 4);
         Assert.Equal(0f, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(new Vector3(20f, 0f, 20f)));
-        Object.DestroyImmediate(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.mainPlayer);
+        Object.DestroyImmediate(mainmanager.instance.cached_player0);
         Assert.Equal(0.3f, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(Vector3.zero));
     }
 
