@@ -2,8 +2,11 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
+// The enemy's ragdoll: the body an enemy's death throws (Enemy_Exploder's EnemyRagdoll; EnemyLootMapMarker holds it as
+// enemyRagdoll) and the body its search box lies on (ExplorationObjectController's RagdollController, which it passes
+// itself to as the box's body).
 [Serializable]
-public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : MonoBehaviour
+public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : EnemyRagdoll
 {
 	[System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
 	public bool cCall;
@@ -169,6 +172,18 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : MonoBehaviour
 			float c = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, bones.Count - 1);
 			if (bones[(int)c]) bones[(int)c].AddForce(force * multiplier);
 		}
+	}
+
+	// The death's throw (DieRagdoll) is this push.
+	public override void DieRagdoll(Vector3 force)
+	{
+		ApplyDoubleForce(force);
+	}
+
+	// A finished search of the body (the box's FinishSearch) takes its loot marker away and fades it out.
+	public override System.Collections.IEnumerator FinishSearch()
+	{
+		return RemoveLootAndFade();
 	}
 
 	public virtual void ApplyDoubleForce(Vector3 force)

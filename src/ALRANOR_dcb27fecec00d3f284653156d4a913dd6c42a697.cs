@@ -56,10 +56,10 @@ public partial class ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBeha
         BackpackView.Show();
     }
 
-    // setNameChanger
+    // setNameChanger (AvatarSetterBase.cs), under its callers' name
     public virtual void ALRANOR_14d6fb708bab12cbcea4608f2a9a1f9efcc2a767(string newName, int temp)
     {
-        ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = newName;
+        setNameChanger(newName, temp);
     }
 
     // the avatar's face texture, as friendConfirmed hands its textures to the renderer

@@ -1,9 +1,9 @@
 using UnityEngine;
 
 // The ragdoll a dead enemy leaves (Enemy_Exploder): it is thrown by the death's force and may speak
-// its enemy's last line.
+// its enemy's last line. The first commit's ragdoll, ALRANOR_bc593618, is one (its throw and search end are its own).
 [System.Serializable]
-public class EnemyRagdoll : MonoBehaviour
+public class EnemyRagdoll : RagdollController
 {
 	[System.NonSerialized]
 	public string lineDead = string.Empty;

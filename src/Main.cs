@@ -1,7 +1,8 @@
 using UnityEngine;
 
 // The game's main controller as an enemy's death reports to it (Enemy_Exploder): the enemies killed,
-// and where StartSan was last called.
+// and where StartSan was last called. A kill is also counted by the scene's kill tally, the first commit's
+// ALRANOR_bd750149 (its defeat count by enemy id, which nothing called; the bandit's death counts its label there).
 [System.Serializable]
 public class Main : MonoBehaviour
 {
@@ -26,5 +27,7 @@ public class Main : MonoBehaviour
 	public virtual void OnEnemyKilled(int enemyId)
 	{
 		killedEnemies.Add(enemyId);
+		if (ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993.instance)
+			ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993.instance.ALRANOR_edd900e62d3936241892144edd6c3ab250f1ca25(enemyId);
 	}
 }

@@ -1,4 +1,5 @@
-// The frame rate readings of the FPS display (FpsDisplay): the last reading and the time the readings cover.
+// The frame rate readings of the FPS display (FpsDisplay): the last reading and the time the readings cover. Each
+// reading goes on to the quality sampler's GraphicsLow.RecordFrame (first commit, no caller, the same fps and time).
 public static class PerformanceStats
 {
     public static float lastFps;
@@ -8,5 +9,6 @@ public static class PerformanceStats
     {
         lastFps = fps;
         measuredSeconds += interval;
+        GraphicsLow.RecordFrame(fps, interval);
     }
 }

@@ -12,7 +12,7 @@ public class RagdollController : MonoBehaviour
         isBeingSearched = true;
     }
 
-    public IEnumerator FinishSearch()
+    public virtual IEnumerator FinishSearch()
     {
         yield return null;
         isBeingSearched = false;
