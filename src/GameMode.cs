@@ -3,7 +3,7 @@ public partial class GameMode
 {
     public static bool isDemo;
     public static bool isRestricted;
-    // An online game is under way; a level is loading.
+    // An online game is under way; a level is loading (the map-area load runs).
     public static bool isMultiplayer;
-    public static bool isLoading;
+    public static bool isLoading { get { return AreaLoader.isLoading; } }
 }

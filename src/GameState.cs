@@ -4,14 +4,16 @@ public partial class GameState
     // Whether enemies may attack (1) or hold off (Enemy_Behavior); play starts with attacks allowed.
     public static int attackMode = 1;
     public static bool isActive;
-    public static bool isPaused;
+    // The game's pause is GameState.paused (non-zero while paused).
+    public static bool isPaused { get { return paused > 0; } }
     public static int mode;
     // 1 once the level has loaded (HUD counts its idle time only then).
     public static int loadLevel;
     // The game type (Application_cs.GameTypeA, B, C), empty until one is chosen.
     public static string gameType = string.Empty;
     public static bool arenaMode;
-    public static bool isLoading;
+    // A level loads while the map-area load runs (AreaLoader.LoadArea, which the world controller starts).
+    public static bool isLoading { get { return AreaLoader.isLoading; } }
     // The building entrance the player stands in (BuildingEntrance), empty when none; playerActive is non-zero while the player plays.
     public static string enteredBuildingType = string.Empty;
     public static int enteredBuildingID;

@@ -2,7 +2,8 @@
 // whether a load or a travel is under way (1) or not (0), the outpost the player stands in and the script active there.
 public static class NonpersistentPersistentScript
 {
-	public static int isLoading;
+	// A load: the map-area load (AreaLoader.LoadArea).
+	public static int isLoading { get { return AreaLoader.isLoading ? 1 : 0; } }
 	public static int isTravelling;
 	public static int currentOutpostId;
 	public static object activeScript;

@@ -13,7 +13,10 @@ public partial class PlayerSync
     static object ToNetworkId(string value) { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(value); }
 
     public static int syncPaused, hasSpawned, isAlive, trackHits;
-    public static bool syncEnabled, secureSpectating;
+    public static bool secureSpectating;
+    // The send's switch is the global state's ALRANOR_585606a4, which its connection check (ALRANOR_d3ab3dca....3.cs) reads
+    // at the same place after the same refresh of the connection and handler; player 0's physics step turns it on.
+    public static bool syncEnabled { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d; } set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = value; } }
     static Hashtable syncData = new Hashtable();
     // The ids to prune: pushed, walked and cleared as a collection (UnityScript's Array is a CollectionBase; the stand-in's
     // is an ArrayList).

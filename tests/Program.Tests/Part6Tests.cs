@@ -1136,7 +1136,7 @@ public class Part6WeaponCycleTests
     {
         Part2Tests.NewStore();
         mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
-        GameManager.gameStarted = true;
+        GameState.BeginSession();
         GameObject fader = new GameObject("fader");
         fader.AddComponent<AudioSource>();
         fader.AddComponent<SimpleAudioFader>();
@@ -1163,7 +1163,7 @@ public class Part6WeaponCycleTests
         Assert.Equal(0.7f, calm.GetComponent<SimpleAudioFader>().volMulti);
         EnginePlayer.Run(110);
         Assert.Equal(0f, loud.GetComponent<SimpleAudioFader>().targetVolume);
-        GameManager.gameStarted = false;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
     }
 
     // The HUD's object as the level holds it: HUDManager finds the panels beside it, stays the one instance (a second

@@ -94,7 +94,7 @@ public class Part8Tests
     public void AudioFaderStaysSilentUntilTheGameStartsThenFadesToItsTarget()
     {
         EnginePlayer.Reset();
-        GameManager.gameStarted = false;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
         var fader = Add<SimpleAudioFader>("music");
         fader.gameObject.AddComponent<AudioSource>();
         fader.Awake();
@@ -104,7 +104,8 @@ public class Part8Tests
         EnginePlayer.Run(5);
         Assert.Equal(0f, fader.audioComponent.volume);
         Assert.False(fader.audioComponent.isPlaying);
-        GameManager.gameStarted = true;
+        // The session begins (play is on).
+        GameState.BeginSession();
         EnginePlayer.Run(50);
         Assert.Equal(0.35f, fader.audioComponent.volume, 3);
         Assert.True(fader.audioComponent.isPlaying);
@@ -115,7 +116,7 @@ public class Part8Tests
         EnginePlayer.Run(110);
         Assert.False(fader.audioComponent.isPlaying);
         Assert.True(fader == null);
-        GameManager.gameStarted = false;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
     }
 
     [Fact]
@@ -960,7 +961,7 @@ public class Part8JobTests
         mp.smartFox = new SmartFoxClientAPI.SmartFoxClient();
         mp.isConnected = true;
         mainmanager.instance.cached_sfsMultiplayer = mp;
-        NonpersistentPersistentScript.isLoading = NonpersistentPersistentScript.isTravelling = 0;
+        NonpersistentPersistentScript.isTravelling = 0;
         ScriptControllerScript.scriptStatus.Clear();
         ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 9;
         Stored(Strings.ThirdSavedKey(), "5");
