@@ -8,22 +8,21 @@ public partial class GameHud
     public static bool isPaused;
     public static List<GameObject> searchObjects = new List<GameObject>();
     public static List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> searchControllers = new List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
-    public static string message = string.Empty;
-    public static float messageEndTime;
     public static float searchFailedTime = -1f;
+
+    // The message is the HUD's timed notice, which it draws while it stands.
+    public static string message { get { return Time.time < ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeUntil ? ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText : string.Empty; } }
 
     // The message stays up for the given seconds of game time.
     public static void ShowMessage(string text, float seconds)
     {
-        message = text;
-        messageEndTime = Time.time + seconds;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(text, seconds);
     }
 
     // Takes the message down at once (the outpost zone's countdown, when its travel starts).
     public static void HideMessage()
     {
-        message = string.Empty;
-        messageEndTime = 0f;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeUntil = 0f;
     }
 
     public static void ShowSearchFailed()
