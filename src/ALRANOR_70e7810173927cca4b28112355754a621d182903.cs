@@ -512,6 +512,8 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 		ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
 		ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9 = GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
 		ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc = GetComponent<Rigidbody>();
+		// The body's material, whose texture the hits swap for the bloodied one (as the death does on renderBody's).
+		if (renderBody) ALRANOR_cdad4ea9f315c3aaa129d4b49bb3e279d0732e3e = renderBody.GetComponent<Renderer>().material;
 	}
 
 }

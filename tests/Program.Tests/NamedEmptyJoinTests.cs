@@ -4,6 +4,7 @@ using Xunit;
 using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 using State = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e;
 using Weapon = ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18;
+using PauseHud = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
 
 // The named cases of issue 18: the empty refreshes, menu steps and weapon steps joined to the first commit's members.
 public class NamedEmptyJoinTests
@@ -106,5 +107,33 @@ public class NamedEmptyJoinTests
         weapon.ALRANOR_6d74538ae3285a3d45525a25cad83f5bad0eb758();
         EnginePlayer.Step();
         Assert.False(weapon.weaponIsReloading);
+    }
+
+    // The options panel's quality button, showing the current level (3), sets the level below it through GraphicsLow,
+    // which applies it and keeps it for the next start.
+    [Fact]
+    public void TheOptionsQualityButtonStepsGraphicsLowsLevelDown()
+    {
+        Part1Tests.SceneWithPlayer();
+        PlayerPrefs.DeleteAll();
+        GraphicsLow.autoQuality = false;
+        GraphicsLow.qualityLevel = 3;
+        EnginePlayer.Step();
+        PauseHud.ALRANOR_e615d7054a610b2537e78671999596b4489f56c6();
+        PauseHud.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 1;
+        try
+        {
+            GUI.Click(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5a862589e81854c25cb531cb39a8ee562086c678f());
+            EnginePlayer.Step();
+            Assert.Equal(2, GraphicsLow.qualityLevel);
+            Assert.Equal(2, PrefsStore.GetInt(SettingKeys.QualityLevelKey()));
+        }
+        finally
+        {
+            PauseHud.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
+            PauseHud.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add = 0;
+            GraphicsLow.qualityLevel = 3;
+            GraphicsLow.autoQuality = true;
+        }
     }
 }

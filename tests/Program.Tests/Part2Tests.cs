@@ -222,7 +222,7 @@ public class Part2Tests
         Animation animation = enemy.AddComponent<Animation>();
         var body = enemy.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
         body.renderBody = new GameObject("render");
-        body.renderBody.AddComponent<MeshRenderer>();
+        body.renderBody.AddComponent<MeshRenderer>().material = new Material(Shader.Find("default"));
         body.animationMesh = animation;
         enemy.AddComponent<EnemyAI>();
         enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();

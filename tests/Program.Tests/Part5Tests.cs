@@ -674,7 +674,10 @@ public class Part5Tests
         loading.fogAmbient = new AudioClip();
         cache.cached_musicAI = holder.AddComponent<MusicAI>();
         cache.cached_hud = holder.AddComponent<HUD>();
+        // At a low quality (the options' level 1), the weather switches the lamps off.
+        GraphicsLow.qualityLevel = 1;
         ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_5a26beb9771ee288af1f6813ebcda95999d6ee61(S.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f(), S.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f(), false);
+        GraphicsLow.qualityLevel = 3;
         Assert.Same(loading.fogAmbient, cache.cached_mainCameraAudioSource.clip);
         Assert.True(cache.cached_mainCameraAudioSource.isPlaying);
         Assert.False(lamp.enabled);
