@@ -497,11 +497,11 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_89aa242ad5c9d12d37426e38f63ef672345c8901 = 1;
 	}
 
-	// Holds (true) the body through a stagger, a hit reaction or a stun, as its first-commit twin OnHitPlayer (Enemy_Exploder)
-	// stores the flag; the status update (Frost_1) releases it (false) once the stun time passes 0.3 s.
+	// Holds (true) the body through a stagger, a hit reaction or a stun: the first commit's OnHitPlayer (Enemy_Exploder)
+	// stores the flag, under its callers' name; the status update (Frost_1) releases it (false) once the stun time passes 0.3 s.
 	public virtual void ALRANOR_83802d6fb41542d08b977e54060227dc4760915f(object stunned, object value)
 	{
-		ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 = Boo.Lang.Runtime.RuntimeServices.ToBool(stunned);
+		OnHitPlayer(stunned, value);
 	}
 
 	// Caches the parts of the enemy that a hit works through, as the enemy's other components do in their Awake.
@@ -512,6 +512,8 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 		ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
 		ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9 = GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
 		ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc = GetComponent<Rigidbody>();
+		// The body's material, whose texture the hits swap for the bloodied one (as the death does on renderBody's).
+		if (renderBody) ALRANOR_cdad4ea9f315c3aaa129d4b49bb3e279d0732e3e = renderBody.GetComponent<Renderer>().material;
 	}
 
 }
