@@ -146,23 +146,25 @@ public class EnemyTests
         for (int i = 0; i < frames && !check(); i++) EnginePlayer.Step();
     }
 
-    // An enemy locks on to the registered player, walks toward him from its starting gait, and once he stands in its
-    // reach (its trigger reports him) and it has faded in, its check loop lets it attack: the melee swing takes the
-    // table's damage off his health.
+    // An enemy roaming with no player about locks on to the player once he is registered, takes up its starting gait and
+    // walks toward him, as one brought in after him walks from its first state; once he stands in its reach (the physics
+    // step's contact reports him to its trigger) and it has faded in, its check loop lets it attack: the melee swing
+    // takes the table's damage off his health.
     [Fact]
     public void AnEnemyLocksOnWalksAndAttacks()
     {
         Scene();
-        Hero player = PlayerInPlay(new Vector3(10f, 0f, 30f));
         GameObject enemy = Walker(new Vector3(10f, 0f, 12f), 30f, 0f);
         EnemyAI ai = enemy.GetComponent<EnemyAI>();
+        EnginePlayer.Run(3);
+        Hero player = PlayerInPlay(new Vector3(10f, 0f, 30f));
+        GameObject late = Walker(new Vector3(14f, 0f, 12f), 30f, 0f);
         EnginePlayer.Run(25);
         Assert.Same(player.gameObject, ai.target);
-        Assert.True(enemy.transform.position.z > 12.2f);
+        Assert.True(enemy.transform.position.z > 12.2f && late.transform.position.z > 12.2f);
         Assert.True(enemy.GetComponent<Animation>().IsPlaying(ZombieAnims.Walk()));
         Assert.Equal(100f, Health());
         player.transform.position = enemy.transform.position + new Vector3(0f, 0f, 1f);
-        enemy.SendMessage("OnTriggerEnter", player.GetComponent<Collider>());
         RunUntil(() => Health() < 100f, 60);
         Assert.Equal(70f, Health());
         Assert.False(Application.QuitRequested);
@@ -185,7 +187,7 @@ public class EnemyTests
         spawned.GetComponent<Profile>().SetupStats("Walker", null);
         Assert.Same(spawned.GetComponent<Profile>(), Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[spawned.GetInstanceID()]);
         var weapon = new GameObject("gun").AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
-        weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 1;
+        weapon.ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(1, null);
         WeaponStats.scores[1] = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
         GameObject shot = new GameObject("pellet");
         shot.AddComponent<SphereCollider>().isTrigger = true;

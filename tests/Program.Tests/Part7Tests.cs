@@ -927,7 +927,6 @@ public class Part7JobTests
         var zone = Add<Halo_Area_Damage>("zone");
         zone.gameObject.AddComponent<BoxCollider>().isTrigger = true;
         EnginePlayer.Step();
-        mainmanager.instance.cached_player0Handler = hub;
         body.transform.position = Vector3.zero;
         EnginePlayer.Run(60);
         Assert.Equal(0.3f, properties.GetHydration(), 3);

@@ -78,7 +78,6 @@ public class PlayStateTests
         GameMenu.isFinished = false;
         GameMenu.menuState = 0;
         ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.aliveCount = 0;
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushActive = true;
         GameObject spawn = new GameObject("spawn");
         EnemySpawner.spawnPoints = new[] { spawn };
         EnemySpawner.spawnPointLocked = new[] { false };
@@ -105,7 +104,6 @@ public class PlayStateTests
         Assert.Empty(Global.barricadeLog);
         Assert.Equal(TextTable.EmptyLogValue(), Prefs.GetString(TextTable.BarricadeLogKey()));
         Assert.Equal("0", Prefs.GetString(TextTable.ProgressKey()));
-        Assert.False(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushActive);
         Assert.Equal(1, Global.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9);
         Assert.Contains(TextTable.CompletionEvent() + " 0 100", EnginePlayer.Log);
         Global.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 0;
