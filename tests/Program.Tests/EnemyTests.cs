@@ -92,6 +92,7 @@ public class EnemyTests
         sound.footstepSoundGO = sound.voiceSoundGO;
         GameObject vomit = new GameObject("vomit");
         vomit.transform.parent = enemy.transform;
+        vomit.AddComponent<BoxCollider>().isTrigger = true;
         attack.vBx = vomit.AddComponent<ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0>();
         attack.vEm = vomit.AddComponent<ParticleEmitter>();
         new GameObject(GameStrings.DeadSoundName()).AddComponent<AudioSource>().transform.parent = enemy.transform;
@@ -214,6 +215,7 @@ public class EnemyTests
         Tables.rushSize = 0;
         ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d = false;
         Hero player = PlayerInPlay(new Vector3(10f, 0f, 13f));
+        int hits = player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
         Siren siren = null;
         GameObject enemy = Walker(new Vector3(10f, 0f, 12f), 0f, 0f, level =>
         {
@@ -230,16 +232,15 @@ public class EnemyTests
         RunUntil(() => Tables.rushSize > 0, 100);
         Assert.Equal(3, Tables.rushSize);
         Assert.Same(player.gameObject, other.target);
-        int hits = player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
-        bool sprayed = false;
+        bool sprayed = false, emitted = false;
         for (int i = 0; i < 150 && !sprayed; i++)
         {
             EnginePlayer.Step();
-            siren.vBx.OnTriggerStay(player.GetComponent<Collider>());
+            emitted |= siren.vEm.emit;
             sprayed = player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 > hits;
         }
         Assert.True(sprayed);
-        Assert.True(siren.vEm.emit);
+        Assert.True(emitted);
         Assert.False(Application.QuitRequested);
         EnemyStats.EnemyTable().Remove("walker");
         Player0Leaves();

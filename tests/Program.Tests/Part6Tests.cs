@@ -1342,8 +1342,9 @@ public class Part6WeaponCycleTests
     }
 
     // The boot's StartGame, as the page's StartGame message starts it in the start's scene: the saved options go into
-    // the settings (a negative sensitivity falls back to 1), the private instance keyword to the connection, an unlocked
-    // save slot starts at entry 3, and the music starts; then it waits for the server's settings.
+    // the settings (a negative sensitivity falls back to 1; the quality through GraphicsLow), the private instance
+    // keyword to the connection, an unlocked save slot starts at entry 3, and the music starts; then it waits for the
+    // server's settings.
     [Fact]
     public void StartGameLoadsTheSavedOptionsAndStartsTheMusic()
     {
@@ -1355,6 +1356,7 @@ public class Part6WeaponCycleTests
         PlayerPrefs.SetFloat(GameKeys.Volume(), 40f);
         PlayerPrefs.SetFloat(GameKeys.Sensitivity(), -2f);
         PlayerPrefs.SetFloat(GameKeys.Speed(), 0.5f);
+        PlayerPrefs.SetInt(GameKeys.Quality(), 1);
         PlayerPrefs.SetString(GameKeys.InstanceKeyword(), "den");
         PlayerPrefs.SetInt(SaveSlot.current + GameKeys.SlotUnlocked(), 1);
         GameHost.BuildScene();
@@ -1362,6 +1364,7 @@ public class Part6WeaponCycleTests
         Assert.Equal(40f, GameSettings.volume);
         Assert.Equal(1f, GameSettings.sensitivity);
         Assert.Equal(0.5f, GameSettings.speed);
+        Assert.Equal(1, GraphicsLow.qualityLevel);
         Assert.Equal("den", mainmanager.instance.cached_sfsMultiplayer.privateInstanceKeyword);
         Assert.Equal(3, GameState.currentEntry);
         Assert.True(Part6Tests.Field<bool>(mainmanager.instance.cached_musicAI, "musicStarted"));
@@ -1369,6 +1372,8 @@ public class Part6WeaponCycleTests
         GameSettings.speed = 0.3f;
         GameSettings.slotUnlocked = false;
         GameSettings.instanceKeyword = string.Empty;
+        GraphicsLow.qualityLevel = 3;
+        PlayerPrefs.DeleteKey(GameKeys.Quality());
     }
 
     // The music's track rule: in an area with its own tracks, each new track (when a track's play time is over at the
