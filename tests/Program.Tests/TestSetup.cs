@@ -9,6 +9,9 @@ using Xunit;
 // starts behind the service's reply, as the start does.
 public class BehindTheReplyAttribute : Xunit.Sdk.BeforeAfterTestAttribute
 {
+    // Each run keeps its preferences in a file of its own, so a run never reads what an earlier one saved.
+    static BehindTheReplyAttribute() { UnityEngine.PlayerPrefs.FilePath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".PlayerPrefs.txt"); }
+
     public override void Before(MethodInfo methodUnderTest)
     {
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f = 0;
