@@ -13,7 +13,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
     /// Coroutine: waits, triggers one call, then holds the target until a shared flag reaches 1,
     /// and only then hands it to physics.
     /// </summary>
-    System.Collections.IEnumerator ReleaseAfterDelay (UnityEngine.GameObject target)
+    System.Collections.IEnumerator ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e (UnityEngine.GameObject target)
     {
         float initialValue = -30f;
         float secondValue = 85.75f;

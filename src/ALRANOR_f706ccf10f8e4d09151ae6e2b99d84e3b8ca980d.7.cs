@@ -227,6 +227,8 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 				// LoadArea runs as its own coroutine on byg. YieldDefault(1) sets state 1 so any
 				// later MoveNext returns false.
 				byg.StartCoroutine(AreaLoader.LoadArea(RuntimeServices.UnboxInt32(byc), bya));
+				// The player placed (or spawned) here is released after the placement, as at a reached spot.
+				byg.StartCoroutine_Auto(byg.ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(bxx));
 				ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch36 = ((int)(adjacentLocationT60));
 				YieldDefault(1);
 				return false;

@@ -261,16 +261,6 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 		StartCoroutine_Auto(ALRANOR_6185e2049d54592bf52506509f754c774f9e9c71(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), (string)tileName, rotation));
 	}
 	// Members that the class's other copies hold (ALRANOR_9170ebab..., ALRANOR_2f8b6486...) and this one calls.
-	// After a placement the player waits, frozen, until the server has confirmed the player as loaded.
-	private System.Collections.IEnumerator ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(GameObject player) {
-		ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_4697f9e32cfa863290a759232a897ee39852a9a3(0, 500);
-		yield return new WaitForSeconds(1.5f);
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_afbb9b107e41bb2fb16a6907ac28815bac07779b();
-		while (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba != 1) yield return null;
-		if ((bool)player) ((Rigidbody)player.GetComponent(typeof(Rigidbody))).isKinematic = false;
-		ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
-	}
-
 	// A count scaled by the play field's area against 25600 (the preset 160 by 160 field), rounded; under 1 is 0.
 	public virtual float ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b(object value) {
 		int area = 25600;

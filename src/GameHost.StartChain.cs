@@ -23,7 +23,26 @@ public partial class GameHost
         camera.SetActive(true);
         new GameObject(ObjectNames.DistanceCheckerName()).AddComponent<DistChecker>();
         new GameObject(ObjectNames.AddDetailName()).AddComponent<addDetail>();
-        new GameObject(ObjectNames.PlayerManifestName()).AddComponent<GlobalPlayerManifest>();
+        GlobalPlayerManifest manifest = new GameObject(ObjectNames.PlayerManifestName()).AddComponent<GlobalPlayerManifest>();
+        // Its inspector field: the player's prefab, which the spawn clones for player 0. It holds the children and the
+        // components that his code finds (his body and its mesh, movement, nameplate and handler). A prefab is no object
+        // of the scene: it is held inactive, and its clone is made live by the spawn.
+        GameObject player = manifest.mainPlayerPrefab = new GameObject(nameof(GlobalPlayerManifest.mainPlayerPrefab));
+        player.SetActive(false);
+        foreach (string child in new[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f() })
+            new GameObject(child).transform.parent = player.transform;
+        player.AddComponent<Rigidbody>();
+        player.AddComponent<StateController>();
+        player.AddComponent<PlayerMesh>();
+        var body = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        body.animationMeshMale = player.AddComponent<Animation>();
+        body.animationBody = player.transform.GetChild(0);
+        var movement = player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        movement.playerDirectionObject = player.transform.GetChild(0);
+        // The heading helper, on which the turn works out the facing.
+        (movement.playerMathObject = new GameObject(nameof(movement.playerMathObject)).transform).parent = player.transform;
+        player.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
+        player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
         // The manifest's shaders, as the scene holds them on it (blank ones: the art is not here).
         foreach (System.Reflection.FieldInfo shader in typeof(GlobalPlayerManifest).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
             if (shader.FieldType == typeof(Shader)) shader.SetValue(null, Shader.Find(shader.Name));
@@ -46,6 +65,8 @@ public partial class GameHost
         hud.mainSkin = new GUISkin();
         hud.hudSkin = new GUISkin();
         hudObject.SetActive(true);
+        // The level's world controller, which the loading object hands the fade-and-place's steps to.
+        new GameObject(nameof(ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d)).AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
         // The rich-presence controller that the HUD reaches by its instance.
         new GameObject(nameof(DiscordController)).AddComponent<DiscordController>();
         GameObject music = new GameObject(ObjectNames.MusicAIName());

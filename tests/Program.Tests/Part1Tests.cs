@@ -173,13 +173,19 @@ public class Part1Tests
         Assert.False(Application.QuitRequested);
     }
 
-    // The first scene and the player as its prefab holds it.
-    internal static GameObject SceneWithPlayer()
+    // The first scene as the start builds it.
+    internal static void FirstScene()
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
         GameHost.BuildScene();
+    }
+
+    // The first scene and the player as its prefab holds it.
+    internal static GameObject SceneWithPlayer()
+    {
+        FirstScene();
         GameObject player = new GameObject(ObjectNames.PlayerName());
         player.SetActive(false);
         foreach (string child in new[] { S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f(), S.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df(), S.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f() })

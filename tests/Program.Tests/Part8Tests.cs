@@ -734,21 +734,19 @@ public class Part8JobTests
     [Fact]
     public void ShowLoadingFadesOutThenSpawnsThePlayerAtTheGivenPointAndWithNoAreaLoadsTheStartScene()
     {
-        EnginePlayer.Reset();
-        mainmanager.instance = null;
-        new GameObject("cache").AddComponent<mainmanager>();
-        mainmanager.instance.cached_loadingObject = new GameObject("loading").AddComponent<ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065>();
-        new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
-        Party.spawnX = Party.spawnZ = 0;
+        Part1Tests.FirstScene();
+        PlayerPrefs.SetString(PrefKeys.AreaX(), "3");
+        PlayerPrefs.SetString(PrefKeys.AreaY(), "4");
+        WebBridge.ShowLoading(true, 12f, 34f, 90, null);
+        Assert.Null(GameObject.Find(ObjectNames.PlayerName()));
+        EnginePlayer.Run(5);
+        GameObject player = GameObject.Find(ObjectNames.PlayerName());
+        Assert.Equal(new Vector3(12f, 0.1f, 34f), player.transform.position);
+        Assert.False(GameState.positionMissing);
         PlayerPrefs.SetString(PrefKeys.AreaX(), "0");
         PlayerPrefs.SetString(PrefKeys.AreaY(), "0");
         WebBridge.ShowLoading(true, 12f, 34f, 90, null);
-        Assert.Equal(0f, Party.spawnX);
         EnginePlayer.Run(5);
-        Assert.Equal(12f, Party.spawnX);
-        Assert.Equal(34f, Party.spawnZ);
-        Assert.Equal(90, Party.spawnFacing);
-        Assert.False(GameState.positionMissing);
         Assert.Equal(PrefKeys.StartScene(), Application.loadedLevelName);
     }
 
@@ -857,31 +855,27 @@ public class Part8JobTests
     [Fact]
     public void AreaLoadRestoresTheSavedSpotOnlyWithoutCoordinatesOrPendingTravelAndFlagsAMissingOne()
     {
-        EnginePlayer.Reset();
-        mainmanager.instance = null;
-        new GameObject("cache").AddComponent<mainmanager>();
-        mainmanager.instance.cached_loadingObject = new GameObject("loading").AddComponent<ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065>();
-        new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        Part1Tests.FirstScene();
         PlayerPrefs.SetString(PrefKeys.AreaX(), "3");
         PlayerPrefs.SetString(PrefKeys.AreaY(), "4");
         PlayerPrefs.SetInt(PrefKeys.SavedAreaX(), 3);
         PlayerPrefs.SetInt(PrefKeys.SavedAreaY(), 4);
-        PlayerPrefs.SetFloat(PrefKeys.SavedPositionX(), 5f);
-        PlayerPrefs.SetFloat(PrefKeys.SavedPositionZ(), 7f);
+        PlayerPrefs.SetFloat(PrefKeys.SavedPositionX(), 50f);
+        PlayerPrefs.SetFloat(PrefKeys.SavedPositionZ(), 70f);
         WebBridge.ShowLoading(false, 0, 0, 0, null);
         EnginePlayer.Run(3);
-        Assert.Equal(5f, Party.spawnX);
-        Assert.Equal(7f, Party.spawnZ);
+        GameObject player = GameObject.Find(ObjectNames.PlayerName());
+        Assert.Equal(new Vector3(50f, 0.1f, 70f), player.transform.position);
         Assert.False(GameState.positionMissing);
         Assert.Equal(3, AreaLoader.areaX);
 
         PlayerPrefs.SetString(PrefKeys.PendingTravel(), "outpost");
         WebBridge.ShowLoading(false, 0, 0, 0, null);
         EnginePlayer.Run(3);
-        Assert.Equal(0f, Party.spawnX);
         Assert.True(GameState.positionMissing);
         GameState.positionMissing = false;
         AreaLoader.isLoading = false;
+        PlayerPrefs.DeleteKey(PrefKeys.PendingTravel());
     }
 
     [Fact]

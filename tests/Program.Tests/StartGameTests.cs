@@ -9,20 +9,16 @@ using SessionSettings = ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd;
 using Web = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750;
 
 // The main loop's StartGame behind the service's reply: the first scene as the start builds it (the page's StartGame
-// message starts it), with the level's world controller and the player as the level and its prefab hold them.
+// message starts it); player 0 is spawned by the fade-and-place from the player manifest's prefab.
 public class StartGameTests
 {
-    static GameObject Scene()
+    static void Scene()
     {
         Part2Tests.NewStore();
         Reset();
         HudStatics.draggerBoxes.Clear();
         SessionSettings.MPServersSet = SessionSettings.MPPortsSet = SessionSettings.CDPortsSet = SessionSettings.ContentUrlSet = false;
-        GameObject player = Part1Tests.SceneWithPlayer();
-        player.AddComponent<PlayerMesh>();
-        // The handler that the placement turns; its own frame steps stand on the players' tables (their tests).
-        player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().enabled = false;
-        new GameObject("level").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        Part1Tests.FirstScene();
         // The player's checkpoint, saved in area (3, 4).
         PlayerPrefs.SetString(PrefKeys.AreaX(), "3");
         PlayerPrefs.SetString(PrefKeys.AreaY(), "4");
@@ -31,7 +27,6 @@ public class StartGameTests
         PlayerPrefs.SetFloat(PrefKeys.SavedPositionX(), 50f);
         PlayerPrefs.SetFloat(PrefKeys.SavedPositionZ(), 60f);
         PlayerPrefs.DeleteKey(PrefKeys.PendingTravel());
-        return player;
     }
 
     // The reply's entries as the service sends them; the web class stores them and reports them stored.
@@ -52,30 +47,44 @@ public class StartGameTests
     }
 
     [Fact]
-    public void StartGameRunsToItsEndBehindTheServicesReply()
+    public void StartGameRunsToItsEndBehindTheServicesReplyAndPlacesReleasesAndSetsUpPlayer0()
     {
-        GameObject player = Scene();
+        Scene();
         try
         {
             EnginePlayer.Run(10);
             Assert.False(GameState.isActive);
-            Assert.Equal(Vector3.zero, player.transform.position);
-            // The player's stored regeneration interval, which the mana loop reads once it runs.
+            Assert.Null(GameObject.Find(ObjectNames.PlayerName()));
+            // The player's stored values: his regeneration interval, which the mana loop reads once it runs, his health,
+            // which the HUD draws, his two movement settings and his down state (up), which his status loop reads, and the
+            // signed-in account that the connection logs in as.
             SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(PrefKeys.ManaRegenSpeedKey(), "0.5");
-            // And his stored health, which the HUD draws.
             SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StatKeys.Health(), "80");
             SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StatKeys.MaxHealth(), "100");
+            SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f(), "6");
+            SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf(), "0.2");
+            SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), "0");
+            SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f(), "player");
             Reply("2500");
             EnginePlayer.Run(50);
             Assert.True(GameState.isActive);
             Assert.False(Hud.hidden);
             Assert.False(Ambience.disabled);
+            // Player 0 stands at his checkpoint, set up at slot 0 of the players' registry by his own init.
+            GameObject player = GameObject.Find(ObjectNames.PlayerName());
             Assert.Equal(new Vector3(50f, 0.1f, 60f), player.transform.position);
+            Assert.Same(player, ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0]);
             Assert.Equal(new[] { 3, 4 }, new[] { AreaLoader.areaX, AreaLoader.areaY });
             Assert.Contains("label: 80/100", EnginePlayer.Screen);
             int mana = PlayerState.mana;
             EnginePlayer.Run(100);
             Assert.InRange(PlayerState.mana - mana, 3, 5);
+            // The placement has released him, and the main loop's reconnect check logs in and joins the lobby.
+            Assert.Equal(1, GlobalStateTable.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+            EnginePlayer.Run(320);
+            SFSMultiplayer connection = mainmanager.instance.cached_sfsMultiplayer;
+            Assert.True(connection.isLoggedIn && connection.isInLobby);
+            Assert.Equal("player", connection.mainUserObj.GetName());
         }
         finally
         {
@@ -87,14 +96,14 @@ public class StartGameTests
     [Fact]
     public void AReplyOfAnotherDataVersionHidesTheHudAndTheAmbience()
     {
-        GameObject player = Scene();
+        Scene();
         try
         {
             Reply("3000");
             EnginePlayer.Run(50);
             Assert.True(Hud.hidden);
             Assert.True(Ambience.disabled);
-            Assert.Equal(new Vector3(50f, 0.1f, 60f), player.transform.position);
+            Assert.Equal(new Vector3(50f, 0.1f, 60f), GameObject.Find(ObjectNames.PlayerName()).transform.position);
         }
         finally
         {
@@ -108,12 +117,9 @@ public class StartGameTests
     public void TheStartSendsItsFirstReportToTheContentAddressAndWaitsWithNoServer()
     {
         Reset();
-        EnginePlayer.Reset();
-        mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
         HudStatics.draggerBoxes.Clear();
         SessionSettings.MPServersSet = SessionSettings.MPPortsSet = SessionSettings.CDPortsSet = SessionSettings.ContentUrlSet = false;
-        GameHost.BuildScene();
+        Part1Tests.FirstScene();
         try
         {
             string report = "WWW: " + S.ALRANOR_3c653f199d32f7b7020e4717110ee1ad469bbe72f() + "http://127.0.0.1/" + S.ALRANOR_85990fb192f252fc26080988c9048de0f7a7f028f();
