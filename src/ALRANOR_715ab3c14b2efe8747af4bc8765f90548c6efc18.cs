@@ -10,7 +10,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 	[System.NonSerialized] public string ALRANOR_21d47fd93426db16700667ea2c04772d89159f79 = string.Empty;
 	// The weapon's per-slot tables, its state, and the components of its player that Awake caches.
 	[System.NonSerialized] public int ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9;
-	[System.NonSerialized] public string[] ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new string[4];
+	[System.NonSerialized] public string[] ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = { string.Empty, string.Empty, string.Empty, string.Empty };
 	[System.NonSerialized] public System.Collections.Generic.List<GameObject> ALRANOR_1a3ada34a87356f40ada75ee7d8d66fe9894d991 = new System.Collections.Generic.List<GameObject>();
 	[System.NonSerialized] public string ALRANOR_1b66cf7e578faa7789ae2d013303a7717733b9da = string.Empty;
 	[System.NonSerialized] public ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372;

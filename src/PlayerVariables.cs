@@ -150,8 +150,9 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     private float wEoD = 1f;
     private int wDoD;
 
-    private float wDB;
-    private float wCDB;
+    // No file equips a weapon: the two damage boosts start at no boost (1), encoded as the reset encodes its values.
+    private float wDB = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
+    private float wCDB = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
     private float wDxB;
     #endregion
     #region Hits

@@ -47,6 +47,12 @@ public class EnemyTests
     // (0), as the session keeps them.
     static Hero PlayerInPlay(Vector3 position)
     {
+        InPlay();
+        return RegisteredPlayer(0, position);
+    }
+
+    static void InPlay()
+    {
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "10");
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(S.ALRANOR_a0c2f24935ac1de5387299fdc12d932b6b503f59f(), "10");
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(S.ALRANOR_11a0b919c0547123871a68b94c6489b853cdaa0ef(), "65");
@@ -56,7 +62,6 @@ public class EnemyTests
         Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
         GameState.BeginSession();
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleOver = 0;
-        return RegisteredPlayer(0, position);
     }
 
     internal static float Health() { return UnityScript.Lang.UnityBuiltins.parseFloat(Store.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.Health())); }
@@ -173,38 +178,45 @@ public class EnemyTests
         Player0Leaves();
     }
 
-    // A pellet hurts an enemy that a spawn brought in: the spawn registers it among the live enemies, and the pellet
-    // (its prefab holding the damage split of one factor a hit), flying onto its collider, gets the physics step's contact,
-    // hands the body its damage, counts the hit on the weapon's slot and goes out.
+    // A pellet from player 0's gun hurts an enemy that a spawn brought in and set up from its row: the spawn registers it
+    // among the live enemies; the gun's trigger in play fires the slot's one round, whose pellet (the weapon's projectile,
+    // its damage split of one factor a hit as the gun's attributes give it) flies onto the enemy's collider, gets the
+    // physics step's contact and hands the body the shot's damage: the level's damage value 0 scales to 66, times the
+    // weapon's two damage boosts, which start at no boost; the hit counts on the weapon's slot and the pellet goes out.
     [Fact]
-    public void APelletHurtsASpawnedEnemy()
+    public void APelletFromPlayer0sGunHurtsASpawnedEnemy()
     {
-        Scene();
+        var weapon = Part7GatedJobTests.PlayerWithGun();
+        var prefabs = new GameObject("prefabs");
+        prefabs.SetActive(false);
+        var bullet = new GameObject("bullet");
+        bullet.transform.parent = prefabs.transform;
+        bullet.AddComponent<SphereCollider>().isTrigger = true;
+        bullet.AddComponent<Projectile>();
+        weapon.projectilePrefabs = new[] { bullet };
+        weapon.wUniqueAttributes[GameStrings.DamageSplitKey()] = "1";
+        weapon.damageValue = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        weapon.ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(1, null);
+        weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[1] = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+        WeaponStats.scores[1] = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
         WalkerRow(0f, 0f);
         // The prefab is on the enemy layer, which the pellet's way-ahead ray passes through.
         GameObject prefab = EnemyPrefab(enemy => { enemy.tag = GameStrings.EnemyTag(); enemy.layer = 12; });
-        prefab.transform.position = new Vector3(10f, 0f, 12f);
+        prefab.transform.position = new Vector3(4f, 1f, 0f);
         GameObject spawned = Spawned(prefab, 5);
-        spawned.GetComponent<Profile>().SetupStats("Walker", null);
         Assert.Same(spawned.GetComponent<Profile>(), Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[spawned.GetInstanceID()]);
-        var weapon = new GameObject("gun").AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
-        weapon.ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(1, null);
-        WeaponStats.scores[1] = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
-        GameObject shot = new GameObject("pellet");
-        shot.AddComponent<SphereCollider>().isTrigger = true;
-        var pellet = shot.AddComponent<Projectile>();
-        pellet.projectileDamageSplitSequence = new[] { "1" };
-        pellet.Initialize(0, Vector3.forward, 10f, Vector3.zero, 0, 0, 15f, new Vector3(10f, 0f, 8f), new Dictionary<string, string>(), "Default", weapon, 0,
-            new Dictionary<string, string>(), 0f, 0f, 0f);
-        EnginePlayer.Run(15);
-        Assert.True(shot.activeSelf);
-        for (int frame = 0; frame < 60 && shot.activeSelf; frame++) EnginePlayer.Step();
-        Assert.Equal(140f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(spawned.GetComponent<Body>().ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
-        Assert.False(shot.activeSelf);
+        System.Func<float> health = () => Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(spawned.GetComponent<Body>().ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf);
+        Assert.Equal(150f, health());
+        InPlay();
+        weapon.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(S.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
+        RunUntil(() => health() < 150f, 60);
+        Assert.Equal(150f - 66f, health());
+        Assert.Empty(GameObject.FindGameObjectsWithTag(WeaponStrings.ProjectileTag()));
         Assert.Equal(1, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[1]));
         EnemyStats.EnemyTable().Remove("walker");
         EnemyManager.RemoveEnemy(5);
         Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 0;
     }
 
     // A siren as its prefab holds it (the enemy's parts with the siren, beside the attack its vomit box belongs to, kept

@@ -527,6 +527,8 @@ public class Part4Tests
         Assert.Equal("label: INJ", word(0f));
     }
 
+    // The HUD's draw in play, player 0 holding a weapon whose slots 0, 1 and 3 are named (as its equip would name them):
+    // nothing throws, slot 0 is never listed and the unnamed slot 2 is skipped; each name is drawn outlined.
     [Fact]
     public void WeaponHudListsTheNamedSlotsOneToThree()
     {
@@ -535,14 +537,17 @@ public class Part4Tests
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
         GameHost.BuildScene();
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isDead = false;
-        GameObject player = new GameObject("player");
+        GameState.BeginSession();
+        GameObject player = new GameObject(ObjectNames.PlayerName());
         var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
-        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "knife", "pistol", "", "rifle" };
-        weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 3;
-        mainmanager.instance.cached_player0 = player;
-        EnginePlayer.Step();
+        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[0] = "knife";
+        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[1] = "pistol";
+        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[3] = "rifle";
+        weapon.ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(3, null);
+        EnginePlayer.Run(2);
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 0;
         string separator = Utilities.WeaponSeparator();
-        // Slot 0 is never listed and the unnamed slot 2 is skipped; each name is drawn outlined.
+        Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains(nameof(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DrawWeaponHud)));
         Assert.Equal(new[] { "label: 1" + separator + "pistol", "label: 3" + separator + "rifle" }, EnginePlayer.Screen.Where(entry => entry.Contains(separator)).Distinct());
     }
 
@@ -992,7 +997,6 @@ public class Part4BroughtInTests
         GameObject player = new GameObject("player");
         var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
         weapon.wMeleeWeapon = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
-        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "", "", "", "" };
         mainmanager.instance.cached_player0 = player;
         GameObject hud = new GameObject("hud");
         hud.AddComponent<HUDManager>();

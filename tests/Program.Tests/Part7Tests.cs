@@ -1412,15 +1412,13 @@ public class Part7GatedJobTests
         finally { Network.isBusy = false; }
     }
 
-    // The weapon's shot, started by its trigger only while the game is in play: once warmed up, each shot spends a
-    // round, advances the slot's crit count, and sends its pellets from the muzzle along the arm's heading (with no
-    // spread): three pellets for a three-shot gun.
-    [Fact]
-    public void TriggerFiresOnlyInPlayAndEachShotSendsItsPelletsFromTheMuzzle()
+    // Player 0 of the first scene holding a plain gun (its projectile named, its prefab left to the caller): the muzzle on
+    // his turned gun arm, the gun's sound and swing clips, as the player's setup holds them; no melee, saw, flame or blast,
+    // no reload need, no spread, as the weapon's load stores it.
+    internal static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 PlayerWithGun()
     {
         GameObject player = SceneWithPlayer();
         var weapon = player.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
-        // The player's muzzle on its turned gun arm, the weapon's projectile and sound, as the player's setup holds them.
         var arm = new GameObject("arm");
         arm.transform.parent = player.transform;
         arm.transform.rotation = Quaternion.Euler(0, 90, 0);
@@ -1431,22 +1429,31 @@ public class Part7GatedJobTests
         weapon.animationMesh = player.GetComponent<Animation>();
         weapon.swingAnimation = "swing";
         weapon.altSwingAnimation = "swing2";
+        weapon.projectileName = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("bullet");
+        weapon.shotPattern = weapon.wSelectiveFireType = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
+        weapon.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(0, 0);
+        weapon.wMeleeWeapon = weapon.wChainsaw = weapon.wFlamethrower = weapon.wExplosive = weapon.wReloadReq = weapon.wMB = weapon.fAccuracy = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        weapon.ALRANOR_21d47fd93426db16700667ea2c04772d89159f79 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("gun");
+        weapon.wShotTime = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(12f);
+        return weapon;
+    }
+
+    // The weapon's shot, started by its trigger only while the game is in play: once warmed up, each shot spends a
+    // round, advances the slot's crit count, and sends its pellets from the muzzle along the arm's heading (with no
+    // spread): three pellets for a three-shot gun.
+    [Fact]
+    public void TriggerFiresOnlyInPlayAndEachShotSendsItsPelletsFromTheMuzzle()
+    {
+        var weapon = PlayerWithGun();
         var bullet = new GameObject("bullet");
         bullet.AddComponent<SphereCollider>();
         // A prefab asset does not run: its component is held still here, and this test looks at the launch only.
         bullet.AddComponent<Projectile>().enabled = false;
         weapon.projectilePrefabs = new[] { bullet };
-        weapon.projectileName = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("bullet");
-        weapon.shotPattern = weapon.wSelectiveFireType = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
-        weapon.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(0, 0);
-        // A plain gun, as the weapon's load stores it: no melee, saw, flame or blast, no reload need, no spread.
-        weapon.wMeleeWeapon = weapon.wChainsaw = weapon.wFlamethrower = weapon.wExplosive = weapon.wReloadReq = weapon.wMB = weapon.fAccuracy = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
         weapon.wShotsFired = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3);
         weapon.critChance = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(15);
         weapon.critPower = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
-        weapon.ALRANOR_21d47fd93426db16700667ea2c04772d89159f79 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("gun");
         weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(2);
-        weapon.wShotTime = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(12f);
         System.Func<int> rounds = () => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0]);
         System.Func<GameObject[]> pellets = () => GameObject.FindGameObjectsWithTag(WeaponStrings.ProjectileTag());
         System.Func<long> crits = () => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.critShotCount[0]);
