@@ -104,6 +104,8 @@ public partial class EnemyManager
     {
         GameObject enemy = (GameObject)Object.Instantiate(prefabs[prefab], position, rotation);
         objects[id] = enemy;
+        // It is set up from its table row, by the enemy name its type carries, before its first update.
+        enemy.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>().SetupStats(typeInfo, null);
         // It joins the live enemies by its object id, where the hits find it (Projectile.OnTriggerStay) and its death takes it out.
         ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[enemy.GetInstanceID()] = enemy.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
         pendingSpawns.Remove(id);

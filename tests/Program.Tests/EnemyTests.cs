@@ -100,19 +100,19 @@ public class EnemyTests
         return enemy;
     }
 
-    // The spawn's copy of an enemy prefab (EnemyManager.SpawnEnemy registers it among the live enemies), woken: a prefab
-    // asset is active, the stand-in's prefab is kept inactive.
+    // The spawn's copy of an enemy prefab, of the walker's type (EnemyManager.SpawnEnemy sets it up from its row and
+    // registers it among the live enemies), woken: a prefab asset is active, the stand-in's prefab is kept inactive.
     internal static GameObject Spawned(GameObject prefab, int id)
     {
         EnemyManager.prefabs[0] = prefab;
-        EnemyManager.SpawnEnemy(0, prefab.transform.position, prefab.transform.rotation, string.Empty, id, false);
+        EnemyManager.SpawnEnemy(0, prefab.transform.position, prefab.transform.rotation, "Walker", id, false);
         EnemyManager.prefabs[0] = null;
         EnemyManager.objects[id].SetActive(true);
         return EnemyManager.objects[id];
     }
 
     // The enemy table's row for a walker: health 150, a melee damage, a ranged damage, and its speeds.
-    static void WalkerRow(float damage, float rangedDamage)
+    internal static Dictionary<string, string> WalkerRow(float damage, float rangedDamage)
     {
         var row = new Dictionary<string, string>();
         foreach (var column in typeof(EnemyStats).GetMethods().Where(m => m.Name.EndsWith("Column")))
@@ -128,17 +128,16 @@ public class EnemyTests
         row[EnemyStats.MoveAnimationColumn()] = EnemyStats.NoneValue();
         row[EnemyStats.UniqueAttributesColumn()] = string.Empty;
         EnemyStats.EnemyTable()["walker"] = row;
+        return row;
     }
 
-    // An enemy of the prefab, brought into the level and set up from the walker's row as a spawn sets it up.
+    // An enemy of the prefab, brought into the level by a spawn, which sets it up from the walker's row.
     internal static GameObject Walker(Vector3 position, float damage, float rangedDamage, System.Action<GameObject> level = null)
     {
         WalkerRow(damage, rangedDamage);
-        GameObject enemy = EnemyPrefab(level);
-        enemy.transform.position = position;
-        enemy.SetActive(true);
-        enemy.GetComponent<Profile>().SetupStats("Walker", null);
-        return enemy;
+        GameObject prefab = EnemyPrefab(level);
+        prefab.transform.position = position;
+        return Spawned(prefab, EnemyManager.objects.Count + 100);
     }
 
     // Runs frames (at most the given count) until the check holds.
@@ -147,10 +146,10 @@ public class EnemyTests
         for (int i = 0; i < frames && !check(); i++) EnginePlayer.Step();
     }
 
-    // An enemy roaming with no player about locks on to the player once he is registered, takes up its starting gait and
-    // walks toward him, as one brought in after him walks from its first state; once he stands in its reach (the physics
-    // step's contact reports him to its trigger) and it has faded in, its check loop lets it attack: the melee swing
-    // takes the table's damage off his health.
+    // An enemy that a spawn set up from its row, roaming with no player about, locks on to the player once he is
+    // registered, takes up its starting gait and walks toward him at its row's speed, as one brought in after him walks
+    // from its first state; once he stands in its reach (the physics step's contact reports him to its trigger) and it
+    // has faded in, its check loop lets it attack: the melee swing takes the row's damage off his health.
     [Fact]
     public void AnEnemyLocksOnWalksAndAttacks()
     {
@@ -164,6 +163,10 @@ public class EnemyTests
         Assert.Same(player.gameObject, ai.target);
         Assert.True(enemy.transform.position.z > 12.2f && late.transform.position.z > 12.2f);
         Assert.True(enemy.GetComponent<Animation>().IsPlaying(ZombieAnims.Walk()));
+        // Faded in, it walks at its row's walk speed (2): a step of 2 × deltaTime a frame.
+        float z = enemy.transform.position.z;
+        EnginePlayer.Step();
+        Assert.Equal(2f * EnginePlayer.DeltaTime, enemy.transform.position.z - z, 3);
         Assert.Equal(100f, Health());
         player.transform.position = enemy.transform.position + new Vector3(0f, 0f, 1f);
         RunUntil(() => Health() < 100f, 60);
@@ -185,7 +188,6 @@ public class EnemyTests
         GameObject prefab = EnemyPrefab(enemy => { enemy.tag = GameStrings.EnemyTag(); enemy.layer = 12; });
         prefab.transform.position = new Vector3(10f, 0f, 12f);
         GameObject spawned = Spawned(prefab, 5);
-        spawned.GetComponent<Profile>().SetupStats("Walker", null);
         Assert.Same(spawned.GetComponent<Profile>(), Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[spawned.GetInstanceID()]);
         var weapon = new GameObject("gun").AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
         weapon.ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(1, null);

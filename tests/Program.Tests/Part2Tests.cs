@@ -239,6 +239,7 @@ public class Part2Tests
         body.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 = 150f;
         body.zedKnockbackResistance = body.zedStaggerResistance = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
         if (level != null) level(enemy);
+        if (spawnId >= 0) EnemyTests.WalkerRow(0f, 0f)[EnemyStats.HealthColumn()] = health.ToString();
         if (spawnId >= 0) return EnemyTests.Spawned(enemy, spawnId).GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
         enemy.SetActive(true);
         return body;

@@ -349,11 +349,9 @@ public class Part3Tests
         damage.renderBody = new GameObject("body");
         Renderer body = damage.renderBody.AddComponent<MeshRenderer>();
         body.material = new Material(Shader.Find("default"));
-        var attack = go.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        go.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
         go.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
-        var enemy = go.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
-        go.SetActive(true);
-        Assert.Equal(0f, body.material.color.a);
+        go.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
 
         var row = new System.Collections.Generic.Dictionary<string, string>();
         foreach (var column in typeof(EnemyStats).GetMethods().Where(m => m.Name.EndsWith("Column")))
@@ -364,8 +362,16 @@ public class Part3Tests
         row[EnemyStats.MoveAnimationColumn()] = EnemyStats.NoneValue();
         row[EnemyStats.UniqueAttributesColumn()] = EnemyStats.SpecialAttackKey() + " = spit, bad, " + EnemyStats.SpecialDurationKey() + "=2";
         EnemyStats.EnemyTable()["walker"] = row;
-        enemy.SetupStats("Walker", null);
+        // A spawn of the enemy sets its copy up from the walker's row.
+        EnemyManager.prefabs[0] = go;
+        EnemyManager.SpawnEnemy(0, Vector3.zero, Quaternion.identity, "Walker", 1, false);
         EnemyStats.EnemyTable().Remove("walker");
+        go = EnemyManager.objects[1];
+        damage = go.GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        var attack = go.GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        var enemy = go.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        go.SetActive(true);
+        Assert.Equal(0f, body.material.color.a);
         Assert.Equal(120f, damage.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59);
         Assert.Equal(10f, go.GetComponent<Rigidbody>().mass);
         Assert.True(attack.hasSpecialAttack);
@@ -385,6 +391,8 @@ public class Part3Tests
         Assert.False(enemy.ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426("slow"));
         Assert.Equal(1f, body.material.color.a, 4);
         Assert.False(Application.QuitRequested);
+        EnemyManager.RemoveEnemy(1);
+        EnemyManager.prefabs[0] = null;
     }
 
     // The claim is granted once: its stored flag keeps a later session (the session flag clear again) from a second grant.
@@ -1050,23 +1058,26 @@ public class Part3LateJobTests
             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(value[0], value[1]);
         var registry = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2;
         registry.Clear();
+        // The enemies' row: attack 3, run 2, walk 6, jog 1.
+        var row = EnemyTests.WalkerRow(3f, 0f);
+        row[EnemyStats.RunSpeedColumn()] = "2";
+        row[EnemyStats.WalkSpeedColumn()] = "6";
+        row[EnemyStats.JogSpeedColumn()] = "1";
         foreach (bool fast in new[] { true, false })
         {
             GameObject enemy = new GameObject("enemy");
             enemy.SetActive(false);
             var unit = enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
-            unit.attackComponent = enemy.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
-            unit.movementComponent = enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
-            unit.movementComponent.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
-            unit.attackComponent.ALRANOR_669efd5cc637f2e7cb6f2383892e041264dc2094 = unit.movementComponent.ALRANOR_d04779bbe06b380bf94d6f3382a66af34d3f6302 = fast;
-            unit.attackComponent.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3f);
-            unit.movementComponent.hidden_runSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(2f);
-            unit.movementComponent.hidden_walkSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(6f);
-            unit.movementComponent.ALRANOR_a6c6f5fdeec51b390540704d4ff9a7aea2061218 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
+            enemy.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+            enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+            enemy.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+            enemy.AddComponent<Rigidbody>();
             if (fast) unit.mainBody = enemy.AddComponent<MeshRenderer>();
-            // A spawn of the prefab registers its copy among the live enemies.
+            // A spawn of the prefab sets its copy up from the row and registers it among the live enemies.
             EnemyManager.prefabs[0] = enemy;
-            EnemyManager.SpawnEnemy(0, Vector3.zero, Quaternion.identity, string.Empty, fast ? 1 : 2, false);
+            EnemyManager.SpawnEnemy(0, Vector3.zero, Quaternion.identity, "Walker", fast ? 1 : 2, false);
+            unit = EnemyManager.objects[fast ? 1 : 2].GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+            unit.attackComponent.ALRANOR_669efd5cc637f2e7cb6f2383892e041264dc2094 = unit.movementComponent.ALRANOR_d04779bbe06b380bf94d6f3382a66af34d3f6302 = fast;
         }
         PlayStateTests.PlacedInPlay();
         var check = ((System.Collections.IEnumerable)System.Activator.CreateInstance(typeof(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93).GetNestedType("cj", System.Reflection.BindingFlags.NonPublic), true)).GetEnumerator();

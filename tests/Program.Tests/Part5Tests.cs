@@ -1113,6 +1113,10 @@ public class Part5Tests
         body.transform.parent = enemy.transform;
         body.transform.position = new Vector3(0, 0, 5);
         body.AddComponent<BoxCollider>();
+        // The spawn sets it up from the walker's row, with its attack and rigidbody.
+        enemy.AddComponent<Rigidbody>();
+        enemy.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        EnemyTests.WalkerRow(0f, 0f);
         enemy = EnemyTests.Spawned(enemy, 1);
         foreach (MonoBehaviour part in enemy.GetComponents<MonoBehaviour>()) part.enabled = false;
         var weapon = new GameObject("weapon");

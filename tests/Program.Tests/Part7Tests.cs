@@ -1580,6 +1580,10 @@ public class Part7LateJobTests
         body.AddComponent<BoxCollider>();
         body.tag = tag;
         ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
+        // The spawn sets it up from the walker's row, with its attack and rigidbody.
+        enemy.AddComponent<Rigidbody>();
+        enemy.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        EnemyTests.WalkerRow(0f, 0f);
         enemy = EnemyTests.Spawned(enemy, 1);
         foreach (MonoBehaviour part in enemy.GetComponents<MonoBehaviour>()) part.enabled = false;
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78.Clear();

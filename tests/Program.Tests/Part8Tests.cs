@@ -616,7 +616,8 @@ public class Part8JobTests
         var player = new GameObject("player");
         player.transform.position = new Vector3(100, 0, 100);
         mainmanager.instance.cached_player0 = player;
-        EnemyManager.prefabs[0] = new GameObject("zombie");
+        EnemyManager.prefabs[0] = EnemyTests.EnemyPrefab();
+        EnemyTests.WalkerRow(0f, 0f);
         var go = new GameObject("zombies");
         go.SetActive(false);
         var manager = go.AddComponent<ZombieManager>();
@@ -826,7 +827,8 @@ public class Part8JobTests
         Utils.Seed(7);
         mainmanager.instance = null;
         new GameObject("cache").AddComponent<mainmanager>();
-        EnemyManager.prefabs[0] = new GameObject("zombie");
+        EnemyManager.prefabs[0] = EnemyTests.EnemyPrefab();
+        EnemyTests.WalkerRow(0f, 0f);
         EnemyManager.objects.Clear();
         var go = new GameObject("zombies");
         go.SetActive(false);
