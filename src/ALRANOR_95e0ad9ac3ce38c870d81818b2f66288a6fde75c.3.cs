@@ -261,11 +261,13 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 
     /// <summary>
     /// Sets the game-started flag that HUD reads to 1. It is called from the start-up screen only when the
-    /// setting tested there is 0.
+    /// setting tested there is 0. The help screen counts as seen when its close has stored its pref; else it opens.
     /// </summary>
     public static void ALRANOR_e615d7054a610b2537e78671999596b4489f56c6()
     {
         ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add = 1;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_0932cccb3b1e1e50db2d929838e00a2411456280(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f(), false);
+        ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e = 1 - ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e;
         ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862 = ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3 + ALRANOR_2f42eccae3eac32da9e3296d2c0652fd7017c641;
     }
 

@@ -299,26 +299,32 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         noticeText = message == null ? string.Empty : message.ToString();
         noticeUntil = Time.time + System.Convert.ToSingle(seconds);
     }
-    // Closes whichever menu is open: the options panel, the help screen and the pop-up dialog.
+    // Closes whichever menu is open: the options panel, the help screen, the pop-up dialog and the start-up screen.
     public static void ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2() {
         ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
         ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e = 0;
         ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2 = 0;
+        ALRANOR_7616ad62a477fe57f08c66548d3f402a9fbf238b = 0;
     }
     // The page opened the inventory (its pop-up was not blocked; ALRANOR_6c49f3f1 raises the pop-up dialog when it was):
     // the dialog closes.
     public static void ALRANOR_3e8943b5fd6d320cb8b6e63bbac2e3401c09a61b() {
         ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2 = 0;
     }
-    // Called when a menu closes (A803fcb, Ad2acfe, Af2a6c6), after an area settles (Aafbb9b) and after a level's
-    // minimap is marked unmade (A282430); nothing in the code shows what they do beyond their callers.
+    // Called when a menu closes (A803fcb, Ad2acfe) and after a level's minimap is marked unmade (A282430); nothing in
+    // the code shows what they do beyond their callers.
     public static void ALRANOR_803fcbb15b5a001b9922a4eb6e2227fb0bb3659f() {
     }
     public static void ALRANOR_d2acfef21a06646b36cec5fdd13d9c3a4b657eec() {
     }
+    // A placement's (or a restart's) loading begins: the freeze, which arms the start-up screen.
     public static void ALRANOR_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b() {
+        ALRANOR_da6430f2b28313e56f83a44dc221f7168bbe6ba5();
     }
+    // The area has settled and the player is let go: the freeze's hold and player 0's stored down state are cleared.
     public static void ALRANOR_afbb9b107e41bb2fb16a6907ac28815bac07779b() {
+        ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 0);
     }
     public static void ALRANOR_2824301d40c44b614fcad21bd70d04d68830a893() {
     }

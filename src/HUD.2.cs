@@ -375,6 +375,9 @@ public partial class HUD : MonoBehaviour
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Observer2D();
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDFadeOut(this.hudBlack);
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDLoadingScreen(this.hudBlack);
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7c78ad26c4a116610c97ec8918a87e48ef68187b(this.hudBlack);
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_924aaf640b5a17b5296477012fcd4fad3b0b1c23();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_a9d43849c155edc6f9cbdbc426eec0ce9976ea60();
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudBar();
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DrawWeaponHud();
 			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDWaveCountdown(this.barTexture);

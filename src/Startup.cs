@@ -112,7 +112,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93: MonoBehav
             Ambience.Disable();
         }
 
-        Setup();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_da6430f2b28313e56f83a44dc221f7168bbe6ba5();
         GameState.Spawn(0, 0, 0, angle, 0);
         ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
     }

@@ -27,14 +27,14 @@ public class EmptyMethodJoinTests
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StatusKeys.HungerKey(), "20");
         Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
         GameState.BeginSession();
-        State.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+        StartGameTests.HelpSeen();
         State.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
         var loop = new GameObject("main loop").AddComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
         loop.StartCoroutine(loop.HungerLoop(0, 0));
         EnginePlayer.DeltaTime = 1f;
         EnginePlayer.Run(121);
         EnginePlayer.DeltaTime = 0.02f;
-        State.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = State.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 0;
+        State.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
         float hunger = UnityScript.Lang.UnityBuiltins.parseInt(Store.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatusKeys.HungerKey()));
         Assert.NotEqual(100f, hunger);
         Assert.Equal(hunger, bars.hungerCurrentValue);

@@ -52,7 +52,6 @@ public class HiddenKeyJoinTests
         finally
         {
             PauseHud.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
-            PauseHud.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add = 0;
         }
     }
 

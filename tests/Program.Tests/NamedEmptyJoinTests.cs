@@ -35,15 +35,14 @@ public class NamedEmptyJoinTests
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(TextKeys.DamageBoostKey(), "1");
         Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
         GameState.BeginSession();
-        // The help screen seen (its close sets it).
-        State.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+        StartGameTests.HelpSeen();
         State.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
         var loop = new GameObject("main loop").AddComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
         loop.StartCoroutine(loop.BoostsLoop(0, 0));
         EnginePlayer.DeltaTime = 1f;
         EnginePlayer.Run(6);
         EnginePlayer.DeltaTime = 0.02f;
-        State.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = State.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 0;
+        State.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
         Assert.Equal(TextKeys.FormatBoost(TextKeys.PositivePrefix(), "50", TextKeys.SpeedBoostLabel()), panel.speedBoostTextPrefab.text);
         Assert.True(panel.speedBoostTextPrefab.gameObject.activeSelf);
         Assert.False(panel.damageBoostTextPrefab.gameObject.activeSelf);
@@ -133,7 +132,6 @@ public class NamedEmptyJoinTests
         finally
         {
             PauseHud.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
-            PauseHud.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add = 0;
             GraphicsLow.qualityLevel = 3;
             GraphicsLow.autoQuality = true;
         }

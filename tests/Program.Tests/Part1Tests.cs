@@ -619,11 +619,15 @@ public class Part1LateJobTests
     public void TheFreezeHoldsThePlayerOnceAndTheStartUpScreenNamesTheRoomAfterTheCellThenLetsThePlayerGo()
     {
         GameObject player = SceneWithPlayer();
-        // The player is placed in play (the placement's release), then frozen for the start-up screen.
-        PlayStateTests.PlacedInPlay();
         var body = player.GetComponent<Rigidbody>();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_da6430f2b28313e56f83a44dc221f7168bbe6ba5();
+        // The saved cell and its instance; the room's base name; the level's move done.
+        Settings(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1003", S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1005", S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f(), "2");
+        var multiplayer = mainmanager.instance.cached_sfsMultiplayer;
+        multiplayer.privateInstanceName = "room";
+        // In play, the level sets the player down at a spot: its loading begins with the freeze.
+        EnginePlayer.Step();
+        GameState.BeginSession();
+        PlayStateTests.Placed();
         Assert.Equal(99999f, body.mass);
         Assert.True(body.isKinematic);
         Assert.Equal(0f, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.fadeAlpha);
@@ -631,22 +635,17 @@ public class Part1LateJobTests
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.fadeAlpha = 0.5f;
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_da6430f2b28313e56f83a44dc221f7168bbe6ba5();
         Assert.Equal(0.5f, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.fadeAlpha);
-        // The saved cell and its instance; the room's base name; the level's move done; the help not yet seen.
-        Settings(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1003", S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1005", S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f(), "2");
-        var multiplayer = mainmanager.instance.cached_sfsMultiplayer;
-        multiplayer.privateInstanceName = "room";
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 0;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add = 0;
-        DrawEachFrame(() => ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7c78ad26c4a116610c97ec8918a87e48ef68187b(null));
+        // The HUD draws the start-up screen until the placement's release.
+        string caption = "label: " + S.ALRANOR_36202999bdcc7569453ecfbea77d5d07e3cac749f();
         EnginePlayer.Step();
-        Assert.Contains(EnginePlayer.Screen, line => line.StartsWith("label: " + S.ALRANOR_36202999bdcc7569453ecfbea77d5d07e3cac749f()));
+        Assert.Contains(EnginePlayer.Screen, line => line.StartsWith(caption));
+        EnginePlayer.Run(100);
         // No page gave a server key: the build is a test build, whose room names end in a t.
         Assert.Equal("room1003_1005_2t", multiplayer.MPGameName);
         Assert.False(body.isKinematic);
         Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add);
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7616ad62a477fe57f08c66548d3f402a9fbf238b = 0;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add = 0;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+        Assert.DoesNotContain(EnginePlayer.Screen, line => line.StartsWith(caption));
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript = null;
     }
 
@@ -655,8 +654,8 @@ public class Part1LateJobTests
     {
         SceneWithPlayer();
         bool open = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2 = 1;
-        DrawEachFrame(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_a9d43849c155edc6f9cbdbc426eec0ce9976ea60);
+        // The inventory's opening raises the pop-up, which the HUD draws.
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_6c49f3f1b3f620c7aa944029e7934457a1711850();
         EnginePlayer.Step();
         Assert.Contains("box: " + S.ALRANOR_a3079cc759a86bb4e39827d437c32be9866fb821f(), EnginePlayer.Screen);
         GUI.Click(S.ALRANOR_95a125fbcab9113c7a7015ff32bac5c5465fce24f());
@@ -678,35 +677,45 @@ public class Part1LateJobTests
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039 = open;
     }
 
+    // A new player's game start (the start-up screen's) opens the help screen, which the HUD draws.
+    static void NewPlayersStart()
+    {
+        PlayerPrefs.DeleteKey(S.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f());
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_e615d7054a610b2537e78671999596b4489f56c6();
+    }
+
     [Fact]
     public void TheHelpScreenClosesOnItsButtonOrOncePerPressOfEscapeAndIsMarkedSeen()
     {
         SceneWithPlayer();
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_ad8a89f339a81ad51c32c3ac6742c20573599d94 = false;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 0;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e = 1;
-        DrawEachFrame(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_924aaf640b5a17b5296477012fcd4fad3b0b1c23);
+        string help = "box: " + S.ALRANOR_6f6adbe884cfb539be99d31738abed8fd4f4d479f();
+        NewPlayersStart();
         EnginePlayer.Step();
-        Assert.Contains("box: " + S.ALRANOR_6f6adbe884cfb539be99d31738abed8fd4f4d479f(), EnginePlayer.Screen);
+        Assert.Contains(help, EnginePlayer.Screen);
+        Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e);
         GUI.Click(S.ALRANOR_666ac3b78b1f3bc245b4578f4994e06d03b14c73f());
         EnginePlayer.Step();
-        Assert.Equal(0, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e);
+        EnginePlayer.Step();
+        Assert.DoesNotContain(help, EnginePlayer.Screen);
         Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e);
         Assert.Equal(1, PlayerPrefs.GetInt(S.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f()));
         // Escape closes it; held, it does not close it again until it is let go.
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e = 1;
+        NewPlayersStart();
         Input.SetKey(KeyCode.Escape, true);
         EnginePlayer.Step();
-        Assert.Equal(0, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e);
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e = 1;
         EnginePlayer.Step();
-        Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e);
+        Assert.DoesNotContain(help, EnginePlayer.Screen);
+        NewPlayersStart();
+        EnginePlayer.Step();
+        Assert.Contains(help, EnginePlayer.Screen);
         Input.SetKey(KeyCode.Escape, false);
         EnginePlayer.Step();
         Input.SetKey(KeyCode.Escape, true);
         EnginePlayer.Step();
-        Assert.Equal(0, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 0;
+        EnginePlayer.Step();
+        Assert.DoesNotContain(help, EnginePlayer.Screen);
+        Input.SetKey(KeyCode.Escape, false);
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
     }
 

@@ -511,8 +511,7 @@ public class Part2Tests
     [Fact]
     public void AnEntranceFreezesThePlayerPlacesHimThereAndResumesThePartySyncOnceStarted()
     {
-        EnginePlayer.Reset();
-        Cache.instance = new GameObject("cache").AddComponent<Cache>();
+        NewStore();
         GameObject player = Cache.instance.cached_player0 = new GameObject("player");
         player.SetActive(false);
         Rigidbody body = player.AddComponent<Rigidbody>();

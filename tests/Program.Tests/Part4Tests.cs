@@ -329,9 +329,7 @@ public class Part4Tests
     // The level's world controller, and the player as its prefab holds it, registered in the scene cache.
     static ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d FadeScene(out GameObject player, out Transform heading)
     {
-        EnginePlayer.Reset();
-        mainmanager.instance = null;
-        new GameObject("cache").AddComponent<mainmanager>();
+        Part2Tests.NewStore();
         player = new GameObject("player");
         player.SetActive(false);
         mainmanager.instance.cached_player0 = player;
@@ -1510,13 +1508,12 @@ public class Part4LateJobTests
     [Fact]
     public void RespawnMovePlacesThePlayerAndWithNoSavedAreaLoadsTheStartLevel()
     {
-        Part2Tests.NewStore();
-        Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(SaveKeys.AreaXKey(), "0");
-        Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(SaveKeys.AreaYKey(), "0");
-        Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
         object[] scene = { null, null };
         var world = (ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d)typeof(Part4Tests).GetMethod("FadeScene", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, scene);
         var player = (GameObject)scene[0];
+        Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(SaveKeys.AreaXKey(), "0");
+        Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(SaveKeys.AreaYKey(), "0");
+        Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
         world.StartCoroutine((System.Collections.IEnumerator)Call(world, "MoveToPosition", false, 12f, 34f, 90, false));
         EnginePlayer.Run(3);
         var stored = (System.Collections.Generic.Dictionary<string, string>)typeof(Store).GetField("loadedValues", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);

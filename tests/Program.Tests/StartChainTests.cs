@@ -97,7 +97,7 @@ public class StartChainTests
         NewScene();
         GameHost.BuildScene();
         GameState.BeginSession();
-        GlobalStateTable.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+        StartGameTests.HelpSeen();
         GlobalStateTable.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
         Object.FindObjectOfType<MainLoop>().ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
         int before = PlayerState.tickCount;

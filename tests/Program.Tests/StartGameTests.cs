@@ -35,13 +35,23 @@ public class StartGameTests
         Web.ALRANOR_6dc30cb511efa3dcb037f8c95beeeca9b61a7749(new KeyValuePair<List<string>, List<string>>(new List<string> { GameKeys.Version(), "0" }, new List<string> { version, "entry" }));
     }
 
+    // A returning player's game start (the start-up screen's): an earlier run's help screen close stored its pref.
+    internal static void HelpSeen()
+    {
+        ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(S.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f(), 1);
+        HudStatics.ALRANOR_e615d7054a610b2537e78671999596b4489f56c6();
+    }
+
     // The start's state is static (other tests store replies too): each scene starts behind the reply.
     static void Reset()
     {
-        GlobalStateTable.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f = GlobalStateTable.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        GlobalStateTable.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f = GlobalStateTable.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = GlobalStateTable.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
         GameState.dataReady = GameState.contentReady = 0;
         GameState.isActive = Hud.hidden = Ambience.disabled = false;
         AreaLoader.isLoading = false;
+        // The requests a start left queued, and the claim a test made.
+        Web.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
+        GlobalStateTable.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
         // When the load routine last reported (a fresh start has not).
         ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_e8857c64234a9564307a0537edfc6e76ea39ed64 = 0;
     }
@@ -56,14 +66,13 @@ public class StartGameTests
             Assert.False(GameState.isActive);
             Assert.Null(GameObject.Find(ObjectNames.PlayerName()));
             // The player's stored values: his regeneration interval, which the mana loop reads once it runs, his health,
-            // which the HUD draws, his two movement settings and his down state (up), which his status loop reads, and the
-            // signed-in account that the connection logs in as.
+            // which the HUD draws, his two movement settings, and the signed-in account that the connection logs in as
+            // (his down state, which his status loop reads, is the program's: the freeze stores it, the release clears it).
             SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(PrefKeys.ManaRegenSpeedKey(), "0.5");
             SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StatKeys.Health(), "80");
             SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StatKeys.MaxHealth(), "100");
             SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f(), "6");
             SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf(), "0.2");
-            SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), "0");
             SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f(), "player");
             Reply("2500");
             EnginePlayer.Run(50);
@@ -85,6 +94,91 @@ public class StartGameTests
             SFSMultiplayer connection = mainmanager.instance.cached_sfsMultiplayer;
             Assert.True(connection.isLoggedIn && connection.isInLobby);
             Assert.Equal("player", connection.mainUserObj.GetName());
+        }
+        finally
+        {
+            Reset();
+        }
+    }
+
+    // The player's saved cell, food and boosts, and the level's boosts panel (its texts as the level holds them).
+    static PlayerBoostsUI SavedValuesAndBoostsPanel()
+    {
+        foreach (var saved in new[] { (S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1003"), (S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1004"), (S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f(), "0"), (PrefKeys.ImmortalKey(), "0"), (PrefKeys.FoodKey(), "50"), (TextKeys.SpeedBoostKey(), "1.5") })
+            SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(saved.Item1, saved.Item2);
+        HUDManager.instance = null;
+        var hud = new GameObject("hud panels");
+        PlayerBoostsUI panel = hud.AddComponent<PlayerBoostsUI>();
+        foreach (var field in typeof(BoostsDisplay).GetFields())
+            field.SetValue(panel, new GameObject(field.Name).AddComponent<UnityEngine.UI.Text>());
+        hud.AddComponent<HUDManager>();
+        return panel;
+    }
+
+    // Behind the reply, StartGame's freeze arms the HUD's start-up screen; once the placement releases player 0 the
+    // screen lets him go and starts the game, and a new player's help screen opens. Its close marks it seen, and the
+    // loops that wait on that run: the boosts panel shows the stored boosts, the hunger loop takes a food.
+    [Fact]
+    public void BehindTheReplyTheHelpScreenOpensAndItsCloseStartsTheLoops()
+    {
+        Scene();
+        try
+        {
+            EnginePlayer.Run(10);
+            PlayerBoostsUI panel = SavedValuesAndBoostsPanel();
+            PlayerPrefs.DeleteKey(S.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f());
+            // The prefab's weapon and input, as it holds them, and his two movement settings.
+            GameObject prefab = Object.FindObjectOfType<GlobalPlayerManifest>().mainPlayerPrefab;
+            prefab.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+            prefab.AddComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
+            SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f(), "6");
+            SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf(), "0.2");
+            string help = "box: " + S.ALRANOR_6f6adbe884cfb539be99d31738abed8fd4f4d479f();
+            Reply("2500");
+            EnginePlayer.Run(150);
+            Assert.Contains(help, EnginePlayer.Screen);
+            Assert.Equal(1, HudStatics.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add);
+            // Released, player 0 walks where the key sends him.
+            GameObject player = GameObject.Find(ObjectNames.PlayerName());
+            float x = player.transform.position.x;
+            Input.SetAxis(S.ALRANOR_c4e13b50afb17bbd093c6e9e812dd661bcf0a809f(), 1f);
+            EnginePlayer.Run(3);
+            Input.SetAxis(S.ALRANOR_c4e13b50afb17bbd093c6e9e812dd661bcf0a809f(), 0f);
+            Assert.True(player.transform.position.x > x);
+            EnginePlayer.DeltaTime = 1f;
+            EnginePlayer.Run(121);
+            Assert.Equal(string.Empty, panel.speedBoostTextPrefab.text);
+            Assert.Equal("50", SecureStore.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.FoodKey()));
+            GUI.Click(S.ALRANOR_666ac3b78b1f3bc245b4578f4994e06d03b14c73f());
+            EnginePlayer.Run(121);
+            Assert.DoesNotContain(help, EnginePlayer.Screen);
+            Assert.Equal(1, GlobalStateTable.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e);
+            Assert.Equal(TextKeys.FormatBoost(TextKeys.PositivePrefix(), "50", TextKeys.SpeedBoostLabel()), panel.speedBoostTextPrefab.text);
+            Assert.Equal("49", SecureStore.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.FoodKey()));
+        }
+        finally
+        {
+            EnginePlayer.DeltaTime = 0.02f;
+            Reset();
+        }
+    }
+
+    // A second start, the help screen's pref stored by the first one's close: no help screen, the loops run.
+    [Fact]
+    public void ASecondStartSkipsTheHelpScreenAndTheLoopsRun()
+    {
+        Scene();
+        try
+        {
+            EnginePlayer.Run(10);
+            PlayerBoostsUI panel = SavedValuesAndBoostsPanel();
+            PlayerPrefs.SetInt(S.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f(), 1);
+            Reply("2500");
+            EnginePlayer.Run(150);
+            Assert.DoesNotContain("box: " + S.ALRANOR_6f6adbe884cfb539be99d31738abed8fd4f4d479f(), EnginePlayer.Screen);
+            Assert.Equal(1, HudStatics.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add);
+            EnginePlayer.Run(300);
+            Assert.Equal(TextKeys.FormatBoost(TextKeys.PositivePrefix(), "50", TextKeys.SpeedBoostLabel()), panel.speedBoostTextPrefab.text);
         }
         finally
         {
