@@ -25,8 +25,9 @@ public partial class GameHost
         new GameObject(ObjectNames.AddDetailName()).AddComponent<addDetail>();
         GlobalPlayerManifest manifest = new GameObject(ObjectNames.PlayerManifestName()).AddComponent<GlobalPlayerManifest>();
         // Its inspector field: the player's prefab, which the spawn clones for player 0. It holds the children and the
-        // components that his code finds (his body and its mesh, movement, nameplate and handler). A prefab is no object
-        // of the scene: it is held inactive, and its clone is made live by the spawn.
+        // components that his code finds (his body and its mesh and torso, movement, nameplate, weapon, input and handler;
+        // the NPC's AI, the bandit's part and a remote player's network avatar, which the handler also looks for, are other
+        // characters'). A prefab is no object of the scene: it is held inactive, and its clone is made live by the spawn.
         GameObject player = manifest.mainPlayerPrefab = new GameObject(nameof(GlobalPlayerManifest.mainPlayerPrefab));
         player.SetActive(false);
         foreach (string child in new[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f() })
@@ -37,11 +38,14 @@ public partial class GameHost
         var body = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
         body.animationMeshMale = player.AddComponent<Animation>();
         body.animationBody = player.transform.GetChild(0);
+        (body.animationTorsoMale = new GameObject(nameof(body.animationTorsoMale)).transform).parent = body.animationBody;
         var movement = player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
         movement.playerDirectionObject = player.transform.GetChild(0);
         // The heading helper, on which the turn works out the facing.
         (movement.playerMathObject = new GameObject(nameof(movement.playerMathObject)).transform).parent = player.transform;
         player.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
+        player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        player.AddComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
         player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
         // The manifest's shaders, as the scene holds them on it (blank ones: the art is not here).
         foreach (System.Reflection.FieldInfo shader in typeof(GlobalPlayerManifest).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))

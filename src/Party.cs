@@ -14,7 +14,7 @@ public partial class Party
 
     // Player playerNum is cloned from the player manifest's prefab at (x, 0.1, z), as the placement sets a found player
     // down, under the name the scene cache finds him by; his own init sets him up at his slot (the players' registry),
-    // and his body and movement take the facing.
+    // his movement's and his weapon's take his number, and his body and movement take the facing.
     public static void SpawnPlayer(int playerNum, object x, object z, object facing)
     {
         GameObject player = (GameObject)Object.Instantiate(mainmanager.instance.cached_globalPlayerManifest.mainPlayerPrefab, new Vector3(RuntimeServices.UnboxSingle(x), 0.1f, RuntimeServices.UnboxSingle(z)), Quaternion.identity);
@@ -23,6 +23,7 @@ public partial class Party
         ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 handler = player.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
         handler.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(playerNum, 0);
         handler.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(playerNum, 0);
+        handler.ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8().ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(playerNum, 0);
         handler.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(RuntimeServices.UnboxInt32(facing));
         handler.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(RuntimeServices.UnboxInt32(facing));
     }

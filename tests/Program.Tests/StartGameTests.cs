@@ -83,6 +83,8 @@ public class StartGameTests
             GameObject player = GameObject.Find(ObjectNames.PlayerName());
             Assert.Equal(new Vector3(50f, 0.1f, 60f), player.transform.position);
             Assert.Same(player, ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0]);
+            // His weapon, the spawned prefab's, takes his name from its own init.
+            Assert.Equal(S.ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f(), player.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>().ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221);
             Assert.Equal(new[] { 3, 4 }, new[] { AreaLoader.areaX, AreaLoader.areaY });
             Assert.Contains("label: 80/100", EnginePlayer.Screen);
             int mana = PlayerState.mana;
@@ -127,10 +129,7 @@ public class StartGameTests
             EnginePlayer.Run(10);
             PlayerBoostsUI panel = SavedValuesAndBoostsPanel();
             PlayerPrefs.DeleteKey(S.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f());
-            // The prefab's weapon and input, as it holds them, and his two movement settings.
-            GameObject prefab = Object.FindObjectOfType<GlobalPlayerManifest>().mainPlayerPrefab;
-            prefab.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
-            prefab.AddComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
+            // His two movement settings.
             SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f(), "6");
             SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf(), "0.2");
             string help = "box: " + S.ALRANOR_6f6adbe884cfb539be99d31738abed8fd4f4d479f();
