@@ -140,7 +140,12 @@ namespace UnityEngine
             catch (Exception ex) { Report(ex); }
             return null;
         }
-        static void Report(Exception ex) { Debug.LogError(ex.GetType().FullName + ": " + ex.Message + " " + (ex.StackTrace ?? "").Split('\n')[0].Trim()); }
+        static void Report(Exception ex)
+        {
+            // The frame of the game's code where it failed (the first in src/), or the top frame.
+            string[] frames = (ex.StackTrace ?? "").Split('\n');
+            Debug.LogError(ex.GetType().FullName + ": " + ex.Message + " " + (Array.Find(frames, f => f.Contains("/src/")) ?? frames[0]).Trim());
+        }
 
         internal static void Wake(Component c)
         {
