@@ -107,7 +107,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 		// This and the branch above are exclusive on customDamageSoundUsed.
 		if (movementComp.customDamageSound > 0 && movementComp.customDamageSoundUsed)
 			ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ReleaseSound(movementComp.customDamageSound);
-		Main.instance.OnEnemyKilled(ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.enemyId);
+		Main.instance.OnEnemyKilled(movementComp.enemyId);
 		// Marked dead only after every step above has run.
 		ALRANOR_49b7f770d473fe18d12c24bedb74eb92818dfb05 = true;
 		ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.RemoveEnemy(ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);

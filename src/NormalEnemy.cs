@@ -59,10 +59,6 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 	[NonSerialized]
 	public int deathIndex;
 
-	// The enemy's id, which its death reports to the main controller.
-	[NonSerialized]
-	public int enemyId;
-
 	[NonSerialized]
 	public float ALRANOR_64cf04ed4f3e741cf02bc4a144e14841ca780123 = 99999f;
 

@@ -277,11 +277,10 @@ public class EnemyTests
             ragdoll.AddComponent<AudioSource>();
             level.GetComponent<Body>().ragdollBody = ragdoll.transform;
         });
-        enemy.GetComponent<Profile>().enemyId = 9;
         EnginePlayer.Step();
         enemy.GetComponent<Body>().ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(200f, Vector3.zero, 0f, 0, true, 1, 1f, true, false, string.Empty, 0f, 0f, new Dictionary<string, string>(), Vector3.zero, -100f);
         EnginePlayer.Step();
-        Assert.Equal(new[] { 9 }, main.killedEnemies.ToArray());
+        Assert.Single(main.killedEnemies);
         Assert.Equal(player.transform.position, main.sanPosition);
         Assert.NotNull(GameObject.Find(GameStrings.RagdollName()));
         Assert.False(Application.QuitRequested, string.Join(" | ", EnginePlayer.Log.Distinct()));
@@ -295,5 +294,59 @@ public class EnemyTests
         ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.DestroyPlayer(0);
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 0;
         Tables.rushSize = 0;
+    }
+
+    // Two enemies spawned by id (41, 42), player 0 in play behind the reply: 42 killed by a hit through its body is
+    // reported to the level's Main and counted by the kill tally under 42, the id the spawn handed its movement.
+    [Fact]
+    public void ASpawnedEnemysKillIsCountedUnderItsSpawnId()
+    {
+        try
+        {
+            StartGameTests.Play();
+            // His saved values that a kill's exp share reads, beside those Play stores.
+            foreach (var saved in new[] { (S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "10"), (S.ALRANOR_a0c2f24935ac1de5387299fdc12d932b6b503f59f(), "10"), (S.ALRANOR_11a0b919c0547123871a68b94c6489b853cdaa0ef(), "65") })
+                Store.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(saved.Item1, saved.Item2);
+            ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993.instance = null;
+            var tally = new GameObject("tally").AddComponent<ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993>();
+            Main main = new GameObject("main").AddComponent<Main>();
+            WalkerRow(0f, 0f);
+            System.Action<GameObject> ragdoll = level =>
+            {
+                GameObject body = new GameObject("ragdoll");
+                body.AddComponent<AudioSource>();
+                level.GetComponent<Body>().ragdollBody = body.transform;
+            };
+            Spawned(EnemyPrefab(ragdoll), 41);
+            GameObject enemy = Spawned(EnemyPrefab(ragdoll), 42);
+            EnginePlayer.Step();
+            enemy.GetComponent<Body>().ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(200f, Vector3.zero, 0f, 0, true, 1, 1f, true, false, string.Empty, 0f, 0f, new Dictionary<string, string>(), Vector3.zero, -100f);
+            EnginePlayer.Step();
+            Assert.Equal(new[] { 42 }, main.killedEnemies.ToArray());
+            var counts = (Dictionary<int, int>)typeof(ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993).GetField("enemyCounts", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tally);
+            Assert.Equal(1, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(counts[Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(42)]));
+            Assert.Single(counts);
+        }
+        finally
+        {
+            EnemyStats.EnemyTable().Remove("walker");
+            EnemyManager.RemoveEnemy(41);
+            EnemyManager.RemoveEnemy(42);
+            StartGameTests.Reset();
+        }
+    }
+
+    // A remote enemy, as the SmartFox update spawns one, is handed over as remote: its movement reports itself remote.
+    [Fact]
+    public void ARemoteSpawnedEnemysMovementReportsItselfRemote()
+    {
+        Scene();
+        WalkerRow(0f, 0f);
+        EnemyManager.prefabs[0] = EnemyPrefab();
+        EnemyManager.SpawnEnemy(0, Vector3.zero, Quaternion.identity, "Walker", 43, true);
+        EnemyManager.prefabs[0] = null;
+        Assert.True(EnemyManager.objects[43].GetComponent<EnemyAI>().isRemote);
+        EnemyStats.EnemyTable().Remove("walker");
+        EnemyManager.RemoveEnemy(43);
     }
 }
