@@ -304,9 +304,6 @@ public class EnemyTests
         try
         {
             StartGameTests.Play();
-            // His saved values that a kill's exp share reads, beside those Play stores.
-            foreach (var saved in new[] { (S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "10"), (S.ALRANOR_a0c2f24935ac1de5387299fdc12d932b6b503f59f(), "10"), (S.ALRANOR_11a0b919c0547123871a68b94c6489b853cdaa0ef(), "65") })
-                Store.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(saved.Item1, saved.Item2);
             ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993.instance = null;
             var tally = new GameObject("tally").AddComponent<ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993>();
             Main main = new GameObject("main").AddComponent<Main>();

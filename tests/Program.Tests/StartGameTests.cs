@@ -29,13 +29,14 @@ public class StartGameTests
         PlayerPrefs.DeleteKey(PrefKeys.PendingTravel());
     }
 
-    // Player 0 in play, as a returning player starts: the start's scene, his saved values and cell, the help screen seen
-    // before; behind the reply the program spawns, places and releases him. The caller's finally calls Reset.
+    // Player 0 in play, as a returning player starts: the start's scene, his saved values (those a kill's exp share reads
+    // among them) and cell, the help screen seen before; behind the reply the program spawns, places and releases him.
+    // The caller's finally calls Reset.
     internal static GameObject Play()
     {
         Scene();
         EnginePlayer.Run(10);
-        foreach (var saved in new[] { (StatKeys.Health(), "100"), (StatKeys.MaxHealth(), "100"), (S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f(), "6"), (S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf(), "0.2"), (S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1003"), (S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1004"), (S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f(), "0"), (PrefKeys.ManaRegenSpeedKey(), "0.5") })
+        foreach (var saved in new[] { (StatKeys.Health(), "100"), (StatKeys.MaxHealth(), "100"), (S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f(), "6"), (S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf(), "0.2"), (S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1003"), (S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1004"), (S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f(), "0"), (PrefKeys.ManaRegenSpeedKey(), "0.5"), (S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "10"), (S.ALRANOR_a0c2f24935ac1de5387299fdc12d932b6b503f59f(), "10"), (S.ALRANOR_11a0b919c0547123871a68b94c6489b853cdaa0ef(), "65") })
             SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(saved.Item1, saved.Item2);
         PlayerPrefs.SetInt(S.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f(), 1);
         Reply("2500");
