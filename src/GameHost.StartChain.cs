@@ -46,7 +46,26 @@ public partial class GameHost
         player.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
         player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
         player.AddComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
-        player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var hero = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        // What meets him: his solid collider under the players' tag (an enemy's reach, a blast, a stair, an exit), and his
+        // hit box, the child that the desert zone meets under its own name and tag (a trigger, so no ray or reach takes it
+        // for him); his look (the barricade controls turn him) and the desert zone's property and force handlers.
+        player.tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
+        player.AddComponent<BoxCollider>();
+        GameObject hitBox = new GameObject(PublicStaticProperties.strPlayerEntityName) { tag = PublicStaticProperties.strPlayerTag };
+        hitBox.AddComponent<BoxCollider>().isTrigger = true;
+        hitBox.transform.parent = player.transform;
+        player.AddComponent<PlayerLook>();
+        player.AddComponent<PlayerPropertiesHandler>();
+        player.AddComponent<PlayerForcesHandler>();
+        // What his death reads: his sound child's source, his body's two models (the one of his gender is put away for
+        // the corpse), and on the manifest the corpse prefab of his gender, registered under the key that the death finds
+        // it by (a plain one: the ragdoll's art is not here; without a ragdoll part the death gives the corpse no push).
+        player.transform.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).gameObject.AddComponent<AudioSource>();
+        (body.mainMale = new GameObject(nameof(body.mainMale)).transform).parent = player.transform;
+        (body.mainFemale = new GameObject(nameof(body.mainFemale)).transform).parent = player.transform;
+        string corpse = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(hero.gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f());
+        manifest.objectVars[corpse] = new GameObject(corpse).transform;
         // The manifest's shaders, as the scene holds them on it (blank ones: the art is not here).
         foreach (System.Reflection.FieldInfo shader in typeof(GlobalPlayerManifest).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
             if (shader.FieldType == typeof(Shader)) shader.SetValue(null, Shader.Find(shader.Name));

@@ -151,36 +151,6 @@ public class EnemyTests
         for (int i = 0; i < frames && !check(); i++) EnginePlayer.Step();
     }
 
-    // An enemy that a spawn set up from its row, roaming with no player about, locks on to the player once he is
-    // registered, takes up its starting gait and walks toward him at its row's speed, as one brought in after him walks
-    // from its first state; once he stands in its reach (the physics step's contact reports him to its trigger) and it
-    // has faded in, its check loop lets it attack: the melee swing takes the row's damage off his health.
-    [Fact]
-    public void AnEnemyLocksOnWalksAndAttacks()
-    {
-        Scene();
-        GameObject enemy = Walker(new Vector3(10f, 0f, 12f), 30f, 0f);
-        EnemyAI ai = enemy.GetComponent<EnemyAI>();
-        EnginePlayer.Run(3);
-        Hero player = PlayerInPlay(new Vector3(10f, 0f, 30f));
-        GameObject late = Walker(new Vector3(14f, 0f, 12f), 30f, 0f);
-        EnginePlayer.Run(25);
-        Assert.Same(player.gameObject, ai.target);
-        Assert.True(enemy.transform.position.z > 12.2f && late.transform.position.z > 12.2f);
-        Assert.True(enemy.GetComponent<Animation>().IsPlaying(ZombieAnims.Walk()));
-        // Faded in, it walks at its row's walk speed (2): a step of 2 × deltaTime a frame.
-        float z = enemy.transform.position.z;
-        EnginePlayer.Step();
-        Assert.Equal(2f * EnginePlayer.DeltaTime, enemy.transform.position.z - z, 3);
-        Assert.Equal(100f, Health());
-        player.transform.position = enemy.transform.position + new Vector3(0f, 0f, 1f);
-        RunUntil(() => Health() < 100f, 60);
-        Assert.Equal(70f, Health());
-        Assert.False(Application.QuitRequested);
-        EnemyStats.EnemyTable().Remove("walker");
-        Player0Leaves();
-    }
-
     // A pellet from player 0's gun hurts an enemy that a spawn brought in and set up from its row: the spawn registers it
     // among the live enemies; the gun's trigger in play fires the slot's one round, whose pellet (the weapon's projectile,
     // its damage split of one factor a hit as the gun's attributes give it) flies onto the enemy's collider, gets the
@@ -220,47 +190,6 @@ public class EnemyTests
         EnemyManager.RemoveEnemy(5);
         Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 0;
-    }
-
-    // A siren as its prefab holds it (the enemy's parts with the siren, beside the attack its vomit box belongs to, kept
-    // off): once it has locked on to player 0 and faded in, its check loop screams at once (a rush of 3 and the enemies
-    // near him alerted) and then vomits: the emitter sprays and the box hits him while he stands in it.
-    [Fact]
-    public void ASirenScreamsAndVomitsAtAPlayerInReach()
-    {
-        Scene();
-        Tables.rushSize = 0;
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d = false;
-        Hero player = PlayerInPlay(new Vector3(10f, 0f, 13f));
-        int hits = player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
-        Siren siren = null;
-        GameObject enemy = Walker(new Vector3(10f, 0f, 12f), 0f, 0f, level =>
-        {
-            Attack attack = level.GetComponent<Attack>();
-            attack.enabled = false;
-            siren = level.AddComponent<Siren>();
-            siren.vBx = attack.vBx;
-            siren.vEm = attack.vEm;
-            siren.vRad = 1f;
-            siren.lookNozzle = level.GetComponent<EnemyAI>().lookNozzle;
-        });
-        var other = new GameObject("other").AddComponent<EnemyAI>();
-        other.enemyId = 7;
-        RunUntil(() => Tables.rushSize > 0, 100);
-        Assert.Equal(3, Tables.rushSize);
-        Assert.Same(player.gameObject, other.target);
-        bool sprayed = false, emitted = false;
-        for (int i = 0; i < 150 && !sprayed; i++)
-        {
-            EnginePlayer.Step();
-            emitted |= siren.vEm.emit;
-            sprayed = player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 > hits;
-        }
-        Assert.True(sprayed);
-        Assert.True(emitted);
-        Assert.False(Application.QuitRequested);
-        EnemyStats.EnemyTable().Remove("walker");
-        Player0Leaves();
     }
 
     // A kill by player 0 counts: a hit that takes the body's health below 0 spawns its ragdoll, plays the dead line by

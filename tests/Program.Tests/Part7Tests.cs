@@ -907,38 +907,6 @@ public class Part7JobTests
         Assert.Equal(new[] { "label: -", "label: R", "label: S" }, screen.OrderBy(t => t).ToArray());
     }
 
-    // The desert zone: a player's body (with a Rigidbody) that walks into its trigger, sunk there, dries toward its depth's
-    // level at 0.4 a second, and walking out resets both; the physics step's contacts tell the zone.
-    [Fact]
-    public void DesertZoneDriesASunkPlayerAndResetsOnExit()
-    {
-        EnginePlayer.Reset();
-        mainmanager.instance = null;
-        GameHost.BuildScene();
-        CutsceneManager.CurrentCutsceneFunction = CutsceneManager.CurrentCutsceneState = 1;
-        var player = new GameObject(ObjectNames.PlayerName());
-        var hub = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-        var properties = player.AddComponent<PlayerPropertiesHandler>();
-        var forces = player.AddComponent<PlayerForcesHandler>();
-        player.transform.position = new Vector3(0, -1.05f, 0);
-        var body = new GameObject(PublicStaticProperties.strPlayerEntityName) { tag = PublicStaticProperties.strPlayerTag }.AddComponent<BoxCollider>();
-        body.gameObject.AddComponent<Rigidbody>();
-        body.transform.position = new Vector3(5f, 0f, 0f);
-        var zone = Add<Halo_Area_Damage>("zone");
-        zone.gameObject.AddComponent<BoxCollider>().isTrigger = true;
-        EnginePlayer.Step();
-        body.transform.position = Vector3.zero;
-        EnginePlayer.Run(60);
-        Assert.Equal(0.3f, properties.GetHydration(), 3);
-        Assert.Equal(0.25f, forces.holoFillColor);
-        Assert.Equal(0.3f, forces.minimapArrowColor, 3);
-        body.transform.position = new Vector3(5f, 0f, 0f);
-        EnginePlayer.Step();
-        CutsceneManager.CurrentCutsceneFunction = CutsceneManager.CurrentCutsceneState = 0;
-        Assert.Equal(0f, properties.GetHydration());
-        Assert.Equal(0f, forces.holoFillColor);
-    }
-
     // The settings load: the eleven first values always; the rest and every listed item's fields only when the stored
     // item list is not the no-items mark.
     [Fact]

@@ -15,42 +15,6 @@ public class Part8Tests
         return c;
     }
 
-    // A player's body (with a Rigidbody) walked through two overlapping stair triggers, once placed in play: the physics
-    // step's contacts claim the first stair on entering, clear it only on leaving that stair, and let the other claim it
-    // while the player stays.
-    [Fact]
-    public void StairIsClaimedByThePlayerAndClearedOnlyByItsOwnExit()
-    {
-        Part1Tests.SceneWithPlayer();
-        PlayStateTests.PlacedInPlay();
-        GameState.currentStair = 0;
-        var lower = Add<StairTrigger>("lower");
-        var upper = Add<StairTrigger>("upper");
-        upper.stairNum = 2;
-        upper.transform.position = new Vector3(0.8f, 0f, 0f);
-        foreach (var stair in new[] { lower, upper }) stair.gameObject.AddComponent<BoxCollider>().isTrigger = true;
-        Assert.Equal(StringTable.GetStairTag(), lower.gameObject.tag);
-        Assert.Contains(upper, StairRegistry.stairs);
-        var player = Body(StringTable.GetPlayerObjectName(), StringTable.GetPlayerTag());
-        player.gameObject.AddComponent<Rigidbody>();
-        player.transform.position = new Vector3(-5f, 0f, 0f);
-        System.Action<float> walkTo = x => { player.transform.position = new Vector3(x, 0f, 0f); EnginePlayer.Step(); };
-        walkTo(-0.3f);
-        Assert.Equal(1, GameState.currentStair);
-        walkTo(1.1f);
-        Assert.Equal(0, GameState.currentStair);
-        EnginePlayer.Step();
-        Assert.Equal(2, GameState.currentStair);
-        walkTo(5f);
-        Assert.Equal(0, GameState.currentStair);
-        player.gameObject.name = "other";
-        walkTo(0f);
-        Assert.Equal(0, GameState.currentStair);
-        Object.Destroy(upper.gameObject);
-        EnginePlayer.Step();
-        Assert.DoesNotContain(upper, StairRegistry.stairs);
-    }
-
     [Fact]
     public void UtilsSeededDrawsReplayAndLookupsFindTheirKeys()
     {

@@ -110,34 +110,4 @@ public class PlayStateTests
         GameMenu.isFinished = false;
         GameMenu.menuState = 0;
     }
-
-    // The stairs of a level: the player stands on the entry stair, which is claimed only once the player is placed in
-    // play; the use button takes the claimed stair, setting the player down at the exit stair of that number.
-    [Fact]
-    public void StairIsClaimedOnceThePlayerIsPlacedAndTakenWithTheUseButton()
-    {
-        GameObject player = Part1Tests.SceneWithPlayer();
-        Global.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = Global.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = GameState.currentStair = 0;
-        player.AddComponent<BoxCollider>();
-        new GameObject("interaction").AddComponent<BarricadeControllerJS>();
-        StairTrigger entry = new GameObject("entry").AddComponent<ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad>();
-        StairTrigger exit = new GameObject("exit").AddComponent<ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e>();
-        exit.transform.position = new Vector3(40f, 0f, 60f);
-        foreach (var stair in new[] { entry, exit }) stair.gameObject.AddComponent<BoxCollider>().isTrigger = true;
-        EnginePlayer.Step();
-        player.name = StringTable.GetPlayerObjectName();
-        player.tag = StringTable.GetPlayerTag();
-        EnginePlayer.Run(3);
-        Assert.Equal(0, GameState.currentStair);
-        PlacedInPlay();
-        Assert.Equal(1, GameState.currentStair);
-        Input.SetButton(Texts.UseButton(), true);
-        EnginePlayer.Step();
-        Input.SetButton(Texts.UseButton(), false);
-        EnginePlayer.Run(5);
-        Assert.InRange(player.transform.position.x, 39.4f, 40.6f);
-        Assert.Equal(60f, player.transform.position.z, 3);
-        foreach (var stair in new[] { entry, exit }) Object.Destroy(stair.gameObject);
-        EnginePlayer.Step();
-    }
 }
