@@ -37,14 +37,26 @@ public partial class GameHost
         player.AddComponent<PlayerMesh>();
         var body = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
         body.animationMeshMale = player.AddComponent<Animation>();
-        body.animationBody = player.transform.GetChild(0);
+        // The legs, a child of their own: the body's turn eases them to the walk's heading, apart from the aim.
+        (body.animationBody = new GameObject(nameof(body.animationBody)).transform).parent = player.transform;
         (body.animationTorsoMale = new GameObject(nameof(body.animationTorsoMale)).transform).parent = body.animationBody;
         var movement = player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
         movement.playerDirectionObject = player.transform.GetChild(0);
         // The heading helper, on which the turn works out the facing.
         (movement.playerMathObject = new GameObject(nameof(movement.playerMathObject)).transform).parent = player.transform;
-        player.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
-        player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        // His avatar, shown as his prefab holds it: the weapon's shot gate reads its fade, and no file fades player 0 in (the
+        // avatar fade of ALRANOR_Mechwarrior, ShadowController.cs, starts only from its Init or Unfade, which nothing calls).
+        player.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>().fadeAlpha = 1f;
+        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        // The gun model that the aim holds (its animation and swing clips, blank) and its muzzle, which every shot casts
+        // from, with the shot's sound.
+        GameObject gun = new GameObject(nameof(weapon.animationMesh));
+        gun.transform.parent = movement.playerDirectionObject;
+        weapon.animationMesh = gun.AddComponent<Animation>();
+        weapon.swingAnimation = nameof(weapon.swingAnimation);
+        weapon.altSwingAnimation = nameof(weapon.altSwingAnimation);
+        (weapon.gNozz = new GameObject(nameof(weapon.gNozz))).transform.parent = gun.transform;
+        weapon.gNozzAudioSource = weapon.gNozz.AddComponent<AudioSource>();
         player.AddComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
         player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
         // The manifest's shaders, as the scene holds them on it (blank ones: the art is not here).

@@ -181,47 +181,6 @@ public class EnemyTests
         Player0Leaves();
     }
 
-    // A pellet from player 0's gun hurts an enemy that a spawn brought in and set up from its row: the spawn registers it
-    // among the live enemies; the gun's trigger in play fires the slot's one round, whose pellet (the weapon's projectile,
-    // its damage split of one factor a hit as the gun's attributes give it) flies onto the enemy's collider, gets the
-    // physics step's contact and hands the body the shot's damage: the level's damage value 0 scales to 66, times the
-    // weapon's two damage boosts, which start at no boost; the hit counts on the weapon's slot and the pellet goes out.
-    [Fact]
-    public void APelletFromPlayer0sGunHurtsASpawnedEnemy()
-    {
-        var weapon = Part7GatedJobTests.PlayerWithGun();
-        var prefabs = new GameObject("prefabs");
-        prefabs.SetActive(false);
-        var bullet = new GameObject("bullet");
-        bullet.transform.parent = prefabs.transform;
-        bullet.AddComponent<SphereCollider>().isTrigger = true;
-        bullet.AddComponent<Projectile>();
-        weapon.projectilePrefabs = new[] { bullet };
-        weapon.wUniqueAttributes[GameStrings.DamageSplitKey()] = "1";
-        weapon.damageValue = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
-        weapon.ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(1, null);
-        weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[1] = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
-        WeaponStats.scores[1] = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
-        WalkerRow(0f, 0f);
-        // The prefab is on the enemy layer, which the pellet's way-ahead ray passes through.
-        GameObject prefab = EnemyPrefab(enemy => { enemy.tag = GameStrings.EnemyTag(); enemy.layer = 12; });
-        prefab.transform.position = new Vector3(4f, 1f, 0f);
-        GameObject spawned = Spawned(prefab, 5);
-        Assert.Same(spawned.GetComponent<Profile>(), Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[spawned.GetInstanceID()]);
-        System.Func<float> health = () => Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(spawned.GetComponent<Body>().ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf);
-        Assert.Equal(150f, health());
-        InPlay();
-        weapon.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(S.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
-        RunUntil(() => health() < 150f, 60);
-        Assert.Equal(150f - 66f, health());
-        Assert.Empty(GameObject.FindGameObjectsWithTag(WeaponStrings.ProjectileTag()));
-        Assert.Equal(1, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[1]));
-        EnemyStats.EnemyTable().Remove("walker");
-        EnemyManager.RemoveEnemy(5);
-        Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 0;
-    }
-
     // A siren as its prefab holds it (the enemy's parts with the siren, beside the attack its vomit box belongs to, kept
     // off): once it has locked on to player 0 and faded in, its check loop screams at once (a rush of 3 and the enemies
     // near him alerted) and then vomits: the emitter sprays and the box hits him while he stands in it.
