@@ -68,7 +68,13 @@ public partial class GameHost
         HUD hud = hudObject.AddComponent<HUD>();
         hud.mainSkin = new GUISkin();
         hud.hudSkin = new GUISkin();
+        // Its minimap's map and player marker prefabs: planes with a renderer (blank art), active as a prefab asset is, so
+        // that the clones the HUD makes of them are live.
+        (hud.mapPrefab = new GameObject(nameof(hud.mapPrefab))).AddComponent<MeshRenderer>();
+        (hud.mapMarkerPrefab = new GameObject(nameof(hud.mapMarkerPrefab))).AddComponent<MeshRenderer>();
         hudObject.SetActive(true);
+        // The level's minimap control, whose instance the HUD's rush bar and options panel read.
+        new GameObject(nameof(ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9)).AddComponent<ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9>();
         // The level's world controller, which the loading object hands the fade-and-place's steps to.
         new GameObject(nameof(ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d)).AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
         // The rich-presence controller that the HUD reaches by its instance.

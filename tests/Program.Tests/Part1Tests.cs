@@ -733,7 +733,7 @@ public class Part1LateJobTests
         Assert.Equal(2, marker.GetComponent<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>().playerNum);
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_0b8208f5b994cd3a087212737adad29d4767dde3(2);
         Assert.Same(marker, ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[2]);
-        Assert.Single(Object.FindObjectsOfType<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>());
+        Assert.Single(Object.FindObjectsOfType<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>(), m => m.playerNum == 2);
         ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = null;
         ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[2] = null;
         ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[2] = null;
@@ -743,10 +743,7 @@ public class Part1LateJobTests
     public void TheMinimapOverlaysTimeIconShowsItsTooltipOnHoverOnlyWhileTheGameIsHeldAndTheHudShown()
     {
         SceneWithPlayer();
-        // The minimap as its Start sizes it on a 1024-wide screen; the HUD's icons, as its Awake loads them.
-        var minimap = new GameObject("minimap").AddComponent<ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9>();
-        minimap.enabled = false;
-        minimap.minimapSize = 180f;
+        // The scene's minimap, as its Start sizes it on a 1024-wide screen; the HUD's icons, as its Awake loads them.
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 = new Texture2D(64, 64) { name = "position" };
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = new Texture2D(64, 64) { name = "expand" };
         ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = S.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f();
@@ -809,9 +806,8 @@ public class Part1LateJobTests
     public void ThePausePanelsCrosshairButtonSwapsThePanelForTheCrosshairMenu()
     {
         SceneWithPlayer();
-        // The level's crosshair settings and minimap, whose values the panel reads and sets.
+        // The level's crosshair settings and the scene's minimap, whose values the panel reads and sets.
         var crosshair = new GameObject("crosshair").AddComponent<CrosshairSettings>();
-        new GameObject("minimap").AddComponent<ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9>().enabled = false;
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 1;
         DrawEachFrame(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildPauseList);
         EnginePlayer.Step();

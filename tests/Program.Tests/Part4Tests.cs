@@ -678,9 +678,7 @@ public class Part4Tests
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
         GameHost.BuildScene();
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isDead = false;
-        // The scene's minimap control, beside which the bar stands.
-        ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = null;
-        new GameObject("map").AddComponent<ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9>().enabled = false;
+        // The bar stands beside the scene's minimap control.
         ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 12;
         ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ratioSize = 40;
         backpackOrder.orderNumber = 0;
