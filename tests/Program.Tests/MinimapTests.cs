@@ -32,15 +32,19 @@ public class MinimapTests
             Assert.Equal(new[] { marker.transform.position.x, marker.transform.position.z }, new[] { camera.x, camera.z });
             // The map's material shows the control's stored transparency as its Start turns it (0.7 gives 0.3).
             Assert.Equal(0.3f, HudStatics.ALRANOR_e19dac88e9c9d090b6b03171d60ce320d017ff05.GetFloat(S.ALRANOR_df8f18b93754703447c2e289c5d0dd2c797c6d1ff()), 4);
-            // The options panel opened (the end menu's Settings sets this).
-            HudStatics.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 1;
+            // The round's finish (as a won barricade round calls it) opens the level's end menu; its Settings opens the options panel.
+            new GameObject("end menu").AddComponent<GameMenu>();
+            GameMenu.FinishGame();
             EnginePlayer.Step();
+            GUI.Click(Strings.SettingsLabel());
+            EnginePlayer.Run(2);
             Assert.Contains("button: " + S.ALRANOR_357e9864bf4ceeb6a05f56cc5e760880e2649180f(), EnginePlayer.Screen);
             Assert.DoesNotContain(EnginePlayer.Log.Skip(logged), line => line.StartsWith("Error"));
         }
         finally
         {
-            HudStatics.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
+            HudStatics.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = GameMenu.menuState = 0;
+            GameMenu.isFinished = false;
             Tables.rushSize = 0;
             EnemyStats.EnemyTable().Remove("walker");
             StartGameTests.Reset();
