@@ -52,7 +52,11 @@ public partial class GameHost
             if (shader.FieldType == typeof(Shader)) shader.SetValue(null, Shader.Find(shader.Name));
         new GameObject(ObjectNames.EnemyManifestName()).AddComponent<GlobalEnemyManifest>();
         new GameObject(ObjectNames.EffectManifestName()).AddComponent<GlobalEffectManifest>();
-        new GameObject(ObjectNames.ExteriorManifestName()).AddComponent<GlobalExteriorManifest>();
+        // The exterior manifest's prefab lists, which the area's populate routine picks from: a blank placeholder in each,
+        // named after its list (the art is not here).
+        GlobalExteriorManifest exterior = new GameObject(ObjectNames.ExteriorManifestName()).AddComponent<GlobalExteriorManifest>();
+        foreach (System.Reflection.FieldInfo list in typeof(GlobalExteriorManifest).GetFields())
+            if (list.FieldType == typeof(GameObject[])) list.SetValue(exterior, new[] { new GameObject(list.Name) });
         SFSMultiplayer multiplayer = new GameObject(ObjectNames.SmartFoxName()).AddComponent<SFSMultiplayer>();
         SmartFoxHandler handler = new GameObject(ObjectNames.SmartFoxHandlerName()).AddComponent<SmartFoxHandler>();
         // The game's server on this machine (its stand-in) holds the lobby room that the client joins first.
