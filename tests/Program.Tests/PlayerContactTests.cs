@@ -150,10 +150,6 @@ public class PlayerContactTests
         try
         {
             GameObject player = InPlay();
-            // His gun as a weapon's load stores one (no file equips one): neither a saw nor a flamer, whose looping
-            // sounds the death's stop of the weapon would start.
-            var weapon = player.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
-            weapon.wChainsaw = weapon.wFlamethrower = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
             var reports = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
             reports.Clear();
             var body = player.GetComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
