@@ -19,10 +19,10 @@ public class ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2 : MonoBehaviour
   // The object the placement stands under, which the map's cleanup destroys by this name.
   public GameObject parent { get { return transform.parent.gameObject; } }
   public ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2() => this.destroyNext = 3;
-	public void Activate() {
+	public void ALRANOR_def1327a8bdae8f613feaca7d205380aacb3eef6() {
 		isActive = 1;
 	}
-	public void SetVehicle() {
+	public void ALRANOR_cfaecaa67296330ad4630bb0185ba911e71be501() {
 		isVehicle = 1;
 	}
 	public void OnTriggerStay(Collider other) {

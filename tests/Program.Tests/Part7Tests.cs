@@ -527,16 +527,15 @@ public class Part7Tests
     public void PlacementProbeRemovesWhatItTouchesOnceActiveAndVanishesAfterThreeSteps()
     {
         EnginePlayer.Reset();
-        var holder = new GameObject("holder");
-        var probe = new GameObject("probe").AddComponent<ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2>();
-        probe.transform.parent = holder.transform;
-        probe.isPlacementObject = true;
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa = 4;
+        // A prop prefab whose child is its probe, placed by the populate step's placement (vehicle mode): the placement's
+        // messages wake the probe and mark it a vehicle's.
+        var prop = new GameObject("prop");
+        new GameObject("probe").AddComponent<ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2>().transform.parent = prop.transform;
+        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa = 3;
+        GameObject holder = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(prop, 1, true, 100f, 100f, 10f);
+        var probe = holder.GetComponentInChildren<ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2>();
+        Assert.Equal(new[] { 1, 1, 4 }, new[] { probe.isActive, probe.isVehicle, ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa });
         var wall = new GameObject("wall").AddComponent<BoxCollider>();
-        probe.OnTriggerStay(wall);
-        EnginePlayer.Step();
-        Assert.False(holder == null);
-        probe.Activate();
         probe.OnTriggerStay(wall);
         Assert.Equal(0, probe.isActive);
         Assert.Equal(3, ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa);
