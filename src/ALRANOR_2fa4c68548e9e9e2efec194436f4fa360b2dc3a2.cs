@@ -463,8 +463,8 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
         GameObject spawned = pools.SpawnFromPool(piece);
         return spawned ? spawned.GetComponent<MonoBehaviour>() : null;
     }
-    // The enemies alive and whether a rush is running (an enemy's death counts down both the alive
-    // count and the rush).
+    // The enemies alive and whether a rush is running (a spawn counts the alive count up; an enemy's death counts down
+    // both the alive count and the rush).
     public static int aliveCount;
     public static bool rushActive;
     // The dialogue events that are running, by the count of times an enemy kind was seen.

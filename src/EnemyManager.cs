@@ -111,6 +111,7 @@ public partial class EnemyManager
         pendingSpawns.Remove(id);
         UpdateEnemy(id);
         spawnedCount++;
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.aliveCount++;
     }
 
     public static void QueueSpawn(int prefab, Vector3 position, Quaternion rotation, string typeInfo, int id, bool remote, float delay, bool priority, bool silent)

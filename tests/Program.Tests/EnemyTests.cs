@@ -296,4 +296,44 @@ public class EnemyTests
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 0;
         Tables.rushSize = 0;
     }
+
+    // A barricade round behind the reply (player 0 in play and placed, the building's one exit sealed, the round's check
+    // as the level holds it): an enemy that a spawn brings in counts as alive, so the check finds no all-clear while it
+    // lives; once player 0 kills it the count is 0 again and the round completes: the game's end menu opens.
+    [Fact]
+    public void ABarricadeRoundCompletesOnlyOncePlayer0KillsItsSpawnedEnemy()
+    {
+        try
+        {
+            StartGameTests.Play();
+            // No enemy is alive yet, as in a new run (other tests' spawns are left in the count).
+            Tables.aliveCount = 0;
+            GameMenu.menuState = 0;
+            // His saved values that his exp share reads at a kill.
+            foreach (var saved in new[] { (S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "10"), (S.ALRANOR_a0c2f24935ac1de5387299fdc12d932b6b503f59f(), "10"), (S.ALRANOR_11a0b919c0547123871a68b94c6489b853cdaa0ef(), "65") })
+                Store.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(saved.Item1, saved.Item2);
+            var exit = new GameObject("exit").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e = new[] { exit.gameObject };
+            new GameObject("main").AddComponent<Main>();
+            new GameObject("round").AddComponent<BarricadeManager>();
+            exit.SetBarricaded(true, null);
+            GameObject enemy = Walker(new Vector3(50f, 0f, 40f), 0f, 0f, level => level.GetComponent<Body>().ragdollBody = new GameObject("ragdoll").AddComponent<AudioSource>().transform);
+            EnginePlayer.Run(5);
+            Assert.Equal(1, EnemySpawner.enemiesRemaining);
+            Assert.Equal(0, GameMenu.menuState);
+            enemy.GetComponent<Body>().ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(200f, Vector3.zero, 0f, 0, true, 1, 1f, true, false, string.Empty, 0f, 0f, new Dictionary<string, string>(), Vector3.zero, -100f);
+            EnginePlayer.Run(3);
+            Assert.Equal(0, EnemySpawner.enemiesRemaining);
+            Assert.Equal(1, GameMenu.menuState);
+            Assert.False(Application.QuitRequested, string.Join(" | ", EnginePlayer.Log.Distinct()));
+        }
+        finally
+        {
+            StartGameTests.Reset();
+            EnemyStats.EnemyTable().Remove("walker");
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 0;
+            GameMenu.isFinished = false;
+            GameMenu.menuState = 0;
+        }
+    }
 }
