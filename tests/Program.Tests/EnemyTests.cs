@@ -360,9 +360,6 @@ public class EnemyTests
             Tables.aliveCount = 0;
             GameMenu.isFinished = false;
             GameMenu.menuState = 0;
-            // His saved values that his exp share reads at a kill.
-            foreach (var saved in new[] { (S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "10"), (S.ALRANOR_a0c2f24935ac1de5387299fdc12d932b6b503f59f(), "10"), (S.ALRANOR_11a0b919c0547123871a68b94c6489b853cdaa0ef(), "65") })
-                Store.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(saved.Item1, saved.Item2);
             var exit = new GameObject("exit").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e = new[] { exit.gameObject };
             new GameObject("main").AddComponent<Main>();
