@@ -57,6 +57,15 @@ public partial class GameHost
         weapon.altSwingAnimation = nameof(weapon.altSwingAnimation);
         (weapon.gNozz = new GameObject(nameof(weapon.gNozz))).transform.parent = gun.transform;
         weapon.gNozzAudioSource = weapon.gNozz.AddComponent<AudioSource>();
+        // The projectile prefab that a ranged shot launches (the launch clones the list's first): a trigger sphere with
+        // its Projectile (blank art), held as a prefab asset is, out of play under an inactive holder, so its clones are live.
+        GameObject projectiles = new GameObject(nameof(weapon.projectilePrefabs));
+        projectiles.SetActive(false);
+        GameObject projectile = new GameObject(nameof(Projectile));
+        projectile.transform.parent = projectiles.transform;
+        projectile.AddComponent<SphereCollider>().isTrigger = true;
+        projectile.AddComponent<Projectile>();
+        weapon.projectilePrefabs = new[] { projectile };
         player.AddComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
         var hero = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
         // What meets him: his solid collider under the players' tag (an enemy's reach, a blast, a stair, an exit), and his

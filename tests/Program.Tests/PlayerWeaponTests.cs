@@ -86,8 +86,8 @@ public class PlayerWeaponTests
         }
     }
 
-    // A pellet from his gun (the weapon's projectile, its damage split of one factor a hit as the gun's attributes give
-    // it) flies onto the walker's collider, gets the physics step's contact and hands the body the shot's damage; the
+    // A pellet from his gun (the projectile that his prefab's weapon holds, its damage split of one factor a hit as the
+    // gun's attributes give it) leaves his muzzle, flies onto the walker's collider, gets the physics step's contact and hands the body the shot's damage; the
     // slot's one round is spent, the hit counts on the weapon's slot and the pellet goes out.
     [Fact]
     public void APelletFromPlayer0sGunHurtsASpawnedEnemy()
@@ -95,13 +95,6 @@ public class PlayerWeaponTests
         Weapon weapon = PlainGun(out GameObject player);
         try
         {
-            var prefabs = new GameObject("prefabs");
-            prefabs.SetActive(false);
-            var bullet = new GameObject("bullet");
-            bullet.transform.parent = prefabs.transform;
-            bullet.AddComponent<SphereCollider>().isTrigger = true;
-            bullet.AddComponent<Projectile>();
-            weapon.projectilePrefabs = new[] { bullet };
             weapon.projectileName = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("bullet");
             weapon.wUniqueAttributes[GameStrings.DamageSplitKey()] = "1";
             weapon.ALRANOR_21d47fd93426db16700667ea2c04772d89159f79 = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("gun");
@@ -110,7 +103,14 @@ public class PlayerWeaponTests
             WeaponStats.scores[1] = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
             GameObject enemy = EnemyAheadRight(player, 5);
             Assert.Same(enemy.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>(), Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[enemy.GetInstanceID()]);
-            Fire(() => enemy.transform.position, () => Health(enemy) < 150f);
+            float fromMuzzle = float.MaxValue;
+            Fire(() => enemy.transform.position, () =>
+            {
+                foreach (GameObject pellet in GameObject.FindGameObjectsWithTag(WeaponStrings.ProjectileTag()))
+                    fromMuzzle = System.Math.Min(fromMuzzle, Vector3.Distance(weapon.gNozz.transform.position, pellet.transform.position));
+                return Health(enemy) < 150f;
+            });
+            Assert.True(fromMuzzle < 0.5f);
             Assert.Equal(150f - 66f, Health(enemy));
             Assert.Equal(0, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[1]));
             Assert.Empty(GameObject.FindGameObjectsWithTag(WeaponStrings.ProjectileTag()));
