@@ -154,7 +154,6 @@ public partial class SmartFoxHandler : MonoBehaviour
         if (slot == -1)
         {
             oldSlot = (int)Utils.IndexOf((UnityScript.Lang.Array)(System.Array)previousPlayerNames, (object)data[(object)StringTable.NameKey()]);
-            oldSlot = -1;
             scratch15 = scratch20 + scratch21;
             if (oldSlot == -1 || !RuntimeServices.EqualityOperator((object)data[(object)StringTable.AppearanceKey()], (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.Combine(StringTable.PlayerPrefPrefix(), slot.ToString(), StringTable.AppearancePrefSuffix()))))
             {
