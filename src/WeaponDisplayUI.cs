@@ -26,6 +26,22 @@ public class WeaponDisplayUI : MonoBehaviour
 	[System.NonSerialized]
 	public int weaponIsMelee;
 	public UnityEngine.UI.Text weaponAmmoCountText;
+	private Texture2D weaponSpriteTexture;
+	private UnityEngine.Sprite weaponSprite;
+	private bool WeaponSpriteNeeded( Texture2D texture )
+	{
+		if ( weaponSprite != null && weaponImage.sprite == weaponSprite && weaponSpriteTexture == texture
+			&& weaponSprite.rect.width == texture.width && weaponSprite.rect.height == texture.height )
+		{
+			return false;
+		}
+		if ( weaponSprite != null )
+		{
+			Destroy( weaponSprite );
+		}
+		weaponSpriteTexture = texture;
+		return true;
+	}
 	private void Start()
 	{
 		// These 1x1 textures give the sprite code below a valid size until real weapon pictures
@@ -81,23 +97,27 @@ public class WeaponDisplayUI : MonoBehaviour
 			if ( playerWeaponScriptUI )
 			{
 				selectedWeapon = playerWeaponScriptUI.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9;
-				if ( selectedWeapon == 0 )
+				if ( selectedWeapon == 0 && WeaponSpriteNeeded( weaponImage0 ) )
 				{
-					// A new sprite is built every frame from the texture for the current index. An
+					// A new sprite is built when the texture for the current index changes. An
 					// index outside 0 to 3 leaves the last picture in place.
 					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SpriteFactory), "Create", new object[] { weaponImage0, new Rect( 0, 0, weaponImage0.width, weaponImage0.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
+					weaponSprite = weaponImage.sprite;
 				}
-				else if ( selectedWeapon == 1 )
+				else if ( selectedWeapon == 1 && WeaponSpriteNeeded( weaponImage1 ) )
 				{
 					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SpriteFactory), "Create", new object[] { weaponImage1, new Rect( 0, 0, weaponImage1.width, weaponImage1.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
+					weaponSprite = weaponImage.sprite;
 				}
-				else if ( selectedWeapon == 2 )
+				else if ( selectedWeapon == 2 && WeaponSpriteNeeded( weaponImage2 ) )
 				{
 					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SpriteFactory), "Create", new object[] { weaponImage2, new Rect( 0, 0, weaponImage2.width, weaponImage2.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
+					weaponSprite = weaponImage.sprite;
 				}
-				else if ( selectedWeapon == 3 )
+				else if ( selectedWeapon == 3 && WeaponSpriteNeeded( weaponImage3 ) )
 				{
 					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SpriteFactory), "Create", new object[] { weaponImage3, new Rect( 0, 0, weaponImage3.width, weaponImage3.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
+					weaponSprite = weaponImage.sprite;
 				}
 				// Slots 1 to 3 fill text entries 0 to 2, so weaponNames needs at least four
 				// entries; entry 0 is never listed.

@@ -1004,8 +1004,11 @@ public class Part4BroughtInTests
         EnginePlayer.Run(2);
         // The second figure is the reserve: 90 in all less the 30 loaded.
         Assert.Equal(UIStrings.Concat(30.ToString(UIStrings.AmmoNumberFormat()), UIStrings.AmmoSeparator(), 60.ToString(UIStrings.AmmoNumberFormat())), display.weaponAmmoCountText.text);
+        // The weapon's picture is built once for its texture, not again each frame.
+        UnityEngine.Sprite picture = display.weaponImage.sprite;
         weapon.weaponIsReloading = true;
         EnginePlayer.Run(1);
+        Assert.Same(picture, display.weaponImage.sprite);
         Assert.Equal(UIStrings.ReloadingText(), display.weaponAmmoCountText.text);
         weapon.wMeleeWeapon = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
         EnginePlayer.Run(1);
