@@ -71,16 +71,19 @@ public class WindowLightCycle : MonoBehaviour
         if (!lerpingWindowSettings) {
             return;
         }
-        // With no light assigned, even the material colour never blends and lerpingWindowSettings
-        // never clears.
-        if (!windowLight) {
-            return;
-        }
         // Each frame moves only 0.06% of the remaining gap, so the blend is frame-rate dependent
         // and slows as it nears the target. From a range of 15 toward 25, the first frame moves
         // 0.006.
         float d = (6E-4f);
         tempWindowModelRenderer.material.color = Color.Lerp(tempWindowModelRenderer.material.color, windowMaterialColor, d);
+        // With no light assigned, only the material colour blends.
+        if (!windowLight) {
+            if (Vector4.Distance(tempWindowModelRenderer.material.color, windowMaterialColor) < 0.001f) {
+                windowLastTimeCycle = DayNightCycle.currentTimeCycle;
+                lerpingWindowSettings = false;
+            }
+            return;
+        }
         windowLight.color = Color.Lerp(windowLight.color, windowLightColor, d);
         windowLight.intensity = Mathf.Lerp(windowLight.intensity, windowLightIntensity, d);
         windowLight.range = Mathf.Lerp(windowLight.range, windowLightRange, d);

@@ -102,6 +102,12 @@ public class Part8Tests
         EnginePlayer.Step();
         Assert.False(window.lerpingWindowSettings);
         Assert.Equal(TimeCycleNames.Night(), window.windowLastTimeCycle);
+        // A window with no light still blends its glass to the period's colour.
+        var unlit = Add<WindowLightCycle>("unlit window");
+        unlit.gameObject.AddComponent<MeshRenderer>();
+        unlit.ApplyTimeCycleSettings();
+        EnginePlayer.Step();
+        Assert.True(unlit.tempWindowModelRenderer.material.color.r < 1f);
         DayNightCycle.currentTimeCycle = string.Empty;
     }
 
