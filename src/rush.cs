@@ -50,7 +50,7 @@ public partial class rush : MonoBehaviour {
 			bool foundSecond = false;
 			pad7 = 79.75f;
 			if (mode ==Texts.ModeA ()  || mode ==Texts.ModeB ()) {	
-				if (SecondEntryIndex(key,mode)!=null) foundSecond = true;
+				if (SecondEntryIndex(key,mode)>-1) foundSecond = true;
 			}
 			else if (SecondEntryIndex(key,mode)>-1) foundSecond = true;
 			if (foundSecond)
