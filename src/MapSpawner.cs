@@ -65,10 +65,9 @@ public partial class MapSpawner : MonoBehaviour
         int area = standardArea;
         // Without scaling the ratio stays 1, so amounts are only rounded.
         if (MapBounds.scaleToArea)
-            area = (int)((MapBounds.maxX - MapBounds.minX) * (MapBounds.maxZ - MapBounds.minZ) * 1.5f);
+            area = (int)((MapBounds.maxX - MapBounds.minX) * (MapBounds.maxZ - MapBounds.minZ));
 
-        // With the default bounds and scaling on, the area is 160*160*1.5 = 38400 and the ratio is
-        // 1.5, so an amount of 2 becomes 3.
+        // With the default bounds and scaling on, the area is 160*160 = 25600 and the ratio is 1.
         float ratio = (float)area / (float)standardArea;
         amount = Mathf.Round(amount * ratio);
         // Results below one, and NaN, become zero so nothing spawns.
