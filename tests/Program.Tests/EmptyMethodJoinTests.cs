@@ -4,7 +4,7 @@ using Xunit;
 using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 using State = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e;
 
-// Empty methods joined to the first-commit member that does their job (issue 18).
+// Empty methods joined to the first-commit member that does their job.
 public class EmptyMethodJoinTests
 {
     // The main loop's hunger tick takes one food and redraws the HUD's status bars, whose hunger gauge is the first

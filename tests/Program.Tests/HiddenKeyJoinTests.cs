@@ -6,7 +6,7 @@ using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 using PauseHud = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
 using Global = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e;
 
-// Issue 16: a hidden string that one file writes and another reads under another accessor; each job below meets
+// A hidden string that one file writes and another reads under another accessor; each job below meets
 // its partner's value.
 public class HiddenKeyJoinTests
 {

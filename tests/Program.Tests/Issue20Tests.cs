@@ -3,7 +3,7 @@ using Xunit;
 using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 
-// Issue 20: parts that nothing started and faults on jobs' paths.
+// Parts that nothing started and faults on jobs' paths.
 public class Issue20Tests
 {
     // The edge crossing onto the east edge (grid column 59, rows past 17): its seed passes a thousand table lengths,

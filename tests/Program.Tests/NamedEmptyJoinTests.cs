@@ -6,7 +6,7 @@ using State = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e;
 using Weapon = ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18;
 using PauseHud = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
 
-// The named cases of issue 18: the empty refreshes, menu steps and weapon steps joined to the first commit's members.
+// The named empty methods: the empty refreshes, menu steps and weapon steps joined to the first commit's members.
 public class NamedEmptyJoinTests
 {
     static StatusBarController Gauge(string name)

@@ -1,4 +1,4 @@
-// Part 0: the hidden-string lookups that every job rests on. The texts stay hidden: only the lookups are checked.
+// The hidden-string lookups that every job rests on. The texts stay hidden: only the lookups are checked.
 using UnityEngine;
 using Xunit;
 using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;

@@ -3,8 +3,8 @@ using UnityEngine;
 using Xunit;
 using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 
-// Part 1: area builder, movement, global state, player handler, weapons, HUD statics, map state.
-// The classes of the part wait on the scene cache (README, "Left out"); what is in the build is tested here.
+// Area builder, movement, global state, player handler, weapons, HUD statics, map state.
+// These classes wait on the scene cache (README, "Left out"); what is in the build is tested here.
 public class Part1Tests
 {
     [Fact]
@@ -450,7 +450,7 @@ public class Part1Tests
     }
 }
 
-// The part's jobs whose callers are not in the first commit: each is called as its caller would.
+// Jobs whose callers are not in the first commit: each is called as its caller would.
 public class Part1LateJobTests
 {
     static readonly System.Reflection.BindingFlags Private = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;

@@ -10,7 +10,7 @@ using Tables = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
 using EnemyAI = ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f;
 using Session = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c;
 
-// Part 2: the secure store (values set, committed, read, saved and loaded; the value cipher; its security check);
+// The secure store (values set, committed, read, saved and loaded; the value cipher; its security check);
 // the global per-peer tables (a peer's unit released and re-armed).
 public class Part2Tests
 {
@@ -623,7 +623,7 @@ public class Part2Tests
     }
 }
 
-// Part 2's enemy attacks, started by the attack's own check loop (every 0.35 s: the scream, the vomit, the special attack,
+// The enemy attacks, started by the attack's own check loop (every 0.35 s: the scream, the vomit, the special attack,
 // then whether the enemy may attack) and its trigger; the battle start and the rush count are set as the session would.
 public class Part2GatedJobTests
 {

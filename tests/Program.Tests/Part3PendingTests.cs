@@ -3,7 +3,7 @@ using SmartFoxClientAPI;
 using UnityEngine;
 using Xunit;
 
-// Part 3, the SmartFox handler (event pump, connect and offline path, rooms and instance, chat, player state in and out)
+// The SmartFox handler (event pump, connect and offline path, rooms and instance, chat, player state in and out)
 // and the player asset registry.
 public class Part3HandlerTests
 {

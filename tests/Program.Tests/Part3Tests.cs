@@ -3,7 +3,7 @@ using SmartFoxClientAPI;
 using UnityEngine;
 using Xunit;
 
-// Part 3: networking, web bridge, world manager, input, player look.
+// Networking, web bridge, world manager, input, player look.
 public class Part3Tests
 {
     static SFSMultiplayer Client(string name, params string[] servers)
@@ -888,7 +888,7 @@ public class Part3Tests
     }
 }
 
-// Part 3 jobs whose caller is not in the sources, each called as that caller would call it.
+// Jobs whose caller is not in the sources, each called as that caller would call it.
 public class Part3LateJobTests
 {
     // The server's admin and moderator messages, queued as the client queues every server event, reach the chat box

@@ -7,7 +7,7 @@ using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 using Tables = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
 
-// Part 4: HUD, options, map cells, barricades, player, weapons, sirens.
+// HUD, options, map cells, barricades, player, weapons, sirens.
 public class Part4Tests
 {
     [Fact]
@@ -821,7 +821,7 @@ public class Part4Tests
         Assert.Same(panel.weaponImage3, panel.weaponImage.sprite.texture);
     }
 
-    // An exploder as Part 2 builds an enemy body (spawned, so in the live table), with its torso, ragdoll and dead sound,
+    // An exploder as SecureStoreAndHitTests.Enemy builds an enemy body (spawned, so in the live table), with its torso, ragdoll and dead sound,
     // an explosion damage of 25 from the enemy table, and the effects manifest's blood blast; the mute setting on. Player 0
     // stands by.
     static ALRANOR_70e7810173927cca4b28112355754a621d182903 Exploder(out GameObject prefab, out BoxCollider player)
@@ -917,7 +917,7 @@ public class Part4Tests
     }
 }
 
-// Part 4 bring-in: jobs of the files brought into the build this round.
+// Jobs of the files brought into the build.
 public class Part4BroughtInTests
 {
     [Fact]
@@ -1222,7 +1222,7 @@ public class Part4BroughtInTests
     }
 }
 
-// Part 4 bring-in: the projectile (Projectile.cs) and the seeker that steers it (Seeker.cs), as a projectile prefab holds them.
+// The projectile (Projectile.cs) and the seeker that steers it (Seeker.cs), as a projectile prefab holds them.
 public class ProjectileTests
 {
     // The prefab's trigger sphere and mover (with a seeker when asked), launched along +z from the origin by player 0's
@@ -1325,7 +1325,7 @@ public class ProjectileTests
     }
 }
 
-// Part 4, last round: the jobs whose callers are not in the program, called as those callers would.
+// The jobs whose callers are not in the program, called as those callers would.
 public class Part4LateJobTests
 {
     static object Call(object target, string name, params object[] args)

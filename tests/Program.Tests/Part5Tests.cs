@@ -1,4 +1,4 @@
-// Part 5: world effects, minimap, melee and blasts, barricade rounds, session pieces. Each test builds what the level holds and runs frames.
+// World effects, minimap, melee and blasts, barricade rounds, session pieces. Each test builds what the level holds and runs frames.
 using System.Linq;
 using System.Collections;
 using System.Collections.Generic;

@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-// Part 6: HUD panels, menus, enemies, explosions, world generation, guards and the small visual scripts.
+// HUD panels, menus, enemies, explosions, world generation, guards and the small visual scripts.
 public class Part6Tests
 {
     internal static T Field<T>(object target, string name)
@@ -1839,7 +1839,7 @@ public class Part6WeaponCycleTests
     }
 }
 
-// The last jobs of part 6 that nothing in the files calls, each called as its missing caller would.
+// The jobs that nothing in the files calls, each called as its missing caller would.
 public class Part6LateJobTests
 {
     static object Static(System.Type type, string name)

@@ -1,4 +1,4 @@
-// Part 7: player damage and death, movement, firing, monsters, hazards, rooms, HUD, storage.
+// Player damage and death, movement, firing, monsters, hazards, rooms, HUD, storage.
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -1451,7 +1451,7 @@ public class Part7GatedJobTests
     }
 }
 
-// The last jobs that nothing in the files calls: each is set up and called as its missing caller would.
+// The jobs that nothing in the files calls: each is set up and called as its missing caller would.
 public class Part7LateJobTests
 {
     static T Held<T>(string name) where T : Component { var go = new GameObject(name); go.SetActive(false); return go.AddComponent<T>(); }

@@ -1,4 +1,4 @@
-// Part 8: stairs, zones, seasons and effects, audio, HUD gauges, helpers.
+// Stairs, zones, seasons and effects, audio, HUD gauges, helpers.
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -483,7 +483,7 @@ public class Part8StatusEffectsTests
     }
 }
 
-// Part 8's jobs that the level or the program's other parts drive: the status HUD, the weapon's impact and tracer,
+// Jobs that the level or the program's other parts drive: the status HUD, the weapon's impact and tracer,
 // the zombie spawner, the cloaker's shield, the enemy's parts holder, the reward link, the text cache.
 public class Part8JobTests
 {
@@ -1352,7 +1352,7 @@ public class Part8GatedJobTests
     }
 }
 
-// The files brought in late: the avatar component's readable half (AvatarSetterBase.cs), on the player's object as its
+// The avatar component's readable half (AvatarSetterBase.cs), on the player's object as its
 // prefab holds it, beside the avatar's parts, the face part named by its gender among them.
 public class LateBroughtInTests
 {

@@ -1,4 +1,4 @@
-// The play state that the program itself sets (issue 17): the session's start turns play on, the placement releases the
+// The play state that the program itself sets: the session's start turns play on, the placement releases the
 // player, and the jobs gated on them run: the reconnect check, the barricade round's finish, the stairs.
 using UnityEngine;
 using Xunit;

@@ -1,4 +1,4 @@
-// Flags of the readable classes that stand for a value the program sets under another name (issue 17): a level loads
+// Flags of the readable classes that stand for a value the program sets under another name: a level loads
 // while the map-area load runs.
 using UnityEngine;
 using Xunit;
