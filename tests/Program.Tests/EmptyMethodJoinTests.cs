@@ -12,7 +12,7 @@ public class EmptyMethodJoinTests
     [Fact]
     public void TheMainLoopsHungerTickRedrawsTheStatusBarsHungerGauge()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         HUDManager.instance = null;
         var hud = new GameObject("hud");
         PlayerStatusBarsUI bars = hud.AddComponent<PlayerStatusBarsUI>();

@@ -19,7 +19,7 @@ public class EnemyTests
     // The first scene (the start's objects, the manifest's shaders among them) over a fresh secure store.
     internal static void Scene()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         mainmanager.instance = null;
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
         GameHost.BuildScene();

@@ -15,7 +15,7 @@ public class HiddenKeyJoinTests
     [Fact]
     public void ASingleRayShotHitsAnEnemyTaggedAsTheEnemiesAre()
     {
-        var body = Part2Tests.Enemy(150f);
+        var body = SecureStoreAndHitTests.Enemy(150f);
         body.gameObject.AddComponent<BoxCollider>();
         body.gameObject.tag = S.ALRANOR_bdffa19314662121510135fc791b164d28a1422af();
         body.transform.position = new Vector3(0f, 0f, 5f);
@@ -32,7 +32,7 @@ public class HiddenKeyJoinTests
     [Fact]
     public void TheFilmGrainOptionReloads()
     {
-        Part1Tests.SceneWithPlayer();
+        AreaAndPlayerTests.SceneWithPlayer();
         PlayerPrefs.DeleteAll();
         EnginePlayer.Step();
         PauseHud.ALRANOR_e615d7054a610b2537e78671999596b4489f56c6();

@@ -23,7 +23,7 @@ public class NamedEmptyJoinTests
     [Fact]
     public void TheMainLoopsBoostsRefreshShowsTheStoredBoostsOnTheHudsPanel()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         HUDManager.instance = null;
         var hud = new GameObject("hud");
         PlayerBoostsUI panel = hud.AddComponent<PlayerBoostsUI>();
@@ -53,7 +53,7 @@ public class NamedEmptyJoinTests
     [Fact]
     public void AHitOnThePlayerShowsInTheHudsHealthBar()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         foreach (var start in new[] { (StatKeys.Health(), 100), (StatKeys.MaxHealth(), 100), (StatKeys.Shield(), 0), (StatKeys.ShieldAbsorb(), 0), (StatKeys.DamageFactor(), 1) })
             PlayerStats.SetValue(start.Item1, start.Item2);
         PlayerStats.Save();
@@ -87,7 +87,7 @@ public class NamedEmptyJoinTests
     [Fact]
     public void TheWeaponsStepPublishesItsSlotAndLetsThePlayersValueFall()
     {
-        Part1Tests.SceneWithPlayer();
+        AreaAndPlayerTests.SceneWithPlayer();
         var weapon = new GameObject("player", typeof(ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)).AddComponent<Weapon>();
         weapon.ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(2, 0);
         ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[0] = 10f;
@@ -101,7 +101,7 @@ public class NamedEmptyJoinTests
     [Fact]
     public void TheReloadButtonReloadsTheWeaponUntilItsReloadTimeIsOver()
     {
-        Part1Tests.SceneWithPlayer();
+        AreaAndPlayerTests.SceneWithPlayer();
         var weapon = new GameObject("player", typeof(ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)).AddComponent<Weapon>();
         weapon.ALRANOR_6d74538ae3285a3d45525a25cad83f5bad0eb758();
         Assert.True(weapon.weaponIsReloading);
@@ -115,7 +115,7 @@ public class NamedEmptyJoinTests
     [Fact]
     public void TheOptionsQualityButtonStepsGraphicsLowsLevelDown()
     {
-        Part1Tests.SceneWithPlayer();
+        AreaAndPlayerTests.SceneWithPlayer();
         PlayerPrefs.DeleteAll();
         GraphicsLow.autoQuality = false;
         GraphicsLow.qualityLevel = 3;

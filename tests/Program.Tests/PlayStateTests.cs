@@ -45,7 +45,7 @@ public class PlayStateTests
     {
         // A new page: it hands its servers on again.
         Session.MPServersSet = Session.MPPortsSet = Session.CDPortsSet = false;
-        Part1Tests.SceneWithPlayer();
+        AreaAndPlayerTests.SceneWithPlayer();
         // Nothing is in play before the session begins.
         Global.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = Global.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
         SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f(), "player");
@@ -73,7 +73,7 @@ public class PlayStateTests
     [Fact]
     public void BarricadeRoundCompletesOnceEveryExitIsSealedAndItsFinishRuns()
     {
-        Part1Tests.SceneWithPlayer();
+        AreaAndPlayerTests.SceneWithPlayer();
         Global.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 0;
         GameMenu.isFinished = false;
         GameMenu.menuState = 0;

@@ -14,11 +14,11 @@ public class StartGameTests
 {
     static void Scene()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         Reset();
         HudStatics.draggerBoxes.Clear();
         SessionSettings.MPServersSet = SessionSettings.MPPortsSet = SessionSettings.CDPortsSet = SessionSettings.ContentUrlSet = false;
-        Part1Tests.FirstScene();
+        AreaAndPlayerTests.FirstScene();
         // The player's checkpoint, saved in area (3, 4).
         PlayerPrefs.SetString(PrefKeys.AreaX(), "3");
         PlayerPrefs.SetString(PrefKeys.AreaY(), "4");
@@ -227,7 +227,7 @@ public class StartGameTests
         Reset();
         HudStatics.draggerBoxes.Clear();
         SessionSettings.MPServersSet = SessionSettings.MPPortsSet = SessionSettings.CDPortsSet = SessionSettings.ContentUrlSet = false;
-        Part1Tests.FirstScene();
+        AreaAndPlayerTests.FirstScene();
         try
         {
             string report = "WWW: " + S.ALRANOR_3c653f199d32f7b7020e4717110ee1ad469bbe72f() + "http://127.0.0.1/" + S.ALRANOR_85990fb192f252fc26080988c9048de0f7a7f028f();

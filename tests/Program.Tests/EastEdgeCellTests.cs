@@ -4,15 +4,15 @@ using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 
 // Parts that nothing started and faults on jobs' paths.
-public class Issue20Tests
+public class EastEdgeCellTests
 {
     // The edge crossing onto the east edge (grid column 59, rows past 17): its seed passes a thousand table lengths,
     // and the cell still loads its variant 3, turned away from the missing east side.
     [Fact]
     public void TheEastEdgeCellLoadsItsThreeSidedTile()
     {
-        Part1Tests.SceneWithPlayer();
-        Part1Tests.Settings(S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f(), "0");
+        AreaAndPlayerTests.SceneWithPlayer();
+        AreaAndPlayerTests.Settings(S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f(), "0");
         EnginePlayer.Step();
         int[,] grid = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
         int[][] occupied = { new[] { 58, 30 }, new[] { 59, 31 }, new[] { 59, 29 } };

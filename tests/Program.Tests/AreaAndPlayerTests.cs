@@ -5,7 +5,7 @@ using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 
 // Area builder, movement, global state, player handler, weapons, HUD statics, map state.
 // These classes wait on the scene cache (README, "Left out"); what is in the build is tested here.
-public class Part1Tests
+public class AreaAndPlayerTests
 {
     [Fact]
     public void SeededDrawsRepeatForTheSameSeedAndStayInRange()
@@ -324,6 +324,8 @@ public class Part1Tests
     {
         SceneWithPlayer();
         ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+        // No weather has been applied yet, as at a new run's start.
+        ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c = "-1";
         var handler = new GameObject("other").AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
         handler.fFL = new GameObject("front light");
         ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = S.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f();
@@ -451,7 +453,7 @@ public class Part1Tests
 }
 
 // Jobs whose callers are not in the first commit: each is called as its caller would.
-public class Part1LateJobTests
+public class LevelEntryAndHudScreenTests
 {
     static readonly System.Reflection.BindingFlags Private = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
 
@@ -1047,6 +1049,6 @@ public class Part1LateJobTests
         ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d8e45ed81daac1d1ce7a9caae6e2839dd03fb6cb = string.Empty;
     }
 
-    static GameObject SceneWithPlayer() => Part1Tests.SceneWithPlayer();
-    static void Settings(params string[] pairs) => Part1Tests.Settings(pairs);
+    static GameObject SceneWithPlayer() => AreaAndPlayerTests.SceneWithPlayer();
+    static void Settings(params string[] pairs) => AreaAndPlayerTests.Settings(pairs);
 }

@@ -8,7 +8,7 @@ using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 using Tables = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
 
 // HUD, options, map cells, barricades, player, weapons, sirens.
-public class Part4Tests
+public class HudAndMapCellTests
 {
     [Fact]
     public void TimerDisablesItsObjectOnceTheDelayRunsOutAndRestartsOnEnable()
@@ -329,7 +329,7 @@ public class Part4Tests
     // The level's world controller, and the player as its prefab holds it, registered in the scene cache.
     static ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d FadeScene(out GameObject player, out Transform heading)
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         player = new GameObject("player");
         player.SetActive(false);
         mainmanager.instance.cached_player0 = player;
@@ -826,7 +826,7 @@ public class Part4Tests
     // stands by.
     static ALRANOR_70e7810173927cca4b28112355754a621d182903 Exploder(out GameObject prefab, out BoxCollider player)
     {
-        var body = Part2Tests.Enemy(30f, 1);
+        var body = SecureStoreAndHitTests.Enemy(30f, 1);
         body.transform.position = new Vector3(3f, 0f, 7f);
         body.torsoBone = new GameObject("torso").transform;
         body.explodeDamage = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(25f);
@@ -899,7 +899,7 @@ public class Part4Tests
     [Fact]
     public void ASingleShotReachesABosssBodyDirectly()
     {
-        var body = Part2Tests.Enemy(150f);
+        var body = SecureStoreAndHitTests.Enemy(150f);
         body.gameObject.AddComponent<BoxCollider>();
         body.transform.position = new Vector3(0f, 0f, 5f);
         mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
@@ -918,7 +918,7 @@ public class Part4Tests
 }
 
 // Jobs of the files brought into the build.
-public class Part4BroughtInTests
+public class HudPanelTests
 {
     [Fact]
     public void WorldUpdateBroadcastsThePhaseOnceAndMovesTheFloorsOutOfTheirLayer()
@@ -1035,7 +1035,7 @@ public class Part4BroughtInTests
     [Fact]
     public void StatusPanelShowsTheLevelProgressWithCurseBlessingAndRateAppliedToTheLevelsXp()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         Stored(MyConst.CurseNameKey(), "Rot", MyConst.Concat(MyConst.CurseKeyPrefix(), "rot", MyConst.CurseKeySuffix()), "20",
             MyConst.BlessingKey(), "1", MyConst.XpRateKey(), "2", MyConst.PlayerLevelKey(), "4",
             MyConst.LevelXpKeyPrefix() + "5", "10000", MyConst.PlayerXpKey(), "500", MyConst.CashKey(), "0");
@@ -1137,7 +1137,7 @@ public class Part4BroughtInTests
     [Fact]
     public void StatsListPairsEachLabelWithItsValueTrackedItemsBeforeTheVersion()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         Stored(S.ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af(), "0");
         PlayerPrefs.SetInt(PreferenceKeys.Main, 12);
         PlayerPrefs.SetString(Texts.StatsItemKeyPrefix() + "rope", "3");
@@ -1169,7 +1169,7 @@ public class Part4BroughtInTests
     {
         // The boot's first value goes in as a number, which draws the store's multiplier before any text is saved.
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a("boot", 0, null);
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         Stored(SaveKeys.EntryPrefix() + "1" + SaveKeys.NameSuffix(), "sword", SaveKeys.EntryPrefix() + "2" + SaveKeys.NameSuffix(), "",
             SaveKeys.EntryPrefix() + "3" + SaveKeys.NameSuffix(), "Bow", SaveKeys.EntryPrefix() + "3" + SaveKeys.DescriptionSuffix(), "long",
             SaveKeys.Equipment(), "", SaveKeys.MinAttack(), "10", SaveKeys.Horsepower(), "50", SaveKeys.Magic(), "0", SaveKeys.Speed(), "24",
@@ -1250,7 +1250,7 @@ public class ProjectileTests
     public void ProjectileFliesAlongItsDirectionAndHandsAnEnemyBodyItsSplitDamage()
     {
         ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
-        var body = Part2Tests.Enemy(150f, 1);
+        var body = SecureStoreAndHitTests.Enemy(150f, 1);
         body.gameObject.tag = GameStrings.EnemyTag();
         body.gameObject.layer = 12;
         body.transform.position = new Vector3(0f, 0f, 1.5f);
@@ -1302,7 +1302,7 @@ public class ProjectileTests
     [Fact]
     public void TheWeaponsProjectileShotFliesFromTheMuzzleAndTakesAnEnemysHealth()
     {
-        var body = Part2Tests.Enemy(150f, 1);
+        var body = SecureStoreAndHitTests.Enemy(150f, 1);
         body.gameObject.tag = GameStrings.EnemyTag();
         body.gameObject.layer = 12;
         mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
@@ -1326,7 +1326,7 @@ public class ProjectileTests
 }
 
 // The jobs whose callers are not in the program, called as those callers would.
-public class Part4LateJobTests
+public class WeaponAndRespawnTests
 {
     static object Call(object target, string name, params object[] args)
     {
@@ -1510,7 +1510,7 @@ public class Part4LateJobTests
     public void RespawnMovePlacesThePlayerAndWithNoSavedAreaLoadsTheStartLevel()
     {
         object[] scene = { null, null };
-        var world = (ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d)typeof(Part4Tests).GetMethod("FadeScene", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, scene);
+        var world = (ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d)typeof(HudAndMapCellTests).GetMethod("FadeScene", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, scene);
         var player = (GameObject)scene[0];
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(SaveKeys.AreaXKey(), "0");
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(SaveKeys.AreaYKey(), "0");
@@ -1529,7 +1529,7 @@ public class Part4LateJobTests
     // Player 0's weapon and an enemy body of 150 health tagged as the enemies are, on the enemy layer, with its sound component.
     static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Armed(Vector3 enemyAt, out ALRANOR_70e7810173927cca4b28112355754a621d182903 body)
     {
-        body = Part2Tests.Enemy(150f);
+        body = SecureStoreAndHitTests.Enemy(150f);
         body.gameObject.AddComponent<BoxCollider>();
         body.gameObject.tag = S.ALRANOR_bdffa19314662121510135fc791b164d28a1422af();
         body.gameObject.layer = 12;

@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-public class Part8Tests
+public class SeasonAndAudioTests
 {
     static T Add<T>(string name) where T : Component { return new GameObject(name).AddComponent<T>(); }
 
@@ -248,6 +248,7 @@ public class Part8Tests
     public void BarrelSpinsAndHeatOverlayFadesOnlyWhileTheShooterFires()
     {
         EnginePlayer.Reset();
+        mainmanager.instance = new GameObject("cache").AddComponent<mainmanager>();
         var shooter = Add<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>("player");
         var barrel = Add<SpinFX>("barrel");
         barrel.transform.parent = shooter.transform;
@@ -362,7 +363,7 @@ public class Part8Tests
     [Fact]
     public void SeasonalObjectStaysOnlyInItsSeason()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f(), "winter");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
         GameObject Seasonal(string season)
@@ -406,7 +407,7 @@ public class Part8Tests
     [Fact]
     public void SeasonTexturesReplaceOnlyWhereTheSeasonHasOneAndForcedDefaultsRestore()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         LevelManager.isBiomeLevel = false;
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SeasonKey(), Strings.Winter());
         SeasonalMaterialEdits edits = Add<SeasonalTextureSwapper>("seasons");
@@ -424,7 +425,7 @@ public class Part8Tests
     }
 }
 
-public class Part8SignalTests
+public class SignalHandlerTests
 {
     [Fact]
     public void SignalsAreCountedAndSentToThePageAsJsonAtTheThreshold()
@@ -465,7 +466,7 @@ public class Part8SignalTests
     }
 }
 
-public class Part8StatusEffectsTests
+public class StatusEffectListTests
 {
     [Fact]
     public void StatusListDrawsOnlyEffectsAwayFromNeutralStackedWithoutGaps()
@@ -485,7 +486,7 @@ public class Part8StatusEffectsTests
 
 // Jobs that the level or the program's other parts drive: the status HUD, the weapon's impact and tracer,
 // the zombie spawner, the cloaker's shield, the enemy's parts holder, the reward link, the text cache.
-public class Part8JobTests
+public class StatusHudAndZombieTests
 {
     static void Stored(params string[] pairs)
     {
@@ -506,7 +507,7 @@ public class Part8JobTests
     [Fact]
     public void StatusHudShowsStoredHealthHungerArmourAndFreeBackpackSlotsAsLabelledGauges()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         var hud = new GameObject("hud").AddComponent<StatusHudDisplay>();
         hud.healthStatusUIPrefab = Gauge("health");
         hud.hungerStatusUIPrefab = Gauge("hunger");
@@ -664,7 +665,7 @@ public class Part8JobTests
     [Fact]
     public void RewardLinkOpensOnceMarksTheRewardClaimedAndClosingThePageStopsIt()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         Stored(Strings.UserIdKey(), "77");
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
@@ -705,7 +706,7 @@ public class Part8JobTests
     [Fact]
     public void ShowLoadingFadesOutThenSpawnsThePlayerAtTheGivenPointAndWithNoAreaLoadsTheStartScene()
     {
-        Part1Tests.FirstScene();
+        AreaAndPlayerTests.FirstScene();
         PlayerPrefs.SetString(PrefKeys.AreaX(), "3");
         PlayerPrefs.SetString(PrefKeys.AreaY(), "4");
         WebBridge.ShowLoading(true, 12f, 34f, 90, null);
@@ -724,7 +725,7 @@ public class Part8JobTests
     [Fact]
     public void ClaimGrantsTheRewardOnceAndNotWhileClaimingIsDisabled()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         Stored(Strings.ClaimedFlagKey(), "0");
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 1;
@@ -827,7 +828,7 @@ public class Part8JobTests
     [Fact]
     public void AreaLoadRestoresTheSavedSpotOnlyWithoutCoordinatesOrPendingTravelAndFlagsAMissingOne()
     {
-        Part1Tests.FirstScene();
+        AreaAndPlayerTests.FirstScene();
         PlayerPrefs.SetString(PrefKeys.AreaX(), "3");
         PlayerPrefs.SetString(PrefKeys.AreaY(), "4");
         PlayerPrefs.SetInt(PrefKeys.SavedAreaX(), 3);
@@ -853,7 +854,7 @@ public class Part8JobTests
     [Fact]
     public void StatusHudBandsEmptyAndFullGaugesAndMarksAWornOutArmourBroken()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         var hud = new GameObject("hud").AddComponent<StatusHudDisplay>();
         hud.healthStatusUIPrefab = Gauge("health");
         hud.hungerStatusUIPrefab = Gauge("hunger");
@@ -879,7 +880,7 @@ public class Part8JobTests
     [Fact]
     public void RushSizeRoundTripsThroughTheStoreAndProgressCountsSixALevel()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 12;
         rush.SaveRushSize(true);
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
@@ -899,7 +900,7 @@ public class Part8JobTests
     [Fact]
     public void RushCheckPassesCloseProgressAndReportsAWrongOne()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         var check = typeof(rush).GetMethod("CheckRushValues", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
         rush.FirstTable.Clear();
         rush.SecondTable.Clear();
@@ -958,7 +959,7 @@ public class Part8JobTests
         EnginePlayer.Step();
         Assert.Equal(Strings.TravelSceneName(), Application.loadedLevelName);
 
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         mainmanager.instance.cached_sfsMultiplayer = new GameObject("mp").AddComponent<SFSMultiplayer>();
         var offline = new GameObject("outpost").AddComponent<TemporaryParticle>();
         EnginePlayer.Step();
@@ -1003,7 +1004,7 @@ public class Part8JobTests
     [Fact]
     public void LoginSetsTheSecureDefaultsAndClearsTheRecords()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         mainmanager.instance.cached_sfsMultiplayer = new GameObject("mp").AddComponent<SFSMultiplayer>();
         Records.Numbers[3] = 42;
         var start = new GameObject("login").AddComponent<login>();
@@ -1093,7 +1094,7 @@ public class Part8JobTests
     [Fact]
     public void WeaponShotHelpersSpawnFromTheMuzzlePushByChargeAndFixALoopingPitch()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         var go = new GameObject("gun");
         go.SetActive(false);
         var weapon = go.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
@@ -1143,7 +1144,7 @@ public class Part8JobTests
     [Fact]
     public void RestartPopupConfirmsOrCancelsAndARestartIsRequestedOnce()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         US_DrawStandardRestartQuit.showMenu = 1;
         US_DrawStandardRestartQuit.partyGoalKills = 3;
         US_DrawStandardRestartQuit.disableSelectButtons = US_DrawStandardRestartQuit.quitMenu = 0;
@@ -1183,7 +1184,7 @@ public class Part8JobTests
 }
 
 // Jobs gated by values that no file of the first commit sets: each test sets them as the missing part would.
-public class Part8GatedJobTests
+public class PlayerUpdateAndZombieChaseTests
 {
     // A field that only the missing code would set or that the job keeps to itself.
     static System.Reflection.FieldInfo Hidden(System.Type type, string name)
@@ -1197,7 +1198,7 @@ public class Part8GatedJobTests
     [Fact]
     public void PlayerUpdateSendsTheTopAttackerAsTargetAndClearsTheTalliesEvenWhenNothingIsSent()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         SmartFoxClientAPI.SmartFoxServer.Reset();
         SmartFoxClientAPI.SmartFoxServer.AddRoom("lobby");
         SmartFoxClientAPI.SmartFoxServer.AddRoom("area_1");
@@ -1251,7 +1252,7 @@ public class Part8GatedJobTests
     [Fact]
     public void ZombieLocksOnTheListedPlayerWalksWhenIdleAndRampsFromJogIntoARun()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         var player = EnemyTests.RegisteredPlayer(1, new Vector3(10, 0, 30)).gameObject;
         var zombie = new GameObject("zombie");
         zombie.SetActive(false);
@@ -1299,7 +1300,7 @@ public class Part8GatedJobTests
     [Fact]
     public void StoredValueCheckReportsTheChangedWatchedValueOnlyWhileTheGuardIsOn()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         int seed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820;
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 = 5;
         for (int n = 1; n <= 15; n++)
@@ -1354,7 +1355,7 @@ public class Part8GatedJobTests
 
 // The avatar component's readable half (AvatarSetterBase.cs), on the player's object as its
 // prefab holds it, beside the avatar's parts, the face part named by its gender among them.
-public class LateBroughtInTests
+public class AvatarSetterTests
 {
     static ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 Avatar(out Renderer face)
     {

@@ -6,7 +6,7 @@ using UnityEngine;
 using Xunit;
 using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 
-public class Part5Tests
+public class WorldEffectAndBlastTests
 {
     static T Make<T>(string name) where T : Component
     {
@@ -575,7 +575,7 @@ public class Part5Tests
     [Fact]
     public void SwingBoxOfAnotherPvpPlayerHitsTheLocalPlayerForHalfItsDamageWhenItsLifetimeEnds()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
         var hand = new GameObject("hand");
@@ -888,7 +888,7 @@ public class Part5Tests
     [Fact]
     public void EnemyProjectileFliesAtItsSpeedPassesItsOwnerAndAddsItsDamageToTheLocalPlayersCounterOnHit()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), "0");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(5f);
@@ -910,7 +910,7 @@ public class Part5Tests
     [Fact]
     public void KillTallyReportsEachLabelsCountShiftedAndSettlingKeepsOnlyWhatCameAfterTheReport()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af(), "1");
         ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993.instance = null;
         var tally = Make<ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993>("tally");
@@ -952,7 +952,7 @@ public class Part5Tests
     [Fact]
     public void MinimapKeyEnlargesTheMapWithItsAreaCaptionAndASecondPressShrinksIt()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1000");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1000");
         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
@@ -985,7 +985,7 @@ public class Part5Tests
     [Fact]
     public void CrossingTheEastEdgeMovesThePlayerToTheWestSideOfTheNextCellFacingEast()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1000");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1000");
         ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
@@ -1153,7 +1153,7 @@ public class Part5Tests
 
 // The jobs gated by values that no code of the first commit sets (the options menu, the level's start, the server's
 // replies): each test sets them as that missing code would, then runs the job.
-public class Part5GatedJobTests
+public class BloodWeatherAndAlertTests
 {
     static GlobalEffectManifest BloodManifest()
     {
@@ -1309,7 +1309,7 @@ public class Part5GatedJobTests
     [Fact]
     public void SessionCheckPassesMatchingProtectedValuesAndEndsTheGameOnAChangedOne()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         mainmanager.instance.enabled = false;
         EnginePlayer.Log.Clear();
         var plain = new object[] { 12.5f, 40f, 3f, true, "abc", 7, true, "name", 2, 5, "xyz", 9, 1, 1, 4 };
@@ -1420,7 +1420,7 @@ public class Part5GatedJobTests
     [Fact]
     public void MusicRaisesItsAlertLevelByTheAlertedEnemiesInSightAndNearAndFallsBackWhenTheyAreGone()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         mainmanager.instance.enabled = false;
         mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
         GameObject fader = new GameObject("fader");
@@ -1436,17 +1436,17 @@ public class Part5GatedJobTests
             Alerts(7, 40, 40, 0);
             music.Init();
             EnginePlayer.Run(60);
-            Assert.Equal(2, Part6Tests.Field<int>(music, "alertLevel"));
-            Assert.Equal(1f, Part6Tests.Field<GameObject>(music, "bgm2").GetComponent<SimpleAudioFader>().targetVolume);
+            Assert.Equal(2, PanelAndVisualScriptTests.Field<int>(music, "alertLevel"));
+            Assert.Equal(1f, PanelAndVisualScriptTests.Field<GameObject>(music, "bgm2").GetComponent<SimpleAudioFader>().targetVolume);
             Alerts(5, 40, 70, 0);
             EnginePlayer.Run(100);
-            Assert.Equal(2, Part6Tests.Field<int>(music, "alertLevel"));
+            Assert.Equal(2, PanelAndVisualScriptTests.Field<int>(music, "alertLevel"));
             EnginePlayer.Run(60);
-            Assert.Equal(1, Part6Tests.Field<int>(music, "alertLevel"));
-            Assert.Equal(1f, Part6Tests.Field<GameObject>(music, "sting1").GetComponent<SimpleAudioFader>().targetVolume);
+            Assert.Equal(1, PanelAndVisualScriptTests.Field<int>(music, "alertLevel"));
+            Assert.Equal(1f, PanelAndVisualScriptTests.Field<GameObject>(music, "sting1").GetComponent<SimpleAudioFader>().targetVolume);
             Alerts(7, 70, 70, 70, 70);
             EnginePlayer.Run(80);
-            Assert.Equal(0, Part6Tests.Field<int>(music, "alertLevel"));
+            Assert.Equal(0, PanelAndVisualScriptTests.Field<int>(music, "alertLevel"));
         }
         finally
         {
@@ -1457,7 +1457,7 @@ public class Part5GatedJobTests
 
 // The jobs whose callers are in the part of the program that is not here: each test sets up what that caller would
 // and calls the job as it would.
-public class Part5LateJobTests
+public class ReportAndLevelBuildTests
 {
     static System.Reflection.FieldInfo Hidden(System.Type type, string name)
     {
@@ -1469,7 +1469,7 @@ public class Part5LateJobTests
     [Fact]
     public void PositionMessageReportsThePendingAmountsOnceWithThePlayersGroundPosition()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         mainmanager.instance.enabled = false;
         mainmanager.instance.cached_player0 = new GameObject("player");
         mainmanager.instance.cached_player0.transform.position = new Vector3(3, 9, 4);
@@ -1491,7 +1491,7 @@ public class Part5LateJobTests
     [Fact]
     public void TriggerZoneRecordsItsPlayerOnEnterAndClearsItOnlyWhenThatPlayerLeaves()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         var zone = new GameObject("zone").AddComponent<ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f>();
         zone.gameObject.AddComponent<BoxCollider>().isTrigger = true;
         zone.gameObject.AddComponent<Rigidbody>();
@@ -1525,7 +1525,7 @@ public class Part5LateJobTests
     [Fact]
     public void ObjectCountRaisesOnlyTheRecordsItExceeds()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         for (int i = 0; i < 4; i++) new GameObject("box").AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
         Object.FindObjectsOfType<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>()[0].exemptFromChecks = true;
         Object.FindObjectsOfType<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>()[1].gameObject.SetActive(false);
@@ -1556,7 +1556,7 @@ public class Part5LateJobTests
     [Fact]
     public void PointLogLogsEachRegisteredPointFinishesItsSearchAndEmptiesTheList()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         mainmanager.instance.enabled = false;
         var points = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2;
         points.Clear();
@@ -1584,7 +1584,7 @@ public class Part5LateJobTests
     [Fact]
     public void StoredStateIsQueuedAsARequestOfItsStoredType()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
         new GameObject("bridge").AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(S.ALRANOR_3a29a3a55ef0b6712d452562456a61b848f52a20f(), "mode");
@@ -1612,7 +1612,7 @@ public class Part5LateJobTests
     [Fact]
     public void StatusSendGoesAsAPriorityUpdateOnlyWhileItsFlagIsUpAndTheClientIsConnected()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         SmartFoxClientAPI.SmartFoxServer.Reset();
         SmartFoxClientAPI.SmartFoxServer.AddRoom("lobby");
         SmartFoxClientAPI.SmartFoxServer.AddRoom("area_1");
@@ -1671,7 +1671,7 @@ public class Part5LateJobTests
     [Fact]
     public void EventBoxesSwitchOnTheStoredNumberOfSeasonalBoxesAndKeepFortyOneSpares()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         mainmanager.instance.enabled = false;
         var manifest = mainmanager.instance.cached_globalExteriorManifest = new GameObject("exterior").AddComponent<GlobalExteriorManifest>();
         var prefab = new GameObject("season box");
@@ -1773,7 +1773,7 @@ public class Part5LateJobTests
     [Fact]
     public void SessionStartReportMarksTheStartAndQueuesItsRequestWithOne()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
         new GameObject("bridge").AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
         var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;

@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-public class Part7Tests
+public class HazardAndStorageTests
 {
     static T Add<T>(string name) where T : Component { return new GameObject(name).AddComponent<T>(); }
 
@@ -588,7 +588,7 @@ public class Part7Tests
     }
 }
 
-public class Part7JobTests
+public class LogHudAndMoverTests
 {
     static T Add<T>(string name) where T : Component { return new GameObject(name).AddComponent<T>(); }
     // A component on an inactive object: it holds its inspector fields without running its own messages.
@@ -800,7 +800,7 @@ public class Part7JobTests
     {
         // The store's multiplier is drawn by a number first, as the boot's first value is.
         PlayerStats.SetValue(StatKeys.Health(), 0);
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         PlayerStats.SetValue(StatKeys.Health(), 100);
         PlayerStats.Save();
         Hud.hitFlash = false;
@@ -888,7 +888,7 @@ public class Part7JobTests
     public void RunningZombieDrawsTheMapGridMarkers()
     {
         EnginePlayer.Reset();
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(MapKeys.ColumnKey(), "1005");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(MapKeys.RowKey(), "990");
         var blocks = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
@@ -911,7 +911,7 @@ public class Part7JobTests
     [Fact]
     public void ResizerLoadsItsSettingsAndTheListedItemsFields()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         System.Func<string, string> key = n => (string)typeof(Strings).GetMethod(n).Invoke(null, null);
         System.Action<string, string> set = (k, v) => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(k, v);
         for (int i = 1; i <= 5; i++) set(key("IntSource" + i), (10 + i).ToString());
@@ -937,7 +937,7 @@ public class Part7JobTests
     [Fact]
     public void OasisLoadReplyCreditsStoresNotifiesAndResetsTheProfile()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         mainmanager.instance = null;
         GameHost.BuildScene();
         EnginePlayer.Step();
@@ -1133,7 +1133,7 @@ public class Part7JobTests
 
 // Jobs gated by values that the missing part of the program would set (the "in play" flag, a battle start, a busy
 // session): each test sets them as that part would, then runs the job.
-public class Part7GatedJobTests
+public class InPlayInputAndBattleTests
 {
     static string Key(string name) { return (string)typeof(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578).GetMethod(name).Invoke(null, null); }
 
@@ -1141,6 +1141,8 @@ public class Part7GatedJobTests
     static GameObject SceneWithPlayer()
     {
         EnginePlayer.Reset();
+        // A new run's request queue holds nothing that an earlier test queued.
+        ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
         mainmanager.instance = null;
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
         GameHost.BuildScene();
@@ -1298,7 +1300,7 @@ public class Part7GatedJobTests
     public void DamageInABattleGoesThroughShieldAndPerksThenDefeatPicksTheKiller()
     {
         PlayerStats.SetValue(StatKeys.Health(), 0);
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         foreach (var start in new[] { (StatKeys.Health(), 100), (StatKeys.MaxHealth(), 100), (StatKeys.Shield(), 10), (StatKeys.ShieldAbsorb(), 50), (StatKeys.DamageFactor(), 1) })
             PlayerStats.SetValue(start.Item1, start.Item2);
         PlayerStats.Save();
@@ -1452,7 +1454,7 @@ public class Part7GatedJobTests
 }
 
 // The jobs that nothing in the files calls: each is set up and called as its missing caller would.
-public class Part7LateJobTests
+public class ShotChatAndMapWindowTests
 {
     static T Held<T>(string name) where T : Component { var go = new GameObject(name); go.SetActive(false); return go.AddComponent<T>(); }
 

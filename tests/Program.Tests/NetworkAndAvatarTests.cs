@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 
 // Networking, web bridge, world manager, input, player look.
-public class Part3Tests
+public class NetworkAndAvatarTests
 {
     static SFSMultiplayer Client(string name, params string[] servers)
     {
@@ -221,7 +221,7 @@ public class Part3Tests
     [Fact]
     public void AWebReplysEntriesAreStoredAndReadBack()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         var keys = new System.Collections.Generic.List<string> { "gold", "level" };
         var values = new System.Collections.Generic.List<string> { "250", "7" };
         ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_6dc30cb511efa3dcb037f8c95beeeca9b61a7749(new System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>>(keys, values));
@@ -399,7 +399,7 @@ public class Part3Tests
     [Fact]
     public void AClaimStoredInAnEarlierSessionIsNotGrantedAgain()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.ClaimedFlagKey(), 0);
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.ClaimedFlagStoreKey(), 0);
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
@@ -441,7 +441,7 @@ public class Part3Tests
     [Fact]
     public void TheGamesEndStopsPlayAndRecordsCompletionOnce()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         GameObject player = mainmanager.instance.cached_player0 = new GameObject("player");
         Rigidbody body = player.AddComponent<Rigidbody>();
         GameSettings.gameEnded = false;
@@ -678,7 +678,7 @@ public class Part3Tests
     // account's state is in the store as earlier replies left it, the boot's security check behind it.
     static SmartFoxHandler Account(params string[] state)
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
         new GameObject("bridge").AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
         mainmanager.instance.cached_loadingObject = new GameObject("loading").AddComponent<ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065>();
@@ -889,14 +889,14 @@ public class Part3Tests
 }
 
 // Jobs whose caller is not in the sources, each called as that caller would call it.
-public class Part3LateJobTests
+public class ServerMessageAndItemTests
 {
     // The server's admin and moderator messages, queued as the client queues every server event, reach the chat box
     // under the admin's name or the moderator's, in yellow.
     [Fact]
     public void AdminAndModeratorMessagesReachTheChatUnderTheirSendersNames()
     {
-        SmartFoxHandler[] handlers = Part3HandlerTests.TwoInArea();
+        SmartFoxHandler[] handlers = SmartFoxHandlerTests.TwoInArea();
         int before = ControlGUICommands.chatLines.Count;
         handlers[0].smartFoxInterface.callbackQueue.Enqueue(new CallbackDataHolder(smartFoxCallback.ADMIN_MESSAGE()) { callbackMessage = "restart soon" });
         handlers[0].smartFoxInterface.callbackQueue.Enqueue(new CallbackDataHolder(smartFoxCallback.MODERATOR_MESSAGE()) { callbackMessage = "calm down", callbackSender = handlers[1].smartFoxInterface.smartFox.myUser });
@@ -909,7 +909,7 @@ public class Part3LateJobTests
     [Fact]
     public void QueuedRequestsAreSentToTheRoomOneASecond()
     {
-        SmartFoxHandler[] handlers = Part3HandlerTests.TwoInArea();
+        SmartFoxHandler[] handlers = SmartFoxHandlerTests.TwoInArea();
         SFSMultiplayer receiver = handlers[1].smartFoxInterface;
         Object.DestroyImmediate(handlers[1].gameObject);
         SmartFoxHandler sender = handlers[0];
@@ -1028,7 +1028,7 @@ public class Part3LateJobTests
     [Fact]
     public void AnItemsLabelTakesItsNameInTheColourItsStatsPick()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_3071aaed568c1a15f0ca6334080965c2546c7cd7["sword"] = 4;
         string row = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_529f50283cea561da8c2f09ed01bdd4154b299edf() + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a121151f0135c276b08b2a35cf2736b7851f7e59f() + "4";
         foreach (var field in new[] {
@@ -1049,7 +1049,7 @@ public class Part3LateJobTests
     [Fact]
     public void TheEnemyCheckStoresTheWorstValuesItFinds()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         System.Func<string, string> stored = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab;
         string attack = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a1a3c06666e8e9008b5014d49a118fe200ca5eaff(), walk = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0d56dd9e1f6c4c99ce5979e32e51738432c96f7ef(),
             run = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5cb8816f3ff318b5ab82e27c931a4ede9cace398f(), detached = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ff5b6f9328883bc4b8f79a09fb11f07cb8918495f(),
@@ -1111,7 +1111,7 @@ public class Part3LateJobTests
     [Fact]
     public void AWebReplysServerListsAreTakenAndAWrongChecksumEndsTheGame()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         SFSMultiplayer multiplayer = mainmanager.instance.cached_sfsMultiplayer = new GameObject("SmartFox").AddComponent<SFSMultiplayer>();
         multiplayer.serverIPs = new[] { "127.0.0.1" };
         multiplayer.serverPorts = new[] { "9339" };

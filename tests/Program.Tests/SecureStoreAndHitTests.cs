@@ -12,7 +12,7 @@ using Session = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c;
 
 // The secure store (values set, committed, read, saved and loaded; the value cipher; its security check);
 // the global per-peer tables (a peer's unit released and re-armed).
-public class Part2Tests
+public class SecureStoreAndHitTests
 {
     static string Get(string key) { return Store.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key); }
     static void Set(string key, string value) { Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, value); }
@@ -625,16 +625,16 @@ public class Part2Tests
 
 // The enemy attacks, started by the attack's own check loop (every 0.35 s: the scream, the vomit, the special attack,
 // then whether the enemy may attack) and its trigger; the battle start and the rush count are set as the session would.
-public class Part2GatedJobTests
+public class EnemyAttackLoopTests
 {
     static readonly BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
-    // An enemy as its prefab holds one (Part2Tests.Enemy) with the attack's vomit box and trail and its nozzle, a step
+    // An enemy as its prefab holds one (SecureStoreAndHitTests.Enemy) with the attack's vomit box and trail and its nozzle, a step
     // from player 0 (registered, in play, with full health, at the play field's corner where his bounds keep him); the
     // battle has begun, the fade is done and the trigger has locked the target.
     static ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 Attacker(out ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 player)
     {
-        var body = Part2Tests.LevelEnemy(150f, enemy =>
+        var body = SecureStoreAndHitTests.LevelEnemy(150f, enemy =>
         {
             var level = enemy.GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
             GameObject vomit = new GameObject("vomit");

@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 
-public class Part0Tests
+public class HiddenStringLookupTests
 {
     [Fact]
     public void TableWithoutContentGivesEmptyTextOnEveryCall()

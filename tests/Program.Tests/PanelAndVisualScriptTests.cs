@@ -5,7 +5,7 @@ using UnityEngine.UI;
 using Xunit;
 
 // HUD panels, menus, enemies, explosions, world generation, guards and the small visual scripts.
-public class Part6Tests
+public class PanelAndVisualScriptTests
 {
     internal static T Field<T>(object target, string name)
     {
@@ -459,7 +459,7 @@ public class Part6Tests
     [Fact]
     public void BuildingEntranceRecordsTheBuildingThePlayerStandsIn()
     {
-        Part1Tests.SceneWithPlayer();
+        AreaAndPlayerTests.SceneWithPlayer();
         PlayStateTests.PlacedInPlay();
         GameState.enteredBuildingType = string.Empty;
         GameObject player = new GameObject(GameTags.PlayerName());
@@ -773,7 +773,7 @@ public class Part6Tests
     }
 }
 
-public class Part6WeaponCycleTests
+public class CombatAndRoundTests
 {
     [Fact]
     public void CycleButtonPassesOverSlotsWithNoWeapon()
@@ -863,7 +863,7 @@ public class Part6WeaponCycleTests
     [Fact]
     public void ExitMarksThePlayerNearItWhenOpenAndShowsItsPlanksOnlyWhileBarricaded()
     {
-        Part1Tests.SceneWithPlayer();
+        AreaAndPlayerTests.SceneWithPlayer();
         PlayStateTests.PlacedInPlay();
         GameState.nearExitNum = 0;
         var exit = new GameObject("exit").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
@@ -1134,7 +1134,7 @@ public class Part6WeaponCycleTests
     [Fact]
     public void MusicPlaysATracksThreeLayersAndRaisesTheLayerOfTheAlertLevel()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
         GameState.BeginSession();
         GameObject fader = new GameObject("fader");
@@ -1147,10 +1147,10 @@ public class Part6WeaponCycleTests
         AudioClip low = music.cachedLowClips[0] = new AudioClip(), mid = music.cachedMidClips[0] = new AudioClip(), high = music.cachedHighClips[0] = new AudioClip();
         music.Init();
         EnginePlayer.Step();
-        AudioSource calm = Part6Tests.Field<GameObject>(music, "bgm1").GetComponent<AudioSource>();
-        AudioSource loud = Part6Tests.Field<GameObject>(music, "bgm2").GetComponent<AudioSource>();
+        AudioSource calm = PanelAndVisualScriptTests.Field<GameObject>(music, "bgm1").GetComponent<AudioSource>();
+        AudioSource loud = PanelAndVisualScriptTests.Field<GameObject>(music, "bgm2").GetComponent<AudioSource>();
         Assert.Same(low, calm.clip);
-        Assert.Same(mid, Part6Tests.Field<GameObject>(music, "sting1").GetComponent<AudioSource>().clip);
+        Assert.Same(mid, PanelAndVisualScriptTests.Field<GameObject>(music, "sting1").GetComponent<AudioSource>().clip);
         Assert.Same(high, loud.clip);
         Assert.Equal(1f, calm.GetComponent<SimpleAudioFader>().targetVolume);
         music.ChangeAlertLevel(2);
@@ -1317,7 +1317,7 @@ public class Part6WeaponCycleTests
     [Fact]
     public void InitializePlayerPinsThePlayerAndOpensTheLoginDialogOnce()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         GameObject player = mainmanager.instance.cached_player0 = new GameObject("player");
         Rigidbody body = player.AddComponent<Rigidbody>();
         new GameObject("dialogs").AddComponent<FollowDialogHost>();
@@ -1367,7 +1367,7 @@ public class Part6WeaponCycleTests
         Assert.Equal(1, GraphicsLow.qualityLevel);
         Assert.Equal("den", mainmanager.instance.cached_sfsMultiplayer.privateInstanceKeyword);
         Assert.Equal(3, GameState.currentEntry);
-        Assert.True(Part6Tests.Field<bool>(mainmanager.instance.cached_musicAI, "musicStarted"));
+        Assert.True(PanelAndVisualScriptTests.Field<bool>(mainmanager.instance.cached_musicAI, "musicStarted"));
         GameSettings.volume = 1f;
         GameSettings.speed = 0.3f;
         GameSettings.slotUnlocked = false;
@@ -1381,7 +1381,7 @@ public class Part6WeaponCycleTests
     [Fact]
     public void MusicPlaysOnlyTheAreasTracksAndNeverTheSameOneTwiceInARow()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
         GameObject fader = new GameObject("fader");
         fader.AddComponent<AudioSource>();
@@ -1400,7 +1400,7 @@ public class Part6WeaponCycleTests
         for (int i = 0; i < 8; i++)
         {
             EnginePlayer.Run(26);
-            played.Add(Part6Tests.Field<int>(music, "currentTrack"));
+            played.Add(PanelAndVisualScriptTests.Field<int>(music, "currentTrack"));
         }
         LevelInfo.areaName = string.Empty;
         Assert.All(played, track => Assert.Contains(track, new[] { 3, 6, 7 }));
@@ -1517,7 +1517,7 @@ public class Part6WeaponCycleTests
     [Fact]
     public void FinishedRoundHoldsThePlayerAndOpensTheEndMenuWhoseButtonsAct()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         GameObject player = new GameObject("player");
         Rigidbody body = player.AddComponent<Rigidbody>();
         mainmanager.instance.cached_player0 = player;
@@ -1619,7 +1619,7 @@ public class Part6WeaponCycleTests
     [Fact]
     public void EventScheduleActivatesTheEventInItsWindowAndRegistersItsEnemyAndBonus()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         ServerConfig.values.Clear();
         EnemyRegistry.entries.Clear();
         new GameObject("presence").AddComponent<PresenceRefresher>();
@@ -1653,7 +1653,7 @@ public class Part6WeaponCycleTests
     [Fact]
     public void EventScheduleSkipsUnenteredEntryEventsAndOtherVersionsAndFlagsASoonStart()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         ServerConfig.values.Clear();
         EnemyRegistry.entries.Clear();
         new GameObject("presence").AddComponent<PresenceRefresher>();
@@ -1840,7 +1840,7 @@ public class Part6WeaponCycleTests
 }
 
 // The jobs that nothing in the files calls, each called as its missing caller would.
-public class Part6LateJobTests
+public class CarAndLevelTests
 {
     static object Static(System.Type type, string name)
     {
@@ -1949,7 +1949,7 @@ public class Part6LateJobTests
     [Fact]
     public void SpectatedRoundOfAGuestFinishesWithoutTheGameOverNote()
     {
-        Part2Tests.NewStore();
+        SecureStoreAndHitTests.NewStore();
         mainmanager.instance.cached_player0 = null;
         GameMenu.isFinished = false;
         GameMenu.menuState = 0;
@@ -1971,7 +1971,7 @@ public class Part6LateJobTests
         EnginePlayer.Reset();
         NetworkVars.Clear();
         GameSettings.quality = StringTable.LowQuality();
-        EnemyController owner = Part6WeaponCycleTests.NetworkedEnemy(false);
+        EnemyController owner = CombatAndRoundTests.NetworkedEnemy(false);
         owner.waypoint.transform.position = new Vector3(1.23f, 0f, -3.62f);
         owner.transform.position = new Vector3(2f, 0f, 4.56f);
         EnginePlayer.Run(6);

@@ -5,7 +5,7 @@ using Xunit;
 
 // The SmartFox handler (event pump, connect and offline path, rooms and instance, chat, player state in and out)
 // and the player asset registry.
-public class Part3HandlerTests
+public class SmartFoxHandlerTests
 {
     static SmartFoxHandler Scene(string account, params string[] servers)
     {
@@ -168,7 +168,7 @@ public class Part3HandlerTests
     }
 }
 
-public class Part3ManifestTests
+public class GlobalPlayerManifestTests
 {
     [Fact]
     public void TheRegistryFindsTheInspectorsAssetsByFieldNameAndSoundsUnderTheirPrefix()
