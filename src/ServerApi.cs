@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityScript.Lang;
-using Preferences = UnityEngine.PlayerPrefs;
 
 public partial class ServerApi
 {
@@ -22,27 +21,27 @@ public partial class ServerApi
 		labels.Add(Texts.StatsLabel03());
 		values.Add(ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_b2b3ac72e11cb876ab9a6e5a3aa5b58a9b74056d());
 		labels.Add(Texts.StatsLabel04());
-		values.Add(Preferences.GetInt(PreferenceKeys.Main).ToString());
+		values.Add(PlayerPrefs.GetInt(PreferenceKeys.Main).ToString());
 		labels.Add(Texts.StatsLabel05());
-		values.Add(Preferences.GetString(Texts.StatsKey05()));
+		values.Add(PlayerPrefs.GetString(Texts.StatsKey05()));
 		labels.Add(Texts.StatsLabel06());
-		values.Add(Preferences.GetString(Texts.StatsKey06()));
+		values.Add(PlayerPrefs.GetString(Texts.StatsKey06()));
 		labels.Add(Texts.StatsLabel07());
-		values.Add(Preferences.GetString(Texts.StatsKey07()));
+		values.Add(PlayerPrefs.GetString(Texts.StatsKey07()));
 		labels.Add(Texts.StatsLabel08());
-		values.Add(Preferences.GetString(Texts.StatsKey08()));
+		values.Add(PlayerPrefs.GetString(Texts.StatsKey08()));
 		labels.Add(Texts.StatsLabel09());
-		values.Add(Preferences.GetString(Texts.StatsKey09()));
+		values.Add(PlayerPrefs.GetString(Texts.StatsKey09()));
 		labels.Add(Texts.StatsLabel10());
-		values.Add(Preferences.GetString(Texts.StatsKey10()));
+		values.Add(PlayerPrefs.GetString(Texts.StatsKey10()));
 		labels.Add(Texts.StatsLabel11());
-		values.Add(Preferences.GetString(Texts.StatsKey11()));
+		values.Add(PlayerPrefs.GetString(Texts.StatsKey11()));
 		labels.Add(Texts.StatsLabel12());
-		values.Add(Preferences.GetString(Texts.StatsKey12()));
+		values.Add(PlayerPrefs.GetString(Texts.StatsKey12()));
 		labels.Add(Texts.StatsLabel13());
-		values.Add(Preferences.GetString(Texts.StatsKey13()));
+		values.Add(PlayerPrefs.GetString(Texts.StatsKey13()));
 		labels.Add(Texts.StatsLabel14());
-		values.Add(Preferences.GetString(Texts.StatsKey14()));
+		values.Add(PlayerPrefs.GetString(Texts.StatsKey14()));
 
 		KeyValuePair<string, int> entry;
 		IEnumerator e;
@@ -58,7 +57,7 @@ public partial class ServerApi
 				UnityRuntimeServices.Update(e, (object)entry);
 				var itemKey = RuntimeServices.op_Addition(Texts.StatsItemKeyPrefix(), itemName);
 				labels.Add(itemName);
-				values.Add(Preferences.GetString(itemKey));
+				values.Add(PlayerPrefs.GetString(itemKey));
 			}
 		}
 		// The version pair always comes last, after any item pairs.
@@ -103,9 +102,9 @@ public partial class ServerApi
 			fieldValues.Add(Player.current.GetIdText());
 		}
 		fieldNames.Add(Texts.OutpostField05());
-		fieldValues.Add(Preferences.GetString(Texts.OutpostKey01()));
+		fieldValues.Add(PlayerPrefs.GetString(Texts.OutpostKey01()));
 		fieldNames.Add(Texts.OutpostField06());
-		fieldValues.Add(Preferences.GetString(Texts.OutpostKey02()));
+		fieldValues.Add(PlayerPrefs.GetString(Texts.OutpostKey02()));
 		fieldNames.Add(Texts.OutpostField07());
 		fieldValues.Add(outpostNum.ToString());
 		if (Player.current != (UnityEngine.Object)null) Player.current.SaveState();

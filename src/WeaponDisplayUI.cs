@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
-// A sprite is made by the engine's Sprite; the HUD colours are HUDManager's.
-using SpriteFactory = UnityEngine.Sprite;
+// The HUD colours are HUDManager's.
 using UIColours = HUDManager;
 
 [System.Serializable]
@@ -101,22 +100,22 @@ public class WeaponDisplayUI : MonoBehaviour
 				{
 					// A new sprite is built when the texture for the current index changes. An
 					// index outside 0 to 3 leaves the last picture in place.
-					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SpriteFactory), "Create", new object[] { weaponImage0, new Rect( 0, 0, weaponImage0.width, weaponImage0.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
+					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityEngine.Sprite), "Create", new object[] { weaponImage0, new Rect( 0, 0, weaponImage0.width, weaponImage0.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
 					weaponSprite = weaponImage.sprite;
 				}
 				else if ( selectedWeapon == 1 && WeaponSpriteNeeded( weaponImage1 ) )
 				{
-					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SpriteFactory), "Create", new object[] { weaponImage1, new Rect( 0, 0, weaponImage1.width, weaponImage1.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
+					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityEngine.Sprite), "Create", new object[] { weaponImage1, new Rect( 0, 0, weaponImage1.width, weaponImage1.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
 					weaponSprite = weaponImage.sprite;
 				}
 				else if ( selectedWeapon == 2 && WeaponSpriteNeeded( weaponImage2 ) )
 				{
-					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SpriteFactory), "Create", new object[] { weaponImage2, new Rect( 0, 0, weaponImage2.width, weaponImage2.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
+					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityEngine.Sprite), "Create", new object[] { weaponImage2, new Rect( 0, 0, weaponImage2.width, weaponImage2.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
 					weaponSprite = weaponImage.sprite;
 				}
 				else if ( selectedWeapon == 3 && WeaponSpriteNeeded( weaponImage3 ) )
 				{
-					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SpriteFactory), "Create", new object[] { weaponImage3, new Rect( 0, 0, weaponImage3.width, weaponImage3.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
+					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityEngine.Sprite), "Create", new object[] { weaponImage3, new Rect( 0, 0, weaponImage3.width, weaponImage3.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
 					weaponSprite = weaponImage.sprite;
 				}
 				// Slots 1 to 3 fill text entries 0 to 2, so weaponNames needs at least four
