@@ -1,7 +1,6 @@
 using System;
 using Boo.Lang.Runtime;
 using UnityEngine;
-using UnityRuntimeServices = Boo.Lang.Runtime.RuntimeServices;
 
 public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour
 {
@@ -48,7 +47,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             // negative the loop never runs and the caption shows with no dots.
             for (int index = 1; index <= ALRANOR_c2bd77dc3a2aa66d217c62bccca910dcb7561606; index++)
             {
-                dots = UnityRuntimeServices.op_Addition(dots, ".");
+                dots = RuntimeServices.op_Addition(dots, ".");
                 ALRANOR_cf948730b7cb82973d66dfa0684efe611648125d = -32.25F;
             }
             // GUI.skin is shared by every GUI call, so the left alignment set here is put back to
@@ -59,7 +58,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             // The x position uses integer division before the float cast. For a 1280x720 screen
             // the label starts at x = 640 - 110 + 8 = 538 and y = 360 - 30 = 330. The rect is a
             // full screen wide, so a long caption is never clipped on the right.
-            GUI.Label(new Rect((float)(Screen.width / 2 - 110 + 8), (float)(Screen.height / 2 - 30), (float)Screen.width, (float)50), UnityRuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ed7c137bbe40ecfb9a6e3a8ec3d478273fa998c2f(), dots));
+            GUI.Label(new Rect((float)(Screen.width / 2 - 110 + 8), (float)(Screen.height / 2 - 30), (float)Screen.width, (float)50), RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ed7c137bbe40ecfb9a6e3a8ec3d478273fa998c2f(), dots));
             ALRANOR_2f42eccae3eac32da9e3296d2c0652fd7017c641 = (int)columnValue;
             GUI.skin.label.alignment = TextAnchor.MiddleCenter;
             ALRANOR_3b036d74b8c0dbb661735b98271c044ffc38ba3c = (int)extraValue;
@@ -147,7 +146,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             int index;
             for (index = 1; index <= ALRANOR_c2bd77dc3a2aa66d217c62bccca910dcb7561606; index++)
             {
-                dots = UnityRuntimeServices.op_Addition(dots, ".");
+                dots = RuntimeServices.op_Addition(dots, ".");
                 ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f = -62;
             }
             // The background is drawn first so the caption below lands on top of it.
@@ -157,14 +156,14 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             // the dots grow to the right without shifting it. The two parseInt calls must stay
             // identical to the ones in the label below, or the measured and drawn text will
             // differ.
-            Vector2 labelSize = GUI.skin.label.CalcSize(new GUIContent(UnityRuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_36202999bdcc7569453ecfbea77d5d07e3cac749f(), ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_478249f8291ea6cfb9661cbe8fd459c3ef6936c7(
+            Vector2 labelSize = GUI.skin.label.CalcSize(new GUIContent(RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_36202999bdcc7569453ecfbea77d5d07e3cac749f(), ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_478249f8291ea6cfb9661cbe8fd459c3ef6936c7(
                         UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f())),
                         UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef()))))));
             GUI.skin.label.alignment = TextAnchor.MiddleLeft;
             ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 = (int)(24.5F - ALRANOR_db87a7fc5ae89cbe121a40aded8f7d0d25b1a5e6);
             // x = width/2 - measured width/2. For example, on a 1280-wide screen a 200-pixel
             // caption starts at x = 540.
-            GUI.Label(new Rect(Screen.width / 2 - labelSize.x / 2, (float)(Screen.height / 2 - 30), (float)Screen.width, (float)50), UnityRuntimeServices.op_Addition(UnityRuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_36202999bdcc7569453ecfbea77d5d07e3cac749f(), ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_478249f8291ea6cfb9661cbe8fd459c3ef6936c7(
+            GUI.Label(new Rect(Screen.width / 2 - labelSize.x / 2, (float)(Screen.height / 2 - 30), (float)Screen.width, (float)50), RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_36202999bdcc7569453ecfbea77d5d07e3cac749f(), ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_478249f8291ea6cfb9661cbe8fd459c3ef6936c7(
                         UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f())),
                         UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef())))),
                 dots));
@@ -180,10 +179,10 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
                 string modeName = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c46226d04e05b2198ebc68237f5d841f38a07c1bf()).ToLower();
                 // The session name is the private instance name, then the first value, "_", then
                 // the second value. With "room", "3" and "2" it becomes "room3_2".
-                MPScript.MPGameName = UnityRuntimeServices.op_Addition(UnityRuntimeServices.op_Addition(UnityRuntimeServices.op_Addition(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.privateInstanceName, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f())), "_"), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef()));
+                MPScript.MPGameName = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.privateInstanceName, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f())), "_"), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef()));
                 // A third part is added only when it parses to a number above zero and the flag is
                 // false. With third part "1" the name above becomes "room3_2_1".
-                if (UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f())) > 0 && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330) MPScript.MPGameName = UnityRuntimeServices.op_Addition(UnityRuntimeServices.op_Addition(UnityRuntimeServices.op_Addition(UnityRuntimeServices.op_Addition(UnityRuntimeServices.op_Addition(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.privateInstanceName, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f())), "_"), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef())), "_"),
+                if (UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f())) > 0 && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330) MPScript.MPGameName = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.privateInstanceName, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f())), "_"), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef())), "_"),
                         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f()));
                 // This step runs only when the flag is false and a private instance keyword is
                 // set. It combines the keyword with the session name that is stored on the
