@@ -206,8 +206,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
     public virtual void ALRANOR_4b8c33811259571b294b437b59b0b4a7c830a921(object x, object y, object first, object second, object third)
     {
         var value1 = 26.25f;
-        var self = this;
-        StartCoroutine_Auto(self.ALRANOR_01d2d24ee81a485d6611dfb5327b0ca12b9876e7(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), first, second, third));
+        StartCoroutine_Auto(ALRANOR_01d2d24ee81a485d6611dfb5327b0ca12b9876e7(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), first, second, third));
         ALRANOR_661405c6cdd6b9123ec26ac311c335cb37de00f5 = (int)value1;
     }
     private static void ALRANOR_64da6e8b0da142121ea10e42d9496563d1a9bfbf(object arg1, object arg2, object arg3, object arg4, object arg5)

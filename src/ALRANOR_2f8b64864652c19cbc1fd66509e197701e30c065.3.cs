@@ -266,8 +266,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
 		/// </summary>
 		public virtual void ALRANOR_034eda95c38bf98d944c9cac09bcd830da1ca632 ()
 		{
-			var dingdong = this;
-			dingdong.ALRANOR_1eac6674dc73be47d2975b1f64c3d88efe9f603c();
+			ALRANOR_1eac6674dc73be47d2975b1f64c3d88efe9f603c();
 			ALRANOR_3a2e7c92df85f0fa001e299c7084f83b335ddd57 = 181;
 		}
 		

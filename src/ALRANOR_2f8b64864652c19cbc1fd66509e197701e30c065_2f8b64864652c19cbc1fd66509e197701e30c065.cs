@@ -72,8 +72,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 	
 	public virtual float ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b(object value)
 	{
-		ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 monoBehaviour = this;
-		return monoBehaviour.ScaleByArea(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(value));
+		return ScaleByArea(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(value));
 	}
 	
 	/// <summary>
@@ -112,36 +111,31 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 	/// </summary>
 	public virtual void ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj)
 	{
-		ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 monoBehaviour = this;
-		monoBehaviour.StartCoroutine_Auto(monoBehaviour.ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
+		StartCoroutine_Auto(ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
 		ALRANOR_afa6a1b648568c7cc13d0c0185ac1b0e62c257cb = -14f;
 	}
 	
 	public virtual void ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad obj)
 	{
-		ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 monoBehaviour = this;
-		monoBehaviour.StartCoroutine_Auto(monoBehaviour.ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
+		StartCoroutine_Auto(ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
 		ALRANOR_afa6a1b648568c7cc13d0c0185ac1b0e62c257cb = 69.25f;
 	}
 	
 	public virtual void ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e obj)
 	{
-		ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 monoBehaviour = this;
-		monoBehaviour.StartCoroutine_Auto(monoBehaviour.ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
+		StartCoroutine_Auto(ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
 		ALRANOR_afa6a1b648568c7cc13d0c0185ac1b0e62c257cb = 47.75f - ALRANOR_01d0ce3204bfb00475821879ff10bcde27b4154a;
 	}
 	
 	public virtual void ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj)
 	{
-		ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 monoBehaviour = this;
-		monoBehaviour.StartCoroutine_Auto(monoBehaviour.ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
+		StartCoroutine_Auto(ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
 		ALRANOR_bb94b2b7ae82d3ea06147de0063ef2b5887696f3 = 23;
 	}
 	
 	public virtual void ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj)
 	{
-		ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 monoBehaviour = this;
-		monoBehaviour.StartCoroutine_Auto(monoBehaviour.ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
+		StartCoroutine_Auto(ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
 		ALRANOR_5c7df96187a27e87820a0abe07c4dd117120110c = 49;
 	}
 }

@@ -88,18 +88,17 @@ public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBeha
 
     public virtual void Awake()
     {
-        ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 self = this;
         hiddenZero = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d((float)0);
         // Each private copy is built from its hidden_ field before that field is reassigned below,
         // so these four lines must stay above the hidden_ reassignments or the copies would be
         // built from already-replaced values.
-        walkSpeed = self.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(hidden_walkSpeed);
+        walkSpeed = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(hidden_walkSpeed);
         // This replaces the field's initial 3 with a value built from hidden_runSpeed, which
         // starts at 5.
-        runSpeed = self.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(hidden_runSpeed);
+        runSpeed = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(hidden_runSpeed);
         // hidden_speedC and hidden_speedD have no initializer, so these copies are built from 0.
-        speedC = self.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(hidden_speedC);
-        speedD = self.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(hidden_speedD);
+        speedC = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(hidden_speedC);
+        speedD = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(hidden_speedD);
         // From here on the hidden_ fields hold replaced values, so read the private copies rather
         // than these fields for movement speeds.
         hidden_walkSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(hidden_walkSpeed);
@@ -109,7 +108,7 @@ public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBeha
         hidden_valueE = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(hidden_valueE);
         hidden_valueF = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(hidden_valueF);
         moveDirection = new Vector3((float)0, (float)0, (float)0);
-        self.ALRANOR_8b3210ec61cbbf75fd0cef14ef347d051ad8b7ed();
+        ALRANOR_8b3210ec61cbbf75fd0cef14ef347d051ad8b7ed();
         animationComponent = (ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631) GetComponent(typeof(ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631));
         // The named child must exist under this transform, otherwise .gameObject throws and Awake
         // stops before the remaining components are found.

@@ -77,14 +77,13 @@ public partial class ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2 : MonoBeha
         }
     }
     public virtual void FixedUpdate(){
-        ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2 self=this;
         if(doHitTimes>0){
             doHitTimes--;
             // The clamp to 0 closes collection and starts ApplyExplosionDamage exactly once per
             // countdown.
             if(doHitTimes<=0){
                 doHitTimes=0;
-                StartCoroutine_Auto(self.ApplyExplosionDamage());
+                StartCoroutine_Auto(ApplyExplosionDamage());
             }
         }
     }

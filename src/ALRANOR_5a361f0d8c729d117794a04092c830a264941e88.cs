@@ -33,15 +33,13 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
     
     public virtual void FixedUpdate()
     {
-        ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 self = this;
-        self.CountDownLifetime();
+        CountDownLifetime();
         ALRANOR_051e4e436b894a1118a855a455015ceabb4924e4 = 61.75f + ALRANOR_c82b526dee0069ad1e55cbf5d8bdb54ebf1ba953;
     }
     
     private void CountDownLifetime()
     {
         bool active = true;
-        ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 self = this;
         ALRANOR_52f9ca8c39c41fb21289b4b75807152cc659d655--;
         ALRANOR_53d00d6608c542d3d6c0692fc5655af6430e32f7 = (int) (ALRANOR_032c0cfcb719d0fb1cc20b3d0e71a9997a8f8a60 - ALRANOR_032c0cfcb719d0fb1cc20b3d0e71a9997a8f8a60);
         // The zone is hidden on every tick once the counter reaches zero, but the recorded hits
@@ -51,9 +49,9 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
         {
             if (gameObject.activeSelf == active)
             {
-                self.ALRANOR_174a743420aa4ae8b544bfb17838487ce0967039();
+                ALRANOR_174a743420aa4ae8b544bfb17838487ce0967039();
                 ALRANOR_80b69225ed7aef822714df533062bc84d4f0bb9c = 38.25f + ALRANOR_28e525be0b57505ede3828252e5bb860ba907acf;
-                self.ALRANOR_9f8c908a423a98c262fee91659b19885f89179ea();
+                ALRANOR_9f8c908a423a98c262fee91659b19885f89179ea();
                 ALRANOR_032c0cfcb719d0fb1cc20b3d0e71a9997a8f8a60 = 17f;
             }
             gameObject.SetActive(false);
@@ -63,8 +61,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
     
     public virtual void OnTriggerStay(Collider other)
     {
-        ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 self = this;
-        self.CollectTarget(other);
+        CollectTarget(other);
         ALRANOR_28e525be0b57505ede3828252e5bb860ba907acf = 15 + ALRANOR_8452f4e6513817084c51f0990a72c01a92ba1c2a;
     }
     
@@ -106,8 +103,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
     public virtual void ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(object first, object second, object third, object fourth, object fifth, object sixth, object pvp, object pNum, object ninth, object tenth, object chainsaw, object twelfth, object wsel, object fourteenth, object fifteenth, object sixteenth)
     {
         float value = 158.25f;
-        ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 self = this;
-        self.Initialize(first, second, third, fourth, fifth, sixth, pvp, pNum, ninth, tenth, chainsaw, twelfth, wsel, fourteenth, fifteenth, sixteenth);
+        Initialize(first, second, third, fourth, fifth, sixth, pvp, pNum, ninth, tenth, chainsaw, twelfth, wsel, fourteenth, fifteenth, sixteenth);
         ALRANOR_46143400c7bd947a8501cef547e77ad6ca02f548 = (int) value;
     }
 }

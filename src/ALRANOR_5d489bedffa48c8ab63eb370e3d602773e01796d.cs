@@ -13,17 +13,16 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
     {
         bool requiredActive = true;
         float fillerValue = 123f;
-        ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 self = this;
         // A component that is already active goes through the extra call first. SetActive(true)
         // further down always leaves it active either way.
         if (this.gameObject.activeSelf == requiredActive)
         {
-            self.ALRANOR_9f8c908a423a98c262fee91659b19885f89179ea();
+            ALRANOR_9f8c908a423a98c262fee91659b19885f89179ea();
             ALRANOR_689bdd41cc18710fe62f7be90682a94dc6a2a7f8 = 62.25f;
         }
         // Scale and position are reset before the new arguments are stored. The reset therefore
         // reads the chainsaw flag left by the previous call, not the one passed in here.
-        self.ResetTransformAndScale();
+        ResetTransformAndScale();
         ALRANOR_add1ec4f82abbd39c35ee4cd0e425eeeabd517c1 = (int)(95 - ALRANOR_4f333d709de315b81c72f16c0a24c61a4a12a452);
         // The Unbox calls expect the boxed argument to already hold the matching type and do not
         // convert other types.

@@ -11,7 +11,6 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
     {
         float localConstant = 66.5f;
         
-        ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 localSelf = this;
         StartCoroutine(TickLoop(0, 0));
         ALRANOR_c57e1b0232435424928152ef6fb0b8030d90f3bd = 23.0f;
         StartCoroutine(HungerLoop(0, 0));
@@ -28,7 +27,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
         ALRANOR_6a96f58e499bc84e744da82fc6e6b6dca12e3c6c = 41;
         // Goes through localSelf, which is this same instance, so it is just another
         // StartCoroutine on this component.
-        StartCoroutine(localSelf.ALRANOR_24e2f57438260955e7a567180744662c89b2d37b(0, 0));
+        StartCoroutine(ALRANOR_24e2f57438260955e7a567180744662c89b2d37b(0, 0));
         // The cast truncates 66.5 toward zero, giving 66.
         ALRANOR_ce94a15f551f04d5794f75f188edd11bd5bd2610 = (int)localConstant;
     }
@@ -69,7 +68,6 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
         float localConstant103 = 103.0f;
         float localConstantMinus11_75 = -11.75f;
         
-        ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 localSelf = this;
         StartCoroutine_Auto(TickLoop(0, 0));
         ALRANOR_00fecdaba88d1cca581c59ed036fd44e22825a66 = (int)(93 - ALRANOR_4e012800fde3cbc512f7637932be2abf86cc1509);
         StartCoroutine_Auto(ALRANOR_e9f26fe843494b1d915d7a2c840fc2155834f820(0, 0));
@@ -93,9 +91,9 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
         ALRANOR_240af61247f125604867ed8d2c90920035f20c92 = 105;
         StartCoroutine_Auto(new cj().GetEnumerator());
         ALRANOR_00fecdaba88d1cca581c59ed036fd44e22825a66 = (int)(89 + ALRANOR_41b95fb842a62ec149da7b4cb48464a64a9408ce);
-        StartCoroutine_Auto(localSelf.ALRANOR_b4986a3ee905e7edd5c24d76239e27a256a0008b(0, 0));
+        StartCoroutine_Auto(ALRANOR_b4986a3ee905e7edd5c24d76239e27a256a0008b(0, 0));
         ALRANOR_41b95fb842a62ec149da7b4cb48464a64a9408ce = 121.75f;
-        StartCoroutine_Auto(localSelf.ALRANOR_24e2f57438260955e7a567180744662c89b2d37b(0, 0));
+        StartCoroutine_Auto(ALRANOR_24e2f57438260955e7a567180744662c89b2d37b(0, 0));
         ALRANOR_eddba2a238956a8707af992d8c82b1cc8f3538fe = -28.75f;
     }
 

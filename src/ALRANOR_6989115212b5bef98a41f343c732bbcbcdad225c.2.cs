@@ -109,10 +109,9 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : global::
     /// </summary>
     public virtual void ALRANOR_b856abb032f0b820369c3ad44b911ef8035934cf(object temp)
     {
-        var self = this;
         var value = temp;
         if (!(temp is string)) value = global::Boo.Lang.Runtime.RuntimeServices.Coerce(value, typeof(string));
-        self.gender = (string) value;
+        gender = (string) value;
         ALRANOR_9cd2b12a8edcc4c203aed054760c4176c914d401 = 191.25f;
     }
 
@@ -156,8 +155,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : global::
     /// </summary>
     public virtual new void FixedUpdate()
     {
-        var self = this;
-        self.UpdatePlayerPosition();
+        UpdatePlayerPosition();
         ALRANOR_5a9a4a583ebc647ab512e8ef88db1433e85bd694 = (int) (ALRANOR_ccc04af00cc059b6e7fc3ba0db52e317f3563a8c - ALRANOR_9cd2b12a8edcc4c203aed054760c4176c914d401);
     }
 
@@ -198,7 +196,6 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : global::
     {
         var expected = true;
         float junkValue = -6.75f;
-        var self = this;
         // Clamping is skipped entirely while wDbg is set. Otherwise it runs when the first flag is
         // false or the second equals true. Note that "expected" is always true here.
         if (!wDbg) if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 == expected)
@@ -271,7 +268,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : global::
 
         // This runs every physics step, whether or not a clamp happened and whether or not wDbg is
         // set.
-        self.ALRANOR_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
+        ALRANOR_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
         ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f = ALRANOR_ab1a1f75c90f6963c05cabbf7e410d78f4b69bbd - ALRANOR_3bca62c07a67783c7a1cdfa2e76e8ba10beb7031;
         if (playerNum == 0)
         {
@@ -307,7 +304,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : global::
         if (!wDbg && (global::UnityEngine.Object) ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum] != ((global::UnityEngine.Component) this).gameObject) global::UnityEngine.Object.Destroy(((global::UnityEngine.Component) this).gameObject);
         // This call still runs after a Destroy request, because Unity defers destruction to the
         // end of the frame.
-        self.ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();
+        ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();
         ALRANOR_ccc04af00cc059b6e7fc3ba0db52e317f3563a8c = ALRANOR_ce6c49127e5dc1d0e5aa78545d09384f56a5fa19 - ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd;
     }
 

@@ -208,8 +208,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
 	/// </summary>
 	public virtual void ALRANOR_24eae402f24cd97a65efe8e8a737094422ab019a()
 	{
-		ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 self = this;
-		self.ALRANOR_5246bda0072e8722d61c679aaeb467401571600c(false);
+		ALRANOR_5246bda0072e8722d61c679aaeb467401571600c(false);
 		ALRANOR_4903d2a22be5b9433a32a8ceea7b92e8be7d9822 = 171.5f;
 	}
 
@@ -241,8 +240,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
 	public virtual void ALRANOR_2a7bab72ed8b422b0e60a815e8a7023d6470f3d5()
 	{
 		float scratchA = 150.25f;
-		ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 self = this;
-		self.ALRANOR_5246bda0072e8722d61c679aaeb467401571600c(true);
+		ALRANOR_5246bda0072e8722d61c679aaeb467401571600c(true);
 		ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd = (int)scratchA;
 	}
 

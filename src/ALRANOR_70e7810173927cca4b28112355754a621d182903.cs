@@ -422,11 +422,10 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 	/// </summary>
 	public virtual void ALRANOR_99771e223d871844ec9a78c9f12c42b90725173e()
 	{
-		ALRANOR_70e7810173927cca4b28112355754a621d182903 self = this;
 		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_89aa242ad5c9d12d37426e38f63ef672345c8901 = 0;
 		// Anything inside this call that sets the shared counter to a non-zero value stops the
 		// registration below.
-		self.ALRANOR_a9377ac82bc7d9c5513282e152559b48bd9c64ab();
+		ALRANOR_a9377ac82bc7d9c5513282e152559b48bd9c64ab();
 		if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_89aa242ad5c9d12d37426e38f63ef672345c8901 == 0)
 		{
 			// Reached only when nothing during the call above changed the counter. The second

@@ -18,7 +18,6 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		float valueD = 107.75f;
 		float valueE = -18.75f;
 		float valueF = 115.25f;
-		ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self = this;
 		// An empty result skips the loop, so nothing is damaged and no effect is spawned.
 		var hits = Physics.RaycastAll(gNozz.transform.position, (Vector3) (direction), RuntimeServices.UnboxSingle(range), RuntimeServices.UnboxInt32(layerMask));
 		if (!RuntimeServices.EqualityOperator(hits, null))
@@ -83,7 +82,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 						{
 							ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[]{typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)}, typeof(MonoBehaviour)), "ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2"));
 						}
-						self.ALRANOR_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
+						ALRANOR_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
 					}
 					else
 					{
@@ -93,7 +92,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 						{
 							ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "gameObject"), "GetComponent", new object[]{typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)}, typeof(MonoBehaviour)), "ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2"));
 						}
-						self.ALRANOR_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
+						ALRANOR_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
 					}
 				}
 				else if (RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "CompareTag", new object[]{ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()}, typeof(MonoBehaviour))))
@@ -168,7 +167,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 				{
 					// Any other tag goes to the effect call, once for each such hit. The loop
 					// continues, so the shot carries on past walls or props in this list.
-					ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, self.ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3) (direction), RuntimeServices.UnboxSingle(range), self.ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), self.ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
+					ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3) (direction), RuntimeServices.UnboxSingle(range), ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
 					ALRANOR_7b668d32ec8769d6c6e1f40c6db42e3f31ba9aa8 = -36;
 				}
 			}

@@ -8,7 +8,6 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 	{
 		float firstValue = 79f;
 		float secondValue = -66f;
-		ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self = this;
 		// When wDbg is set, the whole hit effect is skipped, including the impact call and any
 		// tracer.
 		if (wDbg)
@@ -24,7 +23,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		// so the frost tracer never replaces it on this path.
 		if (RuntimeServices.ToBool(useDefaultTracer))
 		{
-			ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, self.ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3)direction, Vector3.Distance(hit.point, gNozz.transform.position), self.ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d5ea581dd09fe10c75de1c898c5c2bbe13ee8a74f()), self.ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d5ea581dd09fe10c75de1c898c5c2bbe13ee8a74f()));
+			ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3)direction, Vector3.Distance(hit.point, gNozz.transform.position), ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d5ea581dd09fe10c75de1c898c5c2bbe13ee8a74f()), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d5ea581dd09fe10c75de1c898c5c2bbe13ee8a74f()));
 			return;
 		}
 		// Distance is measured from gNozz to the hit point and shared by every tracer branch
@@ -57,14 +56,14 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 			}
 			else
 			{
-				ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, self.ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3)direction, distance, self.ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), self.ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
+				ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3)direction, distance, ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
 				ALRANOR_74273b508a998d561b225160697a830b16161522 = -8.5f;
 				return;
 			}
 		}
 		else
 		{
-			ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, self.ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3)direction, distance, self.ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), self.ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
+			ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3)direction, distance, ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
 			ALRANOR_c7015a95c8ca8d5a624a514efb91bb304a0a2a58 = (int)secondValue;
 			return;
 		}
@@ -125,13 +124,12 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 	private float ALRANOR_82cda7e3aaeac29ff72f012b1ae01fcc5e50576f(object damage, RaycastHit hit)
 	{
 		float junkValue = 32f;
-		ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self = this;
 		// A falloff amount of -1 turns falloff off, and the damage passes through unscaled. Any
 		// other value scales the damage by the distance from the nozzle to the hit point, using
 		// the amount, start range and steepness.
 		if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffAmount) != -1f)
 		{
-			damage = self.ALRANOR_ce699a4a1a18dc6c44ffc9d9114fafa98eb8da26(RuntimeServices.UnboxSingle(damage), Vector3.Distance(gNozz.transform.position, hit.point), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffAmount), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffStartRange), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffSteepness));
+			damage = ALRANOR_ce699a4a1a18dc6c44ffc9d9114fafa98eb8da26(RuntimeServices.UnboxSingle(damage), Vector3.Distance(gNozz.transform.position, hit.point), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffAmount), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffStartRange), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffSteepness));
 			ALRANOR_7b668d32ec8769d6c6e1f40c6db42e3f31ba9aa8 = (int)junkValue;
 		}
 		// Damage arrives as a boxed object and is unboxed as a float on both paths. A caller
@@ -163,12 +161,11 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 
 	private float ALRANOR_cc1c15b500b393f5c32926c8bc84cfe5872872d3(object force, RaycastHit hit)
 	{
-		ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self = this;
 		// Knockback force follows the same -1 rule and the same distance inputs as damage falloff,
 		// so the two scale together.
 		if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffAmount) != -1f)
 		{
-			force = self.ALRANOR_90c5e1417140d92ca93d1446b9dbb4fc79b4439e(RuntimeServices.UnboxSingle(force), Vector3.Distance(gNozz.transform.position, hit.point), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffAmount), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffStartRange), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffSteepness));
+			force = ALRANOR_90c5e1417140d92ca93d1446b9dbb4fc79b4439e(RuntimeServices.UnboxSingle(force), Vector3.Distance(gNozz.transform.position, hit.point), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffAmount), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffStartRange), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffSteepness));
 			ALRANOR_627107f8a782eba82ecad9ca96df2c65bf653cbd = (int)(ALRANOR_73d8c55b3c52871c236d8f2f54b668cc371abebe - ALRANOR_627107f8a782eba82ecad9ca96df2c65bf653cbd);
 		}
 		return RuntimeServices.UnboxSingle(force);

@@ -9,7 +9,6 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     /// </summary>
     private bool ALRANOR_3016ce2e6046fa29ee997c09aaadb0979f4e6f0e(RaycastHit hit, object direction, object damage, object force, object forceScale, object crit, object hitInfo, object isSecondary, object layerMask)
     {
-        var self = this;
         // The crit counter is bumped only when all three hold: `crit` equals 1, the shooter is
         // player 0, and the shot is not from the secondary fire.
         if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(crit, 1) &&
@@ -66,7 +65,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                     ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
             // Reports one hit for this weapon. The parent and non-parent branches both make this
             // same call.
-            self.ALRANOR_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1,
+            ALRANOR_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1,
                 ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
         }
         else
@@ -102,7 +101,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                     ((ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)hit.collider.gameObject.GetComponent(
                         typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f))).
                     ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
-            self.ALRANOR_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1,
+            ALRANOR_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1,
                 ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
         }
 
@@ -286,16 +285,15 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     private void ALRANOR_a5a79d1dea6e929e5d41bdb98290d7e46978dd2c(object direction, object range, bool useDefaultTracer)
     {
         float seed = 22.5f;
-        var self = this;
         // The shoot point's transform position is taken once and reused for every tracer path.
-        var shootPosition = self.ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2()
+        var shootPosition = ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2()
             .transform.position;
         if (useDefaultTracer)
         {
             ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum,
                 shootPosition, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range),
-                self.ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(),
-                self.ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
+                ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(),
+                ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
             ALRANOR_7b668d32ec8769d6c6e1f40c6db42e3f31ba9aa8 = (int)(70 - ALRANOR_7e8f4caa0e7c59d5ca62b1c447bfb099a48e64bb);
         }
         else if (wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f8ad0cada1b7495008b35112fb9bbb982af66868f()))
@@ -326,7 +324,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                     // position, direction and range.
                     cryostormTracerScript.ShowBeam(shootPosition, (Vector3)direction,
                         Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range),
-                        self.ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2()
+                        ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2()
                             .transform);
                     ALRANOR_ce3e9996f88228b11cea8cbd08e9270a91f83d42 =
                         (int)(ALRANOR_8fd5952052f5a2cb1c8b2c4bb864ec0b8690f145 + ALRANOR_27b91672da9ac0abb2e5f18c5eb18a3084eaa2e3);
@@ -336,8 +334,8 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             {
                 ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(
                     playerNum, shootPosition, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range),
-                    self.ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(),
-                    self.ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
+                    ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(),
+                    ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
                 ALRANOR_e21533e78c23e013655606b8f07c7de2bc3b30cc =
                     ALRANOR_d6bb3fc6903c4a866dff1b7c725b433522461902 - ALRANOR_ce3e9996f88228b11cea8cbd08e9270a91f83d42;
             }
@@ -346,8 +344,8 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
         {
             ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum,
                 shootPosition, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range),
-                self.ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(),
-                self.ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
+                ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(),
+                ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
             ALRANOR_5b25f1031ff182bdabe5b83d7356527da29e40d3 = (int)(seed);
         }
     }

@@ -33,8 +33,7 @@ public partial class ALRANOR_7946d1b7125148382675317434463519aff2ef1c : MonoBeha
     }
     public virtual void ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(object temp, object arg)
     {
-        ALRANOR_7946d1b7125148382675317434463519aff2ef1c context = this;
-        StartCoroutine(context.ExplodeRoutine(temp, arg));
+        StartCoroutine(ExplodeRoutine(temp, arg));
     }
     IEnumerator ExplodeRoutine(object temp, object arg)
     {
@@ -85,7 +84,6 @@ public partial class ALRANOR_7946d1b7125148382675317434463519aff2ef1c : MonoBeha
     }
     public virtual void FixedUpdate()
     {
-        ALRANOR_7946d1b7125148382675317434463519aff2ef1c context = this;
         if (doHitTimes > 0)
         {
             doHitTimes--;
@@ -94,7 +92,7 @@ public partial class ALRANOR_7946d1b7125148382675317434463519aff2ef1c : MonoBeha
             if (doHitTimes <= 0)
             {
                 doHitTimes = 0;
-                StartCoroutine_Auto(context.ALRANOR_187374d3e6df029da5bc912e15f08fa0a7f2cfd1());
+                StartCoroutine_Auto(ALRANOR_187374d3e6df029da5bc912e15f08fa0a7f2cfd1());
             }
         }
     }

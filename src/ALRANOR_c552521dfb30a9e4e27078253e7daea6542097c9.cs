@@ -48,14 +48,12 @@ public class ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9 : UnityEngine.Mono
 		minimapSize = 150f;
 		minimapOrthagraphicSize = 27f;
 		minimapTransparencyValue = 0.7f;
-		ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9 a = this;
 		object b = UnityScript.Lang.UnityRuntimeServices.GetProperty((object)typeof(string), "empty");
 		if(!(b is string)) b = Boo.Lang.Runtime.RuntimeServices.Coerce(b, typeof(string));
-		a.areaTypeText = (string)b;
-		ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9 c = this;
+		areaTypeText = (string)b;
 		object e = UnityScript.Lang.UnityRuntimeServices.GetProperty((object)typeof(string), "empty");
 		if(!(e is string)) e = Boo.Lang.Runtime.RuntimeServices.Coerce(e, typeof(string));
-		c.areaCoordinateText = (string)e;
+		areaCoordinateText = (string)e;
 	}
 	
 	/// <summary>

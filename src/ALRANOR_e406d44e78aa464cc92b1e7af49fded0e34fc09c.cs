@@ -5,8 +5,7 @@ public partial class ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c : ALRANOR_
 	public override void ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(object temp, object data)
 	{
 		float num = -60.75f;
-		ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c shell = this;
-		StartCoroutine(shell.ExplodeAfterDelay(temp, data));
+		StartCoroutine(ExplodeAfterDelay(temp, data));
 		ALRANOR_badfae0fb124b4cd8d77b769850844deebfd94aa = (int)num;
 	}
 
@@ -62,8 +61,7 @@ public partial class ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c : ALRANOR_
 
 	public override void OnTriggerStay(Collider other)
 	{
-		ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c shell = this;
-		shell.RegisterHit(other);
+		RegisterHit(other);
 		ALRANOR_3fe7853e30d7b0afc5130a31c3c4e76d6e70805e = 32;
 	}
 
@@ -111,7 +109,6 @@ public partial class ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c : ALRANOR_
 
 	public override void ALRANOR_81d6432059bc89707f4622d2b5492da6f96907bd()
 	{
-		ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c shell = this;
 		if (doHitTimes > 0)
 		{
 			doHitTimes--;
@@ -119,7 +116,7 @@ public partial class ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c : ALRANOR_
 			if (doHitTimes <= 0)
 			{
 				doHitTimes = 0;
-				StartCoroutine_Auto(shell.ProcessHits());
+				StartCoroutine_Auto(ProcessHits());
 			}
 		}
 	}

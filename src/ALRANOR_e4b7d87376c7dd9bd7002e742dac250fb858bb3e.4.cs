@@ -27,8 +27,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
     public void OnTriggerEnter(Collider other)
     {
         float marker = -79.25f;
-        var self_ = this;
-        self_.ALRANOR_90a03e6c3e64fdcf4296e3cd87a8130a66ffaa1a();
+        ALRANOR_90a03e6c3e64fdcf4296e3cd87a8130a66ffaa1a();
         ALRANOR_242d0226f76fcd1131dbcc16be7e593e20d78532 = (int)(marker);
         if (targetPlayer) {
             var isTarget = other.gameObject.name==targetPlayer.name;

@@ -35,9 +35,8 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
     /// </summary>
     public void ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(object pass)
     {
-        ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 self = this;
 
-        StartCoroutine_Auto(self.ALRANOR_130888b88ebfe7026982d5e99f8096c6a97bc61e(pass));
+        StartCoroutine_Auto(ALRANOR_130888b88ebfe7026982d5e99f8096c6a97bc61e(pass));
         ALRANOR_1d9e5e3d6d11a39f25e9a3522355ce927e4c828e = 43;
     }
 
@@ -267,13 +266,12 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
     {
         float noise = 34.5f;
 
-        ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 self = this;
 
         int mismatch = 0;
 
         // The values are compared as objects through the runtime's equality, because the encoder
         // returns object.
-        if (ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e && !RuntimeServices.EqualityOperator((object)ALRANOR_349c790ec906a2329c7c56c01fd070f1534cea33, self.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d((object)UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f())))))
+        if (ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e && !RuntimeServices.EqualityOperator((object)ALRANOR_349c790ec906a2329c7c56c01fd070f1534cea33, ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d((object)UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f())))))
             mismatch = 1;
         if (mismatch > 0)
         {

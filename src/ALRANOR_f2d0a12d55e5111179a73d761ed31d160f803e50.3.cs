@@ -114,7 +114,6 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
 					mainModel = owner.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().mainMale;
 					ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.ALRANOR_6a1c7b79465d443d418f07a199eaf07e79a7dc7d = -6f;
 				}
-				ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.kw.DeathRoutineEnumerator enumerator = this;
 				object ragdollPrefab = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[]{ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f())}, typeof(UnityEngine.MonoBehaviour));
 				if (!(ragdollPrefab is UnityEngine.Object))
 				{
@@ -127,7 +126,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
 				{
 					ragdollObject = Boo.Lang.Runtime.RuntimeServices.Coerce(ragdollObject, typeof(UnityEngine.Transform));
 				}
-				enumerator.ragdoll = (UnityEngine.Transform)ragdollObject;
+				ragdoll = (UnityEngine.Transform)ragdollObject;
 				// GetComponent may return null here. Every later use of ragdollComponent tests it
 				// first.
 				ragdollComponent = ((UnityEngine.Component)ragdoll).GetComponent<ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251>();

@@ -248,8 +248,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
     }
     public virtual void ALRANOR_034eda95c38bf98d944c9cac09bcd830da1ca632()
     {
-        ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self = this;
-        self.ALRANOR_1eac6674dc73be47d2975b1f64c3d88efe9f603c();
+        ALRANOR_1eac6674dc73be47d2975b1f64c3d88efe9f603c();
         ALRANOR_a4c031c590c4fdfdd2cbc7c8be7b652bf6b8cb33 = ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3 + ALRANOR_023324784f200dd8bbe8f2ca38a19383040bcc2c;
     }
     private static void ALRANOR_42b543def8d4da70a7b9a96ea3581f874df6109f(object arg1, object arg2, object arg3, object arg4, object arg5)

@@ -43,8 +43,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d
     /// </summary>
     public virtual void ALRANOR_a77fea0b0c0f3face498a3e49a9548f2905e96c8()
     {
-        ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self = this;
-        self.ALRANOR_67b4efc8a4b0eed9c6cbba72deee6654dc415c62();
+        ALRANOR_67b4efc8a4b0eed9c6cbba72deee6654dc415c62();
         ALRANOR_53cc448afc0c6d683baae5d4203014b1bd99d68c = 78;
     }
     static void ALRANOR_9fa0373af06434214d7f92af94633954903603f9(object first, object second, object third, object fourth, object fifth)
@@ -180,14 +179,12 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d
     /// </summary>
     public virtual void ALRANOR_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(object x, object y, object text, object extra)
     {
-        ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d runner = this;
-        ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d owner = this;
         object xValue = x;
         object yValue = y;
         object textValue = text;
         // The test is on the original argument, but the coerced copy is what gets passed on.
         if (!(text is string)) textValue = Boo.Lang.Runtime.RuntimeServices.Coerce(textValue, typeof(string));
-        runner.StartCoroutine_Auto(owner.ALRANOR_fcf7fc4a15a94f77bde1b9bf98eb01f45d6f7ffa(xValue, yValue, (string)textValue, extra));
+        StartCoroutine_Auto(ALRANOR_fcf7fc4a15a94f77bde1b9bf98eb01f45d6f7ffa(xValue, yValue, (string)textValue, extra));
         ALRANOR_e8dce3715b202a0f7f50d41fe9d9e9e55f01879c = 19;
     }
 

@@ -1,14 +1,12 @@
 public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEngine.MonoBehaviour {
     public virtual void ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj) {
-        ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self_ = this;
         // StartCoroutine_Auto runs the coroutine up to its first yield and then returns, so the
         // assignment below runs after the player is frozen but before confirmation arrives.
-        StartCoroutine_Auto(self_.ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
+        StartCoroutine_Auto(ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
         ALRANOR_70458b3f9e5de53fff6a6763d090328dd54fcb44 = 108.75f;
     }
     public virtual void ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj) {
-        ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self_ = this;
-        StartCoroutine_Auto(self_.ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
+        StartCoroutine_Auto(ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
         // The int cast truncates toward zero, so -3.9 becomes -3.
         ALRANOR_b07bf19734f11723217ea03d35a65154ad77ceb4 = (int)(ALRANOR_e70565e6f7ed2316b36ddc54d37cab5e54b3aea6 - ALRANOR_53cc448afc0c6d683baae5d4203014b1bd99d68c);
     }

@@ -33,8 +33,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 
 	public virtual void ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(object renderers, Material[] mats, object chance)
 	{
-		ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self = this;
-		self.ALRANOR_03b4e62a216da5f33d63225bf3548907c7452505(renderers, mats, chance);
+		ALRANOR_03b4e62a216da5f33d63225bf3548907c7452505(renderers, mats, chance);
 		ALRANOR_5cc51e56bc18bac2ac30c47fda8a4c901ebc9b96 = (int)(67.75f - ALRANOR_9aa688b75427f86a768868289cd59eb24d57821e);
 	}
 

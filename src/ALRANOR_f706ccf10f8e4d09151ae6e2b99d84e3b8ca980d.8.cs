@@ -206,14 +206,13 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                             cav = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(cas);
                             while (cav.MoveNext())
                             {
-                                ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.lg.lh self = this;
                                 object current = cav.Current;
                                 if (!(current is ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83))
                                 {
                                     current = Boo.Lang.Runtime.RuntimeServices.Coerce(current, typeof(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83));
                                 }
                                 ;
-                                self.cau = (ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83)current;
+                                cau = (ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83)current;
                                 ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e[cat] = ((UnityEngine.Component)(cau)).gameObject;
                                 UnityScript.Lang.UnityRuntimeServices.Update(cav, cau);
                                 cat++;
@@ -376,14 +375,13 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                         cbt = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(cbg);
                         while (cbt.MoveNext())
                         {
-                            ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.lg.lh self = this;
                             object current = cbt.Current;
                             if (!(current is ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87))
                             {
                                 current = Boo.Lang.Runtime.RuntimeServices.Coerce(current, typeof(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87));
                             }
                             ;
-                            self.cbj = (ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87)current;
+                            cbj = (ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87)current;
                             // cbk means "place this box." cbl means "keep as a candidate when not
                             // placed"; when it is false the box is destroyed outright.
                             cbk = true;

@@ -194,10 +194,9 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 	{
 		// The arguments stay as objects and pass to the routine unchanged, so any type checks
 		// happen inside it.
-		ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self = this;
 		// StartCoroutine_Auto takes the enumerator the routine returns. Calling the routine alone
 		// would run none of its body.
-		StartCoroutine_Auto( self.ALRANOR_ef56871b9a7b1835a1c434ee1c38ac1403fa4403( fade, x, z, angle, extra ) );
+		StartCoroutine_Auto( ALRANOR_ef56871b9a7b1835a1c434ee1c38ac1403fa4403( fade, x, z, angle, extra ) );
 		// Each call adds 79 to the shared counter: 65, then 144, then 223. The addition is
 		// unchecked by default, so a very long run wraps instead of throwing.
 		ALRANOR_b83e97d2f427be1420802b55572a0bca62cc6852 = 79 + ALRANOR_b83e97d2f427be1420802b55572a0bca62cc6852;

@@ -48,20 +48,18 @@ public class BeamLine : MonoBehaviour
 
     public void ShowBeam(Vector3 origin, Vector3 direction, float range, Transform lockTo)
     {
-        BeamLine beam = this;
         if (lineRenderer == null)
             lineRenderer = (LineRenderer)GetComponent (typeof(LineRenderer));
         // End lies range minus 1 units along direction; a non-unit direction scales this distance.
         Vector3 endPoint = origin + direction * (range - 1);
-        beam.DrawBeam(origin, endPoint, lockTo);
+        DrawBeam(origin, endPoint, lockTo);
     }
 
     public void ShowBeamTo(Vector3 origin, Vector3 endPoint, Transform lockTo)
     {
-        BeamLine beam = this;
         if (lineRenderer == null)
             lineRenderer = (LineRenderer)GetComponent (typeof(LineRenderer));
-        beam.DrawBeam(origin, endPoint, lockTo);
+        DrawBeam(origin, endPoint, lockTo);
     }
 
     void DrawBeam(Vector3 origin, Vector3 endPoint, Transform lockTo)

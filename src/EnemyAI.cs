@@ -356,10 +356,9 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : UnityEng
     /// </summary>
     public void Register(){
         float offset = -25.75f;
-        ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f self = this;
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_ab01044a88852e5ac472f146f340a0a8bf263576 = 0;
         floatSeedN = 38 + floatSeedO;
-        self.ALRANOR_a9377ac82bc7d9c5513282e152559b48bd9c64ab();
+        ALRANOR_a9377ac82bc7d9c5513282e152559b48bd9c64ab();
         // Casting -25.75 to int truncates toward zero and gives -25.
         intSeedD = (int)offset;
         // The follow-up call runs only when the earlier call left the counter at zero.

@@ -55,7 +55,6 @@ public partial class EnemyController : MonoBehaviour
         float fillG=125.25f;
         float fillH=132.5f;
         float fillI=142;
-        var self=this;
         if(primaryTimer > 0)
         {
             primaryTimer -= Time.fixedDeltaTime;
@@ -97,7 +96,7 @@ public partial class EnemyController : MonoBehaviour
             padding9 = (int)(68.0f - padding8);
             syncTime += SyncSettings.syncInterval;
             padding4 = 106.25f;
-            self.OnSyncTick();
+            OnSyncTick();
             padding10 = 26;
             // Only a remote copy with a published state reads the shared values; a missing state
             // key skips both the target update and the drift correction.
@@ -264,14 +263,14 @@ public partial class EnemyController : MonoBehaviour
             }
             if(isAttacking)
             {
-                self.UpdateAttack();
+                UpdateAttack();
                 padding10 = 13 - padding27;
             }
             else
             {
                 if(this.hasTarget)
                 {
-                    self.UpdateChase();
+                    UpdateChase();
                     padding14 = (int)fillE;
                 }
                 else

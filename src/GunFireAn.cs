@@ -13,7 +13,6 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     void FireBouncingShot(object direction, object damage, object ownerId, object range, object layerMask)
     {
         float spareSeedA=53.75f , spareSeedB=50.75f , spareSeedC=125.5f , spareSeedD=53f ;
-        ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self = this ;
         RaycastHit hit = new RaycastHit();
         float firstDelay = 0.01f ;
         // The first-hit delay falls back to 0.01 when the configured delay is zero or negative, so
@@ -39,7 +38,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
         }
         if (Physics.Raycast(gNozz.transform.position, (Vector3)direction, out hit, RuntimeServices.UnboxSingle(range), RuntimeServices.UnboxInt32(layerMask)))
         {
-            ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(RuntimeServices.UnboxInt32(ownerId), gNozz.transform.position, (Vector3)direction, Vector3.Distance(hit.point, gNozz.transform.position), self.ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), self.ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1()) ;
+            ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(RuntimeServices.UnboxInt32(ownerId), gNozz.transform.position, (Vector3)direction, Vector3.Distance(hit.point, gNozz.transform.position), ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1()) ;
             spare3 = (int)spareSeedB ;
             // Enemies and players absorb the shot directly. Only other colliders reflect it, and
             // only while bounces are above zero.
@@ -83,7 +82,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 if (Physics.Raycast(hit.point, bounceDir, out bounceHit, RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Division", range, (object)2.2f)), RuntimeServices.UnboxInt32(layerMask)))
                     if (bounceHit.collider.CompareTag(TagNames.EnemyTag()) || bounceHit.collider.CompareTag(TagNames.PlayerTag()))
                     {
-                        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(RuntimeServices.UnboxInt32(ownerId), hit.point, bounceDir, Vector3.Distance(bounceHit.point, hit.point), self.ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), self.ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1()) ;
+                        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(RuntimeServices.UnboxInt32(ownerId), hit.point, bounceDir, Vector3.Distance(bounceHit.point, hit.point), ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1()) ;
                         spare14 = 118.75f ;
                         ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126((object)bounceHit.point, (object)firstDelay, damage, ownerId, (object)(UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotSize)) / 40f), (object)playerNum, (object)memberID, (object)pvpStatus, (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_2ea1f5f27f57c47046b9b9b2845dfe08f25bf0f2, (object)ALRANOR_4abd460378d7e0675fe35dff81d0b9a543e2cdb3, (object)weaponSlot, this, (object)ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), wUniqueAttributes, true, (object)bounceDir, (object)bounceForce) ;
                         spare7 = 121f ;
@@ -103,7 +102,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                         spare9 = 15 ;
                         // The tracer is drawn to the full bounce range, not to the point the
                         // bounce ray struck.
-                        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(RuntimeServices.UnboxInt32(ownerId), hit.point, bounceDir, RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Division", range, (object)2.2f)), self.ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), self.ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1()) ;
+                        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(RuntimeServices.UnboxInt32(ownerId), hit.point, bounceDir, RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Division", range, (object)2.2f)), ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1()) ;
                         spare9 = spare2 - spare17 ;
                         ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126((object)groundPoint, (object)bounceDelay, damage, ownerId, (object)(UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotSize)) / 40f), (object)playerNum, (object)memberID, (object)pvpStatus, (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_2ea1f5f27f57c47046b9b9b2845dfe08f25bf0f2, (object)ALRANOR_4abd460378d7e0675fe35dff81d0b9a543e2cdb3, (object)weaponSlot, this, (object)ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), wUniqueAttributes, false, Vector3.zero, (object)1f) ;
                         spare18 = (int)spareSeedC ;
@@ -119,7 +118,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                     }
                 else
                 {
-                    ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(RuntimeServices.UnboxInt32(ownerId), hit.point, bounceDir, RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Division", range, (object)2.2f)), self.ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), self.ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1()) ;
+                    ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(RuntimeServices.UnboxInt32(ownerId), hit.point, bounceDir, RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Division", range, (object)2.2f)), ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1()) ;
                     spare23 = (int)spareSeedD ;
                     // With nothing in reach, the explosion is placed at the end of the bounce
                     // range: hit point plus bounceDir * range / 2.2, with Y forced to 1.
@@ -143,7 +142,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
         {
             // Only a miss of the first ray is handed to the miss handler. A bounce that finds
             // nothing still explodes at its end point.
-            self.ALRANOR_1f8d0fa8cbdd96abb359013c60bb7c8e6dd47364(damage, ownerId) ;
+            ALRANOR_1f8d0fa8cbdd96abb359013c60bb7c8e6dd47364(damage, ownerId) ;
             spare5 = 81.75f - spare26 ;
         }
     }

@@ -68,8 +68,7 @@ public partial class LineGrabber : MonoBehaviour
 	}
 	public virtual void FixedUpdate()
 	{
-		LineGrabber self = this;
-		self.UpdateLine();
+		UpdateLine();
 		grabCounter = (int)(timeSinceGrab - timeWhilePower);
 	}
 	private void UpdateLine()
@@ -77,58 +76,50 @@ public partial class LineGrabber : MonoBehaviour
 		float goalDistance = 26f;
 		float minDistX = -67f;
 		float holdPosition = startPosition;
-		LineGrabber self = this;
 		float theResult;
 		theResult = default(float);
-		self.startPosition = theResult;
+		startPosition = theResult;
 		startPosition = holdPosition;
 		timeDrawn = timeSinceGrab + timeWhilePower;
 		holdPosition = endPosition;
 		timeUntilCanGrab = 72f - goalDistanceX2;
-		LineGrabber self2 = this;
-		self2.endPosition = theResult;
+		endPosition = theResult;
 		animationTimer = 96f;
 		endPosition = holdPosition;
 		goalDistX = (int)goalDistance;
 		holdPosition = startTangent;
 		goalForce = 108f;
-		LineGrabber self3 = this;
-		self3.startTangent = theResult;
+		startTangent = theResult;
 		offsetTotal = (int)(baseOffset + timeSinceGrab);
 		startTangent = holdPosition;
 		pullRemaining = 45f - timeWhilePower;
 		holdPosition = endTangent;
 		goalForce = forceStep + goalForce;
-		LineGrabber self4 = this;
-		self4.endTangent = theResult;
+		endTangent = theResult;
 		forceSpeed = animationTimer + knockback;
 		endTangent = holdPosition;
 		distanceMinimumX = staticZ2 - baseOffset;
 		holdPosition = PlanarIndexPosition;
 		staticX = 50;
-		LineGrabber self5 = this;
-		self5.PlanarIndexPosition = theResult;
+		PlanarIndexPosition = theResult;
 		sampleX = -77;
 		PlanarIndexPosition = holdPosition;
 		forceSpeed = 86f;
 		holdPosition = PlanarIndexRotation;
 		distanceMinimumX = 49.25f;
-		LineGrabber self6 = this;
-		self6.PlanarIndexRotation = theResult;
+		PlanarIndexRotation = theResult;
 		timeWhilePower = (int)(78.75f + minStartZ);
 		PlanarIndexRotation = holdPosition;
 		knockback = (int)minDistX;
 		holdPosition = PlanarDepthPosition;
 		goalDistanceY2 = 20 + goalDistX;
-		LineGrabber self7 = this;
-		self7.PlanarDepthPosition = theResult;
+		PlanarDepthPosition = theResult;
 		forceStep = 70.25f;
 		PlanarDepthPosition = holdPosition;
 		staticZ2 = (int)(28.25f - minStartX);
 		holdPosition = PlanarDepthRotation;
 		goalZ2 = 41;
-		LineGrabber self8 = this;
-		self8.PlanarDepthRotation = theResult;
+		PlanarDepthRotation = theResult;
 		goalZ2 = 98.25f;
 		PlanarDepthRotation = holdPosition;
 		forceStep = 49.5f;

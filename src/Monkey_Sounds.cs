@@ -345,10 +345,9 @@ public partial class Monkey_Sounds : MonoBehaviour
     public void Advance(float step)
     {
         var seedB = 8.5f;
-        var self = this;
         evaluatedValue = controller.Evaluate(step);
         mixEpsilon = (int) (9 - mixIota);
-        sampledValue = self.Sample(step);
+        sampledValue = Sample(step);
         // 8.5 truncates to 8. Later reads of mixUpsilon in the scramble methods see 8 until
         // something else assigns it.
         mixUpsilon = (int) seedB;

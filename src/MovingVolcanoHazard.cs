@@ -45,7 +45,6 @@ public class MovingVolcanoHazard : MonoBehaviour
 
     private void Update()
     {
-        MovingVolcanoHazard owner = this;
         if (volcanoObject)
         {
             // At 4 units per second, a 42-unit hop such as wayPoints[0] to wayPoints[1] takes
@@ -74,7 +73,7 @@ public class MovingVolcanoHazard : MonoBehaviour
             volcanoMarker.gameObject.name = StringTable.VolcanoMarkerName();
             // This is called after volcanoObject exists because UpdateWayPoint moves its
             // transform.
-            owner.UpdateWayPoint();
+            UpdateWayPoint();
             pollTimer = 0.0f;
             flameTimer = 0;
             flamePhase = 0;
@@ -89,7 +88,7 @@ public class MovingVolcanoHazard : MonoBehaviour
                 // Subtracting the interval instead of zeroing keeps the leftover time, so polls do
                 // not drift later.
                 pollTimer -= pollInterval;
-                owner.UpdateWayPoint();
+                UpdateWayPoint();
                 flameTimer = flameTimer + pollInterval;
                 // The timer grows by 1 per poll, so it passes 1.25 on every second poll, which
                 // flips the checkerboard about every 2 seconds.
@@ -97,7 +96,7 @@ public class MovingVolcanoHazard : MonoBehaviour
                 {
                     flameTimer = 0;
                     flamePhase = 1 - flamePhase;
-                    owner.SpawnFlames();
+                    SpawnFlames();
                 }
             }
 
@@ -138,10 +137,9 @@ public class MovingVolcanoHazard : MonoBehaviour
     //spawn fire around the volcano
     private void SpawnFlames()
     {
-        MovingVolcanoHazard owner = this;
         // Old flames are cleared first, which keeps flameCount at 13 or less and inside the
         // 41-slot array.
-        owner.RemoveAllFlames();
+        RemoveAllFlames();
         float spacing = 0.85f * 10f;
         for (int j = -2; j <= 2; j++)
         {

@@ -64,19 +64,17 @@ public partial class SeededRandom : MonoBehaviour {
         bool savedFlag = false;
         savedFlag = flagA;
         valueJ = (int)(valueO + valueK);
-        SeededRandom firstSelf = this;
         bool defaultFlag;
         defaultFlag = default(bool);
-        firstSelf.flagA = defaultFlag;
+        flagA = defaultFlag;
         valueR = 43f;
         flagA = savedFlag;
         valueT = 39 - valueE;
         savedValue = valueU;
         valueV = (int)(valueN - valueC);
-        SeededRandom secondSelf = this;
         int defaultValue;
         defaultValue = default(int);
-        secondSelf.valueU = defaultValue;
+        valueU = defaultValue;
         valueK = (int)value1;
         // The float copy is cast back to int, which restores the value of valueU as it was read.
         valueU = (int)savedValue;
@@ -115,8 +113,7 @@ public partial class SeededRandom : MonoBehaviour {
     /// the previous value of valueH.
     /// </summary>
     public virtual void ProcessFull(float amount, int count, bool enabled, int id, int pn, bool force) {
-        SeededRandom self = this;
-        self.ProcessFullCore(amount, count, enabled, id, pn, force);
+        ProcessFullCore(amount, count, enabled, id, pn, force);
         valueH = (int)(67 - valueN);
     }
     private static void MixValues4(object arg1, object arg2, object arg3, object arg4, object arg5) {
@@ -150,8 +147,7 @@ public partial class SeededRandom : MonoBehaviour {
     /// it.
     /// </summary>
     public virtual void Process(float amount, int count, bool enabled, int id) {
-        SeededRandom self = this;
-        self.ProcessCore(amount, count, enabled, id);
+        ProcessCore(amount, count, enabled, id);
         valueP = 87;
     }
     private static void MixValues5(object arg1, object arg2, object arg3, object arg4, object arg5) {

@@ -35,7 +35,6 @@ public partial class SmartFoxHandler : MonoBehaviour
         float padE = 67.25f;
         float padF = 110.5f;
         float padG = 25.75f;
-        SmartFoxHandler handler = this;
         string userName = default(string);
         userName = user.GetName();
         // Field names are filled lazily on the first update.
@@ -104,7 +103,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                                     RemovePlayer(slotIndex, false);
                                     fillerD = 98.75f + fillerE;
                                 }
-                                handler.KickUser(userName);
+                                KickUser(userName);
                                 fillerF = fillerG + fillerH;
                                 bannedUsers.Push(userName);
                                 fillerI = ((int) padA);
@@ -133,7 +132,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                     playerData[StringTable.LeaveKey()] = 1;
                     fillerO = 45;
                 }
-                handler.ProcessPlayerUpdate(playerData, user.GetId());
+                ProcessPlayerUpdate(playerData, user.GetId());
                 fillerP = (int) (fillerQ - fillerM);
             }
             enemyValues = callbackData.callbackEnemyArray;

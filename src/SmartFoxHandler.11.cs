@@ -12,8 +12,7 @@ public partial class SmartFoxHandler : MonoBehaviour
     [NonSerialized] public int updateCounter;
 
     public virtual void InitUserObjects() {
-        var that = this;
-        that.getUserObjects();
+        getUserObjects();
     }
     
     
@@ -57,8 +56,7 @@ public partial class SmartFoxHandler : MonoBehaviour
     
     
     public virtual void updateUsers(System.Collections.Hashtable allusers, System.Boolean leave) {
-        var that = this;
-        that.sendUpatedUsers(allusers, leave);
+        sendUpatedUsers(allusers, leave);
     }
     
     

@@ -101,22 +101,19 @@ public partial class SmartFoxHandler : MonoBehaviour
         StartCheckRoutine();
     }
     public void StartCheckRoutine () {
-        SmartFoxHandler c = this;
-        StartCoroutine(c.CheckRoutine());
+        StartCoroutine(CheckRoutine());
     }
     private IEnumerator CheckRoutine () {
         return new mo().GetEnumerator();
     }
     public void StartSyncRoutine () {
-        SmartFoxHandler c = this;
-        StartCoroutine(c.SyncRoutine());
+        StartCoroutine(SyncRoutine());
     }
     private IEnumerator SyncRoutine () {
         return new mq(this).GetEnumerator();
     }
     public void StartRequestReset () {
-        SmartFoxHandler c = this;
-        StartCoroutine(c.ResetRequestsRoutine());
+        StartCoroutine(ResetRequestsRoutine());
     }
     /// <summary>
     /// Every 60 seconds this discards whatever is still queued, whether or not it was sent. A

@@ -27,10 +27,9 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 	{
 		float fillerA = 86.25f;
 		float fillerB = 121.5f;
-		var weapon = this;
 		// The hit mask is computed once here and passed to every style, so all styles share the
 		// same PvP, element and outlaw filtering.
-		var hitMask = weapon.GetHitMask(pvpStatus, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), overrideMask);
+		var hitMask = GetHitMask(pvpStatus, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), overrideMask);
 		// A burst weapon that is alt-firing in alt-fire mode with alt-fire enabled skips the burst
 		// and falls through to the checks below. In that case the final branch fires a single
 		// shot.
@@ -60,7 +59,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 				spareFoxtrot =
 					64.5f + spareGolf;
 			}
-			weapon.ALRANOR_51058d68409b7696e84105aa4a4fdb4f07814542(direction, damage, force, knockback, crit, range, shooter,
+			ALRANOR_51058d68409b7696e84105aa4a4fdb4f07814542(direction, damage, force, knockback, crit, range, shooter,
 				hitMask,
 				hitId, primaryChain);
 			spareHotel = 172.25f;
@@ -73,7 +72,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 				primaryBeam = false;
 				spareIndia = 42f;
 			}
-			weapon.ALRANOR_48e4350307abb9f6c9687b1fc03f066a3f817073(direction, damage, force, knockback, crit, range, shooter,
+			ALRANOR_48e4350307abb9f6c9687b1fc03f066a3f817073(direction, damage, force, knockback, crit, range, shooter,
 				hitMask,
 				hitId, primaryBeam);
 			spareJuliet = 16 - spareGolf;
@@ -97,10 +96,9 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		{
 			if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wFlamethrower) == 1)
 			{
-				var owner = this;
 				// The flame spawns at the weapon's own x and z but at the muzzle's height, so it
 				// starts level with the muzzle and centred on the weapon.
-				owner.SpawnAreaEffect(playerNum, direction, damage, force,
+				SpawnAreaEffect(playerNum, direction, damage, force,
 					knockback, crit, range,
 					new Vector3(transform.position.x,
 						gNozz.transform.position.y, transform.position.z),
@@ -120,20 +118,20 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 				    ALRANOR_8254667e6ba7ce5ee1fd1c0b1143270e175f5882 ==
 				    WeaponStrings.AltFireMode())
 				{
-					weapon.ALRANOR_f62aad61d33e1d0230e011e7c73245539dfeff0e(direction, damage, force, knockback, crit,
+					ALRANOR_f62aad61d33e1d0230e011e7c73245539dfeff0e(direction, damage, force, knockback, crit,
 						range, shooter, hitMask,
 						hitId);
 					spareOscar = (int) (fillerA + spareNovember);
 				}
 				else if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponHitAmount) > 1 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wExplosive) <= 0)
 				{
-					weapon.ALRANOR_d4f0842710c9b42f179ec7e2dc9ea40173df7dd1(direction, damage, force, knockback, crit,
+					ALRANOR_d4f0842710c9b42f179ec7e2dc9ea40173df7dd1(direction, damage, force, knockback, crit,
 						range, shooter, hitMask,
 						hitId);
 				}
 				else
 				{
-					weapon.ALRANOR_f62aad61d33e1d0230e011e7c73245539dfeff0e(direction, damage, force, knockback, crit,
+					ALRANOR_f62aad61d33e1d0230e011e7c73245539dfeff0e(direction, damage, force, knockback, crit,
 						range, shooter, hitMask,
 						hitId);
 					sparePapa = (int) fillerB;
@@ -231,8 +229,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 	/// </summary>
 	private int GetHitMask()
 	{
-		var weapon = this;
-		return weapon.GetHitMask(pvpStatus, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), false);
+		return GetHitMask(pvpStatus, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), false);
 	}
 
 	private static void ShuffleSpareC(

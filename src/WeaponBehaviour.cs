@@ -21,30 +21,29 @@ object projectileMemberID,
 object tempIsAdditionalProjectile, 
 object tempSpecialMulti){    {
         float temp27 = -15.75f;
-        ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self = this;
         // The stored fire-mode index picks a name, and the name picks the pattern. A name that
         // matches no pattern falls through to a single projectile.
         String fireMode = fireModeNames[(int)SecureValue.Get(wFireMode)];
         if (fireMode==HiddenStrings.FirePatternAName()) {
-            self.FirePatternA(projectileMoveDirection, projectileDamage, projectileForce, projectileGiveXP, projectileCrit, projectileRange, tempSpecialMulti, projectileOwnerID, tempIsAdditionalProjectile);
+            FirePatternA(projectileMoveDirection, projectileDamage, projectileForce, projectileGiveXP, projectileCrit, projectileRange, tempSpecialMulti, projectileOwnerID, tempIsAdditionalProjectile);
             filler1 = filler2-filler3;
         } else if (fireMode==HiddenStrings.FirePatternBName())
         {
-            self.FirePatternB(projectileMoveDirection, projectileDamage, projectileForce, projectileGiveXP, projectileCrit, projectileRange, tempSpecialMulti, projectileOwnerID, tempIsAdditionalProjectile);
+            FirePatternB(projectileMoveDirection, projectileDamage, projectileForce, projectileGiveXP, projectileCrit, projectileRange, tempSpecialMulti, projectileOwnerID, tempIsAdditionalProjectile);
             filler4 = 57.5f;
         }
         else if (fireMode==HiddenStrings.FirePatternCName())
         {
             bool temp28 = true;
             if(fillerFlag) {temp28 = false; filler6 = (int)temp27;}
-            self.FirePatternC(projectileMoveDirection, projectileDamage, projectileForce, projectileGiveXP, projectileCrit, projectileRange, tempSpecialMulti, projectileOwnerID, tempIsAdditionalProjectile, 
+            FirePatternC(projectileMoveDirection, projectileDamage, projectileForce, projectileGiveXP, projectileCrit, projectileRange, tempSpecialMulti, projectileOwnerID, tempIsAdditionalProjectile, 
 temp28);
             filler7 = 46f-filler8;
         }
         else
         {
             // The single projectile spawns at the muzzle's current position.
-            self.SpawnProjectile(projectileSource, projectileMoveDirection, projectileDamage, projectileForce, projectileGiveXP, projectileCrit, projectileRange, gNozz.transform.position, projectileUniqueParams, HiddenStrings.ProjectileTag(), this, projectileMemberID, projectileUniqueParams, fireModeNames[(int)SecureValue.Get(wFireMode)]);
+            SpawnProjectile(projectileSource, projectileMoveDirection, projectileDamage, projectileForce, projectileGiveXP, projectileCrit, projectileRange, gNozz.transform.position, projectileUniqueParams, HiddenStrings.ProjectileTag(), this, projectileMemberID, projectileUniqueParams, fireModeNames[(int)SecureValue.Get(wFireMode)]);
             filler9 = 106f;
         }
 

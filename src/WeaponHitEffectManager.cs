@@ -32,7 +32,6 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 	/// wUniqueAttributes has an entry for the unique-type key.
 	/// </summary>
 	public virtual void ALRANOR_68253e26cf73e519d416e2acae6cf1c24fcd3473(Vector3 hitPos, Vector3 hitNormal) {
-		ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 all = this;
 		string used = WeaponFXKeys.GetUsedWeaponType();
 		if (!wUniqueAttributes.ContainsKey(WeaponFXKeys.GetWeaponUniqueType())) return ;
 		// The unique-type entry replaces the used weapon type, so it alone decides which impact
@@ -40,12 +39,12 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		if (wUniqueAttributes.ContainsKey(WeaponFXKeys.GetWeaponUniqueType())) used = wUniqueAttributes[WeaponFXKeys.GetWeaponUniqueType()];
 		// Color 1 tints the light, the material and every particle system except those marked by
 		// the unique object name; each colour falls back to its default when its key is absent.
-		Color used1 = all.ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2();
+		Color used1 = ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2();
 		if (wUniqueAttributes.ContainsKey(WeaponFXKeys.GetWeaponHitEffectColor1Type())) {
 			used1 = ColorFromString(wUniqueAttributes[WeaponFXKeys.GetWeaponHitEffectColor1Type()], used1);
 		}
 
-		Color color1 = all.ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1();
+		Color color1 = ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1();
 		if (wUniqueAttributes.ContainsKey(WeaponFXKeys.GetWeaponHitEffectColor2Type())) {
 			color1 = ColorFromString(wUniqueAttributes[WeaponFXKeys.GetWeaponHitEffectColor2Type()], color1);
 		} 
@@ -147,7 +146,6 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 	/// forceElectric overrides any tracer type from the attributes.
 	/// </summary>
 	public virtual void ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(Vector3 startPosTracer , Vector3 _fwdDir, float distanceTracer, Transform lockTransform, bool forceElectric) {
-		ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 manager = this;
 
 		float lineWidth = 0.05f;
 
@@ -159,8 +157,8 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		lineWidth = Mathf.Clamp(lineWidth , 0.02f , 0.5f);
 
 
-		Color tracerBeamColor1 = manager.ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2();
-		Color tracerBeamColor2 = manager.ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1();
+		Color tracerBeamColor1 = ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2();
+		Color tracerBeamColor2 = ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1();
 
 		if (wUniqueAttributes.ContainsKey(WeaponFXKeys.GetWeaponHitEffectColor1Type())) {
 			tracerBeamColor1 = ColorFromString(wUniqueAttributes[WeaponFXKeys.GetWeaponHitEffectColor1Type()], tracerBeamColor1);

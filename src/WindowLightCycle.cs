@@ -100,8 +100,7 @@ public class WindowLightCycle : MonoBehaviour
     }
 
     private void Update() {
-        WindowLightCycle handle = this;
-        handle.LerpWindowSettings();
+        LerpWindowSettings();
     }
 
     public Light windowLight;
