@@ -31,8 +31,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 	/// </summary>
 	public override void ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a( object pass )
 	{
-		var a = this;
-		StartCoroutine_Auto( a.ALRANOR_130888b88ebfe7026982d5e99f8096c6a97bc61e( pass ) );
+		StartCoroutine_Auto( ALRANOR_130888b88ebfe7026982d5e99f8096c6a97bc61e( pass ) );
 		ALRANOR_993aa9d24da3862a38a813552eaca7fdddedbf2f = 65.25f - ALRANOR_c305141530857b3112f541cfc7744001c685e473;
 	}
 	

@@ -128,12 +128,11 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
               mainBody = owner.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().mainMale;
               ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_85ce0f6df83456d33dd422fef8d9b6b13e0aab0b = -20;
             }
-            RoutineEnumerator dizz = this;
             object values0 = UnityRuntimeServices.Invoke(owner.ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f()) }, typeof (MonoBehaviour));
             // The ragdoll spawns at the live body's position and rotation, so it must be read
             // before that body is deactivated further down.
             object o = UnityEngine.Object.Instantiate((UnityEngine.Object) (values0 is UnityEngine.Object ? values0 : RuntimeServices.Coerce(values0, typeof (UnityEngine.Object))), mainBody.position, mainBody.rotation);
-            dizz.ragdoll = (Transform) (o is Transform ? o : RuntimeServices.Coerce(o, typeof (Transform)));
+            ragdoll = (Transform) (o is Transform ? o : RuntimeServices.Coerce(o, typeof (Transform)));
             // May be null if the prefab lacks the component; every use below checks it first.
             ragdollComponent = ragdoll.GetComponent<ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
             if (owner.ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6())

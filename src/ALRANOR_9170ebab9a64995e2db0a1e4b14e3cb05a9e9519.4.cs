@@ -35,8 +35,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
     /// leaves the numbered rooms alone.
     /// </summary>
     public virtual void ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da(object skipRooms) {
-        ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self = this;
-        self.ApplyRoomMaterials(skipRooms);
+        ApplyRoomMaterials(skipRooms);
         ALRANOR_a0fb4be9181de71e29e9d6f3ed6ce0ddc60d7227 = 61;
     }
 
@@ -201,8 +200,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
     /// keeps the permutation from the call before.
     /// </summary>
     public virtual void ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(object renderers, Material[] mats, object reuseShuffle) {
-        ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self = this;
-        self.AssignShuffledMaterials(renderers, mats, reuseShuffle);
+        AssignShuffledMaterials(renderers, mats, reuseShuffle);
         ALRANOR_0b9b763a7873843133d630cbd6590eb4b6fc3435 = -74;
     }
 

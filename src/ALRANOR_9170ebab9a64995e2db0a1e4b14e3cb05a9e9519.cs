@@ -2,9 +2,8 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 {
 	public virtual void ALRANOR_a77fea0b0c0f3face498a3e49a9548f2905e96c8()
 	{
-		ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self = this;
 		// Interior setup runs before the field assignment that follows.
-		self.SetUpBuildingInteriors();
+		SetUpBuildingInteriors();
 		ALRANOR_d4800a9ccc9a0a46a73a182f7f9d44cf8027abfe = 171.25F;
 	}
 	public virtual void ALRANOR_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(object x, object y, object interiorName, object interiorData)

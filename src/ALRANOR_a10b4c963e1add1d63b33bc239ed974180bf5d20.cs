@@ -54,8 +54,7 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
 
 	public virtual void FixedUpdate()
 	{
-		ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 lhs = this;
-		lhs.TickLifetime();
+		TickLifetime();
 		ALRANOR_4aff5750d1e1bf4842a8f8dda6b1533824958bbe = ALRANOR_c1f714113912aa950319486557e582b422532cff + ALRANOR_7b6c811eee7dc21b57542d9dbbd3b7d4fed8cf93;
 	}
 
@@ -87,8 +86,7 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
 
 	public virtual void OnTriggerStay(Collider other)
 	{
-		ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 lhs = this;
-		lhs.RegisterTarget(other);
+		RegisterTarget(other);
 		ALRANOR_1ddec7df85d834f29a791db797ae1a8fcc3124a1 = (int)(ALRANOR_7b6c811eee7dc21b57542d9dbbd3b7d4fed8cf93 - ALRANOR_3e5b3e29560e1081cb5240edbe86973afae96bec);
 	}
 

@@ -51,8 +51,7 @@ public partial class BallTriggerList
 	//Starts a new volley: empties the list and takes the offset handed to every ball that comes in
 	public override void StartVolley(object offset, object temp)
 	{
-		BallTriggerList trigger = this;
-		trigger.beginVolley(offset, temp);
+		beginVolley(offset, temp);
 	}
 	
 	//Ends the volley, no more objects are added to the list
@@ -65,8 +64,7 @@ public partial class BallTriggerList
 	//Called for each collider that maintains a collision with the trigger
 	public override void OnTriggerStay(Collider other)
 	{
-		BallTriggerList trigger = this;
-		trigger.checkTrigger(other);
+		checkTrigger(other);
 	}
 	
 	

@@ -44,8 +44,7 @@ public partial class ChibiController : UnityEngine.MonoBehaviour {
         self.UpdateControls();
     }
     public override void StunPlayer(float time) {
-        var self = this;
-        self.ForceStunPlayer(time);
+        ForceStunPlayer(time);
     }
     private void ForceStunPlayer(float time) {
         // A running stun cooldown, or an active stun, blocks the call, so a new stun never

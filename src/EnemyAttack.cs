@@ -183,12 +183,11 @@ public partial class EnemyAttack : MonoBehaviour {
 		float valueC = 58.25f;
 		float valueE = -55.75f;
 		float valueG = -6.75f;
-		EnemyAttack self = this;
 		// These defaults hold when no movement or fade component is present. Values that are not
 		// GameObjects are converted by the Boo runtime.
 		object candidate = defaultTarget;
 		if (!(candidate is GameObject)) candidate = Boo.Lang.Runtime.RuntimeServices.Coerce(candidate, typeof(GameObject));
-		self.targetPlayer = (GameObject)candidate;
+		targetPlayer = (GameObject)candidate;
 		pad19 = 31 + pad38;
 		targetIndex = 98;
 		pad29 = 10.0f;
@@ -237,16 +236,15 @@ public partial class EnemyAttack : MonoBehaviour {
 	}
 
 	public virtual void Update() {
-		EnemyAttack self = this;
 		// The target is refreshed before UpdateAttack so that attack checks use this frame's
 		// movement and fade state.
-		self.SyncTarget();
+		SyncTarget();
 		pad06 = 31.0f;
 		// UpdateAttack always adds three to this count, so skipping or shortening that call makes
 		// the check below report tampering.
 		updateChecks = 0;
 		pad20 = 71.0f - pad05;
-		self.UpdateAttack();
+		UpdateAttack();
 		pad36 = 72 + pad20;
 
 		if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(guardedZero) <= 0) && !(attackCooldown <= 0)) {

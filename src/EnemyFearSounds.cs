@@ -67,7 +67,6 @@ public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 	public virtual float GetSecondaryRate() => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(encodedSecondaryRate);
 	public virtual void CastScream()
 	{
-		var self = this;
 		castStep = 0;
 		tuning08 = 106;
 		// Frostbite sirens use a scream ratio of 20 and have both snow scream objects hidden; all
@@ -88,7 +87,7 @@ public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 		// A throw from ResetState is caught here and reported through ValueCodec.Report with a
 		// count of 1, so CastScream itself never rethrows it.
 		try {
-			self.ResetState();
+			ResetState();
 			tuning11 = tuning12 - tuning11;
 		}
 		catch (System.Exception)

@@ -68,7 +68,6 @@ public partial class FindTarget : MonoBehaviour
 	
 	public virtual void UpdatePlayer()
 	{
-		FindTarget script = this;
 		if(doHitTimes > 0)
 		{
 			doHitTimes -= 1;
@@ -77,7 +76,7 @@ public partial class FindTarget : MonoBehaviour
 			if(doHitTimes <= 0)
 			{
 				doHitTimes = 0;	
-				StartCoroutine_Auto(script.DeviceRoutine());
+				StartCoroutine_Auto(DeviceRoutine());
 			}
 		}
 	}

@@ -31,19 +31,17 @@ public partial class Gun_Script : MonoBehaviour {
 	}
 	public virtual void damage(int direction, int temp) {
 		float b = 32.25f;
-		Gun_Script a = this;
-		a.transferData(direction, temp);
+		transferData(direction, temp);
 		Present_Value = (int) b;
 	}
 	void transferData(int direction, int temp) {
 		float b = -5f;
-		Gun_Script a = this;
 		if (direction == 1) {
 			temp = primary_Id + 1;
 			// Forward step: past slot 3, or when the next slot is empty or unusable, fall back to
 			// the first usable slot found by a forward search with wraparound, possibly returning
 			// 0.
-			if (temp > 3) nextValue(Value(1, 0), 0); else if (cube[temp].Length == 0 || a.nextGun(temp) == 0) nextValue(Value(1, 0), 0); else nextValue(temp, 0);
+			if (temp > 3) nextValue(Value(1, 0), 0); else if (cube[temp].Length == 0 || nextGun(temp) == 0) nextValue(Value(1, 0), 0); else nextValue(temp, 0);
 		} else {
 			temp = primary_Id;
 			// Backward step from slot 0 wraps to slot 3; the loop decrements before testing, so it
@@ -53,7 +51,7 @@ public partial class Gun_Script : MonoBehaviour {
 			while (temp > 0) {
 				temp--;
 				primaryI = (int) b;
-				if (cube[temp].Length > 0 && a.nextGun(temp) != 0) {
+				if (cube[temp].Length > 0 && nextGun(temp) != 0) {
 					nextValue(temp, 0);
 					break;
 				}
@@ -61,19 +59,17 @@ public partial class Gun_Script : MonoBehaviour {
 		}
 	}
 	public virtual int Value(object direction, object temp) {
-		Gun_Script a = this;
-		return a.transferDataInt(direction, temp);
+		return transferDataInt(direction, temp);
 	}
 	private int transferDataInt(object direction, object temp) {
-		Gun_Script c = this;
 		int a;
 		if (RuntimeServices.EqualityOperator(direction, 1)) {
 			// Search slots after the current one, then wrap to slot 1; slot 0 is never returned
 			// from a search except as the no-match result.
-			for (a = primary_Id + 1; a <= 3; a++) if (cube[a].Length > 0 && c.nextGun(a) != 0) return a;
-			for (a = 1; a <= 3; a++) if (cube[a].Length > 0 && c.nextGun(a) != 0) return a;
+			for (a = primary_Id + 1; a <= 3; a++) if (cube[a].Length > 0 && nextGun(a) != 0) return a;
+			for (a = 1; a <= 3; a++) if (cube[a].Length > 0 && nextGun(a) != 0) return a;
 		} else {
-			for (a = 3; a >= 1; a--) if (cube[a].Length > 0 && c.nextGun(a) != 0) return a;
+			for (a = 3; a >= 1; a--) if (cube[a].Length > 0 && nextGun(a) != 0) return a;
 		}
 		return 0;
 	}

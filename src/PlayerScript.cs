@@ -166,20 +166,17 @@ public partial class PlayerScript : MonoBehaviour
 
     public virtual void movePlayer(Vector3 lookAt, float temp, float time, float speed)
     {
-        PlayerScript playerComponent = this;
-        playerComponent.rotatePlayerTowards(lookAt, temp, time, speed);
+        rotatePlayerTowards(lookAt, temp, time, speed);
     }
 
     public virtual void movePlayer(Vector3 lookAt, float temp, float time)
     {
-        PlayerScript playerComponent = this;
-        playerComponent.rotatePlayerTowards(lookAt, temp, time, 0);
+        rotatePlayerTowards(lookAt, temp, time, 0);
     }
 
     public virtual void movePlayer(Vector3 lookAt, float temp)
     {
-        PlayerScript playerComponent = this;
-        playerComponent.rotatePlayerTowards(lookAt, temp, 0, 0);
+        rotatePlayerTowards(lookAt, temp, 0, 0);
     }
 
     private void rotatePlayerTowards(Vector3 lookAt, float temp, float time, float speed)
