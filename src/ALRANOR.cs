@@ -28,7 +28,7 @@ public class DyeColorMatcher : MonoBehaviour
 		Color c = ct;
 		float maxChannel = Mathf.Max(ct.r, Mathf.Max(ct.g, ct.b));
 		if (0 < maxChannel && maxChannel < 1) {
-			float scalar = 1 / (float)maxChannel;
+			float scalar = 1 / maxChannel;
 			ct.r = ct.r*scalar;
 			ct.g = ct.g*scalar;
 			ct.b = ct.b*scalar;

@@ -270,7 +270,7 @@ index=0;
 // This lets the same renderer array be passed through every category list, and each call only
 // affects its own pieces.
 for(;
-Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan",(object)index,(object)UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers,"length")));index++)if(!assigned[index]){int	materialIndex=ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90	((UnityScript.Lang.Array)(System.Array)mats,UnityScript.Lang.UnityRuntimeServices.GetProperty(	Boo.Lang.Runtime.RuntimeServices.GetSlice	(renderers,string.Empty,new object[]{(object)index}),"sharedMaterial"	)	);
+Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan",(object)index,UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers,"length")));index++)if(!assigned[index]){int	materialIndex=ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90	((UnityScript.Lang.Array)(System.Array)mats,UnityScript.Lang.UnityRuntimeServices.GetProperty(	Boo.Lang.Runtime.RuntimeServices.GetSlice	(renderers,string.Empty,new object[]{(object)index}),"sharedMaterial"	)	);
 if	(materialIndex>-1	)	{
 assigned[index]=true;
 // The new material is chosen through the permutation from the slot the old material sat in. With a

@@ -45,14 +45,14 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
 		// renderers is late-bound: its "length" property and each element are looked up at run
 		// time, so any object exposing length and an indexer works, and a missing member fails
 		// only when the loop runs.
-		for (int index = 0; Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", (object)index, (object)UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, "length"))); index++)
+		for (int index = 0; Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", (object)index, UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, "length"))); index++)
 			if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1)
 			{
 				// Only a renderer whose current shared material is already in mats gets swapped;
 				// found is -1 for any other material, which is then left alone.
-				int found = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)(global::System.Array)mats, (object)UnityScript.Lang.UnityRuntimeServices.GetProperty((object)Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial"));
+				int found = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)(global::System.Array)mats, UnityScript.Lang.UnityRuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial"));
 				if (found > -1)
-					Boo.Lang.Runtime.RuntimeServices.SetProperty((object)Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial", (object)mats[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((global::System.Array)mats) - 1)]);
+					Boo.Lang.Runtime.RuntimeServices.SetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial", (object)mats[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((global::System.Array)mats) - 1)]);
 			}
 	}
 

@@ -93,10 +93,10 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 		}
 		// Both sides are turned into floats before dividing so the ratio is not truncated by
 		// integer division.
-		float ratio = (float)UnityScript.Lang.UnityBuiltins.parseFloat(area) / (float)UnityScript.Lang.UnityBuiltins.parseFloat(defaultArea);
+		float ratio = UnityScript.Lang.UnityBuiltins.parseFloat(area) / UnityScript.Lang.UnityBuiltins.parseFloat(defaultArea);
 		// Example: value 10 with area 12800 gives ratio 0.5 and 5; value 1 with that ratio gives
 		// 0.5, which Mathf.Round takes to 0 (banker's rounding sends halves to even).
-		value = (float)UnityEngine.Mathf.Round((float)UnityScript.Lang.UnityBuiltins.parseFloat(value) * ratio);
+		value = UnityEngine.Mathf.Round(UnityScript.Lang.UnityBuiltins.parseFloat(value) * ratio);
 		// Anything under 1, including negative results, is clamped to zero.
 		if (value < 1f)
 		{

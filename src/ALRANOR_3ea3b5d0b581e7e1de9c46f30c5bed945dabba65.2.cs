@@ -21,7 +21,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
         float positiveSeed = 102;
 
         if (
-            (float)(ALRANOR_9a297c8f056c8bb9d41a6ed055516ee9d22cb7f3) ==
+            ALRANOR_9a297c8f056c8bb9d41a6ed055516ee9d22cb7f3 ==
             (float)(ALRANOR_eb437da38d0ecbd797b0522b260b4582e1efd497)
         )
         {
@@ -41,8 +41,8 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 
 
         if (
-            !((float)(ALRANOR_f48f75adf1bf9f92941b437670645904cd039f6a) >
-            (float)(ALRANOR_1de19bdc3042655a031489113eca48104f2afca5))
+            !(ALRANOR_f48f75adf1bf9f92941b437670645904cd039f6a >
+            ALRANOR_1de19bdc3042655a031489113eca48104f2afca5)
         )
         {
             ALRANOR_66daf146069a4d27b30d13ee644eec5829455b80 = 104;
@@ -59,9 +59,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
         ALRANOR_9a297c8f056c8bb9d41a6ed055516ee9d22cb7f3 = 50;
         ALRANOR_fed3ec4dbf250d28513f5249408fbcec0b1a40b7 = (int)(21.25f -
             ALRANOR_1de19bdc3042655a031489113eca48104f2afca5);
-        ALRANOR_7fed22bd6345d1ef5b84751c25d7114edf48f9d5 = (int)(
-                -1
-            );
+        ALRANOR_7fed22bd6345d1ef5b84751c25d7114edf48f9d5 = -1;
         ALRANOR_50ee8ffa0608684d780bd64008f12999165cce59 = (float)(
                 ALRANOR_e8dae9608ab4727a6f6e50336a20010428dab9fd -
                 ALRANOR_097663aac285ef9f39ea21ad94546942a4c5e5a6
@@ -69,8 +67,8 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 
         // A value compared with itself, so this branch never runs.
         if (
-            (int)(ALRANOR_7fed22bd6345d1ef5b84751c25d7114edf48f9d5) !=
-            (int)(ALRANOR_7fed22bd6345d1ef5b84751c25d7114edf48f9d5)
+            ALRANOR_7fed22bd6345d1ef5b84751c25d7114edf48f9d5 !=
+            ALRANOR_7fed22bd6345d1ef5b84751c25d7114edf48f9d5
         )
         {
             ALRANOR_18944e01e692eb5f578775f6cdf055faf6f886dc = (int)(positiveSeed);
@@ -130,10 +128,10 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                     ALRANOR_6ccfc5c2e9cde745e45d6639db2782954097db1c
                 );
             ALRANOR_4bcad2a03fdc6d2a7dd85dae008dd4ac66017b20 = 
-                (int)(-56);
+                -56;
             ALRANOR_eb437da38d0ecbd797b0522b260b4582e1efd497 = (int)(
-                    (float)(ALRANOR_cba7d5408740d9925bdce5951a7f999ece8639af) +
-                    (float)(ALRANOR_66daf146069a4d27b30d13ee644eec5829455b80)
+                    ALRANOR_cba7d5408740d9925bdce5951a7f999ece8639af +
+                    ALRANOR_66daf146069a4d27b30d13ee644eec5829455b80
                 );
         }
         else
@@ -145,7 +143,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                 ALRANOR_4bcad2a03fdc6d2a7dd85dae008dd4ac66017b20
             );
 
-        if (!((float)(ALRANOR_4615a82a4c9f7776e46cc0f005ada9fb1f65d060) < 27))
+        if (!(ALRANOR_4615a82a4c9f7776e46cc0f005ada9fb1f65d060 < 27))
         {
             ALRANOR_75785a3f5a2eec0e9ca6044916c7aa34ea28c280 = 10;
             ALRANOR_66daf146069a4d27b30d13ee644eec5829455b80 = 114;
@@ -270,9 +268,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                     case 2:
                         return FireSpecialAttack();
                     case 3:
-                        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_740be2d4c7547918d9155db6007f11edf9174e84 = (int)(
-                                -74
-                            );
+                        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_740be2d4c7547918d9155db6007f11edf9174e84 = -74;
                         FinishSpecialAttack();
                         return false;
                     case 4:
@@ -299,8 +295,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                         12.0f) 
                 ) ||
                 owner.ALRANOR_bceb54cd38100f15b04f62efe7d38a79a98dfb1e(
-                    (float)(
-                        12.0f) 
+                    12.0f 
                 )
 
                 )
@@ -339,22 +334,18 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                     );
 
                 owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
-                ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_1de4f809408e1e8648dc2666a6822a256a70b1c0 = (float)(
-                        115.5f
-                    );
+                ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_1de4f809408e1e8648dc2666a6822a256a70b1c0 = 115.5f;
 
                 // Indexing an Animation by a clip name gives null when the clip is missing.
                 // CrossFade is skipped then and the attack carries on with no animation.
                 if (
                     (bool)(UnityEngine.TrackedReference)owner.animationMesh[
-                            (string)(
-                                ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3)
+                            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3
                     ]
                 )
                 {
                     owner.animationMesh.CrossFade(
-                        (string)(
-                            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3)
+                        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3
                     );
                     ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_5a7b040410b5e74386cc5dce4bf1d7bdf0e71a82 = (float)(
                             -19f
@@ -408,13 +399,9 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                     // Example: a target 3 units along x and 4 along z gives 7, not 5. Line 375
                     // measures the hit point the same way so the two can be compared.
                     targetDistance = (float)(
-                            (float)(
-                                Mathf.Abs(targetTransform.position.x - owner.lookNozzle.transform.position.x)
-                            )
+                            Mathf.Abs(targetTransform.position.x - owner.lookNozzle.transform.position.x)
                             +
-                            (float)(
-                                Mathf.Abs(targetTransform.position.z - owner.lookNozzle.transform.position.z)
-                            )
+                            Mathf.Abs(targetTransform.position.z - owner.lookNozzle.transform.position.z)
                         );
                     ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_9a297c8f056c8bb9d41a6ed055516ee9d22cb7f3 = (float)(
                             132
@@ -468,16 +455,16 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 
                     // Fire only when the target is no farther than the first blocker. Ties fire,
                     // so a target touching the blocker still gets hit.
-                    if ((float)(targetDistance) <= (float)(hitDistance))
+                    if (targetDistance <= hitDistance)
 
                     {
                         spawnPosition = owner.lookNozzle.transform.position;
                         targetPosition = targetTransform.position;
                         // Spawn and aim points are both set to a fixed height of 1.5, so the shot
                         // travels level whatever the terrain or model height.
-                        spawnPosition.y = (float)(1.5f);
-                        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_7fed22bd6345d1ef5b84751c25d7114edf48f9d5 = (int)(32);
-                        targetPosition.y = (float)(1.5f);
+                        spawnPosition.y = 1.5f;
+                        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_7fed22bd6345d1ef5b84751c25d7114edf48f9d5 = 32;
+                        targetPosition.y = 1.5f;
                         ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_5a7b040410b5e74386cc5dce4bf1d7bdf0e71a82 = (float)(
                                 ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_4c02d48cd0e3c4b516a2134992c3d06143c21430 -
                                 ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_6ccfc5c2e9cde745e45d6639db2782954097db1c
@@ -487,35 +474,28 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                         // target is straight above or below the nozzle, the vector becomes zero
                         // and stays zero after Normalize.
                         shootDirection.y = (float)(
-                            (float)(
                                 0
-                            )
-                        );
+                            );
                         shootDirection.Normalize();
                         ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_1de19bdc3042655a031489113eca48104f2afca5 = (float)(
-                                    (float)(
                                             ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_7fed22bd6345d1ef5b84751c25d7114edf48f9d5 -
                                             ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_b6356a4ec9bcca4b5b5c0359054d04c4aa76489c
-                                        )
-
-                                );
+                                        );
                         projectile = null;
                         attackType = owner.specialAttackType;
                         // Only the acid and flame types get a projectile from the pool. For any
                         // other specialAttackType, projectile stays null and line 440 throws.
                         if (
                             attackType ==
-                            (string)(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7e6b815b0cd27d383a0a8032cccfeea9302dcd6df())
+                            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7e6b815b0cd27d383a0a8032cccfeea9302dcd6df()
                         )
                         {
                             projectile = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.enemyAcidProjectilePool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.enemyAcidProjectilePrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_b9784d0d4f2b40b83c67264f21481a9efb1a6bfb);
-                            ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_9a297c8f056c8bb9d41a6ed055516ee9d22cb7f3 = (float)(
-                                    117f
-                                );
+                            ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_9a297c8f056c8bb9d41a6ed055516ee9d22cb7f3 = 117f;
                         }
                         else if (
                             attackType ==
-                            (string)(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_17142c2c30ff485e29f100198e8818ed6130c8f6f())
+                            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_17142c2c30ff485e29f100198e8818ed6130c8f6f()
                         )
                         {
                             projectile = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.enemyFlameProjectilePool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.enemyFlameProjectilePrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_cd14b65985c9494a92cf0d3b05fb7fb52dbcc44d);
@@ -527,9 +507,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                         {
                         }
                         projectile.transform.position = spawnPosition;
-                        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_6ccfc5c2e9cde745e45d6639db2782954097db1c = (float)(
-                                81.25f
-                            );
+                        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_6ccfc5c2e9cde745e45d6639db2782954097db1c = 81.25f;
 
                         // LookRotation of a zero vector is not a usable rotation, so the
                         // projectile keeps its pooled rotation when the target is straight above
@@ -619,13 +597,11 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                 // back slightly early. Example: a 2.0 s clip gives a 1.25 s wait. A clip shorter
                 // than 0.75 s gives a negative wait, which finishes on the next frame.
                 if ((bool)(UnityEngine.TrackedReference)owner.animationMesh[
-                            (string)(
-                                ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3)
+                            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3
                     ])
                 {
                     return Yield(3, new WaitForSeconds(owner.animationMesh[
-                            (string)(
-                                ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3)
+                            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3
                     ].length - 0.75f));
                 }
 
@@ -644,14 +620,10 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 
                 // Clearing both flags lets the next attack pass the check at line 238.
                 owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
-                ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_4bcad2a03fdc6d2a7dd85dae008dd4ac66017b20 = (int)(
-                        190
-                    );
+                ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_4bcad2a03fdc6d2a7dd85dae008dd4ac66017b20 = 190;
 
                 owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
-                ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_4c02d48cd0e3c4b516a2134992c3d06143c21430 = (float)(
-                        70.25f
-                    );
+                ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_4c02d48cd0e3c4b516a2134992c3d06143c21430 = 70.25f;
 
                 // State 1 marks the enumerator as done for any further MoveNext.
                 YieldDefault( 1 );

@@ -35,7 +35,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
         }
         int branchCounter = 0;
         ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b++;
-        ALRANOR_b62861ed0082031e2074f7422bb1e9916486512a = (int)(ALRANOR_d796b0f51167126a1bf3a70bd0f1f2b37e557054 - ALRANOR_fbe9a4be84f697cb54271ba4fba0295b4b25e6b3);
+        ALRANOR_b62861ed0082031e2074f7422bb1e9916486512a = ALRANOR_d796b0f51167126a1bf3a70bd0f1f2b37e557054 - ALRANOR_fbe9a4be84f697cb54271ba4fba0295b4b25e6b3;
         // This is a re-entry guard. The flag is set just below and cleared only on the
         // target-changed exit or at the very end, so a second start while one is running returns
         // immediately. It also returns when the damage value is not positive.
@@ -44,7 +44,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
             yield break;
         }
         ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
-        ALRANOR_e2db5a03c9b36b15105cb2bcc2998f793a5f7c58 = (int)88;
+        ALRANOR_e2db5a03c9b36b15105cb2bcc2998f793a5f7c58 = 88;
         // Only the first attack waits 0.25 s before the target check. The flag is set right after,
         // so later attacks skip the delay.
         if (!ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3) {
@@ -88,7 +88,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
                 ALRANOR_0b33ab42b33541abe9164b3130a3463d796ceab5 = 30 - ALRANOR_ab8d141db1341d6b8872f4e012ec3863a27a7c7d;
             } else if (comboStep == 2) {
                 anim = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11;
-                ALRANOR_2c6c6cbb5388049694ba7844e2b856f8ba360fe9 = (int)144;
+                ALRANOR_2c6c6cbb5388049694ba7844e2b856f8ba360fe9 = 144;
             } else if (comboStep == 3) {
                 anim = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
                 ALRANOR_d7ca2adf70ad2e2ac67ab9876bf306d658d9b727 = (float)((float)36 - ALRANOR_050b0655b6e049ff9195daa5703db38feaf08243);
@@ -101,7 +101,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
                 ALRANOR_8c1f9c2d8f2f7ed4f6969d52e663d0baec3141d5 = (int)(ALRANOR_e51e9cb71115a68de0f83379c367b40a7aed1c62 + ALRANOR_7a0eefe816b87cd5f43538f419ac8d9744c571c0);
             }
             ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43);
-            ALRANOR_050b0655b6e049ff9195daa5703db38feaf08243 = (int)(-26);
+            ALRANOR_050b0655b6e049ff9195daa5703db38feaf08243 = -26;
         }
         // The fade value is read once here. The hit checks compare against this copy, so a change
         // in fade during the attack has no effect on them.
@@ -111,10 +111,10 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
             ALRANOR_27602139e26e861c9decb2ae335d2141fdfb2e5a = (int)@and;
         }
         ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b++;
-        ALRANOR_86c1951d231f41d55f670ffb5b25b617ad97a91a = (int)(ALRANOR_d796b0f51167126a1bf3a70bd0f1f2b37e557054 - ALRANOR_050b0655b6e049ff9195daa5703db38feaf08243);
+        ALRANOR_86c1951d231f41d55f670ffb5b25b617ad97a91a = ALRANOR_d796b0f51167126a1bf3a70bd0f1f2b37e557054 - ALRANOR_050b0655b6e049ff9195daa5703db38feaf08243;
         // With wDbg set, animation, movement changes and the active-window wait are all skipped.
         if (!wDbg) {
-            ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = (int)0;
+            ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
             // Movement is stopped for the attack and its state is saved. Both are restored after
             // the two-frame wait at the end. With attackWhileMoving, movement is turned back on
             // under a different state instead.
@@ -138,7 +138,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
             // This keeps the field at no less than 0.5.
             if (!(ALRANOR_8df87a34b2cfcb090c4ae810443315e2b70d4227 >= (float)0.5)) {
                 ALRANOR_8df87a34b2cfcb090c4ae810443315e2b70d4227 = (float)0.5;
-                ALRANOR_d796b0f51167126a1bf3a70bd0f1f2b37e557054 = (int)(47 + ALRANOR_454a9b96b0c66ab023b87aef72b9180b48567b30);
+                ALRANOR_d796b0f51167126a1bf3a70bd0f1f2b37e557054 = 47 + ALRANOR_454a9b96b0c66ab023b87aef72b9180b48567b30;
             }
             // The active window is half the clip, scaled by playback speed, plus 0.025. Example: a
             // clip of length 2 at speed 1 gives 1.025 s, and a Frostbite Siren gets the full clip,
@@ -168,12 +168,12 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
                         targetDistance = (float)(UnityEngine.Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(((UnityEngine.Component)this).transform.position.z - lookNozzle.transform.position.z));
                         UnityEngine.Vector3 forward = lookNozzle.transform.TransformDirection(new UnityEngine.Vector3((float)0, (float)0, (float)1));
                         UnityEngine.RaycastHit nozzleHit = default(UnityEngine.RaycastHit);
-                        int nozzleMask = (int)1793024;
+                        int nozzleMask = 1793024;
                         // The mask is inverted, so the listed layers are excluded from the ray and
                         // every other layer can block it.
                         nozzleMask = ~nozzleMask;
                         branchCounter++;
-                        ALRANOR_aac14dcc198aad33429205ebc8e7c0517c624c41 = (int)-35;
+                        ALRANOR_aac14dcc198aad33429205ebc8e7c0517c624c41 = -35;
                         // The ray is cast 1.5 times the reach along the nozzle's forward axis.
                         // Trigger colliders and colliders carrying either of the two tags are
                         // ignored, so only solid, untagged geometry can block the grab.
@@ -211,7 +211,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
             }
             // This waits out the rest of the active window. A Frostbite Siren waits 22% here,
             // because its hits are spread across the later waits.
-            if (isFrostbiteSiren) yield return new UnityEngine.WaitForSeconds((float)(attackDuration * (float)0.22)); else yield return new UnityEngine.WaitForSeconds((float)attackDuration);
+            if (isFrostbiteSiren) yield return new UnityEngine.WaitForSeconds((float)(attackDuration * (float)0.22)); else yield return new UnityEngine.WaitForSeconds(attackDuration);
         }
         ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b++;
         ALRANOR_896e32674876c56444d69fd9d0f78a12790f84cb = (float)(84.75 - ALRANOR_454a9b96b0c66ab023b87aef72b9180b48567b30);
@@ -227,10 +227,10 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
                 playerDistance = (float)(UnityEngine.Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(((UnityEngine.Component)this).transform.position.z - lookNozzle.transform.position.z));
                 UnityEngine.Vector3 direction = lookNozzle.transform.TransformDirection(new UnityEngine.Vector3((float)0, (float)0, (float)1));
                 UnityEngine.RaycastHit hit = default(UnityEngine.RaycastHit);
-                int layerMask = (int)1793024;
+                int layerMask = 1793024;
                 layerMask = ~layerMask;
                 branchCounter++;
-                ALRANOR_d8203e659a5494abbdfc96ea342e79e4f47f2262 = (int)(ALRANOR_2c6c6cbb5388049694ba7844e2b856f8ba360fe9 + ALRANOR_1a74e52111f28144dc5d6cc8f2f4296709afc850);
+                ALRANOR_d8203e659a5494abbdfc96ea342e79e4f47f2262 = ALRANOR_2c6c6cbb5388049694ba7844e2b856f8ba360fe9 + ALRANOR_1a74e52111f28144dc5d6cc8f2f4296709afc850;
                 if (UnityEngine.Physics.Raycast(lookNozzle.transform.position, direction, out hit, (float)(ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e * 1.5), layerMask) && !hit.collider.isTrigger && !((UnityEngine.Component)hit.collider).CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !((UnityEngine.Component)hit.collider).CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f())) {
                     blockDistance = (float)(UnityEngine.Mathf.Abs(hit.point.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(hit.point.z - lookNozzle.transform.position.z));
                     ALRANOR_e51e9cb71115a68de0f83379c367b40a7aed1c62 = (int)(71.75 + ALRANOR_703d1688388654c24c465d845b5569068551c4c1);
@@ -245,8 +245,8 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
             if (!(blockDistance <= playerDistance) && !(playerDistance >= ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e * (float)2.5)) {
                 ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = (ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163)targetPlayer.GetComponent(typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163));
                 UnityEngine.Rigidbody body = player.ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8();
-                player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = (int)0;
-                ALRANOR_fbe9a4be84f697cb54271ba4fba0295b4b25e6b3 = (int)117;
+                player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
+                ALRANOR_fbe9a4be84f697cb54271ba4fba0295b4b25e6b3 = 117;
                 if (player.playerNum == 0) {
                     // This runs only when the stored timestamp is not ahead of real time. It
                     // stamps the current time and adds this attack's damage to the running total.
@@ -287,23 +287,23 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
                     yield return new UnityEngine.WaitForSeconds((float)(attackDuration * (float)0.3));
                     ALRANOR_ec1dc9abb1f4fdec21cc64da8ac9fa34f4f97e3d = (int)(26.75 + ALRANOR_ec1dc9abb1f4fdec21cc64da8ac9fa34f4f97e3d);
                     if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < (float)1)) {
-                        player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = (int)0;
+                        player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
                         ALRANOR_454a9b96b0c66ab023b87aef72b9180b48567b30 = (int)czd;
                         player.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
-                        ALRANOR_27602139e26e861c9decb2ae335d2141fdfb2e5a = (int)52;
+                        ALRANOR_27602139e26e861c9decb2ae335d2141fdfb2e5a = 52;
                     }
                     yield return new UnityEngine.WaitForSeconds((float)(attackDuration * (float)0.03));
                     ALRANOR_283710a7c199646085011936131b98a17bf12cc0 = (int)(64 + ALRANOR_7a0eefe816b87cd5f43538f419ac8d9744c571c0);
                     if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < (float)1)) {
-                        player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = (int)0;
-                        ALRANOR_e2db5a03c9b36b15105cb2bcc2998f793a5f7c58 = (int)52;
+                        player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
+                        ALRANOR_e2db5a03c9b36b15105cb2bcc2998f793a5f7c58 = 52;
                         player.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
                         ALRANOR_e51e9cb71115a68de0f83379c367b40a7aed1c62 = (int)(ALRANOR_27602139e26e861c9decb2ae335d2141fdfb2e5a + ALRANOR_454a9b96b0c66ab023b87aef72b9180b48567b30);
                     }
                     yield return new UnityEngine.WaitForSeconds((float)(attackDuration * (float)0.24));
                     ALRANOR_454a9b96b0c66ab023b87aef72b9180b48567b30 = (int)(ALRANOR_896e32674876c56444d69fd9d0f78a12790f84cb - ALRANOR_2c6c6cbb5388049694ba7844e2b856f8ba360fe9);
                     if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < (float)1)) {
-                        player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = (int)0;
+                        player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
                         ALRANOR_ac8f0df87b086a3d48a127cdcc52e7ad68c32965 = (int)(ALRANOR_454a9b96b0c66ab023b87aef72b9180b48567b30 - ALRANOR_c7e92f88c1a804fb7f27e397201282448dcfa034);
                         player.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
                         ALRANOR_e51e9cb71115a68de0f83379c367b40a7aed1c62 = (int)(ALRANOR_b62861ed0082031e2074f7422bb1e9916486512a - ALRANOR_050b0655b6e049ff9195daa5703db38feaf08243);
@@ -319,21 +319,21 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
             ALRANOR_aac14dcc198aad33429205ebc8e7c0517c624c41 = (int)(ALRANOR_c7e92f88c1a804fb7f27e397201282448dcfa034 - ALRANOR_7a60ccdfbe5532d5f8cb90ac6202fa4cf90a06c3);
         } else {
             branchCounter += 3;
-            ALRANOR_df0aba7deea7cdf61e8491799c3e972c0395a1cb = (int)(ALRANOR_4ca4f0d3605efd1148ebc65ae6e60aeaab7d9c40 - ALRANOR_d796b0f51167126a1bf3a70bd0f1f2b37e557054);
+            ALRANOR_df0aba7deea7cdf61e8491799c3e972c0395a1cb = ALRANOR_4ca4f0d3605efd1148ebc65ae6e60aeaab7d9c40 - ALRANOR_d796b0f51167126a1bf3a70bd0f1f2b37e557054;
         }
         ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b++;
         ALRANOR_45d3b9c0c07937507f687872d7c12a82baa88e59 = (int)(ALRANOR_8c1f9c2d8f2f7ed4f6969d52e663d0baec3141d5 - ALRANOR_703d1688388654c24c465d845b5569068551c4c1);
         ALRANOR_908f03c628d632c73b9f89d06115d05ea079eca0();
         ALRANOR_ac8f0df87b086a3d48a127cdcc52e7ad68c32965 = (int)cze;
         // The second body's mass is set back only when both objects exist.
-        if ((bool)(UnityEngine.Object)ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa && (bool)(UnityEngine.Object)ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377) ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa.mass = (float)ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_64cf04ed4f3e741cf02bc4a144e14841ca780123;
+        if ((bool)(UnityEngine.Object)ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa && (bool)(UnityEngine.Object)ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377) ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa.mass = ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_64cf04ed4f3e741cf02bc4a144e14841ca780123;
         // When this object is present, a follow-up animation plays and the recovery waits below
         // are skipped.
         if ((bool)(UnityEngine.Object)ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5) {
             ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5.ALRANOR_ba531fa061cc688ce407dd8d57f00130b66ad2f0();
             ALRANOR_896e32674876c56444d69fd9d0f78a12790f84cb = (float)42.75;
             anim = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_af6f91d1fdb9b624a52a4c0334164a3bb182344cf();
-            ALRANOR_fbe9a4be84f697cb54271ba4fba0295b4b25e6b3 = (int)-13;
+            ALRANOR_fbe9a4be84f697cb54271ba4fba0295b4b25e6b3 = -13;
             animationMesh.CrossFade(anim);
             ALRANOR_d7ca2adf70ad2e2ac67ab9876bf306d658d9b727 = (float)24;
         }
@@ -345,7 +345,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
             ALRANOR_75a31f7bd393e0627e5943fdfb7288a2e3426f68 = (float)147;
         } else yield return new UnityEngine.WaitForSeconds((float)(animationMesh[anim].length / (float)2 + 0.1)); else {
             yield return new UnityEngine.WaitForSeconds((float)1);
-            ALRANOR_454a9b96b0c66ab023b87aef72b9180b48567b30 = (int)(99 + ALRANOR_8c1f9c2d8f2f7ed4f6969d52e663d0baec3141d5);
+            ALRANOR_454a9b96b0c66ab023b87aef72b9180b48567b30 = 99 + ALRANOR_8c1f9c2d8f2f7ed4f6969d52e663d0baec3141d5;
         } else {
             yield return new UnityEngine.WaitForSeconds((float)(0.5 - attAnimWait));
             ALRANOR_ab8d141db1341d6b8872f4e012ec3863a27a7c7d = (float)1.25;
@@ -365,6 +365,6 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
         ALRANOR_8c1f9c2d8f2f7ed4f6969d52e663d0baec3141d5 = (int)(ALRANOR_75a31f7bd393e0627e5943fdfb7288a2e3426f68 + ALRANOR_4ca4f0d3605efd1148ebc65ae6e60aeaab7d9c40);
         if (branchCounter < 3) ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
         ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b++;
-        ALRANOR_8c1f9c2d8f2f7ed4f6969d52e663d0baec3141d5 = (int)(8 - ALRANOR_8c1f9c2d8f2f7ed4f6969d52e663d0baec3141d5);
+        ALRANOR_8c1f9c2d8f2f7ed4f6969d52e663d0baec3141d5 = 8 - ALRANOR_8c1f9c2d8f2f7ed4f6969d52e663d0baec3141d5;
     }
 }

@@ -42,7 +42,7 @@ public class ALRANOR_545a941496beb03f567550884e57db077ee82e8f : MonoBehaviour
 		// players.
 		if (((bool) this.mainPlayer) && (!((bool) this.mainPlayerScript)) && this.playerNum > 0)
 		{
-			this.mainPlayerScript = ((ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443) this.mainPlayer.GetComponent(((System.Type) typeof(ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443))));
+			this.mainPlayerScript = ((ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443) this.mainPlayer.GetComponent((typeof(ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443))));
 		}
 		if ((bool) this.mainPlayer)
 		{

@@ -314,7 +314,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
   public static int ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90 (UnityScript.Lang.Array items, object value)
   {
     for (int index = 0; index < items.length; index++)
-      if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator (value, (object)items [index]))
+      if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator (value, items [index]))
         return index;
     return -1;
   }

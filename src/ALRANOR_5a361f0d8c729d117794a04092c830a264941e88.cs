@@ -28,7 +28,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
         ALRANOR_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff = this.gameObject.transform.localScale;
         ALRANOR_06db4562871df6bc57838b78f876dd38e4a57f72 = 94;
         ALRANOR_bac3994dc9b211b0a4d6cd43eacd04a43b6e3502 = gameObject.transform.localPosition;
-        ALRANOR_46143400c7bd947a8501cef547e77ad6ca02f548 = (int) (61 - ALRANOR_b7e6d0cf6d39681af082a61a41e9521659a17d4a);
+        ALRANOR_46143400c7bd947a8501cef547e77ad6ca02f548 = 61 - ALRANOR_b7e6d0cf6d39681af082a61a41e9521659a17d4a;
     }
     
     public virtual void FixedUpdate()

@@ -8,7 +8,7 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
     {
         // Integer division truncates toward zero, so with a divisor of 4, 20 gives 5 - 1 = 4. A
         // zero divisor throws DivideByZeroException.
-        value = ( long )Convert.ToInt64(value) / ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 - ( 1L );
+        value = Convert.ToInt64(value) / ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 - ( 1L );
         ALRANOR_cb894224494b5265ea538b3bc2dd1563c24a9444 = ALRANOR_76c972df5e3cb84fa6c161a1da373df18756aff2 + ALRANOR_cb894224494b5265ea538b3bc2dd1563c24a9444;
         return value;
     }
@@ -79,7 +79,7 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
             {
                 ALRANOR_32afbb7d03f779b96dce263b90f935ed133d735b = mainPlayer.transform.position.x;
                 ALRANOR_4b81b5ff0755deab737ff916fcdb554bfde6a4c3 = mainPlayer.transform.position.z;
-                ALRANOR_1acacaba238debe121d4a04c3eb550083c789fff = ( ( int )( ALRANOR_1acacaba238debe121d4a04c3eb550083c789fff - ALRANOR_1a08059e39c19ad1fab1a39bc41e59ed24ba429b ) );
+                ALRANOR_1acacaba238debe121d4a04c3eb550083c789fff = ( ALRANOR_1acacaba238debe121d4a04c3eb550083c789fff - ALRANOR_1a08059e39c19ad1fab1a39bc41e59ed24ba429b );
                 ALRANOR_7a5d58d0ecf6b809a74d3c902a50dfc98a0edb32 = Time.realtimeSinceStartup;
                 ALRANOR_cbaa7528411ef0e18431d603121aae7a990b5924 = ( int )( movedMarker ) ;
             }

@@ -23,7 +23,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
         // Scale and position are reset before the new arguments are stored. The reset therefore
         // reads the chainsaw flag left by the previous call, not the one passed in here.
         ResetTransformAndScale();
-        ALRANOR_add1ec4f82abbd39c35ee4cd0e425eeeabd517c1 = (int)(95 - ALRANOR_4f333d709de315b81c72f16c0a24c61a4a12a452);
+        ALRANOR_add1ec4f82abbd39c35ee4cd0e425eeeabd517c1 = 95 - ALRANOR_4f333d709de315b81c72f16c0a24c61a4a12a452;
         // The Unbox calls expect the boxed argument to already hold the matching type and do not
         // convert other types.
         memberID = RuntimeServices.UnboxInt32(memberId);
@@ -42,8 +42,8 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
         ALRANOR_5d3d134abf95767b82d86397cac844cd1f95cda7 = 148.75f;
         willGrantExp = RuntimeServices.UnboxInt32(expArg);
         ALRANOR_9453d68cf4c5e9922a45fe1aaa172db34be9ea9d = 12.25f - ALRANOR_add1ec4f82abbd39c35ee4cd0e425eeeabd517c1;
-        ALRANOR_52f9ca8c39c41fb21289b4b75807152cc659d655 = (int)3;
-        ALRANOR_034061f3e18a94b008f49fa2f4cf85538e360cb7 = (int)(58 + ALRANOR_65cf45c474ede97959146fa9d7f0cd15bf089a28);
+        ALRANOR_52f9ca8c39c41fb21289b4b75807152cc659d655 = 3;
+        ALRANOR_034061f3e18a94b008f49fa2f4cf85538e360cb7 = 58 + ALRANOR_65cf45c474ede97959146fa9d7f0cd15bf089a28;
         ALRANOR_e9cedae67ae964c4e0a65edaa5230c3dc2ef7bbd = ownerArg;
         ALRANOR_65cf45c474ede97959146fa9d7f0cd15bf089a28 = (int)(39.25f + ALRANOR_92900aace34ffed969ccaf5e871b82f814112fdf);
         ALRANOR_67541015dcf8f671e8229041f43030a5ebea239f = RuntimeServices.UnboxSingle(secondFloatArg);

@@ -70,19 +70,19 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
         {
             // Each wait yields to Unity, letting other frames and coroutines run between the steps
             // of one cycle.
-            yield return new UnityEngine.WaitForSeconds((float) .5f);
+            yield return new UnityEngine.WaitForSeconds(.5f);
             ALRANOR_d28e28958b9f6d4db77bc86b343c93246f0fcfb2 = ((int) (88 - ALRANOR_60eb018168df1c0759913be1ea9d69475235c6ac));
             ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_1a0525d33f3efe3d846e83f3dfa7b2d5035b0cf2();
             ALRANOR_886be77f6630ce7b4677c54d1feeeb0ab3cc6e35 = -29.5f;
-            yield return new UnityEngine.WaitForSeconds((float) .5f);
+            yield return new UnityEngine.WaitForSeconds(.5f);
             ALRANOR_d8e45f033426ef5c78dbabcb4234d10caeaa8a93 = ((int) (a));
             ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_1a0525d33f3efe3d846e83f3dfa7b2d5035b0cf2();
             ALRANOR_997093bf2112ff5485bc9af3e036b46d8f2c3cee = ((int) (ALRANOR_60eb018168df1c0759913be1ea9d69475235c6ac + ALRANOR_4ee689a4930cca05af6cf163a429ff5a1d24adc9));
-            yield return new UnityEngine.WaitForSeconds((float) .5f);
+            yield return new UnityEngine.WaitForSeconds(.5f);
             ALRANOR_abb0c641203036398c6c56c2184a79e2f959491f = ((int) (b));
             ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_1a0525d33f3efe3d846e83f3dfa7b2d5035b0cf2();
             ALRANOR_886be77f6630ce7b4677c54d1feeeb0ab3cc6e35 = -17f;
-            yield return new UnityEngine.WaitForSeconds((float) .5f);
+            yield return new UnityEngine.WaitForSeconds(.5f);
             ALRANOR_886be77f6630ce7b4677c54d1feeeb0ab3cc6e35 = 75 + ALRANOR_a78af96ab817b8f448e24ca9d374a7ae38847ec9;
             ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_1a0525d33f3efe3d846e83f3dfa7b2d5035b0cf2();
             ALRANOR_04893f0e6e888c74138a2d063d77abd3b52a11bc = 88f;

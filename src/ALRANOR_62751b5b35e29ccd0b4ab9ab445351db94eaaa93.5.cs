@@ -47,7 +47,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
                     }
                     // After a request finishes, wait 0.05 s before sending the next, which spaces
                     // consecutive messages at least that far apart.
-                    return Yield(3, new WaitForSeconds((float)0.05f));
+                    return Yield(3, new WaitForSeconds(0.05f));
                 }
                 if (this._state == 3)
                 {
@@ -71,7 +71,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
                         return YieldDefault(2);
                     }
                 }
-                return Yield(3, new WaitForSeconds((float)0.05f));
+                return Yield(3, new WaitForSeconds(0.05f));
             }
         }
     }
@@ -168,11 +168,11 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
                         this.cycleCount = 0;
                         ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_41b95fb842a62ec149da7b4cb48464a64a9408ce = ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_a14aefcbbd3a93d9877b10ccc297c5c0a1c9107e - ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_545e72b0f189414453d7b245135e8dc8b85673a7;
                         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_c27dd12ba8fe19fd053badc4602e3d793dd4ac07();
-                        ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_4a7e30f48f3758ec17dadc1dbd6860c613b124a1 = (int)50 + ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_6b06fdef3ab0515d6500578c2fc16031dacf160f;
+                        ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_4a7e30f48f3758ec17dadc1dbd6860c613b124a1 = 50 + ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_6b06fdef3ab0515d6500578c2fc16031dacf160f;
                         ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_67045ef1f9fca8b7dc621a1af619ac5aacd51b61();
                         ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_545e72b0f189414453d7b245135e8dc8b85673a7 = ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_04893f0e6e888c74138a2d063d77abd3b52a11bc - ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_51ae69260e9c7b771467937b6b4b55cbed68306a;
                         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_dbcc8d491a94bb77367f5a3da1dbaa14a81476ca();
-                        ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_997093bf2112ff5485bc9af3e036b46d8f2c3cee = (int)(86);
+                        ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_997093bf2112ff5485bc9af3e036b46d8f2c3cee = 86;
                         ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e((object)(false));
                         ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_01f54bdedc06c4badfa8bc87f51eb04f3275e3fd = (int)(31.75f + ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_886be77f6630ce7b4677c54d1feeeb0ab3cc6e35);
                     }
@@ -271,7 +271,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
                                     this.minWalkSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.movement.ALRANOR_a6c6f5fdeec51b390540704d4ff9a7aea2061218);
                                     ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_4ee689a4930cca05af6cf163a429ff5a1d24adc9 = (int)(60 - ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_01f54bdedc06c4badfa8bc87f51eb04f3275e3fd);
                                     ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0d56dd9e1f6c4c99ce5979e32e51738432c96f7ef(), (object)(this.minWalkSpeed));
-                                    ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_a78af96ab817b8f448e24ca9d374a7ae38847ec9 = (int)(13 - ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_abb0c641203036398c6c56c2184a79e2f959491f);
+                                    ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_a78af96ab817b8f448e24ca9d374a7ae38847ec9 = 13 - ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_abb0c641203036398c6c56c2184a79e2f959491f;
                                 }
                             }
                             this.skipCount = 0;

@@ -111,7 +111,7 @@ public class ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17 : MonoBehaviour
             }
             else
             {
-                materials[i] = (Material)UnityEngine.Object.Instantiate(materialSettings[i].Key);
+                materials[i] = UnityEngine.Object.Instantiate(materialSettings[i].Key);
                 materials[i].shader = GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6(materialSettings[i].Key);
                 if (materialSettings[i].Value == null)
                 {
@@ -281,7 +281,7 @@ public class ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17 : MonoBehaviour
         ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247.nearClipPlane = 0.1f;
         // The camera is disabled so it only draws when Render is called explicitly.
         ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247.enabled = false;
-        quad = (GameObject)UnityEngine.Object.Instantiate(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.textureQuad, new Vector3(30000f, 30000f, 30000f), Quaternion.identity);
+        quad = UnityEngine.Object.Instantiate(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.textureQuad, new Vector3(30000f, 30000f, 30000f), Quaternion.identity);
         quad.gameObject.name = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_351e0bc46caf8b35260d2be83bf74035ad503de2f();
         quad.transform.localScale = new Vector3(1f, 1f, 1f);
         // Shifting the quad by half a unit on x and z lines it up with the camera, which stays at

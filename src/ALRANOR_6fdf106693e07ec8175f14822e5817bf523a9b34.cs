@@ -114,7 +114,7 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
         var secondValue = -30;
         var thirdValue = -18;
         ALRANOR_5c0f3f90382500c2f7d3318da8d3818941ce963e = 46 + ALRANOR_1d279eb90d7c24e9f4d75b3671148acaa9a33135;
-        ALRANOR_bb2e7d0c7ae01b5456d1e65d8d57319691b1414e = (int)(ALRANOR_886393519170a60c5e8d61727a64b78a373a3ec1 - ALRANOR_74af8a94f125827e23e8165b608e8d1c9a9b11f0);
+        ALRANOR_bb2e7d0c7ae01b5456d1e65d8d57319691b1414e = ALRANOR_886393519170a60c5e8d61727a64b78a373a3ec1 - ALRANOR_74af8a94f125827e23e8165b608e8d1c9a9b11f0;
         ALRANOR_f594305befe165083f85ff5724b9becb69d8257c = -26.5f;
         ALRANOR_aefc472f77333e555c16c8f5e9e366ced9ff3d37 = ALRANOR_1597a438f3ea4cc967e13ed54c21347924ecdb47 + ALRANOR_f594305befe165083f85ff5724b9becb69d8257c;
 
@@ -126,7 +126,7 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
         }
 
         ALRANOR_35be5d02a818ae4c22597bf3c67f869218aa3c7b = (int)(23 - ALRANOR_57ae0f627ea3499090b0265e534776cd657f9817);
-        ALRANOR_ea2377367bb06974f6c7b58ccbad57d9f91bfeef = (int)firstValue;
+        ALRANOR_ea2377367bb06974f6c7b58ccbad57d9f91bfeef = firstValue;
 
         if (ALRANOR_cefac79b58890ed75ff5defd5a9f59ae05e0dcea > ALRANOR_8c5bb94a0006182d28eead5153f37a0ab4c04b19)
         {
@@ -134,7 +134,7 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
             ALRANOR_3f1d8f7527630f1617da790abd1a3e5827de60d2 = ALRANOR_ca1654e301dd0130bc069e5412b212c3a669d7e9 + ALRANOR_de2b0c20cc351afa2344c244401c36005d9c804c;
         }
 
-        ALRANOR_de2b0c20cc351afa2344c244401c36005d9c804c = (int)secondValue;
+        ALRANOR_de2b0c20cc351afa2344c244401c36005d9c804c = secondValue;
 
         if (ALRANOR_b54db035926815ce07e7c488f878648876f384f9 >= ALRANOR_8462544e09cb40bb39990093e4bedc813e2c8fca)
         {
@@ -142,7 +142,7 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
             ALRANOR_cefac79b58890ed75ff5defd5a9f59ae05e0dcea = -45.5f;
         }
 
-        ALRANOR_e9c0b90955eea4293418fd1df9293bf716d80a14 = (int)thirdValue;
+        ALRANOR_e9c0b90955eea4293418fd1df9293bf716d80a14 = thirdValue;
     }
 
     /// <summary>

@@ -50,7 +50,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 				ALRANOR_d707a27783daf60c9a2325bb93a7ffe64e952675 = 103.25f;
 				// Re-read from the argument on each hit so the multipliers below replace each
 				// other rather than compound.
-				float shotDamage = (float) (RuntimeServices.UnboxSingle(damage));
+				float shotDamage = RuntimeServices.UnboxSingle(damage);
 				// Falloff by hit order: first hit 100%, second and third 50%, fourth onward 30%.
 				// With damage 20 the targets take 20, 10, 10, 6, 6.
 				if (hitCount > 3)

@@ -51,7 +51,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		// Only the linked object's GameObject is destroyed, not this one.
 		if (ALRANOR_bdb467cabbe0555c9af9aa28ec8f12b2128388b3 != null)
 		{
-			UnityEngine.Object.Destroy((UnityEngine.Object)((Component)ALRANOR_bdb467cabbe0555c9af9aa28ec8f12b2128388b3).gameObject);
+			UnityEngine.Object.Destroy((UnityEngine.Object)(ALRANOR_bdb467cabbe0555c9af9aa28ec8f12b2128388b3).gameObject);
 		}
 	}
 
@@ -332,7 +332,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		object memberId, object hitId, object shooter)
 	{
 		if (projectilePrefabs.Length == 0 || projectilePrefabs[0] == null) return null;
-		GameObject projectile = (GameObject)Instantiate(projectilePrefabs[0], (Vector3)position, Quaternion.LookRotation((Vector3)direction));
+		GameObject projectile = Instantiate(projectilePrefabs[0], (Vector3)position, Quaternion.LookRotation((Vector3)direction));
 		projectile.tag = (string)tag;
 		projectile.GetComponent<Projectile>().Initialize(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(shooterNum), (Vector3)direction,
 			Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (Vector3)force, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(giveXP),
@@ -350,7 +350,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 	{
 		GameObject prefab = globalManifest != null ? globalManifest.GetObject((string)effectName) as GameObject : null;
 		if (prefab == null) return null;
-		GameObject effect = (GameObject)Instantiate(prefab, (Vector3)position, Quaternion.LookRotation((Vector3)direction));
+		GameObject effect = Instantiate(prefab, (Vector3)position, Quaternion.LookRotation((Vector3)direction));
 		effect.tag = (string)tag;
 		return effect;
 	}

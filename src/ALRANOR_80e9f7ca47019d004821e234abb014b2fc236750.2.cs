@@ -55,8 +55,8 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
             ALRANOR_1aca7655c3592f1e72b1318d704974e83e3db8a9 = ALRANOR_2fd51a4eeb2c6aaf6b9d4970dc1c93e05500e0f5 -
                                                            ALRANOR_7412a67607d59d41fa2613d99fcb3dfebce1f988;
             ALRANOR_a9d4346dc2c848bf81cbcbf5d36bb1a5ee96b1b0 = (int)low;
-            ALRANOR_e78da0292d945c4921c85776e8bf377674a388aa = (int)(ALRANOR_c3f7ce35343bea0a32de0bf99e9311952205e5f7 +
-                                                                   ALRANOR_cc2196ab3e35202f3b711a6e8f90d8b0d107960e);
+            ALRANOR_e78da0292d945c4921c85776e8bf377674a388aa = ALRANOR_c3f7ce35343bea0a32de0bf99e9311952205e5f7 +
+                                                                   ALRANOR_cc2196ab3e35202f3b711a6e8f90d8b0d107960e;
         }
 
         ALRANOR_540c7c974e239dd86003a5c8725fd63cf733744c = 20f - ALRANOR_cd07e91169f66b687e675e4072733b8c019a2331;
@@ -291,8 +291,8 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
         {
             ALRANOR_d6b600dac12a3af0c0d45317b18456b155d71b07 = ALRANOR_c4418c986f6de0b6a4e59db93761d9fa2d4869c3 - ALRANOR_87660541da9bfa5a987ce76d8142e7cb68cc38d1;
             ALRANOR_5cb6900ab81a14c0c90ebbd9af69e9dc9a6ae921 = ALRANOR_c4418c986f6de0b6a4e59db93761d9fa2d4869c3 - ALRANOR_a106f5fcb3562271b9297f77c6b8d89fd65336bf;
-            ALRANOR_83d2543eb6bb79eff76fac215485d888d0a85455 = (int)(61 +
-                                                                 ALRANOR_29a587fa5c6dd5d7b7d7404f7d08801f2ed0298b);
+            ALRANOR_83d2543eb6bb79eff76fac215485d888d0a85455 = 61 +
+                                                                 ALRANOR_29a587fa5c6dd5d7b7d7404f7d08801f2ed0298b;
         }
     }
 }

@@ -92,13 +92,13 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		ALRANOR_37696de917c1fedd20799c702683e0b4ffc26b41 = 136;
 		string requestKey = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f();
 		ALRANOR_1aca7655c3592f1e72b1318d704974e83e3db8a9 = -62;
-		int requestCode = (int)5;
+		int requestCode = 5;
 		ALRANOR_ee07ebe1bfd4179bf8dc7ec69bb96ec28a252d15 = ALRANOR_37696de917c1fedd20799c702683e0b4ffc26b41 + ALRANOR_c8d5ac75a00b34f8c6eb02bd887af351ba3b6d6d;
-		int retryFlag = (int)(0);
+		int retryFlag = 0;
 		ALRANOR_8f4663f392b568f8761356bf4be0ce0e9c7f9cb5 = ALRANOR_6c9abe3192ec19ab3183faa9eab878d6c94b8753 + ALRANOR_cc2196ab3e35202f3b711a6e8f90d8b0d107960e;
 		// retryFlag is 0 on a first try (attempt 0 or negative) and 1 on any retry; it is passed
 		// to the sender as is.
-		if(attempt > 0) retryFlag = (int)(1);
+		if(attempt > 0) retryFlag = 1;
 		// The first-try time is recorded only when attempt is 0 or less, so retries keep the
 		// original start time.
 		if(attempt <= 0) ALRANOR_5c8edcec402ae8f3b87939ac66f8091cb728c3da = global::UnityEngine.Time.realtimeSinceStartup;
@@ -118,12 +118,12 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		ALRANOR_5cb6900ab81a14c0c90ebbd9af69e9dc9a6ae921 = (float)(54f - ALRANOR_62969b08ba4e16b56439fa677d435b5741f045f4);
 		values.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Session.ToString());
 		keys.Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bbf77c0a6dbac40f865dc7b8530def2122fa5ccbf());
-		ALRANOR_7077fbcf01ec531709bdd8ca23547f41fed5e0e9 = (int)(10);
+		ALRANOR_7077fbcf01ec531709bdd8ca23547f41fed5e0e9 = 10;
 		// loadHash is forwarded unchanged when it is already a string and coerced to a string
 		// otherwise.
 		values.Add((global::System.String)((!(loadHash is global::System.String))? global::Boo.Lang.Runtime.RuntimeServices.Coerce(loadHash, typeof(global::System.String)) : loadHash));
 		keys.Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_061d27e9eab7818b7ccf97afdf9f78709d98ddc1f());
-		ALRANOR_a9d4346dc2c848bf81cbcbf5d36bb1a5ee96b1b0 = (int)(0x55);
+		ALRANOR_a9d4346dc2c848bf81cbcbf5d36bb1a5ee96b1b0 = 0x55;
 		// This value comes from the same call that produced requestKey, so the two match within
 		// one request.
 		values.Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f());
@@ -136,7 +136,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		// included, leaves it out.
 		if(global::Boo.Lang.Runtime.RuntimeServices.EqualityOperator(pumpST,(bool)true)) {
 			keys.Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6b88b978310d37be6eb73c2002fd12c709d96e58f());
-			ALRANOR_6c9abe3192ec19ab3183faa9eab878d6c94b8753 = (int)(89 + ALRANOR_b61d8765d1ecb9f20490b04c6fddaba9ca921482);
+			ALRANOR_6c9abe3192ec19ab3183faa9eab878d6c94b8753 = 89 + ALRANOR_b61d8765d1ecb9f20490b04c6fddaba9ca921482;
 			values.Add("1");
 		}
 		// This pair goes out on a first try only while the flag below is still false; the flag is
@@ -149,11 +149,11 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		// before the send.
 		if(attempt > 0) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(global::Boo.Lang.Runtime.RuntimeServices.op_Addition(global::Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f(), (global::System.Object)attempt), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_520dc1d9a7ec60cb3d69a83ab9a02cb996aab50df()), loadHash);
 		// Setting this after the check above keeps later first tries from adding that pair again.
-		ALRANOR_116572a893f7c0d1fe52d300227cf4a459b5aad9 = (bool)(true);
-		ALRANOR_02d4c3a4c803023f90f29139b9b292ea9f068e7e = (float)(38.25f);
+		ALRANOR_116572a893f7c0d1fe52d300227cf4a459b5aad9 = true;
+		ALRANOR_02d4c3a4c803023f90f29139b9b292ea9f068e7e = 38.25f;
 		// Both branches pass the same arguments; a retry adds a trailing false, while a first try
 		// uses the other call form.
-		if(attempt > 0) ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(address, requestKey, ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(attempt), requestCode, retryFlag, keys, values, (global::System.Object)attempt, (bool)(false)); else ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(address, requestKey, ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(attempt), requestCode, retryFlag, keys, values, (global::System.Object)attempt);
+		if(attempt > 0) ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(address, requestKey, ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(attempt), requestCode, retryFlag, keys, values, (global::System.Object)attempt, false); else ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(address, requestKey, ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(attempt), requestCode, retryFlag, keys, values, (global::System.Object)attempt);
 	}
 
 	/// <summary>
@@ -176,7 +176,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		// vars
 		float seedValue = 61.75f;
 		// flow
-		ALRANOR_f7712485cea0b3758a69d052965f08796db46c71(pair, global::Boo.Lang.Runtime.RuntimeServices.UnboxInt32((object)global::UnityScript.Lang.UnityRuntimeServices.Invoke((global::System.Object)typeof(global::UnityScript.Lang.UnityBuiltins), "parseInt", new global::System.Object[]{(global::System.Object)attemptText}, typeof(global::UnityEngine.MonoBehaviour))));
+		ALRANOR_f7712485cea0b3758a69d052965f08796db46c71(pair, global::Boo.Lang.Runtime.RuntimeServices.UnboxInt32(global::UnityScript.Lang.UnityRuntimeServices.Invoke((global::System.Object)typeof(global::UnityScript.Lang.UnityBuiltins), "parseInt", new global::System.Object[]{attemptText}, typeof(global::UnityEngine.MonoBehaviour))));
 		// The text is turned into an int by UnityScript's parseInt and passed with the pair before
 		// this field is set, so the call sees the old value.
 		ALRANOR_7077fbcf01ec531709bdd8ca23547f41fed5e0e9 = (int)(seedValue);
@@ -192,17 +192,17 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		float firstSeed = 80.5f;
 		float secondSeed = 25f;
 		// flow
-		ALRANOR_7813ac3eb87ccaaf46ff0c7fcf9f4c2368ecb1c5 = (int)(0x41);
+		ALRANOR_7813ac3eb87ccaaf46ff0c7fcf9f4c2368ecb1c5 = 0x41;
 		ALRANOR_90d37f1c25d49d5e389976f18b1beced4f87f2a5 = 108.25f;
-		ALRANOR_e34093e2caf0d270b5e631ac6725fdc8cd7b2da6 = (int)(45 - ALRANOR_ac4d8cf9bf1ef4c451989874925088ff64378f60);
+		ALRANOR_e34093e2caf0d270b5e631ac6725fdc8cd7b2da6 = 45 - ALRANOR_ac4d8cf9bf1ef4c451989874925088ff64378f60;
 		ALRANOR_e34302ae3ab2e0b0d25425d43563849cc7054bf3 = (int)(firstSeed);
 		// The negated comparison is also true when the field is NaN, so a NaN value takes this
 		// branch.
 		if(!(ALRANOR_9e688069535737339cd9f38e9f6d36f495de1d69 >= 63.75f)) {
-			ALRANOR_90d37f1c25d49d5e389976f18b1beced4f87f2a5 = (float)(26.5f);
+			ALRANOR_90d37f1c25d49d5e389976f18b1beced4f87f2a5 = 26.5f;
 			ALRANOR_f88d01c5c9351daa8b1929e16c2fb51fe4e59ac6 = (int)(0.25f - ALRANOR_5a9f8f06199cad08843d39e3529f04cbeee8cf59);
 		}
-		ALRANOR_7813ac3eb87ccaaf46ff0c7fcf9f4c2368ecb1c5 = (int)(46 + ALRANOR_29a587fa5c6dd5d7b7d7404f7d08801f2ed0298b);
+		ALRANOR_7813ac3eb87ccaaf46ff0c7fcf9f4c2368ecb1c5 = 46 + ALRANOR_29a587fa5c6dd5d7b7d7404f7d08801f2ed0298b;
 		ALRANOR_8f4663f392b568f8761356bf4be0ce0e9c7f9cb5 = (int)(secondSeed);
 		// The negated test runs the assignment for values of 79 or less.
 		if(!(ALRANOR_ce5be6b7bce504de7326488743bdeae1b2d4cb11 > 79)) ALRANOR_bd2c7748786032fed619a120df639f68cafba36c = ALRANOR_c8d5ac75a00b34f8c6eb02bd887af351ba3b6d6d - ALRANOR_c3f7ce35343bea0a32de0bf99e9311952205e5f7;

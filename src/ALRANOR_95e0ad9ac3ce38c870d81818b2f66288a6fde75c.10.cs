@@ -20,7 +20,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         {
             // The map surface is placed at height 10000, far from normal scene content, so that
             // only the map and markers fall inside the camera's short view range.
-            ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f=((GameObject)UnityEngine.Object.Instantiate(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapPrefab,new Vector3(((float)(9900)),((float)(10000)),((float)(9900))),Quaternion.identity));
+            ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f=(UnityEngine.Object.Instantiate(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapPrefab,new Vector3(((float)(9900)),((float)(10000)),((float)(9900))),Quaternion.identity));
             ALRANOR_3cb2b883d071eef411ca87153d0c4bc5f816dcd7=((int)(ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862-ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819));
             ALRANOR_01de3e35d3ba59368fb630d19d0b2f555bc6a635=ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f;
             ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339=((int)(66-ALRANOR_4ae1c5330685f7bd377256ffef2418ca10c95498));
@@ -28,14 +28,14 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             // setting the texture does not change other objects sharing the prefab's material.
             ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f.GetComponent<Renderer>().material.mainTexture=ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e;
             ALRANOR_4ae1c5330685f7bd377256ffef2418ca10c95498=ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265-ALRANOR_4ae1c5330685f7bd377256ffef2418ca10c95498;
-            ALRANOR_e19dac88e9c9d090b6b03171d60ce320d017ff05=((UnityEngine.Material)((Renderer)(ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f.GetComponent(typeof(Renderer)))).material);
+            ALRANOR_e19dac88e9c9d090b6b03171d60ce320d017ff05=(((Renderer)(ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f.GetComponent(typeof(Renderer)))).material);
             ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560=38.75f;
         }
         if(((UnityEngine.Object)ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerPrefab))
         {
             // The local marker is placed at 10000.201, just above the map surface, so it is drawn
             // on top of the map when seen from above.
-            ALRANOR_7eca893409144afd3c3951a64f79c97e0f056ec0=((GameObject)UnityEngine.Object.Instantiate(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerPrefab,new Vector3(((float)(9999)),((float)(10000.2010f)),((float)(9999))),Quaternion.identity));
+            ALRANOR_7eca893409144afd3c3951a64f79c97e0f056ec0=(UnityEngine.Object.Instantiate(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerPrefab,new Vector3(((float)(9999)),(10000.2010f),((float)(9999))),Quaternion.identity));
             ALRANOR_7eca893409144afd3c3951a64f79c97e0f056ec0.AddComponent<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>();
             ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695=137;
         }
@@ -128,7 +128,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         // Each marker gets a small random height offset of 0.0001 to 0.09 above 10000.101, so
         // markers that overlap on the map sit at slightly different heights instead of sharing one
         // plane. The local marker at 10000.201 sits above all of them.
-        GameObject marker=((GameObject)UnityEngine.Object.Instantiate(prefab,new Vector3(((float)(9999)),((float)(10000.1010f)+((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1,900)*0.0001f))),((float)(9999))),Quaternion.identity));
+        GameObject marker=(UnityEngine.Object.Instantiate(prefab,new Vector3(((float)(9999)),(10000.1010f+((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1,900)*0.0001f))),((float)(9999))),Quaternion.identity));
         marker.AddComponent<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>();
         ((ALRANOR_545a941496beb03f567550884e57db077ee82e8f)(marker.GetComponent(typeof(ALRANOR_545a941496beb03f567550884e57db077ee82e8f)))).ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(pNum);
         ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862=55f+ALRANOR_acfe362e7ac2c248b81b6f91841faf2de8e30d6e;

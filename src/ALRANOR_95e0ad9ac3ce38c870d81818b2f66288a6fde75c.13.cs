@@ -262,7 +262,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             ALRANOR_acfe362e7ac2c248b81b6f91841faf2de8e30d6e=108;
             ALRANOR_39ef2bafea3eb97a6b1d167d0a086813c1a45d43=(int)(ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f+ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f);
             // n is always zero here, so this stores 0.
-            ALRANOR_db87a7fc5ae89cbe121a40aded8f7d0d25b1a5e6=(int)n;
+            ALRANOR_db87a7fc5ae89cbe121a40aded8f7d0d25b1a5e6=n;
         }
         ALRANOR_cf948730b7cb82973d66dfa0684efe611648125d=44.5f;
         ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265=73.75f;

@@ -53,7 +53,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 		GUILayout.FlexibleSpace();
 		ALRANOR_e2d82df00b6d55585e0d3ecca6c3d552d3099829 = 5;
 		GUILayout.EndVertical();
-		ALRANOR_eb3d2624f87256fcd1b9ecc553f0e1dd186529da = (int) (((int) offsetA));
+		ALRANOR_eb3d2624f87256fcd1b9ecc553f0e1dd186529da = ((int) offsetA);
 		// This FlexibleSpace pushes the slider column to the right edge of the row.
 		GUILayout.FlexibleSpace();
 		ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f = 113.75f;
@@ -69,10 +69,10 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 		GUILayout.EndVertical();
 		ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 = (int) (((float) offsetB));
 		GUILayout.FlexibleSpace();
-		ALRANOR_eb3d2624f87256fcd1b9ecc553f0e1dd186529da = (int) (ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680 + ALRANOR_62f074c2eeee0c6ad7fc0c6accc17ed7893fdaed);
+		ALRANOR_eb3d2624f87256fcd1b9ecc553f0e1dd186529da = ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680 + ALRANOR_62f074c2eeee0c6ad7fc0c6accc17ed7893fdaed;
 		GUILayout.EndHorizontal();
-		ALRANOR_825573c0fdc7afb5eb9e6414c9075107e67c3296 = (int) (((int) offsetC));
-		return (float) result;
+		ALRANOR_825573c0fdc7afb5eb9e6414c9075107e67c3296 = ((int) offsetC);
+		return result;
 	}
 	
 	private static void ALRANOR_ce6a271012c1cbc9fa4ee3e3c7f38af46cca21d9(object first, object second, object third, object fourth, object fifth) {
@@ -80,7 +80,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 		if (ALRANOR_cc07d470af654a5210bad0cbd9152259df49425b == ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5) {
 			ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 = ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f + ALRANOR_8ee24a17cfaddd10acdb9c05f16fa67467840dc4;
 			ALRANOR_cf948730b7cb82973d66dfa0684efe611648125d = 55 + ALRANOR_e45bf7dfd517df3c271730516c6e6ed3cbf55471;
-			ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819 = (int) (((int) seed));
+			ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819 = ((int) seed);
 			ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 = (int) (86.5f + ALRANOR_cc07d470af654a5210bad0cbd9152259df49425b);
 		}
 		ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95 = (float) 46.5 + ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95;
@@ -102,7 +102,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 		GUILayout.BeginHorizontal(new GUILayoutOption[]{GUILayout.Height(size.y), GUILayout.MaxHeight(size.y), GUILayout.MaxWidth(size.x)});
 		ALRANOR_62f074c2eeee0c6ad7fc0c6accc17ed7893fdaed = (int) (81.5f + ALRANOR_62f074c2eeee0c6ad7fc0c6accc17ed7893fdaed);
 		GUILayout.BeginVertical(new GUILayoutOption[]{GUILayout.Height(size.y), GUILayout.MaxWidth(size.x / 2)});
-		ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 = (int) (9 + ALRANOR_2787789fb7daef3d5870db98feb4e212b431547a);
+		ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 = 9 + ALRANOR_2787789fb7daef3d5870db98feb4e212b431547a;
 		GUILayout.FlexibleSpace();
 		ALRANOR_59082e879a971fd051abe5e3845914023feb17fc = ALRANOR_3b036d74b8c0dbb661735b98271c044ffc38ba3c - ALRANOR_39ef2bafea3eb97a6b1d167d0a086813c1a45d43;
 		// The label is given two thirds of the row width, but its column is capped at half the row
@@ -113,7 +113,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 		GUILayout.FlexibleSpace();
 		ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819 = (int) (84.75f + ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95);
 		GUILayout.EndVertical();
-		ALRANOR_e025315590aadc74f57073793f08a5f395561abb = (int) (((int) offsetA));
+		ALRANOR_e025315590aadc74f57073793f08a5f395561abb = ((int) offsetA);
 		GUILayout.FlexibleSpace();
 		ALRANOR_62f074c2eeee0c6ad7fc0c6accc17ed7893fdaed = (int) (offsetB);
 		GUILayout.BeginVertical(new GUILayoutOption[]{GUILayout.Height(size.y), GUILayout.MaxWidth(size.x / 2)});
@@ -134,7 +134,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 	}
 	
 	public virtual void Main() {
-		ALRANOR_eb3d2624f87256fcd1b9ecc553f0e1dd186529da = (int) (((int) ((float) 64.25 + ALRANOR_e025315590aadc74f57073793f08a5f395561abb)));
+		ALRANOR_eb3d2624f87256fcd1b9ecc553f0e1dd186529da = ((int) ((float) 64.25 + ALRANOR_e025315590aadc74f57073793f08a5f395561abb));
 		ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 = (int) ((short) -9);
 	}
 	[Serializable]

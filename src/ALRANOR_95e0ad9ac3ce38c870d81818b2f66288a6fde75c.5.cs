@@ -19,7 +19,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 
         // The icons are laid out from the minimap's current size unless the snippet case below
         // swaps in the earlier size.
-        float instanceSize = (float)ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize;
+        float instanceSize = ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize;
 
         // While the snippet is toggled and the map is not enlarged, the previous size is used so
         // the icons stay where they were before the snippet changed the minimap size.
@@ -189,7 +189,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 = (int)horizontalOffset;
             // This folds to 41.75 plus the field, truncated toward zero by the int cast. It is
             // overwritten at 151.
-            ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f = (int)(42.5f-(float)0.75f+ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f);
+            ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f = (int)(42.5f-0.75f+ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f);
             ALRANOR_cc07d470af654a5210bad0cbd9152259df49425b = 86+ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5;
         }
 

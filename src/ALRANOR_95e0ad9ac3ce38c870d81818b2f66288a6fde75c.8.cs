@@ -297,7 +297,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
                 ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f = 149;
                 // Compared as an int because the stored value is truncated below. Sub-integer
                 // movement of the slider therefore does not call the handler.
-                int previousFrameLimit = (int) ALRANOR_2f7cba800d2e355a1234dcacf79878df778672f3;
+                int previousFrameLimit = ALRANOR_2f7cba800d2e355a1234dcacf79878df778672f3;
                 ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 = -32;
                 // The (int) cast truncates, so the slider moves in whole steps from 30 to 240. For
                 // example, 59.9 stores 59, and 240 is reached only at the far right end.

@@ -98,7 +98,7 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : EnemyRagdoll
 		{
 			// Only enemies with a non-empty type get a search box and a loot marker; the rest fall
 			// through to the fade branch below.
-			GameObject searchBox = (GameObject)Instantiate(
+			GameObject searchBox = Instantiate(
 				ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.enemySearchBox,
 				new Vector3(bones[0].transform.position.x, 0, bones[0].transform.position.z), Quaternion.identity);
 			ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 searchBoxScript = (ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87)searchBox.GetComponent(typeof(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87));

@@ -47,7 +47,7 @@ public class ALRANOR_c0aa103304aa772ac428bdb77154b167f8a5d610 : global::UnityEng
         global::System.Text.StringBuilder builder = GetBuilder();
         string hex = string.Empty;
         for (int i = 0; i < hash.Length; i++) {
-            hex = ((string) global::System.Convert.ToString(hash[i], 16));
+            hex = (global::System.Convert.ToString(hash[i], 16));
             // Convert.ToString(b, 16) drops the leading zero, so 0x0A gives "a"; padding keeps
             // every byte at two lowercase digits, so {0x0A, 0xFF} becomes "0aff".
             if ((hex.Length < 2)) builder.Append(HexPadding).Append(hex);
@@ -70,7 +70,7 @@ public class ALRANOR_c0aa103304aa772ac428bdb77154b167f8a5d610 : global::UnityEng
         global::System.Text.StringBuilder builder = GetBuilder();
         string hex = string.Empty;
         for (int i = 0; i < hash.Length; i++) {
-            hex = ((string) global::System.Convert.ToString(hash[i], 16));
+            hex = (global::System.Convert.ToString(hash[i], 16));
             if ((hex.Length < 2)) builder.Append(HexPadding).Append(hex);
             else builder.Append(hex);
         }

@@ -32,7 +32,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         ALRANOR_17d347f866d294d83f3f6f43867abe4fb221e8d1 = 6 + ALRANOR_9f399f6a6463dfacbe4ad70ca0fa2bf2a393a0af;
         if (!(ALRANOR_e6b859c8110c88cd3c2531257360778184b5fe9e > 51.75f))
         {
-            ALRANOR_93713a8a91de006cbf7fb9965d8084c18154b397 = (int) (ALRANOR_93afd44ccb1072965719402e1b63b71a3a654eb0 + ALRANOR_af8f67d68292b5ab55278984cfb1df541ecb9636);
+            ALRANOR_93713a8a91de006cbf7fb9965d8084c18154b397 = ALRANOR_93afd44ccb1072965719402e1b63b71a3a654eb0 + ALRANOR_af8f67d68292b5ab55278984cfb1df541ecb9636;
             ALRANOR_ed6fc8a4bc534acbc201258bbab59610a1a88b33 = ALRANOR_97087e68fca87b6452eb470f38b0a4ff067e0ece + ALRANOR_e1c7ec24f218ffbdda9234240d9a2139fb2cafa7;
         }
     }
@@ -163,7 +163,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
                 // Fixed velocity updates keep the source in step with physics, which matters once
                 // the body moves.
                 deathAudio.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
-                ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.ALRANOR_c100caed1226ae6a87c0acaeb2e62450cb138b9a = (int) (67 + ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.ALRANOR_93afd44ccb1072965719402e1b63b71a3a654eb0);
+                ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.ALRANOR_c100caed1226ae6a87c0acaeb2e62450cb138b9a = 67 + ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.ALRANOR_93afd44ccb1072965719402e1b63b71a3a654eb0;
                 // Volume depends on the character's world position, so a death far away plays
                 // quieter.
                 deathAudio.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(self.transform.position);
@@ -255,7 +255,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
                 ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.ALRANOR_17d347f866d294d83f3f6f43867abe4fb221e8d1 = ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.ALRANOR_fa5ef86eee8a5311ead0978ed5bb12303b9db918 - ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.ALRANOR_c695dc4962cc96cd3b9aef8fbc8fc58e98116acb;
                 // The dead flag is set only after the ragdoll, loot and drops are done.
                 self.ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e = true;
-                ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.ALRANOR_fc38c9843b47baa4ac4439d02cfd6668760d3e08 = (int) (21 + ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.ALRANOR_c695dc4962cc96cd3b9aef8fbc8fc58e98116acb);
+                ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.ALRANOR_fc38c9843b47baa4ac4439d02cfd6668760d3e08 = 21 + ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.ALRANOR_c695dc4962cc96cd3b9aef8fbc8fc58e98116acb;
                 // Both per-player arrays are indexed by playerNum, so it has to be a valid index
                 // for them; that includes 0 for non-player characters.
                 ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[self.playerNum] = true;

@@ -218,7 +218,7 @@ public partial class ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBeha
         }
         ALRANOR_a0999cecfbe1abeca60297b3bc26fa530fad59da = 105;
         ALRANOR_5a88aa19fb2c8085155ac50ba5f7a5babaaaebb0 = 20f;
-        ALRANOR_32b5d1e720be518168f4a0a241caee5ccda365dc = (int) start;
+        ALRANOR_32b5d1e720be518168f4a0a241caee5ccda365dc = start;
     }
     
     /// <summary>

@@ -54,7 +54,7 @@ public partial class ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c : ALRANOR_
     
     public static int ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(global::UnityScript.Lang.Array array, object item) {
         for (int i = 0; (i < array.length); i++) {
-            if (global::Boo.Lang.Runtime.RuntimeServices.EqualityOperator(item, ((object) (array[i])))) {
+            if (global::Boo.Lang.Runtime.RuntimeServices.EqualityOperator(item, (array[i]))) {
                 return i;
             }
         }
@@ -67,7 +67,7 @@ public partial class ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c : ALRANOR_
         int i = ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(array, item);
         // A missing item returns a boxed -1, the same value a -1 stored in array2 would give.
         // array2 must be at least as long as array.
-        return ((i != -1) ? ((object) (array2[i])) : ((object) (-1)));
+        return ((i != -1) ? (array2[i]) : ((object) (-1)));
     }
     
     public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(string @string) {

@@ -44,7 +44,7 @@ public partial class ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c : ALRANOR_
 			audioComponent.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(base.transform.position);
 			// Pitch moves in steps of 0.1 up from 0.8. For example, Rand returning 2 gives a pitch
 			// of 1.0.
-			audioComponent.pitch = 0.8f + (float)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.1f;
+			audioComponent.pitch = 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.1f;
 			ALRANOR_13f5a1a1dc5a082ad7fbeb818f521e5b39bd8a8b = (int)num2;
 			audioComponent.Play();
 			ALRANOR_78b6890da17d418cdc9233f8c2f541242e790b4e = 60 - ALRANOR_e63c26a6046c48ae2dd38490cbeb5aa7160379c1;

@@ -174,7 +174,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
         }
         else {
             this.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
-            ALRANOR_7e51adb06b54ec28b1d49cf9f23537231f5899be = ((int)((0 + ALRANOR_10801b3344e567fbb40ca521375ff5a4ed23d08f)));
+            ALRANOR_7e51adb06b54ec28b1d49cf9f23537231f5899be = ((0 + ALRANOR_10801b3344e567fbb40ca521375ff5a4ed23d08f));
         }
         
         this.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
@@ -230,7 +230,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
             // Only the frost variant shows the start effect and delays the scream animation.
             if (this.isFrostbiteSiren) {
                 this.snowScreamStart.SetActive(true);
-                ALRANOR_12d8f1e8f6169727e4d1a40b07ad429acd515337 = ((int)((0 - ALRANOR_6da94164c2e81becf47761bb836c5d7381536909)));
+                ALRANOR_12d8f1e8f6169727e4d1a40b07ad429acd515337 = ((0 - ALRANOR_6da94164c2e81becf47761bb836c5d7381536909));
                 yield return null;
                 ALRANOR_e984d0569b3f18891ef7c1b21beb887dc978d669 = ((int)(((76) + ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035)));
                 // During the frost wind-up, one frame passes and then 2 s with the start effect
@@ -340,7 +340,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
         }
         
         ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_7e51adb06b54ec28b1d49cf9f23537231f5899be = ((int)(valueA));
-        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_327140e3a82d0dbdfa78f600364beb760d714b59 = ((int)((35 + ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_10801b3344e567fbb40ca521375ff5a4ed23d08f)));
+        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_327140e3a82d0dbdfa78f600364beb760d714b59 = ((35 + ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_10801b3344e567fbb40ca521375ff5a4ed23d08f));
         if ((ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_242d0226f76fcd1131dbcc16be7e593e20d78532 <= 84)) {
             ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_1ed8ad609fe3976424ef803fd8f6cf9a52e7f7cf = (51 
                             + ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_4745b884f62f718a2ecf257f9a1ae781bafeb278);

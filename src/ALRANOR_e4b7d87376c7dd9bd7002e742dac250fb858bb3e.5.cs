@@ -39,7 +39,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 			if (owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || owner.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != required || owner.ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != required || !((Component)owner).gameObject.activeSelf || fadeAlpha < 1)
 			{
 				owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb = owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
-				ALRANOR_7e51adb06b54ec28b1d49cf9f23537231f5899be = (int)(ALRANOR_0d632cd02d688693ec8b45c3a927b89460890565 + ALRANOR_10801b3344e567fbb40ca521375ff5a4ed23d08f);
+				ALRANOR_7e51adb06b54ec28b1d49cf9f23537231f5899be = ALRANOR_0d632cd02d688693ec8b45c3a927b89460890565 + ALRANOR_10801b3344e567fbb40ca521375ff5a4ed23d08f;
 			}
 			else
 			{

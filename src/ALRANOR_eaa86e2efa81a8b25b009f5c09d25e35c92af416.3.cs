@@ -24,27 +24,27 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEng
         var firstValue = 22.75f;
         var secondValue = 105.25f;
         UnityEngine.GameObject found = default(UnityEngine.GameObject);
-        found = ((UnityEngine.GameObject)UnityEngine.GameObject.Find(((string)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff())));
+        found = (UnityEngine.GameObject.Find((ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff())));
         // Find returns null when no object has that name, so the destroy only runs if the object
         // exists in this level.
         if ((bool)((UnityEngine.Object)found))
             UnityEngine.Object.Destroy((UnityEngine.Object)found);
-        found = ((UnityEngine.GameObject)UnityEngine.GameObject.Find(((string)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf())));
+        found = (UnityEngine.GameObject.Find((ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf())));
         if ((bool)((UnityEngine.Object)found))
             UnityEngine.Object.Destroy((UnityEngine.Object)found);
         UnityEngine.GameObject[] tagged = default(UnityEngine.GameObject[]);
-        tagged = ((UnityEngine.GameObject[])UnityEngine.GameObject.FindGameObjectsWithTag(((string)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9f0177f8737ab5645e50b274cb19f53feb470daaf())));
+        tagged = (UnityEngine.GameObject.FindGameObjectsWithTag((ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9f0177f8737ab5645e50b274cb19f53feb470daaf())));
         // Every object carrying the tag is destroyed; an empty array makes the loop a no-op.
         for (int i = 0, count = ((System.Array)tagged).Length; i < count; ++i)
         {
             UnityEngine.Object.Destroy((UnityEngine.Object)tagged[i]);
         }
-        found = ((UnityEngine.GameObject)UnityEngine.GameObject.Find(((string)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_74b2399c0e5d225e9f4a0175d5b5f8e66c3e7be0f())));
+        found = (UnityEngine.GameObject.Find((ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_74b2399c0e5d225e9f4a0175d5b5f8e66c3e7be0f())));
         // Stores the difference of two fields, truncated toward zero by the int cast.
         ALRANOR_79376166f88e866dbbc77c05b9ccfcf48b084711 = (int)(ALRANOR_8cecb1cb15bedf2dddb896c1ff65cfaa6e87559e - ALRANOR_6da82a2dd0b7f455be947c41e5b6045c1efd51d3);
         if ((bool)((UnityEngine.Object)found))
             UnityEngine.Object.Destroy((UnityEngine.Object)found);
-        found = ((UnityEngine.GameObject)UnityEngine.GameObject.Find(((string)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4b31248afce876a945863318ee4388608831220af())));
+        found = (UnityEngine.GameObject.Find((ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4b31248afce876a945863318ee4388608831220af())));
         if ((bool)((UnityEngine.Object)found))
             UnityEngine.Object.Destroy((UnityEngine.Object)found);
         // Reset the distance checker held by the shared instance once the level's objects are
@@ -52,12 +52,12 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEng
         ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_distanceChecker.DeleteActives();
         ALRANOR_2434b2c9bc6f209f1003e340f42b72b53fcefcb3 = -41.75f;
         ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2[] placements = default(ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2[]);
-        placements = (ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2[])(UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2)) as ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2[]);
+        placements = UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2)) as ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2[];
         for (int i = 0, count = ((System.Array)placements).Length; i < count; ++i)
         {
             // The parent is read through a dynamic property lookup, not a typed field, so a rename
             // of that member only fails at run time.
-            object parent = UnityScript.Lang.UnityRuntimeServices.GetProperty((object)placements[i], ((string)"parent"));
+            object parent = UnityScript.Lang.UnityRuntimeServices.GetProperty((object)placements[i], ("parent"));
             // A value that is not already a Unity object is coerced before the destroy, which
             // takes only a Unity object.
             if (!(parent is UnityEngine.Object))
@@ -70,11 +70,11 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEng
             ALRANOR_8211baaffcf6c3653c4ef24373145a0a95d4032b = 97.5f + (float)ALRANOR_ff0118eb80d704786d32143a8f10910cb2c89f3d;
         }
         DecalPlacementCollider[] colliders = default(DecalPlacementCollider[]);
-        colliders = (DecalPlacementCollider[])(UnityEngine.Object.FindObjectsOfType(typeof(DecalPlacementCollider)) as DecalPlacementCollider[]);
+        colliders = UnityEngine.Object.FindObjectsOfType(typeof(DecalPlacementCollider)) as DecalPlacementCollider[];
         // Same parent teardown as the placements above, for decal placement colliders.
         for (int i = 0, count = ((System.Array)colliders).Length; i < count; ++i)
         {
-            object parent = UnityScript.Lang.UnityRuntimeServices.GetProperty((object)colliders[i], ((string)"parent"));
+            object parent = UnityScript.Lang.UnityRuntimeServices.GetProperty((object)colliders[i], ("parent"));
             if (!(parent is UnityEngine.Object))
             {
                 parent = Boo.Lang.Runtime.RuntimeServices.Coerce(parent, typeof(UnityEngine.Object));
@@ -93,7 +93,7 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEng
         if (UnityEngine.Application.platform != UnityEngine.RuntimePlatform.WindowsEditor && UnityEngine.Application.platform != UnityEngine.RuntimePlatform.OSXEditor)
         {
             UnityEngine.AsyncOperation unload = default(UnityEngine.AsyncOperation);
-            unload = ((UnityEngine.AsyncOperation)UnityEngine.Resources.UnloadUnusedAssets());
+            unload = (UnityEngine.Resources.UnloadUnusedAssets());
             // Poll once per frame until the unload completes, so the coroutine only ends after the
             // memory is released.
             while (!unload.isDone)
@@ -125,7 +125,7 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEng
         {
             ALRANOR_4f69b45eedb1f415cb1ffadb6b808bd12cee9462 = -24.5f;
             ALRANOR_4bfcbc96529d20bf300983ae7a51e57d88e5ed79 = 4f + ALRANOR_ff0118eb80d704786d32143a8f10910cb2c89f3d;
-            ALRANOR_770c261689f3d2352d9909f7de5e2bec048d5810 = (int)((int)ALRANOR_cb9e1166b51dd370cadf51bcd2b02ed74d517808 - ALRANOR_d3d99f2c0dc86738bc5fe8b7d45f73eda064e8a3);
+            ALRANOR_770c261689f3d2352d9909f7de5e2bec048d5810 = ALRANOR_cb9e1166b51dd370cadf51bcd2b02ed74d517808 - ALRANOR_d3d99f2c0dc86738bc5fe8b7d45f73eda064e8a3;
         }
     }
 }

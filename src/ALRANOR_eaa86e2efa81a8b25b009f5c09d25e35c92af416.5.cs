@@ -157,13 +157,13 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBeha
             if (south == 1 && east == 0 && north == 1 && west == 0)
             {
                 tileName = Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3fdd42ee41f7b2a856d741f8643b5bc5dfdb1842f());
-                rotation = (((System.Int32) (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 1) * 180)) + 0);
+                rotation = ((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 1) * 180) + 0);
                 ALRANOR_f912e33e96bf2fc51657657ee5d21efe556e9b0b = 8 + ALRANOR_0a7b5bdfcb51db42edaa562d486fb30244732cb7;
             }
             if (south == 0 && east == 1 && north == 0 && west == 1)
             {
                 tileName = Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3fdd42ee41f7b2a856d741f8643b5bc5dfdb1842f());
-                rotation = (((System.Int32) (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 1) * 180)) + 90);
+                rotation = ((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 1) * 180) + 90);
                 ALRANOR_c45c072104a2cef2f8e51200c53f82da09aa2705 = 94 + ALRANOR_908f4b3b13a4943536617d0197ab4eb933065556;
             }
             // Variant "1" covers a single occupied side. Its rotation follows the order south 0,

@@ -14,7 +14,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         float firstNoise = 30.25f;
         float secondNoise = 25.5f;
 
-        ALRANOR_24e6c5e54c78f29c3c632ee9367016049890c19f = (int)(ALRANOR_85daba3e587889859fe38cc83efe12cada785100 + ALRANOR_85daba3e587889859fe38cc83efe12cada785100);
+        ALRANOR_24e6c5e54c78f29c3c632ee9367016049890c19f = ALRANOR_85daba3e587889859fe38cc83efe12cada785100 + ALRANOR_85daba3e587889859fe38cc83efe12cada785100;
         ALRANOR_1c4902d1b0937d56fa11b7b5dc6ddc5cda66bcab = 29.5f;
         ALRANOR_6a1c7b79465d443d418f07a199eaf07e79a7dc7d = -37;
         if (ALRANOR_e0415ba74eaab9b254433c0db231d261c025b719 == 93)
@@ -25,7 +25,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         }
         ALRANOR_592142be15f99ad189c97eee260483a75706ed17 = 94.5f;
         if (ALRANOR_1bfe4d4e605f1b68689fe85a6f5a9ba5e371c77c == 81)
-            ALRANOR_579513b020323603ff285cafa2d8e65a6fad687e = (int)((float)ALRANOR_921428c585d78075649ca62c2ac63379206edca6 - ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf);
+            ALRANOR_579513b020323603ff285cafa2d8e65a6fad687e = (int)(ALRANOR_921428c585d78075649ca62c2ac63379206edca6 - ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf);
         ALRANOR_1d9e5e3d6d11a39f25e9a3522355ce927e4c828e = (int)(secondNoise);
     }
 
@@ -83,10 +83,10 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         // The clip is looked up by a name built from gender, so each gender gets its own death
         // sound. The dynamic call returns object, and the result is coerced to AudioClip when it
         // is not already one.
-        object clipObject = (object)UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]
+        object clipObject = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]
         {
             ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())
-        }, (Type)typeof(MonoBehaviour));
+        }, typeof(MonoBehaviour));
 
         if (!(clipObject is AudioClip))
             clipObject = Boo.Lang.Runtime.RuntimeServices.Coerce(clipObject, typeof(AudioClip));
@@ -111,10 +111,10 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
             ALRANOR_6a1c7b79465d443d418f07a199eaf07e79a7dc7d = -6f;
         }
         // The corpse prefab is chosen by gender in the same way as the clip.
-        object corpsePrefab = (object)UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[]
+        object corpsePrefab = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[]
         {
             ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f())
-        }, (Type)typeof(MonoBehaviour));
+        }, typeof(MonoBehaviour));
 
         if (!(corpsePrefab is UnityEngine.Object))
             corpsePrefab = Boo.Lang.Runtime.RuntimeServices.Coerce(corpsePrefab, typeof(UnityEngine.Object));
@@ -137,7 +137,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
             // Loot is considered when the killer's participation reaches the individual threshold,
             // or when the global value is at or above its own threshold. Either condition is
             // enough.
-            if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lootInfo.killParticipationPercentage) >= (float)lootInfo.individualLootEligibityThreshold || !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_3ce44c5157a62df77079ba82a95f3128ed705e75) < (float)ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_9844ee06501bb5810d5fdd8c53949f1d24ccf39b))
+            if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_3ce44c5157a62df77079ba82a95f3128ed705e75) < ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_9844ee06501bb5810d5fdd8c53949f1d24ccf39b))
                 if (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499(999, lootInfo) && (bool)(UnityEngine.Object)corpse)
                     corpse.ALRANOR_c136f9b9930dc7da2b8c64de1660349d8e26d369((object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4ed4880195e9ae3eb4433b7722a4e601aede5394f(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0cbfe38eeb2683697bc087c676e31e1c757df547f()));
             // A new source is put on the corpse because the original body is deactivated below. A
@@ -148,10 +148,10 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
             ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf = ALRANOR_6bc8e149d68d4a614671e71ca86cee7fc7ff7aed + ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf;
 
             AudioSource deathAudio = audioSource;
-            object deathClipObject = (object)UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]
+            object deathClipObject = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]
             {
                 ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())
-            }, (Type)typeof(MonoBehaviour));
+            }, typeof(MonoBehaviour));
 
             if (!(deathClipObject is AudioClip))
                 deathClipObject = Boo.Lang.Runtime.RuntimeServices.Coerce(deathClipObject, typeof(AudioClip));
@@ -240,7 +240,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
             ALRANOR_fdcf46595ccaf121dc4fa96912e8598e67cbafd0 = -64f;
         } else if (playerNum < 20 && playerNum > 0)
-            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_d80aed151a5c44ecac951dcc045757ba04645604((int)(playerNum), true);
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_d80aed151a5c44ecac951dcc045757ba04645604(playerNum, true);
     }
 
     private static void ALRANOR_b0cdc07a6fcd42e47e352d375470689dde632894(object first, object second, object third, object fourth, object fifth)

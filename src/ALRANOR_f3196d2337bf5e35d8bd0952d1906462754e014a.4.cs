@@ -311,7 +311,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
         // One flag per renderer, sized from the dynamic "length" of the renderers argument. It
         // marks renderers already given a new material in this call so none is changed twice.
         bool[] assigned = new bool[Boo.Lang.Runtime.RuntimeServices.UnboxInt32 (
-        ((object) UnityScript.Lang.UnityRuntimeServices.GetProperty (renderers, 
+        (UnityScript.Lang.UnityRuntimeServices.GetProperty (renderers, 
         "length")))];
         // If keepPermutation is truthy, the permutation stored in the field from the previous call
         // is reused as is. Two sets shuffled back to back with the second passing true then get
@@ -353,13 +353,13 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
         int rendererIndex;
         rendererIndex = 0;
         for (;(Boo.Lang.Runtime.RuntimeServices.ToBool ((Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator (
-        "op_LessThan", rendererIndex, (((object) UnityScript.Lang.UnityRuntimeServices.GetProperty (renderers, 
+        "op_LessThan", rendererIndex, ((UnityScript.Lang.UnityRuntimeServices.GetProperty (renderers, 
         "length"))))))); rendererIndex++)
         {
             if ((!(assigned[rendererIndex])))
             {
                 int matchIndex;
-                matchIndex = (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90 (((UnityScript.Lang.Array) (System.Array) mats), ((object) UnityScript.Lang.UnityRuntimeServices.GetProperty (((object) Boo.Lang.Runtime.RuntimeServices.GetSlice (renderers, string.Empty, new object[] { (object)rendererIndex }) ), "sharedMaterial"))));
+                matchIndex = (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90 (((UnityScript.Lang.Array) (System.Array) mats), (UnityScript.Lang.UnityRuntimeServices.GetProperty ((Boo.Lang.Runtime.RuntimeServices.GetSlice (renderers, string.Empty, new object[] { (object)rendererIndex }) ), "sharedMaterial"))));
                 // A negative result means the renderer's material is not in this set, and that
                 // renderer is left untouched for other sets to handle.
                 if (matchIndex > -1)
@@ -368,7 +368,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                     // Assigning sharedMaterial changes the shared asset reference rather than
                     // creating a per-renderer instance. Any other renderer pointing at the same
                     // material still keeps its old one until it is visited.
-                    Boo.Lang.Runtime.RuntimeServices.SetProperty (((object) Boo.Lang.Runtime.RuntimeServices.GetSlice (renderers, string.Empty, new object[] { (object)rendererIndex }) ), 
+                    Boo.Lang.Runtime.RuntimeServices.SetProperty ((Boo.Lang.Runtime.RuntimeServices.GetSlice (renderers, string.Empty, new object[] { (object)rendererIndex }) ), 
                     "sharedMaterial", mats[ALRANOR_d115600dd679180437d118115077735c3922ab7c[matchIndex]]);
                     ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7 = (int) (22.75f - ALRANOR_c52c24809ae6e799a99f2726e596d2de087d6550);
                 }

@@ -211,7 +211,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                             zx = zn[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, ((System.Array) (zn)).Length) - 1];
                             // Table entries that are not already GameObjects are coerced through
                             // the Boo runtime before being passed to the spawn call.
-                            if (((object) (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_7700dc89a9614443283016c809a4d664a822d4c7[zx])) is UnityEngine.GameObject) {
+                            if ((ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_7700dc89a9614443283016c809a4d664a822d4c7[zx]) is UnityEngine.GameObject) {
                                 zy = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(((UnityEngine.GameObject) (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_7700dc89a9614443283016c809a4d664a822d4c7[zx])), 0, true, zb, zc, zd);
                             } else {
                                 zy = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(((UnityEngine.GameObject) (Boo.Lang.Runtime.RuntimeServices.Coerce(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_7700dc89a9614443283016c809a4d664a822d4c7[zx], typeof(UnityEngine.GameObject)))), 0, true, zb, zc, zd);

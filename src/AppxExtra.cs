@@ -39,16 +39,16 @@ public class AppxExtra : MonoBehaviour
 					"Abs", 
 					new object[] {global::Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(
 							"op_Subtraction", 
-							(System.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(player, "transform"), "position"), "x"), 
-							(System.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(objects[i], "transform"), "position"), "x"))}, 
+							UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(player, "transform"), "position"), "x"), 
+							UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(objects[i], "transform"), "position"), "x"))}, 
 					typeof(UnityEngine.MonoBehaviour));
 			System.Object distanceZ = UnityScript.Lang.UnityRuntimeServices.Invoke(
 					(System.Object)typeof(UnityEngine.Mathf), 
 					"Abs", 
 					new object[] {global::Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(
 							"op_Subtraction", 
-							(System.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(player, "transform"), "position"), "z"), 
-							(System.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(objects[i], "transform"), "position"), "z"))}, 
+							UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(player, "transform"), "position"), "z"), 
+							UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(objects[i], "transform"), "position"), "z"))}, 
 					typeof(UnityEngine.MonoBehaviour));
 
 			if (global::Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.GetProperty(objects[i], "activeSelf")))

@@ -73,7 +73,7 @@ public class FlameParticle : MonoBehaviour {
 		Vector3 toCamera = ((Component)mainCamera).transform.position - ((Component)this).transform.position;
 		Quaternion targetRotation = Quaternion.LookRotation(-toCamera);
 		((Component)this).transform.rotation = UnityEngine.Quaternion.Slerp(((Component)this).transform.rotation, targetRotation, UnityEngine.Time.deltaTime * 20f);
-		((Component)this).transform.position = ((Component)this).transform.position + ((Vector3)(randomMovement * UnityEngine.Time.deltaTime * moveSpeed));
+		((Component)this).transform.position = ((Component)this).transform.position + (randomMovement * UnityEngine.Time.deltaTime * moveSpeed);
 		// Nothing here deactivates the particle once this drops below zero; the value simply goes
 		// negative.
 		remainingLifeTime -= UnityEngine.Time.deltaTime;

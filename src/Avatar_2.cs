@@ -47,7 +47,7 @@ public partial class ALRANOR_Mechwarrior : MonoBehaviour
 			{
 				playerActionManager.actionDisplays[playerNum].captionText = string.Empty;
 			}
-			actionCount = (int)playerActionManager.playerActionCountCache[playerNum];
+			actionCount = playerActionManager.playerActionCountCache[playerNum];
 			actionIconFadeInTimer = flashActionCollectedDuration - fadeAvatarInTimer;
 		}
 		// The component and manifest are looked up only on the first call and reused after. A
@@ -63,7 +63,7 @@ public partial class ALRANOR_Mechwarrior : MonoBehaviour
 		// whole string is compared below.
 		if (playerActionManager.actionTags[playerNum].Length > 0 && checkTag.IndexOf(",", 0) > -1)
 		{
-			string[] caption = checkTag.Split(new char[1] { (char)captionSeparator });
+			string[] caption = checkTag.Split(new char[1] { captionSeparator });
 			CaptionRandom.Seed(actionCount);
 			scoreTextTimer = (int)(60.75f - hideActionDuration);
 			// The generator is seeded with actionCount, so the same count always picks the same

@@ -28,7 +28,7 @@ public class BossHazardAttacks : MonoBehaviour
     {
         if (acidHazardPrefab != null)
         {
-            GameObject acid = (GameObject) Object.Instantiate(acidHazardPrefab);
+            GameObject acid = Object.Instantiate(acidHazardPrefab);
             // Inactive pooled objects are parked high above the scene at y = 999.
             acid.transform.position = new Vector3((float) 0, (float) 999, (float) 0);
             acid.SetActive(false);
@@ -37,7 +37,7 @@ public class BossHazardAttacks : MonoBehaviour
 
         if (pumpkinBombPrefab != null)
         {
-            GameObject bomb = (GameObject) Object.Instantiate(pumpkinBombPrefab);
+            GameObject bomb = Object.Instantiate(pumpkinBombPrefab);
             // The first instance's scale is recorded so every bomb taken from the pool is reset to
             // the prefab's size. Update returns early when the prefab is missing, so the zero
             // default is never used.
@@ -110,7 +110,7 @@ public class BossHazardAttacks : MonoBehaviour
         // that request is dropped.
         if (acidPool.Count < acidPoolSize && acidHazardPrefab != null)
         {
-            GameObject created = (GameObject) Object.Instantiate(acidHazardPrefab);
+            GameObject created = Object.Instantiate(acidHazardPrefab);
             created.transform.position = new Vector3((float) 0, (float) 999, (float) 0);
             created.SetActive(false);
             acidPool.Add(created);
@@ -168,7 +168,7 @@ public class BossHazardAttacks : MonoBehaviour
 
         if (bombPool.Count < bombPoolSize && pumpkinBombPrefab != null)
         {
-            GameObject created = (GameObject) Object.Instantiate(pumpkinBombPrefab);
+            GameObject created = Object.Instantiate(pumpkinBombPrefab);
             created.transform.position = new Vector3((float) 0, (float) 999, (float) 0);
             created.transform.localScale = bombScale;
             created.SetActive(false);

@@ -87,7 +87,7 @@ public class BulletTracer : MonoBehaviour
 		lineRenderer.SetPosition(0, (Vector3)origin);
 		// The end point is origin + direction * (range - 1); with range 100 and a unit direction,
 		// the line is 99 units long.
-		lineRenderer.SetPosition(1, (Vector3)RuntimeServices.InvokeBinaryOperator("op_Addition", origin, (object)RuntimeServices.InvokeBinaryOperator("op_Multiply", direction, (object)RuntimeServices.InvokeBinaryOperator("op_Subtraction", range, 1))));
+		lineRenderer.SetPosition(1, (Vector3)RuntimeServices.InvokeBinaryOperator("op_Addition", origin, RuntimeServices.InvokeBinaryOperator("op_Multiply", direction, RuntimeServices.InvokeBinaryOperator("op_Subtraction", range, 1))));
 		tracerEndColor.a = 0.7f;
 	}
 
@@ -96,10 +96,10 @@ public class BulletTracer : MonoBehaviour
 		if (!(RuntimeServices.EqualityOperator(originToFollow, null)))
 		{
 			lockedOrigin = originToFollow;
-			lockedEndPoint = (Vector3)RuntimeServices.InvokeBinaryOperator("op_Addition", origin, (object)RuntimeServices.InvokeBinaryOperator("op_Multiply", direction, (object)RuntimeServices.InvokeBinaryOperator("op_Subtraction", range, 1)));
+			lockedEndPoint = (Vector3)RuntimeServices.InvokeBinaryOperator("op_Addition", origin, RuntimeServices.InvokeBinaryOperator("op_Multiply", direction, RuntimeServices.InvokeBinaryOperator("op_Subtraction", range, 1)));
 		}
 		lineRenderer.SetPosition(0, (Vector3)origin);
-		lineRenderer.SetPosition(1, (Vector3)RuntimeServices.InvokeBinaryOperator("op_Addition", origin, (object)RuntimeServices.InvokeBinaryOperator("op_Multiply", direction, (object)RuntimeServices.InvokeBinaryOperator("op_Subtraction", range, 1))));
+		lineRenderer.SetPosition(1, (Vector3)RuntimeServices.InvokeBinaryOperator("op_Addition", origin, RuntimeServices.InvokeBinaryOperator("op_Multiply", direction, RuntimeServices.InvokeBinaryOperator("op_Subtraction", range, 1))));
 		tracerStartColor = (Color)startColor;
 		tracerEndColor = (Color)endColor;
 		lineRenderer.SetColors((Color)startColor, (Color)endColor);

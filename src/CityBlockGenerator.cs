@@ -156,7 +156,7 @@ public partial class CityBlockGenerator : MonoBehaviour
                             {
                                 blockName = BlockNames.MiscCategory();
                                 sizes = manifest.miscBlocksSize;
-                                scratch10 = (int)(scratch20 - scratch21);
+                                scratch10 = scratch20 - scratch21;
                             }
                             if (mixedUse != 0)
                             {
@@ -251,7 +251,7 @@ public partial class CityBlockGenerator : MonoBehaviour
                             {
                                 blockName = BlockNames.NewCategory();
                                 sizes = manifest.newBlocksSize;
-                                scratch22 = (int)(68 - scratch27);
+                                scratch22 = 68 - scratch27;
                             }
                             if (mixedUse != 0)
                                 if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(1, 2) == 1)
@@ -481,7 +481,7 @@ public partial class CityBlockGenerator : MonoBehaviour
                                         {
                                             lotGrid[cellX, cellY, slotX, slotY] = (string)chosenBlocks[index];
                                             placed = 1;
-                                            scratch13 = (int)(34 - scratch03);
+                                            scratch13 = 34 - scratch03;
                                             break;
                                         }
                                     if (placed != 0)

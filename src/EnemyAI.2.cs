@@ -66,7 +66,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
 			// Locked on a player after roaming, the enemy takes up its starting gait, which the movement walks in.
 			if (state == enemyStates.Roam ()) state = ZombieAnims.Idle ();
 			randomStuckManager = closestIndex;
-			impactTarget = (int)(73 - randomFacingTarget);
+			impactTarget = 73 - randomFacingTarget;
 			targetPlayer = players.localPlayers [randomStuckManager];
 			distToSplash = 79;
 			target = targetPlayer;
@@ -208,7 +208,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
 		// The counter restarts every physics step, so only increments made after this reset can
 		// hold back Move below.
 		addOffsetX = 0;
-		distToMove = (int)(randomTargetStraightX - randomFacingTarget);
+		distToMove = randomTargetStraightX - randomFacingTarget;
 		
 		findTargetRange();
 		findClosestPlayerResults = (int)(49.5f + randomFacingTarget);

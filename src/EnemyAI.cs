@@ -282,9 +282,9 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : UnityEng
         this.vRad = 1f;
         this.turnMulti = 1f;
         // Starts with no target: the id is -1 and the name is empty until one is assigned.
-        this.targetId = (int)(-1);
+        this.targetId = -1;
         this.targetName = string.Empty;
-        this.moveDirection = (int)1;
+        this.moveDirection = 1;
         // The starting state string comes from a shared helper so it matches the state names used
         // elsewhere.
         this.state = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f();
@@ -331,7 +331,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : UnityEng
         this.arcAmount = 0.5f;
         // Arc movement starts bending to side 1 by 0.5. This has an effect only when
         // useArcMovement is set.
-        this.arcSide = (int)1;
+        this.arcSide = 1;
         this.knockbackDirection = UnityEngine.Vector3.zero;
         this.knockbackSpeed = 4f;
     }

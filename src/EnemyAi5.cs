@@ -78,7 +78,7 @@ public partial class EnemyAi5 : MonoBehaviour
 					if (enemyComponents.GetCollider() && !isBoss)
 					{
 						num3 = ZoneMath.volume(enemyComponents.GetCollider().bounds);
-						zoneDelta = (int)(zoneBase - shootDelay);
+						zoneDelta = zoneBase - shootDelay;
 					}
 					// The hit zone's volume is truncated to an int here, and stays 0 for bosses or
 					// when there is no hit zone.

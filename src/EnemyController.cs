@@ -169,7 +169,7 @@ public partial class EnemyController : MonoBehaviour
                             if(players.localPlayers[index] && players.infos[index].name == NetworkVars.GetString(networkId, StringTable.TargetKey()))
                             {
                                 playerIndex=index;
-                                padding16 = (int)(2 + padding17);
+                                padding16 = 2 + padding17;
                             }
                         }
                         if(NetworkVars.GetString(networkId, StringTable.TargetKey()) == LocalPrefs.Get(StringTable.PlayerNameKey()))playerIndex=0;

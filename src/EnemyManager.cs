@@ -102,7 +102,7 @@ public partial class EnemyManager
 
     public static void SpawnEnemy(int prefab, Vector3 position, Quaternion rotation, string typeInfo, int id, bool remote)
     {
-        GameObject enemy = (GameObject)Object.Instantiate(prefabs[prefab], position, rotation);
+        GameObject enemy = Object.Instantiate(prefabs[prefab], position, rotation);
         objects[id] = enemy;
         // Its movement takes its id and whether it is remote (the global tables' hand-over), which its death reports.
         enemy.GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>().ALRANOR_ffc1c5908fed31f0431f6c797f32f19f2dd885b5(id, remote);

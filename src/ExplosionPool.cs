@@ -26,7 +26,7 @@ public class ExplosionPool : MonoBehaviour
 		{
 			if (!explosionPrefab)
 				return;
-			effect = (GameObject)Instantiate(explosionPrefab);
+			effect = Instantiate(explosionPrefab);
 			pool.Add(effect);
 		}
 		effect.transform.position = position;

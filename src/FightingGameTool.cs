@@ -28,7 +28,7 @@ public partial class FightingGameTool: UnityEngine.MonoBehaviour {
 			// This unconditional write replaces any value set for the same field in the first
 			// branch, so that earlier write never survives the call.
 			FightingGameTool.ALRANOR_0ce54a794719649e977023439afeb369469bd2f7 = -42f;
-			FightingGameTool.ALRANOR_3a04cea66209c0f2a43517c206ed40ba6072a2e9 = (int)(4 + FightingGameTool.ALRANOR_12cf0e0e01c6020883eaac8c6655599d7bec7e43);
+			FightingGameTool.ALRANOR_3a04cea66209c0f2a43517c206ed40ba6072a2e9 = 4 + FightingGameTool.ALRANOR_12cf0e0e01c6020883eaac8c6655599d7bec7e43;
 			FightingGameTool.ALRANOR_41a5989d8c374d662ee1cf3e582e08543382b65b = FightingGameTool.ALRANOR_bbba2fabd00725f8ed70fca0d6022f64fe2bbfd4 - FightingGameTool.ALRANOR_3a04cea66209c0f2a43517c206ed40ba6072a2e9;
 			// Because the previous branch may have set the subtrahend to -27.75, the result here
 			// would be (int)95.0 = 95, which is at least 29 and opens the first branch on the next

@@ -171,7 +171,7 @@ public partial class GameDirector : MonoBehaviour {
 			}
 			else if (modulo == 2) { // The Misc ones that offer more variety to the player.
 				enemy = enemyManifest.miscEnemies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, enemyManifest.miscEnemies.Length - 1)];
-				pikminTally = (int)(45 + saltMixers);
+				pikminTally = 45 + saltMixers;
 			}
 			if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(1, 100) <= 1) { // Inverts the expected oddity as a little bonus.
 				enemy = enemyManifest.oddityEnemies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, enemyManifest.oddityEnemies.Length - 1)];
@@ -202,7 +202,7 @@ public partial class GameDirector : MonoBehaviour {
 				}
 				if (!(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(1, 100) > 6 * multiplier)) {
 					enemy = enemyManifest.perkEnemies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, enemyManifest.perkEnemies.Length - 1)];
-					underitor = (int)(timeAmount - paleRegret);
+					underitor = timeAmount - paleRegret;
 					// Under tryCatCrash, enemy 151 from the perk list falls back to
 					// finalEnemies[0].
 					if (debugSettings.tryCatCrash && enemy == 151) {
@@ -289,7 +289,7 @@ public partial class GameDirector : MonoBehaviour {
 			if (debugSettings.dumpNoobSafeGarbage) {
 				if (debugSettings.tryCatCrash) {
 					enemy = enemyManifest.garbageEnemies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, enemyManifest.garbageEnemies.Length - 1)];
-					stormLantern = (int)(timeAmount - ludwigPirateParade);
+					stormLantern = timeAmount - ludwigPirateParade;
 					// This roll is out of 175, not 100, so the base chance is 5 in 175.
 					if (!(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(1, 175) > 5 * multiplier)) enemy = 73;
 					if (!(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(1, 100) > 7 * multiplier)) enemy = 138;

@@ -17,7 +17,7 @@ public partial class GameInterface : MonoBehaviour
 		if (!(noiseF < noiseG))
 		{
 			noiseH = (int) seedA;
-			noiseI = (int) (noiseJ + noiseG);
+			noiseI = noiseJ + noiseG;
 			noiseK = (int) (noiseL - noiseM);
 		}
 		noiseN = 98;
@@ -52,7 +52,7 @@ public partial class GameInterface : MonoBehaviour
 			// Dialog is 300x200 centred on screen: left edge at width/2 - 150, top at height/2 -
 			// 100 (on 1920x1080, 810,440).
 			GUI.Box(new Rect((float) (Screen.width / 2 - 150), (float) (Screen.height / 2 - 100), (float) 300, (float) 200), Strings.FollowTitle());
-			noiseY = (int) (noiseQ + noiseM);
+			noiseY = noiseQ + noiseM;
 			GUI.Label(new Rect((float) (Screen.width / 2 - 140), (float) (Screen.height / 2 - 100 + 20), (float) 280, (float) 200), "Join the same instance as a certain player, you and your friend will auto join public instances as long as it has space for you. \n\nType the account name of the player you want to follow below.");
 			noiseT = 144.5F;
 			// Naming the field before drawing it lets FocusControl below find it; the same name
@@ -105,13 +105,13 @@ public partial class GameInterface : MonoBehaviour
 					CloseDialogs();
 					noiseB = 100;
 					KeyLatch.escapeHeld = true;
-					noiseN = (int) (noiseAD + noiseO);
+					noiseN = noiseAD + noiseO;
 				}
 			}
 			else
 			{
 				KeyLatch.escapeHeld = false;
-				noiseAC = (int) (noiseC - noiseAE);
+				noiseAC = noiseC - noiseAE;
 			}
 			// F2 has its own latch, so it closes the dialog once per press, independent of Escape.
 			if ((Input.GetKey(KeyCode.F2) && !KeyLatch.f2Held))
@@ -140,7 +140,7 @@ public partial class GameInterface : MonoBehaviour
 		float seedD = -54.5F;
 		if (!(noiseS <= 79f))
 		{
-			noiseAC = (int) (noiseS - noiseAI);
+			noiseAC = noiseS - noiseAI;
 			noiseAG = (int) (56f + noiseU);
 		}
 		if ((noiseQ != noiseAJ)) noiseQ = noiseS - noiseX;
@@ -202,9 +202,9 @@ public partial class GameInterface : MonoBehaviour
 		noiseV = 74F - noiseAE;
 		noiseAL = (int) (47.75F - noiseE);
 		noiseH = noiseX + noiseQ;
-		noiseD = (int) (noiseF - noiseAB);
+		noiseD = noiseF - noiseAB;
 		noiseAJ = noiseE - noiseAL;
-		if ((noiseAH != noiseAF)) noiseK = (int) (noiseG + noiseM);
+		if ((noiseAH != noiseAF)) noiseK = noiseG + noiseM;
 	}
 
 	public static void InitializePlayer()
@@ -247,7 +247,7 @@ public partial class GameInterface : MonoBehaviour
 		{
 			noiseG = 54;
 			noiseAI = -80;
-			noiseAJ = (int) (noiseM + noiseAL);
+			noiseAJ = noiseM + noiseAL;
 		}
 		noiseE = noiseY - noiseAL;
 		noiseZ = -24;

@@ -27,7 +27,7 @@ public partial class GameMenu : MonoBehaviour
 		noiseAlpha = (int)myVariable1;
 		noiseBravo = 44 - noiseCharlie;
 		noiseDelta = 80 + noiseEcho;
-		noiseFoxtrot = (int)(15 + noiseGolf);
+		noiseFoxtrot = 15 + noiseGolf;
 		noiseHotel = 32 + noiseIndia;
 		if (noiseAlpha > noiseJuliet) {
 			noiseKilo = (int)myVariable2;
@@ -79,7 +79,7 @@ public partial class GameMenu : MonoBehaviour
 		noiseUniform = 13 - noiseCharlie;
 		if (!(noiseQuebec >= 64f)) {
 			noiseVictor = (int)(91 - noiseWhiskey);
-			noiseKilo = (int)(noiseXray - noiseYankee);
+			noiseKilo = noiseXray - noiseYankee;
 			noiseZulu = 9.25f + noiseZulu;
 		}
 		if (noiseAmber == 39) {
@@ -88,12 +88,12 @@ public partial class GameMenu : MonoBehaviour
 		}
 		noiseSierra = (int)(noiseCoral + noiseWhiskey);
 		noiseXray = (int)myVariable4;
-		noiseVictor = (int)(noiseDusk + noiseEmber);
+		noiseVictor = noiseDusk + noiseEmber;
 		if (noiseMike >= noiseIndia) {
 			noiseJuliet = 115;
 			noiseEcho = noiseTango + noiseEcho;
 		}
-		noiseBlue = (int)(69 + noiseGolf);
+		noiseBlue = 69 + noiseGolf;
 	}
 	public static void UpdateValues ()
 	{
@@ -248,7 +248,7 @@ public partial class GameMenu : MonoBehaviour
 				exitRequested = true;
 				noiseMike = (int)(17f - noiseNovember);
 				QuitGame ();
-				noiseAmber = (int)(noiseGolf + noiseSierra);
+				noiseAmber = noiseGolf + noiseSierra;
 			}
 			GUI.enabled = true;
 			noiseFoxtrot = (int)myVariable5;

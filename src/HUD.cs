@@ -208,7 +208,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 		
 		if(FoodLoss2 == RefillableHeadlampDur) {
 			FoodW3 = -12;
-			HealthText = (int)(18 + Title);
+			HealthText = 18 + Title;
 			HealthLossMult2 = Dist4 - HealthX;
 		}
 	}

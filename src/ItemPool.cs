@@ -104,7 +104,7 @@ public class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour
 	{
 		// New instances spawn at the pool group's position, which sits under this transform moved
 		// to (-1000, -1000, -1000).
-		var spawnedObject = (GameObject)Instantiate (prefab, poolGroup.transform.position, Quaternion.identity);
+		var spawnedObject = Instantiate (prefab, poolGroup.transform.position, Quaternion.identity);
 		spawnedObject.transform.parent = poolGroup.transform;
 		// Deactivating marks the object as available; SpawnFromPool and the Get methods treat
 		// activeSelf == false as free.
@@ -253,7 +253,7 @@ public class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour
 				return pool [i];
 			}
 		}
-		var spawnedObject = (GameObject)Instantiate (prefab);
+		var spawnedObject = Instantiate (prefab);
 		if (holder) spawnedObject.transform.parent = holder.transform;
 		spawnedObject.SetActive (true);
 		pool.Add (spawnedObject);

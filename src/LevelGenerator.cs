@@ -13,15 +13,15 @@ public partial class LevelGenerator : MonoBehaviour
 	{
 		// renderers is late-bound, so it must expose a "length" property and an integer indexer.
 		// Length is read again on every pass.
-		for (int i = 0; Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", (object)(i), (object)(UnityScript.Lang.UnityRuntimeServices.GetProperty((object)(renderers), "length")))); i++)
+		for (int i = 0; Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", (object)(i), UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, "length"))); i++)
 		{
-			if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, Boo.Lang.Runtime.RuntimeServices.UnboxInt32((object)(chance))) == 1)
+			if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1)
 			{
-				int index = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)(mats), UnityScript.Lang.UnityRuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice((object)(renderers), string.Empty, new object[] { i }), "sharedMaterial"));
+				int index = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)(mats), UnityScript.Lang.UnityRuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial"));
 				// Renderers for which the lookup returns -1 keep their material. Otherwise
 				// sharedMaterial is set directly, which avoids creating a separate material
 				// instance for that renderer.
-				if (index > -1) Boo.Lang.Runtime.RuntimeServices.SetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice((object)(renderers), string.Empty, new object[] { i }), "sharedMaterial", (object)(mats[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(mats) - 1)]));
+				if (index > -1) Boo.Lang.Runtime.RuntimeServices.SetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial", (object)(mats[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(mats) - 1)]));
 			}
 		}
 	}
@@ -103,7 +103,7 @@ public partial class LevelGenerator : MonoBehaviour
 					case 1:
 						return false;
 					case 0:
-						spawnedObject = (GameObject)UnityEngine.Object.Instantiate((GameObject)item, new Vector3(Convert.ToSingle(x), 0, Convert.ToSingle(z)), Quaternion.Euler(0, Convert.ToSingle(angle), 0));
+						spawnedObject = UnityEngine.Object.Instantiate((GameObject)item, new Vector3(Convert.ToSingle(x), 0, Convert.ToSingle(z)), Quaternion.Euler(0, Convert.ToSingle(angle), 0));
 						elapsed = 0;
 						counter = 0;
 						break;

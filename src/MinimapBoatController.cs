@@ -66,7 +66,7 @@ public class MinimapBoatController : MonoBehaviour
             m_initialized = true;
             m_originalEuler = boatExtraction.eulerAngles;
 
-            m_go = (GameObject)Instantiate(minimapBoatPrefabExtraction, Vector3.zero, Quaternion.identity);
+            m_go = Instantiate(minimapBoatPrefabExtraction, Vector3.zero, Quaternion.identity);
             m_go.SetActive(true);
             m_go.name = GuidManager.GuidExtraction();
             m_ren = m_go.GetComponentInChildren<Renderer>();

@@ -55,14 +55,14 @@ public class MinimapCameraController : MonoBehaviour
 		minimapCamera.targetTexture = minimapRenderTexture;
 		if ((bool)minimapPrefab)
 		{
-			GameObject gameObject = (GameObject)UnityEngine.Object.Instantiate(minimapPrefab, new Vector3(9900f, 10000f, 9900f), Quaternion.identity);
+			GameObject gameObject = UnityEngine.Object.Instantiate(minimapPrefab, new Vector3(9900f, 10000f, 9900f), Quaternion.identity);
 			gameObject.GetComponent<Renderer>().material.mainTexture = minimapCamera.targetTexture;
 		}
 		if ((bool)minimapMarkerPrefab)
 		{
 			// At height 10000.201 the marker sits 4.799 below the camera, inside the clip range,
 			// and 0.201 above the display object's height.
-			minimapMarker = (GameObject)UnityEngine.Object.Instantiate(minimapMarkerPrefab, new Vector3(9999f, 10000.201f, 9999f), Quaternion.identity);
+			minimapMarker = UnityEngine.Object.Instantiate(minimapMarkerPrefab, new Vector3(9999f, 10000.201f, 9999f), Quaternion.identity);
 			minimapMarker.AddComponent<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>();
 		}
 		// The follow component goes on the camera object; its target is null when no marker prefab

@@ -53,7 +53,7 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBeha
         }
         // Map x becomes world x and map y becomes world z, with a small height so the marker sits
         // just above the ground, facing a random direction.
-        GameObject obj = (GameObject)Object.Instantiate(gameObject, new Vector3(x2, 0.027f, y2), Quaternion.AngleAxis(RandomHelper.RandomRange(1, 360), Vector3.up));
+        GameObject obj = Object.Instantiate(gameObject, new Vector3(x2, 0.027f, y2), Quaternion.AngleAxis(RandomHelper.RandomRange(1, 360), Vector3.up));
         // A marker without an NPC is still returned, unconfigured.
         NPC npcController = (NPC)obj.GetComponent(typeof(NPC));
         if (npcController)

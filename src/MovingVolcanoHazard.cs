@@ -63,12 +63,12 @@ public class MovingVolcanoHazard : MonoBehaviour
             if (GameSettings.gameMode != 1)
                 return;
             isStarted = true;
-            volcanoObject = (GameObject)GameObject.Instantiate(targetObjectVolcano, wayPoints[0], Quaternion.identity);
+            volcanoObject = GameObject.Instantiate(targetObjectVolcano, wayPoints[0], Quaternion.identity);
             volcanoObject.transform.parent = transform.parent;
             nextPosition = wayPoints[0];
             volcanoObject.transform.localPosition = nextPosition;
             volcanoObject.SetActive(true);
-            volcanoMarker = (GameObject)GameObject.Instantiate(targetObjectVolcano, Vector3.zero, Quaternion.identity);
+            volcanoMarker = GameObject.Instantiate(targetObjectVolcano, Vector3.zero, Quaternion.identity);
             volcanoMarker.SetActive(true);
             volcanoMarker.gameObject.name = StringTable.VolcanoMarkerName();
             // This is called after volcanoObject exists because UpdateWayPoint moves its
@@ -115,7 +115,7 @@ public class MovingVolcanoHazard : MonoBehaviour
         }
         // For example, time 1000 gives floor(1000 / 30) = 33, and 33 % 16 = 1, so the volcano
         // heads for wayPoints[1].
-        long elapsedTime = System.Convert.ToInt64(System.Math.Floor((double)time / cooldown));
+        long elapsedTime = System.Convert.ToInt64(System.Math.Floor(time / cooldown));
         var index = (int)(elapsedTime % wayPoints.Length);
         // Waypoint, flame timer and phase change only when the 30-second slot changes.
         if (index != currentIndex)

@@ -381,19 +381,19 @@ public class MusicAI : MonoBehaviour
 		prepTrackMid = null;
 		prepTrackHigh = null;
 
-		bgm1 = (GameObject)Instantiate(faderPrefab, gameObject.transform.position, Quaternion.identity);
+		bgm1 = Instantiate(faderPrefab, gameObject.transform.position, Quaternion.identity);
 		bgm1.transform.parent = gameObject.transform;
 		bgm1.GetComponent<AudioSource>().clip = currentLowClip;
 		bgm1Fader = bgm1.GetComponent<SimpleAudioFader>();
 		bgm1Fader.init = true;
 		
-		sting1 = (GameObject)Instantiate(faderPrefab, gameObject.transform.position, Quaternion.identity);
+		sting1 = Instantiate(faderPrefab, gameObject.transform.position, Quaternion.identity);
 		sting1.transform.parent = gameObject.transform;
 		sting1.GetComponent<AudioSource>().clip = currentMidClip;
 		sting1Fader = sting1.GetComponent<SimpleAudioFader>();
 		sting1Fader.init = true;
 
-		bgm2 = (GameObject)Instantiate(faderPrefab, gameObject.transform.position, Quaternion.identity);
+		bgm2 = Instantiate(faderPrefab, gameObject.transform.position, Quaternion.identity);
 		bgm2.transform.parent = gameObject.transform;
 		bgm2.GetComponent<AudioSource>().clip = currentHighClip;
 		bgm2Fader = bgm2.GetComponent<SimpleAudioFader>();

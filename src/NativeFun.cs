@@ -10,7 +10,7 @@ public static class NativeFun
     public static GameObject makeBullets(GameObject bullet, Vector3 position, Quaternion rotation, string skin, int animation, bool isBoss, float mode, bool first, bool second, int zoneSize)
     {
         activeBullets++;
-        return (GameObject)Object.Instantiate(bullet, position, rotation);
+        return Object.Instantiate(bullet, position, rotation);
     }
 
     public static void fireAnimation(int animation, int type, object target)

@@ -94,7 +94,7 @@ public partial class NewHUD : MonoBehaviour
             tintTimer = 55.75f - chatTextStart;
 
             GUI.DrawTexture (new Rect (0, 0, Screen.width, Screen.height), levelTintTexture);
-            tintOffset = (int)(86 - tintBase);
+            tintOffset = 86 - tintBase;
             GUI.color = Colour_white100;
             introTimerDelay2 = 63;
         }
@@ -191,7 +191,7 @@ public partial class NewHUD : MonoBehaviour
             Color black2 = Color.black;
             focusLimit = 138.75f;
             black2.a = alpha;
-            scoreY = (int)(47 - tintBase);
+            scoreY = 47 - tintBase;
             OutlinedLabel.Draw (new Rect (0, Screen.height - 80, Screen.width, 50), tmpDrawText, black, black2, 2);
             scoreOffset = (int)(focusTimeout - introFocusTime);
 

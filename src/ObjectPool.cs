@@ -21,7 +21,7 @@ public class ObjectPool : MonoBehaviour
         GameObject item = pool.Find(pooled => pooled && !pooled.activeSelf);
         if (!item)
         {
-            item = (GameObject)Instantiate(prefab, parent);
+            item = Instantiate(prefab, parent);
             pool.Add(item);
         }
         item.SetActive(true);

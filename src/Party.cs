@@ -17,7 +17,7 @@ public partial class Party
     // his movement's and his weapon's take his number, and his body and movement take the facing.
     public static void SpawnPlayer(int playerNum, object x, object z, object facing)
     {
-        GameObject player = (GameObject)Object.Instantiate(mainmanager.instance.cached_globalPlayerManifest.mainPlayerPrefab, new Vector3(RuntimeServices.UnboxSingle(x), 0.1f, RuntimeServices.UnboxSingle(z)), Quaternion.identity);
+        GameObject player = Object.Instantiate(mainmanager.instance.cached_globalPlayerManifest.mainPlayerPrefab, new Vector3(RuntimeServices.UnboxSingle(x), 0.1f, RuntimeServices.UnboxSingle(z)), Quaternion.identity);
         player.name = ObjectNames.PlayerName();
         player.SetActive(true);
         ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 handler = player.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();

@@ -39,7 +39,7 @@ public partial class Player : MonoBehaviour
 			videoInfo = Values.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(SaveKeys.LookupEntry(saveData, SaveKeys.EntryPrefix(), i.ToString(), SaveKeys.NameSuffix()));
 			if (LoadPlayers.playerCharID[playerNum].Length > 0 && videoInfo.IndexOf(",", 0) > -1)
 			{	// Several variants are listed: pick one reproducibly from the seed
-				videoData = videoInfo.Split(new char[] { (char)separator });
+				videoData = videoInfo.Split(new char[] { separator });
 				SeededRandom.SetSeed(randomSeed);
 				// Range gets 0 and Length - 1 as its bounds. The seed is reset before each pick
 				// and advanced after, so each entry's choice depends on how many earlier entries

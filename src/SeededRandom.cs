@@ -42,7 +42,7 @@ public partial class SeededRandom : MonoBehaviour {
     [Boo.Lang.DuckTypedAttribute]
     private object ComputeOffset(object amount) {
         int factor = Settings.Factor;
-        return Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", (object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", (object)factor, amount), (object)5);
+        return Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", (object)factor, amount), (object)5);
     }
     private static void MixValues2(object arg1, object arg2, object arg3, object arg4, object arg5) {
         float value1 = 29.25f;

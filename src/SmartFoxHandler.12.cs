@@ -25,14 +25,14 @@ public partial class SmartFoxHandler : MonoBehaviour
 			if (playerNames[i] == null || playerNames[i].Length <= 0)
 				continue;
 
-			float storedA = UnityBuiltins.parseFloat(Offset((float)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(SecureDataA[i])));
+			float storedA = UnityBuiltins.parseFloat(Offset(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(SecureDataA[i])));
 			float plainA = UnityBuiltins.parseFloat(PlainDataA[i]);
 			// The negated >= also flags NaN, since any comparison with NaN is false; values within
 			// 0.1 either way pass.
 			if (storedA > plainA + 0.1f || !(storedA >= plainA - 0.1f))
 				mismatch = 1;
 
-			float storedB = UnityBuiltins.parseFloat(Offset((float)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(SecureDataB[i])));
+			float storedB = UnityBuiltins.parseFloat(Offset(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(SecureDataB[i])));
 			float plainB = UnityBuiltins.parseFloat(PlainDataB[i]);
 			if (storedB > plainB + 0.1f || !(storedB >= plainB - 0.1f))
 				mismatch = 2;

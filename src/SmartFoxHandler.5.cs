@@ -69,11 +69,11 @@ public partial class SmartFoxHandler : MonoBehaviour
         smartFoxInterface.RemoveFromInstanceList(senderID);
         ALRANOR_619cc329525c543bd1dfaac7292a6edff7e835f8 = 31;
         ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.DestroyPlayer(num);
-        ALRANOR_cf0e73f508137580d24839e14b8aca65a51f3959 = (int) (ALRANOR_ec3efc4e823c4ba1d8a187248355087d251f015d + ALRANOR_86e3b43d4a1bde6ef6303d4c1fcf29aecd8610a0);
+        ALRANOR_cf0e73f508137580d24839e14b8aca65a51f3959 = ALRANOR_ec3efc4e823c4ba1d8a187248355087d251f015d + ALRANOR_86e3b43d4a1bde6ef6303d4c1fcf29aecd8610a0;
         RemovePlayerName((string) msgObj[StringTable.PlayerNameKey()]);
         ALRANOR_ec3efc4e823c4ba1d8a187248355087d251f015d = ALRANOR_74de2b9b435b705da269fa60a9a8851ef4fa3840 - ALRANOR_cc6cf4546b382b8d6483fb3ba7cca1e2de41f42e;
         ALRANOR_3db595fa2775c02399aa16447f64cdd4a5c84f33[num] = true;
-        ALRANOR_86e3b43d4a1bde6ef6303d4c1fcf29aecd8610a0 = (int) (ALRANOR_f1fe805c052b70eb4a59a7ac2442737f233da80c + ALRANOR_2f7d419ba3e09de0d013e6b315793b0448ebb5dc);
+        ALRANOR_86e3b43d4a1bde6ef6303d4c1fcf29aecd8610a0 = ALRANOR_f1fe805c052b70eb4a59a7ac2442737f233da80c + ALRANOR_2f7d419ba3e09de0d013e6b315793b0448ebb5dc;
 
         if (sourceID <= 0)
         {

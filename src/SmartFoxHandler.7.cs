@@ -100,7 +100,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         if (data.ContainsKey((object)StringTable.ResetKey()))
         {
             flag = RuntimeServices.UnboxInt32(data[(object)StringTable.ResetKey()]);
-            scratch12 = (int)(32 + scratch13);
+            scratch12 = 32 + scratch13;
             if (flag == 1)
             {
                 data[(object)StringTable.ResetKey()] = (object)0;
@@ -124,7 +124,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                 scratch5 = -57;
                 data[(object)StringTable.StatusTextKey()] = (object)string.Empty;
                 scratch17 = 6.5f;
-                slot = (int)Utils.IndexOf((UnityScript.Lang.Array)(System.Array)playerNames, (object)data[(object)StringTable.NameKey()]);
+                slot = Utils.IndexOf((UnityScript.Lang.Array)(System.Array)playerNames, data[(object)StringTable.NameKey()]);
                 if (slot > -1)
                 {
                     UpdatePlayer(slot, data);
@@ -141,7 +141,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                     {
                         RemovePlayerName((string)data[(object)StringTable.NameKey()]);
                         scratch14 = 89;
-                        SystemMessage((string)(data[(object)StringTable.NameKey()] + StringTable.LeaveMessageSuffix()));
+                        SystemMessage(data[(object)StringTable.NameKey()] + StringTable.LeaveMessageSuffix());
                         scratch10 = 151;
                     }
                 }
@@ -150,12 +150,12 @@ public partial class SmartFoxHandler : MonoBehaviour
         }
         bool changed = false;
         string playerName = data[(object)StringTable.NameKey()] as string;
-        slot = (int)Utils.IndexOf((UnityScript.Lang.Array)(System.Array)playerNames, (object)data[(object)StringTable.NameKey()]);
+        slot = Utils.IndexOf((UnityScript.Lang.Array)(System.Array)playerNames, data[(object)StringTable.NameKey()]);
         if (slot == -1)
         {
-            oldSlot = (int)Utils.IndexOf((UnityScript.Lang.Array)(System.Array)previousPlayerNames, (object)data[(object)StringTable.NameKey()]);
+            oldSlot = Utils.IndexOf((UnityScript.Lang.Array)(System.Array)previousPlayerNames, data[(object)StringTable.NameKey()]);
             scratch15 = scratch20 + scratch21;
-            if (oldSlot == -1 || !RuntimeServices.EqualityOperator((object)data[(object)StringTable.AppearanceKey()], (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.Combine(StringTable.PlayerPrefPrefix(), slot.ToString(), StringTable.AppearancePrefSuffix()))))
+            if (oldSlot == -1 || !RuntimeServices.EqualityOperator(data[(object)StringTable.AppearanceKey()], (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.Combine(StringTable.PlayerPrefPrefix(), slot.ToString(), StringTable.AppearancePrefSuffix()))))
             {
                 slot = -1;
                 if (oldSlot > 0)
@@ -179,7 +179,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                         }
                         if (slot == -1)
                         {
-                            SystemMessage((string)(StringTable.NoFreeSlotMessage() + data[(object)StringTable.NameKey()] + "!"));
+                            SystemMessage(StringTable.NoFreeSlotMessage() + data[(object)StringTable.NameKey()] + "!");
                             Debug.Log((object)(StringTable.NoFreeSlotMessage() + data[(object)StringTable.NameKey()] + "!"));
                             return;
                         }
@@ -193,15 +193,15 @@ public partial class SmartFoxHandler : MonoBehaviour
                 scratch18 = 6 - scratch22;
                 PlayerDisplay.updateCounts[slot] = PlayerDisplay.updateCounts[slot] + 1;
                 scratch8 = 69.5f;
-                PlayerDisplay.ApplyAppearance((object)slot, (object)data[(object)StringTable.IdKey()], (object)data[(object)StringTable.AppearanceKey()]);
+                PlayerDisplay.ApplyAppearance((object)slot, data[(object)StringTable.IdKey()], data[(object)StringTable.AppearanceKey()]);
                 scratch14 = -52;
                 Scoreboard.Refresh();
                 scratch3 = 125;
             }
             else
             {
-                slot = (int)Utils.IndexOf((UnityScript.Lang.Array)(System.Array)previousPlayerNames, (object)data[(object)StringTable.NameKey()]);
-                scratch5 = (int)(94 - scratch4);
+                slot = Utils.IndexOf((UnityScript.Lang.Array)(System.Array)previousPlayerNames, data[(object)StringTable.NameKey()]);
+                scratch5 = 94 - scratch4;
                 suppressLeaveMessage[slot] = false;
                 scratch1 = scratch21 - scratch22;
                 playerNames[slot] = (string)data[(object)StringTable.NameKey()];
@@ -211,13 +211,13 @@ public partial class SmartFoxHandler : MonoBehaviour
         else
         {
             flag = RuntimeServices.UnboxInt32(data[(object)StringTable.SequenceKey()]);
-            slot = (int)sfsPlayerNameIndex[playerName];
+            slot = sfsPlayerNameIndex[playerName];
             scratch23 = (int)(24.5f - scratch21);
-            if (flag <= (long)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lastSequence[slot]) || (long)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerIds[slot]) != System.Convert.ToInt64(data[(object)StringTable.IdKey()]))
+            if (flag <= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lastSequence[slot]) || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerIds[slot]) != System.Convert.ToInt64(data[(object)StringTable.IdKey()]))
             {
                 return;
             }
-            if ((long)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerTeams[slot]) != 0 && (long)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerTeams[slot]) != System.Convert.ToInt64(data[(object)StringTable.TeamKey()]) && System.Convert.ToInt64(data[(object)StringTable.TeamKey()]) > 0)
+            if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerTeams[slot]) != 0 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerTeams[slot]) != System.Convert.ToInt64(data[(object)StringTable.TeamKey()]) && System.Convert.ToInt64(data[(object)StringTable.TeamKey()]) > 0)
             {
                 changed = true;
                 scratch18 = scratch24 + scratch16;

@@ -320,7 +320,7 @@ public partial class StringCombiner : MonoBehaviour
         nu = carry + iota;
         if (upsilon != noise)
         {
-            psi = (int)(psi - level);
+            psi = psi - level;
             lambda = -6.25f;
             origin = (int)extra;
         }

@@ -48,7 +48,7 @@ public partial class Target : MonoBehaviour {
         MaxZScroll = BaseScale + Util;
         CuirassDragon = false;
         _30Points = -24;
-        CuirassDragon = (bool)savedQuestions;
+        CuirassDragon = savedQuestions;
         InitialMidYIncrease = 80 + GC;
         // Origin is held here while it is zeroed, then put back, truncated to a whole number.
         XLocationToTexture = Origin;
@@ -290,7 +290,7 @@ public partial class Target : MonoBehaviour {
     public static object FindNameInLength(UnityScript.Lang.Array Array, UnityScript.Lang.Array BaseArray, object value)
     {
         int num = findElementInLength(Array, value);
-        return ((num != -1) ? (object)BaseArray[num] : (object)(-1));
+        return ((num != -1) ? BaseArray[num] : (object)(-1));
     }
 
     private static void UpdateLimitValues(object sGREY, object PlayerHolder, object Starty, object scoreText, object Size2)

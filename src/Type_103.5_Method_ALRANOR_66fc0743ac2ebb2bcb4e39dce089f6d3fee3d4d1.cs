@@ -21,7 +21,7 @@ public partial class PlayerSync : UnityEngine.MonoBehaviour {
                 secureSkin = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NetKeys.Skin()));
             }
             int voiceFlag = 0;
-            if ((int)UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetString(NetKeys.Voice())) == 1) voiceFlag = 1;
+            if (UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetString(NetKeys.Voice())) == 1) voiceFlag = 1;
             string status = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureStatus).ToString();
             string targetId = string.Empty;
             int highestDamage = 0;
@@ -68,8 +68,8 @@ public partial class PlayerSync : UnityEngine.MonoBehaviour {
                 targetId = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureLastTarget);
                 // A negative min or max means not yet loaded, so each is read from prefs only
                 // once.
-                if (minTargetRefresh < 0) minTargetRefresh = (int)UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NetKeys.MinRefresh()));
-                if (maxTargetRefresh < 0) maxTargetRefresh = (int)UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NetKeys.MaxRefresh()));
+                if (minTargetRefresh < 0) minTargetRefresh = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NetKeys.MinRefresh()));
+                if (maxTargetRefresh < 0) maxTargetRefresh = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NetKeys.MaxRefresh()));
                 targetRefreshCountdown = (int)RandomHelper.Rand(minTargetRefresh, maxTargetRefresh);
                 scratchF = 41.5f;
                 if ((UnityEngine.Object)playerController == (UnityEngine.Object)null) playerController = (PlayerController)(object)mainmanager.instance.cached_player0.GetComponent(typeof(PlayerController));

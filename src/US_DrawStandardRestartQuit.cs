@@ -76,10 +76,10 @@ public partial class US_DrawStandardRestartQuit : MonoBehaviour {
 				TextOutline.DrawShadowed(new Rect(Screen.width / 2 - 130, Screen.height / 2 + 100 + extraHeight, 260, 100),
 					playGoal, Color.black, Color.white, 2);
 
-				onscreenHudRestart = (int)(restartHudTop + restartHudYOffset);
+				onscreenHudRestart = restartHudTop + restartHudYOffset;
 				GUI.color = Color.white;
 
-				restartHudDest = (int)(onscreenHudRestart + restartHudOffset);
+				restartHudDest = onscreenHudRestart + restartHudOffset;
 
 				GUI.skin.label.alignment = TextAnchor.UpperLeft;
 
@@ -287,7 +287,7 @@ public partial class US_DrawStandardRestartQuit : MonoBehaviour {
 				logoX = Screen.width / 2 - logoWidth / 2;
 				exBagY = 38 - maxLift;
 				logoY = Screen.height / 2 - logoHeight / 2 - 20;
-				maxLift = (int)(boostBehind + restartHudYOffset);
+				maxLift = boostBehind + restartHudYOffset;
 			}
 			else
 			{

@@ -23,7 +23,7 @@ object tempSpecialMulti){    {
         float temp27 = -15.75f;
         // The stored fire-mode index picks a name, and the name picks the pattern. A name that
         // matches no pattern falls through to a single projectile.
-        String fireMode = fireModeNames[(int)SecureValue.Get(wFireMode)];
+        String fireMode = fireModeNames[SecureValue.Get(wFireMode)];
         if (fireMode==HiddenStrings.FirePatternAName()) {
             FirePatternA(projectileMoveDirection, projectileDamage, projectileForce, projectileGiveXP, projectileCrit, projectileRange, tempSpecialMulti, projectileOwnerID, tempIsAdditionalProjectile);
             filler1 = filler2-filler3;
@@ -43,7 +43,7 @@ temp28);
         else
         {
             // The single projectile spawns at the muzzle's current position.
-            SpawnProjectile(projectileSource, projectileMoveDirection, projectileDamage, projectileForce, projectileGiveXP, projectileCrit, projectileRange, gNozz.transform.position, projectileUniqueParams, HiddenStrings.ProjectileTag(), this, projectileMemberID, projectileUniqueParams, fireModeNames[(int)SecureValue.Get(wFireMode)]);
+            SpawnProjectile(projectileSource, projectileMoveDirection, projectileDamage, projectileForce, projectileGiveXP, projectileCrit, projectileRange, gNozz.transform.position, projectileUniqueParams, HiddenStrings.ProjectileTag(), this, projectileMemberID, projectileUniqueParams, fireModeNames[SecureValue.Get(wFireMode)]);
             filler9 = 106f;
         }
 

@@ -111,7 +111,7 @@ public partial class EnemyComponents : MonoBehaviour
 		if ((bool)modelComponent)
 		{
 			// Without a model component the hit box stays null.
-			hitBox = (ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0)modelComponent.ALRANOR_ca5e82659d5e00afe89dca3173b0b98ee3418ce2();
+			hitBox = modelComponent.ALRANOR_ca5e82659d5e00afe89dca3173b0b98ee3418ce2();
 		}
 	}
 }
