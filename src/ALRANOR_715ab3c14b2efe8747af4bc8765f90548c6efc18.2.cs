@@ -75,8 +75,6 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
         float seedFloat2 = 170.75f;
         float seedFloat3 = -59f;
         float seedFloat4 = 30.75f;
-        ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18
-            self = this;
         // In this mode the weapon fires whenever the flag alongside wDbg is set, even without
         // player input.
         if (
@@ -84,15 +82,15 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
             && ALRANOR_95894bd01d775db7b1e21ce77b2a372ec7c7f4c9
         )
             isFiring = true;
-        self.ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();
+        ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();
         ALRANOR_d6bb3fc6903c4a866dff1b7c725b433522461902 =
             31 + ALRANOR_a3fcfb61f8b963ff5573b43a518b891121052393;
-        self.ALRANOR_a3a2dbb87ea5e9750b7b0271e14f71ba9ffbd782();
+        ALRANOR_a3a2dbb87ea5e9750b7b0271e14f71ba9ffbd782();
         ALRANOR_a3fcfb61f8b963ff5573b43a518b891121052393 =
             45.75f - ALRANOR_7e8f4caa0e7c59d5ca62b1c447bfb099a48e64bb;
-        self.ALRANOR_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
+        ALRANOR_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
         ALRANOR_f6d1a23e98d1ed6cbeb9c03e9c4d936fce0c2563 = 60;
-        self.ALRANOR_b49cb9b505059d1065df65e7d444608d80a3b93a();
+        ALRANOR_b49cb9b505059d1065df65e7d444608d80a3b93a();
         ALRANOR_5b25f1031ff182bdabe5b83d7356527da29e40d3 = (int)(
             ALRANOR_ce3e9996f88228b11cea8cbd08e9270a91f83d42
             - ALRANOR_f3946a73512d88ee2e66193cdff6af41943e6ac9
@@ -554,8 +552,6 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
     private void ALRANOR_a3a2dbb87ea5e9750b7b0271e14f71ba9ffbd782()
     {
         float seed = -17.25f;
-        ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18
-            self = this;
         if (
             ALRANOR_49b7f770d473fe18d12c24bedb74eb92818dfb05
         )
@@ -590,7 +586,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
             // This first call, with false, asks whether a shot can start. A nonzero result means
             // it can. The second call, with true, comes only after the coroutine has been started.
             int
-                shotStarted = self.ALRANOR_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(
+                shotStarted = ALRANOR_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(
                     ((object)false)
                 );
             ALRANOR_16384b8dface37b715afe6e0367faefda55b3849 = false;
@@ -621,11 +617,11 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
             )
             {
                 StartCoroutine_Auto(
-                    self.Fire()
+                    Fire()
                 );
                 ALRANOR_0b01817890464e1f2dd162ec260034bdbac3c6e2 =
                     ALRANOR_7c62c1bbc3fd1d484edeb727c62ddaec83e1cde3 - ALRANOR_c7015a95c8ca8d5a624a514efb91bb304a0a2a58;
-                self.ALRANOR_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(
+                ALRANOR_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(
                     ((object)true)
                 );
                 ALRANOR_3301a9998940a8d5717e8a2f74bd078a2ad7b3ee =
@@ -649,7 +645,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
         )
         {
             ALRANOR_bdcb5cfdfc6070a3e59a6c68ca2e20193f275e6b =
-                self.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(
+                ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(
                     ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(
                         ALRANOR_289f4cb2a765769519407d45c956c91d76cb42bd
                     )
