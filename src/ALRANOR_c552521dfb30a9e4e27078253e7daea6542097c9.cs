@@ -48,14 +48,12 @@ public class ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9 : UnityEngine.Mono
 		minimapSize = 150f;
 		minimapOrthagraphicSize = 27f;
 		minimapTransparencyValue = 0.7f;
-		ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9 a = this;
 		object b = UnityScript.Lang.UnityRuntimeServices.GetProperty((object)typeof(string), "empty");
 		if(!(b is string)) b = Boo.Lang.Runtime.RuntimeServices.Coerce(b, typeof(string));
-		a.areaTypeText = (string)b;
-		ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9 c = this;
+		areaTypeText = (string)b;
 		object e = UnityScript.Lang.UnityRuntimeServices.GetProperty((object)typeof(string), "empty");
 		if(!(e is string)) e = Boo.Lang.Runtime.RuntimeServices.Coerce(e, typeof(string));
-		c.areaCoordinateText = (string)e;
+		areaCoordinateText = (string)e;
 	}
 	
 	/// <summary>
@@ -399,11 +397,11 @@ public class ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9 : UnityEngine.Mono
 					UnityEngine.Color r = UnityEngine.GUI.color;
 					if( ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_d36c84f6bc817b46817f8f4808df83d426452356[b] ) > 0L && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_d36c84f6bc817b46817f8f4808df83d426452356[b] ) <= 100 ) {
 						UnityEngine.GUI.color = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_red;
-						UnityEngine.GUI.DrawTexture( new UnityEngine.Rect( UnityEngine.Screen.width / 2 + minimapSize * 0.56f , UnityEngine.Screen.height / 2 - minimapSize * 0.6f + ( a - 5 + 20 ) , Boo.Lang.Runtime.RuntimeServices.UnboxSingle((object)UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(UnityScript.Lang.UnityBuiltins), "parseFloat", new object[]{(object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_d36c84f6bc817b46817f8f4808df83d426452356[b] )}, typeof(UnityEngine.MonoBehaviour))) , 5 ) , (UnityEngine.Texture)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.uiBarTexture );
+						UnityEngine.GUI.DrawTexture( new UnityEngine.Rect( UnityEngine.Screen.width / 2 + minimapSize * 0.56f , UnityEngine.Screen.height / 2 - minimapSize * 0.6f + ( a - 5 + 20 ) , Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(UnityScript.Lang.UnityBuiltins), "parseFloat", new object[]{(object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_d36c84f6bc817b46817f8f4808df83d426452356[b] )}, typeof(UnityEngine.MonoBehaviour))) , 5 ) , (UnityEngine.Texture)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.uiBarTexture );
 					}
 					if( ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_621fb1921546f7e73ed9a4197976b974c76435ab[b] ) > 0L && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_621fb1921546f7e73ed9a4197976b974c76435ab[b] ) <= 100 ) {
 						UnityEngine.GUI.color = UnityEngine.Color.cyan;
-						UnityEngine.GUI.DrawTexture( new UnityEngine.Rect( UnityEngine.Screen.width / 2 + minimapSize * 0.56f , UnityEngine.Screen.height / 2 - minimapSize * 0.6f + ( a + 5 + 20 ) , Boo.Lang.Runtime.RuntimeServices.UnboxSingle((object)UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(UnityScript.Lang.UnityBuiltins), "parseFloat", new object[]{(object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_621fb1921546f7e73ed9a4197976b974c76435ab[b] )}, typeof(UnityEngine.MonoBehaviour))) , 5 ) , (UnityEngine.Texture)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.uiBarTexture );
+						UnityEngine.GUI.DrawTexture( new UnityEngine.Rect( UnityEngine.Screen.width / 2 + minimapSize * 0.56f , UnityEngine.Screen.height / 2 - minimapSize * 0.6f + ( a + 5 + 20 ) , Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(UnityScript.Lang.UnityBuiltins), "parseFloat", new object[]{(object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_621fb1921546f7e73ed9a4197976b974c76435ab[b] )}, typeof(UnityEngine.MonoBehaviour))) , 5 ) , (UnityEngine.Texture)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.uiBarTexture );
 					}
 					UnityEngine.GUI.color = r;
 				}
