@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehaviour {
+public partial class ALRANOR_EnemyAttack : MonoBehaviour {
 	public virtual void SetPrimary(float value) {
 		// The value is kept only in encoded form and is decoded again by GetPrimary.
 		encodedPrimary = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(value);
@@ -175,9 +175,9 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 		ALRANOR_65f88e8ab01b0de1673cb5172c1988a1c7a590bc = transform;
 		ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa = GetComponent<Rigidbody>();
 		awakeCheck++;
-		movementComp = GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
-		ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
-		ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 = GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+		movementComp = GetComponent<ALRANOR_EnemyAI>();
+		ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<ALRANOR_EnemyHandler>();
+		ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 = GetComponent<ALRANOR_EnemyBody>();
 		ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5 = GetComponent<ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68>();
 		awakeCheck++;
 		// The animation is the animation component's (the enemy body, which the siren's first-commit field names animComp),
@@ -199,7 +199,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 		while (true) {
 			yield return new WaitForSeconds(0.35f / (movementComp ? movementComp.speedMultiplier : 1f));
 			if (!targetPlayer) { ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = false; continue; }
-			if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, screamRatio) == 1 || ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0) StartCoroutine(ALRANOR_a307044615c9c1470df51f30009607dee9897e0c());
+			if (ALRANOR_Utility.Rand(1, screamRatio) == 1 || ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0) StartCoroutine(ALRANOR_a307044615c9c1470df51f30009607dee9897e0c());
 			if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd) > 0 && !ALRANOR_b56c66db7a7abf2a5cb9fe756c7d24849972c560(theVomitRadius)) StartCoroutine(new ej(this).GetEnumerator());
 			if (hasSpecialAttack && specialAttackTimer <= 0) { StartCoroutine(new ed(this).GetEnumerator()); specialAttackTimer = specialAttackCooldown; }
 			ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = targetPlayer.activeSelf && !isHalted;

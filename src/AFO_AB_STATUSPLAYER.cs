@@ -10,7 +10,7 @@ public class AFO_AB_STATUSPLAYER : MonoBehaviour
     public Text playerLevelText;
     public Text playerCashText;
     public Text playerEnergyText;
-    ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 playerController;
+    ALRANOR_PlayerMovement playerController;
 
     public void UpdatePlayerLevel()
     {
@@ -208,7 +208,7 @@ public class AFO_AB_STATUSPLAYER : MonoBehaviour
         // The controller is looked up once and then reused.
         if (!playerController)
         {
-            playerController = (ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)mainmanager.instance.cached_player0.GetComponent(typeof(ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7));
+            playerController = (ALRANOR_PlayerMovement)mainmanager.instance.cached_player0.GetComponent(typeof(ALRANOR_PlayerMovement));
         }
 
         // Truncates rather than rounds, so 45 of 60 energy shows 75%.

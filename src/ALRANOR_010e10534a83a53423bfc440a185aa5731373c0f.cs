@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class @ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBehaviour
+public partial class @ALRANOR_EnemyAI : MonoBehaviour
 {
     // The rest of this class (state, target, cryoSpeedMulti) stands in EnemyAI.cs. Near is measured from this enemy to its
     // target.

@@ -6,7 +6,7 @@ using UnityEngine.UI;
 using UnityScript.Lang;
 
 [Serializable]
-public class ALRANOR_036f197cb49fda77b57a07a705b6b5c739f8d422 : MonoBehaviour
+public class ALRANOR_EnemyProjectile : MonoBehaviour
 {
     [NonSerialized]
     public float ep_damage = 10f;
@@ -21,7 +21,7 @@ public class ALRANOR_036f197cb49fda77b57a07a705b6b5c739f8d422 : MonoBehaviour
     [NonSerialized]
     public float ep_force = 5f;
     [NonSerialized]
-    public ALRANOR_70e7810173927cca4b28112355754a621d182903 ep_damageComp;
+    public ALRANOR_EnemyBody ep_damageComp;
 	
     private float timeLeft;
     private Vector3 direction = Vector3.zero;
@@ -33,7 +33,7 @@ public class ALRANOR_036f197cb49fda77b57a07a705b6b5c739f8d422 : MonoBehaviour
         body = (Rigidbody)GetComponent(typeof(Rigidbody));
     }
 
-    public virtual void ALRANOR_41acd124b042fca4d6e56ad07a3d70134c554ea6(Vector3 launchDirection, float damage, float speed, float lifetime, float scale, GameObject owner, ALRANOR_70e7810173927cca4b28112355754a621d182903 damageComp)
+    public virtual void ALRANOR_41acd124b042fca4d6e56ad07a3d70134c554ea6(Vector3 launchDirection, float damage, float speed, float lifetime, float scale, GameObject owner, ALRANOR_EnemyBody damageComp)
     {
         // The direction is normalized so ep_speed alone sets the travel rate. A zero vector stays
         // zero and the projectile never moves.
@@ -88,14 +88,14 @@ public class ALRANOR_036f197cb49fda77b57a07a705b6b5c739f8d422 : MonoBehaviour
         }
         // Only non-trigger colliders with the tag count as hits, so trigger volumes on a tagged
         // object let the projectile pass.
-        if (other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && other.isTrigger == false)
+        if (other.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && other.isTrigger == false)
         {
             // Damage runs before deactivation, so the hit is handled while this object is still
             // active.
             ALRANOR_bf86eed0abc7331fd4cfb9f79f3e3c5ff8358efd(other.gameObject);
             ALRANOR_b4e4065d2d0728bc77d3d391108157bfd3608817();
         }
-        else if (other.gameObject.layer == LayerMask.NameToLayer(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_05b14351a757a53d2c80543c789249bb29b79082f()))
+        else if (other.gameObject.layer == LayerMask.NameToLayer(ALRANOR_StringTable.ALRANOR_05b14351a757a53d2c80543c789249bb29b79082f()))
         {
             ALRANOR_b4e4065d2d0728bc77d3d391108157bfd3608817();
         }
@@ -106,7 +106,7 @@ public class ALRANOR_036f197cb49fda77b57a07a705b6b5c739f8d422 : MonoBehaviour
     {
         // Only targets carrying this component take damage or bonus effects; any other tagged
         // object still ends the projectile, because the caller deactivates it regardless.
-        ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 target = (ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163)targetObject.GetComponent(typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163));
+        ALRANOR_PlayerCharacter target = (ALRANOR_PlayerCharacter)targetObject.GetComponent(typeof(ALRANOR_PlayerCharacter));
         if (target == null)
         {
             return;
@@ -124,16 +124,16 @@ public class ALRANOR_036f197cb49fda77b57a07a705b6b5c739f8d422 : MonoBehaviour
                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityEngine.Time.realtimeSinceStartup);
                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + ep_damage);
             }
-            if (ep_damageComp != null && ep_damageComp.eUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf()))
+            if (ep_damageComp != null && ep_damageComp.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf()))
             {
-                target.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_cd3840ccb51abe15aa580c2e34d52ce126395e8d(UnityScript.Lang.UnityBuiltins.parseFloat(ep_damageComp.eUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf()]));
+                target.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_cd3840ccb51abe15aa580c2e34d52ce126395e8d(UnityScript.Lang.UnityBuiltins.parseFloat(ep_damageComp.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf()]));
             }
-            if (ep_damageComp != null && ep_damageComp.eUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4d28d523eab6cff1c50461e8df3fbabf19f31412f()))
+            if (ep_damageComp != null && ep_damageComp.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_4d28d523eab6cff1c50461e8df3fbabf19f31412f()))
             {
                 // The key checked above differs from the two keys read here. If either of them is
                 // absent, the dictionary indexer throws and no damage is applied.
-                firstValue = UnityScript.Lang.UnityBuiltins.parseFloat(ep_damageComp.eUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_29181fb63eaaf21efdf88c2ce858017551498a4ef()]);
-                secondValue = UnityScript.Lang.UnityBuiltins.parseFloat(ep_damageComp.eUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_eede5519589a797ca0b5c986d7dbbed6063b0dc6f()]);
+                firstValue = UnityScript.Lang.UnityBuiltins.parseFloat(ep_damageComp.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_29181fb63eaaf21efdf88c2ce858017551498a4ef()]);
+                secondValue = UnityScript.Lang.UnityBuiltins.parseFloat(ep_damageComp.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_eede5519589a797ca0b5c986d7dbbed6063b0dc6f()]);
                 target.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_e063e477da69e15297f552d7ead7e90063d88bf9(firstValue, 0, false);
                 target.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_c16e81a9496e8381a09eb026d93bf0235bf723aa(secondValue, 0, false);
                 target.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_249a84a71416bdc701871df3c2687d271006a32b(target.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
@@ -141,7 +141,7 @@ public class ALRANOR_036f197cb49fda77b57a07a705b6b5c739f8d422 : MonoBehaviour
             }
         }
         bool hasSpecialAttribute = false;
-        if (ep_damageComp != null && ep_damageComp.eUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_339b25e06ab94783fe81b106593acb133ad8a698f()))
+        if (ep_damageComp != null && ep_damageComp.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_339b25e06ab94783fe81b106593acb133ad8a698f()))
         {
             hasSpecialAttribute = true;
         }

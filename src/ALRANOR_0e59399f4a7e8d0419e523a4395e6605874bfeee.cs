@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityScript.Lang;
 
-public partial class ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b : MonoBehaviour
+public partial class ALRANOR_Utility : MonoBehaviour
 {
     public static void ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(int seed) {
         ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;

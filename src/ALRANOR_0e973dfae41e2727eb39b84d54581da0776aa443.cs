@@ -5,25 +5,25 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public class ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 : MonoBehaviour
+public class ALRANOR_PlayerNetSync : MonoBehaviour
 {
     [System.Reflection.Obfuscation(Feature="encryptstrings", ApplyToMembers=true, Exclude=true), System.Reflection.Obfuscation(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]
     public bool cCall;
     public float aRad = 1f;
     public float vRad = 1f;
-    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public ALRANOR_VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     [NonSerialized]
     public SmartFoxHandler MPScript;
     [NonSerialized]
-    public ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ALRANOR_482fd6606a265e9e7b4fd27ffafaef80d4023dc0;
+    public ALRANOR_PlayerCharacter ALRANOR_482fd6606a265e9e7b4fd27ffafaef80d4023dc0;
     [NonSerialized]
-    public ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movementComponent;
+    public ALRANOR_PlayerMovement movementComponent;
     [NonSerialized]
-    public ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45;
+    public ALRANOR_Weapon ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45;
     [NonSerialized]
-    public ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 ALRANOR_5cb112090dc165ad91980874f5754b6b5bbd94e0;
+    public ALRANOR_AvatarSetter ALRANOR_5cb112090dc165ad91980874f5754b6b5bbd94e0;
     [NonSerialized]
     public int playerNum;
     [NonSerialized]
@@ -54,7 +54,7 @@ public class ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 : MonoBehaviour
     {
         // The stop takes effect only when the argument equals the shared value. Any other argument
         // is ignored.
-        if (!RuntimeServices.EqualityOperator(password, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f())) return;
+        if (!RuntimeServices.EqualityOperator(password, ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f())) return;
         isStopped = true;
     }
 
@@ -65,10 +65,10 @@ public class ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 : MonoBehaviour
 
     private void InitComponents()
     {
-        movementComponent = ((Component) this).GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
-        ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45 = ((Component) this).GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
-        ALRANOR_5cb112090dc165ad91980874f5754b6b5bbd94e0 = ((Component) this).GetComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
-        ALRANOR_482fd6606a265e9e7b4fd27ffafaef80d4023dc0 = ((Component) this).GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        movementComponent = ((Component) this).GetComponent<ALRANOR_PlayerMovement>();
+        ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45 = ((Component) this).GetComponent<ALRANOR_Weapon>();
+        ALRANOR_5cb112090dc165ad91980874f5754b6b5bbd94e0 = ((Component) this).GetComponent<ALRANOR_AvatarSetter>();
+        ALRANOR_482fd6606a265e9e7b4fd27ffafaef80d4023dc0 = ((Component) this).GetComponent<ALRANOR_PlayerCharacter>();
         MPScript = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
         // These two objects of the sibling component are destroyed during setup. Its own fields
         // still refer to them afterwards.
@@ -76,7 +76,7 @@ public class ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 : MonoBehaviour
         UnityEngine.Object.Destroy(ALRANOR_482fd6606a265e9e7b4fd27ffafaef80d4023dc0.mL);
         int actMod = 12;
         // Layer 12 is used only when the mode is 3. Every other mode uses 15.
-        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a) != 3) actMod = 15;
+        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_GlobalState.ALRANOR_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a) != 3) actMod = 15;
         ALRANOR_423e7cb83d3977297e3db690e491f90dc2141ae0(((Component) this).gameObject, actMod);
     }
 
@@ -84,7 +84,7 @@ public class ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 : MonoBehaviour
     {
         // Objects with any of the three excluded names keep their own layer. Their children are
         // still visited, because the recursion runs for every child.
-        if (obj.name != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_345574d922f08167b72ca7b6fd407dfefd9d6516f() && obj.name != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_acb4fb687ff94e68a2582258fda980a2cfe4d1b5f() && obj.name != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0d82196cbcb64f08284abdbda248d3694cbc18b6f()) obj.layer = layer;
+        if (obj.name != ALRANOR_StringTable.ALRANOR_345574d922f08167b72ca7b6fd407dfefd9d6516f() && obj.name != ALRANOR_StringTable.ALRANOR_acb4fb687ff94e68a2582258fda980a2cfe4d1b5f() && obj.name != ALRANOR_StringTable.ALRANOR_0d82196cbcb64f08284abdbda248d3694cbc18b6f()) obj.layer = layer;
         IEnumerator enumerator = UnityRuntimeServices.GetEnumerator((object) obj.transform);
         while (enumerator.MoveNext())
         {
@@ -116,7 +116,7 @@ public class ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 : MonoBehaviour
         // The sync body runs only once every N FixedUpdate steps, where N is the shared static
         // limit. The counter climbs to N and then resets to 1, so with N = 3 steps 1 and 2 are
         // skipped and step 3 syncs.
-        if (ALRANOR_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 < ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_9a31a45f1ccac261b0093494ed2d176900313229) ALRANOR_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 += 1;
+        if (ALRANOR_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 < ALRANOR_GraphicsSettings.ALRANOR_9a31a45f1ccac261b0093494ed2d176900313229) ALRANOR_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 += 1;
         else
         {
             ALRANOR_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 = 1;
@@ -140,7 +140,7 @@ public class ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 : MonoBehaviour
             // In modes 2 and 3 the team value 1–3 is copied as is. In any other mode every nonzero
             // status is treated as 1. A status of 0 keeps the 4 or 0 set from the combat flag
             // above.
-            if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a) == 2 || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a) == 3)
+            if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_GlobalState.ALRANOR_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a) == 2 || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_GlobalState.ALRANOR_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a) == 3)
             {
                 if (pvpStatus == 3) ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6 = 3;
                 if (pvpStatus == 2) ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6 = 2;
@@ -158,15 +158,15 @@ public class ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 : MonoBehaviour
             if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_b4d0e6c1c2f0a088f2f281fe20132d9523700005[playerNum]) == 1L && !isDead)
             {
                 isDead = true;
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[playerNum] = true;
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum] = RuntimeServices.UnboxInt64(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))));
+                ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[playerNum] = true;
+                ALRANOR_PlayerRegistry.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum] = RuntimeServices.UnboxInt64(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))));
                 ALRANOR_5cb112090dc165ad91980874f5754b6b5bbd94e0.ALRANOR_9ba381d67bd881268b8bbf1c174b6ed1682b897e((object) 0, (object) 0);
             }
             else if ((int) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_b4d0e6c1c2f0a088f2f281fe20132d9523700005[playerNum]) == 0 && isDead == trueValue)
             {
                 isDead = false;
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[playerNum] = false;
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum] = 0L;
+                ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[playerNum] = false;
+                ALRANOR_PlayerRegistry.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum] = 0L;
                 ALRANOR_5cb112090dc165ad91980874f5754b6b5bbd94e0.ALRANOR_17e4464d017984236ef21c81fed5d5e4a41e9fff((object) 0, (object) 0);
             }
             else
@@ -191,27 +191,27 @@ public class ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 : MonoBehaviour
                         int targMob = Convert.ToInt32(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_e510485bd7fcebb8cf3dfaddc671557a99b09287[playerNum]));
                         if (targId > -1 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.wMeleeWeapon) == 1)
                         {
-                            if ((bool) ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[targId])
+                            if ((bool) ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[targId])
                             {
-                                plyX = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[targId].transform.position.x;
-                                plyZ = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[targId].transform.position.z;
+                                plyX = ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[targId].transform.position.x;
+                                plyZ = ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[targId].transform.position.z;
                             }
                         }
                         else
                         {
                             if (targMob > -1 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.wMeleeWeapon) == 1)
                             {
-                                if ((bool) ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targMob, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()))
+                                if ((bool) ALRANOR_GlobalTables.ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()))
                                 {
-                                    plyX = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targMob, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position.x;
-                                    plyZ = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targMob, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position.z;
+                                    plyX = ALRANOR_GlobalTables.ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position.x;
+                                    plyZ = ALRANOR_GlobalTables.ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position.z;
                                 }
                                 else
                                 {
-                                    if ((bool) ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targMob, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()))
+                                    if ((bool) ALRANOR_GlobalTables.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()))
                                     {
-                                        plyX = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targMob, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position.x;
-                                        plyZ = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targMob, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position.z;
+                                        plyX = ALRANOR_GlobalTables.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position.x;
+                                        plyZ = ALRANOR_GlobalTables.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position.z;
                                     }
                                 }
                             }
@@ -232,7 +232,7 @@ public class ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 : MonoBehaviour
                             // The snap is wrapped between these two shared calls with the same
                             // player number. The rigidbody is moved to the new transform position,
                             // and the return skips the steering below for this step.
-                            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum);
+                            ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum);
                             Vector3 myNPos = ((Component) this).gameObject.transform.position;
                             myNPos.x = plyX;
                             ((Component) this).gameObject.transform.position = myNPos;
@@ -245,7 +245,7 @@ public class ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 : MonoBehaviour
                             myNPos3.y = 0.5f;
                             ((Component) this).gameObject.transform.position = myNPos3;
                             ((Component) this).gameObject.GetComponent<Rigidbody>().MovePosition(((Component) this).gameObject.transform.position);
-                            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(playerNum);
+                            ALRANOR_PlayerRegistry.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(playerNum);
                             return;
                         }
                     }
@@ -294,9 +294,9 @@ public class ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 : MonoBehaviour
         // The flag above is true only for exactly 1.
         if (nowFunc > 0L && !RuntimeServices.EqualityOperator(nowFunc, ALRANOR_4ef1d220aa3933bf4c3775fbdfc4d6439cdf31c9))
         {
-            ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), (object) 0);
+            ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), (object) 0);
         }
-        if ((int) nowFunc == 0 && !RuntimeServices.EqualityOperator(nowFunc, ALRANOR_4ef1d220aa3933bf4c3775fbdfc4d6439cdf31c9)) ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_fa56b1ca05f3033a3bcc97b8fe4e05d50e4ba750(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), (object) 0);
+        if ((int) nowFunc == 0 && !RuntimeServices.EqualityOperator(nowFunc, ALRANOR_4ef1d220aa3933bf4c3775fbdfc4d6439cdf31c9)) ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_fa56b1ca05f3033a3bcc97b8fe4e05d50e4ba750(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), (object) 0);
         // The cache must be updated after both checks, or a change would be seen twice or not at
         // all.
         ALRANOR_4ef1d220aa3933bf4c3775fbdfc4d6439cdf31c9 = (object) nowFunc;
@@ -307,9 +307,9 @@ public class ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 : MonoBehaviour
         {
             // A player target is faced only when fadeAlpha is at least 1. Otherwise the frame
             // falls through to the synced facing below.
-            if ((bool) ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[targetID] && !(ALRANOR_5cb112090dc165ad91980874f5754b6b5bbd94e0.fadeAlpha < 1f))
+            if ((bool) ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[targetID] && !(ALRANOR_5cb112090dc165ad91980874f5754b6b5bbd94e0.fadeAlpha < 1f))
             {
-                movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[targetID].transform.position, (float) 0, (float) 0);
+                movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[targetID].transform.position, (float) 0, (float) 0);
                 forceMoveTF = false;
                 ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_d2cc6ea4726a8528f7852a2382709966840f6d74 = false;
             }
@@ -318,17 +318,17 @@ public class ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 : MonoBehaviour
         {
             if (targetMob > -1)
             {
-                if ((bool) ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targetMob, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()))
+                if ((bool) ALRANOR_GlobalTables.ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targetMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()))
                 {
-                    movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targetMob, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position, (float) 0, (float) 0);
+                    movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(ALRANOR_GlobalTables.ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targetMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position, (float) 0, (float) 0);
                     forceMoveTF = false;
                     ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_d2cc6ea4726a8528f7852a2382709966840f6d74 = true;
                 }
                 else
                 {
-                    if ((bool) ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targetMob, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()))
+                    if ((bool) ALRANOR_GlobalTables.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targetMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()))
                     {
-                        movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targetMob, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position, (float) 0, (float) 0);
+                        movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(ALRANOR_GlobalTables.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targetMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position, (float) 0, (float) 0);
                         forceMoveTF = false;
                         ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_d2cc6ea4726a8528f7852a2382709966840f6d74 = true;
                     }

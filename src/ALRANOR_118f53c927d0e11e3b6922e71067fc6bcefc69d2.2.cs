@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
 
-public partial class ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2 : MonoBehaviour
+public partial class ALRANOR_CharacterRig : MonoBehaviour
 {
 	private static float floatA = 56.5F;
 	private static int intA = 24;

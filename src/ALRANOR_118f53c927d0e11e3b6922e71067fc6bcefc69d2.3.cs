@@ -3,7 +3,7 @@
 using UnityEngine;
 
 
-public partial class ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2 : MonoBehaviour {
+public partial class ALRANOR_CharacterRig : MonoBehaviour {
 	/// <summary>
 	/// Returns null for any name not registered by Main, so callers must null-check; ContainsKey
 	/// avoids the KeyNotFoundException the indexer throws.

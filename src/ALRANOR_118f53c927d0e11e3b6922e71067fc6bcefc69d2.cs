@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 
 [System.Serializable]
-public partial class ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2 : MonoBehaviour
+public partial class ALRANOR_CharacterRig : MonoBehaviour
 {
 	/// <summary>
 	/// Unity serializes each public field by its name, so renaming one drops the reference stored
@@ -31,7 +31,7 @@ public partial class ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2 : MonoBeha
 	/// them.
 	/// </summary>
 	public float vRad;
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ALRANOR_VomitBox vBx;
 	/// <summary>
 	/// ParticleEmitter is Unity's legacy particle component. Later engine versions replace it with
 	/// ParticleSystem, so this field only resolves on an engine that still ships the legacy type.

@@ -2,7 +2,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public partial class ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_SpawnPoint : UnityEngine.MonoBehaviour {
 	[System.Reflection.Obfuscation(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
 	public float yHeightBonus = 0.0f;
 	/// <summary>

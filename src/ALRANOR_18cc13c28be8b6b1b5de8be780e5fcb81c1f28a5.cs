@@ -5,7 +5,7 @@ using UnityScript.Lang;
 using UnityEngine;
 
 [Serializable]
-public class ALRANOR_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5 : MonoBehaviour
+public class ALRANOR_ShotFlash : MonoBehaviour
 {
     public float aliveTime;
 
@@ -13,7 +13,7 @@ public class ALRANOR_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5 : MonoBehaviour
 
     public Light tlight;
 
-    public ALRANOR_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5()
+    public ALRANOR_ShotFlash()
     {
         aliveTime = 0.05F;
         minFrames = 2;
@@ -51,8 +51,8 @@ public class ALRANOR_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5 : MonoBehaviour
         // Unity's implicit bool check on the Light, so an unassigned or destroyed light is skipped
         // and the countdown still runs.
         if (tlight)
-            if (ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() ||
-                ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0)
+            if (ALRANOR_WeatherSystem.ALRANOR_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() ||
+                ALRANOR_GraphicsSettings.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0)
             {
                 tlight.enabled = false;
             }

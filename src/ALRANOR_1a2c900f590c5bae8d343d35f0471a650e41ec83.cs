@@ -2,7 +2,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public partial class ALRANOR_1a2c900f590c5bae8d343d35f0471a650e41ec83 : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_Building : UnityEngine.MonoBehaviour {
 	[System.Reflection.Obfuscation(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
 	public int totalEntrances = 2;
 	public Transform[] entranceBarricades;
@@ -38,9 +38,9 @@ public partial class ALRANOR_1a2c900f590c5bae8d343d35f0471a650e41ec83 : UnityEng
 		index = 0;
 		// Boxes without the entrance component are skipped rather than failing.
 		for (; index < ((System.Array) entranceBoxes).Length; index++) if (((UnityEngine.Object) entranceBoxes[index])) {
-			ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 entranceBox = (ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384) ((Component) entranceBoxes[index]).GetComponent(typeof(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384));
+			ALRANOR_BuildingEntrance entranceBox = (ALRANOR_BuildingEntrance) ((Component) entranceBoxes[index]).GetComponent(typeof(ALRANOR_BuildingEntrance));
 			if (((UnityEngine.Object) entranceBox)) {
-				ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 target = entranceBox;
+				ALRANOR_BuildingEntrance target = entranceBox;
 				object typeValue = buildingType;
 				if (!(buildingType is string)) {
 					typeValue = Boo.Lang.Runtime.RuntimeServices.Coerce(typeValue, typeof(string));

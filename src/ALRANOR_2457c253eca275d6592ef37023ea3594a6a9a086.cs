@@ -3,7 +3,7 @@ using System.Collections;
 
 
 
-[System.Serializable] public class ALRANOR_2457c253eca275d6592ef37023ea3594a6a9a086:MonoBehaviour{
+[System.Serializable] public class ALRANOR_CollisionSound:MonoBehaviour{
 [System.Reflection.ObfuscationAttribute(Feature="encryptconstants",ApplyToMembers=true,Exclude=true)]
 private bool isActive;
 private AudioSource audioSource;
@@ -19,10 +19,10 @@ isActive = true;
 }
 public void OnCollisionEnter(Collision collision){
 if(isActive)if(collision.collider.CompareTag(
-ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()
+ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()
 )||
 collision.collider.CompareTag(
-ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()
+ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()
 ))if(!collision.collider.isTrigger)
 if(audioSource!=null
 && !audioSource.isPlaying){

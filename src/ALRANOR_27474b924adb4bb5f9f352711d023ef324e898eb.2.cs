@@ -47,9 +47,9 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
 
             internal ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 arw;
 
-            internal ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a arx;
+            internal ALRANOR_Bandit arx;
 
-            internal ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 ary;
+            internal ALRANOR_Weapon ary;
 
             internal Vector3 arz;
 

@@ -4,11 +4,11 @@ using System;
 public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBehaviour
 {
 	// The joiners' piece buffers are the string table's.
-	static string[] ALRANOR_c160400a30e7161654943dcd94d2dde658fe85e4 { get { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c160400a30e7161654943dcd94d2dde658fe85e4; } }
-	static string[] ALRANOR_c56f1bb5aa6d8e5021fffb94feea0f9629e5be9c { get { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c56f1bb5aa6d8e5021fffb94feea0f9629e5be9c; } }
-	static string[] ALRANOR_9aa7b1f5e59272d1410a892d5495099125927926 { get { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9aa7b1f5e59272d1410a892d5495099125927926; } }
-	static string[] ALRANOR_7b5d2ed325b7022f6d6cb595c7c335dd4d00872c { get { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7b5d2ed325b7022f6d6cb595c7c335dd4d00872c; } }
-	static string[] ALRANOR_9ec94f7407e8b7b1c9c30bb7d0330acf89616965 { get { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9ec94f7407e8b7b1c9c30bb7d0330acf89616965; } }
+	static string[] ALRANOR_c160400a30e7161654943dcd94d2dde658fe85e4 { get { return ALRANOR_StringTable.ALRANOR_c160400a30e7161654943dcd94d2dde658fe85e4; } }
+	static string[] ALRANOR_c56f1bb5aa6d8e5021fffb94feea0f9629e5be9c { get { return ALRANOR_StringTable.ALRANOR_c56f1bb5aa6d8e5021fffb94feea0f9629e5be9c; } }
+	static string[] ALRANOR_9aa7b1f5e59272d1410a892d5495099125927926 { get { return ALRANOR_StringTable.ALRANOR_9aa7b1f5e59272d1410a892d5495099125927926; } }
+	static string[] ALRANOR_7b5d2ed325b7022f6d6cb595c7c335dd4d00872c { get { return ALRANOR_StringTable.ALRANOR_7b5d2ed325b7022f6d6cb595c7c335dd4d00872c; } }
+	static string[] ALRANOR_9ec94f7407e8b7b1c9c30bb7d0330acf89616965 { get { return ALRANOR_StringTable.ALRANOR_9ec94f7407e8b7b1c9c30bb7d0330acf89616965; } }
 
 	public static string Capitalize(string word)
 	{

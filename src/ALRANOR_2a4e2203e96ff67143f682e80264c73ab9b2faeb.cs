@@ -1,5 +1,5 @@
 [System.Serializable]
-public class ALRANOR_2a4e2203e96ff67143f682e80264c73ab9b2faeb : UnityEngine.MonoBehaviour
+public class ALRANOR_FollowTargets : UnityEngine.MonoBehaviour
 {
 	public UnityEngine.GameObject[] enableaftertime_objects;
 	public UnityEngine.Transform[] enableaftertime_targets;

@@ -4,7 +4,7 @@ using UnityEngine;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
-public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehaviour
+public partial class ALRANOR_AreaBuilder : MonoBehaviour
 {
     // The loading counter that a searched object counts down once it is spent.
     public int pendingObjects;
@@ -17,7 +17,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
     {
         var initialValue = 0.5f;
         var finalValue = 132f;
-        var exteriorKey = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f2f40fb41b2ea92106035a50cccd928829a4c881f());
+        var exteriorKey = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_f2f40fb41b2ea92106035a50cccd928829a4c881f());
         ALRANOR_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 = 0;
         // Entries may already be destroyed elsewhere; the bool test skips those so Destroy is only
         // called on live objects.
@@ -39,11 +39,11 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
         ALRANOR_8e153fe3fc5d355557bb557a22244211edd5d1dc = ALRANOR_9addd4bcda1f20d677b28719b040a1ff9c452f78 + ALRANOR_dbe46b7ad634a314074f907d2927454bc2124f56;
         // An empty key or the key compared against here means no exterior was chosen, so nothing
         // is loaded.
-        if (string.IsNullOrEmpty(exteriorKey) || exteriorKey == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf()) yield break;
-        if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_402ac5918fd56a167b9a448f72771b972b877777) yield break;
+        if (string.IsNullOrEmpty(exteriorKey) || exteriorKey == ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf()) yield break;
+        if (!ALRANOR_WorldMap.ALRANOR_402ac5918fd56a167b9a448f72771b972b877777) yield break;
         // parseInt of an unparsable setting gives whatever UnityScript returns for bad input; a
         // zero or negative count simply activates no boxes.
-        var boxCount = UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_43285bd53460ac346d3264a0fb0b935f5d7eec29f()));
+        var boxCount = UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_43285bd53460ac346d3264a0fb0b935f5d7eec29f()));
         var spawned = new List<GameObject>();
         GameObject prefab = null;
         // An exterior key absent from the cached manifest ends the routine instead of throwing on
@@ -53,7 +53,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
         ALRANOR_3a2e7c92df85f0fa001e299c7084f83b335ddd57 = (int)(68 + ALRANOR_abc286bac60dabb2f8f03e15a8e66ab7d3d25640);
         // Always spawns 700 copies regardless of the saved box count; the count only limits how
         // many are activated below, so a saved count above 700 is capped at 700.
-        for (var i = 1; i <= 700; i++) spawned.Add(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(prefab, 0, false));
+        for (var i = 1; i <= 700; i++) spawned.Add(ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(prefab, 0, false));
         yield return null;
         var available = new List<GameObject>();
         for (var spawnIndex = 0; spawnIndex < spawned.Count; spawnIndex++)
@@ -81,14 +81,14 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 
             // The upper bound passed is Count - 1, so the pick stays a valid index as long as Rand
             // never returns its upper bound or beyond; with one copy left the range is 0..0.
-            var pick = (int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, available.Count - 1);
+            var pick = (int)ALRANOR_Utility.Rand(0, available.Count - 1);
             // Random yaw only; x and z rotation stay as the prefab has them.
-            available[pick].transform.Rotate(0, ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 360), 0);
+            available[pick].transform.Rotate(0, ALRANOR_Utility.Rand(0, 360), 0);
             available[pick].SetActive(true);
             ALRANOR_33d2faf13778a7b9fbf1da79087b846119265a7e = 60f;
             // Assumes every prefab copy carries this component in its children; a missing one
             // throws on the next line.
-            ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 box = available[pick].GetComponentInChildren<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+            ALRANOR_SearchBox box = available[pick].GetComponentInChildren<ALRANOR_SearchBox>();
             box.eventBox = true;
             // Marked exempt so later checks on boxes skip these placed event boxes.
             box.exemptFromChecks = true;
@@ -114,7 +114,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
         // frame first.
         yield return null;
         ALRANOR_b1898f0a884de4c840e59d3acd658fe9a3d2a186 = (int)finalValue;
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = true;
+        ALRANOR_WorldMap.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = true;
         ALRANOR_d541d65ba11e093cf4fa6be26f47247b8723d05f = 7 - ALRANOR_421aca7cc5cbb91b1f9b68f0bd35bb333135f0f0;
     }
     private static void ALRANOR_79f5e1faf294e2366c1e945cf9972d56a4517ae4(object arg1, object arg2, object arg3, object arg4, object arg5)
@@ -136,7 +136,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
     /// </summary>
     public virtual void ALRANOR_0590e907b892edf9d3874413379bcaae493966c8()
     {
-        ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87[] boxes = Object.FindObjectsOfType<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+        ALRANOR_SearchBox[] boxes = Object.FindObjectsOfType<ALRANOR_SearchBox>();
         for (var index = 0; index < boxes.Length; index++)
         {
             Object.Destroy(boxes[index].gameObject);
@@ -167,20 +167,20 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
     /// True when the box lies outside the rectangular play area on x or z; y is never checked. A
     /// position exactly on a bound counts as inside, since all four tests are strict.
     /// </summary>
-    public virtual bool ALRANOR_36d16181dbfc617772eb788d2888752ff443beba(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 box)
+    public virtual bool ALRANOR_36d16181dbfc617772eb788d2888752ff443beba(ALRANOR_SearchBox box)
     {
-        var outside = box.transform.position.x < ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0;
+        var outside = box.transform.position.x < ALRANOR_WorldMap.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0;
         if (!outside)
         {
-            outside = box.transform.position.x > ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941;
+            outside = box.transform.position.x > ALRANOR_WorldMap.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941;
         }
         if (!outside)
         {
-            outside = box.transform.position.z < ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919;
+            outside = box.transform.position.z < ALRANOR_WorldMap.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919;
         }
         if (!outside)
         {
-            outside = box.transform.position.z > ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488;
+            outside = box.transform.position.z > ALRANOR_WorldMap.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488;
         }
         return outside;
     }

@@ -8,14 +8,14 @@ using String = System.String;
 using Activator = System.Activator;
 using UnityScript.Lang;
 
-public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngine.MonoBehaviour
+public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 {
 		public virtual void  ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37 (UnityEngine.Vector3 position, UnityEngine.GameObject player, float range, float angle)
 		{
 			var inclination = 24f;
 			// This call with 0 and the matching call at the end of the method frame the whole
 			// move.
-			ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+			ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
 			ALRANOR_33d14a5e2cd06a6303d34c462443451b663b83b3 = ((int) (inclination));
 			// The transform is moved first so that the rigidbody below can copy this exact
 			// position.
@@ -23,11 +23,11 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
 			ALRANOR_d5a4cd620e8a8bba61b1c03352db16f479c7b053 = ((int) (ALRANOR_d697a34f3a8aaf24ac274daf8decd44319110575 + ALRANOR_d5a4cd620e8a8bba61b1c03352db16f479c7b053));
 			var newPos = player.transform.position;
 			// This shared flag is cleared on every placement, whatever the target.
-			ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;
-			((ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7) player.GetComponent(typeof(ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7))).
+			ALRANOR_GlobalState.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;
+			((ALRANOR_PlayerMovement) player.GetComponent(typeof(ALRANOR_PlayerMovement))).
 				ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityBuiltins.parseInt(angle));
 			ALRANOR_b161abf9eb8457107a368c0ea728884cc5128a74 = ((int) (73.75f - ALRANOR_593fdd22a22c8f085a538e01ec4c7c29e95bbd2d));
-			((ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631) player.GetComponent(typeof(ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631))).
+			((ALRANOR_PlayerAnimation) player.GetComponent(typeof(ALRANOR_PlayerAnimation))).
 				ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityBuiltins.parseInt(angle));
 			ALRANOR_5e24dc494784f238f92eb8b95ef540229205648c = ALRANOR_3a2e7c92df85f0fa001e299c7084f83b335ddd57 + ALRANOR_91aae694b712c458e85694ca96f6a0bc08b22127;
 			// The player must carry a Rigidbody; if not, the cast yields null and the lines below
@@ -46,7 +46,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
 			// player away from the spawn point.
 			assault.velocity = new UnityEngine.Vector3(0, 0, 0);
 			ALRANOR_8e153fe3fc5d355557bb557a22244211edd5d1dc = 78f;
-			ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+			ALRANOR_PlayerRegistry.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
 			ALRANOR_361f6abd939c7fb5437235993e4d19705b667cf0 = 78.25f;
 		}
 		private static void ALRANOR_a9722ab1c6a8a1679595f641a2cc40803a6fdfa7 (object first, object second, object third, object fourth, object fifth)
@@ -61,13 +61,13 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
 				ALRANOR_dbe46b7ad634a314074f907d2927454bc2124f56 = ((int) (shaft));
 		}
 		
-		public virtual void  ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136 (ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj, UnityEngine.GameObject player, float range)
+		public virtual void  ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136 (ALRANOR_Exit obj, UnityEngine.GameObject player, float range)
 		{
 			// Same placement as the other overloads: a sideways offset of at most half of range
 			// either way, along the object's local x axis. A range of zero always puts the player
 			// at the object's x and z.
 			var offset =
-				UnityBuiltins.parseFloat((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+				UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 			// The y comes from 0.1 plus yHeightBonus alone, so the object's own height has no
 			// effect on where the player is placed.
 			var spawnPosition = new Vector3(obj.transform.position.x, (0.1f) + obj.yHeightBonus, obj.transform.position.z) +
@@ -100,7 +100,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
 			// +range/2. With range 20, a roll of 750 gives 250 * 0.02 = 5 units; a roll of 1 gives
 			// -9.98.
 			var offset =
-				UnityBuiltins.parseFloat((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+				UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 			// The offset is turned into world space by the object's own rotation, so the player
 			// lands beside the object along its local x axis rather than along world x. Height is
 			// taken as 0.1 above zero plus yHeightBonus, not from the object's own y.
@@ -117,11 +117,11 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
 			ALRANOR_d541d65ba11e093cf4fa6be26f47247b8723d05f = -0.25f;
 		}
 		
-		public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136 (ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad obj, UnityEngine.GameObject player, float range)
+		public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136 (ALRANOR_EntryStair obj, UnityEngine.GameObject player, float range)
 		{
 			// This overload repeats the same spawn rule for another target type; keep all
 			// overloads in step if the offset formula changes.
-			var offset = UnityBuiltins.parseFloat((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+			var offset = UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 			var spawnPosition = new Vector3(obj.transform.position.x, (0.1f) + obj.yHeightBonus, obj.transform.position.z) +
 				obj.transform.TransformDirection(new Vector3(offset, 0, 0));
 			ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);
@@ -147,10 +147,10 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
 			ALRANOR_01d0ce3204bfb00475821879ff10bcde27b4154a = ALRANOR_5e24dc494784f238f92eb8b95ef540229205648c - ALRANOR_620b41d1a6a8066eddf5d259b419a9a371579fc7;
 		}
 		
-		public virtual void  ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136 (ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj, UnityEngine.GameObject player, float range)
+		public virtual void  ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136 (ALRANOR_BuildingEntrance obj, UnityEngine.GameObject player, float range)
 		{
 			var offset =
-				UnityBuiltins.parseFloat((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+				UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 			var spawnPosition = new Vector3(obj.transform.position.x, (0.1f) + obj.yHeightBonus, obj.transform.position.z) +
 				obj.transform.TransformDirection(new Vector3(offset, 0, 0));
 			ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);
@@ -186,12 +186,12 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
 			}
 		}
 		
-		public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136 (ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj, UnityEngine.GameObject player, float range)
+		public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136 (ALRANOR_SpawnPoint obj, UnityEngine.GameObject player, float range)
 		{
 			var d = 114.75f;
 			// Same spawn rule as the other overloads; the only difference here is the field
 			// assigned after the move.
-			var offset = UnityBuiltins.parseFloat((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+			var offset = UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 			var spawnPosition = new Vector3(obj.transform.position.x, (0.1f) + obj.yHeightBonus, obj.transform.position.z) +
 				obj.transform.TransformDirection(new Vector3(offset, 0, 0));
 			ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);

@@ -1,6 +1,6 @@
 using System;
 using System.Collections;
-public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour {
 /// <summary>
 /// Coroutine that waits, then polls once per frame until the flag on the shown object reads 1. Only
 /// then does it hand the target back to physics, and it signals completion by setting another flag
@@ -8,13 +8,13 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
 /// </summary>
 private System.Collections.IEnumerator ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e (UnityEngine.GameObject target	)	{
 float settledValue=-56.75f;
-ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_4697f9e32cfa863290a759232a897ee39852a9a3(0	,	500	);
+ALRANOR_GlobalTables.ALRANOR_4697f9e32cfa863290a759232a897ee39852a9a3(0	,	500	);
 ALRANOR_4db9682593633e138a96763acda7287ee9c7b7e1=76f;
 // The fixed 1.5 second wait runs before the polling starts, so the object stays held for at least
 // that long even if the flag is already set.
 yield	return	new	UnityEngine.WaitForSeconds(1.5f	);
 ALRANOR_0236214de42695af58e6c6f643fa15094e238f97=ALRANOR_6c35547f13257f34281359181aecbc93d03daad2+ALRANOR_6efcee22afacdc97c68b4f5ad2451e3e935dad38;
-ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_afbb9b107e41bb2fb16a6907ac28815bac07779b	(	);
+ALRANOR_HudBuilder.ALRANOR_afbb9b107e41bb2fb16a6907ac28815bac07779b	(	);
 ALRANOR_ad742505ec0b9e1a8539600470f4c81d3977d23f=ALRANOR_a348b2335b37cfb8bfd6fbe00cea3ed7d42ccb7a+ALRANOR_d5a4cd620e8a8bba61b1c03352db16f479c7b053;
 for	(;
 ;
@@ -23,7 +23,7 @@ for	(;
 // loop is entered.
 yield	return	null;
 ALRANOR_ad742505ec0b9e1a8539600470f4c81d3977d23f=	(	int)settledValue;
-if	(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba	==	1	)	{
+if	(ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba	==	1	)	{
 break;
 }
 }
@@ -31,7 +31,7 @@ break;
 // is what lets gravity and collisions move it again.
 if	(	(UnityEngine.Object)target	)	(	((UnityEngine.Rigidbody)	(System.Object)target.GetComponent	(typeof(UnityEngine.Rigidbody)	)	)	)	.isKinematic	=	false;
 // Set only after the release, so anything watching this flag sees the object already free.
-ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1;
+ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1;
 ALRANOR_abc286bac60dabb2f8f03e15a8e66ab7d3d25640=ALRANOR_91ab20d9616fa1879699eea49e83179b222233c6-ALRANOR_33d14a5e2cd06a6303d34c462443451b663b83b3;
 }
 private static void ALRANOR_c2778d7c5c79c1eed9b2de950d7cd93463cd4d8e (System.Object first	,	System.Object second	,	System.Object third	,	System.Object fourth	,	System.Object fifth	)	{
@@ -82,7 +82,7 @@ roomIndex=1;
 for	(	;
 roomIndex	<=	20	;
 roomIndex++	)	{
-room	=	UnityEngine.GameObject.Find	(Boo.Lang.Runtime.RuntimeServices.op_Addition	(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6a35420348cbe80da9743434449c3eeb7b89efc3f	(),	(System.Object)roomIndex	)	);
+room	=	UnityEngine.GameObject.Find	(Boo.Lang.Runtime.RuntimeServices.op_Addition	(ALRANOR_StringTable.ALRANOR_6a35420348cbe80da9743434449c3eeb7b89efc3f	(),	(System.Object)roomIndex	)	);
 // GameObject.Find returns null for absent or inactive objects, so gaps in the numbering are
 // allowed.
 if	(	(UnityEngine.Object)room	)	{
@@ -127,7 +127,7 @@ ALRANOR_0c8417bad4d0b3474585928cbb88dce29675f03c=-34;
 }
 // This room is handled whether or not the numbered rooms were skipped. It goes through a separate
 // routine that also receives a mode value of 2.
-UnityEngine.GameObject extraRoom=UnityEngine.GameObject.Find	(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bd062b3b54335c9cc5270a8c8cb17668f584b8a8f	(	)	);
+UnityEngine.GameObject extraRoom=UnityEngine.GameObject.Find	(ALRANOR_StringTable.ALRANOR_bd062b3b54335c9cc5270a8c8cb17668f584b8a8f	(	)	);
 if	(	(UnityEngine.Object)extraRoom	)	{
 UnityEngine.Component[]	extraRenderers=extraRoom.GetComponentsInChildren	(typeof(UnityEngine.Renderer)	);
 ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435	(	(System.Object)	extraRenderers	,	bedMaterials	,	2	);
@@ -255,7 +255,7 @@ for(;index<UnityScript.Lang.Extensions.get_length((System.Array)mats);index++)fo
 )	{
 // Each draw is retried until unused, so the last slots can take many draws when mats is large.
 // With 3 materials the last slot may need several tries to land on the one index left.
-ALRANOR_d115600dd679180437d118115077735c3922ab7c[index]=ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243	(0,UnityScript.Lang.Extensions.get_length((System.Array)mats)-1);
+ALRANOR_d115600dd679180437d118115077735c3922ab7c[index]=ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243	(0,UnityScript.Lang.Extensions.get_length((System.Array)mats)-1);
 ALRANOR_70f8f2069a6e78db3b625fb07de2b08fbd7dc2b7=	(	int)	(	ALRANOR_6efcee22afacdc97c68b4f5ad2451e3e935dad38+	ALRANOR_8e153fe3fc5d355557bb557a22244211edd5d1dc);
 // The used check is what makes the result a permutation. Dropping it lets two materials map to the
 // same replacement.
@@ -270,7 +270,7 @@ index=0;
 // This lets the same renderer array be passed through every category list, and each call only
 // affects its own pieces.
 for(;
-Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan",(object)index,UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers,"length")));index++)if(!assigned[index]){int	materialIndex=ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90	((UnityScript.Lang.Array)(System.Array)mats,UnityScript.Lang.UnityRuntimeServices.GetProperty(	Boo.Lang.Runtime.RuntimeServices.GetSlice	(renderers,string.Empty,new object[]{(object)index}),"sharedMaterial"	)	);
+Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan",(object)index,UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers,"length")));index++)if(!assigned[index]){int	materialIndex=ALRANOR_Utility.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90	((UnityScript.Lang.Array)(System.Array)mats,UnityScript.Lang.UnityRuntimeServices.GetProperty(	Boo.Lang.Runtime.RuntimeServices.GetSlice	(renderers,string.Empty,new object[]{(object)index}),"sharedMaterial"	)	);
 if	(materialIndex>-1	)	{
 assigned[index]=true;
 // The new material is chosen through the permutation from the slot the old material sat in. With a

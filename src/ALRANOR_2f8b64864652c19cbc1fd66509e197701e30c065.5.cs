@@ -1,5 +1,5 @@
 [System.Serializable]
-public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngine.MonoBehaviour
+public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 {
 	[System.NonSerialized]
 	private static int ALRANOR_9c20ea1fa11a3deab6af39f863092cd55472c9ca;
@@ -46,19 +46,19 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
 		// time, so any object exposing length and an indexer works, and a missing member fails
 		// only when the loop runs.
 		for (int index = 0; Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", (object)index, UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, "length"))); index++)
-			if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1)
+			if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1)
 			{
 				// Only a renderer whose current shared material is already in mats gets swapped;
 				// found is -1 for any other material, which is then left alone.
-				int found = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)(global::System.Array)mats, UnityScript.Lang.UnityRuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial"));
+				int found = ALRANOR_Utility.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)(global::System.Array)mats, UnityScript.Lang.UnityRuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial"));
 				if (found > -1)
-					Boo.Lang.Runtime.RuntimeServices.SetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial", (object)mats[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((global::System.Array)mats) - 1)]);
+					Boo.Lang.Runtime.RuntimeServices.SetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial", (object)mats[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((global::System.Array)mats) - 1)]);
 			}
 	}
 
 	public virtual void Main(){}
 
-	internal int CompareByPositionX(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o1, ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o2){
+	internal int CompareByPositionX(ALRANOR_SearchBox o1, ALRANOR_SearchBox o2){
 		int result;
 		// Null is tested through the UnityEngine.Object cast so destroyed objects also count as
 		// null. Nulls sort before live objects, and two nulls are equal.
@@ -81,7 +81,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
 	/// <summary>
 	/// Same rule as CompareByPositionX: nulls first, then ascending world x.
 	/// </summary>
-	internal int CompareByPositionXSecond(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o1, ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o2){
+	internal int CompareByPositionXSecond(ALRANOR_SearchBox o1, ALRANOR_SearchBox o2){
 		int result;
 		if ((UnityEngine.Object)o1 == (UnityEngine.Object)null && (UnityEngine.Object)o2 == (UnityEngine.Object)null)
 			result = 0;
@@ -116,9 +116,9 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
 
 		internal object extraArg;
 
-		internal ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 owner;
+		internal ALRANOR_AreaBuilder owner;
 
-		public FadeGenerator(object fade, object x, object z, object angle, object extra, ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 self_){
+		public FadeGenerator(object fade, object x, object z, object angle, object extra, ALRANOR_AreaBuilder self_){
 			fadeArg = fade;
 			xArg = x;
 			zArg = z;
@@ -156,9 +156,9 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
 
 			internal object extraArg;
 
-			internal ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 owner;
+			internal ALRANOR_AreaBuilder owner;
 
-			public FadeEnumerator(object fade, object x, object z, object angle, object extra, ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 self_){
+			public FadeEnumerator(object fade, object x, object z, object angle, object extra, ALRANOR_AreaBuilder self_){
 				fadeArg = fade;
 				xArg = x;
 				zArg = z;
@@ -171,7 +171,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
 			internal System.Collections.Generic.IEnumerator<object> steps;
 
 			public override bool MoveNext(){
-				if (steps == null) steps = new ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ky(fadeArg, xArg, zArg, angleArg, extraArg, owner.ALRANOR_worldController()).GetEnumerator();
+				if (steps == null) steps = new ALRANOR_WorldController.ky(fadeArg, xArg, zArg, angleArg, extraArg, owner.ALRANOR_worldController()).GetEnumerator();
 				return steps.MoveNext() ? Yield(1, steps.Current) : false;
 			}
 		}

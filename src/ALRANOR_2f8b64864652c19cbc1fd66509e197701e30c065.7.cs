@@ -8,7 +8,7 @@ using UnityScript.Lang;
 using UI = UnityEngine.UI;
 using Uri = System.Uri;
 
-public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngine.MonoBehaviour
+public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 {
   
   [System.Serializable()]
@@ -17,12 +17,12 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
     
     internal object forceSpawn;
     
-    internal ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 self;
+    internal ALRANOR_AreaBuilder self;
     
     /// <summary>
     /// Holds the arguments until enumeration. The routine only tests forceSpawn for truthiness.
     /// </summary>
-    public ge(object forceSpawn, ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 self_)
+    public ge(object forceSpawn, ALRANOR_AreaBuilder self_)
     {
       this.forceSpawn = forceSpawn;
       self = self_;
@@ -34,7 +34,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
     /// </summary>
     public override System.Collections.Generic.IEnumerator<object> GetEnumerator()
     {
-      return new ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ge.gf(forceSpawn, self);
+      return new ALRANOR_AreaBuilder.ge.gf(forceSpawn, self);
     }
     
     [System.Serializable()]
@@ -51,41 +51,41 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
       
       internal float delay;
       
-      internal System.Collections.Generic.List<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83> exits;
+      internal System.Collections.Generic.List<ALRANOR_Exit> exits;
       
-      internal ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 exit;
+      internal ALRANOR_Exit exit;
       
       internal System.Collections.IEnumerator exitEnumerator;
       
-      internal ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384[] entrances;
+      internal ALRANOR_BuildingEntrance[] entrances;
       
-      internal ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 entrance;
+      internal ALRANOR_BuildingEntrance entrance;
       
-      internal ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863[] spawnPoints;
+      internal ALRANOR_SpawnPoint[] spawnPoints;
       
       internal float chosenIndex;
       
       internal int index;
       
-      internal ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 spawnPoint;
+      internal ALRANOR_SpawnPoint spawnPoint;
       
       internal int entranceIndex;
       
-      internal ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384[] entranceArray;
+      internal ALRANOR_BuildingEntrance[] entranceArray;
       
       internal int entranceCount;
       
       internal int spawnIndex;
       
-      internal ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863[] spawnArray;
+      internal ALRANOR_SpawnPoint[] spawnArray;
       
       internal int spawnCount;
       
       internal object forceSpawn;
       
-      internal ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 self;
+      internal ALRANOR_AreaBuilder self;
       
-      public gf(object forceSpawn, ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 self_)
+      public gf(object forceSpawn, ALRANOR_AreaBuilder self_)
       {
         this.forceSpawn = forceSpawn;
         self = self_;
@@ -102,8 +102,8 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
         switch (_state)
         {
           case 0:
-            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
-            ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_d30e0896a0409612d77d992181e7365b3b435d24 = (((int) (ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_b86240021eed1f3e25eac542de2b63e75c562a54 + ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_5e24dc494784f238f92eb8b95ef540229205648c)));
+            ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+            ALRANOR_AreaBuilder.ALRANOR_d30e0896a0409612d77d992181e7365b3b435d24 = (((int) (ALRANOR_AreaBuilder.ALRANOR_b86240021eed1f3e25eac542de2b63e75c562a54 + ALRANOR_AreaBuilder.ALRANOR_5e24dc494784f238f92eb8b95ef540229205648c)));
             player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
             savedPosition = player.transform.position;
             // The restored position is kept at a height of at least 0.2. For example, a saved y of
@@ -116,58 +116,58 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
             // old spot before a placement is chosen. savedPosition was taken first, so the old
             // spot can still be restored below.
             player.transform.position = new UnityEngine.Vector3(50, 999, 50);
-            ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_3a2e7c92df85f0fa001e299c7084f83b335ddd57 = (((int) (ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_661405c6cdd6b9123ec26ac311c335cb37de00f5 - ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_5e24dc494784f238f92eb8b95ef540229205648c)));
+            ALRANOR_AreaBuilder.ALRANOR_3a2e7c92df85f0fa001e299c7084f83b335ddd57 = (((int) (ALRANOR_AreaBuilder.ALRANOR_661405c6cdd6b9123ec26ac311c335cb37de00f5 - ALRANOR_AreaBuilder.ALRANOR_5e24dc494784f238f92eb8b95ef540229205648c)));
             body = ((UnityEngine.Rigidbody) player.GetComponent(typeof(UnityEngine.Rigidbody)));
-            ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_ccce3deda996e3776afd595aedd03f07132a9168 = (96 - ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_d24df8065a9d3547e8b37def42136fc0cacea9e3);
+            ALRANOR_AreaBuilder.ALRANOR_ccce3deda996e3776afd595aedd03f07132a9168 = (96 - ALRANOR_AreaBuilder.ALRANOR_d24df8065a9d3547e8b37def42136fc0cacea9e3);
             // The physics body is moved as well as the transform. Without this the Rigidbody would
             // keep its old position and pull the player back on the next physics step.
             body.position = player.transform.position;
-            ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_6e6c5bf836ffd6cb1523cbdf91db017b26539db4 = (89f + ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_a517c75ab56746a153c9008b77580288533da3a2);
-            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
-            ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_01d0ce3204bfb00475821879ff10bcde27b4154a = (88);
+            ALRANOR_AreaBuilder.ALRANOR_6e6c5bf836ffd6cb1523cbdf91db017b26539db4 = (89f + ALRANOR_AreaBuilder.ALRANOR_a517c75ab56746a153c9008b77580288533da3a2);
+            ALRANOR_PlayerRegistry.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+            ALRANOR_AreaBuilder.ALRANOR_01d0ce3204bfb00475821879ff10bcde27b4154a = (88);
             // Waits through three yields (states 2, 3 and 4) before placing anything. This gives
             // the newly loaded scene's objects time to exist before they are searched for.
             return YieldDefault(2);
           case 2:
-            ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_d541d65ba11e093cf4fa6be26f47247b8723d05f = (84.75f);
+            ALRANOR_AreaBuilder.ALRANOR_d541d65ba11e093cf4fa6be26f47247b8723d05f = (84.75f);
             return YieldDefault(3);
           case 3:
-            ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_bb94b2b7ae82d3ea06147de0063ef2b5887696f3 = (((int) (87f + ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_4db9682593633e138a96763acda7287ee9c7b7e1)));
+            ALRANOR_AreaBuilder.ALRANOR_bb94b2b7ae82d3ea06147de0063ef2b5887696f3 = (((int) (87f + ALRANOR_AreaBuilder.ALRANOR_4db9682593633e138a96763acda7287ee9c7b7e1)));
             return YieldDefault(4);
           case 4:
-            ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_6e6c5bf836ffd6cb1523cbdf91db017b26539db4 = (106);
+            ALRANOR_AreaBuilder.ALRANOR_6e6c5bf836ffd6cb1523cbdf91db017b26539db4 = (106);
             // placed records whether an exit, entrance or spawn point took the player. The
             // fallbacks below run only when it stays false.
             placed = false;
             delay = (0);
             // An exit number above zero takes priority. Building entrances are looked at only when
             // there is no exit number.
-            if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219 > 0)
+            if (ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219 > 0)
             {
-              exits = ALRANOR_7fec0a90994940e58230b1dcd33c6289da958746.ALRANOR_0f9618f0441a3a3c311153cafd437a9a98300762();
+              exits = ALRANOR_ExitStairRegistry.ALRANOR_0f9618f0441a3a3c311153cafd437a9a98300762();
               exitEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(exits);
               // The loop does not stop at the first match. If several exits share the number, each
               // one is handed the player in turn, and the last match in list order wins.
               while (exitEnumerator.MoveNext())
               {
                 object current = exitEnumerator.Current;
-                exit = ((ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83) Boo.Lang.Runtime.RuntimeServices.Coerce(current, typeof(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83)));
-                if (exit.exitNum == ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219)
+                exit = ((ALRANOR_Exit) Boo.Lang.Runtime.RuntimeServices.Coerce(current, typeof(ALRANOR_Exit)));
+                if (exit.exitNum == ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219)
                 {
                   delay = 1f;
                   self.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(exit, player, delay);
                   UnityScript.Lang.UnityRuntimeServices.Update(exitEnumerator, exit);
-                  ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_6e6c5bf836ffd6cb1523cbdf91db017b26539db4 = (-15);
+                  ALRANOR_AreaBuilder.ALRANOR_6e6c5bf836ffd6cb1523cbdf91db017b26539db4 = (-15);
                   placed = true;
-                  ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_6efcee22afacdc97c68b4f5ad2451e3e935dad38 = (((int) (81.25f - ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_4d17303ea1a1d34bbd5bdb7ef45e769d1ba59fa2)));
+                  ALRANOR_AreaBuilder.ALRANOR_6efcee22afacdc97c68b4f5ad2451e3e935dad38 = (((int) (81.25f - ALRANOR_AreaBuilder.ALRANOR_4d17303ea1a1d34bbd5bdb7ef45e769d1ba59fa2)));
                 }
               }
             }
             else
             {
-              if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 > 0)
+              if (ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 > 0)
               {
-                entrances = ((ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384[]) UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384)));
+                entrances = ((ALRANOR_BuildingEntrance[]) UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_BuildingEntrance)));
                 entranceIndex = 0;
                 entranceArray = entrances;
                 entranceCount = ((System.Array) entranceArray).Length;
@@ -176,35 +176,35 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
                   entrance = entranceArray[entranceIndex];
                   // An entrance must match both the entrance number and the building id. A
                   // matching number in another building is ignored.
-                  if (entrance.entranceNum == ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 && entrance.buildingID == ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_88733e92e5c4743768dea4fe69caac00203a3ccd)
+                  if (entrance.entranceNum == ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 && entrance.buildingID == ALRANOR_WorldMap.ALRANOR_88733e92e5c4743768dea4fe69caac00203a3ccd)
                   {
                     delay = 1f;
                     self.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(entrance, player, delay);
-                    ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_a348b2335b37cfb8bfd6fbe00cea3ed7d42ccb7a = (((int) (e)));
+                    ALRANOR_AreaBuilder.ALRANOR_a348b2335b37cfb8bfd6fbe00cea3ed7d42ccb7a = (((int) (e)));
                     placed = true;
-                    ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_a517c75ab56746a153c9008b77580288533da3a2 = (95);
+                    ALRANOR_AreaBuilder.ALRANOR_a517c75ab56746a153c9008b77580288533da3a2 = (95);
                   }
                 }
               }
             }
             // A random spawn point is used only when this flag is set or forceSpawn is truthy.
             // Even then it is skipped if an exit or entrance already placed the player.
-            if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 == g || Boo.Lang.Runtime.RuntimeServices.ToBool(forceSpawn))
+            if (ALRANOR_GlobalState.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 == g || Boo.Lang.Runtime.RuntimeServices.ToBool(forceSpawn))
             {
               if (!placed)
               {
-                spawnPoints = ((ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863[]) UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863)));
+                spawnPoints = ((ALRANOR_SpawnPoint[]) UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_SpawnPoint)));
                 // chosenIndex picks one spawn point from the array by position. It is a float
                 // compared against the int counter, so it matches only when Rand returns a whole
                 // value.
-                chosenIndex = (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, (UnityScript.Lang.Extensions.get_length(spawnPoints) - 1)));
+                chosenIndex = (ALRANOR_Utility.Rand(0, (UnityScript.Lang.Extensions.get_length(spawnPoints) - 1)));
                 index = 0;
                 spawnIndex = 0;
                 spawnArray = spawnPoints;
                 spawnCount = ((System.Array) spawnArray).Length;
                 // index and spawnIndex advance together, so index is the position of spawnPoint in
                 // the array.
-                for (; spawnIndex < spawnCount; index++, ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_d541d65ba11e093cf4fa6be26f47247b8723d05f = (58 + ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_dbe46b7ad634a314074f907d2927454bc2124f56), spawnIndex++)
+                for (; spawnIndex < spawnCount; index++, ALRANOR_AreaBuilder.ALRANOR_d541d65ba11e093cf4fa6be26f47247b8723d05f = (58 + ALRANOR_AreaBuilder.ALRANOR_dbe46b7ad634a314074f907d2927454bc2124f56), spawnIndex++)
                 {
                   spawnPoint = spawnArray[spawnIndex];
                   if (chosenIndex == index)
@@ -212,54 +212,54 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
                     // A spawn point gets a delay of 6, or 0.5 when the flag below is set. Exits
                     // and entrances always use 1.
                     delay = 6f;
-                    if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330)
+                    if (ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330)
                     {
                       delay = 0.5f;
                     }
                     placed = true;
-                    ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_5e24dc494784f238f92eb8b95ef540229205648c = (74);
+                    ALRANOR_AreaBuilder.ALRANOR_5e24dc494784f238f92eb8b95ef540229205648c = (74);
                     self.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(spawnPoint, player, delay);
-                    ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_9c20ea1fa11a3deab6af39f863092cd55472c9ca = (((int) (h)));
+                    ALRANOR_AreaBuilder.ALRANOR_9c20ea1fa11a3deab6af39f863092cd55472c9ca = (((int) (h)));
                     // Stops after the chosen spawn point, so at most one spawn point is used.
                     break;
                   }
                 }
               }
             }
-            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
-            ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_d30e0896a0409612d77d992181e7365b3b435d24 = (((int) (i)));
+            ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+            ALRANOR_AreaBuilder.ALRANOR_d30e0896a0409612d77d992181e7365b3b435d24 = (((int) (i)));
             // Nothing claimed the player. Either the default start is used, or the position from
             // before the load is put back.
             if (!placed)
             {
-              if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 == g)
+              if (ALRANOR_GlobalState.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 == g)
               {
                 // The default start is x 22, y 0.5, with z spread around 28. For example, Rand
                 // returning 750 gives z = 28 + 250 * 0.006 = 29.5, and 500 gives exactly 28.
-                player.transform.position = new UnityEngine.Vector3(22f, 0.5f, 28f + (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f);
-                ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_dbe46b7ad634a314074f907d2927454bc2124f56 = (((int) (29.25f - ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_9c20ea1fa11a3deab6af39f863092cd55472c9ca)));
+                player.transform.position = new UnityEngine.Vector3(22f, 0.5f, 28f + (ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f);
+                ALRANOR_AreaBuilder.ALRANOR_dbe46b7ad634a314074f907d2927454bc2124f56 = (((int) (29.25f - ALRANOR_AreaBuilder.ALRANOR_9c20ea1fa11a3deab6af39f863092cd55472c9ca)));
                 // The default start becomes the saved position.
                 savedPosition = player.transform.position;
-                ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_8ec421181aea9f2bd157ba62b54ec7cba4e6d937 = (63 + ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_d5a4cd620e8a8bba61b1c03352db16f479c7b053);
+                ALRANOR_AreaBuilder.ALRANOR_8ec421181aea9f2bd157ba62b54ec7cba4e6d937 = (63 + ALRANOR_AreaBuilder.ALRANOR_d5a4cd620e8a8bba61b1c03352db16f479c7b053);
                 // Clearing the flag means the default start and random spawn apply only once.
                 // Later runs fall back to the saved position unless forceSpawn is given.
-                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;
-                ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_ecd1775c50801913af96831bf2e8bc1f2ba418d9 = (((int) (r)));
+                ALRANOR_GlobalState.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;
+                ALRANOR_AreaBuilder.ALRANOR_ecd1775c50801913af96831bf2e8bc1f2ba418d9 = (((int) (r)));
               }
               else
               {
                 // Restores the position from before the load, with y raised to at least 0.2. This
                 // replaces the parking spot set at the start.
                 player.transform.position = savedPosition;
-                ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_ccce3deda996e3776afd595aedd03f07132a9168 = (94 + ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_361f6abd939c7fb5437235993e4d19705b667cf0);
+                ALRANOR_AreaBuilder.ALRANOR_ccce3deda996e3776afd595aedd03f07132a9168 = (94 + ALRANOR_AreaBuilder.ALRANOR_361f6abd939c7fb5437235993e4d19705b667cf0);
               }
             }
             // Syncs the body again after the final placement, for the same reason as the sync
             // before the first yield.
             body.position = player.transform.position;
-            ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_4d17303ea1a1d34bbd5bdb7ef45e769d1ba59fa2 = (((int) (61.75f + ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_8e153fe3fc5d355557bb557a22244211edd5d1dc)));
-            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
-            ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_d24df8065a9d3547e8b37def42136fc0cacea9e3 = (((int) (s)));
+            ALRANOR_AreaBuilder.ALRANOR_4d17303ea1a1d34bbd5bdb7ef45e769d1ba59fa2 = (((int) (61.75f + ALRANOR_AreaBuilder.ALRANOR_8e153fe3fc5d355557bb557a22244211edd5d1dc)));
+            ALRANOR_PlayerRegistry.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+            ALRANOR_AreaBuilder.ALRANOR_d24df8065a9d3547e8b37def42136fc0cacea9e3 = (((int) (s)));
             // The yield's result is discarded and false is returned, so the routine ends here
             // without yielding again.
             YieldDefault(1);
@@ -287,9 +287,9 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
     
     internal object fourthArgument;
     
-    internal ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 self;
+    internal ALRANOR_AreaBuilder self;
     
-    public gg(int x, int y, object cars, object misc, object thirdArgument, object fourthArgument, ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 self_)
+    public gg(int x, int y, object cars, object misc, object thirdArgument, object fourthArgument, ALRANOR_AreaBuilder self_)
     {
       this.x = x;
       this.y = y;
@@ -306,7 +306,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
     /// </summary>
     public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
     {
-      return new ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.gg.gh(x, y, cars, misc, thirdArgument, fourthArgument, self);
+      return new ALRANOR_AreaBuilder.gg.gh(x, y, cars, misc, thirdArgument, fourthArgument, self);
     }
     
     [System.Serializable()]
@@ -407,13 +407,13 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
       
       internal object azz;
       
-      internal ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 baa;
+      internal ALRANOR_AreaBuilder baa;
       
       /// <summary>
       /// The constructor arguments are copied into the azu..baa fields. Later states read them from
       /// there.
       /// </summary>
-      public gh(int x, int y, object cars, object misc, object thirdArgument, object fourthArgument, ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 self_)
+      public gh(int x, int y, object cars, object misc, object thirdArgument, object fourthArgument, ALRANOR_AreaBuilder self_)
       {
         azu = x;
         azv = y;

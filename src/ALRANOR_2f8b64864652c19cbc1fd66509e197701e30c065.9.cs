@@ -3,7 +3,7 @@ using Boo.Lang;
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehaviour
+public partial class ALRANOR_AreaBuilder : MonoBehaviour
 {
 	/// <summary>
 	/// Restartable coroutine body: each enumeration gets a new gl, so the same gk can be started
@@ -12,11 +12,11 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 	[Serializable]
 	internal sealed class gk : GenericGenerator<Coroutine>
 	{
-		internal ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad target;
+		internal ALRANOR_EntryStair target;
 
-		internal ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 owner;
+		internal ALRANOR_AreaBuilder owner;
 
-		public gk(ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad obj, ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 self_)
+		public gk(ALRANOR_EntryStair obj, ALRANOR_AreaBuilder self_)
 		{
 			target = obj;
 			owner = self_;
@@ -37,11 +37,11 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 		{
 			internal GameObject player;
 
-			internal ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad target;
+			internal ALRANOR_EntryStair target;
 
-			internal ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 owner;
+			internal ALRANOR_AreaBuilder owner;
 
-			public gl(ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad obj, ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 self_)
+			public gl(ALRANOR_EntryStair obj, ALRANOR_AreaBuilder self_)
 			{
 				target = obj;
 				owner = self_;
@@ -62,7 +62,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 					// yield.
 					return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(target.transform)));
 				case 2:
-					ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_d30e0896a0409612d77d992181e7365b3b435d24 = -81;
+					ALRANOR_AreaBuilder.ALRANOR_d30e0896a0409612d77d992181e7365b3b435d24 = -81;
 					// The player is read after the wait, not when the routine starts, so a player
 					// that changes or is removed during the effect is picked up here.
 					player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
@@ -72,13 +72,13 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 					{
 						owner.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(target, player, 1f);
 						// The cast truncates toward zero: 122.75f gives 122.
-						ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_bb94b2b7ae82d3ea06147de0063ef2b5887696f3 = (int)num;
+						ALRANOR_AreaBuilder.ALRANOR_bb94b2b7ae82d3ea06147de0063ef2b5887696f3 = (int)num;
 					}
 					// Runs whether or not the player test passed, so this call can receive a null
 					// or destroyed player. It is not yielded, so it runs alongside and this
 					// routine does not wait for it.
 					owner.StartCoroutine_Auto(owner.ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
-					ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_afa6a1b648568c7cc13d0c0185ac1b0e62c257cb = 45.5f;
+					ALRANOR_AreaBuilder.ALRANOR_afa6a1b648568c7cc13d0c0185ac1b0e62c257cb = 45.5f;
 					// State becomes 1, and MoveNext returns false just after this. The routine
 					// ends in the same frame as the player step.
 					YieldDefault(1);
@@ -101,9 +101,9 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 	{
 		internal ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e target;
 
-		internal ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 owner;
+		internal ALRANOR_AreaBuilder owner;
 
-		public gm(ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e obj, ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 self_)
+		public gm(ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e obj, ALRANOR_AreaBuilder self_)
 		{
 			target = obj;
 			owner = self_;
@@ -121,9 +121,9 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 
 			internal ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e target;
 
-			internal ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 owner;
+			internal ALRANOR_AreaBuilder owner;
 
-			public gn(ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e obj, ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 self_)
+			public gn(ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e obj, ALRANOR_AreaBuilder self_)
 			{
 				target = obj;
 				owner = self_;
@@ -139,15 +139,15 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 					return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(target.transform)));
 				case 2:
 					// The float difference is truncated to int: 7.9 gives 7 and -7.9 gives -7.
-					ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_9529456a42c821d07041a1e202e3f5bc51e15b39 = (int)(ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_01d0ce3204bfb00475821879ff10bcde27b4154a - ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_ecd1775c50801913af96831bf2e8bc1f2ba418d9);
+					ALRANOR_AreaBuilder.ALRANOR_9529456a42c821d07041a1e202e3f5bc51e15b39 = (int)(ALRANOR_AreaBuilder.ALRANOR_01d0ce3204bfb00475821879ff10bcde27b4154a - ALRANOR_AreaBuilder.ALRANOR_ecd1775c50801913af96831bf2e8bc1f2ba418d9);
 					player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 					if ((bool)player)
 					{
 						owner.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(target, player, 1f);
-						ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_ccce3deda996e3776afd595aedd03f07132a9168 = 78 + ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_e9a755d29a76560987dd799fad7ba1c4abf164b5;
+						ALRANOR_AreaBuilder.ALRANOR_ccce3deda996e3776afd595aedd03f07132a9168 = 78 + ALRANOR_AreaBuilder.ALRANOR_e9a755d29a76560987dd799fad7ba1c4abf164b5;
 					}
 					owner.StartCoroutine_Auto(owner.ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
-					ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_ad742505ec0b9e1a8539600470f4c81d3977d23f = (int)num;
+					ALRANOR_AreaBuilder.ALRANOR_ad742505ec0b9e1a8539600470f4c81d3977d23f = (int)num;
 					YieldDefault(1);
 					break;
 				case 1:
@@ -164,11 +164,11 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 	[Serializable]
 	internal sealed class gp : GenericGenerator<Coroutine>
 	{
-		internal ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 target;
+		internal ALRANOR_Exit target;
 
-		internal ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 owner;
+		internal ALRANOR_AreaBuilder owner;
 
-		public gp(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj, ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 self_)
+		public gp(ALRANOR_Exit obj, ALRANOR_AreaBuilder self_)
 		{
 			target = obj;
 			owner = self_;
@@ -184,11 +184,11 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 		{
 			internal GameObject player;
 
-			internal ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 target;
+			internal ALRANOR_Exit target;
 
-			internal ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 owner;
+			internal ALRANOR_AreaBuilder owner;
 
-			public gq(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj, ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 self_)
+			public gq(ALRANOR_Exit obj, ALRANOR_AreaBuilder self_)
 			{
 				target = obj;
 				owner = self_;
@@ -201,15 +201,15 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 				default:
 					return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(target.transform)));
 				case 2:
-					ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_ad742505ec0b9e1a8539600470f4c81d3977d23f = ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_d30e0896a0409612d77d992181e7365b3b435d24 + ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_3a2e7c92df85f0fa001e299c7084f83b335ddd57;
+					ALRANOR_AreaBuilder.ALRANOR_ad742505ec0b9e1a8539600470f4c81d3977d23f = ALRANOR_AreaBuilder.ALRANOR_d30e0896a0409612d77d992181e7365b3b435d24 + ALRANOR_AreaBuilder.ALRANOR_3a2e7c92df85f0fa001e299c7084f83b335ddd57;
 					player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 					if ((bool)player)
 					{
 						owner.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(target, player, 1f);
-						ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_a348b2335b37cfb8bfd6fbe00cea3ed7d42ccb7a = (int)(ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_d24df8065a9d3547e8b37def42136fc0cacea9e3 + ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_d541d65ba11e093cf4fa6be26f47247b8723d05f);
+						ALRANOR_AreaBuilder.ALRANOR_a348b2335b37cfb8bfd6fbe00cea3ed7d42ccb7a = (int)(ALRANOR_AreaBuilder.ALRANOR_d24df8065a9d3547e8b37def42136fc0cacea9e3 + ALRANOR_AreaBuilder.ALRANOR_d541d65ba11e093cf4fa6be26f47247b8723d05f);
 					}
 					owner.StartCoroutine_Auto(owner.ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
-					ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_0c8417bad4d0b3474585928cbb88dce29675f03c = ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_5c7df96187a27e87820a0abe07c4dd117120110c + ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_a517c75ab56746a153c9008b77580288533da3a2;
+					ALRANOR_AreaBuilder.ALRANOR_0c8417bad4d0b3474585928cbb88dce29675f03c = ALRANOR_AreaBuilder.ALRANOR_5c7df96187a27e87820a0abe07c4dd117120110c + ALRANOR_AreaBuilder.ALRANOR_a517c75ab56746a153c9008b77580288533da3a2;
 					YieldDefault(1);
 					break;
 				case 1:
@@ -226,11 +226,11 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 	[Serializable]
 	internal sealed class gr : GenericGenerator<Coroutine>
 	{
-		internal ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 target;
+		internal ALRANOR_BuildingEntrance target;
 
-		internal ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 owner;
+		internal ALRANOR_AreaBuilder owner;
 
-		public gr(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj, ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 self_)
+		public gr(ALRANOR_BuildingEntrance obj, ALRANOR_AreaBuilder self_)
 		{
 			target = obj;
 			owner = self_;
@@ -246,11 +246,11 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 		{
 			internal GameObject player;
 
-			internal ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 target;
+			internal ALRANOR_BuildingEntrance target;
 
-			internal ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 owner;
+			internal ALRANOR_AreaBuilder owner;
 
-			public gs(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj, ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 self_)
+			public gs(ALRANOR_BuildingEntrance obj, ALRANOR_AreaBuilder self_)
 			{
 				target = obj;
 				owner = self_;
@@ -266,15 +266,15 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 				default:
 					return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(target.transform)));
 				case 2:
-					ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_9529456a42c821d07041a1e202e3f5bc51e15b39 = (int)num;
+					ALRANOR_AreaBuilder.ALRANOR_9529456a42c821d07041a1e202e3f5bc51e15b39 = (int)num;
 					player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 					if ((bool)player)
 					{
 						owner.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(target, player, 1f);
-						ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_5c7df96187a27e87820a0abe07c4dd117120110c = (int)num2;
+						ALRANOR_AreaBuilder.ALRANOR_5c7df96187a27e87820a0abe07c4dd117120110c = (int)num2;
 					}
 					owner.StartCoroutine_Auto(owner.ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
-					ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_91ab20d9616fa1879699eea49e83179b222233c6 = 85.25f + ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_afa6a1b648568c7cc13d0c0185ac1b0e62c257cb;
+					ALRANOR_AreaBuilder.ALRANOR_91ab20d9616fa1879699eea49e83179b222233c6 = 85.25f + ALRANOR_AreaBuilder.ALRANOR_afa6a1b648568c7cc13d0c0185ac1b0e62c257cb;
 					YieldDefault(1);
 					break;
 				case 1:
@@ -291,11 +291,11 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 	[Serializable]
 	internal sealed class gt : GenericGenerator<Coroutine>
 	{
-		internal ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 target;
+		internal ALRANOR_SpawnPoint target;
 
-		internal ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 owner;
+		internal ALRANOR_AreaBuilder owner;
 
-		public gt(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj, ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 self_)
+		public gt(ALRANOR_SpawnPoint obj, ALRANOR_AreaBuilder self_)
 		{
 			target = obj;
 			owner = self_;
@@ -311,11 +311,11 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 		{
 			internal GameObject player;
 
-			internal ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 target;
+			internal ALRANOR_SpawnPoint target;
 
-			internal ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 owner;
+			internal ALRANOR_AreaBuilder owner;
 
-			public gu(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj, ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 self_)
+			public gu(ALRANOR_SpawnPoint obj, ALRANOR_AreaBuilder self_)
 			{
 				target = obj;
 				owner = self_;
@@ -331,15 +331,15 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 				default:
 					return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(target.transform)));
 				case 2:
-					ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_a348b2335b37cfb8bfd6fbe00cea3ed7d42ccb7a = (int)num;
+					ALRANOR_AreaBuilder.ALRANOR_a348b2335b37cfb8bfd6fbe00cea3ed7d42ccb7a = (int)num;
 					player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 					if ((bool)player)
 					{
 						owner.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(target, player, 1f);
-						ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_91ab20d9616fa1879699eea49e83179b222233c6 = ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_d5a4cd620e8a8bba61b1c03352db16f479c7b053 - ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_d5a4cd620e8a8bba61b1c03352db16f479c7b053;
+						ALRANOR_AreaBuilder.ALRANOR_91ab20d9616fa1879699eea49e83179b222233c6 = ALRANOR_AreaBuilder.ALRANOR_d5a4cd620e8a8bba61b1c03352db16f479c7b053 - ALRANOR_AreaBuilder.ALRANOR_d5a4cd620e8a8bba61b1c03352db16f479c7b053;
 					}
 					owner.StartCoroutine_Auto(owner.ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
-					ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_ecd1775c50801913af96831bf2e8bc1f2ba418d9 = (int)num2;
+					ALRANOR_AreaBuilder.ALRANOR_ecd1775c50801913af96831bf2e8bc1f2ba418d9 = (int)num2;
 					YieldDefault(1);
 					break;
 				case 1:

@@ -1,6 +1,6 @@
 // The area builder's level and score that an account update reads (ConnectToServer): the level unlocked so far, whether
 // the score is tracked, the last score (encoded as the secure store encodes values) and the reward for each point it rises.
-public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065
+public partial class ALRANOR_AreaBuilder
 {
     public int unlockedLevel;
     public bool trackScore;

@@ -2,7 +2,7 @@ using UnityScript.Lang;
 
 // The area builder's count of unlocks (OasisController shows a notice when the stored level passes unlockedLevel):
 // each level reached above the last counted one is a new unlock, and the count moves unlockedLevel (Score.cs) up to it.
-public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065
+public partial class ALRANOR_AreaBuilder
 {
     public virtual int CountNewUnlocks()
     {

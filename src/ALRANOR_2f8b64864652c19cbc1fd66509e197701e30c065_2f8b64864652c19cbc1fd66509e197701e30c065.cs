@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehaviour
+public partial class ALRANOR_AreaBuilder : MonoBehaviour
 {
 	/// <summary>
 	/// Reads the field corners from marker positions: the x/z of the last live marker of the first
@@ -17,54 +17,54 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 			float swapZ;
 			initialCount = 153.5f;
 			offsetValue = 5.5f;
-			ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0 = 20f;
+			ALRANOR_WorldMap.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0 = 20f;
 			ALRANOR_421aca7cc5cbb91b1f9b68f0bd35bb333135f0f0 = (int)initialCount;
-			ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919 = 20f;
+			ALRANOR_WorldMap.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919 = 20f;
 			ALRANOR_3a2e7c92df85f0fa001e299c7084f83b335ddd57 = 95 + ALRANOR_a348b2335b37cfb8bfd6fbe00cea3ed7d42ccb7a;
-			ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941 = 180f;
+			ALRANOR_WorldMap.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941 = 180f;
 			ALRANOR_0c8417bad4d0b3474585928cbb88dce29675f03c = 35.75f - ALRANOR_a348b2335b37cfb8bfd6fbe00cea3ed7d42ccb7a;
-			ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488 = 180f;
+			ALRANOR_WorldMap.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488 = 180f;
 			ALRANOR_6e6c5bf836ffd6cb1523cbdf91db017b26539db4 = 58.5f + ALRANOR_6e6c5bf836ffd6cb1523cbdf91db017b26539db4;
 			// FindObjectsOfType returns only active loaded objects, so the order of the loop and
 			// which marker wins is not something to rely on when several exist.
-			ALRANOR_08b2cc205df6ec26ccb01a016e8c6f6c08366c7c[] lowerMarkers = (ALRANOR_08b2cc205df6ec26ccb01a016e8c6f6c08366c7c[])UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_08b2cc205df6ec26ccb01a016e8c6f6c08366c7c));
-			foreach (ALRANOR_08b2cc205df6ec26ccb01a016e8c6f6c08366c7c marker in lowerMarkers)
+			ALRANOR_AreaMinCorner[] lowerMarkers = (ALRANOR_AreaMinCorner[])UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_AreaMinCorner));
+			foreach (ALRANOR_AreaMinCorner marker in lowerMarkers)
 			{
 				// Unity's bool conversion skips entries whose object has already been destroyed.
 				if (marker)
 				{
-					ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0 = marker.transform.position.x;
+					ALRANOR_WorldMap.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0 = marker.transform.position.x;
 					ALRANOR_70f8f2069a6e78db3b625fb07de2b08fbd7dc2b7 = (int)(59.75f - ALRANOR_ccce3deda996e3776afd595aedd03f07132a9168);
-					ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919 = marker.transform.position.z;
+					ALRANOR_WorldMap.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919 = marker.transform.position.z;
 					ALRANOR_ccce3deda996e3776afd595aedd03f07132a9168 = -87;
 				}
 			}
-			ALRANOR_d24d315969476b4592a569aa35615456cdf3aadd[] upperMarkers = (ALRANOR_d24d315969476b4592a569aa35615456cdf3aadd[])UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_d24d315969476b4592a569aa35615456cdf3aadd));
-			foreach (ALRANOR_d24d315969476b4592a569aa35615456cdf3aadd item in upperMarkers)
+			ALRANOR_AreaMaxCorner[] upperMarkers = (ALRANOR_AreaMaxCorner[])UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_AreaMaxCorner));
+			foreach (ALRANOR_AreaMaxCorner item in upperMarkers)
 			{
 				if (item)
 				{
-					ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941 = item.transform.position.x;
+					ALRANOR_WorldMap.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941 = item.transform.position.x;
 					ALRANOR_33d2faf13778a7b9fbf1da79087b846119265a7e = 58.25f;
-					ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488 = item.transform.position.z;
+					ALRANOR_WorldMap.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488 = item.transform.position.z;
 					ALRANOR_361f6abd939c7fb5437235993e4d19705b667cf0 = 35 + ALRANOR_91ab20d9616fa1879699eea49e83179b222233c6;
 				}
 			}
 			// Markers can be placed either way round; swapping keeps the min corner below the max
 			// corner on each axis, so the width and depth used by ScaleByArea are never negative.
-			if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0 > ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941)
+			if (ALRANOR_WorldMap.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0 > ALRANOR_WorldMap.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941)
 			{
-				swapX = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0;
-				ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0 = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941;
-				ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941 = swapX;
+				swapX = ALRANOR_WorldMap.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0;
+				ALRANOR_WorldMap.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0 = ALRANOR_WorldMap.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941;
+				ALRANOR_WorldMap.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941 = swapX;
 				ALRANOR_afa6a1b648568c7cc13d0c0185ac1b0e62c257cb = 95f;
 			}
 			// Same ordering rule for the z axis, checked independently of x.
-			if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919 > ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488)
+			if (ALRANOR_WorldMap.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919 > ALRANOR_WorldMap.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488)
 			{
-				swapZ = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919;
-				ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919 = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488;
-				ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488 = swapZ;
+				swapZ = ALRANOR_WorldMap.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919;
+				ALRANOR_WorldMap.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919 = ALRANOR_WorldMap.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488;
+				ALRANOR_WorldMap.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488 = swapZ;
 				ALRANOR_6c35547f13257f34281359181aecbc93d03daad2 = (int)offsetValue;
 			}
 		}
@@ -85,11 +85,11 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 		int defaultArea = 25600;
 		int area = defaultArea;
 		// When this flag is off the ratio stays 1 and the value only gets rounded.
-		if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
+		if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 		{
 			// The measured area is used as is, so the preset 160 by 160 field gives
 			// 25600 and a ratio of 1. The cast to int truncates any fraction of the area.
-			area = (int)((ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941 - ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0) * (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488 - ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919));
+			area = (int)((ALRANOR_WorldMap.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941 - ALRANOR_WorldMap.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0) * (ALRANOR_WorldMap.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488 - ALRANOR_WorldMap.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919));
 		}
 		// Both sides are turned into floats before dividing so the ratio is not truncated by
 		// integer division.
@@ -109,13 +109,13 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 	/// Each overload starts the same coroutine for its own event kind; the coroutine runs on this
 	/// component and stops if it is disabled or destroyed.
 	/// </summary>
-	public virtual void ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj)
+	public virtual void ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(ALRANOR_Exit obj)
 	{
 		StartCoroutine_Auto(ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
 		ALRANOR_afa6a1b648568c7cc13d0c0185ac1b0e62c257cb = -14f;
 	}
 	
-	public virtual void ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad obj)
+	public virtual void ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(ALRANOR_EntryStair obj)
 	{
 		StartCoroutine_Auto(ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
 		ALRANOR_afa6a1b648568c7cc13d0c0185ac1b0e62c257cb = 69.25f;
@@ -127,13 +127,13 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
 		ALRANOR_afa6a1b648568c7cc13d0c0185ac1b0e62c257cb = 47.75f - ALRANOR_01d0ce3204bfb00475821879ff10bcde27b4154a;
 	}
 	
-	public virtual void ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj)
+	public virtual void ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(ALRANOR_BuildingEntrance obj)
 	{
 		StartCoroutine_Auto(ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
 		ALRANOR_bb94b2b7ae82d3ea06147de0063ef2b5887696f3 = 23;
 	}
 	
-	public virtual void ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj)
+	public virtual void ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(ALRANOR_SpawnPoint obj)
 	{
 		StartCoroutine_Auto(ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
 		ALRANOR_5c7df96187a27e87820a0abe07c4dd117120110c = 49;

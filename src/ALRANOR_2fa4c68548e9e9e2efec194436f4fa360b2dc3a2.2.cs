@@ -5,7 +5,7 @@ using UnityScript.Lang;
 using System.Collections.Generic;
 using UnityEngine.UI;
 
-public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehaviour
+public partial class ALRANOR_GlobalTables : MonoBehaviour
 {
     /// <summary>
     /// Stores an int into a 100-slot ring at the current index, then advances the index. It writes
@@ -103,7 +103,7 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
     {
         // The session key is fetched once, so both tables are re-encoded with the same key even if
         // the provider would return a new one later.
-        string sessionKey = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d9cf63e045c5c403e7f692659788455bfd2fb60df();
+        string sessionKey = ALRANOR_StringTable.ALRANOR_d9cf63e045c5c403e7f692659788455bfd2fb60df();
         int firstKey;
         IEnumerator firstEnumerator = UnityRuntimeServices.GetEnumerator(ALRANOR_11074751fd4b6f7bafc67f2814caaf7863215a8a.Keys);
         while (firstEnumerator.MoveNext())

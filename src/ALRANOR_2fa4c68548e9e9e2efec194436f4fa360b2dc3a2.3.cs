@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehaviour
+public partial class ALRANOR_GlobalTables : MonoBehaviour
 {
     /// <summary>
     /// Takes five arguments it never reads and touches only scalar fields. The slot tables are left

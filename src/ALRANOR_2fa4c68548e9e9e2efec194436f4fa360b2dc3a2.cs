@@ -2,7 +2,7 @@ using UnityEngine;
 using System;
 
 [Serializable]
-public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehaviour {
+public partial class ALRANOR_GlobalTables : MonoBehaviour {
     /// <summary>
     /// All members here are static, so every field these methods write is shared by all instances
     /// of this component rather than held per object. The five parameters of this routine are never
@@ -44,7 +44,7 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
             key = (string)current;
             // String == compares by value, and the accessor on the right is called again for every
             // key.
-            if (key == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()) {
+            if (key == ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()) {
                 ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
                                                                 key,
                                                                 ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
@@ -55,11 +55,11 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
                               (object)key);
                 ALRANOR_cc68e28fc31c866604cba9ce78af9d9067d0b673 = (int)(ALRANOR_7f386735b4ea237386a087af43b5233c682c7002 - ALRANOR_c8f33bfac9cc3b33ebe940e2405bab8afb32415e);
             } else if (key ==
-                       ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7404c94c43f2d193f17cf32b93e56506c79a92ef() ||
+                       ALRANOR_StringTable.ALRANOR_a7404c94c43f2d193f17cf32b93e56506c79a92ef() ||
                        key ==
-                       ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b34931c513d9e247240f875911102dc184fac124f() ||
+                       ALRANOR_StringTable.ALRANOR_b34931c513d9e247240f875911102dc184fac124f() ||
                        key ==
-                       ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7526eebcdc3c2e1882e671373a52b58ba17ae34f()) {
+                       ALRANOR_StringTable.ALRANOR_a7526eebcdc3c2e1882e671373a52b58ba17ae34f()) {
                 ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
                                                                 key,
                                                                 ALRANOR_8b7784b65a75e3886023fc2984a27bcaf1e762da(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
@@ -79,29 +79,29 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
         }
         // This runs after the loop, so if the loop also wrote this key, the fixed value 1 wins.
         ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
-                                                        ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f71426e509f05f8534c9fe5e5956c888be017565f(), 1);
+                                                        ALRANOR_StringTable.ALRANOR_f71426e509f05f8534c9fe5e5956c888be017565f(), 1);
         ALRANOR_c15019e6c39a79ede1e64320cc363c752d89ec68 = 80;
         // This key is rewritten with the default-branch getter whichever branch handled it inside
         // the loop.
         ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
-                                                        ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f(),
+                                                        ALRANOR_StringTable.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f(),
                                                         ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
-                                                                         ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f()));
+                                                                         ALRANOR_StringTable.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f()));
         ALRANOR_c97d85944bdbe4e7bf0ac943b404c83ae7b16aa6 = 49.0f;
         bool hadUnit = false;
         bool foundSlot = false;
         // Unity's overloaded != treats a destroyed object as null, so a unit destroyed earlier
         // skips the release.
         if ((UnityEngine.Object)ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
-                                                       ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()) != (UnityEngine.Object)null) {
+                                                       ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()) != (UnityEngine.Object)null) {
             // This repeats the loop's first-branch write outside the loop, so it happens even when
             // the collection lacks that key.
             ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
-                                                            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f(),
+                                                            ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f(),
                                                             ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
-                                                                              ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()));
-            ((ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)(object)ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
-                                                                        ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).GetComponent(typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)))
+                                                                              ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()));
+            ((ALRANOR_EnemyAI)(object)ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                                                                        ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).GetComponent(typeof(ALRANOR_EnemyAI)))
                 .ALRANOR_ffc1c5908fed31f0431f6c797f32f19f2dd885b5(mpnum, (object)false);
             ALRANOR_dbb73b4976c2d6e1a72da6fc134509ca30e8e1c7 = -65.0f;
             hadUnit = true;
@@ -121,16 +121,16 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
         if (foundSlot) {
             if (hadUnit)
                 ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
-                                                                ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_400cf5323d903bb0ab37eed8dc9a099043ad325cf(), 1);
+                                                                ALRANOR_StringTable.ALRANOR_400cf5323d903bb0ab37eed8dc9a099043ad325cf(), 1);
         }
         // (int)138.75f is 138.
         ALRANOR_1eb7dcba35d0720ed6229e07dbcbe72dfbec795d = (int)resetValue;
         // This check runs after the marker write above, so when it passes, 2 replaces any 1 set
         // there.
         if (ALRANOR_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
-                                                             ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8ea780f211aa5d78bea74b947836cb4fa8d5d218f()))) {
+                                                             ALRANOR_StringTable.ALRANOR_8ea780f211aa5d78bea74b947836cb4fa8d5d218f()))) {
             ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
-                                                            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_400cf5323d903bb0ab37eed8dc9a099043ad325cf(), 2);
+                                                            ALRANOR_StringTable.ALRANOR_400cf5323d903bb0ab37eed8dc9a099043ad325cf(), 2);
         }
         // This runs last, after every per-player write and the slot clearing.
         ALRANOR_02348d454bad03e11d42e1ef463c8154dbef0fb8(mpnum);
@@ -170,30 +170,30 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
         float slotValue = 36.75f;
         // The bool conversion on UnityEngine.Object is false for both null and destroyed objects.
         if ((bool)(UnityEngine.Object)ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(mpnum,
-                     ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f())) {
+                     ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f())) {
             ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(mpnum,
-                                                            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f(),
+                                                            ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f(),
                                                             ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(mpnum,
-                                                                        ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()));
-            ((ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)(object)ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(mpnum,
-                            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).GetComponent(typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)))
+                                                                        ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()));
+            ((ALRANOR_EnemyAI)(object)ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(mpnum,
+                            ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).GetComponent(typeof(ALRANOR_EnemyAI)))
                 .ALRANOR_ffc1c5908fed31f0431f6c797f32f19f2dd885b5((object)mpnum, (object)true);
             ALRANOR_c97d85944bdbe4e7bf0ac943b404c83ae7b16aa6 = 66.25f - ALRANOR_c15019e6c39a79ede1e64320cc363c752d89ec68;
             ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(mpnum,
-                                                            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1d21ac9b4ef30bbce1ad9c8abcb0935908c51165f(), 1);
+                                                            ALRANOR_StringTable.ALRANOR_1d21ac9b4ef30bbce1ad9c8abcb0935908c51165f(), 1);
             ALRANOR_c8f33bfac9cc3b33ebe940e2405bab8afb32415e = 35.0f;
         } else if (ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(mpnum,
-                            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f()) > -1
+                            ALRANOR_StringTable.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f()) > -1
                    && (bool)(UnityEngine.Object)ALRANOR_4d30ba95a43d9f0d252f84045853aa3b622cf70c[ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(mpnum,
-                                                                       ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f())] && ALRANOR_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3[ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(mpnum,
-                                                                                                                                                                                                                          ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f())] ==
+                                                                       ALRANOR_StringTable.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f())] && ALRANOR_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3[ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(mpnum,
+                                                                                                                                                                                                                          ALRANOR_StringTable.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f())] ==
                    mpnum) {
             // This sets the slot flag back to true, the reverse of the clearing in the release
             // routine.
             ALRANOR_9ffeb41e0fdd81627395b07dd6f76aa668f2c27b[ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(mpnum,
-                                                                 ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f())] = true;
+                                                                 ALRANOR_StringTable.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f())] = true;
             ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(mpnum,
-                                                            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1d21ac9b4ef30bbce1ad9c8abcb0935908c51165f(), 1);
+                                                            ALRANOR_StringTable.ALRANOR_1d21ac9b4ef30bbce1ad9c8abcb0935908c51165f(), 1);
             // (int)36.75f is 36.
             ALRANOR_1247df8953b163d39ae64c5e27958e54b804429b = (int)slotValue;
         }
@@ -431,7 +431,7 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
     // caller's own id is left out.
     public static void ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(GameObject player, float range, int callerId) {
         if (!player) return;
-        foreach (ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f enemy in UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f))) {
+        foreach (ALRANOR_EnemyAI enemy in UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_EnemyAI))) {
             if (enemy.enemyId == callerId || enemy.isDead) continue;
             if (Vector3.Distance(enemy.transform.position, player.transform.position) <= range) {
                 enemy.target = player;
@@ -458,7 +458,7 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
     // The gore piece for a limb (the enemy body's dismemberment), taken from the item pools when they
     // hold that piece; its script is then scaled to the body's gore size.
     public static object ALRANOR_470c1b63ae9f3fc590b4cef3bd4a3d0729e50a14(string piece) {
-        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 pools = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance;
+        ALRANOR_ItemPool pools = ALRANOR_ItemPool.instance;
         if (!pools || pools.poolDictionary == null || !pools.poolDictionary.ContainsKey(piece)) return null;
         GameObject spawned = pools.SpawnFromPool(piece);
         return spawned ? spawned.GetComponent<MonoBehaviour>() : null;
@@ -498,7 +498,7 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
         soundStates.Remove(sound);
     }
     // Takes a dead enemy out of the live enemies (ALRANOR_22834625, kept by the enemy's object id).
-    public static void RemoveEnemy(ALRANOR_691fae3234a772cc84addbce07dc33943c804958 enemy) {
+    public static void RemoveEnemy(ALRANOR_EnemyHandler enemy) {
         if (enemy) ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Remove(enemy.gameObject.GetInstanceID());
     }
 
@@ -514,12 +514,12 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
     // The loot roll of a kill, as zcMinecart.ShouldDropChest's second form (its readable twin) rolls it: nothing for a
     // player whose rounded kill share (kept in the secure store's form) is under the AFK threshold once the AFK timer has run out; else the first slot of
     // that chest type that still drops and wins its roll uses up one drop and counts the type.
-    public static bool ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499(int chestType, ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a loot)
+    public static bool ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499(int chestType, ALRANOR_Bandit loot)
     {
         if (Mathf.Round(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(loot.killParticipationPercentage)) < loot.individualLootEligibityAFKThreshold && loot.lootEligibityAFKThresholdTimer <= 0) return false;
         for (int i = 0; i < chestTypes.Length; i++)
         {
-            if (chestTypes[i] != chestType || !chestDrops[i] || chestDropsLeft[i] <= 0 || ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, chestDropChances[i]) != 1) continue;
+            if (chestTypes[i] != chestType || !chestDrops[i] || chestDropsLeft[i] <= 0 || ALRANOR_Utility.Rand(1, chestDropChances[i]) != 1) continue;
             chestDropsLeft[i]--;
             chestDropCounts[chestType] = chestDropCounts.ContainsKey(chestType) && chestDropCounts[chestType] > 0 ? chestDropCounts[chestType] + 1 : 1;
             return true;

@@ -24,9 +24,9 @@ public partial class zcMinecart
 		}
 		for ( int chestIndex = 0 ; chestIndex < zChestsArray.Length ; chestIndex ++ )
 		{
-			// ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, n) == 1 gives a one-in-n chance, e.g. n = 4 drops about a quarter of
+			// ALRANOR_Utility.Rand(1, n) == 1 gives a one-in-n chance, e.g. n = 4 drops about a quarter of
 			// the time. The roll is made only after the cheaper checks pass.
-			if ( zChestsArray[chestIndex] == zNum && zDoesDropArray[chestIndex] && zMaxDropsArray[chestIndex] > 0 && ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand ( 1 , zDropChanceArray[chestIndex] ) == 1 )
+			if ( zChestsArray[chestIndex] == zNum && zDoesDropArray[chestIndex] && zMaxDropsArray[chestIndex] > 0 && ALRANOR_Utility.Rand ( 1 , zDropChanceArray[chestIndex] ) == 1 )
 			{
 				zCountdown = zCountdownStart - zCountdownReduce;
 				zMaxDropsArray[chestIndex] = zMaxDropsArray[chestIndex] - 1;
@@ -77,7 +77,7 @@ public partial class zcMinecart
 		bool dropped = false ;
 		for ( int chestIndex = 0 ; chestIndex < zChestsArray.Length ; chestIndex ++ )
 		{
-			if ( zChestsArray[chestIndex] == zNum && zDoesDropArray[chestIndex] && zMaxDropsArray[chestIndex] > 0 && ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand ( 1 , zDropChanceArray[chestIndex] ) == 1 )
+			if ( zChestsArray[chestIndex] == zNum && zDoesDropArray[chestIndex] && zMaxDropsArray[chestIndex] > 0 && ALRANOR_Utility.Rand ( 1 , zDropChanceArray[chestIndex] ) == 1 )
 			{
 				dropped = true;
 				zSinglePlayerDropReduceByAmount = zCountdown + zCountdownStart;

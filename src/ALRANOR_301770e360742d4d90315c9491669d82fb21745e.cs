@@ -3,7 +3,7 @@ using System.Reflection;
 using UnityEngine;
 
 [Serializable]
-public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBehaviour
+public partial class ALRANOR_SirenAttack : MonoBehaviour
 {
 	// The junk statics that the firstpass routines pad their work with.
 	[NonSerialized] public static float ALRANOR_02d0bcb97bad3a014b9b5fb066235131eb43f7a1, ALRANOR_11996e81fccd94176c97d8f4912a580528754413, ALRANOR_17dbe378d9bbb64de596428f998a3cbfd7287e7a, ALRANOR_2de70700c997aa74e4895bb04545be1f25e2bc73, ALRANOR_32f6ad745340ff740a8d61f1d2010e7b232799db, ALRANOR_3bc3ad15bd9734fde216bd7d4595d9c7aa4e16bf, ALRANOR_4ff239d955f801c2e302267f1694992ba4a8ea9d, ALRANOR_6869a6ae997416e8bef0571fe4d9b0fac577591f, ALRANOR_6a07c89e4497f1a04f167022aa61fd247db37020, ALRANOR_6f5b6ff0a133b062d1a92e530e1aeaea4f97014a, ALRANOR_780600c5221f71642a965c0ed6c80e401f1d03e1, ALRANOR_801fe019854c737977a6d02f9ba91cb6be52ee02, ALRANOR_834198fe4c4f860aa5b7127e5003044597433445, ALRANOR_8c85624f1004525ae482fc63e6226a1308806528, ALRANOR_a4f9169e8531615f8fea510b93366fd1e5f9cffd, ALRANOR_af0e6a9afb9209e5d60f26980e4bbff885aa05e3, ALRANOR_cd98195fa5ed0b2b7ccbea8111230796181564a3, ALRANOR_cf9be12bca9e4e8310f387c23b0a1db872c0198f, ALRANOR_d1071828c7210e3d11e32a485839105f42f8fb06, ALRANOR_d954eaa40734e93e03c6c0592df4783b840d8fd4, ALRANOR_d9bdbfac90fb72e5c0659ba2fcd98577937136c6, ALRANOR_e8d3e7975cf63383745b751c654f5e4cddae9cda, ALRANOR_ea30d1790acc1eaa62d6e5e97407661c0836ae1f, ALRANOR_fcfcf81399d762d3898271cbe9ec21458c014d93;
@@ -21,7 +21,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 
 	public float vRad = 1f;
 
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ALRANOR_VomitBox vBx;
 
 	public ParticleEmitter vEm;
 
@@ -45,9 +45,9 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 
 	private int attackPhase;
 
-	private ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ownerEntity;
+	private ALRANOR_PlayerCharacter ownerEntity;
 
-	private ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af;
+	private ALRANOR_VomitBox ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af;
 
 	private ParticleEmitter ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e;
 
@@ -226,7 +226,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 	/// Assigned by a field initializer, so each instance gets it when the component is constructed,
 	/// before Awake.
 	/// </summary>
-	private string entityId = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c4efccddc3211cf9b1aaadb023a1815badc58e23f();
+	private string entityId = ALRANOR_StringTable.ALRANOR_c4efccddc3211cf9b1aaadb023a1815badc58e23f();
 
 	// Held while its body is stunned: the body's stun flag, which its break-off (ALRANOR_2a7a8215 below) reads too.
 	private bool ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 { get { return sirenAI && sirenAI.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d; } }
@@ -235,11 +235,11 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 
 	private bool isRegistered;
 
-	private ALRANOR_691fae3234a772cc84addbce07dc33943c804958 ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377;
+	private ALRANOR_EnemyHandler ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377;
 
-	private ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
+	private ALRANOR_EnemyAI movementComp;
 
-	private ALRANOR_70e7810173927cca4b28112355754a621d182903 sirenAI;
+	private ALRANOR_EnemyBody sirenAI;
 
 	private ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68 audioComp;
 
@@ -252,9 +252,9 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 		ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e = vEm;
 		ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af = vBx;
 		theVomitRadius = vRad;
-		ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
-		movementComp = GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
-		sirenAI = GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+		ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<ALRANOR_EnemyHandler>();
+		movementComp = GetComponent<ALRANOR_EnemyAI>();
+		sirenAI = GetComponent<ALRANOR_EnemyBody>();
 		audioComp = GetComponent<ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68>();
 		if (sirenAI) animationMesh = sirenAI.animationMesh;
 		ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = vBx && vEm;
@@ -272,7 +272,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 			yield return new WaitForSeconds(0.35f / (movementComp ? movementComp.speedMultiplier : 1f));
 			if (movementComp) targetPlayer = movementComp.target;
 			if (!targetPlayer) { ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = false; continue; }
-			if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, screamRatio) == 1 || ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0) StartCoroutine(new ScreamAttackRoutine(this).GetEnumerator());
+			if (ALRANOR_Utility.Rand(1, screamRatio) == 1 || ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0) StartCoroutine(new ScreamAttackRoutine(this).GetEnumerator());
 			StartCoroutine(new VomitAttackRoutine(this).GetEnumerator());
 			ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = targetPlayer.activeSelf;
 		}
@@ -289,9 +289,9 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
 		ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
 		ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
 		ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
-		if (animationMesh[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()] != null)
-			animationMesh.Play(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f());
-		sirenAI.lastKnownMovementState = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fdc807a67b118e009c37c91a20950e282c95dfb1f();
+		if (animationMesh[ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()] != null)
+			animationMesh.Play(ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f());
+		sirenAI.lastKnownMovementState = ALRANOR_StringTable.ALRANOR_fdc807a67b118e009c37c91a20950e282c95dfb1f();
 		movementComp.target = sirenAI.targetBeforeStun;
 	}
 }

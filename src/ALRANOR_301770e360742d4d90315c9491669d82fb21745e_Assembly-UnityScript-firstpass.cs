@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBehaviour
+public partial class ALRANOR_SirenAttack : MonoBehaviour
 {
     /// <summary>
     /// Each enumeration calls Run afresh, so every enumeration replays the whole vomit sequence
@@ -11,8 +11,8 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
     [Serializable]
     internal sealed class VomitAttackRoutine : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
-        internal ALRANOR_301770e360742d4d90315c9491669d82fb21745e owner;
-        public VomitAttackRoutine(ALRANOR_301770e360742d4d90315c9491669d82fb21745e owner) => this.owner = owner;
+        internal ALRANOR_SirenAttack owner;
+        public VomitAttackRoutine(ALRANOR_SirenAttack owner) => this.owner = owner;
         public override IEnumerator<WaitForSeconds> GetEnumerator() => Run();
 
         private IEnumerator<WaitForSeconds> Run()
@@ -24,13 +24,13 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
             float fourthValue = -61.5f;
             float fifthValue = 28.25f;
             owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
-            ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_6a07c89e4497f1a04f167022aa61fd247db37020 = -71.25f;
+            ALRANOR_SirenAttack.ALRANOR_6a07c89e4497f1a04f167022aa61fd247db37020 = -71.25f;
             // Screen fade.
             float fade = 1f;
             if (owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377)
             {
                 fade = owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_834198fe4c4f860aa5b7127e5003044597433445 = (int)(57.25f - ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_e8d3e7975cf63383745b751c654f5e4cddae9cda);
+                ALRANOR_SirenAttack.ALRANOR_834198fe4c4f860aa5b7127e5003044597433445 = (int)(57.25f - ALRANOR_SirenAttack.ALRANOR_e8d3e7975cf63383745b751c654f5e4cddae9cda);
             }
             // The vomit attack starts only when no other attack holds the busy flag, both switches
             // are on, the object is active and any screen fade is complete. With no fade
@@ -47,33 +47,33 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
                 if (owner.attackWhileMoving && owner.movementComp)
                 {
                     owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
-                    owner.movementComp.state = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
+                    owner.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
                 }
                 // Flag animation active.
                 owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_fcfcf81399d762d3898271cbe9ec21458c014d93 = (int)(ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_6f5b6ff0a133b062d1a92e530e1aeaea4f97014a + ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_a4f9169e8531615f8fea510b93366fd1e5f9cffd);
+                ALRANOR_SirenAttack.ALRANOR_fcfcf81399d762d3898271cbe9ec21458c014d93 = (int)(ALRANOR_SirenAttack.ALRANOR_6f5b6ff0a133b062d1a92e530e1aeaea4f97014a + ALRANOR_SirenAttack.ALRANOR_a4f9169e8531615f8fea510b93366fd1e5f9cffd);
                 // Setting the busy flag before the first yield stops a second attack from starting
                 // during the waits.
                 owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_a4f9169e8531615f8fea510b93366fd1e5f9cffd = (int)firstValue;
+                ALRANOR_SirenAttack.ALRANOR_a4f9169e8531615f8fea510b93366fd1e5f9cffd = (int)firstValue;
                 // The cross-fade runs only when the clip exists, and the same check chooses the
                 // wait length further down.
-                if (owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3]) owner.animationMesh.CrossFade(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+                if (owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3]) owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
                 if (owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()) owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
                 owner.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_d954eaa40734e93e03c6c0592df4783b840d8fd4 = (int)secondValue;
+                ALRANOR_SirenAttack.ALRANOR_d954eaa40734e93e03c6c0592df4783b840d8fd4 = (int)secondValue;
                 // Emission begins here and ends only after the clip wait, so the spray lasts the
                 // whole attack animation.
                 owner.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_3bc3ad15bd9734fde216bd7d4595d9c7aa4e16bf = -27;
+                ALRANOR_SirenAttack.ALRANOR_3bc3ad15bd9734fde216bd7d4595d9c7aa4e16bf = -27;
                 owner.ALRANOR_2a7a8215297f8fceebc5beeed2481a4676e78607();
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_32f6ad745340ff740a8d61f1d2010e7b232799db = (int)(14f + ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_2de70700c997aa74e4895bb04545be1f25e2bc73);
+                ALRANOR_SirenAttack.ALRANOR_32f6ad745340ff740a8d61f1d2010e7b232799db = (int)(14f + ALRANOR_SirenAttack.ALRANOR_2de70700c997aa74e4895bb04545be1f25e2bc73);
                 // The facing check waits this long so the spray is already running before the
                 // monster turns.
                 yield return new WaitForSeconds(0.9f);
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_d9bdbfac90fb72e5c0659ba2fcd98577937136c6 = 71;
+                ALRANOR_SirenAttack.ALRANOR_d9bdbfac90fb72e5c0659ba2fcd98577937136c6 = 71;
                 owner.ALRANOR_2a7a8215297f8fceebc5beeed2481a4676e78607();
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_af0e6a9afb9209e5d60f26980e4bbff885aa05e3 = -2.75f;
+                ALRANOR_SirenAttack.ALRANOR_af0e6a9afb9209e5d60f26980e4bbff885aa05e3 = -2.75f;
                 // The facing check is skipped if the object was deactivated during the 0.9 s wait
                 // above.
                 if (!owner.ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 && owner.gameObject.activeSelf)
@@ -99,12 +99,12 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
                         {
                             // Triggers and the two tagged kinds of collider are not treated as
                             // walls, so they never stop the turn toward the player.
-                            if (!hit.collider.isTrigger && !hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()))
+                            if (!hit.collider.isTrigger && !hit.collider.CompareTag(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !hit.collider.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()))
                             {
                                 // This uses the same |dx| + |dz| measure as the target distance,
                                 // so the two values below can be compared directly.
                                 obstacleDistance = Mathf.Abs(hit.point.x - owner.lookNozzle.transform.position.x) + Mathf.Abs(hit.point.z - owner.lookNozzle.transform.position.z);
-                                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_801fe019854c737977a6d02f9ba91cb6be52ee02 = 113.5f;
+                                ALRANOR_SirenAttack.ALRANOR_801fe019854c737977a6d02f9ba91cb6be52ee02 = 113.5f;
                             }
                         }
                     }
@@ -116,25 +116,25 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
                     if (obstacleDistance > targetDistance && targetDistance < owner.theVomitRadius * 2.5f) owner.ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
                 }
                 owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_ea30d1790acc1eaa62d6e5e97407661c0836ae1f = 3;
-                if (owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+                ALRANOR_SirenAttack.ALRANOR_ea30d1790acc1eaa62d6e5e97407661c0836ae1f = 3;
+                if (owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
                 {
                     // The emitter is switched off 0.35 s before the clip ends. For a 1.5 s clip
                     // the wait is 1.15 s. Without the clip, a fixed 1 s wait is used instead.
-                    yield return new WaitForSeconds(owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f);
+                    yield return new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f);
                 }
                 else
                 {
                     yield return new WaitForSeconds(1);
                 }
                 owner.ALRANOR_2a7a8215297f8fceebc5beeed2481a4676e78607();
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_8c85624f1004525ae482fc63e6226a1308806528 = ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_11996e81fccd94176c97d8f4912a580528754413 - ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_d954eaa40734e93e03c6c0592df4783b840d8fd4;
+                ALRANOR_SirenAttack.ALRANOR_8c85624f1004525ae482fc63e6226a1308806528 = ALRANOR_SirenAttack.ALRANOR_11996e81fccd94176c97d8f4912a580528754413 - ALRANOR_SirenAttack.ALRANOR_d954eaa40734e93e03c6c0592df4783b840d8fd4;
                 owner.ALRANOR_758fefa91f40bfa70ed7e341593dd4b6155fb66c = owner.ALRANOR_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_780600c5221f71642a965c0ed6c80e401f1d03e1 = ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_e8d3e7975cf63383745b751c654f5e4cddae9cda + ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_6f5b6ff0a133b062d1a92e530e1aeaea4f97014a;
+                ALRANOR_SirenAttack.ALRANOR_780600c5221f71642a965c0ed6c80e401f1d03e1 = ALRANOR_SirenAttack.ALRANOR_e8d3e7975cf63383745b751c654f5e4cddae9cda + ALRANOR_SirenAttack.ALRANOR_6f5b6ff0a133b062d1a92e530e1aeaea4f97014a;
                 owner.ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_32f6ad745340ff740a8d61f1d2010e7b232799db = (int)thirdValue;
+                ALRANOR_SirenAttack.ALRANOR_32f6ad745340ff740a8d61f1d2010e7b232799db = (int)thirdValue;
                 owner.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_cf9be12bca9e4e8310f387c23b0a1db872c0198f = (int)fourthValue;
+                ALRANOR_SirenAttack.ALRANOR_cf9be12bca9e4e8310f387c23b0a1db872c0198f = (int)fourthValue;
                 // The state saved before the attack is put back only when it was overridden, which
                 // happens on the attack-while-moving path.
                 if (owner.attackWhileMoving && owner.movementComp) owner.movementComp.state = previousState;
@@ -145,15 +145,15 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
                 owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
                 // Done animation.
                 owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_fcfcf81399d762d3898271cbe9ec21458c014d93 = (int)fifthValue;
+                ALRANOR_SirenAttack.ALRANOR_fcfcf81399d762d3898271cbe9ec21458c014d93 = (int)fifthValue;
             }
             else
             {
                 owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_6f5b6ff0a133b062d1a92e530e1aeaea4f97014a = 98 + ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_11996e81fccd94176c97d8f4912a580528754413;
+                ALRANOR_SirenAttack.ALRANOR_6f5b6ff0a133b062d1a92e530e1aeaea4f97014a = 98 + ALRANOR_SirenAttack.ALRANOR_11996e81fccd94176c97d8f4912a580528754413;
             }
             owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
-            ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_6869a6ae997416e8bef0571fe4d9b0fac577591f = (int)(24.5f + ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_6869a6ae997416e8bef0571fe4d9b0fac577591f);
+            ALRANOR_SirenAttack.ALRANOR_6869a6ae997416e8bef0571fe4d9b0fac577591f = (int)(24.5f + ALRANOR_SirenAttack.ALRANOR_6869a6ae997416e8bef0571fe4d9b0fac577591f);
         }
     }
     /// <summary>
@@ -163,8 +163,8 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
     [Serializable]
     internal sealed class ScreamAttackRoutine : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
-        internal ALRANOR_301770e360742d4d90315c9491669d82fb21745e owner;
-        public ScreamAttackRoutine(ALRANOR_301770e360742d4d90315c9491669d82fb21745e owner) => this.owner = owner;
+        internal ALRANOR_SirenAttack owner;
+        public ScreamAttackRoutine(ALRANOR_SirenAttack owner) => this.owner = owner;
         public override IEnumerator<WaitForSeconds> GetEnumerator() => Run();
 
         private IEnumerator<WaitForSeconds> Run()
@@ -180,62 +180,62 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
             if (owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377)
             {
                 fade = owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_3bc3ad15bd9734fde216bd7d4595d9c7aa4e16bf = (int)(ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_e8d3e7975cf63383745b751c654f5e4cddae9cda - ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_32f6ad745340ff740a8d61f1d2010e7b232799db);
+                ALRANOR_SirenAttack.ALRANOR_3bc3ad15bd9734fde216bd7d4595d9c7aa4e16bf = (int)(ALRANOR_SirenAttack.ALRANOR_e8d3e7975cf63383745b751c654f5e4cddae9cda - ALRANOR_SirenAttack.ALRANOR_32f6ad745340ff740a8d61f1d2010e7b232799db);
             }
             owner.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8++;
-            ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_8c85624f1004525ae482fc63e6226a1308806528 = (int)(59.5f - ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_834198fe4c4f860aa5b7127e5003044597433445);
+            ALRANOR_SirenAttack.ALRANOR_8c85624f1004525ae482fc63e6226a1308806528 = (int)(59.5f - ALRANOR_SirenAttack.ALRANOR_834198fe4c4f860aa5b7127e5003044597433445);
             // Unlike the vomit attack, the scream requires its clip before it starts, so the
             // cross-fade and length reads below need no further check.
-            if (owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 && owner.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == enabledFlag && owner.gameObject.activeSelf && fade >= 1f)
+            if (owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 && owner.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == enabledFlag && owner.gameObject.activeSelf && fade >= 1f)
             {
                 owner.ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4++;
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_834198fe4c4f860aa5b7127e5003044597433445 = (int)firstValue;
+                ALRANOR_SirenAttack.ALRANOR_834198fe4c4f860aa5b7127e5003044597433445 = (int)firstValue;
                 owner.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_d9bdbfac90fb72e5c0659ba2fcd98577937136c6 = 39f - ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_3bc3ad15bd9734fde216bd7d4595d9c7aa4e16bf;
+                ALRANOR_SirenAttack.ALRANOR_d9bdbfac90fb72e5c0659ba2fcd98577937136c6 = 39f - ALRANOR_SirenAttack.ALRANOR_3bc3ad15bd9734fde216bd7d4595d9c7aa4e16bf;
                 // Flag animation active.
                 owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_e8d3e7975cf63383745b751c654f5e4cddae9cda = 66 + ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_6f5b6ff0a133b062d1a92e530e1aeaea4f97014a;
+                ALRANOR_SirenAttack.ALRANOR_e8d3e7975cf63383745b751c654f5e4cddae9cda = 66 + ALRANOR_SirenAttack.ALRANOR_6f5b6ff0a133b062d1a92e530e1aeaea4f97014a;
                 // The scream shares the busy flag with the vomit attack, so the two attacks never
                 // overlap.
                 owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_af0e6a9afb9209e5d60f26980e4bbff885aa05e3 = 0;
+                ALRANOR_SirenAttack.ALRANOR_af0e6a9afb9209e5d60f26980e4bbff885aa05e3 = 0;
                 // Frostbite siren intro.
                 if (owner.isFrostbiteSiren)
                 {
                     owner.snowScreamStart.SetActive(true);
-                    ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_17dbe378d9bbb64de596428f998a3cbfd7287e7a = 5 + ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_4ff239d955f801c2e302267f1694992ba4a8ea9d;
+                    ALRANOR_SirenAttack.ALRANOR_17dbe378d9bbb64de596428f998a3cbfd7287e7a = 5 + ALRANOR_SirenAttack.ALRANOR_4ff239d955f801c2e302267f1694992ba4a8ea9d;
                     // One frame passes after the intro effect is switched on, and then a fixed 2 s
                     // intro follows.
                     yield return null;
-                    ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_3bc3ad15bd9734fde216bd7d4595d9c7aa4e16bf = ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_fcfcf81399d762d3898271cbe9ec21458c014d93 - ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_32f6ad745340ff740a8d61f1d2010e7b232799db;
+                    ALRANOR_SirenAttack.ALRANOR_3bc3ad15bd9734fde216bd7d4595d9c7aa4e16bf = ALRANOR_SirenAttack.ALRANOR_fcfcf81399d762d3898271cbe9ec21458c014d93 - ALRANOR_SirenAttack.ALRANOR_32f6ad745340ff740a8d61f1d2010e7b232799db;
                     yield return new WaitForSeconds(2f);
-                    ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_fcfcf81399d762d3898271cbe9ec21458c014d93 = (int)secondValue;
+                    ALRANOR_SirenAttack.ALRANOR_fcfcf81399d762d3898271cbe9ec21458c014d93 = (int)secondValue;
                 }
                 // Movement stays stopped from here until the end step, including during the siren
                 // intro above.
                 if (owner.movementComp) owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
-                owner.animationMesh.CrossFade(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+                owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
                 if (owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()) owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_e2839078d0a25636162454d8b5053a1194f18e2d();
                 owner.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8++;
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_d1071828c7210e3d11e32a485839105f42f8fb06 = ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_8c85624f1004525ae482fc63e6226a1308806528 + ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_4ff239d955f801c2e302267f1694992ba4a8ea9d;
+                ALRANOR_SirenAttack.ALRANOR_d1071828c7210e3d11e32a485839105f42f8fb06 = ALRANOR_SirenAttack.ALRANOR_8c85624f1004525ae482fc63e6226a1308806528 + ALRANOR_SirenAttack.ALRANOR_4ff239d955f801c2e302267f1694992ba4a8ea9d;
                 // Frostbite siren main.
                 if (owner.isFrostbiteSiren)
                 {
                     owner.snowScreamStart.SetActive(false);
-                    ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_d954eaa40734e93e03c6c0592df4783b840d8fd4 = 191;
+                    ALRANOR_SirenAttack.ALRANOR_d954eaa40734e93e03c6c0592df4783b840d8fd4 = 191;
                     owner.snowScreamCurrent.SetActive(true);
-                    ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_cf9be12bca9e4e8310f387c23b0a1db872c0198f = (int)thirdValue;
+                    ALRANOR_SirenAttack.ALRANOR_cf9be12bca9e4e8310f387c23b0a1db872c0198f = (int)thirdValue;
                     // Shake camera.
-                    float shakeInterval = 0.25f + owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
+                    float shakeInterval = 0.25f + owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
                     yield return new WaitForSeconds(0.15f);
                     // Together with the four pulses in the loop, this gives five damage pulses,
                     // all centred on the monster. Nothing is sent when the damage value is zero or
                     // below.
-                    if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.sirenAI.explodeDamage) > 0) ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(owner.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.sirenAI.explodeDamage), 4f, true, owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+                    if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.sirenAI.explodeDamage) > 0) ALRANOR_EffectSpawner.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(owner.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.sirenAI.explodeDamage), 4f, true, owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
                     int shakeCount = 0;
                     while (shakeCount < 4)
                     {
-                        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.sirenAI.explodeDamage) > 0) ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(owner.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.sirenAI.explodeDamage), 4f, true, owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+                        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.sirenAI.explodeDamage) > 0) ALRANOR_EffectSpawner.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(owner.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.sirenAI.explodeDamage), 4f, true, owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
                         yield return new WaitForSeconds(shakeInterval);
                         shakeCount++;
                     }
@@ -244,39 +244,39 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBeha
                 {
                     // The non-siren path waits 70% of the clip here and 30% at the end, so its
                     // total matches the clip length. For a 2 s clip that is 1.4 s plus 0.6 s.
-                    yield return new WaitForSeconds(owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
-                    ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_e8d3e7975cf63383745b751c654f5e4cddae9cda = ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_17dbe378d9bbb64de596428f998a3cbfd7287e7a - ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_17dbe378d9bbb64de596428f998a3cbfd7287e7a;
+                    yield return new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
+                    ALRANOR_SirenAttack.ALRANOR_e8d3e7975cf63383745b751c654f5e4cddae9cda = ALRANOR_SirenAttack.ALRANOR_17dbe378d9bbb64de596428f998a3cbfd7287e7a - ALRANOR_SirenAttack.ALRANOR_17dbe378d9bbb64de596428f998a3cbfd7287e7a;
                 }
                 // Extra enemies are added three at a time, and only while the rush size is under
                 // 15. Because the check runs before adding, the size can reach up to 17.
-                if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d && ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize < 15) ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+                if (!ALRANOR_WorldMap.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d && ALRANOR_GlobalTables.rushSize < 15) ALRANOR_GlobalTables.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
                 // This call is made twice in a row with the same player, range 30 and argument.
-                ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30f, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_11996e81fccd94176c97d8f4912a580528754413 = (int)(ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_cf9be12bca9e4e8310f387c23b0a1db872c0198f - ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_780600c5221f71642a965c0ed6c80e401f1d03e1);
-                ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30f, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_d1071828c7210e3d11e32a485839105f42f8fb06 = ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_af0e6a9afb9209e5d60f26980e4bbff885aa05e3 - ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_02d0bcb97bad3a014b9b5fb066235131eb43f7a1;
+                ALRANOR_GlobalTables.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30f, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+                ALRANOR_SirenAttack.ALRANOR_11996e81fccd94176c97d8f4912a580528754413 = (int)(ALRANOR_SirenAttack.ALRANOR_cf9be12bca9e4e8310f387c23b0a1db872c0198f - ALRANOR_SirenAttack.ALRANOR_780600c5221f71642a965c0ed6c80e401f1d03e1);
+                ALRANOR_GlobalTables.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30f, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+                ALRANOR_SirenAttack.ALRANOR_d1071828c7210e3d11e32a485839105f42f8fb06 = ALRANOR_SirenAttack.ALRANOR_af0e6a9afb9209e5d60f26980e4bbff885aa05e3 - ALRANOR_SirenAttack.ALRANOR_02d0bcb97bad3a014b9b5fb066235131eb43f7a1;
                 // Frostbite siren finish.
                 if (owner.isFrostbiteSiren)
                 {
                     // The intro effect is switched off again here, so both siren effects end up
                     // off before the final wait.
                     owner.snowScreamStart.SetActive(false);
-                    ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_d1071828c7210e3d11e32a485839105f42f8fb06 = 21.75f;
+                    ALRANOR_SirenAttack.ALRANOR_d1071828c7210e3d11e32a485839105f42f8fb06 = 21.75f;
                     owner.snowScreamCurrent.SetActive(false);
-                    ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_cd98195fa5ed0b2b7ccbea8111230796181564a3 = 45.25f;
+                    ALRANOR_SirenAttack.ALRANOR_cd98195fa5ed0b2b7ccbea8111230796181564a3 = 45.25f;
                 }
                 // End.
-                yield return new WaitForSeconds(owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_cf9be12bca9e4e8310f387c23b0a1db872c0198f = (int)fourthValue;
+                yield return new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
+                ALRANOR_SirenAttack.ALRANOR_cf9be12bca9e4e8310f387c23b0a1db872c0198f = (int)fourthValue;
                 if (owner.movementComp) owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
                 // Flag animation idle.
                 owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
                 // Done animation.
                 owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
-                ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_32f6ad745340ff740a8d61f1d2010e7b232799db = -17;
+                ALRANOR_SirenAttack.ALRANOR_32f6ad745340ff740a8d61f1d2010e7b232799db = -17;
             }
             owner.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8++;
-            ALRANOR_301770e360742d4d90315c9491669d82fb21745e.ALRANOR_834198fe4c4f860aa5b7127e5003044597433445 = (int)fifthValue;
+            ALRANOR_SirenAttack.ALRANOR_834198fe4c4f860aa5b7127e5003044597433445 = (int)fifthValue;
         }
     }
 }

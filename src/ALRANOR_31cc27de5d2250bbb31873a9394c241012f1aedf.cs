@@ -1,5 +1,5 @@
 [System.Serializable]
-public class ALRANOR_31cc27de5d2250bbb31873a9394c241012f1aedf : UnityEngine.MonoBehaviour
+public class ALRANOR_AudioFadeIn : UnityEngine.MonoBehaviour
 {
 	private UnityEngine.AudioSource audioSource ;
 	
@@ -14,7 +14,7 @@ public class ALRANOR_31cc27de5d2250bbb31873a9394c241012f1aedf : UnityEngine.Mono
 
 		// Above the shared level, the volume resets to silence; at or below it, the fade starts
 		// from the current volume.
-		if( !( audioSource.volume  <=  ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_775a81322a7a28600897d87f927365d116e7ac80 )	)
+		if( !( audioSource.volume  <=  ALRANOR_HudBuilder.ALRANOR_775a81322a7a28600897d87f927365d116e7ac80 )	)
 		{
 			 audioSource.volume  = (float) 0;
 		}
@@ -29,7 +29,7 @@ public class ALRANOR_31cc27de5d2250bbb31873a9394c241012f1aedf : UnityEngine.Mono
 
 		// Volume rises by one unit per second, so 0 to 0.5 takes half a second. The last step can
 		// pass the level.
-		if( !( audioSource.volume  >=  ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_775a81322a7a28600897d87f927365d116e7ac80 )	)
+		if( !( audioSource.volume  >=  ALRANOR_HudBuilder.ALRANOR_775a81322a7a28600897d87f927365d116e7ac80 )	)
 		{
 			 audioSource.volume  = ( audioSource.volume + UnityEngine.Time.deltaTime );
 		}

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityScript.Lang;
 using UnityEngine.UI;
-public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehaviour
+public partial class ALRANOR_EnemyAttack : MonoBehaviour
 {
     /// <summary>
     /// Writes only static fields of this class and ignores all five parameters.
@@ -186,7 +186,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
         RaycastHit hit = new RaycastHit();
         int layerMask = ~1793024;
         return Physics.Raycast(transform.position, transform.forward, out hit, System.Convert.ToSingle(distance) * 1.1f, layerMask)
-            && !hit.collider.isTrigger && !hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f());
+            && !hit.collider.isTrigger && !hit.collider.CompareTag(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !hit.collider.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f());
     }
 
     // ... or when there is no target, or it stands further than the distance from the nozzle (|dx| + |dz|).
@@ -219,8 +219,8 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
     [System.Serializable]
     internal sealed class ed : GenericGenerator<WaitForSeconds>
     {
-        internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 owner;
-        public ed(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
+        internal ALRANOR_EnemyAttack owner;
+        public ed(ALRANOR_EnemyAttack self_)
         {
             owner = self_;
         }
@@ -228,7 +228,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
         public override System.Collections.Generic.IEnumerator<WaitForSeconds>
         GetEnumerator()
         {
-            return new ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ed.ee(owner);
+            return new ALRANOR_EnemyAttack.ed.ee(owner);
         }
         /// <summary>
         /// Holds state for one attack run across its waits: saved movement state, distances, ray
@@ -249,9 +249,9 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
             internal Vector3 shootDirection;
             internal GameObject projectile;
             internal string attackType;
-            internal ALRANOR_036f197cb49fda77b57a07a705b6b5c739f8d422 projectileScript;
-            internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 owner;
-            public ee(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
+            internal ALRANOR_EnemyProjectile projectileScript;
+            internal ALRANOR_EnemyAttack owner;
+            public ee(ALRANOR_EnemyAttack self_)
             {
                 owner = self_;
             }
@@ -268,11 +268,11 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                     case 2:
                         return FireSpecialAttack();
                     case 3:
-                        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_740be2d4c7547918d9155db6007f11edf9174e84 = -74;
+                        ALRANOR_EnemyAttack.ALRANOR_740be2d4c7547918d9155db6007f11edf9174e84 = -74;
                         FinishSpecialAttack();
                         return false;
                     case 4:
-                        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_fed3ec4dbf250d28513f5249408fbcec0b1a40b7 = (int)(
+                        ALRANOR_EnemyAttack.ALRANOR_fed3ec4dbf250d28513f5249408fbcec0b1a40b7 = (int)(
                                 123.5f
                             );
                         FinishSpecialAttack();
@@ -316,11 +316,11 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                 if (owner.attackWhileMoving && (bool)(UnityEngine.Object)owner.movementComp)
                 {
                     owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)true, (object)0);
-                    ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_30e7c67f7600cf06a47ff30bc6e75f65a651f660 = (int)(
+                    ALRANOR_EnemyAttack.ALRANOR_30e7c67f7600cf06a47ff30bc6e75f65a651f660 = (int)(
                             15.25f
                         );
-                    owner.movementComp.state = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
-                    ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_59aedf883f40b7c6ac2660da572a38b06b3342f2 = ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_1de19bdc3042655a031489113eca48104f2afca5 + ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_af5b0f53ebe7886762a53ff2a1be69f1eaa425a2;
+                    owner.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
+                    ALRANOR_EnemyAttack.ALRANOR_59aedf883f40b7c6ac2660da572a38b06b3342f2 = ALRANOR_EnemyAttack.ALRANOR_1de19bdc3042655a031489113eca48104f2afca5 + ALRANOR_EnemyAttack.ALRANOR_af5b0f53ebe7886762a53ff2a1be69f1eaa425a2;
 
                 }
 
@@ -328,26 +328,26 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                 // FinishSpecialAttack clears both, and the early exit at line 238 tests the second
                 // one, so a new attack cannot begin while one is running.
                 owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
-                ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_6ccfc5c2e9cde745e45d6639db2782954097db1c = (float)(
-                        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_4615a82a4c9f7776e46cc0f005ada9fb1f65d060 +
-                        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_50ee8ffa0608684d780bd64008f12999165cce59
+                ALRANOR_EnemyAttack.ALRANOR_6ccfc5c2e9cde745e45d6639db2782954097db1c = (float)(
+                        ALRANOR_EnemyAttack.ALRANOR_4615a82a4c9f7776e46cc0f005ada9fb1f65d060 +
+                        ALRANOR_EnemyAttack.ALRANOR_50ee8ffa0608684d780bd64008f12999165cce59
                     );
 
                 owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
-                ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_1de4f809408e1e8648dc2666a6822a256a70b1c0 = 115.5f;
+                ALRANOR_EnemyAttack.ALRANOR_1de4f809408e1e8648dc2666a6822a256a70b1c0 = 115.5f;
 
                 // Indexing an Animation by a clip name gives null when the clip is missing.
                 // CrossFade is skipped then and the attack carries on with no animation.
                 if (
                     (bool)(UnityEngine.TrackedReference)owner.animationMesh[
-                            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3
+                            ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3
                     ]
                 )
                 {
                     owner.animationMesh.CrossFade(
-                        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3
+                        ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3
                     );
-                    ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_5a7b040410b5e74386cc5dce4bf1d7bdf0e71a82 = (float)(
+                    ALRANOR_EnemyAttack.ALRANOR_5a7b040410b5e74386cc5dce4bf1d7bdf0e71a82 = (float)(
                             -19f
                         );
                 }
@@ -361,10 +361,10 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                 )
                 {
                     owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
-                    ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_f48f75adf1bf9f92941b437670645904cd039f6a = (int)(
+                    ALRANOR_EnemyAttack.ALRANOR_f48f75adf1bf9f92941b437670645904cd039f6a = (int)(
                             (float)(
                                 62.0f -
-                                ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_eb437da38d0ecbd797b0522b260b4582e1efd497)
+                                ALRANOR_EnemyAttack.ALRANOR_eb437da38d0ecbd797b0522b260b4582e1efd497)
                         );
                 }
                 else
@@ -378,7 +378,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 
             private bool FireSpecialAttack()
             {
-                ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_fed3ec4dbf250d28513f5249408fbcec0b1a40b7 = (int)(
+                ALRANOR_EnemyAttack.ALRANOR_fed3ec4dbf250d28513f5249408fbcec0b1a40b7 = (int)(
                         -17.5f
                     );
 
@@ -403,7 +403,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                             +
                             Mathf.Abs(targetTransform.position.z - owner.lookNozzle.transform.position.z)
                         );
-                    ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_9a297c8f056c8bb9d41a6ed055516ee9d22cb7f3 = (float)(
+                    ALRANOR_EnemyAttack.ALRANOR_9a297c8f056c8bb9d41a6ed055516ee9d22cb7f3 = (float)(
                             132
                         );
                     // The ray follows the enemy's own facing, not the line to the target, so an
@@ -435,8 +435,8 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 
                                 layerMask) &&
                             !hit.collider.isTrigger &&
-                            !((Component)hit.collider).CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) &&
-                            !((Component)hit.collider).CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f())
+                            !((Component)hit.collider).CompareTag(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) &&
+                            !((Component)hit.collider).CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f())
                        )
                     {
                         hitDistance = (float)(
@@ -444,9 +444,9 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                             +
                             Mathf.Abs(hit.point.z - owner.lookNozzle.transform.position.z)
                             );
-                        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_30e7c67f7600cf06a47ff30bc6e75f65a651f660 = (int)(
+                        ALRANOR_EnemyAttack.ALRANOR_30e7c67f7600cf06a47ff30bc6e75f65a651f660 = (int)(
                                 24 +
-                                ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_30e7c67f7600cf06a47ff30bc6e75f65a651f660
+                                ALRANOR_EnemyAttack.ALRANOR_30e7c67f7600cf06a47ff30bc6e75f65a651f660
                             );
                     }
                     else
@@ -463,11 +463,11 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                         // Spawn and aim points are both set to a fixed height of 1.5, so the shot
                         // travels level whatever the terrain or model height.
                         spawnPosition.y = 1.5f;
-                        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_7fed22bd6345d1ef5b84751c25d7114edf48f9d5 = 32;
+                        ALRANOR_EnemyAttack.ALRANOR_7fed22bd6345d1ef5b84751c25d7114edf48f9d5 = 32;
                         targetPosition.y = 1.5f;
-                        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_5a7b040410b5e74386cc5dce4bf1d7bdf0e71a82 = (float)(
-                                ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_4c02d48cd0e3c4b516a2134992c3d06143c21430 -
-                                ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_6ccfc5c2e9cde745e45d6639db2782954097db1c
+                        ALRANOR_EnemyAttack.ALRANOR_5a7b040410b5e74386cc5dce4bf1d7bdf0e71a82 = (float)(
+                                ALRANOR_EnemyAttack.ALRANOR_4c02d48cd0e3c4b516a2134992c3d06143c21430 -
+                                ALRANOR_EnemyAttack.ALRANOR_6ccfc5c2e9cde745e45d6639db2782954097db1c
                             );
                         shootDirection = targetPosition - spawnPosition;
                         // Clearing y again before Normalize keeps the direction flat. If the
@@ -477,9 +477,9 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                                 0
                             );
                         shootDirection.Normalize();
-                        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_1de19bdc3042655a031489113eca48104f2afca5 = (float)(
-                                            ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_7fed22bd6345d1ef5b84751c25d7114edf48f9d5 -
-                                            ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_b6356a4ec9bcca4b5b5c0359054d04c4aa76489c
+                        ALRANOR_EnemyAttack.ALRANOR_1de19bdc3042655a031489113eca48104f2afca5 = (float)(
+                                            ALRANOR_EnemyAttack.ALRANOR_7fed22bd6345d1ef5b84751c25d7114edf48f9d5 -
+                                            ALRANOR_EnemyAttack.ALRANOR_b6356a4ec9bcca4b5b5c0359054d04c4aa76489c
                                         );
                         projectile = null;
                         attackType = owner.specialAttackType;
@@ -487,19 +487,19 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                         // other specialAttackType, projectile stays null and line 440 throws.
                         if (
                             attackType ==
-                            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7e6b815b0cd27d383a0a8032cccfeea9302dcd6df()
+                            ALRANOR_StringTable.ALRANOR_7e6b815b0cd27d383a0a8032cccfeea9302dcd6df()
                         )
                         {
-                            projectile = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.enemyAcidProjectilePool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.enemyAcidProjectilePrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_b9784d0d4f2b40b83c67264f21481a9efb1a6bfb);
-                            ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_9a297c8f056c8bb9d41a6ed055516ee9d22cb7f3 = 117f;
+                            projectile = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(ALRANOR_ItemPool.instance.enemyAcidProjectilePool, ALRANOR_ItemPool.instance.enemyAcidProjectilePrefab, ALRANOR_ItemPool.instance.ALRANOR_b9784d0d4f2b40b83c67264f21481a9efb1a6bfb);
+                            ALRANOR_EnemyAttack.ALRANOR_9a297c8f056c8bb9d41a6ed055516ee9d22cb7f3 = 117f;
                         }
                         else if (
                             attackType ==
-                            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_17142c2c30ff485e29f100198e8818ed6130c8f6f()
+                            ALRANOR_StringTable.ALRANOR_17142c2c30ff485e29f100198e8818ed6130c8f6f()
                         )
                         {
-                            projectile = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.enemyFlameProjectilePool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.enemyFlameProjectilePrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_cd14b65985c9494a92cf0d3b05fb7fb52dbcc44d);
-                            ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_c538850e4f297a69195612e2522f3ece9a12795c = (int)(
+                            projectile = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(ALRANOR_ItemPool.instance.enemyFlameProjectilePool, ALRANOR_ItemPool.instance.enemyFlameProjectilePrefab, ALRANOR_ItemPool.instance.ALRANOR_cd14b65985c9494a92cf0d3b05fb7fb52dbcc44d);
+                            ALRANOR_EnemyAttack.ALRANOR_c538850e4f297a69195612e2522f3ece9a12795c = (int)(
                                     86.5f
                                 );
                         }
@@ -507,7 +507,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                         {
                         }
                         projectile.transform.position = spawnPosition;
-                        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_6ccfc5c2e9cde745e45d6639db2782954097db1c = 81.25f;
+                        ALRANOR_EnemyAttack.ALRANOR_6ccfc5c2e9cde745e45d6639db2782954097db1c = 81.25f;
 
                         // LookRotation of a zero vector is not a usable rotation, so the
                         // projectile keeps its pooled rotation when the target is straight above
@@ -515,8 +515,8 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                         if (shootDirection != Vector3.zero)
                         {
                             projectile.transform.rotation = Quaternion.LookRotation(shootDirection);
-                            ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_6ccfc5c2e9cde745e45d6639db2782954097db1c += (float)(
-                                    ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_eb437da38d0ecbd797b0522b260b4582e1efd497
+                            ALRANOR_EnemyAttack.ALRANOR_6ccfc5c2e9cde745e45d6639db2782954097db1c += (float)(
+                                    ALRANOR_EnemyAttack.ALRANOR_eb437da38d0ecbd797b0522b260b4582e1efd497
                                 );
                         }
                         else
@@ -526,8 +526,8 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                         // The projectile is launched with direction, damage, speed, duration, size
                         // and the owning GameObject. It is launched only when the component
                         // exists, otherwise it stays where it was placed.
-                        projectileScript = (ALRANOR_036f197cb49fda77b57a07a705b6b5c739f8d422)(
-                            projectile.GetComponent(typeof(ALRANOR_036f197cb49fda77b57a07a705b6b5c739f8d422))
+                        projectileScript = (ALRANOR_EnemyProjectile)(
+                            projectile.GetComponent(typeof(ALRANOR_EnemyProjectile))
                             );
 
                         if (
@@ -568,9 +568,9 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 
 
                             );
-                            ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_254098e9779611a4ad5722288b9d2988be4f6763 = (int)(
-                                    ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_18944e01e692eb5f578775f6cdf055faf6f886dc -
-                                    ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_5a7b040410b5e74386cc5dce4bf1d7bdf0e71a82
+                            ALRANOR_EnemyAttack.ALRANOR_254098e9779611a4ad5722288b9d2988be4f6763 = (int)(
+                                    ALRANOR_EnemyAttack.ALRANOR_18944e01e692eb5f578775f6cdf055faf6f886dc -
+                                    ALRANOR_EnemyAttack.ALRANOR_5a7b040410b5e74386cc5dce4bf1d7bdf0e71a82
                                 );
                         }
                         else
@@ -597,11 +597,11 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                 // back slightly early. Example: a 2.0 s clip gives a 1.25 s wait. A clip shorter
                 // than 0.75 s gives a negative wait, which finishes on the next frame.
                 if ((bool)(UnityEngine.TrackedReference)owner.animationMesh[
-                            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3
+                            ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3
                     ])
                 {
                     return Yield(3, new WaitForSeconds(owner.animationMesh[
-                            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3
+                            ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3
                     ].length - 0.75f));
                 }
 
@@ -620,10 +620,10 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 
                 // Clearing both flags lets the next attack pass the check at line 238.
                 owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
-                ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_4bcad2a03fdc6d2a7dd85dae008dd4ac66017b20 = 190;
+                ALRANOR_EnemyAttack.ALRANOR_4bcad2a03fdc6d2a7dd85dae008dd4ac66017b20 = 190;
 
                 owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
-                ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_4c02d48cd0e3c4b516a2134992c3d06143c21430 = 70.25f;
+                ALRANOR_EnemyAttack.ALRANOR_4c02d48cd0e3c4b516a2134992c3d06143c21430 = 70.25f;
 
                 // State 1 marks the enumerator as done for any further MoveNext.
                 YieldDefault( 1 );
@@ -634,8 +634,8 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
     [System.Serializable]
     internal sealed partial class eh : GenericGenerator<WaitForSeconds>
     {
-        internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 aij;
-        public eh(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
+        internal ALRANOR_EnemyAttack aij;
+        public eh(ALRANOR_EnemyAttack self_)
         {
             aij = self_;
         }
@@ -643,7 +643,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
         public override System.Collections.Generic.IEnumerator<WaitForSeconds>
         GetEnumerator()
         {
-            return new ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.eh.ei(aij);
+            return new ALRANOR_EnemyAttack.eh.ei(aij);
         }
         [System.Serializable]
         internal sealed partial class ei : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
@@ -662,7 +662,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
             internal RaycastHit aiw;
             internal int aix;
             internal bool aiy;
-            internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 aiz;
+            internal ALRANOR_PlayerCharacter aiz;
             internal Rigidbody aja;
             internal bool ajb;
             internal float ajc;
@@ -670,13 +670,13 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
             internal Vector3 aje;
             internal RaycastHit ajf;
             internal int ajg;
-            internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ajh;
+            internal ALRANOR_PlayerCharacter ajh;
             internal Rigidbody aji;
             internal float ajj;
             internal bool ajk;
             internal float ajl;
-            internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 ajm;
-            public ei(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
+            internal ALRANOR_EnemyAttack ajm;
+            public ei(ALRANOR_EnemyAttack self_)
             {
                 ajm = self_;
             }

@@ -3,14 +3,14 @@ using System.Collections;
 using System.Collections.Generic;
 using Boo.Lang;
 using UnityEngine;
-public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehaviour
+public partial class ALRANOR_EnemyAttack : MonoBehaviour
 {
 	[Serializable]
 	internal sealed class ej : GenericGenerator<WaitForSeconds>
 	{
-		internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self;
+		internal ALRANOR_EnemyAttack self;
 
-		public ej(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
+		public ej(ALRANOR_EnemyAttack self_)
 		{
 			self = self_;
 		}
@@ -39,9 +39,9 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 
 			internal float damage;
 
-			internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self;
+			internal ALRANOR_EnemyAttack self;
 
-			public ek(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
+			public ek(ALRANOR_EnemyAttack self_)
 			{
 				self = self_;
 			}
@@ -87,7 +87,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 							// solid, untagged collider counts as a block. The ray reaches 1.5
 							// times theVomitRadius, and a blocker past that never stops the
 							// attack.
-							if (Physics.Raycast(self.lookNozzle.transform.position, forward, out hit, self.theVomitRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()))
+							if (Physics.Raycast(self.lookNozzle.transform.position, forward, out hit, self.theVomitRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !hit.collider.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()))
 							{
 								hitDistance = Mathf.Abs(hit.point.x - self.lookNozzle.transform.position.x) + Mathf.Abs(hit.point.z - self.lookNozzle.transform.position.z);
 								ALRANOR_e8dae9608ab4727a6f6e50336a20010428dab9fd = (int)hitMarker;
@@ -104,9 +104,9 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 							// The multiplier applies only when the unique attribute key is
 							// present, it equals the expected value, and the HUD reports the named
 							// flag as set.
-							if (self.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_dc9db5cd2f6c7b9d1a2088e68b8d4b5008cfe00df()) && self.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_dc9db5cd2f6c7b9d1a2088e68b8d4b5008cfe00df()] == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7e16846b2e5fdb8d0db74dccfc4e89cea34a4f45f() && self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d3ba76a726f5e6889fddf66356562f5e2b16bae4f()))
+							if (self.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_dc9db5cd2f6c7b9d1a2088e68b8d4b5008cfe00df()) && self.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_dc9db5cd2f6c7b9d1a2088e68b8d4b5008cfe00df()] == ALRANOR_StringTable.ALRANOR_7e16846b2e5fdb8d0db74dccfc4e89cea34a4f45f() && self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_StringTable.ALRANOR_d3ba76a726f5e6889fddf66356562f5e2b16bae4f()))
 							{
-								damage *= self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_8271ad18c2d894f6dcbb97e89020f34454a32b26(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d3ba76a726f5e6889fddf66356562f5e2b16bae4f());
+								damage *= self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_8271ad18c2d894f6dcbb97e89020f34454a32b26(ALRANOR_StringTable.ALRANOR_d3ba76a726f5e6889fddf66356562f5e2b16bae4f());
 								ALRANOR_18944e01e692eb5f578775f6cdf055faf6f886dc = (int)(46.75f + ALRANOR_740be2d4c7547918d9155db6007f11edf9174e84);
 							}
 							self.ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(damage, 0);
@@ -117,13 +117,13 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 					ALRANOR_6ccfc5c2e9cde745e45d6639db2782954097db1c = 162.75f;
 					// If the clip is missing, the code waits a fixed second. Otherwise it waits
 					// for the clip length minus 0.35 s, counted after the 0.9 s wind-up.
-					if (!self.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+					if (!self.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
 					{
 						return Yield(4, new WaitForSeconds(1f));
 					}
 					// If a clip is shorter than 0.35 s, the wait is negative, so the resume comes
 					// on the next frame.
-					return Yield(3, new WaitForSeconds(self.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f));
+					return Yield(3, new WaitForSeconds(self.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f));
 				case 3:
 				case 4:
 					self.ALRANOR_2a7a8215297f8fceebc5beeed2481a4676e78607();
@@ -177,7 +177,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 						if (self.attackWhileMoving && (bool)self.movementComp)
 						{
 							self.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
-							self.movementComp.state = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
+							self.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
 						}
 						self.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
 						ALRANOR_fcf46dc35f7a20cf37305e98d0fde95a3fda14b8 = (int)startMarker;
@@ -185,9 +185,9 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 						// the attack falls through without acting.
 						self.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
 						ALRANOR_4bcad2a03fdc6d2a7dd85dae008dd4ac66017b20 = (int)attackMarker;
-						if ((bool)self.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+						if ((bool)self.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
 						{
-							self.animationMesh.CrossFade(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+							self.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
 						}
 						if ((bool)self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
 						{
@@ -224,9 +224,9 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 	[Serializable]
 	internal sealed partial class el : GenericGenerator<WaitForSeconds>
 	{
-		internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 ajx;
+		internal ALRANOR_EnemyAttack ajx;
 
-		public el(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
+		public el(ALRANOR_EnemyAttack self_)
 		{
 			ajx = self_;
 		}
@@ -245,9 +245,9 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 
 			internal int aka;
 
-			internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 akb;
+			internal ALRANOR_EnemyAttack akb;
 
-			public em(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
+			public em(ALRANOR_EnemyAttack self_)
 			{
 				akb = self_;
 			}

@@ -8,7 +8,7 @@ using Object = System.Object;
 #pragma warning disable 414, 219
 
 [System.Serializable]
-public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehaviour
+public partial class ALRANOR_EnemyAttack : MonoBehaviour
 {
 	[Obfuscation(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]
 	public bool wDbg;
@@ -23,7 +23,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 
 	public float vRad = 1f;
 
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ALRANOR_VomitBox vBx;
 
 	public ParticleEmitter vEm;
 
@@ -61,9 +61,9 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 
 	private int ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43;
 
-	private ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50;
+	private ALRANOR_PlayerCharacter ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50;
 
-	private ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af;
+	private ALRANOR_VomitBox ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af;
 
 	private ParticleEmitter ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e;
 
@@ -278,7 +278,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 	/// applied and before Awake. The called method therefore must not use Unity objects or scene
 	/// state.
 	/// </summary>
-	private string ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c4efccddc3211cf9b1aaadb023a1815badc58e23f();
+	private string ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = ALRANOR_StringTable.ALRANOR_c4efccddc3211cf9b1aaadb023a1815badc58e23f();
 
 	private bool ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635;
 
@@ -286,11 +286,11 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 
 	private bool ALRANOR_560014eea4a6221da1d9e8c0cac0ead25c52e6c2;
 
-	private ALRANOR_691fae3234a772cc84addbce07dc33943c804958 ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377;
+	private ALRANOR_EnemyHandler ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377;
 
-	private ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
+	private ALRANOR_EnemyAI movementComp;
 
-	private ALRANOR_70e7810173927cca4b28112355754a621d182903 ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;
+	private ALRANOR_EnemyBody ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;
 
 	private ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68 ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5;
 
@@ -303,7 +303,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 	public Vector3 pushSideKnockbackPos;
 	public static string[] ALRANOR_c160400a30e7161654943dcd94d2dde658fe85e4 = new string[2], ALRANOR_c56f1bb5aa6d8e5021fffb94feea0f9629e5be9c = new string[3], ALRANOR_9aa7b1f5e59272d1410a892d5495099125927926 = new string[4];
 	public static string[] ALRANOR_7b5d2ed325b7022f6d6cb595c7c335dd4d00872c = new string[5], ALRANOR_9ec94f7407e8b7b1c9c30bb7d0330acf89616965 = new string[6], ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];
-	public static int[] ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9;
+	public static int[] ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 = ALRANOR_Utility.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9;
 	public static int ALRANOR_044c572022f02227ac8d8962cbd15b0aa9ed45d1, ALRANOR_050b0655b6e049ff9195daa5703db38feaf08243, ALRANOR_0577056fb5f716bd55e05c5b3cb450c80765b6bf;
 	public static int ALRANOR_097663aac285ef9f39ea21ad94546942a4c5e5a6;
 	public static float ALRANOR_0b33ab42b33541abe9164b3130a3463d796ceab5;
@@ -366,7 +366,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 	}
 
 	// The parts holder's hit box: the enemy's own box.
-	public virtual ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 ALRANOR_ca5e82659d5e00afe89dca3173b0b98ee3418ce2()
+	public virtual ALRANOR_VomitBox ALRANOR_ca5e82659d5e00afe89dca3173b0b98ee3418ce2()
 	{
 		return vBx;
 	}

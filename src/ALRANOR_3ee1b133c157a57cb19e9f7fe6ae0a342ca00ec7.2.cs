@@ -1,6 +1,6 @@
 using UnityEngine;
 
-		public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehaviour {
+		public partial class ALRANOR_PlayerMovement : MonoBehaviour {
 	public virtual void ALRANOR_5e4a84b5b622d6174390eb492fc31db4bc8e82f3 (float speed, float temp, bool force) {
 		ApplyWalkSpeed (speed, temp);
 		scratch1 = 83.25f + scratch2;
@@ -12,7 +12,7 @@ using UnityEngine;
 		float b = 14.25f;
 		float c = -28.25f;
 
-		if (playerNum > 0 && ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5 [playerNum].Length == 0) {
+		if (playerNum > 0 && ALRANOR_PlayerRegistry.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5 [playerNum].Length == 0) {
 			if (GameSettings.isAdjustmentEnabled) {
 				speed *= 1f;
 				scratch3 = (int)b;
@@ -42,7 +42,7 @@ using UnityEngine;
 		float b = 129.5f;
 		float c = -9.75f;
 
-		if (playerNum > 0 && ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5 [playerNum].Length == 0) {
+		if (playerNum > 0 && ALRANOR_PlayerRegistry.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5 [playerNum].Length == 0) {
 			if (GameSettings.isAdjustmentEnabled) {
 				speed *= 1f;
 				scratch9 = 36.5f - scratch10;
@@ -69,7 +69,7 @@ using UnityEngine;
 	private void ApplyBonusSpeed (float speed, float temp, bool force) {
 		// Unless forced, nothing is written while the overrides map holds the obscured current
 		// session key, so both stored forms keep their earlier values.
-		if (!force && controlComponent.ALRANOR_445e88de8ab27daf7812b2f83e6cdac16d08cd65 ().ContainsKey (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bf3e6be1977f1541ab19cb377a4682fd27b34dd4f ())))
+		if (!force && controlComponent.ALRANOR_445e88de8ab27daf7812b2f83e6cdac16d08cd65 ().ContainsKey (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d (ALRANOR_StringTable.ALRANOR_bf3e6be1977f1541ab19cb377a4682fd27b34dd4f ())))
 			return;
 
 		speedC = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d (speed);
@@ -85,7 +85,7 @@ using UnityEngine;
 	}
 	private void ApplyMaxSpeed (float speed, float temp, bool force) {
 		// Same skip rule as the bonus speed.
-		if (!force && controlComponent.ALRANOR_445e88de8ab27daf7812b2f83e6cdac16d08cd65 ().ContainsKey (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bf3e6be1977f1541ab19cb377a4682fd27b34dd4f ())))
+		if (!force && controlComponent.ALRANOR_445e88de8ab27daf7812b2f83e6cdac16d08cd65 ().ContainsKey (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d (ALRANOR_StringTable.ALRANOR_bf3e6be1977f1541ab19cb377a4682fd27b34dd4f ())))
 			return;
 
 		speedD = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d (speed);

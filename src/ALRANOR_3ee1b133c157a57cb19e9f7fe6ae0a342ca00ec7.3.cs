@@ -5,7 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Boo.Lang;
 
-public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehaviour {
+public partial class ALRANOR_PlayerMovement : MonoBehaviour {
 
 	bool ALRANOR_7195a2550f1a8b55e5beeaf8f0af853512b33121(Vector3 position, float radius) {
 		{
@@ -23,7 +23,7 @@ public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBeha
 					// hierarchy than this object, is on none of the excluded layers and lacks the
 					// tag that OnCollisionEnter also passes through; the first such hit ends the
 					// search.
-					if (!colliders[i].isTrigger && colliders[i].gameObject.transform.root != transform.root && colliders[i].gameObject.layer != 11 && colliders[i].gameObject.layer != 14 && colliders[i].gameObject.layer != 16 && colliders[i].gameObject.layer != 17 && colliders[i].gameObject.tag != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e3d1ffb63446e38e7e569baf09dc271ebd0e3a2cf() && colliders[i].gameObject.layer != 20) {
+					if (!colliders[i].isTrigger && colliders[i].gameObject.transform.root != transform.root && colliders[i].gameObject.layer != 11 && colliders[i].gameObject.layer != 14 && colliders[i].gameObject.layer != 16 && colliders[i].gameObject.layer != 17 && colliders[i].gameObject.tag != ALRANOR_StringTable.ALRANOR_e3d1ffb63446e38e7e569baf09dc271ebd0e3a2cf() && colliders[i].gameObject.layer != 20) {
 						X = true;
 						break;
 					}
@@ -37,10 +37,10 @@ public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBeha
 	public virtual void OnCollisionEnter(Collision collision) {
 		{
 			float value = 52.25f;
-			if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330) if (collision.gameObject.tag == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f() || collision.gameObject.tag == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e3d1ffb63446e38e7e569baf09dc271ebd0e3a2cf() || collision.gameObject.name == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0d82196cbcb64f08284abdbda248d3694cbc18b6f()) {
+			if (!ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330) if (collision.gameObject.tag == ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f() || collision.gameObject.tag == ALRANOR_StringTable.ALRANOR_e3d1ffb63446e38e7e569baf09dc271ebd0e3a2cf() || collision.gameObject.name == ALRANOR_StringTable.ALRANOR_0d82196cbcb64f08284abdbda248d3694cbc18b6f()) {
 				// If either side carries this component, collisions stay enabled and no field is
 				// changed.
-				if ((bool) (ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a) collision.gameObject.GetComponent(typeof(ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a)) || (bool) (ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a) gameObject.GetComponent(typeof(ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a))) return ;
+				if ((bool) (ALRANOR_Bandit) collision.gameObject.GetComponent(typeof(ALRANOR_Bandit)) || (bool) (ALRANOR_Bandit) gameObject.GetComponent(typeof(ALRANOR_Bandit))) return ;
 				// Collisions are ignored only between the hit collider and playerCollider, not for
 				// the whole object.
 				if ((Collider) collision.gameObject.GetComponent(typeof(Collider)) != null) {
@@ -54,9 +54,9 @@ public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBeha
 	[Serializable]
 	internal sealed class nz : GenericGenerator<UnityEngine.YieldInstruction> {
 
-		internal ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 owner;
+		internal ALRANOR_PlayerMovement owner;
 
-		public nz(ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 self_) : base() {
+		public nz(ALRANOR_PlayerMovement self_) : base() {
 			this.owner = self_;
 		}
 
@@ -67,9 +67,9 @@ public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBeha
 		[Serializable]
 		internal sealed class Enumerator : GenericGeneratorEnumerator<UnityEngine.YieldInstruction>, IEnumerator {
 
-			internal ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 owner;
+			internal ALRANOR_PlayerMovement owner;
 
-			public Enumerator(ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 self_) : base() {
+			public Enumerator(ALRANOR_PlayerMovement self_) : base() {
 				this.owner = self_;
 			}
 
@@ -84,9 +84,9 @@ public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBeha
 						return false;
 					}
 					case 2: {
-						ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.ALRANOR_eed6519883256a1b2f4f9f982fdc38129688973b = -19.25f;
+						ALRANOR_PlayerMovement.ALRANOR_eed6519883256a1b2f4f9f982fdc38129688973b = -19.25f;
 						owner.StartCoroutine_Auto(owner.ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b());
-						ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.ALRANOR_97548a87b6705db4311be9c4368479fdab163666 = 25.5f + ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.ALRANOR_8c99cdd9a628e5c8ea20e8eedafec34119cb34ab;
+						ALRANOR_PlayerMovement.ALRANOR_97548a87b6705db4311be9c4368479fdab163666 = 25.5f + ALRANOR_PlayerMovement.ALRANOR_8c99cdd9a628e5c8ea20e8eedafec34119cb34ab;
 						break;
 					}
 				}

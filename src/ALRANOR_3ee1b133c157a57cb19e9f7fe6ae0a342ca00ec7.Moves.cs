@@ -5,7 +5,7 @@ using UnityEngine;
 // PlayerScript.cs (moveInDirection, movePlayer), PlayerControl.cs (TurnTowards, SetRunning) and ChibiController.cs
 // (StunPlayer, the forward walk and run speeds); here they work on this class's own fields, its blocking probe
 // ALRANOR_7195a255... and its animation component (DashAttack.cs). Their HUD, noise and footstep helpers are in no file.
-public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7
+public partial class ALRANOR_PlayerMovement
 {
     // Started on Awake: the five-second loop nz that runs the speed check ALRANOR_8fdbba2c...
     public virtual void ALRANOR_8b3210ec61cbbf75fd0cef14ef347d051ad8b7ed()

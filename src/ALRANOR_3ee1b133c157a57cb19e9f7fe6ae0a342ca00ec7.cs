@@ -4,7 +4,7 @@ using UnityEngine.UI;
 using UnityScript.Lang;
 
 [System.Serializable]
-public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehaviour
+public partial class ALRANOR_PlayerMovement : MonoBehaviour
 {
 	[System.NonSerialized] private static int ALRANOR_8f8f588d8ae5939273a33143c4cd6a7a6aa583a5;
 
@@ -13,7 +13,7 @@ public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBeha
     public bool cCall;
     public float aRad = 1f;
     public float vRad = 1f;
-    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public ALRANOR_VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     public float stuckTime;
@@ -50,9 +50,9 @@ public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBeha
     private GameObject soundObjectA;
     private GameObject soundObjectB;
     
-    [System.NonSerialized]public ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 animationComponent;
-    private ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 controlComponent;
-    private ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 controlState;
+    [System.NonSerialized]public ALRANOR_PlayerAnimation animationComponent;
+    private ALRANOR_PlayerCharacter controlComponent;
+    private ALRANOR_Weapon controlState;
     public Rigidbody playerRigidBody;
     public Collider playerCollider;
     
@@ -109,21 +109,21 @@ public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBeha
         hidden_valueF = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(hidden_valueF);
         moveDirection = new Vector3((float)0, (float)0, (float)0);
         ALRANOR_8b3210ec61cbbf75fd0cef14ef347d051ad8b7ed();
-        animationComponent = (ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631) GetComponent(typeof(ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631));
+        animationComponent = (ALRANOR_PlayerAnimation) GetComponent(typeof(ALRANOR_PlayerAnimation));
         // The named child must exist under this transform, otherwise .gameObject throws and Awake
         // stops before the remaining components are found.
-        soundObjectA = transform.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df()).gameObject;
+        soundObjectA = transform.Find(ALRANOR_StringTable.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df()).gameObject;
         audioSourceA = (AudioSource) soundObjectA.GetComponent(typeof(AudioSource));
-        soundObjectB = transform.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f()).gameObject;
+        soundObjectB = transform.Find(ALRANOR_StringTable.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f()).gameObject;
         audioSourceB = (AudioSource) soundObjectB.GetComponent(typeof(AudioSource));
         globalManifest = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest;
         // This overwrites the default of 6 with a value parsed from the settings string.
-        configValueA = UnityBuiltins.parseFloat(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f()));
+        configValueA = UnityBuiltins.parseFloat(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f()));
         playerRigidBody = GetComponent<Rigidbody>();
         playerCollider = GetComponent<Collider>();
         // The control component must sit on this same GameObject; if it is absent, the next line
         // throws.
-        controlComponent = GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        controlComponent = GetComponent<ALRANOR_PlayerCharacter>();
         controlState = controlComponent.ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8();
     }
 
@@ -131,7 +131,7 @@ public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBeha
     {
         // This runs in Start rather than Awake, so it is read only after every Awake in the scene
         // has finished; it replaces the default of 0.2.
-        configValueB = UnityBuiltins.parseFloat(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf()));
+        configValueB = UnityBuiltins.parseFloat(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf()));
     }
     /// <summary>
     /// Turns the player's heading to angle degrees about the vertical axis (the builders call this
@@ -168,7 +168,7 @@ public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBeha
             || speedD != ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_speedD)))
         {
             ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 1", string.Empty);
-            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
         }
         yield break;
     }

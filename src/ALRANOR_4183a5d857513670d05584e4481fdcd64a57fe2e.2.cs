@@ -1,4 +1,4 @@
-public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEngine.MonoBehaviour
+public partial class ALRANOR_GlobalState : UnityEngine.MonoBehaviour
 {
     public static void ALRANOR_b065f178a42dc3675c3637ce7b43ed540601d957(int stairNumber)
     {
@@ -10,15 +10,15 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
     {
         // Finds only active objects in loaded scenes. If no stair matches, nothing is loaded and
         // the camera is not refreshed.
-        ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad[] stairs = (ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad[]) UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad));
+        ALRANOR_EntryStair[] stairs = (ALRANOR_EntryStair[]) UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_EntryStair));
         
-        foreach (ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad stair in stairs)
+        foreach (ALRANOR_EntryStair stair in stairs)
         {
             // Stops at the first stair with this number; any duplicates are ignored.
             if (stair.stairNum == stairNumber)
             {
                 // The loading object receives the stair before the main camera is refreshed.
-                ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(stair as ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad);
+                ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(stair as ALRANOR_EntryStair);
                 ALRANOR_903e91259a43d0dc1e9422847811ef9eaae11e5a = 103.5F;
                 ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.ALRANOR_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
                 ALRANOR_091b552683a7f58279c158cab134b3feb9bacd37 = 113;

@@ -1,4 +1,4 @@
-public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_GlobalState : UnityEngine.MonoBehaviour {
     /// <summary>
     /// Acts only when the position (x, z) has crossed outside 13..189 on some axis. x and z arrive
     /// boxed, so every comparison and sum goes through the Boo runtime instead of native float
@@ -15,18 +15,18 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
         // the stored timestamp, the call ends with nothing placed. realtimeSinceStartup keeps
         // counting while Time.timeScale is 0, so time spent paused still counts toward the 5
         // seconds.
-        if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 || ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de || !(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7edce9275fc75d4a2412f37c6f377f58c8c667e5 + 5f < UnityEngine.Time.realtimeSinceStartup)) return;
+        if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 || ALRANOR_WorldMap.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de || !(ALRANOR_HudBuilder.ALRANOR_7edce9275fc75d4a2412f37c6f377f58c8c667e5 + 5f < UnityEngine.Time.realtimeSinceStartup)) return;
         // The x edges are tested before the z edges. At a corner such as x=195, z=5, only the
         // x>189 side is handled in this call and the z<13 side is left alone. On each edge the
         // flagged alternatives come first, and each also needs the parsed value to be below 75.
         // The entrance is placed only when none of them applies.
-        if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)189))) if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2e210d5ae657208035751bd41299a311a4603cc0 && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7b6e83cb5fff7801770af9366cdb5b81cc1a8aef())) < 75) {
+        if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)189))) if (ALRANOR_WorldMap.ALRANOR_2e210d5ae657208035751bd41299a311a4603cc0 && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_a7b6e83cb5fff7801770af9366cdb5b81cc1a8aef())) < 75) {
             // This call replaces the entrance for this side, so nothing is placed here when this
             // branch runs.
-            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_83ec066fd29e3a51df4b288d8f8374bcf4435a6ff(), (object)1.35f);
+            ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_83ec066fd29e3a51df4b288d8f8374bcf4435a6ff(), (object)1.35f);
             ALRANOR_f43af9f1f9d56d6a3f1136e4843088cdb73f38eb = 58 - ALRANOR_9fa55c67d54f2051422644b77aba0c6cb55d6d36;
-        } else if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f2f9432486e73d0338e1df176ecfa5263bdbfaab && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7b6e83cb5fff7801770af9366cdb5b81cc1a8aef())) < 75) {
-            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e03c79b12bfa29dc3b55e21e18dc836661e0037ff(), (object)1.35f);
+        } else if (ALRANOR_WorldMap.ALRANOR_f2f9432486e73d0338e1df176ecfa5263bdbfaab && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_a7b6e83cb5fff7801770af9366cdb5b81cc1a8aef())) < 75) {
+            ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_e03c79b12bfa29dc3b55e21e18dc836661e0037ff(), (object)1.35f);
             ALRANOR_e38998c17c2997cf0fff665dd6f84dbe5449f901 = -22.25f;
         } else {
             // The cross coordinate snaps to one of two fixed values: above 100 it becomes 172,
@@ -34,49 +34,49 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
             if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)100))) z = 172; else z = 28;
             // The offset (Rand(1, 1000) - 500) * 0.006 maps 1 to -2.994, 500 to 0 and 1000 to 3.0.
             // A snapped 172 therefore ends up between about 169 and 175.
-            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
             // Crossing above x=189 places the entrance at x=20 with angle 90 and direction (1, 0),
             // at the low end of x rather than next to the edge that was crossed.
             ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)1, (object)0, (object)20, z, (object)90);
             ALRANOR_25e7d2cef8ad09bf45c6f3fcb601ca4b9825fba0 = (int)a;
-        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, (object)13))) if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_9049c42bfbed23d98567d9f74d438dc16ca17363 && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7b6e83cb5fff7801770af9366cdb5b81cc1a8aef())) < 75) {
-            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_83ec066fd29e3a51df4b288d8f8374bcf4435a6ff(), (object)1.35f);
+        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, (object)13))) if (ALRANOR_WorldMap.ALRANOR_9049c42bfbed23d98567d9f74d438dc16ca17363 && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_a7b6e83cb5fff7801770af9366cdb5b81cc1a8aef())) < 75) {
+            ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_83ec066fd29e3a51df4b288d8f8374bcf4435a6ff(), (object)1.35f);
             ALRANOR_091b552683a7f58279c158cab134b3feb9bacd37 = 153;
         } else {
             // This is the same snap and jitter as the x>189 branch; only the placement below
             // differs.
             if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)100))) z = 172; else z = 28;
-            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
             // Crossing below x=13 mirrors the x>189 case, with the entrance at x=182, angle 270
             // and direction (-1, 0).
             ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)(-1), (object)0, (object)182, z, (object)270);
             ALRANOR_e30d8eb83394e289e20d283edc3dc051ca979623 = (int)(48.5f - ALRANOR_9bd6e29d1e94d0dfba264c40cb3fe1bb1051d8ed);
-        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)189))) if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f2814c4ed66ca36ef26e62684d21369bd4f40d1b && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7b6e83cb5fff7801770af9366cdb5b81cc1a8aef())) < 75) {
-            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_83ec066fd29e3a51df4b288d8f8374bcf4435a6ff(), (object)1.35f);
+        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)189))) if (ALRANOR_WorldMap.ALRANOR_f2814c4ed66ca36ef26e62684d21369bd4f40d1b && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_a7b6e83cb5fff7801770af9366cdb5b81cc1a8aef())) < 75) {
+            ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_83ec066fd29e3a51df4b288d8f8374bcf4435a6ff(), (object)1.35f);
             ALRANOR_ecb6347b5ee818ca29a96c6283cd393c748e6e31 = 59f;
         } else {
             // On the z edges the roles swap: x is snapped to 172 or 28 and jittered, while z is
             // fixed by the edge.
             if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)100))) x = 172; else x = 28;
-            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
             // Crossing above z=189 places the entrance at z=20 with angle 0 and direction (0, -1).
             ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)0, (object)(-1), x, (object)20, (object)0);
             ALRANOR_e38998c17c2997cf0fff665dd6f84dbe5449f901 = -6.5f;
-        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, (object)13))) if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1487deaf99dd68c38cfe742834a7782229296aec && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7b6e83cb5fff7801770af9366cdb5b81cc1a8aef())) < 75) {
-            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8fbcdca9d8c549b1f8f056bd711deeaa3f3e6f19f(), (object)1.35f);
+        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, (object)13))) if (ALRANOR_WorldMap.ALRANOR_1487deaf99dd68c38cfe742834a7782229296aec && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_a7b6e83cb5fff7801770af9366cdb5b81cc1a8aef())) < 75) {
+            ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_8fbcdca9d8c549b1f8f056bd711deeaa3f3e6f19f(), (object)1.35f);
             ALRANOR_9b48154828d8af56e9a8e0ce0e2030d816e44973 = (int)b;
-        } else if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_9c800ac2606c81f9d07609c800488e9ed57ee26f && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7b6e83cb5fff7801770af9366cdb5b81cc1a8aef())) < 75) {
-            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_93d3220e6858a8c2ff58f937d40dfce20a1ec3e3f(), (object)1.35f);
+        } else if (ALRANOR_WorldMap.ALRANOR_9c800ac2606c81f9d07609c800488e9ed57ee26f && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_a7b6e83cb5fff7801770af9366cdb5b81cc1a8aef())) < 75) {
+            ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_93d3220e6858a8c2ff58f937d40dfce20a1ec3e3f(), (object)1.35f);
             ALRANOR_93659fe5bf00f0490ea1a250a3f3e3707a49107b = ALRANOR_c2e46de1705064a425276e7f5f651b4bb3bd005c - ALRANOR_c28d4f865ef03fcb9c1ee36019f2efad4d15decd;
         } else {
             if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)100))) x = 172; else x = 28;
-            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
             // Crossing below z=13 places the entrance at z=182 with angle 180 and direction (0,
             // 1).
             ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)0, (object)1, x, (object)182, (object)180);
             ALRANOR_32501a3e8384cc6c9abd700f8664d17c26871f42 = (int)c;
-        } else if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b) if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)189))) {
-            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+        } else if (ALRANOR_WorldMap.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b) if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)189))) {
+            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
             ALRANOR_50ee8d70b5819b4761450f87bd55a52846bb7ac0 = (int)e;
             ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)1, (object)0, (object)15, z, (object)90);
             ALRANOR_9fa55c67d54f2051422644b77aba0c6cb55d6d36 = 57 + ALRANOR_f43af9f1f9d56d6a3f1136e4843088cdb73f38eb;
@@ -85,7 +85,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
             z = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(z), 20, 180);
             ALRANOR_202eb3a158febde205c71c321da10c22d56bd21e = 72.5f + ALRANOR_968c76d7fd6c2a662fb7dce57f1b29c1e22a6a2e;
         } else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, (object)13))) {
-            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
             ALRANOR_3614da86768a51aab3cb7c9ac9fe0d43ab7b75ae = (int)g;
             ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)(-1), (object)0, (object)185, z, (object)270);
             ALRANOR_091b552683a7f58279c158cab134b3feb9bacd37 = 97f + ALRANOR_968c76d7fd6c2a662fb7dce57f1b29c1e22a6a2e;
@@ -94,7 +94,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
             z = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(z), 20, 180);
             ALRANOR_c28d4f865ef03fcb9c1ee36019f2efad4d15decd = 112.75f;
         } else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)189))) {
-            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
             ALRANOR_9bd6e29d1e94d0dfba264c40cb3fe1bb1051d8ed = 40;
             ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)0, (object)(-1), x, (object)15, (object)0);
             ALRANOR_903e91259a43d0dc1e9422847811ef9eaae11e5a = 51 - ALRANOR_33bf55241a093979c746a3b6ba5c5ad035e95e73;
@@ -103,7 +103,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
             z = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(z), 20, 180);
             ALRANOR_9fa55c67d54f2051422644b77aba0c6cb55d6d36 = 41.75f;
         } else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, (object)13))) {
-            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
             ALRANOR_3614da86768a51aab3cb7c9ac9fe0d43ab7b75ae = (int)(86.5f + ALRANOR_9695cbadb13f6d10a6d6bb829b80d8b44ef92c37);
             ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)0, (object)1, x, (object)185, (object)180);
             ALRANOR_f43af9f1f9d56d6a3f1136e4843088cdb73f38eb = -40;
@@ -216,14 +216,14 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
     /// </summary>
     private static void ALRANOR_617f7abea744db8319f598e2d830b53009425eef(object mx, object my, object x, object z, object angle, object label, object firstValue, object secondValue, object entranceNum) {
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
-        int cellX = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f())) + Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mx);
-        int cellY = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef())) + Boo.Lang.Runtime.RuntimeServices.UnboxInt32(my);
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(entranceNum);
+        int cellX = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f())) + Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mx);
+        int cellY = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef())) + Boo.Lang.Runtime.RuntimeServices.UnboxInt32(my);
+        ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(entranceNum);
         if (string.IsNullOrEmpty(label as string)) {
             player.transform.position = new UnityEngine.Vector3(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(x), player.transform.position.y, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(z));
-            ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = player.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+            ALRANOR_PlayerMovement movement = player.GetComponent<ALRANOR_PlayerMovement>();
             if (movement) movement.ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
-            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainLoop.StartCoroutine(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b60a7a1cf9e6955a41a4a4bc293f83b261ffad8f(cellX, cellY));
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainLoop.StartCoroutine(ALRANOR_WorldMap.ALRANOR_b60a7a1cf9e6955a41a4a4bc293f83b261ffad8f(cellX, cellY));
         } else {
             player.transform.position = new UnityEngine.Vector3(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(firstValue), player.transform.position.y, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(secondValue));
             ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.ALRANOR_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(cellX, cellY, label, (object)0);

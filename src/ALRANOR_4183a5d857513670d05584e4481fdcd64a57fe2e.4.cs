@@ -1,7 +1,7 @@
 using Boo.Lang;
 using UnityEngine;
 
-public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehaviour
+public partial class ALRANOR_GlobalState : MonoBehaviour
 {
     public static int ALRANOR_77f94b64ea31f0cdd258365e095264c8a87ec235(int amount)
     {
@@ -14,16 +14,16 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
         else
         {
             int current = UnityScript.Lang.UnityBuiltins.parseInt(
-                ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
-                    ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f()
+                ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
+                    ALRANOR_StringTable.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f()
                 )
             );
             float maximum =
                 50
                 + Mathf.Floor(
                     UnityScript.Lang.UnityBuiltins.parseInt(
-                        ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
-                            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a0c2f24935ac1de5387299fdc12d932b6b503f59f()
+                        ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
+                            ALRANOR_StringTable.ALRANOR_a0c2f24935ac1de5387299fdc12d932b6b503f59f()
                         )
                     ) * 1.5f
                 );
@@ -80,11 +80,11 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
     public static void ALRANOR_f5b56b981791a2d6b6c1708a709832681969d6a3()
     {
         GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
-        ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 component = null;
+        ALRANOR_PlayerInput component = null;
         // Unity's object test also treats a destroyed player or a missing component as absent, so
         // the call is then skipped.
         if (player)
-            component = player.GetComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
+            component = player.GetComponent<ALRANOR_PlayerInput>();
 
         if (component)
             component.ALRANOR_f5b56b981791a2d6b6c1708a709832681969d6a3();

@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehaviour
+public partial class ALRANOR_GlobalState : MonoBehaviour
 {
 	[System.NonSerialized] private static int ALRANOR_53a343d4dcc899cb83d9ab8ad018cb13b434e652, ALRANOR_82635bf493093817f7bbea5deb9b0df31b9d4e22, ALRANOR_9f7b254823dd990a322642d0fdd63af76369a293, ALRANOR_e67a3b1f2b90a20709025793d5d4d31e1b48f63a, ALRANOR_efe53da1509aef428d452c8caddfd94efd4bde44, ALRANOR_635e6dac57ac4ab87ca551fe19c73da54cd26165, ALRANOR_65d5667e7a0de43a3742beda065eb243966d62c7, ALRANOR_8864fd5f13b397366a8d522d068a19f86a2de6c0, ALRANOR_accf7faa2b16fddcd7dc14cc2c0f10ae03cfc50c, ALRANOR_fb7e4a0dfc613c178311f311decdcd8ee6216e62;
 	[System.NonSerialized] private static float ALRANOR_0ba36dc67f8052127d06130227f84a01b36e764b, ALRANOR_0ce54a794719649e977023439afeb369469bd2f7, ALRANOR_12cf0e0e01c6020883eaac8c6655599d7bec7e43, ALRANOR_1a30983fb3d7e70046fd14d0a00422e7827be8b8, ALRANOR_3a04cea66209c0f2a43517c206ed40ba6072a2e9, ALRANOR_41a5989d8c374d662ee1cf3e582e08543382b65b, ALRANOR_49b51e8d14a66d1da1e0fc268757198c4fcbb9f7, ALRANOR_50b1ae3fa99c503be04207b6661104f8b94191a3, ALRANOR_52150a4bfdcb363131765e1368e8993f0a7a7a27, ALRANOR_662b2356e5b3752c9ddfb64cf4f8c20069caa388, ALRANOR_675ee6610369c2f4d81c9edf14f4d852f565757e, ALRANOR_a7cd367770efcf5c0d0d2d14d7c684898c9ca2ee, ALRANOR_af24ee9165edb6cfdcde34dc240b230a6a7df922, ALRANOR_bbba2fabd00725f8ed70fca0d6022f64fe2bbfd4, ALRANOR_bc8fd12dfaaa502ff31f5d726479c5453e1d81b8, ALRANOR_c2f064d0aa308b548423b70535c8ab10595118e5, ALRANOR_dba1e6622a4d20ca7382916d3a57ba3318ca149f, ALRANOR_f50af642134c206489f08dd515c52bb40a94c53b;
@@ -15,7 +15,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
     public bool cCall;
     public float aRad;
     public float vRad;
-    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public ALRANOR_VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     [NonSerialized]
@@ -29,7 +29,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
     [NonSerialized]
     public static GameObject ALRANOR_aedf8193c9e14d0225ee7b386d5e0ceb35eb9396;
     [NonSerialized]
-    public static ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 ALRANOR_21c02ff841c793f0fe4dc91efca81ae61ca3ae04;
+    public static ALRANOR_PlayerMovement ALRANOR_21c02ff841c793f0fe4dc91efca81ae61ca3ae04;
     [NonSerialized]
     public static bool ALRANOR_fba45593a2a66b856b236912130f959dc4c7944e;
     [NonSerialized]
@@ -99,9 +99,9 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
     [NonSerialized]
     public static GameObject ALRANOR_5ab90dfe9fafe45f66e3508089195bbdf83ced99;
     [NonSerialized]
-    public static ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b;
+    public static ALRANOR_SearchBox ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b;
     [NonSerialized]
-    public static ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893;
+    public static ALRANOR_SearchBox ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893;
     [NonSerialized]
     public static float ALRANOR_bf8cc413772de1584adbd51732065da6b4008938;
     [NonSerialized]
@@ -127,7 +127,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
     [NonSerialized]
     public static int ALRANOR_89f5935f3ea55f273f2fc7fd80c3999faa21294c;
     [NonSerialized]
-    public static ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 ALRANOR_b7a824d59cac310a2d3f23f2682e9eb71e23d8e6;
+    public static ALRANOR_Exit ALRANOR_b7a824d59cac310a2d3f23f2682e9eb71e23d8e6;
     [NonSerialized]
     public static int ALRANOR_703af94f0a56caca523c904ce15de4a7ade02218;
     [NonSerialized]
@@ -211,7 +211,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
     [NonSerialized]
     public static GameObject mainPlayer;
     [NonSerialized]
-    public static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45;
+    public static ALRANOR_Weapon ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45;
     [NonSerialized]
     public static bool ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933;
     [NonSerialized]
@@ -231,7 +231,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
     /// The field defaults of 1 are set when the component is created. Values saved in the Inspector
     /// replace them when the object is deserialized.
     /// </summary>
-    public ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e()
+    public ALRANOR_GlobalState()
     {
         this.aRad = 1f;
         this.vRad = 1f;
@@ -317,9 +317,9 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
     /// exception, whereas assigning through the indexer replaces the existing entry.
     /// </summary>
     [NonSerialized]
-    public static Dictionary<string, ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> ALRANOR_c45a297a85968be16bab51c48fbdc02b64465aca = new Dictionary<string, ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+    public static Dictionary<string, ALRANOR_SearchBox> ALRANOR_c45a297a85968be16bab51c48fbdc02b64465aca = new Dictionary<string, ALRANOR_SearchBox>();
     [NonSerialized]
-    public static List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> ALRANOR_72e27650594dd381ae68781eb7ab0a0b22bdd0e8 = new List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+    public static List<ALRANOR_SearchBox> ALRANOR_72e27650594dd381ae68781eb7ab0a0b22bdd0e8 = new List<ALRANOR_SearchBox>();
     [NonSerialized]
     public static float ALRANOR_fe0e728f7050e032e23e985adde7cfba607f3084 = 0.3f;
     [NonSerialized]
@@ -327,7 +327,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
     [NonSerialized]
     public static string ALRANOR_e618edb62b4d29db138475f6329ca5760ab7c740 = string.Empty;
     [NonSerialized]
-    public static string ALRANOR_f9c7c97841398bf11f8a7d60bb9e8c32c9b55220 = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5a33bd3b725025975519d35707efee90dd575e4ef();
+    public static string ALRANOR_f9c7c97841398bf11f8a7d60bb9e8c32c9b55220 = ALRANOR_StringTable.ALRANOR_5a33bd3b725025975519d35707efee90dd575e4ef();
     [NonSerialized]
     public static string ALRANOR_b4ca352c3d496d87eca1f806167e4b9c9e9ef988 = string.Empty;
     [NonSerialized]
@@ -388,10 +388,10 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
             return;
         // Both values come in as strings and are parsed here, so the band checks below work on
         // whole numbers.
-        int currentValue = UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f()));
+        int currentValue = UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f()));
         float multiplier;
         multiplier = new float();
-        int maxValue = UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_11a0b919c0547123871a68b94c6489b853cdaa0ef()));
+        int maxValue = UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_11a0b919c0547123871a68b94c6489b853cdaa0ef()));
         // The bands are tested from the lowest up, and each test is strict "below", so a value
         // exactly on a boundary falls into the higher band. With a maximum of 100, a current value
         // of exactly 25 gets 0.9, not 0.6.
@@ -428,7 +428,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
         if (scaledValue < ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 - 0.01f || !(scaledValue <= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 + 0.01f)) {
             // The report joins the scaled value and the expected value with an underscore, in that
             // order. For example, 13 against 14 gives "13_14".
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_648daec4988d55ab239b406ccb8a598f5dc67476f(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(scaledValue.ToString(), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28.ToString()));
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_648daec4988d55ab239b406ccb8a598f5dc67476f(), ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(scaledValue.ToString(), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28.ToString()));
             ALRANOR_429dfa417cb3f105715b90a6e613209a6225b439 = ALRANOR_091b552683a7f58279c158cab134b3feb9bacd37 + ALRANOR_50ee8d70b5819b4761450f87bd55a52846bb7ac0;
         }
         multiplier /= scaledValue + offset;

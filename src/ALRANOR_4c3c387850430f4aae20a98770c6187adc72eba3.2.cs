@@ -1,4 +1,4 @@
-public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
     /// <summary>
     /// Runs one attack as a coroutine: pick an animation, pause movement, check reach and line of
     /// sight, apply the hit and effects, then recover and resume movement.
@@ -21,16 +21,16 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
         // In this state the attack is replaced by a single special animation, and nothing else
         // runs.
         if ((bool)(UnityEngine.Object)ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d) {
-            if ((bool)(UnityEngine.TrackedReference)animationMesh[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()]) {
-                animationMesh.Play(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f());
+            if ((bool)(UnityEngine.TrackedReference)animationMesh[ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()]) {
+                animationMesh.Play(ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f());
                 ALRANOR_ab8d141db1341d6b8872f4e012ec3863a27a7c7d = (float)37.25;
             }
             yield break;
         }
         // The combo length is read from the unique attribute with parseInt, but only while it is
         // still zero, so it is loaded once.
-        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133) == 0 && (bool)(UnityEngine.Object)ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fda65e336d3eb224a5de0b6d86fdcb000f8860acf())) {
-            ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fda65e336d3eb224a5de0b6d86fdcb000f8860acf()]));
+        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133) == 0 && (bool)(UnityEngine.Object)ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_fda65e336d3eb224a5de0b6d86fdcb000f8860acf())) {
+            ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_fda65e336d3eb224a5de0b6d86fdcb000f8860acf()]));
             ALRANOR_749c1be269f0ae063167ac4f84f74ea050b0fd17 = (float)50;
         }
         int branchCounter = 0;
@@ -67,12 +67,12 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
         // slot. Later candidates overwrite earlier ones within the same round, so the last-checked
         // animation tends to win. The two arm animations require that arm's damage to be zero. If
         // all available animations are ruled out, anim stays empty.
-        if (!wDbg) if ((bool)(UnityEngine.TrackedReference)animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520] || (bool)(UnityEngine.TrackedReference)animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11] || (bool)(UnityEngine.TrackedReference)animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32]) {
+        if (!wDbg) if ((bool)(UnityEngine.TrackedReference)animationMesh[ALRANOR_GlobalTables.ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520] || (bool)(UnityEngine.TrackedReference)animationMesh[ALRANOR_GlobalTables.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11] || (bool)(UnityEngine.TrackedReference)animationMesh[ALRANOR_GlobalTables.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32]) {
             int i = 1;
             while (i <= 100) {
-                if ((bool)(UnityEngine.TrackedReference)animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520] && ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 3) == 1) anim = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
-                if ((bool)(UnityEngine.TrackedReference)animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] && ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.leftArmDamage == 0 && ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 3) == 1) anim = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
-                if ((bool)(UnityEngine.TrackedReference)animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11] && ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.rightArmDamage == 0 && ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 3) == 1) anim = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11;
+                if ((bool)(UnityEngine.TrackedReference)animationMesh[ALRANOR_GlobalTables.ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520] && ALRANOR_Utility.Rand(1, 3) == 1) anim = ALRANOR_GlobalTables.ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
+                if ((bool)(UnityEngine.TrackedReference)animationMesh[ALRANOR_GlobalTables.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] && ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.leftArmDamage == 0 && ALRANOR_Utility.Rand(1, 3) == 1) anim = ALRANOR_GlobalTables.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
+                if ((bool)(UnityEngine.TrackedReference)animationMesh[ALRANOR_GlobalTables.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11] && ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.rightArmDamage == 0 && ALRANOR_Utility.Rand(1, 3) == 1) anim = ALRANOR_GlobalTables.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11;
                 i++;
             }
         }
@@ -84,16 +84,16 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
             ALRANOR_e2db5a03c9b36b15105cb2bcc2998f793a5f7c58 = (int)(ALRANOR_2c6c6cbb5388049694ba7844e2b856f8ba360fe9 - ALRANOR_75a31f7bd393e0627e5943fdfb7288a2e3426f68);
             int comboStep = ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43;
             if (comboStep == 1) {
-                anim = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
+                anim = ALRANOR_GlobalTables.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
                 ALRANOR_0b33ab42b33541abe9164b3130a3463d796ceab5 = 30 - ALRANOR_ab8d141db1341d6b8872f4e012ec3863a27a7c7d;
             } else if (comboStep == 2) {
-                anim = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11;
+                anim = ALRANOR_GlobalTables.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11;
                 ALRANOR_2c6c6cbb5388049694ba7844e2b856f8ba360fe9 = 144;
             } else if (comboStep == 3) {
-                anim = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
+                anim = ALRANOR_GlobalTables.ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
                 ALRANOR_d7ca2adf70ad2e2ac67ab9876bf306d658d9b727 = (float)((float)36 - ALRANOR_050b0655b6e049ff9195daa5703db38feaf08243);
             } else {
-                anim = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
+                anim = ALRANOR_GlobalTables.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
                 ALRANOR_8c1f9c2d8f2f7ed4f6969d52e663d0baec3141d5 = (int)aim;
             }
             if (ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 >= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133)) {
@@ -122,14 +122,14 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
             previousState = movementComp.state;
             if (attackWhileMoving && (bool)(UnityEngine.Object)movementComp) {
                 movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
-                movementComp.state = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
+                movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
             }
             // This state overrides whichever animation was chosen above.
             if ((bool)(UnityEngine.Object)ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d) {
-                anim = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f();
+                anim = ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f();
                 ALRANOR_c7e92f88c1a804fb7f27e397201282448dcfa034 = (int)((float)70.75 - ALRANOR_8dc87cb1e8974fcb5474b91edf1dd7845250d563);
-                if ((bool)(UnityEngine.TrackedReference)animationMesh[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()]) {
-                    animationMesh.Play(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f());
+                if ((bool)(UnityEngine.TrackedReference)animationMesh[ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()]) {
+                    animationMesh.Play(ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f());
                     ALRANOR_7a0eefe816b87cd5f43538f419ac8d9744c571c0 = (int)((float)28.25 + ALRANOR_ab8d141db1341d6b8872f4e012ec3863a27a7c7d);
                 }
             }
@@ -177,7 +177,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
                         // The ray is cast 1.5 times the reach along the nozzle's forward axis.
                         // Trigger colliders and colliders carrying either of the two tags are
                         // ignored, so only solid, untagged geometry can block the grab.
-                        if (UnityEngine.Physics.Raycast(lookNozzle.transform.position, forward, out nozzleHit, (float)(ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e * 1.5), nozzleMask) && !nozzleHit.collider.isTrigger && !((UnityEngine.Component)nozzleHit.collider).CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !((UnityEngine.Component)nozzleHit.collider).CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f())) {
+                        if (UnityEngine.Physics.Raycast(lookNozzle.transform.position, forward, out nozzleHit, (float)(ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e * 1.5), nozzleMask) && !nozzleHit.collider.isTrigger && !((UnityEngine.Component)nozzleHit.collider).CompareTag(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !((UnityEngine.Component)nozzleHit.collider).CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f())) {
                             obstacleDistance = (float)(UnityEngine.Mathf.Abs(nozzleHit.point.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(nozzleHit.point.z - lookNozzle.transform.position.z));
                             ALRANOR_7a0eefe816b87cd5f43538f419ac8d9744c571c0 = (int)((float)99.5 - ALRANOR_283710a7c199646085011936131b98a17bf12cc0);
                         }
@@ -189,7 +189,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
                     // and the target must be under 5. A target between 3 and 5 always passes,
                     // because the ray ends before it.
                     if (!(obstacleDistance <= targetDistance) && !(targetDistance >= ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e * (float)2.5)) if ((bool)(UnityEngine.Object)targetPlayer) {
-                        ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 grabbedPlayer = targetPlayer.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+                        ALRANOR_PlayerCharacter grabbedPlayer = targetPlayer.GetComponent<ALRANOR_PlayerCharacter>();
                         if ((bool)(UnityEngine.Object)grabbedPlayer) {
                             UnityEngine.Rigidbody playerBody = grabbedPlayer.ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8();
                             // Only player number 0 with a body can be grabbed.
@@ -231,7 +231,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
                 layerMask = ~layerMask;
                 branchCounter++;
                 ALRANOR_d8203e659a5494abbdfc96ea342e79e4f47f2262 = ALRANOR_2c6c6cbb5388049694ba7844e2b856f8ba360fe9 + ALRANOR_1a74e52111f28144dc5d6cc8f2f4296709afc850;
-                if (UnityEngine.Physics.Raycast(lookNozzle.transform.position, direction, out hit, (float)(ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e * 1.5), layerMask) && !hit.collider.isTrigger && !((UnityEngine.Component)hit.collider).CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !((UnityEngine.Component)hit.collider).CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f())) {
+                if (UnityEngine.Physics.Raycast(lookNozzle.transform.position, direction, out hit, (float)(ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e * 1.5), layerMask) && !hit.collider.isTrigger && !((UnityEngine.Component)hit.collider).CompareTag(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !((UnityEngine.Component)hit.collider).CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f())) {
                     blockDistance = (float)(UnityEngine.Mathf.Abs(hit.point.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(hit.point.z - lookNozzle.transform.position.z));
                     ALRANOR_e51e9cb71115a68de0f83379c367b40a7aed1c62 = (int)(71.75 + ALRANOR_703d1688388654c24c465d845b5569068551c4c1);
                 }
@@ -243,7 +243,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
             // target, and the target must be within 2.5 times the reach. With no hit, both
             // distances default to 9999, and the strict comparison then blocks the hit.
             if (!(blockDistance <= playerDistance) && !(playerDistance >= ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e * (float)2.5)) {
-                ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = (ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163)targetPlayer.GetComponent(typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163));
+                ALRANOR_PlayerCharacter player = (ALRANOR_PlayerCharacter)targetPlayer.GetComponent(typeof(ALRANOR_PlayerCharacter));
                 UnityEngine.Rigidbody body = player.ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8();
                 player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
                 ALRANOR_fbe9a4be84f697cb54271ba4fba0295b4b25e6b3 = 117;
@@ -258,8 +258,8 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
                     }
                     // The attribute is parsed with parseFloat and passed on only when the key
                     // exists.
-                    if (ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf())) {
-                        player.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_cd3840ccb51abe15aa580c2e34d52ce126395e8d(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf()]));
+                    if (ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf())) {
+                        player.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_cd3840ccb51abe15aa580c2e34d52ce126395e8d(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf()]));
                         ALRANOR_8dc87cb1e8974fcb5474b91edf1dd7845250d563 = (int)cyz;
                     }
                     // The status effects apply only when their value is positive.
@@ -332,7 +332,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
         if ((bool)(UnityEngine.Object)ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5) {
             ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5.ALRANOR_ba531fa061cc688ce407dd8d57f00130b66ad2f0();
             ALRANOR_896e32674876c56444d69fd9d0f78a12790f84cb = (float)42.75;
-            anim = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_af6f91d1fdb9b624a52a4c0334164a3bb182344cf();
+            anim = ALRANOR_StringTable.ALRANOR_af6f91d1fdb9b624a52a4c0334164a3bb182344cf();
             ALRANOR_fbe9a4be84f697cb54271ba4fba0295b4b25e6b3 = -13;
             animationMesh.CrossFade(anim);
             ALRANOR_d7ca2adf70ad2e2ac67ab9876bf306d658d9b727 = (float)24;

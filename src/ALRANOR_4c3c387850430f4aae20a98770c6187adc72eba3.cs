@@ -30,7 +30,7 @@ public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3
         // This string comes from a static call on another type at construction time, and it runs
         // for every instance, including ones Unity creates while deserializing.
         generatedString
-            = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.
+            = ALRANOR_StringTable.
                 ALRANOR_c4efccddc3211cf9b1aaadb023a1815badc58e23f();
     }
 
@@ -47,7 +47,7 @@ public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3
     public bool cCall;
     public float aRad;
     public float vRad;
-    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public ALRANOR_VomitBox vBx;
     public UnityEngine.ParticleEmitter vEm;
     public UnityEngine.Transform animationTorso;
     public UnityEngine.GameObject lookNozzle;
@@ -60,10 +60,10 @@ public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3
     private int intValue1;
     private int intValue2;
 
-    private ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163
+    private ALRANOR_PlayerCharacter
         linkedController;
 
-    private ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0
+    private ALRANOR_VomitBox
         vomitBox;
 
     private UnityEngine.ParticleEmitter
@@ -191,12 +191,12 @@ public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3
     private bool flag5 = false;
     private int intValue26 = 0x00000000;
     private bool flag6 = false;
-    private ALRANOR_691fae3234a772cc84addbce07dc33943c804958
+    private ALRANOR_EnemyHandler
         linkedComponentA;
 
-    private ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
+    private ALRANOR_EnemyAI movementComp;
 
-    private ALRANOR_70e7810173927cca4b28112355754a621d182903
+    private ALRANOR_EnemyBody
         linkedComponentB;
 
     private ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68

@@ -1,3 +1,3 @@
 // The level's entry stair: a StairTrigger that the stair moves (ALRANOR_4183a5d8....Ab065f1) and the area builder find by this type.
-public class ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad : StairTrigger {
+public class ALRANOR_EntryStair : StairTrigger {
 }

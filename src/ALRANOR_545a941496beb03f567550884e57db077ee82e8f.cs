@@ -4,10 +4,10 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public class ALRANOR_545a941496beb03f567550884e57db077ee82e8f : MonoBehaviour
+public class ALRANOR_MinimapMarker : MonoBehaviour
 {
 	public UnityEngine.GameObject mainPlayer;
-	public ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 mainPlayerScript;
+	public ALRANOR_PlayerNetSync mainPlayerScript;
 	public int playerNum;
 	public int currentColor;
 	UnityEngine.GameObject fogOfWarObject;
@@ -17,7 +17,7 @@ public class ALRANOR_545a941496beb03f567550884e57db077ee82e8f : MonoBehaviour
 	float bobSpeed = 0.65f;
 	float bobHeight = 2f;
 	bool hasLinkedScript;
-	ALRANOR_099715388181797a0b81aeed1117e738b54bace7 linkedScript;
+	ALRANOR_NPCController linkedScript;
 	object markerMaterial;
 	UnityEngine.MeshRenderer markerRenderer;
 	
@@ -36,13 +36,13 @@ public class ALRANOR_545a941496beb03f567550884e57db077ee82e8f : MonoBehaviour
 		{
 			// Lazy lookup by slot, so a marker created before its player spawns starts tracking
 			// once the slot is filled.
-			this.mainPlayer = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[this.playerNum];
+			this.mainPlayer = ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[this.playerNum];
 		}
 		// Slot 0 never fetches a script here, so colour updates below apply only to remote
 		// players.
 		if (((bool) this.mainPlayer) && (!((bool) this.mainPlayerScript)) && this.playerNum > 0)
 		{
-			this.mainPlayerScript = ((ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443) this.mainPlayer.GetComponent((typeof(ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443))));
+			this.mainPlayerScript = ((ALRANOR_PlayerNetSync) this.mainPlayer.GetComponent((typeof(ALRANOR_PlayerNetSync))));
 		}
 		if ((bool) this.mainPlayer)
 		{
@@ -89,15 +89,15 @@ public class ALRANOR_545a941496beb03f567550884e57db077ee82e8f : MonoBehaviour
 				RuntimeServices.SetProperty(this.markerMaterial, "color", ((object) this.GetStatusColour(((object) this.currentColor))));
 			}
 		}
-		// Applies only while the static flag on ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 is
+		// Applies only while the static flag on ALRANOR_WorldMap is
 		// false, for a remote player whose slot object exists. Both identifiers must be non-empty
 		// and differ from the value returned by
 		// ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf(), and they must match each other. The
 		// marker then turns cyan, overriding the status colour set above. This line reads
 		// linkedScript without a null check.
-		if ((((!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330) && this.playerNum > 0) && ((bool) ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[this.playerNum])) && (((ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[this.playerNum].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b.Length > 0) && (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[this.playerNum].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf())) && ((ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_74d683608ff15edaa2a8fd68cbb8ceed5a402832.Length > 0) && (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_74d683608ff15edaa2a8fd68cbb8ceed5a402832 != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf()))) && ((ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[this.playerNum].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b == ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_74d683608ff15edaa2a8fd68cbb8ceed5a402832) && (this.currentColor != linkedScript.ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6)))
+		if ((((!ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330) && this.playerNum > 0) && ((bool) ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[this.playerNum])) && (((ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[this.playerNum].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b.Length > 0) && (ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[this.playerNum].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b != ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf())) && ((ALRANOR_HudBuilder.ALRANOR_74d683608ff15edaa2a8fd68cbb8ceed5a402832.Length > 0) && (ALRANOR_HudBuilder.ALRANOR_74d683608ff15edaa2a8fd68cbb8ceed5a402832 != ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf()))) && ((ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[this.playerNum].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b == ALRANOR_HudBuilder.ALRANOR_74d683608ff15edaa2a8fd68cbb8ceed5a402832) && (this.currentColor != linkedScript.ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6)))
 		{
-			RuntimeServices.SetProperty(this.markerMaterial, "color", ((object) ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_cyan));
+			RuntimeServices.SetProperty(this.markerMaterial, "color", ((object) ALRANOR_HudBuilder.Colour_status_cyan));
 		}
 	}
 	
@@ -107,19 +107,19 @@ public class ALRANOR_545a941496beb03f567550884e57db077ee82e8f : MonoBehaviour
 		if (((UnityEngine.Object) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.fogOfWarObject) == ((UnityEngine.Object) null)) return;
 		// The fog is created once, and only when one of the two fog modes is active. It is
 		// parented to the marker and offset by +1 on each axis.
-		if (((UnityEngine.Object) this.fogOfWarObject) == ((UnityEngine.Object) null)) if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 || ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
+		if (((UnityEngine.Object) this.fogOfWarObject) == ((UnityEngine.Object) null)) if (ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 || ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
 		{
 			this.fogOfWarObject = ((UnityEngine.GameObject) UnityEngine.Object.Instantiate(((UnityEngine.Object) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.fogOfWarObject), UnityEngine.Vector3.zero, UnityEngine.Quaternion.identity));
 			this.fogOfWarObject.transform.parent = ((MonoBehaviour) this).transform;
 			this.fogOfWarObject.transform.position = new UnityEngine.Vector3(((float) (((MonoBehaviour) this).transform.position.x + 1)), ((float) (((MonoBehaviour) this).transform.position.y + 1)), ((float) (((MonoBehaviour) this).transform.position.z + 1)));
 			UnityEngine.Color fogColour;
 			fogColour = new UnityEngine.Color(0f, 0f, 0f, 0.95f);
-			if (ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f()) fogColour = new UnityEngine.Color(0.8f, 0.8f, 0.8f, 0.4f);
-			if (ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f() && ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894) fogColour = new UnityEngine.Color(0.4f, 0.25f, 0.05f, 0.4f);
-			if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2191a90b141abd6ced34c169db35f9435c94e421f()) fogColour = new UnityEngine.Color(0.3f, 0.3f, 0.3f, 0.4f);
+			if (ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f()) fogColour = new UnityEngine.Color(0.8f, 0.8f, 0.8f, 0.4f);
+			if (ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f() && ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894) fogColour = new UnityEngine.Color(0.4f, 0.25f, 0.05f, 0.4f);
+			if (ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_StringTable.ALRANOR_2191a90b141abd6ced34c169db35f9435c94e421f()) fogColour = new UnityEngine.Color(0.3f, 0.3f, 0.3f, 0.4f);
 			// The colour checks run in order and later ones override earlier ones. This flag
 			// restores the opaque black default even if the other modes matched.
-			if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917) fogColour = new UnityEngine.Color(0f, 0f, 0f, 0.95f);
+			if (ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917) fogColour = new UnityEngine.Color(0f, 0f, 0f, 0.95f);
 			this.fogOfWarObject.GetComponent<UnityEngine.Renderer>().material.color = fogColour;
 			// Created hidden; the activation logic below decides whether it shows.
 			this.fogOfWarObject.SetActive(false);
@@ -129,11 +129,11 @@ public class ALRANOR_545a941496beb03f567550884e57db077ee82e8f : MonoBehaviour
 		{
 			// Destroy only takes effect at the end of the frame, so the same object is still used
 			// by the checks that follow this frame.
-			if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 0)
+			if (ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 0)
 			{
 				UnityEngine.Object.Destroy(this.fogOfWarObject);
 			}
-			if (!this.fogOfWarObject.activeSelf && (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 || ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f()))
+			if (!this.fogOfWarObject.activeSelf && (ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 || ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f()))
 			{
 				// Only slot 0 ever activates its fog, so remote markers keep theirs hidden.
 				if (this.playerNum <= 0)
@@ -141,17 +141,17 @@ public class ALRANOR_545a941496beb03f567550884e57db077ee82e8f : MonoBehaviour
 					this.fogOfWarObject.SetActive(true);
 				}
 			}
-			else if (this.fogOfWarObject.activeSelf && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 && ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
+			else if (this.fogOfWarObject.activeSelf && !ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 && ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c != ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
 			{
 				this.fogOfWarObject.SetActive(false);
 			}
-			if (this.fogOfWarObject.activeSelf && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 && ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f() && ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
+			if (this.fogOfWarObject.activeSelf && !ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 && ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f() && ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
 				this.fogOfWarObject.SetActive(false);
 			}
 			// Bobbing happens only in the first fog mode. PingPong keeps the offset between 0 and
 			// bobHeight (0 to 2), so the fog rises from 0.1 below the marker to 1.9 above it.
-			if (this.fogOfWarObject.activeSelf && ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917)
+			if (this.fogOfWarObject.activeSelf && ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917)
 			{
 				bobOffset = UnityEngine.Mathf.PingPong(UnityEngine.Time.time * this.bobSpeed, (float) 1) * this.bobHeight;
 				this.fogOfWarObject.transform.position = new UnityEngine.Vector3(this.fogOfWarObject.transform.position.x, ((MonoBehaviour) this).transform.position.y - 0.1f + bobOffset, this.fogOfWarObject.transform.position.z);
@@ -159,11 +159,11 @@ public class ALRANOR_545a941496beb03f567550884e57db077ee82e8f : MonoBehaviour
 		}
 		// Scale is reapplied every frame, so toggling the enlarged minimap takes effect at once.
 		// Both enlarged scales are currently 375, versus 250 for the normal size.
-		if (((UnityEngine.Object) this.fogOfWarObject) != ((UnityEngine.Object) null) && (!ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargedMinimap))
+		if (((UnityEngine.Object) this.fogOfWarObject) != ((UnityEngine.Object) null) && (!ALRANOR_MinimapControl.instance.enlargedMinimap))
 		{
 			this.fogOfWarObject.transform.localScale = minimapScale;
 		}
-		else if (((UnityEngine.Object) this.fogOfWarObject) != ((UnityEngine.Object) null) && ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargedMinimap) if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
+		else if (((UnityEngine.Object) this.fogOfWarObject) != ((UnityEngine.Object) null) && ALRANOR_MinimapControl.instance.enlargedMinimap) if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 		{
 			this.fogOfWarObject.transform.localScale = enlargedMinimapAltScale;
 		}
@@ -180,11 +180,11 @@ public class ALRANOR_545a941496beb03f567550884e57db077ee82e8f : MonoBehaviour
 	public virtual void ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(object pnum)
 	{
 		this.playerNum = RuntimeServices.UnboxInt32(pnum);
-		this.mainPlayer = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[this.playerNum];
-		this.mainPlayerScript = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[this.playerNum].ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0();
-		if (((UnityEngine.Object) linkedScript == ((UnityEngine.Object) null)) && ((bool) ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[this.playerNum].ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02()))
+		this.mainPlayer = ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[this.playerNum];
+		this.mainPlayerScript = ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[this.playerNum].ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0();
+		if (((UnityEngine.Object) linkedScript == ((UnityEngine.Object) null)) && ((bool) ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[this.playerNum].ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02()))
 		{
-			linkedScript = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[this.playerNum].ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02();
+			linkedScript = ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[this.playerNum].ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02();
 			this.hasLinkedScript = true;
 		}
 	}
@@ -195,15 +195,15 @@ public class ALRANOR_545a941496beb03f567550884e57db077ee82e8f : MonoBehaviour
 		// unchanged.
 		if (!((bool) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance))
 		{
-			UnityEngine.Debug.Log(((object) ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bbd8102030e703c20922e8512d9e8ea7401f280af()));
+			UnityEngine.Debug.Log(((object) ALRANOR_StringTable.ALRANOR_bbd8102030e703c20922e8512d9e8ea7401f280af()));
 		}
 		else if (((bool) this.linkedScript) && this.linkedScript.isBandit)
 		{
-			UnityScript.Lang.UnityRuntimeServices.Invoke(this.markerMaterial, "SetTexture", new object[] {ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_052bac37f344062c977d3fc49d43b2edb5b68b0ff(), ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.banditMarkerIcon}, typeof(MonoBehaviour));
+			UnityScript.Lang.UnityRuntimeServices.Invoke(this.markerMaterial, "SetTexture", new object[] {ALRANOR_StringTable.ALRANOR_052bac37f344062c977d3fc49d43b2edb5b68b0ff(), ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.banditMarkerIcon}, typeof(MonoBehaviour));
 		}
 		else
 		{
-			UnityScript.Lang.UnityRuntimeServices.Invoke(this.markerMaterial, "SetTexture", new object[] {ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_052bac37f344062c977d3fc49d43b2edb5b68b0ff(), ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.playerMarkerIcon}, typeof(MonoBehaviour));
+			UnityScript.Lang.UnityRuntimeServices.Invoke(this.markerMaterial, "SetTexture", new object[] {ALRANOR_StringTable.ALRANOR_052bac37f344062c977d3fc49d43b2edb5b68b0ff(), ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.playerMarkerIcon}, typeof(MonoBehaviour));
 		}
 	}
 	
@@ -213,6 +213,6 @@ public class ALRANOR_545a941496beb03f567550884e57db077ee82e8f : MonoBehaviour
 		statusValue = status;
 		// Maps status 0 to green, 1 to bright orange, 2 to orange and 3 to red; any other value
 		// falls back to green.
-		return (RuntimeServices.EqualityOperator(statusValue, ((object) 0)) ? ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_green : (RuntimeServices.EqualityOperator(statusValue, ((object) 1)) ? ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_brightorange : (RuntimeServices.EqualityOperator(statusValue, ((object) 2)) ? ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_orange : (RuntimeServices.EqualityOperator(statusValue, ((object) 3)) ? ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_red : ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_green))));
+		return (RuntimeServices.EqualityOperator(statusValue, ((object) 0)) ? ALRANOR_HudBuilder.Colour_status_green : (RuntimeServices.EqualityOperator(statusValue, ((object) 1)) ? ALRANOR_HudBuilder.Colour_status_brightorange : (RuntimeServices.EqualityOperator(statusValue, ((object) 2)) ? ALRANOR_HudBuilder.Colour_status_orange : (RuntimeServices.EqualityOperator(statusValue, ((object) 3)) ? ALRANOR_HudBuilder.Colour_status_red : ALRANOR_HudBuilder.Colour_status_green))));
 	}
 }

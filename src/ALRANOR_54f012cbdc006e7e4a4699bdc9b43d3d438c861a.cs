@@ -5,14 +5,14 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 
 [global::System.Serializable]
-public class ALRANOR_54f012cbdc006e7e4a4699bdc9b43d3d438c861a : MonoBehaviour
+public class ALRANOR_SeveredPart : MonoBehaviour
 {
 	[ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
 	public bool cCall;
 	
 	public float aRad, vRad;
 	
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ALRANOR_VomitBox vBx;
 	
 	public ParticleEmitter vEm;
 	
@@ -22,7 +22,7 @@ public class ALRANOR_54f012cbdc006e7e4a4699bdc9b43d3d438c861a : MonoBehaviour
 	
 	public GameObject body;
 	
-	public ALRANOR_54f012cbdc006e7e4a4699bdc9b43d3d438c861a()
+	public ALRANOR_SeveredPart()
 	{
 		aRad = 1f;
 		vRad = 1f;

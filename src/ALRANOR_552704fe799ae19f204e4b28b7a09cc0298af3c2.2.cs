@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections;
 using UnityEngine.UI;
 
-public partial class ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2 : MonoBehaviour
+public partial class ALRANOR_Bomb : MonoBehaviour
 {
 	[System.NonSerialized] private static int ALRANOR_0a68f8523dc3ea45fc46b60af2bb4d2410ee1588, ALRANOR_1d1ab4eff2ce6c168ef324bf90d2601d0e3a4a72, ALRANOR_233eafff94e52010dd8e2ccb90f92d3a1fb111e4, ALRANOR_2ab98ae733311c2d066a7159e1640d0ed247d737, ALRANOR_4808fa41631529ecd73692b12f93a12660461f8e, ALRANOR_5f7c85400f153dbf51e7c01d6377b48724d59757, ALRANOR_a2b438237fed2d191f2d4bbd708e405dc4ce711f, ALRANOR_cdb7f5ce20c459ee468eb0aa323d457a5e1b7cbf, ALRANOR_dae96d15ff0f9ce496cb93b29a2d5e26a379e14c;
 	[System.NonSerialized] private static float ALRANOR_2479617c50f5718da02f500d9971539cb8056f81, ALRANOR_2aee7f2772e25ba2a7896c00453ed00abf1842a7, ALRANOR_4316a35f7b5b68bace3e6d4183f5a75977a2f04e, ALRANOR_446e44dd90d69f86dca3839cc43762703e9b4fe9, ALRANOR_5bfd8f8414f64ab3d716001f55d094ac002a6ed3, ALRANOR_656686baaede3b3a2ba4652f1425e1384e9546aa, ALRANOR_6df64a6d0a46a8a3d62b4cd45ad1c94d9c0756ae, ALRANOR_70f163a9b942d31890134e17ae9dfde3e3ede48f, ALRANOR_765fe0d18c7fe2de330e50a9cc6e140d67b3e50a, ALRANOR_81ec7a503e7c34f35c191520c6c413286fd2cfb2, ALRANOR_822facb53b0453993f74de0cfd12389a046ad004, ALRANOR_92e9607566c8a31ccd751b3bdc1048e068f1b0b5, ALRANOR_d8fb3952b6d9fe141d4a9c47a75b74dd2a662e87, ALRANOR_f07856035666ea6a498456d0067b7e2e5f780dcc;
@@ -48,11 +48,11 @@ public partial class ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2 : MonoBeha
         // coroutine is started again during the delay, the older run sees a different count here
         // and stops, so only the newest run goes off.
         if(!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(temp,(object)explodeNum))yield break;
-        SendMessage(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_209acc93b85a0223ad16b5cf11116666cdce2bb5f());
+        SendMessage(ALRANOR_StringTable.ALRANOR_209acc93b85a0223ad16b5cf11116666cdce2bb5f());
         ALRANOR_dae96d15ff0f9ce496cb93b29a2d5e26a379e14c=(int)(58f-ALRANOR_4316a35f7b5b68bace3e6d4183f5a75977a2f04e);
         if((AudioSource)GetComponent(typeof(AudioSource))){
-            ((AudioSource)GetComponent(typeof(AudioSource))).volume=ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
-            ((AudioSource)GetComponent(typeof(AudioSource))).pitch=0.8f+ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0,4)*0.1f;
+            ((AudioSource)GetComponent(typeof(AudioSource))).volume=ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+            ((AudioSource)GetComponent(typeof(AudioSource))).pitch=0.8f+ALRANOR_Utility.Rand(0,4)*0.1f;
             ALRANOR_81ec7a503e7c34f35c191520c6c413286fd2cfb2=68+ALRANOR_446e44dd90d69f86dca3839cc43762703e9b4fe9;
             ((AudioSource)GetComponent(typeof(AudioSource))).Play();
             ALRANOR_5f7c85400f153dbf51e7c01d6377b48724d59757=(int)offset;
@@ -70,7 +70,7 @@ public partial class ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2 : MonoBeha
         if(doHitTimes==0)return ;
         // Only tagged, non-trigger colliders count. The index check of -1 skips any GameObject
         // already listed, so a body staying in the sphere for several steps is counted once.
-        if(other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger && ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4,(object)other.gameObject)==-1){
+        if(other.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger && ALRANOR_Utility.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4,(object)other.gameObject)==-1){
             ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Push((object)other.gameObject);
             ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308.Push((object)true);
             ALRANOR_2479617c50f5718da02f500d9971539cb8056f81=37.75f-ALRANOR_cdb7f5ce20c459ee468eb0aa323d457a5e1b7cbf;
@@ -91,7 +91,7 @@ public partial class ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2 : MonoBeha
         float damageDivisor=1f;
         for(int i=0;i<ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.length;i++)
         if((GameObject)(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i] as GameObject) && (ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i] as GameObject).activeSelf){
-            ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 target=(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163)(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i] as GameObject).GetComponent(typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163));
+            ALRANOR_PlayerCharacter target=(ALRANOR_PlayerCharacter)(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i] as GameObject).GetComponent(typeof(ALRANOR_PlayerCharacter));
             // Damage lands only when the target's playerNum is 0 and the stored timestamp is not
             // at or after Time.realtimeSinceStartup, so at most one hit per cooldown window. The
             // timestamp and the damage counter are read through ALRANOR_59ea6407... and written

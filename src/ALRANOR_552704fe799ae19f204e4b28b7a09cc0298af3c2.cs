@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public partial class ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2 : MonoBehaviour
+public partial class ALRANOR_Bomb : MonoBehaviour
 {
     [Obfuscation(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]
     public bool cCall = false;
@@ -17,7 +17,7 @@ public partial class ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2 : MonoBeha
 
     public float vRad = 1f;
 
-    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx = null;
+    public ALRANOR_VomitBox vBx = null;
 
     public ParticleEmitter vEm = null;
 

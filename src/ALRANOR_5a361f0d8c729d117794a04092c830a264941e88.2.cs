@@ -5,7 +5,7 @@ using UnityEngine.UI;
 using UnityScript.Lang;
 using Boo.Lang;
 
-public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBehaviour
+public partial class ALRANOR_SwingBox : MonoBehaviour
 {
 	[System.NonSerialized] private static int ALRANOR_142d034d854aaf945f557a9d39ebfec63c8c4b21, ALRANOR_2888e34cd7c41c8a60169013a3f6b367cbc9588d, ALRANOR_30e9347d3a70c2e4849c5eed376fcd91ede18fce, ALRANOR_46143400c7bd947a8501cef547e77ad6ca02f548, ALRANOR_4b21100e6bce59360141e05de1ea01797dc980f2, ALRANOR_53d00d6608c542d3d6c0692fc5655af6430e32f7, ALRANOR_7762cfcc91825f5a20efc17c8e6f0564ec9dcf19, ALRANOR_7b40a3de528d622a4cd58d912eb8fe50bfb01637, ALRANOR_a67d69dc0789d28d8d9e03bec9262312bdb0e459, ALRANOR_b23657d77bbceded2c91597fa03c60cc0a0981a3, ALRANOR_b7e6d0cf6d39681af082a61a41e9521659a17d4a, ALRANOR_c82b526dee0069ad1e55cbf5d8bdb54ebf1ba953, ALRANOR_ce929cda5ecbe790624a653e5051a9d7e7576923, ALRANOR_cf07690b57c9422cf59b5b4dadd9dde1f8d6fd60, ALRANOR_d50a31cfc25fa9203377dc30a242e0a37fd1c799, ALRANOR_fc19982b10fcf9f60514b689fd5d46cd765a74d4;
 	[System.NonSerialized] private static float ALRANOR_032c0cfcb719d0fb1cc20b3d0e71a9997a8f8a60, ALRANOR_051e4e436b894a1118a855a455015ceabb4924e4, ALRANOR_06db4562871df6bc57838b78f876dd38e4a57f72, ALRANOR_1d7e4e535c25370a01528deb5bb3b07dd3f3fce0, ALRANOR_23bd742d7b82ea2f8d3c0bc161068aaf3b53c028, ALRANOR_25e93f41c3101dc3afab3a8f4d417d34fe672a95, ALRANOR_28e525be0b57505ede3828252e5bb860ba907acf, ALRANOR_2ef8813321613013a16feb5712aa36d4d7cdf6c2, ALRANOR_4bd95a3ba0e22b5ac88569f5e59fa46a3a027cae, ALRANOR_4c51eefc78ec6ed7f019456db9123c39b04406b8, ALRANOR_5bb6bb5c42b7fa0971dc6df38fd0c521dd448859, ALRANOR_61c389e904539b9879b6f4e0bfecec557649ad71, ALRANOR_70bc8844fdcd4e01cb9a14b0e140577e2d9dec14, ALRANOR_80b69225ed7aef822714df533062bc84d4f0bb9c, ALRANOR_8452f4e6513817084c51f0990a72c01a92ba1c2a, ALRANOR_954adbf0ce70cdffa94c1830eed999bc85a7e541, ALRANOR_f32f02f24855317042618e655cb3694dd4dbec66;
@@ -30,13 +30,13 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
     int maxTargets = 3;
     // Finding the value in that list lowers the cap from 3 to 2. The unique-attribute check below
     // runs afterwards, so when that key exists it overrides either cap.
-    if (ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77.IndexOf (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0caeca8c006aa254969aa17f736dafab307ade9ff (), 0) >= 0) {
+    if (ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77.IndexOf (ALRANOR_StringTable.ALRANOR_0caeca8c006aa254969aa17f736dafab307ade9ff (), 0) >= 0) {
       maxTargets = 2;
       ALRANOR_46143400c7bd947a8501cef547e77ad6ca02f548 = ALRANOR_ce929cda5ecbe790624a653e5051a9d7e7576923 + ALRANOR_cf07690b57c9422cf59b5b4dadd9dde1f8d6fd60;
     }
-    if (wUniqueAttributes.ContainsKey (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_85aea55fa36781caf818e5575cf64a5764d919b4f ())) {
+    if (wUniqueAttributes.ContainsKey (ALRANOR_StringTable.ALRANOR_85aea55fa36781caf818e5575cf64a5764d919b4f ())) {
       // The attribute string is parsed and floored, so "2.9" gives a cap of 2.
-      maxTargets = UnityEngine.Mathf.FloorToInt (UnityBuiltins.parseFloat (wUniqueAttributes [ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_85aea55fa36781caf818e5575cf64a5764d919b4f ()]));
+      maxTargets = UnityEngine.Mathf.FloorToInt (UnityBuiltins.parseFloat (wUniqueAttributes [ALRANOR_StringTable.ALRANOR_85aea55fa36781caf818e5575cf64a5764d919b4f ()]));
       ALRANOR_23bd742d7b82ea2f8d3c0bc161068aaf3b53c028 += ALRANOR_d50a31cfc25fa9203377dc30a242e0a37fd1c799;
     }
     int index;
@@ -64,7 +64,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
     object forward;
     UnityEngine.RaycastHit hit;
     int layerMask;
-    ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 target;
+    ALRANOR_PlayerCharacter target;
     float damageScale;
     int effectType;
     float damageFactor;
@@ -85,7 +85,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
         layerMask = 1657856;
         // Inverting the mask makes the ray test every layer except the ones set in the constant.
         layerMask = ~layerMask;
-        if (UnityEngine.Physics.Raycast ((UnityEngine.Vector3)UnityRuntimeServices.GetProperty (ALRANOR_e9cedae67ae964c4e0a65edaa5230c3dc2ef7bbd, "position"), (UnityEngine.Vector3)forward, out hit, this.transform.localScale.z, layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af ()) && !hit.collider.CompareTag (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f ()))
+        if (UnityEngine.Physics.Raycast ((UnityEngine.Vector3)UnityRuntimeServices.GetProperty (ALRANOR_e9cedae67ae964c4e0a65edaa5230c3dc2ef7bbd, "position"), (UnityEngine.Vector3)forward, out hit, this.transform.localScale.z, layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag (ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af ()) && !hit.collider.CompareTag (ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f ()))
           return;
       }
       // The flag list is indexed in step with the candidate list, so it needs at least as many
@@ -93,18 +93,18 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
       if (ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308 [lastInRange] == expectedFlag) {
         // If the candidate lacks this component, target is null and the member accesses below
         // throw.
-        target = ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [lastInRange].GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163> ();
+        target = ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [lastInRange].GetComponent<ALRANOR_PlayerCharacter> ();
         ALRANOR_53d00d6608c542d3d6c0692fc5655af6430e32f7 = 141;
         damageScale = 0.5f;
         if (target.isABandit) {
           effectType = ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53;
-          if (wUniqueAttributes.ContainsKey (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6c9a7ed5baf2864e097c26f3c8363670264a01faf ())) {
+          if (wUniqueAttributes.ContainsKey (ALRANOR_StringTable.ALRANOR_6c9a7ed5baf2864e097c26f3c8363670264a01faf ())) {
             effectType = 1;
             ALRANOR_4b21100e6bce59360141e05de1ea01797dc980f2 = (int)(ALRANOR_c82b526dee0069ad1e55cbf5d8bdb54ebf1ba953 - ALRANOR_28e525be0b57505ede3828252e5bb860ba907acf);
           }
           // The hit effect is placed at the target's screen position from the cached main camera
           // and points opposite the target's facing.
-          ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c (playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint (ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [lastInRange].transform.position), ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [lastInRange].transform.forward * (float)(-1), effectType);
+          ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c (playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint (ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [lastInRange].transform.position), ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [lastInRange].transform.forward * (float)(-1), effectType);
           ALRANOR_7762cfcc91825f5a20efc17c8e6f0564ec9dcf19 = (int)valueB;
         }
         // This runs only for a hit from a nonzero player on player 0, and only while the stored
@@ -120,7 +120,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
         ALRANOR_7762cfcc91825f5a20efc17c8e6f0564ec9dcf19 = (int)(ALRANOR_70bc8844fdcd4e01cb9a14b0e140577e2d9dec14 - ALRANOR_8452f4e6513817084c51f0990a72c01a92ba1c2a);
         // Stats are recorded only when the attacker is player 0.
         if (playerNum == 0)
-          ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef ((object)target.playerNum);
+          ALRANOR_GlobalState.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef ((object)target.playerNum);
         // The Unity object check skips this call when the weapon is missing or destroyed.
         if ((bool)(UnityEngine.Object)pWeapon)
           pWeapon.ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd (1, wSelected);
@@ -143,7 +143,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
           rayOrigin = new UnityEngine.Vector3 (pWeapon.transform.position.x, 1.2f, pWeapon.transform.position.z);
           // The ray starts 0.4 behind the weapon along its forward axis and runs 0.1 past the
           // target point. A solid, untagged hit skips only this target; the rest are still tested.
-          if (UnityEngine.Physics.Raycast (rayOrigin - pWeapon.transform.TransformDirection (new UnityEngine.Vector3 ((float)0, (float)0, (float)1)) * 0.4f, toTarget.normalized, out obstacleHit, targetDistance + 0.1f, obstacleMask) && !obstacleHit.collider.isTrigger && !obstacleHit.collider.CompareTag (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af ()) && !obstacleHit.collider.CompareTag (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f ())) {
+          if (UnityEngine.Physics.Raycast (rayOrigin - pWeapon.transform.TransformDirection (new UnityEngine.Vector3 ((float)0, (float)0, (float)1)) * 0.4f, toTarget.normalized, out obstacleHit, targetDistance + 0.1f, obstacleMask) && !obstacleHit.collider.isTrigger && !obstacleHit.collider.CompareTag (ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af ()) && !obstacleHit.collider.CompareTag (ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f ())) {
             continue;
           }
           // Once a later target is reached, damageFactor stays at 0.125 for every target after it.
@@ -165,10 +165,10 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
               ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_681683c13714f7303d737f7d5704fb6d1dbcf413 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1 (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
               ALRANOR_a67d69dc0789d28d8d9e03bec9262312bdb0e459 = (int)valueE;
             }
-            ((ALRANOR_70e7810173927cca4b28112355754a621d182903)(object)targets [targetIndex].GetComponent (typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903))).ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e (ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageFactor, ALRANOR_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, (float)willGrantExp, (object)ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53, (object)ALRANOR_173450901646f3b415a04da5abefa37679a65c3e, (object)1, (object)ALRANOR_67541015dcf8f671e8229041f43030a5ebea239f, (object)true, (object)true, (object)string.Empty, (object)(float)0, (object)(float)0, (object)wUniqueAttributes, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint (targets [targetIndex].transform.position), ALRANOR_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
+            ((ALRANOR_EnemyBody)(object)targets [targetIndex].GetComponent (typeof(ALRANOR_EnemyBody))).ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e (ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageFactor, ALRANOR_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, (float)willGrantExp, (object)ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53, (object)ALRANOR_173450901646f3b415a04da5abefa37679a65c3e, (object)1, (object)ALRANOR_67541015dcf8f671e8229041f43030a5ebea239f, (object)true, (object)true, (object)string.Empty, (object)(float)0, (object)(float)0, (object)wUniqueAttributes, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint (targets [targetIndex].transform.position), ALRANOR_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
             ALRANOR_d50a31cfc25fa9203377dc30a242e0a37fd1c799 = (int)(ALRANOR_ce929cda5ecbe790624a653e5051a9d7e7576923 - ALRANOR_06db4562871df6bc57838b78f876dd38e4a57f72);
             if (playerNum == 0) {
-              ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72 ((object)targets [targetIndex].GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f> ().ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
+              ALRANOR_GlobalState.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72 ((object)targets [targetIndex].GetComponent<ALRANOR_EnemyAI> ().ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
               ALRANOR_25e93f41c3101dc3afab3a8f4d417d34fe672a95 = ALRANOR_4b21100e6bce59360141e05de1ea01797dc980f2 + ALRANOR_954adbf0ce70cdffa94c1830eed999bc85a7e541;
             }
             // The weapon call fires only for index 0, so if the first target is blocked, the

@@ -4,7 +4,7 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 using Boo.Lang;
 using UnityEngine.UI;
-public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBehaviour
+public partial class ALRANOR_SwingBox : MonoBehaviour
 {
     [DuckTyped]
     public static object LookupValue(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object key)

@@ -5,7 +5,7 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 using Random = UnityEngine.Random;
 
-public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBehaviour
+public partial class ALRANOR_SwingBox : MonoBehaviour
 {
     public virtual void ALRANOR_340d335ba72944cce9cb7f985162cfec20b433ab(object temp)
     {
@@ -71,7 +71,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
         GameObject hitObject = other.gameObject;
         // A unit counts only if its collider is solid; trigger colliders on the same object are
         // skipped so they cannot record it a second time.
-        if (other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !other.isTrigger)
+        if (other.CompareTag(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !other.isTrigger)
         {
             // OnTriggerStay fires on every physics step while overlapping, so this check keeps
             // each object to one entry for the zone's whole lifetime.
@@ -85,12 +85,12 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
                 ALRANOR_142d034d854aaf945f557a9d39ebfec63c8c4b21 = (int) value;
             }
         }
-        else if (other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger && hitObject.transform != gameObject.transform.parent.parent)
+        else if (other.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger && hitObject.transform != gameObject.transform.parent.parent)
         {
-            ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 target = (ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163) other.gameObject.GetComponent(typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163));
+            ALRANOR_PlayerCharacter target = (ALRANOR_PlayerCharacter) other.gameObject.GetComponent(typeof(ALRANOR_PlayerCharacter));
             // The player-versus-player rule is checked before the duplicate test, so a player
             // refused now can still be recorded on a later step if the outcome changes.
-            if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(target, pvpStatus, playerNum) && !ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(hitObject))
+            if (ALRANOR_PlayerRegistry.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(target, pvpStatus, playerNum) && !ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(hitObject))
             {
                 ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(hitObject);
                 ALRANOR_70bc8844fdcd4e01cb9a14b0e140577e2d9dec14 = 44;

@@ -19,7 +19,7 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 		// Non-string values are turned into text by the Boo runtime first, so the digest depends
 		// on that text form.
 		if (!(value is string)) text = Boo.Lang.Runtime.RuntimeServices.Coerce(text, typeof(string));
-		string digest = ALRANOR_c0aa103304aa772ac428bdb77154b167f8a5d610.ALRANOR_7f403a0faf496936819346e14d1d0318e0e59f26(ALRANOR_2f8e2c9b63c6fd6022bf0c391fb0b42804974035.ALRANOR_a629273317750e5e1066a20072fd22221f206aaa((string)text, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_48e8a91dd881c01e52c05c794ac8561ca1bec3d2f()));
+		string digest = ALRANOR_c0aa103304aa772ac428bdb77154b167f8a5d610.ALRANOR_7f403a0faf496936819346e14d1d0318e0e59f26(ALRANOR_2f8e2c9b63c6fd6022bf0c391fb0b42804974035.ALRANOR_a629273317750e5e1066a20072fd22221f206aaa((string)text, ALRANOR_StringTable.ALRANOR_48e8a91dd881c01e52c05c794ac8561ca1bec3d2f()));
 		return digest;
 	}
 	public static string ALRANOR_e02a6dfa6b5c48e5aa2231705c0220a9f351c0bd(object value)
@@ -34,8 +34,8 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 	{
 		// Both keys are drawn on the first call of any encoder while still 1, so every later call
 		// in the session uses the same pair.
-		if (ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 == 1) ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 = (int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 9);
-		if (ALRANOR_041437ea6d3bfe41e41709a00ed8278ed5edcaaa == 1) ALRANOR_041437ea6d3bfe41e41709a00ed8278ed5edcaaa = (int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 8);
+		if (ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 == 1) ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 = (int)ALRANOR_Utility.Rand(2, 9);
+		if (ALRANOR_041437ea6d3bfe41e41709a00ed8278ed5edcaaa == 1) ALRANOR_041437ea6d3bfe41e41709a00ed8278ed5edcaaa = (int)ALRANOR_Utility.Rand(2, 8);
 		// With a key of 3, an input of 4 gives (4 + 1) * 3 = 15.
 		value = (value + 1) * ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5;
 		return value;
@@ -47,8 +47,8 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 	private static int ALRANOR_52b55cd8561579e4f7aa98dafabb63b9546fd8ec(int value)
 	{
 		// Same key setup as the float version, so all number types share the multiplier.
-		if (ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 == 1) ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 = (int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 9);
-		if (ALRANOR_041437ea6d3bfe41e41709a00ed8278ed5edcaaa == 1) ALRANOR_041437ea6d3bfe41e41709a00ed8278ed5edcaaa = (int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 8);
+		if (ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 == 1) ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 = (int)ALRANOR_Utility.Rand(2, 9);
+		if (ALRANOR_041437ea6d3bfe41e41709a00ed8278ed5edcaaa == 1) ALRANOR_041437ea6d3bfe41e41709a00ed8278ed5edcaaa = (int)ALRANOR_Utility.Rand(2, 8);
 		// Unchecked int arithmetic by default, so a large input wraps instead of throwing.
 		value = (value + 1) * ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5;
 		return value;
@@ -59,8 +59,8 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 	}
 	private static long ALRANOR_52b55cd8561579e4f7aa98dafabb63b9546fd8ec(long value)
 	{
-		if (ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 == 1) ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 = (int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 9);
-		if (ALRANOR_041437ea6d3bfe41e41709a00ed8278ed5edcaaa == 1) ALRANOR_041437ea6d3bfe41e41709a00ed8278ed5edcaaa = (int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 8);
+		if (ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 == 1) ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 = (int)ALRANOR_Utility.Rand(2, 9);
+		if (ALRANOR_041437ea6d3bfe41e41709a00ed8278ed5edcaaa == 1) ALRANOR_041437ea6d3bfe41e41709a00ed8278ed5edcaaa = (int)ALRANOR_Utility.Rand(2, 8);
 		value = (value + 1L) * ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5;
 		return value;
 	}
@@ -78,8 +78,8 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 		}
 		else
 		{
-			if (ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 == 1) ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 = (int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 9);
-			if (ALRANOR_041437ea6d3bfe41e41709a00ed8278ed5edcaaa == 1) ALRANOR_041437ea6d3bfe41e41709a00ed8278ed5edcaaa = (int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 8);
+			if (ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 == 1) ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 = (int)ALRANOR_Utility.Rand(2, 9);
+			if (ALRANOR_041437ea6d3bfe41e41709a00ed8278ed5edcaaa == 1) ALRANOR_041437ea6d3bfe41e41709a00ed8278ed5edcaaa = (int)ALRANOR_Utility.Rand(2, 8);
 			char[] chars = new char[value.Length];
 			for (int i = 0; i < value.Length; i++)
 			{

@@ -61,7 +61,7 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
     private static void CheckPlayerActivity()
     {
         float movedMarker = -71f;
-        if ( ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 || ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_c93d920c82e06c86802066214fec8e826de55ab7 )
+        if ( ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 || ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_c93d920c82e06c86802066214fec8e826de55ab7 )
         {
             ALRANOR_e100af63059d1baeb999f4b74b55d3abb31d033b();
             return;
@@ -85,11 +85,11 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
             }
             // Active is set on every check and cleared below only when idle, so this order
             // matters.
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab = true;
+            ALRANOR_GlobalState.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab = true;
             ALRANOR_3a649baa57d7dcfe40f56f5cbc1b09c4b113ec6c = ( 5 + ALRANOR_87ffad610339da982c82bd37666a6239720a96ba );
             // A timestamp of 0 means no movement has been recorded since a reset, so the player is
             // never marked idle before moving.
-            if (Time.realtimeSinceStartup - ALRANOR_7a5d58d0ecf6b809a74d3c902a50dfc98a0edb32 > 180f && ALRANOR_7a5d58d0ecf6b809a74d3c902a50dfc98a0edb32 > 0) ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab = false;
+            if (Time.realtimeSinceStartup - ALRANOR_7a5d58d0ecf6b809a74d3c902a50dfc98a0edb32 > 180f && ALRANOR_7a5d58d0ecf6b809a74d3c902a50dfc98a0edb32 > 0) ALRANOR_GlobalState.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab = false;
         }
     }
     public static void ALRANOR_e100af63059d1baeb999f4b74b55d3abb31d033b()
@@ -103,7 +103,7 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
         ALRANOR_90ac5ec54c0f393c77466c62600a7ff21e9fc48e = ( ALRANOR_1acacaba238debe121d4a04c3eb550083c789fff - ALRANOR_1a08059e39c19ad1fab1a39bc41e59ed24ba429b );
         ALRANOR_7a5d58d0ecf6b809a74d3c902a50dfc98a0edb32 = 0;
         ALRANOR_0d2bb66afe77d7c7ae28173d072ce9a33af95877 = ( 90.25f - ALRANOR_1acacaba238debe121d4a04c3eb550083c789fff );
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab = true;
+        ALRANOR_GlobalState.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab = true;
         ALRANOR_cff56cf6dc7e05cdf4c01fd7db0c5a725d203eee = ( ( int )( resetMarker ) );
     }
     public static float ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(  float value ) => value / ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 - 1f;

@@ -95,7 +95,7 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 	{
 		// The multiplier is drawn once, on the first save after it is still 1, and is shared by
 		// all later saves and reads; until then values are stored scaled by 1.
-		if (valueMultiplier == 1) valueMultiplier = (int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 999);
+		if (valueMultiplier == 1) valueMultiplier = (int)ALRANOR_Utility.Rand(2, 999);
 		long encoded;
 		// Adding 1 before scaling keeps a zero value from storing as zero. With a multiplier of 7,
 		// a value of 5 stores as 42. The product is not checked for overflow, so a value near
@@ -118,7 +118,7 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 	public static void ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, float value)
 	{
 		float filler = -28.5f;
-		if (valueMultiplier == 1) valueMultiplier = (int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 999);
+		if (valueMultiplier == 1) valueMultiplier = (int)ALRANOR_Utility.Rand(2, 999);
 		double encoded;
 		// Same scaling as the long overload, in double: with a multiplier of 7, 2.5f stores as
 		// 24.5.
@@ -149,7 +149,7 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 		float filler = 26.5f;
 		// Text that passes this check is scaled like a number, so "5" with a multiplier of 7 is
 		// saved as "42"; any other text goes through the encoding routine instead.
-		if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(value))
+		if (ALRANOR_Utility.ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(value))
 		{
 			double number = System.Convert.ToDouble(value) + 1;
 			// This uses valueMultiplier as it is, without drawing it first, so if no numeric save
@@ -258,10 +258,10 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 		string result;
 		// A missing key yields the fallback value from the other class rather than null or an
 		// exception.
-		if (!loadedValues.TryGetValue(key, out storedText)) result = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf();
+		if (!loadedValues.TryGetValue(key, out storedText)) result = ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf();
 		else
 		{
-			if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(storedText))
+			if (ALRANOR_Utility.ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(storedText))
 			{
 				// This undoes the scaling on save: (42 - 7) / 7 = 5 for a multiplier of 7. If the
 				// multiplier has not been drawn yet in this session, it stays at 1 and numbers
@@ -271,7 +271,7 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 			}
 			else storedText = ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(storedText);
 			// The fallback is also used when decoding gives back null.
-			result = storedText != null ? storedText : ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf();
+			result = storedText != null ? storedText : ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf();
 		}
 		return result;
 	}
@@ -324,14 +324,14 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 	}
 	public static void ALRANOR_c27dd12ba8fe19fd053badc4602e3d793dd4ac07() {
 		if (ALRANOR_c0aa103304aa772ac428bdb77154b167f8a5d610.ALRANOR_7f403a0faf496936819346e14d1d0318e0e59f26(BuildSnapshot()) != cachedText) {
-			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c5ae07d4b51846b9e8c4bf3fd33d2155cb133ad4f(), string.Empty);
-			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(ALRANOR_StringTable.ALRANOR_c5ae07d4b51846b9e8c4bf3fd33d2155cb133ad4f(), string.Empty);
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
 		}
 	}
 	public static void ALRANOR_dbcc8d491a94bb77367f5a3da1dbaa14a81476ca() {
-		if (UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f9b90a1194c5de0a781d93e8751a7f7437a96b6ff())) != 1 || !(bool)(UnityEngine.Object)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_securityChecker || !(bool)GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7aca243817faa0abf5f54efd8566203ec9cad6e6f())) {
-			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e181a6900ec473f237db6a76a38d15602cb6992ff(), string.Empty);
-			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+		if (UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_f9b90a1194c5de0a781d93e8751a7f7437a96b6ff())) != 1 || !(bool)(UnityEngine.Object)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_securityChecker || !(bool)GameObject.Find(ALRANOR_StringTable.ALRANOR_7aca243817faa0abf5f54efd8566203ec9cad6e6f())) {
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(ALRANOR_StringTable.ALRANOR_e181a6900ec473f237db6a76a38d15602cb6992ff(), string.Empty);
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
 		}
 	}
 	static void ALRANOR_79ffd06db40108b0b45a7aa4cc0d116b0e543858() {

@@ -16,16 +16,16 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 		System.Collections.Generic.List<GameObject> targetsInRange = new System.Collections.Generic.List<GameObject>();
 		int maxTargets = 3;
 		// When the lookup is found in the list, the splash cap drops from 3 to 2.
-		if (this.ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77.IndexOf(this.ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0caeca8c006aa254969aa17f736dafab307ade9ff(), 0) >= 0)
+		if (this.ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77.IndexOf(this.ALRANOR_StringTable.ALRANOR_0caeca8c006aa254969aa17f736dafab307ade9ff(), 0) >= 0)
 		{
 			maxTargets = 2;
 			ALRANOR_2c46047b790ac9e0a4871f3caf8a168008179e51 = -14;
 		}
 		// A unique attribute overrides the cap with its value floored. For example, "2.9" gives 2,
 		// and "0" leaves no splash targets at all.
-		if (this.wUniqueAttributes.ContainsKey(this.ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_85aea55fa36781caf818e5575cf64a5764d919b4f()))
+		if (this.wUniqueAttributes.ContainsKey(this.ALRANOR_StringTable.ALRANOR_85aea55fa36781caf818e5575cf64a5764d919b4f()))
 		{
-			maxTargets = Mathf.FloorToInt(UnityBuiltins.parseFloat(this.wUniqueAttributes[this.ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_85aea55fa36781caf818e5575cf64a5764d919b4f()]));
+			maxTargets = Mathf.FloorToInt(UnityBuiltins.parseFloat(this.wUniqueAttributes[this.ALRANOR_StringTable.ALRANOR_85aea55fa36781caf818e5575cf64a5764d919b4f()]));
 			ALRANOR_5d3d134abf95767b82d86397cac844cd1f95cda7 = 104;
 		}
 		for (int i = 0; i < this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count; i++)
@@ -73,7 +73,7 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 				layerMask = ~layerMask;
 				// The ray length is the object's local z scale. Trigger colliders and the two tag
 				// lookups do not count as blockers.
-				if (Physics.Raycast((Vector3)UnityRuntimeServices.GetProperty(this.ALRANOR_e9cedae67ae964c4e0a65edaa5230c3dc2ef7bbd, "position"), (Vector3)forward, out hit, base.transform.localScale.z, layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag(this.ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !hit.collider.CompareTag(this.ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()))
+				if (Physics.Raycast((Vector3)UnityRuntimeServices.GetProperty(this.ALRANOR_e9cedae67ae964c4e0a65edaa5230c3dc2ef7bbd, "position"), (Vector3)forward, out hit, base.transform.localScale.z, layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag(this.ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !hit.collider.CompareTag(this.ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()))
 				{
 					// This returns before the SetActive(false) at the end, so a blocked hit leaves
 					// this object active.
@@ -84,7 +84,7 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 			// matches, only that single target is hit, and splash is skipped.
 			if (this.ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308[closestIndex] == isDirectTarget)
 			{
-				ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 target = this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[closestIndex].GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+				ALRANOR_PlayerCharacter target = this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[closestIndex].GetComponent<ALRANOR_PlayerCharacter>();
 				ALRANOR_13d127da0699bf80a2009c2c7d96bcc82bc1e9fd = (int)(ALRANOR_2ebec90ab9ff9bd2f67ac0ab5bcc658a17a29788 + ALRANOR_add1ec4f82abbd39c35ee4cd0e425eeeabd517c1);
 				// A direct hit deals half of the base value.
 				float damageScale = 0.5f;
@@ -93,12 +93,12 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 					// This is the hit type used for the notification. The unique attribute forces
 					// type 1 for this call only.
 					int hitType = this.ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53;
-					if (this.wUniqueAttributes.ContainsKey(this.ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6c9a7ed5baf2864e097c26f3c8363670264a01faf()))
+					if (this.wUniqueAttributes.ContainsKey(this.ALRANOR_StringTable.ALRANOR_6c9a7ed5baf2864e097c26f3c8363670264a01faf()))
 					{
 						hitType = 1;
 						ALRANOR_5d3d134abf95767b82d86397cac844cd1f95cda7 = 57.5f;
 					}
-					this.ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(this.playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[closestIndex].transform.position), this.ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[closestIndex].transform.forward * -1f, hitType);
+					this.ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(this.playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[closestIndex].transform.position), this.ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[closestIndex].transform.forward * -1f, hitType);
 					ALRANOR_4800cd07e09c5abad3a32004667b2d41ee5283b1 = 68.5f + ALRANOR_2c46047b790ac9e0a4871f3caf8a168008179e51;
 				}
 				// This applies only when a non-zero player hits player 0, and only once the stored
@@ -117,7 +117,7 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 				// The statistic call is made only when this object belongs to player 0.
 				if (this.playerNum == 0)
 				{
-					this.ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(target.playerNum);
+					this.ALRANOR_GlobalState.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(target.playerNum);
 				}
 				if (this.pWeapon)
 				{
@@ -144,7 +144,7 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 					// The ray starts 0.4 behind the weapon along its forward axis and reaches 0.1
 					// past the target distance. Any non-trigger collider without either tag skips
 					// that target.
-					if (Physics.Raycast(new Vector3(rayOrigin.x, 1.2f, rayOrigin.z) - this.pWeapon.transform.TransformDirection(new Vector3(0f, 0f, 1f)) * 0.4f, toTarget.normalized, out obstacleHit, targetDistance + 0.1f, obstacleMask) && !obstacleHit.collider.isTrigger && !obstacleHit.collider.CompareTag(this.ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !obstacleHit.collider.CompareTag(this.ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()))
+					if (Physics.Raycast(new Vector3(rayOrigin.x, 1.2f, rayOrigin.z) - this.pWeapon.transform.TransformDirection(new Vector3(0f, 0f, 1f)) * 0.4f, toTarget.normalized, out obstacleHit, targetDistance + 0.1f, obstacleMask) && !obstacleHit.collider.isTrigger && !obstacleHit.collider.CompareTag(this.ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !obstacleHit.collider.CompareTag(this.ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()))
 					{
 						continue;
 					}
@@ -171,11 +171,11 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 							this.ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_681683c13714f7303d737f7d5704fb6d1dbcf413 = this.ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(this.ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
 							ALRANOR_034061f3e18a94b008f49fa2f4cf85538e360cb7 = (int)counterMarker;
 						}
-						((ALRANOR_70e7810173927cca4b28112355754a621d182903)targetsInRange[j].GetComponent(typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903))).ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(this.ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageMultiplier, this.ALRANOR_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, (float)this.willGrantExp, this.ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53, this.ALRANOR_173450901646f3b415a04da5abefa37679a65c3e, 1, this.ALRANOR_67541015dcf8f671e8229041f43030a5ebea239f, true, true, string.Empty, 0f, 0f, this.wUniqueAttributes, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(targetsInRange[j].transform.position), this.ALRANOR_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
+						((ALRANOR_EnemyBody)targetsInRange[j].GetComponent(typeof(ALRANOR_EnemyBody))).ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(this.ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageMultiplier, this.ALRANOR_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, (float)this.willGrantExp, this.ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53, this.ALRANOR_173450901646f3b415a04da5abefa37679a65c3e, 1, this.ALRANOR_67541015dcf8f671e8229041f43030a5ebea239f, true, true, string.Empty, 0f, 0f, this.wUniqueAttributes, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(targetsInRange[j].transform.position), this.ALRANOR_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
 						ALRANOR_2c46047b790ac9e0a4871f3caf8a168008179e51 = 78;
 						if (this.playerNum == 0)
 						{
-							this.ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(targetsInRange[j].GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>().ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
+							this.ALRANOR_GlobalState.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(targetsInRange[j].GetComponent<ALRANOR_EnemyAI>().ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
 							ALRANOR_f2d38277dbe2a67f4ac66d3eb9150d8ac3e3c1b2 = (int)hitMarker;
 						}
 						// Weapon usage is recorded once per volley, and only if the first entry

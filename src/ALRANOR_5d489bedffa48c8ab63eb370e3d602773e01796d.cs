@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
-public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBehaviour
+public partial class ALRANOR_SwingBox : MonoBehaviour
 {
     /// <summary>
     /// Stores the attack's settings, owner and PvP details, resets and resizes the object, then
@@ -87,20 +87,20 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
         float scaleZ = ALRANOR_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff.z;
         // Width defaults to the base scale's x and is replaced only when the weapon's attributes
         // hold this key. The stored text is parsed as a float.
-        if (wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3d35f3c93e9b480f228b2d4880a3fcf19c089e69f()))
+        if (wUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_3d35f3c93e9b480f228b2d4880a3fcf19c089e69f()))
         {
-            scaleX = UnityBuiltins.parseFloat(wUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3d35f3c93e9b480f228b2d4880a3fcf19c089e69f()]);
+            scaleX = UnityBuiltins.parseFloat(wUniqueAttributes[ALRANOR_StringTable.ALRANOR_3d35f3c93e9b480f228b2d4880a3fcf19c089e69f()]);
             ALRANOR_689bdd41cc18710fe62f7be90682a94dc6a2a7f8 = 17 - ALRANOR_432273840dec2a62d62b2f17acb9f94ca5e10802;
         }
-        if (wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d86216c2f56bf3524686c17c65f5d835351f2d73f()))
+        if (wUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_d86216c2f56bf3524686c17c65f5d835351f2d73f()))
         {
-            scaleZ = UnityBuiltins.parseFloat(wUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d86216c2f56bf3524686c17c65f5d835351f2d73f()]);
+            scaleZ = UnityBuiltins.parseFloat(wUniqueAttributes[ALRANOR_StringTable.ALRANOR_d86216c2f56bf3524686c17c65f5d835351f2d73f()]);
             ALRANOR_bf586c87dfb11749c096785a4a7ed61c90546b82 = (int)(ALRANOR_9453d68cf4c5e9922a45fe1aaa172db34be9ea9d - ALRANOR_2ebec90ab9ff9bd2f67ac0ab5bcc658a17a29788);
         }
         // The fixed 1.65 size applies only when the attribute read for depth is absent, so an
         // explicit depth attribute wins over it. When it applies, it also overrides a width read
         // from the first attribute.
-        if (ALRANOR_76b680032d363260c2e56c5c8a96400bbc16266d != 0 && !wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d86216c2f56bf3524686c17c65f5d835351f2d73f()))
+        if (ALRANOR_76b680032d363260c2e56c5c8a96400bbc16266d != 0 && !wUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_d86216c2f56bf3524686c17c65f5d835351f2d73f()))
         {
             scaleX = 1.65f;
             ALRANOR_65dcf04990c9c472aeeda1d4c1289cb1a67ef9e9 = 47.5f;

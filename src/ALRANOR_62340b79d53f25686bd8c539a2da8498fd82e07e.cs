@@ -3,7 +3,7 @@ using UnityEngine;
 // A pooled blood stain of the effects (ALRANOR_fe5e867a..., the manifest's bloodDecal): shown or hidden with its object; once placed, it wakes its
 // placement collider (DecalPlacementCollider), which clears the stain where another root's floor covers it.
 [System.Serializable]
-public class ALRANOR_62340b79d53f25686bd8c539a2da8498fd82e07e : MonoBehaviour
+public class ALRANOR_BloodDecal : MonoBehaviour
 {
     public void SetActive(bool isActive)
     {

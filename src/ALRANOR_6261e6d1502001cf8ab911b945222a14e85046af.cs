@@ -2,7 +2,7 @@ using UnityEngine;
 
 // The plain preferences (PrefsUtility in the readable files): a number is kept as an int, a flag as 1 or 0, as
 // PlayerPrefsX keeps it. The readers' second argument changes nothing that the code shows.
-public class ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af
+public class ALRANOR_PrefsUtility
 {
     public static void ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(object key, object value)
     {

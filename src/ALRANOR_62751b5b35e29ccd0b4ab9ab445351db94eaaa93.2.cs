@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehaviour
+public partial class ALRANOR_MainLoop : MonoBehaviour
 {
     /// <summary>
     /// Starts the repeating coroutines. Each is an endless loop, so each start adds one more
@@ -147,7 +147,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
     {
         while (true)
         {
-            ALRANOR_981e92c027540cae8bf56262707a20be3f334562 localPacket = null;
+            ALRANOR_WebRequest localPacket = null;
             
             // An empty queue is not an error; the loop just falls through to the 0.05 s wait and
             // checks again.
@@ -196,12 +196,12 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
             yield return new UnityEngine.WaitForSeconds(15f);
             ALRANOR_62f1f75f5538fd52393139f4698addbf3dc73cb4 = 96.5f - ALRANOR_ea5d4bcc7b93e65e7f4b50b0b663f82eae7d8c9b;
             
-            if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1)
+            if (ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1)
             {
                 ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_6f97f494ae5b364526851f49a61e57df494a257a();
                 
                 // Zero and negative values both take this branch.
-                if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e2f2457663eed9800b8744bb0b8035187cc5618d <= 0)
+                if (ALRANOR_WorldMap.ALRANOR_e2f2457663eed9800b8744bb0b8035187cc5618d <= 0)
                 {
                     ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_801608bc67697de67feccd8b57b475da218d03a4();
                 }
@@ -248,7 +248,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
         {
             yield return new UnityEngine.WaitForSeconds(5f);
             ALRANOR_4a7e30f48f3758ec17dadc1dbd6860c613b124a1 = (int)localConstant25;
-            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_184b8242902c722aaeba12fc73a9f13172525eb1();
+            ALRANOR_WorldMap.ALRANOR_184b8242902c722aaeba12fc73a9f13172525eb1();
             ALRANOR_62f1f75f5538fd52393139f4698addbf3dc73cb4 = 26;
         }
     }
@@ -294,15 +294,15 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
             yield return new UnityEngine.WaitForSeconds(0.5f);
             ALRANOR_ce94a15f551f04d5794f75f188edd11bd5bd2610 = (int)(25 + ALRANOR_4e012800fde3cbc512f7637932be2abf86cc1509);
             
-            if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1)
+            if (ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1)
             {
-                ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_4697f9e32cfa863290a759232a897ee39852a9a3(0, 250);
+                ALRANOR_GlobalTables.ALRANOR_4697f9e32cfa863290a759232a897ee39852a9a3(0, 250);
                 // Spaces the two halves apart so the work is split over two waits instead of one
                 // frame. The flag is not checked again before the second half, so it runs even if
                 // the flag changed during the wait.
                 yield return new UnityEngine.WaitForSeconds(0.5f);
                 ALRANOR_ce94a15f551f04d5794f75f188edd11bd5bd2610 = 20;
-                ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_4697f9e32cfa863290a759232a897ee39852a9a3(250, 500);
+                ALRANOR_GlobalTables.ALRANOR_4697f9e32cfa863290a759232a897ee39852a9a3(250, 500);
                 ALRANOR_997093bf2112ff5485bc9af3e036b46d8f2c3cee = (int)(90.25f + ALRANOR_4a7e30f48f3758ec17dadc1dbd6860c613b124a1);
             }
         }
@@ -398,11 +398,11 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
     {
         while (true)
         {
-            if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e2f2457663eed9800b8744bb0b8035187cc5618d > 0)
+            if (ALRANOR_WorldMap.ALRANOR_e2f2457663eed9800b8744bb0b8035187cc5618d > 0)
             {
                 // If this field holds zero or less, the wait is zero or less and the loop checks
                 // again almost at once.
-                yield return new UnityEngine.WaitForSeconds(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_c06cb50eecee5568d13355d1307046434c6857c6);
+                yield return new UnityEngine.WaitForSeconds(ALRANOR_WorldMap.ALRANOR_c06cb50eecee5568d13355d1307046434c6857c6);
             }
             else
             {
@@ -412,14 +412,14 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
             // All four conditions must hold: the parsed value is below 1, the first two flags
             // equal 1, and the third equals 0. The three calls below then run in order, in one
             // frame.
-            if (UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) < 1 &&
-                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 &&
-                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 &&
-                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0)
+            if (UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) < 1 &&
+                ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 &&
+                ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 &&
+                ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0)
             {
-                ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_dfceeed2b98f1d71387d09b940653dee7145b05a();
+                ALRANOR_GlobalTables.ALRANOR_dfceeed2b98f1d71387d09b940653dee7145b05a();
                 ALRANOR_41b95fb842a62ec149da7b4cb48464a64a9408ce = 69.5f;
-                ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_e7e29a89df482ef652caf2634f046dc54743e473();
+                ALRANOR_GlobalTables.ALRANOR_e7e29a89df482ef652caf2634f046dc54743e473();
                 ALRANOR_7147e3918b718b23cd1ec90544763472352e4fe3 = -21.75f;
                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_19abc06108b3fc096cdc690942bcb1724d320483();
                 ALRANOR_02ace97b01d715126d6f4ca3758032368dbf4778 = ALRANOR_9de25b4d17a4c13806addb23b304a8535e4463ee + ALRANOR_a14aefcbbd3a93d9877b10ccc297c5c0a1c9107e;

@@ -5,7 +5,7 @@ using UnityEngine.UI;
 using Boo.Lang;
 using UnityEngine;
 using UnityScript.Lang;
-public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngine.MonoBehaviour
+public partial class ALRANOR_MainLoop : UnityEngine.MonoBehaviour
 {
     /// <summary>
     /// Polls forever at 5-second intervals and first disconnects a mismatched account, then may
@@ -23,7 +23,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
             // Drop the link only when the account name shown by MPScript differs from the
             // signed-in account while connected; the MPScript and smartFox checks come after the
             // name and isConnected lookups, so a missing MPScript is read before it is tested.
-            if (!RuntimeServices.EqualityOperator(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f()), UnityRuntimeServices.GetProperty(MPScript, "accountName")) && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isConnected"), true) && RuntimeServices.ToBool(MPScript) && !RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "smartFox"), null))
+            if (!RuntimeServices.EqualityOperator(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f()), UnityRuntimeServices.GetProperty(MPScript, "accountName")) && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isConnected"), true) && RuntimeServices.ToBool(MPScript) && !RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "smartFox"), null))
             {
                 UnityRuntimeServices.Invoke(MPScript, "DisconnectFromMP", new object[] {
                     }, typeof(UnityEngine.MonoBehaviour));
@@ -31,12 +31,12 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
             // Reconnect only when every flag allows it: two settings equal 1, a third equals 0, no
             // connection is open or in progress, and single-player mode is off. Checking
             // isTryingConnection keeps a second attempt from starting while one is pending.
-            if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1 && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isConnected"), false) && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isTryingConnection"), false) && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 0 && !ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn)
+            if (ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1 && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isConnected"), false) && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isTryingConnection"), false) && ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 0 && !ALRANOR_HudBuilder.singlePlayerOn)
             {
                 // A set flag skips this attempt but keeps the loop running, so the check comes
                 // back on the next 5-second tick instead of stopping.
-                if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_9a25a94c36d7d9930880e7a55405af077b414180) continue;
-                ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ConnectToServer();
+                if (ALRANOR_WorldMap.ALRANOR_9a25a94c36d7d9930880e7a55405af077b414180) continue;
+                ALRANOR_ServerSettings.ConnectToServer();
                 ALRANOR_8dfae6c44f5c723e0a6fa018c5a58e8837355685 = 81.5f;
             }
         }
@@ -72,31 +72,31 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
             // of one cycle.
             yield return new UnityEngine.WaitForSeconds(.5f);
             ALRANOR_d28e28958b9f6d4db77bc86b343c93246f0fcfb2 = ((int) (88 - ALRANOR_60eb018168df1c0759913be1ea9d69475235c6ac));
-            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_1a0525d33f3efe3d846e83f3dfa7b2d5035b0cf2();
+            ALRANOR_PlayerRegistry.ALRANOR_1a0525d33f3efe3d846e83f3dfa7b2d5035b0cf2();
             ALRANOR_886be77f6630ce7b4677c54d1feeeb0ab3cc6e35 = -29.5f;
             yield return new UnityEngine.WaitForSeconds(.5f);
             ALRANOR_d8e45f033426ef5c78dbabcb4234d10caeaa8a93 = ((int) (a));
-            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_1a0525d33f3efe3d846e83f3dfa7b2d5035b0cf2();
+            ALRANOR_PlayerRegistry.ALRANOR_1a0525d33f3efe3d846e83f3dfa7b2d5035b0cf2();
             ALRANOR_997093bf2112ff5485bc9af3e036b46d8f2c3cee = ((int) (ALRANOR_60eb018168df1c0759913be1ea9d69475235c6ac + ALRANOR_4ee689a4930cca05af6cf163a429ff5a1d24adc9));
             yield return new UnityEngine.WaitForSeconds(.5f);
             ALRANOR_abb0c641203036398c6c56c2184a79e2f959491f = ((int) (b));
-            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_1a0525d33f3efe3d846e83f3dfa7b2d5035b0cf2();
+            ALRANOR_PlayerRegistry.ALRANOR_1a0525d33f3efe3d846e83f3dfa7b2d5035b0cf2();
             ALRANOR_886be77f6630ce7b4677c54d1feeeb0ab3cc6e35 = -17f;
             yield return new UnityEngine.WaitForSeconds(.5f);
             ALRANOR_886be77f6630ce7b4677c54d1feeeb0ab3cc6e35 = 75 + ALRANOR_a78af96ab817b8f448e24ca9d374a7ae38847ec9;
-            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_1a0525d33f3efe3d846e83f3dfa7b2d5035b0cf2();
+            ALRANOR_PlayerRegistry.ALRANOR_1a0525d33f3efe3d846e83f3dfa7b2d5035b0cf2();
             ALRANOR_04893f0e6e888c74138a2d063d77abd3b52a11bc = 88f;
-            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
+            ALRANOR_PlayerRegistry.ALRANOR_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
             ALRANOR_7147e3918b718b23cd1ec90544763472352e4fe3 = 192.25f;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
+            ALRANOR_GlobalState.ALRANOR_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
             ALRANOR_04893f0e6e888c74138a2d063d77abd3b52a11bc = ALRANOR_a78af96ab817b8f448e24ca9d374a7ae38847ec9 + ALRANOR_7147e3918b718b23cd1ec90544763472352e4fe3;
-            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_bd57cb7872bacc45e48566698d8e6491e5e40d0c();
+            ALRANOR_PlayerRegistry.ALRANOR_bd57cb7872bacc45e48566698d8e6491e5e40d0c();
             ALRANOR_01f54bdedc06c4badfa8bc87f51eb04f3275e3fd = ((int) (ALRANOR_abb0c641203036398c6c56c2184a79e2f959491f - ALRANOR_51ae69260e9c7b771467937b6b4b55cbed68306a));
-            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();
+            ALRANOR_PlayerRegistry.ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();
             ALRANOR_a78af96ab817b8f448e24ca9d374a7ae38847ec9 = ALRANOR_997093bf2112ff5485bc9af3e036b46d8f2c3cee + ALRANOR_997093bf2112ff5485bc9af3e036b46d8f2c3cee;
-            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
+            ALRANOR_GlobalTables.ALRANOR_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
             ALRANOR_a78af96ab817b8f448e24ca9d374a7ae38847ec9 = ((int) (ALRANOR_997093bf2112ff5485bc9af3e036b46d8f2c3cee - ALRANOR_4ca7b813b72f9c23287028d8044936c2eff979c7));
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();
+            ALRANOR_GlobalState.ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();
             ALRANOR_4a7e30f48f3758ec17dadc1dbd6860c613b124a1 = ALRANOR_abb30a626bf7414ae1978c708c297ca3bb1b8076 + ALRANOR_ea5d4bcc7b93e65e7f4b50b0b663f82eae7d8c9b;
             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_eb388371333ba0d08ba655642ecc3eaf97ca2819();
             ALRANOR_bd89d8bed2f4154dfe30d73428b8b1cd95e4d0ca = -53.5f;
@@ -118,11 +118,11 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
         float a = -54.5f;
         // State is saved on quit only when this setting equals 1; with any other value the quit
         // skips straight to disconnecting.
-        if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5f7ec4184eff02c7e5697d875e946de968324887 == 1)
+        if (ALRANOR_GlobalState.ALRANOR_5f7ec4184eff02c7e5697d875e946de968324887 == 1)
         {
             ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_19a6abb50d1f78b96a6b40fe916077c3f1462eff(true);
             ALRANOR_c57e1b0232435424928152ef6fb0b8030d90f3bd = 57 + ALRANOR_6b06fdef3ab0515d6500578c2fc16031dacf160f;
-            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(true);
+            ALRANOR_GlobalTables.ALRANOR_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(true);
             ALRANOR_60eb018168df1c0759913be1ea9d69475235c6ac = 31.25f + ALRANOR_997093bf2112ff5485bc9af3e036b46d8f2c3cee;
             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
             ALRANOR_886be77f6630ce7b4677c54d1feeeb0ab3cc6e35 = 24.25f;
@@ -134,7 +134,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
         if (RuntimeServices.ToBool(MPScript) && !RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "smartFox"), null))
         {
             // This call runs before DisconnectFromMP, while the connection is still up.
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_63caf82a9f0d46c8984e143c4bcdd8ed8cdf833f();
+            ALRANOR_GlobalState.ALRANOR_63caf82a9f0d46c8984e143c4bcdd8ed8cdf833f();
             UnityRuntimeServices.Invoke(MPScript, "DisconnectFromMP", new object[] {
                 }, typeof(UnityEngine.MonoBehaviour));
             ALRANOR_997093bf2112ff5485bc9af3e036b46d8f2c3cee = ((int) (a));

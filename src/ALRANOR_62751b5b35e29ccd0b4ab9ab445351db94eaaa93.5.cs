@@ -3,7 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehaviour
+public partial class ALRANOR_MainLoop : MonoBehaviour
 {
     [Serializable]
     internal sealed partial class bw : Boo.Lang.GenericGenerator<WaitForSeconds>
@@ -16,7 +16,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
         [Serializable]
         internal sealed class bx : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {
-            internal ALRANOR_981e92c027540cae8bf56262707a20be3f334562 request;
+            internal ALRANOR_WebRequest request;
 
             public bx()
             {
@@ -36,7 +36,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
                 }
                 if (this._state == 2)
                 {
-                    ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_ffe81eb3c09ff7d40c95e611a8768f7f0e692eeb = (int)(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_4ca7b813b72f9c23287028d8044936c2eff979c7 + ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_4a7e30f48f3758ec17dadc1dbd6860c613b124a1);
+                    ALRANOR_MainLoop.ALRANOR_ffe81eb3c09ff7d40c95e611a8768f7f0e692eeb = (int)(ALRANOR_MainLoop.ALRANOR_4ca7b813b72f9c23287028d8044936c2eff979c7 + ALRANOR_MainLoop.ALRANOR_4a7e30f48f3758ec17dadc1dbd6860c613b124a1);
                     // Keep polling the same request until this check returns true. The queue is
                     // not touched in the meantime, so at most one request is ever in flight.
                     if (!this.request.ALRANOR_7cb30c8ea7f0bf16c08163e0170222e1d91c0898())
@@ -51,7 +51,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
                 }
                 if (this._state == 3)
                 {
-                    ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_240af61247f125604867ed8d2c90920035f20c92 = 129f;
+                    ALRANOR_MainLoop.ALRANOR_240af61247f125604867ed8d2c90920035f20c92 = 129f;
                 }
                 // Clear the finished request so it is not kept alive while the queue is empty.
                 this.request = null;
@@ -63,7 +63,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
                     // second time by this loop.
                     this.request = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Dequeue();
                     ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_dfServerObject.ALRANOR_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(this.request);
-                    ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_e0a182a5cb56cb7eae395c84046a0918ed14575b = (int)(48.75f + ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_8dfae6c44f5c723e0a6fa018c5a58e8837355685);
+                    ALRANOR_MainLoop.ALRANOR_e0a182a5cb56cb7eae395c84046a0918ed14575b = (int)(48.75f + ALRANOR_MainLoop.ALRANOR_8dfae6c44f5c723e0a6fa018c5a58e8837355685);
                     // A request that completes immediately skips the per-frame polling and goes
                     // straight to the 0.05 s wait below.
                     if (!this.request.ALRANOR_7cb30c8ea7f0bf16c08163e0170222e1d91c0898())
@@ -101,15 +101,15 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
             /// </summary>
             internal int cycleCount;
 
-            internal List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> trackedObjects;
+            internal List<ALRANOR_SearchBox> trackedObjects;
 
             internal int checkedCount;
 
-            internal ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 trackedObject;
+            internal ALRANOR_SearchBox trackedObject;
 
             internal System.Collections.IEnumerator trackedEnumerator;
 
-            internal Dictionary<int, ALRANOR_691fae3234a772cc84addbce07dc33943c804958>.ValueCollection units;
+            internal Dictionary<int, ALRANOR_EnemyHandler>.ValueCollection units;
 
             internal float minAttackValue;
 
@@ -125,11 +125,11 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
 
             internal int movingCount;
 
-            internal ALRANOR_691fae3234a772cc84addbce07dc33943c804958 unit;
+            internal ALRANOR_EnemyHandler unit;
 
-            internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attack;
+            internal ALRANOR_EnemyAttack attack;
 
-            internal ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f movement;
+            internal ALRANOR_EnemyAI movement;
 
             internal int skipCount;
 
@@ -158,27 +158,27 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
                 }
                 if (this._state == 2)
                 {
-                    ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_ffe81eb3c09ff7d40c95e611a8768f7f0e692eeb = (int)(seedA);
-                    ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_825236f32404f12c326791f7e6d907fb52fea593 *= (-1);
-                    ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_9515a70967dae533c4e896022feec5da4d49ba85 = (int)(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_886be77f6630ce7b4677c54d1feeeb0ab3cc6e35 + ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_abb0c641203036398c6c56c2184a79e2f959491f);
+                    ALRANOR_MainLoop.ALRANOR_ffe81eb3c09ff7d40c95e611a8768f7f0e692eeb = (int)(seedA);
+                    ALRANOR_GlobalTables.ALRANOR_825236f32404f12c326791f7e6d907fb52fea593 *= (-1);
+                    ALRANOR_MainLoop.ALRANOR_9515a70967dae533c4e896022feec5da4d49ba85 = (int)(ALRANOR_MainLoop.ALRANOR_886be77f6630ce7b4677c54d1feeeb0ab3cc6e35 + ALRANOR_MainLoop.ALRANOR_abb0c641203036398c6c56c2184a79e2f959491f);
                     // Resetting to 0 here and incrementing below leaves the counter at 1, which
                     // skips exactly one tick before the next check.
                     if (this.cycleCount >= 2)
                     {
                         this.cycleCount = 0;
-                        ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_41b95fb842a62ec149da7b4cb48464a64a9408ce = ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_a14aefcbbd3a93d9877b10ccc297c5c0a1c9107e - ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_545e72b0f189414453d7b245135e8dc8b85673a7;
+                        ALRANOR_MainLoop.ALRANOR_41b95fb842a62ec149da7b4cb48464a64a9408ce = ALRANOR_MainLoop.ALRANOR_a14aefcbbd3a93d9877b10ccc297c5c0a1c9107e - ALRANOR_MainLoop.ALRANOR_545e72b0f189414453d7b245135e8dc8b85673a7;
                         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_c27dd12ba8fe19fd053badc4602e3d793dd4ac07();
-                        ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_4a7e30f48f3758ec17dadc1dbd6860c613b124a1 = 50 + ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_6b06fdef3ab0515d6500578c2fc16031dacf160f;
-                        ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_67045ef1f9fca8b7dc621a1af619ac5aacd51b61();
-                        ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_545e72b0f189414453d7b245135e8dc8b85673a7 = ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_04893f0e6e888c74138a2d063d77abd3b52a11bc - ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_51ae69260e9c7b771467937b6b4b55cbed68306a;
+                        ALRANOR_MainLoop.ALRANOR_4a7e30f48f3758ec17dadc1dbd6860c613b124a1 = 50 + ALRANOR_MainLoop.ALRANOR_6b06fdef3ab0515d6500578c2fc16031dacf160f;
+                        ALRANOR_PrefsUtility.ALRANOR_67045ef1f9fca8b7dc621a1af619ac5aacd51b61();
+                        ALRANOR_MainLoop.ALRANOR_545e72b0f189414453d7b245135e8dc8b85673a7 = ALRANOR_MainLoop.ALRANOR_04893f0e6e888c74138a2d063d77abd3b52a11bc - ALRANOR_MainLoop.ALRANOR_51ae69260e9c7b771467937b6b4b55cbed68306a;
                         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_dbcc8d491a94bb77367f5a3da1dbaa14a81476ca();
-                        ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_997093bf2112ff5485bc9af3e036b46d8f2c3cee = 86;
-                        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e((object)(false));
-                        ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_01f54bdedc06c4badfa8bc87f51eb04f3275e3fd = (int)(31.75f + ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_886be77f6630ce7b4677c54d1feeeb0ab3cc6e35);
+                        ALRANOR_MainLoop.ALRANOR_997093bf2112ff5485bc9af3e036b46d8f2c3cee = 86;
+                        ALRANOR_GlobalTables.ALRANOR_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e((object)(false));
+                        ALRANOR_MainLoop.ALRANOR_01f54bdedc06c4badfa8bc87f51eb04f3275e3fd = (int)(31.75f + ALRANOR_MainLoop.ALRANOR_886be77f6630ce7b4677c54d1feeeb0ab3cc6e35);
                     }
                     // Both flags must equal 1. Otherwise only the counter advances and no values
                     // are read or stored.
-                    if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1 && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1)
+                    if (ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1 && ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1)
                     {
                         this.trackedObjects = ExplorationRegistry.all;
                         this.checkedCount = 0;
@@ -187,8 +187,8 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
                         {
                             object current;
                             current = this.trackedEnumerator.Current;
-                            if (!(current is ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87)) current = Boo.Lang.Runtime.RuntimeServices.Coerce(current, typeof(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87));
-                            this.trackedObject = (ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87)current;
+                            if (!(current is ALRANOR_SearchBox)) current = Boo.Lang.Runtime.RuntimeServices.Coerce(current, typeof(ALRANOR_SearchBox));
+                            this.trackedObject = (ALRANOR_SearchBox)current;
                             // Null entries and objects marked exempt are left out of the count.
                             if (this.trackedObject != null && !this.trackedObject.exemptFromChecks)
                             {
@@ -197,26 +197,26 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
                         }
                         // Strictly greater, so a count equal to the stored maximum causes no
                         // write. The stored value only ever rises through this path.
-                        if (this.checkedCount > System.Convert.ToInt64(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b9985900d912265ce09c95a1e57d22604d395cb6f())))
+                        if (this.checkedCount > System.Convert.ToInt64(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_b9985900d912265ce09c95a1e57d22604d395cb6f())))
                         {
-                            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b9985900d912265ce09c95a1e57d22604d395cb6f(), (object)(this.checkedCount));
-                            ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_9de25b4d17a4c13806addb23b304a8535e4463ee = 77f;
+                            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_b9985900d912265ce09c95a1e57d22604d395cb6f(), (object)(this.checkedCount));
+                            ALRANOR_MainLoop.ALRANOR_9de25b4d17a4c13806addb23b304a8535e4463ee = 77f;
                         }
                         // The second limit is only checked while this flag is set. It uses the
                         // same count but a separate stored key.
-                        if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && this.checkedCount > System.Convert.ToInt64(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2958ed071469df0bf3ba6f4ee61427b78af05197f())))
+                        if (ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && this.checkedCount > System.Convert.ToInt64(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_2958ed071469df0bf3ba6f4ee61427b78af05197f())))
                         {
-                            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2958ed071469df0bf3ba6f4ee61427b78af05197f(), (object)(this.checkedCount));
-                            ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_8dfae6c44f5c723e0a6fa018c5a58e8837355685 = ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_abb30a626bf7414ae1978c708c297ca3bb1b8076 + ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_02ace97b01d715126d6f4ca3758032368dbf4778;
+                            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_2958ed071469df0bf3ba6f4ee61427b78af05197f(), (object)(this.checkedCount));
+                            ALRANOR_MainLoop.ALRANOR_8dfae6c44f5c723e0a6fa018c5a58e8837355685 = ALRANOR_MainLoop.ALRANOR_abb30a626bf7414ae1978c708c297ca3bb1b8076 + ALRANOR_MainLoop.ALRANOR_02ace97b01d715126d6f4ca3758032368dbf4778;
                         }
-                        this.units = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Values;
+                        this.units = ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Values;
                         // The minimums start from the stored values rather than from this pass's
                         // first unit. A unit only causes a write when it is below everything
                         // recorded before.
-                        this.minAttackValue = System.Convert.ToSingle(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a1a3c06666e8e9008b5014d49a118fe200ca5eaff()));
+                        this.minAttackValue = System.Convert.ToSingle(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_a1a3c06666e8e9008b5014d49a118fe200ca5eaff()));
                         this.detachedCount = 0;
-                        this.minWalkSpeed = System.Convert.ToSingle(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0d56dd9e1f6c4c99ce5979e32e51738432c96f7ef()));
-                        this.minRunSpeed = System.Convert.ToSingle(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5cb8816f3ff318b5ab82e27c931a4ede9cace398f()));
+                        this.minWalkSpeed = System.Convert.ToSingle(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_0d56dd9e1f6c4c99ce5979e32e51738432c96f7ef()));
+                        this.minRunSpeed = System.Convert.ToSingle(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_5cb8816f3ff318b5ab82e27c931a4ede9cace398f()));
                         this.total = 0;
                         this.stillCount = 0;
                         this.movingCount = 0;
@@ -225,8 +225,8 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
                         {
                             object currentUnit;
                             currentUnit = this.unitEnumerator.Current;
-                            if (!(currentUnit is ALRANOR_691fae3234a772cc84addbce07dc33943c804958)) currentUnit = Boo.Lang.Runtime.RuntimeServices.Coerce(currentUnit, typeof(ALRANOR_691fae3234a772cc84addbce07dc33943c804958));
-                            this.unit = (ALRANOR_691fae3234a772cc84addbce07dc33943c804958)currentUnit;
+                            if (!(currentUnit is ALRANOR_EnemyHandler)) currentUnit = Boo.Lang.Runtime.RuntimeServices.Coerce(currentUnit, typeof(ALRANOR_EnemyHandler));
+                            this.unit = (ALRANOR_EnemyHandler)currentUnit;
                             this.attack = this.unit.attackComponent;
                             UnityScript.Lang.UnityRuntimeServices.Update(this.unitEnumerator, (object)(this.unit));
                             this.movement = this.unit.movementComponent;
@@ -237,9 +237,9 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
                             if (this.attack.ALRANOR_669efd5cc637f2e7cb6f2383892e041264dc2094 && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.attack.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67) >= this.minAttackValue))
                             {
                                 this.minAttackValue = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.attack.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67);
-                                ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_240af61247f125604867ed8d2c90920035f20c92 = ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_6b06fdef3ab0515d6500578c2fc16031dacf160f - ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_8dfae6c44f5c723e0a6fa018c5a58e8837355685;
-                                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a1a3c06666e8e9008b5014d49a118fe200ca5eaff(), (object)(this.minAttackValue));
-                                ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_d8e45f033426ef5c78dbabcb4234d10caeaa8a93 = 62;
+                                ALRANOR_MainLoop.ALRANOR_240af61247f125604867ed8d2c90920035f20c92 = ALRANOR_MainLoop.ALRANOR_6b06fdef3ab0515d6500578c2fc16031dacf160f - ALRANOR_MainLoop.ALRANOR_8dfae6c44f5c723e0a6fa018c5a58e8837355685;
+                                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_a1a3c06666e8e9008b5014d49a118fe200ca5eaff(), (object)(this.minAttackValue));
+                                ALRANOR_MainLoop.ALRANOR_d8e45f033426ef5c78dbabcb4234d10caeaa8a93 = 62;
                             }
                             // This goes through Unity's bool conversion, so a destroyed main body
                             // counts as detached as well as a null one.
@@ -255,23 +255,23 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
                                 if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.movement.hidden_runSpeed) >= this.minRunSpeed))
                                 {
                                     this.minRunSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.movement.hidden_runSpeed);
-                                    ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_ffe81eb3c09ff7d40c95e611a8768f7f0e692eeb = (int)(73.75f + ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_6b06fdef3ab0515d6500578c2fc16031dacf160f);
-                                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5cb8816f3ff318b5ab82e27c931a4ede9cace398f(), (object)(this.minRunSpeed));
-                                    ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_997093bf2112ff5485bc9af3e036b46d8f2c3cee = (int)(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_4a7e30f48f3758ec17dadc1dbd6860c613b124a1 - ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_51ae69260e9c7b771467937b6b4b55cbed68306a);
+                                    ALRANOR_MainLoop.ALRANOR_ffe81eb3c09ff7d40c95e611a8768f7f0e692eeb = (int)(73.75f + ALRANOR_MainLoop.ALRANOR_6b06fdef3ab0515d6500578c2fc16031dacf160f);
+                                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_5cb8816f3ff318b5ab82e27c931a4ede9cace398f(), (object)(this.minRunSpeed));
+                                    ALRANOR_MainLoop.ALRANOR_997093bf2112ff5485bc9af3e036b46d8f2c3cee = (int)(ALRANOR_MainLoop.ALRANOR_4a7e30f48f3758ec17dadc1dbd6860c613b124a1 - ALRANOR_MainLoop.ALRANOR_51ae69260e9c7b771467937b6b4b55cbed68306a);
                                 }
                                 if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.movement.hidden_walkSpeed) >= this.minWalkSpeed))
                                 {
                                     this.minWalkSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.movement.hidden_walkSpeed);
-                                    ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_00fecdaba88d1cca581c59ed036fd44e22825a66 = (int)(seedB);
-                                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0d56dd9e1f6c4c99ce5979e32e51738432c96f7ef(), (object)(this.minWalkSpeed));
-                                    ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_01f54bdedc06c4badfa8bc87f51eb04f3275e3fd = (int)(24.5f + ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_7f8fd5a5f5a3e9459f853606a26c789c47f0e4f6);
+                                    ALRANOR_MainLoop.ALRANOR_00fecdaba88d1cca581c59ed036fd44e22825a66 = (int)(seedB);
+                                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_0d56dd9e1f6c4c99ce5979e32e51738432c96f7ef(), (object)(this.minWalkSpeed));
+                                    ALRANOR_MainLoop.ALRANOR_01f54bdedc06c4badfa8bc87f51eb04f3275e3fd = (int)(24.5f + ALRANOR_MainLoop.ALRANOR_7f8fd5a5f5a3e9459f853606a26c789c47f0e4f6);
                                 }
                                 if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.movement.ALRANOR_a6c6f5fdeec51b390540704d4ff9a7aea2061218) >= this.minWalkSpeed))
                                 {
                                     this.minWalkSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.movement.ALRANOR_a6c6f5fdeec51b390540704d4ff9a7aea2061218);
-                                    ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_4ee689a4930cca05af6cf163a429ff5a1d24adc9 = (int)(60 - ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_01f54bdedc06c4badfa8bc87f51eb04f3275e3fd);
-                                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0d56dd9e1f6c4c99ce5979e32e51738432c96f7ef(), (object)(this.minWalkSpeed));
-                                    ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_a78af96ab817b8f448e24ca9d374a7ae38847ec9 = 13 - ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_abb0c641203036398c6c56c2184a79e2f959491f;
+                                    ALRANOR_MainLoop.ALRANOR_4ee689a4930cca05af6cf163a429ff5a1d24adc9 = (int)(60 - ALRANOR_MainLoop.ALRANOR_01f54bdedc06c4badfa8bc87f51eb04f3275e3fd);
+                                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_0d56dd9e1f6c4c99ce5979e32e51738432c96f7ef(), (object)(this.minWalkSpeed));
+                                    ALRANOR_MainLoop.ALRANOR_a78af96ab817b8f448e24ca9d374a7ae38847ec9 = 13 - ALRANOR_MainLoop.ALRANOR_abb0c641203036398c6c56c2184a79e2f959491f;
                                 }
                             }
                             this.skipCount = 0;
@@ -280,7 +280,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
                             if (!(this.movement.ALRANOR_0571f3b4869a9128d1b6e18954d7923223078be8.x <= -9000) && !this.movement.ALRANOR_3a862fb53792a74813115b8ccb0ceb553376236f)
                             {
                                 this.movingCount++;
-                                ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_a14aefcbbd3a93d9877b10ccc297c5c0a1c9107e = (int)(seedC);
+                                ALRANOR_MainLoop.ALRANOR_a14aefcbbd3a93d9877b10ccc297c5c0a1c9107e = (int)(seedC);
                                 // Manhattan distance on the ground plane only, with height
                                 // ignored. For example, a previous position of (1, 0, 2) and a
                                 // current position of (1.01, 0, 2.005) gives 0.01 + 0.005 = 0.015.
@@ -292,33 +292,33 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
                                 if (!(this.distance >= 0.02f) && !(this.movement.gameObject.transform.position.y > 0.25f) && !this.movement.ALRANOR_d40bbce0ed26fe676c3aac600390129221f1c82d())
                                 {
                                     this.stillCount++;
-                                    ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_7147e3918b718b23cd1ec90544763472352e4fe3 = 62.25f;
+                                    ALRANOR_MainLoop.ALRANOR_7147e3918b718b23cd1ec90544763472352e4fe3 = 62.25f;
                                 }
                             }
                             // The position has to be saved after the comparison above. Saving it
                             // first would make every distance 0. This is also what clears the
                             // -9000 marker after a unit's first check.
                             this.movement.ALRANOR_0571f3b4869a9128d1b6e18954d7923223078be8 = this.movement.gameObject.transform.position;
-                            ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_d8e45f033426ef5c78dbabcb4234d10caeaa8a93 = (int)(seedD);
+                            ALRANOR_MainLoop.ALRANOR_d8e45f033426ef5c78dbabcb4234d10caeaa8a93 = (int)(seedD);
                         }
                         // Detached units are stored only when there are more of them than the
                         // recorded maximum.
-                        if (this.detachedCount > System.Convert.ToInt64(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ff5b6f9328883bc4b8f79a09fb11f07cb8918495f())))
+                        if (this.detachedCount > System.Convert.ToInt64(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_ff5b6f9328883bc4b8f79a09fb11f07cb8918495f())))
                         {
-                            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ff5b6f9328883bc4b8f79a09fb11f07cb8918495f(), (object)(this.detachedCount));
-                            ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_545e72b0f189414453d7b245135e8dc8b85673a7 = ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_b4224ca3cabaa7d2efdb86f2747e0c5e23f718c0 + ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_9515a70967dae533c4e896022feec5da4d49ba85;
+                            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_ff5b6f9328883bc4b8f79a09fb11f07cb8918495f(), (object)(this.detachedCount));
+                            ALRANOR_MainLoop.ALRANOR_545e72b0f189414453d7b245135e8dc8b85673a7 = ALRANOR_MainLoop.ALRANOR_b4224ca3cabaa7d2efdb86f2747e0c5e23f718c0 + ALRANOR_MainLoop.ALRANOR_9515a70967dae533c4e896022feec5da4d49ba85;
                         }
                         // Recorded only when still units are at least as many as moving ones and
                         // also exceed the stored count. With 0 moving and 0 still, nothing is
                         // written unless the stored value is negative.
-                        if (this.stillCount >= this.movingCount && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_af61dda85059d09379309ed9d30c844e3a48741af())) < this.stillCount)
+                        if (this.stillCount >= this.movingCount && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_af61dda85059d09379309ed9d30c844e3a48741af())) < this.stillCount)
                         {
-                            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_af61dda85059d09379309ed9d30c844e3a48741af(), (object)(this.stillCount));
-                            ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_d8e45f033426ef5c78dbabcb4234d10caeaa8a93 = (int)(13 + ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_9de25b4d17a4c13806addb23b304a8535e4463ee);
+                            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_af61dda85059d09379309ed9d30c844e3a48741af(), (object)(this.stillCount));
+                            ALRANOR_MainLoop.ALRANOR_d8e45f033426ef5c78dbabcb4234d10caeaa8a93 = (int)(13 + ALRANOR_MainLoop.ALRANOR_9de25b4d17a4c13806addb23b304a8535e4463ee);
                         }
                     }
-                    ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_6607dda022be0efede3153ffc69556b1e36d3434();
-                    ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_886be77f6630ce7b4677c54d1feeeb0ab3cc6e35 = 77.75f - ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_b21046db3baaae54dbb7b3eeab62a68a6d0cb31a;
+                    ALRANOR_PrefsUtility.ALRANOR_6607dda022be0efede3153ffc69556b1e36d3434();
+                    ALRANOR_MainLoop.ALRANOR_886be77f6630ce7b4677c54d1feeeb0ab3cc6e35 = 77.75f - ALRANOR_MainLoop.ALRANOR_b21046db3baaae54dbb7b3eeab62a68a6d0cb31a;
                 }
                 else
                 {
@@ -327,7 +327,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
                     this.cycleCount = 0;
                 }
                 this.cycleCount++;
-                ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_8aed7efc1a252704184882ad167b51480c65e33a = 125.5f;
+                ALRANOR_MainLoop.ALRANOR_8aed7efc1a252704184882ad167b51480c65e33a = 125.5f;
                 // State 2 resumes in the check branch above. The routine never returns false by
                 // itself, so it runs until the coroutine is stopped.
                 return Yield(2, new WaitForSeconds((float)30));
@@ -342,13 +342,13 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
     [Serializable]
     internal sealed class cl : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
-        internal ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 owner;
+        internal ALRANOR_MainLoop owner;
 
         /// <summary>
         /// The owner is passed on to each enumerator, because the enumerator needs it for
         /// StartCoroutine.
         /// </summary>
-        public cl(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 self_)
+        public cl(ALRANOR_MainLoop self_)
         {
             owner = self_;
         }
@@ -363,9 +363,9 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
         {
             internal bool reported;
 
-            internal ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 owner;
+            internal ALRANOR_MainLoop owner;
 
-            public cm(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 self_)
+            public cm(ALRANOR_MainLoop self_)
             {
                 owner = self_;
             }
@@ -382,19 +382,19 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
                 }
                 if (this._state == 2)
                 {
-                    ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_4a7e30f48f3758ec17dadc1dbd6860c613b124a1 = (int)(82 - ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_eddba2a238956a8707af992d8c82b1cc8f3538fe);
+                    ALRANOR_MainLoop.ALRANOR_4a7e30f48f3758ec17dadc1dbd6860c613b124a1 = (int)(82 - ALRANOR_MainLoop.ALRANOR_eddba2a238956a8707af992d8c82b1cc8f3538fe);
                     // Reset every tick, so it only reflects whether the flag was sent on this
                     // tick.
                     this.reported = false;
                     // Requires at least 30 s since the stored time, two flags equal to 1 and three
                     // flags equal to 0. If any of these fails, the flag is not sent this tick.
-                    if (!(Time.realtimeSinceStartup - ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_5c8edcec402ae8f3b87939ac66f8091cb728c3da < 30) && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0 && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_bac87725c1512c12c4cbb17485a6c34202520ebd == 0 && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 0)
+                    if (!(Time.realtimeSinceStartup - ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_5c8edcec402ae8f3b87939ac66f8091cb728c3da < 30) && ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 && ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0 && ALRANOR_GlobalState.ALRANOR_bac87725c1512c12c4cbb17485a6c34202520ebd == 0 && ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 0)
                     {
                         // Sends the value 1 under the shown key.
-                        ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_4810693981e067765f669be4e5809e0d6315b727((object)(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_720be20d184c24d218655020b4e15f810b63f3d6f()), (object)(1));
-                        ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_886be77f6630ce7b4677c54d1feeeb0ab3cc6e35 = ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_eddba2a238956a8707af992d8c82b1cc8f3538fe - ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_d28e28958b9f6d4db77bc86b343c93246f0fcfb2;
+                        ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_4810693981e067765f669be4e5809e0d6315b727((object)(ALRANOR_StringTable.ALRANOR_720be20d184c24d218655020b4e15f810b63f3d6f()), (object)(1));
+                        ALRANOR_MainLoop.ALRANOR_886be77f6630ce7b4677c54d1feeeb0ab3cc6e35 = ALRANOR_MainLoop.ALRANOR_eddba2a238956a8707af992d8c82b1cc8f3538fe - ALRANOR_MainLoop.ALRANOR_d28e28958b9f6d4db77bc86b343c93246f0fcfb2;
                         this.reported = true;
-                        ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_04893f0e6e888c74138a2d063d77abd3b52a11bc = 126.25f;
+                        ALRANOR_MainLoop.ALRANOR_04893f0e6e888c74138a2d063d77abd3b52a11bc = 126.25f;
                     }
                     // Measured against a different timestamp from the flag check above, so the two
                     // 30 s windows are independent.

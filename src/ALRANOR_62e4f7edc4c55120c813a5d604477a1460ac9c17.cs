@@ -5,7 +5,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
-public class ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17 : MonoBehaviour
+public class ALRANOR_TextureBaker : MonoBehaviour
 {
     [NonSerialized]
     public static GameObject cam;
@@ -26,7 +26,7 @@ public class ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17 : MonoBehaviour
     public static Shader ALRANOR_10e39782c0ebdd897411fe3aa0d64fb9c9207c22;
 
     [NonSerialized]
-    public static ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17 instance;
+    public static ALRANOR_TextureBaker instance;
 
     /// <summary>
     /// Keeps one instance; any later copy destroys its whole game object.
@@ -107,7 +107,7 @@ public class ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17 : MonoBehaviour
         {
             if (!materialSettings[i].Key)
             {
-                Debug.LogWarning(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8bcea499dcf69b0b8b54d05e268ed0d94382ea89f());
+                Debug.LogWarning(ALRANOR_StringTable.ALRANOR_8bcea499dcf69b0b8b54d05e268ed0d94382ea89f());
             }
             else
             {
@@ -115,21 +115,21 @@ public class ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17 : MonoBehaviour
                 materials[i].shader = GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6(materialSettings[i].Key);
                 if (materialSettings[i].Value == null)
                 {
-                    materials[i].SetFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_50dfb95011f45f4d1b97c1a08c3eb51edb9e1c23f(), 0f);
+                    materials[i].SetFloat(ALRANOR_StringTable.ALRANOR_50dfb95011f45f4d1b97c1a08c3eb51edb9e1c23f(), 0f);
                 }
-                else if (!materials[i].HasProperty(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_72357d3925466924f6d1f94e00a7b2767b49000ef()))
+                else if (!materials[i].HasProperty(ALRANOR_StringTable.ALRANOR_72357d3925466924f6d1f94e00a7b2767b49000ef()))
                 {
-                    materials[i].SetFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_50dfb95011f45f4d1b97c1a08c3eb51edb9e1c23f(), 0f);
+                    materials[i].SetFloat(ALRANOR_StringTable.ALRANOR_50dfb95011f45f4d1b97c1a08c3eb51edb9e1c23f(), 0f);
                 }
                 else
                 {
                     // A non-positive fourth value means no opacity was given, so the shared
                     // default from GlobalPlayerManifest is used instead.
                     if (!(materialSettings[i].Value[3] <= 0))
-                        materials[i].SetFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_50dfb95011f45f4d1b97c1a08c3eb51edb9e1c23f(), materialSettings[i].Value[3]);
+                        materials[i].SetFloat(ALRANOR_StringTable.ALRANOR_50dfb95011f45f4d1b97c1a08c3eb51edb9e1c23f(), materialSettings[i].Value[3]);
                     else
-                        materials[i].SetFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_50dfb95011f45f4d1b97c1a08c3eb51edb9e1c23f(), GlobalPlayerManifest.ALRANOR_ee28ac2f747a57ea077f7599675636781fd2c166);
-                    materials[i].SetColor(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6fdf6f0922ef1fa353d30f7fcf0b30560a4121b4f(), ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_462c6b63ed9918d59f55bf9f2f8bf221ab3416c5(materialSettings[i].Value[0], materialSettings[i].Value[1], materialSettings[i].Value[2]));
+                        materials[i].SetFloat(ALRANOR_StringTable.ALRANOR_50dfb95011f45f4d1b97c1a08c3eb51edb9e1c23f(), GlobalPlayerManifest.ALRANOR_ee28ac2f747a57ea077f7599675636781fd2c166);
+                    materials[i].SetColor(ALRANOR_StringTable.ALRANOR_6fdf6f0922ef1fa353d30f7fcf0b30560a4121b4f(), ALRANOR_ItemTables.ALRANOR_462c6b63ed9918d59f55bf9f2f8bf221ab3416c5(materialSettings[i].Value[0], materialSettings[i].Value[1], materialSettings[i].Value[2]));
                 }
             }
         }
@@ -146,13 +146,13 @@ public class ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17 : MonoBehaviour
         texture.ReadPixels(new Rect(0f, 0f, 256f, 256f), 0, 0);
         texture.Apply();
         RenderTexture.active = previousActive;
-        texture.name = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_59a2b4e299f36465f77ae2ce6c2d412d8965235df();
+        texture.name = ALRANOR_StringTable.ALRANOR_59a2b4e299f36465f77ae2ce6c2d412d8965235df();
         // The finished texture is the last value this coroutine yields, so callers read it from
         // Current after iterating.
         yield return texture;
     }
 
-    public virtual IEnumerator ALRANOR_3c4e5ced2d17850b0c5c3b2c1961c021973c2d79(ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 target, List<KeyValuePair<Material, float[]>> materialSettings)
+    public virtual IEnumerator ALRANOR_3c4e5ced2d17850b0c5c3b2c1961c021973c2d79(ALRANOR_AvatarSetter target, List<KeyValuePair<Material, float[]>> materialSettings)
     {
         Shader texturedShader = GlobalPlayerManifest.ALRANOR_476cc77084b8ab2cd26e03fe1dbe28bbfce31f19;
         Shader plainShader = GlobalPlayerManifest.ALRANOR_1d26aec3ae41c3165e0e64305fe9ffc4586a3806;
@@ -172,7 +172,7 @@ public class ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17 : MonoBehaviour
         {
             if (!materialSettings[k].Key)
             {
-                Debug.LogWarning(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8bcea499dcf69b0b8b54d05e268ed0d94382ea89f());
+                Debug.LogWarning(ALRANOR_StringTable.ALRANOR_8bcea499dcf69b0b8b54d05e268ed0d94382ea89f());
             }
             else
             {
@@ -189,9 +189,9 @@ public class ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17 : MonoBehaviour
             }
             float alpha = 0;
             float offset = 0;
-            if (materials[i].HasProperty(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_485742a3924c68619be44be3f700c51ad5d68c89f()))
+            if (materials[i].HasProperty(ALRANOR_StringTable.ALRANOR_485742a3924c68619be44be3f700c51ad5d68c89f()))
             {
-                offset = materials[i].GetFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_485742a3924c68619be44be3f700c51ad5d68c89f());
+                offset = materials[i].GetFloat(ALRANOR_StringTable.ALRANOR_485742a3924c68619be44be3f700c51ad5d68c89f());
                 // Any existing offset property on the material is subtracted from the requested
                 // opacity before clamping, e.g. requested 0.8 with offset 0.3 gives 0.5.
                 alpha -= offset;
@@ -199,12 +199,12 @@ public class ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17 : MonoBehaviour
             // Materials without settings, without the texture property, or with that property
             // empty fall back to the plain shader with the float set to zero.
             if (materialSettings[i].Value == null ||
-                !materials[i].HasProperty(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_72357d3925466924f6d1f94e00a7b2767b49000ef()) ||
-                materials[i].HasProperty(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_72357d3925466924f6d1f94e00a7b2767b49000ef()) &&
-                !materials[i].GetTexture(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_72357d3925466924f6d1f94e00a7b2767b49000ef()))
+                !materials[i].HasProperty(ALRANOR_StringTable.ALRANOR_72357d3925466924f6d1f94e00a7b2767b49000ef()) ||
+                materials[i].HasProperty(ALRANOR_StringTable.ALRANOR_72357d3925466924f6d1f94e00a7b2767b49000ef()) &&
+                !materials[i].GetTexture(ALRANOR_StringTable.ALRANOR_72357d3925466924f6d1f94e00a7b2767b49000ef()))
             {
                 materials[i].shader = plainShader;
-                materials[i].SetFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_50dfb95011f45f4d1b97c1a08c3eb51edb9e1c23f(), 0f);
+                materials[i].SetFloat(ALRANOR_StringTable.ALRANOR_50dfb95011f45f4d1b97c1a08c3eb51edb9e1c23f(), 0f);
                 // Each layer's render queue is raised by its index plus one, so later entries in
                 // the list draw after earlier ones on the same quad.
                 materials[i].renderQueue = materials[i].renderQueue + (1 + i);
@@ -218,7 +218,7 @@ public class ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17 : MonoBehaviour
                 // offset can push it out of range in either direction.
                 if (!(alpha >= 0)) alpha = 0;
                 if (!(alpha <= 1f)) alpha = 1f;
-                materials[i].SetFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_50dfb95011f45f4d1b97c1a08c3eb51edb9e1c23f(), alpha);
+                materials[i].SetFloat(ALRANOR_StringTable.ALRANOR_50dfb95011f45f4d1b97c1a08c3eb51edb9e1c23f(), alpha);
                 float brightness = 2f;
                 // Colour values are taken on a 0..255 scale and doubled, then capped at 1; for
                 // example 100 gives 100/255*2, about 0.78, while 200 caps at 1.
@@ -228,7 +228,7 @@ public class ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17 : MonoBehaviour
                 if (!(red <= 1f)) red = 1f;
                 if (!(green <= 1f)) green = 1f;
                 if (!(blue <= 1f)) blue = 1f;
-                materials[i].SetColor(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6fdf6f0922ef1fa353d30f7fcf0b30560a4121b4f(), new Color(red, green, blue));
+                materials[i].SetColor(ALRANOR_StringTable.ALRANOR_6fdf6f0922ef1fa353d30f7fcf0b30560a4121b4f(), new Color(red, green, blue));
                 materials[i].renderQueue = materials[i].renderQueue + (1 + i);
             }
         }
@@ -241,7 +241,7 @@ public class ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17 : MonoBehaviour
         texture.ReadPixels(new Rect(0f, 0f, 256f, 256f), 0, 0);
         texture.Apply();
         RenderTexture.active = previousActive;
-        texture.name = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_59a2b4e299f36465f77ae2ce6c2d412d8965235df();
+        texture.name = ALRANOR_StringTable.ALRANOR_59a2b4e299f36465f77ae2ce6c2d412d8965235df();
         // The target can be destroyed while the coroutine waits for frame end, so it is checked
         // before the texture is handed over.
         if (target)
@@ -261,7 +261,7 @@ public class ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17 : MonoBehaviour
         ALRANOR_d83e1733b4bb9c9fed65cb5ff564d305d11450c1 = new RenderTexture(128, 128, 24);
         ALRANOR_d83e1733b4bb9c9fed65cb5ff564d305d11450c1.Create();
         cam = new GameObject();
-        cam.name = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ae7945258f598af44dd2fa1b6142c7c203378c82f();
+        cam.name = ALRANOR_StringTable.ALRANOR_ae7945258f598af44dd2fa1b6142c7c203378c82f();
         ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247 = (Camera)cam.AddComponent(typeof(Camera));
         // The camera is 0.11 above the quad and looks straight down after the 90 degree pitch, so
         // the quad falls between the 0.1 near and 10 far clip planes.
@@ -282,7 +282,7 @@ public class ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17 : MonoBehaviour
         // The camera is disabled so it only draws when Render is called explicitly.
         ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247.enabled = false;
         quad = UnityEngine.Object.Instantiate(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.textureQuad, new Vector3(30000f, 30000f, 30000f), Quaternion.identity);
-        quad.gameObject.name = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_351e0bc46caf8b35260d2be83bf74035ad503de2f();
+        quad.gameObject.name = ALRANOR_StringTable.ALRANOR_351e0bc46caf8b35260d2be83bf74035ad503de2f();
         quad.transform.localScale = new Vector3(1f, 1f, 1f);
         // Shifting the quad by half a unit on x and z lines it up with the camera, which stays at
         // 30000 on those axes.

@@ -1,6 +1,6 @@
 using System;
 using Boo.Lang.Runtime;
-public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : global::UnityEngine.MonoBehaviour
+public partial class ALRANOR_PlayerCharacter : global::UnityEngine.MonoBehaviour
 {
     /// <summary>
     /// This periodic check runs every 0.2 seconds for as long as the object lives. It is started
@@ -17,20 +17,20 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : global::
             // The parsed value is compared against 1. Any result below 1 clears slot 0 of both
             // arrays (0L and false). Otherwise slot 0 is filled from a second parsed value,
             // unboxed as a long, and the flag is set to true.
-            if (global::UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) < 1)
+            if (global::UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) < 1)
             {
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = 0L;
+                ALRANOR_PlayerRegistry.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = 0L;
                 ALRANOR_85ce0f6df83456d33dd422fef8d9b6b13e0aab0b = (int) first;
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
+                ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
                 ALRANOR_be665ce88a1da7cb058264d440a51977eed49009 = (int) second;
             }
             else
             {
                 // This value is unboxed as Int64. The method it comes from must therefore return a
                 // boxed long here, or the unbox will throw.
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = RuntimeServices.UnboxInt64(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(global::UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))));
+                ALRANOR_PlayerRegistry.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = RuntimeServices.UnboxInt64(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(global::UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))));
                 ALRANOR_ccc04af00cc059b6e7fc3ba0db52e317f3563a8c = 134.25f;
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] = true;
+                ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] = true;
                 ALRANOR_c305141530857b3112f541cfc7744001c685e473 = ALRANOR_90320cb7b6a687a0ee8ff65c7e55e161a9a79b18 - ALRANOR_ce6c49127e5dc1d0e5aa78545d09384f56a5fa19;
             }
         }
@@ -56,12 +56,12 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : global::
         playerNum = RuntimeServices.UnboxInt32(playerIndex);
         // The player takes its slot in the registry, its object and its component (its frame check destroys a player
         // that is not the one registered at its slot, and a departed player's slot is emptied).
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum] = gameObject;
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[playerNum] = this;
+        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum] = gameObject;
+        ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[playerNum] = this;
         ALRANOR_5642a99d49711006d86070b751b3b8f50fe56b0a = ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd - ALRANOR_be665ce88a1da7cb058264d440a51977eed49009;
         if (playerNum == 0)
         {
-            ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f();
+            ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = ALRANOR_StringTable.ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f();
             ALRANOR_5642a99d49711006d86070b751b3b8f50fe56b0a = (int) first;
             // Only the local player (index 0) starts the status coroutine. Other indices never run
             // it.
@@ -73,14 +73,14 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : global::
             // For other players, a non-empty entry in this per-index array is used in the name,
             // joined with "_". An empty entry falls back to the numeric index. playerNum must be
             // within the array's bounds.
-            if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length != 0)
+            if (ALRANOR_PlayerRegistry.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length != 0)
             {
-                ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4d6fde864fd50b33ed883d9d410d37ac8b021420f(), ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].ToString(), "_");
+                ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_StringTable.ALRANOR_4d6fde864fd50b33ed883d9d410d37ac8b021420f(), ALRANOR_PlayerRegistry.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].ToString(), "_");
                 ALRANOR_89e76f89e2a2159db6aa72beca3cd78251417c2b = (int) third;
             }
             else
             {
-                ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f(), playerNum.ToString(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ee8ae2144c8ac0a1881e715344ed59307d15c4ddf());
+                ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_StringTable.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f(), playerNum.ToString(), ALRANOR_StringTable.ALRANOR_ee8ae2144c8ac0a1881e715344ed59307d15c4ddf());
                 ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc = 88 + ALRANOR_2aa306b7d66d635bb2edac46d37cc52aae96f5ae;
             }
         }
@@ -198,14 +198,14 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : global::
         float junkValue = -6.75f;
         // Clamping is skipped entirely while wDbg is set. Otherwise it runs when the first flag is
         // false or the second equals true. Note that "expected" is always true here.
-        if (!wDbg) if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 == expected)
+        if (!wDbg) if (!ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 == expected)
         {
             if (!(((global::UnityEngine.Component) this).gameObject.transform.position.x <= 192))
             {
                 // Every correction is bracketed by this call before the move and by the matching
                 // call after MovePosition, both with this player's index and the wDbg flag. Keep
                 // the pair together so that neither one runs without the other.
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object) wDbg);
+                ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object) wDbg);
                 int limit = 192;
                 var position = ((global::UnityEngine.Component) this).gameObject.transform.position;
                 float coordinate;
@@ -220,12 +220,12 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : global::
                 ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(((global::UnityEngine.Component) this).transform.position);
                 // This is the closing half of the pair opened before the clamp. It runs only when
                 // a correction actually happened.
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object) wDbg);
+                ALRANOR_PlayerRegistry.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object) wDbg);
             }
 
             if (!(((global::UnityEngine.Component) this).gameObject.transform.position.z <= 192))
             {
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object) wDbg);
+                ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object) wDbg);
                 int limit = 192;
                 var position = ((global::UnityEngine.Component) this).gameObject.transform.position;
                 float coordinate;
@@ -233,7 +233,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : global::
                 global::UnityEngine.Vector3 newPosition;
                 ((global::UnityEngine.Component) this).gameObject.transform.position = newPosition = position;
                 ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(((global::UnityEngine.Component) this).transform.position);
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object) wDbg);
+                ALRANOR_PlayerRegistry.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object) wDbg);
             }
 
             // The lower bound is 10 on both x and z, so the playable square is [10, 192] on each
@@ -241,7 +241,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : global::
             // fixed on both axes within the same step, giving (192, y, 10).
             if (!(((global::UnityEngine.Component) this).gameObject.transform.position.x >= 10))
             {
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object) wDbg);
+                ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object) wDbg);
                 int limit = 10;
                 var position = ((global::UnityEngine.Component) this).gameObject.transform.position;
                 float coordinate;
@@ -249,12 +249,12 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : global::
                 global::UnityEngine.Vector3 newPosition;
                 ((global::UnityEngine.Component) this).gameObject.transform.position = newPosition = position;
                 ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(((global::UnityEngine.Component) this).transform.position);
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object) wDbg);
+                ALRANOR_PlayerRegistry.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object) wDbg);
             }
 
             if (!(((global::UnityEngine.Component) this).gameObject.transform.position.z >= 10))
             {
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object) wDbg);
+                ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object) wDbg);
                 int limit = 10;
                 var position = ((global::UnityEngine.Component) this).gameObject.transform.position;
                 float coordinate;
@@ -262,7 +262,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : global::
                 global::UnityEngine.Vector3 newPosition;
                 ((global::UnityEngine.Component) this).gameObject.transform.position = newPosition = position;
                 ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(((global::UnityEngine.Component) this).transform.position);
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object) wDbg);
+                ALRANOR_PlayerRegistry.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object) wDbg);
             }
         }
 
@@ -272,21 +272,21 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : global::
         ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f = ALRANOR_ab1a1f75c90f6963c05cabbf7e410d78f4b69bbd - ALRANOR_3bca62c07a67783c7a1cdfa2e76e8ba10beb7031;
         if (playerNum == 0)
         {
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = true;
+            ALRANOR_GlobalState.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = true;
             // Only the local player (index 0) publishes its position. It does so only when the
             // stored x or z, read back through the converter, differs from the current transform.
             // Unchanged frames therefore cause no writes.
-            if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_805927ed8d8cbc21c5d25cf0ebed616b535433bf) != ((global::UnityEngine.Component) this).gameObject.transform.position.x || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_baca133837ed2717b715b5e778e2b584d10a73da) != ((global::UnityEngine.Component) this).gameObject.transform.position.z)
+            if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_GlobalState.ALRANOR_805927ed8d8cbc21c5d25cf0ebed616b535433bf) != ((global::UnityEngine.Component) this).gameObject.transform.position.x || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_GlobalState.ALRANOR_baca133837ed2717b715b5e778e2b584d10a73da) != ((global::UnityEngine.Component) this).gameObject.transform.position.z)
             {
                 // These two fields are each set from the raw coordinate passed through the same
                 // method, and the result is unboxed as a float. The string-keyed pair below is
                 // refreshed from the same x and z.
-                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_824ccb49871cf7a6096a9fb0f2170d6431babe5e = RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(((global::UnityEngine.Component) this).gameObject.transform.position.x));
-                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_653cea9efdd80ebee9f6bacabead8fd10d6096c2 = RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(((global::UnityEngine.Component) this).gameObject.transform.position.z));
+                ALRANOR_GlobalState.ALRANOR_824ccb49871cf7a6096a9fb0f2170d6431babe5e = RuntimeServices.UnboxSingle(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(((global::UnityEngine.Component) this).gameObject.transform.position.x));
+                ALRANOR_GlobalState.ALRANOR_653cea9efdd80ebee9f6bacabead8fd10d6096c2 = RuntimeServices.UnboxSingle(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(((global::UnityEngine.Component) this).gameObject.transform.position.z));
                 ALRANOR_5d58fa63e05f6f8093305d8dc8a57433e8eeac3a = 167.5f;
-                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_805927ed8d8cbc21c5d25cf0ebed616b535433bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((global::UnityEngine.Component) this).gameObject.transform.position.x);
+                ALRANOR_GlobalState.ALRANOR_805927ed8d8cbc21c5d25cf0ebed616b535433bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((global::UnityEngine.Component) this).gameObject.transform.position.x);
                 ALRANOR_5d58fa63e05f6f8093305d8dc8a57433e8eeac3a = 155.5f;
-                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_baca133837ed2717b715b5e778e2b584d10a73da = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((global::UnityEngine.Component) this).gameObject.transform.position.z);
+                ALRANOR_GlobalState.ALRANOR_baca133837ed2717b715b5e778e2b584d10a73da = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((global::UnityEngine.Component) this).gameObject.transform.position.z);
                 ALRANOR_5a9a4a583ebc647ab512e8ef88db1433e85bd694 = (int) (36f - ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb);
                 // These properties are set late-bound by name. Renaming "mainPlayerX" or
                 // "mainPlayerZ" will not be caught at compile time, and a mismatch only shows up
@@ -301,7 +301,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : global::
         // A non-debug instance destroys its own GameObject when it is not the object registered
         // for its player index. This removes stale duplicates of the same player. The index comes
         // from playerNum, so it must be a valid slot in that array.
-        if (!wDbg && (global::UnityEngine.Object) ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum] != ((global::UnityEngine.Component) this).gameObject) global::UnityEngine.Object.Destroy(((global::UnityEngine.Component) this).gameObject);
+        if (!wDbg && (global::UnityEngine.Object) ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum] != ((global::UnityEngine.Component) this).gameObject) global::UnityEngine.Object.Destroy(((global::UnityEngine.Component) this).gameObject);
         // This call still runs after a Destroy request, because Unity defers destruction to the
         // end of the frame.
         ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();

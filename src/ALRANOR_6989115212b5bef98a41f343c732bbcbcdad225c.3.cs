@@ -1,4 +1,4 @@
-public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEngine.MonoBehaviour
+public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 {
 	/// <summary>
 	/// Handles a hit that names no attacker. The first two branches end the hit early and set the
@@ -22,7 +22,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
 			}
 			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 4;
 		}
-		else if (playerNum == 0 && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) > 0)
+		else if (playerNum == 0 && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) > 0)
 		{
 			// Reached only for player 0, and only when the parsed string is greater than zero.
 			// This call then absorbs the hit.
@@ -33,7 +33,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
 		{
 			// The other object's counter is reset before the damage report, so the later "< 8"
 			// test holds unless that report raises it again.
-			ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
+			ALRANOR_GlobalState.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
 			ALRANOR_ccc04af00cc059b6e7fc3ba0db52e317f3563a8c = ALRANOR_2aa306b7d66d635bb2edac46d37cc52aae96f5ae + ALRANOR_ce6c49127e5dc1d0e5aa78545d09384f56a5fa19;
 			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
 			ALRANOR_4903d2a22be5b9433a32a8ceea7b92e8be7d9822 = 13.25f + ALRANOR_644dd96ae3736cb97bc148443117ce6568e654c3;
@@ -41,7 +41,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
 			{
 				// Spawned 1.5 units above the pivot, with this object's rotation. It is skipped
 				// entirely while wDbg is set.
-				ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(((UnityEngine.Component)this).transform.position + new UnityEngine.Vector3((float)0, 1.5f, (float)0), ((UnityEngine.Component)this).transform.rotation, effectIndex, effectFlag);
+				ALRANOR_EffectSpawner.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(((UnityEngine.Component)this).transform.position + new UnityEngine.Vector3((float)0, 1.5f, (float)0), ((UnityEngine.Component)this).transform.rotation, effectIndex, effectFlag);
 				ALRANOR_df87a51558e1bfd432216a94bdac75826713aaea = 75.75f;
 			}
 			// The Unity bool conversion is false for destroyed objects as well as null, so both
@@ -55,7 +55,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
 				UnityEngine.AudioSource audioSource = ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950;
 				// The clip is fetched by a late-bound call that names its method as a string.
 				// Renaming that method breaks it at runtime, not at compile time.
-				object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[1] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_085142b6658fc30fed471413ac0702e2ce6e7ab7f(), ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 2).ToString()) }, typeof(UnityEngine.MonoBehaviour));
+				object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[1] { ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, ALRANOR_StringTable.ALRANOR_085142b6658fc30fed471413ac0702e2ce6e7ab7f(), ALRANOR_Utility.Rand(1, 2).ToString()) }, typeof(UnityEngine.MonoBehaviour));
 				if (!(clip is UnityEngine.AudioClip))
 				{
 					// Coerce only runs when the returned object is not already an AudioClip. The
@@ -68,7 +68,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
 				ALRANOR_c305141530857b3112f541cfc7744001c685e473 = 19.5f;
 				// Volume is recomputed from this object's current position on every hit, so the
 				// same clip gets louder or quieter as that position changes.
-				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(((UnityEngine.Component)this).transform.position);
+				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(((UnityEngine.Component)this).transform.position);
 				ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb = (int)(ALRANOR_2aa306b7d66d635bb2edac46d37cc52aae96f5ae - ALRANOR_df87a51558e1bfd432216a94bdac75826713aaea);
 				// Play comes after the clip and volume are set, so this hit's values are the ones
 				// heard.
@@ -79,11 +79,11 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
 			ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc = ALRANOR_ab1a1f75c90f6963c05cabbf7e410d78f4b69bbd - ALRANOR_5a9a4a583ebc647ab512e8ef88db1433e85bd694;
 			// Reports the damage with this GameObject's name as the source label. Renaming the
 			// object in the scene changes what is reported.
-			ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(damage, false, hitType, playerNum, ((UnityEngine.Object)((UnityEngine.Component)this).gameObject).name);
+			ALRANOR_GlobalState.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(damage, false, hitType, playerNum, ((UnityEngine.Object)((UnityEngine.Component)this).gameObject).name);
 			ALRANOR_9cd2b12a8edcc4c203aed054760c4176c914d401 = 154.25f;
 			// Runs only while the other object's counter, zeroed above, is still under 8 after the
 			// report.
-			if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8)
+			if (ALRANOR_GlobalState.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8)
 			{
 				ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
 			}
@@ -122,20 +122,20 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
 			}
 			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 4;
 		}
-		else if (playerNum == 0 && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) > 0)
+		else if (playerNum == 0 && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) > 0)
 		{
 			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_4f54f617c7ba4fc863917b5888981d2f37b645ca();
 			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 4;
 		}
 		else
 		{
-			ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
+			ALRANOR_GlobalState.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
 			ALRANOR_c305141530857b3112f541cfc7744001c685e473 = 70;
 			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
 			ALRANOR_89e76f89e2a2159db6aa72beca3cd78251417c2b = (int)scratchA;
 			if (!wDbg)
 			{
-				ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(((UnityEngine.Component)this).transform.position + new UnityEngine.Vector3((float)0, 1.5f, (float)0), ((UnityEngine.Component)this).transform.rotation, effectIndex, effectFlag);
+				ALRANOR_EffectSpawner.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(((UnityEngine.Component)this).transform.position + new UnityEngine.Vector3((float)0, 1.5f, (float)0), ((UnityEngine.Component)this).transform.rotation, effectIndex, effectFlag);
 				ALRANOR_c041c0381e22930ac2e1ee53c4735ab66fd109bb = 86;
 			}
 			if ((bool)(UnityEngine.Object)ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && (UnityEngine.Object)ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950 != (UnityEngine.Object)null)
@@ -143,7 +143,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
 				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.Stop();
 				ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f = ALRANOR_ab1a1f75c90f6963c05cabbf7e410d78f4b69bbd + ALRANOR_d0d12e3cd5c9addc417fe63724854025fa1bec6e;
 				UnityEngine.AudioSource audioSource = ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950;
-				object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[1] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_085142b6658fc30fed471413ac0702e2ce6e7ab7f(), ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 2).ToString()) }, typeof(UnityEngine.MonoBehaviour));
+				object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[1] { ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, ALRANOR_StringTable.ALRANOR_085142b6658fc30fed471413ac0702e2ce6e7ab7f(), ALRANOR_Utility.Rand(1, 2).ToString()) }, typeof(UnityEngine.MonoBehaviour));
 				if (!(clip is UnityEngine.AudioClip))
 				{
 					clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(UnityEngine.AudioClip));
@@ -152,7 +152,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
 				ALRANOR_3bca62c07a67783c7a1cdfa2e76e8ba10beb7031 = (int)(ALRANOR_9cd2b12a8edcc4c203aed054760c4176c914d401 - ALRANOR_ce6c49127e5dc1d0e5aa78545d09384f56a5fa19);
 				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
 				ALRANOR_0c31de048aa13fefb28132a162c0bfddc68bc0b9 = ALRANOR_b7f842815b9d78e6d4b61fbd2177036522c02a1c + ALRANOR_85ce0f6df83456d33dd422fef8d9b6b13e0aab0b;
-				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(((UnityEngine.Component)this).transform.position);
+				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(((UnityEngine.Component)this).transform.position);
 				ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc = 79.25f + ALRANOR_db6f85af8d6ef52e09c07eb106098b74363c85bd;
 				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.Play();
 				ALRANOR_ab1a1f75c90f6963c05cabbf7e410d78f4b69bbd = (int)(ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f + ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd);
@@ -176,7 +176,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
 				// lastHitByPlayerGO at its previous value. The damage report below still runs.
 				try
 				{
-					lastHitByPlayerGO = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[attackerNum];
+					lastHitByPlayerGO = ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[attackerNum];
 					ALRANOR_db6f85af8d6ef52e09c07eb106098b74363c85bd = 39.5f;
 				}
 				catch (System.Exception)
@@ -184,10 +184,10 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
 				}
 				// Unlike the attacker-less handler, attackFlag is passed through instead of a
 				// fixed false.
-				ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(damage, attackFlag, hitType, playerNum, ((UnityEngine.Object)((UnityEngine.Component)this).gameObject).name);
+				ALRANOR_GlobalState.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(damage, attackFlag, hitType, playerNum, ((UnityEngine.Object)((UnityEngine.Component)this).gameObject).name);
 				ALRANOR_c041c0381e22930ac2e1ee53c4735ab66fd109bb = ALRANOR_993aa9d24da3862a38a813552eaca7fdddedbf2f + ALRANOR_c041c0381e22930ac2e1ee53c4735ab66fd109bb;
 			}
-			if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8)
+			if (ALRANOR_GlobalState.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8)
 			{
 				ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
 			}

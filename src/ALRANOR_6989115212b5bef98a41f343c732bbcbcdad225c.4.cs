@@ -78,7 +78,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 		float @as = 55.25f;
 		// Any other pass value ends the coroutine before any state changes, so the character is
 		// left untouched.
-		if( !Boo.Lang.Runtime.RuntimeServices.EqualityOperator( pass, (object) ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_79c93fb7e770d8ae72cfb1bdb1d15e701ed846d0f() ) ) yield break;
+		if( !Boo.Lang.Runtime.RuntimeServices.EqualityOperator( pass, (object) ALRANOR_StringTable.ALRANOR_79c93fb7e770d8ae72cfb1bdb1d15e701ed846d0f() ) ) yield break;
 		// The body is made kinematic first so physics stops moving it for the rest of this frame.
 		// Destroy further down only takes effect at the end of the frame.
 		ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8().isKinematic = true;
@@ -91,28 +91,28 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 		var a = audioSource;
 		// The clip comes from a late-bound call by method name and is coerced to AudioClip if
 		// needed. The name string must match a method on that object.
-		var b = UnityScript.Lang.UnityRuntimeServices.Invoke( ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0( gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af() ) }, typeof( UnityEngine.MonoBehaviour ) );
+		var b = UnityScript.Lang.UnityRuntimeServices.Invoke( ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0( gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af() ) }, typeof( UnityEngine.MonoBehaviour ) );
 		if( !( b is UnityEngine.AudioClip ) ) b = Boo.Lang.Runtime.RuntimeServices.Coerce( b, typeof( UnityEngine.AudioClip ) );
 		a.clip = (UnityEngine.AudioClip) b;
 		ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc =  81.25f;
 		audioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
 		ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd =  -42;
 		// Volume is derived from this character's world position at the moment of death.
-		audioSource.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c( gameObject.transform.position );
+		audioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c( gameObject.transform.position );
 		ALRANOR_85ce0f6df83456d33dd422fef8d9b6b13e0aab0b = (int)( s );
 		audioSource.Play();
 		ALRANOR_c041c0381e22930ac2e1ee53c4735ab66fd109bb =  71 - ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc;
 		// The female model is the default. Only the matching gender value switches to the male
 		// one, so any other value falls back to female.
 		var liveBody = ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().mainFemale;
-		if( gender == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f() )
+		if( gender == ALRANOR_StringTable.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f() )
 		{
 			liveBody = ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().mainMale;
 			ALRANOR_85ce0f6df83456d33dd422fef8d9b6b13e0aab0b =  -20;
 		}
 		// The ragdoll is looked up by name and spawned at the live body's position and rotation,
 		// so it appears exactly where the character stood.
-		var e = UnityScript.Lang.UnityRuntimeServices.Invoke( ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0( gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f() ) }, typeof( UnityEngine.MonoBehaviour ) );
+		var e = UnityScript.Lang.UnityRuntimeServices.Invoke( ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0( gender, ALRANOR_StringTable.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f() ) }, typeof( UnityEngine.MonoBehaviour ) );
 		if( !( e is UnityEngine.Object ) ) e = Boo.Lang.Runtime.RuntimeServices.Coerce( e, typeof( UnityEngine.Object ) );
 		var g = UnityEngine.Object.Instantiate( (UnityEngine.Object) e, liveBody.position, liveBody.rotation );
 		if( !( g is UnityEngine.Transform ) ) g = Boo.Lang.Runtime.RuntimeServices.Coerce( g, typeof( UnityEngine.Transform ) );
@@ -126,7 +126,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 			var lootSettings = ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6();
 			// Loot needs either participation at or above the threshold, or the second value not
 			// below its own limit. The 999 call and an existing corpse are also required.
-			if( ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( lootSettings.killParticipationPercentage ) >= lootSettings.individualLootEligibityThreshold || !( ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_3ce44c5157a62df77079ba82a95f3128ed705e75 ) < ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_9844ee06501bb5810d5fdd8c53949f1d24ccf39b ) ) if( ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499( 999, lootSettings ) && (bool) corpse ) corpse.ALRANOR_c136f9b9930dc7da2b8c64de1660349d8e26d369( (object) ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4ed4880195e9ae3eb4433b7722a4e601aede5394f(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0cbfe38eeb2683697bc087c676e31e1c757df547f() ) );
+			if( ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( lootSettings.killParticipationPercentage ) >= lootSettings.individualLootEligibityThreshold || !( ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_3ce44c5157a62df77079ba82a95f3128ed705e75 ) < ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_9844ee06501bb5810d5fdd8c53949f1d24ccf39b ) ) if( ALRANOR_GlobalTables.ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499( 999, lootSettings ) && (bool) corpse ) corpse.ALRANOR_c136f9b9930dc7da2b8c64de1660349d8e26d369( (object) ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0( ALRANOR_StringTable.ALRANOR_4ed4880195e9ae3eb4433b7722a4e601aede5394f(), ALRANOR_StringTable.ALRANOR_0cbfe38eeb2683697bc087c676e31e1c757df547f() ) );
 			// A new AudioSource on the ragdoll plays the same clip with the same update mode and
 			// volume rule. It exists only when loot settings are present.
 			audioSource = dead.gameObject.AddComponent<UnityEngine.AudioSource>();
@@ -134,19 +134,19 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 			audioSource.Stop();
 			ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb = (int)( v );
 			var h = audioSource;
-			var i = UnityScript.Lang.UnityRuntimeServices.Invoke( ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0( gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af() ) }, typeof( UnityEngine.MonoBehaviour ) );
+			var i = UnityScript.Lang.UnityRuntimeServices.Invoke( ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0( gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af() ) }, typeof( UnityEngine.MonoBehaviour ) );
 			if( !( i is UnityEngine.AudioClip ) ) i = Boo.Lang.Runtime.RuntimeServices.Coerce( i, typeof( UnityEngine.AudioClip ) );
 			h.clip = (UnityEngine.AudioClip) i;
 			ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd = (int)( x );
 			audioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
 			ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc =  152.75f;
-			audioSource.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c( gameObject.transform.position );
+			audioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c( gameObject.transform.position );
 			ALRANOR_2aa306b7d66d635bb2edac46d37cc52aae96f5ae = (int)( 8.75f - ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb );
 			audioSource.Play();
 			ALRANOR_bbe127e6e7529097c357034b30241de614d092c8 = (int)( 62.75f + ALRANOR_ab1a1f75c90f6963c05cabbf7e410d78f4b69bbd );
 		}
 		// This runs while the live body is still active, before it is hidden on the next lines.
-		ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_1a1284bd6058e804508abbce97fc31132af587b2( liveBody, (UnityEngine.Transform) dead );
+		ALRANOR_GlobalTables.ALRANOR_1a1284bd6058e804508abbce97fc31132af587b2( liveBody, (UnityEngine.Transform) dead );
 		ALRANOR_be665ce88a1da7cb058264d440a51977eed49009 = (int)( y );
 		// The live model is deactivated, not destroyed, so it stays in the scene.
 		liveBody.gameObject.SetActive( false );
@@ -159,11 +159,11 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 		// as null.
 		if( !isABandit && (UnityEngine.Object) lastHitByPlayerGO != (UnityEngine.Object) null )
 		{
-			ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 killer = lastHitByPlayerGO.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+			ALRANOR_Weapon killer = lastHitByPlayerGO.GetComponent<ALRANOR_Weapon>();
 			// Every condition must hold: killer and gNozz exist, the flag is set, the gun type
 			// matches and wShotTime is at least 50. The array must also be non-null, and its entry
 			// at the index must differ from the given value. That index must lie within the array.
-			if( (UnityEngine.Object) killer != (UnityEngine.Object) null && (UnityEngine.Object) killer.gNozz != (UnityEngine.Object) null && ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( killer.wGunType ) == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_337e9e8b786b4503dab317ad042b9b8d4785b43ff() && !( ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( killer.wShotTime ) < 50f ) && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator( (object) killer.ALRANOR_5bdcaba8818111a6c006644b1851ed47e6dd784b, (object) null ) && killer.ALRANOR_5bdcaba8818111a6c006644b1851ed47e6dd784b[killer.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9] != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fde7de716718a64c1981dbd144408670e22b6216f() )
+			if( (UnityEngine.Object) killer != (UnityEngine.Object) null && (UnityEngine.Object) killer.gNozz != (UnityEngine.Object) null && ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( killer.wGunType ) == ALRANOR_StringTable.ALRANOR_337e9e8b786b4503dab317ad042b9b8d4785b43ff() && !( ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( killer.wShotTime ) < 50f ) && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator( (object) killer.ALRANOR_5bdcaba8818111a6c006644b1851ed47e6dd784b, (object) null ) && killer.ALRANOR_5bdcaba8818111a6c006644b1851ed47e6dd784b[killer.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9] != ALRANOR_StringTable.ALRANOR_fde7de716718a64c1981dbd144408670e22b6216f() )
 			{
 				// The nozzle's local forward axis in world space. For example, a nozzle turned 90
 				// degrees about Y gives (1, 0, 0).
@@ -173,22 +173,22 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 			}
 		}
 		// Each of the four helpers gets the same value and is skipped when missing or destroyed.
-		if( (bool) ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86() ) ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d( (object) ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f() );
-		if( (bool) ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0() ) ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d( (object) ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f() );
-		if( (bool) ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02() ) ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d( (object) ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f() );
-		if( (bool) ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8() ) ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d( (object) ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f() );
+		if( (bool) ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86() ) ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d( (object) ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f() );
+		if( (bool) ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0() ) ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d( (object) ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f() );
+		if( (bool) ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02() ) ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d( (object) ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f() );
+		if( (bool) ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8() ) ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d( (object) ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f() );
 		// This stores the value that the check method later recomputes with the same expression
 		// and compares against.
-		ALRANOR_349c790ec906a2329c7c56c01fd070f1534cea33 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32( ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d( (object) UnityScript.Lang.UnityBuiltins.parseInt( ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f() ) ) ) );
+		ALRANOR_349c790ec906a2329c7c56c01fd070f1534cea33 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32( ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d( (object) UnityScript.Lang.UnityBuiltins.parseInt( ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( ALRANOR_StringTable.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f() ) ) ) );
 		ALRANOR_90320cb7b6a687a0ee8ff65c7e55e161a9a79b18 =  49f + ALRANOR_be665ce88a1da7cb058264d440a51977eed49009;
 		// The check method only compares once this flag is set, so it is inactive before the first
 		// death.
 		ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e = true;
 		ALRANOR_4903d2a22be5b9433a32a8ceea7b92e8be7d9822 = 67.25f;
 		// Per-player slots are indexed by playerNum, which must lie within both arrays.
-		ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerNum] = true;
+		ALRANOR_PlayerRegistry.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerNum] = true;
 		ALRANOR_d0d12e3cd5c9addc417fe63724854025fa1bec6e = (int)( 12 - ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f );
-		ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_12a08840d110c0bfda17e0e2390171fdd9744485[playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64( ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d( UnityScript.Lang.UnityBuiltins.parseInt( ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f() ) ) ) );
+		ALRANOR_PlayerRegistry.ALRANOR_12a08840d110c0bfda17e0e2390171fdd9744485[playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64( ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d( UnityScript.Lang.UnityBuiltins.parseInt( ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( ALRANOR_StringTable.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f() ) ) ) );
 		ALRANOR_5e2a0a4c0e11a5d9932ac56e630c010119b9b2d1 =  -46;
 		// Only player 0 waits 3 seconds, runs two calls, waits 1.5 more and then resets the field
 		// to 0. Players 1 to 19 instead notify the cached handler with true. Negative values and
@@ -197,13 +197,13 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 		{
 			yield return new WaitForSeconds( 3 );
 			ALRANOR_644dd96ae3736cb97bc148443117ce6568e654c3 = 88 - ALRANOR_d0d12e3cd5c9addc417fe63724854025fa1bec6e;
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+			ALRANOR_HudBuilder.ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
 			ALRANOR_89e76f89e2a2159db6aa72beca3cd78251417c2b = (int)( @as );
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
+			ALRANOR_HudBuilder.ALRANOR_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
 			ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd = (int)( ALRANOR_85ce0f6df83456d33dd422fef8d9b6b13e0aab0b - ALRANOR_4903d2a22be5b9433a32a8ceea7b92e8be7d9822 );
 			yield return new WaitForSeconds( 1.5f );
 			ALRANOR_ce6c49127e5dc1d0e5aa78545d09384f56a5fa19 = (int)( 84.25f + ALRANOR_9cd2b12a8edcc4c203aed054760c4176c914d401 );
-			ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
+			ALRANOR_GlobalState.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
 			ALRANOR_5d58fa63e05f6f8093305d8dc8a57433e8eeac3a = ALRANOR_d0d12e3cd5c9addc417fe63724854025fa1bec6e - ALRANOR_be665ce88a1da7cb058264d440a51977eed49009;
 		}
 		else if( playerNum < 20 && playerNum > 0 ) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_d80aed151a5c44ecac951dcc045757ba04645604( playerNum, true );
@@ -226,12 +226,12 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 	{
 		var a = this;
 		int b = 0;
-		if( ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator( (object) ALRANOR_349c790ec906a2329c7c56c01fd070f1534cea33, (object) a.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d( (object) UnityScript.Lang.UnityBuiltins.parseInt( ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f() ) ) ) ) ) b = 1;
+		if( ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator( (object) ALRANOR_349c790ec906a2329c7c56c01fd070f1534cea33, (object) a.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d( (object) UnityScript.Lang.UnityBuiltins.parseInt( ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( ALRANOR_StringTable.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f() ) ) ) ) ) b = 1;
 		if( b > 0 )
 		{
 			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err( Boo.Lang.Runtime.RuntimeServices.op_Addition( "SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ", (object) b ), string.Empty );
 			ALRANOR_993aa9d24da3862a38a813552eaca7fdddedbf2f = 119.25f;
-			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f() );
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c( ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f() );
 			ALRANOR_0c31de048aa13fefb28132a162c0bfddc68bc0b9 = (int)( ALRANOR_ce6c49127e5dc1d0e5aa78545d09384f56a5fa19 - ALRANOR_9cd2b12a8edcc4c203aed054760c4176c914d401 );
 		}
 	}

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBehaviour {
+public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
 	[System.NonSerialized] private static int ALRANOR_89e76f89e2a2159db6aa72beca3cd78251417c2b, ALRANOR_0c31de048aa13fefb28132a162c0bfddc68bc0b9, ALRANOR_2aa306b7d66d635bb2edac46d37cc52aae96f5ae, ALRANOR_3bca62c07a67783c7a1cdfa2e76e8ba10beb7031, ALRANOR_5642a99d49711006d86070b751b3b8f50fe56b0a, ALRANOR_5a9a4a583ebc647ab512e8ef88db1433e85bd694, ALRANOR_64e795b09ef03f7ddbf904317e33bc5287c44733, ALRANOR_6aa6a1f90c5230020217b850afe4825463654e95, ALRANOR_ab1a1f75c90f6963c05cabbf7e410d78f4b69bbd, ALRANOR_b7f842815b9d78e6d4b61fbd2177036522c02a1c, ALRANOR_bbe127e6e7529097c357034b30241de614d092c8, ALRANOR_ce6c49127e5dc1d0e5aa78545d09384f56a5fa19, ALRANOR_d0d12e3cd5c9addc417fe63724854025fa1bec6e, ALRANOR_87710335a33d007c1b82b2c96cce780e8d7d2799, ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd, ALRANOR_a61465fbbb1dbf9b93fa173bce2614253fe6f163, ALRANOR_be665ce88a1da7cb058264d440a51977eed49009, ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb, ALRANOR_85ce0f6df83456d33dd422fef8d9b6b13e0aab0b, ALRANOR_c31cbe928e60a5c107df340bf31ff4fc5826841e;
 	[System.NonSerialized] private static float ALRANOR_4903d2a22be5b9433a32a8ceea7b92e8be7d9822, ALRANOR_5d58fa63e05f6f8093305d8dc8a57433e8eeac3a, ALRANOR_5e2a0a4c0e11a5d9932ac56e630c010119b9b2d1, ALRANOR_644dd96ae3736cb97bc148443117ce6568e654c3, ALRANOR_90320cb7b6a687a0ee8ff65c7e55e161a9a79b18, ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f, ALRANOR_993aa9d24da3862a38a813552eaca7fdddedbf2f, ALRANOR_9cd2b12a8edcc4c203aed054760c4176c914d401, ALRANOR_c041c0381e22930ac2e1ee53c4735ab66fd109bb, ALRANOR_c305141530857b3112f541cfc7744001c685e473, ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc, ALRANOR_ccc04af00cc059b6e7fc3ba0db52e317f3563a8c, ALRANOR_db6f85af8d6ef52e09c07eb106098b74363c85bd, ALRANOR_df87a51558e1bfd432216a94bdac75826713aaea;
 
@@ -11,7 +11,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
     /// keeps no reference to a destroyed player.
     /// </summary>
     public virtual void OnDestroy() {
-        if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_2db26310aa26700b0e2d7764df16636ae1c6d68a.ContainsKey(this.gameObject.GetInstanceID())) ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_2db26310aa26700b0e2d7764df16636ae1c6d68a.Remove(this.gameObject.GetInstanceID());
+        if (ALRANOR_PlayerRegistry.ALRANOR_2db26310aa26700b0e2d7764df16636ae1c6d68a.ContainsKey(this.gameObject.GetInstanceID())) ALRANOR_PlayerRegistry.ALRANOR_2db26310aa26700b0e2d7764df16636ae1c6d68a.Remove(this.gameObject.GetInstanceID());
     }
     public virtual void Update() {
         ALRANOR_80038e6a713b097eef8f15cd7a93b0d28651a09e();
@@ -30,14 +30,14 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         // holding stale settings.
         ALRANOR_83ba97bc8c6a14b95e4d336eb946012552f5c960.Clear();
         ALRANOR_644dd96ae3736cb97bc148443117ce6568e654c3 = 34.5f;
-        int settingsIndex = ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_31abc885d6efb8d7bbbe03f1bc91c09e71d02646(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_43d88254e59e2fd54368ad8fbeb40fb006d86789f())));
+        int settingsIndex = ALRANOR_ItemTables.ALRANOR_31abc885d6efb8d7bbbe03f1bc91c09e71d02646(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221, ALRANOR_StringTable.ALRANOR_43d88254e59e2fd54368ad8fbeb40fb006d86789f())));
         // A lookup result of -1 means no settings entry exists for this player, so nothing is
         // parsed.
         if (settingsIndex == -1) return;
-        string settingsText = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b4d5bd40b23197d13b10c7826a0c7a34e3ad7b1bf(), settingsIndex.ToString(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_57182dbaf4ab6f9e466dee0949633046bc5163f1f()));
+        string settingsText = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_StringTable.ALRANOR_b4d5bd40b23197d13b10c7826a0c7a34e3ad7b1bf(), settingsIndex.ToString(), ALRANOR_StringTable.ALRANOR_57182dbaf4ab6f9e466dee0949633046bc5163f1f()));
         // Text equal to the empty marker returned by the helper means the player has no saved
         // settings.
-        if (settingsText != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf()) {
+        if (settingsText != ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf()) {
             // Entries are separated by commas and each entry must be key=value; the parsed map is
             // rebuilt from scratch on every call.
             string[] pairs = settingsText.Split(new char[] { "," [0] });
@@ -63,7 +63,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         bool active = true;
         // Lights turn on only when this condition holds and the local flag is false; otherwise all
         // three are turned off.
-        if ((!ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() || ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_81b5ac91140715b5ec1818da7c67805dcb04bd82()) && !ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e) {
+        if ((!ALRANOR_WeatherSystem.ALRANOR_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() || ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || ALRANOR_WeatherSystem.ALRANOR_81b5ac91140715b5ec1818da7c67805dcb04bd82()) && !ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e) {
             // Each light is null-checked and only toggled when its state differs, so SetActive is
             // not called every frame for no change.
             if (sL && !sL.activeSelf) sL.SetActive(true);
@@ -76,7 +76,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         }
         // This second check runs after the first and can switch the main and secondary lights off
         // again even if the block above turned them on; the third light is left as set above.
-        if (!ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_00d6560b95155f99e9bfcf0ab76a84b3e9be2a1c || ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0 || ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 1) {
+        if (!ALRANOR_GraphicsSettings.ALRANOR_00d6560b95155f99e9bfcf0ab76a84b3e9be2a1c || ALRANOR_GraphicsSettings.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0 || ALRANOR_GraphicsSettings.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 1) {
             if (mFL && mFL.activeSelf == active) mFL.SetActive(false);
             if (sL && sL.activeSelf == active) sL.SetActive(false);
         }
@@ -97,14 +97,14 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         // In the wDbg setup the player number is chosen from the object's name, and the rest of
         // the setup below is skipped.
         if (wDbg) {
-            if (this.gameObject.name == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_478d2e418167000ac2c6dcac8de220bb01e309a4f()) playerNum = 97; else if (this.gameObject.name == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4ffcf85c127f82c0770f5ee8d0bed29b660b660ff()) playerNum = 98;
-            ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_42d20aa7008522dcc94bdafc96c19dc9a0bc5a5ef();
+            if (this.gameObject.name == ALRANOR_StringTable.ALRANOR_478d2e418167000ac2c6dcac8de220bb01e309a4f()) playerNum = 97; else if (this.gameObject.name == ALRANOR_StringTable.ALRANOR_4ffcf85c127f82c0770f5ee8d0bed29b660b660ff()) playerNum = 98;
+            ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = ALRANOR_StringTable.ALRANOR_42d20aa7008522dcc94bdafc96c19dc9a0bc5a5ef();
             ALRANOR_df87a51558e1bfd432216a94bdac75826713aaea = -3.25f;
         }
         if (!wDbg) {
             // Find returns null when the named child is absent, so this line throws unless the
             // prefab has that child.
-            ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 = this.transform.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).gameObject;
+            ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 = this.transform.Find(ALRANOR_StringTable.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).gameObject;
             ALRANOR_c041c0381e22930ac2e1ee53c4735ab66fd109bb = 17.75f;
             ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950 = ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.gameObject.GetComponent<AudioSource>();
             ALRANOR_d0d12e3cd5c9addc417fe63724854025fa1bec6e = (int) (ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc + ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb);
@@ -119,21 +119,21 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         }
         // pSB is optional; its collider is cached only when it is assigned.
         if (pSB) ALRANOR_f339ce56f1a9c00cc89e2f8b8ef42bccb8c6a227 = pSB.GetComponent<Collider>();
-        ALRANOR_77d1f2fdb778ddc46d594d3341669bb59129af4f = this.gameObject.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        ALRANOR_77d1f2fdb778ddc46d594d3341669bb59129af4f = this.gameObject.GetComponent<ALRANOR_Weapon>();
         ALRANOR_3bca62c07a67783c7a1cdfa2e76e8ba10beb7031 = ALRANOR_85ce0f6df83456d33dd422fef8d9b6b13e0aab0b - ALRANOR_3bca62c07a67783c7a1cdfa2e76e8ba10beb7031;
-        ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570 = this.gameObject.GetComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>();
+        ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570 = this.gameObject.GetComponent<ALRANOR_NPCController>();
         ALRANOR_3bca62c07a67783c7a1cdfa2e76e8ba10beb7031 = (int) (21.75f + ALRANOR_6aa6a1f90c5230020217b850afe4825463654e95);
-        ALRANOR_ee67ccb8cc97bca96fba390aa9d85adbe166134b = this.gameObject.GetComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>();
+        ALRANOR_ee67ccb8cc97bca96fba390aa9d85adbe166134b = this.gameObject.GetComponent<ALRANOR_Bandit>();
         ALRANOR_ccc04af00cc059b6e7fc3ba0db52e317f3563a8c = 10.25f;
-        ALRANOR_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4 = this.gameObject.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        ALRANOR_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4 = this.gameObject.GetComponent<ALRANOR_PlayerMovement>();
         ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb = 54 + ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd;
-        ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372 = this.gameObject.GetComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
+        ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372 = this.gameObject.GetComponent<ALRANOR_PlayerInput>();
         ALRANOR_2aa306b7d66d635bb2edac46d37cc52aae96f5ae = (int) (92 - ALRANOR_ccc04af00cc059b6e7fc3ba0db52e317f3563a8c);
-        ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79 = this.gameObject.GetComponent<ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443>();
+        ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79 = this.gameObject.GetComponent<ALRANOR_PlayerNetSync>();
         ALRANOR_ccc04af00cc059b6e7fc3ba0db52e317f3563a8c = -47.75f;
-        ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389 = this.gameObject.GetComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389 = this.gameObject.GetComponent<ALRANOR_PlayerAnimation>();
         ALRANOR_c31cbe928e60a5c107df340bf31ff4fc5826841e = (int) secondValue;
-        ALRANOR_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62 = this.gameObject.GetComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
+        ALRANOR_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62 = this.gameObject.GetComponent<ALRANOR_AvatarSetter>();
         ALRANOR_2aa306b7d66d635bb2edac46d37cc52aae96f5ae = (int) thirdValue;
         // The Rigidbody must be on this object, because its mass is changed at the end of Awake.
         ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3 = this.gameObject.GetComponent<Rigidbody>();
@@ -146,7 +146,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         ALRANOR_db6f85af8d6ef52e09c07eb106098b74363c85bd = -11.75f;
     }
     // The nameplate that Awake caches: the player's name is written to it.
-    public virtual ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 ALRANOR_148883e9eba38aafe056e37976b8359c959683fd() {
+    public virtual ALRANOR_AvatarSetter ALRANOR_148883e9eba38aafe056e37976b8359c959683fd() {
         return ALRANOR_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62;
     }
 }

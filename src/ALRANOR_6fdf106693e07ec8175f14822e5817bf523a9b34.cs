@@ -1,7 +1,7 @@
 using UnityEngine;
 using Boo.Lang.Runtime;
 
-public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBehaviour
+public partial class ALRANOR_PlayerRegistry : MonoBehaviour
 {
     // Per player, in thirty slots (the networked enemies scan the local players up to slot 29, EnemyController.cs): whether
     // the player is watched, its object, its last move, its reference position (encoded x, z), whether it is dead and its
@@ -17,9 +17,9 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
     public static Vector3 ALRANOR_3f2f32019af75329330d0208485c70e11ed99273;
     // Per player: its player component, its two avatar drivers, its map marker, a flag set on events, a countdown,
     // a timer, its name tag, and the room password the world controller passes on a room change.
-    public static ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163[] ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145 = new ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163[30];
-    public static ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443[] ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb = new ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443[30];
-    public static ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443[] ALRANOR_334354ca3df2650f2e13c603d80e9a4cbe894956 = new ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443[30];
+    public static ALRANOR_PlayerCharacter[] ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145 = new ALRANOR_PlayerCharacter[30];
+    public static ALRANOR_PlayerNetSync[] ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb = new ALRANOR_PlayerNetSync[30];
+    public static ALRANOR_PlayerNetSync[] ALRANOR_334354ca3df2650f2e13c603d80e9a4cbe894956 = new ALRANOR_PlayerNetSync[30];
     public static GameObject[] ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb = new GameObject[30];
     public static bool[] ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be = new bool[30];
     public static float[] ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84 = new float[30];
@@ -213,11 +213,11 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
                 // The text is built with the Boo runtime's op_Addition, which joins the strings
                 // with the numbers. It holds the position's X and Z and the two reference values
                 // the bounds test used.
-                ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_17e0e5cb225bb8e90c1d8ed74d747c195fe03a68f(), playerNum), RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6f9b15f030680efcf8958e2b642643309a5ce3adf(), body.position.x), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d2b94c2ad7930897aa88589a607a8385636232a7f()), body.position.z), " ALRANOR_fac7b6480670c7e2e86d564a827d2f197233a7b2="), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_e4ef71470a63536adce14be30ec7752af18c7725[playerNum])), " ALRANOR_a9c0b867df7683b114bd15152804531b2e75f498="), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_3e4327ee93cf7f4f98ef12488c06bd311895279f[playerNum])));
+                ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_17e0e5cb225bb8e90c1d8ed74d747c195fe03a68f(), playerNum), RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_6f9b15f030680efcf8958e2b642643309a5ce3adf(), body.position.x), ALRANOR_StringTable.ALRANOR_d2b94c2ad7930897aa88589a607a8385636232a7f()), body.position.z), " ALRANOR_fac7b6480670c7e2e86d564a827d2f197233a7b2="), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_e4ef71470a63536adce14be30ec7752af18c7725[playerNum])), " ALRANOR_a9c0b867df7683b114bd15152804531b2e75f498="), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_3e4327ee93cf7f4f98ef12488c06bd311895279f[playerNum])));
                 ALRANOR_1597a438f3ea4cc967e13ed54c21347924ecdb47 = (int)marker;
                 // This runs after Err and still inside the out-of-bounds branch, so it happens
                 // only when a resting body is reported.
-                ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+                ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
                 ALRANOR_f594305befe165083f85ff5724b9becb69d8257c = 149.5f;
             }
         }
@@ -231,12 +231,12 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
     {
         int tamperCode = 0;
         for (int playerNum = 0; playerNum < ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b.Length; playerNum++)
-            if (ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[playerNum] && !RuntimeServices.EqualityOperator((object)ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum], ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f())))))
+            if (ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[playerNum] && !RuntimeServices.EqualityOperator((object)ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum], ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f())))))
                 tamperCode = 1;
         if (tamperCode > 0)
         {
             ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(RuntimeServices.op_Addition("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 ", (object)tamperCode), string.Empty);
-            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
         }
     }
 
@@ -353,7 +353,7 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
 
     // The PvP rule (Plot_Caves' CanAttackPlayer, its readable twin): a player may be hit when it is a bandit, when PvP is on
     // for both sides (its status and the attacker's both at least 2), or when the attacker's slot is its own.
-    public static bool ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 player, int pvpLevel, int attackerNum)
+    public static bool ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(ALRANOR_PlayerCharacter player, int pvpLevel, int attackerNum)
     {
         return player.isABandit || (player.pvpStatus >= 2 && pvpLevel >= 2) || attackerNum == player.playerNum;
     }

@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityScript.Lang;
 #pragma warning disable 1590, 0105
 [System.Serializable]
-public class ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a : MonoBehaviour
+public class ALRANOR_Bandit : MonoBehaviour
 {
 private float currentHP = 20000f;
 
@@ -15,19 +15,19 @@ public float banditStartingHP = 19000f;
 public float banditTotalEXP = 200f;
 
 // Member variables
-private ALRANOR_099715388181797a0b81aeed1117e738b54bace7 banditAI;
+private ALRANOR_NPCController banditAI;
 
-private ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 character;
+private ALRANOR_PlayerCharacter character;
 
-private ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 weapon;
+private ALRANOR_Weapon weapon;
 
-private ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 unitController;
+private ALRANOR_PlayerMovement unitController;
 
-private ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 auxiliaryComponent;
+private ALRANOR_AvatarSetter auxiliaryComponent;
 
-private ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 bodyModels;
+private ALRANOR_PlayerAnimation bodyModels;
 
-private ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2 secondaryComponent;
+private ALRANOR_CharacterRig secondaryComponent;
 
 private Collider bodyCollider;
 
@@ -91,25 +91,25 @@ public float lootEligibityAFKThresholdTimer;
 /// </summary>
 private void Awake (  )
 {
-this.banditAI = ((Component)(this)).gameObject.GetComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>();
+this.banditAI = ((Component)(this)).gameObject.GetComponent<ALRANOR_NPCController>();
 
-this.character = ((Component)(this)).gameObject.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+this.character = ((Component)(this)).gameObject.GetComponent<ALRANOR_PlayerCharacter>();
 
-this.weapon = ((Component)(this)).gameObject.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+this.weapon = ((Component)(this)).gameObject.GetComponent<ALRANOR_Weapon>();
 
-this.unitController = ((Component)(this)).gameObject.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+this.unitController = ((Component)(this)).gameObject.GetComponent<ALRANOR_PlayerMovement>();
 
-this.auxiliaryComponent = ((Component)(this)).gameObject.GetComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
+this.auxiliaryComponent = ((Component)(this)).gameObject.GetComponent<ALRANOR_AvatarSetter>();
 
-this.bodyModels = ((Component)(this)).gameObject.GetComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+this.bodyModels = ((Component)(this)).gameObject.GetComponent<ALRANOR_PlayerAnimation>();
 
-this.secondaryComponent = ((Component)(this)).gameObject.GetComponent<ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2>();
+this.secondaryComponent = ((Component)(this)).gameObject.GetComponent<ALRANOR_CharacterRig>();
 }
 
 // Use this for initialization
 private void Start (  )
 {
-if (character.gender == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f()) {
+if (character.gender == ALRANOR_StringTable.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f()) {
 
 mainBody = bodyModels.mainMale;
 }
@@ -135,11 +135,11 @@ if (this.isSetUp) {
 
 // Health is pushed to the shared slot every 0.2 seconds. It is only pulled from the party when the
 // checked flag equals 1.
-syncTimer -= ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_0b2344c2d82199342f78661c89a596a124178473;
+syncTimer -= ALRANOR_GraphicsSettings.ALRANOR_0b2344c2d82199342f78661c89a596a124178473;
 if (syncTimer <= 0) {
 
 this.UpdateHealth(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(currentHP));
-if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1) {
+if (ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1) {
 
 this.SyncHealthWithParty();
 }
@@ -200,7 +200,7 @@ if (this.banditAI.banditState >= 1 && this.banditAI.hasTarget) {
 
 // The marker is pulled toward the target at ground height 0.3. Its speed scales with frame time
 // and track speed 3.
-this.grenadeTarget.transform.position = Vector3.Lerp(this.grenadeTarget.transform.position, new Vector3(this.banditAI.target.transform.position.x, 0.3f, this.banditAI.target.transform.position.z), (ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_0b2344c2d82199342f78661c89a596a124178473 * this.banditAI.banditTrackSpeed3));
+this.grenadeTarget.transform.position = Vector3.Lerp(this.grenadeTarget.transform.position, new Vector3(this.banditAI.target.transform.position.x, 0.3f, this.banditAI.target.transform.position.z), (ALRANOR_GraphicsSettings.ALRANOR_0b2344c2d82199342f78661c89a596a124178473 * this.banditAI.banditTrackSpeed3));
 Vector3 offset = grenadeTarget.transform.position - this.weapon.gNozz.transform.position;
 
 // Keeps the marker within 15 units of the grenade nozzle, whatever the target's distance.
@@ -271,10 +271,10 @@ if (ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.
 string[] values = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_befa66b0b8370af162f4a2572354db20db190e25[i]).Split("A"[0]);
 for (int j = 0; j < values.Length; j++) {
 // Values beyond the length of the id array have no id to match, so the scan stops there.
-if (j > ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f2cad9ba3067d0660c2f72d1c24c5ed3090f7dd9.Length - 1) {
+if (j > ALRANOR_GlobalTables.ALRANOR_f2cad9ba3067d0660c2f72d1c24c5ed3090f7dd9.Length - 1) {
 break;
 }
-if (this.banditAI.ALRANOR_6153885800306f12fb11e6ac61e1ea3de6654f72 == ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f2cad9ba3067d0660c2f72d1c24c5ed3090f7dd9[j] && values[j].Length > 0) {
+if (this.banditAI.ALRANOR_6153885800306f12fb11e6ac61e1ea3de6654f72 == ALRANOR_GlobalTables.ALRANOR_f2cad9ba3067d0660c2f72d1c24c5ed3090f7dd9[j] && values[j].Length > 0) {
 float peerHealth = UnityBuiltins.parseFloat(values[j]);
 // Zero or negative values are ignored. A peer that saw the bandit die cannot kill it here; only a
 // lower living value is taken.
@@ -299,7 +299,7 @@ this.UpdateHealth(lowestHealth);
 private void CreateWeaponEffects (  )
 {
 // Accuracy cone
-this.accuracyConeRoot = new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_013e570b67bc1e1a412594579110777979c497f7f());
+this.accuracyConeRoot = new GameObject(ALRANOR_StringTable.ALRANOR_013e570b67bc1e1a412594579110777979c497f7f());
 
 // Parked far away until it is parented and moved to the nozzle below.
 this.accuracyConeRoot.transform.position = new Vector3(10000f, 10000f, 10000f);
@@ -322,7 +322,7 @@ this.accuracyConeRoot.transform.rotation = this.weapon.gNozz.transform.rotation;
 this.accuracyConeRoot.gameObject.SetActive(false);
 
 // Tracers
-this.leftTracer = new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f8f8786a7ee7c077aad5b45d82e29ea1a0f99886f());
+this.leftTracer = new GameObject(ALRANOR_StringTable.ALRANOR_f8f8786a7ee7c077aad5b45d82e29ea1a0f99886f());
 
 this.leftTracer.transform.position = new Vector3(10000f, 10000f, 10000f);
 
@@ -343,7 +343,7 @@ this.leftTracer.transform.rotation = this.accuracyConeRoot.transform.rotation;
 
 this.leftTracer.gameObject.SetActive(false);
 
-this.rightTracer = new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_34521638897c017f6ff4f9a140861719e308913ff());
+this.rightTracer = new GameObject(ALRANOR_StringTable.ALRANOR_34521638897c017f6ff4f9a140861719e308913ff());
 
 this.rightTracer.transform.position = new Vector3(10000f, 10000f, 10000f);
 
@@ -366,7 +366,7 @@ this.rightTracer.transform.rotation = this.accuracyConeRoot.transform.rotation;
 this.rightTracer.gameObject.SetActive(false);
 
 // Grenade
-this.grenadeTarget = new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_38ebaa4dc2268ba5848fc595d89d6ddfb950a782f());
+this.grenadeTarget = new GameObject(ALRANOR_StringTable.ALRANOR_38ebaa4dc2268ba5848fc595d89d6ddfb950a782f());
 
 this.grenadeTarget.transform.position = this.weapon.gNozz.transform.position;
 
@@ -397,12 +397,12 @@ float previousHealth = currentHP;
 
 currentHP = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(newHealth);
 
-for (int i = 0; i < ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f2cad9ba3067d0660c2f72d1c24c5ed3090f7dd9.Length; i++) {
+for (int i = 0; i < ALRANOR_GlobalTables.ALRANOR_f2cad9ba3067d0660c2f72d1c24c5ed3090f7dd9.Length; i++) {
 
 // A slot whose id is zero is never matched, even if the bandit's id is zero.
-if (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f2cad9ba3067d0660c2f72d1c24c5ed3090f7dd9[i] != 0 && this.banditAI.ALRANOR_6153885800306f12fb11e6ac61e1ea3de6654f72 == ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f2cad9ba3067d0660c2f72d1c24c5ed3090f7dd9[i]) {
+if (ALRANOR_GlobalTables.ALRANOR_f2cad9ba3067d0660c2f72d1c24c5ed3090f7dd9[i] != 0 && this.banditAI.ALRANOR_6153885800306f12fb11e6ac61e1ea3de6654f72 == ALRANOR_GlobalTables.ALRANOR_f2cad9ba3067d0660c2f72d1c24c5ed3090f7dd9[i]) {
 
-ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_1925c5840abfa4ff81fba9cf10bd5af0ba9dd7a0[i] = Mathf.RoundToInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(currentHP));
+ALRANOR_GlobalTables.ALRANOR_1925c5840abfa4ff81fba9cf10bd5af0ba9dd7a0[i] = Mathf.RoundToInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(currentHP));
 
 break;
 }
@@ -424,9 +424,9 @@ this.UpdateLootEligibility();
 
 currentHP = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
 
-ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993.instance.ALRANOR_032437fcccf32e412ab6663617dcb891fc9de319(this.banditAI.ALRANOR_3dc4167fb8a932207ba6ed1c61ba06d16a505194());
+ALRANOR_KillTally.instance.ALRANOR_032437fcccf32e412ab6663617dcb891fc9de319(this.banditAI.ALRANOR_3dc4167fb8a932207ba6ed1c61ba06d16a505194());
 
-character.ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_79c93fb7e770d8ae72cfb1bdb1d15e701ed846d0f());
+character.ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(ALRANOR_StringTable.ALRANOR_79c93fb7e770d8ae72cfb1bdb1d15e701ed846d0f());
 
 Destroy(((Component)(this)).gameObject);
 }
@@ -484,9 +484,9 @@ int sharedRewards = Mathf.RoundToInt(UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc3
 if (!((sharedRewards <= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.banditTotalEXP)))) {
 sharedRewards = ((int) (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.banditTotalEXP)));
 }
-ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_77f94b64ea31f0cdd258365e095264c8a87ec235(sharedRewards);
+ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 = ALRANOR_GlobalState.ALRANOR_77f94b64ea31f0cdd258365e095264c8a87ec235(sharedRewards);
 
-ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_649e4ef41faaa269b193da35f5e835886225a826(sharedRewards);
+ALRANOR_GlobalState.ALRANOR_649e4ef41faaa269b193da35f5e835886225a826(sharedRewards);
 
 // A result at or below zero triggers the death path in UpdateHealth.
 this.UpdateHealth(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(currentHP) - damage);
@@ -525,11 +525,11 @@ this.isSetUp = true;
 
 // Fills the id array from the parallel string array, slot for slot. Null or empty entries are
 // skipped and keep their old value.
-for (int i = 0; i < ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f2cad9ba3067d0660c2f72d1c24c5ed3090f7dd9.Length; i++) {
+for (int i = 0; i < ALRANOR_GlobalTables.ALRANOR_f2cad9ba3067d0660c2f72d1c24c5ed3090f7dd9.Length; i++) {
 
 if (ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_5f6a99dd7aafa9096c49743cb967160cff33e318[i] != null && ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_5f6a99dd7aafa9096c49743cb967160cff33e318[i] != string.Empty) {
 
-ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f2cad9ba3067d0660c2f72d1c24c5ed3090f7dd9[i] = UnityBuiltins.parseInt(ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_5f6a99dd7aafa9096c49743cb967160cff33e318[i]);
+ALRANOR_GlobalTables.ALRANOR_f2cad9ba3067d0660c2f72d1c24c5ed3090f7dd9[i] = UnityBuiltins.parseInt(ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_5f6a99dd7aafa9096c49743cb967160cff33e318[i]);
 }
 }
 
@@ -547,7 +547,7 @@ Quaternion leftRotation = Quaternion.AngleAxis(ALRANOR_5afe3d5dc34eb2a551a1cb0e5
 Quaternion rightRotation = Quaternion.AngleAxis(-ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.weapon.fAccuracy), new Vector3(((float) (0)), ((float) (1)), ((float) (0))));
 if (((Object) (this.leftTracer) == (Object) (null))) {
 
-this.leftTracer = new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f8f8786a7ee7c077aad5b45d82e29ea1a0f99886f());
+this.leftTracer = new GameObject(ALRANOR_StringTable.ALRANOR_f8f8786a7ee7c077aad5b45d82e29ea1a0f99886f());
 
 this.leftTracer.transform.parent = this.accuracyConeRoot.transform;
 
@@ -563,7 +563,7 @@ this.leftTracerEffect.tracerEndColor = this.yellowEndColor;
 }
 if (((Object) (this.rightTracer) == (Object) (null))) {
 
-this.rightTracer = new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_34521638897c017f6ff4f9a140861719e308913ff());
+this.rightTracer = new GameObject(ALRANOR_StringTable.ALRANOR_34521638897c017f6ff4f9a140861719e308913ff());
 
 this.rightTracer.transform.parent = this.accuracyConeRoot.transform;
 
@@ -631,7 +631,7 @@ this.lootEligibityAFKThresholdTimer = 20f;
 }
 
 private void OnGUI (  ) {
-if (!(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud)) {
+if (!(ALRANOR_HudBuilder.hideHud)) {
 Vector3 screenPosition = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(((Component)(this)).transform.position + new Vector3(((float) (0)), ((float) (3)), ((float) (0))));
 
 GUI.color = Color.black;

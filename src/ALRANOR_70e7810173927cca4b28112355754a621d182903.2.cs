@@ -6,7 +6,7 @@ using Boo.Lang;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
-public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBehaviour
+public partial class ALRANOR_EnemyBody : MonoBehaviour
 {
     internal sealed partial class et : GenericGenerator<object>
     {
@@ -24,9 +24,9 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
         internal object aos;
         internal Vector3 aot;
         internal float aou;
-        internal ALRANOR_70e7810173927cca4b28112355754a621d182903 aov;
+        internal ALRANOR_EnemyBody aov;
 
-        public et(float aoh, Vector3 aoi, int aoj, object aok, object aol, int aom, object aon, object aoo, object aop, object aoq, object aor, object aos, Vector3 aot, float aou, ALRANOR_70e7810173927cca4b28112355754a621d182903 self_)
+        public et(float aoh, Vector3 aoi, int aoj, object aok, object aol, int aom, object aon, object aoo, object aop, object aoq, object aor, object aos, Vector3 aot, float aou, ALRANOR_EnemyBody self_)
         {
             this.aoh = aoh;
             this.aoi = aoi;
@@ -66,7 +66,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
             internal object aos;
             internal Vector3 aot;
             internal float aou;
-            internal ALRANOR_70e7810173927cca4b28112355754a621d182903 aov;
+            internal ALRANOR_EnemyBody aov;
             internal float alh;
             internal float ali;
             internal float alj;
@@ -85,7 +85,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
             internal object alw;
             internal int alx;
             internal int aly;
-            internal ALRANOR_54f012cbdc006e7e4a4699bdc9b43d3d438c861a alz;
+            internal ALRANOR_SeveredPart alz;
             internal int ama;
             internal string amb;
             internal object amc;
@@ -94,11 +94,11 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
             internal UnityEngine.GameObject amf;
             internal float amg;
             internal UnityEngine.GameObject amh;
-            internal ALRANOR_c56676cdadf68b0c5a08857db6d7bdee109b437a ami;
+            internal ALRANOR_PermafrostArea ami;
             internal float amj;
             internal int amk;
             internal UnityEngine.Collider[] aml;
-            internal ALRANOR_70e7810173927cca4b28112355754a621d182903 amn;
+            internal ALRANOR_EnemyBody amn;
             internal string amo;
             internal float amp;
             internal float amq;
@@ -111,7 +111,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
             internal float amx;
             internal int amy;
             internal UnityEngine.Collider[] amz;
-            internal ALRANOR_70e7810173927cca4b28112355754a621d182903 anb;
+            internal ALRANOR_EnemyBody anb;
             internal int anc;
             internal UnityEngine.Collider[] ane;
             internal int anf;
@@ -132,7 +132,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
             internal UnityEngine.Vector3 aoe;
             internal UnityEngine.Vector3 aog;
 
-            public eu(float aoh, Vector3 aoi, int aoj, object aok, object aol, int aom, object aon, object aoo, object aop, object aoq, object aor, object aos, Vector3 aot, float aou, ALRANOR_70e7810173927cca4b28112355754a621d182903 self_)
+            public eu(float aoh, Vector3 aoi, int aoj, object aok, object aol, int aom, object aon, object aoo, object aop, object aoq, object aor, object aos, Vector3 aot, float aou, ALRANOR_EnemyBody self_)
             {
                 this.aoh = aoh;
                 this.aoi = aoi;
@@ -291,14 +291,14 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                     // capped at 1, so it can never increase the damage. For example, a resistance
                     // of 0.9 plus the 0.15 bonus gives 1.05, which is capped to 1, so the hit
                     // keeps its full damage.
-                    if (aov.eUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_564e2e76e45e941c489752cc58c38016b9394fc1f()))
+                    if (aov.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_564e2e76e45e941c489752cc58c38016b9394fc1f()))
                     {
                         // This resistance applies only when the first value is at least 1 or the
                         // weapon has the matching stat. The block below covers the opposite case.
-                        if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", aok, (object)1)) || HasStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6c9a7ed5baf2864e097c26f3c8363670264a01faf()))
+                        if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", aok, (object)1)) || HasStat(ALRANOR_StringTable.ALRANOR_6c9a7ed5baf2864e097c26f3c8363670264a01faf()))
                         {
-                            alk = UnityBuiltins.parseFloat(aov.eUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_564e2e76e45e941c489752cc58c38016b9394fc1f()]);
-                            if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
+                            alk = UnityBuiltins.parseFloat(aov.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_564e2e76e45e941c489752cc58c38016b9394fc1f()]);
+                            if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_StringTable.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
                             {
                                 alk += 0.15f;
                                 ALRANOR_9052d9aac7c7442770b0a48c9e2562dda9c27ca0 = -27f;
@@ -314,10 +314,10 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                     // This is the opposite case of the block above: the first value is at most 0
                     // and the weapon lacks that stat. So at most one of the two multipliers is
                     // used for a given hit.
-                    if (aov.eUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_171567ba2a9ccf7692186c84c62df19a22780f20f()) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThanOrEqual", aok, (object)0)) && !HasStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6c9a7ed5baf2864e097c26f3c8363670264a01faf()))
+                    if (aov.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_171567ba2a9ccf7692186c84c62df19a22780f20f()) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThanOrEqual", aok, (object)0)) && !HasStat(ALRANOR_StringTable.ALRANOR_6c9a7ed5baf2864e097c26f3c8363670264a01faf()))
                     {
-                        all = UnityBuiltins.parseFloat(aov.eUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_171567ba2a9ccf7692186c84c62df19a22780f20f()]);
-                        if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
+                        all = UnityBuiltins.parseFloat(aov.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_171567ba2a9ccf7692186c84c62df19a22780f20f()]);
+                        if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_StringTable.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
                         {
                             all += 0.15f;
                             ALRANOR_88d20a05f196a2bc5fdff53cb0145a4c76c06ddc = ALRANOR_3f80dfe9ba3fbf2d26e4d744b68d67dada4256f6 - ALRANOR_b3c6b4b48ee336e398b17ceec2fe3544ded70d79;
@@ -330,15 +330,15 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                     // Ailment proc. All four stats must be present. The roll succeeds when a
                     // random value in 0 to 100 is below the chance stat, so a chance of 25
                     // succeeds about a quarter of the time.
-                    if (HasStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_35bb9ae3711d14aed8486b69f64afb0eb423dce4f()) && HasStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_dbb07dd9b221aa5f666e07364cfee6dc93d03555f()) && HasStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6fd17ea380825758c98b8f9e965d71fe368994f4f()) && HasStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c3f2a2ea8622770b29e504b31cd9fed86b56cd80f()))
+                    if (HasStat(ALRANOR_StringTable.ALRANOR_35bb9ae3711d14aed8486b69f64afb0eb423dce4f()) && HasStat(ALRANOR_StringTable.ALRANOR_dbb07dd9b221aa5f666e07364cfee6dc93d03555f()) && HasStat(ALRANOR_StringTable.ALRANOR_6fd17ea380825758c98b8f9e965d71fe368994f4f()) && HasStat(ALRANOR_StringTable.ALRANOR_c3f2a2ea8622770b29e504b31cd9fed86b56cd80f()))
                     {
-                        alm = GetStatFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_dbb07dd9b221aa5f666e07364cfee6dc93d03555f());
+                        alm = GetStatFloat(ALRANOR_StringTable.ALRANOR_dbb07dd9b221aa5f666e07364cfee6dc93d03555f());
                         if (!(UnityEngine.Random.Range(0f, 100f) >= alm))
                         {
                             aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_d000405d84a1f159b5321d1e86ae49dd070fd830(
-                                GetStatString(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_35bb9ae3711d14aed8486b69f64afb0eb423dce4f()),
-                                GetStatFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6fd17ea380825758c98b8f9e965d71fe368994f4f()),
-                                GetStatFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c3f2a2ea8622770b29e504b31cd9fed86b56cd80f()));
+                                GetStatString(ALRANOR_StringTable.ALRANOR_35bb9ae3711d14aed8486b69f64afb0eb423dce4f()),
+                                GetStatFloat(ALRANOR_StringTable.ALRANOR_6fd17ea380825758c98b8f9e965d71fe368994f4f()),
+                                GetStatFloat(ALRANOR_StringTable.ALRANOR_c3f2a2ea8622770b29e504b31cd9fed86b56cd80f()));
                             ALRANOR_2fff9aebcfa0ba208cf60f4b10517b7cb67ae6e2 = ALRANOR_2ae72a8794cc36626a89de19c94f9dd0909afb83 - ALRANOR_c73b8cd095c82100fb682a436b1b8bd2d502dfb6;
                         }
                     }
@@ -346,7 +346,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                     // multipliers by the same amount, but they never go below 0.4 for regular
                     // enemies and 0.75 for bosses. For example, 0.6 minus 0.3 would be 0.3, so it
                     // is clamped to 0.4.
-                    if (RuntimeServices.EqualityOperator(aop, (object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_868107c774ceb343acdbc2207f660371c898da96f()))
+                    if (RuntimeServices.EqualityOperator(aop, (object)ALRANOR_StringTable.ALRANOR_868107c774ceb343acdbc2207f660371c898da96f()))
                     {
                         aov.elementalEffectActive = true;
                         ALRANOR_ff57a24723cfba300e2516b396c67a1fa0acd518 = (int)(40f - ALRANOR_002eb214e48d74fcec99c6287b7f0ff47c40a4a0);
@@ -366,17 +366,17 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                     }
                     // Same slow as above, but driven by weapon stats instead of the hit's element.
                     // When both apply, the reductions add up before the same floors are applied.
-                    if (HasStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_78d1d0b1c092170f3d945978718aa6fe81ec7eccf()))
+                    if (HasStat(ALRANOR_StringTable.ALRANOR_78d1d0b1c092170f3d945978718aa6fe81ec7eccf()))
                     {
                         aov.elementalEffectActive = true;
                         ALRANOR_610f57bd4d0da12e65b440867764744f88940714 = (int)(18.5f + ALRANOR_c73b8cd095c82100fb682a436b1b8bd2d502dfb6);
-                        aov.elementalDurationTimer = GetStatFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_46ba845716b1fe74b1ac465473681dd2b1cdaea2f());
+                        aov.elementalDurationTimer = GetStatFloat(ALRANOR_StringTable.ALRANOR_46ba845716b1fe74b1ac465473681dd2b1cdaea2f());
                         ALRANOR_2a818ea0ec63be3c35e2d2caf5ca0248bd3f066e = ALRANOR_fe6423d547af7e6f9c0f02ae6a5fdf141420aa53 - ALRANOR_b9c5ba2f44bbe1c0d5ba2ca69da08e7385a32b99;
-                        aov.movementComp.cryoSpeedMulti = GetStatFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_96167d70f15a92539faec9ab46ed2e20d0200840f());
+                        aov.movementComp.cryoSpeedMulti = GetStatFloat(ALRANOR_StringTable.ALRANOR_96167d70f15a92539faec9ab46ed2e20d0200840f());
                         ALRANOR_d85036d2ee3b112e1fee60a3883f8cef42bfec20 = 115;
-                        aov.elementalBossSlowMulti = aov.elementalBossSlowMulti - GetStatFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_96167d70f15a92539faec9ab46ed2e20d0200840f());
+                        aov.elementalBossSlowMulti = aov.elementalBossSlowMulti - GetStatFloat(ALRANOR_StringTable.ALRANOR_96167d70f15a92539faec9ab46ed2e20d0200840f());
                         ALRANOR_a14a0f84d77daec48fdd8138a96b0a45a5db2e31 = (int)(20f + ALRANOR_94c566151b4adacf2529cc5aa16b357fcdc87d60);
-                        aov.elementalRegularSlowMulti = aov.elementalRegularSlowMulti - GetStatFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_96167d70f15a92539faec9ab46ed2e20d0200840f());
+                        aov.elementalRegularSlowMulti = aov.elementalRegularSlowMulti - GetStatFloat(ALRANOR_StringTable.ALRANOR_96167d70f15a92539faec9ab46ed2e20d0200840f());
                         ALRANOR_058bd3f99233f5ddbbc92ad5705b5f5423fec200 = (int)(ALRANOR_c1dcba3bfbc8cf1c722afb21e7876d61991c30ce - ALRANOR_e1da069356fc2e741cab507102cfe7a0cff484cf);
                         if (!(aov.elementalRegularSlowMulti >= 0.4f))
                             aov.elementalRegularSlowMulti = 0.4f;
@@ -386,87 +386,87 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                     // Stun chance, in percent. It is skipped when the enemy has the immunity
                     // attribute, unless the same component condition used for the +0.15 bonus
                     // holds.
-                    if (HasStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f4b28551d1d1a913a80c42fa4eefe0d82871ce63f()))
+                    if (HasStat(ALRANOR_StringTable.ALRANOR_f4b28551d1d1a913a80c42fa4eefe0d82871ce63f()))
                     {
-                        if (!aov.eUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bc3434543ded0be55286e03709e245de26035edaf()) || aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
+                        if (!aov.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_bc3434543ded0be55286e03709e245de26035edaf()) || aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_StringTable.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
                         {
-                            ali = GetStatFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f4b28551d1d1a913a80c42fa4eefe0d82871ce63f());
+                            ali = GetStatFloat(ALRANOR_StringTable.ALRANOR_f4b28551d1d1a913a80c42fa4eefe0d82871ce63f());
                             ALRANOR_ff57a24723cfba300e2516b396c67a1fa0acd518 = (int)(ALRANOR_98b2b78148a890788cc8ff135ff24422041483e4 - ALRANOR_c73b8cd095c82100fb682a436b1b8bd2d502dfb6);
-                            if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_30976e0683b038dda1e428eb2194ec8bb12fbddbf()))
+                            if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_StringTable.ALRANOR_30976e0683b038dda1e428eb2194ec8bb12fbddbf()))
                             {
                                 // Scales the stun chance by the enemy's multiplier value for this
                                 // key.
-                                ali *= aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_8271ad18c2d894f6dcbb97e89020f34454a32b26(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_30976e0683b038dda1e428eb2194ec8bb12fbddbf());
+                                ali *= aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_8271ad18c2d894f6dcbb97e89020f34454a32b26(ALRANOR_StringTable.ALRANOR_30976e0683b038dda1e428eb2194ec8bb12fbddbf());
                                 ALRANOR_2fff9aebcfa0ba208cf60f4b10517b7cb67ae6e2 = 4 - ALRANOR_ff57a24723cfba300e2516b396c67a1fa0acd518;
                             }
                         }
                     }
                     // Stun duration. It is stored as a negative timer value later on, so a larger
                     // number means a longer stun.
-                    if (HasStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_da3f9308eff30ea4fc51b09cf3899a9c07d5d5faf()))
+                    if (HasStat(ALRANOR_StringTable.ALRANOR_da3f9308eff30ea4fc51b09cf3899a9c07d5d5faf()))
                     {
-                        alj = GetStatFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_da3f9308eff30ea4fc51b09cf3899a9c07d5d5faf());
+                        alj = GetStatFloat(ALRANOR_StringTable.ALRANOR_da3f9308eff30ea4fc51b09cf3899a9c07d5d5faf());
                         ALRANOR_002eb214e48d74fcec99c6287b7f0ff47c40a4a0 = ALRANOR_e1da069356fc2e741cab507102cfe7a0cff484cf + ALRANOR_3f80dfe9ba3fbf2d26e4d744b68d67dada4256f6;
-                        if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_30976e0683b038dda1e428eb2194ec8bb12fbddbf()) && HasStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c3f2a2ea8622770b29e504b31cd9fed86b56cd80f()))
+                        if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_StringTable.ALRANOR_30976e0683b038dda1e428eb2194ec8bb12fbddbf()) && HasStat(ALRANOR_StringTable.ALRANOR_c3f2a2ea8622770b29e504b31cd9fed86b56cd80f()))
                         {
-                            alj = alj * GetStatFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c3f2a2ea8622770b29e504b31cd9fed86b56cd80f());
+                            alj = alj * GetStatFloat(ALRANOR_StringTable.ALRANOR_c3f2a2ea8622770b29e504b31cd9fed86b56cd80f());
                             ALRANOR_d85036d2ee3b112e1fee60a3883f8cef42bfec20 = 104.25f;
                         }
                     }
                     // Element-specific resistance. It starts at 1 (no reduction), and the
                     // attribute that matches the weapon's element is added to the weapon's bonus
                     // value.
-                    if (HasStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f7c59688768c9ad7f40cc22cbe9319993486d6d7f()))
+                    if (HasStat(ALRANOR_StringTable.ALRANOR_f7c59688768c9ad7f40cc22cbe9319993486d6d7f()))
                     {
                         aln = 0;
-                        if (HasStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5ef907d11af4a9d5e3c9aae8c4993d8156e35c03f()))
+                        if (HasStat(ALRANOR_StringTable.ALRANOR_5ef907d11af4a9d5e3c9aae8c4993d8156e35c03f()))
                         {
-                            aln = GetStatFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5ef907d11af4a9d5e3c9aae8c4993d8156e35c03f());
+                            aln = GetStatFloat(ALRANOR_StringTable.ALRANOR_5ef907d11af4a9d5e3c9aae8c4993d8156e35c03f());
                             ALRANOR_03a93ed245dec0251c82ad31e28c962883165731 = -82.75f;
                         }
                         alo = 1f;
-                        alp = GetStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f7c59688768c9ad7f40cc22cbe9319993486d6d7f());
-                        if (RuntimeServices.EqualityOperator(alp, (object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6256114c944826010574d9c4fe79272f28d23712f()))
+                        alp = GetStat(ALRANOR_StringTable.ALRANOR_f7c59688768c9ad7f40cc22cbe9319993486d6d7f());
+                        if (RuntimeServices.EqualityOperator(alp, (object)ALRANOR_StringTable.ALRANOR_6256114c944826010574d9c4fe79272f28d23712f()))
                         {
-                            if (aov.eUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4855b424b1f5cc812fb3841bd8a46a91b7b7f8ecf()))
+                            if (aov.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_4855b424b1f5cc812fb3841bd8a46a91b7b7f8ecf()))
                             {
-                                alo = UnityBuiltins.parseFloat(aov.eUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4855b424b1f5cc812fb3841bd8a46a91b7b7f8ecf()]) + aln;
+                                alo = UnityBuiltins.parseFloat(aov.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_4855b424b1f5cc812fb3841bd8a46a91b7b7f8ecf()]) + aln;
                                 ALRANOR_a4a8641094dd8f10cb4742c644d4981deb9b8b7c = ALRANOR_6f925b3a1eeda269cc033aecffb3cec51779ec59 + ALRANOR_2ae72a8794cc36626a89de19c94f9dd0909afb83;
                             }
                         }
-                        else if (RuntimeServices.EqualityOperator(alp, (object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_868107c774ceb343acdbc2207f660371c898da96f()))
+                        else if (RuntimeServices.EqualityOperator(alp, (object)ALRANOR_StringTable.ALRANOR_868107c774ceb343acdbc2207f660371c898da96f()))
                         {
-                            if (aov.eUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3a7c471627bfc339630b8059ee383b0512bd4606f()))
+                            if (aov.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_3a7c471627bfc339630b8059ee383b0512bd4606f()))
                             {
-                                alo = UnityBuiltins.parseFloat(aov.eUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3a7c471627bfc339630b8059ee383b0512bd4606f()]) + aln;
+                                alo = UnityBuiltins.parseFloat(aov.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_3a7c471627bfc339630b8059ee383b0512bd4606f()]) + aln;
                                 ALRANOR_b5978f6ab0ae09aac040776b80c574d4a61464a0 = 48.25f + ALRANOR_a14a0f84d77daec48fdd8138a96b0a45a5db2e31;
                             }
                         }
-                        else if (RuntimeServices.EqualityOperator(alp, (object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a8a983f6d2a479e6ed262bf5fef02e7e55337e22f()))
+                        else if (RuntimeServices.EqualityOperator(alp, (object)ALRANOR_StringTable.ALRANOR_a8a983f6d2a479e6ed262bf5fef02e7e55337e22f()))
                         {
-                            if (aov.eUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_85ce9f428c2aef682f88b2d037f16dc86a7a1bd6f()))
+                            if (aov.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_85ce9f428c2aef682f88b2d037f16dc86a7a1bd6f()))
                             {
-                                alo = UnityBuiltins.parseFloat(aov.eUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_85ce9f428c2aef682f88b2d037f16dc86a7a1bd6f()]) + aln;
+                                alo = UnityBuiltins.parseFloat(aov.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_85ce9f428c2aef682f88b2d037f16dc86a7a1bd6f()]) + aln;
                                 ALRANOR_2ae72a8794cc36626a89de19c94f9dd0909afb83 = (int)filler1;
                             }
                         }
-                        else if (RuntimeServices.EqualityOperator(alp, (object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3bb918f50910acf8f15d12467d042fa461a5eff3f()))
+                        else if (RuntimeServices.EqualityOperator(alp, (object)ALRANOR_StringTable.ALRANOR_3bb918f50910acf8f15d12467d042fa461a5eff3f()))
                         {
-                            if (aov.eUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c93bc7decc9a7637737b5a839be34d293f6c0e4ff()))
+                            if (aov.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_c93bc7decc9a7637737b5a839be34d293f6c0e4ff()))
                             {
-                                alo = UnityBuiltins.parseFloat(aov.eUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c93bc7decc9a7637737b5a839be34d293f6c0e4ff()]) + aln;
+                                alo = UnityBuiltins.parseFloat(aov.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_c93bc7decc9a7637737b5a839be34d293f6c0e4ff()]) + aln;
                                 ALRANOR_a4a8641094dd8f10cb4742c644d4981deb9b8b7c = (int)(ALRANOR_79403c925f0895ecc7e246e9ef78769574753ac4 - ALRANOR_2ae72a8794cc36626a89de19c94f9dd0909afb83);
                             }
                         }
-                        else if (RuntimeServices.EqualityOperator(alp, (object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_61511801ea9b8920a296dc4be90c20c5d556b91ef()))
+                        else if (RuntimeServices.EqualityOperator(alp, (object)ALRANOR_StringTable.ALRANOR_61511801ea9b8920a296dc4be90c20c5d556b91ef()))
                         {
-                            if (aov.eUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fffc5aba8cab77077a8c5a65da31fdc75147ca4af()))
+                            if (aov.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_fffc5aba8cab77077a8c5a65da31fdc75147ca4af()))
                             {
-                                alo = UnityBuiltins.parseFloat(aov.eUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fffc5aba8cab77077a8c5a65da31fdc75147ca4af()]) + aln;
+                                alo = UnityBuiltins.parseFloat(aov.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_fffc5aba8cab77077a8c5a65da31fdc75147ca4af()]) + aln;
                                 ALRANOR_b5978f6ab0ae09aac040776b80c574d4a61464a0 = -15f;
                             }
                         }
-                        if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
+                        if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_StringTable.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
                         {
                             alo += 0.15f;
                             ALRANOR_7c8926c61f4b3edfc14b60015d6cd3e2a489bde9 = (int)(ALRANOR_3f80dfe9ba3fbf2d26e4d744b68d67dada4256f6 - ALRANOR_c506299fc9fefc16a0f1512e506fbb66f1b42ad9);
@@ -484,31 +484,31 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                     if (aoj == 0 && RuntimeServices.ToBool(aon))
                     {
                         alq = RuntimeServices.UnboxInt32(aok);
-                        if (RuntimeServices.EqualityOperator(aop, (object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3bb918f50910acf8f15d12467d042fa461a5eff3f()))
+                        if (RuntimeServices.EqualityOperator(aop, (object)ALRANOR_StringTable.ALRANOR_3bb918f50910acf8f15d12467d042fa461a5eff3f()))
                         {
                             alq = 3;
                             ALRANOR_c1dcba3bfbc8cf1c722afb21e7876d61991c30ce = ALRANOR_03a93ed245dec0251c82ad31e28c962883165731 + ALRANOR_2a818ea0ec63be3c35e2d2caf5ca0248bd3f066e;
                         }
-                        if (HasStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6c9a7ed5baf2864e097c26f3c8363670264a01faf()))
+                        if (HasStat(ALRANOR_StringTable.ALRANOR_6c9a7ed5baf2864e097c26f3c8363670264a01faf()))
                             alq = 1;
-                        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(aoj, aot, aoh, aoi.normalized, alq);
+                        ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(aoj, aot, aoh, aoi.normalized, alq);
                         ALRANOR_2ae72a8794cc36626a89de19c94f9dd0909afb83 = (int)filler2;
                     }
                     // The impact sound comes from the pool. Pitch goes from 0.65 upward in steps
                     // of 0.1, depending on the random range.
-                    if (HasStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ec97e1f722104a981e0174e2b4f40eceb853fccbf()))
+                    if (HasStat(ALRANOR_StringTable.ALRANOR_ec97e1f722104a981e0174e2b4f40eceb853fccbf()))
                     {
-                        alr = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(
-                            ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.audioSourcePool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.audioSourcePrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_2fc84728d2f2d4729d8f847705afbf39156ccdaa
+                        alr = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(
+                            ALRANOR_ItemPool.instance.audioSourcePool, ALRANOR_ItemPool.instance.audioSourcePrefab, ALRANOR_ItemPool.instance.ALRANOR_2fc84728d2f2d4729d8f847705afbf39156ccdaa
                             ).GetComponent<UnityEngine.AudioSource>();
                         alr.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Dynamic;
                         ALRANOR_d2b2cbac845c1eddb81a22df61b43d850da2876b = 40;
                         alr.volume = 0.55f;
                         ALRANOR_deb7da627bf0860d5fb86a2b6d0a4a9eae4da2ce = 141.5f;
-                        alr.pitch = 0.65f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.1f;
+                        alr.pitch = 0.65f + ALRANOR_Utility.Rand(0, 4) * 0.1f;
                         ALRANOR_610f57bd4d0da12e65b440867764744f88940714 = (int)(83.5f - ALRANOR_7c8926c61f4b3edfc14b60015d6cd3e2a489bde9);
                         alr.clip = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest.GetAudioClip(
-                            GetStatString(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ec97e1f722104a981e0174e2b4f40eceb853fccbf()));
+                            GetStatString(ALRANOR_StringTable.ALRANOR_ec97e1f722104a981e0174e2b4f40eceb853fccbf()));
                         ALRANOR_866ae512a18203205d709748e34aa9820d38625d = (int)filler3;
                         alr.Play();
                         ALRANOR_ff57a24723cfba300e2516b396c67a1fa0acd518 = 52;
@@ -524,7 +524,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                     ALRANOR_b9c5ba2f44bbe1c0d5ba2ca69da08e7385a32b99 = ALRANOR_2ae72a8794cc36626a89de19c94f9dd0909afb83 + ALRANOR_94c566151b4adacf2529cc5aa16b357fcdc87d60;
                     aov.ALRANOR_9aaca9fe82f826d30bed1f6752b54179f3191eb1 = RuntimeServices.UnboxBoolean(aoo);
                     ALRANOR_ef830649ee4ca2f485ee9d3f294249c7f38b6a33 = ALRANOR_deb7da627bf0860d5fb86a2b6d0a4a9eae4da2ce - ALRANOR_92a6a3ec0439731379e36ff70a91571741f76b18;
-                    if (HasStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0218ed5ab10b17a0a22663bf5b080da0222993e5f()) && RuntimeServices.EqualityOperator(UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseInt", new object[] { GetStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0218ed5ab10b17a0a22663bf5b080da0222993e5f()) }, typeof(UnityEngine.MonoBehaviour)), (object)1) || aov.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ad262a834070b229628e8bd569c1bdc6c923e5fcf()))
+                    if (HasStat(ALRANOR_StringTable.ALRANOR_0218ed5ab10b17a0a22663bf5b080da0222993e5f()) && RuntimeServices.EqualityOperator(UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseInt", new object[] { GetStat(ALRANOR_StringTable.ALRANOR_0218ed5ab10b17a0a22663bf5b080da0222993e5f()) }, typeof(UnityEngine.MonoBehaviour)), (object)1) || aov.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_StringTable.ALRANOR_ad262a834070b229628e8bd569c1bdc6c923e5fcf()))
                     {
                         aov.ALRANOR_3b229cb43c74b1ff38dd50cdf277b50bd3d37bb0 = true;
                         ALRANOR_610f57bd4d0da12e65b440867764744f88940714 = (int)filler5;
@@ -539,7 +539,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                     if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) > 0))
                         return false;
                     // Records each non-negative hitter index once, with no duplicates.
-                    if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(aov.ALRANOR_4f4a08630582ab1cbd27145a8d7cb74dc91092a5, (object)aoj) == -1 && aoj > -1)
+                    if (ALRANOR_Utility.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(aov.ALRANOR_4f4a08630582ab1cbd27145a8d7cb74dc91092a5, (object)aoj) == -1 && aoj > -1)
                     {
                         aov.ALRANOR_4f4a08630582ab1cbd27145a8d7cb74dc91092a5.Push((object)aoj);
                         ALRANOR_94c566151b4adacf2529cc5aa16b357fcdc87d60 = 44;
@@ -583,19 +583,19 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                         // Cancels the current action into the hit-reaction state. The reaction
                         // state then moves to the base state, so a second hit interrupts the
                         // first.
-                        if (aov.movementComp.state == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff() || aov.movementComp.state == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a250d2e3fb3259c9f5243501e38d5e471639acaaf())
-                            aov.movementComp.state = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fdc807a67b118e009c37c91a20950e282c95dfb1f();
-                        if (aov.movementComp.state == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f())
-                            aov.movementComp.state = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
+                        if (aov.movementComp.state == ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff() || aov.movementComp.state == ALRANOR_StringTable.ALRANOR_a250d2e3fb3259c9f5243501e38d5e471639acaaf())
+                            aov.movementComp.state = ALRANOR_StringTable.ALRANOR_fdc807a67b118e009c37c91a20950e282c95dfb1f();
+                        if (aov.movementComp.state == ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f())
+                            aov.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
                         aov.movementComp.ALRANOR_52d081dc126dd56f31f7015745e409bcec454e65((object)0, (object)0);
                     }
                     // A kill with this weapon stat guarantees heavier gore.
-                    alt = HasStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b7c0aaddbf986c60f9f279c62d9ffe3c3611f4b8f()) && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) > 0);
+                    alt = HasStat(ALRANOR_StringTable.ALRANOR_b7c0aaddbf986c60f9f279c62d9ffe3c3611f4b8f()) && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) > 0);
                     ALRANOR_a4a8641094dd8f10cb4742c644d4981deb9b8b7c = (int)filler11;
                     alu = 0;
                     // Overkill of 10 or more, or a 1-in-(2×aom) roll when aom is above 1, upgrades
                     // the gore level.
-                    if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) <= -10 || aom > 1 && ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, aom * 2) == 1)
+                    if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) <= -10 || aom > 1 && ALRANOR_Utility.Rand(1, aom * 2) == 1)
                         aok = (object)1;
                     // Limit for severing on a living enemy: the smaller of 200 and a quarter of
                     // maximum health. With 400 maximum health the limit is 100. The check below
@@ -606,7 +606,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                     // Switches to the bloodied texture once, when health drops to a fifth of
                     // maximum or lower. The alternate blood texture is used when the enemy has an
                     // alternate skin.
-                    if (!aov.ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d && ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 > 1 && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) > aov.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 / 5f))
+                    if (!aov.ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d && ALRANOR_GraphicsSettings.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 > 1 && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) > aov.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 / 5f))
                     {
                         aov.ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d = true;
                         ALRANOR_c1dcba3bfbc8cf1c722afb21e7876d61991c30ce = -55f;
@@ -623,16 +623,16 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                     ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3 = 0;
                     ALRANOR_fe6423d547af7e6f9c0f02ae6a5fdf141420aa53 = 24;
                     alw = aok;
-                    if (HasStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6c9a7ed5baf2864e097c26f3c8363670264a01faf()))
+                    if (HasStat(ALRANOR_StringTable.ALRANOR_6c9a7ed5baf2864e097c26f3c8363670264a01faf()))
                     {
                         alw = (object)1;
                         ALRANOR_2a818ea0ec63be3c35e2d2caf5ca0248bd3f066e = ALRANOR_c1dcba3bfbc8cf1c722afb21e7876d61991c30ce - ALRANOR_dfe7c18992559d7461a3d91ca906a5a0a0e45cd1;
                     }
                     // Severing only happens on a dead enemy, and not on one flagged as
                     // non-dismemberable.
-                    if (ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_c8332761baccb8c06c1c67f6b4753095bda31881 == enabledFlag && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) > 0) && !aov.noD)
+                    if (ALRANOR_GraphicsSettings.ALRANOR_c8332761baccb8c06c1c67f6b4753095bda31881 == enabledFlag && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) > 0) && !aov.noD)
                     {
-                        if (alt || RuntimeServices.ToBool(alw) && ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 3) == 1 && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) >= alv))
+                        if (alt || RuntimeServices.ToBool(alw) && ALRANOR_Utility.Rand(1, 3) == 1 && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) >= alv))
                         {
                             // Because of the check above, this branch always runs. The
                             // living-enemy branch below it cannot be reached.
@@ -641,16 +641,16 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                                 // In two out of three cases (or always, when the torso cannot be
                                 // gibbed) the killing blow severs limbs. In the remaining case the
                                 // torso bursts instead.
-                                if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 3) < 3 || aov.noTG)
+                                if (ALRANOR_Utility.Rand(1, 3) < 3 || aov.noTG)
                                 {
                                     if (alt)
                                     {
-                                        alu = (int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(4, 5);
+                                        alu = (int)ALRANOR_Utility.Rand(4, 5);
                                         ALRANOR_c1dcba3bfbc8cf1c722afb21e7876d61991c30ce = 35.25f - ALRANOR_2ae72a8794cc36626a89de19c94f9dd0909afb83;
                                     }
                                     else
                                     {
-                                        alu = (int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 3);
+                                        alu = (int)ALRANOR_Utility.Rand(1, 3);
                                         ALRANOR_03a93ed245dec0251c82ad31e28c962883165731 = 70.25f + ALRANOR_ef830649ee4ca2f485ee9d3f294249c7f38b6a33;
                                     }
                                     // All nine limb slots are filled in a fixed order. The bone
@@ -772,7 +772,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                         alx = 0;
                         while (alx < alu)
                         {
-                            aly = (int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3 - 1);
+                            aly = (int)ALRANOR_Utility.Rand(0, ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3 - 1);
                             if (!(ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly].localScale.x <= 0.01f))
                             {
                                 // A bone is hidden by shrinking all three axes to 0.01. The same
@@ -800,16 +800,16 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                                     ALRANOR_ff57a24723cfba300e2516b396c67a1fa0acd518 = (int)filler16;
                                 }
                                 ama = 0;
-                                amb = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_81d349057c13b78035e90f22bab8fed58402d2c3f();
-                                ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly].position + new Vector3(0f, 0.5f, 0f), aov.transform.rotation, RuntimeServices.UnboxInt32(aok), RuntimeServices.UnboxBoolean(aol), 0.5f);
+                                amb = ALRANOR_StringTable.ALRANOR_81d349057c13b78035e90f22bab8fed58402d2c3f();
+                                ALRANOR_EffectSpawner.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly].position + new Vector3(0f, 0.5f, 0f), aov.transform.rotation, RuntimeServices.UnboxInt32(aok), RuntimeServices.UnboxBoolean(aol), 0.5f);
                                 if (ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly] == aov.HeadBone)
                                 {
-                                    amb = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b07286bf2bd034cbc94a5e86876aa43a9b91694af();
+                                    amb = ALRANOR_StringTable.ALRANOR_b07286bf2bd034cbc94a5e86876aa43a9b91694af();
                                     ama = 0;
                                 }
                                 if (ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly] == aov.torsoBone)
                                 {
-                                    amb = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_691456791ae763ba0669e53b0bc9be2be3f0325ef();
+                                    amb = ALRANOR_StringTable.ALRANOR_691456791ae763ba0669e53b0bc9be2be3f0325ef();
                                     ama = 0;
                                 }
                                 // Damage stages: 1 means the forearm or lower leg is gone, 2 means
@@ -821,13 +821,13 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                                     aov.rightArmDamage = 2;
                                 if (ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly] == aov.LArmBone)
                                 {
-                                    amb = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_81d349057c13b78035e90f22bab8fed58402d2c3f();
+                                    amb = ALRANOR_StringTable.ALRANOR_81d349057c13b78035e90f22bab8fed58402d2c3f();
                                     ama = 0;
                                     aov.leftArmDamage = 1;
                                 }
                                 if (ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly] == aov.RArmBone)
                                 {
-                                    amb = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_81d349057c13b78035e90f22bab8fed58402d2c3f();
+                                    amb = ALRANOR_StringTable.ALRANOR_81d349057c13b78035e90f22bab8fed58402d2c3f();
                                     ama = 1;
                                     aov.rightArmDamage = 1;
                                 }
@@ -837,19 +837,19 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                                     aov.rightLegDamage = 2;
                                 if (ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly] == aov.LLegBone)
                                 {
-                                    amb = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68815a96c2c935c7c06822af82a51c5b0d466606f();
+                                    amb = ALRANOR_StringTable.ALRANOR_68815a96c2c935c7c06822af82a51c5b0d466606f();
                                     ama = 0;
                                     aov.leftLegDamage = 1;
                                 }
                                 if (ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly] == aov.RLegBone)
                                 {
-                                    amb = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68815a96c2c935c7c06822af82a51c5b0d466606f();
+                                    amb = ALRANOR_StringTable.ALRANOR_68815a96c2c935c7c06822af82a51c5b0d466606f();
                                     ama = 1;
                                     aov.rightLegDamage = 1;
                                 }
                                 if (!string.IsNullOrEmpty(amb))
                                 {
-                                    amc = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_470c1b63ae9f3fc590b4cef3bd4a3d0729e50a14(amb);
+                                    amc = ALRANOR_GlobalTables.ALRANOR_470c1b63ae9f3fc590b4cef3bd4a3d0729e50a14(amb);
                                     if ((UnityEngine.Object)amc != (UnityEngine.Object)null)
                                     {
                                         UnityScript.Lang.UnityRuntimeServices.Invoke(amc, "ALRANOR_b369aaf21cb881733e34e1eea441c0d3abe93b70", new object[] { aov.GS }, typeof(MonoBehaviour));
@@ -898,11 +898,11 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                             alx++;
                         }
                     }
-                    ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(aov.transform.position + new Vector3(0f, 1.5f, 0f), aov.transform.rotation, RuntimeServices.UnboxInt32(aok), RuntimeServices.UnboxBoolean(aol));
+                    ALRANOR_EffectSpawner.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(aov.transform.position + new Vector3(0f, 1.5f, 0f), aov.transform.rotation, RuntimeServices.UnboxInt32(aok), RuntimeServices.UnboxBoolean(aol));
                     ALRANOR_e7f44f133e91b03c62773a68edf7c6b9a15f1029 = 94 + ALRANOR_94c566151b4adacf2529cc5aa16b357fcdc87d60;
-                    if (HasStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_70770850d6dd67ae4eb3b12cef5332cbb75668fbf()))
+                    if (HasStat(ALRANOR_StringTable.ALRANOR_70770850d6dd67ae4eb3b12cef5332cbb75668fbf()))
                     {
-                        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e6c2cb7aefc1b5a7303c3ce30d23b2689828767e(aov.transform.position + new Vector3(0f, 1.5f, 0f), aov.transform.rotation, RuntimeServices.UnboxInt32(aok), RuntimeServices.UnboxBoolean(aol), 0.45f);
+                        ALRANOR_EffectSpawner.ALRANOR_e6c2cb7aefc1b5a7303c3ce30d23b2689828767e(aov.transform.position + new Vector3(0f, 1.5f, 0f), aov.transform.rotation, RuntimeServices.UnboxInt32(aok), RuntimeServices.UnboxBoolean(aol), 0.45f);
                         ALRANOR_b5978f6ab0ae09aac040776b80c574d4a61464a0 = 9.25f;
                     }
                     // Experience is paid in proportion to the damage dealt and capped at the
@@ -922,9 +922,9 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                             ame = Mathf.RoundToInt(UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.totalEnemyExp)) * ((UnityBuiltins.parseFloat(aoh) - ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Mathf.Abs(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf))) / UnityBuiltins.parseFloat(aov.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59)));
                             ALRANOR_03a93ed245dec0251c82ad31e28c962883165731 = 25.5f + ALRANOR_ef830649ee4ca2f485ee9d3f294249c7f38b6a33;
                         }
-                        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_77f94b64ea31f0cdd258365e095264c8a87ec235(ame);
+                        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 = ALRANOR_GlobalState.ALRANOR_77f94b64ea31f0cdd258365e095264c8a87ec235(ame);
                         ALRANOR_3f80dfe9ba3fbf2d26e4d744b68d67dada4256f6 = 37.25f;
-                        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_649e4ef41faaa269b193da35f5e835886225a826(ame);
+                        ALRANOR_GlobalState.ALRANOR_649e4ef41faaa269b193da35f5e835886225a826(ame);
                         ALRANOR_e68c625798dba9edc2893b34da8a9915c8ecc136 = ALRANOR_866ae512a18203205d709748e34aa9820d38625d - ALRANOR_2fff9aebcfa0ba208cf60f4b10517b7cb67ae6e2;
                     }
                     // On death the rigidbody switches to continuous collision, so that the ragdoll
@@ -937,40 +937,40 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                         ALRANOR_c506299fc9fefc16a0f1512e506fbb66f1b42ad9 = (int)(ALRANOR_98b2b78148a890788cc8ff135ff24422041483e4 + ALRANOR_866ae512a18203205d709748e34aa9820d38625d);
                         // The fire hazard on death is sized from an attribute on x and z, with a
                         // fixed height of 0.4.
-                        if (aov.eUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_66575acf1410248b343b6ce96ba8f424a928a3e9f()) && !aov.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ad262a834070b229628e8bd569c1bdc6c923e5fcf()) && aov.eUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_66575acf1410248b343b6ce96ba8f424a928a3e9f()] == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0d3677dc1575cd0ad5cb0417c359f9e97028e037f() && !aov.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d3ba76a726f5e6889fddf66356562f5e2b16bae4f()))
+                        if (aov.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_66575acf1410248b343b6ce96ba8f424a928a3e9f()) && !aov.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_StringTable.ALRANOR_ad262a834070b229628e8bd569c1bdc6c923e5fcf()) && aov.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_66575acf1410248b343b6ce96ba8f424a928a3e9f()] == ALRANOR_StringTable.ALRANOR_0d3677dc1575cd0ad5cb0417c359f9e97028e037f() && !aov.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_StringTable.ALRANOR_d3ba76a726f5e6889fddf66356562f5e2b16bae4f()))
                         {
-                            amf = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(
-                                ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.enemyFlameHazardPool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.enemyFlameHazardPrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_532d94b2f9c6be58c0a536ad581d92ae8b4d1245);
+                            amf = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(
+                                ALRANOR_ItemPool.instance.enemyFlameHazardPool, ALRANOR_ItemPool.instance.enemyFlameHazardPrefab, ALRANOR_ItemPool.instance.ALRANOR_532d94b2f9c6be58c0a536ad581d92ae8b4d1245);
                             ALRANOR_deb7da627bf0860d5fb86a2b6d0a4a9eae4da2ce = 95 - ALRANOR_ff57a24723cfba300e2516b396c67a1fa0acd518;
                             amf.transform.position = new Vector3(aov.transform.position.x, aov.transform.position.y + 0.15f, aov.transform.position.z);
                             ALRANOR_9052d9aac7c7442770b0a48c9e2562dda9c27ca0 = 65 - ALRANOR_d85036d2ee3b112e1fee60a3883f8cef42bfec20;
-                            amg = UnityBuiltins.parseFloat(aov.eUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7c780fa033b415c6180cbfe7ef9fcd18388f82bbf()]);
+                            amg = UnityBuiltins.parseFloat(aov.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_7c780fa033b415c6180cbfe7ef9fcd18388f82bbf()]);
                             amf.transform.localScale = new Vector3(amg, 0.4f, amg);
                             ALRANOR_d2b2cbac845c1eddb81a22df61b43d850da2876b = (int)filler19;
                         }
                         // A permafrost kill sets up the frozen area and then stuns nearby living
                         // enemies within half of the radius stat.
-                        if (HasStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7b548cb225341ed6994f7291b0a9fd4854bbf67ef()) && RuntimeServices.EqualityOperator(GetStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7b548cb225341ed6994f7291b0a9fd4854bbf67ef()), (object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fe6ac5907177caa297c4789e7140eb2f87001569f()))
+                        if (HasStat(ALRANOR_StringTable.ALRANOR_7b548cb225341ed6994f7291b0a9fd4854bbf67ef()) && RuntimeServices.EqualityOperator(GetStat(ALRANOR_StringTable.ALRANOR_7b548cb225341ed6994f7291b0a9fd4854bbf67ef()), (object)ALRANOR_StringTable.ALRANOR_fe6ac5907177caa297c4789e7140eb2f87001569f()))
                         {
-                            amh = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(
-                                ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.permafrostWeaponEffectPool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.permafrostWeaponEffectPrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_63e9877036fafaa9cb57d09ff1a12c3b93a9d81e);
+                            amh = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(
+                                ALRANOR_ItemPool.instance.permafrostWeaponEffectPool, ALRANOR_ItemPool.instance.permafrostWeaponEffectPrefab, ALRANOR_ItemPool.instance.ALRANOR_63e9877036fafaa9cb57d09ff1a12c3b93a9d81e);
                             ALRANOR_2fff9aebcfa0ba208cf60f4b10517b7cb67ae6e2 = 47 + ALRANOR_866ae512a18203205d709748e34aa9820d38625d;
                             amh.transform.position = new Vector3(aov.transform.position.x, 0.2f, aov.transform.position.z);
                             ALRANOR_058bd3f99233f5ddbbc92ad5705b5f5423fec200 = (int)filler20;
-                            ami = amh.GetComponent<ALRANOR_c56676cdadf68b0c5a08857db6d7bdee109b437a>();
+                            ami = amh.GetComponent<ALRANOR_PermafrostArea>();
                             if (ami != null)
                             {
                                 ami.ALRANOR_02c86df121556b039b648e3ecb2588ad48cebe95(
-                                    GetStatFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a6cf517a52203441a806c846f6819134cebcb6c9f()),
-                                    GetStatFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_13ae103a8a84ddc6960309fe4b55eb87ac6876a4f()),
-                                    GetStatFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_460a136478659387cc9296cda9fac2031195479bf()),
-                                    GetStatFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9a1565f1e214051de2669441febcab227a3732bbf()));
+                                    GetStatFloat(ALRANOR_StringTable.ALRANOR_a6cf517a52203441a806c846f6819134cebcb6c9f()),
+                                    GetStatFloat(ALRANOR_StringTable.ALRANOR_13ae103a8a84ddc6960309fe4b55eb87ac6876a4f()),
+                                    GetStatFloat(ALRANOR_StringTable.ALRANOR_460a136478659387cc9296cda9fac2031195479bf()),
+                                    GetStatFloat(ALRANOR_StringTable.ALRANOR_9a1565f1e214051de2669441febcab227a3732bbf()));
                                 ALRANOR_79b147c736e7d61e7761ff908db9043dcb77bd0e = (int)filler21;
                             }
-                            amj = GetStatFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9a1565f1e214051de2669441febcab227a3732bbf()) / 2f;
+                            amj = GetStatFloat(ALRANOR_StringTable.ALRANOR_9a1565f1e214051de2669441febcab227a3732bbf()) / 2f;
                             // Layer mask from a layer name. The & 31 keeps the shift in the range
                             // 0 to 31.
-                            amk = 1 << (LayerMask.NameToLayer(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_04c4a300fb8caac57b95a1992669b12ce7c30b7ff()) & 31);
+                            amk = 1 << (LayerMask.NameToLayer(ALRANOR_StringTable.ALRANOR_04c4a300fb8caac57b95a1992669b12ce7c30b7ff()) & 31);
                             aml = Physics.OverlapSphere(aov.transform.position, amj, amk);
                             ALRANOR_a4a8641094dd8f10cb4742c644d4981deb9b8b7c = (int)(ALRANOR_866ae512a18203205d709748e34aa9820d38625d - ALRANOR_ef830649ee4ca2f485ee9d3f294249c7f38b6a33);
                             ane = aml;
@@ -979,12 +979,12 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                             {
                                 if (ane[anc].gameObject == aov.gameObject)
                                     continue;
-                                amn = ane[anc].GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+                                amn = ane[anc].GetComponent<ALRANOR_EnemyBody>();
                                 if (amn == null)
                                     continue;
                                 if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(amn.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) > 0))
                                     continue;
-                                amo = RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_32d8f3372e706337399846f313d39a292ef811d1f(), (object)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 2));
+                                amo = RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_32d8f3372e706337399846f313d39a292ef811d1f(), (object)ALRANOR_Utility.Rand(1, 2));
                                 if ((bool)amn.animationMesh && (bool)amn.animationMesh[amo])
                                 {
                                     amn.animationMesh.CrossFade(amo, 0.1f);
@@ -1007,9 +1007,9 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                         // Knockback force depends on a global mode: 1.25× in one mode and 0.75× in
                         // another.
                         amp = 1f;
-                        if (ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3106b334bc440a97eaae1ea74aaa7e2d9a006fd1f())
+                        if (ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_3106b334bc440a97eaae1ea74aaa7e2d9a006fd1f())
                             amp = 1.25f;
-                        if (ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b9d8616017099ea3ea738c571f582bfb7a1bbd05f())
+                        if (ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_b9d8616017099ea3ea738c571f582bfb7a1bbd05f())
                             amp = 0.75f;
                         aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.AddForce(aoi * 4f * amp);
                         ALRANOR_c506299fc9fefc16a0f1512e506fbb66f1b42ad9 = -67;
@@ -1074,9 +1074,9 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                                     }
                                 }
                             }
-                            else if (HasStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_102dfd357e1f9911f5d57bbc4152f352e4ef7412f()) && !(amr > ali) && UnityEngine.Random.Range(0, 100) <= ali / GetStatFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_102dfd357e1f9911f5d57bbc4152f352e4ef7412f()))
+                            else if (HasStat(ALRANOR_StringTable.ALRANOR_102dfd357e1f9911f5d57bbc4152f352e4ef7412f()) && !(amr > ali) && UnityEngine.Random.Range(0, 100) <= ali / GetStatFloat(ALRANOR_StringTable.ALRANOR_102dfd357e1f9911f5d57bbc4152f352e4ef7412f()))
                             {
-                                amt = RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_32d8f3372e706337399846f313d39a292ef811d1f(), (object)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 2));
+                                amt = RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_32d8f3372e706337399846f313d39a292ef811d1f(), (object)ALRANOR_Utility.Rand(1, 2));
                                 // Ends the coroutine when the stagger clip is missing, instead of
                                 // yielding.
                                 if (!aov.animationMesh[amt])
@@ -1110,7 +1110,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                         // is at 10% of maximum or lower.
                         if (aoh * aom + aou > amu || !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) > UnityBuiltins.parseFloat(aov.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59) * 0.1f))
                         {
-                            amv = RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_32d8f3372e706337399846f313d39a292ef811d1f(), (object)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 2));
+                            amv = RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_32d8f3372e706337399846f313d39a292ef811d1f(), (object)ALRANOR_Utility.Rand(1, 2));
                             if (aov.animationMesh[amv])
                             {
                                 aov.animationMesh.CrossFade(amv, 0.1f);
@@ -1143,8 +1143,8 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                             aov.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = null;
                             ALRANOR_2ae72a8794cc36626a89de19c94f9dd0909afb83 = 128;
                         }
-                        aov.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(
-                            ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.stunIconPool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.stunIconPrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.stunIconPoolHolder);
+                        aov.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(
+                            ALRANOR_ItemPool.instance.stunIconPool, ALRANOR_ItemPool.instance.stunIconPrefab, ALRANOR_ItemPool.instance.stunIconPoolHolder);
                         ALRANOR_3f80dfe9ba3fbf2d26e4d744b68d67dada4256f6 = -16f;
                         aov.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.SetActive(true);
                         ALRANOR_92a6a3ec0439731379e36ff70a91571741f76b18 = 74;
@@ -1154,9 +1154,9 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                         ALRANOR_7c8926c61f4b3edfc14b60015d6cd3e2a489bde9 = (int)(93.25f - ALRANOR_deb7da627bf0860d5fb86a2b6d0a4a9eae4da2ce);
                         aov.ALRANOR_eaa79bf6928b6355266c7e705101dccb78f02834 = 0;
                         ALRANOR_7c8926c61f4b3edfc14b60015d6cd3e2a489bde9 = (int)(ALRANOR_e1da069356fc2e741cab507102cfe7a0cff484cf + ALRANOR_79b147c736e7d61e7761ff908db9043dcb77bd0e);
-                        if (aov.animationMesh[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()])
+                        if (aov.animationMesh[ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()])
                         {
-                            aov.animationMesh.Play(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f());
+                            aov.animationMesh.Play(ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f());
                             ALRANOR_2a818ea0ec63be3c35e2d2caf5ca0248bd3f066e = ALRANOR_002eb214e48d74fcec99c6287b7f0ff47c40a4a0 + ALRANOR_79403c925f0895ecc7e246e9ef78769574753ac4;
                             // The stun timer counts up from minus the duration.
                             aov.ALRANOR_eaa79bf6928b6355266c7e705101dccb78f02834 = alj * -1f;
@@ -1171,11 +1171,11 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                 {
                     // A freeze weapon hit stuns light enemies around it: mass up to 501 and
                     // maximum health below 2001.
-                    if (HasStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7b548cb225341ed6994f7291b0a9fd4854bbf67ef()) && RuntimeServices.EqualityOperator(GetStat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7b548cb225341ed6994f7291b0a9fd4854bbf67ef()), (object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2fce0b350df932458d67d77f88e4ede53d8fdaa6f()))
+                    if (HasStat(ALRANOR_StringTable.ALRANOR_7b548cb225341ed6994f7291b0a9fd4854bbf67ef()) && RuntimeServices.EqualityOperator(GetStat(ALRANOR_StringTable.ALRANOR_7b548cb225341ed6994f7291b0a9fd4854bbf67ef()), (object)ALRANOR_StringTable.ALRANOR_2fce0b350df932458d67d77f88e4ede53d8fdaa6f()))
                     {
-                        amw = GetStatFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9a1565f1e214051de2669441febcab227a3732bbf());
-                        amx = GetStatFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_13ae103a8a84ddc6960309fe4b55eb87ac6876a4f());
-                        amy = 1 << (LayerMask.NameToLayer(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_04c4a300fb8caac57b95a1992669b12ce7c30b7ff()) & 31);
+                        amw = GetStatFloat(ALRANOR_StringTable.ALRANOR_9a1565f1e214051de2669441febcab227a3732bbf());
+                        amx = GetStatFloat(ALRANOR_StringTable.ALRANOR_13ae103a8a84ddc6960309fe4b55eb87ac6876a4f());
+                        amy = 1 << (LayerMask.NameToLayer(ALRANOR_StringTable.ALRANOR_04c4a300fb8caac57b95a1992669b12ce7c30b7ff()) & 31);
                         amz = Physics.OverlapSphere(aov.transform.position, amw, amy);
                         ALRANOR_03a93ed245dec0251c82ad31e28c962883165731 = 51.5f - ALRANOR_e7f44f133e91b03c62773a68edf7c6b9a15f1029;
                         anh = amz;
@@ -1184,7 +1184,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                         {
                             if (anh[ang].gameObject == aov.gameObject)
                                 continue;
-                            anb = anh[ang].GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+                            anb = anh[ang].GetComponent<ALRANOR_EnemyBody>();
                             if (anb == null)
                                 continue;
                             if (!(anb.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.mass <= 501f))
@@ -1226,8 +1226,8 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                                     anb.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = null;
                                     ALRANOR_b3c6b4b48ee336e398b17ceec2fe3544ded70d79 = -10.75f;
                                 }
-                                anb.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(
-                                    ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.stunIconPool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.stunIconPrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.stunIconPoolHolder);
+                                anb.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(
+                                    ALRANOR_ItemPool.instance.stunIconPool, ALRANOR_ItemPool.instance.stunIconPrefab, ALRANOR_ItemPool.instance.stunIconPoolHolder);
                                 ALRANOR_c1dcba3bfbc8cf1c722afb21e7876d61991c30ce = 24;
                                 anb.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.SetActive(true);
                                 ALRANOR_610f57bd4d0da12e65b440867764744f88940714 = (int)filler28;
@@ -1237,9 +1237,9 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
                                 ALRANOR_03a93ed245dec0251c82ad31e28c962883165731 = 35 - ALRANOR_03a93ed245dec0251c82ad31e28c962883165731;
                                 anb.ALRANOR_eaa79bf6928b6355266c7e705101dccb78f02834 = 0;
                                 ALRANOR_dfe7c18992559d7461a3d91ca906a5a0a0e45cd1 = 89 + ALRANOR_6f925b3a1eeda269cc033aecffb3cec51779ec59;
-                                if (anb.animationMesh[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()])
+                                if (anb.animationMesh[ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()])
                                 {
-                                    anb.animationMesh.Play(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f());
+                                    anb.animationMesh.Play(ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f());
                                     ALRANOR_35a867fcfd6972b207616ccf1ab4f5ac7b1a9072 = (int)filler29;
                                     anb.ALRANOR_eaa79bf6928b6355266c7e705101dccb78f02834 = -amx;
                                     ALRANOR_fe6423d547af7e6f9c0f02ae6a5fdf141420aa53 = ALRANOR_92a6a3ec0439731379e36ff70a91571741f76b18 - ALRANOR_7c8926c61f4b3edfc14b60015d6cd3e2a489bde9;

@@ -6,7 +6,7 @@ using System.Reflection;
 using UnityScript.Lang;
 
 [System.Serializable]
-public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBehaviour
+public partial class ALRANOR_EnemyBody : MonoBehaviour
 {
 	/// <summary>
 	/// The attribute is read by build tooling only. The value starts false, because new bool() is
@@ -19,7 +19,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 
 	public  float vRad= 1f;
 
-	public  ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx= null;
+	public  ALRANOR_VomitBox vBx= null;
 
 	public  ParticleEmitter vEm= null;
 
@@ -72,25 +72,25 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 
 	public  Transform HeadBone= null;
 
-	private ALRANOR_54f012cbdc006e7e4a4699bdc9b43d3d438c861a ALRANOR_352d20b0c42261dcfd6591df1f8161b006ae8c93= null;
+	private ALRANOR_SeveredPart ALRANOR_352d20b0c42261dcfd6591df1f8161b006ae8c93= null;
 
-	private ALRANOR_54f012cbdc006e7e4a4699bdc9b43d3d438c861a ALRANOR_f05b5297ee9fbf798f13f8d85f51d70f6a5550e7= null;
+	private ALRANOR_SeveredPart ALRANOR_f05b5297ee9fbf798f13f8d85f51d70f6a5550e7= null;
 
-	private ALRANOR_54f012cbdc006e7e4a4699bdc9b43d3d438c861a ALRANOR_827353327adb92dea07eb1d3f2a9d17abe422112= null;
+	private ALRANOR_SeveredPart ALRANOR_827353327adb92dea07eb1d3f2a9d17abe422112= null;
 
-	private ALRANOR_54f012cbdc006e7e4a4699bdc9b43d3d438c861a ALRANOR_b0b06fe92881d565a919de08641749543e73ffea= null;
+	private ALRANOR_SeveredPart ALRANOR_b0b06fe92881d565a919de08641749543e73ffea= null;
 
-	private ALRANOR_54f012cbdc006e7e4a4699bdc9b43d3d438c861a ALRANOR_d758c8d1e15847ca15538fe762540d99cafd0676= null;
+	private ALRANOR_SeveredPart ALRANOR_d758c8d1e15847ca15538fe762540d99cafd0676= null;
 
-	private ALRANOR_54f012cbdc006e7e4a4699bdc9b43d3d438c861a ALRANOR_90885508037d400ad84070e27d217d32bc2679f5= null;
+	private ALRANOR_SeveredPart ALRANOR_90885508037d400ad84070e27d217d32bc2679f5= null;
 
-	private ALRANOR_54f012cbdc006e7e4a4699bdc9b43d3d438c861a ALRANOR_6168df0e968d1ed36ebb320cd8c3bace1429dc1a= null;
+	private ALRANOR_SeveredPart ALRANOR_6168df0e968d1ed36ebb320cd8c3bace1429dc1a= null;
 
-	private ALRANOR_54f012cbdc006e7e4a4699bdc9b43d3d438c861a ALRANOR_b719f0a5162eadfc7be71d80d36d7b8e79059425= null;
+	private ALRANOR_SeveredPart ALRANOR_b719f0a5162eadfc7be71d80d36d7b8e79059425= null;
 
-	private ALRANOR_54f012cbdc006e7e4a4699bdc9b43d3d438c861a ALRANOR_8c457db777d3af47870b19d2db555f26e3aa6439= null;
+	private ALRANOR_SeveredPart ALRANOR_8c457db777d3af47870b19d2db555f26e3aa6439= null;
 
-	private ALRANOR_54f012cbdc006e7e4a4699bdc9b43d3d438c861a ALRANOR_6abac22d5cdb00386db562104d6e46b5ff0cf502= null;
+	private ALRANOR_SeveredPart ALRANOR_6abac22d5cdb00386db562104d6e46b5ff0cf502= null;
 
 	private ALRANOR_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04 ALRANOR_446c58bcfa88207e6917394f1a2928ae9cae4a9e= null;
 
@@ -155,18 +155,18 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 	private ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1 ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7= null;
 
 	[System.NonSerialized]
-	public  ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f movementComp= null;
+	public  ALRANOR_EnemyAI movementComp= null;
 
-	private ALRANOR_691fae3234a772cc84addbce07dc33943c804958 ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377= null;
+	private ALRANOR_EnemyHandler ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377= null;
 
-	private ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9= null;
+	private ALRANOR_EnemyAttack ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9= null;
 
 	private EnemyComponents enemyComponents= null;
 
 	private  Vector3 ALRANOR_051d93484aab722cde2c1b95a1ac9bc29c419858 = new Vector3(0, 0, 0);
 
 	[System.NonSerialized]
-	public  string lastKnownMovementState= ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f();
+	public  string lastKnownMovementState= ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f();
 
 	[System.NonSerialized]
 	public  float zedKnockbackResistance= 1f;
@@ -261,7 +261,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 
 	public  List<Color> otherRenderersOnZedOriginalColors= null;
 
-	public  ALRANOR_5bd953ecc61adea0f5f747375f1821afb6764498 customEnemyDeathBehavior= null;
+	public  ALRANOR_CustomDeath customEnemyDeathBehavior= null;
 
 	GameObject ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152= null;
 
@@ -413,7 +413,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 	/// type above.
 	/// </summary>
 	[System.NonSerialized]
-	public  static ALRANOR_54f012cbdc006e7e4a4699bdc9b43d3d438c861a[] ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9 = new ALRANOR_54f012cbdc006e7e4a4699bdc9b43d3d438c861a[10];
+	public  static ALRANOR_SeveredPart[] ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9 = new ALRANOR_SeveredPart[10];
 
 	/// <summary>
 	/// Clears the shared counter, runs the check below, and registers only if that counter is still
@@ -430,7 +430,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 		{
 			// Reached only when nothing during the call above changed the counter. The second
 			// argument is always 1 here.
-			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_768dcc777173756467931d03586fe938201b75a6f(), 1);
+			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_768dcc777173756467931d03586fe938201b75a6f(), 1);
 		}
 	}
 
@@ -486,7 +486,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 		if (ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 != ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf)))
 		{
 			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_70e7810173927cca4b28112355754a621d182903 1", string.Empty);
-			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
 		}
 	}
 
@@ -507,9 +507,9 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 	void Awake()
 	{
 		enemyComponents = GetComponent<EnemyComponents>();
-		movementComp = GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
-		ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
-		ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9 = GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+		movementComp = GetComponent<ALRANOR_EnemyAI>();
+		ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<ALRANOR_EnemyHandler>();
+		ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9 = GetComponent<ALRANOR_EnemyAttack>();
 		ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc = GetComponent<Rigidbody>();
 		// The body's material, whose texture the hits swap for the bloodied one (as the death does on renderBody's).
 		if (renderBody) ALRANOR_cdad4ea9f315c3aaa129d4b49bb3e279d0732e3e = renderBody.GetComponent<Renderer>().material;

@@ -2,7 +2,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
+public partial class ALRANOR_Weapon : MonoBehaviour
 {
     /// <summary>
     /// Casts one shot along direction and applies it to each hit, nearest first. Enemies take
@@ -39,7 +39,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 			{
 				// Skips the shooter's own collider, matched by both tag and name. It is skipped
 				// before hitCount is incremented, so it never uses up a falloff slot.
-				if (RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "CompareTag", new object[]{ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()}, typeof(MonoBehaviour))) && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "name"), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a2baf8d8df754ff8bb19c8d9b68f66971ef93d9ff()))
+				if (RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "CompareTag", new object[]{ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()}, typeof(MonoBehaviour))) && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "name"), ALRANOR_StringTable.ALRANOR_a2baf8d8df754ff8bb19c8d9b68f66971ef93d9ff()))
 				{
 					continue;
 				}
@@ -61,9 +61,9 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 				{
 					shotDamage *= 0.5f;
 				}
-				if (RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "CompareTag", new object[]{ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()}, typeof(MonoBehaviour))))
+				if (RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "CompareTag", new object[]{ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()}, typeof(MonoBehaviour))))
 				{
-					ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(sortedHits[index], "point")), shotDamage, (Vector3) (direction), RuntimeServices.UnboxInt32(crit));
+					ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(sortedHits[index], "point")), shotDamage, (Vector3) (direction), RuntimeServices.UnboxInt32(crit));
 					ALRANOR_c7015a95c8ca8d5a624a514efb91bb304a0a2a58 = (int) (valueB);
 					// The crit counter only goes up for crits by playerNum 0.
 					if (RuntimeServices.EqualityOperator(crit, 1) && playerNum == 0)
@@ -76,43 +76,43 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 					// GameObject.
 					if (RuntimeServices.ToBool(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "transform"), "parent")))
 					{
-						UnityRuntimeServices.Invoke(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[]{typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903)}, typeof(MonoBehaviour)), "ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e", new object[]{shotDamage, force, knockback, crit, true, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), weaponType, true, false, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), wUniqueAttributes}, typeof(MonoBehaviour));
+						UnityRuntimeServices.Invoke(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[]{typeof(ALRANOR_EnemyBody)}, typeof(MonoBehaviour)), "ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e", new object[]{shotDamage, force, knockback, crit, true, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), weaponType, true, false, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), wUniqueAttributes}, typeof(MonoBehaviour));
 						ALRANOR_cdfce21eccbcdb1346d683f47479c57551d178ca = -34.75f;
 						if (playerNum == 0)
 						{
-							ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[]{typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)}, typeof(MonoBehaviour)), "ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2"));
+							ALRANOR_GlobalState.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[]{typeof(ALRANOR_EnemyAI)}, typeof(MonoBehaviour)), "ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2"));
 						}
 						ALRANOR_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
 					}
 					else
 					{
-						UnityRuntimeServices.Invoke(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "gameObject"), "GetComponent", new object[]{typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903)}, typeof(MonoBehaviour)), "ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e", new object[]{shotDamage, force, knockback, crit, true, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), weaponType, true, false, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), wUniqueAttributes}, typeof(MonoBehaviour));
+						UnityRuntimeServices.Invoke(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "gameObject"), "GetComponent", new object[]{typeof(ALRANOR_EnemyBody)}, typeof(MonoBehaviour)), "ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e", new object[]{shotDamage, force, knockback, crit, true, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), weaponType, true, false, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), wUniqueAttributes}, typeof(MonoBehaviour));
 						ALRANOR_eba5ccf935874ffcef4d6a86366bb8306180b4b8 = 104;
 						if (playerNum == 0)
 						{
-							ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "gameObject"), "GetComponent", new object[]{typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)}, typeof(MonoBehaviour)), "ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2"));
+							ALRANOR_GlobalState.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "gameObject"), "GetComponent", new object[]{typeof(ALRANOR_EnemyAI)}, typeof(MonoBehaviour)), "ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2"));
 						}
 						ALRANOR_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
 					}
 				}
-				else if (RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "CompareTag", new object[]{ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()}, typeof(MonoBehaviour))))
+				else if (RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "CompareTag", new object[]{ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()}, typeof(MonoBehaviour))))
 				{
-					ALRANOR_099715388181797a0b81aeed1117e738b54bace7 ownMarker = (ALRANOR_099715388181797a0b81aeed1117e738b54bace7) this.gameObject.GetComponent(typeof(ALRANOR_099715388181797a0b81aeed1117e738b54bace7));
+					ALRANOR_NPCController ownMarker = (ALRANOR_NPCController) this.gameObject.GetComponent(typeof(ALRANOR_NPCController));
 					ALRANOR_e1cb1a2ec768b1e613b0d8e9aed899d33cff5911 = (int) (38.5f + ALRANOR_58390a51da515801c809b4a84a5a8b560e479cb3);
 					// This is a return, not a continue. When both shooter and target carry this
 					// component, the whole shot ends here and farther hits in the array are never
 					// processed.
-					if (ownMarker != null && RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "gameObject"), "GetComponent", new object[]{typeof(ALRANOR_099715388181797a0b81aeed1117e738b54bace7)}, typeof(MonoBehaviour))))
+					if (ownMarker != null && RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "gameObject"), "GetComponent", new object[]{typeof(ALRANOR_NPCController)}, typeof(MonoBehaviour))))
 					{
 						return;
 					}
-					object targetPlayer = UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "gameObject"), "GetComponent", new object[]{typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163)}, typeof(MonoBehaviour));
+					object targetPlayer = UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "gameObject"), "GetComponent", new object[]{typeof(ALRANOR_PlayerCharacter)}, typeof(MonoBehaviour));
 					ALRANOR_6a63a17af83c8980c22b8dffe53382b01371d216 = (int) (valueC);
 					// The marker is shown before the PvP check below, so it can appear for a
 					// target that then takes no damage.
 					if (RuntimeServices.ToBool(UnityRuntimeServices.GetProperty(targetPlayer, "isABandit")) && playerNum == 0)
 					{
-						ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(sortedHits[index], "point")), shotDamage, (Vector3) (direction), RuntimeServices.UnboxInt32(crit));
+						ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(sortedHits[index], "point")), shotDamage, (Vector3) (direction), RuntimeServices.UnboxInt32(crit));
 						ALRANOR_ce3e9996f88228b11cea8cbd08e9270a91f83d42 = (int) (valueD);
 					}
 					// A shooter flagged isABandit bypasses the PvP check and can always damage
@@ -120,15 +120,15 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 					if (!ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit)
 					{
 						object target = targetPlayer;
-						if (!(targetPlayer is ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163))
+						if (!(targetPlayer is ALRANOR_PlayerCharacter))
 						{
 							// Coerced so the PvP check receives the typed component rather than an
 							// object.
-							target = RuntimeServices.Coerce(target, typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163));
+							target = RuntimeServices.Coerce(target, typeof(ALRANOR_PlayerCharacter));
 						}
 						// When PvP does not allow the hit, only this target is skipped and the
 						// loop goes on.
-						if (!ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5((ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163) target, pvpStatus, playerNum))
+						if (!ALRANOR_PlayerRegistry.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5((ALRANOR_PlayerCharacter) target, pvpStatus, playerNum))
 						{
 							continue;
 						}
@@ -153,7 +153,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 					}
 					if (playerNum == 0)
 					{
-						ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(UnityRuntimeServices.GetProperty(targetPlayer, "playerNum"));
+						ALRANOR_GlobalState.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(UnityRuntimeServices.GetProperty(targetPlayer, "playerNum"));
 						ALRANOR_559c1543969f1f812d11b591936d9b4b8bf84ff1 = -30;
 					}
 					// Arguments are passed positionally by reflection, so their order must match
@@ -167,7 +167,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 				{
 					// Any other tag goes to the effect call, once for each such hit. The loop
 					// continues, so the shot carries on past walls or props in this list.
-					ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3) (direction), RuntimeServices.UnboxSingle(range), ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
+					ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3) (direction), RuntimeServices.UnboxSingle(range), ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
 					ALRANOR_7b668d32ec8769d6c6e1f40c6db42e3f31ba9aa8 = -36;
 				}
 			}

@@ -1,4 +1,4 @@
-public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_Weapon : UnityEngine.MonoBehaviour {
     /// <summary>
     /// Reduces the seed to a table position by repeated subtraction, stopping after 1000 passes, so
     /// a very large seed can remain out of range.

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 [System.Serializable]
-public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEngine.MonoBehaviour
+public partial class ALRANOR_Weapon : UnityEngine.MonoBehaviour
 {
     private static void ALRANOR_757da382f9c7ad7915e5fa33eff38ecbb2c0d63d(
         object first,
@@ -102,11 +102,11 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
             !wDbg
         )
         {
-            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_350420676b0c57068d28f66b55c90314dd695c38[
+            ALRANOR_PlayerRegistry.ALRANOR_350420676b0c57068d28f66b55c90314dd695c38[
                 playerNum
             ] = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(
-                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(
-                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[
+                ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(
+                    ALRANOR_PlayerRegistry.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[
                         playerNum
                     ]
                     - 0.25f * UnityEngine.Time.fixedDeltaTime
@@ -116,10 +116,10 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
                 85.75f;
             // This lowers the per-player value by 0.25 per second. With a 0.02 s fixed step, each
             // call subtracts 0.005, so dropping from 15 to 0 takes 60 seconds.
-            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[
+            ALRANOR_PlayerRegistry.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[
                 playerNum
             ] =
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[
+                ALRANOR_PlayerRegistry.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[
                     playerNum
                 ]
                 - 0.25f * UnityEngine.Time.fixedDeltaTime;
@@ -131,7 +131,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
             if (
                 !(
                     (
-                        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[
+                        ALRANOR_PlayerRegistry.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[
                             playerNum
                         ]
                         <= 15f
@@ -139,15 +139,15 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
                 )
             )
             {
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_350420676b0c57068d28f66b55c90314dd695c38[
+                ALRANOR_PlayerRegistry.ALRANOR_350420676b0c57068d28f66b55c90314dd695c38[
                     playerNum
                 ] =
                     Boo.Lang.Runtime.RuntimeServices.UnboxSingle(
-                        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(
+                        ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(
                             15f
                         )
                     );
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[
+                ALRANOR_PlayerRegistry.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[
                     playerNum
                 ] = 15f;
             }
@@ -156,7 +156,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
             if (
                 !(
                     (
-                        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[
+                        ALRANOR_PlayerRegistry.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[
                             playerNum
                         ]
                         >= 0
@@ -164,15 +164,15 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
                 )
             )
             {
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_350420676b0c57068d28f66b55c90314dd695c38[
+                ALRANOR_PlayerRegistry.ALRANOR_350420676b0c57068d28f66b55c90314dd695c38[
                     playerNum
                 ] =
                     Boo.Lang.Runtime.RuntimeServices.UnboxSingle(
-                        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(
+                        ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(
                             ((float)0)
                         )
                     );
-                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[
+                ALRANOR_PlayerRegistry.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[
                     playerNum
                 ] = 0;
             }
@@ -198,9 +198,9 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
                     + (1
                     + (UnityScript.Lang.UnityBuiltins.parseFloat(
                         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
-                            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(
+                            ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(
                                 ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221,
-                                ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_54f0ca1b239ac82fcabeb0a6fe31f984c0254620f()
+                                ALRANOR_StringTable.ALRANOR_54f0ca1b239ac82fcabeb0a6fe31f984c0254620f()
                             )
                         )) + ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(
                         wDxB
@@ -277,7 +277,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
                             ALRANOR_5bdcaba8818111a6c006644b1851ed47e6dd784b[
                                 ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9
                             ].IndexOf(
-                                ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7f2b7194881cc0ce0a66aed1395ef9cae126f325f(),
+                                ALRANOR_StringTable.ALRANOR_7f2b7194881cc0ce0a66aed1395ef9cae126f325f(),
                                 0
                             )
                             == 0
@@ -302,13 +302,13 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
                     ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7
                 )
                 {
-                    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5c5e68da87c3b9b2856f95948d77ac0a9919b988 =
+                    ALRANOR_GlobalState.ALRANOR_5c5e68da87c3b9b2856f95948d77ac0a9919b988 =
                         Boo.Lang.Runtime.RuntimeServices.UnboxInt32(
-                            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(
+                            ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(
                                 1
                             )
                         );
-                    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_ff086099fe5373e0aadbd1242d897b4ff0d2bebe =
+                    ALRANOR_GlobalState.ALRANOR_ff086099fe5373e0aadbd1242d897b4ff0d2bebe =
                         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(
                             1
                         );
@@ -317,13 +317,13 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
                 }
                 else
                 {
-                    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5c5e68da87c3b9b2856f95948d77ac0a9919b988 =
+                    ALRANOR_GlobalState.ALRANOR_5c5e68da87c3b9b2856f95948d77ac0a9919b988 =
                         Boo.Lang.Runtime.RuntimeServices.UnboxInt32(
-                            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(
+                            ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(
                                 2
                             )
                         );
-                    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_ff086099fe5373e0aadbd1242d897b4ff0d2bebe =
+                    ALRANOR_GlobalState.ALRANOR_ff086099fe5373e0aadbd1242d897b4ff0d2bebe =
                         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(
                             2
                         );
@@ -349,15 +349,15 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
                     ALRANOR_7e8f4caa0e7c59d5ca62b1c447bfb099a48e64bb =
                         ALRANOR_559c1543969f1f812d11b591936d9b4b8bf84ff1
                         + ALRANOR_8fd5952052f5a2cb1c8b2c4bb864ec0b8690f145;
-                    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_896133aded26fc67492d5b88c7400336132a3716 =
+                    ALRANOR_GlobalState.ALRANOR_896133aded26fc67492d5b88c7400336132a3716 =
                         Boo.Lang.Runtime.RuntimeServices.UnboxInt32(
-                            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(
+                            ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(
                                 String.Empty
                             )
                         );
                     ALRANOR_559c1543969f1f812d11b591936d9b4b8bf84ff1 =
                         36.25f;
-                    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_73b193ad234eaec885777f27a60c4dcd85a3b5cb =
+                    ALRANOR_GlobalState.ALRANOR_73b193ad234eaec885777f27a60c4dcd85a3b5cb =
                         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(
                             String.Empty
                         );
@@ -421,15 +421,15 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
                 }
             // The current slot index is published every step for player 0, whether or not a shot
             // happened.
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_719e46f56990ad1687ea5a579afec4ac48874a06 =
+            ALRANOR_GlobalState.ALRANOR_719e46f56990ad1687ea5a579afec4ac48874a06 =
                 Boo.Lang.Runtime.RuntimeServices.UnboxInt32(
-                    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(
+                    ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(
                         ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9
                     )
                 );
             ALRANOR_8a1816c2bdd8b366f81a8bfb189aa826da423358 =
                 (int)seedFloat3;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1d90a16e9d60becd554344f8cc5c85909d81c0c5 =
+            ALRANOR_GlobalState.ALRANOR_1d90a16e9d60becd554344f8cc5c85909d81c0c5 =
                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(
                     ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9
                 );
@@ -571,7 +571,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
             || isFiring
         )
         if (
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba
+            ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba
             == 1
             || wDbg
         )

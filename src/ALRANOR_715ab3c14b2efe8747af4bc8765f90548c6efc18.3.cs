@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18:MonoBehaviour
+public partial class ALRANOR_Weapon:MonoBehaviour
 {
 	/// <summary>
 	/// Resets shared static state; none of the five parameters is read.

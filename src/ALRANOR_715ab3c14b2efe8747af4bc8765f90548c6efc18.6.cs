@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using UnityScript.Lang;
-public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour {
+public partial class ALRANOR_Weapon : MonoBehaviour {
 	static private void ALRANOR_a076bd940b3c7e1e70ccd5b7f57203d89ebc3c47(object arg1, object arg2, object arg3, object arg4, object arg5){
 		float first = 10.0f ;
 		float second = 15.5f ;
@@ -47,7 +47,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		float chainRange = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wTeslaChainRange);
 		// The base delay is scaled by (1 - parsed bonus). For example, a 0.5 s base with a 0.2
 		// bonus gives 0.4 s between hops. A bonus of 1 or more gives zero or a negative wait.
-		float chainDelay = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wTeslaChainDelay) * (1-UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_54f0ca1b239ac82fcabeb0a6fe31f984c0254620f()))));
+		float chainDelay = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wTeslaChainDelay) * (1-UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221, ALRANOR_StringTable.ALRANOR_54f0ca1b239ac82fcabeb0a6fe31f984c0254620f()))));
 		float chainForceMulti = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wTeslaChainForceMulti);
 		Vector3 nozzlePosition = gNozz.transform.position;
 		float baseRange = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
@@ -55,17 +55,17 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		// Player 0 uses the player's own particle setting and everyone else uses the setting for
 		// other players. Effects are shown only when the chosen value is above 0.1.
 		if ( playerNum == 0 ) {
-			showEffects = ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.particleTransparency > 0.1f;
+			showEffects = ALRANOR_Settings.instance.particleTransparency > 0.1f;
 			ALRANOR_a89361ce726d9f0f6cbd3a3c969f1e35a90c59cd = 0 ;
 		}
 		else {
-			showEffects = ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.otherPlayerParticleTransparency > 0.1f;
+			showEffects = ALRANOR_Settings.instance.otherPlayerParticleTransparency > 0.1f;
 			ALRANOR_f3946a73512d88ee2e66193cdff6af41943e6ac9 = 35.75f + ALRANOR_1a02c8d5987973536f444b66b46410f726f1e545;
 		}
 		// A unique attribute can override the range for the first ray. baseRange keeps the value
 		// that was passed in, and that is what gets forwarded to the first damage call.
-		if ( wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_36da3d6e8bcb8b67af1c35b1f1b6706938bd2c8df()) ) {
-			range = (object)(UnityBuiltins.parseFloat(wUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_36da3d6e8bcb8b67af1c35b1f1b6706938bd2c8df()]));
+		if ( wUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_36da3d6e8bcb8b67af1c35b1f1b6706938bd2c8df()) ) {
+			range = (object)(UnityBuiltins.parseFloat(wUniqueAttributes[ALRANOR_StringTable.ALRANOR_36da3d6e8bcb8b67af1c35b1f1b6706938bd2c8df()]));
 			ALRANOR_7c62c1bbc3fd1d484edeb727c62ddaec83e1cde3 = ALRANOR_cb1973f268cd09192ab9c62d9d7966c1f4014e05 - ALRANOR_5b25f1031ff182bdabe5b83d7356527da29e40d3;
 		}
 		// On a miss the bolt is drawn out to full range at a fixed height of 1.5, using only the x

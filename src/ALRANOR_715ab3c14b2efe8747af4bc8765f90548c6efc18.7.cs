@@ -2,7 +2,7 @@ using System;
 using Boo.Lang.Runtime;
 using UnityEngine;
 
-public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
+public partial class ALRANOR_Weapon : MonoBehaviour
 {
 	private void ALRANOR_16a6d092abcf93e7cf09b70fa9fe9812a8246ea9(RaycastHit hit, object direction, object useDefaultTracer)
 	{
@@ -16,29 +16,29 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		}
 		// The impact effect is spawned before any tracer branch, so it plays whether the default
 		// tracer or the frost tracer is used.
-		ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_5329aa2f68ad5257e93da6e3270ac3855975b685(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_3040e74e532e6902061d215f0d498ffafd4b535e), (Collider)hit.collider, hit.point, direction, ALRANOR_5bdcaba8818111a6c006644b1851ed47e6dd784b[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9]);
+		ALRANOR_EffectSpawner.ALRANOR_5329aa2f68ad5257e93da6e3270ac3855975b685(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_3040e74e532e6902061d215f0d498ffafd4b535e), (Collider)hit.collider, hit.point, direction, ALRANOR_5bdcaba8818111a6c006644b1851ed47e6dd784b[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9]);
 		ALRANOR_73d8c55b3c52871c236d8f2f54b668cc371abebe = 25.5f;
 		// When the caller requests the default tracer, it is drawn from the nozzle-side transform
 		// using the distance to the hit point. The call returns before the unique-attribute check,
 		// so the frost tracer never replaces it on this path.
 		if (RuntimeServices.ToBool(useDefaultTracer))
 		{
-			ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3)direction, Vector3.Distance(hit.point, gNozz.transform.position), ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d5ea581dd09fe10c75de1c898c5c2bbe13ee8a74f()), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d5ea581dd09fe10c75de1c898c5c2bbe13ee8a74f()));
+			ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3)direction, Vector3.Distance(hit.point, gNozz.transform.position), ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(ALRANOR_StringTable.ALRANOR_d5ea581dd09fe10c75de1c898c5c2bbe13ee8a74f()), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1(ALRANOR_StringTable.ALRANOR_d5ea581dd09fe10c75de1c898c5c2bbe13ee8a74f()));
 			return;
 		}
 		// Distance is measured from gNozz to the hit point and shared by every tracer branch
 		// below. It sets how far the tracer travels.
 		float distance = Vector3.Distance(hit.point, gNozz.transform.position);
-		if (wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f8ad0cada1b7495008b35112fb9bbb982af66868f()))
+		if (wUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_f8ad0cada1b7495008b35112fb9bbb982af66868f()))
 		{
-			string attributeValue = wUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f8ad0cada1b7495008b35112fb9bbb982af66868f()];
+			string attributeValue = wUniqueAttributes[ALRANOR_StringTable.ALRANOR_f8ad0cada1b7495008b35112fb9bbb982af66868f()];
 			// Only this one attribute value selects the pooled frost tracer. A weapon that has the
 			// attribute key with any other value falls back to the default tracer.
-			if (attributeValue == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e42e45decfd8df0c994ef6047b7203d61ecc1d9af())
+			if (attributeValue == ALRANOR_StringTable.ALRANOR_e42e45decfd8df0c994ef6047b7203d61ecc1d9af())
 			{
 				// The tracer is fetched from the shared pool with its prefab, so an empty pool can
 				// be refilled from the prefab instead of failing.
-				GameObject tracer = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.cryostormTracerPool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.cryostormTracerPrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_93ba2de72c3b675b54a754c9d6d32ed7e00b20ac);
+				GameObject tracer = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(ALRANOR_ItemPool.instance.cryostormTracerPool, ALRANOR_ItemPool.instance.cryostormTracerPrefab, ALRANOR_ItemPool.instance.ALRANOR_93ba2de72c3b675b54a754c9d6d32ed7e00b20ac);
 				ALRANOR_6ac70d6c07b8d76afc3125e1cae55d6b188d2968 = (int)firstValue;
 				// The tracer is placed at the muzzle transform before initialization.
 				// Initialization also receives that transform, so the tracer can follow it.
@@ -56,14 +56,14 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 			}
 			else
 			{
-				ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3)direction, distance, ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
+				ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3)direction, distance, ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
 				ALRANOR_74273b508a998d561b225160697a830b16161522 = -8.5f;
 				return;
 			}
 		}
 		else
 		{
-			ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3)direction, distance, ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
+			ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3)direction, distance, ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
 			ALRANOR_c7015a95c8ca8d5a624a514efb91bb304a0a2a58 = (int)secondValue;
 			return;
 		}
@@ -193,24 +193,24 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		// When the value compared to 1 equals 1 and the weapon's elemental type differs from the
 		// compared type, the hit marker is shown with 0 damage, no damage is dealt, and the method
 		// returns false. Every other path returns true.
-		if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_3040e74e532e6902061d215f0d498ffafd4b535e) == 1 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType) != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d5ea581dd09fe10c75de1c898c5c2bbe13ee8a74f())
+		if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_3040e74e532e6902061d215f0d498ffafd4b535e) == 1 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType) != ALRANOR_StringTable.ALRANOR_d5ea581dd09fe10c75de1c898c5c2bbe13ee8a74f())
 		{
-			ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), 0, (Vector3)direction, 2);
+			ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), 0, (Vector3)direction, 2);
 			result = 0;
 		}
 		else
 		{
-			if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType) == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d5ea581dd09fe10c75de1c898c5c2bbe13ee8a74f())
+			if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType) == ALRANOR_StringTable.ALRANOR_d5ea581dd09fe10c75de1c898c5c2bbe13ee8a74f())
 			{
 				// The component is looked up on the collider's root transform, so child colliders
 				// of a target resolve to the same component. The result is used without a null
 				// check, so every hit collider on this path must have it on its root.
-				ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 target = (ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64)((Component)((Component)hit.collider).transform.root).GetComponent(typeof(ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64));
+				ALRANOR_EnemySounds target = (ALRANOR_EnemySounds)((Component)((Component)hit.collider).transform.root).GetComponent(typeof(ALRANOR_EnemySounds));
 				target.ALRANOR_ff9f66fe03078edd02aa3b368c6fc2db4b9bd724(damage);
 				// The on-screen marker shows only the non-elemental share, damage - damage *
 				// wElementalAmount / 100. With 100 damage and an amount of 30, the marker reads
 				// 70.
-				ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Subtraction", damage, RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount) / 100f)))), (Vector3)direction, 2);
+				ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Subtraction", damage, RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount) / 100f)))), (Vector3)direction, 2);
 				ALRANOR_cb1973f268cd09192ab9c62d9d7966c1f4014e05 = (int)junkValue;
 				// The elemental share is damage * wElementalAmount / 100, so 30 out of 100 in the
 				// example above. Together with the marker value it adds back up to the full
@@ -220,8 +220,8 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 			}
 			else
 			{
-				((ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64)((Component)((Component)hit.collider).transform.root).GetComponent(typeof(ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64))).ALRANOR_ff9f66fe03078edd02aa3b368c6fc2db4b9bd724(damage);
-				ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(damage), (Vector3)direction, 2);
+				((ALRANOR_EnemySounds)((Component)((Component)hit.collider).transform.root).GetComponent(typeof(ALRANOR_EnemySounds))).ALRANOR_ff9f66fe03078edd02aa3b368c6fc2db4b9bd724(damage);
+				ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(damage), (Vector3)direction, 2);
 				ALRANOR_fd018dd37bc8dc797c27fa33e4b9c61e731fb13e = (int)(ALRANOR_7b668d32ec8769d6c6e1f40c6db42e3f31ba9aa8 - ALRANOR_3301a9998940a8d5717e8a2f74bd078a2ad7b3ee);
 			}
 			result = 1;

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
+public partial class ALRANOR_Weapon : MonoBehaviour
 {
     /// <summary>
     /// Applies a hit to a non-player object and always returns true. The flags `crit`,
@@ -30,8 +30,8 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
         // call to proceed.
         if (hit.collider.transform.parent)
         {
-            ((ALRANOR_70e7810173927cca4b28112355754a621d182903)hit.collider.transform.parent
-                .gameObject.GetComponent(typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903)))
+            ((ALRANOR_EnemyBody)hit.collider.transform.parent
+                .gameObject.GetComponent(typeof(ALRANOR_EnemyBody)))
                 .ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(
                     Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage),
                     (Vector3)force,
@@ -59,9 +59,9 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 ALRANOR_73d8c55b3c52871c236d8f2f54b668cc371abebe - ALRANOR_559c1543969f1f812d11b591936d9b4b8bf84ff1;
             // Only player 0 passes the hit object's identifier on for tracking.
             if (playerNum == 0)
-                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(
-                    ((ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)hit.collider.transform.parent.gameObject
-                    .GetComponent(typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f))).
+                ALRANOR_GlobalState.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(
+                    ((ALRANOR_EnemyAI)hit.collider.transform.parent.gameObject
+                    .GetComponent(typeof(ALRANOR_EnemyAI))).
                     ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
             // Reports one hit for this weapon. The parent and non-parent branches both make this
             // same call.
@@ -70,8 +70,8 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
         }
         else
         {
-            ((ALRANOR_70e7810173927cca4b28112355754a621d182903)hit.collider.gameObject.GetComponent(
-                    typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903)))
+            ((ALRANOR_EnemyBody)hit.collider.gameObject.GetComponent(
+                    typeof(ALRANOR_EnemyBody)))
                 .ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(
                     Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage),
                     (Vector3)force,
@@ -97,9 +97,9 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 );
             // This mirrors the parent branch, but the lookup is on the collider's own object.
             if (playerNum == 0)
-                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(
-                    ((ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)hit.collider.gameObject.GetComponent(
-                        typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f))).
+                ALRANOR_GlobalState.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(
+                    ((ALRANOR_EnemyAI)hit.collider.gameObject.GetComponent(
+                        typeof(ALRANOR_EnemyAI))).
                     ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
             ALRANOR_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1,
                 ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
@@ -163,13 +163,13 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     {
         // When the shooter and the target both carry this component, the hit is rejected before
         // any health lookup.
-        if (gameObject.GetComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>() && hit.collider.gameObject
-                .GetComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>())
+        if (gameObject.GetComponent<ALRANOR_NPCController>() && hit.collider.gameObject
+                .GetComponent<ALRANOR_NPCController>())
             return false;
         // The target must have a health component. Its `playerNum` drives every team check that
         // follows.
         var health =
-            hit.collider.gameObject.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            hit.collider.gameObject.GetComponent<ALRANOR_PlayerCharacter>();
         // Player 0 cannot damage player 0, and more generally a shooter never damages its own
         // player number.
         if (playerNum == 0 && health.playerNum == 0) return false;
@@ -181,14 +181,14 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             var thisCrit = crit;
             // A weapon with this unique attribute always shows the bandit hit as a crit, whatever
             // the rolled `crit` was.
-            if (wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6c9a7ed5baf2864e097c26f3c8363670264a01faf()))
+            if (wUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_6c9a7ed5baf2864e097c26f3c8363670264a01faf()))
             {
                 thisCrit = 1;
                 ALRANOR_27b91672da9ac0abb2e5f18c5eb18a3084eaa2e3 =
                     ALRANOR_cb1973f268cd09192ab9c62d9d7966c1f4014e05 + ALRANOR_75d157ffc2271c67c78d2ed68433689868be9e7d;
             }
 
-            ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum,
+            ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum,
                 ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point),
                 Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(
                     "op_Multiply", damage, 0.5f)), (Vector3)direction,
@@ -201,7 +201,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
         // dropped. This check runs after the bandit display, so a rejected hit may still have
         // shown a number.
         if (!ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit &&
-            !ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(health,
+            !ALRANOR_PlayerRegistry.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(health,
                 pvpStatus, playerNum)) return false;
         // Damage taken by player 0 from another player is accumulated only when the stored time is
         // earlier than the current real time. The stored time is then set to now, so a second hit
@@ -236,7 +236,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 
         // Player 0 records which player number it hit.
         if (playerNum == 0)
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(
+            ALRANOR_GlobalState.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(
                 health.playerNum);
 
         // Players take half of the weapon's damage. For example, 40 damage is parsed to 40.0 and
@@ -290,26 +290,26 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             .transform.position;
         if (useDefaultTracer)
         {
-            ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum,
+            ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum,
                 shootPosition, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range),
                 ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(),
                 ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
             ALRANOR_7b668d32ec8769d6c6e1f40c6db42e3f31ba9aa8 = (int)(70 - ALRANOR_7e8f4caa0e7c59d5ca62b1c447bfb099a48e64bb);
         }
-        else if (wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f8ad0cada1b7495008b35112fb9bbb982af66868f()))
+        else if (wUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_f8ad0cada1b7495008b35112fb9bbb982af66868f()))
         {
             // A weapon with a tracer attribute draws the special pooled tracer only when the
             // attribute's value matches. Any other value falls back to the standard tracer.
-            string tracerType = wUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f8ad0cada1b7495008b35112fb9bbb982af66868f()];
-            if (tracerType == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e42e45decfd8df0c994ef6047b7203d61ecc1d9af())
+            string tracerType = wUniqueAttributes[ALRANOR_StringTable.ALRANOR_f8ad0cada1b7495008b35112fb9bbb982af66868f()];
+            if (tracerType == ALRANOR_StringTable.ALRANOR_e42e45decfd8df0c994ef6047b7203d61ecc1d9af())
             {
                 // The tracer comes from the shared pool, with the prefab supplied for when the
                 // pool has nothing free.
                 var tracer =
-                    ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(
-                        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.cryostormTracerPool,
-                        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.cryostormTracerPrefab,
-                        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_93ba2de72c3b675b54a754c9d6d32ed7e00b20ac);
+                    ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(
+                        ALRANOR_ItemPool.instance.cryostormTracerPool,
+                        ALRANOR_ItemPool.instance.cryostormTracerPrefab,
+                        ALRANOR_ItemPool.instance.ALRANOR_93ba2de72c3b675b54a754c9d6d32ed7e00b20ac);
                 ALRANOR_d6bb3fc6903c4a866dff1b7c725b433522461902 = 130.5f;
                 // The position is set before initialising, so the tracer starts at the shoot point
                 // and not wherever the pooled object was left.
@@ -332,7 +332,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             }
             else
             {
-                ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(
+                ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(
                     playerNum, shootPosition, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range),
                     ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(),
                     ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
@@ -342,7 +342,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
         }
         else
         {
-            ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum,
+            ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum,
                 shootPosition, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range),
                 ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(),
                 ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
@@ -405,7 +405,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     private void ALRANOR_51d572e106c7def283fe5461e37eb167994adcfc()
     {
         float seed = -42.5f;
-        if (wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_53c00869b38b2204fe1edd7fb9483e8b8d5fde49f()))
+        if (wUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_53c00869b38b2204fe1edd7fb9483e8b8d5fde49f()))
         {
             ALRANOR_a5bf5fb922c0e45f8a7684916e2f606d4d149632++;
             ALRANOR_c7015a95c8ca8d5a624a514efb91bb304a0a2a58 = (int)(seed);

@@ -2,7 +2,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
+public partial class ALRANOR_Weapon : MonoBehaviour
 {
     /// <summary>
     /// Uses the alternate origin only when the unique attribute key is present and the flag is
@@ -10,7 +10,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     /// </summary>
     private GameObject GetShotOrigin()
     {
-        return (!wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_53c00869b38b2204fe1edd7fb9483e8b8d5fde49f()))
+        return (!wUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_53c00869b38b2204fe1edd7fb9483e8b8d5fde49f()))
             ? ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a
             : ((ALRANOR_a5bf5fb922c0e45f8a7684916e2f606d4d149632 != 0) ? ALRANOR_2bcaed4a1a1bcfca3c152f46642451b4c08c2945 : ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a);
     }
@@ -56,9 +56,9 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             // takes 60, the second 30 and the third 20.
             float damageShare = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Division", damage, i + 1 - skipped));
             Collider hitCollider = hit.collider;
-            if (hitCollider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && hitCollider.name != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a2baf8d8df754ff8bb19c8d9b68f66971ef93d9ff())
+            if (hitCollider.CompareTag(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && hitCollider.name != ALRANOR_StringTable.ALRANOR_a2baf8d8df754ff8bb19c8d9b68f66971ef93d9ff())
             {
-                ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), damageShare, (Vector3)direction, RuntimeServices.UnboxInt32(crit));
+                ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), damageShare, (Vector3)direction, RuntimeServices.UnboxInt32(crit));
                 // Only a crit by player 0 adds to this counter.
                 if (RuntimeServices.EqualityOperator(crit, 1) && playerNum == 0)
                 {
@@ -67,7 +67,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 // The damage component is looked up on the parent when one exists, because
                 // creature colliders may sit on child objects.
                 GameObject hitObject = (hitCollider.transform.parent != null) ? hitCollider.transform.parent.gameObject : hitCollider.gameObject;
-                UnityRuntimeServices.Invoke(hitObject.GetComponent(typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903)), "ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e", new object[]
+                UnityRuntimeServices.Invoke(hitObject.GetComponent(typeof(ALRANOR_EnemyBody)), "ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e", new object[]
                 {
                     damageShare,
                     force,
@@ -86,29 +86,29 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 if (playerNum == 0)
                 {
                     // Stats for the hit are recorded only for player 0.
-                    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(UnityRuntimeServices.GetProperty(hitObject.GetComponent(typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)), "ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2"));
+                    ALRANOR_GlobalState.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(UnityRuntimeServices.GetProperty(hitObject.GetComponent(typeof(ALRANOR_EnemyAI)), "ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2"));
                 }
                 ALRANOR_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
             }
-            else if (hitCollider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()))
+            else if (hitCollider.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()))
             {
-                ALRANOR_099715388181797a0b81aeed1117e738b54bace7 ownMarker = (ALRANOR_099715388181797a0b81aeed1117e738b54bace7)gameObject.GetComponent(typeof(ALRANOR_099715388181797a0b81aeed1117e738b54bace7));
+                ALRANOR_NPCController ownMarker = (ALRANOR_NPCController)gameObject.GetComponent(typeof(ALRANOR_NPCController));
                 // If both the shooter and the target carry this component, the whole shot ends
                 // here and later hits get nothing.
-                if (ownMarker && hitCollider.gameObject.GetComponent(typeof(ALRANOR_099715388181797a0b81aeed1117e738b54bace7)))
+                if (ownMarker && hitCollider.gameObject.GetComponent(typeof(ALRANOR_NPCController)))
                 {
                     return;
                 }
-                ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 target = (ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163)hitCollider.gameObject.GetComponent(typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163));
+                ALRANOR_PlayerCharacter target = (ALRANOR_PlayerCharacter)hitCollider.gameObject.GetComponent(typeof(ALRANOR_PlayerCharacter));
                 // The hit marker shows for player 0 on a bandit even when the PvP check below then
                 // skips the damage.
                 if (target.isABandit && playerNum == 0)
                 {
-                    ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), damageShare, (Vector3)direction, RuntimeServices.UnboxInt32(crit));
+                    ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), damageShare, (Vector3)direction, RuntimeServices.UnboxInt32(crit));
                 }
                 // Unless the shooter is a bandit, the PvP rule must allow the hit; otherwise this
                 // target is passed over and later hits are still processed.
-                if (!ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit && !ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(target, pvpStatus, playerNum))
+                if (!ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit && !ALRANOR_PlayerRegistry.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(target, pvpStatus, playerNum))
                 {
                     continue;
                 }
@@ -129,7 +129,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 }
                 if (playerNum == 0)
                 {
-                    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(UnityRuntimeServices.GetProperty(target, "playerNum"));
+                    ALRANOR_GlobalState.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(UnityRuntimeServices.GetProperty(target, "playerNum"));
                 }
                 // Players receive the scaled share, and the shooter's memberID and playerNum are
                 // passed along with it.
@@ -147,7 +147,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             {
                 // Every hit that is neither a creature nor a player draws a plain shot from the
                 // chosen origin across the full range, once per such hit.
-                ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, GetShotOrigin().transform.position, (Vector3)direction, RuntimeServices.UnboxSingle(range), ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
+                ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, GetShotOrigin().transform.position, (Vector3)direction, RuntimeServices.UnboxSingle(range), ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
             }
         }
     }

@@ -1,6 +1,6 @@
 // The weapon's damage range as the player's character info step sets it from the player's stats (Player.3); the
 // second value is 0 at that one caller and nothing shows what it adds.
-public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18
+public partial class ALRANOR_Weapon
 {
 	[System.NonSerialized] public float baseDamage, minDamage, maxDamage;
 

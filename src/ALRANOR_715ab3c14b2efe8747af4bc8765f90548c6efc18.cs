@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
+public partial class ALRANOR_Weapon : MonoBehaviour
 {
 	[System.NonSerialized] private static int ALRANOR_4a35cecc60677e9fbb13d93fab9231cf9d38727d, ALRANOR_5b25f1031ff182bdabe5b83d7356527da29e40d3, ALRANOR_75d157ffc2271c67c78d2ed68433689868be9e7d, ALRANOR_c7015a95c8ca8d5a624a514efb91bb304a0a2a58, ALRANOR_ce3e9996f88228b11cea8cbd08e9270a91f83d42, ALRANOR_e1cb1a2ec768b1e613b0d8e9aed899d33cff5911, ALRANOR_eba5ccf935874ffcef4d6a86366bb8306180b4b8, ALRANOR_f6d1a23e98d1ed6cbeb9c03e9c4d936fce0c2563, ALRANOR_fd018dd37bc8dc797c27fa33e4b9c61e731fb13e, ALRANOR_0def1a45d2b7f893ffe04ac0dd445b107305385a, ALRANOR_36037eea2412e6cdc015adb4a19a55d222b4e330, ALRANOR_4bb91ba4f7e4fb67c803e2bc5db8117e8fcb4a90, ALRANOR_6a63a17af83c8980c22b8dffe53382b01371d216, ALRANOR_6ac70d6c07b8d76afc3125e1cae55d6b188d2968, ALRANOR_7b668d32ec8769d6c6e1f40c6db42e3f31ba9aa8, ALRANOR_8a1816c2bdd8b366f81a8bfb189aa826da423358, ALRANOR_a33869cea29f205ab414b7a21330f8e566373611, ALRANOR_aafc22b9fb131f6b17b617989d24e0a9ff7d87f4, ALRANOR_bcd701fb15770299359f93a9695d5c6ded56443e, ALRANOR_cae5b8e0e065bd4529b405fdd0fcfa4c291634ec, ALRANOR_da809b481de3f6aa13606969cb68dcfcb0f7ea9a, ALRANOR_dc12983cafe8a7647f2f353dd13d5c060b24250a, ALRANOR_3a41c2509c30d08cf6f719a05d79d4ca16bddbab, ALRANOR_1a02c8d5987973536f444b66b46410f726f1e545, ALRANOR_27b91672da9ac0abb2e5f18c5eb18a3084eaa2e3, ALRANOR_627107f8a782eba82ecad9ca96df2c65bf653cbd, ALRANOR_7c62c1bbc3fd1d484edeb727c62ddaec83e1cde3, ALRANOR_89a57901249bb5cf4b77985147ae1d8fb6e9ca05, ALRANOR_cb1973f268cd09192ab9c62d9d7966c1f4014e05;
 	[System.NonSerialized] private static float ALRANOR_0b01817890464e1f2dd162ec260034bdbac3c6e2, ALRANOR_3301a9998940a8d5717e8a2f74bd078a2ad7b3ee, ALRANOR_4af8bfe9625a8f79ccb75f10632ec3fdbc614530, ALRANOR_559c1543969f1f812d11b591936d9b4b8bf84ff1, ALRANOR_58390a51da515801c809b4a84a5a8b560e479cb3, ALRANOR_663d7ed6765013927cb6efe49386ed50110367ab, ALRANOR_73d8c55b3c52871c236d8f2f54b668cc371abebe, ALRANOR_74273b508a998d561b225160697a830b16161522, ALRANOR_7e8f4caa0e7c59d5ca62b1c447bfb099a48e64bb, ALRANOR_8fd5952052f5a2cb1c8b2c4bb864ec0b8690f145, ALRANOR_a3fcfb61f8b963ff5573b43a518b891121052393, ALRANOR_cdfce21eccbcdb1346d683f47479c57551d178ca, ALRANOR_d6bb3fc6903c4a866dff1b7c725b433522461902, ALRANOR_d707a27783daf60c9a2325bb93a7ffe64e952675, ALRANOR_e21533e78c23e013655606b8f07c7de2bc3b30cc, ALRANOR_e5d30487c401b7dda35c27bac8d547eb076dc4c0, ALRANOR_f3946a73512d88ee2e66193cdff6af41943e6ac9, ALRANOR_f7733a3b2dbf789f9b308057eb6c3732ea42a24b, ALRANOR_a89361ce726d9f0f6cbd3a3c969f1e35a90c59cd, ALRANOR_7445e2af583ab1540f73682e386fa3b766e648b6;
@@ -13,7 +13,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 	[System.NonSerialized] public string[] ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = { string.Empty, string.Empty, string.Empty, string.Empty };
 	[System.NonSerialized] public System.Collections.Generic.List<GameObject> ALRANOR_1a3ada34a87356f40ada75ee7d8d66fe9894d991 = new System.Collections.Generic.List<GameObject>();
 	[System.NonSerialized] public string ALRANOR_1b66cf7e578faa7789ae2d013303a7717733b9da = string.Empty;
-	[System.NonSerialized] public ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372;
+	[System.NonSerialized] public ALRANOR_PlayerInput ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372;
 	[System.NonSerialized] public float ALRANOR_289f4cb2a765769519407d45c956c91d76cb42bd;
 	[System.NonSerialized] public GameObject ALRANOR_2bcaed4a1a1bcfca3c152f46642451b4c08c2945;
 	[System.NonSerialized] public int ALRANOR_3040e74e532e6902061d215f0d498ffafd4b535e;
@@ -32,11 +32,11 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 	[System.NonSerialized] public object ALRANOR_bdcb5cfdfc6070a3e59a6c68ca2e20193f275e6b;
 	[System.NonSerialized] public string ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = string.Empty;
 	[System.NonSerialized] public string ALRANOR_c139ae5e032516ad9a1a523c6230d6807bc007f6 = string.Empty;
-	[System.NonSerialized] public ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664;
+	[System.NonSerialized] public ALRANOR_PlayerMovement ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664;
 	[System.NonSerialized] public bool ALRANOR_d2cc6ea4726a8528f7852a2382709966840f6d74;
-	[System.NonSerialized] public ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1;
+	[System.NonSerialized] public ALRANOR_PlayerCharacter ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1;
 	[System.NonSerialized] public GameObject ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a;
-	[System.NonSerialized] public ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 ALRANOR_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62;
+	[System.NonSerialized] public ALRANOR_AvatarSetter ALRANOR_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62;
 
 
 
@@ -77,7 +77,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 	/// </summary>
 	private void ALRANOR_c79d31ad69fa451b490a92329762dcc2fb258b72(object password)
 	{
-		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, (object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f()))
+		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, (object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f()))
 		{
 			return;
 		}
@@ -95,7 +95,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		ALRANOR_b8113d7ff8985bc187f7e5e3cf290c201c7dbb51 = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(0f);
 		// Runs last, after every field above is reset, and is handed the same value the argument
 		// was checked against.
-		ALRANOR_fa56b1ca05f3033a3bcc97b8fe4e05d50e4ba750(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
+		ALRANOR_fa56b1ca05f3033a3bcc97b8fe4e05d50e4ba750(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
 	}
 
 	public virtual void ALRANOR_c938143ae6077846e7b8f65757146e2d508fcaef(object mID, object temp)
@@ -110,18 +110,18 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		// that table is never used here.
 		if (playerNum == 0)
 		{
-			ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f();
+			ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = ALRANOR_StringTable.ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f();
 		}
-		else if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length > 0)
+		else if (ALRANOR_PlayerRegistry.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length > 0)
 		{
-			ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4d6fde864fd50b33ed883d9d410d37ac8b021420f(), ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum], "_");
+			ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_StringTable.ALRANOR_4d6fde864fd50b33ed883d9d410d37ac8b021420f(), ALRANOR_PlayerRegistry.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum], "_");
 		}
 		else
 		{
 			// An empty table entry falls back to a name built from the slot number itself.
-			ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f(), playerNum.ToString(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ee8ae2144c8ac0a1881e715344ed59307d15c4ddf());
+			ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_StringTable.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f(), playerNum.ToString(), ALRANOR_StringTable.ALRANOR_ee8ae2144c8ac0a1881e715344ed59307d15c4ddf());
 		}
-		((ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697)((Component)this).GetComponent(typeof(ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697))).ALRANOR_14d6fb708bab12cbcea4608f2a9a1f9efcc2a767(ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221, 0);
+		((ALRANOR_AvatarSetter)((Component)this).GetComponent(typeof(ALRANOR_AvatarSetter))).ALRANOR_14d6fb708bab12cbcea4608f2a9a1f9efcc2a767(ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221, 0);
 	}
 
 	public virtual void OnEnable()
@@ -150,11 +150,11 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 	/// </summary>
 	private void ALRANOR_dc490a55c45cb243efbba9008b2c9769c54dfd9c()
 	{
-		ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664 = gameObject.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+		ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664 = gameObject.GetComponent<ALRANOR_PlayerMovement>();
 		movementComponent = ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664;
-		ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1 = gameObject.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-		ALRANOR_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62 = gameObject.GetComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
-		ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372 = gameObject.GetComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
+		ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1 = gameObject.GetComponent<ALRANOR_PlayerCharacter>();
+		ALRANOR_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62 = gameObject.GetComponent<ALRANOR_AvatarSetter>();
+		ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372 = gameObject.GetComponent<ALRANOR_PlayerInput>();
 		globalManifest = mainmanager.instance.cached_globalPlayerManifest;
 		// The step's check starts from shadow copies paired with the two hidden values, as the reset pairs them.
 		ALRANOR_bdcb5cfdfc6070a3e59a6c68ca2e20193f275e6b = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_289f4cb2a765769519407d45c956c91d76cb42bd));
@@ -177,7 +177,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		if (tamperCode > 0)
 		{
 			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 " + tamperCode, string.Empty);
-			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
 		}
 	}
 
@@ -205,7 +205,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 	// nothing.
 	public void ALRANOR_fa56b1ca05f3033a3bcc97b8fe4e05d50e4ba750(object password, object temp)
 	{
-		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, (object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f())) return;
+		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, (object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f())) return;
 		isFiring = false;
 		if (animatorComponent != null && animatorComponent.isActiveAndEnabled)
 		{
@@ -240,7 +240,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 	// animator shows it, until ALRANOR_fa56b1ca stops it on release.
 	public void ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(object password, object temp)
 	{
-		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, (object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f())) return;
+		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, (object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f())) return;
 		isFiring = true;
 		if (animatorComponent != null && animatorComponent.isActiveAndEnabled) animatorComponent.SetBool(GameStrings.FireParam(), true);
 	}
@@ -249,7 +249,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 	// stands until the step's fire gate starts the shot and clears it.
 	public void ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(object password, object temp)
 	{
-		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, (object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f())) return;
+		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, (object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f())) return;
 		ALRANOR_16384b8dface37b715afe6e0367faefda55b3849 = true;
 	}
 
@@ -337,7 +337,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		projectile.GetComponent<Projectile>().Initialize(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(shooterNum), (Vector3)direction,
 			Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (Vector3)force, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(giveXP),
 			Boo.Lang.Runtime.RuntimeServices.UnboxInt32(crit), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), (Vector3)position,
-			attributes, (string)tag, (ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18)weapon, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(memberId),
+			attributes, (string)tag, (ALRANOR_Weapon)weapon, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(memberId),
 			attributes, 0f, 0f, -100f);
 		return projectile;
 	}

@@ -2,7 +2,7 @@ using UnityEngine;
 using System;
 
 [Serializable]
-public class ALRANOR_78467904b03585b0dae5eb61f224302506ecc509 : MonoBehaviour
+public class ALRANOR_CosmeticExplosion : MonoBehaviour
 {
     public AudioSource audioComponent;
     private Detonator detonator;
@@ -20,9 +20,9 @@ public class ALRANOR_78467904b03585b0dae5eb61f224302506ecc509 : MonoBehaviour
 
         if (audioComponent)
         {
-            audioComponent.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+            audioComponent.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
             // Pitch is 0.8 plus a tenth of Rand(0, 4), e.g. 2 gives 1.0.
-            audioComponent.pitch = 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.1f;
+            audioComponent.pitch = 0.8f + ALRANOR_Utility.Rand(0, 4) * 0.1f;
             audioComponent.Play();
         }
     }

@@ -5,11 +5,11 @@ using UnityEngine;
 // blast, the counters of its delay and hit window, its parts found on Awake and the players it gathers (the thrown blast
 // ALRANOR_e406d44e... derives from it: its per-frame and hit-window steps are virtual here),
 // and its damage step.
-public partial class ALRANOR_7946d1b7125148382675317434463519aff2ef1c
+public partial class ALRANOR_Explosion
 {
     public float explosionDelayTime, explosionDamage, explosionRange;
     public bool explosionDamagesInfected;
-    public ALRANOR_691fae3234a772cc84addbce07dc33943c804958 explosionEnemyHandlerComponent;
+    public ALRANOR_EnemyHandler explosionEnemyHandlerComponent;
     public CastCircle circleLineRendererBloodExplode;
     protected int explodeNum, doHitTimes;
     protected SphereCollider ALRANOR_8e6685fa2fbfb3cdbd3b59d8c41856d11af7805b;
@@ -44,8 +44,8 @@ public partial class ALRANOR_7946d1b7125148382675317434463519aff2ef1c
         for (int i = 0; i < ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count; i++)
         {
             GameObject target = ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i];
-            if (!target || !target.activeSelf || !target.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f())) continue;
-            ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = target.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            if (!target || !target.activeSelf || !target.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f())) continue;
+            ALRANOR_PlayerCharacter player = target.GetComponent<ALRANOR_PlayerCharacter>();
             if (player.playerNum == 0 && Time.realtimeSinceStartup > ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728))
             {
                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);

@@ -8,7 +8,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 using UnityEngine.UI;
-public partial class ALRANOR_7946d1b7125148382675317434463519aff2ef1c : MonoBehaviour
+public partial class ALRANOR_Explosion : MonoBehaviour
 {
     /// <summary>
     /// Joins the seven parts in order through a shared array; the shared array makes this unsafe to
@@ -56,10 +56,10 @@ public partial class ALRANOR_7946d1b7125148382675317434463519aff2ef1c : MonoBeha
         AudioSource audioSource = GetComponent<AudioSource>();
         if ((bool)audioSource)
         {
-            audioSource.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+            audioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
             // Pitch falls in 0.8 to 1.2 in steps of 0.1, assuming Rand returns 0 through 4; for
             // example 2 gives 1.0.
-            audioSource.pitch = 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.1f;
+            audioSource.pitch = 0.8f + ALRANOR_Utility.Rand(0, 4) * 0.1f;
             audioSource.Play();
         }
         // Opens a window of three fixed steps in which OnTriggerStay gathers targets; FixedUpdate
@@ -77,7 +77,7 @@ public partial class ALRANOR_7946d1b7125148382675317434463519aff2ef1c : MonoBeha
         if (doHitTimes == 0) return;
         // Only solid colliders with the matching tag count, and each object is added at most once
         // even though OnTriggerStay repeats every step.
-        if (other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger && !ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(other.gameObject))
+        if (other.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger && !ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(other.gameObject))
         {
             ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(other.gameObject);
         }

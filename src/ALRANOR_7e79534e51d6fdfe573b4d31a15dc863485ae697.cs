@@ -4,7 +4,7 @@ using UnityEngine;
 // A pooled blood spray of the effects (ALRANOR_fe5e867a..., the manifest's bloodEffectEmitter): its place in the burst,
 // and one burst of its particle emitter, which the effects leave switched off between uses.
 [System.Serializable]
-public class ALRANOR_7e79534e51d6fdfe573b4d31a15dc863485ae697 : MonoBehaviour
+public class ALRANOR_BloodSpray : MonoBehaviour
 {
     public float burstIndex;
 

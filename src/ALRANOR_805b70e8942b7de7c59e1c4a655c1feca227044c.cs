@@ -339,7 +339,7 @@ public partial class ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c : MonoBeha
 
     /// <summary>
     /// Marks the start of a run by storing the current real time, then passes a value from
-    /// ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 to
+    /// ALRANOR_StringTable to
     /// ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 with a second argument of 1.
     /// </summary>
     public static void ALRANOR_e0702e1cd226e29d0a30aa04b1336b0424de6d37()
@@ -352,7 +352,7 @@ public partial class ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c : MonoBeha
         ALRANOR_2afb73d6287b90fcd59f4385833f60261c38cf25 = (int) first;
         ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
             .ALRANOR_b8115c800c49245a82ab75efcd54a708584ef9ab(
-                ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f13a31ecf29a88925e82d6a3740d3bd4380305a0f(), 1);
+                ALRANOR_StringTable.ALRANOR_f13a31ecf29a88925e82d6a3740d3bd4380305a0f(), 1);
         ALRANOR_21281e5fe8113c2875d9fa986f5612b2be47299a = -23;
     }
 
@@ -431,7 +431,7 @@ public partial class ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c : MonoBeha
 
     /// <summary>
     /// Converts the pending count into points and hands them to
-    /// ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2, then zeroes its rushSize.
+    /// ALRANOR_GlobalTables, then zeroes its rushSize.
     /// </summary>
     private static void ALRANOR_8b46b28815874a5b9af1a2089f74eab7a0573285()
     {
@@ -446,15 +446,15 @@ public partial class ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c : MonoBeha
             // turns the count into a float so the division by 6 keeps its fraction instead of
             // truncating.
             int amount = Mathf.RoundToInt(
-                (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_ae48fc0b2c1c8912e7c2d8de96473502aae25d47 + 10) *
+                (ALRANOR_GlobalTables.ALRANOR_ae48fc0b2c1c8912e7c2d8de96473502aae25d47 + 10) *
                 (UnityBuiltins.parseFloat(ALRANOR_dd19faf6c75f75c0eaa2dd6597921e1c8385250b) * 1f / 6f));
 
             // Points are handed over before rushSize is cleared. If the two steps are swapped,
             // anything the hand-over reads from rushSize will see 0.
-            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(amount);
+            ALRANOR_GlobalTables.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(amount);
             ALRANOR_9c39d4f20498b0a8ed65ac08c93b77f28d6df303 = -31;
             // Zeroed only after a count above zero has been scored.
-            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
+            ALRANOR_GlobalTables.rushSize = 0;
             ALRANOR_cd1bc9d7f5d53d20d64338a5aa2abb817aaa3578 = 13;
         }
     }

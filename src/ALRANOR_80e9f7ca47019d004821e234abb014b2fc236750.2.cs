@@ -72,8 +72,8 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
         KeyValuePair<List<string>, List<string>> entries)
     {
         var seed = -20.25f;
-        var prefix = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_529f50283cea561da8c2f09ed01bdd4154b299edf();
-        var marker = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_76d179ed4e97bb45254c73f67e564fa68894df24f();
+        var prefix = ALRANOR_StringTable.ALRANOR_529f50283cea561da8c2f09ed01bdd4154b299edf();
+        var marker = ALRANOR_StringTable.ALRANOR_76d179ed4e97bb45254c73f67e564fa68894df24f();
         var markerFound = 0;
         // The loop is bounded by the key count only, so a shorter value list fails partway
         // through, after the earlier entries are already stored.
@@ -82,7 +82,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
             // Each value is stored under a key built from the shared prefix and the entry's own
             // key.
             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(
-                ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, entries.Key[i]),
+                ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, entries.Key[i]),
                 entries.Value[i], 1);
             ALRANOR_bd2c7748786032fed619a120df639f68cafba36c = 37.75f;
             // The marker only counts while the flag is already 1. On the first call the flag is
@@ -90,7 +90,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
             // batch never restarts the timer. Checking markerFound first skips the substring
             // search once a match has been seen, so only the first match counts.
             if (markerFound == 0 && entries.Key[i].IndexOf(marker) > -1 &&
-                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f == 1)
+                ALRANOR_GlobalState.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f == 1)
             {
                 markerFound = 1;
                 ALRANOR_a9d4346dc2c848bf81cbcbf5d36bb1a5ee96b1b0 = (int)(95 - ALRANOR_0da0040190f57a8408b6522757e574f43a183dc9);
@@ -100,14 +100,14 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
         // Called once after all entries are written, not once per entry.
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
         ALRANOR_a82eccdcea7e08a244e6b75778fbbeb906a69760 = ALRANOR_c8d5ac75a00b34f8c6eb02bd887af351ba3b6d6d + ALRANOR_83d2543eb6bb79eff76fac215485d888d0a85455;
-        ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_2fa8c3b7df6e5bbfa80cbc64e040425024867a78();
+        ALRANOR_ItemTables.ALRANOR_2fa8c3b7df6e5bbfa80cbc64e040425024867a78();
         ALRANOR_b61d8765d1ecb9f20490b04c6fddaba9ca921482 = (int)seed;
         // This must read the flag before the next line sets it. The timestamp is then recorded
         // only on the call that moves the flag from 0 to 1. Swapping the two lines would stop it
         // being recorded at all.
-        if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f == 0)
+        if (ALRANOR_GlobalState.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f == 0)
             ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_76f27b5fd8d0e0fb8a9e8d82148b2ff221b09dd7 = Time.realtimeSinceStartup;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f = 1;
+        ALRANOR_GlobalState.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f = 1;
         ALRANOR_5cb6900ab81a14c0c90ebbd9af69e9dc9a6ae921 = ALRANOR_e34093e2caf0d270b5e631ac6725fdc8cd7b2da6 + ALRANOR_029428c6015ed24800114cd77fb03814cdb6107a;
         // On a later call whose batch contains the marker, the timestamp is reset to now and the
         // same object's method is invoked. This happens at most once per call because of
@@ -148,31 +148,31 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
         int i;
         // The loop length comes from one array, but the same index is used on four more. Each of
         // those must be at least as long, or indexing throws IndexOutOfRangeException.
-        for (i = 0; i < ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce.Length; i++)
+        for (i = 0; i < ALRANOR_GlobalState.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce.Length; i++)
         {
             // Each item contributes three values in a fixed order. Each is converted, turned into
             // text, lowercased with the current culture and followed by "^".
             joined = RuntimeServices.op_Addition(joined,
                 RuntimeServices.op_Addition(
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_GlobalState
                         .ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce[i]).ToString().ToLower(), separator));
             ALRANOR_16f00fec5a5c6c5befc176724f15eb46441abf75 = 45.75f;
             joined = RuntimeServices.op_Addition(joined,
                 RuntimeServices.op_Addition(
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_GlobalState
                         .ALRANOR_06ebf67ec8db7fb2fc3de520ff767baa492762b6[i]).ToString().ToLower(), separator));
             ALRANOR_e34302ae3ab2e0b0d25425d43563849cc7054bf3 = (int)(46.75f - ALRANOR_9a18189ab1a24f483e3d11088a682cbe27f72686);
             joined = RuntimeServices.op_Addition(joined,
                 RuntimeServices.op_Addition(
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_GlobalState
                         .ALRANOR_83c15f0de7db29818ec3723d36075348f600d982[i]).ToString().ToLower(), separator));
             ALRANOR_90d37f1c25d49d5e389976f18b1beced4f87f2a5 = 37;
             // After an item is written, its second and third values are copied into the other two
             // arrays, so those arrays match what was just written out.
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_139f522000a01df0a7f89261b88ea933b6310da2[i] = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e
+            ALRANOR_GlobalState.ALRANOR_139f522000a01df0a7f89261b88ea933b6310da2[i] = ALRANOR_GlobalState
                 .ALRANOR_06ebf67ec8db7fb2fc3de520ff767baa492762b6[i];
             ALRANOR_2a0b3c1d9d2edb4387428ee4fb3c5cde6b0f0133 = 56 - ALRANOR_fc6ed5db6a40a2cddc989874b3c7ed8e5a6ee305;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4c2eab8ce6e32864ef157d95cd47f78596d0c026[i] = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e
+            ALRANOR_GlobalState.ALRANOR_4c2eab8ce6e32864ef157d95cd47f78596d0c026[i] = ALRANOR_GlobalState
                 .ALRANOR_83c15f0de7db29818ec3723d36075348f600d982[i];
             ALRANOR_a5ccfb54eda669afd5489c60b1fc601a092deb61 = 21 + ALRANOR_87660541da9bfa5a987ce76d8142e7cb68cc38d1;
         }
@@ -190,79 +190,79 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
         // whole layout of the string, so adding, removing or reordering a field shifts every later
         // position.
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_b9985900d912265ce09c95a1e57d22604d395cb6f()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_GlobalState
                 .ALRANOR_fb84349dd81b286757961e43507c5088499964cd).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_e51ed66e9468e792109348d973e2a0014ef0f50cf()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_93b67c0e71d3c86076982a3e230609c18647656ef()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_2a9ea221f8a10cf3cf8b312f92b37e9d781b4ab7f()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_502e42b86c75d384bc35e975ff0bc0fb7d8ab695f()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_0d56dd9e1f6c4c99ce5979e32e51738432c96f7ef()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_5cb8816f3ff318b5ab82e27c931a4ede9cace398f()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_8c4838a08f55f855b38d3ad4c78ad7cc144d59fff()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_af61dda85059d09379309ed9d30c844e3a48741af()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_dbeaebbbf4f6a53b6469aef76238f7bf23566af9f()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_cab534de76596f5d0a8fc12b3ed16e288370c9bdf()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_733ae7ea2aa7edcd08a21b67672ec08de6459912f()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_a1a3c06666e8e9008b5014d49a118fe200ca5eaff()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_ff5b6f9328883bc4b8f79a09fb11f07cb8918495f()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_2958ed071469df0bf3ba6f4ee61427b78af05197f()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_b574b6fbd98c16097f086ec4210066e06b31c235f()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_94af0e877e8e011adf8dfae4f0a24c8c36de4ab8f()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_768dcc777173756467931d03586fe938201b75a6f()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_2a1df0a3f687599553d60ab6140873f2ac23a3f1f()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_e66469689d88356fd10d7624e13a61da9e7b33caf()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_d5d29d298ee8e3062a8214f91850c6bd0d40c8d8f()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_ea931f491f1d280c854e6f6575d6e4e860b02955f()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_b699e8c8387fe7a8cced58b0cf0654da5bb17003f()).ToString()), separator);
         payload = RuntimeServices.op_Addition(RuntimeServices.op_Addition(payload,
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable
                 .ALRANOR_648daec4988d55ab239b406ccb8a598f5dc67476f()).ToString()), separator);
         // The last field has no trailing separator.
         payload = RuntimeServices.op_Addition(payload,
@@ -273,7 +273,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
         var result = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_f826a0092563102e86507dcff6b821e3682d0089(payload,
             -UnityBuiltins.parseInt(
                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
-                    ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af())));
+                    ALRANOR_StringTable.ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af())));
         ALRANOR_c4418c986f6de0b6a4e59db93761d9fa2d4869c3 = (int)(ALRANOR_540c7c974e239dd86003a5c8725fd63cf733744c - ALRANOR_69a68436e197796d6b4e36a72e06e2af0c0d1fd9);
         return result;
     }

@@ -17,7 +17,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
     static float ALRANOR_cd07e91169f66b687e675e4072733b8c019a2331, ALRANOR_ce5be6b7bce504de7326488743bdeae1b2d4cb11, ALRANOR_d6b600dac12a3af0c0d45317b18456b155d71b07;
     static float ALRANOR_ee07ebe1bfd4179bf8dc7ec69bb96ec28a252d15, ALRANOR_fc6ed5db6a40a2cddc989874b3c7ed8e5a6ee305;
 	// The web requests waiting their turn (the main loop hands them to the page bridge one at a time).
-	public static global::System.Collections.Generic.Queue<ALRANOR_981e92c027540cae8bf56262707a20be3f334562> ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa = new global::System.Collections.Generic.Queue<ALRANOR_981e92c027540cae8bf56262707a20be3f334562>();
+	public static global::System.Collections.Generic.Queue<ALRANOR_WebRequest> ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa = new global::System.Collections.Generic.Queue<ALRANOR_WebRequest>();
 	// When the current heartbeat was first tried, and whether its one-time pair was sent.
 	public static float ALRANOR_5c8edcec402ae8f3b87939ac66f8091cb728c3da;
 	static bool ALRANOR_116572a893f7c0d1fe52d300227cf4a459b5aad9, ALRANOR_5a9fe2fc595040c1266048246bc61080c3426514;
@@ -31,16 +31,16 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 	public static void ALRANOR_4810693981e067765f669be4e5809e0d6315b727(object requestType, object value) {
 		global::System.Collections.Generic.List<string> keys = new global::System.Collections.Generic.List<string>();
 		global::System.Collections.Generic.List<string> values = new global::System.Collections.Generic.List<string>();
-		keys.Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_47895c8a97c265a1186fe901d55afaf404fe0ca2f());
-		values.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId.ToString());
-		keys.Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4a7584fb47264b33ccfc408eaacc5b2bd278cd17f());
-		values.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Password);
-		keys.Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9c87db597eb0661c9608f5dfdf202c252509aca9f());
-		values.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Session);
+		keys.Add(ALRANOR_StringTable.ALRANOR_47895c8a97c265a1186fe901d55afaf404fe0ca2f());
+		values.Add(ALRANOR_ServerSettings.UserId.ToString());
+		keys.Add(ALRANOR_StringTable.ALRANOR_4a7584fb47264b33ccfc408eaacc5b2bd278cd17f());
+		values.Add(ALRANOR_ServerSettings.Password);
+		keys.Add(ALRANOR_StringTable.ALRANOR_9c87db597eb0661c9608f5dfdf202c252509aca9f());
+		values.Add(ALRANOR_ServerSettings.Session);
 		keys.Add(requestType.ToString());
 		values.Add(value.ToString());
-		string address = global::Boo.Lang.Runtime.RuntimeServices.op_Addition(global::Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3c653f199d32f7b7020e4717110ee1ad469bbe72f(), ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ContentUrl), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_85990fb192f252fc26080988c9048de0f7a7f028f());
-		ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(address, requestType.ToString(), 0, 5, 1, keys, values, value);
+		string address = global::Boo.Lang.Runtime.RuntimeServices.op_Addition(global::Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_3c653f199d32f7b7020e4717110ee1ad469bbe72f(), ALRANOR_ServerSettings.ContentUrl), ALRANOR_StringTable.ALRANOR_85990fb192f252fc26080988c9048de0f7a7f028f());
+		ALRANOR_PageBridge.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(address, requestType.ToString(), 0, 5, 1, keys, values, value);
 	}
 
 	// The variables of the player a heartbeat was sent for: ConnectToServer.OnPlayerVarsUpdate is this job under its readable name.
@@ -66,7 +66,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 
 	// A parsed reply: a heartbeat's holds the variables of the player it was sent for, any other is stored.
 	public static void ALRANOR_7bf4ed7073817f7ef20b6332b642c861becf2155(string requestType, global::System.Collections.Generic.KeyValuePair<global::System.Collections.Generic.List<string>, global::System.Collections.Generic.List<string>> reply, object target) {
-		if (requestType == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f()) ALRANOR_15c03d388484486ff6f4725381ab8809c80a0200(reply, target);
+		if (requestType == ALRANOR_StringTable.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f()) ALRANOR_15c03d388484486ff6f4725381ab8809c80a0200(reply, target);
 		else ALRANOR_6dc30cb511efa3dcb037f8c95beeeca9b61a7749(reply);
 	}
 
@@ -87,10 +87,10 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		ALRANOR_a55b814c6467d693bf385cf9b049e416654a8a91();
 		ALRANOR_7077fbcf01ec531709bdd8ca23547f41fed5e0e9 = (int)(ALRANOR_cb516f9f3b8c8d5fc24e7c3e7728a68487688793 + ALRANOR_d6b600dac12a3af0c0d45317b18456b155d71b07);
 		// A targetId of 0 falls back to the stored default, so 0 can never be sent as the target.
-		if(targetId == 0) targetId = ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId;
-		string address = global::Boo.Lang.Runtime.RuntimeServices.op_Addition(global::Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3c653f199d32f7b7020e4717110ee1ad469bbe72f(), ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ContentUrl), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_85990fb192f252fc26080988c9048de0f7a7f028f());
+		if(targetId == 0) targetId = ALRANOR_ServerSettings.UserId;
+		string address = global::Boo.Lang.Runtime.RuntimeServices.op_Addition(global::Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_3c653f199d32f7b7020e4717110ee1ad469bbe72f(), ALRANOR_ServerSettings.ContentUrl), ALRANOR_StringTable.ALRANOR_85990fb192f252fc26080988c9048de0f7a7f028f());
 		ALRANOR_37696de917c1fedd20799c702683e0b4ffc26b41 = 136;
-		string requestKey = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f();
+		string requestKey = ALRANOR_StringTable.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f();
 		ALRANOR_1aca7655c3592f1e72b1318d704974e83e3db8a9 = -62;
 		int requestCode = 5;
 		ALRANOR_ee07ebe1bfd4179bf8dc7ec69bb96ec28a252d15 = ALRANOR_37696de917c1fedd20799c702683e0b4ffc26b41 + ALRANOR_c8d5ac75a00b34f8c6eb02bd887af351ba3b6d6d;
@@ -106,28 +106,28 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		// value, or pairs shift out of step.
 		global::System.Collections.Generic.List<string> keys = new global::System.Collections.Generic.List<string>();
 		global::System.Collections.Generic.List<string> values = new global::System.Collections.Generic.List<string>();
-		keys.Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_47895c8a97c265a1186fe901d55afaf404fe0ca2f());
+		keys.Add(ALRANOR_StringTable.ALRANOR_47895c8a97c265a1186fe901d55afaf404fe0ca2f());
 		ALRANOR_06fe379646f8e714845aa91826aaaddb56dcf312 = (float)(-76f);
 		// The first three values are the stored fields, not the targetId parameter; the parameter
 		// is sent later under its own key.
-		values.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId.ToString());
-		keys.Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4a7584fb47264b33ccfc408eaacc5b2bd278cd17f());
+		values.Add(ALRANOR_ServerSettings.UserId.ToString());
+		keys.Add(ALRANOR_StringTable.ALRANOR_4a7584fb47264b33ccfc408eaacc5b2bd278cd17f());
 		ALRANOR_62969b08ba4e16b56439fa677d435b5741f045f4 = (int)secondSeed;
-		values.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Password.ToString());
-		keys.Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9c87db597eb0661c9608f5dfdf202c252509aca9f());
+		values.Add(ALRANOR_ServerSettings.Password.ToString());
+		keys.Add(ALRANOR_StringTable.ALRANOR_9c87db597eb0661c9608f5dfdf202c252509aca9f());
 		ALRANOR_5cb6900ab81a14c0c90ebbd9af69e9dc9a6ae921 = (float)(54f - ALRANOR_62969b08ba4e16b56439fa677d435b5741f045f4);
-		values.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Session.ToString());
-		keys.Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bbf77c0a6dbac40f865dc7b8530def2122fa5ccbf());
+		values.Add(ALRANOR_ServerSettings.Session.ToString());
+		keys.Add(ALRANOR_StringTable.ALRANOR_bbf77c0a6dbac40f865dc7b8530def2122fa5ccbf());
 		ALRANOR_7077fbcf01ec531709bdd8ca23547f41fed5e0e9 = 10;
 		// loadHash is forwarded unchanged when it is already a string and coerced to a string
 		// otherwise.
 		values.Add((global::System.String)((!(loadHash is global::System.String))? global::Boo.Lang.Runtime.RuntimeServices.Coerce(loadHash, typeof(global::System.String)) : loadHash));
-		keys.Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_061d27e9eab7818b7ccf97afdf9f78709d98ddc1f());
+		keys.Add(ALRANOR_StringTable.ALRANOR_061d27e9eab7818b7ccf97afdf9f78709d98ddc1f());
 		ALRANOR_a9d4346dc2c848bf81cbcbf5d36bb1a5ee96b1b0 = 0x55;
 		// This value comes from the same call that produced requestKey, so the two match within
 		// one request.
-		values.Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f());
-		keys.Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0124e0bc1ae8773dbe5fda74aaecbf2d5ef1d505f());
+		values.Add(ALRANOR_StringTable.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f());
+		keys.Add(ALRANOR_StringTable.ALRANOR_0124e0bc1ae8773dbe5fda74aaecbf2d5ef1d505f());
 		ALRANOR_90d37f1c25d49d5e389976f18b1beced4f87f2a5 = (float)(72 + ALRANOR_83d2543eb6bb79eff76fac215485d888d0a85455);
 		// targetId here is the value after the fallback above, so it is never 0 unless the stored
 		// default is 0.
@@ -135,25 +135,25 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		// The pair is added only when pumpST compares equal to true; any other value, null
 		// included, leaves it out.
 		if(global::Boo.Lang.Runtime.RuntimeServices.EqualityOperator(pumpST,(bool)true)) {
-			keys.Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6b88b978310d37be6eb73c2002fd12c709d96e58f());
+			keys.Add(ALRANOR_StringTable.ALRANOR_6b88b978310d37be6eb73c2002fd12c709d96e58f());
 			ALRANOR_6c9abe3192ec19ab3183faa9eab878d6c94b8753 = 89 + ALRANOR_b61d8765d1ecb9f20490b04c6fddaba9ca921482;
 			values.Add("1");
 		}
 		// This pair goes out on a first try only while the flag below is still false; the flag is
 		// set after this check, so each run adds it at most once.
 		if(attempt <= 0 && !ALRANOR_116572a893f7c0d1fe52d300227cf4a459b5aad9) {
-			keys.Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9728426cf5fd7dfff6ccc9f6f29bc12d9e42227cf());
+			keys.Add(ALRANOR_StringTable.ALRANOR_9728426cf5fd7dfff6ccc9f6f29bc12d9e42227cf());
 			values.Add("1");
 		}
 		// On a retry, a message built from the attempt number is passed together with loadHash
 		// before the send.
-		if(attempt > 0) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(global::Boo.Lang.Runtime.RuntimeServices.op_Addition(global::Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f(), (global::System.Object)attempt), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_520dc1d9a7ec60cb3d69a83ab9a02cb996aab50df()), loadHash);
+		if(attempt > 0) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(global::Boo.Lang.Runtime.RuntimeServices.op_Addition(global::Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f(), (global::System.Object)attempt), ALRANOR_StringTable.ALRANOR_520dc1d9a7ec60cb3d69a83ab9a02cb996aab50df()), loadHash);
 		// Setting this after the check above keeps later first tries from adding that pair again.
 		ALRANOR_116572a893f7c0d1fe52d300227cf4a459b5aad9 = true;
 		ALRANOR_02d4c3a4c803023f90f29139b9b292ea9f068e7e = 38.25f;
 		// Both branches pass the same arguments; a retry adds a trailing false, while a first try
 		// uses the other call form.
-		if(attempt > 0) ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(address, requestKey, ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(attempt), requestCode, retryFlag, keys, values, (global::System.Object)attempt, false); else ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(address, requestKey, ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(attempt), requestCode, retryFlag, keys, values, (global::System.Object)attempt);
+		if(attempt > 0) ALRANOR_PageBridge.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(address, requestKey, ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(attempt), requestCode, retryFlag, keys, values, (global::System.Object)attempt, false); else ALRANOR_PageBridge.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(address, requestKey, ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(attempt), requestCode, retryFlag, keys, values, (global::System.Object)attempt);
 	}
 
 	/// <summary>

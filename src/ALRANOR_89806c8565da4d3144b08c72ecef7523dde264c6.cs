@@ -6,7 +6,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
+public class ALRANOR_WeatherSystem : MonoBehaviour
 {
 	[NonSerialized]
 	public static GameObject sun;
@@ -77,7 +77,7 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 		// The call is skipped only when the remapped weather, the time, the dark flag and the
 		// current map all equal the values last applied. The stored time and weather start as
 		// "-1", so the first call runs unless a caller passes that same value.
-		if (RuntimeServices.EqualityOperator(weather, ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c) && RuntimeServices.EqualityOperator(ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221, time) && RuntimeServices.EqualityOperator(isDark, ALRANOR_e8e8f37770b70ad5585f9025c0da2282aba243d6) && ALRANOR_a2ce9c5e7c6b29c3005ceae17c90b9b63e7ec97f == ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb)
+		if (RuntimeServices.EqualityOperator(weather, ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c) && RuntimeServices.EqualityOperator(ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221, time) && RuntimeServices.EqualityOperator(isDark, ALRANOR_e8e8f37770b70ad5585f9025c0da2282aba243d6) && ALRANOR_a2ce9c5e7c6b29c3005ceae17c90b9b63e7ec97f == ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb)
 		{
 			return;
 		}
@@ -124,7 +124,7 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 		}
 		// When inside and the value is 2 or more, the time is recorded and every object of this
 		// type in the scene is told to refresh.
-		if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 && ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 >= 2)
+		if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 && ALRANOR_GraphicsSettings.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 >= 2)
 		{
 			object timeName = time;
 			if (!(time is string)) timeName = Boo.Lang.Runtime.RuntimeServices.Coerce(timeName, typeof(string));
@@ -137,20 +137,20 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 				items[index].ApplyTimeCycleSettings();
 			}
 		}
-		if (ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0 || ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 1)
+		if (ALRANOR_GraphicsSettings.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0 || ALRANOR_GraphicsSettings.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 1)
 		{
 			UnityEngine.Light[] lights = (UnityEngine.Light[])(object)UnityEngine.Object.FindObjectsOfType(typeof(UnityEngine.Light));
 			int lightIndex = 0;
 			UnityEngine.Light[] allLights = lights;
 			// Every scene light except the sun, and except lights whose root tag, own name or root
 			// name matches one of the excluded strings, is switched off when the value is 0 or 1.
-			for (int lightCount = ((System.Array)allLights).Length; lightIndex < lightCount; lightIndex++) if ((UnityEngine.Object)allLights[lightIndex] != (UnityEngine.Object)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight && ((UnityEngine.Component)((UnityEngine.Component)allLights[lightIndex]).gameObject.transform.root).gameObject.tag != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f() && ((UnityEngine.Object)((UnityEngine.Component)allLights[lightIndex]).gameObject).name != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7e54e57cfd200eb0575c32f6a1d1dfe24e69c5fef() && ((UnityEngine.Object)((UnityEngine.Component)((UnityEngine.Component)allLights[lightIndex]).gameObject.transform.root).gameObject).name != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_dce2e72e4508bea86c4f1e6f1c6dc397522c1f57f() && ((UnityEngine.Object)((UnityEngine.Component)((UnityEngine.Component)allLights[lightIndex]).gameObject.transform.root).gameObject).name != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_605cc172dac247b23c0524cfaa4d99290f2ef6b9f()) ((UnityEngine.Behaviour)allLights[lightIndex]).enabled = false;
-			ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_00d6560b95155f99e9bfcf0ab76a84b3e9be2a1c = false;
+			for (int lightCount = ((System.Array)allLights).Length; lightIndex < lightCount; lightIndex++) if ((UnityEngine.Object)allLights[lightIndex] != (UnityEngine.Object)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight && ((UnityEngine.Component)((UnityEngine.Component)allLights[lightIndex]).gameObject.transform.root).gameObject.tag != ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f() && ((UnityEngine.Object)((UnityEngine.Component)allLights[lightIndex]).gameObject).name != ALRANOR_StringTable.ALRANOR_7e54e57cfd200eb0575c32f6a1d1dfe24e69c5fef() && ((UnityEngine.Object)((UnityEngine.Component)((UnityEngine.Component)allLights[lightIndex]).gameObject.transform.root).gameObject).name != ALRANOR_StringTable.ALRANOR_dce2e72e4508bea86c4f1e6f1c6dc397522c1f57f() && ((UnityEngine.Object)((UnityEngine.Component)((UnityEngine.Component)allLights[lightIndex]).gameObject.transform.root).gameObject).name != ALRANOR_StringTable.ALRANOR_605cc172dac247b23c0524cfaa4d99290f2ef6b9f()) ((UnityEngine.Behaviour)allLights[lightIndex]).enabled = false;
+			ALRANOR_GraphicsSettings.ALRANOR_00d6560b95155f99e9bfcf0ab76a84b3e9be2a1c = false;
 		}
 		// The clamps and ambient light are applied immediately rather than blended, so they use
 		// the values as they stand at this moment.
 		ALRANOR_f383e63523ae6b5d5f443defb8dc6121093776ee();
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_dec7cd67e97b7ea4dca6a31950d100976dba1c39();
+		ALRANOR_HudBuilder.ALRANOR_dec7cd67e97b7ea4dca6a31950d100976dba1c39();
 		object currentTime = time;
 		if (!(time is string)) currentTime = Boo.Lang.Runtime.RuntimeServices.Coerce(currentTime, typeof(string));
 		// The applied state is stored last. Anything that reads the current time during the steps
@@ -159,7 +159,7 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 		ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = (string)currentTime;
 		ALRANOR_e8e8f37770b70ad5585f9025c0da2282aba243d6 = RuntimeServices.UnboxBoolean(isDark);
 		ALRANOR_8022243eea9d117027b73a50c1ff80f788b8202a = ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c;
-		ALRANOR_a2ce9c5e7c6b29c3005ceae17c90b9b63e7ec97f = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb;
+		ALRANOR_a2ce9c5e7c6b29c3005ceae17c90b9b63e7ec97f = ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb;
 		UnityRuntimeServices.Invoke(ALRANOR_61e78b38a35369d8b6982f0f9a0f42d3ad2ebd0c, "ALRANOR_f6a1c84bf7b20d2ab16bcf340f61c049332401f5", new object[0], typeof(UnityEngine.MonoBehaviour));
 		// The clip is chosen last, after the time preset, interior preset and weather have each
 		// had the chance to overwrite it.
@@ -175,41 +175,41 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 	public static string ALRANOR_c8748f39fa5deaac64cc2c5a0f3bbe9a3916c28c(string weather)
 	{
 		string result = weather;
-		if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 || ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_db6b4a8617676eed2feaffbdbe4a295e7af4c94c || ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1487deaf99dd68c38cfe742834a7782229296aec || ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_7acd374d46a6c536f3400e06bcd1dd8dd6dc11c9)
-			if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f() || weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f() || weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20b2deee6790f8c3b8bdf2adf225f31645f32165f())
+		if (ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 || ALRANOR_WorldMap.ALRANOR_db6b4a8617676eed2feaffbdbe4a295e7af4c94c || ALRANOR_WorldMap.ALRANOR_1487deaf99dd68c38cfe742834a7782229296aec || ALRANOR_WorldMap.ALRANOR_7acd374d46a6c536f3400e06bcd1dd8dd6dc11c9)
+			if (weather == ALRANOR_StringTable.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f() || weather == ALRANOR_StringTable.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f() || weather == ALRANOR_StringTable.ALRANOR_20b2deee6790f8c3b8bdf2adf225f31645f32165f())
 			{
-				result = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1989419763f2e41cdbea27c67edaf5a254247456f();
+				result = ALRANOR_StringTable.ALRANOR_1989419763f2e41cdbea27c67edaf5a254247456f();
 			}
-		if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_cf0906a8ec43eee71bb6f8ad714b270feef7b313 && weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20b2deee6790f8c3b8bdf2adf225f31645f32165f())
+		if (ALRANOR_WorldMap.ALRANOR_cf0906a8ec43eee71bb6f8ad714b270feef7b313 && weather == ALRANOR_StringTable.ALRANOR_20b2deee6790f8c3b8bdf2adf225f31645f32165f())
 		{
-			result = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1989419763f2e41cdbea27c67edaf5a254247456f();
+			result = ALRANOR_StringTable.ALRANOR_1989419763f2e41cdbea27c67edaf5a254247456f();
 		}
-		if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 && weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1989419763f2e41cdbea27c67edaf5a254247456f())
+		if (ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 && weather == ALRANOR_StringTable.ALRANOR_1989419763f2e41cdbea27c67edaf5a254247456f())
 		{
-			result = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f();
+			result = ALRANOR_StringTable.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f();
 		}
-		if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b)
+		if (ALRANOR_WorldMap.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b)
 		{
-			if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03c4f6b0b7f757dfe96414871f1d4024c8fbe3bcf())
+			if (ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_StringTable.ALRANOR_03c4f6b0b7f757dfe96414871f1d4024c8fbe3bcf())
 			{
-				if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f() || weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f() || weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
+				if (weather == ALRANOR_StringTable.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f() || weather == ALRANOR_StringTable.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f() || weather == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
 				{
-					result = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20b2deee6790f8c3b8bdf2adf225f31645f32165f();
+					result = ALRANOR_StringTable.ALRANOR_20b2deee6790f8c3b8bdf2adf225f31645f32165f();
 				}
-				if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1989419763f2e41cdbea27c67edaf5a254247456f())
+				if (weather == ALRANOR_StringTable.ALRANOR_1989419763f2e41cdbea27c67edaf5a254247456f())
 				{
-					result = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3106b334bc440a97eaae1ea74aaa7e2d9a006fd1f();
+					result = ALRANOR_StringTable.ALRANOR_3106b334bc440a97eaae1ea74aaa7e2d9a006fd1f();
 				}
 			}
-			if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2191a90b141abd6ced34c169db35f9435c94e421f())
-				if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3106b334bc440a97eaae1ea74aaa7e2d9a006fd1f() || weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f() || weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20b2deee6790f8c3b8bdf2adf225f31645f32165f())
+			if (ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_StringTable.ALRANOR_2191a90b141abd6ced34c169db35f9435c94e421f())
+				if (weather == ALRANOR_StringTable.ALRANOR_3106b334bc440a97eaae1ea74aaa7e2d9a006fd1f() || weather == ALRANOR_StringTable.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f() || weather == ALRANOR_StringTable.ALRANOR_20b2deee6790f8c3b8bdf2adf225f31645f32165f())
 				{
-					result = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1989419763f2e41cdbea27c67edaf5a254247456f();
+					result = ALRANOR_StringTable.ALRANOR_1989419763f2e41cdbea27c67edaf5a254247456f();
 				}
 		}
-		if (ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f()) == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a42efa9fae99e455222dc20965861991d75cd210f())
+		if (ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f()) == ALRANOR_StringTable.ALRANOR_a42efa9fae99e455222dc20965861991d75cd210f())
 		{
-			result = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20b2deee6790f8c3b8bdf2adf225f31645f32165f();
+			result = ALRANOR_StringTable.ALRANOR_20b2deee6790f8c3b8bdf2adf225f31645f32165f();
 		}
 		return result;
 	}
@@ -225,16 +225,16 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 		{
 			ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.intensity = 1f;
 		}
-		if (!(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d <= 1.8f))
+		if (!(ALRANOR_HudBuilder.ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d <= 1.8f))
 		{
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d = 1.8f;
+			ALRANOR_HudBuilder.ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d = 1.8f;
 		}
 		if (!(ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 >= 0))
 			ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 = 0;
 		// The ambient colour is a grey built from the capped scale. The blended extra colour is
 		// added on top only when the value is 0, so other values get the plain grey.
-		RenderSettings.ambientLight = new Color(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d, 1f);
-		if (ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0)
+		RenderSettings.ambientLight = new Color(ALRANOR_HudBuilder.ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d, ALRANOR_HudBuilder.ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d, ALRANOR_HudBuilder.ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d, 1f);
+		if (ALRANOR_GraphicsSettings.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0)
 			RenderSettings.ambientLight += ALRANOR_414d8e0916b57bc0e7e7814b0b075c75b2f04301;
 	}
 
@@ -245,7 +245,7 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 	/// </summary>
 	public static void ALRANOR_aab4c0e9f99b316fa81db06aff808bcddbc90210()
 	{
-		if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
+		if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 		{
 			ALRANOR_a78c19fcb7c55438727aee3b7bc3e1a247067623 = 0.04f;
 			ALRANOR_eedf574da4792d942f3a9ac42d0194ec2071b2ce = new Color(0.15f, 0.15f, 0.15f, 1f);
@@ -289,7 +289,7 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 		ALRANOR_f9e759e28a73e8848eabd6e8aeb094e29606a39e = false;
 		ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.shadowStrength = 0.8f;
 		string time = timeOfDay;
-		if (time == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f())
+		if (time == ALRANOR_StringTable.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f())
 		{
 			ALRANOR_fc376319b576a8dac5a2df301b5edce458e174ec = true;
 			ALRANOR_f9e759e28a73e8848eabd6e8aeb094e29606a39e = false;
@@ -298,7 +298,7 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 			ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0.9f;
 			// On the matching mode, when not inside, the base sun intensity drops from 0.9 to 0.6.
 			// The floor at 0 guards later edits to these numbers.
-			if (ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f()) == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a42efa9fae99e455222dc20965861991d75cd210f() && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
+			if (ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f()) == ALRANOR_StringTable.ALRANOR_a42efa9fae99e455222dc20965861991d75cd210f() && !ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
 				ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b -= 0.3f;
 				if (!(ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b >= 0)) ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0;
@@ -316,7 +316,7 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 			ALRANOR_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e = 0.4f;
 			// Inside, the sun contributes nothing and the extra ambient colour falls to a dim 0.1
 			// grey.
-			if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
+			if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
 				ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0;
 				ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.shadowStrength = 0;
@@ -325,14 +325,14 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 				ALRANOR_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e = 0.1f;
 			}
 		}
-		else if (time == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f())
+		else if (time == ALRANOR_StringTable.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f())
 		{
 			ALRANOR_fc376319b576a8dac5a2df301b5edce458e174ec = true;
 			ALRANOR_f9e759e28a73e8848eabd6e8aeb094e29606a39e = false;
 			ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.SetActive(true);
 			ALRANOR_e853fb454218c867fee962fc7adfcdc3ce817958 = new Color(1f, 1f, 0.7f, 1f);
 			ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0.9f;
-			if (ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f()) == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a42efa9fae99e455222dc20965861991d75cd210f() && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
+			if (ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f()) == ALRANOR_StringTable.ALRANOR_a42efa9fae99e455222dc20965861991d75cd210f() && !ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
 				ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b -= 0.3f;
 				if (!(ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b >= 0)) ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0;
@@ -348,7 +348,7 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 			ALRANOR_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 = 0.8f;
 			ALRANOR_2615c0f8a2e58c5d379558855578bf24f1aca6c9 = 0.8f;
 			ALRANOR_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e = 0.7f;
-			if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
+			if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
 				ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0;
 				ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.shadowStrength = 0;
@@ -362,14 +362,14 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 				ALRANOR_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e = 0.15f;
 			}
 		}
-		else if (time == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5c2fd778a78d35ed2ed1f0e5871a80dbe2f99faaf())
+		else if (time == ALRANOR_StringTable.ALRANOR_5c2fd778a78d35ed2ed1f0e5871a80dbe2f99faaf())
 		{
 			ALRANOR_fc376319b576a8dac5a2df301b5edce458e174ec = true;
 			ALRANOR_f9e759e28a73e8848eabd6e8aeb094e29606a39e = false;
 			ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.SetActive(true);
 			ALRANOR_e853fb454218c867fee962fc7adfcdc3ce817958 = new Color(1f, 0.37f, 0f, 1f);
 			ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0.9f;
-			if (ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f()) == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a42efa9fae99e455222dc20965861991d75cd210f() && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
+			if (ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f()) == ALRANOR_StringTable.ALRANOR_a42efa9fae99e455222dc20965861991d75cd210f() && !ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
 				ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b -= 0.3f;
 				if (!(ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b >= 0)) ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0;
@@ -385,7 +385,7 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 			ALRANOR_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 = 0.7f;
 			ALRANOR_2615c0f8a2e58c5d379558855578bf24f1aca6c9 = 0.35f;
 			ALRANOR_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e = 0.1f;
-			if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
+			if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
 				ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0;
 				ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.shadowStrength = 0;
@@ -394,7 +394,7 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 				ALRANOR_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e = 0.1f;
 			}
 		}
-		else if (time == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f())
+		else if (time == ALRANOR_StringTable.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f())
 		{
 			ALRANOR_f9e759e28a73e8848eabd6e8aeb094e29606a39e = true;
 			ALRANOR_e853fb454218c867fee962fc7adfcdc3ce817958 = new Color(0f, 0f, 0f, 1f);
@@ -410,7 +410,7 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 			ALRANOR_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 = 0.1f;
 			ALRANOR_2615c0f8a2e58c5d379558855578bf24f1aca6c9 = 0.1f;
 			ALRANOR_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e = 0.4f;
-			if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
+			if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
 				ALRANOR_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 = 0.05f;
 				ALRANOR_2615c0f8a2e58c5d379558855578bf24f1aca6c9 = 0.05f;
@@ -426,7 +426,7 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 	public static bool ALRANOR_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04()
 	{
 		bool isDaytime = false;
-		if (ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f() || ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f() || ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5c2fd778a78d35ed2ed1f0e5871a80dbe2f99faaf())
+		if (ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_StringTable.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f() || ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_StringTable.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f() || ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_StringTable.ALRANOR_5c2fd778a78d35ed2ed1f0e5871a80dbe2f99faaf())
 		{
 			isDaytime = true;
 		}
@@ -440,11 +440,11 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 	public static bool ALRANOR_81b5ac91140715b5ec1818da7c67805dcb04bd82()
 	{
 		bool result = false;
-		if (ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f() || ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f() || ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f())
+		if (ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f() || ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f() || ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f())
 		{
 			result = true;
 		}
-		if (ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f())
+		if (ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_StringTable.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f())
 		{
 			result = false;
 		}
@@ -458,16 +458,16 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 	/// </summary>
 	public static void ALRANOR_4ece6853506b79205ef97a544c780019bf61ed44(string weather)
 	{
-		if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
+		if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 		{
 			string interiorWeather = weather;
-			if (interiorWeather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f())
+			if (interiorWeather == ALRANOR_StringTable.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f())
 			{
 				object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "interiorRainAmbient");
 				if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
 				ALRANOR_703f1e07458baecf0d6ade16da8b96291ebea7a9 = (AudioClip)clip;
 			}
-			else if (interiorWeather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f())
+			else if (interiorWeather == ALRANOR_StringTable.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f())
 			{
 				object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "interiorRainAmbient");
 				if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
@@ -477,19 +477,19 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 		else
 		{
 			string outdoorWeather = weather;
-			if (outdoorWeather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f())
+			if (outdoorWeather == ALRANOR_StringTable.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f())
 			{
 				object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "rainAmbient");
 				if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
 				ALRANOR_703f1e07458baecf0d6ade16da8b96291ebea7a9 = (AudioClip)clip;
 			}
-			else if (outdoorWeather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f())
+			else if (outdoorWeather == ALRANOR_StringTable.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f())
 			{
 				object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "rainAmbient");
 				if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
 				ALRANOR_703f1e07458baecf0d6ade16da8b96291ebea7a9 = (AudioClip)clip;
 			}
-			else if (outdoorWeather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
+			else if (outdoorWeather == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
 			{
 				object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "fogAmbient");
 				if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
@@ -498,7 +498,7 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 			// At night the offsets are divided by 2.5. For example, rain adds 0.007 / 2.5 = 0.0028
 			// fog density instead of 0.007, and lowers the sun by 0.2 / 2.5 = 0.08 instead of 0.2.
 			float nightFactor = 1f;
-			if (ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f())
+			if (ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_StringTable.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f())
 			{
 				nightFactor = 2.5f;
 			}
@@ -507,26 +507,26 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 			ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 = ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b;
 			ALRANOR_448efb72cb8d8e8eab3347ce8b8fb06b77d124bc = ALRANOR_e853fb454218c867fee962fc7adfcdc3ce817958;
 			string weatherType = weather;
-			if (weatherType == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
+			if (weatherType == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
 			{
 				ALRANOR_a78c19fcb7c55438727aee3b7bc3e1a247067623 = ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 + 0.015f;
 				ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 = ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b - 0.2f;
 			}
-			else if (weatherType == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f())
+			else if (weatherType == ALRANOR_StringTable.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f())
 			{
 				ALRANOR_a78c19fcb7c55438727aee3b7bc3e1a247067623 = ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 + 0.007f / nightFactor;
 				// This fog colour has alpha 0 and replaces the time-of-day fog colour entirely,
 				// unless the map flag keeps the base colour.
-				if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917) ALRANOR_eedf574da4792d942f3a9ac42d0194ec2071b2ce = new Color(0.05f / nightFactor, 0.05f / nightFactor, 0.05f / nightFactor, 0);
+				if (!ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917) ALRANOR_eedf574da4792d942f3a9ac42d0194ec2071b2ce = new Color(0.05f / nightFactor, 0.05f / nightFactor, 0.05f / nightFactor, 0);
 				ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 = ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b - 0.2f / nightFactor;
 			}
 			else
 			{
 				// This weather returns after the base copy, so the live targets equal the time and
 				// map preset unchanged.
-				if (weatherType == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3106b334bc440a97eaae1ea74aaa7e2d9a006fd1f())
+				if (weatherType == ALRANOR_StringTable.ALRANOR_3106b334bc440a97eaae1ea74aaa7e2d9a006fd1f())
 					return;
-				if (weatherType == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1989419763f2e41cdbea27c67edaf5a254247456f())
+				if (weatherType == ALRANOR_StringTable.ALRANOR_1989419763f2e41cdbea27c67edaf5a254247456f())
 				{
 					ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 = ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b + 0.2f;
 					// The red channel rises by 0.2 while green and blue fall. Color addition is
@@ -534,13 +534,13 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 					// them.
 					ALRANOR_448efb72cb8d8e8eab3347ce8b8fb06b77d124bc = ALRANOR_e853fb454218c867fee962fc7adfcdc3ce817958 + new Color(0.2f, -0.2f / nightFactor, -0.2f / nightFactor, 0);
 				}
-				else if (weatherType == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f())
+				else if (weatherType == ALRANOR_StringTable.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f())
 				{
 					ALRANOR_a78c19fcb7c55438727aee3b7bc3e1a247067623 = ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 + 0.012f / nightFactor;
-					if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917) ALRANOR_eedf574da4792d942f3a9ac42d0194ec2071b2ce = new Color(0.1f / nightFactor, 0.1f / nightFactor, 0.1f / nightFactor, 0);
+					if (!ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917) ALRANOR_eedf574da4792d942f3a9ac42d0194ec2071b2ce = new Color(0.1f / nightFactor, 0.1f / nightFactor, 0.1f / nightFactor, 0);
 					ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 = ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b - 0.4f / nightFactor;
 				}
-				else if (weatherType == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20b2deee6790f8c3b8bdf2adf225f31645f32165f())
+				else if (weatherType == ALRANOR_StringTable.ALRANOR_20b2deee6790f8c3b8bdf2adf225f31645f32165f())
 				{
 					ALRANOR_a78c19fcb7c55438727aee3b7bc3e1a247067623 = ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 + 0.01f;
 					ALRANOR_eedf574da4792d942f3a9ac42d0194ec2071b2ce = ALRANOR_f0c7d43467666152e4f98b69e6b64ac86f2d21a0 + new Color(0.1f, 0.1f, 0.1f, 0);
@@ -560,13 +560,13 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 		if (!ALRANOR_2aef976919eb72b5040fc372122ca882875a0f56) return;
 		float lerpSpeed = 0.002f;
 		float fogLerpSpeed = 0.002f;
-		if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 || ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 0)
+		if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 || ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 0)
 		{
 			// A factor of 25 is clamped to 1 by the Lerp functions, so fog snaps straight to its
 			// target while inside, on the other flag, or when the value is 0.
 			fogLerpSpeed = 25f;
 		}
-		if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 0)
+		if (ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 0)
 		{
 			lerpSpeed = 25f;
 		}
@@ -601,40 +601,40 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 	/// </summary>
 	public static void ALRANOR_2eb4a8f5132101e7dcee1efa963dcb56abe85d71()
 	{
-		string mapType = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb;
+		string mapType = ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb;
 		// These maps keep the time preset unchanged.
-		if (mapType == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f2ec2aeaf43b46f3c3f4786b283b69691303c464f()) return;
-		if (mapType == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e5a79125c581f1571d7717a50d5ed2385d786133f())
+		if (mapType == ALRANOR_StringTable.ALRANOR_f2ec2aeaf43b46f3c3f4786b283b69691303c464f()) return;
+		if (mapType == ALRANOR_StringTable.ALRANOR_e5a79125c581f1571d7717a50d5ed2385d786133f())
 		{
 			ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.SetActive(true);
 			ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0;
 			// This branch reads the stored time from the previous applied call, not the time being
 			// applied now.
-			if (ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f() || ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5c2fd778a78d35ed2ed1f0e5871a80dbe2f99faaf())
+			if (ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_StringTable.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f() || ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_StringTable.ALRANOR_5c2fd778a78d35ed2ed1f0e5871a80dbe2f99faaf())
 			{
 				// This writes the live intensity target directly. Outside, the weather step copies
 				// the base intensity over it.
 				ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 = 0.15f;
 			}
-			else if (ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f())
+			else if (ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_StringTable.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f())
 			{
 				ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0.3f;
 			}
 			ALRANOR_e853fb454218c867fee962fc7adfcdc3ce817958 = new Color(0.3f, 0.1f, 0.1f, 1f);
 			ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 = 0.025f;
 			ALRANOR_f0c7d43467666152e4f98b69e6b64ac86f2d21a0 = new Color(0.5f, 0.1f, 0.15f, 0f);
-			if (ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f())
+			if (ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_StringTable.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f())
 			{
 				ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 = 0.05f;
 				ALRANOR_f0c7d43467666152e4f98b69e6b64ac86f2d21a0 = new Color(0.4f, 0.1f, 0.25f, 0f);
 			}
 		}
-		else if (mapType == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40e49dadcd74caff20b234ad692aeea73cb77845f())
+		else if (mapType == ALRANOR_StringTable.ALRANOR_40e49dadcd74caff20b234ad692aeea73cb77845f())
 		{
 			ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 = 0.01f;
 			ALRANOR_f0c7d43467666152e4f98b69e6b64ac86f2d21a0 = new Color(0.1f, 0.1f, 0f, 0f);
 			ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b += 0.2f;
-			if (ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
+			if (ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
 			{
 				ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 = 0.06f;
 				ALRANOR_f0c7d43467666152e4f98b69e6b64ac86f2d21a0 = new Color(0.48f, 0.4f, 0.25f, 1f);
@@ -642,13 +642,13 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 		}
 		else
 		{
-			if (mapType == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03c4f6b0b7f757dfe96414871f1d4024c8fbe3bcf()) return;
-			if (mapType == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2191a90b141abd6ced34c169db35f9435c94e421f())
+			if (mapType == ALRANOR_StringTable.ALRANOR_03c4f6b0b7f757dfe96414871f1d4024c8fbe3bcf()) return;
+			if (mapType == ALRANOR_StringTable.ALRANOR_2191a90b141abd6ced34c169db35f9435c94e421f())
 			{
 				ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 = 0.01f;
 				ALRANOR_f0c7d43467666152e4f98b69e6b64ac86f2d21a0 = new Color(0.015f, 0.01f, 0.01f, 0f);
 			}
-			else if (mapType == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf())
+			else if (mapType == ALRANOR_StringTable.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf())
 			{
 				// The target keeps the sun's current red and blue and forces green to 1, so the
 				// result depends on the sun colour at the moment of the call.
@@ -681,12 +681,12 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 	/// </summary>
 	public static void ALRANOR_3fa62ec0e1cbe3dcd82e615491bbe1c7b2856cba()
 	{
-		string mode = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f());
-		if (mode == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2f6647c07da9a593abb7d05f8f4a6a59f42fa325f())
+		string mode = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f());
+		if (mode == ALRANOR_StringTable.ALRANOR_2f6647c07da9a593abb7d05f8f4a6a59f42fa325f())
 			return;
-		if (mode == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8109a687de1e0f08708256c73ae9c9039541d91cf())
+		if (mode == ALRANOR_StringTable.ALRANOR_8109a687de1e0f08708256c73ae9c9039541d91cf())
 			return;
-		if (mode == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9fcc1065a5c8a34d4dfcc6cb5224526bf700aea2f())
+		if (mode == ALRANOR_StringTable.ALRANOR_9fcc1065a5c8a34d4dfcc6cb5224526bf700aea2f())
 			return;
 	}
 
@@ -716,19 +716,19 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 	{
 		string description = string.Empty;
 		string time = ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221;
-		if (time == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f())
+		if (time == ALRANOR_StringTable.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f())
 		{
 			description = "Morning:\nDecreases infected spawn rate by -30%";
 		}
-		else if (time == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f())
+		else if (time == ALRANOR_StringTable.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f())
 		{
 			description = "Afternoon:\nIncreases Special Infected spawn rate by +100%\n\nDecreases Horde rates by -30%";
 		}
-		else if (time == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5c2fd778a78d35ed2ed1f0e5871a80dbe2f99faaf())
+		else if (time == ALRANOR_StringTable.ALRANOR_5c2fd778a78d35ed2ed1f0e5871a80dbe2f99faaf())
 		{
 			description = "Evening:\nIncreases infected spawn rate by +30%";
 		}
-		else if (time == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f())
+		else if (time == ALRANOR_StringTable.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f())
 		{
 			description = "Night:\nIncreases Horde rates by +30%";
 		}
@@ -747,39 +747,39 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 	{
 		string description = string.Empty;
 		string result;
-		if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47) result = ALRANOR_b5e69fa126dd31e5881c24a939a9bb9661d6fad0(); else
+		if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47) result = ALRANOR_b5e69fa126dd31e5881c24a939a9bb9661d6fad0(); else
 		{
 			string weather = ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c;
-			if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
+			if (weather == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
 			{
 				description = "Fog:\nDecreases Infected sight range by -25%\n\nCovers minimap in a layer of fog.";
 				// The later map check overrides this one when both match.
-				if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894) description = "Dust Storm:\nDecreases Infected sight range by -25%\n\nCovers minimap in a layer of dust.";
-				if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2191a90b141abd6ced34c169db35f9435c94e421f()) description = "Smoke:\nDecreases Infected sight range by -25%\n\nCovers minimap in a layer of smoke.";
+				if (ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894) description = "Dust Storm:\nDecreases Infected sight range by -25%\n\nCovers minimap in a layer of dust.";
+				if (ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_StringTable.ALRANOR_2191a90b141abd6ced34c169db35f9435c94e421f()) description = "Smoke:\nDecreases Infected sight range by -25%\n\nCovers minimap in a layer of smoke.";
 			}
-			else if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f())
+			else if (weather == ALRANOR_StringTable.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f())
 			{
 				description = "Rain:\nDecreases Infected hearing range by -25%";
-				if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf()) description = "Toxic Rain:\nDecreases Infected hearing range by -25%";
+				if (ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_StringTable.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf()) description = "Toxic Rain:\nDecreases Infected hearing range by -25%";
 			}
-			else if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3106b334bc440a97eaae1ea74aaa7e2d9a006fd1f())
+			else if (weather == ALRANOR_StringTable.ALRANOR_3106b334bc440a97eaae1ea74aaa7e2d9a006fd1f())
 			{
 				description = "Wind:\nIncreases knockback effects on Infected by +25%\n\nInfected have swaying movement due to gusts of wind.";
 			}
-			else if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1989419763f2e41cdbea27c67edaf5a254247456f())
+			else if (weather == ALRANOR_StringTable.ALRANOR_1989419763f2e41cdbea27c67edaf5a254247456f())
 			{
 				description = "Heatwave:\nIncreases hunger levels for survivors by -25%";
 			}
-			else if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f())
+			else if (weather == ALRANOR_StringTable.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f())
 			{
 				description = "Thunderstorm:\nDecreases Infected hearing range by -30%";
-				if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf()) description = "Toxicstorm:\nDecreases Infected hearing range by -30%";
+				if (ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_StringTable.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf()) description = "Toxicstorm:\nDecreases Infected hearing range by -30%";
 			}
-			else if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20b2deee6790f8c3b8bdf2adf225f31645f32165f())
+			else if (weather == ALRANOR_StringTable.ALRANOR_20b2deee6790f8c3b8bdf2adf225f31645f32165f())
 			{
 				description = "Snow:\nDecreases movement speed of survivors by -10%";
 			}
-			else if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b9d8616017099ea3ea738c571f582bfb7a1bbd05f())
+			else if (weather == ALRANOR_StringTable.ALRANOR_b9d8616017099ea3ea738c571f582bfb7a1bbd05f())
 			{
 				description = "Frenzy:\nIncreases Infected sight range by +25%\n\nIncreases Infected hearing range by +25%\n\nIncreases Horde rates by +25%\n\nDecreases knockback effects on Infected by -25%";
 			}
@@ -800,35 +800,35 @@ public class ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 	{
 		string description = string.Empty;
 		string weather = ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c;
-		if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
+		if (weather == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
 		{
 			description = "Fog:\nNo effect while inside a building.";
-			if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894) description = "Dust Storm:\nNo effect while inside a building.";
-			if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2191a90b141abd6ced34c169db35f9435c94e421f()) description = "Smoke:\nNo effect while inside a building.";
+			if (ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894) description = "Dust Storm:\nNo effect while inside a building.";
+			if (ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_StringTable.ALRANOR_2191a90b141abd6ced34c169db35f9435c94e421f()) description = "Smoke:\nNo effect while inside a building.";
 		}
-		else if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f())
+		else if (weather == ALRANOR_StringTable.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f())
 		{
 			description = "Rain:\nDecreases Infected hearing range by -15% (Inside Building Debuff)";
-			if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf()) description = "Toxic Rain:\nDecreases Infected hearing range by -15% (Inside Building Debuff)";
+			if (ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_StringTable.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf()) description = "Toxic Rain:\nDecreases Infected hearing range by -15% (Inside Building Debuff)";
 		}
-		else if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3106b334bc440a97eaae1ea74aaa7e2d9a006fd1f())
+		else if (weather == ALRANOR_StringTable.ALRANOR_3106b334bc440a97eaae1ea74aaa7e2d9a006fd1f())
 		{
 			description = "Wind:\nNo effect while inside a building.";
 		}
-		else if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1989419763f2e41cdbea27c67edaf5a254247456f())
+		else if (weather == ALRANOR_StringTable.ALRANOR_1989419763f2e41cdbea27c67edaf5a254247456f())
 		{
 			description = "Heatwave:\nIncreases hunger levels for survivors by -25%";
 		}
-		else if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f())
+		else if (weather == ALRANOR_StringTable.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f())
 		{
 			description = "Thunderstorm:\nDecreases Infected hearing range by -20% (Inside Building Debuff)";
-			if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf()) description = "Toxicstorm:\nDecreases Infected hearing range by -20% (Inside Building Debuff)";
+			if (ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_StringTable.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf()) description = "Toxicstorm:\nDecreases Infected hearing range by -20% (Inside Building Debuff)";
 		}
-		else if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20b2deee6790f8c3b8bdf2adf225f31645f32165f())
+		else if (weather == ALRANOR_StringTable.ALRANOR_20b2deee6790f8c3b8bdf2adf225f31645f32165f())
 		{
 			description = "Snow:\nNo effect while inside a building.";
 		}
-		else if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b9d8616017099ea3ea738c571f582bfb7a1bbd05f())
+		else if (weather == ALRANOR_StringTable.ALRANOR_b9d8616017099ea3ea738c571f582bfb7a1bbd05f())
 		{
 			description = "Frenzy:\nIncreases Infected sight range by +50%\n\nIncreases Infected hearing range by +50%\n\nIncreases Horde rates by +50%\n\nDecreases knockback effects on Infected by -50%";
 		}

@@ -17,7 +17,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : ALRANOR_
         float leanOffset = (float)-27;
 
         //position the specified player in the passengers seat
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0); 
+        ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0); 
 
         ALRANOR_d2662b625b33d44aef77b3c3daae27c446fe7fd8 = 24 * 4;
         // The transform is moved before the Rigidbody is looked up. The body's position is then
@@ -26,15 +26,15 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : ALRANOR_
         ALRANOR_2b168fe21cbf6db921a503cfbc2990885823cf79 = -36.75f;
 
         Vector3 playerPosition = player.transform.position; //store player position
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false; // show all cars
+        ALRANOR_GlobalState.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false; // show all cars
 
         //send the angle that the guy must turn in
-        player.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>()
+        player.GetComponent<ALRANOR_PlayerMovement>()
             .ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityBuiltins.parseInt(angle));
         ALRANOR_03a67b6211d889c91951c0d1f2c804f868c86feb = 140.25f;
 
         //send the angle that the guy must turn his head in
-        player.GetComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>()
+        player.GetComponent<ALRANOR_PlayerAnimation>()
             .ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityBuiltins.parseInt(angle));
         ALRANOR_1d228f3f2bc66ebd739b953851f6d1d9c64008e0 = ALRANOR_f68d7cc2d8da92d47e22067fe07021b6c1d51721 - ALRANOR_7ae240152c5a41c4664bd6466182290a98888cd8;
 
@@ -54,7 +54,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : ALRANOR_
         ALRANOR_0b9b763a7873843133d630cbd6590eb4b6fc3435 = (float)(73.5);
 
         //start leaning effect
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+        ALRANOR_PlayerRegistry.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
         ALRANOR_befd6b7d92000c00304e39289e9b41ac06261b43 = (int)leanOffset;
     }
 
@@ -78,14 +78,14 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : ALRANOR_
     /// the object's yaw. If one overload changes, they all need the same change, or the scenarios
     /// will start inconsistently.
     /// </summary>
-    public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj, GameObject player, float range)
+    public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_Exit obj, GameObject player, float range)
     {
         // This is the sideways offset. If Rand returns 1 to 1000, subtracting 500 centres it on
         // zero, and scaling by range/1000 keeps it within about half the range on either side. For
         // example, with range 10, a roll of 750 gives (750 - 500) * 0.01 = 2.5 to one side, and a
         // roll of 1 gives -4.99 to the other. A range of zero always places the player exactly on
         // the object's line.
-        float value = UnityBuiltins.parseFloat((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+        float value = UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
         // The height ignores the object's own y: the player is set 0.1 above zero plus the
         // object's yHeightBonus, so they start just clear of the road surface rather than at the
         // object's pivot height.
@@ -109,7 +109,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : ALRANOR_
 
     public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e obj, GameObject player, float range)
     {
-        float value = UnityBuiltins.parseFloat((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+        float value = UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
         Vector3 position = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) +
                            obj.transform.TransformDirection(new Vector3(value, 0, 0));
 
@@ -123,9 +123,9 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : ALRANOR_
         ALRANOR_7ae240152c5a41c4664bd6466182290a98888cd8 = (float)(-64.75);
     }
 
-    public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad obj, GameObject player, float range)
+    public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_EntryStair obj, GameObject player, float range)
     {
-        float value = UnityBuiltins.parseFloat((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+        float value = UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 
         Vector3 position = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) +
                            obj.transform.TransformDirection(new Vector3(value, 0, 0));
@@ -147,9 +147,9 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : ALRANOR_
             ALRANOR_f68d7cc2d8da92d47e22067fe07021b6c1d51721 = (int)(ALRANOR_a0fb4be9181de71e29e9d6f3ed6ce0ddc60d7227 - ALRANOR_d2662b625b33d44aef77b3c3daae27c446fe7fd8);
     }
 
-    public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj, GameObject player, float range)
+    public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_BuildingEntrance obj, GameObject player, float range)
     {
-        float value = UnityBuiltins.parseFloat((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+        float value = UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 
         Vector3 position = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) +
                            obj.transform.TransformDirection(new Vector3(value, 0, 0));
@@ -176,9 +176,9 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : ALRANOR_
         ALRANOR_d2662b625b33d44aef77b3c3daae27c446fe7fd8 = (float)77.5;
     }
 
-    public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj, GameObject player, float range)
+    public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_SpawnPoint obj, GameObject player, float range)
     {
-        float value = UnityBuiltins.parseFloat((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+        float value = UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 
         Vector3 position = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) +
                            obj.transform.TransformDirection(new Vector3(value, 0, 0));

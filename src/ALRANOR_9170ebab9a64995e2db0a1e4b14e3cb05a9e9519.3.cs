@@ -7,47 +7,47 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
         float s = -10f;
         // This flag is raised for the duration of the reset block and lowered just before the
         // player is frozen.
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_93b911e9abf26bf17d0ced7fe85039ca5cf4d65a = true;
+        ALRANOR_WorldMap.ALRANOR_93b911e9abf26bf17d0ced7fe85039ca5cf4d65a = true;
         ALRANOR_2845e69a57ea3232bf6f42868aaf80b2dfa2cb77 = 77 - ALRANOR_36cbb42faf16eed054bff7ca6fbeb9b508d11bfb;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_e618edb62b4d29db138475f6329ca5760ab7c740 = string.Empty;
+        ALRANOR_GlobalState.ALRANOR_e618edb62b4d29db138475f6329ca5760ab7c740 = string.Empty;
         ALRANOR_eaedfbbd3318d750a752a1e500ee7a520eaacfd0 = 94;
         // The position fields and the flags below are reset to 0 before anything is sent, so a
         // value left from an earlier marker cannot be read as new.
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3f5d54ab9494921059b1b98e0a104ab1feee2a17 = 0;
+        ALRANOR_GlobalState.ALRANOR_3f5d54ab9494921059b1b98e0a104ab1feee2a17 = 0;
         ALRANOR_66a73a4b96f32cdc4810b03f8fa9f19d0dcf88ca = (int)(9.75f + ALRANOR_071a6f02b48364b632a39f16dd173e87229d2320);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_ada3eed716aee8e79e31c82f95339cf873438c7f = 0;
+        ALRANOR_GlobalState.ALRANOR_ada3eed716aee8e79e31c82f95339cf873438c7f = 0;
         ALRANOR_80ece6e98d3d5f4f4b260195ecc64c8fc4ac3366 = 73.25f + ALRANOR_f68d7cc2d8da92d47e22067fe07021b6c1d51721;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_89f5935f3ea55f273f2fc7fd80c3999faa21294c = 0;
+        ALRANOR_GlobalState.ALRANOR_89f5935f3ea55f273f2fc7fd80c3999faa21294c = 0;
         ALRANOR_c3db046c5b604bcea17112c53c607e12604229b5 = -70;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_703af94f0a56caca523c904ce15de4a7ade02218 = 0;
+        ALRANOR_GlobalState.ALRANOR_703af94f0a56caca523c904ce15de4a7ade02218 = 0;
         ALRANOR_2b168fe21cbf6db921a503cfbc2990885823cf79 = ALRANOR_d2662b625b33d44aef77b3c3daae27c446fe7fd8 + ALRANOR_d2662b625b33d44aef77b3c3daae27c446fe7fd8;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b8a1380521739638ab7fa1ac7b151cbced8003df = 0;
+        ALRANOR_GlobalState.ALRANOR_b8a1380521739638ab7fa1ac7b151cbced8003df = 0;
         ALRANOR_2845e69a57ea3232bf6f42868aaf80b2dfa2cb77 = 124f;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_c33582ac96381adca3bd1aa2da86dfa699f32c19 = 0;
+        ALRANOR_GlobalState.ALRANOR_c33582ac96381adca3bd1aa2da86dfa699f32c19 = 0;
         ALRANOR_3bdc9b7b40ea43127985f8b5eec013347c21b1e2 = 22f;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+        ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
         ALRANOR_f229cca2d3eaa44a6df90d9672328768d1c73806 = 81 - ALRANOR_f68d7cc2d8da92d47e22067fe07021b6c1d51721;
         // In multiplayer only, the marker's x and z are published before the player is frozen;
         // when a player exists, both coordinates are overwritten below with the player's own x and
         // z.
-        if (!ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn)
+        if (!ALRANOR_HudBuilder.singlePlayerOn)
         {
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_805927ed8d8cbc21c5d25cf0ebed616b535433bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(target.position.x);
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_baca133837ed2717b715b5e778e2b584d10a73da = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(target.position.z);
+            ALRANOR_GlobalState.ALRANOR_805927ed8d8cbc21c5d25cf0ebed616b535433bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(target.position.x);
+            ALRANOR_GlobalState.ALRANOR_baca133837ed2717b715b5e778e2b584d10a73da = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(target.position.z);
             ALRANOR_1d228f3f2bc66ebd739b953851f6d1d9c64008e0 = 122.25f;
             // Each axis is published twice: once through the static converter and once as a single
             // unboxed from the Boo runtime's object result. Both forms are written so the
             // receiving side can read either.
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_824ccb49871cf7a6096a9fb0f2170d6431babe5e = global::Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(target.position.x));
+            ALRANOR_GlobalState.ALRANOR_824ccb49871cf7a6096a9fb0f2170d6431babe5e = global::Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(target.position.x));
             ALRANOR_d2662b625b33d44aef77b3c3daae27c446fe7fd8 = 96.25f;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_653cea9efdd80ebee9f6bacabead8fd10d6096c2 = global::Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(target.position.z));
+            ALRANOR_GlobalState.ALRANOR_653cea9efdd80ebee9f6bacabead8fd10d6096c2 = global::Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(target.position.z));
             ALRANOR_038785c0beadfe4cc006be150f9cf46ddffa8943 = (int)(10.25f - ALRANOR_d4800a9ccc9a0a46a73a182f7f9d44cf8027abfe);
             // Passing false here is repeated after the player block, so the call happens even when
             // no player object exists.
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false);
+            ALRANOR_GlobalState.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false);
             ALRANOR_497adac7ca7dfe4bd0dc27c26d23599fb62cda02 = 66 + ALRANOR_038785c0beadfe4cc006be150f9cf46ddffa8943;
         }
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_93b911e9abf26bf17d0ced7fe85039ca5cf4d65a = false;
+        ALRANOR_WorldMap.ALRANOR_93b911e9abf26bf17d0ced7fe85039ca5cf4d65a = false;
         ALRANOR_f229cca2d3eaa44a6df90d9672328768d1c73806 = (int)(89.5f + ALRANOR_a0fb4be9181de71e29e9d6f3ed6ce0ddc60d7227);
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         // The cast relies on Unity's object truth test, which is false for a destroyed player as
@@ -65,20 +65,20 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
             ALRANOR_6ae072fe015443c5981ef7a6f76b6f3c1098faea = (int)s;
             // These overwrite any marker coordinates written in the multiplayer branch, so when a
             // player exists, the player's position is what gets sent.
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_805927ed8d8cbc21c5d25cf0ebed616b535433bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(player.transform.position.x);
+            ALRANOR_GlobalState.ALRANOR_805927ed8d8cbc21c5d25cf0ebed616b535433bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(player.transform.position.x);
             ALRANOR_2b168fe21cbf6db921a503cfbc2990885823cf79 = 122;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_baca133837ed2717b715b5e778e2b584d10a73da = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(player.transform.position.z);
+            ALRANOR_GlobalState.ALRANOR_baca133837ed2717b715b5e778e2b584d10a73da = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(player.transform.position.z);
             ALRANOR_befd6b7d92000c00304e39289e9b41ac06261b43 = (int)(13.25f - ALRANOR_d4800a9ccc9a0a46a73a182f7f9d44cf8027abfe);
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_824ccb49871cf7a6096a9fb0f2170d6431babe5e = global::Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(player.transform.position.x));
+            ALRANOR_GlobalState.ALRANOR_824ccb49871cf7a6096a9fb0f2170d6431babe5e = global::Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(player.transform.position.x));
             ALRANOR_c3db046c5b604bcea17112c53c607e12604229b5 = (int)(ALRANOR_84d91d534de53132749f55827ac9c52d9d2459a2 - ALRANOR_03a67b6211d889c91951c0d1f2c804f868c86feb);
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_653cea9efdd80ebee9f6bacabead8fd10d6096c2 = global::Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(player.transform.position.z));
+            ALRANOR_GlobalState.ALRANOR_653cea9efdd80ebee9f6bacabead8fd10d6096c2 = global::Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(player.transform.position.z));
             ALRANOR_994f691383041981ea5096fd6771cb5be0ecd294 = 112.25f;
         }
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false);
+        ALRANOR_GlobalState.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false);
         ALRANOR_dce3c7d0adfbbf006115d18d923652b3e73170c1 = 83f;
         // The game flow is notified only after the freeze and the outgoing position are set.
         // Reordering this could let the flow act on a player that is still moving.
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
+        ALRANOR_HudBuilder.ALRANOR_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
         ALRANOR_a0fb4be9181de71e29e9d6f3ed6ce0ddc60d7227 = -39f;
         // This waits one frame at a time until the ready value equals 1. There is no timeout, so
         // if the value never becomes 1 the player stays frozen indefinitely.
@@ -86,7 +86,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
         {
             yield return null;
             ALRANOR_dce3c7d0adfbbf006115d18d923652b3e73170c1 = 3 - ALRANOR_071a6f02b48364b632a39f16dd173e87229d2320;
-            if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9bab2952dee5daad1cae4f589dd5137c16831cc6 == 1)
+            if (ALRANOR_GlobalState.ALRANOR_9bab2952dee5daad1cae4f589dd5137c16831cc6 == 1)
             {
                 break;
             }
@@ -102,7 +102,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
         ALRANOR_5e033f0a5d19221fd479c9e3b53619eb8e3b1be9 = 41.25f;
     }
 
-    private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad obj)
+    private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_EntryStair obj)
     {
         // This overload and the ones below share one sequence for each marker type. The caller's
         // coroutine waits for the freeze-and-wait routine to finish, then runs the follow-up on
@@ -150,7 +150,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
         ALRANOR_2340188b866e6800795e858a9ae2edf74aa6f4d5 = (int)(37.25f + ALRANOR_3bdc9b7b40ea43127985f8b5eec013347c21b1e2);
     }
 
-    private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj)
+    private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_Exit obj)
     {
         float a = 153.5f;
         yield return (object)((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).StartCoroutine_Auto(this.ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(((UnityEngine.Component)obj).transform));
@@ -180,7 +180,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
         ALRANOR_d4800a9ccc9a0a46a73a182f7f9d44cf8027abfe = 83f;
     }
 
-    private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj)
+    private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_BuildingEntrance obj)
     {
         float a = 21.5f;
         yield return (object)((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).StartCoroutine_Auto(this.ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(((UnityEngine.Component)obj).transform));
@@ -226,7 +226,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
         }
     }
 
-    private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj)
+    private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_SpawnPoint obj)
     {
         yield return (object)((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).StartCoroutine_Auto(this.ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(((UnityEngine.Component)obj).transform));
         ALRANOR_d4800a9ccc9a0a46a73a182f7f9d44cf8027abfe = -10f;
@@ -261,13 +261,13 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
     /// </summary>
     private System.Collections.IEnumerator ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(UnityEngine.GameObject player)
     {
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_4697f9e32cfa863290a759232a897ee39852a9a3(0, 500);
+        ALRANOR_GlobalTables.ALRANOR_4697f9e32cfa863290a759232a897ee39852a9a3(0, 500);
         ALRANOR_038785c0beadfe4cc006be150f9cf46ddffa8943 = (int)(ALRANOR_80ece6e98d3d5f4f4b260195ecc64c8fc4ac3366 - ALRANOR_3bdc9b7b40ea43127985f8b5eec013347c21b1e2);
         // The 1.5 second pause uses scaled time, so a time scale of 0 would hold the player here
         // indefinitely.
         yield return (object)new UnityEngine.WaitForSeconds(1.5f);
         ALRANOR_03a67b6211d889c91951c0d1f2c804f868c86feb = 71;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_afbb9b107e41bb2fb16a6907ac28815bac07779b();
+        ALRANOR_HudBuilder.ALRANOR_afbb9b107e41bb2fb16a6907ac28815bac07779b();
         ALRANOR_2b168fe21cbf6db921a503cfbc2990885823cf79 = ALRANOR_a0fb4be9181de71e29e9d6f3ed6ce0ddc60d7227 - ALRANOR_a0fb4be9181de71e29e9d6f3ed6ce0ddc60d7227;
         // Like the first wait, this loop has no timeout. The body stays kinematic until the value
         // reads 1.
@@ -275,7 +275,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
         {
             yield return null;
             ALRANOR_5e033f0a5d19221fd479c9e3b53619eb8e3b1be9 = -3.75f;
-            if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1)
+            if (ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1)
             {
                 break;
             }
@@ -285,7 +285,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
         if ((bool)player) ((UnityEngine.Rigidbody)player.GetComponent(typeof(UnityEngine.Rigidbody))).isKinematic = false;
         // Setting this to 1 after the release marks the sequence as finished. It was reset to 0 at
         // the start, so each marker run begins and ends in a known state.
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
+        ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
         ALRANOR_bb583995c03e8c1a685b39bf6d982a1ffba389ae = ALRANOR_4d6edf07a7dfc4fe7d83bfc6e2ceaa2697f8db90 - ALRANOR_2340188b866e6800795e858a9ae2edf74aa6f4d5;
     }
 }

@@ -76,7 +76,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
             for (; room <= 20; room++) {
                 // Rooms are looked up by a base name with a number 1 to 20 appended; missing
                 // numbers are skipped, so gaps in the numbering are allowed.
-                roomObject = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6a35420348cbe80da9743434449c3eeb7b89efc3f() + room);
+                roomObject = GameObject.Find(ALRANOR_StringTable.ALRANOR_6a35420348cbe80da9743434449c3eeb7b89efc3f() + room);
                 if (roomObject) {
                     // Collects every Renderer under the room, including nested children, so
                     // furniture parented below the room is recolored too.
@@ -121,7 +121,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
 
         // The shared area is handled even when the rooms are skipped, and is simply ignored if it
         // is not found in the scene.
-        GameObject sharedRoot = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bd062b3b54335c9cc5270a8c8cb17668f584b8a8f());
+        GameObject sharedRoot = GameObject.Find(ALRANOR_StringTable.ALRANOR_bd062b3b54335c9cc5270a8c8cb17668f584b8a8f());
         if (sharedRoot) {
             Component[] sharedRenderers = sharedRoot.GetComponentsInChildren(typeof(Renderer));
             // Every shared-area category passes the same option value of 2 to the same method.
@@ -235,7 +235,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
                     // The upper bound passed is length - 1, so the draw must include its upper
                     // end; if it excluded it, the last index could never be drawn and the loop
                     // would never end.
-                    ALRANOR_d115600dd679180437d118115077735c3922ab7c[index] = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, Extensions.get_length(mats) - 1);
+                    ALRANOR_d115600dd679180437d118115077735c3922ab7c[index] = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, Extensions.get_length(mats) - 1);
                     ALRANOR_7ae240152c5a41c4664bd6466182290a98888cd8 = ALRANOR_befd6b7d92000c00304e39289e9b41ac06261b43 - ALRANOR_eaedfbbd3318d750a752a1e500ee7a520eaacfd0;
                     // The inner loop ends only when an unused index is drawn, which is what makes
                     // the result a permutation with no duplicates.
@@ -254,7 +254,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
                 // Finds where the renderer's current shared material sits in mats; -1 means it is
                 // not one of this kind, and the renderer is left untouched for a later call with
                 // another kind.
-                int matIndex = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)mats, UnityRuntimeServices.GetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { index }), "sharedMaterial"));
+                int matIndex = ALRANOR_Utility.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)mats, UnityRuntimeServices.GetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { index }), "sharedMaterial"));
                 if (matIndex > -1) {
                     assigned[index] = true;
                     // Material at position matIndex is swapped for the one at permuted position,

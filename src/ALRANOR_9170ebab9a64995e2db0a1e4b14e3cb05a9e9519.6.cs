@@ -75,15 +75,15 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
                     // When this branch runs, four more scenes are loaded additively after the main
                     // one and the coroutine moves to state 2 to place their quarters. In every
                     // other case it skips straight to state 3 and no quarter is moved.
-                    if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && sceneName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ab5d2d0a061fa5ffb5607d165e883649700ad637f())
+                    if (ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && sceneName == ALRANOR_StringTable.ALRANOR_ab5d2d0a061fa5ffb5607d165e883649700ad637f())
                     {
-                        Application.LoadLevelAdditive(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c35129e2f4c05d80db309201b1fb88d40104d31df());
+                        Application.LoadLevelAdditive(ALRANOR_StringTable.ALRANOR_c35129e2f4c05d80db309201b1fb88d40104d31df());
                         ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_071a6f02b48364b632a39f16dd173e87229d2320 = 15.75f;
-                        Application.LoadLevelAdditive(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_44b6344ef5577c157663177ffee94f7d3dd238e5f());
+                        Application.LoadLevelAdditive(ALRANOR_StringTable.ALRANOR_44b6344ef5577c157663177ffee94f7d3dd238e5f());
                         ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_994f691383041981ea5096fd6771cb5be0ecd294 = 24;
-                        Application.LoadLevelAdditive(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4bea3a64a6e0d956a170ac0bda2b52078e391b6cf());
+                        Application.LoadLevelAdditive(ALRANOR_StringTable.ALRANOR_4bea3a64a6e0d956a170ac0bda2b52078e391b6cf());
                         ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_84d91d534de53132749f55827ac9c52d9d2459a2 = (int)(59.5f - ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_038785c0beadfe4cc006be150f9cf46ddffa8943);
-                        Application.LoadLevelAdditive(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3e68d06cea7dc26b4a0aca78b9c8bd3832abb2d1f());
+                        Application.LoadLevelAdditive(ALRANOR_StringTable.ALRANOR_3e68d06cea7dc26b4a0aca78b9c8bd3832abb2d1f());
                         ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_bf9ec619d64beb9bc6c41a0f0089e322b192ec95 = 130.75f;
                         return YieldDefault(2);
                     }
@@ -99,7 +99,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
                     // frame.
                     if (!Application.isLoadingLevel)
                     {
-                        firstQuarter = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fd8f41fdb36d8d95c9074b14f970fffffb7f3dd9f());
+                        firstQuarter = GameObject.Find(ALRANOR_StringTable.ALRANOR_fd8f41fdb36d8d95c9074b14f970fffffb7f3dd9f());
                         if (firstQuarter)
                         {
                             // The four quarters sit at fixed world positions, about 72 units apart
@@ -109,19 +109,19 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
                             firstQuarter.transform.position = new Vector3(67.4f, 0.03f, 135.4f);
                             ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_4d6edf07a7dfc4fe7d83bfc6e2ceaa2697f8db90 = (int)(c);
                         }
-                        secondQuarter = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b7422012d49a6dcdadc0b090bbbe8ca320fc057ff());
+                        secondQuarter = GameObject.Find(ALRANOR_StringTable.ALRANOR_b7422012d49a6dcdadc0b090bbbe8ca320fc057ff());
                         if (secondQuarter)
                         {
                             secondQuarter.transform.position = new Vector3(139.4f, 0.03f, 135.7f);
                             ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_d4800a9ccc9a0a46a73a182f7f9d44cf8027abfe = 7 - ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_bf9ec619d64beb9bc6c41a0f0089e322b192ec95;
                         }
-                        thirdQuarter = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9434375117e796b64dabe5ab7cc518408900c00ef());
+                        thirdQuarter = GameObject.Find(ALRANOR_StringTable.ALRANOR_9434375117e796b64dabe5ab7cc518408900c00ef());
                         if (thirdQuarter)
                         {
                             thirdQuarter.transform.position = new Vector3(67.4f, 0.03f, 63.7f);
                             ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_a0fb4be9181de71e29e9d6f3ed6ce0ddc60d7227 = 58;
                         }
-                        fourthQuarter = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b64005b63d7940099d5268daf3903a5e94f991f2f());
+                        fourthQuarter = GameObject.Find(ALRANOR_StringTable.ALRANOR_b64005b63d7940099d5268daf3903a5e94f991f2f());
                         if (fourthQuarter)
                         {
                             fourthQuarter.transform.position = new Vector3(136.4f, 0.03f, 61f);
@@ -139,13 +139,13 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
                         // The root is renamed and retagged right after it is found. Any later
                         // GameObject.Find or tag lookup for this map has to use the new name and
                         // tag, not the one the scene was authored with.
-                        mapRoot = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9ab328213965cb5fd0444be288c8d4b93f291eb9f());
+                        mapRoot = GameObject.Find(ALRANOR_StringTable.ALRANOR_9ab328213965cb5fd0444be288c8d4b93f291eb9f());
                         ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_bf9ec619d64beb9bc6c41a0f0089e322b192ec95 = 115;
                         if (mapRoot != null)
                         {
-                            mapRoot.name = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bd062b3b54335c9cc5270a8c8cb17668f584b8a8f();
+                            mapRoot.name = ALRANOR_StringTable.ALRANOR_bd062b3b54335c9cc5270a8c8cb17668f584b8a8f();
                             ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_1d228f3f2bc66ebd739b953851f6d1d9c64008e0 = 60;
-                            mapRoot.tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9f0177f8737ab5645e50b274cb19f53feb470daaf();
+                            mapRoot.tag = ALRANOR_StringTable.ALRANOR_9f0177f8737ab5645e50b274cb19f53feb470daaf();
                             ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_994f691383041981ea5096fd6771cb5be0ecd294 = 165;
                         }
                     }
@@ -163,10 +163,10 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
                     // 100.1) on the world up axis, which lies near the middle of the four quarter
                     // positions below.
                     if (!RuntimeServices.EqualityOperator(rotation, 0)) mapRoot.transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, RuntimeServices.UnboxSingle(rotation));
-                    if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330) ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
+                    if (!ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330) ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
                     // Cleared so the minimap texture gets built again for the newly loaded map.
                     self.madeMinimapTexture = false;
-                    ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_2824301d40c44b614fcad21bd70d04d68830a893();
+                    ALRANOR_HudBuilder.ALRANOR_2824301d40c44b614fcad21bd70d04d68830a893();
                     ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_80ece6e98d3d5f4f4b260195ecc64c8fc4ac3366 = ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_66a73a4b96f32cdc4810b03f8fa9f19d0dcf88ca - ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_0b9b763a7873843133d630cbd6590eb4b6fc3435;
                     // The coroutine waits for this nested coroutine to finish before it moves on
                     // to state 4.
@@ -175,7 +175,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
                 case 4:
                 {
                     ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_038785c0beadfe4cc006be150f9cf46ddffa8943 = (int)(e);
-                    if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330)
+                    if (ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330)
                     {
                         // The two branches pass different flag sets. Only the second reads a
                         // stored setting, parses it as an int and passes it as the last argument;
@@ -184,7 +184,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
                     }
                     // UnityBuiltins.parseInt turns the stored string into the int that is passed
                     // on to the next coroutine.
-                    savedSetting = UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f()));
+                    savedSetting = UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f()));
                     return Yield(6, self.StartCoroutine_Auto(self.ALRANOR_20385baca92cabce0773689d29b42169b18f4d3a(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, false, true, true, savedSetting)));
                 }
                 case 5:
@@ -193,18 +193,18 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
                     // States 5 and 6 share this finishing code. Time.maximumDeltaTime caps how
                     // large one frame's deltaTime can get, so any frame-rate-dependent logic sees
                     // at most 0.33 s in this branch and 0.1 s in the other one.
-                    if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330)
+                    if (ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330)
                     {
                         Time.maximumDeltaTime = 0.33f;
-                        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_15c0e1e6865580a8b06d057fcba1f311d69f0ed9 = true;
+                        ALRANOR_HudBuilder.ALRANOR_15c0e1e6865580a8b06d057fcba1f311d69f0ed9 = true;
                         ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_d4800a9ccc9a0a46a73a182f7f9d44cf8027abfe = 58 - ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_7ae240152c5a41c4664bd6466182290a98888cd8;
-                        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_32547243dbf02209994b46bb036c468bf2c2f0e8 = RuntimeServices.UnboxInt32(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(1));
+                        ALRANOR_GlobalState.ALRANOR_32547243dbf02209994b46bb036c468bf2c2f0e8 = RuntimeServices.UnboxInt32(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(1));
                         ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_bb583995c03e8c1a685b39bf6d982a1ffba389ae = (int)(23.75f - ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_7ae240152c5a41c4664bd6466182290a98888cd8);
-                        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+                        ALRANOR_GlobalState.ALRANOR_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
                         ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_2845e69a57ea3232bf6f42868aaf80b2dfa2cb77 = 96.25f;
-                        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_90085bd30957ec22e542d3b3f9b5b6816c34b912 = RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(0.1f));
+                        ALRANOR_GlobalState.ALRANOR_90085bd30957ec22e542d3b3f9b5b6816c34b912 = RuntimeServices.UnboxSingle(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(0.1f));
                         ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_5e033f0a5d19221fd479c9e3b53619eb8e3b1be9 = 7 + ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_1d228f3f2bc66ebd739b953851f6d1d9c64008e0;
-                        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4ba291625be8700beda9b47aa08905314f0f529b = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0.1f);
+                        ALRANOR_GlobalState.ALRANOR_4ba291625be8700beda9b47aa08905314f0f529b = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0.1f);
                         ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_497adac7ca7dfe4bd0dc27c26d23599fb62cda02 = (int)(ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_3bdc9b7b40ea43127985f8b5eec013347c21b1e2 - ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_071a6f02b48364b632a39f16dd173e87229d2320);
                         self.ALRANOR_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, false, false, true);
                         ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_d4800a9ccc9a0a46a73a182f7f9d44cf8027abfe = 90;
@@ -257,7 +257,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
             internal int j;
             internal int placed;
             internal int pick;
-            internal ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 box;
+            internal ALRANOR_SearchBox box;
             internal int k;
             internal ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self;
 
@@ -279,7 +279,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
             {
                 default:
                 {
-                    exteriorKey = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f2f40fb41b2ea92106035a50cccd928829a4c881f());
+                    exteriorKey = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_f2f40fb41b2ea92106035a50cccd928829a4c881f());
                     self.ALRANOR_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 = 0;
                     if (self.ALRANOR_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count > 0)
                     {
@@ -297,11 +297,11 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
                     ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_dce3c7d0adfbbf006115d18d923652b3e73170c1 = 143;
                     // Any of these early returns ends the coroutine with the pool left empty and
                     // the counter left at 0.
-                    if (string.IsNullOrEmpty(exteriorKey) || exteriorKey == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf()) return false;
-                    if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_402ac5918fd56a167b9a448f72771b972b877777) return false;
+                    if (string.IsNullOrEmpty(exteriorKey) || exteriorKey == ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf()) return false;
+                    if (!ALRANOR_WorldMap.ALRANOR_402ac5918fd56a167b9a448f72771b972b877777) return false;
                     // If the stored value does not parse as a number, boxCount comes out as
                     // whatever parseInt returns. A value of 0 or less means no box gets placed.
-                    boxCount = UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_43285bd53460ac346d3264a0fb0b935f5d7eec29f()));
+                    boxCount = UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_43285bd53460ac346d3264a0fb0b935f5d7eec29f()));
                     spawned = new System.Collections.Generic.List<GameObject>();
                     prefab = null;
                     if (!ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.seasonalBoxes.ContainsKey(exteriorKey)) return false;
@@ -309,7 +309,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
                     ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_d2662b625b33d44aef77b3c3daae27c446fe7fd8 = ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_eaedfbbd3318d750a752a1e500ee7a520eaacfd0 - ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_f68d7cc2d8da92d47e22067fe07021b6c1d51721;
                     // Always exactly 700 candidates. This puts an upper bound on boxCount: at most
                     // 700 boxes can be placed.
-                    for (n = 1; n <= 700; n++) spawned.Add(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(prefab, 0, false));
+                    for (n = 1; n <= 700; n++) spawned.Add(ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(prefab, 0, false));
                     return YieldDefault(3);
                 }
                 case 3:
@@ -337,13 +337,13 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
                         // Rand is called with an upper bound of Count - 1. If that bound is
                         // inclusive, it keeps the index in range. With one item left, Rand(0, 0)
                         // has to yield 0.
-                        pick = (int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, available.Count - 1);
-                        available[pick].transform.Rotate(0f, ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 360), 0f);
+                        pick = (int)ALRANOR_Utility.Rand(0, available.Count - 1);
+                        available[pick].transform.Rotate(0f, ALRANOR_Utility.Rand(0, 360), 0f);
                         available[pick].SetActive(true);
                         ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_66a73a4b96f32cdc4810b03f8fa9f19d0dcf88ca = (int)(ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_3bdc9b7b40ea43127985f8b5eec013347c21b1e2 - ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_3bdc9b7b40ea43127985f8b5eec013347c21b1e2);
                         // This assumes every prefab instance has that component in its children.
                         // If one does not, box is null and the next line throws.
-                        box = available[pick].GetComponentInChildren<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+                        box = available[pick].GetComponentInChildren<ALRANOR_SearchBox>();
                         box.eventBox = true;
                         box.exemptFromChecks = true;
                         ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_f229cca2d3eaa44a6df90d9672328768d1c73806 = (int)(c);
@@ -371,7 +371,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
                 case 4:
                 {
                     ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_994f691383041981ea5096fd6771cb5be0ecd294 = 87.75f;
-                    ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = true;
+                    ALRANOR_WorldMap.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = true;
                     ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_2845e69a57ea3232bf6f42868aaf80b2dfa2cb77 = -33;
                     YieldDefault(1);
                     return false;

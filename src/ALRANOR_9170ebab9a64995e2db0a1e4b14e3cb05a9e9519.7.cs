@@ -27,20 +27,20 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : global::
             internal global::UnityEngine.Rigidbody playerBody;
             internal bool placed;
             internal float delay;
-            internal global::System.Collections.Generic.List<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83> exits;
-            internal ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 currentExit;
+            internal global::System.Collections.Generic.List<ALRANOR_Exit> exits;
+            internal ALRANOR_Exit currentExit;
             internal global::System.Collections.IEnumerator exitEnumerator;
-            internal ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384[] entrances;
-            internal ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 currentEntrance;
-            internal ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863[] spawnPoints;
+            internal ALRANOR_BuildingEntrance[] entrances;
+            internal ALRANOR_BuildingEntrance currentEntrance;
+            internal ALRANOR_SpawnPoint[] spawnPoints;
             internal float chosenIndex;
             internal int spawnIndex;
-            internal ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 currentSpawnPoint;
+            internal ALRANOR_SpawnPoint currentSpawnPoint;
             internal int entranceIndex;
-            internal ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384[] entranceList;
+            internal ALRANOR_BuildingEntrance[] entranceList;
             internal int entranceCount;
             internal int spawnLoopIndex;
-            internal ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863[] spawnList;
+            internal ALRANOR_SpawnPoint[] spawnList;
             internal int spawnCount;
             internal object useRandomSpawn;
             internal ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self;
@@ -89,9 +89,9 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : global::
                         // Placement priority: a matching exit first, then a matching building
                         // entrance, then a random spawn point, then the default start area or the
                         // saved position. Each later step runs only while placed is still false.
-                        if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219 > 0)
+                        if (ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219 > 0)
                         {
-                            exits = ALRANOR_7fec0a90994940e58230b1dcd33c6289da958746.ALRANOR_0f9618f0441a3a3c311153cafd437a9a98300762();
+                            exits = ALRANOR_ExitStairRegistry.ALRANOR_0f9618f0441a3a3c311153cafd437a9a98300762();
                             exitEnumerator = global::UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)exits);
                             // The loop does not stop at the first match. If several exits share
                             // the number, each one is applied in turn and the last match in the
@@ -99,15 +99,15 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : global::
                             while (exitEnumerator.MoveNext())
                             {
                                 object current = exitEnumerator.Current;
-                                if (!(current is ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83))
+                                if (!(current is ALRANOR_Exit))
                                 {
                                     // Items that are not already the exit type are coerced before
                                     // the cast, so mixed-type lists from the script runtime still
                                     // work.
-                                    current = global::Boo.Lang.Runtime.RuntimeServices.Coerce(current, typeof(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83));
+                                    current = global::Boo.Lang.Runtime.RuntimeServices.Coerce(current, typeof(ALRANOR_Exit));
                                 }
-                                currentExit = (ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83)current;
-                                if (currentExit.exitNum == ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219)
+                                currentExit = (ALRANOR_Exit)current;
+                                if (currentExit.exitNum == ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219)
                                 {
                                     delay = 1f;
                                     self.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(currentExit, player, delay);
@@ -120,9 +120,9 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : global::
                         }
                         else
                         {
-                            if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 > 0)
+                            if (ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 > 0)
                             {
-                                entrances = (ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384[])(object)global::UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384));
+                                entrances = (ALRANOR_BuildingEntrance[])(object)global::UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_BuildingEntrance));
                                 entranceIndex = 0;
                                 entranceList = entrances;
                                 entranceCount = ((global::System.Array)entranceList).Length;
@@ -133,7 +133,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : global::
                                     // An entrance must match both its entrance number and its
                                     // building ID. A number alone is not enough, because several
                                     // buildings can reuse the same entrance number.
-                                    if (entranceList[entranceIndex].entranceNum == ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 && entranceList[entranceIndex].buildingID == ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_88733e92e5c4743768dea4fe69caac00203a3ccd)
+                                    if (entranceList[entranceIndex].entranceNum == ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 && entranceList[entranceIndex].buildingID == ALRANOR_WorldMap.ALRANOR_88733e92e5c4743768dea4fe69caac00203a3ccd)
                                     {
                                         delay = 1f;
                                         self.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(entranceList[entranceIndex], player, delay);
@@ -147,15 +147,15 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : global::
                         // A random spawn is tried when the start flag is set or when the caller
                         // asked for one. useRandomSpawn is an untyped object and is converted
                         // through the runtime's truth rules.
-                        if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 == isEnabled || global::Boo.Lang.Runtime.RuntimeServices.ToBool(useRandomSpawn))
+                        if (ALRANOR_GlobalState.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 == isEnabled || global::Boo.Lang.Runtime.RuntimeServices.ToBool(useRandomSpawn))
                         {
                             if (!placed)
                             {
-                                spawnPoints = (ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863[])(object)global::UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863));
+                                spawnPoints = (ALRANOR_SpawnPoint[])(object)global::UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_SpawnPoint));
                                 // Pick an index from 0 to length-1. It is stored as a float and
                                 // compared with the integer counter below, so only a whole-number
                                 // result can match.
-                                chosenIndex = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, global::UnityScript.Lang.Extensions.get_length((global::System.Array)spawnPoints) - 1);
+                                chosenIndex = ALRANOR_Utility.Rand(0, global::UnityScript.Lang.Extensions.get_length((global::System.Array)spawnPoints) - 1);
                                 spawnIndex = 0;
                                 spawnLoopIndex = 0;
                                 spawnList = spawnPoints;
@@ -170,7 +170,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : global::
                                         // entrances, which use 1. When the flag checked below is
                                         // set, the delay drops to 0.5.
                                         delay = 6f;
-                                        if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330)
+                                        if (ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330)
                                         {
                                             delay = 0.5f;
                                         }
@@ -185,25 +185,25 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : global::
                                 }
                             }
                         }
-                        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+                        ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
                         ALRANOR_f229cca2d3eaa44a6df90d9672328768d1c73806 = (int)resetValue;
                         // Nothing matched, so use the default start area if the start flag is set,
                         // or else return the player to the saved position.
                         if (!placed)
                         {
-                            if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 == isEnabled)
+                            if (ALRANOR_GlobalState.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 == isEnabled)
                             {
                                 // The z value gets a small random spread. Rand(1, 1000) - 500
                                 // gives -499 to 500, and multiplying by 0.006 gives about -2.99 to
                                 // +3.0, so z lands between about 25.0 and 31.0. This spreads out
                                 // repeated starts.
-                                player.transform.position = new global::UnityEngine.Vector3(22f, 0.5f, 28f + (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f);
+                                player.transform.position = new global::UnityEngine.Vector3(22f, 0.5f, 28f + (ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f);
                                 ALRANOR_2b168fe21cbf6db921a503cfbc2990885823cf79 = ALRANOR_0b9b763a7873843133d630cbd6590eb4b6fc3435 - ALRANOR_1d228f3f2bc66ebd739b953851f6d1d9c64008e0;
                                 previousPosition = player.transform.position;
                                 ALRANOR_f229cca2d3eaa44a6df90d9672328768d1c73806 = (int)(7 - ALRANOR_5e033f0a5d19221fd479c9e3b53619eb8e3b1be9);
                                 // Clear the start flag so the default start area is used only
                                 // once. Later loads fall back to the saved position instead.
-                                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;
+                                ALRANOR_GlobalState.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;
                                 ALRANOR_038785c0beadfe4cc006be150f9cf46ddffa8943 = 82;
                             }
                             else
@@ -217,7 +217,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : global::
                         playerBody.position = player.transform.position;
                         ALRANOR_2845e69a57ea3232bf6f42868aaf80b2dfa2cb77 = 34.25f + ALRANOR_497adac7ca7dfe4bd0dc27c26d23599fb62cda02;
                         {
-                            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+                            ALRANOR_PlayerRegistry.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
                         }
                         ALRANOR_d4800a9ccc9a0a46a73a182f7f9d44cf8027abfe = 45f + ALRANOR_f229cca2d3eaa44a6df90d9672328768d1c73806;
                         // Setting state 1 and returning false ends the routine. Any later MoveNext
@@ -228,7 +228,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : global::
                     }
                     default:
                     {
-                        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+                        ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
                         ALRANOR_994f691383041981ea5096fd6771cb5be0ecd294 = 28.25f;
                         player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
                         previousPosition = player.transform.position;
@@ -252,7 +252,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : global::
                         playerBody.position = player.transform.position;
                         ALRANOR_0b9b763a7873843133d630cbd6590eb4b6fc3435 = 115f;
                         {
-                            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+                            ALRANOR_PlayerRegistry.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
                         }
                         ALRANOR_2845e69a57ea3232bf6f42868aaf80b2dfa2cb77 = ALRANOR_0b9b763a7873843133d630cbd6590eb4b6fc3435 - ALRANOR_befd6b7d92000c00304e39289e9b41ac06261b43;
                         // First step. After this the routine yields one frame each in states 2 and

@@ -11,7 +11,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 	[System.Serializable]
 	internal sealed class iu : Boo.Lang.GenericGenerator<UnityEngine.Coroutine>
 	{
-		public iu(ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad obj, ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self_)
+		public iu(ALRANOR_EntryStair obj, ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self_)
 		{
 			target = obj;
 			owner = self_;
@@ -25,7 +25,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 		[System.Serializable]
 		internal sealed class iv : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.Coroutine>, System.Collections.IEnumerator
 		{
-			public iv(ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad obj, ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self_)
+			public iv(ALRANOR_EntryStair obj, ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self_)
 			{
 				target = obj;
 				owner = self_;
@@ -86,12 +86,12 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 			
 			internal UnityEngine.GameObject player;
 			
-			internal ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad target;
+			internal ALRANOR_EntryStair target;
 			
 			internal ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 owner;
 		}
 		
-		internal ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad target;
+		internal ALRANOR_EntryStair target;
 		
 		internal ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 owner;
 	}
@@ -169,7 +169,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 	[System.Serializable]
 	internal sealed class iy : Boo.Lang.GenericGenerator<UnityEngine.Coroutine>
 	{
-		public iy(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj, ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self_)
+		public iy(ALRANOR_Exit obj, ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self_)
 		{
 			target = obj;
 			owner = self_;
@@ -183,7 +183,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 		[System.Serializable]
 		internal sealed class iz : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.Coroutine>, System.Collections.IEnumerator
 		{
-			public iz(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj, ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self_)
+			public iz(ALRANOR_Exit obj, ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self_)
 			{
 				target = obj;
 				owner = self_;
@@ -227,12 +227,12 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 			
 			internal UnityEngine.GameObject player;
 			
-			internal ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 target;
+			internal ALRANOR_Exit target;
 			
 			internal ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 owner;
 		}
 		
-		internal ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 target;
+		internal ALRANOR_Exit target;
 		
 		internal ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 owner;
 	}
@@ -240,7 +240,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 	[System.Serializable]
 	internal sealed class ja : Boo.Lang.GenericGenerator<UnityEngine.Coroutine>
 	{
-		public ja(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj, ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self_)
+		public ja(ALRANOR_BuildingEntrance obj, ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self_)
 		{
 			target = obj;
 			owner = self_;
@@ -254,7 +254,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 		[System.Serializable]
 		internal sealed class jb : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.Coroutine>, System.Collections.IEnumerator
 		{
-			public jb(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj, ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self_)
+			public jb(ALRANOR_BuildingEntrance obj, ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self_)
 			{
 				target = obj;
 				owner = self_;
@@ -296,12 +296,12 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 			
 			internal UnityEngine.GameObject player;
 			
-			internal ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 target;
+			internal ALRANOR_BuildingEntrance target;
 			
 			internal ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 owner;
 		}
 		
-		internal ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 target;
+		internal ALRANOR_BuildingEntrance target;
 		
 		internal ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 owner;
 	}
@@ -309,7 +309,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 	[System.Serializable]
 	internal sealed class jc : Boo.Lang.GenericGenerator<UnityEngine.Coroutine>
 	{
-		public jc(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj, ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self_)
+		public jc(ALRANOR_SpawnPoint obj, ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self_)
 		{
 			target = obj;
 			owner = self_;
@@ -323,7 +323,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 		[System.Serializable]
 		internal sealed class jd : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.Coroutine>, System.Collections.IEnumerator
 		{
-			public jd(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj, ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self_)
+			public jd(ALRANOR_SpawnPoint obj, ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self_)
 			{
 				target = obj;
 				owner = self_;
@@ -365,12 +365,12 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 			
 			internal UnityEngine.GameObject player;
 			
-			internal ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 target;
+			internal ALRANOR_SpawnPoint target;
 			
 			internal ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 owner;
 		}
 		
-		internal ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 target;
+		internal ALRANOR_SpawnPoint target;
 		
 		internal ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 owner;
 	}

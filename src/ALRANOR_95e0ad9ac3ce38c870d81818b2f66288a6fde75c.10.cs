@@ -2,7 +2,7 @@ using UnityEngine;
 using System;
 using Boo.Lang;
 using UnityScript.Lang;
-public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour
+public partial class ALRANOR_HudBuilder : MonoBehaviour
 {
     /// <summary>
     /// Builds the mini-map: the map surface, the local player's marker and a top-down camera that
@@ -16,44 +16,44 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         float thirdOffset=-51.5f;
         float fourthOffset=103.25f;
         float fifthOffset=84.75f;
-        if(((UnityEngine.Object)ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapPrefab))
+        if(((UnityEngine.Object)ALRANOR_HudBuilder.mapPrefab))
         {
             // The map surface is placed at height 10000, far from normal scene content, so that
             // only the map and markers fall inside the camera's short view range.
-            ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f=(UnityEngine.Object.Instantiate(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapPrefab,new Vector3(((float)(9900)),((float)(10000)),((float)(9900))),Quaternion.identity));
+            ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f=(UnityEngine.Object.Instantiate(ALRANOR_HudBuilder.mapPrefab,new Vector3(((float)(9900)),((float)(10000)),((float)(9900))),Quaternion.identity));
             ALRANOR_3cb2b883d071eef411ca87153d0c4bc5f816dcd7=((int)(ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862-ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819));
             ALRANOR_01de3e35d3ba59368fb630d19d0b2f555bc6a635=ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f;
             ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339=((int)(66-ALRANOR_4ae1c5330685f7bd377256ffef2418ca10c95498));
             // Reading material on the renderer gives this object its own material instance, so
             // setting the texture does not change other objects sharing the prefab's material.
-            ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f.GetComponent<Renderer>().material.mainTexture=ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e;
+            ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f.GetComponent<Renderer>().material.mainTexture=ALRANOR_HudBuilder.ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e;
             ALRANOR_4ae1c5330685f7bd377256ffef2418ca10c95498=ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265-ALRANOR_4ae1c5330685f7bd377256ffef2418ca10c95498;
             ALRANOR_e19dac88e9c9d090b6b03171d60ce320d017ff05=(((Renderer)(ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f.GetComponent(typeof(Renderer)))).material);
             ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560=38.75f;
         }
-        if(((UnityEngine.Object)ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerPrefab))
+        if(((UnityEngine.Object)ALRANOR_HudBuilder.mapMarkerPrefab))
         {
             // The local marker is placed at 10000.201, just above the map surface, so it is drawn
             // on top of the map when seen from above.
-            ALRANOR_7eca893409144afd3c3951a64f79c97e0f056ec0=(UnityEngine.Object.Instantiate(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerPrefab,new Vector3(((float)(9999)),(10000.2010f),((float)(9999))),Quaternion.identity));
-            ALRANOR_7eca893409144afd3c3951a64f79c97e0f056ec0.AddComponent<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>();
+            ALRANOR_7eca893409144afd3c3951a64f79c97e0f056ec0=(UnityEngine.Object.Instantiate(ALRANOR_HudBuilder.mapMarkerPrefab,new Vector3(((float)(9999)),(10000.2010f),((float)(9999))),Quaternion.identity));
+            ALRANOR_7eca893409144afd3c3951a64f79c97e0f056ec0.AddComponent<ALRANOR_MinimapMarker>();
             ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695=137;
         }
         ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd=((GameObject)((UnityEngine.Object)((new GameObject()))));
         ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339=((int)firstOffset);
-        ((UnityEngine.Object)ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd).name=ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1e5921c65d75dc4b8ca371e44442eea198e2346df();
+        ((UnityEngine.Object)ALRANOR_HudBuilder.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd).name=ALRANOR_StringTable.ALRANOR_1e5921c65d75dc4b8ca371e44442eea198e2346df();
         ALRANOR_3cb2b883d071eef411ca87153d0c4bc5f816dcd7=((int)(84.25f+ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5));
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.AddComponent<Camera>();
+        ALRANOR_HudBuilder.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.AddComponent<Camera>();
         ALRANOR_4ae1c5330685f7bd377256ffef2418ca10c95498=ALRANOR_59082e879a971fd051abe5e3845914023feb17fc+ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819;
-        ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf=((Camera)(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.GetComponent(typeof(Camera))));
+        ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf=((Camera)(ALRANOR_HudBuilder.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.GetComponent(typeof(Camera))));
         ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95=79f;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.AddComponent<MinimapCameraFollow>();
+        ALRANOR_HudBuilder.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.AddComponent<MinimapCameraFollow>();
         ALRANOR_2787789fb7daef3d5870db98feb4e212b431547a=((int)secondOffset);
-        ((MinimapCameraFollow)(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.GetComponent(typeof(MinimapCameraFollow)))).target=ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7eca893409144afd3c3951a64f79c97e0f056ec0;
+        ((MinimapCameraFollow)(ALRANOR_HudBuilder.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.GetComponent(typeof(MinimapCameraFollow)))).target=ALRANOR_HudBuilder.ALRANOR_7eca893409144afd3c3951a64f79c97e0f056ec0;
         ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695=((int)thirdOffset);
         // The camera sits 5 units above the map at 10005. With a far clip plane of 10 it sees down
         // to height 9995, which takes in the map at 10000 and the markers just above it.
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.transform.position=new Vector3(((float)(10000)),((float)(10005)),((float)(10000)));
+        ALRANOR_HudBuilder.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.transform.position=new Vector3(((float)(10000)),((float)(10005)),((float)(10000)));
         ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f=ALRANOR_acfe362e7ac2c248b81b6f91841faf2de8e30d6e-ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393;
         int tiltAngle = 90;
         Quaternion cameraRotation = ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.transform.rotation;
@@ -70,7 +70,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         // height, because orthographic projection has no perspective shrink.
         ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf.orthographicSize=((float)(30));
         ALRANOR_8ee24a17cfaddd10acdb9c05f16fa67467840dc4=((int)fourthOffset);
-        ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf.backgroundColor=ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_black;
+        ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf.backgroundColor=ALRANOR_HudBuilder.Colour_black;
         ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862=39.75f;
         // Clearing to a solid colour means any area the map does not cover shows the black
         // background instead of the skybox.
@@ -114,27 +114,27 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     /// </summary>
     public static void ALRANOR_0b8208f5b994cd3a087212737adad29d4767dde3(int pNum)
     {
-        if(((UnityEngine.Object)ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[pNum]))
+        if(((UnityEngine.Object)ALRANOR_PlayerRegistry.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[pNum]))
         {
             return;
         }
-        GameObject prefab=ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerPrefab;
+        GameObject prefab=ALRANOR_HudBuilder.mapMarkerPrefab;
         // Slot 0 uses the local player's marker prefab; every other slot uses the multiplayer
         // marker prefab.
         if(pNum>0)
         {
-            prefab=ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMPMarkerPrefab;
+            prefab=ALRANOR_HudBuilder.mapMPMarkerPrefab;
         }
         // Each marker gets a small random height offset of 0.0001 to 0.09 above 10000.101, so
         // markers that overlap on the map sit at slightly different heights instead of sharing one
         // plane. The local marker at 10000.201 sits above all of them.
-        GameObject marker=(UnityEngine.Object.Instantiate(prefab,new Vector3(((float)(9999)),(10000.1010f+((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1,900)*0.0001f))),((float)(9999))),Quaternion.identity));
-        marker.AddComponent<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>();
-        ((ALRANOR_545a941496beb03f567550884e57db077ee82e8f)(marker.GetComponent(typeof(ALRANOR_545a941496beb03f567550884e57db077ee82e8f)))).ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(pNum);
+        GameObject marker=(UnityEngine.Object.Instantiate(prefab,new Vector3(((float)(9999)),(10000.1010f+((ALRANOR_Utility.Rand(1,900)*0.0001f))),((float)(9999))),Quaternion.identity));
+        marker.AddComponent<ALRANOR_MinimapMarker>();
+        ((ALRANOR_MinimapMarker)(marker.GetComponent(typeof(ALRANOR_MinimapMarker)))).ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(pNum);
         ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862=55f+ALRANOR_acfe362e7ac2c248b81b6f91841faf2de8e30d6e;
         // Storing the marker here is what makes the early return above take effect on later calls
         // for this slot.
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[pNum]=marker;
+        ALRANOR_PlayerRegistry.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[pNum]=marker;
         ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265=78;
     }
     private static void ALRANOR_ec985ef8c760604c00f18c414d85e72fac9b8014(System.Object first  , System.Object second  , System.Object third  , System.Object fourth  , System.Object fifth  )

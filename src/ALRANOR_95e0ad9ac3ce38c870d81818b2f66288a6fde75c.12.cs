@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using Boo.Lang.Runtime;
 
 [Serializable]
-public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour
+public partial class ALRANOR_HudBuilder : MonoBehaviour
 {
 	/// <summary>
 	/// Places each tracked minimap marker at its configured x/z and keeps it inside a box around
@@ -33,7 +33,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 		
 		// The minimap instance is tested first, so the later reads of its mapSnippetToggled and
 		// enlargedMinimap fields are never reached when it is missing.
-		if ( ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance && ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.mapSnippetToggled && !hideHud && ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e == 0 && ALRANOR_c2d0e4eee8610ae4032072c77cb6dd7dd48b40ef == 0 && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1 && !ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargedMinimap && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de )
+		if ( ALRANOR_MinimapControl.instance && ALRANOR_MinimapControl.instance.mapSnippetToggled && !hideHud && ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e == 0 && ALRANOR_c2d0e4eee8610ae4032072c77cb6dd7dd48b40ef == 0 && ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1 && !ALRANOR_MinimapControl.instance.enlargedMinimap && !ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && !ALRANOR_WorldMap.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de )
 		{
 			GUI.color = Colour_white100 ;
 			ALRANOR_2f42eccae3eac32da9e3296d2c0652fd7017c641 = ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a + ALRANOR_39ef2bafea3eb97a6b1d167d0a086813c1a45d43 ;
@@ -47,7 +47,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 			// Camera pixelRect is measured from the bottom-left corner, so this puts a square
 			// viewport 20 px in from the right and bottom edges. For example, with
 			// previousMinimapSize 200 on 1920 x 1080, the rect is (1700, 860, 200, 200).
-			ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.pixelRect = new Rect( Screen.width - ( ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.previousMinimapSize + 20f ), Screen.height - ( ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.previousMinimapSize + 20f ), ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.previousMinimapSize, ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.previousMinimapSize ) ;	
+			ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.pixelRect = new Rect( Screen.width - ( ALRANOR_MinimapControl.instance.previousMinimapSize + 20f ), Screen.height - ( ALRANOR_MinimapControl.instance.previousMinimapSize + 20f ), ALRANOR_MinimapControl.instance.previousMinimapSize, ALRANOR_MinimapControl.instance.previousMinimapSize ) ;	
 			ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95 = 97.25f;
 			// labelRight and labelBottom are the far edges of the 600 x 450 box. With the example
 			// above, x spans 645..1245 and y spans 270..720.

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System;
 
-public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour {
+public partial class ALRANOR_HudBuilder : MonoBehaviour {
     /// <summary>
     /// Changes only static fields and ignores all five parameters. Each branch reads fields that
     /// other methods also write, so the result depends on the order in which these methods have

@@ -15,7 +15,7 @@ using UnityScript.Lang;
 #pragma warning disable 1591
 #pragma warning disable 1634
 
-public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour {
+public partial class ALRANOR_HudBuilder : MonoBehaviour {
 	
 	/// <summary>
 	/// Draws one IMGUI row with the label on the left and a horizontal slider on the right, and
@@ -154,7 +154,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 			internal IEnumerator steps;
 			
 			public override bool MoveNext() {
-				if (steps == null) steps = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_e47ff92fbc9ad5d39f42b7cd9b2e4330ff92fc74();
+				if (steps == null) steps = ALRANOR_HudBuilder.ALRANOR_e47ff92fbc9ad5d39f42b7cd9b2e4330ff92fc74();
 				if (!steps.MoveNext()) return false;
 				return Yield(2, steps.Current as WaitForEndOfFrame);
 			}

@@ -2,7 +2,7 @@ using System;
 using Boo.Lang.Runtime;
 using UnityEngine;
 
-public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour
+public partial class ALRANOR_HudBuilder : MonoBehaviour
 {
     private static void ALRANOR_f34f66eaa9647486f6f370452fd3d8be95e72f7f(object first, object second, object third, object fourth, object fifth)
     {
@@ -58,7 +58,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             // The x position uses integer division before the float cast. For a 1280x720 screen
             // the label starts at x = 640 - 110 + 8 = 538 and y = 360 - 30 = 330. The rect is a
             // full screen wide, so a long caption is never clipped on the right.
-            GUI.Label(new Rect((float)(Screen.width / 2 - 110 + 8), (float)(Screen.height / 2 - 30), (float)Screen.width, (float)50), RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ed7c137bbe40ecfb9a6e3a8ec3d478273fa998c2f(), dots));
+            GUI.Label(new Rect((float)(Screen.width / 2 - 110 + 8), (float)(Screen.height / 2 - 30), (float)Screen.width, (float)50), RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_ed7c137bbe40ecfb9a6e3a8ec3d478273fa998c2f(), dots));
             ALRANOR_2f42eccae3eac32da9e3296d2c0652fd7017c641 = (int)columnValue;
             GUI.skin.label.alignment = TextAnchor.MiddleCenter;
             ALRANOR_3b036d74b8c0dbb661735b98271c044ffc38ba3c = (int)extraValue;
@@ -93,7 +93,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             if ((bool)player && (bool)player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = (float)99999;
             ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6();
             ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 = 1 - ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3;
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 1);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 1);
             ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 = (int)(55.25F - ALRANOR_2f42eccae3eac32da9e3296d2c0652fd7017c641);
             // Setting the guard here makes the freeze, the call before it and the other steps in
             // this block run only once per arming.
@@ -156,42 +156,42 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             // the dots grow to the right without shifting it. The two parseInt calls must stay
             // identical to the ones in the label below, or the measured and drawn text will
             // differ.
-            Vector2 labelSize = GUI.skin.label.CalcSize(new GUIContent(RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_36202999bdcc7569453ecfbea77d5d07e3cac749f(), ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_478249f8291ea6cfb9661cbe8fd459c3ef6936c7(
-                        UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f())),
-                        UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef()))))));
+            Vector2 labelSize = GUI.skin.label.CalcSize(new GUIContent(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_36202999bdcc7569453ecfbea77d5d07e3cac749f(), ALRANOR_WorldMap.ALRANOR_478249f8291ea6cfb9661cbe8fd459c3ef6936c7(
+                        UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f())),
+                        UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef()))))));
             GUI.skin.label.alignment = TextAnchor.MiddleLeft;
             ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 = (int)(24.5F - ALRANOR_db87a7fc5ae89cbe121a40aded8f7d0d25b1a5e6);
             // x = width/2 - measured width/2. For example, on a 1280-wide screen a 200-pixel
             // caption starts at x = 540.
-            GUI.Label(new Rect(Screen.width / 2 - labelSize.x / 2, (float)(Screen.height / 2 - 30), (float)Screen.width, (float)50), RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_36202999bdcc7569453ecfbea77d5d07e3cac749f(), ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_478249f8291ea6cfb9661cbe8fd459c3ef6936c7(
-                        UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f())),
-                        UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef())))),
+            GUI.Label(new Rect(Screen.width / 2 - labelSize.x / 2, (float)(Screen.height / 2 - 30), (float)Screen.width, (float)50), RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_36202999bdcc7569453ecfbea77d5d07e3cac749f(), ALRANOR_WorldMap.ALRANOR_478249f8291ea6cfb9661cbe8fd459c3ef6936c7(
+                        UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f())),
+                        UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef())))),
                 dots));
             ALRANOR_8ee24a17cfaddd10acdb9c05f16fa67467840dc4 = (int)(41F + ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f);
             // Restores the shared skin alignment changed above, for the same reason as in the
             // loading screen.
             GUI.skin.label.alignment = TextAnchor.MiddleCenter;
             ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 = 104.5F;
-            if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1)
+            if (ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1)
             {
                 // The mode name is lower-cased so the later comparisons with the mode names do not
                 // depend on case.
-                string modeName = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c46226d04e05b2198ebc68237f5d841f38a07c1bf()).ToLower();
+                string modeName = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_c46226d04e05b2198ebc68237f5d841f38a07c1bf()).ToLower();
                 // The session name is the private instance name, then the first value, "_", then
                 // the second value. With "room", "3" and "2" it becomes "room3_2".
-                MPScript.MPGameName = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.privateInstanceName, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f())), "_"), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef()));
+                MPScript.MPGameName = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.privateInstanceName, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f())), "_"), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef()));
                 // A third part is added only when it parses to a number above zero and the flag is
                 // false. With third part "1" the name above becomes "room3_2_1".
-                if (UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f())) > 0 && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330) MPScript.MPGameName = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.privateInstanceName, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f())), "_"), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef())), "_"),
-                        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f()));
+                if (UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f())) > 0 && !ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330) MPScript.MPGameName = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.privateInstanceName, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f())), "_"), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef())), "_"),
+                        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f()));
                 // This step runs only when the flag is false and a private instance keyword is
                 // set. It combines the keyword with the session name that is stored on the
                 // multiplayer object.
-                if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330) if (modeName != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e152dca73ffbf54590f4c7f9be502cfb04412e57f() || modeName != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b8a99bb3ce890f132c20c3fe4c0deb4d0c68765df()) if (!string.IsNullOrEmpty(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.privateInstanceKeyword)) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.MPGameName = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.privateInstanceKeyword, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.MPGameName);
+                if (!ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330) if (modeName != ALRANOR_StringTable.ALRANOR_e152dca73ffbf54590f4c7f9be502cfb04412e57f() || modeName != ALRANOR_StringTable.ALRANOR_b8a99bb3ce890f132c20c3fe4c0deb4d0c68765df()) if (!string.IsNullOrEmpty(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.privateInstanceKeyword)) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.MPGameName = ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.privateInstanceKeyword, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.MPGameName);
                 // This runs after the keyword step, so the "t" is applied to the name that step
                 // produced.
-                if (ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ALRANOR_168ff36e1dfd489ab96371080fb80f560b2073cf()) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.MPGameName = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.MPGameName, "t");
-                if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330) if (modeName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e152dca73ffbf54590f4c7f9be502cfb04412e57f() || modeName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b8a99bb3ce890f132c20c3fe4c0deb4d0c68765df())
+                if (ALRANOR_ServerSettings.ALRANOR_168ff36e1dfd489ab96371080fb80f560b2073cf()) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.MPGameName = ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.MPGameName, "t");
+                if (!ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330) if (modeName == ALRANOR_StringTable.ALRANOR_e152dca73ffbf54590f4c7f9be502cfb04412e57f() || modeName == ALRANOR_StringTable.ALRANOR_b8a99bb3ce890f132c20c3fe4c0deb4d0c68765df())
                 {
                     // The single-player setting is kept in two places, on this class and on
                     // MPScript. Both are set together so code reading either copy sees the same
@@ -199,26 +199,26 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
                     singlePlayerOn = true;
                     ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819 = (int)singleValue;
                     MPScript.singlePlayerOn = true;
-                    ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e8cb60ec8e9b30be5894a2b21fc38a319a8e5149f(), singlePlayerOn);
+                    ALRANOR_PrefsUtility.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(ALRANOR_StringTable.ALRANOR_e8cb60ec8e9b30be5894a2b21fc38a319a8e5149f(), singlePlayerOn);
                     ALRANOR_ab65c97ca388226fde8527c325c5d1c0837fc39f = (int)(ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 + ALRANOR_59082e879a971fd051abe5e3845914023feb17fc);
                 }
                 // The full game name, its time value and the instance-follow value are read only
                 // in multiplayer. Single-player skips them and shows a yellow notice instead.
                 if (!singlePlayerOn)
                 {
-                    MPScript.MPFullGameName = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_98130993034e785e4a578ee013618f596b85d8d5(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_448fc29df32542a3893c93541a73bef81b168b29f(), false);
+                    MPScript.MPFullGameName = ALRANOR_PrefsUtility.ALRANOR_98130993034e785e4a578ee013618f596b85d8d5(ALRANOR_StringTable.ALRANOR_448fc29df32542a3893c93541a73bef81b168b29f(), false);
                     ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 = (int)resetValue;
-                    MPScript.MPFullGameNameTime = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_98130993034e785e4a578ee013618f596b85d8d5(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c23cab58ef809da7f7212389591bbdf6a8020aef(), false);
+                    MPScript.MPFullGameNameTime = ALRANOR_PrefsUtility.ALRANOR_98130993034e785e4a578ee013618f596b85d8d5(ALRANOR_StringTable.ALRANOR_2c23cab58ef809da7f7212389591bbdf6a8020aef(), false);
                     ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680 = ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 + ALRANOR_2787789fb7daef3d5870db98feb4e212b431547a;
-                    MPScript.MPInstanceFollow = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_98130993034e785e4a578ee013618f596b85d8d5(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1435275652b31236a82ed5c588204add9243aceef(), false);
+                    MPScript.MPInstanceFollow = ALRANOR_PrefsUtility.ALRANOR_98130993034e785e4a578ee013618f596b85d8d5(ALRANOR_StringTable.ALRANOR_1435275652b31236a82ed5c588204add9243aceef(), false);
                     ALRANOR_2787789fb7daef3d5870db98feb4e212b431547a = 38;
-                    ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ALRANOR_acc8ff6100e1a01c132f12245c3e1d923bbb0ccc();
+                    ALRANOR_ServerSettings.ALRANOR_acc8ff6100e1a01c132f12245c3e1d923bbb0ccc();
                     ALRANOR_cc07d470af654a5210bad0cbd9152259df49425b = (int)(29 - ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f);
                 }
-                else ALRANOR_245dfc00683ead68303a0b0f0b4352228dc40f5f((object)string.Empty, (object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9921ef8e1f95dd7777a037f90633b3c512f86481f(), Color.yellow);
+                else ALRANOR_245dfc00683ead68303a0b0f0b4352228dc40f5f((object)string.Empty, (object)ALRANOR_StringTable.ALRANOR_9921ef8e1f95dd7777a037f90633b3c512f86481f(), Color.yellow);
                 // The instance is compared with null through UnityEngine.Object, which also counts
                 // a destroyed object as null. This prevents a call on a destroyed component.
-                if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 == expectedFlag && (UnityEngine.Object)ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.instance != (UnityEngine.Object)null)
+                if (ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 == expectedFlag && (UnityEngine.Object)ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.instance != (UnityEngine.Object)null)
                 {
                     ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.instance.ALRANOR_92792aa7215d244faca320e2b1dd70d269406c67();
                     ALRANOR_e45bf7dfd517df3c271730516c6e6ed3cbf55471 = ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3 + ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680;
@@ -235,7 +235,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
                 // release that matches the freeze.
                 if ((bool)player) player.GetComponent<Rigidbody>().isKinematic = false;
                 // The follow-up step runs only when this setting is 0.
-                if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 0) ALRANOR_e615d7054a610b2537e78671999596b4489f56c6();
+                if (ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 0) ALRANOR_e615d7054a610b2537e78671999596b4489f56c6();
             }
         }
     }
@@ -265,8 +265,8 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     public static void ALRANOR_e615d7054a610b2537e78671999596b4489f56c6()
     {
         ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add = 1;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_0932cccb3b1e1e50db2d929838e00a2411456280(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f(), false);
-        ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e = 1 - ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e;
+        ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = ALRANOR_PrefsUtility.ALRANOR_0932cccb3b1e1e50db2d929838e00a2411456280(ALRANOR_StringTable.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f(), false);
+        ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e = 1 - ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e;
         ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862 = ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3 + ALRANOR_2f42eccae3eac32da9e3296d2c0652fd7017c641;
     }
 

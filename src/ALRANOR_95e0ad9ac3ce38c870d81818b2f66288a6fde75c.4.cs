@@ -1,4 +1,4 @@
-public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
     /// <summary>
     /// Works out, from stored values, how many inventory and container slots are free and what
     /// share of all slots that is. It also decides whether the picked item can still be placed. The
@@ -15,34 +15,34 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
         string f = string.Empty;
         // The picked item's string and its quantity are read once here. The stacking checks below
         // compare each slot's string against this value for an exact match.
-        string selectString = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4e9480461f29ff051f49a5020ab1c87c99bed2d6f());
-        int selectID = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_cd937dd74584adda7d459afcee316d08ca400dfbf()));
+        string selectString = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_4e9480461f29ff051f49a5020ab1c87c99bed2d6f());
+        int selectID = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_cd937dd74584adda7d459afcee316d08ca400dfbf()));
         ALRANOR_e8b9e0f8a31ab1bdd4a134f0ae4b971248d5b9f3 = selectID;
-        string selectContainer = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b809f4eb4773b8c1639d82485d2dc9e2d72134fbf());
-        int selectContainerID = ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_3d393af5f3b915b85120c33493c7f0e3749bd96b(selectContainer);
+        string selectContainer = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_b809f4eb4773b8c1639d82485d2dc9e2d72134fbf());
+        int selectContainerID = ALRANOR_ItemTables.ALRANOR_3d393af5f3b915b85120c33493c7f0e3749bd96b(selectContainer);
         // A negative slot count for the container is treated as zero, so the container loops below
         // run no times.
-        int limit = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c383e5970aa1a366a4d73cebda17fc583a5dc763f()));
+        int limit = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_c383e5970aa1a366a4d73cebda17fc583a5dc763f()));
         if (limit < 0)
         {
             limit = 0;
         }
         // One specific selection clears the placement flag at once, whatever the slot contents.
-        if (selectString == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_32d090ee9bc6c6b1c18b06a63916e404706f6594f())
+        if (selectString == ALRANOR_StringTable.ALRANOR_32d090ee9bc6c6b1c18b06a63916e404706f6594f())
         {
             ALRANOR_d3bbe7aef474286771f033a01f5b37389246bdbb = 0;
         }
         int k;
         // The stacking check only runs when the selection contains the given marker. Other items
         // are counted for free slots only.
-        if (selectString.IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_edc14410b9f02d99897cb4d49c97637208ea7c55f()) > -1)
+        if (selectString.IndexOf(ALRANOR_StringTable.ALRANOR_edc14410b9f02d99897cb4d49c97637208ea7c55f()) > -1)
         {
             // This is the stack cap used when nothing overrides it, but the next lines always
             // replace it. int.Parse throws if the looked-up value is not a plain integer, so that
             // value must exist and be numeric for stackable items.
             int amount = 1600;
-            int holderToken = ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_fd3f9979c838d01534fab4430ebe5a7ff72ad642(selectString);
-            string holderSet = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9d4b01ed7277d6900640eda8de585216ab1c623cf(), holderToken.ToString(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d1361334ca56ea515220141c217e96b5ce7bf966f()));
+            int holderToken = ALRANOR_ItemTables.ALRANOR_fd3f9979c838d01534fab4430ebe5a7ff72ad642(selectString);
+            string holderSet = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_StringTable.ALRANOR_9d4b01ed7277d6900640eda8de585216ab1c623cf(), holderToken.ToString(), ALRANOR_StringTable.ALRANOR_d1361334ca56ea515220141c217e96b5ce7bf966f()));
             amount = int.Parse(holderSet);
             ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265 = ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339 + ALRANOR_acfe362e7ac2c248b81b6f91841faf2de8e30d6e;
             // The check runs only when the picked quantity is below the stack cap. A quantity at
@@ -52,11 +52,11 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                 k = 1;
                 // The bound is parsed again on every pass. The inventory slot count must stay
                 // fixed while this loop runs.
-                for (; k <= UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ddad4a860106923ee6b4a2aa189d12dd07e7930ff())); k++)
+                for (; k <= UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_ddad4a860106923ee6b4a2aa189d12dd07e7930ff())); k++)
                 {
-                    f = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a760e53991b49be372eb4e5e49fb9a74eb301220f(), k), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9f8a7085a4d2a1aca2bbe74e73177d68d982705ff()));
+                    f = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_a760e53991b49be372eb4e5e49fb9a74eb301220f(), k), ALRANOR_StringTable.ALRANOR_9f8a7085a4d2a1aca2bbe74e73177d68d982705ff()));
                     ALRANOR_a0be389e50d0f7d8e855be76afe223ac70e94d88 = ALRANOR_8ee24a17cfaddd10acdb9c05f16fa67467840dc4 + ALRANOR_cc07d470af654a5210bad0cbd9152259df49425b;
-                    int check = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a760e53991b49be372eb4e5e49fb9a74eb301220f(), k), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_17e2a2658b3d9def0fa14b82362079f4e79ddf51f())));
+                    int check = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_a760e53991b49be372eb4e5e49fb9a74eb301220f(), k), ALRANOR_StringTable.ALRANOR_17e2a2658b3d9def0fa14b82362079f4e79ddf51f())));
                     ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680 = (int)(39f - ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393);
                     // A slot only takes part if it holds the same item and is not yet full. Its
                     // remaining room is taken off the quantity still to place. Example: cap 100,
@@ -74,9 +74,9 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                     k = 1;
                     for (; k <= limit; k++)
                     {
-                        f = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b809f4eb4773b8c1639d82485d2dc9e2d72134fbf(), k), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9f8a7085a4d2a1aca2bbe74e73177d68d982705ff()));
+                        f = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_b809f4eb4773b8c1639d82485d2dc9e2d72134fbf(), k), ALRANOR_StringTable.ALRANOR_9f8a7085a4d2a1aca2bbe74e73177d68d982705ff()));
                         ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 = 99f;
-                        int check2 = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b809f4eb4773b8c1639d82485d2dc9e2d72134fbf(), k), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_17e2a2658b3d9def0fa14b82362079f4e79ddf51f())));
+                        int check2 = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_b809f4eb4773b8c1639d82485d2dc9e2d72134fbf(), k), ALRANOR_StringTable.ALRANOR_17e2a2658b3d9def0fa14b82362079f4e79ddf51f())));
                         ALRANOR_825573c0fdc7afb5eb9e6414c9075107e67c3296 = (int)y;
                         if (f == selectString && check2 < amount)
                         {
@@ -95,9 +95,9 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
         // This counts free inventory slots. A slot is free when its stored value is empty or
         // equals -1.
         k = 1;
-        for (; k <= UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ddad4a860106923ee6b4a2aa189d12dd07e7930ff())); k++)
+        for (; k <= UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_ddad4a860106923ee6b4a2aa189d12dd07e7930ff())); k++)
         {
-            f = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a760e53991b49be372eb4e5e49fb9a74eb301220f(), k), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9f8a7085a4d2a1aca2bbe74e73177d68d982705ff()));
+            f = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_a760e53991b49be372eb4e5e49fb9a74eb301220f(), k), ALRANOR_StringTable.ALRANOR_9f8a7085a4d2a1aca2bbe74e73177d68d982705ff()));
             ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862 = 87.5f;
             // The -1 test goes through Boo's equality operator on objects, so it depends on that
             // runtime comparing a string with the number.
@@ -114,9 +114,9 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
             k = 1;
             for (; k <= limit; k++)
             {
-                f = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b809f4eb4773b8c1639d82485d2dc9e2d72134fbf(), k), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9f8a7085a4d2a1aca2bbe74e73177d68d982705ff()));
+                f = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_b809f4eb4773b8c1639d82485d2dc9e2d72134fbf(), k), ALRANOR_StringTable.ALRANOR_9f8a7085a4d2a1aca2bbe74e73177d68d982705ff()));
                 ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 = 36.5f;
-                if (f == string.Empty || f == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf())
+                if (f == string.Empty || f == ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf())
                 {
                     j++;
                     ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862 += ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a;
@@ -130,7 +130,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
         ALRANOR_e025315590aadc74f57073793f08a5f395561abb = -36;
         // Total capacity is the inventory slot count plus the container limit. The limit is
         // already clamped to zero or more.
-        ALRANOR_2c0c8c73332456e178c8718bc346b4a7ad3fd9a9 = (int)(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ddad4a860106923ee6b4a2aa189d12dd07e7930ff())) + limit);
+        ALRANOR_2c0c8c73332456e178c8718bc346b4a7ad3fd9a9 = (int)(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_ddad4a860106923ee6b4a2aa189d12dd07e7930ff())) + limit);
         ALRANOR_a0be389e50d0f7d8e855be76afe223ac70e94d88 = (int)tes;
         ALRANOR_114bb4ffa644b4265eb83240c914c30decc65d4f = ALRANOR_2c0c8c73332456e178c8718bc346b4a7ad3fd9a9.ToString();
         ALRANOR_a0be389e50d0f7d8e855be76afe223ac70e94d88 = (int)(ALRANOR_5ca1fccb20fbd78f5e65b46ed1e3630673247784 - ALRANOR_e2d82df00b6d55585e0d3ecca6c3d552d3099829);
@@ -174,9 +174,9 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
         int j = 0;
         string f = string.Empty;
         int k = 1;
-        for (; k <= UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ddad4a860106923ee6b4a2aa189d12dd07e7930ff())); k++)
+        for (; k <= UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_ddad4a860106923ee6b4a2aa189d12dd07e7930ff())); k++)
         {
-            f = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a760e53991b49be372eb4e5e49fb9a74eb301220f(), k), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9f8a7085a4d2a1aca2bbe74e73177d68d982705ff()));
+            f = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_a760e53991b49be372eb4e5e49fb9a74eb301220f(), k), ALRANOR_StringTable.ALRANOR_9f8a7085a4d2a1aca2bbe74e73177d68d982705ff()));
             ALRANOR_db87a7fc5ae89cbe121a40aded8f7d0d25b1a5e6 = ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339 - ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3;
             // Same free-slot rule as the inventory count in the method above: an empty value or
             // -1.
@@ -186,9 +186,9 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                 ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 = (int)t;
             }
         }
-        string selectContainer = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b809f4eb4773b8c1639d82485d2dc9e2d72134fbf());
-        int selectContainerID = ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_3d393af5f3b915b85120c33493c7f0e3749bd96b(selectContainer);
-        int limit = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c383e5970aa1a366a4d73cebda17fc583a5dc763f()));
+        string selectContainer = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_b809f4eb4773b8c1639d82485d2dc9e2d72134fbf());
+        int selectContainerID = ALRANOR_ItemTables.ALRANOR_3d393af5f3b915b85120c33493c7f0e3749bd96b(selectContainer);
+        int limit = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_c383e5970aa1a366a4d73cebda17fc583a5dc763f()));
         // A negative limit is clamped so the container loop cannot run and the total capacity does
         // not shrink.
         if (limit < 0)
@@ -200,11 +200,11 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
             k = 1;
             for (; k <= limit; k++)
             {
-                f = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b809f4eb4773b8c1639d82485d2dc9e2d72134fbf(), k), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9f8a7085a4d2a1aca2bbe74e73177d68d982705ff()));
+                f = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_b809f4eb4773b8c1639d82485d2dc9e2d72134fbf(), k), ALRANOR_StringTable.ALRANOR_9f8a7085a4d2a1aca2bbe74e73177d68d982705ff()));
                 ALRANOR_e025315590aadc74f57073793f08a5f395561abb = (int)u;
                 // Same free-slot rule as the container count in the method above: empty or the
                 // marker value.
-                if (f == string.Empty || f == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf())
+                if (f == string.Empty || f == ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf())
                 {
                     j++;
                     ALRANOR_2787789fb7daef3d5870db98feb4e212b431547a = 116;
@@ -217,7 +217,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
         ALRANOR_acfe362e7ac2c248b81b6f91841faf2de8e30d6e = ALRANOR_b1433bcf90b5d6edc3eadab7602943cfbba92a5d + ALRANOR_c4c08a1e95a7891b0debef39d2d17666eab4a5db;
         // Total capacity is inventory slots plus the clamped container limit. The percentage below
         // divides by this total.
-        ALRANOR_2c0c8c73332456e178c8718bc346b4a7ad3fd9a9 = (int)(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ddad4a860106923ee6b4a2aa189d12dd07e7930ff())) + limit);
+        ALRANOR_2c0c8c73332456e178c8718bc346b4a7ad3fd9a9 = (int)(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_ddad4a860106923ee6b4a2aa189d12dd07e7930ff())) + limit);
         ALRANOR_ab65c97ca388226fde8527c325c5d1c0837fc39f = (int)(ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a - ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95);
         ALRANOR_114bb4ffa644b4265eb83240c914c30decc65d4f = ALRANOR_2c0c8c73332456e178c8718bc346b4a7ad3fd9a9.ToString();
         ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a = ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 - ALRANOR_e025315590aadc74f57073793f08a5f395561abb;
@@ -265,9 +265,9 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
         ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6();
         ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819 = ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339 + ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5;
         // The message call runs only when both of these flags are false.
-        if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de)
+        if (!ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && !ALRANOR_WorldMap.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de)
         {
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 1);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 1);
         }
         // Setting the dialog flag here makes the drawing method below show the dialog on its next
         // GUI pass.
@@ -302,7 +302,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
         {
             // The box is 300 by 200, centred on screen. The label and buttons below are placed
             // from the same centre so they line up with it.
-            UnityEngine.GUI.Box(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2 - 150), (float)(UnityEngine.Screen.height / 2 - 100), (float)300, (float)200), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a3079cc759a86bb4e39827d437c32be9866fb821f());
+            UnityEngine.GUI.Box(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2 - 150), (float)(UnityEngine.Screen.height / 2 - 100), (float)300, (float)200), ALRANOR_StringTable.ALRANOR_a3079cc759a86bb4e39827d437c32be9866fb821f());
             UnityEngine.GUI.Label(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2 - 130), (float)(UnityEngine.Screen.height / 2 - 80), (float)260, (float)100), "In order to open your inventory you must first set your browser to allow popups from 'portal.example'. Once you have done this click the 'Retry' button below. \n\nIf you get still this message you may need to reload/refresh the page before the changes take effect.");
             ALRANOR_3b036d74b8c0dbb661735b98271c044ffc38ba3c = (int)(6.25f + ALRANOR_acfe362e7ac2c248b81b6f91841faf2de8e30d6e);
             // After cancel sets this flag to 1, both buttons draw greyed out. Their click branches
@@ -313,7 +313,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
             }
             // Retry can come from a click or from a named input button. Either one repeats the
             // open attempt.
-            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2 - 150 + 35), (float)(UnityEngine.Screen.height / 2 - 100 + 140), (float)100, (float)40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_970f48b1987479e52b6c6725d109f35d1245c1c6f()) || UnityEngine.Input.GetButtonDown(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1d05c8d7a6d05d286413fc1ebd756d7b8f9f8250f()))
+            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2 - 150 + 35), (float)(UnityEngine.Screen.height / 2 - 100 + 140), (float)100, (float)40), ALRANOR_StringTable.ALRANOR_970f48b1987479e52b6c6725d109f35d1245c1c6f()) || UnityEngine.Input.GetButtonDown(ALRANOR_StringTable.ALRANOR_1d05c8d7a6d05d286413fc1ebd756d7b8f9f8250f()))
             {
                 if (ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a==0)
                 {
@@ -324,7 +324,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
             }
             // Cancel closes through the other component and latches the flag to 1, so the dialog
             // stays inert from then on.
-            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2 - 150 + 300 - 135), (float)(UnityEngine.Screen.height / 2 - 100 + 140), (float)100, (float)40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_95a125fbcab9113c7a7015ff32bac5c5465fce24f()) || UnityEngine.Input.GetButtonDown(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6f9e62234927037316073900c851230af50f6697f()))
+            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2 - 150 + 300 - 135), (float)(UnityEngine.Screen.height / 2 - 100 + 140), (float)100, (float)40), ALRANOR_StringTable.ALRANOR_95a125fbcab9113c7a7015ff32bac5c5465fce24f()) || UnityEngine.Input.GetButtonDown(ALRANOR_StringTable.ALRANOR_6f9e62234927037316073900c851230af50f6697f()))
             {
                 if (ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a==0)
                 {
@@ -339,7 +339,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
             ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680 = 85;
             // The same two-flag condition as when opening decides whether the extra call runs on
             // every GUI pass.
-            if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de)
+            if (!ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && !ALRANOR_WorldMap.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de)
             {
                 ALRANOR_d2acfef21a06646b36cec5fdd13d9c3a4b657eec();
             }

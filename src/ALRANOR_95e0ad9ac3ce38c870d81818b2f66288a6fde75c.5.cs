@@ -4,7 +4,7 @@ using UnityEngine;
 
 using UnityScript.Lang;
 
-public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour
+public partial class ALRANOR_HudBuilder : MonoBehaviour
 {
     /// <summary>
     /// Draws the minimap overlay: a position icon and an expand icon, each with a hover tooltip.
@@ -14,18 +14,18 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     {
         // Any one of these conditions suppresses the whole overlay, including the null check on
         // the minimap instance, which every later line dereferences.
-        if (hideHud || !ALRANOR_82987a439d21942f905f8ee4bd1c3927182128a8 || ALRANOR_06b667e37ec5ea0048a99956c41416f8ed43218f || ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance == null)
+        if (hideHud || !ALRANOR_82987a439d21942f905f8ee4bd1c3927182128a8 || ALRANOR_06b667e37ec5ea0048a99956c41416f8ed43218f || ALRANOR_MinimapControl.instance == null)
             return; // Don't draw anything when the option is turned off
 
         // The icons are laid out from the minimap's current size unless the snippet case below
         // swaps in the earlier size.
-        float instanceSize = ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize;
+        float instanceSize = ALRANOR_MinimapControl.instance.minimapSize;
 
         // While the snippet is toggled and the map is not enlarged, the previous size is used so
         // the icons stay where they were before the snippet changed the minimap size.
-        if(ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.mapSnippetToggled && !ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargedMinimap)
+        if(ALRANOR_MinimapControl.instance.mapSnippetToggled && !ALRANOR_MinimapControl.instance.enlargedMinimap)
         {
-            instanceSize = ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.previousMinimapSize;
+            instanceSize = ALRANOR_MinimapControl.instance.previousMinimapSize;
             ALRANOR_ab65c97ca388226fde8527c325c5d1c0837fc39f = ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 + ALRANOR_62f074c2eeee0c6ad7fc0c6accc17ed7893fdaed;
         }
 
@@ -46,13 +46,13 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         Rect positionRect = new Rect(Screen.width-(instanceSize+75), 18, UnityBuiltins.parseFloat(ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482.width/2), UnityBuiltins.parseFloat(ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482.height/2));
         // When enlarged, the icon sits above the centered minimap, 60 px over its top edge and
         // aligned with its left edge.
-        if(ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargedMinimap)
+        if(ALRANOR_MinimapControl.instance.enlargedMinimap)
             positionRect = new Rect(Screen.width/2-instanceSize/2, Screen.height/2-instanceSize/2-60, UnityBuiltins.parseFloat(ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482.width/2), UnityBuiltins.parseFloat(ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482.height/2));
         GUI.DrawTexture(positionRect, ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482);
         // The hover test uses the same rect as the drawn texture, so any change to the placement
         // above also moves the hover area.
         if(positionRect.Contains(Event.current.mousePosition))
-            if(ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 || ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargedMinimap)
+            if(ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 || ALRANOR_MinimapControl.instance.enlargedMinimap)
             {
                 // A tooltip is shown only when the other flag is set or the map is enlarged;
                 // hovering alone is not enough.
@@ -72,7 +72,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 
             // Drawing the Tooltip
             GUI.Box(tooltipRect, string.Empty);
-            GUI.Label(tooltipRect2, ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_b3ddd18f6ed8db6ea6742480dc1ebc878c232321(), myLabel);
+            GUI.Label(tooltipRect2, ALRANOR_WeatherSystem.ALRANOR_b3ddd18f6ed8db6ea6742480dc1ebc878c232321(), myLabel);
             ALRANOR_acfe362e7ac2c248b81b6f91841faf2de8e30d6e = 16;
         }
 
@@ -87,11 +87,11 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         positionRect = new Rect(Screen.width-(instanceSize+75), 63, UnityBuiltins.parseFloat(ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409.width/2), UnityBuiltins.parseFloat(ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409.height/2));
         // When enlarged, the expand icon sits 40 px right of the position icon on the same row
         // above the centered minimap.
-        if(ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargedMinimap)
+        if(ALRANOR_MinimapControl.instance.enlargedMinimap)
             positionRect = new Rect(Screen.width/2-instanceSize/2+40, Screen.height/2-instanceSize/2-60, UnityBuiltins.parseFloat(ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409.width/2), UnityBuiltins.parseFloat(ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409.height/2));
         GUI.DrawTexture(positionRect, ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409);
         if(positionRect.Contains(Event.current.mousePosition))
-            if(ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 || ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargedMinimap)
+            if(ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 || ALRANOR_MinimapControl.instance.enlargedMinimap)
             {
                 drawTooltip = true;
                 ALRANOR_b1433bcf90b5d6edc3eadab7602943cfbba92a5d = 54f;
@@ -104,7 +104,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 
             // Drawing the Tooltip
             GUI.Box(tooltipRect, string.Empty);
-            GUI.Label(tooltipRect2, ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_5b787a1fddf16ef8014842f93b089bf399790109(), myLabel);
+            GUI.Label(tooltipRect2, ALRANOR_WeatherSystem.ALRANOR_5b787a1fddf16ef8014842f93b089bf399790109(), myLabel);
             ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 = 35.5f - ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560;
         }
     }

@@ -1,4 +1,4 @@
-public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
     public static void ALRANOR_245dfc00683ead68303a0b0f0b4352228dc40f5f(object name, object message, UnityEngine.Color color, bool flagged) {
         int rank = 0;
         int prefixed = 0;
@@ -6,7 +6,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
             int found = 0;
             // Only the first matching occupied slot of the 20 is used; the loop breaks as soon as
             // a sender name matches.
-            for (int slot = 0; slot < 20; slot++) if ((bool)(UnityEngine.Object)ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot] && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[slot].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78, name)) {
+            for (int slot = 0; slot < 20; slot++) if ((bool)(UnityEngine.Object)ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot] && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[slot].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78, name)) {
                 rank = (int)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_fbf1df7799c41f32d9591c810276d330667eddf3[slot]);
                 int bubbleSlot = slot;
                 object bubbleText = message;
@@ -18,8 +18,8 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
             }
             // Reached only when no other slot matched; the comparison ignores case, and the bubble
             // for this sender always goes to slot 0.
-            if (found == 0 && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.Invoke(name, "ToLower", new object[0], typeof(UnityEngine.MonoBehaviour)), ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f()).ToLower())) {
-                ALRANOR_ceb481c88668f121fbee7d877fbfb41751143e5f = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ed6e830756ea111ae482ab2bf7ea15a2d34eb452f());
+            if (found == 0 && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.Invoke(name, "ToLower", new object[0], typeof(UnityEngine.MonoBehaviour)), ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f()).ToLower())) {
+                ALRANOR_ceb481c88668f121fbee7d877fbfb41751143e5f = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_ed6e830756ea111ae482ab2bf7ea15a2d34eb452f());
                 // Rank is 1 only when the stored value is exactly the string "1"; any other value
                 // leaves rank at 0.
                 if (ALRANOR_ceb481c88668f121fbee7d877fbfb41751143e5f == "1") {
@@ -40,7 +40,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
         if (prefixed == 1) {
             // The prefix is added to the name after the rank has been recorded, so the rank lookup
             // always used the plain name.
-            name = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c8e1239c1e0d3d6a8a11f370ddf2ab01b1dbd907f(), name);
+            name = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", ALRANOR_StringTable.ALRANOR_c8e1239c1e0d3d6a8a11f370ddf2ab01b1dbd907f(), name);
         }
         // The six parallel lists hold one entry per chat line and must stay index-aligned, so each
         // trim removes the oldest entry from all of them together; at 16 entries the oldest is
@@ -71,7 +71,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
         ALRANOR_2adeb823600126fe97abb722378264f4eecfa6a0.y = float.PositiveInfinity;
     }
     public static void ShowBubble(int slot, string message) {
-        ALRANOR_5840bfd4f5c071eb7a7b7bccbf06d24ed6b50b94[slot] = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_146197d7dff1eecc40895b0cb435a5950da1a1b5f(), message, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_146197d7dff1eecc40895b0cb435a5950da1a1b5f());
+        ALRANOR_5840bfd4f5c071eb7a7b7bccbf06d24ed6b50b94[slot] = ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_StringTable.ALRANOR_146197d7dff1eecc40895b0cb435a5950da1a1b5f(), message, ALRANOR_StringTable.ALRANOR_146197d7dff1eecc40895b0cb435a5950da1a1b5f());
         // Integer division happens before the cast, so Round has nothing to round: a 20-character
         // message gives 20 / 6 = 3, plus 4 = 7.
         ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[slot] = UnityEngine.Mathf.Round((float)(message.Length / 6)) + 4f;
@@ -82,7 +82,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
     }
     public static void DrawOverlays() {
         // Markers are drawn only on Repaint events, so layout and input passes do no drawing work.
-        if (ALRANOR_82987a439d21942f905f8ee4bd1c3927182128a8 && UnityEngine.Event.current.type == UnityEngine.EventType.Repaint && !(bool)(UnityEngine.Object)ALRANOR_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance) {
+        if (ALRANOR_82987a439d21942f905f8ee4bd1c3927182128a8 && UnityEngine.Event.current.type == UnityEngine.EventType.Repaint && !(bool)(UnityEngine.Object)ALRANOR_HUDManager.instance) {
             DrawMarkers();
             ALRANOR_e1254d8ad31312ced432d60e3d536fe4da15b410();
             ALRANOR_256bf2dc8d54001e97a772ad8f4036b26e83a099();
@@ -90,7 +90,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
         }
     }
     public static void DrawMarkers() {
-        UnityEngine.GUIStyle style = ALRANOR_b1e899b7dcd7a34ac4a381056e6ffaffaf465a5f(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_afce1522308dbf687887f44fd3292fec50be2945f());
+        UnityEngine.GUIStyle style = ALRANOR_b1e899b7dcd7a34ac4a381056e6ffaffaf465a5f(ALRANOR_StringTable.ALRANOR_afce1522308dbf687887f44fd3292fec50be2945f());
         UnityEngine.Color previousColor = UnityEngine.GUI.color;
         UnityEngine.GameObject target;
         float height;
@@ -106,7 +106,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                 height = 2.5f;
                 // Targets whose parent name contains the given text get a lower marker offset of 1
                 // instead of 2.5.
-                if (target.transform.parent != null && target.transform.parent.gameObject.name.IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5045a3d38d3ea82b549243427ee21d6ceafac2b9f()) > -1) height = 1f;
+                if (target.transform.parent != null && target.transform.parent.gameObject.name.IndexOf(ALRANOR_StringTable.ALRANOR_5045a3d38d3ea82b549243427ee21d6ceafac2b9f()) > -1) height = 1f;
                 screenPos = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position + new UnityEngine.Vector3(0f, height, 0f));
                 UnityScript.Lang.UnityRuntimeServices.Update(enumerator, target);
                 UnityEngine.GUI.color = UnityEngine.Color.white;

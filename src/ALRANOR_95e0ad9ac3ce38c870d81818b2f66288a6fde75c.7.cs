@@ -1,6 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
-public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour
+public partial class ALRANOR_HudBuilder : MonoBehaviour
 {
     static void ApplyDefaults(
         object arg0,

@@ -1,4 +1,4 @@
-public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
     public static void ALRANOR_924aaf640b5a17b5296477012fcd4fad3b0b1c23() {
         float seedA = 12.25f;
         float seedB = 40f;
@@ -8,18 +8,18 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
         // The help screen is drawn only while this flag equals 1. It is a 660 by 460 box centred
         // on screen, with a 640 by 400 image inside it.
         if (ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e == 1) {
-            UnityEngine.GUI.Box(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2 - 330), (float)(UnityEngine.Screen.height / 2 - 230), (float)660, (float)460), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6f6adbe884cfb539be99d31738abed8fd4f4d479f());
+            UnityEngine.GUI.Box(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2 - 330), (float)(UnityEngine.Screen.height / 2 - 230), (float)660, (float)460), ALRANOR_StringTable.ALRANOR_6f6adbe884cfb539be99d31738abed8fd4f4d479f());
             UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2 - 320), (float)(UnityEngine.Screen.height / 2 - 210), (float)640, (float)400), (UnityEngine.Texture)instructionsImage);
             ALRANOR_2f42eccae3eac32da9e3296d2c0652fd7017c641 = (int)seedA;
             // The close button sits 180 pixels below the centre. It only responds while the other
             // counter is 0.
-            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2 - 50), (float)(UnityEngine.Screen.height / 2 + 230 - 50), (float)100, (float)40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_666ac3b78b1f3bc245b4578f4994e06d03b14c73f()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) if (ALRANOR_ad8a89f339a81ad51c32c3ac6742c20573599d94) {
+            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2 - 50), (float)(UnityEngine.Screen.height / 2 + 230 - 50), (float)100, (float)40), ALRANOR_StringTable.ALRANOR_666ac3b78b1f3bc245b4578f4994e06d03b14c73f()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) if (ALRANOR_ad8a89f339a81ad51c32c3ac6742c20573599d94) {
                 ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
                 ALRANOR_803fcbb15b5a001b9922a4eb6e2227fb0bb3659f();
                 ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a = (int)seedB;
             } else {
-                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
-                ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f(), 1);
+                ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+                ALRANOR_PrefsUtility.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(ALRANOR_StringTable.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f(), 1);
                 ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 = 40 - ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339;
                 ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
                 ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 = 59 + ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a;
@@ -27,25 +27,25 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
             // GetKey stays true for as long as the key is held. The shared flag set below makes
             // closing happen once per press, and releasing every listed key clears it again.
             if (UnityEngine.Input.GetKey(UnityEngine.KeyCode.Escape) || UnityEngine.Input.GetKey(UnityEngine.KeyCode.F1)) {
-                if (!ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 && ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0) {
+                if (!ALRANOR_GlobalState.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 && ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0) {
                     if (ALRANOR_ad8a89f339a81ad51c32c3ac6742c20573599d94) {
                         ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
                         ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393 = (int)(9.75f - ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3);
                         ALRANOR_803fcbb15b5a001b9922a4eb6e2227fb0bb3659f();
                         ALRANOR_3cb2b883d071eef411ca87153d0c4bc5f816dcd7 = (int)seedC;
                     } else {
-                        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
-                        ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f(), 1);
+                        ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+                        ALRANOR_PrefsUtility.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(ALRANOR_StringTable.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f(), 1);
                         ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680 = (int)seedD;
                         ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
                         ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339 = 49 + ALRANOR_e025315590aadc74f57073793f08a5f395561abb;
                     }
-                    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = true;
+                    ALRANOR_GlobalState.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = true;
                     ALRANOR_825573c0fdc7afb5eb9e6414c9075107e67c3296 = (int)seedE;
                 }
-            } else ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
+            } else ALRANOR_GlobalState.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
             // This runs only when neither of these two flags is set.
-            if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de) ALRANOR_d2acfef21a06646b36cec5fdd13d9c3a4b657eec();
+            if (!ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && !ALRANOR_WorldMap.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de) ALRANOR_d2acfef21a06646b36cec5fdd13d9c3a4b657eec();
         }
     }
     private static void ALRANOR_ca587c204f1daf1131ce76f7e10d3796711fe92a(object value1, object value2, object value3, object value4, object value5) {
@@ -84,7 +84,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
         // The render target is built only once and reused on later captures. Changing the quality
         // setting after the first capture does not resize it.
         if (!(bool)(UnityEngine.Object)ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e) {
-            int quality = ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8;
+            int quality = ALRANOR_GraphicsSettings.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8;
             // Quality 4 and 3 give 1024 square, 2 and 1 give 512, and 0 gives 256. Any other value
             // falls back to 512.
             if (quality == 4) {
@@ -154,7 +154,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
         ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680 += ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393;
         UnityEngine.GameObject templight = new UnityEngine.GameObject();
         ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 = 76f;
-        templight.name = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7e54e57cfd200eb0575c32f6a1d1dfe24e69c5fef();
+        templight.name = ALRANOR_StringTable.ALRANOR_7e54e57cfd200eb0575c32f6a1d1dfe24e69c5fef();
         ALRANOR_3fd756169cc177fb3d0c656e46a1682d2f465c61 = (int)seed4;
         UnityEngine.Light tempLightComponent = templight.AddComponent<UnityEngine.Light>();
         UnityEngine.Vector3 lightPosition = templight.transform.position;
@@ -188,7 +188,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
         ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f = 98 - ALRANOR_3cb2b883d071eef411ca87153d0c4bc5f816dcd7;
         // The sun is turned off only if it is active right now. Its culling mask is copied so the
         // temporary light affects the same layers the sun did.
-        if (ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() && ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.activeSelf) {
+        if (ALRANOR_WeatherSystem.ALRANOR_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() && ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.activeSelf) {
             tempLightComponent.cullingMask = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.cullingMask;
             ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.SetActive(false);
         }
@@ -242,12 +242,12 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
         ALRANOR_3fd756169cc177fb3d0c656e46a1682d2f465c61 = 11 + ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680;
         UnityEngine.RenderTexture.active = previousActive;
         ALRANOR_59082e879a971fd051abe5e3845914023feb17fc = 26.25f;
-        if ((UnityEngine.Object)ALRANOR_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance != null) {
+        if ((UnityEngine.Object)ALRANOR_HUDManager.instance != null) {
             // The as-cast gives null when the Texture2D is not a RenderTexture. The RenderTexture
             // itself is handed over separately on the next call.
-            ALRANOR_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance.playerMinimapUI.minimapRenderTexture = (object)ALRANOR_8085cde5359cc411acbda0b18d965c7c7dd12829 as UnityEngine.RenderTexture;
+            ALRANOR_HUDManager.instance.playerMinimapUI.minimapRenderTexture = (object)ALRANOR_8085cde5359cc411acbda0b18d965c7c7dd12829 as UnityEngine.RenderTexture;
             ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 = (int)(26 - ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95);
-            ALRANOR_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance.playerMinimapUI.ALRANOR_49e94d744b126c5a045bfec18f691cc6fa504080(ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e);
+            ALRANOR_HUDManager.instance.playerMinimapUI.ALRANOR_49e94d744b126c5a045bfec18f691cc6fa504080(ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e);
             ALRANOR_cc07d470af654a5210bad0cbd9152259df49425b = (int)(ALRANOR_b1433bcf90b5d6edc3eadab7602943cfbba92a5d + ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393);
         }
         if ((bool)(UnityEngine.Object)ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f) {
@@ -263,14 +263,14 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
         // regardless of that state.
         if (playerLight) {
             playerLight.SetActive(wasEnabled);
-            if (ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0) {
+            if (ALRANOR_GraphicsSettings.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0) {
                 playerLight.SetActive(false);
                 ALRANOR_ab65c97ca388226fde8527c325c5d1c0837fc39f = (int)seed10;
             }
         }
         // The sun is re-enabled if it is now inactive, even when it was already off before the
         // capture began.
-        if (ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() && !ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.activeSelf) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.SetActive(true);
+        if (ALRANOR_WeatherSystem.ALRANOR_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() && !ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.activeSelf) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.SetActive(true);
     }
     private static void ALRANOR_7b7e5837fe74f1f480ce739d9a9d6a30e3910491(object value1, object value2, object value3, object value4, object value5) {
         float seed = -17.75f;

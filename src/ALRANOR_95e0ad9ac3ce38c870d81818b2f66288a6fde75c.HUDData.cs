@@ -3,7 +3,7 @@ using UnityEngine;
 // The HUD's data and draw steps that HUD (HUD.2.cs) calls under its readable names: the fog texture it hands
 // over, the menu, death, respawn and observer states, the screen centre and the layout. (Its crosshair is
 // DrawCrosshair's default ALRANOR_ec1b7d52; its pause menu the options panel's flag ALRANOR_43fe1b82.)
-public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour
+public partial class ALRANOR_HudBuilder : MonoBehaviour
 {
     [System.NonSerialized] public static Texture2D fogScreenOverlay;
     [System.NonSerialized] public static bool pixelLayoutInitialized, observerModeOn, isDead;

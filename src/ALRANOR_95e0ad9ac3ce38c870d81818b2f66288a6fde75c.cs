@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityScript;
 using UnityScript.Lang;
 
-public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour
+public partial class ALRANOR_HudBuilder : MonoBehaviour
 {
     /// <summary>
     /// All state here is static. Every instance of this component shares one copy, the values
@@ -109,7 +109,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     /// the error in a TypeInitializationException, and every later access to any static field of
     /// this class throws as well.
     /// </summary>
-    [System.NonSerialized] public static string ALRANOR_ceb481c88668f121fbee7d877fbfb41751143e5f = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf();
+    [System.NonSerialized] public static string ALRANOR_ceb481c88668f121fbee7d877fbfb41751143e5f = ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf();
     [System.NonSerialized] public static string ALRANOR_91d41af25341e4120fbf3e390e1336c2a8963ac1 = string.Empty;
     [System.NonSerialized] public static string ALRANOR_3dade9bcd76578878ac28607573948bc83943df7 = string.Empty;
     [System.NonSerialized] public static string ALRANOR_2e9e9b72cae4e8fd069836d2318471bce9daf2ed = string.Empty;
@@ -181,7 +181,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     [System.NonSerialized] public static Color Colour_status_gold = new Color(0.96f, 0.82f, 0.35f);
     [System.NonSerialized] public static float ALRANOR_1cf21c45240737558a000016f9fece15a8b4b10e = 1f;
     [System.NonSerialized] public static string ALRANOR_9c958d2812443272b23e6c122833ef801cb263a0 = string.Empty;
-    [System.NonSerialized] public static string ALRANOR_c24eb70908bb8cfaba21c823d29a169ed6ea3fff = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9c684545da7c80f4f3d098f57910e1a647f84bb4f();
+    [System.NonSerialized] public static string ALRANOR_c24eb70908bb8cfaba21c823d29a169ed6ea3fff = ALRANOR_StringTable.ALRANOR_9c684545da7c80f4f3d098f57910e1a647f84bb4f();
     [System.NonSerialized] public static string ALRANOR_d5692fad21a4e0bd2437682e2992515ae6150383 = "0";
     [System.NonSerialized] public static string ALRANOR_09539666e0d39c97e0650560d9866f5257da1c21 = string.Empty;
     [System.NonSerialized] public static string ALRANOR_114bb4ffa644b4265eb83240c914c30decc65d4f = "0";
@@ -194,14 +194,14 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     [System.NonSerialized] public static int ALRANOR_7437431033d5d476e07857f7eb1b76bfbcf336ee = 100;
     [System.NonSerialized] public static int ALRANOR_f593e7b351b8a1ef22f23f0aaa001c5190e9d143 = 100;
     [System.NonSerialized] public static int ALRANOR_7aee2d37fb7080248d51ec0a99d8220c0e423424 = 100;
-    [System.NonSerialized] public static string ALRANOR_911aed442568982218773dca1ad2b6e1c9f3b6e8 = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7ee93a6ce7a91e89d20426b1ee9c9e3d6e75df1f();
+    [System.NonSerialized] public static string ALRANOR_911aed442568982218773dca1ad2b6e1c9f3b6e8 = ALRANOR_StringTable.ALRANOR_a7ee93a6ce7a91e89d20426b1ee9c9e3d6e75df1f();
     [System.NonSerialized] public static float ALRANOR_c4ac12d300b5f1f4a0e94633e1f661a01aff6494 = 100f;
-    [System.NonSerialized] public static string ALRANOR_efe4a3344cd097ddb00299a7df868ec154817041 = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7ee93a6ce7a91e89d20426b1ee9c9e3d6e75df1f();
+    [System.NonSerialized] public static string ALRANOR_efe4a3344cd097ddb00299a7df868ec154817041 = ALRANOR_StringTable.ALRANOR_a7ee93a6ce7a91e89d20426b1ee9c9e3d6e75df1f();
     [System.NonSerialized] public static int ALRANOR_76dfabbf814b689afe7221a649a894cfb7d88525 = 100;
     [System.NonSerialized] public static int ALRANOR_9cd77dbba63bbb2912d9cfdfd181d47a597f89b1 = 100;
     [System.NonSerialized] public static string ALRANOR_267d34d335b6beddfda0c44cb4dce6a9a5358df0 = "0";
     [System.NonSerialized] public static int ALRANOR_85593471c2a2958faaf36f98cefc8d882637d755 = 100;
-    [System.NonSerialized] public static string ALRANOR_026b74c5222a1fb5c96e92f80d13f24c1180eb6b = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7ee93a6ce7a91e89d20426b1ee9c9e3d6e75df1f();
+    [System.NonSerialized] public static string ALRANOR_026b74c5222a1fb5c96e92f80d13f24c1180eb6b = ALRANOR_StringTable.ALRANOR_a7ee93a6ce7a91e89d20426b1ee9c9e3d6e75df1f();
     [System.NonSerialized] public static int ALRANOR_31a67e350267a50a23f86b8fc81acea522bc4a6f = 1;
     /// <summary>
     /// The lookup rule is the same here: a missing key read through the indexer throws. A texture
@@ -245,7 +245,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     /// equal to null. Check each entry before using it.
     /// </summary>
     [System.NonSerialized] public static List<GameObject> ALRANOR_28f90007c79afaa9269c77274b35ad56adf0e1c2 = new List<GameObject>();
-    [System.NonSerialized] public static List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> ALRANOR_9c4f1504700821d120eeb261c444a6885b8c1a80 = new List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+    [System.NonSerialized] public static List<ALRANOR_SearchBox> ALRANOR_9c4f1504700821d120eeb261c444a6885b8c1a80 = new List<ALRANOR_SearchBox>();
     [System.NonSerialized] public static string ALRANOR_74d683608ff15edaa2a8fd68cbb8ceed5a402832 = string.Empty;
     [System.NonSerialized] public static string ALRANOR_42e36f135cb7cafe2f165ee09992ab0ee1282626 = string.Empty;
     [System.NonSerialized] public static string ALRANOR_72be8246e4272668feadf9d2c4573db40fcb19f2 = string.Empty;
@@ -254,18 +254,18 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     [System.NonSerialized] public static string ALRANOR_f47ed54970139df115a0b2a3e4c9672d650707f1 = string.Empty;
     [System.NonSerialized] public static string ALRANOR_3e6cb0bd9e38d4a0f4973224c5f5a4d9bf60dd95 = string.Empty;
     [System.NonSerialized] private static float ALRANOR_ff806c04585efe086134aff6ef4056ed7cc2009c = 100f;
-    [System.NonSerialized] private static string ALRANOR_1bce6f6fb7bd829bc3417f1b4b068efb74267bb8 = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7ee93a6ce7a91e89d20426b1ee9c9e3d6e75df1f();
+    [System.NonSerialized] private static string ALRANOR_1bce6f6fb7bd829bc3417f1b4b068efb74267bb8 = ALRANOR_StringTable.ALRANOR_a7ee93a6ce7a91e89d20426b1ee9c9e3d6e75df1f();
     [System.NonSerialized] private static float ALRANOR_86d01945d812ab1a9e8153d945e5f6d456cfe739 = 100f;
-    [System.NonSerialized] private static string ALRANOR_7b8d64bd5e47e576f84cde91a65c607ec5870ec2 = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7ee93a6ce7a91e89d20426b1ee9c9e3d6e75df1f();
-    [System.NonSerialized] private static string ALRANOR_35e413a909c99d86b840716e8f5ddcbec958c826 = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7ee93a6ce7a91e89d20426b1ee9c9e3d6e75df1f();
+    [System.NonSerialized] private static string ALRANOR_7b8d64bd5e47e576f84cde91a65c607ec5870ec2 = ALRANOR_StringTable.ALRANOR_a7ee93a6ce7a91e89d20426b1ee9c9e3d6e75df1f();
+    [System.NonSerialized] private static string ALRANOR_35e413a909c99d86b840716e8f5ddcbec958c826 = ALRANOR_StringTable.ALRANOR_a7ee93a6ce7a91e89d20426b1ee9c9e3d6e75df1f();
     [System.NonSerialized] private static string ALRANOR_11f20bc4f1aee031a58034feff90dd9d1aab4f48 = "0";
     [System.NonSerialized] private static string ALRANOR_809eaa83fa61dac4d772555fba1cbdf5425e63dc = "0";
     [System.NonSerialized] private static string ALRANOR_2efa29b7de81da73f333dbd9a5db759d8c65f69c = "0";
     [System.NonSerialized] private static float ALRANOR_8c70398d1727debd516eb5acb2c0336a0003998d = 100f;
-    [System.NonSerialized] private static string ALRANOR_a57006c3475fe0cdfe09f2e228b109ed39555f3c = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7ee93a6ce7a91e89d20426b1ee9c9e3d6e75df1f();
+    [System.NonSerialized] private static string ALRANOR_a57006c3475fe0cdfe09f2e228b109ed39555f3c = ALRANOR_StringTable.ALRANOR_a7ee93a6ce7a91e89d20426b1ee9c9e3d6e75df1f();
     [System.NonSerialized] private static float ALRANOR_5df26b68039d6da002cba3d5fb86223f8b08673e = 100f;
-    [System.NonSerialized] private static string ALRANOR_e539b8790550a5cbdcfcdfb965e83e516afe3aee = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7ee93a6ce7a91e89d20426b1ee9c9e3d6e75df1f();
-    [System.NonSerialized] private static string ALRANOR_82f3f0d17489aa74536f875d8bb826df8e8e79ec = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7ee93a6ce7a91e89d20426b1ee9c9e3d6e75df1f();
+    [System.NonSerialized] private static string ALRANOR_e539b8790550a5cbdcfcdfb965e83e516afe3aee = ALRANOR_StringTable.ALRANOR_a7ee93a6ce7a91e89d20426b1ee9c9e3d6e75df1f();
+    [System.NonSerialized] private static string ALRANOR_82f3f0d17489aa74536f875d8bb826df8e8e79ec = ALRANOR_StringTable.ALRANOR_a7ee93a6ce7a91e89d20426b1ee9c9e3d6e75df1f();
     /// <summary>
     /// Color32 channels are bytes from 0 to 255. As a Color, each channel is divided by 255, so
     /// (20, 45, 95) is about (0.078, 0.176, 0.373). All eight entries have alpha 255, which is
@@ -276,7 +276,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     /// This table has ten entries, two more than the colour table above. The last two entries come
     /// from the same call.
     /// </summary>
-    [System.NonSerialized] private static string[] ALRANOR_0cdf2c2304cf54cf532b1ab05a4ad3fe3d09427b = new string[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b5c8fa47be9fd506dc88e3ea866569710754da82f(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_952c1d9080f68d80e76c1e0433e0b80a4afcc482f(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_310a1bf403cc2cbf8a51db88d887d9cb285e4c75f(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9bb3f5acc82a9c515d7831f52ffb55604fd4e724f(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7c81673d478e39e12681238c6654c82fdead5b8f(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e1f93a7235942695c8ccac33c6afd25ab3a119e6f(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b130e0f12b39bee1a8c798a6d7b7eade108a2cddf(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_89a5f86601a836d90d7c94a031b9418a531b2c03f(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_15e52ff1840b1aaa8ab42db200b63ed558cc50f6f(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_15e52ff1840b1aaa8ab42db200b63ed558cc50f6f() };
+    [System.NonSerialized] private static string[] ALRANOR_0cdf2c2304cf54cf532b1ab05a4ad3fe3d09427b = new string[] { ALRANOR_StringTable.ALRANOR_b5c8fa47be9fd506dc88e3ea866569710754da82f(), ALRANOR_StringTable.ALRANOR_952c1d9080f68d80e76c1e0433e0b80a4afcc482f(), ALRANOR_StringTable.ALRANOR_310a1bf403cc2cbf8a51db88d887d9cb285e4c75f(), ALRANOR_StringTable.ALRANOR_9bb3f5acc82a9c515d7831f52ffb55604fd4e724f(), ALRANOR_StringTable.ALRANOR_a7c81673d478e39e12681238c6654c82fdead5b8f(), ALRANOR_StringTable.ALRANOR_e1f93a7235942695c8ccac33c6afd25ab3a119e6f(), ALRANOR_StringTable.ALRANOR_b130e0f12b39bee1a8c798a6d7b7eade108a2cddf(), ALRANOR_StringTable.ALRANOR_89a5f86601a836d90d7c94a031b9418a531b2c03f(), ALRANOR_StringTable.ALRANOR_15e52ff1840b1aaa8ab42db200b63ed558cc50f6f(), ALRANOR_StringTable.ALRANOR_15e52ff1840b1aaa8ab42db200b63ed558cc50f6f() };
     /// <summary>
     /// As a Color this is about (0.235, 0.118, 0.353), opaque.
     /// </summary>
@@ -324,7 +324,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     // The area has settled and the player is let go: the freeze's hold and player 0's stored down state are cleared.
     public static void ALRANOR_afbb9b107e41bb2fb16a6907ac28815bac07779b() {
         ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 0);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 0);
     }
     public static void ALRANOR_2824301d40c44b614fcad21bd70d04d68830a893() {
     }
@@ -351,7 +351,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     }
     // The options panel's HUD toggle keeps its choice, as the backpack toggle does.
     public static void ALRANOR_fd2251090fdcc2d5b6ba76d9ce28cec044af1d97(bool hidden) {
-        ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(nameof(hideHud), hidden);
+        ALRANOR_PrefsUtility.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(nameof(hideHud), hidden);
     }
     // The options panel's gameplay toggle has already set its flag; nothing shows what else it does.
     public static void ALRANOR_3971c308e4c606836ebf284b04b4dfbd43147381(bool on) {

@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// State of Hud
 /// </summary>
-public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour {
+public partial class ALRANOR_HudBuilder : MonoBehaviour {
     /// <summary>
     /// Draws the minimap frame and its labels, then positions the minimap camera. It uses
     /// immediate-mode GUI, so it has to run from an OnGUI pass every frame; the layout is rebuilt
@@ -30,20 +30,20 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             ALRANOR_2f42eccae3eac32da9e3296d2c0652fd7017c641 = (int)fillerA;
             // Guard against a missing singleton; both branches below check instance for null
             // before reading any of its fields.
-            if (ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance != null && ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargedMinimap) {
+            if (ALRANOR_MinimapControl.instance != null && ALRANOR_MinimapControl.instance.enlargedMinimap) {
                 GUI.color = Color.white;
                 ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680 = (int)(ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265 - ALRANOR_cf948730b7cb82973d66dfa0684efe611648125d);
                 // Screens taller than 650 pixels get a box 70 pixels taller than the map instead
                 // of 30, which leaves room for the close button placed at height/2 + 255.
-                if (ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargeMinimapAFKVersion && Screen.height > 650) {
+                if (ALRANOR_MinimapControl.instance.enlargeMinimapAFKVersion && Screen.height > 650) {
                     // Box is centred on screen and padded 10 pixels on each side horizontally,
                     // starting 20 pixels above the map. For example, with minimapSize 400 on a
                     // 1920x1080 screen it spans x 750 to 1170 and y 320 to 790.
-                    GUI.Box(new Rect(Screen.width / 2f - ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize / 2f - 10f, Screen.height / 2f - ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize / 2f - 20f, ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize + 20f, ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize + 70f), string.Empty);
+                    GUI.Box(new Rect(Screen.width / 2f - ALRANOR_MinimapControl.instance.minimapSize / 2f - 10f, Screen.height / 2f - ALRANOR_MinimapControl.instance.minimapSize / 2f - 20f, ALRANOR_MinimapControl.instance.minimapSize + 20f, ALRANOR_MinimapControl.instance.minimapSize + 70f), string.Empty);
                     ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95 = ALRANOR_db87a7fc5ae89cbe121a40aded8f7d0d25b1a5e6 + ALRANOR_3b036d74b8c0dbb661735b98271c044ffc38ba3c;
                 }
                 else {
-                    GUI.Box(new Rect(Screen.width / 2f - ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize / 2f - 10f, Screen.height / 2f - ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize / 2f - 20f, ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize + 20f, ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize + 30f), string.Empty);
+                    GUI.Box(new Rect(Screen.width / 2f - ALRANOR_MinimapControl.instance.minimapSize / 2f - 10f, Screen.height / 2f - ALRANOR_MinimapControl.instance.minimapSize / 2f - 20f, ALRANOR_MinimapControl.instance.minimapSize + 20f, ALRANOR_MinimapControl.instance.minimapSize + 30f), string.Empty);
                     ALRANOR_8ee24a17cfaddd10acdb9c05f16fa67467840dc4 = ALRANOR_2f42eccae3eac32da9e3296d2c0652fd7017c641 - ALRANOR_cc07d470af654a5210bad0cbd9152259df49425b;
                 }
 
@@ -55,24 +55,24 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
                 ALRANOR_c4c08a1e95a7891b0debef39d2d17666eab4a5db = 96f - ALRANOR_eb3d2624f87256fcd1b9ecc553f0e1dd186529da;
                 // The size is measured on the same combined string that is drawn, so the label can
                 // be centred on the box: box left + half box width - half label width.
-                Vector2 labelSize = GUI.skin.label.CalcSize(new GUIContent(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaTypeText, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5ac2ddd3f68bd93a96c34f7cfca8262c64783591f(), ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaCoordinateText)));
-                GUI.Label(new Rect(Screen.width / 2f - ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize / 2f - 10f + (ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize + 20f) / 2 - labelSize.x / 2, Screen.height / 2f - ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize * 0.55f, labelSize.x, 20f), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaTypeText, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5ac2ddd3f68bd93a96c34f7cfca8262c64783591f(), ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaCoordinateText));
+                Vector2 labelSize = GUI.skin.label.CalcSize(new GUIContent(ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_MinimapControl.instance.areaTypeText, ALRANOR_StringTable.ALRANOR_5ac2ddd3f68bd93a96c34f7cfca8262c64783591f(), ALRANOR_MinimapControl.instance.areaCoordinateText)));
+                GUI.Label(new Rect(Screen.width / 2f - ALRANOR_MinimapControl.instance.minimapSize / 2f - 10f + (ALRANOR_MinimapControl.instance.minimapSize + 20f) / 2 - labelSize.x / 2, Screen.height / 2f - ALRANOR_MinimapControl.instance.minimapSize * 0.55f, labelSize.x, 20f), ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_MinimapControl.instance.areaTypeText, ALRANOR_StringTable.ALRANOR_5ac2ddd3f68bd93a96c34f7cfca8262c64783591f(), ALRANOR_MinimapControl.instance.areaCoordinateText));
                 GUI.skin = mainSkin;
                 ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a = (int)fillerB;
                 // The camera pixelRect uses the same centre as the box but without padding. This
                 // keeps the rendered map inside the frame.
-                ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf.pixelRect = new Rect(Screen.width / 2f - ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize / 2f, Screen.height / 2f - ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize / 2f, ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize, ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize);
+                ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf.pixelRect = new Rect(Screen.width / 2f - ALRANOR_MinimapControl.instance.minimapSize / 2f, Screen.height / 2f - ALRANOR_MinimapControl.instance.minimapSize / 2f, ALRANOR_MinimapControl.instance.minimapSize, ALRANOR_MinimapControl.instance.minimapSize);
                 ALRANOR_cf948730b7cb82973d66dfa0684efe611648125d = 66 + ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30;
-                ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf.orthographicSize = ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapOrthagraphicSize;
+                ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf.orthographicSize = ALRANOR_MinimapControl.instance.minimapOrthagraphicSize;
                 ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 = (int)(ALRANOR_59082e879a971fd051abe5e3845914023feb17fc - ALRANOR_c4c08a1e95a7891b0debef39d2d17666eab4a5db);
                 // Idle mode can be closed by Escape, F1 or the on-screen button. Each path calls
                 // the same instance method and then the same local method.
-                if (ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargeMinimapAFKVersion) {
+                if (ALRANOR_MinimapControl.instance.enlargeMinimapAFKVersion) {
                     // GetKey stays true while the key is held, so this fires on every frame the
                     // key is down, not just once.
                     if (Input.GetKey(KeyCode.Escape) || Input.GetKey(KeyCode.F1))
                         if (ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0) {
-                            ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.ALRANOR_1439bff763225155b3036cd4ff7207ffce4a391a();
+                            ALRANOR_MinimapControl.instance.ALRANOR_1439bff763225155b3036cd4ff7207ffce4a391a();
                             ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f = (int)(ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95 + ALRANOR_e025315590aadc74f57073793f08a5f395561abb);
                             ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
                             ALRANOR_3cb2b883d071eef411ca87153d0c4bc5f816dcd7 = (int)(14.25f - ALRANOR_eb3d2624f87256fcd1b9ecc553f0e1dd186529da);
@@ -80,15 +80,15 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
                     // The button sits 255 pixels below centre on tall screens and 205 pixels below
                     // on short ones, matching the box height chosen above.
                     if (Screen.height > 650) {
-                        if (GUI.Button(new Rect(Screen.width / 2 - 50, Screen.height / 2 + 255, 100, 40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_666ac3b78b1f3bc245b4578f4994e06d03b14c73f()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
-                            ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.ALRANOR_1439bff763225155b3036cd4ff7207ffce4a391a();
+                        if (GUI.Button(new Rect(Screen.width / 2 - 50, Screen.height / 2 + 255, 100, 40), ALRANOR_StringTable.ALRANOR_666ac3b78b1f3bc245b4578f4994e06d03b14c73f()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
+                            ALRANOR_MinimapControl.instance.ALRANOR_1439bff763225155b3036cd4ff7207ffce4a391a();
                             ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 = 151f;
                             ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
                             ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819 = 105;
                         }
                     }
-                    else if (GUI.Button(new Rect(Screen.width / 2 - 50, Screen.height / 2 + 205, 100, 40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_666ac3b78b1f3bc245b4578f4994e06d03b14c73f()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
-                        ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.ALRANOR_1439bff763225155b3036cd4ff7207ffce4a391a();
+                    else if (GUI.Button(new Rect(Screen.width / 2 - 50, Screen.height / 2 + 205, 100, 40), ALRANOR_StringTable.ALRANOR_666ac3b78b1f3bc245b4578f4994e06d03b14c73f()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
+                        ALRANOR_MinimapControl.instance.ALRANOR_1439bff763225155b3036cd4ff7207ffce4a391a();
                         ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265 = 39.5f;
                         ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
                         ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 = (int)fillerC;
@@ -103,13 +103,13 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 
             // This is a separate if rather than an else, so the small corner frame is drawn only
             // when the map is not enlarged.
-            if (ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance != null && !ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargedMinimap) {
-                float boxSize = ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize;
+            if (ALRANOR_MinimapControl.instance != null && !ALRANOR_MinimapControl.instance.enlargedMinimap) {
+                float boxSize = ALRANOR_MinimapControl.instance.minimapSize;
                 // While a map snippet is toggled, the frame keeps the previous size. The camera
                 // rect below still uses minimapSize, so the frame and the rendered map can differ
                 // in size.
-                if (ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.mapSnippetToggled) {
-                    boxSize = ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.previousMinimapSize;
+                if (ALRANOR_MinimapControl.instance.mapSnippetToggled) {
+                    boxSize = ALRANOR_MinimapControl.instance.previousMinimapSize;
                     ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 = (int)fillerD;
                 }
 
@@ -122,20 +122,20 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
                 ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 = ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 - ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862;
                 GUI.skin.label.alignment = TextAnchor.MiddleCenter;
                 ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f = 109;
-                Vector2 textSize = GUI.skin.label.CalcSize(new GUIContent(ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaTypeText));
-                GUI.Label(new Rect(Screen.width - (boxSize + 30) + (boxSize + 20) / 2 - textSize.x / 2, 6f, textSize.x, 15f), ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaTypeText);
-                textSize = GUI.skin.label.CalcSize(new GUIContent(ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaCoordinateText));
+                Vector2 textSize = GUI.skin.label.CalcSize(new GUIContent(ALRANOR_MinimapControl.instance.areaTypeText));
+                GUI.Label(new Rect(Screen.width - (boxSize + 30) + (boxSize + 20) / 2 - textSize.x / 2, 6f, textSize.x, 15f), ALRANOR_MinimapControl.instance.areaTypeText);
+                textSize = GUI.skin.label.CalcSize(new GUIContent(ALRANOR_MinimapControl.instance.areaCoordinateText));
                 ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 = 59;
                 // Coordinate text goes at y = boxSize + 20, just under the map and inside the
                 // frame's bottom padding.
-                GUI.Label(new Rect(Screen.width - (boxSize + 30) + (boxSize + 20) / 2 - textSize.x / 2, boxSize + 20, textSize.x, 15f), ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaCoordinateText);
+                GUI.Label(new Rect(Screen.width - (boxSize + 30) + (boxSize + 20) / 2 - textSize.x / 2, boxSize + 20, textSize.x, 15f), ALRANOR_MinimapControl.instance.areaCoordinateText);
                 ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680 = ALRANOR_e45bf7dfd517df3c271730516c6e6ed3cbf55471 - ALRANOR_3fd756169cc177fb3d0c656e46a1682d2f465c61;
                 // Camera pixelRect uses y-up screen coordinates, unlike GUI rects. So height -
                 // size - 21 places the map near the top edge to line up with the GUI box drawn at
                 // y 6.
-                ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf.pixelRect = new Rect(Screen.width - ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize - 21.0f, Screen.height - ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize - 21.0f, ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize, ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize);
+                ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf.pixelRect = new Rect(Screen.width - ALRANOR_MinimapControl.instance.minimapSize - 21.0f, Screen.height - ALRANOR_MinimapControl.instance.minimapSize - 21.0f, ALRANOR_MinimapControl.instance.minimapSize, ALRANOR_MinimapControl.instance.minimapSize);
                 ALRANOR_db87a7fc5ae89cbe121a40aded8f7d0d25b1a5e6 = (int)fillerE;
-                ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf.orthographicSize = ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapOrthagraphicSize;
+                ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf.orthographicSize = ALRANOR_MinimapControl.instance.minimapOrthagraphicSize;
                 ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f = 99 - ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5;
                 GUI.skin.label.alignment = TextAnchor.UpperLeft;
                 ALRANOR_a0be389e50d0f7d8e855be76afe223ac70e94d88 = (int)fillerF;
@@ -187,22 +187,22 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         ALRANOR_a0be389e50d0f7d8e855be76afe223ac70e94d88 = (int)(ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 + ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f);
         // Matching uses string equality, so the names must match exactly, including case, or the
         // value falls through to the null branch.
-        string timeOfDay = ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221;
-        if (timeOfDay == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f()) {
+        string timeOfDay = ALRANOR_WeatherSystem.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221;
+        if (timeOfDay == ALRANOR_StringTable.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f()) {
             // Icons come from the cached_hud on the singleton. If that instance or cached_hud is
             // null, these reads throw.
             ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.morningDayTimeIcon;
             ALRANOR_8ee24a17cfaddd10acdb9c05f16fa67467840dc4 = (int)(ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862 + ALRANOR_acfe362e7ac2c248b81b6f91841faf2de8e30d6e);
         }
-        else if (timeOfDay == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f()) {
+        else if (timeOfDay == ALRANOR_StringTable.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f()) {
             ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.afternoonDayTimeIcon;
             ALRANOR_cf948730b7cb82973d66dfa0684efe611648125d = -2;
         }
-        else if (timeOfDay == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5c2fd778a78d35ed2ed1f0e5871a80dbe2f99faaf()) {
+        else if (timeOfDay == ALRANOR_StringTable.ALRANOR_5c2fd778a78d35ed2ed1f0e5871a80dbe2f99faaf()) {
             ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.eveningDayTimeIcon;
             ALRANOR_c4c08a1e95a7891b0debef39d2d17666eab4a5db = ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a + ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862;
         }
-        else if (timeOfDay == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f()) {
+        else if (timeOfDay == ALRANOR_StringTable.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f()) {
             ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.nightDayTimeIcon;
             ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393 = (int)nightValue;
         }
@@ -213,32 +213,32 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 
         // Weather is resolved on its own, after the time of day; an unknown weather string does
         // not affect the day icon.
-        string weather = ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c;
-        if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f()) {
+        string weather = ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c;
+        if (weather == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f()) {
             ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.fogWeatherIcon;
             ALRANOR_59082e879a971fd051abe5e3845914023feb17fc = 147;
         }
-        else if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f()) {
+        else if (weather == ALRANOR_StringTable.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f()) {
             ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.rainWeatherIcon;
             ALRANOR_eb3d2624f87256fcd1b9ecc553f0e1dd186529da = (int)(ALRANOR_2787789fb7daef3d5870db98feb4e212b431547a + ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265);
         }
-        else if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3106b334bc440a97eaae1ea74aaa7e2d9a006fd1f()) {
+        else if (weather == ALRANOR_StringTable.ALRANOR_3106b334bc440a97eaae1ea74aaa7e2d9a006fd1f()) {
             ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.windyWeatherIcon;
             ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 = 37 + ALRANOR_825573c0fdc7afb5eb9e6414c9075107e67c3296;
         }
-        else if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1989419763f2e41cdbea27c67edaf5a254247456f()) {
+        else if (weather == ALRANOR_StringTable.ALRANOR_1989419763f2e41cdbea27c67edaf5a254247456f()) {
             ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.heatwaveWeatherIcon;
             ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3 = ALRANOR_3b036d74b8c0dbb661735b98271c044ffc38ba3c + ALRANOR_e45bf7dfd517df3c271730516c6e6ed3cbf55471;
         }
-        else if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f()) {
+        else if (weather == ALRANOR_StringTable.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f()) {
             ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.thunderstormWeatherIcon;
             ALRANOR_2f42eccae3eac32da9e3296d2c0652fd7017c641 = (int)(71.5f - ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339);
         }
-        else if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20b2deee6790f8c3b8bdf2adf225f31645f32165f()) {
+        else if (weather == ALRANOR_StringTable.ALRANOR_20b2deee6790f8c3b8bdf2adf225f31645f32165f()) {
             ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.snowWeatherIcon;
             ALRANOR_ab65c97ca388226fde8527c325c5d1c0837fc39f = (int)(77.25f - ALRANOR_59082e879a971fd051abe5e3845914023feb17fc);
         }
-        else if (weather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b9d8616017099ea3ea738c571f582bfb7a1bbd05f()) {
+        else if (weather == ALRANOR_StringTable.ALRANOR_b9d8616017099ea3ea738c571f582bfb7a1bbd05f()) {
             ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.frenzyWeatherIcon;
             ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a = (int)(ALRANOR_cf948730b7cb82973d66dfa0684efe611648125d + ALRANOR_59082e879a971fd051abe5e3845914023feb17fc);
         }

@@ -2,7 +2,7 @@ using Boo.Lang.Runtime;
 using Boo.Lang.Runtime.DynamicDispatching;
 using UnityEngine;
 
-public partial class ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : MonoBehaviour
+public partial class ALRANOR_VomitBox : MonoBehaviour
 {
 	public static bool IsNumeric(object text)
 	{
@@ -28,8 +28,8 @@ public partial class ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : MonoBeha
 		ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72.ALRANOR_a115c933bf6728563ad56a6e41452e5af56c6e4a = false;
 	}
 
-	private ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72;
-	private ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f ALRANOR_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5;
+	private ALRANOR_EnemyAttack ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72;
+	private ALRANOR_EnemyAI ALRANOR_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5;
 	// While spraying (07001d2a), each player in the box is hit once a spray, for the damage set at the start (five slots,
 	// the oldest overwritten by a sixth).
 	private bool ALRANOR_07001d2a3d0b857f0af8c73994483866658b66cd;
@@ -43,7 +43,7 @@ public partial class ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : MonoBeha
 	// The hit step, as its readable repeat BallTriggerList.cs (checkTrigger) holds it: moved here.
 	private void ALRANOR_fbf767a53bf2ff0a57b7efd1ce46340aea891cde(Collider other)
 	{
-		if (other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger)
+		if (other.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger)
 		{
 			if (ALRANOR_07001d2a3d0b857f0af8c73994483866658b66cd)
 			{
@@ -69,7 +69,7 @@ public partial class ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : MonoBeha
 
 					if (other.gameObject && other.gameObject.activeSelf)
 					{
-						ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 component = (ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163)other.gameObject.GetComponent(typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163));
+						ALRANOR_PlayerCharacter component = (ALRANOR_PlayerCharacter)other.gameObject.GetComponent(typeof(ALRANOR_PlayerCharacter));
 
 						// Only balls with playerNum 0 count as neutral, and only when the stored
 						// hit time is not ahead of the current real time.

@@ -59,16 +59,16 @@ public class ALRANOR_9788a6dc8d460508941b251cba2c3852eea28198 : MonoBehaviour
 
     public virtual string BuildStatusMessage()
     {
-        string first = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b4ca0126996a4b593bd0090a5490c34093940ce3.ToString();
-        string second = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7437431033d5d476e07857f7eb1b76bfbcf336ee.ToString();
-        return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_97d01e4d55d37261b41e2655e89aa71de051295ff() + first + "^" + second;
+        string first = ALRANOR_HudBuilder.ALRANOR_b4ca0126996a4b593bd0090a5490c34093940ce3.ToString();
+        string second = ALRANOR_HudBuilder.ALRANOR_7437431033d5d476e07857f7eb1b76bfbcf336ee.ToString();
+        return ALRANOR_StringTable.ALRANOR_97d01e4d55d37261b41e2655e89aa71de051295ff() + first + "^" + second;
     }
 
     public virtual string BuildPositionMessage()
     {
         // The middle coordinate is always the constant 2, not the player's y; only x and z come
         // from the cached player transform.
-        string message = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_083d845716eee3deb55285d6346932fc9db52e4bf() + pendingCount + "^" + "(" + ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0.transform.position.x + "," + 2 + "," + ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0.transform.position.z + ")";
+        string message = ALRANOR_StringTable.ALRANOR_083d845716eee3deb55285d6346932fc9db52e4bf() + pendingCount + "^" + "(" + ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0.transform.position.x + "," + 2 + "," + ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0.transform.position.z + ")";
         // Reading the count resets it, so each pending amount is reported in exactly one position
         // line; a second call before more AddPending reports 0.
         pendingCount = 0;

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 // One web request of the page bridge, written from its callers (the page bridge sends it, the main loop's send loop
 // queues it): what to send and where, how often to retry, and its result once it is done.
-public class ALRANOR_981e92c027540cae8bf56262707a20be3f334562
+public class ALRANOR_WebRequest
 {
     public string ALRANOR_572486ef13e3d4f03b525b04c11a6af3338ebaf3;
     private int requestId;
@@ -15,7 +15,7 @@ public class ALRANOR_981e92c027540cae8bf56262707a20be3f334562
     private int result;
     private bool done;
 
-    public ALRANOR_981e92c027540cae8bf56262707a20be3f334562(int requestId, string url, string requestType, int maxRetries, int failMode, List<string> keys, List<string> values, object target)
+    public ALRANOR_WebRequest(int requestId, string url, string requestType, int maxRetries, int failMode, List<string> keys, List<string> values, object target)
     {
         this.requestId = requestId;
         ALRANOR_572486ef13e3d4f03b525b04c11a6af3338ebaf3 = url;

@@ -8,12 +8,12 @@ using UnityEngine.UI;
 
 [Serializable]
 [System.Reflection.Obfuscation(Feature="encryptstrings;encryptconstants", ApplyToMembers=true, Exclude=false)]
-public class ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
+public class ALRANOR_PageBridge : MonoBehaviour
 {
 	private bool isQuitting;
 
 	[NonSerialized]
-	public static ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78 instance;
+	public static ALRANOR_PageBridge instance;
 
 	/// <summary>
 	/// Only the first instance becomes the shared one. Any later copy destroys its whole
@@ -66,11 +66,11 @@ public class ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
 	/// </summary>
 	public virtual void ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(string url, string requestType, int requestId, int maxRetries, int failMode, List<string> keys, List<string> values, object target, bool queued)
     {
-		if (queued) ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Enqueue(new ALRANOR_981e92c027540cae8bf56262707a20be3f334562(requestId, url, requestType, maxRetries, failMode, keys, values, target));
-		else		     ALRANOR_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(new ALRANOR_981e92c027540cae8bf56262707a20be3f334562(requestId, url, requestType, maxRetries, failMode, keys, values, target));
+		if (queued) ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Enqueue(new ALRANOR_WebRequest(requestId, url, requestType, maxRetries, failMode, keys, values, target));
+		else		     ALRANOR_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(new ALRANOR_WebRequest(requestId, url, requestType, maxRetries, failMode, keys, values, target));
     }
 
-	public virtual void ALRANOR_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(ALRANOR_981e92c027540cae8bf56262707a20be3f334562 request)
+	public virtual void ALRANOR_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(ALRANOR_WebRequest request)
     {
 		StartCoroutine(ProcessRequest(request));
 	}
@@ -79,7 +79,7 @@ public class ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
 	/// Drives one request through its attempts. A result of 1 is success and -2 is failure. The
 	/// request is flagged done on every exit path, so whoever polls it always sees it finish.
 	/// </summary>
-	private IEnumerator ProcessRequest(ALRANOR_981e92c027540cae8bf56262707a20be3f334562 request)
+	private IEnumerator ProcessRequest(ALRANOR_WebRequest request)
 	{
 		// failCount is local and starts at 0 on every call. It rises at most once, just before the
 		// loop exits.
@@ -95,12 +95,12 @@ public class ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
 		string requestType = request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de();
 		// For these request types the keys and values are handed over once, before the first
 		// attempt, not again on each retry.
-		if (request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_720be20d184c24d218655020b4e15f810b63f3d6f() || request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_acfbc90031c1837aa7f12ff8d2221f4e5b9f8109f() || request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d5f0fda9abca6ab4319924c879dbf880adb302aef() || request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_00c730562bf7663f1b116a84feee6b3029e0640bf() || request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_41b55308db251f3f02c5bab2633aa1b1e248d66ff()) ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_155b05a575d8beb8bd4cee632fcadac11bbda70e(request.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676(), request.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695());
+		if (request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() == ALRANOR_StringTable.ALRANOR_720be20d184c24d218655020b4e15f810b63f3d6f() || request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() == ALRANOR_StringTable.ALRANOR_acfbc90031c1837aa7f12ff8d2221f4e5b9f8109f() || request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() == ALRANOR_StringTable.ALRANOR_d5f0fda9abca6ab4319924c879dbf880adb302aef() || request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() == ALRANOR_StringTable.ALRANOR_00c730562bf7663f1b116a84feee6b3029e0640bf() || request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() == ALRANOR_StringTable.ALRANOR_41b55308db251f3f02c5bab2633aa1b1e248d66ff()) ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_155b05a575d8beb8bd4cee632fcadac11bbda70e(request.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676(), request.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695());
 		for (;;)
 		{
 			// A request of this type whose stored value no longer matches the current one is
 			// reported as success without being sent, so it is not resent.
-			if (request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f() && request.ALRANOR_ebc3b6c9be48117c32a49cb73f1a4bb550522380() != ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(RuntimeServices.UnboxInt32(request.ALRANOR_055d09145c7dc33075ff3aca500c7b81be52234d())))
+			if (request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() == ALRANOR_StringTable.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f() && request.ALRANOR_ebc3b6c9be48117c32a49cb73f1a4bb550522380() != ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(RuntimeServices.UnboxInt32(request.ALRANOR_055d09145c7dc33075ff3aca500c7b81be52234d())))
 			{
 				request.ALRANOR_bf1008f1c587e6ac08b2714545c587280d4f9be7(1);
 				request.ALRANOR_fbd546ee277463ae5e8daa87ae887599c8355083(true);
@@ -131,39 +131,39 @@ public class ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
 				{
 					request.ALRANOR_bf1008f1c587e6ac08b2714545c587280d4f9be7(-2);
 					request.ALRANOR_fbd546ee277463ae5e8daa87ae887599c8355083(true);
-					Debug.Log(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1a2de326480c03ce63c410cf6ea90cbbff553156f());
-					Application.LoadLevel(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d3b4f8d2887ed3ccc0a543cd35479ee1d2fa8395f());
+					Debug.Log(ALRANOR_StringTable.ALRANOR_1a2de326480c03ce63c410cf6ea90cbbff553156f());
+					Application.LoadLevel(ALRANOR_StringTable.ALRANOR_d3b4f8d2887ed3ccc0a543cd35479ee1d2fa8395f());
 					yield break;
 				}
 				// failMode 2 needs a target. The cast uses "as", so a target of another type gives
 				// null at the next line.
 				if (failMode == 2 && !RuntimeServices.EqualityOperator(target, (object) null))
 				{
-					ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 targetObject = target as ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87;
+					ALRANOR_SearchBox targetObject = target as ALRANOR_SearchBox;
 					targetObject.ALRANOR_3e8f1bad24e8741a364f0abd9cc2d9742efb8c7b = true;
 					targetObject.ALRANOR_034aa25700a260a08a47cc9f017df4542f7f36be = true;
-					if ((bool) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.SystemMessage(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7647c93aa2e292fa6e710f0b1570194ff854c3cff());
+					if ((bool) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.SystemMessage(ALRANOR_StringTable.ALRANOR_7647c93aa2e292fa6e710f0b1570194ff854c3cff());
 					break;
 				}
 				failCount++;
 				// The target is matched by its string form, so this works whether it holds a
 				// string or a boxed value.
-				if (RuntimeServices.ToBool(target) && target.ToString() == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_41b55308db251f3f02c5bab2633aa1b1e248d66ff())
+				if (RuntimeServices.ToBool(target) && target.ToString() == ALRANOR_StringTable.ALRANOR_41b55308db251f3f02c5bab2633aa1b1e248d66ff())
 				{
-					ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
-                    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039 = false;
-                    ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
-                    ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_803fcbb15b5a001b9922a4eb6e2227fb0bb3659f();
+					ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+                    ALRANOR_GlobalState.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039 = false;
+                    ALRANOR_HudBuilder.ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                    ALRANOR_HudBuilder.ALRANOR_803fcbb15b5a001b9922a4eb6e2227fb0bb3659f();
 				}
 				// For this type the target is unboxed as an int, so it must hold one here.
-				if (requestType == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f())
+				if (requestType == ALRANOR_StringTable.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f())
 				{
 					ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_f4d7165c9d3cd13ae5cd35cf6e143f9e4b94c68f(RuntimeServices.UnboxInt32(target));
 					if ((bool) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler)
                     {
                         SmartFoxHandler handler = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
 						object message =
-							RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.InvokeBinaryOperator("op_Addition", (object) ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f(), target), (object) ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_096a140fb50049c99bf89baf4cce84ed8288f20ff());
+							RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.InvokeBinaryOperator("op_Addition", (object) ALRANOR_StringTable.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f(), target), (object) ALRANOR_StringTable.ALRANOR_096a140fb50049c99bf89baf4cce84ed8288f20ff());
 						if (!(message is string)) message = (string) RuntimeServices.Coerce(message, typeof(string));
 						handler.SystemMessage((string) message);
 					}
@@ -179,7 +179,7 @@ public class ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
 	/// Sends one attempt and records its result on the request. This method does not mark the
 	/// request done, except in the stale-request case below.
 	/// </summary>
-	private IEnumerator SendRequest(ALRANOR_981e92c027540cae8bf56262707a20be3f334562 request, float startTime, float timeout)
+	private IEnumerator SendRequest(ALRANOR_WebRequest request, float startTime, float timeout)
     {
 		List<string> keys = request.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676();
 		List<string> values = request.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695();
@@ -189,28 +189,28 @@ public class ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
 		{
 		    // When this key's value differs from the current one, it is replaced, and the two
 		    // related keys are reset with it in the same pass.
-		    if (keys[i] == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6fe97853d04376f389b0b284f37a0f33fcf8abcff() && values[i] != ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c8bea944583604080800f570ede20e5852829c75f()))
+		    if (keys[i] == ALRANOR_StringTable.ALRANOR_6fe97853d04376f389b0b284f37a0f33fcf8abcff() && values[i] != ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_c8bea944583604080800f570ede20e5852829c75f()))
 			{
-				values[i] = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c8bea944583604080800f570ede20e5852829c75f());
+				values[i] = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_c8bea944583604080800f570ede20e5852829c75f());
 				int j = 0;
 				while (j < keys.Count)
 				{
-				    if (keys[j] == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ecff78002cd6a363e79a963c61577ec6cf0d5693f()) values[j] = "0";
-				    if (keys[j] == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fa74f2714cae365bee49f9bb3adf559bfb37641ef()) values[j] = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5eb6c043d305cfc6ac22f6f3909a7ca10ed2d40bf();
+				    if (keys[j] == ALRANOR_StringTable.ALRANOR_ecff78002cd6a363e79a963c61577ec6cf0d5693f()) values[j] = "0";
+				    if (keys[j] == ALRANOR_StringTable.ALRANOR_fa74f2714cae365bee49f9bb3adf559bfb37641ef()) values[j] = ALRANOR_StringTable.ALRANOR_5eb6c043d305cfc6ac22f6f3909a7ca10ed2d40bf();
 					j++;
 				}
 			}
-		    if (keys[i] == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_04998be2c67a1b2bc06d7eed724aa9730317e0fcf()) values[i] = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e9cf97e9dbb685508e16b74443097fd837dfc9ebf());
+		    if (keys[i] == ALRANOR_StringTable.ALRANOR_04998be2c67a1b2bc06d7eed724aa9730317e0fcf()) values[i] = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_e9cf97e9dbb685508e16b74443097fd837dfc9ebf());
 			i++;
 		}
 		string url = request.ALRANOR_572486ef13e3d4f03b525b04c11a6af3338ebaf3;
 		// Whether "?" is already present decides which separator form is used to add the
 		// parameter. The random value (0 to 999999) makes each attempt's URL differ.
-		if (url.IndexOf("?", 0) > -1) url = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(url, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d979d868b225f77fcbb58d8b13457c1e9a165f78f(), ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, 999999).ToString()); else url = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(url, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1873cdfc81bb7a2a3de3be04dbd0a6f7c7bf1126f(), ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, 999999).ToString()); 
+		if (url.IndexOf("?", 0) > -1) url = ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(url, ALRANOR_StringTable.ALRANOR_d979d868b225f77fcbb58d8b13457c1e9a165f78f(), ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, 999999).ToString()); else url = ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(url, ALRANOR_StringTable.ALRANOR_1873cdfc81bb7a2a3de3be04dbd0a6f7c7bf1126f(), ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, 999999).ToString()); 
 		// The "?" check is repeated because the previous step may have just added the first query
 		// parameter.
-		if (url.IndexOf("?", 0) > -1) url = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(url, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4838f66f3aa00d7aaf695f461da45dbfe5aa3fdff(), ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.BuildVersion.ToString()); else url = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(url, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f39cc7c43356278edf97b5dc99d057cceb600415f(), ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.BuildVersion.ToString()); 
-		if (url.IndexOf("?", 0) > -1) url = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(url, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bb35fb717042f629d843fb7afc09e59974a00fe5f()); else url = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(url, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0289dae89c4916ad7b66529199081c33d5d5e064f());
+		if (url.IndexOf("?", 0) > -1) url = ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(url, ALRANOR_StringTable.ALRANOR_4838f66f3aa00d7aaf695f461da45dbfe5aa3fdff(), ALRANOR_ServerSettings.BuildVersion.ToString()); else url = ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(url, ALRANOR_StringTable.ALRANOR_f39cc7c43356278edf97b5dc99d057cceb600415f(), ALRANOR_ServerSettings.BuildVersion.ToString()); 
+		if (url.IndexOf("?", 0) > -1) url = ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(url, ALRANOR_StringTable.ALRANOR_bb35fb717042f629d843fb7afc09e59974a00fe5f()); else url = ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(url, ALRANOR_StringTable.ALRANOR_0289dae89c4916ad7b66529199081c33d5d5e064f());
 		WWWForm form = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_a19dcc9af76d1eaa9668ddfefdc386f4092f447e(url, keys, values);
 		WWW www = new WWW(url, form);
 		for (;;)
@@ -220,8 +220,8 @@ public class ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
 			// seconds fails on that check.
 			if (!(Time.realtimeSinceStartup - startTime < timeout))
 			{
-				Debug.Log(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e92d2b585744e5a9478f861ad8e60d82a77c8ebff());
-				if ((bool) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.SystemMessage(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_229bf7546ceb29e965357643b58b62bf3a38efbff());
+				Debug.Log(ALRANOR_StringTable.ALRANOR_e92d2b585744e5a9478f861ad8e60d82a77c8ebff());
+				if ((bool) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.SystemMessage(ALRANOR_StringTable.ALRANOR_229bf7546ceb29e965357643b58b62bf3a38efbff());
 				// A timed-out attempt disposes of its WWW and sets -2. ProcessRequest then decides
 				// whether to retry.
 				if ((object) www != null) www.Dispose();
@@ -244,7 +244,7 @@ public class ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
 		}
 		// This is checked again after the reply, because the value may have changed while the
 		// request was in flight.
-		if (request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f() && request.ALRANOR_ebc3b6c9be48117c32a49cb73f1a4bb550522380() != ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(RuntimeServices.UnboxInt32(request.ALRANOR_055d09145c7dc33075ff3aca500c7b81be52234d())))
+		if (request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() == ALRANOR_StringTable.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f() && request.ALRANOR_ebc3b6c9be48117c32a49cb73f1a4bb550522380() != ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(RuntimeServices.UnboxInt32(request.ALRANOR_055d09145c7dc33075ff3aca500c7b81be52234d())))
 		{
 			request.ALRANOR_bf1008f1c587e6ac08b2714545c587280d4f9be7(1);
 			request.ALRANOR_fbd546ee277463ae5e8daa87ae887599c8355083(true);
@@ -256,8 +256,8 @@ public class ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
 
 	public virtual void InventoryPopupResult(string blocked)
 	{
-	    if (blocked == "1") ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_6c49f3f1b3f620c7aa944029e7934457a1711850();
-	    else ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_3e8943b5fd6d320cb8b6e63bbac2e3401c09a61b();
+	    if (blocked == "1") ALRANOR_HudBuilder.ALRANOR_6c49f3f1b3f620c7aa944029e7934457a1711850();
+	    else ALRANOR_HudBuilder.ALRANOR_3e8943b5fd6d320cb8b6e63bbac2e3401c09a61b();
 	}
 
 	/// <summary>
@@ -265,57 +265,57 @@ public class ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
 	/// </summary>
 	public virtual void SendUserID(string userId)
     {
-		ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.SendUserID(UnityBuiltins.parseInt(userId));
+		ALRANOR_ServerSettings.SendUserID(UnityBuiltins.parseInt(userId));
 	}
 
 	public virtual void SendPassword(string password)
     {
-		ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.SendPassword(password);
+		ALRANOR_ServerSettings.SendPassword(password);
     } 
 
 	public virtual void SendSession(string session)
     {
-		ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.SendSession(session);
+		ALRANOR_ServerSettings.SendSession(session);
     } 
 
     public virtual void ALRANOR_2f27ed31830e0561390f3af7ae0d291c32b776f4(string temp)
     {
-        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.SendServerKey(temp);
+        ALRANOR_ServerSettings.SendServerKey(temp);
     }
 
 	public virtual void ALRANOR_ca16a76043aaee4198db9d2eb5e2b8a2382d818a(string temp)
     {
-        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.SendContentUrl(temp);
+        ALRANOR_ServerSettings.SendContentUrl(temp);
     }
 
 	public virtual void SendMPPorts(string temp)
     {
-		ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.SendMPPorts(temp);
+		ALRANOR_ServerSettings.SendMPPorts(temp);
     } 
 
 	public virtual void SendCDPorts(string temp)
     {
-		ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.SendCDPorts(temp);
+		ALRANOR_ServerSettings.SendCDPorts(temp);
     } 
 
 	public virtual void SendMPServers(string temp)
     {
-		ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.SendMPServers(temp);
+		ALRANOR_ServerSettings.SendMPServers(temp);
     }
 
 	public virtual void SendMusicVer(string temp)
     {
-		ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.SendMusicVer(UnityBuiltins.parseInt(temp));
+		ALRANOR_ServerSettings.SendMusicVer(UnityBuiltins.parseInt(temp));
     }
 
     public virtual void SendInvItemImageVer(string temp)
     {
-        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.SendInvItemImageVer(UnityBuiltins.parseInt(temp));
+        ALRANOR_ServerSettings.SendInvItemImageVer(UnityBuiltins.parseInt(temp));
     }
 
 	public virtual void TryGetCrossDomain(string temp)
     {
-        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.TryGetCrossDomain(temp);
+        ALRANOR_ServerSettings.TryGetCrossDomain(temp);
     }
 
 	/// <summary>
@@ -324,7 +324,7 @@ public class ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
 	public virtual void UnpauseRender(string temp)
     {
         ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.rect = new Rect(0, 0, 1, 1);
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_06b667e37ec5ea0048a99956c41416f8ed43218f = false;
+		ALRANOR_HudBuilder.ALRANOR_06b667e37ec5ea0048a99956c41416f8ed43218f = false;
     }
 
 	/// <summary>
@@ -334,12 +334,12 @@ public class ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
 	public virtual void PauseRender(string temp)
     {
 		ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.pixelRect = new Rect(0, 0, 1, 1);
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_06b667e37ec5ea0048a99956c41416f8ed43218f = true;
+		ALRANOR_HudBuilder.ALRANOR_06b667e37ec5ea0048a99956c41416f8ed43218f = true;
     }
 
 	public virtual void StartGame(string temp)
     {
-        StartCoroutine_Auto(((ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93) GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_90447951e8e16ad3775e831a009d910c3e8d02edf()).GetComponent(typeof(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93))).StartGame());
+        StartCoroutine_Auto(((ALRANOR_MainLoop) GameObject.Find(ALRANOR_StringTable.ALRANOR_90447951e8e16ad3775e831a009d910c3e8d02edf()).GetComponent(typeof(ALRANOR_MainLoop))).StartGame());
     }
 
 	public virtual void ALRANOR_d6d442892016711f693caff85ca9defd65e02c1a()
@@ -357,11 +357,11 @@ public class ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
 		{
 			// Nothing in this method sets the flag back to 0, so after it fires the loop only
 			// waits for some other code to reset it.
-			if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 == 0)
+			if (ALRANOR_GlobalState.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 == 0)
 			{
 				if ((object) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.smartFox != null) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.DisconnectFromMP();
-				ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 1;
-                string url = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3c653f199d32f7b7020e4717110ee1ad469bbe72f(), ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ServerKey), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f231f952e2b34e70f084ab7859b0efcd92632accf());
+				ALRANOR_GlobalState.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 1;
+                string url = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_3c653f199d32f7b7020e4717110ee1ad469bbe72f(), ALRANOR_ServerSettings.ServerKey), ALRANOR_StringTable.ALRANOR_f231f952e2b34e70f084ab7859b0efcd92632accf());
 				StartCoroutine(ALRANOR_d9fc6fbb57b5697122754d788a6f8a02657685af(url));
             }
 			yield return new WaitForSeconds(0.1f);

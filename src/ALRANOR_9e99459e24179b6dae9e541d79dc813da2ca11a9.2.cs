@@ -1,33 +1,33 @@
 using UnityEngine;
 
-public partial class ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9 {
+public partial class ALRANOR_ItemTables {
     #region Public Static Functions
 
     public static string ALRANOR_d1aa6e03468b194403ab9d7a16c49bb0c17159e5(string tStr) {
         // Null or empty input gets a fixed value. Keys with no match are returned lower-cased.
-        if (string.IsNullOrEmpty(tStr)) return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf();
-        if (tStr == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_99672fdd40b1ebe01dbcb8b9570e739af64bd24ff())
-            return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6a5ff3f213f96054103bd69a1fe70d714eaed5b5f();
-        if (tStr == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4df4db81c0bff85b647289d2f9b8dfff9c27ec50f())
-            return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_97938d2b30714292e2b6f08d1abfcd217c32ef0df();
-        if (tStr == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3099b4e57d2f17379ac717cbf3d58562290a557bf())
-            return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2f1828b653218b4e7afa1c9536ed268246936e9af();
-        if (tStr == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_cc14cb1d8e9f01961f83425b6a2a76b7da722c40f())
-            return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9ead1d6f66132a7b1558c821f92d42add1a661e3f();
-        if (tStr == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2e453c5fe35db673342d43c3b5e87075502a31ef()
-            || tStr == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3d835506decb4059b137f188c11425ddf12f6684f())
-            return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c9adbdebcd144529c2c322b848159087a5490b17f();
-        if (tStr == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_99672fdd40b1ebe01dbcb8b9570e739af64bd24ff()
-            || tStr == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4315437eaf910054e0d605fe78016aa535ef7fc2f())
-            return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6a5ff3f213f96054103bd69a1fe70d714eaed5b5f();
-        if (tStr == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2010d85141ad06f68892f0a4e0e8b63d856d9482f())
-            return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4effca11563304ec7e7308e328fbe72e88c85266f();
-        if (tStr == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bb121a2fb0b7d05e5f38a0c474464b29f37911f5f())
-            return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_26364786d81446139fb9e56b400f068722605547f();
-        if (tStr == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c74479098a85bd4d5a6357da4c90e1e37432e4f6f())
-            return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1c9d41a85ec5b82ac7f4b7eda66ca1a52daa718ef();
-        if (tStr == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bd3472ccc57c24290f66660e4ba68994390c67d8f())
-            return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_31df52d7144a87fae8824add1128bd6280692588f();
+        if (string.IsNullOrEmpty(tStr)) return ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf();
+        if (tStr == ALRANOR_StringTable.ALRANOR_99672fdd40b1ebe01dbcb8b9570e739af64bd24ff())
+            return ALRANOR_StringTable.ALRANOR_6a5ff3f213f96054103bd69a1fe70d714eaed5b5f();
+        if (tStr == ALRANOR_StringTable.ALRANOR_4df4db81c0bff85b647289d2f9b8dfff9c27ec50f())
+            return ALRANOR_StringTable.ALRANOR_97938d2b30714292e2b6f08d1abfcd217c32ef0df();
+        if (tStr == ALRANOR_StringTable.ALRANOR_3099b4e57d2f17379ac717cbf3d58562290a557bf())
+            return ALRANOR_StringTable.ALRANOR_2f1828b653218b4e7afa1c9536ed268246936e9af();
+        if (tStr == ALRANOR_StringTable.ALRANOR_cc14cb1d8e9f01961f83425b6a2a76b7da722c40f())
+            return ALRANOR_StringTable.ALRANOR_9ead1d6f66132a7b1558c821f92d42add1a661e3f();
+        if (tStr == ALRANOR_StringTable.ALRANOR_e2e453c5fe35db673342d43c3b5e87075502a31ef()
+            || tStr == ALRANOR_StringTable.ALRANOR_3d835506decb4059b137f188c11425ddf12f6684f())
+            return ALRANOR_StringTable.ALRANOR_c9adbdebcd144529c2c322b848159087a5490b17f();
+        if (tStr == ALRANOR_StringTable.ALRANOR_99672fdd40b1ebe01dbcb8b9570e739af64bd24ff()
+            || tStr == ALRANOR_StringTable.ALRANOR_4315437eaf910054e0d605fe78016aa535ef7fc2f())
+            return ALRANOR_StringTable.ALRANOR_6a5ff3f213f96054103bd69a1fe70d714eaed5b5f();
+        if (tStr == ALRANOR_StringTable.ALRANOR_2010d85141ad06f68892f0a4e0e8b63d856d9482f())
+            return ALRANOR_StringTable.ALRANOR_4effca11563304ec7e7308e328fbe72e88c85266f();
+        if (tStr == ALRANOR_StringTable.ALRANOR_bb121a2fb0b7d05e5f38a0c474464b29f37911f5f())
+            return ALRANOR_StringTable.ALRANOR_26364786d81446139fb9e56b400f068722605547f();
+        if (tStr == ALRANOR_StringTable.ALRANOR_c74479098a85bd4d5a6357da4c90e1e37432e4f6f())
+            return ALRANOR_StringTable.ALRANOR_1c9d41a85ec5b82ac7f4b7eda66ca1a52daa718ef();
+        if (tStr == ALRANOR_StringTable.ALRANOR_bd3472ccc57c24290f66660e4ba68994390c67d8f())
+            return ALRANOR_StringTable.ALRANOR_31df52d7144a87fae8824add1128bd6280692588f();
         return tStr.ToLower();
     }
 
@@ -41,7 +41,7 @@ public partial class ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9 {
         if (string.IsNullOrEmpty(tValues)) return null;
         string[] parts = tValues.Split(new char[] { '^' });
         if (parts == null || parts.Length != 3 && parts.Length != 4) {
-            Debug.Log(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_741e1d9ea70a942cd23cd9b82170f74b7558430ff());
+            Debug.Log(ALRANOR_StringTable.ALRANOR_741e1d9ea70a942cd23cd9b82170f74b7558430ff());
             return null;
         }
         try {

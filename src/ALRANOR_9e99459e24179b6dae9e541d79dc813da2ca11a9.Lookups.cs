@@ -4,7 +4,7 @@ using System.Collections.Generic;
 // one of the key tables, -1 when that table does not know it, in the order the tables are declared; the
 // holder's token from the last table; the header from the header table once it is assigned. The tables'
 // contents are in no file, so they stay empty until something fills them.
-public partial class ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9
+public partial class ALRANOR_ItemTables
 {
     public static int ALRANOR_a65d247e799295f21f81741a829f5ef973285ba1(string itemKey) { return IndexIn(ALRANOR_610e182e3af2acb4beb8430f6741cb390e5fe29d, itemKey); }
     public static int ALRANOR_31abc885d6efb8d7bbbe03f1bc91c09e71d02646(string itemKey) { return IndexIn(ALRANOR_51d619502147f962f89e5f309779ac51bc97bbb3, itemKey); }

@@ -1,7 +1,7 @@
 using System;
 
 [Serializable]
-public partial class ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9
+public partial class ALRANOR_ItemTables
 {
     /// <summary>
     /// Unlike the other collections here, this dictionary starts null. It must be assigned before
@@ -119,13 +119,13 @@ public partial class ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9
     {
         string result;
 
-        if (tStr.Equals(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_928814989e88502c14381c7295fb2f885f7fb738f()) || tStr.Equals(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_da4d95c20f1b5eaa60a98addf0fc7c3f38e5a448f()) || tStr.Equals(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c4ef76b4cdc58f321f8756ea8c785972b0043115f()))
+        if (tStr.Equals(ALRANOR_StringTable.ALRANOR_928814989e88502c14381c7295fb2f885f7fb738f()) || tStr.Equals(ALRANOR_StringTable.ALRANOR_da4d95c20f1b5eaa60a98addf0fc7c3f38e5a448f()) || tStr.Equals(ALRANOR_StringTable.ALRANOR_c4ef76b4cdc58f321f8756ea8c785972b0043115f()))
         {
             result = tStr;
         }
         else if (tStr.Equals("g"))
         {
-            result = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_23ec47467e175b10a4b6ce6a53f1830912bc5c0ff();
+            result = ALRANOR_StringTable.ALRANOR_23ec47467e175b10a4b6ce6a53f1830912bc5c0ff();
         }
         else
         {
@@ -150,7 +150,7 @@ public partial class ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9
                 {
                     if (tStrSplitArray[0] == "g")
                     {
-                        tStrSplitArray[0] = tStrSplitArray[0].Replace("g", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f()));
+                        tStrSplitArray[0] = tStrSplitArray[0].Replace("g", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f()));
                     }
 
                     // The second segment may be the placeholder "g". Because the whole segment
@@ -158,7 +158,7 @@ public partial class ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9
                     // that value inside other text.
                     if (tStrSplitArray[1] == "g")
                     {
-                        tStrSplitArray[1] = tStrSplitArray[1].Replace("g", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef()));
+                        tStrSplitArray[1] = tStrSplitArray[1].Replace("g", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef()));
                     }
 
                     // Only the first three segments are ever read. "1_2_3_4" is built from "1",
@@ -169,19 +169,19 @@ public partial class ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9
                         // used for the second segment.
                         if (tStrSplitArray[2] == "g")
                         {
-                            tStrSplitArray[2] = tStrSplitArray[2].Replace("g", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f()));
+                            tStrSplitArray[2] = tStrSplitArray[2].Replace("g", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f()));
                         }
 
                         // A third segment of "0", or one equal to the listed value, is treated as
                         // absent. For example, "12_3_0" is built only from "12", "_" and "3",
                         // while "12_3_5" keeps all three segments. The comparison runs after the
                         // placeholder swap, so a swapped "g" is checked in its replaced form.
-                        result = (tStrSplitArray[2] == "0" || tStrSplitArray[2] == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf()) ? ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(tStrSplitArray[0], "_", tStrSplitArray[1]) : ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f8cf24342f15dbbbadfd251bcf5478eefaf567c0(tStrSplitArray[0], "_", tStrSplitArray[1], "_", tStrSplitArray[2]);
+                        result = (tStrSplitArray[2] == "0" || tStrSplitArray[2] == ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf()) ? ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(tStrSplitArray[0], "_", tStrSplitArray[1]) : ALRANOR_StringTable.ALRANOR_f8cf24342f15dbbbadfd251bcf5478eefaf567c0(tStrSplitArray[0], "_", tStrSplitArray[1], "_", tStrSplitArray[2]);
                     }
                     else
                     {
                         // With exactly two segments, "12_3" is built from "12", "_" and "3".
-                        result = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(tStrSplitArray[0], "_", tStrSplitArray[1]);
+                        result = ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(tStrSplitArray[0], "_", tStrSplitArray[1]);
                     }
                 }
             }
@@ -212,34 +212,34 @@ public partial class ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9
     /// </summary>
     public static string ALRANOR_9669f9364ff317b74ee963ef1e2dabf5e3132ab3(string tKey, bool tAlternate)
     {
-        return tKey == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0964e5c7ca22ec9078aafe5857935c4a406b36c3f() ?
-               (tAlternate ? ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_47b28ae7467e39c108409d9b0c2f26d62329a007f()
-                        : ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8c205f9dac984b1d0a0469e34b9838c46ebe81b7f())
-            : (tKey == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fc9a35db5357f393f3a60511219984f740007372f() ||
-               tKey == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_cf3a15314f05fbadd0e68f7505798524d828d710f() ||
-               tKey == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1cd72cd108bc185cd6f4fbcfe1050746532ecde2f() ||
-               tKey == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_019f22d65c1ac30517e6f9dd09af4e0f8602e1f2f() ||
-               tKey == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_679bbfcbe99e9da3ec3d52d7c06e6fb2459189c9f() ||
-               tKey == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f533a7aabc2eef357e3e8dd5e822578df0e52c76f())
-                    ? (tAlternate ? ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9672bc6242612e99e21b994c2c61d36bc2981bfff()
-                               : ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_847052fdd0ffda75349e39b4352fbed6f34fcaa2f())
-                    : (tKey == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_de0cb502fa6d6ee5e5e15fddac8638e819a64c73f() ||
-                       tKey == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_dc238087075447545cb13cf1048aee7b6180cf87f())
-                            ? (tAlternate ? ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a6ae49e0fcb94bbeee80aead33962a8501cdfa38f()
-                                       : ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d03e20f23b65718c7bad43aba580891db094e8d7f())
-                            : (tKey == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_337e9e8b786b4503dab317ad042b9b8d4785b43ff()) ? (tAlternate ? ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b123daa3a50ef985eb3377f9adc17751bd95a37cf()
-                                       : ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1c8e306949a06b5f702798048497e21555519a3af())
-                            : (tKey == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_672749232f5652f889cffc89eaa6d031408578acf()) ? (tAlternate ? ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c60e13d80af85b17a853af944ac7bf0d8a8f5abf()
-                                       : ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_adf2df34bf6737e63baeca96b2422be95a7d593bf())
-                            : (tKey == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d8b8e7dc560bceacb104e8572cbf324462b117eef()) ? (tAlternate ? ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e7090af2a9c1966afb86c074d5b4d8762aa946ecf()
-                                       : ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f74023cd334229ffab9c0915488cd40fd1d5ba6ff())
-                            : (tKey == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef() ||
-                               tKey == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c356a76bf78f641cad98201a4fdc888bfbd04bb4f() ||
-                               tKey == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3721eae2796807f5fe38fcc33ca10e127245ef20f())
-                                    ? (tAlternate ? ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_cb0133dfc34c1336deb3174d5d266f46a6bbd7eef()
-                                               : ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_73df47b1f0184bb49c82decc69a731ca727fa2edf())
-                                    : (tKey == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5d3f8eac834fea625c83c5184c59ffe2e1b8a19cf()) ? (tAlternate ? ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_54be95397e9d088843bfafa4d636c7da69c2152ef()
-                                               : ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d523a32e042db66674af64f20f8be2dabb6145abf())
+        return tKey == ALRANOR_StringTable.ALRANOR_0964e5c7ca22ec9078aafe5857935c4a406b36c3f() ?
+               (tAlternate ? ALRANOR_StringTable.ALRANOR_47b28ae7467e39c108409d9b0c2f26d62329a007f()
+                        : ALRANOR_StringTable.ALRANOR_8c205f9dac984b1d0a0469e34b9838c46ebe81b7f())
+            : (tKey == ALRANOR_StringTable.ALRANOR_fc9a35db5357f393f3a60511219984f740007372f() ||
+               tKey == ALRANOR_StringTable.ALRANOR_cf3a15314f05fbadd0e68f7505798524d828d710f() ||
+               tKey == ALRANOR_StringTable.ALRANOR_1cd72cd108bc185cd6f4fbcfe1050746532ecde2f() ||
+               tKey == ALRANOR_StringTable.ALRANOR_019f22d65c1ac30517e6f9dd09af4e0f8602e1f2f() ||
+               tKey == ALRANOR_StringTable.ALRANOR_679bbfcbe99e9da3ec3d52d7c06e6fb2459189c9f() ||
+               tKey == ALRANOR_StringTable.ALRANOR_f533a7aabc2eef357e3e8dd5e822578df0e52c76f())
+                    ? (tAlternate ? ALRANOR_StringTable.ALRANOR_9672bc6242612e99e21b994c2c61d36bc2981bfff()
+                               : ALRANOR_StringTable.ALRANOR_847052fdd0ffda75349e39b4352fbed6f34fcaa2f())
+                    : (tKey == ALRANOR_StringTable.ALRANOR_de0cb502fa6d6ee5e5e15fddac8638e819a64c73f() ||
+                       tKey == ALRANOR_StringTable.ALRANOR_dc238087075447545cb13cf1048aee7b6180cf87f())
+                            ? (tAlternate ? ALRANOR_StringTable.ALRANOR_a6ae49e0fcb94bbeee80aead33962a8501cdfa38f()
+                                       : ALRANOR_StringTable.ALRANOR_d03e20f23b65718c7bad43aba580891db094e8d7f())
+                            : (tKey == ALRANOR_StringTable.ALRANOR_337e9e8b786b4503dab317ad042b9b8d4785b43ff()) ? (tAlternate ? ALRANOR_StringTable.ALRANOR_b123daa3a50ef985eb3377f9adc17751bd95a37cf()
+                                       : ALRANOR_StringTable.ALRANOR_1c8e306949a06b5f702798048497e21555519a3af())
+                            : (tKey == ALRANOR_StringTable.ALRANOR_672749232f5652f889cffc89eaa6d031408578acf()) ? (tAlternate ? ALRANOR_StringTable.ALRANOR_2c60e13d80af85b17a853af944ac7bf0d8a8f5abf()
+                                       : ALRANOR_StringTable.ALRANOR_adf2df34bf6737e63baeca96b2422be95a7d593bf())
+                            : (tKey == ALRANOR_StringTable.ALRANOR_d8b8e7dc560bceacb104e8572cbf324462b117eef()) ? (tAlternate ? ALRANOR_StringTable.ALRANOR_e7090af2a9c1966afb86c074d5b4d8762aa946ecf()
+                                       : ALRANOR_StringTable.ALRANOR_f74023cd334229ffab9c0915488cd40fd1d5ba6ff())
+                            : (tKey == ALRANOR_StringTable.ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef() ||
+                               tKey == ALRANOR_StringTable.ALRANOR_c356a76bf78f641cad98201a4fdc888bfbd04bb4f() ||
+                               tKey == ALRANOR_StringTable.ALRANOR_3721eae2796807f5fe38fcc33ca10e127245ef20f())
+                                    ? (tAlternate ? ALRANOR_StringTable.ALRANOR_cb0133dfc34c1336deb3174d5d266f46a6bbd7eef()
+                                               : ALRANOR_StringTable.ALRANOR_73df47b1f0184bb49c82decc69a731ca727fa2edf())
+                                    : (tKey == ALRANOR_StringTable.ALRANOR_5d3f8eac834fea625c83c5184c59ffe2e1b8a19cf()) ? (tAlternate ? ALRANOR_StringTable.ALRANOR_54be95397e9d088843bfafa4d636c7da69c2152ef()
+                                               : ALRANOR_StringTable.ALRANOR_d523a32e042db66674af64f20f8be2dabb6145abf())
                                     : null;
     }
 

@@ -13,7 +13,7 @@ public partial class ALRANOR_Mechwarrior : MonoBehaviour
     public float aRad = 1;
     public float vRad = 1;
 
-    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public ALRANOR_VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     
@@ -30,7 +30,7 @@ public partial class ALRANOR_Mechwarrior : MonoBehaviour
     private Material avatarMaterial;
     
     // String to hold the gender
-    private string gender = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f();
+    private string gender = ALRANOR_StringTable.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f();
     
     // Reference to our current PlayerProfile object
     object currentProfile;
@@ -215,7 +215,7 @@ public partial class ALRANOR_Mechwarrior : MonoBehaviour
         // shader of that name is in the build. Anything that uses shaderAdd must allow for null.
         shaderAdd =
                                UnityEngine.Shader.Find(
-                                   ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0b5fa76fa02c51e1b63e5fd47a7b5d22c98d092ff());
+                                   ALRANOR_StringTable.ALRANOR_0b5fa76fa02c51e1b63e5fd47a7b5d22c98d092ff());
 
         shaderDetailDye =
                                GlobalPlayerManifest.shader_dyeAdvanced;

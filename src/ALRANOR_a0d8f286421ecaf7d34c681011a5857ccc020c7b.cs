@@ -1,5 +1,5 @@
 // The CPU cores the game runs on: the options panel's slider sets how many, and the process is held to that many.
-public class ALRANOR_a0d8f286421ecaf7d34c681011a5857ccc020c7b
+public class ALRANOR_ProcessAffinity
 {
     public static int coresThatAreSet;
 

@@ -16,16 +16,16 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
         int targetIndex = -1;
         List<GameObject> hitTargets = new List<GameObject>();
         int maxTargets = 3;
-        if (ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77.IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0caeca8c006aa254969aa17f736dafab307ade9ff(), 0) >= 0)
+        if (ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77.IndexOf(ALRANOR_StringTable.ALRANOR_0caeca8c006aa254969aa17f736dafab307ade9ff(), 0) >= 0)
         {
             maxTargets = 2;
             ALRANOR_7f4d66ca28336540f9dd4af47e4d0b43b6495d96 = 75f;
         }
-        if (wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_85aea55fa36781caf818e5575cf64a5764d919b4f()))
+        if (wUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_85aea55fa36781caf818e5575cf64a5764d919b4f()))
         {
             // The attribute value is parsed as a float and floored, so "2.9" allows indices 0 and
             // 1. A value of zero or below leaves hitTargets empty.
-            maxTargets = Mathf.FloorToInt(UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_85aea55fa36781caf818e5575cf64a5764d919b4f()]));
+            maxTargets = Mathf.FloorToInt(UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[ALRANOR_StringTable.ALRANOR_85aea55fa36781caf818e5575cf64a5764d919b4f()]));
             ALRANOR_07fcb5b5d4b5cb0cfd087859d5efa2b181e57d81 = 6 + ALRANOR_2121a559ed3ceab1ca21e46425f43b8088e2029c;
         }
         int index;
@@ -58,7 +58,7 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
         object forwardDirection;
         RaycastHit hit;
         int layerMask;
-        ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 target;
+        ALRANOR_PlayerCharacter target;
         float damageScale;
         int statusEffect;
         float damageFactor;
@@ -91,8 +91,8 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
                     if (
                     	Physics.Raycast(((Vector3)UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e9cedae67ae964c4e0a65edaa5230c3dc2ef7bbd, "position")), ((Vector3)forwardDirection), out hit, transform.localScale.z, layerMask)
                     	&& !(hit.collider.isTrigger)
-                    	&& !(hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()))
-                    	&& !(hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()))
+                    	&& !(hit.collider.CompareTag(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()))
+                    	&& !(hit.collider.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()))
                     )
                     {
                         // This return skips SetActive(false) at the end, so the object stays
@@ -107,21 +107,21 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
             if (ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308[targetIndex] == targetFlag)
             {
                 // GetComponent may return null here, and target is dereferenced straight after.
-                target = ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+                target = ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].GetComponent<ALRANOR_PlayerCharacter>();
                 ALRANOR_1dae368ab899e19f554af89454ac44922fa84c14 = (int)(ALRANOR_01a3dcbc56bff35d6dd0c207dcb950799cd5f164 - ALRANOR_fd4b093ad0b746ee9796a89ddd8d8877584e245f);
                 // A flagged single target takes half of the base damage value.
                 damageScale = 0.5f;
                 if (target.isABandit)
                 {
                     statusEffect = ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53;
-                    if (wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6c9a7ed5baf2864e097c26f3c8363670264a01faf()))
+                    if (wUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_6c9a7ed5baf2864e097c26f3c8363670264a01faf()))
                     {
                         // When the attribute is present, the effect value passed on is forced to 1
                         // instead of the stored one.
                         statusEffect = 1;
                         ALRANOR_78ed2f10509bd0251d833726be71dafc2e33dd2f = ALRANOR_c9ca1c77cc0b283e64e50ce696eef5f570bd722d - ALRANOR_dfd65e30a7fdbed91ab3d42df09c2ff65609b95a;
                     }
-                    ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.position), ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.forward * -1, statusEffect);
+                    ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.position), ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.forward * -1, statusEffect);
                     ALRANOR_07fcb5b5d4b5cb0cfd087859d5efa2b181e57d81 = -53f;
                 }
                 // This block runs only when a player-owned hit lands on a target with player
@@ -141,7 +141,7 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
                 // Only player 0 reports the struck target's player number.
                 if (playerNum == 0)
                 {
-                    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(target.playerNum);
+                    ALRANOR_GlobalState.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(target.playerNum);
                 }
                 if (pWeapon)
                 {
@@ -173,8 +173,8 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
                     if (
                     	Physics.Raycast(rayOrigin - pWeapon.transform.TransformDirection(new Vector3(0, 0, 1)) * 0.4f, toTarget.normalized, out obstacleHit, targetDistance + 0.1f, obstacleMask)
                     	&& !(obstacleHit.collider.isTrigger)
-                    	&& !(obstacleHit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()))
-                    	&& !(obstacleHit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()))
+                    	&& !(obstacleHit.collider.CompareTag(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()))
+                    	&& !(obstacleHit.collider.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()))
                     )
                     {
                         continue;
@@ -202,11 +202,11 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
                             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_681683c13714f7303d737f7d5704fb6d1dbcf413 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
                             ALRANOR_c9ca1c77cc0b283e64e50ce696eef5f570bd722d = ALRANOR_1ddec7df85d834f29a791db797ae1a8fcc3124a1 + ALRANOR_dca4c91160a0d9d1a521160a9c4530cc251073f4;
                         }
-                        ((ALRANOR_70e7810173927cca4b28112355754a621d182903)(hitTargets[targetNumber].GetComponent(typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903)))).ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageFactor, ALRANOR_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, willGrantExp, ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53, ALRANOR_173450901646f3b415a04da5abefa37679a65c3e, 1, ALRANOR_67541015dcf8f671e8229041f43030a5ebea239f, true, true, string.Empty, 0f, 0f, wUniqueAttributes, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hitTargets[targetNumber].transform.position), ALRANOR_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
+                        ((ALRANOR_EnemyBody)(hitTargets[targetNumber].GetComponent(typeof(ALRANOR_EnemyBody)))).ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageFactor, ALRANOR_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, willGrantExp, ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53, ALRANOR_173450901646f3b415a04da5abefa37679a65c3e, 1, ALRANOR_67541015dcf8f671e8229041f43030a5ebea239f, true, true, string.Empty, 0f, 0f, wUniqueAttributes, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hitTargets[targetNumber].transform.position), ALRANOR_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
                         ALRANOR_445327379a80757d0f426034e33d7fc0c8c3cd43 = 50.75f;
                         if (playerNum == 0)
                         {
-                            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(hitTargets[targetNumber].GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>().ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
+                            ALRANOR_GlobalState.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(hitTargets[targetNumber].GetComponent<ALRANOR_EnemyAI>().ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
                             ALRANOR_c0af9952eec42829f9f90664ee83cc2ab44e33a0 = ALRANOR_4e5a522324fc9ede24d9e656435fcc1e5f4e7732 - ALRANOR_12edcce63ac7112714c3244bad52273ceffeeb45;
                         }
                         // Only the entry at position 0 triggers the weapon call. If that entry was

@@ -95,7 +95,7 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
 		GameObject gameObject = other.gameObject;
 		// Only solid colliders count; trigger volumes on an enemy are skipped so one enemy
 		// registers once, by its body.
-		if (other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !other.isTrigger)
+		if (other.CompareTag(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !other.isTrigger)
 		{
 			// Each object is added at most once, even though OnTriggerStay fires on every physics
 			// step while the overlap lasts.
@@ -109,12 +109,12 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
 				ALRANOR_01a3dcbc56bff35d6dd0c207dcb950799cd5f164 = 40;
 			}
 		}
-		else if (other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger && !(gameObject.transform == base.gameObject.transform.parent.parent))
+		else if (other.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger && !(gameObject.transform == base.gameObject.transform.parent.parent))
 		{
-			ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 targetComponent = (ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163)other.gameObject.GetComponent(typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163));
+			ALRANOR_PlayerCharacter targetComponent = (ALRANOR_PlayerCharacter)other.gameObject.GetComponent(typeof(ALRANOR_PlayerCharacter));
 			// Whether another player may be hit depends on the match's pvp status and this
 			// weapon's player number.
-			if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(targetComponent, pvpStatus, playerNum) && !ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(gameObject))
+			if (ALRANOR_PlayerRegistry.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(targetComponent, pvpStatus, playerNum) && !ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(gameObject))
 			{
 				ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(gameObject);
 				ALRANOR_e039a78e47a01cf247fcd0addb3ac9ca5672836b = (int)(ALRANOR_12edcce63ac7112714c3244bad52273ceffeeb45 - ALRANOR_2121a559ed3ceab1ca21e46425f43b8088e2029c);

@@ -2,7 +2,7 @@ using UnityEngine;
 
 // The random and lookup helpers that 51 files call under this name; their bodies stand in ALRANOR_0e59399f....cs,
 // which declares the other part of this class.
-public partial class ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b : MonoBehaviour
+public partial class ALRANOR_Utility : MonoBehaviour
 {
     [System.NonSerialized] private static int ALRANOR_94a613e7c97ebc039e6c1e348a99744bb6bbda4d, ALRANOR_4bc0f7efd8f834ea701a71eba22bfba8cc7512ed, ALRANOR_b1778e029a40e0e24c93c81db1b289862bcb8f8d;
     [System.NonSerialized] private static float ALRANOR_38a50dd9b3624a664c9de73a50ffba844c6ff65d, ALRANOR_e05ea58fc0b77d0a688331a44b8ad76f2bd53076, ALRANOR_7a22d17b4b4636973cdd6e299f488f7450a2b52b;

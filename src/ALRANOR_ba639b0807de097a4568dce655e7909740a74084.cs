@@ -1,3 +1,3 @@
 // The secure store under the second name its callers use: every member is ALRANOR_5afe3d5d...'s.
-public class ALRANOR_ba639b0807de097a4568dce655e7909740a74084 : ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 {
+public class ALRANOR_SecureStoreAlias : ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 {
 }

@@ -1,16 +1,16 @@
 using UnityEngine;
 
 [System.Serializable]
-public class ALRANOR_bad0d35bbaba705cc5a60f3c134741dc63f29c43 : MonoBehaviour {
+public class ALRANOR_StateVisualEffect : MonoBehaviour {
 
 	public GameObject visualEffectGO;
 	
-	private ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f stateSource;
+	private ALRANOR_EnemyAI stateSource;
 
 	// Use this for initialization
 	void Awake () 
 	{
-		stateSource = GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f >();
+		stateSource = GetComponent<ALRANOR_EnemyAI >();
 	}
 	
 	// Use this for initialization
@@ -33,7 +33,7 @@ public class ALRANOR_bad0d35bbaba705cc5a60f3c134741dc63f29c43 : MonoBehaviour {
 
         // Either of the two states turns the effect on; no branch turns it off, so once shown it
         // stays active until OnDisable.
-        if (inState == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fdc807a67b118e009c37c91a20950e282c95dfb1f())
+        if (inState == ALRANOR_StringTable.ALRANOR_fdc807a67b118e009c37c91a20950e282c95dfb1f())
         {
             // Checking activeSelf first skips a redundant SetActive call every frame while the
             // state persists.
@@ -43,7 +43,7 @@ public class ALRANOR_bad0d35bbaba705cc5a60f3c134741dc63f29c43 : MonoBehaviour {
             }
         }
         else
-        if (inState == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a250d2e3fb3259c9f5243501e38d5e471639acaaf())
+        if (inState == ALRANOR_StringTable.ALRANOR_a250d2e3fb3259c9f5243501e38d5e471639acaaf())
         {
             if (!visualEffectGO.activeSelf)
             {

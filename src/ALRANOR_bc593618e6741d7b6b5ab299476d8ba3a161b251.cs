@@ -12,7 +12,7 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : EnemyRagdoll
 	public bool cCall;
 	public float aRad = 1f;
 	public float vRad = 1f;
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ALRANOR_VomitBox vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	public Renderer[] additionalObjectsToFade;
@@ -44,14 +44,14 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : EnemyRagdoll
 			if (bones[a])
 			{
 				bones[a].mass = bones[a].mass * boneMassMulti;
-				bones[a].gameObject.tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e3d1ffb63446e38e7e569baf09dc271ebd0e3a2cf();
+				bones[a].gameObject.tag = ALRANOR_StringTable.ALRANOR_e3d1ffb63446e38e7e569baf09dc271ebd0e3a2cf();
 			}
 
 		haltComponent = GetComponent(typeof(ApplyForceOnTriggerEnter));
 		bodyRenderer = body.GetComponent<Renderer>();
 		if (ragdollIsProp)
 		{
-			gameObject.AddComponent(typeof(ALRANOR_da9272a1058b33ae8bd054a0ea707b7a52ea94e4));
+			gameObject.AddComponent(typeof(ALRANOR_PropRagdoll));
 		}
 	}
 
@@ -71,11 +71,11 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : EnemyRagdoll
 				bones[i].useGravity = true;
 			}
 
-		if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de)
+		if (ALRANOR_WorldMap.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de)
 		{
 			yield return new WaitForSeconds(1.25f);
 		}
-		else if (ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc || slowFade)
+		else if (ALRANOR_GraphicsSettings.ALRANOR_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc || slowFade)
 		{
 			yield return new WaitForSeconds(3.5f);
 		}
@@ -99,9 +99,9 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : EnemyRagdoll
 			// Only enemies with a non-empty type get a search box and a loot marker; the rest fall
 			// through to the fade branch below.
 			GameObject searchBox = Instantiate(
-				ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.enemySearchBox,
+				ALRANOR_GlobalTables.ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.enemySearchBox,
 				new Vector3(bones[0].transform.position.x, 0, bones[0].transform.position.z), Quaternion.identity);
-			ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 searchBoxScript = (ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87)searchBox.GetComponent(typeof(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87));
+			ALRANOR_SearchBox searchBoxScript = (ALRANOR_SearchBox)searchBox.GetComponent(typeof(ALRANOR_SearchBox));
 			searchBox.transform.localScale = new Vector3(2f, 1f, 4f);
 			searchBox.transform.parent = transform;
 			searchBox.transform.position = transform.position;
@@ -113,9 +113,9 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : EnemyRagdoll
 			// The gold tint marks a lootable body; this branch never starts a fade, so the tint
 			// stays until RemoveLootAndFade runs.
 			bodyMaterial.color = new Color(1, 0.84f, 0, 1);
-			if (ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance != null)
+			if (ALRANOR_ItemPool.instance != null)
 			{
-				enemyLootMarker = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.GetEnemyLootMarker();
+				enemyLootMarker = ALRANOR_ItemPool.instance.GetEnemyLootMarker();
 				UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(enemyLootMarker, "gameObject"), "SetActive", new object[] { true }, typeof(MonoBehaviour));
 				UnityScript.Lang.UnityRuntimeServices.Invoke(
 					enemyLootMarker,
@@ -131,7 +131,7 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : EnemyRagdoll
 			{
 				Boo.Lang.Runtime.RuntimeServices.SetProperty(haltComponent, "rigidbodiesToHalt", bones);
 			}
-			else if (enemyType != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40e8ff733d579094986ca569cf83293582b25a3af())
+			else if (enemyType != ALRANOR_StringTable.ALRANOR_40e8ff733d579094986ca569cf83293582b25a3af())
 			{
 				var halter = gameObject.AddComponent<ApplyForceOnTriggerEnter>();
 				bones[0].gameObject.gameObject.AddComponent<ApplyForceOnTriggerEnter>();
@@ -142,11 +142,11 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : EnemyRagdoll
 		{
 			// The extra wait stacks on the settle delay, so with slowFade the body stays up about
 			// 3.5 s plus 3 s before fading. In the default case there is no extra wait.
-			if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de)
+			if (ALRANOR_WorldMap.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de)
 			{
 				yield return new WaitForSeconds(1.25f);
 			}
-			else if (ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc || slowFade)
+			else if (ALRANOR_GraphicsSettings.ALRANOR_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc || slowFade)
 			{
 				yield return new WaitForSeconds(3);
 			}
@@ -169,7 +169,7 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : EnemyRagdoll
 		{
 			// The float result is truncated to an int index, so it must stay within 0 to
 			// bones.Count - 1.
-			float c = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, bones.Count - 1);
+			float c = ALRANOR_Utility.Rand(0, bones.Count - 1);
 			if (bones[(int)c]) bones[(int)c].AddForce(force * multiplier);
 		}
 	}
@@ -192,7 +192,7 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : EnemyRagdoll
 		bones[0].AddForce(force * 2);
 		for (int b = 1; b <= a; b++)
 		{
-			float c = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, bones.Count - 1);
+			float c = ALRANOR_Utility.Rand(0, bones.Count - 1);
 			if (bones[(int)c]) bones[(int)c].AddForce(force * 2);
 		}
 	}
@@ -204,18 +204,18 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : EnemyRagdoll
 		if (!countReleased)
 		{
 			countReleased = true;
-			if (Boo.Lang.Runtime.RuntimeServices.ToBool(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_3f072f0b456d2824e9841fb49f925f9a231482f4[enemyType]))
+			if (Boo.Lang.Runtime.RuntimeServices.ToBool(ALRANOR_GlobalTables.ALRANOR_3f072f0b456d2824e9841fb49f925f9a231482f4[enemyType]))
 			{
-				ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_3f072f0b456d2824e9841fb49f925f9a231482f4[enemyType]
+				ALRANOR_GlobalTables.ALRANOR_3f072f0b456d2824e9841fb49f925f9a231482f4[enemyType]
 					=
 					(Convert
-						.ToInt32(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_3f072f0b456d2824e9841fb49f925f9a231482f4[
+						.ToInt32(ALRANOR_GlobalTables.ALRANOR_3f072f0b456d2824e9841fb49f925f9a231482f4[
 							enemyType]) - 1);
 				// The count is clamped at zero so a stray release cannot leave it negative.
 				if (Convert
-					.ToInt32(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_3f072f0b456d2824e9841fb49f925f9a231482f4[
+					.ToInt32(ALRANOR_GlobalTables.ALRANOR_3f072f0b456d2824e9841fb49f925f9a231482f4[
 						enemyType]) < 0)
-					ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_3f072f0b456d2824e9841fb49f925f9a231482f4[
+					ALRANOR_GlobalTables.ALRANOR_3f072f0b456d2824e9841fb49f925f9a231482f4[
 						enemyType] = 0;
 			}
 		}
@@ -231,7 +231,7 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : EnemyRagdoll
 
 		// The marker is removed at once, but the fade can be held back by 3 s under the same
 		// conditions as Start.
-		if (ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc || slowFade)
+		if (ALRANOR_GraphicsSettings.ALRANOR_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc || slowFade)
 			yield return new WaitForSeconds(3);
 		StartCoroutine(FadeOut());
 	}
@@ -248,12 +248,12 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : EnemyRagdoll
 			// Fade rate per second: 1/3 when slow (about 3 s to clear), 2 by default (about 0.5
 			// s), 5 in the fast mode (about 0.2 s), which overrides both.
 			float t = Time.deltaTime / 3f;
-			if (!ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc && !slowFade)
+			if (!ALRANOR_GraphicsSettings.ALRANOR_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc && !slowFade)
 			{
 				t = Time.deltaTime * 2f;
 			}
 
-			if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de)
+			if (ALRANOR_WorldMap.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de)
 			{
 				t = Time.deltaTime * 5f;
 			}

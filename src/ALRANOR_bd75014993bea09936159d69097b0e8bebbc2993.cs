@@ -7,10 +7,10 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public class ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
+public class ALRANOR_KillTally : MonoBehaviour
 {
 	[NonSerialized]
-	public static ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993 instance;
+	public static ALRANOR_KillTally instance;
 
 	private Dictionary<int, int> enemyCounts = new Dictionary<int, int>();
 
@@ -58,7 +58,7 @@ public class ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
 		{
 			return;
 		}
-		string key = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_9669f9364ff317b74ee963ef1e2dabf5e3132ab3(value, true));
+		string key = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_ItemTables.ALRANOR_9669f9364ff317b74ee963ef1e2dabf5e3132ab3(value, true));
 		// The first sighting adds the key with a count of 1, and later sightings read the value
 		// back, add 1 and store it again.
 		if (!convertedLabelCounts.ContainsKey(key))
@@ -167,7 +167,7 @@ public class ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
 	public virtual string ALRANOR_77260420bebabbc542ef8f795daa79123177ff6f()
 	{
 		string summary = string.Empty;
-		string prefix = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8e35e1498492c24ae64177b08e0f4ff3b425d8b8f();
+		string prefix = ALRANOR_StringTable.ALRANOR_8e35e1498492c24ae64177b08e0f4ff3b425d8b8f();
 		// The snapshots are copies, so the settle step subtracts exactly what was reported even if
 		// the live tallies change in between.
 		sentEnemyCounts = new Dictionary<int, int>(enemyCounts);
@@ -186,17 +186,17 @@ public class ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
 			{
 				// The prefix is chosen again for every enemy, so the value set before the loop
 				// only matters when no enemy is listed.
-				if (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(enemyId))
+				if (ALRANOR_GlobalTables.ALRANOR_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(enemyId))
 				{
-					prefix = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_dc40a2d6a2ab1d43acc397d6c1307facf0da8009f();
+					prefix = ALRANOR_StringTable.ALRANOR_dc40a2d6a2ab1d43acc397d6c1307facf0da8009f();
 				}
 				else
 				{
-					prefix = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8e35e1498492c24ae64177b08e0f4ff3b425d8b8f();
+					prefix = ALRANOR_StringTable.ALRANOR_8e35e1498492c24ae64177b08e0f4ff3b425d8b8f();
 				}
 				// Each entry is prefix, name, ':', count, '^'. The enemy id indexes the manifest
 				// directly, so an id outside its range would fail here.
-				summary = RuntimeServices.op_Addition(summary, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f8cf24342f15dbbbadfd251bcf5478eefaf567c0(prefix, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalEnemyManifest.ALRANOR_9d9399d1c9717260730a13ed552dc378cb91267f[enemyId], ":", enemyCount.ToString(), "^"));
+				summary = RuntimeServices.op_Addition(summary, ALRANOR_StringTable.ALRANOR_f8cf24342f15dbbbadfd251bcf5478eefaf567c0(prefix, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalEnemyManifest.ALRANOR_9d9399d1c9717260730a13ed552dc378cb91267f[enemyId], ":", enemyCount.ToString(), "^"));
 			}
 		}
 		IEnumerator labelKeys = UnityRuntimeServices.GetEnumerator(labelCounts.Keys);
@@ -212,7 +212,7 @@ public class ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
 			UnityRuntimeServices.Update(labelKeys, (object)labelKey);
 			if (labelCount > 0)
 			{
-				summary = RuntimeServices.op_Addition(summary, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f8cf24342f15dbbbadfd251bcf5478eefaf567c0(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f11c7c86fe84f396f9a0e59ad079c02977854a6af(), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(labelKey), ":", labelCount.ToString(), "^"));
+				summary = RuntimeServices.op_Addition(summary, ALRANOR_StringTable.ALRANOR_f8cf24342f15dbbbadfd251bcf5478eefaf567c0(ALRANOR_StringTable.ALRANOR_f11c7c86fe84f396f9a0e59ad079c02977854a6af(), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(labelKey), ":", labelCount.ToString(), "^"));
 				UnityRuntimeServices.Update(labelKeys, (object)labelKey);
 			}
 		}
@@ -229,7 +229,7 @@ public class ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
 			UnityRuntimeServices.Update(convertedKeys, (object)convertedKey);
 			if (convertedCount > 0)
 			{
-				summary = RuntimeServices.op_Addition(summary, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f8cf24342f15dbbbadfd251bcf5478eefaf567c0(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3f187bf46319246e9da7e3c8d45784bee9533c85f(), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(convertedKey), ":", convertedCount.ToString(), "^"));
+				summary = RuntimeServices.op_Addition(summary, ALRANOR_StringTable.ALRANOR_f8cf24342f15dbbbadfd251bcf5478eefaf567c0(ALRANOR_StringTable.ALRANOR_3f187bf46319246e9da7e3c8d45784bee9533c85f(), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(convertedKey), ":", convertedCount.ToString(), "^"));
 				UnityRuntimeServices.Update(convertedKeys, (object)convertedKey);
 			}
 		}
@@ -238,7 +238,7 @@ public class ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
 		summary = summary.TrimEnd("^"[0]);
 		// The finished text is passed through a final transform with the negated parsed value, and
 		// the result is returned.
-		summary = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_f826a0092563102e86507dcff6b821e3682d0089(summary, -UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af())));
+		summary = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_f826a0092563102e86507dcff6b821e3682d0089(summary, -UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af())));
 		return summary;
 	}
 
@@ -249,7 +249,7 @@ public class ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
 	/// <summary>
 	/// The dictionaries are created here, so the counting methods work even before Awake has run.
 	/// </summary>
-	public ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993()
+	public ALRANOR_KillTally()
 	{
 		enemyCounts = new Dictionary<int, int>();
 		sentEnemyCounts = new Dictionary<int, int>();

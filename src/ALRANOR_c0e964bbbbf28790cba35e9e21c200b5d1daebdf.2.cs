@@ -15,7 +15,7 @@ public partial class ALRANOR_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBeha
 			return 0;
 		}
 		
-		int num = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f()));
+		int num = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f()));
 		float num2 = 1.5f;
 		// These checks are not else-if. Each lower threshold overwrites the multiplier, so level
 		// 10 ends at 0.6 and also sets all three side fields.
@@ -53,11 +53,11 @@ public partial class ALRANOR_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBeha
 	public static void ALRANOR_f5b56b981791a2d6b6c1708a709832681969d6a3()
 	{
 		GameObject gameObject = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
-		ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 controller = null;
+		ALRANOR_PlayerInput controller = null;
 		// Unity's bool check is false for destroyed objects as well as null.
 		if (gameObject)
 		{
-			controller = gameObject.GetComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
+			controller = gameObject.GetComponent<ALRANOR_PlayerInput>();
 		}
 		
 		if (controller)

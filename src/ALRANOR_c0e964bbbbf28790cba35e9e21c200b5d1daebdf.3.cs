@@ -1,4 +1,4 @@
-public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_GlobalState : UnityEngine.MonoBehaviour {
     
     /// <summary>
     /// Returns early when the first field is 0 or the flag is false, so no check runs until both
@@ -74,7 +74,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
         ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(Boo.Lang.Runtime.RuntimeServices.op_Addition("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e ", ((object)(failedCheck))), string.Empty);
         // The new value is always 66 above the other field's current value.
         ALRANOR_9f7b254823dd990a322642d0fdd63af76369a293 = ((int)((66 + ALRANOR_49b51e8d14a66d1da1e0fc268757198c4fcbb9f7)));
-        ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+        ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
         // Stores the difference of two fields that the decoy routines also overwrite, so the
         // result depends on which of those ran last.
         ALRANOR_bc8fd12dfaaa502ff31f5d726479c5453e1d81b8 = ((float)((((float)(ALRANOR_675ee6610369c2f4d81c9edf14f4d852f565757e)) - ((float)(ALRANOR_efe53da1509aef428d452c8caddfd94efd4bde44)))));
@@ -173,9 +173,9 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
     [Boo.Lang.DuckTypedAttribute()]
     public static object ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(bool @bool) {
         if (!@bool) {
-            return ApplyKey(((object)((int)(UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f())) * 3))));
+            return ApplyKey(((object)((int)(UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f())) * 3))));
         }
-        return ApplyKey(((object)((int)(UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))))));
+        return ApplyKey(((object)((int)(UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))))));
     }
     
     private static void ShuffleDecoysE(object first, object second, object third, object fourth, object fifth) {

@@ -1,4 +1,4 @@
-public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_GlobalState : UnityEngine.MonoBehaviour {
     /// <summary>
     /// Forwards the event to the handler with the value, flag, id and player number boxed as
     /// object, then sets the shared field to 78. The handler runs first, so it still sees the

@@ -4,7 +4,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehaviour
+public partial class ALRANOR_GlobalState : MonoBehaviour
 {
     /// <summary>
     /// Logs one line per registered point object and then empties the list, so every point is
@@ -23,22 +23,22 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
             // Unity's implicit bool check treats destroyed objects as false, so points removed
             // from the scene are skipped but still cleared from the list below.
             if (pointObject) {
-                ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 pointComponent = pointObject.GetComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+                ALRANOR_SearchBox pointComponent = pointObject.GetComponent<ALRANOR_SearchBox>();
                 // Writes the element back through the enumerator. UnityRuntimeServices.Update
                 // needs this when the element is a value type; for a GameObject reference it
                 // leaves the item unchanged.
                 UnityRuntimeServices.Update(e, pointObject);
                 // Builds the prefix from three looked-up strings, each followed by a space, before
                 // the coordinates are added.
-                string prefix = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f()), " "), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef())), " "), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f())), " ");
+                string prefix = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f()), " "), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef())), " "), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f())), " ");
                 Vector3 positionX = pointObject.transform.position;
                 // Each coordinate uses the same format string returned by the lookup, so all three
                 // axes come out formatted alike.
-                string withX = RuntimeServices.op_Addition(RuntimeServices.op_Addition(prefix, positionX.x.ToString(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7799477853e9c63c00bbde4de66e9262c1f974cf())), " ");
+                string withX = RuntimeServices.op_Addition(RuntimeServices.op_Addition(prefix, positionX.x.ToString(ALRANOR_StringTable.ALRANOR_a7799477853e9c63c00bbde4de66e9262c1f974cf())), " ");
                 Vector3 positionY = pointObject.transform.position;
-                string withY = RuntimeServices.op_Addition(RuntimeServices.op_Addition(withX, positionY.y.ToString(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7799477853e9c63c00bbde4de66e9262c1f974cf())), " ");
+                string withY = RuntimeServices.op_Addition(RuntimeServices.op_Addition(withX, positionY.y.ToString(ALRANOR_StringTable.ALRANOR_a7799477853e9c63c00bbde4de66e9262c1f974cf())), " ");
                 Vector3 positionZ = pointObject.transform.position;
-                string line = RuntimeServices.op_Addition(withY, positionZ.z.ToString(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7799477853e9c63c00bbde4de66e9262c1f974cf()));
+                string line = RuntimeServices.op_Addition(withY, positionZ.z.ToString(ALRANOR_StringTable.ALRANOR_a7799477853e9c63c00bbde4de66e9262c1f974cf()));
                 UnityRuntimeServices.Update(e, pointObject);
                 ALRANOR_5dd8ca22a81b32ee5f2fc8d0bb0bfc2cb2ecbc18(line);
                 // GetComponent returns null when the object has no such component, and this call
@@ -81,22 +81,22 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
     {
         // FindObjectsOfType returns only active, loaded objects, so inactive ones are not counted
         // toward the limits.
-        ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87[] array = UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87)) as ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87[];
+        ALRANOR_SearchBox[] array = UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_SearchBox)) as ALRANOR_SearchBox[];
         int checkedCount = 0;
         // Objects marked exemptFromChecks are left out of the count that is compared against both
         // limits.
-        foreach (ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 item in array) if (!item.exemptFromChecks) checkedCount++;
+        foreach (ALRANOR_SearchBox item in array) if (!item.exemptFromChecks) checkedCount++;
         // The limit is a looked-up string converted with Convert.ToInt64, so a value that is not
         // numeric throws here. The report fires only when the count is strictly greater than the
         // limit, so being equal to it is allowed.
-        if (checkedCount > Convert.ToInt64(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53)))) {
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53), checkedCount);
+        if (checkedCount > Convert.ToInt64(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53)))) {
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53), checkedCount);
             ALRANOR_af24ee9165edb6cfdcde34dc240b230a6a7df922 = 68.5f + ALRANOR_52150a4bfdcb363131765e1368e8993f0a7a7a27;
         }
         // The second limit is only checked when the flag is set. It is compared independently of
         // the first, so both reports can fire in one call.
-        if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && checkedCount > Convert.ToInt64(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_897cc33dc865535188ee4b09190aa4828b80cce1)))) {
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_897cc33dc865535188ee4b09190aa4828b80cce1), checkedCount);
+        if (ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && checkedCount > Convert.ToInt64(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_897cc33dc865535188ee4b09190aa4828b80cce1)))) {
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_897cc33dc865535188ee4b09190aa4828b80cce1), checkedCount);
             ALRANOR_bbba2fabd00725f8ed70fca0d6022f64fe2bbfd4 = (int)(ALRANOR_662b2356e5b3752c9ddfb64cf4f8c20069caa388 - ALRANOR_41a5989d8c374d662ee1cf3e582e08543382b65b);
         }
     }
@@ -140,7 +140,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
     private static void ApplyTargetState(bool state)
     {
         // Passes the looked-up and parsed key together with the requested state.
-        ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2511a669861fe99328d1b9b26f252377216475f1(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3a29a3a55ef0b6712d452562456a61b848f52a20f()), state);
+        ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2511a669861fe99328d1b9b26f252377216475f1(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_3a29a3a55ef0b6712d452562456a61b848f52a20f()), state);
         ALRANOR_0ce54a794719649e977023439afeb369469bd2f7 = 6 - ALRANOR_49b51e8d14a66d1da1e0fc268757198c4fcbb9f7;
     }
 
@@ -181,7 +181,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
         float storedValue = 88f;
         // Only runs when neither flag is set and more than 5 seconds of real time have passed
         // since the stored time; otherwise nothing moves and no fields change.
-        if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 || !(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7edce9275fc75d4a2412f37c6f377f58c8c667e5 + 5f < Time.realtimeSinceStartup)) return;
+        if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 || !(ALRANOR_HudBuilder.ALRANOR_7edce9275fc75d4a2412f37c6f377f58c8c667e5 + 5f < Time.realtimeSinceStartup)) return;
         // Edge tests go in this order: x above 189, x below 13, z above 189, z below 13. A corner
         // point such as x 195, z 5 is handled only by the first match.
         if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189))) {
@@ -191,7 +191,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
             else z = 28;
             // Rand(1, 1000) - 500 gives -499..500, so the offset is about -2.994..+3.0; e.g. Rand
             // 750 gives 250 * 0.006 = 1.5, so 172 becomes 173.5.
-            z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
             // The arguments are the direction sign on x, the direction sign on z, the x and z
             // position, and the yaw in degrees. For example, 90 faces +x, which matches the
             // direction (1, 0).
@@ -200,26 +200,26 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
         } else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13))) {
             if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 100))) z = 172;
             else z = 28;
-            z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
             ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)-1, (object)0, (object)182, z, (object)270);
             ALRANOR_50b1ae3fa99c503be04207b6661104f8b94191a3 = -44.75f;
         } else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189))) {
             if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 100))) x = 172;
             else x = 28;
-            x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
             ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)0, (object)-1, x, (object)20, (object)0);
             ALRANOR_af24ee9165edb6cfdcde34dc240b230a6a7df922 = ALRANOR_c2f064d0aa308b548423b70535c8ab10595118e5 + ALRANOR_dba1e6622a4d20ca7382916d3a57ba3318ca149f;
-        } else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13))) if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1487deaf99dd68c38cfe742834a7782229296aec && UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7b6e83cb5fff7801770af9366cdb5b81cc1a8aef())) < 75) {
-            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bd02cf631aca8bb8421460a06a401016b1b0f7daf(), 1.35f);
+        } else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13))) if (ALRANOR_WorldMap.ALRANOR_1487deaf99dd68c38cfe742834a7782229296aec && UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_a7b6e83cb5fff7801770af9366cdb5b81cc1a8aef())) < 75) {
+            ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_bd02cf631aca8bb8421460a06a401016b1b0f7daf(), 1.35f);
             ALRANOR_12cf0e0e01c6020883eaac8c6655599d7bec7e43 = 160.5f;
         } else {
             if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 100))) x = 172;
             else x = 28;
-            x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
             ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)0, (object)1, x, (object)182, (object)180);
             ALRANOR_dba1e6622a4d20ca7382916d3a57ba3318ca149f = -33;
-        } else if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b) if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189))) {
-            z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+        } else if (ALRANOR_WorldMap.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b) if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189))) {
+            z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
             ALRANOR_1a30983fb3d7e70046fd14d0a00422e7827be8b8 = 15 + ALRANOR_82635bf493093817f7bbea5deb9b0df31b9d4e22;
             ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)1, (object)0, (object)15, z, (object)90);
             ALRANOR_41a5989d8c374d662ee1cf3e582e08543382b65b = 147;
@@ -231,7 +231,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
             z = Mathf.Clamp(RuntimeServices.UnboxInt32(z), 20, 180);
             ALRANOR_675ee6610369c2f4d81c9edf14f4d852f565757e = (int)storedValue;
         } else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13))) {
-            z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
             ALRANOR_1a30983fb3d7e70046fd14d0a00422e7827be8b8 = 108.5f;
             ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)-1, (object)0, (object)185, z, (object)270);
             ALRANOR_12cf0e0e01c6020883eaac8c6655599d7bec7e43 = -1;
@@ -240,7 +240,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
             z = Mathf.Clamp(RuntimeServices.UnboxInt32(z), 20, 180);
             ALRANOR_efe53da1509aef428d452c8caddfd94efd4bde44 = (int)(ALRANOR_1a30983fb3d7e70046fd14d0a00422e7827be8b8 + ALRANOR_12cf0e0e01c6020883eaac8c6655599d7bec7e43);
         } else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189))) {
-            x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
             ALRANOR_662b2356e5b3752c9ddfb64cf4f8c20069caa388 = (int)(20 + ALRANOR_41a5989d8c374d662ee1cf3e582e08543382b65b);
             ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)0, (object)-1, x, (object)15, (object)0);
             ALRANOR_1a30983fb3d7e70046fd14d0a00422e7827be8b8 = ALRANOR_af24ee9165edb6cfdcde34dc240b230a6a7df922 + ALRANOR_12cf0e0e01c6020883eaac8c6655599d7bec7e43;
@@ -249,7 +249,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
             z = Mathf.Clamp(RuntimeServices.UnboxInt32(z), 20, 180);
             ALRANOR_662b2356e5b3752c9ddfb64cf4f8c20069caa388 = 116;
         } else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13))) {
-            x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
             ALRANOR_52150a4bfdcb363131765e1368e8993f0a7a7a27 = (int)(ALRANOR_675ee6610369c2f4d81c9edf14f4d852f565757e + ALRANOR_0ce54a794719649e977023439afeb369469bd2f7);
             ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)0, (object)1, x, (object)185, (object)180);
             ALRANOR_bbba2fabd00725f8ed70fca0d6022f64fe2bbfd4 = (int)(95 + ALRANOR_dba1e6622a4d20ca7382916d3a57ba3318ca149f);
@@ -300,7 +300,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
     // After the player's defeat the enemies stop: each enemy AI is switched off.
     private static void StopEnemies()
     {
-        foreach (ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f enemy in FindObjectsOfType(typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)))
+        foreach (ALRANOR_EnemyAI enemy in FindObjectsOfType(typeof(ALRANOR_EnemyAI)))
         {
             enemy.enabled = false;
         }

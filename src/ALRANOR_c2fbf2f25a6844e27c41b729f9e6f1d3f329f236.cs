@@ -4,7 +4,7 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
 [Serializable]
-public class ALRANOR_c2fbf2f25a6844e27c41b729f9e6f1d3f329f236 : MonoBehaviour
+public class ALRANOR_ErrorReportBuilder : MonoBehaviour
 {
     /// <summary>
     /// Takes e as an untyped object so any value with "name" and "message" properties can be
@@ -24,12 +24,12 @@ public class ALRANOR_c2fbf2f25a6844e27c41b729f9e6f1d3f329f236 : MonoBehaviour
                                     "op_Addition",
                                     RuntimeServices.InvokeBinaryOperator(
                                         "op_Addition",
-                                        ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ffed8c5bb1187edf3ce62965d44096c465ea14cdf(),
+                                        ALRANOR_StringTable.ALRANOR_ffed8c5bb1187edf3ce62965d44096c465ea14cdf(),
                                         UnityRuntimeServices.GetProperty(e, "name")),
                                     "\nMessage: "),
                                 UnityRuntimeServices.GetProperty(e, "message")),
                             "\nUserID: "),
-                        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId);
+                        ALRANOR_ServerSettings.UserId);
     }
 
     public virtual void Main() { return; }

@@ -3,7 +3,7 @@ using UnityEngine;
 // The permafrost kill's frozen area (the pooled permafrost weapon effect): the enemy body hands it the
 // weapon's four permafrost stats when it places it; the last is its radius.
 [System.Serializable]
-public class ALRANOR_c56676cdadf68b0c5a08857db6d7bdee109b437a : MonoBehaviour
+public class ALRANOR_PermafrostArea : MonoBehaviour
 {
 	[System.NonSerialized]
 	public float[] stats = new float[4];

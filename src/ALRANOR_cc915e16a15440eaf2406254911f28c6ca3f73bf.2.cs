@@ -119,20 +119,20 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
 		float z = ALRANOR_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff.z;
 		// Attribute values are parsed from their stored form with parseFloat. A missing key keeps
 		// the axis from the base scale.
-		if (wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3d35f3c93e9b480f228b2d4880a3fcf19c089e69f()))
+		if (wUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_3d35f3c93e9b480f228b2d4880a3fcf19c089e69f()))
 		{
-			x = UnityBuiltins.parseFloat(wUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3d35f3c93e9b480f228b2d4880a3fcf19c089e69f()]);
+			x = UnityBuiltins.parseFloat(wUniqueAttributes[ALRANOR_StringTable.ALRANOR_3d35f3c93e9b480f228b2d4880a3fcf19c089e69f()]);
 			ALRANOR_925abcfd737dc7a5b7b65f35069630813c63eb3c = (int)num;
 		}
-		if (wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d86216c2f56bf3524686c17c65f5d835351f2d73f()))
+		if (wUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_d86216c2f56bf3524686c17c65f5d835351f2d73f()))
 		{
-			z = UnityBuiltins.parseFloat(wUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d86216c2f56bf3524686c17c65f5d835351f2d73f()]);
+			z = UnityBuiltins.parseFloat(wUniqueAttributes[ALRANOR_StringTable.ALRANOR_d86216c2f56bf3524686c17c65f5d835351f2d73f()]);
 			ALRANOR_bc5cb84d8a38ed3455a3833ee50a2ed9d461dc20 = ALRANOR_ba3dea3af6ee487617831721f179cff9cb275d04 - ALRANOR_22a3e416b1ac513bd9ca8f2b3723c2343fa4498c;
 		}
 		// Only the presence of the z attribute is checked here. When the chainsaw value is nonzero
 		// and no z attribute exists, both x and z become 1.65, replacing any x read from the x
 		// attribute above.
-		if (ALRANOR_76b680032d363260c2e56c5c8a96400bbc16266d != 0 && !wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d86216c2f56bf3524686c17c65f5d835351f2d73f()))
+		if (ALRANOR_76b680032d363260c2e56c5c8a96400bbc16266d != 0 && !wUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_d86216c2f56bf3524686c17c65f5d835351f2d73f()))
 		{
 			x = 1.65f;
 			ALRANOR_113a07584f1644a01413f1cf79f08acd9168365a = 50 + ALRANOR_17de397c38c4ad022ed3dbe6f1e9bfdd4f09ded9;

@@ -2,13 +2,13 @@ using UnityEngine;
 using System.Collections;
 
 [System.Serializable]
-public class ALRANOR_d079af03533dc9ab4cc88fd7e82046fac6f6c44a
+public class ALRANOR_CoroutineWithResult
 {
     public Coroutine coroutineObject;
     public object res;
     public IEnumerator targetFunction;
 
-    public ALRANOR_d079af03533dc9ab4cc88fd7e82046fac6f6c44a(MonoBehaviour owner, IEnumerator target)
+    public ALRANOR_CoroutineWithResult(MonoBehaviour owner, IEnumerator target)
     {
         targetFunction = target;
         // StartCoroutine may run Run() up to its first yield before returning, so targetFunction

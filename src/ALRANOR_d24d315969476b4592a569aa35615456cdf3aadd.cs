@@ -1,5 +1,5 @@
 // The marker of the area's upper bound corner (the lower one is ALRANOR_08b2cc20...): the area builder reads its
 // position; only the level holds it.
 [System.Serializable]
-public class ALRANOR_d24d315969476b4592a569aa35615456cdf3aadd : UnityEngine.MonoBehaviour {
+public class ALRANOR_AreaMaxCorner : UnityEngine.MonoBehaviour {
 }

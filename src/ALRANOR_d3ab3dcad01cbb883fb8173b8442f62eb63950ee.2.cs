@@ -13,7 +13,7 @@ public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBeha
         }
         else
         {
-            int num2 = UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f()));
+            int num2 = UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f()));
             float num3 = 1.5f;
             // The thresholds cascade and each lower one overrides the last: a reading of 75 or
             // more keeps 1.5, 50 to 74 gives 1.2, 25 to 49 gives 0.9, and below 25 gives 0.6.
@@ -53,11 +53,11 @@ public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBeha
     public static void ALRANOR_f5b56b981791a2d6b6c1708a709832681969d6a3()
     {
         GameObject cachedPlayer0 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
-        ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 playerComponent = null;
+        ALRANOR_PlayerInput playerComponent = null;
         // Unity's bool conversion is false for null or destroyed objects, so a missing player or
         // component skips the call.
         if ((bool)cachedPlayer0)
-            playerComponent = cachedPlayer0.GetComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
+            playerComponent = cachedPlayer0.GetComponent<ALRANOR_PlayerInput>();
         if ((bool)playerComponent)
             playerComponent.ALRANOR_f5b56b981791a2d6b6c1708a709832681969d6a3();
     }

@@ -1,7 +1,7 @@
 using Boo.Lang.Runtime;
 using UnityEngine;
 
-public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehaviour
+public partial class ALRANOR_GlobalState : MonoBehaviour
 {
     public static void ALRANOR_5352104836356fcdb818e4b17d23daf875c7f01d()
     {

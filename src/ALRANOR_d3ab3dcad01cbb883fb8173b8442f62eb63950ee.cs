@@ -3,7 +3,7 @@ public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : UnityEng
         LoadPrimaryStair(stairNumber);
     }
     private static void LoadPrimaryStair(int stairNumber) {
-        ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad[] stairs = (ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad[])UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad));
+        ALRANOR_EntryStair[] stairs = (ALRANOR_EntryStair[])UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_EntryStair));
         // Only the first staircase with a matching number is used. If none matches, neither the
         // player nor the camera changes.
         for (int index = 0; index < stairs.Length; index++) if (stairs[index].stairNum == stairNumber) {
@@ -49,16 +49,16 @@ public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : UnityEng
         if (ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 != null && ALRANOR_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey(ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893.gameObject.name)) ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b = ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893;
     }
     public static void ALRANOR_de845e0db4c3bd60e558e46f49792920313155cd() {
-        string numberFormat = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7799477853e9c63c00bbde4de66e9262c1f974cf();
+        string numberFormat = ALRANOR_StringTable.ALRANOR_a7799477853e9c63c00bbde4de66e9262c1f974cf();
         foreach (object entry in ALRANOR_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2) {
             // Entries that are not GameObjects are converted with the Boo runtime. A null result
             // skips the entry, yet the collection is still cleared afterwards.
             UnityEngine.GameObject item = entry as UnityEngine.GameObject ?? (UnityEngine.GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(entry, typeof(UnityEngine.GameObject));
             if (item != null) {
-                ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 component = item.GetComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
-                string prefix = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f()) + " "
-                    + ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef()) + " "
-                    + ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f()) + " ";
+                ALRANOR_SearchBox component = item.GetComponent<ALRANOR_SearchBox>();
+                string prefix = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f()) + " "
+                    + ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef()) + " "
+                    + ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f()) + " ";
                 UnityEngine.Vector3 position = item.transform.position;
                 // Each line holds three looked-up words and then x, y and z, all separated by
                 // single spaces and formatted with the shared number format.
@@ -73,19 +73,19 @@ public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : UnityEng
         ALRANOR_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2.Clear();
     }
     public static void ALRANOR_37266217b1b848f92c53b67597f8d889642383d3() {
-        ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87[] trackedObjects = (ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87[])UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87));
+        ALRANOR_SearchBox[] trackedObjects = (ALRANOR_SearchBox[])UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_SearchBox));
         int count = 0;
         for (int index = 0; index < trackedObjects.Length; index++) if (!trackedObjects[index].exemptFromChecks) count++;
         // Counts only non-exempt objects and raises the stored value when the live count is
         // strictly greater, so it never goes down. The stored text is converted to a 64-bit
         // integer before comparing.
-        if (count > System.Convert.ToInt64(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53)))) {
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53), (object)count);
+        if (count > System.Convert.ToInt64(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53)))) {
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53), (object)count);
         }
         // A second stored value is raised by the same count, but only while the shown flag is set.
         // Both checks read and write under keys built from the same first argument.
-        if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && count > System.Convert.ToInt64(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_897cc33dc865535188ee4b09190aa4828b80cce1)))) {
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_897cc33dc865535188ee4b09190aa4828b80cce1), (object)count);
+        if (ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && count > System.Convert.ToInt64(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_897cc33dc865535188ee4b09190aa4828b80cce1)))) {
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_897cc33dc865535188ee4b09190aa4828b80cce1), (object)count);
         }
     }
 }

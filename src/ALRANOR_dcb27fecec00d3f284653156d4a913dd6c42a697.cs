@@ -4,7 +4,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehaviour
+public partial class ALRANOR_AvatarSetter : MonoBehaviour
 {
     public float fadeAlpha = 0.0f;
     public bool isUpdatingAvatar;
@@ -15,12 +15,12 @@ public partial class ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBeha
     // material, the confirmed friend's face texture and whether it shows, the flag the update clears, and the avatar's
     // parts and player that Awake finds on its object (as the avatar's Init and the weapon find theirs).
     public int playerNum;
-    public string gender = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f();
+    public string gender = ALRANOR_StringTable.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f();
     public Material ALRANOR_9d294fcba9e141a40225ad2acb18e2a61c10fc17;
     public Texture ALRANOR_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07;
     bool ALRANOR_7644c744356ee8386a5789ca88ad97ed22e9c31a, ALRANOR_560014eea4a6221da1d9e8c0cac0ead25c52e6c2;
     AvatarAttachtmentManifest ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7;
-    ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1;
+    ALRANOR_PlayerCharacter ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1;
 
     // The friends' saved avatars by player number, which setRandomAvatar reads (no file writes them): an empty entry
     // for each of the twenty players, as the players' other per-number tables start (LoadPlayers).
@@ -32,7 +32,7 @@ public partial class ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBeha
     public virtual void Awake()
     {
         ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7 = GetComponent<AvatarAttachtmentManifest>();
-        ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1 = GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1 = GetComponent<ALRANOR_PlayerCharacter>();
     }
 
     // setRandomAvatar's load steps, for a player with no saved friend avatar and for one with it: no file shows what

@@ -112,7 +112,7 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                 if (self.attackWhileMoving && (bool)(UnityEngine.Object)self.movementComp)
                 {
                     self.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)true, (object)0);
-                    self.movementComp.state = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
+                    self.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
                 }
 
                 self.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
@@ -123,8 +123,8 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_73e0dc4cbffa5357abf12b6c7e45189f72743080 = (float)(ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_755740acfd2f416ba886e61f96113029fd4c73cc - ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_d53f3248b331aac312ffc2cf5b504432de06200a);
                 // Indexing a clip that does not exist yields null, so the crossfade is skipped
                 // rather than failing.
-                if ((bool)(AnimationState)self.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
-                    self.animationMesh.CrossFade(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+                if ((bool)(AnimationState)self.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+                    self.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
                 if ((bool)(UnityEngine.Object)self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
                     self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
 
@@ -174,7 +174,7 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                         // The ray reaches 1.5 times theVomitRadius, so a radius of 4 gives 6
                         // units. Trigger colliders and the two excluded tags do not count as
                         // blockers.
-                        if (UnityEngine.Physics.Raycast(self.lookNozzle.transform.position, forward, out hit, self.theVomitRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !((Component)hit.collider).CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !((Component)hit.collider).CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()))
+                        if (UnityEngine.Physics.Raycast(self.lookNozzle.transform.position, forward, out hit, self.theVomitRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !((Component)hit.collider).CompareTag(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !((Component)hit.collider).CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()))
                         {
                             // Uses the same XZ measure as targetDistance so the two values can be
                             // compared directly.
@@ -197,8 +197,8 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
 
                 // Ends 0.35 seconds before the clip does. If the clip is missing, the fixed one
                 // second wait is used instead.
-                if ((bool)(AnimationState)self.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
-                    return this.Yield(3, new WaitForSeconds(self.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f));
+                if ((bool)(AnimationState)self.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+                    return this.Yield(3, new WaitForSeconds(self.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f));
 
                 return this.Yield(4, new WaitForSeconds((float)1));
             }
@@ -337,7 +337,7 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                 // The scream clip must exist, because BeginScream crossfades to it and reads its
                 // length without checking. Otherwise this bails out with the same guards as the
                 // spray, apart from one flag.
-                if (!(bool)(AnimationState)self.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || self.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || self.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != expectedFlag || !((Component)self).gameObject.activeSelf || fadeAlpha < (float)1)
+                if (!(bool)(AnimationState)self.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || self.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || self.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != expectedFlag || !((Component)self).gameObject.activeSelf || fadeAlpha < (float)1)
                     return Finish();
                 self.ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 = self.ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 + 1;
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_4f252d237dc53fd263ba28eb0a2707ee59a96cdd = (float)(56 - ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_2f0d525b7e46dfa6e8ab09a3063cacbe901b3bcb);
@@ -371,7 +371,7 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
             {
                 if ((bool)(UnityEngine.Object)self.movementComp)
                     self.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)false, (object)0);
-                self.animationMesh.CrossFade(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+                self.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
                 if ((bool)(UnityEngine.Object)self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
                     self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_e2839078d0a25636162454d8b5053a1194f18e2d();
                 self.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8 = self.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
@@ -380,7 +380,7 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                 {
                     // The plain siren skips the pulses. It calls for help once 70% of the clip has
                     // played.
-                    return this.Yield(6, new WaitForSeconds((float)(self.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f)));
+                    return this.Yield(6, new WaitForSeconds((float)(self.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f)));
                 }
 
                 self.snowScreamStart.SetActive(false);
@@ -389,7 +389,7 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_6b137cb6febcd18b7eba32add826780dc23dfb8d = (float)(89 + ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_ab536c342a10015d93157d1711110834fb8beab2);
                 // Four loop pulses are spread across 70% of the clip, with 0.25 seconds added to
                 // each gap. A 2 second clip gives 0.25 + 2 × 0.7 / 4 = 0.6 seconds.
-                pulseDelay = (float)(0.25f + self.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f);
+                pulseDelay = (float)(0.25f + self.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f);
 
                 return this.Yield(4, new WaitForSeconds(0.15f));
             }
@@ -399,7 +399,7 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                 // A pulse is only sent when the damage is above zero. It is centred on the siren
                 // with a radius of 4.
                 if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(self.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0))
-                    ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d((object)((Component)self).transform.position, (object)0, (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(self.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), (object)4f, (object)true, self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+                    ALRANOR_EffectSpawner.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d((object)((Component)self).transform.position, (object)0, (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(self.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), (object)4f, (object)true, self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
             }
 
             private bool NextPulse()
@@ -421,12 +421,12 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
             /// </summary>
             private bool CallForHelp()
             {
-                if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d && ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize < 15)
-                    ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+                if (!ALRANOR_WorldMap.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d && ALRANOR_GlobalTables.rushSize < 15)
+                    ALRANOR_GlobalTables.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
                 // This call is made twice in a row, so its effect applies two times per scream.
-                ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(self.targetPlayer, (float)30, self.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+                ALRANOR_GlobalTables.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(self.targetPlayer, (float)30, self.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_3afee0e241ad02dd1ecd0c652a343d55eb0ea1bb = (float)-29;
-                ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(self.targetPlayer, (float)30, self.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+                ALRANOR_GlobalTables.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(self.targetPlayer, (float)30, self.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_9492f2f06ae02ca60601bdc21cb708443185c332 = (float)(92 - ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_6b137cb6febcd18b7eba32add826780dc23dfb8d);
                 // Both frost effects are turned off before the tail of the scream.
                 if (self.isFrostbiteSiren)
@@ -439,7 +439,7 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
 
                 // The remaining 30% of the clip runs before cleanup. Together with the 70% waited
                 // earlier, this covers the full clip on the plain path.
-                return this.Yield(7, new WaitForSeconds(self.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f));
+                return this.Yield(7, new WaitForSeconds(self.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f));
             }
 
             /// <summary>

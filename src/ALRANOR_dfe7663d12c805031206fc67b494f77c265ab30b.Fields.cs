@@ -7,14 +7,14 @@ using UnityEngine;
 // its start (ALRANOR_e3aa1ed9..., as the blood blast's: the delay, the blast, a window of three fixed steps in which
 // OnTriggerStay gathers, then _explode), the seeded draw's table it shares with ALRANOR_a9174991..., and the body of
 // the generator pa.pb, whose complete twin is _explode.
-public partial class ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b
+public partial class ALRANOR_WeaponExplosion
 {
     public float explosionDelayTime, explosionDamage, explosionRange, maxDamStamp, gKnockbackMulti, wElementalAmount, wElementalDuration;
     public int willGrantExp, memberID, playerNum, pvpStatus, wSelected;
     public bool explodeAltFire, isABandit;
     public Vector3 explodeDirection;
     public string wElementalType;
-    public ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 pWeapon;
+    public ALRANOR_Weapon pWeapon;
     public Dictionary<string, string> wUniqueAttributes = new Dictionary<string, string>();
     public List<GameObject> explosions = new List<GameObject>();
     private int explodeNum, doHitTimes;
@@ -23,7 +23,7 @@ public partial class ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b
     [System.NonSerialized] private static int ALRANOR_f88efedc3601c10c35d7dedfc37fd3dc93ab6b7c, ALRANOR_f83f20e6946aae21e7569b16a9bff1fce82f6313;
     [System.NonSerialized] private static float ALRANOR_98093c6163fe39a3863e01eb5f1871f22ed1b989;
     public static int ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1;
-    public static int[] ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9;
+    public static int[] ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 = ALRANOR_Utility.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9;
 
     public virtual void Awake()
     {
@@ -53,7 +53,7 @@ public partial class ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b
     public virtual void OnTriggerStay(Collider other)
     {
         if (doHitTimes == 0 || other.isTrigger || explosions.Contains(other.gameObject)) return;
-        if (other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) || other.GetComponent(typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903)))
+        if (other.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) || other.GetComponent(typeof(ALRANOR_EnemyBody)))
             explosions.Add(other.gameObject);
     }
 

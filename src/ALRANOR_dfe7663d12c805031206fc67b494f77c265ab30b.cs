@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 [Serializable]
-public partial class ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBehaviour
+public partial class ALRANOR_WeaponExplosion : MonoBehaviour
 {
 	[System.NonSerialized] private static int ALRANOR_1554e2144ee3b6d0aed248c5be604a556a36853f, ALRANOR_32b5d1e720be518168f4a0a241caee5ccda365dc, ALRANOR_39314cda0f0ade5e90787ec31311d6f21d511b10, ALRANOR_3a14df567502913885f4756fbf890ee19529bbdd, ALRANOR_42b3038a6321126116eeee1d5626263d86cf675d, ALRANOR_48d16d6095c3e71274843d56a847371dda8de1a2, ALRANOR_4f45c1c3fa651930fd0ba6e6a0284fabc007f95e, ALRANOR_5b3875ee8d75554fcee1d40b0c74cb8c524ef9a7, ALRANOR_6286c10c7f9f925ab11898ccd3de1afd8beac6fc, ALRANOR_69fad38517ba207d04fd39800741d99cdc7b869b, ALRANOR_9ef67e03c02b7b7fc7b08fe417c80f78946ed090, ALRANOR_a3c4700483f498d704a76138cb53a75b91e82171, ALRANOR_a518652015fbc3e5fb2b0e7d1a1b9487a2ad7b53, ALRANOR_a993b21d3b6adf2ed343468c7a6bb31caaeef854, ALRANOR_d254025e545031ca59cdc8eea8ccf5b19db76e2a, ALRANOR_d53474d979f2cb79eb268813b889e074cf2e1217, ALRANOR_d92da5c64bdf4b449fca0a6a5ef5bced53340ebc, ALRANOR_e17b1013ffe62cdb167dc507d0dc6b6d76833e17, ALRANOR_e42a433d946073d6e87c60af512aa855f63ab55c;
 	[System.NonSerialized] private static float ALRANOR_08e4773d402c431072d3a211ef2ea32bb21ebbe3, ALRANOR_0c21dbb5a868b3cd6e47e72d9471c824531ad6ba, ALRANOR_0d5ffa9f37bbbd9acf35f4280fbbe0b58a041a20, ALRANOR_1bdcc436902a1c9c6aec6ff6fd0943db211c276b, ALRANOR_2035729a7d2870593160646cac3e1a3779bcca49, ALRANOR_34bd5a14f7c12351142fd7cab9a631903b44f490, ALRANOR_39b41c9f2a67b21e16e8c738aec3cdc531880fce, ALRANOR_3a9db6da01bfe3e38973e5dc5315f43d75ee051c, ALRANOR_5a88aa19fb2c8085155ac50ba5f7a5babaaaebb0, ALRANOR_63d09b4c86c77a68b7a6ff4d6f5448d23cc14c09, ALRANOR_65f7ecf98b5134efcb75a745b6631a0a888e72a0, ALRANOR_66301f9be2e81f7805d255864f3adfda506de8c8, ALRANOR_722c37da2d93d19cdcc085c17047697176c24bc1, ALRANOR_76ba686e8ede71715e7a56f969b2a00577ef0cd3, ALRANOR_7dac60f08d25b3432ecde8db6e05d6b4742f9f9a, ALRANOR_7f26849478e348fbf26153b52f18fdd249ffe812, ALRANOR_800aca826f2f4ee49794e1e0b5d93deb8f68c5af, ALRANOR_a0999cecfbe1abeca60297b3bc26fa530fad59da, ALRANOR_a4bd358b983c18ec900ad74a9f82b5d8085487d7, ALRANOR_db1b1bcc7a2bb5c71b36e1cf9d8170148c2461e2, ALRANOR_f19958a1a1be7431a5feec7fd918dc2b7f2c7a81, ALRANOR_f467e2d46089a92cb3b178b9754b06ba06f6cba2, ALRANOR_f6782fd10160ccbc9686a49537df6d1d9ee072b5, ALRANOR_fb4b111ca6d9a00516a4598febcc296f8449f3cd;
@@ -287,9 +287,9 @@ public partial class ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBeha
     [Serializable]
     internal sealed partial class pa : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
-        internal ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b cun;
+        internal ALRANOR_WeaponExplosion cun;
         
-        public pa(ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b self_)
+        public pa(ALRANOR_WeaponExplosion self_)
         {
             this.cun = self_;
         }
@@ -299,7 +299,7 @@ public partial class ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBeha
         /// </summary>
         public override IEnumerator<WaitForSeconds> GetEnumerator()
         {
-            return new ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b.pa.pb(cun);
+            return new ALRANOR_WeaponExplosion.pa.pb(cun);
         }
         
         [Serializable]
@@ -335,19 +335,19 @@ public partial class ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBeha
             
             internal bool cvc;
             
-            internal ALRANOR_70e7810173927cca4b28112355754a621d182903 cvd;
+            internal ALRANOR_EnemyBody cvd;
             
             internal string cve;
             
-            internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 cvf;
+            internal ALRANOR_PlayerCharacter cvf;
             
             internal float cvg;
             
             internal float cvh;
             
-            internal ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b cvi;
+            internal ALRANOR_WeaponExplosion cvi;
             
-            public pb(ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b self_)
+            public pb(ALRANOR_WeaponExplosion self_)
             {
                 this.cvi = self_;
             }

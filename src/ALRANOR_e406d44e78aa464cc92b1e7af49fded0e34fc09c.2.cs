@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-public partial class ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c : ALRANOR_7946d1b7125148382675317434463519aff2ef1c {
+public partial class ALRANOR_Grenade : ALRANOR_Explosion {
 	[System.NonSerialized] private static int ALRANOR_13f5a1a1dc5a082ad7fbeb818f521e5b39bd8a8b, ALRANOR_2f0d563b2dbd651d23d8e62afb93ff97ea5847f5, ALRANOR_8ff830cdb9d646876b1890b44ab29cbada0fb5ef, ALRANOR_a1184bb69d57ba97b83178fe926e30442c2c1b4f, ALRANOR_a994da16c799cb539632cbbbfc150474d9b2161f, ALRANOR_badfae0fb124b4cd8d77b769850844deebfd94aa;
 	[System.NonSerialized] private static float ALRANOR_05d5635464e70ebe836d0fde1d45726982dfd86c, ALRANOR_11f2d03d591265f04988cf8adeeb7e14b681907e, ALRANOR_258291b778aa3c9424c1833c20832d5b4d691052, ALRANOR_3fe7853e30d7b0afc5130a31c3c4e76d6e70805e, ALRANOR_4196487093f10cf92375c622502202a008836f6c, ALRANOR_69159316d6dcbb4645153ac8bd3f2b8c5e9ca4aa, ALRANOR_78b6890da17d418cdc9233f8c2f541242e790b4e, ALRANOR_87cbd11a5ecef37312a50b07f8a9b14a9f871279, ALRANOR_8ef0e7e23bcd408d4a9706fec7019ad90c31015e, ALRANOR_9100bf24391e9f89bc1fffc6d6d4ab93b0eac410, ALRANOR_9474a5d7af5b80dc85b7182e34adfdf0ad0082e3, ALRANOR_ac70efdf69476676ae65606f4a48d96e2029567d, ALRANOR_b4c757d386c908b3110253b70d5aef1f74e7d02d, ALRANOR_b8a5fbeba9fd2bd968a9d44d66764ec80b9eea9b, ALRANOR_ca35e6d8c26724399e289aae6c9a4175302958ba, ALRANOR_d290c97226587c06a92b4b8f711fad813d4f9e35, ALRANOR_e63c26a6046c48ae2dd38490cbeb5aa7160379c1, ALRANOR_edd3f93f0668dbf9d5c845c040c960cc5b6899b4, ALRANOR_f9c3378cd574cf62667ae2b71c3fd2260750327d;
     
@@ -97,9 +97,9 @@ public partial class ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c : ALRANOR_
     [global::System.SerializableAttribute()]
     internal sealed partial class jy : global::Boo.Lang.GenericGenerator<global::UnityEngine.WaitForSeconds> {
         
-        internal ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c bsb;
+        internal ALRANOR_Grenade bsb;
         
-        public jy(ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c self_) {
+        public jy(ALRANOR_Grenade self_) {
             this.bsb = self_;
         }
         
@@ -138,19 +138,19 @@ public partial class ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c : ALRANOR_
             
             internal bool bsp;
             
-            internal ALRANOR_70e7810173927cca4b28112355754a621d182903 bsq;
+            internal ALRANOR_EnemyBody bsq;
             
             internal string bsr;
             
             internal float bss;
             
-            internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 bst;
+            internal ALRANOR_PlayerCharacter bst;
             
             internal float bsu;
             
-            internal ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c bsv;
+            internal ALRANOR_Grenade bsv;
             
-            public jz(ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c self_) {
+            public jz(ALRANOR_Grenade self_) {
                 this.bsv = self_;
             }
         }

@@ -4,17 +4,17 @@ using UnityEngine;
 // The thrown blast's field half, which no file declares: the thrower's number, weapon, pvp status and hit values that its
 // hit pass (.3) reads, its parts found on Awake, and the seeded draw's table it shares with ALRANOR_a9174991...; its delay,
 // range, damage, counters, detonator and gathered targets are its base's, the blood blast ALRANOR_7946d1b7....
-public partial class ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c
+public partial class ALRANOR_Grenade
 {
     public float maxDamStamp, gKnockbackMulti, wElementalAmount, wElementalDuration;
     public int willGrantExp, memberID, playerNum, pvpStatus, wSelected;
     public bool explodeAltFire, isABandit;
     public Vector3 explodeDirection;
     public string wElementalType;
-    public ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 pWeapon;
+    public ALRANOR_Weapon pWeapon;
     public Dictionary<string, string> wUniqueAttributes = new Dictionary<string, string>();
     private AudioSource audioComponent;
     private SphereCollider ALRANOR_0d60d0fb3bf5b3d6aea8a00596d070266c6b699b;
     public static int ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1;
-    public static int[] ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9;
+    public static int[] ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 = ALRANOR_Utility.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9;
 }

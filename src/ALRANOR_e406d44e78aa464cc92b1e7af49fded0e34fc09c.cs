@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c : ALRANOR_7946d1b7125148382675317434463519aff2ef1c
+public partial class ALRANOR_Grenade : ALRANOR_Explosion
 {
 	public override void ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(object temp, object data)
 	{
@@ -41,10 +41,10 @@ public partial class ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c : ALRANOR_
 		// collects hits.
 		if ((bool)audioComponent)
 		{
-			audioComponent.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(base.transform.position);
+			audioComponent.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(base.transform.position);
 			// Pitch moves in steps of 0.1 up from 0.8. For example, Rand returning 2 gives a pitch
 			// of 1.0.
-			audioComponent.pitch = 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.1f;
+			audioComponent.pitch = 0.8f + ALRANOR_Utility.Rand(0, 4) * 0.1f;
 			ALRANOR_13f5a1a1dc5a082ad7fbeb818f521e5b39bd8a8b = (int)num2;
 			audioComponent.Play();
 			ALRANOR_78b6890da17d418cdc9233f8c2f541242e790b4e = 60 - ALRANOR_e63c26a6046c48ae2dd38490cbeb5aa7160379c1;
@@ -69,7 +69,7 @@ public partial class ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c : ALRANOR_
 	{
 		// Contacts are ignored unless the hit window is open.
 		if (doHitTimes != 0)
-			if (other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !other.isTrigger)
+			if (other.CompareTag(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !other.isTrigger)
 			{
 				// OnTriggerStay fires every physics step, so the Contains check keeps each target
 				// in the list once.
@@ -79,17 +79,17 @@ public partial class ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c : ALRANOR_
 					ALRANOR_9474a5d7af5b80dc85b7182e34adfdf0ad0082e3 = 56.75f - ALRANOR_258291b778aa3c9424c1833c20832d5b4d691052;
 				}
 			}
-			else if (other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger)
+			else if (other.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger)
 			{
-				ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 playerControlScript = (ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163)other.gameObject.GetComponent(typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163));
+				ALRANOR_PlayerCharacter playerControlScript = (ALRANOR_PlayerCharacter)other.gameObject.GetComponent(typeof(ALRANOR_PlayerCharacter));
 				// A bandit's shell spares any player who has this component. Other shells let the
 				// shared check on pvpStatus and playerNum decide.
 				if (isABandit)
 				{
-					if ((bool)playerControlScript.gameObject.GetComponent(typeof(ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a)))
+					if ((bool)playerControlScript.gameObject.GetComponent(typeof(ALRANOR_Bandit)))
 						return;
 				}
-				else if (!ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(playerControlScript, pvpStatus, playerNum))
+				else if (!ALRANOR_PlayerRegistry.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(playerControlScript, pvpStatus, playerNum))
 				{
 					return;
 				}
@@ -123,7 +123,7 @@ public partial class ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c : ALRANOR_
 
 	private System.Collections.IEnumerator ProcessHits()
 	{
-		return new ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c.jy(this).GetEnumerator();
+		return new ALRANOR_Grenade.jy(this).GetEnumerator();
 	}
 
 	public override void Awake()

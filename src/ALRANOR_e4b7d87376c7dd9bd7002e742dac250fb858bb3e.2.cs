@@ -1,4 +1,4 @@
-public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
     /// <summary>
     /// Uppercases only the first character and keeps the rest unchanged, e.g. "sword" becomes
     /// "Sword". An empty word makes Substring(0, 1) throw, and a null word throws too.

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehaviour {
+public partial class ALRANOR_EnemyAttack:MonoBehaviour {
     /// <summary>
     /// Float overload; it returns the float overload of the method it calls.
     /// </summary>
@@ -53,7 +53,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
             string previousState = this.movementComp.state;
             if ((this.attackWhileMoving && ((UnityEngine.Object)(this.movementComp) != ((UnityEngine.Object)null)))) {
                 this.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
-                this.movementComp.state = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
+                this.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
             }
             
             this.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
@@ -65,8 +65,8 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
             ALRANOR_0d632cd02d688693ec8b45c3a927b89460890565 = (int)((ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 - ALRANOR_a8897634641c62f9aba7cba764852f12efef9a47));
             // The crossfade happens only when the named clip exists. The same check guards the
             // timed wait later on.
-            if (((UnityEngine.TrackedReference)(this.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3]) != (null))) {
-                this.animationMesh.CrossFade(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+            if (((UnityEngine.TrackedReference)(this.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3]) != (null))) {
+                this.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
             }
             
             if (((UnityEngine.Object)(this.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()) != ((UnityEngine.Object)null))) {
@@ -116,8 +116,8 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
                     // the shot is treated as clear.
                     if (((Physics.Raycast(this.lookNozzle.transform.position, this.lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1)), out hit, (this.theVomitRadius * 1.5f), layerMask) 
                                     && (!(hit.collider.isTrigger) 
-                                    && !(hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af())))) 
-                                && !(hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f())))) {
+                                    && !(hit.collider.CompareTag(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af())))) 
+                                && !(hit.collider.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f())))) {
                         hitDistance = (Mathf.Abs((hit.point.x - this.lookNozzle.transform.position.x)) + Mathf.Abs((hit.point.z - this.lookNozzle.transform.position.z)));
                         ALRANOR_5f04a2725fd116f32f1730a692caed50575d3b68 = (ALRANOR_6c4c83daf3bd30b7f5b29cfd6a22af08aba57933 + ALRANOR_6da94164c2e81becf47761bb836c5d7381536909);
                     }
@@ -137,10 +137,10 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
             
             this.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
             ALRANOR_bb7c727cdc049c43aa5c92fca0dc00c224c09de2 = (int)((ALRANOR_d97fc7b9781af0acbdcde3416986b3c4c00c5338 - ALRANOR_9e51db4ca83195db6e52a662f7942123c914b134));
-            if (((UnityEngine.TrackedReference)(this.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3]) != (null))) {
+            if (((UnityEngine.TrackedReference)(this.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3]) != (null))) {
                 // The wait ends 0.35 s before the melee clip ends. If the clip is missing, a fixed
                 // 1 s is used instead.
-                yield return new WaitForSeconds(((this.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f)));
+                yield return new WaitForSeconds(((this.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f)));
             
             }
             else {
@@ -185,11 +185,11 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
     /// This only updates static fields of the class. The five parameters are never read.
     /// </summary>
     private static void ALRANOR_c6e56f81666310b508dc8a93a96111578e4fdcbe(object first, object second, object third, object fourth, object fifth) {
-        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_35ad9242d1aa0f89bec29996bb0ef2ed373337fa = ((int)((51.5f + ALRANOR_9e51db4ca83195db6e52a662f7942123c914b134)));
-        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_0badae21d8689f8676b4ba687d015f8ff9048e95 = (ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_05fc987f39502bce1048b82b260ea02f156e576b + ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_05fc987f39502bce1048b82b260ea02f156e576b);
-        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_05fc987f39502bce1048b82b260ea02f156e576b = 80;
-        if (!((ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_62986a3afdfc2ae4de239d8311ad1917fef744e6 >= 82))) {
-            ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_d97fc7b9781af0acbdcde3416986b3c4c00c5338 = 192;
+        ALRANOR_EnemyAttack.ALRANOR_35ad9242d1aa0f89bec29996bb0ef2ed373337fa = ((int)((51.5f + ALRANOR_9e51db4ca83195db6e52a662f7942123c914b134)));
+        ALRANOR_EnemyAttack.ALRANOR_0badae21d8689f8676b4ba687d015f8ff9048e95 = (ALRANOR_EnemyAttack.ALRANOR_05fc987f39502bce1048b82b260ea02f156e576b + ALRANOR_EnemyAttack.ALRANOR_05fc987f39502bce1048b82b260ea02f156e576b);
+        ALRANOR_EnemyAttack.ALRANOR_05fc987f39502bce1048b82b260ea02f156e576b = 80;
+        if (!((ALRANOR_EnemyAttack.ALRANOR_62986a3afdfc2ae4de239d8311ad1917fef744e6 >= 82))) {
+            ALRANOR_EnemyAttack.ALRANOR_d97fc7b9781af0acbdcde3416986b3c4c00c5338 = 192;
         }
         
     }
@@ -215,7 +215,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
         // The scream needs its animation clip to exist, the attack flag to be clear, the other
         // flag to be true, and the object to be active and fully faded in. Otherwise only the
         // counter below changes.
-        if (( ((((UnityEngine.TrackedReference)(this.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae]) != (null)) 
+        if (( ((((UnityEngine.TrackedReference)(this.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae]) != (null)) 
                         && (!(this.ALRANOR_47c56b486515b8a1bade745c301fc79528869549) 
                         && (this.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == flag)))) 
                     && (this.gameObject.activeSelf && !((alpha < 1f))))) {
@@ -245,7 +245,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
                 this.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
             }
             
-            this.animationMesh.CrossFade(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+            this.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
             if (((UnityEngine.Object)(this.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()) != ((UnityEngine.Object)null))) {
                 this.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_e2839078d0a25636162454d8b5053a1194f18e2d();
             }
@@ -260,14 +260,14 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
                 // This is the gap between damage pulses. It spreads 70% of the scream clip over
                 // four waits and adds 0.25 s. For example, a 2 s clip gives 0.25 + 1.4 / 4 = 0.6
                 // s.
-                float interval = (0.25f + ((this.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f) 
+                float interval = (0.25f + ((this.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f) 
                             / 4));
                 yield return new WaitForSeconds(0.15f);
                 // One pulse fires 0.15 s after the loop effect starts, and the loop adds four
                 // more, for five pulses in all. Each pulse is skipped when the computed damage is
                 // zero or negative. The radius is fixed at 4.
                 if (!((ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0))) {
-                    ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(this.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, this.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+                    ALRANOR_EffectSpawner.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(this.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, this.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
                 }
                 
                 int count = 0;
@@ -275,7 +275,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
                 // therefore runs longer than the plain 1.4 s wait in the else branch.
                 while ((count < 4)) {
                     if (!((ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0))) {
-                        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(this.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, this.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+                        ALRANOR_EffectSpawner.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(this.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, this.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
                     }
                     
                     yield return new WaitForSeconds(interval);
@@ -284,20 +284,20 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
                 
             }
             else {
-                yield return new WaitForSeconds(((this.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f)));
+                yield return new WaitForSeconds(((this.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f)));
                 ALRANOR_253f7691da72c6a34653249bef752ee45c4671d6 = 61;
             }
             
             // A rush of 3 is added only while rushSize is below 15. A single scream can therefore
             // raise it to at most 17.
-            if ((!(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d) 
-                        && (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize < 15))) {
-                ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+            if ((!(ALRANOR_WorldMap.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d) 
+                        && (ALRANOR_GlobalTables.rushSize < 15))) {
+                ALRANOR_GlobalTables.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
             }
             
-            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(this.targetPlayer, 30f, ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+            ALRANOR_GlobalTables.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(this.targetPlayer, 30f, ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
             ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 = (ALRANOR_83481f26c2ce4c265ca8af5c5ff18d13375639da - ALRANOR_c7a93f787e8addfdb753844304f76f1f182bbcc6);
-            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(this.targetPlayer, 30f, ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+            ALRANOR_GlobalTables.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(this.targetPlayer, 30f, ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
             ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 = -58.25f;
             // Both frost effects are switched off here whatever state they are in, so none stays
             // visible after the scream.
@@ -310,7 +310,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
             
             // This waits out the remaining 30% of the clip. Together with the 70% wait in the
             // non-frost branch, the scream takes the whole clip length before movement resumes.
-            yield return new WaitForSeconds(((this.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f)));
+            yield return new WaitForSeconds(((this.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f)));
             ALRANOR_c7a93f787e8addfdb753844304f76f1f182bbcc6 = ((int)(((31.5f) + ALRANOR_54cd92ddeaddf90b3bdaf76a17054757e80085c3)));
             if (((UnityEngine.Object)(this.movementComp) != ((UnityEngine.Object)null))) {
                 this.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
@@ -334,35 +334,35 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
         float valueB = 42.75f;
         float valueC = 20.75f;
         float valueD = 40.5f;
-        if ((ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_69503b33da03a01d66f033200e093f31a982bc3c != 64)) {
-            ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_a8897634641c62f9aba7cba764852f12efef9a47 = (52 + ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_327140e3a82d0dbdfa78f600364beb760d714b59);
-            ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_aaed4e71cad7f04887090c2cba42c64ae1d17e52 = (ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_66f5e7886fb7687bad0391bd98fcadcc82d5aa03 - ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_3cce2a0c638e2445deaa442c05e218fe336e4dc4);
+        if ((ALRANOR_EnemyAttack.ALRANOR_69503b33da03a01d66f033200e093f31a982bc3c != 64)) {
+            ALRANOR_EnemyAttack.ALRANOR_a8897634641c62f9aba7cba764852f12efef9a47 = (52 + ALRANOR_EnemyAttack.ALRANOR_327140e3a82d0dbdfa78f600364beb760d714b59);
+            ALRANOR_EnemyAttack.ALRANOR_aaed4e71cad7f04887090c2cba42c64ae1d17e52 = (ALRANOR_EnemyAttack.ALRANOR_66f5e7886fb7687bad0391bd98fcadcc82d5aa03 - ALRANOR_EnemyAttack.ALRANOR_3cce2a0c638e2445deaa442c05e218fe336e4dc4);
         }
         
-        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_7e51adb06b54ec28b1d49cf9f23537231f5899be = ((int)(valueA));
-        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_327140e3a82d0dbdfa78f600364beb760d714b59 = ((35 + ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_10801b3344e567fbb40ca521375ff5a4ed23d08f));
-        if ((ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_242d0226f76fcd1131dbcc16be7e593e20d78532 <= 84)) {
-            ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_1ed8ad609fe3976424ef803fd8f6cf9a52e7f7cf = (51 
-                            + ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_4745b884f62f718a2ecf257f9a1ae781bafeb278);
-            ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_b5381a42e36503dcaf7c1a6d99b54a5c14b482fa = (73.25f - ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_84d1b122f82a16942e4a871b3996854d01b8daad);
-            ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_327140e3a82d0dbdfa78f600364beb760d714b59 = ((int)(valueB));
+        ALRANOR_EnemyAttack.ALRANOR_7e51adb06b54ec28b1d49cf9f23537231f5899be = ((int)(valueA));
+        ALRANOR_EnemyAttack.ALRANOR_327140e3a82d0dbdfa78f600364beb760d714b59 = ((35 + ALRANOR_EnemyAttack.ALRANOR_10801b3344e567fbb40ca521375ff5a4ed23d08f));
+        if ((ALRANOR_EnemyAttack.ALRANOR_242d0226f76fcd1131dbcc16be7e593e20d78532 <= 84)) {
+            ALRANOR_EnemyAttack.ALRANOR_1ed8ad609fe3976424ef803fd8f6cf9a52e7f7cf = (51 
+                            + ALRANOR_EnemyAttack.ALRANOR_4745b884f62f718a2ecf257f9a1ae781bafeb278);
+            ALRANOR_EnemyAttack.ALRANOR_b5381a42e36503dcaf7c1a6d99b54a5c14b482fa = (73.25f - ALRANOR_EnemyAttack.ALRANOR_84d1b122f82a16942e4a871b3996854d01b8daad);
+            ALRANOR_EnemyAttack.ALRANOR_327140e3a82d0dbdfa78f600364beb760d714b59 = ((int)(valueB));
         }
         
-        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_2ad8b883c291861e3c7581f8a820f62a3b9a645f = 49.25f;
-        if (!((ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_044c572022f02227ac8d8962cbd15b0aa9ed45d1 < ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_6da94164c2e81becf47761bb836c5d7381536909))) {
-            ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_253f7691da72c6a34653249bef752ee45c4671d6 = ((int)((ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_69503b33da03a01d66f033200e093f31a982bc3c + ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_327140e3a82d0dbdfa78f600364beb760d714b59)));
-            ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_7e51adb06b54ec28b1d49cf9f23537231f5899be = -15;
-            ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 = 88;
+        ALRANOR_EnemyAttack.ALRANOR_2ad8b883c291861e3c7581f8a820f62a3b9a645f = 49.25f;
+        if (!((ALRANOR_EnemyAttack.ALRANOR_044c572022f02227ac8d8962cbd15b0aa9ed45d1 < ALRANOR_EnemyAttack.ALRANOR_6da94164c2e81becf47761bb836c5d7381536909))) {
+            ALRANOR_EnemyAttack.ALRANOR_253f7691da72c6a34653249bef752ee45c4671d6 = ((int)((ALRANOR_EnemyAttack.ALRANOR_69503b33da03a01d66f033200e093f31a982bc3c + ALRANOR_EnemyAttack.ALRANOR_327140e3a82d0dbdfa78f600364beb760d714b59)));
+            ALRANOR_EnemyAttack.ALRANOR_7e51adb06b54ec28b1d49cf9f23537231f5899be = -15;
+            ALRANOR_EnemyAttack.ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 = 88;
         }
         
-        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_044c572022f02227ac8d8962cbd15b0aa9ed45d1 = (ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_12d8f1e8f6169727e4d1a40b07ad429acd515337 - ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_66f5e7886fb7687bad0391bd98fcadcc82d5aa03);
-        if ((ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_16c78f0f636dd0451bc000d72774e66c32b1e2ba == ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_d97fc7b9781af0acbdcde3416986b3c4c00c5338)) {
-            ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_7a83eb7a75749afe27e64390403d69ffe5458e14 = ((int)(valueC));
-            ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_e984d0569b3f18891ef7c1b21beb887dc978d669 = (ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_2ad8b883c291861e3c7581f8a820f62a3b9a645f + ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_327140e3a82d0dbdfa78f600364beb760d714b59);
-            ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_a8897634641c62f9aba7cba764852f12efef9a47 = (ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_1ed8ad609fe3976424ef803fd8f6cf9a52e7f7cf + ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_aa662ebe21ab6712748f2cb4f74572ef2c83dce3);
+        ALRANOR_EnemyAttack.ALRANOR_044c572022f02227ac8d8962cbd15b0aa9ed45d1 = (ALRANOR_EnemyAttack.ALRANOR_12d8f1e8f6169727e4d1a40b07ad429acd515337 - ALRANOR_EnemyAttack.ALRANOR_66f5e7886fb7687bad0391bd98fcadcc82d5aa03);
+        if ((ALRANOR_EnemyAttack.ALRANOR_16c78f0f636dd0451bc000d72774e66c32b1e2ba == ALRANOR_EnemyAttack.ALRANOR_d97fc7b9781af0acbdcde3416986b3c4c00c5338)) {
+            ALRANOR_EnemyAttack.ALRANOR_7a83eb7a75749afe27e64390403d69ffe5458e14 = ((int)(valueC));
+            ALRANOR_EnemyAttack.ALRANOR_e984d0569b3f18891ef7c1b21beb887dc978d669 = (ALRANOR_EnemyAttack.ALRANOR_2ad8b883c291861e3c7581f8a820f62a3b9a645f + ALRANOR_EnemyAttack.ALRANOR_327140e3a82d0dbdfa78f600364beb760d714b59);
+            ALRANOR_EnemyAttack.ALRANOR_a8897634641c62f9aba7cba764852f12efef9a47 = (ALRANOR_EnemyAttack.ALRANOR_1ed8ad609fe3976424ef803fd8f6cf9a52e7f7cf + ALRANOR_EnemyAttack.ALRANOR_aa662ebe21ab6712748f2cb4f74572ef2c83dce3);
         }
         
-        ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_0577056fb5f716bd55e05c5b3cb450c80765b6bf = ((int)(valueD));
+        ALRANOR_EnemyAttack.ALRANOR_0577056fb5f716bd55e05c5b3cb450c80765b6bf = ((int)(valueD));
     }
 
     /// <summary>
@@ -383,12 +383,12 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65:MonoBehavi
             ALRANOR_16c78f0f636dd0451bc000d72774e66c32b1e2ba = ((int)((valueB)));
             // Play is used here rather than CrossFade, so the recovery animation starts at once.
             // It is guarded by a check that the clip exists.
-            if (((UnityEngine.TrackedReference)(this.animationMesh[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()]) != (null))) {
-                this.animationMesh.Play(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f());
+            if (((UnityEngine.TrackedReference)(this.animationMesh[ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()]) != (null))) {
+                this.animationMesh.Play(ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f());
                 ALRANOR_83481f26c2ce4c265ca8af5c5ff18d13375639da = (ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 + ALRANOR_5f04a2725fd116f32f1730a692caed50575d3b68);
             }
             
-            this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.lastKnownMovementState = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fdc807a67b118e009c37c91a20950e282c95dfb1f();
+            this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.lastKnownMovementState = ALRANOR_StringTable.ALRANOR_fdc807a67b118e009c37c91a20950e282c95dfb1f();
             ALRANOR_7e51adb06b54ec28b1d49cf9f23537231f5899be = ((int)((31 + ALRANOR_4745b884f62f718a2ecf257f9a1ae781bafeb278)));
             // The target saved before the stun is restored, so the enemy resumes chasing what it
             // was chasing before.

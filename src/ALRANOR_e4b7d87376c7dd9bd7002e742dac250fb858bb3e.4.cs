@@ -6,7 +6,7 @@ using UnityScript.Lang;
 using UnityEngine;
 using Array = UnityScript.Lang.Array;
 
-public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehaviour
+public partial class ALRANOR_EnemyAttack : MonoBehaviour
 {
     float ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(float value)
     {
@@ -34,7 +34,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
             // Only non-trigger colliders count. The name and tag must both match before the slot
             // is recorded.
             if (!(other.isTrigger)) {
-                if ((isTarget&&other.tag==ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f())) {
+                if ((isTarget&&other.tag==ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f())) {
                     ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 =
     ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name);
                     ALRANOR_aa662ebe21ab6712748f2cb4f74572ef2c83dce3 = 33;
@@ -49,7 +49,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
     {
         // Resets the slot only when the collider that left maps to the slot now stored.
         if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89==ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(other.gameObject.name))
-    ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_580e5d4666224de1e017ec76dc029d35e89d2fcdf());
+    ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_StringTable.ALRANOR_580e5d4666224de1e017ec76dc029d35e89d2fcdf());
     }
     
     public static void ALRANOR_4c0da3b8a69df208c17817b11463550364be86a5()
@@ -124,16 +124,16 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
     internal sealed partial class kc : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
         
-        internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 bta;
+        internal ALRANOR_EnemyAttack bta;
         
-        public kc(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
+        public kc(ALRANOR_EnemyAttack self_)
         {
             bta = self_;
         }
         
         public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
         {
-            return new ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.kc.kd(bta);
+            return new ALRANOR_EnemyAttack.kc.kd(bta);
         }
         
         [System.Serializable()]
@@ -152,7 +152,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
             internal UnityEngine.Vector3 btl;
             internal UnityEngine.RaycastHit btm;
             internal int btn;
-            internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 bto;
+            internal ALRANOR_PlayerCharacter bto;
             internal UnityEngine.Rigidbody btp;
             internal bool btq;
             internal float btr;
@@ -160,11 +160,11 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
             internal UnityEngine.Vector3 btt;
             internal UnityEngine.RaycastHit btu;
             internal int btv;
-            internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 btw;
+            internal ALRANOR_PlayerCharacter btw;
             internal UnityEngine.Rigidbody btx;
-            internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 bty;
+            internal ALRANOR_EnemyAttack bty;
             
-            public kd(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
+            public kd(ALRANOR_EnemyAttack self_)
             {
                 bty = self_;
             }

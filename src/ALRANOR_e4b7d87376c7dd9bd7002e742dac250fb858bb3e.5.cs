@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityScript.Lang;
 
-public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehaviour
+public partial class ALRANOR_EnemyAttack : MonoBehaviour
 {
 	/// <summary>
 	/// Spew attack coroutine: stops movement, plays the attack clip, emits particles, and after 0.9
@@ -14,9 +14,9 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 	[System.Serializable]
 	internal sealed class ke : GenericGenerator<WaitForSeconds>
 	{
-		internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 owner;
+		internal ALRANOR_EnemyAttack owner;
 
-		public ke(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
+		public ke(ALRANOR_EnemyAttack self_)
 		{
 			owner = self_;
 		}
@@ -60,7 +60,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 				if (owner.attackWhileMoving && (bool)(UnityEngine.Object)owner.movementComp)
 				{
 					owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
-					owner.movementComp.state = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
+					owner.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
 				}
 				owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
 				ALRANOR_3cce2a0c638e2445deaa442c05e218fe336e4dc4 = ALRANOR_aea4b9bd867651982e58a19dc336fb620980f3f1 + ALRANOR_aea4b9bd867651982e58a19dc336fb620980f3f1;
@@ -68,9 +68,9 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 				// check above until it is cleared at the end.
 				owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
 				ALRANOR_0d632cd02d688693ec8b45c3a927b89460890565 = (int)(ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 - ALRANOR_a8897634641c62f9aba7cba764852f12efef9a47);
-				if ((bool)(UnityEngine.TrackedReference)owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+				if ((bool)(UnityEngine.TrackedReference)owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
 				{
-					owner.animationMesh.CrossFade(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+					owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
 				}
 				if ((bool)(UnityEngine.Object)owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
 				{
@@ -107,7 +107,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 						// Only solid, non-trigger hits that lack the two excluded tags count as a
 						// wall; anything else leaves obstacleDistance at 9999 so it cannot block
 						// the hit.
-						if (Physics.Raycast(owner.lookNozzle.transform.position, forward, out hit, owner.theVomitRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !((Component)hit.collider).CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !((Component)hit.collider).CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()))
+						if (Physics.Raycast(owner.lookNozzle.transform.position, forward, out hit, owner.theVomitRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !((Component)hit.collider).CompareTag(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !((Component)hit.collider).CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()))
 						{
 							obstacleDistance = Mathf.Abs(hit.point.x - owner.lookNozzle.transform.position.x) + Mathf.Abs(hit.point.z - owner.lookNozzle.transform.position.z);
 							ALRANOR_5f04a2725fd116f32f1730a692caed50575d3b68 = ALRANOR_6c4c83daf3bd30b7f5b29cfd6a22af08aba57933 + ALRANOR_6da94164c2e81becf47761bb836c5d7381536909;
@@ -125,7 +125,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 				owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb = owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
 				ALRANOR_bb7c727cdc049c43aa5c92fca0dc00c224c09de2 = (int)(ALRANOR_d97fc7b9781af0acbdcde3416986b3c4c00c5338 - ALRANOR_9e51db4ca83195db6e52a662f7942123c914b134);
 				// Without the attack clip, a fixed one-second wait stands in for its length.
-				if (!((bool)(UnityEngine.TrackedReference)owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3]))
+				if (!((bool)(UnityEngine.TrackedReference)owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3]))
 				{
 					yield return new WaitForSeconds(1);
 				}
@@ -133,7 +133,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 				{
 					// Ends 0.35 seconds before the clip does, so a clip shorter than 0.35 seconds
 					// gives a zero or negative wait.
-					yield return new WaitForSeconds(owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f);
+					yield return new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f);
 				}
 
 				owner.ALRANOR_2a7a8215297f8fceebc5beeed2481a4676e78607();
@@ -171,9 +171,9 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 	[System.Serializable]
 	internal sealed class kg : GenericGenerator<WaitForSeconds>
 	{
-		internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 owner;
+		internal ALRANOR_EnemyAttack owner;
 
-		public kg(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
+		public kg(ALRANOR_EnemyAttack self_)
 		{
 			owner = self_;
 		}
@@ -193,7 +193,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 			ALRANOR_fc1696dc5f26a2f6e0cb8e49987800b181324736 = ALRANOR_12d8f1e8f6169727e4d1a40b07ad429acd515337 + ALRANOR_253f7691da72c6a34653249bef752ee45c4671d6;
 			// Unlike the spew, the scream also needs its clip to exist, because CrossFade and the
 			// clip length are used below with no further check.
-			if (!(!((bool)(UnityEngine.TrackedReference)owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae]) || owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || owner.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != required || !((Component)owner).gameObject.activeSelf || fadeAlpha < 1))
+			if (!(!((bool)(UnityEngine.TrackedReference)owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae]) || owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || owner.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != required || !((Component)owner).gameObject.activeSelf || fadeAlpha < 1))
 			{
 				owner.ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 = owner.ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 + 1;
 				ALRANOR_b5381a42e36503dcaf7c1a6d99b54a5c14b482fa = -36;
@@ -218,7 +218,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 				{
 					owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
 				}
-				owner.animationMesh.CrossFade(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+				owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
 				if ((bool)(UnityEngine.Object)owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
 				{
 					owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_e2839078d0a25636162454d8b5053a1194f18e2d();
@@ -233,20 +233,20 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 					ALRANOR_a8897634641c62f9aba7cba764852f12efef9a47 = -13.75f;
 					// Spreads four pulses over 70% of the clip, with 0.25 seconds added to each
 					// gap. For a 2-second clip, 0.25 + 2 × 0.7 / 4 = 0.6 seconds.
-					float pulseInterval = 0.25f + owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4;
+					float pulseInterval = 0.25f + owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4;
 					yield return new WaitForSeconds(0.15f);
 					// One hit fires before the loop, so the target can take five hits in total,
 					// all from the siren's position with radius 4. A damage value of zero or less
 					// skips every hit.
 					if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0))
 					{
-						ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(((Component)owner).transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+						ALRANOR_EffectSpawner.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(((Component)owner).transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
 					}
 					for (int pulse = 0; pulse < 4; pulse++)
 					{
 						if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0))
 						{
-							ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(((Component)owner).transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+							ALRANOR_EffectSpawner.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(((Component)owner).transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
 						}
 						yield return new WaitForSeconds(pulseInterval);
 					}
@@ -254,20 +254,20 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 				else
 				{
 					// The plain scream waits the same 70% of the clip that the frost pulses cover.
-					yield return new WaitForSeconds(owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
+					yield return new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
 					ALRANOR_253f7691da72c6a34653249bef752ee45c4671d6 = 61;
 				}
 
 				// The rush grows by 3 only while its size is under 15, so it can reach 17 but no
 				// higher.
-				if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d && ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize < 15)
+				if (!ALRANOR_WorldMap.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d && ALRANOR_GlobalTables.rushSize < 15)
 				{
-					ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+					ALRANOR_GlobalTables.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
 				}
 				// The call runs twice with the same arguments, so each scream calls it two times.
-				ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+				ALRANOR_GlobalTables.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
 				ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 = ALRANOR_83481f26c2ce4c265ca8af5c5ff18d13375639da - ALRANOR_c7a93f787e8addfdb753844304f76f1f182bbcc6;
-				ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+				ALRANOR_GlobalTables.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
 				ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 = -58.25f;
 				if (owner.isFrostbiteSiren)
 				{
@@ -280,7 +280,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 				}
 				// The last 30% of the clip finishes before movement resumes and the attack flags
 				// are cleared.
-				yield return new WaitForSeconds(owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
+				yield return new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
 
 				ALRANOR_c7a93f787e8addfdb753844304f76f1f182bbcc6 = (int)(31.5f + ALRANOR_54cd92ddeaddf90b3bdaf76a17054757e80085c3);
 				if ((bool)(UnityEngine.Object)owner.movementComp)

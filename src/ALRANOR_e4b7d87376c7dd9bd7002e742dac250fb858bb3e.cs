@@ -12,7 +12,7 @@ public partial class ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBeha
 	public bool cCall;
 	public float aRad;
 	public float vRad;
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ALRANOR_VomitBox vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	public GameObject lookNozzle;
@@ -24,8 +24,8 @@ public partial class ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBeha
 	public GameObject snowScreamCurrent;
 	private int stateValue;
 	private int previousStateValue;
-	private ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 linkedController;
-	private ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 activeBox;
+	private ALRANOR_PlayerCharacter linkedController;
+	private ALRANOR_VomitBox activeBox;
 	private ParticleEmitter activeEmitter;
 	private float radiusScale;
 	[NonSerialized]
@@ -122,9 +122,9 @@ public partial class ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBeha
 	private bool initializedFlag;
 	private int frameCounter;
 	private bool finishedFlag;
-	private ALRANOR_691fae3234a772cc84addbce07dc33943c804958 linkedBehaviour;
-	private ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
-	private ALRANOR_70e7810173927cca4b28112355754a621d182903 secondaryComponent;
+	private ALRANOR_EnemyHandler linkedBehaviour;
+	private ALRANOR_EnemyAI movementComp;
+	private ALRANOR_EnemyBody secondaryComponent;
 	private ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68 tertiaryComponent;
 	private Rigidbody cachedRigidbody;
 
@@ -161,6 +161,6 @@ public partial class ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBeha
 		// 1.0E+1f is 10 world units.
 		this.maxDistance = 1.0E+1f;
 		// The key is built once for each instance at construction time, before Awake runs.
-		this.instanceKey = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c4efccddc3211cf9b1aaadb023a1815badc58e23f();
+		this.instanceKey = ALRANOR_StringTable.ALRANOR_c4efccddc3211cf9b1aaadb023a1815badc58e23f();
 	}
 }

@@ -1,24 +1,24 @@
 [System.Serializable]
-public class ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a : UnityEngine.MonoBehaviour
+public class ALRANOR_TickDispatcher : UnityEngine.MonoBehaviour
 {
     [System.NonSerialized]
-    public static ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a instance;
+    public static ALRANOR_TickDispatcher instance;
 
-    private System.Collections.Generic.List<ALRANOR_cfd0eccd5acbc067ba4e14dd564b9daedfc2717f> entries;
+    private System.Collections.Generic.List<ALRANOR_TickEntry> entries;
     private System.Collections.Generic.HashSet<string> handledTypes;
 
-    public ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a()
+    public ALRANOR_TickDispatcher()
     {
-        entries = new System.Collections.Generic.List<ALRANOR_cfd0eccd5acbc067ba4e14dd564b9daedfc2717f>();
+        entries = new System.Collections.Generic.List<ALRANOR_TickEntry>();
         handledTypes = new System.Collections.Generic.HashSet<string>();
     }
 
-    public void Register(ALRANOR_cfd0eccd5acbc067ba4e14dd564b9daedfc2717f entry)
+    public void Register(ALRANOR_TickEntry entry)
     {
         entries.Add(entry);
     }
 
-    public void Unregister(ALRANOR_cfd0eccd5acbc067ba4e14dd564b9daedfc2717f entry)
+    public void Unregister(ALRANOR_TickEntry entry)
     {
         entries.Remove(entry);
     }

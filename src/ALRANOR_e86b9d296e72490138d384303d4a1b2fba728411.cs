@@ -256,10 +256,10 @@ public partial class ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 : UnityEng
             internal UnityEngine.Vector3 bvd;
             internal int bve;
             internal bool bvf;
-            internal ALRANOR_70e7810173927cca4b28112355754a621d182903 bvg;
+            internal ALRANOR_EnemyBody bvg;
             internal string bvh;
             internal float bvi;
-            internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 bvj;
+            internal ALRANOR_PlayerCharacter bvj;
             internal float bvk;
             internal ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 bvl;
             

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehaviour
+public partial class ALRANOR_WorldMap : MonoBehaviour
 {
     /// <summary>
     /// All five parameters are ignored.

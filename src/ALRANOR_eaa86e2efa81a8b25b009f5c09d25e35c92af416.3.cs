@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
-public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEngine.MonoBehaviour
+public partial class ALRANOR_WorldMap : UnityEngine.MonoBehaviour
 {
     /// <summary>
     /// Helper that only updates static fields; none of its five parameters are read.
@@ -24,35 +24,35 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEng
         var firstValue = 22.75f;
         var secondValue = 105.25f;
         UnityEngine.GameObject found = default(UnityEngine.GameObject);
-        found = (UnityEngine.GameObject.Find((ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff())));
+        found = (UnityEngine.GameObject.Find((ALRANOR_StringTable.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff())));
         // Find returns null when no object has that name, so the destroy only runs if the object
         // exists in this level.
         if ((bool)((UnityEngine.Object)found))
             UnityEngine.Object.Destroy((UnityEngine.Object)found);
-        found = (UnityEngine.GameObject.Find((ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf())));
+        found = (UnityEngine.GameObject.Find((ALRANOR_StringTable.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf())));
         if ((bool)((UnityEngine.Object)found))
             UnityEngine.Object.Destroy((UnityEngine.Object)found);
         UnityEngine.GameObject[] tagged = default(UnityEngine.GameObject[]);
-        tagged = (UnityEngine.GameObject.FindGameObjectsWithTag((ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9f0177f8737ab5645e50b274cb19f53feb470daaf())));
+        tagged = (UnityEngine.GameObject.FindGameObjectsWithTag((ALRANOR_StringTable.ALRANOR_9f0177f8737ab5645e50b274cb19f53feb470daaf())));
         // Every object carrying the tag is destroyed; an empty array makes the loop a no-op.
         for (int i = 0, count = ((System.Array)tagged).Length; i < count; ++i)
         {
             UnityEngine.Object.Destroy((UnityEngine.Object)tagged[i]);
         }
-        found = (UnityEngine.GameObject.Find((ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_74b2399c0e5d225e9f4a0175d5b5f8e66c3e7be0f())));
+        found = (UnityEngine.GameObject.Find((ALRANOR_StringTable.ALRANOR_74b2399c0e5d225e9f4a0175d5b5f8e66c3e7be0f())));
         // Stores the difference of two fields, truncated toward zero by the int cast.
         ALRANOR_79376166f88e866dbbc77c05b9ccfcf48b084711 = (int)(ALRANOR_8cecb1cb15bedf2dddb896c1ff65cfaa6e87559e - ALRANOR_6da82a2dd0b7f455be947c41e5b6045c1efd51d3);
         if ((bool)((UnityEngine.Object)found))
             UnityEngine.Object.Destroy((UnityEngine.Object)found);
-        found = (UnityEngine.GameObject.Find((ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4b31248afce876a945863318ee4388608831220af())));
+        found = (UnityEngine.GameObject.Find((ALRANOR_StringTable.ALRANOR_4b31248afce876a945863318ee4388608831220af())));
         if ((bool)((UnityEngine.Object)found))
             UnityEngine.Object.Destroy((UnityEngine.Object)found);
         // Reset the distance checker held by the shared instance once the level's objects are
         // scheduled for removal.
         ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_distanceChecker.DeleteActives();
         ALRANOR_2434b2c9bc6f209f1003e340f42b72b53fcefcb3 = -41.75f;
-        ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2[] placements = default(ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2[]);
-        placements = UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2)) as ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2[];
+        ALRANOR_PlacementProbe[] placements = default(ALRANOR_PlacementProbe[]);
+        placements = UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_PlacementProbe)) as ALRANOR_PlacementProbe[];
         for (int i = 0, count = ((System.Array)placements).Length; i < count; ++i)
         {
             // The parent is read through a dynamic property lookup, not a typed field, so a rename

@@ -4,7 +4,7 @@ using UnityScript.Lang;
 using Boo.Lang;
 using System.Collections.Generic;
 
-public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehaviour
+public partial class ALRANOR_WorldMap : MonoBehaviour
 {
     /// <summary>
     /// Coroutine that loads one map cell from a world position: waits for the setup routine, maps
@@ -25,19 +25,19 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBeha
         ALRANOR_a2ec3b619328371df43d6290b984894ba1f873d0 = 0.5f - ALRANOR_6743b05877fc741ad1c6ff7e112c84a419226990;
         ALRANOR_17bd706c513d247761a69a84b0d3e21e5d8c598c = 0;
         ALRANOR_770c261689f3d2352d9909f7de5e2bec048d5810 = (int) (71 + ALRANOR_4bfcbc96529d20bf300983ae7a51e57d88e5ed79);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+        ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
         ALRANOR_04ca03493e8192d77a20c981a9026100667cd5f6 = (int) a;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_c8814ec56b1b105bf1a9eb847731bc6887dceda8 = 0;
+        ALRANOR_GlobalState.ALRANOR_c8814ec56b1b105bf1a9eb847731bc6887dceda8 = 0;
         ALRANOR_79376166f88e866dbbc77c05b9ccfcf48b084711 = (int) b;
-        ALRANOR_d079af03533dc9ab4cc88fd7e82046fac6f6c44a routine = new ALRANOR_d079af03533dc9ab4cc88fd7e82046fac6f6c44a(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainLoop, ALRANOR_ec951477760e2b2aab4839b4f4cde830eda58772());
+        ALRANOR_CoroutineWithResult routine = new ALRANOR_CoroutineWithResult(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainLoop, ALRANOR_ec951477760e2b2aab4839b4f4cde830eda58772());
         // Everything after this line runs only once the setup routine has finished, so the grid
         // and flags read below must not be touched before it.
         yield return routine.coroutineObject;
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_188f4e4cb3c3f7e8d69659c06e4f493db2f5266a();
+        ALRANOR_GlobalTables.ALRANOR_188f4e4cb3c3f7e8d69659c06e4f493db2f5266a();
         ALRANOR_c0660d798131c36619bc50b816c57d3155839b86 = 31.75f;
         ALRANOR_ca2a354a097e1c9572c69be6d8f7530c62eec819(x, y);
         ALRANOR_b6b9624e38fd961ae2072aafc2b507e0a9604f93 = (int) (33f - ALRANOR_4ba612cecfe0e9adb2f90d549c3ccd00cc6cbbd5);
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_17c098048ce016235c5fdc87829c32e228f21f21 = false;
+        ALRANOR_GlobalTables.ALRANOR_17c098048ce016235c5fdc87829c32e228f21f21 = false;
         ALRANOR_df4ffc5f654bf168bc85e93a0313d13d5eab7bb4 = ALRANOR_8851bcaaf9ea8153a9e084087b148634dacf1134 + ALRANOR_8211baaffcf6c3653c4ef24373145a0a95d4032b;
         // World coordinates carry an offset of 1000; x becomes 1-based and y is shifted by 20. For
         // example, x = 1000 gives 1 and y = 1000 gives 20.
@@ -61,7 +61,7 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBeha
         // gets the same variant and rotation. For x = 2 and y = 3 the first term is ((2 - 1) * 49
         // + 3) * 350 = 18200. The multiplier 49 is smaller than the y range of 55, so different
         // cells can share a seed.
-        ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(((x - 1) * 49 + y) * 350 + UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f())));
+        ALRANOR_Utility.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(((x - 1) * 49 + y) * 350 + UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f())));
         ALRANOR_6c9bb2dd8539715baee3b3aa1011f10f1ab46f46 = ALRANOR_ff0118eb80d704786d32143a8f10910cb2c89f3d - ALRANOR_5eff0aaf62ff60c849ea0d9038f944fc40f51d3f;
         // When this flag is set, the cell holds a placed object instead of a tile, and all of the
         // neighbour logic below is skipped.
@@ -86,20 +86,20 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBeha
                 north = 1;
             if (y > 1 && ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[x, y - 1] > 0)
                 south = 1;
-            string prefix = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf();
+            string prefix = ALRANOR_StringTable.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf();
             // Rows above 39 use a different prefix. The flag check on the next line runs
             // afterwards and wins when both apply.
             if (y > 39)
-                prefix = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_94ef3d6292520a30f0497f758fa1353db3a20acef();
+                prefix = ALRANOR_StringTable.ALRANOR_94ef3d6292520a30f0497f758fa1353db3a20acef();
             if (ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b)
-                prefix = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_65a978a2d3ef5f709e42ff55d8133eb2445a1a90f();
+                prefix = ALRANOR_StringTable.ALRANOR_65a978a2d3ef5f709e42ff55d8133eb2445a1a90f();
             // This is the default variant for four neighbours or none, with a random rotation of
             // 0, 90, 180 or 270.
             string tileName = Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, "4");
             // The random call here and the ones used for straight pieces draw from the generator
             // seeded above. Adding or reordering draws changes the results for every later cell
             // load.
-            int rotation = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+            int rotation = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
             // Variant "3" covers exactly three occupied sides. The missing side decides the
             // rotation: west missing gives 0, south 90, east 180 and north 270.
             if (south == 1 && east == 1 && north == 1 && west == 0)
@@ -130,25 +130,25 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBeha
             // order south+east, east+north, north+west, west+south.
             if (south == 1 && east == 1 && north == 0 && west == 0)
             {
-                tileName = Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_77ff4591a8df97fa37e4f3c67642c0ad4c3f2813f());
+                tileName = Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, ALRANOR_StringTable.ALRANOR_77ff4591a8df97fa37e4f3c67642c0ad4c3f2813f());
                 rotation = 0;
                 ALRANOR_3f369fcc68121e2f04d9ebdc43283dfddbc6e891 = (int) g;
             }
             if (south == 0 && east == 1 && north == 1 && west == 0)
             {
-                tileName = Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_77ff4591a8df97fa37e4f3c67642c0ad4c3f2813f());
+                tileName = Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, ALRANOR_StringTable.ALRANOR_77ff4591a8df97fa37e4f3c67642c0ad4c3f2813f());
                 rotation = 90;
                 ALRANOR_4ba612cecfe0e9adb2f90d549c3ccd00cc6cbbd5 = 47;
             }
             if (south == 0 && east == 0 && north == 1 && west == 1)
             {
-                tileName = Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_77ff4591a8df97fa37e4f3c67642c0ad4c3f2813f());
+                tileName = Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, ALRANOR_StringTable.ALRANOR_77ff4591a8df97fa37e4f3c67642c0ad4c3f2813f());
                 rotation = 180;
                 ALRANOR_bf622719d8a59a72b6dd7a51aa7c8196b63a70d7 = 116;
             }
             if (south == 1 && east == 0 && north == 0 && west == 1)
             {
-                tileName = Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_77ff4591a8df97fa37e4f3c67642c0ad4c3f2813f());
+                tileName = Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, ALRANOR_StringTable.ALRANOR_77ff4591a8df97fa37e4f3c67642c0ad4c3f2813f());
                 rotation = 270;
                 ALRANOR_c45c072104a2cef2f8e51200c53f82da09aa2705 = 57.5f - ALRANOR_04ca03493e8192d77a20c981a9026100667cd5f6;
             }
@@ -156,14 +156,14 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBeha
             // random from a flip of 0 or 180 degrees, with 90 added for the east-west case.
             if (south == 1 && east == 0 && north == 1 && west == 0)
             {
-                tileName = Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3fdd42ee41f7b2a856d741f8643b5bc5dfdb1842f());
-                rotation = ((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 1) * 180) + 0);
+                tileName = Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, ALRANOR_StringTable.ALRANOR_3fdd42ee41f7b2a856d741f8643b5bc5dfdb1842f());
+                rotation = ((ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 1) * 180) + 0);
                 ALRANOR_f912e33e96bf2fc51657657ee5d21efe556e9b0b = 8 + ALRANOR_0a7b5bdfcb51db42edaa562d486fb30244732cb7;
             }
             if (south == 0 && east == 1 && north == 0 && west == 1)
             {
-                tileName = Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3fdd42ee41f7b2a856d741f8643b5bc5dfdb1842f());
-                rotation = ((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 1) * 180) + 90);
+                tileName = Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, ALRANOR_StringTable.ALRANOR_3fdd42ee41f7b2a856d741f8643b5bc5dfdb1842f());
+                rotation = ((ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 1) * 180) + 90);
                 ALRANOR_c45c072104a2cef2f8e51200c53f82da09aa2705 = 94 + ALRANOR_908f4b3b13a4943536617d0197ab4eb933065556;
             }
             // Variant "1" covers a single occupied side. Its rotation follows the order south 0,
@@ -199,60 +199,60 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBeha
             // rotation, ignoring the neighbours.
             if (ALRANOR_f181c634138b8e7dab7ec9a0b2f0d8dab9e7335d)
             {
-                tileName = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_583745bd57e57f68f18af67f0017020e367535b0f();
+                tileName = ALRANOR_StringTable.ALRANOR_583745bd57e57f68f18af67f0017020e367535b0f();
                 rotation = 0;
                 ALRANOR_c0660d798131c36619bc50b816c57d3155839b86 = 3 + ALRANOR_4ba612cecfe0e9adb2f90d549c3ccd00cc6cbbd5;
             }
             if (ALRANOR_2df9b9781751dfe9d82a3b810f1f1d0991362284)
             {
-                tileName = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b28db48f6342ec2e74fd5351f8e3c69e55563473f();
+                tileName = ALRANOR_StringTable.ALRANOR_b28db48f6342ec2e74fd5351f8e3c69e55563473f();
                 ALRANOR_4ba612cecfe0e9adb2f90d549c3ccd00cc6cbbd5 = (int) i;
                 rotation = 0;
                 ALRANOR_3f369fcc68121e2f04d9ebdc43283dfddbc6e891 = 53 - ALRANOR_d9296c009bbec06ac56354b02291a79f6619119f;
             }
             if (ALRANOR_5cf8092a2b401bb57e9b5af1018b3c62ce83fd00)
             {
-                tileName = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_cc0f73b424530545e590420c9be240465ce03f92f();
+                tileName = ALRANOR_StringTable.ALRANOR_cc0f73b424530545e590420c9be240465ce03f92f();
                 ALRANOR_d3d99f2c0dc86738bc5fe8b7d45f73eda064e8a3 = -89;
                 rotation = 0;
                 ALRANOR_0a7b5bdfcb51db42edaa562d486fb30244732cb7 = ALRANOR_70aa2aa3a5488d7243135e0eff6f3e5a64956f9c - ALRANOR_550a1c1f00af6a848ac652244b18bb156a48dde7;
             }
             if (ALRANOR_5b7b01baf8cbd5b82510cca68326bbcf1411f8ca)
             {
-                tileName = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_18cf915700ba12cbb99af7f6ab5d9d71e8a2b76ef();
+                tileName = ALRANOR_StringTable.ALRANOR_18cf915700ba12cbb99af7f6ab5d9d71e8a2b76ef();
                 ALRANOR_8211baaffcf6c3653c4ef24373145a0a95d4032b = ALRANOR_8851bcaaf9ea8153a9e084087b148634dacf1134 + ALRANOR_fb31977f2c6e9c30bc3551e911478d4d49b78360;
                 rotation = 0;
                 ALRANOR_f912e33e96bf2fc51657657ee5d21efe556e9b0b = 98.75f;
             }
             if (ALRANOR_327be0154a18ed9bf3bf6aa0bf20ae7aa5fdf60e)
             {
-                tileName = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9c5a461b759c7107490bcaf201b15ec5f288cc72f();
+                tileName = ALRANOR_StringTable.ALRANOR_9c5a461b759c7107490bcaf201b15ec5f288cc72f();
                 rotation = 0;
                 ALRANOR_3b3951ec270afc84ac092b60a747964f892182fd = (int) (ALRANOR_dca19a3259f53ce85a0406099f02845abac8149f - ALRANOR_98440232c3a302c975b6bc3535aea69a5d1baeaa);
             }
             if (ALRANOR_28c8b7ff8b9a8f17f528a5aca2f5739875723709)
             {
-                tileName = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1b1b66fb0dd6b9f5086876eaa6761a2e1d077ae6f();
+                tileName = ALRANOR_StringTable.ALRANOR_1b1b66fb0dd6b9f5086876eaa6761a2e1d077ae6f();
                 rotation = 0;
                 ALRANOR_dca19a3259f53ce85a0406099f02845abac8149f = -72;
             }
             if (ALRANOR_1487deaf99dd68c38cfe742834a7782229296aec)
             {
-                tileName = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6101d3f5570112308ff00380d2d70b7097ba8a01f();
+                tileName = ALRANOR_StringTable.ALRANOR_6101d3f5570112308ff00380d2d70b7097ba8a01f();
                 ALRANOR_770c261689f3d2352d9909f7de5e2bec048d5810 = (int) (ALRANOR_5eff0aaf62ff60c849ea0d9038f944fc40f51d3f - ALRANOR_0a7b5bdfcb51db42edaa562d486fb30244732cb7);
                 rotation = 270;
                 ALRANOR_6743b05877fc741ad1c6ff7e112c84a419226990 = -14;
             }
             if (ALRANOR_7acd374d46a6c536f3400e06bcd1dd8dd6dc11c9)
             {
-                tileName = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bebd3e3132e4674c26e8d774884e8b60f13ebdd6f();
+                tileName = ALRANOR_StringTable.ALRANOR_bebd3e3132e4674c26e8d774884e8b60f13ebdd6f();
                 ALRANOR_c0660d798131c36619bc50b816c57d3155839b86 = 15.25f + ALRANOR_880fc52345979a1292872ad850595aa58919e183;
                 rotation = 270;
                 ALRANOR_47b573e45339488983e59d01a6aa3c0f7aeae7f4 = 8.25f;
             }
             if (ALRANOR_cf0906a8ec43eee71bb6f8ad714b270feef7b313)
             {
-                tileName = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1dd781a313ecf7eba48d863aa137ac7aa0fbe6a7f();
+                tileName = ALRANOR_StringTable.ALRANOR_1dd781a313ecf7eba48d863aa137ac7aa0fbe6a7f();
                 ALRANOR_04ca03493e8192d77a20c981a9026100667cd5f6 = (int) r;
                 rotation = 0;
                 ALRANOR_e64b6eb6934e08e6621986f542d30dc963dfa61b = -59;
@@ -315,8 +315,8 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBeha
     /// </summary>
     public static void ALRANOR_ca2a354a097e1c9572c69be6d8f7530c62eec819(int x, int y)
     {
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), x);
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), y);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), x);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), y);
     }
     /// <summary>
     /// The caption of the cell at world coordinates (x, y): the entry stored for its grid

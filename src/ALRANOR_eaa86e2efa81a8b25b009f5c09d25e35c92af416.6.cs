@@ -8,7 +8,7 @@ using UnityEngine;
 #pragma warning disable 414, 3021
 
 
-public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehaviour
+public partial class ALRANOR_WorldMap : MonoBehaviour
 {
     static void ALRANOR_9e094387167fda00e1df91b86fac76922142db94(object arg1, object arg2, object arg3, object arg4, object arg5)
     {
@@ -176,7 +176,7 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBeha
 
             // Templates whose name contains this marker string draw their position from Rand
             // instead of the other generator. Only the whole-area branch uses this choice.
-            if (obj.name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_31f09b6257037d30ae408d166299e8dbb20941e9f()))
+            if (obj.name.Contains(ALRANOR_StringTable.ALRANOR_31f09b6257037d30ae408d166299e8dbb20941e9f()))
             {
                 usePrimaryRandom = false;
             }
@@ -238,11 +238,11 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBeha
                     // 100 - 5 + 4 - 1 + 0.5 = 98.5, which the int cast truncates to 98. The
                     // fraction never survives the cast for positive results, so positions are
                     // whole numbers.
-                    posX = ((int)(centerX - spread / 2 + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, (int)spread) - 1 + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 99) * 0.01f));
+                    posX = ((int)(centerX - spread / 2 + ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, (int)spread) - 1 + ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 99) * 0.01f));
 
                     ALRANOR_c45c072104a2cef2f8e51200c53f82da09aa2705 = -54;
 
-                    posZ = ((int)(centerZ - spread / 2 + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, (int)spread) - 1 + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 99) * 0.01f));
+                    posZ = ((int)(centerZ - spread / 2 + ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, (int)spread) - 1 + ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 99) * 0.01f));
 
                     ALRANOR_6c9bb2dd8539715baee3b3aa1011f10f1ab46f46 = ((int)(88.75f + ALRANOR_c0660d798131c36619bc50b816c57d3155839b86));
 
@@ -265,17 +265,17 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBeha
             {
                 if (!usePrimaryRandom)
                 {
-                    posX = ((int)(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand((int)ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0, (int)ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941) + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 99) * 0.01f));
+                    posX = ((int)(ALRANOR_Utility.Rand((int)ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0, (int)ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941) + ALRANOR_Utility.Rand(0, 99) * 0.01f));
 
-                    posZ = ((int)(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand((int)ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919, (int)ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488) + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 99) * 0.01f));
+                    posZ = ((int)(ALRANOR_Utility.Rand((int)ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919, (int)ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488) + ALRANOR_Utility.Rand(0, 99) * 0.01f));
 
                     ALRANOR_770c261689f3d2352d9909f7de5e2bec048d5810 = ((int)thirdValue);
                 }
                 else
                 {
-                    posX = ((int)(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243((int)ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0, (int)ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941) + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 99) * 0.01f));
+                    posX = ((int)(ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243((int)ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0, (int)ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941) + ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 99) * 0.01f));
 
-                    posZ = ((int)(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243((int)ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919, (int)ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488) + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 99) * 0.01f));
+                    posZ = ((int)(ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243((int)ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919, (int)ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488) + ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 99) * 0.01f));
 
                     ALRANOR_3e95a002672b7bf746fdab4d4c5177834e62454f = 3;
                 }
@@ -295,7 +295,7 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBeha
             string name = obj.name;
 
             // The copy gets the computed position and a random rotation about the vertical axis.
-            GameObject gameObject = (GameObject)(UnityEngine.Object)UnityEngine.Object.Instantiate(obj, new Vector3((float)posX, 0.027f, (float)posZ), Quaternion.AngleAxis((float)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 360), Vector3.up));
+            GameObject gameObject = (GameObject)(UnityEngine.Object)UnityEngine.Object.Instantiate(obj, new Vector3((float)posX, 0.027f, (float)posZ), Quaternion.AngleAxis((float)ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 360), Vector3.up));
 
             gameObject.name = name;
 
@@ -304,7 +304,7 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBeha
 
             ALRANOR_6da82a2dd0b7f455be947c41e5b6045c1efd51d3 = ((int)fourthValue);
 
-            ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2 placementComponent = (ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2)(object)gameObject.GetComponentInChildren(typeof(ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2));
+            ALRANOR_PlacementProbe placementComponent = (ALRANOR_PlacementProbe)(object)gameObject.GetComponentInChildren(typeof(ALRANOR_PlacementProbe));
 
             // isPlacementObject is an untyped value, so ToBool applies Boo truthiness to it. The
             // second counter rises only when the copy also has the placement component.
@@ -319,7 +319,7 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBeha
             // component.
             if (RuntimeServices.ToBool(isPlacementObject))
             {
-                ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 placedComponent = (ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87)(object)gameObject.GetComponentInChildren(typeof(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87));
+                ALRANOR_SearchBox placedComponent = (ALRANOR_SearchBox)(object)gameObject.GetComponentInChildren(typeof(ALRANOR_SearchBox));
 
                 if ((bool)(UnityEngine.Object)(object)placedComponent)
                 {

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 
 [System.Serializable]
-public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehaviour
+public partial class ALRANOR_WorldMap : MonoBehaviour
 {
 	public static bool ALRANOR_93b911e9abf26bf17d0ced7fe85039ca5cf4d65a;
 	public static int ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa;

@@ -10,12 +10,12 @@ public partial class ALRANOR_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBeha
     public float vRad= 1;
     private int ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133;
     private int ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43;
-    private ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50;
-    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    private ALRANOR_PlayerCharacter ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50;
+    public ALRANOR_VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     public GameObject lookNozzle;
-    private ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af;
+    private ALRANOR_VomitBox ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af;
     private ParticleEmitter ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e;
     private float ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e= 1;
     [System.NonSerialized]
@@ -132,17 +132,17 @@ public partial class ALRANOR_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBeha
     /// This initializer runs when Unity constructs the component, before Awake. Whatever the called
     /// method does cannot depend on the scene or on other components of this object.
     /// </summary>
-    private string ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89= ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c4efccddc3211cf9b1aaadb023a1815badc58e23f();
+    private string ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89= ALRANOR_StringTable.ALRANOR_c4efccddc3211cf9b1aaadb023a1815badc58e23f();
     private bool ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 = false;
     private int ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d;
     private bool ALRANOR_560014eea4a6221da1d9e8c0cac0ead25c52e6c2;
-    private ALRANOR_691fae3234a772cc84addbce07dc33943c804958 ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377;
+    private ALRANOR_EnemyHandler ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377;
     /// <summary>
     /// Private fields of a MonoBehaviour are not serialized by Unity. These references are null
     /// until code on this class assigns them, and no value from the Inspector reaches them.
     /// </summary>
-    private ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
-    private ALRANOR_70e7810173927cca4b28112355754a621d182903 ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;
+    private ALRANOR_EnemyAI movementComp;
+    private ALRANOR_EnemyBody ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;
     private ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68 ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5;
     private Rigidbody ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa;
 }

@@ -7,7 +7,7 @@ using System.Collections;
 using Boo.Lang;
 using UnityScript.Lang;
 
-public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBehaviour
+public partial class ALRANOR_PlayerCharacter : MonoBehaviour
 {
     private static void ALRANOR_35477060fe54a612ed083535729fd48578480765(object first, object second, object third, object fourth, object fifth)
     {
@@ -68,7 +68,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         float fifthNoise = 47.5f;
         float sixthNoise = 95.75f;
 
-        if (!RuntimeServices.EqualityOperator(pass, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_79c93fb7e770d8ae72cfb1bdb1d15e701ed846d0f()))
+        if (!RuntimeServices.EqualityOperator(pass, ALRANOR_StringTable.ALRANOR_79c93fb7e770d8ae72cfb1bdb1d15e701ed846d0f()))
             yield break;
         // Sets the body kinematic first, so physics stops moving it while the corpse is built from
         // its current pose.
@@ -85,7 +85,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         // is not already one.
         object clipObject = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]
         {
-            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())
+            ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())
         }, typeof(MonoBehaviour));
 
         if (!(clipObject is AudioClip))
@@ -96,7 +96,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         ALRANOR_24e6c5e54c78f29c3c632ee9367016049890c19f = -48;
         // Volume depends on this character's world position and is computed when the sound starts.
         // Later movement does not change it.
-        audioSource.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(((Component)this).transform.position);
+        audioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(((Component)this).transform.position);
         ALRANOR_b66e72450922836ccf4ede958e99ec7d5a4cfd36 = 52.5f;
         audioSource.Play();
         ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf = ALRANOR_3e2e217410940543e76da80bd55ac5c7d89a7a6c + ALRANOR_66dd5afdb7f27824d5916d9e94154eaf2b97e50f;
@@ -105,7 +105,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         // other gender value keeps the female body.
         Transform mainBody = ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().mainFemale;
 
-        if (gender == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f())
+        if (gender == ALRANOR_StringTable.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f())
         {
             mainBody = ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().mainMale;
             ALRANOR_6a1c7b79465d443d418f07a199eaf07e79a7dc7d = -6f;
@@ -113,7 +113,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         // The corpse prefab is chosen by gender in the same way as the clip.
         object corpsePrefab = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[]
         {
-            ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f())
+            ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f())
         }, typeof(MonoBehaviour));
 
         if (!(corpsePrefab is UnityEngine.Object))
@@ -132,14 +132,14 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         // Loot and the second death sound happen only when this loot object exists.
         if ((bool)(UnityEngine.Object)ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6())
         {
-            ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a lootInfo = ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6();
+            ALRANOR_Bandit lootInfo = ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6();
 
             // Loot is considered when the killer's participation reaches the individual threshold,
             // or when the global value is at or above its own threshold. Either condition is
             // enough.
             if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_3ce44c5157a62df77079ba82a95f3128ed705e75) < ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_9844ee06501bb5810d5fdd8c53949f1d24ccf39b))
-                if (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499(999, lootInfo) && (bool)(UnityEngine.Object)corpse)
-                    corpse.ALRANOR_c136f9b9930dc7da2b8c64de1660349d8e26d369((object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4ed4880195e9ae3eb4433b7722a4e601aede5394f(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0cbfe38eeb2683697bc087c676e31e1c757df547f()));
+                if (ALRANOR_GlobalTables.ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499(999, lootInfo) && (bool)(UnityEngine.Object)corpse)
+                    corpse.ALRANOR_c136f9b9930dc7da2b8c64de1660349d8e26d369((object)ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_StringTable.ALRANOR_4ed4880195e9ae3eb4433b7722a4e601aede5394f(), ALRANOR_StringTable.ALRANOR_0cbfe38eeb2683697bc087c676e31e1c757df547f()));
             // A new source is put on the corpse because the original body is deactivated below. A
             // sound left only on that body would go silent with it.
             audioSource = ((Component)dead).gameObject.AddComponent<AudioSource>();
@@ -150,7 +150,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
             AudioSource deathAudio = audioSource;
             object deathClipObject = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]
             {
-                ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())
+                ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())
             }, typeof(MonoBehaviour));
 
             if (!(deathClipObject is AudioClip))
@@ -159,7 +159,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
             ALRANOR_22fa31285a5b64d097736b93a5b1e4831fee9d64 = ALRANOR_dacfd4210ef57411c96a545d42de75fd66e4b79f - ALRANOR_22fa31285a5b64d097736b93a5b1e4831fee9d64;
             audioSource.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
             ALRANOR_d1fbe93499cad5b65583ca85d76f87ca4e7aa5b0 = (int)(secondNoise);
-            audioSource.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(((Component)this).transform.position);
+            audioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(((Component)this).transform.position);
             ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf = (int)(thirdNoise);
             audioSource.Play();
             ALRANOR_22fa31285a5b64d097736b93a5b1e4831fee9d64 = ALRANOR_3804b4a61293df237921f61b83519f4019945676 - ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf;
@@ -167,7 +167,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
 
         // Copies the pose from the live body to the corpse. This must run before the body is
         // deactivated on the next lines.
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_1a1284bd6058e804508abbce97fc31132af587b2(mainBody, dead);
+        ALRANOR_GlobalTables.ALRANOR_1a1284bd6058e804508abbce97fc31132af587b2(mainBody, dead);
 
         ALRANOR_6ae9edc20a4dbc51a043c4b6d0224067ba6ca707 = ALRANOR_87fb80a5ad2d4d78a779619fdb06d9799af9d624 - ALRANOR_dacfd4210ef57411c96a545d42de75fd66e4b79f;
         ((Component)mainBody).gameObject.SetActive(false);
@@ -181,13 +181,13 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         // Bandits are never pushed. The push also needs a recorded last hitter.
         if (!isABandit && (UnityEngine.Object)lastHitByPlayerGO != (UnityEngine.Object)null)
         {
-            ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 killerWeapon = lastHitByPlayerGO.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+            ALRANOR_Weapon killerWeapon = lastHitByPlayerGO.GetComponent<ALRANOR_Weapon>();
 
             // The push applies only when the killer has a weapon with a nozzle, the global flag is
             // on, the gun type matches, the shot time is at least 50, and the current slot's entry
             // is not the excluded value. If the weapon array is null the check stops before
             // indexing it.
-            if ((UnityEngine.Object)killerWeapon != (UnityEngine.Object)null && (UnityEngine.Object)killerWeapon.gNozz != (UnityEngine.Object)null && ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(killerWeapon.wGunType) == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_337e9e8b786b4503dab317ad042b9b8d4785b43ff() && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(killerWeapon.wShotTime) < 50f) && !RuntimeServices.EqualityOperator((object)killerWeapon.ALRANOR_5bdcaba8818111a6c006644b1851ed47e6dd784b, (object)null) && killerWeapon.ALRANOR_5bdcaba8818111a6c006644b1851ed47e6dd784b[killerWeapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9] != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fde7de716718a64c1981dbd144408670e22b6216f())
+            if ((UnityEngine.Object)killerWeapon != (UnityEngine.Object)null && (UnityEngine.Object)killerWeapon.gNozz != (UnityEngine.Object)null && ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(killerWeapon.wGunType) == ALRANOR_StringTable.ALRANOR_337e9e8b786b4503dab317ad042b9b8d4785b43ff() && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(killerWeapon.wShotTime) < 50f) && !RuntimeServices.EqualityOperator((object)killerWeapon.ALRANOR_5bdcaba8818111a6c006644b1851ed47e6dd784b, (object)null) && killerWeapon.ALRANOR_5bdcaba8818111a6c006644b1851ed47e6dd784b[killerWeapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9] != ALRANOR_StringTable.ALRANOR_fde7de716718a64c1981dbd144408670e22b6216f())
             {
                 // The push goes along the nozzle's local forward (+Z) in world space, with a fixed
                 // force of 26000.
@@ -200,17 +200,17 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         // Each of the four optional components gets the same message, and each is skipped when it
         // is absent.
         if ((bool)(UnityEngine.Object)ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86())
-            ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+            ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
         if ((bool)(UnityEngine.Object)ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0())
-            ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+            ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
         if ((bool)(UnityEngine.Object)ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02())
-            ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+            ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
         if ((bool)(UnityEngine.Object)ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8())
-            ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+            ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
         // Stores the encoded death marker as key * value + 5. For example, with key 3 and a parsed
         // value of 12 the stored number is 41. The check method below recomputes this number and
         // compares it.
-        ALRANOR_349c790ec906a2329c7c56c01fd070f1534cea33 = RuntimeServices.UnboxInt32(ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d((object)UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))));
+        ALRANOR_349c790ec906a2329c7c56c01fd070f1534cea33 = RuntimeServices.UnboxInt32(ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d((object)UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))));
         ALRANOR_dacfd4210ef57411c96a545d42de75fd66e4b79f = 109;
         // Sets the flag that turns on the marker check. Until this is set, a mismatch is never
         // reported.
@@ -218,9 +218,9 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         ALRANOR_921428c585d78075649ca62c2ac63379206edca6 = ALRANOR_d1fbe93499cad5b65583ca85d76f87ca4e7aa5b0 + ALRANOR_e76ae596ed421537f2f1ebda81ecff4ccdda07c4;
         // Marks this player's slot as dead and stores the same encoded marker in the shared
         // per-player table. playerNum must be a valid index into both arrays.
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerNum] = true;
+        ALRANOR_PlayerRegistry.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerNum] = true;
         ALRANOR_3e2e217410940543e76da80bd55ac5c7d89a7a6c = (int)(ALRANOR_ec868210ee1fd31667ad50cd89ccaee1358749fe - ALRANOR_3804b4a61293df237921f61b83519f4019945676);
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_12a08840d110c0bfda17e0e2390171fdd9744485[playerNum] = RuntimeServices.UnboxInt64(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))));
+        ALRANOR_PlayerRegistry.ALRANOR_12a08840d110c0bfda17e0e2390171fdd9744485[playerNum] = RuntimeServices.UnboxInt64(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))));
         ALRANOR_3e2e217410940543e76da80bd55ac5c7d89a7a6c = (int)(fifthNoise);
         // Player 0 is the local player and restarts locally after 3 s and then 1.5 s more. Players
         // 1 to 19 are reported to the server instead. Any other number does neither.
@@ -229,15 +229,15 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
             // The wait lets the death sound and the corpse play out before the restart calls.
             yield return (object)new UnityEngine.WaitForSeconds(3f);
             ALRANOR_1d9e5e3d6d11a39f25e9a3522355ce927e4c828e = (int)(sixthNoise);
-            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+            ALRANOR_HudBuilder.ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
             ALRANOR_ec868210ee1fd31667ad50cd89ccaee1358749fe = ALRANOR_3e2e217410940543e76da80bd55ac5c7d89a7a6c - ALRANOR_18c93937e874221979460849f71f03fd1987146a;
-            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
+            ALRANOR_HudBuilder.ALRANOR_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
             ALRANOR_e919d26329e984bf3b323f0767acdbaac3aa3d92 = -29;
             yield return (object)new UnityEngine.WaitForSeconds(1.5f);
             ALRANOR_a5397411cc8c2c5d48bbeaecd9fe90707031caee = 73.25f + ALRANOR_22fa31285a5b64d097736b93a5b1e4831fee9d64;
             // The counter is reset only after the second wait, so it stays unchanged while the
             // restart runs.
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
+            ALRANOR_GlobalState.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
             ALRANOR_fdcf46595ccaf121dc4fa96912e8598e67cbafd0 = -64f;
         } else if (playerNum < 20 && playerNum > 0)
             ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_d80aed151a5c44ecac951dcc045757ba04645604(playerNum, true);
@@ -271,13 +271,13 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
 
         // The values are compared as objects through the runtime's equality, because the encoder
         // returns object.
-        if (ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e && !RuntimeServices.EqualityOperator((object)ALRANOR_349c790ec906a2329c7c56c01fd070f1534cea33, ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d((object)UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f())))))
+        if (ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e && !RuntimeServices.EqualityOperator((object)ALRANOR_349c790ec906a2329c7c56c01fd070f1534cea33, ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d((object)UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f())))))
             mismatch = 1;
         if (mismatch > 0)
         {
             ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(RuntimeServices.op_Addition("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ", (object)mismatch), string.Empty);
             ALRANOR_c79dad56e93f42a23f8641af0764845ccccc8b12 = 87;
-            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
             ALRANOR_6bc8e149d68d4a614671e71ca86cee7fc7ff7aed = (int)(noise);
         }
     }

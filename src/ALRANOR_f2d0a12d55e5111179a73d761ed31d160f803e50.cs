@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System;
 
 [System.Serializable]
-public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBehaviour {
+public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
 	
 	/// <summary>
 	/// Public fields without NonSerialized (wDbg, cCall, aRad, vRad, vBx, pSB, the light objects,
@@ -15,7 +15,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
 	public float aRad = 1.0f;
 	public float vRad = 1.0f;
 	
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ALRANOR_VomitBox vBx;
 	
 	/// <summary>
 	/// NonSerialized keeps playerNum out of saved data and the Inspector, so every instance starts
@@ -33,9 +33,9 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
 	/// These initializers call static methods when the component object is constructed, which
 	/// happens before Awake.
 	/// </summary>
-	private string ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f();
+	private string ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = ALRANOR_StringTable.ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f();
 	[System.NonSerialized]
-	public string gender = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f();
+	public string gender = ALRANOR_StringTable.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f();
 
 	private object ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7 = null;
 	private GameObject ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 = null;
@@ -79,14 +79,14 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
 	public Transform animationTorso = null;
 	
 	
-	ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a ALRANOR_ee67ccb8cc97bca96fba390aa9d85adbe166134b = null;
-	ALRANOR_099715388181797a0b81aeed1117e738b54bace7 ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570 = null;
-	ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 ALRANOR_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4 = null;
-	ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 ALRANOR_77d1f2fdb778ddc46d594d3341669bb59129af4f = null;
-	ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79 = null;
-	ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372 = null;
-	ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389 = null;
-	ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 ALRANOR_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62 = null;
+	ALRANOR_Bandit ALRANOR_ee67ccb8cc97bca96fba390aa9d85adbe166134b = null;
+	ALRANOR_NPCController ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570 = null;
+	ALRANOR_PlayerMovement ALRANOR_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4 = null;
+	ALRANOR_Weapon ALRANOR_77d1f2fdb778ddc46d594d3341669bb59129af4f = null;
+	ALRANOR_PlayerNetSync ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79 = null;
+	ALRANOR_PlayerInput ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372 = null;
+	ALRANOR_PlayerAnimation ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389 = null;
+	ALRANOR_AvatarSetter ALRANOR_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62 = null;
 	
 	Rigidbody ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3 = null;
 	Collider playerCollider = null;
@@ -108,15 +108,15 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
 		ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, effectIndex, effectFlag, hitType, attackerNum, false);
 	}
 	// The player's own components, found once and kept.
-	public ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6() { if (!ALRANOR_ee67ccb8cc97bca96fba390aa9d85adbe166134b) ALRANOR_ee67ccb8cc97bca96fba390aa9d85adbe166134b = GetComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>(); return ALRANOR_ee67ccb8cc97bca96fba390aa9d85adbe166134b; }
-	public ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb() { if (!ALRANOR_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4) ALRANOR_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4 = GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>(); return ALRANOR_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4; }
-	public ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8() { if (!ALRANOR_77d1f2fdb778ddc46d594d3341669bb59129af4f) ALRANOR_77d1f2fdb778ddc46d594d3341669bb59129af4f = GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>(); return ALRANOR_77d1f2fdb778ddc46d594d3341669bb59129af4f; }
-	public ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0() { if (!ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79) ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79 = GetComponent<ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443>(); return ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79; }
+	public ALRANOR_Bandit ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6() { if (!ALRANOR_ee67ccb8cc97bca96fba390aa9d85adbe166134b) ALRANOR_ee67ccb8cc97bca96fba390aa9d85adbe166134b = GetComponent<ALRANOR_Bandit>(); return ALRANOR_ee67ccb8cc97bca96fba390aa9d85adbe166134b; }
+	public ALRANOR_PlayerMovement ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb() { if (!ALRANOR_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4) ALRANOR_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4 = GetComponent<ALRANOR_PlayerMovement>(); return ALRANOR_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4; }
+	public ALRANOR_Weapon ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8() { if (!ALRANOR_77d1f2fdb778ddc46d594d3341669bb59129af4f) ALRANOR_77d1f2fdb778ddc46d594d3341669bb59129af4f = GetComponent<ALRANOR_Weapon>(); return ALRANOR_77d1f2fdb778ddc46d594d3341669bb59129af4f; }
+	public ALRANOR_PlayerNetSync ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0() { if (!ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79) ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79 = GetComponent<ALRANOR_PlayerNetSync>(); return ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79; }
 	public Rigidbody ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8() { if (!ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3) ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3 = GetComponent<Rigidbody>(); return ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3; }
 	public Collider ALRANOR_de1545667bf3da03389e6b4cc78359f70f153083() { if (!playerCollider) playerCollider = GetComponent<Collider>(); return playerCollider; }
-	public ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86() { if (!ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372) ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372 = GetComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>(); return ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372; }
-	public ALRANOR_099715388181797a0b81aeed1117e738b54bace7 ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02() { if (!ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570) ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570 = GetComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>(); return ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570; }
-	public ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863() { if (!ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389) ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389 = GetComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>(); return ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389; }
+	public ALRANOR_PlayerInput ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86() { if (!ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372) ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372 = GetComponent<ALRANOR_PlayerInput>(); return ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372; }
+	public ALRANOR_NPCController ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02() { if (!ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570) ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570 = GetComponent<ALRANOR_NPCController>(); return ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570; }
+	public ALRANOR_PlayerAnimation ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863() { if (!ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389) ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389 = GetComponent<ALRANOR_PlayerAnimation>(); return ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389; }
 	public static float ALRANOR_016081de72bbeb7046c66debe6b53bc05b9299a9, ALRANOR_0f169948092b5217c5fb45b5efe3211421394474, ALRANOR_17d347f866d294d83f3f6f43867abe4fb221e8d1;
 	public static float ALRANOR_18c93937e874221979460849f71f03fd1987146a, ALRANOR_1c4902d1b0937d56fa11b7b5dc6ddc5cda66bcab, ALRANOR_3804b4a61293df237921f61b83519f4019945676;
 	public static float ALRANOR_3b1169c7bfa0e07f2bbe426060ddb62ab47e4542, ALRANOR_41437ed598161fe610a36eb4a21901003aaebf85, ALRANOR_592142be15f99ad189c97eee260483a75706ed17;

@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 
-public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehaviour
+public partial class ALRANOR_WorldController : MonoBehaviour
 {
 	/// <summary>
 	/// Decorates the manifest.
@@ -12,7 +12,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 	{
 		float placementBoundarySize = 94f;
 		string initManifest = 
-			ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f2f40fb41b2ea92106035a50cccd928829a4c881f ());
+			ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (ALRANOR_StringTable.ALRANOR_f2f40fb41b2ea92106035a50cccd928829a4c881f ());
 		totalTreesSpawned = 0;
 		// Entries may already be destroyed, and Unity's bool check skips them. Old reserve objects
 		// are removed before the list is reused.
@@ -26,13 +26,13 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 		// second call. treeSources has already been cleared at this point.
 		if (string.IsNullOrEmpty (initManifest) || 
 			initManifest == 
-			ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf ()) 
+			ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf ()) 
 			yield break;
-		if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_402ac5918fd56a167b9a448f72771b972b877777)
+		if (!ALRANOR_WorldMap.ALRANOR_402ac5918fd56a167b9a448f72771b972b877777)
 			yield break;
 		int maxTreeSpawnCount = 
 			UnityScript.Lang.UnityBuiltins.parseInt (
-				ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_43285bd53460ac346d3264a0fb0b935f5d7eec29f ())
+				ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (ALRANOR_StringTable.ALRANOR_43285bd53460ac346d3264a0fb0b935f5d7eec29f ())
 			);
 		List <GameObject> cachedTreesLocal = new List <GameObject> ();
 		GameObject sourceTree = null;
@@ -47,7 +47,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 		// spawned or kept in reserve are destroyed further down.
 		for (int j = 1; j <= 700; j++) 
 			cachedTreesLocal.Add (
-				ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9 (sourceTree, 0, false)
+				ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9 (sourceTree, 0, false)
 			);
 		yield return null;
 		List <GameObject> filteredList = new List<GameObject> ();
@@ -68,13 +68,13 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 		// zero or less spawns nothing.
 		while (t2 < maxTreeSpawnCount) {
 			if (filteredList.Count <= 0) break;
-			int s2 = (int) ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand (0, filteredList.Count - 1);
-			filteredList [s2].transform.Rotate (0f, ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand (0, 360), 0f);
+			int s2 = (int) ALRANOR_Utility.Rand (0, filteredList.Count - 1);
+			filteredList [s2].transform.Rotate (0f, ALRANOR_Utility.Rand (0, 360), 0f);
 			filteredList [s2].SetActive (true);
 			totalSeedPlacements = 168.25f;
 			// The source prefab must have this component in its hierarchy, or the next line
 			// throws.
-			ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 exemptionBounds = filteredList [s2].GetComponentInChildren <ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> ();
+			ALRANOR_SearchBox exemptionBounds = filteredList [s2].GetComponentInChildren <ALRANOR_SearchBox> ();
 			exemptionBounds.eventBox = true;
 			exemptionBounds.exemptFromChecks = true;
 			treeMaximumSpawnDistance = 69 - treeMaximumSpawnDistance;
@@ -100,7 +100,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 		treeColliderBoundsLocation = (int) (treeMaximumSpawnDistance + treeTrimExtents);
 		// This flag is set only when the whole run completes. Any early exit above leaves it
 		// unchanged.
-		ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = true;
+		ALRANOR_WorldMap.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = true;
 		seedSpawnExtents = (int) (maximumMinimumDispersal + treeTrimCount);
 	}
 	
@@ -123,8 +123,8 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 	{
 		// This finds every object in the scene that carries the component, including the trees
 		// spawned above, and destroys it.
-		ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87[] boundComponents = 
-			FindObjectsOfType<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> ();
+		ALRANOR_SearchBox[] boundComponents = 
+			FindObjectsOfType<ALRANOR_SearchBox> ();
 		for (int i = 0; i < boundComponents.Length; i++) {
 			Destroy (boundComponents [i].gameObject);
 			colliderSize = 19 + treeSpawnedCount;
@@ -152,15 +152,15 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 	/// Returns true when the position lies outside any one of the four x/z limits. Each test runs
 	/// only if the earlier ones found nothing, and y is never checked.
 	/// </summary>
-	public virtual bool ALRANOR_36d16181dbfc617772eb788d2888752ff443beba (ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 bound)
+	public virtual bool ALRANOR_36d16181dbfc617772eb788d2888752ff443beba (ALRANOR_SearchBox bound)
 	{
-		bool checker = bound.transform.position.x < ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0;
+		bool checker = bound.transform.position.x < ALRANOR_WorldMap.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0;
 		if (!checker)
-		checker = bound.transform.position.x > ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941;
+		checker = bound.transform.position.x > ALRANOR_WorldMap.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941;
 		if (!checker)
-		checker = bound.transform.position.z < ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919;
+		checker = bound.transform.position.z < ALRANOR_WorldMap.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919;
 		if (!checker)
-		checker = bound.transform.position.z > ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488;
+		checker = bound.transform.position.z > ALRANOR_WorldMap.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488;
 		return checker;
 	}
 	

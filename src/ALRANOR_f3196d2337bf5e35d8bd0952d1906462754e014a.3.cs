@@ -3,7 +3,7 @@ using System.Collections;
 using UnityEngine.UI;
 using System.Collections.Generic;
 
-public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehaviour
+public partial class ALRANOR_WorldController : MonoBehaviour
 {
     /// <summary>
     /// Places the player at the given point, turns it to the given heading, then hands the body
@@ -16,18 +16,18 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
         float valueB = 177.25f;
         // Called with 0 before anything moves. Its counterpart at the end, also called with 0,
         // runs only if every step in between completes.
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+        ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
         ALRANOR_40074b56c7e4c3a26be6bc095a11280b1ea2cd0b = ((int)(valueA));
         player.transform.position = position;
         ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3 = ((int)(ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038 - ALRANOR_b7eed5301f6e641633e8856c36196a48c58959fd));
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;
+        ALRANOR_GlobalState.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;
         // parseInt drops the fraction of the heading, so 271.8 becomes 271. The player therefore
         // faces the object only to the nearest lower whole degree.
-        player.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityScript.Lang.UnityBuiltins.parseInt(angle));
+        player.GetComponent<ALRANOR_PlayerMovement>().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityScript.Lang.UnityBuiltins.parseInt(angle));
         ALRANOR_476c2641db1cd30ddf16eecc93018ff4eda18096 = 1 - ALRANOR_f74a4494ae64a11643558ed14e05ad50507547c1;
         // Gets the same whole-degree heading as the component above. If the player lacks this
         // component, GetComponent gives null and the call fails.
-        player.GetComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityScript.Lang.UnityBuiltins.parseInt(angle));
+        player.GetComponent<ALRANOR_PlayerAnimation>().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityScript.Lang.UnityBuiltins.parseInt(angle));
         ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7 = ((int)(valueB));
         // Yields null when the player has no Rigidbody. The body lines below then fail after the
         // transform has already moved, which leaves the move half done.
@@ -45,7 +45,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
         // over. Only linear velocity is reset here.
         body.velocity = new Vector3(0, 0, 0);
         ALRANOR_40074b56c7e4c3a26be6bc095a11280b1ea2cd0b = ((int)(ALRANOR_c3e8c05ffd82246309ae2529224109f40a6c4b45 - ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7));
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+        ALRANOR_PlayerRegistry.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
         ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3 = ((int)(ALRANOR_a885112a4682ab09ec97ca8b63e353214f75af0e + ALRANOR_e4e02ab57c5c39239d40075ab20e5348e429b997));
     }
     private static void ALRANOR_33ce418402f2591cb6d21c98662e6d3c907ad3fb(object arg1, object arg2, object arg3, object arg4, object arg5)
@@ -75,13 +75,13 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
     /// supply a transform and yHeightBonus. A change to the offset or height rule has to be made in
     /// every overload to keep them alike.
     /// </summary>
-    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj, GameObject player, float range)
+    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_Exit obj, GameObject player, float range)
     {
         // Picks a sideways distance of about plus or minus half of range. With draws from 1 to
         // 1000 and range 4, each step is 4 / 1000 = 0.004: draw 750 gives (750 - 500) * 0.004 =
         // 1.0, draw 1 gives -1.996 and draw 1000 gives 2.0. A range of 0 puts the player on the
         // object's centre line, and a negative range mirrors the side.
-        float offset = UnityScript.Lang.UnityBuiltins.parseFloat((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
+        float offset = UnityScript.Lang.UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         // The height is absolute, 0.1 plus yHeightBonus in world units, and the object's own y is
         // ignored. TransformDirection turns the offset to lie along the object's local x axis,
         // following its rotation but not its scale. On a tilted object that axis has a vertical
@@ -104,7 +104,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
     /// </summary>
     public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e obj, GameObject player, float range)
     {
-        float offset = UnityScript.Lang.UnityBuiltins.parseFloat((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
+        float offset = UnityScript.Lang.UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         Vector3 pos = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));
         ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(pos, player, range, obj.transform.eulerAngles.y);
     }
@@ -117,9 +117,9 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
     /// <summary>
     /// Same placement as the first overload, for this object type.
     /// </summary>
-    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad obj, GameObject player, float range)
+    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_EntryStair obj, GameObject player, float range)
     {
-        float offset = UnityScript.Lang.UnityBuiltins.parseFloat((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
+        float offset = UnityScript.Lang.UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         Vector3 pos = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));
         ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(pos, player, range, obj.transform.eulerAngles.y);
     }
@@ -143,9 +143,9 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
     /// <summary>
     /// Same placement as the first overload, for this object type.
     /// </summary>
-    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj, GameObject player, float range)
+    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_BuildingEntrance obj, GameObject player, float range)
     {
-        float offset = UnityScript.Lang.UnityBuiltins.parseFloat((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
+        float offset = UnityScript.Lang.UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         Vector3 pos = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));
         ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(pos, player, range, obj.transform.eulerAngles.y);
     }
@@ -176,9 +176,9 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
     /// Same placement as the first overload. The field assignment after it runs only once the
     /// player has been moved.
     /// </summary>
-    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj, GameObject player, float range)
+    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_SpawnPoint obj, GameObject player, float range)
     {
-        float offset = UnityScript.Lang.UnityBuiltins.parseFloat((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
+        float offset = UnityScript.Lang.UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         Vector3 pos = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));
         ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(pos, player, range, obj.transform.eulerAngles.y);
         ALRANOR_e4e02ab57c5c39239d40075ab20e5348e429b997 = -34;
@@ -214,7 +214,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
         }
         ALRANOR_d85be46be20cfd4053c49ad7fa8060ce50326176 = ((int)(76f - ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3));
     }
-    public virtual IEnumerator ALRANOR_fbe5a47d1511259fd72e823fe864da022f02561f(object target) => new ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.aj(target, this).GetEnumerator();
+    public virtual IEnumerator ALRANOR_fbe5a47d1511259fd72e823fe864da022f02561f(object target) => new ALRANOR_WorldController.aj(target, this).GetEnumerator();
     private static void ALRANOR_a7e28b94e4113bb5cb8c3a3674a72b31a6c0c964(object arg1, object arg2, object arg3, object arg4, object arg5)
     {
         if (ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7 == ALRANOR_3ab455e5145ad7f3d9e876d743bef27a7812f028)
@@ -239,7 +239,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
             ALRANOR_e4e02ab57c5c39239d40075ab20e5348e429b997 = ALRANOR_dc3cbca7b6a22cea381abb0bfe44ba14d1dadca3 + ALRANOR_9436906ebf4346c7ed57490a8a8507245d2e942d;
         }
     }
-    public virtual IEnumerator ALRANOR_20385baca92cabce0773689d29b42169b18f4d3a(int x, int y, object cars, object misc, object extraA, object extraB, object extraC) => new ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.al(x, y, cars, misc, extraA, extraB, this).GetEnumerator();
+    public virtual IEnumerator ALRANOR_20385baca92cabce0773689d29b42169b18f4d3a(int x, int y, object cars, object misc, object extraA, object extraB, object extraC) => new ALRANOR_WorldController.al(x, y, cars, misc, extraA, extraB, this).GetEnumerator();
     private static void ALRANOR_4a88a757904c4bfab7bef384fa5433cc4b7c0a76(object arg1, object arg2, object arg3, object arg4, object arg5)
     {
         ALRANOR_c3e8c05ffd82246309ae2529224109f40a6c4b45 = 92f;

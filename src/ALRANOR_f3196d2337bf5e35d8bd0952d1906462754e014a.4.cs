@@ -1,4 +1,4 @@
-public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEngine.MonoBehaviour
+public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
 {
     /// <summary>
     /// Runs the material shuffle first; skipRooms is passed through unchanged and may be any value
@@ -18,13 +18,13 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
         float initialValue = -30f;
         float secondValue = 85.75f;
         float loopValue = 17.75f;
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_4697f9e32cfa863290a759232a897ee39852a9a3 (0, 500);
+        ALRANOR_GlobalTables.ALRANOR_4697f9e32cfa863290a759232a897ee39852a9a3 (0, 500);
         ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3 = (ALRANOR_a2d52b02c9ad42cadc21e99d9e8e6b5a4f43881a - ALRANOR_d51be0d2f3b761eed1ee3155d93ebf784f8d2d7c);
         // A fixed pause of 1.5 seconds of scaled game time before the call below. Changing
         // Time.timeScale stretches or shortens it.
         yield return new UnityEngine.WaitForSeconds(1.5f);
         ALRANOR_4c85ca521dbe7aa9114ead45dc4ed7680f520bbc = (int) initialValue;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_afbb9b107e41bb2fb16a6907ac28815bac07779b ();
+        ALRANOR_HudBuilder.ALRANOR_afbb9b107e41bb2fb16a6907ac28815bac07779b ();
         ALRANOR_d51be0d2f3b761eed1ee3155d93ebf784f8d2d7c = (int) secondValue;
         // Polls once per frame. The yield comes before the check, so at least one frame always
         // passes after the call above, even if the flag is already 1. If the flag never becomes 1,
@@ -33,7 +33,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
         {
             yield return null;
             ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3 = (int) loopValue;
-            if ((ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1))
+            if ((ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1))
             {
                 break;
             }
@@ -47,7 +47,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
         }
         // Set to 1 only after the release, so code watching this flag can rely on the object
         // already being under physics when the target existed.
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
+        ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
         ALRANOR_e3c3b471ed7ccbb069668209d91126e530e7e533 = (ALRANOR_c3e8c05ffd82246309ae2529224109f40a6c4b45 - ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038);
     }
     static void UpdateValuesA (object first, object second, object third, object fourth, object fifth)
@@ -107,7 +107,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
             for (;(roomIndex <= 20); roomIndex++)
             {
                 UnityEngine.GameObject room;
-                room = UnityEngine.GameObject.Find (Boo.Lang.Runtime.RuntimeServices.op_Addition (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6a35420348cbe80da9743434449c3eeb7b89efc3f (), (object) roomIndex));
+                room = UnityEngine.GameObject.Find (Boo.Lang.Runtime.RuntimeServices.op_Addition (ALRANOR_StringTable.ALRANOR_6a35420348cbe80da9743434449c3eeb7b89efc3f (), (object) roomIndex));
                 if (((bool) room))
                 {
                     UnityEngine.Component[] roomRenderers;
@@ -173,7 +173,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
         // The house pass runs whether or not rooms were skipped, and only when an object with the
         // returned name exists.
         UnityEngine.GameObject house;
-        house = UnityEngine.GameObject.Find (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bd062b3b54335c9cc5270a8c8cb17668f584b8a8f ());
+        house = UnityEngine.GameObject.Find (ALRANOR_StringTable.ALRANOR_bd062b3b54335c9cc5270a8c8cb17668f584b8a8f ());
         if (((bool) house))
         {
             UnityEngine.Component[] houseRenderers;
@@ -336,7 +336,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                 for (;;)
                 {
                     ALRANOR_d115600dd679180437d118115077735c3922ab7c[matIndex] = 
-                        ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243 (
+                        ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243 (
                     0, (UnityScript.Lang.Extensions.get_length (mats) - 1));
                     ALRANOR_9e6038e466329304cab601cd6ca7d1db0d756e0f = (int) (marker);
                     if ((!(taken[ALRANOR_d115600dd679180437d118115077735c3922ab7c[matIndex]])))
@@ -359,7 +359,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
             if ((!(assigned[rendererIndex])))
             {
                 int matchIndex;
-                matchIndex = (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90 (((UnityScript.Lang.Array) (System.Array) mats), (UnityScript.Lang.UnityRuntimeServices.GetProperty ((Boo.Lang.Runtime.RuntimeServices.GetSlice (renderers, string.Empty, new object[] { (object)rendererIndex }) ), "sharedMaterial"))));
+                matchIndex = (ALRANOR_Utility.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90 (((UnityScript.Lang.Array) (System.Array) mats), (UnityScript.Lang.UnityRuntimeServices.GetProperty ((Boo.Lang.Runtime.RuntimeServices.GetSlice (renderers, string.Empty, new object[] { (object)rendererIndex }) ), "sharedMaterial"))));
                 // A negative result means the renderer's material is not in this set, and that
                 // renderer is left untouched for other sets to handle.
                 if (matchIndex > -1)

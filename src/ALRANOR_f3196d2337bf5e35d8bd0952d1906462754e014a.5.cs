@@ -4,7 +4,7 @@ using UnityScript.Lang;
 using Boo.Lang;
 using Boo.Lang.Runtime;
 
-public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehaviour
+public partial class ALRANOR_WorldController : MonoBehaviour
 {
 	/// <summary>
 	/// None of the five arguments is read; the method only rewrites static fields, and the order
@@ -61,15 +61,15 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 		// any indexable object exposing "length"; it is re-read on every pass.
 		while (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", index, UnityRuntimeServices.GetProperty(renderers, "length"))))
 		{
-			if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, RuntimeServices.UnboxInt32(chance)) == 1)
+			if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, RuntimeServices.UnboxInt32(chance)) == 1)
 			{
 				// A result of -1 means the current shared material was not found in mats.
-				int found = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(new UnityScript.Lang.Array(mats), UnityRuntimeServices.GetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { index }), "sharedMaterial"));
+				int found = ALRANOR_Utility.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(new UnityScript.Lang.Array(mats), UnityRuntimeServices.GetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { index }), "sharedMaterial"));
 				if (found > -1)
 				{
 					// Picks from 0 to mats.Length - 1, so the new material can be the same one
 					// already in use.
-					RuntimeServices.SetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { index }), "sharedMaterial", mats[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, mats.Length - 1)]);
+					RuntimeServices.SetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { index }), "sharedMaterial", mats[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, mats.Length - 1)]);
 				}
 			}
 			index++;
@@ -79,7 +79,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 	/// <summary>
 	/// Orders by world x position; null sorts before any object, and two nulls compare equal.
 	/// </summary>
-	internal int SortByX(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o1, ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o2)
+	internal int SortByX(ALRANOR_SearchBox o1, ALRANOR_SearchBox o2)
 	{
 		int result;
 		if (o1 == null && o2 == null)
@@ -107,7 +107,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 	/// <summary>
 	/// Same ordering as SortByX: nulls first, then ascending world x.
 	/// </summary>
-	internal int CompareByX(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o1, ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o2)
+	internal int CompareByX(ALRANOR_SearchBox o1, ALRANOR_SearchBox o2)
 	{
 		int result;
 		if (o1 == null && o2 == null)

@@ -1,4 +1,4 @@
-public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEngine.MonoBehaviour
+public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
 {
     internal sealed partial class ab : Boo.Lang.GenericGenerator<UnityEngine.Coroutine>
     {
@@ -37,27 +37,27 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                             // Turns the base scene about world up through the district pivot
                             // (100.6, 0, 100.1), by the angle in uf read as a float. The quarter
                             // turns below are added on top of this turn.
-                            UnityEngine.GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf()).transform.RotateAround(new UnityEngine.Vector3(100.6f, 0, 100.1f), UnityEngine.Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(uf));
+                            UnityEngine.GameObject.Find(ALRANOR_StringTable.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf()).transform.RotateAround(new UnityEngine.Vector3(100.6f, 0, 100.1f), UnityEngine.Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(uf));
 
                             // The second scene is loaded only when none of the three flags is set.
                             // Each flag instead adds its own 90 degree turn, so with both of the
                             // last two set the scene ends up uf + 180 degrees from where it was
                             // loaded.
-                            if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_cf0906a8ec43eee71bb6f8ad714b270feef7b313 && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_327be0154a18ed9bf3bf6aa0bf20ae7aa5fdf60e && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_28c8b7ff8b9a8f17f528a5aca2f5739875723709)
+                            if (!ALRANOR_WorldMap.ALRANOR_cf0906a8ec43eee71bb6f8ad714b270feef7b313 && !ALRANOR_WorldMap.ALRANOR_327be0154a18ed9bf3bf6aa0bf20ae7aa5fdf60e && !ALRANOR_WorldMap.ALRANOR_28c8b7ff8b9a8f17f528a5aca2f5739875723709)
                             {
-                                UnityEngine.Application.LoadLevelAdditive(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[uc, ud]);
+                                UnityEngine.Application.LoadLevelAdditive(ALRANOR_WorldMap.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[uc, ud]);
                                 ALRANOR_dc3cbca7b6a22cea381abb0bfe44ba14d1dadca3 = 8;
                             }
 
-                            if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_327be0154a18ed9bf3bf6aa0bf20ae7aa5fdf60e)
+                            if (ALRANOR_WorldMap.ALRANOR_327be0154a18ed9bf3bf6aa0bf20ae7aa5fdf60e)
                             {
-                                UnityEngine.GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf()).transform.RotateAround(new UnityEngine.Vector3(100.6f, 0, 100.1f), UnityEngine.Vector3.up, 90);
+                                UnityEngine.GameObject.Find(ALRANOR_StringTable.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf()).transform.RotateAround(new UnityEngine.Vector3(100.6f, 0, 100.1f), UnityEngine.Vector3.up, 90);
                                 ALRANOR_b7eed5301f6e641633e8856c36196a48c58959fd = 148f;
                             }
 
-                            if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_28c8b7ff8b9a8f17f528a5aca2f5739875723709)
+                            if (ALRANOR_WorldMap.ALRANOR_28c8b7ff8b9a8f17f528a5aca2f5739875723709)
                             {
-                                UnityEngine.GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf()).transform.RotateAround(new UnityEngine.Vector3(100.6f, 0, 100.1f), UnityEngine.Vector3.up, 90);
+                                UnityEngine.GameObject.Find(ALRANOR_StringTable.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf()).transform.RotateAround(new UnityEngine.Vector3(100.6f, 0, 100.1f), UnityEngine.Vector3.up, 90);
                                 ALRANOR_d85be46be20cfd4053c49ad7fa8060ce50326176 = (int) sideRotationMarker;
                             }
 
@@ -77,16 +77,16 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                             // Blocks are placed relative to tl. If the anchor object is missing,
                             // the offsets are taken from the world origin.
                             tl = new UnityEngine.Vector3(0, 0, 0);
-                            if (UnityEngine.GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff()))
+                            if (UnityEngine.GameObject.Find(ALRANOR_StringTable.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff()))
                             {
-                                tl = UnityEngine.GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff()).transform.position;
+                                tl = UnityEngine.GameObject.Find(ALRANOR_StringTable.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff()).transform.position;
                                 ALRANOR_c65fbc0ac7d6c927a532aab7eda22c238c2ab42e = 58;
                             }
 
                             // Blocks are loaded only for ud up to 39, with the flag set and none
                             // of the three flags set. Otherwise the build goes straight to
                             // FinishDistrict.
-                            if (ud <= 39 && ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_cf0906a8ec43eee71bb6f8ad714b270feef7b313 && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_327be0154a18ed9bf3bf6aa0bf20ae7aa5fdf60e && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_28c8b7ff8b9a8f17f528a5aca2f5739875723709)
+                            if (ud <= 39 && ALRANOR_WorldMap.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b && !ALRANOR_WorldMap.ALRANOR_cf0906a8ec43eee71bb6f8ad714b270feef7b313 && !ALRANOR_WorldMap.ALRANOR_327be0154a18ed9bf3bf6aa0bf20ae7aa5fdf60e && !ALRANOR_WorldMap.ALRANOR_28c8b7ff8b9a8f17f528a5aca2f5739875723709)
                             {
                                 // tp and tq are the 2x2 cell indices and tn lists block names
                                 // already loaded. Since tm is above zero, a name already in tn is
@@ -117,7 +117,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
 
                             // A block not found under this name is left where it loaded, and the
                             // loop still moves on to the next cell.
-                            ua = UnityEngine.GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e58e53b5bb6d2cfe96d029081540785c54e9eaebf());
+                            ua = UnityEngine.GameObject.Find(ALRANOR_StringTable.ALRANOR_e58e53b5bb6d2cfe96d029081540785c54e9eaebf());
                             if (ua)
                             {
                                 // Position must be set before RotateAround. RotateAround moves the
@@ -129,9 +129,9 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                                 // Renaming takes this block out of the name lookup above, as long
                                 // as the new name differs from it. The next block found under that
                                 // name is then a new one.
-                                ua.name = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_244999bdbda9e33806ef4bf011574d321ebb849af();
+                                ua.name = ALRANOR_StringTable.ALRANOR_244999bdbda9e33806ef4bf011574d321ebb849af();
                                 ALRANOR_c3e8c05ffd82246309ae2529224109f40a6c4b45 = 27.25f;
-                                ua.tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9f0177f8737ab5645e50b274cb19f53feb470daaf();
+                                ua.tag = ALRANOR_StringTable.ALRANOR_9f0177f8737ab5645e50b274cb19f53feb470daaf();
                                 ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7 = 125;
                             }
 
@@ -152,7 +152,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                             ub = false;
                             // With this flag set, the bottom world collider is moved to y = -52,
                             // and true is passed to the next coroutine.
-                            if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de)
+                            if (ALRANOR_WorldMap.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de)
                             {
                                 ub = true;
                                 ALRANOR_515a003026f0087aafa69eb9d9cf0695c70bcd91 = -20.75f;
@@ -194,17 +194,17 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                 {
                     for (; tq <= 1; ++tq)
                     {
-                        ts = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, tp, tq];
+                        ts = ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, tp, tq];
                         // A block that fills several cells has the same name in each of them. With
                         // tm above zero it is loaded only at its first cell, and the other cells
                         // are skipped.
-                        if (tm <= 0 || ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(tn, ts) == -1)
+                        if (tm <= 0 || ALRANOR_Utility.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(tn, ts) == -1)
                         {
                             tn.Push(ts);
                             tt = null;
                             tu = 0;
                             // These four names are scene names used as they are, with size 0.
-                            if (ts == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7b616274e4261b95d24ca46bf05dbd31223a7ba8f() || ts == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_13501b3c4bd083d72f9a413b83428b23319b89c8f() || ts == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c9b00192a577f83c631f6469d88ee73ecda62906f() || ts == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b9fcd1058f0d17ae7ee0a32bf269bcd1e308a9b3f())
+                            if (ts == ALRANOR_StringTable.ALRANOR_7b616274e4261b95d24ca46bf05dbd31223a7ba8f() || ts == ALRANOR_StringTable.ALRANOR_13501b3c4bd083d72f9a413b83428b23319b89c8f() || ts == ALRANOR_StringTable.ALRANOR_c9b00192a577f83c631f6469d88ee73ecda62906f() || ts == ALRANOR_StringTable.ALRANOR_b9fcd1058f0d17ae7ee0a32bf269bcd1e308a9b3f())
                                 tt = ts;
                             else
                             {
@@ -218,42 +218,42 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                                 // separate ifs, so the last category that matches wins, with
                                 // retail last. If no category matches, tt stays null and tu stays
                                 // 0.
-                                if (ts.IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ab47899ff9fb95c8bcecc8f03484aa01700d0543f()) > -1)
+                                if (ts.IndexOf(ALRANOR_StringTable.ALRANOR_ab47899ff9fb95c8bcecc8f03484aa01700d0543f()) > -1)
                                 {
                                     tt = to.suburbanBlocks[tw];
                                     tu = to.suburbanBlocksSize[tw];
                                 }
-                                else if (ts.IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2efafb8c586a71cfc61167ffe4b32622ff25ccaef()) > -1)
+                                else if (ts.IndexOf(ALRANOR_StringTable.ALRANOR_2efafb8c586a71cfc61167ffe4b32622ff25ccaef()) > -1)
                                 {
                                     tt = to.urbanBlocks[tw];
                                     tu = to.urbanBlocksSize[tw];
                                 }
 
-                                if (ts.IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c33d652d3c60eccff67577619da16802ff03057f()) > -1)
+                                if (ts.IndexOf(ALRANOR_StringTable.ALRANOR_0c33d652d3c60eccff67577619da16802ff03057f()) > -1)
                                 {
                                     tt = to.miscBlocks[tw];
                                     tu = to.miscBlocksSize[tw];
                                 }
 
-                                if (ts.IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3684d5336df98e496a5352d25cc0b7716edbfe95f()) > -1)
+                                if (ts.IndexOf(ALRANOR_StringTable.ALRANOR_3684d5336df98e496a5352d25cc0b7716edbfe95f()) > -1)
                                 {
                                     tt = to.newBlocks[tw];
                                     tu = to.newBlocksSize[tw];
                                 }
 
-                                if (ts.IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ea90aefce54686ba404d723c33ba25c2d9ba0b3bf()) > -1)
+                                if (ts.IndexOf(ALRANOR_StringTable.ALRANOR_ea90aefce54686ba404d723c33ba25c2d9ba0b3bf()) > -1)
                                 {
                                     tt = to.industrialBlocks[tw];
                                     tu = to.industrialBlocksSize[tw];
                                 }
 
-                                if (ts.IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e0ef8b5425bae315bf0fbce04c3422520bff4846f()) > -1)
+                                if (ts.IndexOf(ALRANOR_StringTable.ALRANOR_e0ef8b5425bae315bf0fbce04c3422520bff4846f()) > -1)
                                 {
                                     tt = to.officeBlocks[tw];
                                     tu = to.officeBlocksSize[tw];
                                 }
 
-                                if (ts.IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_703cfabf8b530fd70827a4f134cc5582abf19ef3f()) > -1)
+                                if (ts.IndexOf(ALRANOR_StringTable.ALRANOR_703cfabf8b530fd70827a4f134cc5582abf19ef3f()) > -1)
                                 {
                                     tt = to.retailBlocks[tw];
                                     tu = to.retailBlocksSize[tw];
@@ -268,7 +268,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                             if (tp == 0 && tq == 0)
                             {
                                 tx = new UnityEngine.Vector3(-24.5f + tl.x, 0.03f, 21.36634f + tl.z);
-                                ty = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                                ty = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
                                 ALRANOR_d51be0d2f3b761eed1ee3155d93ebf784f8d2d7c = (int) (53.5f - ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7);
                                 tz = new UnityEngine.Vector3(64.8486f, 0, 136.0201f);
                                 ALRANOR_9436906ebf4346c7ed57490a8a8507245d2e942d = ALRANOR_e4e02ab57c5c39239d40075ab20e5348e429b997 - ALRANOR_9e6038e466329304cab601cd6ca7d1db0d756e0f;
@@ -276,7 +276,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                                 // cell and turned about the district pivot, at yaw 0. The (0,1)
                                 // check after it overrides this, so a block that also fills (0,1)
                                 // gets yaw 270.
-                                if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 1, 0] == ts)
+                                if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 1, 0] == ts)
                                 {
                                     tx = new UnityEngine.Vector3(-24.5f + tl.x, 0.03f, 21.36634f + tl.z);
                                     ALRANOR_40074b56c7e4c3a26be6bc095a11280b1ea2cd0b = (int) (ALRANOR_d85be46be20cfd4053c49ad7fa8060ce50326176 - ALRANOR_b7eed5301f6e641633e8856c36196a48c58959fd);
@@ -286,7 +286,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                                     ALRANOR_dc3cbca7b6a22cea381abb0bfe44ba14d1dadca3 = 31 - ALRANOR_dc3cbca7b6a22cea381abb0bfe44ba14d1dadca3;
                                 }
 
-                                if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 0, 1] == ts)
+                                if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 0, 1] == ts)
                                 {
                                     tx = new UnityEngine.Vector3(-24.5f + tl.x, 0.03f, 21.36634f + tl.z);
                                     ALRANOR_190a98fb5be010cf567ec742b3a60b1e4db45218 = 137;
@@ -300,11 +300,11 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                             if (tp == 1 && tq == 0)
                             {
                                 tx = new UnityEngine.Vector3(47.61055f + tl.x, 0.03f, 21.36634f + tl.z);
-                                ty = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                                ty = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
                                 ALRANOR_a885112a4682ab09ec97ca8b63e353214f75af0e = (int) eastShift;
                                 tz = new UnityEngine.Vector3(136.7946f, 0, 136.0201f);
                                 ALRANOR_476c2641db1cd30ddf16eecc93018ff4eda18096 = 66f;
-                                if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 0, 0] == ts)
+                                if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 0, 0] == ts)
                                 {
                                     tx = new UnityEngine.Vector3(-24.5f + tl.x, 0.03f, 21.36634f + tl.z);
                                     ALRANOR_d85be46be20cfd4053c49ad7fa8060ce50326176 = (int) blockShift;
@@ -314,7 +314,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                                     ALRANOR_a4c031c590c4fdfdd2cbc7c8be7b652bf6b8cb33 = -79.5f;
                                 }
 
-                                if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 1, 1] == ts)
+                                if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 1, 1] == ts)
                                 {
                                     tx = new UnityEngine.Vector3(-24.5f + tl.x, 0.03f, 21.36634f + tl.z);
                                     ALRANOR_515a003026f0087aafa69eb9d9cf0695c70bcd91 = 56.5f;
@@ -331,11 +331,11 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                             if (tp == 0 && tq == 1)
                             {
                                 tx = new UnityEngine.Vector3(-24.5f + tl.x, 0.03f, -50.63365f + tl.z);
-                                ty = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                                ty = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
                                 ALRANOR_023324784f200dd8bbe8f2ca38a19383040bcc2c = 35.25f - ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3;
                                 tz = new UnityEngine.Vector3(64.8486f, 0, 63.9866f);
                                 ALRANOR_4c85ca521dbe7aa9114ead45dc4ed7680f520bbc = (int) southShift;
-                                if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 0, 0] == ts)
+                                if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 0, 0] == ts)
                                 {
                                     tx = new UnityEngine.Vector3(-24.5f + tl.x, 0.03f, 21.36634f + tl.z);
                                     ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7 = (int) (89.75f - ALRANOR_b7eed5301f6e641633e8856c36196a48c58959fd);
@@ -345,7 +345,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                                     ALRANOR_3ab455e5145ad7f3d9e876d743bef27a7812f028 = 34 - ALRANOR_e4e02ab57c5c39239d40075ab20e5348e429b997;
                                 }
 
-                                if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 1, 1] == ts)
+                                if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 1, 1] == ts)
                                 {
                                     tx = new UnityEngine.Vector3(-24.5f + tl.x, 0.03f, 21.36634f + tl.z);
                                     ALRANOR_3ab455e5145ad7f3d9e876d743bef27a7812f028 = 22.5f - ALRANOR_dc3cbca7b6a22cea381abb0bfe44ba14d1dadca3;
@@ -359,13 +359,13 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                             if (tp == 1 && tq == 1)
                             {
                                 tx = new UnityEngine.Vector3(47.61055f + tl.x, 0.03f, -50.63494f + tl.z);
-                                ty = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                                ty = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
                                 ALRANOR_c3e8c05ffd82246309ae2529224109f40a6c4b45 = 132;
                                 ty = 180;
                                 ALRANOR_d51be0d2f3b761eed1ee3155d93ebf784f8d2d7c = (int) (ALRANOR_515a003026f0087aafa69eb9d9cf0695c70bcd91 + ALRANOR_a885112a4682ab09ec97ca8b63e353214f75af0e);
                                 tz = new UnityEngine.Vector3(136.7946f, 0, 63.9866f);
                                 ALRANOR_190a98fb5be010cf567ec742b3a60b1e4db45218 = 94.25f + ALRANOR_9436906ebf4346c7ed57490a8a8507245d2e942d;
-                                if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 1, 0] == ts)
+                                if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 1, 0] == ts)
                                 {
                                     tx = new UnityEngine.Vector3(-24.5f + tl.x, 0.03f, 21.36634f + tl.z);
                                     ALRANOR_d85be46be20cfd4053c49ad7fa8060ce50326176 = (int) farShift;
@@ -375,7 +375,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                                     ALRANOR_190a98fb5be010cf567ec742b3a60b1e4db45218 = 61;
                                 }
 
-                                if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 0, 1] == ts)
+                                if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 0, 1] == ts)
                                 {
                                     tx = new UnityEngine.Vector3(-24.5f + tl.x, 0.03f, 21.36634f + tl.z);
                                     ALRANOR_515a003026f0087aafa69eb9d9cf0695c70bcd91 = ALRANOR_e4e02ab57c5c39239d40075ab20e5348e429b997 - ALRANOR_c3e8c05ffd82246309ae2529224109f40a6c4b45;
@@ -393,7 +393,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                             {
                                 tx = new UnityEngine.Vector3(-24.5f + tl.x, 0.03f, 21.36634f + tl.z);
                                 ALRANOR_a2d52b02c9ad42cadc21e99d9e8e6b5a4f43881a = (int) (ALRANOR_c3e8c05ffd82246309ae2529224109f40a6c4b45 + ALRANOR_d85be46be20cfd4053c49ad7fa8060ce50326176);
-                                ty = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                                ty = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
                                 ALRANOR_515a003026f0087aafa69eb9d9cf0695c70bcd91 = 25;
                                 tz = new UnityEngine.Vector3(100.6f, 0, 100.1f);
                                 ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7 = (int) (ALRANOR_e3c3b471ed7ccbb069668209d91126e530e7e533 - ALRANOR_d51be0d2f3b761eed1ee3155d93ebf784f8d2d7c);
@@ -418,11 +418,11 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
 
             private bool FinishDistrict()
             {
-                if (UnityEngine.GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff()))
+                if (UnityEngine.GameObject.Find(ALRANOR_StringTable.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff()))
                 {
                     // The anchor is turned by the per-district angle from the table, about the
                     // same pivot the base scene uses.
-                    UnityEngine.GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff()).transform.RotateAround(new UnityEngine.Vector3(100.6f, 0, 100.1f), UnityEngine.Vector3.up, ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[uc, ud]);
+                    UnityEngine.GameObject.Find(ALRANOR_StringTable.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff()).transform.RotateAround(new UnityEngine.Vector3(100.6f, 0, 100.1f), UnityEngine.Vector3.up, ALRANOR_WorldMap.ALRANOR_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[uc, ud]);
                     ALRANOR_476c2641db1cd30ddf16eecc93018ff4eda18096 = ALRANOR_b7eed5301f6e641633e8856c36196a48c58959fd - ALRANOR_a2d52b02c9ad42cadc21e99d9e8e6b5a4f43881a;
                 }
 
@@ -430,17 +430,17 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                 // is added, so they are its children when it runs.
                 ua = new UnityEngine.GameObject();
                 ALRANOR_a5b80ba1a97ace3e790796361a1033ab089b334f = (int) combineMarker;
-                if (UnityEngine.GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d305b15cbee92e2274c7d7a8391bbb729a57afc5f()))
-                    UnityEngine.GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_026cd28cfe2779b9bc3c0dfb3bb528a2f7a2b544f()).transform.parent = ua.transform;
-                if (UnityEngine.GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c9c91d089fc5e15110cdbe033c1141f928aab60f()))
-                    UnityEngine.GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c9c91d089fc5e15110cdbe033c1141f928aab60f()).transform.parent = ua.transform;
+                if (UnityEngine.GameObject.Find(ALRANOR_StringTable.ALRANOR_d305b15cbee92e2274c7d7a8391bbb729a57afc5f()))
+                    UnityEngine.GameObject.Find(ALRANOR_StringTable.ALRANOR_026cd28cfe2779b9bc3c0dfb3bb528a2f7a2b544f()).transform.parent = ua.transform;
+                if (UnityEngine.GameObject.Find(ALRANOR_StringTable.ALRANOR_2c9c91d089fc5e15110cdbe033c1141f928aab60f()))
+                    UnityEngine.GameObject.Find(ALRANOR_StringTable.ALRANOR_2c9c91d089fc5e15110cdbe033c1141f928aab60f()).transform.parent = ua.transform;
                 ua.AddComponent(typeof(CombineChildren));
                 ALRANOR_16e990ceabdc864a7420ec37b8b14d0cba74d511 = 8.75f - ALRANOR_dc3cbca7b6a22cea381abb0bfe44ba14d1dadca3;
-                ua.name = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4b31248afce876a945863318ee4388608831220af();
+                ua.name = ALRANOR_StringTable.ALRANOR_4b31248afce876a945863318ee4388608831220af();
                 ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038 = 121.75f;
                 ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
                 ALRANOR_16e990ceabdc864a7420ec37b8b14d0cba74d511 = 109;
-                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_2824301d40c44b614fcad21bd70d04d68830a893();
+                ALRANOR_HudBuilder.ALRANOR_2824301d40c44b614fcad21bd70d04d68830a893();
                 ALRANOR_476c2641db1cd30ddf16eecc93018ff4eda18096 = ALRANOR_c52c24809ae6e799a99f2726e596d2de087d6550 - ALRANOR_b7eed5301f6e641633e8856c36196a48c58959fd;
                 // Clearing the flag marks the minimap texture as not yet made, before the next
                 // call and the coroutine started below.

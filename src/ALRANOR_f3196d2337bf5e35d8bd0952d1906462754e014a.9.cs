@@ -1,4 +1,4 @@
-public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
     internal sealed partial class al : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds> {
         internal sealed partial class am : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator {
             [System.NonSerialized]
@@ -71,7 +71,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                     za = 2;
                 } else {
                     if (!(yy >= 79) && !(yz >= 79)) {
-                        za = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 2);
+                        za = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 2);
                     } else {
                         za = 1;
                     }
@@ -80,7 +80,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                 // re-rolled between 1 and 2, and above 55 it is forced to 2. Keep these after the
                 // block above, or they would be overwritten instead.
                 if (yx > 50) {
-                    za = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 2);
+                    za = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 2);
                 }
                 if (yx > 55) {
                     za = 2;
@@ -88,7 +88,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                 // The shared placement counter is reset here because the retry loop below compares
                 // it before and after each attempt. The counted pool stage also reads it to know
                 // how many are already placed.
-                ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f78a032148c77f0a20b39b4438419f4ec664d980 = 0;
+                ALRANOR_WorldMap.ALRANOR_f78a032148c77f0a20b39b4438419f4ec664d980 = 0;
                 ALRANOR_f74a4494ae64a11643558ed14e05ad50507547c1 = ((int) (offsetA));
                 zb = 0;
                 zc = 0;
@@ -124,9 +124,9 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                             // wait, the attempt is finished and the loop breaks. The entry is
                             // retried only when something changed the counter during the attempt.
                             while (zr < 100) {
-                                ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f78a032148c77f0a20b39b4438419f4ec664d980 += 1;
+                                ALRANOR_WorldMap.ALRANOR_f78a032148c77f0a20b39b4438419f4ec664d980 += 1;
                                 ALRANOR_e3c3b471ed7ccbb069668209d91126e530e7e533 = (23f + ALRANOR_c3e8c05ffd82246309ae2529224109f40a6c4b45);
-                                zs = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f78a032148c77f0a20b39b4438419f4ec664d980;
+                                zs = ALRANOR_WorldMap.ALRANOR_f78a032148c77f0a20b39b4438419f4ec664d980;
                                 zt = string.Empty;
                                 zu = string.Empty;
                                 // Missing optional strings in zj and zk are passed as empty
@@ -140,7 +140,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                                 // zb, zc and zd are passed as an anchor: x, z and a radius. They
                                 // are all zero until an anchor is set, so the first placement has
                                 // no anchor.
-                                zv = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_066ee0af66dfd66020d98de9ec14038986e54bd2(UnityScript.Lang.UnityBuiltins.parseInt(zg[zq]), zh[zq], zi[zq], zl, zt, zu, zb, zc, zd);
+                                zv = ALRANOR_WorldMap.ALRANOR_066ee0af66dfd66020d98de9ec14038986e54bd2(UnityScript.Lang.UnityBuiltins.parseInt(zg[zq]), zh[zq], zi[zq], zl, zt, zu, zb, zc, zd);
                                 // Waits 3.5 fixed time steps after each placement and before
                                 // reading the result's position.
                                 yield return new UnityEngine.WaitForSeconds((UnityEngine.Time.fixedDeltaTime * 3.5f));
@@ -164,7 +164,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                                     zd = 15;
                                     ALRANOR_023324784f200dd8bbe8f2ca38a19383040bcc2c = 45.25f;
                                 }
-                                if (zs == ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f78a032148c77f0a20b39b4438419f4ec664d980) {
+                                if (zs == ALRANOR_WorldMap.ALRANOR_f78a032148c77f0a20b39b4438419f4ec664d980) {
                                     break;
                                 }
                                 zr += 1;
@@ -199,7 +199,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                     // = 10 and 7 already placed, the round places 3. If placements keep failing,
                     // the stage still stops after 100 rounds.
                     while (zr < 100) {
-                        zw = zo - ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa;
+                        zw = zo - ALRANOR_WorldMap.ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa;
                         if (zw < 1) {
                             break;
                         }
@@ -208,13 +208,13 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                             // Picks a random entry of zn through the helper with range 1..Length,
                             // shifted down by one. The entry is then used as a key into the prefab
                             // table.
-                            zx = zn[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, ((System.Array) (zn)).Length) - 1];
+                            zx = zn[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, ((System.Array) (zn)).Length) - 1];
                             // Table entries that are not already GameObjects are coerced through
                             // the Boo runtime before being passed to the spawn call.
-                            if ((ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_7700dc89a9614443283016c809a4d664a822d4c7[zx]) is UnityEngine.GameObject) {
-                                zy = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(((UnityEngine.GameObject) (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_7700dc89a9614443283016c809a4d664a822d4c7[zx])), 0, true, zb, zc, zd);
+                            if ((ALRANOR_WorldMap.ALRANOR_7700dc89a9614443283016c809a4d664a822d4c7[zx]) is UnityEngine.GameObject) {
+                                zy = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(((UnityEngine.GameObject) (ALRANOR_WorldMap.ALRANOR_7700dc89a9614443283016c809a4d664a822d4c7[zx])), 0, true, zb, zc, zd);
                             } else {
-                                zy = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(((UnityEngine.GameObject) (Boo.Lang.Runtime.RuntimeServices.Coerce(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_7700dc89a9614443283016c809a4d664a822d4c7[zx], typeof(UnityEngine.GameObject)))), 0, true, zb, zc, zd);
+                                zy = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(((UnityEngine.GameObject) (Boo.Lang.Runtime.RuntimeServices.Coerce(ALRANOR_WorldMap.ALRANOR_7700dc89a9614443283016c809a4d664a822d4c7[zx], typeof(UnityEngine.GameObject)))), 0, true, zb, zc, zd);
                             }
                             // With zp set and no anchor yet, the first successful pool placement
                             // becomes the anchor, with a radius of 20, for the rest of the pool.
@@ -244,7 +244,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                 // for misc, aaq for interior misc and aap for bodies. The branches run in order
                 // and each one can overwrite flags set by an earlier one, so the last matching
                 // region wins.
-                if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917) {
+                if (ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917) {
                     aan = false;
                     ALRANOR_023324784f200dd8bbe8f2ca38a19383040bcc2c = 29.25f;
                     aap = true;
@@ -254,31 +254,31 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                     // Within this branch, the second flag chooses a small set: misc and bodies.
                     // Otherwise a heavy set is used: 205 vehicles, 80 and 35 row props, and 500
                     // bodies. The heavy set also turns off interior misc.
-                    if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47) {
+                    if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47) {
                         zq = 1;
                         // Every single-line loop here picks an index from 0 to length - 1 of its
                         // array through the random helper. The second argument to the spawn call
                         // (0 or 1) is kept per array. Change it only together with the matching
                         // array.
-                        for (; zq <= 35; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomDeathRowMisc[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomDeathRowMisc) - 1)], 1, false);
+                        for (; zq <= 35; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomDeathRowMisc[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomDeathRowMisc) - 1)], 1, false);
                         zq = 1;
-                        for (; zq <= 100; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
+                        for (; zq <= 100; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
                     } else {
                         aaq = false;
                         ALRANOR_9436906ebf4346c7ed57490a8a8507245d2e942d = ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038 - ALRANOR_b7eed5301f6e641633e8856c36196a48c58959fd;
                         zq = 1;
-                        for (; zq <= 205; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomDeathRowVehicles[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomDeathRowVehicles) - 1)], 1, false);
+                        for (; zq <= 205; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomDeathRowVehicles[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomDeathRowVehicles) - 1)], 1, false);
                         zq = 1;
-                        for (; zq <= 80; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomDeathRowBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomDeathRowBodies) - 1)], 1, false);
+                        for (; zq <= 80; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomDeathRowBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomDeathRowBodies) - 1)], 1, false);
                         zq = 1;
-                        for (; zq <= 35; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomDeathRowMisc[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomDeathRowMisc) - 1)], 1, false);
+                        for (; zq <= 35; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomDeathRowMisc[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomDeathRowMisc) - 1)], 1, false);
                         zq = 1;
-                        for (; zq <= 500; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
+                        for (; zq <= 500; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
                     }
                 }
                 // This region turns off every later stage and places its own fixed set instead. It
                 // yields once after the scenery.
-                if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894) {
+                if (ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894) {
                     aan = false;
                     ALRANOR_d51be0d2f3b761eed1ee3155d93ebf784f8d2d7c = ((int) (offsetF));
                     aap = false;
@@ -288,28 +288,28 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                     aao = false;
                     ALRANOR_a885112a4682ab09ec97ca8b63e353214f75af0e = ((int) (ALRANOR_a5b80ba1a97ace3e790796361a1033ab089b334f + ALRANOR_023324784f200dd8bbe8f2ca38a19383040bcc2c));
                     zq = 1;
-                    for (; zq <= 15; zq++) zz = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomWastelandsScenary[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomWastelandsScenary) - 1)], 0, false);
+                    for (; zq <= 15; zq++) zz = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomWastelandsScenary[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomWastelandsScenary) - 1)], 0, false);
                     yield return null;
                     zq = 1;
-                    for (; zq <= 15; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomWastelandsVehicles[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomWastelandsVehicles) - 1)], 1, false);
+                    for (; zq <= 15; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomWastelandsVehicles[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomWastelandsVehicles) - 1)], 1, false);
                     zq = 1;
-                    for (; zq <= 50; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomWastelandsMisc[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomWastelandsMisc) - 1)], 0, false);
+                    for (; zq <= 50; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomWastelandsMisc[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomWastelandsMisc) - 1)], 0, false);
                     zq = 1;
-                    for (; zq <= 60; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
+                    for (; zq <= 60; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
                     zq = 1;
-                    for (; zq <= 100; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomWastelandsDecals[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomWastelandsDecals) - 1)], 0, false);
+                    for (; zq <= 100; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomWastelandsDecals[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomWastelandsDecals) - 1)], 0, false);
                 }
                 // For this region, vehicles, misc and bodies are turned off first. Either of the
                 // next two flags then turns misc and bodies back on, and no region-specific set is
                 // placed.
-                if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b) {
+                if (ALRANOR_WorldMap.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b) {
                     aan = false;
                     ALRANOR_4c85ca521dbe7aa9114ead45dc4ed7680f520bbc = ((int) (ALRANOR_a5b80ba1a97ace3e790796361a1033ab089b334f + ALRANOR_c3e8c05ffd82246309ae2529224109f40a6c4b45));
                     aap = false;
                     ALRANOR_9436906ebf4346c7ed57490a8a8507245d2e942d = -11;
                     aao = false;
                     ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7 = ((int) (22.25f - ALRANOR_16e990ceabdc864a7420ec37b8b14d0cba74d511));
-                    if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5cf8092a2b401bb57e9b5af1018b3c62ce83fd00 || ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5b7b01baf8cbd5b82510cca68326bbcf1411f8ca) {
+                    if (ALRANOR_WorldMap.ALRANOR_5cf8092a2b401bb57e9b5af1018b3c62ce83fd00 || ALRANOR_WorldMap.ALRANOR_5b7b01baf8cbd5b82510cca68326bbcf1411f8ca) {
                         aap = true;
                         ALRANOR_515a003026f0087aafa69eb9d9cf0695c70bcd91 = -32.25f;
                         aao = true;
@@ -317,13 +317,13 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                     } else {
                         // This flag places a small decal and vegetation set in place of the cabin
                         // and biome sets below.
-                        if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2df9b9781751dfe9d82a3b810f1f1d0991362284) {
+                        if (ALRANOR_WorldMap.ALRANOR_2df9b9781751dfe9d82a3b810f1f1d0991362284) {
                             zq = 1;
-                            for (; zq <= 30; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestDecals[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestDecals) - 1)], 0, false);
+                            for (; zq <= 30; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestDecals[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestDecals) - 1)], 0, false);
                             zq = 1;
-                            for (; zq <= 100; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestVegetation[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestVegetation) - 1)], 0, false);
+                            for (; zq <= 100; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestVegetation[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestVegetation) - 1)], 0, false);
                         } else {
-                            if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47) {
+                            if (!ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47) {
                                 aaq = false;
                                 ALRANOR_d51be0d2f3b761eed1ee3155d93ebf784f8d2d7c = ((int) (7.75f + ALRANOR_9436906ebf4346c7ed57490a8a8507245d2e942d));
                                 // Saves the random helper's state in aaa and reseeds it with aal +
@@ -331,13 +331,13 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                                 // for a given region. The state is restored right after, so later
                                 // picks stay unseeded. Keep the restore before any other random
                                 // use.
-                                aaa = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1;
-                                ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(aal + aam);
+                                aaa = ALRANOR_Utility.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1;
+                                ALRANOR_Utility.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(aal + aam);
                                 // aab (5..15) is the big-rock count and aac (5..10) is the
                                 // big-hazard count. Both are drawn under the fixed seed.
-                                aab = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(5, 15);
-                                aac = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(5, 10);
-                                aad = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 100);
+                                aab = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(5, 15);
+                                aac = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(5, 10);
+                                aad = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 100);
                                 aae = 0;
                                 // The checks run in rising order, so the highest matching
                                 // threshold decides the cabin count. aad below 70 gives 0 cabins,
@@ -354,118 +354,118 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                                     aae = 6;
                                     ALRANOR_190a98fb5be010cf567ec742b3a60b1e4db45218 = ALRANOR_023324784f200dd8bbe8f2ca38a19383040bcc2c + ALRANOR_a2d52b02c9ad42cadc21e99d9e8e6b5a4f43881a;
                                 }
-                                ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(aaa);
+                                ALRANOR_Utility.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(aaa);
                                 ALRANOR_c52c24809ae6e799a99f2726e596d2de087d6550 = ALRANOR_9436906ebf4346c7ed57490a8a8507245d2e942d - ALRANOR_d85be46be20cfd4053c49ad7fa8060ce50326176;
                                 zq = 1;
-                                for (; zq <= aae; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsCabins[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsCabins) - 1)], 0, false);
+                                for (; zq <= aae; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsCabins[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsCabins) - 1)], 0, false);
                                 // Called after the cabins are placed and before the biome sets. It
                                 // is followed by a one-frame yield.
                                 aar.ALRANOR_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
                                 ALRANOR_023324784f200dd8bbe8f2ca38a19383040bcc2c = 51.25f;
                                 yield return null;
                                 ALRANOR_a5b80ba1a97ace3e790796361a1033ab089b334f = ((int) (ALRANOR_190a98fb5be010cf567ec742b3a60b1e4db45218 - ALRANOR_d85be46be20cfd4053c49ad7fa8060ce50326176));
-                                aaf = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb;
+                                aaf = ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb;
                                 // aaf selects the biome variant. Each match places its own arrays.
                                 // A value that matches none falls through to the last branch,
                                 // which uses the forest arrays with 200 trees and 7 small hazards.
-                                if (aaf == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2474e96cd05367b04f726f330a5f55a13a6a392ff()) {
+                                if (aaf == ALRANOR_StringTable.ALRANOR_2474e96cd05367b04f726f330a5f55a13a6a392ff()) {
                                     zq = 1;
-                                    for (; zq <= aab; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestBigRocks[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestBigRocks) - 1)], 0, false);
+                                    for (; zq <= aab; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestBigRocks[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestBigRocks) - 1)], 0, false);
                                     // Yields after each large batch of big objects and trees, so
                                     // no single frame carries all of them.
                                     yield return null;
                                     ALRANOR_40074b56c7e4c3a26be6bc095a11280b1ea2cd0b = ((int) (ALRANOR_e4e02ab57c5c39239d40075ab20e5348e429b997 - ALRANOR_9e6038e466329304cab601cd6ca7d1db0d756e0f));
                                     zq = 1;
-                                    for (; zq <= 15; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestHazardsBig[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestHazardsBig) - 1)], 0, false);
+                                    for (; zq <= 15; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestHazardsBig[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestHazardsBig) - 1)], 0, false);
                                     yield return null;
                                     ALRANOR_476c2641db1cd30ddf16eecc93018ff4eda18096 = ALRANOR_e4e02ab57c5c39239d40075ab20e5348e429b997 - ALRANOR_d51be0d2f3b761eed1ee3155d93ebf784f8d2d7c;
                                     zq = 1;
-                                    for (; zq <= 220; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestTrees) - 1)], 0, false);
+                                    for (; zq <= 220; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestTrees) - 1)], 0, false);
                                     yield return null;
                                     ALRANOR_190a98fb5be010cf567ec742b3a60b1e4db45218 = ALRANOR_a885112a4682ab09ec97ca8b63e353214f75af0e - ALRANOR_023324784f200dd8bbe8f2ca38a19383040bcc2c;
                                     zq = 1;
-                                    for (; zq <= 45; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestDeadTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestDeadTrees) - 1)], 0, false);
+                                    for (; zq <= 45; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestDeadTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestDeadTrees) - 1)], 0, false);
                                     zq = 1;
-                                    for (; zq <= 7; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestFallenTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestFallenTrees) - 1)], 0, false);
+                                    for (; zq <= 7; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestFallenTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestFallenTrees) - 1)], 0, false);
                                     zq = 1;
-                                    for (; zq <= 20; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestDecals[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestDecals) - 1)], 0, false);
+                                    for (; zq <= 20; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestDecals[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestDecals) - 1)], 0, false);
                                     zq = 1;
-                                    for (; zq <= 220; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestVegetation[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestVegetation) - 1)], 0, false);
+                                    for (; zq <= 220; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestVegetation[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestVegetation) - 1)], 0, false);
                                     zq = 1;
-                                    for (; zq <= 250; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
+                                    for (; zq <= 250; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
                                     zq = 1;
-                                    for (; zq <= 50; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestSmallRocks[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestSmallRocks) - 1)], 0, false);
+                                    for (; zq <= 50; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestSmallRocks[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestSmallRocks) - 1)], 0, false);
                                     zq = 1;
-                                    for (; zq <= 10; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestHazardsSmall[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestHazardsSmall) - 1)], 0, false);
+                                    for (; zq <= 10; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestHazardsSmall[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestHazardsSmall) - 1)], 0, false);
                                 } else {
-                                    if (aaf == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03c4f6b0b7f757dfe96414871f1d4024c8fbe3bcf()) {
+                                    if (aaf == ALRANOR_StringTable.ALRANOR_03c4f6b0b7f757dfe96414871f1d4024c8fbe3bcf()) {
                                         zq = 1;
-                                        for (; zq <= aac; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsFrozenHazardsBig[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenHazardsBig) - 1)], 0, false);
+                                        for (; zq <= aac; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsFrozenHazardsBig[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenHazardsBig) - 1)], 0, false);
                                         yield return null;
                                         ALRANOR_d85be46be20cfd4053c49ad7fa8060ce50326176 = ((int) (ALRANOR_16e990ceabdc864a7420ec37b8b14d0cba74d511 + ALRANOR_f74a4494ae64a11643558ed14e05ad50507547c1));
                                         zq = 1;
-                                        for (; zq <= 100; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsFrozenTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenTrees) - 1)], 0, false);
+                                        for (; zq <= 100; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsFrozenTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenTrees) - 1)], 0, false);
                                         yield return null;
                                         ALRANOR_c3e8c05ffd82246309ae2529224109f40a6c4b45 = 29.25f + ALRANOR_a4c031c590c4fdfdd2cbc7c8be7b652bf6b8cb33;
                                         zq = 1;
-                                        for (; zq <= 25; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsFrozenDeadTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenDeadTrees) - 1)], 0, false);
+                                        for (; zq <= 25; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsFrozenDeadTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenDeadTrees) - 1)], 0, false);
                                         zq = 1;
-                                        for (; zq <= 7; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsFrozenFallenTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenFallenTrees) - 1)], 0, false);
+                                        for (; zq <= 7; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsFrozenFallenTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenFallenTrees) - 1)], 0, false);
                                         zq = 1;
-                                        for (; zq <= 40; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsFrozenDecals[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenDecals) - 1)], 0, false);
+                                        for (; zq <= 40; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsFrozenDecals[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenDecals) - 1)], 0, false);
                                         zq = 1;
-                                        for (; zq <= 220; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsFrozenVegetation[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenVegetation) - 1)], 0, false);
+                                        for (; zq <= 220; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsFrozenVegetation[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenVegetation) - 1)], 0, false);
                                         zq = 1;
-                                        for (; zq <= 250; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
+                                        for (; zq <= 250; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
                                         zq = 1;
-                                        for (; zq <= 20; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsFrozenHazardsSmall[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenHazardsSmall) - 1)], 0, false);
+                                        for (; zq <= 20; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsFrozenHazardsSmall[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenHazardsSmall) - 1)], 0, false);
                                     } else {
-                                        if (aaf == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2191a90b141abd6ced34c169db35f9435c94e421f()) {
+                                        if (aaf == ALRANOR_StringTable.ALRANOR_2191a90b141abd6ced34c169db35f9435c94e421f()) {
                                             zq = 1;
-                                            for (; zq <= aab; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningBigRocks[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningBigRocks) - 1)], 0, false);
+                                            for (; zq <= aab; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningBigRocks[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningBigRocks) - 1)], 0, false);
                                             yield return null;
                                             ALRANOR_190a98fb5be010cf567ec742b3a60b1e4db45218 = -48.25f;
                                             zq = 1;
-                                            for (; zq <= aac; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningHazardsBig[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningHazardsBig) - 1)], 0, false);
+                                            for (; zq <= aac; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningHazardsBig[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningHazardsBig) - 1)], 0, false);
                                             yield return null;
                                             ALRANOR_f74a4494ae64a11643558ed14e05ad50507547c1 = ((int) (50 - ALRANOR_a4c031c590c4fdfdd2cbc7c8be7b652bf6b8cb33));
                                             zq = 1;
-                                            for (; zq <= 200; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningTrees) - 1)], 0, false);
+                                            for (; zq <= 200; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningTrees) - 1)], 0, false);
                                             yield return null;
                                             ALRANOR_e3c3b471ed7ccbb069668209d91126e530e7e533 = 46.25f + ALRANOR_f74a4494ae64a11643558ed14e05ad50507547c1;
                                             zq = 1;
-                                            for (; zq <= 45; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningDeadTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningDeadTrees) - 1)], 0, false);
+                                            for (; zq <= 45; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningDeadTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningDeadTrees) - 1)], 0, false);
                                             zq = 1;
-                                            for (; zq <= 7; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningFallenTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningFallenTrees) - 1)], 0, false);
+                                            for (; zq <= 7; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningFallenTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningFallenTrees) - 1)], 0, false);
                                             zq = 1;
-                                            for (; zq <= 220; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningVegetation[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningVegetation) - 1)], 0, false);
+                                            for (; zq <= 220; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningVegetation[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningVegetation) - 1)], 0, false);
                                             zq = 1;
-                                            for (; zq <= 250; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
+                                            for (; zq <= 250; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
                                             zq = 1;
-                                            for (; zq <= 50; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningSmallRocks[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningSmallRocks) - 1)], 0, false);
+                                            for (; zq <= 50; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningSmallRocks[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningSmallRocks) - 1)], 0, false);
                                             zq = 1;
-                                            for (; zq <= 15; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningHazardsSmall[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningHazardsSmall) - 1)], 0, false);
+                                            for (; zq <= 15; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningHazardsSmall[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningHazardsSmall) - 1)], 0, false);
                                         } else {
-                                            if (aaf == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf()) {
+                                            if (aaf == ALRANOR_StringTable.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf()) {
                                                 zq = 1;
-                                                for (; zq <= aac; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsToxicHazardsBig[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsToxicHazardsBig) - 1)], 0, false);
+                                                for (; zq <= aac; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsToxicHazardsBig[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsToxicHazardsBig) - 1)], 0, false);
                                                 yield return null;
                                                 ALRANOR_476c2641db1cd30ddf16eecc93018ff4eda18096 = -58.75f;
                                                 zq = 1;
-                                                for (; zq <= 150; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsToxicTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsToxicTrees) - 1)], 0, false);
+                                                for (; zq <= 150; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsToxicTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsToxicTrees) - 1)], 0, false);
                                                 yield return null;
                                                 ALRANOR_40074b56c7e4c3a26be6bc095a11280b1ea2cd0b = ((int) (offsetG));
                                                 zq = 1;
-                                                for (; zq <= 45; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsToxicDeadTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsToxicDeadTrees) - 1)], 0, false);
+                                                for (; zq <= 45; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsToxicDeadTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsToxicDeadTrees) - 1)], 0, false);
                                                 zq = 1;
-                                                for (; zq <= 20; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsToxicDecals[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsToxicDecals) - 1)], 0, false);
+                                                for (; zq <= 20; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsToxicDecals[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsToxicDecals) - 1)], 0, false);
                                                 zq = 1;
-                                                for (; zq <= 250; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
+                                                for (; zq <= 250; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
                                                 zq = 1;
-                                                for (; zq <= 15; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsToxicHazardsSmall[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsToxicHazardsSmall) - 1)], 0, false);
+                                                for (; zq <= 15; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsToxicHazardsSmall[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsToxicHazardsSmall) - 1)], 0, false);
                                             } else {
                                                 zq = 1;
-                                                for (; zq <= aab; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestBigRocks[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestBigRocks) - 1)], 0, false);
+                                                for (; zq <= aab; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestBigRocks[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestBigRocks) - 1)], 0, false);
                                                 yield return null;
                                                 // The last branch yields twice in a row before the
                                                 // tree batch.
@@ -473,21 +473,21 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                                                 yield return null;
                                                 ALRANOR_dc3cbca7b6a22cea381abb0bfe44ba14d1dadca3 = 66;
                                                 zq = 1;
-                                                for (; zq <= 200; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestTrees) - 1)], 0, false);
+                                                for (; zq <= 200; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestTrees) - 1)], 0, false);
                                                 yield return null;
                                                 ALRANOR_a5b80ba1a97ace3e790796361a1033ab089b334f = ((int) (offsetI));
                                                 zq = 1;
-                                                for (; zq <= 45; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestDeadTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestDeadTrees) - 1)], 0, false);
+                                                for (; zq <= 45; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestDeadTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestDeadTrees) - 1)], 0, false);
                                                 zq = 1;
-                                                for (; zq <= 7; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestFallenTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestFallenTrees) - 1)], 0, false);
+                                                for (; zq <= 7; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestFallenTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestFallenTrees) - 1)], 0, false);
                                                 zq = 1;
-                                                for (; zq <= 220; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestVegetation[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestVegetation) - 1)], 0, false);
+                                                for (; zq <= 220; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestVegetation[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestVegetation) - 1)], 0, false);
                                                 zq = 1;
-                                                for (; zq <= 250; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
+                                                for (; zq <= 250; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
                                                 zq = 1;
-                                                for (; zq <= 50; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestSmallRocks[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestSmallRocks) - 1)], 0, false);
+                                                for (; zq <= 50; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestSmallRocks[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestSmallRocks) - 1)], 0, false);
                                                 zq = 1;
-                                                for (; zq <= 7; zq++) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestHazardsSmall[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestHazardsSmall) - 1)], 0, false);
+                                                for (; zq <= 7; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestHazardsSmall[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestHazardsSmall) - 1)], 0, false);
                                             }
                                         }
                                     }
@@ -498,7 +498,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                 }
                 // Either flag disables vehicles and bodies and enables misc and interior misc. It
                 // runs after all other regions, so it overrides them.
-                if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 || ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_cf0906a8ec43eee71bb6f8ad714b270feef7b313) {
+                if (ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 || ALRANOR_WorldMap.ALRANOR_cf0906a8ec43eee71bb6f8ad714b270feef7b313) {
                     aan = false;
                     ALRANOR_476c2641db1cd30ddf16eecc93018ff4eda18096 = 53.75f;
                     aap = false;
@@ -526,7 +526,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                     while (zq <= 200 + aag * 3) {
                         // Yields a frame only on a random hit, so the frame breaks are spread
                         // across the loop instead of coming at fixed intervals.
-                        if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 50) == 1) {
+                        if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 50) == 1) {
                             yield return null;
                         }
                         aah = null;
@@ -536,40 +536,40 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                         // urban, above 3 service, and the rest military. Each group has a further
                         // chance of switching to its crashed variant.
                         if (za == 1) {
-                            aai = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 100);
+                            aai = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 100);
                             if (aai > 5) {
                                 aah = ((UnityScript.Lang.Array) (yw.randomVehiclesSuburban));
-                                if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1) {
+                                if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1) {
                                     aah = ((UnityScript.Lang.Array) (yw.randomVehiclesSuburbanCrashed));
                                 }
                             } else {
                                 aah = ((UnityScript.Lang.Array) (yw.randomVehiclesServices));
-                                if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1) {
+                                if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1) {
                                     aah = ((UnityScript.Lang.Array) (yw.randomVehiclesServicesCrashed));
                                 }
                             }
                         } else {
-                            aai = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 100);
+                            aai = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 100);
                             if (aai > 50) {
                                 aah = ((UnityScript.Lang.Array) (yw.randomVehiclesSuburban));
-                                if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1) {
+                                if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1) {
                                     aah = ((UnityScript.Lang.Array) (yw.randomVehiclesSuburbanCrashed));
                                 }
                             } else {
                                 if (aai > 20) {
                                     aah = ((UnityScript.Lang.Array) (yw.randomVehiclesUrban));
-                                    if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1) {
+                                    if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1) {
                                         aah = ((UnityScript.Lang.Array) (yw.randomVehiclesUrbanCrashed));
                                     }
                                 } else {
                                     if (aai > 3) {
                                         aah = ((UnityScript.Lang.Array) (yw.randomVehiclesServices));
-                                        if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1) {
+                                        if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1) {
                                             aah = ((UnityScript.Lang.Array) (yw.randomVehiclesServicesCrashed));
                                         }
                                     } else {
                                         aah = ((UnityScript.Lang.Array) (yw.randomVehiclesMilitary));
-                                        if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1) {
+                                        if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1) {
                                             aah = ((UnityScript.Lang.Array) (yw.randomVehiclesMilitaryCrashed));
                                         }
                                     }
@@ -578,19 +578,19 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                         }
                         // When yx is 37 or more, this chance replaces whatever was chosen above
                         // with military vehicles, keeping the same crashed-variant chance.
-                        if (yx >= 37 && ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 3) == 1) {
+                        if (yx >= 37 && ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 3) == 1) {
                             aah = ((UnityScript.Lang.Array) (yw.randomVehiclesMilitary));
-                            if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1) {
+                            if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1) {
                                 aah = ((UnityScript.Lang.Array) (yw.randomVehiclesMilitaryCrashed));
                             }
                         }
                         // Non-GameObject entries are coerced through the Boo runtime before the
                         // cast.
-                        object vehiclePrefab = aah[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, aah.length - 1)];
+                        object vehiclePrefab = aah[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, aah.length - 1)];
                         if (!(vehiclePrefab is UnityEngine.GameObject)) {
                             vehiclePrefab = Boo.Lang.Runtime.RuntimeServices.Coerce(vehiclePrefab, typeof(UnityEngine.GameObject));
                         }
-                        aaj = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(((UnityEngine.GameObject) (vehiclePrefab)), 1, false);
+                        aaj = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(((UnityEngine.GameObject) (vehiclePrefab)), 1, false);
                         zq += 1;
                     }
                 }
@@ -604,10 +604,10 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                     ALRANOR_d85be46be20cfd4053c49ad7fa8060ce50326176 = ((int) (92.5f + ALRANOR_c52c24809ae6e799a99f2726e596d2de087d6550));
                     zq = 1;
                     while (zq <= aak) {
-                        if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 50) == 1) {
+                        if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 50) == 1) {
                             yield return null;
                         }
-                        aaj = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomMisc[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomMisc) - 1)], 0, false);
+                        aaj = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomMisc[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomMisc) - 1)], 0, false);
                         zq += 1;
                     }
                 }
@@ -620,10 +620,10 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                     ALRANOR_515a003026f0087aafa69eb9d9cf0695c70bcd91 = 5;
                     zq = 1;
                     while (zq <= aak) {
-                        if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 50) == 1) {
+                        if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 50) == 1) {
                             yield return null;
                         }
-                        aaj = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomMiscInterior[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomMiscInterior) - 1)], 0, false);
+                        aaj = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomMiscInterior[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomMiscInterior) - 1)], 0, false);
                         zq += 1;
                     }
                 }
@@ -636,10 +636,10 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
                     ALRANOR_e4e02ab57c5c39239d40075ab20e5348e429b997 = 13.25f;
                     zq = 1;
                     while (zq <= aak) {
-                        if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 50) == 1) {
+                        if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 50) == 1) {
                             yield return null;
                         }
-                        aaj = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
+                        aaj = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
                         zq += 1;
                     }
                 }

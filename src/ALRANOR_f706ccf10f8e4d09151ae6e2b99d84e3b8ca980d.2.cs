@@ -6,7 +6,7 @@ using UnityScript.Lang;
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehaviour
+public partial class ALRANOR_WorldController : MonoBehaviour
 {
 	/// <summary>
 	/// Coroutine that loads one map tile at grid cell (x, y) from levelName, turns it by rotation
@@ -31,11 +31,11 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 		}while (Application.isLoadingLevel);
 		// The tile is turned about the fixed pivot (100.6, 0, 100.1), which is the same pivot used
 		// later for whole-tile and full-size block turns.
-		GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf() ).transform.RotateAround( new Vector3( 100.6f, ((float)0), 100.1f ), Vector3.up, RuntimeServices.UnboxSingle( rotation ) );
-		if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_cf0906a8ec43eee71bb6f8ad714b270feef7b313) {
+		GameObject.Find( ALRANOR_StringTable.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf() ).transform.RotateAround( new Vector3( 100.6f, ((float)0), 100.1f ), Vector3.up, RuntimeServices.UnboxSingle( rotation ) );
+		if (!ALRANOR_WorldMap.ALRANOR_cf0906a8ec43eee71bb6f8ad714b270feef7b313) {
 			// A second scene for the same cell is loaded only when that flag is false; the indexer
 			// is read per cell, so x and y must be inside its bounds.
-			Application.LoadLevelAdditive( ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[x, y] );
+			Application.LoadLevelAdditive( ALRANOR_WorldMap.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[x, y] );
 			ALRANOR_309a58855cf466aacf8a3250e9b33f57662ef0bb = 25.25f;
 		}
 		do {
@@ -45,14 +45,14 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 		// Block positions are offsets from this origin. If the object it is read from does not
 		// exist, blocks are placed relative to the world origin.
 		var tileOrigin  = new Vector3( ((float)0), ((float)0), ((float)0) );
-		if (GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff() )){
-			tileOrigin=GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff() ).transform.position;
+		if (GameObject.Find( ALRANOR_StringTable.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff() )){
+			tileOrigin=GameObject.Find( ALRANOR_StringTable.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff() ).transform.position;
 			ALRANOR_b0f64882f703eef7b74001776873527a7a48930a = ((int)fillA);
 		}
 		GameObject placed;
 		// Blocks are placed only for rows up to 39 and only when both flags are false; otherwise
 		// the tile keeps just the scenes loaded above.
-		if (y <= 39 && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_cf0906a8ec43eee71bb6f8ad714b270feef7b313)
+		if (y <= 39 && !ALRANOR_WorldMap.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b && !ALRANOR_WorldMap.ALRANOR_cf0906a8ec43eee71bb6f8ad714b270feef7b313)
 		{
 			// Caps how many blocks may be placed. It starts at 4 and is never decremented here, so
 			// the real limit comes from the four quadrants and from skipping keys that were
@@ -66,11 +66,11 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 			while (tx <= 1) {
 				int ty = 0;
 				while (ty <= 1) {
-					string blockKey = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, tx, ty];
+					string blockKey = ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, tx, ty];
 					// A key that already appears in placedBlocks is skipped, so a block that
 					// covers several quadrants is loaded only once, at the first quadrant that
 					// names it.
-					if (maxBlocks > 0 && ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90( placedBlocks, (object)blockKey ) == -1)
+					if (maxBlocks > 0 && ALRANOR_Utility.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90( placedBlocks, (object)blockKey ) == -1)
 					{
 						placedBlocks.Push( (object)blockKey );
 						string sceneName = null;
@@ -78,7 +78,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 						// These four keys are scene names already and are loaded directly with
 						// blockSize 0. Every other key must hold an underscore and start with a
 						// numeric catalogue index, so "3_x" selects entry 3.
-						if (blockKey == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7b616274e4261b95d24ca46bf05dbd31223a7ba8f() || blockKey == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_13501b3c4bd083d72f9a413b83428b23319b89c8f() || blockKey == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c9b00192a577f83c631f6469d88ee73ecda62906f() || blockKey == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b9fcd1058f0d17ae7ee0a32bf269bcd1e308a9b3f())
+						if (blockKey == ALRANOR_StringTable.ALRANOR_7b616274e4261b95d24ca46bf05dbd31223a7ba8f() || blockKey == ALRANOR_StringTable.ALRANOR_13501b3c4bd083d72f9a413b83428b23319b89c8f() || blockKey == ALRANOR_StringTable.ALRANOR_c9b00192a577f83c631f6469d88ee73ecda62906f() || blockKey == ALRANOR_StringTable.ALRANOR_b9fcd1058f0d17ae7ee0a32bf269bcd1e308a9b3f())
 							sceneName = blockKey;
 						else {
 							// A key with no underscore makes IndexOf return -1, and Substring then
@@ -89,37 +89,37 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 							// The category tests are separate ifs rather than a chain, so if a key
 							// contains several markers, the last matching category sets sceneName
 							// and blockSize. If no marker matches, sceneName stays null.
-							if (blockKey.IndexOf( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ab47899ff9fb95c8bcecc8f03484aa01700d0543f() ) > -1)
+							if (blockKey.IndexOf( ALRANOR_StringTable.ALRANOR_ab47899ff9fb95c8bcecc8f03484aa01700d0543f() ) > -1)
 							{
 								sceneName = manifest.suburbanBlocks[ blockIndex ];
 								blockSize = manifest.suburbanBlocksSize[ blockIndex ];
 							}
-							else if (blockKey.IndexOf( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2efafb8c586a71cfc61167ffe4b32622ff25ccaef() ) > -1)
+							else if (blockKey.IndexOf( ALRANOR_StringTable.ALRANOR_2efafb8c586a71cfc61167ffe4b32622ff25ccaef() ) > -1)
 							{
 								sceneName = manifest.urbanBlocks[ blockIndex ];
 								blockSize = manifest.urbanBlocksSize[ blockIndex ];
 							}
-							if (blockKey.IndexOf( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c33d652d3c60eccff67577619da16802ff03057f() ) > -1)
+							if (blockKey.IndexOf( ALRANOR_StringTable.ALRANOR_0c33d652d3c60eccff67577619da16802ff03057f() ) > -1)
 							{
 								sceneName = manifest.miscBlocks[ blockIndex ];
 								blockSize = manifest.miscBlocksSize[ blockIndex ];
 							}
-							if (blockKey.IndexOf( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3684d5336df98e496a5352d25cc0b7716edbfe95f() ) > -1)
+							if (blockKey.IndexOf( ALRANOR_StringTable.ALRANOR_3684d5336df98e496a5352d25cc0b7716edbfe95f() ) > -1)
 							{
 								sceneName = manifest.newBlocks[ blockIndex ];
 								blockSize = manifest.newBlocksSize[ blockIndex ];
 							}
-							if (blockKey.IndexOf( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ea90aefce54686ba404d723c33ba25c2d9ba0b3bf() ) > -1)
+							if (blockKey.IndexOf( ALRANOR_StringTable.ALRANOR_ea90aefce54686ba404d723c33ba25c2d9ba0b3bf() ) > -1)
 							{
 								sceneName = manifest.industrialBlocks[ blockIndex ];
 								blockSize = manifest.industrialBlocksSize[ blockIndex ];
 							}
-							if (blockKey.IndexOf( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e0ef8b5425bae315bf0fbce04c3422520bff4846f() ) > -1)
+							if (blockKey.IndexOf( ALRANOR_StringTable.ALRANOR_e0ef8b5425bae315bf0fbce04c3422520bff4846f() ) > -1)
 							{
 								sceneName = manifest.officeBlocks[ blockIndex ];
 								blockSize = manifest.officeBlocksSize[ blockIndex ];
 							}
-							if (blockKey.IndexOf( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_703cfabf8b530fd70827a4f134cc5582abf19ef3f() ) > -1)
+							if (blockKey.IndexOf( ALRANOR_StringTable.ALRANOR_703cfabf8b530fd70827a4f134cc5582abf19ef3f() ) > -1)
 							{
 								sceneName = manifest.retailBlocks[ blockIndex ];
 								blockSize = manifest.retailBlocksSize[ blockIndex ];
@@ -140,13 +140,13 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 							position = new Vector3( -24.5f + tileOrigin.x, 0.03f, 21.36634f + tileOrigin.z );
 							// The random helper is called with (0, 3) and the result is multiplied
 							// by 90, giving turns in steps of 90 degrees.
-							angle = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243( 0, 3 ) * 90;
+							angle = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243( 0, 3 ) * 90;
 							ALRANOR_98de94d7fcccccad20fca765fc1ffcc3b2b79b1a = ((int)fillB);
 							pivot = new Vector3( 64.8486f, ((float)0), 136.0201f );
 							ALRANOR_00a43bcb28ec6cd5b9afab6d31b033bd10027b93 = 98 - ALRANOR_e70565e6f7ed2316b36ddc54d37cab5e54b3aea6;
 							// The key spans this quadrant and (1,0), so it is aligned at angle 0
 							// about the tile pivot.
-							if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == blockKey)
+							if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == blockKey)
 							{
 								position = new Vector3( -24.5f + tileOrigin.x, 0.03f, 21.36634f + tileOrigin.z );
 								ALRANOR_033e5b1ae099449a2499d99c42f7a8711ca04965 = ((int)fillC);
@@ -155,7 +155,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 								pivot = new Vector3( 100.6f, ((float)0), 100.1f );
 								ALRANOR_b83e97d2f427be1420802b55572a0bca62cc6852 = 16;
 							}
-							if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == blockKey)
+							if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == blockKey)
 							{
 								position = new Vector3( -24.5f + tileOrigin.x, 0.03f, 21.36634f + tileOrigin.z );
 								ALRANOR_b83e97d2f427be1420802b55572a0bca62cc6852 = ALRANOR_f30dee1ccec1febc7f91ff27dd1e0144dfe34060 - ALRANOR_f30dee1ccec1febc7f91ff27dd1e0144dfe34060;
@@ -168,11 +168,11 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 						if (tx == 1 && ty == 0)
 						{
 							position = new Vector3( 47.61055f + tileOrigin.x, 0.03f, 21.36634f + tileOrigin.z );
-							angle = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243( 0, 3 ) * 90;
+							angle = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243( 0, 3 ) * 90;
 							ALRANOR_b83e97d2f427be1420802b55572a0bca62cc6852 = 67;
 							pivot = new Vector3( 136.7946f, ((float)0), 136.0201f );
 							ALRANOR_70458b3f9e5de53fff6a6763d090328dd54fcb44 = 42.5f + ALRANOR_9aa688b75427f86a768868289cd59eb24d57821e;
-							if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == blockKey)
+							if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == blockKey)
 							{
 								position = new Vector3( -24.5f + tileOrigin.x, 0.03f, 21.36634f + tileOrigin.z );
 								ALRANOR_b07bf19734f11723217ea03d35a65154ad77ceb4 = ((int)fillD);
@@ -181,7 +181,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 								pivot = new Vector3( 100.6f, ((float)0), 100.1f );
 								ALRANOR_b0f64882f703eef7b74001776873527a7a48930a = ((int)(ALRANOR_e8dce3715b202a0f7f50d41fe9d9e9e55f01879c + ALRANOR_4b29bc53c4efb215d4be485199e64c7d98574f29));
 							}
-							if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == blockKey)
+							if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == blockKey)
 							{
 								position = new Vector3( -24.5f + tileOrigin.x, 0.03f, 21.36634f + tileOrigin.z );
 								ALRANOR_17a4a320993ee78e44e8009e6b8e1b7608424fb0 = ((int)fillE);
@@ -194,11 +194,11 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 						if (tx == 0 && ty == 1)
 						{
 							position = new Vector3( -24.5f + tileOrigin.x, 0.03f, -50.63365f + tileOrigin.z );
-							angle = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243( 0, 3 ) * 90;
+							angle = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243( 0, 3 ) * 90;
 							ALRANOR_70458b3f9e5de53fff6a6763d090328dd54fcb44 = 10 - ALRANOR_309a58855cf466aacf8a3250e9b33f57662ef0bb;
 							pivot = new Vector3( 64.8486f, ((float)0), 63.9866f );
 							ALRANOR_6f8577b03f7ffebcfaddced2a38bf5e674e29c48 = 96 - ALRANOR_033e5b1ae099449a2499d99c42f7a8711ca04965;
-							if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == blockKey)
+							if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == blockKey)
 							{
 								position = new Vector3( -24.5f + tileOrigin.x, 0.03f, 21.36634f + tileOrigin.z );
 								ALRANOR_76c0532b5eaf5cf8edd50851b6f027f1d18b0107 = 25.75f;
@@ -207,7 +207,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 								angle = 90;
 								ALRANOR_c30b50aa45beb20f19d3fbbb06f0cae73d1335f7 = 8.5f;
 							}
-							if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == blockKey)
+							if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == blockKey)
 							{
 								position = new Vector3( -24.5f + tileOrigin.x, 0.03f, 21.36634f + tileOrigin.z );
 								ALRANOR_e70565e6f7ed2316b36ddc54d37cab5e54b3aea6 = ALRANOR_5cc51e56bc18bac2ac30c47fda8a4c901ebc9b96 - ALRANOR_b0f64882f703eef7b74001776873527a7a48930a;
@@ -222,13 +222,13 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 						if (tx == 1 && ty == 1)
 						{
 							position = new Vector3( 47.61055f + tileOrigin.x, 0.03f, -50.63494f + tileOrigin.z );
-							angle = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243( 0, 3 ) * 90;
+							angle = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243( 0, 3 ) * 90;
 							ALRANOR_f30dee1ccec1febc7f91ff27dd1e0144dfe34060 = 69;
 							angle = 180;
 							ALRANOR_23f3e9f79e32eed145450e0c83ea4a26977a9045 = -24.5f;
 							pivot = new Vector3( 136.7946f, ((float)0), 63.9866f );
 							ALRANOR_f66d10e0dc3dce256d36457bf64e0892cdd97d64 = ALRANOR_76c0532b5eaf5cf8edd50851b6f027f1d18b0107 + ALRANOR_3e997bd75361d2a84819c78d54712d8da9a8a221;
-							if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == blockKey)
+							if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == blockKey)
 							{
 								position = new Vector3( -24.5f + tileOrigin.x, 0.03f, 21.36634f + tileOrigin.z );
 								ALRANOR_12dd7cb8e53a613c7a05196661d847ff6b9c9fa7 = ((int)(ALRANOR_e7d19a88462999c429853c4f9366b8a3ddccde4a - ALRANOR_01eef6c7e3f43ed85e5456a7b2484dde220bb66e));
@@ -237,7 +237,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 								angle = 180;
 								ALRANOR_0514b1c8dc8c91fb5052e8973cec87c410631eb1 = -14.5f;
 							}
-							if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == blockKey)
+							if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == blockKey)
 							{
 								position = new Vector3( -24.5f + tileOrigin.x, 0.03f, 21.36634f + tileOrigin.z );
 								ALRANOR_e7d19a88462999c429853c4f9366b8a3ddccde4a = 70;
@@ -254,7 +254,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 						{
 							position = new Vector3( -24.5f + tileOrigin.x, 0.03f, 21.36634f + tileOrigin.z );
 							ALRANOR_309a58855cf466aacf8a3250e9b33f57662ef0bb = ALRANOR_033e5b1ae099449a2499d99c42f7a8711ca04965 - ALRANOR_e70565e6f7ed2316b36ddc54d37cab5e54b3aea6;
-							angle = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243( 0, 3 ) * 90;
+							angle = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243( 0, 3 ) * 90;
 							ALRANOR_ae73c4071f1d596e02f1c3bb2e6def8f7a2c38d0 = 118.25f;
 							pivot = new Vector3( 100.6f, ((float)0), 100.1f );
 							ALRANOR_51ac2777e3f422bc6d8702b65730ceeffa1421bb = 1.5f - ALRANOR_033e5b1ae099449a2499d99c42f7a8711ca04965;
@@ -269,16 +269,16 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 						// The freshly loaded block is looked up by a fixed name and then renamed
 						// straight away below. That keeps the next block's lookup from finding
 						// this one again.
-						placed  = GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e58e53b5bb6d2cfe96d029081540785c54e9eaebf() );
+						placed  = GameObject.Find( ALRANOR_StringTable.ALRANOR_e58e53b5bb6d2cfe96d029081540785c54e9eaebf() );
 						if (placed){
 							// The position has to be set before RotateAround, because the turn
 							// moves the block about a pivot in world space.
 							placed.transform.position = new Vector3( position.x, position.y, position.z );
 							placed.transform.RotateAround( pivot, Vector3.up, ((float)angle) );
 							ALRANOR_79cf36626868ea59c903ef5e5d265ca9723f832c = 25;
-							placed.name = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_244999bdbda9e33806ef4bf011574d321ebb849af();
+							placed.name = ALRANOR_StringTable.ALRANOR_244999bdbda9e33806ef4bf011574d321ebb849af();
 							ALRANOR_f30dee1ccec1febc7f91ff27dd1e0144dfe34060 = ((int)fillF);
-							placed.tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9f0177f8737ab5645e50b274cb19f53feb470daaf();
+							placed.tag = ALRANOR_StringTable.ALRANOR_9f0177f8737ab5645e50b274cb19f53feb470daaf();
 							ALRANOR_033e5b1ae099449a2499d99c42f7a8711ca04965 = ((int)(ALRANOR_6704284c03d2eb15c8fad7625017f916e022b6e7 + ALRANOR_c30b50aa45beb20f19d3fbbb06f0cae73d1335f7));
 						}
 					}
@@ -287,11 +287,11 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 				tx++;
 			}
 		}
-		if (GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff() ))
+		if (GameObject.Find( ALRANOR_StringTable.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff() ))
 		{
 			// After the blocks are placed, the object is given the cell's stored angle about the
 			// tile pivot.
-			GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff() ).transform.RotateAround( new Vector3( 100.6f, ((float)0), 100.1f ), Vector3.up, ((float)(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[x, y])) );
+			GameObject.Find( ALRANOR_StringTable.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff() ).transform.RotateAround( new Vector3( 100.6f, ((float)0), 100.1f ), Vector3.up, ((float)(ALRANOR_WorldMap.ALRANOR_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[x, y])) );
 			ALRANOR_89f03faede4469daaad70ca414f2792b5c71e107 = 75.5f;
 		}
 		// The new empty object groups the shared ground objects, so that CombineChildren can merge
@@ -300,15 +300,15 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 		ALRANOR_f66d10e0dc3dce256d36457bf64e0892cdd97d64 = 50.75f;
 		// The existence check uses one name while a different name is reparented; if that second
 		// object is missing, Find returns null and the assignment throws.
-		if (GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d305b15cbee92e2274c7d7a8391bbb729a57afc5f() )) GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_026cd28cfe2779b9bc3c0dfb3bb528a2f7a2b544f() ).transform.parent = placed.transform;
-		if (GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c9c91d089fc5e15110cdbe033c1141f928aab60f() )) GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c9c91d089fc5e15110cdbe033c1141f928aab60f() ).transform.parent = placed.transform;
+		if (GameObject.Find( ALRANOR_StringTable.ALRANOR_d305b15cbee92e2274c7d7a8391bbb729a57afc5f() )) GameObject.Find( ALRANOR_StringTable.ALRANOR_026cd28cfe2779b9bc3c0dfb3bb528a2f7a2b544f() ).transform.parent = placed.transform;
+		if (GameObject.Find( ALRANOR_StringTable.ALRANOR_2c9c91d089fc5e15110cdbe033c1141f928aab60f() )) GameObject.Find( ALRANOR_StringTable.ALRANOR_2c9c91d089fc5e15110cdbe033c1141f928aab60f() ).transform.parent = placed.transform;
 		placed.AddComponent( typeof(CombineChildren) );
 		ALRANOR_e107e57b57b30d76790d0b85bfba171ad8993682 = 67f;
-		placed.name = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4b31248afce876a945863318ee4388608831220af();
+		placed.name = ALRANOR_StringTable.ALRANOR_4b31248afce876a945863318ee4388608831220af();
 		ALRANOR_6f8577b03f7ffebcfaddced2a38bf5e674e29c48 = ((int)(61.5f - ALRANOR_848fb297f64718606132280ed8dd294b6ab1306e));
 		ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
 		ALRANOR_23f3e9f79e32eed145450e0c83ea4a26977a9045 = 69.75f;
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_2824301d40c44b614fcad21bd70d04d68830a893();
+		ALRANOR_HudBuilder.ALRANOR_2824301d40c44b614fcad21bd70d04d68830a893();
 		ALRANOR_c30b50aa45beb20f19d3fbbb06f0cae73d1335f7 = 34.75f;
 		// Clearing this flag lets the overview map be drawn again for the new layout.
 		madeMinimapTexture = false;

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System;
 
-public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d
+public partial class ALRANOR_WorldController
     : MonoBehaviour
 {
     static void ALRANOR_07076c5ea3f72f6b2981ea5e5ebd32c089fab3b9(object first, object second, object third, object fourth, object fifth)
@@ -70,15 +70,15 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d
     {
         // This only finds active objects in the loaded scenes, so areas on inactive objects are
         // ignored. The array order is not guaranteed.
-        ALRANOR_23dee45a329b0c6b235d0fabee4be054b8dcd304[] areas = (ALRANOR_23dee45a329b0c6b235d0fabee4be054b8dcd304[])UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_23dee45a329b0c6b235d0fabee4be054b8dcd304));
+        ALRANOR_InaccessibleBuildingList[] areas = (ALRANOR_InaccessibleBuildingList[])UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_InaccessibleBuildingList));
         int index;
-        ALRANOR_1a2c900f590c5bae8d343d35f0471a650e41ec83[] buildings;
+        ALRANOR_Building[] buildings;
         UnityEngine.GameObject buildingObject;
         string buildingName;
         float positionKey, rotation;
         bool isComplete, isSpecial;
         int areaIndex = 0;
-        ALRANOR_23dee45a329b0c6b235d0fabee4be054b8dcd304[] areaArray = areas;
+        ALRANOR_InaccessibleBuildingList[] areaArray = areas;
         int areaCount;
         // Areas are handled before the building pass below. That pass calls one of the two methods
         // on every building, including those already hidden here.
@@ -89,16 +89,16 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d
             // which is also false for destroyed objects. The GetComponent result is cast and
             // called without a check, so an entry that lacks that component throws here.
             for (; index < UnityScript.Lang.Extensions.get_length((System.Array)areaArray[areaIndex].inaccesibleBuildings); index++)
-                if (areaArray[areaIndex].inaccesibleBuildings[index]) ((ALRANOR_1a2c900f590c5bae8d343d35f0471a650e41ec83)areaArray[areaIndex].inaccesibleBuildings[index].GetComponent(typeof(ALRANOR_1a2c900f590c5bae8d343d35f0471a650e41ec83))).ALRANOR_08384fb28cac7e86b02b6e99a2480eaf82f694ec(
+                if (areaArray[areaIndex].inaccesibleBuildings[index]) ((ALRANOR_Building)areaArray[areaIndex].inaccesibleBuildings[index].GetComponent(typeof(ALRANOR_Building))).ALRANOR_08384fb28cac7e86b02b6e99a2480eaf82f694ec(
                     
                     );
         }
 
         // The scene is queried again rather than reusing any earlier list, so the buildings come
         // from the current active scene objects.
-        buildings = (ALRANOR_1a2c900f590c5bae8d343d35f0471a650e41ec83[])UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_1a2c900f590c5bae8d343d35f0471a650e41ec83));
+        buildings = (ALRANOR_Building[])UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_Building));
         int buildingIndex = 0;
-        ALRANOR_1a2c900f590c5bae8d343d35f0471a650e41ec83[] buildingArray = buildings;
+        ALRANOR_Building[] buildingArray = buildings;
         for (int buildingCount = (buildingArray as System.Array).Length; buildingIndex < buildingCount; buildingIndex++)
         {
             buildingObject = buildingArray[buildingIndex].gameObject;
@@ -122,33 +122,33 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d
             // Special names are compared by exact string equality with the values these accessors
             // return. Any building whose name matches one of them skips the complete-list and
             // position-key checks.
-            if (buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_08cea39ab8e566225614bc8bd642971f207d4e2bf()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_00ce54a0ef3e9fd98209630909630a2299e781e1f()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e576ed297a2f0636ebb34f8a8ce030148ddc16fcf()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e1226f665c0db21ba66081c057547bda0c061af8f()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d255a18c5e19d7d474af4ef1d4c50867987f8ba0f()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9767f0a34413238697dac2cd4cf9d5a8baa7c055f()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_24bcb7abfef81690ed88035bffbc351527acceb0f()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3f9d1bc2d16f34549a6530c7fd3292b6b99af32bf()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_111890cba5ae26ce61f8798ebc71d7a2cb40aa36f()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6f165fd23a9fa8520501209754c49eb5ce6dfc22f()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1506b81ced86e1ea051d4812800438cbfd330fecf()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_dc4d461bda621a81e794c4d35843994004cd434ef()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_406a097cee31353ccf1f5b5a7dbb1af13b0bf8b3f()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_63ff5714f19693e53461bf0fe44f5420a65df802f()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6cb1a4d2653c10508b57389c3f01b815508dd015f()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_46d57c66393a40a5d5e4164b769db7ba907e0e0df()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f0cdbd96a2b75084d3edd4fb72579b7ff48686b1f()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_33545398d06e93797b19adc0a3e208ac001d40cdf()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e25efe5d5f7f83a85dd04e7c9b7ba3f2f6e55459f()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_db3c234693af01189052558f9f2675c70b65cedef()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_88776add4d7747b5744cc04eb04a77478982a9c9f()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e3cc319e0171e4d7cb6c4a64f118531ce8873dc7f()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5c6da58ac0088b67653aca79024e6d7c6a2a5eeff()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_12df84225f38f51add44e3cb579c7cb297c09b9ff()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_83a353c5fee27bbc9db1eac6692e08dea7db5e48f()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_791d4996f3c61b26741dfa34acd5be01a49ed8b8f()
-                 || buildingName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ffbabfade8ce7cf027c106be16364b3aa47e05c0f())
+            if (buildingName == ALRANOR_StringTable.ALRANOR_08cea39ab8e566225614bc8bd642971f207d4e2bf()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_00ce54a0ef3e9fd98209630909630a2299e781e1f()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_e576ed297a2f0636ebb34f8a8ce030148ddc16fcf()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_e1226f665c0db21ba66081c057547bda0c061af8f()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_d255a18c5e19d7d474af4ef1d4c50867987f8ba0f()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_9767f0a34413238697dac2cd4cf9d5a8baa7c055f()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_24bcb7abfef81690ed88035bffbc351527acceb0f()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_3f9d1bc2d16f34549a6530c7fd3292b6b99af32bf()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_111890cba5ae26ce61f8798ebc71d7a2cb40aa36f()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_6f165fd23a9fa8520501209754c49eb5ce6dfc22f()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_1506b81ced86e1ea051d4812800438cbfd330fecf()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_dc4d461bda621a81e794c4d35843994004cd434ef()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_406a097cee31353ccf1f5b5a7dbb1af13b0bf8b3f()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_63ff5714f19693e53461bf0fe44f5420a65df802f()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_6cb1a4d2653c10508b57389c3f01b815508dd015f()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_46d57c66393a40a5d5e4164b769db7ba907e0e0df()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_f0cdbd96a2b75084d3edd4fb72579b7ff48686b1f()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_33545398d06e93797b19adc0a3e208ac001d40cdf()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_e25efe5d5f7f83a85dd04e7c9b7ba3f2f6e55459f()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_db3c234693af01189052558f9f2675c70b65cedef()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_88776add4d7747b5744cc04eb04a77478982a9c9f()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_e3cc319e0171e4d7cb6c4a64f118531ce8873dc7f()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_5c6da58ac0088b67653aca79024e6d7c6a2a5eeff()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_12df84225f38f51add44e3cb579c7cb297c09b9ff()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_83a353c5fee27bbc9db1eac6692e08dea7db5e48f()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_791d4996f3c61b26741dfa34acd5be01a49ed8b8f()
+                 || buildingName == ALRANOR_StringTable.ALRANOR_ffbabfade8ce7cf027c106be16364b3aa47e05c0f())
             {
                 isSpecial = true;
                 ALRANOR_17a4a320993ee78e44e8009e6b8e1b7608424fb0 = (int)(ALRANOR_f30dee1ccec1febc7f91ff27dd1e0144dfe34060 + ALRANOR_41db6e79109ada77eec7505b382a5dbf42eaf8ab);

@@ -1,11 +1,11 @@
-public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEngine.MonoBehaviour {
-    public virtual void ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj) {
+public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
+    public virtual void ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(ALRANOR_BuildingEntrance obj) {
         // StartCoroutine_Auto runs the coroutine up to its first yield and then returns, so the
         // assignment below runs after the player is frozen but before confirmation arrives.
         StartCoroutine_Auto(ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
         ALRANOR_70458b3f9e5de53fff6a6763d090328dd54fcb44 = 108.75f;
     }
-    public virtual void ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj) {
+    public virtual void ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(ALRANOR_SpawnPoint obj) {
         StartCoroutine_Auto(ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
         // The int cast truncates toward zero, so -3.9 becomes -3.
         ALRANOR_b07bf19734f11723217ea03d35a65154ad77ceb4 = (int)(ALRANOR_e70565e6f7ed2316b36ddc54d37cab5e54b3aea6 - ALRANOR_53cc448afc0c6d683baae5d4203014b1bd99d68c);
@@ -22,42 +22,42 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
         // The flag is set here and cleared before the first yield. Other code sees it as true only
         // while this synchronous setup runs, which includes the send call in the multiplayer
         // branch.
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_93b911e9abf26bf17d0ced7fe85039ca5cf4d65a = true;
+        ALRANOR_WorldMap.ALRANOR_93b911e9abf26bf17d0ced7fe85039ca5cf4d65a = true;
         ALRANOR_6704284c03d2eb15c8fad7625017f916e022b6e7 = 83.25f;
         // These shared fields are reset to empty and zero before any position is written, so
         // values from an earlier send cannot leak into this one.
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_e618edb62b4d29db138475f6329ca5760ab7c740 = string.Empty;
+        ALRANOR_GlobalState.ALRANOR_e618edb62b4d29db138475f6329ca5760ab7c740 = string.Empty;
         ALRANOR_e107e57b57b30d76790d0b85bfba171ad8993682 = ALRANOR_0514b1c8dc8c91fb5052e8973cec87c410631eb1 + ALRANOR_f66d10e0dc3dce256d36457bf64e0892cdd97d64;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3f5d54ab9494921059b1b98e0a104ab1feee2a17 = 0;
+        ALRANOR_GlobalState.ALRANOR_3f5d54ab9494921059b1b98e0a104ab1feee2a17 = 0;
         ALRANOR_79cf36626868ea59c903ef5e5d265ca9723f832c = ALRANOR_e7e15caa7a6d2bb63ea831846cafc1e3b1122047 - ALRANOR_01eef6c7e3f43ed85e5456a7b2484dde220bb66e;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_ada3eed716aee8e79e31c82f95339cf873438c7f = 0;
+        ALRANOR_GlobalState.ALRANOR_ada3eed716aee8e79e31c82f95339cf873438c7f = 0;
         ALRANOR_e7d19a88462999c429853c4f9366b8a3ddccde4a = 63.5f;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_89f5935f3ea55f273f2fc7fd80c3999faa21294c = 0;
+        ALRANOR_GlobalState.ALRANOR_89f5935f3ea55f273f2fc7fd80c3999faa21294c = 0;
         ALRANOR_b07bf19734f11723217ea03d35a65154ad77ceb4 = (int)(41f + ALRANOR_23f3e9f79e32eed145450e0c83ea4a26977a9045);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_703af94f0a56caca523c904ce15de4a7ade02218 = 0;
+        ALRANOR_GlobalState.ALRANOR_703af94f0a56caca523c904ce15de4a7ade02218 = 0;
         ALRANOR_6ae6da2ab5dfc9fba4d82cb9e8278c6a992ba27d = ALRANOR_51ac2777e3f422bc6d8702b65730ceeffa1421bb - ALRANOR_9421f9706af76242da102751c97feb19c32d1d48;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b8a1380521739638ab7fa1ac7b151cbced8003df = 0;
+        ALRANOR_GlobalState.ALRANOR_b8a1380521739638ab7fa1ac7b151cbced8003df = 0;
         ALRANOR_6704284c03d2eb15c8fad7625017f916e022b6e7 = 38.25f;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_c33582ac96381adca3bd1aa2da86dfa699f32c19 = 0;
+        ALRANOR_GlobalState.ALRANOR_c33582ac96381adca3bd1aa2da86dfa699f32c19 = 0;
         // The cast truncates, so 2.75 becomes 2.
         ALRANOR_c147c2030c474292d6fa9e5ab703e678b311eec1 = (int)floats;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+        ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
         // The cast truncates, so 89.75 becomes 89.
         ALRANOR_00a43bcb28ec6cd5b9afab6d31b033bd10027b93 = (int)ft;
         // The target position goes out only in multiplayer. Only x and z are sent, and the height
         // is left out.
-        if (!ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn) {
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_805927ed8d8cbc21c5d25cf0ebed616b535433bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(target.position.x);
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_baca133837ed2717b715b5e778e2b584d10a73da = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(target.position.z);
+        if (!ALRANOR_HudBuilder.singlePlayerOn) {
+            ALRANOR_GlobalState.ALRANOR_805927ed8d8cbc21c5d25cf0ebed616b535433bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(target.position.x);
+            ALRANOR_GlobalState.ALRANOR_baca133837ed2717b715b5e778e2b584d10a73da = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(target.position.z);
             ALRANOR_2cf03487da69f76f27652f5fffbc7285632cf5b7 = 56;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_824ccb49871cf7a6096a9fb0f2170d6431babe5e = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(target.position.x));
+            ALRANOR_GlobalState.ALRANOR_824ccb49871cf7a6096a9fb0f2170d6431babe5e = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(target.position.x));
             ALRANOR_e107e57b57b30d76790d0b85bfba171ad8993682 = 101.5f;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_653cea9efdd80ebee9f6bacabead8fd10d6096c2 = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(target.position.z));
+            ALRANOR_GlobalState.ALRANOR_653cea9efdd80ebee9f6bacabead8fd10d6096c2 = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(target.position.z));
             ALRANOR_e7814cdd717c3f13f1dbbea1c74ec8fb1d67eb82 = ALRANOR_ae73c4071f1d596e02f1c3bb2e6def8f7a2c38d0 + ALRANOR_0514b1c8dc8c91fb5052e8973cec87c410631eb1;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false);
+            ALRANOR_GlobalState.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false);
             ALRANOR_89f03faede4469daaad70ca414f2792b5c71e107 = ALRANOR_0514b1c8dc8c91fb5052e8973cec87c410631eb1 + ALRANOR_9421f9706af76242da102751c97feb19c32d1d48;
         }
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_93b911e9abf26bf17d0ced7fe85039ca5cf4d65a = false;
+        ALRANOR_WorldMap.ALRANOR_93b911e9abf26bf17d0ced7fe85039ca5cf4d65a = false;
         ALRANOR_5cc51e56bc18bac2ac30c47fda8a4c901ebc9b96 = -27;
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         // Unity's bool conversion treats a destroyed object as false, not just a null reference.
@@ -73,25 +73,25 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
             ALRANOR_ea4000c4364e447a7eed3f137ff02cd2712d749a = (int)(42 - ALRANOR_ae73c4071f1d596e02f1c3bb2e6def8f7a2c38d0);
             // This overwrites the target x and z written above, so the send below carries the
             // player's own position. In single player these are the only position values set.
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_805927ed8d8cbc21c5d25cf0ebed616b535433bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(player.transform.position.x);
+            ALRANOR_GlobalState.ALRANOR_805927ed8d8cbc21c5d25cf0ebed616b535433bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(player.transform.position.x);
             ALRANOR_70458b3f9e5de53fff6a6763d090328dd54fcb44 = ALRANOR_41db6e79109ada77eec7505b382a5dbf42eaf8ab - ALRANOR_6ae6da2ab5dfc9fba4d82cb9e8278c6a992ba27d;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_baca133837ed2717b715b5e778e2b584d10a73da = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(player.transform.position.z);
+            ALRANOR_GlobalState.ALRANOR_baca133837ed2717b715b5e778e2b584d10a73da = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(player.transform.position.z);
             ALRANOR_17a4a320993ee78e44e8009e6b8e1b7608424fb0 = (int)(99.5f - ALRANOR_1668aafa66f8b372e442aeb66ef8b0fe6cf55e79);
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_824ccb49871cf7a6096a9fb0f2170d6431babe5e = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(player.transform.position.x));
+            ALRANOR_GlobalState.ALRANOR_824ccb49871cf7a6096a9fb0f2170d6431babe5e = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(player.transform.position.x));
             ALRANOR_00a43bcb28ec6cd5b9afab6d31b033bd10027b93 = (int)(ALRANOR_c30b50aa45beb20f19d3fbbb06f0cae73d1335f7 - ALRANOR_e7e15caa7a6d2bb63ea831846cafc1e3b1122047);
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_653cea9efdd80ebee9f6bacabead8fd10d6096c2 = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(player.transform.position.z));
+            ALRANOR_GlobalState.ALRANOR_653cea9efdd80ebee9f6bacabead8fd10d6096c2 = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(player.transform.position.z));
             ALRANOR_ea4000c4364e447a7eed3f137ff02cd2712d749a = (int)(75 - ALRANOR_848fb297f64718606132280ed8dd294b6ab1306e);
         }
         // This call runs in both single player and multiplayer.
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false);
+        ALRANOR_GlobalState.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false);
         ALRANOR_848fb297f64718606132280ed8dd294b6ab1306e = 65f;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
+        ALRANOR_HudBuilder.ALRANOR_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
         ALRANOR_ea4000c4364e447a7eed3f137ff02cd2712d749a = (int)v;
         for (; ; ) {
             // The first check happens on the next frame, never in the frame where the wait starts.
             yield return null;
             ALRANOR_1668aafa66f8b372e442aeb66ef8b0fe6cf55e79 = 108;
-            if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9bab2952dee5daad1cae4f589dd5137c16831cc6 == 1) {
+            if (ALRANOR_GlobalState.ALRANOR_9bab2952dee5daad1cae4f589dd5137c16831cc6 == 1) {
                 break;
             }
         }
@@ -100,7 +100,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
     /// The argument is cast to Component to reach its transform, so it must derive from Component
     /// or the cast throws.
     /// </summary>
-    private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad obj) {
+    private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_EntryStair obj) {
         float value = 17.75f;
         // Yielding the started coroutine suspends this one until the freeze-and-wait coroutine has
         // fully finished, so the effect below is applied only after confirmation.
@@ -129,7 +129,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
         StartCoroutine_Auto(ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
         ALRANOR_23f3e9f79e32eed145450e0c83ea4a26977a9045 = 43.75f;
     }
-    private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj) {
+    private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_Exit obj) {
         yield return StartCoroutine_Auto(ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(((UnityEngine.Component)obj).transform));
         ALRANOR_2d9647cfd57a6c6ffda7289ae93bc15cd3994f24 = (int)(ALRANOR_70458b3f9e5de53fff6a6763d090328dd54fcb44 + ALRANOR_17a4a320993ee78e44e8009e6b8e1b7608424fb0);
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
@@ -140,7 +140,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
         StartCoroutine_Auto(ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
         ALRANOR_41db6e79109ada77eec7505b382a5dbf42eaf8ab = ALRANOR_3e997bd75361d2a84819c78d54712d8da9a8a221 + ALRANOR_5cc51e56bc18bac2ac30c47fda8a4c901ebc9b96;
     }
-    private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj) {
+    private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_BuildingEntrance obj) {
         float value = 62.75f;
         yield return StartCoroutine_Auto(ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(((UnityEngine.Component)obj).transform));
         ALRANOR_23f3e9f79e32eed145450e0c83ea4a26977a9045 = 9f;
@@ -152,7 +152,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEng
         StartCoroutine_Auto(ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
         ALRANOR_6f8577b03f7ffebcfaddced2a38bf5e674e29c48 = (int)value;
     }
-    private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj) {
+    private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_SpawnPoint obj) {
         yield return StartCoroutine_Auto(ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(((UnityEngine.Component)obj).transform));
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         if ((bool)(UnityEngine.Object)player) {

@@ -4,7 +4,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehaviour
+public partial class ALRANOR_WorldController : MonoBehaviour
 {
 	private static void ALRANOR_d9a349a517b16c82eaec6364369d97522bd986c4(object first, object second, object third, object fourth, object fifth)
 	{
@@ -56,18 +56,18 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 		{
 			// A renderer is considered only when this call, given 1 and chance unboxed as an
 			// Int32, returns exactly 1.
-			if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, RuntimeServices.UnboxInt32(chance)) == 1)
+			if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, RuntimeServices.UnboxInt32(chance)) == 1)
 			{
 				// The renderer's current shared material is passed with mats. The returned value
 				// only gates the swap and is not used as an index.
-				int num = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)mats, UnityRuntimeServices.GetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial"));
+				int num = ALRANOR_Utility.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)mats, UnityRuntimeServices.GetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial"));
 				// Renderers whose lookup returns -1 or lower keep their material.
 				if (num > -1)
 				{
 					// The replacement index comes from a call bounded by 0 and length - 1 of mats.
 					// Assigning sharedMaterial sets the shared reference rather than a
 					// per-renderer material copy.
-					RuntimeServices.SetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial", mats[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(mats) - 1)]);
+					RuntimeServices.SetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial", mats[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(mats) - 1)]);
 				}
 			}
 		}
@@ -81,7 +81,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
     /// This is a sort comparer. Nulls order first and two nulls compare equal. Otherwise objects
     /// are ordered by world-space x ascending, so x = 2.0 against x = 5.5 gives a negative result.
     /// </summary>
-    internal int bxo(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o1, ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o2)
+    internal int bxo(ALRANOR_SearchBox o1, ALRANOR_SearchBox o2)
     {
         int result;
         if (o1 == null && o2 == null)
@@ -108,7 +108,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
     /// <summary>
     /// This uses the same ordering as bxo: nulls first, then world-space x ascending.
     /// </summary>
-    internal int bxp(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o1, ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 o2)
+    internal int bxp(ALRANOR_SearchBox o1, ALRANOR_SearchBox o2)
     {
         int result;
         if (o1 == null && o2 == null)
@@ -145,9 +145,9 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 
         internal object bxu;
 
-        internal ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d bxv;
+        internal ALRANOR_WorldController bxv;
 
-        public ky(object fade, object x, object z, object angle, object step, ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self_)
+        public ky(object fade, object x, object z, object angle, object step, ALRANOR_WorldController self_)
         {
             bxq = fade;
             bxr = x;
@@ -189,13 +189,13 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 
             internal object byf;
 
-            internal ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d byg;
+            internal ALRANOR_WorldController byg;
 
             /// <summary>
             /// The constructor only stores the arguments. The remaining fields start at their
             /// defaults.
             /// </summary>
-            public kz(object fade, object x, object z, object angle, object step, ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self_)
+            public kz(object fade, object x, object z, object angle, object step, ALRANOR_WorldController self_)
             {
                 byb = fade;
                 byc = x;

@@ -6,7 +6,7 @@ using System.Collections;
 using System;
 using UnityScript.Lang;
 
-public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehaviour
+public partial class ALRANOR_WorldController : MonoBehaviour
 {
 	internal sealed partial class ky : GenericGenerator<object>
 	{
@@ -36,9 +36,9 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 				if (state != 2 && state != 3 && state != 4)
 				{
 					GameState.currentSlot = Prefs.GetSlot(0);
-					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch01 = ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch02 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch03;
+					ALRANOR_WorldController.scratch01 = ALRANOR_WorldController.scratch02 - ALRANOR_WorldController.scratch03;
 					Hud.alertCount = 0;
-					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch04 = ((int)(stepNavTransitionFrames));
+					ALRANOR_WorldController.scratch04 = ((int)(stepNavTransitionFrames));
 					bxw = false;
 					// A non-empty pending-travel string blocks restoring the saved position
 					// further down.
@@ -53,16 +53,16 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 					{
 						if (!AreaLoader.isLoading && !AreaLoader.isSaving)
 						{
-							ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize -= 30;
-							ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch03 = ((int)(t71ChanceToDecreaseRosterFriends));
+							ALRANOR_GlobalTables.rushSize -= 30;
+							ALRANOR_WorldController.scratch03 = ((int)(t71ChanceToDecreaseRosterFriends));
 						}
-						if (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize < 0)
+						if (ALRANOR_GlobalTables.rushSize < 0)
 						{
-							ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
-							ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch05 = 59.5f + ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch06;
+							ALRANOR_GlobalTables.rushSize = 0;
+							ALRANOR_WorldController.scratch05 = 59.5f + ALRANOR_WorldController.scratch06;
 						}
 						RushMeter.Refresh((object)(true));
-						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch07 = ((int)(inWorldPositionZ));
+						ALRANOR_WorldController.scratch07 = ((int)(inWorldPositionZ));
 					}
 					if (byg.forceRefresh)
 					{
@@ -71,7 +71,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 					// Stamped on every run, so the 15 s window always counts from the previous
 					// transition.
 					byg.lastTransitionTime = Time.realtimeSinceStartup;
-					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch08 = ((int)(t113RosterYPosition));
+					ALRANOR_WorldController.scratch08 = ((int)(t113RosterYPosition));
 					bxx = mainmanager.instance.cached_player0;
 					// The Unity bool check is false for a missing or destroyed player. Making it
 					// kinematic keeps physics from moving it during the fade.
@@ -84,13 +84,13 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 					if (RuntimeServices.ToBool(byb))
 					{
 						ScreenFader.FadeOut();
-						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch05 = -24.75f;
+						ALRANOR_WorldController.scratch05 = -24.75f;
 						return YieldDefault(2);
 					}
 				}
 				else if (state == 2)
 				{
-					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch09 = ((int)(t125TabPosition));
+					ALRANOR_WorldController.scratch09 = ((int)(t125TabPosition));
 					// Stays in state 2, checking again on each call, until the overlay reports
 					// done.
 					if (GameState.overlayDone != 1)
@@ -103,20 +103,20 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 					if (Ambience.current != null && RandomHelper.RandomRange(1, 7) == 1)
 					{
 						Ambience.current.Stop();
-						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch06 = ((int)(t130SizeLeftOver));
+						ALRANOR_WorldController.scratch06 = ((int)(t130SizeLeftOver));
 						Ambience.current.Play();
-						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch10 = ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch11 + ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch12;
+						ALRANOR_WorldController.scratch10 = ALRANOR_WorldController.scratch11 + ALRANOR_WorldController.scratch12;
 					}
 					AreaLoader.isReady = false;
-					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch13 = 37 + ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch14;
+					ALRANOR_WorldController.scratch13 = 37 + ALRANOR_WorldController.scratch14;
 					GameState.ResetTransition();
-					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch15 = 111.25f;
+					ALRANOR_WorldController.scratch15 = 111.25f;
 					Party.Refresh();
-					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch16 = 49 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch17;
+					ALRANOR_WorldController.scratch16 = 49 - ALRANOR_WorldController.scratch17;
 					ScreenFader.Reset();
-					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch18 = 73 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch19;
+					ALRANOR_WorldController.scratch18 = 73 - ALRANOR_WorldController.scratch19;
 					ScreenFader.FadeIn();
-					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch20 = ((int)(playerVisitDifferentHeroY));
+					ALRANOR_WorldController.scratch20 = ((int)(playerVisitDifferentHeroY));
 					// Yields once after fade-in. The next call resumes at state 3.
 					return YieldDefault(3);
 				}
@@ -124,7 +124,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 				bool checkSaving = state == 4;
 				if (state == 3)
 				{
-					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch07 = -7;
+					ALRANOR_WorldController.scratch07 = -7;
 					if (RuntimeServices.ToBool(byf))
 					{
 						Options.SetMenuVisible((object)(false));
@@ -132,7 +132,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 					bxy = 0;
 					bxz = 0;
 					SaveData.Load();
-					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch21 = ((int)(walkToActionLocationT60));
+					ALRANOR_WorldController.scratch21 = ((int)(walkToActionLocationT60));
 					// Restore the saved position only when no explicit coordinates were passed
 					// (byc and byd both 0), the saved area matches the current AreaX/AreaY prefs,
 					// and no travel is pending. Otherwise byc and byd are the spawn point.
@@ -144,45 +144,45 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 					{
 						bxy = SaveData.GetFloat(PrefKeys.SavedPositionX(), false);
 						bxz = SaveData.GetFloat(PrefKeys.SavedPositionZ(), false);
-						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch24 = 48.75f;
+						ALRANOR_WorldController.scratch24 = 48.75f;
 					}
 					else
 					{
 						bxy = RuntimeServices.UnboxSingle(byc);
-						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch03 = ((int)(ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch22 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch07));
+						ALRANOR_WorldController.scratch03 = ((int)(ALRANOR_WorldController.scratch22 - ALRANOR_WorldController.scratch07));
 						bxz = RuntimeServices.UnboxSingle(byd);
-						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch23 = ((int)(t198RosterFriend2YPosition));
+						ALRANOR_WorldController.scratch23 = ((int)(t198RosterFriend2YPosition));
 					}
 					GameState.positionMissing = false;
-					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch25 = 112.5f;
+					ALRANOR_WorldController.scratch25 = 112.5f;
 					// A zero on either axis counts as missing, so a real spawn at x = 0 or z = 0
 					// is also flagged.
 					if (bxy == 0 || bxz == 0)
 					{
 						GameState.positionMissing = true;
-						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch12 = 1.75f;
+						ALRANOR_WorldController.scratch12 = 1.75f;
 					}
 					AreaLoader.loadStep = 0;
-					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch03 = 11;
+					ALRANOR_WorldController.scratch03 = 11;
 					GameState.stepCount = 0;
-					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch14 = ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch26 + ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch07;
+					ALRANOR_WorldController.scratch14 = ALRANOR_WorldController.scratch26 + ALRANOR_WorldController.scratch07;
 					// Both the transform and the rigidbody are moved, with y fixed at 0.1, between
 					// Freeze and Unfreeze. Facing is applied to body and shadow alike.
 					if (mainmanager.instance.cached_player0)
 					{
-						ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+						ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
 						mainmanager.instance.cached_player0.transform.position = new Vector3(bxy, 0.1f, bxz);
-						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch27 = ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch18 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch28;
+						ALRANOR_WorldController.scratch27 = ALRANOR_WorldController.scratch18 - ALRANOR_WorldController.scratch28;
 						mainmanager.instance.cached_player0Rigidbody.position = new Vector3(bxy, 0.1f, bxz);
-						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch11 = ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch15 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch19;
+						ALRANOR_WorldController.scratch11 = ALRANOR_WorldController.scratch15 - ALRANOR_WorldController.scratch19;
 						mainmanager.instance.cached_player0Handler.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(RuntimeServices.UnboxInt32(bye));
-						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch29 = ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch07 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch30;
+						ALRANOR_WorldController.scratch29 = ALRANOR_WorldController.scratch07 - ALRANOR_WorldController.scratch30;
 						mainmanager.instance.cached_player0Handler.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(RuntimeServices.UnboxInt32(bye));
-						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch07 = ((int)(t69InMyHeroPositionZ));
+						ALRANOR_WorldController.scratch07 = ((int)(t69InMyHeroPositionZ));
 						mainmanager.instance.cached_player0Rigidbody.isKinematic = true;
-						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch31 = ((int)(ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch32 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch12));
-						ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
-						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch30 = ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch11 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch03;
+						ALRANOR_WorldController.scratch31 = ((int)(ALRANOR_WorldController.scratch32 - ALRANOR_WorldController.scratch12));
+						ALRANOR_PlayerRegistry.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+						ALRANOR_WorldController.scratch30 = ALRANOR_WorldController.scratch11 - ALRANOR_WorldController.scratch03;
 					}
 					else
 					{
@@ -191,33 +191,33 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 					// From here on byc holds the area X read from prefs, no longer the spawn X,
 					// and it is what LoadArea receives below.
 					byc = (object)(UnityBuiltins.parseInt(Prefs.GetString(PrefKeys.AreaX())));
-					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch33 = ((int)(walkToActionLocationT50));
+					ALRANOR_WorldController.scratch33 = ((int)(walkToActionLocationT50));
 					bya = UnityBuiltins.parseInt(Prefs.GetString(PrefKeys.AreaY()));
 					// Area (0, 0) means there is no map area, so the start scene loads and the
 					// routine ends without calling LoadArea.
 					if (RuntimeServices.EqualityOperator(byc, 0) && bya == 0)
 					{
 						Application.LoadLevel(PrefKeys.StartScene());
-						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch34 = -61;
+						ALRANOR_WorldController.scratch34 = -61;
 						return false;
 					}
 					Party.Refresh();
-					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch35 = ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch18 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch02;
+					ALRANOR_WorldController.scratch35 = ALRANOR_WorldController.scratch18 - ALRANOR_WorldController.scratch02;
 					// Either pending save raises both saving flags and clears the resume flag. The
 					// load then waits in state 4.
 					if (GameState.pendingSaveA == 1 || GameState.pendingSaveB == 1)
 					{
 						GameState.savingA = 1;
 						GameState.savingB = 1;
-						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch31 = ((int)(t9AttackOtherGroupPosition));
+						ALRANOR_WorldController.scratch31 = ((int)(t9AttackOtherGroupPosition));
 						Options.SetValue((object)(PrefKeys.ResumeFlag()), (object)(0));
-						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch27 = ((int)(t121PositionGap));
+						ALRANOR_WorldController.scratch27 = ((int)(t121PositionGap));
 						checkSaving = true;
 					}
 				}
 				else
 				{
-					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch17 = 73 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch21;
+					ALRANOR_WorldController.scratch17 = 73 - ALRANOR_WorldController.scratch21;
 				}
 				// Re-yields in state 4 on each call until both saving flags are no longer 1.
 				if (checkSaving && (GameState.savingA == 1 || GameState.savingB == 1))
@@ -229,7 +229,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 				byg.StartCoroutine(AreaLoader.LoadArea(RuntimeServices.UnboxInt32(byc), bya));
 				// The player placed (or spawned) here is released after the placement, as at a reached spot.
 				byg.StartCoroutine_Auto(byg.ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(bxx));
-				ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.scratch36 = ((int)(adjacentLocationT60));
+				ALRANOR_WorldController.scratch36 = ((int)(adjacentLocationT60));
 				YieldDefault(1);
 				return false;
 			}
@@ -247,9 +247,9 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 
 		internal object facing;
 
-		internal ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d owner;
+		internal ALRANOR_WorldController owner;
 
-		public la(int x, int y, string name, object direction, ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self_)
+		public la(int x, int y, string name, object direction, ALRANOR_WorldController self_)
 		{
 			areaX = x;
 			areaY = y;
@@ -308,9 +308,9 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 
 			internal object facing;
 
-			internal ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d owner;
+			internal ALRANOR_WorldController owner;
 
-			public lb(int x, int y, string name, object direction, ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self_)
+			public lb(int x, int y, string name, object direction, ALRANOR_WorldController self_)
 			{
 				areaX = x;
 				areaY = y;

@@ -1,4 +1,4 @@
-public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_StringTable : UnityEngine.MonoBehaviour {
     /// <summary>
     /// Builds its text once by joining six entries of the shared table with no separator, in the
     /// listed order. The backing field doubles as the cache, and string.Empty in it means the text

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UI = UnityEngine.UI;
 
-public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
+public partial class ALRANOR_StringTable : MonoBehaviour
 {
     /// <summary>
     /// Every accessor in this class works the same way. The first call builds the text from the

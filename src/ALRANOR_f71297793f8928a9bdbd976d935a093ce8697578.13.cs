@@ -1,6 +1,6 @@
 using System;
 
-public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_StringTable : UnityEngine.MonoBehaviour {
     /// <summary>
     /// Each accessor here follows the same rule: string.Empty in the backing field means the text
     /// has not been built yet. Any other value, including null, is returned unchanged. The matching

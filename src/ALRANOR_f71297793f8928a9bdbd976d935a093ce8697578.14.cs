@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour {
+public partial class ALRANOR_StringTable : MonoBehaviour {
 	/// <summary>
 	/// Returns the text joined from 13 fragments of the shared table. It builds the text on the
 	/// first call and returns the kept field after that. Each accessor's name is its field's name

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using UnityEngine;
 
-public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
+public partial class ALRANOR_StringTable : MonoBehaviour
 {
 	/// <summary>
 	/// The cached field uses string.Empty to mean "not built yet", so a build whose pieces all come

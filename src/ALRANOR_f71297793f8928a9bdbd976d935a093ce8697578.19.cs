@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
+public partial class ALRANOR_StringTable : MonoBehaviour
 {
     /// <summary>
     /// Returns the text joined from the five table fragments at 27633, 7017, 414, 35329 and 6000,

@@ -3,7 +3,7 @@ using System;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
-public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
+public partial class ALRANOR_StringTable : MonoBehaviour
 {
     /// <summary>
     /// Every accessor in this class follows one pattern. If its static field still holds

@@ -1,4 +1,4 @@
-public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : UnityEngine.MonoBehaviour
+public partial class ALRANOR_StringTable : UnityEngine.MonoBehaviour
 {
     /// <summary>
     /// Every accessor here follows one pattern. It returns the cached field if that field is not

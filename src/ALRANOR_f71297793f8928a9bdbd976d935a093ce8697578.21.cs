@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityScript.Lang;
 using System.Runtime.CompilerServices;
 
-public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
+public partial class ALRANOR_StringTable : MonoBehaviour
 {
 	/// <summary>
 	/// This accessor is static, so callers need no instance of this MonoBehaviour. Its backing

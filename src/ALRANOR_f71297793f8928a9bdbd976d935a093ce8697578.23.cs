@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 using System.Runtime.CompilerServices;
-public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
+public partial class ALRANOR_StringTable : MonoBehaviour
 {
     /// <summary>
     /// Returns one text built from seven table fragments and keeps it in its own static field. Each

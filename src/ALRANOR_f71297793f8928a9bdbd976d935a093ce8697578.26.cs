@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
+public partial class ALRANOR_StringTable : MonoBehaviour
 {
     /// <summary>
     /// Each fragment lives in a static field and is built by the accessor with the same name plus a

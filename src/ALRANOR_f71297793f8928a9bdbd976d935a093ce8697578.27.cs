@@ -4,7 +4,7 @@ using Boo.Lang;
 using UnityEngine.UI;
 using UnityScript.Lang;
 
-public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : UnityEngine.MonoBehaviour
+public partial class ALRANOR_StringTable : UnityEngine.MonoBehaviour
 {
     /// <summary>
     /// Builds its value from thirteen fragments on the first call and caches it. The cache field

@@ -3,7 +3,7 @@ using UnityEngine;
 using Boo.Lang.Runtime;
 using String = System.String;
 
-public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
+public partial class ALRANOR_StringTable : MonoBehaviour
 {
 [NonSerialized]
 private static Int32 scratchInt1;

@@ -1,4 +1,4 @@
-public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_StringTable : UnityEngine.MonoBehaviour {
     /// <summary>
     /// Returns the cached text, building it on the first call. An empty field means "not built
     /// yet", so text that joins to an empty string is rebuilt on every call and never counts as

@@ -5,7 +5,7 @@ using System;
 
 
 
-public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour {
+public partial class ALRANOR_StringTable : MonoBehaviour {
 
     /// <summary>
     /// The empty string marks "not built yet", so a text whose fragments join to an empty string is

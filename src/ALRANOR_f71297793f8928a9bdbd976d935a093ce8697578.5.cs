@@ -1,7 +1,7 @@
 using UnityEngine;
 
 
-public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour{
+public partial class ALRANOR_StringTable : MonoBehaviour{
 	
 	/// <summary>
 	/// Holds the first built text, shared by every instance of this component because it is static.

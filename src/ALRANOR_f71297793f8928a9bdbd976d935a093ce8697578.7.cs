@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour {
+public partial class ALRANOR_StringTable : MonoBehaviour {
     /// <summary>
     /// Builds one text from nine fragments of the shared fragment array on the first call, keeps it
     /// in the matching field, and returns that kept copy on later calls. The backing field must

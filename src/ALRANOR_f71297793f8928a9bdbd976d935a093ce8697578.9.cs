@@ -1,5 +1,5 @@
 using UnityEngine;
-public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
+public partial class ALRANOR_StringTable : MonoBehaviour
 {
 	/// <summary>
 	/// Every accessor in this class works the same way. A static backing field holds the finished

@@ -4,9 +4,9 @@
 using System;
 using UnityEngine;
 
-public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
+public partial class ALRANOR_StringTable : MonoBehaviour
 {
-	static ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578()
+	static ALRANOR_StringTable()
 	{
 		ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42 = new string[36152];
 		ALRANOR_c160400a30e7161654943dcd94d2dde658fe85e4 = new string[2];

@@ -15,7 +15,7 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 
 	public float vRad = 1f;
 
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ALRANOR_VomitBox vBx;
 
 	public ParticleEmitter vEm;
 
@@ -42,7 +42,7 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 	public static GameObject ALRANOR_aedf8193c9e14d0225ee7b386d5e0ceb35eb9396;
 
 	[NonSerialized]
-	public static ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 ALRANOR_21c02ff841c793f0fe4dc91efca81ae61ca3ae04;
+	public static ALRANOR_PlayerMovement ALRANOR_21c02ff841c793f0fe4dc91efca81ae61ca3ae04;
 
 	[NonSerialized]
 	public static bool ALRANOR_fba45593a2a66b856b236912130f959dc4c7944e;
@@ -135,10 +135,10 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 	public static GameObject ALRANOR_5ab90dfe9fafe45f66e3508089195bbdf83ced99;
 
 	[NonSerialized]
-	public static ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b;
+	public static ALRANOR_SearchBox ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b;
 
 	[NonSerialized]
-	public static ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893;
+	public static ALRANOR_SearchBox ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893;
 
 	[NonSerialized]
 	public static float ALRANOR_bf8cc413772de1584adbd51732065da6b4008938;
@@ -177,7 +177,7 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 	public static int ALRANOR_89f5935f3ea55f273f2fc7fd80c3999faa21294c;
 
 	[NonSerialized]
-	public static ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 ALRANOR_b7a824d59cac310a2d3f23f2682e9eb71e23d8e6;
+	public static ALRANOR_Exit ALRANOR_b7a824d59cac310a2d3f23f2682e9eb71e23d8e6;
 
 	[NonSerialized]
 	public static int ALRANOR_703af94f0a56caca523c904ce15de4a7ade02218;
@@ -291,7 +291,7 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 	public static GameObject mainPlayer;
 
 	[NonSerialized]
-	public static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45;
+	public static ALRANOR_Weapon ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45;
 
 	[NonSerialized]
 	public static bool ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933;
@@ -434,10 +434,10 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 	public static string ALRANOR_85bac50b915e597b8a2d4d1c6d734565c23a5f99 = string.Empty;
 
 	[NonSerialized]
-	public static Dictionary<string, ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> ALRANOR_c45a297a85968be16bab51c48fbdc02b64465aca = new Dictionary<string, ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+	public static Dictionary<string, ALRANOR_SearchBox> ALRANOR_c45a297a85968be16bab51c48fbdc02b64465aca = new Dictionary<string, ALRANOR_SearchBox>();
 
 	[NonSerialized]
-	public static List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> ALRANOR_72e27650594dd381ae68781eb7ab0a0b22bdd0e8 = new List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+	public static List<ALRANOR_SearchBox> ALRANOR_72e27650594dd381ae68781eb7ab0a0b22bdd0e8 = new List<ALRANOR_SearchBox>();
 
 	[NonSerialized]
 	public static float ALRANOR_fe0e728f7050e032e23e985adde7cfba607f3084 = 0.3f;
@@ -453,7 +453,7 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 	/// its source is not reflected here.
 	/// </summary>
 	[NonSerialized]
-	public static string ALRANOR_f9c7c97841398bf11f8a7d60bb9e8c32c9b55220 = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5a33bd3b725025975519d35707efee90dd575e4ef();
+	public static string ALRANOR_f9c7c97841398bf11f8a7d60bb9e8c32c9b55220 = ALRANOR_StringTable.ALRANOR_5a33bd3b725025975519d35707efee90dd575e4ef();
 
 	[NonSerialized]
 	public static string ALRANOR_b4ca352c3d496d87eca1f806167e4b9c9e9ef988 = string.Empty;
@@ -588,7 +588,7 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 		{
 			// The level is read and parsed as an integer on every call, so the check always uses
 			// the current level and never a cached one.
-			int num2 = UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f()));
+			int num2 = UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f()));
 			float num4;
 			// The level bands are 0–24, 25–49, 50–74 and 75 or more, with multipliers 0.6, 0.9,
 			// 1.2 and 1.5. Each bound is exclusive, so level 25 gets 0.9, not 0.6.
@@ -628,7 +628,7 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 			{
 				// The report text is the computed value and the expected value joined by an
 				// underscore. For example, 90 computed against 95 expected gives "90_95".
-				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_648daec4988d55ab239b406ccb8a598f5dc67476f(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(num6.ToString(), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28.ToString()));
+				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_648daec4988d55ab239b406ccb8a598f5dc67476f(), ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(num6.ToString(), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28.ToString()));
 				ALRANOR_2ce0e2389a41b1bba873ebd4f3779676009e7685 = -19.25f;
 			}
 			num4 /= (float)(num6 + num5);

@@ -3,7 +3,7 @@ using Boo.Lang;
 using UnityEngine;
 using UnityEngine.UI;
 [Serializable]
-public class ALRANOR_fb51cc54cecf91db624f4b1bf14f24b4a1f941c9 : MonoBehaviour
+public class ALRANOR_TriggerFade : MonoBehaviour
 {    
     public Renderer rendererToFade;
 
@@ -21,14 +21,14 @@ public class ALRANOR_fb51cc54cecf91db624f4b1bf14f24b4a1f941c9 : MonoBehaviour
 
     private UnityEngine.GameObject occupant;
 
-    public ALRANOR_fb51cc54cecf91db624f4b1bf14f24b4a1f941c9() {
+    public ALRANOR_TriggerFade() {
     }
 
     private void Awake() {
         // Renderer.material gives a per-renderer instance, so fading here leaves other users of
         // the shared material untouched.
         fadeMaterial = rendererToFade.material;
-        originalColor = fadeMaterial.GetColor(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ede106d1de4cca57659173396195027144a50281f());
+        originalColor = fadeMaterial.GetColor(ALRANOR_StringTable.ALRANOR_ede106d1de4cca57659173396195027144a50281f());
         // Only alpha changes, so the tint is kept while the object goes 15% opaque.
         fadedColor = new Color(originalColor.r, originalColor.g, originalColor.b, 0.15f);
     }
@@ -36,7 +36,7 @@ public class ALRANOR_fb51cc54cecf91db624f4b1bf14f24b4a1f941c9 : MonoBehaviour
     private void OnDisable() {
         // This puts back the colour read in Awake, so a fade cut off by disabling does not leave
         // the object transparent.
-        fadeMaterial.SetColor(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ede106d1de4cca57659173396195027144a50281f(), originalColor);
+        fadeMaterial.SetColor(ALRANOR_StringTable.ALRANOR_ede106d1de4cca57659173396195027144a50281f(), originalColor);
         stateTimer = 0;
         fadeState = 0;
     }
@@ -52,9 +52,9 @@ public class ALRANOR_fb51cc54cecf91db624f4b1bf14f24b4a1f941c9 : MonoBehaviour
         if (!(stateTimer < 0.2f)) if (fadeState == 2) {
             // This eases toward fadedColor by deltaTime * 5 of the remaining gap per frame. At 60
             // fps that is about 8%, so most of the fade happens within half a second.
-            fadeMaterial.SetColor(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ede106d1de4cca57659173396195027144a50281f(), Color.Lerp(fadeMaterial.GetColor(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ede106d1de4cca57659173396195027144a50281f()), fadedColor, Time.deltaTime * 5));
-        } else if (fadeState == 1) if (!(fadeMaterial.GetColor(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ede106d1de4cca57659173396195027144a50281f()).a >= 1)) {
-            fadeMaterial.SetColor(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ede106d1de4cca57659173396195027144a50281f(), Color.Lerp(fadeMaterial.GetColor(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ede106d1de4cca57659173396195027144a50281f()), originalColor, Time.deltaTime * 3));
+            fadeMaterial.SetColor(ALRANOR_StringTable.ALRANOR_ede106d1de4cca57659173396195027144a50281f(), Color.Lerp(fadeMaterial.GetColor(ALRANOR_StringTable.ALRANOR_ede106d1de4cca57659173396195027144a50281f()), fadedColor, Time.deltaTime * 5));
+        } else if (fadeState == 1) if (!(fadeMaterial.GetColor(ALRANOR_StringTable.ALRANOR_ede106d1de4cca57659173396195027144a50281f()).a >= 1)) {
+            fadeMaterial.SetColor(ALRANOR_StringTable.ALRANOR_ede106d1de4cca57659173396195027144a50281f(), Color.Lerp(fadeMaterial.GetColor(ALRANOR_StringTable.ALRANOR_ede106d1de4cca57659173396195027144a50281f()), originalColor, Time.deltaTime * 3));
         }
         if (!(holdTimer <= 0)) {
             holdTimer -= Time.deltaTime;
@@ -67,7 +67,7 @@ public class ALRANOR_fb51cc54cecf91db624f4b1bf14f24b4a1f941c9 : MonoBehaviour
     }
 
     public virtual void OnTriggerEnter(UnityEngine.Collider other) {
-        if (other.gameObject.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) || other.gameObject.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af())) {
+        if (other.gameObject.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) || other.gameObject.CompareTag(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af())) {
             fadeState = 2;
             stateTimer = 0;
             holdTimer = 2f;
@@ -75,7 +75,7 @@ public class ALRANOR_fb51cc54cecf91db624f4b1bf14f24b4a1f941c9 : MonoBehaviour
     }
 
     public virtual void OnTriggerStay(UnityEngine.Collider other) {
-        if (other.gameObject.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) || other.gameObject.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af())) {
+        if (other.gameObject.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) || other.gameObject.CompareTag(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af())) {
             fadeState = 2;
             occupant = other.gameObject;
             holdTimer = 2f;
@@ -83,7 +83,7 @@ public class ALRANOR_fb51cc54cecf91db624f4b1bf14f24b4a1f941c9 : MonoBehaviour
     }
 
     public virtual void OnTriggerExit(UnityEngine.Collider other) {
-        if (other.gameObject.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) || other.gameObject.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af())) {
+        if (other.gameObject.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) || other.gameObject.CompareTag(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af())) {
             fadeState = 1;
             stateTimer = 0;
             occupant = null;

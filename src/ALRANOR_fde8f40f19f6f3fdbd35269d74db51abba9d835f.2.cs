@@ -7,7 +7,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEng
 	public UnityEngine.GameObject targetPlayer;
 	// The seeded draw's read position, over the random helpers' shared table.
 	public static int ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1;
-	public static int[] ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9;
+	public static int[] ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 = ALRANOR_Utility.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9;
 	// Called on a trigger enter, as on the attack class; no file holds a body for it.
 	public virtual void ALRANOR_90a03e6c3e64fdcf4296e3cd87a8130a66ffaa1a() { }
 	[System.NonSerialized] private static bool ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3;
@@ -52,7 +52,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEng
             internal UnityEngine.Vector3 chi;
             internal UnityEngine.RaycastHit chj;
             internal int chk;
-            internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 chl;
+            internal ALRANOR_PlayerCharacter chl;
             internal UnityEngine.Rigidbody chm;
             internal bool chn;
             internal float cho;
@@ -60,14 +60,14 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEng
             internal UnityEngine.Vector3 chq;
             internal UnityEngine.RaycastHit chr;
             internal int chs;
-            internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 cht;
+            internal ALRANOR_PlayerCharacter cht;
             internal UnityEngine.Rigidbody chu;
             internal ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f chv;
             public md(ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f self_) => chv = self_;
             // The shell's body is its twin kc.kd (the melee swing, whose fields these repeat), run on this object's attack class.
             private System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> twin;
             public override bool MoveNext() {
-                if (twin == null) twin = new ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.kc(chv.GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>()).GetEnumerator();
+                if (twin == null) twin = new ALRANOR_EnemyAttack.kc(chv.GetComponent<ALRANOR_EnemyAttack>()).GetEnumerator();
                 return twin.MoveNext() ? Yield(2, twin.Current) : false;
             }
         }

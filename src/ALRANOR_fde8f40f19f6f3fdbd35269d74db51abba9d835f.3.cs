@@ -84,7 +84,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 							// colliders are skipped, so they do not block the vomit. With no
 							// counted hit, obstacleDistance stays at 9999 and only the range test
 							// decides.
-							if (Physics.Raycast(owner.lookNozzle.transform.position, forward, out hit, owner.theVomitRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()))
+							if (Physics.Raycast(owner.lookNozzle.transform.position, forward, out hit, owner.theVomitRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !hit.collider.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()))
 							{
 								obstacleDistance = Mathf.Abs(hit.point.x - owner.lookNozzle.transform.position.x) + Mathf.Abs(hit.point.z - owner.lookNozzle.transform.position.z);
 								ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_4ef4b797e792b047a593cc46d4b0d5533ad2374e = 68;
@@ -102,12 +102,12 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					}
 					owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_f227a8075955190ff76e85d70fe3c42210d22203 = ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_4941d8fb285ee38efe3c588c6f77c89bec36adae - ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_660733a06bc4f0c69b3cae88a616412ba81dde31;
-					if ((bool)owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+					if ((bool)owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
 					{
 						// The wait is cut 0.35 s short of the clip length, so cleanup starts just
 						// before the attack clip ends. Without the clip the wait is a fixed 1 s,
 						// in state 4.
-						return Yield(3, new WaitForSeconds(owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f));
+						return Yield(3, new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f));
 					}
 					return Yield(4, new WaitForSeconds(1f));
 				// Both waits lead to the same cleanup, whichever branch set the state.
@@ -165,15 +165,15 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					if (owner.attackWhileMoving && (bool)owner.movementComp)
 					{
 						owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, (object)0);
-						owner.movementComp.state = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
+						owner.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
 					}
 					owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_8fd41020656e09fb8f5f0bb1bd946dda00170ab7 = (int)num;
 					owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_4ef4b797e792b047a593cc46d4b0d5533ad2374e = 96 + ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_4a7453f7fce535999f7d83977093c6d1a81f0bf6;
-					if ((bool)owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+					if ((bool)owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
 					{
-						owner.animationMesh.CrossFade(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+						owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
 					}
 					if ((bool)owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
 					{
@@ -292,7 +292,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_bcc92199b7d76494f4521aa40cc5a7896e91eeb6 = 43.75f;
 					// A scream needs its clip, because BeginScream and Rush read its length
 					// without checking.
-					if (!owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || owner.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != flag || !owner.gameObject.activeSelf || fadeAlpha < 1f)
+					if (!owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || owner.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != flag || !owner.gameObject.activeSelf || fadeAlpha < 1f)
 					{
 						return Finish();
 					}
@@ -323,7 +323,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 				{
 					owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, (object)0);
 				}
-				owner.animationMesh.CrossFade(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+				owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
 				if ((bool)owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
 				{
 					owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_e2839078d0a25636162454d8b5053a1194f18e2d();
@@ -334,7 +334,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 				{
 					// The non-frostbite path waits 70% of the clip, and Rush then waits the other
 					// 30%, so the whole scream lasts one clip length.
-					return Yield(6, new WaitForSeconds(owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f));
+					return Yield(6, new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f));
 				}
 				owner.snowScreamStart.SetActive(false);
 				ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_6b28e5ede419e58bb6251ccd69c1919041162a4e = (int)(48.75f + ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_d4f088de84aa8da15fefe47f027a3e2c8f8da124);
@@ -342,7 +342,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 				ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_4174ea7d2298c382333278b5b02467d8193d8e32 = (int)num;
 				// The pulses spread 70% of the clip over four gaps, plus 0.25 s each. For a 2 s
 				// clip: 0.25 + 1.4 / 4 = 0.6 s.
-				pulseInterval = 0.25f + owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
+				pulseInterval = 0.25f + owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
 				return Yield(4, new WaitForSeconds(0.15f));
 			}
 
@@ -363,7 +363,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 				if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0))
 				{
 					// Area damage centred on this enemy, with a 4f radius argument.
-					ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(owner.transform.position, (object)0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), (object)4f, (object)true, owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+					ALRANOR_EffectSpawner.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(owner.transform.position, (object)0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), (object)4f, (object)true, owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
 				}
 			}
 
@@ -372,14 +372,14 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 				float num2 = 107.5f;
 				// Grows the rush by 3 only while the static flag is false and rushSize is under
 				// 15.
-				if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d && ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize < 15)
+				if (!ALRANOR_WorldMap.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d && ALRANOR_GlobalTables.rushSize < 15)
 				{
-					ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+					ALRANOR_GlobalTables.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
 				}
 				// The same call is made twice, with 30f and the same target.
-				ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30f, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+				ALRANOR_GlobalTables.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30f, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
 				ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_03c8a04309a0f475cd1bd955a4b3f4d266672567 = 77 - ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_7ebce394ad993214e3632b984418b2312b00f7c8;
-				ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30f, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+				ALRANOR_GlobalTables.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30f, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
 				ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_a0938868276533f5a01b4dcc1beec25a23e77808 = ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_6b28e5ede419e58bb6251ccd69c1919041162a4e + ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_a0938868276533f5a01b4dcc1beec25a23e77808;
 				// Frostbite hides both snow effects before the final wait.
 				if (owner.isFrostbiteSiren)
@@ -389,7 +389,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					owner.snowScreamCurrent.SetActive(false);
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_a0938868276533f5a01b4dcc1beec25a23e77808 = (int)num2;
 				}
-				return Yield(7, new WaitForSeconds(owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f));
+				return Yield(7, new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f));
 			}
 
 			/// <summary>

@@ -16,7 +16,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEng
         bool isTarget = other.gameObject.name == targetPlayer.name;
         // Only a non-trigger collider whose name and tag match the target records the active zone.
         if (!other.isTrigger) {
-            if (isTarget && other.tag == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) {
+            if (isTarget && other.tag == ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) {
                 ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name);
                 ALRANOR_69d8b27257aae60c473af3c15d93ae9002e4de1a = 25;
                 ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = false;
@@ -26,7 +26,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEng
     }
     public virtual void OnTriggerExit(UnityEngine.Collider other) {
         // The zone resets only when the collider that leaves maps to the zone currently recorded.
-        if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(other.gameObject.name)) ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_580e5d4666224de1e017ec76dc029d35e89d2fcdf());
+        if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(other.gameObject.name)) ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_StringTable.ALRANOR_580e5d4666224de1e017ec76dc029d35e89d2fcdf());
     }
     public static void Prepare() {
     }

@@ -3,18 +3,18 @@
 /// instances. The pool builders must run before any emit method indexes into their arrays.
 /// </summary>
 [System.Serializable]
-public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.MonoBehaviour
+public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
 {
     [System.NonSerialized]
     public static object ALRANOR_e0e64f3677941178e04026a52dc413831431872a;
     [System.NonSerialized]
     public static UnityEngine.GameObject[] ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2;
     [System.NonSerialized]
-    public static ALRANOR_7e79534e51d6fdfe573b4d31a15dc863485ae697[] ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33;
+    public static ALRANOR_BloodSpray[] ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33;
     [System.NonSerialized]
     public static UnityEngine.GameObject[] bloodDecal;
     [System.NonSerialized]
-    public static ALRANOR_62340b79d53f25686bd8c539a2da8498fd82e07e[] ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7;
+    public static ALRANOR_BloodDecal[] ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7;
     [System.NonSerialized]
     public static int ALRANOR_950700568582a40233ab9acedd08b03c7558c50a;
     [System.NonSerialized]
@@ -59,8 +59,8 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
         // wraps, the oldest entry is reused.
         ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2=new UnityEngine.GameObject[30];
         bloodDecal=new UnityEngine.GameObject[50];
-        ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33=new ALRANOR_7e79534e51d6fdfe573b4d31a15dc863485ae697[30];
-        ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7=new ALRANOR_62340b79d53f25686bd8c539a2da8498fd82e07e[50];
+        ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33=new ALRANOR_BloodSpray[30];
+        ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7=new ALRANOR_BloodDecal[50];
         int index=0;
         for(; index<ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2.Length; index++)
         {
@@ -76,7 +76,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
             ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[index]=((UnityEngine.GameObject)(instance));
             // The component array runs parallel to the object array. Entry i in one always belongs
             // to entry i in the other.
-            ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[index]=ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[index].GetComponent<ALRANOR_7e79534e51d6fdfe573b4d31a15dc863485ae697>();
+            ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[index]=ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[index].GetComponent<ALRANOR_BloodSpray>();
             // Emission is switched off before deactivation, so reactivating a pooled spray does
             // not burst on its own. The spray methods start it through Emit.
             ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[index].GetComponent<UnityEngine.ParticleEmitter>().emit=false;
@@ -88,14 +88,14 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
         {
             // Each stain slot picks one of the manifest's stain prefabs at random, so the pool
             // holds a fixed mix chosen once at build time.
-            object prefab=Boo.Lang.Runtime.RuntimeServices.GetSlice(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "bloodDecal", new object[]{UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 2))});
+            object prefab=Boo.Lang.Runtime.RuntimeServices.GetSlice(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "bloodDecal", new object[]{UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_Utility.Rand(0, 2))});
             if (!(prefab is UnityEngine.Object))
                 prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
             object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), new UnityEngine.Vector3(0f, -100000f, 0f), UnityEngine.Quaternion.identity);
             if (!(instance is UnityEngine.GameObject))
                 instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
             bloodDecal[index]=((UnityEngine.GameObject)(instance));
-            ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7[index]=bloodDecal[index].GetComponent<ALRANOR_62340b79d53f25686bd8c539a2da8498fd82e07e>();
+            ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7[index]=bloodDecal[index].GetComponent<ALRANOR_BloodDecal>();
             bloodDecal[index].SetActive(false);
         }
     }
@@ -168,7 +168,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
     {
         // Rain only falls while this class's counter is non-zero and the other class's flag of the
         // same name is set.
-        if (ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e==0||!ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e)
+        if (ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e==0||!ALRANOR_GraphicsSettings.ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e)
             return ;
         // The player is fetched lazily and again after it is destroyed, because a destroyed Unity
         // object compares false.
@@ -178,12 +178,12 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
             return ;
         // The offsets are drawn independently for x and z, giving a square area centred on the
         // player. The drop always starts at height 12, whatever the terrain height.
-        float x=mainPlayer.transform.position.x+ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(-9, 9);
+        float x=mainPlayer.transform.position.x+ALRANOR_Utility.Rand(-9, 9);
         float y=12;
-        UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(x, y, mainPlayer.transform.position.z+ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(-9, 9));
+        UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(x, y, mainPlayer.transform.position.z+ALRANOR_Utility.Rand(-9, 9));
         // Toxic drops replace normal ones when the two values match, so the same cursor moves
         // through one pool or the other.
-        if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb==ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf())
+        if (ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb==ALRANOR_StringTable.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf())
         {
             toxicRainDrop[ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1].transform.position=spawnPosition;
             ALRANOR_8426c855a338316f3c60c3a0f36020a8efe20742[ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1].SetActive(true);
@@ -210,15 +210,15 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
     /// </summary>
     public static void ALRANOR_bef805202babd9cf4b05c88bf6e9900b43d53b3c()
     {
-        if (ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e==0||!ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e)
+        if (ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e==0||!ALRANOR_GraphicsSettings.ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e)
             return ;
         if (!mainPlayer)
             mainPlayer=ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         if (!mainPlayer)
             return ;
-        float x=mainPlayer.transform.position.x+ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(-9, 9);
+        float x=mainPlayer.transform.position.x+ALRANOR_Utility.Rand(-9, 9);
         float y=8;
-        UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(x, y, mainPlayer.transform.position.z+ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(-9, 9));
+        UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(x, y, mainPlayer.transform.position.z+ALRANOR_Utility.Rand(-9, 9));
         // Only SetActive is called on the snow component, so any motion must come from that
         // component's own activation.
         ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c[ALRANOR_4e19dfd1a81a025fb861cb982dce9668ee7f7421].transform.position=spawnPosition;
@@ -238,15 +238,15 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
     public static void ALRANOR_42602f780d32e8882c181f570f252d56527da4a6(UnityEngine.Vector3 position, string searchType)
     {
         // Contains throws on a null searchType, so callers must always pass a string.
-        if ((searchType.Contains((ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_34d681c62748028758a13c3f87335d3e8acebff1f()))))
+        if ((searchType.Contains((ALRANOR_StringTable.ALRANOR_34d681c62748028758a13c3f87335d3e8acebff1f()))))
             ALRANOR_0d9c171b6860a488569111110da1a5135db94b8e(position);
         else
         {
-            if ((searchType.Contains((ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8109a687de1e0f08708256c73ae9c9039541d91cf()))))
+            if ((searchType.Contains((ALRANOR_StringTable.ALRANOR_8109a687de1e0f08708256c73ae9c9039541d91cf()))))
                 ALRANOR_78a43791fb3f60ad726ce2abf74b71eaff2812ba(position);
             else
             {
-                if ((searchType.Contains((ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_43d175a66896fae835f40b5bc58b04b598bab82cf()))))
+                if ((searchType.Contains((ALRANOR_StringTable.ALRANOR_43d175a66896fae835f40b5bc58b04b598bab82cf()))))
                     ALRANOR_5dd8a7c7cbf6257ccae3e15c6500f192556eb9fe(position);
                 else
                     ALRANOR_9d78abb88c6b12993803024b433244ad3c9c3697(position);
@@ -268,7 +268,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
         UnityEngine.GameObject explosion=((UnityEngine.GameObject)(instance));
         // The prefab must carry this component, because a missing one ends in a null call on the
         // next line.
-        ALRANOR_78467904b03585b0dae5eb61f224302506ecc509 effect=explosion.GetComponent<ALRANOR_78467904b03585b0dae5eb61f224302506ecc509>();
+        ALRANOR_CosmeticExplosion effect=explosion.GetComponent<ALRANOR_CosmeticExplosion>();
         effect.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea();
     }
     public static void ALRANOR_0d9c171b6860a488569111110da1a5135db94b8e(UnityEngine.Vector3 position)
@@ -280,7 +280,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
         if (!(instance is UnityEngine.GameObject))
             instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
         UnityEngine.GameObject explosion=((UnityEngine.GameObject)(instance));
-        ALRANOR_78467904b03585b0dae5eb61f224302506ecc509 effect=explosion.GetComponent<ALRANOR_78467904b03585b0dae5eb61f224302506ecc509>();
+        ALRANOR_CosmeticExplosion effect=explosion.GetComponent<ALRANOR_CosmeticExplosion>();
         effect.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea();
     }
     public static void ALRANOR_78a43791fb3f60ad726ce2abf74b71eaff2812ba(UnityEngine.Vector3 position)
@@ -292,7 +292,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
         if (!(instance is UnityEngine.GameObject))
             instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
         UnityEngine.GameObject explosion=((UnityEngine.GameObject)(instance));
-        ALRANOR_78467904b03585b0dae5eb61f224302506ecc509 effect=explosion.GetComponent<ALRANOR_78467904b03585b0dae5eb61f224302506ecc509>();
+        ALRANOR_CosmeticExplosion effect=explosion.GetComponent<ALRANOR_CosmeticExplosion>();
         effect.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea();
     }
     public static void ALRANOR_5dd8a7c7cbf6257ccae3e15c6500f192556eb9fe(UnityEngine.Vector3 position)
@@ -304,7 +304,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
         if (!(instance is UnityEngine.GameObject))
             instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
         UnityEngine.GameObject explosion=((UnityEngine.GameObject)(instance));
-        ALRANOR_78467904b03585b0dae5eb61f224302506ecc509 effect=explosion.GetComponent<ALRANOR_78467904b03585b0dae5eb61f224302506ecc509>();
+        ALRANOR_CosmeticExplosion effect=explosion.GetComponent<ALRANOR_CosmeticExplosion>();
         effect.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea();
     }
     /// <summary>
@@ -335,25 +335,25 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
         object type=elementalType;
         // The elemental type is compared by value through the runtime equality helper, so a null
         // type matches neither branch and keeps the earlier choice.
-        if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(type, (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_868107c774ceb343acdbc2207f660371c898da96f())))
+        if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(type, (ALRANOR_StringTable.ALRANOR_868107c774ceb343acdbc2207f660371c898da96f())))
             prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "cryoGrenadeExplosion");
         else
         {
-            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(type, (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bcf6b20048228571f31c025aec52973f1ce832f4f())))
+            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(type, (ALRANOR_StringTable.ALRANOR_bcf6b20048228571f31c025aec52973f1ce832f4f())))
                 prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "grenadeSmallExplosion");
         }
         // Each attribute check tests ContainsKey first, so a weapon without the key never reaches
         // the indexed read.
-        if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(wUniqueAttributes, "ContainsKey", new object[]{(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e5845f037d0a2df3884a2b01f224b2aa12719e20f())}, typeof(UnityEngine.MonoBehaviour))))
+        if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(wUniqueAttributes, "ContainsKey", new object[]{(ALRANOR_StringTable.ALRANOR_e5845f037d0a2df3884a2b01f224b2aa12719e20f())}, typeof(UnityEngine.MonoBehaviour))))
         {
-            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(Boo.Lang.Runtime.RuntimeServices.GetSlice(wUniqueAttributes, string.Empty, new object[]{(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e5845f037d0a2df3884a2b01f224b2aa12719e20f())}), (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_14c5dabb87bcbfb87c6be73cf17f72944e0f14eff())))
+            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(Boo.Lang.Runtime.RuntimeServices.GetSlice(wUniqueAttributes, string.Empty, new object[]{(ALRANOR_StringTable.ALRANOR_e5845f037d0a2df3884a2b01f224b2aa12719e20f())}), (ALRANOR_StringTable.ALRANOR_14c5dabb87bcbfb87c6be73cf17f72944e0f14eff())))
                 prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "cryoGrenadeExplosion");
         }
         // Same key as the previous check with a different expected value. Only one of the two can
         // match, and this one runs second.
-        if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(wUniqueAttributes, "ContainsKey", new object[]{(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e5845f037d0a2df3884a2b01f224b2aa12719e20f())}, typeof(UnityEngine.MonoBehaviour))))
+        if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(wUniqueAttributes, "ContainsKey", new object[]{(ALRANOR_StringTable.ALRANOR_e5845f037d0a2df3884a2b01f224b2aa12719e20f())}, typeof(UnityEngine.MonoBehaviour))))
         {
-            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(Boo.Lang.Runtime.RuntimeServices.GetSlice(wUniqueAttributes, string.Empty, new object[]{(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e5845f037d0a2df3884a2b01f224b2aa12719e20f())}), (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_74d6d35b34095782807d9776aee0f7b759a4cd7df())))
+            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(Boo.Lang.Runtime.RuntimeServices.GetSlice(wUniqueAttributes, string.Empty, new object[]{(ALRANOR_StringTable.ALRANOR_e5845f037d0a2df3884a2b01f224b2aa12719e20f())}), (ALRANOR_StringTable.ALRANOR_74d6d35b34095782807d9776aee0f7b759a4cd7df())))
                 prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "dynamiteGrenadeExplosion");
         }
         if (!(prefab is UnityEngine.Object))
@@ -364,8 +364,8 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
         UnityEngine.GameObject explosion=((UnityEngine.GameObject)(instance));
         // Smoke on the explosion follows a global setting from the other class and is applied per
         // spawn.
-        explosion.GetComponent<Detonator>().SetSmoke(ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_51b3f6a6c0ea516abccd8ccb0795146cf06caf67);
-        ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b grenade=((ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b)(explosion.GetComponent(typeof(ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b))));
+        explosion.GetComponent<Detonator>().SetSmoke(ALRANOR_GraphicsSettings.ALRANOR_51b3f6a6c0ea516abccd8ccb0795146cf06caf67);
+        ALRANOR_WeaponExplosion grenade=((ALRANOR_WeaponExplosion)(explosion.GetComponent(typeof(ALRANOR_WeaponExplosion))));
         // Every gameplay value is copied onto the grenade component before it is started. Starting
         // it earlier would run with default values.
         grenade.explosionDelayTime=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
@@ -381,9 +381,9 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
         grenade.wSelected=Boo.Lang.Runtime.RuntimeServices.UnboxInt32(wSelected);
         object weapon=pWeapon;
         // The weapon reference is coerced only when it is not already the expected type.
-        if (!(pWeapon is ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18))
-            weapon=Boo.Lang.Runtime.RuntimeServices.Coerce(weapon, typeof(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18));
-        grenade.pWeapon=((ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18)(weapon));
+        if (!(pWeapon is ALRANOR_Weapon))
+            weapon=Boo.Lang.Runtime.RuntimeServices.Coerce(weapon, typeof(ALRANOR_Weapon));
+        grenade.pWeapon=((ALRANOR_Weapon)(weapon));
         grenade.isABandit=Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(isABandit);
         // Knockback is resolved by a reflective static call on the knockback source, and the
         // result is unboxed as a float.
@@ -409,7 +409,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
     /// Gore explosion spawned 2 units above the given point, for example a hit at y=0 bursts at
     /// y=2. The position must support addition with a Vector3.
     /// </summary>
-    public static void ALRANOR_e8763233abe88fab1e7175b4d31f6bc9966e23f4(object position, object delay, object damage, object range, object damagesInfected, ALRANOR_691fae3234a772cc84addbce07dc33943c804958 enemyHandler)
+    public static void ALRANOR_e8763233abe88fab1e7175b4d31f6bc9966e23f4(object position, object delay, object damage, object range, object damagesInfected, ALRANOR_EnemyHandler enemyHandler)
     {
         object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "bloodExplosion");
         if (!(prefab is UnityEngine.Object))
@@ -418,10 +418,10 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
         if (!(instance is UnityEngine.GameObject))
             instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
         UnityEngine.GameObject explosion=((UnityEngine.GameObject)(instance));
-        explosion.GetComponent<Detonator>().SetSmoke(ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_51b3f6a6c0ea516abccd8ccb0795146cf06caf67);
+        explosion.GetComponent<Detonator>().SetSmoke(ALRANOR_GraphicsSettings.ALRANOR_51b3f6a6c0ea516abccd8ccb0795146cf06caf67);
         // Configured fully before it is started, like the grenade. This includes the handler that
         // owns the explosion.
-        ALRANOR_7946d1b7125148382675317434463519aff2ef1c blast=((ALRANOR_7946d1b7125148382675317434463519aff2ef1c)(explosion.GetComponent(typeof(ALRANOR_7946d1b7125148382675317434463519aff2ef1c))));
+        ALRANOR_Explosion blast=((ALRANOR_Explosion)(explosion.GetComponent(typeof(ALRANOR_Explosion))));
         blast.explosionDelayTime=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
         blast.explosionDamage=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
         blast.explosionRange=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
@@ -432,7 +432,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
     /// <summary>
     /// Winter variant of the gore explosion. It is identical except for the prefab.
     /// </summary>
-    public static void ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(object position, object delay, object damage, object range, object damagesInfected, ALRANOR_691fae3234a772cc84addbce07dc33943c804958 enemyHandler)
+    public static void ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(object position, object delay, object damage, object range, object damagesInfected, ALRANOR_EnemyHandler enemyHandler)
     {
         object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "winterBloodExplosion");
         if (!(prefab is UnityEngine.Object))
@@ -441,8 +441,8 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
         if (!(instance is UnityEngine.GameObject))
             instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
         UnityEngine.GameObject explosion=((UnityEngine.GameObject)(instance));
-        explosion.GetComponent<Detonator>().SetSmoke(ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_51b3f6a6c0ea516abccd8ccb0795146cf06caf67);
-        ALRANOR_7946d1b7125148382675317434463519aff2ef1c blast=((ALRANOR_7946d1b7125148382675317434463519aff2ef1c)(explosion.GetComponent(typeof(ALRANOR_7946d1b7125148382675317434463519aff2ef1c))));
+        explosion.GetComponent<Detonator>().SetSmoke(ALRANOR_GraphicsSettings.ALRANOR_51b3f6a6c0ea516abccd8ccb0795146cf06caf67);
+        ALRANOR_Explosion blast=((ALRANOR_Explosion)(explosion.GetComponent(typeof(ALRANOR_Explosion))));
         blast.explosionDelayTime=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
         blast.explosionDamage=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
         blast.explosionRange=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
@@ -453,7 +453,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
     /// <summary>
     /// Scream variant. It uses the same 2 unit lift and setup as the gore explosion.
     /// </summary>
-    public static void ALRANOR_4e42acec67c370d08e2688872985360ea9b126e9(object position, object delay, object damage, object range, object damagesInfected, ALRANOR_691fae3234a772cc84addbce07dc33943c804958 enemyHandler)
+    public static void ALRANOR_4e42acec67c370d08e2688872985360ea9b126e9(object position, object delay, object damage, object range, object damagesInfected, ALRANOR_EnemyHandler enemyHandler)
     {
         object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "screamExplosion");
         if (!(prefab is UnityEngine.Object))
@@ -462,8 +462,8 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
         if (!(instance is UnityEngine.GameObject))
             instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
         UnityEngine.GameObject explosion=((UnityEngine.GameObject)(instance));
-        explosion.GetComponent<Detonator>().SetSmoke(ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_51b3f6a6c0ea516abccd8ccb0795146cf06caf67);
-        ALRANOR_7946d1b7125148382675317434463519aff2ef1c blast=((ALRANOR_7946d1b7125148382675317434463519aff2ef1c)(explosion.GetComponent(typeof(ALRANOR_7946d1b7125148382675317434463519aff2ef1c))));
+        explosion.GetComponent<Detonator>().SetSmoke(ALRANOR_GraphicsSettings.ALRANOR_51b3f6a6c0ea516abccd8ccb0795146cf06caf67);
+        ALRANOR_Explosion blast=((ALRANOR_Explosion)(explosion.GetComponent(typeof(ALRANOR_Explosion))));
         blast.explosionDelayTime=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
         blast.explosionDamage=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
         blast.explosionRange=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
@@ -486,7 +486,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
     {
         // The whole effect is skipped when the global blood setting is off, and then the timestamp
         // is not updated either.
-        if (!ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_31bf91f02169f0e78d01d34e294bbfca65a346a1)
+        if (!ALRANOR_GraphicsSettings.ALRANOR_31bf91f02169f0e78d01d34e294bbfca65a346a1)
             return ;
         // Range scales the scatter. With range 1 the spread is 0.1, so Rand values of 1 to 10 give
         // offsets from -0.4 to +0.5 on each axis.
@@ -498,10 +498,10 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
         // A critical hit emits several sprays, and anything else emits one. The random value is
         // truncated by the int cast.
         if (crit==1)
-            count=(int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(3, 4);
+            count=(int)ALRANOR_Utility.Rand(3, 4);
         for(int i=1; i<=count; i++)
         {
-            UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(position.x+ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 10)*spread-5*spread, position.y+ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 10)*spread-5*spread, position.z+ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 10)*spread-5*spread);
+            UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(position.x+ALRANOR_Utility.Rand(1, 10)*spread-5*spread, position.y+ALRANOR_Utility.Rand(1, 10)*spread-5*spread, position.z+ALRANOR_Utility.Rand(1, 10)*spread-5*spread);
             // The spray is activated before it is moved, so its first active frame can still be at
             // the previous position.
             ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].SetActive(true);
@@ -524,7 +524,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
                 UnityEngine.Vector3 euler = rotation.eulerAngles;
                 euler.x=0;
                 rotation.eulerAngles=euler;
-                float yaw=ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 360);
+                float yaw=ALRANOR_Utility.Rand(1, 360);
                 euler=rotation.eulerAngles;
                 euler.y=yaw;
                 rotation.eulerAngles=euler;
@@ -548,7 +548,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
     /// </summary>
     public static void ALRANOR_e6c2cb7aefc1b5a7303c3ce30d23b2689828767e(UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, int crit, bool flag, float range)
     {
-        if (!ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_31bf91f02169f0e78d01d34e294bbfca65a346a1)
+        if (!ALRANOR_GraphicsSettings.ALRANOR_31bf91f02169f0e78d01d34e294bbfca65a346a1)
             return ;
         // With range 1 the spread is 0.2, so Rand values of 1 to 15 give offsets from -1.2 to +1.6
         // on each axis.
@@ -556,10 +556,10 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
         ALRANOR_6d3b9f1b7a04448ffbeb3d77adb0f51717826145=UnityEngine.Time.realtimeSinceStartup;
         int count=1;
         if (crit==1)
-            count=(int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(10, 15);
+            count=(int)ALRANOR_Utility.Rand(10, 15);
         for(int i=1; i<=count; i++)
         {
-            UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(position.x+ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 15)*spread-7*spread, position.y+ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 15)*spread-7*spread, position.z+ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 15)*spread-7*spread);
+            UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(position.x+ALRANOR_Utility.Rand(1, 15)*spread-7*spread, position.y+ALRANOR_Utility.Rand(1, 15)*spread-7*spread, position.z+ALRANOR_Utility.Rand(1, 15)*spread-7*spread);
             ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].SetActive(true);
             ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].transform.position=spawnPosition;
             ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].transform.rotation=rotation;
@@ -573,7 +573,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
                 UnityEngine.Vector3 euler = rotation.eulerAngles;
                 euler.x=0;
                 rotation.eulerAngles=euler;
-                float yaw=ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 360);
+                float yaw=ALRANOR_Utility.Rand(1, 360);
                 euler=rotation.eulerAngles;
                 euler.y=yaw;
                 rotation.eulerAngles=euler;
@@ -594,7 +594,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
     /// Muzzle flash attached to obj. Width sets x and y, and length sets z. It is not pooled: each
     /// call makes a new object.
     /// </summary>
-    public static ALRANOR_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5 ALRANOR_5f507540494eefcc1de95c315d34e28ff2f5402a(UnityEngine.GameObject obj, float width, float length)
+    public static ALRANOR_ShotFlash ALRANOR_5f507540494eefcc1de95c315d34e28ff2f5402a(UnityEngine.GameObject obj, float width, float length)
     {
         object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "shotFlash");
         if (!(prefab is UnityEngine.Object))
@@ -618,12 +618,12 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
         // moment.
         flash.transform.position=new UnityEngine.Vector3(obj.transform.position.x, obj.transform.position.y, obj.transform.position.z);
         flash.transform.parent=obj.transform;
-        return flash.GetComponent<ALRANOR_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5>();
+        return flash.GetComponent<ALRANOR_ShotFlash>();
     }
     /// <summary>
     /// Frost flash. It is identical to the plain flash except for the prefab.
     /// </summary>
-    public static ALRANOR_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5 ALRANOR_ff694b6017361124e28f1941b0bb0c9b565f3036(UnityEngine.GameObject obj, float width, float length)
+    public static ALRANOR_ShotFlash ALRANOR_ff694b6017361124e28f1941b0bb0c9b565f3036(UnityEngine.GameObject obj, float width, float length)
     {
         object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "shotFlashFrost");
         if (!(prefab is UnityEngine.Object))
@@ -643,7 +643,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
         flash.transform.localScale=scale;
         flash.transform.position=new UnityEngine.Vector3(obj.transform.position.x, obj.transform.position.y, obj.transform.position.z);
         flash.transform.parent=obj.transform;
-        return flash.GetComponent<ALRANOR_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5>();
+        return flash.GetComponent<ALRANOR_ShotFlash>();
     }
     /// <summary>
     /// Smoke system at the origin's position. The position is set again after instantiation, and
@@ -700,9 +700,9 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
     /// </summary>
     public static void ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(int playerNum, UnityEngine.Vector3 screenPosition, float damage, UnityEngine.Vector3 direction, int damageType)
     {
-        if (playerNum==0&&ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance!=((UnityEngine.Object)null)&&ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance!=((UnityEngine.Object)null)&&ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.damageNumbersOn)
+        if (playerNum==0&&ALRANOR_Settings.instance!=((UnityEngine.Object)null)&&ALRANOR_ItemPool.instance!=((UnityEngine.Object)null)&&ALRANOR_Settings.instance.damageNumbersOn)
         {
-            BillboardFloatingText number=ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.GetDamageNumber();
+            BillboardFloatingText number=ALRANOR_ItemPool.instance.GetDamageNumber();
             // The pool can return null when it is exhausted, and then the number is dropped
             // quietly.
             if ((number!=((UnityEngine.Object)null)))
@@ -730,9 +730,9 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
     /// </summary>
     public static void ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(int playerNum, UnityEngine.Vector3 start, UnityEngine.Vector3 end, float width, UnityEngine.Color tracerStartColor, UnityEngine.Color tracerEndColor, UnityEngine.Transform lockedOrigin)
     {
-        if (playerNum==0&&ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance!=((UnityEngine.Object)null)&&ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance!=((UnityEngine.Object)null)&&ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.tracersOn)
+        if (playerNum==0&&ALRANOR_ItemPool.instance!=((UnityEngine.Object)null)&&ALRANOR_Settings.instance!=((UnityEngine.Object)null)&&ALRANOR_Settings.instance.tracersOn)
         {
-            BulletTracer tracer=ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.GetTracer();
+            BulletTracer tracer=ALRANOR_ItemPool.instance.GetTracer();
             if ((tracer!=((UnityEngine.Object)null)))
             {
                 (tracer).gameObject.SetActive(true);
@@ -746,14 +746,14 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
     /// </summary>
     public static void ALRANOR_5329aa2f68ad5257e93da6e3270ac3855975b685(object hitCode, object hitObject, object hitPoint, object direction, object weaponName)
     {
-        if ((ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance!=((UnityEngine.Object)null)&&Boo.Lang.Runtime.RuntimeServices.EqualityOperator(hitCode, (1))&&!Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitObject, "CompareTag", new object[]{(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2071a4ca1e10f427e75da193972d710c60b0d13ff())}, typeof(UnityEngine.MonoBehaviour)))))
+        if ((ALRANOR_ItemPool.instance!=((UnityEngine.Object)null)&&Boo.Lang.Runtime.RuntimeServices.EqualityOperator(hitCode, (1))&&!Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitObject, "CompareTag", new object[]{(ALRANOR_StringTable.ALRANOR_2071a4ca1e10f427e75da193972d710c60b0d13ff())}, typeof(UnityEngine.MonoBehaviour)))))
         {
-            UnityEngine.GameObject bolt=ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltPool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltPrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltPoolHolder);
+            UnityEngine.GameObject bolt=ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(ALRANOR_ItemPool.instance.crossbowBoltPool, ALRANOR_ItemPool.instance.crossbowBoltPrefab, ALRANOR_ItemPool.instance.crossbowBoltPoolHolder);
             // A weapon name that starts with the given text takes a bolt from the flaming pool.
             // The plain bolt taken just before is already activated by the pool call, if that call
             // does so.
-            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.Invoke(weaponName, "IndexOf", new object[]{(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b383a8e71e0cf7f91e33002375e85122ec1437caf()), (0)}, typeof(UnityEngine.MonoBehaviour)), 0))
-                bolt=ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltFlamingPool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltFlamingPrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltFlamingPoolHolder);
+            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.Invoke(weaponName, "IndexOf", new object[]{(ALRANOR_StringTable.ALRANOR_b383a8e71e0cf7f91e33002375e85122ec1437caf()), (0)}, typeof(UnityEngine.MonoBehaviour)), 0))
+                bolt=ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(ALRANOR_ItemPool.instance.crossbowBoltFlamingPool, ALRANOR_ItemPool.instance.crossbowBoltFlamingPrefab, ALRANOR_ItemPool.instance.crossbowBoltFlamingPoolHolder);
             if ((bolt!=((UnityEngine.Object)null)))
             {
                 bolt.gameObject.SetActive(true);
@@ -763,13 +763,13 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
                 bool useParent=false;
                 // A hit on this tag means the bolt attaches to the hit object's parent, and the
                 // target also counts as a character.
-                if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitObject, "CompareTag", new object[]{(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ec54671f88ec8657d41ffa570f87dae8985869f8f())}, typeof(UnityEngine.MonoBehaviour))))
+                if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitObject, "CompareTag", new object[]{(ALRANOR_StringTable.ALRANOR_ec54671f88ec8657d41ffa570f87dae8985869f8f())}, typeof(UnityEngine.MonoBehaviour))))
                     useParent=true;
                 bool stuckInCharacter=false;
-                if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitObject, "CompareTag", new object[]{(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af())}, typeof(UnityEngine.MonoBehaviour)))||useParent)
+                if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitObject, "CompareTag", new object[]{(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af())}, typeof(UnityEngine.MonoBehaviour)))||useParent)
                     stuckInCharacter=true;
                 object boltPosition;
-                if (stuckInCharacter||Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitObject, "CompareTag", new object[]{(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f())}, typeof(UnityEngine.MonoBehaviour))))
+                if (stuckInCharacter||Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitObject, "CompareTag", new object[]{(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f())}, typeof(UnityEngine.MonoBehaviour))))
                 {
                     // Bolts in characters or on the third tag are parented to the hit object, so
                     // they move with it.
@@ -809,7 +809,7 @@ public class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : UnityEngine.Mono
                 // That component must exist on the root, or the reflective Add fails.
                 if (stuckInCharacter)
                 {
-                    UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitObject, "transform"), "root"), "gameObject"), "GetComponent", new object[]{(typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903))}, typeof(UnityEngine.MonoBehaviour)), "boltsInsideOfMe"), "Add", new object[]{(bolt)}, typeof(UnityEngine.MonoBehaviour));
+                    UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitObject, "transform"), "root"), "gameObject"), "GetComponent", new object[]{(typeof(ALRANOR_EnemyBody))}, typeof(UnityEngine.MonoBehaviour)), "boltsInsideOfMe"), "Add", new object[]{(bolt)}, typeof(UnityEngine.MonoBehaviour));
                     // Bolts in characters are set to height 1.8, which replaces the hit height.
                     bolt.transform.position=new UnityEngine.Vector3(bolt.transform.position.x, 1.8f, bolt.transform.position.z);
                 }

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 // The graphics settings the game reads: the quality level (0 to 4), the automatic quality flag, frame skipping and the optional effects.
-public partial class ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4
+public partial class ALRANOR_GraphicsSettings
 {
     // The quality level, the saved level and the automatic quality flag are the readable settings class's (GraphicsLow),
     // which the options panel cycles through its SetQuality.

@@ -14,28 +14,28 @@ public class AngleDestroyer : MonoBehaviour
         // Runs once before any trigger callback, so the camera reference is set before it is used.
         // If no object matches the name, Find returns null and this line throws.
         mainCamera = (MainCamera)GameObject
-            .Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_dce2e72e4508bea86c4f1e6f1c6dc397522c1f57f())
+            .Find(ALRANOR_StringTable.ALRANOR_dce2e72e4508bea86c4f1e6f1c6dc397522c1f57f())
             .GetComponent(typeof(MainCamera));
     }
 
     public virtual void OnTriggerEnter(Collider other)
     {
         // The property is set by name at runtime, so the string must match a member on MainCamera.
-        if (other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_451b27c0a486b4757dc6d113372f7a5b05afdf3df()))
+        if (other.CompareTag(ALRANOR_StringTable.ALRANOR_451b27c0a486b4757dc6d113372f7a5b05afdf3df()))
             RuntimeServices.SetProperty(mainCamera, "angleMoverIsColliding", 1);
     }
 
     public virtual void OnTriggerStay(Collider other)
     {
         // This sets the flag again on every physics step while the object stays inside the zone.
-        if (other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_451b27c0a486b4757dc6d113372f7a5b05afdf3df()))
+        if (other.CompareTag(ALRANOR_StringTable.ALRANOR_451b27c0a486b4757dc6d113372f7a5b05afdf3df()))
             RuntimeServices.SetProperty(mainCamera, "angleMoverIsColliding", 1);
     }
 
     public virtual void OnTriggerExit(Collider other)
     {
         // Any tagged object leaving clears the flag to 0.
-        if (other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_451b27c0a486b4757dc6d113372f7a5b05afdf3df()))
+        if (other.CompareTag(ALRANOR_StringTable.ALRANOR_451b27c0a486b4757dc6d113372f7a5b05afdf3df()))
             RuntimeServices.SetProperty(mainCamera, "angleMoverIsColliding", 0);
     }
 }

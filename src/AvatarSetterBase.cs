@@ -1,7 +1,7 @@
 using UnityEngine;
-using AvatarCustomization = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
+using AvatarCustomization = ALRANOR_HudBuilder;
 
-public partial class ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehaviour
+public partial class ALRANOR_AvatarSetter : MonoBehaviour
 {
     public virtual void setRandomAvatar(bool isLocalPlayer)
     {
@@ -10,7 +10,7 @@ public partial class ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBeha
 
             // Only remote players get their material and texture reset here. The texture is
             // assigned after the material so that it lands on the newly set material.
-            Renderer renderer = ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetAttachtmentWithName(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d4177484c62cb3e339337070f8e13e5558d27425f())).GetComponent<Renderer>();
+            Renderer renderer = ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetAttachtmentWithName(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_d4177484c62cb3e339337070f8e13e5558d27425f())).GetComponent<Renderer>();
             renderer.material = ALRANOR_9d294fcba9e141a40225ad2acb18e2a61c10fc17;
             renderer.material.mainTexture = ALRANOR_99f7eb3d9b04094e65477e367f0bb576535a85b2;
         }
@@ -58,7 +58,7 @@ public partial class ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBeha
         {
             ALRANOR_7644c744356ee8386a5789ca88ad97ed22e9c31a = confirmed;
 
-            if(ALRANOR_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07 != null) ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetAttachtmentWithName(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d4177484c62cb3e339337070f8e13e5558d27425f())).GetComponent<Renderer>().material.mainTexture = ALRANOR_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07;
+            if(ALRANOR_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07 != null) ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetAttachtmentWithName(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_d4177484c62cb3e339337070f8e13e5558d27425f())).GetComponent<Renderer>().material.mainTexture = ALRANOR_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07;
 
         }
 
@@ -66,7 +66,7 @@ public partial class ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBeha
         {
             ALRANOR_7644c744356ee8386a5789ca88ad97ed22e9c31a = confirmed;
 
-            if (ALRANOR_99f7eb3d9b04094e65477e367f0bb576535a85b2 != null) ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetAttachtmentWithName(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d4177484c62cb3e339337070f8e13e5558d27425f())).GetComponent<Renderer>().material.mainTexture = ALRANOR_99f7eb3d9b04094e65477e367f0bb576535a85b2;
+            if (ALRANOR_99f7eb3d9b04094e65477e367f0bb576535a85b2 != null) ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetAttachtmentWithName(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_d4177484c62cb3e339337070f8e13e5558d27425f())).GetComponent<Renderer>().material.mainTexture = ALRANOR_99f7eb3d9b04094e65477e367f0bb576535a85b2;
         }
     }
 

@@ -10,17 +10,17 @@ public partial class BarricadeControllerJS
 {
     static string targetScene { get { return GameState.enteredBuildingType; } }
     static int targetBuilding { get { return GameState.enteredEntranceNum; } }
-    static ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 nearbyExit { get { return GameState.nearExit; } }
+    static ALRANOR_Exit nearbyExit { get { return GameState.nearExit; } }
     static int currentBuilding { get { return GameState.nearExitNum; } }
-    static Hashtable barricadeLog { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog; } }
+    static Hashtable barricadeLog { get { return ALRANOR_GlobalState.barricadeLog; } }
     // Where the player stands in the level entered.
     public static float targetSpawnX, targetSpawnY;
     // Interaction is allowed while the HUD takes input (Hud.inputEnabled, which the defeat turns off; the twin Repair calls
     // it HUDState); controls and level are ready while the global state's in-play flag ALRANOR_81e84bf1 and the
     // placement's release ALRANOR_0039438f are 1 (the pair that the input's map update asks with the busy flag).
     public static int interactionEnabled { get { return Hud.inputEnabled ? 1 : 0; } set { Hud.inputEnabled = value != 0; } }
-    public static int controlsReady { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba; } set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = value; } }
-    public static int levelReady { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6; } set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = value; } }
+    public static int controlsReady { get { return ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba; } set { ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = value; } }
+    public static int levelReady { get { return ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6; } set { ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = value; } }
     // The player is busy while non-zero; the item and stash in reach (0 for none); the dialogs open.
     public static int playerBusy, nearbyItemId, nearbyStashId;
     public static List<GameObject> openDialogs = new List<GameObject>();
@@ -44,8 +44,8 @@ public partial class BarricadeControllerJS
         GameObject body = mainmanager.instance.cached_player0;
         StairTrigger at = null;
         foreach (StairTrigger each in StairRegistry.stairs) if (each.stairNum == stair && (!at || body && (each.transform.position - body.transform.position).sqrMagnitude < (at.transform.position - body.transform.position).sqrMagnitude)) at = each;
-        if (at is ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad) ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_c080324b17adc73cabeafe677095ad283286bffb(stair);
-        else ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b065f178a42dc3675c3637ce7b43ed540601d957(stair);
+        if (at is ALRANOR_EntryStair) ALRANOR_GlobalState.ALRANOR_c080324b17adc73cabeafe677095ad283286bffb(stair);
+        else ALRANOR_GlobalState.ALRANOR_b065f178a42dc3675c3637ce7b43ed540601d957(stair);
         mainmanager.instance.cached_mainCameraComponent.StairsSound();
     }
 

@@ -6,16 +6,16 @@ using UnityEngine;
 // both the same way); the local unit is the search box being searched.
 public partial class BarricadeManager
 {
-    static Hashtable barricadeLog { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog; } set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog = value; } }
+    static Hashtable barricadeLog { get { return ALRANOR_GlobalState.barricadeLog; } set { ALRANOR_GlobalState.barricadeLog = value; } }
     static GameObject[] barricadeObjects { get { return BarricadeSave.exitPoints; } }
-    static ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 localUnit { get { return SearchManager.activeSearch; } }
+    static ALRANOR_SearchBox localUnit { get { return SearchManager.activeSearch; } }
     // Non-zero while something blocks the check; the enemies, bosses and events still queued.
     public static int blockingState, queuedEnemies, queuedBosses, queuedEvents;
     // The game and stage modes are the global state's two flags that are 1 while the player plays placed in a level:
     // the in-play flag ALRANOR_81e84bf1 and the placement's release ALRANOR_0039438f (the pair, in that order, that the
     // main loop's reconnect check and the input's map update ask for; the twins call them levelStarted and levelActive).
-    public static int gameMode { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba; } set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = value; } }
-    public static int stageMode { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6; } set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = value; } }
+    public static int gameMode { get { return ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba; } set { ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = value; } }
+    public static int stageMode { get { return ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6; } set { ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = value; } }
     static bool completionPending, spawnersCleared, objectsRestored;
     [System.NonSerialized] static int scratchValueA, scratchValueF, scratchValueI, scratchValueL, scratchValueM, scratchValueN, scratchValueQ, scratchValueR, scratchValueT;
     [System.NonSerialized] static float scratchValueB, scratchValueC, scratchValueD, scratchValueE, scratchValueG, scratchValueH, scratchValueJ, scratchValueK, scratchValueO, scratchValueP, scratchValueS;
@@ -25,7 +25,7 @@ public partial class BarricadeManager
     static void ResetBarricades() {
         barricadeLog.Clear();
         for (int index = 0; index < barricadeObjects.Length; index++) if (barricadeObjects[index]) {
-            ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 exit = barricadeObjects[index].GetComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+            ALRANOR_Exit exit = barricadeObjects[index].GetComponent<ALRANOR_Exit>();
             if (exit) {
                 exit.SetBarricaded(false, 0);
                 exit.SetBarricadeHealth(0, 0);
@@ -47,6 +47,6 @@ public partial class BarricadeManager
     // A hit, as the global state's typed entry ALRANOR_cbf1835c hands it on: the damage pass with the same damage, flag,
     // attacker, player and name.
     static void HandleAction(float amount, bool enabled, int id, int playerNum, string label) {
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(amount, enabled, id, playerNum, label);
+        ALRANOR_GlobalState.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(amount, enabled, id, playerNum, label);
     }
 }

@@ -115,7 +115,7 @@ public partial class BarricadeManager : UnityEngine.MonoBehaviour
                 // A single point whose guarded isBarricaded value is not 1 leaves the method
                 // before the spawner and restore steps, so they run only when every live point
                 // reads 1.
-                if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(((ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83) barricadeObjects[index].GetComponent(typeof(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83))).isBarricaded) != 1) {
+                if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(((ALRANOR_Exit) barricadeObjects[index].GetComponent(typeof(ALRANOR_Exit))).isBarricaded) != 1) {
                     completionPending = false;
                     scratchValueR = -26;
                     spawnersCleared = false;
@@ -159,7 +159,7 @@ public partial class BarricadeManager : UnityEngine.MonoBehaviour
                     if (!ModeSettings.skipRestore) {
                         System.Collections.Generic.List<UnityEngine.GameObject> objects = GameHud.searchObjects;
                         UnityEngine.GameObject item;
-                        ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 view;
+                        ALRANOR_SearchBox view;
                         System.Collections.IEnumerator enumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object) objects);
                         while (enumerator.MoveNext()) {
                             object current = enumerator.Current;
@@ -172,7 +172,7 @@ public partial class BarricadeManager : UnityEngine.MonoBehaviour
                             if ((bool) item) {
                                 item.SetActive(true);
                                 UnityScript.Lang.UnityRuntimeServices.Update(enumerator, (object) item);
-                                view = item.GetComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+                                view = item.GetComponent<ALRANOR_SearchBox>();
                                 UnityScript.Lang.UnityRuntimeServices.Update(enumerator, (object) item);
                                 scratchValueD = 143.75f;
                             }
@@ -196,7 +196,7 @@ public partial class BarricadeManager : UnityEngine.MonoBehaviour
                 // nothing is queued, but the round ends only when completionPending is already
                 // true on entry.
                 if (EnemySpawner.enemiesRemaining <= 0 && queuedEnemies == 0 && queuedBosses == 0 && queuedEvents == 0) {
-                    ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(TextTable.AllClearMessage(), (object)1.35f);
+                    ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(TextTable.AllClearMessage(), (object)1.35f);
                     scratchValueN = (int) (74.25f + scratchValueG);
                     // The first all-clear pass marks the completion pending (below); the next pass
                     // that still finds every exit sealed and nothing left finishes the round.
@@ -223,7 +223,7 @@ public partial class BarricadeManager : UnityEngine.MonoBehaviour
                         scratchValueJ = 12;
                         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Flush();
                         scratchValueG = scratchValueL - scratchValueC;
-                        Boo.Lang.Runtime.RuntimeServices.SetProperty((object) typeof(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e), "ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9", (object) 1);
+                        Boo.Lang.Runtime.RuntimeServices.SetProperty((object) typeof(ALRANOR_GlobalState), "ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9", (object) 1);
                         scratchValueQ = -25;
                         EventLog.Record((object) TextTable.CompletionEvent(), (object) 0, (object) 100);
                         scratchValueH = 55.5f;

@@ -10,8 +10,8 @@ public partial class BarricadeSave : MonoBehaviour {
 			float distance;
 			float minDistance = 999999;
 			float posX = 0, posZ = 0, rotY = 0;
-			if(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.playerObjects[0]) {
-				Vector3 pos = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.playerObjects[0].transform.position;
+			if(ALRANOR_GlobalTables.playerObjects[0]) {
+				Vector3 pos = ALRANOR_GlobalTables.playerObjects[0].transform.position;
 				List<ClimbPoint> allB = EntryRegistry.GetLedges();
 				foreach (ClimbPoint b in allB) {
 					Vector3 bpos = b.transform.position;
@@ -36,8 +36,8 @@ public partial class BarricadeSave : MonoBehaviour {
 						minDistance = distance;
 					}
 				}
-				List<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83> doorways = EntryRegistry.GetDoorways();
-				foreach (ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 door in doorways) {
+				List<ALRANOR_Exit> doorways = EntryRegistry.GetDoorways();
+				foreach (ALRANOR_Exit door in doorways) {
 					// Doorways that are already barricaded are skipped, so only ledges, ladders
 					// and open doorways are candidates.
 					if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(door.isBarricaded) != 1) {
@@ -66,7 +66,7 @@ public partial class BarricadeSave : MonoBehaviour {
 
 	private static void applyDoorwayStates() {
 		for (int i = 0; i < exitPoints.Length; i++) if (exitPoints[i]) {
-			ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 doorway = (ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83) exitPoints[i].GetComponent(typeof(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83));
+			ALRANOR_Exit doorway = (ALRANOR_Exit) exitPoints[i].GetComponent(typeof(ALRANOR_Exit));
 			if (doorway) {
 				// The key ends in the doorway's exitNum, scoped to the current building. If there
 				// is no entry, the doorway is left unchanged.
@@ -89,9 +89,9 @@ public partial class BarricadeSave : MonoBehaviour {
 	}
 
 	private static void applyEntranceStates() {
-		ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384[] entrances = (ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384[])UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384));
+		ALRANOR_BuildingEntrance[] entrances = (ALRANOR_BuildingEntrance[])UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_BuildingEntrance));
 
-		foreach(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 block in entrances) {
+		foreach(ALRANOR_BuildingEntrance block in entrances) {
 			if(block) {
 				object it = barricadeLog[BarricadeKeys.Compose(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(BarricadeKeys.KeyPrefix()), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(BarricadeKeys.KeyScope()), "_", block.buildingID.ToString(), "_", block.entranceNum.ToString())];
 				if (it != null) {
@@ -145,8 +145,8 @@ public partial class BarricadeSave : MonoBehaviour {
 
 	// The barricade log and the exits of the current building (filled by the world controller's map load) are the global
 	// state's; the last save time and the spot saved.
-	public static Hashtable barricadeLog { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog; } set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog = value; } }
-	public static GameObject[] exitPoints { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e; } }
+	public static Hashtable barricadeLog { get { return ALRANOR_GlobalState.barricadeLog; } set { ALRANOR_GlobalState.barricadeLog = value; } }
+	public static GameObject[] exitPoints { get { return ALRANOR_GlobalState.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e; } }
 	static float lastSave = -3;
 	public static float barricadePosX, barricadePosZ, barricadeRotY;
 }

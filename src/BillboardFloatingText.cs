@@ -39,7 +39,7 @@ public class BillboardFloatingText : MonoBehaviour
     public virtual void OnGUI()
     {
         // Skip calculating
-        if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud)
+        if (ALRANOR_HudBuilder.hideHud)
             return;
 
         // Set damage text style and color
@@ -117,10 +117,10 @@ public class BillboardFloatingText : MonoBehaviour
     public virtual GUISkin GetSkin(object damageType)
     {
         if (IsType(damageType, 1) || IsType(damageType, 3))
-            return ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudSkin;
+            return ALRANOR_HudBuilder.hudSkin;
 
         // Normal skin
-        return ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mainSkin;
+        return ALRANOR_HudBuilder.mainSkin;
     }
 
 

@@ -48,7 +48,7 @@ public partial class BombNet : MonoBehaviour
         {
             GetComponent<AudioSource>().volume = gameRule.Instance.getEffectiveAudioVolume(transform.position);
             // Pitch varies in 0.1 steps above 0.8, so repeated blasts sound different.
-            GetComponent<AudioSource>().pitch = 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.1f;
+            GetComponent<AudioSource>().pitch = 0.8f + ALRANOR_Utility.Rand(0, 4) * 0.1f;
             GetComponent<AudioSource>().Play();
         }
         // Opens the hit window for three physics steps before FixedUpdate starts doExplode.

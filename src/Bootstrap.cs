@@ -17,20 +17,20 @@ public partial class Bootstrap : UnityEngine.MonoBehaviour
 
     public static void LoadKnownFileHashes()
     {
-        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_df9c248404d289dae8c8a349c61adea9c184424df());
-        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f2b4d4ebd1cac83750aad8a92fe8faf0f5f205fff());
-        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_51d7e306272a878dd8751302839095665d65e12af());
-        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6b1d09d189071a7f231132b2dc5354a5f022364cf());
-        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d174e2c35df16b1fa1b8942b3183d2b3cc2be861f());
-        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_65433abef59bf91d2114f0bb6cac3b6ace925118f());
-        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f5391479911ff919da9121c2dadc9d3db092ecdef());
-        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5263a5304ca101613651b098799ea7cc5639756ff());
-        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_248a538aa9e53ef16daf07d08823bd08f3ba876af());
-        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_37746be81f2fad6691e61b725549b90bba5270dbf());
-        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0cfb0ebef4431490ef3e3069c2a816681e1f45d5f());
-        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d73b95d3f6645675e9859274ef900755672df55bf());
-        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7c14f27e9269638665356a3797814fefdf94d232f());
-        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f8a4a06c26b114380733b99d234095e1f02715b6f());
+        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_StringTable.ALRANOR_df9c248404d289dae8c8a349c61adea9c184424df());
+        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_StringTable.ALRANOR_f2b4d4ebd1cac83750aad8a92fe8faf0f5f205fff());
+        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_StringTable.ALRANOR_51d7e306272a878dd8751302839095665d65e12af());
+        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_StringTable.ALRANOR_6b1d09d189071a7f231132b2dc5354a5f022364cf());
+        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_StringTable.ALRANOR_d174e2c35df16b1fa1b8942b3183d2b3cc2be861f());
+        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_StringTable.ALRANOR_65433abef59bf91d2114f0bb6cac3b6ace925118f());
+        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_StringTable.ALRANOR_f5391479911ff919da9121c2dadc9d3db092ecdef());
+        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_StringTable.ALRANOR_5263a5304ca101613651b098799ea7cc5639756ff());
+        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_StringTable.ALRANOR_248a538aa9e53ef16daf07d08823bd08f3ba876af());
+        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_StringTable.ALRANOR_37746be81f2fad6691e61b725549b90bba5270dbf());
+        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_StringTable.ALRANOR_0cfb0ebef4431490ef3e3069c2a816681e1f45d5f());
+        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_StringTable.ALRANOR_d73b95d3f6645675e9859274ef900755672df55bf());
+        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_StringTable.ALRANOR_7c14f27e9269638665356a3797814fefdf94d232f());
+        global::Bootstrap.knownFileHashes.Add(global::ALRANOR_StringTable.ALRANOR_f8a4a06c26b114380733b99d234095e1f02715b6f());
     }
 
     public static System.String GetFingerprint()
@@ -90,7 +90,7 @@ public partial class Bootstrap : UnityEngine.MonoBehaviour
 
     static void ResolveBaseFolder()
     {
-        global::Bootstrap.baseFolder = global::ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(global::System.IO.Path.GetFullPath(global::System.IO.Path.Combine(global::UnityEngine.Application.dataPath, global::ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_955eaf2bedd2da4bd435a62d6cd91bf83486970af())));
+        global::Bootstrap.baseFolder = global::ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(global::System.IO.Path.GetFullPath(global::System.IO.Path.Combine(global::UnityEngine.Application.dataPath, global::ALRANOR_StringTable.ALRANOR_955eaf2bedd2da4bd435a62d6cd91bf83486970af())));
     }
 
     public static System.String Md5Hex(System.String input)
@@ -101,7 +101,7 @@ public partial class Bootstrap : UnityEngine.MonoBehaviour
         System.Text.StringBuilder builder = new System.Text.StringBuilder();
         for (System.Int32 i = 0; i < hashBytes.Length; i++)
         {
-            builder.Append(hashBytes[i].ToString(global::ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_30a143c8e885764ccc4f72d952258be350b7367af()));
+            builder.Append(hashBytes[i].ToString(global::ALRANOR_StringTable.ALRANOR_30a143c8e885764ccc4f72d952258be350b7367af()));
         }
         return builder.ToString();
     }
@@ -114,7 +114,7 @@ public partial class Bootstrap : UnityEngine.MonoBehaviour
         System.Text.StringBuilder builder = new System.Text.StringBuilder();
         for (System.Int32 i = 0; i < hashBytes.Length; i++)
         {
-            builder.Append(hashBytes[i].ToString(global::ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_30a143c8e885764ccc4f72d952258be350b7367af()));
+            builder.Append(hashBytes[i].ToString(global::ALRANOR_StringTable.ALRANOR_30a143c8e885764ccc4f72d952258be350b7367af()));
         }
         return builder.ToString();
     }
@@ -125,7 +125,7 @@ public partial class Bootstrap : UnityEngine.MonoBehaviour
         // place in the combined string.
         if (!global::System.IO.File.Exists(path))
         {
-            return global::ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1a9b14986f33f745059e16b2ef7e8e5df1e24316f();
+            return global::ALRANOR_StringTable.ALRANOR_1a9b14986f33f745059e16b2ef7e8e5df1e24316f();
         }
         System.String contentHash = global::System.String.Empty;
         System.Security.Cryptography.MD5CryptoServiceProvider md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
@@ -157,13 +157,13 @@ public partial class Bootstrap : UnityEngine.MonoBehaviour
 
     static System.String FileSizeInfo(System.String path)
     {
-        return global::System.IO.File.Exists(path) ? "{\"size\":" + new global::System.IO.FileInfo(path).Length + "}" : global::ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1a9b14986f33f745059e16b2ef7e8e5df1e24316f();
+        return global::System.IO.File.Exists(path) ? "{\"size\":" + new global::System.IO.FileInfo(path).Length + "}" : global::ALRANOR_StringTable.ALRANOR_1a9b14986f33f745059e16b2ef7e8e5df1e24316f();
     }
 
     static void ScanFiles()
     {
         global::Bootstrap.scanState = 1;
-        System.String[] files = global::System.IO.Directory.GetFiles(global::ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(global::Bootstrap.baseFolder), global::ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a661ee043247c53451e5e7f51c4ab892b3b02476f());
+        System.String[] files = global::System.IO.Directory.GetFiles(global::ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(global::Bootstrap.baseFolder), global::ALRANOR_StringTable.ALRANOR_a661ee043247c53451e5e7f51c4ab892b3b02476f());
         // If no file matches, this stays empty and the fingerprint is the SHA-1 of an empty
         // string. It is still non-null, so IsFingerprintReady reports true.
         System.Text.StringBuilder combined = new System.Text.StringBuilder();

@@ -13,7 +13,7 @@ public partial class Boss2Script : MonoBehaviour {
 	public bool isDead;
 	public bool isFrostbiteSiren;
 	public GameObject lookNozzle;
-	public ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
+	public ALRANOR_EnemyAI movementComp;
 	public int screamAttempts;
 	public int screamCount;
 	public GameObject snowScreamCurrent;

@@ -13,7 +13,7 @@ public partial class BossStat4 : BossBaseStat
 	public EnemyComponents enemyComponents;
 	public bool isStunned;
 	public string lastKnownMovementState;
-	public ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
+	public ALRANOR_EnemyAI movementComp;
 	public float roundIcemult;
 	public GameObject stunIcon;
 	public float stunTimer;

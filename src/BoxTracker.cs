@@ -81,7 +81,7 @@ public class BoxTracker : MonoBehaviour
         }
     }
 
-    public static bool IsOutOfRange(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 player, Box tBox)
+    public static bool IsOutOfRange(ALRANOR_PlayerCharacter player, Box tBox)
     {
         float dx = player.gameObject.transform.position.x - tBox.transform.position.x;
         float dz = player.gameObject.transform.position.z - tBox.transform.position.z;

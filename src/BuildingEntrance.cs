@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using System.Reflection;
 [Serializable]
-public class ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 : MonoBehaviour
+public class ALRANOR_BuildingEntrance : MonoBehaviour
 {
     [Obfuscation(Exclude = true, ApplyToMembers = true, Feature = "encryptconstants")]
     public string buildingType = "Apartment";

@@ -79,7 +79,7 @@ public class BulletTracer : MonoBehaviour
 		lineRenderer.SetColors(tracerStartColor, tracerEndColor);
 		((Renderer)lineRenderer).receiveShadows = false;
 		lineRenderer.useWorldSpace = true;
-		((Renderer)lineRenderer).material = new Material(Shader.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ef082781566108603a0945ba8adf875c1cee25d5f()));
+		((Renderer)lineRenderer).material = new Material(Shader.Find(ALRANOR_StringTable.ALRANOR_ef082781566108603a0945ba8adf875c1cee25d5f()));
 	}
 
 	public virtual void ShowTracer(object origin, object direction, object range)

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9 : MonoBehaviour {
+public class ALRANOR_LookAtAim : MonoBehaviour {
     public float aimX;
     public float aimZ;
     public GameObject temp_obj;

@@ -49,7 +49,7 @@ public class CastCircle : MonoBehaviour {
 
 	void Awake () {
 		lineRenderer = gameObject.AddComponent<LineRenderer>(); // add a line renderer component and keep a reference to it
-		circleMaterial = new Material(Shader.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ef082781566108603a0945ba8adf875c1cee25d5f()));
+		circleMaterial = new Material(Shader.Find(ALRANOR_StringTable.ALRANOR_ef082781566108603a0945ba8adf875c1cee25d5f()));
 	}
 
 	void Start () {

@@ -100,20 +100,20 @@ public partial class ClickableTransform : MonoBehaviour
 		float b2 = ALRANOR_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff.z;
 		// Width and length default to the prefab's stored scale; each is overridden only when
 		// wUniqueAttributes holds a value under its key, and the value is parsed as a float.
-		if (wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3d35f3c93e9b480f228b2d4880a3fcf19c089e69f()))
+		if (wUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_3d35f3c93e9b480f228b2d4880a3fcf19c089e69f()))
 		{
-			a = UnityBuiltins.parseFloat(wUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3d35f3c93e9b480f228b2d4880a3fcf19c089e69f()]);
+			a = UnityBuiltins.parseFloat(wUniqueAttributes[ALRANOR_StringTable.ALRANOR_3d35f3c93e9b480f228b2d4880a3fcf19c089e69f()]);
 			ALRANOR_af057061a98b6022b2360b74908b02d16e1e713d = -8f;
 		}
-		if (wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d86216c2f56bf3524686c17c65f5d835351f2d73f()))
+		if (wUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_d86216c2f56bf3524686c17c65f5d835351f2d73f()))
 		{
-			b2 = UnityBuiltins.parseFloat(wUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d86216c2f56bf3524686c17c65f5d835351f2d73f()]);
+			b2 = UnityBuiltins.parseFloat(wUniqueAttributes[ALRANOR_StringTable.ALRANOR_d86216c2f56bf3524686c17c65f5d835351f2d73f()]);
 			ALRANOR_b1e6ca90665b27ab8457091134a9daf016875718 = ALRANOR_c6b08abab9b745fcc94d3125affa805178ac1adc + ALRANOR_01a3dcbc56bff35d6dd0c207dcb950799cd5f164;
 		}
 		// The fixed 1.65 by 1.65 footprint applies only when the chainsaw value passed to Setup is
 		// non-zero and no length attribute is present; a width attribute alone does not stop it,
 		// because the width read above is overwritten here.
-		if (ALRANOR_76b680032d363260c2e56c5c8a96400bbc16266d != 0 && !wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d86216c2f56bf3524686c17c65f5d835351f2d73f()))
+		if (ALRANOR_76b680032d363260c2e56c5c8a96400bbc16266d != 0 && !wUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_d86216c2f56bf3524686c17c65f5d835351f2d73f()))
 		{
 			a = 1.65f;
 			ALRANOR_40bb49d5e289e56dd7b6e0e35b1372a000f05866 = ALRANOR_e039a78e47a01cf247fcd0addb3ac9ca5672836b - ALRANOR_07fcb5b5d4b5cb0cfd087859d5efa2b181e57d81;

@@ -55,7 +55,7 @@ public class ColorPicker : UnityEngine.MonoBehaviour {
 		if (!this.showPicker) {
 			return;
 		}
-		UnityEngine.GUI.skin = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mainSkin;
+		UnityEngine.GUI.skin = ALRANOR_HudBuilder.mainSkin;
 		UnityEngine.GUI.Box(new UnityEngine.Rect(((float)((this.positionLeft - 3))), ((float)((this.positionTop - 3))), ((float)((this.textureWidth + 60))), ((float)((this.textureHeight + 60)))), UnityEngine.GUIContent.none);
 		UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(((float)((this.positionLeft + (this.textureWidth + 3)))), ((float)(this.positionTop)), 16, ((float)(this.textureHeight))), this.frameTexture);
 		UnityEngine.GUIStyle previewStyle = new UnityEngine.GUIStyle();
@@ -78,7 +78,7 @@ public class ColorPicker : UnityEngine.MonoBehaviour {
 		// Recomputed on every pass from pickedColor, so moving the slider never compounds: picked
 		// (0.5, 0.2, 0.2) at brightness 0.3 gives (0.8, 0.5, 0.5).
 		this.setColor = (this.pickedColor + new UnityEngine.Color(this.brightness, this.brightness, this.brightness));
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect(((float)((this.positionLeft + (this.textureWidth - 60)))), ((float)((this.positionTop + (this.textureHeight + 30)))), 60, 25), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3897b25eb069935db5100a3f46cb1a11fbcb56daf())) {
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(((float)((this.positionLeft + (this.textureWidth - 60)))), ((float)((this.positionTop + (this.textureHeight + 30)))), 60, 25), ALRANOR_StringTable.ALRANOR_3897b25eb069935db5100a3f46cb1a11fbcb56daf())) {
 			// Read back from the preview texture so the kept colour is the stored pixel, clamped
 			// to 0..1 by its format.
 			this.setColor = this.previewTexture.GetPixel(0, 0);

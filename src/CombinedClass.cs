@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour {
+public partial class ALRANOR_HudBuilder : MonoBehaviour {
     /// <summary>
     /// Draws the HUD. Every GUI.color and label-alignment change is undone before returning,
     /// because IMGUI keeps that state globally for later draws in the same frame.
@@ -18,7 +18,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         // field stays null, the lookup is retried on each call, and only the title is drawn.
         if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45 == null) {
             GameObject playerObject = mainmanager.instance.cached_player0;
-            if (playerObject) ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45 = playerObject.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+            if (playerObject) ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45 = playerObject.GetComponent<ALRANOR_Weapon>();
         }
         string text;
         // The title line is drawn only when this flag is 0. With the alternate flag set to 1, the
@@ -131,7 +131,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     /// </summary>
     public static void DrawCrosshair() {
         // The aim point is the scene player's input controller's (its clamped mouse), fetched as the global state fetches it.
-        if (!ALRANOR_1862594a6b39c8fd0428357b3a12494944e362bc && (bool)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance && ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0) ALRANOR_1862594a6b39c8fd0428357b3a12494944e362bc = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0.GetComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
+        if (!ALRANOR_1862594a6b39c8fd0428357b3a12494944e362bc && (bool)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance && ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0) ALRANOR_1862594a6b39c8fd0428357b3a12494944e362bc = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0.GetComponent<ALRANOR_PlayerInput>();
         float x = 112f;
         var previousColor = GUI.color;
         if (ALRANOR_027c6e5a2962e93be66cb35066eb1bb7b54a614d) if (CrosshairSettings.instance != null) {

@@ -3,7 +3,7 @@
 // the HUD, menus, input and pause are the Hud's, the options menu's and the game state's flags.
 public partial class ConnectToServer
 {
-    static ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78 reporter { get { return ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance; } }
+    static ALRANOR_PageBridge reporter { get { return ALRANOR_PageBridge.instance; } }
     static bool settingsChecked;
     public static int pendingRestore;
     static object defaultEntry = string.Empty;
@@ -12,7 +12,7 @@ public partial class ConnectToServer
 
     static string JoinKey(string prefix, string key)
     {
-        return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, key);
+        return ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, key);
     }
 
     static void SetOption(string key, bool on)

@@ -55,11 +55,11 @@ public partial class ConnectToServer {
             if (playerIndex == -1 || playerIndex == 0) {
                 if (NetVars.Get(Strings.State()) != Strings.IdleState()) {
                     if (System.Convert.ToInt64(NetVars.Get(Strings.State())) == 1L || System.Convert.ToInt64(NetVars.Get(Strings.Blocked())) == 1L || System.Convert.ToInt64(NetVars.Get(Strings.Remaining())) <= 0L) {
-                        reporter.StartCoroutine(reporter.ALRANOR_d9fc6fbb57b5697122754d788a6f8a02657685af(Strings.ReportStart() + ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId + Strings.ReportEnd()));
+                        reporter.StartCoroutine(reporter.ALRANOR_d9fc6fbb57b5697122754d788a6f8a02657685af(Strings.ReportStart() + ALRANOR_ServerSettings.UserId + Strings.ReportEnd()));
                         return;
                     }
                 } else if (System.Convert.ToInt64(NetVars.Get(Strings.StatA())) == 0L && System.Convert.ToInt64(NetVars.Get(Strings.StatB())) == 0L || (System.Convert.ToInt64(NetVars.Get(Strings.Flagged())) == 1L || System.Convert.ToInt64(NetVars.Get(Strings.Remaining())) <= 0L)) {
-                    reporter.StartCoroutine(reporter.ALRANOR_d9fc6fbb57b5697122754d788a6f8a02657685af(Strings.ReportStart() + ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId + Strings.ReportEnd()));
+                    reporter.StartCoroutine(reporter.ALRANOR_d9fc6fbb57b5697122754d788a6f8a02657685af(Strings.ReportStart() + ALRANOR_ServerSettings.UserId + Strings.ReportEnd()));
                     return;
                 }
                 bool fromLobby = false;

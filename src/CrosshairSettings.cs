@@ -77,7 +77,7 @@ public class CrosshairSettings : UnityEngine.MonoBehaviour
         UnityEngine.GUI.skin = mainSkin;
         UnityEngine.GUI.Box(new UnityEngine.Rect(centerX - 140f, centerY - 150f, 280f, 340f), string.Empty);
         UnityEngine.GUI.color = UnityEngine.Color.white;
-        UnityEngine.GUI.Label(new UnityEngine.Rect(centerX - 62f, centerY - 144f, 144, 50), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_357e9864bf4ceeb6a05f56cc5e760880e2649180f());
+        UnityEngine.GUI.Label(new UnityEngine.Rect(centerX - 62f, centerY - 144f, 144, 50), ALRANOR_StringTable.ALRANOR_357e9864bf4ceeb6a05f56cc5e760880e2649180f());
         // This repeats the colour choice from Update, so the preview matches the current toggle in
         // the same frame the GUI draws it.
         if (rainbowColorOverideToggle)
@@ -100,14 +100,14 @@ public class CrosshairSettings : UnityEngine.MonoBehaviour
         rainbowColorOverideToggle = UnityEngine.GUI.Toggle(new UnityEngine.Rect(centerX + 45f, centerY + 115f, 20f, 20f), rainbowColorOverideToggle, string.Empty);
         // Saving writes the slider ints, not the text. Reloading straight after turns the texts
         // back into those ints, so the fields and the sliders agree again.
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect(centerX - 60, centerY + 145, 100, 40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_666ac3b78b1f3bc245b4578f4994e06d03b14c73f()))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(centerX - 60, centerY + 145, 100, 40), ALRANOR_StringTable.ALRANOR_666ac3b78b1f3bc245b4578f4994e06d03b14c73f()))
         {
             instance.SaveSettings();
             instance.LoadSettings();
             crosshairMenuOpen = false;
-            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 1;
+            ALRANOR_HudBuilder.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 1;
         }
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d2acfef21a06646b36cec5fdd13d9c3a4b657eec();
+        ALRANOR_HudBuilder.ALRANOR_d2acfef21a06646b36cec5fdd13d9c3a4b657eec();
     }
     void DrawCrosshairPreview()
     {
@@ -142,16 +142,16 @@ public class CrosshairSettings : UnityEngine.MonoBehaviour
         // Each channel label has its own tint, which is set back to white before the alpha and
         // size labels.
         UnityEngine.GUI.color = (UnityEngine.Color)new UnityEngine.Color32(255, 50, 0, 255);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(labelX, centerY - 65f, 100f, 50f), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3ff1a67137c264cdbfb02720093cc853b67fc3e5f());
+        UnityEngine.GUI.Label(new UnityEngine.Rect(labelX, centerY - 65f, 100f, 50f), ALRANOR_StringTable.ALRANOR_3ff1a67137c264cdbfb02720093cc853b67fc3e5f());
         UnityEngine.GUI.color = (UnityEngine.Color)new UnityEngine.Color32(50, 255, 0, 255);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(labelX, centerY - 35f, 100f, 50f), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_457c1855bfd92de0bdee5524ee10c6c38f643ccaf());
+        UnityEngine.GUI.Label(new UnityEngine.Rect(labelX, centerY - 35f, 100f, 50f), ALRANOR_StringTable.ALRANOR_457c1855bfd92de0bdee5524ee10c6c38f643ccaf());
         UnityEngine.GUI.color = (UnityEngine.Color)new UnityEngine.Color32(0, 160, 255, 255);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(labelX, centerY - 5f, 100f, 50f), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_eb989bae3e965a36d6798332241aa3595d7cee3ef());
+        UnityEngine.GUI.Label(new UnityEngine.Rect(labelX, centerY - 5f, 100f, 50f), ALRANOR_StringTable.ALRANOR_eb989bae3e965a36d6798332241aa3595d7cee3ef());
         UnityEngine.GUI.color = UnityEngine.Color.white;
-        UnityEngine.GUI.Label(new UnityEngine.Rect(labelX, centerY + 25f, 100f, 50f), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4496088ab79d79d2462c9bc49f66f9bc2acd6374f());
-        UnityEngine.GUI.Label(new UnityEngine.Rect(labelX, centerY + 55f, 100f, 50f), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_da994026c0055c2b5c45dedd0a60fee8c5cdb801f());
-        UnityEngine.GUI.Label(new UnityEngine.Rect(labelX, centerY + 95f, 400f, 50f), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9512f8217ea23ffe65d08ae46ef60fe2a1b9e61bf());
-        UnityEngine.GUI.Label(new UnityEngine.Rect(labelX, centerY + 120f, 400f, 50f), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4cb5d70137f6d5f2bb3bcc254fd6e839f87b45a7f());
+        UnityEngine.GUI.Label(new UnityEngine.Rect(labelX, centerY + 25f, 100f, 50f), ALRANOR_StringTable.ALRANOR_4496088ab79d79d2462c9bc49f66f9bc2acd6374f());
+        UnityEngine.GUI.Label(new UnityEngine.Rect(labelX, centerY + 55f, 100f, 50f), ALRANOR_StringTable.ALRANOR_da994026c0055c2b5c45dedd0a60fee8c5cdb801f());
+        UnityEngine.GUI.Label(new UnityEngine.Rect(labelX, centerY + 95f, 400f, 50f), ALRANOR_StringTable.ALRANOR_9512f8217ea23ffe65d08ae46ef60fe2a1b9e61bf());
+        UnityEngine.GUI.Label(new UnityEngine.Rect(labelX, centerY + 120f, 400f, 50f), ALRANOR_StringTable.ALRANOR_4cb5d70137f6d5f2bb3bcc254fd6e839f87b45a7f());
     }
     void DrawChannelFields()
     {
@@ -204,23 +204,23 @@ public class CrosshairSettings : UnityEngine.MonoBehaviour
     {
         if (System.Int32.Parse(DigitsOnly(redText)) > 255)
         {
-            redText = UnityEngine.GUI.TextField(new UnityEngine.Rect(fieldX, centerY - 65f, 35f, 22f), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c0337fb339c156e846195b262b33a0fb83f69644f(), 3);
+            redText = UnityEngine.GUI.TextField(new UnityEngine.Rect(fieldX, centerY - 65f, 35f, 22f), ALRANOR_StringTable.ALRANOR_c0337fb339c156e846195b262b33a0fb83f69644f(), 3);
         }
         if (System.Int32.Parse(DigitsOnly(greenText)) > 255)
         {
-            greenText = UnityEngine.GUI.TextField(new UnityEngine.Rect(fieldX, centerY - 35f, 35f, 22f), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c0337fb339c156e846195b262b33a0fb83f69644f(), 3);
+            greenText = UnityEngine.GUI.TextField(new UnityEngine.Rect(fieldX, centerY - 35f, 35f, 22f), ALRANOR_StringTable.ALRANOR_c0337fb339c156e846195b262b33a0fb83f69644f(), 3);
         }
         if (System.Int32.Parse(DigitsOnly(blueText)) > 255)
         {
-            blueText = UnityEngine.GUI.TextField(new UnityEngine.Rect(fieldX, centerY - 5f, 35f, 22f), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c0337fb339c156e846195b262b33a0fb83f69644f(), 3);
+            blueText = UnityEngine.GUI.TextField(new UnityEngine.Rect(fieldX, centerY - 5f, 35f, 22f), ALRANOR_StringTable.ALRANOR_c0337fb339c156e846195b262b33a0fb83f69644f(), 3);
         }
         if (System.Int32.Parse(DigitsOnly(alphaText)) > 255)
         {
-            alphaText = UnityEngine.GUI.TextField(new UnityEngine.Rect(fieldX, centerY + 25f, 35f, 22f), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c0337fb339c156e846195b262b33a0fb83f69644f(), 3);
+            alphaText = UnityEngine.GUI.TextField(new UnityEngine.Rect(fieldX, centerY + 25f, 35f, 22f), ALRANOR_StringTable.ALRANOR_c0337fb339c156e846195b262b33a0fb83f69644f(), 3);
         }
         if (System.Int32.Parse(DigitsOnly(sizeText)) > 50)
         {
-            sizeText = UnityEngine.GUI.TextField(new UnityEngine.Rect(fieldX, centerY + 55f, 35f, 22f), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a3411cc0197517efcb01c7a9255a27dcedf1338ef(), 3);
+            sizeText = UnityEngine.GUI.TextField(new UnityEngine.Rect(fieldX, centerY + 55f, 35f, 22f), ALRANOR_StringTable.ALRANOR_a3411cc0197517efcb01c7a9255a27dcedf1338ef(), 3);
         }
     }
     /// <summary>
@@ -309,16 +309,16 @@ public class CrosshairSettings : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void SaveSettings()
     {
-        string keyPrefix = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a76e73ae5132a6e9f69d57da9a2235c20d38b128f()).ToString();
-        UnityEngine.PlayerPrefs.SetString(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ebd3f68afc5335fb095f4a7a173772f04fe7de4ef()), storedTexturePath);
-        UnityEngine.PlayerPrefs.SetString(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c9a4d40063e1881280e604c636fd5388937d5712f()), redValue.ToString());
-        UnityEngine.PlayerPrefs.SetString(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a8c46f5cf32a92b352c778279de645ed4c4729d4f()), greenValue.ToString());
-        UnityEngine.PlayerPrefs.SetString(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b2cd552bc7682f5ff6598be8155a8296f0bdd290f()), blueValue.ToString());
-        UnityEngine.PlayerPrefs.SetString(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8726ddda6b093ca0fee06b3ea4ab399c79bc0cb6f()), alphaValue.ToString());
-        UnityEngine.PlayerPrefs.SetString(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bcd9e8dc15614465864bac8a1a0255f9f55e2d2ef()), sizeValue.ToString());
-        UnityEngine.PlayerPrefs.SetInt(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f2ad6566e869e3c43b4e53f434477a4ff7d1547af()), BoolToInt(weaponSelectionColorToggle));
-        UnityEngine.PlayerPrefs.SetInt(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f0016728d7f656ebe9c387298bd623646b3ff372f()), BoolToInt(rainbowColorOverideToggle));
-        UnityEngine.PlayerPrefs.SetInt(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a30f08f9c00351c2f0ffb763b6e5dc46e3f3d40bf()), crosshairIndex);
+        string keyPrefix = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_a76e73ae5132a6e9f69d57da9a2235c20d38b128f()).ToString();
+        UnityEngine.PlayerPrefs.SetString(ALRANOR_StringTable.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_StringTable.ALRANOR_ebd3f68afc5335fb095f4a7a173772f04fe7de4ef()), storedTexturePath);
+        UnityEngine.PlayerPrefs.SetString(ALRANOR_StringTable.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_StringTable.ALRANOR_c9a4d40063e1881280e604c636fd5388937d5712f()), redValue.ToString());
+        UnityEngine.PlayerPrefs.SetString(ALRANOR_StringTable.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_StringTable.ALRANOR_a8c46f5cf32a92b352c778279de645ed4c4729d4f()), greenValue.ToString());
+        UnityEngine.PlayerPrefs.SetString(ALRANOR_StringTable.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_StringTable.ALRANOR_b2cd552bc7682f5ff6598be8155a8296f0bdd290f()), blueValue.ToString());
+        UnityEngine.PlayerPrefs.SetString(ALRANOR_StringTable.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_StringTable.ALRANOR_8726ddda6b093ca0fee06b3ea4ab399c79bc0cb6f()), alphaValue.ToString());
+        UnityEngine.PlayerPrefs.SetString(ALRANOR_StringTable.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_StringTable.ALRANOR_bcd9e8dc15614465864bac8a1a0255f9f55e2d2ef()), sizeValue.ToString());
+        UnityEngine.PlayerPrefs.SetInt(ALRANOR_StringTable.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_StringTable.ALRANOR_f2ad6566e869e3c43b4e53f434477a4ff7d1547af()), BoolToInt(weaponSelectionColorToggle));
+        UnityEngine.PlayerPrefs.SetInt(ALRANOR_StringTable.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_StringTable.ALRANOR_f0016728d7f656ebe9c387298bd623646b3ff372f()), BoolToInt(rainbowColorOverideToggle));
+        UnityEngine.PlayerPrefs.SetInt(ALRANOR_StringTable.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_StringTable.ALRANOR_a30f08f9c00351c2f0ffb763b6e5dc46e3f3d40bf()), crosshairIndex);
     }
     /// <summary>
     /// The stored text is parsed without DigitsOnly. Values written by SaveSettings are plain int
@@ -326,16 +326,16 @@ public class CrosshairSettings : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void LoadSettings()
     {
-        string keyPrefix = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a76e73ae5132a6e9f69d57da9a2235c20d38b128f()).ToString();
-        storedTexturePath = UnityEngine.PlayerPrefs.GetString(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ebd3f68afc5335fb095f4a7a173772f04fe7de4ef()), string.Empty);
-        redText = UnityEngine.PlayerPrefs.GetString(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c9a4d40063e1881280e604c636fd5388937d5712f()), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c0337fb339c156e846195b262b33a0fb83f69644f());
-        greenText = UnityEngine.PlayerPrefs.GetString(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a8c46f5cf32a92b352c778279de645ed4c4729d4f()), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c0337fb339c156e846195b262b33a0fb83f69644f());
-        blueText = UnityEngine.PlayerPrefs.GetString(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b2cd552bc7682f5ff6598be8155a8296f0bdd290f()), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c0337fb339c156e846195b262b33a0fb83f69644f());
-        alphaText = UnityEngine.PlayerPrefs.GetString(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8726ddda6b093ca0fee06b3ea4ab399c79bc0cb6f()), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c0337fb339c156e846195b262b33a0fb83f69644f());
-        sizeText = UnityEngine.PlayerPrefs.GetString(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bcd9e8dc15614465864bac8a1a0255f9f55e2d2ef()), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_53a4c7d1abf8fe45a97997ba60bc6cfe6424096ff());
-        weaponSelectionColorToggle = IntToBool(UnityEngine.PlayerPrefs.GetInt(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f2ad6566e869e3c43b4e53f434477a4ff7d1547af()), 0));
-        rainbowColorOverideToggle = IntToBool(UnityEngine.PlayerPrefs.GetInt(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f0016728d7f656ebe9c387298bd623646b3ff372f()), 0));
-        crosshairIndex = UnityEngine.PlayerPrefs.GetInt(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a30f08f9c00351c2f0ffb763b6e5dc46e3f3d40bf()), 0);
+        string keyPrefix = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_a76e73ae5132a6e9f69d57da9a2235c20d38b128f()).ToString();
+        storedTexturePath = UnityEngine.PlayerPrefs.GetString(ALRANOR_StringTable.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_StringTable.ALRANOR_ebd3f68afc5335fb095f4a7a173772f04fe7de4ef()), string.Empty);
+        redText = UnityEngine.PlayerPrefs.GetString(ALRANOR_StringTable.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_StringTable.ALRANOR_c9a4d40063e1881280e604c636fd5388937d5712f()), ALRANOR_StringTable.ALRANOR_c0337fb339c156e846195b262b33a0fb83f69644f());
+        greenText = UnityEngine.PlayerPrefs.GetString(ALRANOR_StringTable.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_StringTable.ALRANOR_a8c46f5cf32a92b352c778279de645ed4c4729d4f()), ALRANOR_StringTable.ALRANOR_c0337fb339c156e846195b262b33a0fb83f69644f());
+        blueText = UnityEngine.PlayerPrefs.GetString(ALRANOR_StringTable.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_StringTable.ALRANOR_b2cd552bc7682f5ff6598be8155a8296f0bdd290f()), ALRANOR_StringTable.ALRANOR_c0337fb339c156e846195b262b33a0fb83f69644f());
+        alphaText = UnityEngine.PlayerPrefs.GetString(ALRANOR_StringTable.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_StringTable.ALRANOR_8726ddda6b093ca0fee06b3ea4ab399c79bc0cb6f()), ALRANOR_StringTable.ALRANOR_c0337fb339c156e846195b262b33a0fb83f69644f());
+        sizeText = UnityEngine.PlayerPrefs.GetString(ALRANOR_StringTable.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_StringTable.ALRANOR_bcd9e8dc15614465864bac8a1a0255f9f55e2d2ef()), ALRANOR_StringTable.ALRANOR_53a4c7d1abf8fe45a97997ba60bc6cfe6424096ff());
+        weaponSelectionColorToggle = IntToBool(UnityEngine.PlayerPrefs.GetInt(ALRANOR_StringTable.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_StringTable.ALRANOR_f2ad6566e869e3c43b4e53f434477a4ff7d1547af()), 0));
+        rainbowColorOverideToggle = IntToBool(UnityEngine.PlayerPrefs.GetInt(ALRANOR_StringTable.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_StringTable.ALRANOR_f0016728d7f656ebe9c387298bd623646b3ff372f()), 0));
+        crosshairIndex = UnityEngine.PlayerPrefs.GetInt(ALRANOR_StringTable.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565("$", keyPrefix, "$", ALRANOR_StringTable.ALRANOR_a30f08f9c00351c2f0ffb763b6e5dc46e3f3d40bf()), 0);
         // crosshairColor, crosshairSize and the slider ints are all set from the same loaded
         // strings, so every view starts out consistent.
         crosshairColor = new UnityEngine.Color32(System.Byte.Parse(redText), System.Byte.Parse(greenText), System.Byte.Parse(blueText), System.Byte.Parse(alphaText));

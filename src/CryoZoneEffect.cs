@@ -137,9 +137,9 @@ public class CryoZoneEffect : MonoBehaviour
         this.ApplySize();
         if ((bool)this.audioSource)
         {
-            this.audioSource.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position);
+            this.audioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position);
             // The pitch is 0.9 plus one tenth of the random result, so a result of 0 gives 0.9.
-            this.audioSource.pitch = 0.9f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.1f;
+            this.audioSource.pitch = 0.9f + ALRANOR_Utility.Rand(0, 4) * 0.1f;
             this.audioSource.Play();
         }
     }
@@ -222,7 +222,7 @@ public class CryoZoneEffect : MonoBehaviour
 
     public virtual void ApplySlow(Collider col)
     {
-        ALRANOR_70e7810173927cca4b28112355754a621d182903 a = (ALRANOR_70e7810173927cca4b28112355754a621d182903)col.GetComponent(typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903));
+        ALRANOR_EnemyBody a = (ALRANOR_EnemyBody)col.GetComponent(typeof(ALRANOR_EnemyBody));
         if (a == null) return;
         a.elementalEffectActive = true;
         a.elementalDurationTimer = this.slowDurationSecondsMechanic;

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 : MonoBehaviour {
+public class ALRANOR_PlayerAnimation : MonoBehaviour {
 	
 	public bool cCall=false;
 	public float aRad = 1;

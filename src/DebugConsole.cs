@@ -25,14 +25,14 @@ public class DebugConsole : UnityEngine.MonoBehaviour
 	// Zero multiplier is never reseeded here; only the starting 1 triggers a draw, so the first
 	// numeric write fixes the multiplier for the process lifetime.
 	if (multiplier ==
-	1)multiplier =	(int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2,	999);
+	1)multiplier =	(int)ALRANOR_Utility.Rand(2,	999);
 	// Adding 1 before scaling keeps a stored zero from being zero. With multiplier 7, value 4 is
 	// stored as 35; Get reverses it as (35 - 7) / 7 = 4.
 	value =	(value + 1) *	multiplier;
 	SetRaw(key,	((object)value),
 	extra);}
     public static void ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, float value, object extra) {
-		if (multiplier ==	1)multiplier = (int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 999);
+		if (multiplier ==	1)multiplier = (int)ALRANOR_Utility.Rand(2, 999);
 		// Float arithmetic here means reversal in Get can pick up rounding error for large values
 		// or multipliers.
 		value = (value + 1) *	multiplier;
@@ -40,7 +40,7 @@ public class DebugConsole : UnityEngine.MonoBehaviour
     public static void ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, string value, object extra) {
 		// Numeric-looking strings get the same (v + 1) * multiplier scaling as ints, so Get cannot
 		// tell which overload wrote a key.
-		if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(value)) {
+		if (ALRANOR_Utility.ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(value)) {
 		double scaled =	System.Convert.ToDouble(value) + 1;
 		scaled *=	multiplier;
 		value =	scaled.ToString();}
@@ -55,15 +55,15 @@ public class DebugConsole : UnityEngine.MonoBehaviour
 	string stored = null;
 		// Keys never committed return the same fallback as a failed decode.
 		if (!storedValues.TryGetValue(key,	out stored)) return
-		ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf();
-		if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(stored)) {
+		ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf();
+		if (ALRANOR_Utility.ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(stored)) {
 		// Any stored string that tests numeric is unscaled, including encoded text that happens to
 		// pass the numeric test.
 		stored =	((System.Convert.ToDouble(stored) - multiplier) / multiplier).ToString();
 		}
 		else stored = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( stored);
 		return !(stored == null) ?	stored :
-		ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf();}
+		ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf();}
 	public static void VerifyChecksum() {
 	CompareChecksum();
 	}
@@ -72,8 +72,8 @@ public class DebugConsole : UnityEngine.MonoBehaviour
 	// between commits is logged on the next commit.
 	if (ChecksumChanged() !=0){
 	tick += 3;
-	ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c5ae07d4b51846b9e8c4bf3fd33d2155cb133ad4f(),	string.Empty);
-	ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(	ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());}
+	ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(ALRANOR_StringTable.ALRANOR_c5ae07d4b51846b9e8c4bf3fd33d2155cb133ad4f(),	string.Empty);
+	ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(	ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());}
 	else tick += 3;}
     public static void Commit() {
 	FlushPending();}
@@ -113,13 +113,13 @@ public class DebugConsole : UnityEngine.MonoBehaviour
 	// The check fails unless the value under that key parses to exactly 1 and both the cached
 	// checker and the named GameObject exist.
 	if	(UnityScript.Lang.UnityBuiltins.parseInt(	Get(
-	ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f9b90a1194c5de0a781d93e8751a7f7437a96b6ff())) !=	1 || !((bool)(UnityEngine.Object)
+	ALRANOR_StringTable.ALRANOR_f9b90a1194c5de0a781d93e8751a7f7437a96b6ff())) !=	1 || !((bool)(UnityEngine.Object)
 	mainmanager.instance.cached_securityChecker) || !((bool)(UnityEngine.Object)
-	UnityEngine.GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7aca243817faa0abf5f54efd8566203ec9cad6e6f()
+	UnityEngine.GameObject.Find(ALRANOR_StringTable.ALRANOR_7aca243817faa0abf5f54efd8566203ec9cad6e6f()
 			)) ){
-	ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e181a6900ec473f237db6a76a38d15602cb6992ff(),	string.Empty);
+	ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(ALRANOR_StringTable.ALRANOR_e181a6900ec473f237db6a76a38d15602cb6992ff(),	string.Empty);
 	ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(
-	ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());}}
+	ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());}}
     public static void ResetPending() {
 	RecreatePending();}
     private static void RecreatePending() {

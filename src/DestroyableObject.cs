@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine.Events;
 
-public partial class DestroyableObject : ALRANOR_7946d1b7125148382675317434463519aff2ef1c {
+public partial class DestroyableObject : ALRANOR_Explosion {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
 	public AudioSource audioComponent;
 	public bool explodeAltFire;
@@ -69,9 +69,9 @@ public partial class DestroyableObject : ALRANOR_7946d1b712514838267531743446351
 		ALRANOR_ff908d4621a678ecdcae27045971de51c42a2661.Explode();
 
 		if (audioComponent) {
-			audioComponent.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+			audioComponent.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
 			// Pitch is 0.8 plus 0.1 per step of Rand(0, 4), e.g. a roll of 2 gives 1.0.
-			audioComponent.pitch = 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4)*0.1f; 	//Change the audio pitch slightly.
+			audioComponent.pitch = 0.8f + ALRANOR_Utility.Rand(0, 4)*0.1f; 	//Change the audio pitch slightly.
 			audioComponent.Play();
 		}
 

@@ -33,11 +33,11 @@ public partial class DontGoThroughThings : MonoBehaviour
 	public float theVomitRadius;
 	public UnityEngine.Transform torsoAnimation;
 	public int updateCheckCount;
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ALRANOR_VomitBox vBx;
 	public ParticleEmitter vEm;
 	public float vRad;
 	public ParticleEmitter vomitEmitter;
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vomitRenderer;
+	public ALRANOR_VomitBox vomitRenderer;
 	public float vomitTimeChecksum;
 	public float vomitTimer;
 	public bool wDbg;

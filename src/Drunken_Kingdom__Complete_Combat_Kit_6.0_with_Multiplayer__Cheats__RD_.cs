@@ -9,7 +9,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
         // Clamping runs only when wDbg is off and the two static flags allow it. With wDbg set,
         // the character may leave the 10..192 square.
         if (!wDbg)
-            if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 == requiredFlag)
+            if (!ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 == requiredFlag)
             {
                 // The X and Z axes are clamped separately, each to the range 10..192. A position
                 // of (200, y, 5) becomes (192, y, 10), and Y is never touched.
@@ -18,7 +18,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                     // Every clamp is wrapped by the same pair of calls on playerNum and wDbg, one
                     // before the move and one after. Keep them paired if a branch is added or
                     // removed.
-                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, wDbg);
+                    ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, wDbg);
                     int maxX = 192;
                     Vector3 clampedX = gameObject.transform.position;
                     float newX;
@@ -29,13 +29,13 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                     // body ends up at the clamped point as well. Without this call it could carry
                     // the old position into the next step.
                     ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(transform.position);
-                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
+                    ALRANOR_PlayerRegistry.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
                 }
                 // This test reads the position again after the X clamp, so the X and Z corrections
                 // add up within one call.
                 if (gameObject.transform.position.z > 192)
                 {
-                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, wDbg);
+                    ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, wDbg);
                     int maxZ = 192;
                     Vector3 clampedZ = gameObject.transform.position;
                     float newZ;
@@ -43,11 +43,11 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                     Vector3 appliedZ;
                     gameObject.transform.position = appliedZ = clampedZ;
                     ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(transform.position);
-                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
+                    ALRANOR_PlayerRegistry.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
                 }
                 if (gameObject.transform.position.x < 10)
                 {
-                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, wDbg);
+                    ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, wDbg);
                     int minX = 10;
                     Vector3 raisedX = gameObject.transform.position;
                     float lowX;
@@ -55,11 +55,11 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                     Vector3 appliedLowX;
                     gameObject.transform.position = appliedLowX = raisedX;
                     ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(transform.position);
-                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
+                    ALRANOR_PlayerRegistry.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
                 }
                 if (gameObject.transform.position.z < 10)
                 {
-                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, wDbg);
+                    ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, wDbg);
                     int minZ = 10;
                     Vector3 raisedZ = gameObject.transform.position;
                     float lowZ;
@@ -67,7 +67,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                     Vector3 appliedLowZ;
                     gameObject.transform.position = appliedLowZ = raisedZ;
                     ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(transform.position);
-                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
+                    ALRANOR_PlayerRegistry.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
                 }
             }
         self.ALRANOR_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
@@ -76,20 +76,20 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
         // block.
         if (playerNum == 0)
         {
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = true;
+            ALRANOR_GlobalState.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = true;
             // Both the stored X and Z pass through the same helper before they are compared with
             // the live position, so a change on either axis refreshes all of the stored values
             // together.
-            if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_805927ed8d8cbc21c5d25cf0ebed616b535433bf) != gameObject.transform.position.x || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_baca133837ed2717b715b5e778e2b584d10a73da) != gameObject.transform.position.z)
+            if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_GlobalState.ALRANOR_805927ed8d8cbc21c5d25cf0ebed616b535433bf) != gameObject.transform.position.x || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_GlobalState.ALRANOR_baca133837ed2717b715b5e778e2b584d10a73da) != gameObject.transform.position.z)
             {
                 // The two fields are set from the live position through the helper, and
                 // UnboxSingle turns the boxed result back into a float.
-                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_824ccb49871cf7a6096a9fb0f2170d6431babe5e = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(gameObject.transform.position.x));
-                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_653cea9efdd80ebee9f6bacabead8fd10d6096c2 = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(gameObject.transform.position.z));
+                ALRANOR_GlobalState.ALRANOR_824ccb49871cf7a6096a9fb0f2170d6431babe5e = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(gameObject.transform.position.x));
+                ALRANOR_GlobalState.ALRANOR_653cea9efdd80ebee9f6bacabead8fd10d6096c2 = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(gameObject.transform.position.z));
                 ALRANOR_a7e9683785437ae56e0033102f45d43985954aca = ALRANOR_050e6483b48c2dbcc1a93ef52841f96a7fb7fe6c + ALRANOR_574d2d8b06dd808f15cb36ed4b2ebd0dbdb7cb61;
-                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_805927ed8d8cbc21c5d25cf0ebed616b535433bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(gameObject.transform.position.x);
+                ALRANOR_GlobalState.ALRANOR_805927ed8d8cbc21c5d25cf0ebed616b535433bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(gameObject.transform.position.x);
                 ALRANOR_524cfc4b7f9e9f5221ca023f5e6124aad63e2431 = (int)(5.5f + ALRANOR_524cfc4b7f9e9f5221ca023f5e6124aad63e2431);
-                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_baca133837ed2717b715b5e778e2b584d10a73da = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(gameObject.transform.position.z);
+                ALRANOR_GlobalState.ALRANOR_baca133837ed2717b715b5e778e2b584d10a73da = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(gameObject.transform.position.z);
                 ALRANOR_236e29424e7f38d7b84b9b5d3909f5ec47cfb572 = 31.5f;
                 // mainPlayerX and mainPlayerZ are set by name at runtime. Renaming those
                 // properties on the target breaks this at runtime, not at compile time.
@@ -103,7 +103,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
         // destroyed, so that only one object per player slot stays alive. This check is skipped
         // while wDbg is set.
         if (!wDbg)
-            if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum] != gameObject)
+            if (ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum] != gameObject)
                 Destroy(gameObject);
         self.ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();
         ALRANOR_6b4c37d6d78ac8c8cfb7930626614035e69a0dac = -84;
@@ -137,14 +137,14 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(999999f);
             ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 4;
         }
-        else if (playerNum == 0 && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) > 0)
+        else if (playerNum == 0 && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) > 0)
         {
             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_4f54f617c7ba4fc863917b5888981d2f37b645ca();
             ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 4;
         }
         else
         {
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
+            ALRANOR_GlobalState.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
             ALRANOR_1441fb7a568277311b1091dea41adc049328d797 = (int)secondValue;
             ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
             ALRANOR_046f6f7782945572f61c888f3cff9207d4a3a593 = -28.5f;
@@ -152,7 +152,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
             {
                 // The death effect spawns 1.5 units above the character's feet, at its current
                 // rotation. It is left out when wDbg is set.
-                ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(transform.position + new Vector3(0, 1.5f, 0), transform.rotation, deathEffectIndex, deathEffectFlag);
+                ALRANOR_EffectSpawner.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(transform.position + new Vector3(0, 1.5f, 0), transform.rotation, deathEffectIndex, deathEffectFlag);
                 ALRANOR_6b4c37d6d78ac8c8cfb7930626614035e69a0dac = -28.25f;
             }
             // The sound only plays when the flag is set and an AudioSource exists. Stop comes
@@ -164,7 +164,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                 AudioSource source = ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950;
                 // The clip is looked up by name through a dynamic call. Rand(1, 2) picks the
                 // variant suffix that is joined to the gender-based name.
-                object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_085142b6658fc30fed471413ac0702e2ce6e7ab7f(), ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 2).ToString())}, typeof(MonoBehaviour));
+                object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, ALRANOR_StringTable.ALRANOR_085142b6658fc30fed471413ac0702e2ce6e7ab7f(), ALRANOR_Utility.Rand(1, 2).ToString())}, typeof(MonoBehaviour));
                 // A result that is not already an AudioClip is coerced. If the coercion fails, the
                 // cast on the next line throws, and the report after it is never reached.
                 if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
@@ -174,7 +174,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                 ALRANOR_61e635ed6041c93bdf7512be7b686e16ed6d294b = (int)(64f - ALRANOR_d9e895c7045b75f21d1d8d43c3498d83957aa4a4);
                 // The volume is taken from the character's position through the helper, so it
                 // depends on where the death happens.
-                ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+                ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
                 ALRANOR_b4ea5149b1707b20fbd630c494a46d60b8dfb113 = 145;
                 ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.Play();
                 ALRANOR_e142fa0deb4f5b9c5df8d4c689d916cbcf03fa2e = (int)thirdValue;
@@ -183,11 +183,11 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
             ALRANOR_037fb7eb5a60d9f75abfb74c39bf2ae1f2c002ec = 178.5f;
             // The death is reported with hitFlag fixed to false, together with the origin player,
             // this playerNum and the object name.
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(hitAmount, false, originPlayer, playerNum, gameObject.name);
+            ALRANOR_GlobalState.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(hitAmount, false, originPlayer, playerNum, gameObject.name);
             ALRANOR_e142fa0deb4f5b9c5df8d4c689d916cbcf03fa2e = (int)(ALRANOR_d9e895c7045b75f21d1d8d43c3498d83957aa4a4 - ALRANOR_b107cad50a374089b5923e2aa23af104eb73be23);
             // The follow-up call only runs while the shared value is below 8. That value is reset
             // to 0 at the start of this branch.
-            if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8)
+            if (ALRANOR_GlobalState.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8)
                 ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
             ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
             ALRANOR_051a49cc35aa655006c9f862504db44073a901ad = 149.25f;
@@ -222,20 +222,20 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(999999f);
             ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 4;
         }
-        else if (playerNum == 0 && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) > 0)
+        else if (playerNum == 0 && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) > 0)
         {
             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_4f54f617c7ba4fc863917b5888981d2f37b645ca();
             ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 4;
         }
         else
         {
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
+            ALRANOR_GlobalState.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
             ALRANOR_050e6483b48c2dbcc1a93ef52841f96a7fb7fe6c = (int)(88.5f + ALRANOR_03d73e1141e36484d3cdd0e64b6d0a9d29b916f4);
             ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
             ALRANOR_524cfc4b7f9e9f5221ca023f5e6124aad63e2431 = (int)(89f + ALRANOR_f9ce455c260066a853a2305ab8772a7e26ad4013);
             if (!wDbg)
             {
-                ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(transform.position + new Vector3(0, 1.5f, 0), transform.rotation, deathEffectIndex, deathEffectFlag);
+                ALRANOR_EffectSpawner.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(transform.position + new Vector3(0, 1.5f, 0), transform.rotation, deathEffectIndex, deathEffectFlag);
                 ALRANOR_9839705d3a42986195a8ebf8dbfffd8d4eeb66e4 = 50;
             }
             if (ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950 != null)
@@ -243,13 +243,13 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                 ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.Stop();
                 ALRANOR_7ba64949e614ed98a26f053bd5d922dc8878c1a3 = (int)(8 + ALRANOR_b4ea5149b1707b20fbd630c494a46d60b8dfb113);
                 AudioSource source = ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950;
-                object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_085142b6658fc30fed471413ac0702e2ce6e7ab7f(), ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 2).ToString())}, typeof(MonoBehaviour));
+                object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, ALRANOR_StringTable.ALRANOR_085142b6658fc30fed471413ac0702e2ce6e7ab7f(), ALRANOR_Utility.Rand(1, 2).ToString())}, typeof(MonoBehaviour));
                 if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
                 source.clip = (AudioClip)clip;
                 ALRANOR_1441fb7a568277311b1091dea41adc049328d797 = 28 + ALRANOR_1441fb7a568277311b1091dea41adc049328d797;
                 ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
                 ALRANOR_b4ea5149b1707b20fbd630c494a46d60b8dfb113 = ALRANOR_7ba64949e614ed98a26f053bd5d922dc8878c1a3 + ALRANOR_236e29424e7f38d7b84b9b5d3909f5ec47cfb572;
-                ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+                ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
                 ALRANOR_2627d25d1ab415b4daa9fd296341a8f635a97a2d = (int)(21f + ALRANOR_9c8caebd9275cea76a541e1ff831e914187d60a5);
                 ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.Play();
                 ALRANOR_037fb7eb5a60d9f75abfb74c39bf2ae1f2c002ec = 37 - ALRANOR_61e635ed6041c93bdf7512be7b686e16ed6d294b;
@@ -271,7 +271,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                     // An attackerPlayerNum outside the list range throws here. The empty catch
                     // then leaves lastHitByPlayerGO at its previous value, and the death handling
                     // goes on without it.
-                    lastHitByPlayerGO = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[attackerPlayerNum];
+                    lastHitByPlayerGO = ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[attackerPlayerNum];
                     ALRANOR_a7e9683785437ae56e0033102f45d43985954aca = (int)(ALRANOR_e142fa0deb4f5b9c5df8d4c689d916cbcf03fa2e - ALRANOR_d9e895c7045b75f21d1d8d43c3498d83957aa4a4);
                 }
                 catch (System.Exception)
@@ -279,10 +279,10 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                 }
                 // This report still runs when the lookup above failed, and it passes the caller's
                 // hitFlag through unchanged.
-                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(hitAmount, hitFlag, originPlayer, playerNum, gameObject.name);
+                ALRANOR_GlobalState.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(hitAmount, hitFlag, originPlayer, playerNum, gameObject.name);
                 ALRANOR_f9ce455c260066a853a2305ab8772a7e26ad4013 = ALRANOR_7ba64949e614ed98a26f053bd5d922dc8878c1a3 - ALRANOR_2627d25d1ab415b4daa9fd296341a8f635a97a2d;
             }
-            if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8)
+            if (ALRANOR_GlobalState.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8)
                 ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
             ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
             ALRANOR_9c8caebd9275cea76a541e1ff831e914187d60a5 = (int)(84.5f + ALRANOR_7ba64949e614ed98a26f053bd5d922dc8878c1a3);

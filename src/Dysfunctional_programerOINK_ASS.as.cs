@@ -1,4 +1,4 @@
-public partial class ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_VomitBox : UnityEngine.MonoBehaviour {
     public static string ALRANOR_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(string part1, string part2, string part3, string part4, string part5, string part6, string part7) {
         ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[0] = part1;
         ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[1] = part2;
@@ -17,8 +17,8 @@ public partial class ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : UnityEng
         gameObject.layer = 10;
         // Both lookups assume a parent exists; on a root object transform.parent is null and this
         // throws.
-        ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72 = (ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65)transform.parent.gameObject.GetComponent(typeof(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65));
-        ALRANOR_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5 = (ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)transform.parent.gameObject.GetComponent(typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f));
+        ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72 = (ALRANOR_EnemyAttack)transform.parent.gameObject.GetComponent(typeof(ALRANOR_EnemyAttack));
+        ALRANOR_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5 = (ALRANOR_EnemyAI)transform.parent.gameObject.GetComponent(typeof(ALRANOR_EnemyAI));
     }
     public virtual void ALRANOR_99771e223d871844ec9a78c9f12c42b90725173e() {
         ALRANOR_fd99c77f4604c0940c9aa4b3111e38878c2f03e9 = 0;

@@ -42,7 +42,7 @@ public class EmissionStrobing : MonoBehaviour
 				else
 				{
 					// pick a texture
-					rendererComp.material.mainTexture = randomTextureArray[(int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, randomTextureArray.Length-1)];
+					rendererComp.material.mainTexture = randomTextureArray[(int)ALRANOR_Utility.Rand(0, randomTextureArray.Length-1)];
 				}
 			}
 		}

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 
-public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBehaviour {
+public partial class ALRANOR_EnemyAI : MonoBehaviour {
 	// The lock-on and roam routines' own state, and the filler values they pad their work with.
 	Transform myTransform { get { return transform; } }
 	[System.NonSerialized] public Transform targetTransform;
@@ -13,7 +13,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
 	float aiMovementSpeed, distToSplash, randomCutsceneSpecific, randomDelay, neckOffset, distToTarget, deadzone, enemyRoamingSpeed, closeToRoam, timeStuck, turnDistance, randomCutsceneGeneral, randomMessageManagerSpecific, distRangeTarget, sandRotate, enemyAnimationSpeed;
 	public float circleMax;
 	// The mover is this movement component itself.
-	ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f enemyMover { get { return this; } }
+	ALRANOR_EnemyAI enemyMover { get { return this; } }
 
 	void LockOn(object temp, object enemyO){
 		float dist = Mathf.NegativeInfinity;

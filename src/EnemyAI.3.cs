@@ -1,7 +1,7 @@
 using System.Collections;
 using UnityEngine;
 
-public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBehaviour
+public partial class ALRANOR_EnemyAI : MonoBehaviour
 {
     IEnumerator VomitAttack()
     {

@@ -1,6 +1,6 @@
 using System.Reflection;
 [System.Serializable]
-public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_EnemyAI : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     static int intSeedA = 76;
     [System.NonSerialized]
@@ -82,7 +82,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : UnityEng
     public bool cCall;
     public float aRad;
     public float vRad;
-    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public ALRANOR_VomitBox vBx;
     public UnityEngine.ParticleEmitter vEm;
     public UnityEngine.Transform animationTorso;
 
@@ -277,7 +277,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : UnityEng
     /// runs, so these defaults only hold for fields marked NonSerialized, private fields and
     /// freshly added components.
     /// </summary>
-    public ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f(){
+    public ALRANOR_EnemyAI(){
         this.aRad = 1f;
         this.vRad = 1f;
         this.turnMulti = 1f;
@@ -287,7 +287,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : UnityEng
         this.moveDirection = 1;
         // The starting state string comes from a shared helper so it matches the state names used
         // elsewhere.
-        this.state = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f();
+        this.state = ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f();
         this.previousState = string.Empty;
         this.moveSpeed = 4f;
         this.speedMultiplier = 1f;
@@ -363,7 +363,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : UnityEng
         intSeedD = (int)offset;
         // The follow-up call runs only when the earlier call left the counter at zero.
         if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_ab01044a88852e5ac472f146f340a0a8bf263576 == 0) {
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2a1df0a3f687599553d60ab6140873f2ac23a3f1f(), (object)1);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_2a1df0a3f687599553d60ab6140873f2ac23a3f1f(), (object)1);
             intSeedA = (int)(37 + floatSeedC);
         }
     }

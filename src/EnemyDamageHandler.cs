@@ -285,9 +285,9 @@ public partial class EnemyDamageHandler : MonoBehaviour
                 popCounter = 45;
                 counter++;
                 marker = 134;
-                ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
+                ALRANOR_GlobalTables.rushSize = 0;
                 encounterNum = 94 + baseValue;
-                ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.SetTrigger(true);
+                ALRANOR_EnemyAI.SetTrigger(true);
                 drift = weight - healthDisplay;
                 ResetAbilityRecords();
                 weight = 130.25f;

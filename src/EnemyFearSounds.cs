@@ -4,7 +4,7 @@ using UnityEngine;
 public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
 	public float animationSpeed;
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 linkedSiren;
+	public ALRANOR_VomitBox linkedSiren;
 	public float aRad;
 	public Animation animationMesh;
 	public Transform animationTorso;
@@ -37,7 +37,7 @@ public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 	public GameObject snowScreamStart;
 	public float theVomitRadius;
 	public UnityEngine.Transform torsoAnimation;
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ALRANOR_VomitBox vBx;
 	public ParticleEmitter vEm;
 	public float vRad;
 	public ParticleEmitter vomitEmitter;

@@ -37,8 +37,8 @@ public class EnemyLootMapMarker : MonoBehaviour
 	{
 		// Two instances of the same circle prefab: an orange fill and a red outline scaled 1.4
 		// times wider.
-		enemyLootMarker = UnityEngine.Object.Instantiate(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab, base.transform.position, Quaternion.identity);
-		enemyLootMarkerOutline = UnityEngine.Object.Instantiate(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab, base.transform.position, Quaternion.identity);
+		enemyLootMarker = UnityEngine.Object.Instantiate(ALRANOR_HudBuilder.mapMarkerCirclePrefab, base.transform.position, Quaternion.identity);
+		enemyLootMarkerOutline = UnityEngine.Object.Instantiate(ALRANOR_HudBuilder.mapMarkerCirclePrefab, base.transform.position, Quaternion.identity);
 		enemyLootMarker.transform.parent = base.transform;
 		// The outline is parented to the fill, so it moves and activates with it.
 		enemyLootMarkerOutline.transform.parent = enemyLootMarker.transform;

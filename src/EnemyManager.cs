@@ -105,15 +105,15 @@ public partial class EnemyManager
         GameObject enemy = Object.Instantiate(prefabs[prefab], position, rotation);
         objects[id] = enemy;
         // Its movement takes its id and whether it is remote (the global tables' hand-over), which its death reports.
-        enemy.GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>().ALRANOR_ffc1c5908fed31f0431f6c797f32f19f2dd885b5(id, remote);
+        enemy.GetComponent<ALRANOR_EnemyAI>().ALRANOR_ffc1c5908fed31f0431f6c797f32f19f2dd885b5(id, remote);
         // It is set up from its table row, by the enemy name its type carries, before its first update.
-        enemy.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>().SetupStats(typeInfo, null);
+        enemy.GetComponent<ALRANOR_EnemyHandler>().SetupStats(typeInfo, null);
         // It joins the live enemies by its object id, where the hits find it (Projectile.OnTriggerStay) and its death takes it out.
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[enemy.GetInstanceID()] = enemy.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[enemy.GetInstanceID()] = enemy.GetComponent<ALRANOR_EnemyHandler>();
         pendingSpawns.Remove(id);
         UpdateEnemy(id);
         spawnedCount++;
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.aliveCount++;
+        ALRANOR_GlobalTables.aliveCount++;
     }
 
     public static void QueueSpawn(int prefab, Vector3 position, Quaternion rotation, string typeInfo, int id, bool remote, float delay, bool priority, bool silent)

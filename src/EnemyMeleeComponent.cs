@@ -36,7 +36,7 @@ public partial class EnemyMeleeComponent : MonoBehaviour
 	public bool isFrostbiteSiren;
 	public GameObject lookNozzle;
 	public int maxHealth;
-	public ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
+	public ALRANOR_EnemyAI movementComp;
 	public int pauseOffset;
 	public float radiusTemp;
 	public float range;

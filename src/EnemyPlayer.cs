@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 : MonoBehaviour {
+public class ALRANOR_EnemySounds : MonoBehaviour {
 	private GlobalPlayerManifest playerManifest;
 	private EnemyComponents enemyComponents;
 	public GameObject footstepSoundGO;
@@ -75,7 +75,7 @@ public class ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 : MonoBehaviour {
 			clip = playerManifest.GetAudioClip(GameStrings.SecondDeathClip());
 		}
 		voiceSound.pitch = voicePitch;
-		voiceSound.volume = voiceVolumeMulti * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
+		voiceSound.volume = voiceVolumeMulti * ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
 		voiceSound.clip = clip;
 		voiceSound.Play();
 	}
@@ -83,7 +83,7 @@ public class ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 : MonoBehaviour {
 		EnsureManifest();
 		PrepareSource(voiceSound);
 		voiceSound.pitch = 1f;
-		voiceSound.volume = voiceVolumeMulti * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 4;
+		voiceSound.volume = voiceVolumeMulti * ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 4;
 		voiceSound.clip = playerManifest.GetAudioClip(GameStrings.ShoutClip());
 		voiceSound.Play();
 	}
@@ -91,21 +91,21 @@ public class ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 : MonoBehaviour {
 	public virtual void ALRANOR_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6 (){
 		EnsureManifest();
 		PrepareSource(voiceSound);
-		voiceSound.volume = voiceVolumeMulti * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
+		voiceSound.volume = voiceVolumeMulti * ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
 		voiceSound.clip = playerManifest.GetAudioClip(GameStrings.VomitClip());
 		voiceSound.Play();
 	}
 	public virtual void PlayFootstep ( float volume  ){
 		// RandomUtil.Rand range semantics unknown; only state what code shows: skip unless
 		// Rand(1,4) returns a value at most 1.
-		if (!(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) <= 1)) return;
+		if (!(ALRANOR_Utility.Rand(1, 4) <= 1)) return;
 		EnsureManifest();
 		PrepareSource(footstepSound);
-		footstepSound.volume = volume * footstepVolumeMulti * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+		footstepSound.volume = volume * footstepVolumeMulti * ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
 		// Pitch starts at 0.8 of footstepPitch and adds a random multiple of a tenth; with
 		// footstepPitch 1 and Rand giving 2, pitch is 0.8 + 0.2 = 1.0.
-		footstepSound.pitch = footstepPitch * 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) * (footstepPitch * 0.1f);
-		int variant = (int) ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 2);
+		footstepSound.pitch = footstepPitch * 0.8f + ALRANOR_Utility.Rand(1, 4) * (footstepPitch * 0.1f);
+		int variant = (int) ALRANOR_Utility.Rand(1, 2);
 		if (variant == 1) {
 			footstepSound.clip = playerManifest.GetAudioClip(GameStrings.FirstFootstepClip());
 		}
@@ -120,24 +120,24 @@ public class ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 : MonoBehaviour {
 		if (voiceSound.isPlaying) return;
 		EnsureManifest();
 		PrepareSource(voiceSound);
-		voiceSound.volume = voiceVolumeMulti * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
-		voiceSound.pitch = voicePitch * 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) * (voicePitch * 0.1f);
+		voiceSound.volume = voiceVolumeMulti * ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
+		voiceSound.pitch = voicePitch * 0.8f + ALRANOR_Utility.Rand(1, 4) * (voicePitch * 0.1f);
 		voiceSound.clip = GetVoiceClip(enemyComponents.GetProfile().gender, GameStrings.IdleCategory(), 3);
 		voiceSound.Play();
 	}
 	public virtual void ALRANOR_35779be25f3255191290501484c71cb23b3e6fc8 (){
 		EnsureManifest();
 		PrepareSource(voiceSound);
-		voiceSound.volume = voiceVolumeMulti * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
-		voiceSound.pitch = voicePitch * 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) * (voicePitch * 0.1f);
+		voiceSound.volume = voiceVolumeMulti * ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
+		voiceSound.pitch = voicePitch * 0.8f + ALRANOR_Utility.Rand(1, 4) * (voicePitch * 0.1f);
 		voiceSound.clip = GetVoiceClip(enemyComponents.GetProfile().gender, GameStrings.CombatCategory(), 3);
 		voiceSound.Play();
 	}
 	public virtual void ALRANOR_d9910d17f6ecb6d9e8dd6b01a5f39736cf7f75a4 (){
 		EnsureManifest();
 		PrepareSource(voiceSound);
-		voiceSound.volume = voiceVolumeMulti * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
-		voiceSound.pitch = voicePitch * 0.8f + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) * (voicePitch * 0.1f);
+		voiceSound.volume = voiceVolumeMulti * ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
+		voiceSound.pitch = voicePitch * 0.8f + ALRANOR_Utility.Rand(1, 4) * (voicePitch * 0.1f);
 		voiceSound.clip = GetVoiceClip(enemyComponents.GetProfile().gender, GameStrings.ReactionCategory(), 3);
 		voiceSound.Play();
 	}
@@ -153,7 +153,7 @@ public class ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 : MonoBehaviour {
 			variants = 2;
 			if (category == GameStrings.ReactionCategory() || category == GameStrings.IdleCategory()) variants = 1;
 		}
-		int number = (int) ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, variants);
+		int number = (int) ALRANOR_Utility.Rand(1, variants);
 		// The clip name is built from the profile gender, not the gender argument, so callers
 		// should pass the same value.
 		clip = playerManifest.GetAudioClip(GameStrings.VoiceClipName(enemyComponents.GetProfile().gender, category, ""+number));
@@ -191,7 +191,7 @@ public class ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 : MonoBehaviour {
 		// Checked about once per second; each check calls PlayIdleVoice only when Rand(1, 30)
 		// returns 1.
 		if (!(idleVoiceTimer > 0)) {
-			if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 30) == 1) {
+			if (ALRANOR_Utility.Rand(1, 30) == 1) {
 				PlayIdleVoice();
 			}
 			idleVoiceTimer = 1f;
@@ -216,15 +216,15 @@ public class ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 : MonoBehaviour {
 	// damage goes to the enemy body's hit entry on the same object, from no player.
 	public virtual void ALRANOR_ff9f66fe03078edd02aa3b368c6fc2db4b9bd724(object damage)
 	{
-		ALRANOR_70e7810173927cca4b28112355754a621d182903 body = GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+		ALRANOR_EnemyBody body = GetComponent<ALRANOR_EnemyBody>();
 		if (body != null) body.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), Vector3.zero, -1, 0, true, 1, 1f, false, false, string.Empty, 0f, 0f, new System.Collections.Generic.Dictionary<string, string>(), Vector3.zero, -100f);
 	}
 
 	// The elemental share of a weapon's hit: handed to the body's hit entry with the shooter, the crit, the push and
 	// the weapon's element (its type, duration and amount) and attributes.
-	public virtual void ALRANOR_2cde42e73d2c3e4535934cb82446b98dc120508a(object shooter, object damage, object crit, object direction, object layerMask, object force, object extra, object shotsFired, object source, ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 weapon, Vector3 point, object attributes)
+	public virtual void ALRANOR_2cde42e73d2c3e4535934cb82446b98dc120508a(object shooter, object damage, object crit, object direction, object layerMask, object force, object extra, object shotsFired, object source, ALRANOR_Weapon weapon, Vector3 point, object attributes)
 	{
-		ALRANOR_70e7810173927cca4b28112355754a621d182903 body = GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+		ALRANOR_EnemyBody body = GetComponent<ALRANOR_EnemyBody>();
 		if (body != null) body.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (Vector3)force, shooter, crit, true, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(shotsFired), source, false, false, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.wElementalType), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.wElementalDuration), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.wElementalAmount), attributes, point, -100f);
 	}
 }

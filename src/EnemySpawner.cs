@@ -5,8 +5,8 @@ using UnityEngine;
 // it shows, are the spawner's own.
 public class EnemySpawner
 {
-    public static int rushSize { get { return ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize; } set { ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = value; } }
-    public static int enemiesRemaining { get { return ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.aliveCount; } }
+    public static int rushSize { get { return ALRANOR_GlobalTables.rushSize; } set { ALRANOR_GlobalTables.rushSize = value; } }
+    public static int enemiesRemaining { get { return ALRANOR_GlobalTables.aliveCount; } }
     public static int rushCount;
     public static GameObject[] spawnPoints = new GameObject[0];
     public static bool[] spawnPointLocked = new bool[0];
@@ -18,7 +18,7 @@ public class EnemySpawner
     // Ends the rush; with the flag, the points that still show are hidden too.
     public static void StopSpawning(object hideAll)
     {
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushActive = false;
+        ALRANOR_GlobalTables.rushActive = false;
         rushCount = 0;
         if (!Boo.Lang.Runtime.RuntimeServices.ToBool(hideAll)) return;
         for (int point = 0; point < spawnPoints.Length; point++) if (spawnPoints[point] && spawnPointActive[point]) {

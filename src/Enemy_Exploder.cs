@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBehaviour
+public partial class ALRANOR_EnemyBody : MonoBehaviour
 {
 	public void OnHitPlayer(object hit, object temp)
 	{
@@ -24,10 +24,10 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 		if (ALRANOR_49b7f770d473fe18d12c24bedb74eb92818dfb05)
 			return;
 
-		ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.UnregisterSound(movementComp.customDamageSound);
+		ALRANOR_GlobalTables.UnregisterSound(movementComp.customDamageSound);
 		if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explodeDamage) <= 0) && !ALRANOR_9aaca9fe82f826d30bed1f6752b54179f3191eb1 && !ALRANOR_3b229cb43c74b1ff38dd50cdf277b50bd3d37bb0)
 		{
-			ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e8763233abe88fab1e7175b4d31f6bc9966e23f4(transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explodeDamage), 2.5f, true, ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+			ALRANOR_EffectSpawner.ALRANOR_e8763233abe88fab1e7175b4d31f6bc9966e23f4(transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explodeDamage), 2.5f, true, ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
 		}
 
 		if (customEnemyDeathBehavior)
@@ -58,17 +58,17 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 					ALRANOR_cdad4ea9f315c3aaa129d4b49bb3e279d0732e3e.mainTexture = alternateTextureBlood;
 				}
 		}
-		ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.aliveCount--;
+		ALRANOR_GlobalTables.aliveCount--;
 		// Guarded, so this decrement never takes rushSize below zero. Reaching zero outside a rush
 		// starts a new one.
-		if (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize > 0)
+		if (ALRANOR_GlobalTables.rushSize > 0)
 		{
-			ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize--;
-			if (RushManager.inRush && !RushManager.IsRushDone() && ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushActive && ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize <= 15 && RushManager.recentlyMurderd <= 0)
-				ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.SpeakNearby(0);
-			if (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize <= 0 && !RushManager.inRush && RushManager.recentlyMurderd <= 0)
+			ALRANOR_GlobalTables.rushSize--;
+			if (RushManager.inRush && !RushManager.IsRushDone() && ALRANOR_GlobalTables.rushActive && ALRANOR_GlobalTables.rushSize <= 15 && RushManager.recentlyMurderd <= 0)
+				ALRANOR_GlobalTables.SpeakNearby(0);
+			if (ALRANOR_GlobalTables.rushSize <= 0 && !RushManager.inRush && RushManager.recentlyMurderd <= 0)
             {
-				ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.mainPlayer, 30f, 0);
+				ALRANOR_GlobalTables.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(ALRANOR_GlobalTables.mainPlayer, 30f, 0);
 			}
 		}
 		enemyComponents.GetSpawnDropHandler().ActivateEvent();
@@ -76,7 +76,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 		Transform transform2 = Instantiate(ragdollBody, meshTransform.position, meshTransform.rotation);
 		transform2.name = GameStrings.RagdollName();
 		Transform trans = transform2.transform;
-		ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_1a1284bd6058e804508abbce97fc31132af587b2(meshTransform, trans);
+		ALRANOR_GlobalTables.ALRANOR_1a1284bd6058e804508abbce97fc31132af587b2(meshTransform, trans);
 		EnemyRagdoll enemyRagdoll = trans.gameObject.GetComponent<EnemyRagdoll>();
 		if (enemyRagdoll)
 			enemyRagdoll.DieRagdoll(force);
@@ -88,7 +88,7 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 		source.volume = source2.volume;
 		source.pitch = source2.pitch;
 		source.Play();
-		if (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.EventIsActive(movementComp.timesSeen) && enemyRagdoll)
+		if (ALRANOR_GlobalTables.EventIsActive(movementComp.timesSeen) && enemyRagdoll)
 			enemyRagdoll.PlayLineDead(GameStrings.Combine(GameStrings.DeadLinePrefix(), movementComp.timesSeen.ToString()));
 		if (Utils.IndexOf(ALRANOR_4f4a08630582ab1cbd27145a8d7cb74dc91092a5, 0) > -1 && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(GameStrings.MuteKey())) != 1)
 		{
@@ -100,16 +100,16 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 		}
 		if (movementComp.customDamageSound > 0 && !movementComp.customDamageSoundUsed)
 		{
-			ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.SetSoundState(movementComp.customDamageSound, GameStrings.SoundKey(), ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.GetSoundState(0));
-			ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.SetSoundFlag(movementComp.customDamageSound, GameStrings.SoundKey(), 0);
-			ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.SetSoundFlag(movementComp.customDamageSound, GameStrings.AltSoundKey(), 1);
+			ALRANOR_GlobalTables.SetSoundState(movementComp.customDamageSound, GameStrings.SoundKey(), ALRANOR_GlobalTables.GetSoundState(0));
+			ALRANOR_GlobalTables.SetSoundFlag(movementComp.customDamageSound, GameStrings.SoundKey(), 0);
+			ALRANOR_GlobalTables.SetSoundFlag(movementComp.customDamageSound, GameStrings.AltSoundKey(), 1);
 		}
 		// This and the branch above are exclusive on customDamageSoundUsed.
 		if (movementComp.customDamageSound > 0 && movementComp.customDamageSoundUsed)
-			ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ReleaseSound(movementComp.customDamageSound);
+			ALRANOR_GlobalTables.ReleaseSound(movementComp.customDamageSound);
 		Main.instance.OnEnemyKilled(movementComp.enemyId);
 		// Marked dead only after every step above has run.
 		ALRANOR_49b7f770d473fe18d12c24bedb74eb92818dfb05 = true;
-		ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.RemoveEnemy(ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+		ALRANOR_GlobalTables.RemoveEnemy(ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
 	}
 }

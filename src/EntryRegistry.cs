@@ -3,9 +3,9 @@ using System.Collections.Generic;
 // The ways into a building that the barricade save picks from: its doorways, ledges and ladders in the scene.
 public class EntryRegistry
 {
-	public static List<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83> GetDoorways()
+	public static List<ALRANOR_Exit> GetDoorways()
 	{
-		return new List<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>((ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83[])UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83)));
+		return new List<ALRANOR_Exit>((ALRANOR_Exit[])UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_Exit)));
 	}
 
 	public static List<ClimbPoint> GetLedges()

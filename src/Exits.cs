@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public class ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 : MonoBehaviour
+public class ALRANOR_Exit : MonoBehaviour
 {
     public int exitNum = 1;
 
@@ -31,10 +31,10 @@ public class ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 : MonoBehaviour
         }
         else
         {
-            // Not-barricaded is stored as the encoding of a random value from ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(100,
+            // Not-barricaded is stored as the encoding of a random value from ALRANOR_Utility.Rand(100,
             // 1000) rather than 0, so the stored state varies; any check must compare the decoded
             // value to 1.
-            isBarricaded = (int)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(100, 1000));
+            isBarricaded = (int)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_Utility.Rand(100, 1000));
         }
         RefreshBarricade();
     }
@@ -102,7 +102,7 @@ public class ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 : MonoBehaviour
     {
         base.gameObject.tag = GameTags.ExitTag();
         // Every exit starts open, with zero health, before it registers itself.
-        isBarricaded = (int)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(100, 1000));
+        isBarricaded = (int)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_Utility.Rand(100, 1000));
         barricadeHealth = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
         RefreshBarricade();
         ExitRegistry.Register(this);

@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public class ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 : MonoBehaviour
+public class ALRANOR_SearchBox : MonoBehaviour
 {
     [NonSerialized]
     [Obfuscation(Exclude=true, Feature="encryptconstants", ApplyToMembers=true)]
@@ -60,7 +60,7 @@ public class ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 : MonoBehaviour
     private Vector2 screenPoint;
     private object cachedData;
     private bool isFinished;
-    public ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87()
+    public ALRANOR_SearchBox()
     {
         searchType = "none";
         nameValue = Strings.DefaultValue();

@@ -4,15 +4,15 @@ using System.Collections.Generic;
 // raised by an event.
 public class ExplorationRegistry
 {
-    public static List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> all = new List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
-    public static List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> placed = new List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
-    public static List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> events = new List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+    public static List<ALRANOR_SearchBox> all = new List<ALRANOR_SearchBox>();
+    public static List<ALRANOR_SearchBox> placed = new List<ALRANOR_SearchBox>();
+    public static List<ALRANOR_SearchBox> events = new List<ALRANOR_SearchBox>();
 
-    public static void Register(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 box) { all.Add(box); }
-    public static void RegisterPlaced(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 box) { placed.Add(box); }
-    public static void RegisterEvent(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 box) { events.Add(box); }
+    public static void Register(ALRANOR_SearchBox box) { all.Add(box); }
+    public static void RegisterPlaced(ALRANOR_SearchBox box) { placed.Add(box); }
+    public static void RegisterEvent(ALRANOR_SearchBox box) { events.Add(box); }
 
-    public static void Unregister(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 box)
+    public static void Unregister(ALRANOR_SearchBox box)
     {
         all.Remove(box);
         placed.Remove(box);

@@ -31,11 +31,11 @@ public partial class ExplosionDamageScript : MonoBehaviour
 		{
 			yield break;
 		}
-		SendMessage(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_209acc93b85a0223ad16b5cf11116666cdce2bb5f());
+		SendMessage(ALRANOR_StringTable.ALRANOR_209acc93b85a0223ad16b5cf11116666cdce2bb5f());
 		if(((bool) ((Object) ((AudioSource) this.GetComponent(typeof(AudioSource))))))
 		{
-			((AudioSource) this.GetComponent(typeof(AudioSource))).volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position);;
-			((AudioSource) this.GetComponent(typeof(AudioSource))).pitch = (0.8f + (((float) ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0,4)) * 0.1f));;
+			((AudioSource) this.GetComponent(typeof(AudioSource))).volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position);;
+			((AudioSource) this.GetComponent(typeof(AudioSource))).pitch = (0.8f + (((float) ALRANOR_Utility.Rand(0,4)) * 0.1f));;
 			((AudioSource) this.GetComponent(typeof(AudioSource))).Play();;
 		}
 		// Three physics steps of trigger collection: FixedUpdate counts this down and starts
@@ -58,7 +58,7 @@ public partial class ExplosionDamageScript : MonoBehaviour
 		}
 		// The index lookup returning -1 keeps each GameObject in the list once, however many steps
 		// it stays in the trigger.
-		if(((other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger) && (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4, other.gameObject) == -1)))
+		if(((other.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger) && (ALRANOR_Utility.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4, other.gameObject) == -1)))
 		{
 			ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Push(other.gameObject);;
 			ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308.Push(true);;
@@ -85,7 +85,7 @@ public partial class ExplosionDamageScript : MonoBehaviour
 		for(int i = 0; i < ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.length; i++)
 		if((((bool) ((Object) (ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [i] as GameObject))) && (ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [i] as GameObject).activeSelf))
 		{
-			ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 target = (ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163) (ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [i] as GameObject).GetComponent(typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163));
+			ALRANOR_PlayerCharacter target = (ALRANOR_PlayerCharacter) (ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [i] as GameObject).GetComponent(typeof(ALRANOR_PlayerCharacter));
 			// Damage lands only when the stored time is earlier than now; it is then set to now,
 			// so a second explosion in the same moment adds nothing.
 			if(((target.playerNum == 0) && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup)))

@@ -65,14 +65,14 @@ public partial class ExteriorPropSpawner : UnityEngine.MonoBehaviour
 
             // Both bounds are passed as indices, so index stays within 0..available.Count-1 as
             // long as Rand includes its upper bound.
-            int index = (int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0
+            int index = (int)ALRANOR_Utility.Rand(0
                 , available.Count - 1);
             available[index].transform.Rotate(
-                0f, ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 360), 0f);
+                0f, ALRANOR_Utility.Rand(0, 360), 0f);
             available[index].SetActive(true);
-            ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 prop = available
-                [index].GetComponentInChildren<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
-            // Assumes each prefab has a ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 in its children; a prefab without one fails
+            ALRANOR_SearchBox prop = available
+                [index].GetComponentInChildren<ALRANOR_SearchBox>();
+            // Assumes each prefab has a ALRANOR_SearchBox in its children; a prefab without one fails
             // here after SetActive.
             prop.eventBox = true;
             prop.exemptFromChecks = true;
@@ -106,9 +106,9 @@ public partial class ExteriorPropSpawner : UnityEngine.MonoBehaviour
 
     public virtual void DestroyAllProps()
     {
-        ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87[] props = UnityEngine.Object
+        ALRANOR_SearchBox[] props = UnityEngine.Object
             .FindObjectsOfType<
-                ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+                ALRANOR_SearchBox>();
         for (int i = 0;
              i < props.Length;
              i++)
@@ -122,7 +122,7 @@ public partial class ExteriorPropSpawner : UnityEngine.MonoBehaviour
     /// Checks that run in order and stop at the first failure; a prop lying exactly on a bound
     /// still counts as inside.
     /// </summary>
-    public virtual bool IsOutOfBounds(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87
+    public virtual bool IsOutOfBounds(ALRANOR_SearchBox
         prop)
     {
         bool outOfBounds;

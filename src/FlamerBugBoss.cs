@@ -147,7 +147,7 @@ public partial class FlamerBugBoss : MonoBehaviour {
         vomitBoomTimer++;
         // && binds tighter than ||, so a random roll of 1 passes alone, or the death timer at 0
         // with no delay.
-        if(targetPlayer && randomPlayerToScreamAt > -1 && randomPlayerToScreamAt < _player.allPlayers.Length) if(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1,screamRatio) == 1 || deathBlowingApartTimer == 0 && !deathBlowingApartDelayTimer) if(!isAttacking && specialAttackState == _continue && targetPlayer && targetPlayer.activeSelf && !_player.allPlayersDead[randomPlayerToScreamAt] && !blowye) {
+        if(targetPlayer && randomPlayerToScreamAt > -1 && randomPlayerToScreamAt < _player.allPlayers.Length) if(ALRANOR_Utility.Rand(1,screamRatio) == 1 || deathBlowingApartTimer == 0 && !deathBlowingApartDelayTimer) if(!isAttacking && specialAttackState == _continue && targetPlayer && targetPlayer.activeSelf && !_player.allPlayersDead[randomPlayerToScreamAt] && !blowye) {
             // This is reset before the coroutine starts because ScreamAction runs up to its first
             // yield right away and may raise it, which keeps the audio from stopping.
             inPreSpecialAttackState = 0;

@@ -11,7 +11,7 @@ public class FlyingEnemyHover : MonoBehaviour
 	public float maxFlightHeight;
 	public float flyingAttackYPos;
 	private object startHeight;
-	private ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f enemyAI;
+	private ALRANOR_EnemyAI enemyAI;
 	private EnemyMotor enemyMotor;
 
 	public FlyingEnemyHover()
@@ -25,7 +25,7 @@ public class FlyingEnemyHover : MonoBehaviour
 	{
 		// Both components must sit on the parent; a missing EnemyAI makes Update fall back to
 		// hovering.
-		enemyAI = (ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)base.transform.parent.GetComponent(typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f));
+		enemyAI = (ALRANOR_EnemyAI)base.transform.parent.GetComponent(typeof(ALRANOR_EnemyAI));
 		enemyMotor = (EnemyMotor)base.transform.parent.GetComponent(typeof(EnemyMotor));
 	}
 

@@ -1,12 +1,12 @@
 using UnityEngine;
 using System.Collections;
 
-public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBehaviour {
+public partial class ALRANOR_EnemyBody : MonoBehaviour {
 	public virtual void  Update (){
 		UpdateStatus();
 		
 		//Switch to the hurt texture once health is low
-		if (!ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d && ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 > 1 && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) > ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 / 5f)) {
+		if (!ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d && ALRANOR_GraphicsSettings.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 > 1 && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) > ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 / 5f)) {
 			// Setting the flag first makes the texture swap happen only once. Health exactly at a
 			// fifth counts, for example 40 of 200.
 			ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d = true;
@@ -50,8 +50,8 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 					
 					if (movementComp.enemyId > 0){
 						// The stored value is truncated to int, so 99.7 is stored as 99.
-						ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(movementComp.enemyId, Keys.Health(), (int)health);
-						ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_adca0798025dcb9fa0b68cd7e3d4c2336eec2ed0(movementComp.enemyId, Keys.Health(), (int)ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(health));
+						ALRANOR_GlobalTables.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(movementComp.enemyId, Keys.Health(), (int)health);
+						ALRANOR_GlobalTables.ALRANOR_adca0798025dcb9fa0b68cd7e3d4c2336eec2ed0(movementComp.enemyId, Keys.Health(), (int)ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(health));
 					}
 				}
 				// The timer restarts even when no health was added, which keeps the ticks evenly
@@ -92,19 +92,19 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBeha
 		ALRANOR_eaa79bf6928b6355266c7e705101dccb78f02834 += Time.deltaTime;
 		
 		//Keep health in step with the stored value
-		if (movementComp.isRemote && (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(movementComp.enemyId, Keys.Health()) != ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) || ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(movementComp.enemyId, Keys.Health()) == 0)) {
+		if (movementComp.isRemote && (ALRANOR_GlobalTables.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(movementComp.enemyId, Keys.Health()) != ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) || ALRANOR_GlobalTables.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(movementComp.enemyId, Keys.Health()) == 0)) {
 			OnHealthSynced();
 			
 			// Any stored health below 1 counts as dead: local health goes to zero, and the stored
 			// entry is removed and saved.
-			if (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(movementComp.enemyId, Keys.Health()) < 1){
+			if (ALRANOR_GlobalTables.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(movementComp.enemyId, Keys.Health()) < 1){
 				ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(0f);
 				ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
-				ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_02348d454bad03e11d42e1ef463c8154dbef0fb8(movementComp.enemyId);
-				ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d58d657007f9c9d63c336c7239028f6b6f47587f(movementComp.enemyId);
-			} else if (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(movementComp.enemyId, Keys.Health()) < ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf)){
-				ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(movementComp.enemyId, Keys.Health())));
-				ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(movementComp.enemyId, Keys.Health())));
+				ALRANOR_GlobalTables.ALRANOR_02348d454bad03e11d42e1ef463c8154dbef0fb8(movementComp.enemyId);
+				ALRANOR_GlobalTables.ALRANOR_d58d657007f9c9d63c336c7239028f6b6f47587f(movementComp.enemyId);
+			} else if (ALRANOR_GlobalTables.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(movementComp.enemyId, Keys.Health()) < ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf)){
+				ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_GlobalTables.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(movementComp.enemyId, Keys.Health())));
+				ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_GlobalTables.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(movementComp.enemyId, Keys.Health())));
 			}
 			
 			// When health reaches zero and the countdown is exactly zero, health is held at 0.1

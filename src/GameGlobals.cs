@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehaviour {
+public partial class ALRANOR_GlobalTables : MonoBehaviour {
 	[System.NonSerialized]
 	[System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
 	public static ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1 controller;
@@ -118,11 +118,11 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
 	[System.NonSerialized]
 	public static GameObject cameraObject;
 	[System.NonSerialized]
-	public static ALRANOR_691fae3234a772cc84addbce07dc33943c804958 localCharacter;
+	public static ALRANOR_EnemyHandler localCharacter;
 	[System.NonSerialized]
-	public static ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f localController;
+	public static ALRANOR_EnemyAI localController;
 	[System.NonSerialized]
-	public static ALRANOR_70e7810173927cca4b28112355754a621d182903 localAnimationHandler;
+	public static ALRANOR_EnemyBody localAnimationHandler;
 	[System.NonSerialized]
 	public static int playerCount;
 	[System.NonSerialized]
@@ -170,15 +170,15 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
 	[System.NonSerialized]
 	public static GameObject[] playerObjects = new GameObject[100];
 	[System.NonSerialized]
-	public static ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f[] playerControllers = new ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f[100];
+	public static ALRANOR_EnemyAI[] playerControllers = new ALRANOR_EnemyAI[100];
 	[System.NonSerialized]
-	public static ALRANOR_691fae3234a772cc84addbce07dc33943c804958[] playerCharacters = new ALRANOR_691fae3234a772cc84addbce07dc33943c804958[100];
+	public static ALRANOR_EnemyHandler[] playerCharacters = new ALRANOR_EnemyHandler[100];
 	/// <summary>
 	/// The key is an int id. Adding an id that is already present throws ArgumentException, while
 	/// assigning through the indexer overwrites it.
 	/// </summary>
 	[System.NonSerialized]
-	public static System.Collections.Generic.Dictionary<int, ALRANOR_691fae3234a772cc84addbce07dc33943c804958> ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2 = new System.Collections.Generic.Dictionary<int, ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+	public static System.Collections.Generic.Dictionary<int, ALRANOR_EnemyHandler> ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2 = new System.Collections.Generic.Dictionary<int, ALRANOR_EnemyHandler>();
 	/// <summary>
 	/// Starts at 1, matching firstId, so the first id handed out is never 0 or invalidId.
 	/// </summary>
@@ -312,11 +312,11 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
 	[System.NonSerialized]
 	public static System.Collections.Generic.Dictionary<int, GameObject[]> objectPools = new System.Collections.Generic.Dictionary<int, GameObject[]>(150);
 	[System.NonSerialized]
-	public static System.Collections.Generic.Dictionary<int, ALRANOR_691fae3234a772cc84addbce07dc33943c804958[]> characterPools = new System.Collections.Generic.Dictionary<int, ALRANOR_691fae3234a772cc84addbce07dc33943c804958[]>(150);
+	public static System.Collections.Generic.Dictionary<int, ALRANOR_EnemyHandler[]> characterPools = new System.Collections.Generic.Dictionary<int, ALRANOR_EnemyHandler[]>(150);
 	[System.NonSerialized]
-	public static System.Collections.Generic.Dictionary<int, ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f[]> controllerPools = new System.Collections.Generic.Dictionary<int, ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f[]>(150);
+	public static System.Collections.Generic.Dictionary<int, ALRANOR_EnemyAI[]> controllerPools = new System.Collections.Generic.Dictionary<int, ALRANOR_EnemyAI[]>(150);
 	[System.NonSerialized]
-	public static System.Collections.Generic.Dictionary<int, ALRANOR_70e7810173927cca4b28112355754a621d182903[]> animationHandlerPools = new System.Collections.Generic.Dictionary<int, ALRANOR_70e7810173927cca4b28112355754a621d182903[]>(150);
+	public static System.Collections.Generic.Dictionary<int, ALRANOR_EnemyBody[]> animationHandlerPools = new System.Collections.Generic.Dictionary<int, ALRANOR_EnemyBody[]>(150);
 	/// <summary>
 	/// The string-keyed pools use the default capacity. Their keys are compared ordinally and are
 	/// case-sensitive.
@@ -324,7 +324,7 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
 	[System.NonSerialized]
 	public static System.Collections.Generic.Dictionary<string, GameObject[]> namedObjectPools = new System.Collections.Generic.Dictionary<string, GameObject[]>();
 	[System.NonSerialized]
-	public static System.Collections.Generic.Dictionary<string, ALRANOR_54f012cbdc006e7e4a4699bdc9b43d3d438c861a[]> namedEffectPools = new System.Collections.Generic.Dictionary<string, ALRANOR_54f012cbdc006e7e4a4699bdc9b43d3d438c861a[]>();
+	public static System.Collections.Generic.Dictionary<string, ALRANOR_SeveredPart[]> namedEffectPools = new System.Collections.Generic.Dictionary<string, ALRANOR_SeveredPart[]>();
 	[System.NonSerialized]
 	public static System.Collections.Generic.Dictionary<string, GameObject[]> namedPrefabPools = new System.Collections.Generic.Dictionary<string, GameObject[]>();
 	/// <summary>
@@ -426,7 +426,7 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
         // Lower bound of the fallback true range. It is 35 normally and 41 when either game mode
         // flag is set and ignoreMode is false, so 35 to 40 become false in those modes.
         int num1 = 35;
-        if ((ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 || ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b) && !ignoreMode)
+        if ((ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 || ALRANOR_WorldMap.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b) && !ignoreMode)
             num1 = 41;
         int num2;
         switch (id)

@@ -30,24 +30,24 @@ public partial class GameHost
         // characters'). A prefab is no object of the scene: it is held inactive, and its clone is made live by the spawn.
         GameObject player = manifest.mainPlayerPrefab = new GameObject(nameof(GlobalPlayerManifest.mainPlayerPrefab));
         player.SetActive(false);
-        foreach (string child in new[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f() })
+        foreach (string child in new[] { ALRANOR_StringTable.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f(), ALRANOR_StringTable.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df(), ALRANOR_StringTable.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f() })
             new GameObject(child).transform.parent = player.transform;
         player.AddComponent<Rigidbody>();
         player.AddComponent<StateController>();
         player.AddComponent<PlayerMesh>();
-        var body = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        var body = player.AddComponent<ALRANOR_PlayerAnimation>();
         body.animationMeshMale = player.AddComponent<Animation>();
         // The legs, a child of their own: the body's turn eases them to the walk's heading, apart from the aim.
         (body.animationBody = new GameObject(nameof(body.animationBody)).transform).parent = player.transform;
         (body.animationTorsoMale = new GameObject(nameof(body.animationTorsoMale)).transform).parent = body.animationBody;
-        var movement = player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        var movement = player.AddComponent<ALRANOR_PlayerMovement>();
         movement.playerDirectionObject = player.transform.GetChild(0);
         // The heading helper, on which the turn works out the facing.
         (movement.playerMathObject = new GameObject(nameof(movement.playerMathObject)).transform).parent = player.transform;
         // His avatar, shown as his prefab holds it: the weapon's shot gate reads its fade, and no file fades player 0 in (the
         // avatar fade of ALRANOR_Mechwarrior, ShadowController.cs, starts only from its Init or Unfade, which nothing calls).
-        player.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>().fadeAlpha = 1f;
-        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        player.AddComponent<ALRANOR_AvatarSetter>().fadeAlpha = 1f;
+        var weapon = player.AddComponent<ALRANOR_Weapon>();
         // The gun model that the aim holds (its animation and swing clips, blank) and its muzzle, which every shot casts
         // from, with the shot's sound.
         GameObject gun = new GameObject(nameof(weapon.animationMesh));
@@ -66,12 +66,12 @@ public partial class GameHost
         projectile.AddComponent<SphereCollider>().isTrigger = true;
         projectile.AddComponent<Projectile>();
         weapon.projectilePrefabs = new[] { projectile };
-        player.AddComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
-        var hero = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        player.AddComponent<ALRANOR_PlayerInput>();
+        var hero = player.AddComponent<ALRANOR_PlayerCharacter>();
         // What meets him: his solid collider under the players' tag (an enemy's reach, a blast, a stair, an exit), and his
         // hit box, the child that the desert zone meets under its own name and tag (a trigger, so no ray or reach takes it
         // for him); his look (the barricade controls turn him) and the desert zone's property and force handlers.
-        player.tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
+        player.tag = ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
         player.AddComponent<BoxCollider>();
         GameObject hitBox = new GameObject(PublicStaticProperties.strPlayerEntityName) { tag = PublicStaticProperties.strPlayerTag };
         hitBox.AddComponent<BoxCollider>().isTrigger = true;
@@ -82,10 +82,10 @@ public partial class GameHost
         // What his death reads: his sound child's source, his body's two models (the one of his gender is put away for
         // the corpse), and on the manifest the corpse prefab of his gender, registered under the key that the death finds
         // it by (a plain one: the ragdoll's art is not here; without a ragdoll part the death gives the corpse no push).
-        player.transform.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).gameObject.AddComponent<AudioSource>();
+        player.transform.Find(ALRANOR_StringTable.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).gameObject.AddComponent<AudioSource>();
         (body.mainMale = new GameObject(nameof(body.mainMale)).transform).parent = player.transform;
         (body.mainFemale = new GameObject(nameof(body.mainFemale)).transform).parent = player.transform;
-        string corpse = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(hero.gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f());
+        string corpse = ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(hero.gender, ALRANOR_StringTable.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f());
         manifest.objectVars[corpse] = new GameObject(corpse).transform;
         // The manifest's shaders, as the scene holds them on it (blank ones: the art is not here).
         foreach (System.Reflection.FieldInfo shader in typeof(GlobalPlayerManifest).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
@@ -103,9 +103,9 @@ public partial class GameHost
         SmartFoxClientAPI.SmartFoxServer.Reset();
         SmartFoxClientAPI.SmartFoxServer.AddRoom(handler.lobbyRoomName);
         GameObject server = new GameObject(ObjectNames.ServerObjectName());
-        server.AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+        server.AddComponent<ALRANOR_PageBridge>();
         new GameObject(ObjectNames.SecurityCheckerName()).AddComponent<dfsecuritychecker>();
-        new GameObject(ObjectNames.LoadingObjectName()).AddComponent<ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065>();
+        new GameObject(ObjectNames.LoadingObjectName()).AddComponent<ALRANOR_AreaBuilder>();
         GameObject hudObject = new GameObject(ObjectNames.HudName());
         hudObject.SetActive(false);
         // Its inspector fields: the HUD's two skins (its fonts and textures are art, not shipped).
@@ -118,9 +118,9 @@ public partial class GameHost
         (hud.mapMarkerPrefab = new GameObject(nameof(hud.mapMarkerPrefab))).AddComponent<MeshRenderer>();
         hudObject.SetActive(true);
         // The level's minimap control, whose instance the HUD's rush bar and options panel read.
-        new GameObject(nameof(ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9)).AddComponent<ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9>();
+        new GameObject(nameof(ALRANOR_MinimapControl)).AddComponent<ALRANOR_MinimapControl>();
         // The level's world controller, which the loading object hands the fade-and-place's steps to.
-        new GameObject(nameof(ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d)).AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        new GameObject(nameof(ALRANOR_WorldController)).AddComponent<ALRANOR_WorldController>();
         // The rich-presence controller that the HUD reaches by its instance.
         new GameObject(nameof(DiscordController)).AddComponent<DiscordController>();
         GameObject music = new GameObject(ObjectNames.MusicAIName());
@@ -136,14 +136,14 @@ public partial class GameHost
         new GameObject(ObjectNames.SunName()).AddComponent<Light>();
         // One object holds the main loop; the page bridge and the scene cache find it by this name.
         // Its inspector field: the connection that its reconnect check asks and connects (the SmartFox object's).
-        new GameObject(ObjectNames.MainLoopName()).AddComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>().MPScript = multiplayer;
+        new GameObject(ObjectNames.MainLoopName()).AddComponent<ALRANOR_MainLoop>().MPScript = multiplayer;
         // Last, as its Awake finds all of the above.
         new GameObject("Scene cache").AddComponent<mainmanager>().cached_seasonalMaterialEdits = new GameObject(nameof(SeasonalMaterialEdits)).AddComponent<SeasonalMaterialEdits>();
         // The boot object: its Awake runs the host check, which reaches the scene cache.
         Bootstrap boot = new GameObject("Bootstrap").AddComponent<Bootstrap>();
         boot.StartSaving(null, null, null);
         // The player's data folder, which the fingerprint scan reads: the host's files, none of them shipped here.
-        System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Application.dataPath, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_955eaf2bedd2da4bd435a62d6cd91bf83486970af()));
+        System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Application.dataPath, ALRANOR_StringTable.ALRANOR_955eaf2bedd2da4bd435a62d6cd91bf83486970af()));
         Bootstrap.Run();
         // The hosting page's part: servers and content on this machine, then the start of the game.
         server.SendMessage("SendMPServers", "127.0.0.1");

@@ -7,22 +7,22 @@ public partial class GameHud
     public static int openMenuCount;
     public static bool isPaused;
     public static List<GameObject> searchObjects = new List<GameObject>();
-    public static List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> searchControllers = new List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+    public static List<ALRANOR_SearchBox> searchControllers = new List<ALRANOR_SearchBox>();
     public static float searchFailedTime = -1f;
 
     // The message is the HUD's timed notice, which it draws while it stands.
-    public static string message { get { return Time.time < ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeUntil ? ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText : string.Empty; } }
+    public static string message { get { return Time.time < ALRANOR_HudBuilder.noticeUntil ? ALRANOR_HudBuilder.noticeText : string.Empty; } }
 
     // The message stays up for the given seconds of game time.
     public static void ShowMessage(string text, float seconds)
     {
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(text, seconds);
+        ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(text, seconds);
     }
 
     // Takes the message down at once (the outpost zone's countdown, when its travel starts).
     public static void HideMessage()
     {
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeUntil = 0f;
+        ALRANOR_HudBuilder.noticeUntil = 0f;
     }
 
     public static void ShowSearchFailed()

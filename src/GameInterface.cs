@@ -82,12 +82,12 @@ public partial class GameInterface : MonoBehaviour
 				// target is set. When it is empty, only the follow target is stored.
 				if ((pendingInstanceName != string.Empty))
 				{
-					ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript.privateInstanceName = pendingInstanceName;
+					ALRANOR_HudBuilder.MPScript.privateInstanceName = pendingInstanceName;
 					noiseE = (int) (62 + noiseAF);
 					mainmanager.instance.cached_sfsMultiplayer.JoinInstance(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.InstanceNameKey()).ToString(), InstanceSettings.joinMode);
 					noiseAG = 1;
 				}
-				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript.SetInstanceFollow(followName);
+				ALRANOR_HudBuilder.MPScript.SetInstanceFollow(followName);
 				noiseT = 71.75F + noiseAH;
 				CloseDialogs();
 				noiseX = (int) seedA;
@@ -218,7 +218,7 @@ public partial class GameInterface : MonoBehaviour
 			// The very large mass makes the player body hard to push in physics collisions. The
 			// mass is skipped when there is no player or no Rigidbody.
 			if (((player != null) && (player.GetComponent<Rigidbody>() != null))) player.GetComponent<Rigidbody>().mass = 99999;
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6();
+			ALRANOR_HudBuilder.ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6();
 			noiseAM = (int) seedA;
 			if ((!GameState.isLoading && !GameState.isPaused)) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.LoginPrompt(), 1);
 			// The flag is set before the login dialog opens and the fields are cleared, so the

@@ -123,7 +123,7 @@ public partial class GameMenu : MonoBehaviour
 			// is over.
 			if (player != null && player.GetComponent<Rigidbody> () != null)
 				player.GetComponent<Rigidbody> ().mass = 99999f;
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6 ();
+			ALRANOR_HudBuilder.ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6 ();
 			noiseAlpha = 18;
 			// The game-over message appears only offline, and when spectating only if
 			// CanShowResult allows it. The round still finishes without it.
@@ -159,7 +159,7 @@ public partial class GameMenu : MonoBehaviour
 			noiseQuebec = noiseAmber + noiseEcho;
 			if (player != null && player.GetComponent<Rigidbody> () != null)
 				player.GetComponent<Rigidbody> ().mass = 99999f;
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6 ();
+			ALRANOR_HudBuilder.ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6 ();
 			noisePapa = -2.25f;
 			if (!GameSession.isOnline)
 				if (!GameSession.isSpectating || CanShowResult ()) {
@@ -320,13 +320,13 @@ public partial class GameMenu : MonoBehaviour
 	// Settings opens the HUD's options panel.
 	static void OpenSettings ()
 	{
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 1;
+		ALRANOR_HudBuilder.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 1;
 	}
 
 	// Only a session with a signed-in user shows its result.
 	static bool CanShowResult ()
 	{
-		return ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId > 0;
+		return ALRANOR_ServerSettings.UserId > 0;
 	}
 
 	// Nothing in the files shows which other input the menu takes: it handles none.

@@ -2,7 +2,7 @@ using System;
 
 [System.Serializable]
 [System.Reflection.Obfuscation(Feature="encryptstrings;encryptconstants", ApplyToMembers=true, Exclude=false)]
-public class ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd
+public class ALRANOR_ServerSettings
 {
 	public static int UserId;
 	public static bool ServerKeySet;
@@ -11,7 +11,7 @@ public class ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd
 	public static bool CDPortsSet;
 	public static bool MPServersSet;
 	public static int InvItemImageVer;
-	public ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd()
+	public ALRANOR_ServerSettings()
 	{
 	}
 	public static string ServerKey = ObfuscatedStrings.DefaultServerKey();
@@ -130,7 +130,7 @@ public class ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd
 	}
 	public static void StartGame()
 	{
-		ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 launcher = (ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93)(UnityEngine.GameObject.Find(ObfuscatedStrings.GameLauncherObjectName()).GetComponent(typeof(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93)));
+		ALRANOR_MainLoop launcher = (ALRANOR_MainLoop)(UnityEngine.GameObject.Find(ObfuscatedStrings.GameLauncherObjectName()).GetComponent(typeof(ALRANOR_MainLoop)));
 		launcher.StartCoroutine(launcher.StartGame());
 	}
 	public static bool ConnectToServer()
@@ -155,7 +155,7 @@ public class ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd
 		}
 		if (h) {
 			// The connection logs in under the signed-in account, the name the main loop's check compares it with.
-			a.accountName = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f());
+			a.accountName = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f());
 			a.Connect(StringDecoder.Decode(ObfuscatedStrings.EncodedConnectTarget()), b.serverIndex);
 		}
 		// This returns false even after Connect is called, so callers should rely on

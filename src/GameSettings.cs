@@ -65,7 +65,7 @@ public partial class GameSettings : MonoBehaviour
 	// Only a session with a signed-in user records its progress.
 	static bool CanRecordProgress()
 	{
-		return ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId > 0;
+		return ALRANOR_ServerSettings.UserId > 0;
 	}
 
 	public static void SetVSync(object on)

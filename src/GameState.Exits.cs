@@ -3,7 +3,7 @@
 public partial class GameState
 {
     public static int nearExitNum;
-    public static ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 nearExit;
+    public static ALRANOR_Exit nearExit;
     public static int paused;
     public static int gameOver;
 }

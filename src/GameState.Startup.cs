@@ -27,7 +27,7 @@ public partial class GameState
     public static void BeginSession()
     {
         isActive = true;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
         SessionState.isReady = true;
     }
 

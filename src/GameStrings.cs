@@ -24,7 +24,7 @@ public static class GameStrings
     public static string DeadSoundName() { return nameof(DeadSoundName); }
     public static string DeathKey() { return nameof(DeathKey); }
     public static string DeathVoiceGender() { return nameof(DeathVoiceGender); }
-    public static string EnemyTag() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af(); }
+    public static string EnemyTag() { return ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af(); }
     public static string FallbackShader() { return nameof(FallbackShader); }
     public static string FastWalkAnimation() { return nameof(FastWalkAnimation); }
     public static string FireParam() { return nameof(FireParam); }
@@ -72,7 +72,7 @@ public static class GameStrings
     public static string MoveSpeedKey() { return nameof(MoveSpeedKey); }
     // Player 0's down state in the secure store (1 down), which the player's status loop reads into its dead flag and which
     // gates the NPCs' lines as it gates an enemy death's line: the string table's accessor for that key.
-    public static string MuteKey() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(); }
+    public static string MuteKey() { return ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(); }
     public static string NewMarker() { return nameof(NewMarker); }
     public static string OfficeMarker() { return nameof(OfficeMarker); }
     public static string PLAYERPREFS_KEY_ROOTS() { return nameof(PLAYERPREFS_KEY_ROOTS); }
@@ -80,7 +80,7 @@ public static class GameStrings
     public static string PlacedBlockName() { return nameof(PlacedBlockName); }
     public static string PlayAreaName() { return nameof(PlayAreaName); }
     public static string PlayerName() { return Strings.PlayerObjectName(); }
-    public static string PlayerTag() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f(); }
+    public static string PlayerTag() { return ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f(); }
     public static string PoisonElement() { return nameof(PoisonElement); }
     public static string PvpDamageKey() { return nameof(PvpDamageKey); }
     public static string RagdollName() { return nameof(RagdollName); }

@@ -5,7 +5,7 @@ public static class GameTags
     public static string ExitTag() { return nameof(ExitTag); }
     public static string GetDefaultName() { return nameof(GetDefaultName); }
     public static string GetPenetrableTag() { return nameof(GetPenetrableTag); }
-    public static string GetPlayerTag() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f(); }
+    public static string GetPlayerTag() { return ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f(); }
     public static string PlayerName() { return Strings.PlayerObjectName(); }
-    public static string PlayerTag() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f(); }
+    public static string PlayerTag() { return ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f(); }
 }

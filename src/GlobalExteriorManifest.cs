@@ -8,7 +8,7 @@ public class GlobalExteriorManifest : MonoBehaviour
 	public bool cCall;
 	public float aRad = 1f;
 	public float vRad = 1f;
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ALRANOR_VomitBox vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	public GameObject christmas22_seasonalBox;
@@ -129,26 +129,26 @@ public class GlobalExteriorManifest : MonoBehaviour
 		// The indexer assigns rather than calls Add, so if two key methods return the same string
 		// the later line silently replaces the earlier box instead of throwing. Keep each key
 		// distinct.
-		seasonalBoxes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b9e81dd12a07a348e104226a99aab452dc2ce538f()] = christmas22_seasonalBox;
-		seasonalBoxes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5cb4696e3c36bd1b3a2a1b4c4e5ae564ba5c9daef()] = easter23_seasonalBox;
-		seasonalBoxes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8d2d796c277fce670d2d6d4c98fb8c34640f7fd5f()] = anniversary15_seasonalBox;
-		seasonalBoxes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7501ff87e6bf16415d1ae290caaa85a81832473cf()] = summer2023_seasonalBox;
-		seasonalBoxes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_11a8f30ceb1acfbc8084a23461a97c2e79dfc906f()] = easter24_seasonalBox;
-		seasonalBoxes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_045c2c1464979fdf2da075b32a2b0143318aebd6f()] = anniversary16_seasonalBox;
-		seasonalBoxes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5dc28afc3cd7ff5526445ef85f62f1bcbbe47badf()] = summer2024_seasonalBox;
-		seasonalBoxes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_368735519cb4a0bf0b4f28eda79188f02dbac408f()] = halloween2024_seasonalBox;
-		seasonalBoxes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03a3478a1bbc01644881ed57cf228f70f728e83af()] = christmas2024_seasonalBox;
-		seasonalBoxes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a001f0e0c78c487762401554ff6d1d5e5e9d45f0f()] = easter25_seasonalBox;
+		seasonalBoxes[ALRANOR_StringTable.ALRANOR_b9e81dd12a07a348e104226a99aab452dc2ce538f()] = christmas22_seasonalBox;
+		seasonalBoxes[ALRANOR_StringTable.ALRANOR_5cb4696e3c36bd1b3a2a1b4c4e5ae564ba5c9daef()] = easter23_seasonalBox;
+		seasonalBoxes[ALRANOR_StringTable.ALRANOR_8d2d796c277fce670d2d6d4c98fb8c34640f7fd5f()] = anniversary15_seasonalBox;
+		seasonalBoxes[ALRANOR_StringTable.ALRANOR_7501ff87e6bf16415d1ae290caaa85a81832473cf()] = summer2023_seasonalBox;
+		seasonalBoxes[ALRANOR_StringTable.ALRANOR_11a8f30ceb1acfbc8084a23461a97c2e79dfc906f()] = easter24_seasonalBox;
+		seasonalBoxes[ALRANOR_StringTable.ALRANOR_045c2c1464979fdf2da075b32a2b0143318aebd6f()] = anniversary16_seasonalBox;
+		seasonalBoxes[ALRANOR_StringTable.ALRANOR_5dc28afc3cd7ff5526445ef85f62f1bcbbe47badf()] = summer2024_seasonalBox;
+		seasonalBoxes[ALRANOR_StringTable.ALRANOR_368735519cb4a0bf0b4f28eda79188f02dbac408f()] = halloween2024_seasonalBox;
+		seasonalBoxes[ALRANOR_StringTable.ALRANOR_03a3478a1bbc01644881ed57cf228f70f728e83af()] = christmas2024_seasonalBox;
+		seasonalBoxes[ALRANOR_StringTable.ALRANOR_a001f0e0c78c487762401554ff6d1d5e5e9d45f0f()] = easter25_seasonalBox;
 		// The assignment order here differs from the field order (summer2025 and summer2026 come
 		// after the halloween and christmas boxes). Only the key matters, so order has no effect
 		// unless keys collide.
-		seasonalBoxes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d0719ffcb35b1ab6f18a1fcb22af7debc36cb3c1f()] = summer2025_seasonalBox;
-		seasonalBoxes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4bf830f7fa0c3b363218c74f3679db9f95edcd48f()] = halloween2025_seasonalBox;
-		seasonalBoxes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_115bc7159be6532200a4147fc849082cef424fd3f()] = christmas2025_seasonalBox;
-		seasonalBoxes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e28c23b8a51713fd3fb6943011e7c7391db5c750f()] = easter26_seasonalBox;
+		seasonalBoxes[ALRANOR_StringTable.ALRANOR_d0719ffcb35b1ab6f18a1fcb22af7debc36cb3c1f()] = summer2025_seasonalBox;
+		seasonalBoxes[ALRANOR_StringTable.ALRANOR_4bf830f7fa0c3b363218c74f3679db9f95edcd48f()] = halloween2025_seasonalBox;
+		seasonalBoxes[ALRANOR_StringTable.ALRANOR_115bc7159be6532200a4147fc849082cef424fd3f()] = christmas2025_seasonalBox;
+		seasonalBoxes[ALRANOR_StringTable.ALRANOR_e28c23b8a51713fd3fb6943011e7c7391db5c750f()] = easter26_seasonalBox;
 		// A new seasonal box needs both a new field above and a line here; a field with no line is
 		// never reachable through seasonalBoxes.
-		seasonalBoxes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6200c65b48eabdcbde08f8ee62a330716a232501f()] = summer2026_seasonalBox;
+		seasonalBoxes[ALRANOR_StringTable.ALRANOR_6200c65b48eabdcbde08f8ee62a330716a232501f()] = summer2026_seasonalBox;
 	}
 
 	/// <summary>

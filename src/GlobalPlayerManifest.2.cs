@@ -46,10 +46,10 @@ public partial class GlobalPlayerManifest : MonoBehaviour {
 	/// </summary>
 	public bool IsKeyRegistered(string key){
 		if(string.IsNullOrEmpty(key)) return false;
-		string prefix=ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1019a353cac620fd5416a3d92153c5548c4da484f();
+		string prefix=ALRANOR_StringTable.ALRANOR_1019a353cac620fd5416a3d92153c5548c4da484f();
 		// Lower-casing makes the lookup case-insensitive on the caller's side; "Key" and "KEY"
 		// both become "key" before being combined with the prefix.
 		string lowered=key.ToLower();
-		return ALRANOR_f3c6784538aad2fd71fa19ec0b67f59b16425a37.Contains( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, lowered) );
+		return ALRANOR_f3c6784538aad2fd71fa19ec0b67f59b16425a37.Contains( ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, lowered) );
 	}
 }

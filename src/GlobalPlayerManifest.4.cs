@@ -13,9 +13,9 @@ public partial class GlobalPlayerManifest : UnityEngine.MonoBehaviour
     {
         // The null checks repeat in each test so that material.shader.name is read only on a
         // non-null material with a non-null shader.
-        return (!(material != null && material.shader != null && material.shader.name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b40fa79511ee9c5be4f96d180bd4e45b86c843acf()))
-                   ? (!(material != null && material.shader != null && material.shader.name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f91b08c97125cf9e09590365ba55ba313cda7298f()))
-                      ? (!(material != null && material.shader != null && material.shader.name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68d4fb5cb1f7d6b82a698f259590598b02f57c83f()))
+        return (!(material != null && material.shader != null && material.shader.name.Contains(ALRANOR_StringTable.ALRANOR_b40fa79511ee9c5be4f96d180bd4e45b86c843acf()))
+                   ? (!(material != null && material.shader != null && material.shader.name.Contains(ALRANOR_StringTable.ALRANOR_f91b08c97125cf9e09590365ba55ba313cda7298f()))
+                      ? (!(material != null && material.shader != null && material.shader.name.Contains(ALRANOR_StringTable.ALRANOR_68d4fb5cb1f7d6b82a698f259590598b02f57c83f()))
                          ? (!(material == null)
                             ? (!IsDyeShader(material.shader) ? shader_unlitTransparent : shader_unlitTransparentDye)
                             : shader_default)
@@ -33,15 +33,15 @@ public partial class GlobalPlayerManifest : UnityEngine.MonoBehaviour
         if (!(bool) material) result = shader_default;
         else if (material != null && material.shader != null
                                   && material.shader.name.Contains(
-                                      ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+                                      ALRANOR_StringTable
                                           .ALRANOR_b40fa79511ee9c5be4f96d180bd4e45b86c843acf())) result = material.shader;
         else if (material != null && material.shader != null
                                   && material.shader.name.Contains(
-                                      ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+                                      ALRANOR_StringTable
                                           .ALRANOR_f91b08c97125cf9e09590365ba55ba313cda7298f())) result = material.shader;
         else if (material != null && material.shader != null
                                   && material.shader.name.Contains(
-                                      ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+                                      ALRANOR_StringTable
                                           .ALRANOR_68d4fb5cb1f7d6b82a698f259590598b02f57c83f())) result = material.shader;
         else
         {
@@ -50,7 +50,7 @@ public partial class GlobalPlayerManifest : UnityEngine.MonoBehaviour
             bool flagSet = AreAdvancedShadersSupported();
             if (flagSet)
             {
-                flagSet = ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634 == expected;
+                flagSet = ALRANOR_GraphicsSettings.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634 == expected;
             }
 
             bool useVariant = flagSet;
@@ -84,21 +84,21 @@ public partial class GlobalPlayerManifest : UnityEngine.MonoBehaviour
         UnityEngine.Shader result;
         if (material != null && material.shader != null
                              && material.shader.name.Contains(
-                                 ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b40fa79511ee9c5be4f96d180bd4e45b86c843acf())) result = material.shader;
+                                 ALRANOR_StringTable.ALRANOR_b40fa79511ee9c5be4f96d180bd4e45b86c843acf())) result = material.shader;
         else if (material != null && material.shader != null
                                   && material.shader.name.Contains(
-                                      ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+                                      ALRANOR_StringTable
                                           .ALRANOR_f91b08c97125cf9e09590365ba55ba313cda7298f())) result = material.shader;
         else if (material != null && material.shader != null
                                   && material.shader.name.Contains(
-                                      ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578
+                                      ALRANOR_StringTable
                                           .ALRANOR_68d4fb5cb1f7d6b82a698f259590598b02f57c83f())) result = material.shader;
         else
         {
             bool flagSet = AreAdvancedShadersSupported();
             if (flagSet)
             {
-                flagSet = ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634 == expected;
+                flagSet = ALRANOR_GraphicsSettings.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634 == expected;
             }
 
             bool useVariant = flagSet;

@@ -11,7 +11,7 @@ public partial class GlobalPlayerManifest : MonoBehaviour
 		foreach (System.Reflection.FieldInfo field in GetType().GetFields())
 		{
 			object value = field.GetValue(this);
-			if (value is AudioClip) objectVars[RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_266eda4c410dc1095a994734b4b7bfff082d0f62f(), field.Name)] = value;
+			if (value is AudioClip) objectVars[RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_266eda4c410dc1095a994734b4b7bfff082d0f62f(), field.Name)] = value;
 			else if (value is UnityEngine.Object) objectVars[field.Name] = value;
 		}
 	}
@@ -20,7 +20,7 @@ public partial class GlobalPlayerManifest : MonoBehaviour
 	{
 		// Sound entries are stored under a shared prefix plus the name, so the lookup key is
 		// rebuilt the same way; an unknown name or a non-clip value gives null.
-		return objectVars.ContainsKey(RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_266eda4c410dc1095a994734b4b7bfff082d0f62f(), key)) ? (objectVars[RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_266eda4c410dc1095a994734b4b7bfff082d0f62f(), key)] as AudioClip) : null;
+		return objectVars.ContainsKey(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_266eda4c410dc1095a994734b4b7bfff082d0f62f(), key)) ? (objectVars[RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_266eda4c410dc1095a994734b4b7bfff082d0f62f(), key)] as AudioClip) : null;
 	}
 
 	public Material GetMaterial(string key)

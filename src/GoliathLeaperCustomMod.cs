@@ -10,10 +10,10 @@ public class GoliathLeaperCustomMod : MonoBehaviour {
 	private float sacRegrowSpeed;
 	private Vector3 sac1OriginalScale;
 	private Vector3 sac2OriginalScale;
-	private ALRANOR_691fae3234a772cc84addbce07dc33943c804958 goliathLeaperAI;
-	private ALRANOR_70e7810173927cca4b28112355754a621d182903 enemyStats;
-	private ALRANOR_70e7810173927cca4b28112355754a621d182903 enemyHealth;
-	private ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f enemyMovement;
+	private ALRANOR_EnemyHandler goliathLeaperAI;
+	private ALRANOR_EnemyBody enemyStats;
+	private ALRANOR_EnemyBody enemyHealth;
+	private ALRANOR_EnemyAI enemyMovement;
 	public Transform goliathLeaperLeftUpperArm;
 	public Transform goliathLeaperRightUpperArm;
 	public Transform goliathLeaperLeftForearm;
@@ -35,10 +35,10 @@ public class GoliathLeaperCustomMod : MonoBehaviour {
 		// full size when Awake runs.
 		sac1OriginalScale = goliathLeaperSac1.localScale;
 		sac2OriginalScale = goliathLeaperSac2.localScale;
-		goliathLeaperAI = GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
-		enemyStats = (ALRANOR_70e7810173927cca4b28112355754a621d182903)GetComponent(typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903));
-		enemyHealth = (ALRANOR_70e7810173927cca4b28112355754a621d182903)GetComponent(typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903));
-		enemyMovement = (ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)GetComponent(typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f));
+		goliathLeaperAI = GetComponent<ALRANOR_EnemyHandler>();
+		enemyStats = (ALRANOR_EnemyBody)GetComponent(typeof(ALRANOR_EnemyBody));
+		enemyHealth = (ALRANOR_EnemyBody)GetComponent(typeof(ALRANOR_EnemyBody));
+		enemyMovement = (ALRANOR_EnemyAI)GetComponent(typeof(ALRANOR_EnemyAI));
 		baseSlowWalkSpeed = enemyMovement.baseSlowWalkSpeed;
 	}
 
@@ -53,7 +53,7 @@ public class GoliathLeaperCustomMod : MonoBehaviour {
 		volatileExplosionReady = false;
 		// The blast is placed under sac 1 at a fixed height of 1, ignoring its own height, with
 		// radius 3.5 and damage scaled by difficulty.
-		ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(new Vector3(goliathLeaperSac1.position.x, 1, goliathLeaperSac1.position.z), 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyStats.explodeDamage), 3.5f, false, goliathLeaperAI);
+		ALRANOR_EffectSpawner.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(new Vector3(goliathLeaperSac1.position.x, 1, goliathLeaperSac1.position.z), 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyStats.explodeDamage), 3.5f, false, goliathLeaperAI);
 	}
 
 	private void RegrowSacs() {

@@ -3,7 +3,7 @@ using UnityEngine;
 public partial class GroundPoundPlayer : MonoBehaviour 
 {
 	GroundPoundOwner owner;
-	ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ownerStatus;
+	ALRANOR_PlayerCharacter ownerStatus;
 	int poundCounter;
 	GameObject[] hitObjects = new GameObject[5];
 	int hitIndex;
@@ -16,7 +16,7 @@ public partial class GroundPoundPlayer : MonoBehaviour
 		
 		owner = (GroundPoundOwner)transform.parent.gameObject.GetComponent(typeof(GroundPoundOwner));
 		
-		ownerStatus = (ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163)transform.parent.gameObject.GetComponent(typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163));
+		ownerStatus = (ALRANOR_PlayerCharacter)transform.parent.gameObject.GetComponent(typeof(ALRANOR_PlayerCharacter));
 	}
 
 
@@ -80,7 +80,7 @@ public partial class GroundPoundPlayer : MonoBehaviour
 						if (hitIndex>4) hitIndex=0;
 						if (other.gameObject && other.gameObject.activeSelf)
 						{
-							ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 target = (ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163)other.gameObject.GetComponent(typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163));
+							ALRANOR_PlayerCharacter target = (ALRANOR_PlayerCharacter)other.gameObject.GetComponent(typeof(ALRANOR_PlayerCharacter));
 							if (target.playerNum==0)
 							{
 								// The total grows only when the real time has moved past the

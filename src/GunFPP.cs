@@ -3,7 +3,7 @@ using System.Collections;
 using UnityScript.Lang;
 using Boo.Lang.Runtime;
 
-public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
+public partial class ALRANOR_Weapon : MonoBehaviour
 {
 	//If the weapon is shooting multi-projectiles at a time, call this coroutine.
 	IEnumerator Fire_Split (object shotDirection, object fireDuration, object spread, object targetPosition, object pointingRay, object playerOffset, object hitDirection)
@@ -91,7 +91,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 				{
 					gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
 
-					gNozzAudioSource.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+					gNozzAudioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
 
 					if (!wUniqueAttributes.ContainsKey(Sys_Parsing.NoWaveSoundKey()))
 					{
@@ -118,7 +118,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 			while (i <= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired))
 			{
 				// Gives a yaw offset between -2s and 2s, e.g. s = 1.5 gives -3 to 3 degrees.
-				float offset = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMB) * 4) - ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMB) * 2;
+				float offset = ALRANOR_Utility.Rand(0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMB) * 4) - ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMB) * 2;
 
 				Quaternion rotation = gNozz.transform.rotation;
 				Vector3 euler = rotation.eulerAngles;
@@ -155,7 +155,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 			{
 				// Shortens the alt rate by the shot time fraction, e.g. 0.5 * (1 - 0.2) = 0.4
 				// seconds.
-				waitAmount = UnityBuiltins.parseFloat(wAltFireAttributes[Sys_Parsing.AltFireRateKey()]) * (1 - UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221, Sys_Parsing.ShotTimeKey()))));
+				waitAmount = UnityBuiltins.parseFloat(wAltFireAttributes[Sys_Parsing.AltFireRateKey()]) * (1 - UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221, Sys_Parsing.ShotTimeKey()))));
 
 				//If altFire is only one at a time, use the shot time.
 				if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireType) == Sys_Parsing.OneAtATimeType() && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotTime) >= waitAmount / Time.fixedDeltaTime * ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireAmount)))

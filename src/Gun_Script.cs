@@ -17,7 +17,7 @@ public partial class Gun_Script : MonoBehaviour {
 	public int prime;
 	public int wealthDiff;
 	public float wealthRate;
-	public ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 weapon;
+	public ALRANOR_Weapon weapon;
 	public virtual void Main() {
 		float a = 105.25f;
 		slotItems[0] = playerData.GetSlot(0);

@@ -237,47 +237,47 @@ public partial class HUD : MonoBehaviour
 		// inspector.
 		this.screenReferenceWidth = (float)Screen.width;
 		this.screenReferenceHeight = (float)Screen.height;
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.arialFont = this.arialFont;
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudFont = this.hudFont;
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.miniFont = this.miniFont;
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_ec1b7d5235018144fde928ed16ca322e54b0b733 = this.hudCrosshair;
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mainSkin = this.mainSkin;
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudSkin = this.hudSkin;
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudFood = (Texture2D)this.hudFood;
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudHealth = (Texture2D)this.hudHealth;
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudBackpack = (Texture2D)this.hudBackpack;
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudBag = (Texture2D)this.hudBag;
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudBagHighlighted = (Texture2D)this.hudBagHighlighted;
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.fogScreenOverlay = this.fogScreenOverlay;
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.instructionsImage = (Texture2D)this.instructionsImage;
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerPrefab = this.mapMarkerPrefab;
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab = this.mapMarkerCirclePrefab;
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMPMarkerPrefab = this.mapMPMarkerPrefab;
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapPrefab = this.mapPrefab;
+		ALRANOR_HudBuilder.arialFont = this.arialFont;
+		ALRANOR_HudBuilder.hudFont = this.hudFont;
+		ALRANOR_HudBuilder.miniFont = this.miniFont;
+		ALRANOR_HudBuilder.ALRANOR_ec1b7d5235018144fde928ed16ca322e54b0b733 = this.hudCrosshair;
+		ALRANOR_HudBuilder.mainSkin = this.mainSkin;
+		ALRANOR_HudBuilder.hudSkin = this.hudSkin;
+		ALRANOR_HudBuilder.hudFood = (Texture2D)this.hudFood;
+		ALRANOR_HudBuilder.hudHealth = (Texture2D)this.hudHealth;
+		ALRANOR_HudBuilder.hudBackpack = (Texture2D)this.hudBackpack;
+		ALRANOR_HudBuilder.hudBag = (Texture2D)this.hudBag;
+		ALRANOR_HudBuilder.hudBagHighlighted = (Texture2D)this.hudBagHighlighted;
+		ALRANOR_HudBuilder.fogScreenOverlay = this.fogScreenOverlay;
+		ALRANOR_HudBuilder.instructionsImage = (Texture2D)this.instructionsImage;
+		ALRANOR_HudBuilder.mapMarkerPrefab = this.mapMarkerPrefab;
+		ALRANOR_HudBuilder.mapMarkerCirclePrefab = this.mapMarkerCirclePrefab;
+		ALRANOR_HudBuilder.mapMPMarkerPrefab = this.mapMPMarkerPrefab;
+		ALRANOR_HudBuilder.mapPrefab = this.mapPrefab;
 		// Layout values are computed before the skull texture is assigned; the fallback below only
 		// runs if resolution setup did not mark the layout initialized.
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.InitPixelLayoutForResolution();
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudSkull = (Texture2D)this.hudSkull;
-		if (!ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.pixelLayoutInitialized)
+		ALRANOR_HudBuilder.InitPixelLayoutForResolution();
+		ALRANOR_HudBuilder.hudSkull = (Texture2D)this.hudSkull;
+		if (!ALRANOR_HudBuilder.pixelLayoutInitialized)
 		{
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.InitPixelLayoutValues();
+			ALRANOR_HudBuilder.InitPixelLayoutValues();
 		}
 		// The prefabs are in place: the minimap's map, marker and camera are built.
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_f5f03a4c82969661b869fd58be473f6c44f7fb29();
+		ALRANOR_HudBuilder.ALRANOR_f5f03a4c82969661b869fd58be473f6c44f7fb29();
 		// The fonts and skins are in place: the HUD's styles, prefs and connection are set from them.
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Initialize();
+		ALRANOR_HudBuilder.Initialize();
 	}
 
 	public virtual void Update()
 	{
 		if (GameState.loadLevel == 1)
 		{
-			if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.observerModeOn || ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isPaused == 1 || ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isWaitingForRespawn == 1 || ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.canSelectCharacter == 1)
+			if (ALRANOR_HudBuilder.observerModeOn || ALRANOR_HudBuilder.isPaused == 1 || ALRANOR_HudBuilder.isWaitingForRespawn == 1 || ALRANOR_HudBuilder.canSelectCharacter == 1)
 			{
 				// Only counts down while still in multiplayer; once either flag says single
 				// player, the timer neither runs nor resets, so it keeps whatever value it had
 				// until the next reset.
-				if (!ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript.singlePlayerOn && !ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn)
+				if (!ALRANOR_HudBuilder.MPScript.singlePlayerOn && !ALRANOR_HudBuilder.singlePlayerOn)
 				{
 					this._timeSinceWaitingInSinglePlayer -= Time.deltaTime;
 					// A player in a private session is never moved to solo play, but the timer
@@ -287,18 +287,18 @@ public partial class HUD : MonoBehaviour
 					{
 						// Both single-player flags and the unlock manager are set together so
 						// every reader agrees on the mode before ammo is recomputed.
-						ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = true;
-						UnlockManager.instance.singlePlayerIsOn = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn;
-						ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript.singlePlayerOn = true;
+						ALRANOR_HudBuilder.singlePlayerOn = true;
+						UnlockManager.instance.singlePlayerIsOn = ALRANOR_HudBuilder.singlePlayerOn;
+						ALRANOR_HudBuilder.MPScript.singlePlayerOn = true;
 						// Disconnect only when a connection object exists; with no connection
 						// there is nothing to tear down.
-						if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript.smartFox != null)
+						if (ALRANOR_HudBuilder.MPScript.smartFox != null)
 						{
-							ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript.DisconnectFromMP();
+							ALRANOR_HudBuilder.MPScript.DisconnectFromMP();
 						}
 						// Ammo is recomputed after the mode flag is set, because the call receives
 						// the new single-player value.
-						AmmoManager.UpdateSingleShotAmmo(GameUtils.GetAmmoInventory(), ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn);
+						AmmoManager.UpdateSingleShotAmmo(GameUtils.GetAmmoInventory(), ALRANOR_HudBuilder.singlePlayerOn);
 						this._timeSinceWaitingInSinglePlayer = 120f;
 					}
 					// Returning here skips the reset below, so the countdown carries over between
@@ -314,73 +314,73 @@ public partial class HUD : MonoBehaviour
 
 	public virtual void OnGUI()
 	{
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.screenCenterX = Screen.width / 2;
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.screenCenterY = Screen.height / 2;
+		ALRANOR_HudBuilder.screenCenterX = Screen.width / 2;
+		ALRANOR_HudBuilder.screenCenterY = Screen.height / 2;
 		// All 30 pickup slots count down every OnGUI call, which can run several times per frame,
 		// so the timers may fall faster than real time and go negative.
 		for (int i = 0; i < 30; i++)
 		{
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[i] = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[i] - Time.deltaTime;
+			ALRANOR_HudBuilder.ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[i] = ALRANOR_HudBuilder.ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[i] - Time.deltaTime;
 		}
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.UpdatePickupPositions();
-		if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add == 1)
+		ALRANOR_HudBuilder.UpdatePickupPositions();
+		if (ALRANOR_HudBuilder.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add == 1)
 		{
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildPauseList();
+			ALRANOR_HudBuilder.BuildPauseList();
 		}
 		// A dead player gets only the death list; the rest of the HUD is not drawn.
-		if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isDead)
+		if (ALRANOR_HudBuilder.isDead)
 		{
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildDeadList();
+			ALRANOR_HudBuilder.BuildDeadList();
 		}
 		else
 		{
-			if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e == 0 && ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.inventoryMenu == 0 && ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add == 1)
+			if (ALRANOR_HudBuilder.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e == 0 && ALRANOR_HudBuilder.inventoryMenu == 0 && ALRANOR_HudBuilder.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add == 1)
 			{
-				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildObserverList();
-				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildDeadList();
+				ALRANOR_HudBuilder.BuildObserverList();
+				ALRANOR_HudBuilder.BuildDeadList();
 			}
-			else if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.observerCameraObject)
+			else if (ALRANOR_HudBuilder.observerCameraObject)
 			{
 				// A zero-size rect hides the observer camera's view while a menu is open or the
 				// game has not started.
-				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.observerCamera.pixelRect = new Rect(0f, 0f, 0f, 0f);
+				ALRANOR_HudBuilder.observerCamera.pixelRect = new Rect(0f, 0f, 0f, 0f);
 			}
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildCharacterLevel();
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildCharacterPerks();
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildBPList();
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDGame();
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDLevelTimer();
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDRadar();
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDKilled();
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDDynamicStatus();
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDCharacterHealth();
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDDailyChallenge();
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DrawMessages();
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDActivityNotifications();
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.buildClanWarList();
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDWeather();
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDDayTime();
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDMissions();
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildHUDOutposts();
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDBlood(this.hudBlood);
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DrawCrosshair();
+			ALRANOR_HudBuilder.BuildCharacterLevel();
+			ALRANOR_HudBuilder.BuildCharacterPerks();
+			ALRANOR_HudBuilder.BuildBPList();
+			ALRANOR_HudBuilder.BuildHUDGame();
+			ALRANOR_HudBuilder.BuildHUDLevelTimer();
+			ALRANOR_HudBuilder.BuildHUDRadar();
+			ALRANOR_HudBuilder.BuildHUDKilled();
+			ALRANOR_HudBuilder.BuildHUDDynamicStatus();
+			ALRANOR_HudBuilder.BuildHUDCharacterHealth();
+			ALRANOR_HudBuilder.BuildHUDDailyChallenge();
+			ALRANOR_HudBuilder.DrawMessages();
+			ALRANOR_HudBuilder.BuildHUDActivityNotifications();
+			ALRANOR_HudBuilder.buildClanWarList();
+			ALRANOR_HudBuilder.BuildHUDWeather();
+			ALRANOR_HudBuilder.BuildHUDDayTime();
+			ALRANOR_HudBuilder.BuildHUDMissions();
+			ALRANOR_HudBuilder.BuildHUDOutposts();
+			ALRANOR_HudBuilder.HUDBlood(this.hudBlood);
+			ALRANOR_HudBuilder.DrawCrosshair();
 			// The health bar is hidden under the pause and inventory menus.
-			if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e == 0 && ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.inventoryMenu == 0)
+			if (ALRANOR_HudBuilder.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e == 0 && ALRANOR_HudBuilder.inventoryMenu == 0)
 			{
-				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudAction();
+				ALRANOR_HudBuilder.hudAction();
 			}
 			// Fade-in, the observer view, fade-out and the loading screen are drawn in this order,
 			// so later overlays cover earlier ones.
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDFadeIn(this.hudBlack);
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Observer2D();
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDFadeOut(this.hudBlack);
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDLoadingScreen(this.hudBlack);
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7c78ad26c4a116610c97ec8918a87e48ef68187b(this.hudBlack);
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_924aaf640b5a17b5296477012fcd4fad3b0b1c23();
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_a9d43849c155edc6f9cbdbc426eec0ce9976ea60();
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudBar();
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DrawWeaponHud();
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.HUDWaveCountdown(this.barTexture);
+			ALRANOR_HudBuilder.HUDFadeIn(this.hudBlack);
+			ALRANOR_HudBuilder.Observer2D();
+			ALRANOR_HudBuilder.HUDFadeOut(this.hudBlack);
+			ALRANOR_HudBuilder.HUDLoadingScreen(this.hudBlack);
+			ALRANOR_HudBuilder.ALRANOR_7c78ad26c4a116610c97ec8918a87e48ef68187b(this.hudBlack);
+			ALRANOR_HudBuilder.ALRANOR_924aaf640b5a17b5296477012fcd4fad3b0b1c23();
+			ALRANOR_HudBuilder.ALRANOR_a9d43849c155edc6f9cbdbc426eec0ce9976ea60();
+			ALRANOR_HudBuilder.hudBar();
+			ALRANOR_HudBuilder.DrawWeaponHud();
+			ALRANOR_HudBuilder.HUDWaveCountdown(this.barTexture);
 		}
 	}
 
@@ -421,7 +421,7 @@ public partial class HUD : MonoBehaviour
 				texture = Boo.Lang.Runtime.RuntimeServices.Coerce(texture, typeof(Texture2D));
 			}
 			www.LoadImageIntoTexture((Texture2D)texture);
-			Dictionary<string, Texture2D> dictionary = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_79178b5b109e6118a02ca44bc909a7cb02b01951;
+			Dictionary<string, Texture2D> dictionary = ALRANOR_HudBuilder.ALRANOR_79178b5b109e6118a02ca44bc909a7cb02b01951;
 			object obj2 = characterName;
 			if (!(obj2 is string))
 			{

@@ -1,12 +1,12 @@
 using UnityEngine;
 using UnityScript.Lang;
 // The minimap's size and toggles stand on the minimap controller; the HUD options on Settings.
-using GUIcontrol = ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9;
+using GUIcontrol = ALRANOR_MinimapControl;
 using playerInventoryControl = Settings;
 // The rush bar reads the rush's size from the global tables.
-using backpack = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
+using backpack = ALRANOR_GlobalTables;
 
-public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour {
+public partial class ALRANOR_HudBuilder : MonoBehaviour {
 	// The survival values the bars show (health, food, water, the backpack's fill and the rush bar's fill), their
 	// regeneration, maximum, increase, title and change figures, and the icons of the water and rush bars. Health and
 	// its maximum are the stored ones that the damage pass writes, food the stored one that the main loop's hunger

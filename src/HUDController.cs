@@ -2,7 +2,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour
+public partial class ALRANOR_HudBuilder : MonoBehaviour
 {
 	// The HUD statics that only this fragment reads and writes; the others stand in the class's other files.
 	public static System.Collections.Generic.Dictionary<string, GUIStyle> draggerBoxes = new System.Collections.Generic.Dictionary<string, GUIStyle>();

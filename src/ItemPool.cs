@@ -5,9 +5,9 @@ using UnityEngine;
 /// Singleton object pool. Pooled objects count as free while inactive, so callers hand an object
 /// back by deactivating it rather than destroying it.
 /// </summary>
-public class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour
+public class ALRANOR_ItemPool : MonoBehaviour
 {
-	public static ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 instance; // singleton.
+	public static ALRANOR_ItemPool instance; // singleton.
 	public Dictionary<string, GameObject> prefabDictionary; // a dictionary to keep track of the prefab base for each pooled prefab type.
 	public Dictionary<string, List<GameObject>> poolDictionary; // a dictionary holds the pool of each pooled prefab type.
 	private Dictionary<string, GameObject> poolGroups; // a dictionary holds the empty GameObject with the item pool name.
@@ -24,7 +24,7 @@ public class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour
 	private GameObject tracerPoolGroup; // holds the tracer pool.
 	private GameObject enemyLootMarkerPoolGroup; // holds the enemy loot marker pool.
 
-	public ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 ()
+	public ALRANOR_ItemPool ()
 	{
 		prefabDictionary = new Dictionary<string, GameObject> ();
 		poolDictionary = new Dictionary<string, List<GameObject>> ();
@@ -33,7 +33,7 @@ public class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour
 
 	public virtual void Awake ()
 	{
-		// The first ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 to wake becomes the instance and any later copy destroys its own
+		// The first ALRANOR_ItemPool to wake becomes the instance and any later copy destroys its own
 		// GameObject.
 		if (instance == null) {
 			instance = this;
@@ -83,18 +83,18 @@ public class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour
 	//	Create the empty GameObjects that group the damage number, tracer and loot marker pools
 	public virtual void CreatePoolGroups ()
 	{
-		damageNumberPoolGroup = new GameObject (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_74b966131445a6cae81294767053317db9be45d1f ());
+		damageNumberPoolGroup = new GameObject (ALRANOR_StringTable.ALRANOR_74b966131445a6cae81294767053317db9be45d1f ());
 		damageNumberPoolGroup.transform.parent = transform;
 		tracerPoolGroup = new GameObject ("ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d Pool");
 		tracerPoolGroup.transform.parent = transform;
-		enemyLootMarkerPoolGroup = new GameObject (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_106954ccae0835fd12b2a8c2dddd89fbdeff3d9ff ());
+		enemyLootMarkerPoolGroup = new GameObject (ALRANOR_StringTable.ALRANOR_106954ccae0835fd12b2a8c2dddd89fbdeff3d9ff ());
 		enemyLootMarkerPoolGroup.transform.parent = transform;
 	}
 
 	//	Create an empty GameObject to use for item pool grouping.
 	public virtual GameObject CreatePoolGroup (string prefabID)
 	{
-		var pool = new GameObject (prefabID + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_14db4e52c363a6e7fefcbc2a18b257b901ed7ff7f ());
+		var pool = new GameObject (prefabID + ALRANOR_StringTable.ALRANOR_14db4e52c363a6e7fefcbc2a18b257b901ed7ff7f ());
 		pool.transform.parent = transform;
 		return pool;
 	}
@@ -137,15 +137,15 @@ public class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour
 		// When every instance is busy, the fallback prefab comes from the matching public field
 		// rather than prefabDictionary, so only these five keys can grow their pool.
 		string key = prefabID;
-		if (key == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_08ee8b1c48d1d2cce818705665a830be66698257f()) {
+		if (key == ALRANOR_StringTable.ALRANOR_08ee8b1c48d1d2cce818705665a830be66698257f()) {
 			prefab = crossbowBoltPrefab;
-		} else if (key == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5dc092c7944ba834ded8918dd09dc4a38760eff1f()) {
+		} else if (key == ALRANOR_StringTable.ALRANOR_5dc092c7944ba834ded8918dd09dc4a38760eff1f()) {
 			prefab = crossbowBoltFlamingPrefab;
-		} else if (key == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0b1da6402af65de586f68e521a7a21184f7d46f1f()) {
+		} else if (key == ALRANOR_StringTable.ALRANOR_0b1da6402af65de586f68e521a7a21184f7d46f1f()) {
 			prefab = WeaponSmokeParticlePrefab;
-		} else if (key == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_15868c900377a03287afe1af1eb275f311b4182cf()) {
+		} else if (key == ALRANOR_StringTable.ALRANOR_15868c900377a03287afe1af1eb275f311b4182cf()) {
 			prefab = flameProjectileNewPrefab;
-		} else if (key == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e24a11e10d2293662582e2d04e0370136517883ef()) {
+		} else if (key == ALRANOR_StringTable.ALRANOR_e24a11e10d2293662582e2d04e0370136517883ef()) {
 			prefab = pierceProjectilePrefab;
 		}
 		// For any other key, prefab stays null here and creating the extra instance fails.
@@ -160,7 +160,7 @@ public class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour
 	//	Create a new prefab to for damage number pool
 	public virtual BillboardFloatingText CreateDamageNumber ()
 	{
-		var damageNumber = new GameObject (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b16b36c3b37f0ae5e3bedfe55cef20fb592bdec2f()).AddComponent<BillboardFloatingText> ();
+		var damageNumber = new GameObject (ALRANOR_StringTable.ALRANOR_b16b36c3b37f0ae5e3bedfe55cef20fb592bdec2f()).AddComponent<BillboardFloatingText> ();
 		damageNumber.transform.parent = damageNumberPoolGroup.transform;
 		// Damage numbers start with zeroed screen position, value and direction so that a stale
 		// value never shows on first use.
@@ -189,7 +189,7 @@ public class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour
 	//	Create a new prefab to for gunshot tracer pool
 	public virtual BulletTracer CreateTracer ()
 	{
-		var tracer = new GameObject (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ab3f90671af4d2d6e1b5611ddd655c1e85ed975cf()).AddComponent<BulletTracer> ();
+		var tracer = new GameObject (ALRANOR_StringTable.ALRANOR_ab3f90671af4d2d6e1b5611ddd655c1e85ed975cf()).AddComponent<BulletTracer> ();
 		tracer.ShowTracer (new Vector3 (0, 0, 0), new Vector3 (0, 0, 0), 0f);
 		tracer.transform.parent = tracerPoolGroup.transform;
 		tracer.gameObject.SetActive (false);
@@ -211,7 +211,7 @@ public class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour
 	//	Create a new prefab to for enemy loot marker pool
 	public virtual EnemyLootMapMarker CreateEnemyLootMarker ()
 	{
-		var lootMarker = new GameObject (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8bdcc70c4c26c152b1d7d0c375b7a6682f96f566f()).AddComponent<EnemyLootMapMarker> ();
+		var lootMarker = new GameObject (ALRANOR_StringTable.ALRANOR_8bdcc70c4c26c152b1d7d0c375b7a6682f96f566f()).AddComponent<EnemyLootMapMarker> ();
 		lootMarker.transform.parent = enemyLootMarkerPoolGroup.transform;
 		// The marker and its outline children are hidden separately, so activating only the root
 		// still leaves both children hidden.

@@ -39,7 +39,7 @@ public partial class LineGrabber : MonoBehaviour
 	public float timeUntilCanGrab;
 	public float timeWhilePower;
 	// The player held by the line (the enemy attack's grab holds the same player type).
-	public ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 thePlayer;
+	public ALRANOR_PlayerCharacter thePlayer;
 	// A value's shadow copy: the store's multiplier times the value, plus 5 (as the movement's and the enemy body's).
 	public virtual float RoundValue(float value)
 	{
@@ -142,7 +142,7 @@ public partial class LineGrabber : MonoBehaviour
 		{
 			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF RoundValue check " + inconsistencyDetected, string.Empty);
 			knockback = (int)failKnockback;
-			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
 			glowPhase = (int)failPhase;
 		}
 	}

@@ -27,7 +27,7 @@ public class Main : MonoBehaviour
 	public virtual void OnEnemyKilled(int enemyId)
 	{
 		killedEnemies.Add(enemyId);
-		if (ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993.instance)
-			ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993.instance.ALRANOR_edd900e62d3936241892144edd6c3ab250f1ca25(enemyId);
+		if (ALRANOR_KillTally.instance)
+			ALRANOR_KillTally.instance.ALRANOR_edd900e62d3936241892144edd6c3ab250f1ca25(enemyId);
 	}
 }

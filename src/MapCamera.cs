@@ -97,13 +97,13 @@ public partial class MapCamera : MonoBehaviour
 			GUI.skin.label.alignment = TextAnchor.MiddleCenter;
 			
 			// MINIMAP AREA NAME
-			ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.ALRANOR_f55f687fd660c7aae4d79067bacd7f13ef1658cc();
+			ALRANOR_MinimapControl.instance.ALRANOR_f55f687fd660c7aae4d79067bacd7f13ef1658cc();
 			
-			GUIContent zoneNameContent = new GUIContent(GameText.Concat(ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaTypeText,GameText.AreaNameSeparator(),ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaCoordinateText));
+			GUIContent zoneNameContent = new GUIContent(GameText.Concat(ALRANOR_MinimapControl.instance.areaTypeText,GameText.AreaNameSeparator(),ALRANOR_MinimapControl.instance.areaCoordinateText));
 			
 			Vector2 zoneNameSize = GUI.skin.label.CalcSize(zoneNameContent);
 			
-			GUI.Label (new Rect(Screen.width/2 -zoneNameSize.x/2 , Screen.height/2 -290, zoneNameSize.x, 16), GameText.Concat(ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaTypeText,GameText.AreaNameSeparator(),ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaCoordinateText));
+			GUI.Label (new Rect(Screen.width/2 -zoneNameSize.x/2 , Screen.height/2 -290, zoneNameSize.x, 16), GameText.Concat(ALRANOR_MinimapControl.instance.areaTypeText,GameText.AreaNameSeparator(),ALRANOR_MinimapControl.instance.areaCoordinateText));
 			
 			// reset this skin to avoid strange rendering
 			GUI.skin = mainSkin;
@@ -126,11 +126,11 @@ public partial class MapCamera : MonoBehaviour
 			if (GUI.Button(new Rect(Screen.width/2 - 50, Screen.height/2 + 275 - 50, 100, 40), GameText.CloseButtonLabel()) && closeButtonLock == 0) {
 				// Closing resets both cameras' zoom so the next opening starts from fixed sizes.
 				mapCamera.orthographicSize = 2.5f;
-				ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapOrthagraphicSize = 32;
-				minimapCamera.orthographicSize = ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapOrthagraphicSize;
+				ALRANOR_MinimapControl.instance.minimapOrthagraphicSize = 32;
+				minimapCamera.orthographicSize = ALRANOR_MinimapControl.instance.minimapOrthagraphicSize;
 				
 				// The map objects stay active if the minimap snippet still needs them.
-				if (!ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.mapSnippetToggled) {
+				if (!ALRANOR_MinimapControl.instance.mapSnippetToggled) {
 					mapRoot.SetActive(false);
 					mapCamera.enabled = false;
 				}
@@ -250,7 +250,7 @@ public partial class MapCamera : MonoBehaviour
 					
 						var mapValue = UnityScript.Lang.UnityBuiltins.parseInt(partsName[1]);
 					
-						var fullName = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_478249f8291ea6cfb9661cbe8fd459c3ef6936c7(bytesValue, mapValue);
+						var fullName = ALRANOR_WorldMap.ALRANOR_478249f8291ea6cfb9661cbe8fd459c3ef6936c7(bytesValue, mapValue);
 
 						fullName2 = fullName;
 				
@@ -439,12 +439,12 @@ public partial class MapCamera : MonoBehaviour
 				CloseMapAndClearAllSelections();
 				storeScreen();
 							
-				if (!ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.mapSnippetToggled) {
+				if (!ALRANOR_MinimapControl.instance.mapSnippetToggled) {
 					mapRoot.SetActive(false);
 					mapCamera.enabled = false;
 				}
 							
-				ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.ALRANOR_cbd7f98e56432bc9e0fbd3dc8f95a62932aa84ee();
+				ALRANOR_MinimapControl.instance.ALRANOR_cbd7f98e56432bc9e0fbd3dc8f95a62932aa84ee();
 							
 				// The key path resets zoom to 5, while the button resets it to 2.5.
 				mapCamera.orthographicSize = (float)5.0;

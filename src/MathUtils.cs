@@ -2,7 +2,7 @@ using UnityEngine;
 
 // Number helpers: the random helpers' draws (MonsterAI's Rand) and (BoostsDisplay) a value rounded to a multiple of step,
 // rounding up from the given fraction of a step.
-public class MathUtils : ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b
+public class MathUtils : ALRANOR_Utility
 {
     public static float RoundValue(float value, float step, float roundUpFrom)
     {

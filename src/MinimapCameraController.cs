@@ -63,7 +63,7 @@ public class MinimapCameraController : MonoBehaviour
 			// At height 10000.201 the marker sits 4.799 below the camera, inside the clip range,
 			// and 0.201 above the display object's height.
 			minimapMarker = UnityEngine.Object.Instantiate(minimapMarkerPrefab, new Vector3(9999f, 10000.201f, 9999f), Quaternion.identity);
-			minimapMarker.AddComponent<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>();
+			minimapMarker.AddComponent<ALRANOR_MinimapMarker>();
 		}
 		// The follow component goes on the camera object; its target is null when no marker prefab
 		// is assigned.
@@ -74,7 +74,7 @@ public class MinimapCameraController : MonoBehaviour
 	public virtual void ApplySettings(RenderTexture renderTexture)
 	{
 		minimapFollow.target = minimapMarker;
-		minimapCamera.orthographicSize = ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapOrthagraphicSize;
+		minimapCamera.orthographicSize = ALRANOR_MinimapControl.instance.minimapOrthagraphicSize;
 		// Depth is a float, so this long converts to it; a high depth makes this camera render
 		// after the others.
 		minimapCamera.depth = 99999999999999L;

@@ -36,7 +36,7 @@ public class MinimapCameraFollow : UnityEngine.MonoBehaviour
 			myCamera.clearFlags = UnityEngine.CameraClearFlags.Depth;
 			targetX = target.transform.position.x;
 			positionX = this.transform.position;
-			if (ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance != null && !ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargedMinimap)
+			if (ALRANOR_MinimapControl.instance != null && !ALRANOR_MinimapControl.instance.enlargedMinimap)
 			{
 				positionX.x = targetX;
 			}
@@ -49,7 +49,7 @@ public class MinimapCameraFollow : UnityEngine.MonoBehaviour
 			this.transform.position = positionX;
 			targetZ = target.transform.position.z;
 			positionZ = this.transform.position;
-			if (ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance != null && !ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargedMinimap)
+			if (ALRANOR_MinimapControl.instance != null && !ALRANOR_MinimapControl.instance.enlargedMinimap)
 			{
 				positionZ.z = targetZ;
 			}
@@ -60,7 +60,7 @@ public class MinimapCameraFollow : UnityEngine.MonoBehaviour
 			this.transform.position = positionZ;
 			// Clamps into 9930..10070 on x and z, a 140-unit square around the 10000 parking spot;
 			// for example x = 9800 becomes 9930.
-			if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330)
+			if (!ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330)
 			{
 				if (!(this.transform.position.x >= 9930))
 				{

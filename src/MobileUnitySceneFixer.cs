@@ -3,7 +3,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehaviour
+public partial class ALRANOR_WorldMap : MonoBehaviour
 {
     private static GameObject ALRANOR_4637ac14d524617439b85cf141394c09dda36090(int id, string type, string chatscript, int eventid, string name, string data, float x, float y, float range)
     {

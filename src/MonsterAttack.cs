@@ -22,7 +22,7 @@ public partial class MonsterAttack : MonoBehaviour
     /// This is the serialized vomit box. vomitBox further down is a separate private reference of
     /// the same type.
     /// </summary>
-    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public ALRANOR_VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     public GameObject lookNozzle;
@@ -38,8 +38,8 @@ public partial class MonsterAttack : MonoBehaviour
     /// </summary>
     private int screamState;
     private int screamCount;
-    private ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 screamHelper;
-    private ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vomitBox;
+    private ALRANOR_PlayerCharacter screamHelper;
+    private ALRANOR_VomitBox vomitBox;
     private ParticleEmitter vomitEmitter;
     private float attackRadius = 1f;
     [NonSerialized]
@@ -141,13 +141,13 @@ public partial class MonsterAttack : MonoBehaviour
     /// The value is fixed once, when the field initializer runs as the component is created. It is
     /// not recomputed on reload.
     /// </summary>
-    private string instanceId = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c4efccddc3211cf9b1aaadb023a1815badc58e23f();
+    private string instanceId = ALRANOR_StringTable.ALRANOR_c4efccddc3211cf9b1aaadb023a1815badc58e23f();
     private bool initialized;
     private int hitCount;
     private bool isDead;
-    private ALRANOR_691fae3234a772cc84addbce07dc33943c804958 statsComp;
-    private ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
-    private ALRANOR_70e7810173927cca4b28112355754a621d182903 controllerComp;
+    private ALRANOR_EnemyHandler statsComp;
+    private ALRANOR_EnemyAI movementComp;
+    private ALRANOR_EnemyBody controllerComp;
     private ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68 effectsComp;
     private UnityEngine.Rigidbody body;
 }

@@ -160,9 +160,9 @@ public class MusicAI : MonoBehaviour
 				StartCoroutine(sting1Fader.SetTimeBeforeStart(0f, 2f));
 			if(bgm2 && bgm2Fader)
 				StartCoroutine(bgm2Fader.SetTimeBeforeStart(0f, 2f));
-			// When ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) returns 1, the calm layer is faded out right after being
+			// When ALRANOR_Utility.Rand(1, 4) returns 1, the calm layer is faded out right after being
 			// raised, leaving silence at level 0.
-			if(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) == 1)
+			if(ALRANOR_Utility.Rand(1, 4) == 1)
 				StartCoroutine(bgm1Fader.SetTimeBeforeStart(0f, 2f));
 		}
 
@@ -213,7 +213,7 @@ public class MusicAI : MonoBehaviour
 			if(currentTrack != 1) trackShuffleBag[bagValueCount++] = 1;
 			// The random index is kept within the entries filled this call. Slots past
 			// bagValueCount may still hold values from earlier calls.
-			value = trackShuffleBag[(int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, bagValueCount-1)];
+			value = trackShuffleBag[(int)ALRANOR_Utility.Rand(0, bagValueCount-1)];
 		}
 
 		if(levelName == GlobalFunctions.SceneKey5()){
@@ -221,7 +221,7 @@ public class MusicAI : MonoBehaviour
 			if(currentTrack != 4) trackShuffleBag[bagValueCount++] = 4;
 			if(currentTrack != 6) trackShuffleBag[bagValueCount++] = 6;
 			if(currentTrack != 0) trackShuffleBag[bagValueCount++] = 0;
-			value = trackShuffleBag[(int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, bagValueCount-1)];
+			value = trackShuffleBag[(int)ALRANOR_Utility.Rand(0, bagValueCount-1)];
 		}
 
 		if(GlobalState.shuffleAllTracks){
@@ -230,7 +230,7 @@ public class MusicAI : MonoBehaviour
 			for(int track = 0; track <= 7; track++){
 				if(currentTrack != track) trackShuffleBag[bagValueCount++] = track;
 			}
-			value = trackShuffleBag[(int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, bagValueCount-1)];
+			value = trackShuffleBag[(int)ALRANOR_Utility.Rand(0, bagValueCount-1)];
 		}
 
 		if(areaName == GlobalFunctions.SceneKey6()){
@@ -238,7 +238,7 @@ public class MusicAI : MonoBehaviour
 			if(currentTrack != 0) trackShuffleBag[bagValueCount++] = 0;
 			if(currentTrack != 1) trackShuffleBag[bagValueCount++] = 1;
 			if(currentTrack != 7) trackShuffleBag[bagValueCount++] = 7;
-			value = trackShuffleBag[(int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, bagValueCount-1)];
+			value = trackShuffleBag[(int)ALRANOR_Utility.Rand(0, bagValueCount-1)];
 		}
 
 		if(areaName == GlobalFunctions.SceneKey7()){
@@ -246,7 +246,7 @@ public class MusicAI : MonoBehaviour
 			if(currentTrack != 3) trackShuffleBag[bagValueCount++] = 3;
 			if(currentTrack != 7) trackShuffleBag[bagValueCount++] = 7;
 			if(currentTrack != 6) trackShuffleBag[bagValueCount++] = 6;
-			value = trackShuffleBag[(int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, bagValueCount-1)];
+			value = trackShuffleBag[(int)ALRANOR_Utility.Rand(0, bagValueCount-1)];
 		}
 
 		if(areaName == GlobalFunctions.SceneKey5()){
@@ -254,14 +254,14 @@ public class MusicAI : MonoBehaviour
 			if(currentTrack != 4) trackShuffleBag[bagValueCount++] = 4;
 			if(currentTrack != 6) trackShuffleBag[bagValueCount++] = 6;
 			if(currentTrack != 0) trackShuffleBag[bagValueCount++] = 0;
-			value = trackShuffleBag[(int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, bagValueCount-1)];
+			value = trackShuffleBag[(int)ALRANOR_Utility.Rand(0, bagValueCount-1)];
 		}
 
 		string unlockedTracks = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(GlobalFunctions.SpecialTrackPrefKey());
 		if(unlockedTracks.Contains(GlobalFunctions.SpecialTrackToken()) && GlobalState.gameMode == GlobalFunctions.SpecialTrackMode()){
 			bagValueCount = 0;
 			trackShuffleBag[bagValueCount++] = 8;
-			value = trackShuffleBag[(int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, bagValueCount-1)];
+			value = trackShuffleBag[(int)ALRANOR_Utility.Rand(0, bagValueCount-1)];
 		}
 
 		return value;

@@ -6,7 +6,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
+public class ALRANOR_NPCController : MonoBehaviour
 {
     [ObfuscationAttribute(Exclude = true, Feature = "encryptconstants", ApplyToMembers = true)]
     public bool cCall;
@@ -15,7 +15,7 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
 
     public float vRad;
 
-    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public ALRANOR_VomitBox vBx;
 
     public ParticleEmitter vEm;
 
@@ -27,13 +27,13 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
     public int frameCounter;
 
     [NonSerialized]
-    public ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movementComponent;
+    public ALRANOR_PlayerMovement movementComponent;
 
     [NonSerialized]
-    public ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 NPCStats;
+    public ALRANOR_Weapon NPCStats;
 
     [NonSerialized]
-    public ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 enemyPartContainer;
+    public ALRANOR_AvatarSetter enemyPartContainer;
 
     [NonSerialized]
     public int playerNum;
@@ -101,10 +101,10 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
     private bool leaving;
 
     [NonSerialized]
-    public ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 NPCMesh;
+    public ALRANOR_PlayerCharacter NPCMesh;
 
     [NonSerialized]
-    public ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 cachedStats;
+    public ALRANOR_Weapon cachedStats;
 
     public bool isBandit;
 
@@ -156,7 +156,7 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
     [NonSerialized]
     public Vector3 banditGrenadePosition;
 
-    public ALRANOR_099715388181797a0b81aeed1117e738b54bace7()
+    public ALRANOR_NPCController()
     {
         // By default the character starts frozen, has no target index (-1), and runs its first
         // searches after 1 to 2 seconds.
@@ -193,8 +193,8 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
         wanderX = gameObject.transform.position.x;
         wanderZ = gameObject.transform.position.z;
         homePosition = transform.position;
-        cachedStats = GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
-        NPCMesh = GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        cachedStats = GetComponent<ALRANOR_Weapon>();
+        NPCMesh = GetComponent<ALRANOR_PlayerCharacter>();
     }
 
     public virtual void Start()
@@ -214,7 +214,7 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
     {
         // Taming succeeds only on an exact match. Once tamed, NPCBehavior returns early on every
         // step.
-        if (!RuntimeServices.EqualityOperator(password, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f()))
+        if (!RuntimeServices.EqualityOperator(password, ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f()))
             return;
         tamed = true;
     }
@@ -235,20 +235,20 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
 
         // A random sign picks the first sweep direction. The speed is 10 to 20 degrees per second
         // either way.
-        if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 2) == 1)
-            headTurnSpeed = UnityBuiltins.parseFloat(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(10, 20));
+        if (ALRANOR_Utility.Rand(1, 2) == 1)
+            headTurnSpeed = UnityBuiltins.parseFloat(ALRANOR_Utility.Rand(10, 20));
         else
-            headTurnSpeed = UnityBuiltins.parseFloat(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(10, 20)) * -1f;
+            headTurnSpeed = UnityBuiltins.parseFloat(ALRANOR_Utility.Rand(10, 20)) * -1f;
 
         object typeName = npcType;
         if (!(npcType is string))
             typeName = RuntimeServices.Coerce(typeName, typeof(string));
         NPCType = (string)typeName;
 
-        movementComponent = GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
-        NPCStats = GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
-        enemyPartContainer = GetComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
-        NPCMesh = GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        movementComponent = GetComponent<ALRANOR_PlayerMovement>();
+        NPCStats = GetComponent<ALRANOR_Weapon>();
+        enemyPartContainer = GetComponent<ALRANOR_AvatarSetter>();
+        NPCMesh = GetComponent<ALRANOR_PlayerCharacter>();
         // These two parts of the mesh component are destroyed when the character is set up.
         Destroy(NPCMesh.sL);
         Destroy(NPCMesh.mL);
@@ -259,7 +259,7 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
     public virtual void setLayer(GameObject obj, int newLayer)
     {
         // Objects with these names keep their layer, but their children are still visited.
-        if (obj.name != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_345574d922f08167b72ca7b6fd407dfefd9d6516f() && obj.name != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_acb4fb687ff94e68a2582258fda980a2cfe4d1b5f() && obj.name != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0d82196cbcb64f08284abdbda248d3694cbc18b6f())
+        if (obj.name != ALRANOR_StringTable.ALRANOR_345574d922f08167b72ca7b6fd407dfefd9d6516f() && obj.name != ALRANOR_StringTable.ALRANOR_acb4fb687ff94e68a2582258fda980a2cfe4d1b5f() && obj.name != ALRANOR_StringTable.ALRANOR_0d82196cbcb64f08284abdbda248d3694cbc18b6f())
             obj.layer = newLayer;
         foreach (Transform child in obj.transform)
         {
@@ -277,7 +277,7 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_70c736504e2770c4352f7230ced228f2e4f245e8 = 0;
         NPCBehavior();
         if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_70c736504e2770c4352f7230ced228f2e4f245e8 == 0)
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d7a554b588826539b26fc0dbda7c84c29a41d559f(), 1);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_d7a554b588826539b26fc0dbda7c84c29a41d559f(), 1);
     }
 
     private void NPCBehavior()
@@ -289,7 +289,7 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
 
         // The behavior runs once every N physics steps. The counter restarts at 1, so N - 1 steps
         // are skipped between runs.
-        if (frameCounter < ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_9a31a45f1ccac261b0093494ed2d176900313229)
+        if (frameCounter < ALRANOR_GraphicsSettings.ALRANOR_9a31a45f1ccac261b0093494ed2d176900313229)
         {
             frameCounter++;
         }
@@ -305,7 +305,7 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
 
     private void companionBehavior()
     {
-        targetSearchTimer -= ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_0b2344c2d82199342f78661c89a596a124178473;
+        targetSearchTimer -= ALRANOR_GraphicsSettings.ALRANOR_0b2344c2d82199342f78661c89a596a124178473;
         if (targetSearchTimer <= 0)
             FindTarget(isBandit);
 
@@ -314,7 +314,7 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
 
         float goalX = wanderX;
         float goalZ = wanderZ;
-        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wMeleeWeapon) == 1 && HasValidTarget() && target.activeSelf && !RuntimeServices.ToBool(UnityRuntimeServices.GetProperty(typeof(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416), "is")))
+        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wMeleeWeapon) == 1 && HasValidTarget() && target.activeSelf && !RuntimeServices.ToBool(UnityRuntimeServices.GetProperty(typeof(ALRANOR_WorldMap), "is")))
         {
             // A melee fighter chases only a target inside a 10 by 10 box around its wander point.
             // Otherwise it keeps to its wander goal.
@@ -354,7 +354,7 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
             moveZ = 1;
         if (dz < -0.25f)
             moveZ = -1;
-        movementComponent.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(new Vector3(moveX, 0f, moveZ), 0f, ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_0b2344c2d82199342f78661c89a596a124178473);
+        movementComponent.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(new Vector3(moveX, 0f, moveZ), 0f, ALRANOR_GraphicsSettings.ALRANOR_0b2344c2d82199342f78661c89a596a124178473);
 
         if (!HasValidTarget() || !target.activeSelf)
             idleTime += Time.fixedDeltaTime;
@@ -372,7 +372,7 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
         {
             aimState = 0;
             // The sweep ping-pongs: it clamps at each limit and reverses.
-            headAngle += headTurnSpeed * ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_0b2344c2d82199342f78661c89a596a124178473;
+            headAngle += headTurnSpeed * ALRANOR_GraphicsSettings.ALRANOR_0b2344c2d82199342f78661c89a596a124178473;
             if (headAngle >= headAngleMax)
             {
                 headAngle = headAngleMax;
@@ -387,7 +387,7 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
 
             // While a nearby player has a positive value here, the head sweep is skipped. Further
             // down, the character faces the player instead.
-            if (!nearPlayer || !(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[playerNum] > 0))
+            if (!nearPlayer || !(ALRANOR_HudBuilder.ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[playerNum] > 0))
                 movementComponent.ALRANOR_3770f0caf16221cf8904089433b3b526dd23cb16(headAngle, 0f);
         }
         else
@@ -410,7 +410,7 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
 
         if (nearPlayer)
         {
-            if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[playerNum] > 0)
+            if (ALRANOR_HudBuilder.ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[playerNum] > 0)
                 movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(mainPlayer.transform.position, 0f);
 
             bool spoke = false;
@@ -420,9 +420,9 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
             if (dialogue != null && dialogueIndex < dialogue.Length && dialogue[dialogueIndex].Length > 0)
             {
                 spoke = true;
-                if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[playerNum] <= -2f && idleTime > 0.35f && UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) != 1)
+                if (ALRANOR_HudBuilder.ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[playerNum] <= -2f && idleTime > 0.35f && UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) != 1)
                 {
-                    ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_344422a364ca2c286f270980d1f510b2c9f8fc2e(playerNum, dialogue[dialogueIndex]);
+                    ALRANOR_HudBuilder.ALRANOR_344422a364ca2c286f270980d1f510b2c9f8fc2e(playerNum, dialogue[dialogueIndex]);
                     // The index only moves forward. Once it reaches dialogue.Length, the scripted
                     // lines go quiet for good.
                     dialogueIndex++;
@@ -435,18 +435,18 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
 
             // A random roll adds a chance of idle chatter on each pass. With fixedDeltaTime = 0.02
             // the roll range is 0 to 500, and only the value 1 triggers a line.
-            if (randomDialogue != null && randomDialogue.Length > 0 && !spoke && ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[playerNum] <= -2f && idleTime > 1f && ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, (int)Mathf.Round(10f / Time.fixedDeltaTime)) == 1)
+            if (randomDialogue != null && randomDialogue.Length > 0 && !spoke && ALRANOR_HudBuilder.ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[playerNum] <= -2f && idleTime > 1f && ALRANOR_Utility.Rand(0, (int)Mathf.Round(10f / Time.fixedDeltaTime)) == 1)
             {
                 // A random line is picked from randomDialogue. The upper bound is Length - 1, so
                 // the index stays inside the array.
-                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_344422a364ca2c286f270980d1f510b2c9f8fc2e(playerNum, randomDialogue[(int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, randomDialogue.Length - 1)]);
+                ALRANOR_HudBuilder.ALRANOR_344422a364ca2c286f270980d1f510b2c9f8fc2e(playerNum, randomDialogue[(int)ALRANOR_Utility.Rand(0, randomDialogue.Length - 1)]);
             }
         }
     }
 
     private void HeadRotation()
     {
-        headAngle += headTurnSpeed * ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_0b2344c2d82199342f78661c89a596a124178473;
+        headAngle += headTurnSpeed * ALRANOR_GraphicsSettings.ALRANOR_0b2344c2d82199342f78661c89a596a124178473;
         if (headAngle >= headAngleMax)
         {
             headAngle = headAngleMax;
@@ -476,13 +476,13 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
             moveZ = 1;
         if (dz < -0.25f)
             moveZ = -1;
-        movementComponent.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(new Vector3(moveX, 0f, moveZ), 0f, ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_0b2344c2d82199342f78661c89a596a124178473);
+        movementComponent.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(new Vector3(moveX, 0f, moveZ), 0f, ALRANOR_GraphicsSettings.ALRANOR_0b2344c2d82199342f78661c89a596a124178473);
         updateWander();
         updateBanditSearch();
 
         if (banditState == 0)
         {
-            NPCStats.ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
+            NPCStats.ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
             setAimState(0);
             HeadRotation();
             // The timer is refilled on every pass while idle. Each entry into state 1 therefore
@@ -512,15 +512,15 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
         {
             setAimState(1);
             banditTrackTarget();
-            if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_337e9e8b786b4503dab317ad042b9b8d4785b43ff(), 0) > -1 || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_dc238087075447545cb13cf1048aee7b6180cf87f(), 0) > -1)
+            if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_StringTable.ALRANOR_337e9e8b786b4503dab317ad042b9b8d4785b43ff(), 0) > -1 || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_StringTable.ALRANOR_dc238087075447545cb13cf1048aee7b6180cf87f(), 0) > -1)
             {
                 banditTrackTargetPositionSpeed = banditTrackSpeed1;
             }
-            else if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef(), 0) > -1 || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_de0cb502fa6d6ee5e5e15fddac8638e819a64c73f(), 0) > -1)
+            else if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_StringTable.ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef(), 0) > -1 || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_StringTable.ALRANOR_de0cb502fa6d6ee5e5e15fddac8638e819a64c73f(), 0) > -1)
             {
                 banditTrackTargetPositionSpeed = banditTrackSpeed2;
             }
-            else if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6165f1339a7dee7d05d5975553204ad1bcdd493bf(), 0) > -1)
+            else if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_StringTable.ALRANOR_6165f1339a7dee7d05d5975553204ad1bcdd493bf(), 0) > -1)
             {
                 banditTrackTargetPositionSpeed = banditTrackSpeed3;
             }
@@ -567,7 +567,7 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
             // Flags indexed by targetIndex force a new search, either on the retarget interval or
             // at once. savedBanditState lets banditResetHelper return to the same phase
             // afterwards.
-            if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[targetIndex])
+            if (ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[targetIndex])
             {
                 retargetTimer -= Time.deltaTime;
                 if (retargetTimer <= 0)
@@ -578,7 +578,7 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
                 }
             }
 
-            if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetIndex])
+            if (ALRANOR_PlayerRegistry.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetIndex])
             {
                 savedBanditState = banditState;
                 FindTarget(isBandit);
@@ -586,7 +586,7 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
 
             // For this gun type, without a flamethrower, the aim is at banditGrenadePosition
             // instead of the target itself.
-            if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6165f1339a7dee7d05d5975553204ad1bcdd493bf(), 0) > -1 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wFlamethrower) != 1)
+            if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_StringTable.ALRANOR_6165f1339a7dee7d05d5975553204ad1bcdd493bf(), 0) > -1 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wFlamethrower) != 1)
                 movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(banditGrenadePosition, 0f, 0f, banditTrackTargetPositionSpeed);
             else
                 movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(target.transform.position, 0f, 0f, banditTrackTargetPositionSpeed);
@@ -607,7 +607,7 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
         {
             // With these gun types, the character steps 3 to 4.5 units toward the target on each
             // axis. The next branch steps the same distance away from it.
-            if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef(), 0) > -1 || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c356a76bf78f641cad98201a4fdc888bfbd04bb4f(), 0) > -1)
+            if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_StringTable.ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef(), 0) > -1 || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_StringTable.ALRANOR_c356a76bf78f641cad98201a4fdc888bfbd04bb4f(), 0) > -1)
             {
                 if (target.transform.position.x > transform.position.x)
                     offsetX = UnityEngine.Random.Range(3f, 4.5f);
@@ -618,7 +618,7 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
                 if (target.transform.position.z <= transform.position.z)
                     offsetZ = UnityEngine.Random.Range(-3f, -4.5f);
             }
-            else if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_337e9e8b786b4503dab317ad042b9b8d4785b43ff(), 0) > -1 || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wExplosive) == 1)
+            else if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_StringTable.ALRANOR_337e9e8b786b4503dab317ad042b9b8d4785b43ff(), 0) > -1 || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wExplosive) == 1)
             {
                 if (target.transform.position.x > transform.position.x)
                     offsetX = UnityEngine.Random.Range(-3f, -4.5f);
@@ -629,7 +629,7 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
                 if (target.transform.position.z <= transform.position.z)
                     offsetZ = UnityEngine.Random.Range(3f, 4.5f);
             }
-            else if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_de0cb502fa6d6ee5e5e15fddac8638e819a64c73f(), 0) > -1 || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_dc238087075447545cb13cf1048aee7b6180cf87f(), 0) > -1)
+            else if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_StringTable.ALRANOR_de0cb502fa6d6ee5e5e15fddac8638e819a64c73f(), 0) > -1 || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_StringTable.ALRANOR_dc238087075447545cb13cf1048aee7b6180cf87f(), 0) > -1)
             {
                 offsetX = UnityEngine.Random.Range(-3, 3);
                 offsetZ = UnityEngine.Random.Range(-3, 3);
@@ -658,7 +658,7 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
             for (int i = 0; i < hits.Length - 1; i++)
             {
                 // Objects with these two names do not block a wander point.
-                if ((bool)hits[i] && (bool)hits[i].gameObject && (hits[i].gameObject.name == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7a9c74ae867837814fad0a8a522f367e652130aff() || hits[i].gameObject.name == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_dc1a32a869f204baafa98299aff0f5aae44c8673f()))
+                if ((bool)hits[i] && (bool)hits[i].gameObject && (hits[i].gameObject.name == ALRANOR_StringTable.ALRANOR_7a9c74ae867837814fad0a8a522f367e652130aff() || hits[i].gameObject.name == ALRANOR_StringTable.ALRANOR_dc1a32a869f204baafa98299aff0f5aae44c8673f()))
                 {
                     continue;
                 }
@@ -684,12 +684,12 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
             NPCStats.ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7 = false;
             if (RuntimeServices.EqualityOperator(state, 1))
                 NPCStats.ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7 = true;
-            NPCStats.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
+            NPCStats.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
         }
 
         if (RuntimeServices.EqualityOperator(state, 0) && !RuntimeServices.EqualityOperator(state, lastAimState))
         {
-            NPCStats.ALRANOR_fa56b1ca05f3033a3bcc97b8fe4e05d50e4ba750(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
+            NPCStats.ALRANOR_fa56b1ca05f3033a3bcc97b8fe4e05d50e4ba750(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
         }
 
         lastAimState = RuntimeServices.UnboxInt32(state);
@@ -706,8 +706,8 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
             yield return new WaitForSeconds(5f);
             leaving = true;
             yield return new WaitForSeconds(3f);
-            gameObject.name = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9df19642339514676a2fc14fb294e295747374aff();
-            gameObject.GetComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>().ALRANOR_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b(0, 0);
+            gameObject.name = ALRANOR_StringTable.ALRANOR_9df19642339514676a2fc14fb294e295747374aff();
+            gameObject.GetComponent<ALRANOR_AvatarSetter>().ALRANOR_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b(0, 0);
         }
     }
 
@@ -745,10 +745,10 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
         targetSearchTimer = 0.2f;
         float range = 10f;
         int found = -1;
-        GameObject[] candidates = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_598e31973fbc712d6cfeeecc9cafcec2442c30d2;
+        GameObject[] candidates = ALRANOR_GlobalTables.ALRANOR_598e31973fbc712d6cfeeecc9cafcec2442c30d2;
         if (RuntimeServices.ToBool(toMainPlayers))
         {
-            candidates = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601;
+            candidates = ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601;
             range = 15f;
         }
 
@@ -756,7 +756,7 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
         {
             if ((bool)candidates[i] && candidates[i].activeSelf)
             {
-                if (RuntimeServices.ToBool(toMainPlayers) && ((bool)candidates[i].GetComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>() || ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[i] || ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[i]))
+                if (RuntimeServices.ToBool(toMainPlayers) && ((bool)candidates[i].GetComponent<ALRANOR_Bandit>() || ALRANOR_PlayerRegistry.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[i] || ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[i]))
                 {
                     continue;
                 }
@@ -793,7 +793,7 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
                     RaycastHit hitInfo;
                     // For this gun type, a candidate counts as found on distance alone, with no
                     // line-of-sight check.
-                    if (RuntimeServices.ToBool(toMainPlayers) && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6165f1339a7dee7d05d5975553204ad1bcdd493bf(), 0) > -1)
+                    if (RuntimeServices.ToBool(toMainPlayers) && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_StringTable.ALRANOR_6165f1339a7dee7d05d5975553204ad1bcdd493bf(), 0) > -1)
                     {
                         // Shrinking range to the current distance means only a closer candidate
                         // can replace this one, so the nearest visible candidate wins.
@@ -839,9 +839,9 @@ public class ALRANOR_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
         // stale true never survives a search.
         if ((bool)mainmanager.instance.cached_player0)
         {
-            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f9d3169a4aa3eab6b35a59c5548037d68fad4e81 = false;
+            ALRANOR_WorldMap.ALRANOR_f9d3169a4aa3eab6b35a59c5548037d68fad4e81 = false;
             if ((bool)target && target == mainmanager.instance.cached_player0)
-                ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f9d3169a4aa3eab6b35a59c5548037d68fad4e81 = true;
+                ALRANOR_WorldMap.ALRANOR_f9d3169a4aa3eab6b35a59c5548037d68fad4e81 = true;
         }
     }
 

@@ -6,7 +6,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
+public class ALRANOR_EnemyHandler : MonoBehaviour
 {
 	[Obfuscation(ApplyToMembers = true, Exclude = true, Feature = "encryptconstants")]
 	public bool cCall;
@@ -15,20 +15,20 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 
 	public float vRad = 1f;
 
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ALRANOR_VomitBox vBx;
 
 	public ParticleEmitter vEm;
 
 	public Transform animationTorso;
 
 	[NonSerialized]
-	public ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attackComponent;
+	public ALRANOR_EnemyAttack attackComponent;
 
 	[NonSerialized]
-	public ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f movementComponent;
+	public ALRANOR_EnemyAI movementComponent;
 
 	[NonSerialized]
-	public ALRANOR_70e7810173927cca4b28112355754a621d182903 damageComponent;
+	public ALRANOR_EnemyBody damageComponent;
 
 	[NonSerialized]
 	public RiotShieldObject armourComponent;
@@ -119,7 +119,7 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 		this.fadeAlpha = 0f;
 		if (!this.mainBody)
 		{
-			this.mainBody = base.gameObject.GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>().renderBody.GetComponent<Renderer>();
+			this.mainBody = base.gameObject.GetComponent<ALRANOR_EnemyBody>().renderBody.GetComponent<Renderer>();
 		}
 		if (this.mainBody.material.shader == null || !this.mainBody.material.shader.name.Contains(EnemyStats.FadeShaderTag()))
 		{
@@ -148,15 +148,15 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 	{
 		if (!this.attackComponent)
 		{
-			this.attackComponent = base.GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+			this.attackComponent = base.GetComponent<ALRANOR_EnemyAttack>();
 		}
 		if (!this.movementComponent)
 		{
-			this.movementComponent = base.GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+			this.movementComponent = base.GetComponent<ALRANOR_EnemyAI>();
 		}
 		if (!this.damageComponent)
 		{
-			this.damageComponent = base.GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+			this.damageComponent = base.GetComponent<ALRANOR_EnemyBody>();
 		}
 		if (!this.armourComponent && base.GetComponent<RiotShieldObject>() != null)
 		{
@@ -500,7 +500,7 @@ public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 		this.shaderDetail = GlobalPlayerManifest.shader_advanced;
 		this.shaderTrans = GlobalPlayerManifest.shader_transparent;
 		this.enemyComponents = base.gameObject.GetComponent<EnemyComponents>();
-		this.mainBody = base.gameObject.GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>().renderBody.GetComponent<Renderer>();
+		this.mainBody = base.gameObject.GetComponent<ALRANOR_EnemyBody>().renderBody.GetComponent<Renderer>();
 		// The body starts fully transparent so that the first fade-in has something to fade from.
 		if (this.mainBody.material.shader == null || !this.mainBody.material.shader.name.Contains(EnemyStats.FadeShaderTag()))
 		{

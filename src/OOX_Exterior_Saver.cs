@@ -9,7 +9,7 @@ public class OOX_Exterior_Saver : MonoBehaviour
 
     public float aRad = 1;
     public float vRad = 1;
-    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public ALRANOR_VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     GameObject exteriorRoot;

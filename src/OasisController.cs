@@ -27,7 +27,7 @@ public partial class OasisController {
             if (data.Key[j] == Strings.ResetFlagKey() && data.Value[j] == "1") resetProfile = true;
             // Every key is stored under the prefix, including the cash, gold and reset entries, so
             // the stored copy mirrors the whole response.
-            DataStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, data.Key[j]), data.Value[j], (object)1);
+            DataStore.Set(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, data.Key[j]), data.Value[j], (object)1);
         }
         // Saving once after the loop keeps the writes for one response together instead of saving
         // per key.
@@ -112,7 +112,7 @@ public partial class OasisController {
         // only strings.
         if (!(playerValue is string)) value = (string)RuntimeServices.Coerce(playerValue, typeof(string));
         values.Add(value);
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(url, action, ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(0), retries, delay, keys, values, (object)includeDetails);
+        ALRANOR_PageBridge.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(url, action, ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(0), retries, delay, keys, values, (object)includeDetails);
     }
 
     public static void HandleLoadResponse(KeyValuePair<List<string>, List<string>> data, object target) {

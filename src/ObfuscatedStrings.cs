@@ -4,5 +4,5 @@ public static class ObfuscatedStrings
     public static string ConnectionFailedMessage() { return nameof(ConnectionFailedMessage); }
     public static string DefaultServerKey() { return nameof(DefaultServerKey); }
     public static string EncodedConnectTarget() { return nameof(EncodedConnectTarget); }
-    public static string GameLauncherObjectName() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_90447951e8e16ad3775e831a009d910c3e8d02edf(); }
+    public static string GameLauncherObjectName() { return ALRANOR_StringTable.ALRANOR_90447951e8e16ad3775e831a009d910c3e8d02edf(); }
 }

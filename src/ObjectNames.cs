@@ -8,11 +8,11 @@ public static class ObjectNames
     public static string ExteriorManifestName() { return nameof(ExteriorManifestName); }
     public static string HudName() { return nameof(HudName); }
     public static string LoadingObjectName() { return nameof(LoadingObjectName); }
-    public static string MainLoopName() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_90447951e8e16ad3775e831a009d910c3e8d02edf(); }
+    public static string MainLoopName() { return ALRANOR_StringTable.ALRANOR_90447951e8e16ad3775e831a009d910c3e8d02edf(); }
     public static string MusicAIName() { return nameof(MusicAIName); }
     public static string PlayerManifestName() { return nameof(PlayerManifestName); }
     public static string PlayerName() { return Strings.PlayerObjectName(); }
-    public static string SecurityCheckerName() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7aca243817faa0abf5f54efd8566203ec9cad6e6f(); }
+    public static string SecurityCheckerName() { return ALRANOR_StringTable.ALRANOR_7aca243817faa0abf5f54efd8566203ec9cad6e6f(); }
     public static string ServerObjectName() { return nameof(ServerObjectName); }
     public static string SmartFoxHandlerName() { return nameof(SmartFoxHandlerName); }
     public static string SmartFoxName() { return nameof(SmartFoxName); }

@@ -4,7 +4,7 @@ using Boo.Lang;
 public partial class Obstacle : Entity
 {
 	// The player holding this obstacle, and how the grab turns and lifts it.
-	ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 m_entityHoldingThis;
+	ALRANOR_PlayerCharacter m_entityHoldingThis;
 	float m_rotationSpeed;
 	float m_yPositionOfGrabbedObject;
 	// Protected values, each beside the check value it must match.

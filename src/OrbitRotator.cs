@@ -7,7 +7,7 @@ public class OrbitRotator : UnityEngine.MonoBehaviour
     public bool cCall;
     public float aRad;
     public float vRad;
-    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public ALRANOR_VomitBox vBx;
     public UnityEngine.ParticleEmitter vEm;
     public UnityEngine.Transform animationTorso;
     

@@ -20,7 +20,7 @@ public partial class Party
         GameObject player = Object.Instantiate(mainmanager.instance.cached_globalPlayerManifest.mainPlayerPrefab, new Vector3(RuntimeServices.UnboxSingle(x), 0.1f, RuntimeServices.UnboxSingle(z)), Quaternion.identity);
         player.name = ObjectNames.PlayerName();
         player.SetActive(true);
-        ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 handler = player.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        ALRANOR_PlayerCharacter handler = player.GetComponent<ALRANOR_PlayerCharacter>();
         handler.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(playerNum, 0);
         handler.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(playerNum, 0);
         handler.ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8().ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(playerNum, 0);

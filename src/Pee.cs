@@ -7,7 +7,7 @@ public partial class Pee : MonoBehaviour
     public int screamRatio;
     public int targetTagIndex;
     public float vomitAmount;
-    public ALRANOR_70e7810173927cca4b28112355754a621d182903 enemyBody;
+    public ALRANOR_EnemyBody enemyBody;
     public EnemyAI movementComp;
     public UnityEngine.GameObject targetPlayer;
     public bool activateMasterFreeze;

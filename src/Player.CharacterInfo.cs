@@ -14,9 +14,9 @@ public partial class Player
         return GetComponent<PlayerLoadout>();
     }
 
-    ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 playerWeapon()
+    ALRANOR_Weapon playerWeapon()
     {
-        return GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        return GetComponent<ALRANOR_Weapon>();
     }
 
     BanditAppearance banditAppearance()

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehaviour
+public partial class ALRANOR_GlobalState : MonoBehaviour
 {
     public static float filler06;
     public static float filler11;
@@ -160,7 +160,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
         }
         else
         {
-            ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 handler = mainmanager.instance.cached_player0Handler;
+            ALRANOR_PlayerCharacter handler = mainmanager.instance.cached_player0Handler;
             var healthBefore = UnityBuiltins.parseInt(PlayerStats.GetValue(StatKeys.Health()));
             var shieldBefore = UnityBuiltins.parseInt(PlayerStats.GetValue(StatKeys.Shield()));
             // Rounding comes before the floor of 1. For example, 0.4 rounds to 0 and is then
@@ -351,7 +351,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
                 filler02 = (int)czd;
                 // Player 0's body dies with its death key, as the bandit's death passes it (nothing else started it).
                 if (handler)
-                    handler.ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_79c93fb7e770d8ae72cfb1bdb1d15e701ed846d0f());
+                    handler.ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(ALRANOR_StringTable.ALRANOR_79c93fb7e770d8ae72cfb1bdb1d15e701ed846d0f());
                 deathProcessed = 1;
                 filler18 = 115;
                 ScreenEffects.SendEvent(StatKeys.PlayerDefeatedEvent(), 0);

@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
+public partial class ALRANOR_Weapon : MonoBehaviour
 {
     public string ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77 = string.Empty;
     public virtual void ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(int amount, int weaponSlot)

@@ -6,13 +6,13 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
+public class ALRANOR_PlayerInput : MonoBehaviour
 {
 	/// <summary>
 	/// Slot selection starts at 1 so that the first scroll step lands inside the 1 to 3 range that
 	/// HandleWeaponScroll keeps.
 	/// </summary>
-	public ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78()
+	public ALRANOR_PlayerInput()
 	{
 		this.aRad = 1f;
 		this.vRad = 1f;
@@ -36,7 +36,7 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 	{
 		// Equality uses the Boo runtime's operator, so an argument of a different type that
 		// compares equal under that operator is also accepted.
-		bool flag = !RuntimeServices.EqualityOperator(password, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+		bool flag = !RuntimeServices.EqualityOperator(password, ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
 		if (!flag)
 		{
 			this.cancelCodeAccepted = true;
@@ -49,8 +49,8 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 	/// </summary>
 	public virtual void Awake()
 	{
-		this.playerCoreCached = base.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-		this.playerCore = base.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		this.playerCoreCached = base.GetComponent<ALRANOR_PlayerCharacter>();
+		this.playerCore = base.GetComponent<ALRANOR_PlayerCharacter>();
 		this.movementComponent = this.playerCore.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb();
 		this.weaponComponent = this.playerCore.ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8();
 		this.player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
@@ -70,11 +70,11 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 		for (;;)
 		{
 			yield return new WaitForSeconds(10f);
-			bool flag = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1 && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 0 && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1;
+			bool flag = ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1 && ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 0 && ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1;
 			if (flag)
 			{
-				ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_67045ef1f9fca8b7dc621a1af619ac5aacd51b61();
-				ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_6607dda022be0efede3153ffc69556b1e36d3434();
+				ALRANOR_PrefsUtility.ALRANOR_67045ef1f9fca8b7dc621a1af619ac5aacd51b61();
+				ALRANOR_PrefsUtility.ALRANOR_6607dda022be0efede3153ffc69556b1e36d3434();
 			}
 		}
 	}
@@ -106,7 +106,7 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 			bool flag2 = this.fireHeld;
 			if (flag2)
 			{
-				this.weaponComponent.ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
+				this.weaponComponent.ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
 			}
 			this.HandleWeaponSelection();
 			this.UpdateSecondaryAction();
@@ -121,10 +121,10 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 	/// </summary>
 	public virtual void HandleWeaponScroll()
 	{
-		bool flag = ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.weaponScrollOn && Input.GetAxis(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3cd00ba3e5527063eb5a14fd32454355959db2f5f()) != 0f;
+		bool flag = ALRANOR_Settings.instance.weaponScrollOn && Input.GetAxis(ALRANOR_StringTable.ALRANOR_3cd00ba3e5527063eb5a14fd32454355959db2f5f()) != 0f;
 		if (flag)
 		{
-			float axis = Input.GetAxis(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3cd00ba3e5527063eb5a14fd32454355959db2f5f());
+			float axis = Input.GetAxis(ALRANOR_StringTable.ALRANOR_3cd00ba3e5527063eb5a14fd32454355959db2f5f());
 			bool flag2 = axis > 0f;
 			if (flag2)
 			{
@@ -161,16 +161,16 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 	/// </summary>
 	public virtual void ReadInput()
 	{
-		this.fireHeld = Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_772308545682705a2e072201ce0a1f7950006e6cf());
-		bool flag = Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7b8fbf8600f9725be8d545925a595223a15a01b8f()) || Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6b583cfeeda2e3a8b7db605fe93ad0dbf7f35c5df());
+		this.fireHeld = Input.GetButton(ALRANOR_StringTable.ALRANOR_772308545682705a2e072201ce0a1f7950006e6cf());
+		bool flag = Input.GetButton(ALRANOR_StringTable.ALRANOR_7b8fbf8600f9725be8d545925a595223a15a01b8f()) || Input.GetButton(ALRANOR_StringTable.ALRANOR_6b583cfeeda2e3a8b7db605fe93ad0dbf7f35c5df());
 		this.sprintHeld = flag;
-		this.surrenderKeyHeld = Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b46a71b0b438dde417518aac8e3e0c97a46977a3f());
-		this.respawnKeyHeld = Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_209dd948e1fde2de9a5b9e9a5779794a4b2cd530f());
-		this.weapon1Held = Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9a2cd6e0201204cc54fab8f324c7c53f2b38cc77f());
-		this.weapon2Held = Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_158aaff6bfe8c4131703ced7621bb254ae9ab209f());
-		this.weapon3Held = Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_811f340135b6510842d7efb18b3127f960a32eaff());
-		this.weaponCycleAxis = Input.GetAxis(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6300c02e9cabd7f9be09157201ce28860b51a8a9f());
-		bool flag2 = Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1cc0e08f673306c353523f786a0039fa313e5e73f()) || Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_81bc0e70f2670a6c33beafa0946aaac70eaf1a5cf());
+		this.surrenderKeyHeld = Input.GetButton(ALRANOR_StringTable.ALRANOR_b46a71b0b438dde417518aac8e3e0c97a46977a3f());
+		this.respawnKeyHeld = Input.GetButton(ALRANOR_StringTable.ALRANOR_209dd948e1fde2de9a5b9e9a5779794a4b2cd530f());
+		this.weapon1Held = Input.GetButton(ALRANOR_StringTable.ALRANOR_9a2cd6e0201204cc54fab8f324c7c53f2b38cc77f());
+		this.weapon2Held = Input.GetButton(ALRANOR_StringTable.ALRANOR_158aaff6bfe8c4131703ced7621bb254ae9ab209f());
+		this.weapon3Held = Input.GetButton(ALRANOR_StringTable.ALRANOR_811f340135b6510842d7efb18b3127f960a32eaff());
+		this.weaponCycleAxis = Input.GetAxis(ALRANOR_StringTable.ALRANOR_6300c02e9cabd7f9be09157201ce28860b51a8a9f());
+		bool flag2 = Input.GetButton(ALRANOR_StringTable.ALRANOR_1cc0e08f673306c353523f786a0039fa313e5e73f()) || Input.GetButton(ALRANOR_StringTable.ALRANOR_81bc0e70f2670a6c33beafa0946aaac70eaf1a5cf());
 		this.secondaryHeld = flag2;
 		this.inputEnabled = true;
 		this.aimEnabled = true;
@@ -182,29 +182,29 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 	/// </summary>
 	public virtual void HandleMenuToggle()
 	{
-		bool flag = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0 && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 0;
+		bool flag = ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0 && ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 0;
 		if (flag)
 		{
-			bool flag2 = (Input.GetButtonDown(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9e9206d5de7499a54513d4e1a272bc135a40bf2df()) || Input.GetButtonDown(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_26cca4ae1a053eb8310b56eac8cf38e14336dc9af()) || Input.GetButtonDown(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fae9da657a5d9ef347d7721a5784f98642f36286f())) && !ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_72da88cb9df66fb48e9cc050a6aba9b6cd184424;
+			bool flag2 = (Input.GetButtonDown(ALRANOR_StringTable.ALRANOR_9e9206d5de7499a54513d4e1a272bc135a40bf2df()) || Input.GetButtonDown(ALRANOR_StringTable.ALRANOR_26cca4ae1a053eb8310b56eac8cf38e14336dc9af()) || Input.GetButtonDown(ALRANOR_StringTable.ALRANOR_fae9da657a5d9ef347d7721a5784f98642f36286f())) && !ALRANOR_GlobalState.ALRANOR_72da88cb9df66fb48e9cc050a6aba9b6cd184424;
 			if (flag2)
 			{
-				bool flag3 = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0;
+				bool flag3 = ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0;
 				if (flag3)
 				{
-					ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_9ecba94752dd0132dc90a48784e7bdcf4fc88fac();
+					ALRANOR_HudBuilder.ALRANOR_9ecba94752dd0132dc90a48784e7bdcf4fc88fac();
 				}
 				else
 				{
-					ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_0381cdb46b1fc1c78c8157f536cf1a4ca0e0d113();
+					ALRANOR_HudBuilder.ALRANOR_0381cdb46b1fc1c78c8157f536cf1a4ca0e0d113();
 				}
-				ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_72da88cb9df66fb48e9cc050a6aba9b6cd184424 = true;
+				ALRANOR_GlobalState.ALRANOR_72da88cb9df66fb48e9cc050a6aba9b6cd184424 = true;
 			}
 			else
 			{
-				bool flag4 = !Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9e9206d5de7499a54513d4e1a272bc135a40bf2df()) && !Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_26cca4ae1a053eb8310b56eac8cf38e14336dc9af()) && !Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fae9da657a5d9ef347d7721a5784f98642f36286f());
+				bool flag4 = !Input.GetButton(ALRANOR_StringTable.ALRANOR_9e9206d5de7499a54513d4e1a272bc135a40bf2df()) && !Input.GetButton(ALRANOR_StringTable.ALRANOR_26cca4ae1a053eb8310b56eac8cf38e14336dc9af()) && !Input.GetButton(ALRANOR_StringTable.ALRANOR_fae9da657a5d9ef347d7721a5784f98642f36286f());
 				if (flag4)
 				{
-					ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_72da88cb9df66fb48e9cc050a6aba9b6cd184424 = false;
+					ALRANOR_GlobalState.ALRANOR_72da88cb9df66fb48e9cc050a6aba9b6cd184424 = false;
 				}
 			}
 		}
@@ -217,12 +217,12 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 	/// </summary>
 	public virtual void HandleActionKeys()
 	{
-		bool flag = this.surrenderKeyHeld && (Input.GetKey(KeyCode.LeftShift) || Input.GetKey(KeyCode.RightShift)) && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0 && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 0 && ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0;
+		bool flag = this.surrenderKeyHeld && (Input.GetKey(KeyCode.LeftShift) || Input.GetKey(KeyCode.RightShift)) && ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0 && ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 0 && ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0;
 		if (flag)
 		{
 			this.StartSurrender();
 		}
-		bool flag2 = this.respawnKeyHeld && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0 && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 0 && ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0;
+		bool flag2 = this.respawnKeyHeld && ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0 && ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 0 && ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0;
 		if (flag2)
 		{
 			bool flag3 = !this.CanLeaveMatch();
@@ -232,47 +232,47 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 				// leave, quit and restart.
 				return;
 			}
-			bool flag4 = !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330;
+			bool flag4 = !ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330;
 			if (flag4)
 			{
 				this.StartRespawn();
 			}
 		}
-		bool flag5 = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0 && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 0 && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1;
+		bool flag5 = ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0 && ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 0 && ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1;
 		if (flag5)
 		{
 			// Called on every frame that passes the three flag checks, with the player's current x
 			// and z position.
-			ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(base.gameObject.transform.position.x, base.gameObject.transform.position.z);
+			ALRANOR_GlobalState.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(base.gameObject.transform.position.x, base.gameObject.transform.position.z);
 		}
 		// While a countdown flag is 1, this button only requests a cancel. It shares its latch
 		// with the leave check below, so the press that cancels cannot also start a leave before
 		// it is released.
-		bool flag6 = (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 1 || ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 1) && ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0;
+		bool flag6 = (ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 1 || ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 1) && ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0;
 		if (flag6)
 		{
-			bool flag7 = Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e72b39d263dee8a814e29f48c192574023a923c0f()) && !ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6;
+			bool flag7 = Input.GetButton(ALRANOR_StringTable.ALRANOR_e72b39d263dee8a814e29f48c192574023a923c0f()) && !ALRANOR_GlobalState.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6;
 			if (flag7)
 			{
 				// The running countdown reads this at its next one-second step, so a cancel takes
 				// effect with up to a second of delay.
 				this.cancelRequested = true;
-				ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = true;
+				ALRANOR_GlobalState.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = true;
 			}
 			else
 			{
-				bool flag8 = !Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e72b39d263dee8a814e29f48c192574023a923c0f());
+				bool flag8 = !Input.GetButton(ALRANOR_StringTable.ALRANOR_e72b39d263dee8a814e29f48c192574023a923c0f());
 				if (flag8)
 				{
-					ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
+					ALRANOR_GlobalState.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
 				}
 			}
 		}
-		bool flag9 = this.inputEnabled && ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0;
+		bool flag9 = this.inputEnabled && ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0;
 		if (flag9)
 		{
 			bool showPanel = true;
-			bool hideHud = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud;
+			bool hideHud = ALRANOR_HudBuilder.hideHud;
 			if (hideHud)
 			{
 				showPanel = false;
@@ -280,12 +280,12 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 			// Panel keys toggle on the press edge only. The HUD panel is passed false while the
 			// HUD is hidden, and the character info panel is passed false while the other panel
 			// flag is set.
-			bool flag10 = Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1743d4317325f833c4f17585466ccda5c787c9f9f()) && !this.panelKeyHeld;
+			bool flag10 = Input.GetButton(ALRANOR_StringTable.ALRANOR_1743d4317325f833c4f17585466ccda5c787c9f9f()) && !this.panelKeyHeld;
 			if (flag10)
 			{
-				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_fd2251090fdcc2d5b6ba76d9ce28cec044af1d97(showPanel);
+				ALRANOR_HudBuilder.ALRANOR_fd2251090fdcc2d5b6ba76d9ce28cec044af1d97(showPanel);
 			}
-			bool flag11 = Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1743d4317325f833c4f17585466ccda5c787c9f9f());
+			bool flag11 = Input.GetButton(ALRANOR_StringTable.ALRANOR_1743d4317325f833c4f17585466ccda5c787c9f9f());
 			if (flag11)
 			{
 				this.panelKeyHeld = true;
@@ -295,24 +295,24 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 				this.panelKeyHeld = false;
 			}
 			showPanel = true;
-			bool otherPanelOpen = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_15c0e1e6865580a8b06d057fcba1f311d69f0ed9;
+			bool otherPanelOpen = ALRANOR_HudBuilder.ALRANOR_15c0e1e6865580a8b06d057fcba1f311d69f0ed9;
 			if (otherPanelOpen)
 			{
 				showPanel = false;
 			}
-			bool flag12 = Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e9730e8c013372d793a9a96d06ac0489f718913ff()) && !this.characterInfoKeyHeld;
+			bool flag12 = Input.GetButton(ALRANOR_StringTable.ALRANOR_e9730e8c013372d793a9a96d06ac0489f718913ff()) && !this.characterInfoKeyHeld;
 			if (flag12)
 			{
-				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_3971c308e4c606836ebf284b04b4dfbd43147381(showPanel);
+				ALRANOR_HudBuilder.ALRANOR_3971c308e4c606836ebf284b04b4dfbd43147381(showPanel);
 				// The second panel is toggled only when its instance exists, so a missing instance
 				// just leaves it untouched.
-				bool flag13 = ALRANOR_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance != null;
+				bool flag13 = ALRANOR_HUDManager.instance != null;
 				if (flag13)
 				{
-					ALRANOR_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance.playerCharacterInfoUI.ALRANOR_cc7c328ff865042865e508a37fddf5052f97baeb(showPanel);
+					ALRANOR_HUDManager.instance.playerCharacterInfoUI.ALRANOR_cc7c328ff865042865e508a37fddf5052f97baeb(showPanel);
 				}
 			}
-			bool flag14 = Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e9730e8c013372d793a9a96d06ac0489f718913ff());
+			bool flag14 = Input.GetButton(ALRANOR_StringTable.ALRANOR_e9730e8c013372d793a9a96d06ac0489f718913ff());
 			if (flag14)
 			{
 				this.characterInfoKeyHeld = true;
@@ -322,10 +322,10 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 				this.characterInfoKeyHeld = false;
 			}
 		}
-		bool flag15 = this.inputEnabled && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0 && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 0 && ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0;
+		bool flag15 = this.inputEnabled && ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0 && ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 0 && ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0;
 		if (flag15)
 		{
-			bool flag16 = Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e72b39d263dee8a814e29f48c192574023a923c0f()) && !ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6;
+			bool flag16 = Input.GetButton(ALRANOR_StringTable.ALRANOR_e72b39d263dee8a814e29f48c192574023a923c0f()) && !ALRANOR_GlobalState.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6;
 			if (flag16)
 			{
 				bool flag17 = !this.CanLeaveMatch();
@@ -334,17 +334,17 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 					return;
 				}
 				this.StartLeave();
-				ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = true;
+				ALRANOR_GlobalState.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = true;
 			}
 			else
 			{
-				bool flag18 = !Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e72b39d263dee8a814e29f48c192574023a923c0f());
+				bool flag18 = !Input.GetButton(ALRANOR_StringTable.ALRANOR_e72b39d263dee8a814e29f48c192574023a923c0f());
 				if (flag18)
 				{
-					ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
+					ALRANOR_GlobalState.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
 				}
 			}
-			bool flag19 = Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_605cc172dac247b23c0524cfaa4d99290f2ef6b9f()) && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330;
+			bool flag19 = Input.GetButton(ALRANOR_StringTable.ALRANOR_605cc172dac247b23c0524cfaa4d99290f2ef6b9f()) && !ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330;
 			if (flag19)
 			{
 				bool flag20 = !this.CanLeaveMatch();
@@ -357,7 +357,7 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 			// The restart button starts a countdown only while the eaa86 flag is false. While that
 			// flag is true, the same press shows a message for 4.35 seconds instead. Both paths
 			// share one latch.
-			bool flag21 = Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_71db0c83a94913e7686682706b685f0548e61d0ff()) && !ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_42bf745a6137380cb37ecabc937154e7f0cb4fcb && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_9a25a94c36d7d9930880e7a55405af077b414180;
+			bool flag21 = Input.GetButton(ALRANOR_StringTable.ALRANOR_71db0c83a94913e7686682706b685f0548e61d0ff()) && !ALRANOR_GlobalState.ALRANOR_42bf745a6137380cb37ecabc937154e7f0cb4fcb && !ALRANOR_WorldMap.ALRANOR_9a25a94c36d7d9930880e7a55405af077b414180;
 			if (flag21)
 			{
 				bool flag22 = !this.CanLeaveMatch();
@@ -366,27 +366,27 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 					return;
 				}
 				this.StartRestart();
-				ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_42bf745a6137380cb37ecabc937154e7f0cb4fcb = true;
+				ALRANOR_GlobalState.ALRANOR_42bf745a6137380cb37ecabc937154e7f0cb4fcb = true;
 			}
 			else
 			{
-				bool flag23 = !Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_71db0c83a94913e7686682706b685f0548e61d0ff());
+				bool flag23 = !Input.GetButton(ALRANOR_StringTable.ALRANOR_71db0c83a94913e7686682706b685f0548e61d0ff());
 				if (flag23)
 				{
-					ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_42bf745a6137380cb37ecabc937154e7f0cb4fcb = false;
+					ALRANOR_GlobalState.ALRANOR_42bf745a6137380cb37ecabc937154e7f0cb4fcb = false;
 				}
 			}
-			bool flag24 = Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_71db0c83a94913e7686682706b685f0548e61d0ff()) && !ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_42bf745a6137380cb37ecabc937154e7f0cb4fcb && ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_9a25a94c36d7d9930880e7a55405af077b414180;
+			bool flag24 = Input.GetButton(ALRANOR_StringTable.ALRANOR_71db0c83a94913e7686682706b685f0548e61d0ff()) && !ALRANOR_GlobalState.ALRANOR_42bf745a6137380cb37ecabc937154e7f0cb4fcb && ALRANOR_WorldMap.ALRANOR_9a25a94c36d7d9930880e7a55405af077b414180;
 			if (flag24)
 			{
-				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ff933c791f757f24922a385697fe2774fed2e02bf(), 4.35f);
+				ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_ff933c791f757f24922a385697fe2774fed2e02bf(), 4.35f);
 			}
 			else
 			{
-				bool flag25 = !Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_71db0c83a94913e7686682706b685f0548e61d0ff());
+				bool flag25 = !Input.GetButton(ALRANOR_StringTable.ALRANOR_71db0c83a94913e7686682706b685f0548e61d0ff());
 				if (flag25)
 				{
-					ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_42bf745a6137380cb37ecabc937154e7f0cb4fcb = false;
+					ALRANOR_GlobalState.ALRANOR_42bf745a6137380cb37ecabc937154e7f0cb4fcb = false;
 				}
 			}
 		}
@@ -397,7 +397,7 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 	/// </summary>
 	public virtual void HandleFullscreenToggle()
 	{
-		bool flag = Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6944d14095ae4b08abccff38ce91e39f8313c6acf()) && !this.fullscreenKeyHeld;
+		bool flag = Input.GetButton(ALRANOR_StringTable.ALRANOR_6944d14095ae4b08abccff38ce91e39f8313c6acf()) && !this.fullscreenKeyHeld;
 		if (flag)
 		{
 			Screen.fullScreen = !Screen.fullScreen;
@@ -405,7 +405,7 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 		}
 		else
 		{
-			bool flag2 = !Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6944d14095ae4b08abccff38ce91e39f8313c6acf());
+			bool flag2 = !Input.GetButton(ALRANOR_StringTable.ALRANOR_6944d14095ae4b08abccff38ce91e39f8313c6acf());
 			if (flag2)
 			{
 				this.fullscreenKeyHeld = false;
@@ -420,13 +420,13 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 	public virtual void UpdateSecondaryAction()
 	{
 		bool flag = true;
-		ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_be530585d61ba63a67020e8bbeee5bbdcf0e04be = this.secondaryHeld;
+		ALRANOR_GlobalState.ALRANOR_be530585d61ba63a67020e8bbeee5bbdcf0e04be = this.secondaryHeld;
 		bool flag2 = this.secondaryHeld == flag && this.secondaryHeld != this.secondaryHeldLastFrame;
 		if (flag2)
 		{
-			this.weaponComponent.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
+			this.weaponComponent.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
 		}
-		bool flag3 = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.instance != null && ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_be530585d61ba63a67020e8bbeee5bbdcf0e04be;
+		bool flag3 = ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.instance != null && ALRANOR_GlobalState.ALRANOR_be530585d61ba63a67020e8bbeee5bbdcf0e04be;
 		if (flag3)
 		{
 			ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.instance.ALRANOR_6dc8c5248f01f7dbe75a74b559db7aa5dea801eb(true);
@@ -434,7 +434,7 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 		bool flag4 = !this.secondaryHeld && this.secondaryHeld != this.secondaryHeldLastFrame;
 		if (flag4)
 		{
-			this.weaponComponent.ALRANOR_fa56b1ca05f3033a3bcc97b8fe4e05d50e4ba750(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
+			this.weaponComponent.ALRANOR_fa56b1ca05f3033a3bcc97b8fe4e05d50e4ba750(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
 		}
 		// This must be the last step, or the press and release edges above would be compared
 		// against the current frame instead of the previous one.
@@ -515,10 +515,10 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 
 	public virtual void HandleReload()
 	{
-		bool flag = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 1;
+		bool flag = ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 1;
 		if (!flag)
 		{
-			bool flag2 = Input.GetButtonDown(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_90c9ac6feb6767354eaa02d44c16a6773d006840f());
+			bool flag2 = Input.GetButtonDown(ALRANOR_StringTable.ALRANOR_90c9ac6feb6767354eaa02d44c16a6773d006840f());
 			if (flag2)
 			{
 				this.weaponComponent.ALRANOR_6d74538ae3285a3d45525a25cad83f5bad0eb758();
@@ -534,34 +534,34 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 	public virtual bool IsInputBlocked()
 	{
 		bool flag = true;
-		bool flag2 = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 1;
+		bool flag2 = ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 1;
 		if (!flag2)
 		{
-			flag2 = (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1);
+			flag2 = (ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1);
 		}
 		if (!flag2)
 		{
-			flag2 = (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 == flag);
+			flag2 = (ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 == flag);
 		}
 		if (!flag2)
 		{
-			flag2 = (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 1);
+			flag2 = (ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 1);
 		}
 		if (!flag2)
 		{
-			flag2 = (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 0);
+			flag2 = (ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 0);
 		}
 		if (!flag2)
 		{
-			flag2 = (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 0);
+			flag2 = (ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 0);
 		}
 		if (!flag2)
 		{
-			flag2 = (UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) == 1);
+			flag2 = (UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) == 1);
 		}
 		if (!flag2)
 		{
-			flag2 = (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] == flag);
+			flag2 = (ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] == flag);
 		}
 		return flag2;
 	}
@@ -599,8 +599,8 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 	/// </summary>
 	public virtual void UpdateMovementAxes()
 	{
-		float axis = Input.GetAxis(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c4e13b50afb17bbd093c6e9e812dd661bcf0a809f());
-		float axis2 = Input.GetAxis(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d21d893cc9ce9468d133cd4f0e2656f9faaaaa14f());
+		float axis = Input.GetAxis(ALRANOR_StringTable.ALRANOR_c4e13b50afb17bbd093c6e9e812dd661bcf0a809f());
+		float axis2 = Input.GetAxis(ALRANOR_StringTable.ALRANOR_d21d893cc9ce9468d133cd4f0e2656f9faaaaa14f());
 		this.xAxis = axis;
 		this.zAxis = axis2;
 		this.xAxis *= 0.895f;
@@ -644,7 +644,7 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 		{
 			this.my = 0f;
 		}
-		bool flag5 = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4095150955649ec586f94405fd2a25d0d8724d26 > 0 || ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b6730e3daf0f1a7e5f6158b4f8f2ea02536e32df > 0 || this.movementComponent.isPlayerStunned;
+		bool flag5 = ALRANOR_GlobalState.ALRANOR_4095150955649ec586f94405fd2a25d0d8724d26 > 0 || ALRANOR_GlobalState.ALRANOR_b6730e3daf0f1a7e5f6158b4f8f2ea02536e32df > 0 || this.movementComponent.isPlayerStunned;
 		if (flag5)
 		{
 			this.aimEnabled = false;
@@ -677,7 +677,7 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 				float num3 = 0.15f;
 				// Left of the screen threshold, the x offset changes sign and the z offset changes
 				// from 0.01 to -0.3.
-				bool flag3 = Input.mousePosition.x <= ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41520b20d9f401f5c1e2ae47c7e9fc2ca8d729ce;
+				bool flag3 = Input.mousePosition.x <= ALRANOR_HudBuilder.ALRANOR_41520b20d9f401f5c1e2ae47c7e9fc2ca8d729ce;
 				if (flag3)
 				{
 					z = -0.3f;
@@ -707,7 +707,7 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 	/// </summary>
 	private void ApplyMovement()
 	{
-		bool flag = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 1 || ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1;
+		bool flag = ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 1 || ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1;
 		if (!flag)
 		{
 			// The camera is fetched only when the cached reference is missing or destroyed,
@@ -717,7 +717,7 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 			{
 				this.cachedCamera = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera;
 			}
-			ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_bac61c66c230d18f3a8ff562d49c7d8ed45023a8();
+			ALRANOR_GlobalState.ALRANOR_bac61c66c230d18f3a8ff562d49c7d8ed45023a8();
 			this.movementComponent.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(new Vector3(this.xAxis, 0f, this.zAxis), 0f);
 		}
 	}
@@ -729,10 +729,10 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 	private bool CanLeaveMatch()
 	{
 		int result;
-		bool flag = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_8ea4df81b7a640c90ae2fbae762ca87d787f460d >= 3 && (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 || ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b);
+		bool flag = ALRANOR_GlobalTables.ALRANOR_8ea4df81b7a640c90ae2fbae762ca87d787f460d >= 3 && (ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 || ALRANOR_WorldMap.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b);
 		if (flag)
 		{
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2276501a841e6d361f70ced16b96f7df8f8668d8f(), 3);
+			ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_2276501a841e6d361f70ced16b96f7df8f8668d8f(), 3);
 			result = 0;
 		}
 		else
@@ -768,10 +768,10 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 	private IEnumerator SurrenderCountdown()
 	{
 		bool flag = true;
-		bool flag2 = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 1 || ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) == 1;
+		bool flag2 = ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 1 || ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) == 1;
 		if (!flag2)
 		{
-			ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
+			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
 			this.cancelRequested = false;
 			int num5 = 5;
 			while (num5 > 0)
@@ -781,41 +781,41 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 				bool flag3 = this.cancelCodeAccepted == flag || this.cancelRequested == flag;
 				if (flag3)
 				{
-					ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7faa6b1b7c2cb67bb4990a5dc80483951e5667d6f(), 2);
+					ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_7faa6b1b7c2cb67bb4990a5dc80483951e5667d6f(), 2);
 					this.cancelRequested = false;
 					// Cancelling a surrender also clears the surrender state, both the flag and
 					// the stored value 0, when that state was set.
-					bool flag4 = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 == flag;
+					bool flag4 = ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 == flag;
 					if (flag4)
 					{
-						ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
-						ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 0);
+						ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+						ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 0);
 					}
-					ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+					ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
 					yield break;
 				}
 				// The message changes to a different suffix when the count reaches 1. That
 				// single-step form is built differently from the others.
-				string message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_94bf32c6ded7c2b150b6932eb98d3c834198f003f(), (object)num5), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_00b90403581d12bf170c5a87e4161b155461adbbf());
+				string message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_94bf32c6ded7c2b150b6932eb98d3c834198f003f(), (object)num5), ALRANOR_StringTable.ALRANOR_00b90403581d12bf170c5a87e4161b155461adbbf());
 				bool flag5 = num5 == 1;
 				if (flag5)
 				{
-					message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_94bf32c6ded7c2b150b6932eb98d3c834198f003f(), (object)num5), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f998aabbea74c320fcf83deffafbe633f6d23fd5f());
+					message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_94bf32c6ded7c2b150b6932eb98d3c834198f003f(), (object)num5), ALRANOR_StringTable.ALRANOR_f998aabbea74c320fcf83deffafbe633f6d23fd5f());
 				}
-				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(message, 3);
+				ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(message, 3);
 				yield return new WaitForSeconds(1f);
 				int num6 = num5;
 				num5 = num6 - 1;
 			}
 			// Unlike the other countdowns, surrender leaves the flag at 1 when it finishes. Every
 			// check that needs this flag to be 0 stays off afterwards.
-			ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
-			ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = RuntimeServices.UnboxInt64(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))));
+			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
+			ALRANOR_PlayerRegistry.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = RuntimeServices.UnboxInt64(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))));
 			// Together with the stored value 1 and the flag set below, this makes IsInputBlocked
 			// return true from the next frame on.
-			ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] = true;
-			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 1);
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = flag;
+			ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] = true;
+			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 1);
+			ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = flag;
 			this.player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 			bool flag6 = this.player;
 			if (flag6)
@@ -823,9 +823,9 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 				// A very large mass means collisions with other bodies barely move the player.
 				this.player.GetComponent<Rigidbody>().mass = 99999f;
 			}
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bfaa4ad6df424fe27d9b3a99bef4d2d472cd2209f(), 3);
-			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2a9ea221f8a10cf3cf8b312f92b37e9d781b4ab7f(), 1);
-			ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_4810693981e067765f669be4e5809e0d6315b727(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d5f0fda9abca6ab4319924c879dbf880adb302aef(), 0);
+			ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_bfaa4ad6df424fe27d9b3a99bef4d2d472cd2209f(), 3);
+			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_2a9ea221f8a10cf3cf8b312f92b37e9d781b4ab7f(), 1);
+			ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_4810693981e067765f669be4e5809e0d6315b727(ALRANOR_StringTable.ALRANOR_d5f0fda9abca6ab4319924c879dbf880adb302aef(), 0);
 		}
 	}
 
@@ -837,10 +837,10 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 	private IEnumerator LeaveCountdown()
 	{
 		bool flag = true;
-		bool flag2 = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 1 || ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) == 1;
+		bool flag2 = ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 1 || ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) == 1;
 		if (!flag2)
 		{
-			ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
+			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
 			this.cancelRequested = false;
 			int num = 5;
 			while (num > 0)
@@ -848,27 +848,27 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 				bool flag3 = this.cancelCodeAccepted == flag || this.cancelRequested == flag;
 				if (flag3)
 				{
-					ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fbfc29436353f5c6087e73daf884cf864c2a428af(), 2);
+					ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_fbfc29436353f5c6087e73daf884cf864c2a428af(), 2);
 					this.cancelRequested = false;
-					ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+					ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
 					yield break;
 				}
-				string message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_91fe9cd40d12588c3932e7074ee6326f1ce24930f(), (object)num), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_00b90403581d12bf170c5a87e4161b155461adbbf());
+				string message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_91fe9cd40d12588c3932e7074ee6326f1ce24930f(), (object)num), ALRANOR_StringTable.ALRANOR_00b90403581d12bf170c5a87e4161b155461adbbf());
 				bool flag4 = num == 1;
 				if (flag4)
 				{
-					message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_91fe9cd40d12588c3932e7074ee6326f1ce24930f(), (object)num), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f998aabbea74c320fcf83deffafbe633f6d23fd5f());
+					message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_91fe9cd40d12588c3932e7074ee6326f1ce24930f(), (object)num), ALRANOR_StringTable.ALRANOR_f998aabbea74c320fcf83deffafbe633f6d23fd5f());
 				}
-				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(message, 3);
+				ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(message, 3);
 				yield return new WaitForSeconds(1f);
 				int num2 = num;
 				num = num2 - 1;
 			}
 			// An empty message is sent before the flag is reset, so the last countdown number is
 			// cleared from the screen.
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(string.Empty, 3);
-			ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_803fcbb15b5a001b9922a4eb6e2227fb0bb3659f();
+			ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(string.Empty, 3);
+			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+			ALRANOR_HudBuilder.ALRANOR_803fcbb15b5a001b9922a4eb6e2227fb0bb3659f();
 		}
 	}
 
@@ -880,10 +880,10 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 	private IEnumerator RestartCountdown()
 	{
 		bool flag = true;
-		bool flag2 = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 1 || ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) == 1;
+		bool flag2 = ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 1 || ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) == 1;
 		if (!flag2)
 		{
-			ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
+			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
 			this.cancelRequested = false;
 			int num3 = 5;
 			while (num3 > 0)
@@ -891,25 +891,25 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 				bool flag3 = this.cancelCodeAccepted == flag || this.cancelRequested == flag;
 				if (flag3)
 				{
-					ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_992c7b6298cefc44025b00b0c472d25e5ed788e3f(), 2);
+					ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_992c7b6298cefc44025b00b0c472d25e5ed788e3f(), 2);
 					this.cancelRequested = false;
-					ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+					ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
 					yield break;
 				}
-				string message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d0713015978a5b151fd14000df8b87771fbbda47f(), (object)num3), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_00b90403581d12bf170c5a87e4161b155461adbbf());
+				string message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_d0713015978a5b151fd14000df8b87771fbbda47f(), (object)num3), ALRANOR_StringTable.ALRANOR_00b90403581d12bf170c5a87e4161b155461adbbf());
 				bool flag4 = num3 == 1;
 				if (flag4)
 				{
-					message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e26fc1bf28aff918c4ffee4d42e6d2f6e1619674f(), (object)num3), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f998aabbea74c320fcf83deffafbe633f6d23fd5f());
+					message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_e26fc1bf28aff918c4ffee4d42e6d2f6e1619674f(), (object)num3), ALRANOR_StringTable.ALRANOR_f998aabbea74c320fcf83deffafbe633f6d23fd5f());
 				}
-				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(message, 3);
+				ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(message, 3);
 				yield return new WaitForSeconds(1f);
 				int num4 = num3;
 				num3 = num4 - 1;
 			}
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(string.Empty, 3);
-			ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_1c9276543474d77815d3ab4da2a9c00461bb472b();
+			ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(string.Empty, 3);
+			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+			ALRANOR_HudBuilder.ALRANOR_1c9276543474d77815d3ab4da2a9c00461bb472b();
 		}
 	}
 
@@ -921,10 +921,10 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 	private IEnumerator RespawnCountdown()
 	{
 		bool flag = true;
-		bool flag2 = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 1 || ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) == 1;
+		bool flag2 = ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 1 || ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) == 1;
 		if (!flag2)
 		{
-			ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
+			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
 			this.cancelRequested = false;
 			int num3 = 5;
 			while (num3 > 0)
@@ -932,25 +932,25 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 				bool flag3 = this.cancelCodeAccepted == flag || this.cancelRequested == flag;
 				if (flag3)
 				{
-					ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2454796a9023ea7b913c20f581693dd4b1a9d371f(), 2);
+					ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_2454796a9023ea7b913c20f581693dd4b1a9d371f(), 2);
 					this.cancelRequested = false;
-					ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+					ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
 					yield break;
 				}
-				string message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_23f4003ec3b811c37ff014e5ad37ef48324657c5f(), (object)num3), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_00b90403581d12bf170c5a87e4161b155461adbbf());
+				string message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_23f4003ec3b811c37ff014e5ad37ef48324657c5f(), (object)num3), ALRANOR_StringTable.ALRANOR_00b90403581d12bf170c5a87e4161b155461adbbf());
 				bool flag4 = num3 == 1;
 				if (flag4)
 				{
-					message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_23f4003ec3b811c37ff014e5ad37ef48324657c5f(), (object)num3), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f998aabbea74c320fcf83deffafbe633f6d23fd5f());
+					message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_23f4003ec3b811c37ff014e5ad37ef48324657c5f(), (object)num3), ALRANOR_StringTable.ALRANOR_f998aabbea74c320fcf83deffafbe633f6d23fd5f());
 				}
-				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(message, 3);
+				ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(message, 3);
 				yield return new WaitForSeconds(1f);
 				int num4 = num3;
 				num3 = num4 - 1;
 			}
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(string.Empty, 3);
-			ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
-			ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_e57784809103d987d2a431605bb2772526ca41bb();
+			ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(string.Empty, 3);
+			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+			ALRANOR_GlobalState.ALRANOR_e57784809103d987d2a431605bb2772526ca41bb();
 		}
 	}
 
@@ -962,10 +962,10 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 	private IEnumerator QuitCountdown()
 	{
 		bool flag = true;
-		bool flag2 = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 1 || ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) == 1;
+		bool flag2 = ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 1 || ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) == 1;
 		if (!flag2)
 		{
-			ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
+			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
 			this.cancelRequested = false;
 			int num3 = 5;
 			while (num3 > 0)
@@ -973,26 +973,26 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 				bool flag3 = this.cancelCodeAccepted == flag || this.cancelRequested == flag;
 				if (flag3)
 				{
-					ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fdd9f0668c4f5686f64a40bc069ef5ad2408042df(), 2);
+					ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_fdd9f0668c4f5686f64a40bc069ef5ad2408042df(), 2);
 					this.cancelRequested = false;
-					ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+					ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
 					yield break;
 				}
-				string message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f1db7a61399a1b10fb90abdf18e72a754b72b57bf(), (object)num3), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_00b90403581d12bf170c5a87e4161b155461adbbf());
+				string message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_f1db7a61399a1b10fb90abdf18e72a754b72b57bf(), (object)num3), ALRANOR_StringTable.ALRANOR_00b90403581d12bf170c5a87e4161b155461adbbf());
 				bool flag4 = num3 == 1;
 				if (flag4)
 				{
-					message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f1db7a61399a1b10fb90abdf18e72a754b72b57bf(), (object)num3), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f998aabbea74c320fcf83deffafbe633f6d23fd5f());
+					message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_f1db7a61399a1b10fb90abdf18e72a754b72b57bf(), (object)num3), ALRANOR_StringTable.ALRANOR_f998aabbea74c320fcf83deffafbe633f6d23fd5f());
 				}
-				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(message, 3);
+				ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(message, 3);
 				yield return new WaitForSeconds(1f);
 				int num4 = num3;
 				num3 = num4 - 1;
 			}
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(string.Empty, 3);
-			ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_ced31fbd702d0c8958c1e2e62fa317c47f765c9c = false;
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_3aaa9a531d2e53aa9ff8716ff1a80d75e88d7672();
+			ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(string.Empty, 3);
+			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+			ALRANOR_HudBuilder.ALRANOR_ced31fbd702d0c8958c1e2e62fa317c47f765c9c = false;
+			ALRANOR_HudBuilder.ALRANOR_3aaa9a531d2e53aa9ff8716ff1a80d75e88d7672();
 		}
 	}
 
@@ -1003,7 +1003,7 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 
 	public float vRad;
 
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ALRANOR_VomitBox vBx;
 
 	public ParticleEmitter vEm;
 
@@ -1023,13 +1023,13 @@ public class ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 : MonoBehaviour
 
 	private bool secondaryHeldLastFrame;
 
-	private ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 playerCore;
+	private ALRANOR_PlayerCharacter playerCore;
 
-	private ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movementComponent;
+	private ALRANOR_PlayerMovement movementComponent;
 
-	private ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 weaponComponent;
+	private ALRANOR_Weapon weaponComponent;
 
-	private ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 playerCoreCached;
+	private ALRANOR_PlayerCharacter playerCoreCached;
 
 	private bool panelKeyHeld;
 

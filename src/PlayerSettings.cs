@@ -2,5 +2,5 @@
 public static class PlayerSettings
 {
     public static string GetDefaultPlayerName() { return nameof(GetDefaultPlayerName); }
-    public static string GetPlayerTag() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f(); }
+    public static string GetPlayerTag() { return ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f(); }
 }

@@ -1,7 +1,7 @@
 using Boo.Lang.Runtime;
 using UnityEngine;
 // The weapon and armour icons are the HUD statics' (DrawWeaponHud draws them); the on-screen panels are HUDManager's.
-using HudTextures = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
+using HudTextures = ALRANOR_HudBuilder;
 using PlayerUI = HUDManager;
 
 public partial class PlayerSpawner : MonoBehaviour

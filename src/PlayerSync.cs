@@ -5,18 +5,18 @@ using System.Collections;
 // (as RoomManager's twin adds to them), its check values the global state's ALRANOR_f0c0467f; the rest no file declared.
 public partial class PlayerSync
 {
-    static SFSMultiplayer SFSObject { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.SFSObject; } set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.SFSObject = value; } }
-    static SmartFoxHandler sfsHandler { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021; } set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021 = value; } }
-    static Hashtable damageTakenBy { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79; } }
-    static Hashtable hitsDealtTo { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78; } }
-    static object ToNetworkId(int value) { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(value); }
-    static object ToNetworkId(string value) { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(value); }
+    static SFSMultiplayer SFSObject { get { return ALRANOR_GlobalState.SFSObject; } set { ALRANOR_GlobalState.SFSObject = value; } }
+    static SmartFoxHandler sfsHandler { get { return ALRANOR_GlobalState.ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021; } set { ALRANOR_GlobalState.ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021 = value; } }
+    static Hashtable damageTakenBy { get { return ALRANOR_GlobalState.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79; } }
+    static Hashtable hitsDealtTo { get { return ALRANOR_GlobalState.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78; } }
+    static object ToNetworkId(int value) { return ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(value); }
+    static object ToNetworkId(string value) { return ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(value); }
 
     public static int syncPaused, hasSpawned, isAlive, trackHits;
     public static bool secureSpectating;
     // The send's switch is the global state's ALRANOR_585606a4, which its connection check (ALRANOR_d3ab3dca....3.cs) reads
     // at the same place after the same refresh of the connection and handler; player 0's physics step turns it on.
-    public static bool syncEnabled { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d; } set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = value; } }
+    public static bool syncEnabled { get { return ALRANOR_GlobalState.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d; } set { ALRANOR_GlobalState.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = value; } }
     static Hashtable syncData = new Hashtable();
     // The ids to prune: pushed, walked and cleared as a collection (UnityScript's Array is a CollectionBase; the stand-in's
     // is an ArrayList).

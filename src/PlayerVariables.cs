@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
 // The muzzle flash is the first commit's flash component (its countdown Fire; made by ALRANOR_fe5e867a's ALRANOR_5f507540).
-using ShotFlash = ALRANOR_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5;
+using ShotFlash = ALRANOR_ShotFlash;
 
-public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
+public partial class ALRANOR_Weapon : MonoBehaviour
 {
     [Obfuscation(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
     public bool wDbg;
@@ -17,7 +17,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     /// </summary>
     public float aRad = 1f;
     public float vRad = 1f;
-    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public ALRANOR_VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
 
@@ -27,7 +27,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     /// while loading, so the called method must not rely on the Unity API.
     /// </summary>
     private string gender = player_main.getGenderRegional();
-    private ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movementComponent;
+    private ALRANOR_PlayerMovement movementComponent;
 
     /// <summary>
     /// NonSerialized keeps this public field out of the Inspector and saved data, so at runtime it

@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityScript.Lang;
 using Boo.Lang.Runtime;
 
-public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour {
+public partial class ALRANOR_Weapon : MonoBehaviour {
     public bool alternateSwing;
     public string altSwingAnimation;
     public float altSwingFadeTime;
@@ -32,9 +32,9 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     public int wReloadReq;
     public float wStamina;
     // The player's virtual cursor, as Awake caches it (ALRANOR_1daf979c).
-    public ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 virtualCursor { get { return ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372; } set { ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372 = value; } }
+    public ALRANOR_PlayerInput virtualCursor { get { return ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372; } set { ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372 = value; } }
     // The big and small melee boxes' swing components, looked up once.
-    private ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 cachedBigMeleeBox, cachedSmallMeleeBox;
+    private ALRANOR_SwingBox cachedBigMeleeBox, cachedSmallMeleeBox;
     private System.Collections.IEnumerator Fire() {
         float swingTime = 0f;
         // Both values add wShotTime to the shot countdown read before this call; line 13 stores the
@@ -143,17 +143,17 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             if (SecureValue.Get(wChainsaw) != 0) {
                 // Noise is only ever raised to the floor, never lowered. The same rule applies at
                 // lines 132 and 221.
-                if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] < 10f) {
-                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_350420676b0c57068d28f66b55c90314dd695c38[playerNum] = RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(10f));
-                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] = 10f;
+                if (ALRANOR_PlayerRegistry.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] < 10f) {
+                    ALRANOR_PlayerRegistry.ALRANOR_350420676b0c57068d28f66b55c90314dd695c38[playerNum] = RuntimeServices.UnboxSingle(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(10f));
+                    ALRANOR_PlayerRegistry.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] = 10f;
                 }
-                if (RandomUtil.Rand(1, 5) == 1 && ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length == 0) {
+                if (RandomUtil.Rand(1, 5) == 1 && ALRANOR_PlayerRegistry.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length == 0) {
                     Chatter.Say(gameObject, shootVoiceLine, playerNum);
                 }
                 Activate();
             } else {
                 gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
-                gNozzAudioSource.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+                gNozzAudioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
                 if (!wUniqueAttributes.ContainsKey(StringVault.SilentKey())) {
                     gNozzAudioSource.Play();
                 }
@@ -162,15 +162,15 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 // Chainsaws always use the small hitbox, even when a big-melee tag matches.
                 if ((bigMeleeWeapons.IndexOf(StringVault.BigMeleeTag(), 0) > -1 || slotMeleeClasses[weaponSlot].IndexOf(StringVault.BigMeleeSlotTag(), 0) > -1) && SecureValue.Get(wChainsaw) == 0) {
                     // The component lookup runs once and is then reused from the cache.
-                    if (!cachedBigMeleeBox) cachedBigMeleeBox = bMB.GetComponent<ALRANOR_5a361f0d8c729d117794a04092c830a264941e88>();
-                    ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 bigMeleeBox = cachedBigMeleeBox;
+                    if (!cachedBigMeleeBox) cachedBigMeleeBox = bMB.GetComponent<ALRANOR_SwingBox>();
+                    ALRANOR_SwingBox bigMeleeBox = cachedBigMeleeBox;
                     bigMeleeBox.pWeapon = this;
                     bigMeleeBox.ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77 = SecureValue.Get(ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77);
                     bigMeleeBox.wUniqueAttributes = wUniqueAttributes;
                     bigMeleeBox.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(totalDamage, shotForce, crit, shooterNum, soundPlayable, gNozz.transform, pvpStatus, playerNum, memberID, damageScale, SecureValue.Get(wChainsaw), factionId, weaponSlot, tempDB, wUniqueAttributes, SecureValue.Get(wImpactForce));
                 } else {
-                    if (!cachedSmallMeleeBox) cachedSmallMeleeBox = sMB.GetComponent<ALRANOR_5a361f0d8c729d117794a04092c830a264941e88>();
-                    ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 smallMeleeBox = cachedSmallMeleeBox;
+                    if (!cachedSmallMeleeBox) cachedSmallMeleeBox = sMB.GetComponent<ALRANOR_SwingBox>();
+                    ALRANOR_SwingBox smallMeleeBox = cachedSmallMeleeBox;
                     smallMeleeBox.pWeapon = this;
                     smallMeleeBox.ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77 = SecureValue.Get(ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77);
                     smallMeleeBox.wUniqueAttributes = wUniqueAttributes;
@@ -181,15 +181,15 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             float offset;
             if (SecureValue.Get(wExplosive) != 0 && SecureValue.Get(wFlamethrower) != 1) {
                 gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
-                gNozzAudioSource.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+                gNozzAudioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
                 if (!wUniqueAttributes.ContainsKey(StringVault.SilentKey())) {
                     gNozzAudioSource.Play();
                 }
-                if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] < 15f) {
-                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_350420676b0c57068d28f66b55c90314dd695c38[playerNum] = RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(15f));
-                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] = 15f;
+                if (ALRANOR_PlayerRegistry.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] < 15f) {
+                    ALRANOR_PlayerRegistry.ALRANOR_350420676b0c57068d28f66b55c90314dd695c38[playerNum] = RuntimeServices.UnboxSingle(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(15f));
+                    ALRANOR_PlayerRegistry.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] = 15f;
                 }
-                if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length == 0) {
+                if (ALRANOR_PlayerRegistry.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length == 0) {
                     Chatter.Say(gameObject, shootVoiceLine, playerNum);
                 }
                 if (SecureValue.Get(wReloadReq) == -1) {
@@ -248,7 +248,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                     float scatterRadius = SecureValue.Get(fAccuracy) / 2.5f;
                     int bombCount = SecureValue.Get(wShotsFired);
                     if (bombCount <= 1) {
-                        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(position, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+                        ALRANOR_EffectSpawner.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(position, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
                     } else {
                         // Multiple bombs form an even ring around the landing point. Example: 4
                         // bombs sit 90° apart at radius fAccuracy / 2.5, so fAccuracy 5 gives
@@ -257,7 +257,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                         for (int bomb = 0; bomb < bombCount; bomb++) {
                             float angle = angleStep * bomb * Mathf.Deg2Rad;
                             Vector3 bombPosition = new Vector3(position.x + scatterRadius * Mathf.Cos(angle), 1f, position.z + scatterRadius * Mathf.Sin(angle));
-                            ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(bombPosition, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+                            ALRANOR_EffectSpawner.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(bombPosition, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
                         }
                     }
                 } else {
@@ -285,7 +285,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 }
                 if (SecureValue.Get(wFlamethrower) != 1) {
                     gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
-                    gNozzAudioSource.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+                    gNozzAudioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
                     if (!wUniqueAttributes.ContainsKey(StringVault.SilentKey())) {
                         gNozzAudioSource.Play();
                     }
@@ -295,11 +295,11 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 float shotsPerSec = 60f / SecureValue.Get(wShotTime);
                 float shotNoise = SecureValue.Get(wShotsFired) * shotsPerSec;
                 if (shotNoise > 20f) shotNoise = 20f;
-                if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] < shotNoise) {
-                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_350420676b0c57068d28f66b55c90314dd695c38[playerNum] = RuntimeServices.UnboxSingle(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(shotNoise));
-                    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] = shotNoise;
+                if (ALRANOR_PlayerRegistry.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] < shotNoise) {
+                    ALRANOR_PlayerRegistry.ALRANOR_350420676b0c57068d28f66b55c90314dd695c38[playerNum] = RuntimeServices.UnboxSingle(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(shotNoise));
+                    ALRANOR_PlayerRegistry.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[playerNum] = shotNoise;
                 }
-                if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length == 0) {
+                if (ALRANOR_PlayerRegistry.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length == 0) {
                     if (SecureValue.Get(wReloadReq) == 1) {
                         if (RandomUtil.Rand(1, 10) == 1) Chatter.Say(gameObject, shootVoiceLine, playerNum);
                     } else if (RandomUtil.Rand(1, 5) == 1 || SecureValue.Get(wShotsFired) > 1) {

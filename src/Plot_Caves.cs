@@ -11,7 +11,7 @@ public partial class Plot_Caves : MonoBehaviour
 	public float aRad = 1;
 	public float vRad = 1;
 	
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ALRANOR_VomitBox vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	
@@ -71,9 +71,9 @@ public partial class Plot_Caves : MonoBehaviour
 	public static GameObject[] 			AnimObject		= new GameObject[99];
 	public static Plot_Caves_EnemyInfo[] 			enemyInfo 		= new Plot_Caves_EnemyInfo[99];
 	public static Plot_Caves_EnemyState[] 			enemyState 		= new Plot_Caves_EnemyState[99];
-	public static ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163[] 		networkStuff 	= new ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163[99];
+	public static ALRANOR_PlayerCharacter[] 		networkStuff 	= new ALRANOR_PlayerCharacter[99];
 	
-	public static Dictionary<int, ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163> networkers = new Dictionary<int, ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+	public static Dictionary<int, ALRANOR_PlayerCharacter> networkers = new Dictionary<int, ALRANOR_PlayerCharacter>();
 	
 	
 	public static GameObject[] 		weaponObjects       	= new GameObject[99];
@@ -117,7 +117,7 @@ public partial class Plot_Caves : MonoBehaviour
 	/// Both player.playerNum and attackerNum index the 99-entry arrays, so playerNum must be in
 	/// 0..98.
 	/// </summary>
-	public static bool CanAttackPlayer( ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 player, int pvpLevel, int attackerNum ) {
+	public static bool CanAttackPlayer( ALRANOR_PlayerCharacter player, int pvpLevel, int attackerNum ) {
 		// The PvP clause reads UseInterpolation for the target's slot, so it only passes when that
 		// slot has interpolation switched off.
 		return (player.IsHostile() || player.isABandit || (player.pvpStatus >= 2 && pvpLevel >= 2 && UseInterpolation[player.playerNum] == false) || attackerNum == player.playerNum)? true : false;

@@ -1,4 +1,4 @@
-// Key-holder of hidden strings (ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.3, ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.7, Comment009): each member yields its own name as a placeholder and restores nothing.
+// Key-holder of hidden strings (ALRANOR_MainLoop.3, ALRANOR_WorldController.7, Comment009): each member yields its own name as a placeholder and restores nothing.
 public static class PrefKeys
 {
     public static string AreaX() { return nameof(AreaX); }

@@ -9,7 +9,7 @@ using UnityScript.Lang;
 /// on the third physics step.
 /// </summary>
 [System.Serializable]
-public class ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2 : MonoBehaviour
+public class ALRANOR_PlacementProbe : MonoBehaviour
 {
   [System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
   public int isActive;
@@ -18,7 +18,7 @@ public class ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2 : MonoBehaviour
   public bool isPlacementObject;
   // The object the placement stands under, which the map's cleanup destroys by this name.
   public GameObject parent { get { return transform.parent.gameObject; } }
-  public ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2() => this.destroyNext = 3;
+  public ALRANOR_PlacementProbe() => this.destroyNext = 3;
 	public void ALRANOR_def1327a8bdae8f613feaca7d205380aacb3eef6() {
 		isActive = 1;
 	}
@@ -28,8 +28,8 @@ public class ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2 : MonoBehaviour
 	public void OnTriggerStay(Collider other) {
 		// Solid colliders always count; triggers count only with the two allowed tags. Objects
 		// under the same root never count.
-		if (isActive != 0) if (!other.isTrigger || other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2dbb54cf414f7ebe460629553bb7908a9f1799fcf()) || other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2071a4ca1e10f427e75da193972d710c60b0d13ff())) if (!other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b398da3a5e09bf5b9bb69ea10afd6d14862206b4f()) && other.transform.root.gameObject != transform.root.gameObject && other.tag.IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bdffa19314662121510135fc791b164d28a1422af(), 0) == -1 && other.tag.IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f(), 0) == -1) {
-			if (isPlacementObject) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa--;
+		if (isActive != 0) if (!other.isTrigger || other.CompareTag(ALRANOR_StringTable.ALRANOR_2dbb54cf414f7ebe460629553bb7908a9f1799fcf()) || other.CompareTag(ALRANOR_StringTable.ALRANOR_2071a4ca1e10f427e75da193972d710c60b0d13ff())) if (!other.CompareTag(ALRANOR_StringTable.ALRANOR_b398da3a5e09bf5b9bb69ea10afd6d14862206b4f()) && other.transform.root.gameObject != transform.root.gameObject && other.tag.IndexOf(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af(), 0) == -1 && other.tag.IndexOf(ALRANOR_StringTable.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f(), 0) == -1) {
+			if (isPlacementObject) ALRANOR_WorldMap.ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa--;
 			Destroy(transform.parent.gameObject);
 			// Cleared so several overlaps in one step do not lower the count again.
 			isActive = 0;

@@ -45,7 +45,7 @@ public class Projectile : MonoBehaviour
 
 	private int ownerPlayerNum;
 
-	private ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 weaponRef;
+	private ALRANOR_Weapon weaponRef;
 
 	private int weaponIDAtLaunch;
 
@@ -221,9 +221,9 @@ public class Projectile : MonoBehaviour
 				proximityCheckTimer = 0.05f;
 				// Every 0.05 seconds, players inside a 2 by 2 box on x and z around the projectile
 				// are hit directly, so a stationary overlap still registers a hit.
-				for (int i = 0; i < ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601.Length; i++)
+				for (int i = 0; i < ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601.Length; i++)
 				{
-					GameObject player = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i];
+					GameObject player = ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i];
 					if (player != null && player.activeSelf && player.transform.position.x <= transform.position.x + 1f && player.transform.position.x >= transform.position.x - 1f && player.transform.position.z <= transform.position.z + 1f && player.transform.position.z >= transform.position.z - 1f)
 					{
 						Collider component = player.GetComponent<Collider>();
@@ -249,7 +249,7 @@ public class Projectile : MonoBehaviour
 	/// Must be called on each reuse. It resets per-shot state, then applies any overrides found in
 	/// the unique params.
 	/// </summary>
-	public void Initialize(int newProjectilePlayerNum, Vector3 newProjectileDirection, float newProjectileDamage, Vector3 newProjectileKnockback, int newProjectileGiveXP, int newProjectileCrit, float newProjectileRange, Vector3 newProjectilePosition, object newProjectileUniqueParams, string newProjectileLayerType, ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 newProjectileWeaponRef, int newProjectileMemberID, object newtUniqueAttributes, object newProjectileRaycastDistance, object newProjectileDexSpeed, float newProjectileStaggerPower)
+	public void Initialize(int newProjectilePlayerNum, Vector3 newProjectileDirection, float newProjectileDamage, Vector3 newProjectileKnockback, int newProjectileGiveXP, int newProjectileCrit, float newProjectileRange, Vector3 newProjectilePosition, object newProjectileUniqueParams, string newProjectileLayerType, ALRANOR_Weapon newProjectileWeaponRef, int newProjectileMemberID, object newtUniqueAttributes, object newProjectileRaycastDistance, object newProjectileDexSpeed, float newProjectileStaggerPower)
 	{
 		projectileCollider = gameObject.GetComponent<Collider>();
 		projectileCollider.enabled = false;
@@ -446,16 +446,16 @@ public class Projectile : MonoBehaviour
 		if (other.CompareTag(GameStrings.EnemyTag()))
 		{
 			float damage = 0f;
-			ALRANOR_691fae3234a772cc84addbce07dc33943c804958 hitbox = null;
-			ALRANOR_70e7810173927cca4b28112355754a621d182903 enemyScript = null;
-			ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f enemyCore = null;
+			ALRANOR_EnemyHandler hitbox = null;
+			ALRANOR_EnemyBody enemyScript = null;
+			ALRANOR_EnemyAI enemyCore = null;
 			// A hit on a sub-hitbox is redirected to the owner's main collider, so the name
 			// recorded matches the main collider.
-			if (other.gameObject.name == GameStrings.SubHitboxName() && ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.TryGetValue(other.transform.parent.gameObject.GetInstanceID(), out hitbox))
+			if (other.gameObject.name == GameStrings.SubHitboxName() && ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.TryGetValue(other.transform.parent.gameObject.GetInstanceID(), out hitbox))
 			{
 				other = hitbox.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetCollider();
 			}
-			if (!(bool)hitbox && !ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.TryGetValue(other.gameObject.GetInstanceID(), out hitbox))
+			if (!(bool)hitbox && !ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.TryGetValue(other.gameObject.GetInstanceID(), out hitbox))
 			{
 				return;
 			}
@@ -470,7 +470,7 @@ public class Projectile : MonoBehaviour
 			if (ownerPlayerNum == 0)
 			{
 				weaponRef.ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, weaponRef.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
-				ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(enemyCore.ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
+				ALRANOR_GlobalState.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(enemyCore.ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
 			}
 			enemyScript.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, knockbackForce * knockbackMultiplier, ownerPlayerNum, projectileCrit, true, 0, 0f, true, false, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalType), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalDuration), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalAmount), uniqueAttributes, mainmanager.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
 			ApplyElementalEffect(enemyScript);
@@ -481,8 +481,8 @@ public class Projectile : MonoBehaviour
 		}
 		else if (other.CompareTag(GameStrings.PlayerTag()))
 		{
-			ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 victim = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_2db26310aa26700b0e2d7764df16636ae1c6d68a[other.gameObject.GetInstanceID()].GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-			ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 attacker = weaponRef.ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1;
+			ALRANOR_PlayerCharacter victim = ALRANOR_PlayerRegistry.ALRANOR_2db26310aa26700b0e2d7764df16636ae1c6d68a[other.gameObject.GetInstanceID()].GetComponent<ALRANOR_PlayerCharacter>();
+			ALRANOR_PlayerCharacter attacker = weaponRef.ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1;
 			if (!victim || !attacker)
 			{
 				return;
@@ -496,7 +496,7 @@ public class Projectile : MonoBehaviour
 			{
 				return;
 			}
-			if (!attacker.isABandit && !ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(victim, attacker.pvpStatus, attacker.playerNum))
+			if (!attacker.isABandit && !ALRANOR_PlayerRegistry.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(victim, attacker.pvpStatus, attacker.playerNum))
 			{
 				return;
 			}
@@ -527,15 +527,15 @@ public class Projectile : MonoBehaviour
 					{
 						projectileCrit = 1;
 					}
-					ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(0, mainmanager.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), finalDamage, projectileMoveDirection, projectileCrit);
+					ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(0, mainmanager.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), finalDamage, projectileMoveDirection, projectileCrit);
 				}
-				ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(victim.playerNum);
+				ALRANOR_GlobalState.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(victim.playerNum);
 				weaponRef.ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, weaponRef.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
 			}
 		}
 	}
 
-	private void ApplyElementalEffect(ALRANOR_70e7810173927cca4b28112355754a621d182903 enemy)
+	private void ApplyElementalEffect(ALRANOR_EnemyBody enemy)
 	{
 		string elementType = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalType);
 		if (elementType == GameStrings.CryoElement())

@@ -6,7 +6,7 @@ using UnityEngine;
 // particles emit again.
 public class ProjectileRendererScript : MonoBehaviour
 {
-	public void Setup(Dictionary<string, string> uniqueParams, ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 weapon)
+	public void Setup(Dictionary<string, string> uniqueParams, ALRANOR_Weapon weapon)
 	{
 		SetEmitting(true);
 	}

@@ -4,7 +4,7 @@ public class QuadTileReplacer : UnityEngine.MonoBehaviour {
     public bool cCall;
     public float aRad;
     public float vRad;
-    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public ALRANOR_VomitBox vBx;
     public UnityEngine.ParticleEmitter vEm;
     public UnityEngine.Transform animationTorso;
     private object gridRoot;

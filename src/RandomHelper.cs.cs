@@ -101,7 +101,7 @@ using Random = UnityEngine.Random;
 		ALRANOR_a0b325fa6522ab0dc7bc5fc82aff6780dae448a8 = 4+ALRANOR_ce1f4e241e23bc63954ad2c2ec8605d543fcf9e1;
 	} // End Of Function
 	// The seed table that SetSeed and RandomRange walk is the random helpers' (ALRANOR_a9174991...); the index is this class's own.
-	public static int[] ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9;
+	public static int[] ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 = ALRANOR_Utility.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9;
 	public static int ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1;
 	static float ALRANOR_f7114df6a172ebe7ce0556404050818f18183fd8, ALRANOR_a0b325fa6522ab0dc7bc5fc82aff6780dae448a8, ALRANOR_6ef67346a72959bcf906dfb93b8a93935bd9d3c4;
 	static int ALRANOR_ce1f4e241e23bc63954ad2c2ec8605d543fcf9e1, ALRANOR_ce0c97802d7805f9c976fc79a9b77f537d7132b5, ALRANOR_ca4a8f8941828bafcd90889d8cd1c1aea3c7cf74, ALRANOR_7d0bf6e5a9c43daf4fa81ed48dae63fe2da322c8;

@@ -7,7 +7,7 @@ public class RunningZombie : MonoBehaviour {
 	public bool cCall;
 	public float aRad;
 	public float vRad;
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ALRANOR_VomitBox vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 
@@ -31,35 +31,35 @@ public class RunningZombie : MonoBehaviour {
 			for (int y = 1; y <= 37; y++) { 
 				// Only blocks equal to 1 are drawn; each has a 2x2 set of sub-cells indexed by i
 				// and j.
-				if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[y,x]==1) {
+				if (ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[y,x]==1) {
 					for(int i=0;i<=1;i++) {
 						for(int j=0;j<=1;j++) {
-							if (!string.IsNullOrEmpty(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[y,x,i,j])) {
+							if (!string.IsNullOrEmpty(ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[y,x,i,j])) {
 								int isStandard=0;
-								if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[y,x,i,j].IndexOf(MapKeys.MarkerR())>-1) {
+								if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[y,x,i,j].IndexOf(MapKeys.MarkerR())>-1) {
 									// Each block is 14 pixels and each sub-cell 7, so y=3, i=1
 									// gives x offset 2*14+7=35.
 									GUI.Label(new Rect((float)((y-1)*14+i*7),(float)((x-1)*14+j*7),70,70),"R");							
 									isStandard=1;
 								}
-								if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[y,x,i,j].IndexOf(MapKeys.MarkerI())>-1) {							
+								if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[y,x,i,j].IndexOf(MapKeys.MarkerI())>-1) {							
 									GUI.Label(new Rect((float)((y-1)*14+i*7),(float)((x-1)*14+j*7),70,70),"I");							
 									isStandard=1;
 								}
-								if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[y,x,i,j].IndexOf(MapKeys.MarkerO())>-1) {							
+								if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[y,x,i,j].IndexOf(MapKeys.MarkerO())>-1) {							
 									GUI.Label(new Rect((float)((y-1)*14+i*7),(float)((x-1)*14+j*7),70,70),"O");							
 									isStandard=1;
 								}
-								if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[y,x,i,j].IndexOf(MapKeys.MarkerM())>-1) {							
+								if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[y,x,i,j].IndexOf(MapKeys.MarkerM())>-1) {							
 									GUI.Label(new Rect((float)((y-1)*14+i*7),(float)((x-1)*14+j*7),70,70),"M");							
 									isStandard=1;
 								}
 								// S, U and the "-" fallback are exclusive, so one of them always
 								// sets isStandard and the "?" label below is never reached.
-								if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[y,x,i,j].IndexOf(MapKeys.MarkerS())>-1) {			
+								if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[y,x,i,j].IndexOf(MapKeys.MarkerS())>-1) {			
 									GUI.Label(new Rect((float)((y-1)*14+i*7),(float)((x-1)*14+j*7),70,70),"S");							
 									isStandard=1;
-								} else if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[y,x,i,j].IndexOf(MapKeys.MarkerU())>-1) {			
+								} else if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[y,x,i,j].IndexOf(MapKeys.MarkerU())>-1) {			
 									GUI.Label(new Rect((float)((y-1)*14+i*7),(float)((x-1)*14+j*7),70,70),"U");							
 									isStandard=1;
 								} else 

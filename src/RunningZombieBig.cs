@@ -7,7 +7,7 @@ public class RunningZombieBig : MonoBehaviour {
 	public bool cCall;
 	public float aRad;
 	public float vRad;
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ALRANOR_VomitBox vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	public int isBig;
@@ -21,6 +21,6 @@ public class RunningZombieBig : MonoBehaviour {
 	/// Zombie behaviour starts once, on spawn, using the isBig value set before Start runs.
 	/// </summary>
 	public virtual void Start () {
-		StartCoroutine_Auto(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2d3ae583537997e289375274cc5d2908d134b0fe.StabilizeOBJ(gameObject,isBig));
+		StartCoroutine_Auto(ALRANOR_WorldMap.ALRANOR_2d3ae583537997e289375274cc5d2908d134b0fe.StabilizeOBJ(gameObject,isBig));
 	}
 }

@@ -7,6 +7,6 @@ public static class RushManager
 
 	public static bool IsRushDone()
 	{
-		return ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize <= 0;
+		return ALRANOR_GlobalTables.rushSize <= 0;
 	}
 }

@@ -9,6 +9,6 @@ public partial class RushMeter
     public static void Refresh(object show)
     {
         visible = RuntimeServices.ToBool(show);
-        shownSize = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize;
+        shownSize = ALRANOR_GlobalTables.rushSize;
     }
 }

@@ -9,10 +9,10 @@ public class SearchManager
 {
     // The global state's: its selection (run each frame by the main loop) makes the first box in reach, or the one
     // being searched while still in reach, the current one.
-    public static ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 currentObject { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b; } set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b = value; } }
-    public static ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 activeSearch { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893; } set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 = value; } }
-    public static Dictionary<string, ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> nearbyByName { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_c45a297a85968be16bab51c48fbdc02b64465aca; } }
-    public static List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> nearbyObjects { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_72e27650594dd381ae68781eb7ab0a0b22bdd0e8; } }
+    public static ALRANOR_SearchBox currentObject { get { return ALRANOR_GlobalState.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b; } set { ALRANOR_GlobalState.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b = value; } }
+    public static ALRANOR_SearchBox activeSearch { get { return ALRANOR_GlobalState.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893; } set { ALRANOR_GlobalState.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 = value; } }
+    public static Dictionary<string, ALRANOR_SearchBox> nearbyByName { get { return ALRANOR_GlobalState.ALRANOR_c45a297a85968be16bab51c48fbdc02b64465aca; } }
+    public static List<ALRANOR_SearchBox> nearbyObjects { get { return ALRANOR_GlobalState.ALRANOR_72e27650594dd381ae68781eb7ab0a0b22bdd0e8; } }
     public static int busyState;
     public static string pendingAction = string.Empty;
     public static int dialogState;
@@ -20,7 +20,7 @@ public class SearchManager
 
     public static Hashtable searchedObjects
     {
-        get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects; }
+        get { return ALRANOR_GlobalState.searchedObjects; }
     }
 
     public static void CloseMenus()

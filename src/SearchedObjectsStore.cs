@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehaviour
+public partial class ALRANOR_GlobalState : MonoBehaviour
 {
     /// <summary>
     /// 見つけたオブジェクトの記録を消去する

@@ -20,7 +20,7 @@ public class SeasonalTextureSwapper : SeasonalMaterialEdits {
         // On biome levels the seasonal materials are left untouched, and forceDefault is passed on
         // although ApplyBiomeTextures never reads it.
         if (LevelManager.isBiomeLevel) ApplyBiomeTextures(forceDefault); else {
-            string season = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.SeasonKey());
+            string season = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.SeasonKey());
             // Each texture array is indexed in step with materials, so every seasonal array must
             // be at least as long as materials or the lookup throws. A null slot skips that
             // material, leaving whatever texture it already had.

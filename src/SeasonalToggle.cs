@@ -14,7 +14,7 @@ public class SeasonalToggle : MonoBehaviour
     /// </summary>
     public virtual void OnEnable()
     {
-        string currentSeasonName = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f());
+        string currentSeasonName = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f());
         // Ordinal string comparison; an unset field never matches a non-null season name, so the
         // object hides.
         if (seasonToToggleOnFor != currentSeasonName)

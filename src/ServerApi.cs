@@ -62,7 +62,7 @@ public partial class ServerApi
 		}
 		// The version pair always comes last, after any item pairs.
 		labels.Add(Texts.StatsLabel15());
-		values.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.BuildVersion.ToString());
+		values.Add(ALRANOR_ServerSettings.BuildVersion.ToString());
 	}
 
 	public static void RequestOutpostPage(object page, object callbackId)
@@ -80,7 +80,7 @@ public partial class ServerApi
 	{
 		ResetRequestState();
 		Hud.SetInputEnabled(false);
-		string url = RuntimeServices.op_Addition(RuntimeServices.op_Addition(Texts.OutpostUrlStart(), ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ContentUrl), Texts.OutpostUrlEnd());
+		string url = RuntimeServices.op_Addition(RuntimeServices.op_Addition(Texts.OutpostUrlStart(), ALRANOR_ServerSettings.ContentUrl), Texts.OutpostUrlEnd());
 		string requestName = Texts.OutpostRequestName();
 		int attempts = 5;
 		// The main page gets 3 attempts instead of 5.
@@ -89,11 +89,11 @@ public partial class ServerApi
 		List<string> fieldNames = new List<string>();
 		List<string> fieldValues = new List<string>();
 		fieldNames.Add(Texts.OutpostField01());
-		fieldValues.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId.ToString());
+		fieldValues.Add(ALRANOR_ServerSettings.UserId.ToString());
 		fieldNames.Add(Texts.OutpostField02());
-		fieldValues.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Password.ToString());
+		fieldValues.Add(ALRANOR_ServerSettings.Password.ToString());
 		fieldNames.Add(Texts.OutpostField03());
-		fieldValues.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Session.ToString());
+		fieldValues.Add(ALRANOR_ServerSettings.Session.ToString());
 		// The player id field is sent only when a player exists, so the request carries six or
 		// seven fields, with names and values still paired by index.
 		if (Player.current != (UnityEngine.Object)null)
@@ -109,6 +109,6 @@ public partial class ServerApi
 		fieldValues.Add(outpostNum.ToString());
 		if (Player.current != (UnityEngine.Object)null) Player.current.SaveState();
 		// callbackId must hold an int for the unboxing.
-		ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(url, requestName, ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(0), attempts, RuntimeServices.UnboxInt32(callbackId), fieldNames, fieldValues, page);
+		ALRANOR_PageBridge.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(url, requestName, ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(0), attempts, RuntimeServices.UnboxInt32(callbackId), fieldNames, fieldValues, page);
 	}
 }

@@ -6,7 +6,7 @@ using System.Text;
 [global::System.Reflection.Obfuscation(Feature = "encryptstrings;encryptconstants", ApplyToMembers = true)]
 public partial class SharedState
 {
-    [NonSerialized] static public ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78 Controller;
+    [NonSerialized] static public ALRANOR_PageBridge Controller;
     [NonSerialized] static public object ServerObject;
     [NonSerialized] static public int CurrentIndex;
     [NonSerialized] static public bool FirstFlag;
@@ -29,7 +29,7 @@ public partial class SharedState
     [NonSerialized] static public UnityScript.Lang.Array SecondItems = new UnityScript.Lang.Array();
     [NonSerialized] static public int Counter = 1;
     [NonSerialized] static public Queue<int> IndexQueue = new Queue<int>();
-    [NonSerialized] static public Queue<ALRANOR_981e92c027540cae8bf56262707a20be3f334562> EntryQueue = new Queue<ALRANOR_981e92c027540cae8bf56262707a20be3f334562>();
+    [NonSerialized] static public Queue<ALRANOR_WebRequest> EntryQueue = new Queue<ALRANOR_WebRequest>();
     [NonSerialized] static public Dictionary<string, Dictionary<string, string>> TextCache = new Dictionary<string, Dictionary<string, string>>();
     [NonSerialized] static public string CachedText = string.Empty;
     /// <summary>
@@ -57,11 +57,11 @@ public partial class SharedState
         if (!TextCache.TryGetValue(section, out CurrentSection))
         {
             TextCache[section] = new Dictionary<string, string>();
-            return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(section, tKey);
+            return ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(section, tKey);
         }
         else if (!TextCache[section].TryGetValue(tKey, out CachedText))
         {
-            CachedText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(section, tKey);
+            CachedText = ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(section, tKey);
             TextCache[section][tKey] = CachedText;
 
             return CachedText;

@@ -6,6 +6,6 @@ public static class ShotHud
 
 	public static object Resolve(string text)
 	{
-		return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(text);
+		return ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(text);
 	}
 }

@@ -5,10 +5,10 @@ public static class ShowOfflineData
 {
     public static int playerType(int slot)
     {
-        if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[slot])
-            return ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[slot].ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6;
-        if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_334354ca3df2650f2e13c603d80e9a4cbe894956[slot])
-            return ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_334354ca3df2650f2e13c603d80e9a4cbe894956[slot].ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6;
+        if (ALRANOR_PlayerRegistry.ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[slot])
+            return ALRANOR_PlayerRegistry.ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[slot].ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6;
+        if (ALRANOR_PlayerRegistry.ALRANOR_334354ca3df2650f2e13c603d80e9a4cbe894956[slot])
+            return ALRANOR_PlayerRegistry.ALRANOR_334354ca3df2650f2e13c603d80e9a4cbe894956[slot].ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6;
         return 0;
     }
 }

@@ -6,7 +6,7 @@ using UnityScript.Lang;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
 
-public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBehaviour
+public partial class ALRANOR_SirenAttack : MonoBehaviour
 {
 	private IEnumerator AttackRoutine()
 	{

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : MonoBehaviour
+public partial class ALRANOR_SirenAttack : MonoBehaviour
 {
 	IEnumerator LaserAttack() {
 		float radius = 2.5f;

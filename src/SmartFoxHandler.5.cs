@@ -59,16 +59,16 @@ public partial class SmartFoxHandler : MonoBehaviour
         string playerName = ((string) msgObj[StringTable.PlayerNameKey()]);
         string receivedPublicKey = string.Empty;
 
-        if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[num] && ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.chatBoxs[num])
+        if (ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[num] && ALRANOR_PlayerRegistry.chatBoxs[num])
         {
-            playerName = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.chatBoxs[num].display;
-            receivedPublicKey = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.chatBoxs[num].publicKey;
+            playerName = ALRANOR_PlayerRegistry.chatBoxs[num].display;
+            receivedPublicKey = ALRANOR_PlayerRegistry.chatBoxs[num].publicKey;
             ALRANOR_81d114cc51e803582727714178588b49d99afded = 59;
         }
 
         smartFoxInterface.RemoveFromInstanceList(senderID);
         ALRANOR_619cc329525c543bd1dfaac7292a6edff7e835f8 = 31;
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.DestroyPlayer(num);
+        ALRANOR_PlayerRegistry.DestroyPlayer(num);
         ALRANOR_cf0e73f508137580d24839e14b8aca65a51f3959 = ALRANOR_ec3efc4e823c4ba1d8a187248355087d251f015d + ALRANOR_86e3b43d4a1bde6ef6303d4c1fcf29aecd8610a0;
         RemovePlayerName((string) msgObj[StringTable.PlayerNameKey()]);
         ALRANOR_ec3efc4e823c4ba1d8a187248355087d251f015d = ALRANOR_74de2b9b435b705da269fa60a9a8851ef4fa3840 - ALRANOR_cc6cf4546b382b8d6483fb3ba7cca1e2de41f42e;

@@ -20,23 +20,23 @@ public partial class SmartFoxHandler : MonoBehaviour
         int slotKey;
         // Slot keys are collected during the scan and acted on only afterwards, so the keyed
         // collection is never changed while this enumerator walks it.
-        System.Collections.IEnumerator keyEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object) ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9.Keys);
+        System.Collections.IEnumerator keyEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object) ALRANOR_GlobalTables.ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9.Keys);
         while (keyEnumerator.MoveNext())
         {
             slotKey = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(keyEnumerator.Current);
             // A slot qualifies when its owner equals userName or is null or empty, so ownerless
             // slots are freed along with the departing player's.
-            if (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_8b7784b65a75e3886023fc2984a27bcaf1e762da(slotKey, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7526eebcdc3c2e1882e671373a52b58ba17ae34f()) == userName || string.IsNullOrEmpty(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_8b7784b65a75e3886023fc2984a27bcaf1e762da(slotKey, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7526eebcdc3c2e1882e671373a52b58ba17ae34f())))
+            if (ALRANOR_GlobalTables.ALRANOR_8b7784b65a75e3886023fc2984a27bcaf1e762da(slotKey, ALRANOR_StringTable.ALRANOR_a7526eebcdc3c2e1882e671373a52b58ba17ae34f()) == userName || string.IsNullOrEmpty(ALRANOR_GlobalTables.ALRANOR_8b7784b65a75e3886023fc2984a27bcaf1e762da(slotKey, ALRANOR_StringTable.ALRANOR_a7526eebcdc3c2e1882e671373a52b58ba17ae34f())))
             {
                 // Every qualifying slot has this value set to 0 before it is sorted, so the first
                 // loop below sets it to 0 a second time.
-                ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(slotKey, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f71426e509f05f8534c9fe5e5956c888be017565f(), 0);
+                ALRANOR_GlobalTables.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(slotKey, ALRANOR_StringTable.ALRANOR_f71426e509f05f8534c9fe5e5956c888be017565f(), 0);
                 UnityScript.Lang.UnityRuntimeServices.Update(keyEnumerator, (object) slotKey);
                 ALRANOR_2f7d419ba3e09de0d013e6b315793b0448ebb5dc = (int)fillerLow;
                 // Occupied means both a live UnityEngine.Object (a destroyed object converts to
                 // false) and a count above zero; a live object with a count of 0 still goes to
                 // emptySlots.
-                if ((bool) (UnityEngine.Object) ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(slotKey, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()) && ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(slotKey, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d9cf63e045c5c403e7f692659788455bfd2fb60df()) > 0)
+                if ((bool) (UnityEngine.Object) ALRANOR_GlobalTables.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(slotKey, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()) && ALRANOR_GlobalTables.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(slotKey, ALRANOR_StringTable.ALRANOR_d9cf63e045c5c403e7f692659788455bfd2fb60df()) > 0)
                 {
                     occupiedSlots.Push((object) slotKey);
                     UnityScript.Lang.UnityRuntimeServices.Update(keyEnumerator, (object) slotKey);
@@ -57,9 +57,9 @@ public partial class SmartFoxHandler : MonoBehaviour
         for (; index < occupiedSlots.length; index++)
         {
             slot = occupiedSlots[index];
-            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(slot), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f71426e509f05f8534c9fe5e5956c888be017565f(), 0);
+            ALRANOR_GlobalTables.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(slot), ALRANOR_StringTable.ALRANOR_f71426e509f05f8534c9fe5e5956c888be017565f(), 0);
             ALRANOR_4c648ae71860c6118e34043ec84ab9b08f2042b9 = 59 + ALRANOR_cf0e73f508137580d24839e14b8aca65a51f3959;
-            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_2b026241e94399a2357ab987ae1fc6b9b3cccaff(slot);
+            ALRANOR_GlobalTables.ALRANOR_2b026241e94399a2357ab987ae1fc6b9b3cccaff(slot);
             ALRANOR_9cd288c318049a8484b3bafab3d7efff4de72e1f = (int)(ALRANOR_963c48f089f0da0024f16beb28d31bdd3f737dd4 + ALRANOR_c7cd5ec387b328bbe2686e9f11f28f45952e73f2);
         }
         index = 0;
@@ -67,12 +67,12 @@ public partial class SmartFoxHandler : MonoBehaviour
         {
             slot = emptySlots[index];
             ALRANOR_431acff3adf2e7b814e76d313f1a59be2091dcdd = 85 - ALRANOR_0f233b58d7a79a07cb3e58cf56c2ee30c8a4c078;
-            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_02348d454bad03e11d42e1ef463c8154dbef0fb8(slot);
+            ALRANOR_GlobalTables.ALRANOR_02348d454bad03e11d42e1ef463c8154dbef0fb8(slot);
             ALRANOR_619cc329525c543bd1dfaac7292a6edff7e835f8 = 56;
         }
         // Called once after both loops rather than per slot, and called even when no slot
         // qualified.
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_288c602e8a7d42f9391a96868e75d939870c27c7();
+        ALRANOR_GlobalTables.ALRANOR_288c602e8a7d42f9391a96868e75d939870c27c7();
         ALRANOR_69353d980bcadfe6b5745e5cf02e66217a6300e2 = (int)fillerMid;
     }
 

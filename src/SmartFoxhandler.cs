@@ -10,7 +10,7 @@ public partial class SmartFoxHandler : MonoBehaviour
     public Boolean cCall;
     public float aRad = 1;
     public float vRad = 1;
-    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public ALRANOR_VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     [NonSerialized] public UnityScript.Lang.Array requestsToSend = new UnityScript.Lang.Array();

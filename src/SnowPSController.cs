@@ -74,7 +74,7 @@ public class SnowPSController : MonoBehaviour
         Color fadeColor = new Color(fade, fade, fade, fade);
         for (int i = 0; i < this.snowParticlePlanes.Length; i++)
         {
-            this.snowParticlePlanes[i].material.SetColor(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_27bfded61305d8d8728561a2f9123e19c42fd36ef(), fadeColor);
+            this.snowParticlePlanes[i].material.SetColor(ALRANOR_StringTable.ALRANOR_27bfded61305d8d8728561a2f9123e19c42fd36ef(), fadeColor);
         }
     }
 }

@@ -1,7 +1,7 @@
 [System.Serializable]
 public class SpinFX : UnityEngine.MonoBehaviour
 {
-        private ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 pShooter;
+        private ALRANOR_Weapon pShooter;
         public bool isFiring;
         private float maxVelocity = 900f;
         private float acceleration = 1500f;
@@ -9,8 +9,8 @@ public class SpinFX : UnityEngine.MonoBehaviour
 
         private void Awake()
         {
-            // Reads ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 from the root object, so this part must sit under the player.
-            pShooter = this.transform.root.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+            // Reads ALRANOR_Weapon from the root object, so this part must sit under the player.
+            pShooter = this.transform.root.GetComponent<ALRANOR_Weapon>();
         }
 
         public void Update()

@@ -2,7 +2,7 @@ using System.Collections;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93: MonoBehaviour
+public partial class ALRANOR_MainLoop: MonoBehaviour
 
 {
     public virtual IEnumerator StartGame()
@@ -79,7 +79,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93: MonoBehav
 
         // Each flag must equal exactly 1. These waits have no timeout, so startup stalls if a flag
         // never gets there.
-        while (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f != 1)
+        while (ALRANOR_GlobalState.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f != 1)
         {
             yield return null;
         }
@@ -99,7 +99,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93: MonoBehav
 
         GameState.BeginSession();
         float angle = 90f;
-        int randomIndex = (int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 999);
+        int randomIndex = (int)ALRANOR_Utility.Rand(1, 999);
         GameState.randomEntry = System.Convert.ToInt32(GameState.Lookup(randomIndex));
         GameState.randomEntryName = DataTable.GetEntry(randomIndex);
         Effects.Prepare();
@@ -112,7 +112,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93: MonoBehav
             Ambience.Disable();
         }
 
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_da6430f2b28313e56f83a44dc221f7168bbe6ba5();
+        ALRANOR_HudBuilder.ALRANOR_da6430f2b28313e56f83a44dc221f7168bbe6ba5();
         GameState.Spawn(0, 0, 0, angle, 0);
         ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
     }

@@ -42,6 +42,6 @@ public static class StatKeys
     public static string Trip() { return nameof(Trip); }
     public static string TripRecord() { return nameof(TripRecord); }
     // The store's mark for a key with no value (what its read yields for a missing key), which the damage passes compare with.
-    public static string Unset() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf(); }
+    public static string Unset() { return ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf(); }
     public static string Weakness() { return nameof(Weakness); }
 }

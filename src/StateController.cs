@@ -9,8 +9,8 @@ public class StateController : MonoBehaviour
         return GetComponent<PlayerMesh>();
     }
 
-    public virtual ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 GetPlayerAnimation()
+    public virtual ALRANOR_PlayerAnimation GetPlayerAnimation()
     {
-        return GetComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        return GetComponent<ALRANOR_PlayerAnimation>();
     }
 }

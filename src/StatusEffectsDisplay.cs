@@ -11,7 +11,7 @@ public partial class StatusEffectsDisplay : MonoBehaviour
 	public static float statusTop, indentWidth;
 	static int filler01, filler02, filler04, filler08, filler11, filler13, filler14, filler20, filler21, filler23, filler25, filler26, filler28, filler30, filler31, filler34;
 	static float filler03, filler05, filler06, filler07, filler09, filler10, filler12, filler15, filler16, filler17, filler18, filler19, filler22, filler24, filler27, filler29, filler32, filler33, filler35, filler36, filler37;
-	static Color Colour_status_green { get { return ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_green; } }
+	static Color Colour_status_green { get { return ALRANOR_HudBuilder.Colour_status_green; } }
 	// A label style of the current skin at that font size (0: the skin's own size), as the HUD's CreateLabelStyle.
 	static GUIStyle GetLabelStyle(int fontSize)
 	{

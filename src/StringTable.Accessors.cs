@@ -86,7 +86,7 @@ public partial class StringTable : UnityEngine.MonoBehaviour
     public static string EventPrefix() { return nameof(EventPrefix); }
     public static string EventProgress() { return nameof(EventProgress); }
     public static string ExplosionSource() { return nameof(ExplosionSource); }
-    public static string ExteriorLevelName() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ab5d2d0a061fa5ffb5607d165e883649700ad637f(); }
+    public static string ExteriorLevelName() { return ALRANOR_StringTable.ALRANOR_ab5d2d0a061fa5ffb5607d165e883649700ad637f(); }
     public static string ExtraParam1() { return nameof(ExtraParam1); }
     public static string ExtraParam2() { return nameof(ExtraParam2); }
     public static string FeaturedHeadline() { return nameof(FeaturedHeadline); }
@@ -101,7 +101,7 @@ public partial class StringTable : UnityEngine.MonoBehaviour
     public static string GetDefaultId() { return nameof(GetDefaultId); }
     public static string GetLevelKey() { return nameof(GetLevelKey); }
     public static string GetPlayerObjectName() { return Strings.PlayerObjectName(); }
-    public static string GetPlayerTag() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f(); }
+    public static string GetPlayerTag() { return ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f(); }
     public static string GetReportKey() { return nameof(GetReportKey); }
     public static string GetStairTag() { return nameof(GetStairTag); }
     public static string GlobalGoalKeySuffix() { return nameof(GlobalGoalKeySuffix); }
@@ -130,9 +130,9 @@ public partial class StringTable : UnityEngine.MonoBehaviour
     public static string LeaveMessageSuffix() { return nameof(LeaveMessageSuffix); }
     public static string LeftSuffix() { return nameof(LeftSuffix); }
     public static string LegacyTheme() { return nameof(LegacyTheme); }
-    public static string LevelObjectName() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9ab328213965cb5fd0444be288c8d4b93f291eb9f(); }
-    public static string LevelObjectRename() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bd062b3b54335c9cc5270a8c8cb17668f584b8a8f(); }
-    public static string LevelObjectTag() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9f0177f8737ab5645e50b274cb19f53feb470daaf(); }
+    public static string LevelObjectName() { return ALRANOR_StringTable.ALRANOR_9ab328213965cb5fd0444be288c8d4b93f291eb9f(); }
+    public static string LevelObjectRename() { return ALRANOR_StringTable.ALRANOR_bd062b3b54335c9cc5270a8c8cb17668f584b8a8f(); }
+    public static string LevelObjectTag() { return ALRANOR_StringTable.ALRANOR_9f0177f8737ab5645e50b274cb19f53feb470daaf(); }
     public static string LevelPrefKey() { return nameof(LevelPrefKey); }
     public static string LockFileDeleteFailed() { return nameof(LockFileDeleteFailed); }
     public static string LockFileName() { return nameof(LockFileName); }
@@ -144,14 +144,14 @@ public partial class StringTable : UnityEngine.MonoBehaviour
     public static string MovingAttackState() { return nameof(MovingAttackState); }
     public static string NameKey() { return nameof(NameKey); }
     public static string NameSeparator() { return nameof(NameSeparator); }
-    public static string NeighbourLevel1() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c35129e2f4c05d80db309201b1fb88d40104d31df(); }
-    public static string NeighbourLevel2() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_44b6344ef5577c157663177ffee94f7d3dd238e5f(); }
-    public static string NeighbourLevel3() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4bea3a64a6e0d956a170ac0bda2b52078e391b6cf(); }
-    public static string NeighbourLevel4() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3e68d06cea7dc26b4a0aca78b9c8bd3832abb2d1f(); }
-    public static string NeighbourRoot1() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fd8f41fdb36d8d95c9074b14f970fffffb7f3dd9f(); }
-    public static string NeighbourRoot2() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b7422012d49a6dcdadc0b090bbbe8ca320fc057ff(); }
-    public static string NeighbourRoot3() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9434375117e796b64dabe5ab7cc518408900c00ef(); }
-    public static string NeighbourRoot4() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b64005b63d7940099d5268daf3903a5e94f991f2f(); }
+    public static string NeighbourLevel1() { return ALRANOR_StringTable.ALRANOR_c35129e2f4c05d80db309201b1fb88d40104d31df(); }
+    public static string NeighbourLevel2() { return ALRANOR_StringTable.ALRANOR_44b6344ef5577c157663177ffee94f7d3dd238e5f(); }
+    public static string NeighbourLevel3() { return ALRANOR_StringTable.ALRANOR_4bea3a64a6e0d956a170ac0bda2b52078e391b6cf(); }
+    public static string NeighbourLevel4() { return ALRANOR_StringTable.ALRANOR_3e68d06cea7dc26b4a0aca78b9c8bd3832abb2d1f(); }
+    public static string NeighbourRoot1() { return ALRANOR_StringTable.ALRANOR_fd8f41fdb36d8d95c9074b14f970fffffb7f3dd9f(); }
+    public static string NeighbourRoot2() { return ALRANOR_StringTable.ALRANOR_b7422012d49a6dcdadc0b090bbbe8ca320fc057ff(); }
+    public static string NeighbourRoot3() { return ALRANOR_StringTable.ALRANOR_9434375117e796b64dabe5ab7cc518408900c00ef(); }
+    public static string NeighbourRoot4() { return ALRANOR_StringTable.ALRANOR_b64005b63d7940099d5268daf3903a5e94f991f2f(); }
     public static string NoFreeSlotMessage() { return nameof(NoFreeSlotMessage); }
     public static string NoneValue() { return nameof(NoneValue); }
     public static string ObjectKey() { return nameof(ObjectKey); }
@@ -161,7 +161,7 @@ public partial class StringTable : UnityEngine.MonoBehaviour
     public static string PlatformsSuffix() { return nameof(PlatformsSuffix); }
     public static string PlayerNameKey() { return nameof(PlayerNameKey); }
     public static string PlayerPrefPrefix() { return nameof(PlayerPrefPrefix); }
-    public static string PlayerTag() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f(); }
+    public static string PlayerTag() { return ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f(); }
     public static string PositionXKey() { return nameof(PositionXKey); }
     public static string PositionXParam() { return nameof(PositionXParam); }
     public static string PositionZKey() { return nameof(PositionZKey); }

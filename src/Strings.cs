@@ -213,7 +213,7 @@ public static class Strings
     public static string LoginTitle() { return nameof(LoginTitle); }
     public static string MainMenuLabel() { return nameof(MainMenuLabel); }
     public static string MainTexture() { return nameof(MainTexture); }
-    public static bool Matches(string first, string second) { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_98479ffa0e0e1bfcce444049446799868f291a2e(first, second); }
+    public static bool Matches(string first, string second) { return ALRANOR_StringTable.ALRANOR_98479ffa0e0e1bfcce444049446799868f291a2e(first, second); }
     public static string MenuScene() { return nameof(MenuScene); }
     public static string MenuTitle() { return nameof(MenuTitle); }
     public static string MessageKey() { return nameof(MessageKey); }
@@ -275,7 +275,7 @@ public static class Strings
     public static string PlayerObjectName() { return nameof(PlayerObjectName); }
     public static string PlayerPrefix() { return nameof(PlayerPrefix); }
     public static string PlayerSuffix() { return nameof(PlayerSuffix); }
-    public static string PlayerTag() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f(); }
+    public static string PlayerTag() { return ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f(); }
     public static string PlayerValueKey() { return nameof(PlayerValueKey); }
     public static string PrefKey01() { return nameof(PrefKey01); }
     public static string PrefKey02() { return nameof(PrefKey02); }
@@ -322,7 +322,7 @@ public static class Strings
     public static string PrefKeyB() { return nameof(PrefKeyB); }
     public static string PrefKeyC() { return nameof(PrefKeyC); }
     public static string PrefKeyPrefix() { return nameof(PrefKeyPrefix); }
-    public static string ProgressKey() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f9b90a1194c5de0a781d93e8751a7f7437a96b6ff(); }
+    public static string ProgressKey() { return ALRANOR_StringTable.ALRANOR_f9b90a1194c5de0a781d93e8751a7f7437a96b6ff(); }
     public static string PropertiesPrefix() { return nameof(PropertiesPrefix); }
     public static string PropertiesSuffix() { return nameof(PropertiesSuffix); }
     public static string QuerySuffix() { return nameof(QuerySuffix); }

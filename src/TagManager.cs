@@ -2,7 +2,7 @@
 public static class TagManager
 {
     public static string GetItemTag() { return nameof(GetItemTag); }
-    public static string GetPlayerTag() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f(); }
+    public static string GetPlayerTag() { return ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f(); }
     public static string GetResourceTag() { return nameof(GetResourceTag); }
     public static string detectionTag = nameof(detectionTag);
     public static string fallbackShaderName = nameof(fallbackShaderName);

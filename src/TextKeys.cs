@@ -1,4 +1,4 @@
-// Key-holder of hidden strings (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.2, BoostsDisplay, skullmonkeys): each member yields its own name as a placeholder and restores nothing.
+// Key-holder of hidden strings (ALRANOR_HudBuilder.2, BoostsDisplay, skullmonkeys): each member yields its own name as a placeholder and restores nothing.
 // The joins put their pieces together in order.
 public static class TextKeys
 {

@@ -7,7 +7,7 @@ using UnityEngine;
 [Serializable]
 public class ThermalHeatEffect : MonoBehaviour
 {
-    ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 player;
+    ALRANOR_Weapon player;
     public Renderer targetRendererHeatEffect;
     public float materialMaxAlpha = 0.75f;
     public float materialFadeInSpeed = 2.5f;
@@ -22,7 +22,7 @@ public class ThermalHeatEffect : MonoBehaviour
     {
         // Looks up the component on the hierarchy root; if absent, player stays null and Update
         // does nothing.
-        player = (ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18)transform.root.GetComponent(typeof(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18));
+        player = (ALRANOR_Weapon)transform.root.GetComponent(typeof(ALRANOR_Weapon));
         
         if (targetRendererHeatEffect != null)
         {

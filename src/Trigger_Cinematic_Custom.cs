@@ -3,7 +3,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehaviour {
+public partial class ALRANOR_WorldController : MonoBehaviour {
 
 	/// <summary>
 	/// Places the player and then loads the saved area. Player placement happens before the area
@@ -28,11 +28,11 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 			{
 				// Rush drops by 30 unless the player is rushed or jetpacked, and is clamped at 0
 				// below. For example, 20 becomes -10 and then 0.
-				ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize -= 30;
+				ALRANOR_GlobalTables.rushSize -= 30;
 				ALRANOR_79cf36626868ea59c903ef5e5d265ca9723f832c = 0;
 			}
-			if (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize < 0) {
-				ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
+			if (ALRANOR_GlobalTables.rushSize < 0) {
+				ALRANOR_GlobalTables.rushSize = 0;
 				ALRANOR_ae73c4071f1d596e02f1c3bb2e6def8f7a2c38d0 = 59.5f + ALRANOR_9421f9706af76242da102751c97feb19c32d1d48;
 			}
 			RushMeter.Refresh((object)true);
@@ -117,7 +117,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 		// When a player exists, both the transform and the rigidbody are moved, so they agree.
 		// Without a player, the spawner creates one at the same spot.
 		if (mainmanager.instance.cached_player0) {
-			ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+			ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
 			// Height is fixed at 0.1 wherever the player is placed.
 			mainmanager.instance.cached_player0.transform.position = new Vector3(tx, 0.1f, tz);
 			ALRANOR_e70565e6f7ed2316b36ddc54d37cab5e54b3aea6 = ALRANOR_9aa688b75427f86a768868289cd59eb24d57821e - ALRANOR_f30dee1ccec1febc7f91ff27dd1e0144dfe34060;
@@ -130,7 +130,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 			ALRANOR_00a43bcb28ec6cd5b9afab6d31b033bd10027b93 = 132;
 			mainmanager.instance.cached_player0Rigidbody.isKinematic = true;
 			ALRANOR_c147c2030c474292d6fa9e5ab703e678b311eec1 = (int)(ALRANOR_4b29bc53c4efb215d4be485199e64c7d98574f29 - ALRANOR_7bfd9c60afb3a878b3ddb1b9afa9731f1946a102);
-			ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+			ALRANOR_PlayerRegistry.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
 			ALRANOR_ab4fe5668596197afede14978c9212926c9eda3a = ALRANOR_3e997bd75361d2a84819c78d54712d8da9a8a221 - ALRANOR_79cf36626868ea59c903ef5e5d265ca9723f832c;
 		} else {
 			Party.SpawnPlayer(0, (object)tx, (object)tz, angle);

@@ -177,7 +177,7 @@ public partial class URLs : MonoBehaviour{
 		return cache21_29;
 	}
 	// The fragments are the string table's (ALRANOR_f7129779...), which has no content; each cache starts empty.
-	static string[] fragments { get { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42; } }
+	static string[] fragments { get { return ALRANOR_StringTable.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42; } }
 	[System.NonSerialized] static string cache21_01 = string.Empty, cache21_02 = string.Empty, cache21_03 = string.Empty, cache21_04 = string.Empty, cache21_05 = string.Empty, cache21_06 = string.Empty, cache21_07 = string.Empty, cache21_08 = string.Empty, cache21_09 = string.Empty, cache21_10 = string.Empty;
 	[System.NonSerialized] static string cache21_11 = string.Empty, cache21_12 = string.Empty, cache21_13 = string.Empty, cache21_14 = string.Empty, cache21_15 = string.Empty, cache21_16 = string.Empty, cache21_17 = string.Empty, cache21_18 = string.Empty, cache21_19 = string.Empty, cache21_20 = string.Empty;
 	[System.NonSerialized] static string cache21_21 = string.Empty, cache21_22 = string.Empty, cache21_23 = string.Empty, cache21_24 = string.Empty, cache21_25 = string.Empty, cache21_26 = string.Empty, cache21_27 = string.Empty, cache21_28 = string.Empty, cache21_29 = string.Empty;

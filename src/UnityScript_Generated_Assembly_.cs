@@ -1,4 +1,4 @@
-public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
     #pragma warning disable 169
     /// <summary>
     /// Every field here is static, so all scripts share one copy and it survives scene loads for
@@ -25,7 +25,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
     [System.NonSerialized]
     public static UnityEngine.Vector2 ALRANOR_0eff2c12497249e6e5dd0856cc78becd633789f8;
     [System.NonSerialized]
-    public static ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 ALRANOR_1862594a6b39c8fd0428357b3a12494944e362bc;
+    public static ALRANOR_PlayerInput ALRANOR_1862594a6b39c8fd0428357b3a12494944e362bc;
     [System.NonSerialized]
     public static float ALRANOR_b2c21078ddbb0c88a9dceeac7bb5d71af55295b9;
     [System.NonSerialized]
@@ -166,7 +166,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
     [System.NonSerialized]
     public static float ALRANOR_0694e82b47187015fc5ebe47885708c000664597;
     [System.NonSerialized]
-    public static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45;
+    public static ALRANOR_Weapon ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45;
     [System.NonSerialized]
     public static int ALRANOR_bd7309aef998aafb8eef4b7f4a98389d34a6794b;
     [System.NonSerialized]
@@ -302,7 +302,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
     [System.NonSerialized]
     private static int ALRANOR_3ef26fa4bfc7e81ef0312274bf04d74a65b81f79 = -24;
     [System.NonSerialized]
-    public static ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 ALRANOR_8aae4be0a032049a3f25547ec38532bea4409a46;
+    public static ALRANOR_PlayerMovement ALRANOR_8aae4be0a032049a3f25547ec38532bea4409a46;
     /// <summary>
     /// This starts true, like the private flag below it; every other bool in this class starts
     /// false.
@@ -320,7 +320,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
 /// The members are listed out of numeric order, and the explicit values are what casts use. MEDIUM
 /// is 1, so casting it through int to the public difficulty enum gives NORMAL.
 /// </summary>
-enum ALRANOR_04edc46cd0a0ceceb2cabb8afbe6cb0320ba65be {
+enum ALRANOR_DifficultyLevel {
     EASY = 0,
     HARD = 2,
     MEDIUM = 1,
@@ -415,7 +415,7 @@ enum ALRANOR_611a17cb4f5f061c3294b70c0c2b9e8fcfc452b0 {
     MAIN = 0,
     BUILDING = 1,
 }
-enum ALRANOR_64b04a1062af34e8565e46b3c1f182204c07b48c {
+enum ALRANOR_MenuOption {
     SAVELOAD = 0,
     NEWGAME = 1,
     CONTINUE = 2,

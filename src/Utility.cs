@@ -143,7 +143,7 @@ public partial class Utility : MonoBehaviour {
 	static float _frag;
 	static int _lerp;
 	static GameObject mainPlayer;
-	static System.Collections.Hashtable searchedObjects { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects; } }
+	static System.Collections.Hashtable searchedObjects { get { return ALRANOR_GlobalState.searchedObjects; } }
 
 	static object Current_Value(object value){
 		return value;

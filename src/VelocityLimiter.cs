@@ -20,7 +20,7 @@ public class VelocityLimiter : MonoBehaviour
 	public bool cCall = false;
 	public float aRad = 1f;
 	public float vRad = 1f;
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ALRANOR_VomitBox vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	private float maxSpeed = 5.0f;

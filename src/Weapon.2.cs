@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour {
+public partial class ALRANOR_Weapon : MonoBehaviour {
 	
 	/// <summary>
 	/// Picks a heading toward the nearest collider within the scan sphere that lies ahead and is

@@ -4,7 +4,7 @@ using UnityEngine;
 // values and muzzle gNozz it reads): its fire mode and the names a mode index picks, its force multiplier and save key,
 // the fire patterns and the projectile spawn it hands a shot to, and its filler statics. No file shows what the three
 // patterns fire.
-public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18
+public partial class ALRANOR_Weapon
 {
 	[System.NonSerialized] public int wFireMode;
 	[System.NonSerialized] public float wForceMultiplier = -1f;

@@ -3,7 +3,7 @@ using UnityScript.Lang;
 using Boo.Lang;
 using System;
 
-public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
+public partial class ALRANOR_Weapon : MonoBehaviour
 {
 private void FireProjectile(object projectileSource,
 object projectileMoveDirection, 

@@ -9,7 +9,7 @@ public class WeaponDisplayUI : MonoBehaviour
 	public UnityEngine.UI.Text[] weaponNameTexts = new UnityEngine.UI.Text[ 3 ];
 	public UnityEngine.UI.Image weaponImage;
 	[System.NonSerialized]
-	public ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 playerWeaponScriptUI;
+	public ALRANOR_Weapon playerWeaponScriptUI;
 	[System.NonSerialized]
 	public Texture2D weaponImage0;
 	[System.NonSerialized]
@@ -72,7 +72,7 @@ public class WeaponDisplayUI : MonoBehaviour
 		{
 			if ( mainmanager.instance.cached_player0 )
 			{
-				playerWeaponScriptUI = ( ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 )mainmanager.instance.cached_player0.GetComponent( typeof( ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 ) );
+				playerWeaponScriptUI = ( ALRANOR_Weapon )mainmanager.instance.cached_player0.GetComponent( typeof( ALRANOR_Weapon ) );
 			}
 		}
 		else

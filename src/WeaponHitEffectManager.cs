@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour {
+public partial class ALRANOR_Weapon : MonoBehaviour {
 	// The weapon's own tracer and effect colours (start and end), used where its attributes name none. The tracer
 	// type that some callers pass changes nothing that the code shows.
 	public Color defaultWeaponColor1 = Color.white;
@@ -52,29 +52,29 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		GameObject process = null;
 		// Electric and ultimate weapons share the lightning impact pool.
 		if (used == WeaponFXKeys.GetElectricWeaponType() || used == WeaponFXKeys.GetUltimateWeaponType()) {
-			process = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.lightningHitPool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.lightningHitPrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.lightningHitPoolHolder);
+			process = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (ALRANOR_ItemPool.instance.lightningHitPool, ALRANOR_ItemPool.instance.lightningHitPrefab, ALRANOR_ItemPool.instance.lightningHitPoolHolder);
 		} else if (used == WeaponFXKeys.GetCryoWeaponType()) {
-			ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 who = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance;
-			object it = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.cryostormHitPool;
+			ALRANOR_ItemPool who = ALRANOR_ItemPool.instance;
+			object it = ALRANOR_ItemPool.instance.cryostormHitPool;
 			if (!(it is List<GameObject>)) it = Boo.Lang.Runtime.RuntimeServices.Coerce (it, typeof(List<GameObject>));
 			List<GameObject> fn = (List<GameObject>)it;
-			object hp = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.cryostormHitPrefab;
+			object hp = ALRANOR_ItemPool.instance.cryostormHitPrefab;
 			if (!(hp is GameObject)) hp = Boo.Lang.Runtime.RuntimeServices.Coerce (hp, typeof(GameObject));
 			GameObject h = (GameObject)hp;
-			object mi = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.cryostormHitPoolHolder;
+			object mi = ALRANOR_ItemPool.instance.cryostormHitPoolHolder;
 			if (!(mi is GameObject)) mi = Boo.Lang.Runtime.RuntimeServices.Coerce (mi, typeof(GameObject));
 			process = who.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (fn, h, (GameObject)mi);
 		} else if (used == WeaponFXKeys.GetLaserWeaponType()) {
-			process = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.laserHitPool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.laserHitPrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.laserHitPoolHolder);
+			process = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (ALRANOR_ItemPool.instance.laserHitPool, ALRANOR_ItemPool.instance.laserHitPrefab, ALRANOR_ItemPool.instance.laserHitPoolHolder);
 		} else {
-			ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 me = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance;
-			object use = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.defaultHitPool;
+			ALRANOR_ItemPool me = ALRANOR_ItemPool.instance;
+			object use = ALRANOR_ItemPool.instance.defaultHitPool;
 			if (!(use is List<GameObject>)) use = Boo.Lang.Runtime.RuntimeServices.Coerce (use, typeof(List<GameObject>));
 			List<GameObject> iz = (List<GameObject>)use;
-			object j = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.defaultHitPrefab;
+			object j = ALRANOR_ItemPool.instance.defaultHitPrefab;
 			if (!(j is GameObject)) j = Boo.Lang.Runtime.RuntimeServices.Coerce (j, typeof(GameObject));
 			GameObject k = (GameObject)j;
-			object l = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.defaultHitPoolHolder;
+			object l = ALRANOR_ItemPool.instance.defaultHitPoolHolder;
 			if (!(l is GameObject)) l = Boo.Lang.Runtime.RuntimeServices.Coerce (l, typeof(GameObject));
 			process = me.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (iz, k, (GameObject)l);
 		}
@@ -179,7 +179,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 		}
 
 		if (used == WeaponFXKeys.GetElectricWeaponType() || used == WeaponFXKeys.GetUltimateWeaponType()) {
-			GameObject obj = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.lightningTracerPool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.lightningTracerPrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.lightningTracerPoolHolder);
+			GameObject obj = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (ALRANOR_ItemPool.instance.lightningTracerPool, ALRANOR_ItemPool.instance.lightningTracerPrefab, ALRANOR_ItemPool.instance.lightningTracerPoolHolder);
 
 
             LaserBeamAdvanced myBeam = (LaserBeamAdvanced) obj.GetComponent(typeof(LaserBeamAdvanced));
@@ -191,7 +191,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 			myBeam.SetupBeamType(startPosTracer , _fwdDir, distanceTracer, lockTransform);
 
 		} else if (used == WeaponFXKeys.GetCryoWeaponType()) {
-			GameObject obj1 = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.cryostormTracerPool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.cryostormTracerPrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_93ba2de72c3b675b54a754c9d6d32ed7e00b20ac);
+			GameObject obj1 = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (ALRANOR_ItemPool.instance.cryostormTracerPool, ALRANOR_ItemPool.instance.cryostormTracerPrefab, ALRANOR_ItemPool.instance.ALRANOR_93ba2de72c3b675b54a754c9d6d32ed7e00b20ac);
 
 
             LaserBeamAdvanced myBeam1 = (LaserBeamAdvanced) obj1.GetComponent(typeof(LaserBeamAdvanced));
@@ -202,7 +202,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 			myBeam1.SetupBeamType(startPosTracer  , _fwdDir, distanceTracer, lockTransform);
 
 		} else if (used == WeaponFXKeys.GetLaserWeaponType()) {
-			GameObject obj2 = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.laserTracerPool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.laserTracerPrefab, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.laserTracerPoolHolder);
+			GameObject obj2 = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (ALRANOR_ItemPool.instance.laserTracerPool, ALRANOR_ItemPool.instance.laserTracerPrefab, ALRANOR_ItemPool.instance.laserTracerPoolHolder);
 
 
             LaserBeamAdvanced myBeam2 = (LaserBeamAdvanced) obj2.GetComponent(typeof(LaserBeamAdvanced));
@@ -216,7 +216,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 			// The dummy type draws no tracer; every other unmatched type spawns a bullet effect
 			// for playerNum.
 			if (used == WeaponFXKeys.GetDummyWeaponType()) return ;
-			ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, startPosTracer , _fwdDir, distanceTracer, tracerBeamColor1, tracerBeamColor2);
+			ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, startPosTracer , _fwdDir, distanceTracer, tracerBeamColor1, tracerBeamColor2);
 
 
 		}

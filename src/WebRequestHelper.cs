@@ -8,11 +8,11 @@ public static class WebRequestHelper
 
     public static string GetUserId()
     {
-        return ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId.ToString();
+        return ALRANOR_ServerSettings.UserId.ToString();
     }
 
     public static string GetSessionKey()
     {
-        return ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Session;
+        return ALRANOR_ServerSettings.Session;
     }
 }

@@ -9,7 +9,7 @@ public static class WorldState
     public static int[] loadout = new int[0];
     public static string[] loadoutNames = new string[0];
     // The game's rush count, which the scream raises and the rush bar and the world controller read.
-    public static int rushSize { get { return ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize; } set { ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = value; } }
+    public static int rushSize { get { return ALRANOR_GlobalTables.rushSize; } set { ALRANOR_GlobalTables.rushSize = value; } }
 
     public static int GetInt(int id, string key) { return System.Convert.ToInt32(((Hashtable)trackedObjects[id])[key]); }
 

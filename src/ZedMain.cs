@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public partial class ZedMain : ALRANOR_70e7810173927cca4b28112355754a621d182903
+public partial class ZedMain : ALRANOR_EnemyBody
 {
 	/// <summary>
 	/// Returns a pooled enemy to its spawn state; every field a previous life could have changed is

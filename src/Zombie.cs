@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBehaviour
+public partial class ALRANOR_EnemyAI : MonoBehaviour
 {
 	// The movement update's own state: the walk clip variant, the last step and turn, where it
 	// looks, its stuck and blocked times, the movement lock, and what it knows of its target.
@@ -25,7 +25,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
 	// Whether the enemy is in one of its action states, which the hit reaction cancels.
 	bool IsOnAnyAttackState()
 	{
-		return state == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff() || state == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a250d2e3fb3259c9f5243501e38d5e471639acaaf();
+		return state == ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff() || state == ALRANOR_StringTable.ALRANOR_a250d2e3fb3259c9f5243501e38d5e471639acaaf();
 	}
 
 	// Starts the movement afresh: no stuck or blocked time, no run build-up, no last step.

@@ -3,7 +3,7 @@ public static class ZombieAnims
 {
     public static string Aim() { return nameof(Aim); }
     // The movement's starting state (its constructor's), from which the movement walks: one hidden string.
-    public static string Idle() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f(); }
+    public static string Idle() { return ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f(); }
     public static string Jog() { return nameof(Jog); }
     public static string JogClip() { return nameof(JogClip); }
     public static string Limp() { return nameof(Limp); }

@@ -9,7 +9,7 @@ public class animationBreaker : MonoBehaviour
 	public bool cCall;
 	public float aRad = 1f;
 	public float vRad = 1f;
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ALRANOR_VomitBox vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	/// <summary>

@@ -7,13 +7,13 @@ public partial class EnemyComponents : MonoBehaviour
 {
 	public Animation enemyAnimationMesh;
 	Rigidbody rigidbodyCache;
-	ALRANOR_691fae3234a772cc84addbce07dc33943c804958 movementComponent;
-	ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 modelComponent;
-	ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f combatComponent;
-	ALRANOR_70e7810173927cca4b28112355754a621d182903 senseComponent;
-	ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 soundComponent;
-	ALRANOR_4a1235a16583221940c010916be700a5bf17c281 stateComponent;
-	ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 hitBox;
+	ALRANOR_EnemyHandler movementComponent;
+	ALRANOR_EnemyAttack modelComponent;
+	ALRANOR_EnemyAI combatComponent;
+	ALRANOR_EnemyBody senseComponent;
+	ALRANOR_EnemySounds soundComponent;
+	ALRANOR_EnemyState stateComponent;
+	ALRANOR_VomitBox hitBox;
 	Collider colliderCache;
 	SpawnDropHandler spawnDropHandler;
 	/// <summary>
@@ -31,36 +31,36 @@ public partial class EnemyComponents : MonoBehaviour
 	{
 		return(rigidbodyCache);
 	}
-	public virtual ALRANOR_691fae3234a772cc84addbce07dc33943c804958 ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f()
+	public virtual ALRANOR_EnemyHandler ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f()
 	{
 		return(movementComponent);
 	}
 	// The enemy's profile (its gender and stats) is the same handler.
-	public virtual ALRANOR_691fae3234a772cc84addbce07dc33943c804958 GetProfile()
+	public virtual ALRANOR_EnemyHandler GetProfile()
 	{
 		return(movementComponent);
 	}
-	public virtual ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 GetModel()
+	public virtual ALRANOR_EnemyAttack GetModel()
 	{
 		return(modelComponent);
 	}
-	public virtual ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f GetCombat()
+	public virtual ALRANOR_EnemyAI GetCombat()
 	{
 		return(combatComponent);
 	}
-	public virtual ALRANOR_70e7810173927cca4b28112355754a621d182903 GetSenses()
+	public virtual ALRANOR_EnemyBody GetSenses()
 	{
 		return(senseComponent);
 	}
-	public virtual ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()
+	public virtual ALRANOR_EnemySounds ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()
 	{
 		return(soundComponent);
 	}
-	public virtual ALRANOR_4a1235a16583221940c010916be700a5bf17c281 GetState()
+	public virtual ALRANOR_EnemyState GetState()
 	{
 		return(stateComponent);
 	}
-	public virtual ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 GetHitBox()
+	public virtual ALRANOR_VomitBox GetHitBox()
 	{
 		return(hitBox);
 	}
@@ -98,12 +98,12 @@ public partial class EnemyComponents : MonoBehaviour
 	void Awake()
 	{
 		rigidbodyCache = (Rigidbody)gameObject.GetComponent(typeof(Rigidbody));
-		movementComponent = (ALRANOR_691fae3234a772cc84addbce07dc33943c804958)gameObject.GetComponent(typeof(ALRANOR_691fae3234a772cc84addbce07dc33943c804958));
-		modelComponent = (ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65)gameObject.GetComponent(typeof(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65));
-		combatComponent = (ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)gameObject.GetComponent(typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f));
-		senseComponent = (ALRANOR_70e7810173927cca4b28112355754a621d182903)gameObject.GetComponent(typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903));
-		soundComponent = (ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64)gameObject.GetComponent(typeof(ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64));
-		stateComponent = (ALRANOR_4a1235a16583221940c010916be700a5bf17c281)gameObject.GetComponent(typeof(ALRANOR_4a1235a16583221940c010916be700a5bf17c281));
+		movementComponent = (ALRANOR_EnemyHandler)gameObject.GetComponent(typeof(ALRANOR_EnemyHandler));
+		modelComponent = (ALRANOR_EnemyAttack)gameObject.GetComponent(typeof(ALRANOR_EnemyAttack));
+		combatComponent = (ALRANOR_EnemyAI)gameObject.GetComponent(typeof(ALRANOR_EnemyAI));
+		senseComponent = (ALRANOR_EnemyBody)gameObject.GetComponent(typeof(ALRANOR_EnemyBody));
+		soundComponent = (ALRANOR_EnemySounds)gameObject.GetComponent(typeof(ALRANOR_EnemySounds));
+		stateComponent = (ALRANOR_EnemyState)gameObject.GetComponent(typeof(ALRANOR_EnemyState));
 		colliderCache = (Collider)gameObject.GetComponent(typeof(Collider));
 		spawnDropHandler = (SpawnDropHandler)gameObject.GetComponent(typeof(SpawnDropHandler));
 		// Unity's bool conversion treats a missing or destroyed component as false. The model must

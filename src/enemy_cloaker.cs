@@ -4,8 +4,8 @@ using UnityEngine;
 [System.Serializable]
 public class enemy_cloaker : MonoBehaviour
 {
-	public virtual ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f GetEnemyAI()
+	public virtual ALRANOR_EnemyAI GetEnemyAI()
 	{
-		return GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+		return GetComponent<ALRANOR_EnemyAI>();
 	}
 }

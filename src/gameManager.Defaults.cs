@@ -3,7 +3,7 @@
 // hashed field half (ALRANOR_f2d0a12d...) sets the same two fields from.
 public class gameManager
 {
-    public static string GetDefaultGhillieColor() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f(); }
+    public static string GetDefaultGhillieColor() { return ALRANOR_StringTable.ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f(); }
 
-    public static string GetDefaultGender() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f(); }
+    public static string GetDefaultGender() { return ALRANOR_StringTable.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f(); }
 }

@@ -8,7 +8,7 @@ public class l : MonoBehaviour
     public bool cCall = false;
     public float aRad;
     public float vRad;
-    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public ALRANOR_VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     public Shader emissionShader;
@@ -23,7 +23,7 @@ public class l : MonoBehaviour
        vRad = 1.0f;
     }
     public virtual void ApplyDetailShaders() {
-    if( ! GlobalPlayerManifest.AreAdvancedShadersSupported() || ! ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634)
+    if( ! GlobalPlayerManifest.AreAdvancedShadersSupported() || ! ALRANOR_GraphicsSettings.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634)
         return;
     Renderer[] renderers = UnityEngine.Object.FindObjectsOfType<Renderer>();
     Material[] materials;
@@ -35,7 +35,7 @@ public class l : MonoBehaviour
         materials = renderer.materials;
         if(materials != null) {
             for (index = 0; index < materials.Length; index++)
-            {if(renderer.gameObject.transform.root.name.IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f()) == -1)
+            {if(renderer.gameObject.transform.root.name.IndexOf(ALRANOR_StringTable.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f()) == -1)
             {ApplyDetailShader(materials[index]);
             }}}
         }
@@ -50,7 +50,7 @@ public class l : MonoBehaviour
     for (index = 0; index < materials.Length; index++) {
     // Same root-name exclusion as ApplyDetailShaders, so protected objects are never touched in
     // either direction.
-    if(renderer.gameObject.transform.root.name.IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f()) == -1)RestoreShader(materials[index]);
+    if(renderer.gameObject.transform.root.name.IndexOf(ALRANOR_StringTable.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f()) == -1)RestoreShader(materials[index]);
     }}}
     }
     public virtual void ApplyDetailShader(Material material) {
@@ -60,13 +60,13 @@ public class l : MonoBehaviour
     // Both the global checks and the shader checks are repeated here so a direct call with one
     // material obeys the same gates as ApplyDetailShaders.
     Shader detailShader = GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6( material);
-    if( ! GlobalPlayerManifest.IsAdvancedShader(detailShader) || ! GlobalPlayerManifest.AreAdvancedShadersSupported() || ! GlobalPlayerManifest.IsOpaqueShader(material.shader) || ! ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634)
+    if( ! GlobalPlayerManifest.IsAdvancedShader(detailShader) || ! GlobalPlayerManifest.AreAdvancedShadersSupported() || ! GlobalPlayerManifest.IsOpaqueShader(material.shader) || ! ALRANOR_GraphicsSettings.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634)
         return;
     // Materials without a shader or main texture are left alone, since the tiling below reads
     // mainTexture.width.
-    if(material.shader != null && material.mainTexture != null && material.shader != emissionShader && ! material.shader.name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b40fa79511ee9c5be4f96d180bd4e45b86c843acf())) {
+    if(material.shader != null && material.mainTexture != null && material.shader != emissionShader && ! material.shader.name.Contains(ALRANOR_StringTable.ALRANOR_b40fa79511ee9c5be4f96d180bd4e45b86c843acf())) {
     material.shader = detailShader;
-    material.SetTexture(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_64a1dfd870250042ebb4e2044a1ae2b8d69d8d61f(), detailTex);
+    material.SetTexture(ALRANOR_StringTable.ALRANOR_64a1dfd870250042ebb4e2044a1ae2b8d69d8d61f(), detailTex);
     // Tiling starts at 2 and doubles per threshold: a 128-wide texture gets 2, 256 gets 4, 512 or
     // wider gets 8, and a matching material name doubles it once more.
     int tiling = 2;
@@ -74,15 +74,15 @@ public class l : MonoBehaviour
     tiling *= 2;
     if(material.mainTexture.width >= 512)
     tiling *= 2;
-    if(material.name.IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2e747b6eac9a0a80aa32308aceeee81cb53904c7f(), 0) > -1)
+    if(material.name.IndexOf(ALRANOR_StringTable.ALRANOR_2e747b6eac9a0a80aa32308aceeee81cb53904c7f(), 0) > -1)
     tiling *= 2;
     // A positive detailScale replaces the width-based tiling entirely; 0 or less keeps it.
     if(detailScale > 0)
     tiling = (int)detailScale;
     // The tiling is scaled by the main texture's x scale and truncated to int, e.g. tiling 8 with
     // scale 0.5 gives 4; a scale below the divisor can drop it to 0.
-    tiling = (int)(tiling * material.GetTextureScale(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_052bac37f344062c977d3fc49d43b2edb5b68b0ff()).x);
-    material.SetTextureScale(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_64a1dfd870250042ebb4e2044a1ae2b8d69d8d61f(), new Vector2(tiling,tiling));
+    tiling = (int)(tiling * material.GetTextureScale(ALRANOR_StringTable.ALRANOR_052bac37f344062c977d3fc49d43b2edb5b68b0ff()).x);
+    material.SetTextureScale(ALRANOR_StringTable.ALRANOR_64a1dfd870250042ebb4e2044a1ae2b8d69d8d61f(), new Vector2(tiling,tiling));
     }
     }
     public virtual void RestoreShader(Material material) {

@@ -32,14 +32,14 @@ public class mainmanager : MonoBehaviour
     [NonSerialized]
     public Rigidbody                cached_player0Rigidbody;
     [NonSerialized]
-    public ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 cached_player0Handler;
+    public ALRANOR_PlayerCharacter cached_player0Handler;
 
     [NonSerialized]
     public DistChecker              cached_distanceChecker;
     [NonSerialized]
     public addDetail                cached_addDetail;
     [NonSerialized]
-    public ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 cached_mainLoop;
+    public ALRANOR_MainLoop cached_mainLoop;
     [NonSerialized]
     public GlobalPlayerManifest     cached_globalPlayerManifest;
     [NonSerialized]
@@ -57,13 +57,13 @@ public class mainmanager : MonoBehaviour
     [NonSerialized]
     public GameObject               cached_dfServerObjectGO;
     [NonSerialized]
-    public ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78 cached_dfServerObject;
+    public ALRANOR_PageBridge cached_dfServerObject;
     [NonSerialized]
     public GameObject               cached_securityChecker;
     [NonSerialized]
     public dfsecuritychecker        cached_dfSecurityChecker;
     [NonSerialized]
-    public ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 cached_loadingObject;
+    public ALRANOR_AreaBuilder cached_loadingObject;
     [NonSerialized]
     public HUD                      cached_hud;
     [NonSerialized]
@@ -128,7 +128,7 @@ public class mainmanager : MonoBehaviour
                 cached_player0Rigidbody = cached_player0.GetComponent<Rigidbody>();
                 cached_player0Collider  = cached_player0.GetComponent<Collider>();
 
-                cached_player0Handler   = cached_player0.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+                cached_player0Handler   = cached_player0.GetComponent<ALRANOR_PlayerCharacter>();
             }
         }
 
@@ -186,12 +186,12 @@ public class mainmanager : MonoBehaviour
         cached_sfsHandler           = GameObject.Find(ObjectNames.SmartFoxHandlerName()).GetComponent<SmartFoxHandler>();
 
         cached_dfServerObjectGO     = GameObject.Find(ObjectNames.ServerObjectName());
-        cached_dfServerObject       = cached_dfServerObjectGO.GetComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+        cached_dfServerObject       = cached_dfServerObjectGO.GetComponent<ALRANOR_PageBridge>();
 
         cached_securityChecker      = GameObject.Find(ObjectNames.SecurityCheckerName());
         cached_dfSecurityChecker    = cached_securityChecker.GetComponent<dfsecuritychecker>();
 
-        cached_loadingObject        = GameObject.Find(ObjectNames.LoadingObjectName()).GetComponent<ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065>();
+        cached_loadingObject        = GameObject.Find(ObjectNames.LoadingObjectName()).GetComponent<ALRANOR_AreaBuilder>();
 
         cached_hud                  = GameObject.Find(ObjectNames.HudName()).GetComponent<HUD>();
 
@@ -206,7 +206,7 @@ public class mainmanager : MonoBehaviour
         // object by that name is active.
         cached_testNPCPlayerHandler = GameObject.Find(ObjectNames.TestNPCName());
 
-        cached_mainLoop             = GameObject.Find(ObjectNames.MainLoopName()).GetComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
+        cached_mainLoop             = GameObject.Find(ObjectNames.MainLoopName()).GetComponent<ALRANOR_MainLoop>();
     }
 
     [DuckTyped()]

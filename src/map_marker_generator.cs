@@ -1,7 +1,7 @@
 using System;
 using Boo.Lang.Runtime;
 
-public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngine.MonoBehaviour
+public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour
 {
     public static void GenerateBigMap()
     {
@@ -17,7 +17,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
         UnityEngine.GameObject quad = null;
         UnityEngine.Renderer quadRenderer = null;
         ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589 = new UnityEngine.GameObject();
-        ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.name = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_cc6a856a5477e1ffdf5da13c5f624c0cda5e1745f();
+        ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.name = ALRANOR_StringTable.ALRANOR_cc6a856a5477e1ffdf5da13c5f624c0cda5e1745f();
         ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265 = 50 - ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3;
         HUD hud = mainmanager.instance.cached_hud;
         ALRANOR_39ef2bafea3eb97a6b1d167d0a086813c1a45d43 = (int)(ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 - ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5);
@@ -123,7 +123,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
             {
                 // A value of zero or less means the cell is not explored. Such a cell gets no
                 // quads, no tint and no outpost marker at all.
-                if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[gridX, gridZ] <= 0)
+                if (ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[gridX, gridZ] <= 0)
                 {
                     continue;
                 }
@@ -150,7 +150,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                 // The marked test uses world coordinates, the reverse of the target parsing: grid
                 // (6,23) is asked as (1005,1003). When it matches, it overrides the distance and
                 // far colours.
-                if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_bd02b93e50a45358f87fb64508ea41d96dd315af(gridX + 999, gridZ - 20 + 1000))
+                if (ALRANOR_WorldMap.ALRANOR_bd02b93e50a45358f87fb64508ea41d96dd315af(gridX + 999, gridZ - 20 + 1000))
                 {
                     tint = markedColor;
                 }
@@ -200,22 +200,22 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                     linkPrevious = 1;
                     ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393 = 117;
                 }
-                if (gridX < 59 && ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[gridX + 1, gridZ] > 0)
+                if (gridX < 59 && ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[gridX + 1, gridZ] > 0)
                 {
                     linkNext = 1;
                     ALRANOR_3fd756169cc177fb3d0c656e46a1682d2f465c61 = -21;
                 }
-                if (gridX > 1 && ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[gridX - 1, gridZ] > 0)
+                if (gridX > 1 && ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[gridX - 1, gridZ] > 0)
                 {
                     linkPrevious = 1;
                     ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 = 120;
                 }
-                if (gridZ < 55 && ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[gridX, gridZ + 1] > 0)
+                if (gridZ < 55 && ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[gridX, gridZ + 1] > 0)
                 {
                     linkRight = 1;
                     ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f = (int)(36.75f - ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339);
                 }
-                if (gridZ > 1 && ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[gridX, gridZ - 1] > 0)
+                if (gridZ > 1 && ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[gridX, gridZ - 1] > 0)
                 {
                     linkLeft = 1;
                     ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 = 95;
@@ -223,7 +223,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                 // The default shape is the one mapped to OuterPlan4. It stays when all four links
                 // are present and also when none are, because no case below covers those two
                 // combinations.
-                string outerShape = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6d8d628478f01bf42ccd1747bbb7b9359ed01b34f();
+                string outerShape = ALRANOR_StringTable.ALRANOR_6d8d628478f01bf42ccd1747bbb7b9359ed01b34f();
                 ALRANOR_cc07d470af654a5210bad0cbd9152259df49425b = -19;
                 int outerRotation = 0;
                 ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 = 106.25f;
@@ -232,28 +232,28 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                 // 90, next gives 180, right gives 270.
                 if (linkLeft == 1 && linkNext == 1 && linkRight == 1 && linkPrevious == 0)
                 {
-                    outerShape = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_56fb55a49d2c9740085d8c48071b31c5836c120cf();
+                    outerShape = ALRANOR_StringTable.ALRANOR_56fb55a49d2c9740085d8c48071b31c5836c120cf();
                     ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265 = 23;
                     outerRotation = 0;
                     ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 = (int)(ALRANOR_3b036d74b8c0dbb661735b98271c044ffc38ba3c - ALRANOR_b1433bcf90b5d6edc3eadab7602943cfbba92a5d);
                 }
                 if (linkLeft == 0 && linkNext == 1 && linkRight == 1 && linkPrevious == 1)
                 {
-                    outerShape = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_56fb55a49d2c9740085d8c48071b31c5836c120cf();
+                    outerShape = ALRANOR_StringTable.ALRANOR_56fb55a49d2c9740085d8c48071b31c5836c120cf();
                     ALRANOR_e45bf7dfd517df3c271730516c6e6ed3cbf55471 = 8;
                     outerRotation = 90;
                     ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3 = (int)(ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a - ALRANOR_b1433bcf90b5d6edc3eadab7602943cfbba92a5d);
                 }
                 if (linkLeft == 1 && linkNext == 0 && linkRight == 1 && linkPrevious == 1)
                 {
-                    outerShape = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_56fb55a49d2c9740085d8c48071b31c5836c120cf();
+                    outerShape = ALRANOR_StringTable.ALRANOR_56fb55a49d2c9740085d8c48071b31c5836c120cf();
                     ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 = (int)(ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95 + ALRANOR_ab65c97ca388226fde8527c325c5d1c0837fc39f);
                     outerRotation = 180;
                     ALRANOR_ab65c97ca388226fde8527c325c5d1c0837fc39f = 123;
                 }
                 if (linkLeft == 1 && linkNext == 1 && linkRight == 0 && linkPrevious == 1)
                 {
-                    outerShape = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_56fb55a49d2c9740085d8c48071b31c5836c120cf();
+                    outerShape = ALRANOR_StringTable.ALRANOR_56fb55a49d2c9740085d8c48071b31c5836c120cf();
                     ALRANOR_825573c0fdc7afb5eb9e6414c9075107e67c3296 = 31;
                     outerRotation = 270;
                     ALRANOR_acfe362e7ac2c248b81b6f91841faf2de8e30d6e = 75.75f;
@@ -262,28 +262,28 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                 // rotated in 90 degree steps.
                 if (linkLeft == 1 && linkNext == 1 && linkRight == 0 && linkPrevious == 0)
                 {
-                    outerShape = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_592c41c62c0c613cec3276f89540653ba98ef236f();
+                    outerShape = ALRANOR_StringTable.ALRANOR_592c41c62c0c613cec3276f89540653ba98ef236f();
                     ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f = ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 + ALRANOR_8ee24a17cfaddd10acdb9c05f16fa67467840dc4;
                     outerRotation = 0;
                     ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265 = 129f;
                 }
                 if (linkLeft == 0 && linkNext == 1 && linkRight == 1 && linkPrevious == 0)
                 {
-                    outerShape = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_592c41c62c0c613cec3276f89540653ba98ef236f();
+                    outerShape = ALRANOR_StringTable.ALRANOR_592c41c62c0c613cec3276f89540653ba98ef236f();
                     ALRANOR_59082e879a971fd051abe5e3845914023feb17fc = 55.5f;
                     outerRotation = 90;
                     ALRANOR_825573c0fdc7afb5eb9e6414c9075107e67c3296 = (int)(ALRANOR_4ae1c5330685f7bd377256ffef2418ca10c95498 - ALRANOR_3b036d74b8c0dbb661735b98271c044ffc38ba3c);
                 }
                 if (linkLeft == 0 && linkNext == 0 && linkRight == 1 && linkPrevious == 1)
                 {
-                    outerShape = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_592c41c62c0c613cec3276f89540653ba98ef236f();
+                    outerShape = ALRANOR_StringTable.ALRANOR_592c41c62c0c613cec3276f89540653ba98ef236f();
                     ALRANOR_cf948730b7cb82973d66dfa0684efe611648125d = ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 + ALRANOR_2f42eccae3eac32da9e3296d2c0652fd7017c641;
                     outerRotation = 180;
                     ALRANOR_3fd756169cc177fb3d0c656e46a1682d2f465c61 = 27;
                 }
                 if (linkLeft == 1 && linkNext == 0 && linkRight == 0 && linkPrevious == 1)
                 {
-                    outerShape = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_592c41c62c0c613cec3276f89540653ba98ef236f();
+                    outerShape = ALRANOR_StringTable.ALRANOR_592c41c62c0c613cec3276f89540653ba98ef236f();
                     ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819 = -56;
                     outerRotation = 270;
                     ALRANOR_e45bf7dfd517df3c271730516c6e6ed3cbf55471 = (int)(65.25f + ALRANOR_ab65c97ca388226fde8527c325c5d1c0837fc39f);
@@ -292,14 +292,14 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                 // X-through gives 90.
                 if (linkLeft == 1 && linkNext == 0 && linkRight == 1 && linkPrevious == 0)
                 {
-                    outerShape = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_56e3b64cd51b774052c92c126345dd676394ac20f();
+                    outerShape = ALRANOR_StringTable.ALRANOR_56e3b64cd51b774052c92c126345dd676394ac20f();
                     ALRANOR_3fd756169cc177fb3d0c656e46a1682d2f465c61 = ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a + ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393;
                     outerRotation = 0;
                     ALRANOR_b1433bcf90b5d6edc3eadab7602943cfbba92a5d = 31 - ALRANOR_3fd756169cc177fb3d0c656e46a1682d2f465c61;
                 }
                 if (linkLeft == 0 && linkNext == 1 && linkRight == 0 && linkPrevious == 1)
                 {
-                    outerShape = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_56e3b64cd51b774052c92c126345dd676394ac20f();
+                    outerShape = ALRANOR_StringTable.ALRANOR_56e3b64cd51b774052c92c126345dd676394ac20f();
                     ALRANOR_4ae1c5330685f7bd377256ffef2418ca10c95498 = 79f;
                     outerRotation = 90;
                     ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f = 12 + ALRANOR_2f42eccae3eac32da9e3296d2c0652fd7017c641;
@@ -308,67 +308,67 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                 // faces that one neighbour.
                 if (linkLeft == 1 && linkNext == 0 && linkRight == 0 && linkPrevious == 0)
                 {
-                    outerShape = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3f2bbb9f999469e99f681455e878c34568080a19f();
+                    outerShape = ALRANOR_StringTable.ALRANOR_3f2bbb9f999469e99f681455e878c34568080a19f();
                     ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 = 76 - ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695;
                     outerRotation = 0;
                     ALRANOR_8ee24a17cfaddd10acdb9c05f16fa67467840dc4 = 76;
                 }
                 if (linkLeft == 0 && linkNext == 1 && linkRight == 0 && linkPrevious == 0)
                 {
-                    outerShape = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3f2bbb9f999469e99f681455e878c34568080a19f();
+                    outerShape = ALRANOR_StringTable.ALRANOR_3f2bbb9f999469e99f681455e878c34568080a19f();
                     ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f = (int)(ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862 + ALRANOR_59082e879a971fd051abe5e3845914023feb17fc);
                     outerRotation = 90;
                     ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 = (int)(71 + ALRANOR_59082e879a971fd051abe5e3845914023feb17fc);
                 }
                 if (linkLeft == 0 && linkNext == 0 && linkRight == 1 && linkPrevious == 0)
                 {
-                    outerShape = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3f2bbb9f999469e99f681455e878c34568080a19f();
+                    outerShape = ALRANOR_StringTable.ALRANOR_3f2bbb9f999469e99f681455e878c34568080a19f();
                     ALRANOR_e025315590aadc74f57073793f08a5f395561abb = (int)(ALRANOR_59082e879a971fd051abe5e3845914023feb17fc - ALRANOR_62f074c2eeee0c6ad7fc0c6accc17ed7893fdaed);
                     outerRotation = 180;
                     ALRANOR_e025315590aadc74f57073793f08a5f395561abb = (int)(ALRANOR_59082e879a971fd051abe5e3845914023feb17fc - ALRANOR_ab65c97ca388226fde8527c325c5d1c0837fc39f);
                 }
                 if (linkLeft == 0 && linkNext == 0 && linkRight == 0 && linkPrevious == 1)
                 {
-                    outerShape = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3f2bbb9f999469e99f681455e878c34568080a19f();
+                    outerShape = ALRANOR_StringTable.ALRANOR_3f2bbb9f999469e99f681455e878c34568080a19f();
                     ALRANOR_5ca1fccb20fbd78f5e65b46ed1e3630673247784 = 27;
                     outerRotation = 270;
                     ALRANOR_ab65c97ca388226fde8527c325c5d1c0837fc39f = 28 - ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680;
                 }
                 // The inner shape and its rotation are read per cell from stored tables. Unlike
                 // the outer shape, they are not derived from the neighbours.
-                string innerShape = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[gridX, gridZ];
+                string innerShape = ALRANOR_WorldMap.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[gridX, gridZ];
                 ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819 = (int)(ALRANOR_e025315590aadc74f57073793f08a5f395561abb + ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862);
-                int innerRotation = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[gridX, gridZ];
+                int innerRotation = ALRANOR_WorldMap.ALRANOR_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[gridX, gridZ];
                 ALRANOR_a0be389e50d0f7d8e855be76afe223ac70e94d88 = ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 - ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5;
-                if (innerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a143bfc651a6fb48de81c21065705eafec6e4f09f())
+                if (innerShape == ALRANOR_StringTable.ALRANOR_a143bfc651a6fb48de81c21065705eafec6e4f09f())
                 {
                     innerMaterial = hud.InnerPlan2Double;
                 }
-                if (innerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_aeb5ffbb600d9c252d6f07e293bb62a13d8728fef())
+                if (innerShape == ALRANOR_StringTable.ALRANOR_aeb5ffbb600d9c252d6f07e293bb62a13d8728fef())
                 {
                     innerMaterial = hud.InnerPlan2Single1Double;
                 }
-                if (innerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_33b09f4195285db347c1edd736464807bdac965ff())
+                if (innerShape == ALRANOR_StringTable.ALRANOR_33b09f4195285db347c1edd736464807bdac965ff())
                 {
                     innerMaterial = hud.InnerPlan4Single;
                 }
-                if (outerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3f2bbb9f999469e99f681455e878c34568080a19f())
+                if (outerShape == ALRANOR_StringTable.ALRANOR_3f2bbb9f999469e99f681455e878c34568080a19f())
                 {
                     outerMaterial = hud.OuterPlan1;
                 }
-                if (outerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_56fb55a49d2c9740085d8c48071b31c5836c120cf())
+                if (outerShape == ALRANOR_StringTable.ALRANOR_56fb55a49d2c9740085d8c48071b31c5836c120cf())
                 {
                     outerMaterial = hud.OuterPlan3;
                 }
-                if (outerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6d8d628478f01bf42ccd1747bbb7b9359ed01b34f())
+                if (outerShape == ALRANOR_StringTable.ALRANOR_6d8d628478f01bf42ccd1747bbb7b9359ed01b34f())
                 {
                     outerMaterial = hud.OuterPlan4;
                 }
-                if (outerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_592c41c62c0c613cec3276f89540653ba98ef236f())
+                if (outerShape == ALRANOR_StringTable.ALRANOR_592c41c62c0c613cec3276f89540653ba98ef236f())
                 {
                     outerMaterial = hud.OuterPlan2Corner;
                 }
-                if (outerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_56e3b64cd51b774052c92c126345dd676394ac20f())
+                if (outerShape == ALRANOR_StringTable.ALRANOR_56e3b64cd51b774052c92c126345dd676394ac20f())
                 {
                     outerMaterial = hud.OuterPlan2Straight;
                 }
@@ -377,23 +377,23 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                 // because they also pass this test.
                 if (gridZ > 39)
                 {
-                    if (outerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3f2bbb9f999469e99f681455e878c34568080a19f())
+                    if (outerShape == ALRANOR_StringTable.ALRANOR_3f2bbb9f999469e99f681455e878c34568080a19f())
                     {
                         outerMaterial = hud.WastelandsOuterPlan1;
                     }
-                    if (outerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_56fb55a49d2c9740085d8c48071b31c5836c120cf())
+                    if (outerShape == ALRANOR_StringTable.ALRANOR_56fb55a49d2c9740085d8c48071b31c5836c120cf())
                     {
                         outerMaterial = hud.WastelandsOuterPlan3;
                     }
-                    if (outerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6d8d628478f01bf42ccd1747bbb7b9359ed01b34f())
+                    if (outerShape == ALRANOR_StringTable.ALRANOR_6d8d628478f01bf42ccd1747bbb7b9359ed01b34f())
                     {
                         outerMaterial = hud.WastelandsOuterPlan4;
                     }
-                    if (outerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_592c41c62c0c613cec3276f89540653ba98ef236f())
+                    if (outerShape == ALRANOR_StringTable.ALRANOR_592c41c62c0c613cec3276f89540653ba98ef236f())
                     {
                         outerMaterial = hud.WastelandsOuterPlan2Corner;
                     }
-                    if (outerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_56e3b64cd51b774052c92c126345dd676394ac20f())
+                    if (outerShape == ALRANOR_StringTable.ALRANOR_56e3b64cd51b774052c92c126345dd676394ac20f())
                     {
                         outerMaterial = hud.WastelandsOuterPlan2Straight;
                     }
@@ -403,23 +403,23 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                 {
                     tint = new UnityEngine.Color(0.31f, 0.19f, 0.11f, 1f);
                     ALRANOR_e025315590aadc74f57073793f08a5f395561abb = (int)(ALRANOR_e45bf7dfd517df3c271730516c6e6ed3cbf55471 + ALRANOR_59082e879a971fd051abe5e3845914023feb17fc);
-                    if (outerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3f2bbb9f999469e99f681455e878c34568080a19f())
+                    if (outerShape == ALRANOR_StringTable.ALRANOR_3f2bbb9f999469e99f681455e878c34568080a19f())
                     {
                         outerMaterial = hud.AshwoodsOuterPlan1;
                     }
-                    if (outerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_56fb55a49d2c9740085d8c48071b31c5836c120cf())
+                    if (outerShape == ALRANOR_StringTable.ALRANOR_56fb55a49d2c9740085d8c48071b31c5836c120cf())
                     {
                         outerMaterial = hud.AshwoodsOuterPlan3;
                     }
-                    if (outerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6d8d628478f01bf42ccd1747bbb7b9359ed01b34f())
+                    if (outerShape == ALRANOR_StringTable.ALRANOR_6d8d628478f01bf42ccd1747bbb7b9359ed01b34f())
                     {
                         outerMaterial = hud.AshwoodsOuterPlan4;
                     }
-                    if (outerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_592c41c62c0c613cec3276f89540653ba98ef236f())
+                    if (outerShape == ALRANOR_StringTable.ALRANOR_592c41c62c0c613cec3276f89540653ba98ef236f())
                     {
                         outerMaterial = hud.AshwoodsOuterPlan2Corner;
                     }
-                    if (outerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_56e3b64cd51b774052c92c126345dd676394ac20f())
+                    if (outerShape == ALRANOR_StringTable.ALRANOR_56e3b64cd51b774052c92c126345dd676394ac20f())
                     {
                         outerMaterial = hud.AshwoodsOuterPlan2Straight;
                     }
@@ -432,23 +432,23 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                 {
                     inAshwoods = true;
                     ALRANOR_39ef2bafea3eb97a6b1d167d0a086813c1a45d43 = 22;
-                    if (outerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3f2bbb9f999469e99f681455e878c34568080a19f())
+                    if (outerShape == ALRANOR_StringTable.ALRANOR_3f2bbb9f999469e99f681455e878c34568080a19f())
                     {
                         outerMaterial = hud.AshwoodsOuterPlan1;
                     }
-                    if (outerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_56fb55a49d2c9740085d8c48071b31c5836c120cf())
+                    if (outerShape == ALRANOR_StringTable.ALRANOR_56fb55a49d2c9740085d8c48071b31c5836c120cf())
                     {
                         outerMaterial = hud.AshwoodsOuterPlan3;
                     }
-                    if (outerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6d8d628478f01bf42ccd1747bbb7b9359ed01b34f())
+                    if (outerShape == ALRANOR_StringTable.ALRANOR_6d8d628478f01bf42ccd1747bbb7b9359ed01b34f())
                     {
                         outerMaterial = hud.AshwoodsOuterPlan4;
                     }
-                    if (outerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_592c41c62c0c613cec3276f89540653ba98ef236f())
+                    if (outerShape == ALRANOR_StringTable.ALRANOR_592c41c62c0c613cec3276f89540653ba98ef236f())
                     {
                         outerMaterial = hud.AshwoodsOuterPlan2Corner;
                     }
-                    if (outerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_56e3b64cd51b774052c92c126345dd676394ac20f())
+                    if (outerShape == ALRANOR_StringTable.ALRANOR_56e3b64cd51b774052c92c126345dd676394ac20f())
                     {
                         outerMaterial = hud.AshwoodsOuterPlan2Straight;
                     }
@@ -497,7 +497,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                 // A background quad is drawn only for the one listed inner shape, or for outer
                 // shapes whose name contains the listed text. It is also skipped in rows 40..47
                 // and inside the Ashwoods box.
-                if (innerShape == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_04294f4b9ee58c9970791b4ee8fc37208d18711af() || outerShape.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf()))
+                if (innerShape == ALRANOR_StringTable.ALRANOR_04294f4b9ee58c9970791b4ee8fc37208d18711af() || outerShape.Contains(ALRANOR_StringTable.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf()))
                 {
                     if (gridZ <= 39 || gridZ > 47)
                     {
@@ -533,7 +533,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                 }
                 // The inner quad is drawn for every shape except the one that triggers the
                 // background. It follows the same row and Ashwoods exclusions.
-                if (innerShape != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_04294f4b9ee58c9970791b4ee8fc37208d18711af() && (gridZ <= 39 || gridZ > 47) && !inAshwoods)
+                if (innerShape != ALRANOR_StringTable.ALRANOR_04294f4b9ee58c9970791b4ee8fc37208d18711af() && (gridZ <= 39 || gridZ > 47) && !inAshwoods)
                 {
                     quad = (UnityEngine.GameObject)UnityEngine.Object.Instantiate((UnityEngine.Object)hud.bigMapQuad);
                     ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f = -7;
@@ -599,9 +599,9 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                     pointerPosition.y = pointerY;
                     ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position = pointerPosition;
                     ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339 = (int)(71.25f - ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695);
-                    ((ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.GetComponent(typeof(ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimX = ALRANOR_905d64ff31ced6e95c45dd5d15b8c95835839c41;
+                    ((ALRANOR_LookAtAim)ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.GetComponent(typeof(ALRANOR_LookAtAim))).aimX = ALRANOR_905d64ff31ced6e95c45dd5d15b8c95835839c41;
                     ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a = 12;
-                    ((ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.GetComponent(typeof(ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimZ = ALRANOR_e8dcd1f425ed9218f21abd395d672ad8bd8acd2d;
+                    ((ALRANOR_LookAtAim)ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.GetComponent(typeof(ALRANOR_LookAtAim))).aimZ = ALRANOR_e8dcd1f425ed9218f21abd395d672ad8bd8acd2d;
                     ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 = 58;
                 }
                 // The outpost picture falls back to the outer material, but a marker is drawn only
@@ -615,7 +615,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                 if (gridX == 1 && gridZ == 20)
                 {
                     outpostMaterial = hud.nastyasHoldoutMat;
-                    outpostName = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf();
+                    outpostName = ALRANOR_StringTable.ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf();
                     ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339 = (int)(52 - ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560);
                     // The start outpost's pointer aims one unit further towards -X than its cell.
                     // This matches its picture, which is drawn off the grid.
@@ -630,16 +630,16 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                     pointerPosition.y = pointerY;
                     ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position = pointerPosition;
                     ALRANOR_db87a7fc5ae89cbe121a40aded8f7d0d25b1a5e6 = (int)(ALRANOR_c4c08a1e95a7891b0debef39d2d17666eab4a5db - ALRANOR_ab65c97ca388226fde8527c325c5d1c0837fc39f);
-                    ((ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.GetComponent(typeof(ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimX = ALRANOR_ff9306c7fb9666ab90534f2094e7f1236a38070d;
+                    ((ALRANOR_LookAtAim)ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.GetComponent(typeof(ALRANOR_LookAtAim))).aimX = ALRANOR_ff9306c7fb9666ab90534f2094e7f1236a38070d;
                     ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819 = 171;
-                    ((ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.GetComponent(typeof(ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimZ = ALRANOR_6f9e3b93d78233ef8c407b6f93b2be4898f90894;
+                    ((ALRANOR_LookAtAim)ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.GetComponent(typeof(ALRANOR_LookAtAim))).aimZ = ALRANOR_6f9e3b93d78233ef8c407b6f93b2be4898f90894;
                     ALRANOR_b1433bcf90b5d6edc3eadab7602943cfbba92a5d = 137f;
                 }
-                if (gridX == ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_85b673037e420fb42ae14e620a6ea21731b57ba1 && gridZ == ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_310b0d61e6f1b7f94ab74a0514f6eaaccb7bf76c)
+                if (gridX == ALRANOR_WorldMap.ALRANOR_85b673037e420fb42ae14e620a6ea21731b57ba1 && gridZ == ALRANOR_WorldMap.ALRANOR_310b0d61e6f1b7f94ab74a0514f6eaaccb7bf76c)
                 {
                     outpostMaterial = hud.fortPastorMat;
                     ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 = ALRANOR_3cb2b883d071eef411ca87153d0c4bc5f816dcd7 - ALRANOR_e2d82df00b6d55585e0d3ecca6c3d552d3099829;
-                    outpostName = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7b616274e4261b95d24ca46bf05dbd31223a7ba8f();
+                    outpostName = ALRANOR_StringTable.ALRANOR_7b616274e4261b95d24ca46bf05dbd31223a7ba8f();
                     ALRANOR_acfe362e7ac2c248b81b6f91841faf2de8e30d6e = 59f + ALRANOR_a0be389e50d0f7d8e855be76afe223ac70e94d88;
                     ALRANOR_af96808b4d56fe05e8e6341ac26cadf8e7468725 = posX + 0.525f;
                     ALRANOR_3fd756169cc177fb3d0c656e46a1682d2f465c61 = (int)(43.75f + ALRANOR_e025315590aadc74f57073793f08a5f395561abb);
@@ -652,16 +652,16 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                     pointerPosition.y = pointerY;
                     ALRANOR_833db6aa5d04b3b387d0fee0c3935d35d45927bd.transform.position = pointerPosition;
                     ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393 = -69;
-                    ((ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)ALRANOR_833db6aa5d04b3b387d0fee0c3935d35d45927bd.GetComponent(typeof(ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimX = ALRANOR_af96808b4d56fe05e8e6341ac26cadf8e7468725;
+                    ((ALRANOR_LookAtAim)ALRANOR_833db6aa5d04b3b387d0fee0c3935d35d45927bd.GetComponent(typeof(ALRANOR_LookAtAim))).aimX = ALRANOR_af96808b4d56fe05e8e6341ac26cadf8e7468725;
                     ALRANOR_ab65c97ca388226fde8527c325c5d1c0837fc39f = 118;
-                    ((ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)ALRANOR_833db6aa5d04b3b387d0fee0c3935d35d45927bd.GetComponent(typeof(ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimZ = ALRANOR_9ea891c6e9ca4e703e90942b85a63f1f958b2267;
+                    ((ALRANOR_LookAtAim)ALRANOR_833db6aa5d04b3b387d0fee0c3935d35d45927bd.GetComponent(typeof(ALRANOR_LookAtAim))).aimZ = ALRANOR_9ea891c6e9ca4e703e90942b85a63f1f958b2267;
                     ALRANOR_5ca1fccb20fbd78f5e65b46ed1e3630673247784 = ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a + ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680;
                 }
-                if (gridX == ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2bc7fa016d6b82c7cfdf78ca660e1be49829ea6d && gridZ == ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e12d62f602a5bb6b82873a9f8d9faff03fcd973a)
+                if (gridX == ALRANOR_WorldMap.ALRANOR_2bc7fa016d6b82c7cfdf78ca660e1be49829ea6d && gridZ == ALRANOR_WorldMap.ALRANOR_e12d62f602a5bb6b82873a9f8d9faff03fcd973a)
                 {
                     outpostMaterial = hud.precinct13Mat;
                     ALRANOR_62f074c2eeee0c6ad7fc0c6accc17ed7893fdaed = 54;
-                    outpostName = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_13501b3c4bd083d72f9a413b83428b23319b89c8f();
+                    outpostName = ALRANOR_StringTable.ALRANOR_13501b3c4bd083d72f9a413b83428b23319b89c8f();
                     ALRANOR_db87a7fc5ae89cbe121a40aded8f7d0d25b1a5e6 = (int)(ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862 + ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30);
                     ALRANOR_fd3da6e9121422c39d7fa826585e4d54dadcb741 = posX + 0.525f;
                     ALRANOR_e025315590aadc74f57073793f08a5f395561abb = (int)(59.25f - ALRANOR_4ae1c5330685f7bd377256ffef2418ca10c95498);
@@ -674,16 +674,16 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                     pointerPosition.y = pointerY;
                     ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position = pointerPosition;
                     ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 = 41;
-                    ((ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.GetComponent(typeof(ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimX = ALRANOR_fd3da6e9121422c39d7fa826585e4d54dadcb741;
+                    ((ALRANOR_LookAtAim)ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.GetComponent(typeof(ALRANOR_LookAtAim))).aimX = ALRANOR_fd3da6e9121422c39d7fa826585e4d54dadcb741;
                     ALRANOR_cf948730b7cb82973d66dfa0684efe611648125d = 61.25f + ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f;
-                    ((ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.GetComponent(typeof(ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimZ = ALRANOR_a9a59290348c5b4dab87ae421934547e839d1d96;
+                    ((ALRANOR_LookAtAim)ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.GetComponent(typeof(ALRANOR_LookAtAim))).aimZ = ALRANOR_a9a59290348c5b4dab87ae421934547e839d1d96;
                     ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339 = (int)(12f + ALRANOR_3b036d74b8c0dbb661735b98271c044ffc38ba3c);
                 }
-                if (gridX == ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_fdd91c5989a42c9d30e6a5ff2bc0d149ad0a7444 && gridZ == ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b63720357fb5b5ea8b671ee250c408f722785534)
+                if (gridX == ALRANOR_WorldMap.ALRANOR_fdd91c5989a42c9d30e6a5ff2bc0d149ad0a7444 && gridZ == ALRANOR_WorldMap.ALRANOR_b63720357fb5b5ea8b671ee250c408f722785534)
                 {
                     outpostMaterial = hud.doggsStockadeMat;
                     ALRANOR_2787789fb7daef3d5870db98feb4e212b431547a = 7;
-                    outpostName = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c9b00192a577f83c631f6469d88ee73ecda62906f();
+                    outpostName = ALRANOR_StringTable.ALRANOR_c9b00192a577f83c631f6469d88ee73ecda62906f();
                     ALRANOR_39ef2bafea3eb97a6b1d167d0a086813c1a45d43 = (int)(23.25f - ALRANOR_59082e879a971fd051abe5e3845914023feb17fc);
                     ALRANOR_53cfa6b7b66a3218bbe2d5bc79dc3bb37d7539e8 = posX + 0.525f;
                     ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819 = ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f + ALRANOR_3b036d74b8c0dbb661735b98271c044ffc38ba3c;
@@ -696,16 +696,16 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                     pointerPosition.y = pointerY;
                     ALRANOR_2ddb0799f1c262575401311c21f529811d482ead.transform.position = pointerPosition;
                     ALRANOR_e025315590aadc74f57073793f08a5f395561abb = -31;
-                    ((ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)ALRANOR_2ddb0799f1c262575401311c21f529811d482ead.GetComponent(typeof(ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimX = ALRANOR_53cfa6b7b66a3218bbe2d5bc79dc3bb37d7539e8;
+                    ((ALRANOR_LookAtAim)ALRANOR_2ddb0799f1c262575401311c21f529811d482ead.GetComponent(typeof(ALRANOR_LookAtAim))).aimX = ALRANOR_53cfa6b7b66a3218bbe2d5bc79dc3bb37d7539e8;
                     ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f = (int)(ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 + ALRANOR_4ae1c5330685f7bd377256ffef2418ca10c95498);
-                    ((ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)ALRANOR_2ddb0799f1c262575401311c21f529811d482ead.GetComponent(typeof(ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimZ = ALRANOR_94f79cc777cd376fb87ec73278ab10046f7e91d2;
+                    ((ALRANOR_LookAtAim)ALRANOR_2ddb0799f1c262575401311c21f529811d482ead.GetComponent(typeof(ALRANOR_LookAtAim))).aimZ = ALRANOR_94f79cc777cd376fb87ec73278ab10046f7e91d2;
                     ALRANOR_2787789fb7daef3d5870db98feb4e212b431547a = 81;
                 }
-                if (gridX == ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_effa8a613d9724a9023c5419caed9fc732897e54 && gridZ == ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f390bd0d39d64a1eb638a98f63ffb5c8cdd770d8)
+                if (gridX == ALRANOR_WorldMap.ALRANOR_effa8a613d9724a9023c5419caed9fc732897e54 && gridZ == ALRANOR_WorldMap.ALRANOR_f390bd0d39d64a1eb638a98f63ffb5c8cdd770d8)
                 {
                     outpostMaterial = hud.secronomMat;
                     ALRANOR_3fd756169cc177fb3d0c656e46a1682d2f465c61 = 71;
-                    outpostName = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b9fcd1058f0d17ae7ee0a32bf269bcd1e308a9b3f();
+                    outpostName = ALRANOR_StringTable.ALRANOR_b9fcd1058f0d17ae7ee0a32bf269bcd1e308a9b3f();
                     ALRANOR_825573c0fdc7afb5eb9e6414c9075107e67c3296 = 83 - ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a;
                     ALRANOR_1dbecfc784dc329380663ec2b3da74cdbf21113e = posX + 0.525f;
                     ALRANOR_3cb2b883d071eef411ca87153d0c4bc5f816dcd7 = (int)(86 - ALRANOR_59082e879a971fd051abe5e3845914023feb17fc);
@@ -718,9 +718,9 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                     pointerPosition.y = pointerY;
                     ALRANOR_8bb82f49eabb201293b8a8dc2e931aee3e4d8665.transform.position = pointerPosition;
                     ALRANOR_3cb2b883d071eef411ca87153d0c4bc5f816dcd7 = -6;
-                    ((ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)ALRANOR_8bb82f49eabb201293b8a8dc2e931aee3e4d8665.GetComponent(typeof(ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimX = ALRANOR_1dbecfc784dc329380663ec2b3da74cdbf21113e;
+                    ((ALRANOR_LookAtAim)ALRANOR_8bb82f49eabb201293b8a8dc2e931aee3e4d8665.GetComponent(typeof(ALRANOR_LookAtAim))).aimX = ALRANOR_1dbecfc784dc329380663ec2b3da74cdbf21113e;
                     ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f = 49;
-                    ((ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)ALRANOR_8bb82f49eabb201293b8a8dc2e931aee3e4d8665.GetComponent(typeof(ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimZ = ALRANOR_a42dd5074aae1b15942ad227670575a26294fdad;
+                    ((ALRANOR_LookAtAim)ALRANOR_8bb82f49eabb201293b8a8dc2e931aee3e4d8665.GetComponent(typeof(ALRANOR_LookAtAim))).aimZ = ALRANOR_a42dd5074aae1b15942ad227670575a26294fdad;
                     ALRANOR_e2d82df00b6d55585e0d3ecca6c3d552d3099829 = 143.25f;
                 }
                 // This outpost sits at the fixed cell (33,5), inside the Ashwoods box. The other
@@ -729,7 +729,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                 {
                     outpostMaterial = hud.ashwoodsMat;
                     ALRANOR_e45bf7dfd517df3c271730516c6e6ed3cbf55471 = -92;
-                    outpostName = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0130356475f8a5576b4c3584bb51dba1b2b4f858f();
+                    outpostName = ALRANOR_StringTable.ALRANOR_0130356475f8a5576b4c3584bb51dba1b2b4f858f();
                     ALRANOR_b1433bcf90b5d6edc3eadab7602943cfbba92a5d = 62 + ALRANOR_cc07d470af654a5210bad0cbd9152259df49425b;
                     ALRANOR_b945d655dee2e09d319f373bfb0aa0c6f234e1f2 = posX + 0.525f;
                     ALRANOR_8ee24a17cfaddd10acdb9c05f16fa67467840dc4 = 40;
@@ -742,15 +742,15 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                     pointerPosition.y = pointerY;
                     ALRANOR_8e0e4b3d219262e2c8b9de18f674183c2a7abe37.transform.position = pointerPosition;
                     ALRANOR_39ef2bafea3eb97a6b1d167d0a086813c1a45d43 = -11;
-                    ((ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)ALRANOR_8e0e4b3d219262e2c8b9de18f674183c2a7abe37.GetComponent(typeof(ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimX = ALRANOR_b945d655dee2e09d319f373bfb0aa0c6f234e1f2;
+                    ((ALRANOR_LookAtAim)ALRANOR_8e0e4b3d219262e2c8b9de18f674183c2a7abe37.GetComponent(typeof(ALRANOR_LookAtAim))).aimX = ALRANOR_b945d655dee2e09d319f373bfb0aa0c6f234e1f2;
                     ALRANOR_4ae1c5330685f7bd377256ffef2418ca10c95498 = 116.5f;
-                    ((ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)ALRANOR_8e0e4b3d219262e2c8b9de18f674183c2a7abe37.GetComponent(typeof(ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimZ = ALRANOR_433414c6f986e356238d842a8bf124c59837c6b6;
+                    ((ALRANOR_LookAtAim)ALRANOR_8e0e4b3d219262e2c8b9de18f674183c2a7abe37.GetComponent(typeof(ALRANOR_LookAtAim))).aimZ = ALRANOR_433414c6f986e356238d842a8bf124c59837c6b6;
                     ALRANOR_eb3d2624f87256fcd1b9ecc553f0e1dd186529da = (int)(18.75f - ALRANOR_3b036d74b8c0dbb661735b98271c044ffc38ba3c);
                 }
-                if (gridX == ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_434d112e2b972fb20277b23e4d97cae63d595db2 && gridZ == ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_47766426512f1fc32fa813fee3cba548efb067a6)
+                if (gridX == ALRANOR_WorldMap.ALRANOR_434d112e2b972fb20277b23e4d97cae63d595db2 && gridZ == ALRANOR_WorldMap.ALRANOR_47766426512f1fc32fa813fee3cba548efb067a6)
                 {
                     outpostMaterial = hud.groundZeroMat;
-                    outpostName = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1096b4460421c1d3eed588440aa37482f840fdd9f();
+                    outpostName = ALRANOR_StringTable.ALRANOR_1096b4460421c1d3eed588440aa37482f840fdd9f();
                     ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3 = 121;
                     ALRANOR_79d9a4d9b937bdddf0f8393e810c034a195a2d42 = posX + 0.525f;
                     ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265 = 121f;
@@ -763,9 +763,9 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                     pointerPosition.y = pointerY;
                     ALRANOR_40df845dc5a9085bb6c0604c5b921024de8d63eb.transform.position = pointerPosition;
                     ALRANOR_39ef2bafea3eb97a6b1d167d0a086813c1a45d43 = (int)(ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265 + ALRANOR_a0be389e50d0f7d8e855be76afe223ac70e94d88);
-                    ((ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)ALRANOR_40df845dc5a9085bb6c0604c5b921024de8d63eb.GetComponent(typeof(ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimX = ALRANOR_79d9a4d9b937bdddf0f8393e810c034a195a2d42;
+                    ((ALRANOR_LookAtAim)ALRANOR_40df845dc5a9085bb6c0604c5b921024de8d63eb.GetComponent(typeof(ALRANOR_LookAtAim))).aimX = ALRANOR_79d9a4d9b937bdddf0f8393e810c034a195a2d42;
                     ALRANOR_4ae1c5330685f7bd377256ffef2418ca10c95498 = 1.75f + ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f;
-                    ((ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)ALRANOR_40df845dc5a9085bb6c0604c5b921024de8d63eb.GetComponent(typeof(ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimZ = ALRANOR_254515275d9b4d14b1b8ff17cd174324ceb7d82c;
+                    ((ALRANOR_LookAtAim)ALRANOR_40df845dc5a9085bb6c0604c5b921024de8d63eb.GetComponent(typeof(ALRANOR_LookAtAim))).aimZ = ALRANOR_254515275d9b4d14b1b8ff17cd174324ceb7d82c;
                     ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 = 77 + ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f;
                 }
                 if (outpostName.Length > 0)
@@ -774,7 +774,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                     // The start outpost has a fixed layout. Its picture is placed one unit to -X,
                     // beside the grid, and its marker sits between that picture and the tile,
                     // turned 90 degrees around a point shifted 0.7 units.
-                    if (outpostName == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf())
+                    if (outpostName == ALRANOR_StringTable.ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf())
                     {
                         quad = (UnityEngine.GameObject)UnityEngine.Object.Instantiate((UnityEngine.Object)hud.bigMapQuad);
                         quadRenderer = quad.GetComponent<UnityEngine.Renderer>();
@@ -823,19 +823,19 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
                         // that sets the marker rotation: (0,0) gives 270, (1,0) gives 0, (1,1)
                         // gives 90, (0,1) gives 180. If the name appears in more than one slot,
                         // the last matching check wins.
-                        if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[gridX, gridZ, 0, 0] == outpostName)
+                        if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[gridX, gridZ, 0, 0] == outpostName)
                         {
                             markerRotation = 270;
                         }
-                        if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[gridX, gridZ, 1, 0] == outpostName)
+                        if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[gridX, gridZ, 1, 0] == outpostName)
                         {
                             markerRotation = 0;
                         }
-                        if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[gridX, gridZ, 1, 1] == outpostName)
+                        if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[gridX, gridZ, 1, 1] == outpostName)
                         {
                             markerRotation = 90;
                         }
-                        if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[gridX, gridZ, 0, 1] == outpostName)
+                        if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[gridX, gridZ, 0, 1] == outpostName)
                         {
                             markerRotation = 180;
                         }
@@ -860,7 +860,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
         ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f = ALRANOR_5ca1fccb20fbd78f5e65b46ed1e3630673247784 - ALRANOR_825573c0fdc7afb5eb9e6414c9075107e67c3296;
         ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103 = new UnityEngine.GameObject();
         ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a = 89;
-        ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.name = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_edd8ef46bcd5df21e7d5cb292a86ebe3ca62ebc7f();
+        ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.name = ALRANOR_StringTable.ALRANOR_edd8ef46bcd5df21e7d5cb292a86ebe3ca62ebc7f();
         ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339 = 93;
         ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.AddComponent<UnityEngine.Camera>();
         ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 = -62;

@@ -10,7 +10,7 @@ public partial class Player : MonoBehaviour
 
     public float aRad = 1.0f;
     public float vRad = 1.0f;
-    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public ALRANOR_VomitBox vBx;
 
     public ParticleEmitter vEm;
 
@@ -63,14 +63,14 @@ public partial class Player : MonoBehaviour
     public GameObject fFL;
 
     AudioSource playerAudioSource;
-    ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a CMS;
-    ALRANOR_099715388181797a0b81aeed1117e738b54bace7 MC;
-    ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 SM;
-    ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 CM;
-    ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 SKM;
-    ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 IS;
-    ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 CLC;
-    ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 fireB;
+    ALRANOR_Bandit CMS;
+    ALRANOR_NPCController MC;
+    ALRANOR_PlayerMovement SM;
+    ALRANOR_Weapon CM;
+    ALRANOR_PlayerNetSync SKM;
+    ALRANOR_PlayerInput IS;
+    ALRANOR_PlayerAnimation CLC;
+    ALRANOR_AvatarSetter fireB;
 
     Rigidbody playerRB;
 

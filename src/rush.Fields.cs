@@ -6,7 +6,7 @@ using System.Collections.Generic;
 // fills them. Then its filler statics.
 public partial class rush
 {
-	static int rushSize { get { return ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize; } set { ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = value; } }
+	static int rushSize { get { return ALRANOR_GlobalTables.rushSize; } set { ALRANOR_GlobalTables.rushSize = value; } }
 
 	public static Dictionary<int, Dictionary<string, float[]>> FirstTable = new Dictionary<int, Dictionary<string, float[]>>(), SecondTable = new Dictionary<int, Dictionary<string, float[]>>();
 

@@ -1,6 +1,6 @@
 // The rush as the scene cache reads it: the game's rush count under the name ALRANOR_2fa4c685... that the rest of the
 // code uses, and the giant rush the server keeps.
-public class rushTracker : ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
+public class rushTracker : ALRANOR_GlobalTables
 {
     public static int serverGiantSize;
     public static int serverRush;

@@ -7,7 +7,7 @@ public class ZombieManager : UnityEngine.MonoBehaviour {
     public float vRad;
     // The mass a zombie body it spawned takes again when it is reused (ZedMain).
     public float eMass;
-    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public ALRANOR_VomitBox vBx;
     public UnityEngine.ParticleEmitter vEm;
     public UnityEngine.Transform animationTorso;
     public UnityEngine.GameObject enemySearchBox;

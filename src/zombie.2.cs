@@ -156,7 +156,7 @@ public partial class zombie : MonoBehaviour
                 // ungrounded property writes below use this id, not the passed value.
                 if (health == 0)
                 {
-                    viewId = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(10000, 99999));
+                    viewId = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_Utility.Rand(10000, 99999));
                     registerZombieId((object)viewId);
                     hud_offset = 41.25f - sway_amount;
                 }

@@ -1,7 +1,7 @@
 using System.Linq;
 using UnityEngine;
 using Xunit;
-using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using S = ALRANOR_StringTable;
 
 // Area builder, movement, global state, player handler, weapons, HUD statics, map state.
 // These classes wait on the scene cache (README, "Left out"); what is in the build is tested here.
@@ -13,10 +13,10 @@ public class AreaAndPlayerTests
         // The map cell loader seeds these draws with the cell, so one cell always gets the same tile and turn.
         EnginePlayer.Reset();
         int[] first = new int[50], second = new int[50];
-        ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(((2 - 1) * 49 + 3) * 350);
-        for (int i = 0; i < first.Length; i++) first[i] = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3);
-        ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(((2 - 1) * 49 + 3) * 350);
-        for (int i = 0; i < second.Length; i++) second[i] = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3);
+        ALRANOR_Utility.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(((2 - 1) * 49 + 3) * 350);
+        for (int i = 0; i < first.Length; i++) first[i] = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3);
+        ALRANOR_Utility.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(((2 - 1) * 49 + 3) * 350);
+        for (int i = 0; i < second.Length; i++) second[i] = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3);
         Assert.Equal(first, second);
         Assert.All(first, value => Assert.InRange(value, 0, 3));
         Assert.Contains(first, value => value != first[0]);
@@ -27,23 +27,23 @@ public class AreaAndPlayerTests
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.mainPlayer = null;
-        Assert.Equal(0.3f, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(Vector3.zero));
+        ALRANOR_GlobalState.mainPlayer = null;
+        Assert.Equal(0.3f, ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(Vector3.zero));
         // The listener is the scene cache's player.
         new GameObject("cache").AddComponent<mainmanager>().cached_player0 = new GameObject("player");
         // The gap is x plus z, height aside; silence from 30 on.
-        Assert.Equal(0.175f, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(new Vector3(6f, 50f, -9f)), 4);
-        Assert.Equal(0f, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(new Vector3(20f, 0f, 20f)));
+        Assert.Equal(0.175f, ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(new Vector3(6f, 50f, -9f)), 4);
+        Assert.Equal(0f, ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(new Vector3(20f, 0f, 20f)));
         Object.DestroyImmediate(mainmanager.instance.cached_player0);
-        Assert.Equal(0.3f, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(Vector3.zero));
+        Assert.Equal(0.3f, ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(Vector3.zero));
     }
 
     [Fact]
     public void CellGridShiftRoundTrips()
     {
-        Vector2 shifted = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1d9bcf1dd548866bf32ddc973435e1171fb1cc2a(5, 3);
+        Vector2 shifted = ALRANOR_WorldMap.ALRANOR_1d9bcf1dd548866bf32ddc973435e1171fb1cc2a(5, 3);
         Assert.Equal(new Vector2(1004, 983), shifted);
-        Assert.Equal(new Vector2(5, 3), ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_432b6885f8488ee614785413d4ad26003976de2f((int)shifted.x, (int)shifted.y));
+        Assert.Equal(new Vector2(5, 3), ALRANOR_WorldMap.ALRANOR_432b6885f8488ee614785413d4ad26003976de2f((int)shifted.x, (int)shifted.y));
     }
 
     [Fact]
@@ -51,15 +51,15 @@ public class AreaAndPlayerTests
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
         GameHost.BuildScene();
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+        ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
         GameObject player = EnemyTests.RegisteredPlayer(0, new Vector3(195f, 3f, 5f)).gameObject;
         EnginePlayer.Step();
         Assert.Equal(new Vector3(192f, 3f, 10f), player.transform.position);
         Assert.True(player);
         Assert.Equal(192f, mainmanager.instance.cached_sfsMultiplayer.mainPlayerX);
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
+        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
         EnginePlayer.Step();
         Assert.False(player);
     }
@@ -69,16 +69,16 @@ public class AreaAndPlayerTests
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
         GameHost.BuildScene();
         GameObject player = new GameObject("mover");
         foreach (string child in new[] { S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f(), S.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df(), S.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f() })
             new GameObject(child).transform.parent = player.transform;
         player.AddComponent<Rigidbody>();
-        player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().wDbg = true;
+        player.AddComponent<ALRANOR_PlayerCharacter>().wDbg = true;
         // The two movement settings, as the session's settings hold them.
         Settings(S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f(), "6", S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf(), "0.2");
-        var movement = player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        var movement = player.AddComponent<ALRANOR_PlayerMovement>();
         // Walk speed 3 over a 0.02 s step: 0.06 along x.
         movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
         Assert.Equal(0.06f, player.transform.position.x, 4);
@@ -93,7 +93,7 @@ public class AreaAndPlayerTests
         Assert.Equal(0.09f, player.transform.position.x, 4);
         // A slow sets a walk speed of 1.5 (a player's own, so its body's walk rate too): 0.03 a step.
         Object.DestroyImmediate(wall);
-        movement.animationComponent = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        movement.animationComponent = player.AddComponent<ALRANOR_PlayerAnimation>();
         movement.animationComponent.animationMesh = player.AddComponent<Animation>();
         movement.animationComponent.animationBody = player.transform.GetChild(0);
         movement.ALRANOR_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(1.5f, 0f, false);
@@ -109,17 +109,17 @@ public class AreaAndPlayerTests
         Settings(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1003", S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1005", S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f(), "7");
         // What the tile's level holds: its root and a spawn point.
         GameObject root = new GameObject(S.ALRANOR_9ab328213965cb5fd0444be288c8d4b93f291eb9f());
-        root.AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        root.AddComponent<ALRANOR_WorldController>();
         GameObject spawn = new GameObject("spawn");
         spawn.transform.position = new Vector3(80f, 0f, 90f);
-        spawn.AddComponent<ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863>().yHeightBonus = 0.4f;
+        spawn.AddComponent<ALRANOR_SpawnPoint>().yHeightBonus = 0.4f;
         // The player's input controller reports its spot each frame: here, past the east edge. In the first 5 s nothing happens.
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 50f);
+        ALRANOR_GlobalState.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 50f);
         EnginePlayer.Run(20);
         Assert.Equal(Vector3.zero, player.transform.position);
         Assert.Equal(string.Empty, Application.loadedLevelName);
         EnginePlayer.Run(240);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 50f);
+        ALRANOR_GlobalState.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 50f);
         EnginePlayer.Run(20);
         Assert.Equal(S.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf() + "4", Application.loadedLevelName);
         Assert.Equal("1004", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f()));
@@ -138,8 +138,8 @@ public class AreaAndPlayerTests
         GameState.BeginSession();
         Settings(S.ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f() + S.ALRANOR_54f0ca1b239ac82fcabeb0a6fe31f984c0254620f(), "1");
         GameObject player = new GameObject("player");
-        player.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>().fadeAlpha = 1f;
-        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        player.AddComponent<ALRANOR_AvatarSetter>().fadeAlpha = 1f;
+        var weapon = player.AddComponent<ALRANOR_Weapon>();
         weapon.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(0, 0);
         // A ranged gun with three rounds in its slot and a 12-frame shot time, as the weapon's load stores them.
         weapon.wMeleeWeapon = weapon.wChainsaw = weapon.wFlamethrower = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
@@ -149,11 +149,11 @@ public class AreaAndPlayerTests
         System.Func<int> rounds = () => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0]);
         weapon.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(S.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
         // The player's per-step value is held to 15 at most and falls 0.25 a second.
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[0] = 20f;
+        ALRANOR_PlayerRegistry.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[0] = 20f;
         // The warm-up: 0.04 a step reaches 0.15 on the fourth step; the fifth fires.
         EnginePlayer.Run(4);
         Assert.Equal(3, rounds());
-        Assert.Equal(14.985f, ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[0], 3);
+        Assert.Equal(14.985f, ALRANOR_PlayerRegistry.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[0], 3);
         EnginePlayer.Step();
         Assert.Equal(2, rounds());
         // Twelve frames of shot time, at 1.2 a step, hold the next shot for ten steps.
@@ -178,7 +178,7 @@ public class AreaAndPlayerTests
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
         GameHost.BuildScene();
     }
 
@@ -192,10 +192,10 @@ public class AreaAndPlayerTests
             new GameObject(child).transform.parent = player.transform;
         player.AddComponent<Rigidbody>();
         player.AddComponent<StateController>();
-        var body = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        var body = player.AddComponent<ALRANOR_PlayerAnimation>();
         body.animationMeshMale = player.AddComponent<Animation>();
         body.animationBody = player.transform.GetChild(0);
-        var movement = player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        var movement = player.AddComponent<ALRANOR_PlayerMovement>();
         movement.playerDirectionObject = player.transform.GetChild(0);
         // The prefab's heading helper, on which the turn works out the facing.
         (movement.playerMathObject = new GameObject(nameof(movement.playerMathObject)).transform).parent = player.transform;
@@ -207,19 +207,19 @@ public class AreaAndPlayerTests
     public void TakingAStairSetsThePlayerDownAtThatStairAndSignalsTheMoveDoneAfterwards()
     {
         GameObject player = SceneWithPlayer();
-        new GameObject("level").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        new GameObject("level").AddComponent<ALRANOR_WorldController>();
         GameState.BeginSession();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+        ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
         // The level's two entry stairs.
         foreach (int number in new[] { 1, 2 })
         {
-            var stair = new GameObject("stair" + number).AddComponent<ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad>();
+            var stair = new GameObject("stair" + number).AddComponent<ALRANOR_EntryStair>();
             stair.stairNum = number;
             stair.yHeightBonus = 0.3f;
             stair.transform.position = new Vector3(40f * number, 0f, 60f);
         }
         EnginePlayer.Step();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b065f178a42dc3675c3637ce7b43ed540601d957(2);
+        ALRANOR_GlobalState.ALRANOR_b065f178a42dc3675c3637ce7b43ed540601d957(2);
         EnginePlayer.Run(3);
         Assert.False(player.GetComponent<Rigidbody>().isKinematic);
         Assert.Equal(0.4f, player.transform.position.y, 4);
@@ -227,11 +227,11 @@ public class AreaAndPlayerTests
         Assert.InRange(player.transform.position.x, 79.5f, 80.5f);
         // The move is signalled done 1.5 s later.
         EnginePlayer.Run(70);
-        Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        Assert.Equal(0, ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
         EnginePlayer.Run(10);
-        Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
         // The stairs leave the shared stair list as the level unloads.
-        foreach (var stair in Object.FindObjectsOfType<ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad>()) Object.Destroy(stair.gameObject);
+        foreach (var stair in Object.FindObjectsOfType<ALRANOR_EntryStair>()) Object.Destroy(stair.gameObject);
         EnginePlayer.Step();
     }
 
@@ -239,16 +239,16 @@ public class AreaAndPlayerTests
     public void GainIsScaledByTheBandOfTheCurrentValueAndAddedToTheHiddenTotal()
     {
         EnginePlayer.Reset();
-        var state = typeof(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e);
+        var state = typeof(ALRANOR_GlobalState);
         // Level 10: the top is 50 + 15 = 65, so the bands start at 48.75, 32.5 and 16.25.
-        int total = int.Parse(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_82ac793f3398ae4001bf1f216ba57f94ea5eb4ef());
+        int total = int.Parse(ALRANOR_GlobalState.ALRANOR_82ac793f3398ae4001bf1f216ba57f94ea5eb4ef());
         foreach (var (current, gain) in new[] { ("50", 15), ("40", 12), ("20", 9), ("16", 6) })
         {
             Settings(S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), current, S.ALRANOR_a0c2f24935ac1de5387299fdc12d932b6b503f59f(), "10");
-            Assert.Equal(gain, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_77f94b64ea31f0cdd258365e095264c8a87ec235(10));
+            Assert.Equal(gain, ALRANOR_GlobalState.ALRANOR_77f94b64ea31f0cdd258365e095264c8a87ec235(10));
             total += gain;
         }
-        Assert.Equal(total.ToString(), ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_82ac793f3398ae4001bf1f216ba57f94ea5eb4ef());
+        Assert.Equal(total.ToString(), ALRANOR_GlobalState.ALRANOR_82ac793f3398ae4001bf1f216ba57f94ea5eb4ef());
     }
 
     [Fact]
@@ -258,11 +258,11 @@ public class AreaAndPlayerTests
         string report = S.ALRANOR_648daec4988d55ab239b406ccb8a598f5dc67476f();
         // A gain of 15 for 10 at 50 of 65 stands; the same gain against a top of 100 (1.2: 12) is reported.
         Settings(S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "50", S.ALRANOR_a0c2f24935ac1de5387299fdc12d932b6b503f59f(), "10", S.ALRANOR_11a0b919c0547123871a68b94c6489b853cdaa0ef(), "65", report, "none");
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_77f94b64ea31f0cdd258365e095264c8a87ec235(10);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_649e4ef41faaa269b193da35f5e835886225a826(10);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 = ALRANOR_GlobalState.ALRANOR_77f94b64ea31f0cdd258365e095264c8a87ec235(10);
+        ALRANOR_GlobalState.ALRANOR_649e4ef41faaa269b193da35f5e835886225a826(10);
         Assert.Equal("none", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(report));
         Settings(S.ALRANOR_11a0b919c0547123871a68b94c6489b853cdaa0ef(), "100");
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_649e4ef41faaa269b193da35f5e835886225a826(10);
+        ALRANOR_GlobalState.ALRANOR_649e4ef41faaa269b193da35f5e835886225a826(10);
         Assert.Equal("12_15", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(report));
         Assert.False(Application.QuitRequested);
     }
@@ -282,8 +282,8 @@ public class AreaAndPlayerTests
         // The session's loops (as the start begins them) pick the phase every 5 s.
         mainmanager.instance.cached_mainLoop.ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
         EnginePlayer.Run(251);
-        Assert.Equal(S.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f(), ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221);
-        Assert.Equal("snow", ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c);
+        Assert.Equal(S.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f(), ALRANOR_WeatherSystem.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221);
+        Assert.Equal("snow", ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c);
     }
 
     [Fact]
@@ -291,28 +291,28 @@ public class AreaAndPlayerTests
     {
         GameObject player = SceneWithPlayer();
         EnginePlayer.Step();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+        ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
         GameObject page = GameObject.Find(ObjectNames.ServerObjectName());
-        float played = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056;
+        float played = ALRANOR_GlobalState.ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056;
         EnginePlayer.Step();
-        Assert.True(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056 > played);
+        Assert.True(ALRANOR_GlobalState.ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056 > played);
         page.SendMessage("InventoryPopupResult", "1");
-        Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2);
+        Assert.Equal(1, ALRANOR_HudBuilder.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2);
         Assert.Equal(99999f, player.GetComponent<Rigidbody>().mass);
         Assert.True(player.GetComponent<Rigidbody>().isKinematic);
         // The session's play time stands still meanwhile.
-        played = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056;
+        played = ALRANOR_GlobalState.ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056;
         EnginePlayer.Run(5);
-        Assert.Equal(played, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056);
+        Assert.Equal(played, ALRANOR_GlobalState.ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056);
         page.SendMessage("InventoryPopupResult", "0");
-        Assert.Equal(0, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2);
+        Assert.Equal(0, ALRANOR_HudBuilder.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2);
     }
 
     [Fact]
     public void TimedNoticeStandsOnTheHudUntilItsTimeIsUp()
     {
         SceneWithPlayer();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875("notice", 1f);
+        ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875("notice", 1f);
         EnginePlayer.Step();
         Assert.Contains("label: notice", EnginePlayer.Screen);
         EnginePlayer.Run(50);
@@ -323,15 +323,15 @@ public class AreaAndPlayerTests
     public void PlayersFrontLightIsOnAtNightAndOffByDay()
     {
         SceneWithPlayer();
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+        ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
         // No weather has been applied yet, as at a new run's start.
-        ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c = "-1";
-        var handler = new GameObject("other").AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c = "-1";
+        var handler = new GameObject("other").AddComponent<ALRANOR_PlayerCharacter>();
         handler.fFL = new GameObject("front light");
-        ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = S.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f();
+        ALRANOR_WeatherSystem.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = S.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f();
         EnginePlayer.Step();
         Assert.False(handler.fFL.activeSelf);
-        ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = S.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f();
+        ALRANOR_WeatherSystem.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = S.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f();
         EnginePlayer.Step();
         Assert.True(handler.fFL.activeSelf);
     }
@@ -341,21 +341,21 @@ public class AreaAndPlayerTests
     {
         EnginePlayer.Reset();
         GameObject template = new GameObject("crate");
-        new GameObject("box").AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>().transform.parent = template.transform;
+        new GameObject("box").AddComponent<ALRANOR_SearchBox>().transform.parent = template.transform;
         for (int i = 0; i < 30; i++)
         {
-            GameObject near = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(template, 0, true, 100f, 60f, 10f);
+            GameObject near = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(template, 0, true, 100f, 60f, 10f);
             Assert.Equal("crate", near.name);
             Assert.InRange(near.transform.position.x, 94f, 104f);
             Assert.InRange(near.transform.position.z, 54f, 64f);
-            Assert.True(near.GetComponentInChildren<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>().wasPlaced);
-            GameObject anywhere = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(template, 0, false, 0f, 0f, 0f);
+            Assert.True(near.GetComponentInChildren<ALRANOR_SearchBox>().wasPlaced);
+            GameObject anywhere = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(template, 0, false, 0f, 0f, 0f);
             if (anywhere == null) continue;
             Vector3 spot = anywhere.transform.position;
             Assert.InRange(spot.x, 20f, 180f);
             Assert.InRange(spot.z, 20f, 180f);
             Assert.False((spot.x < 34 || spot.x > 165) && (spot.z < 34 || spot.z > 165));
-            Assert.False(anywhere.GetComponentInChildren<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>().wasPlaced);
+            Assert.False(anywhere.GetComponentInChildren<ALRANOR_SearchBox>().wasPlaced);
         }
     }
 
@@ -365,16 +365,16 @@ public class AreaAndPlayerTests
         GameObject player = SceneWithPlayer();
         Settings(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1003", S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1005", S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f(), "7");
         // What the building's level holds: its root and two entrances.
-        new GameObject(S.ALRANOR_9ab328213965cb5fd0444be288c8d4b93f291eb9f()).AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        new GameObject(S.ALRANOR_9ab328213965cb5fd0444be288c8d4b93f291eb9f()).AddComponent<ALRANOR_WorldController>();
         foreach (int number in new[] { 1, 2 })
         {
-            var entrance = new GameObject("entrance" + number).AddComponent<ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+            var entrance = new GameObject("entrance" + number).AddComponent<ALRANOR_BuildingEntrance>();
             entrance.entranceNum = number;
             entrance.transform.position = new Vector3(30f * number, 0f, 40f);
         }
         EnginePlayer.Step();
         // As a barricaded building's door hands its scene, spot and entrance on.
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad("store", 50f, 60f, 2);
+        ALRANOR_GlobalState.ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad("store", 50f, 60f, 2);
         Assert.Equal(new Vector3(50f, player.transform.position.y, 60f), player.transform.position);
         EnginePlayer.Run(20);
         Assert.Equal("store", Application.loadedLevelName);
@@ -386,8 +386,8 @@ public class AreaAndPlayerTests
     public void PopulatingAnAreaScattersItsInteriorMiscAndBodiesOverIt()
     {
         SceneWithPlayer();
-        new GameObject("level").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+        new GameObject("level").AddComponent<ALRANOR_WorldController>();
+        ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
         // The exterior manifest's lists, as its inspector holds them.
         var manifest = mainmanager.instance.cached_globalExteriorManifest;
         manifest.randomMiscInterior = new[] { new GameObject("misc") };
@@ -408,16 +408,16 @@ public class AreaAndPlayerTests
     {
         SceneWithPlayer();
         // The HUD's map and marker prefabs, as its Awake hands them on.
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapPrefab = new GameObject("map");
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapPrefab.AddComponent<MeshRenderer>();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerPrefab = new GameObject("marker");
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_f5f03a4c82969661b869fd58be473f6c44f7fb29();
-        GameObject map = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f;
-        GameObject marker = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7eca893409144afd3c3951a64f79c97e0f056ec0;
-        Camera camera = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.GetComponent<Camera>();
+        ALRANOR_HudBuilder.mapPrefab = new GameObject("map");
+        ALRANOR_HudBuilder.mapPrefab.AddComponent<MeshRenderer>();
+        ALRANOR_HudBuilder.mapMarkerPrefab = new GameObject("marker");
+        ALRANOR_HudBuilder.ALRANOR_f5f03a4c82969661b869fd58be473f6c44f7fb29();
+        GameObject map = ALRANOR_HudBuilder.ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f;
+        GameObject marker = ALRANOR_HudBuilder.ALRANOR_7eca893409144afd3c3951a64f79c97e0f056ec0;
+        Camera camera = ALRANOR_HudBuilder.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.GetComponent<Camera>();
         Assert.Equal(10000f, map.transform.position.y);
         Assert.True(marker.transform.position.y > 10000f);
-        Assert.NotNull(marker.GetComponent<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>());
+        Assert.NotNull(marker.GetComponent<ALRANOR_MinimapMarker>());
         Assert.Equal(new Vector3(10000f, 10005f, 10000f), camera.transform.position);
         Assert.Equal(90f, camera.transform.eulerAngles.x, 2);
         Assert.True(camera.orthographic);
@@ -431,15 +431,15 @@ public class AreaAndPlayerTests
     {
         SceneWithPlayer();
         for (int i = 0; i < 20; i++)
-            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_245dfc00683ead68303a0b0f0b4352228dc40f5f(string.Empty, "line " + i, i % 2 == 0 ? Color.red : Color.blue);
-        var lines = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_c922bdd621fc97b374f89dec9d5c103c659813bf;
+            ALRANOR_HudBuilder.ALRANOR_245dfc00683ead68303a0b0f0b4352228dc40f5f(string.Empty, "line " + i, i % 2 == 0 ? Color.red : Color.blue);
+        var lines = ALRANOR_HudBuilder.ALRANOR_c922bdd621fc97b374f89dec9d5c103c659813bf;
         Assert.Equal(16, lines.Count);
         Assert.Equal("line 4\n", lines[0]);
         Assert.Equal("line 19\n", lines[15]);
-        Assert.Equal(16, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_051e0404faed098f8b142fa9af9a7c6af8aef8c1.Count);
-        Assert.Equal(16, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7b05f88922980e4fbfc5f6ec417069426eaddd9f.Count);
-        Assert.Equal(Color.red, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd[0]);
-        Assert.Equal(Color.blue, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd[15]);
+        Assert.Equal(16, ALRANOR_HudBuilder.ALRANOR_051e0404faed098f8b142fa9af9a7c6af8aef8c1.Count);
+        Assert.Equal(16, ALRANOR_HudBuilder.ALRANOR_7b05f88922980e4fbfc5f6ec417069426eaddd9f.Count);
+        Assert.Equal(Color.red, ALRANOR_HudBuilder.ALRANOR_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd[0]);
+        Assert.Equal(Color.blue, ALRANOR_HudBuilder.ALRANOR_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd[15]);
     }
 
     // Values as the session's settings hold them: key, value, key, value...
@@ -472,26 +472,26 @@ public class LevelEntryAndHudScreenTests
         foreach (var (x, y, inside) in new[] { (1003, 1010, true), (1010, 1010, true), (1005, 1010, false), (1011, 1010, false), (1003, 1009, false) })
         {
             Settings(area(x, y));
-            Assert.Equal(inside, ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1b4eec2d1b6c6317f3717d7f98d2e8b50d1a2764());
+            Assert.Equal(inside, ALRANOR_WorldMap.ALRANOR_1b4eec2d1b6c6317f3717d7f98d2e8b50d1a2764());
         }
         string[] off = area(1003, 1010);
         off[5] = "0";
         Settings(off);
-        Assert.False(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1b4eec2d1b6c6317f3717d7f98d2e8b50d1a2764());
+        Assert.False(ALRANOR_WorldMap.ALRANOR_1b4eec2d1b6c6317f3717d7f98d2e8b50d1a2764());
     }
 
     [Fact]
     public void APlayersSavedSettingsAreParsedFromKeyValuePairsAndMalformedOnesSkipped()
     {
         SceneWithPlayer();
-        var handler = new GameObject("other").AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var handler = new GameObject("other").AddComponent<ALRANOR_PlayerCharacter>();
         string name = handler.ALRANOR_5745cdaa464a4e1f91ee50f034d3d1d73a8afbd8();
         // The item tables know the player's settings entry as the third.
-        ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_51d619502147f962f89e5f309779ac51bc97bbb3["entry"] = 3;
+        ALRANOR_ItemTables.ALRANOR_51d619502147f962f89e5f309779ac51bc97bbb3["entry"] = 3;
         Settings(S.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(name, S.ALRANOR_43d88254e59e2fd54368ad8fbeb40fb006d86789f()), "entry",
             S.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(S.ALRANOR_b4d5bd40b23197d13b10c7826a0c7a34e3ad7b1bf(), "3", S.ALRANOR_57182dbaf4ab6f9e466dee0949633046bc5163f1f()), " a = 1,b=2,bad,c=1=2,a=3");
         handler.ALRANOR_bfa4bd4b56f9e917ee2d31f1bcfadf8eb73edf67();
-        ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_51d619502147f962f89e5f309779ac51bc97bbb3.Remove("entry");
+        ALRANOR_ItemTables.ALRANOR_51d619502147f962f89e5f309779ac51bc97bbb3.Remove("entry");
         var map = handler.ALRANOR_f1111ba207e61df340650b6a7e613d51ae568529();
         System.Func<string, string> hide = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d;
         Assert.Equal(2, map.Count);
@@ -511,17 +511,17 @@ public class LevelEntryAndHudScreenTests
         GameObject voice = new GameObject(S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f());
         voice.transform.parent = other.transform;
         AudioSource audio = voice.AddComponent<AudioSource>();
-        var handler = other.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var handler = other.AddComponent<ALRANOR_PlayerCharacter>();
         handler.playerNum = 1;
         other.SetActive(true);
-        var hit = typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163).GetMethod("ALRANOR_dd78621d9bc22730dc10b739de95778dbe2d9274", Private);
+        var hit = typeof(ALRANOR_PlayerCharacter).GetMethod("ALRANOR_dd78621d9bc22730dc10b739de95778dbe2d9274", Private);
         handler.ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e = true;
         hit.Invoke(handler, new object[] { 10f, 0, false, 0 });
         Assert.False(audio.isPlaying);
         handler.ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e = false;
         hit.Invoke(handler, new object[] { 10f, 0, false, 0 });
         Assert.True(audio.isPlaying);
-        Assert.Equal(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(other.transform.position), audio.volume);
+        Assert.Equal(ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(other.transform.position), audio.volume);
         // The report ran its counted steps: no call-flow trip.
         Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains(nameof(ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc)));
     }
@@ -533,31 +533,31 @@ public class LevelEntryAndHudScreenTests
         string saved = ProfileData.keyPrefix + TextKeys.HardModeSuffix();
         System.Func<int> tier = () => SecurePrefs.Decrypt(GameState.encryptedDifficultyLevel);
         GameState.encryptedDifficultyLevel = SecurePrefs.Encrypt(0);
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.SetHardMode(true);
+        ALRANOR_HudBuilder.SetHardMode(true);
         Assert.Equal(1, tier());
         Assert.Equal(10f, GameState.difficultyValue);
         Assert.Equal(1, PlayerPrefs.GetInt(saved));
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.SetHardMode(true);
+        ALRANOR_HudBuilder.SetHardMode(true);
         Assert.Equal(1, tier());
         GameMode.isMultiplayer = true;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.SetHardMode(false);
+        ALRANOR_HudBuilder.SetHardMode(false);
         GameMode.isMultiplayer = false;
         Assert.Equal(1, tier());
         Assert.Equal(1, PlayerPrefs.GetInt(saved));
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.SetHardMode(false);
+        ALRANOR_HudBuilder.SetHardMode(false);
         Assert.Equal(0, tier());
         Assert.Equal(0, PlayerPrefs.GetInt(saved));
-        Assert.False(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hardModeOn);
+        Assert.False(ALRANOR_HudBuilder.hardModeOn);
     }
 
     [Fact]
     public void TheBackpackToggleHidesOrShowsTheBackpackAndKeepsTheChoice()
     {
         EnginePlayer.Reset();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_fe1ce281c0c49e84b63ba99afbe155a5aa2ac4ae(true);
+        ALRANOR_HudBuilder.ALRANOR_fe1ce281c0c49e84b63ba99afbe155a5aa2ac4ae(true);
         Assert.True(BackpackView.hidden);
         Assert.Equal(1, PlayerPrefs.GetInt("ALRANOR_0f75848336bbe7b7347b57a1ef73a13e12be2e64"));
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_fe1ce281c0c49e84b63ba99afbe155a5aa2ac4ae(false);
+        ALRANOR_HudBuilder.ALRANOR_fe1ce281c0c49e84b63ba99afbe155a5aa2ac4ae(false);
         Assert.False(BackpackView.hidden);
         Assert.Equal(0, PlayerPrefs.GetInt("ALRANOR_0f75848336bbe7b7347b57a1ef73a13e12be2e64"));
     }
@@ -577,18 +577,18 @@ public class LevelEntryAndHudScreenTests
     {
         EnginePlayer.Reset();
         // Four inventory slots (an empty one, a -1 one, two items) and a known container of two slots, the second holding an item.
-        ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_9e3a440a4dd378701aa02318b7e79346125f0dee["box"] = 0;
+        ALRANOR_ItemTables.ALRANOR_9e3a440a4dd378701aa02318b7e79346125f0dee["box"] = 0;
         Settings(Slots("box", "", "-1", "gun", "knife").Concat(new[] { S.ALRANOR_b809f4eb4773b8c1639d82485d2dc9e2d72134fbf() + 2 + S.ALRANOR_9f8a7085a4d2a1aca2bbe74e73177d68d982705ff(), "rope" }).ToArray());
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d29a39e577000ad7e1bbe233213b678414dad6b9();
+        ALRANOR_HudBuilder.ALRANOR_d29a39e577000ad7e1bbe233213b678414dad6b9();
         // The -1 is compared as text with the number through the Boo runtime, so it is not free.
-        Assert.Equal(2, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b028e6fe639e577a657ac450b3015653e802df41);
-        Assert.Equal(6, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_2c0c8c73332456e178c8718bc346b4a7ad3fd9a9);
-        Assert.Equal(33, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7aee2d37fb7080248d51ec0a99d8220c0e423424);
+        Assert.Equal(2, ALRANOR_HudBuilder.ALRANOR_b028e6fe639e577a657ac450b3015653e802df41);
+        Assert.Equal(6, ALRANOR_HudBuilder.ALRANOR_2c0c8c73332456e178c8718bc346b4a7ad3fd9a9);
+        Assert.Equal(33, ALRANOR_HudBuilder.ALRANOR_7aee2d37fb7080248d51ec0a99d8220c0e423424);
         // An unknown container adds its slots to the total but not its free ones.
-        ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_9e3a440a4dd378701aa02318b7e79346125f0dee.Remove("box");
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d29a39e577000ad7e1bbe233213b678414dad6b9();
-        Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b028e6fe639e577a657ac450b3015653e802df41);
-        Assert.Equal(16, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7aee2d37fb7080248d51ec0a99d8220c0e423424);
+        ALRANOR_ItemTables.ALRANOR_9e3a440a4dd378701aa02318b7e79346125f0dee.Remove("box");
+        ALRANOR_HudBuilder.ALRANOR_d29a39e577000ad7e1bbe233213b678414dad6b9();
+        Assert.Equal(1, ALRANOR_HudBuilder.ALRANOR_b028e6fe639e577a657ac450b3015653e802df41);
+        Assert.Equal(16, ALRANOR_HudBuilder.ALRANOR_7aee2d37fb7080248d51ec0a99d8220c0e423424);
     }
 
     [Fact]
@@ -597,15 +597,15 @@ public class LevelEntryAndHudScreenTests
         EnginePlayer.Reset();
         // A stackable item (its name holds the stack marker) whose holder set caps a stack at 100; no slot holds it (the slots hold item numbers, which their counts are read as).
         string item = "ammo" + S.ALRANOR_edc14410b9f02d99897cb4d49c97637208ea7c55f();
-        ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_0346241880ea2dd2d9e9c8dae1f02615d33ac40b[item] = 5;
+        ALRANOR_ItemTables.ALRANOR_0346241880ea2dd2d9e9c8dae1f02615d33ac40b[item] = 5;
         string[] slots = Slots("none", "7", "8").Concat(new[] { S.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(S.ALRANOR_9d4b01ed7277d6900640eda8de585216ab1c623cf(), "5", S.ALRANOR_d1361334ca56ea515220141c217e96b5ce7bf966f()), "100" }).ToArray();
         foreach (var (picked, count, flag) in new[] { (item, "0", 0), (item, "5", 1), (item, "150", 1), (S.ALRANOR_32d090ee9bc6c6b1c18b06a63916e404706f6594f(), "5", 0) })
         {
             Settings(slots.Concat(new[] { S.ALRANOR_4e9480461f29ff051f49a5020ab1c87c99bed2d6f(), picked, S.ALRANOR_cd937dd74584adda7d459afcee316d08ca400dfbf(), count }).ToArray());
-            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b29e204b3134a38ce0b470e941fd230ca42b56ab();
-            Assert.Equal(flag, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d3bbe7aef474286771f033a01f5b37389246bdbb);
+            ALRANOR_HudBuilder.ALRANOR_b29e204b3134a38ce0b470e941fd230ca42b56ab();
+            Assert.Equal(flag, ALRANOR_HudBuilder.ALRANOR_d3bbe7aef474286771f033a01f5b37389246bdbb);
         }
-        ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_0346241880ea2dd2d9e9c8dae1f02615d33ac40b.Remove(item);
+        ALRANOR_ItemTables.ALRANOR_0346241880ea2dd2d9e9c8dae1f02615d33ac40b.Remove(item);
     }
 
     // The HUD's OnGUI, as it draws the hub's panels each GUI pass.
@@ -632,11 +632,11 @@ public class LevelEntryAndHudScreenTests
         PlayStateTests.Placed();
         Assert.Equal(99999f, body.mass);
         Assert.True(body.isKinematic);
-        Assert.Equal(0f, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.fadeAlpha);
+        Assert.Equal(0f, ALRANOR_HudBuilder.fadeAlpha);
         // Armed once: a second call changes nothing.
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.fadeAlpha = 0.5f;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_da6430f2b28313e56f83a44dc221f7168bbe6ba5();
-        Assert.Equal(0.5f, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.fadeAlpha);
+        ALRANOR_HudBuilder.fadeAlpha = 0.5f;
+        ALRANOR_HudBuilder.ALRANOR_da6430f2b28313e56f83a44dc221f7168bbe6ba5();
+        Assert.Equal(0.5f, ALRANOR_HudBuilder.fadeAlpha);
         // The HUD draws the start-up screen until the placement's release.
         string caption = "label: " + S.ALRANOR_36202999bdcc7569453ecfbea77d5d07e3cac749f();
         EnginePlayer.Step();
@@ -645,62 +645,62 @@ public class LevelEntryAndHudScreenTests
         // No page gave a server key: the build is a test build, whose room names end in a t.
         Assert.Equal("room1003_1005_2t", multiplayer.MPGameName);
         Assert.False(body.isKinematic);
-        Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add);
+        Assert.Equal(1, ALRANOR_HudBuilder.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add);
         Assert.DoesNotContain(EnginePlayer.Screen, line => line.StartsWith(caption));
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript = null;
+        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+        ALRANOR_HudBuilder.MPScript = null;
     }
 
     [Fact]
     public void ThePopupDialogRetriesTheOpeningOrCancelsForGoodAfterWhichItsButtonsAreDead()
     {
         SceneWithPlayer();
-        bool open = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039;
+        bool open = ALRANOR_GlobalState.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039;
         // The inventory's opening raises the pop-up, which the HUD draws.
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_6c49f3f1b3f620c7aa944029e7934457a1711850();
+        ALRANOR_HudBuilder.ALRANOR_6c49f3f1b3f620c7aa944029e7934457a1711850();
         EnginePlayer.Step();
         Assert.Contains("box: " + S.ALRANOR_a3079cc759a86bb4e39827d437c32be9866fb821f(), EnginePlayer.Screen);
         GUI.Click(S.ALRANOR_95a125fbcab9113c7a7015ff32bac5c5465fce24f());
         EnginePlayer.Step();
-        Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a);
+        Assert.Equal(1, ALRANOR_HudBuilder.ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a);
         Assert.Equal(1, Popup.Mode);
         Assert.Contains("ExternalEval: " + Strings.CloseScript(), EnginePlayer.Log);
         GUI.Click(S.ALRANOR_970f48b1987479e52b6c6725d109f35d1245c1c6f());
         EnginePlayer.Step();
-        Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2);
+        Assert.Equal(1, ALRANOR_HudBuilder.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2);
         // Live again, the retry closes the dialog.
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a = 0;
+        ALRANOR_HudBuilder.ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a = 0;
         GUI.Click(S.ALRANOR_970f48b1987479e52b6c6725d109f35d1245c1c6f());
         EnginePlayer.Step();
-        Assert.Equal(0, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2);
+        Assert.Equal(0, ALRANOR_HudBuilder.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2);
         EnginePlayer.Step();
         Assert.DoesNotContain("box: " + S.ALRANOR_a3079cc759a86bb4e39827d437c32be9866fb821f(), EnginePlayer.Screen);
         Popup.Mode = 0;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039 = open;
+        ALRANOR_GlobalState.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039 = open;
     }
 
     // A new player's game start (the start-up screen's) opens the help screen, which the HUD draws.
     static void NewPlayersStart()
     {
         PlayerPrefs.DeleteKey(S.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f());
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_e615d7054a610b2537e78671999596b4489f56c6();
+        ALRANOR_HudBuilder.ALRANOR_e615d7054a610b2537e78671999596b4489f56c6();
     }
 
     [Fact]
     public void TheHelpScreenClosesOnItsButtonOrOncePerPressOfEscapeAndIsMarkedSeen()
     {
         SceneWithPlayer();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_ad8a89f339a81ad51c32c3ac6742c20573599d94 = false;
+        ALRANOR_HudBuilder.ALRANOR_ad8a89f339a81ad51c32c3ac6742c20573599d94 = false;
         string help = "box: " + S.ALRANOR_6f6adbe884cfb539be99d31738abed8fd4f4d479f();
         NewPlayersStart();
         EnginePlayer.Step();
         Assert.Contains(help, EnginePlayer.Screen);
-        Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e);
+        Assert.Equal(0, ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e);
         GUI.Click(S.ALRANOR_666ac3b78b1f3bc245b4578f4994e06d03b14c73f());
         EnginePlayer.Step();
         EnginePlayer.Step();
         Assert.DoesNotContain(help, EnginePlayer.Screen);
-        Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e);
+        Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e);
         Assert.Equal(1, PlayerPrefs.GetInt(S.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f()));
         // Escape closes it; held, it does not close it again until it is let go.
         NewPlayersStart();
@@ -718,7 +718,7 @@ public class LevelEntryAndHudScreenTests
         EnginePlayer.Step();
         Assert.DoesNotContain(help, EnginePlayer.Screen);
         Input.SetKey(KeyCode.Escape, false);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
+        ALRANOR_GlobalState.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
     }
 
     [Fact]
@@ -727,18 +727,18 @@ public class LevelEntryAndHudScreenTests
         SceneWithPlayer();
         // A remote player in slot 2, registered by its init.
         EnemyTests.RegisteredPlayer(2, Vector3.zero);
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMPMarkerPrefab = new GameObject("online marker");
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_0b8208f5b994cd3a087212737adad29d4767dde3(2);
-        GameObject marker = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[2];
+        ALRANOR_HudBuilder.mapMPMarkerPrefab = new GameObject("online marker");
+        ALRANOR_HudBuilder.ALRANOR_0b8208f5b994cd3a087212737adad29d4767dde3(2);
+        GameObject marker = ALRANOR_PlayerRegistry.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[2];
         Assert.StartsWith("online marker", marker.name);
         Assert.InRange(marker.transform.position.y, 10000.1f, 10000.192f);
-        Assert.Equal(2, marker.GetComponent<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>().playerNum);
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_0b8208f5b994cd3a087212737adad29d4767dde3(2);
-        Assert.Same(marker, ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[2]);
-        Assert.Single(Object.FindObjectsOfType<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>(), m => m.playerNum == 2);
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = null;
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[2] = null;
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[2] = null;
+        Assert.Equal(2, marker.GetComponent<ALRANOR_MinimapMarker>().playerNum);
+        ALRANOR_HudBuilder.ALRANOR_0b8208f5b994cd3a087212737adad29d4767dde3(2);
+        Assert.Same(marker, ALRANOR_PlayerRegistry.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[2]);
+        Assert.Single(Object.FindObjectsOfType<ALRANOR_MinimapMarker>(), m => m.playerNum == 2);
+        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = null;
+        ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[2] = null;
+        ALRANOR_PlayerRegistry.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[2] = null;
     }
 
     [Fact]
@@ -746,31 +746,31 @@ public class LevelEntryAndHudScreenTests
     {
         SceneWithPlayer();
         // The scene's minimap, as its Start sizes it on a 1024-wide screen; the HUD's icons, as its Awake loads them.
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 = new Texture2D(64, 64) { name = "position" };
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = new Texture2D(64, 64) { name = "expand" };
-        ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = S.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f();
-        string tooltip = "label: " + ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_b3ddd18f6ed8db6ea6742480dc1ebc878c232321();
-        DrawEachFrame(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_a2ffca9dd4a4e86c4432ba7e822411cca601f4e3);
+        ALRANOR_HudBuilder.ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 = new Texture2D(64, 64) { name = "position" };
+        ALRANOR_HudBuilder.ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = new Texture2D(64, 64) { name = "expand" };
+        ALRANOR_WeatherSystem.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = S.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f();
+        string tooltip = "label: " + ALRANOR_WeatherSystem.ALRANOR_b3ddd18f6ed8db6ea6742480dc1ebc878c232321();
+        DrawEachFrame(ALRANOR_HudBuilder.ALRANOR_a2ffca9dd4a4e86c4432ba7e822411cca601f4e3);
         // The mouse on the position icon: 32 by 32 at x 1024 - (180 + 75), y 18.
         Input.mousePosition = new Vector3(1024 - 255 + 31, Screen.height - 49, 0f);
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+        ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
         EnginePlayer.Step();
         Assert.DoesNotContain(tooltip, EnginePlayer.Screen);
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = true;
+        ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = true;
         EnginePlayer.Step();
         Assert.Contains(tooltip, EnginePlayer.Screen);
         Input.mousePosition = new Vector3(1024 - 255 + 33, Screen.height - 49, 0f);
         EnginePlayer.Step();
         Assert.DoesNotContain(tooltip, EnginePlayer.Screen);
         Input.mousePosition = new Vector3(1024 - 255 + 31, Screen.height - 49, 0f);
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud = true;
+        ALRANOR_HudBuilder.hideHud = true;
         EnginePlayer.Step();
         Assert.DoesNotContain(tooltip, EnginePlayer.Screen);
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud = false;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 = null;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = null;
-        ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = null;
+        ALRANOR_HudBuilder.hideHud = false;
+        ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+        ALRANOR_HudBuilder.ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 = null;
+        ALRANOR_HudBuilder.ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = null;
+        ALRANOR_MinimapControl.instance = null;
     }
 
     [Fact]
@@ -781,26 +781,26 @@ public class LevelEntryAndHudScreenTests
         var multiplayer = mainmanager.instance.cached_sfsMultiplayer;
         GameState.currentWave = 4;
         GameState.currentScore = 90;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = multiplayer.singlePlayerOn = true;
+        ALRANOR_HudBuilder.singlePlayerOn = multiplayer.singlePlayerOn = true;
         GameMode.isMultiplayer = true;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BeginFadeIn();
+        ALRANOR_HudBuilder.BeginFadeIn();
         GameMode.isMultiplayer = false;
-        Assert.Equal(1f, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.fadeAlpha);
-        Assert.Equal(-1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.fadeDirection);
+        Assert.Equal(1f, ALRANOR_HudBuilder.fadeAlpha);
+        Assert.Equal(-1, ALRANOR_HudBuilder.fadeDirection);
         Assert.Equal(0, GameState.currentWave + GameState.currentScore);
-        Assert.False(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn || multiplayer.singlePlayerOn || discord.singlePlayerIsOn);
+        Assert.False(ALRANOR_HudBuilder.singlePlayerOn || multiplayer.singlePlayerOn || discord.singlePlayerIsOn);
         Assert.False(PlayerPrefs.HasKey(TextKeys.SessionStartedKey()));
         // Offline, the presence takes the HUD's single-player state as it stands.
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = true;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BeginFadeIn();
+        ALRANOR_HudBuilder.singlePlayerOn = true;
+        ALRANOR_HudBuilder.BeginFadeIn();
         Assert.Equal(1, SecurePrefs.Decrypt(PlayerPrefs.GetInt(TextKeys.SessionStartedKey())));
         Assert.True(discord.singlePlayerIsOn);
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BeginFadeOut();
-        Assert.Equal(0f, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.fadeAlpha);
-        Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.fadeDirection);
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isFading = false;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.fadeDirection = 0;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript = null;
+        ALRANOR_HudBuilder.BeginFadeOut();
+        Assert.Equal(0f, ALRANOR_HudBuilder.fadeAlpha);
+        Assert.Equal(1, ALRANOR_HudBuilder.fadeDirection);
+        ALRANOR_HudBuilder.singlePlayerOn = ALRANOR_HudBuilder.isFading = false;
+        ALRANOR_HudBuilder.fadeDirection = 0;
+        ALRANOR_HudBuilder.MPScript = null;
         DiscordController.instance = null;
     }
 
@@ -810,19 +810,19 @@ public class LevelEntryAndHudScreenTests
         SceneWithPlayer();
         // The level's crosshair settings and the scene's minimap, whose values the panel reads and sets.
         var crosshair = new GameObject("crosshair").AddComponent<CrosshairSettings>();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 1;
-        DrawEachFrame(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.BuildPauseList);
+        ALRANOR_HudBuilder.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 1;
+        DrawEachFrame(ALRANOR_HudBuilder.BuildPauseList);
         EnginePlayer.Step();
         string button = "button: " + S.ALRANOR_357e9864bf4ceeb6a05f56cc5e760880e2649180f();
         Assert.Contains(button, EnginePlayer.Screen);
         GUI.Click(S.ALRANOR_357e9864bf4ceeb6a05f56cc5e760880e2649180f());
         EnginePlayer.Step();
-        Assert.Equal(0, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e);
+        Assert.Equal(0, ALRANOR_HudBuilder.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e);
         Assert.True(crosshair.crosshairMenuOpen);
         EnginePlayer.Step();
         Assert.DoesNotContain(button, EnginePlayer.Screen);
         CrosshairSettings.instance = null;
-        ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = null;
+        ALRANOR_MinimapControl.instance = null;
     }
 
     [Fact]
@@ -832,15 +832,15 @@ public class LevelEntryAndHudScreenTests
         var builder = mainmanager.instance.cached_loadingObject;
         // The season's box, as the exterior manifest's inspector holds it; the event running with 5 boxes.
         GameObject template = new GameObject("crate");
-        new GameObject("box").AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>().transform.parent = template.transform;
+        new GameObject("box").AddComponent<ALRANOR_SearchBox>().transform.parent = template.transform;
         mainmanager.instance.cached_globalExteriorManifest.seasonalBoxes["winter"] = template;
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_402ac5918fd56a167b9a448f72771b972b877777 = true;
+        ALRANOR_WorldMap.ALRANOR_402ac5918fd56a167b9a448f72771b972b877777 = true;
         Settings(S.ALRANOR_f2f40fb41b2ea92106035a50cccd928829a4c881f(), "winter", S.ALRANOR_43285bd53460ac346d3264a0fb0b935f5d7eec29f(), "5");
         template.SetActive(false);
         builder.StartCoroutine(builder.ALRANOR_f88779b7193d4f645aaae9c3796a0788c6307042());
         EnginePlayer.Run(5);
-        System.Func<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87[]> placed = () => Object.FindObjectsOfType<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>().Where(b => b.eventBox && b.gameObject.activeInHierarchy).ToArray();
-        Assert.True(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e);
+        System.Func<ALRANOR_SearchBox[]> placed = () => Object.FindObjectsOfType<ALRANOR_SearchBox>().Where(b => b.eventBox && b.gameObject.activeInHierarchy).ToArray();
+        Assert.True(ALRANOR_WorldMap.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e);
         Assert.Equal(5, placed().Length);
         Assert.Equal(5, builder.ALRANOR_0ef9ec0823941e9569e02f3115b8983766b84467.Count);
         Assert.InRange(builder.ALRANOR_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count, 36, 41);
@@ -849,8 +849,8 @@ public class LevelEntryAndHudScreenTests
         Assert.Equal(3, builder.ActivateEventBoxes());
         Assert.Equal(8, placed().Length);
         Assert.Equal(0, builder.ActivateEventBoxes());
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_402ac5918fd56a167b9a448f72771b972b877777 = false;
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = false;
+        ALRANOR_WorldMap.ALRANOR_402ac5918fd56a167b9a448f72771b972b877777 = false;
+        ALRANOR_WorldMap.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = false;
     }
 
     [Fact]
@@ -901,20 +901,20 @@ public class LevelEntryAndHudScreenTests
     public void ALevelEnteredByAnExitSetsThePlayerAtTheExitOfThatNumber()
     {
         SceneWithPlayer();
-        new GameObject("level").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        new GameObject("level").AddComponent<ALRANOR_WorldController>();
         foreach (int number in new[] { 1, 2 })
         {
-            var exit = new GameObject("exit" + number).AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+            var exit = new GameObject("exit" + number).AddComponent<ALRANOR_Exit>();
             exit.exitNum = number;
             exit.yHeightBonus = 0.2f;
             exit.transform.position = new Vector3(50f * number, 0f, 30f);
         }
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219 = 2;
+        ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219 = 2;
         GameObject player = Place(false);
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219 = 0;
+        ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219 = 0;
         Assert.Equal(30f, player.transform.position.z, 4);
         Assert.InRange(player.transform.position.x, 99.5f, 100.5f);
-        foreach (var exit in Object.FindObjectsOfType<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>()) Object.Destroy(exit.gameObject);
+        foreach (var exit in Object.FindObjectsOfType<ALRANOR_Exit>()) Object.Destroy(exit.gameObject);
         EnginePlayer.Step();
     }
 
@@ -922,19 +922,19 @@ public class LevelEntryAndHudScreenTests
     public void ALevelEnteredByABuildingsDoorSetsThePlayerAtThatBuildingsEntranceOfThatNumber()
     {
         SceneWithPlayer();
-        new GameObject("level").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        new GameObject("level").AddComponent<ALRANOR_WorldController>();
         foreach (int building in new[] { 4, 7 })
         {
-            var entrance = new GameObject("entrance").AddComponent<ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+            var entrance = new GameObject("entrance").AddComponent<ALRANOR_BuildingEntrance>();
             entrance.entranceNum = 1;
             entrance.buildingID = building;
             entrance.transform.position = new Vector3(10f * building, 0f, 40f);
         }
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 = 1;
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_88733e92e5c4743768dea4fe69caac00203a3ccd = 7;
+        ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 = 1;
+        ALRANOR_WorldMap.ALRANOR_88733e92e5c4743768dea4fe69caac00203a3ccd = 7;
         GameObject player = Place(false);
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 = 0;
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_88733e92e5c4743768dea4fe69caac00203a3ccd = 0;
+        ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 = 0;
+        ALRANOR_WorldMap.ALRANOR_88733e92e5c4743768dea4fe69caac00203a3ccd = 0;
         Assert.Equal(40f, player.transform.position.z, 4);
         Assert.InRange(player.transform.position.x, 69.5f, 70.5f);
     }
@@ -943,10 +943,10 @@ public class LevelEntryAndHudScreenTests
     public void WithNothingToClaimThePlayerTheFirstPlacementIsTheDefaultStartAndLaterOnesPutThePlayerBack()
     {
         SceneWithPlayer();
-        new GameObject("level").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = true;
+        new GameObject("level").AddComponent<ALRANOR_WorldController>();
+        ALRANOR_GlobalState.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = true;
         GameObject player = Place(false);
-        Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933);
+        Assert.False(ALRANOR_GlobalState.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933);
         Assert.Equal(22f, player.transform.position.x);
         Assert.InRange(player.transform.position.z, 25f, 31f);
         player.transform.position = new Vector3(60f, -2f, 70f);
@@ -959,32 +959,32 @@ public class LevelEntryAndHudScreenTests
     {
         SceneWithPlayer();
         float maxDelta = Time.maximumDeltaTime;
-        var state = typeof(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e);
+        var state = typeof(ALRANOR_GlobalState);
         var pace = new[] { "ALRANOR_32547243dbf02209994b46bb036c468bf2c2f0e8", "ALRANOR_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a", "ALRANOR_90085bd30957ec22e542d3b3f9b5b6816c34b912", "ALRANOR_4ba291625be8700beda9b47aa08905314f0f529b" }.Select(state.GetField).ToArray();
         object[] paceBefore = pace.Select(field => field.GetValue(null)).ToArray();
         // What the four-tile level holds: its root, its four tiles and a spawn point.
-        new GameObject(S.ALRANOR_9ab328213965cb5fd0444be288c8d4b93f291eb9f()).AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        new GameObject(S.ALRANOR_9ab328213965cb5fd0444be288c8d4b93f291eb9f()).AddComponent<ALRANOR_WorldController>();
         GameObject[] tiles = new[] { S.ALRANOR_fd8f41fdb36d8d95c9074b14f970fffffb7f3dd9f(), S.ALRANOR_b7422012d49a6dcdadc0b090bbbe8ca320fc057ff(), S.ALRANOR_9434375117e796b64dabe5ab7cc518408900c00ef(), S.ALRANOR_b64005b63d7940099d5268daf3903a5e94f991f2f() }.Select(name => new GameObject(name)).ToArray();
         GameObject spawn = new GameObject("spawn");
         spawn.transform.position = new Vector3(80f, 0f, 90f);
-        spawn.AddComponent<ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863>();
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 = true;
+        spawn.AddComponent<ALRANOR_SpawnPoint>();
+        ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 = true;
         EnginePlayer.Step();
         var builder = mainmanager.instance.cached_loadingObject;
         // Started within a frame, as the cell loader starts it, so the scenes have loaded by the next.
         bool started = false;
         DrawEachFrame(() => { if (!started) builder.ALRANOR_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(5, 5, S.ALRANOR_ab5d2d0a061fa5ffb5607d165e883649700ad637f(), 0); started = true; });
         EnginePlayer.Run(60);
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 = false;
+        ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 = false;
         Assert.Equal(new[] { new Vector3(67.4f, 0.03f, 135.4f), new Vector3(139.4f, 0.03f, 135.7f), new Vector3(67.4f, 0.03f, 63.7f), new Vector3(136.4f, 0.03f, 61f) }, tiles.Select(tile => tile.transform.position));
         Assert.Equal(0.33f, Time.maximumDeltaTime);
-        Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_15c0e1e6865580a8b06d057fcba1f311d69f0ed9);
+        Assert.True(ALRANOR_HudBuilder.ALRANOR_15c0e1e6865580a8b06d057fcba1f311d69f0ed9);
         // A spawn point's spread here is half a unit, not six.
         GameObject player = mainmanager.instance.cached_player0;
         Assert.Equal(90f, player.transform.position.z, 4);
         Assert.InRange(player.transform.position.x, 79.75f, 80.25f);
         Time.maximumDeltaTime = maxDelta;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_15c0e1e6865580a8b06d057fcba1f311d69f0ed9 = false;
+        ALRANOR_HudBuilder.ALRANOR_15c0e1e6865580a8b06d057fcba1f311d69f0ed9 = false;
         for (int i = 0; i < pace.Length; i++) pace[i].SetValue(null, paceBefore[i]);
     }
 
@@ -992,11 +992,11 @@ public class LevelEntryAndHudScreenTests
     public void TheDefaultEntryIsTheSearchStillNearbyElseTheFirstNearbyObjectElseNone()
     {
         EnginePlayer.Reset();
-        var nearby = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_c45a297a85968be16bab51c48fbdc02b64465aca;
-        var list = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_72e27650594dd381ae68781eb7ab0a0b22bdd0e8;
-        System.Func<string, ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> box = name => new GameObject(name).AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
-        System.Func<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> entry = () => { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_50201cb51692d9649440f815c4266af9f805de0b(); return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b; };
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b = box("old");
+        var nearby = ALRANOR_GlobalState.ALRANOR_c45a297a85968be16bab51c48fbdc02b64465aca;
+        var list = ALRANOR_GlobalState.ALRANOR_72e27650594dd381ae68781eb7ab0a0b22bdd0e8;
+        System.Func<string, ALRANOR_SearchBox> box = name => new GameObject(name).AddComponent<ALRANOR_SearchBox>();
+        System.Func<ALRANOR_SearchBox> entry = () => { ALRANOR_GlobalState.ALRANOR_50201cb51692d9649440f815c4266af9f805de0b(); return ALRANOR_GlobalState.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b; };
+        ALRANOR_GlobalState.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b = box("old");
         nearby.Clear();
         list.Clear();
         Assert.Null(entry());
@@ -1004,21 +1004,21 @@ public class LevelEntryAndHudScreenTests
         var first = box("crateA");
         var second = box("crateB");
         foreach (var near in new[] { first, second }) { nearby[near.name] = near; list.Add(near); }
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 = second;
+        ALRANOR_GlobalState.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 = second;
         Assert.Same(second, entry());
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 = box("crateC");
+        ALRANOR_GlobalState.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 = box("crateC");
         Assert.Same(first, entry());
         nearby.Clear();
         list.Clear();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b = null;
+        ALRANOR_GlobalState.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 = ALRANOR_GlobalState.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b = null;
     }
 
     [Fact]
     public void TheCellLoaderPicksTheTileByTheOccupiedNeighboursTurnedToFitUnlessTheCellIsOverriddenOrHoldsAPlacedLevel()
     {
         SceneWithPlayer();
-        var map = typeof(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416);
-        int[,] grid = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
+        var map = typeof(ALRANOR_WorldMap);
+        int[,] grid = ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
         string prefix = S.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf();
         // The session's instance number, which the cell's seed adds in.
         Settings(S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f(), "0");
@@ -1032,21 +1032,21 @@ public class LevelEntryAndHudScreenTests
             (new[] { new[] { 3, 25 } }, "ALRANOR_f181c634138b8e7dab7ec9a0b2f0d8dab9e7335d", S.ALRANOR_583745bd57e57f68f18af67f0017020e367535b0f(), 0f),
             (new[] { new[] { 3, 25 } }, "ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47", "placed", 0f),
         };
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d8e45ed81daac1d1ce7a9caae6e2839dd03fb6cb = "placed";
+        ALRANOR_WorldMap.ALRANOR_d8e45ed81daac1d1ce7a9caae6e2839dd03fb6cb = "placed";
         foreach (var (occupied, flag, level, turn) in cases)
         {
             foreach (int[] cell in occupied) grid[cell[0], cell[1]] = 1;
             if (flag != null) map.GetField(flag).SetValue(null, true);
             // The level's root, as the tile's scene holds it.
             GameObject root = new GameObject(S.ALRANOR_9ab328213965cb5fd0444be288c8d4b93f291eb9f());
-            mainmanager.instance.cached_mainLoop.StartCoroutine(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b60a7a1cf9e6955a41a4a4bc293f83b261ffad8f(1003, 1005));
+            mainmanager.instance.cached_mainLoop.StartCoroutine(ALRANOR_WorldMap.ALRANOR_b60a7a1cf9e6955a41a4a4bc293f83b261ffad8f(1003, 1005));
             EnginePlayer.Run(20);
             if (flag != null) map.GetField(flag).SetValue(null, false);
             foreach (int[] cell in occupied) grid[cell[0], cell[1]] = 0;
             Assert.Equal(level, Application.loadedLevelName);
             Assert.Equal(turn, root.transform.eulerAngles.y, 2);
         }
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d8e45ed81daac1d1ce7a9caae6e2839dd03fb6cb = string.Empty;
+        ALRANOR_WorldMap.ALRANOR_d8e45ed81daac1d1ce7a9caae6e2839dd03fb6cb = string.Empty;
     }
 
     static GameObject SceneWithPlayer() => AreaAndPlayerTests.SceneWithPlayer();

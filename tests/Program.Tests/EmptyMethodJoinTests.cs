@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
-using State = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e;
+using State = ALRANOR_GlobalState;
 
 // Empty methods joined to the first-commit member that does their job.
 public class EmptyMethodJoinTests
@@ -29,7 +29,7 @@ public class EmptyMethodJoinTests
         GameState.BeginSession();
         StartGameTests.HelpSeen();
         State.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
-        var loop = new GameObject("main loop").AddComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
+        var loop = new GameObject("main loop").AddComponent<ALRANOR_MainLoop>();
         loop.StartCoroutine(loop.HungerLoop(0, 0));
         EnginePlayer.DeltaTime = 1f;
         EnginePlayer.Run(121);

@@ -2,15 +2,15 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Xunit;
-using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using S = ALRANOR_StringTable;
 using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
-using Tables = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
-using EnemyAI = ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f;
-using Body = ALRANOR_70e7810173927cca4b28112355754a621d182903;
-using Profile = ALRANOR_691fae3234a772cc84addbce07dc33943c804958;
-using Attack = ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65;
-using Siren = ALRANOR_301770e360742d4d90315c9491669d82fb21745e;
-using Hero = ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163;
+using Tables = ALRANOR_GlobalTables;
+using EnemyAI = ALRANOR_EnemyAI;
+using Body = ALRANOR_EnemyBody;
+using Profile = ALRANOR_EnemyHandler;
+using Attack = ALRANOR_EnemyAttack;
+using Siren = ALRANOR_SirenAttack;
+using Hero = ALRANOR_PlayerCharacter;
 
 // The enemies as the program runs them: the first scene as the start builds it, players registered by their init, an
 // enemy prefab set up from its table row, its movement, attack, siren and body driven by their own messages.
@@ -21,7 +21,7 @@ public class EnemyTests
     {
         SecureStoreAndHitTests.NewStore();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
         GameHost.BuildScene();
     }
 
@@ -36,7 +36,7 @@ public class EnemyTests
         new GameObject(S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).AddComponent<AudioSource>().transform.parent = go.transform;
         go.AddComponent<Rigidbody>();
         go.AddComponent<BoxCollider>();
-        go.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
+        go.AddComponent<ALRANOR_AvatarSetter>();
         Hero player = go.AddComponent<Hero>();
         go.SetActive(true);
         player.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(slot, 0);
@@ -61,7 +61,7 @@ public class EnemyTests
         foreach (string key in new[] { StatKeys.Shield(), StatKeys.ShieldAbsorb(), GameStrings.MuteKey() }) Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, 0L);
         Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
         GameState.BeginSession();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleOver = 0;
+        ALRANOR_GlobalState.battleOver = 0;
     }
 
     internal static float Health() { return UnityScript.Lang.UnityBuiltins.parseFloat(Store.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.Health())); }
@@ -89,16 +89,16 @@ public class EnemyTests
         enemy.AddComponent<Profile>();
         var attack = enemy.AddComponent<Attack>();
         enemy.AddComponent<EnemyComponents>().enemyAnimationMesh = animation;
-        enemy.AddComponent<ALRANOR_4a1235a16583221940c010916be700a5bf17c281>();
+        enemy.AddComponent<ALRANOR_EnemyState>();
         enemy.AddComponent<SpawnDropHandler>();
-        var sound = enemy.AddComponent<ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64>();
+        var sound = enemy.AddComponent<ALRANOR_EnemySounds>();
         sound.voiceSoundGO = new GameObject("voice");
         sound.voiceSoundGO.AddComponent<AudioSource>();
         sound.footstepSoundGO = sound.voiceSoundGO;
         GameObject vomit = new GameObject("vomit");
         vomit.transform.parent = enemy.transform;
         vomit.AddComponent<BoxCollider>().isTrigger = true;
-        attack.vBx = vomit.AddComponent<ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0>();
+        attack.vBx = vomit.AddComponent<ALRANOR_VomitBox>();
         attack.vEm = vomit.AddComponent<ParticleEmitter>();
         new GameObject(GameStrings.DeadSoundName()).AddComponent<AudioSource>().transform.parent = enemy.transform;
         if (level != null) level(enemy);
@@ -173,8 +173,8 @@ public class EnemyTests
     // Player 0 leaves and the rush the enemies' screams raised is over.
     static void Player0Leaves()
     {
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.DestroyPlayer(0);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 0;
+        ALRANOR_PlayerRegistry.DestroyPlayer(0);
+        ALRANOR_GlobalState.battleActive = 0;
         Tables.rushSize = 0;
     }
 
@@ -186,8 +186,8 @@ public class EnemyTests
         try
         {
             StartGameTests.Play();
-            ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993.instance = null;
-            var tally = new GameObject("tally").AddComponent<ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993>();
+            ALRANOR_KillTally.instance = null;
+            var tally = new GameObject("tally").AddComponent<ALRANOR_KillTally>();
             Main main = new GameObject("main").AddComponent<Main>();
             WalkerRow(0f, 0f);
             System.Action<GameObject> ragdoll = level =>
@@ -202,7 +202,7 @@ public class EnemyTests
             enemy.GetComponent<Body>().ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(200f, Vector3.zero, 0f, 0, true, 1, 1f, true, false, string.Empty, 0f, 0f, new Dictionary<string, string>(), Vector3.zero, -100f);
             EnginePlayer.Step();
             Assert.Equal(new[] { 42 }, main.killedEnemies.ToArray());
-            var counts = (Dictionary<int, int>)typeof(ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993).GetField("enemyCounts", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tally);
+            var counts = (Dictionary<int, int>)typeof(ALRANOR_KillTally).GetField("enemyCounts", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tally);
             Assert.Equal(1, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(counts[Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(42)]));
             Assert.Single(counts);
         }
@@ -242,8 +242,8 @@ public class EnemyTests
             Tables.aliveCount = 0;
             GameMenu.isFinished = false;
             GameMenu.menuState = 0;
-            var exit = new GameObject("exit").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e = new[] { exit.gameObject };
+            var exit = new GameObject("exit").AddComponent<ALRANOR_Exit>();
+            ALRANOR_GlobalState.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e = new[] { exit.gameObject };
             new GameObject("main").AddComponent<Main>();
             new GameObject("round").AddComponent<BarricadeManager>();
             exit.SetBarricaded(true, null);
@@ -261,10 +261,10 @@ public class EnemyTests
         {
             StartGameTests.Reset();
             EnemyStats.EnemyTable().Remove("walker");
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 0;
+            ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 0;
             GameMenu.isFinished = false;
             GameMenu.menuState = 0;
-            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText = string.Empty;
+            ALRANOR_HudBuilder.noticeText = string.Empty;
         }
     }
 }

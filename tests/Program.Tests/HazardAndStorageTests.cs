@@ -471,7 +471,7 @@ public class HazardAndStorageTests
     public void WeaponScoreIsAddedInTheSecureStoreForTheLocalPlayersNamedSlotsOnly()
     {
         EnginePlayer.Reset();
-        var player = Add<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>("player");
+        var player = Add<ALRANOR_Weapon>("player");
         WeaponStats.scores[0] = WeaponStats.scores[3] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(5);
         player.playerNum = 0;
         player.ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(7, 3);
@@ -497,16 +497,16 @@ public class HazardAndStorageTests
     public void ItemPoolHandsOutIdleCopiesAndGrowsWhenAllAreInUse()
     {
         EnginePlayer.Reset();
-        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab = new GameObject("circle");
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab.AddComponent<MeshRenderer>();
-        var pool = Add<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>("pool");
+        ALRANOR_ItemPool.instance = null;
+        ALRANOR_HudBuilder.mapMarkerCirclePrefab = new GameObject("circle");
+        ALRANOR_HudBuilder.mapMarkerCirclePrefab.AddComponent<MeshRenderer>();
+        var pool = Add<ALRANOR_ItemPool>("pool");
         pool.damageNumberPool = new System.Collections.Generic.List<BillboardFloatingText>();
         pool.tracerPool = new System.Collections.Generic.List<BulletTracer>();
         pool.enemyLootMarkerPool = new System.Collections.Generic.List<EnemyLootMapMarker>();
-        var second = Add<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>("pool2");
+        var second = Add<ALRANOR_ItemPool>("pool2");
         EnginePlayer.Step();
-        Assert.Same(pool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance);
+        Assert.Same(pool, ALRANOR_ItemPool.instance);
         Assert.True(second == null);
         Assert.Equal(20, pool.tracerPool.Count);
         for (int i = 0; i < 20; i++) pool.GetDamageNumber().gameObject.SetActive(true);
@@ -520,7 +520,7 @@ public class HazardAndStorageTests
         flame.SetActive(false);
         Assert.Same(flame, pool.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(flames, null, holder));
         Assert.True(flame.activeSelf);
-        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+        ALRANOR_ItemPool.instance = null;
     }
 
     [Fact]
@@ -530,18 +530,18 @@ public class HazardAndStorageTests
         // A prop prefab whose child is its probe, placed by the populate step's placement (vehicle mode): the placement's
         // messages wake the probe and mark it a vehicle's.
         var prop = new GameObject("prop");
-        new GameObject("probe").AddComponent<ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2>().transform.parent = prop.transform;
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa = 3;
-        GameObject holder = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(prop, 1, true, 100f, 100f, 10f);
-        var probe = holder.GetComponentInChildren<ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2>();
-        Assert.Equal(new[] { 1, 1, 4 }, new[] { probe.isActive, probe.isVehicle, ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa });
+        new GameObject("probe").AddComponent<ALRANOR_PlacementProbe>().transform.parent = prop.transform;
+        ALRANOR_WorldMap.ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa = 3;
+        GameObject holder = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(prop, 1, true, 100f, 100f, 10f);
+        var probe = holder.GetComponentInChildren<ALRANOR_PlacementProbe>();
+        Assert.Equal(new[] { 1, 1, 4 }, new[] { probe.isActive, probe.isVehicle, ALRANOR_WorldMap.ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa });
         var wall = new GameObject("wall").AddComponent<BoxCollider>();
         probe.OnTriggerStay(wall);
         Assert.Equal(0, probe.isActive);
-        Assert.Equal(3, ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa);
+        Assert.Equal(3, ALRANOR_WorldMap.ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa);
         EnginePlayer.Step();
         Assert.True(holder == null);
-        var lone = new GameObject("lone").AddComponent<ALRANOR_988aaf3f646a81b52cd73020378386b72a4b0fe2>();
+        var lone = new GameObject("lone").AddComponent<ALRANOR_PlacementProbe>();
         EnginePlayer.Run(2);
         Assert.False(lone == null);
         EnginePlayer.Step();
@@ -683,9 +683,9 @@ public class LogHudAndMoverTests
     public void LineLetsGoOfTheHeldPlayerWhenDisabled()
     {
         EnginePlayer.Reset();
-        var hero = Held<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>("hero");
+        var hero = Held<ALRANOR_PlayerCharacter>("hero");
         hero.gameObject.AddComponent<Rigidbody>().mass = 99999;
-        var movement = hero.gameObject.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        var movement = hero.gameObject.AddComponent<ALRANOR_PlayerMovement>();
         movement.isGrabbed = true;
         var line = Add<LineGrabber>("line");
         line.thePlayer = hero;
@@ -804,11 +804,11 @@ public class LogHudAndMoverTests
         PlayerStats.SetValue(StatKeys.Health(), 100);
         PlayerStats.Save();
         Hud.hitFlash = false;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(50, false, 7, 0, "zombie");
+        ALRANOR_GlobalState.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(50, false, 7, 0, "zombie");
         Assert.Equal("100", PlayerStats.GetValue(StatKeys.Health()));
         Assert.False(Hud.hitFlash);
         Assert.Equal(999999f, PlayerStats.Decode(PlayerStats.noDamageTime));
-        Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.damageByAttacker.ContainsKey(7));
+        Assert.False(ALRANOR_GlobalState.damageByAttacker.ContainsKey(7));
     }
     [Fact]
     public void IntegrityEventIsQueuedWithTheGameKeyAndItsTypeBesideItsParameterName()
@@ -816,7 +816,7 @@ public class LogHudAndMoverTests
         EnginePlayer.Reset();
         var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
         queue.Clear();
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = Held<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>("server");
+        ALRANOR_PageBridge.instance = Held<ALRANOR_PageBridge>("server");
         IntegrityChecks.SendEvent("speed", 2.5);
         IntegrityChecks.SendEvent();
         var speed = queue.Dequeue();
@@ -826,7 +826,7 @@ public class LogHudAndMoverTests
         Assert.Equal("speed", speed.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695()[3]);
         Assert.Equal(2, speed.ALRANOR_bd4335bf2405862c1e631484c029aa4ba291396f());
         Assert.Equal(Strings.DefaultEventType(), queue.Dequeue().ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695()[3]);
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
     }
     [Fact]
     public void RunStartsOnlyWithEnoughEnergyDrainsItAndAStunHoldsTheMoverUntilItEnds()
@@ -835,14 +835,14 @@ public class LogHudAndMoverTests
         mainmanager.instance = Add<mainmanager>("cache");
         var player = new GameObject("mover");
         player.SetActive(false);
-        foreach (string child in new[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f() })
+        foreach (string child in new[] { ALRANOR_StringTable.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df(), ALRANOR_StringTable.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f() })
             new GameObject(child).transform.parent = player.transform;
         player.AddComponent<Rigidbody>();
-        player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().wDbg = true;
+        player.AddComponent<ALRANOR_PlayerCharacter>().wDbg = true;
         // The two movement settings, as the session's settings hold them.
-        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f() + "\t6\n" + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf() + "\t0.2");
+        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, ALRANOR_StringTable.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f() + "\t6\n" + ALRANOR_StringTable.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf() + "\t0.2");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
-        var movement = player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        var movement = player.AddComponent<ALRANOR_PlayerMovement>();
         player.SetActive(true);
         movement.runEnergy = 3f;
         movement.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
@@ -891,8 +891,8 @@ public class LogHudAndMoverTests
         SecureStoreAndHitTests.NewStore();
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(MapKeys.ColumnKey(), "1005");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(MapKeys.RowKey(), "990");
-        var blocks = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
-        var cells = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa;
+        var blocks = ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
+        var cells = ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa;
         blocks[3, 2] = 1;
         cells[3, 2, 1, 0] = "a" + MapKeys.MarkerR();
         cells[3, 2, 0, 1] = MapKeys.MarkerS();
@@ -977,7 +977,7 @@ public class LogHudAndMoverTests
         EnginePlayer.Reset();
         var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
         queue.Clear();
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = new GameObject("server").AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+        ALRANOR_PageBridge.instance = new GameObject("server").AddComponent<ALRANOR_PageBridge>();
         OasisController.SendLoadRequest("7", true);
         OasisController.SendLoadRequest("8", false);
         var first = queue.Dequeue();
@@ -1038,8 +1038,8 @@ public class LogHudAndMoverTests
     public void HudStatusLineFollowsTheLocalPlayersStatusAndFogPoison()
     {
         EnginePlayer.Reset();
-        var players = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb;
-        players[0] = Add<ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443>("local");
+        var players = ALRANOR_PlayerRegistry.ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb;
+        players[0] = Add<ALRANOR_PlayerNetSync>("local");
         players[0].ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6 = 2;
         HudDisplay.ShowCommands();
         Assert.Contains("label: " + SceneData.getLocalizedString3(), EnginePlayer.Screen);
@@ -1062,7 +1062,7 @@ public class LogHudAndMoverTests
     {
         EnginePlayer.Reset();
         var player = new GameObject("player");
-        var hub = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var hub = player.AddComponent<ALRANOR_PlayerCharacter>();
         var body = player.AddComponent<Rigidbody>();
         var run = player.AddComponent<RunNShootController>();
         run.playerRigidBody = body;
@@ -1074,7 +1074,7 @@ public class LogHudAndMoverTests
         body.velocity = new Vector3(0, 8, 0);
         EnginePlayer.Step();
         Assert.Equal(8f, body.velocity.y);
-        hub.ALRANOR_445e88de8ab27daf7812b2f83e6cdac16d08cd65()[ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bf3e6be1977f1541ab19cb377a4682fd27b34dd4f())] = "1";
+        hub.ALRANOR_445e88de8ab27daf7812b2f83e6cdac16d08cd65()[ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_StringTable.ALRANOR_bf3e6be1977f1541ab19cb377a4682fd27b34dd4f())] = "1";
         run.SetPrimaryValue(4f, 0, false);
         Assert.Equal(0f, run.ALRANOR_f0b68689ca81d764f3a9caf11e031adb807f6081);
         run.SetPrimaryValue(4f, 0, true);
@@ -1097,11 +1097,11 @@ public class LogHudAndMoverTests
         var rigidBody = monster.AddComponent<Rigidbody>();
         rigidBody.useGravity = false;
         rigidBody.mass = 300f;
-        var senses = monster.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        var senses = monster.AddComponent<ALRANOR_EnemyBody>();
         senses.renderBody = new GameObject("render");
         senses.renderBody.AddComponent<MeshRenderer>().material.shader = Shader.Find(EnemyStats.FadeShaderTag());
         senses.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 = 1500f;
-        monster.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        monster.AddComponent<ALRANOR_EnemyHandler>();
         var ai = monster.AddComponent<MonsterAI>();
         ai.enemyComponents = monster.AddComponent<EnemyComponents>();
         ai.rigidBody = rigidBody;
@@ -1135,7 +1135,7 @@ public class LogHudAndMoverTests
 // session): each test sets them as that part would, then runs the job.
 public class InPlayInputAndBattleTests
 {
-    static string Key(string name) { return (string)typeof(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578).GetMethod(name).Invoke(null, null); }
+    static string Key(string name) { return (string)typeof(ALRANOR_StringTable).GetMethod(name).Invoke(null, null); }
 
     // The first scene and the local player as its prefab holds it: body, movement, weapon and input.
     static GameObject SceneWithPlayer()
@@ -1144,7 +1144,7 @@ public class InPlayInputAndBattleTests
         // A new run's request queue holds nothing that an earlier test queued.
         ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
         GameHost.BuildScene();
         GameObject player = new GameObject(ObjectNames.PlayerName());
         player.SetActive(false);
@@ -1152,19 +1152,19 @@ public class InPlayInputAndBattleTests
             new GameObject(Key(child)).transform.parent = player.transform;
         player.AddComponent<Rigidbody>();
         player.AddComponent<StateController>();
-        var body = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        var body = player.AddComponent<ALRANOR_PlayerAnimation>();
         body.animationMeshMale = player.AddComponent<Animation>();
         body.animationBody = player.transform.GetChild(0);
-        var movement = player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        var movement = player.AddComponent<ALRANOR_PlayerMovement>();
         movement.playerDirectionObject = player.transform.GetChild(0);
         movement.playerMathObject = player.transform.GetChild(1);
         // The session's settings that the movement reads, and the account's surrender mark as the load stores it.
         PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, Key("ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f") + "\t6\n" + Key("ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf") + "\t0.2\n" + Key("ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f") + "\t0\n" + Key("ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f") + Key("ALRANOR_54f0ca1b239ac82fcabeb0a6fe31f984c0254620f") + "\t1");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
-        player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-        player.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>().fadeAlpha = 1f;
-        player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
-        player.AddComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
+        player.AddComponent<ALRANOR_PlayerCharacter>();
+        player.AddComponent<ALRANOR_AvatarSetter>().fadeAlpha = 1f;
+        player.AddComponent<ALRANOR_Weapon>();
+        player.AddComponent<ALRANOR_PlayerInput>();
         player.SetActive(true);
         return player;
     }
@@ -1177,21 +1177,21 @@ public class InPlayInputAndBattleTests
     public void InputIsBlockedUntilTheGameIsInPlayThenMovesSprintsPicksAWeaponAndCountsDown()
     {
         GameObject player = SceneWithPlayer();
-        var movement = player.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
-        var weapon = player.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        var movement = player.GetComponent<ALRANOR_PlayerMovement>();
+        var weapon = player.GetComponent<ALRANOR_Weapon>();
+        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
         PlayStateTests.Placed();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
         // The other stops the input heeds (a transition, a pause, a surrender, an open menu, a dead player) are off; the
         // placement's freeze holds the player until its release.
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 0;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 0;
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
+        ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 = ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 0;
+        ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 0;
+        ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
+        ALRANOR_GlobalState.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
         movement.runEnergy = 10f;
         string[] held = { Key("ALRANOR_7b8fbf8600f9725be8d545925a595223a15a01b8f"), Key("ALRANOR_158aaff6bfe8c4131703ced7621bb254ae9ab209f"), Key("ALRANOR_209dd948e1fde2de9a5b9e9a5779794a4b2cd530f") };
         string axis = Key("ALRANOR_c4e13b50afb17bbd093c6e9e812dd661bcf0a809f");
-        System.Func<string> notice = () => ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText;
+        System.Func<string> notice = () => ALRANOR_HudBuilder.noticeText;
         string counting = Key("ALRANOR_23f4003ec3b811c37ff014e5ad37ef48324657c5f") + 5 + Key("ALRANOR_00b90403581d12bf170c5a87e4161b155461adbbf");
         Input.SetAxis(axis, 1f);
         foreach (string button in held) Input.SetButton(button, true);
@@ -1204,29 +1204,29 @@ public class InPlayInputAndBattleTests
             Assert.Equal(placed, player.transform.position.x);
             Assert.False(movement.runOn);
             Assert.Equal(0, weapon.weaponSlot);
-            Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
+            Assert.Equal(0, ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
             // Play on, the placement releases the player at the next frame.
             GameState.BeginSession();
             EnginePlayer.Run(3);
-            Assert.Equal(0.895f, player.GetComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>().xAxis, 4);
+            Assert.Equal(0.895f, player.GetComponent<ALRANOR_PlayerInput>().xAxis, 4);
             Assert.True(player.transform.position.x > placed);
             Assert.True(movement.runOn);
             Assert.Equal(3, weapon.weaponSlot);
-            Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
+            Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
             Assert.Equal(counting, notice());
             // The player stops (walking on would take it over the map's edge into a transition).
             Input.SetAxis(axis, 0f);
             foreach (string button in held) Input.SetButton(button, false);
             EnginePlayer.Run(260);
-            Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
+            Assert.Equal(0, ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
             Assert.Equal(string.Empty, notice());
         }
         finally
         {
             Input.SetAxis(axis, 0f);
             foreach (string button in held) Input.SetButton(button, false);
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
+            ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+            ALRANOR_GlobalState.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
         }
     }
 
@@ -1238,23 +1238,23 @@ public class InPlayInputAndBattleTests
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.draggerBoxes.Clear();
+        ALRANOR_PageBridge.instance = null;
+        ALRANOR_HudBuilder.draggerBoxes.Clear();
         GameHost.BuildScene();
         EnginePlayer.Step();
         var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
         queue.Clear();
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Key("ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af"), "2");
         // One item as the load leaves it: its name and two counts, kept encoded.
-        string[] names = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce;
-        long[] second = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_06ebf67ec8db7fb2fc3de520ff767baa492762b6, third = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_83c15f0de7db29818ec3723d36075348f600d982;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce = new[] { ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("Gun") };
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_06ebf67ec8db7fb2fc3de520ff767baa492762b6 = new[] { ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(6L) };
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_83c15f0de7db29818ec3723d36075348f600d982 = new[] { ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(7L) };
-        long[] sentSecond = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_139f522000a01df0a7f89261b88ea933b6310da2, sentThird = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4c2eab8ce6e32864ef157d95cd47f78596d0c026;
+        string[] names = ALRANOR_GlobalState.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce;
+        long[] second = ALRANOR_GlobalState.ALRANOR_06ebf67ec8db7fb2fc3de520ff767baa492762b6, third = ALRANOR_GlobalState.ALRANOR_83c15f0de7db29818ec3723d36075348f600d982;
+        ALRANOR_GlobalState.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce = new[] { ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("Gun") };
+        ALRANOR_GlobalState.ALRANOR_06ebf67ec8db7fb2fc3de520ff767baa492762b6 = new[] { ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(6L) };
+        ALRANOR_GlobalState.ALRANOR_83c15f0de7db29818ec3723d36075348f600d982 = new[] { ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(7L) };
+        long[] sentSecond = ALRANOR_GlobalState.ALRANOR_139f522000a01df0a7f89261b88ea933b6310da2, sentThird = ALRANOR_GlobalState.ALRANOR_4c2eab8ce6e32864ef157d95cd47f78596d0c026;
         long[] sentBefore = { sentSecond[0], sentThird[0] };
         string heartbeat = Key("ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f");
-        System.Func<int, ALRANOR_981e92c027540cae8bf56262707a20be3f334562> watch = frames =>
+        System.Func<int, ALRANOR_WebRequest> watch = frames =>
         {
             for (int i = 0; i < frames; i++)
             {
@@ -1266,8 +1266,8 @@ public class InPlayInputAndBattleTests
         };
         try
         {
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
-            Object.FindObjectOfType<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>().ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
+            ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+            Object.FindObjectOfType<ALRANOR_MainLoop>().ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
             Assert.Null(watch(760));
             GameState.BeginSession();
             var request = watch(760);
@@ -1278,15 +1278,15 @@ public class InPlayInputAndBattleTests
             string device = new string(mainmanager.instance.cached_mainLoop.ALRANOR_dda310e6cd24feba5b40e250adfdbbd65021f3ec().Select(c => (char)(c - 2)).ToArray());
             Assert.StartsWith(shifted, stats);
             Assert.EndsWith(device, stats);
-            Assert.Equal(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_06ebf67ec8db7fb2fc3de520ff767baa492762b6[0], ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_139f522000a01df0a7f89261b88ea933b6310da2[0]);
-            Assert.Equal(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_83c15f0de7db29818ec3723d36075348f600d982[0], ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4c2eab8ce6e32864ef157d95cd47f78596d0c026[0]);
+            Assert.Equal(ALRANOR_GlobalState.ALRANOR_06ebf67ec8db7fb2fc3de520ff767baa492762b6[0], ALRANOR_GlobalState.ALRANOR_139f522000a01df0a7f89261b88ea933b6310da2[0]);
+            Assert.Equal(ALRANOR_GlobalState.ALRANOR_83c15f0de7db29818ec3723d36075348f600d982[0], ALRANOR_GlobalState.ALRANOR_4c2eab8ce6e32864ef157d95cd47f78596d0c026[0]);
         }
         finally
         {
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce = names;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_06ebf67ec8db7fb2fc3de520ff767baa492762b6 = second;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_83c15f0de7db29818ec3723d36075348f600d982 = third;
+            ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+            ALRANOR_GlobalState.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce = names;
+            ALRANOR_GlobalState.ALRANOR_06ebf67ec8db7fb2fc3de520ff767baa492762b6 = second;
+            ALRANOR_GlobalState.ALRANOR_83c15f0de7db29818ec3723d36075348f600d982 = third;
             sentSecond[0] = sentBefore[0];
             sentThird[0] = sentBefore[1];
             queue.Clear();
@@ -1304,40 +1304,40 @@ public class InPlayInputAndBattleTests
         foreach (var start in new[] { (StatKeys.Health(), 100), (StatKeys.MaxHealth(), 100), (StatKeys.Shield(), 10), (StatKeys.ShieldAbsorb(), 50), (StatKeys.DamageFactor(), 1) })
             PlayerStats.SetValue(start.Item1, start.Item2);
         PlayerStats.Save();
-        var hub = new GameObject("hero").AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var hub = new GameObject("hero").AddComponent<ALRANOR_PlayerCharacter>();
         hub.GetPerks()[PlayerStats.Encode(StatKeys.GuardReduction())] = PlayerStats.Encode("0.5");
         mainmanager.instance.cached_player0Handler = hub;
         var handler = new GameObject("sfs");
         handler.SetActive(false);
         mainmanager.instance.cached_sfsHandler = handler.AddComponent<SmartFoxHandler>();
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = handler.AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.damageByAttacker.Clear();
+        ALRANOR_PageBridge.instance = handler.AddComponent<ALRANOR_PageBridge>();
+        ALRANOR_GlobalState.damageByAttacker.Clear();
         GameState.BeginSession();
         Progress.levelsCleared = 10;
         System.Func<string, int> stat = key => int.Parse(PlayerStats.GetValue(key));
         try
         {
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(20, false, 7, 0, "zombie");
+            ALRANOR_GlobalState.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(20, false, 7, 0, "zombie");
             Assert.Equal(0, stat(StatKeys.Shield()));
             Assert.Equal(90, stat(StatKeys.Health()));
-            Assert.Equal(20L, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.damageByAttacker[7]);
+            Assert.Equal(20L, ALRANOR_GlobalState.damageByAttacker[7]);
             Assert.True(Hud.hitFlash);
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(40, true, 9, 0, "zombie");
+            ALRANOR_GlobalState.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(40, true, 9, 0, "zombie");
             Assert.Equal(30, stat(StatKeys.Health()));
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(40, true, 7, 0, "zombie");
+            ALRANOR_GlobalState.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(40, true, 7, 0, "zombie");
             Assert.Equal(0, stat(StatKeys.Health()));
             Assert.Equal(7, stat(StatKeys.Killer()));
-            Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleOver);
-            Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.playerDefeated);
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(40, true, 9, 0, "zombie");
-            Assert.Equal(60L, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.damageByAttacker[9]);
+            Assert.Equal(1, ALRANOR_GlobalState.battleOver);
+            Assert.Equal(1, ALRANOR_GlobalState.playerDefeated);
+            ALRANOR_GlobalState.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(40, true, 9, 0, "zombie");
+            Assert.Equal(60L, ALRANOR_GlobalState.damageByAttacker[9]);
         }
         finally
         {
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleOver = 0;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.playerDefeated = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.deathProcessed = 0;
-            ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.damageByAttacker.Clear();
+            ALRANOR_GlobalState.battleActive = ALRANOR_GlobalState.battleOver = 0;
+            ALRANOR_GlobalState.playerDefeated = ALRANOR_GlobalState.deathProcessed = 0;
+            ALRANOR_PageBridge.instance = null;
+            ALRANOR_GlobalState.damageByAttacker.Clear();
             Progress.levelsCleared = 0;
             Hud.hitFlash = false;
             Hud.inputEnabled = true;
@@ -1384,10 +1384,10 @@ public class InPlayInputAndBattleTests
     // Player 0 of the first scene holding a plain gun (its projectile named, its prefab left to the caller): the muzzle on
     // his turned gun arm, the gun's sound and swing clips, as the player's setup holds them; no melee, saw, flame or blast,
     // no reload need, no spread, as the weapon's load stores it.
-    internal static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 PlayerWithGun()
+    internal static ALRANOR_Weapon PlayerWithGun()
     {
         GameObject player = SceneWithPlayer();
-        var weapon = player.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        var weapon = player.GetComponent<ALRANOR_Weapon>();
         var arm = new GameObject("arm");
         arm.transform.parent = player.transform;
         arm.transform.rotation = Quaternion.Euler(0, 90, 0);
@@ -1427,7 +1427,7 @@ public class InPlayInputAndBattleTests
         System.Func<GameObject[]> pellets = () => GameObject.FindGameObjectsWithTag(WeaponStrings.ProjectileTag());
         System.Func<long> crits = () => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.critShotCount[0]);
         long critsBefore = crits();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
         weapon.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(Key("ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f"), 0);
         try
         {
@@ -1449,7 +1449,7 @@ public class InPlayInputAndBattleTests
             Assert.Equal(6, pellets().Length);
             Assert.Equal(critsBefore + 2, crits());
         }
-        finally { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0; }
+        finally { ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0; }
     }
 }
 
@@ -1497,7 +1497,7 @@ public class ShotChatAndMapWindowTests
     public void MaxRunEnergyKeepsAFullBarFullAndFacingSnapsTheHeading()
     {
         EnginePlayer.Reset();
-        var movement = Held<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>("mover");
+        var movement = Held<ALRANOR_PlayerMovement>("mover");
         movement.playerDirectionObject = new GameObject("direction").transform;
         movement.playerMathObject = new GameObject("math").transform;
         movement.SetMaxRunEnergy(50f, 0);
@@ -1540,30 +1540,30 @@ public class ShotChatAndMapWindowTests
 
     // An enemy as a spawn brings it in (among the live enemies), with its body collider (tagged) on a child 5 units
     // ahead (1.5 for the riot shield), and the local player's weapons that count its hits.
-    static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 ShotScene(string tag, float distance)
+    static ALRANOR_Weapon ShotScene(string tag, float distance)
     {
         EnginePlayer.Reset();
         mainmanager.instance = Held<mainmanager>("cache");
         mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
         var enemy = new GameObject("enemy");
         enemy.SetActive(false);
-        enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>().enemyComponents = enemy.AddComponent<EnemyComponents>();
-        enemy.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
-        enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>().ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2 = "zombie";
+        enemy.AddComponent<ALRANOR_EnemyHandler>().enemyComponents = enemy.AddComponent<EnemyComponents>();
+        enemy.AddComponent<ALRANOR_EnemyBody>();
+        enemy.AddComponent<ALRANOR_EnemyAI>().ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2 = "zombie";
         var body = new GameObject("body");
         body.transform.parent = enemy.transform;
         body.transform.position = new Vector3(0, 0, distance);
         body.AddComponent<BoxCollider>();
         body.tag = tag;
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
+        ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
         // The spawn sets it up from the walker's row, with its attack and rigidbody.
         enemy.AddComponent<Rigidbody>();
-        enemy.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        enemy.AddComponent<ALRANOR_EnemyAttack>();
         EnemyTests.WalkerRow(0f, 0f);
         enemy = EnemyTests.Spawned(enemy, 1);
         foreach (MonoBehaviour part in enemy.GetComponents<MonoBehaviour>()) part.enabled = false;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78.Clear();
-        var guns = Held<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>("weapon");
+        ALRANOR_GlobalState.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78.Clear();
+        var guns = Held<ALRANOR_Weapon>("weapon");
         guns.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 3;
         WeaponStats.scores[3] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
         return guns;
@@ -1578,9 +1578,9 @@ public class ShotChatAndMapWindowTests
         var surface = Held<PenetrableSurface>("wall");
         var attrs = new System.Collections.Generic.Dictionary<string, string>();
         surface.Penetrate(0, 30f, 0, Vector3.forward, null, Vector3.forward, 1f, 1, 1f, guns, new Vector3(0, 0, -5), attrs);
-        Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78.ContainsKey("zombie"));
+        Assert.False(ALRANOR_GlobalState.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78.ContainsKey("zombie"));
         surface.Penetrate(0, 30f, 0, Vector3.forward, null, Vector3.forward, 1f, 1, 1f, guns, Vector3.zero, attrs);
-        Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78["zombie"]);
+        Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78["zombie"]);
         Assert.Equal(1, guns.currentWeaponHitCount);
         mainmanager.instance = null;
     }
@@ -1595,7 +1595,7 @@ public class ShotChatAndMapWindowTests
         shield.RiotShieldHit(0, 30f, 0, Vector3.forward, 1f, Vector3.forward, 1f, 1, 1f, guns, new Vector3(0, 0, -1.5f), attrs);
         Assert.Equal(0, guns.currentWeaponHitCount);
         shield.RiotShieldHit(0, 30f, 0, Vector3.forward, 1f, Vector3.forward, 1f, 1, 1f, guns, Vector3.zero, attrs);
-        Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78["zombie"]);
+        Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78["zombie"]);
         Assert.Equal(1, guns.currentWeaponHitCount);
         mainmanager.instance = null;
     }
@@ -1608,17 +1608,17 @@ public class ShotChatAndMapWindowTests
     public void MapWindowZoomsWithTheWheelAndEscapeClosesItAndHidesTheMap()
     {
         EnginePlayer.Reset();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f = new GameObject("map camera");
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8 = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.AddComponent<Camera>();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589 = new GameObject("map");
-        MapCamera.mapCameraObject = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f;
-        Camera map = MapCamera.mapCamera = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8;
-        MapCamera.mapRoot = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589;
+        ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f = new GameObject("map camera");
+        ALRANOR_HudBuilder.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8 = ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.AddComponent<Camera>();
+        ALRANOR_HudBuilder.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589 = new GameObject("map");
+        MapCamera.mapCameraObject = ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f;
+        Camera map = MapCamera.mapCamera = ALRANOR_HudBuilder.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8;
+        MapCamera.mapRoot = ALRANOR_HudBuilder.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589;
         MapCamera.firstLandmark = MapCamera.secondLandmark = MapCamera.thirdLandmark = MapCamera.fourthLandmark =
             MapCamera.fifthLandmark = MapCamera.sixthLandmark = MapCamera.seventhLandmark = new GameObject("landmark");
-        ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = Held<ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9>("minimap");
+        ALRANOR_MinimapControl.instance = Held<ALRANOR_MinimapControl>("minimap");
         // The session's settings: no current cell, so the area caption is empty.
-        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f() + "\t-1\n" + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef() + "\t-1");
+        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, ALRANOR_StringTable.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f() + "\t-1\n" + ALRANOR_StringTable.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef() + "\t-1");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
         // Main is static, so the engine does not run it as a script's top-level code: the HUD draws it. Closed, the map
         // camera draws nothing.
@@ -1642,9 +1642,9 @@ public class ShotChatAndMapWindowTests
         MenuInput.closeKeyHeld = false;
         MapCamera.mapCameraObject = MapCamera.mapRoot = MapCamera.firstLandmark = MapCamera.secondLandmark = MapCamera.thirdLandmark =
             MapCamera.fourthLandmark = MapCamera.fifthLandmark = MapCamera.sixthLandmark = MapCamera.seventhLandmark = null;
-        MapCamera.mapCamera = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8 = null;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589 = null;
-        ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = null;
+        MapCamera.mapCamera = ALRANOR_HudBuilder.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8 = null;
+        ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f = ALRANOR_HudBuilder.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589 = null;
+        ALRANOR_MinimapControl.instance = null;
     }
 
     // The enemy's gait step (Zombie.cs), which no file calls, as its frame would: an idle enemy walks forward toward its
@@ -1658,9 +1658,9 @@ public class ShotChatAndMapWindowTests
         enemy.AddComponent<Rigidbody>();
         var parts = enemy.AddComponent<EnemyComponents>();
         parts.enemyAnimationMesh = enemy.AddComponent<Animation>();
-        var senses = enemy.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
-        var mover = enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
-        var profile = enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        var senses = enemy.AddComponent<ALRANOR_EnemyBody>();
+        var mover = enemy.AddComponent<ALRANOR_EnemyAI>();
+        var profile = enemy.AddComponent<ALRANOR_EnemyHandler>();
         profile.enemyComponents = parts;
         enemy.SetActive(true);
         senses.enabled = mover.enabled = profile.enabled = false;
@@ -1673,7 +1673,7 @@ public class ShotChatAndMapWindowTests
         mover.target = new GameObject("target");
         mover.target.transform.position = new Vector3(0, 0, 10);
         mover.hidden_walkSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(2f);
-        var step = typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f).GetMethod("UpdateMovement", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+        var step = typeof(ALRANOR_EnemyAI).GetMethod("UpdateMovement", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
         step.Invoke(mover, null);
         Assert.Equal(0.04f, enemy.transform.position.z, 4);
         mover.target = null;

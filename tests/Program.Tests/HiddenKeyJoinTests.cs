@@ -1,10 +1,10 @@
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
-using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using S = ALRANOR_StringTable;
 using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
-using PauseHud = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
-using Global = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e;
+using PauseHud = ALRANOR_HudBuilder;
+using Global = ALRANOR_GlobalState;
 
 // A hidden string that one file writes and another reads under another accessor; each job below meets
 // its partner's value.
@@ -20,7 +20,7 @@ public class HiddenKeyJoinTests
         body.gameObject.tag = S.ALRANOR_bdffa19314662121510135fc791b164d28a1422af();
         body.transform.position = new Vector3(0f, 0f, 5f);
         mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
-        var weapon = new GameObject("player", typeof(ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)).AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        var weapon = new GameObject("player", typeof(ALRANOR_PlayerMovement)).AddComponent<ALRANOR_Weapon>();
         weapon.gNozz = new GameObject("nozzle");
         UnityScript.Lang.UnityRuntimeServices.Invoke(weapon, "Fire", new object[] { Vector3.forward, 40f, new Vector3(0f, 0f, 50f), 0, 0, 15f, 1f, false }, typeof(MonoBehaviour));
         EnginePlayer.Step();
@@ -62,7 +62,7 @@ public class HiddenKeyJoinTests
         EnginePlayer.Reset();
         mainmanager.instance = null;
         GameHost.BuildScene();
-        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.StartGame();
+        ALRANOR_ServerSettings.StartGame();
         EnginePlayer.Step();
         Assert.NotNull(GameObject.Find(GameKeys.ManagerName()).GetComponent<SessionManager>());
     }

@@ -1,7 +1,7 @@
 // The hidden-string lookups that every job rests on. The texts stay hidden: only the lookups are checked.
 using UnityEngine;
 using Xunit;
-using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using S = ALRANOR_StringTable;
 
 public class HiddenStringLookupTests
 {

@@ -3,9 +3,9 @@ using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
-using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using S = ALRANOR_StringTable;
 using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
-using Tables = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
+using Tables = ALRANOR_GlobalTables;
 
 // HUD, options, map cells, barricades, player, weapons, sirens.
 public class HudAndMapCellTests
@@ -196,13 +196,13 @@ public class HudAndMapCellTests
     public void BarricadeLogLoadsEachNamedEntryOnceAndSkipsTheEmptyMark()
     {
         EnginePlayer.Reset();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog = new System.Collections.Hashtable();
+        ALRANOR_GlobalState.barricadeLog = new System.Collections.Hashtable();
         PlayerPrefs.SetString(TextTable.BarricadeLogKey(), TextTable.EmptyLogValue());
         BarricadeManager.LoadBarricadeLog();
-        Assert.Empty(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog);
+        Assert.Empty(ALRANOR_GlobalState.barricadeLog);
         PlayerPrefs.SetString(TextTable.BarricadeLogKey(), "a,,b,a");
         BarricadeManager.LoadBarricadeLog();
-        Assert.Equal(new[] { "a", "b" }, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog.Keys.Cast<string>().OrderBy(k => k).ToArray());
+        Assert.Equal(new[] { "a", "b" }, ALRANOR_GlobalState.barricadeLog.Keys.Cast<string>().OrderBy(k => k).ToArray());
     }
 
     [Fact]
@@ -214,7 +214,7 @@ public class HudAndMapCellTests
         SearchManager.searchedObjects.Clear();
         GameObject crate = new GameObject("crate");
         crate.AddComponent<Rigidbody>();
-        var box = crate.AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+        var box = crate.AddComponent<ALRANOR_SearchBox>();
         Collider player = new GameObject(Strings.PlayerObjectName()).AddComponent<BoxCollider>();
         crate.SendMessage("OnTriggerStay", new GameObject("other").AddComponent<BoxCollider>());
         Assert.False(box.isCollidingWithPlayer);
@@ -263,9 +263,9 @@ public class HudAndMapCellTests
         string[] saved = PlayerPrefs.GetString(BarricadeKeys.StorageKey()).Split(',');
         Assert.Equal(100, saved.Length);
         Assert.Equal(new[] { stem + "7_1", stem + "7_3", stem + "7_5", stem + "7_7", stem + "7_9" }, System.Linq.Enumerable.OrderBy(System.Linq.Enumerable.Where(saved, k => k != ""), k => k));
-        var open = new GameObject("entrance").AddComponent<ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+        var open = new GameObject("entrance").AddComponent<ALRANOR_BuildingEntrance>();
         open.buildingID = 7; open.entranceNum = 3;
-        var shut = new GameObject("entrance").AddComponent<ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+        var shut = new GameObject("entrance").AddComponent<ALRANOR_BuildingEntrance>();
         shut.buildingID = 7; shut.entranceNum = 2; shut.isBarricaded = true;
         BarricadeSave.loadEntrances();
         Assert.True(open.isBarricaded);
@@ -277,7 +277,7 @@ public class HudAndMapCellTests
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
         GameHost.BuildScene();
         GameObject quad = new GameObject("quad");
         quad.AddComponent<MeshRenderer>();
@@ -301,10 +301,10 @@ public class HudAndMapCellTests
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
         GameHost.BuildScene();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isDead = false;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_a014f289a51237345aecd94604e7b1e47346e4de = new[] { "", "ping", null };
+        ALRANOR_HudBuilder.isDead = false;
+        ALRANOR_HudBuilder.ALRANOR_a014f289a51237345aecd94604e7b1e47346e4de = new[] { "", "ping", null };
         EnginePlayer.Step();
         // The text eight times in the outline colour around its place, then once on top.
         Assert.Equal(9, EnginePlayer.Screen.FindAll(entry => entry.Contains("ping")).Count);
@@ -327,22 +327,22 @@ public class HudAndMapCellTests
     }
 
     // The level's world controller, and the player as its prefab holds it, registered in the scene cache.
-    static ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d FadeScene(out GameObject player, out Transform heading)
+    static ALRANOR_WorldController FadeScene(out GameObject player, out Transform heading)
     {
         SecureStoreAndHitTests.NewStore();
         player = new GameObject("player");
         player.SetActive(false);
         mainmanager.instance.cached_player0 = player;
         mainmanager.instance.cached_player0Rigidbody = player.AddComponent<Rigidbody>();
-        mainmanager.instance.cached_player0Handler = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        mainmanager.instance.cached_player0Handler = player.AddComponent<ALRANOR_PlayerCharacter>();
         heading = new GameObject("heading").transform;
-        player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().playerDirectionObject = heading;
-        var models = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        player.AddComponent<ALRANOR_PlayerMovement>().playerDirectionObject = heading;
+        var models = player.AddComponent<ALRANOR_PlayerAnimation>();
         models.animationMesh = player.AddComponent<Animation>();
         models.animationBody = new GameObject("body").transform;
         PlayerPrefs.SetString(PrefKeys.AreaX(), "3");
         PlayerPrefs.SetString(PrefKeys.AreaY(), "4");
-        return new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        return new GameObject("world").AddComponent<ALRANOR_WorldController>();
     }
 
     [Fact]
@@ -351,14 +351,14 @@ public class HudAndMapCellTests
         var world = FadeScene(out GameObject player, out Transform heading);
         EnginePlayer.DeltaTime = 1f;
         EnginePlayer.Run(20);
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 40;
+        ALRANOR_GlobalTables.rushSize = 40;
         // The level's first transition is a forced one: the rush stays.
         world.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(false, 12f, 34f, 90, false);
         EnginePlayer.Run(3);
         Assert.Equal(new Vector3(12f, 0.1f, 34f), player.transform.position);
         Assert.Equal(new Vector3(12f, 0.1f, 34f), mainmanager.instance.cached_player0Rigidbody.position);
         Assert.Equal(90f, heading.eulerAngles.y, 3);
-        Assert.Equal(40, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize);
+        Assert.Equal(40, ALRANOR_GlobalTables.rushSize);
         // Then the saved area loads.
         Assert.True(AreaLoader.isReady);
         Assert.Equal(new[] { 3, 4 }, new[] { AreaLoader.areaX, AreaLoader.areaY });
@@ -366,7 +366,7 @@ public class HudAndMapCellTests
         world.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(false, 5f, 6f, 0, false);
         EnginePlayer.Run(2);
         EnginePlayer.DeltaTime = 0.02f;
-        Assert.Equal(10, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize);
+        Assert.Equal(10, ALRANOR_GlobalTables.rushSize);
     }
 
     [Fact]
@@ -374,25 +374,25 @@ public class HudAndMapCellTests
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
         GameHost.BuildScene();
         // The HUD's inspector fields, and the marker prefab its Awake hands on.
         HUD hud = mainmanager.instance.cached_hud;
         hud.bigMapQuad = new GameObject("quad");
         hud.bigMapQuad.AddComponent<MeshRenderer>();
         hud.missionPointerPrefab = new GameObject("pointer");
-        hud.missionPointerPrefab.AddComponent<ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9>();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerPrefab = new GameObject("marker");
-        var explored = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
+        hud.missionPointerPrefab.AddComponent<ALRANOR_LookAtAim>();
+        ALRANOR_HudBuilder.mapMarkerPrefab = new GameObject("marker");
+        var explored = ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
         System.Array.Clear(explored);
         explored[25, 30] = explored[26, 30] = explored[5, 30] = 1;
         // Cell (5, 30) holds the plan drawn over a background tile.
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[5, 30] = S.ALRANOR_04294f4b9ee58c9970791b4ee8fc37208d18711af();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_731e3ded9e6c188dffa5783f069d432b148175e4 = new[] { "1025_1010" };
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7cf4de1e2ff26ece0bdb4af2d0201c6ff452f21e.Clear();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_0a98dec69f15dc15f60e846a53ad0ae3f0743f47 = false;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.GenerateBigMap();
-        Transform root = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.transform;
+        ALRANOR_WorldMap.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[5, 30] = S.ALRANOR_04294f4b9ee58c9970791b4ee8fc37208d18711af();
+        ALRANOR_HudBuilder.ALRANOR_731e3ded9e6c188dffa5783f069d432b148175e4 = new[] { "1025_1010" };
+        ALRANOR_HudBuilder.ALRANOR_7cf4de1e2ff26ece0bdb4af2d0201c6ff452f21e.Clear();
+        ALRANOR_HudBuilder.ALRANOR_0a98dec69f15dc15f60e846a53ad0ae3f0743f47 = false;
+        ALRANOR_HudBuilder.GenerateBigMap();
+        Transform root = ALRANOR_HudBuilder.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.transform;
         // Cell (5, 30): its background tinted by its distance band from the start cell, then its plan.
         Assert.Equal(6, root.childCount);
         Assert.Equal((Color) new Color32(25, 95, 20, 255), root.GetChild(0).GetComponent<Renderer>().material.color);
@@ -400,44 +400,44 @@ public class HudAndMapCellTests
         Assert.Equal(90f, root.GetChild(3).eulerAngles.y, 3);
         Assert.Equal(270f, root.GetChild(5).eulerAngles.y, 3);
         Assert.Equal(new Color(1f, 0.5f, 0f, 1f), root.GetChild(5).GetComponent<Renderer>().material.color);
-        Assert.Equal(20006f, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.GetComponent<ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9>().aimX, 3);
+        Assert.Equal(20006f, ALRANOR_HudBuilder.ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.GetComponent<ALRANOR_LookAtAim>().aimX, 3);
         // It is built once.
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.GenerateBigMap();
-        Assert.Same(root, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.transform);
+        ALRANOR_HudBuilder.GenerateBigMap();
+        Assert.Same(root, ALRANOR_HudBuilder.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.transform);
     }
 
     // An NPC as its prefab holds it: a player body registered by its init in its own slot (5), its movement, weapon and
     // parts; set up with its type and heading (nothing in the program calls that setup).
-    static ALRANOR_099715388181797a0b81aeed1117e738b54bace7 Npc(bool bandit)
+    static ALRANOR_NPCController Npc(bool bandit)
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
         GameHost.BuildScene();
         GameObject body = new GameObject("npc");
         foreach (string child in new[] { S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f(), S.ALRANOR_f44085f6e1aa5e1252eda65b10110a4d35dfa84df(), S.ALRANOR_1a21c7ca478a7ebc29967a3cf4cca8e9498526f1f() })
             new GameObject(child).transform.parent = body.transform;
         body.transform.position = new Vector3(20f, 0f, 20f);
         body.AddComponent<Rigidbody>();
-        body.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
-        body.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(5, 0);
+        body.AddComponent<ALRANOR_AvatarSetter>();
+        body.AddComponent<ALRANOR_PlayerCharacter>().ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(5, 0);
         // The two movement settings, as the session's settings hold them.
         PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f() + "\t6\n" + S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf() + "\t0.2");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
-        var movement = body.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        var movement = body.AddComponent<ALRANOR_PlayerMovement>();
         movement.playerMathObject = new GameObject("math").transform;
         movement.playerDirectionObject = new GameObject("heading").transform;
-        var weapon = body.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
-        var npc = body.AddComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>();
+        var weapon = body.AddComponent<ALRANOR_Weapon>();
+        var npc = body.AddComponent<ALRANOR_NPCController>();
         npc.isBandit = bandit;
         if (bandit)
         {
             weapon.gNozz = new GameObject("muzzle");
             weapon.gNozz.transform.parent = new GameObject("gun").transform;
             body.AddComponent<StateController>();
-            var models = body.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+            var models = body.AddComponent<ALRANOR_PlayerAnimation>();
             models.mainMale = models.mainFemale = new GameObject("model").transform;
-            body.AddComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>();
+            body.AddComponent<ALRANOR_Bandit>();
         }
         npc.Initialize("companion", 90f);
         npc.SetPlayer(5, 0);
@@ -449,7 +449,7 @@ public class HudAndMapCellTests
     {
         var npc = Npc(false);
         GameObject body = npc.gameObject;
-        var movement = npc.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        var movement = npc.GetComponent<ALRANOR_PlayerMovement>();
         EnginePlayer.Step();
         body.transform.position = new Vector3(22f, 0f, 20f);
         EnginePlayer.Run(5);
@@ -470,31 +470,31 @@ public class HudAndMapCellTests
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
         GameHost.BuildScene();
         // The scene's rich-presence component, which the switch tells too.
         new GameObject("discord").AddComponent<DiscordController>();
         EnginePlayer.Step();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript.singlePlayerOn = false;
+        ALRANOR_HudBuilder.singlePlayerOn = ALRANOR_HudBuilder.MPScript.singlePlayerOn = false;
         GameState.loadLevel = 1;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isPaused = 1;
+        ALRANOR_HudBuilder.isPaused = 1;
         EnginePlayer.DeltaTime = 1f;
         EnginePlayer.Run(100);
         // One frame of play restarts the two-minute wait.
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isPaused = 0;
+        ALRANOR_HudBuilder.isPaused = 0;
         EnginePlayer.Step();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isPaused = 1;
+        ALRANOR_HudBuilder.isPaused = 1;
         EnginePlayer.Run(119);
-        bool soloTooSoon = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn;
+        bool soloTooSoon = ALRANOR_HudBuilder.singlePlayerOn;
         EnginePlayer.Run(1);
         EnginePlayer.DeltaTime = 0.02f;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isPaused = 0;
+        ALRANOR_HudBuilder.isPaused = 0;
         GameState.loadLevel = 0;
         Assert.False(soloTooSoon);
-        Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn);
-        Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.MPScript.singlePlayerOn);
+        Assert.True(ALRANOR_HudBuilder.singlePlayerOn);
+        Assert.True(ALRANOR_HudBuilder.MPScript.singlePlayerOn);
         Assert.True(DiscordController.instance.singlePlayerIsOn);
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = false;
+        ALRANOR_HudBuilder.singlePlayerOn = false;
         // The requests the main loop queued over these minutes go with the scene.
         ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
     }
@@ -504,9 +504,9 @@ public class HudAndMapCellTests
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
         GameHost.BuildScene();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isDead = false;
+        ALRANOR_HudBuilder.isDead = false;
         // The bars show the stored values.
         PlayerStats.SetValue(StatKeys.MaxHealth(), 100f);
         PlayerStats.SetValue(PrefKeys.FoodKey(), 60f);
@@ -532,30 +532,30 @@ public class HudAndMapCellTests
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
         GameHost.BuildScene();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isDead = false;
+        ALRANOR_HudBuilder.isDead = false;
         GameState.BeginSession();
         GameObject player = new GameObject(ObjectNames.PlayerName());
-        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        var weapon = player.AddComponent<ALRANOR_Weapon>();
         weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[0] = "knife";
         weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[1] = "pistol";
         weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[3] = "rifle";
         weapon.ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(3, null);
         EnginePlayer.Run(2);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 0;
+        ALRANOR_GlobalState.battleActive = 0;
         string separator = Utilities.WeaponSeparator();
-        Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains(nameof(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DrawWeaponHud)));
+        Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains(nameof(ALRANOR_HudBuilder.DrawWeaponHud)));
         Assert.Equal(new[] { "label: 1" + separator + "pistol", "label: 3" + separator + "rifle" }, EnginePlayer.Screen.Where(entry => entry.Contains(separator)).Distinct());
     }
 
     // The start scene with a search box as its prefab holds it, set up as the area builder does, the player inside
     // its trigger and holding Interact.
-    static ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 SearchBox(bool hasLoot)
+    static ALRANOR_SearchBox SearchBox(bool hasLoot)
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
         GameHost.BuildScene();
         SearchManager.nearbyByName.Clear();
         SearchManager.nearbyObjects.Clear();
@@ -565,7 +565,7 @@ public class HudAndMapCellTests
         lid.transform.parent = crate.transform;
         lid.AddComponent<Rigidbody>();
         lid.AddComponent<BoxCollider>();
-        var box = lid.AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+        var box = lid.AddComponent<ALRANOR_SearchBox>();
         box.canComplete = true;
         box.hasLoot = hasLoot;
         box.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
@@ -597,7 +597,7 @@ public class HudAndMapCellTests
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
         GameHost.BuildScene();
         System.Func<Vector3, GameObject> building = position =>
         {
@@ -623,16 +623,16 @@ public class HudAndMapCellTests
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
         GameHost.BuildScene();
         // The exterior manifest's marker prefab, as the level holds it, and the map's bounds.
         GameObject marker = new GameObject("marker");
         marker.AddComponent<Rigidbody>().isKinematic = true;
         marker.AddComponent<NPC>().NPCChatScript = new string[0];
         mainmanager.instance.cached_globalExteriorManifest.npcMarker = marker;
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0 = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919 = 10;
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941 = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488 = 190;
-        GameObject npc = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_066ee0af66dfd66020d98de9ec14038986e54bd2(7, "trader", "hi;bye", 3, "Bob", "data", 100f, 100f, 10f);
+        ALRANOR_WorldMap.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0 = ALRANOR_WorldMap.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919 = 10;
+        ALRANOR_WorldMap.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941 = ALRANOR_WorldMap.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488 = 190;
+        GameObject npc = ALRANOR_WorldMap.ALRANOR_066ee0af66dfd66020d98de9ec14038986e54bd2(7, "trader", "hi;bye", 3, "Bob", "data", 100f, 100f, 10f);
         Assert.InRange(npc.transform.position.x, 94f, 104f);
         Assert.InRange(npc.transform.position.z, 94f, 104f);
         Assert.Equal(0.027f, npc.transform.position.y, 4);
@@ -643,7 +643,7 @@ public class HudAndMapCellTests
         // With no point, anywhere in the bounds but the four corner squares.
         for (int i = 0; i < 20; i++)
         {
-            Vector3 spot = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_066ee0af66dfd66020d98de9ec14038986e54bd2(8, "trader", "", 0, "", "", 0f, 0f, 0f).transform.position;
+            Vector3 spot = ALRANOR_WorldMap.ALRANOR_066ee0af66dfd66020d98de9ec14038986e54bd2(8, "trader", "", 0, "", "", 0f, 0f, 0f).transform.position;
             Assert.InRange(spot.x, 10f, 190f);
             Assert.False((spot.x < 34 || spot.x > 165) && (spot.z < 34 || spot.z > 165));
         }
@@ -675,19 +675,19 @@ public class HudAndMapCellTests
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
         GameHost.BuildScene();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.isDead = false;
+        ALRANOR_HudBuilder.isDead = false;
         // The bar stands beside the scene's minimap control.
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 12;
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ratioSize = 40;
+        ALRANOR_GlobalTables.rushSize = 12;
+        ALRANOR_GlobalTables.ratioSize = 40;
         backpackOrder.orderNumber = 0;
         EnginePlayer.Step();
         int bar = EnginePlayer.Screen.IndexOf("label: HEALTH");
         Assert.Equal("label: 12/40", EnginePlayer.Screen[bar + 1]);
         backpackOrder.orderNumber = 1;
         EnginePlayer.Step();
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
+        ALRANOR_GlobalTables.rushSize = 0;
         Assert.DoesNotContain("label: HEALTH", EnginePlayer.Screen);
         backpackOrder.orderNumber = 0;
     }
@@ -698,13 +698,13 @@ public class HudAndMapCellTests
         EnginePlayer.Reset();
         System.Func<string, string> text = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1;
         // The current building's exits, each with its barricade's boards as the level holds them.
-        var exits = new ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83[3];
+        var exits = new ALRANOR_Exit[3];
         GameObject[] boards = new GameObject[3];
         for (int i = 0; i < 3; i++)
         {
             GameObject exit = new GameObject("exit" + i);
             exit.SetActive(false);
-            exits[i] = exit.AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+            exits[i] = exit.AddComponent<ALRANOR_Exit>();
             exits[i].exitNum = i;
             exits[i].barricadeObject = new GameObject("barricade");
             boards[i] = new GameObject("boards");
@@ -713,7 +713,7 @@ public class HudAndMapCellTests
         }
         // The keys, in the session's cipher (drawn by the exits' first stored values).
         string stem = text(BarricadeKeys.KeyPrefix()) + "_" + text(BarricadeKeys.KeyScope()) + "_" + text(BarricadeKeys.KeyBuilding()) + "_";
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e = exits.Select(exit => exit.gameObject).ToArray();
+        ALRANOR_GlobalState.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e = exits.Select(exit => exit.gameObject).ToArray();
         exits[1].SetBarricaded(true, 0);
         exits[2].SetBarricaded(true, 0);
         BarricadeSave.barricadeLog = new System.Collections.Hashtable { { stem + "0", 5 }, { stem + "1", 0 } };
@@ -764,12 +764,12 @@ public class HudAndMapCellTests
         Assert.True(npc.hasTarget);
         Assert.Same(target, npc.target);
         Assert.Equal(1, npc.banditState);
-        Assert.False(npc.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>().ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7);
+        Assert.False(npc.GetComponent<ALRANOR_Weapon>().ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7);
         // After 4.5 to 6 seconds of tracking it aims.
         EnginePlayer.Run(300);
         Assert.Equal(2, npc.banditState);
-        Assert.True(npc.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>().ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7);
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[6] = null;
+        Assert.True(npc.GetComponent<ALRANOR_Weapon>().ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7);
+        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[6] = null;
     }
 
     [Fact]
@@ -808,7 +808,7 @@ public class HudAndMapCellTests
         HUDManager manager = hud.AddComponent<HUDManager>();
         hud.SetActive(true);
         GameObject player = new GameObject("player");
-        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        var weapon = player.AddComponent<ALRANOR_Weapon>();
         weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "knife", "pistol", "", "rifle" };
         weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 3;
         mainmanager.instance.cached_player0 = player;
@@ -824,7 +824,7 @@ public class HudAndMapCellTests
     // An exploder as SecureStoreAndHitTests.Enemy builds an enemy body (spawned, so in the live table), with its torso, ragdoll and dead sound,
     // an explosion damage of 25 from the enemy table, and the effects manifest's blood blast; the mute setting on. Player 0
     // stands by.
-    static ALRANOR_70e7810173927cca4b28112355754a621d182903 Exploder(out GameObject prefab, out BoxCollider player)
+    static ALRANOR_EnemyBody Exploder(out GameObject prefab, out BoxCollider player)
     {
         var body = SecureStoreAndHitTests.Enemy(30f, 1);
         body.transform.position = new Vector3(3f, 0f, 7f);
@@ -840,15 +840,15 @@ public class HudAndMapCellTests
         prefab = new GameObject("blood explosion");
         prefab.AddComponent<SphereCollider>();
         prefab.AddComponent<Detonator>();
-        prefab.AddComponent<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>();
+        prefab.AddComponent<ALRANOR_Explosion>();
         var manifest = new GameObject("effects").AddComponent<GlobalEffectManifest>();
         manifest.bloodExplosion = prefab;
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
         Store.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
         Store.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
         var go = new GameObject("player");
         go.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
-        var local = go.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var local = go.AddComponent<ALRANOR_PlayerCharacter>();
         local.playerNum = 0;
         local.enabled = false;
         player = go.AddComponent<BoxCollider>();
@@ -856,11 +856,11 @@ public class HudAndMapCellTests
     }
 
     // A killing hit of player 0's (as his gun calls the body's hit entry) of five shots, with the weapon's stats given.
-    static ALRANOR_7946d1b7125148382675317434463519aff2ef1c[] Kill(ALRANOR_70e7810173927cca4b28112355754a621d182903 body, GameObject prefab, System.Collections.Generic.Dictionary<string, string> stats)
+    static ALRANOR_Explosion[] Kill(ALRANOR_EnemyBody body, GameObject prefab, System.Collections.Generic.Dictionary<string, string> stats)
     {
         body.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(40f, new Vector3(10f, 0f, 0f), 0f, 0, true, 5, 1f, true, false, string.Empty, 0f, 0f, stats, Vector3.zero, -100f);
         EnginePlayer.Step();
-        return System.Array.FindAll(Object.FindObjectsOfType<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>(), b => b.gameObject != prefab);
+        return System.Array.FindAll(Object.FindObjectsOfType<ALRANOR_Explosion>(), b => b.gameObject != prefab);
     }
 
     // Enemy_Exploder's death (ALRANOR_346f4674) through a killing hit on the enemy body: its blood blast rises 2 above the
@@ -904,8 +904,8 @@ public class HudAndMapCellTests
         body.transform.position = new Vector3(0f, 0f, 5f);
         mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
         GameObject player = new GameObject("player");
-        player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
-        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        player.AddComponent<ALRANOR_PlayerMovement>();
+        var weapon = player.AddComponent<ALRANOR_Weapon>();
         weapon.gNozz = new GameObject("nozzle");
         object[] shot = { Vector3.forward, 40f, new Vector3(0f, 0f, 50f), 0, 0, 15f, 1f, false };
         body.gameObject.tag = BuffData.BossTag();
@@ -927,7 +927,7 @@ public class HudPanelTests
         mainmanager.instance = null;
         new GameObject("cache").AddComponent<mainmanager>();
         GameObject player = new GameObject("player");
-        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        var weapon = player.AddComponent<ALRANOR_Weapon>();
         weapon.pvpStatus = 7;
         mainmanager.instance.cached_player0 = player;
         GameObject floor = new GameObject("floor") { tag = GameStrings.GRAND_FLOOR_TAG(), layer = 4 };
@@ -950,18 +950,18 @@ public class HudPanelTests
         var prefab = new GameObject("winter blood prefab");
         prefab.AddComponent<SphereCollider>();
         prefab.AddComponent<Detonator>();
-        prefab.AddComponent<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>();
+        prefab.AddComponent<ALRANOR_Explosion>();
         var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
         manifest.winterBloodExplosion = prefab;
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
         // The leaper as its prefab holds it: the enemy's body (its stats, set as NormalEnemy sets them), its movement,
         // the mod with its two sacs.
         GameObject leaper = new GameObject("goliath leaper");
         leaper.SetActive(false);
-        var body = leaper.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        var body = leaper.AddComponent<ALRANOR_EnemyBody>();
         body.enabled = false;
         body.explodeDamage = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(40f);
-        leaper.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>().enabled = false;
+        leaper.AddComponent<ALRANOR_EnemyAI>().enabled = false;
         var mod = leaper.AddComponent<GoliathLeaperCustomMod>();
         Transform sac1 = new GameObject("sac 1").transform, sac2 = new GameObject("sac 2").transform;
         sac1.parent = sac2.parent = leaper.transform;
@@ -972,7 +972,7 @@ public class HudPanelTests
         mod.TriggerVolatileExplosion();
         Assert.False(mod.volatileExplosionReady);
         Assert.Equal(Vector3.zero, sac2.localScale);
-        var blast = System.Array.Find(Object.FindObjectsOfType<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>(), b => b.gameObject != prefab);
+        var blast = System.Array.Find(Object.FindObjectsOfType<ALRANOR_Explosion>(), b => b.gameObject != prefab);
         Assert.Equal(40f, blast.explosionDamage);
         Assert.Equal(3.5f, blast.explosionRange);
         Assert.Equal(new Vector3(3f, 3f, 4f), blast.transform.position);
@@ -991,7 +991,7 @@ public class HudPanelTests
         HUDManager.instance = null;
         new GameObject("cache").AddComponent<mainmanager>();
         GameObject player = new GameObject("player");
-        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        var weapon = player.AddComponent<ALRANOR_Weapon>();
         weapon.wMeleeWeapon = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
         mainmanager.instance.cached_player0 = player;
         GameObject hud = new GameObject("hud");
@@ -1095,7 +1095,7 @@ public class HudPanelTests
         mainmanager.instance = null;
         new GameObject("cache").AddComponent<mainmanager>();
         GameObject player = new GameObject("player");
-        var movement = player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        var movement = player.AddComponent<ALRANOR_PlayerMovement>();
         movement.enabled = false;
         mainmanager.instance.cached_player0 = player;
         var panel = StatusPanel();
@@ -1107,15 +1107,15 @@ public class HudPanelTests
     public void OutpostRequestIsQueuedWithTheSessionsFieldsAndFewerAttemptsForTheMainPage()
     {
         EnginePlayer.Reset();
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
-        new GameObject("page bridge").AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+        ALRANOR_PageBridge.instance = null;
+        new GameObject("page bridge").AddComponent<ALRANOR_PageBridge>();
         var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
         queue.Clear();
         Player.current = null;
         Hud.inputEnabled = true;
         ServerApi.RequestOutpostPage(Texts.MainPage(), 7);
         var request = queue.Dequeue();
-        Assert.Equal(Texts.OutpostUrlStart() + ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ContentUrl + Texts.OutpostUrlEnd(), request.ALRANOR_572486ef13e3d4f03b525b04c11a6af3338ebaf3);
+        Assert.Equal(Texts.OutpostUrlStart() + ALRANOR_ServerSettings.ContentUrl + Texts.OutpostUrlEnd(), request.ALRANOR_572486ef13e3d4f03b525b04c11a6af3338ebaf3);
         Assert.Equal(Texts.OutpostRequestName(), request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de());
         Assert.Equal(3, request.ALRANOR_38b0e824f5699700e5711cabf565b7714759c685());
         Assert.Equal(7, request.ALRANOR_bd4335bf2405862c1e631484c029aa4ba291396f());
@@ -1147,20 +1147,20 @@ public class HudPanelTests
         mainmanager.instance = null;
         GameObject loop = new GameObject("main loop");
         loop.SetActive(false);
-        new GameObject("cache").AddComponent<mainmanager>().cached_mainLoop = loop.AddComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
-        string[] items = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce = new string[0];
+        new GameObject("cache").AddComponent<mainmanager>().cached_mainLoop = loop.AddComponent<ALRANOR_MainLoop>();
+        string[] items = ALRANOR_GlobalState.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce;
+        ALRANOR_GlobalState.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce = new string[0];
         var labels = new System.Collections.Generic.List<string>();
         var values = new System.Collections.Generic.List<string>();
         ServerApi.CollectStats(labels, values);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce = items;
+        ALRANOR_GlobalState.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce = items;
         ItemRegistry.Items.Clear();
         Assert.Equal(16, labels.Count);
         Assert.Equal(16, values.Count);
         Assert.Equal("12", values[labels.IndexOf(Texts.StatsLabel04())]);
         Assert.Equal("3", values[labels.IndexOf("rope")]);
         Assert.Equal(Texts.StatsLabel15(), labels[15]);
-        Assert.Equal(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.BuildVersion.ToString(), values[15]);
+        Assert.Equal(ALRANOR_ServerSettings.BuildVersion.ToString(), values[15]);
     }
     static string StoredText(string key) { return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key); }
 
@@ -1180,7 +1180,7 @@ public class HudPanelTests
         var player = go.AddComponent<Player>();
         player.playerNum = 0;
         var loadout = go.AddComponent<PlayerLoadout>();
-        var weapon = go.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        var weapon = go.AddComponent<ALRANOR_Weapon>();
         weapon.enabled = false;
         go.SendMessage("UpdateCharacterInfo", true);
         // Filled entries are packed from slot 1, each with the entry it came from.
@@ -1230,7 +1230,7 @@ public class ProjectileTests
     static Projectile Launch(bool seeker, params string[] uniqueParams)
     {
         mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
-        var weapon = new GameObject("player").AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        var weapon = new GameObject("player").AddComponent<ALRANOR_Weapon>();
         weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 1;
         GameObject shot = new GameObject("shot");
         shot.AddComponent<SphereCollider>().isTrigger = true;
@@ -1249,7 +1249,7 @@ public class ProjectileTests
     [Fact]
     public void ProjectileFliesAlongItsDirectionAndHandsAnEnemyBodyItsSplitDamage()
     {
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
+        ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
         var body = SecureStoreAndHitTests.Enemy(150f, 1);
         body.gameObject.tag = GameStrings.EnemyTag();
         body.gameObject.layer = 12;
@@ -1266,7 +1266,7 @@ public class ProjectileTests
         Assert.Equal(145f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
         Assert.Equal(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[1]));
         Assert.False(projectile.gameObject.activeSelf);
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
+        ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
     }
 
     // A seeker finds the nearest enemy in sight ahead (an enemy's parts on the enemy layer) and turns the projectile's
@@ -1306,7 +1306,7 @@ public class ProjectileTests
         body.gameObject.tag = GameStrings.EnemyTag();
         body.gameObject.layer = 12;
         mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
-        var weapon = new GameObject("player", typeof(ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)).AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        var weapon = new GameObject("player", typeof(ALRANOR_PlayerMovement)).AddComponent<ALRANOR_Weapon>();
         weapon.gNozz = new GameObject("nozzle");
         weapon.gNozz.transform.position = new Vector3(0f, 1f, 0f);
         weapon.projectileName = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("bullet");
@@ -1344,7 +1344,7 @@ public class WeaponAndRespawnTests
     public void RigRegistryFindsTheHelmetPartsItsMainRegisters()
     {
         EnginePlayer.Reset();
-        var rig = new GameObject("rig").AddComponent<ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2>();
+        var rig = new GameObject("rig").AddComponent<ALRANOR_CharacterRig>();
         rig.female_MegaHelmet = new GameObject("mega");
         EnginePlayer.Step();
         Assert.Same(rig.female_MegaHelmet, rig.GetObjectVar("female_MegaHelmet"));
@@ -1358,7 +1358,7 @@ public class WeaponAndRespawnTests
     {
         EnginePlayer.Reset();
         Store.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 = 3;
-        var weapon = new GameObject("player").AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        var weapon = new GameObject("player").AddComponent<ALRANOR_Weapon>();
         int[] stats = { 10, 20, 30, 40 };
         Set(weapon, "wStats", stats);
         Set(weapon, "wEncodedStats", stats.Select(s => Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3 * s + 5 + (s == 20 ? 3 : 0))).ToArray());
@@ -1413,7 +1413,7 @@ public class WeaponAndRespawnTests
         new GameObject("terrain", typeof(DaggerfallTerrain)).transform.parent = leftovers[5].transform;
         new GameObject("decal", typeof(DecalPlacementCollider)).transform.parent = leftovers[6].transform;
         GameObject keep = new GameObject("keep");
-        var fixer = new GameObject("fixer").AddComponent<ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416>();
+        var fixer = new GameObject("fixer").AddComponent<ALRANOR_WorldMap>();
         fixer.StartCoroutine((System.Collections.IEnumerator)Call(fixer, "WaitForFix"));
         EnginePlayer.Step();
         Assert.All(leftovers, left => Assert.False(left));
@@ -1429,15 +1429,15 @@ public class WeaponAndRespawnTests
         typeof(BarricadeSave).GetField("lastSave", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, -3f);
         GameObject player = new GameObject("player");
         player.transform.position = new Vector3(0f, 5f, 0f);
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.playerObjects[0] = player;
+        ALRANOR_GlobalTables.playerObjects[0] = player;
         new GameObject("ledge").AddComponent<ClimbPoint>().transform.position = new Vector3(6f, 0f, 0f);
         var ladder = new GameObject("ladder").AddComponent<ClimbPoint>();
         ladder.isLadder = true;
         ladder.transform.position = new Vector3(-5f, 0f, 3f);
-        var sealedDoor = new GameObject("sealed").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+        var sealedDoor = new GameObject("sealed").AddComponent<ALRANOR_Exit>();
         sealedDoor.transform.position = new Vector3(1f, 0f, 1f);
         sealedDoor.SetBarricaded(true, 0);
-        var door = new GameObject("door").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+        var door = new GameObject("door").AddComponent<ALRANOR_Exit>();
         door.transform.position = new Vector3(2f, 0f, -3f);
         door.transform.eulerAngles = new Vector3(0f, 90f, 0f);
         BarricadeSave.saveNearestBarricade();
@@ -1445,7 +1445,7 @@ public class WeaponAndRespawnTests
         door.transform.position = new Vector3(0f, 0f, 0.5f);
         EnginePlayer.Run(100);
         BarricadeSave.saveNearestBarricade();
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.playerObjects[0] = null;
+        ALRANOR_GlobalTables.playerObjects[0] = null;
         typeof(BarricadeSave).GetField("lastSave", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, -3f);
         Assert.Equal(new[] { 2f, -3f }, spot.Take(2));
         Assert.Equal(90f, spot[2], 3);
@@ -1459,7 +1459,7 @@ public class WeaponAndRespawnTests
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
         GameHost.BuildScene();
         PlayerProfile.assetServerURL = "http://127.0.0.1/assets/";
         PlayerProfile.memberID = 7;
@@ -1471,7 +1471,7 @@ public class WeaponAndRespawnTests
         PlayerProfile.memberID = 0;
         Assert.Contains("WWW: http://127.0.0.1/assets//ann//7 (no network)", EnginePlayer.Log);
         Assert.Equal(2, portrait.width);
-        Assert.False(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_79178b5b109e6118a02ca44bc909a7cb02b01951.ContainsKey("ann"));
+        Assert.False(ALRANOR_HudBuilder.ALRANOR_79178b5b109e6118a02ca44bc909a7cb02b01951.ContainsKey("ann"));
     }
 
     // The map points' step around player 0: a far one walks its speed toward him on each axis; one that comes up in his
@@ -1482,7 +1482,7 @@ public class WeaponAndRespawnTests
         EnginePlayer.Reset();
         mainmanager.instance = null;
         new GameObject("cache").AddComponent<mainmanager>();
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = new GameObject("player");
+        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = new GameObject("player");
         GameObject far = new GameObject("far"), near = new GameObject("near");
         far.transform.position = new Vector3(50f, 0f, 40f);
         near.transform.position = new Vector3(5f, 0f, 5f);
@@ -1495,7 +1495,7 @@ public class WeaponAndRespawnTests
         AIManager.myMPs_blipType = new int[2];
         AIManager.myMPs_stealingTime = new int[2];
         Call(typeof(AIManager), "moveMPs", 0, 5);
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
+        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
         AIManager.myMPs = new GameObject[0];
         AIManager.myMPs_active = AIManager.myMPs_isVIP = AIManager.myMPs_isVisible = new bool[0];
         AIManager.myMPs_moveSpeed = AIManager.myMPs_vip = AIManager.myMPs_blipType = AIManager.myMPs_stealingTime = new int[0];
@@ -1510,7 +1510,7 @@ public class WeaponAndRespawnTests
     public void RespawnMovePlacesThePlayerAndWithNoSavedAreaLoadsTheStartLevel()
     {
         object[] scene = { null, null };
-        var world = (ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d)typeof(HudAndMapCellTests).GetMethod("FadeScene", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, scene);
+        var world = (ALRANOR_WorldController)typeof(HudAndMapCellTests).GetMethod("FadeScene", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, scene);
         var player = (GameObject)scene[0];
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(SaveKeys.AreaXKey(), "0");
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(SaveKeys.AreaYKey(), "0");
@@ -1527,7 +1527,7 @@ public class WeaponAndRespawnTests
     }
 
     // Player 0's weapon and an enemy body of 150 health tagged as the enemies are, on the enemy layer, with its sound component.
-    static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Armed(Vector3 enemyAt, out ALRANOR_70e7810173927cca4b28112355754a621d182903 body)
+    static ALRANOR_Weapon Armed(Vector3 enemyAt, out ALRANOR_EnemyBody body)
     {
         body = SecureStoreAndHitTests.Enemy(150f);
         body.gameObject.AddComponent<BoxCollider>();
@@ -1535,7 +1535,7 @@ public class WeaponAndRespawnTests
         body.gameObject.layer = 12;
         body.transform.position = enemyAt;
         mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
-        var weapon = new GameObject("player", typeof(ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)).AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        var weapon = new GameObject("player", typeof(ALRANOR_PlayerMovement)).AddComponent<ALRANOR_Weapon>();
         weapon.gNozz = new GameObject("nozzle");
         return weapon;
     }
@@ -1569,7 +1569,7 @@ public class WeaponAndRespawnTests
         weapon.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a = new GameObject("bolt");
         // Effects off in the options; the player's stored bonus to the bolt's hop delay, none.
         Settings.instance = null;
-        new GameObject("settings").AddComponent<ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca>().particleTransparency = 0f;
+        new GameObject("settings").AddComponent<ALRANOR_Settings>().particleTransparency = 0f;
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(weapon.ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 + S.ALRANOR_54f0ca1b239ac82fcabeb0a6fe31f984c0254620f(), "0");
         Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
         weapon.ShootAtNearestTarget(Vector3.forward, 40f, 0f, 0f, 0, 30f, 1f, -1, 0);

@@ -1,9 +1,9 @@
 using System.Linq;
 using UnityEngine;
 using Xunit;
-using HudStatics = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
-using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
-using Tables = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
+using HudStatics = ALRANOR_HudBuilder;
+using S = ALRANOR_StringTable;
+using Tables = ALRANOR_GlobalTables;
 
 // The start's minimap: the HUD's map and marker prefabs and the scene's minimap control, in play behind the reply.
 public class MinimapTests

@@ -2,9 +2,9 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
-using State = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e;
-using Weapon = ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18;
-using PauseHud = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
+using State = ALRANOR_GlobalState;
+using Weapon = ALRANOR_Weapon;
+using PauseHud = ALRANOR_HudBuilder;
 
 // The named empty methods: the empty refreshes, menu steps and weapon steps joined to the first commit's members.
 public class NamedEmptyJoinTests
@@ -37,7 +37,7 @@ public class NamedEmptyJoinTests
         GameState.BeginSession();
         StartGameTests.HelpSeen();
         State.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
-        var loop = new GameObject("main loop").AddComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
+        var loop = new GameObject("main loop").AddComponent<ALRANOR_MainLoop>();
         loop.StartCoroutine(loop.BoostsLoop(0, 0));
         EnginePlayer.DeltaTime = 1f;
         EnginePlayer.Run(6);
@@ -57,7 +57,7 @@ public class NamedEmptyJoinTests
         foreach (var start in new[] { (StatKeys.Health(), 100), (StatKeys.MaxHealth(), 100), (StatKeys.Shield(), 0), (StatKeys.ShieldAbsorb(), 0), (StatKeys.DamageFactor(), 1) })
             PlayerStats.SetValue(start.Item1, start.Item2);
         PlayerStats.Save();
-        mainmanager.instance.cached_player0Handler = new GameObject("hero").AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        mainmanager.instance.cached_player0Handler = new GameObject("hero").AddComponent<ALRANOR_PlayerCharacter>();
         var sfs = new GameObject("sfs");
         sfs.SetActive(false);
         mainmanager.instance.cached_sfsHandler = sfs.AddComponent<SmartFoxHandler>();
@@ -88,12 +88,12 @@ public class NamedEmptyJoinTests
     public void TheWeaponsStepPublishesItsSlotAndLetsThePlayersValueFall()
     {
         AreaAndPlayerTests.SceneWithPlayer();
-        var weapon = new GameObject("player", typeof(ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)).AddComponent<Weapon>();
+        var weapon = new GameObject("player", typeof(ALRANOR_PlayerMovement)).AddComponent<Weapon>();
         weapon.ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(2, 0);
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[0] = 10f;
+        ALRANOR_PlayerRegistry.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[0] = 10f;
         EnginePlayer.Step();
         Assert.Equal(2, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(State.ALRANOR_1d90a16e9d60becd554344f8cc5c85909d81c0c5));
-        Assert.InRange(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[0], 9.9f, 9.999f);
+        Assert.InRange(ALRANOR_PlayerRegistry.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[0], 9.9f, 9.999f);
     }
 
     // The reload button reloads the weapon: it is reloading (the weapon panel's notice) until its reload time is over,
@@ -102,7 +102,7 @@ public class NamedEmptyJoinTests
     public void TheReloadButtonReloadsTheWeaponUntilItsReloadTimeIsOver()
     {
         AreaAndPlayerTests.SceneWithPlayer();
-        var weapon = new GameObject("player", typeof(ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)).AddComponent<Weapon>();
+        var weapon = new GameObject("player", typeof(ALRANOR_PlayerMovement)).AddComponent<Weapon>();
         weapon.ALRANOR_6d74538ae3285a3d45525a25cad83f5bad0eb758();
         Assert.True(weapon.weaponIsReloading);
         weapon.ALRANOR_6d74538ae3285a3d45525a25cad83f5bad0eb758();
@@ -124,7 +124,7 @@ public class NamedEmptyJoinTests
         PauseHud.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 1;
         try
         {
-            GUI.Click(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5a862589e81854c25cb531cb39a8ee562086c678f());
+            GUI.Click(ALRANOR_StringTable.ALRANOR_5a862589e81854c25cb531cb39a8ee562086c678f());
             EnginePlayer.Step();
             Assert.Equal(2, GraphicsLow.qualityLevel);
             Assert.Equal(2, PrefsStore.GetInt(SettingKeys.QualityLevelKey()));

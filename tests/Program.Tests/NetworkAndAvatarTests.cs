@@ -95,18 +95,18 @@ public class NetworkAndAvatarTests
     public void DyeValuesAreReadFromTheirTextAndTurnedIntoTheShownColour()
     {
         EnginePlayer.Reset();
-        float[] three = ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_79c369baf1cdf09d2885e45401adc1d899fc9eb1("255^0^0");
+        float[] three = ALRANOR_ItemTables.ALRANOR_79c369baf1cdf09d2885e45401adc1d899fc9eb1("255^0^0");
         Assert.Equal(new[] { 255f, 0f, 0f, 0f }, three);
-        Assert.Equal(0.5f, ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_79c369baf1cdf09d2885e45401adc1d899fc9eb1("1^2^3^0.5")[3]);
-        Assert.Null(ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_79c369baf1cdf09d2885e45401adc1d899fc9eb1("1^2"));
-        Assert.Null(ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_79c369baf1cdf09d2885e45401adc1d899fc9eb1("1^x^3"));
+        Assert.Equal(0.5f, ALRANOR_ItemTables.ALRANOR_79c369baf1cdf09d2885e45401adc1d899fc9eb1("1^2^3^0.5")[3]);
+        Assert.Null(ALRANOR_ItemTables.ALRANOR_79c369baf1cdf09d2885e45401adc1d899fc9eb1("1^2"));
+        Assert.Null(ALRANOR_ItemTables.ALRANOR_79c369baf1cdf09d2885e45401adc1d899fc9eb1("1^x^3"));
 
         // A full red stays red; a mid grey comes out darkened, then stretched and brightened.
-        Color red = ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_462c6b63ed9918d59f55bf9f2f8bf221ab3416c5(three[0], three[1], three[2]);
+        Color red = ALRANOR_ItemTables.ALRANOR_462c6b63ed9918d59f55bf9f2f8bf221ab3416c5(three[0], three[1], three[2]);
         Assert.Equal(1f, red.r, 3);
         Assert.Equal(0f, red.g, 3);
         Assert.Equal(0f, red.b, 3);
-        Color grey = ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_462c6b63ed9918d59f55bf9f2f8bf221ab3416c5(128, 128, 128);
+        Color grey = ALRANOR_ItemTables.ALRANOR_462c6b63ed9918d59f55bf9f2f8bf221ab3416c5(128, 128, 128);
         Assert.Equal(0.549f, grey.r, 2);
         Assert.Equal(grey.r, grey.b, 5);
     }
@@ -118,19 +118,19 @@ public class NetworkAndAvatarTests
     {
         EnemyTests.Scene();
         GameObject body = EnemyTests.RegisteredPlayer(2, new Vector3(110f, 0f, 50f)).gameObject;
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_47efbc9882b62a0bce4747b3f7af45b827fd06fc[2] = true;
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[2] = Vector3.zero;
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_e4ef71470a63536adce14be30ec7752af18c7725[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(100L);
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_3e4327ee93cf7f4f98ef12488c06bd311895279f[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(50L);
+        ALRANOR_PlayerRegistry.ALRANOR_47efbc9882b62a0bce4747b3f7af45b827fd06fc[2] = true;
+        ALRANOR_PlayerRegistry.ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[2] = Vector3.zero;
+        ALRANOR_PlayerRegistry.ALRANOR_e4ef71470a63536adce14be30ec7752af18c7725[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(100L);
+        ALRANOR_PlayerRegistry.ALRANOR_3e4327ee93cf7f4f98ef12488c06bd311895279f[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(50L);
 
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(2);
+        ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(2);
         Assert.False(Application.QuitRequested);
         body.transform.position = new Vector3(120f, 0f, 50f);
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(2, true);
+        ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(2, true);
         Assert.False(Application.QuitRequested);
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(2);
+        ALRANOR_PlayerRegistry.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(2);
         Assert.True(Application.QuitRequested);
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_47efbc9882b62a0bce4747b3f7af45b827fd06fc[2] = false;
+        ALRANOR_PlayerRegistry.ALRANOR_47efbc9882b62a0bce4747b3f7af45b827fd06fc[2] = false;
     }
 
     // The player's input: the fullscreen button switches the screen once a press, however long it is held.
@@ -141,10 +141,10 @@ public class NetworkAndAvatarTests
         mainmanager.instance = null;
         new GameObject("cache").AddComponent<mainmanager>();
         GameObject player = new GameObject("player");
-        player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-        player.AddComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
+        player.AddComponent<ALRANOR_PlayerCharacter>();
+        player.AddComponent<ALRANOR_PlayerInput>();
         Screen.fullScreen = false;
-        string button = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6944d14095ae4b08abccff38ce91e39f8313c6acf();
+        string button = ALRANOR_StringTable.ALRANOR_6944d14095ae4b08abccff38ce91e39f8313c6acf();
         Input.SetButton(button, true);
         EnginePlayer.Run(2);
         Assert.True(Screen.fullScreen);
@@ -164,22 +164,22 @@ public class NetworkAndAvatarTests
         mainmanager.instance = null;
         new GameObject("cache").AddComponent<mainmanager>();
         GameObject player = new GameObject("player");
-        player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-        player.AddComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 0;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_72da88cb9df66fb48e9cc050a6aba9b6cd184424 = false;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
-        string button = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9e9206d5de7499a54513d4e1a272bc135a40bf2df();
+        player.AddComponent<ALRANOR_PlayerCharacter>();
+        player.AddComponent<ALRANOR_PlayerInput>();
+        ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 0;
+        ALRANOR_GlobalState.ALRANOR_72da88cb9df66fb48e9cc050a6aba9b6cd184424 = false;
+        ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        string button = ALRANOR_StringTable.ALRANOR_9e9206d5de7499a54513d4e1a272bc135a40bf2df();
         Input.SetButton(button, true);
         EnginePlayer.Run(2);
-        Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0);
+        Assert.Equal(1, ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0);
         Input.SetButton(button, false);
         EnginePlayer.Step();
         Input.SetButton(button, true);
         EnginePlayer.Step();
         Input.SetButton(button, false);
-        Assert.Equal(0, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_72da88cb9df66fb48e9cc050a6aba9b6cd184424 = false;
+        Assert.Equal(0, ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0);
+        ALRANOR_GlobalState.ALRANOR_72da88cb9df66fb48e9cc050a6aba9b6cd184424 = false;
     }
 
     // A remote avatar follows its player's death flag from the handler's per-player arrays: the death and the revival
@@ -188,7 +188,7 @@ public class NetworkAndAvatarTests
     public void ARemoteAvatarMarksItsPlayersDeathAndRevival()
     {
         EnginePlayer.Reset();
-        ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_9a31a45f1ccac261b0093494ed2d176900313229 = 1;
+        ALRANOR_GraphicsSettings.ALRANOR_9a31a45f1ccac261b0093494ed2d176900313229 = 1;
         SmartFoxHandler handler = new GameObject("handler").AddComponent<SmartFoxHandler>();
         for (int i = 0; i < 20; i++)
         {
@@ -196,24 +196,24 @@ public class NetworkAndAvatarTests
             handler.ALRANOR_fbf1df7799c41f32d9591c810276d330667eddf3[i] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0L);
         }
         handler.ALRANOR_b4d0e6c1c2f0a088f2f281fe20132d9523700005[4] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1L);
-        var avatar = new GameObject("remote").AddComponent<ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443>();
+        var avatar = new GameObject("remote").AddComponent<ALRANOR_PlayerNetSync>();
         // Its init (InitComponents, which takes the scene's handler) has no caller in the program: the handler is given.
         avatar.MPScript = handler;
         avatar.playerNum = 4;
         handler.currentDateTimes[4] = System.DateTime.Now;
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[4] = false;
+        ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[4] = false;
 
         EnginePlayer.Run(2);
-        Assert.True(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[4]);
+        Assert.True(ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[4]);
         handler.ALRANOR_b4d0e6c1c2f0a088f2f281fe20132d9523700005[4] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0L);
         EnginePlayer.Run(2);
-        Assert.False(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[4]);
+        Assert.False(ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[4]);
         // A player not heard from for 130 s is timed out: its avatar follows it no more.
         handler.currentDateTimes[4] = System.DateTime.Now.AddSeconds(-130);
         EnginePlayer.Step();
         handler.ALRANOR_b4d0e6c1c2f0a088f2f281fe20132d9523700005[4] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1L);
         EnginePlayer.Run(2);
-        Assert.False(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[4]);
+        Assert.False(ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[4]);
         Assert.False(Application.QuitRequested);
     }
 
@@ -225,9 +225,9 @@ public class NetworkAndAvatarTests
         var keys = new System.Collections.Generic.List<string> { "gold", "level" };
         var values = new System.Collections.Generic.List<string> { "250", "7" };
         ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_6dc30cb511efa3dcb037f8c95beeeca9b61a7749(new System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>>(keys, values));
-        string prefix = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_529f50283cea561da8c2f09ed01bdd4154b299edf();
-        Assert.Equal("250", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, "gold")));
-        Assert.Equal("7", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, "level")));
+        string prefix = ALRANOR_StringTable.ALRANOR_529f50283cea561da8c2f09ed01bdd4154b299edf();
+        Assert.Equal("250", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, "gold")));
+        Assert.Equal("7", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, "level")));
         Assert.False(Application.QuitRequested);
     }
 
@@ -238,7 +238,7 @@ public class NetworkAndAvatarTests
         EnginePlayer.Reset();
         GameObject go = new GameObject("player");
         Rigidbody body = go.AddComponent<Rigidbody>();
-        var player = go.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var player = go.AddComponent<ALRANOR_PlayerCharacter>();
         player.ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a("wrong");
         EnginePlayer.Run(3);
         Assert.False(body.isKinematic);
@@ -256,7 +256,7 @@ public class NetworkAndAvatarTests
         GameObject hazard = new GameObject("hazard");
         hazard.transform.parent = enemy.transform;
         hazard.SetActive(false);
-        var attack = enemy.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        var attack = enemy.AddComponent<ALRANOR_EnemyAttack>();
         attack.enemyHazardObj = hazard;
         attack.hasSpecialAttack = true;
         attack.specialAttackTimer = 1f;
@@ -271,8 +271,8 @@ public class NetworkAndAvatarTests
     public void AnUntypedRagdollFallsSettlesThenFadesAway()
     {
         EnginePlayer.Reset();
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de = false;
-        ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc = false;
+        ALRANOR_WorldMap.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de = false;
+        ALRANOR_GraphicsSettings.ALRANOR_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc = false;
         GameObject go = new GameObject("ragdoll");
         go.SetActive(false);
         var ragdoll = go.AddComponent<ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
@@ -302,12 +302,12 @@ public class NetworkAndAvatarTests
     public void TheTextureBakeCopiesEachMaterialWithItsOpacityAndYieldsTheTexture()
     {
         EnginePlayer.Reset();
-        var bake = new GameObject("bake").AddComponent<ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17>();
-        ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17.ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247 = new GameObject("cam").AddComponent<Camera>();
-        ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17.quad = new GameObject("quad");
-        Renderer quad = ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17.quad.AddComponent<MeshRenderer>();
-        Material skin = new Material(Shader.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b40fa79511ee9c5be4f96d180bd4e45b86c843acf()));
-        skin.SetFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_72357d3925466924f6d1f94e00a7b2767b49000ef(), 1f);
+        var bake = new GameObject("bake").AddComponent<ALRANOR_TextureBaker>();
+        ALRANOR_TextureBaker.ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247 = new GameObject("cam").AddComponent<Camera>();
+        ALRANOR_TextureBaker.quad = new GameObject("quad");
+        Renderer quad = ALRANOR_TextureBaker.quad.AddComponent<MeshRenderer>();
+        Material skin = new Material(Shader.Find(ALRANOR_StringTable.ALRANOR_b40fa79511ee9c5be4f96d180bd4e45b86c843acf()));
+        skin.SetFloat(ALRANOR_StringTable.ALRANOR_72357d3925466924f6d1f94e00a7b2767b49000ef(), 1f);
         var settings = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Material, float[]>> {
             new System.Collections.Generic.KeyValuePair<Material, float[]>(skin, new[] { 0.2f, 0.4f, 0.6f, 0.5f }),
             new System.Collections.Generic.KeyValuePair<Material, float[]>(null, null) };
@@ -315,7 +315,7 @@ public class NetworkAndAvatarTests
         while (run.MoveNext()) { }
         Assert.IsType<Texture2D>(run.Current);
         Assert.NotSame(skin, quad.materials[0]);
-        Assert.Equal(0.5f, quad.materials[0].GetFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_50dfb95011f45f4d1b97c1a08c3eb51edb9e1c23f()));
+        Assert.Equal(0.5f, quad.materials[0].GetFloat(ALRANOR_StringTable.ALRANOR_50dfb95011f45f4d1b97c1a08c3eb51edb9e1c23f()));
         Assert.Null(quad.materials[1]);
     }
 
@@ -339,19 +339,19 @@ public class NetworkAndAvatarTests
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
         // The first scene as the start builds it: its player manifest holds the shaders the fade reads.
         GameHost.BuildScene();
         GameObject go = new GameObject("enemy");
         go.SetActive(false);
         go.AddComponent<Rigidbody>();
-        var damage = go.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        var damage = go.AddComponent<ALRANOR_EnemyBody>();
         damage.renderBody = new GameObject("body");
         Renderer body = damage.renderBody.AddComponent<MeshRenderer>();
         body.material = new Material(Shader.Find("default"));
-        go.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
-        go.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
-        go.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        go.AddComponent<ALRANOR_EnemyAttack>();
+        go.AddComponent<ALRANOR_EnemyAI>();
+        go.AddComponent<ALRANOR_EnemyHandler>();
 
         var row = new System.Collections.Generic.Dictionary<string, string>();
         foreach (var column in typeof(EnemyStats).GetMethods().Where(m => m.Name.EndsWith("Column")))
@@ -367,9 +367,9 @@ public class NetworkAndAvatarTests
         EnemyManager.SpawnEnemy(0, Vector3.zero, Quaternion.identity, "Walker", 1, false);
         EnemyStats.EnemyTable().Remove("walker");
         go = EnemyManager.objects[1];
-        damage = go.GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
-        var attack = go.GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
-        var enemy = go.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        damage = go.GetComponent<ALRANOR_EnemyBody>();
+        var attack = go.GetComponent<ALRANOR_EnemyAttack>();
+        var enemy = go.GetComponent<ALRANOR_EnemyHandler>();
         go.SetActive(true);
         Assert.Equal(0f, body.material.color.a);
         Assert.Equal(120f, damage.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59);
@@ -402,15 +402,15 @@ public class NetworkAndAvatarTests
         SecureStoreAndHitTests.NewStore();
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.ClaimedFlagKey(), 0);
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.ClaimedFlagStoreKey(), 0);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText = string.Empty;
+        ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        ALRANOR_HudBuilder.noticeText = string.Empty;
         WebBridge.Claim();
-        Assert.Equal(Strings.ClaimMessage(), ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText = string.Empty;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        Assert.Equal(Strings.ClaimMessage(), ALRANOR_HudBuilder.noticeText);
+        ALRANOR_HudBuilder.noticeText = string.Empty;
+        ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
         WebBridge.Claim();
-        Assert.Equal(string.Empty, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        Assert.Equal(string.Empty, ALRANOR_HudBuilder.noticeText);
+        ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
         Assert.False(Application.QuitRequested);
     }
 
@@ -422,18 +422,18 @@ public class NetworkAndAvatarTests
         EnemyTests.Scene();
         SFSMultiplayer multiplayer = PlayStateTests.JoinedLobby();
         Application.platform = RuntimePlatform.WindowsPlayer;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 1;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance.ALRANOR_d6d442892016711f693caff85ca9defd65e02c1a();
+        ALRANOR_GlobalState.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 1;
+        ALRANOR_PageBridge.instance.ALRANOR_d6d442892016711f693caff85ca9defd65e02c1a();
         EnginePlayer.Run(20);
         Assert.True(multiplayer.isConnected);
         Assert.False(Application.QuitRequested);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
+        ALRANOR_GlobalState.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
         EnginePlayer.Run(10);
         Assert.False(multiplayer.isConnected);
-        Assert.Single(EnginePlayer.Log, l => l.StartsWith("OpenURL: ") && l.Contains(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ServerKey));
-        Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018);
+        Assert.Single(EnginePlayer.Log, l => l.StartsWith("OpenURL: ") && l.Contains(ALRANOR_ServerSettings.ServerKey));
+        Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018);
         Assert.True(Application.QuitRequested);
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
     }
 
     // The game's end (nothing in the program calls it): play stops, the player is made all but immovable, completion
@@ -459,7 +459,7 @@ public class NetworkAndAvatarTests
         Assert.True(GameState.isActive);
         GameSettings.gameEnded = GameState.isActive = false;
         GameSettings.isPlaying = true;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
     }
 
     // The graphics settings' load (nothing in the program calls it): a first run, with no level stored, starts at the
@@ -497,18 +497,18 @@ public class NetworkAndAvatarTests
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
         mainmanager cache = new GameObject("cache").AddComponent<mainmanager>();
         Camera camera = cache.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
         GameObject page = new GameObject("bridge");
-        page.AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+        page.AddComponent<ALRANOR_PageBridge>();
         page.SendMessage("PauseRender", string.Empty);
         Assert.Equal(new Rect(0, 0, 1, 1), camera.pixelRect);
-        Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_06b667e37ec5ea0048a99956c41416f8ed43218f);
+        Assert.True(ALRANOR_HudBuilder.ALRANOR_06b667e37ec5ea0048a99956c41416f8ed43218f);
         page.SendMessage("UnpauseRender", string.Empty);
         Assert.Equal(new Rect(0, 0, 1, 1), camera.rect);
-        Assert.False(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_06b667e37ec5ea0048a99956c41416f8ed43218f);
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        Assert.False(ALRANOR_HudBuilder.ALRANOR_06b667e37ec5ea0048a99956c41416f8ed43218f);
+        ALRANOR_PageBridge.instance = null;
     }
 
     // The detail switch (the world controller's, with the detail setting on): each opaque textured material in the
@@ -520,7 +520,7 @@ public class NetworkAndAvatarTests
         EnginePlayer.Reset();
         foreach (var field in typeof(GlobalPlayerManifest).GetFields())
             if (field.FieldType == typeof(Shader) && field.IsStatic) field.SetValue(null, Shader.Find(field.Name));
-        ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = true;
+        ALRANOR_GraphicsSettings.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = true;
         addDetail detail = new GameObject("detail").AddComponent<addDetail>();
         detail.detailTex = new Texture2D(8, 8);
         Material Textured(string name)
@@ -532,15 +532,15 @@ public class NetworkAndAvatarTests
             return renderer.material;
         }
         Material wall = Textured("wall");
-        Material kept = Textured(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f());
+        Material kept = Textured(ALRANOR_StringTable.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f());
         detail.ApplyDetailShaders();
         Assert.Same(GlobalPlayerManifest.shader_advanced, wall.shader);
-        Assert.Same(detail.detailTex, wall.GetTexture(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_64a1dfd870250042ebb4e2044a1ae2b8d69d8d61f()));
-        Assert.Equal(new Vector2(4, 4), wall.GetTextureScale(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_64a1dfd870250042ebb4e2044a1ae2b8d69d8d61f()));
+        Assert.Same(detail.detailTex, wall.GetTexture(ALRANOR_StringTable.ALRANOR_64a1dfd870250042ebb4e2044a1ae2b8d69d8d61f()));
+        Assert.Equal(new Vector2(4, 4), wall.GetTextureScale(ALRANOR_StringTable.ALRANOR_64a1dfd870250042ebb4e2044a1ae2b8d69d8d61f()));
         Assert.Same(GlobalPlayerManifest.shader_default, kept.shader);
         detail.RestoreShaders();
         Assert.Same(GlobalPlayerManifest.shader_default, wall.shader);
-        ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = false;
+        ALRANOR_GraphicsSettings.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = false;
     }
 
     // The options panel's settings go to the engine and are stored: a volume of 0 is kept at 0.01, a brightness below
@@ -573,13 +573,13 @@ public class NetworkAndAvatarTests
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
         new GameObject("cache").AddComponent<mainmanager>();
-        var bridge = new GameObject("bridge").AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
-        string claim = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_41b55308db251f3f02c5bab2633aa1b1e248d66ff();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039 = true;
-        var request = new ALRANOR_981e92c027540cae8bf56262707a20be3f334562(7, "http://127.0.0.1/claim", claim, 1, 1, new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>(), claim);
+        var bridge = new GameObject("bridge").AddComponent<ALRANOR_PageBridge>();
+        string claim = ALRANOR_StringTable.ALRANOR_41b55308db251f3f02c5bab2633aa1b1e248d66ff();
+        ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
+        ALRANOR_GlobalState.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039 = true;
+        var request = new ALRANOR_WebRequest(7, "http://127.0.0.1/claim", claim, 1, 1, new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>(), claim);
         bridge.ALRANOR_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(request);
         EnginePlayer.Run(30);
         Assert.False(request.ALRANOR_7cb30c8ea7f0bf16c08163e0170222e1d91c0898());
@@ -588,9 +588,9 @@ public class NetworkAndAvatarTests
         Assert.Equal(-2, request.ALRANOR_4de1d0369b0715c30f74953bb9b24c030b4c713b());
         Assert.Equal(2, EnginePlayer.Log.Count(l => l.StartsWith("WWW: http://127.0.0.1/claim")));
         Assert.Equal("", Application.loadedLevelName);
-        Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
-        Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039);
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        Assert.Equal(0, ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
+        Assert.False(ALRANOR_GlobalState.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039);
+        ALRANOR_PageBridge.instance = null;
     }
 
     // The caves' timed entries: each tick counts every entry down by one and drops those that reach zero.
@@ -612,7 +612,7 @@ public class NetworkAndAvatarTests
     public void PlotCavesAttackRuleFollowsBanditPvpAndOwnSlot()
     {
         EnginePlayer.Reset();
-        var target = new GameObject("target").AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var target = new GameObject("target").AddComponent<ALRANOR_PlayerCharacter>();
         target.playerNum = 4;
         Assert.False(Plot_Caves.CanAttackPlayer(target, 2, 1));
         Assert.True(Plot_Caves.CanAttackPlayer(target, 0, 4));
@@ -679,9 +679,9 @@ public class NetworkAndAvatarTests
     static SmartFoxHandler Account(params string[] state)
     {
         SecureStoreAndHitTests.NewStore();
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
-        new GameObject("bridge").AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
-        mainmanager.instance.cached_loadingObject = new GameObject("loading").AddComponent<ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065>();
+        ALRANOR_PageBridge.instance = null;
+        new GameObject("bridge").AddComponent<ALRANOR_PageBridge>();
+        mainmanager.instance.cached_loadingObject = new GameObject("loading").AddComponent<ALRANOR_AreaBuilder>();
         mainmanager.instance.cached_sfsHandler = new GameObject("handler").AddComponent<SmartFoxHandler>();
         for (int i = 0; i < state.Length; i += 2) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(state[i], state[i + 1]);
         NetVars.Send();
@@ -693,7 +693,7 @@ public class NetworkAndAvatarTests
     {
         var reply = new System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>>(new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>());
         for (int i = 0; i < pairs.Length; i += 2) { reply.Key.Add(pairs[i]); reply.Value.Add(pairs[i + 1]); }
-        ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_7bf4ed7073817f7ef20b6332b642c861becf2155(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f(), reply, target);
+        ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_7bf4ed7073817f7ef20b6332b642c861becf2155(ALRANOR_StringTable.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f(), reply, target);
     }
 
     static readonly string[] GoodStanding = { Strings.Remaining(), "5", Strings.State(), Strings.IdleState(), Strings.StatA(), "3", Strings.StatB(), "2",
@@ -738,10 +738,10 @@ public class NetworkAndAvatarTests
             Account(GoodStanding.Concat(change).ToArray());
             Heartbeat(0);
             EnginePlayer.Step();
-            Assert.Contains("OpenURL: " + Strings.ReportStart() + ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId + Strings.ReportEnd(), EnginePlayer.Log);
+            Assert.Contains("OpenURL: " + Strings.ReportStart() + ALRANOR_ServerSettings.UserId + Strings.ReportEnd(), EnginePlayer.Log);
             Assert.Empty(Scoreboard.entries);
         }
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
     }
 
     // Another player's kick flag kicks that player and is taken out; its reset flag drops the player from its slot.
@@ -759,7 +759,7 @@ public class NetworkAndAvatarTests
         Heartbeat(4, Strings.KickSuffix(), "0", Strings.ResetSuffix(), "1");
         Assert.Equal(string.Empty, handler.playerNames[4]);
         Assert.False(handler.playerNameIndex.ContainsKey("four"));
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
     }
 
     // The avatar's look (ALRANOR_Mechwarrior) as its Init leaves it: the scene's player manifest, and model parts named
@@ -777,7 +777,7 @@ public class NetworkAndAvatarTests
 
     static Renderer Part(string name)
     {
-        GameObject part = new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f() + "_" + name);
+        GameObject part = new GameObject(ALRANOR_StringTable.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f() + "_" + name);
         return part.AddComponent<MeshRenderer>();
     }
 
@@ -815,7 +815,7 @@ public class NetworkAndAvatarTests
     public void SetPlayerSpriteAppliesTheLookFromTheAtlasOrItsPart()
     {
         ALRANOR_Mechwarrior avatar = Avatar(out GlobalPlayerManifest manifest);
-        string gender = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f();
+        string gender = ALRANOR_StringTable.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f();
         Material hair = new Material(GlobalPlayerManifest.shader_default), skin = new Material(GlobalPlayerManifest.shader_default);
         PlayerPrefs.SetString(Texts.HairKey(), "Short");
         PlayerPrefs.SetString(Texts.DefaultColorKey(), "brown");
@@ -851,7 +851,7 @@ public class NetworkAndAvatarTests
         playerActionManager.actionIconHolders[0] = icon;
         GameObject root = new GameObject("avatar");
         root.AddComponent<AvatarAttachtmentManifest>();
-        string gender = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f();
+        string gender = ALRANOR_StringTable.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f();
         System.Func<string, Transform, GameObject> add = (name, parent) => { GameObject g = new GameObject(gender + name); g.transform.parent = parent; return g; };
         GameObject neck = new GameObject("neck");
         neck.transform.parent = root.transform;
@@ -952,20 +952,20 @@ public class ServerMessageAndItemTests
         {
             handler.playerNames[3] = "victim";
             GameObject body = EnemyTests.RegisteredPlayer(3, Vector3.zero).gameObject;
-            ChatBox box = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.chatBoxs[3] = body.AddComponent<ChatBox>();
+            ChatBox box = ALRANOR_PlayerRegistry.chatBoxs[3] = body.AddComponent<ChatBox>();
             box.display = "Victim";
             box.publicKey = "key";
             removed.Invoke(handler, new object[] { new System.Collections.Hashtable { { StringTable.PlayerNameKey(), "victim" }, { StringTable.SourceIdKey(), source } }, 11 });
             Assert.Equal(string.Empty, handler.playerNames[3]);
-            Assert.Null(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[3]);
+            Assert.Null(ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[3]);
         }
         Assert.Equal(new[] { "Victim" + StringTable.BySeparator() + "me!", "Victim" + StringTable.BySeparator() + "killer!" }, ControlGUICommands.chatLines);
         Assert.Equal(1, rewards.awarded);
         Assert.True(handler.ALRANOR_3db595fa2775c02399aa16447f64cdd4a5c84f33[3]);
         GameState.isActive = false;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
         LocalRewards.instance = null;
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.chatBoxs[3] = null;
+        ALRANOR_PlayerRegistry.chatBoxs[3] = null;
     }
 
     // While a game is played, the frame rate's average steps the quality down below 15 fps and up above 45 fps, and
@@ -1012,15 +1012,15 @@ public class ServerMessageAndItemTests
     [Fact]
     public void ItemCodesAreRebuiltFromTheirPartsAndCategoriesMappedToKeys()
     {
-        string fixedCode = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_928814989e88502c14381c7295fb2f885f7fb738f();
-        Assert.Equal(fixedCode, ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50(fixedCode));
-        Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_23ec47467e175b10a4b6ce6a53f1830912bc5c0ff(), ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50("g"));
-        Assert.Equal("12_3", ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50("12_3_0"));
-        Assert.Equal("12_3_5", ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50("12_3_5_7"));
-        Assert.Equal("a_1", ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50("a_1"));
-        Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf(), ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_d1aa6e03468b194403ab9d7a16c49bb0c17159e5(null));
-        Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c9adbdebcd144529c2c322b848159087a5490b17f(), ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_d1aa6e03468b194403ab9d7a16c49bb0c17159e5(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3d835506decb4059b137f188c11425ddf12f6684f()));
-        Assert.Equal("shield", ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_d1aa6e03468b194403ab9d7a16c49bb0c17159e5("Shield"));
+        string fixedCode = ALRANOR_StringTable.ALRANOR_928814989e88502c14381c7295fb2f885f7fb738f();
+        Assert.Equal(fixedCode, ALRANOR_ItemTables.ALRANOR_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50(fixedCode));
+        Assert.Equal(ALRANOR_StringTable.ALRANOR_23ec47467e175b10a4b6ce6a53f1830912bc5c0ff(), ALRANOR_ItemTables.ALRANOR_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50("g"));
+        Assert.Equal("12_3", ALRANOR_ItemTables.ALRANOR_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50("12_3_0"));
+        Assert.Equal("12_3_5", ALRANOR_ItemTables.ALRANOR_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50("12_3_5_7"));
+        Assert.Equal("a_1", ALRANOR_ItemTables.ALRANOR_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50("a_1"));
+        Assert.Equal(ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf(), ALRANOR_ItemTables.ALRANOR_d1aa6e03468b194403ab9d7a16c49bb0c17159e5(null));
+        Assert.Equal(ALRANOR_StringTable.ALRANOR_c9adbdebcd144529c2c322b848159087a5490b17f(), ALRANOR_ItemTables.ALRANOR_d1aa6e03468b194403ab9d7a16c49bb0c17159e5(ALRANOR_StringTable.ALRANOR_3d835506decb4059b137f188c11425ddf12f6684f()));
+        Assert.Equal("shield", ALRANOR_ItemTables.ALRANOR_d1aa6e03468b194403ab9d7a16c49bb0c17159e5("Shield"));
     }
 
     // An item's label: a weapon-table item takes its stored name, wrapped in the colour its stat value picks over its
@@ -1029,18 +1029,18 @@ public class ServerMessageAndItemTests
     public void AnItemsLabelTakesItsNameInTheColourItsStatsPick()
     {
         SecureStoreAndHitTests.NewStore();
-        ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_3071aaed568c1a15f0ca6334080965c2546c7cd7["sword"] = 4;
-        string row = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_529f50283cea561da8c2f09ed01bdd4154b299edf() + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a121151f0135c276b08b2a35cf2736b7851f7e59f() + "4";
+        ALRANOR_ItemTables.ALRANOR_3071aaed568c1a15f0ca6334080965c2546c7cd7["sword"] = 4;
+        string row = ALRANOR_StringTable.ALRANOR_529f50283cea561da8c2f09ed01bdd4154b299edf() + ALRANOR_StringTable.ALRANOR_a121151f0135c276b08b2a35cf2736b7851f7e59f() + "4";
         foreach (var field in new[] {
-            new[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f4b9d6892031e50d6118486000685161f378944cf(), " Blade " },
-            new[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_700d4fe9d2034ef9f5f0e4f256a87233bd576e2ff(), "1" },
-            new[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b10167ef5317cddd569c89f6559f62f2ce67ba22f(), "0" },
-            new[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_74f9ca3133483c57f89c7ab48230c6a290e80525f(), "130" } })
+            new[] { ALRANOR_StringTable.ALRANOR_f4b9d6892031e50d6118486000685161f378944cf(), " Blade " },
+            new[] { ALRANOR_StringTable.ALRANOR_700d4fe9d2034ef9f5f0e4f256a87233bd576e2ff(), "1" },
+            new[] { ALRANOR_StringTable.ALRANOR_b10167ef5317cddd569c89f6559f62f2ce67ba22f(), "0" },
+            new[] { ALRANOR_StringTable.ALRANOR_74f9ca3133483c57f89c7ab48230c6a290e80525f(), "130" } })
             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(row + field[0], field[1]);
-        Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_45683b99bded33a65fdc595801c69bd136ccdf21f() + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7a73a4290deeef0feb0b678ece2cf7606ef9251bf() + ">Blade" + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b99137cf054129345a02df952a6c080900e9527bf(),
-            ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_bdbaeb85fce81bade10e8b193fb3771523335c1a("sword"));
-        Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf(), ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_bdbaeb85fce81bade10e8b193fb3771523335c1a("stone"));
-        ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_3071aaed568c1a15f0ca6334080965c2546c7cd7.Clear();
+        Assert.Equal(ALRANOR_StringTable.ALRANOR_45683b99bded33a65fdc595801c69bd136ccdf21f() + ALRANOR_StringTable.ALRANOR_7a73a4290deeef0feb0b678ece2cf7606ef9251bf() + ">Blade" + ALRANOR_StringTable.ALRANOR_b99137cf054129345a02df952a6c080900e9527bf(),
+            ALRANOR_ItemTables.ALRANOR_bdbaeb85fce81bade10e8b193fb3771523335c1a("sword"));
+        Assert.Equal(ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf(), ALRANOR_ItemTables.ALRANOR_bdbaeb85fce81bade10e8b193fb3771523335c1a("stone"));
+        ALRANOR_ItemTables.ALRANOR_3071aaed568c1a15f0ca6334080965c2546c7cd7.Clear();
         mainmanager.instance = null;
     }
     // The main loop's enemy check over the enemy registry (filled as a spawner fills it, the worst values seen so far in
@@ -1051,12 +1051,12 @@ public class ServerMessageAndItemTests
     {
         SecureStoreAndHitTests.NewStore();
         System.Func<string, string> stored = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab;
-        string attack = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a1a3c06666e8e9008b5014d49a118fe200ca5eaff(), walk = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0d56dd9e1f6c4c99ce5979e32e51738432c96f7ef(),
-            run = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5cb8816f3ff318b5ab82e27c931a4ede9cace398f(), detached = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ff5b6f9328883bc4b8f79a09fb11f07cb8918495f(),
-            still = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_af61dda85059d09379309ed9d30c844e3a48741af(), boxes = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b9985900d912265ce09c95a1e57d22604d395cb6f();
+        string attack = ALRANOR_StringTable.ALRANOR_a1a3c06666e8e9008b5014d49a118fe200ca5eaff(), walk = ALRANOR_StringTable.ALRANOR_0d56dd9e1f6c4c99ce5979e32e51738432c96f7ef(),
+            run = ALRANOR_StringTable.ALRANOR_5cb8816f3ff318b5ab82e27c931a4ede9cace398f(), detached = ALRANOR_StringTable.ALRANOR_ff5b6f9328883bc4b8f79a09fb11f07cb8918495f(),
+            still = ALRANOR_StringTable.ALRANOR_af61dda85059d09379309ed9d30c844e3a48741af(), boxes = ALRANOR_StringTable.ALRANOR_b9985900d912265ce09c95a1e57d22604d395cb6f();
         foreach (string[] value in new[] { new[] { attack, "5" }, new[] { walk, "5" }, new[] { run, "4" }, new[] { detached, "0" }, new[] { still, "0" }, new[] { boxes, "0" } })
             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(value[0], value[1]);
-        var registry = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2;
+        var registry = ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2;
         registry.Clear();
         // The enemies' row: attack 3, run 2, walk 6, jog 1.
         var row = EnemyTests.WalkerRow(3f, 0f);
@@ -1067,20 +1067,20 @@ public class ServerMessageAndItemTests
         {
             GameObject enemy = new GameObject("enemy");
             enemy.SetActive(false);
-            var unit = enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
-            enemy.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
-            enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
-            enemy.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+            var unit = enemy.AddComponent<ALRANOR_EnemyHandler>();
+            enemy.AddComponent<ALRANOR_EnemyAttack>();
+            enemy.AddComponent<ALRANOR_EnemyAI>();
+            enemy.AddComponent<ALRANOR_EnemyBody>();
             enemy.AddComponent<Rigidbody>();
             if (fast) unit.mainBody = enemy.AddComponent<MeshRenderer>();
             // A spawn of the prefab sets its copy up from the row and registers it among the live enemies.
             EnemyManager.prefabs[0] = enemy;
             EnemyManager.SpawnEnemy(0, Vector3.zero, Quaternion.identity, "Walker", fast ? 1 : 2, false);
-            unit = EnemyManager.objects[fast ? 1 : 2].GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+            unit = EnemyManager.objects[fast ? 1 : 2].GetComponent<ALRANOR_EnemyHandler>();
             unit.attackComponent.ALRANOR_669efd5cc637f2e7cb6f2383892e041264dc2094 = unit.movementComponent.ALRANOR_d04779bbe06b380bf94d6f3382a66af34d3f6302 = fast;
         }
         PlayStateTests.PlacedInPlay();
-        var check = ((System.Collections.IEnumerable)System.Activator.CreateInstance(typeof(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93).GetNestedType("cj", System.Reflection.BindingFlags.NonPublic), true)).GetEnumerator();
+        var check = ((System.Collections.IEnumerable)System.Activator.CreateInstance(typeof(ALRANOR_MainLoop).GetNestedType("cj", System.Reflection.BindingFlags.NonPublic), true)).GetEnumerator();
         try
         {
             Assert.True(check.MoveNext());
@@ -1097,7 +1097,7 @@ public class ServerMessageAndItemTests
         }
         finally
         {
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+            ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
             registry.Clear();
             EnemyManager.RemoveEnemy(1);
             EnemyManager.RemoveEnemy(2);

@@ -152,7 +152,7 @@ public class PanelAndVisualScriptTests
     public void CameraFlipYawsTowardsTheAimPoint()
     {
         EnginePlayer.Reset();
-        ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9 flip = new GameObject("flip").AddComponent<ALRANOR_d38c4403914c31f67cb2e1d45517a045a2dd7ce9>();
+        ALRANOR_LookAtAim flip = new GameObject("flip").AddComponent<ALRANOR_LookAtAim>();
         flip.transform.position = new Vector3(0, 5, 0);
         flip.aimX = 10f;
         EnginePlayer.Step();
@@ -465,12 +465,12 @@ public class PanelAndVisualScriptTests
         GameObject player = new GameObject(GameTags.PlayerName());
         player.tag = GameTags.PlayerTag();
         Collider body = player.AddComponent<CapsuleCollider>();
-        ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 shop = new GameObject("shop").AddComponent<ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+        ALRANOR_BuildingEntrance shop = new GameObject("shop").AddComponent<ALRANOR_BuildingEntrance>();
         shop.buildingType = "Shop";
         shop.buildingID = 7;
         shop.buildingAngle = 90;
         shop.isBarricaded = true;
-        ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 flat = new GameObject("flat").AddComponent<ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+        ALRANOR_BuildingEntrance flat = new GameObject("flat").AddComponent<ALRANOR_BuildingEntrance>();
         Assert.Equal(GameTags.EntranceTag(), shop.tag);
         shop.SendMessage("OnTriggerEnter", body);
         flat.SendMessage("OnTriggerEnter", body);
@@ -555,7 +555,7 @@ public class PanelAndVisualScriptTests
         AudioSource steps = player.AddComponent<AudioSource>();
         player.AddComponent<PlayerMesh>();
         player.AddComponent<StateController>();
-        ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 body = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        ALRANOR_PlayerAnimation body = player.AddComponent<ALRANOR_PlayerAnimation>();
         body.animationMeshMale = player.AddComponent<Animation>();
         body.animationBody = new GameObject("body").transform;
         player.SetActive(true);
@@ -779,7 +779,7 @@ public class CombatAndRoundTests
     public void CycleButtonPassesOverSlotsWithNoWeapon()
     {
         EnginePlayer.Reset();
-        var weapon = new GameObject("w").AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        var weapon = new GameObject("w").AddComponent<ALRANOR_Weapon>();
         weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "", "pistol", "", "rifle" };
         weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 1;
         weapon.ALRANOR_ca17a734d2d4ee68c0ef0eed0fbe9983f97786d1(1, 0);
@@ -800,9 +800,9 @@ public class CombatAndRoundTests
         Assert.Equal(2f, sphere.radius);
         var body = new GameObject("enemy");
         var col = body.AddComponent<BoxCollider>();
-        var enemy = body.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        var enemy = body.AddComponent<ALRANOR_EnemyBody>();
         enemy.enabled = false;
-        enemy.movementComp = body.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        enemy.movementComp = body.AddComponent<ALRANOR_EnemyAI>();
         enemy.movementComp.enabled = false;
         cryo.OnTriggerEnter(col);
         Assert.True(enemy.elementalEffectActive);
@@ -840,7 +840,7 @@ public class CombatAndRoundTests
     {
         EnginePlayer.Reset();
         var enemy = new GameObject("enemy");
-        var ai = enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        var ai = enemy.AddComponent<ALRANOR_EnemyAI>();
         ai.enabled = false;
         var flyer = new GameObject("flyer");
         flyer.transform.parent = enemy.transform;
@@ -866,7 +866,7 @@ public class CombatAndRoundTests
         AreaAndPlayerTests.SceneWithPlayer();
         PlayStateTests.PlacedInPlay();
         GameState.nearExitNum = 0;
-        var exit = new GameObject("exit").AddComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+        var exit = new GameObject("exit").AddComponent<ALRANOR_Exit>();
         exit.exitNum = 3;
         exit.barricadeObject = new GameObject("barricade");
         var plank = new GameObject("plank");
@@ -954,7 +954,7 @@ public class CombatAndRoundTests
         EnginePlayer.Reset();
         var circle = new GameObject("circle");
         circle.AddComponent<MeshRenderer>();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab = circle;
+        ALRANOR_HudBuilder.mapMarkerCirclePrefab = circle;
         var marker = new GameObject("loot").AddComponent<EnemyLootMapMarker>();
         var target = new GameObject("target");
         target.transform.position = new Vector3(50, 0, 30);
@@ -989,7 +989,7 @@ public class CombatAndRoundTests
         Input.mousePosition = new Vector3(342, 768 - 320, 0);
         GUI.Click("palette");
         EnginePlayer.Step();
-        GUI.Click(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3897b25eb069935db5100a3f46cb1a11fbcb56daf());
+        GUI.Click(ALRANOR_StringTable.ALRANOR_3897b25eb069935db5100a3f46cb1a11fbcb56daf());
         EnginePlayer.Step();
         Assert.False(picker.showPicker);
         Assert.Equal((Vector3)(Vector4)picked, (Vector3)(Vector4)picker.setColor);
@@ -1000,33 +1000,33 @@ public class CombatAndRoundTests
     {
         EnginePlayer.Reset();
         NetworkTest.matchFirstMessageReceived = false;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.matchTimeStart = -1f;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.setMatchTime();
-        Assert.Equal(-1f, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.matchTimeStart);
+        ALRANOR_HudBuilder.matchTimeStart = -1f;
+        ALRANOR_HudBuilder.setMatchTime();
+        Assert.Equal(-1f, ALRANOR_HudBuilder.matchTimeStart);
         NetworkTest.matchFirstMessageReceived = true;
-        Assert.False(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.WithinMatchStartWindow());
+        Assert.False(ALRANOR_HudBuilder.WithinMatchStartWindow());
         EnginePlayer.Run(10);
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.setMatchTime();
+        ALRANOR_HudBuilder.setMatchTime();
         EnginePlayer.Run(1490);
-        Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.WithinMatchStartWindow());
+        Assert.True(ALRANOR_HudBuilder.WithinMatchStartWindow());
         EnginePlayer.Run(10);
-        Assert.False(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.WithinMatchStartWindow());
+        Assert.False(ALRANOR_HudBuilder.WithinMatchStartWindow());
         NetworkTest.matchFirstMessageReceived = false;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.matchTimeStart = -1f;
+        ALRANOR_HudBuilder.matchTimeStart = -1f;
     }
 
     [Fact]
     public void HideHudSwitchIsSavedAndBoxAreasDrawTheirTextWithOrWithoutAStyle()
     {
         EnginePlayer.Reset();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.SetHideHud(true);
-        Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud);
+        ALRANOR_HudBuilder.SetHideHud(true);
+        Assert.True(ALRANOR_HudBuilder.hideHud);
         Assert.True(PlayerPrefsX.GetBool(HUDStrings.HideHudPref(), false));
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.SetHideHud(false);
+        ALRANOR_HudBuilder.SetHideHud(false);
         Assert.False(PlayerPrefsX.GetBool(HUDStrings.HideHudPref(), true));
         EnginePlayer.Screen.Clear();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.myBoxArea(new Rect(0, 0, 9, 9), "plain");
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.myBoxArea(new Rect(0, 0, 9, 9), "styled", ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.GetGuiStyle("none"));
+        ALRANOR_HudBuilder.myBoxArea(new Rect(0, 0, 9, 9), "plain");
+        ALRANOR_HudBuilder.myBoxArea(new Rect(0, 0, 9, 9), "styled", ALRANOR_HudBuilder.GetGuiStyle("none"));
         Assert.Equal(new[] { "label: plain", "label: styled" }, EnginePlayer.Screen);
     }
 
@@ -1039,7 +1039,7 @@ public class CombatAndRoundTests
         pound.transform.parent = owner.transform;
         var player = pound.AddComponent<GroundPoundPlayer>();
         var body = new GameObject("target") { tag = TagNames.TargetTag() };
-        var target = body.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var target = body.AddComponent<ALRANOR_PlayerCharacter>();
         target.playerNum = 1;
         var hits = target.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
         var collider = body.AddComponent<BoxCollider>();
@@ -1090,14 +1090,14 @@ public class CombatAndRoundTests
         }
         mainmanager.instance.cached_globalExteriorManifest = manifest;
         // The world's land and tile tables, which the cell loader and the map read.
-        int[,] land = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
-        string[,] tiles = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9;
+        int[,] land = ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
+        string[,] tiles = ALRANOR_WorldMap.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9;
         land[5, 6] = 1;
         tiles[5, 6] = " ";
         CityBlockGenerator.GenerateBlocks();
         Assert.Contains(tiles[5, 6], new[] { BlockNames.QuadTile(), BlockNames.TripleTile(), BlockNames.DoubleTile() });
         Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains(BlockNames.LoopLimitMessage()));
-        string[,,,] lots = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa;
+        string[,,,] lots = ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa;
         Assert.NotNull(lots[5, 6, 0, 0]);
         land[5, 6] = 0;
         tiles[5, 6] = null;
@@ -1114,9 +1114,9 @@ public class CombatAndRoundTests
         var voice = new GameObject("voice").AddComponent<AudioSource>();
         var steps = new GameObject("steps").AddComponent<AudioSource>();
         var enemy = new GameObject("enemy");
-        enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        enemy.AddComponent<ALRANOR_EnemyHandler>();
         enemy.AddComponent<EnemyComponents>();
-        var sounds = enemy.AddComponent<ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64>();
+        var sounds = enemy.AddComponent<ALRANOR_EnemySounds>();
         sounds.voiceSoundGO = voice.gameObject;
         sounds.footstepSoundGO = steps.gameObject;
         sounds.SendMessage("Awake");
@@ -1163,7 +1163,7 @@ public class CombatAndRoundTests
         Assert.Equal(0.7f, calm.GetComponent<SimpleAudioFader>().volMulti);
         EnginePlayer.Run(110);
         Assert.Equal(0f, loud.GetComponent<SimpleAudioFader>().targetVolume);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
     }
 
     // The HUD's object as the level holds it: HUDManager finds the panels beside it, stays the one instance (a second
@@ -1206,12 +1206,12 @@ public class CombatAndRoundTests
         GameObject enemy = new GameObject("enemy");
         enemy.SetActive(false);
         enemy.AddComponent<Rigidbody>();
-        var state = enemy.AddComponent<ALRANOR_4a1235a16583221940c010916be700a5bf17c281>();
+        var state = enemy.AddComponent<ALRANOR_EnemyState>();
         state.interruptable = true;
-        enemy.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>().renderBody = new GameObject("body", typeof(MeshRenderer));
-        enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>().enabled = false;
+        enemy.AddComponent<ALRANOR_EnemyBody>().renderBody = new GameObject("body", typeof(MeshRenderer));
+        enemy.AddComponent<ALRANOR_EnemyHandler>().enabled = false;
         enemy.AddComponent<EnemyComponents>();
-        var ai = enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        var ai = enemy.AddComponent<ALRANOR_EnemyAI>();
         ai.animationMesh = enemy.AddComponent<Animation>();
         ai.defaultTarget = new GameObject("roam point");
         ai.mathObject = new GameObject("math");
@@ -1228,7 +1228,7 @@ public class CombatAndRoundTests
         Assert.Equal(new Vector3(7, 0, 0), ai.defaultTarget.transform.position);
         EnginePlayer.Run(260);
         Assert.Equal(new Vector3(14, 0, 0), ai.defaultTarget.transform.position);
-        Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains(nameof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)));
+        Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains(nameof(ALRANOR_EnemyAI)));
     }
 
     // A burst weapon's shot, as the weapon's fire starts it (the burst flag set, then Fire_Split): the burst's shots fire
@@ -1242,8 +1242,8 @@ public class CombatAndRoundTests
         new GameObject("cache").AddComponent<mainmanager>();
         mainmanager.instance.cached_globalPlayerManifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
         GameObject player = new GameObject("player");
-        player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().enabled = false;
-        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        player.AddComponent<ALRANOR_PlayerMovement>().enabled = false;
+        var weapon = player.AddComponent<ALRANOR_Weapon>();
         weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "burst" };
         weapon.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a = new GameObject("model");
         weapon.gNozz = new GameObject("muzzle");
@@ -1350,9 +1350,9 @@ public class CombatAndRoundTests
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.draggerBoxes.Clear();
-        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.MPServersSet = ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.MPPortsSet = ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.CDPortsSet = ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ContentUrlSet = false;
+        ALRANOR_PageBridge.instance = null;
+        ALRANOR_HudBuilder.draggerBoxes.Clear();
+        ALRANOR_ServerSettings.MPServersSet = ALRANOR_ServerSettings.MPPortsSet = ALRANOR_ServerSettings.CDPortsSet = ALRANOR_ServerSettings.ContentUrlSet = false;
         PlayerPrefs.SetFloat(GameKeys.Volume(), 40f);
         PlayerPrefs.SetFloat(GameKeys.Sensitivity(), -2f);
         PlayerPrefs.SetFloat(GameKeys.Speed(), 0.5f);
@@ -1482,13 +1482,13 @@ public class CombatAndRoundTests
         prefab.transform.position = new Vector3(100, 100, 100);
         prefab.AddComponent<SphereCollider>();
         prefab.AddComponent<Detonator>();
-        prefab.AddComponent<ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b>();
+        prefab.AddComponent<ALRANOR_WeaponExplosion>();
         var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
         manifest.grenadeExplosion = prefab;
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
         GameObject player = new GameObject("player");
-        player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().enabled = false;
-        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        player.AddComponent<ALRANOR_PlayerMovement>().enabled = false;
+        var weapon = player.AddComponent<ALRANOR_Weapon>();
         weapon.gNozz = new GameObject("muzzle");
         weapon.wShotSize = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(20);
         weapon.wShotsFired = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
@@ -1499,7 +1499,7 @@ public class CombatAndRoundTests
         MethodInfo fire = weapon.GetType().GetMethod("FireBouncingShot", BindingFlags.Instance | BindingFlags.NonPublic);
         System.Func<Vector3> burst = () =>
         {
-            var grenades = System.Array.FindAll(Object.FindObjectsOfType<ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b>(), g => g.gameObject != prefab);
+            var grenades = System.Array.FindAll(Object.FindObjectsOfType<ALRANOR_WeaponExplosion>(), g => g.gameObject != prefab);
             Assert.Single(grenades);
             Object.DestroyImmediate(grenades[0].gameObject);
             return grenades[0].transform.position;
@@ -1524,7 +1524,7 @@ public class CombatAndRoundTests
         GameMenu.isFinished = false;
         GameMenu.menuState = GameMenu.resultState = GameMenu.inputLock = GameMenu.dialogState = 0;
         GameSession.isSpectating = GameSession.isLastLevel = false;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
+        ALRANOR_HudBuilder.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
         new GameObject("menu").AddComponent<GameMenu>();
         EnginePlayer.Step();
         Assert.Empty(EnginePlayer.Screen);
@@ -1537,9 +1537,9 @@ public class CombatAndRoundTests
         GUI.Click(Strings.SettingsLabel());
         EnginePlayer.Step();
         Assert.Contains("box: " + Strings.MenuTitle(), EnginePlayer.Screen);
-        Assert.Equal(1, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e);
+        Assert.Equal(1, ALRANOR_HudBuilder.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e);
         Assert.True(GameMenu.settingsOpen);
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
+        ALRANOR_HudBuilder.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
         MenuManager.shopOpen = false;
         GUI.Click(Strings.ShopLabel());
         EnginePlayer.Step();
@@ -1687,7 +1687,7 @@ public class CombatAndRoundTests
         enemy.SetActive(false);
         var controller = enemy.AddComponent<EnemyController>();
         controller.body = enemy.AddComponent<Rigidbody>();
-        enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>().enabled = false;
+        enemy.AddComponent<ALRANOR_EnemyHandler>().enabled = false;
         controller.enemyComponents = enemy.AddComponent<EnemyComponents>();
         enemy.AddComponent<EnemyHealth>().hidden_health = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(40f);
         enemy.AddComponent<EnemyPathing>().path = new[] { Vector3.one };
@@ -1749,7 +1749,7 @@ public class CombatAndRoundTests
         EnginePlayer.Run(5);
         Assert.Same(bob, copy.target);
         Assert.Equal(2, copy.targetIndex);
-        Assert.False(copy.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>().wandering);
+        Assert.False(copy.GetComponent<ALRANOR_EnemyHandler>().wandering);
         Assert.Equal(12f, copy.transform.position.x, 3);
         Assert.Equal(new[] { 2 }, NetworkVars.resyncRequests.ToArray());
         Assert.Empty(copy.GetComponent<EnemyPathing>().path);
@@ -1909,16 +1909,16 @@ public class CarAndLevelTests
         EnginePlayer.Reset();
         HUDManager.instance = null;
         HUDManager hud = new GameObject("hud").AddComponent<HUDManager>();
-        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId = 7;
-        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Session = "key";
+        ALRANOR_ServerSettings.UserId = 7;
+        ALRANOR_ServerSettings.Session = "key";
         hud.StartCoroutine(hud.LoadImage("not yet a texture", "icon"));
         hud.StartCoroutine(hud.LoadTexture(new Texture2D(2, 2), "http://127.0.0.1/icon.png"));
         EnginePlayer.Run(3);
         Assert.Contains("WWW: " + GameConfig.ImageServerUrl + "7/icon?key&128 (no network)", EnginePlayer.Log);
         Assert.Contains("WWW: http://127.0.0.1/icon.png (no network)", EnginePlayer.Log);
         Assert.DoesNotContain(EnginePlayer.Log, l => l.Contains("Exception"));
-        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId = 0;
-        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Session = string.Empty;
+        ALRANOR_ServerSettings.UserId = 0;
+        ALRANOR_ServerSettings.Session = string.Empty;
         HUDManager.instance = null;
     }
     // The HUD's start (HUDController.Initialize, as the HUD's Awake calls it): off the single-player pages the saved
@@ -1927,21 +1927,21 @@ public class CarAndLevelTests
     public void HudStartForcesSinglePlayerOnlyOnTheSinglePlayerPages()
     {
         EnginePlayer.Reset();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudSkin = new GUISkin();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mainSkin = new GUISkin();
+        ALRANOR_HudBuilder.hudSkin = new GUISkin();
+        ALRANOR_HudBuilder.mainSkin = new GUISkin();
         SFSMultiplayer connection = new GameObject(ObjectNames.SmartFoxName()).AddComponent<SFSMultiplayer>();
         Application.absoluteURL = "http://127.0.0.1/game";
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.draggerBoxes.Clear();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Initialize();
-        Assert.False(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn);
+        ALRANOR_HudBuilder.draggerBoxes.Clear();
+        ALRANOR_HudBuilder.Initialize();
+        Assert.False(ALRANOR_HudBuilder.singlePlayerOn);
         Assert.False(connection.singlePlayerOn);
         Application.absoluteURL = HUDStrings.SinglePlayerUrl2().ToUpper();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.draggerBoxes.Clear();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Initialize();
-        Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn);
+        ALRANOR_HudBuilder.draggerBoxes.Clear();
+        ALRANOR_HudBuilder.Initialize();
+        Assert.True(ALRANOR_HudBuilder.singlePlayerOn);
         Assert.True(connection.singlePlayerOn);
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = false;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.draggerBoxes.Clear();
+        ALRANOR_HudBuilder.singlePlayerOn = false;
+        ALRANOR_HudBuilder.draggerBoxes.Clear();
         EnginePlayer.Reset();
     }
 
@@ -1954,7 +1954,7 @@ public class CarAndLevelTests
         GameMenu.isFinished = false;
         GameMenu.menuState = 0;
         GameSession.isSpectating = true;
-        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId = 0;
+        ALRANOR_ServerSettings.UserId = 0;
         GameMenu.FinishGame();
         Assert.Equal(1, GameMenu.menuState);
         Assert.True(GameMenu.isFinished);
@@ -1991,11 +1991,11 @@ public class CarAndLevelTests
         Renderer[] renderers = { new GameObject("a").AddComponent<MeshRenderer>(), new GameObject("b").AddComponent<MeshRenderer>() };
         renderers[0].sharedMaterial = mats[0];
         renderers[1].sharedMaterial = other;
-        ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = 0;
+        ALRANOR_Utility.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = 0;
         typeof(LevelGenerator).GetMethod("RandomizeMaterials", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(level, new object[] { renderers, mats, 1 });
-        Assert.Same(mats[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[1] % 2], renderers[0].sharedMaterial);
+        Assert.Same(mats[ALRANOR_Utility.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[1] % 2], renderers[0].sharedMaterial);
         Assert.Same(other, renderers[1].sharedMaterial);
-        ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = 0;
+        ALRANOR_Utility.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = 0;
     }
 
     // The level's placing routine (LevelGenerator.PlaceRoutine): a copy of the item stands at x, z facing the angle, and

@@ -2,12 +2,12 @@
 // player, and the jobs gated on them run: the reconnect check, the barricade round's finish, the stairs.
 using UnityEngine;
 using Xunit;
-using Global = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e;
-using World = ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d;
-using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using Global = ALRANOR_GlobalState;
+using World = ALRANOR_WorldController;
+using S = ALRANOR_StringTable;
 using SecureStore = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
-using Exit = ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83;
-using Session = ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd;
+using Exit = ALRANOR_Exit;
+using Session = ALRANOR_ServerSettings;
 
 public class PlayStateTests
 {
@@ -15,7 +15,7 @@ public class PlayStateTests
     internal static void Placed()
     {
         var world = new GameObject("level").AddComponent<World>();
-        world.ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(new GameObject("spawn").AddComponent<ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863>());
+        world.ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(new GameObject("spawn").AddComponent<ALRANOR_SpawnPoint>());
     }
 
     // The session begins and the player is placed.
@@ -51,7 +51,7 @@ public class PlayStateTests
         SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f(), "player");
         SFSMultiplayer connection = mainmanager.instance.cached_sfsMultiplayer;
         // The main loop's timed steps, as the end of its StartGame starts them.
-        Object.FindObjectOfType<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>().ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
+        Object.FindObjectOfType<ALRANOR_MainLoop>().ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
         EnginePlayer.Run(320);
         Assert.False(connection.isTryingConnection || connection.isLoggedIn);
         Assert.Equal(0, Global.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
@@ -77,7 +77,7 @@ public class PlayStateTests
         Global.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 0;
         GameMenu.isFinished = false;
         GameMenu.menuState = 0;
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.aliveCount = 0;
+        ALRANOR_GlobalTables.aliveCount = 0;
         GameObject spawn = new GameObject("spawn");
         EnemySpawner.spawnPoints = new[] { spawn };
         EnemySpawner.spawnPointLocked = new[] { false };
@@ -92,11 +92,11 @@ public class PlayStateTests
         exits[0].SetBarricaded(true, null);
         EnginePlayer.Run(3);
         Assert.True(spawn.activeSelf);
-        Assert.DoesNotContain(TextTable.AllClearMessage(), ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
+        Assert.DoesNotContain(TextTable.AllClearMessage(), ALRANOR_HudBuilder.noticeText);
         exits[1].SetBarricaded(true, null);
         EnginePlayer.Step();
         Assert.False(spawn.activeSelf);
-        Assert.Equal(TextTable.AllClearMessage(), ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
+        Assert.Equal(TextTable.AllClearMessage(), ALRANOR_HudBuilder.noticeText);
         Assert.Equal(0, GameMenu.menuState);
         EnginePlayer.Step();
         Assert.Equal(1, GameMenu.menuState);

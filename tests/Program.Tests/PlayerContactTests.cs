@@ -1,16 +1,16 @@
 using System.Linq;
 using UnityEngine;
 using Xunit;
-using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using S = ALRANOR_StringTable;
 using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
-using Tables = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
-using Global = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e;
-using Registry = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34;
-using EnemyAI = ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f;
-using Attack = ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65;
-using Siren = ALRANOR_301770e360742d4d90315c9491669d82fb21745e;
-using Hero = ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163;
-using Exit = ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83;
+using Tables = ALRANOR_GlobalTables;
+using Global = ALRANOR_GlobalState;
+using Registry = ALRANOR_PlayerRegistry;
+using EnemyAI = ALRANOR_EnemyAI;
+using Attack = ALRANOR_EnemyAttack;
+using Siren = ALRANOR_SirenAttack;
+using Hero = ALRANOR_PlayerCharacter;
+using Exit = ALRANOR_Exit;
 
 // Player 0 as the start's prefab holds him, spawned, placed and released behind the reply: what meets him (an enemy's
 // reach and vomit, a stair, an exit, the desert zone) through the physics step's contacts, and his death.
@@ -76,7 +76,7 @@ public class PlayerContactTests
         {
             GameObject player = InPlay();
             Tables.rushSize = 0;
-            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d = false;
+            ALRANOR_WorldMap.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d = false;
             Hero hero = player.GetComponent<Hero>();
             int hits = hero.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
             Siren siren = null;
@@ -152,7 +152,7 @@ public class PlayerContactTests
             GameObject player = InPlay();
             var reports = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
             reports.Clear();
-            var body = player.GetComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+            var body = player.GetComponent<ALRANOR_PlayerAnimation>();
             int logged = EnginePlayer.Log.Count;
             player.GetComponent<Hero>().ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(150f, 1, true, 0, -1, false);
             Assert.Contains(reports, report => report.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695()[3] == StatKeys.PlayerDefeatedEvent());
@@ -223,7 +223,7 @@ public class PlayerContactTests
             GameObject player = InPlay();
             Global.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = Global.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = GameState.currentStair = 0;
             new GameObject("interaction").AddComponent<BarricadeControllerJS>();
-            StairTrigger entry = new GameObject("entry").AddComponent<ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad>();
+            StairTrigger entry = new GameObject("entry").AddComponent<ALRANOR_EntryStair>();
             StairTrigger exit = new GameObject("exit").AddComponent<ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e>();
             entry.transform.position = player.transform.position;
             exit.transform.position = new Vector3(40f, 0f, 60f);
@@ -231,10 +231,10 @@ public class PlayerContactTests
             EnginePlayer.Run(3);
             Assert.Equal(0, GameState.currentStair);
             // The session begins and the level's world controller sets him down at a spot on the entry stair.
-            var spot = new GameObject("spawn").AddComponent<ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863>();
+            var spot = new GameObject("spawn").AddComponent<ALRANOR_SpawnPoint>();
             spot.transform.position = entry.transform.position;
             GameState.BeginSession();
-            Object.FindObjectOfType<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>().ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(spot);
+            Object.FindObjectOfType<ALRANOR_WorldController>().ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(spot);
             EnginePlayer.Run(100);
             Assert.Equal(1, GameState.currentStair);
             Input.SetButton(Texts.UseButton(), true);

@@ -1,10 +1,10 @@
 using UnityEngine;
 using Xunit;
-using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using S = ALRANOR_StringTable;
 using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
-using Tables = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
-using Weapon = ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18;
-using Body = ALRANOR_70e7810173927cca4b28112355754a621d182903;
+using Tables = ALRANOR_GlobalTables;
+using Weapon = ALRANOR_Weapon;
+using Body = ALRANOR_EnemyBody;
 
 // Player 0's gun as the start's prefab holds it (his shown avatar, the gun model and its muzzle with the shot's sound on
 // his aim, his legs apart from it), fired through his input's trigger behind the reply.
@@ -58,7 +58,7 @@ public class PlayerWeaponTests
         EnemyManager.RemoveEnemy(id);
         Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
         Tables.rushSize = 0;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 0;
+        ALRANOR_GlobalState.battleActive = 0;
     }
 
     // Aimed away (the mouse on the ground left of him), his shot plays its sound and misses the walker; turned on to it,
@@ -102,7 +102,7 @@ public class PlayerWeaponTests
             weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[1] = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
             WeaponStats.scores[1] = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
             GameObject enemy = EnemyAheadRight(player, 5);
-            Assert.Same(enemy.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>(), Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[enemy.GetInstanceID()]);
+            Assert.Same(enemy.GetComponent<ALRANOR_EnemyHandler>(), Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[enemy.GetInstanceID()]);
             float fromMuzzle = float.MaxValue;
             Fire(() => enemy.transform.position, () =>
             {

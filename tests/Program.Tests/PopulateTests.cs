@@ -1,7 +1,7 @@
 using System.Linq;
 using UnityEngine;
 using Xunit;
-using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using S = ALRANOR_StringTable;
 using SecureStore = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 
 // The area's populate routine (the loading object's generator gg), which a cell load runs: it places what its rolls pick
@@ -23,7 +23,7 @@ public class PopulateTests
             Input.SetAxis(S.ALRANOR_c4e13b50afb17bbd093c6e9e812dd661bcf0a809f(), 0f);
             Assert.Equal("1004", SecureStore.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f()));
             EnginePlayer.Run(1000);
-            Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains("Exception") && line.Contains(nameof(ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065) + ".gg.gh."));
+            Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains("Exception") && line.Contains(nameof(ALRANOR_AreaBuilder) + ".gg.gh."));
             GlobalExteriorManifest manifest = mainmanager.instance.cached_globalExteriorManifest;
             foreach (GameObject prefab in new[] { manifest.randomMiscInterior[0], manifest.randomBodies[0] })
             {

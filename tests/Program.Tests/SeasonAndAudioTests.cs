@@ -58,7 +58,7 @@ public class SeasonAndAudioTests
     public void AudioFaderStaysSilentUntilTheGameStartsThenFadesToItsTarget()
     {
         EnginePlayer.Reset();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
         var fader = Add<SimpleAudioFader>("music");
         fader.gameObject.AddComponent<AudioSource>();
         fader.Awake();
@@ -80,7 +80,7 @@ public class SeasonAndAudioTests
         EnginePlayer.Run(110);
         Assert.False(fader.audioComponent.isPlaying);
         Assert.True(fader == null);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
     }
 
     [Fact]
@@ -249,7 +249,7 @@ public class SeasonAndAudioTests
     {
         EnginePlayer.Reset();
         mainmanager.instance = new GameObject("cache").AddComponent<mainmanager>();
-        var shooter = Add<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>("player");
+        var shooter = Add<ALRANOR_Weapon>("player");
         var barrel = Add<SpinFX>("barrel");
         barrel.transform.parent = shooter.transform;
         var scope = new GameObject("scope").AddComponent<MeshRenderer>();
@@ -300,7 +300,7 @@ public class SeasonAndAudioTests
     public void WaterPlaysItsClipAtIntervalsWithSteppedPitch()
     {
         EnginePlayer.Reset();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.mainPlayer = null;
+        ALRANOR_GlobalState.mainPlayer = null;
         var water = Add<WaterInterval>("water");
         var source = water.gameObject.AddComponent<AudioSource>();
         water.intervalSoundClip = new AudioClip();
@@ -316,20 +316,20 @@ public class SeasonAndAudioTests
     public void SearchedObjectsSurviveASaveAndLoadAndAResetForgetsThem()
     {
         EnginePlayer.Reset();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ResetSearchedObjects();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects["crate"] = true;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects["locker"] = true;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6edf6027c5019e2cb626478517ea7cbc63fe5396 = 2;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.SaveSearchedObjects();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects.Clear();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6edf6027c5019e2cb626478517ea7cbc63fe5396 = 0;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.LoadSearchedObjects();
-        Assert.True(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects.ContainsKey("locker"));
-        Assert.Equal(2, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects.Count);
-        Assert.Equal(2, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6edf6027c5019e2cb626478517ea7cbc63fe5396);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ResetSearchedObjects();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.LoadSearchedObjects();
-        Assert.Empty(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects);
+        ALRANOR_GlobalState.ResetSearchedObjects();
+        ALRANOR_GlobalState.searchedObjects["crate"] = true;
+        ALRANOR_GlobalState.searchedObjects["locker"] = true;
+        ALRANOR_GlobalState.ALRANOR_6edf6027c5019e2cb626478517ea7cbc63fe5396 = 2;
+        ALRANOR_GlobalState.SaveSearchedObjects();
+        ALRANOR_GlobalState.searchedObjects.Clear();
+        ALRANOR_GlobalState.ALRANOR_6edf6027c5019e2cb626478517ea7cbc63fe5396 = 0;
+        ALRANOR_GlobalState.LoadSearchedObjects();
+        Assert.True(ALRANOR_GlobalState.searchedObjects.ContainsKey("locker"));
+        Assert.Equal(2, ALRANOR_GlobalState.searchedObjects.Count);
+        Assert.Equal(2, ALRANOR_GlobalState.ALRANOR_6edf6027c5019e2cb626478517ea7cbc63fe5396);
+        ALRANOR_GlobalState.ResetSearchedObjects();
+        ALRANOR_GlobalState.LoadSearchedObjects();
+        Assert.Empty(ALRANOR_GlobalState.searchedObjects);
     }
 
     [Fact]
@@ -337,12 +337,12 @@ public class SeasonAndAudioTests
     {
         EnginePlayer.Reset();
         GUI.color = Color.white;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_c4d0485a68789de76a7869278992055b1b335524 = true;
+        ALRANOR_HudBuilder.ALRANOR_c4d0485a68789de76a7869278992055b1b335524 = true;
         TextOutline.DrawShadowed(new Rect(0, 0, 50, 20), "score", Color.black, Color.white, 2);
         Assert.Equal(5, EnginePlayer.Screen.FindAll(l => l == "label: score").Count);
         Assert.Equal(Color.white, GUI.color);
         EnginePlayer.Screen.Clear();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_c4d0485a68789de76a7869278992055b1b335524 = false;
+        ALRANOR_HudBuilder.ALRANOR_c4d0485a68789de76a7869278992055b1b335524 = false;
         TextOutline.DrawShadowed(new Rect(0, 0, 50, 20), "score", Color.black, Color.white, 2);
         Assert.Single(EnginePlayer.Screen);
     }
@@ -364,7 +364,7 @@ public class SeasonAndAudioTests
     public void SeasonalObjectStaysOnlyInItsSeason()
     {
         SecureStoreAndHitTests.NewStore();
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f(), "winter");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f(), "winter");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
         GameObject Seasonal(string season)
         {
@@ -543,8 +543,8 @@ public class StatusHudAndZombieTests
     public void WeaponImpactTintsAPooledEffectByItsAttributesAndTracersDrawFromTheirTypesPool()
     {
         EnginePlayer.Reset();
-        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
-        var pools = new GameObject("pools").AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+        ALRANOR_ItemPool.instance = null;
+        var pools = new GameObject("pools").AddComponent<ALRANOR_ItemPool>();
         pools.laserHitPrefab = new GameObject("laserHit");
         var light = pools.laserHitPrefab.AddComponent<Light>();
         light.intensity = 2f;
@@ -554,7 +554,7 @@ public class StatusHudAndZombieTests
         glow.transform.parent = pools.laserHitPrefab.transform;
         pools.lightningTracerPrefab = new GameObject("bolt");
         pools.lightningTracerPrefab.AddComponent<LaserBeamAdvanced>().lineRenderer = pools.lightningTracerPrefab.AddComponent<LineRenderer>();
-        var weapon = new GameObject("player").AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        var weapon = new GameObject("player").AddComponent<ALRANOR_Weapon>();
 
         weapon.ALRANOR_68253e26cf73e519d416e2acae6cf1c24fcd3473(Vector3.one, Vector3.forward);
         Assert.Empty(pools.laserHitPool);
@@ -624,7 +624,7 @@ public class StatusHudAndZombieTests
         var player = new GameObject("player");
         var enemy = new GameObject("cloaker");
         enemy.SetActive(false);
-        var ai = enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        var ai = enemy.AddComponent<ALRANOR_EnemyAI>();
         ai.enabled = false;
         ai.targetPlayer = player;
         enemy.AddComponent<enemy_cloaker>();
@@ -651,8 +651,8 @@ public class StatusHudAndZombieTests
         enemy.SetActive(false);
         var body = enemy.AddComponent<Rigidbody>();
         var box = enemy.AddComponent<BoxCollider>();
-        var model = enemy.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
-        model.vBx = new GameObject("hitbox").AddComponent<ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0>();
+        var model = enemy.AddComponent<ALRANOR_EnemyAttack>();
+        model.vBx = new GameObject("hitbox").AddComponent<ALRANOR_VomitBox>();
         var parts = enemy.AddComponent<EnemyComponents>();
         enemy.SetActive(true);
         Assert.Same(body, parts.GetRigidbody());
@@ -667,18 +667,18 @@ public class StatusHudAndZombieTests
     {
         SecureStoreAndHitTests.NewStore();
         Stored(Strings.UserIdKey(), "77");
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039 = true;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2 = 1;
+        ALRANOR_PageBridge.instance = null;
+        ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        ALRANOR_GlobalState.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039 = true;
+        ALRANOR_HudBuilder.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2 = 1;
         string url = Strings.UrlPrefix() + NakamaUI.shareHost + Strings.UrlPath() + WWW.EscapeURL("77" + Strings.UserIdSuffix()) + Strings.UrlQueryPart() + NakamaUI.shareTag;
         WebBridge.OpenLink();
         Assert.Contains("ExternalEval: " + Strings.ScriptPrefix() + url + Strings.ScriptMiddle(), EnginePlayer.Log[EnginePlayer.Log.Count - 1]);
         Application.platform = RuntimePlatform.WindowsPlayer;
         WebBridge.OpenLink();
         Assert.StartsWith("OpenURL: " + url + Strings.UrlSeparator(), EnginePlayer.Log[EnginePlayer.Log.Count - 1]);
-        Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
-        Assert.Equal(0, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2);
+        Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
+        Assert.Equal(0, ALRANOR_HudBuilder.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2);
 
         WebBridge.CloseExternal();
         Assert.Equal("ExternalEval: " + Strings.CloseScript(), EnginePlayer.Log[EnginePlayer.Log.Count - 1]);
@@ -694,8 +694,8 @@ public class StatusHudAndZombieTests
     public void SharedTextIsFetchedBySectionAndKeyAndServedFromItsCacheOnceKept()
     {
         SharedState.TextCache.Clear();
-        Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0("menu", "play"), SharedState.GetText("menu", "play"));
-        Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0("menu", "quit"), SharedState.GetText("menu", "quit"));
+        Assert.Equal(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0("menu", "play"), SharedState.GetText("menu", "play"));
+        Assert.Equal(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0("menu", "quit"), SharedState.GetText("menu", "quit"));
         SharedState.TextCache["menu"]["quit"] = "kept";
         Assert.Equal("kept", SharedState.GetText("menu", "quit"));
         SharedState.ValueTable[0] = 9;
@@ -727,29 +727,29 @@ public class StatusHudAndZombieTests
     {
         SecureStoreAndHitTests.NewStore();
         Stored(Strings.ClaimedFlagKey(), "0");
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 1;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText = string.Empty;
+        ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 1;
+        ALRANOR_HudBuilder.noticeText = string.Empty;
         WebBridge.Claim();
-        Assert.Equal(string.Empty, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 0;
+        Assert.Equal(string.Empty, ALRANOR_HudBuilder.noticeText);
+        ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 0;
         WebBridge.Claim();
-        Assert.Equal(Strings.ClaimMessage(), ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
+        Assert.Equal(Strings.ClaimMessage(), ALRANOR_HudBuilder.noticeText);
         Assert.Equal("1", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ClaimedFlagStoreKey()));
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText = string.Empty;
+        ALRANOR_HudBuilder.noticeText = string.Empty;
         WebBridge.Claim();
-        Assert.Equal(string.Empty, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.noticeText);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        Assert.Equal(string.Empty, ALRANOR_HudBuilder.noticeText);
+        ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
     }
 
     [Fact]
     public void NextSelectsTheFollowingItemAndKeepsItsGuardCopyInStep()
     {
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_55e731ad5e09fbb6a1a75f55a0de435afb3cc84f = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(2);
+        ALRANOR_GlobalState.ALRANOR_55e731ad5e09fbb6a1a75f55a0de435afb3cc84f = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(2);
         WebBridge.Next();
-        Assert.Equal(3, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_55e731ad5e09fbb6a1a75f55a0de435afb3cc84f));
-        Assert.Equal(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(3), ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6b6a5ac26f060a5ddfc03b0eb09b112fbc15ee57);
-        Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_c1ff792206d526538d49b0e6caa04a5ca8d375cf);
+        Assert.Equal(3, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_GlobalState.ALRANOR_55e731ad5e09fbb6a1a75f55a0de435afb3cc84f));
+        Assert.Equal(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(3), ALRANOR_GlobalState.ALRANOR_6b6a5ac26f060a5ddfc03b0eb09b112fbc15ee57);
+        Assert.False(ALRANOR_GlobalState.ALRANOR_c1ff792206d526538d49b0e6caa04a5ca8d375cf);
     }
 
     [Fact]
@@ -758,15 +758,15 @@ public class StatusHudAndZombieTests
         EnginePlayer.Reset();
         Settings.instance = null;
         new GameObject("settings").AddComponent<Settings>().tracersOn = true;
-        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
-        var pools = new GameObject("pools").AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+        ALRANOR_ItemPool.instance = null;
+        var pools = new GameObject("pools").AddComponent<ALRANOR_ItemPool>();
         pools.damageNumberPool = new System.Collections.Generic.List<BillboardFloatingText>();
         pools.tracerPool = new System.Collections.Generic.List<BulletTracer>();
         pools.enemyLootMarkerPool = new System.Collections.Generic.List<EnemyLootMapMarker>();
         pools.cryostormTracerPrefab = new GameObject("frost");
         pools.cryostormTracerPrefab.AddComponent<LaserBeamAdvanced>().lineRenderer = pools.cryostormTracerPrefab.AddComponent<LineRenderer>();
         EnginePlayer.Step();
-        var weapon = new GameObject("player").AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        var weapon = new GameObject("player").AddComponent<ALRANOR_Weapon>();
         weapon.wUniqueAttributes[WeaponFXKeys.GetWeaponTracerUniqueType()] = WeaponFXKeys.GetCryoWeaponType();
         weapon.ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(Vector3.up, Vector3.right, 4f, null, false);
         Assert.Equal(Vector3.up + Vector3.right * 4f, Assert.Single(pools.cryostormTracerPool).GetComponent<LineRenderer>().GetPosition(1));
@@ -881,12 +881,12 @@ public class StatusHudAndZombieTests
     public void RushSizeRoundTripsThroughTheStoreAndProgressCountsSixALevel()
     {
         SecureStoreAndHitTests.NewStore();
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 12;
+        ALRANOR_GlobalTables.rushSize = 12;
         rush.SaveRushSize(true);
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
+        ALRANOR_GlobalTables.rushSize = 0;
         rush.LoadRushSize();
-        Assert.Equal(12, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize);
+        Assert.Equal(12, ALRANOR_GlobalTables.rushSize);
 
         Assert.Equal(6, rush.ToProgress(LevelInfo.FirstLevel));
         Assert.Equal(18, rush.ToProgress(LevelInfo.FirstLevel + 2));
@@ -927,7 +927,7 @@ public class StatusHudAndZombieTests
         var combat = new GameObject("combat").AddComponent<CombatManager>();
         NonpersistentPersistentScript.isTravelling = 0;
         ScriptControllerScript.scriptStatus.Clear();
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 9;
+        ALRANOR_GlobalTables.rushSize = 9;
         Stored(Strings.ThirdSavedKey(), "5");
         var zone = new GameObject("outpost").AddComponent<TemporaryParticle>();
         zone.outpostNum = 4;
@@ -951,7 +951,7 @@ public class StatusHudAndZombieTests
         Assert.True(zone.activated);
         Assert.False(zone.gameObject.activeSelf);
         Assert.False(mp.isConnected);
-        Assert.Equal(0, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize);
+        Assert.Equal(0, ALRANOR_GlobalTables.rushSize);
         Assert.Equal("0", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ThirdSavedKey()));
         Assert.Equal(string.Empty, GameHud.message);
         Assert.Equal(0, NonpersistentPersistentScript.currentOutpostId);
@@ -975,10 +975,10 @@ public class StatusHudAndZombieTests
     public void FruitIsSpawnedForEachPeerUnlockedAndRemoved()
     {
         EnginePlayer.Reset();
-        var peers = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9;
+        var peers = ALRANOR_GlobalTables.ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9;
         peers.Clear();
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(7, fruitKeys.unlockedKey(), 0);
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(9, fruitKeys.unlockedKey(), 2);
+        ALRANOR_GlobalTables.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(7, fruitKeys.unlockedKey(), 0);
+        ALRANOR_GlobalTables.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(9, fruitKeys.unlockedKey(), 2);
         fruitController.createFruit();
         GameObject fruit = fruitController.getFruitObject(7, fruitKeys.objectKey());
         Assert.NotNull(fruit);
@@ -987,8 +987,8 @@ public class StatusHudAndZombieTests
         Assert.Null(fruitController.getFruitObject(8, fruitKeys.objectKey()));
 
         fruitController.unlockFruit();
-        Assert.Equal(1, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(7, fruitKeys.unlockedKey()));
-        Assert.Equal(2, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(9, fruitKeys.unlockedKey()));
+        Assert.Equal(1, ALRANOR_GlobalTables.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(7, fruitKeys.unlockedKey()));
+        Assert.Equal(2, ALRANOR_GlobalTables.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(9, fruitKeys.unlockedKey()));
 
         fruitController.removeFruit(7);
         EnginePlayer.Step();
@@ -1097,7 +1097,7 @@ public class StatusHudAndZombieTests
         SecureStoreAndHitTests.NewStore();
         var go = new GameObject("gun");
         go.SetActive(false);
-        var weapon = go.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        var weapon = go.AddComponent<ALRANOR_Weapon>();
         weapon.gNozz = new GameObject("muzzle");
         weapon.gNozz.transform.position = new Vector3(1f, 2f, 3f);
         weapon.projectilePrefabs = new[] { new GameObject("bullet", typeof(SphereCollider), typeof(Projectile)) };
@@ -1105,7 +1105,7 @@ public class StatusHudAndZombieTests
         weapon.wFireMode = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
         weapon.wForceMultiplier = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
         var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-        System.Func<string, object[], object> call = (name, args) => typeof(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18).GetMethod(name, flags).Invoke(weapon, args);
+        System.Func<string, object[], object> call = (name, args) => typeof(ALRANOR_Weapon).GetMethod(name, flags).Invoke(weapon, args);
 
         call("FireProjectile", new object[] { 0, Vector3.forward, 10f, Vector3.zero, 0, 0, 5f, Vector3.zero, weapon.wUniqueAttributes, 0, 0, null, 0, false, 1f });
         var shots = System.Array.FindAll(Object.FindObjectsOfType<GameObject>(), g => g.name.StartsWith("bullet") && g != weapon.projectilePrefabs[0]);
@@ -1218,16 +1218,16 @@ public class PlayerUpdateAndZombieChaseTests
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
         PlayerSync.syncEnabled = true;
         PlayerSync.hasSpawned = PlayerSync.isAlive = 1;
-        var damage = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79;
+        var damage = ALRANOR_GlobalState.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79;
         damage["3"] = 5;
         damage["4"] = 9;
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[4] = new GameObject("attacker");
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.playerInfos[4] = new PlayerInfo { playerId = "44" };
+        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[4] = new GameObject("attacker");
+        ALRANOR_PlayerRegistry.playerInfos[4] = new PlayerInfo { playerId = "44" };
         WorldState.loadout = new[] { 3, -1, 7 };
         WorldState.loadoutNames = new[] { "a", "b", "c" };
         var sent = (System.Collections.Hashtable)Hidden(typeof(PlayerSync), "syncData").GetValue(null);
         sent.Clear();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false);
+        ALRANOR_GlobalState.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false);
         Assert.Equal("P44", sent[NetKeys.Target()]);
         Assert.Equal("3A0A7", sent[NetKeys.Loadout()]);
         Assert.Equal(1, sent[NetKeys.VoiceChat()]);
@@ -1237,12 +1237,12 @@ public class PlayerUpdateAndZombieChaseTests
         sent.Clear();
         PlayerSync.isAlive = 0;
         damage["3"] = 5;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false);
+        ALRANOR_GlobalState.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false);
         Assert.Empty(sent);
         Assert.Empty(damage);
         PlayerSync.syncEnabled = false;
         PlayerSync.hasSpawned = 0;
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[4] = null;
+        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[4] = null;
         WorldState.loadout = new int[0];
         WorldState.loadoutNames = new string[0];
     }
@@ -1260,10 +1260,10 @@ public class PlayerUpdateAndZombieChaseTests
         zombie.AddComponent<Rigidbody>();
         var parts = zombie.AddComponent<EnemyComponents>();
         parts.enemyAnimationMesh = zombie.AddComponent<Animation>();
-        var senses = zombie.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
-        var profile = zombie.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
-        zombie.AddComponent<ALRANOR_4a1235a16583221940c010916be700a5bf17c281>();
-        var ai = zombie.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        var senses = zombie.AddComponent<ALRANOR_EnemyBody>();
+        var profile = zombie.AddComponent<ALRANOR_EnemyHandler>();
+        zombie.AddComponent<ALRANOR_EnemyState>();
+        var ai = zombie.AddComponent<ALRANOR_EnemyAI>();
         ai.mathObject = new GameObject("look");
         ai.mathObject.transform.parent = zombie.transform;
         ai.mathObject.transform.localPosition = Vector3.zero;
@@ -1292,7 +1292,7 @@ public class PlayerUpdateAndZombieChaseTests
         EnginePlayer.Step();
         Assert.Equal(0.06f, zombie.transform.position.z - z, 3);
         Assert.True(parts.enemyAnimationMesh.IsPlaying(ZombieAnims.Run()));
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.DestroyPlayer(1);
+        ALRANOR_PlayerRegistry.DestroyPlayer(1);
     }
 
     // The stored-value check, once its guard is switched on with the watched keys and the hashes they gave: untouched
@@ -1357,14 +1357,14 @@ public class PlayerUpdateAndZombieChaseTests
 // prefab holds it, beside the avatar's parts, the face part named by its gender among them.
 public class AvatarSetterTests
 {
-    static ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 Avatar(out Renderer face)
+    static ALRANOR_AvatarSetter Avatar(out Renderer face)
     {
         EnginePlayer.Reset();
         var go = new GameObject("player");
         go.AddComponent<AvatarAttachtmentManifest>();
-        go.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-        var avatar = go.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
-        var part = new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(avatar.gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d4177484c62cb3e339337070f8e13e5558d27425f()));
+        go.AddComponent<ALRANOR_PlayerCharacter>();
+        var avatar = go.AddComponent<ALRANOR_AvatarSetter>();
+        var part = new GameObject(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(avatar.gender, ALRANOR_StringTable.ALRANOR_d4177484c62cb3e339337070f8e13e5558d27425f()));
         part.transform.parent = go.transform;
         face = part.AddComponent<MeshRenderer>();
         return avatar;
@@ -1379,7 +1379,7 @@ public class AvatarSetterTests
         avatar.ALRANOR_9d294fcba9e141a40225ad2acb18e2a61c10fc17 = remoteLook;
         avatar.ALRANOR_99f7eb3d9b04094e65477e367f0bb576535a85b2 = faceTexture;
         avatar.isUpdatingAvatar = true;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideBackpack = true;
+        ALRANOR_HudBuilder.hideBackpack = true;
         avatar.setRandomAvatar(false);
         Assert.Same(remoteLook, face.sharedMaterial);
         Assert.Same(faceTexture, remoteLook.mainTexture);
@@ -1388,7 +1388,7 @@ public class AvatarSetterTests
 
         // The local player's face is left as it is; the backpack is drawn again once the flag is off.
         avatar.ALRANOR_9d294fcba9e141a40225ad2acb18e2a61c10fc17 = new Material((Shader)null);
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideBackpack = false;
+        ALRANOR_HudBuilder.hideBackpack = false;
         avatar.setRandomAvatar(true);
         Assert.Same(remoteLook, face.sharedMaterial);
         Assert.False(BackpackView.hidden);

@@ -4,10 +4,10 @@ using System.Reflection;
 using UnityEngine;
 using Xunit;
 using Cache = mainmanager;
-using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using S = ALRANOR_StringTable;
 using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
-using Tables = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
-using EnemyAI = ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f;
+using Tables = ALRANOR_GlobalTables;
+using EnemyAI = ALRANOR_EnemyAI;
 using Session = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c;
 
 // The secure store (values set, committed, read, saved and loaded; the value cipher; its security check);
@@ -26,7 +26,7 @@ public class SecureStoreAndHitTests
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(nameof(NewStore), 0L);
         EnginePlayer.Reset();
         // No session has begun (GameState.BeginSession turns play on).
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
         foreach (string name in new[] { "storedValues", "loadedValues" })
             ((Dictionary<string, string>)typeof(Store).GetField(name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
         typeof(Store).GetField("cachedText", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, string.Empty);
@@ -148,19 +148,19 @@ public class SecureStoreAndHitTests
         EnginePlayer.Reset();
         Cache.instance = new GameObject("cache").AddComponent<Cache>();
         Cache.instance.cached_distanceChecker = new GameObject("dist").AddComponent<DistChecker>();
-        ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 Building(string name, float z)
+        ALRANOR_BuildingEntrance Building(string name, float z)
         {
             GameObject building = new GameObject(name);
             building.transform.position = new Vector3(12f, 0f, z);
-            ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 box = new GameObject("box").AddComponent<ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
-            ALRANOR_1a2c900f590c5bae8d343d35f0471a650e41ec83 b = building.AddComponent<ALRANOR_1a2c900f590c5bae8d343d35f0471a650e41ec83>();
+            ALRANOR_BuildingEntrance box = new GameObject("box").AddComponent<ALRANOR_BuildingEntrance>();
+            ALRANOR_Building b = building.AddComponent<ALRANOR_Building>();
             b.entranceBoxes = new[] { box.transform };
             b.entranceBarricades = new Transform[0];
             b.miscBarricades = new Transform[0];
             return box;
         }
-        ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 house = Building("house", 9f), shed = Building("shed", 8f);
-        ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        ALRANOR_BuildingEntrance house = Building("house", 9f), shed = Building("shed", 8f);
+        ALRANOR_WorldController world = new GameObject("world").AddComponent<ALRANOR_WorldController>();
         world.interiorsComplete = new[] { "house", "shed" };
 
         world.ALRANOR_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
@@ -180,15 +180,15 @@ public class SecureStoreAndHitTests
         mainmanager.instance = null;
         new GameObject("cache").AddComponent<Cache>();
         GameObject enemy = new GameObject("siren");
-        enemy.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        enemy.AddComponent<ALRANOR_EnemyAttack>();
         enemy.AddComponent<EnemyAI>().animationMesh = enemy.AddComponent<Animation>();
         GameObject vomit = new GameObject("vomit");
         vomit.transform.parent = enemy.transform;
-        var box = vomit.AddComponent<ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0>();
+        var box = vomit.AddComponent<ALRANOR_VomitBox>();
         GameObject peer = new GameObject("peer");
-        peer.tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
+        peer.tag = ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
         Collider body = peer.AddComponent<BoxCollider>();
-        var player = peer.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var player = peer.AddComponent<ALRANOR_PlayerCharacter>();
         player.playerNum = 3;
 
         box.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(10f, null);
@@ -205,11 +205,11 @@ public class SecureStoreAndHitTests
 
     // An enemy as its prefab holds it (body, movement, profile, attack, voice and the parts cache), with the enemy table's
     // health as NormalEnemy's setup stores it; the store holds the player's values that the exp share reads.
-    internal static ALRANOR_70e7810173927cca4b28112355754a621d182903 Enemy(float health, int spawnId = -1) { return LevelEnemy(health, null, spawnId); }
+    internal static ALRANOR_EnemyBody Enemy(float health, int spawnId = -1) { return LevelEnemy(health, null, spawnId); }
 
     // The same, with the level's inspector fields set before the enemy wakes; given a spawn id, the enemy is the spawn's
     // copy of that prefab (EnemyManager.SpawnEnemy, which registers it among the live enemies).
-    internal static ALRANOR_70e7810173927cca4b28112355754a621d182903 LevelEnemy(float health, System.Action<GameObject> level, int spawnId = -1)
+    internal static ALRANOR_EnemyBody LevelEnemy(float health, System.Action<GameObject> level, int spawnId = -1)
     {
         NewStore();
         Set(S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "10");
@@ -221,15 +221,15 @@ public class SecureStoreAndHitTests
         enemy.SetActive(false);
         enemy.AddComponent<Rigidbody>();
         Animation animation = enemy.AddComponent<Animation>();
-        var body = enemy.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        var body = enemy.AddComponent<ALRANOR_EnemyBody>();
         body.renderBody = new GameObject("render");
         body.renderBody.AddComponent<MeshRenderer>().material = new Material(Shader.Find("default"));
         body.animationMesh = animation;
         enemy.AddComponent<EnemyAI>();
-        enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
-        enemy.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        enemy.AddComponent<ALRANOR_EnemyHandler>();
+        enemy.AddComponent<ALRANOR_EnemyAttack>();
         enemy.AddComponent<SpawnDropHandler>();
-        var sound = enemy.AddComponent<ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64>();
+        var sound = enemy.AddComponent<ALRANOR_EnemySounds>();
         sound.voiceSoundGO = new GameObject("voice");
         sound.voiceSoundGO.AddComponent<AudioSource>();
         sound.footstepSoundGO = sound.voiceSoundGO;
@@ -240,12 +240,12 @@ public class SecureStoreAndHitTests
         body.zedKnockbackResistance = body.zedStaggerResistance = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
         if (level != null) level(enemy);
         if (spawnId >= 0) EnemyTests.WalkerRow(0f, 0f)[EnemyStats.HealthColumn()] = health.ToString();
-        if (spawnId >= 0) return EnemyTests.Spawned(enemy, spawnId).GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        if (spawnId >= 0) return EnemyTests.Spawned(enemy, spawnId).GetComponent<ALRANOR_EnemyBody>();
         enemy.SetActive(true);
         return body;
     }
 
-    static void Hit(ALRANOR_70e7810173927cca4b28112355754a621d182903 body, float damage, int crit = 0, Dictionary<string, string> stats = null)
+    static void Hit(ALRANOR_EnemyBody body, float damage, int crit = 0, Dictionary<string, string> stats = null)
     {
         // As the local player's gun calls it: shooter 0, the crit, the blood flag, one shot, the weapon's multiplier.
         body.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, new Vector3(50f, 0f, 0f), 0f, crit, true, 1, 1f, true, false, string.Empty, 0f, 0f, stats ?? new Dictionary<string, string>(), Vector3.zero, -100f);
@@ -280,8 +280,8 @@ public class SecureStoreAndHitTests
         body.transform.position = new Vector3(0f, 0f, 5f);
         Cache.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
         GameObject player = new GameObject("player");
-        player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
-        var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        player.AddComponent<ALRANOR_PlayerMovement>();
+        var weapon = player.AddComponent<ALRANOR_Weapon>();
         weapon.gNozz = new GameObject("nozzle");
         weapon.wUniqueAttributes[WeaponStrings.FireTypeKey()] = WeaponStrings.FireTypeSpread();
         float score = Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835);
@@ -313,23 +313,23 @@ public class SecureStoreAndHitTests
     {
         var body = Enemy(150f);
         body.transform.position = new Vector3(4f, 0f, 6f);
-        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
-        var pool = new GameObject("pool").AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+        ALRANOR_ItemPool.instance = null;
+        var pool = new GameObject("pool").AddComponent<ALRANOR_ItemPool>();
         pool.stunIconPrefab = new GameObject("stun");
         pool.stunIconPoolHolder = new GameObject("stuns");
         body.animationMesh.AddClip(new AnimationClip(), S.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f());
         Hit(body, 10f, 0, new Dictionary<string, string> { { S.ALRANOR_f4b28551d1d1a913a80c42fa4eefe0d82871ce63f(), "100" }, { S.ALRANOR_da3f9308eff30ea4fc51b09cf3899a9c07d5d5faf(), "2" } });
         Assert.True(body.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d);
         FieldInfo canMove = typeof(EnemyAI).GetField("canMove", BindingFlags.NonPublic | BindingFlags.Instance);
-        FieldInfo held = typeof(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65).GetField("ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635", BindingFlags.NonPublic | BindingFlags.Instance);
-        var attack = body.GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        FieldInfo held = typeof(ALRANOR_EnemyAttack).GetField("ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635", BindingFlags.NonPublic | BindingFlags.Instance);
+        var attack = body.GetComponent<ALRANOR_EnemyAttack>();
         Assert.False((bool)canMove.GetValue(body.movementComp));
         Assert.True((bool)held.GetValue(attack));
         GameObject icon = Assert.Single(pool.stunIconPool);
         Assert.True(icon.activeSelf);
         Assert.Same(body.transform, icon.transform.parent);
         Assert.Equal(new Vector3(4f, 3f, 6f), icon.transform.position);
-        Assert.Equal(-2f, (float)typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903).GetField("ALRANOR_eaa79bf6928b6355266c7e705101dccb78f02834", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(body), 1);
+        Assert.Equal(-2f, (float)typeof(ALRANOR_EnemyBody).GetField("ALRANOR_eaa79bf6928b6355266c7e705101dccb78f02834", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(body), 1);
         EnginePlayer.Run(110);
         Assert.True(body.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d);
         EnginePlayer.Run(10);
@@ -337,7 +337,7 @@ public class SecureStoreAndHitTests
         Assert.False(icon.activeSelf);
         Assert.True((bool)canMove.GetValue(body.movementComp));
         Assert.False((bool)held.GetValue(attack));
-        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+        ALRANOR_ItemPool.instance = null;
     }
 
     // A killing hit while player 0 is down (no dead line): the body dies once (its ragdoll is spawned where the mesh
@@ -367,34 +367,34 @@ public class SecureStoreAndHitTests
 
     // A bandit as a level holds one: its body (a player registered by its init under 5), its AI under id 42, weapon,
     // movement and models; the session's peer ids put 42 in slot 1; the store holds the player's values the exp share reads.
-    static ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a Bandit()
+    static ALRANOR_Bandit Bandit()
     {
         EnemyTests.Scene();
         Set(S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "10");
         Set(S.ALRANOR_a0c2f24935ac1de5387299fdc12d932b6b503f59f(), "10");
         Set(S.ALRANOR_11a0b919c0547123871a68b94c6489b853cdaa0ef(), "65");
         Commit();
-        new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        new GameObject("world").AddComponent<ALRANOR_WorldController>();
         Session.ALRANOR_5f6a99dd7aafa9096c49743cb967160cff33e318[1] = "42";
         GameObject go = new GameObject("bandit");
         go.SetActive(false);
-        go.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().playerNum = 5;
-        go.AddComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>().ALRANOR_6153885800306f12fb11e6ac61e1ea3de6654f72 = 42;
-        go.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>().gNozz = new GameObject("nozzle");
-        go.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
-        go.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
-        go.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
+        go.AddComponent<ALRANOR_PlayerCharacter>().playerNum = 5;
+        go.AddComponent<ALRANOR_NPCController>().ALRANOR_6153885800306f12fb11e6ac61e1ea3de6654f72 = 42;
+        go.AddComponent<ALRANOR_Weapon>().gNozz = new GameObject("nozzle");
+        go.AddComponent<ALRANOR_PlayerMovement>();
+        go.AddComponent<ALRANOR_PlayerAnimation>();
+        go.AddComponent<ALRANOR_AvatarSetter>();
         new GameObject(S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).AddComponent<AudioSource>().transform.parent = go.transform;
-        var bandit = go.AddComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>();
+        var bandit = go.AddComponent<ALRANOR_Bandit>();
         go.SetActive(true);
-        go.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(5, 0);
+        go.GetComponent<ALRANOR_PlayerCharacter>().ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(5, 0);
         return bandit;
     }
 
     static void Unregister()
     {
         Session.ALRANOR_5f6a99dd7aafa9096c49743cb967160cff33e318[1] = null;
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[5] = null;
+        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[5] = null;
     }
 
     // The bandit boss: the server's stats set its health, which is pushed into the peer table under its id; a hit from the
@@ -405,8 +405,8 @@ public class SecureStoreAndHitTests
     public void AHitOnTheBanditIsForwardedToItsHealthAndItsLootShare()
     {
         var bandit = Bandit();
-        var player = bandit.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-        var world = Object.FindObjectOfType<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        var player = bandit.GetComponent<ALRANOR_PlayerCharacter>();
+        var world = Object.FindObjectOfType<ALRANOR_WorldController>();
         float partyTotal = Session.ALRANOR_2e17c2236cbdaffb21db395f5769c251821c445a;
 
         bandit.ALRANOR_b1b07f8921772c18c5920e1814b8c01e8474d29c("1000", "200", "1", "1", "1", "1", "1");
@@ -462,10 +462,10 @@ public class SecureStoreAndHitTests
         go.SetActive(false);
         new GameObject(S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).AddComponent<AudioSource>().transform.parent = go.transform;
         go.AddComponent<Rigidbody>();
-        var models = go.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        var models = go.AddComponent<ALRANOR_PlayerAnimation>();
         models.mainMale = models.mainFemale = new GameObject("body").transform;
         models.mainMale.position = new Vector3(4f, 0f, 2f);
-        var player = go.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var player = go.AddComponent<ALRANOR_PlayerCharacter>();
         player.playerNum = 3;
         go.SetActive(true);
 
@@ -475,9 +475,9 @@ public class SecureStoreAndHitTests
         Assert.Equal(new Vector3(4f, 0f, 2f), dead.transform.position);
         Assert.False(models.mainMale.gameObject.activeSelf);
         Assert.Null(go.GetComponent<Rigidbody>());
-        Assert.True(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[3]);
+        Assert.True(ALRANOR_PlayerRegistry.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[3]);
         Assert.Equal(Color.red, Cache.instance.cached_sfsHandler.fToggleRed[3]);
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[3] = false;
+        ALRANOR_PlayerRegistry.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[3] = false;
     }
 
     // The store's idle monitor (the main loop's sweep calls it): a player who has not moved more than 5 units for over
@@ -489,7 +489,7 @@ public class SecureStoreAndHitTests
         Cache.instance = new GameObject("cache").AddComponent<Cache>();
         GameObject player = Cache.instance.cached_player0 = new GameObject("player");
         player.transform.position = new Vector3(10f, 0f, 0f);
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+        ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
         ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_c93d920c82e06c86802066214fec8e826de55ab7 = false;
         Store.ALRANOR_e100af63059d1baeb999f4b74b55d3abb31d033b();
         EnginePlayer.Step();
@@ -499,10 +499,10 @@ public class SecureStoreAndHitTests
         EnginePlayer.DeltaTime = 0.02f;
         player.transform.position = new Vector3(14f, 0f, 0f);
         Store.ALRANOR_eb388371333ba0d08ba655642ecc3eaf97ca2819();
-        Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab);
+        Assert.False(ALRANOR_GlobalState.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab);
         player.transform.position = new Vector3(20f, 0f, 0f);
         Store.ALRANOR_eb388371333ba0d08ba655642ecc3eaf97ca2819();
-        Assert.True(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab);
+        Assert.True(ALRANOR_GlobalState.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab);
     }
 
     // The world controller's move to a reached building entrance: the player is frozen at once and the party sync is off;
@@ -515,34 +515,34 @@ public class SecureStoreAndHitTests
         GameObject player = Cache.instance.cached_player0 = new GameObject("player");
         player.SetActive(false);
         Rigidbody body = player.AddComponent<Rigidbody>();
-        player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().playerDirectionObject = new GameObject("heading").transform;
+        player.AddComponent<ALRANOR_PlayerMovement>().playerDirectionObject = new GameObject("heading").transform;
         player.AddComponent<StateController>();
-        var turn = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+        var turn = player.AddComponent<ALRANOR_PlayerAnimation>();
         turn.animationMeshMale = player.AddComponent<Animation>();
         turn.animationBody = turn.animationTorsoMale = new GameObject("torso").transform;
         player.SetActive(true);
-        var entrance = new GameObject("entrance").AddComponent<ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+        var entrance = new GameObject("entrance").AddComponent<ALRANOR_BuildingEntrance>();
         entrance.transform.position = new Vector3(5f, 0f, 9f);
         entrance.yHeightBonus = 2f;
-        var world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = true;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        var world = new GameObject("world").AddComponent<ALRANOR_WorldController>();
+        ALRANOR_HudBuilder.singlePlayerOn = true;
+        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
 
         world.ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(entrance);
         Assert.True(body.isKinematic);
-        Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        Assert.Equal(0, ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
         EnginePlayer.Run(2);
         Assert.InRange(player.transform.position.x, 4.5f, 5.5f);
         Assert.Equal(2.1f, player.transform.position.y, 3);
         Assert.Equal(9f, player.transform.position.z, 3);
         Assert.False(body.isKinematic);
         EnginePlayer.Run(100);
-        Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        Assert.Equal(0, ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
         GameState.BeginSession();
         EnginePlayer.Step();
-        Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = false;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+        Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        ALRANOR_HudBuilder.singlePlayerOn = false;
+        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
     }
 
     // The world controller's material shuffle: in a numbered room each set's materials are permuted (every renderer of the
@@ -552,7 +552,7 @@ public class SecureStoreAndHitTests
     public void RoomMaterialsArePermutedArmchairsFollowTheSofasAndSkippedRoomsStay()
     {
         EnginePlayer.Reset();
-        var world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        var world = new GameObject("world").AddComponent<ALRANOR_WorldController>();
         foreach (FieldInfo field in world.GetType().GetFields())
             if (field.FieldType == typeof(Material[])) field.SetValue(world, new Material[0]);
         Material[] Set3(string name) { return new[] { new Material(Shader.Find(name)), new Material(Shader.Find(name)), new Material(Shader.Find(name)) }; }
@@ -591,7 +591,7 @@ public class SecureStoreAndHitTests
     public void ALootRollNeedsAKillShareAboveTheIdleThreshold()
     {
         EnginePlayer.Reset();
-        var loot = new GameObject("bandit").AddComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>();
+        var loot = new GameObject("bandit").AddComponent<ALRANOR_Bandit>();
         Tables.chestTypes = new[] { 999 };
         Tables.chestDrops = new[] { true };
         Tables.chestDropsLeft = new[] { 2 };
@@ -613,13 +613,13 @@ public class SecureStoreAndHitTests
     {
         NewStore();
         GameObject shooter = EnemyTests.RegisteredPlayer(0, Vector3.zero).gameObject;
-        var peer = new GameObject("peer").AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var peer = new GameObject("peer").AddComponent<ALRANOR_PlayerCharacter>();
         peer.playerNum = 3;
         UnityScript.Lang.UnityRuntimeServices.Invoke(peer, "ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e", new object[] { 12f, 0, true, 0, 0 }, typeof(MonoBehaviour));
         Assert.Same(shooter, peer.lastHitByPlayerGO);
         Assert.True(peer.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 > 0);
         Assert.False(Application.QuitRequested);
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
+        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
     }
 }
 
@@ -632,14 +632,14 @@ public class EnemyAttackLoopTests
     // An enemy as its prefab holds one (SecureStoreAndHitTests.Enemy) with the attack's vomit box and trail and its nozzle, a step
     // from player 0 (registered, in play, with full health, at the play field's corner where his bounds keep him); the
     // battle has begun, the fade is done and the trigger has locked the target.
-    static ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 Attacker(out ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 player)
+    static ALRANOR_EnemyAttack Attacker(out ALRANOR_PlayerCharacter player)
     {
         var body = SecureStoreAndHitTests.LevelEnemy(150f, enemy =>
         {
-            var level = enemy.GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+            var level = enemy.GetComponent<ALRANOR_EnemyAttack>();
             GameObject vomit = new GameObject("vomit");
             vomit.transform.parent = enemy.transform;
-            level.vBx = vomit.AddComponent<ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0>();
+            level.vBx = vomit.AddComponent<ALRANOR_VomitBox>();
             level.vEm = vomit.AddComponent<ParticleEmitter>();
             EnemyAI ai = enemy.GetComponent<EnemyAI>();
             ai.animationMesh = enemy.GetComponent<Animation>();
@@ -652,7 +652,7 @@ public class EnemyAttackLoopTests
         Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
         Cache.instance.cached_sfsHandler = new GameObject("sfs").AddComponent<SmartFoxHandler>();
         GameState.BeginSession();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleOver = 0;
+        ALRANOR_GlobalState.battleOver = 0;
         GameObject target = new GameObject("player0");
         target.SetActive(false);
         target.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
@@ -660,16 +660,16 @@ public class EnemyAttackLoopTests
         body.transform.position = new Vector3(9f, 0f, 10f);
         new GameObject(S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).AddComponent<AudioSource>().transform.parent = target.transform;
         target.AddComponent<Rigidbody>();
-        target.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
-        player = target.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        target.AddComponent<ALRANOR_AvatarSetter>();
+        player = target.AddComponent<ALRANOR_PlayerCharacter>();
         Cache.instance.cached_player0Handler = player;
         target.SetActive(true);
         player.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(0, 0);
         body.GetComponent<EnemyAI>().target = target;
-        var normal = body.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        var normal = body.GetComponent<ALRANOR_EnemyHandler>();
         normal.fadeAlpha = 1f;
         normal.fadeDirection = 0;
-        var attack = body.GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        var attack = body.GetComponent<ALRANOR_EnemyAttack>();
         EnginePlayer.Step();
         attack.SendMessage("OnTriggerEnter", target.AddComponent<BoxCollider>());
         return attack;
@@ -678,15 +678,15 @@ public class EnemyAttackLoopTests
     // Player 0 leaves and the rush the enemy's scream raised is over.
     static void Unregister()
     {
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.battleActive = 0;
+        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
+        ALRANOR_GlobalState.battleActive = 0;
         Tables.rushSize = 0;
     }
 
     static float Health() { return UnityScript.Lang.UnityBuiltins.parseFloat(Store.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.Health())); }
 
     // Halts (true) or frees the enemy, as its halt setter does.
-    static void Halt(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attack, bool halted) { attack.SetHalted(halted, null); }
+    static void Halt(ALRANOR_EnemyAttack attack, bool halted) { attack.SetHalted(halted, null); }
 
     // Runs frames (at most the given count) until the check holds.
     static void RunUntil(System.Func<bool> check, int frames)
@@ -715,7 +715,7 @@ public class EnemyAttackLoopTests
     }
 
     // Runs frames with player 0 standing in the vomit box (the physics reports him staying in its trigger each frame).
-    static void InTheBox(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attack, ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 player, int frames, System.Func<bool> until = null)
+    static void InTheBox(ALRANOR_EnemyAttack attack, ALRANOR_PlayerCharacter player, int frames, System.Func<bool> until = null)
     {
         for (int i = 0; i < frames && (until == null || !until()); i++)
         {
@@ -754,7 +754,7 @@ public class EnemyAttackLoopTests
     {
         var attack = Attacker(out var player);
         attack.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(20f);
-        var body = attack.GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        var body = attack.GetComponent<ALRANOR_EnemyBody>();
         GameObject before = new GameObject("before");
         body.targetBeforeStun = before;
         body.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d = true;
@@ -777,7 +777,7 @@ public class EnemyAttackLoopTests
         var attack = Attacker(out var player);
         Halt(attack, true);
         Tables.rushSize = 0;
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d = false;
+        ALRANOR_WorldMap.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d = false;
         var other = new GameObject("other").AddComponent<EnemyAI>();
         other.enemyId = 7;
         EnginePlayer.Run(40);
@@ -799,10 +799,10 @@ public class EnemyAttackLoopTests
     {
         var attack = Attacker(out var player);
         Halt(attack, true);
-        var pool = new GameObject("pool").AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+        var pool = new GameObject("pool").AddComponent<ALRANOR_ItemPool>();
         pool.enemyAcidProjectilePrefab = new GameObject("acid");
         pool.enemyAcidProjectilePrefab.SetActive(false);
-        pool.enemyAcidProjectilePrefab.AddComponent<ALRANOR_036f197cb49fda77b57a07a705b6b5c739f8d422>();
+        pool.enemyAcidProjectilePrefab.AddComponent<ALRANOR_EnemyProjectile>();
         attack.specialAttackType = S.ALRANOR_7e6b815b0cd27d383a0a8032cccfeea9302dcd6df();
         attack.specialAttackDamage = 12f;
         attack.specialAttackSize = 0.5f;
@@ -812,13 +812,13 @@ public class EnemyAttackLoopTests
         Assert.Empty(pool.enemyAcidProjectilePool);
         Halt(attack, false);
         RunUntil(() => pool.enemyAcidProjectilePool.Count > 0 && !attack.ALRANOR_47c56b486515b8a1bade745c301fc79528869549, 200);
-        var projectile = Assert.Single(pool.enemyAcidProjectilePool).GetComponent<ALRANOR_036f197cb49fda77b57a07a705b6b5c739f8d422>();
+        var projectile = Assert.Single(pool.enemyAcidProjectilePool).GetComponent<ALRANOR_EnemyProjectile>();
         Assert.Equal(12f, projectile.ep_damage);
         Assert.Same(attack.gameObject, projectile.ep_owner);
         Assert.Equal(1.5f, projectile.transform.position.y, 3);
         Assert.Equal(0.5f, projectile.transform.localScale.x);
         Assert.True(Vector3.Distance(Vector3.right, projectile.transform.forward) < 0.001f);
-        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+        ALRANOR_ItemPool.instance = null;
         Unregister();
     }
 

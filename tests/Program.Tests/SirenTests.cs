@@ -5,18 +5,18 @@ using Xunit;
 // level holds a siren (its inspector fields set before the object wakes).
 public class SirenTests
 {
-    static ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 Siren(bool frost, GameObject start, GameObject current)
+    static ALRANOR_EnemyAttack Siren(bool frost, GameObject start, GameObject current)
     {
         GameObject body = new GameObject("siren");
         body.SetActive(false);
-        var siren = body.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        var siren = body.AddComponent<ALRANOR_EnemyAttack>();
         siren.isFrostbiteSiren = frost;
         siren.snowScreamStart = start;
         siren.snowScreamCurrent = current;
         siren.vRad = 3f;
         siren.animationSpeed = 0.5f;
         // The siren's clips come through its animation component, the enemy body.
-        body.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>().animationMesh = body.AddComponent<Animation>();
+        body.AddComponent<ALRANOR_EnemyBody>().animationMesh = body.AddComponent<Animation>();
         body.SetActive(true);
         return siren;
     }

@@ -3,15 +3,15 @@ using System.IO;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
-using Bridge = ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78;
+using Bridge = ALRANOR_PageBridge;
 using Cache = mainmanager;
-using MainLoop = ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93;
-using Request = ALRANOR_981e92c027540cae8bf56262707a20be3f334562;
-using HudStatics = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
-using GlobalStateTable = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e;
-using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using MainLoop = ALRANOR_MainLoop;
+using Request = ALRANOR_WebRequest;
+using HudStatics = ALRANOR_HudBuilder;
+using GlobalStateTable = ALRANOR_GlobalState;
+using S = ALRANOR_StringTable;
 using SecureStore = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
-using SessionSettings = ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd;
+using SessionSettings = ALRANOR_ServerSettings;
 using Web = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750;
 
 // The start chain's jobs, through the first scene as the start builds it (GameHost.BuildScene).

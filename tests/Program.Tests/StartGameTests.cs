@@ -1,11 +1,11 @@
 using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
-using GlobalStateTable = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e;
-using HudStatics = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
-using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using GlobalStateTable = ALRANOR_GlobalState;
+using HudStatics = ALRANOR_HudBuilder;
+using S = ALRANOR_StringTable;
 using SecureStore = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
-using SessionSettings = ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd;
+using SessionSettings = ALRANOR_ServerSettings;
 using Web = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750;
 
 // The main loop's StartGame behind the service's reply: the first scene as the start builds it (the page's StartGame
@@ -53,7 +53,7 @@ public class StartGameTests
     // A returning player's game start (the start-up screen's): an earlier run's help screen close stored its pref.
     internal static void HelpSeen()
     {
-        ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(S.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f(), 1);
+        ALRANOR_PrefsUtility.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(S.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f(), 1);
         HudStatics.ALRANOR_e615d7054a610b2537e78671999596b4489f56c6();
     }
 
@@ -97,9 +97,9 @@ public class StartGameTests
             // Player 0 stands at his checkpoint, set up at slot 0 of the players' registry by his own init.
             GameObject player = GameObject.Find(ObjectNames.PlayerName());
             Assert.Equal(new Vector3(50f, 0.1f, 60f), player.transform.position);
-            Assert.Same(player, ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0]);
+            Assert.Same(player, ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0]);
             // His weapon, the spawned prefab's, takes his name from its own init.
-            Assert.Equal(S.ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f(), player.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>().ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221);
+            Assert.Equal(S.ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f(), player.GetComponent<ALRANOR_Weapon>().ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221);
             Assert.Equal(new[] { 3, 4 }, new[] { AreaLoader.areaX, AreaLoader.areaY });
             Assert.Contains("label: 80/100", EnginePlayer.Screen);
             int mana = PlayerState.mana;
@@ -239,7 +239,7 @@ public class StartGameTests
             Assert.Equal(0, GlobalStateTable.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f);
             Assert.False(GameState.isActive);
             // The one exception: the scene's minimap control parses the stored cell in its Awake, which a first start lacks.
-            Assert.Contains(nameof(ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9), Assert.Single(EnginePlayer.Log, line => line.StartsWith("Error")));
+            Assert.Contains(nameof(ALRANOR_MinimapControl), Assert.Single(EnginePlayer.Log, line => line.StartsWith("Error")));
         }
         finally
         {

@@ -4,8 +4,8 @@ using UnityEngine;
 using Xunit;
 using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 using Ragdoll = ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251;
-using SearchBox = ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87;
-using KillTally = ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993;
+using SearchBox = ALRANOR_SearchBox;
+using KillTally = ALRANOR_KillTally;
 
 // First-commit members that nothing called, joined where their callers stand under another name.
 public class UncalledJoinTests

@@ -4,7 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
-using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using S = ALRANOR_StringTable;
 
 public class WorldEffectAndBlastTests
 {
@@ -22,7 +22,7 @@ public class WorldEffectAndBlastTests
         obj.transform.position = new Vector3(1, 0, 0);
         var follow = new GameObject("follow");
         follow.SetActive(false);
-        var c = follow.AddComponent<ALRANOR_2a4e2203e96ff67143f682e80264c73ab9b2faeb>();
+        var c = follow.AddComponent<ALRANOR_FollowTargets>();
         c.enableaftertime_objects = new[] { obj };
         c.enableaftertime_targets = new[] { target };
         follow.SetActive(true);
@@ -43,10 +43,10 @@ public class WorldEffectAndBlastTests
     public void CoroutineWithResultKeepsTheLastYield()
     {
         EnginePlayer.Reset();
-        var holder = Make<ALRANOR_2a4e2203e96ff67143f682e80264c73ab9b2faeb>("holder");
+        var holder = Make<ALRANOR_FollowTargets>("holder");
         holder.enableaftertime_objects = new GameObject[0];
         holder.enableaftertime_targets = new Transform[0];
-        var r = new ALRANOR_d079af03533dc9ab4cc88fd7e82046fac6f6c44a(holder, Count());
+        var r = new ALRANOR_CoroutineWithResult(holder, Count());
         EnginePlayer.Run(3);
         Assert.Equal(2, r.res);
     }
@@ -78,7 +78,7 @@ public class WorldEffectAndBlastTests
         var audio = go.AddComponent<AudioSource>();
         go.AddComponent<BoxCollider>();
         go.AddComponent<Rigidbody>();
-        var c = go.AddComponent<ALRANOR_2457c253eca275d6592ef37023ea3594a6a9a086>();
+        var c = go.AddComponent<ALRANOR_CollisionSound>();
         var player = Make<BoxCollider>("player");
         player.gameObject.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
         var other = Make<BoxCollider>("other");
@@ -102,7 +102,7 @@ public class WorldEffectAndBlastTests
         var wall = new GameObject("wall");
         wall.SetActive(false);
         var r = wall.AddComponent<MeshRenderer>();
-        var fade = wall.AddComponent<ALRANOR_fb51cc54cecf91db624f4b1bf14f24b4a1f941c9>();
+        var fade = wall.AddComponent<ALRANOR_TriggerFade>();
         fade.rendererToFade = r;
         wall.SetActive(true);
         var player = Make<BoxCollider>("player");
@@ -207,7 +207,7 @@ public class WorldEffectAndBlastTests
         Assert.Equal(1f, own.material.GetColor(DyeShaderProperties.TargetColorName()).b, 4);
     }
 
-    class CountingEntry : ALRANOR_cfd0eccd5acbc067ba4e14dd564b9daedfc2717f
+    class CountingEntry : ALRANOR_TickEntry
     {
         public int ticks;
         public override void ALRANOR_658386c30c4ba86babfb68796d5c0c74b0261278() { ticks++; }
@@ -217,7 +217,7 @@ public class WorldEffectAndBlastTests
     public void DispatcherTicksTheFirstEntryOfEachKind()
     {
         EnginePlayer.Reset();
-        var dispatcher = Make<ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a>("dispatcher");
+        var dispatcher = Make<ALRANOR_TickDispatcher>("dispatcher");
         CountingEntry Entry(string kind)
         {
             var go = new GameObject(kind);
@@ -235,10 +235,10 @@ public class WorldEffectAndBlastTests
         first.gameObject.SetActive(false);
         EnginePlayer.Run(3);
         Assert.True(second.ticks >= 2);
-        var copy = Make<ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a>("copy");
+        var copy = Make<ALRANOR_TickDispatcher>("copy");
         EnginePlayer.Step();
         Assert.False(copy);
-        Assert.Same(dispatcher, ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a.instance);
+        Assert.Same(dispatcher, ALRANOR_TickDispatcher.instance);
     }
 
     [Fact]
@@ -258,7 +258,7 @@ public class WorldEffectAndBlastTests
     public void BloodSprayBurstsForOneFrameAndStainWakesItsPlacementCollider()
     {
         EnginePlayer.Reset();
-        var spray = Make<ALRANOR_7e79534e51d6fdfe573b4d31a15dc863485ae697>("spray");
+        var spray = Make<ALRANOR_BloodSpray>("spray");
         var emitter = spray.gameObject.AddComponent<ParticleEmitter>();
         emitter.emit = false;
         emitter.enabled = false;
@@ -269,7 +269,7 @@ public class WorldEffectAndBlastTests
         Assert.False(emitter.emit);
         Assert.Equal(2f, spray.burstIndex);
 
-        var stain = Make<ALRANOR_62340b79d53f25686bd8c539a2da8498fd82e07e>("stain");
+        var stain = Make<ALRANOR_BloodDecal>("stain");
         var placement = new GameObject("placement").AddComponent<DecalPlacementCollider>();
         placement.transform.parent = stain.transform;
         placement.isActive = 0;
@@ -293,9 +293,9 @@ public class WorldEffectAndBlastTests
     public void MinimapCameraFollowsThePlayerInsideTheMapSquare()
     {
         EnginePlayer.Reset();
-        ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = null;
-        Make<ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9>("map").enabled = false;
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+        ALRANOR_MinimapControl.instance = null;
+        Make<ALRANOR_MinimapControl>("map").enabled = false;
+        ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
         var cam = new GameObject("minimap");
         cam.AddComponent<Camera>();
         var follow = cam.AddComponent<MinimapCameraFollow>();
@@ -305,7 +305,7 @@ public class WorldEffectAndBlastTests
         EnginePlayer.Step();
         Assert.Equal(new Vector3(10020, 50, 10070), cam.transform.position);
         Assert.Equal(CameraClearFlags.Depth, cam.GetComponent<Camera>().clearFlags);
-        ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargedMinimap = true;
+        ALRANOR_MinimapControl.instance.enlargedMinimap = true;
         EnginePlayer.Step();
         Assert.Equal(new Vector3(10000, 50, 10000), cam.transform.position);
     }
@@ -354,9 +354,9 @@ public class WorldEffectAndBlastTests
     {
         EnginePlayer.Reset();
         var enemy = new GameObject("enemy");
-        var mover = enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        var mover = enemy.AddComponent<ALRANOR_EnemyAI>();
         mover.enabled = false;
-        var fx = enemy.AddComponent<ALRANOR_bad0d35bbaba705cc5a60f3c134741dc63f29c43>();
+        var fx = enemy.AddComponent<ALRANOR_StateVisualEffect>();
         fx.visualEffectGO = new GameObject("fx");
         mover.state = "idle";
         EnginePlayer.Step();
@@ -375,7 +375,7 @@ public class WorldEffectAndBlastTests
         var piece = new GameObject("piece");
         var body = piece.AddComponent<Rigidbody>();
         var col = piece.AddComponent<BoxCollider>();
-        var launch = piece.AddComponent<ALRANOR_54f012cbdc006e7e4a4699bdc9b43d3d438c861a>();
+        var launch = piece.AddComponent<ALRANOR_SeveredPart>();
         launch.body = new GameObject("body");
         launch.body.AddComponent<MeshRenderer>();
         body.isKinematic = true;
@@ -395,7 +395,7 @@ public class WorldEffectAndBlastTests
     public void MuzzleFlashStartsHiddenAndLastsItsTimeAfterAFire()
     {
         EnginePlayer.Reset();
-        var flash = Make<ALRANOR_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5>("flash");
+        var flash = Make<ALRANOR_ShotFlash>("flash");
         Assert.False(flash.gameObject.activeSelf);
         flash.Fire(null);
         flash.gameObject.SetActive(true);
@@ -448,7 +448,7 @@ public class WorldEffectAndBlastTests
         var go = new GameObject("bomb");
         var range = go.AddComponent<SphereCollider>();
         var audio = go.AddComponent<AudioSource>();
-        var bomb = go.AddComponent<ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2>();
+        var bomb = go.AddComponent<ALRANOR_Bomb>();
         bomb.explosionRange = 4f;
         bomb.explosionDelayTime = 0.1f;
         bomb.StartCoroutine(bomb.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null));
@@ -469,7 +469,7 @@ public class WorldEffectAndBlastTests
         var range = go.AddComponent<SphereCollider>();
         go.AddComponent<Detonator>();
         var audio = go.AddComponent<AudioSource>();
-        var blast = go.AddComponent<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>();
+        var blast = go.AddComponent<ALRANOR_Explosion>();
         blast.circleLineRendererBloodExplode = new GameObject("ring").AddComponent<CastCircle>();
         blast.explosionRange = 5f;
         blast.explosionDelayTime = 0.1f;
@@ -486,7 +486,7 @@ public class WorldEffectAndBlastTests
     {
         var player = new GameObject("player");
         player.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
-        var local = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+        var local = player.AddComponent<ALRANOR_PlayerCharacter>();
         local.playerNum = 0;
         local.enabled = false;
         return player.AddComponent<BoxCollider>();
@@ -501,7 +501,7 @@ public class WorldEffectAndBlastTests
         var go = new GameObject("bomb");
         go.AddComponent<SphereCollider>();
         var audio = go.AddComponent<AudioSource>();
-        var bomb = go.AddComponent<ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2>();
+        var bomb = go.AddComponent<ALRANOR_Bomb>();
         bomb.explosionDamage = 40;
         bomb.explosionDelayTime = 0.1f;
         var body = TaggedPlayer();
@@ -524,7 +524,7 @@ public class WorldEffectAndBlastTests
         go.AddComponent<SphereCollider>();
         go.AddComponent<Detonator>();
         var audio = go.AddComponent<AudioSource>();
-        var blast = go.AddComponent<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>();
+        var blast = go.AddComponent<ALRANOR_Explosion>();
         blast.explosionDamage = 25f;
         blast.explosionDelayTime = 0.1f;
         var body = TaggedPlayer();
@@ -547,13 +547,13 @@ public class WorldEffectAndBlastTests
         go.AddComponent<SphereCollider>();
         go.AddComponent<Detonator>();
         var audio = go.AddComponent<AudioSource>();
-        var shell = go.AddComponent<ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c>();
+        var shell = go.AddComponent<ALRANOR_Grenade>();
         shell.explosionDamage = 14f;
         shell.explosionDelayTime = 0.1f;
         shell.playerNum = 3;
         shell.pvpStatus = 2;
         var body = TaggedPlayer();
-        body.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().pvpStatus = 2;
+        body.GetComponent<ALRANOR_PlayerCharacter>().pvpStatus = 2;
         shell.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
         while (!audio.isPlaying) EnginePlayer.Step();
         shell.OnTriggerStay(body);
@@ -583,11 +583,11 @@ public class WorldEffectAndBlastTests
         var go = new GameObject("swing");
         go.transform.parent = hand.transform;
         go.transform.localScale = new Vector3(1, 1, 2);
-        var box = go.AddComponent<ALRANOR_5a361f0d8c729d117794a04092c830a264941e88>();
+        var box = go.AddComponent<ALRANOR_SwingBox>();
         Assert.False(go.activeSelf);
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), "0");
         var body = TaggedPlayer();
-        body.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().pvpStatus = 2;
+        body.GetComponent<ALRANOR_PlayerCharacter>().pvpStatus = 2;
         box.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(20f, Vector3.zero, 0, 0, false, null, 2, 3, 0, 0f, 0, false, 0, -1, null, 0f);
         Assert.True(go.activeSelf);
         Assert.Equal(0.5f, go.transform.localPosition.z);
@@ -635,12 +635,12 @@ public class WorldEffectAndBlastTests
         var prefab = new GameObject("prefab");
         prefab.AddComponent<SphereCollider>();
         prefab.AddComponent<Detonator>();
-        prefab.AddComponent<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>();
+        prefab.AddComponent<ALRANOR_Explosion>();
         var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
         manifest.bloodExplosion = prefab;
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e8763233abe88fab1e7175b4d31f6bc9966e23f4(new Vector3(1, 0, 3), 0.1f, 30f, 6f, false, null);
-        var blast = System.Array.Find(Object.FindObjectsOfType<ALRANOR_7946d1b7125148382675317434463519aff2ef1c>(), b => b.gameObject != prefab);
+        ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_EffectSpawner.ALRANOR_e8763233abe88fab1e7175b4d31f6bc9966e23f4(new Vector3(1, 0, 3), 0.1f, 30f, 6f, false, null);
+        var blast = System.Array.Find(Object.FindObjectsOfType<ALRANOR_Explosion>(), b => b.gameObject != prefab);
         Assert.Equal(new Vector3(1, 2, 3), blast.transform.position);
         Assert.Equal(30f, blast.explosionDamage);
         Assert.Equal(6f, blast.GetComponent<SphereCollider>().radius);
@@ -650,13 +650,13 @@ public class WorldEffectAndBlastTests
     public void WeatherSetsTheFogAndSunTargetsOfItsTimeAndWeatherAndTheCameraGlareLoopBlendsToThem()
     {
         EnginePlayer.Reset();
-        ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c = ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = "-1";
-        ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.sun = null;
-        ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d = ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_61e78b38a35369d8b6982f0f9a0f42d3ad2ebd0c = null;
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb = string.Empty;
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 = false;
+        ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c = ALRANOR_WeatherSystem.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = "-1";
+        ALRANOR_WeatherSystem.sun = null;
+        ALRANOR_WeatherSystem.ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d = ALRANOR_WeatherSystem.ALRANOR_61e78b38a35369d8b6982f0f9a0f42d3ad2ebd0c = null;
+        ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb = string.Empty;
+        ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 = false;
         GameState.gameType = Application_cs.GameTypeA();
         DefaultConfig_cs.disableGlare = false;
         var cache = new GameObject("cache").AddComponent<mainmanager>();
@@ -669,21 +669,21 @@ public class WorldEffectAndBlastTests
         cache.cached_mainCameraAudioSource = camera.AddComponent<AudioSource>();
         var holder = new GameObject("loading");
         holder.SetActive(false);
-        var loading = cache.cached_loadingObject = holder.AddComponent<ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065>();
+        var loading = cache.cached_loadingObject = holder.AddComponent<ALRANOR_AreaBuilder>();
         loading.morningAmbient = new AudioClip();
         loading.fogAmbient = new AudioClip();
         cache.cached_musicAI = holder.AddComponent<MusicAI>();
         cache.cached_hud = holder.AddComponent<HUD>();
         // At a low quality (the options' level 1), the weather switches the lamps off.
         GraphicsLow.qualityLevel = 1;
-        ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_5a26beb9771ee288af1f6813ebcda95999d6ee61(S.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f(), S.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f(), false);
+        ALRANOR_WeatherSystem.ALRANOR_5a26beb9771ee288af1f6813ebcda95999d6ee61(S.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f(), S.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f(), false);
         GraphicsLow.qualityLevel = 3;
         Assert.Same(loading.fogAmbient, cache.cached_mainCameraAudioSource.clip);
         Assert.True(cache.cached_mainCameraAudioSource.isPlaying);
         Assert.False(lamp.enabled);
         Assert.True(cache.cached_sunLight.enabled);
-        Assert.StartsWith("Morning:", ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_b3ddd18f6ed8db6ea6742480dc1ebc878c232321());
-        Assert.StartsWith("Fog:", ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_5b787a1fddf16ef8014842f93b089bf399790109());
+        Assert.StartsWith("Morning:", ALRANOR_WeatherSystem.ALRANOR_b3ddd18f6ed8db6ea6742480dc1ebc878c232321());
+        Assert.StartsWith("Fog:", ALRANOR_WeatherSystem.ALRANOR_5b787a1fddf16ef8014842f93b089bf399790109());
         var cam = camera.AddComponent<MainCamera>();
         cam.enabled = false;
         cam.StartCoroutine(cam.GlareLoop());
@@ -702,26 +702,26 @@ public class WorldEffectAndBlastTests
         var prefab = new GameObject("grenade prefab");
         prefab.AddComponent<SphereCollider>();
         prefab.AddComponent<Detonator>();
-        prefab.AddComponent<ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b>();
+        prefab.AddComponent<ALRANOR_WeaponExplosion>();
         var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
         manifest.grenadeExplosion = prefab;
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
         var holder = new GameObject("weapon");
         holder.SetActive(false);
-        var weapon = holder.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        var weapon = holder.AddComponent<ALRANOR_Weapon>();
         weapon.playerNum = 0;
         WeaponStats.scores[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(new Vector3(4, 0, 4), 0.1f, 10f, 0, 5f, 0, 0, 2, 0f, false, 2, weapon, false, "", 0f, 0f,
+        ALRANOR_EffectSpawner.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(new Vector3(4, 0, 4), 0.1f, 10f, 0, 5f, 0, 0, 2, 0f, false, 2, weapon, false, "", 0f, 0f,
             attributes, false, Vector3.zero, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f));
-        var grenade = System.Array.Find(Object.FindObjectsOfType<ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b>(), g => g.gameObject != prefab);
+        var grenade = System.Array.Find(Object.FindObjectsOfType<ALRANOR_WeaponExplosion>(), g => g.gameObject != prefab);
         Assert.Equal(new Vector3(4, 0, 4), grenade.transform.position);
         Assert.Equal(5f, grenade.GetComponent<SphereCollider>().radius);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79.Clear();
+        ALRANOR_GlobalState.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79.Clear();
         var players = new List<Collider>();
         for (int n = 1; n <= 6; n++)
         {
             players.Add(TaggedPlayer());
-            players[n - 1].GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().playerNum = n;
+            players[n - 1].GetComponent<ALRANOR_PlayerCharacter>().playerNum = n;
         }
         grenade.OnTriggerStay(players[0]);
         EnginePlayer.Run(6);
@@ -736,7 +736,7 @@ public class WorldEffectAndBlastTests
     public void LocalPlayersGrenadeCountsItsHitsCappedAtFiveOnTheWeaponAndEachPlayerItHitsThenRemovesItself()
     {
         Assert.Equal(6, GrenadeScoreOverSixPlayers(new Dictionary<string, string>(), out GameObject go));
-        for (int n = 1; n <= 6; n++) Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79[n]);
+        for (int n = 1; n <= 6; n++) Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79[n]);
         EnginePlayer.Run(140);
         Assert.True(go);
         EnginePlayer.Run(20);
@@ -761,20 +761,20 @@ public class WorldEffectAndBlastTests
         var prefab = new GameObject("grenade prefab");
         prefab.AddComponent<SphereCollider>();
         prefab.AddComponent<Detonator>();
-        prefab.AddComponent<ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b>();
+        prefab.AddComponent<ALRANOR_WeaponExplosion>();
         var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
         manifest.cryoGrenadeExplosion = prefab;
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(Vector3.zero, 0.1f, 10f, 0, 5f, 0, 0, 0, 0f, false, 0, null, false, S.ALRANOR_868107c774ceb343acdbc2207f660371c898da96f(), 0.4f, 3f,
+        ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_EffectSpawner.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(Vector3.zero, 0.1f, 10f, 0, 5f, 0, 0, 0, 0f, false, 0, null, false, S.ALRANOR_868107c774ceb343acdbc2207f660371c898da96f(), 0.4f, 3f,
             new Dictionary<string, string>(), false, Vector3.zero, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f));
-        var grenade = System.Array.Find(Object.FindObjectsOfType<ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b>(), g => g.gameObject != prefab);
-        var enemies = new List<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+        var grenade = System.Array.Find(Object.FindObjectsOfType<ALRANOR_WeaponExplosion>(), g => g.gameObject != prefab);
+        var enemies = new List<ALRANOR_EnemyBody>();
         for (int n = 0; n < 2; n++)
         {
             var body = new GameObject("enemy");
-            var enemy = body.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
+            var enemy = body.AddComponent<ALRANOR_EnemyBody>();
             enemy.enabled = false;
-            enemy.movementComp = body.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+            enemy.movementComp = body.AddComponent<ALRANOR_EnemyAI>();
             enemy.movementComp.enabled = false;
             enemies.Add(enemy);
         }
@@ -796,12 +796,12 @@ public class WorldEffectAndBlastTests
         var prefab = new GameObject("cryo prefab");
         prefab.AddComponent<Detonator>();
         prefab.AddComponent<AudioSource>();
-        prefab.AddComponent<ALRANOR_78467904b03585b0dae5eb61f224302506ecc509>();
+        prefab.AddComponent<ALRANOR_CosmeticExplosion>();
         var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
         manifest.cosmeticCryoExplosion = prefab;
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.mainPlayer = new GameObject("player");
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_9d78abb88c6b12993803024b433244ad3c9c3697(new Vector3(6, 5, 9));
+        ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_GlobalState.mainPlayer = new GameObject("player");
+        ALRANOR_EffectSpawner.ALRANOR_9d78abb88c6b12993803024b433244ad3c9c3697(new Vector3(6, 5, 9));
         var audio = System.Array.Find(Object.FindObjectsOfType<AudioSource>(), a => a.gameObject != prefab);
         Assert.True(audio.isPlaying);
         Assert.Equal(0.175f, audio.volume, 4);
@@ -813,19 +813,19 @@ public class WorldEffectAndBlastTests
     public void SoundFadesInFromSilenceToTheSoundLevelAtOneUnitASecond()
     {
         EnginePlayer.Reset();
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_775a81322a7a28600897d87f927365d116e7ac80 = 0.5f;
+        ALRANOR_HudBuilder.ALRANOR_775a81322a7a28600897d87f927365d116e7ac80 = 0.5f;
         var go = new GameObject("sound");
         go.SetActive(false);
         var audio = go.AddComponent<AudioSource>();
         audio.volume = 1f;
-        go.AddComponent<ALRANOR_31cc27de5d2250bbb31873a9394c241012f1aedf>();
+        go.AddComponent<ALRANOR_AudioFadeIn>();
         go.SetActive(true);
         Assert.Equal(0f, audio.volume);
         EnginePlayer.Run(10);
         Assert.Equal(0.2f, audio.volume, 3);
         EnginePlayer.Run(40);
         Assert.Equal(0.5f, audio.volume, 3);
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_775a81322a7a28600897d87f927365d116e7ac80 = 1f;
+        ALRANOR_HudBuilder.ALRANOR_775a81322a7a28600897d87f927365d116e7ac80 = 1f;
     }
 
     [Fact]
@@ -859,30 +859,30 @@ public class WorldEffectAndBlastTests
     {
         EnginePlayer.Reset();
         Settings.instance = null;
-        var settings = new GameObject("settings").AddComponent<ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca>();
-        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab = new GameObject("circle");
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab.AddComponent<MeshRenderer>();
-        var pool = new GameObject("pool").AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+        var settings = new GameObject("settings").AddComponent<ALRANOR_Settings>();
+        ALRANOR_ItemPool.instance = null;
+        ALRANOR_HudBuilder.mapMarkerCirclePrefab = new GameObject("circle");
+        ALRANOR_HudBuilder.mapMarkerCirclePrefab.AddComponent<MeshRenderer>();
+        var pool = new GameObject("pool").AddComponent<ALRANOR_ItemPool>();
         pool.damageNumberPool = new List<BillboardFloatingText>();
         pool.tracerPool = new List<BulletTracer>();
         pool.enemyLootMarkerPool = new List<EnemyLootMapMarker>();
         EnginePlayer.Step();
         int Shown<T>(List<T> list) where T : Component { return list.FindAll(c => c.gameObject.activeSelf).Count; }
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(1, Vector3.zero, 12f, Vector3.up, 0);
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(1, Vector3.zero, Vector3.one, 0.1f, Color.white, Color.red);
+        ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(1, Vector3.zero, 12f, Vector3.up, 0);
+        ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(1, Vector3.zero, Vector3.one, 0.1f, Color.white, Color.red);
         Assert.Equal(0, Shown(pool.damageNumberPool) + Shown(pool.tracerPool));
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(0, new Vector3(5, 6, 0), 12f, Vector3.up, 0);
+        ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(0, new Vector3(5, 6, 0), 12f, Vector3.up, 0);
         var number = pool.damageNumberPool.Find(n => n.gameObject.activeSelf);
         Assert.Equal(12f, number.damageValue);
         Assert.Equal(new Vector3(5, 6, 0), number.screenPosition);
         settings.tracersOn = false;
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(0, Vector3.zero, Vector3.one, 0.1f, Color.white, Color.red);
+        ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(0, Vector3.zero, Vector3.one, 0.1f, Color.white, Color.red);
         Assert.Equal(0, Shown(pool.tracerPool));
         settings.tracersOn = true;
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(0, Vector3.zero, Vector3.one, 0.1f, Color.white, Color.red);
+        ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(0, Vector3.zero, Vector3.one, 0.1f, Color.white, Color.red);
         Assert.Equal(1, Shown(pool.tracerPool));
-        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+        ALRANOR_ItemPool.instance = null;
     }
 
     [Fact]
@@ -895,7 +895,7 @@ public class WorldEffectAndBlastTests
         var owner = new GameObject("enemy");
         owner.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
         var ownerBody = owner.AddComponent<BoxCollider>();
-        var shot = Make<ALRANOR_036f197cb49fda77b57a07a705b6b5c739f8d422>("shot");
+        var shot = Make<ALRANOR_EnemyProjectile>("shot");
         shot.ALRANOR_41acd124b042fca4d6e56ad07a3d70134c554ea6(new Vector3(2, 0, 0), 7f, 15f, 1f, 0.5f, owner, null);
         Assert.Equal(new Vector3(0.5f, 0.5f, 0.5f), shot.transform.localScale);
         EnginePlayer.Run(10);
@@ -912,9 +912,9 @@ public class WorldEffectAndBlastTests
     {
         SecureStoreAndHitTests.NewStore();
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af(), "1");
-        ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993.instance = null;
-        var tally = Make<ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993>("tally");
-        var kills = ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993.instance;
+        ALRANOR_KillTally.instance = null;
+        var tally = Make<ALRANOR_KillTally>("tally");
+        var kills = ALRANOR_KillTally.instance;
         Assert.Same(tally, kills);
         kills.ALRANOR_032437fcccf32e412ab6663617dcb891fc9de319("a");
         kills.ALRANOR_032437fcccf32e412ab6663617dcb891fc9de319("b");
@@ -934,19 +934,19 @@ public class WorldEffectAndBlastTests
         mainmanager.instance = new GameObject("cache").AddComponent<mainmanager>();
         mainmanager.instance.enabled = false;
         var player = EnemyTests.RegisteredPlayer(2, new Vector3(10, 0, 20)).gameObject;
-        player.AddComponent<ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443>().ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6 = 3;
+        player.AddComponent<ALRANOR_PlayerNetSync>().ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6 = 3;
         var go = new GameObject("marker");
         var look = go.AddComponent<MeshRenderer>();
-        var marker = go.AddComponent<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>();
+        var marker = go.AddComponent<ALRANOR_MinimapMarker>();
         marker.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(2);
         EnginePlayer.Step();
         Assert.Equal(new Vector3(9909, 0, 9920), go.transform.position);
-        Assert.Equal(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_red, look.material.color);
+        Assert.Equal(ALRANOR_HudBuilder.Colour_status_red, look.material.color);
         Object.Destroy(player);
         EnginePlayer.Run(2);
         Assert.True(go == null);
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = null;
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[2] = null;
+        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = null;
+        ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[2] = null;
     }
 
     [Fact]
@@ -955,14 +955,14 @@ public class WorldEffectAndBlastTests
         SecureStoreAndHitTests.NewStore();
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1000");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1000");
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 0;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_c2d0e4eee8610ae4032072c77cb6dd7dd48b40ef = 0;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_890b8bced3241486a53a84743dffbe82819ca39f = 0;
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_e19dac88e9c9d090b6b03171d60ce320d017ff05 = new GameObject("minimap plane").AddComponent<MeshRenderer>().material;
-        ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = null;
-        var map = Make<ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9>("minimap");
+        ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+        ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 0;
+        ALRANOR_HudBuilder.ALRANOR_c2d0e4eee8610ae4032072c77cb6dd7dd48b40ef = 0;
+        ALRANOR_HudBuilder.ALRANOR_890b8bced3241486a53a84743dffbe82819ca39f = 0;
+        ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+        ALRANOR_HudBuilder.ALRANOR_e19dac88e9c9d090b6b03171d60ce320d017ff05 = new GameObject("minimap plane").AddComponent<MeshRenderer>().material;
+        ALRANOR_MinimapControl.instance = null;
+        var map = Make<ALRANOR_MinimapControl>("minimap");
         EnginePlayer.Step();
         Assert.Equal(180f, map.minimapSize);
         string key = S.ALRANOR_d7aca703c8982adb28df765ae0d8baea337b8baef();
@@ -979,7 +979,7 @@ public class WorldEffectAndBlastTests
         Assert.False(map.enlargedMinimap);
         Assert.Equal(180f, map.minimapSize);
         Assert.Equal(32f, map.minimapOrthagraphicSize);
-        ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance = null;
+        ALRANOR_MinimapControl.instance = null;
     }
 
     [Fact]
@@ -988,18 +988,18 @@ public class WorldEffectAndBlastTests
         SecureStoreAndHitTests.NewStore();
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1000");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1000");
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 = false;
+        ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+        ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 = false;
         var cache = mainmanager.instance;
         cache.cached_player0 = new GameObject("player");
         cache.cached_player0.transform.position = new Vector3(195, 1, 150);
         var loop = new GameObject("main loop");
         loop.SetActive(false);
-        cache.cached_mainLoop = loop.AddComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 150f);
+        cache.cached_mainLoop = loop.AddComponent<ALRANOR_MainLoop>();
+        ALRANOR_GlobalState.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 150f);
         Assert.Equal(new Vector3(195, 1, 150), cache.cached_player0.transform.position);
         EnginePlayer.Run(260);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 150f);
+        ALRANOR_GlobalState.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 150f);
         var at = cache.cached_player0.transform.position;
         Assert.Equal(20f, at.x);
         Assert.Equal(1f, at.y);
@@ -1010,7 +1010,7 @@ public class WorldEffectAndBlastTests
     public void EnemyIsNearItsTargetOnlyStrictlyInsideTheThreeByThreeSquareAroundIt()
     {
         EnginePlayer.Reset();
-        var enemy = Make<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>("enemy");
+        var enemy = Make<ALRANOR_EnemyAI>("enemy");
         enemy.enabled = false;
         Assert.False(enemy.IsWithinReach());
         enemy.target = new GameObject("target");
@@ -1049,10 +1049,10 @@ public class WorldEffectAndBlastTests
     public void CrossbowBoltSticksInTheWallItHitFacingTheShotWithAFiveSecondLifetime()
     {
         EnginePlayer.Reset();
-        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab = new GameObject("circle");
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab.AddComponent<MeshRenderer>();
-        var pool = new GameObject("pool").AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+        ALRANOR_ItemPool.instance = null;
+        ALRANOR_HudBuilder.mapMarkerCirclePrefab = new GameObject("circle");
+        ALRANOR_HudBuilder.mapMarkerCirclePrefab.AddComponent<MeshRenderer>();
+        var pool = new GameObject("pool").AddComponent<ALRANOR_ItemPool>();
         pool.damageNumberPool = new List<BillboardFloatingText>();
         pool.tracerPool = new List<BulletTracer>();
         pool.enemyLootMarkerPool = new List<EnemyLootMapMarker>();
@@ -1062,7 +1062,7 @@ public class WorldEffectAndBlastTests
         pool.crossbowBoltPoolHolder = new GameObject("bolts");
         EnginePlayer.Step();
         var wall = new GameObject("wall");
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_5329aa2f68ad5257e93da6e3270ac3855975b685(1, wall, new Vector3(5, 1, 5), new Vector3(2, 0, 0), "bow");
+        ALRANOR_EffectSpawner.ALRANOR_5329aa2f68ad5257e93da6e3270ac3855975b685(1, wall, new Vector3(5, 1, 5), new Vector3(2, 0, 0), "bow");
         var bolt = pool.crossbowBoltPool[0];
         Assert.True(bolt.activeSelf);
         Assert.True(Vector3.Distance(new Vector3(5.32f, 1.35f, 5), bolt.transform.position) < 0.001f);
@@ -1070,7 +1070,7 @@ public class WorldEffectAndBlastTests
         Assert.Equal(5f, bolt.GetComponent<DestroyAfterTime>().totalLifetimeSeconds);
         EnginePlayer.Run(505);
         Assert.False(bolt.activeSelf);
-        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = null;
+        ALRANOR_ItemPool.instance = null;
     }
 
     [Fact]
@@ -1080,20 +1080,20 @@ public class WorldEffectAndBlastTests
         var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
         manifest.bloodEffectEmitter = new GameObject("spray");
         manifest.bloodEffectEmitter.AddComponent<ParticleEmitter>();
-        manifest.bloodEffectEmitter.AddComponent<ALRANOR_7e79534e51d6fdfe573b4d31a15dc863485ae697>();
+        manifest.bloodEffectEmitter.AddComponent<ALRANOR_BloodSpray>();
         manifest.bloodDecal = new GameObject[3];
-        for (int i = 0; i < 3; i++) manifest.bloodDecal[i] = new GameObject("stain").AddComponent<ALRANOR_62340b79d53f25686bd8c539a2da8498fd82e07e>().gameObject;
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_2fc362c2373e06bb9fd71176aad0e10e668f9b3e();
-        var sprays = ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2;
-        var stains = ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.bloodDecal;
+        for (int i = 0; i < 3; i++) manifest.bloodDecal[i] = new GameObject("stain").AddComponent<ALRANOR_BloodDecal>().gameObject;
+        ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_EffectSpawner.ALRANOR_2fc362c2373e06bb9fd71176aad0e10e668f9b3e();
+        var sprays = ALRANOR_EffectSpawner.ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2;
+        var stains = ALRANOR_EffectSpawner.bloodDecal;
         Assert.Equal(30, sprays.Length);
         Assert.Equal(50, stains.Length);
-        Assert.Equal(30, System.Array.FindAll(ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33, c => c && c.gameObject != manifest.bloodEffectEmitter).Length);
+        Assert.Equal(30, System.Array.FindAll(ALRANOR_EffectSpawner.ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33, c => c && c.gameObject != manifest.bloodEffectEmitter).Length);
         Assert.All(sprays, s => Assert.False(s.activeSelf || s.GetComponent<ParticleEmitter>().emit || s.GetComponent<ParticleEmitter>().enabled));
         Assert.All(stains, s => Assert.False(s.activeSelf));
         Assert.All(stains, s => Assert.Equal(-100000f, s.transform.position.y));
-        Assert.Equal(50, System.Array.FindAll(ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7, c => c).Length);
+        Assert.Equal(50, System.Array.FindAll(ALRANOR_EffectSpawner.ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7, c => c).Length);
     }
 
     [Fact]
@@ -1106,29 +1106,29 @@ public class WorldEffectAndBlastTests
         cache.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
         var enemy = new GameObject("enemy");
         enemy.SetActive(false);
-        enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>().enemyComponents = enemy.AddComponent<EnemyComponents>();
-        enemy.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
-        enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>().ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2 = "zombie";
+        enemy.AddComponent<ALRANOR_EnemyHandler>().enemyComponents = enemy.AddComponent<EnemyComponents>();
+        enemy.AddComponent<ALRANOR_EnemyBody>();
+        enemy.AddComponent<ALRANOR_EnemyAI>().ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2 = "zombie";
         var body = new GameObject("body");
         body.transform.parent = enemy.transform;
         body.transform.position = new Vector3(0, 0, 5);
         body.AddComponent<BoxCollider>();
         // The spawn sets it up from the walker's row, with its attack and rigidbody.
         enemy.AddComponent<Rigidbody>();
-        enemy.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        enemy.AddComponent<ALRANOR_EnemyAttack>();
         EnemyTests.WalkerRow(0f, 0f);
         enemy = EnemyTests.Spawned(enemy, 1);
         foreach (MonoBehaviour part in enemy.GetComponents<MonoBehaviour>()) part.enabled = false;
         var weapon = new GameObject("weapon");
         weapon.SetActive(false);
-        var guns = weapon.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        var guns = weapon.AddComponent<ALRANOR_Weapon>();
         guns.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 3;
         WeaponStats.scores[3] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78.Clear();
+        ALRANOR_GlobalState.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78.Clear();
         Assert.True(Physics.Raycast(Vector3.zero, Vector3.forward, out RaycastHit hit, 20f));
         int hits = guns.currentWeaponHitCount;
-        ALRANOR_71917a73ae885c506d4a9a1ad6e30a6deee526a4.ALRANOR_9f04952912409f0b35f0942b30ef3d60ba054b5f(hit, 0, 30f, 0, Vector3.forward, Vector3.forward, 1f, 1, 1f, guns, new Dictionary<string, string>());
-        Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78["zombie"]);
+        ALRANOR_EnemyHitHandler.ALRANOR_9f04952912409f0b35f0942b30ef3d60ba054b5f(hit, 0, 30f, 0, Vector3.forward, Vector3.forward, 1f, 1, 1f, guns, new Dictionary<string, string>());
+        Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78["zombie"]);
         Assert.Equal(hits + 1, guns.currentWeaponHitCount);
         Assert.Equal(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[3]));
     }
@@ -1160,9 +1160,9 @@ public class BloodWeatherAndAlertTests
         var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
         manifest.bloodEffectEmitter = new GameObject("spray");
         manifest.bloodEffectEmitter.AddComponent<ParticleEmitter>();
-        manifest.bloodEffectEmitter.AddComponent<ALRANOR_7e79534e51d6fdfe573b4d31a15dc863485ae697>();
+        manifest.bloodEffectEmitter.AddComponent<ALRANOR_BloodSpray>();
         manifest.bloodDecal = new GameObject[3];
-        for (int i = 0; i < 3; i++) manifest.bloodDecal[i] = new GameObject("stain").AddComponent<ALRANOR_62340b79d53f25686bd8c539a2da8498fd82e07e>().gameObject;
+        for (int i = 0; i < 3; i++) manifest.bloodDecal[i] = new GameObject("stain").AddComponent<ALRANOR_BloodDecal>().gameObject;
         return manifest;
     }
 
@@ -1172,34 +1172,34 @@ public class BloodWeatherAndAlertTests
     public void DeathBurstSpraysAndStainsOnlyWhileTheBloodSettingIsOn()
     {
         EnginePlayer.Reset();
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = BloodManifest();
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_2fc362c2373e06bb9fd71176aad0e10e668f9b3e();
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_950700568582a40233ab9acedd08b03c7558c50a = 0;
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070 = 0;
-        var sprays = ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2;
-        var stains = ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.bloodDecal;
+        ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = BloodManifest();
+        ALRANOR_EffectSpawner.ALRANOR_2fc362c2373e06bb9fd71176aad0e10e668f9b3e();
+        ALRANOR_EffectSpawner.ALRANOR_950700568582a40233ab9acedd08b03c7558c50a = 0;
+        ALRANOR_EffectSpawner.ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070 = 0;
+        var sprays = ALRANOR_EffectSpawner.ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2;
+        var stains = ALRANOR_EffectSpawner.bloodDecal;
         var at = new Vector3(4, 1.5f, 6);
-        ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_31bf91f02169f0e78d01d34e294bbfca65a346a1 = false;
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(at, Quaternion.identity, 1, false);
+        ALRANOR_GraphicsSettings.ALRANOR_31bf91f02169f0e78d01d34e294bbfca65a346a1 = false;
+        ALRANOR_EffectSpawner.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(at, Quaternion.identity, 1, false);
         Assert.DoesNotContain(sprays, s => s.activeSelf);
         try
         {
-            ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_31bf91f02169f0e78d01d34e294bbfca65a346a1 = true;
-            ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(at, Quaternion.identity, 0, false);
+            ALRANOR_GraphicsSettings.ALRANOR_31bf91f02169f0e78d01d34e294bbfca65a346a1 = true;
+            ALRANOR_EffectSpawner.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(at, Quaternion.identity, 0, false);
             Assert.Single(sprays, s => s.activeSelf);
             Assert.True(Vector3.Distance(at, sprays[0].transform.position) < 0.9f);
             Assert.True(sprays[0].GetComponent<ParticleEmitter>().emit);
             Assert.True(stains[0].activeSelf);
             Assert.Equal(new Vector3(sprays[0].transform.position.x, 0, sprays[0].transform.position.z), stains[0].transform.position);
-            ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e6c2cb7aefc1b5a7303c3ce30d23b2689828767e(at, Quaternion.identity, 1, false, 1f);
+            ALRANOR_EffectSpawner.ALRANOR_e6c2cb7aefc1b5a7303c3ce30d23b2689828767e(at, Quaternion.identity, 1, false, 1f);
             Assert.InRange(System.Array.FindAll(sprays, s => s.activeSelf).Length, 11, 16);
             Assert.Equal(2, System.Array.FindAll(stains, s => s.activeSelf).Length);
-            Assert.Equal(1f, sprays[1].GetComponent<ALRANOR_7e79534e51d6fdfe573b4d31a15dc863485ae697>().burstIndex);
-            Assert.Equal(2f, sprays[2].GetComponent<ALRANOR_7e79534e51d6fdfe573b4d31a15dc863485ae697>().burstIndex);
+            Assert.Equal(1f, sprays[1].GetComponent<ALRANOR_BloodSpray>().burstIndex);
+            Assert.Equal(2f, sprays[2].GetComponent<ALRANOR_BloodSpray>().burstIndex);
         }
         finally
         {
-            ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_31bf91f02169f0e78d01d34e294bbfca65a346a1 = false;
+            ALRANOR_GraphicsSettings.ALRANOR_31bf91f02169f0e78d01d34e294bbfca65a346a1 = false;
         }
     }
 
@@ -1234,28 +1234,28 @@ public class BloodWeatherAndAlertTests
         manifest.rainDrop.SetActive(false);
         manifest.toxicRainDrop.SetActive(false);
         manifest.snowWeather.SetActive(false);
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.mainPlayer = null;
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1 = 0;
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_4e19dfd1a81a025fb861cb982dce9668ee7f7421 = 0;
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_a42659178dbfd21c5a0e31174936104ef2e3b5c2();
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_8202d58388350a3e7e3eb0b7716563da65abc6f7();
-        var drops = ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.rainDrop;
-        var toxic = ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.toxicRainDrop;
-        var flakes = ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c;
+        ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_EffectSpawner.mainPlayer = null;
+        ALRANOR_EffectSpawner.ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1 = 0;
+        ALRANOR_EffectSpawner.ALRANOR_4e19dfd1a81a025fb861cb982dce9668ee7f7421 = 0;
+        ALRANOR_EffectSpawner.ALRANOR_a42659178dbfd21c5a0e31174936104ef2e3b5c2();
+        ALRANOR_EffectSpawner.ALRANOR_8202d58388350a3e7e3eb0b7716563da65abc6f7();
+        var drops = ALRANOR_EffectSpawner.rainDrop;
+        var toxic = ALRANOR_EffectSpawner.toxicRainDrop;
+        var flakes = ALRANOR_EffectSpawner.ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c;
         Assert.Equal(new[] { 100, 100, 200 }, new[] { drops.Length, toxic.Length, flakes.Length });
         Assert.All(drops, d => Assert.False(d.activeSelf));
         Assert.All(flakes, f => Assert.False(f.activeSelf));
-        Assert.All(ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_5d654748c60b84e7ad56c220d04245519eec563b, c => Assert.NotNull(c));
-        ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e = false;
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_454839ca70ca49ccc010c195846f66b4b7a10d20();
-        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_bef805202babd9cf4b05c88bf6e9900b43d53b3c();
+        Assert.All(ALRANOR_EffectSpawner.ALRANOR_5d654748c60b84e7ad56c220d04245519eec563b, c => Assert.NotNull(c));
+        ALRANOR_GraphicsSettings.ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e = false;
+        ALRANOR_EffectSpawner.ALRANOR_454839ca70ca49ccc010c195846f66b4b7a10d20();
+        ALRANOR_EffectSpawner.ALRANOR_bef805202babd9cf4b05c88bf6e9900b43d53b3c();
         Assert.False(drops[0].activeSelf || flakes[0].activeSelf);
         try
         {
-            ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e = true;
-            ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_454839ca70ca49ccc010c195846f66b4b7a10d20();
-            ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_bef805202babd9cf4b05c88bf6e9900b43d53b3c();
+            ALRANOR_GraphicsSettings.ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e = true;
+            ALRANOR_EffectSpawner.ALRANOR_454839ca70ca49ccc010c195846f66b4b7a10d20();
+            ALRANOR_EffectSpawner.ALRANOR_bef805202babd9cf4b05c88bf6e9900b43d53b3c();
             Assert.True(drops[0].activeSelf && flakes[0].activeSelf && !drops[1].activeSelf);
             Assert.Equal(12f, drops[0].transform.position.y);
             Assert.Equal(8f, flakes[0].transform.position.y);
@@ -1265,15 +1265,15 @@ public class BloodWeatherAndAlertTests
             EnginePlayer.Step();
             Assert.Equal(12f - 0.3f, drops[0].transform.position.y, 3);
             Assert.Equal(8f - 0.1f, flakes[0].transform.position.y, 3);
-            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf();
-            ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_454839ca70ca49ccc010c195846f66b4b7a10d20();
+            ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb = ALRANOR_StringTable.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf();
+            ALRANOR_EffectSpawner.ALRANOR_454839ca70ca49ccc010c195846f66b4b7a10d20();
             Assert.True(toxic[1].activeSelf && !drops[1].activeSelf);
         }
         finally
         {
-            ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e = false;
-            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb = string.Empty;
-            ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.mainPlayer = null;
+            ALRANOR_GraphicsSettings.ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e = false;
+            ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb = string.Empty;
+            ALRANOR_EffectSpawner.mainPlayer = null;
         }
     }
 
@@ -1290,7 +1290,7 @@ public class BloodWeatherAndAlertTests
 
     static System.Reflection.FieldInfo StateField(string hash)
     {
-        return System.Array.Find(typeof(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static), f => f.Name.StartsWith("ALRANOR_" + hash));
+        return System.Array.Find(typeof(ALRANOR_GlobalState).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static), f => f.Name.StartsWith("ALRANOR_" + hash));
     }
 
     static void Protect(string valueHash, string shadowHash, object plain)
@@ -1299,7 +1299,7 @@ public class BloodWeatherAndAlertTests
         var shadow = StateField(shadowHash);
         object encoded = typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).GetMethod("ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d", new[] { value.FieldType }).Invoke(null, new[] { plain });
         value.SetValue(null, encoded);
-        object keyed = typeof(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e).GetMethod("ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d", new[] { value.FieldType }).Invoke(null, new[] { plain });
+        object keyed = typeof(ALRANOR_GlobalState).GetMethod("ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d", new[] { value.FieldType }).Invoke(null, new[] { plain });
         shadow.SetValue(null, System.Convert.ChangeType(keyed, shadow.FieldType));
     }
 
@@ -1320,24 +1320,24 @@ public class BloodWeatherAndAlertTests
         }
         try
         {
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5f7ec4184eff02c7e5697d875e946de968324887 = 1;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_ed67a3327c5ef4c7ebe763c456af33e1e9b9bebd = true;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();
+            ALRANOR_GlobalState.ALRANOR_5f7ec4184eff02c7e5697d875e946de968324887 = 1;
+            ALRANOR_GlobalState.ALRANOR_ed67a3327c5ef4c7ebe763c456af33e1e9b9bebd = true;
+            ALRANOR_GlobalState.ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();
             Assert.Empty(EnginePlayer.Log);
             Assert.False(Application.QuitRequested);
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_805927ed8d8cbc21c5d25cf0ebed616b535433bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(14f);
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_ed67a3327c5ef4c7ebe763c456af33e1e9b9bebd = false;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();
+            ALRANOR_GlobalState.ALRANOR_805927ed8d8cbc21c5d25cf0ebed616b535433bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(14f);
+            ALRANOR_GlobalState.ALRANOR_ed67a3327c5ef4c7ebe763c456af33e1e9b9bebd = false;
+            ALRANOR_GlobalState.ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();
             Assert.Empty(EnginePlayer.Log);
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_ed67a3327c5ef4c7ebe763c456af33e1e9b9bebd = true;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();
+            ALRANOR_GlobalState.ALRANOR_ed67a3327c5ef4c7ebe763c456af33e1e9b9bebd = true;
+            ALRANOR_GlobalState.ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();
             Assert.EndsWith(" 1", EnginePlayer.Log[0]);
             Assert.True(Application.QuitRequested);
         }
         finally
         {
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5f7ec4184eff02c7e5697d875e946de968324887 = 0;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_ed67a3327c5ef4c7ebe763c456af33e1e9b9bebd = false;
+            ALRANOR_GlobalState.ALRANOR_5f7ec4184eff02c7e5697d875e946de968324887 = 0;
+            ALRANOR_GlobalState.ALRANOR_ed67a3327c5ef4c7ebe763c456af33e1e9b9bebd = false;
         }
     }
 
@@ -1346,7 +1346,7 @@ public class BloodWeatherAndAlertTests
     {
         for (int i = 1; i < players.localPlayers.Length; i++)
         {
-            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.DestroyPlayer(i);
+            ALRANOR_PlayerRegistry.DestroyPlayer(i);
             players.isDead[i] = false;
             players.poisonDirections[i] = string.Empty;
             players.selfSuffocateTimer[i] = 0;
@@ -1364,11 +1364,11 @@ public class BloodWeatherAndAlertTests
         var enemy = new GameObject("enemy");
         enemy.SetActive(false);
         enemy.AddComponent<Rigidbody>();
-        enemy.AddComponent<ALRANOR_4a1235a16583221940c010916be700a5bf17c281>();
-        enemy.AddComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>().renderBody = new GameObject("body", typeof(MeshRenderer));
-        enemy.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>().enabled = false;
+        enemy.AddComponent<ALRANOR_EnemyState>();
+        enemy.AddComponent<ALRANOR_EnemyBody>().renderBody = new GameObject("body", typeof(MeshRenderer));
+        enemy.AddComponent<ALRANOR_EnemyHandler>().enabled = false;
         enemy.AddComponent<EnemyComponents>();
-        var ai = enemy.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        var ai = enemy.AddComponent<ALRANOR_EnemyAI>();
         ai.animationMesh = enemy.AddComponent<Animation>();
         ai.defaultTarget = new GameObject("roam point");
         ai.mathObject = new GameObject("math");
@@ -1482,7 +1482,7 @@ public class ReportAndLevelBuildTests
         Assert.Equal(S.ALRANOR_083d845716eee3deb55285d6346932fc9db52e4bf() + pending + "^(3,2,4)", reports.BuildPositionMessage());
         Assert.Equal(S.ALRANOR_083d845716eee3deb55285d6346932fc9db52e4bf() + "0^(3,2,4)", reports.BuildPositionMessage());
         Assert.False(reports.HasPending());
-        Assert.Equal(S.ALRANOR_97d01e4d55d37261b41e2655e89aa71de051295ff() + ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_b4ca0126996a4b593bd0090a5490c34093940ce3 + "^" + ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7437431033d5d476e07857f7eb1b76bfbcf336ee, reports.BuildStatusMessage());
+        Assert.Equal(S.ALRANOR_97d01e4d55d37261b41e2655e89aa71de051295ff() + ALRANOR_HudBuilder.ALRANOR_b4ca0126996a4b593bd0090a5490c34093940ce3 + "^" + ALRANOR_HudBuilder.ALRANOR_7437431033d5d476e07857f7eb1b76bfbcf336ee, reports.BuildStatusMessage());
     }
 
     // The trigger zone records its target player when the player's own body (named as the target, player-tagged, not a
@@ -1526,28 +1526,28 @@ public class ReportAndLevelBuildTests
     public void ObjectCountRaisesOnlyTheRecordsItExceeds()
     {
         SecureStoreAndHitTests.NewStore();
-        for (int i = 0; i < 4; i++) new GameObject("box").AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
-        Object.FindObjectsOfType<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>()[0].exemptFromChecks = true;
-        Object.FindObjectsOfType<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>()[1].gameObject.SetActive(false);
-        string first = S.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0((string)Hidden(typeof(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e), "ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323").GetValue(null), (string)Hidden(typeof(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e), "ALRANOR_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53").GetValue(null));
-        string second = S.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0((string)Hidden(typeof(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e), "ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323").GetValue(null), (string)Hidden(typeof(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e), "ALRANOR_897cc33dc865535188ee4b09190aa4828b80cce1").GetValue(null));
+        for (int i = 0; i < 4; i++) new GameObject("box").AddComponent<ALRANOR_SearchBox>();
+        Object.FindObjectsOfType<ALRANOR_SearchBox>()[0].exemptFromChecks = true;
+        Object.FindObjectsOfType<ALRANOR_SearchBox>()[1].gameObject.SetActive(false);
+        string first = S.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0((string)Hidden(typeof(ALRANOR_GlobalState), "ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323").GetValue(null), (string)Hidden(typeof(ALRANOR_GlobalState), "ALRANOR_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53").GetValue(null));
+        string second = S.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0((string)Hidden(typeof(ALRANOR_GlobalState), "ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323").GetValue(null), (string)Hidden(typeof(ALRANOR_GlobalState), "ALRANOR_897cc33dc865535188ee4b09190aa4828b80cce1").GetValue(null));
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(first, "1");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(second, "1");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_37266217b1b848f92c53b67597f8d889642383d3();
+        ALRANOR_GlobalState.ALRANOR_37266217b1b848f92c53b67597f8d889642383d3();
         Assert.Equal("2", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(first));
         Assert.Equal("1", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(second));
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(first, 5);
         try
         {
-            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 = true;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_37266217b1b848f92c53b67597f8d889642383d3();
+            ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 = true;
+            ALRANOR_GlobalState.ALRANOR_37266217b1b848f92c53b67597f8d889642383d3();
             Assert.Equal("5", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(first));
             Assert.Equal("2", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(second));
         }
         finally
         {
-            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 = false;
+            ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 = false;
         }
     }
 
@@ -1558,12 +1558,12 @@ public class ReportAndLevelBuildTests
     {
         SecureStoreAndHitTests.NewStore();
         mainmanager.instance.enabled = false;
-        var points = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2;
+        var points = ALRANOR_GlobalState.ALRANOR_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2;
         points.Clear();
         for (int i = 1; i <= 2; i++)
         {
             var holder = new GameObject("holder");
-            var box = new GameObject("point").AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+            var box = new GameObject("point").AddComponent<ALRANOR_SearchBox>();
             box.searchType = string.Empty;
             box.transform.parent = holder.transform;
             box.transform.position = new Vector3(i, 0, 5 * i);
@@ -1571,7 +1571,7 @@ public class ReportAndLevelBuildTests
         }
         var boxes = points.ToArray();
         EnginePlayer.Log.Clear();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_de845e0db4c3bd60e558e46f49792920313155cd();
+        ALRANOR_GlobalState.ALRANOR_de845e0db4c3bd60e558e46f49792920313155cd();
         Assert.Empty(points);
         Assert.Equal(2, EnginePlayer.Log.Count);
         Assert.EndsWith(" " + 10f.ToString(S.ALRANOR_a7799477853e9c63c00bbde4de66e9262c1f974cf()), EnginePlayer.Log[1]);
@@ -1585,25 +1585,25 @@ public class ReportAndLevelBuildTests
     public void StoredStateIsQueuedAsARequestOfItsStoredType()
     {
         SecureStoreAndHitTests.NewStore();
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
-        new GameObject("bridge").AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+        ALRANOR_PageBridge.instance = null;
+        new GameObject("bridge").AddComponent<ALRANOR_PageBridge>();
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(S.ALRANOR_3a29a3a55ef0b6712d452562456a61b848f52a20f(), "mode");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
         var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
         queue.Clear();
         try
         {
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_95e2f87023c3e5c9694ca9e4ae42ad57d34740df(true);
+            ALRANOR_GlobalState.ALRANOR_95e2f87023c3e5c9694ca9e4ae42ad57d34740df(true);
             var request = Assert.Single(queue);
             Assert.Equal("mode", request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de());
             Assert.Equal(true, request.ALRANOR_055d09145c7dc33075ff3aca500c7b81be52234d());
             Assert.Equal("mode", request.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676()[3]);
-            Assert.Equal(new[] { ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId.ToString(), ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Password, ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Session, true.ToString() }, request.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695());
+            Assert.Equal(new[] { ALRANOR_ServerSettings.UserId.ToString(), ALRANOR_ServerSettings.Password, ALRANOR_ServerSettings.Session, true.ToString() }, request.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695());
         }
         finally
         {
             queue.Clear();
-            ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+            ALRANOR_PageBridge.instance = null;
         }
     }
 
@@ -1630,8 +1630,8 @@ public class ReportAndLevelBuildTests
         EnginePlayer.Run(10);
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(NetKeys.Voice(), "0");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.SFSObject = null;
-        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021 = null;
+        ALRANOR_GlobalState.SFSObject = null;
+        ALRANOR_GlobalState.ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021 = null;
         var sent = (System.Collections.Hashtable)Hidden(typeof(PlayerSync), "syncData").GetValue(null);
         sent.Clear();
         Hidden(typeof(PlayerSync), "targetRefreshCountdown").SetValue(null, 100);
@@ -1639,12 +1639,12 @@ public class ReportAndLevelBuildTests
         PlayerSync.hasSpawned = PlayerSync.isAlive = 1;
         try
         {
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = false;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_63caf82a9f0d46c8984e143c4bcdd8ed8cdf833f();
-            Assert.Same(sfs, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.SFSObject);
+            ALRANOR_GlobalState.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = false;
+            ALRANOR_GlobalState.ALRANOR_63caf82a9f0d46c8984e143c4bcdd8ed8cdf833f();
+            Assert.Same(sfs, ALRANOR_GlobalState.SFSObject);
             Assert.Empty(sent);
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = true;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_63caf82a9f0d46c8984e143c4bcdd8ed8cdf833f();
+            ALRANOR_GlobalState.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = true;
+            ALRANOR_GlobalState.ALRANOR_63caf82a9f0d46c8984e143c4bcdd8ed8cdf833f();
             Assert.Equal(1, sent[NetKeys.VoiceChat()]);
             Assert.Equal(string.Empty, sent[NetKeys.Target()]);
             Assert.Equal(0, sent[NetKeys.Score()]);
@@ -1652,16 +1652,16 @@ public class ReportAndLevelBuildTests
         }
         finally
         {
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = false;
+            ALRANOR_GlobalState.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = false;
             PlayerSync.syncEnabled = false;
             PlayerSync.hasSpawned = PlayerSync.isAlive = 0;
             sent.Clear();
         }
     }
 
-    static System.Collections.IEnumerator WorldRoutine(ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d world, string generator, params object[] args)
+    static System.Collections.IEnumerator WorldRoutine(ALRANOR_WorldController world, string generator, params object[] args)
     {
-        var type = typeof(ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d).GetNestedType(generator, System.Reflection.BindingFlags.NonPublic);
+        var type = typeof(ALRANOR_WorldController).GetNestedType(generator, System.Reflection.BindingFlags.NonPublic);
         return ((IEnumerable)System.Activator.CreateInstance(type, args)).GetEnumerator();
     }
 
@@ -1675,36 +1675,36 @@ public class ReportAndLevelBuildTests
         mainmanager.instance.enabled = false;
         var manifest = mainmanager.instance.cached_globalExteriorManifest = new GameObject("exterior").AddComponent<GlobalExteriorManifest>();
         var prefab = new GameObject("season box");
-        new GameObject("box").AddComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>().transform.parent = prefab.transform;
+        new GameObject("box").AddComponent<ALRANOR_SearchBox>().transform.parent = prefab.transform;
         manifest.seasonalBoxes["season"] = prefab;
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(S.ALRANOR_f2f40fb41b2ea92106035a50cccd928829a4c881f(), "season");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(S.ALRANOR_43285bd53460ac346d3264a0fb0b935f5d7eec29f(), "5");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
-        var world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        var world = new GameObject("world").AddComponent<ALRANOR_WorldController>();
         world.enabled = false;
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = false;
+        ALRANOR_WorldMap.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = false;
         world.StartCoroutine(WorldRoutine(world, "af", world));
         EnginePlayer.Run(5);
-        Assert.Single(Object.FindObjectsOfType<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>());
+        Assert.Single(Object.FindObjectsOfType<ALRANOR_SearchBox>());
         try
         {
-            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_402ac5918fd56a167b9a448f72771b972b877777 = true;
+            ALRANOR_WorldMap.ALRANOR_402ac5918fd56a167b9a448f72771b972b877777 = true;
             world.StartCoroutine(WorldRoutine(world, "af", world));
             EnginePlayer.Run(5);
             var boxes = world.ALRANOR_0ef9ec0823941e9569e02f3115b8983766b84467;
             Assert.Equal(5, boxes.Count);
             Assert.Equal(5, world.ALRANOR_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0);
-            Assert.All(boxes, b => Assert.True(b.activeSelf && b.GetComponentInChildren<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>().eventBox && b.GetComponentInChildren<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>().exemptFromChecks));
+            Assert.All(boxes, b => Assert.True(b.activeSelf && b.GetComponentInChildren<ALRANOR_SearchBox>().eventBox && b.GetComponentInChildren<ALRANOR_SearchBox>().exemptFromChecks));
             var spares = world.ALRANOR_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e;
             Assert.InRange(spares.Count, 36, 41);
             Assert.All(spares, b => Assert.False(b.activeSelf || boxes.Contains(b)));
-            Assert.Equal(1 + boxes.Count, Object.FindObjectsOfType<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>().Length);
-            Assert.True(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e);
+            Assert.Equal(1 + boxes.Count, Object.FindObjectsOfType<ALRANOR_SearchBox>().Length);
+            Assert.True(ALRANOR_WorldMap.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e);
         }
         finally
         {
-            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_402ac5918fd56a167b9a448f72771b972b877777 = false;
-            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = false;
+            ALRANOR_WorldMap.ALRANOR_402ac5918fd56a167b9a448f72771b972b877777 = false;
+            ALRANOR_WorldMap.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = false;
         }
     }
 
@@ -1716,12 +1716,12 @@ public class ReportAndLevelBuildTests
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
         GameHost.BuildScene();
         new GameObject(ObjectNames.PlayerName()).AddComponent<Rigidbody>();
         PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f() + "\t7\n");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
-        var world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        var world = new GameObject("world").AddComponent<ALRANOR_WorldController>();
         var root = new GameObject(S.ALRANOR_9ab328213965cb5fd0444be288c8d4b93f291eb9f());
         root.transform.position = new Vector3(100.6f, 0, 110.1f);
         EnginePlayer.Step();
@@ -1729,7 +1729,7 @@ public class ReportAndLevelBuildTests
         EnginePlayer.Log.Clear();
         world.ALRANOR_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(3, 4, "tile", 90f);
         EnginePlayer.Run(300);
-        Assert.Equal("tile", typeof(ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d).GetField("ALRANOR_41611b4bfca47eeef36e824088ca23c1a369a834", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(world));
+        Assert.Equal("tile", typeof(ALRANOR_WorldController).GetField("ALRANOR_41611b4bfca47eeef36e824088ca23c1a369a834", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(world));
         Assert.Equal("tile", Application.loadedLevelName);
         Assert.Equal(S.ALRANOR_bd062b3b54335c9cc5270a8c8cb17668f584b8a8f(), root.name);
         Assert.Equal(S.ALRANOR_9f0177f8737ab5645e50b274cb19f53feb470daaf(), root.tag);
@@ -1748,11 +1748,11 @@ public class ReportAndLevelBuildTests
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
         GameHost.BuildScene();
-        var world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        var world = new GameObject("world").AddComponent<ALRANOR_WorldController>();
         EnginePlayer.Step();
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+        ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
         var manifest = mainmanager.instance.cached_globalExteriorManifest;
         System.Func<string, GameObject[]> one = name => { var t = new GameObject(name); t.AddComponent<BoxCollider>(); return new[] { t }; };
         manifest.randomVehiclesSuburban = manifest.randomVehiclesSuburbanCrashed = manifest.randomVehiclesUrban = manifest.randomVehiclesUrbanCrashed = one("car");
@@ -1774,8 +1774,8 @@ public class ReportAndLevelBuildTests
     public void SessionStartReportMarksTheStartAndQueuesItsRequestWithOne()
     {
         SecureStoreAndHitTests.NewStore();
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
-        new GameObject("bridge").AddComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+        ALRANOR_PageBridge.instance = null;
+        new GameObject("bridge").AddComponent<ALRANOR_PageBridge>();
         var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
         queue.Clear();
         ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_e8857c64234a9564307a0537edfc6e76ea39ed64 = -1;
@@ -1790,7 +1790,7 @@ public class ReportAndLevelBuildTests
         finally
         {
             queue.Clear();
-            ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+            ALRANOR_PageBridge.instance = null;
         }
     }
 
@@ -1803,21 +1803,21 @@ public class ReportAndLevelBuildTests
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
-        ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+        ALRANOR_PageBridge.instance = null;
         GameHost.BuildScene();
         new GameObject(ObjectNames.PlayerName()).AddComponent<Rigidbody>();
-        var world = new GameObject("world").AddComponent<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+        var world = new GameObject("world").AddComponent<ALRANOR_WorldController>();
         EnginePlayer.Step();
         var manifest = mainmanager.instance.cached_globalExteriorManifest;
         manifest.randomVehiclesSuburban = manifest.randomVehiclesSuburbanCrashed = manifest.randomVehiclesUrban = manifest.randomVehiclesUrbanCrashed = new[] { new GameObject("car") };
         manifest.randomVehiclesServices = manifest.randomVehiclesServicesCrashed = manifest.randomVehiclesMilitary = manifest.randomVehiclesMilitaryCrashed = manifest.randomVehiclesUrban;
         manifest.randomMisc = manifest.randomBodies = new[] { new GameObject("misc") };
         string top = S.ALRANOR_7b616274e4261b95d24ca46bf05dbd31223a7ba8f(), bottom = S.ALRANOR_13501b3c4bd083d72f9a413b83428b23319b89c8f();
-        var blocks = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa;
+        var blocks = ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa;
         blocks[3, 4, 0, 0] = blocks[3, 4, 1, 0] = top;
         blocks[3, 4, 0, 1] = blocks[3, 4, 1, 1] = bottom;
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[3, 4] = "ground";
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[3, 4] = 180;
+        ALRANOR_WorldMap.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[3, 4] = "ground";
+        ALRANOR_WorldMap.ALRANOR_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[3, 4] = 180;
         var tile = new GameObject(S.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf());
         tile.transform.position = new Vector3(100.6f, 0, 110.1f);
         var origin = new GameObject(S.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff());
@@ -1844,8 +1844,8 @@ public class ReportAndLevelBuildTests
         finally
         {
             blocks[3, 4, 0, 0] = blocks[3, 4, 1, 0] = blocks[3, 4, 0, 1] = blocks[3, 4, 1, 1] = null;
-            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[3, 4] = null;
-            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[3, 4] = 0;
+            ALRANOR_WorldMap.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[3, 4] = null;
+            ALRANOR_WorldMap.ALRANOR_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[3, 4] = 0;
         }
     }
 }
