@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// What the player's character info step (Player.3.cs) reads and fills beside its stats: the key prefix of the player's
+// What the player's character info step (Player.CharacterStats.cs) reads and fills beside its stats: the key prefix of the player's
 // saved entries, the seed of its variant picks and the list separator, its loadout, weapon and bandit look, and the HUD's
 // bars and attributes panel. No file sets the prefix or the seed.
 public partial class Player

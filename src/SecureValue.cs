@@ -1,4 +1,4 @@
-// The secure store ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 under the name the weapon's fire routine (PlayerWeapon.cs) and MonsterController call it by:
+// The secure store ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 under the name the weapon's fire routine (ALRANOR_Weapon.FireRoutine.cs) and MonsterController call it by:
 // Get and Decode read an encoded value, Wrap and Encode encode one, Store sets a stored key.
 public class SecureValue {
 	public static object Context;

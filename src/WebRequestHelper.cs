@@ -1,4 +1,4 @@
-// Web request addresses for the HUD's images (HUDManager.LoadImage): the player and session that the page handed to the session settings (GameSettings.2.cs).
+// Web request addresses for the HUD's images (HUDManager.LoadImage): the player and session that the page handed to the session settings (ALRANOR_ServerSettings.cs).
 public static class WebRequestHelper
 {
     public static string BuildImageUrl(string server, string userId, string imageName, string sessionKey, string size)

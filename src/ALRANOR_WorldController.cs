@@ -241,7 +241,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 	public static float ALRANOR_40074b56c7e4c3a26be6bc095a11280b1ea2cd0b;
 	public static float ALRANOR_f74a4494ae64a11643558ed14e05ad50507547c1;
 	// When the last area transition ran (real time) and whether the next one is forced, as the fade-and-place routine reads them:
-	// the fields its readable copy (Trigger_Cinematic_Custom.cs) keeps them in.
+	// the fields its readable copy (ALRANOR_WorldController.Cinematics.cs) keeps them in.
 	public float lastTransitionTime { get { return ALRANOR_1425ec771a0e952518514a0df969da0db2cab175; } set { ALRANOR_1425ec771a0e952518514a0df969da0db2cab175 = value; } }
 	public bool forceRefresh { get { return ALRANOR_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87; } set { ALRANOR_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87 = value; } }
 	public static float scratch01, scratch02, scratch03, scratch04, scratch05, scratch06, scratch07, scratch08, scratch09, scratch10, scratch11, scratch12;

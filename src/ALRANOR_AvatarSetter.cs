@@ -1,5 +1,5 @@
 // The avatar component that the player, its weapon, the remote avatar, the boss and the NPCs find on their object
-// (its readable half is AvatarSetterBase.cs; its fade and updating flag stand as ALRANOR_Mechwarrior keeps them).
+// (its readable half is ALRANOR_AvatarSetter.Setters.cs; its fade and updating flag stand as ALRANOR_Mechwarrior keeps them).
 using System;
 using UnityEngine;
 
@@ -56,7 +56,7 @@ public partial class ALRANOR_AvatarSetter : MonoBehaviour
         BackpackView.Show();
     }
 
-    // setNameChanger (AvatarSetterBase.cs), under its callers' name
+    // setNameChanger (ALRANOR_AvatarSetter.Setters.cs), under its callers' name
     public virtual void ALRANOR_14d6fb708bab12cbcea4608f2a9a1f9efcc2a767(string newName, int temp)
     {
         setNameChanger(newName, temp);

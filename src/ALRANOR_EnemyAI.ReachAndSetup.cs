@@ -2,7 +2,7 @@ using UnityEngine;
 
 public partial class @ALRANOR_EnemyAI : MonoBehaviour
 {
-    // The rest of this class (state, target, cryoSpeedMulti) stands in EnemyAI.cs. Near is measured from this enemy to its
+    // The rest of this class (state, target, cryoSpeedMulti) stands in ALRANOR_EnemyAI.cs. Near is measured from this enemy to its
     // target.
     private bool ALRANOR_560014eea4a6221da1d9e8c0cac0ead25c52e6c2;
     // The enemy's kind, as its prefab names it: the key under which the global state counts the player's hits on it.

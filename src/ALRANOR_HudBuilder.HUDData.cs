@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// The HUD's data and draw steps that HUD (HUD.2.cs) calls under its readable names: the fog texture it hands
+// The HUD's data and draw steps that HUD (HUD.Screen.cs) calls under its readable names: the fog texture it hands
 // over, the menu, death, respawn and observer states, the screen centre and the layout. (Its crosshair is
 // DrawCrosshair's default ALRANOR_ec1b7d52; its pause menu the options panel's flag ALRANOR_43fe1b82.)
 public partial class ALRANOR_HudBuilder : MonoBehaviour

@@ -4,7 +4,7 @@ using UnityEngine;
 // The movement's moves that its callers name and no file holds under these names. They stand under readable names in
 // PlayerScript.cs (moveInDirection, movePlayer), PlayerControl.cs (TurnTowards, SetRunning) and ChibiController.cs
 // (StunPlayer, the forward walk and run speeds); here they work on this class's own fields, its blocking probe
-// ALRANOR_7195a255... and its animation component (DashAttack.cs). Their HUD, noise and footstep helpers are in no file.
+// ALRANOR_7195a255... and its animation component (ALRANOR_PlayerAnimation.cs). Their HUD, noise and footstep helpers are in no file.
 public partial class ALRANOR_PlayerMovement
 {
     // Started on Awake: the five-second loop nz that runs the speed check ALRANOR_8fdbba2c...
