@@ -21,12 +21,12 @@ public partial class AIManager : MonoBehaviour
 
 		int nearbyPlayers = 0;
 
-		Vector3 center = ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0].transform.position;
-		for (var i = 1; i < ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601.Length; i++)
+		Vector3 center = ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[0].transform.position;
+		for (var i = 1; i < ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects.Length; i++)
 		{
-			if (ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] && ALRANOR_PlayerRegistry.players_isActive[i] == testIriePlayer && ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0])
+			if (ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[i] && ALRANOR_PlayerRegistry.players_isActive[i] == testIriePlayer && ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[0])
 			{
-				Vector3 playerPos = ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].transform.position;
+				Vector3 playerPos = ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[i].transform.position;
 				float dx = Mathf.Abs(playerPos.x - center.x);
 				float dz = Mathf.Abs(playerPos.z - center.z);
 
@@ -199,9 +199,9 @@ public partial class AIManager : MonoBehaviour
 					{
 						if (!AISettings.AI_isSuperHardMode)
 						{
-							for (var j = 1; j < ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601.Length; j++)
+							for (var j = 1; j < ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects.Length; j++)
 							{
-								if (ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[j] && string.IsNullOrEmpty(ALRANOR_PlayerRegistry.players_status[j]) &&
+								if (ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[j] && string.IsNullOrEmpty(ALRANOR_PlayerRegistry.players_status[j]) &&
 									(Mathf.Abs(mpPos.x - GameUtil.GU_getFloat(sfsHandler.playerPosX[j])) < 24f) &&
 									(Mathf.Abs(mpPos.z - GameUtil.GU_getFloat(sfsHandler.playerPosZ[j])) < 19f))
 								{
@@ -211,7 +211,7 @@ public partial class AIManager : MonoBehaviour
 							}
 						}
 
-						if (ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] && (Mathf.Abs(mpPos.x - center.x) < 14f) && (Mathf.Abs(mpPos.z - center.z) < 11f))
+						if (ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[0] && (Mathf.Abs(mpPos.x - center.x) < 14f) && (Mathf.Abs(mpPos.z - center.z) < 11f))
 							isInWindow = true;
 					}
 

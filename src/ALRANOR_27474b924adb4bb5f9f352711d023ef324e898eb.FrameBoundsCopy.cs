@@ -103,7 +103,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
         // destroyed, so that only one object per player slot stays alive. This check is skipped
         // while wDbg is set.
         if (!wDbg)
-            if (ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum] != gameObject)
+            if (ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[playerNum] != gameObject)
                 Destroy(gameObject);
         self.ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();
         ALRANOR_6b4c37d6d78ac8c8cfb7930626614035e69a0dac = -84;
@@ -152,7 +152,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
             {
                 // The death effect spawns 1.5 units above the character's feet, at its current
                 // rotation. It is left out when wDbg is set.
-                ALRANOR_EffectSpawner.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(transform.position + new Vector3(0, 1.5f, 0), transform.rotation, deathEffectIndex, deathEffectFlag);
+                ALRANOR_EffectSpawner.ALRANOR_SpawnBloodHit(transform.position + new Vector3(0, 1.5f, 0), transform.rotation, deathEffectIndex, deathEffectFlag);
                 ALRANOR_6b4c37d6d78ac8c8cfb7930626614035e69a0dac = -28.25f;
             }
             // The sound only plays when the flag is set and an AudioSource exists. Stop comes
@@ -174,7 +174,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                 ALRANOR_61e635ed6041c93bdf7512be7b686e16ed6d294b = (int)(64f - ALRANOR_d9e895c7045b75f21d1d8d43c3498d83957aa4a4);
                 // The volume is taken from the character's position through the helper, so it
                 // depends on where the death happens.
-                ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+                ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position);
                 ALRANOR_b4ea5149b1707b20fbd630c494a46d60b8dfb113 = 145;
                 ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.Play();
                 ALRANOR_e142fa0deb4f5b9c5df8d4c689d916cbcf03fa2e = (int)thirdValue;
@@ -235,7 +235,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
             ALRANOR_524cfc4b7f9e9f5221ca023f5e6124aad63e2431 = (int)(89f + ALRANOR_f9ce455c260066a853a2305ab8772a7e26ad4013);
             if (!wDbg)
             {
-                ALRANOR_EffectSpawner.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(transform.position + new Vector3(0, 1.5f, 0), transform.rotation, deathEffectIndex, deathEffectFlag);
+                ALRANOR_EffectSpawner.ALRANOR_SpawnBloodHit(transform.position + new Vector3(0, 1.5f, 0), transform.rotation, deathEffectIndex, deathEffectFlag);
                 ALRANOR_9839705d3a42986195a8ebf8dbfffd8d4eeb66e4 = 50;
             }
             if (ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950 != null)
@@ -249,7 +249,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                 ALRANOR_1441fb7a568277311b1091dea41adc049328d797 = 28 + ALRANOR_1441fb7a568277311b1091dea41adc049328d797;
                 ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
                 ALRANOR_b4ea5149b1707b20fbd630c494a46d60b8dfb113 = ALRANOR_7ba64949e614ed98a26f053bd5d922dc8878c1a3 + ALRANOR_236e29424e7f38d7b84b9b5d3909f5ec47cfb572;
-                ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+                ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position);
                 ALRANOR_2627d25d1ab415b4daa9fd296341a8f635a97a2d = (int)(21f + ALRANOR_9c8caebd9275cea76a541e1ff831e914187d60a5);
                 ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.Play();
                 ALRANOR_037fb7eb5a60d9f75abfb74c39bf2ae1f2c002ec = 37 - ALRANOR_61e635ed6041c93bdf7512be7b686e16ed6d294b;
@@ -271,7 +271,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                     // An attackerPlayerNum outside the list range throws here. The empty catch
                     // then leaves lastHitByPlayerGO at its previous value, and the death handling
                     // goes on without it.
-                    lastHitByPlayerGO = ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[attackerPlayerNum];
+                    lastHitByPlayerGO = ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[attackerPlayerNum];
                     ALRANOR_a7e9683785437ae56e0033102f45d43985954aca = (int)(ALRANOR_e142fa0deb4f5b9c5df8d4c689d916cbcf03fa2e - ALRANOR_d9e895c7045b75f21d1d8d43c3498d83957aa4a4);
                 }
                 catch (System.Exception)
@@ -279,7 +279,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                 }
                 // This report still runs when the lookup above failed, and it passes the caller's
                 // hitFlag through unchanged.
-                ALRANOR_GlobalState.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(hitAmount, hitFlag, originPlayer, playerNum, gameObject.name);
+                ALRANOR_GlobalState.ALRANOR_TakeDamage(hitAmount, hitFlag, originPlayer, playerNum, gameObject.name);
                 ALRANOR_f9ce455c260066a853a2305ab8772a7e26ad4013 = ALRANOR_7ba64949e614ed98a26f053bd5d922dc8878c1a3 - ALRANOR_2627d25d1ab415b4daa9fd296341a8f635a97a2d;
             }
             if (ALRANOR_GlobalState.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8)

@@ -107,7 +107,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
     /// entry wins. It returns -1 when nothing matches, including for an empty array. Cost grows
     /// with the array length.
     /// </summary>
-    public static int ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(UnityScript.Lang.Array array, object value)
+    public static int ALRANOR_IndexOf(UnityScript.Lang.Array array, object value)
     {
         int index;
         for (index = 0; index < array.length; ++index)
@@ -146,9 +146,9 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
     /// past its end fails on indexing.
     /// </summary>
     [DuckTyped]
-    public static object ALRANOR_a733c17192034ea5fd3c15dcdea628d18b89bea9(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object key)
+    public static object ALRANOR_Lookup(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object key)
     {
-        int index = ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(keys, key);
+        int index = ALRANOR_IndexOf(keys, key);
         // -1 is the not-found result, so a stored value of -1 cannot be told apart from a missing
         // key.
         return index != -1 ? ((object)(values[index])) : ((object)(-1));
@@ -215,7 +215,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
     /// gives false and "1000" gives true. A null text throws from IndexOf rather than returning
     /// false.
     /// </summary>
-    public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(string text)
+    public static bool ALRANOR_IsNumeric(string text)
     {
         if ((text.IndexOf(",") > -1))
         {
@@ -259,7 +259,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
     /// This overload has no comma check. A string passed in statically typed as object comes here,
     /// so "1,000" follows TryParse's own rules instead of being rejected.
     /// </summary>
-    public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(object value)
+    public static bool ALRANOR_IsNumeric(object value)
     {
         double parsed;
         object text = value;

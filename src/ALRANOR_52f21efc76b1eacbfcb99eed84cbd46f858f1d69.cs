@@ -10,14 +10,14 @@ public partial class ALRANOR_52f21efc76b1eacbfcb99eed84cbd46f858f1d69 : MonoBeha
 	[System.NonSerialized] private static float ALRANOR_5eae410384bedd861f80f15f19667c683868e5c4, ALRANOR_7d0baae63e9087505cc58c782e3cbc10650faee8;
 	public static void SetSeed(int seed)
 	{
-		ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+		ALRANOR_randomIndex = seed;
 		ALRANOR_7d0baae63e9087505cc58c782e3cbc10650faee8 = 74.75f - (float)ALRANOR_f521dcea1248edd89daf2ccdffb4d75e1cb13efa;
 		// Wraps the seed into the table's range by repeated subtraction, capped at 1000 passes.
 		for (int i = 1; i <= 1000; i++)
 		{
-			if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= global::UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_560579669cb9d23b541e1220be531652f273f5c9))
+			if (ALRANOR_randomIndex >= global::UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_randomTable))
 			{
-				ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+				ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
 				continue;
 			}
 			break;
@@ -28,14 +28,14 @@ public partial class ALRANOR_52f21efc76b1eacbfcb99eed84cbd46f858f1d69 : MonoBeha
 	{
 		// A single wrap is enough here because the index only ever grows by one per call after
 		// SetSeed has reduced it.
-		if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= global::UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_560579669cb9d23b541e1220be531652f273f5c9))
+		if (ALRANOR_randomIndex >= global::UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_randomTable))
 		{
-			ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+			ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
 		}
 		int num = max - min + 1;
 		// Example: min 3, max 5 gives a span of 3, so a table entry of 7 yields 7 % 3 + 3 = 4.
-		int result = ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1] % num + min;
-		ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1++;
+		int result = ALRANOR_randomTable[ALRANOR_randomIndex] % num + min;
+		ALRANOR_randomIndex++;
 		return result;
 	}
 

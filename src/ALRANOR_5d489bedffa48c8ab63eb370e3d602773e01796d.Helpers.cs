@@ -24,7 +24,7 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 	[DuckTyped]
 	public static object LookupValue(Array keys, Array values, object key)
 	{
-		int index = ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(keys, key);
+		int index = ALRANOR_IndexOf(keys, key);
 		// A missing key yields the boxed int -1 rather than null, so a caller cannot tell it apart
 		// from a stored value of -1. Index is assumed to be valid for values, meaning both arrays
 		// must stay parallel and equal in length.

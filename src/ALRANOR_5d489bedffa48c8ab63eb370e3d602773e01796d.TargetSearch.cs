@@ -98,7 +98,7 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 						hitType = 1;
 						ALRANOR_5d3d134abf95767b82d86397cac844cd1f95cda7 = 57.5f;
 					}
-					this.ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(this.playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[closestIndex].transform.position), this.ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[closestIndex].transform.forward * -1f, hitType);
+					this.ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber(this.playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[closestIndex].transform.position), this.ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[closestIndex].transform.forward * -1f, hitType);
 					ALRANOR_4800cd07e09c5abad3a32004667b2d41ee5283b1 = 68.5f + ALRANOR_2c46047b790ac9e0a4871f3caf8a168008179e51;
 				}
 				// This applies only when a non-zero player hits player 0, and only once the stored
@@ -117,7 +117,7 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 				// The statistic call is made only when this object belongs to player 0.
 				if (this.playerNum == 0)
 				{
-					this.ALRANOR_GlobalState.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(target.playerNum);
+					this.ALRANOR_GlobalState.ALRANOR_IncrementPlayerCount(target.playerNum);
 				}
 				if (this.pWeapon)
 				{
@@ -175,7 +175,7 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 						ALRANOR_2c46047b790ac9e0a4871f3caf8a168008179e51 = 78;
 						if (this.playerNum == 0)
 						{
-							this.ALRANOR_GlobalState.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(targetsInRange[j].GetComponent<ALRANOR_EnemyAI>().ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
+							this.ALRANOR_GlobalState.ALRANOR_IncrementCount(targetsInRange[j].GetComponent<ALRANOR_EnemyAI>().ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
 							ALRANOR_f2d38277dbe2a67f4ac66d3eb9150d8ac3e3c1b2 = (int)hitMarker;
 						}
 						// Weapon usage is recorded once per volley, and only if the first entry
@@ -248,15 +248,15 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 	/// For example, with a length of 100, a seed of 250 becomes 50. A negative seed is left
 	/// unchanged.
 	/// </summary>
-	public static void ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(int seed)
+	public static void ALRANOR_SetSeed(int seed)
 	{
-		ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+		ALRANOR_randomIndex = seed;
 		ALRANOR_13d127da0699bf80a2009c2c7d96bcc82bc1e9fd = (int)(ALRANOR_8134bf593489ccc3a8323b91316607dcfdbd103d - ALRANOR_4800cd07e09c5abad3a32004667b2d41ee5283b1);
 		for (int attempt = 1; attempt <= 1000; attempt++)
 		{
-			if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= Extensions.get_length(ALRANOR_560579669cb9d23b541e1220be531652f273f5c9))
+			if (ALRANOR_randomIndex >= Extensions.get_length(ALRANOR_randomTable))
 			{
-				ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+				ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
 			}
 			else
 			{
@@ -292,22 +292,22 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 		ALRANOR_ac4add2f883ff435ca35f823f0ab198f12eb4992 = 121.5f;
 	}
 
-	public static int ALRANOR_e560e9013e738db931379919b54b955cbbc74243(int min, int max)
+	public static int ALRANOR_SeededRand(int min, int max)
 	{
 		// Only one length is subtracted here, so the cursor must already be below twice the table
 		// length.
-		if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length)
+		if (ALRANOR_randomIndex >= ALRANOR_randomTable.Length)
 		{
-			ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+			ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
 		}
 		// The range is inclusive of both ends. For example, min 3 and max 7 give a range of 5. An
 		// entry of 12 then yields 12 % 5 + 3 = 5.
 		int range = max - min + 1;
 		// C# % keeps the sign of the table value, so a negative entry would give a result below
 		// min. A range of 0 (max = min - 1) throws DivideByZeroException.
-		int result = ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
+		int result = ALRANOR_randomTable[ALRANOR_randomIndex] % range + min;
 		// Each call consumes one table entry, so repeating a seed reproduces the same sequence.
-		ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1++;
+		ALRANOR_randomIndex++;
 		return result;
 	}
 
@@ -370,7 +370,7 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 	/// Returns the index of the first element equal to value under the runtime's equality rules, or
 	/// -1 when none matches or the array is empty.
 	/// </summary>
-	public static int ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(UnityScript.Lang.Array array, object value)
+	public static int ALRANOR_IndexOf(UnityScript.Lang.Array array, object value)
 	{
 		for (int index = 0; index < array.length; index++)
 		{

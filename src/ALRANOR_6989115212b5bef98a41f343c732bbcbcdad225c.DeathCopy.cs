@@ -81,7 +81,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 		if( !Boo.Lang.Runtime.RuntimeServices.EqualityOperator( pass, (object) ALRANOR_StringTable.ALRANOR_79c93fb7e770d8ae72cfb1bdb1d15e701ed846d0f() ) ) yield break;
 		// The body is made kinematic first so physics stops moving it for the rest of this frame.
 		// Destroy further down only takes effect at the end of the frame.
-		ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8().isKinematic = true;
+		ALRANOR_GetPlayerRigidbody().isKinematic = true;
 		ALRANOR_0c31de048aa13fefb28132a162c0bfddc68bc0b9 = (int)( r );
 		// GetComponent must find an AudioSource on this object; the calls below assume one exists.
 		UnityEngine.AudioSource audioSource = ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.GetComponent<UnityEngine.AudioSource>();
@@ -98,7 +98,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 		audioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
 		ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd =  -42;
 		// Volume is derived from this character's world position at the moment of death.
-		audioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c( gameObject.transform.position );
+		audioSource.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume( gameObject.transform.position );
 		ALRANOR_85ce0f6df83456d33dd422fef8d9b6b13e0aab0b = (int)( s );
 		audioSource.Play();
 		ALRANOR_c041c0381e22930ac2e1ee53c4735ab66fd109bb =  71 - ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc;
@@ -126,7 +126,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 			var lootSettings = ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6();
 			// Loot needs either participation at or above the threshold, or the second value not
 			// below its own limit. The 999 call and an existing corpse are also required.
-			if( ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( lootSettings.killParticipationPercentage ) >= lootSettings.individualLootEligibityThreshold || !( ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_3ce44c5157a62df77079ba82a95f3128ed705e75 ) < ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_9844ee06501bb5810d5fdd8c53949f1d24ccf39b ) ) if( ALRANOR_GlobalTables.ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499( 999, lootSettings ) && (bool) corpse ) corpse.ALRANOR_c136f9b9930dc7da2b8c64de1660349d8e26d369( (object) ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0( ALRANOR_StringTable.ALRANOR_4ed4880195e9ae3eb4433b7722a4e601aede5394f(), ALRANOR_StringTable.ALRANOR_0cbfe38eeb2683697bc087c676e31e1c757df547f() ) );
+			if( ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( lootSettings.killParticipationPercentage ) >= lootSettings.individualLootEligibityThreshold || !( ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_3ce44c5157a62df77079ba82a95f3128ed705e75 ) < ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_9844ee06501bb5810d5fdd8c53949f1d24ccf39b ) ) if( ALRANOR_GlobalTables.ALRANOR_RollLoot( 999, lootSettings ) && (bool) corpse ) corpse.ALRANOR_SetEnemyType( (object) ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0( ALRANOR_StringTable.ALRANOR_4ed4880195e9ae3eb4433b7722a4e601aede5394f(), ALRANOR_StringTable.ALRANOR_0cbfe38eeb2683697bc087c676e31e1c757df547f() ) );
 			// A new AudioSource on the ragdoll plays the same clip with the same update mode and
 			// volume rule. It exists only when loot settings are present.
 			audioSource = dead.gameObject.AddComponent<UnityEngine.AudioSource>();
@@ -140,20 +140,20 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 			ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd = (int)( x );
 			audioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
 			ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc =  152.75f;
-			audioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c( gameObject.transform.position );
+			audioSource.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume( gameObject.transform.position );
 			ALRANOR_2aa306b7d66d635bb2edac46d37cc52aae96f5ae = (int)( 8.75f - ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb );
 			audioSource.Play();
 			ALRANOR_bbe127e6e7529097c357034b30241de614d092c8 = (int)( 62.75f + ALRANOR_ab1a1f75c90f6963c05cabbf7e410d78f4b69bbd );
 		}
 		// This runs while the live body is still active, before it is hidden on the next lines.
-		ALRANOR_GlobalTables.ALRANOR_1a1284bd6058e804508abbce97fc31132af587b2( liveBody, (UnityEngine.Transform) dead );
+		ALRANOR_GlobalTables.ALRANOR_MatchRagdollPose( liveBody, (UnityEngine.Transform) dead );
 		ALRANOR_be665ce88a1da7cb058264d440a51977eed49009 = (int)( y );
 		// The live model is deactivated, not destroyed, so it stays in the scene.
 		liveBody.gameObject.SetActive( false );
 		ALRANOR_bbe127e6e7529097c357034b30241de614d092c8 = ALRANOR_0c31de048aa13fefb28132a162c0bfddc68bc0b9 + ALRANOR_3bca62c07a67783c7a1cdfa2e76e8ba10beb7031;
-		UnityEngine.Object.Destroy( ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8() );
+		UnityEngine.Object.Destroy( ALRANOR_GetPlayerRigidbody() );
 		ALRANOR_644dd96ae3736cb97bc148443117ce6568e654c3 = ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f - ALRANOR_bbe127e6e7529097c357034b30241de614d092c8;
-		UnityEngine.Object.Destroy( ALRANOR_de1545667bf3da03389e6b4cc78359f70f153083() );
+		UnityEngine.Object.Destroy( ALRANOR_GetPlayerCollider() );
 		ALRANOR_89e76f89e2a2159db6aa72beca3cd78251417c2b = (int)( z );
 		// Bandits never get the shot impulse. The Object cast makes a destroyed last hitter count
 		// as null.
@@ -169,14 +169,14 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 				// degrees about Y gives (1, 0, 0).
 				UnityEngine.Vector3 shotDirection = killer.gNozz.transform.TransformDirection( new Vector3( 0, 0, 1 ) );
 				// A fixed magnitude of 26000 is applied along the shot direction.
-				if( (bool) corpse ) corpse.ALRANOR_6c4e6aaa9dda053fcbf8c92695776c1c6107eb9d( shotDirection, 26000f );
+				if( (bool) corpse ) corpse.ALRANOR_ApplyBoneForce( shotDirection, 26000f );
 			}
 		}
 		// Each of the four helpers gets the same value and is skipped when missing or destroyed.
-		if( (bool) ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86() ) ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d( (object) ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f() );
+		if( (bool) ALRANOR_GetPlayerInput() ) ALRANOR_GetPlayerInput().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d( (object) ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f() );
 		if( (bool) ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0() ) ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d( (object) ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f() );
 		if( (bool) ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02() ) ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d( (object) ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f() );
-		if( (bool) ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8() ) ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d( (object) ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f() );
+		if( (bool) ALRANOR_GetPlayerWeapon() ) ALRANOR_GetPlayerWeapon().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d( (object) ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f() );
 		// This stores the value that the check method later recomputes with the same expression
 		// and compares against.
 		ALRANOR_349c790ec906a2329c7c56c01fd070f1534cea33 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32( ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d( (object) UnityScript.Lang.UnityBuiltins.parseInt( ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( ALRANOR_StringTable.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f() ) ) ) );
@@ -197,7 +197,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 		{
 			yield return new WaitForSeconds( 3 );
 			ALRANOR_644dd96ae3736cb97bc148443117ce6568e654c3 = 88 - ALRANOR_d0d12e3cd5c9addc417fe63724854025fa1bec6e;
-			ALRANOR_HudBuilder.ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+			ALRANOR_HudBuilder.ALRANOR_CloseMenus();
 			ALRANOR_89e76f89e2a2159db6aa72beca3cd78251417c2b = (int)( @as );
 			ALRANOR_HudBuilder.ALRANOR_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
 			ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd = (int)( ALRANOR_85ce0f6df83456d33dd422fef8d9b6b13e0aab0b - ALRANOR_4903d2a22be5b9433a32a8ceea7b92e8be7d9822 );
@@ -231,7 +231,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 		{
 			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err( Boo.Lang.Runtime.RuntimeServices.op_Addition( "SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ", (object) b ), string.Empty );
 			ALRANOR_993aa9d24da3862a38a813552eaca7fdddedbf2f = 119.25f;
-			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c( ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f() );
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_Fatal( ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f() );
 			ALRANOR_0c31de048aa13fefb28132a162c0bfddc68bc0b9 = (int)( ALRANOR_ce6c49127e5dc1d0e5aa78545d09384f56a5fa19 - ALRANOR_9cd2b12a8edcc4c203aed054760c4176c914d401 );
 		}
 	}

@@ -26,7 +26,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
   /// Returns true only if the value, coerced to a string when it is not one already, parses as a
   /// double; the parsed number is discarded.
   /// </summary>
-  public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(object @string)
+  public static bool ALRANOR_IsNumeric(object @string)
   {
     double a;
     a = default(double);
@@ -102,7 +102,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
             }
             // Physics is frozen before the swap so the body cannot move between reading its pose
             // for the ragdoll and the later Destroy of this component.
-            owner.ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8().isKinematic = true;
+            owner.ALRANOR_GetPlayerRigidbody().isKinematic = true;
             ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_0c31de048aa13fefb28132a162c0bfddc68bc0b9 = (int)s;
             // Stopping first means the death clip replaces whatever this source was playing
             // instead of being cut off by it.
@@ -116,7 +116,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
             ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd = -42;
             // Volume is derived from the owner's world position, so a death far from the listener
             // plays quieter.
-            audioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(owner.transform.position);
+            audioSource.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(owner.transform.position);
             ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_85ce0f6df83456d33dd422fef8d9b6b13e0aab0b = (int)t;
             audioSource.Play();
             ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_c041c0381e22930ac2e1ee53c4735ab66fd109bb = 71f - ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc;
@@ -145,11 +145,11 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
               {
                 // Only a successful roll attaches the drop to the ragdoll, and only if the ragdoll
                 // has its component.
-                if (ALRANOR_GlobalTables.ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499(999, lootInfo))
+                if (ALRANOR_GlobalTables.ALRANOR_RollLoot(999, lootInfo))
                 {
                   if (ragdollComponent)
                   {
-                    ragdollComponent.ALRANOR_c136f9b9930dc7da2b8c64de1660349d8e26d369(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_StringTable.ALRANOR_4ed4880195e9ae3eb4433b7722a4e601aede5394f(), ALRANOR_StringTable.ALRANOR_0cbfe38eeb2683697bc087c676e31e1c757df547f()));
+                    ragdollComponent.ALRANOR_SetEnemyType(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_StringTable.ALRANOR_4ed4880195e9ae3eb4433b7722a4e601aede5394f(), ALRANOR_StringTable.ALRANOR_0cbfe38eeb2683697bc087c676e31e1c757df547f()));
                   }
                 }
               }
@@ -165,21 +165,21 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
               ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd = (int)y;
               audioSource.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
               ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc = 152.75f;
-              audioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(owner.transform.position);
+              audioSource.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(owner.transform.position);
               ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_2aa306b7d66d635bb2edac46d37cc52aae96f5ae = (int)(8.75f - ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb);
               audioSource.Play();
               ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_bbe127e6e7529097c357034b30241de614d092c8 = (int)(62.75f + ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_ab1a1f75c90f6963c05cabbf7e410d78f4b69bbd);
             }
             // Runs while both bodies are active, before the main body is hidden below.
-            ALRANOR_GlobalTables.ALRANOR_1a1284bd6058e804508abbce97fc31132af587b2(mainBody, ragdoll);
+            ALRANOR_GlobalTables.ALRANOR_MatchRagdollPose(mainBody, ragdoll);
             ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_be665ce88a1da7cb058264d440a51977eed49009 = (int)z;
             // Hiding rather than destroying the main body keeps it available; only the two
             // components below are destroyed.
             mainBody.gameObject.SetActive(false);
             ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_bbe127e6e7529097c357034b30241de614d092c8 = ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_0c31de048aa13fefb28132a162c0bfddc68bc0b9 + ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_3bca62c07a67783c7a1cdfa2e76e8ba10beb7031;
-            UnityEngine.Object.Destroy(owner.ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8());
+            UnityEngine.Object.Destroy(owner.ALRANOR_GetPlayerRigidbody());
             ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_644dd96ae3736cb97bc148443117ce6568e654c3 = ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f - ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_bbe127e6e7529097c357034b30241de614d092c8;
-            UnityEngine.Object.Destroy(owner.ALRANOR_de1545667bf3da03389e6b4cc78359f70f153083());
+            UnityEngine.Object.Destroy(owner.ALRANOR_GetPlayerCollider());
             ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_89e76f89e2a2159db6aa72beca3cd78251417c2b = (int)shiftDir;
             // Bandits skip the killer push and the notifications to the four optional components.
             if (!owner.isABandit)
@@ -203,17 +203,17 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
                     if (ragdollComponent)
                     {
                       // Fixed force of 26000 along that direction.
-                      ragdollComponent.ALRANOR_6c4e6aaa9dda053fcbf8c92695776c1c6107eb9d(pushDirection, 26000f);
+                      ragdollComponent.ALRANOR_ApplyBoneForce(pushDirection, 26000f);
                     }
                   }
                 }
               }
               // Each optional component gets the same call only if present; any of the four may be
               // missing.
-              if (owner.ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86()) owner.ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+              if (owner.ALRANOR_GetPlayerInput()) owner.ALRANOR_GetPlayerInput().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
               if (owner.ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0()) owner.ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
               if (owner.ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02()) owner.ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
-              if (owner.ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8()) owner.ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+              if (owner.ALRANOR_GetPlayerWeapon()) owner.ALRANOR_GetPlayerWeapon().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
             }
             // The same parsed value is stored twice: as an int on the owner here and as a long in
             // the per-player array below.
@@ -238,7 +238,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
               return result;
             }
             ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_644dd96ae3736cb97bc148443117ce6568e654c3 = 88 - ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_d0d12e3cd5c9addc417fe63724854025fa1bec6e;
-            ALRANOR_HudBuilder.ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+            ALRANOR_HudBuilder.ALRANOR_CloseMenus();
             ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_89e76f89e2a2159db6aa72beca3cd78251417c2b = (int)by;
             ALRANOR_HudBuilder.ALRANOR_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
             ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd = (int)(ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_85ce0f6df83456d33dd422fef8d9b6b13e0aab0b - ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_4903d2a22be5b9433a32a8ceea7b92e8be7d9822);
@@ -252,7 +252,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
           {
             // Same steps as the non-zero path before its 1.5 s wait; keep the two in sync.
             ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_644dd96ae3736cb97bc148443117ce6568e654c3 = 88 - ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_d0d12e3cd5c9addc417fe63724854025fa1bec6e;
-            ALRANOR_HudBuilder.ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+            ALRANOR_HudBuilder.ALRANOR_CloseMenus();
             ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_89e76f89e2a2159db6aa72beca3cd78251417c2b = (int)by;
             ALRANOR_HudBuilder.ALRANOR_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
             ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd = (int)(ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_85ce0f6df83456d33dd422fef8d9b6b13e0aab0b - ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_4903d2a22be5b9433a32a8ceea7b92e8be7d9822);

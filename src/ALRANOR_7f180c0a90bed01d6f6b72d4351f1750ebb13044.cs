@@ -3,30 +3,30 @@ public partial class ALRANOR_7f180c0a90bed01d6f6b72d4351f1750ebb13044 : UnityEng
 	[System.NonSerialized] private static float ALRANOR_93fe0975c3ab831db7d8b62f7fc98ff564eed012, ALRANOR_a3bee591f079c15a3bba7e247a5ae20d3adcbd4a;
     public virtual void FixedUpdate() {
         float frameValue = 46.75f;
-        ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72.ALRANOR_a115c933bf6728563ad56a6e41452e5af56c6e4a = false;
+        ALRANOR_parentAttack.ALRANOR_a115c933bf6728563ad56a6e41452e5af56c6e4a = false;
         ALRANOR_f22eab58b3a9d68b2e5f02e0a3efb6e034beae9e = (int)frameValue;
     }
     public static void ALRANOR_4c0da3b8a69df208c17817b11463550364be86a5() {
     }
-    public static void ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(int seed) {
-        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+    public static void ALRANOR_SetSeed(int seed) {
+        ALRANOR_randomIndex = seed;
         ALRANOR_d0c4699ca688ac66e7051a8b1b2f9d05300531dc = (int)(ALRANOR_a3bee591f079c15a3bba7e247a5ae20d3adcbd4a - ALRANOR_93fe0975c3ab831db7d8b62f7fc98ff564eed012);
         // Subtracts the table length until the seed falls inside the table, at most 1000 times; a
         // seed of 250 with a 100-entry table ends at 50. Larger seeds can stay out of range.
-        for (int attempt = 1; attempt <= 1000; attempt++) if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length; else {
+        for (int attempt = 1; attempt <= 1000; attempt++) if (ALRANOR_randomIndex >= ALRANOR_randomTable.Length) ALRANOR_randomIndex -= ALRANOR_randomTable.Length; else {
             break;
         }
     }
-    public static int ALRANOR_e560e9013e738db931379919b54b955cbbc74243(int min, int max) {
+    public static int ALRANOR_SeededRand(int min, int max) {
         // Wraps the table index once before reading, so a draw never indexes past the end of the
         // table; this assumes the index is at most one table length over.
-        if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+        if (ALRANOR_randomIndex >= ALRANOR_randomTable.Length) ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
         int range = max - min + 1;
         // The table value modulo the range, shifted by min, gives min..max inclusive when the
         // value is non-negative; e.g. 17 % 6 + 1 is 6 for 1..6. When max is min - 1 the range is
         // zero and the modulo throws.
-        int result = ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
-        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        int result = ALRANOR_randomTable[ALRANOR_randomIndex] % range + min;
+        ALRANOR_randomIndex++;
         return result;
     }
     public static float Rand(int min, int max) {
@@ -37,19 +37,19 @@ public partial class ALRANOR_7f180c0a90bed01d6f6b72d4351f1750ebb13044 : UnityEng
         if (result == max + 1) result = max;
         return result;
     }
-    public static int ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(UnityScript.Lang.Array values, object value) {
+    public static int ALRANOR_IndexOf(UnityScript.Lang.Array values, object value) {
         for (int index = 0; index < values.length; index++) if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(value, (object)values[index])) {
             return index;
         }
         return -1;
     }
     [Boo.Lang.DuckTypedAttribute]
-    public static object ALRANOR_a733c17192034ea5fd3c15dcdea628d18b89bea9(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object key) {
-        int index = ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(keys, key);
+    public static object ALRANOR_Lookup(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object key) {
+        int index = ALRANOR_IndexOf(keys, key);
         // Returns -1 when the key is absent, which cannot be told apart from a stored -1.
         return index != -1 ? (object)values[index] : (object)(-1);
     }
-    public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(string @string) {
+    public static bool ALRANOR_IsNumeric(string @string) {
         bool isNumber;
         // Text holding a comma is never treated as a number, even where the culture would parse
         // it.
@@ -60,7 +60,7 @@ public partial class ALRANOR_7f180c0a90bed01d6f6b72d4351f1750ebb13044 : UnityEng
         }
         return isNumber;
     }
-    public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(object @string) {
+    public static bool ALRANOR_IsNumeric(object @string) {
         double parsed;
         parsed = default(double);
         object text = @string;

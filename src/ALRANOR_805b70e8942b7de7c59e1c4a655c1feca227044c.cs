@@ -451,7 +451,7 @@ public partial class ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c : MonoBeha
 
             // Points are handed over before rushSize is cleared. If the two steps are swapped,
             // anything the hand-over reads from rushSize will see 0.
-            ALRANOR_GlobalTables.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(amount);
+            ALRANOR_GlobalTables.ALRANOR_AddRushSize(amount);
             ALRANOR_9c39d4f20498b0a8ed65ac08c93b77f28d6df303 = -31;
             // Zeroed only after a count above zero has been scored.
             ALRANOR_GlobalTables.rushSize = 0;

@@ -151,7 +151,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
 			if(_checksum != ALRANOR_c0aa103304aa772ac428bdb77154b167f8a5d610.ALRANOR_7f403a0faf496936819346e14d1d0318e0e59f26(ALRANOR_2f8e2c9b63c6fd6022bf0c391fb0b42804974035.ALRANOR_a629273317750e5e1066a20072fd22221f206aaa(_parameters, ServiceStrings.HashKey())) || _entitlement.Length == 0){
 				ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(ServiceStrings.ServiceErrorMessage(), string.Empty);
 				ALRANOR_5a9f8f06199cad08843d39e3529f04cbeee8cf59 = -13;
-				ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ServiceStrings.ServiceErrorDialog());
+				ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_Fatal(ServiceStrings.ServiceErrorDialog());
 				ALRANOR_a106f5fcb3562271b9297f77c6b8d89fd65336bf = -17.50F;
 			}
 			
@@ -187,7 +187,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
 		if(!(ALRANOR_a5ccfb54eda669afd5489c60b1fc601a092deb61 > ALRANOR_83d2543eb6bb79eff76fac215485d888d0a85455)) ALRANOR_62969b08ba4e16b56439fa677d435b5741f045f4 = 6;
 		ALRANOR_2fd51a4eeb2c6aaf6b9d4970dc1c93e05500e0f5 = (int)totalServicedUsers;
 }
-public static UnityEngine.WWWForm ALRANOR_a19dcc9af76d1eaa9668ddfefdc386f4092f447e(string url, UnityScript.Lang.Array keys, UnityScript.Lang.Array values) {
+public static UnityEngine.WWWForm ALRANOR_BuildForm(string url, UnityScript.Lang.Array keys, UnityScript.Lang.Array values) {
 	return CreateFormFromArrays(url, keys, values);
 }
 
@@ -197,7 +197,7 @@ public static UnityEngine.WWWForm ALRANOR_a19dcc9af76d1eaa9668ddfefdc386f4092f44
 		ALRANOR_864e91d65c69abf84d3554f3b177285e43d441bc = (int)(ALRANOR_02d4c3a4c803023f90f29139b9b292ea9f068e7e - ALRANOR_0da0040190f57a8408b6522757e574f43a183dc9);
 		ALRANOR_8f4663f392b568f8761356bf4be0ce0e9c7f9cb5 = (int)(66 - ALRANOR_d6b600dac12a3af0c0d45317b18456b155d71b07);
 }
-public static UnityEngine.WWWForm ALRANOR_a19dcc9af76d1eaa9668ddfefdc386f4092f447e(string url, List<string> keys, List<string> values) {
+public static UnityEngine.WWWForm ALRANOR_BuildForm(string url, List<string> keys, List<string> values) {
 	return CreateFormFromLists(url, keys, values);
 }
 

@@ -11,7 +11,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
     /// Public entry point. The entries are stored before the field below is updated, so
     /// StoreEntries reads the value this field held before the call.
     /// </summary>
-    public static void ALRANOR_6dc30cb511efa3dcb037f8c95beeeca9b61a7749(
+    public static void ALRANOR_StoreReply(
         KeyValuePair<List<string>, List<string>> entries)
     {
         StoreEntries(entries);
@@ -98,7 +98,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
         }
 
         // Called once after all entries are written, not once per entry.
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
         ALRANOR_a82eccdcea7e08a244e6b75778fbbeb906a69760 = ALRANOR_c8d5ac75a00b34f8c6eb02bd887af351ba3b6d6d + ALRANOR_83d2543eb6bb79eff76fac215485d888d0a85455;
         ALRANOR_ItemTables.ALRANOR_2fa8c3b7df6e5bbfa80cbc64e040425024867a78();
         ALRANOR_b61d8765d1ecb9f20490b04c6fddaba9ca921482 = (int)seed;
@@ -267,10 +267,10 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
         // The last field has no trailing separator.
         payload = RuntimeServices.op_Addition(payload,
             ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainLoop
-                .ALRANOR_dda310e6cd24feba5b40e250adfdbbd65021f3ec());
+                .ALRANOR_GetDeviceId());
         // The offset passed to the encoder is the negative of the parsed setting, so a stored 7 is
         // passed as -7. The returned text is the encoded payload, not the plain one.
-        var result = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_f826a0092563102e86507dcff6b821e3682d0089(payload,
+        var result = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_ShiftCharacters(payload,
             -UnityBuiltins.parseInt(
                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
                     ALRANOR_StringTable.ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af())));

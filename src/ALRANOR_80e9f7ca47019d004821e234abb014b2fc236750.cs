@@ -17,18 +17,18 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
     static float ALRANOR_cd07e91169f66b687e675e4072733b8c019a2331, ALRANOR_ce5be6b7bce504de7326488743bdeae1b2d4cb11, ALRANOR_d6b600dac12a3af0c0d45317b18456b155d71b07;
     static float ALRANOR_ee07ebe1bfd4179bf8dc7ec69bb96ec28a252d15, ALRANOR_fc6ed5db6a40a2cddc989874b3c7ed8e5a6ee305;
 	// The web requests waiting their turn (the main loop hands them to the page bridge one at a time).
-	public static global::System.Collections.Generic.Queue<ALRANOR_WebRequest> ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa = new global::System.Collections.Generic.Queue<ALRANOR_WebRequest>();
+	public static global::System.Collections.Generic.Queue<ALRANOR_WebRequest> ALRANOR_requestQueue = new global::System.Collections.Generic.Queue<ALRANOR_WebRequest>();
 	// When the current heartbeat was first tried, and whether its one-time pair was sent.
 	public static float ALRANOR_5c8edcec402ae8f3b87939ac66f8091cb728c3da;
 	static bool ALRANOR_116572a893f7c0d1fe52d300227cf4a459b5aad9, ALRANOR_5a9fe2fc595040c1266048246bc61080c3426514;
 
 	// Sends the heartbeat with the encoded stats; the flag is the game's running state.
-	public static void ALRANOR_f5eef452d1b8b2f2a999f912f44bf425a5254464(bool running) {
+	public static void ALRANOR_SendHeartbeat(bool running) {
 		ALRANOR_d1ec2b09a38c1ae484692803829e01e7f2782bce(0, 0, ALRANOR_b2b3ac72e11cb876ab9a6e5a3aa5b58a9b74056d(), running, running);
 	}
 
 	// Sends one value as a request of its own type, with the session's user, password and session.
-	public static void ALRANOR_4810693981e067765f669be4e5809e0d6315b727(object requestType, object value) {
+	public static void ALRANOR_SendValue(object requestType, object value) {
 		global::System.Collections.Generic.List<string> keys = new global::System.Collections.Generic.List<string>();
 		global::System.Collections.Generic.List<string> values = new global::System.Collections.Generic.List<string>();
 		keys.Add(ALRANOR_StringTable.ALRANOR_47895c8a97c265a1186fe901d55afaf404fe0ca2f());
@@ -40,7 +40,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		keys.Add(requestType.ToString());
 		values.Add(value.ToString());
 		string address = global::Boo.Lang.Runtime.RuntimeServices.op_Addition(global::Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_3c653f199d32f7b7020e4717110ee1ad469bbe72f(), ALRANOR_ServerSettings.ContentUrl), ALRANOR_StringTable.ALRANOR_85990fb192f252fc26080988c9048de0f7a7f028f());
-		ALRANOR_PageBridge.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(address, requestType.ToString(), 0, 5, 1, keys, values, value);
+		ALRANOR_PageBridge.instance.ALRANOR_SendRequest(address, requestType.ToString(), 0, 5, 1, keys, values, value);
 	}
 
 	// The variables of the player a heartbeat was sent for: ConnectToServer.OnPlayerVarsUpdate is this job under its readable name.
@@ -65,9 +65,9 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 	}
 
 	// A parsed reply: a heartbeat's holds the variables of the player it was sent for, any other is stored.
-	public static void ALRANOR_7bf4ed7073817f7ef20b6332b642c861becf2155(string requestType, global::System.Collections.Generic.KeyValuePair<global::System.Collections.Generic.List<string>, global::System.Collections.Generic.List<string>> reply, object target) {
+	public static void ALRANOR_HandleReply(string requestType, global::System.Collections.Generic.KeyValuePair<global::System.Collections.Generic.List<string>, global::System.Collections.Generic.List<string>> reply, object target) {
 		if (requestType == ALRANOR_StringTable.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f()) ALRANOR_15c03d388484486ff6f4725381ab8809c80a0200(reply, target);
-		else ALRANOR_6dc30cb511efa3dcb037f8c95beeeca9b61a7749(reply);
+		else ALRANOR_StoreReply(reply);
 	}
 
 	//--- Methods ---
@@ -147,13 +147,13 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		}
 		// On a retry, a message built from the attempt number is passed together with loadHash
 		// before the send.
-		if(attempt > 0) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(global::Boo.Lang.Runtime.RuntimeServices.op_Addition(global::Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f(), (global::System.Object)attempt), ALRANOR_StringTable.ALRANOR_520dc1d9a7ec60cb3d69a83ab9a02cb996aab50df()), loadHash);
+		if(attempt > 0) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(global::Boo.Lang.Runtime.RuntimeServices.op_Addition(global::Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f(), (global::System.Object)attempt), ALRANOR_StringTable.ALRANOR_520dc1d9a7ec60cb3d69a83ab9a02cb996aab50df()), loadHash);
 		// Setting this after the check above keeps later first tries from adding that pair again.
 		ALRANOR_116572a893f7c0d1fe52d300227cf4a459b5aad9 = true;
 		ALRANOR_02d4c3a4c803023f90f29139b9b292ea9f068e7e = 38.25f;
 		// Both branches pass the same arguments; a retry adds a trailing false, while a first try
 		// uses the other call form.
-		if(attempt > 0) ALRANOR_PageBridge.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(address, requestKey, ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(attempt), requestCode, retryFlag, keys, values, (global::System.Object)attempt, false); else ALRANOR_PageBridge.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(address, requestKey, ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(attempt), requestCode, retryFlag, keys, values, (global::System.Object)attempt);
+		if(attempt > 0) ALRANOR_PageBridge.instance.ALRANOR_SendRequest(address, requestKey, ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(attempt), requestCode, retryFlag, keys, values, (global::System.Object)attempt, false); else ALRANOR_PageBridge.instance.ALRANOR_SendRequest(address, requestKey, ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(attempt), requestCode, retryFlag, keys, values, (global::System.Object)attempt);
 	}
 
 	/// <summary>
@@ -211,10 +211,10 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 	// The session start's report (type and 1) and a stored state's report (its stored key and the state): one value sent
 	// as a request of its own type, as ALRANOR_48106939 sends it.
 	public static void ALRANOR_b8115c800c49245a82ab75efcd54a708584ef9ab(object requestType, object value) {
-		ALRANOR_4810693981e067765f669be4e5809e0d6315b727(requestType, value);
+		ALRANOR_SendValue(requestType, value);
 	}
 
 	public static void ALRANOR_2511a669861fe99328d1b9b26f252377216475f1(object requestType, object value) {
-		ALRANOR_4810693981e067765f669be4e5809e0d6315b727(requestType, value);
+		ALRANOR_SendValue(requestType, value);
 	}
 }

@@ -14,13 +14,13 @@ public partial class ALRANOR_8836414a4c0e51017cec1b690755f58754b10626 : MonoBeha
 	/// </summary>
 	public static void SetSeed(int seed)
 	{
-		ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+		ALRANOR_randomIndex = seed;
 		ALRANOR_3af423a053b001ae540c0f7dfa2ba759b083a193 = -3;
 		for (int attempt = 1; attempt <= 1000; attempt++)
 		{
-			if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_560579669cb9d23b541e1220be531652f273f5c9))
+			if (ALRANOR_randomIndex >= UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_randomTable))
 			{
-				ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array)ALRANOR_560579669cb9d23b541e1220be531652f273f5c9).Length;
+				ALRANOR_randomIndex -= ((System.Array)ALRANOR_randomTable).Length;
 			}
 			else
 			{
@@ -44,16 +44,16 @@ public partial class ALRANOR_8836414a4c0e51017cec1b690755f58754b10626 : MonoBeha
 	{
 		// The index can equal the table length after the last read, so it is taken back once here
 		// before the read.
-		if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_560579669cb9d23b541e1220be531652f273f5c9))
+		if (ALRANOR_randomIndex >= UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_randomTable))
 		{
-			ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array)ALRANOR_560579669cb9d23b541e1220be531652f273f5c9).Length;
+			ALRANOR_randomIndex -= ((System.Array)ALRANOR_randomTable).Length;
 		}
 		int range = max - min + 1;
 		// Maps the table value onto min..max, both included. With a value of 17, min 1 and max 6,
 		// the range is 6, 17 % 6 = 5, and 5 + 1 = 6. When min equals max, the range is 1 and the
 		// result is always min.
-		int result = ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
-		ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1++;
+		int result = ALRANOR_randomTable[ALRANOR_randomIndex] % range + min;
+		ALRANOR_randomIndex++;
 		return result;
 	}
 	private static void MixStateB(object first, object second, object third, object fourth, object fifth)

@@ -309,7 +309,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
                     ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_d2662b625b33d44aef77b3c3daae27c446fe7fd8 = ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_eaedfbbd3318d750a752a1e500ee7a520eaacfd0 - ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_f68d7cc2d8da92d47e22067fe07021b6c1d51721;
                     // Always exactly 700 candidates. This puts an upper bound on boxCount: at most
                     // 700 boxes can be placed.
-                    for (n = 1; n <= 700; n++) spawned.Add(ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(prefab, 0, false));
+                    for (n = 1; n <= 700; n++) spawned.Add(ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(prefab, 0, false));
                     return YieldDefault(3);
                 }
                 case 3:
@@ -347,7 +347,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
                         box.eventBox = true;
                         box.exemptFromChecks = true;
                         ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_f229cca2d3eaa44a6df90d9672328768d1c73806 = (int)(c);
-                        box.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
+                        box.ALRANOR_Initialize();
                         ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_0b9b763a7873843133d630cbd6590eb4b6fc3435 = -45.75f;
                         self.ALRANOR_0ef9ec0823941e9569e02f3115b8983766b84467.Add(available[pick]);
                         ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_3bdc9b7b40ea43127985f8b5eec013347c21b1e2 = 48 - ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_36cbb42faf16eed054bff7ca6fbeb9b508d11bfb;

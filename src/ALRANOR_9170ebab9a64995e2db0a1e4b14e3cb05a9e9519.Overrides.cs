@@ -11,7 +11,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : ALRANOR_
     /// then halts all motion before the leaning effect starts. The physics steps below depend on
     /// the transform being set first.
     /// </summary>
-    public override void ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(Vector3 position, GameObject player, float range, float angle)
+    public override void ALRANOR_PlacePlayer(Vector3 position, GameObject player, float range, float angle)
     {
         float seatOffset = (float)285/4;
         float leanOffset = (float)-27;
@@ -30,12 +30,12 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : ALRANOR_
 
         //send the angle that the guy must turn in
         player.GetComponent<ALRANOR_PlayerMovement>()
-            .ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityBuiltins.parseInt(angle));
+            .ALRANOR_SetFacing(UnityBuiltins.parseInt(angle));
         ALRANOR_03a67b6211d889c91951c0d1f2c804f868c86feb = 140.25f;
 
         //send the angle that the guy must turn his head in
         player.GetComponent<ALRANOR_PlayerAnimation>()
-            .ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityBuiltins.parseInt(angle));
+            .ALRANOR_SetFacing(UnityBuiltins.parseInt(angle));
         ALRANOR_1d228f3f2bc66ebd739b953851f6d1d9c64008e0 = ALRANOR_f68d7cc2d8da92d47e22067fe07021b6c1d51721 - ALRANOR_7ae240152c5a41c4664bd6466182290a98888cd8;
 
         Rigidbody body = (Rigidbody)player.GetComponent(typeof(Rigidbody));
@@ -78,7 +78,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : ALRANOR_
     /// the object's yaw. If one overload changes, they all need the same change, or the scenarios
     /// will start inconsistently.
     /// </summary>
-    public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_Exit obj, GameObject player, float range)
+    public override void ALRANOR_PlaceAtObject(ALRANOR_Exit obj, GameObject player, float range)
     {
         // This is the sideways offset. If Rand returns 1 to 1000, subtracting 500 centres it on
         // zero, and scaling by range/1000 keeps it within about half the range on either side. For
@@ -94,7 +94,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : ALRANOR_
 
         // The object's yaw, from 0 to 360 degrees, becomes the direction the player is turned to
         // face.
-        ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(position, player, range, obj.transform.eulerAngles.y);
+        ALRANOR_PlacePlayer(position, player, range, obj.transform.eulerAngles.y);
     }
 
     static void ALRANOR_346dcf9dfb5da2485fca97de12f110ed514d9732(System.Object first, System.Object second, System.Object third, System.Object fourth, System.Object fifth)
@@ -107,13 +107,13 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : ALRANOR_
         ALRANOR_f229cca2d3eaa44a6df90d9672328768d1c73806 = (int)(ALRANOR_80ece6e98d3d5f4f4b260195ecc64c8fc4ac3366 - ALRANOR_03a67b6211d889c91951c0d1f2c804f868c86feb);
     }
 
-    public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e obj, GameObject player, float range)
+    public override void ALRANOR_PlaceAtObject(ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e obj, GameObject player, float range)
     {
         float value = UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
         Vector3 position = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) +
                            obj.transform.TransformDirection(new Vector3(value, 0, 0));
 
-        ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(position, player, range, obj.transform.eulerAngles.y); 
+        ALRANOR_PlacePlayer(position, player, range, obj.transform.eulerAngles.y); 
     }
 
     static void ALRANOR_7bbf07ac820e2464b8be510e5774e86d3dd183c2(System.Object first, System.Object second, System.Object third, System.Object fourth, System.Object fifth)
@@ -123,14 +123,14 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : ALRANOR_
         ALRANOR_7ae240152c5a41c4664bd6466182290a98888cd8 = (float)(-64.75);
     }
 
-    public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_EntryStair obj, GameObject player, float range)
+    public override void ALRANOR_PlaceAtObject(ALRANOR_EntryStair obj, GameObject player, float range)
     {
         float value = UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 
         Vector3 position = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) +
                            obj.transform.TransformDirection(new Vector3(value, 0, 0));
 
-        ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(position, player, range, obj.transform.eulerAngles.y);
+        ALRANOR_PlacePlayer(position, player, range, obj.transform.eulerAngles.y);
     }
 
     static void ALRANOR_1c96853bdc8c0d361d70fe4b4c95523109f25ee7(System.Object first, System.Object second, System.Object third, System.Object fourth, System.Object fifth)
@@ -147,14 +147,14 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : ALRANOR_
             ALRANOR_f68d7cc2d8da92d47e22067fe07021b6c1d51721 = (int)(ALRANOR_a0fb4be9181de71e29e9d6f3ed6ce0ddc60d7227 - ALRANOR_d2662b625b33d44aef77b3c3daae27c446fe7fd8);
     }
 
-    public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_BuildingEntrance obj, GameObject player, float range)
+    public override void ALRANOR_PlaceAtObject(ALRANOR_BuildingEntrance obj, GameObject player, float range)
     {
         float value = UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 
         Vector3 position = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) +
                            obj.transform.TransformDirection(new Vector3(value, 0, 0));
 
-        ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(position, player, range, obj.transform.eulerAngles.y);
+        ALRANOR_PlacePlayer(position, player, range, obj.transform.eulerAngles.y);
     }
 
     static void ALRANOR_637d3223779e56535a6ff6a49fbe821a93b45920(System.Object first, System.Object second, System.Object third, System.Object fourth, System.Object fifth)
@@ -176,14 +176,14 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : ALRANOR_
         ALRANOR_d2662b625b33d44aef77b3c3daae27c446fe7fd8 = (float)77.5;
     }
 
-    public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_SpawnPoint obj, GameObject player, float range)
+    public override void ALRANOR_PlaceAtObject(ALRANOR_SpawnPoint obj, GameObject player, float range)
     {
         float value = UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 
         Vector3 position = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) +
                            obj.transform.TransformDirection(new Vector3(value, 0, 0));
 
-        ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(position, player, range, obj.transform.eulerAngles.y);
+        ALRANOR_PlacePlayer(position, player, range, obj.transform.eulerAngles.y);
         // This assignment runs after placement has finished, so nothing in the placement sequence
         // sees the new value.
         ALRANOR_84d91d534de53132749f55827ac9c52d9d2459a2 = -28;

@@ -91,7 +91,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : global::
                         // saved position. Each later step runs only while placed is still false.
                         if (ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219 > 0)
                         {
-                            exits = ALRANOR_ExitStairRegistry.ALRANOR_0f9618f0441a3a3c311153cafd437a9a98300762();
+                            exits = ALRANOR_ExitStairRegistry.ALRANOR_GetExits();
                             exitEnumerator = global::UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)exits);
                             // The loop does not stop at the first match. If several exits share
                             // the number, each one is applied in turn and the last match in the
@@ -110,7 +110,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : global::
                                 if (currentExit.exitNum == ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219)
                                 {
                                     delay = 1f;
-                                    self.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(currentExit, player, delay);
+                                    self.ALRANOR_PlaceAtObject(currentExit, player, delay);
                                     global::UnityScript.Lang.UnityRuntimeServices.Update(exitEnumerator, (object)currentExit);
                                     ALRANOR_7ae240152c5a41c4664bd6466182290a98888cd8 = 44 + ALRANOR_84d91d534de53132749f55827ac9c52d9d2459a2;
                                     placed = true;
@@ -136,7 +136,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : global::
                                     if (entranceList[entranceIndex].entranceNum == ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 && entranceList[entranceIndex].buildingID == ALRANOR_WorldMap.ALRANOR_88733e92e5c4743768dea4fe69caac00203a3ccd)
                                     {
                                         delay = 1f;
-                                        self.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(entranceList[entranceIndex], player, delay);
+                                        self.ALRANOR_PlaceAtObject(entranceList[entranceIndex], player, delay);
                                         ALRANOR_1d228f3f2bc66ebd739b953851f6d1d9c64008e0 = -43.5f;
                                         placed = true;
                                         ALRANOR_d4800a9ccc9a0a46a73a182f7f9d44cf8027abfe = 31 - ALRANOR_eaedfbbd3318d750a752a1e500ee7a520eaacfd0;
@@ -176,7 +176,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : global::
                                         }
                                         placed = true;
                                         ALRANOR_1d228f3f2bc66ebd739b953851f6d1d9c64008e0 = ALRANOR_7ae240152c5a41c4664bd6466182290a98888cd8 + ALRANOR_d4800a9ccc9a0a46a73a182f7f9d44cf8027abfe;
-                                        self.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(spawnList[spawnLoopIndex], player, delay);
+                                        self.ALRANOR_PlaceAtObject(spawnList[spawnLoopIndex], player, delay);
                                         ALRANOR_2340188b866e6800795e858a9ae2edf74aa6f4d5 = (int)(96.5f - ALRANOR_80ece6e98d3d5f4f4b260195ecc64c8fc4ac3366);
                                         // Stop after the chosen point so the player is placed only
                                         // once.

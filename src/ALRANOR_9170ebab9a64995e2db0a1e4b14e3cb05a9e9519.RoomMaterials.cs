@@ -34,7 +34,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
     /// Entry point for the whole recoloring pass; skipRooms is tested for truth, so any true value
     /// leaves the numbered rooms alone.
     /// </summary>
-    public virtual void ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da(object skipRooms) {
+    public virtual void ALRANOR_ShuffleRoomMaterials(object skipRooms) {
         ApplyRoomMaterials(skipRooms);
         ALRANOR_a0fb4be9181de71e29e9d6f3ed6ce0ddc60d7227 = 61;
     }
@@ -81,39 +81,39 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
                     // Collects every Renderer under the room, including nested children, so
                     // furniture parented below the room is recolored too.
                     renderers = roomObject.GetComponentsInChildren(typeof(Renderer));
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, carpetFloorMaterials);
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, tileFloorMaterials);
+                    ALRANOR_ShuffleMaterials(renderers, carpetFloorMaterials);
+                    ALRANOR_ShuffleMaterials(renderers, tileFloorMaterials);
                     ALRANOR_bb583995c03e8c1a685b39bf6d982a1ffba389ae = (int)noiseA;
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, woodenFloorMaterials);
+                    ALRANOR_ShuffleMaterials(renderers, woodenFloorMaterials);
                     ALRANOR_7ae240152c5a41c4664bd6466182290a98888cd8 = 54f;
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, concreteFloorMaterials);
+                    ALRANOR_ShuffleMaterials(renderers, concreteFloorMaterials);
                     ALRANOR_80ece6e98d3d5f4f4b260195ecc64c8fc4ac3366 = 69;
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, paintedWallMaterials);
+                    ALRANOR_ShuffleMaterials(renderers, paintedWallMaterials);
                     ALRANOR_497adac7ca7dfe4bd0dc27c26d23599fb62cda02 = (int)noiseB;
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, wallpaperWallMaterials);
+                    ALRANOR_ShuffleMaterials(renderers, wallpaperWallMaterials);
                     ALRANOR_84d91d534de53132749f55827ac9c52d9d2459a2 = 16 + ALRANOR_bb583995c03e8c1a685b39bf6d982a1ffba389ae;
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, brickWallMaterials);
+                    ALRANOR_ShuffleMaterials(renderers, brickWallMaterials);
                     ALRANOR_befd6b7d92000c00304e39289e9b41ac06261b43 = 79;
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, woodenWallMaterials);
+                    ALRANOR_ShuffleMaterials(renderers, woodenWallMaterials);
                     ALRANOR_d4800a9ccc9a0a46a73a182f7f9d44cf8027abfe = ALRANOR_bf9ec619d64beb9bc6c41a0f0089e322b192ec95 + ALRANOR_84d91d534de53132749f55827ac9c52d9d2459a2;
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, sofaMaterials);
+                    ALRANOR_ShuffleMaterials(renderers, sofaMaterials);
                     ALRANOR_bb583995c03e8c1a685b39bf6d982a1ffba389ae = (int)(72 + ALRANOR_3bdc9b7b40ea43127985f8b5eec013347c21b1e2);
                     // Armchairs reuse the permutation just made for sofas, so a sofa and an
                     // armchair that had matching materials keep matching; this call must stay
                     // directly after the sofa call.
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, armchairMaterials, true);
+                    ALRANOR_ShuffleMaterials(renderers, armchairMaterials, true);
                     ALRANOR_0b9b763a7873843133d630cbd6590eb4b6fc3435 = 37f + ALRANOR_2340188b866e6800795e858a9ae2edf74aa6f4d5;
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, doorMaterials);
+                    ALRANOR_ShuffleMaterials(renderers, doorMaterials);
                     ALRANOR_dce3c7d0adfbbf006115d18d923652b3e73170c1 = -13.75f;
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, kitchenMaterials);
+                    ALRANOR_ShuffleMaterials(renderers, kitchenMaterials);
                     ALRANOR_a0fb4be9181de71e29e9d6f3ed6ce0ddc60d7227 = 33 + ALRANOR_d2662b625b33d44aef77b3c3daae27c446fe7fd8;
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, shopMaterials);
+                    ALRANOR_ShuffleMaterials(renderers, shopMaterials);
                     ALRANOR_36cbb42faf16eed054bff7ca6fbeb9b508d11bfb = (int)(63.25f - ALRANOR_f229cca2d3eaa44a6df90d9672328768d1c73806);
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, largeWindowMaterials);
+                    ALRANOR_ShuffleMaterials(renderers, largeWindowMaterials);
                     ALRANOR_497adac7ca7dfe4bd0dc27c26d23599fb62cda02 = (int)(39f - ALRANOR_994f691383041981ea5096fd6771cb5be0ecd294);
                     // Small windows reuse the large-window permutation so the two window sizes
                     // stay paired; this call must stay directly after the large-window call.
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, smallWindowMaterials, true);
+                    ALRANOR_ShuffleMaterials(renderers, smallWindowMaterials, true);
                     ALRANOR_5e033f0a5d19221fd479c9e3b53619eb8e3b1be9 = 87.5f - ALRANOR_497adac7ca7dfe4bd0dc27c26d23599fb62cda02;
                 }
             }
@@ -125,23 +125,23 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
         if (sharedRoot) {
             Component[] sharedRenderers = sharedRoot.GetComponentsInChildren(typeof(Renderer));
             // Every shared-area category passes the same option value of 2 to the same method.
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(sharedRenderers, bedMaterials, 2);
+            ALRANOR_SwapMaterialsByChance(sharedRenderers, bedMaterials, 2);
             ALRANOR_befd6b7d92000c00304e39289e9b41ac06261b43 = (int)(96 - ALRANOR_d4800a9ccc9a0a46a73a182f7f9d44cf8027abfe);
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(sharedRenderers, sinkMaterials, 2);
+            ALRANOR_SwapMaterialsByChance(sharedRenderers, sinkMaterials, 2);
             ALRANOR_2340188b866e6800795e858a9ae2edf74aa6f4d5 = (int)(55.75f - ALRANOR_bf9ec619d64beb9bc6c41a0f0089e322b192ec95);
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(sharedRenderers, bathMaterials, 2);
+            ALRANOR_SwapMaterialsByChance(sharedRenderers, bathMaterials, 2);
             ALRANOR_3bdc9b7b40ea43127985f8b5eec013347c21b1e2 = 107;
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(sharedRenderers, largeWindow1Materials, 2);
+            ALRANOR_SwapMaterialsByChance(sharedRenderers, largeWindow1Materials, 2);
             ALRANOR_befd6b7d92000c00304e39289e9b41ac06261b43 = (int)(29.25f + ALRANOR_4d6edf07a7dfc4fe7d83bfc6e2ceaa2697f8db90);
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(sharedRenderers, smallWindow1Materials, 2);
+            ALRANOR_SwapMaterialsByChance(sharedRenderers, smallWindow1Materials, 2);
             ALRANOR_80ece6e98d3d5f4f4b260195ecc64c8fc4ac3366 = ALRANOR_d2662b625b33d44aef77b3c3daae27c446fe7fd8 + ALRANOR_bb583995c03e8c1a685b39bf6d982a1ffba389ae;
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(sharedRenderers, largeWindow2Materials, 2);
+            ALRANOR_SwapMaterialsByChance(sharedRenderers, largeWindow2Materials, 2);
             ALRANOR_038785c0beadfe4cc006be150f9cf46ddffa8943 = -35;
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(sharedRenderers, smallWindow2Materials, 2);
+            ALRANOR_SwapMaterialsByChance(sharedRenderers, smallWindow2Materials, 2);
             ALRANOR_4d6edf07a7dfc4fe7d83bfc6e2ceaa2697f8db90 = (int)(58 - ALRANOR_5e033f0a5d19221fd479c9e3b53619eb8e3b1be9);
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(sharedRenderers, largeWindow3Materials, 2);
+            ALRANOR_SwapMaterialsByChance(sharedRenderers, largeWindow3Materials, 2);
             ALRANOR_4d6edf07a7dfc4fe7d83bfc6e2ceaa2697f8db90 = (int)(ALRANOR_80ece6e98d3d5f4f4b260195ecc64c8fc4ac3366 + ALRANOR_038785c0beadfe4cc006be150f9cf46ddffa8943);
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(sharedRenderers, smallWindow3Materials, 2);
+            ALRANOR_SwapMaterialsByChance(sharedRenderers, smallWindow3Materials, 2);
             ALRANOR_d4800a9ccc9a0a46a73a182f7f9d44cf8027abfe = 20 + ALRANOR_bb583995c03e8c1a685b39bf6d982a1ffba389ae;
         }
     }
@@ -171,8 +171,8 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
     /// <summary>
     /// Convenience form that always makes a fresh permutation.
     /// </summary>
-    public virtual void ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(object renderers, Material[] mats) {
-        ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, mats, false);
+    public virtual void ALRANOR_ShuffleMaterials(object renderers, Material[] mats) {
+        ALRANOR_ShuffleMaterials(renderers, mats, false);
         ALRANOR_2845e69a57ea3232bf6f42868aaf80b2dfa2cb77 = -41;
     }
 
@@ -199,7 +199,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
     /// Form with an explicit reuse flag; reuseShuffle is tested for truth, so a non-false value
     /// keeps the permutation from the call before.
     /// </summary>
-    public virtual void ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(object renderers, Material[] mats, object reuseShuffle) {
+    public virtual void ALRANOR_ShuffleMaterials(object renderers, Material[] mats, object reuseShuffle) {
         AssignShuffledMaterials(renderers, mats, reuseShuffle);
         ALRANOR_0b9b763a7873843133d630cbd6590eb4b6fc3435 = -74;
     }
@@ -235,7 +235,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
                     // The upper bound passed is length - 1, so the draw must include its upper
                     // end; if it excluded it, the last index could never be drawn and the loop
                     // would never end.
-                    ALRANOR_d115600dd679180437d118115077735c3922ab7c[index] = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, Extensions.get_length(mats) - 1);
+                    ALRANOR_d115600dd679180437d118115077735c3922ab7c[index] = ALRANOR_Utility.ALRANOR_SeededRand(0, Extensions.get_length(mats) - 1);
                     ALRANOR_7ae240152c5a41c4664bd6466182290a98888cd8 = ALRANOR_befd6b7d92000c00304e39289e9b41ac06261b43 - ALRANOR_eaedfbbd3318d750a752a1e500ee7a520eaacfd0;
                     // The inner loop ends only when an unused index is drawn, which is what makes
                     // the result a permutation with no duplicates.
@@ -254,7 +254,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
                 // Finds where the renderer's current shared material sits in mats; -1 means it is
                 // not one of this kind, and the renderer is left untouched for a later call with
                 // another kind.
-                int matIndex = ALRANOR_Utility.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)mats, UnityRuntimeServices.GetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { index }), "sharedMaterial"));
+                int matIndex = ALRANOR_Utility.ALRANOR_IndexOf((UnityScript.Lang.Array)mats, UnityRuntimeServices.GetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { index }), "sharedMaterial"));
                 if (matIndex > -1) {
                     assigned[index] = true;
                     // Material at position matIndex is swapped for the one at permuted position,
@@ -281,7 +281,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
         ALRANOR_eaedfbbd3318d750a752a1e500ee7a520eaacfd0 = (int)(74.5f + ALRANOR_2340188b866e6800795e858a9ae2edf74aa6f4d5);
     }
 
-    public virtual void ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(object renderers, Material[] mats, object option) {
+    public virtual void ALRANOR_SwapMaterialsByChance(object renderers, Material[] mats, object option) {
         ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self = this;
         self.ALRANOR_03b4e62a216da5f33d63225bf3548907c7452505(renderers, mats, option);
         ALRANOR_84d91d534de53132749f55827ac9c52d9d2459a2 = -24;

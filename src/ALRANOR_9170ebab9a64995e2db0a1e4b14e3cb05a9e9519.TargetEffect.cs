@@ -68,7 +68,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 				// case.
 				if (player)
 				{
-					owner.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(target, player, 1f);
+					owner.ALRANOR_PlaceAtObject(target, player, 1f);
 					// The cast truncates toward zero. For example, if the subtracted field is 10,
 					// 58.5 - 10 = 48.5, which is stored as 48.
 					ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_c3db046c5b604bcea17112c53c607e12604229b5 = (int)(58.5f - ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_2340188b866e6800795e858a9ae2edf74aa6f4d5);
@@ -76,7 +76,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 				// The follow-up routine starts even when the player check failed, so it receives
 				// null or a destroyed object. It is started without being yielded, so this
 				// sequence does not wait for it.
-				owner.StartCoroutine_Auto(owner.ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
+				owner.StartCoroutine_Auto(owner.ALRANOR_ReleaseAfterDelay(player));
 				ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_a0fb4be9181de71e29e9d6f3ed6ce0ddc60d7227 = 21.75f;
 				// YieldDefault marks the state as 1. The method then returns false, so no extra
 				// frame is yielded and the coroutine ends on this same resume.
@@ -145,10 +145,10 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 				player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 				if (player)
 				{
-					owner.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(target, player, 1f);
+					owner.ALRANOR_PlaceAtObject(target, player, 1f);
 					ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_2b168fe21cbf6db921a503cfbc2990885823cf79 = -43.5f;
 				}
-				owner.StartCoroutine_Auto(owner.ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
+				owner.StartCoroutine_Auto(owner.ALRANOR_ReleaseAfterDelay(player));
 				ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_6ae072fe015443c5981ef7a6f76b6f3c1098faea = (int)value;
 				YieldDefault(1);
 				return false;
@@ -214,12 +214,12 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 				player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 				if (player)
 				{
-					owner.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(target, player, 1f);
+					owner.ALRANOR_PlaceAtObject(target, player, 1f);
 					// This is updated only when a live player exists. Otherwise it keeps its
 					// previous value.
 					ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_bb583995c03e8c1a685b39bf6d982a1ffba389ae = (ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_12265039fdfd7ea76b769d61bb529af2b7ff3fb6 + ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_2340188b866e6800795e858a9ae2edf74aa6f4d5);
 				}
-				owner.StartCoroutine_Auto(owner.ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
+				owner.StartCoroutine_Auto(owner.ALRANOR_ReleaseAfterDelay(player));
 				ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_038785c0beadfe4cc006be150f9cf46ddffa8943 = (int)value;
 				YieldDefault(1);
 				return false;
@@ -283,10 +283,10 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 				player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 				if (player)
 				{
-					owner.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(target, player, 1f);
+					owner.ALRANOR_PlaceAtObject(target, player, 1f);
 					ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_038785c0beadfe4cc006be150f9cf46ddffa8943 = (int)value;
 				}
-				owner.StartCoroutine_Auto(owner.ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
+				owner.StartCoroutine_Auto(owner.ALRANOR_ReleaseAfterDelay(player));
 				// This overwrites the same field that iu sets to 120.75. The value that remains is
 				// the one from whichever generator finished last.
 				ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_03a67b6211d889c91951c0d1f2c804f868c86feb = (ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_12265039fdfd7ea76b769d61bb529af2b7ff3fb6 + ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_5e033f0a5d19221fd479c9e3b53619eb8e3b1be9);
@@ -350,12 +350,12 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 				player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 				if (player)
 				{
-					owner.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(target, player, 1f);
+					owner.ALRANOR_PlaceAtObject(target, player, 1f);
 					// The cast truncates toward zero. For example, 2.5 - 3 = -0.5 is stored as 0,
 					// and 2.5 - 5 = -2.5 is stored as -2.
 					ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_497adac7ca7dfe4bd0dc27c26d23599fb62cda02 = (int)(2.5f - ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_071a6f02b48364b632a39f16dd173e87229d2320);
 				}
-				owner.StartCoroutine_Auto(owner.ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
+				owner.StartCoroutine_Auto(owner.ALRANOR_ReleaseAfterDelay(player));
 				// This is written after the follow-up routine starts. iu and iz read this field,
 				// so their results change depending on whether jd finished before them.
 				ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_2340188b866e6800795e858a9ae2edf74aa6f4d5 = (int)(50.25f - ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_5e033f0a5d19221fd479c9e3b53619eb8e3b1be9);

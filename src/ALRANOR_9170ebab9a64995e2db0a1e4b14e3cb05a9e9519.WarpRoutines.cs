@@ -44,7 +44,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
             ALRANOR_038785c0beadfe4cc006be150f9cf46ddffa8943 = (int)(10.25f - ALRANOR_d4800a9ccc9a0a46a73a182f7f9d44cf8027abfe);
             // Passing false here is repeated after the player block, so the call happens even when
             // no player object exists.
-            ALRANOR_GlobalState.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false);
+            ALRANOR_GlobalState.ALRANOR_SendPlayerUpdate(false);
             ALRANOR_497adac7ca7dfe4bd0dc27c26d23599fb62cda02 = 66 + ALRANOR_038785c0beadfe4cc006be150f9cf46ddffa8943;
         }
         ALRANOR_WorldMap.ALRANOR_93b911e9abf26bf17d0ced7fe85039ca5cf4d65a = false;
@@ -74,7 +74,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
             ALRANOR_GlobalState.ALRANOR_653cea9efdd80ebee9f6bacabead8fd10d6096c2 = global::Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(player.transform.position.z));
             ALRANOR_994f691383041981ea5096fd6771cb5be0ecd294 = 112.25f;
         }
-        ALRANOR_GlobalState.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false);
+        ALRANOR_GlobalState.ALRANOR_SendPlayerUpdate(false);
         ALRANOR_dce3c7d0adfbbf006115d18d923652b3e73170c1 = 83f;
         // The game flow is notified only after the freeze and the outgoing position are set.
         // Reordering this could let the flow act on a player that is still moving.
@@ -112,10 +112,10 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         if ((bool)player)
         {
-            ((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
+            ((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).ALRANOR_PlaceAtObject(obj, player, 1f);
             ALRANOR_c3db046c5b604bcea17112c53c607e12604229b5 = (int)(58.5f - ALRANOR_2340188b866e6800795e858a9ae2edf74aa6f4d5);
         }
-        ((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).StartCoroutine_Auto(((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
+        ((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).StartCoroutine_Auto(((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).ALRANOR_ReleaseAfterDelay(player));
         ALRANOR_a0fb4be9181de71e29e9d6f3ed6ce0ddc60d7227 = 21.75f;
     }
 
@@ -136,10 +136,10 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         if ((bool)player)
         {
-            ((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
+            ((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).ALRANOR_PlaceAtObject(obj, player, 1f);
             ALRANOR_2b168fe21cbf6db921a503cfbc2990885823cf79 = -43.5f;
         }
-        ((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).StartCoroutine_Auto(((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
+        ((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).StartCoroutine_Auto(((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).ALRANOR_ReleaseAfterDelay(player));
         ALRANOR_6ae072fe015443c5981ef7a6f76b6f3c1098faea = (int)a;
     }
 
@@ -158,10 +158,10 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         if ((bool)player)
         {
-            ((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
+            ((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).ALRANOR_PlaceAtObject(obj, player, 1f);
             ALRANOR_bb583995c03e8c1a685b39bf6d982a1ffba389ae = ALRANOR_12265039fdfd7ea76b769d61bb529af2b7ff3fb6 + ALRANOR_2340188b866e6800795e858a9ae2edf74aa6f4d5;
         }
-        ((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).StartCoroutine_Auto(((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
+        ((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).StartCoroutine_Auto(((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).ALRANOR_ReleaseAfterDelay(player));
         ALRANOR_038785c0beadfe4cc006be150f9cf46ddffa8943 = (int)a;
     }
 
@@ -188,10 +188,10 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         if ((bool)player)
         {
-            ((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
+            ((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).ALRANOR_PlaceAtObject(obj, player, 1f);
             ALRANOR_038785c0beadfe4cc006be150f9cf46ddffa8943 = (int)a;
         }
-        ((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).StartCoroutine_Auto(((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
+        ((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).StartCoroutine_Auto(((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).ALRANOR_ReleaseAfterDelay(player));
         ALRANOR_03a67b6211d889c91951c0d1f2c804f868c86feb = ALRANOR_12265039fdfd7ea76b769d61bb529af2b7ff3fb6 + ALRANOR_5e033f0a5d19221fd479c9e3b53619eb8e3b1be9;
     }
 
@@ -233,10 +233,10 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         if ((bool)player)
         {
-            ((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
+            ((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).ALRANOR_PlaceAtObject(obj, player, 1f);
             ALRANOR_497adac7ca7dfe4bd0dc27c26d23599fb62cda02 = (int)(2.5f - ALRANOR_071a6f02b48364b632a39f16dd173e87229d2320);
         }
-        ((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).StartCoroutine_Auto(((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
+        ((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).StartCoroutine_Auto(((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).ALRANOR_ReleaseAfterDelay(player));
         ALRANOR_2340188b866e6800795e858a9ae2edf74aa6f4d5 = (int)(50.25f - ALRANOR_5e033f0a5d19221fd479c9e3b53619eb8e3b1be9);
     }
 
@@ -259,7 +259,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
     /// game flow, then waits frame by frame for a second ready value of 1 before making the body
     /// non-kinematic again.
     /// </summary>
-    private System.Collections.IEnumerator ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(UnityEngine.GameObject player)
+    private System.Collections.IEnumerator ALRANOR_ReleaseAfterDelay(UnityEngine.GameObject player)
     {
         ALRANOR_GlobalTables.ALRANOR_4697f9e32cfa863290a759232a897ee39852a9a3(0, 500);
         ALRANOR_038785c0beadfe4cc006be150f9cf46ddffa8943 = (int)(ALRANOR_80ece6e98d3d5f4f4b260195ecc64c8fc4ac3366 - ALRANOR_3bdc9b7b40ea43127985f8b5eec013347c21b1e2);
@@ -275,7 +275,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
         {
             yield return null;
             ALRANOR_5e033f0a5d19221fd479c9e3b53619eb8e3b1be9 = -3.75f;
-            if (ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1)
+            if (ALRANOR_GlobalState.ALRANOR_inPlay == 1)
             {
                 break;
             }

@@ -6,7 +6,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 		SetUpBuildingInteriors();
 		ALRANOR_d4800a9ccc9a0a46a73a182f7f9d44cf8027abfe = 171.25F;
 	}
-	public virtual void ALRANOR_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(object x, object y, object interiorName, object interiorData)
+	public virtual void ALRANOR_LoadCellPlacedObject(object x, object y, object interiorName, object interiorData)
 	{
 		ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self = this;
 		ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 owner = this;
@@ -81,7 +81,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 			// building is switched off unless it is listed.
 			if (isComplete && !(buildingId <= 0) && (UnityScript.Lang.UnityBuiltins.parseInt(buildingId) % 2) == 1 || isSpecial)
 			{
-				buildings[buildingIndex].ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(((object)(buildingName)), ((object)(buildingId)), ((object)(rotationAngle)));
+				buildings[buildingIndex].ALRANOR_Initialize(((object)(buildingName)), ((object)(buildingId)), ((object)(rotationAngle)));
 			}
 			else
 			{

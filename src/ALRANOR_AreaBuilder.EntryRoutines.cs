@@ -70,14 +70,14 @@ public partial class ALRANOR_AreaBuilder : MonoBehaviour
 					// so a player destroyed during the wait is skipped.
 					if ((bool)player)
 					{
-						owner.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(target, player, 1f);
+						owner.ALRANOR_PlaceAtObject(target, player, 1f);
 						// The cast truncates toward zero: 122.75f gives 122.
 						ALRANOR_AreaBuilder.ALRANOR_bb94b2b7ae82d3ea06147de0063ef2b5887696f3 = (int)num;
 					}
 					// Runs whether or not the player test passed, so this call can receive a null
 					// or destroyed player. It is not yielded, so it runs alongside and this
 					// routine does not wait for it.
-					owner.StartCoroutine_Auto(owner.ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
+					owner.StartCoroutine_Auto(owner.ALRANOR_ReleaseAfterDelay(player));
 					ALRANOR_AreaBuilder.ALRANOR_afa6a1b648568c7cc13d0c0185ac1b0e62c257cb = 45.5f;
 					// State becomes 1, and MoveNext returns false just after this. The routine
 					// ends in the same frame as the player step.
@@ -143,10 +143,10 @@ public partial class ALRANOR_AreaBuilder : MonoBehaviour
 					player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 					if ((bool)player)
 					{
-						owner.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(target, player, 1f);
+						owner.ALRANOR_PlaceAtObject(target, player, 1f);
 						ALRANOR_AreaBuilder.ALRANOR_ccce3deda996e3776afd595aedd03f07132a9168 = 78 + ALRANOR_AreaBuilder.ALRANOR_e9a755d29a76560987dd799fad7ba1c4abf164b5;
 					}
-					owner.StartCoroutine_Auto(owner.ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
+					owner.StartCoroutine_Auto(owner.ALRANOR_ReleaseAfterDelay(player));
 					ALRANOR_AreaBuilder.ALRANOR_ad742505ec0b9e1a8539600470f4c81d3977d23f = (int)num;
 					YieldDefault(1);
 					break;
@@ -205,10 +205,10 @@ public partial class ALRANOR_AreaBuilder : MonoBehaviour
 					player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 					if ((bool)player)
 					{
-						owner.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(target, player, 1f);
+						owner.ALRANOR_PlaceAtObject(target, player, 1f);
 						ALRANOR_AreaBuilder.ALRANOR_a348b2335b37cfb8bfd6fbe00cea3ed7d42ccb7a = (int)(ALRANOR_AreaBuilder.ALRANOR_d24df8065a9d3547e8b37def42136fc0cacea9e3 + ALRANOR_AreaBuilder.ALRANOR_d541d65ba11e093cf4fa6be26f47247b8723d05f);
 					}
-					owner.StartCoroutine_Auto(owner.ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
+					owner.StartCoroutine_Auto(owner.ALRANOR_ReleaseAfterDelay(player));
 					ALRANOR_AreaBuilder.ALRANOR_0c8417bad4d0b3474585928cbb88dce29675f03c = ALRANOR_AreaBuilder.ALRANOR_5c7df96187a27e87820a0abe07c4dd117120110c + ALRANOR_AreaBuilder.ALRANOR_a517c75ab56746a153c9008b77580288533da3a2;
 					YieldDefault(1);
 					break;
@@ -270,10 +270,10 @@ public partial class ALRANOR_AreaBuilder : MonoBehaviour
 					player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 					if ((bool)player)
 					{
-						owner.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(target, player, 1f);
+						owner.ALRANOR_PlaceAtObject(target, player, 1f);
 						ALRANOR_AreaBuilder.ALRANOR_5c7df96187a27e87820a0abe07c4dd117120110c = (int)num2;
 					}
-					owner.StartCoroutine_Auto(owner.ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
+					owner.StartCoroutine_Auto(owner.ALRANOR_ReleaseAfterDelay(player));
 					ALRANOR_AreaBuilder.ALRANOR_91ab20d9616fa1879699eea49e83179b222233c6 = 85.25f + ALRANOR_AreaBuilder.ALRANOR_afa6a1b648568c7cc13d0c0185ac1b0e62c257cb;
 					YieldDefault(1);
 					break;
@@ -335,10 +335,10 @@ public partial class ALRANOR_AreaBuilder : MonoBehaviour
 					player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 					if ((bool)player)
 					{
-						owner.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(target, player, 1f);
+						owner.ALRANOR_PlaceAtObject(target, player, 1f);
 						ALRANOR_AreaBuilder.ALRANOR_91ab20d9616fa1879699eea49e83179b222233c6 = ALRANOR_AreaBuilder.ALRANOR_d5a4cd620e8a8bba61b1c03352db16f479c7b053 - ALRANOR_AreaBuilder.ALRANOR_d5a4cd620e8a8bba61b1c03352db16f479c7b053;
 					}
-					owner.StartCoroutine_Auto(owner.ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
+					owner.StartCoroutine_Auto(owner.ALRANOR_ReleaseAfterDelay(player));
 					ALRANOR_AreaBuilder.ALRANOR_ecd1775c50801913af96831bf2e8bc1f2ba418d9 = (int)num2;
 					YieldDefault(1);
 					break;

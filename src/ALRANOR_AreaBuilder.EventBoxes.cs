@@ -53,7 +53,7 @@ public partial class ALRANOR_AreaBuilder : MonoBehaviour
         ALRANOR_3a2e7c92df85f0fa001e299c7084f83b335ddd57 = (int)(68 + ALRANOR_abc286bac60dabb2f8f03e15a8e66ab7d3d25640);
         // Always spawns 700 copies regardless of the saved box count; the count only limits how
         // many are activated below, so a saved count above 700 is capped at 700.
-        for (var i = 1; i <= 700; i++) spawned.Add(ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(prefab, 0, false));
+        for (var i = 1; i <= 700; i++) spawned.Add(ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(prefab, 0, false));
         yield return null;
         var available = new List<GameObject>();
         for (var spawnIndex = 0; spawnIndex < spawned.Count; spawnIndex++)
@@ -93,7 +93,7 @@ public partial class ALRANOR_AreaBuilder : MonoBehaviour
             // Marked exempt so later checks on boxes skip these placed event boxes.
             box.exemptFromChecks = true;
             ALRANOR_ad742505ec0b9e1a8539600470f4c81d3977d23f = (int)(30.5f + ALRANOR_6efcee22afacdc97c68b4f5ad2451e3e935dad38);
-            box.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
+            box.ALRANOR_Initialize();
             ALRANOR_ccce3deda996e3776afd595aedd03f07132a9168 = 131.5f;
             ALRANOR_0ef9ec0823941e9569e02f3115b8983766b84467.Add(available[pick]);
             ALRANOR_04466cef3ff934e6eb35db1acc604e08da13bc6a = (int)(ALRANOR_bd30a39c1c741703473f0c3f263c7d7171200c47 - ALRANOR_620b41d1a6a8066eddf5d259b419a9a371579fc7);
@@ -167,7 +167,7 @@ public partial class ALRANOR_AreaBuilder : MonoBehaviour
     /// True when the box lies outside the rectangular play area on x or z; y is never checked. A
     /// position exactly on a bound counts as inside, since all four tests are strict.
     /// </summary>
-    public virtual bool ALRANOR_36d16181dbfc617772eb788d2888752ff443beba(ALRANOR_SearchBox box)
+    public virtual bool ALRANOR_IsOutsidePlayArea(ALRANOR_SearchBox box)
     {
         var outside = box.transform.position.x < ALRANOR_WorldMap.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0;
         if (!outside)

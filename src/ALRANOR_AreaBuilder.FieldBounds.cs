@@ -70,7 +70,7 @@ public partial class ALRANOR_AreaBuilder : MonoBehaviour
 		}
 	}
 	
-	public virtual float ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b(object value)
+	public virtual float ALRANOR_ScaleByFieldArea(object value)
 	{
 		return ScaleByArea(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(value));
 	}

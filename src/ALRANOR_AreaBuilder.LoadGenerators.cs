@@ -230,7 +230,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour {
                     spawnIndex = 1;
                     // This always creates 700 instances, counting 1 through 700, whatever
                     // spawnCount is. Those that are not placed are cached or destroyed in state 3.
-                    for (; spawnIndex <= 700; spawnIndex++) spawned.Add(ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(prefab, 0, false));
+                    for (; spawnIndex <= 700; spawnIndex++) spawned.Add(ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(prefab, 0, false));
                     // One frame passes before the new instances are sorted.
                     return YieldDefault(3);
                 case 3:
@@ -269,7 +269,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour {
                         box.eventBox = true;
                         box.exemptFromChecks = true;
                         ALRANOR_AreaBuilder.ALRANOR_ad742505ec0b9e1a8539600470f4c81d3977d23f = (int)(30.5f + ALRANOR_AreaBuilder.ALRANOR_6efcee22afacdc97c68b4f5ad2451e3e935dad38);
-                        box.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
+                        box.ALRANOR_Initialize();
                         ALRANOR_AreaBuilder.ALRANOR_ccce3deda996e3776afd595aedd03f07132a9168 = 131.5f;
                         self.ALRANOR_0ef9ec0823941e9569e02f3115b8983766b84467.Add(available[pick]);
                         ALRANOR_AreaBuilder.ALRANOR_04466cef3ff934e6eb35db1acc604e08da13bc6a = (int)(ALRANOR_AreaBuilder.ALRANOR_bd30a39c1c741703473f0c3f263c7d7171200c47 - ALRANOR_AreaBuilder.ALRANOR_620b41d1a6a8066eddf5d259b419a9a371579fc7);

@@ -144,7 +144,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
             // there is no exit number.
             if (ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219 > 0)
             {
-              exits = ALRANOR_ExitStairRegistry.ALRANOR_0f9618f0441a3a3c311153cafd437a9a98300762();
+              exits = ALRANOR_ExitStairRegistry.ALRANOR_GetExits();
               exitEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(exits);
               // The loop does not stop at the first match. If several exits share the number, each
               // one is handed the player in turn, and the last match in list order wins.
@@ -155,7 +155,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
                 if (exit.exitNum == ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219)
                 {
                   delay = 1f;
-                  self.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(exit, player, delay);
+                  self.ALRANOR_PlaceAtObject(exit, player, delay);
                   UnityScript.Lang.UnityRuntimeServices.Update(exitEnumerator, exit);
                   ALRANOR_AreaBuilder.ALRANOR_6e6c5bf836ffd6cb1523cbdf91db017b26539db4 = (-15);
                   placed = true;
@@ -179,7 +179,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
                   if (entrance.entranceNum == ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 && entrance.buildingID == ALRANOR_WorldMap.ALRANOR_88733e92e5c4743768dea4fe69caac00203a3ccd)
                   {
                     delay = 1f;
-                    self.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(entrance, player, delay);
+                    self.ALRANOR_PlaceAtObject(entrance, player, delay);
                     ALRANOR_AreaBuilder.ALRANOR_a348b2335b37cfb8bfd6fbe00cea3ed7d42ccb7a = (((int) (e)));
                     placed = true;
                     ALRANOR_AreaBuilder.ALRANOR_a517c75ab56746a153c9008b77580288533da3a2 = (95);
@@ -218,7 +218,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
                     }
                     placed = true;
                     ALRANOR_AreaBuilder.ALRANOR_5e24dc494784f238f92eb8b95ef540229205648c = (74);
-                    self.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(spawnPoint, player, delay);
+                    self.ALRANOR_PlaceAtObject(spawnPoint, player, delay);
                     ALRANOR_AreaBuilder.ALRANOR_9c20ea1fa11a3deab6af39f863092cd55472c9ca = (((int) (h)));
                     // Stops after the chosen spawn point, so at most one spawn point is used.
                     break;

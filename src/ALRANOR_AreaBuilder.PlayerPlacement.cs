@@ -10,7 +10,7 @@ using UnityScript.Lang;
 
 public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 {
-		public virtual void  ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37 (UnityEngine.Vector3 position, UnityEngine.GameObject player, float range, float angle)
+		public virtual void  ALRANOR_PlacePlayer (UnityEngine.Vector3 position, UnityEngine.GameObject player, float range, float angle)
 		{
 			var inclination = 24f;
 			// This call with 0 and the matching call at the end of the method frame the whole
@@ -25,10 +25,10 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 			// This shared flag is cleared on every placement, whatever the target.
 			ALRANOR_GlobalState.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;
 			((ALRANOR_PlayerMovement) player.GetComponent(typeof(ALRANOR_PlayerMovement))).
-				ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityBuiltins.parseInt(angle));
+				ALRANOR_SetFacing(UnityBuiltins.parseInt(angle));
 			ALRANOR_b161abf9eb8457107a368c0ea728884cc5128a74 = ((int) (73.75f - ALRANOR_593fdd22a22c8f085a538e01ec4c7c29e95bbd2d));
 			((ALRANOR_PlayerAnimation) player.GetComponent(typeof(ALRANOR_PlayerAnimation))).
-				ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityBuiltins.parseInt(angle));
+				ALRANOR_SetFacing(UnityBuiltins.parseInt(angle));
 			ALRANOR_5e24dc494784f238f92eb8b95ef540229205648c = ALRANOR_3a2e7c92df85f0fa001e299c7084f83b335ddd57 + ALRANOR_91aae694b712c458e85694ca96f6a0bc08b22127;
 			// The player must carry a Rigidbody; if not, the cast yields null and the lines below
 			// throw.
@@ -61,7 +61,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 				ALRANOR_dbe46b7ad634a314074f907d2927454bc2124f56 = ((int) (shaft));
 		}
 		
-		public virtual void  ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136 (ALRANOR_Exit obj, UnityEngine.GameObject player, float range)
+		public virtual void  ALRANOR_PlaceAtObject (ALRANOR_Exit obj, UnityEngine.GameObject player, float range)
 		{
 			// Same placement as the other overloads: a sideways offset of at most half of range
 			// either way, along the object's local x axis. A range of zero always puts the player
@@ -72,7 +72,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 			// effect on where the player is placed.
 			var spawnPosition = new Vector3(obj.transform.position.x, (0.1f) + obj.yHeightBonus, obj.transform.position.z) +
 				obj.transform.TransformDirection(new Vector3(offset, 0, 0));
-			ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);
+			ALRANOR_PlacePlayer(spawnPosition, player, range, obj.transform.eulerAngles.y);
 		}
 		private static void ALRANOR_c1cb6b0c1e0bc38d72bbbdad98fb1e45f4127fbc (object first, object second, object third, object fourth, object fifth)
 		{
@@ -94,7 +94,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 			ALRANOR_6c35547f13257f34281359181aecbc93d03daad2 = ((int) (50f - ALRANOR_5e24dc494784f238f92eb8b95ef540229205648c));
 		}
 		
-		public virtual void  ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136 (ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e obj, UnityEngine.GameObject player, float range)
+		public virtual void  ALRANOR_PlaceAtObject (ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e obj, UnityEngine.GameObject player, float range)
 		{
 			// Offset = (Rand(1,1000) - 500) * range / 1000, so it lies between about -range/2 and
 			// +range/2. With range 20, a roll of 750 gives 250 * 0.02 = 5 units; a roll of 1 gives
@@ -108,7 +108,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 				obj.transform.TransformDirection(new Vector3(offset, 0, 0));
 			// The object's yaw is passed as the angle, so the player faces the same heading as the
 			// object.
-			ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);
+			ALRANOR_PlacePlayer(spawnPosition, player, range, obj.transform.eulerAngles.y);
 		}
 		private static void ALRANOR_e0e1a6c3507dba439bd812909552f47a9b41a7ad (object first, object second, object third, object fourth, object fifth)
 		{
@@ -117,14 +117,14 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 			ALRANOR_d541d65ba11e093cf4fa6be26f47247b8723d05f = -0.25f;
 		}
 		
-		public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136 (ALRANOR_EntryStair obj, UnityEngine.GameObject player, float range)
+		public virtual void ALRANOR_PlaceAtObject (ALRANOR_EntryStair obj, UnityEngine.GameObject player, float range)
 		{
 			// This overload repeats the same spawn rule for another target type; keep all
 			// overloads in step if the offset formula changes.
 			var offset = UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 			var spawnPosition = new Vector3(obj.transform.position.x, (0.1f) + obj.yHeightBonus, obj.transform.position.z) +
 				obj.transform.TransformDirection(new Vector3(offset, 0, 0));
-			ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);
+			ALRANOR_PlacePlayer(spawnPosition, player, range, obj.transform.eulerAngles.y);
 		}
 		private static void ALRANOR_44610277a9ed9f05dbab588a8c6ba5f35e92ef76 (object first, object second, object third, object fourth, object fifth)
 		{
@@ -147,13 +147,13 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 			ALRANOR_01d0ce3204bfb00475821879ff10bcde27b4154a = ALRANOR_5e24dc494784f238f92eb8b95ef540229205648c - ALRANOR_620b41d1a6a8066eddf5d259b419a9a371579fc7;
 		}
 		
-		public virtual void  ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136 (ALRANOR_BuildingEntrance obj, UnityEngine.GameObject player, float range)
+		public virtual void  ALRANOR_PlaceAtObject (ALRANOR_BuildingEntrance obj, UnityEngine.GameObject player, float range)
 		{
 			var offset =
 				UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 			var spawnPosition = new Vector3(obj.transform.position.x, (0.1f) + obj.yHeightBonus, obj.transform.position.z) +
 				obj.transform.TransformDirection(new Vector3(offset, 0, 0));
-			ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);
+			ALRANOR_PlacePlayer(spawnPosition, player, range, obj.transform.eulerAngles.y);
 		}
 		private static void ALRANOR_be3fd0fe6a1d9e5a2124ad5bd277bc64db0211b5 (object first, object second, object third, object fourth, object fifth)
 		{
@@ -186,7 +186,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 			}
 		}
 		
-		public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136 (ALRANOR_SpawnPoint obj, UnityEngine.GameObject player, float range)
+		public virtual void ALRANOR_PlaceAtObject (ALRANOR_SpawnPoint obj, UnityEngine.GameObject player, float range)
 		{
 			var d = 114.75f;
 			// Same spawn rule as the other overloads; the only difference here is the field
@@ -194,7 +194,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 			var offset = UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 			var spawnPosition = new Vector3(obj.transform.position.x, (0.1f) + obj.yHeightBonus, obj.transform.position.z) +
 				obj.transform.TransformDirection(new Vector3(offset, 0, 0));
-			ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);
+			ALRANOR_PlacePlayer(spawnPosition, player, range, obj.transform.eulerAngles.y);
 			ALRANOR_661405c6cdd6b9123ec26ac311c335cb37de00f5 = ((int) d);
 		}
 		private static void ALRANOR_e2105c5145fa1e865317fc75cc6559b88b83620d (object first, object second, object third, object fourth, object fifth)

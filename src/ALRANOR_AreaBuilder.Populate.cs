@@ -40,19 +40,19 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 						// use mode 0, as everywhere else in this generator.
 						for (ayz = 1; ayz <= 15; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.randomWastelandsVehicles[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomWastelandsVehicles) - 1)], (object)1, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.randomWastelandsVehicles[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomWastelandsVehicles) - 1)], (object)1, (object)false);
 						}
 						for (ayz = 1; ayz <= 50; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.randomWastelandsMisc[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomWastelandsMisc) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.randomWastelandsMisc[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomWastelandsMisc) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 60; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomBodies) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.randomBodies[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomBodies) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 100; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.randomWastelandsDecals[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomWastelandsDecals) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.randomWastelandsDecals[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomWastelandsDecals) - 1)], (object)0, (object)false);
 						}
 						// Wasteland and ashwoods are not exclusive. The ashwoods check still runs
 						// after the wasteland batch.
@@ -70,7 +70,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 							// are therefore the same every time the same area is built.
 							for (ayz = 1; ayz <= azk; ayz++)
 							{
-								ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsForestBigRocks[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestBigRocks) - 1)], (object)0, (object)false);
+								ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsForestBigRocks[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestBigRocks) - 1)], (object)0, (object)false);
 							}
 							return YieldDefault(7);
 						}
@@ -78,7 +78,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 						{
 							for (ayz = 1; ayz <= azl; ayz++)
 							{
-								ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsFrozenHazardsBig[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsFrozenHazardsBig) - 1)], (object)0, (object)false);
+								ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsFrozenHazardsBig[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsFrozenHazardsBig) - 1)], (object)0, (object)false);
 							}
 							return YieldDefault(10);
 						}
@@ -86,7 +86,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 						{
 							for (ayz = 1; ayz <= azk; ayz++)
 							{
-								ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsBurningBigRocks[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsBurningBigRocks) - 1)], (object)0, (object)false);
+								ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsBurningBigRocks[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsBurningBigRocks) - 1)], (object)0, (object)false);
 							}
 							return YieldDefault(12);
 						}
@@ -94,7 +94,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 						{
 							for (ayz = 1; ayz <= azl; ayz++)
 							{
-								ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsToxicHazardsBig[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsToxicHazardsBig) - 1)], (object)0, (object)false);
+								ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsToxicHazardsBig[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsToxicHazardsBig) - 1)], (object)0, (object)false);
 							}
 							return YieldDefault(15);
 						}
@@ -102,52 +102,52 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 						// and continues at state 17, which places normal-forest trees and clutter.
 						for (ayz = 1; ayz <= azk; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsForestBigRocks[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestBigRocks) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsForestBigRocks[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestBigRocks) - 1)], (object)0, (object)false);
 						}
 						return YieldDefault(17);
 					case 7:
 						ALRANOR_AreaBuilder.ALRANOR_4db9682593633e138a96763acda7287ee9c7b7e1 = 17 - ALRANOR_AreaBuilder.ALRANOR_6e6c5bf836ffd6cb1523cbdf91db017b26539db4;
 						for (ayz = 1; ayz <= 15; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsForestHazardsBig[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestHazardsBig) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsForestHazardsBig[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestHazardsBig) - 1)], (object)0, (object)false);
 						}
 						return YieldDefault(8);
 					case 8:
 						ALRANOR_AreaBuilder.ALRANOR_ad742505ec0b9e1a8539600470f4c81d3977d23f = -28;
 						for (ayz = 1; ayz <= 220; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsForestTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestTrees) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsForestTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestTrees) - 1)], (object)0, (object)false);
 						}
 						return YieldDefault(9);
 					case 9:
 						ALRANOR_AreaBuilder.ALRANOR_afa6a1b648568c7cc13d0c0185ac1b0e62c257cb = -23.5f;
 						for (ayz = 1; ayz <= 45; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsForestDeadTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestDeadTrees) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsForestDeadTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestDeadTrees) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 7; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsForestFallenTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestFallenTrees) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsForestFallenTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestFallenTrees) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 20; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsForestDecals[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestDecals) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsForestDecals[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestDecals) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 220; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsForestVegetation[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsForestVegetation[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 250; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomBodies) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.randomBodies[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomBodies) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 50; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsForestSmallRocks[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestSmallRocks) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsForestSmallRocks[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestSmallRocks) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 10; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsForestHazardsSmall[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestHazardsSmall) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsForestHazardsSmall[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestHazardsSmall) - 1)], (object)0, (object)false);
 						}
 						// Every forest variant ends its scenery here and hands over to vehicles.
 						// The false argument means the vehicle count is computed fresh.
@@ -156,101 +156,101 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 						ALRANOR_AreaBuilder.ALRANOR_ecd1775c50801913af96831bf2e8bc1f2ba418d9 = 90;
 						for (ayz = 1; ayz <= 100; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsFrozenTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsFrozenTrees) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsFrozenTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsFrozenTrees) - 1)], (object)0, (object)false);
 						}
 						return YieldDefault(11);
 					case 11:
 						ALRANOR_AreaBuilder.ALRANOR_bd30a39c1c741703473f0c3f263c7d7171200c47 = 44.25f;
 						for (ayz = 1; ayz <= 25; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsFrozenDeadTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsFrozenDeadTrees) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsFrozenDeadTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsFrozenDeadTrees) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 7; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsFrozenFallenTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsFrozenFallenTrees) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsFrozenFallenTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsFrozenFallenTrees) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 40; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsFrozenDecals[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsFrozenDecals) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsFrozenDecals[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsFrozenDecals) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 220; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsFrozenVegetation[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsFrozenVegetation) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsFrozenVegetation[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsFrozenVegetation) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 250; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomBodies) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.randomBodies[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomBodies) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 20; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsFrozenHazardsSmall[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsFrozenHazardsSmall) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsFrozenHazardsSmall[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsFrozenHazardsSmall) - 1)], (object)0, (object)false);
 						}
 						return PlaceVehicles(false);
 					case 12:
 						ALRANOR_AreaBuilder.ALRANOR_8e153fe3fc5d355557bb557a22244211edd5d1dc = 38.25f;
 						for (ayz = 1; ayz <= azl; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsBurningHazardsBig[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsBurningHazardsBig) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsBurningHazardsBig[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsBurningHazardsBig) - 1)], (object)0, (object)false);
 						}
 						return YieldDefault(13);
 					case 13:
 						ALRANOR_AreaBuilder.ALRANOR_d30e0896a0409612d77d992181e7365b3b435d24 = (int)(ALRANOR_AreaBuilder.ALRANOR_593fdd22a22c8f085a538e01ec4c7c29e95bbd2d + ALRANOR_AreaBuilder.ALRANOR_ad742505ec0b9e1a8539600470f4c81d3977d23f);
 						for (ayz = 1; ayz <= 200; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsBurningTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsBurningTrees) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsBurningTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsBurningTrees) - 1)], (object)0, (object)false);
 						}
 						return YieldDefault(14);
 					case 14:
 						ALRANOR_AreaBuilder.ALRANOR_ad742505ec0b9e1a8539600470f4c81d3977d23f = -55;
 						for (ayz = 1; ayz <= 45; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsBurningDeadTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsBurningDeadTrees) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsBurningDeadTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsBurningDeadTrees) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 7; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsBurningFallenTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsBurningFallenTrees) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsBurningFallenTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsBurningFallenTrees) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 220; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsBurningVegetation[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsBurningVegetation) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsBurningVegetation[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsBurningVegetation) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 250; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomBodies) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.randomBodies[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomBodies) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 50; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsBurningSmallRocks[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsBurningSmallRocks) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsBurningSmallRocks[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsBurningSmallRocks) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 15; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsBurningHazardsSmall[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsBurningHazardsSmall) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsBurningHazardsSmall[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsBurningHazardsSmall) - 1)], (object)0, (object)false);
 						}
 						return PlaceVehicles(false);
 					case 15:
 						ALRANOR_AreaBuilder.ALRANOR_a348b2335b37cfb8bfd6fbe00cea3ed7d42ccb7a = (int)(ALRANOR_AreaBuilder.ALRANOR_afa6a1b648568c7cc13d0c0185ac1b0e62c257cb + ALRANOR_AreaBuilder.ALRANOR_d697a34f3a8aaf24ac274daf8decd44319110575);
 						for (ayz = 1; ayz <= 150; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsToxicTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsToxicTrees) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsToxicTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsToxicTrees) - 1)], (object)0, (object)false);
 						}
 						return YieldDefault(16);
 					case 16:
 						ALRANOR_AreaBuilder.ALRANOR_661405c6cdd6b9123ec26ac311c335cb37de00f5 = (int)(ALRANOR_AreaBuilder.ALRANOR_bb94b2b7ae82d3ea06147de0063ef2b5887696f3 - ALRANOR_AreaBuilder.ALRANOR_0c8417bad4d0b3474585928cbb88dce29675f03c);
 						for (ayz = 1; ayz <= 45; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsToxicDeadTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsToxicDeadTrees) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsToxicDeadTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsToxicDeadTrees) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 20; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsToxicDecals[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsToxicDecals) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsToxicDecals[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsToxicDecals) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 250; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomBodies) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.randomBodies[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomBodies) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 15; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsToxicHazardsSmall[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsToxicHazardsSmall) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsToxicHazardsSmall[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsToxicHazardsSmall) - 1)], (object)0, (object)false);
 						}
 						return PlaceVehicles(false);
 					case 17:
@@ -260,34 +260,34 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 						ALRANOR_AreaBuilder.ALRANOR_6e6c5bf836ffd6cb1523cbdf91db017b26539db4 = -46.5f;
 						for (ayz = 1; ayz <= 200; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsForestTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestTrees) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsForestTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestTrees) - 1)], (object)0, (object)false);
 						}
 						return YieldDefault(19);
 					case 19:
 						ALRANOR_AreaBuilder.ALRANOR_b1898f0a884de4c840e59d3acd658fe9a3d2a186 = (int)(ALRANOR_AreaBuilder.ALRANOR_91ab20d9616fa1879699eea49e83179b222233c6 + ALRANOR_AreaBuilder.ALRANOR_421aca7cc5cbb91b1f9b68f0bd35bb333135f0f0);
 						for (ayz = 1; ayz <= 45; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsForestDeadTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestDeadTrees) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsForestDeadTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestDeadTrees) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 7; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsForestFallenTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestFallenTrees) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsForestFallenTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestFallenTrees) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 220; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsForestVegetation[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsForestVegetation[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 250; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomBodies) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.randomBodies[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomBodies) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 50; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsForestSmallRocks[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestSmallRocks) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsForestSmallRocks[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestSmallRocks) - 1)], (object)0, (object)false);
 						}
 						for (ayz = 1; ayz <= 7; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsForestHazardsSmall[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestHazardsSmall) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsForestHazardsSmall[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestHazardsSmall) - 1)], (object)0, (object)false);
 						}
 						return PlaceVehicles(false);
 					case 20:
@@ -356,7 +356,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 				}
 				else if (!(ayh >= 79) && !(ayi >= 79))
 				{
-					ayj = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 2);
+					ayj = ALRANOR_Utility.ALRANOR_SeededRand(1, 2);
 				}
 				else
 				{
@@ -364,7 +364,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 				}
 				if (ayg > 50)
 				{
-					ayj = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 2);
+					ayj = ALRANOR_Utility.ALRANOR_SeededRand(1, 2);
 				}
 				if (ayg > 55)
 				{
@@ -537,7 +537,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 							{
 								// The random pick over 1..Length is shifted down by one to give a
 								// 0-based index into ayw.
-								azg = ayw[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, ayw.Length) - 1];
+								azg = ayw[ALRANOR_Utility.ALRANOR_SeededRand(1, ayw.Length) - 1];
 								object linkedPrefab = ALRANOR_WorldMap.ALRANOR_7700dc89a9614443283016c809a4d664a822d4c7[azg];
 								if (!(linkedPrefab is UnityEngine.GameObject))
 								{
@@ -545,7 +545,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 									// GameObject before the typed call.
 									linkedPrefab = Boo.Lang.Runtime.RuntimeServices.Coerce(linkedPrefab, typeof(UnityEngine.GameObject));
 								}
-								azh = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9((UnityEngine.GameObject)linkedPrefab, (object)0, (object)true, ayk, ayl, aym);
+								azh = ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy((UnityEngine.GameObject)linkedPrefab, (object)0, (object)true, ayk, ayl, aym);
 								// The first successful unanchored placement triggers a wait. After
 								// it, that object's position and radius 20 anchor the rest of the
 								// pass.
@@ -598,11 +598,11 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 					{
 						for (ayz = 1; ayz <= 35; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.randomDeathRowMisc[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomDeathRowMisc) - 1)], (object)1, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.randomDeathRowMisc[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomDeathRowMisc) - 1)], (object)1, (object)false);
 						}
 						for (ayz = 1; ayz <= 100; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomBodies) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.randomBodies[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomBodies) - 1)], (object)0, (object)false);
 						}
 					}
 					else
@@ -611,19 +611,19 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 						ALRANOR_AreaBuilder.ALRANOR_bb94b2b7ae82d3ea06147de0063ef2b5887696f3 = 84;
 						for (ayz = 1; ayz <= 205; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.randomDeathRowVehicles[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomDeathRowVehicles) - 1)], (object)1, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.randomDeathRowVehicles[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomDeathRowVehicles) - 1)], (object)1, (object)false);
 						}
 						for (ayz = 1; ayz <= 80; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.randomDeathRowBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomDeathRowBodies) - 1)], (object)1, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.randomDeathRowBodies[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomDeathRowBodies) - 1)], (object)1, (object)false);
 						}
 						for (ayz = 1; ayz <= 35; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.randomDeathRowMisc[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomDeathRowMisc) - 1)], (object)1, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.randomDeathRowMisc[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomDeathRowMisc) - 1)], (object)1, (object)false);
 						}
 						for (ayz = 1; ayz <= 500; ayz++)
 						{
-							ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomBodies) - 1)], (object)0, (object)false);
+							ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.randomBodies[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomBodies) - 1)], (object)0, (object)false);
 						}
 					}
 				}
@@ -645,7 +645,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 				ALRANOR_AreaBuilder.ALRANOR_d24df8065a9d3547e8b37def42136fc0cacea9e3 = 109;
 				for (ayz = 1; ayz <= 15; ayz++)
 				{
-					azi = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.randomWastelandsScenary[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomWastelandsScenary) - 1)], (object)0, (object)false);
+					azi = ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.randomWastelandsScenary[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomWastelandsScenary) - 1)], (object)0, (object)false);
 				}
 				return YieldDefault(5);
 			}
@@ -680,11 +680,11 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 				{
 					for (ayz = 1; ayz <= 30; ayz++)
 					{
-						ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsForestDecals[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestDecals) - 1)], (object)0, (object)false);
+						ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsForestDecals[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestDecals) - 1)], (object)0, (object)false);
 					}
 					for (ayz = 1; ayz <= 100; ayz++)
 					{
-						ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsForestVegetation[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
+						ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsForestVegetation[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsForestVegetation) - 1)], (object)0, (object)false);
 					}
 					return PlaceVehicles(false);
 				}
@@ -697,11 +697,11 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 				// The RNG state is saved, reseeded with azu+azv, and restored below. Rock and
 				// hazard counts and the cabin count then depend only on the area, while the rest
 				// stays random.
-				azj = ALRANOR_Utility.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1;
-				ALRANOR_Utility.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(azu + azv);
-				azk = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(5, 15);
-				azl = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(5, 10);
-				azm = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 100);
+				azj = ALRANOR_Utility.ALRANOR_randomIndex;
+				ALRANOR_Utility.ALRANOR_SetSeed(azu + azv);
+				azk = ALRANOR_Utility.ALRANOR_SeededRand(5, 15);
+				azl = ALRANOR_Utility.ALRANOR_SeededRand(5, 10);
+				azm = ALRANOR_Utility.ALRANOR_SeededRand(0, 100);
 				azn = 0;
 				// Cabin count from a 0..100 roll: 70 or more gives 2, 80 or more gives 3, 90 or
 				// more gives 6, and anything lower gives none. The later checks overwrite the
@@ -721,11 +721,11 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 					azn = 6;
 					ALRANOR_AreaBuilder.ALRANOR_6efcee22afacdc97c68b4f5ad2451e3e935dad38 = -69;
 				}
-				ALRANOR_Utility.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(azj);
+				ALRANOR_Utility.ALRANOR_SetSeed(azj);
 				ALRANOR_AreaBuilder.ALRANOR_91aae694b712c458e85694ca96f6a0bc08b22127 = 31.25f;
 				for (ayz = 1; ayz <= azn; ayz++)
 				{
-					ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.ashwoodsCabins[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsCabins) - 1)], (object)0, (object)false);
+					ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.ashwoodsCabins[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.ashwoodsCabins) - 1)], (object)0, (object)false);
 				}
 				baa.ALRANOR_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
 				ALRANOR_AreaBuilder.ALRANOR_6e6c5bf836ffd6cb1523cbdf91db017b26539db4 = 133f;
@@ -776,7 +776,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 				// inside the loop.
 				for (; ayz <= 200 + azp * 3; ayz++)
 				{
-					if (!resumed && ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 50) == 1)
+					if (!resumed && ALRANOR_Utility.ALRANOR_SeededRand(1, 50) == 1)
 					{
 						return YieldDefault(20);
 					}
@@ -789,11 +789,11 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 					// 1..4 roll hits 1.
 					if (ayj == 1)
 					{
-						azr = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 100);
+						azr = ALRANOR_Utility.ALRANOR_SeededRand(1, 100);
 						if (azr > 5)
 						{
 							azq = (UnityScript.Lang.Array)(System.Array)ayf.randomVehiclesSuburban;
-							if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1)
+							if (ALRANOR_Utility.ALRANOR_SeededRand(1, 4) == 1)
 							{
 								azq = (UnityScript.Lang.Array)(System.Array)ayf.randomVehiclesSuburbanCrashed;
 							}
@@ -801,7 +801,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 						else
 						{
 							azq = (UnityScript.Lang.Array)(System.Array)ayf.randomVehiclesServices;
-							if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1)
+							if (ALRANOR_Utility.ALRANOR_SeededRand(1, 4) == 1)
 							{
 								azq = (UnityScript.Lang.Array)(System.Array)ayf.randomVehiclesServicesCrashed;
 							}
@@ -809,11 +809,11 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 					}
 					else
 					{
-						azr = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 100);
+						azr = ALRANOR_Utility.ALRANOR_SeededRand(1, 100);
 						if (azr > 50)
 						{
 							azq = (UnityScript.Lang.Array)(System.Array)ayf.randomVehiclesSuburban;
-							if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1)
+							if (ALRANOR_Utility.ALRANOR_SeededRand(1, 4) == 1)
 							{
 								azq = (UnityScript.Lang.Array)(System.Array)ayf.randomVehiclesSuburbanCrashed;
 							}
@@ -821,7 +821,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 						else if (azr > 20)
 						{
 							azq = (UnityScript.Lang.Array)(System.Array)ayf.randomVehiclesUrban;
-							if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1)
+							if (ALRANOR_Utility.ALRANOR_SeededRand(1, 4) == 1)
 							{
 								azq = (UnityScript.Lang.Array)(System.Array)ayf.randomVehiclesUrbanCrashed;
 							}
@@ -829,7 +829,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 						else if (azr > 3)
 						{
 							azq = (UnityScript.Lang.Array)(System.Array)ayf.randomVehiclesServices;
-							if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1)
+							if (ALRANOR_Utility.ALRANOR_SeededRand(1, 4) == 1)
 							{
 								azq = (UnityScript.Lang.Array)(System.Array)ayf.randomVehiclesServicesCrashed;
 							}
@@ -837,7 +837,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 						else
 						{
 							azq = (UnityScript.Lang.Array)(System.Array)ayf.randomVehiclesMilitary;
-							if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1)
+							if (ALRANOR_Utility.ALRANOR_SeededRand(1, 4) == 1)
 							{
 								azq = (UnityScript.Lang.Array)(System.Array)ayf.randomVehiclesMilitaryCrashed;
 							}
@@ -845,22 +845,22 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 					}
 					// At density 37 or more, a further 1-in-3 roll replaces the choice with
 					// military, keeping the same crashed chance.
-					if (ayg >= 37 && ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 3) == 1)
+					if (ayg >= 37 && ALRANOR_Utility.ALRANOR_SeededRand(1, 3) == 1)
 					{
 						azq = (UnityScript.Lang.Array)(System.Array)ayf.randomVehiclesMilitary;
-						if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1)
+						if (ALRANOR_Utility.ALRANOR_SeededRand(1, 4) == 1)
 						{
 							azq = (UnityScript.Lang.Array)(System.Array)ayf.randomVehiclesMilitaryCrashed;
 						}
 					}
 					// This is a script array, so the element is untyped and is coerced to
 					// GameObject when needed.
-					object vehiclePrefab = azq[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, azq.length - 1)];
+					object vehiclePrefab = azq[ALRANOR_Utility.ALRANOR_SeededRand(0, azq.length - 1)];
 					if (!(vehiclePrefab is UnityEngine.GameObject))
 					{
 						vehiclePrefab = Boo.Lang.Runtime.RuntimeServices.Coerce(vehiclePrefab, typeof(UnityEngine.GameObject));
 					}
-					azs = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9((UnityEngine.GameObject)vehiclePrefab, (object)1, (object)false);
+					azs = ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy((UnityEngine.GameObject)vehiclePrefab, (object)1, (object)false);
 				}
 				return PlaceMisc(false);
 			}
@@ -880,18 +880,18 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 					}
 					azt = 250 + ayg * 5;
 					ALRANOR_AreaBuilder.ALRANOR_d5a4cd620e8a8bba61b1c03352db16f479c7b053 = 69 - ALRANOR_AreaBuilder.ALRANOR_3a2e7c92df85f0fa001e299c7084f83b335ddd57;
-					azt = (int)baa.ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b((object)azt);
+					azt = (int)baa.ALRANOR_ScaleByFieldArea((object)azt);
 					ALRANOR_AreaBuilder.ALRANOR_d5a4cd620e8a8bba61b1c03352db16f479c7b053 = (int)(98.25f + ALRANOR_AreaBuilder.ALRANOR_33d2faf13778a7b9fbf1da79087b846119265a7e);
 					ayz = 1;
 				}
 				for (; ayz <= azt; ayz++)
 				{
-					if (!resumed && ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 50) == 1)
+					if (!resumed && ALRANOR_Utility.ALRANOR_SeededRand(1, 50) == 1)
 					{
 						return YieldDefault(21);
 					}
 					resumed = false;
-					azs = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.randomMisc[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomMisc) - 1)], (object)0, (object)false);
+					azs = ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.randomMisc[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomMisc) - 1)], (object)0, (object)false);
 				}
 				return PlaceInteriorMisc(false);
 			}
@@ -912,18 +912,18 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 					// before looping.
 					azt = 250 + ayg * 5;
 					ALRANOR_AreaBuilder.ALRANOR_6efcee22afacdc97c68b4f5ad2451e3e935dad38 = (int)(ALRANOR_AreaBuilder.ALRANOR_91ab20d9616fa1879699eea49e83179b222233c6 + ALRANOR_AreaBuilder.ALRANOR_b86240021eed1f3e25eac542de2b63e75c562a54);
-					azt = (int)baa.ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b((object)azt);
+					azt = (int)baa.ALRANOR_ScaleByFieldArea((object)azt);
 					ALRANOR_AreaBuilder.ALRANOR_afa6a1b648568c7cc13d0c0185ac1b0e62c257cb = 84.25f;
 					ayz = 1;
 				}
 				for (; ayz <= azt; ayz++)
 				{
-					if (!resumed && ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 50) == 1)
+					if (!resumed && ALRANOR_Utility.ALRANOR_SeededRand(1, 50) == 1)
 					{
 						return YieldDefault(22);
 					}
 					resumed = false;
-					azs = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.randomMiscInterior[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomMiscInterior) - 1)], (object)0, (object)false);
+					azs = ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.randomMiscInterior[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomMiscInterior) - 1)], (object)0, (object)false);
 				}
 				return PlaceBodies(false);
 			}
@@ -942,18 +942,18 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 					}
 					azt = 100 + ayg * 5;
 					ALRANOR_AreaBuilder.ALRANOR_4d17303ea1a1d34bbd5bdb7ef45e769d1ba59fa2 = ALRANOR_AreaBuilder.ALRANOR_d5a4cd620e8a8bba61b1c03352db16f479c7b053 + ALRANOR_AreaBuilder.ALRANOR_4d17303ea1a1d34bbd5bdb7ef45e769d1ba59fa2;
-					azt = (int)baa.ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b((object)azt);
+					azt = (int)baa.ALRANOR_ScaleByFieldArea((object)azt);
 					ALRANOR_AreaBuilder.ALRANOR_ad742505ec0b9e1a8539600470f4c81d3977d23f = 147;
 					ayz = 1;
 				}
 				for (; ayz <= azt; ayz++)
 				{
-					if (!resumed && ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 50) == 1)
+					if (!resumed && ALRANOR_Utility.ALRANOR_SeededRand(1, 50) == 1)
 					{
 						return YieldDefault(23);
 					}
 					resumed = false;
-					azs = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(ayf.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomBodies) - 1)], (object)0, (object)false);
+					azs = ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(ayf.randomBodies[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((System.Array)ayf.randomBodies) - 1)], (object)0, (object)false);
 				}
 				return YieldDefault(24);
 			}

@@ -46,13 +46,13 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 		// time, so any object exposing length and an indexer works, and a missing member fails
 		// only when the loop runs.
 		for (int index = 0; Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", (object)index, UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, "length"))); index++)
-			if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1)
+			if (ALRANOR_Utility.ALRANOR_SeededRand(1, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1)
 			{
 				// Only a renderer whose current shared material is already in mats gets swapped;
 				// found is -1 for any other material, which is then left alone.
-				int found = ALRANOR_Utility.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)(global::System.Array)mats, UnityScript.Lang.UnityRuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial"));
+				int found = ALRANOR_Utility.ALRANOR_IndexOf((UnityScript.Lang.Array)(global::System.Array)mats, UnityScript.Lang.UnityRuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial"));
 				if (found > -1)
-					Boo.Lang.Runtime.RuntimeServices.SetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial", (object)mats[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((global::System.Array)mats) - 1)]);
+					Boo.Lang.Runtime.RuntimeServices.SetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial", (object)mats[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length((global::System.Array)mats) - 1)]);
 			}
 	}
 
@@ -98,7 +98,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 	}
 
 	// Starts the fade-and-place routine (WebBridge.ShowLoading's call; the world controller's is Aae2515).
-	public virtual void ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(object fade, object x, object z, object angle, object extra)
+	public virtual void ALRANOR_FadeAndPlace(object fade, object x, object z, object angle, object extra)
 	{
 		StartCoroutine_Auto(new FadeGenerator(fade, x, z, angle, extra, this).GetEnumerator());
 	}

@@ -6,7 +6,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour {
 /// then does it hand the target back to physics, and it signals completion by setting another flag
 /// to 1.
 /// </summary>
-private System.Collections.IEnumerator ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e (UnityEngine.GameObject target	)	{
+private System.Collections.IEnumerator ALRANOR_ReleaseAfterDelay (UnityEngine.GameObject target	)	{
 float settledValue=-56.75f;
 ALRANOR_GlobalTables.ALRANOR_4697f9e32cfa863290a759232a897ee39852a9a3(0	,	500	);
 ALRANOR_4db9682593633e138a96763acda7287ee9c7b7e1=76f;
@@ -23,7 +23,7 @@ for	(;
 // loop is entered.
 yield	return	null;
 ALRANOR_ad742505ec0b9e1a8539600470f4c81d3977d23f=	(	int)settledValue;
-if	(ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba	==	1	)	{
+if	(ALRANOR_GlobalState.ALRANOR_inPlay	==	1	)	{
 break;
 }
 }
@@ -56,7 +56,7 @@ ALRANOR_91aae694b712c458e85694ca96f6a0bc08b22127=175;
 }
 ALRANOR_b161abf9eb8457107a368c0ea728884cc5128a74=	(	int)fifthValue;
 }
-public virtual void ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da (System.Object skipRooms	)	{
+public virtual void ALRANOR_ShuffleRoomMaterials (System.Object skipRooms	)	{
 ALRANOR_7d757ff67fcc1827720c171f8095facae97d197f	(skipRooms	);
 ALRANOR_b1898f0a884de4c840e59d3acd658fe9a3d2a186=	(	int)	(ALRANOR_620b41d1a6a8066eddf5d259b419a9a371579fc7-ALRANOR_4d17303ea1a1d34bbd5bdb7ef45e769d1ba59fa2);
 }
@@ -89,38 +89,38 @@ if	(	(UnityEngine.Object)room	)	{
 // All renderers under the room are gathered once and reused for every category. Each category call
 // only changes the renderers that wear one of its own materials.
 renderers=	room.GetComponentsInChildren	(typeof(UnityEngine.Renderer)	);
-ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e	(	(System.Object)renderers	,	carpetFloorMaterials	);
-ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e	(	(System.Object)	renderers,	tileFloorMaterials);
+ALRANOR_ShuffleMaterials	(	(System.Object)renderers	,	carpetFloorMaterials	);
+ALRANOR_ShuffleMaterials	(	(System.Object)	renderers,	tileFloorMaterials);
 ALRANOR_0236214de42695af58e6c6f643fa15094e238f97=126.75f;
-ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e	(	(System.Object)	renderers,	woodenFloorMaterials);
+ALRANOR_ShuffleMaterials	(	(System.Object)	renderers,	woodenFloorMaterials);
 ALRANOR_33d2faf13778a7b9fbf1da79087b846119265a7e=-54.25f;
-ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e	(	(System.Object)	renderers,	concreteFloorMaterials);
+ALRANOR_ShuffleMaterials	(	(System.Object)	renderers,	concreteFloorMaterials);
 ALRANOR_bd30a39c1c741703473f0c3f263c7d7171200c47=ALRANOR_620b41d1a6a8066eddf5d259b419a9a371579fc7-ALRANOR_d30e0896a0409612d77d992181e7365b3b435d24;
-ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e	(	(System.Object)	renderers	,	paintedWallMaterials);
+ALRANOR_ShuffleMaterials	(	(System.Object)	renderers	,	paintedWallMaterials);
 ALRANOR_ccce3deda996e3776afd595aedd03f07132a9168=63f;
-ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e	(	(System.Object)	renderers,	wallpaperWallMaterials);
+ALRANOR_ShuffleMaterials	(	(System.Object)	renderers,	wallpaperWallMaterials);
 ALRANOR_bb94b2b7ae82d3ea06147de0063ef2b5887696f3=	(	int)wallValue;
-ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e	(	(System.Object)renderers	,brickWallMaterials	);
+ALRANOR_ShuffleMaterials	(	(System.Object)renderers	,brickWallMaterials	);
 ALRANOR_bb94b2b7ae82d3ea06147de0063ef2b5887696f3=ALRANOR_9529456a42c821d07041a1e202e3f5bc51e15b39-ALRANOR_4d17303ea1a1d34bbd5bdb7ef45e769d1ba59fa2;
-ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e	(	(System.Object)	renderers	,	woodenWallMaterials);
+ALRANOR_ShuffleMaterials	(	(System.Object)	renderers	,	woodenWallMaterials);
 ALRANOR_abc286bac60dabb2f8f03e15a8e66ab7d3d25640=72.25f;
-ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e	(	(System.Object)	renderers,	sofaMaterials);
+ALRANOR_ShuffleMaterials	(	(System.Object)	renderers,	sofaMaterials);
 ALRANOR_8e153fe3fc5d355557bb557a22244211edd5d1dc=-87;
 // Reuses the sofa permutation, so sofa and armchair pieces that started on matching materials stay
 // matched.
-ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e	(	(System.Object)renderers	,	armchairMaterials	,	true	);
+ALRANOR_ShuffleMaterials	(	(System.Object)renderers	,	armchairMaterials	,	true	);
 ALRANOR_e9a755d29a76560987dd799fad7ba1c4abf164b5=28-ALRANOR_d24df8065a9d3547e8b37def42136fc0cacea9e3;
-ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e	(	(System.Object)renderers	,	doorMaterials);
+ALRANOR_ShuffleMaterials	(	(System.Object)renderers	,	doorMaterials);
 ALRANOR_8ec421181aea9f2bd157ba62b54ec7cba4e6d937=49-ALRANOR_ccce3deda996e3776afd595aedd03f07132a9168;
-ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e	(	(System.Object)	renderers	,	kitchenMaterials);
+ALRANOR_ShuffleMaterials	(	(System.Object)	renderers	,	kitchenMaterials);
 ALRANOR_6efcee22afacdc97c68b4f5ad2451e3e935dad38=	(	int)(	ALRANOR_6e6c5bf836ffd6cb1523cbdf91db017b26539db4-ALRANOR_b161abf9eb8457107a368c0ea728884cc5128a74);
-ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e	(	(System.Object)	renderers	,shopMaterials	);
+ALRANOR_ShuffleMaterials	(	(System.Object)	renderers	,shopMaterials	);
 ALRANOR_b161abf9eb8457107a368c0ea728884cc5128a74	=	(	int)	(	ALRANOR_3a2e7c92df85f0fa001e299c7084f83b335ddd57	+	ALRANOR_8ec421181aea9f2bd157ba62b54ec7cba4e6d937	);
-ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e	(	(System.Object)renderers	,largeWindowMaterials	);
+ALRANOR_ShuffleMaterials	(	(System.Object)renderers	,largeWindowMaterials	);
 ALRANOR_b86240021eed1f3e25eac542de2b63e75c562a54=	(	int)	(	ALRANOR_b1898f0a884de4c840e59d3acd658fe9a3d2a186+	ALRANOR_d30e0896a0409612d77d992181e7365b3b435d24	);
 // Reuses the large-window permutation, so small windows follow the same material mapping as large
 // ones.
-ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e	(	(System.Object)renderers	,	smallWindowMaterials	,	true	);
+ALRANOR_ShuffleMaterials	(	(System.Object)renderers	,	smallWindowMaterials	,	true	);
 ALRANOR_0c8417bad4d0b3474585928cbb88dce29675f03c=-34;
 }
 }
@@ -130,23 +130,23 @@ ALRANOR_0c8417bad4d0b3474585928cbb88dce29675f03c=-34;
 UnityEngine.GameObject extraRoom=UnityEngine.GameObject.Find	(ALRANOR_StringTable.ALRANOR_bd062b3b54335c9cc5270a8c8cb17668f584b8a8f	(	)	);
 if	(	(UnityEngine.Object)extraRoom	)	{
 UnityEngine.Component[]	extraRenderers=extraRoom.GetComponentsInChildren	(typeof(UnityEngine.Renderer)	);
-ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435	(	(System.Object)	extraRenderers	,	bedMaterials	,	2	);
+ALRANOR_SwapMaterialsByChance	(	(System.Object)	extraRenderers	,	bedMaterials	,	2	);
 ALRANOR_70f8f2069a6e78db3b625fb07de2b08fbd7dc2b7=	(	int)	(	ALRANOR_04466cef3ff934e6eb35db1acc604e08da13bc6a-ALRANOR_0236214de42695af58e6c6f643fa15094e238f97);
-ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435	(	(System.Object)	extraRenderers	,	sinkMaterials	,	2	);
+ALRANOR_SwapMaterialsByChance	(	(System.Object)	extraRenderers	,	sinkMaterials	,	2	);
 ALRANOR_421aca7cc5cbb91b1f9b68f0bd35bb333135f0f0=61;
-ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435	(	(System.Object)	extraRenderers	,	bathMaterials	,	2	);
+ALRANOR_SwapMaterialsByChance	(	(System.Object)	extraRenderers	,	bathMaterials	,	2	);
 ALRANOR_91aae694b712c458e85694ca96f6a0bc08b22127=26.75f;
-ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435	(	(System.Object)	extraRenderers	,	largeWindow1Materials	,	2	);
+ALRANOR_SwapMaterialsByChance	(	(System.Object)	extraRenderers	,	largeWindow1Materials	,	2	);
 ALRANOR_361f6abd939c7fb5437235993e4d19705b667cf0=	23f-ALRANOR_4db9682593633e138a96763acda7287ee9c7b7e1;
-ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435	(	(System.Object)	extraRenderers	,	smallWindow1Materials	,	2	);
+ALRANOR_SwapMaterialsByChance	(	(System.Object)	extraRenderers	,	smallWindow1Materials	,	2	);
 ALRANOR_91ab20d9616fa1879699eea49e83179b222233c6=3;
-ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435	(	(System.Object)	extraRenderers	,	largeWindow2Materials	,	2	);
+ALRANOR_SwapMaterialsByChance	(	(System.Object)	extraRenderers	,	largeWindow2Materials	,	2	);
 ALRANOR_6e6c5bf836ffd6cb1523cbdf91db017b26539db4=105f;
-ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435	(	(System.Object)	extraRenderers	,	smallWindow2Materials	,	2	);
+ALRANOR_SwapMaterialsByChance	(	(System.Object)	extraRenderers	,	smallWindow2Materials	,	2	);
 ALRANOR_70f8f2069a6e78db3b625fb07de2b08fbd7dc2b7=	(	int)windowValue	;
-ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435	(	(System.Object)	extraRenderers	,	largeWindow3Materials	,	2	);
+ALRANOR_SwapMaterialsByChance	(	(System.Object)	extraRenderers	,	largeWindow3Materials	,	2	);
 ALRANOR_b1898f0a884de4c840e59d3acd658fe9a3d2a186=ALRANOR_a517c75ab56746a153c9008b77580288533da3a2-	ALRANOR_b161abf9eb8457107a368c0ea728884cc5128a74	;
-ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435	(	(System.Object)extraRenderers	,smallWindow3Materials	,	2	);
+ALRANOR_SwapMaterialsByChance	(	(System.Object)extraRenderers	,smallWindow3Materials	,	2	);
 ALRANOR_d30e0896a0409612d77d992181e7365b3b435d24=	(	int)	(ALRANOR_0c8417bad4d0b3474585928cbb88dce29675f03c+ALRANOR_8ec421181aea9f2bd157ba62b54ec7cba4e6d937);
 }
 }
@@ -176,8 +176,8 @@ ALRANOR_6c35547f13257f34281359181aecbc93d03daad2=134;
 /// <summary>
 /// Two-argument form. It always builds a fresh permutation and never reuses the previous one.
 /// </summary>
-public virtual void ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e (System.Object renderers	,	UnityEngine.Material[]mats	)	{
-ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e	(	renderers	,	mats	,	false	);
+public virtual void ALRANOR_ShuffleMaterials (System.Object renderers	,	UnityEngine.Material[]mats	)	{
+ALRANOR_ShuffleMaterials	(	renderers	,	mats	,	false	);
 ALRANOR_6e6c5bf836ffd6cb1523cbdf91db017b26539db4=1.75f+ALRANOR_afa6a1b648568c7cc13d0c0185ac1b0e62c257cb;
 }
 private static void ALRANOR_e9e98409add4b9a77ab87d9a6d466b792f73c383 (System.Object first	,	System.Object second	,	System.Object third	,	System.Object fourth	,	System.Object fifth	)	{
@@ -209,7 +209,7 @@ ALRANOR_afa6a1b648568c7cc13d0c0185ac1b0e62c257cb=38.5f;
 /// Passes the reuse flag straight through. A true value depends on a permutation already built by
 /// an earlier call.
 /// </summary>
-public virtual void ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e (System.Object renderers	,	UnityEngine.Material[]mats	,	System.Object reusePermutation	)	{
+public virtual void ALRANOR_ShuffleMaterials (System.Object renderers	,	UnityEngine.Material[]mats	,	System.Object reusePermutation	)	{
 float storedValue=104f;
 ALRANOR_e1184e50de067eef08863a7f56080452058a8629	(renderers	,	mats	,	reusePermutation	);
 ALRANOR_661405c6cdd6b9123ec26ac311c335cb37de00f5	=	(	int)storedValue	;
@@ -255,7 +255,7 @@ for(;index<UnityScript.Lang.Extensions.get_length((System.Array)mats);index++)fo
 )	{
 // Each draw is retried until unused, so the last slots can take many draws when mats is large.
 // With 3 materials the last slot may need several tries to land on the one index left.
-ALRANOR_d115600dd679180437d118115077735c3922ab7c[index]=ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243	(0,UnityScript.Lang.Extensions.get_length((System.Array)mats)-1);
+ALRANOR_d115600dd679180437d118115077735c3922ab7c[index]=ALRANOR_Utility.ALRANOR_SeededRand	(0,UnityScript.Lang.Extensions.get_length((System.Array)mats)-1);
 ALRANOR_70f8f2069a6e78db3b625fb07de2b08fbd7dc2b7=	(	int)	(	ALRANOR_6efcee22afacdc97c68b4f5ad2451e3e935dad38+	ALRANOR_8e153fe3fc5d355557bb557a22244211edd5d1dc);
 // The used check is what makes the result a permutation. Dropping it lets two materials map to the
 // same replacement.
@@ -270,7 +270,7 @@ index=0;
 // This lets the same renderer array be passed through every category list, and each call only
 // affects its own pieces.
 for(;
-Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan",(object)index,UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers,"length")));index++)if(!assigned[index]){int	materialIndex=ALRANOR_Utility.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90	((UnityScript.Lang.Array)(System.Array)mats,UnityScript.Lang.UnityRuntimeServices.GetProperty(	Boo.Lang.Runtime.RuntimeServices.GetSlice	(renderers,string.Empty,new object[]{(object)index}),"sharedMaterial"	)	);
+Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan",(object)index,UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers,"length")));index++)if(!assigned[index]){int	materialIndex=ALRANOR_Utility.ALRANOR_IndexOf	((UnityScript.Lang.Array)(System.Array)mats,UnityScript.Lang.UnityRuntimeServices.GetProperty(	Boo.Lang.Runtime.RuntimeServices.GetSlice	(renderers,string.Empty,new object[]{(object)index}),"sharedMaterial"	)	);
 if	(materialIndex>-1	)	{
 assigned[index]=true;
 // The new material is chosen through the permutation from the slot the old material sat in. With a
@@ -292,7 +292,7 @@ ALRANOR_33d2faf13778a7b9fbf1da79087b846119265a7e=146.5f;
 /// Passes renderers, materials and mode through unchanged. The extra room always calls it with a
 /// mode of 2.
 /// </summary>
-public virtual void ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435 (System.Object renderers	,	UnityEngine.Material[]mats	,	System.Object mode	)	{
+public virtual void ALRANOR_SwapMaterialsByChance (System.Object renderers	,	UnityEngine.Material[]mats	,	System.Object mode	)	{
 float storedValue=116.75f;
 ALRANOR_03b4e62a216da5f33d63225bf3548907c7452505	(renderers	,	mats	,	mode	);
 ALRANOR_661405c6cdd6b9123ec26ac311c335cb37de00f5	=	(	int)storedValue	;

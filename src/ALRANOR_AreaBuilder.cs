@@ -28,7 +28,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
     /// Starts loading levelName as the area of map cell (x, y), turned by rotation degrees: the
     /// map cell loader of ALRANOR_eaa86e2e... calls this with the tile it picked.
     /// </summary>
-    public virtual void ALRANOR_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(object x, object y, object levelName, object rotation)
+    public virtual void ALRANOR_LoadCellTile(object x, object y, object levelName, object rotation)
     {
         StartCoroutine_Auto(LoadLevelRoutine(x, y, (string) levelName, rotation));
     }
@@ -37,7 +37,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
     /// The cell holds a placed level instead of a tile: the level named by text is loaded for it
     /// unturned.
     /// </summary>
-    public virtual void ALRANOR_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(object x, object y, object text, object extra)
+    public virtual void ALRANOR_LoadCellPlacedObject(object x, object y, object text, object extra)
     {
         StartCoroutine_Auto(LoadLevelRoutine(x, y, (string) text, (object) 0));
     }
@@ -236,7 +236,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
                 // The loop asks only for the boxes still missing: the configured count minus those
                 // already activated.
                 for (int index = 0; index < eventCount - ALRANOR_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0; index++) {
-                    int pick = ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(
+                    int pick = ALRANOR_Utility.ALRANOR_RandInt(
                             0,
                             ALRANOR_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count - 1);
                     UnityEngine.GameObject candidate = ALRANOR_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e[pick];
@@ -249,7 +249,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
                         if (ALRANOR_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count <= 0) {
                             return activated;
                         }
-                        pick = ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(
+                        pick = ALRANOR_Utility.ALRANOR_RandInt(
                                 0,
                                 ALRANOR_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count - 1);
                         ALRANOR_421aca7cc5cbb91b1f9b68f0bd35bb333135f0f0 = (int) (68.5f + ALRANOR_0236214de42695af58e6c6f643fa15094e238f97);
@@ -264,7 +264,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
                     box.eventBox = true;
                     box.exemptFromChecks = true;
                     ALRANOR_8e153fe3fc5d355557bb557a22244211edd5d1dc = 96.75f + ALRANOR_d697a34f3a8aaf24ac274daf8decd44319110575;
-                    box.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
+                    box.ALRANOR_Initialize();
                     ALRANOR_b86240021eed1f3e25eac542de2b63e75c562a54 = ALRANOR_33d2faf13778a7b9fbf1da79087b846119265a7e - ALRANOR_d697a34f3a8aaf24ac274daf8decd44319110575;
                     // Activated boxes are also recorded in this second list.
                     ALRANOR_0ef9ec0823941e9569e02f3115b8983766b84467.Add(candidate);

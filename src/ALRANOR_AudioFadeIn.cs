@@ -14,7 +14,7 @@ public class ALRANOR_AudioFadeIn : UnityEngine.MonoBehaviour
 
 		// Above the shared level, the volume resets to silence; at or below it, the fade starts
 		// from the current volume.
-		if( !( audioSource.volume  <=  ALRANOR_HudBuilder.ALRANOR_775a81322a7a28600897d87f927365d116e7ac80 )	)
+		if( !( audioSource.volume  <=  ALRANOR_HudBuilder.ALRANOR_volumeSlider )	)
 		{
 			 audioSource.volume  = (float) 0;
 		}
@@ -29,7 +29,7 @@ public class ALRANOR_AudioFadeIn : UnityEngine.MonoBehaviour
 
 		// Volume rises by one unit per second, so 0 to 0.5 takes half a second. The last step can
 		// pass the level.
-		if( !( audioSource.volume  >=  ALRANOR_HudBuilder.ALRANOR_775a81322a7a28600897d87f927365d116e7ac80 )	)
+		if( !( audioSource.volume  >=  ALRANOR_HudBuilder.ALRANOR_volumeSlider )	)
 		{
 			 audioSource.volume  = ( audioSource.volume + UnityEngine.Time.deltaTime );
 		}

@@ -35,7 +35,7 @@ public partial class ALRANOR_AvatarSetter : MonoBehaviour
         else
         {
 
-            ALRANOR_4418a2aa443646734ebaf2ec2121575a422363d1();
+            ALRANOR_ShowBackpack();
         }
 
         if (ALRANOR_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
@@ -45,7 +45,7 @@ public partial class ALRANOR_AvatarSetter : MonoBehaviour
 
         // The updating flag is cleared only after every step above has run.
         isUpdatingAvatar = false;
-        ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.Update();
+        ALRANOR_player.Update();
             }
 
     public virtual void friendConfirmed(bool confirmed)
@@ -54,17 +54,17 @@ public partial class ALRANOR_AvatarSetter : MonoBehaviour
             // The face texture changes only when the confirmed state actually flips, so repeated
             // calls with the same value do nothing. If the texture field is null, the flag still
             // flips but the face is left as it is.
-            if (confirmed == temp && ALRANOR_7644c744356ee8386a5789ca88ad97ed22e9c31a == false)
+            if (confirmed == temp && ALRANOR_isFriendConfirmed == false)
         {
-            ALRANOR_7644c744356ee8386a5789ca88ad97ed22e9c31a = confirmed;
+            ALRANOR_isFriendConfirmed = confirmed;
 
             if(ALRANOR_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07 != null) ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetAttachtmentWithName(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_d4177484c62cb3e339337070f8e13e5558d27425f())).GetComponent<Renderer>().material.mainTexture = ALRANOR_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07;
 
         }
 
-        if (confirmed == false && ALRANOR_7644c744356ee8386a5789ca88ad97ed22e9c31a == temp)
+        if (confirmed == false && ALRANOR_isFriendConfirmed == temp)
         {
-            ALRANOR_7644c744356ee8386a5789ca88ad97ed22e9c31a = confirmed;
+            ALRANOR_isFriendConfirmed = confirmed;
 
             if (ALRANOR_99f7eb3d9b04094e65477e367f0bb576535a85b2 != null) ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetAttachtmentWithName(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_d4177484c62cb3e339337070f8e13e5558d27425f())).GetComponent<Renderer>().material.mainTexture = ALRANOR_99f7eb3d9b04094e65477e367f0bb576535a85b2;
         }

@@ -18,9 +18,9 @@ public partial class ALRANOR_AvatarSetter : MonoBehaviour
     public string gender = ALRANOR_StringTable.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f();
     public Material ALRANOR_9d294fcba9e141a40225ad2acb18e2a61c10fc17;
     public Texture ALRANOR_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07;
-    bool ALRANOR_7644c744356ee8386a5789ca88ad97ed22e9c31a, ALRANOR_560014eea4a6221da1d9e8c0cac0ead25c52e6c2;
+    bool ALRANOR_isFriendConfirmed, ALRANOR_560014eea4a6221da1d9e8c0cac0ead25c52e6c2;
     AvatarAttachtmentManifest ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7;
-    ALRANOR_PlayerCharacter ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1;
+    ALRANOR_PlayerCharacter ALRANOR_player;
 
     // The friends' saved avatars by player number, which setRandomAvatar reads (no file writes them): an empty entry
     // for each of the twenty players, as the players' other per-number tables start (LoadPlayers).
@@ -32,7 +32,7 @@ public partial class ALRANOR_AvatarSetter : MonoBehaviour
     public virtual void Awake()
     {
         ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7 = GetComponent<AvatarAttachtmentManifest>();
-        ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1 = GetComponent<ALRANOR_PlayerCharacter>();
+        ALRANOR_player = GetComponent<ALRANOR_PlayerCharacter>();
     }
 
     // setRandomAvatar's load steps, for a player with no saved friend avatar and for one with it: no file shows what
@@ -51,19 +51,19 @@ public partial class ALRANOR_AvatarSetter : MonoBehaviour
         BackpackView.Hide();
     }
 
-    public virtual void ALRANOR_4418a2aa443646734ebaf2ec2121575a422363d1()
+    public virtual void ALRANOR_ShowBackpack()
     {
         BackpackView.Show();
     }
 
     // setNameChanger (ALRANOR_AvatarSetter.Setters.cs), under its callers' name
-    public virtual void ALRANOR_14d6fb708bab12cbcea4608f2a9a1f9efcc2a767(string newName, int temp)
+    public virtual void ALRANOR_SetName(string newName, int temp)
     {
         setNameChanger(newName, temp);
     }
 
     // the avatar's face texture, as friendConfirmed hands its textures to the renderer
-    public virtual void ALRANOR_7424b6db74bf45d190d3a5a0a99aaa23ead649ab(Texture texture, bool temp)
+    public virtual void ALRANOR_SetFaceTexture(Texture texture, bool temp)
     {
         ALRANOR_99f7eb3d9b04094e65477e367f0bb576535a85b2 = texture;
         Renderer renderer = GetComponentInChildren<Renderer>();
@@ -71,18 +71,18 @@ public partial class ALRANOR_AvatarSetter : MonoBehaviour
     }
 
     // the updating flag that setRandomAvatar clears once every step has run
-    public virtual void ALRANOR_0052834fa5b5e9b29567b8df4dac03029b213a24(bool updating)
+    public virtual void ALRANOR_SetUpdatingAvatar(bool updating)
     {
         isUpdatingAvatar = updating;
     }
 
     // a death (the remote avatar's server value turned to dead) and a revival
-    public virtual void ALRANOR_9ba381d67bd881268b8bbf1c174b6ed1682b897e(object a, object b)
+    public virtual void ALRANOR_SetDead(object a, object b)
     {
         isDead = true;
     }
 
-    public virtual void ALRANOR_17e4464d017984236ef21c81fed5d5e4a41e9fff(object a, object b)
+    public virtual void ALRANOR_SetAlive(object a, object b)
     {
         isDead = false;
     }

@@ -135,7 +135,7 @@ if (this.isSetUp) {
 
 // Health is pushed to the shared slot every 0.2 seconds. It is only pulled from the party when the
 // checked flag equals 1.
-syncTimer -= ALRANOR_GraphicsSettings.ALRANOR_0b2344c2d82199342f78661c89a596a124178473;
+syncTimer -= ALRANOR_GraphicsSettings.ALRANOR_deltaTime;
 if (syncTimer <= 0) {
 
 this.UpdateHealth(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(currentHP));
@@ -200,7 +200,7 @@ if (this.banditAI.banditState >= 1 && this.banditAI.hasTarget) {
 
 // The marker is pulled toward the target at ground height 0.3. Its speed scales with frame time
 // and track speed 3.
-this.grenadeTarget.transform.position = Vector3.Lerp(this.grenadeTarget.transform.position, new Vector3(this.banditAI.target.transform.position.x, 0.3f, this.banditAI.target.transform.position.z), (ALRANOR_GraphicsSettings.ALRANOR_0b2344c2d82199342f78661c89a596a124178473 * this.banditAI.banditTrackSpeed3));
+this.grenadeTarget.transform.position = Vector3.Lerp(this.grenadeTarget.transform.position, new Vector3(this.banditAI.target.transform.position.x, 0.3f, this.banditAI.target.transform.position.z), (ALRANOR_GraphicsSettings.ALRANOR_deltaTime * this.banditAI.banditTrackSpeed3));
 Vector3 offset = grenadeTarget.transform.position - this.weapon.gNozz.transform.position;
 
 // Keeps the marker within 15 units of the grenade nozzle, whatever the target's distance.
@@ -424,7 +424,7 @@ this.UpdateLootEligibility();
 
 currentHP = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
 
-ALRANOR_KillTally.instance.ALRANOR_032437fcccf32e412ab6663617dcb891fc9de319(this.banditAI.ALRANOR_3dc4167fb8a932207ba6ed1c61ba06d16a505194());
+ALRANOR_KillTally.instance.ALRANOR_CountLabel(this.banditAI.ALRANOR_GetKillLabel());
 
 character.ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(ALRANOR_StringTable.ALRANOR_79c93fb7e770d8ae72cfb1bdb1d15e701ed846d0f());
 
@@ -436,7 +436,7 @@ Destroy(((Component)(this)).gameObject);
 /// A value of zero or below is read as "not set" and resets the bandit to its starting HP rather
 /// than killing it.
 /// </summary>
-public virtual void ALRANOR_d2ca660fae82b4de6046c56999b05eaae3a8d3bd (  object newHealth ) {
+public virtual void ALRANOR_SetHealth (  object newHealth ) {
 if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThanOrEqual", newHealth, ((float) (0))))) {
 
 currentHP = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.banditStartingHP);
@@ -492,7 +492,7 @@ ALRANOR_GlobalState.ALRANOR_649e4ef41faaa269b193da35f5e835886225a826(sharedRewar
 this.UpdateHealth(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(currentHP) - damage);
 }
 
-public virtual void ALRANOR_b1b07f8921772c18c5920e1814b8c01e8474d29c (  object startHP, object totalEXP, object yellowTrackSpeed, object trackSpeed1, object trackSpeed2, object trackSpeed3, object trackSpeed4 ) {
+public virtual void ALRANOR_Setup (  object startHP, object totalEXP, object yellowTrackSpeed, object trackSpeed1, object trackSpeed2, object trackSpeed3, object trackSpeed4 ) {
 this.Setup(startHP, totalEXP, yellowTrackSpeed, trackSpeed1, trackSpeed2, trackSpeed3, trackSpeed4);
 }
 

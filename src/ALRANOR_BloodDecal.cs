@@ -10,7 +10,7 @@ public class ALRANOR_BloodDecal : MonoBehaviour
         gameObject.SetActive(isActive);
     }
 
-    public void ALRANOR_8a70812cd98e905cfa6d02ef7ba4a0e6f028817f()
+    public void ALRANOR_ActivatePlacement()
     {
         DecalPlacementCollider placement = GetComponentInChildren<DecalPlacementCollider>();
         if (placement) placement.Activate();

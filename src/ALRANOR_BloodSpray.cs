@@ -8,7 +8,7 @@ public class ALRANOR_BloodSpray : MonoBehaviour
 {
     public float burstIndex;
 
-    public void ALRANOR_91ede1983b1a83fde1b71945d69d8eec8c630aa3(float index)
+    public void ALRANOR_SetBurstIndex(float index)
     {
         burstIndex = index;
     }

@@ -27,7 +27,7 @@ public partial class ALRANOR_Bomb : MonoBehaviour
         ALRANOR_a2b438237fed2d191f2d4bbd708e405dc4ce711f=(int)(ALRANOR_5bfd8f8414f64ab3d716001f55d094ac002a6ed3+ALRANOR_5f7c85400f153dbf51e7c01d6377b48724d59757);
         return joined;
     }
-    public virtual System.Collections.IEnumerator ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(object temp, object extra){
+    public virtual System.Collections.IEnumerator ALRANOR_Explode(object temp, object extra){
         float seed=123f;
         float offset=-19f;
         doHitTimes=0;
@@ -51,7 +51,7 @@ public partial class ALRANOR_Bomb : MonoBehaviour
         SendMessage(ALRANOR_StringTable.ALRANOR_209acc93b85a0223ad16b5cf11116666cdce2bb5f());
         ALRANOR_dae96d15ff0f9ce496cb93b29a2d5e26a379e14c=(int)(58f-ALRANOR_4316a35f7b5b68bace3e6d4183f5a75977a2f04e);
         if((AudioSource)GetComponent(typeof(AudioSource))){
-            ((AudioSource)GetComponent(typeof(AudioSource))).volume=ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+            ((AudioSource)GetComponent(typeof(AudioSource))).volume=ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position);
             ((AudioSource)GetComponent(typeof(AudioSource))).pitch=0.8f+ALRANOR_Utility.Rand(0,4)*0.1f;
             ALRANOR_81ec7a503e7c34f35c191520c6c413286fd2cfb2=68+ALRANOR_446e44dd90d69f86dca3839cc43762703e9b4fe9;
             ((AudioSource)GetComponent(typeof(AudioSource))).Play();
@@ -70,7 +70,7 @@ public partial class ALRANOR_Bomb : MonoBehaviour
         if(doHitTimes==0)return ;
         // Only tagged, non-trigger colliders count. The index check of -1 skips any GameObject
         // already listed, so a body staying in the sphere for several steps is counted once.
-        if(other.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger && ALRANOR_Utility.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4,(object)other.gameObject)==-1){
+        if(other.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger && ALRANOR_Utility.ALRANOR_IndexOf(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4,(object)other.gameObject)==-1){
             ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Push((object)other.gameObject);
             ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308.Push((object)true);
             ALRANOR_2479617c50f5718da02f500d9971539cb8056f81=37.75f-ALRANOR_cdb7f5ce20c459ee468eb0aa323d457a5e1b7cbf;

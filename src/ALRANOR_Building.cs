@@ -25,7 +25,7 @@ public partial class ALRANOR_Building : UnityEngine.MonoBehaviour {
 	/// data. The type is coerced to string and the ID and angle are unboxed to int, so non-numeric
 	/// ID or angle values fail here.
 	/// </summary>
-	public virtual void ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(System.Object buildingType, System.Object buildingID, System.Object buildingAngle) {
+	public virtual void ALRANOR_Initialize(System.Object buildingType, System.Object buildingID, System.Object buildingAngle) {
 		if (isDeactivated) {
 			return;
 		}

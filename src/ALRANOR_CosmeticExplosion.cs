@@ -14,13 +14,13 @@ public class ALRANOR_CosmeticExplosion : MonoBehaviour
         detonator = GetComponent<Detonator>();
     }
 
-    public virtual void ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea()
+    public virtual void ALRANOR_Explode()
     {
         detonator.Explode();
 
         if (audioComponent)
         {
-            audioComponent.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+            audioComponent.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position);
             // Pitch is 0.8 plus a tenth of Rand(0, 4), e.g. 2 gives 1.0.
             audioComponent.pitch = 0.8f + ALRANOR_Utility.Rand(0, 4) * 0.1f;
             audioComponent.Play();

@@ -49,7 +49,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// Builds the blood spray pool (30) and the ground stain pool (50). Calling it again replaces
     /// both arrays and leaves the old instances in the scene.
     /// </summary>
-    public static void ALRANOR_2fc362c2373e06bb9fd71176aad0e10e668f9b3e()
+    public static void ALRANOR_BuildBloodPools()
     {
         // Loads the manifest only once, so a manifest assigned earlier is kept. Every prefab
         // lookup in this class goes through it by property name.
@@ -103,7 +103,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// Builds two rain pools of 100 each. Both must stay the same length, because one cursor
     /// indexes whichever pool is in use.
     /// </summary>
-    public static void ALRANOR_a42659178dbfd21c5a0e31174936104ef2e3b5c2()
+    public static void ALRANOR_BuildRainPools()
     {
         rainDrop=new UnityEngine.GameObject[100];
         ALRANOR_77ba6a944d79a3bad286c2e52c63bbcd60baa388=new RainGenerator[100];
@@ -141,7 +141,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// <summary>
     /// Builds the snow pool of 200 flakes. It has its own cursor, separate from the rain cursor.
     /// </summary>
-    public static void ALRANOR_8202d58388350a3e7e3eb0b7716563da65abc6f7()
+    public static void ALRANOR_BuildSnowPool()
     {
         ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c=new UnityEngine.GameObject[200];
         ALRANOR_5d654748c60b84e7ad56c220d04245519eec563b=new SnowPSController[200];
@@ -164,7 +164,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// Emits one raindrop per call at a random point around the player. Each call moves the cursor
     /// one step, so the call rate sets the density.
     /// </summary>
-    public static void ALRANOR_454839ca70ca49ccc010c195846f66b4b7a10d20()
+    public static void ALRANOR_EmitRainDrop()
     {
         // Rain only falls while this class's counter is non-zero and the other class's flag of the
         // same name is set.
@@ -208,7 +208,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// Snow counterpart of the rain emitter. It uses the same gating and player lookup, but starts
     /// at height 8 and never calls Rain.
     /// </summary>
-    public static void ALRANOR_bef805202babd9cf4b05c88bf6e9900b43d53b3c()
+    public static void ALRANOR_EmitSnowFlake()
     {
         if (ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e==0||!ALRANOR_GraphicsSettings.ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e)
             return ;
@@ -235,7 +235,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// Picks a seasonal cosmetic burst by substring match on searchType. The first match wins, and
     /// anything unmatched falls through to the cryo burst.
     /// </summary>
-    public static void ALRANOR_42602f780d32e8882c181f570f252d56527da4a6(UnityEngine.Vector3 position, string searchType)
+    public static void ALRANOR_SpawnSeasonalBurst(UnityEngine.Vector3 position, string searchType)
     {
         // Contains throws on a null searchType, so callers must always pass a string.
         if ((searchType.Contains((ALRANOR_StringTable.ALRANOR_34d681c62748028758a13c3f87335d3e8acebff1f()))))
@@ -249,7 +249,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
                 if ((searchType.Contains((ALRANOR_StringTable.ALRANOR_43d175a66896fae835f40b5bc58b04b598bab82cf()))))
                     ALRANOR_5dd8a7c7cbf6257ccae3e15c6500f192556eb9fe(position);
                 else
-                    ALRANOR_9d78abb88c6b12993803024b433244ad3c9c3697(position);
+                    ALRANOR_SpawnCryoBurst(position);
             }
         }
     }
@@ -257,7 +257,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// Cosmetic cryo burst. It is not pooled: every call instantiates a new object, so cleanup is
     /// the spawned prefab's own job.
     /// </summary>
-    public static void ALRANOR_9d78abb88c6b12993803024b433244ad3c9c3697(UnityEngine.Vector3 position)
+    public static void ALRANOR_SpawnCryoBurst(UnityEngine.Vector3 position)
     {
         object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "cosmeticCryoExplosion");
         if (!(prefab is UnityEngine.Object))
@@ -269,7 +269,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
         // The prefab must carry this component, because a missing one ends in a null call on the
         // next line.
         ALRANOR_CosmeticExplosion effect=explosion.GetComponent<ALRANOR_CosmeticExplosion>();
-        effect.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea();
+        effect.ALRANOR_Explode();
     }
     public static void ALRANOR_0d9c171b6860a488569111110da1a5135db94b8e(UnityEngine.Vector3 position)
     {
@@ -281,7 +281,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
             instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
         UnityEngine.GameObject explosion=((UnityEngine.GameObject)(instance));
         ALRANOR_CosmeticExplosion effect=explosion.GetComponent<ALRANOR_CosmeticExplosion>();
-        effect.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea();
+        effect.ALRANOR_Explode();
     }
     public static void ALRANOR_78a43791fb3f60ad726ce2abf74b71eaff2812ba(UnityEngine.Vector3 position)
     {
@@ -293,7 +293,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
             instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
         UnityEngine.GameObject explosion=((UnityEngine.GameObject)(instance));
         ALRANOR_CosmeticExplosion effect=explosion.GetComponent<ALRANOR_CosmeticExplosion>();
-        effect.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea();
+        effect.ALRANOR_Explode();
     }
     public static void ALRANOR_5dd8a7c7cbf6257ccae3e15c6500f192556eb9fe(UnityEngine.Vector3 position)
     {
@@ -305,13 +305,13 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
             instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
         UnityEngine.GameObject explosion=((UnityEngine.GameObject)(instance));
         ALRANOR_CosmeticExplosion effect=explosion.GetComponent<ALRANOR_CosmeticExplosion>();
-        effect.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea();
+        effect.ALRANOR_Explode();
     }
     /// <summary>
     /// Storm burst laid flat by the 90 degree pitch, with a random spin about the vertical axis. No
     /// component is started, so the prefab must run by itself.
     /// </summary>
-    public static void ALRANOR_722f27cf900fbe001acb26a2af68dcd7b0ad5bb3(UnityEngine.Vector3 position)
+    public static void ALRANOR_SpawnStormBurst(UnityEngine.Vector3 position)
     {
         object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "cosmeticCryostormExplosion");
         if (!(prefab is UnityEngine.Object))
@@ -325,7 +325,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// Spawns a damaging grenade explosion. The arguments arrive untyped and are unboxed below, so
     /// each must already hold the matching runtime type, or the unbox throws.
     /// </summary>
-    public static void ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(object position, object delay, object damage, object grantExp, object range, object pNum, object memberId, object pvp, object maxDamStamp, object heavy, object wSelected, object pWeapon, object isABandit, object elementalType, object elementalAmount, object elementalDuration, object wUniqueAttributes, object altFire, object explodeDirection, object knockbackSource)
+    public static void ALRANOR_SpawnGrenadeExplosion(object position, object delay, object damage, object grantExp, object range, object pNum, object memberId, object pvp, object maxDamStamp, object heavy, object wSelected, object pWeapon, object isABandit, object elementalType, object elementalAmount, object elementalDuration, object wUniqueAttributes, object altFire, object explodeDirection, object knockbackSource)
     {
         // Prefab choice is ordered. Heavy replaces default, elemental type replaces heavy, and the
         // unique attribute checks run last, so they win over both.
@@ -400,7 +400,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
             attributes=Boo.Lang.Runtime.RuntimeServices.Coerce(attributes, typeof(System.Collections.Generic.Dictionary<string , string>));
         grenade.wUniqueAttributes=((System.Collections.Generic.Dictionary<string , string>)(attributes));
         // Starts the explosion, passing zero for both arguments.
-        grenade.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea((object)0, (object)0);
+        grenade.ALRANOR_Explode((object)0, (object)0);
     }
     public static void ALRANOR_59c66f4e0c6d4393711b7771caa13da77fe53924()
     {
@@ -409,7 +409,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// Gore explosion spawned 2 units above the given point, for example a hit at y=0 bursts at
     /// y=2. The position must support addition with a Vector3.
     /// </summary>
-    public static void ALRANOR_e8763233abe88fab1e7175b4d31f6bc9966e23f4(object position, object delay, object damage, object range, object damagesInfected, ALRANOR_EnemyHandler enemyHandler)
+    public static void ALRANOR_SpawnGoreExplosion(object position, object delay, object damage, object range, object damagesInfected, ALRANOR_EnemyHandler enemyHandler)
     {
         object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "bloodExplosion");
         if (!(prefab is UnityEngine.Object))
@@ -427,12 +427,12 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
         blast.explosionRange=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
         blast.explosionEnemyHandlerComponent=enemyHandler;
         blast.explosionDamagesInfected=Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(damagesInfected);
-        blast.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea((object)0, (object)0);
+        blast.ALRANOR_Explode((object)0, (object)0);
     }
     /// <summary>
     /// Winter variant of the gore explosion. It is identical except for the prefab.
     /// </summary>
-    public static void ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(object position, object delay, object damage, object range, object damagesInfected, ALRANOR_EnemyHandler enemyHandler)
+    public static void ALRANOR_SpawnWinterGoreExplosion(object position, object delay, object damage, object range, object damagesInfected, ALRANOR_EnemyHandler enemyHandler)
     {
         object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "winterBloodExplosion");
         if (!(prefab is UnityEngine.Object))
@@ -448,12 +448,12 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
         blast.explosionRange=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
         blast.explosionEnemyHandlerComponent=enemyHandler;
         blast.explosionDamagesInfected=Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(damagesInfected);
-        blast.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea((object)0, (object)0);
+        blast.ALRANOR_Explode((object)0, (object)0);
     }
     /// <summary>
     /// Scream variant. It uses the same 2 unit lift and setup as the gore explosion.
     /// </summary>
-    public static void ALRANOR_4e42acec67c370d08e2688872985360ea9b126e9(object position, object delay, object damage, object range, object damagesInfected, ALRANOR_EnemyHandler enemyHandler)
+    public static void ALRANOR_SpawnScreamExplosion(object position, object delay, object damage, object range, object damagesInfected, ALRANOR_EnemyHandler enemyHandler)
     {
         object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "screamExplosion");
         if (!(prefab is UnityEngine.Object))
@@ -469,20 +469,20 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
         blast.explosionRange=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
         blast.explosionEnemyHandlerComponent=enemyHandler;
         blast.explosionDamagesInfected=Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(damagesInfected);
-        blast.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea((object)0, (object)0);
+        blast.ALRANOR_Explode((object)0, (object)0);
     }
     /// <summary>
     /// Default overload that uses range 1.
     /// </summary>
-    public static void ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, int crit, bool flag)
+    public static void ALRANOR_SpawnBloodHit(UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, int crit, bool flag)
     {
-        ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(position, rotation, crit, flag, 1f);
+        ALRANOR_SpawnBloodHit(position, rotation, crit, flag, 1f);
     }
     /// <summary>
     /// Blood hit: sprays from the ring pool, and only the first spray leaves a ground stain. The
     /// flag parameter is accepted but not read.
     /// </summary>
-    public static void ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, int crit, bool flag, float range)
+    public static void ALRANOR_SpawnBloodHit(UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, int crit, bool flag, float range)
     {
         // The whole effect is skipped when the global blood setting is off, and then the timestamp
         // is not updated either.
@@ -509,7 +509,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
             ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].transform.rotation=rotation;
             // The spray's own index is passed in, so later sprays in a burst can be told apart
             // from the first.
-            ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].ALRANOR_91ede1983b1a83fde1b71945d69d8eec8c630aa3((float)i);
+            ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].ALRANOR_SetBurstIndex((float)i);
             // Only the first spray of a burst is started with true.
             ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].StartCoroutine(ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].Emit(i==1));
             ALRANOR_950700568582a40233ab9acedd08b03c7558c50a+=1;
@@ -534,7 +534,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
                 ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].SetActive(true);
                 bloodDecal[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].transform.position=new UnityEngine.Vector3(spawnPosition.x, 0f, spawnPosition.z);
                 bloodDecal[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].transform.rotation=rotation;
-                ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].ALRANOR_8a70812cd98e905cfa6d02ef7ba4a0e6f028817f();
+                ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].ALRANOR_ActivatePlacement();
                 // The stain cursor wraps at 50, separate from the spray cursor, which wraps at 30.
                 ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070+=1;
                 if (ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070==bloodDecal.Length)
@@ -546,7 +546,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// Heavier blood hit. Spread is range/5, and a critical hit gives 10 to 15 sprays. Large bursts
     /// can recycle sprays that are still playing from this same call, since the pool holds only 30.
     /// </summary>
-    public static void ALRANOR_e6c2cb7aefc1b5a7303c3ce30d23b2689828767e(UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, int crit, bool flag, float range)
+    public static void ALRANOR_SpawnHeavyBloodHit(UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, int crit, bool flag, float range)
     {
         if (!ALRANOR_GraphicsSettings.ALRANOR_31bf91f02169f0e78d01d34e294bbfca65a346a1)
             return ;
@@ -563,7 +563,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
             ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].SetActive(true);
             ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].transform.position=spawnPosition;
             ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].transform.rotation=rotation;
-            ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].ALRANOR_91ede1983b1a83fde1b71945d69d8eec8c630aa3((float)i);
+            ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].ALRANOR_SetBurstIndex((float)i);
             ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].StartCoroutine(ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].Emit(i==1));
             ALRANOR_950700568582a40233ab9acedd08b03c7558c50a+=1;
             if (ALRANOR_950700568582a40233ab9acedd08b03c7558c50a==ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2.Length)
@@ -583,7 +583,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
                 ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].SetActive(true);
                 bloodDecal[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].transform.position=new UnityEngine.Vector3(spawnPosition.x, 0f, spawnPosition.z);
                 bloodDecal[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].transform.rotation=rotation;
-                ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].ALRANOR_8a70812cd98e905cfa6d02ef7ba4a0e6f028817f();
+                ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].ALRANOR_ActivatePlacement();
                 ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070+=1;
                 if (ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070==bloodDecal.Length)
                     ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070=0;
@@ -594,7 +594,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// Muzzle flash attached to obj. Width sets x and y, and length sets z. It is not pooled: each
     /// call makes a new object.
     /// </summary>
-    public static ALRANOR_ShotFlash ALRANOR_5f507540494eefcc1de95c315d34e28ff2f5402a(UnityEngine.GameObject obj, float width, float length)
+    public static ALRANOR_ShotFlash ALRANOR_AttachMuzzleFlash(UnityEngine.GameObject obj, float width, float length)
     {
         object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "shotFlash");
         if (!(prefab is UnityEngine.Object))
@@ -623,7 +623,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// <summary>
     /// Frost flash. It is identical to the plain flash except for the prefab.
     /// </summary>
-    public static ALRANOR_ShotFlash ALRANOR_ff694b6017361124e28f1941b0bb0c9b565f3036(UnityEngine.GameObject obj, float width, float length)
+    public static ALRANOR_ShotFlash ALRANOR_AttachFrostFlash(UnityEngine.GameObject obj, float width, float length)
     {
         object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "shotFlashFrost");
         if (!(prefab is UnityEngine.Object))
@@ -649,7 +649,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// Smoke system at the origin's position. The position is set again after instantiation, and
     /// the system is not parented, so it stays put when the origin moves.
     /// </summary>
-    public static SmokeParticleController ALRANOR_9074d1781f797da6416de0fe19909d888d91af86(UnityEngine.Transform origin)
+    public static SmokeParticleController ALRANOR_SpawnSmoke(UnityEngine.Transform origin)
     {
         object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "smokeSystemPrefab");
         if (!(prefab is UnityEngine.Object))
@@ -666,7 +666,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// Blood smoke. It behaves like the smoke system, but returns the GameObject instead of a
     /// component.
     /// </summary>
-    public static UnityEngine.GameObject ALRANOR_53409b2d709194f9bbf30159f99597f1bc30a390(UnityEngine.Transform origin)
+    public static UnityEngine.GameObject ALRANOR_SpawnBloodSmoke(UnityEngine.Transform origin)
     {
         object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "bloodSmokePrefab");
         if (!(prefab is UnityEngine.Object))
@@ -698,7 +698,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// Floating damage number. It is shown only for player 0, when both singletons exist and
     /// numbers are enabled in settings.
     /// </summary>
-    public static void ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(int playerNum, UnityEngine.Vector3 screenPosition, float damage, UnityEngine.Vector3 direction, int damageType)
+    public static void ALRANOR_ShowDamageNumber(int playerNum, UnityEngine.Vector3 screenPosition, float damage, UnityEngine.Vector3 direction, int damageType)
     {
         if (playerNum==0&&ALRANOR_Settings.instance!=((UnityEngine.Object)null)&&ALRANOR_ItemPool.instance!=((UnityEngine.Object)null)&&ALRANOR_Settings.instance.damageNumbersOn)
         {
@@ -720,15 +720,15 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// <summary>
     /// Default overload with no locked origin.
     /// </summary>
-    public static void ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(int playerNum, UnityEngine.Vector3 start, UnityEngine.Vector3 end, float width, UnityEngine.Color tracerStartColor, UnityEngine.Color tracerEndColor)
+    public static void ALRANOR_ShowTracer(int playerNum, UnityEngine.Vector3 start, UnityEngine.Vector3 end, float width, UnityEngine.Color tracerStartColor, UnityEngine.Color tracerEndColor)
     {
-        ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, start, end, width, tracerStartColor, tracerEndColor, ((UnityEngine.Transform)(null)));
+        ALRANOR_ShowTracer(playerNum, start, end, width, tracerStartColor, tracerEndColor, ((UnityEngine.Transform)(null)));
     }
     /// <summary>
     /// Bullet tracer. It has the same player 0 and settings gating as damage numbers, and is
     /// dropped when the pool returns null.
     /// </summary>
-    public static void ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(int playerNum, UnityEngine.Vector3 start, UnityEngine.Vector3 end, float width, UnityEngine.Color tracerStartColor, UnityEngine.Color tracerEndColor, UnityEngine.Transform lockedOrigin)
+    public static void ALRANOR_ShowTracer(int playerNum, UnityEngine.Vector3 start, UnityEngine.Vector3 end, float width, UnityEngine.Color tracerStartColor, UnityEngine.Color tracerEndColor, UnityEngine.Transform lockedOrigin)
     {
         if (playerNum==0&&ALRANOR_ItemPool.instance!=((UnityEngine.Object)null)&&ALRANOR_Settings.instance!=((UnityEngine.Object)null)&&ALRANOR_Settings.instance.tracersOn)
         {
@@ -744,16 +744,16 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// Leaves a crossbow bolt stuck where the shot hit. This happens only when hitCode is 1 and the
     /// target does not carry the excluded tag.
     /// </summary>
-    public static void ALRANOR_5329aa2f68ad5257e93da6e3270ac3855975b685(object hitCode, object hitObject, object hitPoint, object direction, object weaponName)
+    public static void ALRANOR_LeaveCrossbowBolt(object hitCode, object hitObject, object hitPoint, object direction, object weaponName)
     {
         if ((ALRANOR_ItemPool.instance!=((UnityEngine.Object)null)&&Boo.Lang.Runtime.RuntimeServices.EqualityOperator(hitCode, (1))&&!Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitObject, "CompareTag", new object[]{(ALRANOR_StringTable.ALRANOR_2071a4ca1e10f427e75da193972d710c60b0d13ff())}, typeof(UnityEngine.MonoBehaviour)))))
         {
-            UnityEngine.GameObject bolt=ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(ALRANOR_ItemPool.instance.crossbowBoltPool, ALRANOR_ItemPool.instance.crossbowBoltPrefab, ALRANOR_ItemPool.instance.crossbowBoltPoolHolder);
+            UnityEngine.GameObject bolt=ALRANOR_ItemPool.instance.ALRANOR_GetPooledObject(ALRANOR_ItemPool.instance.crossbowBoltPool, ALRANOR_ItemPool.instance.crossbowBoltPrefab, ALRANOR_ItemPool.instance.crossbowBoltPoolHolder);
             // A weapon name that starts with the given text takes a bolt from the flaming pool.
             // The plain bolt taken just before is already activated by the pool call, if that call
             // does so.
             if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.Invoke(weaponName, "IndexOf", new object[]{(ALRANOR_StringTable.ALRANOR_b383a8e71e0cf7f91e33002375e85122ec1437caf()), (0)}, typeof(UnityEngine.MonoBehaviour)), 0))
-                bolt=ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(ALRANOR_ItemPool.instance.crossbowBoltFlamingPool, ALRANOR_ItemPool.instance.crossbowBoltFlamingPrefab, ALRANOR_ItemPool.instance.crossbowBoltFlamingPoolHolder);
+                bolt=ALRANOR_ItemPool.instance.ALRANOR_GetPooledObject(ALRANOR_ItemPool.instance.crossbowBoltFlamingPool, ALRANOR_ItemPool.instance.crossbowBoltFlamingPrefab, ALRANOR_ItemPool.instance.crossbowBoltFlamingPoolHolder);
             if ((bolt!=((UnityEngine.Object)null)))
             {
                 bolt.gameObject.SetActive(true);

@@ -158,7 +158,7 @@ public partial class ALRANOR_EnemyAI : MonoBehaviour
 					}
 					
 					var limping = false;
-					if(enemyComponents.GetProfile().ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ZombieAnims.Limp()))
+					if(enemyComponents.GetProfile().ALRANOR_HasStatusEffect(ZombieAnims.Limp()))
 					{
 						// A limp animation slows the zombie only while the stats value is below
 						// 2000.

@@ -32,20 +32,20 @@ public partial class @ALRANOR_EnemyAI : MonoBehaviour
     }
 
     // Stops (false) or resumes (true) the enemy's movement, as the attacks do around their animations.
-    public virtual void ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(object move, object value)
+    public virtual void ALRANOR_SetCanMove(object move, object value)
     {
         canMove = Boo.Lang.Runtime.RuntimeServices.ToBool(move);
     }
 
     // Holds (true) the movement through the body's stagger, hit reaction or stun: a held enemy stands until the body's
     // status update releases it (false) 0.3 s on, as Frost_1's SetStunned(false) calls end the stun.
-    public virtual void ALRANOR_83802d6fb41542d08b977e54060227dc4760915f(object stunned, object value)
+    public virtual void ALRANOR_SetStunned(object stunned, object value)
     {
         canMove = !Boo.Lang.Runtime.RuntimeServices.ToBool(stunned);
     }
 
     // Plays the animation of the current state (the state names are the clip names).
-    public virtual void ALRANOR_52d081dc126dd56f31f7015745e409bcec454e65(object first, object second)
+    public virtual void ALRANOR_PlayStateAnimation(object first, object second)
     {
         currentAnimation = state;
         if (animationMesh && animationMesh[state])
@@ -58,7 +58,7 @@ public partial class @ALRANOR_EnemyAI : MonoBehaviour
     [System.NonSerialized] public float ALRANOR_a6c6f5fdeec51b390540704d4ff9a7aea2061218;
     [System.NonSerialized] public bool ALRANOR_d04779bbe06b380bf94d6f3382a66af34d3f6302;
     // The main loop's last position sample of this enemy; an x of -9000 or below means none yet.
-    [System.NonSerialized] public Vector3 ALRANOR_0571f3b4869a9128d1b6e18954d7923223078be8 = new Vector3(-10000, -10000, -10000);
+    [System.NonSerialized] public Vector3 ALRANOR_lastSampledPosition = new Vector3(-10000, -10000, -10000);
     [System.NonSerialized] public bool ALRANOR_3a862fb53792a74813115b8ccb0ceb553376236f;
     // The death's custom damage sound and the times this enemy kind was seen (Enemy_Exploder).
     [System.NonSerialized] public int customDamageSound, timesSeen;
@@ -100,7 +100,7 @@ public partial class @ALRANOR_EnemyAI : MonoBehaviour
     public bool isRemote { get { return isMultiplayer; } }
 
     // The global tables hand the enemy to a multiplayer number, as a remote (true) or local (false) one.
-    public virtual void ALRANOR_ffc1c5908fed31f0431f6c797f32f19f2dd885b5(object mpnum, object remote)
+    public virtual void ALRANOR_SetMultiplayerId(object mpnum, object remote)
     {
         enemyId = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum);
         isMultiplayer = Boo.Lang.Runtime.RuntimeServices.ToBool(remote);

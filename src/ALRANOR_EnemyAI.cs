@@ -363,7 +363,7 @@ public partial class ALRANOR_EnemyAI : UnityEngine.MonoBehaviour {
         intSeedD = (int)offset;
         // The follow-up call runs only when the earlier call left the counter at zero.
         if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_ab01044a88852e5ac472f146f340a0a8bf263576 == 0) {
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_2a1df0a3f687599553d60ab6140873f2ac23a3f1f(), (object)1);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_2a1df0a3f687599553d60ab6140873f2ac23a3f1f(), (object)1);
             intSeedA = (int)(37 + floatSeedC);
         }
     }

@@ -59,7 +59,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
             yield break;
         }
         ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = true;
-        if (!wDbg && (bool)(UnityEngine.Object)ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()) ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_35779be25f3255191290501484c71cb23b3e6fc8();
+        if (!wDbg && (bool)(UnityEngine.Object)ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()) ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayCombatVoice();
         ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
         ALRANOR_1a74e52111f28144dc5d6cc8f2f4296709afc850 = (int)@add;
         string anim = string.Empty;
@@ -106,8 +106,8 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
         // The fade value is read once here. The hit checks compare against this copy, so a change
         // in fade during the attack has no effect on them.
         float fadeAlpha = (float)1;
-        if ((bool)(UnityEngine.Object)ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377) {
-            fadeAlpha = ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+        if ((bool)(UnityEngine.Object)ALRANOR_enemyHandler) {
+            fadeAlpha = ALRANOR_enemyHandler.fadeAlpha;
             ALRANOR_27602139e26e861c9decb2ae335d2141fdfb2e5a = (int)@and;
         }
         ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b++;
@@ -118,10 +118,10 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
             // Movement is stopped for the attack and its state is saved. Both are restored after
             // the two-frame wait at the end. With attackWhileMoving, movement is turned back on
             // under a different state instead.
-            if ((bool)(UnityEngine.Object)movementComp) movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
+            if ((bool)(UnityEngine.Object)movementComp) movementComp.ALRANOR_SetCanMove(false, 0);
             previousState = movementComp.state;
             if (attackWhileMoving && (bool)(UnityEngine.Object)movementComp) {
-                movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+                movementComp.ALRANOR_SetCanMove(true, 0);
                 movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
             }
             // This state overrides whichever animation was chosen above.
@@ -191,10 +191,10 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                     if (!(obstacleDistance <= targetDistance) && !(targetDistance >= ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e * (float)2.5)) if ((bool)(UnityEngine.Object)targetPlayer) {
                         ALRANOR_PlayerCharacter grabbedPlayer = targetPlayer.GetComponent<ALRANOR_PlayerCharacter>();
                         if ((bool)(UnityEngine.Object)grabbedPlayer) {
-                            UnityEngine.Rigidbody playerBody = grabbedPlayer.ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8();
+                            UnityEngine.Rigidbody playerBody = grabbedPlayer.ALRANOR_GetPlayerRigidbody();
                             // Only player number 0 with a body can be grabbed.
                             if (grabbedPlayer.playerNum == 0 && (bool)(UnityEngine.Object)playerBody) {
-                                grabbedPlayer.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().isGrabbed = true;
+                                grabbedPlayer.ALRANOR_GetPlayerMovement().isGrabbed = true;
                                 ALRANOR_85e4be928d053937afcfadcb863ae420d13d8318 = (int)cyy;
                                 // A mass this large keeps physics contacts from pushing the held
                                 // player. The second body's mass is set back after the attack
@@ -244,7 +244,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
             // distances default to 9999, and the strict comparison then blocks the hit.
             if (!(blockDistance <= playerDistance) && !(playerDistance >= ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e * (float)2.5)) {
                 ALRANOR_PlayerCharacter player = (ALRANOR_PlayerCharacter)targetPlayer.GetComponent(typeof(ALRANOR_PlayerCharacter));
-                UnityEngine.Rigidbody body = player.ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8();
+                UnityEngine.Rigidbody body = player.ALRANOR_GetPlayerRigidbody();
                 player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
                 ALRANOR_fbe9a4be84f697cb54271ba4fba0295b4b25e6b3 = 117;
                 if (player.playerNum == 0) {
@@ -259,17 +259,17 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                     // The attribute is parsed with parseFloat and passed on only when the key
                     // exists.
                     if (ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf())) {
-                        player.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_cd3840ccb51abe15aa580c2e34d52ce126395e8d(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf()]));
+                        player.ALRANOR_GetPlayerMovement().ALRANOR_StunPlayer(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf()]));
                         ALRANOR_8dc87cb1e8974fcb5474b91edf1dd7845250d563 = (int)cyz;
                     }
                     // The status effects apply only when their value is positive.
                     if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_6772dacdc839f84837781d01674c92a4b77ef490) <= 0)) {
-                        player.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_6772dacdc839f84837781d01674c92a4b77ef490), (float)0, false);
-                        player.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fe2b973cd88b0f13447ac2a942966214fba43692), (float)1, false);
+                        player.ALRANOR_GetPlayerMovement().ALRANOR_SetWalkSpeed(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_6772dacdc839f84837781d01674c92a4b77ef490), (float)0, false);
+                        player.ALRANOR_GetPlayerMovement().ALRANOR_SetRunSpeed(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fe2b973cd88b0f13447ac2a942966214fba43692), (float)1, false);
                         ALRANOR_bece0ae21de733ed4ad26c7341180dd4a118f128 = (int)cza;
-                        player.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_249a84a71416bdc701871df3c2687d271006a32b(player.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
+                        player.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_249a84a71416bdc701871df3c2687d271006a32b(player.ALRANOR_GetPlayerMovement().ALRANOR_GetWalkSpeed());
                         ALRANOR_7a0eefe816b87cd5f43538f419ac8d9744c571c0 = (int)czb;
-                        player.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_6a3fcf2c52407a3454514130c1e1f40822a58103());
+                        player.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.ALRANOR_GetPlayerMovement().ALRANOR_GetRunSpeed());
                         ALRANOR_bece0ae21de733ed4ad26c7341180dd4a118f128 = (int)czc;
                     }
                 }
@@ -326,7 +326,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
         ALRANOR_908f03c628d632c73b9f89d06115d05ea079eca0();
         ALRANOR_ac8f0df87b086a3d48a127cdcc52e7ad68c32965 = (int)cze;
         // The second body's mass is set back only when both objects exist.
-        if ((bool)(UnityEngine.Object)ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa && (bool)(UnityEngine.Object)ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377) ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa.mass = ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_64cf04ed4f3e741cf02bc4a144e14841ca780123;
+        if ((bool)(UnityEngine.Object)ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa && (bool)(UnityEngine.Object)ALRANOR_enemyHandler) ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa.mass = ALRANOR_enemyHandler.ALRANOR_64cf04ed4f3e741cf02bc4a144e14841ca780123;
         // When this object is present, a follow-up animation plays and the recovery waits below
         // are skipped.
         if ((bool)(UnityEngine.Object)ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5) {
@@ -355,7 +355,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
         ALRANOR_75a31f7bd393e0627e5943fdfb7288a2e3426f68 = (float)59.25;
         yield return null;
         ALRANOR_8dc87cb1e8974fcb5474b91edf1dd7845250d563 = (float)76;
-        if ((bool)(UnityEngine.Object)movementComp) movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+        if ((bool)(UnityEngine.Object)movementComp) movementComp.ALRANOR_SetCanMove(true, 0);
         // The saved state is restored only when it was replaced above.
         if (attackWhileMoving && (bool)(UnityEngine.Object)movementComp) movementComp.state = previousState;
         ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;

@@ -32,8 +32,8 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
         #pragma warning disable 219
         float alpha = 1f;
         #pragma warning restore 219
-        if (((UnityEngine.Object)(this.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377) != ((UnityEngine.Object)null))) {
-            alpha = this.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+        if (((UnityEngine.Object)(this.ALRANOR_enemyHandler) != ((UnityEngine.Object)null))) {
+            alpha = this.ALRANOR_enemyHandler.fadeAlpha;
             ALRANOR_4745b884f62f718a2ecf257f9a1ae781bafeb278 = (ALRANOR_2ad8b883c291861e3c7581f8a820f62a3b9a645f + ALRANOR_69503b33da03a01d66f033200e093f31a982bc3c);
         }
         
@@ -47,12 +47,12 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
             // Movement is halted for the swing. When attackWhileMoving is set, it is turned back
             // on below with a different state.
             if (((UnityEngine.Object)(this.movementComp) != ((UnityEngine.Object)null))) {
-                this.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
+                this.movementComp.ALRANOR_SetCanMove(false, 0);
             }
             
             string previousState = this.movementComp.state;
             if ((this.attackWhileMoving && ((UnityEngine.Object)(this.movementComp) != ((UnityEngine.Object)null)))) {
-                this.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+                this.movementComp.ALRANOR_SetCanMove(true, 0);
                 this.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
             }
             
@@ -69,13 +69,13 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
                 this.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
             }
             
-            if (((UnityEngine.Object)(this.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()) != ((UnityEngine.Object)null))) {
-                this.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+            if (((UnityEngine.Object)(this.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()) != ((UnityEngine.Object)null))) {
+                this.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayVomitVoice();
             }
             
-            this.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
+            this.ALRANOR_vomitEmitter.gameObject.SetActive(true);
             ALRANOR_35ad9242d1aa0f89bec29996bb0ef2ed373337fa = 120;
-            this.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
+            this.ALRANOR_vomitEmitter.emit = true;
             ALRANOR_fc1696dc5f26a2f6e0cb8e49987800b181324736 = ((int)(valueA));
             // The stun check runs at each phase boundary. If the enemy was stunned mid-attack, it
             // stops the trail, clears the attack flag and plays the recovery animation.
@@ -130,7 +130,7 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
                 // hit within 6 therefore still gets sprayed.
                 if ((!((hitDistance <= targetDistance)) 
                             && !((targetDistance >= (this.theVomitRadius * 2.5f))))) {
-                    this.ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+                    this.ALRANOR_vomitBox.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
                 }
                 
             }
@@ -151,11 +151,11 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
             ALRANOR_12d8f1e8f6169727e4d1a40b07ad429acd515337 = ((int)((ALRANOR_6da94164c2e81becf47761bb836c5d7381536909 - ALRANOR_e984d0569b3f18891ef7c1b21beb887dc978d669)));
             this.ALRANOR_758fefa91f40bfa70ed7e341593dd4b6155fb66c = this.ALRANOR_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
             ALRANOR_84d1b122f82a16942e4a871b3996854d01b8daad = (6 - ALRANOR_6da94164c2e81becf47761bb836c5d7381536909);
-            this.ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+            this.ALRANOR_vomitBox.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
             ALRANOR_d97fc7b9781af0acbdcde3416986b3c4c00c5338 = (25.25f - ALRANOR_5f04a2725fd116f32f1730a692caed50575d3b68);
             // The trail stops emitting here, after the final stun check, so a normal finish and a
             // stun both leave it off.
-            this.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+            this.ALRANOR_vomitEmitter.emit = false;
             ALRANOR_bb7c727cdc049c43aa5c92fca0dc00c224c09de2 = ((int)((0 - ALRANOR_2ad8b883c291861e3c7581f8a820f62a3b9a645f)));
             if ((this.attackWhileMoving && ((UnityEngine.Object)(this.movementComp) != ((UnityEngine.Object)null)))) {
                 this.movementComp.state = this.movementComp.state;
@@ -164,7 +164,7 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
             // Movement is re-enabled after the attack, matching the disable call made when it
             // started.
             if (((UnityEngine.Object)(this.movementComp) != ((UnityEngine.Object)null))) {
-                this.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+                this.movementComp.ALRANOR_SetCanMove(true, 0);
             }
             
             // Both flags are cleared together so the next attack can pass the start test.
@@ -205,8 +205,8 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
         #pragma warning disable 219
         float alpha = 1f;
         #pragma warning restore 219
-        if (((UnityEngine.Object)(this.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377) != ((UnityEngine.Object)null))) {
-            alpha = this.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+        if (((UnityEngine.Object)(this.ALRANOR_enemyHandler) != ((UnityEngine.Object)null))) {
+            alpha = this.ALRANOR_enemyHandler.fadeAlpha;
             ALRANOR_aaed4e71cad7f04887090c2cba42c64ae1d17e52 = 27;
         }
         
@@ -242,12 +242,12 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
             // Movement stops only after any frost wind-up, so the enemy can still move during
             // those 2 s.
             if (((UnityEngine.Object)(this.movementComp) != ((UnityEngine.Object)null))) {
-                this.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
+                this.movementComp.ALRANOR_SetCanMove(false, 0);
             }
             
             this.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-            if (((UnityEngine.Object)(this.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()) != ((UnityEngine.Object)null))) {
-                this.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_e2839078d0a25636162454d8b5053a1194f18e2d();
+            if (((UnityEngine.Object)(this.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()) != ((UnityEngine.Object)null))) {
+                this.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayShoutVoice();
             }
             
             this.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8++;
@@ -267,7 +267,7 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
                 // more, for five pulses in all. Each pulse is skipped when the computed damage is
                 // zero or negative. The radius is fixed at 4.
                 if (!((ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0))) {
-                    ALRANOR_EffectSpawner.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(this.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, this.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+                    ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion(this.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, this.ALRANOR_enemyHandler);
                 }
                 
                 int count = 0;
@@ -275,7 +275,7 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
                 // therefore runs longer than the plain 1.4 s wait in the else branch.
                 while ((count < 4)) {
                     if (!((ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0))) {
-                        ALRANOR_EffectSpawner.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(this.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, this.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+                        ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion(this.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, this.ALRANOR_enemyHandler);
                     }
                     
                     yield return new WaitForSeconds(interval);
@@ -292,12 +292,12 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
             // raise it to at most 17.
             if ((!(ALRANOR_WorldMap.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d) 
                         && (ALRANOR_GlobalTables.rushSize < 15))) {
-                ALRANOR_GlobalTables.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+                ALRANOR_GlobalTables.ALRANOR_AddRushSize(3);
             }
             
-            ALRANOR_GlobalTables.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(this.targetPlayer, 30f, ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+            ALRANOR_GlobalTables.ALRANOR_AlertNearbyEnemies(this.targetPlayer, 30f, ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
             ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 = (ALRANOR_83481f26c2ce4c265ca8af5c5ff18d13375639da - ALRANOR_c7a93f787e8addfdb753844304f76f1f182bbcc6);
-            ALRANOR_GlobalTables.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(this.targetPlayer, 30f, ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+            ALRANOR_GlobalTables.ALRANOR_AlertNearbyEnemies(this.targetPlayer, 30f, ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
             ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 = -58.25f;
             // Both frost effects are switched off here whatever state they are in, so none stays
             // visible after the scream.
@@ -313,7 +313,7 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
             yield return new WaitForSeconds(((this.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f)));
             ALRANOR_c7a93f787e8addfdb753844304f76f1f182bbcc6 = ((int)(((31.5f) + ALRANOR_54cd92ddeaddf90b3bdaf76a17054757e80085c3)));
             if (((UnityEngine.Object)(this.movementComp) != ((UnityEngine.Object)null))) {
-                this.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+                this.movementComp.ALRANOR_SetCanMove(true, 0);
             }
             
             this.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
@@ -375,9 +375,9 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
         float valueB = 6.5f;
         if ((((UnityEngine.Object)(this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1) != ((UnityEngine.Object)null)) 
                     && this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)) {
-            this.ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+            this.ALRANOR_vomitBox.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
             ALRANOR_c7a93f787e8addfdb753844304f76f1f182bbcc6 = ((int)((valueA)));
-            this.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+            this.ALRANOR_vomitEmitter.emit = false;
             ALRANOR_1ed8ad609fe3976424ef803fd8f6cf9a52e7f7cf = 58.25f;
             this.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
             ALRANOR_16c78f0f636dd0451bc000d72774e66c32b1e2ba = ((int)((valueB)));

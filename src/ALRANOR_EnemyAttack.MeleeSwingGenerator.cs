@@ -123,7 +123,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                     goto L30;
                 }
                 bty.ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = true;
-                if (!bty.wDbg && bty.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()) bty.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_35779be25f3255191290501484c71cb23b3e6fc8();
+                if (!bty.wDbg && bty.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()) bty.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayCombatVoice();
                 bty.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
                 ALRANOR_EnemyAttack.ALRANOR_7a83eb7a75749afe27e64390403d69ffe5458e14 = (int)noise1;
                 btc = string.Empty;
@@ -188,9 +188,9 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                 // Defaults to fully visible. All the hit checks below require btf to be at least
                 // 1, so an enemy that is still fading in deals no damage.
                 btf = 1f;
-                if (bty.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377)
+                if (bty.ALRANOR_enemyHandler)
                 {
-                    btf = bty.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+                    btf = bty.ALRANOR_enemyHandler.fadeAlpha;
                     ALRANOR_EnemyAttack.ALRANOR_327140e3a82d0dbdfa78f600364beb760d714b59 = (int)noise6;
                 }
                 bty.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b = bty.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b + 1;
@@ -204,13 +204,13 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                 // The movement state is saved in btg before it is changed. Lines 488 and 489
                 // restore it, so this order must stay the same.
                 bty.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
-                if (bty.movementComp) bty.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
+                if (bty.movementComp) bty.movementComp.ALRANOR_SetCanMove(false, 0);
                 if (bty.movementComp) btg = bty.movementComp.state;
                 // Enemies that attack while moving have movement switched back on right away, with
                 // the f712 state for the duration of the swing.
                 if (bty.attackWhileMoving && bty.movementComp)
                 {
-                    bty.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+                    bty.movementComp.ALRANOR_SetCanMove(true, 0);
                     bty.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
                 }
                 if (bty.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && bty.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
@@ -293,13 +293,13 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                             bto = bty.targetPlayer.GetComponent<ALRANOR_PlayerCharacter>();
                             if (bto)
                             {
-                                btp = bto.ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8();
+                                btp = bto.ALRANOR_GetPlayerRigidbody();
                                 // Only player 0 with a non-null 78dc result is grabbed. The huge
                                 // mass pins its body during the swing. Line 411 resets the mass at
                                 // the end.
                                 if (bto.playerNum == 0 && btp)
                                 {
-                                    bto.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().isGrabbed = true;
+                                    bto.ALRANOR_GetPlayerMovement().isGrabbed = true;
                                     ALRANOR_EnemyAttack.ALRANOR_2ad8b883c291861e3c7581f8a820f62a3b9a645f = ALRANOR_EnemyAttack.ALRANOR_1ed8ad609fe3976424ef803fd8f6cf9a52e7f7cf - ALRANOR_EnemyAttack.ALRANOR_69503b33da03a01d66f033200e093f31a982bc3c;
                                     btp.mass = 99999f;
                                     ALRANOR_EnemyAttack.ALRANOR_327140e3a82d0dbdfa78f600364beb760d714b59 = (int)(65f - ALRANOR_EnemyAttack.ALRANOR_69503b33da03a01d66f033200e093f31a982bc3c);
@@ -376,7 +376,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                     goto L10;
                 }
                 btw = (ALRANOR_PlayerCharacter)bty.targetPlayer.GetComponent(typeof(ALRANOR_PlayerCharacter));
-                btx = btw.ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8();
+                btx = btw.ALRANOR_GetPlayerRigidbody();
                 // Reset before every hit call. Line 384 reads it after the hits.
                 btw.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
                 ALRANOR_EnemyAttack.ALRANOR_05fc987f39502bce1048b82b260ea02f156e576b = (int)noise10;
@@ -396,19 +396,19 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                     // that isn't a number gives the library's fallback value.
                     if (bty.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf()))
                     {
-                        btw.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_cd3840ccb51abe15aa580c2e34d52ce126395e8d(UnityScript.Lang.UnityBuiltins.parseFloat(bty.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf()]));
+                        btw.ALRANOR_GetPlayerMovement().ALRANOR_StunPlayer(UnityScript.Lang.UnityBuiltins.parseFloat(bty.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf()]));
                         ALRANOR_EnemyAttack.ALRANOR_e984d0569b3f18891ef7c1b21beb887dc978d669 = 95.75f + ALRANOR_EnemyAttack.ALRANOR_a8897634641c62f9aba7cba764852f12efef9a47;
                     }
                     // The two status effects are applied only when 6772 is positive. Both 0 and
                     // negative skip them.
                     if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bty.ALRANOR_6772dacdc839f84837781d01674c92a4b77ef490) <= 0))
                     {
-                        btw.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bty.ALRANOR_6772dacdc839f84837781d01674c92a4b77ef490), 0f, false);
-                        btw.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bty.ALRANOR_fe2b973cd88b0f13447ac2a942966214fba43692), 1f, false);
+                        btw.ALRANOR_GetPlayerMovement().ALRANOR_SetWalkSpeed(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bty.ALRANOR_6772dacdc839f84837781d01674c92a4b77ef490), 0f, false);
+                        btw.ALRANOR_GetPlayerMovement().ALRANOR_SetRunSpeed(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bty.ALRANOR_fe2b973cd88b0f13447ac2a942966214fba43692), 1f, false);
                         ALRANOR_EnemyAttack.ALRANOR_b5381a42e36503dcaf7c1a6d99b54a5c14b482fa = 99.75f;
-                        btw.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_249a84a71416bdc701871df3c2687d271006a32b(btw.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
+                        btw.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_249a84a71416bdc701871df3c2687d271006a32b(btw.ALRANOR_GetPlayerMovement().ALRANOR_GetWalkSpeed());
                         ALRANOR_EnemyAttack.ALRANOR_aaed4e71cad7f04887090c2cba42c64ae1d17e52 = (int)(ALRANOR_EnemyAttack.ALRANOR_044c572022f02227ac8d8962cbd15b0aa9ed45d1 + ALRANOR_EnemyAttack.ALRANOR_d97fc7b9781af0acbdcde3416986b3c4c00c5338);
-                        btw.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_6f840e8e27f10c3f83f01d88b5cee95fecd79246(btw.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_6a3fcf2c52407a3454514130c1e1f40822a58103());
+                        btw.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_6f840e8e27f10c3f83f01d88b5cee95fecd79246(btw.ALRANOR_GetPlayerMovement().ALRANOR_GetRunSpeed());
                         ALRANOR_EnemyAttack.ALRANOR_3cce2a0c638e2445deaa442c05e218fe336e4dc4 = (int)(22 + ALRANOR_EnemyAttack.ALRANOR_a8897634641c62f9aba7cba764852f12efef9a47);
                     }
                 }
@@ -494,7 +494,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                 bty.ALRANOR_908f03c628d632c73b9f89d06115d05ea079eca0();
                 ALRANOR_EnemyAttack.ALRANOR_05fc987f39502bce1048b82b260ea02f156e576b = (int)noise15;
                 // Undoes the 99999 grab mass, using the value held by 98d7.
-                if (bty.ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa && bty.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377) bty.ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa.mass = bty.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_64cf04ed4f3e741cf02bc4a144e14841ca780123;
+                if (bty.ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa && bty.ALRANOR_enemyHandler) bty.ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa.mass = bty.ALRANOR_enemyHandler.ALRANOR_64cf04ed4f3e741cf02bc4a144e14841ca780123;
                 // When 9068 is present, it is triggered and the af6f clip plays. The wait is then
                 // 0.5 − attAnimWait. A negative result makes the wait end at once.
                 if (bty.ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5)
@@ -580,7 +580,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                 ALRANOR_EnemyAttack.ALRANOR_12d8f1e8f6169727e4d1a40b07ad429acd515337 = (int)noise17;
                 // Restores what lines 172 to 177 changed: movement comes back on and the saved
                 // state is put back.
-                if (bty.movementComp) bty.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+                if (bty.movementComp) bty.movementComp.ALRANOR_SetCanMove(true, 0);
                 if (bty.attackWhileMoving && bty.movementComp) bty.movementComp.state = btg;
                 bty.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
                 ALRANOR_EnemyAttack.ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 = ALRANOR_EnemyAttack.ALRANOR_aa662ebe21ab6712748f2cb4f74572ef2c83dce3 + ALRANOR_EnemyAttack.ALRANOR_6da94164c2e81becf47761bb836c5d7381536909;

@@ -45,7 +45,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour {
 			lambdaValue = 84;
 		}
 		catch (System.Exception) {
-			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(SirenKeys.ErrorKey(), 1);
+			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(SirenKeys.ErrorKey(), 1);
 			piValue = (int)fallbackValue;
 		}
 		// ResetSiren adds six to stepCounter when it runs to the end, so a lower count means it
@@ -65,15 +65,15 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour {
 		betaValue = (int)(rhoValue - sigmaValue);
 		stepCounter++;
 		tauValue = 25.5f + upsilonValue;
-		if (ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e) {
+		if (ALRANOR_vomitEmitter) {
 			// Emission is stopped before the object is deactivated, so no vomit particles remain
 			// after a respawn.
-			ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+			ALRANOR_vomitEmitter.emit = false;
 			omicronValue = 59.5f + phiValue;
-			ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(false);
+			ALRANOR_vomitEmitter.gameObject.SetActive(false);
 			chiValue = 98;
 		}
-		if (ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af) { ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af.ALRANOR_99771e223d871844ec9a78c9f12c42b90725173e(); }
+		if (ALRANOR_vomitBox) { ALRANOR_vomitBox.ALRANOR_99771e223d871844ec9a78c9f12c42b90725173e(); }
 		stateFlagA = false;
 		alphaValue = muValue + psiValue;
 		stateFlagB = false;
@@ -136,9 +136,9 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour {
 		float betaStart = 56f;
 		npcPlayerHandler = mainmanager.instance.cached_testNPCPlayerHandler;
 		gammaValue = 15f;
-		ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e = vEm;
+		ALRANOR_vomitEmitter = vEm;
 		epsilonOffset = (int)epsilonStart;
-		ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af = vBx;
+		ALRANOR_vomitBox = vBx;
 		betaOffset = chiValue + alphaOffset;
 		torsoAnimation = animationTorso;
 		lambdaValue = 65f - phiValue;
@@ -170,13 +170,13 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour {
 		// The guarded pair the copies set here (guardedMax and guardedZero, with their checksums).
 		SetPrimary(1000f);
 		SetSecondary(0f);
-		if (ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e) ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+		if (ALRANOR_vomitEmitter) ALRANOR_vomitEmitter.emit = false;
 		awakeCheck++;
 		ALRANOR_65f88e8ab01b0de1673cb5172c1988a1c7a590bc = transform;
 		ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa = GetComponent<Rigidbody>();
 		awakeCheck++;
 		movementComp = GetComponent<ALRANOR_EnemyAI>();
-		ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<ALRANOR_EnemyHandler>();
+		ALRANOR_enemyHandler = GetComponent<ALRANOR_EnemyHandler>();
 		ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 = GetComponent<ALRANOR_EnemyBody>();
 		ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5 = GetComponent<ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68>();
 		awakeCheck++;
@@ -200,7 +200,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour {
 			yield return new WaitForSeconds(0.35f / (movementComp ? movementComp.speedMultiplier : 1f));
 			if (!targetPlayer) { ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = false; continue; }
 			if (ALRANOR_Utility.Rand(1, screamRatio) == 1 || ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0) StartCoroutine(ALRANOR_a307044615c9c1470df51f30009607dee9897e0c());
-			if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd) > 0 && !ALRANOR_b56c66db7a7abf2a5cb9fe756c7d24849972c560(theVomitRadius)) StartCoroutine(new ej(this).GetEnumerator());
+			if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd) > 0 && !ALRANOR_IsBlockedAhead(theVomitRadius)) StartCoroutine(new ej(this).GetEnumerator());
 			if (hasSpecialAttack && specialAttackTimer <= 0) { StartCoroutine(new ed(this).GetEnumerator()); specialAttackTimer = specialAttackCooldown; }
 			ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = targetPlayer.activeSelf && !isHalted;
 		}
@@ -226,11 +226,11 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour {
 	public virtual void Update() {
 		RefreshState();
 		if (movementComp) lookNozzle = movementComp.lookNozzle;
-		if (ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377) { fadeAlpha = ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha; fadeDirection = ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeDirection; }
+		if (ALRANOR_enemyHandler) { fadeAlpha = ALRANOR_enemyHandler.fadeAlpha; fadeDirection = ALRANOR_enemyHandler.fadeDirection; }
 		if (hasSpecialAttack) specialAttackTimer -= Time.deltaTime;
 		if (enemyHazardObj) { enemyHazardObj.SetActive(true); enemyHazardObj.transform.localPosition = ALRANOR_6b8b591d1b04ce222dafe4ccb02f6b4eea604baf; }
 		if (!targetPlayer || fadeAlpha < 1f || fadeDirection != 0 || !targetPlayer.activeSelf) return;
-		if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 && ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a && !ALRANOR_47c56b486515b8a1bade745c301fc79528869549 && !ALRANOR_b56c66db7a7abf2a5cb9fe756c7d24849972c560(attackRadius))
+		if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 && ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a && !ALRANOR_47c56b486515b8a1bade745c301fc79528869549 && !ALRANOR_IsBlockedAhead(attackRadius))
 			StartCoroutine(ALRANOR_aa07d2140a8d5a6040b6b67862afa4d1f4c899d8());
 		if (ALRANOR_381112a6fc07346839e9cb04de249c2814291106 && attackFollowsPlayer)
 			transform.rotation = Quaternion.Slerp(transform.rotation, Quaternion.LookRotation(targetPlayer.transform.position - transform.position), Time.deltaTime * (attackFollowSpeed * movementComp.cryoSpeedMulti));

@@ -78,7 +78,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
         }
     }
 
-    public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(string @string)
+    public static bool ALRANOR_IsNumeric(string @string)
     {
         // Any comma rejects the text before parsing. TryParse under some cultures would take "1,5"
         // or "1,000", and this blocks that. A null string throws here instead of returning false.
@@ -169,7 +169,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
     /// Unlike the string overload, there is no comma check here. A non-string is first converted to
     /// a string through Boo's runtime coercion, and that can throw when no conversion exists.
     /// </summary>
-    public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(object @string)
+    public static bool ALRANOR_IsNumeric(object @string)
     {
         double parsed;
 
@@ -181,7 +181,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
     }
 
     // The special attack is dropped when a solid collider stands within 1.1 times the distance ahead.
-    public virtual bool ALRANOR_b56c66db7a7abf2a5cb9fe756c7d24849972c560(object distance)
+    public virtual bool ALRANOR_IsBlockedAhead(object distance)
     {
         RaycastHit hit = new RaycastHit();
         int layerMask = ~1793024;
@@ -190,7 +190,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
     }
 
     // ... or when there is no target, or it stands further than the distance from the nozzle (|dx| + |dz|).
-    public virtual bool ALRANOR_bceb54cd38100f15b04f62efe7d38a79a98dfb1e(float tooCloseDistance)
+    public virtual bool ALRANOR_IsTargetOutOfReach(float tooCloseDistance)
     {
         if (!movementComp || movementComp.target == null) return true;
         Transform target = movementComp.target.transform;
@@ -290,11 +290,11 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
                 // If either check passes at 12, the attack is dropped before any movement or
                 // animation state changes, so nothing needs restoring.
                 if (
-                owner.ALRANOR_b56c66db7a7abf2a5cb9fe756c7d24849972c560(
+                owner.ALRANOR_IsBlockedAhead(
                     (object)(
                         12.0f) 
                 ) ||
-                owner.ALRANOR_bceb54cd38100f15b04f62efe7d38a79a98dfb1e(
+                owner.ALRANOR_IsTargetOutOfReach(
                     12.0f 
                 )
 
@@ -307,7 +307,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
                 // without a Unity null check, so a missing movement component fails there even
                 // though line 258 allowed for it.
                 if ((bool)(UnityEngine.Object)owner.movementComp)
-                    owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)false, (object)0);
+                    owner.movementComp.ALRANOR_SetCanMove((object)false, (object)0);
                 savedMovementState = owner.movementComp.state;
 
                 // An enemy that attacks while moving gets movement turned back on and a
@@ -315,7 +315,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
                 // the same condition, so the two tests must stay the same.
                 if (owner.attackWhileMoving && (bool)(UnityEngine.Object)owner.movementComp)
                 {
-                    owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)true, (object)0);
+                    owner.movementComp.ALRANOR_SetCanMove((object)true, (object)0);
                     ALRANOR_EnemyAttack.ALRANOR_30e7c67f7600cf06a47ff30bc6e75f65a651f660 = (int)(
                             15.25f
                         );
@@ -357,10 +357,10 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 
                 if (
                     (bool)(UnityEngine.Object)
-                    owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()
+                    owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()
                 )
                 {
-                    owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+                    owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayVomitVoice();
                     ALRANOR_EnemyAttack.ALRANOR_f48f75adf1bf9f92941b437670645904cd039f6a = (int)(
                             (float)(
                                 62.0f -
@@ -490,7 +490,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
                             ALRANOR_StringTable.ALRANOR_7e6b815b0cd27d383a0a8032cccfeea9302dcd6df()
                         )
                         {
-                            projectile = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(ALRANOR_ItemPool.instance.enemyAcidProjectilePool, ALRANOR_ItemPool.instance.enemyAcidProjectilePrefab, ALRANOR_ItemPool.instance.ALRANOR_b9784d0d4f2b40b83c67264f21481a9efb1a6bfb);
+                            projectile = ALRANOR_ItemPool.instance.ALRANOR_GetPooledObject(ALRANOR_ItemPool.instance.enemyAcidProjectilePool, ALRANOR_ItemPool.instance.enemyAcidProjectilePrefab, ALRANOR_ItemPool.instance.ALRANOR_enemyAcidProjectilePoolHolder);
                             ALRANOR_EnemyAttack.ALRANOR_9a297c8f056c8bb9d41a6ed055516ee9d22cb7f3 = 117f;
                         }
                         else if (
@@ -498,7 +498,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
                             ALRANOR_StringTable.ALRANOR_17142c2c30ff485e29f100198e8818ed6130c8f6f()
                         )
                         {
-                            projectile = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(ALRANOR_ItemPool.instance.enemyFlameProjectilePool, ALRANOR_ItemPool.instance.enemyFlameProjectilePrefab, ALRANOR_ItemPool.instance.ALRANOR_cd14b65985c9494a92cf0d3b05fb7fb52dbcc44d);
+                            projectile = ALRANOR_ItemPool.instance.ALRANOR_GetPooledObject(ALRANOR_ItemPool.instance.enemyFlameProjectilePool, ALRANOR_ItemPool.instance.enemyFlameProjectilePrefab, ALRANOR_ItemPool.instance.ALRANOR_enemyFlameProjectilePoolHolder);
                             ALRANOR_EnemyAttack.ALRANOR_c538850e4f297a69195612e2522f3ece9a12795c = (int)(
                                     86.5f
                                 );
@@ -535,7 +535,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
                             (UnityEngine.Object)(null)
                         )
                         {
-                            projectileScript.ALRANOR_41acd124b042fca4d6e56ad07a3d70134c554ea6(
+                            projectileScript.ALRANOR_LaunchProjectile(
 
                                 shootDirection,
 
@@ -616,7 +616,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
                 if (owner.attackWhileMoving && (bool)(UnityEngine.Object)owner.movementComp)
                     owner.movementComp.state = savedMovementState;
                 if ((bool)(UnityEngine.Object)owner.movementComp)
-                    owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)true, (object)0);
+                    owner.movementComp.ALRANOR_SetCanMove((object)true, (object)0);
 
                 // Clearing both flags lets the next attack pass the check at line 238.
                 owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;

@@ -29,9 +29,9 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 			owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb = owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
 			ALRANOR_c7a93f787e8addfdb753844304f76f1f182bbcc6 = (int)(16 - ALRANOR_044c572022f02227ac8d8962cbd15b0aa9ed45d1);
 			float fadeAlpha = 1;
-			if ((bool)(UnityEngine.Object)owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377)
+			if ((bool)(UnityEngine.Object)owner.ALRANOR_enemyHandler)
 			{
-				fadeAlpha = owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+				fadeAlpha = owner.ALRANOR_enemyHandler.fadeAlpha;
 				ALRANOR_4745b884f62f718a2ecf257f9a1ae781bafeb278 = ALRANOR_2ad8b883c291861e3c7581f8a820f62a3b9a645f + ALRANOR_69503b33da03a01d66f033200e093f31a982bc3c;
 			}
 			// The attack is skipped when one is already running, either required flag is off, the
@@ -46,7 +46,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 				owner.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
 				if ((bool)(UnityEngine.Object)owner.movementComp)
 				{
-					owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
+					owner.movementComp.ALRANOR_SetCanMove(false, 0);
 				}
 				string previousState = null;
 				if ((bool)(UnityEngine.Object)owner.movementComp)
@@ -59,7 +59,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 				// state, after the stop above.
 				if (owner.attackWhileMoving && (bool)(UnityEngine.Object)owner.movementComp)
 				{
-					owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+					owner.movementComp.ALRANOR_SetCanMove(true, 0);
 					owner.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
 				}
 				owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
@@ -72,13 +72,13 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 				{
 					owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
 				}
-				if ((bool)(UnityEngine.Object)owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
+				if ((bool)(UnityEngine.Object)owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
 				{
-					owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+					owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayVomitVoice();
 				}
-				((Component)owner.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e).gameObject.SetActive(true);
+				((Component)owner.ALRANOR_vomitEmitter).gameObject.SetActive(true);
 				ALRANOR_35ad9242d1aa0f89bec29996bb0ef2ed373337fa = 120;
-				owner.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
+				owner.ALRANOR_vomitEmitter.emit = true;
 				ALRANOR_fc1696dc5f26a2f6e0cb8e49987800b181324736 = (int)firstValue;
 				owner.ALRANOR_2a7a8215297f8fceebc5beeed2481a4676e78607();
 				ALRANOR_0577056fb5f716bd55e05c5b3cb450c80765b6bf = (int)secondValue;
@@ -119,7 +119,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 					// deep scores 8, which is under 10 and is hit.
 					if (!(obstacleDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f))
 					{
-						owner.ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+						owner.ALRANOR_vomitBox.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
 					}
 				}
 				owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb = owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
@@ -140,9 +140,9 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 				ALRANOR_12d8f1e8f6169727e4d1a40b07ad429acd515337 = (int)(ALRANOR_6da94164c2e81becf47761bb836c5d7381536909 - ALRANOR_e984d0569b3f18891ef7c1b21beb887dc978d669);
 				owner.ALRANOR_758fefa91f40bfa70ed7e341593dd4b6155fb66c = owner.ALRANOR_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
 				ALRANOR_84d1b122f82a16942e4a871b3996854d01b8daad = 6 - ALRANOR_6da94164c2e81becf47761bb836c5d7381536909;
-				owner.ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+				owner.ALRANOR_vomitBox.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
 				ALRANOR_d97fc7b9781af0acbdcde3416986b3c4c00c5338 = 25.25f - ALRANOR_5f04a2725fd116f32f1730a692caed50575d3b68;
-				owner.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+				owner.ALRANOR_vomitEmitter.emit = false;
 				ALRANOR_bb7c727cdc049c43aa5c92fca0dc00c224c09de2 = (int)(ALRANOR_0d632cd02d688693ec8b45c3a927b89460890565 - ALRANOR_2ad8b883c291861e3c7581f8a820f62a3b9a645f);
 				// previousState is only restored on the attackWhileMoving path, the only path that
 				// changed it.
@@ -153,7 +153,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 				// Movement is re-enabled every time, even when it had been off before the attack.
 				if ((bool)(UnityEngine.Object)owner.movementComp)
 				{
-					owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+					owner.movementComp.ALRANOR_SetCanMove(true, 0);
 				}
 				owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
 				owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
@@ -184,9 +184,9 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 			float firstValue = 90.25f;
 			float secondValue = 107;
 			float fadeAlpha = 1;
-			if ((bool)(UnityEngine.Object)owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377)
+			if ((bool)(UnityEngine.Object)owner.ALRANOR_enemyHandler)
 			{
-				fadeAlpha = owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+				fadeAlpha = owner.ALRANOR_enemyHandler.fadeAlpha;
 				ALRANOR_aaed4e71cad7f04887090c2cba42c64ae1d17e52 = 27;
 			}
 			owner.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8 = owner.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
@@ -216,12 +216,12 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 
 				if ((bool)(UnityEngine.Object)owner.movementComp)
 				{
-					owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
+					owner.movementComp.ALRANOR_SetCanMove(false, 0);
 				}
 				owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-				if ((bool)(UnityEngine.Object)owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
+				if ((bool)(UnityEngine.Object)owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
 				{
-					owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_e2839078d0a25636162454d8b5053a1194f18e2d();
+					owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayShoutVoice();
 				}
 				owner.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8 = owner.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
 				ALRANOR_aa662ebe21ab6712748f2cb4f74572ef2c83dce3 += ALRANOR_35ad9242d1aa0f89bec29996bb0ef2ed373337fa;
@@ -240,13 +240,13 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 					// skips every hit.
 					if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0))
 					{
-						ALRANOR_EffectSpawner.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(((Component)owner).transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+						ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion(((Component)owner).transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, owner.ALRANOR_enemyHandler);
 					}
 					for (int pulse = 0; pulse < 4; pulse++)
 					{
 						if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0))
 						{
-							ALRANOR_EffectSpawner.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(((Component)owner).transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+							ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion(((Component)owner).transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, owner.ALRANOR_enemyHandler);
 						}
 						yield return new WaitForSeconds(pulseInterval);
 					}
@@ -262,12 +262,12 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 				// higher.
 				if (!ALRANOR_WorldMap.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d && ALRANOR_GlobalTables.rushSize < 15)
 				{
-					ALRANOR_GlobalTables.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+					ALRANOR_GlobalTables.ALRANOR_AddRushSize(3);
 				}
 				// The call runs twice with the same arguments, so each scream calls it two times.
-				ALRANOR_GlobalTables.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+				ALRANOR_GlobalTables.ALRANOR_AlertNearbyEnemies(owner.targetPlayer, 30, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
 				ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 = ALRANOR_83481f26c2ce4c265ca8af5c5ff18d13375639da - ALRANOR_c7a93f787e8addfdb753844304f76f1f182bbcc6;
-				ALRANOR_GlobalTables.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+				ALRANOR_GlobalTables.ALRANOR_AlertNearbyEnemies(owner.targetPlayer, 30, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
 				ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 = -58.25f;
 				if (owner.isFrostbiteSiren)
 				{
@@ -285,7 +285,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 				ALRANOR_c7a93f787e8addfdb753844304f76f1f182bbcc6 = (int)(31.5f + ALRANOR_54cd92ddeaddf90b3bdaf76a17054757e80085c3);
 				if ((bool)(UnityEngine.Object)owner.movementComp)
 				{
-					owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+					owner.movementComp.ALRANOR_SetCanMove(true, 0);
 				}
 				owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
 				owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;

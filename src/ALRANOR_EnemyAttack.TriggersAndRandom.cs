@@ -56,15 +56,15 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
     {
     }
     
-    public static void ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(int seed)
+    public static void ALRANOR_SetSeed(int seed)
     {
-        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        ALRANOR_randomIndex = seed;
         ALRANOR_16c78f0f636dd0451bc000d72774e66c32b1e2ba = 31-ALRANOR_9e51db4ca83195db6e52a662f7942123c914b134;
         // Takes away one table length per pass until the cursor is in range, for up to 1000
         // passes. A seed of 1000 or more table lengths stays out of range.
         for (int attempt = 1; attempt <= 1000; ++attempt) {
-            if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length(ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)) {
-                ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+            if (ALRANOR_randomIndex >= UnityScript.Lang.Extensions.get_length(ALRANOR_randomTable)) {
+                ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
             }
             else {
                 break;
@@ -72,20 +72,20 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
         }
     }
     
-    public static int ALRANOR_e560e9013e738db931379919b54b955cbbc74243(int min, int max)
+    public static int ALRANOR_SeededRand(int min, int max)
     {
         // At most one table length is taken off here, so the cursor must already be below twice
         // the length. The seeding method leaves it in bounds.
-        if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length(ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)) {
-            ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+        if (ALRANOR_randomIndex >= UnityScript.Lang.Extensions.get_length(ALRANOR_randomTable)) {
+            ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
         }
         int range = max-min+1;
         // Picks the table entry at the cursor; % keeps it under range, then min shifts it up.
         // Example: entry 17, min 2, max 5 gives range 4, so 17%4+2 = 3. A negative entry would
         // fall below min.
-        int result = ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1]%range+min;
+        int result = ALRANOR_randomTable[ALRANOR_randomIndex]%range+min;
         // Moves forward one entry per draw, so the same seed always gives the same sequence.
-        ++ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1;
+        ++ALRANOR_randomIndex;
         return result;
     }
     
@@ -99,7 +99,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
         return value;
     }
     
-    public static int ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(Array keys, System.Object key)
+    public static int ALRANOR_IndexOf(Array keys, System.Object key)
     {
         int index;
         // Linear scan, so the first match wins when a key appears more than once.
@@ -112,9 +112,9 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
     }
     
     [Boo.Lang.DuckTyped()]
-    public static System.Object ALRANOR_a733c17192034ea5fd3c15dcdea628d18b89bea9(Array keys, Array values, System.Object key)
+    public static System.Object ALRANOR_Lookup(Array keys, Array values, System.Object key)
     {
-        int index = ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(keys, key);
+        int index = ALRANOR_IndexOf(keys, key);
         // A missing key returns -1, not null. A value of -1 stored in the list can't be told apart
         // from a miss.
         return (index != -1) ? values[index] : -1;

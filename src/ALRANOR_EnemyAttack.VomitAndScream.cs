@@ -104,12 +104,12 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 							// The multiplier applies only when the unique attribute key is
 							// present, it equals the expected value, and the HUD reports the named
 							// flag as set.
-							if (self.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_dc9db5cd2f6c7b9d1a2088e68b8d4b5008cfe00df()) && self.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_dc9db5cd2f6c7b9d1a2088e68b8d4b5008cfe00df()] == ALRANOR_StringTable.ALRANOR_7e16846b2e5fdb8d0db74dccfc4e89cea34a4f45f() && self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_StringTable.ALRANOR_d3ba76a726f5e6889fddf66356562f5e2b16bae4f()))
+							if (self.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_dc9db5cd2f6c7b9d1a2088e68b8d4b5008cfe00df()) && self.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_dc9db5cd2f6c7b9d1a2088e68b8d4b5008cfe00df()] == ALRANOR_StringTable.ALRANOR_7e16846b2e5fdb8d0db74dccfc4e89cea34a4f45f() && self.ALRANOR_enemyHandler.ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_d3ba76a726f5e6889fddf66356562f5e2b16bae4f()))
 							{
-								damage *= self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_8271ad18c2d894f6dcbb97e89020f34454a32b26(ALRANOR_StringTable.ALRANOR_d3ba76a726f5e6889fddf66356562f5e2b16bae4f());
+								damage *= self.ALRANOR_enemyHandler.ALRANOR_GetStatusEffectValue(ALRANOR_StringTable.ALRANOR_d3ba76a726f5e6889fddf66356562f5e2b16bae4f());
 								ALRANOR_18944e01e692eb5f578775f6cdf055faf6f886dc = (int)(46.75f + ALRANOR_740be2d4c7547918d9155db6007f11edf9174e84);
 							}
-							self.ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(damage, 0);
+							self.ALRANOR_vomitBox.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(damage, 0);
 							ALRANOR_4615a82a4c9f7776e46cc0f005ada9fb1f65d060 = 155.75f;
 						}
 					}
@@ -130,9 +130,9 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 					ALRANOR_af5b0f53ebe7886762a53ff2a1be69f1eaa425a2 = (int)resetMarker;
 					self.ALRANOR_758fefa91f40bfa70ed7e341593dd4b6155fb66c = self.ALRANOR_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
 					ALRANOR_af5b0f53ebe7886762a53ff2a1be69f1eaa425a2 = (int)resetMarkerAlt;
-					self.ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+					self.ALRANOR_vomitBox.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
 					ALRANOR_66daf146069a4d27b30d13ee644eec5829455b80 = 59.25f - ALRANOR_66daf146069a4d27b30d13ee644eec5829455b80;
-					self.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+					self.ALRANOR_vomitEmitter.emit = false;
 					ALRANOR_1de4f809408e1e8648dc2666a6822a256a70b1c0 = 44f - ALRANOR_9a297c8f056c8bb9d41a6ed055516ee9d22cb7f3;
 					// The saved state is restored only when it was overwritten at the start, which
 					// matches the attackWhileMoving branch there.
@@ -142,7 +142,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 					}
 					if ((bool)self.movementComp)
 					{
-						self.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+						self.movementComp.ALRANOR_SetCanMove(true, 0);
 					}
 					// These two flags are cleared last, so the start guard in the default case
 					// lets the attack run again only after cleanup has finished.
@@ -154,9 +154,9 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 					self.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
 					ALRANOR_b6356a4ec9bcca4b5b5c0359054d04c4aa76489c = 79.75f;
 					hudAlpha = 1f;
-					if ((bool)self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377)
+					if ((bool)self.ALRANOR_enemyHandler)
 					{
-						hudAlpha = self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+						hudAlpha = self.ALRANOR_enemyHandler.fadeAlpha;
 						ALRANOR_f48f75adf1bf9f92941b437670645904cd039f6a = (int)fadeMarker;
 					}
 					// The attack starts only when it is not already running, both flags are true,
@@ -167,7 +167,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 						self.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
 						if ((bool)self.movementComp)
 						{
-							self.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
+							self.movementComp.ALRANOR_SetCanMove(false, 0);
 						}
 						// movementComp is read here without the null check used just above, so the
 						// component is expected to exist.
@@ -176,7 +176,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 						// away and its state switched for the length of the attack.
 						if (self.attackWhileMoving && (bool)self.movementComp)
 						{
-							self.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+							self.movementComp.ALRANOR_SetCanMove(true, 0);
 							self.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
 						}
 						self.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
@@ -189,13 +189,13 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 						{
 							self.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
 						}
-						if ((bool)self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
+						if ((bool)self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
 						{
-							self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+							self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayVomitVoice();
 						}
-						self.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
+						self.ALRANOR_vomitEmitter.gameObject.SetActive(true);
 						ALRANOR_e8dae9608ab4727a6f6e50336a20010428dab9fd = ALRANOR_f48f75adf1bf9f92941b437670645904cd039f6a + ALRANOR_c538850e4f297a69195612e2522f3ece9a12795c;
-						self.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
+						self.ALRANOR_vomitEmitter.emit = true;
 						ALRANOR_5a7b040410b5e74386cc5dce4bf1d7bdf0e71a82 = 32.5f + ALRANOR_740be2d4c7547918d9155db6007f11edf9174e84;
 						self.ALRANOR_2a7a8215297f8fceebc5beeed2481a4676e78607();
 						ALRANOR_18944e01e692eb5f578775f6cdf055faf6f886dc = (int)(ALRANOR_1de19bdc3042655a031489113eca48104f2afca5 + ALRANOR_c538850e4f297a69195612e2522f3ece9a12795c);

@@ -63,9 +63,9 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 
 	private ALRANOR_PlayerCharacter ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50;
 
-	private ALRANOR_VomitBox ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af;
+	private ALRANOR_VomitBox ALRANOR_vomitBox;
 
-	private ParticleEmitter ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e;
+	private ParticleEmitter ALRANOR_vomitEmitter;
 
 	private float ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e = 1f;
 
@@ -286,7 +286,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 
 	private bool ALRANOR_560014eea4a6221da1d9e8c0cac0ead25c52e6c2;
 
-	private ALRANOR_EnemyHandler ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377;
+	private ALRANOR_EnemyHandler ALRANOR_enemyHandler;
 
 	private ALRANOR_EnemyAI movementComp;
 
@@ -303,13 +303,13 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 	public Vector3 pushSideKnockbackPos;
 	public static string[] ALRANOR_c160400a30e7161654943dcd94d2dde658fe85e4 = new string[2], ALRANOR_c56f1bb5aa6d8e5021fffb94feea0f9629e5be9c = new string[3], ALRANOR_9aa7b1f5e59272d1410a892d5495099125927926 = new string[4];
 	public static string[] ALRANOR_7b5d2ed325b7022f6d6cb595c7c335dd4d00872c = new string[5], ALRANOR_9ec94f7407e8b7b1c9c30bb7d0330acf89616965 = new string[6], ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];
-	public static int[] ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 = ALRANOR_Utility.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9;
+	public static int[] ALRANOR_randomTable = ALRANOR_Utility.ALRANOR_randomTable;
 	public static int ALRANOR_044c572022f02227ac8d8962cbd15b0aa9ed45d1, ALRANOR_050b0655b6e049ff9195daa5703db38feaf08243, ALRANOR_0577056fb5f716bd55e05c5b3cb450c80765b6bf;
 	public static int ALRANOR_097663aac285ef9f39ea21ad94546942a4c5e5a6;
 	public static float ALRANOR_0b33ab42b33541abe9164b3130a3463d796ceab5;
 	public static float ALRANOR_0badae21d8689f8676b4ba687d015f8ff9048e95;
 	public static int ALRANOR_10801b3344e567fbb40ca521375ff5a4ed23d08f, ALRANOR_12d8f1e8f6169727e4d1a40b07ad429acd515337;
-	public static int ALRANOR_1a74e52111f28144dc5d6cc8f2f4296709afc850, ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1;
+	public static int ALRANOR_1a74e52111f28144dc5d6cc8f2f4296709afc850, ALRANOR_randomIndex;
 	public static float ALRANOR_16c78f0f636dd0451bc000d72774e66c32b1e2ba;
 	public static int ALRANOR_254098e9779611a4ad5722288b9d2988be4f6763, ALRANOR_27602139e26e861c9decb2ae335d2141fdfb2e5a;
 	public static float ALRANOR_253f7691da72c6a34653249bef752ee45c4671d6;
@@ -366,20 +366,20 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 	}
 
 	// The parts holder's hit box: the enemy's own box.
-	public virtual ALRANOR_VomitBox ALRANOR_ca5e82659d5e00afe89dca3173b0b98ee3418ce2()
+	public virtual ALRANOR_VomitBox ALRANOR_GetVomitBox()
 	{
 		return vBx;
 	}
 
 	// Holds (true) the attack through the body's stagger, hit reaction or stun (a held enemy starts no attack), until the
 	// body's status update releases it (false).
-	public virtual void ALRANOR_83802d6fb41542d08b977e54060227dc4760915f(object stunned, object value)
+	public virtual void ALRANOR_SetStunned(object stunned, object value)
 	{
 		ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 = Boo.Lang.Runtime.RuntimeServices.ToBool(stunned);
 	}
 
 	// Breaks off the running attack: its routine stops and the enemy is no longer attacking or busy.
-	public virtual void ALRANOR_d3ac4afed6f3fb543429baf4002d36cb025eea62()
+	public virtual void ALRANOR_CancelAttack()
 	{
 		StopAllCoroutines();
 		ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;

@@ -15,7 +15,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 			ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.SetActive(false);
 			ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = null;
 		}
-		if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) <= 0.01f) && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_25f15e8a850925de86ac2ab90a8c5241c1713d59) != 100)
+		if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_health) <= 0.01f) && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_25f15e8a850925de86ac2ab90a8c5241c1713d59) != 100)
 		{
 			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(GameStrings.DeathKey(), 1);
 		}
@@ -27,11 +27,11 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 		ALRANOR_GlobalTables.UnregisterSound(movementComp.customDamageSound);
 		if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explodeDamage) <= 0) && !ALRANOR_9aaca9fe82f826d30bed1f6752b54179f3191eb1 && !ALRANOR_3b229cb43c74b1ff38dd50cdf277b50bd3d37bb0)
 		{
-			ALRANOR_EffectSpawner.ALRANOR_e8763233abe88fab1e7175b4d31f6bc9966e23f4(transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explodeDamage), 2.5f, true, ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+			ALRANOR_EffectSpawner.ALRANOR_SpawnGoreExplosion(transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explodeDamage), 2.5f, true, ALRANOR_enemyHandler);
 		}
 
 		if (customEnemyDeathBehavior)
-			customEnemyDeathBehavior.MakeDead(ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+			customEnemyDeathBehavior.MakeDead(ALRANOR_enemyHandler);
 
 		if (force == Vector3.zero)
 		{
@@ -68,7 +68,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 				ALRANOR_GlobalTables.SpeakNearby(0);
 			if (ALRANOR_GlobalTables.rushSize <= 0 && !RushManager.inRush && RushManager.recentlyMurderd <= 0)
             {
-				ALRANOR_GlobalTables.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(ALRANOR_GlobalTables.mainPlayer, 30f, 0);
+				ALRANOR_GlobalTables.ALRANOR_AlertNearbyEnemies(ALRANOR_GlobalTables.mainPlayer, 30f, 0);
 			}
 		}
 		enemyComponents.GetSpawnDropHandler().ActivateEvent();
@@ -76,7 +76,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 		Transform transform2 = Instantiate(ragdollBody, meshTransform.position, meshTransform.rotation);
 		transform2.name = GameStrings.RagdollName();
 		Transform trans = transform2.transform;
-		ALRANOR_GlobalTables.ALRANOR_1a1284bd6058e804508abbce97fc31132af587b2(meshTransform, trans);
+		ALRANOR_GlobalTables.ALRANOR_MatchRagdollPose(meshTransform, trans);
 		EnemyRagdoll enemyRagdoll = trans.gameObject.GetComponent<EnemyRagdoll>();
 		if (enemyRagdoll)
 			enemyRagdoll.DieRagdoll(force);
@@ -90,10 +90,10 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 		source.Play();
 		if (ALRANOR_GlobalTables.EventIsActive(movementComp.timesSeen) && enemyRagdoll)
 			enemyRagdoll.PlayLineDead(GameStrings.Combine(GameStrings.DeadLinePrefix(), movementComp.timesSeen.ToString()));
-		if (Utils.IndexOf(ALRANOR_4f4a08630582ab1cbd27145a8d7cb74dc91092a5, 0) > -1 && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(GameStrings.MuteKey())) != 1)
+		if (Utils.IndexOf(ALRANOR_hitterIds, 0) > -1 && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(GameStrings.MuteKey())) != 1)
 		{
 			bool playLine = false;
-			if (Utils.Rand(1, ALRANOR_4f4a08630582ab1cbd27145a8d7cb74dc91092a5.length) == 1)
+			if (Utils.Rand(1, ALRANOR_hitterIds.length) == 1)
 				playLine = true;
 			DialogueManager.Trigger(movementComp.timesSeen, playLine);
 			Main.instance.StartSan(mainmanager.instance.cached_player0Handler.GetPlayer().GetPosition());
@@ -110,6 +110,6 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 		Main.instance.OnEnemyKilled(movementComp.enemyId);
 		// Marked dead only after every step above has run.
 		ALRANOR_49b7f770d473fe18d12c24bedb74eb92818dfb05 = true;
-		ALRANOR_GlobalTables.RemoveEnemy(ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+		ALRANOR_GlobalTables.RemoveEnemy(ALRANOR_enemyHandler);
 	}
 }

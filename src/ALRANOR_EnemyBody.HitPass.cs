@@ -242,11 +242,11 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                         ALRANOR_6f925b3a1eeda269cc033aecffb3cec51779ec59 = (int)filler23;
                         // Holds movement, the secondary component and the enemy itself after the
                         // stagger that was started before yield 2, until the status update releases them.
-                        aov.movementComp.ALRANOR_83802d6fb41542d08b977e54060227dc4760915f((object)true, (object)0);
+                        aov.movementComp.ALRANOR_SetStunned((object)true, (object)0);
                         ALRANOR_fe6423d547af7e6f9c0f02ae6a5fdf141420aa53 = 86;
-                        aov.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_83802d6fb41542d08b977e54060227dc4760915f((object)true, (object)0);
+                        aov.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_SetStunned((object)true, (object)0);
                         ALRANOR_94c566151b4adacf2529cc5aa16b357fcdc87d60 = (int)filler24;
-                        aov.ALRANOR_83802d6fb41542d08b977e54060227dc4760915f((object)true, (object)0);
+                        aov.ALRANOR_SetStunned((object)true, (object)0);
                         ALRANOR_2fff9aebcfa0ba208cf60f4b10517b7cb67ae6e2 = -69;
                         return false;
                 }
@@ -257,11 +257,11 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                     ALRANOR_98b2b78148a890788cc8ff135ff24422041483e4 = 160;
                     // After the hit reaction (yield 3), all three parts are held before the
                     // stun check runs.
-                    aov.movementComp.ALRANOR_83802d6fb41542d08b977e54060227dc4760915f((object)true, (object)0);
+                    aov.movementComp.ALRANOR_SetStunned((object)true, (object)0);
                     ALRANOR_35a867fcfd6972b207616ccf1ab4f5ac7b1a9072 = ALRANOR_610f57bd4d0da12e65b440867764744f88940714 - ALRANOR_d2b2cbac845c1eddb81a22df61b43d850da2876b;
-                    aov.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_83802d6fb41542d08b977e54060227dc4760915f((object)true, (object)0);
+                    aov.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_SetStunned((object)true, (object)0);
                     ALRANOR_a4a8641094dd8f10cb4742c644d4981deb9b8b7c = ALRANOR_fe6423d547af7e6f9c0f02ae6a5fdf141420aa53 + ALRANOR_6f925b3a1eeda269cc033aecffb3cec51779ec59;
-                    aov.ALRANOR_83802d6fb41542d08b977e54060227dc4760915f((object)true, (object)0);
+                    aov.ALRANOR_SetStunned((object)true, (object)0);
                     ALRANOR_35a867fcfd6972b207616ccf1ab4f5ac7b1a9072 = (int)filler25;
                     step = 6;
                 }
@@ -270,11 +270,11 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                     ALRANOR_b5978f6ab0ae09aac040776b80c574d4a61464a0 = ALRANOR_d2b2cbac845c1eddb81a22df61b43d850da2876b - ALRANOR_c73b8cd095c82100fb682a436b1b8bd2d502dfb6;
                     // After the stun animation (yield 4), all three parts are held before the
                     // freeze burst is checked.
-                    aov.movementComp.ALRANOR_83802d6fb41542d08b977e54060227dc4760915f((object)true, (object)0);
+                    aov.movementComp.ALRANOR_SetStunned((object)true, (object)0);
                     ALRANOR_c506299fc9fefc16a0f1512e506fbb66f1b42ad9 = (int)(ALRANOR_d85036d2ee3b112e1fee60a3883f8cef42bfec20 + ALRANOR_98b2b78148a890788cc8ff135ff24422041483e4);
-                    aov.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_83802d6fb41542d08b977e54060227dc4760915f((object)true, (object)0);
+                    aov.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_SetStunned((object)true, (object)0);
                     ALRANOR_c1dcba3bfbc8cf1c722afb21e7876d61991c30ce = 65.25f;
-                    aov.ALRANOR_83802d6fb41542d08b977e54060227dc4760915f((object)true, (object)0);
+                    aov.ALRANOR_SetStunned((object)true, (object)0);
                     ALRANOR_03a93ed245dec0251c82ad31e28c962883165731 = 19 + ALRANOR_866ae512a18203205d709748e34aa9820d38625d;
                     step = 8;
                 }
@@ -282,7 +282,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                 {
                     // Health before this hit is saved here. It is used later to work out how much
                     // damage was really dealt for scoring.
-                    alh = aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf;
+                    alh = aov.ALRANOR_health;
                     // Stun chance and stun duration start at zero, so later steps skip them unless
                     // a weapon stat sets them.
                     ali = 0;
@@ -298,7 +298,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                         if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", aok, (object)1)) || HasStat(ALRANOR_StringTable.ALRANOR_6c9a7ed5baf2864e097c26f3c8363670264a01faf()))
                         {
                             alk = UnityBuiltins.parseFloat(aov.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_564e2e76e45e941c489752cc58c38016b9394fc1f()]);
-                            if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_StringTable.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
+                            if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
                             {
                                 alk += 0.15f;
                                 ALRANOR_9052d9aac7c7442770b0a48c9e2562dda9c27ca0 = -27f;
@@ -317,7 +317,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                     if (aov.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_171567ba2a9ccf7692186c84c62df19a22780f20f()) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThanOrEqual", aok, (object)0)) && !HasStat(ALRANOR_StringTable.ALRANOR_6c9a7ed5baf2864e097c26f3c8363670264a01faf()))
                     {
                         all = UnityBuiltins.parseFloat(aov.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_171567ba2a9ccf7692186c84c62df19a22780f20f()]);
-                        if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_StringTable.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
+                        if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
                         {
                             all += 0.15f;
                             ALRANOR_88d20a05f196a2bc5fdff53cb0145a4c76c06ddc = ALRANOR_3f80dfe9ba3fbf2d26e4d744b68d67dada4256f6 - ALRANOR_b3c6b4b48ee336e398b17ceec2fe3544ded70d79;
@@ -335,7 +335,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                         alm = GetStatFloat(ALRANOR_StringTable.ALRANOR_dbb07dd9b221aa5f666e07364cfee6dc93d03555f());
                         if (!(UnityEngine.Random.Range(0f, 100f) >= alm))
                         {
-                            aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_d000405d84a1f159b5321d1e86ae49dd070fd830(
+                            aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_AddStatusEffect(
                                 GetStatString(ALRANOR_StringTable.ALRANOR_35bb9ae3711d14aed8486b69f64afb0eb423dce4f()),
                                 GetStatFloat(ALRANOR_StringTable.ALRANOR_6fd17ea380825758c98b8f9e965d71fe368994f4f()),
                                 GetStatFloat(ALRANOR_StringTable.ALRANOR_c3f2a2ea8622770b29e504b31cd9fed86b56cd80f()));
@@ -388,15 +388,15 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                     // holds.
                     if (HasStat(ALRANOR_StringTable.ALRANOR_f4b28551d1d1a913a80c42fa4eefe0d82871ce63f()))
                     {
-                        if (!aov.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_bc3434543ded0be55286e03709e245de26035edaf()) || aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_StringTable.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
+                        if (!aov.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_bc3434543ded0be55286e03709e245de26035edaf()) || aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
                         {
                             ali = GetStatFloat(ALRANOR_StringTable.ALRANOR_f4b28551d1d1a913a80c42fa4eefe0d82871ce63f());
                             ALRANOR_ff57a24723cfba300e2516b396c67a1fa0acd518 = (int)(ALRANOR_98b2b78148a890788cc8ff135ff24422041483e4 - ALRANOR_c73b8cd095c82100fb682a436b1b8bd2d502dfb6);
-                            if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_StringTable.ALRANOR_30976e0683b038dda1e428eb2194ec8bb12fbddbf()))
+                            if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_30976e0683b038dda1e428eb2194ec8bb12fbddbf()))
                             {
                                 // Scales the stun chance by the enemy's multiplier value for this
                                 // key.
-                                ali *= aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_8271ad18c2d894f6dcbb97e89020f34454a32b26(ALRANOR_StringTable.ALRANOR_30976e0683b038dda1e428eb2194ec8bb12fbddbf());
+                                ali *= aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_GetStatusEffectValue(ALRANOR_StringTable.ALRANOR_30976e0683b038dda1e428eb2194ec8bb12fbddbf());
                                 ALRANOR_2fff9aebcfa0ba208cf60f4b10517b7cb67ae6e2 = 4 - ALRANOR_ff57a24723cfba300e2516b396c67a1fa0acd518;
                             }
                         }
@@ -407,7 +407,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                     {
                         alj = GetStatFloat(ALRANOR_StringTable.ALRANOR_da3f9308eff30ea4fc51b09cf3899a9c07d5d5faf());
                         ALRANOR_002eb214e48d74fcec99c6287b7f0ff47c40a4a0 = ALRANOR_e1da069356fc2e741cab507102cfe7a0cff484cf + ALRANOR_3f80dfe9ba3fbf2d26e4d744b68d67dada4256f6;
-                        if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_StringTable.ALRANOR_30976e0683b038dda1e428eb2194ec8bb12fbddbf()) && HasStat(ALRANOR_StringTable.ALRANOR_c3f2a2ea8622770b29e504b31cd9fed86b56cd80f()))
+                        if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_30976e0683b038dda1e428eb2194ec8bb12fbddbf()) && HasStat(ALRANOR_StringTable.ALRANOR_c3f2a2ea8622770b29e504b31cd9fed86b56cd80f()))
                         {
                             alj = alj * GetStatFloat(ALRANOR_StringTable.ALRANOR_c3f2a2ea8622770b29e504b31cd9fed86b56cd80f());
                             ALRANOR_d85036d2ee3b112e1fee60a3883f8cef42bfec20 = 104.25f;
@@ -466,7 +466,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                 ALRANOR_b5978f6ab0ae09aac040776b80c574d4a61464a0 = -15f;
                             }
                         }
-                        if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_StringTable.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
+                        if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
                         {
                             alo += 0.15f;
                             ALRANOR_7c8926c61f4b3edfc14b60015d6cd3e2a489bde9 = (int)(ALRANOR_3f80dfe9ba3fbf2d26e4d744b68d67dada4256f6 - ALRANOR_c506299fc9fefc16a0f1512e506fbb66f1b42ad9);
@@ -491,14 +491,14 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                         }
                         if (HasStat(ALRANOR_StringTable.ALRANOR_6c9a7ed5baf2864e097c26f3c8363670264a01faf()))
                             alq = 1;
-                        ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(aoj, aot, aoh, aoi.normalized, alq);
+                        ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber(aoj, aot, aoh, aoi.normalized, alq);
                         ALRANOR_2ae72a8794cc36626a89de19c94f9dd0909afb83 = (int)filler2;
                     }
                     // The impact sound comes from the pool. Pitch goes from 0.65 upward in steps
                     // of 0.1, depending on the random range.
                     if (HasStat(ALRANOR_StringTable.ALRANOR_ec97e1f722104a981e0174e2b4f40eceb853fccbf()))
                     {
-                        alr = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(
+                        alr = ALRANOR_ItemPool.instance.ALRANOR_GetPooledObject(
                             ALRANOR_ItemPool.instance.audioSourcePool, ALRANOR_ItemPool.instance.audioSourcePrefab, ALRANOR_ItemPool.instance.ALRANOR_2fc84728d2f2d4729d8f847705afbf39156ccdaa
                             ).GetComponent<UnityEngine.AudioSource>();
                         alr.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Dynamic;
@@ -524,7 +524,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                     ALRANOR_b9c5ba2f44bbe1c0d5ba2ca69da08e7385a32b99 = ALRANOR_2ae72a8794cc36626a89de19c94f9dd0909afb83 + ALRANOR_94c566151b4adacf2529cc5aa16b357fcdc87d60;
                     aov.ALRANOR_9aaca9fe82f826d30bed1f6752b54179f3191eb1 = RuntimeServices.UnboxBoolean(aoo);
                     ALRANOR_ef830649ee4ca2f485ee9d3f294249c7f38b6a33 = ALRANOR_deb7da627bf0860d5fb86a2b6d0a4a9eae4da2ce - ALRANOR_92a6a3ec0439731379e36ff70a91571741f76b18;
-                    if (HasStat(ALRANOR_StringTable.ALRANOR_0218ed5ab10b17a0a22663bf5b080da0222993e5f()) && RuntimeServices.EqualityOperator(UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseInt", new object[] { GetStat(ALRANOR_StringTable.ALRANOR_0218ed5ab10b17a0a22663bf5b080da0222993e5f()) }, typeof(UnityEngine.MonoBehaviour)), (object)1) || aov.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_StringTable.ALRANOR_ad262a834070b229628e8bd569c1bdc6c923e5fcf()))
+                    if (HasStat(ALRANOR_StringTable.ALRANOR_0218ed5ab10b17a0a22663bf5b080da0222993e5f()) && RuntimeServices.EqualityOperator(UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseInt", new object[] { GetStat(ALRANOR_StringTable.ALRANOR_0218ed5ab10b17a0a22663bf5b080da0222993e5f()) }, typeof(UnityEngine.MonoBehaviour)), (object)1) || aov.ALRANOR_enemyHandler.ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_ad262a834070b229628e8bd569c1bdc6c923e5fcf()))
                     {
                         aov.ALRANOR_3b229cb43c74b1ff38dd50cdf277b50bd3d37bb0 = true;
                         ALRANOR_610f57bd4d0da12e65b440867764744f88940714 = (int)filler5;
@@ -536,17 +536,17 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                     }
                     // An enemy that is already dead ignores further hits. Everything after this
                     // line assumes that health was above 0 before the hit.
-                    if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) > 0))
+                    if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_health) > 0))
                         return false;
                     // Records each non-negative hitter index once, with no duplicates.
-                    if (ALRANOR_Utility.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(aov.ALRANOR_4f4a08630582ab1cbd27145a8d7cb74dc91092a5, (object)aoj) == -1 && aoj > -1)
+                    if (ALRANOR_Utility.ALRANOR_IndexOf(aov.ALRANOR_hitterIds, (object)aoj) == -1 && aoj > -1)
                     {
-                        aov.ALRANOR_4f4a08630582ab1cbd27145a8d7cb74dc91092a5.Push((object)aoj);
+                        aov.ALRANOR_hitterIds.Push((object)aoj);
                         ALRANOR_94c566151b4adacf2529cc5aa16b357fcdc87d60 = 44;
                     }
                     aov.ALRANOR_051d93484aab722cde2c1b95a1ac9bc29c419858 = aoi;
                     ALRANOR_e68c625798dba9edc2893b34da8a9915c8ecc136 = 72 + ALRANOR_a4a8641094dd8f10cb4742c644d4981deb9b8b7c;
-                    aov.enemyComponents.ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_d9910d17f6ecb6d9e8dd6b01a5f39736cf7f75a4();
+                    aov.enemyComponents.ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayReactionVoice();
                     ALRANOR_6f925b3a1eeda269cc033aecffb3cec51779ec59 = (int)filler7;
                     // Damage is applied unless the movement flag is clear and the value checked
                     // here is 0 or less.
@@ -556,16 +556,16 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                         ALRANOR_92a6a3ec0439731379e36ff70a91571741f76b18 = (int)filler8;
                         // Health is written after the other value is computed from the same
                         // pre-hit health, so both values use the same number.
-                        aov.ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 = aov.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) - aoh);
+                        aov.ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 = aov.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_health) - aoh);
                         ALRANOR_ff57a24723cfba300e2516b396c67a1fa0acd518 = (int)filler9;
-                        aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) - aoh);
+                        aov.ALRANOR_health = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_health) - aoh);
                         ALRANOR_610f57bd4d0da12e65b440867764744f88940714 = (int)filler10;
                         if (aoj == 0 && RuntimeServices.ToBool(aon))
                         {
                             // Score counts only the health actually removed, measured from the
                             // value saved before the hit. When the flag is set, only 75% of it
                             // counts. For example, 40 health removed adds 30 to the score.
-                            als = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(alh) - ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf);
+                            als = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(alh) - ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_health);
                             if (RuntimeServices.ToBool(aoo))
                             {
                                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835) + als * 0.75f);
@@ -587,15 +587,15 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                             aov.movementComp.state = ALRANOR_StringTable.ALRANOR_fdc807a67b118e009c37c91a20950e282c95dfb1f();
                         if (aov.movementComp.state == ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f())
                             aov.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
-                        aov.movementComp.ALRANOR_52d081dc126dd56f31f7015745e409bcec454e65((object)0, (object)0);
+                        aov.movementComp.ALRANOR_PlayStateAnimation((object)0, (object)0);
                     }
                     // A kill with this weapon stat guarantees heavier gore.
-                    alt = HasStat(ALRANOR_StringTable.ALRANOR_b7c0aaddbf986c60f9f279c62d9ffe3c3611f4b8f()) && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) > 0);
+                    alt = HasStat(ALRANOR_StringTable.ALRANOR_b7c0aaddbf986c60f9f279c62d9ffe3c3611f4b8f()) && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_health) > 0);
                     ALRANOR_a4a8641094dd8f10cb4742c644d4981deb9b8b7c = (int)filler11;
                     alu = 0;
                     // Overkill of 10 or more, or a 1-in-(2×aom) roll when aom is above 1, upgrades
                     // the gore level.
-                    if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) <= -10 || aom > 1 && ALRANOR_Utility.Rand(1, aom * 2) == 1)
+                    if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_health) <= -10 || aom > 1 && ALRANOR_Utility.Rand(1, aom * 2) == 1)
                         aok = (object)1;
                     // Limit for severing on a living enemy: the smaller of 200 and a quarter of
                     // maximum health. With 400 maximum health the limit is 100. The check below
@@ -606,7 +606,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                     // Switches to the bloodied texture once, when health drops to a fifth of
                     // maximum or lower. The alternate blood texture is used when the enemy has an
                     // alternate skin.
-                    if (!aov.ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d && ALRANOR_GraphicsSettings.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 > 1 && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) > aov.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 / 5f))
+                    if (!aov.ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d && ALRANOR_GraphicsSettings.ALRANOR_qualityLevel > 1 && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_health) > aov.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 / 5f))
                     {
                         aov.ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d = true;
                         ALRANOR_c1dcba3bfbc8cf1c722afb21e7876d61991c30ce = -55f;
@@ -630,13 +630,13 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                     }
                     // Severing only happens on a dead enemy, and not on one flagged as
                     // non-dismemberable.
-                    if (ALRANOR_GraphicsSettings.ALRANOR_c8332761baccb8c06c1c67f6b4753095bda31881 == enabledFlag && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) > 0) && !aov.noD)
+                    if (ALRANOR_GraphicsSettings.ALRANOR_c8332761baccb8c06c1c67f6b4753095bda31881 == enabledFlag && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_health) > 0) && !aov.noD)
                     {
-                        if (alt || RuntimeServices.ToBool(alw) && ALRANOR_Utility.Rand(1, 3) == 1 && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) >= alv))
+                        if (alt || RuntimeServices.ToBool(alw) && ALRANOR_Utility.Rand(1, 3) == 1 && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_health) >= alv))
                         {
                             // Because of the check above, this branch always runs. The
                             // living-enemy branch below it cannot be reached.
-                            if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) > 0))
+                            if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_health) > 0))
                             {
                                 // In two out of three cases (or always, when the torso cannot be
                                 // gibbed) the killing blow severs limbs. In the remaining case the
@@ -754,7 +754,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                         }
                     }
                     // Explosive damage on a kill replaces the limb list with just the torso.
-                    if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) >= 0) && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.explodeDamage) <= 0))
+                    if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_health) >= 0) && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.explodeDamage) <= 0))
                     {
                         alu = 1;
                         ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[0] = aov.torsoBone;
@@ -801,7 +801,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                 }
                                 ama = 0;
                                 amb = ALRANOR_StringTable.ALRANOR_81d349057c13b78035e90f22bab8fed58402d2c3f();
-                                ALRANOR_EffectSpawner.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly].position + new Vector3(0f, 0.5f, 0f), aov.transform.rotation, RuntimeServices.UnboxInt32(aok), RuntimeServices.UnboxBoolean(aol), 0.5f);
+                                ALRANOR_EffectSpawner.ALRANOR_SpawnBloodHit(ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly].position + new Vector3(0f, 0.5f, 0f), aov.transform.rotation, RuntimeServices.UnboxInt32(aok), RuntimeServices.UnboxBoolean(aol), 0.5f);
                                 if (ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly] == aov.HeadBone)
                                 {
                                     amb = ALRANOR_StringTable.ALRANOR_b07286bf2bd034cbc94a5e86876aa43a9b91694af();
@@ -849,7 +849,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                 }
                                 if (!string.IsNullOrEmpty(amb))
                                 {
-                                    amc = ALRANOR_GlobalTables.ALRANOR_470c1b63ae9f3fc590b4cef3bd4a3d0729e50a14(amb);
+                                    amc = ALRANOR_GlobalTables.ALRANOR_GetGorePiece(amb);
                                     if ((UnityEngine.Object)amc != (UnityEngine.Object)null)
                                     {
                                         UnityScript.Lang.UnityRuntimeServices.Invoke(amc, "ALRANOR_b369aaf21cb881733e34e1eea441c0d3abe93b70", new object[] { aov.GS }, typeof(MonoBehaviour));
@@ -898,11 +898,11 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                             alx++;
                         }
                     }
-                    ALRANOR_EffectSpawner.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(aov.transform.position + new Vector3(0f, 1.5f, 0f), aov.transform.rotation, RuntimeServices.UnboxInt32(aok), RuntimeServices.UnboxBoolean(aol));
+                    ALRANOR_EffectSpawner.ALRANOR_SpawnBloodHit(aov.transform.position + new Vector3(0f, 1.5f, 0f), aov.transform.rotation, RuntimeServices.UnboxInt32(aok), RuntimeServices.UnboxBoolean(aol));
                     ALRANOR_e7f44f133e91b03c62773a68edf7c6b9a15f1029 = 94 + ALRANOR_94c566151b4adacf2529cc5aa16b357fcdc87d60;
                     if (HasStat(ALRANOR_StringTable.ALRANOR_70770850d6dd67ae4eb3b12cef5332cbb75668fbf()))
                     {
-                        ALRANOR_EffectSpawner.ALRANOR_e6c2cb7aefc1b5a7303c3ce30d23b2689828767e(aov.transform.position + new Vector3(0f, 1.5f, 0f), aov.transform.rotation, RuntimeServices.UnboxInt32(aok), RuntimeServices.UnboxBoolean(aol), 0.45f);
+                        ALRANOR_EffectSpawner.ALRANOR_SpawnHeavyBloodHit(aov.transform.position + new Vector3(0f, 1.5f, 0f), aov.transform.rotation, RuntimeServices.UnboxInt32(aok), RuntimeServices.UnboxBoolean(aol), 0.45f);
                         ALRANOR_b5978f6ab0ae09aac040776b80c574d4a61464a0 = 9.25f;
                     }
                     // Experience is paid in proportion to the damage dealt and capped at the
@@ -917,9 +917,9 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                             ame = (int)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.totalEnemyExp);
                             ALRANOR_ef830649ee4ca2f485ee9d3f294249c7f38b6a33 = 86f;
                         }
-                        if (!(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf >= 0))
+                        if (!(aov.ALRANOR_health >= 0))
                         {
-                            ame = Mathf.RoundToInt(UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.totalEnemyExp)) * ((UnityBuiltins.parseFloat(aoh) - ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Mathf.Abs(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf))) / UnityBuiltins.parseFloat(aov.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59)));
+                            ame = Mathf.RoundToInt(UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.totalEnemyExp)) * ((UnityBuiltins.parseFloat(aoh) - ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Mathf.Abs(aov.ALRANOR_health))) / UnityBuiltins.parseFloat(aov.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59)));
                             ALRANOR_03a93ed245dec0251c82ad31e28c962883165731 = 25.5f + ALRANOR_ef830649ee4ca2f485ee9d3f294249c7f38b6a33;
                         }
                         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 = ALRANOR_GlobalState.ALRANOR_77f94b64ea31f0cdd258365e095264c8a87ec235(ame);
@@ -929,7 +929,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                     }
                     // On death the rigidbody switches to continuous collision, so that the ragdoll
                     // launched by the death call does not pass through geometry.
-                    if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) > 0))
+                    if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_health) > 0))
                     {
                         aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.collisionDetectionMode = UnityEngine.CollisionDetectionMode.Continuous;
                         ALRANOR_9048534cba655501ae53feac1a40f1d83519e827 = 55.75f;
@@ -937,10 +937,10 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                         ALRANOR_c506299fc9fefc16a0f1512e506fbb66f1b42ad9 = (int)(ALRANOR_98b2b78148a890788cc8ff135ff24422041483e4 + ALRANOR_866ae512a18203205d709748e34aa9820d38625d);
                         // The fire hazard on death is sized from an attribute on x and z, with a
                         // fixed height of 0.4.
-                        if (aov.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_66575acf1410248b343b6ce96ba8f424a928a3e9f()) && !aov.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_StringTable.ALRANOR_ad262a834070b229628e8bd569c1bdc6c923e5fcf()) && aov.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_66575acf1410248b343b6ce96ba8f424a928a3e9f()] == ALRANOR_StringTable.ALRANOR_0d3677dc1575cd0ad5cb0417c359f9e97028e037f() && !aov.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(ALRANOR_StringTable.ALRANOR_d3ba76a726f5e6889fddf66356562f5e2b16bae4f()))
+                        if (aov.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_66575acf1410248b343b6ce96ba8f424a928a3e9f()) && !aov.ALRANOR_enemyHandler.ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_ad262a834070b229628e8bd569c1bdc6c923e5fcf()) && aov.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_66575acf1410248b343b6ce96ba8f424a928a3e9f()] == ALRANOR_StringTable.ALRANOR_0d3677dc1575cd0ad5cb0417c359f9e97028e037f() && !aov.ALRANOR_enemyHandler.ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_d3ba76a726f5e6889fddf66356562f5e2b16bae4f()))
                         {
-                            amf = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(
-                                ALRANOR_ItemPool.instance.enemyFlameHazardPool, ALRANOR_ItemPool.instance.enemyFlameHazardPrefab, ALRANOR_ItemPool.instance.ALRANOR_532d94b2f9c6be58c0a536ad581d92ae8b4d1245);
+                            amf = ALRANOR_ItemPool.instance.ALRANOR_GetPooledObject(
+                                ALRANOR_ItemPool.instance.enemyFlameHazardPool, ALRANOR_ItemPool.instance.enemyFlameHazardPrefab, ALRANOR_ItemPool.instance.ALRANOR_enemyFlameHazardPoolHolder);
                             ALRANOR_deb7da627bf0860d5fb86a2b6d0a4a9eae4da2ce = 95 - ALRANOR_ff57a24723cfba300e2516b396c67a1fa0acd518;
                             amf.transform.position = new Vector3(aov.transform.position.x, aov.transform.position.y + 0.15f, aov.transform.position.z);
                             ALRANOR_9052d9aac7c7442770b0a48c9e2562dda9c27ca0 = 65 - ALRANOR_d85036d2ee3b112e1fee60a3883f8cef42bfec20;
@@ -952,15 +952,15 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                         // enemies within half of the radius stat.
                         if (HasStat(ALRANOR_StringTable.ALRANOR_7b548cb225341ed6994f7291b0a9fd4854bbf67ef()) && RuntimeServices.EqualityOperator(GetStat(ALRANOR_StringTable.ALRANOR_7b548cb225341ed6994f7291b0a9fd4854bbf67ef()), (object)ALRANOR_StringTable.ALRANOR_fe6ac5907177caa297c4789e7140eb2f87001569f()))
                         {
-                            amh = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(
-                                ALRANOR_ItemPool.instance.permafrostWeaponEffectPool, ALRANOR_ItemPool.instance.permafrostWeaponEffectPrefab, ALRANOR_ItemPool.instance.ALRANOR_63e9877036fafaa9cb57d09ff1a12c3b93a9d81e);
+                            amh = ALRANOR_ItemPool.instance.ALRANOR_GetPooledObject(
+                                ALRANOR_ItemPool.instance.permafrostWeaponEffectPool, ALRANOR_ItemPool.instance.permafrostWeaponEffectPrefab, ALRANOR_ItemPool.instance.ALRANOR_permafrostWeaponEffectPoolHolder);
                             ALRANOR_2fff9aebcfa0ba208cf60f4b10517b7cb67ae6e2 = 47 + ALRANOR_866ae512a18203205d709748e34aa9820d38625d;
                             amh.transform.position = new Vector3(aov.transform.position.x, 0.2f, aov.transform.position.z);
                             ALRANOR_058bd3f99233f5ddbbc92ad5705b5f5423fec200 = (int)filler20;
                             ami = amh.GetComponent<ALRANOR_PermafrostArea>();
                             if (ami != null)
                             {
-                                ami.ALRANOR_02c86df121556b039b648e3ecb2588ad48cebe95(
+                                ami.ALRANOR_SetStats(
                                     GetStatFloat(ALRANOR_StringTable.ALRANOR_a6cf517a52203441a806c846f6819134cebcb6c9f()),
                                     GetStatFloat(ALRANOR_StringTable.ALRANOR_13ae103a8a84ddc6960309fe4b55eb87ac6876a4f()),
                                     GetStatFloat(ALRANOR_StringTable.ALRANOR_460a136478659387cc9296cda9fac2031195479bf()),
@@ -982,7 +982,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                 amn = ane[anc].GetComponent<ALRANOR_EnemyBody>();
                                 if (amn == null)
                                     continue;
-                                if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(amn.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) > 0))
+                                if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(amn.ALRANOR_health) > 0))
                                     continue;
                                 amo = RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_32d8f3372e706337399846f313d39a292ef811d1f(), (object)ALRANOR_Utility.Rand(1, 2));
                                 if ((bool)amn.animationMesh && (bool)amn.animationMesh[amo])
@@ -991,11 +991,11 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                     ALRANOR_2ae72a8794cc36626a89de19c94f9dd0909afb83 = 58;
                                     amn.ALRANOR_eaa79bf6928b6355266c7e705101dccb78f02834 = 0;
                                     ALRANOR_002eb214e48d74fcec99c6287b7f0ff47c40a4a0 = 25 - ALRANOR_b5978f6ab0ae09aac040776b80c574d4a61464a0;
-                                    amn.movementComp.ALRANOR_83802d6fb41542d08b977e54060227dc4760915f((object)true, (object)0);
+                                    amn.movementComp.ALRANOR_SetStunned((object)true, (object)0);
                                     ALRANOR_98b2b78148a890788cc8ff135ff24422041483e4 = ALRANOR_b3c6b4b48ee336e398b17ceec2fe3544ded70d79 - ALRANOR_79403c925f0895ecc7e246e9ef78769574753ac4;
-                                    amn.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_83802d6fb41542d08b977e54060227dc4760915f((object)true, (object)0);
+                                    amn.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_SetStunned((object)true, (object)0);
                                     ALRANOR_35a867fcfd6972b207616ccf1ab4f5ac7b1a9072 = (int)filler22;
-                                    amn.ALRANOR_83802d6fb41542d08b977e54060227dc4760915f((object)true, (object)0);
+                                    amn.ALRANOR_SetStunned((object)true, (object)0);
                                     ALRANOR_c1dcba3bfbc8cf1c722afb21e7876d61991c30ce = ALRANOR_79403c925f0895ecc7e246e9ef78769574753ac4 + ALRANOR_79403c925f0895ecc7e246e9ef78769574753ac4;
                                 }
                             }
@@ -1098,7 +1098,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                     {
                         // Stagger threshold: remaining health divided by 20 times the resistance.
                         // With 1000 health and resistance 1, the threshold is 50.
-                        amu = UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf)) / (20f * ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.zedStaggerResistance));
+                        amu = UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_health)) / (20f * ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.zedStaggerResistance));
                         // A value below -99 means there is no value yet, so the current hit's
                         // damage is used.
                         if (!(aou > -99f))
@@ -1108,7 +1108,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                         }
                         // The enemy staggers when the damage exceeds the threshold, or when health
                         // is at 10% of maximum or lower.
-                        if (aoh * aom + aou > amu || !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) > UnityBuiltins.parseFloat(aov.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59) * 0.1f))
+                        if (aoh * aom + aou > amu || !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_health) > UnityBuiltins.parseFloat(aov.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59) * 0.1f))
                         {
                             amv = RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_32d8f3372e706337399846f313d39a292ef811d1f(), (object)ALRANOR_Utility.Rand(1, 2));
                             if (aov.animationMesh[amv])
@@ -1143,7 +1143,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                             aov.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = null;
                             ALRANOR_2ae72a8794cc36626a89de19c94f9dd0909afb83 = 128;
                         }
-                        aov.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(
+                        aov.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = ALRANOR_ItemPool.instance.ALRANOR_GetPooledObject(
                             ALRANOR_ItemPool.instance.stunIconPool, ALRANOR_ItemPool.instance.stunIconPrefab, ALRANOR_ItemPool.instance.stunIconPoolHolder);
                         ALRANOR_3f80dfe9ba3fbf2d26e4d744b68d67dada4256f6 = -16f;
                         aov.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.SetActive(true);
@@ -1193,7 +1193,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                 continue;
                             if (anb.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_47c56b486515b8a1bade745c301fc79528869549)
                             {
-                                anb.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_d3ac4afed6f3fb543429baf4002d36cb025eea62();
+                                anb.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_CancelAttack();
                                 ALRANOR_866ae512a18203205d709748e34aa9820d38625d = 153;
                             }
                             if ((UnityEngine.Object)anb.movementComp.target != (UnityEngine.Object)null)
@@ -1226,7 +1226,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                     anb.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = null;
                                     ALRANOR_b3c6b4b48ee336e398b17ceec2fe3544ded70d79 = -10.75f;
                                 }
-                                anb.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(
+                                anb.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = ALRANOR_ItemPool.instance.ALRANOR_GetPooledObject(
                                     ALRANOR_ItemPool.instance.stunIconPool, ALRANOR_ItemPool.instance.stunIconPrefab, ALRANOR_ItemPool.instance.stunIconPoolHolder);
                                 ALRANOR_c1dcba3bfbc8cf1c722afb21e7876d61991c30ce = 24;
                                 anb.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.SetActive(true);
@@ -1243,11 +1243,11 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                     ALRANOR_35a867fcfd6972b207616ccf1ab4f5ac7b1a9072 = (int)filler29;
                                     anb.ALRANOR_eaa79bf6928b6355266c7e705101dccb78f02834 = -amx;
                                     ALRANOR_fe6423d547af7e6f9c0f02ae6a5fdf141420aa53 = ALRANOR_92a6a3ec0439731379e36ff70a91571741f76b18 - ALRANOR_7c8926c61f4b3edfc14b60015d6cd3e2a489bde9;
-                                    anb.movementComp.ALRANOR_83802d6fb41542d08b977e54060227dc4760915f((object)true, (object)0);
+                                    anb.movementComp.ALRANOR_SetStunned((object)true, (object)0);
                                     ALRANOR_da854f7ccf6fa54d3e2a03128aea6c95baf6eb06 = (int)filler30;
-                                    anb.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_83802d6fb41542d08b977e54060227dc4760915f((object)true, (object)0);
+                                    anb.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_SetStunned((object)true, (object)0);
                                     ALRANOR_b9c5ba2f44bbe1c0d5ba2ca69da08e7385a32b99 = 37 + ALRANOR_a14a0f84d77daec48fdd8138a96b0a45a5db2e31;
-                                    anb.ALRANOR_83802d6fb41542d08b977e54060227dc4760915f((object)true, (object)0);
+                                    anb.ALRANOR_SetStunned((object)true, (object)0);
                                     ALRANOR_94c566151b4adacf2529cc5aa16b357fcdc87d60 = (int)filler31;
                                 }
                             }

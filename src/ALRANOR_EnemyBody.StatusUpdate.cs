@@ -6,7 +6,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour {
 		UpdateStatus();
 		
 		//Switch to the hurt texture once health is low
-		if (!ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d && ALRANOR_GraphicsSettings.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 > 1 && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) > ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 / 5f)) {
+		if (!ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d && ALRANOR_GraphicsSettings.ALRANOR_qualityLevel > 1 && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_health) > ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 / 5f)) {
 			// Setting the flag first makes the texture swap happen only once. Health exactly at a
 			// fifth counts, for example 40 of 200.
 			ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d = true;
@@ -36,21 +36,21 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour {
 		if (ALRANOR_dafd89b7a4c0c127993da5e980e59125cb4e2798 && !ALRANOR_49b7f770d473fe18d12c24bedb74eb92818dfb05 && !movementComp.isRemote) {
 			ALRANOR_695c648b3ce8301d0ceda399b4b37a86ce44ac10 -= Time.deltaTime;
 			if (ALRANOR_695c648b3ce8301d0ceda399b4b37a86ce44ac10 <= 0){
-				float health = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf);
+				float health = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_health);
 				// Regeneration skips monsters at zero and at the maximum. For example, 95 plus a
 				// step of 10 against a maximum of 100 clamps to 100.
 				if (health > 0 && health < ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59){
 					health += ALRANOR_69e1a25cfc23e3c2309dbd595139ec22a323e051;
 					if (health > ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59)
 						health = ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59;
-					ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(health);
+					ALRANOR_health = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(health);
 					// Each encode is paired with a fresh checksum of the same value, so the two
 					// always match.
 					ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(health);
 					
 					if (movementComp.enemyId > 0){
 						// The stored value is truncated to int, so 99.7 is stored as 99.
-						ALRANOR_GlobalTables.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(movementComp.enemyId, Keys.Health(), (int)health);
+						ALRANOR_GlobalTables.ALRANOR_SetPeerValue(movementComp.enemyId, Keys.Health(), (int)health);
 						ALRANOR_GlobalTables.ALRANOR_adca0798025dcb9fa0b68cd7e3d4c2336eec2ed0(movementComp.enemyId, Keys.Health(), (int)ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(health));
 					}
 				}
@@ -78,9 +78,9 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour {
 				ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = null;
 			}
 			
-			movementComp.ALRANOR_83802d6fb41542d08b977e54060227dc4760915f(false, 0);
-			ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_83802d6fb41542d08b977e54060227dc4760915f(false, 0);
-			ALRANOR_83802d6fb41542d08b977e54060227dc4760915f(false, 0);
+			movementComp.ALRANOR_SetStunned(false, 0);
+			ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_SetStunned(false, 0);
+			ALRANOR_SetStunned(false, 0);
 			
 			if (animationMesh[Keys.StunAnimation()])
 				animationMesh.Blend(Keys.StunAnimation(), 0f);
@@ -92,27 +92,27 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour {
 		ALRANOR_eaa79bf6928b6355266c7e705101dccb78f02834 += Time.deltaTime;
 		
 		//Keep health in step with the stored value
-		if (movementComp.isRemote && (ALRANOR_GlobalTables.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(movementComp.enemyId, Keys.Health()) != ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) || ALRANOR_GlobalTables.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(movementComp.enemyId, Keys.Health()) == 0)) {
+		if (movementComp.isRemote && (ALRANOR_GlobalTables.ALRANOR_GetPeerInt(movementComp.enemyId, Keys.Health()) != ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_health) || ALRANOR_GlobalTables.ALRANOR_GetPeerInt(movementComp.enemyId, Keys.Health()) == 0)) {
 			OnHealthSynced();
 			
 			// Any stored health below 1 counts as dead: local health goes to zero, and the stored
 			// entry is removed and saved.
-			if (ALRANOR_GlobalTables.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(movementComp.enemyId, Keys.Health()) < 1){
+			if (ALRANOR_GlobalTables.ALRANOR_GetPeerInt(movementComp.enemyId, Keys.Health()) < 1){
 				ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(0f);
-				ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+				ALRANOR_health = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
 				ALRANOR_GlobalTables.ALRANOR_02348d454bad03e11d42e1ef463c8154dbef0fb8(movementComp.enemyId);
 				ALRANOR_GlobalTables.ALRANOR_d58d657007f9c9d63c336c7239028f6b6f47587f(movementComp.enemyId);
-			} else if (ALRANOR_GlobalTables.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(movementComp.enemyId, Keys.Health()) < ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf)){
-				ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_GlobalTables.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(movementComp.enemyId, Keys.Health())));
-				ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_GlobalTables.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(movementComp.enemyId, Keys.Health())));
+			} else if (ALRANOR_GlobalTables.ALRANOR_GetPeerInt(movementComp.enemyId, Keys.Health()) < ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_health)){
+				ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_GlobalTables.ALRANOR_GetPeerInt(movementComp.enemyId, Keys.Health())));
+				ALRANOR_health = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_GlobalTables.ALRANOR_GetPeerInt(movementComp.enemyId, Keys.Health())));
 			}
 			
 			// When health reaches zero and the countdown is exactly zero, health is held at 0.1
 			// and a 0.001 s countdown is armed. ApplyDamage therefore runs on a later frame
 			// instead of here.
-			if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) <= 0 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_25f15e8a850925de86ac2ab90a8c5241c1713d59) == 0){
+			if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_health) <= 0 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_25f15e8a850925de86ac2ab90a8c5241c1713d59) == 0){
 				ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(0.1f);
-				ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0.1f);
+				ALRANOR_health = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0.1f);
 				ALRANOR_9e34bdc0f0b086a60afec4fde2cb4d8f42e572e1 = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(0.001f);
 				ALRANOR_25f15e8a850925de86ac2ab90a8c5241c1713d59 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0.001f);
 			}

@@ -157,7 +157,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 	[System.NonSerialized]
 	public  ALRANOR_EnemyAI movementComp= null;
 
-	private ALRANOR_EnemyHandler ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377= null;
+	private ALRANOR_EnemyHandler ALRANOR_enemyHandler= null;
 
 	private ALRANOR_EnemyAttack ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9= null;
 
@@ -175,7 +175,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 	public  float zedStaggerResistance= 1f;
 
 	[System.NonSerialized]
-	public  float ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf = 150;
+	public  float ALRANOR_health = 150;
 
 	[System.NonSerialized]
 	public  float ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 = 150;
@@ -219,7 +219,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 	/// This uses the dynamic UnityScript Array, not System.Array. Its elements are untyped, so
 	/// reads need casts.
 	/// </summary>
-	Array ALRANOR_4f4a08630582ab1cbd27145a8d7cb74dc91092a5 = new Array();
+	Array ALRANOR_hitterIds = new Array();
 
 	Color ALRANOR_9224d23c34f7468f906b2ecade40337845820b7c;
 
@@ -430,7 +430,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 		{
 			// Reached only when nothing during the call above changed the counter. The second
 			// argument is always 1 here.
-			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_768dcc777173756467931d03586fe938201b75a6f(), 1);
+			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_768dcc777173756467931d03586fe938201b75a6f(), 1);
 		}
 	}
 
@@ -483,10 +483,10 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 
 	public virtual void ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b()
 	{
-		if (ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 != ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf)))
+		if (ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 != ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_health)))
 		{
 			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_70e7810173927cca4b28112355754a621d182903 1", string.Empty);
-			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_Fatal(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
 		}
 	}
 
@@ -498,7 +498,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 
 	// Holds (true) the body through a stagger, a hit reaction or a stun: the first commit's OnHitPlayer (Enemy_Exploder)
 	// stores the flag, under its callers' name; the status update (Frost_1) releases it (false) once the stun time passes 0.3 s.
-	public virtual void ALRANOR_83802d6fb41542d08b977e54060227dc4760915f(object stunned, object value)
+	public virtual void ALRANOR_SetStunned(object stunned, object value)
 	{
 		OnHitPlayer(stunned, value);
 	}
@@ -508,7 +508,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 	{
 		enemyComponents = GetComponent<EnemyComponents>();
 		movementComp = GetComponent<ALRANOR_EnemyAI>();
-		ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<ALRANOR_EnemyHandler>();
+		ALRANOR_enemyHandler = GetComponent<ALRANOR_EnemyHandler>();
 		ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9 = GetComponent<ALRANOR_EnemyAttack>();
 		ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc = GetComponent<Rigidbody>();
 		// The body's material, whose texture the hits swap for the bloodied one (as the death does on renderBody's).

@@ -77,7 +77,7 @@ public class ALRANOR_EnemyHandler : MonoBehaviour
 	[NonSerialized]
 	public Renderer mainBody;
 
-	public virtual EnemyComponents ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb()
+	public virtual EnemyComponents ALRANOR_GetEnemyComponents()
 	{
 		return this.enemyComponents;
 	}
@@ -183,7 +183,7 @@ public class ALRANOR_EnemyHandler : MonoBehaviour
 		}
 
 		float health = UnityBuiltins.parseFloat(LookupStat(text, EnemyStats.HealthColumn()));
-		this.damageComponent.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(health);
+		this.damageComponent.ALRANOR_health = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(health);
 		// maxHealth is stored as the plain parsed value, while health goes through the secure store.
 		this.damageComponent.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 = health;
 		// The body's own shadow copy of its health (ALRANOR_aa7dfcb1, which its hit check compares), by its own ToGhost.
@@ -339,7 +339,7 @@ public class ALRANOR_EnemyHandler : MonoBehaviour
 		}
 	}
 
-	public virtual void ALRANOR_d000405d84a1f159b5321d1e86ae49dd070fd830(string type, float duration, float value)
+	public virtual void ALRANOR_AddStatusEffect(string type, float duration, float value)
 	{
 		this.AddStatusEffectInternal(type, duration, value);
 	}
@@ -368,7 +368,7 @@ public class ALRANOR_EnemyHandler : MonoBehaviour
 		this.statusValues.Add(value);
 	}
 
-	public virtual bool ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426(string type)
+	public virtual bool ALRANOR_HasStatusEffect(string type)
 	{
 		return this.HasStatusEffectInternal(type);
 	}
@@ -395,7 +395,7 @@ public class ALRANOR_EnemyHandler : MonoBehaviour
 		return 0f;
 	}
 
-	public virtual float ALRANOR_8271ad18c2d894f6dcbb97e89020f34454a32b26(string type)
+	public virtual float ALRANOR_GetStatusEffectValue(string type)
 	{
 		return this.GetStatusEffectValueInternal(type);
 	}

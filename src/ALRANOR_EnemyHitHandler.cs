@@ -4,7 +4,7 @@ using System;
 [Serializable]
 public class ALRANOR_EnemyHitHandler : MonoBehaviour
 {
-    public static void ALRANOR_9f04952912409f0b35f0942b30ef3d60ba054b5f(RaycastHit hit, object ownerId, object damage, object damageType, object hitDirection, object penetrationForce, object penetrationGiveXP, object penetrationShotFired, object penetrationSpecialMulti, object penetrationPlayerWeapons, object newsUniqueAttributes)
+    public static void ALRANOR_ApplyHit(RaycastHit hit, object ownerId, object damage, object damageType, object hitDirection, object penetrationForce, object penetrationGiveXP, object penetrationShotFired, object penetrationSpecialMulti, object penetrationPlayerWeapons, object newsUniqueAttributes)
     {
         GameObject target;
 
@@ -25,7 +25,7 @@ public class ALRANOR_EnemyHitHandler : MonoBehaviour
         if (!ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.TryGetValue(target.GetInstanceID(), out entry)) return;
         // The damage popup is placed at the hit point's screen position from the cached main
         // camera, before any damage is applied.
-        ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(ownerId), ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (Vector3) hitDirection, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(damageType));
+        ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(ownerId), ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (Vector3) hitDirection, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(damageType));
 
         // The counter rises only when both damageType is 1 and ownerId is 0; it is read through
         // one method and written back through another.
@@ -34,8 +34,8 @@ public class ALRANOR_EnemyHitHandler : MonoBehaviour
             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_681683c13714f7303d737f7d5704fb6d1dbcf413 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
         }
 
-        ALRANOR_EnemyBody receiver = entry.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetSenses();
-        ALRANOR_EnemyAI info = entry.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetCombat();
+        ALRANOR_EnemyBody receiver = entry.ALRANOR_GetEnemyComponents().GetSenses();
+        ALRANOR_EnemyAI info = entry.ALRANOR_GetEnemyComponents().GetCombat();
         // These flags, empty string and zeros are positional, so their order must match the
         // receiver's signature.
         receiver.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (Vector3) penetrationForce, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(penetrationGiveXP), damageType, true, penetrationShotFired, penetrationSpecialMulti, true, false, string.Empty, 0f, 0f, newsUniqueAttributes, hit.point, 0f);
@@ -43,7 +43,7 @@ public class ALRANOR_EnemyHitHandler : MonoBehaviour
         // Only hits with ownerId 0 reach this call.
         if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(ownerId, 0))
         {
-            ALRANOR_GlobalState.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(info.ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
+            ALRANOR_GlobalState.ALRANOR_IncrementCount(info.ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
         }
 
         // These members are looked up by name at runtime, so renaming them on the weapons object

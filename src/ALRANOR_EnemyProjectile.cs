@@ -33,7 +33,7 @@ public class ALRANOR_EnemyProjectile : MonoBehaviour
         body = (Rigidbody)GetComponent(typeof(Rigidbody));
     }
 
-    public virtual void ALRANOR_41acd124b042fca4d6e56ad07a3d70134c554ea6(Vector3 launchDirection, float damage, float speed, float lifetime, float scale, GameObject owner, ALRANOR_EnemyBody damageComp)
+    public virtual void ALRANOR_LaunchProjectile(Vector3 launchDirection, float damage, float speed, float lifetime, float scale, GameObject owner, ALRANOR_EnemyBody damageComp)
     {
         // The direction is normalized so ep_speed alone sets the travel rate. A zero vector stays
         // zero and the projectile never moves.
@@ -65,7 +65,7 @@ public class ALRANOR_EnemyProjectile : MonoBehaviour
         timeLeft -= UnityEngine.Time.deltaTime;
         if (timeLeft <= 0)
         {
-            ALRANOR_b4e4065d2d0728bc77d3d391108157bfd3608817();
+            ALRANOR_DeactivateProjectile();
         }
         else if (body == null)
         {
@@ -92,17 +92,17 @@ public class ALRANOR_EnemyProjectile : MonoBehaviour
         {
             // Damage runs before deactivation, so the hit is handled while this object is still
             // active.
-            ALRANOR_bf86eed0abc7331fd4cfb9f79f3e3c5ff8358efd(other.gameObject);
-            ALRANOR_b4e4065d2d0728bc77d3d391108157bfd3608817();
+            ALRANOR_HitPlayerTarget(other.gameObject);
+            ALRANOR_DeactivateProjectile();
         }
         else if (other.gameObject.layer == LayerMask.NameToLayer(ALRANOR_StringTable.ALRANOR_05b14351a757a53d2c80543c789249bb29b79082f()))
         {
-            ALRANOR_b4e4065d2d0728bc77d3d391108157bfd3608817();
+            ALRANOR_DeactivateProjectile();
         }
         return;
     }
 
-    public virtual void ALRANOR_bf86eed0abc7331fd4cfb9f79f3e3c5ff8358efd(GameObject targetObject)
+    public virtual void ALRANOR_HitPlayerTarget(GameObject targetObject)
     {
         // Only targets carrying this component take damage or bonus effects; any other tagged
         // object still ends the projectile, because the caller deactivates it regardless.
@@ -126,7 +126,7 @@ public class ALRANOR_EnemyProjectile : MonoBehaviour
             }
             if (ep_damageComp != null && ep_damageComp.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf()))
             {
-                target.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_cd3840ccb51abe15aa580c2e34d52ce126395e8d(UnityScript.Lang.UnityBuiltins.parseFloat(ep_damageComp.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf()]));
+                target.ALRANOR_GetPlayerMovement().ALRANOR_StunPlayer(UnityScript.Lang.UnityBuiltins.parseFloat(ep_damageComp.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf()]));
             }
             if (ep_damageComp != null && ep_damageComp.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_4d28d523eab6cff1c50461e8df3fbabf19f31412f()))
             {
@@ -134,10 +134,10 @@ public class ALRANOR_EnemyProjectile : MonoBehaviour
                 // absent, the dictionary indexer throws and no damage is applied.
                 firstValue = UnityScript.Lang.UnityBuiltins.parseFloat(ep_damageComp.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_29181fb63eaaf21efdf88c2ce858017551498a4ef()]);
                 secondValue = UnityScript.Lang.UnityBuiltins.parseFloat(ep_damageComp.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_eede5519589a797ca0b5c986d7dbbed6063b0dc6f()]);
-                target.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_e063e477da69e15297f552d7ead7e90063d88bf9(firstValue, 0, false);
-                target.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_c16e81a9496e8381a09eb026d93bf0235bf723aa(secondValue, 0, false);
-                target.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_249a84a71416bdc701871df3c2687d271006a32b(target.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
-                target.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_6f840e8e27f10c3f83f01d88b5cee95fecd79246(target.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_6a3fcf2c52407a3454514130c1e1f40822a58103());
+                target.ALRANOR_GetPlayerMovement().ALRANOR_e063e477da69e15297f552d7ead7e90063d88bf9(firstValue, 0, false);
+                target.ALRANOR_GetPlayerMovement().ALRANOR_c16e81a9496e8381a09eb026d93bf0235bf723aa(secondValue, 0, false);
+                target.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_249a84a71416bdc701871df3c2687d271006a32b(target.ALRANOR_GetPlayerMovement().ALRANOR_GetWalkSpeed());
+                target.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_6f840e8e27f10c3f83f01d88b5cee95fecd79246(target.ALRANOR_GetPlayerMovement().ALRANOR_GetRunSpeed());
             }
         }
         bool hasSpecialAttribute = false;
@@ -151,7 +151,7 @@ public class ALRANOR_EnemyProjectile : MonoBehaviour
         return;
     }
 
-    public virtual void ALRANOR_b4e4065d2d0728bc77d3d391108157bfd3608817()
+    public virtual void ALRANOR_DeactivateProjectile()
     {
         // Clearing isActive and stopping the body before disabling the object keeps a reused
         // instance from carrying old motion or firing again until launched anew.

@@ -75,23 +75,23 @@ public class ALRANOR_EnemySounds : MonoBehaviour {
 			clip = playerManifest.GetAudioClip(GameStrings.SecondDeathClip());
 		}
 		voiceSound.pitch = voicePitch;
-		voiceSound.volume = voiceVolumeMulti * ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
+		voiceSound.volume = voiceVolumeMulti * ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position) * 2;
 		voiceSound.clip = clip;
 		voiceSound.Play();
 	}
-	public virtual void ALRANOR_e2839078d0a25636162454d8b5053a1194f18e2d (){
+	public virtual void ALRANOR_PlayShoutVoice (){
 		EnsureManifest();
 		PrepareSource(voiceSound);
 		voiceSound.pitch = 1f;
-		voiceSound.volume = voiceVolumeMulti * ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 4;
+		voiceSound.volume = voiceVolumeMulti * ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position) * 4;
 		voiceSound.clip = playerManifest.GetAudioClip(GameStrings.ShoutClip());
 		voiceSound.Play();
 	}
 	// The vomit attack's voice.
-	public virtual void ALRANOR_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6 (){
+	public virtual void ALRANOR_PlayVomitVoice (){
 		EnsureManifest();
 		PrepareSource(voiceSound);
-		voiceSound.volume = voiceVolumeMulti * ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
+		voiceSound.volume = voiceVolumeMulti * ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position) * 2;
 		voiceSound.clip = playerManifest.GetAudioClip(GameStrings.VomitClip());
 		voiceSound.Play();
 	}
@@ -101,7 +101,7 @@ public class ALRANOR_EnemySounds : MonoBehaviour {
 		if (!(ALRANOR_Utility.Rand(1, 4) <= 1)) return;
 		EnsureManifest();
 		PrepareSource(footstepSound);
-		footstepSound.volume = volume * footstepVolumeMulti * ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+		footstepSound.volume = volume * footstepVolumeMulti * ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position);
 		// Pitch starts at 0.8 of footstepPitch and adds a random multiple of a tenth; with
 		// footstepPitch 1 and Rand giving 2, pitch is 0.8 + 0.2 = 1.0.
 		footstepSound.pitch = footstepPitch * 0.8f + ALRANOR_Utility.Rand(1, 4) * (footstepPitch * 0.1f);
@@ -120,23 +120,23 @@ public class ALRANOR_EnemySounds : MonoBehaviour {
 		if (voiceSound.isPlaying) return;
 		EnsureManifest();
 		PrepareSource(voiceSound);
-		voiceSound.volume = voiceVolumeMulti * ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
+		voiceSound.volume = voiceVolumeMulti * ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position) * 2;
 		voiceSound.pitch = voicePitch * 0.8f + ALRANOR_Utility.Rand(1, 4) * (voicePitch * 0.1f);
 		voiceSound.clip = GetVoiceClip(enemyComponents.GetProfile().gender, GameStrings.IdleCategory(), 3);
 		voiceSound.Play();
 	}
-	public virtual void ALRANOR_35779be25f3255191290501484c71cb23b3e6fc8 (){
+	public virtual void ALRANOR_PlayCombatVoice (){
 		EnsureManifest();
 		PrepareSource(voiceSound);
-		voiceSound.volume = voiceVolumeMulti * ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
+		voiceSound.volume = voiceVolumeMulti * ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position) * 2;
 		voiceSound.pitch = voicePitch * 0.8f + ALRANOR_Utility.Rand(1, 4) * (voicePitch * 0.1f);
 		voiceSound.clip = GetVoiceClip(enemyComponents.GetProfile().gender, GameStrings.CombatCategory(), 3);
 		voiceSound.Play();
 	}
-	public virtual void ALRANOR_d9910d17f6ecb6d9e8dd6b01a5f39736cf7f75a4 (){
+	public virtual void ALRANOR_PlayReactionVoice (){
 		EnsureManifest();
 		PrepareSource(voiceSound);
-		voiceSound.volume = voiceVolumeMulti * ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
+		voiceSound.volume = voiceVolumeMulti * ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position) * 2;
 		voiceSound.pitch = voicePitch * 0.8f + ALRANOR_Utility.Rand(1, 4) * (voicePitch * 0.1f);
 		voiceSound.clip = GetVoiceClip(enemyComponents.GetProfile().gender, GameStrings.ReactionCategory(), 3);
 		voiceSound.Play();
@@ -214,7 +214,7 @@ public class ALRANOR_EnemySounds : MonoBehaviour {
 	}
 	// A weapon's hit on this enemy (the weapon finds this component on the hit's root and shows the marker itself): the
 	// damage goes to the enemy body's hit entry on the same object, from no player.
-	public virtual void ALRANOR_ff9f66fe03078edd02aa3b368c6fc2db4b9bd724(object damage)
+	public virtual void ALRANOR_TakeWeaponHit(object damage)
 	{
 		ALRANOR_EnemyBody body = GetComponent<ALRANOR_EnemyBody>();
 		if (body != null) body.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), Vector3.zero, -1, 0, true, 1, 1f, false, false, string.Empty, 0f, 0f, new System.Collections.Generic.Dictionary<string, string>(), Vector3.zero, -100f);
@@ -222,7 +222,7 @@ public class ALRANOR_EnemySounds : MonoBehaviour {
 
 	// The elemental share of a weapon's hit: handed to the body's hit entry with the shooter, the crit, the push and
 	// the weapon's element (its type, duration and amount) and attributes.
-	public virtual void ALRANOR_2cde42e73d2c3e4535934cb82446b98dc120508a(object shooter, object damage, object crit, object direction, object layerMask, object force, object extra, object shotsFired, object source, ALRANOR_Weapon weapon, Vector3 point, object attributes)
+	public virtual void ALRANOR_TakeElementalHit(object shooter, object damage, object crit, object direction, object layerMask, object force, object extra, object shotsFired, object source, ALRANOR_Weapon weapon, Vector3 point, object attributes)
 	{
 		ALRANOR_EnemyBody body = GetComponent<ALRANOR_EnemyBody>();
 		if (body != null) body.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (Vector3)force, shooter, crit, true, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(shotsFired), source, false, false, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.wElementalType), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.wElementalDuration), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.wElementalAmount), attributes, point, -100f);

@@ -10,7 +10,7 @@ public class ALRANOR_ErrorReportBuilder : MonoBehaviour
     /// Takes e as an untyped object so any value with "name" and "message" properties can be
     /// reported. Those properties are looked up at run time, not checked when compiling.
     /// </summary>
-    public static void ALRANOR_4ba6161bafa2d6432ce6d3b061aa9033572054cb(object e)
+    public static void ALRANOR_BuildErrorReport(object e)
     {
         // The additions are resolved at run time by operand type, nesting left to right. The
         // result is prefix + name + "\nMessage: " + message + "\nUserID: " + user ID.

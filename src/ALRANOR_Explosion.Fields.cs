@@ -26,7 +26,7 @@ public partial class ALRANOR_Explosion
     }
 
     // The hit window's countdown, as FixedUpdate runs it: on its last step the damage step starts.
-    public virtual void ALRANOR_81d6432059bc89707f4622d2b5492da6f96907bd()
+    public virtual void ALRANOR_FixedUpdateStep()
     {
         if (doHitTimes > 0 && --doHitTimes <= 0)
         {

@@ -31,7 +31,7 @@ public partial class ALRANOR_Explosion : MonoBehaviour
         ALRANOR_8e6685fa2fbfb3cdbd3b59d8c41856d11af7805b = GetComponent<SphereCollider>();
         ALRANOR_ff908d4621a678ecdcae27045971de51c42a2661 = GetComponent<Detonator>();
     }
-    public virtual void ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(object temp, object arg)
+    public virtual void ALRANOR_Explode(object temp, object arg)
     {
         StartCoroutine(ExplodeRoutine(temp, arg));
     }
@@ -56,7 +56,7 @@ public partial class ALRANOR_Explosion : MonoBehaviour
         AudioSource audioSource = GetComponent<AudioSource>();
         if ((bool)audioSource)
         {
-            audioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+            audioSource.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position);
             // Pitch falls in 0.8 to 1.2 in steps of 0.1, assuming Rand returns 0 through 4; for
             // example 2 gives 1.0.
             audioSource.pitch = 0.8f + ALRANOR_Utility.Rand(0, 4) * 0.1f;

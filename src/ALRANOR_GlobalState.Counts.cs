@@ -3,7 +3,7 @@ using UnityEngine;
 
 public partial class ALRANOR_GlobalState : MonoBehaviour
 {
-    public static void ALRANOR_5352104836356fcdb818e4b17d23daf875c7f01d()
+    public static void ALRANOR_RefreshState()
     {
         RefreshState();
     }
@@ -14,10 +14,10 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
         // unbox fails.
         ALRANOR_9dd1dca4b41328ca4df0ad93d08d89a716e16c29 = RuntimeServices.UnboxInt32(ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(true));
         ALRANOR_8e04ea7cec9f39d19b56af09ec49c5ae85754d46 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(true);
-        ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(true);
+        ALRANOR_SendPlayerUpdate(true);
     }
 
-    public static void ALRANOR_63caf82a9f0d46c8984e143c4bcdd8ed8cdf833f()
+    public static void ALRANOR_CheckConnection()
     {
         CheckConnection();
     }
@@ -36,11 +36,11 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
             return;
         if (SFSObject.isConnected)
         {
-            ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false, 0, 0, true);
+            ALRANOR_SendPlayerUpdate(false, 0, 0, true);
         }
     }
 
-    public static void ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(object playerNum)
+    public static void ALRANOR_IncrementPlayerCount(object playerNum)
     {
         IncrementPlayerCount(playerNum);
     }
@@ -55,7 +55,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
             ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79[playerNum] = 1;
     }
 
-    public static void ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(object key)
+    public static void ALRANOR_IncrementCount(object key)
     {
         IncrementCount(key);
     }

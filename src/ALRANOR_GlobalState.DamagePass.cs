@@ -9,7 +9,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
     public static int lastAttackerCode;
     // The damage report's "in battle" is the global state's in-play flag ALRANOR_81e84bf1 (the same gate as the main
     // loop's drains and the input: no harm out of play).
-    public static int battleActive { get { return ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba; } set { ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = value; } }
+    public static int battleActive { get { return ALRANOR_inPlay; } set { ALRANOR_inPlay = value; } }
     public static int battleOver;
     public static System.Collections.Generic.Dictionary<int, long> damageByAttacker = new System.Collections.Generic.Dictionary<int, long>();
     public static int deathProcessed;
@@ -41,7 +41,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
     public static int playerDefeated;
     // The damage report's step count is the global state's ALRANOR_d20aae2a..., which the player's hit check reads.
     public static int tickCount { get { return ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7; } set { ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = value; } }
-    public static void ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(float damage, bool ignoreShield, int attackerId, int playerNum, string damageType)
+    public static void ALRANOR_TakeDamage(float damage, bool ignoreShield, int attackerId, int playerNum, string damageType)
     {
         var add = -29.5f;
         var aim = 9.25f;

@@ -9,7 +9,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
 
         int result;
         // When the feature is off, nothing is added and the result is 0.
-        if (!ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab)
+        if (!ALRANOR_playerActive)
             result = 0;
         else
         {
@@ -77,7 +77,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
             ).ToString();
     }
 
-    public static void ALRANOR_f5b56b981791a2d6b6c1708a709832681969d6a3()
+    public static void ALRANOR_StopPlayerInput()
     {
         GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         ALRANOR_PlayerInput component = null;
@@ -87,23 +87,23 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
             component = player.GetComponent<ALRANOR_PlayerInput>();
 
         if (component)
-            component.ALRANOR_f5b56b981791a2d6b6c1708a709832681969d6a3();
+            component.ALRANOR_StopPlayerInput();
     }
 
-    public static void ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30()
+    public static void ALRANOR_SendPlayerUpdate()
     {
         // Defaults to died = false, zero counts and flag false.
-        ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false, 0, 0, false);
+        ALRANOR_SendPlayerUpdate(false, 0, 0, false);
         ALRANOR_202eb3a158febde205c71c321da10c22d56bd21e = ALRANOR_93659fe5bf00f0490ea1a250a3f3e3707a49107b + ALRANOR_c28d4f865ef03fcb9c1ee36019f2efad4d15decd;
     }
 
-    public static void ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(object died)
+    public static void ALRANOR_SendPlayerUpdate(object died)
     {
-        ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(died, 0, 0, false);
+        ALRANOR_SendPlayerUpdate(died, 0, 0, false);
         ALRANOR_429dfa417cb3f105715b90a6e613209a6225b439 = ALRANOR_968c76d7fd6c2a662fb7dce57f1b29c1e22a6a2e + ALRANOR_25e7d2cef8ad09bf45c6f3fcb601ca4b9825fba0;
     }
 
-    public static void ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(
+    public static void ALRANOR_SendPlayerUpdate(
         object died,
         object first,
         object second,

@@ -10,7 +10,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
     /// Logs one line per registered point object and then empties the list, so every point is
     /// reported and acted on only once per call.
     /// </summary>
-    public static void ALRANOR_de845e0db4c3bd60e558e46f49792920313155cd()
+    public static void ALRANOR_ReportPoints()
     {
         float resetValue = 16f;
         IEnumerator e = UnityRuntimeServices.GetEnumerator(ALRANOR_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2);
@@ -90,13 +90,13 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
         // numeric throws here. The report fires only when the count is strictly greater than the
         // limit, so being equal to it is allowed.
         if (checkedCount > Convert.ToInt64(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53)))) {
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53), checkedCount);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53), checkedCount);
             ALRANOR_af24ee9165edb6cfdcde34dc240b230a6a7df922 = 68.5f + ALRANOR_52150a4bfdcb363131765e1368e8993f0a7a7a27;
         }
         // The second limit is only checked when the flag is set. It is compared independently of
         // the first, so both reports can fire in one call.
         if (ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && checkedCount > Convert.ToInt64(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_897cc33dc865535188ee4b09190aa4828b80cce1)))) {
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_897cc33dc865535188ee4b09190aa4828b80cce1), checkedCount);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_897cc33dc865535188ee4b09190aa4828b80cce1), checkedCount);
             ALRANOR_bbba2fabd00725f8ed70fca0d6022f64fe2bbfd4 = (int)(ALRANOR_662b2356e5b3752c9ddfb64cf4f8c20069caa388 - ALRANOR_41a5989d8c374d662ee1cf3e582e08543382b65b);
         }
     }
@@ -152,7 +152,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
         ALRANOR_c2f064d0aa308b548423b70535c8ab10595118e5 = 104.25f;
     }
 
-    public static void ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(object x, object z)
+    public static void ALRANOR_SpawnAtEdge(object x, object z)
     {
         // Placement may return early because of the time gate, and the field assignment below runs
         // either way.
@@ -195,33 +195,33 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
             // The arguments are the direction sign on x, the direction sign on z, the x and z
             // position, and the yaw in degrees. For example, 90 faces +x, which matches the
             // direction (1, 0).
-            ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)1, (object)0, (object)20, z, (object)90);
+            ALRANOR_ChangeArea((object)1, (object)0, (object)20, z, (object)90);
             ALRANOR_bc8fd12dfaaa502ff31f5d726479c5453e1d81b8 = -8;
         } else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13))) {
             if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 100))) z = 172;
             else z = 28;
             z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
-            ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)-1, (object)0, (object)182, z, (object)270);
+            ALRANOR_ChangeArea((object)-1, (object)0, (object)182, z, (object)270);
             ALRANOR_50b1ae3fa99c503be04207b6661104f8b94191a3 = -44.75f;
         } else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189))) {
             if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 100))) x = 172;
             else x = 28;
             x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
-            ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)0, (object)-1, x, (object)20, (object)0);
+            ALRANOR_ChangeArea((object)0, (object)-1, x, (object)20, (object)0);
             ALRANOR_af24ee9165edb6cfdcde34dc240b230a6a7df922 = ALRANOR_c2f064d0aa308b548423b70535c8ab10595118e5 + ALRANOR_dba1e6622a4d20ca7382916d3a57ba3318ca149f;
         } else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13))) if (ALRANOR_WorldMap.ALRANOR_1487deaf99dd68c38cfe742834a7782229296aec && UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_a7b6e83cb5fff7801770af9366cdb5b81cc1a8aef())) < 75) {
-            ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_bd02cf631aca8bb8421460a06a401016b1b0f7daf(), 1.35f);
+            ALRANOR_HudBuilder.ALRANOR_ShowNotice(ALRANOR_StringTable.ALRANOR_bd02cf631aca8bb8421460a06a401016b1b0f7daf(), 1.35f);
             ALRANOR_12cf0e0e01c6020883eaac8c6655599d7bec7e43 = 160.5f;
         } else {
             if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 100))) x = 172;
             else x = 28;
             x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
-            ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)0, (object)1, x, (object)182, (object)180);
+            ALRANOR_ChangeArea((object)0, (object)1, x, (object)182, (object)180);
             ALRANOR_dba1e6622a4d20ca7382916d3a57ba3318ca149f = -33;
         } else if (ALRANOR_WorldMap.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b) if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189))) {
             z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
             ALRANOR_1a30983fb3d7e70046fd14d0a00422e7827be8b8 = 15 + ALRANOR_82635bf493093817f7bbea5deb9b0df31b9d4e22;
-            ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)1, (object)0, (object)15, z, (object)90);
+            ALRANOR_ChangeArea((object)1, (object)0, (object)15, z, (object)90);
             ALRANOR_41a5989d8c374d662ee1cf3e582e08543382b65b = 147;
             // The clamp runs after the placement call, so it does not change the position that was
             // just passed. It only changes the local x and z. RuntimeServices.UnboxInt32 expects
@@ -233,7 +233,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
         } else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13))) {
             z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
             ALRANOR_1a30983fb3d7e70046fd14d0a00422e7827be8b8 = 108.5f;
-            ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)-1, (object)0, (object)185, z, (object)270);
+            ALRANOR_ChangeArea((object)-1, (object)0, (object)185, z, (object)270);
             ALRANOR_12cf0e0e01c6020883eaac8c6655599d7bec7e43 = -1;
             x = Mathf.Clamp(RuntimeServices.UnboxInt32(x), 20, 180);
             ALRANOR_82635bf493093817f7bbea5deb9b0df31b9d4e22 = (int)(64.25f - ALRANOR_52150a4bfdcb363131765e1368e8993f0a7a7a27);
@@ -242,7 +242,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
         } else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189))) {
             x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
             ALRANOR_662b2356e5b3752c9ddfb64cf4f8c20069caa388 = (int)(20 + ALRANOR_41a5989d8c374d662ee1cf3e582e08543382b65b);
-            ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)0, (object)-1, x, (object)15, (object)0);
+            ALRANOR_ChangeArea((object)0, (object)-1, x, (object)15, (object)0);
             ALRANOR_1a30983fb3d7e70046fd14d0a00422e7827be8b8 = ALRANOR_af24ee9165edb6cfdcde34dc240b230a6a7df922 + ALRANOR_12cf0e0e01c6020883eaac8c6655599d7bec7e43;
             x = Mathf.Clamp(RuntimeServices.UnboxInt32(x), 20, 180);
             ALRANOR_12cf0e0e01c6020883eaac8c6655599d7bec7e43 = -15.25f;
@@ -251,7 +251,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
         } else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13))) {
             x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
             ALRANOR_52150a4bfdcb363131765e1368e8993f0a7a7a27 = (int)(ALRANOR_675ee6610369c2f4d81c9edf14f4d852f565757e + ALRANOR_0ce54a794719649e977023439afeb369469bd2f7);
-            ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)0, (object)1, x, (object)185, (object)180);
+            ALRANOR_ChangeArea((object)0, (object)1, x, (object)185, (object)180);
             ALRANOR_bbba2fabd00725f8ed70fca0d6022f64fe2bbfd4 = (int)(95 + ALRANOR_dba1e6622a4d20ca7382916d3a57ba3318ca149f);
             x = Mathf.Clamp(RuntimeServices.UnboxInt32(x), 20, 180);
             ALRANOR_af24ee9165edb6cfdcde34dc240b230a6a7df922 = -23.75f;

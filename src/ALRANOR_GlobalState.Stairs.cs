@@ -1,6 +1,6 @@
 public partial class ALRANOR_GlobalState : UnityEngine.MonoBehaviour
 {
-    public static void ALRANOR_b065f178a42dc3675c3637ce7b43ed540601d957(int stairNumber)
+    public static void ALRANOR_MoveToEntryStair(int stairNumber)
     {
         LoadPrimaryStair(stairNumber);
         ALRANOR_903e91259a43d0dc1e9422847811ef9eaae11e5a = ALRANOR_c2e46de1705064a425276e7f5f651b4bb3bd005c + ALRANOR_429dfa417cb3f105715b90a6e613209a6225b439;
@@ -27,7 +27,7 @@ public partial class ALRANOR_GlobalState : UnityEngine.MonoBehaviour
         }
     }
 
-    public static void ALRANOR_c080324b17adc73cabeafe677095ad283286bffb(int stairNumber)
+    public static void ALRANOR_MoveToExitStair(int stairNumber)
     {
         float value = -42.5F;
 

@@ -74,7 +74,7 @@ public partial class ALRANOR_GlobalState : UnityEngine.MonoBehaviour {
         ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(Boo.Lang.Runtime.RuntimeServices.op_Addition("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e ", ((object)(failedCheck))), string.Empty);
         // The new value is always 66 above the other field's current value.
         ALRANOR_9f7b254823dd990a322642d0fdd63af76369a293 = ((int)((66 + ALRANOR_49b51e8d14a66d1da1e0fc268757198c4fcbb9f7)));
-        ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+        ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_Fatal(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
         // Stores the difference of two fields that the decoy routines also overwrite, so the
         // result depends on which of those ran last.
         ALRANOR_bc8fd12dfaaa502ff31f5d726479c5453e1d81b8 = ((float)((((float)(ALRANOR_675ee6610369c2f4d81c9edf14f4d852f565757e)) - ((float)(ALRANOR_efe53da1509aef428d452c8caddfd94efd4bde44)))));

@@ -47,7 +47,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
     [NonSerialized]
     public static int ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6;
     [NonSerialized]
-    public static int ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba;
+    public static int ALRANOR_inPlay;
     [NonSerialized]
     public static int ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e;
     [NonSerialized]
@@ -309,7 +309,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
     [NonSerialized]
     public static int ALRANOR_9bab2952dee5daad1cae4f589dd5137c16831cc6 = 1;
     [NonSerialized]
-    public static bool ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab = true;
+    public static bool ALRANOR_playerActive = true;
     [NonSerialized]
     public static string ALRANOR_85bac50b915e597b8a2d4d1c6d734565c23a5f99 = string.Empty;
     /// <summary>
@@ -384,7 +384,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
         float fillerValue = -29.25f;
         // When this flag is false the method does nothing at all: no scaling, no comparison and no
         // report.
-        if (!ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab)
+        if (!ALRANOR_playerActive)
             return;
         // Both values come in as strings and are parsed here, so the band checks below work on
         // whole numbers.
@@ -428,7 +428,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
         if (scaledValue < ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 - 0.01f || !(scaledValue <= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 + 0.01f)) {
             // The report joins the scaled value and the expected value with an underscore, in that
             // order. For example, 13 against 14 gives "13_14".
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_648daec4988d55ab239b406ccb8a598f5dc67476f(), ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(scaledValue.ToString(), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28.ToString()));
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_648daec4988d55ab239b406ccb8a598f5dc67476f(), ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(scaledValue.ToString(), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28.ToString()));
             ALRANOR_429dfa417cb3f105715b90a6e613209a6225b439 = ALRANOR_091b552683a7f58279c158cab134b3feb9bacd37 + ALRANOR_50ee8d70b5819b4761450f87bd55a52846bb7ac0;
         }
         multiplier /= scaledValue + offset;
@@ -454,7 +454,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
     /// Returns a playback volume for a sound at the given position, based on how far it is from the
     /// local player.
     /// </summary>
-    public static float ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(Vector3 position)
+    public static float ALRANOR_GetSoundVolume(Vector3 position)
     {
         float volume;
         // The local player is the scene's player, fetched again once gone (as the secure store's activity check does).

@@ -105,26 +105,26 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour
         // the provider would return a new one later.
         string sessionKey = ALRANOR_StringTable.ALRANOR_d9cf63e045c5c403e7f692659788455bfd2fb60df();
         int firstKey;
-        IEnumerator firstEnumerator = UnityRuntimeServices.GetEnumerator(ALRANOR_11074751fd4b6f7bafc67f2814caaf7863215a8a.Keys);
+        IEnumerator firstEnumerator = UnityRuntimeServices.GetEnumerator(ALRANOR_releasedPeerValues.Keys);
         while (firstEnumerator.MoveNext())
         {
             firstKey = RuntimeServices.UnboxInt32(firstEnumerator.Current);
             // The same lookup runs twice per key, once for the null test and once to read the
             // value that gets rewritten.
-            if (!RuntimeServices.EqualityOperator(ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(firstKey, sessionKey), null))
+            if (!RuntimeServices.EqualityOperator(ALRANOR_GetReleasedPeerInt(firstKey, sessionKey), null))
             {
-                ALRANOR_89c5fa3d187b88cf134635215e13426d5c57799c(firstKey, sessionKey, ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(firstKey, sessionKey)));
+                ALRANOR_89c5fa3d187b88cf134635215e13426d5c57799c(firstKey, sessionKey, ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_GetReleasedPeerInt(firstKey, sessionKey)));
                 UnityRuntimeServices.Update(firstEnumerator, firstKey);
             }
         }
         int secondKey;
-        IEnumerator secondEnumerator = UnityRuntimeServices.GetEnumerator(ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9.Keys);
+        IEnumerator secondEnumerator = UnityRuntimeServices.GetEnumerator(ALRANOR_peerValues.Keys);
         while (secondEnumerator.MoveNext())
         {
             secondKey = RuntimeServices.UnboxInt32(secondEnumerator.Current);
-            if (!RuntimeServices.EqualityOperator(ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(secondKey, sessionKey), null))
+            if (!RuntimeServices.EqualityOperator(ALRANOR_GetPeerInt(secondKey, sessionKey), null))
             {
-                ALRANOR_adca0798025dcb9fa0b68cd7e3d4c2336eec2ed0(secondKey, sessionKey, ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(secondKey, sessionKey)));
+                ALRANOR_adca0798025dcb9fa0b68cd7e3d4c2336eec2ed0(secondKey, sessionKey, ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_GetPeerInt(secondKey, sessionKey)));
                 UnityRuntimeServices.Update(secondEnumerator, secondKey);
             }
         }

@@ -36,7 +36,7 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour {
         string key;
         // The enumerator comes from the UnityScript runtime, so the collection may yield
         // non-string keys. Line 30 coerces them before any comparison.
-        System.Collections.IEnumerator keyEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)ALRANOR_f00fabe7e5d483f89d22bd31921b836e10c4e245);
+        System.Collections.IEnumerator keyEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)ALRANOR_peerKeys);
         while (keyEnumerator.MoveNext()) {
             object current = keyEnumerator.Current;
             if (!(current is string))
@@ -45,9 +45,9 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour {
             // String == compares by value, and the accessor on the right is called again for every
             // key.
             if (key == ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()) {
-                ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                ALRANOR_SetReleasedPeerValue(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
                                                                 key,
-                                                                ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                                                                ALRANOR_GetPeerObject(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
                                                                                   key));
                 // The current key is handed back to the enumerator after each write. The same call
                 // ends all three branches.
@@ -60,17 +60,17 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour {
                        ALRANOR_StringTable.ALRANOR_b34931c513d9e247240f875911102dc184fac124f() ||
                        key ==
                        ALRANOR_StringTable.ALRANOR_a7526eebcdc3c2e1882e671373a52b58ba17ae34f()) {
-                ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                ALRANOR_SetReleasedPeerValue(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
                                                                 key,
-                                                                ALRANOR_8b7784b65a75e3886023fc2984a27bcaf1e762da(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                                                                ALRANOR_GetPeerString(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
                                                                                  key));
                 UnityScript.Lang.UnityRuntimeServices.Update(keyEnumerator,
                               (object)key);
                 ALRANOR_d4a52dbbe1b68eccdada6c2f892c58bd81ae5803 = 48.75f;
             } else {
-                ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                ALRANOR_SetReleasedPeerValue(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
                                                                 key,
-                                                                ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                                                                ALRANOR_GetPeerInt(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
                                                                                  key));
                 UnityScript.Lang.UnityRuntimeServices.Update(keyEnumerator,
                               (object)key);
@@ -78,31 +78,31 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour {
             }
         }
         // This runs after the loop, so if the loop also wrote this key, the fixed value 1 wins.
-        ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+        ALRANOR_SetReleasedPeerValue(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
                                                         ALRANOR_StringTable.ALRANOR_f71426e509f05f8534c9fe5e5956c888be017565f(), 1);
         ALRANOR_c15019e6c39a79ede1e64320cc363c752d89ec68 = 80;
         // This key is rewritten with the default-branch getter whichever branch handled it inside
         // the loop.
-        ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+        ALRANOR_SetReleasedPeerValue(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
                                                         ALRANOR_StringTable.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f(),
-                                                        ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                                                        ALRANOR_GetPeerInt(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
                                                                          ALRANOR_StringTable.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f()));
         ALRANOR_c97d85944bdbe4e7bf0ac943b404c83ae7b16aa6 = 49.0f;
         bool hadUnit = false;
         bool foundSlot = false;
         // Unity's overloaded != treats a destroyed object as null, so a unit destroyed earlier
         // skips the release.
-        if ((UnityEngine.Object)ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+        if ((UnityEngine.Object)ALRANOR_GetPeerObject(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
                                                        ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()) != (UnityEngine.Object)null) {
             // This repeats the loop's first-branch write outside the loop, so it happens even when
             // the collection lacks that key.
-            ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+            ALRANOR_SetReleasedPeerValue(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
                                                             ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f(),
-                                                            ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                                                            ALRANOR_GetPeerObject(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
                                                                               ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()));
-            ((ALRANOR_EnemyAI)(object)ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+            ((ALRANOR_EnemyAI)(object)ALRANOR_GetPeerObject(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
                                                                         ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).GetComponent(typeof(ALRANOR_EnemyAI)))
-                .ALRANOR_ffc1c5908fed31f0431f6c797f32f19f2dd885b5(mpnum, (object)false);
+                .ALRANOR_SetMultiplayerId(mpnum, (object)false);
             ALRANOR_dbb73b4976c2d6e1a72da6fc134509ca30e8e1c7 = -65.0f;
             hadUnit = true;
             ALRANOR_7a6c807da93865024cbd22d9a5fb13093ec19cab = 39 + ALRANOR_2f127e62fdeebfa979d6fe435cbc380e1367aa2e;
@@ -120,16 +120,16 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour {
         // cleared.
         if (foundSlot) {
             if (hadUnit)
-                ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+                ALRANOR_SetReleasedPeerValue(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
                                                                 ALRANOR_StringTable.ALRANOR_400cf5323d903bb0ab37eed8dc9a099043ad325cf(), 1);
         }
         // (int)138.75f is 138.
         ALRANOR_1eb7dcba35d0720ed6229e07dbcbe72dfbec795d = (int)resetValue;
         // This check runs after the marker write above, so when it passes, 2 replaces any 1 set
         // there.
-        if (ALRANOR_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+        if (ALRANOR_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(ALRANOR_GetReleasedPeerInt(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
                                                              ALRANOR_StringTable.ALRANOR_8ea780f211aa5d78bea74b947836cb4fa8d5d218f()))) {
-            ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
+            ALRANOR_SetReleasedPeerValue(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum),
                                                             ALRANOR_StringTable.ALRANOR_400cf5323d903bb0ab37eed8dc9a099043ad325cf(), 2);
         }
         // This runs last, after every per-player write and the slot clearing.
@@ -169,30 +169,30 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour {
     static void ALRANOR_16b917d4372b8de2f493a20df2ae9f46d4348e14(int mpnum) {
         float slotValue = 36.75f;
         // The bool conversion on UnityEngine.Object is false for both null and destroyed objects.
-        if ((bool)(UnityEngine.Object)ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(mpnum,
+        if ((bool)(UnityEngine.Object)ALRANOR_GetReleasedPeerObject(mpnum,
                      ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f())) {
-            ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(mpnum,
+            ALRANOR_SetPeerValue(mpnum,
                                                             ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f(),
-                                                            ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(mpnum,
+                                                            ALRANOR_GetReleasedPeerObject(mpnum,
                                                                         ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()));
-            ((ALRANOR_EnemyAI)(object)ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(mpnum,
+            ((ALRANOR_EnemyAI)(object)ALRANOR_GetPeerObject(mpnum,
                             ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).GetComponent(typeof(ALRANOR_EnemyAI)))
-                .ALRANOR_ffc1c5908fed31f0431f6c797f32f19f2dd885b5((object)mpnum, (object)true);
+                .ALRANOR_SetMultiplayerId((object)mpnum, (object)true);
             ALRANOR_c97d85944bdbe4e7bf0ac943b404c83ae7b16aa6 = 66.25f - ALRANOR_c15019e6c39a79ede1e64320cc363c752d89ec68;
-            ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(mpnum,
+            ALRANOR_SetPeerValue(mpnum,
                                                             ALRANOR_StringTable.ALRANOR_1d21ac9b4ef30bbce1ad9c8abcb0935908c51165f(), 1);
             ALRANOR_c8f33bfac9cc3b33ebe940e2405bab8afb32415e = 35.0f;
-        } else if (ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(mpnum,
+        } else if (ALRANOR_GetReleasedPeerInt(mpnum,
                             ALRANOR_StringTable.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f()) > -1
-                   && (bool)(UnityEngine.Object)ALRANOR_4d30ba95a43d9f0d252f84045853aa3b622cf70c[ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(mpnum,
-                                                                       ALRANOR_StringTable.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f())] && ALRANOR_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3[ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(mpnum,
+                   && (bool)(UnityEngine.Object)ALRANOR_4d30ba95a43d9f0d252f84045853aa3b622cf70c[ALRANOR_GetReleasedPeerInt(mpnum,
+                                                                       ALRANOR_StringTable.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f())] && ALRANOR_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3[ALRANOR_GetReleasedPeerInt(mpnum,
                                                                                                                                                                                                                           ALRANOR_StringTable.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f())] ==
                    mpnum) {
             // This sets the slot flag back to true, the reverse of the clearing in the release
             // routine.
-            ALRANOR_9ffeb41e0fdd81627395b07dd6f76aa668f2c27b[ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(mpnum,
+            ALRANOR_9ffeb41e0fdd81627395b07dd6f76aa668f2c27b[ALRANOR_GetReleasedPeerInt(mpnum,
                                                                  ALRANOR_StringTable.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f())] = true;
-            ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(mpnum,
+            ALRANOR_SetPeerValue(mpnum,
                                                             ALRANOR_StringTable.ALRANOR_1d21ac9b4ef30bbce1ad9c8abcb0935908c51165f(), 1);
             // (int)36.75f is 36.
             ALRANOR_1247df8953b163d39ae64c5e27958e54b804429b = (int)slotValue;
@@ -333,11 +333,11 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour {
             ALRANOR_45e1a31c1db5dcf779c29aaa2d9c75ca83551ed6 =
                 (int)(ALRANOR_7a6c807da93865024cbd22d9a5fb13093ec19cab + ALRANOR_45e1a31c1db5dcf779c29aaa2d9c75ca83551ed6);
     }
-    // Per-peer values by peer number and key: ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9 holds the current ones, ALRANOR_11074751fd4b6f7bafc67f2814caaf7863215a8a the copies kept
-    // when a peer's unit is released; ALRANOR_f00fabe7e5d483f89d22bd31921b836e10c4e245 lists every key set so far.
-    public static System.Collections.Generic.Dictionary<int, System.Collections.Hashtable> ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9 = new System.Collections.Generic.Dictionary<int, System.Collections.Hashtable>();
-    public static System.Collections.Generic.Dictionary<int, System.Collections.Hashtable> ALRANOR_11074751fd4b6f7bafc67f2814caaf7863215a8a = new System.Collections.Generic.Dictionary<int, System.Collections.Hashtable>();
-    public static System.Collections.Generic.List<string> ALRANOR_f00fabe7e5d483f89d22bd31921b836e10c4e245 = new System.Collections.Generic.List<string>();
+    // Per-peer values by peer number and key: ALRANOR_peerValues holds the current ones, ALRANOR_releasedPeerValues the copies kept
+    // when a peer's unit is released; ALRANOR_peerKeys lists every key set so far.
+    public static System.Collections.Generic.Dictionary<int, System.Collections.Hashtable> ALRANOR_peerValues = new System.Collections.Generic.Dictionary<int, System.Collections.Hashtable>();
+    public static System.Collections.Generic.Dictionary<int, System.Collections.Hashtable> ALRANOR_releasedPeerValues = new System.Collections.Generic.Dictionary<int, System.Collections.Hashtable>();
+    public static System.Collections.Generic.List<string> ALRANOR_peerKeys = new System.Collections.Generic.List<string>();
     static object PeerValue(System.Collections.Generic.Dictionary<int, System.Collections.Hashtable> table, int mpnum, string key) {
         System.Collections.Hashtable values;
         return table.TryGetValue(mpnum, out values) ? values[key] : null;
@@ -349,15 +349,15 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour {
     static void SetPeerValue(System.Collections.Generic.Dictionary<int, System.Collections.Hashtable> table, int mpnum, string key, object value) {
         if (!table.ContainsKey(mpnum)) table[mpnum] = new System.Collections.Hashtable();
         table[mpnum][key] = value;
-        if (!ALRANOR_f00fabe7e5d483f89d22bd31921b836e10c4e245.Contains(key)) ALRANOR_f00fabe7e5d483f89d22bd31921b836e10c4e245.Add(key);
+        if (!ALRANOR_peerKeys.Contains(key)) ALRANOR_peerKeys.Add(key);
     }
-    public static GameObject ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(int mpnum, string key) { return PeerValue(ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9, mpnum, key) as GameObject; }
-    public static string ALRANOR_8b7784b65a75e3886023fc2984a27bcaf1e762da(int mpnum, string key) { return PeerValue(ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9, mpnum, key) as string; }
-    public static int ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(int mpnum, string key) { return PeerInt(ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9, mpnum, key); }
-    public static void ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(int mpnum, string key, object value) { SetPeerValue(ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9, mpnum, key, value); }
-    public static GameObject ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(int mpnum, string key) { return PeerValue(ALRANOR_11074751fd4b6f7bafc67f2814caaf7863215a8a, mpnum, key) as GameObject; }
-    public static int ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(int mpnum, string key) { return PeerInt(ALRANOR_11074751fd4b6f7bafc67f2814caaf7863215a8a, mpnum, key); }
-    public static void ALRANOR_1d15065ea61e6fae32181c3c7b6a493fdac581dd(int mpnum, string key, object value) { SetPeerValue(ALRANOR_11074751fd4b6f7bafc67f2814caaf7863215a8a, mpnum, key, value); }
+    public static GameObject ALRANOR_GetPeerObject(int mpnum, string key) { return PeerValue(ALRANOR_peerValues, mpnum, key) as GameObject; }
+    public static string ALRANOR_GetPeerString(int mpnum, string key) { return PeerValue(ALRANOR_peerValues, mpnum, key) as string; }
+    public static int ALRANOR_GetPeerInt(int mpnum, string key) { return PeerInt(ALRANOR_peerValues, mpnum, key); }
+    public static void ALRANOR_SetPeerValue(int mpnum, string key, object value) { SetPeerValue(ALRANOR_peerValues, mpnum, key, value); }
+    public static GameObject ALRANOR_GetReleasedPeerObject(int mpnum, string key) { return PeerValue(ALRANOR_releasedPeerValues, mpnum, key) as GameObject; }
+    public static int ALRANOR_GetReleasedPeerInt(int mpnum, string key) { return PeerInt(ALRANOR_releasedPeerValues, mpnum, key); }
+    public static void ALRANOR_SetReleasedPeerValue(int mpnum, string key, object value) { SetPeerValue(ALRANOR_releasedPeerValues, mpnum, key, value); }
     // The re-key step keeps each table's session value again as its marker, beside the value (as the store keeps a
     // digest beside its values); the values themselves stay as they are.
     static System.Collections.Generic.Dictionary<int, System.Collections.Hashtable> currentMarkers = new System.Collections.Generic.Dictionary<int, System.Collections.Hashtable>(), keptMarkers = new System.Collections.Generic.Dictionary<int, System.Collections.Hashtable>();
@@ -368,7 +368,7 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour {
         ALRANOR_c6d0554ebb013ef1db3c77b23be36d663aa2ffa0(mpnum);
     }
     public static void ALRANOR_02348d454bad03e11d42e1ef463c8154dbef0fb8(object mpnum) {
-        ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9.Remove(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum));
+        ALRANOR_peerValues.Remove(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum));
     }
     public static void ALRANOR_d58d657007f9c9d63c336c7239028f6b6f47587f(object mpnum) {
     }
@@ -378,17 +378,17 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour {
     static object ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(int value) {
         return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 * value + 5;
     }
-    public static void ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(int amount) {
+    public static void ALRANOR_AddRushSize(int amount) {
         rushSize += amount;
         if (rushSize < 0) rushSize = 0;
     }
     // Puts the ragdoll's bones where the live body's bones of the same names stand.
-    public static void ALRANOR_1a1284bd6058e804508abbce97fc31132af587b2(Transform live, Transform ragdoll) {
+    public static void ALRANOR_MatchRagdollPose(Transform live, Transform ragdoll) {
         ragdoll.position = live.position;
         ragdoll.rotation = live.rotation;
         foreach (Transform child in ragdoll) {
             Transform match = live.Find(child.name);
-            if (match != null) ALRANOR_1a1284bd6058e804508abbce97fc31132af587b2(match, child);
+            if (match != null) ALRANOR_MatchRagdollPose(match, child);
         }
     }
     public static int ALRANOR_8ea4df81b7a640c90ae2fbae762ca87d787f460d, ALRANOR_825236f32404f12c326791f7e6d907fb52fea593 = 1;
@@ -429,7 +429,7 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour {
     public static float ALRANOR_f3620a6e14d800ba350c3a0bcc24ccd30a52327c;
     // Calls the enemies within range of the player onto that player (a scream's call for help); the
     // caller's own id is left out.
-    public static void ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(GameObject player, float range, int callerId) {
+    public static void ALRANOR_AlertNearbyEnemies(GameObject player, float range, int callerId) {
         if (!player) return;
         foreach (ALRANOR_EnemyAI enemy in UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_EnemyAI))) {
             if (enemy.enemyId == callerId || enemy.isDead) continue;
@@ -457,7 +457,7 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour {
     }
     // The gore piece for a limb (the enemy body's dismemberment), taken from the item pools when they
     // hold that piece; its script is then scaled to the body's gore size.
-    public static object ALRANOR_470c1b63ae9f3fc590b4cef3bd4a3d0729e50a14(string piece) {
+    public static object ALRANOR_GetGorePiece(string piece) {
         ALRANOR_ItemPool pools = ALRANOR_ItemPool.instance;
         if (!pools || pools.poolDictionary == null || !pools.poolDictionary.ContainsKey(piece)) return null;
         GameObject spawned = pools.SpawnFromPool(piece);
@@ -514,7 +514,7 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour {
     // The loot roll of a kill, as zcMinecart.ShouldDropChest's second form (its readable twin) rolls it: nothing for a
     // player whose rounded kill share (kept in the secure store's form) is under the AFK threshold once the AFK timer has run out; else the first slot of
     // that chest type that still drops and wins its roll uses up one drop and counts the type.
-    public static bool ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499(int chestType, ALRANOR_Bandit loot)
+    public static bool ALRANOR_RollLoot(int chestType, ALRANOR_Bandit loot)
     {
         if (Mathf.Round(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(loot.killParticipationPercentage)) < loot.individualLootEligibityAFKThreshold && loot.lootEligibityAFKThresholdTimer <= 0) return false;
         for (int i = 0; i < chestTypes.Length; i++)

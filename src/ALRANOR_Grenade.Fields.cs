@@ -15,6 +15,6 @@ public partial class ALRANOR_Grenade
     public Dictionary<string, string> wUniqueAttributes = new Dictionary<string, string>();
     private AudioSource audioComponent;
     private SphereCollider ALRANOR_0d60d0fb3bf5b3d6aea8a00596d070266c6b699b;
-    public static int ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1;
-    public static int[] ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 = ALRANOR_Utility.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9;
+    public static int ALRANOR_randomIndex;
+    public static int[] ALRANOR_randomTable = ALRANOR_Utility.ALRANOR_randomTable;
 }

@@ -168,14 +168,14 @@ internal sealed partial class jy : Boo.Lang.GenericGenerator<UnityEngine.WaitFor
                         if ( bst.playerNum != bsv.playerNum ) if ( bst.isABandit ) {
                             bst.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e ( bsv.explosionDamage * 5 * bsc * bsu , 0 , false , bsv.memberID , bsv.playerNum , false ) ;
                             ALRANOR_Grenade.ALRANOR_d87b9bd0feb92577a893dc58c54a5e5e3429681e = ( int ) ( 83 + ALRANOR_Grenade.ALRANOR_bf2f5664de5d41e0b71af073391731ec33e20abd ) ;
-                            ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c ( bsv.playerNum , ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint ( bsv.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [ bsi ].transform.position ) , bsv.explosionDamage * 5 * bsc * bsu , bsv.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [ bsi ].transform.forward * - 1 , 0 ) ;
+                            ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber ( bsv.playerNum , ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint ( bsv.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [ bsi ].transform.position ) , bsv.explosionDamage * 5 * bsc * bsu , bsv.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [ bsi ].transform.forward * - 1 , 0 ) ;
                             ALRANOR_Grenade.ALRANOR_02815712d87708ceba14f8550bf4ea5efd5a5a98 = ( int ) ( 13.5f + ALRANOR_Grenade.ALRANOR_22c4e972ae18887ed23bc65b86aadede37fe6f15 ) ;
                         } else {
                             // Other rivals take a flat explosionDamage / 5 * 0.5, with no
                             // target-count scaling.
                             bst.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e ( bsv.explosionDamage / 5 * bsu , 0 , false , bsv.memberID , bsv.playerNum , false ) ;
                             ALRANOR_Grenade.ALRANOR_295fb9c79c7f6255ce59a8b9bb7720367088784f = ( int ) x ;
-                        } if ( bsv.playerNum == 0 ) ALRANOR_GlobalState.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef ( bst.playerNum ) ;
+                        } if ( bsv.playerNum == 0 ) ALRANOR_GlobalState.ALRANOR_IncrementPlayerCount ( bst.playerNum ) ;
                     }
                     // The shot waits one frame before starting the timed destroy, so this frame's
                     // hits finish first.

@@ -12,33 +12,33 @@ public partial class ALRANOR_Grenade : ALRANOR_Explosion {
     /// length until the index is below it, capped at 1000 passes, so a seed of 2500 with a
     /// 1000-entry table starts at 500. A negative seed is left unchanged.
     /// </summary>
-    public static void ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(int seed) {
+    public static void ALRANOR_SetSeed(int seed) {
         float localVariable3 = -16.5F;
-        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        ALRANOR_randomIndex = seed;
         // The int cast truncates toward zero, so this field becomes -16, not -17.
         ALRANOR_b4c757d386c908b3110253b70d5aef1f74e7d02d = ((int) (localVariable3));
         for (int attempt = 1; (attempt <= 1000); attempt = (attempt + 1)) {
-            if ((ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= global::UnityScript.Lang.Extensions.get_length(((global::System.Array) (ALRANOR_560579669cb9d23b541e1220be531652f273f5c9))))) {
-                ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 - ((global::System.Array) (ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)).Length);
+            if ((ALRANOR_randomIndex >= global::UnityScript.Lang.Extensions.get_length(((global::System.Array) (ALRANOR_randomTable))))) {
+                ALRANOR_randomIndex = (ALRANOR_randomIndex - ((global::System.Array) (ALRANOR_randomTable)).Length);
             } else {
                 break;
             }
         }
     }
     
-    public static int ALRANOR_e560e9013e738db931379919b54b955cbbc74243(int min, int max) {
+    public static int ALRANOR_SeededRand(int min, int max) {
         // Only one length is subtracted here, so the index must already be below twice the table
         // length before the read.
-        if ((ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= global::UnityScript.Lang.Extensions.get_length(((global::System.Array) (ALRANOR_560579669cb9d23b541e1220be531652f273f5c9))))) {
-            ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 - ((global::System.Array) (ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)).Length);
+        if ((ALRANOR_randomIndex >= global::UnityScript.Lang.Extensions.get_length(((global::System.Array) (ALRANOR_randomTable))))) {
+            ALRANOR_randomIndex = (ALRANOR_randomIndex - ((global::System.Array) (ALRANOR_randomTable)).Length);
         }
         // The range is inclusive: min 2 and max 5 give n = 4, and a table entry of 11 yields 11 %
         // 4 + 2 = 5. If max is one less than min, n is 0 and the modulo throws. A negative table
         // entry keeps its sign under %, which gives a result below min.
         int n = ((max - min) + 1);
-        int output = ((ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1] % n) + min);
+        int output = ((ALRANOR_randomTable[ALRANOR_randomIndex] % n) + min);
         // Advancing after each draw makes the same seed repeat the same sequence.
-        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        ALRANOR_randomIndex++;
         return output;
     }
     
@@ -52,7 +52,7 @@ public partial class ALRANOR_Grenade : ALRANOR_Explosion {
         return output;
     }
     
-    public static int ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(global::UnityScript.Lang.Array array, object item) {
+    public static int ALRANOR_IndexOf(global::UnityScript.Lang.Array array, object item) {
         for (int i = 0; (i < array.length); i++) {
             if (global::Boo.Lang.Runtime.RuntimeServices.EqualityOperator(item, (array[i]))) {
                 return i;
@@ -63,14 +63,14 @@ public partial class ALRANOR_Grenade : ALRANOR_Explosion {
     }
     
     [global::Boo.Lang.DuckTypedAttribute()]
-    public static object ALRANOR_a733c17192034ea5fd3c15dcdea628d18b89bea9(global::UnityScript.Lang.Array array, global::UnityScript.Lang.Array array2, object item) {
-        int i = ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(array, item);
+    public static object ALRANOR_Lookup(global::UnityScript.Lang.Array array, global::UnityScript.Lang.Array array2, object item) {
+        int i = ALRANOR_IndexOf(array, item);
         // A missing item returns a boxed -1, the same value a -1 stored in array2 would give.
         // array2 must be at least as long as array.
         return ((i != -1) ? (array2[i]) : ((object) (-1)));
     }
     
-    public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(string @string) {
+    public static bool ALRANOR_IsNumeric(string @string) {
         // Any comma fails the check, so "1,000" and "1,5" are rejected. The object overload below
         // does no such check.
         if ((@string.IndexOf(",") > -1)) {
@@ -80,7 +80,7 @@ public partial class ALRANOR_Grenade : ALRANOR_Explosion {
         return double.TryParse(@string, out temp);
     }
     
-    public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(object @string) {
+    public static bool ALRANOR_IsNumeric(object @string) {
         double temp = default(double);
         object value = @string;
         if (!(@string is string)) {

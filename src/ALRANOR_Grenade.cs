@@ -2,7 +2,7 @@ using UnityEngine;
 
 public partial class ALRANOR_Grenade : ALRANOR_Explosion
 {
-	public override void ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(object temp, object data)
+	public override void ALRANOR_Explode(object temp, object data)
 	{
 		float num = -60.75f;
 		StartCoroutine(ExplodeAfterDelay(temp, data));
@@ -41,7 +41,7 @@ public partial class ALRANOR_Grenade : ALRANOR_Explosion
 		// collects hits.
 		if ((bool)audioComponent)
 		{
-			audioComponent.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(base.transform.position);
+			audioComponent.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(base.transform.position);
 			// Pitch moves in steps of 0.1 up from 0.8. For example, Rand returning 2 gives a pitch
 			// of 1.0.
 			audioComponent.pitch = 0.8f + ALRANOR_Utility.Rand(0, 4) * 0.1f;
@@ -103,11 +103,11 @@ public partial class ALRANOR_Grenade : ALRANOR_Explosion
 
 	public override void FixedUpdate()
 	{
-		ALRANOR_81d6432059bc89707f4622d2b5492da6f96907bd();
+		ALRANOR_FixedUpdateStep();
 		ALRANOR_8ff830cdb9d646876b1890b44ab29cbada0fb5ef = (int)(96f - ALRANOR_e63c26a6046c48ae2dd38490cbeb5aa7160379c1);
 	}
 
-	public override void ALRANOR_81d6432059bc89707f4622d2b5492da6f96907bd()
+	public override void ALRANOR_FixedUpdateStep()
 	{
 		if (doHitTimes > 0)
 		{

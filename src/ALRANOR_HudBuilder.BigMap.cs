@@ -16,8 +16,8 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour
         ALRANOR_0a98dec69f15dc15f60e846a53ad0ae3f0743f47 = true;
         UnityEngine.GameObject quad = null;
         UnityEngine.Renderer quadRenderer = null;
-        ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589 = new UnityEngine.GameObject();
-        ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.name = ALRANOR_StringTable.ALRANOR_cc6a856a5477e1ffdf5da13c5f624c0cda5e1745f();
+        ALRANOR_bigMapRoot = new UnityEngine.GameObject();
+        ALRANOR_bigMapRoot.name = ALRANOR_StringTable.ALRANOR_cc6a856a5477e1ffdf5da13c5f624c0cda5e1745f();
         ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265 = 50 - ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3;
         HUD hud = mainmanager.instance.cached_hud;
         ALRANOR_39ef2bafea3eb97a6b1d167d0a086813c1a45d43 = (int)(ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 - ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5);
@@ -526,7 +526,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour
                             // cell.
                             backgroundQuad.transform.RotateAround(new UnityEngine.Vector3(posX + 0.525f, posY - 0.002f, posZ + 0.525f), UnityEngine.Vector3.up, (float)outerRotation);
                             ALRANOR_2787789fb7daef3d5870db98feb4e212b431547a = 14;
-                            backgroundQuad.transform.parent = ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.transform;
+                            backgroundQuad.transform.parent = ALRANOR_bigMapRoot.transform;
                             ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339 = 76;
                         }
                     }
@@ -545,7 +545,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour
                     ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 = 126.25f;
                     quad.transform.RotateAround(new UnityEngine.Vector3(posX + 0.525f, posY + 0.001f, posZ + 0.525f), UnityEngine.Vector3.up, (float)innerRotation);
                     ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862 = ALRANOR_e2d82df00b6d55585e0d3ecca6c3d552d3099829 - ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f;
-                    quad.transform.parent = ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.transform;
+                    quad.transform.parent = ALRANOR_bigMapRoot.transform;
                     ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680 = ALRANOR_2787789fb7daef3d5870db98feb4e212b431547a - ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3;
                     quadRenderer.material.color = tileColor;
                     ALRANOR_e2d82df00b6d55585e0d3ecca6c3d552d3099829 = -19.75f;
@@ -568,7 +568,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour
                 ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 = -3.25f;
                 quad.transform.RotateAround(new UnityEngine.Vector3(posX + 0.525f, posY, posZ + 0.525f), UnityEngine.Vector3.up, (float)outerRotation);
                 ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3 = -61;
-                quad.transform.parent = ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.transform;
+                quad.transform.parent = ALRANOR_bigMapRoot.transform;
                 ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 = ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393 + ALRANOR_e2d82df00b6d55585e0d3ecca6c3d552d3099829;
                 quadRenderer.material.color = tileColor;
                 ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a = 92;
@@ -787,7 +787,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour
                         // given only to match the other placements.
                         quad.transform.RotateAround(new UnityEngine.Vector3(posX - 1, posY + 0.003f, posZ), UnityEngine.Vector3.up, 0f);
                         ALRANOR_e45bf7dfd517df3c271730516c6e6ed3cbf55471 = ALRANOR_8ee24a17cfaddd10acdb9c05f16fa67467840dc4 - ALRANOR_3fd756169cc177fb3d0c656e46a1682d2f465c61;
-                        quad.transform.parent = ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.transform;
+                        quad.transform.parent = ALRANOR_bigMapRoot.transform;
                         ALRANOR_e45bf7dfd517df3c271730516c6e6ed3cbf55471 = 94;
                         markerRotation = 90;
                         ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393 = 14;
@@ -801,7 +801,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour
                         ALRANOR_cc07d470af654a5210bad0cbd9152259df49425b = (int)(ALRANOR_cf948730b7cb82973d66dfa0684efe611648125d + ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265);
                         quad.transform.RotateAround(new UnityEngine.Vector3(posX + 0.525f - 0.7f, posY + 0.002f, posZ + 0.525f), UnityEngine.Vector3.up, (float)markerRotation);
                         ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862 = 116;
-                        quad.transform.parent = ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.transform;
+                        quad.transform.parent = ALRANOR_bigMapRoot.transform;
                         ALRANOR_c4c08a1e95a7891b0debef39d2d17666eab4a5db = 43;
                     }
                     else
@@ -815,7 +815,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour
                         ALRANOR_39ef2bafea3eb97a6b1d167d0a086813c1a45d43 = (int)(ALRANOR_cf948730b7cb82973d66dfa0684efe611648125d - ALRANOR_3fd756169cc177fb3d0c656e46a1682d2f465c61);
                         quad.transform.RotateAround(new UnityEngine.Vector3(posX + 0.525f, posY + 0.003f, posZ + 0.525f), UnityEngine.Vector3.up, 0f);
                         ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 = 90.75f;
-                        quad.transform.parent = ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.transform;
+                        quad.transform.parent = ALRANOR_bigMapRoot.transform;
                         ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 = ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 - ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680;
                         markerRotation = 0;
                         ALRANOR_2f42eccae3eac32da9e3296d2c0652fd7017c641 = 28;
@@ -823,19 +823,19 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour
                         // that sets the marker rotation: (0,0) gives 270, (1,0) gives 0, (1,1)
                         // gives 90, (0,1) gives 180. If the name appears in more than one slot,
                         // the last matching check wins.
-                        if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[gridX, gridZ, 0, 0] == outpostName)
+                        if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[gridX, gridZ, 0, 0] == outpostName)
                         {
                             markerRotation = 270;
                         }
-                        if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[gridX, gridZ, 1, 0] == outpostName)
+                        if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[gridX, gridZ, 1, 0] == outpostName)
                         {
                             markerRotation = 0;
                         }
-                        if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[gridX, gridZ, 1, 1] == outpostName)
+                        if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[gridX, gridZ, 1, 1] == outpostName)
                         {
                             markerRotation = 90;
                         }
-                        if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[gridX, gridZ, 0, 1] == outpostName)
+                        if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[gridX, gridZ, 0, 1] == outpostName)
                         {
                             markerRotation = 180;
                         }
@@ -848,7 +848,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour
                         ALRANOR_5ca1fccb20fbd78f5e65b46ed1e3630673247784 = (int)(ALRANOR_62f074c2eeee0c6ad7fc0c6accc17ed7893fdaed + ALRANOR_c4c08a1e95a7891b0debef39d2d17666eab4a5db);
                         quad.transform.RotateAround(new UnityEngine.Vector3(posX + 0.525f, posY + 0.002f, posZ + 0.525f), UnityEngine.Vector3.up, (float)markerRotation);
                         ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f = (int)(ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f - ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393);
-                        quad.transform.parent = ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.transform;
+                        quad.transform.parent = ALRANOR_bigMapRoot.transform;
                         ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265 = 66.75f;
                     }
                 }
@@ -856,41 +856,41 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour
         }
         // The whole map root is built inactive-at-the-end, so it stays hidden until something
         // shown elsewhere activates it.
-        ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.SetActive(false);
+        ALRANOR_bigMapRoot.SetActive(false);
         ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f = ALRANOR_5ca1fccb20fbd78f5e65b46ed1e3630673247784 - ALRANOR_825573c0fdc7afb5eb9e6414c9075107e67c3296;
-        ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103 = new UnityEngine.GameObject();
+        ALRANOR_mapCameraObject = new UnityEngine.GameObject();
         ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a = 89;
-        ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.name = ALRANOR_StringTable.ALRANOR_edd8ef46bcd5df21e7d5cb292a86ebe3ca62ebc7f();
+        ALRANOR_mapCameraObject.name = ALRANOR_StringTable.ALRANOR_edd8ef46bcd5df21e7d5cb292a86ebe3ca62ebc7f();
         ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339 = 93;
-        ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.AddComponent<UnityEngine.Camera>();
+        ALRANOR_mapCameraObject.AddComponent<UnityEngine.Camera>();
         ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 = -62;
-        ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8 = ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.GetComponent<UnityEngine.Camera>();
+        ALRANOR_mapCamera = ALRANOR_mapCameraObject.GetComponent<UnityEngine.Camera>();
         ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f = 155;
         // The camera sits 10 units above the map plane at 20000. A far clip of 20 reaches down to
         // 19990, which covers every tile layer.
-        ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position = new UnityEngine.Vector3(20000f, 20010f, 20000f);
+        ALRANOR_mapCameraObject.transform.position = new UnityEngine.Vector3(20000f, 20010f, 20000f);
         ALRANOR_4ae1c5330685f7bd377256ffef2418ca10c95498 = 129.25f;
         int cameraPitch = 90;
         // Euler angles are read, changed and written back through a copy. A pitch of 90 points the
         // camera straight down.
-        UnityEngine.Quaternion cameraRotation = ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.rotation;
+        UnityEngine.Quaternion cameraRotation = ALRANOR_mapCameraObject.transform.rotation;
         UnityEngine.Vector3 cameraAngles = cameraRotation.eulerAngles;
         cameraAngles.x = cameraPitch;
         cameraRotation.eulerAngles = cameraAngles;
-        ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.rotation = cameraRotation;
+        ALRANOR_mapCameraObject.transform.rotation = cameraRotation;
         ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393 = 96;
-        ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.orthographic = true;
+        ALRANOR_mapCamera.orthographic = true;
         ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 = 88.5f + ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339;
         // An orthographic size of 5 shows 10 world units vertically, which is about ten tile rows
         // around the camera centre.
-        ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.orthographicSize = 5f;
+        ALRANOR_mapCamera.orthographicSize = 5f;
         ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3 = 39 - ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339;
-        ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.backgroundColor = UnityEngine.Color.black;
+        ALRANOR_mapCamera.backgroundColor = UnityEngine.Color.black;
         ALRANOR_4ae1c5330685f7bd377256ffef2418ca10c95498 = 77.5f;
         // A solid black clear hides anything outside the tiles.
-        ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.clearFlags = UnityEngine.CameraClearFlags.SolidColor;
+        ALRANOR_mapCamera.clearFlags = UnityEngine.CameraClearFlags.SolidColor;
         ALRANOR_acfe362e7ac2c248b81b6f91841faf2de8e30d6e = 50.75f;
-        ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.farClipPlane = 20f;
+        ALRANOR_mapCamera.farClipPlane = 20f;
         ALRANOR_3cb2b883d071eef411ca87153d0c4bc5f816dcd7 = 140;
         // The player marker starts near the map centre, just above all tile layers at 0.1, and is
         // scaled down to 0.075.

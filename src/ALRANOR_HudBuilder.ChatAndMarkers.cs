@@ -1,12 +1,12 @@
 public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
-    public static void ALRANOR_245dfc00683ead68303a0b0f0b4352228dc40f5f(object name, object message, UnityEngine.Color color, bool flagged) {
+    public static void ALRANOR_AddChatLine(object name, object message, UnityEngine.Color color, bool flagged) {
         int rank = 0;
         int prefixed = 0;
         if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", UnityScript.Lang.UnityRuntimeServices.GetProperty(name, "Length"), 0))) {
             int found = 0;
             // Only the first matching occupied slot of the 20 is used; the loop breaks as soon as
             // a sender name matches.
-            for (int slot = 0; slot < 20; slot++) if ((bool)(UnityEngine.Object)ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot] && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[slot].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78, name)) {
+            for (int slot = 0; slot < 20; slot++) if ((bool)(UnityEngine.Object)ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[slot] && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(ALRANOR_PlayerRegistry.ALRANOR_playerComponents[slot].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78, name)) {
                 rank = (int)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_fbf1df7799c41f32d9591c810276d330667eddf3[slot]);
                 int bubbleSlot = slot;
                 object bubbleText = message;

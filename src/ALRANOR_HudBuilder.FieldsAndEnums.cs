@@ -7,9 +7,9 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
     /// false, vectors are zero and references are null.
     /// </summary>
     [System.NonSerialized]
-    public static float ALRANOR_41520b20d9f401f5c1e2ae47c7e9fc2ca8d729ce;
+    public static float ALRANOR_halfScreenWidth;
     [System.NonSerialized]
-    public static float ALRANOR_1e534338a1d43d51bc82aefc780761ab6c83cefe;
+    public static float ALRANOR_halfScreenHeight;
     [System.NonSerialized]
     public static bool ALRANOR_c4d0485a68789de76a7869278992055b1b335524;
     [System.NonSerialized]
@@ -134,7 +134,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     public static int ALRANOR_b7c32448268112acef36a63fb8452dad1efddb13;
     [System.NonSerialized]
-    public static int ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2;
+    public static int ALRANOR_popupDialogOpen;
     [System.NonSerialized]
     public static int ALRANOR_ad36022d338419859f8a96190c7ef3cc262d1b7a;
     [System.NonSerialized]
@@ -160,7 +160,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     public static int ALRANOR_890b8bced3241486a53a84743dffbe82819ca39f;
     [System.NonSerialized]
-    public static int ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e;
+    public static int ALRANOR_optionsPanelOpen;
     [System.NonSerialized]
     public static int ALRANOR_c2bd77dc3a2aa66d217c62bccca910dcb7561606;
     [System.NonSerialized]
@@ -178,16 +178,16 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     public static float ALRANOR_d08cfb2756c0a6009b8332a37843782d73bab07a;
     [System.NonSerialized]
-    public static UnityEngine.GameObject ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589;
+    public static UnityEngine.GameObject ALRANOR_bigMapRoot;
     [System.NonSerialized]
-    public static UnityEngine.GameObject ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103;
+    public static UnityEngine.GameObject ALRANOR_mapCameraObject;
     /// <summary>
     /// Camera and RenderTexture references follow the same rule. A RenderTexture made with new is
     /// not freed by overwriting or clearing the field; Release or Destroy must be called on it
     /// first.
     /// </summary>
     [System.NonSerialized]
-    public static UnityEngine.Camera ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8;
+    public static UnityEngine.Camera ALRANOR_mapCamera;
     [System.NonSerialized]
     public static UnityEngine.RenderTexture ALRANOR_b4f5b2112253183a2a42cd54c2e7b4de05741177;
     [System.NonSerialized]

@@ -52,7 +52,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     // The time of day's and the weather's icons (ALRANOR_dec7cd67 picks them) beside the minimap, with their tooltips:
     // the first commit draws both in ALRANOR_a2ffca9d, so the weather's own turn draws nothing.
     public static void BuildHUDDayTime() {
-        ALRANOR_a2ffca9dd4a4e86c4432ba7e822411cca601f4e3();
+        ALRANOR_DrawMinimapIcons();
     }
 
     public static void BuildHUDWeather() {

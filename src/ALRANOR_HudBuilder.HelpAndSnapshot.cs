@@ -1,5 +1,5 @@
 public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
-    public static void ALRANOR_924aaf640b5a17b5296477012fcd4fad3b0b1c23() {
+    public static void ALRANOR_DrawHelpScreen() {
         float seedA = 12.25f;
         float seedB = 40f;
         float seedC = -14f;
@@ -14,14 +14,14 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
             // The close button sits 180 pixels below the centre. It only responds while the other
             // counter is 0.
             if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2 - 50), (float)(UnityEngine.Screen.height / 2 + 230 - 50), (float)100, (float)40), ALRANOR_StringTable.ALRANOR_666ac3b78b1f3bc245b4578f4994e06d03b14c73f()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) if (ALRANOR_ad8a89f339a81ad51c32c3ac6742c20573599d94) {
-                ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                ALRANOR_CloseMenus();
                 ALRANOR_803fcbb15b5a001b9922a4eb6e2227fb0bb3659f();
                 ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a = (int)seedB;
             } else {
                 ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
-                ALRANOR_PrefsUtility.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(ALRANOR_StringTable.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f(), 1);
+                ALRANOR_PrefsUtility.ALRANOR_SetInt(ALRANOR_StringTable.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f(), 1);
                 ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 = 40 - ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339;
-                ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                ALRANOR_CloseMenus();
                 ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 = 59 + ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a;
             }
             // GetKey stays true for as long as the key is held. The shared flag set below makes
@@ -29,15 +29,15 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
             if (UnityEngine.Input.GetKey(UnityEngine.KeyCode.Escape) || UnityEngine.Input.GetKey(UnityEngine.KeyCode.F1)) {
                 if (!ALRANOR_GlobalState.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 && ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0) {
                     if (ALRANOR_ad8a89f339a81ad51c32c3ac6742c20573599d94) {
-                        ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                        ALRANOR_CloseMenus();
                         ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393 = (int)(9.75f - ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3);
                         ALRANOR_803fcbb15b5a001b9922a4eb6e2227fb0bb3659f();
                         ALRANOR_3cb2b883d071eef411ca87153d0c4bc5f816dcd7 = (int)seedC;
                     } else {
                         ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
-                        ALRANOR_PrefsUtility.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(ALRANOR_StringTable.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f(), 1);
+                        ALRANOR_PrefsUtility.ALRANOR_SetInt(ALRANOR_StringTable.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f(), 1);
                         ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680 = (int)seedD;
-                        ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                        ALRANOR_CloseMenus();
                         ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339 = 49 + ALRANOR_e025315590aadc74f57073793f08a5f395561abb;
                     }
                     ALRANOR_GlobalState.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = true;
@@ -59,7 +59,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
         ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680 = 45 + ALRANOR_cc07d470af654a5210bad0cbd9152259df49425b;
         ALRANOR_4ae1c5330685f7bd377256ffef2418ca10c95498 = 95.5f;
     }
-    public static System.Collections.IEnumerator ALRANOR_e47ff92fbc9ad5d39f42b7cd9b2e4330ff92fc74() {
+    public static System.Collections.IEnumerator ALRANOR_CaptureMapSnapshot() {
         float seed1 = 86.75f;
         float seed2 = 80.75f;
         float seed3 = 110f;
@@ -84,7 +84,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
         // The render target is built only once and reused on later captures. Changing the quality
         // setting after the first capture does not resize it.
         if (!(bool)(UnityEngine.Object)ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e) {
-            int quality = ALRANOR_GraphicsSettings.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8;
+            int quality = ALRANOR_GraphicsSettings.ALRANOR_qualityLevel;
             // Quality 4 and 3 give 1024 square, 2 and 1 give 512, and 0 gives 256. Any other value
             // falls back to 512.
             if (quality == 4) {
@@ -188,7 +188,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
         ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f = 98 - ALRANOR_3cb2b883d071eef411ca87153d0c4bc5f816dcd7;
         // The sun is turned off only if it is active right now. Its culling mask is copied so the
         // temporary light affects the same layers the sun did.
-        if (ALRANOR_WeatherSystem.ALRANOR_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() && ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.activeSelf) {
+        if (ALRANOR_WeatherSystem.ALRANOR_IsDaytime() && ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.activeSelf) {
             tempLightComponent.cullingMask = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.cullingMask;
             ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.SetActive(false);
         }
@@ -263,14 +263,14 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
         // regardless of that state.
         if (playerLight) {
             playerLight.SetActive(wasEnabled);
-            if (ALRANOR_GraphicsSettings.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0) {
+            if (ALRANOR_GraphicsSettings.ALRANOR_qualityLevel == 0) {
                 playerLight.SetActive(false);
                 ALRANOR_ab65c97ca388226fde8527c325c5d1c0837fc39f = (int)seed10;
             }
         }
         // The sun is re-enabled if it is now inactive, even when it was already off before the
         // capture began.
-        if (ALRANOR_WeatherSystem.ALRANOR_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() && !ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.activeSelf) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.SetActive(true);
+        if (ALRANOR_WeatherSystem.ALRANOR_IsDaytime() && !ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.activeSelf) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.SetActive(true);
     }
     private static void ALRANOR_7b7e5837fe74f1f480ce739d9a9d6a30e3910491(object value1, object value2, object value3, object value4, object value5) {
         float seed = -17.75f;

@@ -4,7 +4,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
     /// share of all slots that is. It also decides whether the picked item can still be placed. The
     /// placement flag starts at 1 and drops to 0 when the item cannot be placed.
     /// </summary>
-    public static void ALRANOR_b29e204b3134a38ce0b470e941fd230ca42b56ab()
+    public static void ALRANOR_CountFreeSlotsForItem()
     {
         float y = -88.5f;
         float z = 160f;
@@ -166,7 +166,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
     /// method above but without any stacking check. Inventory is counted first, then the container
     /// if its id is valid.
     /// </summary>
-    public static void ALRANOR_d29a39e577000ad7e1bbe233213b678414dad6b9()
+    public static void ALRANOR_CountFreeSlots()
     {
         float t = 65.75f;
         float u = -39.25f;
@@ -250,7 +250,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
     /// </summary>
     public static void ALRANOR_6c49f3f1b3f620c7aa944029e7934457a1711850()
     {
-        ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+        ALRANOR_CloseMenus();
         ALRANOR_2f42eccae3eac32da9e3296d2c0652fd7017c641 = (int)(ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95 - ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393);
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         ALRANOR_5ca1fccb20fbd78f5e65b46ed1e3630673247784 = (int)(14.5f + ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95);
@@ -267,12 +267,12 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
         // The message call runs only when both of these flags are false.
         if (!ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && !ALRANOR_WorldMap.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de)
         {
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 1);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 1);
         }
         // Setting the dialog flag here makes the drawing method below show the dialog on its next
         // GUI pass.
         ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = true;
-        ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2 = 1;
+        ALRANOR_popupDialogOpen = 1;
         ALRANOR_acfe362e7ac2c248b81b6f91841faf2de8e30d6e = -22;
     }
     private static void ALRANOR_4a64f852f5d5814c20792df50d746ccb64fc9d19(object first, object second, object third, object fourth, object fifth)
@@ -298,7 +298,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
     public static void ALRANOR_a9d43849c155edc6f9cbdbc426eec0ce9976ea60()
     {
         float pair = 94.25f;
-        if (ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2 == 1)
+        if (ALRANOR_popupDialogOpen == 1)
         {
             // The box is 300 by 200, centred on screen. The label and buttons below are placed
             // from the same centre so they line up with it.
@@ -317,7 +317,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
             {
                 if (ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a==0)
                 {
-                    ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                    ALRANOR_CloseMenus();
                     WebBridge.OpenLink();
                     ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819 = (int)pair;
                 }

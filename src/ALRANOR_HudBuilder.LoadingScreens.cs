@@ -81,7 +81,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     /// Freezes the player for the loading phase and arms the start-up screen. The guard flag is set
     /// inside the block, so later calls do nothing until something clears it.
     /// </summary>
-    public static void ALRANOR_da6430f2b28313e56f83a44dc221f7168bbe6ba5()
+    public static void ALRANOR_FreezePlayer()
     {
         if (!ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98)
         {
@@ -93,7 +93,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
             if ((bool)player && (bool)player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = (float)99999;
             ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6();
             ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 = 1 - ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3;
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 1);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 1);
             ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 = (int)(55.25F - ALRANOR_2f42eccae3eac32da9e3296d2c0652fd7017c641);
             // Setting the guard here makes the freeze, the call before it and the other steps in
             // this block run only once per arming.
@@ -131,7 +131,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     /// This all happens inside the draw call, so it runs on every OnGUI pass while the flag stays
     /// 1.
     /// </summary>
-    public static void ALRANOR_7c78ad26c4a116610c97ec8918a87e48ef68187b(Texture background)
+    public static void ALRANOR_DrawStartupScreen(Texture background)
     {
         float labelValue = 93.75F;
         float singleValue = 33.5F;
@@ -199,23 +199,23 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
                     singlePlayerOn = true;
                     ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819 = (int)singleValue;
                     MPScript.singlePlayerOn = true;
-                    ALRANOR_PrefsUtility.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(ALRANOR_StringTable.ALRANOR_e8cb60ec8e9b30be5894a2b21fc38a319a8e5149f(), singlePlayerOn);
+                    ALRANOR_PrefsUtility.ALRANOR_SetInt(ALRANOR_StringTable.ALRANOR_e8cb60ec8e9b30be5894a2b21fc38a319a8e5149f(), singlePlayerOn);
                     ALRANOR_ab65c97ca388226fde8527c325c5d1c0837fc39f = (int)(ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 + ALRANOR_59082e879a971fd051abe5e3845914023feb17fc);
                 }
                 // The full game name, its time value and the instance-follow value are read only
                 // in multiplayer. Single-player skips them and shows a yellow notice instead.
                 if (!singlePlayerOn)
                 {
-                    MPScript.MPFullGameName = ALRANOR_PrefsUtility.ALRANOR_98130993034e785e4a578ee013618f596b85d8d5(ALRANOR_StringTable.ALRANOR_448fc29df32542a3893c93541a73bef81b168b29f(), false);
+                    MPScript.MPFullGameName = ALRANOR_PrefsUtility.ALRANOR_GetString(ALRANOR_StringTable.ALRANOR_448fc29df32542a3893c93541a73bef81b168b29f(), false);
                     ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 = (int)resetValue;
-                    MPScript.MPFullGameNameTime = ALRANOR_PrefsUtility.ALRANOR_98130993034e785e4a578ee013618f596b85d8d5(ALRANOR_StringTable.ALRANOR_2c23cab58ef809da7f7212389591bbdf6a8020aef(), false);
+                    MPScript.MPFullGameNameTime = ALRANOR_PrefsUtility.ALRANOR_GetString(ALRANOR_StringTable.ALRANOR_2c23cab58ef809da7f7212389591bbdf6a8020aef(), false);
                     ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680 = ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 + ALRANOR_2787789fb7daef3d5870db98feb4e212b431547a;
-                    MPScript.MPInstanceFollow = ALRANOR_PrefsUtility.ALRANOR_98130993034e785e4a578ee013618f596b85d8d5(ALRANOR_StringTable.ALRANOR_1435275652b31236a82ed5c588204add9243aceef(), false);
+                    MPScript.MPInstanceFollow = ALRANOR_PrefsUtility.ALRANOR_GetString(ALRANOR_StringTable.ALRANOR_1435275652b31236a82ed5c588204add9243aceef(), false);
                     ALRANOR_2787789fb7daef3d5870db98feb4e212b431547a = 38;
                     ALRANOR_ServerSettings.ALRANOR_acc8ff6100e1a01c132f12245c3e1d923bbb0ccc();
                     ALRANOR_cc07d470af654a5210bad0cbd9152259df49425b = (int)(29 - ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f);
                 }
-                else ALRANOR_245dfc00683ead68303a0b0f0b4352228dc40f5f((object)string.Empty, (object)ALRANOR_StringTable.ALRANOR_9921ef8e1f95dd7777a037f90633b3c512f86481f(), Color.yellow);
+                else ALRANOR_AddChatLine((object)string.Empty, (object)ALRANOR_StringTable.ALRANOR_9921ef8e1f95dd7777a037f90633b3c512f86481f(), Color.yellow);
                 // The instance is compared with null through UnityEngine.Object, which also counts
                 // a destroyed object as null. This prevents a call on a destroyed component.
                 if (ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 == expectedFlag && (UnityEngine.Object)ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.instance != (UnityEngine.Object)null)
@@ -223,7 +223,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
                     ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.instance.ALRANOR_92792aa7215d244faca320e2b1dd70d269406c67();
                     ALRANOR_e45bf7dfd517df3c271730516c6e6ed3cbf55471 = ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3 + ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680;
                 }
-                ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                ALRANOR_CloseMenus();
                 ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 = ALRANOR_5ca1fccb20fbd78f5e65b46ed1e3630673247784 + ALRANOR_eb3d2624f87256fcd1b9ecc553f0e1dd186529da;
                 ALRANOR_afbb9b107e41bb2fb16a6907ac28815bac07779b();
                 ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 = (int)(8 + ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265);
@@ -265,7 +265,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     public static void ALRANOR_e615d7054a610b2537e78671999596b4489f56c6()
     {
         ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add = 1;
-        ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = ALRANOR_PrefsUtility.ALRANOR_0932cccb3b1e1e50db2d929838e00a2411456280(ALRANOR_StringTable.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f(), false);
+        ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = ALRANOR_PrefsUtility.ALRANOR_GetInt(ALRANOR_StringTable.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f(), false);
         ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e = 1 - ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e;
         ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862 = ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3 + ALRANOR_2f42eccae3eac32da9e3296d2c0652fd7017c641;
     }

@@ -10,7 +10,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     /// Draws the minimap overlay: a position icon and an expand icon, each with a hover tooltip.
     /// Called from GUI code, so Event.current and GUI.skin must be valid when it runs.
     /// </summary>
-    public static void ALRANOR_a2ffca9dd4a4e86c4432ba7e822411cca601f4e3()
+    public static void ALRANOR_DrawMinimapIcons()
     {
         // Any one of these conditions suppresses the whole overlay, including the null check on
         // the minimap instance, which every later line dereferences.
@@ -155,9 +155,9 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     /// Two-argument form. It forwards with white as the colour, then updates one layout field after
     /// the call returns.
     /// </summary>
-    public static void ALRANOR_245dfc00683ead68303a0b0f0b4352228dc40f5f(object name, object message)
+    public static void ALRANOR_AddChatLine(object name, object message)
     {
-        ALRANOR_245dfc00683ead68303a0b0f0b4352228dc40f5f(name, message, Color.white);
+        ALRANOR_AddChatLine(name, message, Color.white);
         ALRANOR_8ee24a17cfaddd10acdb9c05f16fa67467840dc4 = ALRANOR_3fd756169cc177fb3d0c656e46a1682d2f465c61 - ALRANOR_eb3d2624f87256fcd1b9ecc553f0e1dd186529da;
     }
 
@@ -263,14 +263,14 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     {
         float expandOffset = 162f;
 
-        ALRANOR_245dfc00683ead68303a0b0f0b4352228dc40f5f(name, message, color, true);
+        ALRANOR_AddChatLine(name, message, color, true);
 
         ALRANOR_2787789fb7daef3d5870db98feb4e212b431547a = (int)expandOffset;
     }
 
-    public static void ALRANOR_245dfc00683ead68303a0b0f0b4352228dc40f5f(object name, object message, Color color)
+    public static void ALRANOR_AddChatLine(object name, object message, Color color)
     {
-        ALRANOR_245dfc00683ead68303a0b0f0b4352228dc40f5f(name, message, color, false);
+        ALRANOR_AddChatLine(name, message, color, false);
 
         ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265 = 143.5f;
     }

@@ -12,7 +12,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
 	/// font, colour and alignment are switched. Runs only when every condition in the guard below
 	/// holds, so when the HUD is hidden or the minimap is enlarged, nothing is moved.
 	/// </summary>
-	public static void  ALRANOR_bf73b88a684c988fa62c72bbdb59fbf34b6b5a48 ()
+	public static void  ALRANOR_PlaceMinimapMarkers ()
 	{
 		float presetAlpha = 179f;
 		float presetBravo = 104.75f;
@@ -47,7 +47,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
 			// Camera pixelRect is measured from the bottom-left corner, so this puts a square
 			// viewport 20 px in from the right and bottom edges. For example, with
 			// previousMinimapSize 200 on 1920 x 1080, the rect is (1700, 860, 200, 200).
-			ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.pixelRect = new Rect( Screen.width - ( ALRANOR_MinimapControl.instance.previousMinimapSize + 20f ), Screen.height - ( ALRANOR_MinimapControl.instance.previousMinimapSize + 20f ), ALRANOR_MinimapControl.instance.previousMinimapSize, ALRANOR_MinimapControl.instance.previousMinimapSize ) ;	
+			ALRANOR_mapCamera.pixelRect = new Rect( Screen.width - ( ALRANOR_MinimapControl.instance.previousMinimapSize + 20f ), Screen.height - ( ALRANOR_MinimapControl.instance.previousMinimapSize + 20f ), ALRANOR_MinimapControl.instance.previousMinimapSize, ALRANOR_MinimapControl.instance.previousMinimapSize ) ;	
 			ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95 = 97.25f;
 			// labelRight and labelBottom are the far edges of the 600 x 450 box. With the example
 			// above, x spans 645..1245 and y spans 270..720.
@@ -62,13 +62,13 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
 			// Markers are kept within ±6.308 on x and ±4.648 on z of the reference object, a
 			// 12.616 x 9.296 area. The half-sizes are positive, so min is always below max and the
 			// clamps below cannot fight each other.
-			float mapMaxX = ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position.x + 6.308f;
+			float mapMaxX = ALRANOR_mapCameraObject.transform.position.x + 6.308f;
 			ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a = (int)(ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 - ALRANOR_a0be389e50d0f7d8e855be76afe223ac70e94d88);
-			float mapMinX = ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position.x - 6.308f;
+			float mapMinX = ALRANOR_mapCameraObject.transform.position.x - 6.308f;
 			ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95 = 44.75f;
-			float mapMaxZ = ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position.z + 4.648f;
+			float mapMaxZ = ALRANOR_mapCameraObject.transform.position.z + 4.648f;
 			ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339 = (int)presetBravo;
-			float mapMinZ = ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position.z - 4.648f;
+			float mapMinZ = ALRANOR_mapCameraObject.transform.position.z - 4.648f;
 			ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 = 33 + ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819;
 			
 			Font MainFont155;
@@ -140,7 +140,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
 				ALRANOR_3fd756169cc177fb3d0c656e46a1682d2f465c61 = (int)presetDelta;
 				// WorldToScreenPoint uses the minimap camera, so the result is in that camera's
 				// screen space, with y measured from the bottom.
-				labelPos = ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.WorldToScreenPoint( ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position );
+				labelPos = ALRANOR_mapCamera.WorldToScreenPoint( ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position );
 				ALRANOR_8ee24a17cfaddd10acdb9c05f16fa67467840dc4 = (int)presetEcho;
 				// GUI coordinates put y = 0 at the top, so y is flipped. The label is then lifted
 				// another 20 px. For example, a screen y of 400 on a 1080-high screen becomes 1080
@@ -436,7 +436,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
 			// Each label position is converted, flipped and clamped the same way as the first
 			// marker's. labelPos is overwritten for each marker, so only the last computed value
 			// survives past this block.
-			labelPos = ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.WorldToScreenPoint( ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position );
+			labelPos = ALRANOR_mapCamera.WorldToScreenPoint( ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position );
 			ALRANOR_59082e879a971fd051abe5e3845914023feb17fc = 113;
 			labelPos.y = Screen.height - labelPos.y - 20;
 			ALRANOR_2787789fb7daef3d5870db98feb4e212b431547a = (int)presetMike;
@@ -454,7 +454,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
 			    labelPos.y = labelTop + 35;
 			}
 			
-			labelPos = ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.WorldToScreenPoint( ALRANOR_2ddb0799f1c262575401311c21f529811d482ead.transform.position );
+			labelPos = ALRANOR_mapCamera.WorldToScreenPoint( ALRANOR_2ddb0799f1c262575401311c21f529811d482ead.transform.position );
 			ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265 = 25 - ALRANOR_e2d82df00b6d55585e0d3ecca6c3d552d3099829;
 			labelPos.y = Screen.height - labelPos.y - 20;
 			ALRANOR_3cb2b883d071eef411ca87153d0c4bc5f816dcd7 = (int)(ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 - ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a);
@@ -472,7 +472,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
 			    labelPos.y = labelTop + 35;
 			}
 			
-			labelPos = ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.WorldToScreenPoint( ALRANOR_833db6aa5d04b3b387d0fee0c3935d35d45927bd.transform.position );
+			labelPos = ALRANOR_mapCamera.WorldToScreenPoint( ALRANOR_833db6aa5d04b3b387d0fee0c3935d35d45927bd.transform.position );
 			ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265 = -18;
 			labelPos.y = Screen.height - labelPos.y - 20;
 			ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819 = (int)presetNovember;
@@ -490,7 +490,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
 			    labelPos.y = labelTop + 35;
 			}
 			
-			labelPos = ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.WorldToScreenPoint( ALRANOR_8bb82f49eabb201293b8a8dc2e931aee3e4d8665.transform.position );
+			labelPos = ALRANOR_mapCamera.WorldToScreenPoint( ALRANOR_8bb82f49eabb201293b8a8dc2e931aee3e4d8665.transform.position );
 			ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 = -29.5f;
 			labelPos.y = Screen.height - labelPos.y - 20;
 			ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680 = (int)presetOscar;
@@ -508,7 +508,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
 			    labelPos.y = labelTop + 35;
 			}
 			
-			labelPos = ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.WorldToScreenPoint( ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position );
+			labelPos = ALRANOR_mapCamera.WorldToScreenPoint( ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position );
 			ALRANOR_cc07d470af654a5210bad0cbd9152259df49425b = 60;
 			labelPos.y = Screen.height - labelPos.y - 20;
 			ALRANOR_e2d82df00b6d55585e0d3ecca6c3d552d3099829 = ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 + ALRANOR_825573c0fdc7afb5eb9e6414c9075107e67c3296;

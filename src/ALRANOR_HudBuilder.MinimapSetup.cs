@@ -9,7 +9,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     /// follows that marker. The map and marker steps are skipped when their prefab is not assigned,
     /// and the camera is then given a missing target.
     /// </summary>
-    public static void ALRANOR_f5f03a4c82969661b869fd58be473f6c44f7fb29()
+    public static void ALRANOR_BuildMinimap()
     {
         float firstOffset=-78.25f;
         float secondOffset=-19.75f;
@@ -112,7 +112,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     /// Creates the map marker for player slot pNum once; returns at once if that slot already holds
     /// a marker, so repeated calls for the same player never duplicate it.
     /// </summary>
-    public static void ALRANOR_0b8208f5b994cd3a087212737adad29d4767dde3(int pNum)
+    public static void ALRANOR_AddMapMarker(int pNum)
     {
         if(((UnityEngine.Object)ALRANOR_PlayerRegistry.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[pNum]))
         {
@@ -130,7 +130,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
         // plane. The local marker at 10000.201 sits above all of them.
         GameObject marker=(UnityEngine.Object.Instantiate(prefab,new Vector3(((float)(9999)),(10000.1010f+((ALRANOR_Utility.Rand(1,900)*0.0001f))),((float)(9999))),Quaternion.identity));
         marker.AddComponent<ALRANOR_MinimapMarker>();
-        ((ALRANOR_MinimapMarker)(marker.GetComponent(typeof(ALRANOR_MinimapMarker)))).ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(pNum);
+        ((ALRANOR_MinimapMarker)(marker.GetComponent(typeof(ALRANOR_MinimapMarker)))).ALRANOR_InitPlayer(pNum);
         ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862=55f+ALRANOR_acfe362e7ac2c248b81b6f91841faf2de8e30d6e;
         // Storing the marker here is what makes the early return above take effect on later calls
         // for this slot.

@@ -72,25 +72,25 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
                     // key is down, not just once.
                     if (Input.GetKey(KeyCode.Escape) || Input.GetKey(KeyCode.F1))
                         if (ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0) {
-                            ALRANOR_MinimapControl.instance.ALRANOR_1439bff763225155b3036cd4ff7207ffce4a391a();
+                            ALRANOR_MinimapControl.instance.ALRANOR_ToggleEnlargedMinimap();
                             ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f = (int)(ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95 + ALRANOR_e025315590aadc74f57073793f08a5f395561abb);
-                            ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                            ALRANOR_CloseMenus();
                             ALRANOR_3cb2b883d071eef411ca87153d0c4bc5f816dcd7 = (int)(14.25f - ALRANOR_eb3d2624f87256fcd1b9ecc553f0e1dd186529da);
                         }
                     // The button sits 255 pixels below centre on tall screens and 205 pixels below
                     // on short ones, matching the box height chosen above.
                     if (Screen.height > 650) {
                         if (GUI.Button(new Rect(Screen.width / 2 - 50, Screen.height / 2 + 255, 100, 40), ALRANOR_StringTable.ALRANOR_666ac3b78b1f3bc245b4578f4994e06d03b14c73f()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
-                            ALRANOR_MinimapControl.instance.ALRANOR_1439bff763225155b3036cd4ff7207ffce4a391a();
+                            ALRANOR_MinimapControl.instance.ALRANOR_ToggleEnlargedMinimap();
                             ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 = 151f;
-                            ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                            ALRANOR_CloseMenus();
                             ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819 = 105;
                         }
                     }
                     else if (GUI.Button(new Rect(Screen.width / 2 - 50, Screen.height / 2 + 205, 100, 40), ALRANOR_StringTable.ALRANOR_666ac3b78b1f3bc245b4578f4994e06d03b14c73f()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
-                        ALRANOR_MinimapControl.instance.ALRANOR_1439bff763225155b3036cd4ff7207ffce4a391a();
+                        ALRANOR_MinimapControl.instance.ALRANOR_ToggleEnlargedMinimap();
                         ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265 = 39.5f;
-                        ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                        ALRANOR_CloseMenus();
                         ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 = (int)fillerC;
                     }
                 }
@@ -187,7 +187,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
         ALRANOR_a0be389e50d0f7d8e855be76afe223ac70e94d88 = (int)(ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 + ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f);
         // Matching uses string equality, so the names must match exactly, including case, or the
         // value falls through to the null branch.
-        string timeOfDay = ALRANOR_WeatherSystem.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221;
+        string timeOfDay = ALRANOR_WeatherSystem.ALRANOR_currentTime;
         if (timeOfDay == ALRANOR_StringTable.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f()) {
             // Icons come from the cached_hud on the singleton. If that instance or cached_hud is
             // null, these reads throw.

@@ -10,7 +10,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
  public static void ALRANOR_fe1ce281c0c49e84b63ba99afbe155a5aa2ac4ae ( object toggle ) {
 {
 hideBackpack = RuntimeServices.UnboxBoolean(toggle);
-ALRANOR_PrefsUtility.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da("ALRANOR_0f75848336bbe7b7347b57a1ef73a13e12be2e64", hideBackpack);
+ALRANOR_PrefsUtility.ALRANOR_SetInt("ALRANOR_0f75848336bbe7b7347b57a1ef73a13e12be2e64", hideBackpack);
 if (hideBackpack) {
 BackpackView.Hide();
 }
@@ -57,7 +57,7 @@ GameState.encryptedDifficultyValue = SecurePrefs.Encrypt ( 0F );
 }
 }
 hardModeOn = RuntimeServices.UnboxBoolean(toggle);
-ALRANOR_PrefsUtility.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da((RuntimeServices.op_Addition((object)ProfileData.keyPrefix,TextKeys.HardModeSuffix())),hardModeOn);
+ALRANOR_PrefsUtility.ALRANOR_SetInt((RuntimeServices.op_Addition((object)ProfileData.keyPrefix,TextKeys.HardModeSuffix())),hardModeOn);
 }
 }
 
@@ -98,7 +98,7 @@ string mode = SavedPrefs.GetString ( TextKeys.ModeKey () ).ToLower ();
 if (!GameMode.isMultiplayer) if (mode == TextKeys.OfflineMode () || mode == TextKeys.SoloMode ()) {
 singlePlayerOn = true;
 MPScript.singlePlayerOn = true;
-ALRANOR_PrefsUtility.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(TextKeys.SinglePlayerKey(),singlePlayerOn);
+ALRANOR_PrefsUtility.ALRANOR_SetInt(TextKeys.SinglePlayerKey(),singlePlayerOn);
 }
 // This runs on every path, so offline with any other mode it passes on the earlier value.
 DiscordController.instance.singlePlayerIsOn = singlePlayerOn;

@@ -22,7 +22,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
 	/// returns the slider value for this frame. It must be called from OnGUI, and the row's
 	/// Begin/End layout calls must stay paired or later layout will throw.
 	/// </summary>
-	public static float ALRANOR_4ec2b88b232626da60a058308aac3ab5e5d8c6fb(Vector3 size, string label, float value, float minValue, float maxValue) {
+	public static float ALRANOR_SliderRow(Vector3 size, string label, float value, float minValue, float maxValue) {
 		double offsetA = 47.75;
 		int offsetB = 39;
 		double offsetC = -32.75;
@@ -91,7 +91,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
 	/// frame. Like the slider row, it must be called from OnGUI with its layout groups kept
 	/// balanced.
 	/// </summary>
-	public static bool ALRANOR_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(Vector3 size, string label, bool isOn) {
+	public static bool ALRANOR_ToggleRow(Vector3 size, string label, bool isOn) {
 		double offsetA = -30;
 		float offsetB = 148.75f;
 		Vector2 labelSize = UnityEngine.GUI.skin.label.CalcSize(new GUIContent(label));
@@ -154,7 +154,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
 			internal IEnumerator steps;
 			
 			public override bool MoveNext() {
-				if (steps == null) steps = ALRANOR_HudBuilder.ALRANOR_e47ff92fbc9ad5d39f42b7cd9b2e4330ff92fc74();
+				if (steps == null) steps = ALRANOR_HudBuilder.ALRANOR_CaptureMapSnapshot();
 				if (!steps.MoveNext()) return false;
 				return Yield(2, steps.Current as WaitForEndOfFrame);
 			}

@@ -85,7 +85,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
             }
             // Only slots 1 to 3 are listed, and slot 0 is never shown. weaponNames must have at
             // least four entries, and slots with an empty name are skipped.
-            for (int i = 1; i <= 3; i++) if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[i].Length > 0) {
+            for (int i = 1; i <= 3; i++) if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_slotWeaponNames[i].Length > 0) {
                 var weaponColour = Colour_white100;
                 // The selected slot is red by default. When the crosshair settings'
                 // selection-colour toggle is on, it uses the crosshair colour instead.
@@ -101,7 +101,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
                 // Each row sits 20 px below the previous one, starting 160 px above the bottom
                 // edge. For example, with a height of 1080, slots 1, 2 and 3 land at y = 930, 950
                 // and 970.
-                OutlinedLabel.Draw(new Rect(10, Screen.height - 70 + i * 20 - 90, 600, 50), Utilities.Combine(i.ToString(), Utilities.WeaponSeparator(), ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[i]), Color.black, Color.white, 2);
+                OutlinedLabel.Draw(new Rect(10, Screen.height - 70 + i * 20 - 90, 600, 50), Utilities.Combine(i.ToString(), Utilities.WeaponSeparator(), ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_slotWeaponNames[i]), Color.black, Color.white, 2);
                 ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819 = 5 - ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a;
                 // Reset to white after each row so an unselected slot never inherits the highlight
                 // colour.

@@ -209,7 +209,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     /// while it remains in the dictionary.
     /// </summary>
     [System.NonSerialized] public static Dictionary<string, Texture2D> ALRANOR_79178b5b109e6118a02ca44bc909a7cb02b01951 = new Dictionary<string, Texture2D>();
-    [System.NonSerialized] public static float ALRANOR_775a81322a7a28600897d87f927365d116e7ac80 = 1f;
+    [System.NonSerialized] public static float ALRANOR_volumeSlider = 1f;
     [System.NonSerialized] public static float ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d = 0.3f;
     [System.NonSerialized] public static bool ALRANOR_73b8fb87dca26be7ecf18a11ba716a92c9a9f56c = true;
     [System.NonSerialized] public static Texture2D ALRANOR_fc59c169c2a417fc9774c2a65f83818977854963 = new Texture2D(0, 0);
@@ -295,21 +295,21 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     // The timed notice: its text and the time (Time.time) until which it stands.
     [System.NonSerialized] public static string noticeText = string.Empty;
     [System.NonSerialized] public static float noticeUntil;
-    public static void ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(object message, object seconds) {
+    public static void ALRANOR_ShowNotice(object message, object seconds) {
         noticeText = message == null ? string.Empty : message.ToString();
         noticeUntil = Time.time + System.Convert.ToSingle(seconds);
     }
     // Closes whichever menu is open: the options panel, the help screen, the pop-up dialog and the start-up screen.
-    public static void ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2() {
-        ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
+    public static void ALRANOR_CloseMenus() {
+        ALRANOR_optionsPanelOpen = 0;
         ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e = 0;
-        ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2 = 0;
+        ALRANOR_popupDialogOpen = 0;
         ALRANOR_7616ad62a477fe57f08c66548d3f402a9fbf238b = 0;
     }
     // The page opened the inventory (its pop-up was not blocked; ALRANOR_6c49f3f1 raises the pop-up dialog when it was):
     // the dialog closes.
     public static void ALRANOR_3e8943b5fd6d320cb8b6e63bbac2e3401c09a61b() {
-        ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2 = 0;
+        ALRANOR_popupDialogOpen = 0;
     }
     // Called when a menu closes (A803fcb, Ad2acfe) and after a level's minimap is marked unmade (A282430); nothing in
     // the code shows what they do beyond their callers.
@@ -319,12 +319,12 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     }
     // A placement's (or a restart's) loading begins: the freeze, which arms the start-up screen.
     public static void ALRANOR_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b() {
-        ALRANOR_da6430f2b28313e56f83a44dc221f7168bbe6ba5();
+        ALRANOR_FreezePlayer();
     }
     // The area has settled and the player is let go: the freeze's hold and player 0's stored down state are cleared.
     public static void ALRANOR_afbb9b107e41bb2fb16a6907ac28815bac07779b() {
         ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 0);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 0);
     }
     public static void ALRANOR_2824301d40c44b614fcad21bd70d04d68830a893() {
     }
@@ -351,7 +351,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     }
     // The options panel's HUD toggle keeps its choice, as the backpack toggle does.
     public static void ALRANOR_fd2251090fdcc2d5b6ba76d9ce28cec044af1d97(bool hidden) {
-        ALRANOR_PrefsUtility.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(nameof(hideHud), hidden);
+        ALRANOR_PrefsUtility.ALRANOR_SetInt(nameof(hideHud), hidden);
     }
     // The options panel's gameplay toggle has already set its flag; nothing shows what else it does.
     public static void ALRANOR_3971c308e4c606836ebf284b04b4dfbd43147381(bool on) {
@@ -361,12 +361,12 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
         ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 1;
     }
     public static void ALRANOR_0381cdb46b1fc1c78c8157f536cf1a4ca0e0d113() {
-        ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+        ALRANOR_CloseMenus();
         ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 0;
     }
     // An NPC's line of dialogue to the player it speaks to, shown as the timed notice.
     public static void ALRANOR_344422a364ca2c286f270980d1f510b2c9f8fc2e(int playerNum, string line) {
-        ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(line, 3);
+        ALRANOR_ShowNotice(line, 3);
     }
     // Called when a respawn or revival countdown has run out; nothing shows what they do beyond their callers.
     public static void ALRANOR_1c9276543474d77815d3ab4da2a9c00461bb472b() {

@@ -242,10 +242,10 @@ public class ALRANOR_ItemPool : MonoBehaviour
 	public List<GameObject> lightningHitPool = new List<GameObject> (), cryostormHitPool = new List<GameObject> (), laserHitPool = new List<GameObject> (), defaultHitPool = new List<GameObject> (), lightningTracerPool = new List<GameObject> (), laserTracerPool = new List<GameObject> ();
 	public GameObject lightningHitPrefab, cryostormHitPrefab, laserHitPrefab, defaultHitPrefab, lightningTracerPrefab, laserTracerPrefab;
 	public GameObject lightningHitPoolHolder, cryostormHitPoolHolder, laserHitPoolHolder, defaultHitPoolHolder, lightningTracerPoolHolder, laserTracerPoolHolder;
-	public GameObject ALRANOR_2fc84728d2f2d4729d8f847705afbf39156ccdaa, ALRANOR_532d94b2f9c6be58c0a536ad581d92ae8b4d1245, ALRANOR_63e9877036fafaa9cb57d09ff1a12c3b93a9d81e, stunIconPoolHolder, ALRANOR_93ba2de72c3b675b54a754c9d6d32ed7e00b20ac, ALRANOR_b9784d0d4f2b40b83c67264f21481a9efb1a6bfb, ALRANOR_cd14b65985c9494a92cf0d3b05fb7fb52dbcc44d, crossbowBoltPoolHolder, crossbowBoltFlamingPoolHolder;
+	public GameObject ALRANOR_2fc84728d2f2d4729d8f847705afbf39156ccdaa, ALRANOR_enemyFlameHazardPoolHolder, ALRANOR_permafrostWeaponEffectPoolHolder, stunIconPoolHolder, ALRANOR_cryostormTracerPoolHolder, ALRANOR_enemyAcidProjectilePoolHolder, ALRANOR_enemyFlameProjectilePoolHolder, crossbowBoltPoolHolder, crossbowBoltFlamingPoolHolder;
 
 	//	Hands out an inactive object of the given pool, or a new instance of the prefab under the holder.
-	public virtual GameObject ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (List<GameObject> pool, GameObject prefab, GameObject holder)
+	public virtual GameObject ALRANOR_GetPooledObject (List<GameObject> pool, GameObject prefab, GameObject holder)
 	{
 		for (int i = 0; i < pool.Count; i++) {
 			if (pool [i] && pool [i].activeSelf == false) {

@@ -35,7 +35,7 @@ public partial class ALRANOR_ItemTables {
     /// Returns null when the input is empty, lacks exactly 3 or 4 caret-separated parts, or a part
     /// fails to parse.
     /// </summary>
-    public static float[] ALRANOR_79c369baf1cdf09d2885e45401adc1d899fc9eb1(string tValues) {
+    public static float[] ALRANOR_ParseCaretValues(string tValues) {
         float[] result = new float[4];
 
         if (string.IsNullOrEmpty(tValues)) return null;

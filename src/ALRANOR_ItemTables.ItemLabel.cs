@@ -10,7 +10,7 @@ public partial class ALRANOR_ItemTables
     /// unchanged, with no colour, prefix or header. Otherwise it works out a tier, picks a colour
     /// from tier and stats, and may add a code prefix, a colour wrap and a header.
     /// </summary>
-    public static System.String ALRANOR_bdbaeb85fce81bade10e8b193fb3771523335c1a(System.String itemKey)
+    public static System.String ALRANOR_GetItemLabel(System.String itemKey)
     {
         // These constants feed only the field writes in the branches below. None of them reaches
         // the returned label.

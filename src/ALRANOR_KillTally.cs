@@ -74,7 +74,7 @@ public class ALRANOR_KillTally : MonoBehaviour
 	/// <summary>
 	/// Counts one defeat for the given enemy id. Repeated ids accumulate under the same key.
 	/// </summary>
-	public virtual void ALRANOR_edd900e62d3936241892144edd6c3ab250f1ca25(int enemyId)
+	public virtual void ALRANOR_CountEnemyKill(int enemyId)
 	{
 		int key = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(enemyId);
 		if (!enemyCounts.ContainsKey(key))
@@ -91,7 +91,7 @@ public class ALRANOR_KillTally : MonoBehaviour
 	/// Counts one named event. Unlike the converted variant, this does not check for null or empty
 	/// input.
 	/// </summary>
-	public virtual void ALRANOR_032437fcccf32e412ab6663617dcb891fc9de319(string label)
+	public virtual void ALRANOR_CountLabel(string label)
 	{
 		string key = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(label);
 		if (!labelCounts.ContainsKey(key))
@@ -107,7 +107,7 @@ public class ALRANOR_KillTally : MonoBehaviour
 	/// amounts it snapshotted are subtracted. Anything tallied after that snapshot survives this
 	/// step.
 	/// </summary>
-	public virtual void ALRANOR_c4a2c900faafcf5567644319f8d46f6b8d0adaa6()
+	public virtual void ALRANOR_SettleReport()
 	{
 		IEnumerator enemyKeys = UnityRuntimeServices.GetEnumerator(sentEnemyCounts.Keys);
 		while (enemyKeys.MoveNext())
@@ -164,7 +164,7 @@ public class ALRANOR_KillTally : MonoBehaviour
 	/// Builds the report text. It snapshots the enemy and label tallies for the later settle step
 	/// and lists only the positive counts, enemies first, then labels, then converted labels.
 	/// </summary>
-	public virtual string ALRANOR_77260420bebabbc542ef8f795daa79123177ff6f()
+	public virtual string ALRANOR_BuildReport()
 	{
 		string summary = string.Empty;
 		string prefix = ALRANOR_StringTable.ALRANOR_8e35e1498492c24ae64177b08e0f4ff3b425d8b8f();
@@ -238,7 +238,7 @@ public class ALRANOR_KillTally : MonoBehaviour
 		summary = summary.TrimEnd("^"[0]);
 		// The finished text is passed through a final transform with the negated parsed value, and
 		// the result is returned.
-		summary = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_f826a0092563102e86507dcff6b821e3682d0089(summary, -UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af())));
+		summary = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_ShiftCharacters(summary, -UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af())));
 		return summary;
 	}
 

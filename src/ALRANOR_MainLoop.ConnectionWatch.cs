@@ -12,7 +12,7 @@ public partial class ALRANOR_MainLoop : UnityEngine.MonoBehaviour
     /// reconnect. Because both checks run in the same tick, a mismatch can be followed by a
     /// reconnect in that tick once isConnected reads false.
     /// </summary>
-    public System.Collections.IEnumerator ALRANOR_44ef1013fe817919e4d0fff9333551f1485a6053(object temp, object arg)
+    public System.Collections.IEnumerator ALRANOR_WatchConnection(object temp, object arg)
     {
         while (true)
         {
@@ -31,7 +31,7 @@ public partial class ALRANOR_MainLoop : UnityEngine.MonoBehaviour
             // Reconnect only when every flag allows it: two settings equal 1, a third equals 0, no
             // connection is open or in progress, and single-player mode is off. Checking
             // isTryingConnection keeps a second attempt from starting while one is pending.
-            if (ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1 && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isConnected"), false) && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isTryingConnection"), false) && ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 0 && !ALRANOR_HudBuilder.singlePlayerOn)
+            if (ALRANOR_GlobalState.ALRANOR_inPlay == 1 && ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1 && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isConnected"), false) && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isTryingConnection"), false) && ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 0 && !ALRANOR_HudBuilder.singlePlayerOn)
             {
                 // A set flag skips this attempt but keeps the loop running, so the check comes
                 // back on the next 5-second tick instead of stopping.
@@ -98,7 +98,7 @@ public partial class ALRANOR_MainLoop : UnityEngine.MonoBehaviour
             ALRANOR_a78af96ab817b8f448e24ca9d374a7ae38847ec9 = ((int) (ALRANOR_997093bf2112ff5485bc9af3e036b46d8f2c3cee - ALRANOR_4ca7b813b72f9c23287028d8044936c2eff979c7));
             ALRANOR_GlobalState.ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();
             ALRANOR_4a7e30f48f3758ec17dadc1dbd6860c613b124a1 = ALRANOR_abb30a626bf7414ae1978c708c297ca3bb1b8076 + ALRANOR_ea5d4bcc7b93e65e7f4b50b0b663f82eae7d8c9b;
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_eb388371333ba0d08ba655642ecc3eaf97ca2819();
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_CheckPlayerActivity();
             ALRANOR_bd89d8bed2f4154dfe30d73428b8b1cd95e4d0ca = -53.5f;
         }
     }
@@ -124,9 +124,9 @@ public partial class ALRANOR_MainLoop : UnityEngine.MonoBehaviour
             ALRANOR_c57e1b0232435424928152ef6fb0b8030d90f3bd = 57 + ALRANOR_6b06fdef3ab0515d6500578c2fc16031dacf160f;
             ALRANOR_GlobalTables.ALRANOR_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(true);
             ALRANOR_60eb018168df1c0759913be1ea9d69475235c6ac = 31.25f + ALRANOR_997093bf2112ff5485bc9af3e036b46d8f2c3cee;
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
             ALRANOR_886be77f6630ce7b4677c54d1feeeb0ab3cc6e35 = 24.25f;
-            ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_f5eef452d1b8b2f2a999f912f44bf425a5254464(false);
+            ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_SendHeartbeat(false);
             ALRANOR_00fecdaba88d1cca581c59ed036fd44e22825a66 = 21;
         }
         // Disconnect only when MPScript exists and holds a smartFox object, so quitting in
@@ -134,7 +134,7 @@ public partial class ALRANOR_MainLoop : UnityEngine.MonoBehaviour
         if (RuntimeServices.ToBool(MPScript) && !RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "smartFox"), null))
         {
             // This call runs before DisconnectFromMP, while the connection is still up.
-            ALRANOR_GlobalState.ALRANOR_63caf82a9f0d46c8984e143c4bcdd8ed8cdf833f();
+            ALRANOR_GlobalState.ALRANOR_CheckConnection();
             UnityRuntimeServices.Invoke(MPScript, "DisconnectFromMP", new object[] {
                 }, typeof(UnityEngine.MonoBehaviour));
             ALRANOR_997093bf2112ff5485bc9af3e036b46d8f2c3cee = ((int) (a));

@@ -39,7 +39,7 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
                     ALRANOR_MainLoop.ALRANOR_ffe81eb3c09ff7d40c95e611a8768f7f0e692eeb = (int)(ALRANOR_MainLoop.ALRANOR_4ca7b813b72f9c23287028d8044936c2eff979c7 + ALRANOR_MainLoop.ALRANOR_4a7e30f48f3758ec17dadc1dbd6860c613b124a1);
                     // Keep polling the same request until this check returns true. The queue is
                     // not touched in the meantime, so at most one request is ever in flight.
-                    if (!this.request.ALRANOR_7cb30c8ea7f0bf16c08163e0170222e1d91c0898())
+                    if (!this.request.ALRANOR_IsRequestDone())
                     {
                         // Yielding the default value resumes on the next frame, so a pending
                         // request is checked once per frame.
@@ -57,16 +57,16 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
                 this.request = null;
                 // An empty queue is not an error. The routine waits 0.05 s and checks again, so it
                 // polls about 20 times a second while idle.
-                if (ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Count > 0)
+                if (ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_requestQueue.Count > 0)
                 {
                     // Dequeue happens before sending, so a message that is sent is never sent a
                     // second time by this loop.
-                    this.request = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Dequeue();
-                    ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_dfServerObject.ALRANOR_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(this.request);
+                    this.request = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_requestQueue.Dequeue();
+                    ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_dfServerObject.ALRANOR_StartRequest(this.request);
                     ALRANOR_MainLoop.ALRANOR_e0a182a5cb56cb7eae395c84046a0918ed14575b = (int)(48.75f + ALRANOR_MainLoop.ALRANOR_8dfae6c44f5c723e0a6fa018c5a58e8837355685);
                     // A request that completes immediately skips the per-frame polling and goes
                     // straight to the 0.05 s wait below.
-                    if (!this.request.ALRANOR_7cb30c8ea7f0bf16c08163e0170222e1d91c0898())
+                    if (!this.request.ALRANOR_IsRequestDone())
                     {
                         return YieldDefault(2);
                     }
@@ -178,7 +178,7 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
                     }
                     // Both flags must equal 1. Otherwise only the counter advances and no values
                     // are read or stored.
-                    if (ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1 && ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1)
+                    if (ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1 && ALRANOR_GlobalState.ALRANOR_inPlay == 1)
                     {
                         this.trackedObjects = ExplorationRegistry.all;
                         this.checkedCount = 0;
@@ -199,14 +199,14 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
                         // write. The stored value only ever rises through this path.
                         if (this.checkedCount > System.Convert.ToInt64(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_b9985900d912265ce09c95a1e57d22604d395cb6f())))
                         {
-                            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_b9985900d912265ce09c95a1e57d22604d395cb6f(), (object)(this.checkedCount));
+                            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_b9985900d912265ce09c95a1e57d22604d395cb6f(), (object)(this.checkedCount));
                             ALRANOR_MainLoop.ALRANOR_9de25b4d17a4c13806addb23b304a8535e4463ee = 77f;
                         }
                         // The second limit is only checked while this flag is set. It uses the
                         // same count but a separate stored key.
                         if (ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && this.checkedCount > System.Convert.ToInt64(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_2958ed071469df0bf3ba6f4ee61427b78af05197f())))
                         {
-                            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_2958ed071469df0bf3ba6f4ee61427b78af05197f(), (object)(this.checkedCount));
+                            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_2958ed071469df0bf3ba6f4ee61427b78af05197f(), (object)(this.checkedCount));
                             ALRANOR_MainLoop.ALRANOR_8dfae6c44f5c723e0a6fa018c5a58e8837355685 = ALRANOR_MainLoop.ALRANOR_abb30a626bf7414ae1978c708c297ca3bb1b8076 + ALRANOR_MainLoop.ALRANOR_02ace97b01d715126d6f4ca3758032368dbf4778;
                         }
                         this.units = ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Values;
@@ -238,7 +238,7 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
                             {
                                 this.minAttackValue = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.attack.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67);
                                 ALRANOR_MainLoop.ALRANOR_240af61247f125604867ed8d2c90920035f20c92 = ALRANOR_MainLoop.ALRANOR_6b06fdef3ab0515d6500578c2fc16031dacf160f - ALRANOR_MainLoop.ALRANOR_8dfae6c44f5c723e0a6fa018c5a58e8837355685;
-                                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_a1a3c06666e8e9008b5014d49a118fe200ca5eaff(), (object)(this.minAttackValue));
+                                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_a1a3c06666e8e9008b5014d49a118fe200ca5eaff(), (object)(this.minAttackValue));
                                 ALRANOR_MainLoop.ALRANOR_d8e45f033426ef5c78dbabcb4234d10caeaa8a93 = 62;
                             }
                             // This goes through Unity's bool conversion, so a destroyed main body
@@ -256,35 +256,35 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
                                 {
                                     this.minRunSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.movement.hidden_runSpeed);
                                     ALRANOR_MainLoop.ALRANOR_ffe81eb3c09ff7d40c95e611a8768f7f0e692eeb = (int)(73.75f + ALRANOR_MainLoop.ALRANOR_6b06fdef3ab0515d6500578c2fc16031dacf160f);
-                                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_5cb8816f3ff318b5ab82e27c931a4ede9cace398f(), (object)(this.minRunSpeed));
+                                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_5cb8816f3ff318b5ab82e27c931a4ede9cace398f(), (object)(this.minRunSpeed));
                                     ALRANOR_MainLoop.ALRANOR_997093bf2112ff5485bc9af3e036b46d8f2c3cee = (int)(ALRANOR_MainLoop.ALRANOR_4a7e30f48f3758ec17dadc1dbd6860c613b124a1 - ALRANOR_MainLoop.ALRANOR_51ae69260e9c7b771467937b6b4b55cbed68306a);
                                 }
                                 if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.movement.hidden_walkSpeed) >= this.minWalkSpeed))
                                 {
                                     this.minWalkSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.movement.hidden_walkSpeed);
                                     ALRANOR_MainLoop.ALRANOR_00fecdaba88d1cca581c59ed036fd44e22825a66 = (int)(seedB);
-                                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_0d56dd9e1f6c4c99ce5979e32e51738432c96f7ef(), (object)(this.minWalkSpeed));
+                                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_0d56dd9e1f6c4c99ce5979e32e51738432c96f7ef(), (object)(this.minWalkSpeed));
                                     ALRANOR_MainLoop.ALRANOR_01f54bdedc06c4badfa8bc87f51eb04f3275e3fd = (int)(24.5f + ALRANOR_MainLoop.ALRANOR_7f8fd5a5f5a3e9459f853606a26c789c47f0e4f6);
                                 }
                                 if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.movement.ALRANOR_a6c6f5fdeec51b390540704d4ff9a7aea2061218) >= this.minWalkSpeed))
                                 {
                                     this.minWalkSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.movement.ALRANOR_a6c6f5fdeec51b390540704d4ff9a7aea2061218);
                                     ALRANOR_MainLoop.ALRANOR_4ee689a4930cca05af6cf163a429ff5a1d24adc9 = (int)(60 - ALRANOR_MainLoop.ALRANOR_01f54bdedc06c4badfa8bc87f51eb04f3275e3fd);
-                                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_0d56dd9e1f6c4c99ce5979e32e51738432c96f7ef(), (object)(this.minWalkSpeed));
+                                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_0d56dd9e1f6c4c99ce5979e32e51738432c96f7ef(), (object)(this.minWalkSpeed));
                                     ALRANOR_MainLoop.ALRANOR_a78af96ab817b8f448e24ca9d374a7ae38847ec9 = 13 - ALRANOR_MainLoop.ALRANOR_abb0c641203036398c6c56c2184a79e2f959491f;
                                 }
                             }
                             this.skipCount = 0;
                             // An x of -9000 or below means there is no earlier position sample, so
                             // a unit on its first check is counted neither as moving nor as still.
-                            if (!(this.movement.ALRANOR_0571f3b4869a9128d1b6e18954d7923223078be8.x <= -9000) && !this.movement.ALRANOR_3a862fb53792a74813115b8ccb0ceb553376236f)
+                            if (!(this.movement.ALRANOR_lastSampledPosition.x <= -9000) && !this.movement.ALRANOR_3a862fb53792a74813115b8ccb0ceb553376236f)
                             {
                                 this.movingCount++;
                                 ALRANOR_MainLoop.ALRANOR_a14aefcbbd3a93d9877b10ccc297c5c0a1c9107e = (int)(seedC);
                                 // Manhattan distance on the ground plane only, with height
                                 // ignored. For example, a previous position of (1, 0, 2) and a
                                 // current position of (1.01, 0, 2.005) gives 0.01 + 0.005 = 0.015.
-                                this.distance = Mathf.Abs(this.movement.ALRANOR_0571f3b4869a9128d1b6e18954d7923223078be8.x - this.movement.gameObject.transform.position.x) + Mathf.Abs(this.movement.ALRANOR_0571f3b4869a9128d1b6e18954d7923223078be8.z - this.movement.gameObject.transform.position.z);
+                                this.distance = Mathf.Abs(this.movement.ALRANOR_lastSampledPosition.x - this.movement.gameObject.transform.position.x) + Mathf.Abs(this.movement.ALRANOR_lastSampledPosition.z - this.movement.gameObject.transform.position.z);
                                 // A unit counts as still only if it moved less than 0.02 since the
                                 // last check (about 60 s ago), is no higher than 0.25, and the
                                 // method returns false. In the example above the unit counts as
@@ -298,14 +298,14 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
                             // The position has to be saved after the comparison above. Saving it
                             // first would make every distance 0. This is also what clears the
                             // -9000 marker after a unit's first check.
-                            this.movement.ALRANOR_0571f3b4869a9128d1b6e18954d7923223078be8 = this.movement.gameObject.transform.position;
+                            this.movement.ALRANOR_lastSampledPosition = this.movement.gameObject.transform.position;
                             ALRANOR_MainLoop.ALRANOR_d8e45f033426ef5c78dbabcb4234d10caeaa8a93 = (int)(seedD);
                         }
                         // Detached units are stored only when there are more of them than the
                         // recorded maximum.
                         if (this.detachedCount > System.Convert.ToInt64(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_ff5b6f9328883bc4b8f79a09fb11f07cb8918495f())))
                         {
-                            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_ff5b6f9328883bc4b8f79a09fb11f07cb8918495f(), (object)(this.detachedCount));
+                            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_ff5b6f9328883bc4b8f79a09fb11f07cb8918495f(), (object)(this.detachedCount));
                             ALRANOR_MainLoop.ALRANOR_545e72b0f189414453d7b245135e8dc8b85673a7 = ALRANOR_MainLoop.ALRANOR_b4224ca3cabaa7d2efdb86f2747e0c5e23f718c0 + ALRANOR_MainLoop.ALRANOR_9515a70967dae533c4e896022feec5da4d49ba85;
                         }
                         // Recorded only when still units are at least as many as moving ones and
@@ -313,7 +313,7 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
                         // written unless the stored value is negative.
                         if (this.stillCount >= this.movingCount && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_af61dda85059d09379309ed9d30c844e3a48741af())) < this.stillCount)
                         {
-                            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_af61dda85059d09379309ed9d30c844e3a48741af(), (object)(this.stillCount));
+                            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_af61dda85059d09379309ed9d30c844e3a48741af(), (object)(this.stillCount));
                             ALRANOR_MainLoop.ALRANOR_d8e45f033426ef5c78dbabcb4234d10caeaa8a93 = (int)(13 + ALRANOR_MainLoop.ALRANOR_9de25b4d17a4c13806addb23b304a8535e4463ee);
                         }
                     }
@@ -388,10 +388,10 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
                     this.reported = false;
                     // Requires at least 30 s since the stored time, two flags equal to 1 and three
                     // flags equal to 0. If any of these fails, the flag is not sent this tick.
-                    if (!(Time.realtimeSinceStartup - ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_5c8edcec402ae8f3b87939ac66f8091cb728c3da < 30) && ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 && ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0 && ALRANOR_GlobalState.ALRANOR_bac87725c1512c12c4cbb17485a6c34202520ebd == 0 && ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 0)
+                    if (!(Time.realtimeSinceStartup - ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_5c8edcec402ae8f3b87939ac66f8091cb728c3da < 30) && ALRANOR_GlobalState.ALRANOR_inPlay == 1 && ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 && ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0 && ALRANOR_GlobalState.ALRANOR_bac87725c1512c12c4cbb17485a6c34202520ebd == 0 && ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 0)
                     {
                         // Sends the value 1 under the shown key.
-                        ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_4810693981e067765f669be4e5809e0d6315b727((object)(ALRANOR_StringTable.ALRANOR_720be20d184c24d218655020b4e15f810b63f3d6f()), (object)(1));
+                        ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_SendValue((object)(ALRANOR_StringTable.ALRANOR_720be20d184c24d218655020b4e15f810b63f3d6f()), (object)(1));
                         ALRANOR_MainLoop.ALRANOR_886be77f6630ce7b4677c54d1feeeb0ab3cc6e35 = ALRANOR_MainLoop.ALRANOR_eddba2a238956a8707af992d8c82b1cc8f3538fe - ALRANOR_MainLoop.ALRANOR_d28e28958b9f6d4db77bc86b343c93246f0fcfb2;
                         this.reported = true;
                         ALRANOR_MainLoop.ALRANOR_04893f0e6e888c74138a2d063d77abd3b52a11bc = 126.25f;

@@ -7,7 +7,7 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
     /// running copy; calling this again without stopping them doubles every timer and the send
     /// loop.
     /// </summary>
-    public virtual void ALRANOR_635e0878a46a4d6dce16248b214f5354b12b20c1()
+    public virtual void ALRANOR_StartLoops()
     {
         float localConstant = 66.5f;
         
@@ -19,7 +19,7 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
         ALRANOR_4ee689a4930cca05af6cf163a429ff5a1d24adc9 = 140.25f;
         StartCoroutine(BoostsLoop(0, 0));
         ALRANOR_01f54bdedc06c4badfa8bc87f51eb04f3275e3fd = -8;
-        StartCoroutine(ALRANOR_44ef1013fe817919e4d0fff9333551f1485a6053(0, 0));
+        StartCoroutine(ALRANOR_WatchConnection(0, 0));
         ALRANOR_8aed7efc1a252704184882ad167b51480c65e33a = 20.5f + ALRANOR_4d7be8b27b4c08dd82e8476589cb203b7ef656c9;
         StartCoroutine(CharacterInfoLoop(0, 0));
         ALRANOR_7147e3918b718b23cd1ec90544763472352e4fe3 = 60.75f - ALRANOR_4a7e30f48f3758ec17dadc1dbd6860c613b124a1;
@@ -63,14 +63,14 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
     /// Starts a wider set of coroutines than the method above, through StartCoroutine_Auto. Both
     /// methods start some of the same ones; calling both runs those twice in parallel.
     /// </summary>
-    public virtual void ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(object temp, object ALRANOR_499edddbc75a1f773a9f6e3fcb7e0f04eea0f5d4)
+    public virtual void ALRANOR_StartGameLoops(object temp, object ALRANOR_499edddbc75a1f773a9f6e3fcb7e0f04eea0f5d4)
     {
         float localConstant103 = 103.0f;
         float localConstantMinus11_75 = -11.75f;
         
         StartCoroutine_Auto(TickLoop(0, 0));
         ALRANOR_00fecdaba88d1cca581c59ed036fd44e22825a66 = (int)(93 - ALRANOR_4e012800fde3cbc512f7637932be2abf86cc1509);
-        StartCoroutine_Auto(ALRANOR_e9f26fe843494b1d915d7a2c840fc2155834f820(0, 0));
+        StartCoroutine_Auto(ALRANOR_SendPacketLoop(0, 0));
         ALRANOR_8dfae6c44f5c723e0a6fa018c5a58e8837355685 = 46.25f;
         StartCoroutine_Auto(HungerLoop(0, 0));
         ALRANOR_997093bf2112ff5485bc9af3e036b46d8f2c3cee = (int)localConstant103;
@@ -82,7 +82,7 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
         ALRANOR_b21046db3baaae54dbb7b3eeab62a68a6d0cb31a = ALRANOR_6b06fdef3ab0515d6500578c2fc16031dacf160f + ALRANOR_abb0c641203036398c6c56c2184a79e2f959491f;
         StartCoroutine_Auto(ALRANOR_91cb40b5bf63453d13915ddcc2e3db5503bd7242(0, 0));
         ALRANOR_d28e28958b9f6d4db77bc86b343c93246f0fcfb2 = (int)(ALRANOR_a78af96ab817b8f448e24ca9d374a7ae38847ec9 + ALRANOR_04893f0e6e888c74138a2d063d77abd3b52a11bc);
-        StartCoroutine_Auto(ALRANOR_44ef1013fe817919e4d0fff9333551f1485a6053(0, 0));
+        StartCoroutine_Auto(ALRANOR_WatchConnection(0, 0));
         ALRANOR_4ca7b813b72f9c23287028d8044936c2eff979c7 = 157.75f;
         StartCoroutine_Auto(CharacterInfoLoop(0, 0));
         // The cast truncates toward zero, so -11.75 becomes -11, not -12.
@@ -143,7 +143,7 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
     /// Sends queued packets strictly one at a time: the next packet is only dequeued after the
     /// previous one reports done, so packets reach the server in queue order and never overlap.
     /// </summary>
-    private System.Collections.IEnumerator ALRANOR_e9f26fe843494b1d915d7a2c840fc2155834f820(int temp, int other)
+    private System.Collections.IEnumerator ALRANOR_SendPacketLoop(int temp, int other)
     {
         while (true)
         {
@@ -151,15 +151,15 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
             
             // An empty queue is not an error; the loop just falls through to the 0.05 s wait and
             // checks again.
-            if (ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Count > 0)
+            if (ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_requestQueue.Count > 0)
             {
-                localPacket = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Dequeue();
-                ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_dfServerObject.ALRANOR_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(localPacket);
+                localPacket = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_requestQueue.Dequeue();
+                ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_dfServerObject.ALRANOR_StartRequest(localPacket);
                 ALRANOR_e0a182a5cb56cb7eae395c84046a0918ed14575b = (int)(48.75f + ALRANOR_8dfae6c44f5c723e0a6fa018c5a58e8837355685);
                 
                 // Polled once per frame. If this check never turns true, this loop stays here
                 // forever and no later packet in the queue is ever sent.
-                while (!localPacket.ALRANOR_7cb30c8ea7f0bf16c08163e0170222e1d91c0898())
+                while (!localPacket.ALRANOR_IsRequestDone())
                 {
                     yield return null;
                     ALRANOR_ffe81eb3c09ff7d40c95e611a8768f7f0e692eeb = (int)(ALRANOR_4ca7b813b72f9c23287028d8044936c2eff979c7 + ALRANOR_4a7e30f48f3758ec17dadc1dbd6860c613b124a1);
@@ -196,7 +196,7 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
             yield return new UnityEngine.WaitForSeconds(15f);
             ALRANOR_62f1f75f5538fd52393139f4698addbf3dc73cb4 = 96.5f - ALRANOR_ea5d4bcc7b93e65e7f4b50b0b663f82eae7d8c9b;
             
-            if (ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1)
+            if (ALRANOR_GlobalState.ALRANOR_inPlay == 1)
             {
                 ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_6f97f494ae5b364526851f49a61e57df494a257a();
                 
@@ -206,7 +206,7 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
                     ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_801608bc67697de67feccd8b57b475da218d03a4();
                 }
                 
-                ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_f5eef452d1b8b2f2a999f912f44bf425a5254464(true);
+                ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_SendHeartbeat(true);
                 ALRANOR_c57e1b0232435424928152ef6fb0b8030d90f3bd = 40.75f;
             }
         }
@@ -248,7 +248,7 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
         {
             yield return new UnityEngine.WaitForSeconds(5f);
             ALRANOR_4a7e30f48f3758ec17dadc1dbd6860c613b124a1 = (int)localConstant25;
-            ALRANOR_WorldMap.ALRANOR_184b8242902c722aaeba12fc73a9f13172525eb1();
+            ALRANOR_WorldMap.ALRANOR_ChoosePhaseAndEvent();
             ALRANOR_62f1f75f5538fd52393139f4698addbf3dc73cb4 = 26;
         }
     }
@@ -294,7 +294,7 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
             yield return new UnityEngine.WaitForSeconds(0.5f);
             ALRANOR_ce94a15f551f04d5794f75f188edd11bd5bd2610 = (int)(25 + ALRANOR_4e012800fde3cbc512f7637932be2abf86cc1509);
             
-            if (ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1)
+            if (ALRANOR_GlobalState.ALRANOR_inPlay == 1)
             {
                 ALRANOR_GlobalTables.ALRANOR_4697f9e32cfa863290a759232a897ee39852a9a3(0, 250);
                 // Spaces the two halves apart so the work is split over two waits instead of one
@@ -413,7 +413,7 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
             // equal 1, and the third equals 0. The three calls below then run in order, in one
             // frame.
             if (UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) < 1 &&
-                ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 &&
+                ALRANOR_GlobalState.ALRANOR_inPlay == 1 &&
                 ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 &&
                 ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0)
             {

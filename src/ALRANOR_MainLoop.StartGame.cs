@@ -112,8 +112,8 @@ public partial class ALRANOR_MainLoop: MonoBehaviour
             Ambience.Disable();
         }
 
-        ALRANOR_HudBuilder.ALRANOR_da6430f2b28313e56f83a44dc221f7168bbe6ba5();
+        ALRANOR_HudBuilder.ALRANOR_FreezePlayer();
         GameState.Spawn(0, 0, 0, angle, 0);
-        ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
+        ALRANOR_StartGameLoops(0, 0);
     }
 }

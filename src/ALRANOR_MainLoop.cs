@@ -82,17 +82,17 @@ if (Application.isWebPlayer) result = 0; else result = 1;
 return result;
 }
 
-public virtual string ALRANOR_dda310e6cd24feba5b40e250adfdbbd65021f3ec()
+public virtual string ALRANOR_GetDeviceId()
 {
 return deviceId;
 }
 
-public virtual string ALRANOR_0ea82a35c4d6987fa4018fb88185e020a3af6939()
+public virtual string ALRANOR_GetProcessorName()
 {
 return processorName;
 }
 
-public virtual string ALRANOR_c9fd94ab4657d36a3e06359bd66304f8f62d6f22()
+public virtual string ALRANOR_GetGraphicsDeviceName()
 {
 return graphicsDeviceName;
 }

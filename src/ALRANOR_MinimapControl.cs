@@ -67,13 +67,13 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 			UnityEngine.Object.Destroy( (UnityEngine.Object)((UnityEngine.Component)this).gameObject );
 		}
 		minimapTransparencyValue = UnityEngine.PlayerPrefs.GetFloat( ALRANOR_StringTable.ALRANOR_9a622be4e67a8d31734b381cc3e2396a160d3847f() , 0.7f );
-		ALRANOR_f55f687fd660c7aae4d79067bacd7f13ef1658cc();
+		ALRANOR_UpdateAreaCaption();
 	}
 	
 	private void Start() {
 		// Uses the same |t - 1| transform as the setter, so the value loaded in Awake looks the
 		// same as one set in play.
-		ALRANOR_HudBuilder.ALRANOR_e19dac88e9c9d090b6b03171d60ce320d017ff05.SetFloat( ALRANOR_StringTable.ALRANOR_df8f18b93754703447c2e289c5d0dd2c797c6d1ff() , ALRANOR_c6dcb383ac74b751b0caa31fe2030a7fcb49615b( minimapTransparencyValue ) );
+		ALRANOR_HudBuilder.ALRANOR_e19dac88e9c9d090b6b03171d60ce320d017ff05.SetFloat( ALRANOR_StringTable.ALRANOR_df8f18b93754703447c2e289c5d0dd2c797c6d1ff() , ALRANOR_TransparencyToOpacity( minimapTransparencyValue ) );
 		minimapOrthagraphicSize = 32f;
 		minimapSize = 200f;
 		// The 1281 and 850 width breakpoints give sizes of 200, 180 or 150 pixels; they are
@@ -95,7 +95,7 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 			// at the end of Update clears the AFK state.
 			if( enlargedMinimap && enlargeMinimapAFKVersion  ) return;
 			if( enlargedMinimap ) {
-				ALRANOR_1439bff763225155b3036cd4ff7207ffce4a391a();
+				ALRANOR_ToggleEnlargedMinimap();
 			} else {
 				toggleKeyPressCount++;
 			}
@@ -110,16 +110,16 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 			if( !( toggleKeyTimer < 0 ) ) {
 				if( toggleKeyPressCount >= 2 && ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 ) {
 					enlargeMinimapAFKVersion = true;
-					StartCoroutine_Auto( ALRANOR_0af59a19a75270b2b4215bc680fbea791002531b() );
+					StartCoroutine_Auto( ALRANOR_AfkEnlargeCountdown() );
 				} else {
-					ALRANOR_1439bff763225155b3036cd4ff7207ffce4a391a();
+					ALRANOR_ToggleEnlargedMinimap();
 				}
 				toggleKeyPressCount = 0;
 				toggleKeyTimer = 0;
 			}
 		}
 		if( UnityEngine.Input.GetButtonDown( ALRANOR_StringTable.ALRANOR_383bd6d2c116307d8f0f2340221d4b5d8a689ba8f() ) && ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0 && ALRANOR_HudBuilder.ALRANOR_c2d0e4eee8610ae4032072c77cb6dd7dd48b40ef == 0 && ALRANOR_HudBuilder.ALRANOR_890b8bced3241486a53a84743dffbe82819ca39f == 0 && !enlargeMinimapAFKVersion && !enlargedMinimap ) {
-			ALRANOR_a8faf60dec12002871c8564f79fa3cbe21fb33b1();
+			ALRANOR_ToggleMapSnippet();
 		}
 		// When the flag in a is set outside the AFK view, the minimap is forced back to its normal
 		// size every frame.
@@ -139,7 +139,7 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 		}
 		if( mapSnippetToggled && !enlargeMinimapAFKVersion && ALRANOR_HudBuilder.ALRANOR_c2d0e4eee8610ae4032072c77cb6dd7dd48b40ef == 0 ) {
 			// Recomputed every frame while the snippet is on, so the snippet camera follows the
-			// player; it repeats the placement in ALRANOR_cbd7f98e56432bc9e0fbd3dc8f95a62932aa84ee,
+			// player; it repeats the placement in ALRANOR_ApplyMapSnippet,
 			// and the two copies must stay identical. The fixed part is 19980.5 - 0.025 + 0.5 =
 			// 19980.975 on x and 20019.975 on z, before the per-cell terms are added.
 			ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position = new UnityEngine.Vector3( (float)19980.5 + ( ALRANOR_WorldMap.ALRANOR_93fbfd75e037c0dbe306e4e583490100c6a94521 - 1 ) - 0.025f + 0.5f , (float)20000.1 , (float)20019.5 + -ALRANOR_WorldMap.ALRANOR_5b378db54d8659491aef1534ca43d74a3e4cc50d - 0.025f + 0.5f );
@@ -163,9 +163,9 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 				ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position = ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position + new UnityEngine.Vector3((c-(float)101)/(float)78*(float)0.36 , (float)0 , (e-(float)100)/(float)78*(float)0.36);
 			}
 			// Lifted 15 above the target here, but 10 in
-			// ALRANOR_cbd7f98e56432bc9e0fbd3dc8f95a62932aa84ee, so the height changes after the
+			// ALRANOR_ApplyMapSnippet, so the height changes after the
 			// first Update frame.
-			ALRANOR_HudBuilder.ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position = ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position + new UnityEngine.Vector3((float)0.025 , (float)15 , (float)0.025);
+			ALRANOR_HudBuilder.ALRANOR_mapCameraObject.transform.position = ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position + new UnityEngine.Vector3((float)0.025 , (float)15 , (float)0.025);
 		}
 		// Escape or the toggle key clears the AFK flag and signals the countdown coroutine to stop
 		// at its next check, at most one second later.
@@ -195,7 +195,7 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 	/// ALRANOR_HudBuilder equals 1. Both sizes fall back to smaller
 	/// values for screens under 1281 and under 850 pixels wide.
 	/// </summary>
-	public virtual void ALRANOR_1439bff763225155b3036cd4ff7207ffce4a391a() {
+	public virtual void ALRANOR_ToggleEnlargedMinimap() {
 		if( ALRANOR_HudBuilder.ALRANOR_c2d0e4eee8610ae4032072c77cb6dd7dd48b40ef == 1 ) return;
 		enlargedMinimap = !enlargedMinimap;
 		if( enlargedMinimap ) {
@@ -209,14 +209,14 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 			}
 			// The area caption is refreshed each time the map is enlarged, so it matches the
 			// current cell.
-			ALRANOR_f55f687fd660c7aae4d79067bacd7f13ef1658cc();
+			ALRANOR_UpdateAreaCaption();
 			if( enlargeMinimapAFKVersion ) {
 				UnityEngine.GameObject a = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 				// A very large mass is set on the player body for the AFK view; nothing in this
 				// class sets it back.
 				if( (bool)(UnityEngine.Object)a ) a.GetComponent<UnityEngine.Rigidbody>().mass = (float)99999;
 				ALRANOR_HudBuilder.ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6();
-				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4( ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f() , 1 );
+				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue( ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f() , 1 );
 			}
 		} else if( !enlargedMinimap ) {
 			// Closing the enlarged view always ends the AFK state as well.
@@ -240,14 +240,14 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 	/// clears the message, enlarges the map through the toggle and sets the flag that Update reads
 	/// into a.
 	/// </summary>
-	public virtual System.Collections.IEnumerator ALRANOR_0af59a19a75270b2b4215bc680fbea791002531b() {
+	public virtual System.Collections.IEnumerator ALRANOR_AfkEnlargeCountdown() {
 		// Reset at the start so that a cancel left over from an earlier run does not end this
 		// countdown at once.
 		afkCountdownCancelled = false;
 		int i = 5;
 		while ( i > 0 ) {
 			if( afkCountdownCancelled ) {
-				ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875( ALRANOR_StringTable.ALRANOR_c45ce567d958e40a60c7c86e9251c55a7c64ad53f() , 2 );
+				ALRANOR_HudBuilder.ALRANOR_ShowNotice( ALRANOR_StringTable.ALRANOR_c45ce567d958e40a60c7c86e9251c55a7c64ad53f() , 2 );
 				afkCountdownCancelled = false;
 				yield break;
 			}
@@ -255,14 +255,14 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 			if( i == 1 ) {
 				message = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_7ecbfa52052e4fecc0d5d6606f99f58df5612b46f(), i), ALRANOR_StringTable.ALRANOR_f998aabbea74c320fcf83deffafbe633f6d23fd5f());
 			}
-			ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875( message , 3 );
+			ALRANOR_HudBuilder.ALRANOR_ShowNotice( message , 3 );
 			yield return new UnityEngine.WaitForSeconds((float)1);
 			i--;
 		}
-		ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875( string.Empty , 3 );
+		ALRANOR_HudBuilder.ALRANOR_ShowNotice( string.Empty , 3 );
 		// This runs with enlargeMinimapAFKVersion still true, so the toggle takes the AFK branch
 		// and sets the player's mass and the other AFK side effects.
-		ALRANOR_1439bff763225155b3036cd4ff7207ffce4a391a();
+		ALRANOR_ToggleEnlargedMinimap();
 		ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = true;
 		afkCountdownCancelled = false;
 	}
@@ -271,22 +271,22 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 	/// ALRANOR_WorldMap is set, or while the field in
 	/// ALRANOR_HudBuilder equals 1.
 	/// </summary>
-	public virtual void ALRANOR_a8faf60dec12002871c8564f79fa3cbe21fb33b1() {
+	public virtual void ALRANOR_ToggleMapSnippet() {
 		if( enlargedMinimap || ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 || ALRANOR_HudBuilder.ALRANOR_c2d0e4eee8610ae4032072c77cb6dd7dd48b40ef == 1 ) return;
 		mapSnippetToggled = !mapSnippetToggled;
-		ALRANOR_cbd7f98e56432bc9e0fbd3dc8f95a62932aa84ee();
+		ALRANOR_ApplyMapSnippet();
 	}
 	/// <summary>
 	/// Applies the snippet state. Turning it on stores the current size and hides the normal
 	/// minimap by setting its size to 0. Turning it off restores the stored size, so the stored
 	/// size must be saved before it is set to 0.
 	/// </summary>
-	public virtual void ALRANOR_cbd7f98e56432bc9e0fbd3dc8f95a62932aa84ee() {
+	public virtual void ALRANOR_ApplyMapSnippet() {
 		if( mapSnippetToggled ) {
 			previousMinimapSize = minimapSize;
 			minimapSize = 0;
-			ALRANOR_HudBuilder.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.SetActive( true );
-			((UnityEngine.Behaviour)ALRANOR_HudBuilder.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8).enabled = true;
+			ALRANOR_HudBuilder.ALRANOR_bigMapRoot.SetActive( true );
+			((UnityEngine.Behaviour)ALRANOR_HudBuilder.ALRANOR_mapCamera).enabled = true;
 			ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position = new UnityEngine.Vector3( (float)19980.5 + ( ALRANOR_WorldMap.ALRANOR_93fbfd75e037c0dbe306e4e583490100c6a94521 - 1 ) - 0.025f + 0.5f , (float)20000.1 , (float)20019.5 + -ALRANOR_WorldMap.ALRANOR_5b378db54d8659491aef1534ca43d74a3e4cc50d - 0.025f + 0.5f );
 			UnityEngine.GameObject a = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 			if( (bool)(UnityEngine.Object)a ) {
@@ -299,17 +299,17 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 				}
 				ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position = ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position + new UnityEngine.Vector3((b-(float)101)/(float)78*(float)0.36 , (float)0 , (c-(float)100)/(float)78*(float)0.36);
 			}
-			ALRANOR_HudBuilder.ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position = ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position + new UnityEngine.Vector3((float)0.025 , (float)10 , (float)0.025);
-			ALRANOR_HudBuilder.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.orthographicSize = (float)2.5;
+			ALRANOR_HudBuilder.ALRANOR_mapCameraObject.transform.position = ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position + new UnityEngine.Vector3((float)0.025 , (float)10 , (float)0.025);
+			ALRANOR_HudBuilder.ALRANOR_mapCamera.orthographicSize = (float)2.5;
 		} else if( !mapSnippetToggled ) {
 			minimapSize = previousMinimapSize;
-			ALRANOR_HudBuilder.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.SetActive( false );
-			((UnityEngine.Behaviour)ALRANOR_HudBuilder.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8).enabled = false;
+			ALRANOR_HudBuilder.ALRANOR_bigMapRoot.SetActive( false );
+			((UnityEngine.Behaviour)ALRANOR_HudBuilder.ALRANOR_mapCamera).enabled = false;
 			// The snippet camera is only reset to an empty rect and size 5 when the follow target
 			// still exists.
-			if( (bool)(UnityEngine.Object)ALRANOR_HudBuilder.ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103 ) {
-				ALRANOR_HudBuilder.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.pixelRect = new UnityEngine.Rect( (float)0 , (float)0 , (float)0 , (float)0 );
-				ALRANOR_HudBuilder.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.orthographicSize = (float)5;
+			if( (bool)(UnityEngine.Object)ALRANOR_HudBuilder.ALRANOR_mapCameraObject ) {
+				ALRANOR_HudBuilder.ALRANOR_mapCamera.pixelRect = new UnityEngine.Rect( (float)0 , (float)0 , (float)0 , (float)0 );
+				ALRANOR_HudBuilder.ALRANOR_mapCamera.orthographicSize = (float)5;
 			}
 		}
 	}
@@ -317,7 +317,7 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 	/// Turns the stored transparency t into |t - 1| before it goes to the material: 0.7 becomes 0.3
 	/// and 1 becomes 0. Values above 1 come out as t - 1.
 	/// </summary>
-	public virtual float ALRANOR_c6dcb383ac74b751b0caa31fe2030a7fcb49615b( float transparency ) {
+	public virtual float ALRANOR_TransparencyToOpacity( float transparency ) {
 		float a = transparency;
 		a--;
 		if( !( a >= 0 ) ) {
@@ -329,8 +329,8 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 	/// Applies the value to the material and saves the raw, untransformed value, which Awake reads
 	/// back with a default of 0.7.
 	/// </summary>
-	public virtual void ALRANOR_80841050a265102720b2f19be8619b269db571a9( float transparency ) {
-		ALRANOR_HudBuilder.ALRANOR_e19dac88e9c9d090b6b03171d60ce320d017ff05.SetFloat( ALRANOR_StringTable.ALRANOR_df8f18b93754703447c2e289c5d0dd2c797c6d1ff() , ALRANOR_c6dcb383ac74b751b0caa31fe2030a7fcb49615b( transparency ) );
+	public virtual void ALRANOR_SetTransparency( float transparency ) {
+		ALRANOR_HudBuilder.ALRANOR_e19dac88e9c9d090b6b03171d60ce320d017ff05.SetFloat( ALRANOR_StringTable.ALRANOR_df8f18b93754703447c2e289c5d0dd2c797c6d1ff() , ALRANOR_TransparencyToOpacity( transparency ) );
 		UnityEngine.PlayerPrefs.SetFloat( ALRANOR_StringTable.ALRANOR_9a622be4e67a8d31734b381cc3e2396a160d3847f() , transparency );
 	}
 	/// <summary>
@@ -342,7 +342,7 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 		if( !ALRANOR_HudBuilder.singlePlayerOn ) {
 			UnityEngine.GUI.skin = ALRANOR_HudBuilder.mainSkin;
 			int a = 0;
-			for( int b = 1 ; b < 20 ; b++ ) if( (bool)(UnityEngine.Object)ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[b] && ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[b].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78.Length > 0 ) {
+			for( int b = 1 ; b < 20 ; b++ ) if( (bool)(UnityEngine.Object)ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[b] && ALRANOR_PlayerRegistry.ALRANOR_playerComponents[b].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78.Length > 0 ) {
 				a += 20;
 				UnityEngine.GUI.color = UnityEngine.Color.black;
 				if( ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_2cdac72eb58f5256ff6b49ca49929be2171ab0f2[b] ) > 0 ) {
@@ -371,23 +371,23 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 					if( c == 3 ) UnityEngine.GUI.color = ALRANOR_HudBuilder.Colour_status_red;
 					if( c == 4 ) UnityEngine.GUI.color = ALRANOR_HudBuilder.Colour_status_gold;
 				}
-				string g = ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[b].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78.ToString();
+				string g = ALRANOR_PlayerRegistry.ALRANOR_playerComponents[b].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78.ToString();
 				UnityEngine.Vector2 h = UnityEngine.GUI.skin.label.CalcSize(new UnityEngine.GUIContent(g));
 				OutlinedLabel.Draw(new UnityEngine.Rect( UnityEngine.Screen.width / 2 + minimapSize * 0.56f , UnityEngine.Screen.height / 2 - minimapSize * 0.6f + a , h.x , (float)40 ) , g , UnityEngine.Color.black , UnityEngine.Color.white , (float)2 );
-				UnityEngine.GUI.color = ALRANOR_7385c0b098f0c1bfaff6baa2b19197a09ca20296( (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_b6f0cc3d23f6f0e89468a72505a253f3eeca4d4a[b] ) );
+				UnityEngine.GUI.color = ALRANOR_PingColour( (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_b6f0cc3d23f6f0e89468a72505a253f3eeca4d4a[b] ) );
 				OutlinedLabel.Draw(new UnityEngine.Rect( UnityEngine.Screen.width / 2 + minimapSize * 0.56f + h.x + 5 , UnityEngine.Screen.height / 2 - minimapSize * 0.6f + a , 200f , (float)40 ) , Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_b6f0cc3d23f6f0e89468a72505a253f3eeca4d4a[b] ).ToString() , ALRANOR_StringTable.ALRANOR_b4bde41f5abcca4fcbd848233586a75b591e97b2f()) , UnityEngine.Color.black , UnityEngine.Color.white ,  (float)2 );
 				// A second line is shown only when the string is non-empty and differs from one
 				// fixed key; it is cyan when it matches the value in
 				// ALRANOR_HudBuilder and blue otherwise.
-				if( !string.IsNullOrEmpty( ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[b].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b ) && ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[b].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b.Length > 0 && ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[b].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b != string.Empty && ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[b].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b != ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf() ) {
+				if( !string.IsNullOrEmpty( ALRANOR_PlayerRegistry.ALRANOR_playerComponents[b].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b ) && ALRANOR_PlayerRegistry.ALRANOR_playerComponents[b].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b.Length > 0 && ALRANOR_PlayerRegistry.ALRANOR_playerComponents[b].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b != string.Empty && ALRANOR_PlayerRegistry.ALRANOR_playerComponents[b].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b != ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf() ) {
 					a += 15;
-					if( ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[b].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b == ALRANOR_HudBuilder.ALRANOR_74d683608ff15edaa2a8fd68cbb8ceed5a402832 ) {
+					if( ALRANOR_PlayerRegistry.ALRANOR_playerComponents[b].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b == ALRANOR_HudBuilder.ALRANOR_74d683608ff15edaa2a8fd68cbb8ceed5a402832 ) {
 						UnityEngine.GUI.color = ALRANOR_HudBuilder.Colour_status_cyan;
 					} else {
 						UnityEngine.GUI.color = ALRANOR_HudBuilder.Colour_status_blue;
 					}
-					UnityEngine.Vector2 i = UnityEngine.GUI.skin.label.CalcSize(new UnityEngine.GUIContent(ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[b].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b.ToString()));
-					OutlinedLabel.Draw(new UnityEngine.Rect( UnityEngine.Screen.width / 2 + minimapSize * 0.56f , UnityEngine.Screen.height / 2 - minimapSize * 0.6f + a , i.x , (float)40 ) , ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[b].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b , UnityEngine.Color.black , UnityEngine.Color.white ,  2.2f );
+					UnityEngine.Vector2 i = UnityEngine.GUI.skin.label.CalcSize(new UnityEngine.GUIContent(ALRANOR_PlayerRegistry.ALRANOR_playerComponents[b].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b.ToString()));
+					OutlinedLabel.Draw(new UnityEngine.Rect( UnityEngine.Screen.width / 2 + minimapSize * 0.56f , UnityEngine.Screen.height / 2 - minimapSize * 0.6f + a , i.x , (float)40 ) , ALRANOR_PlayerRegistry.ALRANOR_playerComponents[b].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b , UnityEngine.Color.black , UnityEngine.Color.white ,  2.2f );
 				}
 				// Each bar is drawn only for values from 1 to 100, with its width in pixels equal
 				// to the value, 10 pixels apart in height. The colour in use is saved first and
@@ -413,7 +413,7 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 	/// Ping colours: below 80 green, 80 to 149 yellow, 150 and up red. The comparison is done
 	/// through dynamic operators because ping arrives as an object.
 	/// </summary>
-	public virtual UnityEngine.Color ALRANOR_7385c0b098f0c1bfaff6baa2b19197a09ca20296( object ping ) {
+	public virtual UnityEngine.Color ALRANOR_PingColour( object ping ) {
 		UnityEngine.Color a = ALRANOR_HudBuilder.Colour_status_green;
 		if( Boo.Lang.Runtime.RuntimeServices.ToBool( Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual",  ping , 80) ) ) {
 			a = ALRANOR_HudBuilder.Colour_status_yellow;
@@ -428,7 +428,7 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 	/// overwrite earlier ones, so the order sets precedence: fixed cells, then a b value of 2000 to
 	/// 2006, then the region name last.
 	/// </summary>
-	public virtual void ALRANOR_f55f687fd660c7aae4d79067bacd7f13ef1658cc() {
+	public virtual void ALRANOR_UpdateAreaCaption() {
 		areaTypeText = string.Empty;
 		int a = UnityScript.Lang.UnityBuiltins.parseInt( ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( ALRANOR_StringTable.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f() ) );
 		int b = UnityScript.Lang.UnityBuiltins.parseInt( ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( ALRANOR_StringTable.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef() ) );

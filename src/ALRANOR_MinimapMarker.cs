@@ -36,7 +36,7 @@ public class ALRANOR_MinimapMarker : MonoBehaviour
 		{
 			// Lazy lookup by slot, so a marker created before its player spawns starts tracking
 			// once the slot is filled.
-			this.mainPlayer = ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[this.playerNum];
+			this.mainPlayer = ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[this.playerNum];
 		}
 		// Slot 0 never fetches a script here, so colour updates below apply only to remote
 		// players.
@@ -95,7 +95,7 @@ public class ALRANOR_MinimapMarker : MonoBehaviour
 		// ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf(), and they must match each other. The
 		// marker then turns cyan, overriding the status colour set above. This line reads
 		// linkedScript without a null check.
-		if ((((!ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330) && this.playerNum > 0) && ((bool) ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[this.playerNum])) && (((ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[this.playerNum].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b.Length > 0) && (ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[this.playerNum].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b != ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf())) && ((ALRANOR_HudBuilder.ALRANOR_74d683608ff15edaa2a8fd68cbb8ceed5a402832.Length > 0) && (ALRANOR_HudBuilder.ALRANOR_74d683608ff15edaa2a8fd68cbb8ceed5a402832 != ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf()))) && ((ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[this.playerNum].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b == ALRANOR_HudBuilder.ALRANOR_74d683608ff15edaa2a8fd68cbb8ceed5a402832) && (this.currentColor != linkedScript.ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6)))
+		if ((((!ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330) && this.playerNum > 0) && ((bool) ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[this.playerNum])) && (((ALRANOR_PlayerRegistry.ALRANOR_playerComponents[this.playerNum].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b.Length > 0) && (ALRANOR_PlayerRegistry.ALRANOR_playerComponents[this.playerNum].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b != ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf())) && ((ALRANOR_HudBuilder.ALRANOR_74d683608ff15edaa2a8fd68cbb8ceed5a402832.Length > 0) && (ALRANOR_HudBuilder.ALRANOR_74d683608ff15edaa2a8fd68cbb8ceed5a402832 != ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf()))) && ((ALRANOR_PlayerRegistry.ALRANOR_playerComponents[this.playerNum].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b == ALRANOR_HudBuilder.ALRANOR_74d683608ff15edaa2a8fd68cbb8ceed5a402832) && (this.currentColor != linkedScript.ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6)))
 		{
 			RuntimeServices.SetProperty(this.markerMaterial, "color", ((object) ALRANOR_HudBuilder.Colour_status_cyan));
 		}
@@ -129,7 +129,7 @@ public class ALRANOR_MinimapMarker : MonoBehaviour
 		{
 			// Destroy only takes effect at the end of the frame, so the same object is still used
 			// by the checks that follow this frame.
-			if (ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 0)
+			if (ALRANOR_GlobalState.ALRANOR_inPlay == 0)
 			{
 				UnityEngine.Object.Destroy(this.fogOfWarObject);
 			}
@@ -177,14 +177,14 @@ public class ALRANOR_MinimapMarker : MonoBehaviour
 	/// Binds the marker to a player slot. Boxed input is unboxed as Int32, so a non-int value
 	/// throws. The linked script is only assigned once and is never replaced afterwards.
 	/// </summary>
-	public virtual void ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(object pnum)
+	public virtual void ALRANOR_InitPlayer(object pnum)
 	{
 		this.playerNum = RuntimeServices.UnboxInt32(pnum);
-		this.mainPlayer = ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[this.playerNum];
-		this.mainPlayerScript = ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[this.playerNum].ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0();
-		if (((UnityEngine.Object) linkedScript == ((UnityEngine.Object) null)) && ((bool) ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[this.playerNum].ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02()))
+		this.mainPlayer = ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[this.playerNum];
+		this.mainPlayerScript = ALRANOR_PlayerRegistry.ALRANOR_playerComponents[this.playerNum].ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0();
+		if (((UnityEngine.Object) linkedScript == ((UnityEngine.Object) null)) && ((bool) ALRANOR_PlayerRegistry.ALRANOR_playerComponents[this.playerNum].ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02()))
 		{
-			linkedScript = ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[this.playerNum].ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02();
+			linkedScript = ALRANOR_PlayerRegistry.ALRANOR_playerComponents[this.playerNum].ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02();
 			this.hasLinkedScript = true;
 		}
 	}

@@ -277,7 +277,7 @@ public class ALRANOR_NPCController : MonoBehaviour
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_70c736504e2770c4352f7230ced228f2e4f245e8 = 0;
         NPCBehavior();
         if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_70c736504e2770c4352f7230ced228f2e4f245e8 == 0)
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_d7a554b588826539b26fc0dbda7c84c29a41d559f(), 1);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_d7a554b588826539b26fc0dbda7c84c29a41d559f(), 1);
     }
 
     private void NPCBehavior()
@@ -289,7 +289,7 @@ public class ALRANOR_NPCController : MonoBehaviour
 
         // The behavior runs once every N physics steps. The counter restarts at 1, so N - 1 steps
         // are skipped between runs.
-        if (frameCounter < ALRANOR_GraphicsSettings.ALRANOR_9a31a45f1ccac261b0093494ed2d176900313229)
+        if (frameCounter < ALRANOR_GraphicsSettings.ALRANOR_frameSkip)
         {
             frameCounter++;
         }
@@ -305,7 +305,7 @@ public class ALRANOR_NPCController : MonoBehaviour
 
     private void companionBehavior()
     {
-        targetSearchTimer -= ALRANOR_GraphicsSettings.ALRANOR_0b2344c2d82199342f78661c89a596a124178473;
+        targetSearchTimer -= ALRANOR_GraphicsSettings.ALRANOR_deltaTime;
         if (targetSearchTimer <= 0)
             FindTarget(isBandit);
 
@@ -354,7 +354,7 @@ public class ALRANOR_NPCController : MonoBehaviour
             moveZ = 1;
         if (dz < -0.25f)
             moveZ = -1;
-        movementComponent.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(new Vector3(moveX, 0f, moveZ), 0f, ALRANOR_GraphicsSettings.ALRANOR_0b2344c2d82199342f78661c89a596a124178473);
+        movementComponent.ALRANOR_MoveInDirection(new Vector3(moveX, 0f, moveZ), 0f, ALRANOR_GraphicsSettings.ALRANOR_deltaTime);
 
         if (!HasValidTarget() || !target.activeSelf)
             idleTime += Time.fixedDeltaTime;
@@ -372,7 +372,7 @@ public class ALRANOR_NPCController : MonoBehaviour
         {
             aimState = 0;
             // The sweep ping-pongs: it clamps at each limit and reverses.
-            headAngle += headTurnSpeed * ALRANOR_GraphicsSettings.ALRANOR_0b2344c2d82199342f78661c89a596a124178473;
+            headAngle += headTurnSpeed * ALRANOR_GraphicsSettings.ALRANOR_deltaTime;
             if (headAngle >= headAngleMax)
             {
                 headAngle = headAngleMax;
@@ -388,7 +388,7 @@ public class ALRANOR_NPCController : MonoBehaviour
             // While a nearby player has a positive value here, the head sweep is skipped. Further
             // down, the character faces the player instead.
             if (!nearPlayer || !(ALRANOR_HudBuilder.ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[playerNum] > 0))
-                movementComponent.ALRANOR_3770f0caf16221cf8904089433b3b526dd23cb16(headAngle, 0f);
+                movementComponent.ALRANOR_TurnTowards(headAngle, 0f);
         }
         else
         {
@@ -403,7 +403,7 @@ public class ALRANOR_NPCController : MonoBehaviour
                 aimState = 1;
             }
 
-            movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(target.transform.position, 0f);
+            movementComponent.ALRANOR_LookAtPoint(target.transform.position, 0f);
         }
 
         setAimState(aimState);
@@ -411,7 +411,7 @@ public class ALRANOR_NPCController : MonoBehaviour
         if (nearPlayer)
         {
             if (ALRANOR_HudBuilder.ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[playerNum] > 0)
-                movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(mainPlayer.transform.position, 0f);
+                movementComponent.ALRANOR_LookAtPoint(mainPlayer.transform.position, 0f);
 
             bool spoke = false;
             // Scripted lines take priority over random ones. When a scripted line is pending,
@@ -446,7 +446,7 @@ public class ALRANOR_NPCController : MonoBehaviour
 
     private void HeadRotation()
     {
-        headAngle += headTurnSpeed * ALRANOR_GraphicsSettings.ALRANOR_0b2344c2d82199342f78661c89a596a124178473;
+        headAngle += headTurnSpeed * ALRANOR_GraphicsSettings.ALRANOR_deltaTime;
         if (headAngle >= headAngleMax)
         {
             headAngle = headAngleMax;
@@ -459,7 +459,7 @@ public class ALRANOR_NPCController : MonoBehaviour
             headTurnSpeed *= -1;
         }
 
-        movementComponent.ALRANOR_3770f0caf16221cf8904089433b3b526dd23cb16(headAngle, 0f);
+        movementComponent.ALRANOR_TurnTowards(headAngle, 0f);
     }
 
     private void banditBehavior()
@@ -476,20 +476,20 @@ public class ALRANOR_NPCController : MonoBehaviour
             moveZ = 1;
         if (dz < -0.25f)
             moveZ = -1;
-        movementComponent.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(new Vector3(moveX, 0f, moveZ), 0f, ALRANOR_GraphicsSettings.ALRANOR_0b2344c2d82199342f78661c89a596a124178473);
+        movementComponent.ALRANOR_MoveInDirection(new Vector3(moveX, 0f, moveZ), 0f, ALRANOR_GraphicsSettings.ALRANOR_deltaTime);
         updateWander();
         updateBanditSearch();
 
         if (banditState == 0)
         {
-            NPCStats.ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
+            NPCStats.ALRANOR_RequestShot(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
             setAimState(0);
             HeadRotation();
             // The timer is refilled on every pass while idle. Each entry into state 1 therefore
             // starts a fresh 4.5 to 6 second countdown.
             banditStateTimer = UnityEngine.Random.Range(4.5f, 6f);
             if (hasTarget && (bool)target && target.gameObject.activeSelf)
-                movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(target.transform.position, 0f, 0f, 2.5f);
+                movementComponent.ALRANOR_LookAtPoint(target.transform.position, 0f, 0f, 2.5f);
         }
 
         if (banditState == 1)
@@ -567,7 +567,7 @@ public class ALRANOR_NPCController : MonoBehaviour
             // Flags indexed by targetIndex force a new search, either on the retarget interval or
             // at once. savedBanditState lets banditResetHelper return to the same phase
             // afterwards.
-            if (ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[targetIndex])
+            if (ALRANOR_PlayerRegistry.ALRANOR_isDead[targetIndex])
             {
                 retargetTimer -= Time.deltaTime;
                 if (retargetTimer <= 0)
@@ -587,9 +587,9 @@ public class ALRANOR_NPCController : MonoBehaviour
             // For this gun type, without a flamethrower, the aim is at banditGrenadePosition
             // instead of the target itself.
             if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wGunType).IndexOf(ALRANOR_StringTable.ALRANOR_6165f1339a7dee7d05d5975553204ad1bcdd493bf(), 0) > -1 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(NPCStats.wFlamethrower) != 1)
-                movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(banditGrenadePosition, 0f, 0f, banditTrackTargetPositionSpeed);
+                movementComponent.ALRANOR_LookAtPoint(banditGrenadePosition, 0f, 0f, banditTrackTargetPositionSpeed);
             else
-                movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(target.transform.position, 0f, 0f, banditTrackTargetPositionSpeed);
+                movementComponent.ALRANOR_LookAtPoint(target.transform.position, 0f, 0f, banditTrackTargetPositionSpeed);
         }
         else
         {
@@ -684,12 +684,12 @@ public class ALRANOR_NPCController : MonoBehaviour
             NPCStats.ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7 = false;
             if (RuntimeServices.EqualityOperator(state, 1))
                 NPCStats.ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7 = true;
-            NPCStats.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
+            NPCStats.ALRANOR_StartFiring(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
         }
 
         if (RuntimeServices.EqualityOperator(state, 0) && !RuntimeServices.EqualityOperator(state, lastAimState))
         {
-            NPCStats.ALRANOR_fa56b1ca05f3033a3bcc97b8fe4e05d50e4ba750(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
+            NPCStats.ALRANOR_LoadGunModel(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
         }
 
         lastAimState = RuntimeServices.UnboxInt32(state);
@@ -748,7 +748,7 @@ public class ALRANOR_NPCController : MonoBehaviour
         GameObject[] candidates = ALRANOR_GlobalTables.ALRANOR_598e31973fbc712d6cfeeecc9cafcec2442c30d2;
         if (RuntimeServices.ToBool(toMainPlayers))
         {
-            candidates = ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601;
+            candidates = ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects;
             range = 15f;
         }
 
@@ -756,7 +756,7 @@ public class ALRANOR_NPCController : MonoBehaviour
         {
             if ((bool)candidates[i] && candidates[i].activeSelf)
             {
-                if (RuntimeServices.ToBool(toMainPlayers) && ((bool)candidates[i].GetComponent<ALRANOR_Bandit>() || ALRANOR_PlayerRegistry.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[i] || ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[i]))
+                if (RuntimeServices.ToBool(toMainPlayers) && ((bool)candidates[i].GetComponent<ALRANOR_Bandit>() || ALRANOR_PlayerRegistry.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[i] || ALRANOR_PlayerRegistry.ALRANOR_isDead[i]))
                 {
                     continue;
                 }
@@ -846,7 +846,7 @@ public class ALRANOR_NPCController : MonoBehaviour
     }
 
     // The label its kill is counted under in the kill summary: its object's name.
-    public virtual string ALRANOR_3dc4167fb8a932207ba6ed1c61ba06d16a505194()
+    public virtual string ALRANOR_GetKillLabel()
     {
         return gameObject.name;
     }

@@ -34,7 +34,7 @@ public class ALRANOR_PageBridge : MonoBehaviour
 	/// Closes the session by opening a page. isQuitting stops a second call once the player has
 	/// begun quitting.
 	/// </summary>
-	public virtual IEnumerator ALRANOR_d9fc6fbb57b5697122754d788a6f8a02657685af(string url)
+	public virtual IEnumerator ALRANOR_QuitToPage(string url)
 	{
         if (isQuitting) yield break;
         // Multiplayer is disconnected before the page opens, so the server sees the session end
@@ -55,22 +55,22 @@ public class ALRANOR_PageBridge : MonoBehaviour
         }
 	}
 
-	public virtual void ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(string url, string requestType, int requestId, int maxRetries, int failMode, List<string> keys, List<string> values, object target)
+	public virtual void ALRANOR_SendRequest(string url, string requestType, int requestId, int maxRetries, int failMode, List<string> keys, List<string> values, object target)
     {
-        ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(url, requestType, requestId, maxRetries, failMode, keys, values, target, true);
+        ALRANOR_SendRequest(url, requestType, requestId, maxRetries, failMode, keys, values, target, true);
     }
 
 	/// <summary>
 	/// A queued request waits its turn. An unqueued one starts a coroutine right away and runs
 	/// alongside anything already in progress.
 	/// </summary>
-	public virtual void ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(string url, string requestType, int requestId, int maxRetries, int failMode, List<string> keys, List<string> values, object target, bool queued)
+	public virtual void ALRANOR_SendRequest(string url, string requestType, int requestId, int maxRetries, int failMode, List<string> keys, List<string> values, object target, bool queued)
     {
-		if (queued) ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Enqueue(new ALRANOR_WebRequest(requestId, url, requestType, maxRetries, failMode, keys, values, target));
-		else		     ALRANOR_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(new ALRANOR_WebRequest(requestId, url, requestType, maxRetries, failMode, keys, values, target));
+		if (queued) ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_requestQueue.Enqueue(new ALRANOR_WebRequest(requestId, url, requestType, maxRetries, failMode, keys, values, target));
+		else		     ALRANOR_StartRequest(new ALRANOR_WebRequest(requestId, url, requestType, maxRetries, failMode, keys, values, target));
     }
 
-	public virtual void ALRANOR_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(ALRANOR_WebRequest request)
+	public virtual void ALRANOR_StartRequest(ALRANOR_WebRequest request)
     {
 		StartCoroutine(ProcessRequest(request));
 	}
@@ -85,29 +85,29 @@ public class ALRANOR_PageBridge : MonoBehaviour
 		// loop exits.
 		int failCount = 0;
 		int retryCount = 0;
-		int maxRetries = request.ALRANOR_38b0e824f5699700e5711cabf565b7714759c685();
-		int failMode = request.ALRANOR_bd4335bf2405862c1e631484c029aa4ba291396f();
+		int maxRetries = request.ALRANOR_GetMaxRetries();
+		int failMode = request.ALRANOR_GetFailMode();
 		// Each attempt gets its own 40-second window in real time, so pausing or scaling game time
 		// does not stretch it.
 		float startTime = Time.realtimeSinceStartup;
 		int timeout = 40;
-		object target = request.ALRANOR_055d09145c7dc33075ff3aca500c7b81be52234d();
-		string requestType = request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de();
+		object target = request.ALRANOR_GetRequestTarget();
+		string requestType = request.ALRANOR_GetRequestType();
 		// For these request types the keys and values are handed over once, before the first
 		// attempt, not again on each retry.
-		if (request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() == ALRANOR_StringTable.ALRANOR_720be20d184c24d218655020b4e15f810b63f3d6f() || request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() == ALRANOR_StringTable.ALRANOR_acfbc90031c1837aa7f12ff8d2221f4e5b9f8109f() || request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() == ALRANOR_StringTable.ALRANOR_d5f0fda9abca6ab4319924c879dbf880adb302aef() || request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() == ALRANOR_StringTable.ALRANOR_00c730562bf7663f1b116a84feee6b3029e0640bf() || request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() == ALRANOR_StringTable.ALRANOR_41b55308db251f3f02c5bab2633aa1b1e248d66ff()) ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_155b05a575d8beb8bd4cee632fcadac11bbda70e(request.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676(), request.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695());
+		if (request.ALRANOR_GetRequestType() == ALRANOR_StringTable.ALRANOR_720be20d184c24d218655020b4e15f810b63f3d6f() || request.ALRANOR_GetRequestType() == ALRANOR_StringTable.ALRANOR_acfbc90031c1837aa7f12ff8d2221f4e5b9f8109f() || request.ALRANOR_GetRequestType() == ALRANOR_StringTable.ALRANOR_d5f0fda9abca6ab4319924c879dbf880adb302aef() || request.ALRANOR_GetRequestType() == ALRANOR_StringTable.ALRANOR_00c730562bf7663f1b116a84feee6b3029e0640bf() || request.ALRANOR_GetRequestType() == ALRANOR_StringTable.ALRANOR_41b55308db251f3f02c5bab2633aa1b1e248d66ff()) ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_155b05a575d8beb8bd4cee632fcadac11bbda70e(request.ALRANOR_GetRequestKeys(), request.ALRANOR_GetRequestValues());
 		for (;;)
 		{
 			// A request of this type whose stored value no longer matches the current one is
 			// reported as success without being sent, so it is not resent.
-			if (request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() == ALRANOR_StringTable.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f() && request.ALRANOR_ebc3b6c9be48117c32a49cb73f1a4bb550522380() != ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(RuntimeServices.UnboxInt32(request.ALRANOR_055d09145c7dc33075ff3aca500c7b81be52234d())))
+			if (request.ALRANOR_GetRequestType() == ALRANOR_StringTable.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f() && request.ALRANOR_GetRequestId() != ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(RuntimeServices.UnboxInt32(request.ALRANOR_GetRequestTarget())))
 			{
-				request.ALRANOR_bf1008f1c587e6ac08b2714545c587280d4f9be7(1);
-				request.ALRANOR_fbd546ee277463ae5e8daa87ae887599c8355083(true);
+				request.ALRANOR_SetRequestResult(1);
+				request.ALRANOR_SetRequestDone(true);
 				yield break;
 			}
 			yield return StartCoroutine(SendRequest(request, startTime, timeout));
-			int result = request.ALRANOR_4de1d0369b0715c30f74953bb9b24c030b4c713b();
+			int result = request.ALRANOR_GetRequestResult();
 			if (result == 1)
 			{
 				failCount = 0;
@@ -129,8 +129,8 @@ public class ALRANOR_PageBridge : MonoBehaviour
 				// reaching the messages below.
 				if (failMode == 0 || failCount > 5)
 				{
-					request.ALRANOR_bf1008f1c587e6ac08b2714545c587280d4f9be7(-2);
-					request.ALRANOR_fbd546ee277463ae5e8daa87ae887599c8355083(true);
+					request.ALRANOR_SetRequestResult(-2);
+					request.ALRANOR_SetRequestDone(true);
 					Debug.Log(ALRANOR_StringTable.ALRANOR_1a2de326480c03ce63c410cf6ea90cbbff553156f());
 					Application.LoadLevel(ALRANOR_StringTable.ALRANOR_d3b4f8d2887ed3ccc0a543cd35479ee1d2fa8395f());
 					yield break;
@@ -152,7 +152,7 @@ public class ALRANOR_PageBridge : MonoBehaviour
 				{
 					ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
                     ALRANOR_GlobalState.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039 = false;
-                    ALRANOR_HudBuilder.ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                    ALRANOR_HudBuilder.ALRANOR_CloseMenus();
                     ALRANOR_HudBuilder.ALRANOR_803fcbb15b5a001b9922a4eb6e2227fb0bb3659f();
 				}
 				// For this type the target is unboxed as an int, so it must hold one here.
@@ -172,7 +172,7 @@ public class ALRANOR_PageBridge : MonoBehaviour
 			}
 		}
 		// Reached by every break out of the loop, success or failure.
-		request.ALRANOR_fbd546ee277463ae5e8daa87ae887599c8355083(true);
+		request.ALRANOR_SetRequestDone(true);
 	}
 
 	/// <summary>
@@ -181,8 +181,8 @@ public class ALRANOR_PageBridge : MonoBehaviour
 	/// </summary>
 	private IEnumerator SendRequest(ALRANOR_WebRequest request, float startTime, float timeout)
     {
-		List<string> keys = request.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676();
-		List<string> values = request.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695();
+		List<string> keys = request.ALRANOR_GetRequestKeys();
+		List<string> values = request.ALRANOR_GetRequestValues();
 		int i = 0;
 		// These edits change the request's own lists, so later retries reuse the rewritten values.
 		while (i < keys.Count)
@@ -206,12 +206,12 @@ public class ALRANOR_PageBridge : MonoBehaviour
 		string url = request.ALRANOR_572486ef13e3d4f03b525b04c11a6af3338ebaf3;
 		// Whether "?" is already present decides which separator form is used to add the
 		// parameter. The random value (0 to 999999) makes each attempt's URL differ.
-		if (url.IndexOf("?", 0) > -1) url = ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(url, ALRANOR_StringTable.ALRANOR_d979d868b225f77fcbb58d8b13457c1e9a165f78f(), ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, 999999).ToString()); else url = ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(url, ALRANOR_StringTable.ALRANOR_1873cdfc81bb7a2a3de3be04dbd0a6f7c7bf1126f(), ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, 999999).ToString()); 
+		if (url.IndexOf("?", 0) > -1) url = ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(url, ALRANOR_StringTable.ALRANOR_d979d868b225f77fcbb58d8b13457c1e9a165f78f(), ALRANOR_Utility.ALRANOR_RandInt(0, 999999).ToString()); else url = ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(url, ALRANOR_StringTable.ALRANOR_1873cdfc81bb7a2a3de3be04dbd0a6f7c7bf1126f(), ALRANOR_Utility.ALRANOR_RandInt(0, 999999).ToString()); 
 		// The "?" check is repeated because the previous step may have just added the first query
 		// parameter.
 		if (url.IndexOf("?", 0) > -1) url = ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(url, ALRANOR_StringTable.ALRANOR_4838f66f3aa00d7aaf695f461da45dbfe5aa3fdff(), ALRANOR_ServerSettings.BuildVersion.ToString()); else url = ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(url, ALRANOR_StringTable.ALRANOR_f39cc7c43356278edf97b5dc99d057cceb600415f(), ALRANOR_ServerSettings.BuildVersion.ToString()); 
 		if (url.IndexOf("?", 0) > -1) url = ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(url, ALRANOR_StringTable.ALRANOR_bb35fb717042f629d843fb7afc09e59974a00fe5f()); else url = ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(url, ALRANOR_StringTable.ALRANOR_0289dae89c4916ad7b66529199081c33d5d5e064f());
-		WWWForm form = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_a19dcc9af76d1eaa9668ddfefdc386f4092f447e(url, keys, values);
+		WWWForm form = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_BuildForm(url, keys, values);
 		WWW www = new WWW(url, form);
 		for (;;)
 		{
@@ -225,7 +225,7 @@ public class ALRANOR_PageBridge : MonoBehaviour
 				// A timed-out attempt disposes of its WWW and sets -2. ProcessRequest then decides
 				// whether to retry.
 				if ((object) www != null) www.Dispose();
-				request.ALRANOR_bf1008f1c587e6ac08b2714545c587280d4f9be7(-2);
+				request.ALRANOR_SetRequestResult(-2);
 				yield break;
 			}
 			yield return new WaitForSeconds(0.25f);
@@ -239,19 +239,19 @@ public class ALRANOR_PageBridge : MonoBehaviour
 		// attempt.
 		if (RuntimeServices.EqualityOperator(response.Key, (object) null) && RuntimeServices.EqualityOperator(response.Value, (object) null))
 		{
-			request.ALRANOR_bf1008f1c587e6ac08b2714545c587280d4f9be7(-2);
+			request.ALRANOR_SetRequestResult(-2);
 			yield break;
 		}
 		// This is checked again after the reply, because the value may have changed while the
 		// request was in flight.
-		if (request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() == ALRANOR_StringTable.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f() && request.ALRANOR_ebc3b6c9be48117c32a49cb73f1a4bb550522380() != ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(RuntimeServices.UnboxInt32(request.ALRANOR_055d09145c7dc33075ff3aca500c7b81be52234d())))
+		if (request.ALRANOR_GetRequestType() == ALRANOR_StringTable.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f() && request.ALRANOR_GetRequestId() != ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(RuntimeServices.UnboxInt32(request.ALRANOR_GetRequestTarget())))
 		{
-			request.ALRANOR_bf1008f1c587e6ac08b2714545c587280d4f9be7(1);
-			request.ALRANOR_fbd546ee277463ae5e8daa87ae887599c8355083(true);
+			request.ALRANOR_SetRequestResult(1);
+			request.ALRANOR_SetRequestDone(true);
 			yield break;
 		}
-		ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_7bf4ed7073817f7ef20b6332b642c861becf2155(request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de(), response, request.ALRANOR_055d09145c7dc33075ff3aca500c7b81be52234d());
-		request.ALRANOR_bf1008f1c587e6ac08b2714545c587280d4f9be7(1);
+		ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_HandleReply(request.ALRANOR_GetRequestType(), response, request.ALRANOR_GetRequestTarget());
+		request.ALRANOR_SetRequestResult(1);
 	}
 
 	public virtual void InventoryPopupResult(string blocked)
@@ -362,7 +362,7 @@ public class ALRANOR_PageBridge : MonoBehaviour
 				if ((object) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.smartFox != null) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.DisconnectFromMP();
 				ALRANOR_GlobalState.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 1;
                 string url = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_3c653f199d32f7b7020e4717110ee1ad469bbe72f(), ALRANOR_ServerSettings.ServerKey), ALRANOR_StringTable.ALRANOR_f231f952e2b34e70f084ab7859b0efcd92632accf());
-				StartCoroutine(ALRANOR_d9fc6fbb57b5697122754d788a6f8a02657685af(url));
+				StartCoroutine(ALRANOR_QuitToPage(url));
             }
 			yield return new WaitForSeconds(0.1f);
 		}

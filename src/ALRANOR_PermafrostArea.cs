@@ -8,7 +8,7 @@ public class ALRANOR_PermafrostArea : MonoBehaviour
 	[System.NonSerialized]
 	public float[] stats = new float[4];
 
-	public virtual void ALRANOR_02c86df121556b039b648e3ecb2588ad48cebe95(float first, float second, float third, float radius)
+	public virtual void ALRANOR_SetStats(float first, float second, float third, float radius)
 	{
 		stats = new float[] { first, second, third, radius };
 	}

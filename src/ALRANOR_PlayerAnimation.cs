@@ -105,11 +105,11 @@ public class ALRANOR_PlayerAnimation : MonoBehaviour {
 		pMesh = stateController.GetPlayerMesh();
 	}
 	
-	public void ALRANOR_acc76ba9ef9503da4953956e211d5b7a2946e1a6 (float angle) {
+	public void ALRANOR_SetSwingTorsoZ (float angle) {
 		swingTorsoZTarget = angle;
 	}
 	
-	public void ALRANOR_8b4d26af48a0fb7003a9dc23f4d1b8808fd6e3f5 (float angle) {
+	public void ALRANOR_SetSwingTorsoY (float angle) {
 		swingTorsoYTarget = angle;
 	}
 	
@@ -403,7 +403,7 @@ public class ALRANOR_PlayerAnimation : MonoBehaviour {
 		}
 	}
 
-	public void ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d (int angle) {
+	public void ALRANOR_SetFacing (int angle) {
 		// Maps negative angles into 0..359 for a single wrap only; values at or below -360 or at
 		// or above 360 match no range and do nothing.
 		if (angle < 0) angle = 360 + angle;

@@ -63,7 +63,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
         bool active = true;
         // Lights turn on only when this condition holds and the local flag is false; otherwise all
         // three are turned off.
-        if ((!ALRANOR_WeatherSystem.ALRANOR_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() || ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || ALRANOR_WeatherSystem.ALRANOR_81b5ac91140715b5ec1818da7c67805dcb04bd82()) && !ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e) {
+        if ((!ALRANOR_WeatherSystem.ALRANOR_IsDaytime() || ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || ALRANOR_WeatherSystem.ALRANOR_81b5ac91140715b5ec1818da7c67805dcb04bd82()) && !ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e) {
             // Each light is null-checked and only toggled when its state differs, so SetActive is
             // not called every frame for no change.
             if (sL && !sL.activeSelf) sL.SetActive(true);
@@ -76,7 +76,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
         }
         // This second check runs after the first and can switch the main and secondary lights off
         // again even if the block above turned them on; the third light is left as set above.
-        if (!ALRANOR_GraphicsSettings.ALRANOR_00d6560b95155f99e9bfcf0ab76a84b3e9be2a1c || ALRANOR_GraphicsSettings.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0 || ALRANOR_GraphicsSettings.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 1) {
+        if (!ALRANOR_GraphicsSettings.ALRANOR_00d6560b95155f99e9bfcf0ab76a84b3e9be2a1c || ALRANOR_GraphicsSettings.ALRANOR_qualityLevel == 0 || ALRANOR_GraphicsSettings.ALRANOR_qualityLevel == 1) {
             if (mFL && mFL.activeSelf == active) mFL.SetActive(false);
             if (sL && sL.activeSelf == active) sL.SetActive(false);
         }

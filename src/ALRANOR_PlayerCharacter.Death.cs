@@ -72,7 +72,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
             yield break;
         // Sets the body kinematic first, so physics stops moving it while the corpse is built from
         // its current pose.
-        ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8().isKinematic = true;
+        ALRANOR_GetPlayerRigidbody().isKinematic = true;
         ALRANOR_1bfe4d4e605f1b68689fe85a6f5a9ba5e371c77c = (int)(firstNoise);
         // The existing source is stopped before its clip is replaced, so a sound already playing
         // is cut off rather than overlapping the death sound.
@@ -96,7 +96,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
         ALRANOR_24e6c5e54c78f29c3c632ee9367016049890c19f = -48;
         // Volume depends on this character's world position and is computed when the sound starts.
         // Later movement does not change it.
-        audioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(((Component)this).transform.position);
+        audioSource.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(((Component)this).transform.position);
         ALRANOR_b66e72450922836ccf4ede958e99ec7d5a4cfd36 = 52.5f;
         audioSource.Play();
         ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf = ALRANOR_3e2e217410940543e76da80bd55ac5c7d89a7a6c + ALRANOR_66dd5afdb7f27824d5916d9e94154eaf2b97e50f;
@@ -138,8 +138,8 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
             // or when the global value is at or above its own threshold. Either condition is
             // enough.
             if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_3ce44c5157a62df77079ba82a95f3128ed705e75) < ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_9844ee06501bb5810d5fdd8c53949f1d24ccf39b))
-                if (ALRANOR_GlobalTables.ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499(999, lootInfo) && (bool)(UnityEngine.Object)corpse)
-                    corpse.ALRANOR_c136f9b9930dc7da2b8c64de1660349d8e26d369((object)ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_StringTable.ALRANOR_4ed4880195e9ae3eb4433b7722a4e601aede5394f(), ALRANOR_StringTable.ALRANOR_0cbfe38eeb2683697bc087c676e31e1c757df547f()));
+                if (ALRANOR_GlobalTables.ALRANOR_RollLoot(999, lootInfo) && (bool)(UnityEngine.Object)corpse)
+                    corpse.ALRANOR_SetEnemyType((object)ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_StringTable.ALRANOR_4ed4880195e9ae3eb4433b7722a4e601aede5394f(), ALRANOR_StringTable.ALRANOR_0cbfe38eeb2683697bc087c676e31e1c757df547f()));
             // A new source is put on the corpse because the original body is deactivated below. A
             // sound left only on that body would go silent with it.
             audioSource = ((Component)dead).gameObject.AddComponent<AudioSource>();
@@ -159,7 +159,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
             ALRANOR_22fa31285a5b64d097736b93a5b1e4831fee9d64 = ALRANOR_dacfd4210ef57411c96a545d42de75fd66e4b79f - ALRANOR_22fa31285a5b64d097736b93a5b1e4831fee9d64;
             audioSource.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
             ALRANOR_d1fbe93499cad5b65583ca85d76f87ca4e7aa5b0 = (int)(secondNoise);
-            audioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(((Component)this).transform.position);
+            audioSource.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(((Component)this).transform.position);
             ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf = (int)(thirdNoise);
             audioSource.Play();
             ALRANOR_22fa31285a5b64d097736b93a5b1e4831fee9d64 = ALRANOR_3804b4a61293df237921f61b83519f4019945676 - ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf;
@@ -167,16 +167,16 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
 
         // Copies the pose from the live body to the corpse. This must run before the body is
         // deactivated on the next lines.
-        ALRANOR_GlobalTables.ALRANOR_1a1284bd6058e804508abbce97fc31132af587b2(mainBody, dead);
+        ALRANOR_GlobalTables.ALRANOR_MatchRagdollPose(mainBody, dead);
 
         ALRANOR_6ae9edc20a4dbc51a043c4b6d0224067ba6ca707 = ALRANOR_87fb80a5ad2d4d78a779619fdb06d9799af9d624 - ALRANOR_dacfd4210ef57411c96a545d42de75fd66e4b79f;
         ((Component)mainBody).gameObject.SetActive(false);
         ALRANOR_1c4902d1b0937d56fa11b7b5dc6ddc5cda66bcab = 112;
         // Destroys the physics body and the second component only after the pose copy, so the copy
         // still reads a full hierarchy.
-        UnityEngine.Object.Destroy((UnityEngine.Object)ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8());
+        UnityEngine.Object.Destroy((UnityEngine.Object)ALRANOR_GetPlayerRigidbody());
         ALRANOR_3804b4a61293df237921f61b83519f4019945676 = 130.75f;
-        UnityEngine.Object.Destroy((UnityEngine.Object)ALRANOR_de1545667bf3da03389e6b4cc78359f70f153083());
+        UnityEngine.Object.Destroy((UnityEngine.Object)ALRANOR_GetPlayerCollider());
         ALRANOR_1d9e5e3d6d11a39f25e9a3522355ce927e4c828e = (int)(fourthNoise);
         // Bandits are never pushed. The push also needs a recorded last hitter.
         if (!isABandit && (UnityEngine.Object)lastHitByPlayerGO != (UnityEngine.Object)null)
@@ -194,19 +194,19 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
                 Vector3 shotDirection = killerWeapon.gNozz.transform.TransformDirection(new Vector3(0f, 0f, 1f));
 
                 if ((bool)(UnityEngine.Object)corpse)
-                    corpse.ALRANOR_6c4e6aaa9dda053fcbf8c92695776c1c6107eb9d(shotDirection, 26000f);
+                    corpse.ALRANOR_ApplyBoneForce(shotDirection, 26000f);
             }
         }
         // Each of the four optional components gets the same message, and each is skipped when it
         // is absent.
-        if ((bool)(UnityEngine.Object)ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86())
-            ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+        if ((bool)(UnityEngine.Object)ALRANOR_GetPlayerInput())
+            ALRANOR_GetPlayerInput().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
         if ((bool)(UnityEngine.Object)ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0())
             ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
         if ((bool)(UnityEngine.Object)ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02())
             ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
-        if ((bool)(UnityEngine.Object)ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8())
-            ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+        if ((bool)(UnityEngine.Object)ALRANOR_GetPlayerWeapon())
+            ALRANOR_GetPlayerWeapon().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
         // Stores the encoded death marker as key * value + 5. For example, with key 3 and a parsed
         // value of 12 the stored number is 41. The check method below recomputes this number and
         // compares it.
@@ -229,7 +229,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
             // The wait lets the death sound and the corpse play out before the restart calls.
             yield return (object)new UnityEngine.WaitForSeconds(3f);
             ALRANOR_1d9e5e3d6d11a39f25e9a3522355ce927e4c828e = (int)(sixthNoise);
-            ALRANOR_HudBuilder.ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+            ALRANOR_HudBuilder.ALRANOR_CloseMenus();
             ALRANOR_ec868210ee1fd31667ad50cd89ccaee1358749fe = ALRANOR_3e2e217410940543e76da80bd55ac5c7d89a7a6c - ALRANOR_18c93937e874221979460849f71f03fd1987146a;
             ALRANOR_HudBuilder.ALRANOR_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
             ALRANOR_e919d26329e984bf3b323f0767acdbaac3aa3d92 = -29;
@@ -277,7 +277,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
         {
             ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(RuntimeServices.op_Addition("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ", (object)mismatch), string.Empty);
             ALRANOR_c79dad56e93f42a23f8641af0764845ccccc8b12 = 87;
-            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_Fatal(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
             ALRANOR_6bc8e149d68d4a614671e71ca86cee7fc7ff7aed = (int)(noise);
         }
     }

@@ -13,7 +13,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
     private IEnumerator ALRANOR_130888b88ebfe7026982d5e99f8096c6a97bc61e(object pass) {
         if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(pass, ALRANOR_StringTable.ALRANOR_79c93fb7e770d8ae72cfb1bdb1d15e701ed846d0f())) yield break;
         // Made kinematic first so physics stops moving it before the component is destroyed below.
-        ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8().isKinematic = true;
+        ALRANOR_GetPlayerRigidbody().isKinematic = true;
         AudioSource deathAudio = ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.GetComponent<AudioSource>();
         deathAudio.Stop();
         AudioSource clipTarget = deathAudio;
@@ -24,7 +24,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
         clipTarget.clip = (UnityEngine.AudioClip)deathClip;
         deathAudio.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
         // Volume depends on this object's position, not on the corpse's.
-        deathAudio.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+        deathAudio.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position);
         deathAudio.Play();
         // Defaults to the female model and switches to the male model only when gender matches.
         Transform body = ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().mainFemale;
@@ -43,7 +43,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
             // Loot is given when kill participation reaches the individual threshold, or when the
             // other stored value is not below its threshold. It also needs the call with 999 to
             // succeed and the corpse to have the component.
-            if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_3ce44c5157a62df77079ba82a95f3128ed705e75) < ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)) if (ALRANOR_GlobalTables.ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499(999, lootInfo) && deadBody) deadBody.ALRANOR_c136f9b9930dc7da2b8c64de1660349d8e26d369((object)ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_StringTable.ALRANOR_4ed4880195e9ae3eb4433b7722a4e601aede5394f(), ALRANOR_StringTable.ALRANOR_0cbfe38eeb2683697bc087c676e31e1c757df547f()));
+            if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_3ce44c5157a62df77079ba82a95f3128ed705e75) < ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)) if (ALRANOR_GlobalTables.ALRANOR_RollLoot(999, lootInfo) && deadBody) deadBody.ALRANOR_SetEnemyType((object)ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_StringTable.ALRANOR_4ed4880195e9ae3eb4433b7722a4e601aede5394f(), ALRANOR_StringTable.ALRANOR_0cbfe38eeb2683697bc087c676e31e1c757df547f()));
             // A second source is added on the corpse and the death clip is replayed from it. The
             // first source keeps playing, so both can be heard.
             deathAudio = dead.gameObject.AddComponent<AudioSource>();
@@ -53,14 +53,14 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
             if (!(deadClip is UnityEngine.AudioClip)) deadClip = Boo.Lang.Runtime.RuntimeServices.Coerce(deadClip, typeof(UnityEngine.AudioClip));
             deadClipTarget.clip = (UnityEngine.AudioClip)deadClip;
             deathAudio.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
-            deathAudio.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+            deathAudio.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position);
             deathAudio.Play();
         }
         // Called while the live body is still active. It is hidden only on the next line.
-        ALRANOR_GlobalTables.ALRANOR_1a1284bd6058e804508abbce97fc31132af587b2(body, dead);
+        ALRANOR_GlobalTables.ALRANOR_MatchRagdollPose(body, dead);
         body.gameObject.SetActive(false);
-        global::UnityEngine.Object.Destroy(ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8());
-        global::UnityEngine.Object.Destroy(ALRANOR_de1545667bf3da03389e6b4cc78359f70f153083());
+        global::UnityEngine.Object.Destroy(ALRANOR_GetPlayerRigidbody());
+        global::UnityEngine.Object.Destroy(ALRANOR_GetPlayerCollider());
         if (!isABandit && lastHitByPlayerGO != null) {
             ALRANOR_Weapon shooter = lastHitByPlayerGO.GetComponent<ALRANOR_Weapon>();
             // The corpse is pushed only when all of these hold: not a bandit, the shooter has a
@@ -70,13 +70,13 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
                 // The nozzle's local forward axis, so the corpse is pushed the way the shot went,
                 // with a force of 26000.
                 Vector3 shotDirection = shooter.gNozz.transform.TransformDirection(new UnityEngine.Vector3(0f, 0f, 1f));
-                if (deadBody) deadBody.ALRANOR_6c4e6aaa9dda053fcbf8c92695776c1c6107eb9d(shotDirection, 26000f);
+                if (deadBody) deadBody.ALRANOR_ApplyBoneForce(shotDirection, 26000f);
             }
         }
-        if (ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86()) ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+        if (ALRANOR_GetPlayerInput()) ALRANOR_GetPlayerInput().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
         if (ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0()) ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
         if (ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02()) ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
-        if (ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8()) ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+        if (ALRANOR_GetPlayerWeapon()) ALRANOR_GetPlayerWeapon().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
         // Stores the encoded value before the flag on the next line is set. The check below
         // compares against it only once the flag is true.
         ALRANOR_349c790ec906a2329c7c56c01fd070f1534cea33 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d((object)UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))));
@@ -89,7 +89,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
         // marked.
         if (playerNum == 0) {
             yield return new UnityEngine.WaitForSeconds(3f);
-            ALRANOR_HudBuilder.ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+            ALRANOR_HudBuilder.ALRANOR_CloseMenus();
             ALRANOR_HudBuilder.ALRANOR_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
             yield return new UnityEngine.WaitForSeconds(1.5f);
             ALRANOR_GlobalState.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
@@ -105,7 +105,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
         if (ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator((object)ALRANOR_349c790ec906a2329c7c56c01fd070f1534cea33, self.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d((object)UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))))) tamperCode = 1;
         if (tamperCode > 0) {
             ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(Boo.Lang.Runtime.RuntimeServices.op_Addition("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ", (object)tamperCode), string.Empty);
-            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_Fatal(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
         }
     }
     [Boo.Lang.DuckTyped]

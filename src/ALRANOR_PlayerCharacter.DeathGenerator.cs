@@ -41,7 +41,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
     /// Reports whether the value reads as a double. A non-string is first coerced to a string; the
     /// parsed number is thrown away.
     /// </summary>
-    public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(object @string)
+    public static bool ALRANOR_IsNumeric(object @string)
     {
         double result;
         result = default(double);
@@ -128,7 +128,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
                     case 2:
                     {
                         ALRANOR_PlayerCharacter.ALRANOR_41437ed598161fe610a36eb4a21901003aaebf85 = 23f + ALRANOR_PlayerCharacter.ALRANOR_0329cba5e8d7c18f1d9f2efffba7b3e6e1dfefd7;
-                        ALRANOR_HudBuilder.ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                        ALRANOR_HudBuilder.ALRANOR_CloseMenus();
                         ALRANOR_PlayerCharacter.ALRANOR_ed6fc8a4bc534acbc201258bbab59610a1a88b33 = (int) (43.5f - ALRANOR_PlayerCharacter.ALRANOR_c2cc1d861c79e37e898cf37bfa870dea8b8cdda8);
                         ALRANOR_HudBuilder.ALRANOR_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
                         ALRANOR_PlayerCharacter.ALRANOR_81494a814994493133013dd54daecc30cb48101f = ALRANOR_PlayerCharacter.ALRANOR_42cadc7e944b352650a2820788ee865a5243110e - ALRANOR_PlayerCharacter.ALRANOR_152744ed1c0012289f7f14a4413b93d25a6ba032;
@@ -152,7 +152,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
                 if (!RuntimeServices.EqualityOperator(pass, ALRANOR_StringTable.ALRANOR_79c93fb7e770d8ae72cfb1bdb1d15e701ed846d0f())) return false;
                 // Makes the body kinematic first so physics stops moving it while the ragdoll is
                 // set up; the same component is destroyed further down.
-                self.ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8().isKinematic = true;
+                self.ALRANOR_GetPlayerRigidbody().isKinematic = true;
                 ALRANOR_PlayerCharacter.ALRANOR_41437ed598161fe610a36eb4a21901003aaebf85 = 1 - ALRANOR_PlayerCharacter.ALRANOR_c100caed1226ae6a87c0acaeb2e62450cb138b9a;
                 // Plays the death sound on the living body's own audio source; it is stopped first
                 // so a clip already playing is cut off rather than overlapped.
@@ -166,7 +166,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
                 ALRANOR_PlayerCharacter.ALRANOR_c100caed1226ae6a87c0acaeb2e62450cb138b9a = 67 + ALRANOR_PlayerCharacter.ALRANOR_93afd44ccb1072965719402e1b63b71a3a654eb0;
                 // Volume depends on the character's world position, so a death far away plays
                 // quieter.
-                deathAudio.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(self.transform.position);
+                deathAudio.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(self.transform.position);
                 ALRANOR_PlayerCharacter.ALRANOR_40c75fd458ac663e97b5fe05168b23eb8982234f = (int) stateSeed;
                 deathAudio.Play();
                 ALRANOR_PlayerCharacter.ALRANOR_41437ed598161fe610a36eb4a21901003aaebf85 = 52.75f;
@@ -193,7 +193,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
                     // threshold, or when the other value is not below its limit; the parse helper
                     // turns each stored value into a number before comparing.
                     if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(killInfo.killParticipationPercentage) >= killInfo.individualLootEligibityThreshold || !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_3ce44c5157a62df77079ba82a95f3128ed705e75) < ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_9844ee06501bb5810d5fdd8c53949f1d24ccf39b))
-                        if (ALRANOR_GlobalTables.ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499(999, killInfo) && (bool) ragdollScript) ragdollScript.ALRANOR_c136f9b9930dc7da2b8c64de1660349d8e26d369(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_StringTable.ALRANOR_4ed4880195e9ae3eb4433b7722a4e601aede5394f(), ALRANOR_StringTable.ALRANOR_0cbfe38eeb2683697bc087c676e31e1c757df547f()));
+                        if (ALRANOR_GlobalTables.ALRANOR_RollLoot(999, killInfo) && (bool) ragdollScript) ragdollScript.ALRANOR_SetEnemyType(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_StringTable.ALRANOR_4ed4880195e9ae3eb4433b7722a4e601aede5394f(), ALRANOR_StringTable.ALRANOR_0cbfe38eeb2683697bc087c676e31e1c757df547f()));
                     // The living body is hidden below, so the death sound is restarted on a new
                     // source added to the ragdoll, which keeps it audible after the swap.
                     deathAudio = ragdoll.gameObject.AddComponent<AudioSource>();
@@ -206,22 +206,22 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
                     ALRANOR_PlayerCharacter.ALRANOR_97087e68fca87b6452eb470f38b0a4ff067e0ece = 78 + ALRANOR_PlayerCharacter.ALRANOR_97087e68fca87b6452eb470f38b0a4ff067e0ece;
                     // The volume still comes from the original body's position, which matches the
                     // ragdoll's spawn point.
-                    deathAudio.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(self.transform.position);
+                    deathAudio.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(self.transform.position);
                     ALRANOR_PlayerCharacter.ALRANOR_774dee5956d8b10d29aef9f5e11877a76e7e374b = (int) playSeed;
                     deathAudio.Play();
                     ALRANOR_PlayerCharacter.ALRANOR_4c900e0a3969d838737dd4841ee60d67dcf62567 = ALRANOR_PlayerCharacter.ALRANOR_e1c7ec24f218ffbdda9234240d9a2139fb2cafa7 + ALRANOR_PlayerCharacter.ALRANOR_250fdf6571c9a33e9514eda6b571f930bf275794;
                 }
                 // Called with both the model and the ragdoll before the model is hidden, while the
                 // model's transforms are still active.
-                ALRANOR_GlobalTables.ALRANOR_1a1284bd6058e804508abbce97fc31132af587b2(mainModel, ragdoll);
+                ALRANOR_GlobalTables.ALRANOR_MatchRagdollPose(mainModel, ragdoll);
                 ALRANOR_PlayerCharacter.ALRANOR_812ab9e43ee01004d3db43b98a09550984380519 = (int) hideSeed;
                 // The model is only deactivated, not destroyed, so it keeps its data; the two
                 // components destroyed next are gone for good.
                 mainModel.gameObject.SetActive(false);
                 ALRANOR_PlayerCharacter.ALRANOR_7ff251bbd965d6d5c25d1d84639e21a50b4febf4 = 10 - ALRANOR_PlayerCharacter.ALRANOR_883409739aa8fc8624296e0d2b621bea1799413e;
-                UnityEngine.Object.Destroy((UnityEngine.Object) self.ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8());
+                UnityEngine.Object.Destroy((UnityEngine.Object) self.ALRANOR_GetPlayerRigidbody());
                 ALRANOR_PlayerCharacter.ALRANOR_81494a814994493133013dd54daecc30cb48101f = -20.25f;
-                UnityEngine.Object.Destroy((UnityEngine.Object) self.ALRANOR_de1545667bf3da03389e6b4cc78359f70f153083());
+                UnityEngine.Object.Destroy((UnityEngine.Object) self.ALRANOR_GetPlayerCollider());
                 ALRANOR_PlayerCharacter.ALRANOR_797542c8d84b6f82a29f51d8d6d32f1170f60447 = 79.25f;
                 // Bandits never get the shot impulse, and a push needs a known last attacker.
                 if (!self.isABandit && (UnityEngine.Object) self.lastHitByPlayerGO != (UnityEngine.Object) null)
@@ -239,15 +239,15 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
                         shotDirection = attackerWeapon.gNozz.transform.TransformDirection(new Vector3(0, 0, 1));
                         // A fixed strength of 26000 throws the ragdoll along the shot; it is
                         // skipped when the ragdoll has no script.
-                        if ((bool) ragdollScript) ragdollScript.ALRANOR_6c4e6aaa9dda053fcbf8c92695776c1c6107eb9d(shotDirection, 26000f);
+                        if ((bool) ragdollScript) ragdollScript.ALRANOR_ApplyBoneForce(shotDirection, 26000f);
                     }
                 }
                 // Each held item that exists is told to drop with the same argument; missing ones
                 // are skipped, so a character holding nothing passes through without error.
-                if ((bool) self.ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86()) self.ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+                if ((bool) self.ALRANOR_GetPlayerInput()) self.ALRANOR_GetPlayerInput().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
                 if ((bool) self.ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0()) self.ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
                 if ((bool) self.ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02()) self.ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
-                if ((bool) self.ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8()) self.ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+                if ((bool) self.ALRANOR_GetPlayerWeapon()) self.ALRANOR_GetPlayerWeapon().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
                 // Death time is taken from a numeric string, parsed with parseInt and then
                 // converted; it is stored on the character here and again in the per-player table
                 // below.

@@ -62,7 +62,7 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 					return false;
 				case 2:
 					ALRANOR_PlayerCharacter.ALRANOR_1d9e5e3d6d11a39f25e9a3522355ce927e4c828e = (int)z;
-					ALRANOR_HudBuilder.ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+					ALRANOR_HudBuilder.ALRANOR_CloseMenus();
 					ALRANOR_PlayerCharacter.ALRANOR_ec868210ee1fd31667ad50cd89ccaee1358749fe = ALRANOR_PlayerCharacter.ALRANOR_3e2e217410940543e76da80bd55ac5c7d89a7a6c - ALRANOR_PlayerCharacter.ALRANOR_18c93937e874221979460849f71f03fd1987146a;
 					ALRANOR_HudBuilder.ALRANOR_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
 					ALRANOR_PlayerCharacter.ALRANOR_e919d26329e984bf3b323f0767acdbaac3aa3d92 = -29;
@@ -85,7 +85,7 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 				}
 				// Makes the body kinematic so physics stops moving it before the ragdoll replaces
 				// it. The same object is destroyed further down.
-				owner.ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8().isKinematic = true;
+				owner.ALRANOR_GetPlayerRigidbody().isKinematic = true;
 				ALRANOR_PlayerCharacter.ALRANOR_1bfe4d4e605f1b68689fe85a6f5a9ba5e371c77c = (int)s;
 				audioSource = owner.ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.GetComponent<UnityEngine.AudioSource>();
 				audioSource.Stop();
@@ -102,7 +102,7 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 				audioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
 				ALRANOR_PlayerCharacter.ALRANOR_24e6c5e54c78f29c3c632ee9367016049890c19f = -48;
 				// Volume depends on the dying character's position, not on where the listener is.
-				audioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(((UnityEngine.Component)owner).transform.position);
+				audioSource.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(((UnityEngine.Component)owner).transform.position);
 				ALRANOR_PlayerCharacter.ALRANOR_b66e72450922836ccf4ede958e99ec7d5a4cfd36 = 52.5f;
 				audioSource.Play();
 				ALRANOR_PlayerCharacter.ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf = ALRANOR_PlayerCharacter.ALRANOR_3e2e217410940543e76da80bd55ac5c7d89a7a6c + ALRANOR_PlayerCharacter.ALRANOR_66dd5afdb7f27824d5916d9e94154eaf2b97e50f;
@@ -138,9 +138,9 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 					// call with 999 to succeed and the ragdoll to have its component.
 					if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_3ce44c5157a62df77079ba82a95f3128ed705e75) < ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_9844ee06501bb5810d5fdd8c53949f1d24ccf39b))
 					{
-						if (ALRANOR_GlobalTables.ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499(999, lootInfo) && ragdollComponent)
+						if (ALRANOR_GlobalTables.ALRANOR_RollLoot(999, lootInfo) && ragdollComponent)
 						{
-							ragdollComponent.ALRANOR_c136f9b9930dc7da2b8c64de1660349d8e26d369(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_StringTable.ALRANOR_4ed4880195e9ae3eb4433b7722a4e601aede5394f(), ALRANOR_StringTable.ALRANOR_0cbfe38eeb2683697bc087c676e31e1c757df547f()));
+							ragdollComponent.ALRANOR_SetEnemyType(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_StringTable.ALRANOR_4ed4880195e9ae3eb4433b7722a4e601aede5394f(), ALRANOR_StringTable.ALRANOR_0cbfe38eeb2683697bc087c676e31e1c757df547f()));
 						}
 					}
 					// When loot data exists, the death clip is played a second time from a new
@@ -160,20 +160,20 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 					ALRANOR_PlayerCharacter.ALRANOR_22fa31285a5b64d097736b93a5b1e4831fee9d64 = ALRANOR_PlayerCharacter.ALRANOR_dacfd4210ef57411c96a545d42de75fd66e4b79f - ALRANOR_PlayerCharacter.ALRANOR_22fa31285a5b64d097736b93a5b1e4831fee9d64;
 					audioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
 					ALRANOR_PlayerCharacter.ALRANOR_d1fbe93499cad5b65583ca85d76f87ca4e7aa5b0 = (int)t;
-					audioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(((UnityEngine.Component)owner).transform.position);
+					audioSource.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(((UnityEngine.Component)owner).transform.position);
 					ALRANOR_PlayerCharacter.ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf = (int)v;
 					audioSource.Play();
 					ALRANOR_PlayerCharacter.ALRANOR_22fa31285a5b64d097736b93a5b1e4831fee9d64 = ALRANOR_PlayerCharacter.ALRANOR_3804b4a61293df237921f61b83519f4019945676 - ALRANOR_PlayerCharacter.ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf;
 				}
 				// Both transforms are passed while the main model is still active, since it is
 				// hidden on the next step.
-				ALRANOR_GlobalTables.ALRANOR_1a1284bd6058e804508abbce97fc31132af587b2(mainModel, ragdoll);
+				ALRANOR_GlobalTables.ALRANOR_MatchRagdollPose(mainModel, ragdoll);
 				ALRANOR_PlayerCharacter.ALRANOR_6ae9edc20a4dbc51a043c4b6d0224067ba6ca707 = ALRANOR_PlayerCharacter.ALRANOR_87fb80a5ad2d4d78a779619fdb06d9799af9d624 - ALRANOR_PlayerCharacter.ALRANOR_dacfd4210ef57411c96a545d42de75fd66e4b79f;
 				((UnityEngine.Component)mainModel).gameObject.SetActive(false);
 				ALRANOR_PlayerCharacter.ALRANOR_1c4902d1b0937d56fa11b7b5dc6ddc5cda66bcab = 112;
-				UnityEngine.Object.Destroy(owner.ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8());
+				UnityEngine.Object.Destroy(owner.ALRANOR_GetPlayerRigidbody());
 				ALRANOR_PlayerCharacter.ALRANOR_3804b4a61293df237921f61b83519f4019945676 = 130.75f;
-				UnityEngine.Object.Destroy(owner.ALRANOR_de1545667bf3da03389e6b4cc78359f70f153083());
+				UnityEngine.Object.Destroy(owner.ALRANOR_GetPlayerCollider());
 				ALRANOR_PlayerCharacter.ALRANOR_1d9e5e3d6d11a39f25e9a3522355ce927e4c828e = (int)x;
 				if (!owner.isABandit && owner.lastHitByPlayerGO != null)
 				{
@@ -189,15 +189,15 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 						hitDirection = attackerWeapon.gNozz.transform.TransformDirection(new UnityEngine.Vector3((float)0, (float)0, (float)1));
 						if (ragdollComponent)
 						{
-							ragdollComponent.ALRANOR_6c4e6aaa9dda053fcbf8c92695776c1c6107eb9d(hitDirection, 26000f);
+							ragdollComponent.ALRANOR_ApplyBoneForce(hitDirection, 26000f);
 						}
 					}
 				}
 				// The same call with the same argument goes to each of these four optional parts.
 				// Any part that is missing is skipped.
-				if (owner.ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86())
+				if (owner.ALRANOR_GetPlayerInput())
 				{
-					owner.ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+					owner.ALRANOR_GetPlayerInput().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
 				}
 				if (owner.ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0())
 				{
@@ -207,9 +207,9 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 				{
 					owner.ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
 				}
-				if (owner.ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8())
+				if (owner.ALRANOR_GetPlayerWeapon())
 				{
-					owner.ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+					owner.ALRANOR_GetPlayerWeapon().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
 				}
 				owner.ALRANOR_349c790ec906a2329c7c56c01fd070f1534cea33 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(owner.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))));
 				ALRANOR_PlayerCharacter.ALRANOR_dacfd4210ef57411c96a545d42de75fd66e4b79f = 109;

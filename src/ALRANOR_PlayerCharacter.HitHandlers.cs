@@ -41,7 +41,7 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 			{
 				// Spawned 1.5 units above the pivot, with this object's rotation. It is skipped
 				// entirely while wDbg is set.
-				ALRANOR_EffectSpawner.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(((UnityEngine.Component)this).transform.position + new UnityEngine.Vector3((float)0, 1.5f, (float)0), ((UnityEngine.Component)this).transform.rotation, effectIndex, effectFlag);
+				ALRANOR_EffectSpawner.ALRANOR_SpawnBloodHit(((UnityEngine.Component)this).transform.position + new UnityEngine.Vector3((float)0, 1.5f, (float)0), ((UnityEngine.Component)this).transform.rotation, effectIndex, effectFlag);
 				ALRANOR_df87a51558e1bfd432216a94bdac75826713aaea = 75.75f;
 			}
 			// The Unity bool conversion is false for destroyed objects as well as null, so both
@@ -68,7 +68,7 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 				ALRANOR_c305141530857b3112f541cfc7744001c685e473 = 19.5f;
 				// Volume is recomputed from this object's current position on every hit, so the
 				// same clip gets louder or quieter as that position changes.
-				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(((UnityEngine.Component)this).transform.position);
+				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(((UnityEngine.Component)this).transform.position);
 				ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb = (int)(ALRANOR_2aa306b7d66d635bb2edac46d37cc52aae96f5ae - ALRANOR_df87a51558e1bfd432216a94bdac75826713aaea);
 				// Play comes after the clip and volume are set, so this hit's values are the ones
 				// heard.
@@ -135,7 +135,7 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 			ALRANOR_89e76f89e2a2159db6aa72beca3cd78251417c2b = (int)scratchA;
 			if (!wDbg)
 			{
-				ALRANOR_EffectSpawner.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(((UnityEngine.Component)this).transform.position + new UnityEngine.Vector3((float)0, 1.5f, (float)0), ((UnityEngine.Component)this).transform.rotation, effectIndex, effectFlag);
+				ALRANOR_EffectSpawner.ALRANOR_SpawnBloodHit(((UnityEngine.Component)this).transform.position + new UnityEngine.Vector3((float)0, 1.5f, (float)0), ((UnityEngine.Component)this).transform.rotation, effectIndex, effectFlag);
 				ALRANOR_c041c0381e22930ac2e1ee53c4735ab66fd109bb = 86;
 			}
 			if ((bool)(UnityEngine.Object)ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && (UnityEngine.Object)ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950 != (UnityEngine.Object)null)
@@ -152,7 +152,7 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 				ALRANOR_3bca62c07a67783c7a1cdfa2e76e8ba10beb7031 = (int)(ALRANOR_9cd2b12a8edcc4c203aed054760c4176c914d401 - ALRANOR_ce6c49127e5dc1d0e5aa78545d09384f56a5fa19);
 				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
 				ALRANOR_0c31de048aa13fefb28132a162c0bfddc68bc0b9 = ALRANOR_b7f842815b9d78e6d4b61fbd2177036522c02a1c + ALRANOR_85ce0f6df83456d33dd422fef8d9b6b13e0aab0b;
-				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(((UnityEngine.Component)this).transform.position);
+				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(((UnityEngine.Component)this).transform.position);
 				ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc = 79.25f + ALRANOR_db6f85af8d6ef52e09c07eb106098b74363c85bd;
 				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.Play();
 				ALRANOR_ab1a1f75c90f6963c05cabbf7e410d78f4b69bbd = (int)(ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f + ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd);
@@ -176,7 +176,7 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 				// lastHitByPlayerGO at its previous value. The damage report below still runs.
 				try
 				{
-					lastHitByPlayerGO = ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[attackerNum];
+					lastHitByPlayerGO = ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[attackerNum];
 					ALRANOR_db6f85af8d6ef52e09c07eb106098b74363c85bd = 39.5f;
 				}
 				catch (System.Exception)
@@ -184,7 +184,7 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 				}
 				// Unlike the attacker-less handler, attackFlag is passed through instead of a
 				// fixed false.
-				ALRANOR_GlobalState.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(damage, attackFlag, hitType, playerNum, ((UnityEngine.Object)((UnityEngine.Component)this).gameObject).name);
+				ALRANOR_GlobalState.ALRANOR_TakeDamage(damage, attackFlag, hitType, playerNum, ((UnityEngine.Object)((UnityEngine.Component)this).gameObject).name);
 				ALRANOR_c041c0381e22930ac2e1ee53c4735ab66fd109bb = ALRANOR_993aa9d24da3862a38a813552eaca7fdddedbf2f + ALRANOR_c041c0381e22930ac2e1ee53c4735ab66fd109bb;
 			}
 			if (ALRANOR_GlobalState.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8)

@@ -6,7 +6,7 @@ public partial class ALRANOR_PlayerCharacter : global::UnityEngine.MonoBehaviour
     /// This periodic check runs every 0.2 seconds for as long as the object lives. It is started
     /// only for player 0.
     /// </summary>
-    public virtual global::System.Collections.IEnumerator ALRANOR_39986a28a1e9e8bc12e3820745864decf6c2de1e()
+    public virtual global::System.Collections.IEnumerator ALRANOR_UpdateLoops()
     {
         float first = 34.75f;
         float second = 76.75f;
@@ -21,7 +21,7 @@ public partial class ALRANOR_PlayerCharacter : global::UnityEngine.MonoBehaviour
             {
                 ALRANOR_PlayerRegistry.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = 0L;
                 ALRANOR_85ce0f6df83456d33dd422fef8d9b6b13e0aab0b = (int) first;
-                ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
+                ALRANOR_PlayerRegistry.ALRANOR_isDead[0] = false;
                 ALRANOR_be665ce88a1da7cb058264d440a51977eed49009 = (int) second;
             }
             else
@@ -30,7 +30,7 @@ public partial class ALRANOR_PlayerCharacter : global::UnityEngine.MonoBehaviour
                 // boxed long here, or the unbox will throw.
                 ALRANOR_PlayerRegistry.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = RuntimeServices.UnboxInt64(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(global::UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))));
                 ALRANOR_ccc04af00cc059b6e7fc3ba0db52e317f3563a8c = 134.25f;
-                ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] = true;
+                ALRANOR_PlayerRegistry.ALRANOR_isDead[0] = true;
                 ALRANOR_c305141530857b3112f541cfc7744001c685e473 = ALRANOR_90320cb7b6a687a0ee8ff65c7e55e161a9a79b18 - ALRANOR_ce6c49127e5dc1d0e5aa78545d09384f56a5fa19;
             }
         }
@@ -47,7 +47,7 @@ public partial class ALRANOR_PlayerCharacter : global::UnityEngine.MonoBehaviour
     /// This sets up the player for a given index and builds the object's name. playerIndex must be
     /// a boxed int, because UnboxInt32 throws on anything else.
     /// </summary>
-    public virtual void ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(object playerIndex, object temp)
+    public virtual void ALRANOR_InitPlayer(object playerIndex, object temp)
     {
         float first = 83.5f;
         float second = 60.75f;
@@ -56,8 +56,8 @@ public partial class ALRANOR_PlayerCharacter : global::UnityEngine.MonoBehaviour
         playerNum = RuntimeServices.UnboxInt32(playerIndex);
         // The player takes its slot in the registry, its object and its component (its frame check destroys a player
         // that is not the one registered at its slot, and a departed player's slot is emptied).
-        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum] = gameObject;
-        ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[playerNum] = this;
+        ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[playerNum] = gameObject;
+        ALRANOR_PlayerRegistry.ALRANOR_playerComponents[playerNum] = this;
         ALRANOR_5642a99d49711006d86070b751b3b8f50fe56b0a = ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd - ALRANOR_be665ce88a1da7cb058264d440a51977eed49009;
         if (playerNum == 0)
         {
@@ -65,7 +65,7 @@ public partial class ALRANOR_PlayerCharacter : global::UnityEngine.MonoBehaviour
             ALRANOR_5642a99d49711006d86070b751b3b8f50fe56b0a = (int) first;
             // Only the local player (index 0) starts the status coroutine. Other indices never run
             // it.
-            StartCoroutine_Auto(ALRANOR_39986a28a1e9e8bc12e3820745864decf6c2de1e());
+            StartCoroutine_Auto(ALRANOR_UpdateLoops());
             ALRANOR_3bca62c07a67783c7a1cdfa2e76e8ba10beb7031 = (int) second;
         }
         else
@@ -86,7 +86,7 @@ public partial class ALRANOR_PlayerCharacter : global::UnityEngine.MonoBehaviour
         }
 
         // The name built above is passed on together with 0 as the second argument.
-        ALRANOR_148883e9eba38aafe056e37976b8359c959683fd().ALRANOR_14d6fb708bab12cbcea4608f2a9a1f9efcc2a767(ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221, 0);
+        ALRANOR_148883e9eba38aafe056e37976b8359c959683fd().ALRANOR_SetName(ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221, 0);
         ALRANOR_d0d12e3cd5c9addc417fe63724854025fa1bec6e = (int) fourth;
     }
 
@@ -107,7 +107,7 @@ public partial class ALRANOR_PlayerCharacter : global::UnityEngine.MonoBehaviour
     /// This stores the gender as a string. Any other value is first coerced through the Boo
     /// runtime, which may throw if no conversion exists.
     /// </summary>
-    public virtual void ALRANOR_b856abb032f0b820369c3ad44b911ef8035934cf(object temp)
+    public virtual void ALRANOR_SetPlayerGender(object temp)
     {
         var value = temp;
         if (!(temp is string)) value = global::Boo.Lang.Runtime.RuntimeServices.Coerce(value, typeof(string));
@@ -301,7 +301,7 @@ public partial class ALRANOR_PlayerCharacter : global::UnityEngine.MonoBehaviour
         // A non-debug instance destroys its own GameObject when it is not the object registered
         // for its player index. This removes stale duplicates of the same player. The index comes
         // from playerNum, so it must be a valid slot in that array.
-        if (!wDbg && (global::UnityEngine.Object) ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum] != ((global::UnityEngine.Component) this).gameObject) global::UnityEngine.Object.Destroy(((global::UnityEngine.Component) this).gameObject);
+        if (!wDbg && (global::UnityEngine.Object) ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[playerNum] != ((global::UnityEngine.Component) this).gameObject) global::UnityEngine.Object.Destroy(((global::UnityEngine.Component) this).gameObject);
         // This call still runs after a Destroy request, because Unity defers destruction to the
         // end of the frame.
         ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();

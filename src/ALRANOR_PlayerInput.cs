@@ -51,8 +51,8 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 	{
 		this.playerCoreCached = base.GetComponent<ALRANOR_PlayerCharacter>();
 		this.playerCore = base.GetComponent<ALRANOR_PlayerCharacter>();
-		this.movementComponent = this.playerCore.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb();
-		this.weaponComponent = this.playerCore.ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8();
+		this.movementComponent = this.playerCore.ALRANOR_GetPlayerMovement();
+		this.weaponComponent = this.playerCore.ALRANOR_GetPlayerWeapon();
 		this.player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 	}
 
@@ -70,7 +70,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 		for (;;)
 		{
 			yield return new WaitForSeconds(10f);
-			bool flag = ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1 && ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 0 && ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1;
+			bool flag = ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1 && ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 0 && ALRANOR_GlobalState.ALRANOR_inPlay == 1;
 			if (flag)
 			{
 				ALRANOR_PrefsUtility.ALRANOR_67045ef1f9fca8b7dc621a1af619ac5aacd51b61();
@@ -106,7 +106,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 			bool flag2 = this.fireHeld;
 			if (flag2)
 			{
-				this.weaponComponent.ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
+				this.weaponComponent.ALRANOR_RequestShot(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
 			}
 			this.HandleWeaponSelection();
 			this.UpdateSecondaryAction();
@@ -150,7 +150,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 			}
 			// The weapon component is called on every frame with a nonzero scroll, even when the
 			// rounded slot has not changed.
-			this.weaponComponent.ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(Mathf.RoundToInt(this.selectedWeaponSlot), 0);
+			this.weaponComponent.ALRANOR_SelectSlot(Mathf.RoundToInt(this.selectedWeaponSlot), 0);
 		}
 	}
 
@@ -238,12 +238,12 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				this.StartRespawn();
 			}
 		}
-		bool flag5 = ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0 && ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 0 && ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1;
+		bool flag5 = ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0 && ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 0 && ALRANOR_GlobalState.ALRANOR_inPlay == 1;
 		if (flag5)
 		{
 			// Called on every frame that passes the three flag checks, with the player's current x
 			// and z position.
-			ALRANOR_GlobalState.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(base.gameObject.transform.position.x, base.gameObject.transform.position.z);
+			ALRANOR_GlobalState.ALRANOR_SpawnAtEdge(base.gameObject.transform.position.x, base.gameObject.transform.position.z);
 		}
 		// While a countdown flag is 1, this button only requests a cancel. It shares its latch
 		// with the leave check below, so the press that cancels cannot also start a leave before
@@ -379,7 +379,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 			bool flag24 = Input.GetButton(ALRANOR_StringTable.ALRANOR_71db0c83a94913e7686682706b685f0548e61d0ff()) && !ALRANOR_GlobalState.ALRANOR_42bf745a6137380cb37ecabc937154e7f0cb4fcb && ALRANOR_WorldMap.ALRANOR_9a25a94c36d7d9930880e7a55405af077b414180;
 			if (flag24)
 			{
-				ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_ff933c791f757f24922a385697fe2774fed2e02bf(), 4.35f);
+				ALRANOR_HudBuilder.ALRANOR_ShowNotice(ALRANOR_StringTable.ALRANOR_ff933c791f757f24922a385697fe2774fed2e02bf(), 4.35f);
 			}
 			else
 			{
@@ -424,7 +424,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 		bool flag2 = this.secondaryHeld == flag && this.secondaryHeld != this.secondaryHeldLastFrame;
 		if (flag2)
 		{
-			this.weaponComponent.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
+			this.weaponComponent.ALRANOR_StartFiring(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
 		}
 		bool flag3 = ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.instance != null && ALRANOR_GlobalState.ALRANOR_be530585d61ba63a67020e8bbeee5bbdcf0e04be;
 		if (flag3)
@@ -434,7 +434,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 		bool flag4 = !this.secondaryHeld && this.secondaryHeld != this.secondaryHeldLastFrame;
 		if (flag4)
 		{
-			this.weaponComponent.ALRANOR_fa56b1ca05f3033a3bcc97b8fe4e05d50e4ba750(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
+			this.weaponComponent.ALRANOR_LoadGunModel(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
 		}
 		// This must be the last step, or the press and release edges above would be compared
 		// against the current frame instead of the previous one.
@@ -454,7 +454,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 			bool flag2 = this.weapon1WasHeld != this.weapon1Held;
 			if (flag2)
 			{
-				this.weaponComponent.ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(1, 0);
+				this.weaponComponent.ALRANOR_SelectSlot(1, 0);
 				// Keeps the scroll position in step with a direct key choice, so the next scroll
 				// notch continues from this slot.
 				this.selectedWeaponSlot = 1f;
@@ -471,7 +471,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 			bool flag4 = this.weapon2WasHeld != this.weapon2Held;
 			if (flag4)
 			{
-				this.weaponComponent.ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(2, 0);
+				this.weaponComponent.ALRANOR_SelectSlot(2, 0);
 				this.selectedWeaponSlot = 2f;
 			}
 			this.weapon2WasHeld = this.weapon2Held;
@@ -486,7 +486,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 			bool flag6 = this.weapon3WasHeld != this.weapon3Held;
 			if (flag6)
 			{
-				this.weaponComponent.ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(3, 0);
+				this.weaponComponent.ALRANOR_SelectSlot(3, 0);
 				this.selectedWeaponSlot = 3f;
 			}
 			this.weapon3WasHeld = this.weapon3Held;
@@ -503,7 +503,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 			bool flag8 = this.lastWeaponCycle != this.weaponCycleAxis;
 			if (flag8)
 			{
-				this.weaponComponent.ALRANOR_ca17a734d2d4ee68c0ef0eed0fbe9983f97786d1((int)this.weaponCycleAxis, 0);
+				this.weaponComponent.ALRANOR_CycleSlot((int)this.weaponCycleAxis, 0);
 			}
 			this.lastWeaponCycle = (int)this.weaponCycleAxis;
 		}
@@ -521,7 +521,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 			bool flag2 = Input.GetButtonDown(ALRANOR_StringTable.ALRANOR_90c9ac6feb6767354eaa02d44c16a6773d006840f());
 			if (flag2)
 			{
-				this.weaponComponent.ALRANOR_6d74538ae3285a3d45525a25cad83f5bad0eb758();
+				this.weaponComponent.ALRANOR_StartReload();
 			}
 		}
 	}
@@ -549,7 +549,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 		}
 		if (!flag2)
 		{
-			flag2 = (ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 0);
+			flag2 = (ALRANOR_GlobalState.ALRANOR_inPlay == 0);
 		}
 		if (!flag2)
 		{
@@ -561,13 +561,13 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 		}
 		if (!flag2)
 		{
-			flag2 = (ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] == flag);
+			flag2 = (ALRANOR_PlayerRegistry.ALRANOR_isDead[0] == flag);
 		}
 		return flag2;
 	}
 
 	// The global state's input stop (ALRANOR_f5b56b98 on the local player).
-	public virtual void ALRANOR_f5b56b981791a2d6b6c1708a709832681969d6a3()
+	public virtual void ALRANOR_StopPlayerInput()
 	{
 		ClearInput();
 	}
@@ -677,7 +677,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				float num3 = 0.15f;
 				// Left of the screen threshold, the x offset changes sign and the z offset changes
 				// from 0.01 to -0.3.
-				bool flag3 = Input.mousePosition.x <= ALRANOR_HudBuilder.ALRANOR_41520b20d9f401f5c1e2ae47c7e9fc2ca8d729ce;
+				bool flag3 = Input.mousePosition.x <= ALRANOR_HudBuilder.ALRANOR_halfScreenWidth;
 				if (flag3)
 				{
 					z = -0.3f;
@@ -691,7 +691,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				{
 					point = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.ScreenToWorldPoint(new Vector3(Input.mousePosition.x, Input.mousePosition.y, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.transform.position.y - 1f));
 				}
-				this.movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(point, 0f);
+				this.movementComponent.ALRANOR_LookAtPoint(point, 0f);
 			}
 		}
 	}
@@ -718,7 +718,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				this.cachedCamera = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera;
 			}
 			ALRANOR_GlobalState.ALRANOR_bac61c66c230d18f3a8ff562d49c7d8ed45023a8();
-			this.movementComponent.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(new Vector3(this.xAxis, 0f, this.zAxis), 0f);
+			this.movementComponent.ALRANOR_MoveInDirection(new Vector3(this.xAxis, 0f, this.zAxis), 0f);
 		}
 	}
 
@@ -732,7 +732,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 		bool flag = ALRANOR_GlobalTables.ALRANOR_8ea4df81b7a640c90ae2fbae762ca87d787f460d >= 3 && (ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 || ALRANOR_WorldMap.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b);
 		if (flag)
 		{
-			ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_2276501a841e6d361f70ced16b96f7df8f8668d8f(), 3);
+			ALRANOR_HudBuilder.ALRANOR_ShowNotice(ALRANOR_StringTable.ALRANOR_2276501a841e6d361f70ced16b96f7df8f8668d8f(), 3);
 			result = 0;
 		}
 		else
@@ -781,7 +781,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				bool flag3 = this.cancelCodeAccepted == flag || this.cancelRequested == flag;
 				if (flag3)
 				{
-					ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_7faa6b1b7c2cb67bb4990a5dc80483951e5667d6f(), 2);
+					ALRANOR_HudBuilder.ALRANOR_ShowNotice(ALRANOR_StringTable.ALRANOR_7faa6b1b7c2cb67bb4990a5dc80483951e5667d6f(), 2);
 					this.cancelRequested = false;
 					// Cancelling a surrender also clears the surrender state, both the flag and
 					// the stored value 0, when that state was set.
@@ -789,7 +789,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 					if (flag4)
 					{
 						ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
-						ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 0);
+						ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 0);
 					}
 					ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
 					yield break;
@@ -802,7 +802,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				{
 					message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_94bf32c6ded7c2b150b6932eb98d3c834198f003f(), (object)num5), ALRANOR_StringTable.ALRANOR_f998aabbea74c320fcf83deffafbe633f6d23fd5f());
 				}
-				ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(message, 3);
+				ALRANOR_HudBuilder.ALRANOR_ShowNotice(message, 3);
 				yield return new WaitForSeconds(1f);
 				int num6 = num5;
 				num5 = num6 - 1;
@@ -813,8 +813,8 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 			ALRANOR_PlayerRegistry.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = RuntimeServices.UnboxInt64(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))));
 			// Together with the stored value 1 and the flag set below, this makes IsInputBlocked
 			// return true from the next frame on.
-			ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] = true;
-			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 1);
+			ALRANOR_PlayerRegistry.ALRANOR_isDead[0] = true;
+			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 1);
 			ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = flag;
 			this.player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 			bool flag6 = this.player;
@@ -823,9 +823,9 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				// A very large mass means collisions with other bodies barely move the player.
 				this.player.GetComponent<Rigidbody>().mass = 99999f;
 			}
-			ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_bfaa4ad6df424fe27d9b3a99bef4d2d472cd2209f(), 3);
-			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_2a9ea221f8a10cf3cf8b312f92b37e9d781b4ab7f(), 1);
-			ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_4810693981e067765f669be4e5809e0d6315b727(ALRANOR_StringTable.ALRANOR_d5f0fda9abca6ab4319924c879dbf880adb302aef(), 0);
+			ALRANOR_HudBuilder.ALRANOR_ShowNotice(ALRANOR_StringTable.ALRANOR_bfaa4ad6df424fe27d9b3a99bef4d2d472cd2209f(), 3);
+			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_2a9ea221f8a10cf3cf8b312f92b37e9d781b4ab7f(), 1);
+			ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_SendValue(ALRANOR_StringTable.ALRANOR_d5f0fda9abca6ab4319924c879dbf880adb302aef(), 0);
 		}
 	}
 
@@ -848,7 +848,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				bool flag3 = this.cancelCodeAccepted == flag || this.cancelRequested == flag;
 				if (flag3)
 				{
-					ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_fbfc29436353f5c6087e73daf884cf864c2a428af(), 2);
+					ALRANOR_HudBuilder.ALRANOR_ShowNotice(ALRANOR_StringTable.ALRANOR_fbfc29436353f5c6087e73daf884cf864c2a428af(), 2);
 					this.cancelRequested = false;
 					ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
 					yield break;
@@ -859,14 +859,14 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				{
 					message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_91fe9cd40d12588c3932e7074ee6326f1ce24930f(), (object)num), ALRANOR_StringTable.ALRANOR_f998aabbea74c320fcf83deffafbe633f6d23fd5f());
 				}
-				ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(message, 3);
+				ALRANOR_HudBuilder.ALRANOR_ShowNotice(message, 3);
 				yield return new WaitForSeconds(1f);
 				int num2 = num;
 				num = num2 - 1;
 			}
 			// An empty message is sent before the flag is reset, so the last countdown number is
 			// cleared from the screen.
-			ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(string.Empty, 3);
+			ALRANOR_HudBuilder.ALRANOR_ShowNotice(string.Empty, 3);
 			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
 			ALRANOR_HudBuilder.ALRANOR_803fcbb15b5a001b9922a4eb6e2227fb0bb3659f();
 		}
@@ -891,7 +891,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				bool flag3 = this.cancelCodeAccepted == flag || this.cancelRequested == flag;
 				if (flag3)
 				{
-					ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_992c7b6298cefc44025b00b0c472d25e5ed788e3f(), 2);
+					ALRANOR_HudBuilder.ALRANOR_ShowNotice(ALRANOR_StringTable.ALRANOR_992c7b6298cefc44025b00b0c472d25e5ed788e3f(), 2);
 					this.cancelRequested = false;
 					ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
 					yield break;
@@ -902,12 +902,12 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				{
 					message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_e26fc1bf28aff918c4ffee4d42e6d2f6e1619674f(), (object)num3), ALRANOR_StringTable.ALRANOR_f998aabbea74c320fcf83deffafbe633f6d23fd5f());
 				}
-				ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(message, 3);
+				ALRANOR_HudBuilder.ALRANOR_ShowNotice(message, 3);
 				yield return new WaitForSeconds(1f);
 				int num4 = num3;
 				num3 = num4 - 1;
 			}
-			ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(string.Empty, 3);
+			ALRANOR_HudBuilder.ALRANOR_ShowNotice(string.Empty, 3);
 			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
 			ALRANOR_HudBuilder.ALRANOR_1c9276543474d77815d3ab4da2a9c00461bb472b();
 		}
@@ -932,7 +932,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				bool flag3 = this.cancelCodeAccepted == flag || this.cancelRequested == flag;
 				if (flag3)
 				{
-					ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_2454796a9023ea7b913c20f581693dd4b1a9d371f(), 2);
+					ALRANOR_HudBuilder.ALRANOR_ShowNotice(ALRANOR_StringTable.ALRANOR_2454796a9023ea7b913c20f581693dd4b1a9d371f(), 2);
 					this.cancelRequested = false;
 					ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
 					yield break;
@@ -943,12 +943,12 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				{
 					message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_23f4003ec3b811c37ff014e5ad37ef48324657c5f(), (object)num3), ALRANOR_StringTable.ALRANOR_f998aabbea74c320fcf83deffafbe633f6d23fd5f());
 				}
-				ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(message, 3);
+				ALRANOR_HudBuilder.ALRANOR_ShowNotice(message, 3);
 				yield return new WaitForSeconds(1f);
 				int num4 = num3;
 				num3 = num4 - 1;
 			}
-			ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(string.Empty, 3);
+			ALRANOR_HudBuilder.ALRANOR_ShowNotice(string.Empty, 3);
 			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
 			ALRANOR_GlobalState.ALRANOR_e57784809103d987d2a431605bb2772526ca41bb();
 		}
@@ -973,7 +973,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				bool flag3 = this.cancelCodeAccepted == flag || this.cancelRequested == flag;
 				if (flag3)
 				{
-					ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_StringTable.ALRANOR_fdd9f0668c4f5686f64a40bc069ef5ad2408042df(), 2);
+					ALRANOR_HudBuilder.ALRANOR_ShowNotice(ALRANOR_StringTable.ALRANOR_fdd9f0668c4f5686f64a40bc069ef5ad2408042df(), 2);
 					this.cancelRequested = false;
 					ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
 					yield break;
@@ -984,12 +984,12 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				{
 					message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_f1db7a61399a1b10fb90abdf18e72a754b72b57bf(), (object)num3), ALRANOR_StringTable.ALRANOR_f998aabbea74c320fcf83deffafbe633f6d23fd5f());
 				}
-				ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(message, 3);
+				ALRANOR_HudBuilder.ALRANOR_ShowNotice(message, 3);
 				yield return new WaitForSeconds(1f);
 				int num4 = num3;
 				num3 = num4 - 1;
 			}
-			ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(string.Empty, 3);
+			ALRANOR_HudBuilder.ALRANOR_ShowNotice(string.Empty, 3);
 			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
 			ALRANOR_HudBuilder.ALRANOR_ced31fbd702d0c8958c1e2e62fa317c47f765c9c = false;
 			ALRANOR_HudBuilder.ALRANOR_3aaa9a531d2e53aa9ff8716ff1a80d75e88d7672();

@@ -14,12 +14,12 @@ public partial class ALRANOR_PlayerMovement
     }
 
     // The walk and run speeds the setters stored hidden (the animation's walk and run rates follow them).
-    public virtual float ALRANOR_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac()
+    public virtual float ALRANOR_GetWalkSpeed()
     {
         return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_walkSpeed);
     }
 
-    public virtual float ALRANOR_6a3fcf2c52407a3454514130c1e1f40822a58103()
+    public virtual float ALRANOR_GetRunSpeed()
     {
         return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_runSpeed);
     }
@@ -32,7 +32,7 @@ public partial class ALRANOR_PlayerMovement
     }
 
     // Stuns the player for time seconds; an active stun is not lengthened.
-    public virtual void ALRANOR_cd3840ccb51abe15aa580c2e34d52ce126395e8d(float time)
+    public virtual void ALRANOR_StunPlayer(float time)
     {
         if (isPlayerStunned) return;
         isPlayerStunned = true;
@@ -52,18 +52,18 @@ public partial class ALRANOR_PlayerMovement
 
     // One step along dir (x and z clamped to -1..1), at the walk or the run speed; running drains player 0's energy.
     // A zero time falls back to the fixed timestep. A blocked step is tried once at half length.
-    public virtual void ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3 dir, float temp)
+    public virtual void ALRANOR_MoveInDirection(Vector3 dir, float temp)
     {
-        ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(dir, temp, 0);
+        ALRANOR_MoveInDirection(dir, temp, 0);
     }
 
-    public virtual void ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3 dir, float temp, float time)
+    public virtual void ALRANOR_MoveInDirection(Vector3 dir, float temp, float time)
     {
         if (isPlayerStunned || isGrabbed) return;
         dir.x = Mathf.Clamp(dir.x, -1, 1);
         dir.z = Mathf.Clamp(dir.z, -1, 1);
         if (time == 0) time = Time.fixedDeltaTime;
-        float speed = runOn ? ALRANOR_6a3fcf2c52407a3454514130c1e1f40822a58103() : ALRANOR_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac();
+        float speed = runOn ? ALRANOR_GetRunSpeed() : ALRANOR_GetWalkSpeed();
         dir *= speed;
         if (runOn && dir != Vector3.zero && playerNum == 0)
         {
@@ -110,17 +110,17 @@ public partial class ALRANOR_PlayerMovement
 
     // Faces lookAt: the aim point is kept, the heading eases toward it at a positive speed or snaps to it, and the
     // yaw is handed to the turn ALRANOR_3770f0ca...
-    public virtual void ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(Vector3 lookAt, float temp)
+    public virtual void ALRANOR_LookAtPoint(Vector3 lookAt, float temp)
     {
-        ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(lookAt, temp, 0, 0);
+        ALRANOR_LookAtPoint(lookAt, temp, 0, 0);
     }
 
-    public virtual void ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(Vector3 lookAt, float temp, float time)
+    public virtual void ALRANOR_LookAtPoint(Vector3 lookAt, float temp, float time)
     {
-        ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(lookAt, temp, time, 0);
+        ALRANOR_LookAtPoint(lookAt, temp, time, 0);
     }
 
-    public virtual void ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(Vector3 lookAt, float temp, float time, float speed)
+    public virtual void ALRANOR_LookAtPoint(Vector3 lookAt, float temp, float time, float speed)
     {
         if (time == 0) time = Time.deltaTime;
         ALRANOR_8ce1a9c7da16ab8835823dbe4ef60378484d8f01 = lookAt;
@@ -129,17 +129,17 @@ public partial class ALRANOR_PlayerMovement
         else
             playerMathObject.LookAt(lookAt);
         playerMathObject.eulerAngles = new Vector3(0, playerMathObject.eulerAngles.y, 0);
-        ALRANOR_3770f0caf16221cf8904089433b3b526dd23cb16(playerMathObject.rotation.eulerAngles.y, 0, time);
+        ALRANOR_TurnTowards(playerMathObject.rotation.eulerAngles.y, 0, time);
     }
 
     // Turns the heading toward angle at the torso rotation speed, scaled by the weapon's turn multiplier (-1 for
     // none, else at least 0.15); the animation is told the turn's side and follows the heading.
-    public virtual void ALRANOR_3770f0caf16221cf8904089433b3b526dd23cb16(float angle, float temp)
+    public virtual void ALRANOR_TurnTowards(float angle, float temp)
     {
-        ALRANOR_3770f0caf16221cf8904089433b3b526dd23cb16(angle, temp, 0);
+        ALRANOR_TurnTowards(angle, temp, 0);
     }
 
-    public virtual void ALRANOR_3770f0caf16221cf8904089433b3b526dd23cb16(float angle, float temp, float time)
+    public virtual void ALRANOR_TurnTowards(float angle, float temp, float time)
     {
         if (time == 0) time = Time.deltaTime;
         float currentAngle = playerDirectionObject.rotation.eulerAngles.y;
@@ -179,14 +179,14 @@ public partial class ALRANOR_PlayerMovement
         Vector3 euler = playerDirectionObject.rotation.eulerAngles;
         euler.y = angle;
         playerDirectionObject.rotation = Quaternion.Euler(euler);
-        ALRANOR_3770f0caf16221cf8904089433b3b526dd23cb16(angle, 0, 1f);
+        ALRANOR_TurnTowards(angle, 0, 1f);
     }
 
     // A remote player's synced step: along the pad direction as the local moves go, and drawn back at the synced
     // speed to the synced spot once it has drifted more than a unit from it.
     public virtual void ALRANOR_1e92f62c7b5904223324e9bbe19e5cae58589827(Vector3 pad, float plyX, float plyZ, float mvSpeed)
     {
-        ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(pad, 0, 0);
+        ALRANOR_MoveInDirection(pad, 0, 0);
         Vector3 spot = new Vector3(plyX, transform.position.y, plyZ);
         if (Vector3.Distance(transform.position, spot) > 1)
             playerRigidBody.MovePosition(Vector3.MoveTowards(transform.position, spot, mvSpeed * Time.fixedDeltaTime));

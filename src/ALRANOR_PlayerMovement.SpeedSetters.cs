@@ -1,7 +1,7 @@
 using UnityEngine;
 
 		public partial class ALRANOR_PlayerMovement : MonoBehaviour {
-	public virtual void ALRANOR_5e4a84b5b622d6174390eb492fc31db4bc8e82f3 (float speed, float temp, bool force) {
+	public virtual void ALRANOR_SetWalkSpeed (float speed, float temp, bool force) {
 		ApplyWalkSpeed (speed, temp);
 		scratch1 = 83.25f + scratch2;
 	}
@@ -34,7 +34,7 @@ using UnityEngine;
 			scratch8 = 23f;
 		}
 	}
-	public virtual void ALRANOR_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd (float speed, float temp, bool force) {
+	public virtual void ALRANOR_SetRunSpeed (float speed, float temp, bool force) {
 		ApplyRunSpeed (speed, temp);
 		scratch6 = -52;
 	}

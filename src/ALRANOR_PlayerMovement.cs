@@ -81,7 +81,7 @@ public partial class ALRANOR_PlayerMovement : MonoBehaviour
     /// <summary>
     /// This only stores the player number; nothing else in this method reads the second argument.
     /// </summary>
-    public virtual void ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(int pNum, float temp)
+    public virtual void ALRANOR_InitPlayer(int pNum, float temp)
     {
         playerNum = pNum;
     }
@@ -124,7 +124,7 @@ public partial class ALRANOR_PlayerMovement : MonoBehaviour
         // The control component must sit on this same GameObject; if it is absent, the next line
         // throws.
         controlComponent = GetComponent<ALRANOR_PlayerCharacter>();
-        controlState = controlComponent.ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8();
+        controlState = controlComponent.ALRANOR_GetPlayerWeapon();
     }
 
     public virtual void Start()
@@ -137,7 +137,7 @@ public partial class ALRANOR_PlayerMovement : MonoBehaviour
     /// Turns the player's heading to angle degrees about the vertical axis (the builders call this
     /// when they place the player at an exit or entrance).
     /// </summary>
-    public virtual void ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(int angle)
+    public virtual void ALRANOR_SetFacing(int angle)
     {
         Quaternion rotation = playerDirectionObject.transform.rotation;
         Vector3 euler = rotation.eulerAngles;
@@ -168,7 +168,7 @@ public partial class ALRANOR_PlayerMovement : MonoBehaviour
             || speedD != ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_speedD)))
         {
             ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 1", string.Empty);
-            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_Fatal(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
         }
         yield break;
     }

@@ -77,10 +77,10 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
         int actMod = 12;
         // Layer 12 is used only when the mode is 3. Every other mode uses 15.
         if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_GlobalState.ALRANOR_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a) != 3) actMod = 15;
-        ALRANOR_423e7cb83d3977297e3db690e491f90dc2141ae0(((Component) this).gameObject, actMod);
+        ALRANOR_SetLayerRecursive(((Component) this).gameObject, actMod);
     }
 
-    public virtual void ALRANOR_423e7cb83d3977297e3db690e491f90dc2141ae0(GameObject obj, int layer)
+    public virtual void ALRANOR_SetLayerRecursive(GameObject obj, int layer)
     {
         // Objects with any of the three excluded names keep their own layer. Their children are
         // still visited, because the recursion runs for every child.
@@ -93,12 +93,12 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
             // whole hierarchy below obj.
             if (!(element is Transform)) element = RuntimeServices.Coerce(element, typeof(Transform));
             Transform child = (Transform) element;
-            ALRANOR_423e7cb83d3977297e3db690e491f90dc2141ae0(((Component) child).gameObject, layer);
+            ALRANOR_SetLayerRecursive(((Component) child).gameObject, layer);
             UnityRuntimeServices.Update(enumerator, (object) child);
         }
     }
 
-    public virtual void ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(object temp, object extra)
+    public virtual void ALRANOR_InitPlayer(object temp, object extra)
     {
         // The player number indexes every per-player array read in this class. It must be set
         // before the first FixedUpdate or LateUpdate reads them.
@@ -116,7 +116,7 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
         // The sync body runs only once every N FixedUpdate steps, where N is the shared static
         // limit. The counter climbs to N and then resets to 1, so with N = 3 steps 1 and 2 are
         // skipped and step 3 syncs.
-        if (ALRANOR_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 < ALRANOR_GraphicsSettings.ALRANOR_9a31a45f1ccac261b0093494ed2d176900313229) ALRANOR_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 += 1;
+        if (ALRANOR_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 < ALRANOR_GraphicsSettings.ALRANOR_frameSkip) ALRANOR_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 += 1;
         else
         {
             ALRANOR_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 = 1;
@@ -158,16 +158,16 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
             if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_b4d0e6c1c2f0a088f2f281fe20132d9523700005[playerNum]) == 1L && !isDead)
             {
                 isDead = true;
-                ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[playerNum] = true;
+                ALRANOR_PlayerRegistry.ALRANOR_isDead[playerNum] = true;
                 ALRANOR_PlayerRegistry.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum] = RuntimeServices.UnboxInt64(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))));
-                ALRANOR_5cb112090dc165ad91980874f5754b6b5bbd94e0.ALRANOR_9ba381d67bd881268b8bbf1c174b6ed1682b897e((object) 0, (object) 0);
+                ALRANOR_5cb112090dc165ad91980874f5754b6b5bbd94e0.ALRANOR_SetDead((object) 0, (object) 0);
             }
             else if ((int) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_b4d0e6c1c2f0a088f2f281fe20132d9523700005[playerNum]) == 0 && isDead == trueValue)
             {
                 isDead = false;
-                ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[playerNum] = false;
+                ALRANOR_PlayerRegistry.ALRANOR_isDead[playerNum] = false;
                 ALRANOR_PlayerRegistry.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum] = 0L;
-                ALRANOR_5cb112090dc165ad91980874f5754b6b5bbd94e0.ALRANOR_17e4464d017984236ef21c81fed5d5e4a41e9fff((object) 0, (object) 0);
+                ALRANOR_5cb112090dc165ad91980874f5754b6b5bbd94e0.ALRANOR_SetAlive((object) 0, (object) 0);
             }
             else
             {
@@ -191,27 +191,27 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
                         int targMob = Convert.ToInt32(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_e510485bd7fcebb8cf3dfaddc671557a99b09287[playerNum]));
                         if (targId > -1 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.wMeleeWeapon) == 1)
                         {
-                            if ((bool) ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[targId])
+                            if ((bool) ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[targId])
                             {
-                                plyX = ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[targId].transform.position.x;
-                                plyZ = ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[targId].transform.position.z;
+                                plyX = ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[targId].transform.position.x;
+                                plyZ = ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[targId].transform.position.z;
                             }
                         }
                         else
                         {
                             if (targMob > -1 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.wMeleeWeapon) == 1)
                             {
-                                if ((bool) ALRANOR_GlobalTables.ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()))
+                                if ((bool) ALRANOR_GlobalTables.ALRANOR_GetReleasedPeerObject(targMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()))
                                 {
-                                    plyX = ALRANOR_GlobalTables.ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position.x;
-                                    plyZ = ALRANOR_GlobalTables.ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position.z;
+                                    plyX = ALRANOR_GlobalTables.ALRANOR_GetReleasedPeerObject(targMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position.x;
+                                    plyZ = ALRANOR_GlobalTables.ALRANOR_GetReleasedPeerObject(targMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position.z;
                                 }
                                 else
                                 {
-                                    if ((bool) ALRANOR_GlobalTables.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()))
+                                    if ((bool) ALRANOR_GlobalTables.ALRANOR_GetPeerObject(targMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()))
                                     {
-                                        plyX = ALRANOR_GlobalTables.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position.x;
-                                        plyZ = ALRANOR_GlobalTables.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position.z;
+                                        plyX = ALRANOR_GlobalTables.ALRANOR_GetPeerObject(targMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position.x;
+                                        plyZ = ALRANOR_GlobalTables.ALRANOR_GetPeerObject(targMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position.z;
                                     }
                                 }
                             }
@@ -280,7 +280,7 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
         // After that it is reapplied only when it changes.
         if (ALRANOR_f5d95a83bd1c6c10dc4c857c799b3d9f128a9369 != ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum]))
         {
-            ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f((int) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum]), (object) 0);
+            ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_SelectSlot((int) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum]), (object) 0);
             ALRANOR_f5d95a83bd1c6c10dc4c857c799b3d9f128a9369 = (int) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum]);
         }
         bool forceMoveTF = true;
@@ -294,9 +294,9 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
         // The flag above is true only for exactly 1.
         if (nowFunc > 0L && !RuntimeServices.EqualityOperator(nowFunc, ALRANOR_4ef1d220aa3933bf4c3775fbdfc4d6439cdf31c9))
         {
-            ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), (object) 0);
+            ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_StartFiring(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), (object) 0);
         }
-        if ((int) nowFunc == 0 && !RuntimeServices.EqualityOperator(nowFunc, ALRANOR_4ef1d220aa3933bf4c3775fbdfc4d6439cdf31c9)) ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_fa56b1ca05f3033a3bcc97b8fe4e05d50e4ba750(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), (object) 0);
+        if ((int) nowFunc == 0 && !RuntimeServices.EqualityOperator(nowFunc, ALRANOR_4ef1d220aa3933bf4c3775fbdfc4d6439cdf31c9)) ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_LoadGunModel(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), (object) 0);
         // The cache must be updated after both checks, or a change would be seen twice or not at
         // all.
         ALRANOR_4ef1d220aa3933bf4c3775fbdfc4d6439cdf31c9 = (object) nowFunc;
@@ -307,9 +307,9 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
         {
             // A player target is faced only when fadeAlpha is at least 1. Otherwise the frame
             // falls through to the synced facing below.
-            if ((bool) ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[targetID] && !(ALRANOR_5cb112090dc165ad91980874f5754b6b5bbd94e0.fadeAlpha < 1f))
+            if ((bool) ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[targetID] && !(ALRANOR_5cb112090dc165ad91980874f5754b6b5bbd94e0.fadeAlpha < 1f))
             {
-                movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[targetID].transform.position, (float) 0, (float) 0);
+                movementComponent.ALRANOR_LookAtPoint(ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[targetID].transform.position, (float) 0, (float) 0);
                 forceMoveTF = false;
                 ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_d2cc6ea4726a8528f7852a2382709966840f6d74 = false;
             }
@@ -318,17 +318,17 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
         {
             if (targetMob > -1)
             {
-                if ((bool) ALRANOR_GlobalTables.ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targetMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()))
+                if ((bool) ALRANOR_GlobalTables.ALRANOR_GetReleasedPeerObject(targetMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()))
                 {
-                    movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(ALRANOR_GlobalTables.ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targetMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position, (float) 0, (float) 0);
+                    movementComponent.ALRANOR_LookAtPoint(ALRANOR_GlobalTables.ALRANOR_GetReleasedPeerObject(targetMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position, (float) 0, (float) 0);
                     forceMoveTF = false;
                     ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_d2cc6ea4726a8528f7852a2382709966840f6d74 = true;
                 }
                 else
                 {
-                    if ((bool) ALRANOR_GlobalTables.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targetMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()))
+                    if ((bool) ALRANOR_GlobalTables.ALRANOR_GetPeerObject(targetMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()))
                     {
-                        movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(ALRANOR_GlobalTables.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targetMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position, (float) 0, (float) 0);
+                        movementComponent.ALRANOR_LookAtPoint(ALRANOR_GlobalTables.ALRANOR_GetPeerObject(targetMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position, (float) 0, (float) 0);
                         forceMoveTF = false;
                         ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_d2cc6ea4726a8528f7852a2382709966840f6d74 = true;
                     }
@@ -353,7 +353,7 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
                 }
             }
             Vector3 dir = new Vector3(forceX, (float) 0, forceZ);
-            movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(dir, (float) 0, (float) 0);
+            movementComponent.ALRANOR_LookAtPoint(dir, (float) 0, (float) 0);
         }
     }
 

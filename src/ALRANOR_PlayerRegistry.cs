@@ -7,17 +7,17 @@ public partial class ALRANOR_PlayerRegistry : MonoBehaviour
     // the player is watched, its object, its last move, its reference position (encoded x, z), whether it is dead and its
     // encoded death markers; and the last move target of the local player.
     public static bool[] ALRANOR_47efbc9882b62a0bce4747b3f7af45b827fd06fc = new bool[30];
-    public static GameObject[] ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601 = new GameObject[30];
+    public static GameObject[] ALRANOR_playerGameObjects = new GameObject[30];
     public static Vector3[] ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e = new Vector3[30];
     public static long[] ALRANOR_e4ef71470a63536adce14be30ec7752af18c7725 = new long[30];
     public static long[] ALRANOR_3e4327ee93cf7f4f98ef12488c06bd311895279f = new long[30];
-    public static bool[] ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b = new bool[30];
+    public static bool[] ALRANOR_isDead = new bool[30];
     public static long[] ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc = new long[30];
     public static long[] ALRANOR_12a08840d110c0bfda17e0e2390171fdd9744485 = new long[30];
     public static Vector3 ALRANOR_3f2f32019af75329330d0208485c70e11ed99273;
     // Per player: its player component, its two avatar drivers, its map marker, a flag set on events, a countdown,
     // a timer, its name tag, and the room password the world controller passes on a room change.
-    public static ALRANOR_PlayerCharacter[] ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145 = new ALRANOR_PlayerCharacter[30];
+    public static ALRANOR_PlayerCharacter[] ALRANOR_playerComponents = new ALRANOR_PlayerCharacter[30];
     public static ALRANOR_PlayerNetSync[] ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb = new ALRANOR_PlayerNetSync[30];
     public static ALRANOR_PlayerNetSync[] ALRANOR_334354ca3df2650f2e13c603d80e9a4cbe894956 = new ALRANOR_PlayerNetSync[30];
     public static GameObject[] ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb = new GameObject[30];
@@ -203,7 +203,7 @@ public partial class ALRANOR_PlayerRegistry : MonoBehaviour
         {
             // The GameObject at playerNum must carry a Rigidbody, or body stays null and the
             // velocity read throws.
-            var body = ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum].GetComponent<Rigidbody>();
+            var body = ALRANOR_playerGameObjects[playerNum].GetComponent<Rigidbody>();
 
             // All six components of the per-player vector and of the body's velocity must lie
             // strictly inside (-0.01, 0.01). The bounds check comes last, so through &&
@@ -217,7 +217,7 @@ public partial class ALRANOR_PlayerRegistry : MonoBehaviour
                 ALRANOR_1597a438f3ea4cc967e13ed54c21347924ecdb47 = (int)marker;
                 // This runs after Err and still inside the out-of-bounds branch, so it happens
                 // only when a resting body is reported.
-                ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+                ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_Fatal(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
                 ALRANOR_f594305befe165083f85ff5724b9becb69d8257c = 149.5f;
             }
         }
@@ -230,13 +230,13 @@ public partial class ALRANOR_PlayerRegistry : MonoBehaviour
     public static void ALRANOR_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b()
     {
         int tamperCode = 0;
-        for (int playerNum = 0; playerNum < ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b.Length; playerNum++)
-            if (ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[playerNum] && !RuntimeServices.EqualityOperator((object)ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum], ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f())))))
+        for (int playerNum = 0; playerNum < ALRANOR_isDead.Length; playerNum++)
+            if (ALRANOR_isDead[playerNum] && !RuntimeServices.EqualityOperator((object)ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum], ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f())))))
                 tamperCode = 1;
         if (tamperCode > 0)
         {
             ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(RuntimeServices.op_Addition("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 ", (object)tamperCode), string.Empty);
-            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_Fatal(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
         }
     }
 
@@ -259,7 +259,7 @@ public partial class ALRANOR_PlayerRegistry : MonoBehaviour
 
         if (ALRANOR_47efbc9882b62a0bce4747b3f7af45b827fd06fc[playerNum])
         {
-            var body = ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum].GetComponent<Rigidbody>();
+            var body = ALRANOR_playerGameObjects[playerNum].GetComponent<Rigidbody>();
 
             // The player is out of bounds when X or Z lies more than margin away from the
             // per-player reference values. The comparisons are strict, so exactly 15 away still
@@ -315,7 +315,7 @@ public partial class ALRANOR_PlayerRegistry : MonoBehaviour
         // The null test uses Boo runtime equality on the per-player vector.
         if (ALRANOR_47efbc9882b62a0bce4747b3f7af45b827fd06fc[playerIndex] && ALRANOR_3f2f32019af75329330d0208485c70e11ed99273 != Vector3.zero && !RuntimeServices.EqualityOperator(ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[playerIndex], null))
         {
-            var body = ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerIndex].GetComponent<Rigidbody>();
+            var body = ALRANOR_playerGameObjects[playerIndex].GetComponent<Rigidbody>();
             if (ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[playerIndex].x < 0.01f && ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[playerIndex].z < 0.01f && ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[playerIndex].y < 0.01f && ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[playerIndex].x > -0.01f && ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[playerIndex].z > -0.01f && ALRANOR_bd832b1a6916601c3084198a60fedb7be7a8207e[playerIndex].y > -0.01f && body.velocity.x < 0.01f && body.velocity.z < 0.01f && body.velocity.y < 0.01f && body.velocity.x > -0.01f && body.velocity.z > -0.01f && body.velocity.y > -0.01f)
             {
                 var offsetX = Mathf.Abs(body.position.x - ALRANOR_3f2f32019af75329330d0208485c70e11ed99273.x);
@@ -342,8 +342,8 @@ public partial class ALRANOR_PlayerRegistry : MonoBehaviour
     // A departed player's object is destroyed and its slot emptied (SmartFoxHandler's HandlePlayerRemoved).
     public static void DestroyPlayer(int playerNum)
     {
-        if (ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum]) Destroy(ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum]);
-        ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum] = null;
+        if (ALRANOR_playerGameObjects[playerNum]) Destroy(ALRANOR_playerGameObjects[playerNum]);
+        ALRANOR_playerGameObjects[playerNum] = null;
     }
 
     // The registry's refresh after a map load (as MapPreload's twin calls it, Lobby.Refresh); no file shows more of it.

@@ -4,17 +4,17 @@ using UnityEngine;
 // PlayerPrefsX keeps it. The readers' second argument changes nothing that the code shows.
 public class ALRANOR_PrefsUtility
 {
-    public static void ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(object key, object value)
+    public static void ALRANOR_SetInt(object key, object value)
     {
         PlayerPrefs.SetInt(key.ToString(), value is bool ? ((bool)value ? 1 : 0) : System.Convert.ToInt32(value));
     }
 
-    public static string ALRANOR_98130993034e785e4a578ee013618f596b85d8d5(string key, bool flag)
+    public static string ALRANOR_GetString(string key, bool flag)
     {
         return PlayerPrefs.GetString(key);
     }
 
-    public static int ALRANOR_0932cccb3b1e1e50db2d929838e00a2411456280(string key, bool flag)
+    public static int ALRANOR_GetInt(string key, bool flag)
     {
         return PlayerPrefs.GetInt(key);
     }

@@ -158,7 +158,7 @@ public class ALRANOR_SearchBox : MonoBehaviour
         this.myBoxCollider = GetComponent<BoxCollider>();
         ExplorationRegistry.Register(this);
     }
-    public virtual void ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e() {
+    public virtual void ALRANOR_Initialize() {
         this.Init(false, (GameObject) null, string.Empty);
     }
     public virtual void Update() {

@@ -8,7 +8,7 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
     {
         // Integer division truncates toward zero, so with a divisor of 4, 20 gives 5 - 1 = 4. A
         // zero divisor throws DivideByZeroException.
-        value = Convert.ToInt64(value) / ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 - ( 1L );
+        value = Convert.ToInt64(value) / ALRANOR_valueKey - ( 1L );
         ALRANOR_cb894224494b5265ea538b3bc2dd1563c24a9444 = ALRANOR_76c972df5e3cb84fa6c161a1da373df18756aff2 + ALRANOR_cb894224494b5265ea538b3bc2dd1563c24a9444;
         return value;
     }
@@ -31,15 +31,15 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
             {
                 // Convert.ToChar throws OverflowException when the shifted code falls outside 0 to
                 // 65535.
-                char shifted = Convert.ToChar(Convert.ToInt32(value[index]) + ALRANOR_041437ea6d3bfe41e41709a00ed8278ed5edcaaa);
+                char shifted = Convert.ToChar(Convert.ToInt32(value[index]) + ALRANOR_charKey);
                 builder.Append(shifted);
             }
             result = builder.ToString();
         }
         return result;
     }
-    public static string ALRANOR_f826a0092563102e86507dcff6b821e3682d0089(  string value , int offset ) => ShiftCharacters(value , offset);
-    public static string ALRANOR_f826a0092563102e86507dcff6b821e3682d0089(  string value ) => ShiftCharacters(value , 0);
+    public static string ALRANOR_ShiftCharacters(  string value , int offset ) => ShiftCharacters(value , offset);
+    public static string ALRANOR_ShiftCharacters(  string value ) => ShiftCharacters(value , 0);
     private static string ShiftCharacters(  string value , int offset )
     {
         if ( value == null ) return null;
@@ -57,13 +57,13 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
         ALRANOR_1acacaba238debe121d4a04c3eb550083c789fff = ( ( int )( 76.5f + ALRANOR_1a08059e39c19ad1fab1a39bc41e59ed24ba429b ) );
         return value;
     }
-    public static void ALRANOR_eb388371333ba0d08ba655642ecc3eaf97ca2819() => CheckPlayerActivity();
+    public static void ALRANOR_CheckPlayerActivity() => CheckPlayerActivity();
     private static void CheckPlayerActivity()
     {
         float movedMarker = -71f;
         if ( ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 || ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_c93d920c82e06c86802066214fec8e826de55ab7 )
         {
-            ALRANOR_e100af63059d1baeb999f4b74b55d3abb31d033b();
+            ALRANOR_ResetActivity();
             return;
         }
 
@@ -75,39 +75,39 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
             // Only a move of more than 5 units on x or z counts as real movement, so small drift
             // never refreshes the timestamp. The negated form also counts a NaN z distance as
             // movement.
-            if (Mathf.Abs(mainPlayer.transform.position.x - ALRANOR_32afbb7d03f779b96dce263b90f935ed133d735b) > 5f || !(Mathf.Abs(mainPlayer.transform.position.z - ALRANOR_4b81b5ff0755deab737ff916fcdb554bfde6a4c3) <= 5f))
+            if (Mathf.Abs(mainPlayer.transform.position.x - ALRANOR_activityX) > 5f || !(Mathf.Abs(mainPlayer.transform.position.z - ALRANOR_activityZ) <= 5f))
             {
-                ALRANOR_32afbb7d03f779b96dce263b90f935ed133d735b = mainPlayer.transform.position.x;
-                ALRANOR_4b81b5ff0755deab737ff916fcdb554bfde6a4c3 = mainPlayer.transform.position.z;
+                ALRANOR_activityX = mainPlayer.transform.position.x;
+                ALRANOR_activityZ = mainPlayer.transform.position.z;
                 ALRANOR_1acacaba238debe121d4a04c3eb550083c789fff = ( ALRANOR_1acacaba238debe121d4a04c3eb550083c789fff - ALRANOR_1a08059e39c19ad1fab1a39bc41e59ed24ba429b );
-                ALRANOR_7a5d58d0ecf6b809a74d3c902a50dfc98a0edb32 = Time.realtimeSinceStartup;
+                ALRANOR_lastMoveTime = Time.realtimeSinceStartup;
                 ALRANOR_cbaa7528411ef0e18431d603121aae7a990b5924 = ( int )( movedMarker ) ;
             }
             // Active is set on every check and cleared below only when idle, so this order
             // matters.
-            ALRANOR_GlobalState.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab = true;
+            ALRANOR_GlobalState.ALRANOR_playerActive = true;
             ALRANOR_3a649baa57d7dcfe40f56f5cbc1b09c4b113ec6c = ( 5 + ALRANOR_87ffad610339da982c82bd37666a6239720a96ba );
             // A timestamp of 0 means no movement has been recorded since a reset, so the player is
             // never marked idle before moving.
-            if (Time.realtimeSinceStartup - ALRANOR_7a5d58d0ecf6b809a74d3c902a50dfc98a0edb32 > 180f && ALRANOR_7a5d58d0ecf6b809a74d3c902a50dfc98a0edb32 > 0) ALRANOR_GlobalState.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab = false;
+            if (Time.realtimeSinceStartup - ALRANOR_lastMoveTime > 180f && ALRANOR_lastMoveTime > 0) ALRANOR_GlobalState.ALRANOR_playerActive = false;
         }
     }
-    public static void ALRANOR_e100af63059d1baeb999f4b74b55d3abb31d033b()
+    public static void ALRANOR_ResetActivity()
     {
         float resetMarker = 138.5f;
         // The anchor returns to the origin, so the first position more than 5 units from it
         // restarts the timer.
-        ALRANOR_32afbb7d03f779b96dce263b90f935ed133d735b = 0;
+        ALRANOR_activityX = 0;
         ALRANOR_474b85609b4fffb14575f42eb0a698b59d0ce4a3 = ( 55.25f );
-        ALRANOR_4b81b5ff0755deab737ff916fcdb554bfde6a4c3 = 0;
+        ALRANOR_activityZ = 0;
         ALRANOR_90ac5ec54c0f393c77466c62600a7ff21e9fc48e = ( ALRANOR_1acacaba238debe121d4a04c3eb550083c789fff - ALRANOR_1a08059e39c19ad1fab1a39bc41e59ed24ba429b );
-        ALRANOR_7a5d58d0ecf6b809a74d3c902a50dfc98a0edb32 = 0;
+        ALRANOR_lastMoveTime = 0;
         ALRANOR_0d2bb66afe77d7c7ae28173d072ce9a33af95877 = ( 90.25f - ALRANOR_1acacaba238debe121d4a04c3eb550083c789fff );
-        ALRANOR_GlobalState.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab = true;
+        ALRANOR_GlobalState.ALRANOR_playerActive = true;
         ALRANOR_cff56cf6dc7e05cdf4c01fd7db0c5a725d203eee = ( ( int )( resetMarker ) );
     }
-    public static float ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(  float value ) => value / ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 - 1f;
-    public static int ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(  int value ) => value / ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 - 1;
+    public static float ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(  float value ) => value / ALRANOR_valueKey - 1f;
+    public static int ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(  int value ) => value / ALRANOR_valueKey - 1;
     public static long ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(  long value ) => DecodeValue(value);
     // A stored flag is kept as itself: a bool has no room for the multiplier.
     public static bool ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(  bool value ) => value;
@@ -117,8 +117,8 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
     public static int ALRANOR_76c972df5e3cb84fa6c161a1da373df18756aff2, ALRANOR_87ffad610339da982c82bd37666a6239720a96ba, ALRANOR_90ac5ec54c0f393c77466c62600a7ff21e9fc48e;
     public static int ALRANOR_cb894224494b5265ea538b3bc2dd1563c24a9444, ALRANOR_cbaa7528411ef0e18431d603121aae7a990b5924, ALRANOR_cff56cf6dc7e05cdf4c01fd7db0c5a725d203eee;
     public static int ALRANOR_ff514d476bd71df9858834731d7f57418cbc407a;
-    public static float ALRANOR_0d2bb66afe77d7c7ae28173d072ce9a33af95877, ALRANOR_32afbb7d03f779b96dce263b90f935ed133d735b, ALRANOR_474b85609b4fffb14575f42eb0a698b59d0ce4a3;
-    public static float ALRANOR_4b81b5ff0755deab737ff916fcdb554bfde6a4c3, ALRANOR_7a5d58d0ecf6b809a74d3c902a50dfc98a0edb32;
+    public static float ALRANOR_0d2bb66afe77d7c7ae28173d072ce9a33af95877, ALRANOR_activityX, ALRANOR_474b85609b4fffb14575f42eb0a698b59d0ce4a3;
+    public static float ALRANOR_activityZ, ALRANOR_lastMoveTime;
     // The enemy movement's position guard: the last position a mover stepped to and the one its body
     // reports.
     public static Vector3 trackedPosition, trackedActual;

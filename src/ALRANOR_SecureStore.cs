@@ -101,7 +101,7 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 		// a value of 5 stores as 42. The product is not checked for overflow, so a value near
 		// long.MaxValue wraps.
 		encoded = (value + 1) * valueMultiplier;
-		ALRANOR_08a9e8c65d9ad3afdd3e728e8db7a3bab13425fe(key, encoded);
+		ALRANOR_StageText(key, encoded);
 		noiseIntK = (int)(noiseIntA + noiseFloatC);
 	}
 	static void Scramble2(object arg1, object arg2, object arg3, object arg4, object arg5)
@@ -123,7 +123,7 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 		// Same scaling as the long overload, in double: with a multiplier of 7, 2.5f stores as
 		// 24.5.
 		encoded = (value + 1) * valueMultiplier;
-		ALRANOR_08a9e8c65d9ad3afdd3e728e8db7a3bab13425fe(key, encoded);
+		ALRANOR_StageText(key, encoded);
 		noiseIntF = (int)filler;
 	}
 	static void Scramble3(object arg1, object arg2, object arg3, object arg4, object arg5)
@@ -149,7 +149,7 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 		float filler = 26.5f;
 		// Text that passes this check is scaled like a number, so "5" with a multiplier of 7 is
 		// saved as "42"; any other text goes through the encoding routine instead.
-		if (ALRANOR_Utility.ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(value))
+		if (ALRANOR_Utility.ALRANOR_IsNumeric(value))
 		{
 			double number = System.Convert.ToDouble(value) + 1;
 			// This uses valueMultiplier as it is, without drawing it first, so if no numeric save
@@ -160,7 +160,7 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 			noiseIntE = noiseIntC + noiseIntB;
 		}
 		else value = ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(value);
-		ALRANOR_08a9e8c65d9ad3afdd3e728e8db7a3bab13425fe(key, value);
+		ALRANOR_StageText(key, value);
 		noiseIntR = (int)(9 + noiseFloatH);
 	}
 	static void Scramble4(object arg1, object arg2, object arg3, object arg4, object arg5)
@@ -190,7 +190,7 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 		// it back depends on that culture.
 		string encoded = ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(value.ToString());
 		noiseIntR = (int)(noiseFloatH + noiseIntJ);
-		ALRANOR_08a9e8c65d9ad3afdd3e728e8db7a3bab13425fe(key, encoded);
+		ALRANOR_StageText(key, encoded);
 		noiseIntG = (int)filler;
 	}
 	static void Scramble5(object arg1, object arg2, object arg3, object arg4, object arg5)
@@ -225,7 +225,7 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 	/// Every save path ends here, and the value is kept only as its ToString() text. A repeated key
 	/// overwrites the earlier entry, and a null value throws.
 	/// </summary>
-	public static void ALRANOR_08a9e8c65d9ad3afdd3e728e8db7a3bab13425fe(string key, object value)
+	public static void ALRANOR_StageText(string key, object value)
 	{
 		float filler = -4.25f;
 		storedValues[key] = value.ToString();
@@ -261,7 +261,7 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 		if (!loadedValues.TryGetValue(key, out storedText)) result = ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf();
 		else
 		{
-			if (ALRANOR_Utility.ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(storedText))
+			if (ALRANOR_Utility.ALRANOR_IsNumeric(storedText))
 			{
 				// This undoes the scaling on save: (42 - 7) / 7 = 5 for a multiplier of 7. If the
 				// multiplier has not been drawn yet in this session, it stays at 1 and numbers
@@ -283,7 +283,7 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 		noiseIntH = (int)second;
 		noiseFloatC = 68.5f;
 	}
-	public static void ALRANOR_372a0e9770e5c406b541b822de269f775f23e5ed ()
+	public static void ALRANOR_ClearStaged ()
 	{
 		ALRANOR_79ffd06db40108b0b45a7aa4cc0d116b0e543858();
 		noiseFloatE = 67;
@@ -302,7 +302,7 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 		}
 	}
 	// Commit: the staged values become readable through ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (checked against the last commit's digest first).
-	public static void ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a() {
+	public static void ALRANOR_Commit() {
 		if (storedValues.Count == 0) return;
 		if (cachedText != string.Empty) {
 			ALRANOR_c27dd12ba8fe19fd053badc4602e3d793dd4ac07();
@@ -314,10 +314,10 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 		storedValues.Clear();
 	}
 	// Secure set: stages one value alone and commits it.
-	public static void ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(string key, object value) {
+	public static void ALRANOR_SetValue(string key, object value) {
 		storedValues.Clear();
 		ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, value.ToString());
-		ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+		ALRANOR_Commit();
 	}
 	static string BuildSnapshot() {
 		return "1";
@@ -325,13 +325,13 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 	public static void ALRANOR_c27dd12ba8fe19fd053badc4602e3d793dd4ac07() {
 		if (ALRANOR_c0aa103304aa772ac428bdb77154b167f8a5d610.ALRANOR_7f403a0faf496936819346e14d1d0318e0e59f26(BuildSnapshot()) != cachedText) {
 			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(ALRANOR_StringTable.ALRANOR_c5ae07d4b51846b9e8c4bf3fd33d2155cb133ad4f(), string.Empty);
-			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_Fatal(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
 		}
 	}
 	public static void ALRANOR_dbcc8d491a94bb77367f5a3da1dbaa14a81476ca() {
 		if (UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_f9b90a1194c5de0a781d93e8751a7f7437a96b6ff())) != 1 || !(bool)(UnityEngine.Object)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_securityChecker || !(bool)GameObject.Find(ALRANOR_StringTable.ALRANOR_7aca243817faa0abf5f54efd8566203ec9cad6e6f())) {
 			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(ALRANOR_StringTable.ALRANOR_e181a6900ec473f237db6a76a38d15602cb6992ff(), string.Empty);
-			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_Fatal(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
 		}
 	}
 	static void ALRANOR_79ffd06db40108b0b45a7aa4cc0d116b0e543858() {
@@ -343,7 +343,7 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 	// encoded again with this run's keys and become readable at once, without a commit.
 	// The boot sets its first values, then Init commits them (the first commit: no digest to check yet).
 	public static void Init() {
-		ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+		ALRANOR_Commit();
 	}
 	static bool InPart(string key, int part) {
 		return part == 0 || (key.Length > 0 ? key[0] : 0) % 4 == part - 1;
@@ -365,7 +365,7 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 		return count;
 	}
 	public static void Update() {
-		ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+		ALRANOR_Commit();
 	}
 	public static void Save(int part) {
 		StringBuilder saved = new StringBuilder();

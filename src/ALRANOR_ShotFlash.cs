@@ -25,7 +25,7 @@ public class ALRANOR_ShotFlash : MonoBehaviour
         gameObject.SetActive(false);
     }
 
-    public virtual void ALRANOR_0c1fa610df9fa435fc33370282bfc1b77500a9fe(
+    public virtual void ALRANOR_SetChildrenActive(
         bool active)
     {
         IEnumerator enumerator;
@@ -51,8 +51,8 @@ public class ALRANOR_ShotFlash : MonoBehaviour
         // Unity's implicit bool check on the Light, so an unassigned or destroyed light is skipped
         // and the countdown still runs.
         if (tlight)
-            if (ALRANOR_WeatherSystem.ALRANOR_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() ||
-                ALRANOR_GraphicsSettings.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0)
+            if (ALRANOR_WeatherSystem.ALRANOR_IsDaytime() ||
+                ALRANOR_GraphicsSettings.ALRANOR_qualityLevel == 0)
             {
                 tlight.enabled = false;
             }

@@ -27,9 +27,9 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
             ALRANOR_SirenAttack.ALRANOR_6a07c89e4497f1a04f167022aa61fd247db37020 = -71.25f;
             // Screen fade.
             float fade = 1f;
-            if (owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377)
+            if (owner.ALRANOR_enemyHandler)
             {
-                fade = owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+                fade = owner.ALRANOR_enemyHandler.fadeAlpha;
                 ALRANOR_SirenAttack.ALRANOR_834198fe4c4f860aa5b7127e5003044597433445 = (int)(57.25f - ALRANOR_SirenAttack.ALRANOR_e8d3e7975cf63383745b751c654f5e4cddae9cda);
             }
             // The vomit attack starts only when no other attack holds the busy flag, both switches
@@ -40,13 +40,13 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
                 owner.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
                 // Movement is stopped first. The attack-while-moving branch below then turns it
                 // back on with its own state.
-                if (owner.movementComp) owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
+                if (owner.movementComp) owner.movementComp.ALRANOR_SetCanMove(false, 0);
                 // The current state is captured before the override below so it can be restored
                 // when the attack ends.
                 string previousState = owner.movementComp ? owner.movementComp.state : null;
                 if (owner.attackWhileMoving && owner.movementComp)
                 {
-                    owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+                    owner.movementComp.ALRANOR_SetCanMove(true, 0);
                     owner.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
                 }
                 // Flag animation active.
@@ -59,12 +59,12 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
                 // The cross-fade runs only when the clip exists, and the same check chooses the
                 // wait length further down.
                 if (owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3]) owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
-                if (owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()) owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
-                owner.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
+                if (owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()) owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayVomitVoice();
+                owner.ALRANOR_vomitEmitter.gameObject.SetActive(true);
                 ALRANOR_SirenAttack.ALRANOR_d954eaa40734e93e03c6c0592df4783b840d8fd4 = (int)secondValue;
                 // Emission begins here and ends only after the clip wait, so the spray lasts the
                 // whole attack animation.
-                owner.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
+                owner.ALRANOR_vomitEmitter.emit = true;
                 ALRANOR_SirenAttack.ALRANOR_3bc3ad15bd9734fde216bd7d4595d9c7aa4e16bf = -27;
                 owner.ALRANOR_2a7a8215297f8fceebc5beeed2481a4676e78607();
                 ALRANOR_SirenAttack.ALRANOR_32f6ad745340ff740a8d61f1d2010e7b232799db = (int)(14f + ALRANOR_SirenAttack.ALRANOR_2de70700c997aa74e4895bb04545be1f25e2bc73);
@@ -113,7 +113,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
                     // ray hit nothing, the obstacle distance stays 9999, so a player in range
                     // always wins. If the nozzle or target is missing, the target distance stays
                     // 9999 and the monster never turns.
-                    if (obstacleDistance > targetDistance && targetDistance < owner.theVomitRadius * 2.5f) owner.ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+                    if (obstacleDistance > targetDistance && targetDistance < owner.theVomitRadius * 2.5f) owner.ALRANOR_vomitBox.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
                 }
                 owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
                 ALRANOR_SirenAttack.ALRANOR_ea30d1790acc1eaa62d6e5e97407661c0836ae1f = 3;
@@ -131,16 +131,16 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
                 ALRANOR_SirenAttack.ALRANOR_8c85624f1004525ae482fc63e6226a1308806528 = ALRANOR_SirenAttack.ALRANOR_11996e81fccd94176c97d8f4912a580528754413 - ALRANOR_SirenAttack.ALRANOR_d954eaa40734e93e03c6c0592df4783b840d8fd4;
                 owner.ALRANOR_758fefa91f40bfa70ed7e341593dd4b6155fb66c = owner.ALRANOR_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
                 ALRANOR_SirenAttack.ALRANOR_780600c5221f71642a965c0ed6c80e401f1d03e1 = ALRANOR_SirenAttack.ALRANOR_e8d3e7975cf63383745b751c654f5e4cddae9cda + ALRANOR_SirenAttack.ALRANOR_6f5b6ff0a133b062d1a92e530e1aeaea4f97014a;
-                owner.ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+                owner.ALRANOR_vomitBox.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
                 ALRANOR_SirenAttack.ALRANOR_32f6ad745340ff740a8d61f1d2010e7b232799db = (int)thirdValue;
-                owner.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+                owner.ALRANOR_vomitEmitter.emit = false;
                 ALRANOR_SirenAttack.ALRANOR_cf9be12bca9e4e8310f387c23b0a1db872c0198f = (int)fourthValue;
                 // The state saved before the attack is put back only when it was overridden, which
                 // happens on the attack-while-moving path.
                 if (owner.attackWhileMoving && owner.movementComp) owner.movementComp.state = previousState;
                 // Movement is re-enabled on every completed attack, whether or not it was left
                 // running during the spray.
-                if (owner.movementComp) owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+                if (owner.movementComp) owner.movementComp.ALRANOR_SetCanMove(true, 0);
                 // Flag animation idle.
                 owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
                 // Done animation.
@@ -177,9 +177,9 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
             float fifthValue = 100.25f;
             // Screen fade.
             float fade = 1f;
-            if (owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377)
+            if (owner.ALRANOR_enemyHandler)
             {
-                fade = owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+                fade = owner.ALRANOR_enemyHandler.fadeAlpha;
                 ALRANOR_SirenAttack.ALRANOR_3bc3ad15bd9734fde216bd7d4595d9c7aa4e16bf = (int)(ALRANOR_SirenAttack.ALRANOR_e8d3e7975cf63383745b751c654f5e4cddae9cda - ALRANOR_SirenAttack.ALRANOR_32f6ad745340ff740a8d61f1d2010e7b232799db);
             }
             owner.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8++;
@@ -213,9 +213,9 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
                 }
                 // Movement stays stopped from here until the end step, including during the siren
                 // intro above.
-                if (owner.movementComp) owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
+                if (owner.movementComp) owner.movementComp.ALRANOR_SetCanMove(false, 0);
                 owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-                if (owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()) owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_e2839078d0a25636162454d8b5053a1194f18e2d();
+                if (owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()) owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayShoutVoice();
                 owner.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8++;
                 ALRANOR_SirenAttack.ALRANOR_d1071828c7210e3d11e32a485839105f42f8fb06 = ALRANOR_SirenAttack.ALRANOR_8c85624f1004525ae482fc63e6226a1308806528 + ALRANOR_SirenAttack.ALRANOR_4ff239d955f801c2e302267f1694992ba4a8ea9d;
                 // Frostbite siren main.
@@ -231,11 +231,11 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
                     // Together with the four pulses in the loop, this gives five damage pulses,
                     // all centred on the monster. Nothing is sent when the damage value is zero or
                     // below.
-                    if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.sirenAI.explodeDamage) > 0) ALRANOR_EffectSpawner.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(owner.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.sirenAI.explodeDamage), 4f, true, owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+                    if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.sirenAI.explodeDamage) > 0) ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion(owner.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.sirenAI.explodeDamage), 4f, true, owner.ALRANOR_enemyHandler);
                     int shakeCount = 0;
                     while (shakeCount < 4)
                     {
-                        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.sirenAI.explodeDamage) > 0) ALRANOR_EffectSpawner.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(owner.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.sirenAI.explodeDamage), 4f, true, owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+                        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.sirenAI.explodeDamage) > 0) ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion(owner.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.sirenAI.explodeDamage), 4f, true, owner.ALRANOR_enemyHandler);
                         yield return new WaitForSeconds(shakeInterval);
                         shakeCount++;
                     }
@@ -249,11 +249,11 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
                 }
                 // Extra enemies are added three at a time, and only while the rush size is under
                 // 15. Because the check runs before adding, the size can reach up to 17.
-                if (!ALRANOR_WorldMap.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d && ALRANOR_GlobalTables.rushSize < 15) ALRANOR_GlobalTables.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+                if (!ALRANOR_WorldMap.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d && ALRANOR_GlobalTables.rushSize < 15) ALRANOR_GlobalTables.ALRANOR_AddRushSize(3);
                 // This call is made twice in a row with the same player, range 30 and argument.
-                ALRANOR_GlobalTables.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30f, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+                ALRANOR_GlobalTables.ALRANOR_AlertNearbyEnemies(owner.targetPlayer, 30f, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
                 ALRANOR_SirenAttack.ALRANOR_11996e81fccd94176c97d8f4912a580528754413 = (int)(ALRANOR_SirenAttack.ALRANOR_cf9be12bca9e4e8310f387c23b0a1db872c0198f - ALRANOR_SirenAttack.ALRANOR_780600c5221f71642a965c0ed6c80e401f1d03e1);
-                ALRANOR_GlobalTables.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30f, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+                ALRANOR_GlobalTables.ALRANOR_AlertNearbyEnemies(owner.targetPlayer, 30f, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
                 ALRANOR_SirenAttack.ALRANOR_d1071828c7210e3d11e32a485839105f42f8fb06 = ALRANOR_SirenAttack.ALRANOR_af0e6a9afb9209e5d60f26980e4bbff885aa05e3 - ALRANOR_SirenAttack.ALRANOR_02d0bcb97bad3a014b9b5fb066235131eb43f7a1;
                 // Frostbite siren finish.
                 if (owner.isFrostbiteSiren)
@@ -268,7 +268,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
                 // End.
                 yield return new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
                 ALRANOR_SirenAttack.ALRANOR_cf9be12bca9e4e8310f387c23b0a1db872c0198f = (int)fourthValue;
-                if (owner.movementComp) owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+                if (owner.movementComp) owner.movementComp.ALRANOR_SetCanMove(true, 0);
                 // Flag animation idle.
                 owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
                 // Done animation.

@@ -47,9 +47,9 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
 
 	private ALRANOR_PlayerCharacter ownerEntity;
 
-	private ALRANOR_VomitBox ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af;
+	private ALRANOR_VomitBox ALRANOR_vomitBox;
 
-	private ParticleEmitter ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e;
+	private ParticleEmitter ALRANOR_vomitEmitter;
 
 	private float radiusScale = 1f;
 
@@ -235,7 +235,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
 
 	private bool isRegistered;
 
-	private ALRANOR_EnemyHandler ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377;
+	private ALRANOR_EnemyHandler ALRANOR_enemyHandler;
 
 	private ALRANOR_EnemyAI movementComp;
 
@@ -249,10 +249,10 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
 	// box and vomit radius, the parts of the enemy it works through, and whether it can vomit (it holds the box and emitter).
 	public virtual void Awake()
 	{
-		ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e = vEm;
-		ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af = vBx;
+		ALRANOR_vomitEmitter = vEm;
+		ALRANOR_vomitBox = vBx;
 		theVomitRadius = vRad;
-		ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<ALRANOR_EnemyHandler>();
+		ALRANOR_enemyHandler = GetComponent<ALRANOR_EnemyHandler>();
 		movementComp = GetComponent<ALRANOR_EnemyAI>();
 		sirenAI = GetComponent<ALRANOR_EnemyBody>();
 		audioComp = GetComponent<ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68>();
@@ -286,8 +286,8 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
 	private void ALRANOR_2a7a8215297f8fceebc5beeed2481a4676e78607()
 	{
 		if (!sirenAI || !sirenAI.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d) return;
-		ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
-		ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+		ALRANOR_vomitBox.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+		ALRANOR_vomitEmitter.emit = false;
 		ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
 		if (animationMesh[ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()] != null)
 			animationMesh.Play(ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f());

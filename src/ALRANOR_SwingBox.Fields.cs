@@ -21,8 +21,8 @@ public partial class ALRANOR_SwingBox
     [System.NonSerialized] private static int ALRANOR_034061f3e18a94b008f49fa2f4cf85538e360cb7, ALRANOR_13d127da0699bf80a2009c2c7d96bcc82bc1e9fd, ALRANOR_39bb9464ec86a5a11fab6606a54859b2e9e89234, ALRANOR_3c2e5b3bc5eac54537348d92f420e62a96db5787, ALRANOR_4f333d709de315b81c72f16c0a24c61a4a12a452, ALRANOR_65cf45c474ede97959146fa9d7f0cd15bf089a28, ALRANOR_ad4d12d479ddee4a572e8e7054eb83d59f453503, ALRANOR_add1ec4f82abbd39c35ee4cd0e425eeeabd517c1, ALRANOR_bf586c87dfb11749c096785a4a7ed61c90546b82, ALRANOR_f2d38277dbe2a67f4ac66d3eb9150d8ac3e3c1b2, ALRANOR_fcc3c1f8feb1f517101848a9e6a1345bdffceb32;
     [System.NonSerialized] private static float ALRANOR_2c46047b790ac9e0a4871f3caf8a168008179e51, ALRANOR_2ebec90ab9ff9bd2f67ac0ab5bcc658a17a29788, ALRANOR_432273840dec2a62d62b2f17acb9f94ca5e10802, ALRANOR_4800cd07e09c5abad3a32004667b2d41ee5283b1, ALRANOR_5d3d134abf95767b82d86397cac844cd1f95cda7, ALRANOR_65dcf04990c9c472aeeda1d4c1289cb1a67ef9e9, ALRANOR_689bdd41cc18710fe62f7be90682a94dc6a2a7f8, ALRANOR_8134bf593489ccc3a8323b91316607dcfdbd103d, ALRANOR_92900aace34ffed969ccaf5e871b82f814112fdf, ALRANOR_9453d68cf4c5e9922a45fe1aaa172db34be9ea9d, ALRANOR_ac4add2f883ff435ca35f823f0ab198f12eb4992;
 
-    static int[] ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 { get { return ALRANOR_Utility.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9; } }
-    static int ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 { get { return ALRANOR_Utility.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1; } set { ALRANOR_Utility.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = value; } }
+    static int[] ALRANOR_randomTable { get { return ALRANOR_Utility.ALRANOR_randomTable; } }
+    static int ALRANOR_randomIndex { get { return ALRANOR_Utility.ALRANOR_randomIndex; } set { ALRANOR_Utility.ALRANOR_randomIndex = value; } }
 
     // Called when the swing ends, before its hits are dealt (SetNormalBullet in the box's twin): no file holds more of it.
     void ALRANOR_174a743420aa4ae8b544bfb17838487ce0967039()

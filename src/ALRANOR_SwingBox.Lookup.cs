@@ -9,7 +9,7 @@ public partial class ALRANOR_SwingBox : MonoBehaviour
     [DuckTyped]
     public static object LookupValue(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object key)
     {
-        var index = ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(keys, key);
+        var index = ALRANOR_IndexOf(keys, key);
         // A missing key returns -1 rather than null, so a stored value of -1 cannot be told apart
         // from a miss.
         return index != -1 ? values[index] : -1;

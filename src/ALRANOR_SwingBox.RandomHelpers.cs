@@ -104,7 +104,7 @@ public partial class ALRANOR_SwingBox : MonoBehaviour
           }
           // The hit effect is placed at the target's screen position from the cached main camera
           // and points opposite the target's facing.
-          ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c (playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint (ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [lastInRange].transform.position), ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [lastInRange].transform.forward * (float)(-1), effectType);
+          ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber (playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint (ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [lastInRange].transform.position), ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [lastInRange].transform.forward * (float)(-1), effectType);
           ALRANOR_7762cfcc91825f5a20efc17c8e6f0564ec9dcf19 = (int)valueB;
         }
         // This runs only for a hit from a nonzero player on player 0, and only while the stored
@@ -120,7 +120,7 @@ public partial class ALRANOR_SwingBox : MonoBehaviour
         ALRANOR_7762cfcc91825f5a20efc17c8e6f0564ec9dcf19 = (int)(ALRANOR_70bc8844fdcd4e01cb9a14b0e140577e2d9dec14 - ALRANOR_8452f4e6513817084c51f0990a72c01a92ba1c2a);
         // Stats are recorded only when the attacker is player 0.
         if (playerNum == 0)
-          ALRANOR_GlobalState.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef ((object)target.playerNum);
+          ALRANOR_GlobalState.ALRANOR_IncrementPlayerCount ((object)target.playerNum);
         // The Unity object check skips this call when the weapon is missing or destroyed.
         if ((bool)(UnityEngine.Object)pWeapon)
           pWeapon.ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd (1, wSelected);
@@ -168,7 +168,7 @@ public partial class ALRANOR_SwingBox : MonoBehaviour
             ((ALRANOR_EnemyBody)(object)targets [targetIndex].GetComponent (typeof(ALRANOR_EnemyBody))).ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e (ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageFactor, ALRANOR_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, (float)willGrantExp, (object)ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53, (object)ALRANOR_173450901646f3b415a04da5abefa37679a65c3e, (object)1, (object)ALRANOR_67541015dcf8f671e8229041f43030a5ebea239f, (object)true, (object)true, (object)string.Empty, (object)(float)0, (object)(float)0, (object)wUniqueAttributes, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint (targets [targetIndex].transform.position), ALRANOR_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
             ALRANOR_d50a31cfc25fa9203377dc30a242e0a37fd1c799 = (int)(ALRANOR_ce929cda5ecbe790624a653e5051a9d7e7576923 - ALRANOR_06db4562871df6bc57838b78f876dd38e4a57f72);
             if (playerNum == 0) {
-              ALRANOR_GlobalState.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72 ((object)targets [targetIndex].GetComponent<ALRANOR_EnemyAI> ().ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
+              ALRANOR_GlobalState.ALRANOR_IncrementCount ((object)targets [targetIndex].GetComponent<ALRANOR_EnemyAI> ().ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
               ALRANOR_25e93f41c3101dc3afab3a8f4d417d34fe672a95 = ALRANOR_4b21100e6bce59360141e05de1ea01797dc980f2 + ALRANOR_954adbf0ce70cdffa94c1830eed999bc85a7e541;
             }
             // The weapon call fires only for index 0, so if the first target is blocked, the
@@ -225,13 +225,13 @@ public partial class ALRANOR_SwingBox : MonoBehaviour
   /// table of 100 and a seed of 250, the start is 50. The loop stops after 1000 passes, so a seed
   /// above 1000 times the table length stays out of range.
   /// </summary>
-  public static void ALRANOR_95ab4250885e7692b667fbf22488597900f91aab (int seed)
+  public static void ALRANOR_SetSeed (int seed)
   {
-    ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+    ALRANOR_randomIndex = seed;
     ALRANOR_f32f02f24855317042618e655cb3694dd4dbec66 = 50 + ALRANOR_142d034d854aaf945f557a9d39ebfec63c8c4b21;
     for (int attempt = 1; attempt <= 1000; attempt++)
-      if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= Extensions.get_length (ALRANOR_560579669cb9d23b541e1220be531652f273f5c9))
-        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+      if (ALRANOR_randomIndex >= Extensions.get_length (ALRANOR_randomTable))
+        ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
        else {
         break;
       }
@@ -264,14 +264,14 @@ public partial class ALRANOR_SwingBox : MonoBehaviour
   /// one. With a table entry of 17, min 1 and max 6, the range is 6 and the result is 5 + 1 = 6.
   /// The same seed always yields the same sequence.
   /// </summary>
-  public static int ALRANOR_e560e9013e738db931379919b54b955cbbc74243 (int min, int max)
+  public static int ALRANOR_SeededRand (int min, int max)
   {
     // A single subtraction wraps the position once it runs past the end of the table.
-    if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= Extensions.get_length (ALRANOR_560579669cb9d23b541e1220be531652f273f5c9))
-      ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+    if (ALRANOR_randomIndex >= Extensions.get_length (ALRANOR_randomTable))
+      ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
     int range = max - min + 1;
-    int result = ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 [ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
-    ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1++;
+    int result = ALRANOR_randomTable [ALRANOR_randomIndex] % range + min;
+    ALRANOR_randomIndex++;
     return result;
   }
   private static void ALRANOR_ba7518750ab996aac427bb3cd7e47cc85cb25d73 (object arg1, object arg2, object arg3, object arg4, object arg5)
@@ -311,7 +311,7 @@ public partial class ALRANOR_SwingBox : MonoBehaviour
   /// Linear search that compares with the Boo runtime's equality operator. It returns the first
   /// matching index, or -1 when nothing matches or the array is empty.
   /// </summary>
-  public static int ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90 (UnityScript.Lang.Array items, object value)
+  public static int ALRANOR_IndexOf (UnityScript.Lang.Array items, object value)
   {
     for (int index = 0; index < items.length; index++)
       if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator (value, items [index]))

@@ -100,7 +100,7 @@ public partial class ALRANOR_SwingBox : MonoBehaviour
         }
     }
     
-    public virtual void ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(object first, object second, object third, object fourth, object fifth, object sixth, object pvp, object pNum, object ninth, object tenth, object chainsaw, object twelfth, object wsel, object fourteenth, object fifteenth, object sixteenth)
+    public virtual void ALRANOR_Initialize(object first, object second, object third, object fourth, object fifth, object sixth, object pvp, object pNum, object ninth, object tenth, object chainsaw, object twelfth, object wsel, object fourteenth, object fifteenth, object sixteenth)
     {
         float value = 158.25f;
         Initialize(first, second, third, fourth, fifth, sixth, pvp, pNum, ninth, tenth, chainsaw, twelfth, wsel, fourteenth, fifteenth, sixteenth);

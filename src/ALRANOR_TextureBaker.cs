@@ -11,7 +11,7 @@ public class ALRANOR_TextureBaker : MonoBehaviour
     public static GameObject cam;
 
     [NonSerialized]
-    public static Camera ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247;
+    public static Camera ALRANOR_bakeCamera;
 
     [NonSerialized]
     public static RenderTexture ALRANOR_d83e1733b4bb9c9fed65cb5ff564d305d11450c1;
@@ -48,7 +48,7 @@ public class ALRANOR_TextureBaker : MonoBehaviour
     /// Both inputs must be readable and have the same size at each level, since pixels are paired
     /// by index.
     /// </summary>
-    public static Texture2D ALRANOR_f45081a1aa6d3f8f1d1548e64ea225c07e8ce52e(Texture2D tex1, Texture2D tex2, object size)
+    public static Texture2D ALRANOR_BlendTextures(Texture2D tex1, Texture2D tex2, object size)
     {
         Texture2D result;
         if (!tex1 || !tex2)
@@ -86,13 +86,13 @@ public class ALRANOR_TextureBaker : MonoBehaviour
         return result;
     }
 
-    public virtual IEnumerator ALRANOR_1b6fee50cfc44b0d5619191e234f716bb01efd3b(List<KeyValuePair<Material, float[]>> materialSettings)
+    public virtual IEnumerator ALRANOR_BakeMaterials(List<KeyValuePair<Material, float[]>> materialSettings)
     {
         // Each call allocates a new 256x256 render texture with a 24-bit depth buffer; it is left
         // assigned as the camera target and is not released here.
         RenderTexture renderTexture = new RenderTexture(256, 256, 24);
         renderTexture.Create();
-        ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247.targetTexture = renderTexture;
+        ALRANOR_bakeCamera.targetTexture = renderTexture;
         Renderer quadRenderer = quad.GetComponent<Renderer>();
         int index = 0;
         Material[] oldMaterials = quadRenderer.materials;
@@ -134,7 +134,7 @@ public class ALRANOR_TextureBaker : MonoBehaviour
             }
         }
         quadRenderer.materials = materials;
-        ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247.Render();
+        ALRANOR_bakeCamera.Render();
         // Waits until the end of the frame before reading back, so the off-screen render has
         // finished before ReadPixels copies it.
         yield return new WaitForEndOfFrame();
@@ -158,7 +158,7 @@ public class ALRANOR_TextureBaker : MonoBehaviour
         Shader plainShader = GlobalPlayerManifest.ALRANOR_1d26aec3ae41c3165e0e64305fe9ffc4586a3806;
         RenderTexture renderTexture = new RenderTexture(256, 256, 24);
         renderTexture.Create();
-        ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247.targetTexture = renderTexture;
+        ALRANOR_bakeCamera.targetTexture = renderTexture;
         Renderer quadRenderer = quad.GetComponent<Renderer>();
         Material[] currentMaterials = quadRenderer.materials;
         int index = 0;
@@ -233,7 +233,7 @@ public class ALRANOR_TextureBaker : MonoBehaviour
             }
         }
         quadRenderer.materials = materials;
-        ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247.Render();
+        ALRANOR_bakeCamera.Render();
         yield return new WaitForEndOfFrame();
         RenderTexture previousActive = RenderTexture.active;
         RenderTexture.active = renderTexture;
@@ -246,8 +246,8 @@ public class ALRANOR_TextureBaker : MonoBehaviour
         // before the texture is handed over.
         if (target)
         {
-            target.ALRANOR_7424b6db74bf45d190d3a5a0a99aaa23ead649ab(texture, false);
-            target.ALRANOR_0052834fa5b5e9b29567b8df4dac03029b213a24(false);
+            target.ALRANOR_SetFaceTexture(texture, false);
+            target.ALRANOR_SetUpdatingAvatar(false);
         }
     }
 
@@ -262,7 +262,7 @@ public class ALRANOR_TextureBaker : MonoBehaviour
         ALRANOR_d83e1733b4bb9c9fed65cb5ff564d305d11450c1.Create();
         cam = new GameObject();
         cam.name = ALRANOR_StringTable.ALRANOR_ae7945258f598af44dd2fa1b6142c7c203378c82f();
-        ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247 = (Camera)cam.AddComponent(typeof(Camera));
+        ALRANOR_bakeCamera = (Camera)cam.AddComponent(typeof(Camera));
         // The camera is 0.11 above the quad and looks straight down after the 90 degree pitch, so
         // the quad falls between the 0.1 near and 10 far clip planes.
         cam.transform.position = new Vector3(30000f, 30000.11f, 30000f);
@@ -271,16 +271,16 @@ public class ALRANOR_TextureBaker : MonoBehaviour
         euler.x = 90;
         rotation.eulerAngles = euler;
         cam.transform.rotation = rotation;
-        ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247.orthographic = true;
+        ALRANOR_bakeCamera.orthographic = true;
         // An orthographic size of 0.5 covers a one-unit-high view, matching the quad scaled to one
         // unit.
-        ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247.orthographicSize = 0.5f;
-        ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247.backgroundColor = new Color(0f, 0f, 0f, 1f);
-        ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247.clearFlags = CameraClearFlags.SolidColor;
-        ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247.farClipPlane = 10f;
-        ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247.nearClipPlane = 0.1f;
+        ALRANOR_bakeCamera.orthographicSize = 0.5f;
+        ALRANOR_bakeCamera.backgroundColor = new Color(0f, 0f, 0f, 1f);
+        ALRANOR_bakeCamera.clearFlags = CameraClearFlags.SolidColor;
+        ALRANOR_bakeCamera.farClipPlane = 10f;
+        ALRANOR_bakeCamera.nearClipPlane = 0.1f;
         // The camera is disabled so it only draws when Render is called explicitly.
-        ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247.enabled = false;
+        ALRANOR_bakeCamera.enabled = false;
         quad = UnityEngine.Object.Instantiate(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.textureQuad, new Vector3(30000f, 30000f, 30000f), Quaternion.identity);
         quad.gameObject.name = ALRANOR_StringTable.ALRANOR_351e0bc46caf8b35260d2be83bf74035ad503de2f();
         quad.transform.localScale = new Vector3(1f, 1f, 1f);

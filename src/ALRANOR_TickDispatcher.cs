@@ -52,7 +52,7 @@ public class ALRANOR_TickDispatcher : UnityEngine.MonoBehaviour
                 {
                     continue;
                 }
-                entries[i].ALRANOR_658386c30c4ba86babfb68796d5c0c74b0261278();
+                entries[i].ALRANOR_Tick();
                 handledTypes.Add(entries[i].hType);
             }
         }

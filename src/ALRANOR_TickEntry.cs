@@ -17,7 +17,7 @@ public class ALRANOR_TickEntry : MonoBehaviour
         if (ALRANOR_TickDispatcher.instance) ALRANOR_TickDispatcher.instance.Unregister(this);
     }
 
-    public virtual void ALRANOR_658386c30c4ba86babfb68796d5c0c74b0261278()
+    public virtual void ALRANOR_Tick()
     {
     }
 }

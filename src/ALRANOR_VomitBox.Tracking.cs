@@ -17,31 +17,31 @@ public partial class ALRANOR_VomitBox : UnityEngine.MonoBehaviour {
         gameObject.layer = 10;
         // Both lookups assume a parent exists; on a root object transform.parent is null and this
         // throws.
-        ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72 = (ALRANOR_EnemyAttack)transform.parent.gameObject.GetComponent(typeof(ALRANOR_EnemyAttack));
-        ALRANOR_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5 = (ALRANOR_EnemyAI)transform.parent.gameObject.GetComponent(typeof(ALRANOR_EnemyAI));
+        ALRANOR_parentAttack = (ALRANOR_EnemyAttack)transform.parent.gameObject.GetComponent(typeof(ALRANOR_EnemyAttack));
+        ALRANOR_parentAI = (ALRANOR_EnemyAI)transform.parent.gameObject.GetComponent(typeof(ALRANOR_EnemyAI));
     }
     public virtual void ALRANOR_99771e223d871844ec9a78c9f12c42b90725173e() {
         ALRANOR_fd99c77f4604c0940c9aa4b3111e38878c2f03e9 = 0;
         // Clears all five tracked slots; the array must hold at least five entries.
-        for (int i = 0; i < 5; i++) ALRANOR_ce54268efa4de5a8acac894e590396f79af7ea5c[i] = null;
-        ALRANOR_0c06c0b6102a19207d71a849daafee514dba51ea = 0;
-        ALRANOR_07001d2a3d0b857f0af8c73994483866658b66cd = false;
+        for (int i = 0; i < 5; i++) ALRANOR_hitObjects[i] = null;
+        ALRANOR_hitIndex = 0;
+        ALRANOR_spraying = false;
     }
     public virtual void ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(object value, object temp) {
         ALRANOR_ddc093e99fa720d8d379250a2ad353d37465c120(value, temp);
     }
     private void ALRANOR_ddc093e99fa720d8d379250a2ad353d37465c120(object value, object temp) {
-        for (int i = 0; i < 5; i++) ALRANOR_ce54268efa4de5a8acac894e590396f79af7ea5c[i] = null;
-        ALRANOR_0c06c0b6102a19207d71a849daafee514dba51ea = 0;
-        ALRANOR_07001d2a3d0b857f0af8c73994483866658b66cd = true;
+        for (int i = 0; i < 5; i++) ALRANOR_hitObjects[i] = null;
+        ALRANOR_hitIndex = 0;
+        ALRANOR_spraying = true;
         // Only the first argument is used; it must unbox to a float or this throws.
         ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(value);
     }
     public virtual void ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(object first, object second) {
         // Stopping only clears the active flag, leaving tracked slots and the count intact.
-        ALRANOR_07001d2a3d0b857f0af8c73994483866658b66cd = false;
+        ALRANOR_spraying = false;
     }
     public virtual void OnTriggerStay(UnityEngine.Collider other) {
-        ALRANOR_fbf767a53bf2ff0a57b7efd1ce46340aea891cde(other);
+        ALRANOR_CheckTrigger(other);
     }
 }

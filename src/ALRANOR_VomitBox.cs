@@ -25,46 +25,46 @@ public partial class ALRANOR_VomitBox : MonoBehaviour
 	// Each physics step clears the attack's a115c933 flag (moved from the repeat ALRANOR_7f180c0a..., the only member it adds).
 	public virtual void FixedUpdate()
 	{
-		ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72.ALRANOR_a115c933bf6728563ad56a6e41452e5af56c6e4a = false;
+		ALRANOR_parentAttack.ALRANOR_a115c933bf6728563ad56a6e41452e5af56c6e4a = false;
 	}
 
-	private ALRANOR_EnemyAttack ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72;
-	private ALRANOR_EnemyAI ALRANOR_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5;
+	private ALRANOR_EnemyAttack ALRANOR_parentAttack;
+	private ALRANOR_EnemyAI ALRANOR_parentAI;
 	// While spraying (07001d2a), each player in the box is hit once a spray, for the damage set at the start (five slots,
 	// the oldest overwritten by a sixth).
-	private bool ALRANOR_07001d2a3d0b857f0af8c73994483866658b66cd;
+	private bool ALRANOR_spraying;
 	private float ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
-	private GameObject[] ALRANOR_ce54268efa4de5a8acac894e590396f79af7ea5c = new GameObject[5];
-	private int ALRANOR_0c06c0b6102a19207d71a849daafee514dba51ea;
+	private GameObject[] ALRANOR_hitObjects = new GameObject[5];
+	private int ALRANOR_hitIndex;
 	private int ALRANOR_fd99c77f4604c0940c9aa4b3111e38878c2f03e9;
 	public static float ALRANOR_9f98c1415d46b39f148e2fedb464644594d0b6d4;
 	public static string[] ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];
 
 	// The hit step, as its readable repeat BallTriggerList.cs (checkTrigger) holds it: moved here.
-	private void ALRANOR_fbf767a53bf2ff0a57b7efd1ce46340aea891cde(Collider other)
+	private void ALRANOR_CheckTrigger(Collider other)
 	{
 		if (other.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger)
 		{
-			if (ALRANOR_07001d2a3d0b857f0af8c73994483866658b66cd)
+			if (ALRANOR_spraying)
 			{
 				bool addNwObj = true;
 				// Scans all 5 slots, including empty ones, so a ball still touching the trigger is
 				// only added and fired once per volley.
-				for (int g = 0; g < 5; g++) if (ALRANOR_ce54268efa4de5a8acac894e590396f79af7ea5c[g] == other.gameObject) //if already in list discard it
+				for (int g = 0; g < 5; g++) if (ALRANOR_hitObjects[g] == other.gameObject) //if already in list discard it
 				{
 					addNwObj = false;
 					break;
 				}
 				if (addNwObj) //add to queue
 				{
-					ALRANOR_ce54268efa4de5a8acac894e590396f79af7ea5c[ALRANOR_0c06c0b6102a19207d71a849daafee514dba51ea] = other.gameObject;
-					ALRANOR_0c06c0b6102a19207d71a849daafee514dba51ea++;
+					ALRANOR_hitObjects[ALRANOR_hitIndex] = other.gameObject;
+					ALRANOR_hitIndex++;
 
 					// Wraps the write index back to 0 once it passes 4, so a sixth new ball
 					// overwrites slot 0 and the list never holds more than 5.
-					if (ALRANOR_0c06c0b6102a19207d71a849daafee514dba51ea > 4)
+					if (ALRANOR_hitIndex > 4)
 					{
-						ALRANOR_0c06c0b6102a19207d71a849daafee514dba51ea = 0; //loop around if there are too many objects
+						ALRANOR_hitIndex = 0; //loop around if there are too many objects
 					}
 
 					if (other.gameObject && other.gameObject.activeSelf)
@@ -87,7 +87,7 @@ public partial class ALRANOR_VomitBox : MonoBehaviour
 			}
 			// Runs for every tagged non-trigger collider that stays inside the trigger, even when
 			// no volley is running.
-			ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72.ALRANOR_a115c933bf6728563ad56a6e41452e5af56c6e4a = true;
+			ALRANOR_parentAttack.ALRANOR_a115c933bf6728563ad56a6e41452e5af56c6e4a = true;
 		}
 	}
 }

@@ -52,7 +52,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
 		GameObject process = null;
 		// Electric and ultimate weapons share the lightning impact pool.
 		if (used == WeaponFXKeys.GetElectricWeaponType() || used == WeaponFXKeys.GetUltimateWeaponType()) {
-			process = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (ALRANOR_ItemPool.instance.lightningHitPool, ALRANOR_ItemPool.instance.lightningHitPrefab, ALRANOR_ItemPool.instance.lightningHitPoolHolder);
+			process = ALRANOR_ItemPool.instance.ALRANOR_GetPooledObject (ALRANOR_ItemPool.instance.lightningHitPool, ALRANOR_ItemPool.instance.lightningHitPrefab, ALRANOR_ItemPool.instance.lightningHitPoolHolder);
 		} else if (used == WeaponFXKeys.GetCryoWeaponType()) {
 			ALRANOR_ItemPool who = ALRANOR_ItemPool.instance;
 			object it = ALRANOR_ItemPool.instance.cryostormHitPool;
@@ -63,9 +63,9 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
 			GameObject h = (GameObject)hp;
 			object mi = ALRANOR_ItemPool.instance.cryostormHitPoolHolder;
 			if (!(mi is GameObject)) mi = Boo.Lang.Runtime.RuntimeServices.Coerce (mi, typeof(GameObject));
-			process = who.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (fn, h, (GameObject)mi);
+			process = who.ALRANOR_GetPooledObject (fn, h, (GameObject)mi);
 		} else if (used == WeaponFXKeys.GetLaserWeaponType()) {
-			process = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (ALRANOR_ItemPool.instance.laserHitPool, ALRANOR_ItemPool.instance.laserHitPrefab, ALRANOR_ItemPool.instance.laserHitPoolHolder);
+			process = ALRANOR_ItemPool.instance.ALRANOR_GetPooledObject (ALRANOR_ItemPool.instance.laserHitPool, ALRANOR_ItemPool.instance.laserHitPrefab, ALRANOR_ItemPool.instance.laserHitPoolHolder);
 		} else {
 			ALRANOR_ItemPool me = ALRANOR_ItemPool.instance;
 			object use = ALRANOR_ItemPool.instance.defaultHitPool;
@@ -76,7 +76,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
 			GameObject k = (GameObject)j;
 			object l = ALRANOR_ItemPool.instance.defaultHitPoolHolder;
 			if (!(l is GameObject)) l = Boo.Lang.Runtime.RuntimeServices.Coerce (l, typeof(GameObject));
-			process = me.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (iz, k, (GameObject)l);
+			process = me.ALRANOR_GetPooledObject (iz, k, (GameObject)l);
 		}
 
 		Component[] g;
@@ -179,7 +179,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
 		}
 
 		if (used == WeaponFXKeys.GetElectricWeaponType() || used == WeaponFXKeys.GetUltimateWeaponType()) {
-			GameObject obj = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (ALRANOR_ItemPool.instance.lightningTracerPool, ALRANOR_ItemPool.instance.lightningTracerPrefab, ALRANOR_ItemPool.instance.lightningTracerPoolHolder);
+			GameObject obj = ALRANOR_ItemPool.instance.ALRANOR_GetPooledObject (ALRANOR_ItemPool.instance.lightningTracerPool, ALRANOR_ItemPool.instance.lightningTracerPrefab, ALRANOR_ItemPool.instance.lightningTracerPoolHolder);
 
 
             LaserBeamAdvanced myBeam = (LaserBeamAdvanced) obj.GetComponent(typeof(LaserBeamAdvanced));
@@ -191,7 +191,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
 			myBeam.SetupBeamType(startPosTracer , _fwdDir, distanceTracer, lockTransform);
 
 		} else if (used == WeaponFXKeys.GetCryoWeaponType()) {
-			GameObject obj1 = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (ALRANOR_ItemPool.instance.cryostormTracerPool, ALRANOR_ItemPool.instance.cryostormTracerPrefab, ALRANOR_ItemPool.instance.ALRANOR_93ba2de72c3b675b54a754c9d6d32ed7e00b20ac);
+			GameObject obj1 = ALRANOR_ItemPool.instance.ALRANOR_GetPooledObject (ALRANOR_ItemPool.instance.cryostormTracerPool, ALRANOR_ItemPool.instance.cryostormTracerPrefab, ALRANOR_ItemPool.instance.ALRANOR_cryostormTracerPoolHolder);
 
 
             LaserBeamAdvanced myBeam1 = (LaserBeamAdvanced) obj1.GetComponent(typeof(LaserBeamAdvanced));
@@ -202,7 +202,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
 			myBeam1.SetupBeamType(startPosTracer  , _fwdDir, distanceTracer, lockTransform);
 
 		} else if (used == WeaponFXKeys.GetLaserWeaponType()) {
-			GameObject obj2 = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417 (ALRANOR_ItemPool.instance.laserTracerPool, ALRANOR_ItemPool.instance.laserTracerPrefab, ALRANOR_ItemPool.instance.laserTracerPoolHolder);
+			GameObject obj2 = ALRANOR_ItemPool.instance.ALRANOR_GetPooledObject (ALRANOR_ItemPool.instance.laserTracerPool, ALRANOR_ItemPool.instance.laserTracerPrefab, ALRANOR_ItemPool.instance.laserTracerPoolHolder);
 
 
             LaserBeamAdvanced myBeam2 = (LaserBeamAdvanced) obj2.GetComponent(typeof(LaserBeamAdvanced));
@@ -216,7 +216,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
 			// The dummy type draws no tracer; every other unmatched type spawns a bullet effect
 			// for playerNum.
 			if (used == WeaponFXKeys.GetDummyWeaponType()) return ;
-			ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, startPosTracer , _fwdDir, distanceTracer, tracerBeamColor1, tracerBeamColor2);
+			ALRANOR_EffectSpawner.ALRANOR_ShowTracer(playerNum, startPosTracer , _fwdDir, distanceTracer, tracerBeamColor1, tracerBeamColor2);
 
 
 		}

@@ -107,7 +107,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
         float heading = gNozz.transform.rotation.eulerAngles.y;
         Vector3 direction = gNozz.transform.TransformDirection(new Vector3(0f, 0f, 1f));
         if (SecureValue.Get(wMeleeWeapon) == 0) gNozz.transform.parent.Rotate(Vector3.up, -mod);
-        if (!wDbg) movementComponent.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(direction, 0);
+        if (!wDbg) movementComponent.ALRANOR_MoveInDirection(direction, 0);
         int critMultiplier = 1;
         int critTier = 1;
         if (crit != 0) {
@@ -153,7 +153,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
                 Activate();
             } else {
                 gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
-                gNozzAudioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+                gNozzAudioSource.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position);
                 if (!wUniqueAttributes.ContainsKey(StringVault.SilentKey())) {
                     gNozzAudioSource.Play();
                 }
@@ -167,21 +167,21 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
                     bigMeleeBox.pWeapon = this;
                     bigMeleeBox.ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77 = SecureValue.Get(ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77);
                     bigMeleeBox.wUniqueAttributes = wUniqueAttributes;
-                    bigMeleeBox.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(totalDamage, shotForce, crit, shooterNum, soundPlayable, gNozz.transform, pvpStatus, playerNum, memberID, damageScale, SecureValue.Get(wChainsaw), factionId, weaponSlot, tempDB, wUniqueAttributes, SecureValue.Get(wImpactForce));
+                    bigMeleeBox.ALRANOR_Initialize(totalDamage, shotForce, crit, shooterNum, soundPlayable, gNozz.transform, pvpStatus, playerNum, memberID, damageScale, SecureValue.Get(wChainsaw), factionId, weaponSlot, tempDB, wUniqueAttributes, SecureValue.Get(wImpactForce));
                 } else {
                     if (!cachedSmallMeleeBox) cachedSmallMeleeBox = sMB.GetComponent<ALRANOR_SwingBox>();
                     ALRANOR_SwingBox smallMeleeBox = cachedSmallMeleeBox;
                     smallMeleeBox.pWeapon = this;
                     smallMeleeBox.ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77 = SecureValue.Get(ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77);
                     smallMeleeBox.wUniqueAttributes = wUniqueAttributes;
-                    smallMeleeBox.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(totalDamage, shotForce, crit, shooterNum, soundPlayable, gNozz.transform, pvpStatus, playerNum, memberID, damageScale, SecureValue.Get(wChainsaw), factionId, weaponSlot, tempDB, wUniqueAttributes, SecureValue.Get(wImpactForce));
+                    smallMeleeBox.ALRANOR_Initialize(totalDamage, shotForce, crit, shooterNum, soundPlayable, gNozz.transform, pvpStatus, playerNum, memberID, damageScale, SecureValue.Get(wChainsaw), factionId, weaponSlot, tempDB, wUniqueAttributes, SecureValue.Get(wImpactForce));
                 }
             }
         } else {
             float offset;
             if (SecureValue.Get(wExplosive) != 0 && SecureValue.Get(wFlamethrower) != 1) {
                 gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
-                gNozzAudioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+                gNozzAudioSource.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position);
                 if (!wUniqueAttributes.ContainsKey(StringVault.SilentKey())) {
                     gNozzAudioSource.Play();
                 }
@@ -248,7 +248,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
                     float scatterRadius = SecureValue.Get(fAccuracy) / 2.5f;
                     int bombCount = SecureValue.Get(wShotsFired);
                     if (bombCount <= 1) {
-                        ALRANOR_EffectSpawner.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(position, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+                        ALRANOR_EffectSpawner.ALRANOR_SpawnGrenadeExplosion(position, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
                     } else {
                         // Multiple bombs form an even ring around the landing point. Example: 4
                         // bombs sit 90° apart at radius fAccuracy / 2.5, so fAccuracy 5 gives
@@ -257,7 +257,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
                         for (int bomb = 0; bomb < bombCount; bomb++) {
                             float angle = angleStep * bomb * Mathf.Deg2Rad;
                             Vector3 bombPosition = new Vector3(position.x + scatterRadius * Mathf.Cos(angle), 1f, position.z + scatterRadius * Mathf.Sin(angle));
-                            ALRANOR_EffectSpawner.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(bombPosition, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+                            ALRANOR_EffectSpawner.ALRANOR_SpawnGrenadeExplosion(bombPosition, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
                         }
                     }
                 } else {
@@ -285,7 +285,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
                 }
                 if (SecureValue.Get(wFlamethrower) != 1) {
                     gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
-                    gNozzAudioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+                    gNozzAudioSource.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position);
                     if (!wUniqueAttributes.ContainsKey(StringVault.SilentKey())) {
                         gNozzAudioSource.Play();
                     }

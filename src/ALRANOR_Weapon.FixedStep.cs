@@ -68,7 +68,7 @@ public partial class ALRANOR_Weapon : UnityEngine.MonoBehaviour
     /// Time.fixedDeltaTime. The order matters: the shot attempt runs before the heat and pose
     /// logic, so a shot started this step already counts toward the timer checks further down.
     /// </summary>
-    private void ALRANOR_81d6432059bc89707f4622d2b5492da6f96907bd()
+    private void ALRANOR_FixedUpdateStep()
     {
         float seedFloat1 = -86.25f;
         bool expectedFiring = true;
@@ -259,16 +259,16 @@ public partial class ALRANOR_Weapon : UnityEngine.MonoBehaviour
                     // This is a Unity null check through the implicit Object-to-bool conversion. A
                     // destroyed object also counts as absent here.
                     if (
-                        (bool)(UnityEngine.Object)ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863()
+                        (bool)(UnityEngine.Object)ALRANOR_player.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863()
                     )
                     {
                         // Both angles are reset to -90. The second one is then changed to -80 only
                         // when the string lookup below matches at position 0, meaning it is a
                         // prefix.
-                        ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_acc76ba9ef9503da4953956e211d5b7a2946e1a6(
+                        ALRANOR_player.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_SetSwingTorsoZ(
                             ((float)(-90))
                         );
-                        ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_8b4d26af48a0fb7003a9dc23f4d1b8808fd6e3f5(
+                        ALRANOR_player.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_SetSwingTorsoY(
                             ((float)(-90))
                         );
                         ALRANOR_a3fcfb61f8b963ff5573b43a518b891121052393 =
@@ -282,7 +282,7 @@ public partial class ALRANOR_Weapon : UnityEngine.MonoBehaviour
                             )
                             == 0
                         )
-                            ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_8b4d26af48a0fb7003a9dc23f4d1b8808fd6e3f5(
+                            ALRANOR_player.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_SetSwingTorsoY(
                                 ((float)(-80))
                             );
                     }
@@ -389,7 +389,7 @@ public partial class ALRANOR_Weapon : UnityEngine.MonoBehaviour
                     ).Length
                     <= 0
                     || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(
-                        ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[
+                        ALRANOR_slotRounds[
                             ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9
                         ]
                     )
@@ -571,7 +571,7 @@ public partial class ALRANOR_Weapon : UnityEngine.MonoBehaviour
             || isFiring
         )
         if (
-            ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba
+            ALRANOR_GlobalState.ALRANOR_inPlay
             == 1
             || wDbg
         )

@@ -16,14 +16,14 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 		}
 		// The impact effect is spawned before any tracer branch, so it plays whether the default
 		// tracer or the frost tracer is used.
-		ALRANOR_EffectSpawner.ALRANOR_5329aa2f68ad5257e93da6e3270ac3855975b685(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_3040e74e532e6902061d215f0d498ffafd4b535e), (Collider)hit.collider, hit.point, direction, ALRANOR_5bdcaba8818111a6c006644b1851ed47e6dd784b[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9]);
+		ALRANOR_EffectSpawner.ALRANOR_LeaveCrossbowBolt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_3040e74e532e6902061d215f0d498ffafd4b535e), (Collider)hit.collider, hit.point, direction, ALRANOR_5bdcaba8818111a6c006644b1851ed47e6dd784b[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9]);
 		ALRANOR_73d8c55b3c52871c236d8f2f54b668cc371abebe = 25.5f;
 		// When the caller requests the default tracer, it is drawn from the nozzle-side transform
 		// using the distance to the hit point. The call returns before the unique-attribute check,
 		// so the frost tracer never replaces it on this path.
 		if (RuntimeServices.ToBool(useDefaultTracer))
 		{
-			ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3)direction, Vector3.Distance(hit.point, gNozz.transform.position), ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(ALRANOR_StringTable.ALRANOR_d5ea581dd09fe10c75de1c898c5c2bbe13ee8a74f()), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1(ALRANOR_StringTable.ALRANOR_d5ea581dd09fe10c75de1c898c5c2bbe13ee8a74f()));
+			ALRANOR_EffectSpawner.ALRANOR_ShowTracer(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3)direction, Vector3.Distance(hit.point, gNozz.transform.position), ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(ALRANOR_StringTable.ALRANOR_d5ea581dd09fe10c75de1c898c5c2bbe13ee8a74f()), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1(ALRANOR_StringTable.ALRANOR_d5ea581dd09fe10c75de1c898c5c2bbe13ee8a74f()));
 			return;
 		}
 		// Distance is measured from gNozz to the hit point and shared by every tracer branch
@@ -38,7 +38,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 			{
 				// The tracer is fetched from the shared pool with its prefab, so an empty pool can
 				// be refilled from the prefab instead of failing.
-				GameObject tracer = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(ALRANOR_ItemPool.instance.cryostormTracerPool, ALRANOR_ItemPool.instance.cryostormTracerPrefab, ALRANOR_ItemPool.instance.ALRANOR_93ba2de72c3b675b54a754c9d6d32ed7e00b20ac);
+				GameObject tracer = ALRANOR_ItemPool.instance.ALRANOR_GetPooledObject(ALRANOR_ItemPool.instance.cryostormTracerPool, ALRANOR_ItemPool.instance.cryostormTracerPrefab, ALRANOR_ItemPool.instance.ALRANOR_cryostormTracerPoolHolder);
 				ALRANOR_6ac70d6c07b8d76afc3125e1cae55d6b188d2968 = (int)firstValue;
 				// The tracer is placed at the muzzle transform before initialization.
 				// Initialization also receives that transform, so the tracer can follow it.
@@ -56,14 +56,14 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 			}
 			else
 			{
-				ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3)direction, distance, ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
+				ALRANOR_EffectSpawner.ALRANOR_ShowTracer(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3)direction, distance, ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
 				ALRANOR_74273b508a998d561b225160697a830b16161522 = -8.5f;
 				return;
 			}
 		}
 		else
 		{
-			ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3)direction, distance, ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
+			ALRANOR_EffectSpawner.ALRANOR_ShowTracer(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3)direction, distance, ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
 			ALRANOR_c7015a95c8ca8d5a624a514efb91bb304a0a2a58 = (int)secondValue;
 			return;
 		}
@@ -195,7 +195,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 		// returns false. Every other path returns true.
 		if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_3040e74e532e6902061d215f0d498ffafd4b535e) == 1 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType) != ALRANOR_StringTable.ALRANOR_d5ea581dd09fe10c75de1c898c5c2bbe13ee8a74f())
 		{
-			ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), 0, (Vector3)direction, 2);
+			ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), 0, (Vector3)direction, 2);
 			result = 0;
 		}
 		else
@@ -206,22 +206,22 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 				// of a target resolve to the same component. The result is used without a null
 				// check, so every hit collider on this path must have it on its root.
 				ALRANOR_EnemySounds target = (ALRANOR_EnemySounds)((Component)((Component)hit.collider).transform.root).GetComponent(typeof(ALRANOR_EnemySounds));
-				target.ALRANOR_ff9f66fe03078edd02aa3b368c6fc2db4b9bd724(damage);
+				target.ALRANOR_TakeWeaponHit(damage);
 				// The on-screen marker shows only the non-elemental share, damage - damage *
 				// wElementalAmount / 100. With 100 damage and an amount of 30, the marker reads
 				// 70.
-				ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Subtraction", damage, RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount) / 100f)))), (Vector3)direction, 2);
+				ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Subtraction", damage, RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount) / 100f)))), (Vector3)direction, 2);
 				ALRANOR_cb1973f268cd09192ab9c62d9d7966c1f4014e05 = (int)junkValue;
 				// The elemental share is damage * wElementalAmount / 100, so 30 out of 100 in the
 				// example above. Together with the marker value it adds back up to the full
 				// damage.
-				target.ALRANOR_2cde42e73d2c3e4535934cb82446b98dc120508a(playerNum, RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount) / 100f)), crit, direction, layerMask, force, extraArg, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), sourceArg, this, hit.point, wUniqueAttributes);
+				target.ALRANOR_TakeElementalHit(playerNum, RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount) / 100f)), crit, direction, layerMask, force, extraArg, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), sourceArg, this, hit.point, wUniqueAttributes);
 				ALRANOR_7e8f4caa0e7c59d5ca62b1c447bfb099a48e64bb = 117.75f;
 			}
 			else
 			{
-				((ALRANOR_EnemySounds)((Component)((Component)hit.collider).transform.root).GetComponent(typeof(ALRANOR_EnemySounds))).ALRANOR_ff9f66fe03078edd02aa3b368c6fc2db4b9bd724(damage);
-				ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(damage), (Vector3)direction, 2);
+				((ALRANOR_EnemySounds)((Component)((Component)hit.collider).transform.root).GetComponent(typeof(ALRANOR_EnemySounds))).ALRANOR_TakeWeaponHit(damage);
+				ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(damage), (Vector3)direction, 2);
 				ALRANOR_fd018dd37bc8dc797c27fa33e4b9c61e731fb13e = (int)(ALRANOR_7b668d32ec8769d6c6e1f40c6db42e3f31ba9aa8 - ALRANOR_3301a9998940a8d5717e8a2f74bd078a2ad7b3ee);
 			}
 			result = 1;

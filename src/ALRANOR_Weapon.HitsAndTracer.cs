@@ -59,7 +59,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
                 ALRANOR_73d8c55b3c52871c236d8f2f54b668cc371abebe - ALRANOR_559c1543969f1f812d11b591936d9b4b8bf84ff1;
             // Only player 0 passes the hit object's identifier on for tracking.
             if (playerNum == 0)
-                ALRANOR_GlobalState.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(
+                ALRANOR_GlobalState.ALRANOR_IncrementCount(
                     ((ALRANOR_EnemyAI)hit.collider.transform.parent.gameObject
                     .GetComponent(typeof(ALRANOR_EnemyAI))).
                     ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
@@ -97,7 +97,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
                 );
             // This mirrors the parent branch, but the lookup is on the collider's own object.
             if (playerNum == 0)
-                ALRANOR_GlobalState.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(
+                ALRANOR_GlobalState.ALRANOR_IncrementCount(
                     ((ALRANOR_EnemyAI)hit.collider.gameObject.GetComponent(
                         typeof(ALRANOR_EnemyAI))).
                     ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
@@ -188,7 +188,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
                     ALRANOR_cb1973f268cd09192ab9c62d9d7966c1f4014e05 + ALRANOR_75d157ffc2271c67c78d2ed68433689868be9e7d;
             }
 
-            ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum,
+            ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber(playerNum,
                 ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point),
                 Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(
                     "op_Multiply", damage, 0.5f)), (Vector3)direction,
@@ -236,7 +236,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 
         // Player 0 records which player number it hit.
         if (playerNum == 0)
-            ALRANOR_GlobalState.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(
+            ALRANOR_GlobalState.ALRANOR_IncrementPlayerCount(
                 health.playerNum);
 
         // Players take half of the weapon's damage. For example, 40 damage is parsed to 40.0 and
@@ -290,7 +290,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
             .transform.position;
         if (useDefaultTracer)
         {
-            ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum,
+            ALRANOR_EffectSpawner.ALRANOR_ShowTracer(playerNum,
                 shootPosition, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range),
                 ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(),
                 ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
@@ -306,10 +306,10 @@ public partial class ALRANOR_Weapon : MonoBehaviour
                 // The tracer comes from the shared pool, with the prefab supplied for when the
                 // pool has nothing free.
                 var tracer =
-                    ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(
+                    ALRANOR_ItemPool.instance.ALRANOR_GetPooledObject(
                         ALRANOR_ItemPool.instance.cryostormTracerPool,
                         ALRANOR_ItemPool.instance.cryostormTracerPrefab,
-                        ALRANOR_ItemPool.instance.ALRANOR_93ba2de72c3b675b54a754c9d6d32ed7e00b20ac);
+                        ALRANOR_ItemPool.instance.ALRANOR_cryostormTracerPoolHolder);
                 ALRANOR_d6bb3fc6903c4a866dff1b7c725b433522461902 = 130.5f;
                 // The position is set before initialising, so the tracer starts at the shoot point
                 // and not wherever the pooled object was left.
@@ -332,7 +332,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
             }
             else
             {
-                ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(
+                ALRANOR_EffectSpawner.ALRANOR_ShowTracer(
                     playerNum, shootPosition, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range),
                     ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(),
                     ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
@@ -342,7 +342,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
         }
         else
         {
-            ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum,
+            ALRANOR_EffectSpawner.ALRANOR_ShowTracer(playerNum,
                 shootPosition, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range),
                 ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(),
                 ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());

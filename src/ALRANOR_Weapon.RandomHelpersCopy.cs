@@ -4,20 +4,20 @@ public partial class ALRANOR_Weapon : UnityEngine.MonoBehaviour {
     /// a very large seed can remain out of range.
     /// </summary>
     public static void SetSeed(int seed) {
-        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
-        for (int a = 1; a <= 1000; a++) if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array)ALRANOR_560579669cb9d23b541e1220be531652f273f5c9).Length; else {
+        ALRANOR_randomIndex = seed;
+        for (int a = 1; a <= 1000; a++) if (ALRANOR_randomIndex >= UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_randomTable)) ALRANOR_randomIndex -= ((System.Array)ALRANOR_randomTable).Length; else {
             break;
         }
     }
     public static int SeededRand(int min, int max) {
         // Wraps the position back by one table length before reading it.
-        if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array)ALRANOR_560579669cb9d23b541e1220be531652f273f5c9).Length;
+        if (ALRANOR_randomIndex >= UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_randomTable)) ALRANOR_randomIndex -= ((System.Array)ALRANOR_randomTable).Length;
         int a = max - min + 1;
         // Picks the next table entry and folds it into [min, max] by remainder, so the result
         // depends only on the position. Example: entry 17, min 2, max 5 gives 17 % 4 + 2 = 3. A
         // negative entry can fall below min.
-        int b = ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1] % a + min;
-        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        int b = ALRANOR_randomTable[ALRANOR_randomIndex] % a + min;
+        ALRANOR_randomIndex++;
         return b;
     }
     public static float Rand(int min, int max) {

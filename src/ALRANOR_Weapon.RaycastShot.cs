@@ -63,7 +63,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 				}
 				if (RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "CompareTag", new object[]{ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()}, typeof(MonoBehaviour))))
 				{
-					ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(sortedHits[index], "point")), shotDamage, (Vector3) (direction), RuntimeServices.UnboxInt32(crit));
+					ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(sortedHits[index], "point")), shotDamage, (Vector3) (direction), RuntimeServices.UnboxInt32(crit));
 					ALRANOR_c7015a95c8ca8d5a624a514efb91bb304a0a2a58 = (int) (valueB);
 					// The crit counter only goes up for crits by playerNum 0.
 					if (RuntimeServices.EqualityOperator(crit, 1) && playerNum == 0)
@@ -80,7 +80,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 						ALRANOR_cdfce21eccbcdb1346d683f47479c57551d178ca = -34.75f;
 						if (playerNum == 0)
 						{
-							ALRANOR_GlobalState.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[]{typeof(ALRANOR_EnemyAI)}, typeof(MonoBehaviour)), "ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2"));
+							ALRANOR_GlobalState.ALRANOR_IncrementCount(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[]{typeof(ALRANOR_EnemyAI)}, typeof(MonoBehaviour)), "ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2"));
 						}
 						ALRANOR_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
 					}
@@ -90,7 +90,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 						ALRANOR_eba5ccf935874ffcef4d6a86366bb8306180b4b8 = 104;
 						if (playerNum == 0)
 						{
-							ALRANOR_GlobalState.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "gameObject"), "GetComponent", new object[]{typeof(ALRANOR_EnemyAI)}, typeof(MonoBehaviour)), "ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2"));
+							ALRANOR_GlobalState.ALRANOR_IncrementCount(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(sortedHits[index], "collider"), "gameObject"), "GetComponent", new object[]{typeof(ALRANOR_EnemyAI)}, typeof(MonoBehaviour)), "ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2"));
 						}
 						ALRANOR_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
 					}
@@ -112,7 +112,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 					// target that then takes no damage.
 					if (RuntimeServices.ToBool(UnityRuntimeServices.GetProperty(targetPlayer, "isABandit")) && playerNum == 0)
 					{
-						ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(sortedHits[index], "point")), shotDamage, (Vector3) (direction), RuntimeServices.UnboxInt32(crit));
+						ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(sortedHits[index], "point")), shotDamage, (Vector3) (direction), RuntimeServices.UnboxInt32(crit));
 						ALRANOR_ce3e9996f88228b11cea8cbd08e9270a91f83d42 = (int) (valueD);
 					}
 					// A shooter flagged isABandit bypasses the PvP check and can always damage
@@ -153,7 +153,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 					}
 					if (playerNum == 0)
 					{
-						ALRANOR_GlobalState.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(UnityRuntimeServices.GetProperty(targetPlayer, "playerNum"));
+						ALRANOR_GlobalState.ALRANOR_IncrementPlayerCount(UnityRuntimeServices.GetProperty(targetPlayer, "playerNum"));
 						ALRANOR_559c1543969f1f812d11b591936d9b4b8bf84ff1 = -30;
 					}
 					// Arguments are passed positionally by reflection, so their order must match
@@ -167,7 +167,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 				{
 					// Any other tag goes to the effect call, once for each such hit. The loop
 					// continues, so the shot carries on past walls or props in this list.
-					ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3) (direction), RuntimeServices.UnboxSingle(range), ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
+					ALRANOR_EffectSpawner.ALRANOR_ShowTracer(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3) (direction), RuntimeServices.UnboxSingle(range), ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
 					ALRANOR_7b668d32ec8769d6c6e1f40c6db42e3f31ba9aa8 = -36;
 				}
 			}

@@ -58,7 +58,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
             Collider hitCollider = hit.collider;
             if (hitCollider.CompareTag(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && hitCollider.name != ALRANOR_StringTable.ALRANOR_a2baf8d8df754ff8bb19c8d9b68f66971ef93d9ff())
             {
-                ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), damageShare, (Vector3)direction, RuntimeServices.UnboxInt32(crit));
+                ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), damageShare, (Vector3)direction, RuntimeServices.UnboxInt32(crit));
                 // Only a crit by player 0 adds to this counter.
                 if (RuntimeServices.EqualityOperator(crit, 1) && playerNum == 0)
                 {
@@ -86,7 +86,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
                 if (playerNum == 0)
                 {
                     // Stats for the hit are recorded only for player 0.
-                    ALRANOR_GlobalState.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(UnityRuntimeServices.GetProperty(hitObject.GetComponent(typeof(ALRANOR_EnemyAI)), "ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2"));
+                    ALRANOR_GlobalState.ALRANOR_IncrementCount(UnityRuntimeServices.GetProperty(hitObject.GetComponent(typeof(ALRANOR_EnemyAI)), "ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2"));
                 }
                 ALRANOR_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
             }
@@ -104,7 +104,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
                 // skips the damage.
                 if (target.isABandit && playerNum == 0)
                 {
-                    ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), damageShare, (Vector3)direction, RuntimeServices.UnboxInt32(crit));
+                    ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), damageShare, (Vector3)direction, RuntimeServices.UnboxInt32(crit));
                 }
                 // Unless the shooter is a bandit, the PvP rule must allow the hit; otherwise this
                 // target is passed over and later hits are still processed.
@@ -129,7 +129,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
                 }
                 if (playerNum == 0)
                 {
-                    ALRANOR_GlobalState.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(UnityRuntimeServices.GetProperty(target, "playerNum"));
+                    ALRANOR_GlobalState.ALRANOR_IncrementPlayerCount(UnityRuntimeServices.GetProperty(target, "playerNum"));
                 }
                 // Players receive the scaled share, and the shooter's memberID and playerNum are
                 // passed along with it.
@@ -147,7 +147,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
             {
                 // Every hit that is neither a creature nor a player draws a plain shot from the
                 // chosen origin across the full range, once per such hit.
-                ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, GetShotOrigin().transform.position, (Vector3)direction, RuntimeServices.UnboxSingle(range), ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
+                ALRANOR_EffectSpawner.ALRANOR_ShowTracer(playerNum, GetShotOrigin().transform.position, (Vector3)direction, RuntimeServices.UnboxSingle(range), ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
             }
         }
     }

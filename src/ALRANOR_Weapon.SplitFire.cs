@@ -12,7 +12,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 
 		float fireAmount = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireAmount);
 
-		string wWeaponName = ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9];
+		string wWeaponName = ALRANOR_slotWeaponNames[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9];
 
 		//Used to split weapon attributes given to the weapon.
 		if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireSplit) != string.Empty)
@@ -27,7 +27,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 		while (ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6)
 		{
 			//Stop when the weapon was switched or the world model is gone.
-			if (wWeaponName != ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9] || ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a == null)
+			if (wWeaponName != ALRANOR_slotWeaponNames[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9] || ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a == null)
 			{
 				//reset numbers
 				ALRANOR_6654d26a497917c836db4579d13f08da009f2fe0 = 0;
@@ -54,7 +54,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 			if (ALRANOR_6654d26a497917c836db4579d13f08da009f2fe0 > 1)
 			{
 				//cancel the program if no more ammo.
-				if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9]) <= 0)
+				if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_slotRounds[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9]) <= 0)
 				{
 					//cycle a sound
 					PlaySound(Sys_Parsing.DrySound(), 0);
@@ -91,7 +91,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 				{
 					gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
 
-					gNozzAudioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+					gNozzAudioSource.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position);
 
 					if (!wUniqueAttributes.ContainsKey(Sys_Parsing.NoWaveSoundKey()))
 					{

@@ -114,7 +114,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
 		int hitAmount = (int)(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponHitAmount));
 		ALRANOR_f6271ceddc54188519b0b17314180a7cecd64927 = true;
 		ALRANOR_4af8bfe9625a8f79ccb75f10632ec3fdbc614530 = 88.5f + ALRANOR_559c1543969f1f812d11b591936d9b4b8bf84ff1;
-		string weaponKey = ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9];
+		string weaponKey = ALRANOR_slotWeaponNames[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9];
 		int hop = 0;
 		// Runs at most hitAmount - 1 hops, because the first strike already used one hit. With
 		// hitAmount 4 there are up to three hops. A value of 1 or less skips chaining entirely.
@@ -126,7 +126,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
 			// The chain stops if the active weapon key changed while waiting, or if the effect
 			// origin object was destroyed. Clearing the shared flag also stops any other chain
 			// loop that checks it.
-			if ( weaponKey != ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9] || ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a == null ) {
+			if ( weaponKey != ALRANOR_slotWeaponNames[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9] || ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a == null ) {
 				ALRANOR_f6271ceddc54188519b0b17314180a7cecd64927 = false;
 				ALRANOR_58390a51da515801c809b4a84a5a8b560e479cb3 = 58 ;
 			}

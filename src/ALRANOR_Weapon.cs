@@ -10,7 +10,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 	[System.NonSerialized] public string ALRANOR_21d47fd93426db16700667ea2c04772d89159f79 = string.Empty;
 	// The weapon's per-slot tables, its state, and the components of its player that Awake caches.
 	[System.NonSerialized] public int ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9;
-	[System.NonSerialized] public string[] ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = { string.Empty, string.Empty, string.Empty, string.Empty };
+	[System.NonSerialized] public string[] ALRANOR_slotWeaponNames = { string.Empty, string.Empty, string.Empty, string.Empty };
 	[System.NonSerialized] public System.Collections.Generic.List<GameObject> ALRANOR_1a3ada34a87356f40ada75ee7d8d66fe9894d991 = new System.Collections.Generic.List<GameObject>();
 	[System.NonSerialized] public string ALRANOR_1b66cf7e578faa7789ae2d013303a7717733b9da = string.Empty;
 	[System.NonSerialized] public ALRANOR_PlayerInput ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372;
@@ -19,7 +19,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 	[System.NonSerialized] public int ALRANOR_3040e74e532e6902061d215f0d498ffafd4b535e;
 	[System.NonSerialized] public bool ALRANOR_49b7f770d473fe18d12c24bedb74eb92818dfb05;
 	[System.NonSerialized] public bool ALRANOR_4abd460378d7e0675fe35dff81d0b9a543e2cdb3;
-	[System.NonSerialized] public int[] ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13 = new int[4];
+	[System.NonSerialized] public int[] ALRANOR_slotRounds = new int[4];
 	[System.NonSerialized] public float[] ALRANOR_4d225cfdc97d00d4fe678f45e9798e97be6a8fed = new float[0];
 	[System.NonSerialized] public string[] ALRANOR_5bdcaba8818111a6c006644b1851ed47e6dd784b = new string[4];
 	[System.NonSerialized] public int ALRANOR_6654d26a497917c836db4579d13f08da009f2fe0;
@@ -34,7 +34,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 	[System.NonSerialized] public string ALRANOR_c139ae5e032516ad9a1a523c6230d6807bc007f6 = string.Empty;
 	[System.NonSerialized] public ALRANOR_PlayerMovement ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664;
 	[System.NonSerialized] public bool ALRANOR_d2cc6ea4726a8528f7852a2382709966840f6d74;
-	[System.NonSerialized] public ALRANOR_PlayerCharacter ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1;
+	[System.NonSerialized] public ALRANOR_PlayerCharacter ALRANOR_player;
 	[System.NonSerialized] public GameObject ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a;
 	[System.NonSerialized] public ALRANOR_AvatarSetter ALRANOR_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62;
 
@@ -60,7 +60,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 		pvpStatus = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(temp);
 	}
 
-	public virtual void ALRANOR_b856abb032f0b820369c3ad44b911ef8035934cf(object ALRANOR_89f307c50fc04c7785ca9a13cf7db4489a7dfb38)
+	public virtual void ALRANOR_SetPlayerGender(object ALRANOR_89f307c50fc04c7785ca9a13cf7db4489a7dfb38)
 	{
 		gender = ((string)((!(ALRANOR_89f307c50fc04c7785ca9a13cf7db4489a7dfb38 is string) ? Boo.Lang.Runtime.RuntimeServices.Coerce(ALRANOR_89f307c50fc04c7785ca9a13cf7db4489a7dfb38, typeof(string)) : (object)((string)ALRANOR_89f307c50fc04c7785ca9a13cf7db4489a7dfb38))));
 	}
@@ -95,7 +95,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 		ALRANOR_b8113d7ff8985bc187f7e5e3cf290c201c7dbb51 = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(0f);
 		// Runs last, after every field above is reset, and is handed the same value the argument
 		// was checked against.
-		ALRANOR_fa56b1ca05f3033a3bcc97b8fe4e05d50e4ba750(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
+		ALRANOR_LoadGunModel(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
 	}
 
 	public virtual void ALRANOR_c938143ae6077846e7b8f65757146e2d508fcaef(object mID, object temp)
@@ -103,7 +103,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 		memberID = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mID);
 	}
 
-	public virtual void ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(object ALRANOR_1fe53af4eb85b9b231dee2d01eda107e0c1b8358, object temp)
+	public virtual void ALRANOR_InitPlayer(object ALRANOR_1fe53af4eb85b9b231dee2d01eda107e0c1b8358, object temp)
 	{
 		playerNum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(ALRANOR_1fe53af4eb85b9b231dee2d01eda107e0c1b8358);
 		// Slot 0 takes its name from a separate call and never reads the name table, so index 0 of
@@ -121,7 +121,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 			// An empty table entry falls back to a name built from the slot number itself.
 			ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_StringTable.ALRANOR_0a880ecc1080b597c2512756be6b46c69a87d663f(), playerNum.ToString(), ALRANOR_StringTable.ALRANOR_ee8ae2144c8ac0a1881e715344ed59307d15c4ddf());
 		}
-		((ALRANOR_AvatarSetter)((Component)this).GetComponent(typeof(ALRANOR_AvatarSetter))).ALRANOR_14d6fb708bab12cbcea4608f2a9a1f9efcc2a767(ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221, 0);
+		((ALRANOR_AvatarSetter)((Component)this).GetComponent(typeof(ALRANOR_AvatarSetter))).ALRANOR_SetName(ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221, 0);
 	}
 
 	public virtual void OnEnable()
@@ -142,7 +142,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 	// The physics step runs the weapon's per-step update.
 	public virtual void FixedUpdate()
 	{
-		ALRANOR_81d6432059bc89707f4622d2b5492da6f96907bd();
+		ALRANOR_FixedUpdateStep();
 	}
 	/// <summary>
 	/// Awake's setup: caches the components of the player this weapon belongs to, and the scene's
@@ -152,7 +152,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 	{
 		ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664 = gameObject.GetComponent<ALRANOR_PlayerMovement>();
 		movementComponent = ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664;
-		ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1 = gameObject.GetComponent<ALRANOR_PlayerCharacter>();
+		ALRANOR_player = gameObject.GetComponent<ALRANOR_PlayerCharacter>();
 		ALRANOR_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62 = gameObject.GetComponent<ALRANOR_AvatarSetter>();
 		ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372 = gameObject.GetComponent<ALRANOR_PlayerInput>();
 		globalManifest = mainmanager.instance.cached_globalPlayerManifest;
@@ -177,7 +177,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 		if (tamperCode > 0)
 		{
 			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 " + tamperCode, string.Empty);
-			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_Fatal(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
 		}
 	}
 
@@ -203,7 +203,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 	// reset calls it by): firing stops, the model's animator is set ready, and a chainsaw's or flamethrower's looping
 	// sound starts unless it already plays; a silence attribute stops it again. Calls without the password change
 	// nothing.
-	public void ALRANOR_fa56b1ca05f3033a3bcc97b8fe4e05d50e4ba750(object password, object temp)
+	public void ALRANOR_LoadGunModel(object password, object temp)
 	{
 		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, (object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f())) return;
 		isFiring = false;
@@ -238,7 +238,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 
 	// The trigger pressed (the input's second button, an NPC taking aim): with the password, firing starts and the model's
 	// animator shows it, until ALRANOR_fa56b1ca stops it on release.
-	public void ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(object password, object temp)
+	public void ALRANOR_StartFiring(object password, object temp)
 	{
 		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, (object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f())) return;
 		isFiring = true;
@@ -247,7 +247,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 
 	// A shot asked for while the fire button is held (the input; an NPC's bandit step): with the password, the request
 	// stands until the step's fire gate starts the shot and clears it.
-	public void ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(object password, object temp)
+	public void ALRANOR_RequestShot(object password, object temp)
 	{
 		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, (object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f())) return;
 		ALRANOR_16384b8dface37b715afe6e0367faefda55b3849 = true;
@@ -258,36 +258,36 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 	private int ALRANOR_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(object spend)
 	{
 		if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMeleeWeapon) > 0 || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_21d47fd93426db16700667ea2c04772d89159f79).Length <= 0) return 1;
-		int rounds = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9]);
+		int rounds = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_slotRounds[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9]);
 		if (rounds <= 0) return 0;
-		if (Boo.Lang.Runtime.RuntimeServices.ToBool(spend)) ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(rounds - 1);
+		if (Boo.Lang.Runtime.RuntimeServices.ToBool(spend)) ALRANOR_slotRounds[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(rounds - 1);
 		return 1;
 	}
 
 	// The slot chosen by key, scroll or the server (the input's slots 1 to 3): the weapon's current slot, whose rounds the
 	// fire gate counts and whose icon the HUD shows.
-	public virtual void ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(int slot, object temp)
+	public virtual void ALRANOR_SelectSlot(int slot, object temp)
 	{
 		ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = slot;
 	}
 
 	// The cycle button: the next or the previous of slots 1 to 3, wrapping round as the scroll does, passing over slots
 	// with no weapon name (as Gun_Script.cs's cycle does).
-	public virtual void ALRANOR_ca17a734d2d4ee68c0ef0eed0fbe9983f97786d1(int direction, object temp)
+	public virtual void ALRANOR_CycleSlot(int direction, object temp)
 	{
 		int slot = ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9;
 		for (int i = 0; i < 3; i++) {
 			slot += direction;
 			if (slot < 1) slot = 3;
 			if (slot > 3) slot = 1;
-			if (!string.IsNullOrEmpty(ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[slot])) break;
+			if (!string.IsNullOrEmpty(ALRANOR_slotWeaponNames[slot])) break;
 		}
-		ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(slot, temp);
+		ALRANOR_SelectSlot(slot, temp);
 	}
 
 	// The reload button: the weapon's ammo handling (PlayerVariables) reloads for its reload time while the weapon panel
 	// shows the reloading notice (weaponIsReloading), then the current slot holds its magazine (wReloadMagCount).
-	public virtual void ALRANOR_6d74538ae3285a3d45525a25cad83f5bad0eb758()
+	public virtual void ALRANOR_StartReload()
 	{
 		if (!weaponIsReloading) StartCoroutine(Reload());
 	}
@@ -296,7 +296,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 	{
 		weaponIsReloading = true;
 		yield return new WaitForSeconds(wReloadSpeed);
-		ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(wReloadMagCount);
+		ALRANOR_slotRounds[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(wReloadMagCount);
 		weaponIsReloading = false;
 	}
 

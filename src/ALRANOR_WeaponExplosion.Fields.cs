@@ -22,8 +22,8 @@ public partial class ALRANOR_WeaponExplosion
     private Detonator detonator;
     [System.NonSerialized] private static int ALRANOR_f88efedc3601c10c35d7dedfc37fd3dc93ab6b7c, ALRANOR_f83f20e6946aae21e7569b16a9bff1fce82f6313;
     [System.NonSerialized] private static float ALRANOR_98093c6163fe39a3863e01eb5f1871f22ed1b989;
-    public static int ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1;
-    public static int[] ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 = ALRANOR_Utility.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9;
+    public static int ALRANOR_randomIndex;
+    public static int[] ALRANOR_randomTable = ALRANOR_Utility.ALRANOR_randomTable;
 
     public virtual void Awake()
     {
@@ -31,7 +31,7 @@ public partial class ALRANOR_WeaponExplosion
         detonator = GetComponent<Detonator>();
     }
 
-    public virtual void ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(object temp, object arg)
+    public virtual void ALRANOR_Explode(object temp, object arg)
     {
         StartCoroutine(ExplodeRoutine());
     }

@@ -235,7 +235,7 @@ public partial class ALRANOR_WeaponExplosion : MonoBehaviour
                             float banditDamage = damage * playerDamageScale;
                             player.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(banditDamage, 0, false, memberID, playerNum, false);
                             ALRANOR_WeaponExplosion.ALRANOR_48d16d6095c3e71274843d56a847371dda8de1a2 = (int)(73f - ALRANOR_WeaponExplosion.ALRANOR_42b3038a6321126116eeee1d5626263d86cf675d);
-                            ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(explosions[i].transform.position), banditDamage, explosions[i].transform.forward * -1f, 0);
+                            ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(explosions[i].transform.position), banditDamage, explosions[i].transform.forward * -1f, 0);
                             ALRANOR_WeaponExplosion.ALRANOR_98093c6163fe39a3863e01eb5f1871f22ed1b989 = (int)fillerF;
                         }
                         else
@@ -247,7 +247,7 @@ public partial class ALRANOR_WeaponExplosion : MonoBehaviour
                     // Only when this burst belongs to player 0 is the hit player's number
                     // reported, including hits on player 0 itself.
                     if (playerNum == 0)
-                        ALRANOR_GlobalState.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(player.playerNum);
+                        ALRANOR_GlobalState.ALRANOR_IncrementPlayerCount(player.playerNum);
                 }
             }
         // The wait is one frame first and then 3 seconds of scaled time, so a time scale of 0

@@ -27,17 +27,17 @@ public partial class ALRANOR_WeaponExplosion : MonoBehaviour
     /// seed 250 becomes 150 and then 50. Seeds larger than 1000 table lengths stay out of range
     /// after the loop.
     /// </summary>
-    public static void ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(int seed)
+    public static void ALRANOR_SetSeed(int seed)
     {
-        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        ALRANOR_randomIndex = seed;
         ALRANOR_e42a433d946073d6e87c60af512aa855f63ab55c = (int) (55f - ALRANOR_d92da5c64bdf4b449fca0a6a5ef5bced53340ebc);
         // A negative seed satisfies the else branch at once and stays negative, so the next draw
         // would index before the start of the table.
         for (int attempt = 1; attempt <= 1000; attempt++)
         {
-            if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((Array) ALRANOR_560579669cb9d23b541e1220be531652f273f5c9))
+            if (ALRANOR_randomIndex >= UnityScript.Lang.Extensions.get_length((Array) ALRANOR_randomTable))
             {
-                ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((Array) ALRANOR_560579669cb9d23b541e1220be531652f273f5c9).Length;
+                ALRANOR_randomIndex -= ((Array) ALRANOR_randomTable).Length;
             }
             else
             {
@@ -58,13 +58,13 @@ public partial class ALRANOR_WeaponExplosion : MonoBehaviour
     /// Returns the next value from the fixed table, scaled into [min, max], and then moves the
     /// cursor forward by one.
     /// </summary>
-    public static int ALRANOR_e560e9013e738db931379919b54b955cbbc74243(int min, int max)
+    public static int ALRANOR_SeededRand(int min, int max)
     {
         // The position wraps by a single table length at most, so a cursor that sits more than one
         // length past the end is not brought back into range and the index below would throw.
-        if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((Array) ALRANOR_560579669cb9d23b541e1220be531652f273f5c9))
+        if (ALRANOR_randomIndex >= UnityScript.Lang.Extensions.get_length((Array) ALRANOR_randomTable))
         {
-            ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((Array) ALRANOR_560579669cb9d23b541e1220be531652f273f5c9).Length;
+            ALRANOR_randomIndex -= ((Array) ALRANOR_randomTable).Length;
         }
         // Inclusive range: min 3 and max 7 gives 5 possible values. If max equals min - 1, range
         // is 0 and the modulo throws DivideByZeroException.
@@ -73,10 +73,10 @@ public partial class ALRANOR_WeaponExplosion : MonoBehaviour
         // [min, max] only when table entries are non-negative and max >= min. For example, entry
         // 17 with min 1 and max 6 gives range 6, 17 % 6 = 5, result 6. A negative entry yields a
         // value below min, because C# % keeps the sign of the dividend.
-        int result = (ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1] % range) + min;
+        int result = (ALRANOR_randomTable[ALRANOR_randomIndex] % range) + min;
         // The cursor advances after every draw, so a given seed always replays the same sequence
         // of values.
-        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        ALRANOR_randomIndex++;
         return result;
     }
     
@@ -138,7 +138,7 @@ public partial class ALRANOR_WeaponExplosion : MonoBehaviour
     /// compare equal. Returns the first matching index, or -1 when nothing matches, including when
     /// the array is empty.
     /// </summary>
-    public static int ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(UnityScript.Lang.Array values, object item)
+    public static int ALRANOR_IndexOf(UnityScript.Lang.Array values, object item)
     {
         for (int index = 0; index < values.length; index++)
         {
@@ -187,9 +187,9 @@ public partial class ALRANOR_WeaponExplosion : MonoBehaviour
     /// must be at least as long as keys, or the lookup can go out of range.
     /// </summary>
     [Boo.Lang.DuckTypedAttribute]
-    public static object ALRANOR_a733c17192034ea5fd3c15dcdea628d18b89bea9(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object key)
+    public static object ALRANOR_Lookup(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object key)
     {
-        int index = ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(keys, key);
+        int index = ALRANOR_IndexOf(keys, key);
         return index != -1 ? values[index] : -1;
     }
     
@@ -226,7 +226,7 @@ public partial class ALRANOR_WeaponExplosion : MonoBehaviour
     /// accept a comma as a group separator, or as a decimal separator under some cultures. A null
     /// argument throws at IndexOf rather than returning false.
     /// </summary>
-    public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(string @string)
+    public static bool ALRANOR_IsNumeric(string @string)
     {
         int commaIndex = @string.IndexOf(",");
         if (commaIndex > -1)
@@ -268,7 +268,7 @@ public partial class ALRANOR_WeaponExplosion : MonoBehaviour
     /// Overload for untyped values. Non-strings are coerced to string before parsing. Unlike the
     /// string overload, this one does not reject commas.
     /// </summary>
-    public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(object @string)
+    public static bool ALRANOR_IsNumeric(object @string)
     {
         double number = default(double);
         object text = @string;

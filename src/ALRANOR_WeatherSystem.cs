@@ -15,7 +15,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	[NonSerialized]
 	public static object ALRANOR_61e78b38a35369d8b6982f0f9a0f42d3ad2ebd0c;
 	[NonSerialized]
-	public static AudioClip ALRANOR_703f1e07458baecf0d6ade16da8b96291ebea7a9;
+	public static AudioClip ALRANOR_weatherClip;
 	[NonSerialized]
 	public static bool ALRANOR_fc376319b576a8dac5a2df301b5edce458e174ec;
 	[NonSerialized]
@@ -33,9 +33,9 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	[NonSerialized]
 	public static float ALRANOR_ee295265498c9ceeca9291bb93615f8a6884edeb;
 	[NonSerialized]
-	public static bool ALRANOR_2aef976919eb72b5040fc372122ca882875a0f56;
+	public static bool ALRANOR_blendActive;
 	[NonSerialized]
-	public static bool ALRANOR_e8e8f37770b70ad5585f9025c0da2282aba243d6;
+	public static bool ALRANOR_isDark;
 	[NonSerialized]
 	public static float ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812;
 	[NonSerialized]
@@ -53,7 +53,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	[NonSerialized]
 	public static string ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c = "-1";
 	[NonSerialized]
-	public static string ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = "-1";
+	public static string ALRANOR_currentTime = "-1";
 	[NonSerialized]
 	public static string ALRANOR_a2ce9c5e7c6b29c3005ceae17c90b9b63e7ec97f = string.Empty;
 	[NonSerialized]
@@ -67,17 +67,17 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	[NonSerialized]
 	public static string ALRANOR_8022243eea9d117027b73a50c1ff80f788b8202a = string.Empty;
 
-	public static void ALRANOR_5a26beb9771ee288af1f6813ebcda95999d6ee61(object time, object weather, object isDark)
+	public static void ALRANOR_ApplyEnvironment(object time, object weather, object isDark)
 	{
 		object weatherValue = weather;
 		if (!(weather is string)) weatherValue = Boo.Lang.Runtime.RuntimeServices.Coerce(weatherValue, typeof(string));
 		// The weather is remapped per map before the comparison below, so two different requested
 		// weathers that remap to the same value count as no change.
-		weather = ALRANOR_c8748f39fa5deaac64cc2c5a0f3bbe9a3916c28c((string)weatherValue);
+		weather = ALRANOR_RemapWeather((string)weatherValue);
 		// The call is skipped only when the remapped weather, the time, the dark flag and the
 		// current map all equal the values last applied. The stored time and weather start as
 		// "-1", so the first call runs unless a caller passes that same value.
-		if (RuntimeServices.EqualityOperator(weather, ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c) && RuntimeServices.EqualityOperator(ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221, time) && RuntimeServices.EqualityOperator(isDark, ALRANOR_e8e8f37770b70ad5585f9025c0da2282aba243d6) && ALRANOR_a2ce9c5e7c6b29c3005ceae17c90b9b63e7ec97f == ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb)
+		if (RuntimeServices.EqualityOperator(weather, ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c) && RuntimeServices.EqualityOperator(ALRANOR_currentTime, time) && RuntimeServices.EqualityOperator(isDark, ALRANOR_isDark) && ALRANOR_a2ce9c5e7c6b29c3005ceae17c90b9b63e7ec97f == ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb)
 		{
 			return;
 		}
@@ -101,30 +101,30 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 		}
 		// The ambient clip is cleared here, so a time and weather with no matching clip end up
 		// stopping the camera audio in the final step.
-		ALRANOR_703f1e07458baecf0d6ade16da8b96291ebea7a9 = null;
+		ALRANOR_weatherClip = null;
 		object timeValue = time;
 		if (!(time is string)) timeValue = Boo.Lang.Runtime.RuntimeServices.Coerce(timeValue, typeof(string));
 		// Order matters. The time preset writes the base targets, then the map step adjusts them,
 		// then the weather step copies them into the live blend targets and offsets them. Moving
 		// the map step after the weather step would leave its changes unapplied.
-		ALRANOR_21d7e06c8738303046ce57007165bcb4601c9a7d((string)timeValue);
-		ALRANOR_2eb4a8f5132101e7dcee1efa963dcb56abe85d71();
+		ALRANOR_ApplyTimePreset((string)timeValue);
+		ALRANOR_ApplyMapPreset();
 		ALRANOR_3fa62ec0e1cbe3dcd82e615491bbe1c7b2856cba();
 		object weatherName = weather;
 		if (!(weather is string)) weatherName = Boo.Lang.Runtime.RuntimeServices.Coerce(weatherName, typeof(string));
 		// When not inside, the weather step is what copies the base fog, sun intensity and sun
 		// colour into the values the blend moves toward, so it must run after both preset steps.
-		ALRANOR_4ece6853506b79205ef97a544c780019bf61ed44((string)weatherName);
+		ALRANOR_ApplyWeather((string)weatherName);
 		// The dark override runs only on the transition into dark, not on every call while dark.
 		// It zeroes every fog and sun target after the weather step, so it wins over both.
-		if (!RuntimeServices.EqualityOperator(ALRANOR_e8e8f37770b70ad5585f9025c0da2282aba243d6, isDark) && RuntimeServices.ToBool(isDark)) ALRANOR_24f12421adbeff576bc85c3a0b7dff819513a288();
+		if (!RuntimeServices.EqualityOperator(ALRANOR_isDark, isDark) && RuntimeServices.ToBool(isDark)) ALRANOR_ApplyDarkness();
 		if (startTransition)
 		{
-			ALRANOR_2aef976919eb72b5040fc372122ca882875a0f56 = true;
+			ALRANOR_blendActive = true;
 		}
 		// When inside and the value is 2 or more, the time is recorded and every object of this
 		// type in the scene is told to refresh.
-		if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 && ALRANOR_GraphicsSettings.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 >= 2)
+		if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 && ALRANOR_GraphicsSettings.ALRANOR_qualityLevel >= 2)
 		{
 			object timeName = time;
 			if (!(time is string)) timeName = Boo.Lang.Runtime.RuntimeServices.Coerce(timeName, typeof(string));
@@ -137,7 +137,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 				items[index].ApplyTimeCycleSettings();
 			}
 		}
-		if (ALRANOR_GraphicsSettings.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0 || ALRANOR_GraphicsSettings.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 1)
+		if (ALRANOR_GraphicsSettings.ALRANOR_qualityLevel == 0 || ALRANOR_GraphicsSettings.ALRANOR_qualityLevel == 1)
 		{
 			UnityEngine.Light[] lights = (UnityEngine.Light[])(object)UnityEngine.Object.FindObjectsOfType(typeof(UnityEngine.Light));
 			int lightIndex = 0;
@@ -149,21 +149,21 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 		}
 		// The clamps and ambient light are applied immediately rather than blended, so they use
 		// the values as they stand at this moment.
-		ALRANOR_f383e63523ae6b5d5f443defb8dc6121093776ee();
+		ALRANOR_ApplyClamps();
 		ALRANOR_HudBuilder.ALRANOR_dec7cd67e97b7ea4dca6a31950d100976dba1c39();
 		object currentTime = time;
 		if (!(time is string)) currentTime = Boo.Lang.Runtime.RuntimeServices.Coerce(currentTime, typeof(string));
 		// The applied state is stored last. Anything that reads the current time during the steps
 		// above still sees the previous call's time, for example the night check in the weather
 		// step.
-		ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = (string)currentTime;
-		ALRANOR_e8e8f37770b70ad5585f9025c0da2282aba243d6 = RuntimeServices.UnboxBoolean(isDark);
+		ALRANOR_currentTime = (string)currentTime;
+		ALRANOR_isDark = RuntimeServices.UnboxBoolean(isDark);
 		ALRANOR_8022243eea9d117027b73a50c1ff80f788b8202a = ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c;
 		ALRANOR_a2ce9c5e7c6b29c3005ceae17c90b9b63e7ec97f = ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb;
 		UnityRuntimeServices.Invoke(ALRANOR_61e78b38a35369d8b6982f0f9a0f42d3ad2ebd0c, "ALRANOR_f6a1c84bf7b20d2ab16bcf340f61c049332401f5", new object[0], typeof(UnityEngine.MonoBehaviour));
 		// The clip is chosen last, after the time preset, interior preset and weather have each
 		// had the chance to overwrite it.
-		ALRANOR_2612e3b5864b425bd12ee8740ede889ccb9144fe(ALRANOR_703f1e07458baecf0d6ade16da8b96291ebea7a9);
+		ALRANOR_PlayWeatherClip(ALRANOR_weatherClip);
 	}
 
 	/// <summary>
@@ -172,7 +172,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	/// not chain. The rule that runs last forces one fixed weather whenever the mode lookup
 	/// matches, whatever came before.
 	/// </summary>
-	public static string ALRANOR_c8748f39fa5deaac64cc2c5a0f3bbe9a3916c28c(string weather)
+	public static string ALRANOR_RemapWeather(string weather)
 	{
 		string result = weather;
 		if (ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 || ALRANOR_WorldMap.ALRANOR_db6b4a8617676eed2feaffbdbe4a295e7af4c94c || ALRANOR_WorldMap.ALRANOR_1487deaf99dd68c38cfe742834a7782229296aec || ALRANOR_WorldMap.ALRANOR_7acd374d46a6c536f3400e06bcd1dd8dd6dc11c9)
@@ -219,7 +219,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	/// floored at 0. Weather offsets can push the target below zero, for example night intensity 0
 	/// minus 0.2 for fog gives -0.2, which is raised back to 0 here.
 	/// </summary>
-	public static void ALRANOR_f383e63523ae6b5d5f443defb8dc6121093776ee()
+	public static void ALRANOR_ApplyClamps()
 	{
 		if (!(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.intensity <= 1f))
 		{
@@ -234,7 +234,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 		// The ambient colour is a grey built from the capped scale. The blended extra colour is
 		// added on top only when the value is 0, so other values get the plain grey.
 		RenderSettings.ambientLight = new Color(ALRANOR_HudBuilder.ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d, ALRANOR_HudBuilder.ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d, ALRANOR_HudBuilder.ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d, 1f);
-		if (ALRANOR_GraphicsSettings.ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0)
+		if (ALRANOR_GraphicsSettings.ALRANOR_qualityLevel == 0)
 			RenderSettings.ambientLight += ALRANOR_414d8e0916b57bc0e7e7814b0b075c75b2f04301;
 	}
 
@@ -256,7 +256,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			ALRANOR_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e = 0.2f;
 			object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "interiorAmbient");
 			if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
-			ALRANOR_703f1e07458baecf0d6ade16da8b96291ebea7a9 = (AudioClip)clip;
+			ALRANOR_weatherClip = (AudioClip)clip;
 		}
 	}
 
@@ -272,7 +272,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 		RenderSettings.fogStartDistance = (float)11;
 		object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "arenaAmbient");
 		if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
-		ALRANOR_703f1e07458baecf0d6ade16da8b96291ebea7a9 = (AudioClip)clip;
+		ALRANOR_weatherClip = (AudioClip)clip;
 		ALRANOR_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 = 0.2f;
 		ALRANOR_2615c0f8a2e58c5d379558855578bf24f1aca6c9 = 0.2f;
 		ALRANOR_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e = 0.2f;
@@ -283,7 +283,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	/// the inside branches below leave it at 0. An unknown time string changes nothing beyond these
 	/// resets, and both flags stay false.
 	/// </summary>
-	public static void ALRANOR_21d7e06c8738303046ce57007165bcb4601c9a7d(string timeOfDay)
+	public static void ALRANOR_ApplyTimePreset(string timeOfDay)
 	{
 		ALRANOR_fc376319b576a8dac5a2df301b5edce458e174ec = false;
 		ALRANOR_f9e759e28a73e8848eabd6e8aeb094e29606a39e = false;
@@ -310,7 +310,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			RenderSettings.fogMode = global::UnityEngine.FogMode.Exponential;
 			object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "morningAmbient");
 			if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
-			ALRANOR_703f1e07458baecf0d6ade16da8b96291ebea7a9 = (AudioClip)clip;
+			ALRANOR_weatherClip = (AudioClip)clip;
 			ALRANOR_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 = 0.8f;
 			ALRANOR_2615c0f8a2e58c5d379558855578bf24f1aca6c9 = 0.6f;
 			ALRANOR_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e = 0.4f;
@@ -344,7 +344,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			RenderSettings.fogMode = global::UnityEngine.FogMode.Exponential;
 			object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "afternoonAmbient");
 			if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
-			ALRANOR_703f1e07458baecf0d6ade16da8b96291ebea7a9 = (AudioClip)clip;
+			ALRANOR_weatherClip = (AudioClip)clip;
 			ALRANOR_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 = 0.8f;
 			ALRANOR_2615c0f8a2e58c5d379558855578bf24f1aca6c9 = 0.8f;
 			ALRANOR_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e = 0.7f;
@@ -356,7 +356,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 				// unchanged inside.
 				object interiorClip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "afternoonAmbient");
 				if (!(interiorClip is AudioClip)) interiorClip = Boo.Lang.Runtime.RuntimeServices.Coerce(interiorClip, typeof(AudioClip));
-				ALRANOR_703f1e07458baecf0d6ade16da8b96291ebea7a9 = (AudioClip)interiorClip;
+				ALRANOR_weatherClip = (AudioClip)interiorClip;
 				ALRANOR_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 = 0.15f;
 				ALRANOR_2615c0f8a2e58c5d379558855578bf24f1aca6c9 = 0.15f;
 				ALRANOR_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e = 0.15f;
@@ -381,7 +381,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			RenderSettings.fogMode = global::UnityEngine.FogMode.Exponential;
 			object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "eveningAmbient");
 			if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
-			ALRANOR_703f1e07458baecf0d6ade16da8b96291ebea7a9 = (AudioClip)clip;
+			ALRANOR_weatherClip = (AudioClip)clip;
 			ALRANOR_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 = 0.7f;
 			ALRANOR_2615c0f8a2e58c5d379558855578bf24f1aca6c9 = 0.35f;
 			ALRANOR_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e = 0.1f;
@@ -406,7 +406,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			RenderSettings.fogMode = global::UnityEngine.FogMode.ExponentialSquared;
 			object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "nightAmbient");
 			if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
-			ALRANOR_703f1e07458baecf0d6ade16da8b96291ebea7a9 = (AudioClip)clip;
+			ALRANOR_weatherClip = (AudioClip)clip;
 			ALRANOR_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 = 0.1f;
 			ALRANOR_2615c0f8a2e58c5d379558855578bf24f1aca6c9 = 0.1f;
 			ALRANOR_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e = 0.4f;
@@ -423,10 +423,10 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	/// True only for the three daytime presets. Before the first applied call the stored time is
 	/// "-1", so this returns false.
 	/// </summary>
-	public static bool ALRANOR_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04()
+	public static bool ALRANOR_IsDaytime()
 	{
 		bool isDaytime = false;
-		if (ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_StringTable.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f() || ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_StringTable.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f() || ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_StringTable.ALRANOR_5c2fd778a78d35ed2ed1f0e5871a80dbe2f99faaf())
+		if (ALRANOR_currentTime == ALRANOR_StringTable.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f() || ALRANOR_currentTime == ALRANOR_StringTable.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f() || ALRANOR_currentTime == ALRANOR_StringTable.ALRANOR_5c2fd778a78d35ed2ed1f0e5871a80dbe2f99faaf())
 		{
 			isDaytime = true;
 		}
@@ -444,7 +444,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 		{
 			result = true;
 		}
-		if (ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_StringTable.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f())
+		if (ALRANOR_currentTime == ALRANOR_StringTable.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f())
 		{
 			result = false;
 		}
@@ -456,7 +456,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	/// code left them. Outside, the base targets are copied to the live targets and then offset per
 	/// weather.
 	/// </summary>
-	public static void ALRANOR_4ece6853506b79205ef97a544c780019bf61ed44(string weather)
+	public static void ALRANOR_ApplyWeather(string weather)
 	{
 		if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 		{
@@ -465,13 +465,13 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			{
 				object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "interiorRainAmbient");
 				if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
-				ALRANOR_703f1e07458baecf0d6ade16da8b96291ebea7a9 = (AudioClip)clip;
+				ALRANOR_weatherClip = (AudioClip)clip;
 			}
 			else if (interiorWeather == ALRANOR_StringTable.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f())
 			{
 				object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "interiorRainAmbient");
 				if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
-				ALRANOR_703f1e07458baecf0d6ade16da8b96291ebea7a9 = (AudioClip)clip;
+				ALRANOR_weatherClip = (AudioClip)clip;
 			}
 		}
 		else
@@ -481,24 +481,24 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			{
 				object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "rainAmbient");
 				if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
-				ALRANOR_703f1e07458baecf0d6ade16da8b96291ebea7a9 = (AudioClip)clip;
+				ALRANOR_weatherClip = (AudioClip)clip;
 			}
 			else if (outdoorWeather == ALRANOR_StringTable.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f())
 			{
 				object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "rainAmbient");
 				if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
-				ALRANOR_703f1e07458baecf0d6ade16da8b96291ebea7a9 = (AudioClip)clip;
+				ALRANOR_weatherClip = (AudioClip)clip;
 			}
 			else if (outdoorWeather == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
 			{
 				object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "fogAmbient");
 				if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
-				ALRANOR_703f1e07458baecf0d6ade16da8b96291ebea7a9 = (AudioClip)clip;
+				ALRANOR_weatherClip = (AudioClip)clip;
 			}
 			// At night the offsets are divided by 2.5. For example, rain adds 0.007 / 2.5 = 0.0028
 			// fog density instead of 0.007, and lowers the sun by 0.2 / 2.5 = 0.08 instead of 0.2.
 			float nightFactor = 1f;
-			if (ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_StringTable.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f())
+			if (ALRANOR_currentTime == ALRANOR_StringTable.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f())
 			{
 				nightFactor = 2.5f;
 			}
@@ -555,18 +555,18 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	/// frame rate. It does nothing until a transition is flagged, and clears the flag itself once
 	/// every value is close to its target.
 	/// </summary>
-	public static void ALRANOR_a6f9e1b160492928b5bc198edbefff4b7b2589c8()
+	public static void ALRANOR_StepBlend()
 	{
-		if (!ALRANOR_2aef976919eb72b5040fc372122ca882875a0f56) return;
+		if (!ALRANOR_blendActive) return;
 		float lerpSpeed = 0.002f;
 		float fogLerpSpeed = 0.002f;
-		if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 || ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 0)
+		if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 || ALRANOR_GlobalState.ALRANOR_inPlay == 0)
 		{
 			// A factor of 25 is clamped to 1 by the Lerp functions, so fog snaps straight to its
 			// target while inside, on the other flag, or when the value is 0.
 			fogLerpSpeed = 25f;
 		}
-		if (ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 0)
+		if (ALRANOR_GlobalState.ALRANOR_inPlay == 0)
 		{
 			lerpSpeed = 25f;
 		}
@@ -591,7 +591,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 		// stays set.
 		if (!(Mathf.Abs(ALRANOR_a78c19fcb7c55438727aee3b7bc3e1a247067623 - RenderSettings.fogDensity) >= 0.01f) && !(Mathf.Abs(ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 - ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.intensity) >= 0.01f) && !(Mathf.Abs(ALRANOR_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 - ALRANOR_414d8e0916b57bc0e7e7814b0b075c75b2f04301.r) >= 0.01f) && !(Mathf.Abs(ALRANOR_2615c0f8a2e58c5d379558855578bf24f1aca6c9 - ALRANOR_414d8e0916b57bc0e7e7814b0b075c75b2f04301.g) >= 0.01f) && !(Mathf.Abs(ALRANOR_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e - ALRANOR_414d8e0916b57bc0e7e7814b0b075c75b2f04301.b) >= 0.01f) && !(fogColorDelta >= 0.01f) && !(sunColorDelta >= 0.01f) && !(angleDelta >= 0.5f))
 		{
-			ALRANOR_2aef976919eb72b5040fc372122ca882875a0f56 = false;
+			ALRANOR_blendActive = false;
 		}
 	}
 
@@ -599,7 +599,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	/// Map-specific overrides of the base targets. They run after the time preset, so the additions
 	/// here build on the time values, for example 0.9 + 0.2 = 1.1 base intensity before the clamp.
 	/// </summary>
-	public static void ALRANOR_2eb4a8f5132101e7dcee1efa963dcb56abe85d71()
+	public static void ALRANOR_ApplyMapPreset()
 	{
 		string mapType = ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb;
 		// These maps keep the time preset unchanged.
@@ -610,20 +610,20 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0;
 			// This branch reads the stored time from the previous applied call, not the time being
 			// applied now.
-			if (ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_StringTable.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f() || ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_StringTable.ALRANOR_5c2fd778a78d35ed2ed1f0e5871a80dbe2f99faaf())
+			if (ALRANOR_currentTime == ALRANOR_StringTable.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f() || ALRANOR_currentTime == ALRANOR_StringTable.ALRANOR_5c2fd778a78d35ed2ed1f0e5871a80dbe2f99faaf())
 			{
 				// This writes the live intensity target directly. Outside, the weather step copies
 				// the base intensity over it.
 				ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 = 0.15f;
 			}
-			else if (ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_StringTable.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f())
+			else if (ALRANOR_currentTime == ALRANOR_StringTable.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f())
 			{
 				ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0.3f;
 			}
 			ALRANOR_e853fb454218c867fee962fc7adfcdc3ce817958 = new Color(0.3f, 0.1f, 0.1f, 1f);
 			ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 = 0.025f;
 			ALRANOR_f0c7d43467666152e4f98b69e6b64ac86f2d21a0 = new Color(0.5f, 0.1f, 0.15f, 0f);
-			if (ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 == ALRANOR_StringTable.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f())
+			if (ALRANOR_currentTime == ALRANOR_StringTable.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f())
 			{
 				ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 = 0.05f;
 				ALRANOR_f0c7d43467666152e4f98b69e6b64ac86f2d21a0 = new Color(0.4f, 0.1f, 0.25f, 0f);
@@ -664,7 +664,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	/// Everything goes to black and zero, both base and live, so the blend fades fog and the sun
 	/// out.
 	/// </summary>
-	public static void ALRANOR_24f12421adbeff576bc85c3a0b7dff819513a288()
+	public static void ALRANOR_ApplyDarkness()
 	{
 		ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 = 0;
 		ALRANOR_f0c7d43467666152e4f98b69e6b64ac86f2d21a0 = Color.black;
@@ -695,7 +695,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	/// none, so reapplying the same clip does not cut playback. A null clip stops the sound and
 	/// leaves it silent.
 	/// </summary>
-	public static void ALRANOR_2612e3b5864b425bd12ee8740ede889ccb9144fe(AudioClip clip)
+	public static void ALRANOR_PlayWeatherClip(AudioClip clip)
 	{
 		if (ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraAudioSource.clip != clip || ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraAudioSource.clip == null)
 		{
@@ -715,7 +715,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	public static string ALRANOR_b3ddd18f6ed8db6ea6742480dc1ebc878c232321()
 	{
 		string description = string.Empty;
-		string time = ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221;
+		string time = ALRANOR_currentTime;
 		if (time == ALRANOR_StringTable.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f())
 		{
 			description = "Morning:\nDecreases infected spawn rate by -30%";

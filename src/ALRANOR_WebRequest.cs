@@ -27,15 +27,15 @@ public class ALRANOR_WebRequest
         this.target = target;
     }
 
-    public int ALRANOR_ebc3b6c9be48117c32a49cb73f1a4bb550522380() { return requestId; }
-    public string ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() { return requestType; }
-    public int ALRANOR_38b0e824f5699700e5711cabf565b7714759c685() { return maxRetries; }
-    public int ALRANOR_bd4335bf2405862c1e631484c029aa4ba291396f() { return failMode; }
-    public List<string> ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676() { return keys; }
-    public List<string> ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695() { return values; }
-    public object ALRANOR_055d09145c7dc33075ff3aca500c7b81be52234d() { return target; }
-    public int ALRANOR_4de1d0369b0715c30f74953bb9b24c030b4c713b() { return result; }
-    public void ALRANOR_bf1008f1c587e6ac08b2714545c587280d4f9be7(int value) { result = value; }
-    public bool ALRANOR_7cb30c8ea7f0bf16c08163e0170222e1d91c0898() { return done; }
-    public void ALRANOR_fbd546ee277463ae5e8daa87ae887599c8355083(bool value) { done = value; }
+    public int ALRANOR_GetRequestId() { return requestId; }
+    public string ALRANOR_GetRequestType() { return requestType; }
+    public int ALRANOR_GetMaxRetries() { return maxRetries; }
+    public int ALRANOR_GetFailMode() { return failMode; }
+    public List<string> ALRANOR_GetRequestKeys() { return keys; }
+    public List<string> ALRANOR_GetRequestValues() { return values; }
+    public object ALRANOR_GetRequestTarget() { return target; }
+    public int ALRANOR_GetRequestResult() { return result; }
+    public void ALRANOR_SetRequestResult(int value) { result = value; }
+    public bool ALRANOR_IsRequestDone() { return done; }
+    public void ALRANOR_SetRequestDone(bool value) { done = value; }
 }

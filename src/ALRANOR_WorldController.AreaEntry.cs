@@ -175,9 +175,9 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 						ALRANOR_WorldController.scratch27 = ALRANOR_WorldController.scratch18 - ALRANOR_WorldController.scratch28;
 						mainmanager.instance.cached_player0Rigidbody.position = new Vector3(bxy, 0.1f, bxz);
 						ALRANOR_WorldController.scratch11 = ALRANOR_WorldController.scratch15 - ALRANOR_WorldController.scratch19;
-						mainmanager.instance.cached_player0Handler.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(RuntimeServices.UnboxInt32(bye));
+						mainmanager.instance.cached_player0Handler.ALRANOR_GetPlayerMovement().ALRANOR_SetFacing(RuntimeServices.UnboxInt32(bye));
 						ALRANOR_WorldController.scratch29 = ALRANOR_WorldController.scratch07 - ALRANOR_WorldController.scratch30;
-						mainmanager.instance.cached_player0Handler.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(RuntimeServices.UnboxInt32(bye));
+						mainmanager.instance.cached_player0Handler.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_SetFacing(RuntimeServices.UnboxInt32(bye));
 						ALRANOR_WorldController.scratch07 = ((int)(t69InMyHeroPositionZ));
 						mainmanager.instance.cached_player0Rigidbody.isKinematic = true;
 						ALRANOR_WorldController.scratch31 = ((int)(ALRANOR_WorldController.scratch32 - ALRANOR_WorldController.scratch12));
@@ -228,7 +228,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 				// later MoveNext returns false.
 				byg.StartCoroutine(AreaLoader.LoadArea(RuntimeServices.UnboxInt32(byc), bya));
 				// The player placed (or spawned) here is released after the placement, as at a reached spot.
-				byg.StartCoroutine_Auto(byg.ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(bxx));
+				byg.StartCoroutine_Auto(byg.ALRANOR_ReleaseAfterDelay(bxx));
 				ALRANOR_WorldController.scratch36 = ((int)(adjacentLocationT60));
 				YieldDefault(1);
 				return false;

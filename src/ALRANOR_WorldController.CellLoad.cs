@@ -14,7 +14,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 	/// runs the follow-up loading steps. rotation must hold a boxed float, because it is unboxed as
 	/// a single.
 	/// </summary>
-	private IEnumerator ALRANOR_6185e2049d54592bf52506509f754c774f9e9c71( int x, int y, string levelName, object rotation ) {
+	private IEnumerator ALRANOR_LoadCell( int x, int y, string levelName, object rotation ) {
 		var fillA = 58f;
 		var fillB = 112.75f;
 		var fillC = -12.75f;
@@ -66,11 +66,11 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 			while (tx <= 1) {
 				int ty = 0;
 				while (ty <= 1) {
-					string blockKey = ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, tx, ty];
+					string blockKey = ALRANOR_WorldMap.ALRANOR_cellBlockNames[x, y, tx, ty];
 					// A key that already appears in placedBlocks is skipped, so a block that
 					// covers several quadrants is loaded only once, at the first quadrant that
 					// names it.
-					if (maxBlocks > 0 && ALRANOR_Utility.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90( placedBlocks, (object)blockKey ) == -1)
+					if (maxBlocks > 0 && ALRANOR_Utility.ALRANOR_IndexOf( placedBlocks, (object)blockKey ) == -1)
 					{
 						placedBlocks.Push( (object)blockKey );
 						string sceneName = null;
@@ -140,13 +140,13 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 							position = new Vector3( -24.5f + tileOrigin.x, 0.03f, 21.36634f + tileOrigin.z );
 							// The random helper is called with (0, 3) and the result is multiplied
 							// by 90, giving turns in steps of 90 degrees.
-							angle = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243( 0, 3 ) * 90;
+							angle = ALRANOR_Utility.ALRANOR_SeededRand( 0, 3 ) * 90;
 							ALRANOR_98de94d7fcccccad20fca765fc1ffcc3b2b79b1a = ((int)fillB);
 							pivot = new Vector3( 64.8486f, ((float)0), 136.0201f );
 							ALRANOR_00a43bcb28ec6cd5b9afab6d31b033bd10027b93 = 98 - ALRANOR_e70565e6f7ed2316b36ddc54d37cab5e54b3aea6;
 							// The key spans this quadrant and (1,0), so it is aligned at angle 0
 							// about the tile pivot.
-							if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == blockKey)
+							if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[x, y, 1, 0] == blockKey)
 							{
 								position = new Vector3( -24.5f + tileOrigin.x, 0.03f, 21.36634f + tileOrigin.z );
 								ALRANOR_033e5b1ae099449a2499d99c42f7a8711ca04965 = ((int)fillC);
@@ -155,7 +155,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 								pivot = new Vector3( 100.6f, ((float)0), 100.1f );
 								ALRANOR_b83e97d2f427be1420802b55572a0bca62cc6852 = 16;
 							}
-							if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == blockKey)
+							if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[x, y, 0, 1] == blockKey)
 							{
 								position = new Vector3( -24.5f + tileOrigin.x, 0.03f, 21.36634f + tileOrigin.z );
 								ALRANOR_b83e97d2f427be1420802b55572a0bca62cc6852 = ALRANOR_f30dee1ccec1febc7f91ff27dd1e0144dfe34060 - ALRANOR_f30dee1ccec1febc7f91ff27dd1e0144dfe34060;
@@ -168,11 +168,11 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 						if (tx == 1 && ty == 0)
 						{
 							position = new Vector3( 47.61055f + tileOrigin.x, 0.03f, 21.36634f + tileOrigin.z );
-							angle = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243( 0, 3 ) * 90;
+							angle = ALRANOR_Utility.ALRANOR_SeededRand( 0, 3 ) * 90;
 							ALRANOR_b83e97d2f427be1420802b55572a0bca62cc6852 = 67;
 							pivot = new Vector3( 136.7946f, ((float)0), 136.0201f );
 							ALRANOR_70458b3f9e5de53fff6a6763d090328dd54fcb44 = 42.5f + ALRANOR_9aa688b75427f86a768868289cd59eb24d57821e;
-							if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == blockKey)
+							if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[x, y, 0, 0] == blockKey)
 							{
 								position = new Vector3( -24.5f + tileOrigin.x, 0.03f, 21.36634f + tileOrigin.z );
 								ALRANOR_b07bf19734f11723217ea03d35a65154ad77ceb4 = ((int)fillD);
@@ -181,7 +181,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 								pivot = new Vector3( 100.6f, ((float)0), 100.1f );
 								ALRANOR_b0f64882f703eef7b74001776873527a7a48930a = ((int)(ALRANOR_e8dce3715b202a0f7f50d41fe9d9e9e55f01879c + ALRANOR_4b29bc53c4efb215d4be485199e64c7d98574f29));
 							}
-							if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == blockKey)
+							if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[x, y, 1, 1] == blockKey)
 							{
 								position = new Vector3( -24.5f + tileOrigin.x, 0.03f, 21.36634f + tileOrigin.z );
 								ALRANOR_17a4a320993ee78e44e8009e6b8e1b7608424fb0 = ((int)fillE);
@@ -194,11 +194,11 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 						if (tx == 0 && ty == 1)
 						{
 							position = new Vector3( -24.5f + tileOrigin.x, 0.03f, -50.63365f + tileOrigin.z );
-							angle = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243( 0, 3 ) * 90;
+							angle = ALRANOR_Utility.ALRANOR_SeededRand( 0, 3 ) * 90;
 							ALRANOR_70458b3f9e5de53fff6a6763d090328dd54fcb44 = 10 - ALRANOR_309a58855cf466aacf8a3250e9b33f57662ef0bb;
 							pivot = new Vector3( 64.8486f, ((float)0), 63.9866f );
 							ALRANOR_6f8577b03f7ffebcfaddced2a38bf5e674e29c48 = 96 - ALRANOR_033e5b1ae099449a2499d99c42f7a8711ca04965;
-							if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == blockKey)
+							if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[x, y, 0, 0] == blockKey)
 							{
 								position = new Vector3( -24.5f + tileOrigin.x, 0.03f, 21.36634f + tileOrigin.z );
 								ALRANOR_76c0532b5eaf5cf8edd50851b6f027f1d18b0107 = 25.75f;
@@ -207,7 +207,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 								angle = 90;
 								ALRANOR_c30b50aa45beb20f19d3fbbb06f0cae73d1335f7 = 8.5f;
 							}
-							if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == blockKey)
+							if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[x, y, 1, 1] == blockKey)
 							{
 								position = new Vector3( -24.5f + tileOrigin.x, 0.03f, 21.36634f + tileOrigin.z );
 								ALRANOR_e70565e6f7ed2316b36ddc54d37cab5e54b3aea6 = ALRANOR_5cc51e56bc18bac2ac30c47fda8a4c901ebc9b96 - ALRANOR_b0f64882f703eef7b74001776873527a7a48930a;
@@ -222,13 +222,13 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 						if (tx == 1 && ty == 1)
 						{
 							position = new Vector3( 47.61055f + tileOrigin.x, 0.03f, -50.63494f + tileOrigin.z );
-							angle = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243( 0, 3 ) * 90;
+							angle = ALRANOR_Utility.ALRANOR_SeededRand( 0, 3 ) * 90;
 							ALRANOR_f30dee1ccec1febc7f91ff27dd1e0144dfe34060 = 69;
 							angle = 180;
 							ALRANOR_23f3e9f79e32eed145450e0c83ea4a26977a9045 = -24.5f;
 							pivot = new Vector3( 136.7946f, ((float)0), 63.9866f );
 							ALRANOR_f66d10e0dc3dce256d36457bf64e0892cdd97d64 = ALRANOR_76c0532b5eaf5cf8edd50851b6f027f1d18b0107 + ALRANOR_3e997bd75361d2a84819c78d54712d8da9a8a221;
-							if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == blockKey)
+							if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[x, y, 1, 0] == blockKey)
 							{
 								position = new Vector3( -24.5f + tileOrigin.x, 0.03f, 21.36634f + tileOrigin.z );
 								ALRANOR_12dd7cb8e53a613c7a05196661d847ff6b9c9fa7 = ((int)(ALRANOR_e7d19a88462999c429853c4f9366b8a3ddccde4a - ALRANOR_01eef6c7e3f43ed85e5456a7b2484dde220bb66e));
@@ -237,7 +237,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 								angle = 180;
 								ALRANOR_0514b1c8dc8c91fb5052e8973cec87c410631eb1 = -14.5f;
 							}
-							if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == blockKey)
+							if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[x, y, 0, 1] == blockKey)
 							{
 								position = new Vector3( -24.5f + tileOrigin.x, 0.03f, 21.36634f + tileOrigin.z );
 								ALRANOR_e7d19a88462999c429853c4f9366b8a3ddccde4a = 70;
@@ -254,7 +254,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 						{
 							position = new Vector3( -24.5f + tileOrigin.x, 0.03f, 21.36634f + tileOrigin.z );
 							ALRANOR_309a58855cf466aacf8a3250e9b33f57662ef0bb = ALRANOR_033e5b1ae099449a2499d99c42f7a8711ca04965 - ALRANOR_e70565e6f7ed2316b36ddc54d37cab5e54b3aea6;
-							angle = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243( 0, 3 ) * 90;
+							angle = ALRANOR_Utility.ALRANOR_SeededRand( 0, 3 ) * 90;
 							ALRANOR_ae73c4071f1d596e02f1c3bb2e6def8f7a2c38d0 = 118.25f;
 							pivot = new Vector3( 100.6f, ((float)0), 100.1f );
 							ALRANOR_51ac2777e3f422bc6d8702b65730ceeffa1421bb = 1.5f - ALRANOR_033e5b1ae099449a2499d99c42f7a8711ca04965;

@@ -194,11 +194,11 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                 {
                     for (; tq <= 1; ++tq)
                     {
-                        ts = ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, tp, tq];
+                        ts = ALRANOR_WorldMap.ALRANOR_cellBlockNames[uc, ud, tp, tq];
                         // A block that fills several cells has the same name in each of them. With
                         // tm above zero it is loaded only at its first cell, and the other cells
                         // are skipped.
-                        if (tm <= 0 || ALRANOR_Utility.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(tn, ts) == -1)
+                        if (tm <= 0 || ALRANOR_Utility.ALRANOR_IndexOf(tn, ts) == -1)
                         {
                             tn.Push(ts);
                             tt = null;
@@ -268,7 +268,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                             if (tp == 0 && tq == 0)
                             {
                                 tx = new UnityEngine.Vector3(-24.5f + tl.x, 0.03f, 21.36634f + tl.z);
-                                ty = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                                ty = ALRANOR_Utility.ALRANOR_SeededRand(0, 3) * 90;
                                 ALRANOR_d51be0d2f3b761eed1ee3155d93ebf784f8d2d7c = (int) (53.5f - ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7);
                                 tz = new UnityEngine.Vector3(64.8486f, 0, 136.0201f);
                                 ALRANOR_9436906ebf4346c7ed57490a8a8507245d2e942d = ALRANOR_e4e02ab57c5c39239d40075ab20e5348e429b997 - ALRANOR_9e6038e466329304cab601cd6ca7d1db0d756e0f;
@@ -276,7 +276,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                                 // cell and turned about the district pivot, at yaw 0. The (0,1)
                                 // check after it overrides this, so a block that also fills (0,1)
                                 // gets yaw 270.
-                                if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 1, 0] == ts)
+                                if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[uc, ud, 1, 0] == ts)
                                 {
                                     tx = new UnityEngine.Vector3(-24.5f + tl.x, 0.03f, 21.36634f + tl.z);
                                     ALRANOR_40074b56c7e4c3a26be6bc095a11280b1ea2cd0b = (int) (ALRANOR_d85be46be20cfd4053c49ad7fa8060ce50326176 - ALRANOR_b7eed5301f6e641633e8856c36196a48c58959fd);
@@ -286,7 +286,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                                     ALRANOR_dc3cbca7b6a22cea381abb0bfe44ba14d1dadca3 = 31 - ALRANOR_dc3cbca7b6a22cea381abb0bfe44ba14d1dadca3;
                                 }
 
-                                if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 0, 1] == ts)
+                                if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[uc, ud, 0, 1] == ts)
                                 {
                                     tx = new UnityEngine.Vector3(-24.5f + tl.x, 0.03f, 21.36634f + tl.z);
                                     ALRANOR_190a98fb5be010cf567ec742b3a60b1e4db45218 = 137;
@@ -300,11 +300,11 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                             if (tp == 1 && tq == 0)
                             {
                                 tx = new UnityEngine.Vector3(47.61055f + tl.x, 0.03f, 21.36634f + tl.z);
-                                ty = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                                ty = ALRANOR_Utility.ALRANOR_SeededRand(0, 3) * 90;
                                 ALRANOR_a885112a4682ab09ec97ca8b63e353214f75af0e = (int) eastShift;
                                 tz = new UnityEngine.Vector3(136.7946f, 0, 136.0201f);
                                 ALRANOR_476c2641db1cd30ddf16eecc93018ff4eda18096 = 66f;
-                                if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 0, 0] == ts)
+                                if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[uc, ud, 0, 0] == ts)
                                 {
                                     tx = new UnityEngine.Vector3(-24.5f + tl.x, 0.03f, 21.36634f + tl.z);
                                     ALRANOR_d85be46be20cfd4053c49ad7fa8060ce50326176 = (int) blockShift;
@@ -314,7 +314,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                                     ALRANOR_a4c031c590c4fdfdd2cbc7c8be7b652bf6b8cb33 = -79.5f;
                                 }
 
-                                if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 1, 1] == ts)
+                                if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[uc, ud, 1, 1] == ts)
                                 {
                                     tx = new UnityEngine.Vector3(-24.5f + tl.x, 0.03f, 21.36634f + tl.z);
                                     ALRANOR_515a003026f0087aafa69eb9d9cf0695c70bcd91 = 56.5f;
@@ -331,11 +331,11 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                             if (tp == 0 && tq == 1)
                             {
                                 tx = new UnityEngine.Vector3(-24.5f + tl.x, 0.03f, -50.63365f + tl.z);
-                                ty = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                                ty = ALRANOR_Utility.ALRANOR_SeededRand(0, 3) * 90;
                                 ALRANOR_023324784f200dd8bbe8f2ca38a19383040bcc2c = 35.25f - ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3;
                                 tz = new UnityEngine.Vector3(64.8486f, 0, 63.9866f);
                                 ALRANOR_4c85ca521dbe7aa9114ead45dc4ed7680f520bbc = (int) southShift;
-                                if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 0, 0] == ts)
+                                if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[uc, ud, 0, 0] == ts)
                                 {
                                     tx = new UnityEngine.Vector3(-24.5f + tl.x, 0.03f, 21.36634f + tl.z);
                                     ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7 = (int) (89.75f - ALRANOR_b7eed5301f6e641633e8856c36196a48c58959fd);
@@ -345,7 +345,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                                     ALRANOR_3ab455e5145ad7f3d9e876d743bef27a7812f028 = 34 - ALRANOR_e4e02ab57c5c39239d40075ab20e5348e429b997;
                                 }
 
-                                if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 1, 1] == ts)
+                                if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[uc, ud, 1, 1] == ts)
                                 {
                                     tx = new UnityEngine.Vector3(-24.5f + tl.x, 0.03f, 21.36634f + tl.z);
                                     ALRANOR_3ab455e5145ad7f3d9e876d743bef27a7812f028 = 22.5f - ALRANOR_dc3cbca7b6a22cea381abb0bfe44ba14d1dadca3;
@@ -359,13 +359,13 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                             if (tp == 1 && tq == 1)
                             {
                                 tx = new UnityEngine.Vector3(47.61055f + tl.x, 0.03f, -50.63494f + tl.z);
-                                ty = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                                ty = ALRANOR_Utility.ALRANOR_SeededRand(0, 3) * 90;
                                 ALRANOR_c3e8c05ffd82246309ae2529224109f40a6c4b45 = 132;
                                 ty = 180;
                                 ALRANOR_d51be0d2f3b761eed1ee3155d93ebf784f8d2d7c = (int) (ALRANOR_515a003026f0087aafa69eb9d9cf0695c70bcd91 + ALRANOR_a885112a4682ab09ec97ca8b63e353214f75af0e);
                                 tz = new UnityEngine.Vector3(136.7946f, 0, 63.9866f);
                                 ALRANOR_190a98fb5be010cf567ec742b3a60b1e4db45218 = 94.25f + ALRANOR_9436906ebf4346c7ed57490a8a8507245d2e942d;
-                                if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 1, 0] == ts)
+                                if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[uc, ud, 1, 0] == ts)
                                 {
                                     tx = new UnityEngine.Vector3(-24.5f + tl.x, 0.03f, 21.36634f + tl.z);
                                     ALRANOR_d85be46be20cfd4053c49ad7fa8060ce50326176 = (int) farShift;
@@ -375,7 +375,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                                     ALRANOR_190a98fb5be010cf567ec742b3a60b1e4db45218 = 61;
                                 }
 
-                                if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[uc, ud, 0, 1] == ts)
+                                if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[uc, ud, 0, 1] == ts)
                                 {
                                     tx = new UnityEngine.Vector3(-24.5f + tl.x, 0.03f, 21.36634f + tl.z);
                                     ALRANOR_515a003026f0087aafa69eb9d9cf0695c70bcd91 = ALRANOR_e4e02ab57c5c39239d40075ab20e5348e429b997 - ALRANOR_c3e8c05ffd82246309ae2529224109f40a6c4b45;
@@ -393,7 +393,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                             {
                                 tx = new UnityEngine.Vector3(-24.5f + tl.x, 0.03f, 21.36634f + tl.z);
                                 ALRANOR_a2d52b02c9ad42cadc21e99d9e8e6b5a4f43881a = (int) (ALRANOR_c3e8c05ffd82246309ae2529224109f40a6c4b45 + ALRANOR_d85be46be20cfd4053c49ad7fa8060ce50326176);
-                                ty = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                                ty = ALRANOR_Utility.ALRANOR_SeededRand(0, 3) * 90;
                                 ALRANOR_515a003026f0087aafa69eb9d9cf0695c70bcd91 = 25;
                                 tz = new UnityEngine.Vector3(100.6f, 0, 100.1f);
                                 ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7 = (int) (ALRANOR_e3c3b471ed7ccbb069668209d91126e530e7e533 - ALRANOR_d51be0d2f3b761eed1ee3155d93ebf784f8d2d7c);

@@ -124,9 +124,9 @@ public partial class ALRANOR_WorldController : MonoBehaviour {
 			mainmanager.instance.cached_player0Rigidbody.position = new Vector3(tx, 0.1f, tz);
 			ALRANOR_3e997bd75361d2a84819c78d54712d8da9a8a221 = ALRANOR_f66d10e0dc3dce256d36457bf64e0892cdd97d64 - ALRANOR_98de94d7fcccccad20fca765fc1ffcc3b2b79b1a;
 			// Body and camera are given the same angle, so the view faces the way the body does.
-			mainmanager.instance.cached_player0Handler.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(RuntimeServices.UnboxInt32(angle));
+			mainmanager.instance.cached_player0Handler.ALRANOR_GetPlayerMovement().ALRANOR_SetFacing(RuntimeServices.UnboxInt32(angle));
 			ALRANOR_6704284c03d2eb15c8fad7625017f916e022b6e7 = ALRANOR_00a43bcb28ec6cd5b9afab6d31b033bd10027b93 - ALRANOR_ab4fe5668596197afede14978c9212926c9eda3a;
-			mainmanager.instance.cached_player0Handler.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(RuntimeServices.UnboxInt32(angle));
+			mainmanager.instance.cached_player0Handler.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_SetFacing(RuntimeServices.UnboxInt32(angle));
 			ALRANOR_00a43bcb28ec6cd5b9afab6d31b033bd10027b93 = 132;
 			mainmanager.instance.cached_player0Rigidbody.isKinematic = true;
 			ALRANOR_c147c2030c474292d6fa9e5ab703e678b311eec1 = (int)(ALRANOR_4b29bc53c4efb215d4be485199e64c7d98574f29 - ALRANOR_7bfd9c60afb3a878b3ddb1b9afa9731f1946a102);

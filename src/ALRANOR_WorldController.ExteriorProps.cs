@@ -47,7 +47,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 		// spawned or kept in reserve are destroyed further down.
 		for (int j = 1; j <= 700; j++) 
 			cachedTreesLocal.Add (
-				ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9 (sourceTree, 0, false)
+				ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy (sourceTree, 0, false)
 			);
 		yield return null;
 		List <GameObject> filteredList = new List<GameObject> ();
@@ -78,7 +78,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 			exemptionBounds.eventBox = true;
 			exemptionBounds.exemptFromChecks = true;
 			treeMaximumSpawnDistance = 69 - treeMaximumSpawnDistance;
-			exemptionBounds.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e ();
+			exemptionBounds.ALRANOR_Initialize ();
 			treeTrimExtents = maximumMinimumDispersal + maxPruneRange;
 			targetSpawns.Add (filteredList [s2]);
 			maxTreeSpawnDistance = (int) (20.75f - treeSpawnBoundaryX);
@@ -152,7 +152,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 	/// Returns true when the position lies outside any one of the four x/z limits. Each test runs
 	/// only if the earlier ones found nothing, and y is never checked.
 	/// </summary>
-	public virtual bool ALRANOR_36d16181dbfc617772eb788d2888752ff443beba (ALRANOR_SearchBox bound)
+	public virtual bool ALRANOR_IsOutsidePlayArea (ALRANOR_SearchBox bound)
 	{
 		bool checker = bound.transform.position.x < ALRANOR_WorldMap.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0;
 		if (!checker)

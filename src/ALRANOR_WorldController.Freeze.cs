@@ -54,7 +54,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
             ALRANOR_e107e57b57b30d76790d0b85bfba171ad8993682 = 101.5f;
             ALRANOR_GlobalState.ALRANOR_653cea9efdd80ebee9f6bacabead8fd10d6096c2 = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(target.position.z));
             ALRANOR_e7814cdd717c3f13f1dbbea1c74ec8fb1d67eb82 = ALRANOR_ae73c4071f1d596e02f1c3bb2e6def8f7a2c38d0 + ALRANOR_0514b1c8dc8c91fb5052e8973cec87c410631eb1;
-            ALRANOR_GlobalState.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false);
+            ALRANOR_GlobalState.ALRANOR_SendPlayerUpdate(false);
             ALRANOR_89f03faede4469daaad70ca414f2792b5c71e107 = ALRANOR_0514b1c8dc8c91fb5052e8973cec87c410631eb1 + ALRANOR_9421f9706af76242da102751c97feb19c32d1d48;
         }
         ALRANOR_WorldMap.ALRANOR_93b911e9abf26bf17d0ced7fe85039ca5cf4d65a = false;
@@ -83,7 +83,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
             ALRANOR_ea4000c4364e447a7eed3f137ff02cd2712d749a = (int)(75 - ALRANOR_848fb297f64718606132280ed8dd294b6ab1306e);
         }
         // This call runs in both single player and multiplayer.
-        ALRANOR_GlobalState.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false);
+        ALRANOR_GlobalState.ALRANOR_SendPlayerUpdate(false);
         ALRANOR_848fb297f64718606132280ed8dd294b6ab1306e = 65f;
         ALRANOR_HudBuilder.ALRANOR_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
         ALRANOR_ea4000c4364e447a7eed3f137ff02cd2712d749a = (int)v;
@@ -110,12 +110,12 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
         // The player is fetched again after the wait because it may have been destroyed while this
         // coroutine was suspended.
         if ((bool)(UnityEngine.Object)player) {
-            ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
+            ALRANOR_PlaceAtObject(obj, player, 1f);
             ALRANOR_e8dce3715b202a0f7f50d41fe9d9e9e55f01879c = 29 + ALRANOR_1668aafa66f8b372e442aeb66ef8b0fe6cf55e79;
         }
         // The follow-up starts whether or not a player was found, and it may receive null or a
         // destroyed object. It is not awaited, so this coroutine ends right after starting it.
-        StartCoroutine_Auto(ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
+        StartCoroutine_Auto(ALRANOR_ReleaseAfterDelay(player));
         ALRANOR_b0f64882f703eef7b74001776873527a7a48930a = (int)value;
     }
     private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e obj) {
@@ -123,10 +123,10 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
         ALRANOR_e8dce3715b202a0f7f50d41fe9d9e9e55f01879c = 94.75f + ALRANOR_2d2db2557de716a7d26189c567e5996d5abef2bb;
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         if ((bool)(UnityEngine.Object)player) {
-            ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
+            ALRANOR_PlaceAtObject(obj, player, 1f);
             ALRANOR_309a58855cf466aacf8a3250e9b33f57662ef0bb = -39;
         }
-        StartCoroutine_Auto(ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
+        StartCoroutine_Auto(ALRANOR_ReleaseAfterDelay(player));
         ALRANOR_23f3e9f79e32eed145450e0c83ea4a26977a9045 = 43.75f;
     }
     private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_Exit obj) {
@@ -134,10 +134,10 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
         ALRANOR_2d9647cfd57a6c6ffda7289ae93bc15cd3994f24 = (int)(ALRANOR_70458b3f9e5de53fff6a6763d090328dd54fcb44 + ALRANOR_17a4a320993ee78e44e8009e6b8e1b7608424fb0);
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         if ((bool)(UnityEngine.Object)player) {
-            ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
+            ALRANOR_PlaceAtObject(obj, player, 1f);
             ALRANOR_b83e97d2f427be1420802b55572a0bca62cc6852 = (int)(ALRANOR_12dd7cb8e53a613c7a05196661d847ff6b9c9fa7 + ALRANOR_89f03faede4469daaad70ca414f2792b5c71e107);
         }
-        StartCoroutine_Auto(ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
+        StartCoroutine_Auto(ALRANOR_ReleaseAfterDelay(player));
         ALRANOR_41db6e79109ada77eec7505b382a5dbf42eaf8ab = ALRANOR_3e997bd75361d2a84819c78d54712d8da9a8a221 + ALRANOR_5cc51e56bc18bac2ac30c47fda8a4c901ebc9b96;
     }
     private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_BuildingEntrance obj) {
@@ -146,18 +146,18 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
         ALRANOR_23f3e9f79e32eed145450e0c83ea4a26977a9045 = 9f;
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         if ((bool)(UnityEngine.Object)player) {
-            ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
+            ALRANOR_PlaceAtObject(obj, player, 1f);
             ALRANOR_ea4000c4364e447a7eed3f137ff02cd2712d749a = (int)(83.5f + ALRANOR_9421f9706af76242da102751c97feb19c32d1d48);
         }
-        StartCoroutine_Auto(ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
+        StartCoroutine_Auto(ALRANOR_ReleaseAfterDelay(player));
         ALRANOR_6f8577b03f7ffebcfaddced2a38bf5e674e29c48 = (int)value;
     }
     private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_SpawnPoint obj) {
         yield return StartCoroutine_Auto(ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(((UnityEngine.Component)obj).transform));
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         if ((bool)(UnityEngine.Object)player) {
-            ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
+            ALRANOR_PlaceAtObject(obj, player, 1f);
         }
-        StartCoroutine_Auto(ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
+        StartCoroutine_Auto(ALRANOR_ReleaseAfterDelay(player));
     }
 }

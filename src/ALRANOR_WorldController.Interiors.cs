@@ -85,7 +85,7 @@ void RefreshInteriors() {
         // alone: x=3, z=5 gives 3005, odd, so it opens if complete. x=12.4, z=7.6 gives 12008,
         // even, so it closes.
         if(complete && uniqueRef>0 && ( (uniqueRef % 2) == 1) || shouldHandleInteriorShift ){
-           buildingInteriorScripts[j].ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(name, uniqueRef, rotV);
+           buildingInteriorScripts[j].ALRANOR_Initialize(name, uniqueRef, rotV);
         }else{
            buildingInteriorScripts[j].ALRANOR_08384fb28cac7e86b02b6e99a2480eaf82f694ec();
         }

@@ -321,7 +321,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 						// one frame and sorted in the next.
 						for (; copy <= 700; copy++)
 						{
-							spawned.Add(ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(prefab, 0, false));
+							spawned.Add(ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(prefab, 0, false));
 						}
 						// One frame is allowed to pass before the copies are checked. Any copy
 						// that has been destroyed in the meantime tests as false and is skipped in
@@ -369,7 +369,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 							box.eventBox = true;
 							box.exemptFromChecks = true;
 							ALRANOR_WorldController.ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3 = 69 - ALRANOR_WorldController.ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3;
-							box.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
+							box.ALRANOR_Initialize();
 							ALRANOR_WorldController.ALRANOR_a4c031c590c4fdfdd2cbc7c8be7b652bf6b8cb33 = ALRANOR_WorldController.ALRANOR_e3c3b471ed7ccbb069668209d91126e530e7e533 + ALRANOR_WorldController.ALRANOR_c52c24809ae6e799a99f2726e596d2de087d6550;
 							owner.ALRANOR_0ef9ec0823941e9569e02f3115b8983766b84467.Add(available[pick]);
 							ALRANOR_WorldController.ALRANOR_dc3cbca7b6a22cea381abb0bfe44ba14d1dadca3 = (int) (20.75f - ALRANOR_WorldController.ALRANOR_f74a4494ae64a11643558ed14e05ad50507547c1);

@@ -10,7 +10,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
     /// back to physics at rest. The transform is set first because the body position below is
     /// copied from it. The player must carry both heading components and a Rigidbody.
     /// </summary>
-    public virtual void ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(Vector3 position, GameObject player, float range, float angle)
+    public virtual void ALRANOR_PlacePlayer(Vector3 position, GameObject player, float range, float angle)
     {
         float valueA = -85.5f;
         float valueB = 177.25f;
@@ -23,11 +23,11 @@ public partial class ALRANOR_WorldController : MonoBehaviour
         ALRANOR_GlobalState.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;
         // parseInt drops the fraction of the heading, so 271.8 becomes 271. The player therefore
         // faces the object only to the nearest lower whole degree.
-        player.GetComponent<ALRANOR_PlayerMovement>().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityScript.Lang.UnityBuiltins.parseInt(angle));
+        player.GetComponent<ALRANOR_PlayerMovement>().ALRANOR_SetFacing(UnityScript.Lang.UnityBuiltins.parseInt(angle));
         ALRANOR_476c2641db1cd30ddf16eecc93018ff4eda18096 = 1 - ALRANOR_f74a4494ae64a11643558ed14e05ad50507547c1;
         // Gets the same whole-degree heading as the component above. If the player lacks this
         // component, GetComponent gives null and the call fails.
-        player.GetComponent<ALRANOR_PlayerAnimation>().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityScript.Lang.UnityBuiltins.parseInt(angle));
+        player.GetComponent<ALRANOR_PlayerAnimation>().ALRANOR_SetFacing(UnityScript.Lang.UnityBuiltins.parseInt(angle));
         ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7 = ((int)(valueB));
         // Yields null when the player has no Rigidbody. The body lines below then fail after the
         // transform has already moved, which leaves the move half done.
@@ -75,7 +75,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
     /// supply a transform and yHeightBonus. A change to the offset or height rule has to be made in
     /// every overload to keep them alike.
     /// </summary>
-    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_Exit obj, GameObject player, float range)
+    public virtual void ALRANOR_PlaceAtObject(ALRANOR_Exit obj, GameObject player, float range)
     {
         // Picks a sideways distance of about plus or minus half of range. With draws from 1 to
         // 1000 and range 4, each step is 4 / 1000 = 0.004: draw 750 gives (750 - 500) * 0.004 =
@@ -89,7 +89,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
         Vector3 pos = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));
         // Only the y Euler angle is passed, in the 0 to 360 range, so the player takes the
         // object's heading but not its pitch or roll.
-        ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(pos, player, range, obj.transform.eulerAngles.y);
+        ALRANOR_PlacePlayer(pos, player, range, obj.transform.eulerAngles.y);
     }
     private static void ALRANOR_f37b0f09203a98081a272e986725bede51a24ace(object arg1, object arg2, object arg3, object arg4, object arg5)
     {
@@ -102,11 +102,11 @@ public partial class ALRANOR_WorldController : MonoBehaviour
     /// <summary>
     /// Same placement as the first overload, for this object type.
     /// </summary>
-    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e obj, GameObject player, float range)
+    public virtual void ALRANOR_PlaceAtObject(ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e obj, GameObject player, float range)
     {
         float offset = UnityScript.Lang.UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         Vector3 pos = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));
-        ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(pos, player, range, obj.transform.eulerAngles.y);
+        ALRANOR_PlacePlayer(pos, player, range, obj.transform.eulerAngles.y);
     }
     private static void ALRANOR_7eacdf1d85f91487fdf4ad13c345909021c0410a(object arg1, object arg2, object arg3, object arg4, object arg5)
     {
@@ -117,11 +117,11 @@ public partial class ALRANOR_WorldController : MonoBehaviour
     /// <summary>
     /// Same placement as the first overload, for this object type.
     /// </summary>
-    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_EntryStair obj, GameObject player, float range)
+    public virtual void ALRANOR_PlaceAtObject(ALRANOR_EntryStair obj, GameObject player, float range)
     {
         float offset = UnityScript.Lang.UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         Vector3 pos = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));
-        ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(pos, player, range, obj.transform.eulerAngles.y);
+        ALRANOR_PlacePlayer(pos, player, range, obj.transform.eulerAngles.y);
     }
     private static void ALRANOR_248f92f309bfb1eaf6deb5865851fa61806a7c67(object arg1, object arg2, object arg3, object arg4, object arg5)
     {
@@ -143,11 +143,11 @@ public partial class ALRANOR_WorldController : MonoBehaviour
     /// <summary>
     /// Same placement as the first overload, for this object type.
     /// </summary>
-    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_BuildingEntrance obj, GameObject player, float range)
+    public virtual void ALRANOR_PlaceAtObject(ALRANOR_BuildingEntrance obj, GameObject player, float range)
     {
         float offset = UnityScript.Lang.UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         Vector3 pos = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));
-        ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(pos, player, range, obj.transform.eulerAngles.y);
+        ALRANOR_PlacePlayer(pos, player, range, obj.transform.eulerAngles.y);
     }
     private static void ALRANOR_0b734a810cb19203497f04949a6e266a45e90fa6(object arg1, object arg2, object arg3, object arg4, object arg5)
     {
@@ -176,11 +176,11 @@ public partial class ALRANOR_WorldController : MonoBehaviour
     /// Same placement as the first overload. The field assignment after it runs only once the
     /// player has been moved.
     /// </summary>
-    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_SpawnPoint obj, GameObject player, float range)
+    public virtual void ALRANOR_PlaceAtObject(ALRANOR_SpawnPoint obj, GameObject player, float range)
     {
         float offset = UnityScript.Lang.UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000) - 500) * (UnityScript.Lang.UnityBuiltins.parseFloat(range) / 1000));
         Vector3 pos = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));
-        ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(pos, player, range, obj.transform.eulerAngles.y);
+        ALRANOR_PlacePlayer(pos, player, range, obj.transform.eulerAngles.y);
         ALRANOR_e4e02ab57c5c39239d40075ab20e5348e429b997 = -34;
     }
     private static void ALRANOR_472e2c9055ff9d0f5e95129c2634cdfb1ae0ebb1(object arg1, object arg2, object arg3, object arg4, object arg5)

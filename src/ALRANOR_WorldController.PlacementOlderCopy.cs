@@ -9,7 +9,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 	/// Places the player at a point, applies the heading to two of its components, turns its
 	/// physics back on and clears its velocity.
 	/// </summary>
-	public override void ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(Vector3 position, GameObject player, float range, float angle)
+	public override void ALRANOR_PlacePlayer(Vector3 position, GameObject player, float range, float angle)
 	{
 		const float presetA = 113f;
 		const float presetB = 58f;
@@ -21,9 +21,9 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 		ALRANOR_GlobalState.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;
 		// The heading is passed through parseInt, so only a whole number of degrees reaches both
 		// components.
-		player.GetComponent<ALRANOR_PlayerMovement>().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityBuiltins.parseInt(angle));
+		player.GetComponent<ALRANOR_PlayerMovement>().ALRANOR_SetFacing(UnityBuiltins.parseInt(angle));
 		ALRANOR_01eef6c7e3f43ed85e5456a7b2484dde220bb66e = (int)(presetA);
-		player.GetComponent<ALRANOR_PlayerAnimation>().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityBuiltins.parseInt(angle));
+		player.GetComponent<ALRANOR_PlayerAnimation>().ALRANOR_SetFacing(UnityBuiltins.parseInt(angle));
 		ALRANOR_e7d19a88462999c429853c4f9366b8a3ddccde4a = 85.25f - ALRANOR_b0f64882f703eef7b74001776873527a7a48930a;
 		// The cast assumes the player carries a Rigidbody; the body lines below rely on it.
 		Rigidbody body = (Rigidbody)player.GetComponent(typeof(Rigidbody));
@@ -41,7 +41,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 		ALRANOR_PlayerRegistry.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
 		ALRANOR_c7ea983d15be9895ad79231981d8bf8f2639c7c1 = ALRANOR_c147c2030c474292d6fa9e5ab703e678b311eec1 - ALRANOR_89f03faede4469daaad70ca414f2792b5c71e107;
 	}
-	public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_Exit obj, GameObject player, float range)
+	public override void ALRANOR_PlaceAtObject(ALRANOR_Exit obj, GameObject player, float range)
 	{
 		// Sideways shift is (Rand(1, 1000) - 500) * range / 1000. With range 10, a roll of 1 gives
 		// -4.99, 500 gives 0 and 1000 gives +5, so the shift stays within about half the range on
@@ -53,34 +53,34 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 		Vector3 position = (new Vector3(obj.transform.position.x, .1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0)));
 		// The point's yaw becomes the heading, so the player faces the same way as the start or
 		// respawn point.
-		ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(position, player, range, obj.transform.eulerAngles.y);
+		ALRANOR_PlacePlayer(position, player, range, obj.transform.eulerAngles.y);
 	}
 	/// <summary>
 	/// Same placement as the other overloads, for a different point type.
 	/// </summary>
-	public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e obj, GameObject player, float range)
+	public override void ALRANOR_PlaceAtObject(ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e obj, GameObject player, float range)
 	{
 		float offset = (UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000)) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		Vector3 position = (new Vector3(obj.transform.position.x, .1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0)));
-		ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(position, player, range, obj.transform.eulerAngles.y);
+		ALRANOR_PlacePlayer(position, player, range, obj.transform.eulerAngles.y);
 	}
-	public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_EntryStair obj, GameObject player, float range)
+	public override void ALRANOR_PlaceAtObject(ALRANOR_EntryStair obj, GameObject player, float range)
 	{
 		float offset = (UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000)) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		Vector3 position = (new Vector3(obj.transform.position.x, .1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0)));
-		ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(position, player, range, obj.transform.eulerAngles.y);
+		ALRANOR_PlacePlayer(position, player, range, obj.transform.eulerAngles.y);
 	}
-	public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_BuildingEntrance obj, GameObject player, float range)
+	public override void ALRANOR_PlaceAtObject(ALRANOR_BuildingEntrance obj, GameObject player, float range)
 	{
 		float offset = (UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000)) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		Vector3 position = (new Vector3(obj.transform.position.x, .1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0)));
-		ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(position, player, range, obj.transform.eulerAngles.y);
+		ALRANOR_PlacePlayer(position, player, range, obj.transform.eulerAngles.y);
 	}
-	public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_SpawnPoint obj, GameObject player, float range)
+	public override void ALRANOR_PlaceAtObject(ALRANOR_SpawnPoint obj, GameObject player, float range)
 	{
 		float offset = (UnityBuiltins.parseFloat((ALRANOR_Utility.Rand(1, 1000)) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		Vector3 position = (new Vector3(obj.transform.position.x, .1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0)));
-		ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(position, player, range, obj.transform.eulerAngles.y);
+		ALRANOR_PlacePlayer(position, player, range, obj.transform.eulerAngles.y);
 		ALRANOR_9421f9706af76242da102751c97feb19c32d1d48 = (int)(ALRANOR_17a4a320993ee78e44e8009e6b8e1b7608424fb0 - ALRANOR_c7ea983d15be9895ad79231981d8bf8f2639c7c1);
 	}
 	public override IEnumerator ALRANOR_fbe5a47d1511259fd72e823fe864da022f02561f(object ALRANOR_08654e374dfb4358bb33a842119c7a030bb5144b)

@@ -128,7 +128,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 					// exit number is set.
 					if (ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219 > 0)
 					{
-						exits = ALRANOR_ExitStairRegistry.ALRANOR_0f9618f0441a3a3c311153cafd437a9a98300762();
+						exits = ALRANOR_ExitStairRegistry.ALRANOR_GetExits();
 						exitEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(exits);
 						while (exitEnumerator.MoveNext())
 						{
@@ -140,7 +140,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 							if (exit.exitNum == ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219)
 							{
 								delay = 1f;
-								owner.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(exit, player, delay);
+								owner.ALRANOR_PlaceAtObject(exit, player, delay);
 								UnityScript.Lang.UnityRuntimeServices.Update(exitEnumerator, exit);
 								ALRANOR_WorldController.ALRANOR_98de94d7fcccccad20fca765fc1ffcc3b2b79b1a = (int)exitCodeA;
 								placed = true;
@@ -161,7 +161,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 							if (entranceList[entranceIndex].entranceNum == ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 && entranceList[entranceIndex].buildingID == ALRANOR_WorldMap.ALRANOR_88733e92e5c4743768dea4fe69caac00203a3ccd)
 							{
 								delay = 1f;
-								owner.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(entranceList[entranceIndex], player, delay);
+								owner.ALRANOR_PlaceAtObject(entranceList[entranceIndex], player, delay);
 								ALRANOR_WorldController.ALRANOR_0514b1c8dc8c91fb5052e8973cec87c410631eb1 = 48.75f - ALRANOR_WorldController.ALRANOR_e7e15caa7a6d2bb63ea831846cafc1e3b1122047;
 								placed = true;
 								ALRANOR_WorldController.ALRANOR_01eef6c7e3f43ed85e5456a7b2484dde220bb66e = (int)(ALRANOR_WorldController.ALRANOR_e107e57b57b30d76790d0b85bfba171ad8993682 + ALRANOR_WorldController.ALRANOR_f66d10e0dc3dce256d36457bf64e0892cdd97d64);
@@ -198,7 +198,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 									}
 									placed = true;
 									ALRANOR_WorldController.ALRANOR_12dd7cb8e53a613c7a05196661d847ff6b9c9fa7 = (int)spawnCode;
-									owner.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(spawnList[spawnIndex], player, delay);
+									owner.ALRANOR_PlaceAtObject(spawnList[spawnIndex], player, delay);
 									ALRANOR_WorldController.ALRANOR_c147c2030c474292d6fa9e5ab703e678b311eec1 = (int)(ALRANOR_WorldController.ALRANOR_3e997bd75361d2a84819c78d54712d8da9a8a221 + ALRANOR_WorldController.ALRANOR_6f8577b03f7ffebcfaddced2a38bf5e674e29c48);
 									// The loop stops at the first hit, so only one spawn point is
 									// ever used.

@@ -131,7 +131,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
 					// or the fallback can place the player.
 					if (ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219 > 0)
 					{
-						exits = ALRANOR_ExitStairRegistry.ALRANOR_0f9618f0441a3a3c311153cafd437a9a98300762();
+						exits = ALRANOR_ExitStairRegistry.ALRANOR_GetExits();
 						exitEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(exits);
 						// The loop does not stop at the first match. If several exits share the
 						// wanted number, the player ends up at the last one found, and each match
@@ -143,7 +143,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
 							if (exit.exitNum == ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219)
 							{
 								distance = 1f;
-								self.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(exit, player, distance);
+								self.ALRANOR_PlaceAtObject(exit, player, distance);
 								// Writes the current item back through the UnityScript enumerator
 								// helper, as UnityScript's foreach does after the loop body runs.
 								UnityScript.Lang.UnityRuntimeServices.Update(exitEnumerator, exit);
@@ -167,7 +167,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
 							if (entranceArray[entranceIndex].entranceNum == ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 && entranceArray[entranceIndex].buildingID == ALRANOR_WorldMap.ALRANOR_88733e92e5c4743768dea4fe69caac00203a3ccd)
 							{
 								distance = 1f;
-								self.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(entranceArray[entranceIndex], player, distance);
+								self.ALRANOR_PlaceAtObject(entranceArray[entranceIndex], player, distance);
 								ALRANOR_WorldController.ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3 = (int)entranceValue;
 								placed = true;
 								ALRANOR_WorldController.ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038 = (75 - ALRANOR_WorldController.ALRANOR_16e990ceabdc864a7420ec37b8b14d0cba74d511);
@@ -207,7 +207,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
 								}
 								placed = true;
 								ALRANOR_WorldController.ALRANOR_c65fbc0ac7d6c927a532aab7eda22c238c2ab42e = (5 - ALRANOR_WorldController.ALRANOR_40074b56c7e4c3a26be6bc095a11280b1ea2cd0b);
-								self.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(spawnArray[spawnArrayIndex], player, distance);
+								self.ALRANOR_PlaceAtObject(spawnArray[spawnArrayIndex], player, distance);
 								ALRANOR_WorldController.ALRANOR_a5b80ba1a97ace3e790796361a1033ab089b334f = (int)spawnValue;
 								// Stops after the chosen spawn point, so the player is placed at
 								// most once here.

@@ -71,7 +71,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
                     za = 2;
                 } else {
                     if (!(yy >= 79) && !(yz >= 79)) {
-                        za = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 2);
+                        za = ALRANOR_Utility.ALRANOR_SeededRand(1, 2);
                     } else {
                         za = 1;
                     }
@@ -80,7 +80,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
                 // re-rolled between 1 and 2, and above 55 it is forced to 2. Keep these after the
                 // block above, or they would be overwritten instead.
                 if (yx > 50) {
-                    za = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 2);
+                    za = ALRANOR_Utility.ALRANOR_SeededRand(1, 2);
                 }
                 if (yx > 55) {
                     za = 2;
@@ -208,13 +208,13 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
                             // Picks a random entry of zn through the helper with range 1..Length,
                             // shifted down by one. The entry is then used as a key into the prefab
                             // table.
-                            zx = zn[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, ((System.Array) (zn)).Length) - 1];
+                            zx = zn[ALRANOR_Utility.ALRANOR_SeededRand(1, ((System.Array) (zn)).Length) - 1];
                             // Table entries that are not already GameObjects are coerced through
                             // the Boo runtime before being passed to the spawn call.
                             if ((ALRANOR_WorldMap.ALRANOR_7700dc89a9614443283016c809a4d664a822d4c7[zx]) is UnityEngine.GameObject) {
-                                zy = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(((UnityEngine.GameObject) (ALRANOR_WorldMap.ALRANOR_7700dc89a9614443283016c809a4d664a822d4c7[zx])), 0, true, zb, zc, zd);
+                                zy = ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(((UnityEngine.GameObject) (ALRANOR_WorldMap.ALRANOR_7700dc89a9614443283016c809a4d664a822d4c7[zx])), 0, true, zb, zc, zd);
                             } else {
-                                zy = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(((UnityEngine.GameObject) (Boo.Lang.Runtime.RuntimeServices.Coerce(ALRANOR_WorldMap.ALRANOR_7700dc89a9614443283016c809a4d664a822d4c7[zx], typeof(UnityEngine.GameObject)))), 0, true, zb, zc, zd);
+                                zy = ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(((UnityEngine.GameObject) (Boo.Lang.Runtime.RuntimeServices.Coerce(ALRANOR_WorldMap.ALRANOR_7700dc89a9614443283016c809a4d664a822d4c7[zx], typeof(UnityEngine.GameObject)))), 0, true, zb, zc, zd);
                             }
                             // With zp set and no anchor yet, the first successful pool placement
                             // becomes the anchor, with a radius of 20, for the rest of the pool.
@@ -260,20 +260,20 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
                         // array through the random helper. The second argument to the spawn call
                         // (0 or 1) is kept per array. Change it only together with the matching
                         // array.
-                        for (; zq <= 35; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomDeathRowMisc[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomDeathRowMisc) - 1)], 1, false);
+                        for (; zq <= 35; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.randomDeathRowMisc[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.randomDeathRowMisc) - 1)], 1, false);
                         zq = 1;
-                        for (; zq <= 100; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
+                        for (; zq <= 100; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.randomBodies[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
                     } else {
                         aaq = false;
                         ALRANOR_9436906ebf4346c7ed57490a8a8507245d2e942d = ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038 - ALRANOR_b7eed5301f6e641633e8856c36196a48c58959fd;
                         zq = 1;
-                        for (; zq <= 205; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomDeathRowVehicles[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomDeathRowVehicles) - 1)], 1, false);
+                        for (; zq <= 205; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.randomDeathRowVehicles[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.randomDeathRowVehicles) - 1)], 1, false);
                         zq = 1;
-                        for (; zq <= 80; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomDeathRowBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomDeathRowBodies) - 1)], 1, false);
+                        for (; zq <= 80; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.randomDeathRowBodies[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.randomDeathRowBodies) - 1)], 1, false);
                         zq = 1;
-                        for (; zq <= 35; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomDeathRowMisc[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomDeathRowMisc) - 1)], 1, false);
+                        for (; zq <= 35; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.randomDeathRowMisc[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.randomDeathRowMisc) - 1)], 1, false);
                         zq = 1;
-                        for (; zq <= 500; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
+                        for (; zq <= 500; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.randomBodies[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
                     }
                 }
                 // This region turns off every later stage and places its own fixed set instead. It
@@ -288,16 +288,16 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
                     aao = false;
                     ALRANOR_a885112a4682ab09ec97ca8b63e353214f75af0e = ((int) (ALRANOR_a5b80ba1a97ace3e790796361a1033ab089b334f + ALRANOR_023324784f200dd8bbe8f2ca38a19383040bcc2c));
                     zq = 1;
-                    for (; zq <= 15; zq++) zz = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomWastelandsScenary[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomWastelandsScenary) - 1)], 0, false);
+                    for (; zq <= 15; zq++) zz = ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.randomWastelandsScenary[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.randomWastelandsScenary) - 1)], 0, false);
                     yield return null;
                     zq = 1;
-                    for (; zq <= 15; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomWastelandsVehicles[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomWastelandsVehicles) - 1)], 1, false);
+                    for (; zq <= 15; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.randomWastelandsVehicles[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.randomWastelandsVehicles) - 1)], 1, false);
                     zq = 1;
-                    for (; zq <= 50; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomWastelandsMisc[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomWastelandsMisc) - 1)], 0, false);
+                    for (; zq <= 50; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.randomWastelandsMisc[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.randomWastelandsMisc) - 1)], 0, false);
                     zq = 1;
-                    for (; zq <= 60; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
+                    for (; zq <= 60; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.randomBodies[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
                     zq = 1;
-                    for (; zq <= 100; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomWastelandsDecals[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomWastelandsDecals) - 1)], 0, false);
+                    for (; zq <= 100; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.randomWastelandsDecals[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.randomWastelandsDecals) - 1)], 0, false);
                 }
                 // For this region, vehicles, misc and bodies are turned off first. Either of the
                 // next two flags then turns misc and bodies back on, and no region-specific set is
@@ -319,9 +319,9 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
                         // and biome sets below.
                         if (ALRANOR_WorldMap.ALRANOR_2df9b9781751dfe9d82a3b810f1f1d0991362284) {
                             zq = 1;
-                            for (; zq <= 30; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestDecals[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestDecals) - 1)], 0, false);
+                            for (; zq <= 30; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsForestDecals[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestDecals) - 1)], 0, false);
                             zq = 1;
-                            for (; zq <= 100; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestVegetation[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestVegetation) - 1)], 0, false);
+                            for (; zq <= 100; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsForestVegetation[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestVegetation) - 1)], 0, false);
                         } else {
                             if (!ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47) {
                                 aaq = false;
@@ -331,13 +331,13 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
                                 // for a given region. The state is restored right after, so later
                                 // picks stay unseeded. Keep the restore before any other random
                                 // use.
-                                aaa = ALRANOR_Utility.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1;
-                                ALRANOR_Utility.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(aal + aam);
+                                aaa = ALRANOR_Utility.ALRANOR_randomIndex;
+                                ALRANOR_Utility.ALRANOR_SetSeed(aal + aam);
                                 // aab (5..15) is the big-rock count and aac (5..10) is the
                                 // big-hazard count. Both are drawn under the fixed seed.
-                                aab = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(5, 15);
-                                aac = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(5, 10);
-                                aad = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 100);
+                                aab = ALRANOR_Utility.ALRANOR_SeededRand(5, 15);
+                                aac = ALRANOR_Utility.ALRANOR_SeededRand(5, 10);
+                                aad = ALRANOR_Utility.ALRANOR_SeededRand(0, 100);
                                 aae = 0;
                                 // The checks run in rising order, so the highest matching
                                 // threshold decides the cabin count. aad below 70 gives 0 cabins,
@@ -354,10 +354,10 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
                                     aae = 6;
                                     ALRANOR_190a98fb5be010cf567ec742b3a60b1e4db45218 = ALRANOR_023324784f200dd8bbe8f2ca38a19383040bcc2c + ALRANOR_a2d52b02c9ad42cadc21e99d9e8e6b5a4f43881a;
                                 }
-                                ALRANOR_Utility.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(aaa);
+                                ALRANOR_Utility.ALRANOR_SetSeed(aaa);
                                 ALRANOR_c52c24809ae6e799a99f2726e596d2de087d6550 = ALRANOR_9436906ebf4346c7ed57490a8a8507245d2e942d - ALRANOR_d85be46be20cfd4053c49ad7fa8060ce50326176;
                                 zq = 1;
-                                for (; zq <= aae; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsCabins[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsCabins) - 1)], 0, false);
+                                for (; zq <= aae; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsCabins[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsCabins) - 1)], 0, false);
                                 // Called after the cabins are placed and before the biome sets. It
                                 // is followed by a one-frame yield.
                                 aar.ALRANOR_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
@@ -370,102 +370,102 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
                                 // which uses the forest arrays with 200 trees and 7 small hazards.
                                 if (aaf == ALRANOR_StringTable.ALRANOR_2474e96cd05367b04f726f330a5f55a13a6a392ff()) {
                                     zq = 1;
-                                    for (; zq <= aab; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestBigRocks[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestBigRocks) - 1)], 0, false);
+                                    for (; zq <= aab; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsForestBigRocks[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestBigRocks) - 1)], 0, false);
                                     // Yields after each large batch of big objects and trees, so
                                     // no single frame carries all of them.
                                     yield return null;
                                     ALRANOR_40074b56c7e4c3a26be6bc095a11280b1ea2cd0b = ((int) (ALRANOR_e4e02ab57c5c39239d40075ab20e5348e429b997 - ALRANOR_9e6038e466329304cab601cd6ca7d1db0d756e0f));
                                     zq = 1;
-                                    for (; zq <= 15; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestHazardsBig[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestHazardsBig) - 1)], 0, false);
+                                    for (; zq <= 15; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsForestHazardsBig[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestHazardsBig) - 1)], 0, false);
                                     yield return null;
                                     ALRANOR_476c2641db1cd30ddf16eecc93018ff4eda18096 = ALRANOR_e4e02ab57c5c39239d40075ab20e5348e429b997 - ALRANOR_d51be0d2f3b761eed1ee3155d93ebf784f8d2d7c;
                                     zq = 1;
-                                    for (; zq <= 220; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestTrees) - 1)], 0, false);
+                                    for (; zq <= 220; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsForestTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestTrees) - 1)], 0, false);
                                     yield return null;
                                     ALRANOR_190a98fb5be010cf567ec742b3a60b1e4db45218 = ALRANOR_a885112a4682ab09ec97ca8b63e353214f75af0e - ALRANOR_023324784f200dd8bbe8f2ca38a19383040bcc2c;
                                     zq = 1;
-                                    for (; zq <= 45; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestDeadTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestDeadTrees) - 1)], 0, false);
+                                    for (; zq <= 45; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsForestDeadTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestDeadTrees) - 1)], 0, false);
                                     zq = 1;
-                                    for (; zq <= 7; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestFallenTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestFallenTrees) - 1)], 0, false);
+                                    for (; zq <= 7; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsForestFallenTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestFallenTrees) - 1)], 0, false);
                                     zq = 1;
-                                    for (; zq <= 20; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestDecals[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestDecals) - 1)], 0, false);
+                                    for (; zq <= 20; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsForestDecals[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestDecals) - 1)], 0, false);
                                     zq = 1;
-                                    for (; zq <= 220; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestVegetation[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestVegetation) - 1)], 0, false);
+                                    for (; zq <= 220; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsForestVegetation[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestVegetation) - 1)], 0, false);
                                     zq = 1;
-                                    for (; zq <= 250; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
+                                    for (; zq <= 250; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.randomBodies[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
                                     zq = 1;
-                                    for (; zq <= 50; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestSmallRocks[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestSmallRocks) - 1)], 0, false);
+                                    for (; zq <= 50; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsForestSmallRocks[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestSmallRocks) - 1)], 0, false);
                                     zq = 1;
-                                    for (; zq <= 10; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestHazardsSmall[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestHazardsSmall) - 1)], 0, false);
+                                    for (; zq <= 10; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsForestHazardsSmall[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestHazardsSmall) - 1)], 0, false);
                                 } else {
                                     if (aaf == ALRANOR_StringTable.ALRANOR_03c4f6b0b7f757dfe96414871f1d4024c8fbe3bcf()) {
                                         zq = 1;
-                                        for (; zq <= aac; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsFrozenHazardsBig[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenHazardsBig) - 1)], 0, false);
+                                        for (; zq <= aac; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsFrozenHazardsBig[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenHazardsBig) - 1)], 0, false);
                                         yield return null;
                                         ALRANOR_d85be46be20cfd4053c49ad7fa8060ce50326176 = ((int) (ALRANOR_16e990ceabdc864a7420ec37b8b14d0cba74d511 + ALRANOR_f74a4494ae64a11643558ed14e05ad50507547c1));
                                         zq = 1;
-                                        for (; zq <= 100; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsFrozenTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenTrees) - 1)], 0, false);
+                                        for (; zq <= 100; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsFrozenTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenTrees) - 1)], 0, false);
                                         yield return null;
                                         ALRANOR_c3e8c05ffd82246309ae2529224109f40a6c4b45 = 29.25f + ALRANOR_a4c031c590c4fdfdd2cbc7c8be7b652bf6b8cb33;
                                         zq = 1;
-                                        for (; zq <= 25; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsFrozenDeadTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenDeadTrees) - 1)], 0, false);
+                                        for (; zq <= 25; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsFrozenDeadTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenDeadTrees) - 1)], 0, false);
                                         zq = 1;
-                                        for (; zq <= 7; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsFrozenFallenTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenFallenTrees) - 1)], 0, false);
+                                        for (; zq <= 7; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsFrozenFallenTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenFallenTrees) - 1)], 0, false);
                                         zq = 1;
-                                        for (; zq <= 40; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsFrozenDecals[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenDecals) - 1)], 0, false);
+                                        for (; zq <= 40; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsFrozenDecals[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenDecals) - 1)], 0, false);
                                         zq = 1;
-                                        for (; zq <= 220; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsFrozenVegetation[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenVegetation) - 1)], 0, false);
+                                        for (; zq <= 220; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsFrozenVegetation[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenVegetation) - 1)], 0, false);
                                         zq = 1;
-                                        for (; zq <= 250; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
+                                        for (; zq <= 250; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.randomBodies[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
                                         zq = 1;
-                                        for (; zq <= 20; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsFrozenHazardsSmall[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenHazardsSmall) - 1)], 0, false);
+                                        for (; zq <= 20; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsFrozenHazardsSmall[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsFrozenHazardsSmall) - 1)], 0, false);
                                     } else {
                                         if (aaf == ALRANOR_StringTable.ALRANOR_2191a90b141abd6ced34c169db35f9435c94e421f()) {
                                             zq = 1;
-                                            for (; zq <= aab; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningBigRocks[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningBigRocks) - 1)], 0, false);
+                                            for (; zq <= aab; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsBurningBigRocks[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningBigRocks) - 1)], 0, false);
                                             yield return null;
                                             ALRANOR_190a98fb5be010cf567ec742b3a60b1e4db45218 = -48.25f;
                                             zq = 1;
-                                            for (; zq <= aac; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningHazardsBig[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningHazardsBig) - 1)], 0, false);
+                                            for (; zq <= aac; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsBurningHazardsBig[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningHazardsBig) - 1)], 0, false);
                                             yield return null;
                                             ALRANOR_f74a4494ae64a11643558ed14e05ad50507547c1 = ((int) (50 - ALRANOR_a4c031c590c4fdfdd2cbc7c8be7b652bf6b8cb33));
                                             zq = 1;
-                                            for (; zq <= 200; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningTrees) - 1)], 0, false);
+                                            for (; zq <= 200; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsBurningTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningTrees) - 1)], 0, false);
                                             yield return null;
                                             ALRANOR_e3c3b471ed7ccbb069668209d91126e530e7e533 = 46.25f + ALRANOR_f74a4494ae64a11643558ed14e05ad50507547c1;
                                             zq = 1;
-                                            for (; zq <= 45; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningDeadTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningDeadTrees) - 1)], 0, false);
+                                            for (; zq <= 45; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsBurningDeadTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningDeadTrees) - 1)], 0, false);
                                             zq = 1;
-                                            for (; zq <= 7; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningFallenTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningFallenTrees) - 1)], 0, false);
+                                            for (; zq <= 7; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsBurningFallenTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningFallenTrees) - 1)], 0, false);
                                             zq = 1;
-                                            for (; zq <= 220; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningVegetation[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningVegetation) - 1)], 0, false);
+                                            for (; zq <= 220; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsBurningVegetation[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningVegetation) - 1)], 0, false);
                                             zq = 1;
-                                            for (; zq <= 250; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
+                                            for (; zq <= 250; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.randomBodies[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
                                             zq = 1;
-                                            for (; zq <= 50; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningSmallRocks[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningSmallRocks) - 1)], 0, false);
+                                            for (; zq <= 50; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsBurningSmallRocks[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningSmallRocks) - 1)], 0, false);
                                             zq = 1;
-                                            for (; zq <= 15; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsBurningHazardsSmall[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningHazardsSmall) - 1)], 0, false);
+                                            for (; zq <= 15; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsBurningHazardsSmall[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsBurningHazardsSmall) - 1)], 0, false);
                                         } else {
                                             if (aaf == ALRANOR_StringTable.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf()) {
                                                 zq = 1;
-                                                for (; zq <= aac; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsToxicHazardsBig[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsToxicHazardsBig) - 1)], 0, false);
+                                                for (; zq <= aac; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsToxicHazardsBig[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsToxicHazardsBig) - 1)], 0, false);
                                                 yield return null;
                                                 ALRANOR_476c2641db1cd30ddf16eecc93018ff4eda18096 = -58.75f;
                                                 zq = 1;
-                                                for (; zq <= 150; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsToxicTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsToxicTrees) - 1)], 0, false);
+                                                for (; zq <= 150; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsToxicTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsToxicTrees) - 1)], 0, false);
                                                 yield return null;
                                                 ALRANOR_40074b56c7e4c3a26be6bc095a11280b1ea2cd0b = ((int) (offsetG));
                                                 zq = 1;
-                                                for (; zq <= 45; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsToxicDeadTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsToxicDeadTrees) - 1)], 0, false);
+                                                for (; zq <= 45; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsToxicDeadTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsToxicDeadTrees) - 1)], 0, false);
                                                 zq = 1;
-                                                for (; zq <= 20; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsToxicDecals[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsToxicDecals) - 1)], 0, false);
+                                                for (; zq <= 20; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsToxicDecals[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsToxicDecals) - 1)], 0, false);
                                                 zq = 1;
-                                                for (; zq <= 250; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
+                                                for (; zq <= 250; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.randomBodies[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
                                                 zq = 1;
-                                                for (; zq <= 15; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsToxicHazardsSmall[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsToxicHazardsSmall) - 1)], 0, false);
+                                                for (; zq <= 15; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsToxicHazardsSmall[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsToxicHazardsSmall) - 1)], 0, false);
                                             } else {
                                                 zq = 1;
-                                                for (; zq <= aab; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestBigRocks[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestBigRocks) - 1)], 0, false);
+                                                for (; zq <= aab; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsForestBigRocks[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestBigRocks) - 1)], 0, false);
                                                 yield return null;
                                                 // The last branch yields twice in a row before the
                                                 // tree batch.
@@ -473,21 +473,21 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
                                                 yield return null;
                                                 ALRANOR_dc3cbca7b6a22cea381abb0bfe44ba14d1dadca3 = 66;
                                                 zq = 1;
-                                                for (; zq <= 200; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestTrees) - 1)], 0, false);
+                                                for (; zq <= 200; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsForestTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestTrees) - 1)], 0, false);
                                                 yield return null;
                                                 ALRANOR_a5b80ba1a97ace3e790796361a1033ab089b334f = ((int) (offsetI));
                                                 zq = 1;
-                                                for (; zq <= 45; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestDeadTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestDeadTrees) - 1)], 0, false);
+                                                for (; zq <= 45; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsForestDeadTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestDeadTrees) - 1)], 0, false);
                                                 zq = 1;
-                                                for (; zq <= 7; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestFallenTrees[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestFallenTrees) - 1)], 0, false);
+                                                for (; zq <= 7; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsForestFallenTrees[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestFallenTrees) - 1)], 0, false);
                                                 zq = 1;
-                                                for (; zq <= 220; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestVegetation[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestVegetation) - 1)], 0, false);
+                                                for (; zq <= 220; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsForestVegetation[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestVegetation) - 1)], 0, false);
                                                 zq = 1;
-                                                for (; zq <= 250; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
+                                                for (; zq <= 250; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.randomBodies[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
                                                 zq = 1;
-                                                for (; zq <= 50; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestSmallRocks[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestSmallRocks) - 1)], 0, false);
+                                                for (; zq <= 50; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsForestSmallRocks[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestSmallRocks) - 1)], 0, false);
                                                 zq = 1;
-                                                for (; zq <= 7; zq++) ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.ashwoodsForestHazardsSmall[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestHazardsSmall) - 1)], 0, false);
+                                                for (; zq <= 7; zq++) ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.ashwoodsForestHazardsSmall[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.ashwoodsForestHazardsSmall) - 1)], 0, false);
                                             }
                                         }
                                     }
@@ -526,7 +526,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
                     while (zq <= 200 + aag * 3) {
                         // Yields a frame only on a random hit, so the frame breaks are spread
                         // across the loop instead of coming at fixed intervals.
-                        if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 50) == 1) {
+                        if (ALRANOR_Utility.ALRANOR_SeededRand(1, 50) == 1) {
                             yield return null;
                         }
                         aah = null;
@@ -536,40 +536,40 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
                         // urban, above 3 service, and the rest military. Each group has a further
                         // chance of switching to its crashed variant.
                         if (za == 1) {
-                            aai = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 100);
+                            aai = ALRANOR_Utility.ALRANOR_SeededRand(1, 100);
                             if (aai > 5) {
                                 aah = ((UnityScript.Lang.Array) (yw.randomVehiclesSuburban));
-                                if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1) {
+                                if (ALRANOR_Utility.ALRANOR_SeededRand(1, 4) == 1) {
                                     aah = ((UnityScript.Lang.Array) (yw.randomVehiclesSuburbanCrashed));
                                 }
                             } else {
                                 aah = ((UnityScript.Lang.Array) (yw.randomVehiclesServices));
-                                if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1) {
+                                if (ALRANOR_Utility.ALRANOR_SeededRand(1, 4) == 1) {
                                     aah = ((UnityScript.Lang.Array) (yw.randomVehiclesServicesCrashed));
                                 }
                             }
                         } else {
-                            aai = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 100);
+                            aai = ALRANOR_Utility.ALRANOR_SeededRand(1, 100);
                             if (aai > 50) {
                                 aah = ((UnityScript.Lang.Array) (yw.randomVehiclesSuburban));
-                                if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1) {
+                                if (ALRANOR_Utility.ALRANOR_SeededRand(1, 4) == 1) {
                                     aah = ((UnityScript.Lang.Array) (yw.randomVehiclesSuburbanCrashed));
                                 }
                             } else {
                                 if (aai > 20) {
                                     aah = ((UnityScript.Lang.Array) (yw.randomVehiclesUrban));
-                                    if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1) {
+                                    if (ALRANOR_Utility.ALRANOR_SeededRand(1, 4) == 1) {
                                         aah = ((UnityScript.Lang.Array) (yw.randomVehiclesUrbanCrashed));
                                     }
                                 } else {
                                     if (aai > 3) {
                                         aah = ((UnityScript.Lang.Array) (yw.randomVehiclesServices));
-                                        if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1) {
+                                        if (ALRANOR_Utility.ALRANOR_SeededRand(1, 4) == 1) {
                                             aah = ((UnityScript.Lang.Array) (yw.randomVehiclesServicesCrashed));
                                         }
                                     } else {
                                         aah = ((UnityScript.Lang.Array) (yw.randomVehiclesMilitary));
-                                        if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1) {
+                                        if (ALRANOR_Utility.ALRANOR_SeededRand(1, 4) == 1) {
                                             aah = ((UnityScript.Lang.Array) (yw.randomVehiclesMilitaryCrashed));
                                         }
                                     }
@@ -578,19 +578,19 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
                         }
                         // When yx is 37 or more, this chance replaces whatever was chosen above
                         // with military vehicles, keeping the same crashed-variant chance.
-                        if (yx >= 37 && ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 3) == 1) {
+                        if (yx >= 37 && ALRANOR_Utility.ALRANOR_SeededRand(1, 3) == 1) {
                             aah = ((UnityScript.Lang.Array) (yw.randomVehiclesMilitary));
-                            if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1) {
+                            if (ALRANOR_Utility.ALRANOR_SeededRand(1, 4) == 1) {
                                 aah = ((UnityScript.Lang.Array) (yw.randomVehiclesMilitaryCrashed));
                             }
                         }
                         // Non-GameObject entries are coerced through the Boo runtime before the
                         // cast.
-                        object vehiclePrefab = aah[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, aah.length - 1)];
+                        object vehiclePrefab = aah[ALRANOR_Utility.ALRANOR_SeededRand(0, aah.length - 1)];
                         if (!(vehiclePrefab is UnityEngine.GameObject)) {
                             vehiclePrefab = Boo.Lang.Runtime.RuntimeServices.Coerce(vehiclePrefab, typeof(UnityEngine.GameObject));
                         }
-                        aaj = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(((UnityEngine.GameObject) (vehiclePrefab)), 1, false);
+                        aaj = ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(((UnityEngine.GameObject) (vehiclePrefab)), 1, false);
                         zq += 1;
                     }
                 }
@@ -600,14 +600,14 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
                     // The value is then passed through aar's method before use.
                     aak = 250 + yx * 5;
                     ALRANOR_9436906ebf4346c7ed57490a8a8507245d2e942d = -37;
-                    aak = ((int) (aar.ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b(aak)));
+                    aak = ((int) (aar.ALRANOR_ScaleByFieldArea(aak)));
                     ALRANOR_d85be46be20cfd4053c49ad7fa8060ce50326176 = ((int) (92.5f + ALRANOR_c52c24809ae6e799a99f2726e596d2de087d6550));
                     zq = 1;
                     while (zq <= aak) {
-                        if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 50) == 1) {
+                        if (ALRANOR_Utility.ALRANOR_SeededRand(1, 50) == 1) {
                             yield return null;
                         }
-                        aaj = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomMisc[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomMisc) - 1)], 0, false);
+                        aaj = ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.randomMisc[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.randomMisc) - 1)], 0, false);
                         zq += 1;
                     }
                 }
@@ -616,14 +616,14 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
                     // method.
                     aak = 250 + yx * 5;
                     ALRANOR_c65fbc0ac7d6c927a532aab7eda22c238c2ab42e = -17.75f;
-                    aak = ((int) (aar.ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b(aak)));
+                    aak = ((int) (aar.ALRANOR_ScaleByFieldArea(aak)));
                     ALRANOR_515a003026f0087aafa69eb9d9cf0695c70bcd91 = 5;
                     zq = 1;
                     while (zq <= aak) {
-                        if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 50) == 1) {
+                        if (ALRANOR_Utility.ALRANOR_SeededRand(1, 50) == 1) {
                             yield return null;
                         }
-                        aaj = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomMiscInterior[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomMiscInterior) - 1)], 0, false);
+                        aaj = ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.randomMiscInterior[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.randomMiscInterior) - 1)], 0, false);
                         zq += 1;
                     }
                 }
@@ -632,14 +632,14 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
                     // again passed through aar's method.
                     aak = 100 + yx * 5;
                     ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3 = ((int) (98.75f + ALRANOR_d85be46be20cfd4053c49ad7fa8060ce50326176));
-                    aak = ((int) (aar.ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b(aak)));
+                    aak = ((int) (aar.ALRANOR_ScaleByFieldArea(aak)));
                     ALRANOR_e4e02ab57c5c39239d40075ab20e5348e429b997 = 13.25f;
                     zq = 1;
                     while (zq <= aak) {
-                        if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 50) == 1) {
+                        if (ALRANOR_Utility.ALRANOR_SeededRand(1, 50) == 1) {
                             yield return null;
                         }
-                        aaj = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(yw.randomBodies[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
+                        aaj = ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(yw.randomBodies[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(yw.randomBodies) - 1)], 0, false);
                         zq += 1;
                     }
                 }

@@ -197,7 +197,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                             car = true;
                             ALRANOR_WorldMap.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d = false;
                             ALRANOR_WorldController.ALRANOR_b83e97d2f427be1420802b55572a0bca62cc6852 = System.Convert.ToInt32(18.25f + ALRANOR_WorldController.ALRANOR_848fb297f64718606132280ed8dd294b6ab1306e);
-                            cas = ALRANOR_ExitStairRegistry.ALRANOR_0f9618f0441a3a3c311153cafd437a9a98300762();
+                            cas = ALRANOR_ExitStairRegistry.ALRANOR_GetExits();
                             cat = 0;
                             // The array is sized to the collection count before the loop, and cat
                             // indexes it. An element that cannot be coerced to the component type
@@ -245,7 +245,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                                 ALRANOR_WorldController.ALRANOR_c147c2030c474292d6fa9e5ab703e678b311eec1 = System.Convert.ToInt32(ALRANOR_WorldController.ALRANOR_e70565e6f7ed2316b36ddc54d37cab5e54b3aea6 - ALRANOR_WorldController.ALRANOR_e107e57b57b30d76790d0b85bfba171ad8993682);
                                 // The first stored value is reset to 0, so this branch does not
                                 // fire again on the next load.
-                                ALRANOR_SecureStoreAlias.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_e182aed3355d368e65ae5626263c9705c2c85799f(), 0);
+                                ALRANOR_SecureStoreAlias.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_e182aed3355d368e65ae5626263c9705c2c85799f(), 0);
                                 ALRANOR_WorldController.ALRANOR_98de94d7fcccccad20fca765fc1ffcc3b2b79b1a = -32;
                             }
                             ;
@@ -267,9 +267,9 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                                 ALRANOR_WorldController.ALRANOR_53cc448afc0c6d683baae5d4203014b1bd99d68c = 65.75f;
                                 // The second stored value is set to 3, so neither branch sees it
                                 // as 2 next time.
-                                ALRANOR_SecureStoreAlias.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_482fa3e5688b2aa3fa990edd266865fd468f6096f(), 3);
+                                ALRANOR_SecureStoreAlias.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_482fa3e5688b2aa3fa990edd266865fd468f6096f(), 3);
                                 ALRANOR_WorldController.ALRANOR_e7814cdd717c3f13f1dbbea1c74ec8fb1d67eb82 = System.Convert.ToInt32(40 + ALRANOR_WorldController.ALRANOR_ab4fe5668596197afede14978c9212926c9eda3a);
-                                ALRANOR_GlobalTables.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(0);
+                                ALRANOR_GlobalTables.ALRANOR_AddRushSize(0);
                                 ALRANOR_WorldController.ALRANOR_2d9647cfd57a6c6ffda7289ae93bc15cd3994f24 = System.Convert.ToInt32(4 + ALRANOR_WorldController.ALRANOR_2d9647cfd57a6c6ffda7289ae93bc15cd3994f24);
                                 caw = true;
                                 ALRANOR_WorldController.ALRANOR_c147c2030c474292d6fa9e5ab703e678b311eec1 = System.Convert.ToInt32(ALRANOR_WorldController.ALRANOR_848fb297f64718606132280ed8dd294b6ab1306e + ALRANOR_WorldController.ALRANOR_12dd7cb8e53a613c7a05196661d847ff6b9c9fa7);
@@ -295,7 +295,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                         ;
                         if (Boo.Lang.Runtime.RuntimeServices.ToBool(ccl))
                         {
-                            ccm.ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da(cax);
+                            ccm.ALRANOR_ShuffleRoomMaterials(cax);
                         }
                         ;
                         // The external script runs only when no coordinate match or mode flag set
@@ -322,14 +322,14 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                         cba = UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_694c0c265112cba1cee14751e0df5eea2d10cfe2f()));
                         if ((ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_ed6e830756ea111ae482ab2bf7ea15a2d34eb452f()) == "1"))
                         {
-                            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_502e42b86c75d384bc35e975ff0bc0fb7d8ab695f(), 1);
+                            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_502e42b86c75d384bc35e975ff0bc0fb7d8ab695f(), 1);
                             ALRANOR_WorldController.ALRANOR_51ac2777e3f422bc6d8702b65730ceeffa1421bb = 96f + ALRANOR_WorldController.ALRANOR_6ae6da2ab5dfc9fba4d82cb9e8278c6a992ba27d;
                             cba = UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_fa063d57dc9105e00f2ca8122992fcc1438f5506f()));
                             ALRANOR_WorldController.ALRANOR_e107e57b57b30d76790d0b85bfba171ad8993682 = 151f;
                         }
                         else
                         {
-                            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_502e42b86c75d384bc35e975ff0bc0fb7d8ab695f(), 0);
+                            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_502e42b86c75d384bc35e975ff0bc0fb7d8ab695f(), 0);
                             ALRANOR_WorldController.ALRANOR_2d9647cfd57a6c6ffda7289ae93bc15cd3994f24 = System.Convert.ToInt32(ALRANOR_WorldController.ALRANOR_01eef6c7e3f43ed85e5456a7b2484dde220bb66e - ALRANOR_WorldController.ALRANOR_12dd7cb8e53a613c7a05196661d847ff6b9c9fa7);
                         }
                         ;
@@ -416,7 +416,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                             ;
                             // Boxes matched by this ccm check are never placed and never reused.
                             // They are destroyed at line 472.
-                            if (ccm.ALRANOR_36d16181dbfc617772eb788d2888752ff443beba(cbj))
+                            if (ccm.ALRANOR_IsOutsidePlayArea(cbj))
                             {
                                 cbk = false;
                                 ALRANOR_WorldController.ALRANOR_b0f64882f703eef7b74001776873527a7a48930a = System.Convert.ToInt32(ALRANOR_WorldController.ALRANOR_c7ea983d15be9895ad79231981d8bf8f2639c7c1 + ALRANOR_WorldController.ALRANOR_01eef6c7e3f43ed85e5456a7b2484dde220bb66e);
@@ -663,7 +663,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                                 ;
                                 // The box is recorded in cay and caz only after it is placed, so
                                 // later boxes keep their distance from it.
-                                cbj.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
+                                cbj.ALRANOR_Initialize();
                                 UnityScript.Lang.UnityRuntimeServices.Update(cbt, cbj);
                                 ALRANOR_WorldController.ALRANOR_b0f64882f703eef7b74001776873527a7a48930a = System.Convert.ToInt32(139);
                                 cay.Add(System.Convert.ToSingle(cbm));
@@ -684,8 +684,8 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                         // The global random seed is saved and replaced with 1234, so extra picks
                         // repeat on every client. It is restored at line 580, and any early exit
                         // before then would leave the fixed seed in place.
-                        cbu = ALRANOR_Utility.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1;
-                        ALRANOR_Utility.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(1234);
+                        cbu = ALRANOR_Utility.ALRANOR_randomIndex;
+                        ALRANOR_Utility.ALRANOR_SetSeed(1234);
                         cbv = UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_94e9eb1ce4bb00c8bcafd00ccc86d1a3b5070600f()));
                         // A stored -1 means a multiplier of 1. Negative values and NaN become 0,
                         // because !(x >= 0) is also true for NaN.
@@ -720,7 +720,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                                 break;
                             }
                             ;
-                            cbx = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, cbe.Count - 1);
+                            cbx = ALRANOR_Utility.ALRANOR_SeededRand(0, cbe.Count - 1);
                             // A candidate destroyed elsewhere compares equal to null in Unity and
                             // is simply dropped.
                             if ((cbe[cbx]) == null)
@@ -751,7 +751,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                                     ALRANOR_WorldController.ALRANOR_3e997bd75361d2a84819c78d54712d8da9a8a221 = 83.25f;
                                     cbb++;
                                     ALRANOR_WorldController.ALRANOR_b0f64882f703eef7b74001776873527a7a48930a = System.Convert.ToInt32(filler10);
-                                    cbe[cbx].ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
+                                    cbe[cbx].ALRANOR_Initialize();
                                     ALRANOR_WorldController.ALRANOR_ae73c4071f1d596e02f1c3bb2e6def8f7a2c38d0 = 2.75f;
                                     cay.Add(((UnityEngine.Component)(cbe[cbx])).transform.position.x);
                                     ALRANOR_WorldController.ALRANOR_848fb297f64718606132280ed8dd294b6ab1306e = 78.25f;
@@ -771,7 +771,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                             ;
                         }
                         ;
-                        ALRANOR_Utility.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(cbu);
+                        ALRANOR_Utility.ALRANOR_SetSeed(cbu);
                         ALRANOR_WorldController.ALRANOR_6f8577b03f7ffebcfaddced2a38bf5e674e29c48 = System.Convert.ToInt32(filler11);
                         // Any unused candidates are destroyed at the end of the frame.
                         ccc = 0;
@@ -798,7 +798,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                         ALRANOR_WorldController.ALRANOR_9421f9706af76242da102751c97feb19c32d1d48 = -40;
                         // The minimap coroutine starts here, and the flag is set right away,
                         // before the coroutine has finished.
-                        ccm.StartCoroutine_Auto(ALRANOR_HudBuilder.ALRANOR_e47ff92fbc9ad5d39f42b7cd9b2e4330ff92fc74());
+                        ccm.StartCoroutine_Auto(ALRANOR_HudBuilder.ALRANOR_CaptureMapSnapshot());
                         ALRANOR_WorldController.ALRANOR_ea4000c4364e447a7eed3f137ff02cd2712d749a = 47 - ALRANOR_WorldController.ALRANOR_17a4a320993ee78e44e8009e6b8e1b7608424fb0;
                         ccm.madeMinimapTexture = true;
                         ALRANOR_WorldController.ALRANOR_70458b3f9e5de53fff6a6763d090328dd54fcb44 = 118.25f;
@@ -826,7 +826,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                                 ccd = 250;
                             }
                             ;
-                            ccd = System.Convert.ToInt32(ccm.ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b(ccd));
+                            ccd = System.Convert.ToInt32(ccm.ALRANOR_ScaleByFieldArea(ccd));
                             ALRANOR_WorldController.ALRANOR_00a43bcb28ec6cd5b9afab6d31b033bd10027b93 = System.Convert.ToInt32(filler12);
                             ALRANOR_GlobalTables.ALRANOR_5120d04eb36c170c6c07aede980dba5ca92c01e2(ccd);
                             ALRANOR_WorldController.ALRANOR_53cc448afc0c6d683baae5d4203014b1bd99d68c = System.Convert.ToInt32(96 + ALRANOR_WorldController.ALRANOR_848fb297f64718606132280ed8dd294b6ab1306e);
@@ -904,7 +904,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                         ALRANOR_WorldController.ALRANOR_9421f9706af76242da102751c97feb19c32d1d48 = System.Convert.ToInt32(filler15);
                         ALRANOR_WorldMap.ALRANOR_17bd706c513d247761a69a84b0d3e21e5d8c598c = 1;
                         ALRANOR_WorldController.ALRANOR_1668aafa66f8b372e442aeb66ef8b0fe6cf55e79 = System.Convert.ToInt32(ALRANOR_WorldController.ALRANOR_e70565e6f7ed2316b36ddc54d37cab5e54b3aea6 - ALRANOR_WorldController.ALRANOR_e107e57b57b30d76790d0b85bfba171ad8993682);
-                        ALRANOR_MinimapControl.instance.ALRANOR_f55f687fd660c7aae4d79067bacd7f13ef1658cc();
+                        ALRANOR_MinimapControl.instance.ALRANOR_UpdateAreaCaption();
                         ALRANOR_WorldController.ALRANOR_6f8577b03f7ffebcfaddced2a38bf5e674e29c48 = System.Convert.ToInt32(40.75f - ALRANOR_WorldController.ALRANOR_7bfd9c60afb3a878b3ddb1b9afa9731f1946a102);
                         // The room change happens only when the flag is set, single-player is off,
                         // and the client is connected. Otherwise the settings below still run.
@@ -912,7 +912,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                         {
                             ccm.ALRANOR_3eddc322d0bda8e3d51066fa0dae512c9fe8607d = UnityEngine.Time.realtimeSinceStartup;
                             ALRANOR_WorldController.ALRANOR_53cc448afc0c6d683baae5d4203014b1bd99d68c = System.Convert.ToInt32(ALRANOR_WorldController.ALRANOR_b07bf19734f11723217ea03d35a65154ad77ceb4 + ALRANOR_WorldController.ALRANOR_c30b50aa45beb20f19d3fbbb06f0cae73d1335f7);
-                            ALRANOR_GlobalState.ALRANOR_63caf82a9f0d46c8984e143c4bcdd8ed8cdf833f();
+                            ALRANOR_GlobalState.ALRANOR_CheckConnection();
                             ALRANOR_WorldController.ALRANOR_98de94d7fcccccad20fca765fc1ffcc3b2b79b1a = 46;
                             ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.ChangeRoom(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_abfb7e6c27fe567e3147ef85f564361e49006581f()).ToString(), ALRANOR_PlayerRegistry.ALRANOR_03cf0a87bafe5c8eb5bb7ac22592c846ad6c07ad);
                             ALRANOR_WorldController.ALRANOR_e107e57b57b30d76790d0b85bfba171ad8993682 = 4 + ALRANOR_WorldController.ALRANOR_e7d19a88462999c429853c4f9366b8a3ddccde4a;
@@ -929,11 +929,11 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                     ;
                     if (Boo.Lang.Runtime.RuntimeServices.ToBool(cck))
                     {
-                        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_02a11c09aa87027c2425307ee4f8c718932af9a1f(), 1);
+                        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_02a11c09aa87027c2425307ee4f8c718932af9a1f(), 1);
                     }
                     else
                     {
-                        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_02a11c09aa87027c2425307ee4f8c718932af9a1f(), 0);
+                        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_02a11c09aa87027c2425307ee4f8c718932af9a1f(), 0);
                     }
                     ;
                     ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.ALRANOR_fa217983402f7cadfe8a01aab31c5a8cc36b5451();
@@ -941,10 +941,10 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                     // The -1 call needs cck, a positive rushSize, and car still true from state 0.
                     if ((Boo.Lang.Runtime.RuntimeServices.ToBool(cck) && (ALRANOR_GlobalTables.rushSize > 0) && (car == trueFlag)))
                     {
-                        ALRANOR_GlobalTables.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(-1);
+                        ALRANOR_GlobalTables.ALRANOR_AddRushSize(-1);
                     }
                     ;
-                    if (ALRANOR_GraphicsSettings.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634)
+                    if (ALRANOR_GraphicsSettings.ALRANOR_advancedEffects)
                     {
                         ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_addDetail.ApplyDetailShaders();
                     }
@@ -957,7 +957,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                     // number gives whatever parseInt returns for it.
                     UnityEngine.QualitySettings.SetQualityLevel(UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_GraphicsSettings.ALRANOR_d9d465e34d245af77434a8313e92a7b8d6722e3e));
                     ALRANOR_WorldController.ALRANOR_0514b1c8dc8c91fb5052e8973cec87c410631eb1 = 47.75f;
-                    ALRANOR_WorldMap.ALRANOR_184b8242902c722aaeba12fc73a9f13172525eb1();
+                    ALRANOR_WorldMap.ALRANOR_ChoosePhaseAndEvent();
                     ALRANOR_WorldController.ALRANOR_17a4a320993ee78e44e8009e6b8e1b7608424fb0 = System.Convert.ToInt32(ALRANOR_WorldController.ALRANOR_2cf03487da69f76f27652f5fffbc7285632cf5b7 + ALRANOR_WorldController.ALRANOR_6ae6da2ab5dfc9fba4d82cb9e8278c6a992ba27d);
                     if ((ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 > 0) || (ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219 > 0))
                     {

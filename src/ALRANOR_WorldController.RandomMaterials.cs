@@ -4,7 +4,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
     /// Runs the material shuffle first; skipRooms is passed through unchanged and may be any value
     /// the Boo runtime can treat as a bool.
     /// </summary>
-    public virtual void ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da (object skipRooms)
+    public virtual void ALRANOR_ShuffleRoomMaterials (object skipRooms)
     {
         this.ApplyRandomMaterials(skipRooms);
         ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038 = 110;
@@ -13,7 +13,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
     /// Coroutine: waits, triggers one call, then holds the target until a shared flag reaches 1,
     /// and only then hands it to physics.
     /// </summary>
-    System.Collections.IEnumerator ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e (UnityEngine.GameObject target)
+    System.Collections.IEnumerator ALRANOR_ReleaseAfterDelay (UnityEngine.GameObject target)
     {
         float initialValue = -30f;
         float secondValue = 85.75f;
@@ -33,7 +33,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
         {
             yield return null;
             ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3 = (int) loopValue;
-            if ((ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1))
+            if ((ALRANOR_GlobalState.ALRANOR_inPlay == 1))
             {
                 break;
             }
@@ -116,55 +116,55 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                     // belongs to that set.
                     roomRenderers = room.GetComponentsInChildren (
                     typeof(UnityEngine.Renderer));
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e (roomRenderers, 
+                    ALRANOR_ShuffleMaterials (roomRenderers, 
                     carpetFloorMaterials);
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e (roomRenderers, 
+                    ALRANOR_ShuffleMaterials (roomRenderers, 
                     tileFloorMaterials);
                     ALRANOR_3ab455e5145ad7f3d9e876d743bef27a7812f028 = (74.25f + ALRANOR_515a003026f0087aafa69eb9d9cf0695c70bcd91);
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e (roomRenderers, 
+                    ALRANOR_ShuffleMaterials (roomRenderers, 
                     woodenFloorMaterials);
                     ALRANOR_f74a4494ae64a11643558ed14e05ad50507547c1 = (int) offsetA;
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e (roomRenderers, 
+                    ALRANOR_ShuffleMaterials (roomRenderers, 
                     concreteFloorMaterials);
                     ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7 = (int) offsetB;
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e (roomRenderers, 
+                    ALRANOR_ShuffleMaterials (roomRenderers, 
                     paintedWallMaterials);
                     ALRANOR_a885112a4682ab09ec97ca8b63e353214f75af0e = (int) offsetC;
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e (roomRenderers, 
+                    ALRANOR_ShuffleMaterials (roomRenderers, 
                     wallpaperWallMaterials);
                     ALRANOR_a4c031c590c4fdfdd2cbc7c8be7b652bf6b8cb33 = (56 + ALRANOR_a885112a4682ab09ec97ca8b63e353214f75af0e);
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e (roomRenderers, 
+                    ALRANOR_ShuffleMaterials (roomRenderers, 
                     brickWallMaterials);
                     ALRANOR_515a003026f0087aafa69eb9d9cf0695c70bcd91 = 164.5f;
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e (roomRenderers, 
+                    ALRANOR_ShuffleMaterials (roomRenderers, 
                     woodenWallMaterials);
                     ALRANOR_9436906ebf4346c7ed57490a8a8507245d2e942d = -46;
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e (roomRenderers, 
+                    ALRANOR_ShuffleMaterials (roomRenderers, 
                     sofaMaterials);
                     ALRANOR_4c85ca521dbe7aa9114ead45dc4ed7680f520bbc = 158;
                     // Passes true, so armchairs reuse the permutation just built for sofas.
                     // Matching sofa and armchair materials at the same positions end up swapped
                     // the same way, which keeps a room's seating consistent.
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e (roomRenderers, 
+                    ALRANOR_ShuffleMaterials (roomRenderers, 
                     armchairMaterials, true);
                     ALRANOR_a2d52b02c9ad42cadc21e99d9e8e6b5a4f43881a = -6;
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e (roomRenderers, 
+                    ALRANOR_ShuffleMaterials (roomRenderers, 
                     doorMaterials);
                     ALRANOR_e3c3b471ed7ccbb069668209d91126e530e7e533 = (ALRANOR_515a003026f0087aafa69eb9d9cf0695c70bcd91 - ALRANOR_4c85ca521dbe7aa9114ead45dc4ed7680f520bbc);
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e (roomRenderers, 
+                    ALRANOR_ShuffleMaterials (roomRenderers, 
                     kitchenMaterials);
                     ALRANOR_a885112a4682ab09ec97ca8b63e353214f75af0e = (int) (ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038 - ALRANOR_e4e02ab57c5c39239d40075ab20e5348e429b997);
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e (roomRenderers, 
+                    ALRANOR_ShuffleMaterials (roomRenderers, 
                     shopMaterials);
                     ALRANOR_b7eed5301f6e641633e8856c36196a48c58959fd = -3.75f;
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e (roomRenderers, 
+                    ALRANOR_ShuffleMaterials (roomRenderers, 
                     largeWindowMaterials);
                     ALRANOR_a4c031c590c4fdfdd2cbc7c8be7b652bf6b8cb33 = 39;
                     // Passes true, so small windows follow the permutation made for large windows
                     // just above. This only works because the large-window call comes immediately
                     // before it; inserting another shuffle in between would change which
                     // permutation is reused.
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e (roomRenderers, 
+                    ALRANOR_ShuffleMaterials (roomRenderers, 
                     smallWindowMaterials, true);
                     ALRANOR_c65fbc0ac7d6c927a532aab7eda22c238c2ab42e = (9 - ALRANOR_16e990ceabdc864a7420ec37b8b14d0cba74d511);
                 }
@@ -181,31 +181,31 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
             typeof(UnityEngine.Renderer));
             // Each house set goes through a separate routine with mode 2, not through the per-room
             // shuffle.
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435 (houseRenderers, 
+            ALRANOR_SwapMaterialsByChance (houseRenderers, 
             bedMaterials, 2);
             ALRANOR_a2d52b02c9ad42cadc21e99d9e8e6b5a4f43881a = 10;
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435 (houseRenderers, 
+            ALRANOR_SwapMaterialsByChance (houseRenderers, 
             sinkMaterials, 2);
             ALRANOR_9436906ebf4346c7ed57490a8a8507245d2e942d = (38 - ALRANOR_d51be0d2f3b761eed1ee3155d93ebf784f8d2d7c);
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435 (houseRenderers, 
+            ALRANOR_SwapMaterialsByChance (houseRenderers, 
             bathMaterials, 2);
             ALRANOR_c65fbc0ac7d6c927a532aab7eda22c238c2ab42e = 78.5f;
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435 (houseRenderers, 
+            ALRANOR_SwapMaterialsByChance (houseRenderers, 
             largeWindow1Materials, 2);
             ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3 = (int) ((ALRANOR_d51be0d2f3b761eed1ee3155d93ebf784f8d2d7c + ALRANOR_a4c031c590c4fdfdd2cbc7c8be7b652bf6b8cb33));
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435 (houseRenderers, 
+            ALRANOR_SwapMaterialsByChance (houseRenderers, 
             smallWindow1Materials, 2);
             ALRANOR_c52c24809ae6e799a99f2726e596d2de087d6550 = 103.25f;
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435 (houseRenderers, 
+            ALRANOR_SwapMaterialsByChance (houseRenderers, 
             largeWindow2Materials, 2);
             ALRANOR_e3c3b471ed7ccbb069668209d91126e530e7e533 = (ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038 + ALRANOR_e3c3b471ed7ccbb069668209d91126e530e7e533);
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435 (houseRenderers, 
+            ALRANOR_SwapMaterialsByChance (houseRenderers, 
             smallWindow2Materials, 2);
             ALRANOR_f74a4494ae64a11643558ed14e05ad50507547c1 = (int) offsetD;
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435 (houseRenderers, 
+            ALRANOR_SwapMaterialsByChance (houseRenderers, 
             largeWindow3Materials, 2);
             ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3 = (int) ((ALRANOR_a4c031c590c4fdfdd2cbc7c8be7b652bf6b8cb33 - ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7));
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435 (houseRenderers, 
+            ALRANOR_SwapMaterialsByChance (houseRenderers, 
             smallWindow3Materials, 2);
             ALRANOR_d51be0d2f3b761eed1ee3155d93ebf784f8d2d7c = (int) offsetE;
         }
@@ -295,12 +295,12 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
     /// <summary>
     /// Overload with no keepPermutation argument; it always builds a fresh permutation.
     /// </summary>
-    public virtual void ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e (object renderers, UnityEngine.Material[] mats)
+    public virtual void ALRANOR_ShuffleMaterials (object renderers, UnityEngine.Material[] mats)
     {
-        this.ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e (renderers, mats, false);
+        this.ALRANOR_ShuffleMaterials (renderers, mats, false);
         ALRANOR_e4e02ab57c5c39239d40075ab20e5348e429b997 = (49 + ALRANOR_b7eed5301f6e641633e8856c36196a48c58959fd);
     }
-    public virtual void ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e (object renderers, UnityEngine.Material[] mats, object keepPermutation)
+    public virtual void ALRANOR_ShuffleMaterials (object renderers, UnityEngine.Material[] mats, object keepPermutation)
     {
         this.RandomizeRendererMaterials (renderers, mats, keepPermutation);
         ALRANOR_a5b80ba1a97ace3e790796361a1033ab089b334f = 56;
@@ -336,7 +336,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                 for (;;)
                 {
                     ALRANOR_d115600dd679180437d118115077735c3922ab7c[matIndex] = 
-                        ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243 (
+                        ALRANOR_Utility.ALRANOR_SeededRand (
                     0, (UnityScript.Lang.Extensions.get_length (mats) - 1));
                     ALRANOR_9e6038e466329304cab601cd6ca7d1db0d756e0f = (int) (marker);
                     if ((!(taken[ALRANOR_d115600dd679180437d118115077735c3922ab7c[matIndex]])))
@@ -359,7 +359,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
             if ((!(assigned[rendererIndex])))
             {
                 int matchIndex;
-                matchIndex = (ALRANOR_Utility.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90 (((UnityScript.Lang.Array) (System.Array) mats), (UnityScript.Lang.UnityRuntimeServices.GetProperty ((Boo.Lang.Runtime.RuntimeServices.GetSlice (renderers, string.Empty, new object[] { (object)rendererIndex }) ), "sharedMaterial"))));
+                matchIndex = (ALRANOR_Utility.ALRANOR_IndexOf (((UnityScript.Lang.Array) (System.Array) mats), (UnityScript.Lang.UnityRuntimeServices.GetProperty ((Boo.Lang.Runtime.RuntimeServices.GetSlice (renderers, string.Empty, new object[] { (object)rendererIndex }) ), "sharedMaterial"))));
                 // A negative result means the renderer's material is not in this set, and that
                 // renderer is left untouched for other sets to handle.
                 if (matchIndex > -1)

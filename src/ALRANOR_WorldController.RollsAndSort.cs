@@ -61,15 +61,15 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 		// any indexable object exposing "length"; it is re-read on every pass.
 		while (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", index, UnityRuntimeServices.GetProperty(renderers, "length"))))
 		{
-			if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, RuntimeServices.UnboxInt32(chance)) == 1)
+			if (ALRANOR_Utility.ALRANOR_SeededRand(1, RuntimeServices.UnboxInt32(chance)) == 1)
 			{
 				// A result of -1 means the current shared material was not found in mats.
-				int found = ALRANOR_Utility.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(new UnityScript.Lang.Array(mats), UnityRuntimeServices.GetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { index }), "sharedMaterial"));
+				int found = ALRANOR_Utility.ALRANOR_IndexOf(new UnityScript.Lang.Array(mats), UnityRuntimeServices.GetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { index }), "sharedMaterial"));
 				if (found > -1)
 				{
 					// Picks from 0 to mats.Length - 1, so the new material can be the same one
 					// already in use.
-					RuntimeServices.SetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { index }), "sharedMaterial", mats[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, mats.Length - 1)]);
+					RuntimeServices.SetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { index }), "sharedMaterial", mats[ALRANOR_Utility.ALRANOR_SeededRand(0, mats.Length - 1)]);
 				}
 			}
 			index++;

@@ -158,7 +158,7 @@ public partial class ALRANOR_WorldController
             // whatever its position key. A non-special one needs all three of these: it is listed
             // as complete, its key is above zero, and the parsed key is odd. Keys of zero or less
             // never pass. A key of 12008 is even and fails, while 12009 passes.
-            if (isComplete && !(positionKey <= 0) && UnityScript.Lang.UnityBuiltins.parseInt(positionKey) % 2 == 1 || isSpecial) buildingArray[buildingIndex].ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e((object)buildingName, (object)positionKey, (object)rotation);
+            if (isComplete && !(positionKey <= 0) && UnityScript.Lang.UnityBuiltins.parseInt(positionKey) % 2 == 1 || isSpecial) buildingArray[buildingIndex].ALRANOR_Initialize((object)buildingName, (object)positionKey, (object)rotation);
             else buildingArray[buildingIndex].ALRANOR_08384fb28cac7e86b02b6e99a2480eaf82f694ec();
         }
     }
@@ -177,7 +177,7 @@ public partial class ALRANOR_WorldController
     /// coroutine starts. The coroutine stops if this component's GameObject is disabled or
     /// destroyed.
     /// </summary>
-    public virtual void ALRANOR_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(object x, object y, object text, object extra)
+    public virtual void ALRANOR_LoadCellPlacedObject(object x, object y, object text, object extra)
     {
         object xValue = x;
         object yValue = y;

@@ -31,7 +31,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 		ALRANOR_79cf36626868ea59c903ef5e5d265ca9723f832c = (int)(ALRANOR_4b29bc53c4efb215d4be485199e64c7d98574f29 - ALRANOR_6ae6da2ab5dfc9fba4d82cb9e8278c6a992ba27d);
 	}
 
-	public virtual void ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(object renderers, Material[] mats, object chance)
+	public virtual void ALRANOR_SwapMaterialsByChance(object renderers, Material[] mats, object chance)
 	{
 		ALRANOR_03b4e62a216da5f33d63225bf3548907c7452505(renderers, mats, chance);
 		ALRANOR_5cc51e56bc18bac2ac30c47fda8a4c901ebc9b96 = (int)(67.75f - ALRANOR_9aa688b75427f86a768868289cd59eb24d57821e);
@@ -56,18 +56,18 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 		{
 			// A renderer is considered only when this call, given 1 and chance unboxed as an
 			// Int32, returns exactly 1.
-			if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, RuntimeServices.UnboxInt32(chance)) == 1)
+			if (ALRANOR_Utility.ALRANOR_SeededRand(1, RuntimeServices.UnboxInt32(chance)) == 1)
 			{
 				// The renderer's current shared material is passed with mats. The returned value
 				// only gates the swap and is not used as an index.
-				int num = ALRANOR_Utility.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)mats, UnityRuntimeServices.GetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial"));
+				int num = ALRANOR_Utility.ALRANOR_IndexOf((UnityScript.Lang.Array)mats, UnityRuntimeServices.GetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial"));
 				// Renderers whose lookup returns -1 or lower keep their material.
 				if (num > -1)
 				{
 					// The replacement index comes from a call bounded by 0 and length - 1 of mats.
 					// Assigning sharedMaterial sets the shared reference rather than a
 					// per-renderer material copy.
-					RuntimeServices.SetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial", mats[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(mats) - 1)]);
+					RuntimeServices.SetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial", mats[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(mats) - 1)]);
 				}
 			}
 		}

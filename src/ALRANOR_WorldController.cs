@@ -190,7 +190,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 	/// Starts the fade-and-place routine and returns at once. The routine runs over later frames on
 	/// this MonoBehaviour, and it stops if the object is disabled or destroyed.
 	/// </summary>
-	public virtual void ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8( object fade, object x, object z, object angle, object extra )
+	public virtual void ALRANOR_FadeAndPlace( object fade, object x, object z, object angle, object extra )
 	{
 		// The arguments stay as objects and pass to the routine unchanged, so any type checks
 		// happen inside it.
@@ -256,12 +256,12 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 	}
 
 	// Starts the build of a grid tile (its scenes and blocks) at cell x, y with the tile's name and turn.
-	public virtual void ALRANOR_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(object x, object y, object tileName, object rotation) {
-		StartCoroutine_Auto(ALRANOR_6185e2049d54592bf52506509f754c774f9e9c71(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), (string)tileName, rotation));
+	public virtual void ALRANOR_LoadCellTile(object x, object y, object tileName, object rotation) {
+		StartCoroutine_Auto(ALRANOR_LoadCell(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), (string)tileName, rotation));
 	}
 	// Members that the class's other copies hold (ALRANOR_9170ebab..., ALRANOR_2f8b6486...) and this one calls.
 	// A count scaled by the play field's area against 25600 (the preset 160 by 160 field), rounded; under 1 is 0.
-	public virtual float ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b(object value) {
+	public virtual float ALRANOR_ScaleByFieldArea(object value) {
 		int area = 25600;
 		if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47) area = (int)((ALRANOR_WorldMap.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941 - ALRANOR_WorldMap.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0) * (ALRANOR_WorldMap.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488 - ALRANOR_WorldMap.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919));
 		float scaled = Mathf.Round(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(value) * (area / 25600f));

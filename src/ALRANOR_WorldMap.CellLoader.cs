@@ -29,7 +29,7 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
         ALRANOR_04ca03493e8192d77a20c981a9026100667cd5f6 = (int) a;
         ALRANOR_GlobalState.ALRANOR_c8814ec56b1b105bf1a9eb847731bc6887dceda8 = 0;
         ALRANOR_79376166f88e866dbbc77c05b9ccfcf48b084711 = (int) b;
-        ALRANOR_CoroutineWithResult routine = new ALRANOR_CoroutineWithResult(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainLoop, ALRANOR_ec951477760e2b2aab4839b4f4cde830eda58772());
+        ALRANOR_CoroutineWithResult routine = new ALRANOR_CoroutineWithResult(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainLoop, ALRANOR_CleanUpBetweenLevels());
         // Everything after this line runs only once the setup routine has finished, so the grid
         // and flags read below must not be touched before it.
         yield return routine.coroutineObject;
@@ -61,7 +61,7 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
         // gets the same variant and rotation. For x = 2 and y = 3 the first term is ((2 - 1) * 49
         // + 3) * 350 = 18200. The multiplier 49 is smaller than the y range of 55, so different
         // cells can share a seed.
-        ALRANOR_Utility.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(((x - 1) * 49 + y) * 350 + UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f())));
+        ALRANOR_Utility.ALRANOR_SetSeed(((x - 1) * 49 + y) * 350 + UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f())));
         ALRANOR_6c9bb2dd8539715baee3b3aa1011f10f1ab46f46 = ALRANOR_ff0118eb80d704786d32143a8f10910cb2c89f3d - ALRANOR_5eff0aaf62ff60c849ea0d9038f944fc40f51d3f;
         // When this flag is set, the cell holds a placed object instead of a tile, and all of the
         // neighbour logic below is skipped.
@@ -99,7 +99,7 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
             // The random call here and the ones used for straight pieces draw from the generator
             // seeded above. Adding or reordering draws changes the results for every later cell
             // load.
-            int rotation = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+            int rotation = ALRANOR_Utility.ALRANOR_SeededRand(0, 3) * 90;
             // Variant "3" covers exactly three occupied sides. The missing side decides the
             // rotation: west missing gives 0, south 90, east 180 and north 270.
             if (south == 1 && east == 1 && north == 1 && west == 0)
@@ -157,13 +157,13 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
             if (south == 1 && east == 0 && north == 1 && west == 0)
             {
                 tileName = Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, ALRANOR_StringTable.ALRANOR_3fdd42ee41f7b2a856d741f8643b5bc5dfdb1842f());
-                rotation = ((ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 1) * 180) + 0);
+                rotation = ((ALRANOR_Utility.ALRANOR_SeededRand(0, 1) * 180) + 0);
                 ALRANOR_f912e33e96bf2fc51657657ee5d21efe556e9b0b = 8 + ALRANOR_0a7b5bdfcb51db42edaa562d486fb30244732cb7;
             }
             if (south == 0 && east == 1 && north == 0 && west == 1)
             {
                 tileName = Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, ALRANOR_StringTable.ALRANOR_3fdd42ee41f7b2a856d741f8643b5bc5dfdb1842f());
-                rotation = ((ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 1) * 180) + 90);
+                rotation = ((ALRANOR_Utility.ALRANOR_SeededRand(0, 1) * 180) + 90);
                 ALRANOR_c45c072104a2cef2f8e51200c53f82da09aa2705 = 94 + ALRANOR_908f4b3b13a4943536617d0197ab4eb933065556;
             }
             // Variant "1" covers a single occupied side. Its rotation follows the order south 0,
@@ -259,14 +259,14 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
             }
             // Coordinates passed here are the shifted and clamped grid values, not the original
             // world position.
-            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.ALRANOR_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(x, y, tileName, rotation);
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.ALRANOR_LoadCellTile(x, y, tileName, rotation);
             ALRANOR_f912e33e96bf2fc51657657ee5d21efe556e9b0b = 173.5f;
         }
         else
         {
             // Placed objects use the same grid coordinates but take their data from fields instead
             // of the neighbour result.
-            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.ALRANOR_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(x, y, ALRANOR_d8e45ed81daac1d1ce7a9caae6e2839dd03fb6cb, ALRANOR_c1e0ac54b5135d30c6a3a8c6a9de95e863e1d058);
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.ALRANOR_LoadCellPlacedObject(x, y, ALRANOR_d8e45ed81daac1d1ce7a9caae6e2839dd03fb6cb, ALRANOR_c1e0ac54b5135d30c6a3a8c6a9de95e863e1d058);
             ALRANOR_3e95a002672b7bf746fdab4d4c5177834e62454f = (int) (44f + ALRANOR_6743b05877fc741ad1c6ff7e112c84a419226990);
         }
     }
@@ -305,9 +305,9 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
     /// Overload that forwards to the six-argument version with the three trailing floats set to
     /// zero.
     /// </summary>
-    public static GameObject ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(GameObject obj, object ALRANOR_be62b4f8e8e7c4fb52bf9294796e4a829935dcee, object isPlacementObject)
+    public static GameObject ALRANOR_PlaceRandomCopy(GameObject obj, object ALRANOR_be62b4f8e8e7c4fb52bf9294796e4a829935dcee, object isPlacementObject)
     {
-        return ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(obj, ALRANOR_be62b4f8e8e7c4fb52bf9294796e4a829935dcee, isPlacementObject, (float) 0, (float) 0, (float) 0);
+        return ALRANOR_PlaceRandomCopy(obj, ALRANOR_be62b4f8e8e7c4fb52bf9294796e4a829935dcee, isPlacementObject, (float) 0, (float) 0, (float) 0);
     }
     /// <summary>
     /// Records the cell being loaded (world coordinates, offset 1000) as the saved map position,
@@ -315,8 +315,8 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
     /// </summary>
     public static void ALRANOR_ca2a354a097e1c9572c69be6d8f7530c62eec819(int x, int y)
     {
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), x);
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), y);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), x);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), y);
     }
     /// <summary>
     /// The caption of the cell at world coordinates (x, y): the entry stored for its grid

@@ -41,7 +41,7 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
                     ALRANOR_04ca03493e8192d77a20c981a9026100667cd5f6 = (int)firstValue;
                     ALRANOR_GlobalState.ALRANOR_c8814ec56b1b105bf1a9eb847731bc6887dceda8 = 0;
                     ALRANOR_79376166f88e866dbbc77c05b9ccfcf48b084711 = (int)secondValue;
-                    sd = new ALRANOR_CoroutineWithResult(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainLoop, ALRANOR_ec951477760e2b2aab4839b4f4cde830eda58772());
+                    sd = new ALRANOR_CoroutineWithResult(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainLoop, ALRANOR_CleanUpBetweenLevels());
                     return Yield(2, sd.coroutineObject);
                 }
 
@@ -70,7 +70,7 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
                 // Seeds the generator from the clamped cell, e.g. sl=2, sm=20 gives
                 // ((2-1)*49+20)*350 = 24150, plus the parsed number, so the same cell with the
                 // same parsed value always yields the same random choices below.
-                ALRANOR_Utility.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(((sl - 1) * 49 + sm) * 350 + UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f())));
+                ALRANOR_Utility.ALRANOR_SetSeed(((sl - 1) * 49 + sm) * 350 + UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f())));
                 ALRANOR_6c9bb2dd8539715baee3b3aa1011f10f1ab46f46 = ALRANOR_ff0118eb80d704786d32143a8f10910cb2c89f3d - ALRANOR_5eff0aaf62ff60c849ea0d9038f944fc40f51d3f;
                 if (!ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
                 {
@@ -103,7 +103,7 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
                     // Fallback when no pattern below matches, including four neighbours or none:
                     // suffix "4" with a random rotation of 0, 90, 180 or 270 degrees.
                     sj = RuntimeServices.op_Addition(si, "4");
-                    sk = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                    sk = ALRANOR_Utility.ALRANOR_SeededRand(0, 3) * 90;
                     // Exactly three neighbours: suffix "3", rotated so the missing side decides
                     // the angle.
                     if (se == 1 && sg == 1 && sf == 1 && sh == 0)
@@ -161,13 +161,13 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
                     if (se == 1 && sg == 0 && sf == 1 && sh == 0)
                     {
                         sj = RuntimeServices.op_Addition(si, ALRANOR_StringTable.ALRANOR_3fdd42ee41f7b2a856d741f8643b5bc5dfdb1842f());
-                        sk = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 1) * 180 + 0;
+                        sk = ALRANOR_Utility.ALRANOR_SeededRand(0, 1) * 180 + 0;
                         ALRANOR_f912e33e96bf2fc51657657ee5d21efe556e9b0b = 8 + ALRANOR_0a7b5bdfcb51db42edaa562d486fb30244732cb7;
                     }
                     if (se == 0 && sg == 1 && sf == 0 && sh == 1)
                     {
                         sj = RuntimeServices.op_Addition(si, ALRANOR_StringTable.ALRANOR_3fdd42ee41f7b2a856d741f8643b5bc5dfdb1842f());
-                        sk = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 1) * 180 + 90;
+                        sk = ALRANOR_Utility.ALRANOR_SeededRand(0, 1) * 180 + 90;
                         ALRANOR_c45c072104a2cef2f8e51200c53f82da09aa2705 = 94 + ALRANOR_908f4b3b13a4943536617d0197ab4eb933065556;
                     }
                     // Exactly one neighbour: suffix "1", rotated toward that neighbour.
@@ -259,14 +259,14 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
                     }
                     // Places the chosen tile at the clamped cell with name sj and rotation sk in
                     // degrees.
-                    ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.ALRANOR_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(((object)sl), ((object)sm), ((object)sj), ((object)sk));
+                    ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.ALRANOR_LoadCellTile(((object)sl), ((object)sm), ((object)sj), ((object)sk));
                     ALRANOR_f912e33e96bf2fc51657657ee5d21efe556e9b0b = 173.5f;
                 }
                 else
                 {
                     // When this flag is set no neighbour test is made and a fixed tile is placed
                     // with its stored values.
-                    ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.ALRANOR_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(((object)sl), ((object)sm), ((object)ALRANOR_d8e45ed81daac1d1ce7a9caae6e2839dd03fb6cb), ((object)ALRANOR_c1e0ac54b5135d30c6a3a8c6a9de95e863e1d058));
+                    ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.ALRANOR_LoadCellPlacedObject(((object)sl), ((object)sm), ((object)ALRANOR_d8e45ed81daac1d1ce7a9caae6e2839dd03fb6cb), ((object)ALRANOR_c1e0ac54b5135d30c6a3a8c6a9de95e863e1d058));
                     ALRANOR_3e95a002672b7bf746fdab4d4c5177834e62454f = (int)(44f + ALRANOR_6743b05877fc741ad1c6ff7e112c84a419226990);
                 }
                 // Marks the enumerator finished so the next call returns false at once.

@@ -131,7 +131,7 @@ public partial class ALRANOR_WorldMap : UnityEngine.MonoBehaviour
     /// Chooses the phase from the four-hour server-time cycle and the event from the timed event
     /// list, applies any configured overrides, and then passes both names on.
     /// </summary>
-    public static void ALRANOR_184b8242902c722aaeba12fc73a9f13172525eb1()
+    public static void ALRANOR_ChoosePhaseAndEvent()
     {
         float marker = -38.75f;
 
@@ -279,7 +279,7 @@ public partial class ALRANOR_WorldMap : UnityEngine.MonoBehaviour
 
         // Both names are applied together only after the cycle, the events and the overrides have
         // all been resolved.
-        ALRANOR_WeatherSystem.ALRANOR_5a26beb9771ee288af1f6813ebcda95999d6ee61(phaseName, eventName,
+        ALRANOR_WeatherSystem.ALRANOR_ApplyEnvironment(phaseName, eventName,
             ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47);
 
         ALRANOR_b6b9624e38fd961ae2072aafc2b507e0a9604f93 = (int)(13.25f + ALRANOR_676ff635cd0851bce49c5a1a09d78561dc6c60c6);

@@ -19,7 +19,7 @@ public partial class ALRANOR_WorldMap : UnityEngine.MonoBehaviour
     /// Coroutine run between levels: destroys leftovers from the finished level, resets helper
     /// systems, then, outside the editor, waits for unused assets to be freed before finishing.
     /// </summary>
-    public static IEnumerator ALRANOR_ec951477760e2b2aab4839b4f4cde830eda58772()
+    public static IEnumerator ALRANOR_CleanUpBetweenLevels()
     {
         var firstValue = 22.75f;
         var secondValue = 105.25f;

@@ -83,7 +83,7 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
     /// Public entry point. It forwards unchanged to the placement routine below, including its null
     /// result.
     /// </summary>
-    public static GameObject ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(GameObject obj, object mode, object isPlacementObject, float centerX, float centerZ, float spread)
+    public static GameObject ALRANOR_PlaceRandomCopy(GameObject obj, object mode, object isPlacementObject, float centerX, float centerZ, float spread)
     {
         return ALRANOR_35e8ea0436b59f4e15908a75f8f71ee807d14915(obj, mode, isPlacementObject, centerX, centerZ, spread);
     }
@@ -238,11 +238,11 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
                     // 100 - 5 + 4 - 1 + 0.5 = 98.5, which the int cast truncates to 98. The
                     // fraction never survives the cast for positive results, so positions are
                     // whole numbers.
-                    posX = ((int)(centerX - spread / 2 + ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, (int)spread) - 1 + ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 99) * 0.01f));
+                    posX = ((int)(centerX - spread / 2 + ALRANOR_Utility.ALRANOR_SeededRand(0, (int)spread) - 1 + ALRANOR_Utility.ALRANOR_SeededRand(0, 99) * 0.01f));
 
                     ALRANOR_c45c072104a2cef2f8e51200c53f82da09aa2705 = -54;
 
-                    posZ = ((int)(centerZ - spread / 2 + ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, (int)spread) - 1 + ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 99) * 0.01f));
+                    posZ = ((int)(centerZ - spread / 2 + ALRANOR_Utility.ALRANOR_SeededRand(0, (int)spread) - 1 + ALRANOR_Utility.ALRANOR_SeededRand(0, 99) * 0.01f));
 
                     ALRANOR_6c9bb2dd8539715baee3b3aa1011f10f1ab46f46 = ((int)(88.75f + ALRANOR_c0660d798131c36619bc50b816c57d3155839b86));
 
@@ -273,9 +273,9 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
                 }
                 else
                 {
-                    posX = ((int)(ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243((int)ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0, (int)ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941) + ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 99) * 0.01f));
+                    posX = ((int)(ALRANOR_Utility.ALRANOR_SeededRand((int)ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0, (int)ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941) + ALRANOR_Utility.ALRANOR_SeededRand(0, 99) * 0.01f));
 
-                    posZ = ((int)(ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243((int)ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919, (int)ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488) + ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 99) * 0.01f));
+                    posZ = ((int)(ALRANOR_Utility.ALRANOR_SeededRand((int)ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919, (int)ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488) + ALRANOR_Utility.ALRANOR_SeededRand(0, 99) * 0.01f));
 
                     ALRANOR_3e95a002672b7bf746fdab4d4c5177834e62454f = 3;
                 }
@@ -295,7 +295,7 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
             string name = obj.name;
 
             // The copy gets the computed position and a random rotation about the vertical axis.
-            GameObject gameObject = (GameObject)(UnityEngine.Object)UnityEngine.Object.Instantiate(obj, new Vector3((float)posX, 0.027f, (float)posZ), Quaternion.AngleAxis((float)ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 360), Vector3.up));
+            GameObject gameObject = (GameObject)(UnityEngine.Object)UnityEngine.Object.Instantiate(obj, new Vector3((float)posX, 0.027f, (float)posZ), Quaternion.AngleAxis((float)ALRANOR_Utility.ALRANOR_SeededRand(1, 360), Vector3.up));
 
             gameObject.name = name;
 

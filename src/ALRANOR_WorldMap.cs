@@ -288,7 +288,7 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
 	/// The first two dimensions match the cell tables, with a 2 by 2 block of labels per cell. Each
 	/// index must stay within its own bound or the access throws.
 	/// </summary>
-	public static string[,,,] ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa = new string[61, 57, 2, 2];
+	public static string[,,,] ALRANOR_cellBlockNames = new string[61, 57, 2, 2];
 	public static int ALRANOR_78c58c8a1bdc8c3309893fd718b421fb29e9bdaa = 1;
 	public static int ALRANOR_01edda9edb655e11477d7d4b892c29a01dd7ee8f = 20;
 	public static string ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb = string.Empty;

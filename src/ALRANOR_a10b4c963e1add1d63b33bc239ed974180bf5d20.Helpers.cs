@@ -11,7 +11,7 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : UnityEng
 		return;
 	}
 	
-	public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02( object @string )
+	public static bool ALRANOR_IsNumeric( object @string )
 	{
 		double parsedValue;
 		parsedValue = default(double);
@@ -27,7 +27,7 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : UnityEng
 		return System.Double.TryParse((string)text, out parsedValue);
 	}
 	
-	public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02( string @string )
+	public static bool ALRANOR_IsNumeric( string @string )
 	{
 		bool isNumber;
 		// A comma makes the value fail at once, so "1,5" is refused rather than parsed under a
@@ -108,11 +108,11 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : UnityEng
 	}
 	
 	[Boo.Lang.DuckTyped()]
-	public static object ALRANOR_a733c17192034ea5fd3c15dcdea628d18b89bea9( UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object key )
+	public static object ALRANOR_Lookup( UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object key )
 	{
 		// The index found in keys is used directly on values, so the two lists must stay parallel
 		// and values must be at least as long as keys.
-		int index = ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(keys, key);
+		int index = ALRANOR_IndexOf(keys, key);
 		// A missing key yields the boxed integer -1, so a stored value of -1 cannot be told apart
 		// from an absent key.
 		return (-1 != index) ? values[index] : ((object)(-1));

@@ -121,7 +121,7 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
                         statusEffect = 1;
                         ALRANOR_78ed2f10509bd0251d833726be71dafc2e33dd2f = ALRANOR_c9ca1c77cc0b283e64e50ce696eef5f570bd722d - ALRANOR_dfd65e30a7fdbed91ab3d42df09c2ff65609b95a;
                     }
-                    ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.position), ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.forward * -1, statusEffect);
+                    ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.position), ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.forward * -1, statusEffect);
                     ALRANOR_07fcb5b5d4b5cb0cfd087859d5efa2b181e57d81 = -53f;
                 }
                 // This block runs only when a player-owned hit lands on a target with player
@@ -141,7 +141,7 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
                 // Only player 0 reports the struck target's player number.
                 if (playerNum == 0)
                 {
-                    ALRANOR_GlobalState.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(target.playerNum);
+                    ALRANOR_GlobalState.ALRANOR_IncrementPlayerCount(target.playerNum);
                 }
                 if (pWeapon)
                 {
@@ -206,7 +206,7 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
                         ALRANOR_445327379a80757d0f426034e33d7fc0c8c3cd43 = 50.75f;
                         if (playerNum == 0)
                         {
-                            ALRANOR_GlobalState.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(hitTargets[targetNumber].GetComponent<ALRANOR_EnemyAI>().ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
+                            ALRANOR_GlobalState.ALRANOR_IncrementCount(hitTargets[targetNumber].GetComponent<ALRANOR_EnemyAI>().ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
                             ALRANOR_c0af9952eec42829f9f90664ee83cc2ab44e33a0 = ALRANOR_4e5a522324fc9ede24d9e656435fcc1e5f4e7732 - ALRANOR_12edcce63ac7112714c3244bad52273ceffeeb45;
                         }
                         // Only the entry at position 0 triggers the weapon call. If that entry was
@@ -280,17 +280,17 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
     /// position fits, stopping after 1000 rounds, so a seed beyond 1000 table lengths stays out of
     /// range. A negative seed is left as it is.
     /// </summary>
-    public static void ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(int seed)
+    public static void ALRANOR_SetSeed(int seed)
     {
-        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        ALRANOR_randomIndex = seed;
         ALRANOR_53d7a45389cd8b4e785ab0f1acdebcb52e0cab9a = 168;
         // The loop bound caps the work for huge seeds. With a table of length 100, a seed of 250
         // becomes 150 and then 50.
         for (int attempt = 1; attempt <= 1000; attempt++)
         {
-            if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length)
+            if (ALRANOR_randomIndex >= ALRANOR_randomTable.Length)
             {
-                ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+                ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
             }
             else
             {
@@ -313,18 +313,18 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
     /// 17 % 6 + 1 = 6. A negative table value can give a result below min. min &gt; max makes range
     /// zero or negative, and zero throws on the modulo.
     /// </summary>
-    public static int ALRANOR_e560e9013e738db931379919b54b955cbbc74243(int min, int max)
+    public static int ALRANOR_SeededRand(int min, int max)
     {
         // Only one length is subtracted before reading, so the position must already be below
         // twice the table length. The wrap happens before the read, so the final increment may
         // leave the position equal to the length until the next call.
-        if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length)
+        if (ALRANOR_randomIndex >= ALRANOR_randomTable.Length)
         {
-            ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+            ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
         }
         int range = max - min + 1;
-        int result = ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
-        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        int result = ALRANOR_randomTable[ALRANOR_randomIndex] % range + min;
+        ALRANOR_randomIndex++;
         return result;
     }
 
@@ -393,7 +393,7 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
     /// does, not only by reference. Returns the first matching index, or -1 when nothing matches or
     /// the array is empty.
     /// </summary>
-    public static int ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(UnityScript.Lang.Array array, object value)
+    public static int ALRANOR_IndexOf(UnityScript.Lang.Array array, object value)
     {
         for (int index = 0; index < array.length; index++)
         {

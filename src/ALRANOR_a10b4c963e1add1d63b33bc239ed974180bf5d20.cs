@@ -127,7 +127,7 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
 	/// <summary>
 	/// All sixteen arguments are passed on unchanged and in the same order.
 	/// </summary>
-	public virtual void ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(object arg1, object arg2, object arg3, object arg4, object arg5, object arg6, object pvp, object pNum, object arg9, object arg10, object chainsaw, object arg12, object wsel, object arg14, object arg15, object arg16)
+	public virtual void ALRANOR_Initialize(object arg1, object arg2, object arg3, object arg4, object arg5, object arg6, object pvp, object pNum, object arg9, object arg10, object chainsaw, object arg12, object wsel, object arg14, object arg15, object arg16)
 	{
 		ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 lhs = this;
 		lhs.ALRANOR_75d58bd9c51dd0f8fac24166f4ef3ef694b2af57(arg1, arg2, arg3, arg4, arg5, arg6, pvp, pNum, arg9, arg10, chainsaw, arg12, wsel, arg14, arg15, arg16);

@@ -159,7 +159,7 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : EnemyRagdoll
 		}
 	}
 
-	public virtual void ALRANOR_6c4e6aaa9dda053fcbf8c92695776c1c6107eb9d(Vector3 force, float multiplier)
+	public virtual void ALRANOR_ApplyBoneForce(Vector3 force, float multiplier)
 	{
 		// One force always goes to bones[0], plus two more to bones picked at random, so one bone
 		// can be pushed more than once.
@@ -279,7 +279,7 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : EnemyRagdoll
 		}
 	}
 
-	public virtual void ALRANOR_c136f9b9930dc7da2b8c64de1660349d8e26d369(object value)
+	public virtual void ALRANOR_SetEnemyType(object value)
 	{
 		enemyType
 			= (string)Boo.Lang.Runtime.RuntimeServices.Coerce(value, typeof(string));

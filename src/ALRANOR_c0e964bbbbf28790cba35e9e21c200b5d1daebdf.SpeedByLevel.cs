@@ -10,7 +10,7 @@ public partial class ALRANOR_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBeha
 	/// </summary>
 	public static int ALRANOR_77f94b64ea31f0cdd258365e095264c8a87ec235(int speed)
 	{
-		if (!ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab)
+		if (!ALRANOR_playerActive)
 		{
 			return 0;
 		}
@@ -50,7 +50,7 @@ public partial class ALRANOR_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBeha
 		return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_c603d2436c786e6ecf35d9a5a5179387efbe351a).ToString();
 	}
 	
-	public static void ALRANOR_f5b56b981791a2d6b6c1708a709832681969d6a3()
+	public static void ALRANOR_StopPlayerInput()
 	{
 		GameObject gameObject = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 		ALRANOR_PlayerInput controller = null;
@@ -62,23 +62,23 @@ public partial class ALRANOR_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBeha
 		
 		if (controller)
 		{
-			controller.ALRANOR_f5b56b981791a2d6b6c1708a709832681969d6a3();
+			controller.ALRANOR_StopPlayerInput();
 		}
 	}
 	
-	public static void ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30()
+	public static void ALRANOR_SendPlayerUpdate()
 	{
-		ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false, 0, 0, false);
+		ALRANOR_SendPlayerUpdate(false, 0, 0, false);
 		ALRANOR_e67a3b1f2b90a20709025793d5d4d31e1b48f63a = 9;
 	}
 	
-	public static void ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(System.Object died)
+	public static void ALRANOR_SendPlayerUpdate(System.Object died)
 	{
-		ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(died, 0, 0, false);
+		ALRANOR_SendPlayerUpdate(died, 0, 0, false);
 		ALRANOR_50b1ae3fa99c503be04207b6661104f8b94191a3 = 8;
 	}
 	
-	public static void ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(System.Object died, System.Object arg1, System.Object arg2, System.Object arg3)
+	public static void ALRANOR_SendPlayerUpdate(System.Object died, System.Object arg1, System.Object arg2, System.Object arg3)
 	{
 		ALRANOR_66fc0743ac2ebb2bcb4e39dce089f6d3fee3d4d1(died, arg1, arg2, arg3);
 		ALRANOR_efe53da1509aef428d452c8caddfd94efd4bde44 = -50;

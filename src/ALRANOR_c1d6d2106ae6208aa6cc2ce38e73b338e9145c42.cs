@@ -6,9 +6,9 @@ public static int TableRandom(int min,int max)
 {
 // The cursor wraps by subtracting the table length once, then advances after each draw. Example:
 // entry 17, min 1, max 6 gives range 6 and 17 % 6 + 1 = 6.
-if(ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;var range = (int)(max - min + 1)
-;var value = (int)(ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min)
-;ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1++;return value;
+if(ALRANOR_randomIndex >= ALRANOR_randomTable.Length) ALRANOR_randomIndex -= ALRANOR_randomTable.Length;var range = (int)(max - min + 1)
+;var value = (int)(ALRANOR_randomTable[ALRANOR_randomIndex] % range + min)
+;ALRANOR_randomIndex++;return value;
 }
 
 public static float Rand(int min,int max)

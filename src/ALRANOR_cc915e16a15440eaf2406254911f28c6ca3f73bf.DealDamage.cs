@@ -60,7 +60,7 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
                     if( wUniqueAttributes.ContainsKey(jsCommand__AbilitySlot.ALRANOR_6c9a7ed5baf2864e097c26f3c8363670264a01faf()) ){
                         typeD = 1;
                     }
-                    jsAbilityHUDEntry.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, jsMouseDirector.instance.cached_mainCamera.WorldToScreenPoint(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[pointLoc].transform.position), ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * enforcePercentage, ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ pointLoc ].transform.forward * (-1f), typeD );
+                    jsAbilityHUDEntry.ALRANOR_ShowDamageNumber(playerNum, jsMouseDirector.instance.cached_mainCamera.WorldToScreenPoint(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[pointLoc].transform.position), ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * enforcePercentage, ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ pointLoc ].transform.forward * (-1f), typeD );
                 }
                 // This update runs only when the stored time is not later than now. It then stores
                 // the current time and adds half the base damage to the running total.
@@ -69,7 +69,7 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
                     jsGame.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = jsGame.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d( jsGame.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( jsGame.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad ) + UnityScript.Lang.UnityBuiltins.parseFloat( ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * 0.5f ) );
                 }
                 tempS.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * enforcePercentage), ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53, ALRANOR_173450901646f3b415a04da5abefa37679a65c3e, memberID, playerNum, false);
-                if (playerNum == 0) jsDialogueBox.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(tempS.playerNum);
+                if (playerNum == 0) jsDialogueBox.ALRANOR_IncrementPlayerCount(tempS.playerNum);
                 if (pWeapon) pWeapon.ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, wSelected);
             } else if (enemies.Count > 0) {
                 float damageScale = 1f;
@@ -111,7 +111,7 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
                         jsDamageHandler projectileScript = (jsDamageHandler)enemies[i].GetComponent(typeof(jsDamageHandler));
                         projectileScript.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, ALRANOR_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, (float)willGrantExp, ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53, ALRANOR_173450901646f3b415a04da5abefa37679a65c3e, 1, ALRANOR_67541015dcf8f671e8229041f43030a5ebea239f, true, true, string.Empty, 0f, 0f, wUniqueAttributes, jsMouseDirector.instance.cached_mainCamera.WorldToScreenPoint( enemies[ i ].transform.position ), ALRANOR_e7b0a7e4d5dfc772b61f123390739c05b29f0169 );
                         if (playerNum == 0) {
-                            jsDialogueBox.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72( enemies[ i ].GetComponent<jsStats_Hunter>().ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2 );
+                            jsDialogueBox.ALRANOR_IncrementCount( enemies[ i ].GetComponent<jsStats_Hunter>().ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2 );
                         }
                         // The weapon restarts only for the first target, not once per enemy
                         // struck.
@@ -131,11 +131,11 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
 	}
 	
 	public static void SetSeed( int seed ) {
-        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        ALRANOR_randomIndex = seed;
         // The seed is brought below the table length by repeated subtraction, up to 1000 times.
         // For example, with length 100, seed 250 becomes 50. A negative seed is left unchanged.
         for( int attempt = 1; attempt <= 1000; attempt++ ){
-            if( ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length ) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length; else {
+            if( ALRANOR_randomIndex >= ALRANOR_randomTable.Length ) ALRANOR_randomIndex -= ALRANOR_randomTable.Length; else {
                 break;
             }
         }
@@ -143,12 +143,12 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
 	
 	public static int SeededRange( int min, int max ) {
         // The index wraps once before each read, so consecutive calls cycle through the table.
-        if( ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length ) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+        if( ALRANOR_randomIndex >= ALRANOR_randomTable.Length ) ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
         int range = (max - min) + 1;
         // For a non-negative entry the result falls in [min, max]. For example, entry 17 with min
         // 1 and max 6 gives 17 % 6 + 1 = 6.
-        int value = ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
-        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        int value = ALRANOR_randomTable[ALRANOR_randomIndex] % range + min;
+        ALRANOR_randomIndex++;
         return value;
     }
 	

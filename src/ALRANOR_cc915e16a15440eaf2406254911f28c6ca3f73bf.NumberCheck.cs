@@ -17,8 +17,8 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : UnityEng
         ALRANOR_925abcfd737dc7a5b7b65f35069630813c63eb3c = (int)(ALRANOR_ad4ad33cecb278f0b9f5dc1f80b1493af2c95c56 - ALRANOR_925abcfd737dc7a5b7b65f35069630813c63eb3c);
     }
     [Boo.Lang.DuckTypedAttribute]
-    public static object ALRANOR_a733c17192034ea5fd3c15dcdea628d18b89bea9(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object key) {
-        int index = ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(keys, key);
+    public static object ALRANOR_Lookup(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object key) {
+        int index = ALRANOR_IndexOf(keys, key);
         // A stored value of -1 cannot be told apart from a missing key.
         return index != -1 ? (object)values[index] : (object)(-1);
     }
@@ -39,7 +39,7 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : UnityEng
             ALRANOR_925abcfd737dc7a5b7b65f35069630813c63eb3c = (int)valueA;
         }
     }
-    public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(string @string) {
+    public static bool ALRANOR_IsNumeric(string @string) {
         bool isNumber;
         // Any comma makes the text count as not a number, whatever the culture would accept, so
         // "1,000" and "1,5" both return false. A null argument throws on IndexOf.
@@ -75,7 +75,7 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : UnityEng
     /// Unlike the string overload, this one does not reject commas, so "1,5" may parse here
     /// depending on the current culture while the string overload returns false for it.
     /// </summary>
-    public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(object @string) {
+    public static bool ALRANOR_IsNumeric(object @string) {
         double parsed;
         parsed = default(double);
         object text = @string;

@@ -7,7 +7,7 @@ public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBeha
     {
         int num;
         // With scoring off, nothing is added and zero is returned.
-        if (!ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab)
+        if (!ALRANOR_playerActive)
         {
             num = 0;
         }
@@ -50,7 +50,7 @@ public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBeha
     public static string ALRANOR_82ac793f3398ae4001bf1f216ba57f94ea5eb4ef()
         => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_c603d2436c786e6ecf35d9a5a5179387efbe351a).ToString();
 
-    public static void ALRANOR_f5b56b981791a2d6b6c1708a709832681969d6a3()
+    public static void ALRANOR_StopPlayerInput()
     {
         GameObject cachedPlayer0 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         ALRANOR_PlayerInput playerComponent = null;
@@ -59,23 +59,23 @@ public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBeha
         if ((bool)cachedPlayer0)
             playerComponent = cachedPlayer0.GetComponent<ALRANOR_PlayerInput>();
         if ((bool)playerComponent)
-            playerComponent.ALRANOR_f5b56b981791a2d6b6c1708a709832681969d6a3();
+            playerComponent.ALRANOR_StopPlayerInput();
     }
 
-    public static void ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30()
+    public static void ALRANOR_SendPlayerUpdate()
     {
         // The parameterless form forwards no victim and default values.
-        ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false, 0, 0, false);
+        ALRANOR_SendPlayerUpdate(false, 0, 0, false);
         ALRANOR_accf7faa2b16fddcd7dc14cc2c0f10ae03cfc50c = -89;
     }
 
-    public static void ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(object died)
+    public static void ALRANOR_SendPlayerUpdate(object died)
     {
-        ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(died, 0, 0, false);
+        ALRANOR_SendPlayerUpdate(died, 0, 0, false);
         ALRANOR_53a343d4dcc899cb83d9ab8ad018cb13b434e652 = (int) (33f - ALRANOR_fb7e4a0dfc613c178311f311decdcd8ee6216e62);
     }
 
-    public static void ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(object died, object valueA, object valueB, object option)
+    public static void ALRANOR_SendPlayerUpdate(object died, object valueA, object valueB, object option)
     {
         ALRANOR_66fc0743ac2ebb2bcb4e39dce089f6d3fee3d4d1(died, valueA, valueB, option);
         ALRANOR_8864fd5f13b397366a8d522d068a19f86a2de6c0 = 76;

@@ -1,5 +1,5 @@
 public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : UnityEngine.MonoBehaviour {
-    public static void ALRANOR_b065f178a42dc3675c3637ce7b43ed540601d957(int stairNumber) {
+    public static void ALRANOR_MoveToEntryStair(int stairNumber) {
         LoadPrimaryStair(stairNumber);
     }
     private static void LoadPrimaryStair(int stairNumber) {
@@ -13,7 +13,7 @@ public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : UnityEng
             break;
         }
     }
-    public static void ALRANOR_c080324b17adc73cabeafe677095ad283286bffb(int stairNumber) {
+    public static void ALRANOR_MoveToExitStair(int stairNumber) {
         LoadSecondaryStair(stairNumber);
     }
     private static void LoadSecondaryStair(int stairNumber) {
@@ -48,7 +48,7 @@ public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : UnityEng
         // stays selected.
         if (ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 != null && ALRANOR_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey(ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893.gameObject.name)) ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b = ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893;
     }
-    public static void ALRANOR_de845e0db4c3bd60e558e46f49792920313155cd() {
+    public static void ALRANOR_ReportPoints() {
         string numberFormat = ALRANOR_StringTable.ALRANOR_a7799477853e9c63c00bbde4de66e9262c1f974cf();
         foreach (object entry in ALRANOR_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2) {
             // Entries that are not GameObjects are converted with the Boo runtime. A null result
@@ -80,12 +80,12 @@ public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : UnityEng
         // strictly greater, so it never goes down. The stored text is converted to a 64-bit
         // integer before comparing.
         if (count > System.Convert.ToInt64(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53)))) {
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53), (object)count);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53), (object)count);
         }
         // A second stored value is raised by the same count, but only while the shown flag is set.
         // Both checks read and write under keys built from the same first argument.
         if (ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && count > System.Convert.ToInt64(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_897cc33dc865535188ee4b09190aa4828b80cce1)))) {
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_897cc33dc865535188ee4b09190aa4828b80cce1), (object)count);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323, ALRANOR_897cc33dc865535188ee4b09190aa4828b80cce1), (object)count);
         }
     }
 }

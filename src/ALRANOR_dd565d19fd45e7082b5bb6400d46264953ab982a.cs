@@ -84,9 +84,9 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                 // The default of 1 lets the attack go ahead when the referenced object is absent.
                 // Only a present object with alpha below 1 blocks it.
                 fadeAlpha = (float)1;
-                if ((bool)(UnityEngine.Object)self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377)
+                if ((bool)(UnityEngine.Object)self.ALRANOR_enemyHandler)
                 {
-                    fadeAlpha = self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+                    fadeAlpha = self.ALRANOR_enemyHandler.fadeAlpha;
                     ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_1cc526d689ef4efa078d3fe3c1dac25641f5025f = (float)97;
                 }
 
@@ -104,14 +104,14 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                 // Movement is stopped first, and its state is captured before anything changes it.
                 // EndAttack restores the captured state when attackWhileMoving is set.
                 if ((bool)(UnityEngine.Object)self.movementComp)
-                    self.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)false, (object)0);
+                    self.movementComp.ALRANOR_SetCanMove((object)false, (object)0);
                 if ((bool)(UnityEngine.Object)self.movementComp)
                     previousState = self.movementComp.state;
                 // With attackWhileMoving, movement is turned back on under a replacement state for
                 // the length of the attack.
                 if (self.attackWhileMoving && (bool)(UnityEngine.Object)self.movementComp)
                 {
-                    self.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)true, (object)0);
+                    self.movementComp.ALRANOR_SetCanMove((object)true, (object)0);
                     self.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
                 }
 
@@ -125,15 +125,15 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                 // rather than failing.
                 if ((bool)(AnimationState)self.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
                     self.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
-                if ((bool)(UnityEngine.Object)self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
-                    self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+                if ((bool)(UnityEngine.Object)self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
+                    self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayVomitVoice();
 
-                ((Component)self.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e).gameObject.SetActive(true);
+                ((Component)self.ALRANOR_vomitEmitter).gameObject.SetActive(true);
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_250388419fefdf7a843289e4f0725e706f81ed6c = (float)(0.25f - ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_f4911c56ec4598f87a9c220e7a4af0032d9c71f4);
 
                 // Emission stays on through the whole wind-up and spray. EndAttack is the only
                 // place that turns it off.
-                self.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
+                self.ALRANOR_vomitEmitter.emit = true;
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_1efc50f8938c3755789a8d42cc6460d6dfc5761a = (float)147.25;
                 self.ALRANOR_2a7a8215297f8fceebc5beeed2481a4676e78607();
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_1efc50f8938c3755789a8d42cc6460d6dfc5761a = (float)57.5;
@@ -189,7 +189,7 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                     // target, and the target must be closer than 2.5 times theVomitRadius, which
                     // is 10 units for a radius of 4.
                     if (!(hitDistance <= targetDistance) && !(targetDistance >= self.theVomitRadius * 2.5f))
-                        self.ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f((object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(self.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), (object)0);
+                        self.ALRANOR_vomitBox.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f((object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(self.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), (object)0);
                 }
 
                 self.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb = self.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
@@ -213,16 +213,16 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_1efc50f8938c3755789a8d42cc6460d6dfc5761a = (float)3.5;
                 self.ALRANOR_758fefa91f40bfa70ed7e341593dd4b6155fb66c = self.ALRANOR_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_1cc526d689ef4efa078d3fe3c1dac25641f5025f = (float)(18.75f - ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_a74be1a4292cefcb3b98b3bf31ce427ede09973f);
-                self.ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e((object)0, (object)0);
+                self.ALRANOR_vomitBox.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e((object)0, (object)0);
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_f85e4503316ce60acf70f28a455ffd57be819774 = 57;
-                self.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+                self.ALRANOR_vomitEmitter.emit = false;
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_9debddec2e6f7ec326141a14650152bb30a9ca96 = (int)(63.75f - ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_9debddec2e6f7ec326141a14650152bb30a9ca96);
                 // Restores the state captured before the attack changed it. This only happens when
                 // the attack overrode it.
                 if (self.attackWhileMoving && (bool)(UnityEngine.Object)self.movementComp)
                     self.movementComp.state = previousState;
                 if ((bool)(UnityEngine.Object)self.movementComp)
-                    self.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)true, (object)0);
+                    self.movementComp.ALRANOR_SetCanMove((object)true, (object)0);
                 self.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
                 // Clearing the busy flag last allows the next attack to start.
                 self.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
@@ -326,9 +326,9 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                 }
 
                 fadeAlpha = (float)1;
-                if ((bool)(UnityEngine.Object)self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377)
+                if ((bool)(UnityEngine.Object)self.ALRANOR_enemyHandler)
                 {
-                    fadeAlpha = self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+                    fadeAlpha = self.ALRANOR_enemyHandler.fadeAlpha;
                     ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_2c42c1799ef2738c2b97277156a656f8f2326b39 = (float)(ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_8057e45dbcd5f12840ff014abce7891205e6bc08 + ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_f9c29409ab306dc78f558907e9596259935fd8e7);
                 }
 
@@ -370,10 +370,10 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
             private bool BeginScream()
             {
                 if ((bool)(UnityEngine.Object)self.movementComp)
-                    self.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)false, (object)0);
+                    self.movementComp.ALRANOR_SetCanMove((object)false, (object)0);
                 self.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-                if ((bool)(UnityEngine.Object)self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
-                    self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_e2839078d0a25636162454d8b5053a1194f18e2d();
+                if ((bool)(UnityEngine.Object)self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
+                    self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayShoutVoice();
                 self.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8 = self.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_f9c29409ab306dc78f558907e9596259935fd8e7 = (float)(99.75f + ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_2dd734f77716aa293ccf45a3fe8969b7dd1ff464);
                 if (!self.isFrostbiteSiren)
@@ -399,7 +399,7 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                 // A pulse is only sent when the damage is above zero. It is centred on the siren
                 // with a radius of 4.
                 if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(self.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0))
-                    ALRANOR_EffectSpawner.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d((object)((Component)self).transform.position, (object)0, (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(self.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), (object)4f, (object)true, self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+                    ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion((object)((Component)self).transform.position, (object)0, (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(self.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), (object)4f, (object)true, self.ALRANOR_enemyHandler);
             }
 
             private bool NextPulse()
@@ -422,11 +422,11 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
             private bool CallForHelp()
             {
                 if (!ALRANOR_WorldMap.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d && ALRANOR_GlobalTables.rushSize < 15)
-                    ALRANOR_GlobalTables.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+                    ALRANOR_GlobalTables.ALRANOR_AddRushSize(3);
                 // This call is made twice in a row, so its effect applies two times per scream.
-                ALRANOR_GlobalTables.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(self.targetPlayer, (float)30, self.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+                ALRANOR_GlobalTables.ALRANOR_AlertNearbyEnemies(self.targetPlayer, (float)30, self.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_3afee0e241ad02dd1ecd0c652a343d55eb0ea1bb = (float)-29;
-                ALRANOR_GlobalTables.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(self.targetPlayer, (float)30, self.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+                ALRANOR_GlobalTables.ALRANOR_AlertNearbyEnemies(self.targetPlayer, (float)30, self.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_9492f2f06ae02ca60601bdc21cb708443185c332 = (float)(92 - ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_6b137cb6febcd18b7eba32add826780dc23dfb8d);
                 // Both frost effects are turned off before the tail of the scream.
                 if (self.isFrostbiteSiren)
@@ -450,7 +450,7 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
             {
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_d53f3248b331aac312ffc2cf5b504432de06200a = (float)59.5;
                 if ((bool)(UnityEngine.Object)self.movementComp)
-                    self.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)true, (object)0);
+                    self.movementComp.ALRANOR_SetCanMove((object)true, (object)0);
                 self.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
                 self.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_5709de53034d95cdff9a82635b92c081662f8e2a = (float)(50.75f - ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_96bdfb4a6486c9714fd5db8b9d9404fc2854fd1a);

@@ -14,7 +14,7 @@ public static class ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee
         Debug.LogError(message + detail);
     }
 
-    public static void ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(string detail)
+    public static void ALRANOR_Fatal(string detail)
     {
         Debug.LogError(detail);
         Application.Quit();

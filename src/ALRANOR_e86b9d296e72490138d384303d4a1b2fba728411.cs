@@ -51,13 +51,13 @@ public partial class ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 : UnityEng
     /// becomes 50. A seed larger than about 1000 table lengths stays out of range after the loop,
     /// and a negative seed is kept as given.
     /// </summary>
-    public static void ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(int seed) {
-        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+    public static void ALRANOR_SetSeed(int seed) {
+        ALRANOR_randomIndex = seed;
         ALRANOR_51efa5c589746e1e9863947858bf57e82f25796f = 64 + ALRANOR_43bf9e2f1e7f20ddf532a8b6e0c35e850e2ee931;
         // The loop stops as soon as the position is below the length, so a seed already in range
         // is stored unchanged. An empty table makes the condition true with nothing subtracted, so
         // all 1000 passes run without changing the position.
-        for (int attempt = 1; attempt <= 1000; attempt++) if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array) ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= global::System.Linq.Enumerable.Count(ALRANOR_560579669cb9d23b541e1220be531652f273f5c9); else {
+        for (int attempt = 1; attempt <= 1000; attempt++) if (ALRANOR_randomIndex >= UnityScript.Lang.Extensions.get_length((System.Array) ALRANOR_randomTable)) ALRANOR_randomIndex -= global::System.Linq.Enumerable.Count(ALRANOR_randomTable); else {
             break;
         }
     }
@@ -85,21 +85,21 @@ public partial class ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 : UnityEng
     /// Returns the next repeatable value in [min, max] from the stored table and then advances the
     /// position by one. The same seed and the same sequence of calls always give the same results.
     /// </summary>
-    public static int ALRANOR_e560e9013e738db931379919b54b955cbbc74243(int min, int max) {
+    public static int ALRANOR_SeededRand(int min, int max) {
         // Wraps the position by one table length only, which covers the step past the last entry
         // after the previous call. A position further out, or a negative one, is not corrected
         // here and makes the index below fail.
-        if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array) ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= global::System.Linq.Enumerable.Count(ALRANOR_560579669cb9d23b541e1220be531652f273f5c9);
+        if (ALRANOR_randomIndex >= UnityScript.Lang.Extensions.get_length((System.Array) ALRANOR_randomTable)) ALRANOR_randomIndex -= global::System.Linq.Enumerable.Count(ALRANOR_randomTable);
         // Count of allowed results, inclusive at both ends; min 1 and max 6 give 6. When max is
         // less than min the count is zero or negative, and a count of zero makes the remainder
         // below throw.
         int range = max - min + 1;
         // A table value of 17 with min 1 and max 6 gives 17 % 6 + 1 = 6. A negative table value
         // has a negative remainder in C#, so the result can then fall below min.
-        int result = ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
+        int result = ALRANOR_randomTable[ALRANOR_randomIndex] % range + min;
         // Advancing after the read means the next call uses the following entry. The wrap happens
         // at the start of the next call, not here.
-        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 += 1;
+        ALRANOR_randomIndex += 1;
         return result;
     }
     static void ALRANOR_033732ddf9edf5fe22cb67992e7fcb7c70a90d25(object arg1, object arg2, object arg3, object arg4, object arg5) {
@@ -162,7 +162,7 @@ public partial class ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 : UnityEng
     /// operator, or -1 when none match. Duplicates return the earliest position, and an empty list
     /// returns -1.
     /// </summary>
-    public static int ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(UnityScript.Lang.Array items, object item) {
+    public static int ALRANOR_IndexOf(UnityScript.Lang.Array items, object item) {
         for (int index = 0; index < items.length; index++) if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(item, items[index])) return index;
         return -1;
     }
@@ -180,8 +180,8 @@ public partial class ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 : UnityEng
         ALRANOR_335b36ff8da13b9d4aecbfab4c527b9626233641 = ALRANOR_c069dc0c965063555c9596d1c829ceff4e428652 - ALRANOR_22c4e972ae18887ed23bc65b86aadede37fe6f15;
     }
     [Boo.Lang.DuckTypedAttribute]
-    public static object ALRANOR_a733c17192034ea5fd3c15dcdea628d18b89bea9(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object item) {
-        int index = ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(keys, item);
+    public static object ALRANOR_Lookup(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object item) {
+        int index = ALRANOR_IndexOf(keys, item);
         // Not found is reported as the boxed integer -1. A stored value of -1 therefore cannot be
         // told apart from a missing key.
         return index != -1 ? values[index] : (object) (-1);
@@ -199,7 +199,7 @@ public partial class ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 : UnityEng
     /// Rejecting commas keeps thousands-grouped text such as "1,000" from counting as a number. A
     /// null string throws on IndexOf.
     /// </summary>
-    public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(string @string) {
+    public static bool ALRANOR_IsNumeric(string @string) {
         bool isNumber = @string.IndexOf(",") > -1 ? false : double.TryParse(@string, out double value);
         return isNumber;
     }
@@ -207,7 +207,7 @@ public partial class ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 : UnityEng
     /// Object overload: a value that is not a string is first coerced to text by the Boo runtime.
     /// Unlike the string overload, this one applies no comma check.
     /// </summary>
-    public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(object @string) {
+    public static bool ALRANOR_IsNumeric(object @string) {
         double value;
         object text = @string;
         if (!(@string is string)) text = Boo.Lang.Runtime.RuntimeServices.Coerce(text, typeof (string));

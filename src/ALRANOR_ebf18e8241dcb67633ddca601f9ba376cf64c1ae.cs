@@ -15,8 +15,8 @@ public partial class ALRANOR_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBeha
     public ParticleEmitter vEm;
     public Transform animationTorso;
     public GameObject lookNozzle;
-    private ALRANOR_VomitBox ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af;
-    private ParticleEmitter ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e;
+    private ALRANOR_VomitBox ALRANOR_vomitBox;
+    private ParticleEmitter ALRANOR_vomitEmitter;
     private float ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e= 1;
     [System.NonSerialized]
     public float theVomitRadius= 1;
@@ -136,7 +136,7 @@ public partial class ALRANOR_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBeha
     private bool ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 = false;
     private int ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d;
     private bool ALRANOR_560014eea4a6221da1d9e8c0cac0ead25c52e6c2;
-    private ALRANOR_EnemyHandler ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377;
+    private ALRANOR_EnemyHandler ALRANOR_enemyHandler;
     /// <summary>
     /// Private fields of a MonoBehaviour are not serialized by Unity. These references are null
     /// until code on this class assigns them, and no value from the Inspector reaches them.

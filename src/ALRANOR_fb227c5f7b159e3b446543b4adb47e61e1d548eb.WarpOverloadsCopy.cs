@@ -23,10 +23,10 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : UnityEng
       ALRANOR_2ce0e2389a41b1bba873ebd4f3779676009e7685 = 51.25f;
    }
    
-   public static void ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad(object mx, object my, object x, object z, object angle)
+   public static void ALRANOR_ChangeArea(object mx, object my, object x, object z, object angle)
    {
       // Position-only overload. The level slots get an empty name and zeros.
-      ALRANOR_617f7abea744db8319f598e2d830b53009425eef(mx, my, x, z, angle, string.Empty, (object)0, (object)0, (object)0);
+      ALRANOR_MoveToArea(mx, my, x, z, angle, string.Empty, (object)0, (object)0, (object)0);
       ALRANOR_e42e1d3b963c23a318fcf5378768fc6e21b68d06 = -54.5f;
    }
    
@@ -46,10 +46,10 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : UnityEng
       
    }
    
-   public static void ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad(object levelName, object firstValue, object secondValue, object entranceNum)
+   public static void ALRANOR_ChangeArea(object levelName, object firstValue, object secondValue, object entranceNum)
    {
       // Entrance-only overload. The position and angle slots are passed as zeros.
-      ALRANOR_617f7abea744db8319f598e2d830b53009425eef((object)0, (object)0, (object)0, (object)0, (object)0, levelName, firstValue, secondValue, entranceNum);
+      ALRANOR_MoveToArea((object)0, (object)0, (object)0, (object)0, (object)0, levelName, firstValue, secondValue, entranceNum);
       // Subtracting from 25.5 mirrors the value, so two calls restore it: 10 becomes 15.5, then 10
       // again.
       ALRANOR_1c5fd0d2abfb4231416243267419a312ccc91887 = 25.5f - ALRANOR_1c5fd0d2abfb4231416243267419a312ccc91887;
@@ -80,11 +80,11 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : UnityEng
       ALRANOR_3426bb9e3aa8c0c2a30a7b3575096e4006e2c094 = 55.5f;
    }
    
-   public static void ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad(object mx, object my, object x, object z, object angle, object levelName, object firstValue, object secondValue, object entranceNum)
+   public static void ALRANOR_ChangeArea(object mx, object my, object x, object z, object angle, object levelName, object firstValue, object secondValue, object entranceNum)
    {
       // Passes all nine values through unchanged. The field below is written only if the routine
       // returns without throwing.
-      ALRANOR_617f7abea744db8319f598e2d830b53009425eef(mx, my, x, z, angle, levelName, firstValue, secondValue, entranceNum);
+      ALRANOR_MoveToArea(mx, my, x, z, angle, levelName, firstValue, secondValue, entranceNum);
       ALRANOR_3607dc578ce99399821a58720a45413b78f1b122 = 183f;
    }
    

@@ -69,7 +69,7 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 	public static int ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6;
 
 	[NonSerialized]
-	public static int ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba;
+	public static int ALRANOR_inPlay;
 
 	[NonSerialized]
 	public static int ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e;
@@ -428,7 +428,7 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 	/// Starts true, so the amount check in the method below is active by default.
 	/// </summary>
 	[NonSerialized]
-	public static bool ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab = true;
+	public static bool ALRANOR_playerActive = true;
 
 	[NonSerialized]
 	public static string ALRANOR_85bac50b915e597b8a2d4d1c6d734565c23a5f99 = string.Empty;
@@ -584,7 +584,7 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 	public static void ALRANOR_649e4ef41faaa269b193da35f5e835886225a826(int amount)
 	{
 		float num = 25.75f;
-		if (ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab)
+		if (ALRANOR_playerActive)
 		{
 			// The level is read and parsed as an integer on every call, so the check always uses
 			// the current level and never a cached one.
@@ -628,7 +628,7 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 			{
 				// The report text is the computed value and the expected value joined by an
 				// underscore. For example, 90 computed against 95 expected gives "90_95".
-				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_648daec4988d55ab239b406ccb8a598f5dc67476f(), ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(num6.ToString(), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28.ToString()));
+				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_648daec4988d55ab239b406ccb8a598f5dc67476f(), ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(num6.ToString(), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28.ToString()));
 				ALRANOR_2ce0e2389a41b1bba873ebd4f3779676009e7685 = -19.25f;
 			}
 			num4 /= (float)(num6 + num5);

@@ -6,8 +6,8 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEng
 	// The player the zone watches for, set on the zone as the level holds it.
 	public UnityEngine.GameObject targetPlayer;
 	// The seeded draw's read position, over the random helpers' shared table.
-	public static int ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1;
-	public static int[] ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 = ALRANOR_Utility.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9;
+	public static int ALRANOR_randomIndex;
+	public static int[] ALRANOR_randomTable = ALRANOR_Utility.ALRANOR_randomTable;
 	// Called on a trigger enter, as on the attack class; no file holds a body for it.
 	public virtual void ALRANOR_90a03e6c3e64fdcf4296e3cd87a8130a66ffaa1a() { }
 	[System.NonSerialized] private static bool ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3;
@@ -15,7 +15,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEng
     /// Returns true when the argument, taken as text, parses as a double; the parsed value itself
     /// is discarded.
     /// </summary>
-    public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(object @string) {
+    public static bool ALRANOR_IsNumeric(object @string) {
         double parsed = default;
         object text = @string;
         // Non-string values go through the Boo runtime coercion to string first, so the TryParse

@@ -97,7 +97,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 						// for a radius of 3 (limit 7.5) but not for a radius of 2 (limit 5).
 						if (!(obstacleDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f))
 						{
-							owner.ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), (object)0);
+							owner.ALRANOR_vomitBox.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), (object)0);
 						}
 					}
 					owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
@@ -117,11 +117,11 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_4ef4b797e792b047a593cc46d4b0d5533ad2374e = 122.75f;
 					owner.ALRANOR_758fefa91f40bfa70ed7e341593dd4b6155fb66c = owner.ALRANOR_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_bb54f84f3fb57207054b21c0a623169ad9a04d2f = (int)(ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_aa70c92b5b59335965ce0733536062ea6fdc5755 - ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_f227a8075955190ff76e85d70fe3c42210d22203);
-					owner.ALRANOR_a66f51bae11b125c4a3871efb31d37dafbdce7af.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, (object)0);
+					owner.ALRANOR_vomitBox.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, (object)0);
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_7561fa0c3cc097311bbbfaa7dd082f58079d2e5d = 51.5f;
 					// Emission stops here, but the particle object stays active after line 153
 					// turned it on.
-					owner.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+					owner.ALRANOR_vomitEmitter.emit = false;
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_4174ea7d2298c382333278b5b02467d8193d8e32 = (int)num3;
 					// The saved state is restored only when attackWhileMoving is set, because only
 					// then was the state replaced when the attack started.
@@ -131,7 +131,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					}
 					if ((bool)owner.movementComp)
 					{
-						owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, (object)0);
+						owner.movementComp.ALRANOR_SetCanMove(true, (object)0);
 					}
 					owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
 					owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
@@ -141,9 +141,9 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_9ed7f3851ecfcb486394b6cd3aa4515d9cae2b55 = 56.5f;
 					fadeAlpha = 1f;
-					if (owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377)
+					if (owner.ALRANOR_enemyHandler)
 					{
-						fadeAlpha = owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+						fadeAlpha = owner.ALRANOR_enemyHandler.fadeAlpha;
 						ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_dc42f36305dd2276a2e95c9dddb191a3f2a284cc = (int)(ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_37e67a08a2e6d32b118afc8acbd6348e6dd6f33f - ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_8146b6f8e1a78ebf40830c34bef65aec0a3ec425);
 					}
 					// Bail out without touching movement if an attack is already running, the
@@ -157,14 +157,14 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					owner.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
 					if ((bool)owner.movementComp)
 					{
-						owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, (object)0);
+						owner.movementComp.ALRANOR_SetCanMove(false, (object)0);
 					}
 					// The movement state is saved before line 139 overwrites it, so cleanup in
 					// state 3/4 can put it back.
 					savedState = owner.movementComp.state;
 					if (owner.attackWhileMoving && (bool)owner.movementComp)
 					{
-						owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, (object)0);
+						owner.movementComp.ALRANOR_SetCanMove(true, (object)0);
 						owner.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
 					}
 					owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
@@ -175,13 +175,13 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					{
 						owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
 					}
-					if ((bool)owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
+					if ((bool)owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
 					{
-						owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+						owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayVomitVoice();
 					}
-					owner.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
+					owner.ALRANOR_vomitEmitter.gameObject.SetActive(true);
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_caa6635a402777add166093acd87a55442a4587f = 92 - ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_aa70c92b5b59335965ce0733536062ea6fdc5755;
-					owner.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
+					owner.ALRANOR_vomitEmitter.emit = true;
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_1eeb91acabd67db1325bd746b5da8c579b71c398 = (int)num2;
 					owner.ALRANOR_2a7a8215297f8fceebc5beeed2481a4676e78607();
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_5e38aa8ffb26dd23e74f01472c6c59d9ba7d4ff6 = (int)(ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_aa70c92b5b59335965ce0733536062ea6fdc5755 - ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_0ac4f070f568bd937551853648669c05db2f46f4);
@@ -275,7 +275,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					// can pass the start check.
 					if ((bool)owner.movementComp)
 					{
-						owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, (object)0);
+						owner.movementComp.ALRANOR_SetCanMove(true, (object)0);
 					}
 					owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
 					owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
@@ -283,9 +283,9 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					return Finish();
 				default:
 					fadeAlpha = 1f;
-					if ((bool)owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377)
+					if ((bool)owner.ALRANOR_enemyHandler)
 					{
-						fadeAlpha = owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+						fadeAlpha = owner.ALRANOR_enemyHandler.fadeAlpha;
 						ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_8146b6f8e1a78ebf40830c34bef65aec0a3ec425 = 44.25f;
 					}
 					owner.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8++;
@@ -321,12 +321,12 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 				float num = 22.75f;
 				if ((bool)owner.movementComp)
 				{
-					owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, (object)0);
+					owner.movementComp.ALRANOR_SetCanMove(false, (object)0);
 				}
 				owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-				if ((bool)owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
+				if ((bool)owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
 				{
-					owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_e2839078d0a25636162454d8b5053a1194f18e2d();
+					owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayShoutVoice();
 				}
 				owner.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8++;
 				ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_4941d8fb285ee38efe3c588c6f77c89bec36adae = (int)(22f + ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_69d8b27257aae60c473af3c15d93ae9002e4de1a);
@@ -363,7 +363,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 				if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0))
 				{
 					// Area damage centred on this enemy, with a 4f radius argument.
-					ALRANOR_EffectSpawner.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(owner.transform.position, (object)0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), (object)4f, (object)true, owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+					ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion(owner.transform.position, (object)0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), (object)4f, (object)true, owner.ALRANOR_enemyHandler);
 				}
 			}
 
@@ -374,12 +374,12 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 				// 15.
 				if (!ALRANOR_WorldMap.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d && ALRANOR_GlobalTables.rushSize < 15)
 				{
-					ALRANOR_GlobalTables.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+					ALRANOR_GlobalTables.ALRANOR_AddRushSize(3);
 				}
 				// The same call is made twice, with 30f and the same target.
-				ALRANOR_GlobalTables.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30f, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+				ALRANOR_GlobalTables.ALRANOR_AlertNearbyEnemies(owner.targetPlayer, 30f, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
 				ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_03c8a04309a0f475cd1bd955a4b3f4d266672567 = 77 - ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_7ebce394ad993214e3632b984418b2312b00f7c8;
-				ALRANOR_GlobalTables.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30f, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+				ALRANOR_GlobalTables.ALRANOR_AlertNearbyEnemies(owner.targetPlayer, 30f, owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
 				ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_a0938868276533f5a01b4dcc1beec25a23e77808 = ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_6b28e5ede419e58bb6251ccd69c1919041162a4e + ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_a0938868276533f5a01b4dcc1beec25a23e77808;
 				// Frostbite hides both snow effects before the final wait.
 				if (owner.isFrostbiteSiren)

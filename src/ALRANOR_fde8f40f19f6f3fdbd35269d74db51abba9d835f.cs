@@ -31,21 +31,21 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEng
     public static void Prepare() {
     }
     public static void SetSeed(int seed) {
-        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        ALRANOR_randomIndex = seed;
         ALRANOR_9ed7f3851ecfcb486394b6cd3aa4515d9cae2b55 = 113.25f;
         // Brings the seed into table range by repeated subtraction, capped at 1000 passes, so a
         // very large seed may still be out of range until NextInRange wraps it.
-        for (int step = 1; step <= 1000; step++) if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length; else {
+        for (int step = 1; step <= 1000; step++) if (ALRANOR_randomIndex >= ALRANOR_randomTable.Length) ALRANOR_randomIndex -= ALRANOR_randomTable.Length; else {
             break;
         }
     }
     public static int NextInRange(int min, int max) {
-        if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+        if (ALRANOR_randomIndex >= ALRANOR_randomTable.Length) ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
         int range = max - min + 1;
         // Table value 17 with min 1 and max 6 gives 17 % 6 + 1 = 6. The read position advances
         // after each draw and wraps by one table length on the next call.
-        int result = ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
-        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        int result = ALRANOR_randomTable[ALRANOR_randomIndex] % range + min;
+        ALRANOR_randomIndex++;
         return result;
     }
     public static float Rand(int min, int max) {

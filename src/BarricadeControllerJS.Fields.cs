@@ -19,7 +19,7 @@ public partial class BarricadeControllerJS
     // it HUDState); controls and level are ready while the global state's in-play flag ALRANOR_81e84bf1 and the
     // placement's release ALRANOR_0039438f are 1 (the pair that the input's map update asks with the busy flag).
     public static int interactionEnabled { get { return Hud.inputEnabled ? 1 : 0; } set { Hud.inputEnabled = value != 0; } }
-    public static int controlsReady { get { return ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba; } set { ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = value; } }
+    public static int controlsReady { get { return ALRANOR_GlobalState.ALRANOR_inPlay; } set { ALRANOR_GlobalState.ALRANOR_inPlay = value; } }
     public static int levelReady { get { return ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6; } set { ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = value; } }
     // The player is busy while non-zero; the item and stash in reach (0 for none); the dialogs open.
     public static int playerBusy, nearbyItemId, nearbyStashId;
@@ -44,8 +44,8 @@ public partial class BarricadeControllerJS
         GameObject body = mainmanager.instance.cached_player0;
         StairTrigger at = null;
         foreach (StairTrigger each in StairRegistry.stairs) if (each.stairNum == stair && (!at || body && (each.transform.position - body.transform.position).sqrMagnitude < (at.transform.position - body.transform.position).sqrMagnitude)) at = each;
-        if (at is ALRANOR_EntryStair) ALRANOR_GlobalState.ALRANOR_c080324b17adc73cabeafe677095ad283286bffb(stair);
-        else ALRANOR_GlobalState.ALRANOR_b065f178a42dc3675c3637ce7b43ed540601d957(stair);
+        if (at is ALRANOR_EntryStair) ALRANOR_GlobalState.ALRANOR_MoveToExitStair(stair);
+        else ALRANOR_GlobalState.ALRANOR_MoveToEntryStair(stair);
         mainmanager.instance.cached_mainCameraComponent.StairsSound();
     }
 

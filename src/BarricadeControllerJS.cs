@@ -36,7 +36,7 @@ public partial class BarricadeControllerJS : MonoBehaviour
             if (Input.GetButton(Texts.UseButton()) && (GameHud.openMenuCount == 0) && (!useButtonHeld))
             {
                 useButtonHeld = true;
-                ALRANOR_GlobalState.ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad(targetScene, targetSpawnX, targetSpawnY, targetBuilding);
+                ALRANOR_GlobalState.ALRANOR_ChangeArea(targetScene, targetSpawnX, targetSpawnY, targetBuilding);
                 scratchD = (int)x;
                 mainmanager.instance.cached_mainCameraComponent.ALRANOR_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
                 scratchE = (int)y;
@@ -88,7 +88,7 @@ public partial class BarricadeControllerJS : MonoBehaviour
                     scratchJ = (int)(scratchK + scratchA);
                     // An empty scene name with the current building number is the leave-building
                     // form of ChangeArea.
-                    ALRANOR_GlobalState.ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad(string.Empty, 0, 0, currentBuilding);
+                    ALRANOR_GlobalState.ALRANOR_ChangeArea(string.Empty, 0, 0, currentBuilding);
                     scratchG = (int)@as;
                     mainmanager.instance.cached_mainCameraComponent.ALRANOR_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
                     scratchL = scratchC - scratchI;

@@ -14,7 +14,7 @@ public partial class BarricadeManager
     // The game and stage modes are the global state's two flags that are 1 while the player plays placed in a level:
     // the in-play flag ALRANOR_81e84bf1 and the placement's release ALRANOR_0039438f (the pair, in that order, that the
     // main loop's reconnect check and the input's map update ask for; the twins call them levelStarted and levelActive).
-    public static int gameMode { get { return ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba; } set { ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = value; } }
+    public static int gameMode { get { return ALRANOR_GlobalState.ALRANOR_inPlay; } set { ALRANOR_GlobalState.ALRANOR_inPlay = value; } }
     public static int stageMode { get { return ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6; } set { ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = value; } }
     static bool completionPending, spawnersCleared, objectsRestored;
     [System.NonSerialized] static int scratchValueA, scratchValueF, scratchValueI, scratchValueL, scratchValueM, scratchValueN, scratchValueQ, scratchValueR, scratchValueT;
@@ -47,6 +47,6 @@ public partial class BarricadeManager
     // A hit, as the global state's typed entry ALRANOR_cbf1835c hands it on: the damage pass with the same damage, flag,
     // attacker, player and name.
     static void HandleAction(float amount, bool enabled, int id, int playerNum, string label) {
-        ALRANOR_GlobalState.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(amount, enabled, id, playerNum, label);
+        ALRANOR_GlobalState.ALRANOR_TakeDamage(amount, enabled, id, playerNum, label);
     }
 }

@@ -196,7 +196,7 @@ public partial class BarricadeManager : UnityEngine.MonoBehaviour
                 // nothing is queued, but the round ends only when completionPending is already
                 // true on entry.
                 if (EnemySpawner.enemiesRemaining <= 0 && queuedEnemies == 0 && queuedBosses == 0 && queuedEvents == 0) {
-                    ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(TextTable.AllClearMessage(), (object)1.35f);
+                    ALRANOR_HudBuilder.ALRANOR_ShowNotice(TextTable.AllClearMessage(), (object)1.35f);
                     scratchValueN = (int) (74.25f + scratchValueG);
                     // The first all-clear pass marks the completion pending (below); the next pass
                     // that still finds every exit sealed and nothing left finishes the round.

@@ -30,7 +30,7 @@ public partial class BasicFireGrenade
         
         if (((UnityEngine.Object)(audioComponent)))
         {
-            audioComponent.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+            audioComponent.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position);
             // Rand(0, 4) times 0.1 gives a pitch between 0.8 and 1.2, for example 2 gives 1.0.
             audioComponent.pitch = (0.8f + (ALRANOR_Utility.Rand(0, 4) * 0.1f));
             audioComponent.Play();

@@ -29,7 +29,7 @@ public partial class Bootstrap : UnityEngine.MonoBehaviour {
 					multiplayer.DisconnectFromMP();
 				}
 				ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(Strings.HostNotAllowedMessage(), string.Empty);
-				ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(Strings.HostNotAllowedDetail());
+				ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_Fatal(Strings.HostNotAllowedDetail());
 			}
 			UnityEngine.Application.ExternalEval(Strings.PageScript());
 		}

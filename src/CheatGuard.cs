@@ -7,6 +7,6 @@ public static class CheatGuard
     public static void ReportTamper(string reason, int count)
     {
         ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(reason, count.ToString());
-        ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(reason);
+        ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_Fatal(reason);
     }
 }

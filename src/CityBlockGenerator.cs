@@ -57,7 +57,7 @@ public partial class CityBlockGenerator : MonoBehaviour
                     // Size restriction for the whole cell. Low rolls allow only size-1 blocks, the
                     // next band only size-2 blocks, and a narrow band marks the cell as mixed use.
                     // All other rolls leave sizes unrestricted.
-                    var roll = ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(1, 100);
+                    var roll = ALRANOR_Utility.ALRANOR_RandInt(1, 100);
                     if (roll <= 25)
                         onlySingle = 1;
                     else if (roll <= 50)
@@ -116,14 +116,14 @@ public partial class CityBlockGenerator : MonoBehaviour
                         if (!(distX >= 66) && !(distY >= 66))
                             zone = 2;
                         else if (!(distX >= 80) && !(distY >= 80))
-                            zone = ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(1, 2);
+                            zone = ALRANOR_Utility.ALRANOR_RandInt(1, 2);
                         else
                             zone = 1;
                         // These overrides are applied in order, so the last one that matches wins.
                         // Columns past 49 give zone 3, rows past 39 give zone 4, and the misc-only
                         // flags force zone 4 over everything.
                         if (cellX > 39)
-                            zone = ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(1, 2);
+                            zone = ALRANOR_Utility.ALRANOR_RandInt(1, 2);
                         if (cellX > 44)
                             zone = 2;
                         if (cellX > 49)
@@ -139,7 +139,7 @@ public partial class CityBlockGenerator : MonoBehaviour
                         // industrial, and otherwise misc. Mixed use replaces the result with misc.
                         if (zone == 1)
                         {
-                            roll = ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(1, 100);
+                            roll = ALRANOR_Utility.ALRANOR_RandInt(1, 100);
                             if (roll > 50)
                             {
                                 blockName = BlockNames.SuburbanCategory();
@@ -167,7 +167,7 @@ public partial class CityBlockGenerator : MonoBehaviour
                         }
                         else if (zone == 2)
                         {
-                            roll = ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(1, 100);
+                            roll = ALRANOR_Utility.ALRANOR_RandInt(1, 100);
                             if (roll > 60)
                             {
                                 blockName = BlockNames.UrbanCategory();
@@ -193,7 +193,7 @@ public partial class CityBlockGenerator : MonoBehaviour
                                 scratch26 = 25 - scratch06;
                             }
                             if (mixedUse != 0)
-                                if (ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(1, 2) == 1)
+                                if (ALRANOR_Utility.ALRANOR_RandInt(1, 2) == 1)
                                 {
                                     blockName = BlockNames.RetailCategory();
                                     scratch19 = (int)(46.75f - scratch27);
@@ -210,7 +210,7 @@ public partial class CityBlockGenerator : MonoBehaviour
                         }
                         else if (zone == 3)
                         {
-                            roll = ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(1, 100);
+                            roll = ALRANOR_Utility.ALRANOR_RandInt(1, 100);
                             if (roll > 85)
                             {
                                 blockName = BlockNames.UrbanCategory();
@@ -254,7 +254,7 @@ public partial class CityBlockGenerator : MonoBehaviour
                                 scratch22 = 68 - scratch27;
                             }
                             if (mixedUse != 0)
-                                if (ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(1, 2) == 1)
+                                if (ALRANOR_Utility.ALRANOR_RandInt(1, 2) == 1)
                                 {
                                     blockName = BlockNames.RetailCategory();
                                     scratch36 = (int)(noise6);
@@ -284,7 +284,7 @@ public partial class CityBlockGenerator : MonoBehaviour
                         // Picks an entry of the chosen size list. The same index is used to look
                         // up that entry's size and, for misc or new blocks, its name in the
                         // manifest.
-                        roll = ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, sizes.Length - 1);
+                        roll = ALRANOR_Utility.ALRANOR_RandInt(0, sizes.Length - 1);
                         scratch35 = (int)(noise7);
                         // The bare category is saved before the index prefix is added, because the
                         // special-block checks below compare against the plain category name. The
@@ -420,7 +420,7 @@ public partial class CityBlockGenerator : MonoBehaviour
                     // rotation 270, or row 0, with slots (0,0) and (1,0) and rotation 0.
                     if (System.Convert.ToInt32(chosenSizes[largestIndex]) == 2)
                     {
-                        orientation = ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(1, 2);
+                        orientation = ALRANOR_Utility.ALRANOR_RandInt(1, 2);
                         if (orientation == 1)
                         {
                             rotation = 270;
@@ -495,13 +495,13 @@ public partial class CityBlockGenerator : MonoBehaviour
                     // Landmarks are written after the normal layout and overwrite one random slot.
                     // The forced size-1 layout above means they only ever replace a single block.
                     if (cellX == landmarkAX && cellY == landmarkAY)
-                        lotGrid[cellX, cellY, ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, 1), ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, 1)] = BlockNames.LandmarkA();
+                        lotGrid[cellX, cellY, ALRANOR_Utility.ALRANOR_RandInt(0, 1), ALRANOR_Utility.ALRANOR_RandInt(0, 1)] = BlockNames.LandmarkA();
                     if (cellX == landmarkBX && cellY == landmarkBY)
-                        lotGrid[cellX, cellY, ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, 1), ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, 1)] = BlockNames.LandmarkB();
+                        lotGrid[cellX, cellY, ALRANOR_Utility.ALRANOR_RandInt(0, 1), ALRANOR_Utility.ALRANOR_RandInt(0, 1)] = BlockNames.LandmarkB();
                     if (cellX == landmarkCX && cellY == landmarkCY)
-                        lotGrid[cellX, cellY, ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, 1), ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, 1)] = BlockNames.LandmarkC();
+                        lotGrid[cellX, cellY, ALRANOR_Utility.ALRANOR_RandInt(0, 1), ALRANOR_Utility.ALRANOR_RandInt(0, 1)] = BlockNames.LandmarkC();
                     if (cellX == landmarkDX && cellY == landmarkDY)
-                        lotGrid[cellX, cellY, ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, 1), ALRANOR_Utility.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, 1)] = BlockNames.LandmarkD();
+                        lotGrid[cellX, cellY, ALRANOR_Utility.ALRANOR_RandInt(0, 1), ALRANOR_Utility.ALRANOR_RandInt(0, 1)] = BlockNames.LandmarkD();
                     // These two cells get a fixed block in one set slot, overwriting whatever the
                     // layout put there.
                     if (cellX == 59 && cellY == 36)
@@ -526,7 +526,7 @@ public partial class CityBlockGenerator : MonoBehaviour
     // loader and the map read: land, the tile type (the map's inner shape), the 2 by 2 lot's blocks and the rotation.
     public static int[,] landGrid { get { return ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa; } }
     public static string[,] tileGrid { get { return ALRANOR_WorldMap.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9; } }
-    public static string[,,,] lotGrid { get { return ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa; } }
+    public static string[,,,] lotGrid { get { return ALRANOR_WorldMap.ALRANOR_cellBlockNames; } }
     public static int[,] rotationGrid { get { return ALRANOR_WorldMap.ALRANOR_3e9133c200d1740a8b76f0a86ec8ee9718ee8106; } }
     public static int landmarkAX, landmarkAY, landmarkBX, landmarkBY, landmarkCX, landmarkCY, landmarkDX, landmarkDY;
     public static bool miscOnly, miscOnlyAlt1, miscOnlyAlt2;

@@ -55,22 +55,22 @@ public partial class ConnectToServer {
             if (playerIndex == -1 || playerIndex == 0) {
                 if (NetVars.Get(Strings.State()) != Strings.IdleState()) {
                     if (System.Convert.ToInt64(NetVars.Get(Strings.State())) == 1L || System.Convert.ToInt64(NetVars.Get(Strings.Blocked())) == 1L || System.Convert.ToInt64(NetVars.Get(Strings.Remaining())) <= 0L) {
-                        reporter.StartCoroutine(reporter.ALRANOR_d9fc6fbb57b5697122754d788a6f8a02657685af(Strings.ReportStart() + ALRANOR_ServerSettings.UserId + Strings.ReportEnd()));
+                        reporter.StartCoroutine(reporter.ALRANOR_QuitToPage(Strings.ReportStart() + ALRANOR_ServerSettings.UserId + Strings.ReportEnd()));
                         return;
                     }
                 } else if (System.Convert.ToInt64(NetVars.Get(Strings.StatA())) == 0L && System.Convert.ToInt64(NetVars.Get(Strings.StatB())) == 0L || (System.Convert.ToInt64(NetVars.Get(Strings.Flagged())) == 1L || System.Convert.ToInt64(NetVars.Get(Strings.Remaining())) <= 0L)) {
-                    reporter.StartCoroutine(reporter.ALRANOR_d9fc6fbb57b5697122754d788a6f8a02657685af(Strings.ReportStart() + ALRANOR_ServerSettings.UserId + Strings.ReportEnd()));
+                    reporter.StartCoroutine(reporter.ALRANOR_QuitToPage(Strings.ReportStart() + ALRANOR_ServerSettings.UserId + Strings.ReportEnd()));
                     return;
                 }
                 bool fromLobby = false;
                 if (playerIndex == -1) fromLobby = true;
                 if (playerIndex == -1) {
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatA(), NetVars.Get(Strings.StatA()));
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatB(), NetVars.Get(Strings.StatB()));
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatC(), NetVars.Get(Strings.StatC()));
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatD(), NetVars.Get(Strings.StatD()));
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatE(), NetVars.Get(Strings.StatE()));
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatF(), NetVars.Get(Strings.StatF()));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedStatA(), NetVars.Get(Strings.StatA()));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedStatB(), NetVars.Get(Strings.StatB()));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedStatC(), NetVars.Get(Strings.StatC()));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedStatD(), NetVars.Get(Strings.StatD()));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedStatE(), NetVars.Get(Strings.StatE()));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedStatF(), NetVars.Get(Strings.StatF()));
                 }
                 playerIndex = 0;
                 bool showHud = false;
@@ -78,7 +78,7 @@ public partial class ConnectToServer {
                 ToggleHud(showHud);
                 ToggleMenus(showHud);
                 ToggleInput(showHud);
-                if (UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.SavedCounterA())) <= 0 || UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.SavedCounterB())) != 0) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedCounterA(), 0);
+                if (UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.SavedCounterA())) <= 0 || UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.SavedCounterB())) != 0) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedCounterA(), 0);
                 bool optionsOn = false;
                 if (UnityScript.Lang.UnityBuiltins.parseInt(NetVars.Get(Strings.OptionsOn())) == 1) optionsOn = true;
                 SetOption(Strings.Option01(), optionsOn);
@@ -113,32 +113,32 @@ public partial class ConnectToServer {
                     GameState.slotScoreDeltas[slot] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
                 }
                 GameState.rateMultiplier = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0.01f);
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset01(), 0);
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset02(), 0);
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset03(), 0);
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset04(), 999);
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset05(), 999);
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset06(), 1);
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset07(), 0);
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset08(), 1);
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset09(), 1);
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset10(), 1f);
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset11(), 9999);
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset12(), 0);
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset13(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset01(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset02(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset03(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset04(), 999);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset05(), 999);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset06(), 1);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset07(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset08(), 1);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset09(), 1);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset10(), 1f);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset11(), 9999);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset12(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset13(), 0);
                 if (UnityScript.Lang.UnityBuiltins.parseInt(NetVars.Get(Strings.Extra())) > 0) {
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset14(), 0);
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset14(), 0);
                 }
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset15(), 0);
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset16(), 0);
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset17(), 0);
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset18(), 0);
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset19(), 0);
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset20(), 0);
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset21(), 0);
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset22(), 0);
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset23(), 0);
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset24(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset15(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset16(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset17(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset18(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset19(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset20(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset21(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset22(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset23(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset24(), 0);
                 if (UnityScript.Lang.UnityBuiltins.parseInt(NetVars.Get(Strings.Remaining())) <= 0) finished = true;
                 int setCount = 0;
                 int typeD = 0;
@@ -185,20 +185,20 @@ public partial class ConnectToServer {
                 }
                 setCount += typeD;
                 if (typeC < 1) setCount = 0;
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedSetCount(), setCount);
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset25(), 0);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedSetCount(), setCount);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset25(), 0);
                 bool bonusTaken = false;
                 if (fromLobby) {
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedBonus(), 0);
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedBonus(), 0);
                     GameState.storedBonus = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
                 } else {
                     int bonus = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.storedBonus) - System.Convert.ToInt32(NetVars.Get(Strings.Bonus())));
                     if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bonus) < 0) bonus = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedBonus(), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bonus));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedBonus(), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bonus));
                     GameState.storedBonus = bonus;
                     bonusTaken = true;
                 }
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
                 if (!fromLobby) Achievements.Check();
                 if (bonusTaken) NetVars.Remove(Strings.Bonus(), (object)0);
                 if (finished && !noneLeft) {
@@ -208,23 +208,23 @@ public partial class ConnectToServer {
                 }
                 Backup.Load();
                 if (Backup.GetInt(Strings.BackupLevel(), false) >= UnityScript.Lang.UnityBuiltins.parseInt(NetVars.Get(Strings.MinLevel())) && fromLobby) {
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatA(), Backup.GetInt(Strings.BackupStatA(), false));
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatB(), Backup.GetInt(Strings.BackupStatB(), false));
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatC(), Backup.GetInt(Strings.BackupStatC(), false));
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatD(), Backup.GetString(Strings.BackupStatD(), false));
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatE(), Backup.GetInt(Strings.BackupStatE(), false));
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedStatF(), Backup.GetInt(Strings.BackupStatF(), false));
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset25(), Backup.GetInt(Strings.BackupReset25(), false));
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset14(), Backup.GetInt(Strings.BackupReset14(), false));
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedCounterB(), Backup.GetInt(Strings.BackupCounterB(), false));
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedExtra(), Backup.GetInt(Strings.BackupExtra(), false));
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedExtra2(), Backup.GetInt(Strings.BackupExtra2(), false));
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedCounterA(), Backup.GetInt(Strings.BackupCounterA(), false));
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset02(), 1);
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset06(), 1);
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset08(), 1);
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SavedReset09(), 1);
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedStatA(), Backup.GetInt(Strings.BackupStatA(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedStatB(), Backup.GetInt(Strings.BackupStatB(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedStatC(), Backup.GetInt(Strings.BackupStatC(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedStatD(), Backup.GetString(Strings.BackupStatD(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedStatE(), Backup.GetInt(Strings.BackupStatE(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedStatF(), Backup.GetInt(Strings.BackupStatF(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset25(), Backup.GetInt(Strings.BackupReset25(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset14(), Backup.GetInt(Strings.BackupReset14(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedCounterB(), Backup.GetInt(Strings.BackupCounterB(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedExtra(), Backup.GetInt(Strings.BackupExtra(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedExtra2(), Backup.GetInt(Strings.BackupExtra2(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedCounterA(), Backup.GetInt(Strings.BackupCounterA(), false));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset02(), 1);
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset06(), 1);
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset08(), 1);
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SavedReset09(), 1);
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
                     string resultText = string.Empty;
                     if (Backup.GetInt(Strings.BackupCounterB(), true) <= 0) resultText = Strings.ResultText();
                     ShowResult(resultText, 0);

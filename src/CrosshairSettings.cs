@@ -105,7 +105,7 @@ public class CrosshairSettings : UnityEngine.MonoBehaviour
             instance.SaveSettings();
             instance.LoadSettings();
             crosshairMenuOpen = false;
-            ALRANOR_HudBuilder.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 1;
+            ALRANOR_HudBuilder.ALRANOR_optionsPanelOpen = 1;
         }
         ALRANOR_HudBuilder.ALRANOR_d2acfef21a06646b36cec5fdd13d9c3a4b657eec();
     }

@@ -137,7 +137,7 @@ public class CryoZoneEffect : MonoBehaviour
         this.ApplySize();
         if ((bool)this.audioSource)
         {
-            this.audioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position);
+            this.audioSource.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(this.transform.position);
             // The pitch is 0.9 plus one tenth of the random result, so a result of 0 gives 0.9.
             this.audioSource.pitch = 0.9f + ALRANOR_Utility.Rand(0, 4) * 0.1f;
             this.audioSource.Play();

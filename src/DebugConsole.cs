@@ -40,7 +40,7 @@ public class DebugConsole : UnityEngine.MonoBehaviour
     public static void ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, string value, object extra) {
 		// Numeric-looking strings get the same (v + 1) * multiplier scaling as ints, so Get cannot
 		// tell which overload wrote a key.
-		if (ALRANOR_Utility.ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(value)) {
+		if (ALRANOR_Utility.ALRANOR_IsNumeric(value)) {
 		double scaled =	System.Convert.ToDouble(value) + 1;
 		scaled *=	multiplier;
 		value =	scaled.ToString();}
@@ -56,7 +56,7 @@ public class DebugConsole : UnityEngine.MonoBehaviour
 		// Keys never committed return the same fallback as a failed decode.
 		if (!storedValues.TryGetValue(key,	out stored)) return
 		ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf();
-		if (ALRANOR_Utility.ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(stored)) {
+		if (ALRANOR_Utility.ALRANOR_IsNumeric(stored)) {
 		// Any stored string that tests numeric is unscaled, including encoded text that happens to
 		// pass the numeric test.
 		stored =	((System.Convert.ToDouble(stored) - multiplier) / multiplier).ToString();
@@ -73,7 +73,7 @@ public class DebugConsole : UnityEngine.MonoBehaviour
 	if (ChecksumChanged() !=0){
 	tick += 3;
 	ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(ALRANOR_StringTable.ALRANOR_c5ae07d4b51846b9e8c4bf3fd33d2155cb133ad4f(),	string.Empty);
-	ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(	ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());}
+	ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_Fatal(	ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());}
 	else tick += 3;}
     public static void Commit() {
 	FlushPending();}
@@ -118,7 +118,7 @@ public class DebugConsole : UnityEngine.MonoBehaviour
 	UnityEngine.GameObject.Find(ALRANOR_StringTable.ALRANOR_7aca243817faa0abf5f54efd8566203ec9cad6e6f()
 			)) ){
 	ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(ALRANOR_StringTable.ALRANOR_e181a6900ec473f237db6a76a38d15602cb6992ff(),	string.Empty);
-	ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(
+	ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_Fatal(
 	ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());}}
     public static void ResetPending() {
 	RecreatePending();}

@@ -17,7 +17,7 @@ public partial class DestroyableObject : ALRANOR_Explosion {
 	Vector3 shiverOrigin;
 	Coroutine shiverRoutine;
 
-	public override void ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(object temp, object owner) {
+	public override void ALRANOR_Explode(object temp, object owner) {
 		StartCoroutine(explode(temp, owner));
 	}
 
@@ -69,7 +69,7 @@ public partial class DestroyableObject : ALRANOR_Explosion {
 		ALRANOR_ff908d4621a678ecdcae27045971de51c42a2661.Explode();
 
 		if (audioComponent) {
-			audioComponent.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+			audioComponent.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position);
 			// Pitch is 0.8 plus 0.1 per step of Rand(0, 4), e.g. a roll of 2 gives 1.0.
 			audioComponent.pitch = 0.8f + ALRANOR_Utility.Rand(0, 4)*0.1f; 	//Change the audio pitch slightly.
 			audioComponent.Play();

@@ -279,7 +279,7 @@ public partial class EnemyDamageHandler : MonoBehaviour
                 UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(GameData), "ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { StatKeys.TopMagic(), topMagic }, typeof(MonoBehaviour));
                 popCounter = (int)(stamp + span);
                 // Saved before the animation, cooldown and UI resets that follow.
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
                 marker = 14 - stamp;
                 EnemyView.SetBool((true));
                 popCounter = 45;
@@ -335,7 +335,7 @@ public partial class EnemyDamageHandler : MonoBehaviour
             {
                 UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(GameData), "ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { StatKeys.HP(), UnityScript.Lang.UnityBuiltins.parseInt(overkill) }, typeof(MonoBehaviour));
                 weight = 16.5f + rate;
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
                 marker = healthDisplay - bonusB;
                 // The bool is set when this hit takes health from at or above 75%, 50% or 25% to
                 // below it. For example, going from 0.8 to 0.5 crosses 75%.

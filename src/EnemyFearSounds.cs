@@ -92,7 +92,7 @@ public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 		}
 		catch (System.Exception)
 		{
-			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(EnemyKeys.CastErrorKey(), 1);
+			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(EnemyKeys.CastErrorKey(), 1);
 			tuning13 = tuning14 + tuning02;
 		}
 		// ResetState adds one to castStep at each of six points, so castStep stays below 6 only

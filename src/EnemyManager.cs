@@ -105,7 +105,7 @@ public partial class EnemyManager
         GameObject enemy = Object.Instantiate(prefabs[prefab], position, rotation);
         objects[id] = enemy;
         // Its movement takes its id and whether it is remote (the global tables' hand-over), which its death reports.
-        enemy.GetComponent<ALRANOR_EnemyAI>().ALRANOR_ffc1c5908fed31f0431f6c797f32f19f2dd885b5(id, remote);
+        enemy.GetComponent<ALRANOR_EnemyAI>().ALRANOR_SetMultiplayerId(id, remote);
         // It is set up from its table row, by the enemy name its type carries, before its first update.
         enemy.GetComponent<ALRANOR_EnemyHandler>().SetupStats(typeInfo, null);
         // It joins the live enemies by its object id, where the hits find it (Projectile.OnTriggerStay) and its death takes it out.

@@ -34,7 +34,7 @@ public partial class ExplosionDamageScript : MonoBehaviour
 		SendMessage(ALRANOR_StringTable.ALRANOR_209acc93b85a0223ad16b5cf11116666cdce2bb5f());
 		if(((bool) ((Object) ((AudioSource) this.GetComponent(typeof(AudioSource))))))
 		{
-			((AudioSource) this.GetComponent(typeof(AudioSource))).volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position);;
+			((AudioSource) this.GetComponent(typeof(AudioSource))).volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(this.transform.position);;
 			((AudioSource) this.GetComponent(typeof(AudioSource))).pitch = (0.8f + (((float) ALRANOR_Utility.Rand(0,4)) * 0.1f));;
 			((AudioSource) this.GetComponent(typeof(AudioSource))).Play();;
 		}
@@ -58,7 +58,7 @@ public partial class ExplosionDamageScript : MonoBehaviour
 		}
 		// The index lookup returning -1 keeps each GameObject in the list once, however many steps
 		// it stays in the trigger.
-		if(((other.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger) && (ALRANOR_Utility.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4, other.gameObject) == -1)))
+		if(((other.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger) && (ALRANOR_Utility.ALRANOR_IndexOf(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4, other.gameObject) == -1)))
 		{
 			ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Push(other.gameObject);;
 			ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308.Push(true);;

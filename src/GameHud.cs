@@ -16,7 +16,7 @@ public partial class GameHud
     // The message stays up for the given seconds of game time.
     public static void ShowMessage(string text, float seconds)
     {
-        ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(text, seconds);
+        ALRANOR_HudBuilder.ALRANOR_ShowNotice(text, seconds);
     }
 
     // Takes the message down at once (the outpost zone's countdown, when its travel starts).

@@ -220,7 +220,7 @@ public partial class GameInterface : MonoBehaviour
 			if (((player != null) && (player.GetComponent<Rigidbody>() != null))) player.GetComponent<Rigidbody>().mass = 99999;
 			ALRANOR_HudBuilder.ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6();
 			noiseAM = (int) seedA;
-			if ((!GameState.isLoading && !GameState.isPaused)) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.LoginPrompt(), 1);
+			if ((!GameState.isLoading && !GameState.isPaused)) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.LoginPrompt(), 1);
 			// The flag is set before the login dialog opens and the fields are cleared, so the
 			// dialog starts empty only on this first pass.
 			playerInitialized = true;

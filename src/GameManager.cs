@@ -3,7 +3,7 @@
 // asks that flag).
 public partial class GameManager
 {
-    public static bool gameStarted { get { return ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1; } }
+    public static bool gameStarted { get { return ALRANOR_GlobalState.ALRANOR_inPlay == 1; } }
 
     // The round's rules a held obstacle reads when it drops: player 1's number, whether the game is timed, the
     // mass a dropped holder gets back (20, as LineGrabber sets it).

@@ -129,7 +129,7 @@ public partial class GameMenu : MonoBehaviour
 			// CanShowResult allows it. The round still finishes without it.
 			if (!GameSession.isOnline)
 				if (!GameSession.isSpectating || CanShowResult ()) {
-					ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4 (Strings.GameOverMessage (), 1);
+					ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue (Strings.GameOverMessage (), 1);
 					noiseRomeo = (int)myVariable2;
 				}
 			isFinished = true;
@@ -163,7 +163,7 @@ public partial class GameMenu : MonoBehaviour
 			noisePapa = -2.25f;
 			if (!GameSession.isOnline)
 				if (!GameSession.isSpectating || CanShowResult ()) {
-					ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4 (Strings.GameOverMessage (), 1);
+					ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue (Strings.GameOverMessage (), 1);
 					noiseCoral = noiseGrey + noiseJade;
 				}
 			isFinished = true;
@@ -265,7 +265,7 @@ public partial class GameMenu : MonoBehaviour
 				PlayClick ();
 				MenuManager.screenIndex = 1;
 				noiseJuliet = (int)(64f + noiseBlue);
-				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4 (Strings.LeavingMessage (), 1);
+				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue (Strings.LeavingMessage (), 1);
 				noisePapa = noiseDelta - noisePapa;
 				// Leaving for the main menu resets the saved progress key to 0.
 				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a (Strings.ProgressKey (), 0);
@@ -320,7 +320,7 @@ public partial class GameMenu : MonoBehaviour
 	// Settings opens the HUD's options panel.
 	static void OpenSettings ()
 	{
-		ALRANOR_HudBuilder.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 1;
+		ALRANOR_HudBuilder.ALRANOR_optionsPanelOpen = 1;
 	}
 
 	// Only a session with a signed-in user shows its result.

@@ -132,7 +132,7 @@ public partial class GameSettings : MonoBehaviour
 			// allows.
 			if (!GameMode.isDemo && (!GameMode.isRestricted || CanRecordProgress()))
 			{
-				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(SettingKeys.GameCompleted(), (object)1);
+				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(SettingKeys.GameCompleted(), (object)1);
 			}
 			gameEnded = true;
 			endState = 1;

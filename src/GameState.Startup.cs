@@ -27,7 +27,7 @@ public partial class GameState
     public static void BeginSession()
     {
         isActive = true;
-        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+        ALRANOR_GlobalState.ALRANOR_inPlay = 1;
         SessionState.isReady = true;
     }
 
@@ -35,6 +35,6 @@ public partial class GameState
     // arguments (fade, x, z, facing, step).
     public static void Spawn(int x, int y, int z, float angle, int option)
     {
-        mainmanager.instance.cached_loadingObject.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(x, y, z, angle, option);
+        mainmanager.instance.cached_loadingObject.ALRANOR_FadeAndPlace(x, y, z, angle, option);
     }
 }

@@ -50,7 +50,7 @@ public partial class GlobalPlayerManifest : UnityEngine.MonoBehaviour
             bool flagSet = AreAdvancedShadersSupported();
             if (flagSet)
             {
-                flagSet = ALRANOR_GraphicsSettings.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634 == expected;
+                flagSet = ALRANOR_GraphicsSettings.ALRANOR_advancedEffects == expected;
             }
 
             bool useVariant = flagSet;
@@ -98,7 +98,7 @@ public partial class GlobalPlayerManifest : UnityEngine.MonoBehaviour
             bool flagSet = AreAdvancedShadersSupported();
             if (flagSet)
             {
-                flagSet = ALRANOR_GraphicsSettings.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634 == expected;
+                flagSet = ALRANOR_GraphicsSettings.ALRANOR_advancedEffects == expected;
             }
 
             bool useVariant = flagSet;

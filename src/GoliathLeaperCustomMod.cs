@@ -53,7 +53,7 @@ public class GoliathLeaperCustomMod : MonoBehaviour {
 		volatileExplosionReady = false;
 		// The blast is placed under sac 1 at a fixed height of 1, ignoring its own height, with
 		// radius 3.5 and damage scaled by difficulty.
-		ALRANOR_EffectSpawner.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(new Vector3(goliathLeaperSac1.position.x, 1, goliathLeaperSac1.position.z), 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyStats.explodeDamage), 3.5f, false, goliathLeaperAI);
+		ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion(new Vector3(goliathLeaperSac1.position.x, 1, goliathLeaperSac1.position.z), 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyStats.explodeDamage), 3.5f, false, goliathLeaperAI);
 	}
 
 	private void RegrowSacs() {

@@ -263,7 +263,7 @@ public partial class HUD : MonoBehaviour
 			ALRANOR_HudBuilder.InitPixelLayoutValues();
 		}
 		// The prefabs are in place: the minimap's map, marker and camera are built.
-		ALRANOR_HudBuilder.ALRANOR_f5f03a4c82969661b869fd58be473f6c44f7fb29();
+		ALRANOR_HudBuilder.ALRANOR_BuildMinimap();
 		// The fonts and skins are in place: the HUD's styles, prefs and connection are set from them.
 		ALRANOR_HudBuilder.Initialize();
 	}
@@ -334,7 +334,7 @@ public partial class HUD : MonoBehaviour
 		}
 		else
 		{
-			if (ALRANOR_HudBuilder.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e == 0 && ALRANOR_HudBuilder.inventoryMenu == 0 && ALRANOR_HudBuilder.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add == 1)
+			if (ALRANOR_HudBuilder.ALRANOR_optionsPanelOpen == 0 && ALRANOR_HudBuilder.inventoryMenu == 0 && ALRANOR_HudBuilder.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add == 1)
 			{
 				ALRANOR_HudBuilder.BuildObserverList();
 				ALRANOR_HudBuilder.BuildDeadList();
@@ -365,7 +365,7 @@ public partial class HUD : MonoBehaviour
 			ALRANOR_HudBuilder.HUDBlood(this.hudBlood);
 			ALRANOR_HudBuilder.DrawCrosshair();
 			// The health bar is hidden under the pause and inventory menus.
-			if (ALRANOR_HudBuilder.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e == 0 && ALRANOR_HudBuilder.inventoryMenu == 0)
+			if (ALRANOR_HudBuilder.ALRANOR_optionsPanelOpen == 0 && ALRANOR_HudBuilder.inventoryMenu == 0)
 			{
 				ALRANOR_HudBuilder.hudAction();
 			}
@@ -375,8 +375,8 @@ public partial class HUD : MonoBehaviour
 			ALRANOR_HudBuilder.Observer2D();
 			ALRANOR_HudBuilder.HUDFadeOut(this.hudBlack);
 			ALRANOR_HudBuilder.HUDLoadingScreen(this.hudBlack);
-			ALRANOR_HudBuilder.ALRANOR_7c78ad26c4a116610c97ec8918a87e48ef68187b(this.hudBlack);
-			ALRANOR_HudBuilder.ALRANOR_924aaf640b5a17b5296477012fcd4fad3b0b1c23();
+			ALRANOR_HudBuilder.ALRANOR_DrawStartupScreen(this.hudBlack);
+			ALRANOR_HudBuilder.ALRANOR_DrawHelpScreen();
 			ALRANOR_HudBuilder.ALRANOR_a9d43849c155edc6f9cbdbc426eec0ce9976ea60();
 			ALRANOR_HudBuilder.hudBar();
 			ALRANOR_HudBuilder.DrawWeaponHud();

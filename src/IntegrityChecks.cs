@@ -282,7 +282,7 @@ public partial class IntegrityChecks {
         values.Add((string)type);
         // Convert.ToInt32 turns null into 0 and rounds a double to the nearest even integer, so
         // 2.5 becomes 2. A value outside the int range throws OverflowException.
-        ALRANOR_PageBridge.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(request, name, ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(0), category, System.Convert.ToInt32(value), names, values, 0);
+        ALRANOR_PageBridge.instance.ALRANOR_SendRequest(request, name, ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(0), category, System.Convert.ToInt32(value), names, values, 0);
         filler10 = 13.25f + filler35;
 
     }

@@ -15,13 +15,13 @@ public partial class LevelGenerator : MonoBehaviour
 		// Length is read again on every pass.
 		for (int i = 0; Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", (object)(i), UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, "length"))); i++)
 		{
-			if (ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1)
+			if (ALRANOR_Utility.ALRANOR_SeededRand(1, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1)
 			{
-				int index = ALRANOR_Utility.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)(mats), UnityScript.Lang.UnityRuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial"));
+				int index = ALRANOR_Utility.ALRANOR_IndexOf((UnityScript.Lang.Array)(mats), UnityScript.Lang.UnityRuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial"));
 				// Renderers for which the lookup returns -1 keep their material. Otherwise
 				// sharedMaterial is set directly, which avoids creating a separate material
 				// instance for that renderer.
-				if (index > -1) Boo.Lang.Runtime.RuntimeServices.SetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial", (object)(mats[ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(mats) - 1)]));
+				if (index > -1) Boo.Lang.Runtime.RuntimeServices.SetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial", (object)(mats[ALRANOR_Utility.ALRANOR_SeededRand(0, UnityScript.Lang.Extensions.get_length(mats) - 1)]));
 			}
 		}
 	}

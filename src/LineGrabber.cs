@@ -49,13 +49,13 @@ public partial class LineGrabber : MonoBehaviour
 	{
 		if (thePlayer)
 		{
-			Rigidbody thePlayerRigidbody = thePlayer.ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8();
+			Rigidbody thePlayerRigidbody = thePlayer.ALRANOR_GetPlayerRigidbody();
 			if (thePlayer.playerNum == 0)
 			{
 				if (!MusicController.battleMode && thePlayerRigidbody) thePlayerRigidbody.mass = 20f;
 			}
 			else if (thePlayerRigidbody) thePlayerRigidbody.mass = 20f;
-			thePlayer.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().isGrabbed = false;
+			thePlayer.ALRANOR_GetPlayerMovement().isGrabbed = false;
 			glowTimer = 35;
 			thePlayer = null;
 			timeUntilCanGrab = 63;
@@ -142,7 +142,7 @@ public partial class LineGrabber : MonoBehaviour
 		{
 			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF RoundValue check " + inconsistencyDetected, string.Empty);
 			knockback = (int)failKnockback;
-			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_Fatal(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
 			glowPhase = (int)failPhase;
 		}
 	}

@@ -28,6 +28,6 @@ public class Main : MonoBehaviour
 	{
 		killedEnemies.Add(enemyId);
 		if (ALRANOR_KillTally.instance)
-			ALRANOR_KillTally.instance.ALRANOR_edd900e62d3936241892144edd6c3ab250f1ca25(enemyId);
+			ALRANOR_KillTally.instance.ALRANOR_CountEnemyKill(enemyId);
 	}
 }

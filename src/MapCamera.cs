@@ -97,7 +97,7 @@ public partial class MapCamera : MonoBehaviour
 			GUI.skin.label.alignment = TextAnchor.MiddleCenter;
 			
 			// MINIMAP AREA NAME
-			ALRANOR_MinimapControl.instance.ALRANOR_f55f687fd660c7aae4d79067bacd7f13ef1658cc();
+			ALRANOR_MinimapControl.instance.ALRANOR_UpdateAreaCaption();
 			
 			GUIContent zoneNameContent = new GUIContent(GameText.Concat(ALRANOR_MinimapControl.instance.areaTypeText,GameText.AreaNameSeparator(),ALRANOR_MinimapControl.instance.areaCoordinateText));
 			
@@ -444,7 +444,7 @@ public partial class MapCamera : MonoBehaviour
 					mapCamera.enabled = false;
 				}
 							
-				ALRANOR_MinimapControl.instance.ALRANOR_cbd7f98e56432bc9e0fbd3dc8f95a62932aa84ee();
+				ALRANOR_MinimapControl.instance.ALRANOR_ApplyMapSnippet();
 							
 				// The key path resets zoom to 5, while the button resets it to 2.5.
 				mapCamera.orthographicSize = (float)5.0;

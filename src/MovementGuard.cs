@@ -86,7 +86,7 @@ public partial class MovementGuard : MonoBehaviour
     private static void ReportJump(string title, Vector3 current, Vector3 previous)
     {
         ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(title, SecureStrings.MovedFromPrefix() + current + SecureStrings.MovedToInfix() + previous);
-        ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(SecureStrings.ReportMessage());
+        ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_Fatal(SecureStrings.ReportMessage());
     }
 
     // The timing counters are kept encoded: (value + 1) times the key.

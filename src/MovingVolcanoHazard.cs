@@ -149,7 +149,7 @@ public class MovingVolcanoHazard : MonoBehaviour
                 // other 12.
                 if ((Mathf.Abs(j) + Mathf.Abs(i)) % 2 != flamePhase)
                     continue;
-                GameObject flame = ALRANOR_ItemPool.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(ALRANOR_ItemPool.instance.islandFlameHazardPool, ALRANOR_ItemPool.instance.islandFlameHazardPrefab,
+                GameObject flame = ALRANOR_ItemPool.instance.ALRANOR_GetPooledObject(ALRANOR_ItemPool.instance.islandFlameHazardPool, ALRANOR_ItemPool.instance.islandFlameHazardPrefab,
                     ALRANOR_ItemPool.instance.hazardContainer);
                 flame.transform.localScale = new Vector3(8f, 8, 8f);
                 flames[flameCount] = flame;

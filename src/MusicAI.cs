@@ -355,7 +355,7 @@ public class MusicAI : MonoBehaviour
 	public void PlayPreppedTrack(){
 		if(!GameOptions.musicEnabled) return;
 
-		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(GlobalFunctions.TrackStatKey(), currentTrack);
+		ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(GlobalFunctions.TrackStatKey(), currentTrack);
 
 		// Old layers fade to zero and destroy themselves, so they overlap the new layers instead
 		// of cutting out.

@@ -112,7 +112,7 @@ public partial class OasisController {
         // only strings.
         if (!(playerValue is string)) value = (string)RuntimeServices.Coerce(playerValue, typeof(string));
         values.Add(value);
-        ALRANOR_PageBridge.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(url, action, ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(0), retries, delay, keys, values, (object)includeDetails);
+        ALRANOR_PageBridge.instance.ALRANOR_SendRequest(url, action, ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(0), retries, delay, keys, values, (object)includeDetails);
     }
 
     public static void HandleLoadResponse(KeyValuePair<List<string>, List<string>> data, object target) {

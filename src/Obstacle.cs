@@ -25,7 +25,7 @@ public partial class Obstacle : Entity
 	public override void DropIfHeld ()
 	{
 		if (m_entityHoldingThis) {
-			Rigidbody isRigidbody = m_entityHoldingThis.ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8 ();
+			Rigidbody isRigidbody = m_entityHoldingThis.ALRANOR_GetPlayerRigidbody ();
 			if (m_entityHoldingThis.playerNum == GameManager.instance.p1Num) {
 				// The holder's mass is reset only in timed games when the holder is player 1, but
 				// always for any other player.
@@ -35,7 +35,7 @@ public partial class Obstacle : Entity
 				if (isRigidbody)
 					isRigidbody.mass = GameManager.instance.defaultMass;
 			}
-			m_entityHoldingThis.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb ().isGrabbed = false;
+			m_entityHoldingThis.ALRANOR_GetPlayerMovement ().isGrabbed = false;
 			m_rotationSpeed = 45f;
 			// Clear the holder last, since the lines above still dereference it.
 			m_entityHoldingThis = null;
@@ -112,7 +112,7 @@ public partial class Obstacle : Entity
 		// index is logged and reported.
 		if (failedIndex > 0) {
 			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err ("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 " + failedIndex, string.Empty);
-			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c (SessionInfo.GetDetails ());
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_Fatal (SessionInfo.GetDetails ());
 		}
 	}
 

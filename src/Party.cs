@@ -21,10 +21,10 @@ public partial class Party
         player.name = ObjectNames.PlayerName();
         player.SetActive(true);
         ALRANOR_PlayerCharacter handler = player.GetComponent<ALRANOR_PlayerCharacter>();
-        handler.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(playerNum, 0);
-        handler.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(playerNum, 0);
-        handler.ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8().ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(playerNum, 0);
-        handler.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(RuntimeServices.UnboxInt32(facing));
-        handler.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(RuntimeServices.UnboxInt32(facing));
+        handler.ALRANOR_InitPlayer(playerNum, 0);
+        handler.ALRANOR_GetPlayerMovement().ALRANOR_InitPlayer(playerNum, 0);
+        handler.ALRANOR_GetPlayerWeapon().ALRANOR_InitPlayer(playerNum, 0);
+        handler.ALRANOR_GetPlayerMovement().ALRANOR_SetFacing(RuntimeServices.UnboxInt32(facing));
+        handler.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_SetFacing(RuntimeServices.UnboxInt32(facing));
     }
 }

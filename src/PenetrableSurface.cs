@@ -15,7 +15,7 @@ public class PenetrableSurface : MonoBehaviour
         // The ray reaches at most 9 units from the origin, and the hit is passed on only if the
         // first collider struck carries the penetrable tag. Origin and direction must box Vector3
         // values, or the casts throw.
-        if (Physics.Raycast((Vector3) penetrationOrigin, (Vector3) penetrationDirection, out hit, 9f, layerMask) && hit.collider.CompareTag(GameTags.GetPenetrableTag())) ALRANOR_EnemyHitHandler.ALRANOR_9f04952912409f0b35f0942b30ef3d60ba054b5f(hit, penetrationDamage, penetrationSource, penetrationPlayer, penetrationDirection, penetrationForce, penetrationGiveXP, penetrationShotFired, penetrationSpecialMulti, penetrationPlayerWeapons, sUniqueAttributes);
+        if (Physics.Raycast((Vector3) penetrationOrigin, (Vector3) penetrationDirection, out hit, 9f, layerMask) && hit.collider.CompareTag(GameTags.GetPenetrableTag())) ALRANOR_EnemyHitHandler.ALRANOR_ApplyHit(hit, penetrationDamage, penetrationSource, penetrationPlayer, penetrationDirection, penetrationForce, penetrationGiveXP, penetrationShotFired, penetrationSpecialMulti, penetrationPlayerWeapons, sUniqueAttributes);
     }
 
     public virtual void Main()

@@ -152,7 +152,7 @@ public partial class Player : MonoBehaviour
 			playerAttributesUI().ShowMinDamage(damage1);
 			playerAttributesUI().ShowMaxDamage(damage2);
 		}
-		if (playerNum == 0) StatStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(SaveKeys.DamageScale(), StatStore.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponModifier));
+		if (playerNum == 0) StatStore.ALRANOR_SetValue(SaveKeys.DamageScale(), StatStore.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponModifier));
 		// Speed 124 or more reaches 0.
 		float speedWeaponCharge = 24.8f - 0.2f * speed;
 		if (speedWeaponCharge < 0) speedWeaponCharge = 0;
@@ -169,7 +169,7 @@ public partial class Player : MonoBehaviour
 		if (inDemon > .99f) inDemon = .99f;
 		if (playerNum == 0)
 		{
-			StatStore.ALRANOR_372a0e9770e5c406b541b822de269f775f23e5ed();
+			StatStore.ALRANOR_ClearStaged();
 			StatStore.specialDamage = StatStore.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(4.5f * (1f + .005f * magic) * 1.2f * StatStore.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponModifier));
 		}
 		StatStore.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(SaveKeys.Lookup(saveData, SaveKeys.WeightShare()), share);
@@ -183,7 +183,7 @@ public partial class Player : MonoBehaviour
 		StatStore.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(SaveKeys.Lookup(saveData, SaveKeys.Chance()), inDemon);
 		StatStore.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(SaveKeys.Lookup(saveData, SaveKeys.CameraShake()), camShake);
 		UnityRuntimeServices.Invoke(typeof(StatStore), "ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { SaveKeys.Lookup(saveData, SaveKeys.HpMaxStat()), hpMax }, typeof(MonoBehaviour));
-		StatStore.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+		StatStore.ALRANOR_Commit();
 		if (playerNum == 0)
 		{
 			PlayerHud.RefreshBoosts();

@@ -3,7 +3,7 @@ using UnityEngine;
 public partial class PlayerSpawner : MonoBehaviour
 {
     // The player slots (0 the local player) that SmartFoxHandler fills, shows and clears: the player registry's.
-    public static GameObject[] playerObjects = ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601;
+    public static GameObject[] playerObjects = ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects;
     // The SmartFox handler whose per-slot spawn data a remote player is placed by.
     public static SmartFoxHandler MPScript;
 

@@ -6,12 +6,12 @@ public partial class Program_Runtime : MonoBehaviour
 	private static void LoadSearchedObjects()
 	{
 		//Saved number is only taken when it is above zero
-		int saved = ALRANOR_PrefsUtility.ALRANOR_0932cccb3b1e1e50db2d929838e00a2411456280(ALRANOR_StringTable.ALRANOR_3236d4d24b4eb7488fa8aef3df43cd4864d0ea54f(), true);
+		int saved = ALRANOR_PrefsUtility.ALRANOR_GetInt(ALRANOR_StringTable.ALRANOR_3236d4d24b4eb7488fa8aef3df43cd4864d0ea54f(), true);
 		// Zero or negative keeps the current value rather than overwriting it.
 		if (saved > 0) ALRANOR_6edf6027c5019e2cb626478517ea7cbc63fe5396 = saved;
 		
 		//Saved list of searched objects, separated by commas
-		string files = ALRANOR_PrefsUtility.ALRANOR_98130993034e785e4a578ee013618f596b85d8d5(ALRANOR_StringTable.ALRANOR_49a0b798213010ecbd3183ccc3de24b9f5be6decf(), true);
+		string files = ALRANOR_PrefsUtility.ALRANOR_GetString(ALRANOR_StringTable.ALRANOR_49a0b798213010ecbd3183ccc3de24b9f5be6decf(), true);
 		// The list is parsed only when it differs from the comparison value and is non-empty; an
 		// empty saved string leaves searchedObjects unchanged.
 		if (files != ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf() && files.Length > 0)

@@ -221,9 +221,9 @@ public class Projectile : MonoBehaviour
 				proximityCheckTimer = 0.05f;
 				// Every 0.05 seconds, players inside a 2 by 2 box on x and z around the projectile
 				// are hit directly, so a stationary overlap still registers a hit.
-				for (int i = 0; i < ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601.Length; i++)
+				for (int i = 0; i < ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects.Length; i++)
 				{
-					GameObject player = ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i];
+					GameObject player = ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[i];
 					if (player != null && player.activeSelf && player.transform.position.x <= transform.position.x + 1f && player.transform.position.x >= transform.position.x - 1f && player.transform.position.z <= transform.position.z + 1f && player.transform.position.z >= transform.position.z - 1f)
 					{
 						Collider component = player.GetComponent<Collider>();
@@ -453,14 +453,14 @@ public class Projectile : MonoBehaviour
 			// recorded matches the main collider.
 			if (other.gameObject.name == GameStrings.SubHitboxName() && ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.TryGetValue(other.transform.parent.gameObject.GetInstanceID(), out hitbox))
 			{
-				other = hitbox.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetCollider();
+				other = hitbox.ALRANOR_GetEnemyComponents().GetCollider();
 			}
 			if (!(bool)hitbox && !ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.TryGetValue(other.gameObject.GetInstanceID(), out hitbox))
 			{
 				return;
 			}
-			enemyScript = hitbox.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetSenses();
-			enemyCore = hitbox.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetCombat();
+			enemyScript = hitbox.ALRANOR_GetEnemyComponents().GetSenses();
+			enemyCore = hitbox.ALRANOR_GetEnemyComponents().GetCombat();
 			if (!enemyScript || !enemyCore)
 			{
 				return;
@@ -470,7 +470,7 @@ public class Projectile : MonoBehaviour
 			if (ownerPlayerNum == 0)
 			{
 				weaponRef.ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, weaponRef.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
-				ALRANOR_GlobalState.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(enemyCore.ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
+				ALRANOR_GlobalState.ALRANOR_IncrementCount(enemyCore.ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
 			}
 			enemyScript.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, knockbackForce * knockbackMultiplier, ownerPlayerNum, projectileCrit, true, 0, 0f, true, false, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalType), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalDuration), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalAmount), uniqueAttributes, mainmanager.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
 			ApplyElementalEffect(enemyScript);
@@ -482,7 +482,7 @@ public class Projectile : MonoBehaviour
 		else if (other.CompareTag(GameStrings.PlayerTag()))
 		{
 			ALRANOR_PlayerCharacter victim = ALRANOR_PlayerRegistry.ALRANOR_2db26310aa26700b0e2d7764df16636ae1c6d68a[other.gameObject.GetInstanceID()].GetComponent<ALRANOR_PlayerCharacter>();
-			ALRANOR_PlayerCharacter attacker = weaponRef.ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1;
+			ALRANOR_PlayerCharacter attacker = weaponRef.ALRANOR_player;
 			if (!victim || !attacker)
 			{
 				return;
@@ -527,9 +527,9 @@ public class Projectile : MonoBehaviour
 					{
 						projectileCrit = 1;
 					}
-					ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(0, mainmanager.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), finalDamage, projectileMoveDirection, projectileCrit);
+					ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber(0, mainmanager.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), finalDamage, projectileMoveDirection, projectileCrit);
 				}
-				ALRANOR_GlobalState.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(victim.playerNum);
+				ALRANOR_GlobalState.ALRANOR_IncrementPlayerCount(victim.playerNum);
 				weaponRef.ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, weaponRef.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
 			}
 		}

@@ -11,14 +11,14 @@ using Random = UnityEngine.Random;
 	
         static public void SetSeed(int seed)
         {
-            ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+            ALRANOR_randomIndex = seed;
             ALRANOR_f7114df6a172ebe7ce0556404050818f18183fd8 = ALRANOR_ce0c97802d7805f9c976fc79a9b77f537d7132b5-ALRANOR_7d0bf6e5a9c43daf4fa81ed48dae63fe2da322c8;
       for(int attempt = 1; attempt <= 1000; attempt++)
             {
                 // Wraps the seed into the table by subtracting its length, at most 1000 times; a
                 // seed of 25 with a 10-entry table ends at 5.
-                if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length)
-                    ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+                if (ALRANOR_randomIndex >= ALRANOR_randomTable.Length)
+                    ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
                 else
                 {
                     break;
@@ -31,15 +31,15 @@ using Random = UnityEngine.Random;
 	    {
 			// Only one subtraction is done here, so the index must already be within one table
 			// length, as SetSeed leaves it.
-			if(ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length)
-			        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+			if(ALRANOR_randomIndex >= ALRANOR_randomTable.Length)
+			        ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
 			int range = max-min+1;
 			// Maps the stored entry into min..max inclusive: entry 17 with min 3, max 7 gives
 			// range 5, 17 % 5 = 2, result 5.
-			int value = ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1]%range+min;
+			int value = ALRANOR_randomTable[ALRANOR_randomIndex]%range+min;
 			// Advances so repeated calls step through the table in the same order from a given
 			// seed.
-			ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1++;
+			ALRANOR_randomIndex++;
 			return value;
 	    } // End Of Function
 	
@@ -101,8 +101,8 @@ using Random = UnityEngine.Random;
 		ALRANOR_a0b325fa6522ab0dc7bc5fc82aff6780dae448a8 = 4+ALRANOR_ce1f4e241e23bc63954ad2c2ec8605d543fcf9e1;
 	} // End Of Function
 	// The seed table that SetSeed and RandomRange walk is the random helpers' (ALRANOR_a9174991...); the index is this class's own.
-	public static int[] ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 = ALRANOR_Utility.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9;
-	public static int ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1;
+	public static int[] ALRANOR_randomTable = ALRANOR_Utility.ALRANOR_randomTable;
+	public static int ALRANOR_randomIndex;
 	static float ALRANOR_f7114df6a172ebe7ce0556404050818f18183fd8, ALRANOR_a0b325fa6522ab0dc7bc5fc82aff6780dae448a8, ALRANOR_6ef67346a72959bcf906dfb93b8a93935bd9d3c4;
 	static int ALRANOR_ce1f4e241e23bc63954ad2c2ec8605d543fcf9e1, ALRANOR_ce0c97802d7805f9c976fc79a9b77f537d7132b5, ALRANOR_ca4a8f8941828bafcd90889d8cd1c1aea3c7cf74, ALRANOR_7d0bf6e5a9c43daf4fa81ed48dae63fe2da322c8;
 } // End Of Class

@@ -99,7 +99,7 @@ public class RiotShieldObject : MonoBehaviour
 			// Pitch rises from 0.95 in steps of 0.025 so repeated hits don't sound identical.
 			armourAudioSource.pitch = 0.95f + RandomUtility.Rand(0, 4) * 0.025f;
 			bach = (int)(riananemia1 - ambulate);
-			armourAudioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * armourSoundVolMulti;
+			armourAudioSource.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position) * armourSoundVolMulti;
 			hunger = 141;
 		}
 		// A force strictly greater than the threshold skips health entirely, so a single heavy
@@ -164,7 +164,7 @@ public class RiotShieldObject : MonoBehaviour
 	{
 			armourAudioSource.pitch = 0.95f + RandomUtility.Rand(0, 4) * 0.025f;
 			mondo = (int)(crotchety + heathrow);
-			armourAudioSource.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * armourSoundVolMulti;
+			armourAudioSource.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position) * armourSoundVolMulti;
 			refrigeration = (int)(fraternity + of);
 		}
 		currentArmourHealth = 0;
@@ -188,7 +188,7 @@ public class RiotShieldObject : MonoBehaviour
 			// Damage is applied only when the collider carries the riot enemy tag.
 			if (hit.collider.CompareTag (ZedTags.RiotZedTag()))
 		{
-				ALRANOR_EnemyHitHandler.ALRANOR_9f04952912409f0b35f0942b30ef3d60ba054b5f(hit , hitForce , hitGiveXP , hitShotFired , hitDirection , penetrationForce , penetrationGiveXP , penetrationShotFired , penetrationSpecialMulti , penetrationPlayerWeapons , sUniqueAttributes );
+				ALRANOR_EnemyHitHandler.ALRANOR_ApplyHit(hit , hitForce , hitGiveXP , hitShotFired , hitDirection , penetrationForce , penetrationGiveXP , penetrationShotFired , penetrationSpecialMulti , penetrationPlayerWeapons , sUniqueAttributes );
 				conquistador = 86.5f;
 			}
 		}

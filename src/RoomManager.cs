@@ -21,7 +21,7 @@ public partial class RoomManager : UnityEngine.MonoBehaviour
       ALRANOR_8e04ea7cec9f39d19b56af09ec49c5ae85754d46 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(true);
       // The cast truncates, so 76.5f is stored as 76 and 98.75f below as 98.
       ALRANOR_b3010fbf5f0966de63756ba418579980d1955aeb = (int) firstValue;
-      ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30((object) true);
+      ALRANOR_SendPlayerUpdate((object) true);
       ALRANOR_a7a46c02f71695caa5f8a54fb79f6357deef3f6f = (int) secondValue;
    }
 
@@ -47,7 +47,7 @@ public partial class RoomManager : UnityEngine.MonoBehaviour
          return;
       if (SFSObject.isConnected == expectedConnected)
       {
-         ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30((object) false, (object) 0, (object) 0, (object) true);
+         ALRANOR_SendPlayerUpdate((object) false, (object) 0, (object) 0, (object) true);
          ALRANOR_df73eaf76214bc0c295dbe6aeb9b190ff3358de2 = 157.5f;
       }
    }

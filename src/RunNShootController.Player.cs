@@ -6,13 +6,13 @@ using UnityEngine;
 // step's pass that no file shows.
 public partial class RunNShootController
 {
-	[System.NonSerialized] public ALRANOR_PlayerCharacter ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1;
+	[System.NonSerialized] public ALRANOR_PlayerCharacter ALRANOR_player;
 	[System.NonSerialized] public float ALRANOR_32a0c6adeed8bed1234f6f7c535ebb1a5f88c8c0;
 	[System.NonSerialized] public float ALRANOR_f497ebcf0d8eebc1a5c0dc34b1605d07e584adae;
 
 	public void Awake()
 	{
-		ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1 = GetComponent<ALRANOR_PlayerCharacter>();
+		ALRANOR_player = GetComponent<ALRANOR_PlayerCharacter>();
 	}
 
 	// A value's shadow copy: the store's multiplier times the value, plus 5, as the movement's speeds have theirs.

@@ -16,7 +16,7 @@ public partial class RunNShootController : MonoBehaviour
 	{
 		// Without force, the value is ignored while the lookup holds the converted key; force
 		// bypasses that check.
-		if (!force && ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.ALRANOR_445e88de8ab27daf7812b2f83e6cdac16d08cd65().ContainsKey(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_StringTable.ALRANOR_bf3e6be1977f1541ab19cb377a4682fd27b34dd4f())))
+		if (!force && ALRANOR_player.ALRANOR_445e88de8ab27daf7812b2f83e6cdac16d08cd65().ContainsKey(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_StringTable.ALRANOR_bf3e6be1977f1541ab19cb377a4682fd27b34dd4f())))
 			return;
 
 		// Both fields are set together from the same input, so the two forms never disagree after
@@ -32,7 +32,7 @@ public partial class RunNShootController : MonoBehaviour
 
 	private void ApplySecondaryValue(float value, float temp, bool force)
 	{
-		if (!force && ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.ALRANOR_445e88de8ab27daf7812b2f83e6cdac16d08cd65().ContainsKey(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_StringTable.ALRANOR_bf3e6be1977f1541ab19cb377a4682fd27b34dd4f())))
+		if (!force && ALRANOR_player.ALRANOR_445e88de8ab27daf7812b2f83e6cdac16d08cd65().ContainsKey(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_StringTable.ALRANOR_bf3e6be1977f1541ab19cb377a4682fd27b34dd4f())))
 			return;
 
 		ALRANOR_f497ebcf0d8eebc1a5c0dc34b1605d07e584adae = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(value);
@@ -58,7 +58,7 @@ public partial class RunNShootController : MonoBehaviour
 
 	private void detectFootstepEvents()
 	{
-		if(!ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.ALRANOR_445e88de8ab27daf7812b2f83e6cdac16d08cd65().ContainsKey(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_StringTable.ALRANOR_bf3e6be1977f1541ab19cb377a4682fd27b34dd4f())))
+		if(!ALRANOR_player.ALRANOR_445e88de8ab27daf7812b2f83e6cdac16d08cd65().ContainsKey(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_StringTable.ALRANOR_bf3e6be1977f1541ab19cb377a4682fd27b34dd4f())))
 			return;
 
 		if(runOn)

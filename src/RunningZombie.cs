@@ -34,32 +34,32 @@ public class RunningZombie : MonoBehaviour {
 				if (ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[y,x]==1) {
 					for(int i=0;i<=1;i++) {
 						for(int j=0;j<=1;j++) {
-							if (!string.IsNullOrEmpty(ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[y,x,i,j])) {
+							if (!string.IsNullOrEmpty(ALRANOR_WorldMap.ALRANOR_cellBlockNames[y,x,i,j])) {
 								int isStandard=0;
-								if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[y,x,i,j].IndexOf(MapKeys.MarkerR())>-1) {
+								if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[y,x,i,j].IndexOf(MapKeys.MarkerR())>-1) {
 									// Each block is 14 pixels and each sub-cell 7, so y=3, i=1
 									// gives x offset 2*14+7=35.
 									GUI.Label(new Rect((float)((y-1)*14+i*7),(float)((x-1)*14+j*7),70,70),"R");							
 									isStandard=1;
 								}
-								if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[y,x,i,j].IndexOf(MapKeys.MarkerI())>-1) {							
+								if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[y,x,i,j].IndexOf(MapKeys.MarkerI())>-1) {							
 									GUI.Label(new Rect((float)((y-1)*14+i*7),(float)((x-1)*14+j*7),70,70),"I");							
 									isStandard=1;
 								}
-								if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[y,x,i,j].IndexOf(MapKeys.MarkerO())>-1) {							
+								if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[y,x,i,j].IndexOf(MapKeys.MarkerO())>-1) {							
 									GUI.Label(new Rect((float)((y-1)*14+i*7),(float)((x-1)*14+j*7),70,70),"O");							
 									isStandard=1;
 								}
-								if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[y,x,i,j].IndexOf(MapKeys.MarkerM())>-1) {							
+								if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[y,x,i,j].IndexOf(MapKeys.MarkerM())>-1) {							
 									GUI.Label(new Rect((float)((y-1)*14+i*7),(float)((x-1)*14+j*7),70,70),"M");							
 									isStandard=1;
 								}
 								// S, U and the "-" fallback are exclusive, so one of them always
 								// sets isStandard and the "?" label below is never reached.
-								if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[y,x,i,j].IndexOf(MapKeys.MarkerS())>-1) {			
+								if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[y,x,i,j].IndexOf(MapKeys.MarkerS())>-1) {			
 									GUI.Label(new Rect((float)((y-1)*14+i*7),(float)((x-1)*14+j*7),70,70),"S");							
 									isStandard=1;
-								} else if (ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[y,x,i,j].IndexOf(MapKeys.MarkerU())>-1) {			
+								} else if (ALRANOR_WorldMap.ALRANOR_cellBlockNames[y,x,i,j].IndexOf(MapKeys.MarkerU())>-1) {			
 									GUI.Label(new Rect((float)((y-1)*14+i*7),(float)((x-1)*14+j*7),70,70),"U");							
 									isStandard=1;
 								} else 

@@ -280,8 +280,8 @@ public partial class SeededRandom : MonoBehaviour {
     static int valueC, valueE, valueG, valueH, valueI, valueM, valueP, valueV, valueW, valueX;
     int valueU;
     bool flagA;
-    public static int[] randomTable { get { return RandomHelper.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9; } }
-    public static int randomIndex { get { return RandomHelper.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1; } set { RandomHelper.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = value; } }
+    public static int[] randomTable { get { return RandomHelper.ALRANOR_randomTable; } }
+    public static int randomIndex { get { return RandomHelper.ALRANOR_randomIndex; } set { RandomHelper.ALRANOR_randomIndex = value; } }
     // The work that ProcessFull and Process hand on to: no caller or field shows what it sets.
     void ProcessFullCore(float amount, int count, bool enabled, int id, int pn, bool force) { }
     void ProcessCore(float amount, int count, bool enabled, int id) { }

@@ -109,6 +109,6 @@ public partial class ServerApi
 		fieldValues.Add(outpostNum.ToString());
 		if (Player.current != (UnityEngine.Object)null) Player.current.SaveState();
 		// callbackId must hold an int for the unboxing.
-		ALRANOR_PageBridge.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(url, requestName, ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(0), attempts, RuntimeServices.UnboxInt32(callbackId), fieldNames, fieldValues, page);
+		ALRANOR_PageBridge.instance.ALRANOR_SendRequest(url, requestName, ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(0), attempts, RuntimeServices.UnboxInt32(callbackId), fieldNames, fieldValues, page);
 	}
 }

@@ -66,7 +66,7 @@ public class Settings : MonoBehaviour
 		// whatever value is stored.
 		ProcessAffinity.SetMaxCPUCores(cpuAffinity);
 	}
-	public void ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(string key, object value)
+	public void ALRANOR_SetInt(string key, object value)
 	{
 		PlayerPrefs.SetInt(key, BoolToInt(value));
 	}

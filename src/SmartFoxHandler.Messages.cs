@@ -59,7 +59,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         string playerName = ((string) msgObj[StringTable.PlayerNameKey()]);
         string receivedPublicKey = string.Empty;
 
-        if (ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[num] && ALRANOR_PlayerRegistry.chatBoxs[num])
+        if (ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[num] && ALRANOR_PlayerRegistry.chatBoxs[num])
         {
             playerName = ALRANOR_PlayerRegistry.chatBoxs[num].display;
             receivedPublicKey = ALRANOR_PlayerRegistry.chatBoxs[num].publicKey;

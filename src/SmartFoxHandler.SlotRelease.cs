@@ -20,23 +20,23 @@ public partial class SmartFoxHandler : MonoBehaviour
         int slotKey;
         // Slot keys are collected during the scan and acted on only afterwards, so the keyed
         // collection is never changed while this enumerator walks it.
-        System.Collections.IEnumerator keyEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object) ALRANOR_GlobalTables.ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9.Keys);
+        System.Collections.IEnumerator keyEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object) ALRANOR_GlobalTables.ALRANOR_peerValues.Keys);
         while (keyEnumerator.MoveNext())
         {
             slotKey = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(keyEnumerator.Current);
             // A slot qualifies when its owner equals userName or is null or empty, so ownerless
             // slots are freed along with the departing player's.
-            if (ALRANOR_GlobalTables.ALRANOR_8b7784b65a75e3886023fc2984a27bcaf1e762da(slotKey, ALRANOR_StringTable.ALRANOR_a7526eebcdc3c2e1882e671373a52b58ba17ae34f()) == userName || string.IsNullOrEmpty(ALRANOR_GlobalTables.ALRANOR_8b7784b65a75e3886023fc2984a27bcaf1e762da(slotKey, ALRANOR_StringTable.ALRANOR_a7526eebcdc3c2e1882e671373a52b58ba17ae34f())))
+            if (ALRANOR_GlobalTables.ALRANOR_GetPeerString(slotKey, ALRANOR_StringTable.ALRANOR_a7526eebcdc3c2e1882e671373a52b58ba17ae34f()) == userName || string.IsNullOrEmpty(ALRANOR_GlobalTables.ALRANOR_GetPeerString(slotKey, ALRANOR_StringTable.ALRANOR_a7526eebcdc3c2e1882e671373a52b58ba17ae34f())))
             {
                 // Every qualifying slot has this value set to 0 before it is sorted, so the first
                 // loop below sets it to 0 a second time.
-                ALRANOR_GlobalTables.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(slotKey, ALRANOR_StringTable.ALRANOR_f71426e509f05f8534c9fe5e5956c888be017565f(), 0);
+                ALRANOR_GlobalTables.ALRANOR_SetPeerValue(slotKey, ALRANOR_StringTable.ALRANOR_f71426e509f05f8534c9fe5e5956c888be017565f(), 0);
                 UnityScript.Lang.UnityRuntimeServices.Update(keyEnumerator, (object) slotKey);
                 ALRANOR_2f7d419ba3e09de0d013e6b315793b0448ebb5dc = (int)fillerLow;
                 // Occupied means both a live UnityEngine.Object (a destroyed object converts to
                 // false) and a count above zero; a live object with a count of 0 still goes to
                 // emptySlots.
-                if ((bool) (UnityEngine.Object) ALRANOR_GlobalTables.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(slotKey, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()) && ALRANOR_GlobalTables.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(slotKey, ALRANOR_StringTable.ALRANOR_d9cf63e045c5c403e7f692659788455bfd2fb60df()) > 0)
+                if ((bool) (UnityEngine.Object) ALRANOR_GlobalTables.ALRANOR_GetPeerObject(slotKey, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()) && ALRANOR_GlobalTables.ALRANOR_GetPeerInt(slotKey, ALRANOR_StringTable.ALRANOR_d9cf63e045c5c403e7f692659788455bfd2fb60df()) > 0)
                 {
                     occupiedSlots.Push((object) slotKey);
                     UnityScript.Lang.UnityRuntimeServices.Update(keyEnumerator, (object) slotKey);
@@ -57,7 +57,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         for (; index < occupiedSlots.length; index++)
         {
             slot = occupiedSlots[index];
-            ALRANOR_GlobalTables.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(slot), ALRANOR_StringTable.ALRANOR_f71426e509f05f8534c9fe5e5956c888be017565f(), 0);
+            ALRANOR_GlobalTables.ALRANOR_SetPeerValue(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(slot), ALRANOR_StringTable.ALRANOR_f71426e509f05f8534c9fe5e5956c888be017565f(), 0);
             ALRANOR_4c648ae71860c6118e34043ec84ab9b08f2042b9 = 59 + ALRANOR_cf0e73f508137580d24839e14b8aca65a51f3959;
             ALRANOR_GlobalTables.ALRANOR_2b026241e94399a2357ab987ae1fc6b9b3cccaff(slot);
             ALRANOR_9cd288c318049a8484b3bafab3d7efff4de72e1f = (int)(ALRANOR_963c48f089f0da0024f16beb28d31bdd3f737dd4 + ALRANOR_c7cd5ec387b328bbe2686e9f11f28f45952e73f2);

@@ -47,7 +47,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 		if (mismatch > 0)
 		{
 			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF Offset SmartFoxHandler " + mismatch, string.Empty);
-			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_Fatal(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
 		}
 	}
 
@@ -75,14 +75,14 @@ public partial class SmartFoxHandler : MonoBehaviour
 
 	private int ApplyOffset(int value)
 	{
-		int key = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5;
+		int key = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_valueKey;
 		// With key 3, 10 becomes 25.
 		return value + key * 5;
 	}
 
 	private float ApplyOffset(float value)
 	{
-		int key = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_e76c39e17d30d9ad02a4304bd180f79b99e3adf5;
+		int key = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_valueKey;
 		return value + key * 5;
 	}
 

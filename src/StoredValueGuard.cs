@@ -31,7 +31,7 @@ public partial class StoredValueGuard : MonoBehaviour {
 		if (Differs(Hash(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(watchedKey15)), expectedValue15)) fault = 15;
 		if (fault > 0) {
 			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(RuntimeServices.op_Addition("SF Hash CheckValues ", (object)fault), string.Empty);
-			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(SessionInfo.GetDetails());
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_Fatal(SessionInfo.GetDetails());
 		}
 	}
 

@@ -340,8 +340,8 @@ public partial class Target : MonoBehaviour {
     static float Age, BG, FPS, HSVKeyword, HideDelay, InitialMidYIncrease, LocTextureX, MaxTimeBetweenDigits, PositionRight, Scale, Sound, UIAlphaChange, UIOnOut, _activeColor, bg, downText, DeathReason, PuzzleError, TargetAccuracyFloat;
     static int BaseScale, Count, FriendlyLandmarks, GC, LockedColor, MaxZScroll, Origin, PlayerHolder, PosX, ProceedButton, RightBarrier, ScoreMid, Util, XOffset, _30Points, isRankingText;
     static bool CuirassDragon;
-    static int[] DiceRollSeed { get { return RandomHelper.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9; } }
-    static int RandomSeed { get { return RandomHelper.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1; } set { RandomHelper.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = value; } }
+    static int[] DiceRollSeed { get { return RandomHelper.ALRANOR_randomTable; } }
+    static int RandomSeed { get { return RandomHelper.ALRANOR_randomIndex; } set { RandomHelper.ALRANOR_randomIndex = value; } }
     // The work that SetupTarget and SetupUnknownTarget hand on to: no caller or field shows what it sets.
     void InitTarget(float MinY, int MaxY, bool ExtraYDistance, int id, int pn, bool divider) { }
     void InitUnknownTarget(float MinY, int MaxY, bool ExtraYDistance, int id) { }

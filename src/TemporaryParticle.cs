@@ -90,11 +90,11 @@ public class TemporaryParticle : MonoBehaviour
         // Outposts numbered 99 and above keep these three saved values.
         if (outpostNum < 99)
         {
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_372a0e9770e5c406b541b822de269f775f23e5ed();
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_ClearStaged();
             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(Strings.FirstSavedKey(), UnityBuiltins.parseFloat(0f), false);
             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(Strings.SecondSavedKey(), UnityBuiltins.parseFloat(0f), false);
             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(Strings.ThirdSavedKey(), "0", false);
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
         }
         ScriptControllerScript.TerminateScriptAndRefresh();
         // Set before Load so the loading and travelling checks in Update and ResetParticle block

@@ -30,7 +30,7 @@ public partial class TreasureChest : MonoBehaviour
      detonator.Explode();
      // Play the explosion sound
      if (audioComponent) {
-		audioComponent.volume = ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c( transform.position );
+		audioComponent.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume( transform.position );
 		// Pitch steps by 0.1 from 0.8, e.g. a roll of 2 gives 1.0.
 		audioComponent.pitch = 0.8f + RandomUtil.Rand(0,4)*0.1f;
 		audioComponent.Play ();

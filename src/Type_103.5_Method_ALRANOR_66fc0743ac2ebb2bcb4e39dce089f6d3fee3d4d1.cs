@@ -36,7 +36,7 @@ public partial class PlayerSync : UnityEngine.MonoBehaviour {
                     string playerTag = string.Empty;
                     // Only an attacker whose registry slot is set yields a "P"-prefixed id;
                     // otherwise the target becomes empty even though highestDamage was raised.
-                    if ((bool)ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[] { attackerKey }, typeof(UnityEngine.MonoBehaviour)))]) {
+                    if ((bool)ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[] { attackerKey }, typeof(UnityEngine.MonoBehaviour)))]) {
                         playerTag = Boo.Lang.Runtime.RuntimeServices.op_Addition("P", ALRANOR_PlayerRegistry.playerInfos[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[] { attackerKey }, typeof(UnityEngine.MonoBehaviour)))].playerId);
                         UnityScript.Lang.UnityRuntimeServices.Update(attackerEnumerator, attackerKey);
                     }

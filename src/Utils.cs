@@ -4,10 +4,10 @@ public partial class Utils : UnityEngine.MonoBehaviour {
     public static int RandomInt(int min, int max) {
         // Wraps the position back into the table once, so the read below stays in bounds when the
         // position is under twice the table length.
-        if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+        if (ALRANOR_randomIndex >= ALRANOR_randomTable.Length) ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
         int range = max - min + 1,
-            randomInt = ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
-        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 + 1;
+            randomInt = ALRANOR_randomTable[ALRANOR_randomIndex] % range + min;
+        ALRANOR_randomIndex = ALRANOR_randomIndex + 1;
         return randomInt;
     }
 
@@ -20,9 +20,9 @@ public partial class Utils : UnityEngine.MonoBehaviour {
     }
 
     public static void Seed(int seed) {
-        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        ALRANOR_randomIndex = seed;
         // Reduces the seed into the table by at most 1000 subtractions.
-        for (int n = 1; n <= 1000 && ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length; n++) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+        for (int n = 1; n <= 1000 && ALRANOR_randomIndex >= ALRANOR_randomTable.Length; n++) ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
     }
 
     public static int IndexOf(UnityScript.Lang.Array self, object it) {
@@ -52,8 +52,8 @@ public partial class Utils : UnityEngine.MonoBehaviour {
     }
 
     // The seeded draw's table and read position, shared with RandomHelper's.
-    static int[] ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 { get { return RandomHelper.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9; } }
-    static int ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 { get { return RandomHelper.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1; } set { RandomHelper.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = value; } }
+    static int[] ALRANOR_randomTable { get { return RandomHelper.ALRANOR_randomTable; } }
+    static int ALRANOR_randomIndex { get { return RandomHelper.ALRANOR_randomIndex; } set { RandomHelper.ALRANOR_randomIndex = value; } }
 
     // The warp values the map load reads from the prefs (a level's editor warp number, the fountain
     // warp's coordinates), each read once and kept until the cache is reset.

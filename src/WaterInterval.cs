@@ -42,7 +42,7 @@ public class WaterInterval : MonoBehaviour
             intervalAudioSource.pitch= 0.95f + RandomUtility.Rand(0,4) * .025f; 
             // The volume scales with distance from this position and then by the per-object
             // multiplier.
-            intervalAudioSource.volume= ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * intervalSoundVolMulti;
+            intervalAudioSource.volume= ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position) * intervalSoundVolMulti;
     
             intervalAudioSource.PlayOneShot(intervalSoundClip);
             

@@ -121,11 +121,11 @@ public class WeaponDisplayUI : MonoBehaviour
 				// Slots 1 to 3 fill text entries 0 to 2, so weaponNames needs at least four
 				// entries; entry 0 is never listed.
 				for ( slot = 1; slot <= 3; slot++ )
-					if ( playerWeaponScriptUI.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[ slot ].Length > 0 )
+					if ( playerWeaponScriptUI.ALRANOR_slotWeaponNames[ slot ].Length > 0 )
 					{
 						// A slot with an empty name is hidden rather than shown blank.
 						weaponNameTexts[ slot - 1 ].gameObject.SetActive( true );
-						weaponNameTexts[ slot - 1 ].text = UIStrings.Concat( slot.ToString(), UIStrings.WeaponNameSeparator(), playerWeaponScriptUI.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[ slot ] );
+						weaponNameTexts[ slot - 1 ].text = UIStrings.Concat( slot.ToString(), UIStrings.WeaponNameSeparator(), playerWeaponScriptUI.ALRANOR_slotWeaponNames[ slot ] );
 						weaponNameTexts[ slot - 1 ].color = UIColours.instance.Colour_white100;
 						// The selected slot is red unless the crosshair setting asks for the
 						// crosshair colour instead.

@@ -1,6 +1,6 @@
 public partial class WebBridge : UnityEngine.MonoBehaviour {
     public static void ShowLoading(object fade, object x, object z, object angle, object target) {
-        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(fade, x, z, angle, target);
+        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.ALRANOR_FadeAndPlace(fade, x, z, angle, target);
     }
     public static void Claim() {
         ClaimOnce();
@@ -11,9 +11,9 @@ public partial class WebBridge : UnityEngine.MonoBehaviour {
         if (ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 1 || ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ClaimedFlagKey())) == 1) return;
         // Set before the refresh and popup so a repeated call cannot grant twice.
         ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.ClaimedFlagStoreKey(), 1);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.ClaimedFlagStoreKey(), 1);
         ALRANOR_HudBuilder.ALRANOR_803fcbb15b5a001b9922a4eb6e2227fb0bb3659f();
-        ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(Strings.ClaimMessage(), 0);
+        ALRANOR_HudBuilder.ALRANOR_ShowNotice(Strings.ClaimMessage(), 0);
     }
     public static void OpenLink() {
         OpenLinkInternal();

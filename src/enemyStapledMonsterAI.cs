@@ -111,7 +111,7 @@ public partial class EnemyComponents : MonoBehaviour
 		if ((bool)modelComponent)
 		{
 			// Without a model component the hit box stays null.
-			hitBox = modelComponent.ALRANOR_ca5e82659d5e00afe89dca3173b0b98ee3418ce2();
+			hitBox = modelComponent.ALRANOR_GetVomitBox();
 		}
 	}
 }

@@ -27,7 +27,7 @@ public partial class fruitController
     // Gives every peer of the global tables one fruit: its slot, its fruit object and a count of one.
     static void spawnFruit()
     {
-        foreach (int mpnum in ALRANOR_GlobalTables.ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9.Keys)
+        foreach (int mpnum in ALRANOR_GlobalTables.ALRANOR_peerValues.Keys)
         {
             int mpIndex = getMpIndexForMpnum(mpnum, true);
             if (mpIndex == -1) continue;

@@ -62,9 +62,9 @@ public partial class fruitController : MonoBehaviour
         foreach (int mpnum in mpnums)
         {
             // Only raises values below one; a stat already at one or higher is left as is.
-            if (ALRANOR_GlobalTables.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(mpnum, fruitKeys.unlockedKey()) < 1)
+            if (ALRANOR_GlobalTables.ALRANOR_GetPeerInt(mpnum, fruitKeys.unlockedKey()) < 1)
             {
-                ALRANOR_GlobalTables.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(mpnum, fruitKeys.unlockedKey(), 1);
+                ALRANOR_GlobalTables.ALRANOR_SetPeerValue(mpnum, fruitKeys.unlockedKey(), 1);
             }
         }
     }

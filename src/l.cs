@@ -23,7 +23,7 @@ public class l : MonoBehaviour
        vRad = 1.0f;
     }
     public virtual void ApplyDetailShaders() {
-    if( ! GlobalPlayerManifest.AreAdvancedShadersSupported() || ! ALRANOR_GraphicsSettings.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634)
+    if( ! GlobalPlayerManifest.AreAdvancedShadersSupported() || ! ALRANOR_GraphicsSettings.ALRANOR_advancedEffects)
         return;
     Renderer[] renderers = UnityEngine.Object.FindObjectsOfType<Renderer>();
     Material[] materials;
@@ -60,7 +60,7 @@ public class l : MonoBehaviour
     // Both the global checks and the shader checks are repeated here so a direct call with one
     // material obeys the same gates as ApplyDetailShaders.
     Shader detailShader = GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6( material);
-    if( ! GlobalPlayerManifest.IsAdvancedShader(detailShader) || ! GlobalPlayerManifest.AreAdvancedShadersSupported() || ! GlobalPlayerManifest.IsOpaqueShader(material.shader) || ! ALRANOR_GraphicsSettings.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634)
+    if( ! GlobalPlayerManifest.IsAdvancedShader(detailShader) || ! GlobalPlayerManifest.AreAdvancedShadersSupported() || ! GlobalPlayerManifest.IsOpaqueShader(material.shader) || ! ALRANOR_GraphicsSettings.ALRANOR_advancedEffects)
         return;
     // Materials without a shader or main texture are left alone, since the tiling below reads
     // mainTexture.width.

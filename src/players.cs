@@ -12,8 +12,8 @@ public static class players
 		public string name = string.Empty;
 	}
 
-	public static UnityEngine.GameObject[] localPlayers = ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601;
-	public static bool[] isDead = ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b;
+	public static UnityEngine.GameObject[] localPlayers = ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects;
+	public static bool[] isDead = ALRANOR_PlayerRegistry.ALRANOR_isDead;
 	public static bool[] poisonSplashesOnMe = new bool[localPlayers.Length];
 	public static string[] poisonDirections = Enumerable.Repeat(string.Empty, localPlayers.Length).ToArray();
 	public static float[] selfSuffocateTimer = new float[localPlayers.Length];

@@ -74,7 +74,7 @@ public partial class rush : MonoBehaviour {
 		// Reporting after both loops means several mismatches still produce a single reset
 		// message.
 		if (0 < result) {
-			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c (Texts.ResetMessage());
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_Fatal (Texts.ResetMessage());
 			pad14 = pad15 - pad16;
 		}
 	}

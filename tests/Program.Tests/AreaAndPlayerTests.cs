@@ -13,10 +13,10 @@ public class AreaAndPlayerTests
         // The map cell loader seeds these draws with the cell, so one cell always gets the same tile and turn.
         EnginePlayer.Reset();
         int[] first = new int[50], second = new int[50];
-        ALRANOR_Utility.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(((2 - 1) * 49 + 3) * 350);
-        for (int i = 0; i < first.Length; i++) first[i] = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3);
-        ALRANOR_Utility.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(((2 - 1) * 49 + 3) * 350);
-        for (int i = 0; i < second.Length; i++) second[i] = ALRANOR_Utility.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 3);
+        ALRANOR_Utility.ALRANOR_SetSeed(((2 - 1) * 49 + 3) * 350);
+        for (int i = 0; i < first.Length; i++) first[i] = ALRANOR_Utility.ALRANOR_SeededRand(0, 3);
+        ALRANOR_Utility.ALRANOR_SetSeed(((2 - 1) * 49 + 3) * 350);
+        for (int i = 0; i < second.Length; i++) second[i] = ALRANOR_Utility.ALRANOR_SeededRand(0, 3);
         Assert.Equal(first, second);
         Assert.All(first, value => Assert.InRange(value, 0, 3));
         Assert.Contains(first, value => value != first[0]);
@@ -28,14 +28,14 @@ public class AreaAndPlayerTests
         EnginePlayer.Reset();
         mainmanager.instance = null;
         ALRANOR_GlobalState.mainPlayer = null;
-        Assert.Equal(0.3f, ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(Vector3.zero));
+        Assert.Equal(0.3f, ALRANOR_GlobalState.ALRANOR_GetSoundVolume(Vector3.zero));
         // The listener is the scene cache's player.
         new GameObject("cache").AddComponent<mainmanager>().cached_player0 = new GameObject("player");
         // The gap is x plus z, height aside; silence from 30 on.
-        Assert.Equal(0.175f, ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(new Vector3(6f, 50f, -9f)), 4);
-        Assert.Equal(0f, ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(new Vector3(20f, 0f, 20f)));
+        Assert.Equal(0.175f, ALRANOR_GlobalState.ALRANOR_GetSoundVolume(new Vector3(6f, 50f, -9f)), 4);
+        Assert.Equal(0f, ALRANOR_GlobalState.ALRANOR_GetSoundVolume(new Vector3(20f, 0f, 20f)));
         Object.DestroyImmediate(mainmanager.instance.cached_player0);
-        Assert.Equal(0.3f, ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(Vector3.zero));
+        Assert.Equal(0.3f, ALRANOR_GlobalState.ALRANOR_GetSoundVolume(Vector3.zero));
     }
 
     [Fact]
@@ -59,7 +59,7 @@ public class AreaAndPlayerTests
         Assert.Equal(new Vector3(192f, 3f, 10f), player.transform.position);
         Assert.True(player);
         Assert.Equal(192f, mainmanager.instance.cached_sfsMultiplayer.mainPlayerX);
-        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
+        ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[0] = null;
         EnginePlayer.Step();
         Assert.False(player);
     }
@@ -80,24 +80,24 @@ public class AreaAndPlayerTests
         Settings(S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f(), "6", S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf(), "0.2");
         var movement = player.AddComponent<ALRANOR_PlayerMovement>();
         // Walk speed 3 over a 0.02 s step: 0.06 along x.
-        movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
+        movement.ALRANOR_MoveInDirection(Vector3.right, 0);
         Assert.Equal(0.06f, player.transform.position.x, 4);
         GameObject wall = new GameObject("wall");
         wall.AddComponent<BoxCollider>();
         wall.transform.position = new Vector3(0.455f, 0.7f, 0f);
         wall.transform.localScale = new Vector3(0.2f, 1f, 1f);
-        movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
+        movement.ALRANOR_MoveInDirection(Vector3.right, 0);
         Assert.Equal(0.09f, player.transform.position.x, 4);
         wall.transform.position = new Vector3(0.40f, 0.7f, 0f);
-        movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
+        movement.ALRANOR_MoveInDirection(Vector3.right, 0);
         Assert.Equal(0.09f, player.transform.position.x, 4);
         // A slow sets a walk speed of 1.5 (a player's own, so its body's walk rate too): 0.03 a step.
         Object.DestroyImmediate(wall);
         movement.animationComponent = player.AddComponent<ALRANOR_PlayerAnimation>();
         movement.animationComponent.animationMesh = player.AddComponent<Animation>();
         movement.animationComponent.animationBody = player.transform.GetChild(0);
-        movement.ALRANOR_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(1.5f, 0f, false);
-        movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
+        movement.ALRANOR_SetWalkSpeed(1.5f, 0f, false);
+        movement.ALRANOR_MoveInDirection(Vector3.right, 0);
         Assert.Equal(0.12f, player.transform.position.x, 4);
     }
 
@@ -114,12 +114,12 @@ public class AreaAndPlayerTests
         spawn.transform.position = new Vector3(80f, 0f, 90f);
         spawn.AddComponent<ALRANOR_SpawnPoint>().yHeightBonus = 0.4f;
         // The player's input controller reports its spot each frame: here, past the east edge. In the first 5 s nothing happens.
-        ALRANOR_GlobalState.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 50f);
+        ALRANOR_GlobalState.ALRANOR_SpawnAtEdge(195f, 50f);
         EnginePlayer.Run(20);
         Assert.Equal(Vector3.zero, player.transform.position);
         Assert.Equal(string.Empty, Application.loadedLevelName);
         EnginePlayer.Run(240);
-        ALRANOR_GlobalState.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 50f);
+        ALRANOR_GlobalState.ALRANOR_SpawnAtEdge(195f, 50f);
         EnginePlayer.Run(20);
         Assert.Equal(S.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf() + "4", Application.loadedLevelName);
         Assert.Equal("1004", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f()));
@@ -140,14 +140,14 @@ public class AreaAndPlayerTests
         GameObject player = new GameObject("player");
         player.AddComponent<ALRANOR_AvatarSetter>().fadeAlpha = 1f;
         var weapon = player.AddComponent<ALRANOR_Weapon>();
-        weapon.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(0, 0);
+        weapon.ALRANOR_InitPlayer(0, 0);
         // A ranged gun with three rounds in its slot and a 12-frame shot time, as the weapon's load stores them.
         weapon.wMeleeWeapon = weapon.wChainsaw = weapon.wFlamethrower = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
         weapon.ALRANOR_21d47fd93426db16700667ea2c04772d89159f79 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("gun");
-        weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3);
+        weapon.ALRANOR_slotRounds[0] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3);
         weapon.wShotTime = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(12f);
-        System.Func<int> rounds = () => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0]);
-        weapon.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(S.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
+        System.Func<int> rounds = () => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.ALRANOR_slotRounds[0]);
+        weapon.ALRANOR_StartFiring(S.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
         // The player's per-step value is held to 15 at most and falls 0.25 a second.
         ALRANOR_PlayerRegistry.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[0] = 20f;
         // The warm-up: 0.04 a step reaches 0.15 on the fourth step; the fifth fires.
@@ -165,9 +165,9 @@ public class AreaAndPlayerTests
         weapon.ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(string.Empty);
         EnginePlayer.Run(12);
         Assert.Equal(0, rounds());
-        weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3);
+        weapon.ALRANOR_slotRounds[0] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3);
         weapon.ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(S.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
-        weapon.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(S.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
+        weapon.ALRANOR_StartFiring(S.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
         EnginePlayer.Run(30);
         Assert.Equal(3, rounds());
         Assert.False(Application.QuitRequested);
@@ -219,7 +219,7 @@ public class AreaAndPlayerTests
             stair.transform.position = new Vector3(40f * number, 0f, 60f);
         }
         EnginePlayer.Step();
-        ALRANOR_GlobalState.ALRANOR_b065f178a42dc3675c3637ce7b43ed540601d957(2);
+        ALRANOR_GlobalState.ALRANOR_MoveToEntryStair(2);
         EnginePlayer.Run(3);
         Assert.False(player.GetComponent<Rigidbody>().isKinematic);
         Assert.Equal(0.4f, player.transform.position.y, 4);
@@ -280,9 +280,9 @@ public class AreaAndPlayerTests
             eventKey(1, S.ALRANOR_634e52fd144b75fb4851f675503656f0b4851ae5f()), (now - 50).ToString(), eventKey(1, S.ALRANOR_d8a56d51bc8ef59f58966b8eafb289c59fb5a84df()), (now + 100).ToString(), eventKey(1, S.ALRANOR_493d4b1948cbd9d041f558fd5a86bccc353d696bf()), "snow",
             eventKey(2, S.ALRANOR_634e52fd144b75fb4851f675503656f0b4851ae5f()), (now - 10).ToString(), eventKey(2, S.ALRANOR_d8a56d51bc8ef59f58966b8eafb289c59fb5a84df()), now.ToString(), eventKey(2, S.ALRANOR_493d4b1948cbd9d041f558fd5a86bccc353d696bf()), "fog");
         // The session's loops (as the start begins them) pick the phase every 5 s.
-        mainmanager.instance.cached_mainLoop.ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
+        mainmanager.instance.cached_mainLoop.ALRANOR_StartGameLoops(0, 0);
         EnginePlayer.Run(251);
-        Assert.Equal(S.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f(), ALRANOR_WeatherSystem.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221);
+        Assert.Equal(S.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f(), ALRANOR_WeatherSystem.ALRANOR_currentTime);
         Assert.Equal("snow", ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c);
     }
 
@@ -297,7 +297,7 @@ public class AreaAndPlayerTests
         EnginePlayer.Step();
         Assert.True(ALRANOR_GlobalState.ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056 > played);
         page.SendMessage("InventoryPopupResult", "1");
-        Assert.Equal(1, ALRANOR_HudBuilder.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2);
+        Assert.Equal(1, ALRANOR_HudBuilder.ALRANOR_popupDialogOpen);
         Assert.Equal(99999f, player.GetComponent<Rigidbody>().mass);
         Assert.True(player.GetComponent<Rigidbody>().isKinematic);
         // The session's play time stands still meanwhile.
@@ -305,14 +305,14 @@ public class AreaAndPlayerTests
         EnginePlayer.Run(5);
         Assert.Equal(played, ALRANOR_GlobalState.ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056);
         page.SendMessage("InventoryPopupResult", "0");
-        Assert.Equal(0, ALRANOR_HudBuilder.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2);
+        Assert.Equal(0, ALRANOR_HudBuilder.ALRANOR_popupDialogOpen);
     }
 
     [Fact]
     public void TimedNoticeStandsOnTheHudUntilItsTimeIsUp()
     {
         SceneWithPlayer();
-        ALRANOR_HudBuilder.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875("notice", 1f);
+        ALRANOR_HudBuilder.ALRANOR_ShowNotice("notice", 1f);
         EnginePlayer.Step();
         Assert.Contains("label: notice", EnginePlayer.Screen);
         EnginePlayer.Run(50);
@@ -328,10 +328,10 @@ public class AreaAndPlayerTests
         ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c = "-1";
         var handler = new GameObject("other").AddComponent<ALRANOR_PlayerCharacter>();
         handler.fFL = new GameObject("front light");
-        ALRANOR_WeatherSystem.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = S.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f();
+        ALRANOR_WeatherSystem.ALRANOR_currentTime = S.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f();
         EnginePlayer.Step();
         Assert.False(handler.fFL.activeSelf);
-        ALRANOR_WeatherSystem.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = S.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f();
+        ALRANOR_WeatherSystem.ALRANOR_currentTime = S.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f();
         EnginePlayer.Step();
         Assert.True(handler.fFL.activeSelf);
     }
@@ -344,12 +344,12 @@ public class AreaAndPlayerTests
         new GameObject("box").AddComponent<ALRANOR_SearchBox>().transform.parent = template.transform;
         for (int i = 0; i < 30; i++)
         {
-            GameObject near = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(template, 0, true, 100f, 60f, 10f);
+            GameObject near = ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(template, 0, true, 100f, 60f, 10f);
             Assert.Equal("crate", near.name);
             Assert.InRange(near.transform.position.x, 94f, 104f);
             Assert.InRange(near.transform.position.z, 54f, 64f);
             Assert.True(near.GetComponentInChildren<ALRANOR_SearchBox>().wasPlaced);
-            GameObject anywhere = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(template, 0, false, 0f, 0f, 0f);
+            GameObject anywhere = ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(template, 0, false, 0f, 0f, 0f);
             if (anywhere == null) continue;
             Vector3 spot = anywhere.transform.position;
             Assert.InRange(spot.x, 20f, 180f);
@@ -374,7 +374,7 @@ public class AreaAndPlayerTests
         }
         EnginePlayer.Step();
         // As a barricaded building's door hands its scene, spot and entrance on.
-        ALRANOR_GlobalState.ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad("store", 50f, 60f, 2);
+        ALRANOR_GlobalState.ALRANOR_ChangeArea("store", 50f, 60f, 2);
         Assert.Equal(new Vector3(50f, player.transform.position.y, 60f), player.transform.position);
         EnginePlayer.Run(20);
         Assert.Equal("store", Application.loadedLevelName);
@@ -411,7 +411,7 @@ public class AreaAndPlayerTests
         ALRANOR_HudBuilder.mapPrefab = new GameObject("map");
         ALRANOR_HudBuilder.mapPrefab.AddComponent<MeshRenderer>();
         ALRANOR_HudBuilder.mapMarkerPrefab = new GameObject("marker");
-        ALRANOR_HudBuilder.ALRANOR_f5f03a4c82969661b869fd58be473f6c44f7fb29();
+        ALRANOR_HudBuilder.ALRANOR_BuildMinimap();
         GameObject map = ALRANOR_HudBuilder.ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f;
         GameObject marker = ALRANOR_HudBuilder.ALRANOR_7eca893409144afd3c3951a64f79c97e0f056ec0;
         Camera camera = ALRANOR_HudBuilder.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.GetComponent<Camera>();
@@ -431,7 +431,7 @@ public class AreaAndPlayerTests
     {
         SceneWithPlayer();
         for (int i = 0; i < 20; i++)
-            ALRANOR_HudBuilder.ALRANOR_245dfc00683ead68303a0b0f0b4352228dc40f5f(string.Empty, "line " + i, i % 2 == 0 ? Color.red : Color.blue);
+            ALRANOR_HudBuilder.ALRANOR_AddChatLine(string.Empty, "line " + i, i % 2 == 0 ? Color.red : Color.blue);
         var lines = ALRANOR_HudBuilder.ALRANOR_c922bdd621fc97b374f89dec9d5c103c659813bf;
         Assert.Equal(16, lines.Count);
         Assert.Equal("line 4\n", lines[0]);
@@ -521,7 +521,7 @@ public class LevelEntryAndHudScreenTests
         handler.ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e = false;
         hit.Invoke(handler, new object[] { 10f, 0, false, 0 });
         Assert.True(audio.isPlaying);
-        Assert.Equal(ALRANOR_GlobalState.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(other.transform.position), audio.volume);
+        Assert.Equal(ALRANOR_GlobalState.ALRANOR_GetSoundVolume(other.transform.position), audio.volume);
         // The report ran its counted steps: no call-flow trip.
         Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains(nameof(ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc)));
     }
@@ -579,14 +579,14 @@ public class LevelEntryAndHudScreenTests
         // Four inventory slots (an empty one, a -1 one, two items) and a known container of two slots, the second holding an item.
         ALRANOR_ItemTables.ALRANOR_9e3a440a4dd378701aa02318b7e79346125f0dee["box"] = 0;
         Settings(Slots("box", "", "-1", "gun", "knife").Concat(new[] { S.ALRANOR_b809f4eb4773b8c1639d82485d2dc9e2d72134fbf() + 2 + S.ALRANOR_9f8a7085a4d2a1aca2bbe74e73177d68d982705ff(), "rope" }).ToArray());
-        ALRANOR_HudBuilder.ALRANOR_d29a39e577000ad7e1bbe233213b678414dad6b9();
+        ALRANOR_HudBuilder.ALRANOR_CountFreeSlots();
         // The -1 is compared as text with the number through the Boo runtime, so it is not free.
         Assert.Equal(2, ALRANOR_HudBuilder.ALRANOR_b028e6fe639e577a657ac450b3015653e802df41);
         Assert.Equal(6, ALRANOR_HudBuilder.ALRANOR_2c0c8c73332456e178c8718bc346b4a7ad3fd9a9);
         Assert.Equal(33, ALRANOR_HudBuilder.ALRANOR_7aee2d37fb7080248d51ec0a99d8220c0e423424);
         // An unknown container adds its slots to the total but not its free ones.
         ALRANOR_ItemTables.ALRANOR_9e3a440a4dd378701aa02318b7e79346125f0dee.Remove("box");
-        ALRANOR_HudBuilder.ALRANOR_d29a39e577000ad7e1bbe233213b678414dad6b9();
+        ALRANOR_HudBuilder.ALRANOR_CountFreeSlots();
         Assert.Equal(1, ALRANOR_HudBuilder.ALRANOR_b028e6fe639e577a657ac450b3015653e802df41);
         Assert.Equal(16, ALRANOR_HudBuilder.ALRANOR_7aee2d37fb7080248d51ec0a99d8220c0e423424);
     }
@@ -602,7 +602,7 @@ public class LevelEntryAndHudScreenTests
         foreach (var (picked, count, flag) in new[] { (item, "0", 0), (item, "5", 1), (item, "150", 1), (S.ALRANOR_32d090ee9bc6c6b1c18b06a63916e404706f6594f(), "5", 0) })
         {
             Settings(slots.Concat(new[] { S.ALRANOR_4e9480461f29ff051f49a5020ab1c87c99bed2d6f(), picked, S.ALRANOR_cd937dd74584adda7d459afcee316d08ca400dfbf(), count }).ToArray());
-            ALRANOR_HudBuilder.ALRANOR_b29e204b3134a38ce0b470e941fd230ca42b56ab();
+            ALRANOR_HudBuilder.ALRANOR_CountFreeSlotsForItem();
             Assert.Equal(flag, ALRANOR_HudBuilder.ALRANOR_d3bbe7aef474286771f033a01f5b37389246bdbb);
         }
         ALRANOR_ItemTables.ALRANOR_0346241880ea2dd2d9e9c8dae1f02615d33ac40b.Remove(item);
@@ -635,7 +635,7 @@ public class LevelEntryAndHudScreenTests
         Assert.Equal(0f, ALRANOR_HudBuilder.fadeAlpha);
         // Armed once: a second call changes nothing.
         ALRANOR_HudBuilder.fadeAlpha = 0.5f;
-        ALRANOR_HudBuilder.ALRANOR_da6430f2b28313e56f83a44dc221f7168bbe6ba5();
+        ALRANOR_HudBuilder.ALRANOR_FreezePlayer();
         Assert.Equal(0.5f, ALRANOR_HudBuilder.fadeAlpha);
         // The HUD draws the start-up screen until the placement's release.
         string caption = "label: " + S.ALRANOR_36202999bdcc7569453ecfbea77d5d07e3cac749f();
@@ -647,7 +647,7 @@ public class LevelEntryAndHudScreenTests
         Assert.False(body.isKinematic);
         Assert.Equal(1, ALRANOR_HudBuilder.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add);
         Assert.DoesNotContain(EnginePlayer.Screen, line => line.StartsWith(caption));
-        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+        ALRANOR_GlobalState.ALRANOR_inPlay = ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
         ALRANOR_HudBuilder.MPScript = null;
     }
 
@@ -667,12 +667,12 @@ public class LevelEntryAndHudScreenTests
         Assert.Contains("ExternalEval: " + Strings.CloseScript(), EnginePlayer.Log);
         GUI.Click(S.ALRANOR_970f48b1987479e52b6c6725d109f35d1245c1c6f());
         EnginePlayer.Step();
-        Assert.Equal(1, ALRANOR_HudBuilder.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2);
+        Assert.Equal(1, ALRANOR_HudBuilder.ALRANOR_popupDialogOpen);
         // Live again, the retry closes the dialog.
         ALRANOR_HudBuilder.ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a = 0;
         GUI.Click(S.ALRANOR_970f48b1987479e52b6c6725d109f35d1245c1c6f());
         EnginePlayer.Step();
-        Assert.Equal(0, ALRANOR_HudBuilder.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2);
+        Assert.Equal(0, ALRANOR_HudBuilder.ALRANOR_popupDialogOpen);
         EnginePlayer.Step();
         Assert.DoesNotContain("box: " + S.ALRANOR_a3079cc759a86bb4e39827d437c32be9866fb821f(), EnginePlayer.Screen);
         Popup.Mode = 0;
@@ -728,16 +728,16 @@ public class LevelEntryAndHudScreenTests
         // A remote player in slot 2, registered by its init.
         EnemyTests.RegisteredPlayer(2, Vector3.zero);
         ALRANOR_HudBuilder.mapMPMarkerPrefab = new GameObject("online marker");
-        ALRANOR_HudBuilder.ALRANOR_0b8208f5b994cd3a087212737adad29d4767dde3(2);
+        ALRANOR_HudBuilder.ALRANOR_AddMapMarker(2);
         GameObject marker = ALRANOR_PlayerRegistry.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[2];
         Assert.StartsWith("online marker", marker.name);
         Assert.InRange(marker.transform.position.y, 10000.1f, 10000.192f);
         Assert.Equal(2, marker.GetComponent<ALRANOR_MinimapMarker>().playerNum);
-        ALRANOR_HudBuilder.ALRANOR_0b8208f5b994cd3a087212737adad29d4767dde3(2);
+        ALRANOR_HudBuilder.ALRANOR_AddMapMarker(2);
         Assert.Same(marker, ALRANOR_PlayerRegistry.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[2]);
         Assert.Single(Object.FindObjectsOfType<ALRANOR_MinimapMarker>(), m => m.playerNum == 2);
-        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = null;
-        ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[2] = null;
+        ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[2] = null;
+        ALRANOR_PlayerRegistry.ALRANOR_playerComponents[2] = null;
         ALRANOR_PlayerRegistry.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[2] = null;
     }
 
@@ -748,9 +748,9 @@ public class LevelEntryAndHudScreenTests
         // The scene's minimap, as its Start sizes it on a 1024-wide screen; the HUD's icons, as its Awake loads them.
         ALRANOR_HudBuilder.ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 = new Texture2D(64, 64) { name = "position" };
         ALRANOR_HudBuilder.ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = new Texture2D(64, 64) { name = "expand" };
-        ALRANOR_WeatherSystem.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = S.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f();
+        ALRANOR_WeatherSystem.ALRANOR_currentTime = S.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f();
         string tooltip = "label: " + ALRANOR_WeatherSystem.ALRANOR_b3ddd18f6ed8db6ea6742480dc1ebc878c232321();
-        DrawEachFrame(ALRANOR_HudBuilder.ALRANOR_a2ffca9dd4a4e86c4432ba7e822411cca601f4e3);
+        DrawEachFrame(ALRANOR_HudBuilder.ALRANOR_DrawMinimapIcons);
         // The mouse on the position icon: 32 by 32 at x 1024 - (180 + 75), y 18.
         Input.mousePosition = new Vector3(1024 - 255 + 31, Screen.height - 49, 0f);
         ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
@@ -810,14 +810,14 @@ public class LevelEntryAndHudScreenTests
         SceneWithPlayer();
         // The level's crosshair settings and the scene's minimap, whose values the panel reads and sets.
         var crosshair = new GameObject("crosshair").AddComponent<CrosshairSettings>();
-        ALRANOR_HudBuilder.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 1;
+        ALRANOR_HudBuilder.ALRANOR_optionsPanelOpen = 1;
         DrawEachFrame(ALRANOR_HudBuilder.BuildPauseList);
         EnginePlayer.Step();
         string button = "button: " + S.ALRANOR_357e9864bf4ceeb6a05f56cc5e760880e2649180f();
         Assert.Contains(button, EnginePlayer.Screen);
         GUI.Click(S.ALRANOR_357e9864bf4ceeb6a05f56cc5e760880e2649180f());
         EnginePlayer.Step();
-        Assert.Equal(0, ALRANOR_HudBuilder.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e);
+        Assert.Equal(0, ALRANOR_HudBuilder.ALRANOR_optionsPanelOpen);
         Assert.True(crosshair.crosshairMenuOpen);
         EnginePlayer.Step();
         Assert.DoesNotContain(button, EnginePlayer.Screen);
@@ -872,13 +872,13 @@ public class LevelEntryAndHudScreenTests
             piece.sharedMaterial = material;
             return piece;
         }).ToArray();
-        builder.ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da(true);
+        builder.ALRANOR_ShuffleRoomMaterials(true);
         Assert.Equal(new[] { carpets[0], carpets[0], carpets[1], carpets[2], other }, pieces.Select(p => p.sharedMaterial));
         bool moved = false;
         for (int i = 0; i < 20; i++)
         {
             Material before = pieces[2].sharedMaterial;
-            builder.ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da(false);
+            builder.ALRANOR_ShuffleRoomMaterials(false);
             moved |= pieces[2].sharedMaterial != before;
             Assert.Same(pieces[0].sharedMaterial, pieces[1].sharedMaterial);
             Assert.Equal(carpets.OrderBy(m => m.GetHashCode()), pieces.Skip(1).Take(3).Select(p => p.sharedMaterial).OrderBy(m => m.GetHashCode()));
@@ -973,7 +973,7 @@ public class LevelEntryAndHudScreenTests
         var builder = mainmanager.instance.cached_loadingObject;
         // Started within a frame, as the cell loader starts it, so the scenes have loaded by the next.
         bool started = false;
-        DrawEachFrame(() => { if (!started) builder.ALRANOR_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(5, 5, S.ALRANOR_ab5d2d0a061fa5ffb5607d165e883649700ad637f(), 0); started = true; });
+        DrawEachFrame(() => { if (!started) builder.ALRANOR_LoadCellTile(5, 5, S.ALRANOR_ab5d2d0a061fa5ffb5607d165e883649700ad637f(), 0); started = true; });
         EnginePlayer.Run(60);
         ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 = false;
         Assert.Equal(new[] { new Vector3(67.4f, 0.03f, 135.4f), new Vector3(139.4f, 0.03f, 135.7f), new Vector3(67.4f, 0.03f, 63.7f), new Vector3(136.4f, 0.03f, 61f) }, tiles.Select(tile => tile.transform.position));

@@ -25,7 +25,7 @@ public class EmptyMethodJoinTests
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(PrefKeys.ImmortalKey(), "0");
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(PrefKeys.FoodKey(), "50");
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StatusKeys.HungerKey(), "20");
-        Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        Store.ALRANOR_Commit();
         GameState.BeginSession();
         StartGameTests.HelpSeen();
         State.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
@@ -34,7 +34,7 @@ public class EmptyMethodJoinTests
         EnginePlayer.DeltaTime = 1f;
         EnginePlayer.Run(121);
         EnginePlayer.DeltaTime = 0.02f;
-        State.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        State.ALRANOR_inPlay = 0;
         float hunger = UnityScript.Lang.UnityBuiltins.parseInt(Store.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatusKeys.HungerKey()));
         Assert.NotEqual(100f, hunger);
         Assert.Equal(hunger, bars.hungerCurrentValue);

@@ -39,7 +39,7 @@ public class EnemyTests
         go.AddComponent<ALRANOR_AvatarSetter>();
         Hero player = go.AddComponent<Hero>();
         go.SetActive(true);
-        player.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(slot, 0);
+        player.ALRANOR_InitPlayer(slot, 0);
         return player;
     }
 
@@ -59,7 +59,7 @@ public class EnemyTests
         foreach (string key in new[] { StatKeys.Health(), StatKeys.MaxHealth() }) Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, 100L);
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StatKeys.DamageFactor(), 1f);
         foreach (string key in new[] { StatKeys.Shield(), StatKeys.ShieldAbsorb(), GameStrings.MuteKey() }) Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, 0L);
-        Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        Store.ALRANOR_Commit();
         GameState.BeginSession();
         ALRANOR_GlobalState.battleOver = 0;
     }

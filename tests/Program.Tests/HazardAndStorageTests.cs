@@ -515,10 +515,10 @@ public class HazardAndStorageTests
         Assert.Equal(21, pool.damageNumberPool.Count);
         var flames = new System.Collections.Generic.List<GameObject>();
         var holder = new GameObject("hazards");
-        var flame = pool.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(flames, new GameObject("flame"), holder);
+        var flame = pool.ALRANOR_GetPooledObject(flames, new GameObject("flame"), holder);
         Assert.Same(holder.transform, flame.transform.parent);
         flame.SetActive(false);
-        Assert.Same(flame, pool.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(flames, null, holder));
+        Assert.Same(flame, pool.ALRANOR_GetPooledObject(flames, null, holder));
         Assert.True(flame.activeSelf);
         ALRANOR_ItemPool.instance = null;
     }
@@ -532,7 +532,7 @@ public class HazardAndStorageTests
         var prop = new GameObject("prop");
         new GameObject("probe").AddComponent<ALRANOR_PlacementProbe>().transform.parent = prop.transform;
         ALRANOR_WorldMap.ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa = 3;
-        GameObject holder = ALRANOR_WorldMap.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(prop, 1, true, 100f, 100f, 10f);
+        GameObject holder = ALRANOR_WorldMap.ALRANOR_PlaceRandomCopy(prop, 1, true, 100f, 100f, 10f);
         var probe = holder.GetComponentInChildren<ALRANOR_PlacementProbe>();
         Assert.Equal(new[] { 1, 1, 4 }, new[] { probe.isActive, probe.isVehicle, ALRANOR_WorldMap.ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa });
         var wall = new GameObject("wall").AddComponent<BoxCollider>();
@@ -804,7 +804,7 @@ public class LogHudAndMoverTests
         PlayerStats.SetValue(StatKeys.Health(), 100);
         PlayerStats.Save();
         Hud.hitFlash = false;
-        ALRANOR_GlobalState.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(50, false, 7, 0, "zombie");
+        ALRANOR_GlobalState.ALRANOR_TakeDamage(50, false, 7, 0, "zombie");
         Assert.Equal("100", PlayerStats.GetValue(StatKeys.Health()));
         Assert.False(Hud.hitFlash);
         Assert.Equal(999999f, PlayerStats.Decode(PlayerStats.noDamageTime));
@@ -814,18 +814,18 @@ public class LogHudAndMoverTests
     public void IntegrityEventIsQueuedWithTheGameKeyAndItsTypeBesideItsParameterName()
     {
         EnginePlayer.Reset();
-        var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
+        var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_requestQueue;
         queue.Clear();
         ALRANOR_PageBridge.instance = Held<ALRANOR_PageBridge>("server");
         IntegrityChecks.SendEvent("speed", 2.5);
         IntegrityChecks.SendEvent();
         var speed = queue.Dequeue();
         Assert.Equal(Strings.RequestPrefix() + GameInfo.Key + Strings.RequestSuffix(), speed.ALRANOR_572486ef13e3d4f03b525b04c11a6af3338ebaf3);
-        Assert.Equal(Strings.RequestName(), speed.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de());
-        Assert.Equal(Strings.ParamName4(), speed.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676()[3]);
-        Assert.Equal("speed", speed.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695()[3]);
-        Assert.Equal(2, speed.ALRANOR_bd4335bf2405862c1e631484c029aa4ba291396f());
-        Assert.Equal(Strings.DefaultEventType(), queue.Dequeue().ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695()[3]);
+        Assert.Equal(Strings.RequestName(), speed.ALRANOR_GetRequestType());
+        Assert.Equal(Strings.ParamName4(), speed.ALRANOR_GetRequestKeys()[3]);
+        Assert.Equal("speed", speed.ALRANOR_GetRequestValues()[3]);
+        Assert.Equal(2, speed.ALRANOR_GetFailMode());
+        Assert.Equal(Strings.DefaultEventType(), queue.Dequeue().ALRANOR_GetRequestValues()[3]);
         ALRANOR_PageBridge.instance = null;
     }
     [Fact]
@@ -852,19 +852,19 @@ public class LogHudAndMoverTests
         movement.runEnergy = 1f;
         movement.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
         Assert.True(movement.runOn);
-        movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
+        movement.ALRANOR_MoveInDirection(Vector3.right, 0);
         Assert.Equal(0.94f, movement.runEnergy, 4);
         Assert.Equal(0.1f, player.transform.position.x, 4);
-        movement.ALRANOR_cd3840ccb51abe15aa580c2e34d52ce126395e8d(0.5f);
-        movement.ALRANOR_cd3840ccb51abe15aa580c2e34d52ce126395e8d(5f);
-        movement.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(Vector3.right, 0);
+        movement.ALRANOR_StunPlayer(0.5f);
+        movement.ALRANOR_StunPlayer(5f);
+        movement.ALRANOR_MoveInDirection(Vector3.right, 0);
         Assert.Equal(0.1f, player.transform.position.x, 4);
         EnginePlayer.Run(26);
         Assert.False(movement.isPlayerStunned);
         movement.runEnergy = 0.001f;
         movement.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
         Assert.False(movement.runOn);
-        movement.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(1, 0);
+        movement.ALRANOR_InitPlayer(1, 0);
         movement.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
         Assert.True(movement.runOn);
     }
@@ -889,10 +889,10 @@ public class LogHudAndMoverTests
     {
         EnginePlayer.Reset();
         SecureStoreAndHitTests.NewStore();
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(MapKeys.ColumnKey(), "1005");
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(MapKeys.RowKey(), "990");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(MapKeys.ColumnKey(), "1005");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(MapKeys.RowKey(), "990");
         var blocks = ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
-        var cells = ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa;
+        var cells = ALRANOR_WorldMap.ALRANOR_cellBlockNames;
         blocks[3, 2] = 1;
         cells[3, 2, 1, 0] = "a" + MapKeys.MarkerR();
         cells[3, 2, 0, 1] = MapKeys.MarkerS();
@@ -917,7 +917,7 @@ public class LogHudAndMoverTests
         for (int i = 1; i <= 5; i++) set(key("IntSource" + i), (10 + i).ToString());
         for (int i = 1; i <= 23; i++) set(key("FloatSource" + i), "2.5");
         set(Strings.ItemList(), Strings.NoItems());
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
         Resizer.Load();
         Assert.Equal(15, Resizer.IntValues[key("IntKey5")]);
         Assert.Equal(11, Resizer.FloatValues.Count + Resizer.IntValues.Count);
@@ -925,7 +925,7 @@ public class LogHudAndMoverTests
         for (int i = 1; i <= 23; i++)
             foreach (string item in new[] { "gun", "hat" })
                 set(Strings.ItemPrefix() + key("ItemField" + i) + item, item == "gun" ? "1" : "3");
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
         Resizer.Load();
         Assert.Equal(23 + 46, Resizer.FloatValues.Count);
         Assert.Equal(3f, Resizer.FloatValues[key("ItemField23") + "hat"]);
@@ -975,7 +975,7 @@ public class LogHudAndMoverTests
     public void OasisLoadRequestIsQueuedForTheLoadServerWithItsDetails()
     {
         EnginePlayer.Reset();
-        var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
+        var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_requestQueue;
         queue.Clear();
         ALRANOR_PageBridge.instance = new GameObject("server").AddComponent<ALRANOR_PageBridge>();
         OasisController.SendLoadRequest("7", true);
@@ -983,10 +983,10 @@ public class LogHudAndMoverTests
         var first = queue.Dequeue();
         var second = queue.Dequeue();
         Assert.Equal(Strings.UrlStart() + "127.0.0.1" + Strings.UrlEnd(), first.ALRANOR_572486ef13e3d4f03b525b04c11a6af3338ebaf3);
-        Assert.Equal(Strings.LoadAction(), first.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de());
-        Assert.Equal(new[] { "1", "7" }, first.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695().Where(v => v == "1" || v == "7"));
-        Assert.Equal(first.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676().Count - 3, second.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676().Count);
-        Assert.Equal("8", second.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695().Last());
+        Assert.Equal(Strings.LoadAction(), first.ALRANOR_GetRequestType());
+        Assert.Equal(new[] { "1", "7" }, first.ALRANOR_GetRequestValues().Where(v => v == "1" || v == "7"));
+        Assert.Equal(first.ALRANOR_GetRequestKeys().Count - 3, second.ALRANOR_GetRequestKeys().Count);
+        Assert.Equal("8", second.ALRANOR_GetRequestValues().Last());
     }
 
     // The HUD's black fade: at 1.9 a second it reaches black, marks the tint camera faded out and stops; fading back it
@@ -1142,7 +1142,7 @@ public class InPlayInputAndBattleTests
     {
         EnginePlayer.Reset();
         // A new run's request queue holds nothing that an earlier test queued.
-        ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
+        ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_requestQueue.Clear();
         mainmanager.instance = null;
         ALRANOR_PageBridge.instance = null;
         GameHost.BuildScene();
@@ -1179,14 +1179,14 @@ public class InPlayInputAndBattleTests
         GameObject player = SceneWithPlayer();
         var movement = player.GetComponent<ALRANOR_PlayerMovement>();
         var weapon = player.GetComponent<ALRANOR_Weapon>();
-        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        ALRANOR_GlobalState.ALRANOR_inPlay = 0;
         PlayStateTests.Placed();
         ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
         // The other stops the input heeds (a transition, a pause, a surrender, an open menu, a dead player) are off; the
         // placement's freeze holds the player until its release.
         ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 = ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 0;
         ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 0;
-        ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
+        ALRANOR_PlayerRegistry.ALRANOR_isDead[0] = false;
         ALRANOR_GlobalState.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
         movement.runEnergy = 10f;
         string[] held = { Key("ALRANOR_7b8fbf8600f9725be8d545925a595223a15a01b8f"), Key("ALRANOR_158aaff6bfe8c4131703ced7621bb254ae9ab209f"), Key("ALRANOR_209dd948e1fde2de9a5b9e9a5779794a4b2cd530f") };
@@ -1225,7 +1225,7 @@ public class InPlayInputAndBattleTests
         {
             Input.SetAxis(axis, 0f);
             foreach (string button in held) Input.SetButton(button, false);
-            ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+            ALRANOR_GlobalState.ALRANOR_inPlay = ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
             ALRANOR_GlobalState.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
         }
     }
@@ -1242,9 +1242,9 @@ public class InPlayInputAndBattleTests
         ALRANOR_HudBuilder.draggerBoxes.Clear();
         GameHost.BuildScene();
         EnginePlayer.Step();
-        var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
+        var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_requestQueue;
         queue.Clear();
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Key("ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af"), "2");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Key("ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af"), "2");
         // One item as the load leaves it: its name and two counts, kept encoded.
         string[] names = ALRANOR_GlobalState.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce;
         long[] second = ALRANOR_GlobalState.ALRANOR_06ebf67ec8db7fb2fc3de520ff767baa492762b6, third = ALRANOR_GlobalState.ALRANOR_83c15f0de7db29818ec3723d36075348f600d982;
@@ -1259,23 +1259,23 @@ public class InPlayInputAndBattleTests
             for (int i = 0; i < frames; i++)
             {
                 EnginePlayer.Step();
-                var sent = queue.FirstOrDefault(r => r.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de() == heartbeat);
+                var sent = queue.FirstOrDefault(r => r.ALRANOR_GetRequestType() == heartbeat);
                 if (sent != null) return sent;
             }
             return null;
         };
         try
         {
-            ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
-            Object.FindObjectOfType<ALRANOR_MainLoop>().ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
+            ALRANOR_GlobalState.ALRANOR_inPlay = 0;
+            Object.FindObjectOfType<ALRANOR_MainLoop>().ALRANOR_StartGameLoops(0, 0);
             Assert.Null(watch(760));
             GameState.BeginSession();
             var request = watch(760);
             Assert.NotNull(request);
             Assert.InRange(Time.time, 29.9f, 30.2f);
-            string stats = request.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695()[request.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676().IndexOf(Key("ALRANOR_bbf77c0a6dbac40f865dc7b8530def2122fa5ccbf"))];
+            string stats = request.ALRANOR_GetRequestValues()[request.ALRANOR_GetRequestKeys().IndexOf(Key("ALRANOR_bbf77c0a6dbac40f865dc7b8530def2122fa5ccbf"))];
             string shifted = new string("gun^6^7^".Select(c => (char)(c - 2)).ToArray());
-            string device = new string(mainmanager.instance.cached_mainLoop.ALRANOR_dda310e6cd24feba5b40e250adfdbbd65021f3ec().Select(c => (char)(c - 2)).ToArray());
+            string device = new string(mainmanager.instance.cached_mainLoop.ALRANOR_GetDeviceId().Select(c => (char)(c - 2)).ToArray());
             Assert.StartsWith(shifted, stats);
             Assert.EndsWith(device, stats);
             Assert.Equal(ALRANOR_GlobalState.ALRANOR_06ebf67ec8db7fb2fc3de520ff767baa492762b6[0], ALRANOR_GlobalState.ALRANOR_139f522000a01df0a7f89261b88ea933b6310da2[0]);
@@ -1283,7 +1283,7 @@ public class InPlayInputAndBattleTests
         }
         finally
         {
-            ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+            ALRANOR_GlobalState.ALRANOR_inPlay = 0;
             ALRANOR_GlobalState.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce = names;
             ALRANOR_GlobalState.ALRANOR_06ebf67ec8db7fb2fc3de520ff767baa492762b6 = second;
             ALRANOR_GlobalState.ALRANOR_83c15f0de7db29818ec3723d36075348f600d982 = third;
@@ -1317,19 +1317,19 @@ public class InPlayInputAndBattleTests
         System.Func<string, int> stat = key => int.Parse(PlayerStats.GetValue(key));
         try
         {
-            ALRANOR_GlobalState.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(20, false, 7, 0, "zombie");
+            ALRANOR_GlobalState.ALRANOR_TakeDamage(20, false, 7, 0, "zombie");
             Assert.Equal(0, stat(StatKeys.Shield()));
             Assert.Equal(90, stat(StatKeys.Health()));
             Assert.Equal(20L, ALRANOR_GlobalState.damageByAttacker[7]);
             Assert.True(Hud.hitFlash);
-            ALRANOR_GlobalState.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(40, true, 9, 0, "zombie");
+            ALRANOR_GlobalState.ALRANOR_TakeDamage(40, true, 9, 0, "zombie");
             Assert.Equal(30, stat(StatKeys.Health()));
-            ALRANOR_GlobalState.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(40, true, 7, 0, "zombie");
+            ALRANOR_GlobalState.ALRANOR_TakeDamage(40, true, 7, 0, "zombie");
             Assert.Equal(0, stat(StatKeys.Health()));
             Assert.Equal(7, stat(StatKeys.Killer()));
             Assert.Equal(1, ALRANOR_GlobalState.battleOver);
             Assert.Equal(1, ALRANOR_GlobalState.playerDefeated);
-            ALRANOR_GlobalState.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(40, true, 9, 0, "zombie");
+            ALRANOR_GlobalState.ALRANOR_TakeDamage(40, true, 9, 0, "zombie");
             Assert.Equal(60L, ALRANOR_GlobalState.damageByAttacker[9]);
         }
         finally
@@ -1400,7 +1400,7 @@ public class InPlayInputAndBattleTests
         weapon.altSwingAnimation = "swing2";
         weapon.projectileName = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("bullet");
         weapon.shotPattern = weapon.wSelectiveFireType = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
-        weapon.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(0, 0);
+        weapon.ALRANOR_InitPlayer(0, 0);
         weapon.wMeleeWeapon = weapon.wChainsaw = weapon.wFlamethrower = weapon.wExplosive = weapon.wReloadReq = weapon.wMB = weapon.fAccuracy = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
         weapon.ALRANOR_21d47fd93426db16700667ea2c04772d89159f79 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("gun");
         weapon.wShotTime = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(12f);
@@ -1422,13 +1422,13 @@ public class InPlayInputAndBattleTests
         weapon.wShotsFired = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3);
         weapon.critChance = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(15);
         weapon.critPower = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
-        weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(2);
-        System.Func<int> rounds = () => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0]);
+        weapon.ALRANOR_slotRounds[0] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(2);
+        System.Func<int> rounds = () => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.ALRANOR_slotRounds[0]);
         System.Func<GameObject[]> pellets = () => GameObject.FindGameObjectsWithTag(WeaponStrings.ProjectileTag());
         System.Func<long> crits = () => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.critShotCount[0]);
         long critsBefore = crits();
-        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
-        weapon.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(Key("ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f"), 0);
+        ALRANOR_GlobalState.ALRANOR_inPlay = 0;
+        weapon.ALRANOR_StartFiring(Key("ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f"), 0);
         try
         {
             EnginePlayer.Run(10);
@@ -1449,7 +1449,7 @@ public class InPlayInputAndBattleTests
             Assert.Equal(6, pellets().Length);
             Assert.Equal(critsBefore + 2, crits());
         }
-        finally { ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0; }
+        finally { ALRANOR_GlobalState.ALRANOR_inPlay = 0; }
     }
 }
 
@@ -1609,11 +1609,11 @@ public class ShotChatAndMapWindowTests
     {
         EnginePlayer.Reset();
         ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f = new GameObject("map camera");
-        ALRANOR_HudBuilder.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8 = ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.AddComponent<Camera>();
-        ALRANOR_HudBuilder.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589 = new GameObject("map");
+        ALRANOR_HudBuilder.ALRANOR_mapCamera = ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.AddComponent<Camera>();
+        ALRANOR_HudBuilder.ALRANOR_bigMapRoot = new GameObject("map");
         MapCamera.mapCameraObject = ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f;
-        Camera map = MapCamera.mapCamera = ALRANOR_HudBuilder.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8;
-        MapCamera.mapRoot = ALRANOR_HudBuilder.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589;
+        Camera map = MapCamera.mapCamera = ALRANOR_HudBuilder.ALRANOR_mapCamera;
+        MapCamera.mapRoot = ALRANOR_HudBuilder.ALRANOR_bigMapRoot;
         MapCamera.firstLandmark = MapCamera.secondLandmark = MapCamera.thirdLandmark = MapCamera.fourthLandmark =
             MapCamera.fifthLandmark = MapCamera.sixthLandmark = MapCamera.seventhLandmark = new GameObject("landmark");
         ALRANOR_MinimapControl.instance = Held<ALRANOR_MinimapControl>("minimap");
@@ -1642,12 +1642,12 @@ public class ShotChatAndMapWindowTests
         MenuInput.closeKeyHeld = false;
         MapCamera.mapCameraObject = MapCamera.mapRoot = MapCamera.firstLandmark = MapCamera.secondLandmark = MapCamera.thirdLandmark =
             MapCamera.fourthLandmark = MapCamera.fifthLandmark = MapCamera.sixthLandmark = MapCamera.seventhLandmark = null;
-        MapCamera.mapCamera = ALRANOR_HudBuilder.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8 = null;
-        ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f = ALRANOR_HudBuilder.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589 = null;
+        MapCamera.mapCamera = ALRANOR_HudBuilder.ALRANOR_mapCamera = null;
+        ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f = ALRANOR_HudBuilder.ALRANOR_bigMapRoot = null;
         ALRANOR_MinimapControl.instance = null;
     }
 
-    // The enemy's gait step (Zombie.cs), which no file calls, as its frame would: an idle enemy walks forward toward its
+    // The enemy's gait step (ALRANOR_EnemyAI.Movement.cs), which no file calls, as its frame would: an idle enemy walks forward toward its
     // target at its walk speed, and with no target it stands.
     [Fact]
     public void IdleEnemyWalksTowardItsTargetAtItsWalkSpeedAndStandsWithoutOne()

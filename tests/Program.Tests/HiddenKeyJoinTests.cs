@@ -24,7 +24,7 @@ public class HiddenKeyJoinTests
         weapon.gNozz = new GameObject("nozzle");
         UnityScript.Lang.UnityRuntimeServices.Invoke(weapon, "Fire", new object[] { Vector3.forward, 40f, new Vector3(0f, 0f, 50f), 0, 0, 15f, 1f, false }, typeof(MonoBehaviour));
         EnginePlayer.Step();
-        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_health));
     }
 
     // The options panel's film-grain box, ticked with the mouse, is saved where the options' load reads it: a reload
@@ -36,7 +36,7 @@ public class HiddenKeyJoinTests
         PlayerPrefs.DeleteAll();
         EnginePlayer.Step();
         PauseHud.ALRANOR_e615d7054a610b2537e78671999596b4489f56c6();
-        PauseHud.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 1;
+        PauseHud.ALRANOR_optionsPanelOpen = 1;
         try
         {
             // The box sits 65 px left and 95 px up of the screen's centre (GUI space, top down).
@@ -51,7 +51,7 @@ public class HiddenKeyJoinTests
         }
         finally
         {
-            PauseHud.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
+            PauseHud.ALRANOR_optionsPanelOpen = 0;
         }
     }
 

@@ -57,8 +57,8 @@ public class HudAndMapCellTests
         EnginePlayer.Reset();
         Settings.instance = null;
         Settings settings = new GameObject("settings").AddComponent<Settings>();
-        settings.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(SettingKeys.TracersKey(), false);
-        settings.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(SettingKeys.DamageNumbersKey(), 0);
+        settings.ALRANOR_SetInt(SettingKeys.TracersKey(), false);
+        settings.ALRANOR_SetInt(SettingKeys.DamageNumbersKey(), 0);
         PlayerPrefs.SetInt(SettingKeys.CpuAffinityKey(), System.Environment.ProcessorCount);
         Settings.Load();
         Assert.False(settings.tracersOn);
@@ -353,7 +353,7 @@ public class HudAndMapCellTests
         EnginePlayer.Run(20);
         ALRANOR_GlobalTables.rushSize = 40;
         // The level's first transition is a forced one: the rush stays.
-        world.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(false, 12f, 34f, 90, false);
+        world.ALRANOR_FadeAndPlace(false, 12f, 34f, 90, false);
         EnginePlayer.Run(3);
         Assert.Equal(new Vector3(12f, 0.1f, 34f), player.transform.position);
         Assert.Equal(new Vector3(12f, 0.1f, 34f), mainmanager.instance.cached_player0Rigidbody.position);
@@ -363,7 +363,7 @@ public class HudAndMapCellTests
         Assert.True(AreaLoader.isReady);
         Assert.Equal(new[] { 3, 4 }, new[] { AreaLoader.areaX, AreaLoader.areaY });
         EnginePlayer.Run(16);
-        world.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(false, 5f, 6f, 0, false);
+        world.ALRANOR_FadeAndPlace(false, 5f, 6f, 0, false);
         EnginePlayer.Run(2);
         EnginePlayer.DeltaTime = 0.02f;
         Assert.Equal(10, ALRANOR_GlobalTables.rushSize);
@@ -392,7 +392,7 @@ public class HudAndMapCellTests
         ALRANOR_HudBuilder.ALRANOR_7cf4de1e2ff26ece0bdb4af2d0201c6ff452f21e.Clear();
         ALRANOR_HudBuilder.ALRANOR_0a98dec69f15dc15f60e846a53ad0ae3f0743f47 = false;
         ALRANOR_HudBuilder.GenerateBigMap();
-        Transform root = ALRANOR_HudBuilder.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.transform;
+        Transform root = ALRANOR_HudBuilder.ALRANOR_bigMapRoot.transform;
         // Cell (5, 30): its background tinted by its distance band from the start cell, then its plan.
         Assert.Equal(6, root.childCount);
         Assert.Equal((Color) new Color32(25, 95, 20, 255), root.GetChild(0).GetComponent<Renderer>().material.color);
@@ -403,7 +403,7 @@ public class HudAndMapCellTests
         Assert.Equal(20006f, ALRANOR_HudBuilder.ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.GetComponent<ALRANOR_LookAtAim>().aimX, 3);
         // It is built once.
         ALRANOR_HudBuilder.GenerateBigMap();
-        Assert.Same(root, ALRANOR_HudBuilder.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.transform);
+        Assert.Same(root, ALRANOR_HudBuilder.ALRANOR_bigMapRoot.transform);
     }
 
     // An NPC as its prefab holds it: a player body registered by its init in its own slot (5), its movement, weapon and
@@ -420,7 +420,7 @@ public class HudAndMapCellTests
         body.transform.position = new Vector3(20f, 0f, 20f);
         body.AddComponent<Rigidbody>();
         body.AddComponent<ALRANOR_AvatarSetter>();
-        body.AddComponent<ALRANOR_PlayerCharacter>().ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(5, 0);
+        body.AddComponent<ALRANOR_PlayerCharacter>().ALRANOR_InitPlayer(5, 0);
         // The two movement settings, as the session's settings hold them.
         PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f() + "\t6\n" + S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf() + "\t0.2");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
@@ -496,7 +496,7 @@ public class HudAndMapCellTests
         Assert.True(DiscordController.instance.singlePlayerIsOn);
         ALRANOR_HudBuilder.singlePlayerOn = false;
         // The requests the main loop queued over these minutes go with the scene.
-        ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
+        ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_requestQueue.Clear();
     }
 
     [Fact]
@@ -538,10 +538,10 @@ public class HudAndMapCellTests
         GameState.BeginSession();
         GameObject player = new GameObject(ObjectNames.PlayerName());
         var weapon = player.AddComponent<ALRANOR_Weapon>();
-        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[0] = "knife";
-        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[1] = "pistol";
-        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[3] = "rifle";
-        weapon.ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(3, null);
+        weapon.ALRANOR_slotWeaponNames[0] = "knife";
+        weapon.ALRANOR_slotWeaponNames[1] = "pistol";
+        weapon.ALRANOR_slotWeaponNames[3] = "rifle";
+        weapon.ALRANOR_SelectSlot(3, null);
         EnginePlayer.Run(2);
         ALRANOR_GlobalState.battleActive = 0;
         string separator = Utilities.WeaponSeparator();
@@ -568,7 +568,7 @@ public class HudAndMapCellTests
         var box = lid.AddComponent<ALRANOR_SearchBox>();
         box.canComplete = true;
         box.hasLoot = hasLoot;
-        box.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
+        box.ALRANOR_Initialize();
         lid.SendMessage("OnTriggerStay", new GameObject(Strings.PlayerObjectName()).AddComponent<BoxCollider>());
         // The stored search speed: -1 keeps the plain speed (nothing in the program stores it).
         PlayerPrefs.SetString(Strings.SearchSpeedKey(), "-1");
@@ -730,12 +730,12 @@ public class HudAndMapCellTests
         PlayerPrefs.SetInt(PrefKeys.SavedAreaY(), 4);
         PlayerPrefs.SetFloat(PrefKeys.SavedPositionX(), 50f);
         PlayerPrefs.SetFloat(PrefKeys.SavedPositionZ(), 60f);
-        world.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(false, 0, 0, 0, false);
+        world.ALRANOR_FadeAndPlace(false, 0, 0, 0, false);
         EnginePlayer.Run(3);
         Assert.Equal(new Vector3(50f, 0.1f, 60f), player.transform.position);
         Assert.False(GameState.positionMissing);
         PlayerPrefs.SetString(PrefKeys.PendingTravel(), "travel");
-        world.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(false, 0, 0, 0, false);
+        world.ALRANOR_FadeAndPlace(false, 0, 0, 0, false);
         EnginePlayer.Run(3);
         Assert.Equal(new Vector3(0f, 0.1f, 0f), player.transform.position);
         Assert.True(GameState.positionMissing);
@@ -769,7 +769,7 @@ public class HudAndMapCellTests
         EnginePlayer.Run(300);
         Assert.Equal(2, npc.banditState);
         Assert.True(npc.GetComponent<ALRANOR_Weapon>().ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7);
-        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[6] = null;
+        ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[6] = null;
     }
 
     [Fact]
@@ -809,7 +809,7 @@ public class HudAndMapCellTests
         hud.SetActive(true);
         GameObject player = new GameObject("player");
         var weapon = player.AddComponent<ALRANOR_Weapon>();
-        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "knife", "pistol", "", "rifle" };
+        weapon.ALRANOR_slotWeaponNames = new[] { "knife", "pistol", "", "rifle" };
         weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 3;
         mainmanager.instance.cached_player0 = player;
         EnginePlayer.Run(2);
@@ -836,7 +836,7 @@ public class HudAndMapCellTests
         body.ragdollBody.gameObject.AddComponent<EnemyRagdoll>();
         new GameObject(GameStrings.DeadSoundName()).AddComponent<AudioSource>().transform.parent = body.transform;
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(GameStrings.MuteKey(), "1");
-        Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        Store.ALRANOR_Commit();
         prefab = new GameObject("blood explosion");
         prefab.AddComponent<SphereCollider>();
         prefab.AddComponent<Detonator>();
@@ -912,7 +912,7 @@ public class HudAndMapCellTests
         float score = Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835);
         UnityScript.Lang.UnityRuntimeServices.Invoke(weapon, "Fire", shot, typeof(MonoBehaviour));
         EnginePlayer.Step();
-        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_health));
         Assert.Equal(score + 40f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835));
     }
 }
@@ -1029,7 +1029,7 @@ public class HudPanelTests
     {
         for (int i = 0; i < pairs.Length; i += 2)
             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(pairs[i], pairs[i + 1]);
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
     }
 
     [Fact]
@@ -1109,27 +1109,27 @@ public class HudPanelTests
         EnginePlayer.Reset();
         ALRANOR_PageBridge.instance = null;
         new GameObject("page bridge").AddComponent<ALRANOR_PageBridge>();
-        var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
+        var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_requestQueue;
         queue.Clear();
         Player.current = null;
         Hud.inputEnabled = true;
         ServerApi.RequestOutpostPage(Texts.MainPage(), 7);
         var request = queue.Dequeue();
         Assert.Equal(Texts.OutpostUrlStart() + ALRANOR_ServerSettings.ContentUrl + Texts.OutpostUrlEnd(), request.ALRANOR_572486ef13e3d4f03b525b04c11a6af3338ebaf3);
-        Assert.Equal(Texts.OutpostRequestName(), request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de());
-        Assert.Equal(3, request.ALRANOR_38b0e824f5699700e5711cabf565b7714759c685());
-        Assert.Equal(7, request.ALRANOR_bd4335bf2405862c1e631484c029aa4ba291396f());
+        Assert.Equal(Texts.OutpostRequestName(), request.ALRANOR_GetRequestType());
+        Assert.Equal(3, request.ALRANOR_GetMaxRetries());
+        Assert.Equal(7, request.ALRANOR_GetFailMode());
         // No current player: six fields, the outpost number (0 when not given) last.
-        Assert.Equal(6, request.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676().Count);
-        Assert.Equal("0", request.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695()[5]);
+        Assert.Equal(6, request.ALRANOR_GetRequestKeys().Count);
+        Assert.Equal("0", request.ALRANOR_GetRequestValues()[5]);
         Assert.False(Hud.inputEnabled);
         // Another page with a player: five attempts and the player's id among seven fields.
         Player.current = new GameObject("player").AddComponent<Player>();
         ServerApi.RequestOutpostPage("shop", 1, 4);
         request = queue.Dequeue();
-        Assert.Equal(5, request.ALRANOR_38b0e824f5699700e5711cabf565b7714759c685());
-        Assert.Equal(Texts.OutpostField04(), request.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676()[3]);
-        Assert.Equal("4", request.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695()[6]);
+        Assert.Equal(5, request.ALRANOR_GetMaxRetries());
+        Assert.Equal(Texts.OutpostField04(), request.ALRANOR_GetRequestKeys()[3]);
+        Assert.Equal("4", request.ALRANOR_GetRequestValues()[6]);
         Player.current = null;
         Hud.inputEnabled = true;
     }
@@ -1260,10 +1260,10 @@ public class ProjectileTests
         EnginePlayer.Run(10);
         Assert.Equal(1f, projectile.transform.position.z, 4);
         Assert.True(projectile.gameObject.activeSelf);
-        Assert.Equal(150f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Assert.Equal(150f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_health));
         // Its collider comes on a quarter second after launch (its scale of 1 over 4), inside the enemy's box.
         EnginePlayer.Run(5);
-        Assert.Equal(145f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Assert.Equal(145f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_health));
         Assert.Equal(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[1]));
         Assert.False(projectile.gameObject.activeSelf);
         ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
@@ -1319,7 +1319,7 @@ public class ProjectileTests
         Assert.True(shot.gameObject.activeSelf);
         shot.SendMessage("OnTriggerEnter", body.gameObject.AddComponent<BoxCollider>());
         EnginePlayer.Step();
-        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_health));
         Assert.False(shot.gameObject.activeSelf);
         Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
     }
@@ -1482,7 +1482,7 @@ public class WeaponAndRespawnTests
         EnginePlayer.Reset();
         mainmanager.instance = null;
         new GameObject("cache").AddComponent<mainmanager>();
-        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = new GameObject("player");
+        ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[0] = new GameObject("player");
         GameObject far = new GameObject("far"), near = new GameObject("near");
         far.transform.position = new Vector3(50f, 0f, 40f);
         near.transform.position = new Vector3(5f, 0f, 5f);
@@ -1495,7 +1495,7 @@ public class WeaponAndRespawnTests
         AIManager.myMPs_blipType = new int[2];
         AIManager.myMPs_stealingTime = new int[2];
         Call(typeof(AIManager), "moveMPs", 0, 5);
-        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
+        ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[0] = null;
         AIManager.myMPs = new GameObject[0];
         AIManager.myMPs_active = AIManager.myMPs_isVIP = AIManager.myMPs_isVisible = new bool[0];
         AIManager.myMPs_moveSpeed = AIManager.myMPs_vip = AIManager.myMPs_blipType = AIManager.myMPs_stealingTime = new int[0];
@@ -1514,7 +1514,7 @@ public class WeaponAndRespawnTests
         var player = (GameObject)scene[0];
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(SaveKeys.AreaXKey(), "0");
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(SaveKeys.AreaYKey(), "0");
-        Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        Store.ALRANOR_Commit();
         world.StartCoroutine((System.Collections.IEnumerator)Call(world, "MoveToPosition", false, 12f, 34f, 90, false));
         EnginePlayer.Run(3);
         var stored = (System.Collections.Generic.Dictionary<string, string>)typeof(Store).GetField("loadedValues", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
@@ -1550,11 +1550,11 @@ public class WeaponAndRespawnTests
         object[] shot = { Vector3.forward, 40f, new Vector3(0f, 0f, 50f), 0, 0, 15f, 1f, false };
         UnityScript.Lang.UnityRuntimeServices.Invoke(weapon, "Fire", shot, typeof(MonoBehaviour));
         EnginePlayer.Step();
-        Assert.Equal(150f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Assert.Equal(150f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_health));
         weapon.wElementalType = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(S.ALRANOR_d5ea581dd09fe10c75de1c898c5c2bbe13ee8a74f());
         UnityScript.Lang.UnityRuntimeServices.Invoke(weapon, "Fire", shot, typeof(MonoBehaviour));
         EnginePlayer.Step();
-        Assert.True(Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) < 150f);
+        Assert.True(Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_health) < 150f);
     }
 
     // The auto-aim shot: of the enemy parts in the scan sphere, the nearest ahead and in clear sight of the muzzle is
@@ -1565,16 +1565,16 @@ public class WeaponAndRespawnTests
         var weapon = Armed(new Vector3(4f, 0f, 6f), out var body);
         GameObject behind = new GameObject("behind", typeof(BoxCollider)) { layer = 12 };
         behind.transform.position = new Vector3(0f, 0f, -2f);
-        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "bolt" };
+        weapon.ALRANOR_slotWeaponNames = new[] { "bolt" };
         weapon.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a = new GameObject("bolt");
         // Effects off in the options; the player's stored bonus to the bolt's hop delay, none.
         Settings.instance = null;
         new GameObject("settings").AddComponent<ALRANOR_Settings>().particleTransparency = 0f;
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(weapon.ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 + S.ALRANOR_54f0ca1b239ac82fcabeb0a6fe31f984c0254620f(), "0");
-        Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        Store.ALRANOR_Commit();
         weapon.ShootAtNearestTarget(Vector3.forward, 40f, 0f, 0f, 0, 30f, 1f, -1, 0);
         EnginePlayer.Step();
         Settings.instance = null;
-        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_health));
     }
 }

@@ -43,7 +43,7 @@ public class MinimapTests
         }
         finally
         {
-            HudStatics.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = GameMenu.menuState = 0;
+            HudStatics.ALRANOR_optionsPanelOpen = GameMenu.menuState = 0;
             GameMenu.isFinished = false;
             Tables.rushSize = 0;
             EnemyStats.EnemyTable().Remove("walker");

@@ -33,7 +33,7 @@ public class NamedEmptyJoinTests
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(PrefKeys.ImmortalKey(), "0");
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(TextKeys.SpeedBoostKey(), "1.5");
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(TextKeys.DamageBoostKey(), "1");
-        Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        Store.ALRANOR_Commit();
         GameState.BeginSession();
         StartGameTests.HelpSeen();
         State.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
@@ -42,7 +42,7 @@ public class NamedEmptyJoinTests
         EnginePlayer.DeltaTime = 1f;
         EnginePlayer.Run(6);
         EnginePlayer.DeltaTime = 0.02f;
-        State.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        State.ALRANOR_inPlay = 0;
         Assert.Equal(TextKeys.FormatBoost(TextKeys.PositivePrefix(), "50", TextKeys.SpeedBoostLabel()), panel.speedBoostTextPrefab.text);
         Assert.True(panel.speedBoostTextPrefab.gameObject.activeSelf);
         Assert.False(panel.damageBoostTextPrefab.gameObject.activeSelf);
@@ -69,7 +69,7 @@ public class NamedEmptyJoinTests
         GameState.BeginSession();
         try
         {
-            State.ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(20, false, 7, 0, "zombie");
+            State.ALRANOR_TakeDamage(20, false, 7, 0, "zombie");
             float left = float.Parse(PlayerStats.GetValue(StatKeys.Health()));
             Assert.True(left < 100f);
             Assert.Equal(left, bars.healthCurrentValue);
@@ -89,7 +89,7 @@ public class NamedEmptyJoinTests
     {
         AreaAndPlayerTests.SceneWithPlayer();
         var weapon = new GameObject("player", typeof(ALRANOR_PlayerMovement)).AddComponent<Weapon>();
-        weapon.ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(2, 0);
+        weapon.ALRANOR_SelectSlot(2, 0);
         ALRANOR_PlayerRegistry.ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84[0] = 10f;
         EnginePlayer.Step();
         Assert.Equal(2, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(State.ALRANOR_1d90a16e9d60becd554344f8cc5c85909d81c0c5));
@@ -103,9 +103,9 @@ public class NamedEmptyJoinTests
     {
         AreaAndPlayerTests.SceneWithPlayer();
         var weapon = new GameObject("player", typeof(ALRANOR_PlayerMovement)).AddComponent<Weapon>();
-        weapon.ALRANOR_6d74538ae3285a3d45525a25cad83f5bad0eb758();
+        weapon.ALRANOR_StartReload();
         Assert.True(weapon.weaponIsReloading);
-        weapon.ALRANOR_6d74538ae3285a3d45525a25cad83f5bad0eb758();
+        weapon.ALRANOR_StartReload();
         EnginePlayer.Step();
         Assert.False(weapon.weaponIsReloading);
     }
@@ -121,7 +121,7 @@ public class NamedEmptyJoinTests
         GraphicsLow.qualityLevel = 3;
         EnginePlayer.Step();
         PauseHud.ALRANOR_e615d7054a610b2537e78671999596b4489f56c6();
-        PauseHud.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 1;
+        PauseHud.ALRANOR_optionsPanelOpen = 1;
         try
         {
             GUI.Click(ALRANOR_StringTable.ALRANOR_5a862589e81854c25cb531cb39a8ee562086c678f());
@@ -131,7 +131,7 @@ public class NamedEmptyJoinTests
         }
         finally
         {
-            PauseHud.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
+            PauseHud.ALRANOR_optionsPanelOpen = 0;
             GraphicsLow.qualityLevel = 3;
             GraphicsLow.autoQuality = true;
         }

@@ -95,11 +95,11 @@ public class NetworkAndAvatarTests
     public void DyeValuesAreReadFromTheirTextAndTurnedIntoTheShownColour()
     {
         EnginePlayer.Reset();
-        float[] three = ALRANOR_ItemTables.ALRANOR_79c369baf1cdf09d2885e45401adc1d899fc9eb1("255^0^0");
+        float[] three = ALRANOR_ItemTables.ALRANOR_ParseCaretValues("255^0^0");
         Assert.Equal(new[] { 255f, 0f, 0f, 0f }, three);
-        Assert.Equal(0.5f, ALRANOR_ItemTables.ALRANOR_79c369baf1cdf09d2885e45401adc1d899fc9eb1("1^2^3^0.5")[3]);
-        Assert.Null(ALRANOR_ItemTables.ALRANOR_79c369baf1cdf09d2885e45401adc1d899fc9eb1("1^2"));
-        Assert.Null(ALRANOR_ItemTables.ALRANOR_79c369baf1cdf09d2885e45401adc1d899fc9eb1("1^x^3"));
+        Assert.Equal(0.5f, ALRANOR_ItemTables.ALRANOR_ParseCaretValues("1^2^3^0.5")[3]);
+        Assert.Null(ALRANOR_ItemTables.ALRANOR_ParseCaretValues("1^2"));
+        Assert.Null(ALRANOR_ItemTables.ALRANOR_ParseCaretValues("1^x^3"));
 
         // A full red stays red; a mid grey comes out darkened, then stretched and brightened.
         Color red = ALRANOR_ItemTables.ALRANOR_462c6b63ed9918d59f55bf9f2f8bf221ab3416c5(three[0], three[1], three[2]);
@@ -188,7 +188,7 @@ public class NetworkAndAvatarTests
     public void ARemoteAvatarMarksItsPlayersDeathAndRevival()
     {
         EnginePlayer.Reset();
-        ALRANOR_GraphicsSettings.ALRANOR_9a31a45f1ccac261b0093494ed2d176900313229 = 1;
+        ALRANOR_GraphicsSettings.ALRANOR_frameSkip = 1;
         SmartFoxHandler handler = new GameObject("handler").AddComponent<SmartFoxHandler>();
         for (int i = 0; i < 20; i++)
         {
@@ -201,19 +201,19 @@ public class NetworkAndAvatarTests
         avatar.MPScript = handler;
         avatar.playerNum = 4;
         handler.currentDateTimes[4] = System.DateTime.Now;
-        ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[4] = false;
+        ALRANOR_PlayerRegistry.ALRANOR_isDead[4] = false;
 
         EnginePlayer.Run(2);
-        Assert.True(ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[4]);
+        Assert.True(ALRANOR_PlayerRegistry.ALRANOR_isDead[4]);
         handler.ALRANOR_b4d0e6c1c2f0a088f2f281fe20132d9523700005[4] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0L);
         EnginePlayer.Run(2);
-        Assert.False(ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[4]);
+        Assert.False(ALRANOR_PlayerRegistry.ALRANOR_isDead[4]);
         // A player not heard from for 130 s is timed out: its avatar follows it no more.
         handler.currentDateTimes[4] = System.DateTime.Now.AddSeconds(-130);
         EnginePlayer.Step();
         handler.ALRANOR_b4d0e6c1c2f0a088f2f281fe20132d9523700005[4] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1L);
         EnginePlayer.Run(2);
-        Assert.False(ALRANOR_PlayerRegistry.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[4]);
+        Assert.False(ALRANOR_PlayerRegistry.ALRANOR_isDead[4]);
         Assert.False(Application.QuitRequested);
     }
 
@@ -224,7 +224,7 @@ public class NetworkAndAvatarTests
         SecureStoreAndHitTests.NewStore();
         var keys = new System.Collections.Generic.List<string> { "gold", "level" };
         var values = new System.Collections.Generic.List<string> { "250", "7" };
-        ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_6dc30cb511efa3dcb037f8c95beeeca9b61a7749(new System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>>(keys, values));
+        ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_StoreReply(new System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>>(keys, values));
         string prefix = ALRANOR_StringTable.ALRANOR_529f50283cea561da8c2f09ed01bdd4154b299edf();
         Assert.Equal("250", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, "gold")));
         Assert.Equal("7", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, "level")));
@@ -303,7 +303,7 @@ public class NetworkAndAvatarTests
     {
         EnginePlayer.Reset();
         var bake = new GameObject("bake").AddComponent<ALRANOR_TextureBaker>();
-        ALRANOR_TextureBaker.ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247 = new GameObject("cam").AddComponent<Camera>();
+        ALRANOR_TextureBaker.ALRANOR_bakeCamera = new GameObject("cam").AddComponent<Camera>();
         ALRANOR_TextureBaker.quad = new GameObject("quad");
         Renderer quad = ALRANOR_TextureBaker.quad.AddComponent<MeshRenderer>();
         Material skin = new Material(Shader.Find(ALRANOR_StringTable.ALRANOR_b40fa79511ee9c5be4f96d180bd4e45b86c843acf()));
@@ -311,7 +311,7 @@ public class NetworkAndAvatarTests
         var settings = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Material, float[]>> {
             new System.Collections.Generic.KeyValuePair<Material, float[]>(skin, new[] { 0.2f, 0.4f, 0.6f, 0.5f }),
             new System.Collections.Generic.KeyValuePair<Material, float[]>(null, null) };
-        System.Collections.IEnumerator run = bake.ALRANOR_1b6fee50cfc44b0d5619191e234f716bb01efd3b(settings);
+        System.Collections.IEnumerator run = bake.ALRANOR_BakeMaterials(settings);
         while (run.MoveNext()) { }
         Assert.IsType<Texture2D>(run.Current);
         Assert.NotSame(skin, quad.materials[0]);
@@ -379,16 +379,16 @@ public class NetworkAndAvatarTests
         Assert.Equal(2f, attack.specialAttackDuration);
         Assert.Equal(1f, attack.specialAttackTimer);
 
-        enemy.ALRANOR_d000405d84a1f159b5321d1e86ae49dd070fd830("slow", 0.1f, 0.5f);
-        enemy.ALRANOR_d000405d84a1f159b5321d1e86ae49dd070fd830("slow", 0.05f, 0.9f);
-        Assert.Equal(0.5f, enemy.ALRANOR_8271ad18c2d894f6dcbb97e89020f34454a32b26("slow"));
-        enemy.ALRANOR_d000405d84a1f159b5321d1e86ae49dd070fd830("slow", 0.3f, 0.7f);
-        Assert.Equal(0.7f, enemy.ALRANOR_8271ad18c2d894f6dcbb97e89020f34454a32b26("slow"));
+        enemy.ALRANOR_AddStatusEffect("slow", 0.1f, 0.5f);
+        enemy.ALRANOR_AddStatusEffect("slow", 0.05f, 0.9f);
+        Assert.Equal(0.5f, enemy.ALRANOR_GetStatusEffectValue("slow"));
+        enemy.ALRANOR_AddStatusEffect("slow", 0.3f, 0.7f);
+        Assert.Equal(0.7f, enemy.ALRANOR_GetStatusEffectValue("slow"));
         EnginePlayer.Run(12);
-        Assert.True(enemy.ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426("slow"));
+        Assert.True(enemy.ALRANOR_HasStatusEffect("slow"));
         Assert.True(body.material.color.a > 0.4f && body.material.color.a < 0.6f);
         EnginePlayer.Run(14);
-        Assert.False(enemy.ALRANOR_651fcee59c4367d2fec0e11ac42e501e4871f426("slow"));
+        Assert.False(enemy.ALRANOR_HasStatusEffect("slow"));
         Assert.Equal(1f, body.material.color.a, 4);
         Assert.False(Application.QuitRequested);
         EnemyManager.RemoveEnemy(1);
@@ -400,8 +400,8 @@ public class NetworkAndAvatarTests
     public void AClaimStoredInAnEarlierSessionIsNotGrantedAgain()
     {
         SecureStoreAndHitTests.NewStore();
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.ClaimedFlagKey(), 0);
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.ClaimedFlagStoreKey(), 0);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.ClaimedFlagKey(), 0);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.ClaimedFlagStoreKey(), 0);
         ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
         ALRANOR_HudBuilder.noticeText = string.Empty;
         WebBridge.Claim();
@@ -459,7 +459,7 @@ public class NetworkAndAvatarTests
         Assert.True(GameState.isActive);
         GameSettings.gameEnded = GameState.isActive = false;
         GameSettings.isPlaying = true;
-        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        ALRANOR_GlobalState.ALRANOR_inPlay = 0;
     }
 
     // The graphics settings' load (nothing in the program calls it): a first run, with no level stored, starts at the
@@ -520,7 +520,7 @@ public class NetworkAndAvatarTests
         EnginePlayer.Reset();
         foreach (var field in typeof(GlobalPlayerManifest).GetFields())
             if (field.FieldType == typeof(Shader) && field.IsStatic) field.SetValue(null, Shader.Find(field.Name));
-        ALRANOR_GraphicsSettings.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = true;
+        ALRANOR_GraphicsSettings.ALRANOR_advancedEffects = true;
         addDetail detail = new GameObject("detail").AddComponent<addDetail>();
         detail.detailTex = new Texture2D(8, 8);
         Material Textured(string name)
@@ -540,7 +540,7 @@ public class NetworkAndAvatarTests
         Assert.Same(GlobalPlayerManifest.shader_default, kept.shader);
         detail.RestoreShaders();
         Assert.Same(GlobalPlayerManifest.shader_default, wall.shader);
-        ALRANOR_GraphicsSettings.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = false;
+        ALRANOR_GraphicsSettings.ALRANOR_advancedEffects = false;
     }
 
     // The options panel's settings go to the engine and are stored: a volume of 0 is kept at 0.01, a brightness below
@@ -580,12 +580,12 @@ public class NetworkAndAvatarTests
         ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
         ALRANOR_GlobalState.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039 = true;
         var request = new ALRANOR_WebRequest(7, "http://127.0.0.1/claim", claim, 1, 1, new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>(), claim);
-        bridge.ALRANOR_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(request);
+        bridge.ALRANOR_StartRequest(request);
         EnginePlayer.Run(30);
-        Assert.False(request.ALRANOR_7cb30c8ea7f0bf16c08163e0170222e1d91c0898());
+        Assert.False(request.ALRANOR_IsRequestDone());
         EnginePlayer.Run(100);
-        Assert.True(request.ALRANOR_7cb30c8ea7f0bf16c08163e0170222e1d91c0898());
-        Assert.Equal(-2, request.ALRANOR_4de1d0369b0715c30f74953bb9b24c030b4c713b());
+        Assert.True(request.ALRANOR_IsRequestDone());
+        Assert.Equal(-2, request.ALRANOR_GetRequestResult());
         Assert.Equal(2, EnginePlayer.Log.Count(l => l.StartsWith("WWW: http://127.0.0.1/claim")));
         Assert.Equal("", Application.loadedLevelName);
         Assert.Equal(0, ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
@@ -693,7 +693,7 @@ public class NetworkAndAvatarTests
     {
         var reply = new System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>>(new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>());
         for (int i = 0; i < pairs.Length; i += 2) { reply.Key.Add(pairs[i]); reply.Value.Add(pairs[i + 1]); }
-        ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_7bf4ed7073817f7ef20b6332b642c861becf2155(ALRANOR_StringTable.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f(), reply, target);
+        ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_HandleReply(ALRANOR_StringTable.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f(), reply, target);
     }
 
     static readonly string[] GoodStanding = { Strings.Remaining(), "5", Strings.State(), Strings.IdleState(), Strings.StatA(), "3", Strings.StatB(), "2",
@@ -957,13 +957,13 @@ public class ServerMessageAndItemTests
             box.publicKey = "key";
             removed.Invoke(handler, new object[] { new System.Collections.Hashtable { { StringTable.PlayerNameKey(), "victim" }, { StringTable.SourceIdKey(), source } }, 11 });
             Assert.Equal(string.Empty, handler.playerNames[3]);
-            Assert.Null(ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[3]);
+            Assert.Null(ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[3]);
         }
         Assert.Equal(new[] { "Victim" + StringTable.BySeparator() + "me!", "Victim" + StringTable.BySeparator() + "killer!" }, ControlGUICommands.chatLines);
         Assert.Equal(1, rewards.awarded);
         Assert.True(handler.ALRANOR_3db595fa2775c02399aa16447f64cdd4a5c84f33[3]);
         GameState.isActive = false;
-        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        ALRANOR_GlobalState.ALRANOR_inPlay = 0;
         LocalRewards.instance = null;
         ALRANOR_PlayerRegistry.chatBoxs[3] = null;
     }
@@ -1036,10 +1036,10 @@ public class ServerMessageAndItemTests
             new[] { ALRANOR_StringTable.ALRANOR_700d4fe9d2034ef9f5f0e4f256a87233bd576e2ff(), "1" },
             new[] { ALRANOR_StringTable.ALRANOR_b10167ef5317cddd569c89f6559f62f2ce67ba22f(), "0" },
             new[] { ALRANOR_StringTable.ALRANOR_74f9ca3133483c57f89c7ab48230c6a290e80525f(), "130" } })
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(row + field[0], field[1]);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(row + field[0], field[1]);
         Assert.Equal(ALRANOR_StringTable.ALRANOR_45683b99bded33a65fdc595801c69bd136ccdf21f() + ALRANOR_StringTable.ALRANOR_7a73a4290deeef0feb0b678ece2cf7606ef9251bf() + ">Blade" + ALRANOR_StringTable.ALRANOR_b99137cf054129345a02df952a6c080900e9527bf(),
-            ALRANOR_ItemTables.ALRANOR_bdbaeb85fce81bade10e8b193fb3771523335c1a("sword"));
-        Assert.Equal(ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf(), ALRANOR_ItemTables.ALRANOR_bdbaeb85fce81bade10e8b193fb3771523335c1a("stone"));
+            ALRANOR_ItemTables.ALRANOR_GetItemLabel("sword"));
+        Assert.Equal(ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf(), ALRANOR_ItemTables.ALRANOR_GetItemLabel("stone"));
         ALRANOR_ItemTables.ALRANOR_3071aaed568c1a15f0ca6334080965c2546c7cd7.Clear();
         mainmanager.instance = null;
     }
@@ -1055,7 +1055,7 @@ public class ServerMessageAndItemTests
             run = ALRANOR_StringTable.ALRANOR_5cb8816f3ff318b5ab82e27c931a4ede9cace398f(), detached = ALRANOR_StringTable.ALRANOR_ff5b6f9328883bc4b8f79a09fb11f07cb8918495f(),
             still = ALRANOR_StringTable.ALRANOR_af61dda85059d09379309ed9d30c844e3a48741af(), boxes = ALRANOR_StringTable.ALRANOR_b9985900d912265ce09c95a1e57d22604d395cb6f();
         foreach (string[] value in new[] { new[] { attack, "5" }, new[] { walk, "5" }, new[] { run, "4" }, new[] { detached, "0" }, new[] { still, "0" }, new[] { boxes, "0" } })
-            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(value[0], value[1]);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(value[0], value[1]);
         var registry = ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2;
         registry.Clear();
         // The enemies' row: attack 3, run 2, walk 6, jog 1.
@@ -1097,7 +1097,7 @@ public class ServerMessageAndItemTests
         }
         finally
         {
-            ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+            ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = ALRANOR_GlobalState.ALRANOR_inPlay = 0;
             registry.Clear();
             EnemyManager.RemoveEnemy(1);
             EnemyManager.RemoveEnemy(2);

@@ -780,11 +780,11 @@ public class CombatAndRoundTests
     {
         EnginePlayer.Reset();
         var weapon = new GameObject("w").AddComponent<ALRANOR_Weapon>();
-        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "", "pistol", "", "rifle" };
+        weapon.ALRANOR_slotWeaponNames = new[] { "", "pistol", "", "rifle" };
         weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 1;
-        weapon.ALRANOR_ca17a734d2d4ee68c0ef0eed0fbe9983f97786d1(1, 0);
+        weapon.ALRANOR_CycleSlot(1, 0);
         Assert.Equal(3, weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
-        weapon.ALRANOR_ca17a734d2d4ee68c0ef0eed0fbe9983f97786d1(1, 0);
+        weapon.ALRANOR_CycleSlot(1, 0);
         Assert.Equal(1, weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
     }
 
@@ -1097,7 +1097,7 @@ public class CombatAndRoundTests
         CityBlockGenerator.GenerateBlocks();
         Assert.Contains(tiles[5, 6], new[] { BlockNames.QuadTile(), BlockNames.TripleTile(), BlockNames.DoubleTile() });
         Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains(BlockNames.LoopLimitMessage()));
-        string[,,,] lots = ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa;
+        string[,,,] lots = ALRANOR_WorldMap.ALRANOR_cellBlockNames;
         Assert.NotNull(lots[5, 6, 0, 0]);
         land[5, 6] = 0;
         tiles[5, 6] = null;
@@ -1163,7 +1163,7 @@ public class CombatAndRoundTests
         Assert.Equal(0.7f, calm.GetComponent<SimpleAudioFader>().volMulti);
         EnginePlayer.Run(110);
         Assert.Equal(0f, loud.GetComponent<SimpleAudioFader>().targetVolume);
-        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        ALRANOR_GlobalState.ALRANOR_inPlay = 0;
     }
 
     // The HUD's object as the level holds it: HUDManager finds the panels beside it, stays the one instance (a second
@@ -1244,14 +1244,14 @@ public class CombatAndRoundTests
         GameObject player = new GameObject("player");
         player.AddComponent<ALRANOR_PlayerMovement>().enabled = false;
         var weapon = player.AddComponent<ALRANOR_Weapon>();
-        weapon.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247 = new[] { "burst" };
+        weapon.ALRANOR_slotWeaponNames = new[] { "burst" };
         weapon.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a = new GameObject("model");
         weapon.gNozz = new GameObject("muzzle");
         weapon.gNozzAudioSource = weapon.gNozz.AddComponent<AudioSource>();
         weapon.wSelectiveFireAmount = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(3f);
         weapon.wSelectiveFireDuration = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0.1f);
         weapon.wShotsFired = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
-        weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(5);
+        weapon.ALRANOR_slotRounds[0] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(5);
         System.Func<System.Collections.IEnumerator> burst = () => (System.Collections.IEnumerator)weapon.GetType().GetMethod("Fire_Split", BindingFlags.Instance | BindingFlags.NonPublic)
             .Invoke(weapon, new object[] { Vector3.forward, 1f, 0f, 15f, 1f, 1f, 1f });
         System.Func<int> shots = () => EnginePlayer.Log.FindAll(line => line.Contains(WeaponStrings.FireLogPrefix())).Count;
@@ -1266,7 +1266,7 @@ public class CombatAndRoundTests
         Assert.Equal(3, shots());
         Assert.True(weapon.gNozzAudioSource.isPlaying);
         Assert.False(weapon.burstFiring);
-        weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[0] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        weapon.ALRANOR_slotRounds[0] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
         weapon.gNozzAudioSource.Stop();
         weapon.burstFiring = true;
         weapon.StartCoroutine(burst());
@@ -1284,7 +1284,7 @@ public class CombatAndRoundTests
     {
         // The start's scene, whose HUD takes its connection.
         EnemyTests.Scene();
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.AccountNameKey(), "me");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.AccountNameKey(), "me");
         SFSMultiplayer connection = mainmanager.instance.cached_sfsMultiplayer;
         new GameObject("dialogs").AddComponent<FollowDialogHost>();
         GameInterface.textInputState = 0;
@@ -1434,7 +1434,7 @@ public class CombatAndRoundTests
             { WHAMOverhaulScript._Constant.VOLATILE_HEADSHOT_UPPERLIMIT(), "1" },
         };
         var charge = Charge(attributes, false);
-        charge.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+        charge.ALRANOR_Explode(null, null);
         Assert.True(charge.hasVolatileHeadshot);
         Assert.Equal(1.9f, charge.volatileHeadshotRadius, 4);
         Assert.Equal(1.9f, charge.maxVolatileHeadshotLimit, 4);
@@ -1459,12 +1459,12 @@ public class CombatAndRoundTests
         EnginePlayer.Reset();
         var attributes = new Dictionary<string, string> { { WHAMOverhaulScript._Constant.FIREMODE(), WHAMOverhaulScript._Constant.ALT() } };
         var alt = Charge(attributes, true);
-        alt.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+        alt.ALRANOR_Explode(null, null);
         EnginePlayer.Run(2);
         Assert.False(alt.hasVolatileHeadshot);
         Assert.True(alt.audioComponent.isPlaying);
         var missing = Charge(attributes, false);
-        missing.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+        missing.ALRANOR_Explode(null, null);
         Assert.False(missing.hasVolatileHeadshot);
         Assert.Contains(EnginePlayer.Log, line => line.Contains(WHAMOverhaulScript._Constant.VOLATILE_HEADSHOT_LOG_ERROR()));
     }
@@ -1524,7 +1524,7 @@ public class CombatAndRoundTests
         GameMenu.isFinished = false;
         GameMenu.menuState = GameMenu.resultState = GameMenu.inputLock = GameMenu.dialogState = 0;
         GameSession.isSpectating = GameSession.isLastLevel = false;
-        ALRANOR_HudBuilder.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
+        ALRANOR_HudBuilder.ALRANOR_optionsPanelOpen = 0;
         new GameObject("menu").AddComponent<GameMenu>();
         EnginePlayer.Step();
         Assert.Empty(EnginePlayer.Screen);
@@ -1537,9 +1537,9 @@ public class CombatAndRoundTests
         GUI.Click(Strings.SettingsLabel());
         EnginePlayer.Step();
         Assert.Contains("box: " + Strings.MenuTitle(), EnginePlayer.Screen);
-        Assert.Equal(1, ALRANOR_HudBuilder.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e);
+        Assert.Equal(1, ALRANOR_HudBuilder.ALRANOR_optionsPanelOpen);
         Assert.True(GameMenu.settingsOpen);
-        ALRANOR_HudBuilder.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
+        ALRANOR_HudBuilder.ALRANOR_optionsPanelOpen = 0;
         MenuManager.shopOpen = false;
         GUI.Click(Strings.ShopLabel());
         EnginePlayer.Step();
@@ -1600,7 +1600,7 @@ public class CombatAndRoundTests
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringTable.VersionMajor(), version);
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringTable.VersionMinor(), version);
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringTable.VersionPatch(), "0");
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
         typeof(EventManager).GetMethod("LoadEventSchedule", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
     }
 
@@ -1991,11 +1991,11 @@ public class CarAndLevelTests
         Renderer[] renderers = { new GameObject("a").AddComponent<MeshRenderer>(), new GameObject("b").AddComponent<MeshRenderer>() };
         renderers[0].sharedMaterial = mats[0];
         renderers[1].sharedMaterial = other;
-        ALRANOR_Utility.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = 0;
+        ALRANOR_Utility.ALRANOR_randomIndex = 0;
         typeof(LevelGenerator).GetMethod("RandomizeMaterials", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(level, new object[] { renderers, mats, 1 });
-        Assert.Same(mats[ALRANOR_Utility.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[1] % 2], renderers[0].sharedMaterial);
+        Assert.Same(mats[ALRANOR_Utility.ALRANOR_randomTable[1] % 2], renderers[0].sharedMaterial);
         Assert.Same(other, renderers[1].sharedMaterial);
-        ALRANOR_Utility.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = 0;
+        ALRANOR_Utility.ALRANOR_randomIndex = 0;
     }
 
     // The level's placing routine (LevelGenerator.PlaceRoutine): a copy of the item stands at x, z facing the angle, and

@@ -34,7 +34,7 @@ public class PlayStateTests
         Session.SendMPServers("127.0.0.1");
         Session.SendMPPorts("9339");
         Session.SendCDPorts("843");
-        SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f(), "player");
+        SecureStore.ALRANOR_SetValue(S.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f(), "player");
         Session.ConnectToServer();
         EnginePlayer.Run(6);
         return mainmanager.instance.cached_sfsMultiplayer;
@@ -47,11 +47,11 @@ public class PlayStateTests
         Session.MPServersSet = Session.MPPortsSet = Session.CDPortsSet = false;
         AreaAndPlayerTests.SceneWithPlayer();
         // Nothing is in play before the session begins.
-        Global.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = Global.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
-        SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f(), "player");
+        Global.ALRANOR_inPlay = Global.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+        SecureStore.ALRANOR_SetValue(S.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f(), "player");
         SFSMultiplayer connection = mainmanager.instance.cached_sfsMultiplayer;
         // The main loop's timed steps, as the end of its StartGame starts them.
-        Object.FindObjectOfType<ALRANOR_MainLoop>().ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
+        Object.FindObjectOfType<ALRANOR_MainLoop>().ALRANOR_StartGameLoops(0, 0);
         EnginePlayer.Run(320);
         Assert.False(connection.isTryingConnection || connection.isLoggedIn);
         Assert.Equal(0, Global.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);

@@ -20,8 +20,8 @@ public class PlayerContactTests
     static GameObject InPlay()
     {
         GameObject player = StartGameTests.Play();
-        foreach (string key in new[] { StatKeys.Shield(), StatKeys.ShieldAbsorb() }) Store.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(key, "0");
-        Store.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StatKeys.DamageFactor(), "1");
+        foreach (string key in new[] { StatKeys.Shield(), StatKeys.ShieldAbsorb() }) Store.ALRANOR_SetValue(key, "0");
+        Store.ALRANOR_SetValue(StatKeys.DamageFactor(), "1");
         return player;
     }
 
@@ -131,7 +131,7 @@ public class PlayerContactTests
             charge.explosionRange = 2f;
             charge.explosionDamage = 25f;
             charge.explosionDelayTime = 0.1f;
-            charge.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+            charge.ALRANOR_Explode(null, null);
             EnginePlayer.Run(15);
             Assert.Equal(taken + 25f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
         }
@@ -150,12 +150,12 @@ public class PlayerContactTests
         try
         {
             GameObject player = InPlay();
-            var reports = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
+            var reports = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_requestQueue;
             reports.Clear();
             var body = player.GetComponent<ALRANOR_PlayerAnimation>();
             int logged = EnginePlayer.Log.Count;
             player.GetComponent<Hero>().ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(150f, 1, true, 0, -1, false);
-            Assert.Contains(reports, report => report.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695()[3] == StatKeys.PlayerDefeatedEvent());
+            Assert.Contains(reports, report => report.ALRANOR_GetRequestValues()[3] == StatKeys.PlayerDefeatedEvent());
             EnginePlayer.Step();
             Assert.True(Registry.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[0]);
             Assert.Equal("0", Store.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.Health()));
@@ -221,7 +221,7 @@ public class PlayerContactTests
         try
         {
             GameObject player = InPlay();
-            Global.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = Global.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = GameState.currentStair = 0;
+            Global.ALRANOR_inPlay = Global.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = GameState.currentStair = 0;
             new GameObject("interaction").AddComponent<BarricadeControllerJS>();
             StairTrigger entry = new GameObject("entry").AddComponent<ALRANOR_EntryStair>();
             StairTrigger exit = new GameObject("exit").AddComponent<ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e>();
@@ -262,8 +262,8 @@ public class PlayerContactTests
         try
         {
             GameObject player = InPlay();
-            Store.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Texts.PlanksOwnedKey(), "2");
-            Store.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Texts.PlanksUsedKey(), "0");
+            Store.ALRANOR_SetValue(Texts.PlanksOwnedKey(), "2");
+            Store.ALRANOR_SetValue(Texts.PlanksUsedKey(), "0");
             var exit = new GameObject("exit").AddComponent<Exit>();
             exit.exitNum = 3;
             exit.transform.position = new Vector3(50f, 0f, 50f);
@@ -295,7 +295,7 @@ public class PlayerContactTests
             Assert.Equal(1, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(exit.isBarricaded));
             Assert.True(plank.activeSelf);
             Assert.Equal(Texts.RemoveBarricadePrompt(), GameHud.message);
-            Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+            Store.ALRANOR_Commit();
             Assert.Equal("1", Store.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Texts.PlanksUsedKey()));
             var logged = Enumerable.Single(Enumerable.Cast<System.Collections.DictionaryEntry>(Global.barricadeLog));
             Assert.EndsWith("_3", (string)logged.Key);

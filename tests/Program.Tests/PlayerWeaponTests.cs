@@ -16,7 +16,7 @@ public class PlayerWeaponTests
     static Weapon PlainGun(out GameObject player)
     {
         player = StartGameTests.Play();
-        Store.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f() + S.ALRANOR_54f0ca1b239ac82fcabeb0a6fe31f984c0254620f(), "1");
+        Store.ALRANOR_SetValue(S.ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f() + S.ALRANOR_54f0ca1b239ac82fcabeb0a6fe31f984c0254620f(), "1");
         var weapon = player.GetComponent<Weapon>();
         weapon.wMeleeWeapon = weapon.wChainsaw = weapon.wFlamethrower = weapon.wExplosive = weapon.wReloadReq = weapon.wMB = weapon.fAccuracy = weapon.damageValue = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
         weapon.projectileName = weapon.shotPattern = weapon.wSelectiveFireType = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
@@ -34,7 +34,7 @@ public class PlayerWeaponTests
         return EnemyTests.Spawned(prefab, id);
     }
 
-    static float Health(GameObject enemy) { return Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemy.GetComponent<Body>().ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf); }
+    static float Health(GameObject enemy) { return Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemy.GetComponent<Body>().ALRANOR_health); }
 
     // The player turns to a spot of the ground, the mouse on it as the camera shows it, then holds his trigger (the
     // input's second button) on it until done.
@@ -98,8 +98,8 @@ public class PlayerWeaponTests
             weapon.projectileName = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("bullet");
             weapon.wUniqueAttributes[GameStrings.DamageSplitKey()] = "1";
             weapon.ALRANOR_21d47fd93426db16700667ea2c04772d89159f79 = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d("gun");
-            weapon.ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(1, null);
-            weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[1] = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+            weapon.ALRANOR_SelectSlot(1, null);
+            weapon.ALRANOR_slotRounds[1] = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
             WeaponStats.scores[1] = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
             GameObject enemy = EnemyAheadRight(player, 5);
             Assert.Same(enemy.GetComponent<ALRANOR_EnemyHandler>(), Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[enemy.GetInstanceID()]);
@@ -112,7 +112,7 @@ public class PlayerWeaponTests
             });
             Assert.True(fromMuzzle < 0.5f);
             Assert.Equal(150f - 66f, Health(enemy));
-            Assert.Equal(0, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[1]));
+            Assert.Equal(0, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.ALRANOR_slotRounds[1]));
             Assert.Empty(GameObject.FindGameObjectsWithTag(WeaponStrings.ProjectileTag()));
             Assert.Equal(1, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[1]));
         }

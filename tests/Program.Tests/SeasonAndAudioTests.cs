@@ -58,7 +58,7 @@ public class SeasonAndAudioTests
     public void AudioFaderStaysSilentUntilTheGameStartsThenFadesToItsTarget()
     {
         EnginePlayer.Reset();
-        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        ALRANOR_GlobalState.ALRANOR_inPlay = 0;
         var fader = Add<SimpleAudioFader>("music");
         fader.gameObject.AddComponent<AudioSource>();
         fader.Awake();
@@ -80,7 +80,7 @@ public class SeasonAndAudioTests
         EnginePlayer.Run(110);
         Assert.False(fader.audioComponent.isPlaying);
         Assert.True(fader == null);
-        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        ALRANOR_GlobalState.ALRANOR_inPlay = 0;
     }
 
     [Fact]
@@ -364,8 +364,8 @@ public class SeasonAndAudioTests
     public void SeasonalObjectStaysOnlyInItsSeason()
     {
         SecureStoreAndHitTests.NewStore();
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_StringTable.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f(), "winter");
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f(), "winter");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
         GameObject Seasonal(string season)
         {
             var go = new GameObject(season);
@@ -409,7 +409,7 @@ public class SeasonAndAudioTests
     {
         SecureStoreAndHitTests.NewStore();
         LevelManager.isBiomeLevel = false;
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Strings.SeasonKey(), Strings.Winter());
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.SeasonKey(), Strings.Winter());
         SeasonalMaterialEdits edits = Add<SeasonalTextureSwapper>("seasons");
         var swapper = (SeasonalTextureSwapper)edits;
         Texture2D snow = new Texture2D(1, 1), plainA = new Texture2D(1, 1), plainB = new Texture2D(1, 1);
@@ -491,7 +491,7 @@ public class StatusHudAndZombieTests
     static void Stored(params string[] pairs)
     {
         for (int i = 0; i < pairs.Length; i += 2) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(pairs[i], pairs[i + 1]);
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
     }
 
     static StatusBarController Gauge(string name)
@@ -670,7 +670,7 @@ public class StatusHudAndZombieTests
         ALRANOR_PageBridge.instance = null;
         ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
         ALRANOR_GlobalState.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039 = true;
-        ALRANOR_HudBuilder.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2 = 1;
+        ALRANOR_HudBuilder.ALRANOR_popupDialogOpen = 1;
         string url = Strings.UrlPrefix() + NakamaUI.shareHost + Strings.UrlPath() + WWW.EscapeURL("77" + Strings.UserIdSuffix()) + Strings.UrlQueryPart() + NakamaUI.shareTag;
         WebBridge.OpenLink();
         Assert.Contains("ExternalEval: " + Strings.ScriptPrefix() + url + Strings.ScriptMiddle(), EnginePlayer.Log[EnginePlayer.Log.Count - 1]);
@@ -678,7 +678,7 @@ public class StatusHudAndZombieTests
         WebBridge.OpenLink();
         Assert.StartsWith("OpenURL: " + url + Strings.UrlSeparator(), EnginePlayer.Log[EnginePlayer.Log.Count - 1]);
         Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
-        Assert.Equal(0, ALRANOR_HudBuilder.ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2);
+        Assert.Equal(0, ALRANOR_HudBuilder.ALRANOR_popupDialogOpen);
 
         WebBridge.CloseExternal();
         Assert.Equal("ExternalEval: " + Strings.CloseScript(), EnginePlayer.Log[EnginePlayer.Log.Count - 1]);
@@ -883,7 +883,7 @@ public class StatusHudAndZombieTests
         SecureStoreAndHitTests.NewStore();
         ALRANOR_GlobalTables.rushSize = 12;
         rush.SaveRushSize(true);
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
         ALRANOR_GlobalTables.rushSize = 0;
         rush.LoadRushSize();
         Assert.Equal(12, ALRANOR_GlobalTables.rushSize);
@@ -975,10 +975,10 @@ public class StatusHudAndZombieTests
     public void FruitIsSpawnedForEachPeerUnlockedAndRemoved()
     {
         EnginePlayer.Reset();
-        var peers = ALRANOR_GlobalTables.ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9;
+        var peers = ALRANOR_GlobalTables.ALRANOR_peerValues;
         peers.Clear();
-        ALRANOR_GlobalTables.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(7, fruitKeys.unlockedKey(), 0);
-        ALRANOR_GlobalTables.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(9, fruitKeys.unlockedKey(), 2);
+        ALRANOR_GlobalTables.ALRANOR_SetPeerValue(7, fruitKeys.unlockedKey(), 0);
+        ALRANOR_GlobalTables.ALRANOR_SetPeerValue(9, fruitKeys.unlockedKey(), 2);
         fruitController.createFruit();
         GameObject fruit = fruitController.getFruitObject(7, fruitKeys.objectKey());
         Assert.NotNull(fruit);
@@ -987,8 +987,8 @@ public class StatusHudAndZombieTests
         Assert.Null(fruitController.getFruitObject(8, fruitKeys.objectKey()));
 
         fruitController.unlockFruit();
-        Assert.Equal(1, ALRANOR_GlobalTables.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(7, fruitKeys.unlockedKey()));
-        Assert.Equal(2, ALRANOR_GlobalTables.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(9, fruitKeys.unlockedKey()));
+        Assert.Equal(1, ALRANOR_GlobalTables.ALRANOR_GetPeerInt(7, fruitKeys.unlockedKey()));
+        Assert.Equal(2, ALRANOR_GlobalTables.ALRANOR_GetPeerInt(9, fruitKeys.unlockedKey()));
 
         fruitController.removeFruit(7);
         EnginePlayer.Step();
@@ -1088,7 +1088,7 @@ public class StatusHudAndZombieTests
         Assert.Equal(1f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(zed.zedKnockbackResistance), 4);
     }
 
-    // The weapon's shot helpers (WeaponBehaviour.cs): a fire mode that names no pattern sends one projectile from the
+    // The weapon's shot helpers (ALRANOR_Weapon.ShotHelpers.cs): a fire mode that names no pattern sends one projectile from the
     // muzzle; the push grows with the charge up to four times and doubles for mode 1; a looping weapon's pitch is fixed
     // and reports no variation; the saved slot index is read only under a save key.
     [Fact]
@@ -1215,19 +1215,19 @@ public class PlayerUpdateAndZombieChaseTests
         sfs.Connect(smartFoxCallback.ZONE(), 0);
         EnginePlayer.Run(10);
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(NetKeys.Voice(), "1");
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
         PlayerSync.syncEnabled = true;
         PlayerSync.hasSpawned = PlayerSync.isAlive = 1;
         var damage = ALRANOR_GlobalState.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79;
         damage["3"] = 5;
         damage["4"] = 9;
-        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[4] = new GameObject("attacker");
+        ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[4] = new GameObject("attacker");
         ALRANOR_PlayerRegistry.playerInfos[4] = new PlayerInfo { playerId = "44" };
         WorldState.loadout = new[] { 3, -1, 7 };
         WorldState.loadoutNames = new[] { "a", "b", "c" };
         var sent = (System.Collections.Hashtable)Hidden(typeof(PlayerSync), "syncData").GetValue(null);
         sent.Clear();
-        ALRANOR_GlobalState.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false);
+        ALRANOR_GlobalState.ALRANOR_SendPlayerUpdate(false);
         Assert.Equal("P44", sent[NetKeys.Target()]);
         Assert.Equal("3A0A7", sent[NetKeys.Loadout()]);
         Assert.Equal(1, sent[NetKeys.VoiceChat()]);
@@ -1237,12 +1237,12 @@ public class PlayerUpdateAndZombieChaseTests
         sent.Clear();
         PlayerSync.isAlive = 0;
         damage["3"] = 5;
-        ALRANOR_GlobalState.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false);
+        ALRANOR_GlobalState.ALRANOR_SendPlayerUpdate(false);
         Assert.Empty(sent);
         Assert.Empty(damage);
         PlayerSync.syncEnabled = false;
         PlayerSync.hasSpawned = 0;
-        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[4] = null;
+        ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[4] = null;
         WorldState.loadout = new int[0];
         WorldState.loadoutNames = new string[0];
     }
@@ -1310,14 +1310,14 @@ public class PlayerUpdateAndZombieChaseTests
             // "abc": its length 3, its first character 97 and its last index 2, salted by four times the seed.
             typeof(StoredValueGuard).GetField("expectedValue" + n).SetValue(null, n <= 3 ? (object)122f : 122);
         }
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
         StoredValueGuard.guardLevel = 1;
         StoredValueGuard.guardActive = true;
         var check = typeof(StoredValueGuard).GetMethod("CheckValues", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
         check.Invoke(null, null);
         Assert.False(Application.QuitRequested);
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a("watched7", "xbc");
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
         StoredValueGuard.guardActive = false;
         check.Invoke(null, null);
         Assert.False(Application.QuitRequested);
@@ -1353,7 +1353,7 @@ public class PlayerUpdateAndZombieChaseTests
     }
 }
 
-// The avatar component's readable half (AvatarSetterBase.cs), on the player's object as its
+// The avatar component's readable half (ALRANOR_AvatarSetter.Setters.cs), on the player's object as its
 // prefab holds it, beside the avatar's parts, the face part named by its gender among them.
 public class AvatarSetterTests
 {

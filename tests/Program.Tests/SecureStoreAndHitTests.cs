@@ -16,7 +16,7 @@ public class SecureStoreAndHitTests
 {
     static string Get(string key) { return Store.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key); }
     static void Set(string key, string value) { Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, value); }
-    static void Commit() { Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a(); }
+    static void Commit() { Store.ALRANOR_Commit(); }
 
     // An empty scene and an empty store; the first commit carries what the store's security check asks for
     // (its key at 1, the scene cache's checker and the named object), as the game's boot provides them.
@@ -26,7 +26,7 @@ public class SecureStoreAndHitTests
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(nameof(NewStore), 0L);
         EnginePlayer.Reset();
         // No session has begun (GameState.BeginSession turns play on).
-        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        ALRANOR_GlobalState.ALRANOR_inPlay = 0;
         foreach (string name in new[] { "storedValues", "loadedValues" })
             ((Dictionary<string, string>)typeof(Store).GetField(name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
         typeof(Store).GetField("cachedText", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, string.Empty);
@@ -49,7 +49,7 @@ public class SecureStoreAndHitTests
         Commit();
         Assert.Equal("42", Get("score"));
         Assert.Equal("Alice", Get("name"));
-        Store.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4("flag", 1);
+        Store.ALRANOR_SetValue("flag", 1);
         Assert.Equal("1", Get("flag"));
         Assert.False(Application.QuitRequested);
     }
@@ -84,7 +84,7 @@ public class SecureStoreAndHitTests
     {
         NewStore();
         Cache.instance.cached_securityChecker = null;
-        Store.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4("flag", 2);
+        Store.ALRANOR_SetValue("flag", 2);
         Assert.True(Application.QuitRequested);
         Assert.Contains("Error: " + S.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f(), EnginePlayer.Log);
     }
@@ -96,21 +96,21 @@ public class SecureStoreAndHitTests
         string unitKey = S.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f(), slotKey = S.ALRANOR_d119f50f420117800077d24d453bbe7ff167d464f();
         GameObject unit = new GameObject("unit");
         unit.AddComponent<EnemyAI>();
-        Tables.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(3, unitKey, unit);
-        Tables.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(3, slotKey, 7);
+        Tables.ALRANOR_SetPeerValue(3, unitKey, unit);
+        Tables.ALRANOR_SetPeerValue(3, slotKey, 7);
         Tables.ALRANOR_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3[7] = 3;
         Tables.ALRANOR_7627e17d2943d3eed74124a16992fa48ae7e3205[7] = true;
         Tables.ALRANOR_9ffeb41e0fdd81627395b07dd6f76aa668f2c27b[7] = true;
         Tables.ALRANOR_4d30ba95a43d9f0d252f84045853aa3b622cf70c[7] = unit;
 
         Tables.ALRANOR_2b026241e94399a2357ab987ae1fc6b9b3cccaff(3);
-        Assert.Null(Tables.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(3, unitKey));
-        Assert.Same(unit, Tables.ALRANOR_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(3, unitKey));
-        Assert.Equal(7, Tables.ALRANOR_ad53970694a86529f751e12de2cde27bd9373076(3, slotKey));
+        Assert.Null(Tables.ALRANOR_GetPeerObject(3, unitKey));
+        Assert.Same(unit, Tables.ALRANOR_GetReleasedPeerObject(3, unitKey));
+        Assert.Equal(7, Tables.ALRANOR_GetReleasedPeerInt(3, slotKey));
         Assert.False(Tables.ALRANOR_9ffeb41e0fdd81627395b07dd6f76aa668f2c27b[7]);
 
         Tables.ALRANOR_6103f24ab6168820af710f678eb825fd6955505f(3);
-        Assert.Same(unit, Tables.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(3, unitKey));
+        Assert.Same(unit, Tables.ALRANOR_GetPeerObject(3, unitKey));
     }
 
     // The slot table (zNum, id, count, level, flag, active, extra): an id keeps its slot on update, a new id takes a
@@ -234,7 +234,7 @@ public class SecureStoreAndHitTests
         sound.voiceSoundGO.AddComponent<AudioSource>();
         sound.footstepSoundGO = sound.voiceSoundGO;
         enemy.AddComponent<EnemyComponents>().enemyAnimationMesh = animation;
-        body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(health);
+        body.ALRANOR_health = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(health);
         body.ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 = body.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(health);
         body.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 = 150f;
         body.zedKnockbackResistance = body.zedStaggerResistance = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
@@ -260,7 +260,7 @@ public class SecureStoreAndHitTests
         var body = Enemy(150f);
         float score = Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835);
         Hit(body, 40f);
-        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_health));
         Assert.Equal(score + 40f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835));
         Assert.Equal(2.5f, body.GetComponent<Rigidbody>().velocity.x, 3);
         Hit(body, 10f, 1);
@@ -287,7 +287,7 @@ public class SecureStoreAndHitTests
         float score = Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835);
         UnityScript.Lang.UnityRuntimeServices.Invoke(weapon, "Fire", new object[] { Vector3.forward, 40f, new Vector3(0f, 0f, 50f), 0, 0, 15f, 1f, false }, typeof(MonoBehaviour));
         EnginePlayer.Step();
-        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_health));
         Assert.Equal(score + 40f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_95dba1610238722fd2fab334b125a0d9fbe6b835));
     }
 
@@ -300,9 +300,9 @@ public class SecureStoreAndHitTests
         body.eUniqueAttributes[S.ALRANOR_564e2e76e45e941c489752cc58c38016b9394fc1f()] = "0.5";
         body.eUniqueAttributes[S.ALRANOR_4855b424b1f5cc812fb3841bd8a46a91b7b7f8ecf()] = "2";
         Hit(body, 40f, 1);
-        Assert.Equal(130f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Assert.Equal(130f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_health));
         Hit(body, 40f, 0, new Dictionary<string, string> { { S.ALRANOR_f7c59688768c9ad7f40cc22cbe9319993486d6d7f(), S.ALRANOR_6256114c944826010574d9c4fe79272f28d23712f() } });
-        Assert.Equal(90f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Assert.Equal(90f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_health));
     }
 
     // A hit with a certain stun (chance 100, 2 s) on a light enemy stuns it: a stun icon from the pool hangs over it at
@@ -387,14 +387,14 @@ public class SecureStoreAndHitTests
         new GameObject(S.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).AddComponent<AudioSource>().transform.parent = go.transform;
         var bandit = go.AddComponent<ALRANOR_Bandit>();
         go.SetActive(true);
-        go.GetComponent<ALRANOR_PlayerCharacter>().ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(5, 0);
+        go.GetComponent<ALRANOR_PlayerCharacter>().ALRANOR_InitPlayer(5, 0);
         return bandit;
     }
 
     static void Unregister()
     {
         Session.ALRANOR_5f6a99dd7aafa9096c49743cb967160cff33e318[1] = null;
-        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[5] = null;
+        ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[5] = null;
     }
 
     // The bandit boss: the server's stats set its health, which is pushed into the peer table under its id; a hit from the
@@ -409,7 +409,7 @@ public class SecureStoreAndHitTests
         var world = Object.FindObjectOfType<ALRANOR_WorldController>();
         float partyTotal = Session.ALRANOR_2e17c2236cbdaffb21db395f5769c251821c445a;
 
-        bandit.ALRANOR_b1b07f8921772c18c5920e1814b8c01e8474d29c("1000", "200", "1", "1", "1", "1", "1");
+        bandit.ALRANOR_Setup("1000", "200", "1", "1", "1", "1", "1");
         EnginePlayer.Step();
         Assert.Equal(42, Tables.ALRANOR_f2cad9ba3067d0660c2f72d1c24c5ed3090f7dd9[1]);
         Assert.Equal(1000, Tables.ALRANOR_1925c5840abfa4ff81fba9cf10bd5af0ba9dd7a0[1]);
@@ -433,7 +433,7 @@ public class SecureStoreAndHitTests
     public void TheBanditKeepsTheLowestLiveHealthItsPartyReports()
     {
         var bandit = Bandit();
-        bandit.ALRANOR_b1b07f8921772c18c5920e1814b8c01e8474d29c("1000", "200", "1", "1", "1", "1", "1");
+        bandit.ALRANOR_Setup("1000", "200", "1", "1", "1", "1", "1");
         PlayStateTests.PlacedInPlay();
         Assert.True(PlayStateTests.JoinedLobby().isConnected);
         SmartFoxHandler handler = Cache.instance.cached_sfsHandler;
@@ -491,18 +491,18 @@ public class SecureStoreAndHitTests
         player.transform.position = new Vector3(10f, 0f, 0f);
         ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
         ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_c93d920c82e06c86802066214fec8e826de55ab7 = false;
-        Store.ALRANOR_e100af63059d1baeb999f4b74b55d3abb31d033b();
+        Store.ALRANOR_ResetActivity();
         EnginePlayer.Step();
-        Store.ALRANOR_eb388371333ba0d08ba655642ecc3eaf97ca2819();
+        Store.ALRANOR_CheckPlayerActivity();
         EnginePlayer.DeltaTime = 1f;
         EnginePlayer.Run(181);
         EnginePlayer.DeltaTime = 0.02f;
         player.transform.position = new Vector3(14f, 0f, 0f);
-        Store.ALRANOR_eb388371333ba0d08ba655642ecc3eaf97ca2819();
-        Assert.False(ALRANOR_GlobalState.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab);
+        Store.ALRANOR_CheckPlayerActivity();
+        Assert.False(ALRANOR_GlobalState.ALRANOR_playerActive);
         player.transform.position = new Vector3(20f, 0f, 0f);
-        Store.ALRANOR_eb388371333ba0d08ba655642ecc3eaf97ca2819();
-        Assert.True(ALRANOR_GlobalState.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab);
+        Store.ALRANOR_CheckPlayerActivity();
+        Assert.True(ALRANOR_GlobalState.ALRANOR_playerActive);
     }
 
     // The world controller's move to a reached building entrance: the player is frozen at once and the party sync is off;
@@ -526,7 +526,7 @@ public class SecureStoreAndHitTests
         entrance.yHeightBonus = 2f;
         var world = new GameObject("world").AddComponent<ALRANOR_WorldController>();
         ALRANOR_HudBuilder.singlePlayerOn = true;
-        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        ALRANOR_GlobalState.ALRANOR_inPlay = 0;
 
         world.ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(entrance);
         Assert.True(body.isKinematic);
@@ -542,7 +542,7 @@ public class SecureStoreAndHitTests
         EnginePlayer.Step();
         Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
         ALRANOR_HudBuilder.singlePlayerOn = false;
-        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+        ALRANOR_GlobalState.ALRANOR_inPlay = ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
     }
 
     // The world controller's material shuffle: in a numbered room each set's materials are permuted (every renderer of the
@@ -571,9 +571,9 @@ public class SecureStoreAndHitTests
         Material other = new Material(Shader.Find("other"));
         Renderer table = Piece(other);
 
-        world.ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da(true);
+        world.ALRANOR_ShuffleRoomMaterials(true);
         Assert.Same(world.sofaMaterials[1], sofas[1].sharedMaterial);
-        world.ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da(false);
+        world.ALRANOR_ShuffleRoomMaterials(false);
         int[] picked = new int[3];
         for (int i = 0; i < 3; i++)
         {
@@ -597,9 +597,9 @@ public class SecureStoreAndHitTests
         Tables.chestDropsLeft = new[] { 2 };
         Tables.chestDropChances = new[] { 1 };
         loot.killParticipationPercentage = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(10f);
-        Assert.False(Tables.ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499(999, loot));
+        Assert.False(Tables.ALRANOR_RollLoot(999, loot));
         loot.killParticipationPercentage = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(25f);
-        Assert.True(Tables.ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499(999, loot));
+        Assert.True(Tables.ALRANOR_RollLoot(999, loot));
         Assert.Equal(1, Tables.chestDropsLeft[0]);
         Tables.chestTypes = Tables.chestDropsLeft = Tables.chestDropChances = new int[0];
         Tables.chestDrops = new bool[0];
@@ -619,7 +619,7 @@ public class SecureStoreAndHitTests
         Assert.Same(shooter, peer.lastHitByPlayerGO);
         Assert.True(peer.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 > 0);
         Assert.False(Application.QuitRequested);
-        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
+        ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[0] = null;
     }
 }
 
@@ -649,7 +649,7 @@ public class EnemyAttackLoopTests
         foreach (string key in new[] { StatKeys.Health(), StatKeys.MaxHealth() }) Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, 100L);
         Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(StatKeys.DamageFactor(), 1f);
         foreach (string key in new[] { StatKeys.Shield(), StatKeys.ShieldAbsorb(), S.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f() }) Store.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, 0L);
-        Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        Store.ALRANOR_Commit();
         Cache.instance.cached_sfsHandler = new GameObject("sfs").AddComponent<SmartFoxHandler>();
         GameState.BeginSession();
         ALRANOR_GlobalState.battleOver = 0;
@@ -664,7 +664,7 @@ public class EnemyAttackLoopTests
         player = target.AddComponent<ALRANOR_PlayerCharacter>();
         Cache.instance.cached_player0Handler = player;
         target.SetActive(true);
-        player.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(0, 0);
+        player.ALRANOR_InitPlayer(0, 0);
         body.GetComponent<EnemyAI>().target = target;
         var normal = body.GetComponent<ALRANOR_EnemyHandler>();
         normal.fadeAlpha = 1f;
@@ -678,7 +678,7 @@ public class EnemyAttackLoopTests
     // Player 0 leaves and the rush the enemy's scream raised is over.
     static void Unregister()
     {
-        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
+        ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[0] = null;
         ALRANOR_GlobalState.battleActive = 0;
         Tables.rushSize = 0;
     }

@@ -208,7 +208,7 @@ public class GlobalPlayerManifestTests
         GlobalPlayerManifest.shader_dyeTransparent = Shader.Find("dyeTransparent");
         GlobalPlayerManifest.shader_transparentAdvanced = Shader.Find("transparentAdvanced");
         GlobalPlayerManifest.shader_sharedB = Shader.Find("sharedB");
-        ALRANOR_GraphicsSettings.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = false;
+        ALRANOR_GraphicsSettings.ALRANOR_advancedEffects = false;
         Material dyed = new Material(GlobalPlayerManifest.shader_dye);
         Assert.Same(GlobalPlayerManifest.shader_dye, GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6(dyed));
         Assert.Same(GlobalPlayerManifest.shader_dyeTransparent, GlobalPlayerManifest.ALRANOR_95a2ca96788b71742718094113cc6077f888e68a(dyed));

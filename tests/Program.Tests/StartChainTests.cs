@@ -99,7 +99,7 @@ public class StartChainTests
         GameState.BeginSession();
         StartGameTests.HelpSeen();
         GlobalStateTable.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
-        Object.FindObjectOfType<MainLoop>().ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
+        Object.FindObjectOfType<MainLoop>().ALRANOR_StartGameLoops(0, 0);
         int before = PlayerState.tickCount;
         EnginePlayer.Run(51);
         int ticks = PlayerState.tickCount - before;
@@ -141,14 +141,14 @@ public class StartChainTests
     {
         NewScene();
         GameHost.BuildScene();
-        Object.FindObjectOfType<MainLoop>().ALRANOR_7d24db0f8a73b0f343cdc4ef021a25b030c37691(0, 0);
+        Object.FindObjectOfType<MainLoop>().ALRANOR_StartGameLoops(0, 0);
         var request = new Request(1, "http://127.0.0.1/request", string.Empty, 0, 0, new List<string>(), new List<string>(), null);
-        Web.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Enqueue(request);
+        Web.ALRANOR_requestQueue.Enqueue(request);
         EnginePlayer.Run(5);
-        Assert.False(request.ALRANOR_7cb30c8ea7f0bf16c08163e0170222e1d91c0898());
+        Assert.False(request.ALRANOR_IsRequestDone());
         EnginePlayer.Run(100);
-        Assert.True(request.ALRANOR_7cb30c8ea7f0bf16c08163e0170222e1d91c0898());
-        Assert.Equal(-2, request.ALRANOR_4de1d0369b0715c30f74953bb9b24c030b4c713b());
+        Assert.True(request.ALRANOR_IsRequestDone());
+        Assert.Equal(-2, request.ALRANOR_GetRequestResult());
         Assert.Equal(S.ALRANOR_d3b4f8d2887ed3ccc0a543cd35479ee1d2fa8395f(), Application.loadedLevelName);
     }
 
@@ -166,7 +166,7 @@ public class StartChainTests
     {
         NewScene();
         GameHost.BuildScene();
-        SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f(), "player");
+        SecureStore.ALRANOR_SetValue(S.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f(), "player");
         SessionSettings.ConnectToServer();
         EnginePlayer.Run(6);
         SFSMultiplayer connection = Cache.instance.cached_sfsMultiplayer;

@@ -37,7 +37,7 @@ public class StartGameTests
         Scene();
         EnginePlayer.Run(10);
         foreach (var saved in new[] { (StatKeys.Health(), "100"), (StatKeys.MaxHealth(), "100"), (S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f(), "6"), (S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf(), "0.2"), (S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1003"), (S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1004"), (S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f(), "0"), (PrefKeys.ManaRegenSpeedKey(), "0.5"), (S.ALRANOR_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f(), "10"), (S.ALRANOR_a0c2f24935ac1de5387299fdc12d932b6b503f59f(), "10"), (S.ALRANOR_11a0b919c0547123871a68b94c6489b853cdaa0ef(), "65") })
-            SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(saved.Item1, saved.Item2);
+            SecureStore.ALRANOR_SetValue(saved.Item1, saved.Item2);
         PlayerPrefs.SetInt(S.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f(), 1);
         Reply("2500");
         EnginePlayer.Run(150);
@@ -47,25 +47,25 @@ public class StartGameTests
     // The reply's entries as the service sends them; the web class stores them and reports them stored.
     static void Reply(string version)
     {
-        Web.ALRANOR_6dc30cb511efa3dcb037f8c95beeeca9b61a7749(new KeyValuePair<List<string>, List<string>>(new List<string> { GameKeys.Version(), "0" }, new List<string> { version, "entry" }));
+        Web.ALRANOR_StoreReply(new KeyValuePair<List<string>, List<string>>(new List<string> { GameKeys.Version(), "0" }, new List<string> { version, "entry" }));
     }
 
     // A returning player's game start (the start-up screen's): an earlier run's help screen close stored its pref.
     internal static void HelpSeen()
     {
-        ALRANOR_PrefsUtility.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(S.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f(), 1);
+        ALRANOR_PrefsUtility.ALRANOR_SetInt(S.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f(), 1);
         HudStatics.ALRANOR_e615d7054a610b2537e78671999596b4489f56c6();
     }
 
     // The start's state is static (other tests store replies too): each scene starts behind the reply.
     internal static void Reset()
     {
-        GlobalStateTable.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f = GlobalStateTable.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = GlobalStateTable.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+        GlobalStateTable.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f = GlobalStateTable.ALRANOR_inPlay = GlobalStateTable.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
         GameState.dataReady = GameState.contentReady = 0;
         GameState.isActive = Hud.hidden = Ambience.disabled = false;
         AreaLoader.isLoading = false;
         // The requests a start left queued, and the claim a test made.
-        Web.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
+        Web.ALRANOR_requestQueue.Clear();
         GlobalStateTable.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
         // When the load routine last reported (a fresh start has not).
         ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_e8857c64234a9564307a0537edfc6e76ea39ed64 = 0;
@@ -83,12 +83,12 @@ public class StartGameTests
             // The player's stored values: his regeneration interval, which the mana loop reads once it runs, his health,
             // which the HUD draws, his two movement settings, and the signed-in account that the connection logs in as
             // (his down state, which his status loop reads, is the program's: the freeze stores it, the release clears it).
-            SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(PrefKeys.ManaRegenSpeedKey(), "0.5");
-            SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StatKeys.Health(), "80");
-            SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StatKeys.MaxHealth(), "100");
-            SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f(), "6");
-            SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf(), "0.2");
-            SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f(), "player");
+            SecureStore.ALRANOR_SetValue(PrefKeys.ManaRegenSpeedKey(), "0.5");
+            SecureStore.ALRANOR_SetValue(StatKeys.Health(), "80");
+            SecureStore.ALRANOR_SetValue(StatKeys.MaxHealth(), "100");
+            SecureStore.ALRANOR_SetValue(S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f(), "6");
+            SecureStore.ALRANOR_SetValue(S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf(), "0.2");
+            SecureStore.ALRANOR_SetValue(S.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f(), "player");
             Reply("2500");
             EnginePlayer.Run(50);
             Assert.True(GameState.isActive);
@@ -97,7 +97,7 @@ public class StartGameTests
             // Player 0 stands at his checkpoint, set up at slot 0 of the players' registry by his own init.
             GameObject player = GameObject.Find(ObjectNames.PlayerName());
             Assert.Equal(new Vector3(50f, 0.1f, 60f), player.transform.position);
-            Assert.Same(player, ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0]);
+            Assert.Same(player, ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[0]);
             // His weapon, the spawned prefab's, takes his name from its own init.
             Assert.Equal(S.ALRANOR_f4d85a1a6e55413bd478fc0a0a0f4e6915911166f(), player.GetComponent<ALRANOR_Weapon>().ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221);
             Assert.Equal(new[] { 3, 4 }, new[] { AreaLoader.areaX, AreaLoader.areaY });
@@ -122,7 +122,7 @@ public class StartGameTests
     static PlayerBoostsUI SavedValuesAndBoostsPanel()
     {
         foreach (var saved in new[] { (S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1003"), (S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1004"), (S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f(), "0"), (PrefKeys.ImmortalKey(), "0"), (PrefKeys.FoodKey(), "50"), (TextKeys.SpeedBoostKey(), "1.5") })
-            SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(saved.Item1, saved.Item2);
+            SecureStore.ALRANOR_SetValue(saved.Item1, saved.Item2);
         HUDManager.instance = null;
         var hud = new GameObject("hud panels");
         PlayerBoostsUI panel = hud.AddComponent<PlayerBoostsUI>();
@@ -145,8 +145,8 @@ public class StartGameTests
             PlayerBoostsUI panel = SavedValuesAndBoostsPanel();
             PlayerPrefs.DeleteKey(S.ALRANOR_9b911ab223e23f39296bd1d13871e1919f600692f());
             // His two movement settings.
-            SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f(), "6");
-            SecureStore.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf(), "0.2");
+            SecureStore.ALRANOR_SetValue(S.ALRANOR_a8d9baa7a3342fcda16b9dc86e3a8f760a9c1c93f(), "6");
+            SecureStore.ALRANOR_SetValue(S.ALRANOR_2d5ebdb0f1f6251a9ecd083a172726a5cb8acd6cf(), "0.2");
             string help = "box: " + S.ALRANOR_6f6adbe884cfb539be99d31738abed8fd4f4d479f();
             Reply("2500");
             EnginePlayer.Run(150);

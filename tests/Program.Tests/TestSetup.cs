@@ -17,7 +17,7 @@ public class BehindTheReplyAttribute : Xunit.Sdk.BeforeAfterTestAttribute
         ALRANOR_GlobalState.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f = 0;
         GameState.dataReady = GameState.contentReady = 0;
         // As a new run's HUD: no screen open (its own close of them all), nothing frozen, the help not seen, no game started.
-        ALRANOR_HudBuilder.ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+        ALRANOR_HudBuilder.ALRANOR_CloseMenus();
         ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
         ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = ALRANOR_HudBuilder.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add = 0;
     }

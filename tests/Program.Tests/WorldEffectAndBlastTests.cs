@@ -210,7 +210,7 @@ public class WorldEffectAndBlastTests
     class CountingEntry : ALRANOR_TickEntry
     {
         public int ticks;
-        public override void ALRANOR_658386c30c4ba86babfb68796d5c0c74b0261278() { ticks++; }
+        public override void ALRANOR_Tick() { ticks++; }
     }
 
     [Fact]
@@ -262,7 +262,7 @@ public class WorldEffectAndBlastTests
         var emitter = spray.gameObject.AddComponent<ParticleEmitter>();
         emitter.emit = false;
         emitter.enabled = false;
-        spray.ALRANOR_91ede1983b1a83fde1b71945d69d8eec8c630aa3(2);
+        spray.ALRANOR_SetBurstIndex(2);
         spray.StartCoroutine(spray.Emit(false));
         Assert.True(emitter.enabled && emitter.emit);
         EnginePlayer.Step();
@@ -276,7 +276,7 @@ public class WorldEffectAndBlastTests
         stain.SetActive(false);
         Assert.False(stain.gameObject.activeSelf);
         stain.SetActive(true);
-        stain.ALRANOR_8a70812cd98e905cfa6d02ef7ba4a0e6f028817f();
+        stain.ALRANOR_ActivatePlacement();
         Assert.Equal(1, placement.isActive);
     }
 
@@ -451,7 +451,7 @@ public class WorldEffectAndBlastTests
         var bomb = go.AddComponent<ALRANOR_Bomb>();
         bomb.explosionRange = 4f;
         bomb.explosionDelayTime = 0.1f;
-        bomb.StartCoroutine(bomb.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null));
+        bomb.StartCoroutine(bomb.ALRANOR_Explode(null, null));
         Assert.Equal(4f, range.radius);
         EnginePlayer.Run(3);
         Assert.False(audio.isPlaying);
@@ -473,7 +473,7 @@ public class WorldEffectAndBlastTests
         blast.circleLineRendererBloodExplode = new GameObject("ring").AddComponent<CastCircle>();
         blast.explosionRange = 5f;
         blast.explosionDelayTime = 0.1f;
-        blast.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+        blast.ALRANOR_Explode(null, null);
         Assert.Equal(5f, range.radius);
         Assert.Equal(5f, blast.circleLineRendererBloodExplode.zRadius);
         EnginePlayer.Run(3);
@@ -505,7 +505,7 @@ public class WorldEffectAndBlastTests
         bomb.explosionDamage = 40;
         bomb.explosionDelayTime = 0.1f;
         var body = TaggedPlayer();
-        bomb.StartCoroutine(bomb.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null));
+        bomb.StartCoroutine(bomb.ALRANOR_Explode(null, null));
         bomb.OnTriggerStay(body);
         while (!audio.isPlaying) EnginePlayer.Step();
         bomb.OnTriggerStay(body);
@@ -528,7 +528,7 @@ public class WorldEffectAndBlastTests
         blast.explosionDamage = 25f;
         blast.explosionDelayTime = 0.1f;
         var body = TaggedPlayer();
-        blast.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+        blast.ALRANOR_Explode(null, null);
         blast.OnTriggerStay(body);
         while (!audio.isPlaying) EnginePlayer.Step();
         blast.OnTriggerStay(body);
@@ -554,7 +554,7 @@ public class WorldEffectAndBlastTests
         shell.pvpStatus = 2;
         var body = TaggedPlayer();
         body.GetComponent<ALRANOR_PlayerCharacter>().pvpStatus = 2;
-        shell.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+        shell.ALRANOR_Explode(null, null);
         while (!audio.isPlaying) EnginePlayer.Step();
         shell.OnTriggerStay(body);
         shell.OnTriggerStay(body);
@@ -566,9 +566,9 @@ public class WorldEffectAndBlastTests
     public void StoresDigestTakenOfTheReportTablesKeyedTextFlagsAChangedValueOnly()
     {
         EnginePlayer.Reset();
-        string digest = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_e02a6dfa6b5c48e5aa2231705c0220a9f351c0bd("120");
-        Assert.False(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_b27429542ffae6c37fce24563bcb92d14a7ce6ab("120", digest));
-        Assert.True(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_b27429542ffae6c37fce24563bcb92d14a7ce6ab("121", digest));
+        string digest = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_GetDigest("120");
+        Assert.False(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_HasChanged("120", digest));
+        Assert.True(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_HasChanged("121", digest));
         Assert.Equal("ab", ALRANOR_2f8e2c9b63c6fd6022bf0c391fb0b42804974035.Apply("a", "b"));
     }
 
@@ -585,10 +585,10 @@ public class WorldEffectAndBlastTests
         go.transform.localScale = new Vector3(1, 1, 2);
         var box = go.AddComponent<ALRANOR_SwingBox>();
         Assert.False(go.activeSelf);
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), "0");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(S.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), "0");
         var body = TaggedPlayer();
         body.GetComponent<ALRANOR_PlayerCharacter>().pvpStatus = 2;
-        box.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(20f, Vector3.zero, 0, 0, false, null, 2, 3, 0, 0f, 0, false, 0, -1, null, 0f);
+        box.ALRANOR_Initialize(20f, Vector3.zero, 0, 0, false, null, 2, 3, 0, 0f, 0, false, 0, -1, null, 0f);
         Assert.True(go.activeSelf);
         Assert.Equal(0.5f, go.transform.localPosition.z);
         box.OnTriggerStay(body);
@@ -639,7 +639,7 @@ public class WorldEffectAndBlastTests
         var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
         manifest.bloodExplosion = prefab;
         ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
-        ALRANOR_EffectSpawner.ALRANOR_e8763233abe88fab1e7175b4d31f6bc9966e23f4(new Vector3(1, 0, 3), 0.1f, 30f, 6f, false, null);
+        ALRANOR_EffectSpawner.ALRANOR_SpawnGoreExplosion(new Vector3(1, 0, 3), 0.1f, 30f, 6f, false, null);
         var blast = System.Array.Find(Object.FindObjectsOfType<ALRANOR_Explosion>(), b => b.gameObject != prefab);
         Assert.Equal(new Vector3(1, 2, 3), blast.transform.position);
         Assert.Equal(30f, blast.explosionDamage);
@@ -650,11 +650,11 @@ public class WorldEffectAndBlastTests
     public void WeatherSetsTheFogAndSunTargetsOfItsTimeAndWeatherAndTheCameraGlareLoopBlendsToThem()
     {
         EnginePlayer.Reset();
-        ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c = ALRANOR_WeatherSystem.ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 = "-1";
+        ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c = ALRANOR_WeatherSystem.ALRANOR_currentTime = "-1";
         ALRANOR_WeatherSystem.sun = null;
         ALRANOR_WeatherSystem.ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d = ALRANOR_WeatherSystem.ALRANOR_61e78b38a35369d8b6982f0f9a0f42d3ad2ebd0c = null;
         ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
-        ALRANOR_GlobalState.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        ALRANOR_GlobalState.ALRANOR_inPlay = 0;
         ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb = string.Empty;
         ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 = false;
         GameState.gameType = Application_cs.GameTypeA();
@@ -676,7 +676,7 @@ public class WorldEffectAndBlastTests
         cache.cached_hud = holder.AddComponent<HUD>();
         // At a low quality (the options' level 1), the weather switches the lamps off.
         GraphicsLow.qualityLevel = 1;
-        ALRANOR_WeatherSystem.ALRANOR_5a26beb9771ee288af1f6813ebcda95999d6ee61(S.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f(), S.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f(), false);
+        ALRANOR_WeatherSystem.ALRANOR_ApplyEnvironment(S.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f(), S.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f(), false);
         GraphicsLow.qualityLevel = 3;
         Assert.Same(loading.fogAmbient, cache.cached_mainCameraAudioSource.clip);
         Assert.True(cache.cached_mainCameraAudioSource.isPlaying);
@@ -711,7 +711,7 @@ public class WorldEffectAndBlastTests
         var weapon = holder.AddComponent<ALRANOR_Weapon>();
         weapon.playerNum = 0;
         WeaponStats.scores[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
-        ALRANOR_EffectSpawner.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(new Vector3(4, 0, 4), 0.1f, 10f, 0, 5f, 0, 0, 2, 0f, false, 2, weapon, false, "", 0f, 0f,
+        ALRANOR_EffectSpawner.ALRANOR_SpawnGrenadeExplosion(new Vector3(4, 0, 4), 0.1f, 10f, 0, 5f, 0, 0, 2, 0f, false, 2, weapon, false, "", 0f, 0f,
             attributes, false, Vector3.zero, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f));
         var grenade = System.Array.Find(Object.FindObjectsOfType<ALRANOR_WeaponExplosion>(), g => g.gameObject != prefab);
         Assert.Equal(new Vector3(4, 0, 4), grenade.transform.position);
@@ -765,7 +765,7 @@ public class WorldEffectAndBlastTests
         var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
         manifest.cryoGrenadeExplosion = prefab;
         ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
-        ALRANOR_EffectSpawner.ALRANOR_8072a2f76dbc9d58894fe0bd1d584f8191888126(Vector3.zero, 0.1f, 10f, 0, 5f, 0, 0, 0, 0f, false, 0, null, false, S.ALRANOR_868107c774ceb343acdbc2207f660371c898da96f(), 0.4f, 3f,
+        ALRANOR_EffectSpawner.ALRANOR_SpawnGrenadeExplosion(Vector3.zero, 0.1f, 10f, 0, 5f, 0, 0, 0, 0f, false, 0, null, false, S.ALRANOR_868107c774ceb343acdbc2207f660371c898da96f(), 0.4f, 3f,
             new Dictionary<string, string>(), false, Vector3.zero, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f));
         var grenade = System.Array.Find(Object.FindObjectsOfType<ALRANOR_WeaponExplosion>(), g => g.gameObject != prefab);
         var enemies = new List<ALRANOR_EnemyBody>();
@@ -801,7 +801,7 @@ public class WorldEffectAndBlastTests
         manifest.cosmeticCryoExplosion = prefab;
         ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
         ALRANOR_GlobalState.mainPlayer = new GameObject("player");
-        ALRANOR_EffectSpawner.ALRANOR_9d78abb88c6b12993803024b433244ad3c9c3697(new Vector3(6, 5, 9));
+        ALRANOR_EffectSpawner.ALRANOR_SpawnCryoBurst(new Vector3(6, 5, 9));
         var audio = System.Array.Find(Object.FindObjectsOfType<AudioSource>(), a => a.gameObject != prefab);
         Assert.True(audio.isPlaying);
         Assert.Equal(0.175f, audio.volume, 4);
@@ -813,7 +813,7 @@ public class WorldEffectAndBlastTests
     public void SoundFadesInFromSilenceToTheSoundLevelAtOneUnitASecond()
     {
         EnginePlayer.Reset();
-        ALRANOR_HudBuilder.ALRANOR_775a81322a7a28600897d87f927365d116e7ac80 = 0.5f;
+        ALRANOR_HudBuilder.ALRANOR_volumeSlider = 0.5f;
         var go = new GameObject("sound");
         go.SetActive(false);
         var audio = go.AddComponent<AudioSource>();
@@ -825,7 +825,7 @@ public class WorldEffectAndBlastTests
         Assert.Equal(0.2f, audio.volume, 3);
         EnginePlayer.Run(40);
         Assert.Equal(0.5f, audio.volume, 3);
-        ALRANOR_HudBuilder.ALRANOR_775a81322a7a28600897d87f927365d116e7ac80 = 1f;
+        ALRANOR_HudBuilder.ALRANOR_volumeSlider = 1f;
     }
 
     [Fact]
@@ -869,18 +869,18 @@ public class WorldEffectAndBlastTests
         pool.enemyLootMarkerPool = new List<EnemyLootMapMarker>();
         EnginePlayer.Step();
         int Shown<T>(List<T> list) where T : Component { return list.FindAll(c => c.gameObject.activeSelf).Count; }
-        ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(1, Vector3.zero, 12f, Vector3.up, 0);
-        ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(1, Vector3.zero, Vector3.one, 0.1f, Color.white, Color.red);
+        ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber(1, Vector3.zero, 12f, Vector3.up, 0);
+        ALRANOR_EffectSpawner.ALRANOR_ShowTracer(1, Vector3.zero, Vector3.one, 0.1f, Color.white, Color.red);
         Assert.Equal(0, Shown(pool.damageNumberPool) + Shown(pool.tracerPool));
-        ALRANOR_EffectSpawner.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(0, new Vector3(5, 6, 0), 12f, Vector3.up, 0);
+        ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber(0, new Vector3(5, 6, 0), 12f, Vector3.up, 0);
         var number = pool.damageNumberPool.Find(n => n.gameObject.activeSelf);
         Assert.Equal(12f, number.damageValue);
         Assert.Equal(new Vector3(5, 6, 0), number.screenPosition);
         settings.tracersOn = false;
-        ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(0, Vector3.zero, Vector3.one, 0.1f, Color.white, Color.red);
+        ALRANOR_EffectSpawner.ALRANOR_ShowTracer(0, Vector3.zero, Vector3.one, 0.1f, Color.white, Color.red);
         Assert.Equal(0, Shown(pool.tracerPool));
         settings.tracersOn = true;
-        ALRANOR_EffectSpawner.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(0, Vector3.zero, Vector3.one, 0.1f, Color.white, Color.red);
+        ALRANOR_EffectSpawner.ALRANOR_ShowTracer(0, Vector3.zero, Vector3.one, 0.1f, Color.white, Color.red);
         Assert.Equal(1, Shown(pool.tracerPool));
         ALRANOR_ItemPool.instance = null;
     }
@@ -889,14 +889,14 @@ public class WorldEffectAndBlastTests
     public void EnemyProjectileFliesAtItsSpeedPassesItsOwnerAndAddsItsDamageToTheLocalPlayersCounterOnHit()
     {
         SecureStoreAndHitTests.NewStore();
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), "0");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(S.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), "0");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(5f);
         var owner = new GameObject("enemy");
         owner.tag = S.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f();
         var ownerBody = owner.AddComponent<BoxCollider>();
         var shot = Make<ALRANOR_EnemyProjectile>("shot");
-        shot.ALRANOR_41acd124b042fca4d6e56ad07a3d70134c554ea6(new Vector3(2, 0, 0), 7f, 15f, 1f, 0.5f, owner, null);
+        shot.ALRANOR_LaunchProjectile(new Vector3(2, 0, 0), 7f, 15f, 1f, 0.5f, owner, null);
         Assert.Equal(new Vector3(0.5f, 0.5f, 0.5f), shot.transform.localScale);
         EnginePlayer.Run(10);
         Assert.Equal(3f, shot.transform.position.x, 3);
@@ -911,20 +911,20 @@ public class WorldEffectAndBlastTests
     public void KillTallyReportsEachLabelsCountShiftedAndSettlingKeepsOnlyWhatCameAfterTheReport()
     {
         SecureStoreAndHitTests.NewStore();
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af(), "1");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(S.ALRANOR_f7364c96372f23004fd4f5e0ff93522577f1070af(), "1");
         ALRANOR_KillTally.instance = null;
         var tally = Make<ALRANOR_KillTally>("tally");
         var kills = ALRANOR_KillTally.instance;
         Assert.Same(tally, kills);
-        kills.ALRANOR_032437fcccf32e412ab6663617dcb891fc9de319("a");
-        kills.ALRANOR_032437fcccf32e412ab6663617dcb891fc9de319("b");
-        kills.ALRANOR_032437fcccf32e412ab6663617dcb891fc9de319("a");
+        kills.ALRANOR_CountLabel("a");
+        kills.ALRANOR_CountLabel("b");
+        kills.ALRANOR_CountLabel("a");
         string label = S.ALRANOR_f11c7c86fe84f396f9a0e59ad079c02977854a6af();
-        string Shifted(string plain) { return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_f826a0092563102e86507dcff6b821e3682d0089(plain, -1); }
-        Assert.Equal(Shifted(label + "a:2^" + label + "b:1"), kills.ALRANOR_77260420bebabbc542ef8f795daa79123177ff6f());
-        kills.ALRANOR_032437fcccf32e412ab6663617dcb891fc9de319("a");
-        kills.ALRANOR_c4a2c900faafcf5567644319f8d46f6b8d0adaa6();
-        Assert.Equal(Shifted(label + "a:1"), kills.ALRANOR_77260420bebabbc542ef8f795daa79123177ff6f());
+        string Shifted(string plain) { return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_ShiftCharacters(plain, -1); }
+        Assert.Equal(Shifted(label + "a:2^" + label + "b:1"), kills.ALRANOR_BuildReport());
+        kills.ALRANOR_CountLabel("a");
+        kills.ALRANOR_SettleReport();
+        Assert.Equal(Shifted(label + "a:1"), kills.ALRANOR_BuildReport());
     }
 
     [Fact]
@@ -938,23 +938,23 @@ public class WorldEffectAndBlastTests
         var go = new GameObject("marker");
         var look = go.AddComponent<MeshRenderer>();
         var marker = go.AddComponent<ALRANOR_MinimapMarker>();
-        marker.ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(2);
+        marker.ALRANOR_InitPlayer(2);
         EnginePlayer.Step();
         Assert.Equal(new Vector3(9909, 0, 9920), go.transform.position);
         Assert.Equal(ALRANOR_HudBuilder.Colour_status_red, look.material.color);
         Object.Destroy(player);
         EnginePlayer.Run(2);
         Assert.True(go == null);
-        ALRANOR_PlayerRegistry.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = null;
-        ALRANOR_PlayerRegistry.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[2] = null;
+        ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[2] = null;
+        ALRANOR_PlayerRegistry.ALRANOR_playerComponents[2] = null;
     }
 
     [Fact]
     public void MinimapKeyEnlargesTheMapWithItsAreaCaptionAndASecondPressShrinksIt()
     {
         SecureStoreAndHitTests.NewStore();
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1000");
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1000");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1000");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1000");
         ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
         ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 0;
         ALRANOR_HudBuilder.ALRANOR_c2d0e4eee8610ae4032072c77cb6dd7dd48b40ef = 0;
@@ -986,8 +986,8 @@ public class WorldEffectAndBlastTests
     public void CrossingTheEastEdgeMovesThePlayerToTheWestSideOfTheNextCellFacingEast()
     {
         SecureStoreAndHitTests.NewStore();
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1000");
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1000");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(S.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f(), "1000");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(S.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef(), "1000");
         ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
         ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 = false;
         var cache = mainmanager.instance;
@@ -996,10 +996,10 @@ public class WorldEffectAndBlastTests
         var loop = new GameObject("main loop");
         loop.SetActive(false);
         cache.cached_mainLoop = loop.AddComponent<ALRANOR_MainLoop>();
-        ALRANOR_GlobalState.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 150f);
+        ALRANOR_GlobalState.ALRANOR_SpawnAtEdge(195f, 150f);
         Assert.Equal(new Vector3(195, 1, 150), cache.cached_player0.transform.position);
         EnginePlayer.Run(260);
-        ALRANOR_GlobalState.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 150f);
+        ALRANOR_GlobalState.ALRANOR_SpawnAtEdge(195f, 150f);
         var at = cache.cached_player0.transform.position;
         Assert.Equal(20f, at.x);
         Assert.Equal(1f, at.y);
@@ -1062,7 +1062,7 @@ public class WorldEffectAndBlastTests
         pool.crossbowBoltPoolHolder = new GameObject("bolts");
         EnginePlayer.Step();
         var wall = new GameObject("wall");
-        ALRANOR_EffectSpawner.ALRANOR_5329aa2f68ad5257e93da6e3270ac3855975b685(1, wall, new Vector3(5, 1, 5), new Vector3(2, 0, 0), "bow");
+        ALRANOR_EffectSpawner.ALRANOR_LeaveCrossbowBolt(1, wall, new Vector3(5, 1, 5), new Vector3(2, 0, 0), "bow");
         var bolt = pool.crossbowBoltPool[0];
         Assert.True(bolt.activeSelf);
         Assert.True(Vector3.Distance(new Vector3(5.32f, 1.35f, 5), bolt.transform.position) < 0.001f);
@@ -1084,7 +1084,7 @@ public class WorldEffectAndBlastTests
         manifest.bloodDecal = new GameObject[3];
         for (int i = 0; i < 3; i++) manifest.bloodDecal[i] = new GameObject("stain").AddComponent<ALRANOR_BloodDecal>().gameObject;
         ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
-        ALRANOR_EffectSpawner.ALRANOR_2fc362c2373e06bb9fd71176aad0e10e668f9b3e();
+        ALRANOR_EffectSpawner.ALRANOR_BuildBloodPools();
         var sprays = ALRANOR_EffectSpawner.ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2;
         var stains = ALRANOR_EffectSpawner.bloodDecal;
         Assert.Equal(30, sprays.Length);
@@ -1127,7 +1127,7 @@ public class WorldEffectAndBlastTests
         ALRANOR_GlobalState.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78.Clear();
         Assert.True(Physics.Raycast(Vector3.zero, Vector3.forward, out RaycastHit hit, 20f));
         int hits = guns.currentWeaponHitCount;
-        ALRANOR_EnemyHitHandler.ALRANOR_9f04952912409f0b35f0942b30ef3d60ba054b5f(hit, 0, 30f, 0, Vector3.forward, Vector3.forward, 1f, 1, 1f, guns, new Dictionary<string, string>());
+        ALRANOR_EnemyHitHandler.ALRANOR_ApplyHit(hit, 0, 30f, 0, Vector3.forward, Vector3.forward, 1f, 1, 1f, guns, new Dictionary<string, string>());
         Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78["zombie"]);
         Assert.Equal(hits + 1, guns.currentWeaponHitCount);
         Assert.Equal(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[3]));
@@ -1173,25 +1173,25 @@ public class BloodWeatherAndAlertTests
     {
         EnginePlayer.Reset();
         ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = BloodManifest();
-        ALRANOR_EffectSpawner.ALRANOR_2fc362c2373e06bb9fd71176aad0e10e668f9b3e();
+        ALRANOR_EffectSpawner.ALRANOR_BuildBloodPools();
         ALRANOR_EffectSpawner.ALRANOR_950700568582a40233ab9acedd08b03c7558c50a = 0;
         ALRANOR_EffectSpawner.ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070 = 0;
         var sprays = ALRANOR_EffectSpawner.ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2;
         var stains = ALRANOR_EffectSpawner.bloodDecal;
         var at = new Vector3(4, 1.5f, 6);
         ALRANOR_GraphicsSettings.ALRANOR_31bf91f02169f0e78d01d34e294bbfca65a346a1 = false;
-        ALRANOR_EffectSpawner.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(at, Quaternion.identity, 1, false);
+        ALRANOR_EffectSpawner.ALRANOR_SpawnBloodHit(at, Quaternion.identity, 1, false);
         Assert.DoesNotContain(sprays, s => s.activeSelf);
         try
         {
             ALRANOR_GraphicsSettings.ALRANOR_31bf91f02169f0e78d01d34e294bbfca65a346a1 = true;
-            ALRANOR_EffectSpawner.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9(at, Quaternion.identity, 0, false);
+            ALRANOR_EffectSpawner.ALRANOR_SpawnBloodHit(at, Quaternion.identity, 0, false);
             Assert.Single(sprays, s => s.activeSelf);
             Assert.True(Vector3.Distance(at, sprays[0].transform.position) < 0.9f);
             Assert.True(sprays[0].GetComponent<ParticleEmitter>().emit);
             Assert.True(stains[0].activeSelf);
             Assert.Equal(new Vector3(sprays[0].transform.position.x, 0, sprays[0].transform.position.z), stains[0].transform.position);
-            ALRANOR_EffectSpawner.ALRANOR_e6c2cb7aefc1b5a7303c3ce30d23b2689828767e(at, Quaternion.identity, 1, false, 1f);
+            ALRANOR_EffectSpawner.ALRANOR_SpawnHeavyBloodHit(at, Quaternion.identity, 1, false, 1f);
             Assert.InRange(System.Array.FindAll(sprays, s => s.activeSelf).Length, 11, 16);
             Assert.Equal(2, System.Array.FindAll(stains, s => s.activeSelf).Length);
             Assert.Equal(1f, sprays[1].GetComponent<ALRANOR_BloodSpray>().burstIndex);
@@ -1238,8 +1238,8 @@ public class BloodWeatherAndAlertTests
         ALRANOR_EffectSpawner.mainPlayer = null;
         ALRANOR_EffectSpawner.ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1 = 0;
         ALRANOR_EffectSpawner.ALRANOR_4e19dfd1a81a025fb861cb982dce9668ee7f7421 = 0;
-        ALRANOR_EffectSpawner.ALRANOR_a42659178dbfd21c5a0e31174936104ef2e3b5c2();
-        ALRANOR_EffectSpawner.ALRANOR_8202d58388350a3e7e3eb0b7716563da65abc6f7();
+        ALRANOR_EffectSpawner.ALRANOR_BuildRainPools();
+        ALRANOR_EffectSpawner.ALRANOR_BuildSnowPool();
         var drops = ALRANOR_EffectSpawner.rainDrop;
         var toxic = ALRANOR_EffectSpawner.toxicRainDrop;
         var flakes = ALRANOR_EffectSpawner.ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c;
@@ -1248,14 +1248,14 @@ public class BloodWeatherAndAlertTests
         Assert.All(flakes, f => Assert.False(f.activeSelf));
         Assert.All(ALRANOR_EffectSpawner.ALRANOR_5d654748c60b84e7ad56c220d04245519eec563b, c => Assert.NotNull(c));
         ALRANOR_GraphicsSettings.ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e = false;
-        ALRANOR_EffectSpawner.ALRANOR_454839ca70ca49ccc010c195846f66b4b7a10d20();
-        ALRANOR_EffectSpawner.ALRANOR_bef805202babd9cf4b05c88bf6e9900b43d53b3c();
+        ALRANOR_EffectSpawner.ALRANOR_EmitRainDrop();
+        ALRANOR_EffectSpawner.ALRANOR_EmitSnowFlake();
         Assert.False(drops[0].activeSelf || flakes[0].activeSelf);
         try
         {
             ALRANOR_GraphicsSettings.ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e = true;
-            ALRANOR_EffectSpawner.ALRANOR_454839ca70ca49ccc010c195846f66b4b7a10d20();
-            ALRANOR_EffectSpawner.ALRANOR_bef805202babd9cf4b05c88bf6e9900b43d53b3c();
+            ALRANOR_EffectSpawner.ALRANOR_EmitRainDrop();
+            ALRANOR_EffectSpawner.ALRANOR_EmitSnowFlake();
             Assert.True(drops[0].activeSelf && flakes[0].activeSelf && !drops[1].activeSelf);
             Assert.Equal(12f, drops[0].transform.position.y);
             Assert.Equal(8f, flakes[0].transform.position.y);
@@ -1266,7 +1266,7 @@ public class BloodWeatherAndAlertTests
             Assert.Equal(12f - 0.3f, drops[0].transform.position.y, 3);
             Assert.Equal(8f - 0.1f, flakes[0].transform.position.y, 3);
             ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb = ALRANOR_StringTable.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf();
-            ALRANOR_EffectSpawner.ALRANOR_454839ca70ca49ccc010c195846f66b4b7a10d20();
+            ALRANOR_EffectSpawner.ALRANOR_EmitRainDrop();
             Assert.True(toxic[1].activeSelf && !drops[1].activeSelf);
         }
         finally
@@ -1533,11 +1533,11 @@ public class ReportAndLevelBuildTests
         string second = S.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0((string)Hidden(typeof(ALRANOR_GlobalState), "ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323").GetValue(null), (string)Hidden(typeof(ALRANOR_GlobalState), "ALRANOR_897cc33dc865535188ee4b09190aa4828b80cce1").GetValue(null));
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(first, "1");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(second, "1");
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
         ALRANOR_GlobalState.ALRANOR_37266217b1b848f92c53b67597f8d889642383d3();
         Assert.Equal("2", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(first));
         Assert.Equal("1", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(second));
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(first, 5);
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(first, 5);
         try
         {
             ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 = true;
@@ -1571,7 +1571,7 @@ public class ReportAndLevelBuildTests
         }
         var boxes = points.ToArray();
         EnginePlayer.Log.Clear();
-        ALRANOR_GlobalState.ALRANOR_de845e0db4c3bd60e558e46f49792920313155cd();
+        ALRANOR_GlobalState.ALRANOR_ReportPoints();
         Assert.Empty(points);
         Assert.Equal(2, EnginePlayer.Log.Count);
         Assert.EndsWith(" " + 10f.ToString(S.ALRANOR_a7799477853e9c63c00bbde4de66e9262c1f974cf()), EnginePlayer.Log[1]);
@@ -1588,17 +1588,17 @@ public class ReportAndLevelBuildTests
         ALRANOR_PageBridge.instance = null;
         new GameObject("bridge").AddComponent<ALRANOR_PageBridge>();
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(S.ALRANOR_3a29a3a55ef0b6712d452562456a61b848f52a20f(), "mode");
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
-        var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
+        var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_requestQueue;
         queue.Clear();
         try
         {
             ALRANOR_GlobalState.ALRANOR_95e2f87023c3e5c9694ca9e4ae42ad57d34740df(true);
             var request = Assert.Single(queue);
-            Assert.Equal("mode", request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de());
-            Assert.Equal(true, request.ALRANOR_055d09145c7dc33075ff3aca500c7b81be52234d());
-            Assert.Equal("mode", request.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676()[3]);
-            Assert.Equal(new[] { ALRANOR_ServerSettings.UserId.ToString(), ALRANOR_ServerSettings.Password, ALRANOR_ServerSettings.Session, true.ToString() }, request.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695());
+            Assert.Equal("mode", request.ALRANOR_GetRequestType());
+            Assert.Equal(true, request.ALRANOR_GetRequestTarget());
+            Assert.Equal("mode", request.ALRANOR_GetRequestKeys()[3]);
+            Assert.Equal(new[] { ALRANOR_ServerSettings.UserId.ToString(), ALRANOR_ServerSettings.Password, ALRANOR_ServerSettings.Session, true.ToString() }, request.ALRANOR_GetRequestValues());
         }
         finally
         {
@@ -1629,7 +1629,7 @@ public class ReportAndLevelBuildTests
         sfs.Connect(smartFoxCallback.ZONE(), 0);
         EnginePlayer.Run(10);
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(NetKeys.Voice(), "0");
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
         ALRANOR_GlobalState.SFSObject = null;
         ALRANOR_GlobalState.ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021 = null;
         var sent = (System.Collections.Hashtable)Hidden(typeof(PlayerSync), "syncData").GetValue(null);
@@ -1640,11 +1640,11 @@ public class ReportAndLevelBuildTests
         try
         {
             ALRANOR_GlobalState.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = false;
-            ALRANOR_GlobalState.ALRANOR_63caf82a9f0d46c8984e143c4bcdd8ed8cdf833f();
+            ALRANOR_GlobalState.ALRANOR_CheckConnection();
             Assert.Same(sfs, ALRANOR_GlobalState.SFSObject);
             Assert.Empty(sent);
             ALRANOR_GlobalState.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = true;
-            ALRANOR_GlobalState.ALRANOR_63caf82a9f0d46c8984e143c4bcdd8ed8cdf833f();
+            ALRANOR_GlobalState.ALRANOR_CheckConnection();
             Assert.Equal(1, sent[NetKeys.VoiceChat()]);
             Assert.Equal(string.Empty, sent[NetKeys.Target()]);
             Assert.Equal(0, sent[NetKeys.Score()]);
@@ -1679,7 +1679,7 @@ public class ReportAndLevelBuildTests
         manifest.seasonalBoxes["season"] = prefab;
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(S.ALRANOR_f2f40fb41b2ea92106035a50cccd928829a4c881f(), "season");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(S.ALRANOR_43285bd53460ac346d3264a0fb0b935f5d7eec29f(), "5");
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
         var world = new GameObject("world").AddComponent<ALRANOR_WorldController>();
         world.enabled = false;
         ALRANOR_WorldMap.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = false;
@@ -1727,7 +1727,7 @@ public class ReportAndLevelBuildTests
         EnginePlayer.Step();
         Time.maximumDeltaTime = 1f;
         EnginePlayer.Log.Clear();
-        world.ALRANOR_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(3, 4, "tile", 90f);
+        world.ALRANOR_LoadCellPlacedObject(3, 4, "tile", 90f);
         EnginePlayer.Run(300);
         Assert.Equal("tile", typeof(ALRANOR_WorldController).GetField("ALRANOR_41611b4bfca47eeef36e824088ca23c1a369a834", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(world));
         Assert.Equal("tile", Application.loadedLevelName);
@@ -1776,7 +1776,7 @@ public class ReportAndLevelBuildTests
         SecureStoreAndHitTests.NewStore();
         ALRANOR_PageBridge.instance = null;
         new GameObject("bridge").AddComponent<ALRANOR_PageBridge>();
-        var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
+        var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_requestQueue;
         queue.Clear();
         ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_e8857c64234a9564307a0537edfc6e76ea39ed64 = -1;
         try
@@ -1784,8 +1784,8 @@ public class ReportAndLevelBuildTests
             ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_e0702e1cd226e29d0a30aa04b1336b0424de6d37();
             Assert.InRange(ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_e8857c64234a9564307a0537edfc6e76ea39ed64, 0f, Time.realtimeSinceStartup);
             var request = Assert.Single(queue);
-            Assert.Equal(S.ALRANOR_f13a31ecf29a88925e82d6a3740d3bd4380305a0f(), request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de());
-            Assert.Equal(1, request.ALRANOR_055d09145c7dc33075ff3aca500c7b81be52234d());
+            Assert.Equal(S.ALRANOR_f13a31ecf29a88925e82d6a3740d3bd4380305a0f(), request.ALRANOR_GetRequestType());
+            Assert.Equal(1, request.ALRANOR_GetRequestTarget());
         }
         finally
         {
@@ -1813,7 +1813,7 @@ public class ReportAndLevelBuildTests
         manifest.randomVehiclesServices = manifest.randomVehiclesServicesCrashed = manifest.randomVehiclesMilitary = manifest.randomVehiclesMilitaryCrashed = manifest.randomVehiclesUrban;
         manifest.randomMisc = manifest.randomBodies = new[] { new GameObject("misc") };
         string top = S.ALRANOR_7b616274e4261b95d24ca46bf05dbd31223a7ba8f(), bottom = S.ALRANOR_13501b3c4bd083d72f9a413b83428b23319b89c8f();
-        var blocks = ALRANOR_WorldMap.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa;
+        var blocks = ALRANOR_WorldMap.ALRANOR_cellBlockNames;
         blocks[3, 4, 0, 0] = blocks[3, 4, 1, 0] = top;
         blocks[3, 4, 0, 1] = blocks[3, 4, 1, 1] = bottom;
         ALRANOR_WorldMap.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[3, 4] = "ground";
@@ -1826,7 +1826,7 @@ public class ReportAndLevelBuildTests
         var second = new GameObject(S.ALRANOR_e58e53b5bb6d2cfe96d029081540785c54e9eaebf());
         try
         {
-            world.ALRANOR_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(3, 4, "tile", 90f);
+            world.ALRANOR_LoadCellTile(3, 4, "tile", 90f);
             EnginePlayer.Run(10);
             Assert.Equal(110.6f, tile.transform.position.x, 3);
             Assert.Equal(100.1f, tile.transform.position.z, 3);
