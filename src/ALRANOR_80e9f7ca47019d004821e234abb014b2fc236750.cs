@@ -209,7 +209,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 	}
 
 	// The session start's report (type and 1) and a stored state's report (its stored key and the state): one value sent
-	// as a request of its own type, as ALRANOR_48106939 sends it.
+	// as a request of its own type, as ALRANOR_SendValue sends it.
 	public static void ALRANOR_b8115c800c49245a82ab75efcd54a708584ef9ab(object requestType, object value) {
 		ALRANOR_SendValue(requestType, value);
 	}

@@ -11,7 +11,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 
 
 
-    // The scene fields and starters that the world controller ALRANOR_f706ccf1... declares for the same job.
+    // The scene fields and starters that the world controller ALRANOR_WorldController declares for the same job.
     public UnityEngine.Material[] carpetFloorMaterials, tileFloorMaterials, woodenFloorMaterials, concreteFloorMaterials, paintedWallMaterials, wallpaperWallMaterials, brickWallMaterials, woodenWallMaterials, sofaMaterials, armchairMaterials, doorMaterials, kitchenMaterials, shopMaterials, largeWindowMaterials, smallWindowMaterials, bedMaterials, sinkMaterials, bathMaterials, largeWindow1Materials, smallWindow1Materials, largeWindow2Materials, smallWindow2Materials, largeWindow3Materials, smallWindow3Materials;
     public List<UnityEngine.GameObject> ALRANOR_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e = new List<UnityEngine.GameObject>();
     public List<UnityEngine.GameObject> ALRANOR_0ef9ec0823941e9569e02f3115b8983766b84467 = new List<UnityEngine.GameObject>();
@@ -21,12 +21,12 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
     // The room join's time, which the map load writes on the world controller.
     public float ALRANOR_3eddc322d0bda8e3d51066fa0dae512c9fe8607d { get { return ALRANOR_worldController().ALRANOR_3eddc322d0bda8e3d51066fa0dae512c9fe8607d; } }
     public bool madeMinimapTexture;
-    // The ambient clips that the weather ALRANOR_89806c85... reads from this object by name.
+    // The ambient clips that the weather ALRANOR_WeatherSystem reads from this object by name.
     public UnityEngine.AudioClip morningAmbient, afternoonAmbient, eveningAmbient, nightAmbient, rainAmbient, fogAmbient, interiorAmbient, interiorRainAmbient, arenaAmbient;
 
     /// <summary>
     /// Starts loading levelName as the area of map cell (x, y), turned by rotation degrees: the
-    /// map cell loader of ALRANOR_eaa86e2e... calls this with the tile it picked.
+    /// map cell loader of ALRANOR_WorldMap calls this with the tile it picked.
     /// </summary>
     public virtual void ALRANOR_LoadCellTile(object x, object y, object levelName, object rotation)
     {
@@ -304,7 +304,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
     }
 
     // The freeze at a reached stair or exit, the scene setup, the material swap and the box clearing stand in the
-    // world controller ALRANOR_f706ccf1...; the area builder runs them through the scene's world controller.
+    // world controller ALRANOR_WorldController; the area builder runs them through the scene's world controller.
     ALRANOR_WorldController ALRANOR_worldController() {
         return ((ALRANOR_WorldController)UnityEngine.Object.FindObjectOfType(typeof(ALRANOR_WorldController)));
     }

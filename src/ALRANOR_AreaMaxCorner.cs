@@ -1,4 +1,4 @@
-// The marker of the area's upper bound corner (the lower one is ALRANOR_08b2cc20...): the area builder reads its
+// The marker of the area's upper bound corner (the lower one is ALRANOR_AreaMinCorner): the area builder reads its
 // position; only the level holds it.
 [System.Serializable]
 public class ALRANOR_AreaMaxCorner : UnityEngine.MonoBehaviour {

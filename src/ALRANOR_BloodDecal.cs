@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// A pooled blood stain of the effects (ALRANOR_fe5e867a..., the manifest's bloodDecal): shown or hidden with its object; once placed, it wakes its
+// A pooled blood stain of the effects (ALRANOR_EffectSpawner, the manifest's bloodDecal): shown or hidden with its object; once placed, it wakes its
 // placement collider (DecalPlacementCollider), which clears the stain where another root's floor covers it.
 [System.Serializable]
 public class ALRANOR_BloodDecal : MonoBehaviour

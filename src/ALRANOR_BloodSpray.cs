@@ -1,7 +1,7 @@
 using System.Collections;
 using UnityEngine;
 
-// A pooled blood spray of the effects (ALRANOR_fe5e867a..., the manifest's bloodEffectEmitter): its place in the burst,
+// A pooled blood spray of the effects (ALRANOR_EffectSpawner, the manifest's bloodEffectEmitter): its place in the burst,
 // and one burst of its particle emitter, which the effects leave switched off between uses.
 [System.Serializable]
 public class ALRANOR_BloodSpray : MonoBehaviour

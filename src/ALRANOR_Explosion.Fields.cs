@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-// The blood blast's fields, which no file declares: what the effects spawner ALRANOR_fe5e867a... sets before it starts the
+// The blood blast's fields, which no file declares: what the effects spawner ALRANOR_EffectSpawner sets before it starts the
 // blast, the counters of its delay and hit window, its parts found on Awake and the players it gathers (the thrown blast
-// ALRANOR_e406d44e... derives from it: its per-frame and hit-window steps are virtual here),
+// ALRANOR_Grenade derives from it: its per-frame and hit-window steps are virtual here),
 // and its damage step.
 public partial class ALRANOR_Explosion
 {
@@ -38,7 +38,7 @@ public partial class ALRANOR_Explosion
     // The damage step, as its readable twin Explodable.Explosion runs it: every gathered player still active takes the
     // blast's damage (through the player's hit, as an effect 1 hit from no player); a hit on player 0 is stamped once a
     // moment and added to the damage it has taken. After a frame and 3 s the blast removes itself. (The twin's delayed
-    // destroy sequence on the enemy handler's in-explosion time stands on members of ALRANOR_691fae32..., held by no file.)
+    // destroy sequence on the enemy handler's in-explosion time stands on members of ALRANOR_EnemyHandler, held by no file.)
     System.Collections.IEnumerator ALRANOR_187374d3e6df029da5bc912e15f08fa0a7f2cfd1()
     {
         for (int i = 0; i < ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count; i++)

@@ -27,7 +27,7 @@ public partial class ALRANOR_GlobalState : UnityEngine.MonoBehaviour {
         }
     }
     // The damage pass with its arguments boxed, as the typed entry above hands them on: the typed damage pass
-    // ALRANOR_5fc05007 (ALRANOR_GlobalState.DamagePass.cs), which takes the same damage, shield flag, attacker, player and name.
+    // ALRANOR_TakeDamage (ALRANOR_GlobalState.DamagePass.cs), which takes the same damage, shield flag, attacker, player and name.
     static void ALRANOR_06aafd8acf0f21d4e49ad09800f4b3e98a83c95d(object value, object flag, object id, object playerNum, string text) {
         ALRANOR_TakeDamage(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(value), Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(flag), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(id), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(playerNum), text);
     }

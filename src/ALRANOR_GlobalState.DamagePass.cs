@@ -7,7 +7,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
     public static float filler11;
     public static int filler26;
     public static int lastAttackerCode;
-    // The damage report's "in battle" is the global state's in-play flag ALRANOR_81e84bf1 (the same gate as the main
+    // The damage report's "in battle" is the global state's in-play flag ALRANOR_inPlay (the same gate as the main
     // loop's drains and the input: no harm out of play).
     public static int battleActive { get { return ALRANOR_inPlay; } set { ALRANOR_inPlay = value; } }
     public static int battleOver;

@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using UnityEngine;
 
 // The thrown blast's field half, which no file declares: the thrower's number, weapon, pvp status and hit values that its
-// hit pass (.3) reads, its parts found on Awake, and the seeded draw's table it shares with ALRANOR_a9174991...; its delay,
-// range, damage, counters, detonator and gathered targets are its base's, the blood blast ALRANOR_7946d1b7....
+// hit pass (.3) reads, its parts found on Awake, and the seeded draw's table it shares with ALRANOR_Utility; its delay,
+// range, damage, counters, detonator and gathered targets are its base's, the blood blast ALRANOR_Explosion.
 public partial class ALRANOR_Grenade
 {
     public float maxDamStamp, gKnockbackMulti, wElementalAmount, wElementalDuration;

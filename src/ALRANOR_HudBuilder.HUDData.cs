@@ -2,7 +2,7 @@ using UnityEngine;
 
 // The HUD's data and draw steps that HUD (HUD.Screen.cs) calls under its readable names: the fog texture it hands
 // over, the menu, death, respawn and observer states, the screen centre and the layout. (Its crosshair is
-// DrawCrosshair's default ALRANOR_ec1b7d52; its pause menu the options panel's flag ALRANOR_43fe1b82.)
+// DrawCrosshair's default ALRANOR_ec1b7d52; its pause menu the options panel's flag ALRANOR_optionsPanelOpen.)
 public partial class ALRANOR_HudBuilder : MonoBehaviour
 {
     [System.NonSerialized] public static Texture2D fogScreenOverlay;
@@ -50,7 +50,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     }
 
     // The time of day's and the weather's icons (ALRANOR_dec7cd67 picks them) beside the minimap, with their tooltips:
-    // the first commit draws both in ALRANOR_a2ffca9d, so the weather's own turn draws nothing.
+    // the first commit draws both in ALRANOR_DrawMinimapIcons, so the weather's own turn draws nothing.
     public static void BuildHUDDayTime() {
         ALRANOR_DrawMinimapIcons();
     }
@@ -58,7 +58,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     public static void BuildHUDWeather() {
     }
 
-    // The timed notice (ALRANOR_612f73b4 sets it) stands at the top centre until its time is up.
+    // The timed notice (ALRANOR_ShowNotice sets it) stands at the top centre until its time is up.
     public static void BuildHUDActivityNotifications() {
         if (!string.IsNullOrEmpty(noticeText) && Time.time < noticeUntil) GUI.Label(new Rect(screenCenterX - 250, 60, 500, 30), noticeText);
     }

@@ -150,7 +150,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
 		[Serializable]
 		internal sealed partial class fm : Boo.Lang.GenericGeneratorEnumerator<WaitForEndOfFrame>, System.Collections.IEnumerator {
 			
-			// The snapshot's steps stand complete in ALRANOR_e47ff92f...; this shell runs them.
+			// The snapshot's steps stand complete in ALRANOR_CaptureMapSnapshot; this shell runs them.
 			internal IEnumerator steps;
 			
 			public override bool MoveNext() {

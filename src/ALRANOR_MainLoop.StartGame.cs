@@ -71,7 +71,7 @@ public partial class ALRANOR_MainLoop: MonoBehaviour
         Hud.title = DataTable.GetEntry(0);
         Hud.Refresh();
         StartCoroutine(new cl(this).GetEnumerator());
-        // The web request queue's pump (generator bw, the twin of ALRANOR_e9f26fe8): the load routine's first report is
+        // The web request queue's pump (generator bw, the twin of ALRANOR_SendPacketLoop): the load routine's first report is
         // queued, and its reply is what the settings wait below needs.
         StartCoroutine(new bw().GetEnumerator());
         UiManager.Init();

@@ -46,7 +46,7 @@ public class ALRANOR_NPCController : MonoBehaviour
 
     [NonSerialized]
     public int pvpStatus;
-    // The status its map marker (ALRANOR_545a9414...) colours it by, as the player script's.
+    // The status its map marker (ALRANOR_MinimapMarker) colours it by, as the player script's.
     public int ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6;
 
     [NonSerialized]

@@ -566,7 +566,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 		return flag2;
 	}
 
-	// The global state's input stop (ALRANOR_f5b56b98 on the local player).
+	// The global state's input stop (ALRANOR_StopPlayerInput on the local player).
 	public virtual void ALRANOR_StopPlayerInput()
 	{
 		ClearInput();

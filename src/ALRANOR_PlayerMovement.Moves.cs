@@ -109,7 +109,7 @@ public partial class ALRANOR_PlayerMovement
     }
 
     // Faces lookAt: the aim point is kept, the heading eases toward it at a positive speed or snaps to it, and the
-    // yaw is handed to the turn ALRANOR_3770f0ca...
+    // yaw is handed to the turn ALRANOR_TurnTowards
     public virtual void ALRANOR_LookAtPoint(Vector3 lookAt, float temp)
     {
         ALRANOR_LookAtPoint(lookAt, temp, 0, 0);

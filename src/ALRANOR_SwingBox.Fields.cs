@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 // The swing box's own fields, which no file declares: what Initialize stores for one swing, the targets it gathers, and its
-// base size. ALRANOR_5d489bed....cs (Initialize) is part of this class; the random table is the random helpers' one.
+// base size. ALRANOR_SwingBox.Initialize.cs (Initialize) is part of this class; the random table is the random helpers' one.
 public partial class ALRANOR_SwingBox
 {
     public int playerNum, pvpStatus, memberID, wSelected, willGrantExp;

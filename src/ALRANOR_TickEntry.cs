@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// An entry of the 0.01 s dispatcher ALRANOR_e69cc961...: of the enabled entries that share an hType, the first registered
+// An entry of the 0.01 s dispatcher ALRANOR_TickDispatcher: of the enabled entries that share an hType, the first registered
 // is ticked. It stands in the dispatcher's list while enabled. What a kind does on its tick is held by no file.
 [System.Serializable]
 public class ALRANOR_TickEntry : MonoBehaviour

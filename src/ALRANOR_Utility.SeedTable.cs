@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// The random and lookup helpers that 51 files call under this name; their bodies stand in ALRANOR_0e59399f....cs,
+// The random and lookup helpers that 51 files call under this name; their bodies stand in ALRANOR_Utility.cs,
 // which declares the other part of this class.
 public partial class ALRANOR_Utility : MonoBehaviour
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
-// The muzzle flash is the first commit's flash component (its countdown Fire; made by ALRANOR_fe5e867a's ALRANOR_5f507540).
+// The muzzle flash is the first commit's flash component (its countdown Fire; made by ALRANOR_EffectSpawner's ALRANOR_AttachMuzzleFlash).
 using ShotFlash = ALRANOR_ShotFlash;
 
 public partial class ALRANOR_Weapon : MonoBehaviour

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// The rest of the weapon's shot helpers in ALRANOR_Weapon.ShotHelpers.cs (a readable part of the weapon ALRANOR_715ab3c1, whose w*
+// The rest of the weapon's shot helpers in ALRANOR_Weapon.ShotHelpers.cs (a readable part of the weapon ALRANOR_Weapon, whose w*
 // values and muzzle gNozz it reads): its fire mode and the names a mode index picks, its force multiplier and save key,
 // the fire patterns and the projectile spawn it hands a shot to, and its filler statics. No file shows what the three
 // patterns fire.

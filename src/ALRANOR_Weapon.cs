@@ -237,7 +237,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 	}
 
 	// The trigger pressed (the input's second button, an NPC taking aim): with the password, firing starts and the model's
-	// animator shows it, until ALRANOR_fa56b1ca stops it on release.
+	// animator shows it, until ALRANOR_LoadGunModel stops it on release.
 	public void ALRANOR_StartFiring(object password, object temp)
 	{
 		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(password, (object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f())) return;

@@ -2,10 +2,10 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-// The grenade's field half, which no file declares: what the effects spawner ALRANOR_fe5e867a... copies onto it before
+// The grenade's field half, which no file declares: what the effects spawner ALRANOR_EffectSpawner copies onto it before
 // it starts the burst (explosion and elemental values, the thrower's number, weapon and stamps), the targets it gathers,
-// its start (ALRANOR_e3aa1ed9..., as the blood blast's: the delay, the blast, a window of three fixed steps in which
-// OnTriggerStay gathers, then _explode), the seeded draw's table it shares with ALRANOR_a9174991..., and the body of
+// its start (ALRANOR_Explode, as the blood blast's: the delay, the blast, a window of three fixed steps in which
+// OnTriggerStay gathers, then _explode), the seeded draw's table it shares with ALRANOR_Utility, and the body of
 // the generator pa.pb, whose complete twin is _explode.
 public partial class ALRANOR_WeaponExplosion
 {

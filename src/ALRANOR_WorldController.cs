@@ -259,7 +259,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 	public virtual void ALRANOR_LoadCellTile(object x, object y, object tileName, object rotation) {
 		StartCoroutine_Auto(ALRANOR_LoadCell(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), (string)tileName, rotation));
 	}
-	// Members that the class's other copies hold (ALRANOR_9170ebab..., ALRANOR_2f8b6486...) and this one calls.
+	// Members that the class's other copies hold (ALRANOR_9170ebab..., ALRANOR_AreaBuilder) and this one calls.
 	// A count scaled by the play field's area against 25600 (the preset 160 by 160 field), rounded; under 1 is 0.
 	public virtual float ALRANOR_ScaleByFieldArea(object value) {
 		int area = 25600;

@@ -3,7 +3,7 @@ public partial class Ambience
 {
     public static bool disabled;
     // The ambient sound playing now: the main camera's source, where the weather plays its ambient clip
-    // (ALRANOR_89806c85....ALRANOR_2612e3b5); an area transition may restart it.
+    // (ALRANOR_WeatherSystem.ALRANOR_PlayWeatherClip); an area transition may restart it.
     public static UnityEngine.AudioSource current { get { return mainmanager.instance != null ? mainmanager.instance.cached_mainCameraAudioSource : null; } }
 
     public static void Prepare()

@@ -1,6 +1,6 @@
 using System.Collections;
 
-// The map-area load that the world controller's fade-and-place routine (ALRANOR_f706ccf1....ky) waits on and starts:
+// The map-area load that the world controller's fade-and-place routine (ALRANOR_WorldController.ky) waits on and starts:
 // whether a load or a save runs, whether the area is ready, the load's step, and the load of area (x, y) itself.
 public partial class AreaLoader
 {

@@ -16,7 +16,7 @@ public partial class BarricadeControllerJS
     // Where the player stands in the level entered.
     public static float targetSpawnX, targetSpawnY;
     // Interaction is allowed while the HUD takes input (Hud.inputEnabled, which the defeat turns off; the twin Repair calls
-    // it HUDState); controls and level are ready while the global state's in-play flag ALRANOR_81e84bf1 and the
+    // it HUDState); controls and level are ready while the global state's in-play flag ALRANOR_inPlay and the
     // placement's release ALRANOR_0039438f are 1 (the pair that the input's map update asks with the busy flag).
     public static int interactionEnabled { get { return Hud.inputEnabled ? 1 : 0; } set { Hud.inputEnabled = value != 0; } }
     public static int controlsReady { get { return ALRANOR_GlobalState.ALRANOR_inPlay; } set { ALRANOR_GlobalState.ALRANOR_inPlay = value; } }

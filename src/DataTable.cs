@@ -1,5 +1,5 @@
 // The game's data table that the start of a game reads entries and the version from: the service's reply, as the web
-// class stores each of its entries in the secure store under the reply prefix (ALRANOR_80e9f7ca.ALRANOR_6dc30cb5). An
+// class stores each of its entries in the secure store under the reply prefix (ALRANOR_80e9f7ca.ALRANOR_StoreReply). An
 // entry is the stored value under its index; an entry or value that no reply brought reads as the store's fallback.
 public static class DataTable
 {

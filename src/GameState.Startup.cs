@@ -1,7 +1,7 @@
 // What the start of a game (the main loop's StartGame) reads and sets on the game state: the data and content flags it
 // waits for (its settings flag is the global state's ALRANOR_8c7906e9, which the web class sets once it has stored the
 // server's first reply; the data and content flags are set by the tables' rebuild after that store,
-// ALRANOR_9e99459e.ALRANOR_2fa8c3b7), the start entries, and the steps of the session. No table gives an entry an id
+// ALRANOR_ItemTables.ALRANOR_2fa8c3b7), the start entries, and the steps of the session. No table gives an entry an id
 // of its own, so an entry's id is its index.
 public partial class GameState
 {
@@ -22,7 +22,7 @@ public partial class GameState
     {
     }
 
-    // The session begins: play is on (the global state's ALRANOR_81e84bf1, which the main loop's timed steps, the input
+    // The session begins: play is on (the global state's ALRANOR_inPlay, which the main loop's timed steps, the input
     // and the placement's release wait on) and the session is ready for the barricade round's check.
     public static void BeginSession()
     {

@@ -1,4 +1,4 @@
-// Own component named as the type of a weapon field (ALRANOR_715ab3c1...); nothing of it is called.
+// Own component named as the type of a weapon field (ALRANOR_Weapon); nothing of it is called.
 public class GunParent : UnityEngine.MonoBehaviour
 {
 }

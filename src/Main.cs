@@ -2,7 +2,7 @@ using UnityEngine;
 
 // The game's main controller as an enemy's death reports to it (Enemy_Exploder): the enemies killed,
 // and where StartSan was last called. A kill is also counted by the scene's kill tally, the first commit's
-// ALRANOR_bd750149 (its defeat count by enemy id, which nothing called; the bandit's death counts its label there).
+// ALRANOR_KillTally (its defeat count by enemy id, which nothing called; the bandit's death counts its label there).
 [System.Serializable]
 public class Main : MonoBehaviour
 {

@@ -349,7 +349,7 @@ public class MusicAI : MonoBehaviour
 		StartCoroutine(PrepTrack(GetNextTrack()));
 	}
 
-	// The weather ALRANOR_89806c85... calls this by name once the time of day or the weather has changed.
+	// The weather ALRANOR_WeatherSystem calls this by name once the time of day or the weather has changed.
 	public void ALRANOR_f6a1c84bf7b20d2ab16bcf340f61c049332401f5(){ ChangeMusic(); }
 
 	public void PlayPreppedTrack(){

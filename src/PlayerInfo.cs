@@ -1,4 +1,4 @@
-// A player's info in the registry ALRANOR_6fdf1066...'s per-player playerInfos: the id that PlayerSync's send names a target
+// A player's info in the registry ALRANOR_PlayerRegistry's per-player playerInfos: the id that PlayerSync's send names a target
 // by ("P" and the id). No file shows more of it.
 public class PlayerInfo
 {

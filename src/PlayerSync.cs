@@ -14,7 +14,7 @@ public partial class PlayerSync
 
     public static int syncPaused, hasSpawned, isAlive, trackHits;
     public static bool secureSpectating;
-    // The send's switch is the global state's ALRANOR_585606a4, which its connection check (ALRANOR_d3ab3dca....3.cs) reads
+    // The send's switch is the global state's ALRANOR_585606a4, which its connection check (ALRANOR_GlobalState.Counts.cs) reads
     // at the same place after the same refresh of the connection and handler; player 0's physics step turns it on.
     public static bool syncEnabled { get { return ALRANOR_GlobalState.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d; } set { ALRANOR_GlobalState.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = value; } }
     static Hashtable syncData = new Hashtable();

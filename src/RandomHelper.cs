@@ -100,7 +100,7 @@ using Random = UnityEngine.Random;
 	public virtual void Main()    {
 		ALRANOR_a0b325fa6522ab0dc7bc5fc82aff6780dae448a8 = 4+ALRANOR_ce1f4e241e23bc63954ad2c2ec8605d543fcf9e1;
 	} // End Of Function
-	// The seed table that SetSeed and RandomRange walk is the random helpers' (ALRANOR_a9174991...); the index is this class's own.
+	// The seed table that SetSeed and RandomRange walk is the random helpers' (ALRANOR_Utility); the index is this class's own.
 	public static int[] ALRANOR_randomTable = ALRANOR_Utility.ALRANOR_randomTable;
 	public static int ALRANOR_randomIndex;
 	static float ALRANOR_f7114df6a172ebe7ce0556404050818f18183fd8, ALRANOR_a0b325fa6522ab0dc7bc5fc82aff6780dae448a8, ALRANOR_6ef67346a72959bcf906dfb93b8a93935bd9d3c4;

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 // What RunNShootController reads and no file declared, as the movement class it repeats has them
-// (ALRANOR_3ee1b133...): the player beside it (its session-key overrides gate the setters; taken on Awake, as the
+// (ALRANOR_PlayerMovement): the player beside it (its session-key overrides gate the setters; taken on Awake, as the
 // weapon takes its own of this name), the two values' shadow copies and the rule that makes them, and the physics
 // step's pass that no file shows.
 public partial class RunNShootController

@@ -1,5 +1,5 @@
 // A player's status level (0 to 3) that the HUD colours its status line by, read as the player list reads it
-// (ALRANOR_c552521d's DrawPlayerList, with the same colours per level): from the slot's player in the first table, or
+// (ALRANOR_MinimapControl's DrawPlayerList, with the same colours per level): from the slot's player in the first table, or
 // else in the second; a slot with neither has no status (0). No file held it.
 public static class ShowOfflineData
 {

@@ -176,7 +176,7 @@ public partial class URLs : MonoBehaviour{
 		cache21_29 = string.Join(string.Empty, new string[]{fragments[25348],fragments[2402],fragments[14308]});
 		return cache21_29;
 	}
-	// The fragments are the string table's (ALRANOR_f7129779...), which has no content; each cache starts empty.
+	// The fragments are the string table's (ALRANOR_StringTable), which has no content; each cache starts empty.
 	static string[] fragments { get { return ALRANOR_StringTable.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42; } }
 	[System.NonSerialized] static string cache21_01 = string.Empty, cache21_02 = string.Empty, cache21_03 = string.Empty, cache21_04 = string.Empty, cache21_05 = string.Empty, cache21_06 = string.Empty, cache21_07 = string.Empty, cache21_08 = string.Empty, cache21_09 = string.Empty, cache21_10 = string.Empty;
 	[System.NonSerialized] static string cache21_11 = string.Empty, cache21_12 = string.Empty, cache21_13 = string.Empty, cache21_14 = string.Empty, cache21_15 = string.Empty, cache21_16 = string.Empty, cache21_17 = string.Empty, cache21_18 = string.Empty, cache21_19 = string.Empty, cache21_20 = string.Empty;

@@ -1,4 +1,4 @@
-// The state the weapons class ALRANOR_715ab3c1... (each weapon slot's encoded score, shot count and name) reads and writes under this name; no file declared it.
+// The state the weapons class ALRANOR_Weapon (each weapon slot's encoded score, shot count and name) reads and writes under this name; no file declared it.
 public static class WeaponStats {
 	public static int[] scores = new int[10];
 	public static int[] shotCounts = new int[10];

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// The rest of ZedMain, an enemy body (ALRANOR_70e78101: its bones, limb damage, bolts, attributes, resistances, exp
+// The rest of ZedMain, an enemy body (ALRANOR_EnemyBody: its bones, limb damage, bolts, attributes, resistances, exp
 // and explosion values and their shadow copies), written from ZedMain.cs: its spawn flags and life, its rigidbody and
 // spawner, the bone scales and limb colliders it restores, its other exp values, its glow, health string and elite
 // values. No file shows what its death pass, glow pass or footsteps do.

@@ -2,7 +2,7 @@ using System.Linq;
 
 // The local players that the enemy AI's lock-on and the enemies' network sync look through (ALRANOR_EnemyAI.Targeting.cs,
 // EnemyController.cs): one slot a player, in parallel arrays. The objects and the dead flags are the player registry's
-// own (ALRANOR_6fdf1066...: each player's object and whether it is dead); the rest are kept here, one entry a slot: no
+// own (ALRANOR_PlayerRegistry: each player's object and whether it is dead); the rest are kept here, one entry a slot: no
 // poison on a player, an empty poison direction, no suffocation time, the player's info (the name it plays under), not
 // hidden, and no pending action.
 public static class players

@@ -1,4 +1,4 @@
-// The rush as the scene cache reads it: the game's rush count under the name ALRANOR_2fa4c685... that the rest of the
+// The rush as the scene cache reads it: the game's rush count under the name ALRANOR_GlobalTables that the rest of the
 // code uses, and the giant rush the server keeps.
 public class rushTracker : ALRANOR_GlobalTables
 {

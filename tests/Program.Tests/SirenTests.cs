@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// The siren family: the enemy attack's reset and awake (ALRANOR_EnemyAttack.SirenSetup.cs, in the attack class ALRANOR_3ea3b5d0...), built as the
+// The siren family: the enemy attack's reset and awake (ALRANOR_EnemyAttack.SirenSetup.cs, in the attack class ALRANOR_EnemyAttack), built as the
 // level holds a siren (its inspector fields set before the object wakes).
 public class SirenTests
 {
