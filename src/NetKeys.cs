@@ -1,4 +1,4 @@
-// Key-holder of hidden strings (Type_103.5_Method_ALRANOR_66fc0743ac2ebb2bcb4e39dce089f6d3fee3d4d1): each member yields its own name as a placeholder and restores nothing.
+// Key-holder of hidden strings (PlayerSync.Send.cs): each member yields its own name as a placeholder and restores nothing.
 public static class NetKeys
 {
     public static string Action() { return nameof(Action); }

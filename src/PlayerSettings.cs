@@ -1,4 +1,4 @@
-// Key-holder of hidden strings (_WIIGLIFTER.NITEISPLANETS___): each member yields its own name as a placeholder and restores nothing.
+// Key-holder of hidden strings (PlayerTriggerZone.cs): each member yields its own name as a placeholder and restores nothing.
 public static class PlayerSettings
 {
     public static string GetDefaultPlayerName() { return nameof(GetDefaultPlayerName); }

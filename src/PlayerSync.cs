@@ -1,6 +1,6 @@
 using System.Collections;
 
-// The state of PlayerSync's send (Type_103.5_Method_ALRANOR_66fc0743....cs, the global state's net send ALRANOR_66fc0743):
+// The state of PlayerSync's send (PlayerSync.Send.cs, the global state's net send ALRANOR_66fc0743):
 // its connection and handler are the global state's, its tallies the global state's per-player and per-target hit counts
 // (as RoomManager's twin adds to them), its check values the global state's ALRANOR_f0c0467f; the rest no file declared.
 public partial class PlayerSync
