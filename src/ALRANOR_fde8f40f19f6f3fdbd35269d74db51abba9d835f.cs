@@ -16,7 +16,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEng
         bool isTarget = other.gameObject.name == targetPlayer.name;
         // Only a non-trigger collider whose name and tag match the target records the active zone.
         if (!other.isTrigger) {
-            if (isTarget && other.tag == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) {
+            if (isTarget && other.tag == ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) {
                 ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name);
                 ALRANOR_69d8b27257aae60c473af3c15d93ae9002e4de1a = 25;
                 ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = false;
@@ -26,26 +26,26 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEng
     }
     public virtual void OnTriggerExit(UnityEngine.Collider other) {
         // The zone resets only when the collider that leaves maps to the zone currently recorded.
-        if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(other.gameObject.name)) ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_580e5d4666224de1e017ec76dc029d35e89d2fcdf());
+        if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(other.gameObject.name)) ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_StringTable.ALRANOR_580e5d4666224de1e017ec76dc029d35e89d2fcdf());
     }
     public static void Prepare() {
     }
     public static void SetSeed(int seed) {
-        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        ALRANOR_randomIndex = seed;
         ALRANOR_9ed7f3851ecfcb486394b6cd3aa4515d9cae2b55 = 113.25f;
         // Brings the seed into table range by repeated subtraction, capped at 1000 passes, so a
         // very large seed may still be out of range until NextInRange wraps it.
-        for (int step = 1; step <= 1000; step++) if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length; else {
+        for (int step = 1; step <= 1000; step++) if (ALRANOR_randomIndex >= ALRANOR_randomTable.Length) ALRANOR_randomIndex -= ALRANOR_randomTable.Length; else {
             break;
         }
     }
     public static int NextInRange(int min, int max) {
-        if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+        if (ALRANOR_randomIndex >= ALRANOR_randomTable.Length) ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
         int range = max - min + 1;
         // Table value 17 with min 1 and max 6 gives 17 % 6 + 1 = 6. The read position advances
         // after each draw and wraps by one table length on the next call.
-        int result = ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
-        ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        int result = ALRANOR_randomTable[ALRANOR_randomIndex] % range + min;
+        ALRANOR_randomIndex++;
         return result;
     }
     public static float Rand(int min, int max) {

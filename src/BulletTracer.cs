@@ -79,7 +79,7 @@ public class BulletTracer : MonoBehaviour
 		lineRenderer.SetColors(tracerStartColor, tracerEndColor);
 		((Renderer)lineRenderer).receiveShadows = false;
 		lineRenderer.useWorldSpace = true;
-		((Renderer)lineRenderer).material = new Material(Shader.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ef082781566108603a0945ba8adf875c1cee25d5f()));
+		((Renderer)lineRenderer).material = new Material(Shader.Find(ALRANOR_StringTable.ALRANOR_ef082781566108603a0945ba8adf875c1cee25d5f()));
 	}
 
 	public virtual void ShowTracer(object origin, object direction, object range)
@@ -87,7 +87,7 @@ public class BulletTracer : MonoBehaviour
 		lineRenderer.SetPosition(0, (Vector3)origin);
 		// The end point is origin + direction * (range - 1); with range 100 and a unit direction,
 		// the line is 99 units long.
-		lineRenderer.SetPosition(1, (Vector3)RuntimeServices.InvokeBinaryOperator("op_Addition", origin, (object)RuntimeServices.InvokeBinaryOperator("op_Multiply", direction, (object)RuntimeServices.InvokeBinaryOperator("op_Subtraction", range, 1))));
+		lineRenderer.SetPosition(1, (Vector3)RuntimeServices.InvokeBinaryOperator("op_Addition", origin, RuntimeServices.InvokeBinaryOperator("op_Multiply", direction, RuntimeServices.InvokeBinaryOperator("op_Subtraction", range, 1))));
 		tracerEndColor.a = 0.7f;
 	}
 
@@ -96,10 +96,10 @@ public class BulletTracer : MonoBehaviour
 		if (!(RuntimeServices.EqualityOperator(originToFollow, null)))
 		{
 			lockedOrigin = originToFollow;
-			lockedEndPoint = (Vector3)RuntimeServices.InvokeBinaryOperator("op_Addition", origin, (object)RuntimeServices.InvokeBinaryOperator("op_Multiply", direction, (object)RuntimeServices.InvokeBinaryOperator("op_Subtraction", range, 1)));
+			lockedEndPoint = (Vector3)RuntimeServices.InvokeBinaryOperator("op_Addition", origin, RuntimeServices.InvokeBinaryOperator("op_Multiply", direction, RuntimeServices.InvokeBinaryOperator("op_Subtraction", range, 1)));
 		}
 		lineRenderer.SetPosition(0, (Vector3)origin);
-		lineRenderer.SetPosition(1, (Vector3)RuntimeServices.InvokeBinaryOperator("op_Addition", origin, (object)RuntimeServices.InvokeBinaryOperator("op_Multiply", direction, (object)RuntimeServices.InvokeBinaryOperator("op_Subtraction", range, 1))));
+		lineRenderer.SetPosition(1, (Vector3)RuntimeServices.InvokeBinaryOperator("op_Addition", origin, RuntimeServices.InvokeBinaryOperator("op_Multiply", direction, RuntimeServices.InvokeBinaryOperator("op_Subtraction", range, 1))));
 		tracerStartColor = (Color)startColor;
 		tracerEndColor = (Color)endColor;
 		lineRenderer.SetColors((Color)startColor, (Color)endColor);

@@ -4,7 +4,7 @@ using UnityEngine;
 public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 	// Fields the code reads and writes, typed as their twins in the other files declare them.
 	public float animationSpeed;
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 linkedSiren;
+	public ALRANOR_VomitBox linkedSiren;
 	public float aRad;
 	public Animation animationMesh;
 	public Transform animationTorso;
@@ -37,7 +37,7 @@ public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 	public GameObject snowScreamStart;
 	public float theVomitRadius;
 	public UnityEngine.Transform torsoAnimation;
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ALRANOR_VomitBox vBx;
 	public ParticleEmitter vEm;
 	public float vRad;
 	public ParticleEmitter vomitEmitter;
@@ -67,7 +67,6 @@ public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 	public virtual float GetSecondaryRate() => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(encodedSecondaryRate);
 	public virtual void CastScream()
 	{
-		var self = this;
 		castStep = 0;
 		tuning08 = 106;
 		// Frostbite sirens use a scream ratio of 20 and have both snow scream objects hidden; all
@@ -88,12 +87,12 @@ public partial class EnemyFearSounds : UnityEngine.MonoBehaviour {
 		// A throw from ResetState is caught here and reported through ValueCodec.Report with a
 		// count of 1, so CastScream itself never rethrows it.
 		try {
-			self.ResetState();
+			ResetState();
 			tuning11 = tuning12 - tuning11;
 		}
 		catch (System.Exception)
 		{
-			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(EnemyKeys.CastErrorKey(), 1);
+			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(EnemyKeys.CastErrorKey(), 1);
 			tuning13 = tuning14 + tuning02;
 		}
 		// ResetState adds one to castStep at each of six points, so castStep stays below 6 only

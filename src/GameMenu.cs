@@ -27,7 +27,7 @@ public partial class GameMenu : MonoBehaviour
 		noiseAlpha = (int)myVariable1;
 		noiseBravo = 44 - noiseCharlie;
 		noiseDelta = 80 + noiseEcho;
-		noiseFoxtrot = (int)(15 + noiseGolf);
+		noiseFoxtrot = 15 + noiseGolf;
 		noiseHotel = 32 + noiseIndia;
 		if (noiseAlpha > noiseJuliet) {
 			noiseKilo = (int)myVariable2;
@@ -79,7 +79,7 @@ public partial class GameMenu : MonoBehaviour
 		noiseUniform = 13 - noiseCharlie;
 		if (!(noiseQuebec >= 64f)) {
 			noiseVictor = (int)(91 - noiseWhiskey);
-			noiseKilo = (int)(noiseXray - noiseYankee);
+			noiseKilo = noiseXray - noiseYankee;
 			noiseZulu = 9.25f + noiseZulu;
 		}
 		if (noiseAmber == 39) {
@@ -88,12 +88,12 @@ public partial class GameMenu : MonoBehaviour
 		}
 		noiseSierra = (int)(noiseCoral + noiseWhiskey);
 		noiseXray = (int)myVariable4;
-		noiseVictor = (int)(noiseDusk + noiseEmber);
+		noiseVictor = noiseDusk + noiseEmber;
 		if (noiseMike >= noiseIndia) {
 			noiseJuliet = 115;
 			noiseEcho = noiseTango + noiseEcho;
 		}
-		noiseBlue = (int)(69 + noiseGolf);
+		noiseBlue = 69 + noiseGolf;
 	}
 	public static void UpdateValues ()
 	{
@@ -123,13 +123,13 @@ public partial class GameMenu : MonoBehaviour
 			// is over.
 			if (player != null && player.GetComponent<Rigidbody> () != null)
 				player.GetComponent<Rigidbody> ().mass = 99999f;
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6 ();
+			ALRANOR_HudBuilder.ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6 ();
 			noiseAlpha = 18;
 			// The game-over message appears only offline, and when spectating only if
 			// CanShowResult allows it. The round still finishes without it.
 			if (!GameSession.isOnline)
 				if (!GameSession.isSpectating || CanShowResult ()) {
-					ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4 (Strings.GameOverMessage (), 1);
+					ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue (Strings.GameOverMessage (), 1);
 					noiseRomeo = (int)myVariable2;
 				}
 			isFinished = true;
@@ -159,11 +159,11 @@ public partial class GameMenu : MonoBehaviour
 			noiseQuebec = noiseAmber + noiseEcho;
 			if (player != null && player.GetComponent<Rigidbody> () != null)
 				player.GetComponent<Rigidbody> ().mass = 99999f;
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6 ();
+			ALRANOR_HudBuilder.ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6 ();
 			noisePapa = -2.25f;
 			if (!GameSession.isOnline)
 				if (!GameSession.isSpectating || CanShowResult ()) {
-					ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4 (Strings.GameOverMessage (), 1);
+					ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue (Strings.GameOverMessage (), 1);
 					noiseCoral = noiseGrey + noiseJade;
 				}
 			isFinished = true;
@@ -248,7 +248,7 @@ public partial class GameMenu : MonoBehaviour
 				exitRequested = true;
 				noiseMike = (int)(17f - noiseNovember);
 				QuitGame ();
-				noiseAmber = (int)(noiseGolf + noiseSierra);
+				noiseAmber = noiseGolf + noiseSierra;
 			}
 			GUI.enabled = true;
 			noiseFoxtrot = (int)myVariable5;
@@ -265,7 +265,7 @@ public partial class GameMenu : MonoBehaviour
 				PlayClick ();
 				MenuManager.screenIndex = 1;
 				noiseJuliet = (int)(64f + noiseBlue);
-				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4 (Strings.LeavingMessage (), 1);
+				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue (Strings.LeavingMessage (), 1);
 				noisePapa = noiseDelta - noisePapa;
 				// Leaving for the main menu resets the saved progress key to 0.
 				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a (Strings.ProgressKey (), 0);
@@ -320,13 +320,13 @@ public partial class GameMenu : MonoBehaviour
 	// Settings opens the HUD's options panel.
 	static void OpenSettings ()
 	{
-		ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 1;
+		ALRANOR_HudBuilder.ALRANOR_optionsPanelOpen = 1;
 	}
 
 	// Only a session with a signed-in user shows its result.
 	static bool CanShowResult ()
 	{
-		return ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId > 0;
+		return ALRANOR_ServerSettings.UserId > 0;
 	}
 
 	// Nothing in the files shows which other input the menu takes: it handles none.

@@ -65,7 +65,7 @@ public partial class GameSettings : MonoBehaviour
 	// Only a session with a signed-in user records its progress.
 	static bool CanRecordProgress()
 	{
-		return ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId > 0;
+		return ALRANOR_ServerSettings.UserId > 0;
 	}
 
 	public static void SetVSync(object on)
@@ -132,7 +132,7 @@ public partial class GameSettings : MonoBehaviour
 			// allows.
 			if (!GameMode.isDemo && (!GameMode.isRestricted || CanRecordProgress()))
 			{
-				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(SettingKeys.GameCompleted(), (object)1);
+				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(SettingKeys.GameCompleted(), (object)1);
 			}
 			gameEnded = true;
 			endState = 1;

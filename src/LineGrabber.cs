@@ -39,7 +39,7 @@ public partial class LineGrabber : MonoBehaviour
 	public float timeUntilCanGrab;
 	public float timeWhilePower;
 	// The player held by the line (the enemy attack's grab holds the same player type).
-	public ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 thePlayer;
+	public ALRANOR_PlayerCharacter thePlayer;
 	// A value's shadow copy: the store's multiplier times the value, plus 5 (as the movement's and the enemy body's).
 	public virtual float RoundValue(float value)
 	{
@@ -49,13 +49,13 @@ public partial class LineGrabber : MonoBehaviour
 	{
 		if (thePlayer)
 		{
-			Rigidbody thePlayerRigidbody = thePlayer.ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8();
+			Rigidbody thePlayerRigidbody = thePlayer.ALRANOR_GetPlayerRigidbody();
 			if (thePlayer.playerNum == 0)
 			{
 				if (!MusicController.battleMode && thePlayerRigidbody) thePlayerRigidbody.mass = 20f;
 			}
 			else if (thePlayerRigidbody) thePlayerRigidbody.mass = 20f;
-			thePlayer.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().isGrabbed = false;
+			thePlayer.ALRANOR_GetPlayerMovement().isGrabbed = false;
 			glowTimer = 35;
 			thePlayer = null;
 			timeUntilCanGrab = 63;
@@ -68,8 +68,7 @@ public partial class LineGrabber : MonoBehaviour
 	}
 	public virtual void FixedUpdate()
 	{
-		LineGrabber self = this;
-		self.UpdateLine();
+		UpdateLine();
 		grabCounter = (int)(timeSinceGrab - timeWhilePower);
 	}
 	private void UpdateLine()
@@ -77,58 +76,50 @@ public partial class LineGrabber : MonoBehaviour
 		float goalDistance = 26f;
 		float minDistX = -67f;
 		float holdPosition = startPosition;
-		LineGrabber self = this;
 		float theResult;
 		theResult = default(float);
-		self.startPosition = theResult;
+		startPosition = theResult;
 		startPosition = holdPosition;
 		timeDrawn = timeSinceGrab + timeWhilePower;
 		holdPosition = endPosition;
 		timeUntilCanGrab = 72f - goalDistanceX2;
-		LineGrabber self2 = this;
-		self2.endPosition = theResult;
+		endPosition = theResult;
 		animationTimer = 96f;
 		endPosition = holdPosition;
 		goalDistX = (int)goalDistance;
 		holdPosition = startTangent;
 		goalForce = 108f;
-		LineGrabber self3 = this;
-		self3.startTangent = theResult;
+		startTangent = theResult;
 		offsetTotal = (int)(baseOffset + timeSinceGrab);
 		startTangent = holdPosition;
 		pullRemaining = 45f - timeWhilePower;
 		holdPosition = endTangent;
 		goalForce = forceStep + goalForce;
-		LineGrabber self4 = this;
-		self4.endTangent = theResult;
+		endTangent = theResult;
 		forceSpeed = animationTimer + knockback;
 		endTangent = holdPosition;
 		distanceMinimumX = staticZ2 - baseOffset;
 		holdPosition = PlanarIndexPosition;
 		staticX = 50;
-		LineGrabber self5 = this;
-		self5.PlanarIndexPosition = theResult;
+		PlanarIndexPosition = theResult;
 		sampleX = -77;
 		PlanarIndexPosition = holdPosition;
 		forceSpeed = 86f;
 		holdPosition = PlanarIndexRotation;
 		distanceMinimumX = 49.25f;
-		LineGrabber self6 = this;
-		self6.PlanarIndexRotation = theResult;
+		PlanarIndexRotation = theResult;
 		timeWhilePower = (int)(78.75f + minStartZ);
 		PlanarIndexRotation = holdPosition;
 		knockback = (int)minDistX;
 		holdPosition = PlanarDepthPosition;
 		goalDistanceY2 = 20 + goalDistX;
-		LineGrabber self7 = this;
-		self7.PlanarDepthPosition = theResult;
+		PlanarDepthPosition = theResult;
 		forceStep = 70.25f;
 		PlanarDepthPosition = holdPosition;
 		staticZ2 = (int)(28.25f - minStartX);
 		holdPosition = PlanarDepthRotation;
 		goalZ2 = 41;
-		LineGrabber self8 = this;
-		self8.PlanarDepthRotation = theResult;
+		PlanarDepthRotation = theResult;
 		goalZ2 = 98.25f;
 		PlanarDepthRotation = holdPosition;
 		forceStep = 49.5f;
@@ -151,7 +142,7 @@ public partial class LineGrabber : MonoBehaviour
 		{
 			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF RoundValue check " + inconsistencyDetected, string.Empty);
 			knockback = (int)failKnockback;
-			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_Fatal(ALRANOR_StringTable.ALRANOR_5bfd0ee588811ce070278c6a4aa20328815bf982f());
 			glowPhase = (int)failPhase;
 		}
 	}

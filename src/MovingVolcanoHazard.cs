@@ -45,7 +45,6 @@ public class MovingVolcanoHazard : MonoBehaviour
 
     private void Update()
     {
-        MovingVolcanoHazard owner = this;
         if (volcanoObject)
         {
             // At 4 units per second, a 42-unit hop such as wayPoints[0] to wayPoints[1] takes
@@ -64,17 +63,17 @@ public class MovingVolcanoHazard : MonoBehaviour
             if (GameSettings.gameMode != 1)
                 return;
             isStarted = true;
-            volcanoObject = (GameObject)GameObject.Instantiate(targetObjectVolcano, wayPoints[0], Quaternion.identity);
+            volcanoObject = GameObject.Instantiate(targetObjectVolcano, wayPoints[0], Quaternion.identity);
             volcanoObject.transform.parent = transform.parent;
             nextPosition = wayPoints[0];
             volcanoObject.transform.localPosition = nextPosition;
             volcanoObject.SetActive(true);
-            volcanoMarker = (GameObject)GameObject.Instantiate(targetObjectVolcano, Vector3.zero, Quaternion.identity);
+            volcanoMarker = GameObject.Instantiate(targetObjectVolcano, Vector3.zero, Quaternion.identity);
             volcanoMarker.SetActive(true);
             volcanoMarker.gameObject.name = StringTable.VolcanoMarkerName();
             // This is called after volcanoObject exists because UpdateWayPoint moves its
             // transform.
-            owner.UpdateWayPoint();
+            UpdateWayPoint();
             pollTimer = 0.0f;
             flameTimer = 0;
             flamePhase = 0;
@@ -89,7 +88,7 @@ public class MovingVolcanoHazard : MonoBehaviour
                 // Subtracting the interval instead of zeroing keeps the leftover time, so polls do
                 // not drift later.
                 pollTimer -= pollInterval;
-                owner.UpdateWayPoint();
+                UpdateWayPoint();
                 flameTimer = flameTimer + pollInterval;
                 // The timer grows by 1 per poll, so it passes 1.25 on every second poll, which
                 // flips the checkerboard about every 2 seconds.
@@ -97,7 +96,7 @@ public class MovingVolcanoHazard : MonoBehaviour
                 {
                     flameTimer = 0;
                     flamePhase = 1 - flamePhase;
-                    owner.SpawnFlames();
+                    SpawnFlames();
                 }
             }
 
@@ -116,7 +115,7 @@ public class MovingVolcanoHazard : MonoBehaviour
         }
         // For example, time 1000 gives floor(1000 / 30) = 33, and 33 % 16 = 1, so the volcano
         // heads for wayPoints[1].
-        long elapsedTime = System.Convert.ToInt64(System.Math.Floor((double)time / cooldown));
+        long elapsedTime = System.Convert.ToInt64(System.Math.Floor(time / cooldown));
         var index = (int)(elapsedTime % wayPoints.Length);
         // Waypoint, flame timer and phase change only when the 30-second slot changes.
         if (index != currentIndex)
@@ -138,10 +137,9 @@ public class MovingVolcanoHazard : MonoBehaviour
     //spawn fire around the volcano
     private void SpawnFlames()
     {
-        MovingVolcanoHazard owner = this;
         // Old flames are cleared first, which keeps flameCount at 13 or less and inside the
         // 41-slot array.
-        owner.RemoveAllFlames();
+        RemoveAllFlames();
         float spacing = 0.85f * 10f;
         for (int j = -2; j <= 2; j++)
         {
@@ -151,8 +149,8 @@ public class MovingVolcanoHazard : MonoBehaviour
                 // other 12.
                 if ((Mathf.Abs(j) + Mathf.Abs(i)) % 2 != flamePhase)
                     continue;
-                GameObject flame = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.islandFlameHazardPool, ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.islandFlameHazardPrefab,
-                    ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.hazardContainer);
+                GameObject flame = ALRANOR_ItemPool.instance.ALRANOR_GetPooledObject(ALRANOR_ItemPool.instance.islandFlameHazardPool, ALRANOR_ItemPool.instance.islandFlameHazardPrefab,
+                    ALRANOR_ItemPool.instance.hazardContainer);
                 flame.transform.localScale = new Vector3(8f, 8, 8f);
                 flames[flameCount] = flame;
                 flameCount += 1;

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// What the player's character info step (Player.3.cs) reads and fills beside its stats: the key prefix of the player's
+// What the player's character info step (Player.CharacterStats.cs) reads and fills beside its stats: the key prefix of the player's
 // saved entries, the seed of its variant picks and the list separator, its loadout, weapon and bandit look, and the HUD's
 // bars and attributes panel. No file sets the prefix or the seed.
 public partial class Player
@@ -14,9 +14,9 @@ public partial class Player
         return GetComponent<PlayerLoadout>();
     }
 
-    ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 playerWeapon()
+    ALRANOR_Weapon playerWeapon()
     {
-        return GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        return GetComponent<ALRANOR_Weapon>();
     }
 
     BanditAppearance banditAppearance()

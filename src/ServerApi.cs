@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityScript.Lang;
-using Preferences = UnityEngine.PlayerPrefs;
 
 public partial class ServerApi
 {
@@ -22,27 +21,27 @@ public partial class ServerApi
 		labels.Add(Texts.StatsLabel03());
 		values.Add(ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_b2b3ac72e11cb876ab9a6e5a3aa5b58a9b74056d());
 		labels.Add(Texts.StatsLabel04());
-		values.Add(Preferences.GetInt(PreferenceKeys.Main).ToString());
+		values.Add(PlayerPrefs.GetInt(PreferenceKeys.Main).ToString());
 		labels.Add(Texts.StatsLabel05());
-		values.Add(Preferences.GetString(Texts.StatsKey05()));
+		values.Add(PlayerPrefs.GetString(Texts.StatsKey05()));
 		labels.Add(Texts.StatsLabel06());
-		values.Add(Preferences.GetString(Texts.StatsKey06()));
+		values.Add(PlayerPrefs.GetString(Texts.StatsKey06()));
 		labels.Add(Texts.StatsLabel07());
-		values.Add(Preferences.GetString(Texts.StatsKey07()));
+		values.Add(PlayerPrefs.GetString(Texts.StatsKey07()));
 		labels.Add(Texts.StatsLabel08());
-		values.Add(Preferences.GetString(Texts.StatsKey08()));
+		values.Add(PlayerPrefs.GetString(Texts.StatsKey08()));
 		labels.Add(Texts.StatsLabel09());
-		values.Add(Preferences.GetString(Texts.StatsKey09()));
+		values.Add(PlayerPrefs.GetString(Texts.StatsKey09()));
 		labels.Add(Texts.StatsLabel10());
-		values.Add(Preferences.GetString(Texts.StatsKey10()));
+		values.Add(PlayerPrefs.GetString(Texts.StatsKey10()));
 		labels.Add(Texts.StatsLabel11());
-		values.Add(Preferences.GetString(Texts.StatsKey11()));
+		values.Add(PlayerPrefs.GetString(Texts.StatsKey11()));
 		labels.Add(Texts.StatsLabel12());
-		values.Add(Preferences.GetString(Texts.StatsKey12()));
+		values.Add(PlayerPrefs.GetString(Texts.StatsKey12()));
 		labels.Add(Texts.StatsLabel13());
-		values.Add(Preferences.GetString(Texts.StatsKey13()));
+		values.Add(PlayerPrefs.GetString(Texts.StatsKey13()));
 		labels.Add(Texts.StatsLabel14());
-		values.Add(Preferences.GetString(Texts.StatsKey14()));
+		values.Add(PlayerPrefs.GetString(Texts.StatsKey14()));
 
 		KeyValuePair<string, int> entry;
 		IEnumerator e;
@@ -58,12 +57,12 @@ public partial class ServerApi
 				UnityRuntimeServices.Update(e, (object)entry);
 				var itemKey = RuntimeServices.op_Addition(Texts.StatsItemKeyPrefix(), itemName);
 				labels.Add(itemName);
-				values.Add(Preferences.GetString(itemKey));
+				values.Add(PlayerPrefs.GetString(itemKey));
 			}
 		}
 		// The version pair always comes last, after any item pairs.
 		labels.Add(Texts.StatsLabel15());
-		values.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.BuildVersion.ToString());
+		values.Add(ALRANOR_ServerSettings.BuildVersion.ToString());
 	}
 
 	public static void RequestOutpostPage(object page, object callbackId)
@@ -81,7 +80,7 @@ public partial class ServerApi
 	{
 		ResetRequestState();
 		Hud.SetInputEnabled(false);
-		string url = RuntimeServices.op_Addition(RuntimeServices.op_Addition(Texts.OutpostUrlStart(), ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ContentUrl), Texts.OutpostUrlEnd());
+		string url = RuntimeServices.op_Addition(RuntimeServices.op_Addition(Texts.OutpostUrlStart(), ALRANOR_ServerSettings.ContentUrl), Texts.OutpostUrlEnd());
 		string requestName = Texts.OutpostRequestName();
 		int attempts = 5;
 		// The main page gets 3 attempts instead of 5.
@@ -90,11 +89,11 @@ public partial class ServerApi
 		List<string> fieldNames = new List<string>();
 		List<string> fieldValues = new List<string>();
 		fieldNames.Add(Texts.OutpostField01());
-		fieldValues.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.UserId.ToString());
+		fieldValues.Add(ALRANOR_ServerSettings.UserId.ToString());
 		fieldNames.Add(Texts.OutpostField02());
-		fieldValues.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Password.ToString());
+		fieldValues.Add(ALRANOR_ServerSettings.Password.ToString());
 		fieldNames.Add(Texts.OutpostField03());
-		fieldValues.Add(ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.Session.ToString());
+		fieldValues.Add(ALRANOR_ServerSettings.Session.ToString());
 		// The player id field is sent only when a player exists, so the request carries six or
 		// seven fields, with names and values still paired by index.
 		if (Player.current != (UnityEngine.Object)null)
@@ -103,13 +102,13 @@ public partial class ServerApi
 			fieldValues.Add(Player.current.GetIdText());
 		}
 		fieldNames.Add(Texts.OutpostField05());
-		fieldValues.Add(Preferences.GetString(Texts.OutpostKey01()));
+		fieldValues.Add(PlayerPrefs.GetString(Texts.OutpostKey01()));
 		fieldNames.Add(Texts.OutpostField06());
-		fieldValues.Add(Preferences.GetString(Texts.OutpostKey02()));
+		fieldValues.Add(PlayerPrefs.GetString(Texts.OutpostKey02()));
 		fieldNames.Add(Texts.OutpostField07());
 		fieldValues.Add(outpostNum.ToString());
 		if (Player.current != (UnityEngine.Object)null) Player.current.SaveState();
 		// callbackId must hold an int for the unboxing.
-		ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance.ALRANOR_e8da3441ca5fc9ef0f3910a477e06d6874d31990(url, requestName, ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(0), attempts, RuntimeServices.UnboxInt32(callbackId), fieldNames, fieldValues, page);
+		ALRANOR_PageBridge.instance.ALRANOR_SendRequest(url, requestName, ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(0), attempts, RuntimeServices.UnboxInt32(callbackId), fieldNames, fieldValues, page);
 	}
 }

@@ -48,7 +48,7 @@ public partial class Target : MonoBehaviour {
         MaxZScroll = BaseScale + Util;
         CuirassDragon = false;
         _30Points = -24;
-        CuirassDragon = (bool)savedQuestions;
+        CuirassDragon = savedQuestions;
         InitialMidYIncrease = 80 + GC;
         // Origin is held here while it is zeroed, then put back, truncated to a whole number.
         XLocationToTexture = Origin;
@@ -290,7 +290,7 @@ public partial class Target : MonoBehaviour {
     public static object FindNameInLength(UnityScript.Lang.Array Array, UnityScript.Lang.Array BaseArray, object value)
     {
         int num = findElementInLength(Array, value);
-        return ((num != -1) ? (object)BaseArray[num] : (object)(-1));
+        return ((num != -1) ? BaseArray[num] : (object)(-1));
     }
 
     private static void UpdateLimitValues(object sGREY, object PlayerHolder, object Starty, object scoreText, object Size2)
@@ -340,8 +340,8 @@ public partial class Target : MonoBehaviour {
     static float Age, BG, FPS, HSVKeyword, HideDelay, InitialMidYIncrease, LocTextureX, MaxTimeBetweenDigits, PositionRight, Scale, Sound, UIAlphaChange, UIOnOut, _activeColor, bg, downText, DeathReason, PuzzleError, TargetAccuracyFloat;
     static int BaseScale, Count, FriendlyLandmarks, GC, LockedColor, MaxZScroll, Origin, PlayerHolder, PosX, ProceedButton, RightBarrier, ScoreMid, Util, XOffset, _30Points, isRankingText;
     static bool CuirassDragon;
-    static int[] DiceRollSeed { get { return RandomHelper.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9; } }
-    static int RandomSeed { get { return RandomHelper.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1; } set { RandomHelper.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = value; } }
+    static int[] DiceRollSeed { get { return RandomHelper.ALRANOR_randomTable; } }
+    static int RandomSeed { get { return RandomHelper.ALRANOR_randomIndex; } set { RandomHelper.ALRANOR_randomIndex = value; } }
     // The work that SetupTarget and SetupUnknownTarget hand on to: no caller or field shows what it sets.
     void InitTarget(float MinY, int MaxY, bool ExtraYDistance, int id, int pn, bool divider) { }
     void InitUnknownTarget(float MinY, int MaxY, bool ExtraYDistance, int id) { }

@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
-// A sprite is made by the engine's Sprite; the HUD colours are HUDManager's.
-using SpriteFactory = UnityEngine.Sprite;
+// The HUD colours are HUDManager's.
 using UIColours = HUDManager;
 
 [System.Serializable]
@@ -10,7 +9,7 @@ public class WeaponDisplayUI : MonoBehaviour
 	public UnityEngine.UI.Text[] weaponNameTexts = new UnityEngine.UI.Text[ 3 ];
 	public UnityEngine.UI.Image weaponImage;
 	[System.NonSerialized]
-	public ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 playerWeaponScriptUI;
+	public ALRANOR_Weapon playerWeaponScriptUI;
 	[System.NonSerialized]
 	public Texture2D weaponImage0;
 	[System.NonSerialized]
@@ -73,7 +72,7 @@ public class WeaponDisplayUI : MonoBehaviour
 		{
 			if ( mainmanager.instance.cached_player0 )
 			{
-				playerWeaponScriptUI = ( ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 )mainmanager.instance.cached_player0.GetComponent( typeof( ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 ) );
+				playerWeaponScriptUI = ( ALRANOR_Weapon )mainmanager.instance.cached_player0.GetComponent( typeof( ALRANOR_Weapon ) );
 			}
 		}
 		else
@@ -101,32 +100,32 @@ public class WeaponDisplayUI : MonoBehaviour
 				{
 					// A new sprite is built when the texture for the current index changes. An
 					// index outside 0 to 3 leaves the last picture in place.
-					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SpriteFactory), "Create", new object[] { weaponImage0, new Rect( 0, 0, weaponImage0.width, weaponImage0.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
+					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityEngine.Sprite), "Create", new object[] { weaponImage0, new Rect( 0, 0, weaponImage0.width, weaponImage0.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
 					weaponSprite = weaponImage.sprite;
 				}
 				else if ( selectedWeapon == 1 && WeaponSpriteNeeded( weaponImage1 ) )
 				{
-					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SpriteFactory), "Create", new object[] { weaponImage1, new Rect( 0, 0, weaponImage1.width, weaponImage1.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
+					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityEngine.Sprite), "Create", new object[] { weaponImage1, new Rect( 0, 0, weaponImage1.width, weaponImage1.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
 					weaponSprite = weaponImage.sprite;
 				}
 				else if ( selectedWeapon == 2 && WeaponSpriteNeeded( weaponImage2 ) )
 				{
-					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SpriteFactory), "Create", new object[] { weaponImage2, new Rect( 0, 0, weaponImage2.width, weaponImage2.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
+					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityEngine.Sprite), "Create", new object[] { weaponImage2, new Rect( 0, 0, weaponImage2.width, weaponImage2.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
 					weaponSprite = weaponImage.sprite;
 				}
 				else if ( selectedWeapon == 3 && WeaponSpriteNeeded( weaponImage3 ) )
 				{
-					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SpriteFactory), "Create", new object[] { weaponImage3, new Rect( 0, 0, weaponImage3.width, weaponImage3.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
+					weaponImage.sprite = (UnityEngine.Sprite)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityEngine.Sprite), "Create", new object[] { weaponImage3, new Rect( 0, 0, weaponImage3.width, weaponImage3.height ), Vector2.zero }, typeof(MonoBehaviour)), typeof(UnityEngine.Sprite));
 					weaponSprite = weaponImage.sprite;
 				}
 				// Slots 1 to 3 fill text entries 0 to 2, so weaponNames needs at least four
 				// entries; entry 0 is never listed.
 				for ( slot = 1; slot <= 3; slot++ )
-					if ( playerWeaponScriptUI.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[ slot ].Length > 0 )
+					if ( playerWeaponScriptUI.ALRANOR_slotWeaponNames[ slot ].Length > 0 )
 					{
 						// A slot with an empty name is hidden rather than shown blank.
 						weaponNameTexts[ slot - 1 ].gameObject.SetActive( true );
-						weaponNameTexts[ slot - 1 ].text = UIStrings.Concat( slot.ToString(), UIStrings.WeaponNameSeparator(), playerWeaponScriptUI.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247[ slot ] );
+						weaponNameTexts[ slot - 1 ].text = UIStrings.Concat( slot.ToString(), UIStrings.WeaponNameSeparator(), playerWeaponScriptUI.ALRANOR_slotWeaponNames[ slot ] );
 						weaponNameTexts[ slot - 1 ].color = UIColours.instance.Colour_white100;
 						// The selected slot is red unless the crosshair setting asks for the
 						// crosshair colour instead.

@@ -1,8 +1,8 @@
 using System.Linq;
 
-// The local players that the enemy AI's lock-on and the enemies' network sync look through (EnemyAI.2.cs,
+// The local players that the enemy AI's lock-on and the enemies' network sync look through (ALRANOR_EnemyAI.Targeting.cs,
 // EnemyController.cs): one slot a player, in parallel arrays. The objects and the dead flags are the player registry's
-// own (ALRANOR_6fdf1066...: each player's object and whether it is dead); the rest are kept here, one entry a slot: no
+// own (ALRANOR_PlayerRegistry: each player's object and whether it is dead); the rest are kept here, one entry a slot: no
 // poison on a player, an empty poison direction, no suffocation time, the player's info (the name it plays under), not
 // hidden, and no pending action.
 public static class players
@@ -12,8 +12,8 @@ public static class players
 		public string name = string.Empty;
 	}
 
-	public static UnityEngine.GameObject[] localPlayers = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601;
-	public static bool[] isDead = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b;
+	public static UnityEngine.GameObject[] localPlayers = ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects;
+	public static bool[] isDead = ALRANOR_PlayerRegistry.ALRANOR_isDead;
 	public static bool[] poisonSplashesOnMe = new bool[localPlayers.Length];
 	public static string[] poisonDirections = Enumerable.Repeat(string.Empty, localPlayers.Length).ToArray();
 	public static float[] selfSuffocateTimer = new float[localPlayers.Length];

@@ -1,12 +1,12 @@
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
-using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using S = ALRANOR_StringTable;
 using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
-using PauseHud = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
-using Global = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e;
+using PauseHud = ALRANOR_HudBuilder;
+using Global = ALRANOR_GlobalState;
 
-// Issue 16: a hidden string that one file writes and another reads under another accessor; each job below meets
+// A hidden string that one file writes and another reads under another accessor; each job below meets
 // its partner's value.
 public class HiddenKeyJoinTests
 {
@@ -15,16 +15,16 @@ public class HiddenKeyJoinTests
     [Fact]
     public void ASingleRayShotHitsAnEnemyTaggedAsTheEnemiesAre()
     {
-        var body = Part2Tests.Enemy(150f);
+        var body = SecureStoreAndHitTests.Enemy(150f);
         body.gameObject.AddComponent<BoxCollider>();
         body.gameObject.tag = S.ALRANOR_bdffa19314662121510135fc791b164d28a1422af();
         body.transform.position = new Vector3(0f, 0f, 5f);
         mainmanager.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
-        var weapon = new GameObject("player", typeof(ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)).AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        var weapon = new GameObject("player", typeof(ALRANOR_PlayerMovement)).AddComponent<ALRANOR_Weapon>();
         weapon.gNozz = new GameObject("nozzle");
         UnityScript.Lang.UnityRuntimeServices.Invoke(weapon, "Fire", new object[] { Vector3.forward, 40f, new Vector3(0f, 0f, 50f), 0, 0, 15f, 1f, false }, typeof(MonoBehaviour));
         EnginePlayer.Step();
-        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf));
+        Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_health));
     }
 
     // The options panel's film-grain box, ticked with the mouse, is saved where the options' load reads it: a reload
@@ -32,11 +32,11 @@ public class HiddenKeyJoinTests
     [Fact]
     public void TheFilmGrainOptionReloads()
     {
-        Part1Tests.SceneWithPlayer();
+        AreaAndPlayerTests.SceneWithPlayer();
         PlayerPrefs.DeleteAll();
         EnginePlayer.Step();
         PauseHud.ALRANOR_e615d7054a610b2537e78671999596b4489f56c6();
-        PauseHud.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 1;
+        PauseHud.ALRANOR_optionsPanelOpen = 1;
         try
         {
             // The box sits 65 px left and 95 px up of the screen's centre (GUI space, top down).
@@ -51,7 +51,7 @@ public class HiddenKeyJoinTests
         }
         finally
         {
-            PauseHud.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
+            PauseHud.ALRANOR_optionsPanelOpen = 0;
         }
     }
 
@@ -62,7 +62,7 @@ public class HiddenKeyJoinTests
         EnginePlayer.Reset();
         mainmanager.instance = null;
         GameHost.BuildScene();
-        ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.StartGame();
+        ALRANOR_ServerSettings.StartGame();
         EnginePlayer.Step();
         Assert.NotNull(GameObject.Find(GameKeys.ManagerName()).GetComponent<SessionManager>());
     }

@@ -1,16 +1,16 @@
 using System.Linq;
 using UnityEngine;
 using Xunit;
-using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using S = ALRANOR_StringTable;
 using Store = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
-using Tables = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
-using Global = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e;
-using Registry = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34;
-using EnemyAI = ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f;
-using Attack = ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65;
-using Siren = ALRANOR_301770e360742d4d90315c9491669d82fb21745e;
-using Hero = ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163;
-using Exit = ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83;
+using Tables = ALRANOR_GlobalTables;
+using Global = ALRANOR_GlobalState;
+using Registry = ALRANOR_PlayerRegistry;
+using EnemyAI = ALRANOR_EnemyAI;
+using Attack = ALRANOR_EnemyAttack;
+using Siren = ALRANOR_SirenAttack;
+using Hero = ALRANOR_PlayerCharacter;
+using Exit = ALRANOR_Exit;
 
 // Player 0 as the start's prefab holds him, spawned, placed and released behind the reply: what meets him (an enemy's
 // reach and vomit, a stair, an exit, the desert zone) through the physics step's contacts, and his death.
@@ -20,8 +20,8 @@ public class PlayerContactTests
     static GameObject InPlay()
     {
         GameObject player = StartGameTests.Play();
-        foreach (string key in new[] { StatKeys.Shield(), StatKeys.ShieldAbsorb() }) Store.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(key, "0");
-        Store.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StatKeys.DamageFactor(), "1");
+        foreach (string key in new[] { StatKeys.Shield(), StatKeys.ShieldAbsorb() }) Store.ALRANOR_SetValue(key, "0");
+        Store.ALRANOR_SetValue(StatKeys.DamageFactor(), "1");
         return player;
     }
 
@@ -76,7 +76,7 @@ public class PlayerContactTests
         {
             GameObject player = InPlay();
             Tables.rushSize = 0;
-            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d = false;
+            ALRANOR_WorldMap.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d = false;
             Hero hero = player.GetComponent<Hero>();
             int hits = hero.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
             Siren siren = null;
@@ -131,7 +131,7 @@ public class PlayerContactTests
             charge.explosionRange = 2f;
             charge.explosionDamage = 25f;
             charge.explosionDelayTime = 0.1f;
-            charge.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+            charge.ALRANOR_Explode(null, null);
             EnginePlayer.Run(15);
             Assert.Equal(taken + 25f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
         }
@@ -150,12 +150,12 @@ public class PlayerContactTests
         try
         {
             GameObject player = InPlay();
-            var reports = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
+            var reports = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_requestQueue;
             reports.Clear();
-            var body = player.GetComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+            var body = player.GetComponent<ALRANOR_PlayerAnimation>();
             int logged = EnginePlayer.Log.Count;
             player.GetComponent<Hero>().ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(150f, 1, true, 0, -1, false);
-            Assert.Contains(reports, report => report.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695()[3] == StatKeys.PlayerDefeatedEvent());
+            Assert.Contains(reports, report => report.ALRANOR_GetRequestValues()[3] == StatKeys.PlayerDefeatedEvent());
             EnginePlayer.Step();
             Assert.True(Registry.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[0]);
             Assert.Equal("0", Store.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.Health()));
@@ -221,9 +221,9 @@ public class PlayerContactTests
         try
         {
             GameObject player = InPlay();
-            Global.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = Global.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = GameState.currentStair = 0;
+            Global.ALRANOR_inPlay = Global.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = GameState.currentStair = 0;
             new GameObject("interaction").AddComponent<BarricadeControllerJS>();
-            StairTrigger entry = new GameObject("entry").AddComponent<ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad>();
+            StairTrigger entry = new GameObject("entry").AddComponent<ALRANOR_EntryStair>();
             StairTrigger exit = new GameObject("exit").AddComponent<ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e>();
             entry.transform.position = player.transform.position;
             exit.transform.position = new Vector3(40f, 0f, 60f);
@@ -231,10 +231,10 @@ public class PlayerContactTests
             EnginePlayer.Run(3);
             Assert.Equal(0, GameState.currentStair);
             // The session begins and the level's world controller sets him down at a spot on the entry stair.
-            var spot = new GameObject("spawn").AddComponent<ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863>();
+            var spot = new GameObject("spawn").AddComponent<ALRANOR_SpawnPoint>();
             spot.transform.position = entry.transform.position;
             GameState.BeginSession();
-            Object.FindObjectOfType<ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>().ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(spot);
+            Object.FindObjectOfType<ALRANOR_WorldController>().ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(spot);
             EnginePlayer.Run(100);
             Assert.Equal(1, GameState.currentStair);
             Input.SetButton(Texts.UseButton(), true);
@@ -262,8 +262,8 @@ public class PlayerContactTests
         try
         {
             GameObject player = InPlay();
-            Store.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Texts.PlanksOwnedKey(), "2");
-            Store.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Texts.PlanksUsedKey(), "0");
+            Store.ALRANOR_SetValue(Texts.PlanksOwnedKey(), "2");
+            Store.ALRANOR_SetValue(Texts.PlanksUsedKey(), "0");
             var exit = new GameObject("exit").AddComponent<Exit>();
             exit.exitNum = 3;
             exit.transform.position = new Vector3(50f, 0f, 50f);
@@ -295,7 +295,7 @@ public class PlayerContactTests
             Assert.Equal(1, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(exit.isBarricaded));
             Assert.True(plank.activeSelf);
             Assert.Equal(Texts.RemoveBarricadePrompt(), GameHud.message);
-            Store.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+            Store.ALRANOR_Commit();
             Assert.Equal("1", Store.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Texts.PlanksUsedKey()));
             var logged = Enumerable.Single(Enumerable.Cast<System.Collections.DictionaryEntry>(Global.barricadeLog));
             Assert.EndsWith("_3", (string)logged.Key);
