@@ -18,7 +18,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                     // Every clamp is wrapped by the same pair of calls on playerNum and wDbg, one
                     // before the move and one after. Keep them paired if a branch is added or
                     // removed.
-                    ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, wDbg);
+                    ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(playerNum, wDbg);
                     int maxX = 192;
                     Vector3 clampedX = gameObject.transform.position;
                     float newX;
@@ -35,7 +35,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                 // add up within one call.
                 if (gameObject.transform.position.z > 192)
                 {
-                    ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, wDbg);
+                    ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(playerNum, wDbg);
                     int maxZ = 192;
                     Vector3 clampedZ = gameObject.transform.position;
                     float newZ;
@@ -47,7 +47,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                 }
                 if (gameObject.transform.position.x < 10)
                 {
-                    ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, wDbg);
+                    ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(playerNum, wDbg);
                     int minX = 10;
                     Vector3 raisedX = gameObject.transform.position;
                     float lowX;
@@ -59,7 +59,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                 }
                 if (gameObject.transform.position.z < 10)
                 {
-                    ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, wDbg);
+                    ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(playerNum, wDbg);
                     int minZ = 10;
                     Vector3 raisedZ = gameObject.transform.position;
                     float lowZ;
@@ -127,7 +127,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
         float firstValue = 13.75f;
         float secondValue = -78.25f;
         float thirdValue = -8.75f;
-        ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+        ALRANOR_flowStepCount++;
         ALRANOR_e142fa0deb4f5b9c5df8d4c689d916cbcf03fa2e = (int)firstValue;
         // When this flag is set, the character does not die. For player 0 the value is refilled
         // through the helper with 999999.
@@ -135,18 +135,18 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
         {
             if (playerNum == 0)
                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(999999f);
-            ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 4;
+            ALRANOR_flowStepCount = 4;
         }
         else if (playerNum == 0 && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) > 0)
         {
             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_4f54f617c7ba4fc863917b5888981d2f37b645ca();
-            ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 4;
+            ALRANOR_flowStepCount = 4;
         }
         else
         {
-            ALRANOR_GlobalState.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
+            ALRANOR_GlobalState.ALRANOR_flowStepCount = 0;
             ALRANOR_1441fb7a568277311b1091dea41adc049328d797 = (int)secondValue;
-            ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+            ALRANOR_flowStepCount++;
             ALRANOR_046f6f7782945572f61c888f3cff9207d4a3a593 = -28.5f;
             if (!wDbg)
             {
@@ -157,11 +157,11 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
             }
             // The sound only plays when the flag is set and an AudioSource exists. Stop comes
             // first so that a clip already playing is cut off before the clip is swapped.
-            if (ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950 != null)
+            if (ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && ALRANOR_headAudioSource != null)
             {
-                ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.Stop();
+                ALRANOR_headAudioSource.Stop();
                 ALRANOR_03d73e1141e36484d3cdd0e64b6d0a9d29b916f4 = ALRANOR_61e635ed6041c93bdf7512be7b686e16ed6d294b - ALRANOR_574d2d8b06dd808f15cb36ed4b2ebd0dbdb7cb61;
-                AudioSource source = ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950;
+                AudioSource source = ALRANOR_headAudioSource;
                 // The clip is looked up by name through a dynamic call. Rand(1, 2) picks the
                 // variant suffix that is joined to the gender-based name.
                 object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, ALRANOR_StringTable.ALRANOR_085142b6658fc30fed471413ac0702e2ce6e7ab7f(), ALRANOR_Utility.Rand(1, 2).ToString())}, typeof(MonoBehaviour));
@@ -170,16 +170,16 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                 if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
                 source.clip = (AudioClip)clip;
                 ALRANOR_61e635ed6041c93bdf7512be7b686e16ed6d294b = (int)(ALRANOR_d9e895c7045b75f21d1d8d43c3498d83957aa4a4 - ALRANOR_e142fa0deb4f5b9c5df8d4c689d916cbcf03fa2e);
-                ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
+                ALRANOR_headAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
                 ALRANOR_61e635ed6041c93bdf7512be7b686e16ed6d294b = (int)(64f - ALRANOR_d9e895c7045b75f21d1d8d43c3498d83957aa4a4);
                 // The volume is taken from the character's position through the helper, so it
                 // depends on where the death happens.
-                ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position);
+                ALRANOR_headAudioSource.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position);
                 ALRANOR_b4ea5149b1707b20fbd630c494a46d60b8dfb113 = 145;
-                ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.Play();
+                ALRANOR_headAudioSource.Play();
                 ALRANOR_e142fa0deb4f5b9c5df8d4c689d916cbcf03fa2e = (int)thirdValue;
             }
-            ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+            ALRANOR_flowStepCount++;
             ALRANOR_037fb7eb5a60d9f75abfb74c39bf2ae1f2c002ec = 178.5f;
             // The death is reported with hitFlag fixed to false, together with the origin player,
             // this playerNum and the object name.
@@ -187,9 +187,9 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
             ALRANOR_e142fa0deb4f5b9c5df8d4c689d916cbcf03fa2e = (int)(ALRANOR_d9e895c7045b75f21d1d8d43c3498d83957aa4a4 - ALRANOR_b107cad50a374089b5923e2aa23af104eb73be23);
             // The follow-up call only runs while the shared value is below 8. That value is reset
             // to 0 at the start of this branch.
-            if (ALRANOR_GlobalState.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8)
+            if (ALRANOR_GlobalState.ALRANOR_flowStepCount < 8)
                 ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
-            ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+            ALRANOR_flowStepCount++;
             ALRANOR_051a49cc35aa655006c9f862504db44073a901ad = 149.25f;
         }
     }
@@ -214,47 +214,47 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
     /// </summary>
     void HandleDeathByAttacker(float hitAmount, int deathEffectIndex, bool deathEffectFlag, int originPlayer, int attackerPlayerNum, bool hitFlag)
     {
-        ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+        ALRANOR_flowStepCount++;
         ALRANOR_6b4c37d6d78ac8c8cfb7930626614035e69a0dac = 12 + ALRANOR_574d2d8b06dd808f15cb36ed4b2ebd0dbdb7cb61;
         if (ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e)
         {
             if (playerNum == 0)
                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(999999f);
-            ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 4;
+            ALRANOR_flowStepCount = 4;
         }
         else if (playerNum == 0 && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) > 0)
         {
             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_4f54f617c7ba4fc863917b5888981d2f37b645ca();
-            ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 4;
+            ALRANOR_flowStepCount = 4;
         }
         else
         {
-            ALRANOR_GlobalState.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
+            ALRANOR_GlobalState.ALRANOR_flowStepCount = 0;
             ALRANOR_050e6483b48c2dbcc1a93ef52841f96a7fb7fe6c = (int)(88.5f + ALRANOR_03d73e1141e36484d3cdd0e64b6d0a9d29b916f4);
-            ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+            ALRANOR_flowStepCount++;
             ALRANOR_524cfc4b7f9e9f5221ca023f5e6124aad63e2431 = (int)(89f + ALRANOR_f9ce455c260066a853a2305ab8772a7e26ad4013);
             if (!wDbg)
             {
                 ALRANOR_EffectSpawner.ALRANOR_SpawnBloodHit(transform.position + new Vector3(0, 1.5f, 0), transform.rotation, deathEffectIndex, deathEffectFlag);
                 ALRANOR_9839705d3a42986195a8ebf8dbfffd8d4eeb66e4 = 50;
             }
-            if (ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950 != null)
+            if (ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && ALRANOR_headAudioSource != null)
             {
-                ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.Stop();
+                ALRANOR_headAudioSource.Stop();
                 ALRANOR_7ba64949e614ed98a26f053bd5d922dc8878c1a3 = (int)(8 + ALRANOR_b4ea5149b1707b20fbd630c494a46d60b8dfb113);
-                AudioSource source = ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950;
+                AudioSource source = ALRANOR_headAudioSource;
                 object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, ALRANOR_StringTable.ALRANOR_085142b6658fc30fed471413ac0702e2ce6e7ab7f(), ALRANOR_Utility.Rand(1, 2).ToString())}, typeof(MonoBehaviour));
                 if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
                 source.clip = (AudioClip)clip;
                 ALRANOR_1441fb7a568277311b1091dea41adc049328d797 = 28 + ALRANOR_1441fb7a568277311b1091dea41adc049328d797;
-                ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
+                ALRANOR_headAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
                 ALRANOR_b4ea5149b1707b20fbd630c494a46d60b8dfb113 = ALRANOR_7ba64949e614ed98a26f053bd5d922dc8878c1a3 + ALRANOR_236e29424e7f38d7b84b9b5d3909f5ec47cfb572;
-                ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position);
+                ALRANOR_headAudioSource.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position);
                 ALRANOR_2627d25d1ab415b4daa9fd296341a8f635a97a2d = (int)(21f + ALRANOR_9c8caebd9275cea76a541e1ff831e914187d60a5);
-                ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.Play();
+                ALRANOR_headAudioSource.Play();
                 ALRANOR_037fb7eb5a60d9f75abfb74c39bf2ae1f2c002ec = 37 - ALRANOR_61e635ed6041c93bdf7512be7b686e16ed6d294b;
             }
-            ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+            ALRANOR_flowStepCount++;
             ALRANOR_7ba64949e614ed98a26f053bd5d922dc8878c1a3 = -57;
             // For a bandit only player 0 is given credit, and only if the helper returns a live
             // object. It is fetched again for the call, so it must give the same object both
@@ -282,9 +282,9 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                 ALRANOR_GlobalState.ALRANOR_TakeDamage(hitAmount, hitFlag, originPlayer, playerNum, gameObject.name);
                 ALRANOR_f9ce455c260066a853a2305ab8772a7e26ad4013 = ALRANOR_7ba64949e614ed98a26f053bd5d922dc8878c1a3 - ALRANOR_2627d25d1ab415b4daa9fd296341a8f635a97a2d;
             }
-            if (ALRANOR_GlobalState.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8)
+            if (ALRANOR_GlobalState.ALRANOR_flowStepCount < 8)
                 ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
-            ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+            ALRANOR_flowStepCount++;
             ALRANOR_9c8caebd9275cea76a541e1ff831e914187d60a5 = (int)(84.5f + ALRANOR_7ba64949e614ed98a26f053bd5d922dc8878c1a3);
         }
     }

@@ -167,15 +167,15 @@ public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3
     private float floatValue7;
     [System.NonSerialized] public bool ALRANOR_669efd5cc637f2e7cb6f2383892e041264dc2094 = false;
     [System.NonSerialized] public bool ALRANOR_bdb534b48eed70310c1079a460621570b8f9d5c0 = false;
-    [System.NonSerialized] public bool ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = false;
+    [System.NonSerialized] public bool ALRANOR_hasValidTarget = false;
     [System.NonSerialized] public bool ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = false;
     [System.NonSerialized] public bool ALRANOR_36b7de3584f0ccec787243eaa250a46beacc03d9 = false;
     [System.NonSerialized] public bool ALRANOR_61f4ad3a75ec5795a60c6269a61d0fa7eac370b1 = false;
     [System.NonSerialized] public bool ALRANOR_cb0a916fda4f40e575c42177979be8d57ba25483 = false;
     [System.NonSerialized] public bool ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = false;
     [System.NonSerialized] public bool ALRANOR_a115c933bf6728563ad56a6e41452e5af56c6e4a = false;
-    [System.NonSerialized] public bool ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
-    [System.NonSerialized] public bool ALRANOR_47c56b486515b8a1bade745c301fc79528869549;
+    [System.NonSerialized] public bool ALRANOR_attackInProgress = false;
+    [System.NonSerialized] public bool ALRANOR_attackBusy;
     [System.NonSerialized] public object mainPlayer;
     [System.NonSerialized] public UnityEngine.Animation animationMesh;
     /// <summary>

@@ -28,14 +28,14 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 			maxTargets = Mathf.FloorToInt(UnityBuiltins.parseFloat(this.wUniqueAttributes[this.ALRANOR_StringTable.ALRANOR_85aea55fa36781caf818e5575cf64a5764d919b4f()]));
 			ALRANOR_5d3d134abf95767b82d86397cac844cd1f95cda7 = 104;
 		}
-		for (int i = 0; i < this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count; i++)
+		for (int i = 0; i < this.ALRANOR_hitTargets.Count; i++)
 		{
-			if (this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i])
+			if (this.ALRANOR_hitTargets[i])
 			{
 				// Distance is measured on the ground plane only (|dx| + |dz|), so height
 				// differences never affect range. For example, offsets of 3 on x and 4 on z give
 				// 7, not 5.
-				float distance = Mathf.Abs(this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i].transform.position.x - base.transform.root.position.x) + Mathf.Abs(this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i].transform.position.z - base.transform.root.position.z);
+				float distance = Mathf.Abs(this.ALRANOR_hitTargets[i].transform.position.x - base.transform.root.position.x) + Mathf.Abs(this.ALRANOR_hitTargets[i].transform.position.z - base.transform.root.position.z);
 				ALRANOR_8134bf593489ccc3a8323b91316607dcfdbd103d = ALRANOR_034061f3e18a94b008f49fa2f4cf85538e360cb7 - ALRANOR_8134bf593489ccc3a8323b91316607dcfdbd103d;
 				if (distance < maxDistance)
 				{
@@ -49,7 +49,7 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 					// can be splash targets.
 					if (i < maxTargets)
 					{
-						targetsInRange.Add(this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i]);
+						targetsInRange.Add(this.ALRANOR_hitTargets[i]);
 						ALRANOR_432273840dec2a62d62b2f17acb9f94ca5e10802 = -1;
 					}
 				}
@@ -82,9 +82,9 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 			}
 			// The flag array is indexed with the list index of the last in-range entry. When it
 			// matches, only that single target is hit, and splash is skipped.
-			if (this.ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308[closestIndex] == isDirectTarget)
+			if (this.ALRANOR_hitFlags[closestIndex] == isDirectTarget)
 			{
-				ALRANOR_PlayerCharacter target = this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[closestIndex].GetComponent<ALRANOR_PlayerCharacter>();
+				ALRANOR_PlayerCharacter target = this.ALRANOR_hitTargets[closestIndex].GetComponent<ALRANOR_PlayerCharacter>();
 				ALRANOR_13d127da0699bf80a2009c2c7d96bcc82bc1e9fd = (int)(ALRANOR_2ebec90ab9ff9bd2f67ac0ab5bcc658a17a29788 + ALRANOR_add1ec4f82abbd39c35ee4cd0e425eeeabd517c1);
 				// A direct hit deals half of the base value.
 				float damageScale = 0.5f;
@@ -98,7 +98,7 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 						hitType = 1;
 						ALRANOR_5d3d134abf95767b82d86397cac844cd1f95cda7 = 57.5f;
 					}
-					this.ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber(this.playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[closestIndex].transform.position), this.ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[closestIndex].transform.forward * -1f, hitType);
+					this.ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber(this.playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(this.ALRANOR_hitTargets[closestIndex].transform.position), this.ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, this.ALRANOR_hitTargets[closestIndex].transform.forward * -1f, hitType);
 					ALRANOR_4800cd07e09c5abad3a32004667b2d41ee5283b1 = 68.5f + ALRANOR_2c46047b790ac9e0a4871f3caf8a168008179e51;
 				}
 				// This applies only when a non-zero player hits player 0, and only once the stored
@@ -162,7 +162,7 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 					}
 					// This flag array is indexed by j, the position in targetsInRange, not by the
 					// original list index.
-					if (!this.ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308[j])
+					if (!this.ALRANOR_hitFlags[j])
 					{
 						// The counter increments only for hit type 1 from player 0. Since later
 						// entries reset the type to 0, this can only happen on the first entry.

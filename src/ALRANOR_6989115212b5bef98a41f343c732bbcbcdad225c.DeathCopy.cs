@@ -104,10 +104,10 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 		ALRANOR_c041c0381e22930ac2e1ee53c4735ab66fd109bb =  71 - ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc;
 		// The female model is the default. Only the matching gender value switches to the male
 		// one, so any other value falls back to female.
-		var liveBody = ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().mainFemale;
+		var liveBody = ALRANOR_GetPlayerAnimation().mainFemale;
 		if( gender == ALRANOR_StringTable.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f() )
 		{
-			liveBody = ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().mainMale;
+			liveBody = ALRANOR_GetPlayerAnimation().mainMale;
 			ALRANOR_85ce0f6df83456d33dd422fef8d9b6b13e0aab0b =  -20;
 		}
 		// The ragdoll is looked up by name and spawned at the live body's position and rotation,

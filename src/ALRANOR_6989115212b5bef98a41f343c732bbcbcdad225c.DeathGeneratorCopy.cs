@@ -122,10 +122,10 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
             ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_c041c0381e22930ac2e1ee53c4735ab66fd109bb = 71f - ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc;
             // Female body is the default; it is switched to the male one only when gender matches
             // the value below, so any other gender value gets the female body.
-            mainBody = owner.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().mainFemale;
+            mainBody = owner.ALRANOR_GetPlayerAnimation().mainFemale;
             if (owner.gender == ALRANOR_StringTable.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f())
             {
-              mainBody = owner.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().mainMale;
+              mainBody = owner.ALRANOR_GetPlayerAnimation().mainMale;
               ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_85ce0f6df83456d33dd422fef8d9b6b13e0aab0b = -20;
             }
             object values0 = UnityRuntimeServices.Invoke(owner.ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, ALRANOR_StringTable.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f()) }, typeof (MonoBehaviour));

@@ -17,7 +17,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : ALRANOR_
         float leanOffset = (float)-27;
 
         //position the specified player in the passengers seat
-        ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0); 
+        ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(0); 
 
         ALRANOR_d2662b625b33d44aef77b3c3daae27c446fe7fd8 = 24 * 4;
         // The transform is moved before the Rigidbody is looked up. The body's position is then

@@ -185,7 +185,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : global::
                                 }
                             }
                         }
-                        ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+                        ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(0);
                         ALRANOR_f229cca2d3eaa44a6df90d9672328768d1c73806 = (int)resetValue;
                         // Nothing matched, so use the default start area if the start flag is set,
                         // or else return the player to the saved position.
@@ -228,7 +228,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : global::
                     }
                     default:
                     {
-                        ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+                        ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(0);
                         ALRANOR_994f691383041981ea5096fd6771cb5be0ecd294 = 28.25f;
                         player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
                         previousPosition = player.transform.position;

@@ -53,7 +53,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 					{
 						// The target's transform is read only here, when the sequence starts. A
 						// target destroyed during the wait is not checked again after resuming.
-						return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(target.transform)));
+						return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_FreezeAndWait(target.transform)));
 					}
 				}
 				// These static fields are shared by every instance and every generator in this
@@ -136,7 +136,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 					}
 					default:
 					{
-						return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(target.transform)));
+						return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_FreezeAndWait(target.transform)));
 					}
 				}
 				// This adds 60 to whatever value another generator last stored in that field. iu
@@ -205,7 +205,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 					}
 					default:
 					{
-						return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(target.transform)));
+						return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_FreezeAndWait(target.transform)));
 					}
 				}
 				// Both operands are shared statics, so the result depends on which generators ran
@@ -276,7 +276,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 					}
 					default:
 					{
-						return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(target.transform)));
+						return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_FreezeAndWait(target.transform)));
 					}
 				}
 				ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_2b168fe21cbf6db921a503cfbc2990885823cf79 = 76.75f;
@@ -343,7 +343,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 					}
 					default:
 					{
-						return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(target.transform)));
+						return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_FreezeAndWait(target.transform)));
 					}
 				}
 				ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_d4800a9ccc9a0a46a73a182f7f9d44cf8027abfe = -10;

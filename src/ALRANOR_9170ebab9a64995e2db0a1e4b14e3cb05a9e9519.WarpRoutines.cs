@@ -2,7 +2,7 @@ using Boo.Lang.Runtime;
 
 public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEngine.MonoBehaviour
 {
-    private System.Collections.IEnumerator ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(UnityEngine.Transform target)
+    private System.Collections.IEnumerator ALRANOR_FreezeAndWait(UnityEngine.Transform target)
     {
         float s = -10f;
         // This flag is raised for the duration of the reset block and lowered just before the
@@ -25,7 +25,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
         ALRANOR_2845e69a57ea3232bf6f42868aaf80b2dfa2cb77 = 124f;
         ALRANOR_GlobalState.ALRANOR_c33582ac96381adca3bd1aa2da86dfa699f32c19 = 0;
         ALRANOR_3bdc9b7b40ea43127985f8b5eec013347c21b1e2 = 22f;
-        ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+        ALRANOR_GlobalState.ALRANOR_levelReady = 0;
         ALRANOR_f229cca2d3eaa44a6df90d9672328768d1c73806 = 81 - ALRANOR_f68d7cc2d8da92d47e22067fe07021b6c1d51721;
         // In multiplayer only, the marker's x and z are published before the player is frozen;
         // when a player exists, both coordinates are overwritten below with the player's own x and
@@ -107,7 +107,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
         // This overload and the ones below share one sequence for each marker type. The caller's
         // coroutine waits for the freeze-and-wait routine to finish, then runs the follow-up on
         // the player and starts the release routine.
-        yield return (object)((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).StartCoroutine_Auto(this.ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(((UnityEngine.Component)obj).transform));
+        yield return (object)((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).StartCoroutine_Auto(this.ALRANOR_FreezeAndWait(((UnityEngine.Component)obj).transform));
         ALRANOR_03a67b6211d889c91951c0d1f2c804f868c86feb = 120.75f;
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         if ((bool)player)
@@ -131,7 +131,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
     private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e obj)
     {
         float a = 108.75f;
-        yield return (object)((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).StartCoroutine_Auto(this.ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(((UnityEngine.Component)obj).transform));
+        yield return (object)((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).StartCoroutine_Auto(this.ALRANOR_FreezeAndWait(((UnityEngine.Component)obj).transform));
         ALRANOR_7ae240152c5a41c4664bd6466182290a98888cd8 = 60 + ALRANOR_a0fb4be9181de71e29e9d6f3ed6ce0ddc60d7227;
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         if ((bool)player)
@@ -153,7 +153,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
     private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_Exit obj)
     {
         float a = 153.5f;
-        yield return (object)((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).StartCoroutine_Auto(this.ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(((UnityEngine.Component)obj).transform));
+        yield return (object)((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).StartCoroutine_Auto(this.ALRANOR_FreezeAndWait(((UnityEngine.Component)obj).transform));
         ALRANOR_eaedfbbd3318d750a752a1e500ee7a520eaacfd0 = ALRANOR_497adac7ca7dfe4bd0dc27c26d23599fb62cda02 + ALRANOR_2340188b866e6800795e858a9ae2edf74aa6f4d5;
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         if ((bool)player)
@@ -183,7 +183,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
     private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_BuildingEntrance obj)
     {
         float a = 21.5f;
-        yield return (object)((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).StartCoroutine_Auto(this.ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(((UnityEngine.Component)obj).transform));
+        yield return (object)((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).StartCoroutine_Auto(this.ALRANOR_FreezeAndWait(((UnityEngine.Component)obj).transform));
         ALRANOR_2b168fe21cbf6db921a503cfbc2990885823cf79 = 76.75f;
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         if ((bool)player)
@@ -228,7 +228,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 
     private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_SpawnPoint obj)
     {
-        yield return (object)((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).StartCoroutine_Auto(this.ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(((UnityEngine.Component)obj).transform));
+        yield return (object)((global::ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519)this).StartCoroutine_Auto(this.ALRANOR_FreezeAndWait(((UnityEngine.Component)obj).transform));
         ALRANOR_d4800a9ccc9a0a46a73a182f7f9d44cf8027abfe = -10f;
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         if ((bool)player)
@@ -285,7 +285,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
         if ((bool)player) ((UnityEngine.Rigidbody)player.GetComponent(typeof(UnityEngine.Rigidbody))).isKinematic = false;
         // Setting this to 1 after the release marks the sequence as finished. It was reset to 0 at
         // the start, so each marker run begins and ends in a known state.
-        ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
+        ALRANOR_GlobalState.ALRANOR_levelReady = 1;
         ALRANOR_bb583995c03e8c1a685b39bf6d982a1ffba389ae = ALRANOR_4d6edf07a7dfc4fe7d83bfc6e2ceaa2697f8db90 - ALRANOR_2340188b866e6800795e858a9ae2edf74aa6f4d5;
     }
 }

@@ -60,7 +60,7 @@ public partial class ALRANOR_AreaBuilder : MonoBehaviour
 					// Yielding the started Coroutine makes Unity resume this routine only after
 					// the target effect has finished. The player work below must stay after this
 					// yield.
-					return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(target.transform)));
+					return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_FreezeAndWait(target.transform)));
 				case 2:
 					ALRANOR_AreaBuilder.ALRANOR_d30e0896a0409612d77d992181e7365b3b435d24 = -81;
 					// The player is read after the wait, not when the routine starts, so a player
@@ -136,7 +136,7 @@ public partial class ALRANOR_AreaBuilder : MonoBehaviour
 				switch (_state)
 				{
 				default:
-					return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(target.transform)));
+					return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_FreezeAndWait(target.transform)));
 				case 2:
 					// The float difference is truncated to int: 7.9 gives 7 and -7.9 gives -7.
 					ALRANOR_AreaBuilder.ALRANOR_9529456a42c821d07041a1e202e3f5bc51e15b39 = (int)(ALRANOR_AreaBuilder.ALRANOR_01d0ce3204bfb00475821879ff10bcde27b4154a - ALRANOR_AreaBuilder.ALRANOR_ecd1775c50801913af96831bf2e8bc1f2ba418d9);
@@ -199,7 +199,7 @@ public partial class ALRANOR_AreaBuilder : MonoBehaviour
 				switch (_state)
 				{
 				default:
-					return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(target.transform)));
+					return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_FreezeAndWait(target.transform)));
 				case 2:
 					ALRANOR_AreaBuilder.ALRANOR_ad742505ec0b9e1a8539600470f4c81d3977d23f = ALRANOR_AreaBuilder.ALRANOR_d30e0896a0409612d77d992181e7365b3b435d24 + ALRANOR_AreaBuilder.ALRANOR_3a2e7c92df85f0fa001e299c7084f83b335ddd57;
 					player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
@@ -264,7 +264,7 @@ public partial class ALRANOR_AreaBuilder : MonoBehaviour
 				switch (_state)
 				{
 				default:
-					return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(target.transform)));
+					return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_FreezeAndWait(target.transform)));
 				case 2:
 					ALRANOR_AreaBuilder.ALRANOR_9529456a42c821d07041a1e202e3f5bc51e15b39 = (int)num;
 					player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
@@ -329,7 +329,7 @@ public partial class ALRANOR_AreaBuilder : MonoBehaviour
 				switch (_state)
 				{
 				default:
-					return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(target.transform)));
+					return Yield(2, owner.StartCoroutine_Auto(owner.ALRANOR_FreezeAndWait(target.transform)));
 				case 2:
 					ALRANOR_AreaBuilder.ALRANOR_a348b2335b37cfb8bfd6fbe00cea3ed7d42ccb7a = (int)num;
 					player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;

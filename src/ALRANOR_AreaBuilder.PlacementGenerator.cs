@@ -102,7 +102,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
         switch (_state)
         {
           case 0:
-            ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+            ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(0);
             ALRANOR_AreaBuilder.ALRANOR_d30e0896a0409612d77d992181e7365b3b435d24 = (((int) (ALRANOR_AreaBuilder.ALRANOR_b86240021eed1f3e25eac542de2b63e75c562a54 + ALRANOR_AreaBuilder.ALRANOR_5e24dc494784f238f92eb8b95ef540229205648c)));
             player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
             savedPosition = player.transform.position;
@@ -226,7 +226,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
                 }
               }
             }
-            ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+            ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(0);
             ALRANOR_AreaBuilder.ALRANOR_d30e0896a0409612d77d992181e7365b3b435d24 = (((int) (i)));
             // Nothing claimed the player. Either the default start is used, or the position from
             // before the load is put back.

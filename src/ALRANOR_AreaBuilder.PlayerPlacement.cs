@@ -15,7 +15,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 			var inclination = 24f;
 			// This call with 0 and the matching call at the end of the method frame the whole
 			// move.
-			ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+			ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(0);
 			ALRANOR_33d14a5e2cd06a6303d34c462443451b663b83b3 = ((int) (inclination));
 			// The transform is moved first so that the rigidbody below can copy this exact
 			// position.

@@ -31,7 +31,7 @@ break;
 // is what lets gravity and collisions move it again.
 if	(	(UnityEngine.Object)target	)	(	((UnityEngine.Rigidbody)	(System.Object)target.GetComponent	(typeof(UnityEngine.Rigidbody)	)	)	)	.isKinematic	=	false;
 // Set only after the release, so anything watching this flag sees the object already free.
-ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1;
+ALRANOR_GlobalState.ALRANOR_levelReady=1;
 ALRANOR_abc286bac60dabb2f8f03e15a8e66ab7d3d25640=ALRANOR_91ab20d9616fa1879699eea49e83179b222233c6-ALRANOR_33d14a5e2cd06a6303d34c462443451b663b83b3;
 }
 private static void ALRANOR_c2778d7c5c79c1eed9b2de950d7cd93463cd4d8e (System.Object first	,	System.Object second	,	System.Object third	,	System.Object fourth	,	System.Object fifth	)	{

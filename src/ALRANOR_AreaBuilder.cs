@@ -308,8 +308,8 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
     ALRANOR_WorldController ALRANOR_worldController() {
         return ((ALRANOR_WorldController)UnityEngine.Object.FindObjectOfType(typeof(ALRANOR_WorldController)));
     }
-    System.Collections.IEnumerator ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(UnityEngine.Transform target) {
-        return ALRANOR_worldController().ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(target);
+    System.Collections.IEnumerator ALRANOR_FreezeAndWait(UnityEngine.Transform target) {
+        return ALRANOR_worldController().ALRANOR_FreezeAndWait(target);
     }
     public virtual void ALRANOR_a77fea0b0c0f3face498a3e49a9548f2905e96c8() {
         ALRANOR_worldController().ALRANOR_a77fea0b0c0f3face498a3e49a9548f2905e96c8();

@@ -139,7 +139,7 @@ syncTimer -= ALRANOR_GraphicsSettings.ALRANOR_deltaTime;
 if (syncTimer <= 0) {
 
 this.UpdateHealth(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(currentHP));
-if (ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1) {
+if (ALRANOR_GlobalState.ALRANOR_levelReady == 1) {
 
 this.SyncHealthWithParty();
 }

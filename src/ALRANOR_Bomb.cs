@@ -62,10 +62,10 @@ public partial class ALRANOR_Bomb : MonoBehaviour
     /// between explosions.
     /// </summary>
     [NonSerialized]
-    private UnityScript.Lang.Array ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new UnityScript.Lang.Array();
+    private UnityScript.Lang.Array ALRANOR_hitTargets = new UnityScript.Lang.Array();
 
-    private UnityScript.Lang.Array ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308 = new UnityScript.Lang.Array();
+    private UnityScript.Lang.Array ALRANOR_hitFlags = new UnityScript.Lang.Array();
 
     // The seven-piece joiner's buffer.
-    static string[] ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];
+    static string[] ALRANOR_sevenPieceBuffer = new string[7];
 }

@@ -6,7 +6,7 @@
 public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
 {
     [System.NonSerialized]
-    public static object ALRANOR_e0e64f3677941178e04026a52dc413831431872a;
+    public static object ALRANOR_effectManifest;
     [System.NonSerialized]
     public static UnityEngine.GameObject[] ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2;
     [System.NonSerialized]
@@ -53,8 +53,8 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     {
         // Loads the manifest only once, so a manifest assigned earlier is kept. Every prefab
         // lookup in this class goes through it by property name.
-        if (!Boo.Lang.Runtime.RuntimeServices.ToBool(ALRANOR_e0e64f3677941178e04026a52dc413831431872a))
-            ALRANOR_e0e64f3677941178e04026a52dc413831431872a=ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalEffectManifest;
+        if (!Boo.Lang.Runtime.RuntimeServices.ToBool(ALRANOR_effectManifest))
+            ALRANOR_effectManifest=ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalEffectManifest;
         // Pool sizes set how many sprays and stains can be alive at once. When a ring cursor
         // wraps, the oldest entry is reused.
         ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2=new UnityEngine.GameObject[30];
@@ -66,7 +66,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
         {
             // The prefab is looked up on every pass. This means a manifest change during the loop
             // would mix prefabs within one pool.
-            object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "bloodEffectEmitter");
+            object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "bloodEffectEmitter");
             if (!(prefab is UnityEngine.Object))
                 prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
             // Spawned far below the level so a pooled object is never seen before it is placed.
@@ -88,7 +88,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
         {
             // Each stain slot picks one of the manifest's stain prefabs at random, so the pool
             // holds a fixed mix chosen once at build time.
-            object prefab=Boo.Lang.Runtime.RuntimeServices.GetSlice(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "bloodDecal", new object[]{UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_Utility.Rand(0, 2))});
+            object prefab=Boo.Lang.Runtime.RuntimeServices.GetSlice(ALRANOR_effectManifest, "bloodDecal", new object[]{UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_Utility.Rand(0, 2))});
             if (!(prefab is UnityEngine.Object))
                 prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
             object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), new UnityEngine.Vector3(0f, -100000f, 0f), UnityEngine.Quaternion.identity);
@@ -112,7 +112,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
         {
             // The normal and toxic loops differ only in the manifest property they read and the
             // arrays they fill.
-            object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "rainDrop");
+            object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "rainDrop");
             if (!(prefab is UnityEngine.Object))
                 prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
             object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), new UnityEngine.Vector3(0f, -100000f, 0f), UnityEngine.Quaternion.identity);
@@ -127,7 +127,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
         index=0;
         for(; index<toxicRainDrop.Length; index++)
         {
-            object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "toxicRainDrop");
+            object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "toxicRainDrop");
             if (!(prefab is UnityEngine.Object))
                 prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
             object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), new UnityEngine.Vector3(0f, -100000f, 0f), UnityEngine.Quaternion.identity);
@@ -147,7 +147,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
         ALRANOR_5d654748c60b84e7ad56c220d04245519eec563b=new SnowPSController[200];
         for(int index=0; index<ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c.Length; index++)
         {
-            object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "snowWeather");
+            object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "snowWeather");
             if (!(prefab is UnityEngine.Object))
                 prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
             object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), new UnityEngine.Vector3(0f, -100000f, 0f), UnityEngine.Quaternion.identity);
@@ -259,7 +259,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// </summary>
     public static void ALRANOR_SpawnCryoBurst(UnityEngine.Vector3 position)
     {
-        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "cosmeticCryoExplosion");
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "cosmeticCryoExplosion");
         if (!(prefab is UnityEngine.Object))
             prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
         object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), position, UnityEngine.Quaternion.identity);
@@ -273,7 +273,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     }
     public static void ALRANOR_0d9c171b6860a488569111110da1a5135db94b8e(UnityEngine.Vector3 position)
     {
-        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "cosmeticEasterExplosion");
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "cosmeticEasterExplosion");
         if (!(prefab is UnityEngine.Object))
             prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
         object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), position, UnityEngine.Quaternion.identity);
@@ -285,7 +285,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     }
     public static void ALRANOR_78a43791fb3f60ad726ce2abf74b71eaff2812ba(UnityEngine.Vector3 position)
     {
-        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "cosmeticSandExplosion");
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "cosmeticSandExplosion");
         if (!(prefab is UnityEngine.Object))
             prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
         object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), position, UnityEngine.Quaternion.identity);
@@ -297,7 +297,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     }
     public static void ALRANOR_5dd8a7c7cbf6257ccae3e15c6500f192556eb9fe(UnityEngine.Vector3 position)
     {
-        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "cosmeticHalloweenExplosion");
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "cosmeticHalloweenExplosion");
         if (!(prefab is UnityEngine.Object))
             prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
         object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), position, UnityEngine.Quaternion.identity);
@@ -313,7 +313,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// </summary>
     public static void ALRANOR_SpawnStormBurst(UnityEngine.Vector3 position)
     {
-        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "cosmeticCryostormExplosion");
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "cosmeticCryostormExplosion");
         if (!(prefab is UnityEngine.Object))
             prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
         object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), position, UnityEngine.Quaternion.Euler(90f, UnityEngine.Random.Range(0f, 360f), 180f));
@@ -329,32 +329,32 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     {
         // Prefab choice is ordered. Heavy replaces default, elemental type replaces heavy, and the
         // unique attribute checks run last, so they win over both.
-        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "grenadeExplosion");
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "grenadeExplosion");
         if (Boo.Lang.Runtime.RuntimeServices.ToBool(heavy))
-            prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "heavyGrenadeExplosion");
+            prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "heavyGrenadeExplosion");
         object type=elementalType;
         // The elemental type is compared by value through the runtime equality helper, so a null
         // type matches neither branch and keeps the earlier choice.
         if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(type, (ALRANOR_StringTable.ALRANOR_868107c774ceb343acdbc2207f660371c898da96f())))
-            prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "cryoGrenadeExplosion");
+            prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "cryoGrenadeExplosion");
         else
         {
             if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(type, (ALRANOR_StringTable.ALRANOR_bcf6b20048228571f31c025aec52973f1ce832f4f())))
-                prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "grenadeSmallExplosion");
+                prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "grenadeSmallExplosion");
         }
         // Each attribute check tests ContainsKey first, so a weapon without the key never reaches
         // the indexed read.
         if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(wUniqueAttributes, "ContainsKey", new object[]{(ALRANOR_StringTable.ALRANOR_e5845f037d0a2df3884a2b01f224b2aa12719e20f())}, typeof(UnityEngine.MonoBehaviour))))
         {
             if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(Boo.Lang.Runtime.RuntimeServices.GetSlice(wUniqueAttributes, string.Empty, new object[]{(ALRANOR_StringTable.ALRANOR_e5845f037d0a2df3884a2b01f224b2aa12719e20f())}), (ALRANOR_StringTable.ALRANOR_14c5dabb87bcbfb87c6be73cf17f72944e0f14eff())))
-                prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "cryoGrenadeExplosion");
+                prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "cryoGrenadeExplosion");
         }
         // Same key as the previous check with a different expected value. Only one of the two can
         // match, and this one runs second.
         if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(wUniqueAttributes, "ContainsKey", new object[]{(ALRANOR_StringTable.ALRANOR_e5845f037d0a2df3884a2b01f224b2aa12719e20f())}, typeof(UnityEngine.MonoBehaviour))))
         {
             if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(Boo.Lang.Runtime.RuntimeServices.GetSlice(wUniqueAttributes, string.Empty, new object[]{(ALRANOR_StringTable.ALRANOR_e5845f037d0a2df3884a2b01f224b2aa12719e20f())}), (ALRANOR_StringTable.ALRANOR_74d6d35b34095782807d9776aee0f7b759a4cd7df())))
-                prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "dynamiteGrenadeExplosion");
+                prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "dynamiteGrenadeExplosion");
         }
         if (!(prefab is UnityEngine.Object))
             prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
@@ -411,7 +411,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// </summary>
     public static void ALRANOR_SpawnGoreExplosion(object position, object delay, object damage, object range, object damagesInfected, ALRANOR_EnemyHandler enemyHandler)
     {
-        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "bloodExplosion");
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "bloodExplosion");
         if (!(prefab is UnityEngine.Object))
             prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
         object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), ((UnityEngine.Vector3)(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new UnityEngine.Vector3(0f, 2f, 0f)))), UnityEngine.Quaternion.identity);
@@ -434,7 +434,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// </summary>
     public static void ALRANOR_SpawnWinterGoreExplosion(object position, object delay, object damage, object range, object damagesInfected, ALRANOR_EnemyHandler enemyHandler)
     {
-        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "winterBloodExplosion");
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "winterBloodExplosion");
         if (!(prefab is UnityEngine.Object))
             prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
         object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), ((UnityEngine.Vector3)(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new UnityEngine.Vector3(0f, 2f, 0f)))), UnityEngine.Quaternion.identity);
@@ -455,7 +455,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// </summary>
     public static void ALRANOR_SpawnScreamExplosion(object position, object delay, object damage, object range, object damagesInfected, ALRANOR_EnemyHandler enemyHandler)
     {
-        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "screamExplosion");
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "screamExplosion");
         if (!(prefab is UnityEngine.Object))
             prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
         object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), ((UnityEngine.Vector3)(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new UnityEngine.Vector3(0f, 2f, 0f)))), UnityEngine.Quaternion.identity);
@@ -596,7 +596,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// </summary>
     public static ALRANOR_ShotFlash ALRANOR_AttachMuzzleFlash(UnityEngine.GameObject obj, float width, float length)
     {
-        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "shotFlash");
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "shotFlash");
         if (!(prefab is UnityEngine.Object))
             prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
         // Rotation is taken from obj at spawn, and position is set later. Parenting comes last, so
@@ -625,7 +625,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// </summary>
     public static ALRANOR_ShotFlash ALRANOR_AttachFrostFlash(UnityEngine.GameObject obj, float width, float length)
     {
-        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "shotFlashFrost");
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "shotFlashFrost");
         if (!(prefab is UnityEngine.Object))
             prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
         object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), new UnityEngine.Vector3(0f, 0f, 0f), obj.transform.rotation);
@@ -651,7 +651,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// </summary>
     public static SmokeParticleController ALRANOR_SpawnSmoke(UnityEngine.Transform origin)
     {
-        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "smokeSystemPrefab");
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "smokeSystemPrefab");
         if (!(prefab is UnityEngine.Object))
             prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
         object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), origin.position, UnityEngine.Quaternion.identity);
@@ -668,7 +668,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// </summary>
     public static UnityEngine.GameObject ALRANOR_SpawnBloodSmoke(UnityEngine.Transform origin)
     {
-        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "bloodSmokePrefab");
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "bloodSmokePrefab");
         if (!(prefab is UnityEngine.Object))
             prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
         object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), origin.position, UnityEngine.Quaternion.identity);
@@ -684,7 +684,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// </summary>
     public static UnityEngine.GameObject ALRANOR_1985c815322f055b22231d87a027b9b82d6b8ada(UnityEngine.GameObject source)
     {
-        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_e0e64f3677941178e04026a52dc413831431872a, "smokeSystemPrefab");
+        object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "smokeSystemPrefab");
         if (!(prefab is UnityEngine.Object))
             prefab=Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
         object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), new UnityEngine.Vector3(0f, 0f, 0f), source.transform.rotation);

@@ -20,7 +20,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
         float cze = (float)-15;
         // In this state the attack is replaced by a single special animation, and nothing else
         // runs.
-        if ((bool)(UnityEngine.Object)ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d) {
+        if ((bool)(UnityEngine.Object)ALRANOR_enemyBody && ALRANOR_enemyBody.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d) {
             if ((bool)(UnityEngine.TrackedReference)animationMesh[ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()]) {
                 animationMesh.Play(ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f());
                 ALRANOR_ab8d141db1341d6b8872f4e012ec3863a27a7c7d = (float)37.25;
@@ -29,8 +29,8 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
         }
         // The combo length is read from the unique attribute with parseInt, but only while it is
         // still zero, so it is loaded once.
-        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133) == 0 && (bool)(UnityEngine.Object)ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_fda65e336d3eb224a5de0b6d86fdcb000f8860acf())) {
-            ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_fda65e336d3eb224a5de0b6d86fdcb000f8860acf()]));
+        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133) == 0 && (bool)(UnityEngine.Object)ALRANOR_enemyBody && ALRANOR_enemyBody.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_fda65e336d3eb224a5de0b6d86fdcb000f8860acf())) {
+            ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_enemyBody.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_fda65e336d3eb224a5de0b6d86fdcb000f8860acf()]));
             ALRANOR_749c1be269f0ae063167ac4f84f74ea050b0fd17 = (float)50;
         }
         int branchCounter = 0;
@@ -39,11 +39,11 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
         // This is a re-entry guard. The flag is set just below and cleared only on the
         // target-changed exit or at the very end, so a second start while one is running returns
         // immediately. It also returns when the damage value is not positive.
-        if (ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67) > 0)) {
+        if (ALRANOR_attackBusy || !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67) > 0)) {
             ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b += 4;
             yield break;
         }
-        ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
+        ALRANOR_attackBusy = true;
         ALRANOR_e2db5a03c9b36b15105cb2bcc2998f793a5f7c58 = 88;
         // Only the first attack waits 0.25 s before the target check. The flag is set right after,
         // so later attacks skip the delay.
@@ -54,13 +54,13 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
         // During the delay the target may have changed. A name mismatch clears the lock and ends
         // the attack before any animation or movement change.
         if ((UnityEngine.Object)targetPlayer != (UnityEngine.Object)null && ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 != ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name)) {
-            ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+            ALRANOR_attackBusy = false;
             ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b += 4;
             yield break;
         }
         ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = true;
-        if (!wDbg && (bool)(UnityEngine.Object)ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()) ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayCombatVoice();
-        ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
+        if (!wDbg && (bool)(UnityEngine.Object)ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()) ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayCombatVoice();
+        ALRANOR_attackInProgress = true;
         ALRANOR_1a74e52111f28144dc5d6cc8f2f4296709afc850 = (int)@add;
         string anim = string.Empty;
         // Random pick over 100 rounds. In each round, every available animation may claim the
@@ -71,8 +71,8 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
             int i = 1;
             while (i <= 100) {
                 if ((bool)(UnityEngine.TrackedReference)animationMesh[ALRANOR_GlobalTables.ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520] && ALRANOR_Utility.Rand(1, 3) == 1) anim = ALRANOR_GlobalTables.ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
-                if ((bool)(UnityEngine.TrackedReference)animationMesh[ALRANOR_GlobalTables.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] && ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.leftArmDamage == 0 && ALRANOR_Utility.Rand(1, 3) == 1) anim = ALRANOR_GlobalTables.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
-                if ((bool)(UnityEngine.TrackedReference)animationMesh[ALRANOR_GlobalTables.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11] && ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.rightArmDamage == 0 && ALRANOR_Utility.Rand(1, 3) == 1) anim = ALRANOR_GlobalTables.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11;
+                if ((bool)(UnityEngine.TrackedReference)animationMesh[ALRANOR_GlobalTables.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] && ALRANOR_enemyBody.leftArmDamage == 0 && ALRANOR_Utility.Rand(1, 3) == 1) anim = ALRANOR_GlobalTables.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
+                if ((bool)(UnityEngine.TrackedReference)animationMesh[ALRANOR_GlobalTables.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11] && ALRANOR_enemyBody.rightArmDamage == 0 && ALRANOR_Utility.Rand(1, 3) == 1) anim = ALRANOR_GlobalTables.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11;
                 i++;
             }
         }
@@ -125,7 +125,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                 movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
             }
             // This state overrides whichever animation was chosen above.
-            if ((bool)(UnityEngine.Object)ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d) {
+            if ((bool)(UnityEngine.Object)ALRANOR_enemyBody && ALRANOR_enemyBody.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d) {
                 anim = ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f();
                 ALRANOR_c7e92f88c1a804fb7f27e397201282448dcfa034 = (int)((float)70.75 - ALRANOR_8dc87cb1e8974fcb5474b91edf1dd7845250d563);
                 if ((bool)(UnityEngine.TrackedReference)animationMesh[ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()]) {
@@ -158,7 +158,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                 ALRANOR_ec1dc9abb1f4fdec21cc64da8ac9fa34f4f97e3d = (int)cam;
                 // Time has passed since the attack began, so the target identity, flags, active
                 // state and full opacity are all checked again before the grab.
-                if ((bool)(UnityEngine.Object)targetPlayer && ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && !ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 && ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == col && ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d == 0 && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < (float)1)) {
+                if ((bool)(UnityEngine.Object)targetPlayer && ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && !ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 && ALRANOR_hasValidTarget == col && ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d == 0 && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < (float)1)) {
                     float obstacleDistance = (float)9999;
                     float targetDistance = (float)9999;
                     if ((bool)(UnityEngine.Object)lookNozzle && (bool)(UnityEngine.Object)targetPlayer) {
@@ -218,7 +218,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
         bool hitDelivered = false;
         // These conditions repeat the grab check because the attack window has elapsed in between.
         // If any one fails, no damage is dealt.
-        if ((bool)(UnityEngine.Object)targetPlayer) if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && !ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 && ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == col && ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d == 0 && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < (float)1)) {
+        if ((bool)(UnityEngine.Object)targetPlayer) if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && !ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 && ALRANOR_hasValidTarget == col && ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d == 0 && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < (float)1)) {
             branchCounter++;
             ALRANOR_8dc87cb1e8974fcb5474b91edf1dd7845250d563 = (float)61;
             float blockDistance = (float)9999;
@@ -245,7 +245,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
             if (!(blockDistance <= playerDistance) && !(playerDistance >= ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e * (float)2.5)) {
                 ALRANOR_PlayerCharacter player = (ALRANOR_PlayerCharacter)targetPlayer.GetComponent(typeof(ALRANOR_PlayerCharacter));
                 UnityEngine.Rigidbody body = player.ALRANOR_GetPlayerRigidbody();
-                player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
+                player.ALRANOR_flowStepCount = 0;
                 ALRANOR_fbe9a4be84f697cb54271ba4fba0295b4b25e6b3 = 117;
                 if (player.playerNum == 0) {
                     // This runs only when the stored timestamp is not ahead of real time. It
@@ -258,8 +258,8 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                     }
                     // The attribute is parsed with parseFloat and passed on only when the key
                     // exists.
-                    if (ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf())) {
-                        player.ALRANOR_GetPlayerMovement().ALRANOR_StunPlayer(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf()]));
+                    if (ALRANOR_enemyBody.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf())) {
+                        player.ALRANOR_GetPlayerMovement().ALRANOR_StunPlayer(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_enemyBody.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf()]));
                         ALRANOR_8dc87cb1e8974fcb5474b91edf1dd7845250d563 = (int)cyz;
                     }
                     // The status effects apply only when their value is positive.
@@ -267,9 +267,9 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                         player.ALRANOR_GetPlayerMovement().ALRANOR_SetWalkSpeed(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_6772dacdc839f84837781d01674c92a4b77ef490), (float)0, false);
                         player.ALRANOR_GetPlayerMovement().ALRANOR_SetRunSpeed(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fe2b973cd88b0f13447ac2a942966214fba43692), (float)1, false);
                         ALRANOR_bece0ae21de733ed4ad26c7341180dd4a118f128 = (int)cza;
-                        player.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_249a84a71416bdc701871df3c2687d271006a32b(player.ALRANOR_GetPlayerMovement().ALRANOR_GetWalkSpeed());
+                        player.ALRANOR_GetPlayerAnimation().ALRANOR_249a84a71416bdc701871df3c2687d271006a32b(player.ALRANOR_GetPlayerMovement().ALRANOR_GetWalkSpeed());
                         ALRANOR_7a0eefe816b87cd5f43538f419ac8d9744c571c0 = (int)czb;
-                        player.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.ALRANOR_GetPlayerMovement().ALRANOR_GetRunSpeed());
+                        player.ALRANOR_GetPlayerAnimation().ALRANOR_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.ALRANOR_GetPlayerMovement().ALRANOR_GetRunSpeed());
                         ALRANOR_bece0ae21de733ed4ad26c7341180dd4a118f128 = (int)czc;
                     }
                 }
@@ -286,30 +286,30 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                     hitDelivered = true;
                     yield return new UnityEngine.WaitForSeconds((float)(attackDuration * (float)0.3));
                     ALRANOR_ec1dc9abb1f4fdec21cc64da8ac9fa34f4f97e3d = (int)(26.75 + ALRANOR_ec1dc9abb1f4fdec21cc64da8ac9fa34f4f97e3d);
-                    if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < (float)1)) {
-                        player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
+                    if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && ALRANOR_hasValidTarget == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < (float)1)) {
+                        player.ALRANOR_flowStepCount = 0;
                         ALRANOR_454a9b96b0c66ab023b87aef72b9180b48567b30 = (int)czd;
                         player.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
                         ALRANOR_27602139e26e861c9decb2ae335d2141fdfb2e5a = 52;
                     }
                     yield return new UnityEngine.WaitForSeconds((float)(attackDuration * (float)0.03));
                     ALRANOR_283710a7c199646085011936131b98a17bf12cc0 = (int)(64 + ALRANOR_7a0eefe816b87cd5f43538f419ac8d9744c571c0);
-                    if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < (float)1)) {
-                        player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
+                    if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && ALRANOR_hasValidTarget == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < (float)1)) {
+                        player.ALRANOR_flowStepCount = 0;
                         ALRANOR_e2db5a03c9b36b15105cb2bcc2998f793a5f7c58 = 52;
                         player.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
                         ALRANOR_e51e9cb71115a68de0f83379c367b40a7aed1c62 = (int)(ALRANOR_27602139e26e861c9decb2ae335d2141fdfb2e5a + ALRANOR_454a9b96b0c66ab023b87aef72b9180b48567b30);
                     }
                     yield return new UnityEngine.WaitForSeconds((float)(attackDuration * (float)0.24));
                     ALRANOR_454a9b96b0c66ab023b87aef72b9180b48567b30 = (int)(ALRANOR_896e32674876c56444d69fd9d0f78a12790f84cb - ALRANOR_2c6c6cbb5388049694ba7844e2b856f8ba360fe9);
-                    if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < (float)1)) {
-                        player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
+                    if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && ALRANOR_hasValidTarget == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < (float)1)) {
+                        player.ALRANOR_flowStepCount = 0;
                         ALRANOR_ac8f0df87b086a3d48a127cdcc52e7ad68c32965 = (int)(ALRANOR_454a9b96b0c66ab023b87aef72b9180b48567b30 - ALRANOR_c7e92f88c1a804fb7f27e397201282448dcfa034);
                         player.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
                         ALRANOR_e51e9cb71115a68de0f83379c367b40a7aed1c62 = (int)(ALRANOR_b62861ed0082031e2074f7422bb1e9916486512a - ALRANOR_050b0655b6e049ff9195daa5703db38feaf08243);
                     }
                 }
-                if (player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 4) ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
+                if (player.ALRANOR_flowStepCount < 4) ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
             } else {
                 branchCounter++;
                 ALRANOR_1a74e52111f28144dc5d6cc8f2f4296709afc850 = (int)((float)41 + ALRANOR_fbe9a4be84f697cb54271ba4fba0295b4b25e6b3);
@@ -358,10 +358,10 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
         if ((bool)(UnityEngine.Object)movementComp) movementComp.ALRANOR_SetCanMove(true, 0);
         // The saved state is restored only when it was replaced above.
         if (attackWhileMoving && (bool)(UnityEngine.Object)movementComp) movementComp.state = previousState;
-        ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
+        ALRANOR_attackInProgress = false;
         ALRANOR_c7e92f88c1a804fb7f27e397201282448dcfa034 = (int)58;
         // Clearing the lock here lets the next attack start.
-        ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+        ALRANOR_attackBusy = false;
         ALRANOR_8c1f9c2d8f2f7ed4f6969d52e663d0baec3141d5 = (int)(ALRANOR_75a31f7bd393e0627e5943fdfb7288a2e3426f68 + ALRANOR_4ca4f0d3605efd1148ebc65ae6e60aeaab7d9c40);
         if (branchCounter < 3) ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
         ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b++;

@@ -40,7 +40,7 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
         // The melee attack starts only when no attack is already running, both checked flags are
         // true, the object is active, and the fade alpha is at least 1. When there is no fade
         // source, alpha stays at 1 and does not block the attack.
-        if (( ((!(this.ALRANOR_47c56b486515b8a1bade745c301fc79528869549) && (this.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == flag)) && (this.ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 == flag)) 
+        if (( ((!(this.ALRANOR_attackBusy) && (this.ALRANOR_hasValidTarget == flag)) && (this.ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 == flag)) 
                     && (this.gameObject.activeSelf && !((alpha < 1f))))) {
             this.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
             
@@ -56,21 +56,21 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
                 this.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
             }
             
-            this.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
+            this.ALRANOR_attackInProgress = true;
             ALRANOR_3cce2a0c638e2445deaa442c05e218fe336e4dc4 = (ALRANOR_aea4b9bd867651982e58a19dc336fb620980f3f1 + ALRANOR_aea4b9bd867651982e58a19dc336fb620980f3f1);
             // This flag marks an attack in progress. It keeps a second attack from starting, and
             // both routines check it. It is cleared at the end of this block or by the
             // stun-recovery helper.
-            this.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
+            this.ALRANOR_attackBusy = true;
             ALRANOR_0d632cd02d688693ec8b45c3a927b89460890565 = (int)((ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 - ALRANOR_a8897634641c62f9aba7cba764852f12efef9a47));
             // The crossfade happens only when the named clip exists. The same check guards the
             // timed wait later on.
-            if (((UnityEngine.TrackedReference)(this.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3]) != (null))) {
-                this.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+            if (((UnityEngine.TrackedReference)(this.animationMesh[ALRANOR_GlobalTables.ALRANOR_vomitAnimation]) != (null))) {
+                this.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_vomitAnimation);
             }
             
-            if (((UnityEngine.Object)(this.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()) != ((UnityEngine.Object)null))) {
-                this.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayVomitVoice();
+            if (((UnityEngine.Object)(this.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()) != ((UnityEngine.Object)null))) {
+                this.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayVomitVoice();
             }
             
             this.ALRANOR_vomitEmitter.gameObject.SetActive(true);
@@ -137,10 +137,10 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
             
             this.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
             ALRANOR_bb7c727cdc049c43aa5c92fca0dc00c224c09de2 = (int)((ALRANOR_d97fc7b9781af0acbdcde3416986b3c4c00c5338 - ALRANOR_9e51db4ca83195db6e52a662f7942123c914b134));
-            if (((UnityEngine.TrackedReference)(this.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3]) != (null))) {
+            if (((UnityEngine.TrackedReference)(this.animationMesh[ALRANOR_GlobalTables.ALRANOR_vomitAnimation]) != (null))) {
                 // The wait ends 0.35 s before the melee clip ends. If the clip is missing, a fixed
                 // 1 s is used instead.
-                yield return new WaitForSeconds(((this.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f)));
+                yield return new WaitForSeconds(((this.animationMesh[ALRANOR_GlobalTables.ALRANOR_vomitAnimation].length - 0.35f)));
             
             }
             else {
@@ -168,8 +168,8 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
             }
             
             // Both flags are cleared together so the next attack can pass the start test.
-            this.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
-            this.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+            this.ALRANOR_attackInProgress = false;
+            this.ALRANOR_attackBusy = false;
             ALRANOR_b5381a42e36503dcaf7c1a6d99b54a5c14b482fa = 3;
         }
         else {
@@ -215,17 +215,17 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
         // The scream needs its animation clip to exist, the attack flag to be clear, the other
         // flag to be true, and the object to be active and fully faded in. Otherwise only the
         // counter below changes.
-        if (( ((((UnityEngine.TrackedReference)(this.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae]) != (null)) 
-                        && (!(this.ALRANOR_47c56b486515b8a1bade745c301fc79528869549) 
-                        && (this.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == flag)))) 
+        if (( ((((UnityEngine.TrackedReference)(this.animationMesh[ALRANOR_GlobalTables.ALRANOR_screamAnimation]) != (null)) 
+                        && (!(this.ALRANOR_attackBusy) 
+                        && (this.ALRANOR_hasValidTarget == flag)))) 
                     && (this.gameObject.activeSelf && !((alpha < 1f))))) {
             this.ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4++;
             ALRANOR_b5381a42e36503dcaf7c1a6d99b54a5c14b482fa = -valueA;
             this.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
             ALRANOR_bb7c727cdc049c43aa5c92fca0dc00c224c09de2 = ((int)(valueA));
-            this.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
+            this.ALRANOR_attackInProgress = true;
             ALRANOR_35ad9242d1aa0f89bec29996bb0ef2ed373337fa = ((int)(valueB));
-            this.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
+            this.ALRANOR_attackBusy = true;
             ALRANOR_5f04a2725fd116f32f1730a692caed50575d3b68 = (ALRANOR_6da94164c2e81becf47761bb836c5d7381536909 + ALRANOR_6da94164c2e81becf47761bb836c5d7381536909);
             // Only the frost variant shows the start effect and delays the scream animation.
             if (this.isFrostbiteSiren) {
@@ -245,9 +245,9 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
                 this.movementComp.ALRANOR_SetCanMove(false, 0);
             }
             
-            this.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-            if (((UnityEngine.Object)(this.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()) != ((UnityEngine.Object)null))) {
-                this.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayShoutVoice();
+            this.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_screamAnimation);
+            if (((UnityEngine.Object)(this.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()) != ((UnityEngine.Object)null))) {
+                this.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayShoutVoice();
             }
             
             this.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8++;
@@ -260,22 +260,22 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
                 // This is the gap between damage pulses. It spreads 70% of the scream clip over
                 // four waits and adds 0.25 s. For example, a 2 s clip gives 0.25 + 1.4 / 4 = 0.6
                 // s.
-                float interval = (0.25f + ((this.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f) 
+                float interval = (0.25f + ((this.animationMesh[ALRANOR_GlobalTables.ALRANOR_screamAnimation].length * 0.7f) 
                             / 4));
                 yield return new WaitForSeconds(0.15f);
                 // One pulse fires 0.15 s after the loop effect starts, and the loop adds four
                 // more, for five pulses in all. Each pulse is skipped when the computed damage is
                 // zero or negative. The radius is fixed at 4.
-                if (!((ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0))) {
-                    ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion(this.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, this.ALRANOR_enemyHandler);
+                if (!((ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_enemyBody.explodeDamage) <= 0))) {
+                    ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion(this.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_enemyBody.explodeDamage), 4f, true, this.ALRANOR_enemyHandler);
                 }
                 
                 int count = 0;
                 // With the 2 s clip example, the loop lasts 4 × 0.6 = 2.4 s. The frost scream
                 // therefore runs longer than the plain 1.4 s wait in the else branch.
                 while ((count < 4)) {
-                    if (!((ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0))) {
-                        ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion(this.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, this.ALRANOR_enemyHandler);
+                    if (!((ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_enemyBody.explodeDamage) <= 0))) {
+                        ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion(this.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_enemyBody.explodeDamage), 4f, true, this.ALRANOR_enemyHandler);
                     }
                     
                     yield return new WaitForSeconds(interval);
@@ -284,7 +284,7 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
                 
             }
             else {
-                yield return new WaitForSeconds(((this.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f)));
+                yield return new WaitForSeconds(((this.animationMesh[ALRANOR_GlobalTables.ALRANOR_screamAnimation].length * 0.7f)));
                 ALRANOR_253f7691da72c6a34653249bef752ee45c4671d6 = 61;
             }
             
@@ -310,14 +310,14 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
             
             // This waits out the remaining 30% of the clip. Together with the 70% wait in the
             // non-frost branch, the scream takes the whole clip length before movement resumes.
-            yield return new WaitForSeconds(((this.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f)));
+            yield return new WaitForSeconds(((this.animationMesh[ALRANOR_GlobalTables.ALRANOR_screamAnimation].length * 0.3f)));
             ALRANOR_c7a93f787e8addfdb753844304f76f1f182bbcc6 = ((int)(((31.5f) + ALRANOR_54cd92ddeaddf90b3bdaf76a17054757e80085c3)));
             if (((UnityEngine.Object)(this.movementComp) != ((UnityEngine.Object)null))) {
                 this.movementComp.ALRANOR_SetCanMove(true, 0);
             }
             
-            this.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
-            this.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+            this.ALRANOR_attackInProgress = false;
+            this.ALRANOR_attackBusy = false;
             ALRANOR_253f7691da72c6a34653249bef752ee45c4671d6 = ((int)((19 + ALRANOR_927026266e6ed568b8b68fa9edf10275310e44b1)));
         }
         
@@ -373,13 +373,13 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
     private void ALRANOR_2a7a8215297f8fceebc5beeed2481a4676e78607() {
         float valueA = 71.5f;
         float valueB = 6.5f;
-        if ((((UnityEngine.Object)(this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1) != ((UnityEngine.Object)null)) 
-                    && this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)) {
+        if ((((UnityEngine.Object)(this.ALRANOR_enemyBody) != ((UnityEngine.Object)null)) 
+                    && this.ALRANOR_enemyBody.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)) {
             this.ALRANOR_vomitBox.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
             ALRANOR_c7a93f787e8addfdb753844304f76f1f182bbcc6 = ((int)((valueA)));
             this.ALRANOR_vomitEmitter.emit = false;
             ALRANOR_1ed8ad609fe3976424ef803fd8f6cf9a52e7f7cf = 58.25f;
-            this.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+            this.ALRANOR_attackBusy = false;
             ALRANOR_16c78f0f636dd0451bc000d72774e66c32b1e2ba = ((int)((valueB)));
             // Play is used here rather than CrossFade, so the recovery animation starts at once.
             // It is guarded by a check that the clip exists.
@@ -388,11 +388,11 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
                 ALRANOR_83481f26c2ce4c265ca8af5c5ff18d13375639da = (ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 + ALRANOR_5f04a2725fd116f32f1730a692caed50575d3b68);
             }
             
-            this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.lastKnownMovementState = ALRANOR_StringTable.ALRANOR_fdc807a67b118e009c37c91a20950e282c95dfb1f();
+            this.ALRANOR_enemyBody.lastKnownMovementState = ALRANOR_StringTable.ALRANOR_fdc807a67b118e009c37c91a20950e282c95dfb1f();
             ALRANOR_7e51adb06b54ec28b1d49cf9f23537231f5899be = ((int)((31 + ALRANOR_4745b884f62f718a2ecf257f9a1ae781bafeb278)));
             // The target saved before the stun is restored, so the enemy resumes chasing what it
             // was chasing before.
-            this.movementComp.target = this.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.targetBeforeStun;
+            this.movementComp.target = this.ALRANOR_enemyBody.targetBeforeStun;
             ALRANOR_12d8f1e8f6169727e4d1a40b07ad429acd515337 = ((int)((96 + ALRANOR_9e51db4ca83195db6e52a662f7942123c914b134)));
         }
         

@@ -70,7 +70,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                 }
                 // When the 5f9a flag is set on abc5, the animation from f712 plays (if the mesh
                 // has it) and the coroutine ends without attacking.
-                if (bty.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && bty.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
+                if (bty.ALRANOR_enemyBody && bty.ALRANOR_enemyBody.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
                 {
                     if (bty.animationMesh[ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()])
                     {
@@ -81,9 +81,9 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                 }
                 // Seeds 7134 once from the "unique attributes" entry when it is still 0. parseInt
                 // on a non-numeric string gives the library's fallback value, not an exception.
-                if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bty.ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133) == 0 && bty.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && bty.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_fda65e336d3eb224a5de0b6d86fdcb000f8860acf()))
+                if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bty.ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133) == 0 && bty.ALRANOR_enemyBody && bty.ALRANOR_enemyBody.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_fda65e336d3eb224a5de0b6d86fdcb000f8860acf()))
                 {
-                    bty.ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(bty.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_fda65e336d3eb224a5de0b6d86fdcb000f8860acf()]));
+                    bty.ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(bty.ALRANOR_enemyBody.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_fda65e336d3eb224a5de0b6d86fdcb000f8860acf()]));
                     ALRANOR_EnemyAttack.ALRANOR_253f7691da72c6a34653249bef752ee45c4671d6 = 38 - ALRANOR_EnemyAttack.ALRANOR_0badae21d8689f8676b4ba687d015f8ff9048e95;
                 }
                 // btb counts how many reach or abort branches ran in this run. The call near the
@@ -93,14 +93,14 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                 ALRANOR_EnemyAttack.ALRANOR_242d0226f76fcd1131dbcc16be7e593e20d78532 = (int)(ALRANOR_EnemyAttack.ALRANOR_5f04a2725fd116f32f1730a692caed50575d3b68 + ALRANOR_EnemyAttack.ALRANOR_a8897634641c62f9aba7cba764852f12efef9a47);
                 // Guard against starting a second attack. It exits if the attacking flag (47c5) is
                 // already set, or if 166f is 0 or negative.
-                if (bty.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bty.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67) > 0))
+                if (bty.ALRANOR_attackBusy || !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bty.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67) > 0))
                 {
                     bty.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b = bty.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b + 4;
                     goto L30;
                 }
                 // Set before any wait, so other callers see the enemy as busy. Every path that
                 // leaves after this point clears it again (line 102 or line 492).
-                bty.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
+                bty.ALRANOR_attackBusy = true;
                 ALRANOR_EnemyAttack.ALRANOR_9e51db4ca83195db6e52a662f7942123c914b134 = (int)(62.25f + ALRANOR_EnemyAttack.ALRANOR_253f7691da72c6a34653249bef752ee45c4671d6);
                 bool result;
                 // On the first call 7275 is false. The coroutine waits 0.25 s once, then resumes
@@ -118,13 +118,13 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                 // cleanup at L29 is skipped.
                 if (bty.targetPlayer != null && bty.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 != ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(bty.targetPlayer.name))
                 {
-                    bty.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+                    bty.ALRANOR_attackBusy = false;
                     bty.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b = bty.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b + 4;
                     goto L30;
                 }
                 bty.ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = true;
-                if (!bty.wDbg && bty.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()) bty.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayCombatVoice();
-                bty.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
+                if (!bty.wDbg && bty.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()) bty.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayCombatVoice();
+                bty.ALRANOR_attackInProgress = true;
                 ALRANOR_EnemyAttack.ALRANOR_7a83eb7a75749afe27e64390403d69ffe5458e14 = (int)noise1;
                 btc = string.Empty;
                 // Random animation pick, skipped when wDbg is set. In each of 100 rounds, every
@@ -139,9 +139,9 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                         {
                             if (bty.animationMesh[ALRANOR_GlobalTables.ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520] && ALRANOR_Utility.Rand(1, 3) == 1)
                                 btc = ALRANOR_GlobalTables.ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
-                            if (bty.animationMesh[ALRANOR_GlobalTables.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] && bty.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.leftArmDamage == 0 && ALRANOR_Utility.Rand(1, 3) == 1)
+                            if (bty.animationMesh[ALRANOR_GlobalTables.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] && bty.ALRANOR_enemyBody.leftArmDamage == 0 && ALRANOR_Utility.Rand(1, 3) == 1)
                                 btc = ALRANOR_GlobalTables.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
-                            if (bty.animationMesh[ALRANOR_GlobalTables.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11] && bty.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.rightArmDamage == 0 && ALRANOR_Utility.Rand(1, 3) == 1)
+                            if (bty.animationMesh[ALRANOR_GlobalTables.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11] && bty.ALRANOR_enemyBody.rightArmDamage == 0 && ALRANOR_Utility.Rand(1, 3) == 1)
                                 btc = ALRANOR_GlobalTables.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11;
                             btd++;
                         }
@@ -213,7 +213,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                     bty.movementComp.ALRANOR_SetCanMove(true, 0);
                     bty.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
                 }
-                if (bty.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && bty.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
+                if (bty.ALRANOR_enemyBody && bty.ALRANOR_enemyBody.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
                 {
                     btc = ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f();
                     ALRANOR_EnemyAttack.ALRANOR_62986a3afdfc2ae4de239d8311ad1917fef744e6 = ALRANOR_EnemyAttack.ALRANOR_9e51db4ca83195db6e52a662f7942123c914b134 + ALRANOR_EnemyAttack.ALRANOR_35ad9242d1aa0f89bec29996bb0ef2ed373337fa;
@@ -257,7 +257,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                 ALRANOR_EnemyAttack.ALRANOR_54cd92ddeaddf90b3bdaf76a17054757e80085c3 = 71.25f + ALRANOR_EnemyAttack.ALRANOR_aea4b9bd867651982e58a19dc336fb620980f3f1;
                 // Grab check. It needs the same target, the 70af flag clear, ff38 equal to true,
                 // 6548 at 0, an active object and full visibility.
-                if (bty.targetPlayer && bty.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(bty.targetPlayer.name) && !bty.ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 && bty.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == expectedFlag && bty.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d == 0 && bty.gameObject.activeSelf && !(btf < 1f))
+                if (bty.targetPlayer && bty.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(bty.targetPlayer.name) && !bty.ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 && bty.ALRANOR_hasValidTarget == expectedFlag && bty.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d == 0 && bty.gameObject.activeSelf && !(btf < 1f))
                 {
                     // 9999 acts as "no hit / out of reach". With no ray hit, btj stays larger than
                     // any real btk, so the blocker test passes.
@@ -341,7 +341,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                 }
                 // The same validity checks as the grab, done again after the wait. Any failure
                 // skips damage and adds 3 to btb.
-                if (!(bty.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(bty.targetPlayer.name)) || bty.ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 || bty.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != expectedFlag || bty.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d != 0 || !bty.gameObject.activeSelf || btf < 1f)
+                if (!(bty.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(bty.targetPlayer.name)) || bty.ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 || bty.ALRANOR_hasValidTarget != expectedFlag || bty.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d != 0 || !bty.gameObject.activeSelf || btf < 1f)
                 {
                     goto L12;
                 }
@@ -378,7 +378,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                 btw = (ALRANOR_PlayerCharacter)bty.targetPlayer.GetComponent(typeof(ALRANOR_PlayerCharacter));
                 btx = btw.ALRANOR_GetPlayerRigidbody();
                 // Reset before every hit call. Line 384 reads it after the hits.
-                btw.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
+                btw.ALRANOR_flowStepCount = 0;
                 ALRANOR_EnemyAttack.ALRANOR_05fc987f39502bce1048b82b260ea02f156e576b = (int)noise10;
                 if (btw.playerNum == 0)
                 {
@@ -394,9 +394,9 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                     }
                     // Extra effect taken from a float in the unique attributes. parseFloat on text
                     // that isn't a number gives the library's fallback value.
-                    if (bty.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf()))
+                    if (bty.ALRANOR_enemyBody.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf()))
                     {
-                        btw.ALRANOR_GetPlayerMovement().ALRANOR_StunPlayer(UnityScript.Lang.UnityBuiltins.parseFloat(bty.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf()]));
+                        btw.ALRANOR_GetPlayerMovement().ALRANOR_StunPlayer(UnityScript.Lang.UnityBuiltins.parseFloat(bty.ALRANOR_enemyBody.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_679059fe8d87cc9aeb874fcf1870e483841d2fdcf()]));
                         ALRANOR_EnemyAttack.ALRANOR_e984d0569b3f18891ef7c1b21beb887dc978d669 = 95.75f + ALRANOR_EnemyAttack.ALRANOR_a8897634641c62f9aba7cba764852f12efef9a47;
                     }
                     // The two status effects are applied only when 6772 is positive. Both 0 and
@@ -406,9 +406,9 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                         btw.ALRANOR_GetPlayerMovement().ALRANOR_SetWalkSpeed(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bty.ALRANOR_6772dacdc839f84837781d01674c92a4b77ef490), 0f, false);
                         btw.ALRANOR_GetPlayerMovement().ALRANOR_SetRunSpeed(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bty.ALRANOR_fe2b973cd88b0f13447ac2a942966214fba43692), 1f, false);
                         ALRANOR_EnemyAttack.ALRANOR_b5381a42e36503dcaf7c1a6d99b54a5c14b482fa = 99.75f;
-                        btw.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_249a84a71416bdc701871df3c2687d271006a32b(btw.ALRANOR_GetPlayerMovement().ALRANOR_GetWalkSpeed());
+                        btw.ALRANOR_GetPlayerAnimation().ALRANOR_249a84a71416bdc701871df3c2687d271006a32b(btw.ALRANOR_GetPlayerMovement().ALRANOR_GetWalkSpeed());
                         ALRANOR_EnemyAttack.ALRANOR_aaed4e71cad7f04887090c2cba42c64ae1d17e52 = (int)(ALRANOR_EnemyAttack.ALRANOR_044c572022f02227ac8d8962cbd15b0aa9ed45d1 + ALRANOR_EnemyAttack.ALRANOR_d97fc7b9781af0acbdcde3416986b3c4c00c5338);
-                        btw.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_6f840e8e27f10c3f83f01d88b5cee95fecd79246(btw.ALRANOR_GetPlayerMovement().ALRANOR_GetRunSpeed());
+                        btw.ALRANOR_GetPlayerAnimation().ALRANOR_6f840e8e27f10c3f83f01d88b5cee95fecd79246(btw.ALRANOR_GetPlayerMovement().ALRANOR_GetRunSpeed());
                         ALRANOR_EnemyAttack.ALRANOR_3cce2a0c638e2445deaa442c05e218fe336e4dc4 = (int)(22 + ALRANOR_EnemyAttack.ALRANOR_a8897634641c62f9aba7cba764852f12efef9a47);
                     }
                 }
@@ -430,9 +430,9 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                 L6:
                 ;
                 ALRANOR_EnemyAttack.ALRANOR_327140e3a82d0dbdfa78f600364beb760d714b59 = (int)(ALRANOR_EnemyAttack.ALRANOR_10801b3344e567fbb40ca521375ff5a4ed23d08f - ALRANOR_EnemyAttack.ALRANOR_a8897634641c62f9aba7cba764852f12efef9a47);
-                if (bty.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(bty.targetPlayer.name) && bty.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == expectedFlag && bty.gameObject.activeSelf && !(btf < 1f))
+                if (bty.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(bty.targetPlayer.name) && bty.ALRANOR_hasValidTarget == expectedFlag && bty.gameObject.activeSelf && !(btf < 1f))
                 {
-                    btw.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
+                    btw.ALRANOR_flowStepCount = 0;
                     ALRANOR_EnemyAttack.ALRANOR_12d8f1e8f6169727e4d1a40b07ad429acd515337 = (int)noise13;
                     btw.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bty.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
                     ALRANOR_EnemyAttack.ALRANOR_d97fc7b9781af0acbdcde3416986b3c4c00c5338 = ALRANOR_EnemyAttack.ALRANOR_242d0226f76fcd1131dbcc16be7e593e20d78532 - ALRANOR_EnemyAttack.ALRANOR_66f5e7886fb7687bad0391bd98fcadcc82d5aa03;
@@ -442,9 +442,9 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                 L7:
                 ;
                 ALRANOR_EnemyAttack.ALRANOR_7a83eb7a75749afe27e64390403d69ffe5458e14 = (int)noise14;
-                if (bty.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(bty.targetPlayer.name) && bty.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == expectedFlag && bty.gameObject.activeSelf && !(btf < 1f))
+                if (bty.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(bty.targetPlayer.name) && bty.ALRANOR_hasValidTarget == expectedFlag && bty.gameObject.activeSelf && !(btf < 1f))
                 {
-                    btw.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
+                    btw.ALRANOR_flowStepCount = 0;
                     ALRANOR_EnemyAttack.ALRANOR_6c4c83daf3bd30b7f5b29cfd6a22af08aba57933 = 13 + ALRANOR_EnemyAttack.ALRANOR_35ad9242d1aa0f89bec29996bb0ef2ed373337fa;
                     btw.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bty.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
                     ALRANOR_EnemyAttack.ALRANOR_3cce2a0c638e2445deaa442c05e218fe336e4dc4 = (int)(ALRANOR_EnemyAttack.ALRANOR_0577056fb5f716bd55e05c5b3cb450c80765b6bf - ALRANOR_EnemyAttack.ALRANOR_62986a3afdfc2ae4de239d8311ad1917fef744e6);
@@ -454,9 +454,9 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                 L8:
                 ;
                 ALRANOR_EnemyAttack.ALRANOR_2ad8b883c291861e3c7581f8a820f62a3b9a645f = 27f - ALRANOR_EnemyAttack.ALRANOR_927026266e6ed568b8b68fa9edf10275310e44b1;
-                if (bty.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(bty.targetPlayer.name) && bty.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == expectedFlag && bty.gameObject.activeSelf && !(btf < 1f))
+                if (bty.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(bty.targetPlayer.name) && bty.ALRANOR_hasValidTarget == expectedFlag && bty.gameObject.activeSelf && !(btf < 1f))
                 {
-                    btw.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
+                    btw.ALRANOR_flowStepCount = 0;
                     ALRANOR_EnemyAttack.ALRANOR_4745b884f62f718a2ecf257f9a1ae781bafeb278 = -6.75f;
                     btw.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bty.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
                     ALRANOR_EnemyAttack.ALRANOR_2ad8b883c291861e3c7581f8a820f62a3b9a645f = -44.75f;
@@ -464,7 +464,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                 L9:
                 ;
                 // The e76a call fires only when d20a is below 4 after the last hit.
-                if (btw.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 4)
+                if (btw.ALRANOR_flowStepCount < 4)
                     ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
                 goto L11;
                 L10:
@@ -582,10 +582,10 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                 // state is put back.
                 if (bty.movementComp) bty.movementComp.ALRANOR_SetCanMove(true, 0);
                 if (bty.attackWhileMoving && bty.movementComp) bty.movementComp.state = btg;
-                bty.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
+                bty.ALRANOR_attackInProgress = false;
                 ALRANOR_EnemyAttack.ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 = ALRANOR_EnemyAttack.ALRANOR_aa662ebe21ab6712748f2cb4f74572ef2c83dce3 + ALRANOR_EnemyAttack.ALRANOR_6da94164c2e81becf47761bb836c5d7381536909;
                 // Clears the busy flag, so the next attack can pass the guard at line 84.
-                bty.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+                bty.ALRANOR_attackBusy = false;
                 ALRANOR_EnemyAttack.ALRANOR_12d8f1e8f6169727e4d1a40b07ad429acd515337 = 121;
                 if (btb < 3)
                     ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();

@@ -177,12 +177,12 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour {
 		awakeCheck++;
 		movementComp = GetComponent<ALRANOR_EnemyAI>();
 		ALRANOR_enemyHandler = GetComponent<ALRANOR_EnemyHandler>();
-		ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 = GetComponent<ALRANOR_EnemyBody>();
+		ALRANOR_enemyBody = GetComponent<ALRANOR_EnemyBody>();
 		ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5 = GetComponent<ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68>();
 		awakeCheck++;
 		// The animation is the animation component's (the enemy body, which the siren's first-commit field names animComp),
 		// as the readable twins take theirs from their animation component.
-		if (ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1) animationMesh = ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.animationMesh;
+		if (ALRANOR_enemyBody) animationMesh = ALRANOR_enemyBody.animationMesh;
 		// An enemy whose prefab holds the vomit box and its emitter can vomit: the vomit routines spray through both (its
 		// repeat Titan.cs asks for its vomit particles and mouth point beside the flag).
 		ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = vBx && vEm;
@@ -198,11 +198,11 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour {
 	System.Collections.IEnumerator CheckRoutine() {
 		while (true) {
 			yield return new WaitForSeconds(0.35f / (movementComp ? movementComp.speedMultiplier : 1f));
-			if (!targetPlayer) { ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = false; continue; }
+			if (!targetPlayer) { ALRANOR_hasValidTarget = false; continue; }
 			if (ALRANOR_Utility.Rand(1, screamRatio) == 1 || ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0) StartCoroutine(ALRANOR_a307044615c9c1470df51f30009607dee9897e0c());
 			if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd) > 0 && !ALRANOR_IsBlockedAhead(theVomitRadius)) StartCoroutine(new ej(this).GetEnumerator());
 			if (hasSpecialAttack && specialAttackTimer <= 0) { StartCoroutine(new ed(this).GetEnumerator()); specialAttackTimer = specialAttackCooldown; }
-			ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = targetPlayer.activeSelf && !isHalted;
+			ALRANOR_hasValidTarget = targetPlayer.activeSelf && !isHalted;
 		}
 	}
 
@@ -230,9 +230,9 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour {
 		if (hasSpecialAttack) specialAttackTimer -= Time.deltaTime;
 		if (enemyHazardObj) { enemyHazardObj.SetActive(true); enemyHazardObj.transform.localPosition = ALRANOR_6b8b591d1b04ce222dafe4ccb02f6b4eea604baf; }
 		if (!targetPlayer || fadeAlpha < 1f || fadeDirection != 0 || !targetPlayer.activeSelf) return;
-		if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 && ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a && !ALRANOR_47c56b486515b8a1bade745c301fc79528869549 && !ALRANOR_IsBlockedAhead(attackRadius))
+		if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 && ALRANOR_hasValidTarget && !ALRANOR_attackBusy && !ALRANOR_IsBlockedAhead(attackRadius))
 			StartCoroutine(ALRANOR_aa07d2140a8d5a6040b6b67862afa4d1f4c899d8());
-		if (ALRANOR_381112a6fc07346839e9cb04de249c2814291106 && attackFollowsPlayer)
+		if (ALRANOR_attackInProgress && attackFollowsPlayer)
 			transform.rotation = Quaternion.Slerp(transform.rotation, Quaternion.LookRotation(targetPlayer.transform.position - transform.position), Time.deltaTime * (attackFollowSpeed * movementComp.cryoSpeedMulti));
 	}
 

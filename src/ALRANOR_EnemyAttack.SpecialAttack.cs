@@ -282,7 +282,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
                 // Stop at once when the flag tested here is already true, the other flag is false,
                 // or the object is inactive. State 1 makes every later MoveNext return false, so
                 // this enumerator never runs again.
-                if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549, true) || Boo.Lang.Runtime.RuntimeServices.EqualityOperator(owner.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a, false) || !((Component)owner).gameObject.activeSelf)
+                if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(owner.ALRANOR_attackBusy, true) || Boo.Lang.Runtime.RuntimeServices.EqualityOperator(owner.ALRANOR_hasValidTarget, false) || !((Component)owner).gameObject.activeSelf)
                 {
                     YieldDefault( 1 );
                     return false;
@@ -327,25 +327,25 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
                 // This flag and the one at line 279 stay true for the whole attack.
                 // FinishSpecialAttack clears both, and the early exit at line 238 tests the second
                 // one, so a new attack cannot begin while one is running.
-                owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
+                owner.ALRANOR_attackInProgress = true;
                 ALRANOR_EnemyAttack.ALRANOR_6ccfc5c2e9cde745e45d6639db2782954097db1c = (float)(
                         ALRANOR_EnemyAttack.ALRANOR_4615a82a4c9f7776e46cc0f005ada9fb1f65d060 +
                         ALRANOR_EnemyAttack.ALRANOR_50ee8ffa0608684d780bd64008f12999165cce59
                     );
 
-                owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
+                owner.ALRANOR_attackBusy = true;
                 ALRANOR_EnemyAttack.ALRANOR_1de4f809408e1e8648dc2666a6822a256a70b1c0 = 115.5f;
 
                 // Indexing an Animation by a clip name gives null when the clip is missing.
                 // CrossFade is skipped then and the attack carries on with no animation.
                 if (
                     (bool)(UnityEngine.TrackedReference)owner.animationMesh[
-                            ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3
+                            ALRANOR_GlobalTables.ALRANOR_vomitAnimation
                     ]
                 )
                 {
                     owner.animationMesh.CrossFade(
-                        ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3
+                        ALRANOR_GlobalTables.ALRANOR_vomitAnimation
                     );
                     ALRANOR_EnemyAttack.ALRANOR_5a7b040410b5e74386cc5dce4bf1d7bdf0e71a82 = (float)(
                             -19f
@@ -357,10 +357,10 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 
                 if (
                     (bool)(UnityEngine.Object)
-                    owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()
+                    owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()
                 )
                 {
-                    owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayVomitVoice();
+                    owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayVomitVoice();
                     ALRANOR_EnemyAttack.ALRANOR_f48f75adf1bf9f92941b437670645904cd039f6a = (int)(
                             (float)(
                                 62.0f -
@@ -563,7 +563,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 
 
 
-                                owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1
+                                owner.ALRANOR_enemyBody
 
 
 
@@ -597,11 +597,11 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
                 // back slightly early. Example: a 2.0 s clip gives a 1.25 s wait. A clip shorter
                 // than 0.75 s gives a negative wait, which finishes on the next frame.
                 if ((bool)(UnityEngine.TrackedReference)owner.animationMesh[
-                            ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3
+                            ALRANOR_GlobalTables.ALRANOR_vomitAnimation
                     ])
                 {
                     return Yield(3, new WaitForSeconds(owner.animationMesh[
-                            ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3
+                            ALRANOR_GlobalTables.ALRANOR_vomitAnimation
                     ].length - 0.75f));
                 }
 
@@ -619,10 +619,10 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
                     owner.movementComp.ALRANOR_SetCanMove((object)true, (object)0);
 
                 // Clearing both flags lets the next attack pass the check at line 238.
-                owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
+                owner.ALRANOR_attackInProgress = false;
                 ALRANOR_EnemyAttack.ALRANOR_4bcad2a03fdc6d2a7dd85dae008dd4ac66017b20 = 190;
 
-                owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+                owner.ALRANOR_attackBusy = false;
                 ALRANOR_EnemyAttack.ALRANOR_4c02d48cd0e3c4b516a2134992c3d06143c21430 = 70.25f;
 
                 // State 1 marks the enumerator as done for any further MoveNext.

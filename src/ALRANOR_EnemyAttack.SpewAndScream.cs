@@ -36,7 +36,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 			}
 			// The attack is skipped when one is already running, either required flag is off, the
 			// object is inactive, or the fade is not complete.
-			if (owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || owner.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != required || owner.ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != required || !((Component)owner).gameObject.activeSelf || fadeAlpha < 1)
+			if (owner.ALRANOR_attackBusy || owner.ALRANOR_hasValidTarget != required || owner.ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != required || !((Component)owner).gameObject.activeSelf || fadeAlpha < 1)
 			{
 				owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb = owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
 				ALRANOR_7e51adb06b54ec28b1d49cf9f23537231f5899be = ALRANOR_0d632cd02d688693ec8b45c3a927b89460890565 + ALRANOR_10801b3344e567fbb40ca521375ff5a4ed23d08f;
@@ -62,19 +62,19 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 					owner.movementComp.ALRANOR_SetCanMove(true, 0);
 					owner.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
 				}
-				owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
+				owner.ALRANOR_attackInProgress = true;
 				ALRANOR_3cce2a0c638e2445deaa442c05e218fe336e4dc4 = ALRANOR_aea4b9bd867651982e58a19dc336fb620980f3f1 + ALRANOR_aea4b9bd867651982e58a19dc336fb620980f3f1;
 				// Marks an attack as running, which blocks a second one from starting through the
 				// check above until it is cleared at the end.
-				owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
+				owner.ALRANOR_attackBusy = true;
 				ALRANOR_0d632cd02d688693ec8b45c3a927b89460890565 = (int)(ALRANOR_ee4272d5131cd201654c67eb2a48a4335d1bb035 - ALRANOR_a8897634641c62f9aba7cba764852f12efef9a47);
-				if ((bool)(UnityEngine.TrackedReference)owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+				if ((bool)(UnityEngine.TrackedReference)owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_vomitAnimation])
 				{
-					owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+					owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_vomitAnimation);
 				}
-				if ((bool)(UnityEngine.Object)owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
+				if ((bool)(UnityEngine.Object)owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds())
 				{
-					owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayVomitVoice();
+					owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayVomitVoice();
 				}
 				((Component)owner.ALRANOR_vomitEmitter).gameObject.SetActive(true);
 				ALRANOR_35ad9242d1aa0f89bec29996bb0ef2ed373337fa = 120;
@@ -125,7 +125,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 				owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb = owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
 				ALRANOR_bb7c727cdc049c43aa5c92fca0dc00c224c09de2 = (int)(ALRANOR_d97fc7b9781af0acbdcde3416986b3c4c00c5338 - ALRANOR_9e51db4ca83195db6e52a662f7942123c914b134);
 				// Without the attack clip, a fixed one-second wait stands in for its length.
-				if (!((bool)(UnityEngine.TrackedReference)owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3]))
+				if (!((bool)(UnityEngine.TrackedReference)owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_vomitAnimation]))
 				{
 					yield return new WaitForSeconds(1);
 				}
@@ -133,7 +133,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 				{
 					// Ends 0.35 seconds before the clip does, so a clip shorter than 0.35 seconds
 					// gives a zero or negative wait.
-					yield return new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f);
+					yield return new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_vomitAnimation].length - 0.35f);
 				}
 
 				owner.ALRANOR_2a7a8215297f8fceebc5beeed2481a4676e78607();
@@ -155,8 +155,8 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 				{
 					owner.movementComp.ALRANOR_SetCanMove(true, 0);
 				}
-				owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
-				owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+				owner.ALRANOR_attackInProgress = false;
+				owner.ALRANOR_attackBusy = false;
 				ALRANOR_b5381a42e36503dcaf7c1a6d99b54a5c14b482fa = 3;
 			}
 			owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb = owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
@@ -193,15 +193,15 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 			ALRANOR_fc1696dc5f26a2f6e0cb8e49987800b181324736 = ALRANOR_12d8f1e8f6169727e4d1a40b07ad429acd515337 + ALRANOR_253f7691da72c6a34653249bef752ee45c4671d6;
 			// Unlike the spew, the scream also needs its clip to exist, because CrossFade and the
 			// clip length are used below with no further check.
-			if (!(!((bool)(UnityEngine.TrackedReference)owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae]) || owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || owner.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != required || !((Component)owner).gameObject.activeSelf || fadeAlpha < 1))
+			if (!(!((bool)(UnityEngine.TrackedReference)owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_screamAnimation]) || owner.ALRANOR_attackBusy || owner.ALRANOR_hasValidTarget != required || !((Component)owner).gameObject.activeSelf || fadeAlpha < 1))
 			{
 				owner.ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 = owner.ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 + 1;
 				ALRANOR_b5381a42e36503dcaf7c1a6d99b54a5c14b482fa = -36;
 				owner.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
 				ALRANOR_bb7c727cdc049c43aa5c92fca0dc00c224c09de2 = (int)firstValue;
-				owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
+				owner.ALRANOR_attackInProgress = true;
 				ALRANOR_35ad9242d1aa0f89bec29996bb0ef2ed373337fa = (int)secondValue;
-				owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
+				owner.ALRANOR_attackBusy = true;
 				ALRANOR_5f04a2725fd116f32f1730a692caed50575d3b68 = 50;
 				if (owner.isFrostbiteSiren)
 				{
@@ -218,10 +218,10 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 				{
 					owner.movementComp.ALRANOR_SetCanMove(false, 0);
 				}
-				owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-				if ((bool)(UnityEngine.Object)owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
+				owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_screamAnimation);
+				if ((bool)(UnityEngine.Object)owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds())
 				{
-					owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayShoutVoice();
+					owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayShoutVoice();
 				}
 				owner.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8 = owner.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
 				ALRANOR_aa662ebe21ab6712748f2cb4f74572ef2c83dce3 += ALRANOR_35ad9242d1aa0f89bec29996bb0ef2ed373337fa;
@@ -233,20 +233,20 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 					ALRANOR_a8897634641c62f9aba7cba764852f12efef9a47 = -13.75f;
 					// Spreads four pulses over 70% of the clip, with 0.25 seconds added to each
 					// gap. For a 2-second clip, 0.25 + 2 × 0.7 / 4 = 0.6 seconds.
-					float pulseInterval = 0.25f + owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4;
+					float pulseInterval = 0.25f + owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_screamAnimation].length * 0.7f / 4;
 					yield return new WaitForSeconds(0.15f);
 					// One hit fires before the loop, so the target can take five hits in total,
 					// all from the siren's position with radius 4. A damage value of zero or less
 					// skips every hit.
-					if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0))
+					if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_enemyBody.explodeDamage) <= 0))
 					{
-						ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion(((Component)owner).transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, owner.ALRANOR_enemyHandler);
+						ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion(((Component)owner).transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_enemyBody.explodeDamage), 4f, true, owner.ALRANOR_enemyHandler);
 					}
 					for (int pulse = 0; pulse < 4; pulse++)
 					{
-						if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0))
+						if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_enemyBody.explodeDamage) <= 0))
 						{
-							ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion(((Component)owner).transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, owner.ALRANOR_enemyHandler);
+							ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion(((Component)owner).transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_enemyBody.explodeDamage), 4f, true, owner.ALRANOR_enemyHandler);
 						}
 						yield return new WaitForSeconds(pulseInterval);
 					}
@@ -254,7 +254,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 				else
 				{
 					// The plain scream waits the same 70% of the clip that the frost pulses cover.
-					yield return new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
+					yield return new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_screamAnimation].length * 0.7f);
 					ALRANOR_253f7691da72c6a34653249bef752ee45c4671d6 = 61;
 				}
 
@@ -280,15 +280,15 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 				}
 				// The last 30% of the clip finishes before movement resumes and the attack flags
 				// are cleared.
-				yield return new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
+				yield return new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_screamAnimation].length * 0.3f);
 
 				ALRANOR_c7a93f787e8addfdb753844304f76f1f182bbcc6 = (int)(31.5f + ALRANOR_54cd92ddeaddf90b3bdaf76a17054757e80085c3);
 				if ((bool)(UnityEngine.Object)owner.movementComp)
 				{
 					owner.movementComp.ALRANOR_SetCanMove(true, 0);
 				}
-				owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
-				owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+				owner.ALRANOR_attackInProgress = false;
+				owner.ALRANOR_attackBusy = false;
 				ALRANOR_253f7691da72c6a34653249bef752ee45c4671d6 = (int)(19 + ALRANOR_927026266e6ed568b8b68fa9edf10275310e44b1);
 			}
 			owner.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8 = owner.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;

@@ -59,16 +59,16 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
         return result;
     }
     public static string ALRANOR_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(string first, string second, string third, string fourth, string fifth, string sixth, string seventh) {
-        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[0] = first;
-        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[1] = second;
-        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[2] = third;
-        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[3] = fourth;
-        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[4] = fifth;
-        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[5] = sixth;
-        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[6] = seventh;
+        ALRANOR_sevenPieceBuffer[0] = first;
+        ALRANOR_sevenPieceBuffer[1] = second;
+        ALRANOR_sevenPieceBuffer[2] = third;
+        ALRANOR_sevenPieceBuffer[3] = fourth;
+        ALRANOR_sevenPieceBuffer[4] = fifth;
+        ALRANOR_sevenPieceBuffer[5] = sixth;
+        ALRANOR_sevenPieceBuffer[6] = seventh;
         // Each overload from two to seven pieces writes its own static array and joins exactly as
         // many slots as it has parameters.
-        string result = string.Join(string.Empty, ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c, 0, 7);
+        string result = string.Join(string.Empty, ALRANOR_sevenPieceBuffer, 0, 7);
         return result;
     }
 }

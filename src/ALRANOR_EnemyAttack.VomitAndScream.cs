@@ -104,7 +104,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 							// The multiplier applies only when the unique attribute key is
 							// present, it equals the expected value, and the HUD reports the named
 							// flag as set.
-							if (self.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_dc9db5cd2f6c7b9d1a2088e68b8d4b5008cfe00df()) && self.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_dc9db5cd2f6c7b9d1a2088e68b8d4b5008cfe00df()] == ALRANOR_StringTable.ALRANOR_7e16846b2e5fdb8d0db74dccfc4e89cea34a4f45f() && self.ALRANOR_enemyHandler.ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_d3ba76a726f5e6889fddf66356562f5e2b16bae4f()))
+							if (self.ALRANOR_enemyBody.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_dc9db5cd2f6c7b9d1a2088e68b8d4b5008cfe00df()) && self.ALRANOR_enemyBody.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_dc9db5cd2f6c7b9d1a2088e68b8d4b5008cfe00df()] == ALRANOR_StringTable.ALRANOR_7e16846b2e5fdb8d0db74dccfc4e89cea34a4f45f() && self.ALRANOR_enemyHandler.ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_d3ba76a726f5e6889fddf66356562f5e2b16bae4f()))
 							{
 								damage *= self.ALRANOR_enemyHandler.ALRANOR_GetStatusEffectValue(ALRANOR_StringTable.ALRANOR_d3ba76a726f5e6889fddf66356562f5e2b16bae4f());
 								ALRANOR_18944e01e692eb5f578775f6cdf055faf6f886dc = (int)(46.75f + ALRANOR_740be2d4c7547918d9155db6007f11edf9174e84);
@@ -117,13 +117,13 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 					ALRANOR_6ccfc5c2e9cde745e45d6639db2782954097db1c = 162.75f;
 					// If the clip is missing, the code waits a fixed second. Otherwise it waits
 					// for the clip length minus 0.35 s, counted after the 0.9 s wind-up.
-					if (!self.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+					if (!self.animationMesh[ALRANOR_GlobalTables.ALRANOR_vomitAnimation])
 					{
 						return Yield(4, new WaitForSeconds(1f));
 					}
 					// If a clip is shorter than 0.35 s, the wait is negative, so the resume comes
 					// on the next frame.
-					return Yield(3, new WaitForSeconds(self.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f));
+					return Yield(3, new WaitForSeconds(self.animationMesh[ALRANOR_GlobalTables.ALRANOR_vomitAnimation].length - 0.35f));
 				case 3:
 				case 4:
 					self.ALRANOR_2a7a8215297f8fceebc5beeed2481a4676e78607();
@@ -146,8 +146,8 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 					}
 					// These two flags are cleared last, so the start guard in the default case
 					// lets the attack run again only after cleanup has finished.
-					self.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
-					self.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+					self.ALRANOR_attackInProgress = false;
+					self.ALRANOR_attackBusy = false;
 					ALRANOR_cba7d5408740d9925bdce5951a7f999ece8639af = ALRANOR_1de4f809408e1e8648dc2666a6822a256a70b1c0 - ALRANOR_fcf46dc35f7a20cf37305e98d0fde95a3fda14b8;
 					break;
 				default:
@@ -162,7 +162,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 					// The attack starts only when it is not already running, both flags are true,
 					// the object is active, and the HUD fade is fully opaque. A fade below 1 skips
 					// the attack for this run.
-					if (!self.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 && self.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == expected && self.ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 == expected && self.gameObject.activeSelf && !(hudAlpha < 1f))
+					if (!self.ALRANOR_attackBusy && self.ALRANOR_hasValidTarget == expected && self.ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 == expected && self.gameObject.activeSelf && !(hudAlpha < 1f))
 					{
 						self.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
 						if ((bool)self.movementComp)
@@ -179,19 +179,19 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 							self.movementComp.ALRANOR_SetCanMove(true, 0);
 							self.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
 						}
-						self.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
+						self.ALRANOR_attackInProgress = true;
 						ALRANOR_fcf46dc35f7a20cf37305e98d0fde95a3fda14b8 = (int)startMarker;
 						// This flag is set before any yield, so starting this routine again during
 						// the attack falls through without acting.
-						self.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
+						self.ALRANOR_attackBusy = true;
 						ALRANOR_4bcad2a03fdc6d2a7dd85dae008dd4ac66017b20 = (int)attackMarker;
-						if ((bool)self.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+						if ((bool)self.animationMesh[ALRANOR_GlobalTables.ALRANOR_vomitAnimation])
 						{
-							self.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+							self.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_vomitAnimation);
 						}
-						if ((bool)self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
+						if ((bool)self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds())
 						{
-							self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayVomitVoice();
+							self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayVomitVoice();
 						}
 						self.ALRANOR_vomitEmitter.gameObject.SetActive(true);
 						ALRANOR_e8dae9608ab4727a6f6e50336a20010428dab9fd = ALRANOR_f48f75adf1bf9f92941b437670645904cd039f6a + ALRANOR_c538850e4f297a69195612e2522f3ece9a12795c;

@@ -199,7 +199,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 	public bool ALRANOR_bdb534b48eed70310c1079a460621570b8f9d5c0;
 
 	[NonSerialized]
-	public bool ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a;
+	public bool ALRANOR_hasValidTarget;
 
 	[NonSerialized]
 	public bool ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3;
@@ -220,10 +220,10 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 	public bool ALRANOR_a115c933bf6728563ad56a6e41452e5af56c6e4a;
 
 	[NonSerialized]
-	public bool ALRANOR_381112a6fc07346839e9cb04de249c2814291106;
+	public bool ALRANOR_attackInProgress;
 
 	[NonSerialized]
-	public bool ALRANOR_47c56b486515b8a1bade745c301fc79528869549;
+	public bool ALRANOR_attackBusy;
 
 	/// <summary>
 	/// This field is typed as System.Object. Comparing it to null tests only the reference, not
@@ -290,7 +290,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 
 	private ALRANOR_EnemyAI movementComp;
 
-	private ALRANOR_EnemyBody ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;
+	private ALRANOR_EnemyBody ALRANOR_enemyBody;
 
 	private ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68 ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5;
 
@@ -302,7 +302,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 	[NonSerialized]
 	public Vector3 pushSideKnockbackPos;
 	public static string[] ALRANOR_c160400a30e7161654943dcd94d2dde658fe85e4 = new string[2], ALRANOR_c56f1bb5aa6d8e5021fffb94feea0f9629e5be9c = new string[3], ALRANOR_9aa7b1f5e59272d1410a892d5495099125927926 = new string[4];
-	public static string[] ALRANOR_7b5d2ed325b7022f6d6cb595c7c335dd4d00872c = new string[5], ALRANOR_9ec94f7407e8b7b1c9c30bb7d0330acf89616965 = new string[6], ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];
+	public static string[] ALRANOR_7b5d2ed325b7022f6d6cb595c7c335dd4d00872c = new string[5], ALRANOR_9ec94f7407e8b7b1c9c30bb7d0330acf89616965 = new string[6], ALRANOR_sevenPieceBuffer = new string[7];
 	public static int[] ALRANOR_randomTable = ALRANOR_Utility.ALRANOR_randomTable;
 	public static int ALRANOR_044c572022f02227ac8d8962cbd15b0aa9ed45d1, ALRANOR_050b0655b6e049ff9195daa5703db38feaf08243, ALRANOR_0577056fb5f716bd55e05c5b3cb450c80765b6bf;
 	public static int ALRANOR_097663aac285ef9f39ea21ad94546942a4c5e5a6;
@@ -382,7 +382,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 	public virtual void ALRANOR_CancelAttack()
 	{
 		StopAllCoroutines();
-		ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
-		ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
+		ALRANOR_attackBusy = false;
+		ALRANOR_attackInProgress = false;
 	}
 }

@@ -9,11 +9,11 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 
 	void ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(Vector3 force, int damageReceivedType, int amount)
 	{
-		if (ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152)
+		if (ALRANOR_stunIcon)
 		{
-			ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.transform.SetParent(null);
-			ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.SetActive(false);
-			ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = null;
+			ALRANOR_stunIcon.transform.SetParent(null);
+			ALRANOR_stunIcon.SetActive(false);
+			ALRANOR_stunIcon = null;
 		}
 		if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_health) <= 0.01f) && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_25f15e8a850925de86ac2ab90a8c5241c1713d59) != 100)
 		{

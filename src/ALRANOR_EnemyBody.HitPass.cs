@@ -546,7 +546,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                     }
                     aov.ALRANOR_051d93484aab722cde2c1b95a1ac9bc29c419858 = aoi;
                     ALRANOR_e68c625798dba9edc2893b34da8a9915c8ecc136 = 72 + ALRANOR_a4a8641094dd8f10cb4742c644d4981deb9b8b7c;
-                    aov.enemyComponents.ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayReactionVoice();
+                    aov.enemyComponents.ALRANOR_GetEnemySounds().ALRANOR_PlayReactionVoice();
                     ALRANOR_6f925b3a1eeda269cc033aecffb3cec51779ec59 = (int)filler7;
                     // Damage is applied unless the movement flag is clear and the value checked
                     // here is 0 or less.
@@ -655,39 +655,39 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                     }
                                     // All nine limb slots are filled in a fixed order. The bone
                                     // and gib entries must stay paired by index.
-                                    ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[0] = aov.HeadBone;
+                                    ALRANOR_limbBones[0] = aov.HeadBone;
                                     ALRANOR_94c566151b4adacf2529cc5aa16b357fcdc87d60 = 49 - ALRANOR_c73b8cd095c82100fb682a436b1b8bd2d502dfb6;
                                     ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[0] = aov.ALRANOR_6abac22d5cdb00386db562104d6e46b5ff0cf502;
                                     ALRANOR_a4a8641094dd8f10cb4742c644d4981deb9b8b7c = (int)(11 - ALRANOR_e7f44f133e91b03c62773a68edf7c6b9a15f1029);
-                                    ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[1] = aov.LArmBone;
+                                    ALRANOR_limbBones[1] = aov.LArmBone;
                                     ALRANOR_6f925b3a1eeda269cc033aecffb3cec51779ec59 = (int)(ALRANOR_2a818ea0ec63be3c35e2d2caf5ca0248bd3f066e - ALRANOR_03a93ed245dec0251c82ad31e28c962883165731);
                                     ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[1] = aov.ALRANOR_b719f0a5162eadfc7be71d80d36d7b8e79059425;
                                     ALRANOR_6f925b3a1eeda269cc033aecffb3cec51779ec59 = (int)(ALRANOR_da854f7ccf6fa54d3e2a03128aea6c95baf6eb06 + ALRANOR_ef830649ee4ca2f485ee9d3f294249c7f38b6a33);
-                                    ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[2] = aov.LShoulderBone;
+                                    ALRANOR_limbBones[2] = aov.LShoulderBone;
                                     ALRANOR_88d20a05f196a2bc5fdff53cb0145a4c76c06ddc = 0;
                                     ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[2] = aov.ALRANOR_90885508037d400ad84070e27d217d32bc2679f5;
                                     ALRANOR_03a93ed245dec0251c82ad31e28c962883165731 = 88 + ALRANOR_c506299fc9fefc16a0f1512e506fbb66f1b42ad9;
-                                    ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[3] = aov.RArmBone;
+                                    ALRANOR_limbBones[3] = aov.RArmBone;
                                     ALRANOR_a4a8641094dd8f10cb4742c644d4981deb9b8b7c = (int)(8.75f - ALRANOR_e1da069356fc2e741cab507102cfe7a0cff484cf);
                                     ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[3] = aov.ALRANOR_8c457db777d3af47870b19d2db555f26e3aa6439;
                                     ALRANOR_866ae512a18203205d709748e34aa9820d38625d = (int)filler13;
-                                    ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[4] = aov.RShoulderBone;
+                                    ALRANOR_limbBones[4] = aov.RShoulderBone;
                                     ALRANOR_c1dcba3bfbc8cf1c722afb21e7876d61991c30ce = 22f - ALRANOR_c73b8cd095c82100fb682a436b1b8bd2d502dfb6;
                                     ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[4] = aov.ALRANOR_6168df0e968d1ed36ebb320cd8c3bace1429dc1a;
                                     ALRANOR_d85036d2ee3b112e1fee60a3883f8cef42bfec20 = 159;
-                                    ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[5] = aov.LLegBone;
+                                    ALRANOR_limbBones[5] = aov.LLegBone;
                                     ALRANOR_e7f44f133e91b03c62773a68edf7c6b9a15f1029 = ALRANOR_03a93ed245dec0251c82ad31e28c962883165731 - ALRANOR_88d20a05f196a2bc5fdff53cb0145a4c76c06ddc;
                                     ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[5] = aov.ALRANOR_b0b06fe92881d565a919de08641749543e73ffea;
                                     ALRANOR_ef830649ee4ca2f485ee9d3f294249c7f38b6a33 = -22;
-                                    ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[6] = aov.LThighBone;
+                                    ALRANOR_limbBones[6] = aov.LThighBone;
                                     ALRANOR_79403c925f0895ecc7e246e9ef78769574753ac4 = 45.5f;
                                     ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[6] = aov.ALRANOR_f05b5297ee9fbf798f13f8d85f51d70f6a5550e7;
                                     ALRANOR_c73b8cd095c82100fb682a436b1b8bd2d502dfb6 = (int)(26f + ALRANOR_dfe7c18992559d7461a3d91ca906a5a0a0e45cd1);
-                                    ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[7] = aov.RLegBone;
+                                    ALRANOR_limbBones[7] = aov.RLegBone;
                                     ALRANOR_88d20a05f196a2bc5fdff53cb0145a4c76c06ddc = ALRANOR_2fff9aebcfa0ba208cf60f4b10517b7cb67ae6e2 - ALRANOR_c73b8cd095c82100fb682a436b1b8bd2d502dfb6;
                                     ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[7] = aov.ALRANOR_d758c8d1e15847ca15538fe762540d99cafd0676;
                                     ALRANOR_d85036d2ee3b112e1fee60a3883f8cef42bfec20 = 45 - ALRANOR_a14a0f84d77daec48fdd8138a96b0a45a5db2e31;
-                                    ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[8] = aov.RThighBone;
+                                    ALRANOR_limbBones[8] = aov.RThighBone;
                                     ALRANOR_9048534cba655501ae53feac1a40f1d83519e827 = -7.75f;
                                     ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[8] = aov.ALRANOR_827353327adb92dea07eb1d3f2a9d17abe422112;
                                     ALRANOR_3f80dfe9ba3fbf2d26e4d744b68d67dada4256f6 = ALRANOR_98b2b78148a890788cc8ff135ff24422041483e4 - ALRANOR_c506299fc9fefc16a0f1512e506fbb66f1b42ad9;
@@ -697,7 +697,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                 else
                                 {
                                     alu = 1;
-                                    ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[0] = aov.torsoBone;
+                                    ALRANOR_limbBones[0] = aov.torsoBone;
                                     ALRANOR_2a818ea0ec63be3c35e2d2caf5ca0248bd3f066e = 69.75f;
                                     ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[0] = aov.ALRANOR_352d20b0c42261dcfd6591df1f8161b006ae8c93;
                                     ALRANOR_2ae72a8794cc36626a89de19c94f9dd0909afb83 = 7;
@@ -715,7 +715,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                 {
                                     if (!(aov.HeadBone.localScale.x <= 0.01f))
                                     {
-                                        ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.HeadBone;
+                                        ALRANOR_limbBones[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.HeadBone;
                                         ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.ALRANOR_6abac22d5cdb00386db562104d6e46b5ff0cf502;
                                         ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3++;
                                     }
@@ -724,13 +724,13 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                 {
                                     if (aov.leftArmDamage == 0 && aov.rightArmDamage == 0)
                                     {
-                                        ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.LArmBone;
+                                        ALRANOR_limbBones[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.LArmBone;
                                         ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.ALRANOR_b719f0a5162eadfc7be71d80d36d7b8e79059425;
                                         ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3++;
                                     }
                                     if (aov.leftArmDamage == 1)
                                     {
-                                        ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.LShoulderBone;
+                                        ALRANOR_limbBones[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.LShoulderBone;
                                         ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.ALRANOR_90885508037d400ad84070e27d217d32bc2679f5;
                                         ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3++;
                                     }
@@ -739,13 +739,13 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                 {
                                     if (aov.rightArmDamage == 0 && aov.leftArmDamage == 0)
                                     {
-                                        ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.RArmBone;
+                                        ALRANOR_limbBones[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.RArmBone;
                                         ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.ALRANOR_8c457db777d3af47870b19d2db555f26e3aa6439;
                                         ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3++;
                                     }
                                     if (aov.rightArmDamage == 1)
                                     {
-                                        ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.RShoulderBone;
+                                        ALRANOR_limbBones[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.RShoulderBone;
                                         ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.ALRANOR_6168df0e968d1ed36ebb320cd8c3bace1429dc1a;
                                         ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3++;
                                     }
@@ -757,7 +757,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                     if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_health) >= 0) && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.explodeDamage) <= 0))
                     {
                         alu = 1;
-                        ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[0] = aov.torsoBone;
+                        ALRANOR_limbBones[0] = aov.torsoBone;
                         ALRANOR_88d20a05f196a2bc5fdff53cb0145a4c76c06ddc = 34 + ALRANOR_a4a8641094dd8f10cb4742c644d4981deb9b8b7c;
                         ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[0] = aov.ALRANOR_352d20b0c42261dcfd6591df1f8161b006ae8c93;
                         ALRANOR_866ae512a18203205d709748e34aa9820d38625d = (int)(ALRANOR_98b2b78148a890788cc8ff135ff24422041483e4 - ALRANOR_d2b2cbac845c1eddb81a22df61b43d850da2876b);
@@ -773,21 +773,21 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                         while (alx < alu)
                         {
                             aly = (int)ALRANOR_Utility.Rand(0, ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3 - 1);
-                            if (!(ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly].localScale.x <= 0.01f))
+                            if (!(ALRANOR_limbBones[aly].localScale.x <= 0.01f))
                             {
                                 // A bone is hidden by shrinking all three axes to 0.01. The same
                                 // 0.01 marks the bone as severed for later hits.
-                                ank = ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly].localScale;
+                                ank = ALRANOR_limbBones[aly].localScale;
                                 ank.x = 0.01f;
-                                ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly].localScale = ank;
+                                ALRANOR_limbBones[aly].localScale = ank;
                                 ALRANOR_92a6a3ec0439731379e36ff70a91571741f76b18 = (int)(ALRANOR_c1dcba3bfbc8cf1c722afb21e7876d61991c30ce + ALRANOR_b5978f6ab0ae09aac040776b80c574d4a61464a0);
-                                anm = ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly].localScale;
+                                anm = ALRANOR_limbBones[aly].localScale;
                                 anm.z = 0.01f;
-                                ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly].localScale = anm;
+                                ALRANOR_limbBones[aly].localScale = anm;
                                 ALRANOR_c73b8cd095c82100fb682a436b1b8bd2d502dfb6 = (int)(43.25f + ALRANOR_e7f44f133e91b03c62773a68edf7c6b9a15f1029);
-                                ano = ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly].localScale;
+                                ano = ALRANOR_limbBones[aly].localScale;
                                 ano.y = 0.01f;
-                                ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly].localScale = ano;
+                                ALRANOR_limbBones[aly].localScale = ano;
                                 ALRANOR_fe6423d547af7e6f9c0f02ae6a5fdf141420aa53 = (int)filler14;
                                 alz = ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[aly];
                                 if ((bool)(UnityEngine.Object)alz)
@@ -801,13 +801,13 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                 }
                                 ama = 0;
                                 amb = ALRANOR_StringTable.ALRANOR_81d349057c13b78035e90f22bab8fed58402d2c3f();
-                                ALRANOR_EffectSpawner.ALRANOR_SpawnBloodHit(ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly].position + new Vector3(0f, 0.5f, 0f), aov.transform.rotation, RuntimeServices.UnboxInt32(aok), RuntimeServices.UnboxBoolean(aol), 0.5f);
-                                if (ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly] == aov.HeadBone)
+                                ALRANOR_EffectSpawner.ALRANOR_SpawnBloodHit(ALRANOR_limbBones[aly].position + new Vector3(0f, 0.5f, 0f), aov.transform.rotation, RuntimeServices.UnboxInt32(aok), RuntimeServices.UnboxBoolean(aol), 0.5f);
+                                if (ALRANOR_limbBones[aly] == aov.HeadBone)
                                 {
                                     amb = ALRANOR_StringTable.ALRANOR_b07286bf2bd034cbc94a5e86876aa43a9b91694af();
                                     ama = 0;
                                 }
-                                if (ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly] == aov.torsoBone)
+                                if (ALRANOR_limbBones[aly] == aov.torsoBone)
                                 {
                                     amb = ALRANOR_StringTable.ALRANOR_691456791ae763ba0669e53b0bc9be2be3f0325ef();
                                     ama = 0;
@@ -815,33 +815,33 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                 // Damage stages: 1 means the forearm or lower leg is gone, 2 means
                                 // the whole shoulder or thigh is gone. A later hit on a stage-1
                                 // arm can only offer the shoulder.
-                                if (ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly] == aov.LShoulderBone)
+                                if (ALRANOR_limbBones[aly] == aov.LShoulderBone)
                                     aov.leftArmDamage = 2;
-                                if (ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly] == aov.RShoulderBone)
+                                if (ALRANOR_limbBones[aly] == aov.RShoulderBone)
                                     aov.rightArmDamage = 2;
-                                if (ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly] == aov.LArmBone)
+                                if (ALRANOR_limbBones[aly] == aov.LArmBone)
                                 {
                                     amb = ALRANOR_StringTable.ALRANOR_81d349057c13b78035e90f22bab8fed58402d2c3f();
                                     ama = 0;
                                     aov.leftArmDamage = 1;
                                 }
-                                if (ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly] == aov.RArmBone)
+                                if (ALRANOR_limbBones[aly] == aov.RArmBone)
                                 {
                                     amb = ALRANOR_StringTable.ALRANOR_81d349057c13b78035e90f22bab8fed58402d2c3f();
                                     ama = 1;
                                     aov.rightArmDamage = 1;
                                 }
-                                if (ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly] == aov.LThighBone)
+                                if (ALRANOR_limbBones[aly] == aov.LThighBone)
                                     aov.leftLegDamage = 2;
-                                if (ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly] == aov.RThighBone)
+                                if (ALRANOR_limbBones[aly] == aov.RThighBone)
                                     aov.rightLegDamage = 2;
-                                if (ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly] == aov.LLegBone)
+                                if (ALRANOR_limbBones[aly] == aov.LLegBone)
                                 {
                                     amb = ALRANOR_StringTable.ALRANOR_68815a96c2c935c7c06822af82a51c5b0d466606f();
                                     ama = 0;
                                     aov.leftLegDamage = 1;
                                 }
-                                if (ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly] == aov.RLegBone)
+                                if (ALRANOR_limbBones[aly] == aov.RLegBone)
                                 {
                                     amb = ALRANOR_StringTable.ALRANOR_68815a96c2c935c7c06822af82a51c5b0d466606f();
                                     ama = 1;
@@ -879,7 +879,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                                 ((UnityEngine.Component)amc).gameObject.transform.localScale = ans;
                                             }
                                         }
-                                        ((UnityEngine.Component)amc).gameObject.transform.position = ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[aly].position + new Vector3(0f, 0.5f, 0f);
+                                        ((UnityEngine.Component)amc).gameObject.transform.position = ALRANOR_limbBones[aly].position + new Vector3(0f, 0.5f, 0f);
                                         ALRANOR_94c566151b4adacf2529cc5aa16b357fcdc87d60 = (int)(79 - ALRANOR_c1dcba3bfbc8cf1c722afb21e7876d61991c30ce);
                                         ant = aov.transform.rotation.y;
                                         anu = ((UnityEngine.Component)amc).gameObject.transform.rotation;
@@ -931,7 +931,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                     // launched by the death call does not pass through geometry.
                     if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_health) > 0))
                     {
-                        aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.collisionDetectionMode = UnityEngine.CollisionDetectionMode.Continuous;
+                        aov.ALRANOR_rigidbody.collisionDetectionMode = UnityEngine.CollisionDetectionMode.Continuous;
                         ALRANOR_9048534cba655501ae53feac1a40f1d83519e827 = 55.75f;
                         aov.ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(aoi, aoj, aom);
                         ALRANOR_c506299fc9fefc16a0f1512e506fbb66f1b42ad9 = (int)(ALRANOR_98b2b78148a890788cc8ff135ff24422041483e4 + ALRANOR_866ae512a18203205d709748e34aa9820d38625d);
@@ -1011,48 +1011,48 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                             amp = 1.25f;
                         if (ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_b9d8616017099ea3ea738c571f582bfb7a1bbd05f())
                             amp = 0.75f;
-                        aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.AddForce(aoi * 4f * amp);
+                        aov.ALRANOR_rigidbody.AddForce(aoi * 4f * amp);
                         ALRANOR_c506299fc9fefc16a0f1512e506fbb66f1b42ad9 = -67;
                         // Each velocity axis is clamped to ±2.5 and then scaled by the resistance.
                         // With a resistance of 0.5, an axis is limited to 1.25.
                         amq = 2.5f;
-                        if (!(aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.velocity.x <= amq))
+                        if (!(aov.ALRANOR_rigidbody.velocity.x <= amq))
                         {
-                            anw = aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.velocity;
+                            anw = aov.ALRANOR_rigidbody.velocity;
                             anw.x = amq;
-                            aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.velocity = anw;
+                            aov.ALRANOR_rigidbody.velocity = anw;
                         }
-                        if (!(aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.velocity.x >= -amq))
+                        if (!(aov.ALRANOR_rigidbody.velocity.x >= -amq))
                         {
-                            any = aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.velocity;
+                            any = aov.ALRANOR_rigidbody.velocity;
                             any.x = -amq;
-                            aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.velocity = any;
+                            aov.ALRANOR_rigidbody.velocity = any;
                         }
-                        if (!(aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.velocity.y <= amq))
+                        if (!(aov.ALRANOR_rigidbody.velocity.y <= amq))
                         {
-                            aoa = aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.velocity;
+                            aoa = aov.ALRANOR_rigidbody.velocity;
                             aoa.y = amq;
-                            aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.velocity = aoa;
+                            aov.ALRANOR_rigidbody.velocity = aoa;
                         }
-                        if (!(aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.velocity.y >= -amq))
+                        if (!(aov.ALRANOR_rigidbody.velocity.y >= -amq))
                         {
-                            aoc = aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.velocity;
+                            aoc = aov.ALRANOR_rigidbody.velocity;
                             aoc.y = -amq;
-                            aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.velocity = aoc;
+                            aov.ALRANOR_rigidbody.velocity = aoc;
                         }
-                        if (!(aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.velocity.z <= amq))
+                        if (!(aov.ALRANOR_rigidbody.velocity.z <= amq))
                         {
-                            aoe = aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.velocity;
+                            aoe = aov.ALRANOR_rigidbody.velocity;
                             aoe.z = amq;
-                            aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.velocity = aoe;
+                            aov.ALRANOR_rigidbody.velocity = aoe;
                         }
-                        if (!(aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.velocity.z >= -amq))
+                        if (!(aov.ALRANOR_rigidbody.velocity.z >= -amq))
                         {
-                            aog = aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.velocity;
+                            aog = aov.ALRANOR_rigidbody.velocity;
                             aog.z = -amq;
-                            aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.velocity = aog;
+                            aov.ALRANOR_rigidbody.velocity = aog;
                         }
-                        aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.velocity = aov.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.velocity * ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.zedKnockbackResistance);
+                        aov.ALRANOR_rigidbody.velocity = aov.ALRANOR_rigidbody.velocity * ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.zedKnockbackResistance);
                         ALRANOR_b5978f6ab0ae09aac040776b80c574d4a61464a0 = 95f;
                         amr = UnityEngine.Random.Range(0, 100);
                         ams = UnityEngine.Random.Range(0, 100);
@@ -1134,23 +1134,23 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                     {
                         // Any stun icon that is already shown is returned to the pool before a new
                         // one is taken, so one enemy never shows two.
-                        if (aov.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152)
+                        if (aov.ALRANOR_stunIcon)
                         {
-                            aov.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.transform.SetParent(null);
+                            aov.ALRANOR_stunIcon.transform.SetParent(null);
                             ALRANOR_058bd3f99233f5ddbbc92ad5705b5f5423fec200 = 69;
-                            aov.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.SetActive(false);
+                            aov.ALRANOR_stunIcon.SetActive(false);
                             ALRANOR_a4a8641094dd8f10cb4742c644d4981deb9b8b7c = (int)filler26;
-                            aov.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = null;
+                            aov.ALRANOR_stunIcon = null;
                             ALRANOR_2ae72a8794cc36626a89de19c94f9dd0909afb83 = 128;
                         }
-                        aov.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = ALRANOR_ItemPool.instance.ALRANOR_GetPooledObject(
+                        aov.ALRANOR_stunIcon = ALRANOR_ItemPool.instance.ALRANOR_GetPooledObject(
                             ALRANOR_ItemPool.instance.stunIconPool, ALRANOR_ItemPool.instance.stunIconPrefab, ALRANOR_ItemPool.instance.stunIconPoolHolder);
                         ALRANOR_3f80dfe9ba3fbf2d26e4d744b68d67dada4256f6 = -16f;
-                        aov.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.SetActive(true);
+                        aov.ALRANOR_stunIcon.SetActive(true);
                         ALRANOR_92a6a3ec0439731379e36ff70a91571741f76b18 = 74;
-                        aov.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.transform.SetParent(aov.transform);
+                        aov.ALRANOR_stunIcon.transform.SetParent(aov.transform);
                         ALRANOR_b9c5ba2f44bbe1c0d5ba2ca69da08e7385a32b99 = -55f;
-                        aov.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.transform.position = new Vector3(aov.transform.position.x, 3f, aov.transform.position.z);
+                        aov.ALRANOR_stunIcon.transform.position = new Vector3(aov.transform.position.x, 3f, aov.transform.position.z);
                         ALRANOR_7c8926c61f4b3edfc14b60015d6cd3e2a489bde9 = (int)(93.25f - ALRANOR_deb7da627bf0860d5fb86a2b6d0a4a9eae4da2ce);
                         aov.ALRANOR_eaa79bf6928b6355266c7e705101dccb78f02834 = 0;
                         ALRANOR_7c8926c61f4b3edfc14b60015d6cd3e2a489bde9 = (int)(ALRANOR_e1da069356fc2e741cab507102cfe7a0cff484cf + ALRANOR_79b147c736e7d61e7761ff908db9043dcb77bd0e);
@@ -1187,11 +1187,11 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                             anb = anh[ang].GetComponent<ALRANOR_EnemyBody>();
                             if (anb == null)
                                 continue;
-                            if (!(anb.ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc.mass <= 501f))
+                            if (!(anb.ALRANOR_rigidbody.mass <= 501f))
                                 continue;
                             if (!(UnityBuiltins.parseFloat(anb.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59) < 2001f))
                                 continue;
-                            if (anb.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_47c56b486515b8a1bade745c301fc79528869549)
+                            if (anb.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_attackBusy)
                             {
                                 anb.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_CancelAttack();
                                 ALRANOR_866ae512a18203205d709748e34aa9820d38625d = 153;
@@ -1217,23 +1217,23 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                             }
                             else
                             {
-                                if (anb.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152)
+                                if (anb.ALRANOR_stunIcon)
                                 {
-                                    anb.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.transform.SetParent(null);
+                                    anb.ALRANOR_stunIcon.transform.SetParent(null);
                                     ALRANOR_6f925b3a1eeda269cc033aecffb3cec51779ec59 = 105;
-                                    anb.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.SetActive(false);
+                                    anb.ALRANOR_stunIcon.SetActive(false);
                                     ALRANOR_79403c925f0895ecc7e246e9ef78769574753ac4 = 78.75f + ALRANOR_98b2b78148a890788cc8ff135ff24422041483e4;
-                                    anb.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = null;
+                                    anb.ALRANOR_stunIcon = null;
                                     ALRANOR_b3c6b4b48ee336e398b17ceec2fe3544ded70d79 = -10.75f;
                                 }
-                                anb.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = ALRANOR_ItemPool.instance.ALRANOR_GetPooledObject(
+                                anb.ALRANOR_stunIcon = ALRANOR_ItemPool.instance.ALRANOR_GetPooledObject(
                                     ALRANOR_ItemPool.instance.stunIconPool, ALRANOR_ItemPool.instance.stunIconPrefab, ALRANOR_ItemPool.instance.stunIconPoolHolder);
                                 ALRANOR_c1dcba3bfbc8cf1c722afb21e7876d61991c30ce = 24;
-                                anb.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.SetActive(true);
+                                anb.ALRANOR_stunIcon.SetActive(true);
                                 ALRANOR_610f57bd4d0da12e65b440867764744f88940714 = (int)filler28;
-                                anb.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.transform.SetParent(anb.transform);
+                                anb.ALRANOR_stunIcon.transform.SetParent(anb.transform);
                                 ALRANOR_88d20a05f196a2bc5fdff53cb0145a4c76c06ddc = 46 - ALRANOR_3f80dfe9ba3fbf2d26e4d744b68d67dada4256f6;
-                                anb.ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.transform.position = new Vector3(anb.transform.position.x, 3f, anb.transform.position.z);
+                                anb.ALRANOR_stunIcon.transform.position = new Vector3(anb.transform.position.x, 3f, anb.transform.position.z);
                                 ALRANOR_03a93ed245dec0251c82ad31e28c962883165731 = 35 - ALRANOR_03a93ed245dec0251c82ad31e28c962883165731;
                                 anb.ALRANOR_eaa79bf6928b6355266c7e705101dccb78f02834 = 0;
                                 ALRANOR_dfe7c18992559d7461a3d91ca906a5a0a0e45cd1 = 89 + ALRANOR_6f925b3a1eeda269cc033aecffb3cec51779ec59;

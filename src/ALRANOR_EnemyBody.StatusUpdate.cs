@@ -72,10 +72,10 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour {
 			}
 			targetBeforeStun = null;
 			
-			if (ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152){
-				ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.transform.SetParent(null);
-				ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.SetActive(false);
-				ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = null;
+			if (ALRANOR_stunIcon){
+				ALRANOR_stunIcon.transform.SetParent(null);
+				ALRANOR_stunIcon.SetActive(false);
+				ALRANOR_stunIcon = null;
 			}
 			
 			movementComp.ALRANOR_SetStunned(false, 0);

@@ -251,7 +251,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 	[System.NonSerialized]
 	public  bool ALRANOR_49b7f770d473fe18d12c24bedb74eb92818dfb05= false;
 
-	Rigidbody ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc= null;
+	Rigidbody ALRANOR_rigidbody= null;
 
 	/// <summary>
 	/// This list and the colour list below are expected to line up index for index. Both start null
@@ -263,7 +263,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 
 	public  ALRANOR_CustomDeath customEnemyDeathBehavior= null;
 
-	GameObject ALRANOR_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152= null;
+	GameObject ALRANOR_stunIcon= null;
 
 	[System.NonSerialized]
 	public  GameObject targetBeforeStun= null;
@@ -406,7 +406,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 	/// shoulders, arms and head). It is static, so all instances share one array.
 	/// </summary>
 	[System.NonSerialized]
-	public  static Transform[] ALRANOR_8b7f715829adfa2e5a4c2aee1352a9685655ef1a = new Transform[10];
+	public  static Transform[] ALRANOR_limbBones = new Transform[10];
 
 	/// <summary>
 	/// Ten slots, shared across all instances, the same count as the ten private fields of this
@@ -510,7 +510,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 		movementComp = GetComponent<ALRANOR_EnemyAI>();
 		ALRANOR_enemyHandler = GetComponent<ALRANOR_EnemyHandler>();
 		ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9 = GetComponent<ALRANOR_EnemyAttack>();
-		ALRANOR_050759447e9614ff91db1c84cdced3f2f27bf4bc = GetComponent<Rigidbody>();
+		ALRANOR_rigidbody = GetComponent<Rigidbody>();
 		// The body's material, whose texture the hits swap for the bloodied one (as the death does on renderBody's).
 		if (renderBody) ALRANOR_cdad4ea9f315c3aaa129d4b49bb3e279d0732e3e = renderBody.GetComponent<Renderer>().material;
 	}

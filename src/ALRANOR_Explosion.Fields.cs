@@ -14,8 +14,8 @@ public partial class ALRANOR_Explosion
     protected int explodeNum, doHitTimes;
     protected SphereCollider ALRANOR_8e6685fa2fbfb3cdbd3b59d8c41856d11af7805b;
     protected Detonator ALRANOR_ff908d4621a678ecdcae27045971de51c42a2661;
-    protected List<GameObject> ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new List<GameObject>();
-    static string[] ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];
+    protected List<GameObject> ALRANOR_hitTargets = new List<GameObject>();
+    static string[] ALRANOR_sevenPieceBuffer = new string[7];
 
     public virtual void Update()
     {
@@ -41,9 +41,9 @@ public partial class ALRANOR_Explosion
     // destroy sequence on the enemy handler's in-explosion time stands on members of ALRANOR_EnemyHandler, held by no file.)
     System.Collections.IEnumerator ALRANOR_187374d3e6df029da5bc912e15f08fa0a7f2cfd1()
     {
-        for (int i = 0; i < ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count; i++)
+        for (int i = 0; i < ALRANOR_hitTargets.Count; i++)
         {
-            GameObject target = ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i];
+            GameObject target = ALRANOR_hitTargets[i];
             if (!target || !target.activeSelf || !target.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f())) continue;
             ALRANOR_PlayerCharacter player = target.GetComponent<ALRANOR_PlayerCharacter>();
             if (player.playerNum == 0 && Time.realtimeSinceStartup > ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728))

@@ -16,14 +16,14 @@ public partial class ALRANOR_Explosion : MonoBehaviour
     /// </summary>
     public static string ALRANOR_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(string part0, string part1, string part2, string part3, string part4, string part5, string part6)
     {
-        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[0] = part0;
-        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[1] = part1;
-        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[2] = part2;
-        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[3] = part3;
-        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[4] = part4;
-        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[5] = part5;
-        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[6] = part6;
-        string a = string.Join(string.Empty, ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c, 0, 7);
+        ALRANOR_sevenPieceBuffer[0] = part0;
+        ALRANOR_sevenPieceBuffer[1] = part1;
+        ALRANOR_sevenPieceBuffer[2] = part2;
+        ALRANOR_sevenPieceBuffer[3] = part3;
+        ALRANOR_sevenPieceBuffer[4] = part4;
+        ALRANOR_sevenPieceBuffer[5] = part5;
+        ALRANOR_sevenPieceBuffer[6] = part6;
+        string a = string.Join(string.Empty, ALRANOR_sevenPieceBuffer, 0, 7);
         return a;
     }
     public virtual void Awake()
@@ -39,7 +39,7 @@ public partial class ALRANOR_Explosion : MonoBehaviour
     {
         doHitTimes = 0;
         // A fresh list per trigger, so objects hit by an earlier blast can be hit again.
-        ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<GameObject>();
+        ALRANOR_hitTargets = new System.Collections.Generic.List<GameObject>();
         ALRANOR_8e6685fa2fbfb3cdbd3b59d8c41856d11af7805b.radius = explosionRange;
         if ((bool)circleLineRendererBloodExplode)
         {
@@ -77,9 +77,9 @@ public partial class ALRANOR_Explosion : MonoBehaviour
         if (doHitTimes == 0) return;
         // Only solid colliders with the matching tag count, and each object is added at most once
         // even though OnTriggerStay repeats every step.
-        if (other.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger && !ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(other.gameObject))
+        if (other.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger && !ALRANOR_hitTargets.Contains(other.gameObject))
         {
-            ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(other.gameObject);
+            ALRANOR_hitTargets.Add(other.gameObject);
         }
     }
     public virtual void FixedUpdate()

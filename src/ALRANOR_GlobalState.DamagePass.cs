@@ -39,8 +39,8 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
     public static int filler27;
     public static int lastAttackerIndex;
     public static int playerDefeated;
-    // The damage report's step count is the global state's ALRANOR_d20aae2a..., which the player's hit check reads.
-    public static int tickCount { get { return ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7; } set { ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = value; } }
+    // The damage report's step count is the global state's ALRANOR_flowStepCount, which the player's hit check reads.
+    public static int tickCount { get { return ALRANOR_flowStepCount; } set { ALRANOR_flowStepCount = value; } }
     public static void ALRANOR_TakeDamage(float damage, bool ignoreShield, int attackerId, int playerNum, string damageType)
     {
         var add = -29.5f;

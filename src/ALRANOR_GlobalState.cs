@@ -19,7 +19,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
     public ParticleEmitter vEm;
     public Transform animationTorso;
     [NonSerialized]
-    public static int ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
+    public static int ALRANOR_flowStepCount;
     [NonSerialized]
     public static int ALRANOR_18c5ce93fe0818456ef62590da1e06120e095896;
     [NonSerialized]
@@ -45,13 +45,13 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
     [NonSerialized]
     public static int ALRANOR_9c20fcef7a0868e2bb7b67b47e13b85037ff8e4a;
     [NonSerialized]
-    public static int ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6;
+    public static int ALRANOR_levelReady;
     [NonSerialized]
     public static int ALRANOR_inPlay;
     [NonSerialized]
     public static int ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e;
     [NonSerialized]
-    public static int ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb;
+    public static int ALRANOR_busy;
     [NonSerialized]
     public static int ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348;
     [NonSerialized]
@@ -211,7 +211,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
     [NonSerialized]
     public static GameObject mainPlayer;
     [NonSerialized]
-    public static ALRANOR_Weapon ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45;
+    public static ALRANOR_Weapon ALRANOR_playerWeapon;
     [NonSerialized]
     public static bool ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933;
     [NonSerialized]

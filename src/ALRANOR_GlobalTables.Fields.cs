@@ -376,9 +376,9 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour {
 	[System.NonSerialized]
 	public static string ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520 = "double attack";
 	[System.NonSerialized]
-	public static string ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae = "scream";
+	public static string ALRANOR_screamAnimation = "scream";
 	[System.NonSerialized]
-	public static string ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3 = "vomit";
+	public static string ALRANOR_vomitAnimation = "vomit";
 	/// <summary>
 	/// -1 is kept outside the valid id range, which begins at firstId = 1.
 	/// </summary>

@@ -19,7 +19,7 @@ internal sealed partial class jy : Boo.Lang.GenericGenerator<UnityEngine.WaitFor
                     bsd = 5 ;
                     // Damage scaling only looks at up to 5 targets. With 8 targets caught, bse is
                     // 5.
-                    bse = UnityEngine.Mathf.Min ( bsv.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count , bsd ) ;
+                    bse = UnityEngine.Mathf.Min ( bsv.ALRANOR_hitTargets.Count , bsd ) ;
                     // A unique-attribute entry lists per-count multipliers separated by ':'. Entry
                     // bse-1 applies when bse targets are hit, and "e" means an even split of
                     // 1/bse. With "1:0.6:e" and 3 targets, bsc is 1/3. The bse >= 1 check keeps
@@ -59,23 +59,23 @@ internal sealed partial class jy : Boo.Lang.GenericGenerator<UnityEngine.WaitFor
                     }
                     // The weapon is notified with the hit count capped at 5, and only when at
                     // least one target was caught and the weapon still exists.
-                    if ( bsv.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count > 0 && ( bool ) ( UnityEngine.Object ) bsv.pWeapon ) {
-                        bsh = bsv.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count ;
+                    if ( bsv.ALRANOR_hitTargets.Count > 0 && ( bool ) ( UnityEngine.Object ) bsv.pWeapon ) {
+                        bsh = bsv.ALRANOR_hitTargets.Count ;
                         if ( bsh > 5 ) bsh = 5 ;
                         bsv.pWeapon.ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd ( bsh , bsv.wSelected ) ;
                     }
                     bsi = 0 ;
                     // Destroyed or inactive entries are skipped. Entries carrying the compared tag
                     // go to the player branch, and all other entries are treated as enemies.
-                    for ( ; bsi < bsv.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count ; bsi ++ ) if ( ( bool ) ( UnityEngine.Object ) bsv.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [ bsi ] && bsv.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [ bsi ].activeSelf ) if ( bsv.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [ bsi ].CompareTag ( ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f (  ) ) == false ) {
+                    for ( ; bsi < bsv.ALRANOR_hitTargets.Count ; bsi ++ ) if ( ( bool ) ( UnityEngine.Object ) bsv.ALRANOR_hitTargets [ bsi ] && bsv.ALRANOR_hitTargets [ bsi ].activeSelf ) if ( bsv.ALRANOR_hitTargets [ bsi ].CompareTag ( ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f (  ) ) == false ) {
                         bsj = new UnityEngine.Vector3 (  ) ;
                         bsk = default;
                         // Normal fire pushes targets away from the blast centre on the XZ plane.
                         // The push vector is normalised so that its larger horizontal axis becomes
                         // 1.
                         if ( bsv.explodeAltFire == false ) {
-                            bsl = bsv.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [ bsi ].transform.position.x - bsv.transform.position.x ;
-                            bsm = bsv.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [ bsi ].transform.position.z - bsv.transform.position.z ;
+                            bsl = bsv.ALRANOR_hitTargets [ bsi ].transform.position.x - bsv.transform.position.x ;
+                            bsm = bsv.ALRANOR_hitTargets [ bsi ].transform.position.z - bsv.transform.position.z ;
                             // The branch is taken when |dx| > |dz|. bsl is set to 1 before it is
                             // used as the divisor, so bsm keeps its raw distance. The direction
                             // becomes (1, 0, dz) whatever the sign of dx.
@@ -114,7 +114,7 @@ internal sealed partial class jy : Boo.Lang.GenericGenerator<UnityEngine.WaitFor
                         if ( bsv.maxDamStamp <= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_2ea1f5f27f57c47046b9b9b2845dfe08f25bf0f2 - .1f ? false : ! ( bsv.maxDamStamp >= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_2ea1f5f27f57c47046b9b9b2845dfe08f25bf0f2 + .1f ) ) bsp = true ;
                         // GetComponent is assumed to succeed. A non-player target without this
                         // component throws on the first field access.
-                        bsq = ( ALRANOR_EnemyBody ) bsv.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [ bsi ].GetComponent ( typeof ( ALRANOR_EnemyBody ) ) ;
+                        bsq = ( ALRANOR_EnemyBody ) bsv.ALRANOR_hitTargets [ bsi ].GetComponent ( typeof ( ALRANOR_EnemyBody ) ) ;
                         // Each matching element type marks the effect active and restarts its
                         // timer from the weapon duration. Only the first type also sets the cryo
                         // speed multiplier from the elemental amount.
@@ -148,11 +148,11 @@ internal sealed partial class jy : Boo.Lang.GenericGenerator<UnityEngine.WaitFor
                         bss *= 5 ;
                         bss *= bsc ;
                         ALRANOR_Grenade.ALRANOR_8e8b462dbc6d405ffd9dcc110b82683220d5a661 = 14 ;
-                        bsq.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e ( bss , bsn , ( float ) bso , ( object ) 0 , ( object ) false , ( object ) 1 , ( object ) 1f , ( object ) bsp , ( object ) false , ( object ) ALRANOR_StringTable.ALRANOR_3bb918f50910acf8f15d12467d042fa461a5eff3f (  ) , ( object ) bsv.wElementalDuration , ( object ) bsv.wElementalAmount , ( object ) bsv.wUniqueAttributes , ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint ( bsv.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [ bsi ].transform.position ) , ( float ) 0 ) ;
+                        bsq.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e ( bss , bsn , ( float ) bso , ( object ) 0 , ( object ) false , ( object ) 1 , ( object ) 1f , ( object ) bsp , ( object ) false , ( object ) ALRANOR_StringTable.ALRANOR_3bb918f50910acf8f15d12467d042fa461a5eff3f (  ) , ( object ) bsv.wElementalDuration , ( object ) bsv.wElementalAmount , ( object ) bsv.wUniqueAttributes , ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint ( bsv.ALRANOR_hitTargets [ bsi ].transform.position ) , ( float ) 0 ) ;
                         ALRANOR_Grenade.ALRANOR_5a74cd2ae03826c35680bf9bd946836813ca13ab = ALRANOR_Grenade.ALRANOR_9ddeb0603558a091ea52c253fad8afcbe62928ab + ALRANOR_Grenade.ALRANOR_9ddeb0603558a091ea52c253fad8afcbe62928ab ;
                     }
                     else {
-                        bst = ( ALRANOR_PlayerCharacter ) bsv.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [ bsi ].GetComponent ( typeof ( ALRANOR_PlayerCharacter ) ) ;
+                        bst = ( ALRANOR_PlayerCharacter ) bsv.ALRANOR_hitTargets [ bsi ].GetComponent ( typeof ( ALRANOR_PlayerCharacter ) ) ;
                         // This is a throttle shared by all shots. It runs only when a non-local
                         // player's blast hits player 0, and only once the stored time has passed.
                         // It stamps the current time and adds explosionDamage / bsc / 2 to a
@@ -168,7 +168,7 @@ internal sealed partial class jy : Boo.Lang.GenericGenerator<UnityEngine.WaitFor
                         if ( bst.playerNum != bsv.playerNum ) if ( bst.isABandit ) {
                             bst.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e ( bsv.explosionDamage * 5 * bsc * bsu , 0 , false , bsv.memberID , bsv.playerNum , false ) ;
                             ALRANOR_Grenade.ALRANOR_d87b9bd0feb92577a893dc58c54a5e5e3429681e = ( int ) ( 83 + ALRANOR_Grenade.ALRANOR_bf2f5664de5d41e0b71af073391731ec33e20abd ) ;
-                            ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber ( bsv.playerNum , ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint ( bsv.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [ bsi ].transform.position ) , bsv.explosionDamage * 5 * bsc * bsu , bsv.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [ bsi ].transform.forward * - 1 , 0 ) ;
+                            ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber ( bsv.playerNum , ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint ( bsv.ALRANOR_hitTargets [ bsi ].transform.position ) , bsv.explosionDamage * 5 * bsc * bsu , bsv.ALRANOR_hitTargets [ bsi ].transform.forward * - 1 , 0 ) ;
                             ALRANOR_Grenade.ALRANOR_02815712d87708ceba14f8550bf4ea5efd5a5a98 = ( int ) ( 13.5f + ALRANOR_Grenade.ALRANOR_22c4e972ae18887ed23bc65b86aadede37fe6f15 ) ;
                         } else {
                             // Other rivals take a flat explosionDamage / 5 * 0.5, with no

@@ -18,7 +18,7 @@ public partial class ALRANOR_Grenade : ALRANOR_Explosion
 		ALRANOR_3fe7853e30d7b0afc5130a31c3c4e76d6e70805e = -19.25f;
 		// A new list is made on each trigger, so targets from an earlier blast are never hit
 		// again.
-		ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<GameObject>();
+		ALRANOR_hitTargets = new System.Collections.Generic.List<GameObject>();
 		ALRANOR_a994da16c799cb539632cbbbfc150474d9b2161f = (int)num;
 		// The trigger sphere is resized to explosionRange on each trigger, so a range change takes
 		// effect at the next blast.
@@ -73,9 +73,9 @@ public partial class ALRANOR_Grenade : ALRANOR_Explosion
 			{
 				// OnTriggerStay fires every physics step, so the Contains check keeps each target
 				// in the list once.
-				if (!ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(other.gameObject))
+				if (!ALRANOR_hitTargets.Contains(other.gameObject))
 				{
-					ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(other.gameObject);
+					ALRANOR_hitTargets.Add(other.gameObject);
 					ALRANOR_9474a5d7af5b80dc85b7182e34adfdf0ad0082e3 = 56.75f - ALRANOR_258291b778aa3c9424c1833c20832d5b4d691052;
 				}
 			}
@@ -93,9 +93,9 @@ public partial class ALRANOR_Grenade : ALRANOR_Explosion
 				{
 					return;
 				}
-				if (!ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(other.gameObject))
+				if (!ALRANOR_hitTargets.Contains(other.gameObject))
 				{
-					ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(other.gameObject);
+					ALRANOR_hitTargets.Add(other.gameObject);
 					ALRANOR_e63c26a6046c48ae2dd38490cbeb5aa7160379c1 = -41.25f;
 				}
 			}

@@ -590,18 +590,18 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour
                     ALRANOR_905d64ff31ced6e95c45dd5d15b8c95835839c41 = posX + 0.525f;
                     ALRANOR_e8dcd1f425ed9218f21abd395d672ad8bd8acd2d = posZ + 0.85f;
                     ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a = 51;
-                    ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444 = (UnityEngine.GameObject)UnityEngine.Object.Instantiate((UnityEngine.Object)hud.missionPointerPrefab);
+                    ALRANOR_missionPointer = (UnityEngine.GameObject)UnityEngine.Object.Instantiate((UnityEngine.Object)hud.missionPointerPrefab);
                     ALRANOR_cf948730b7cb82973d66dfa0684efe611648125d = 131;
                     // Only the pointer's height is changed. X and Z stay wherever the prefab
                     // spawns, and the pointer is told where to aim through aimX and aimZ.
                     float pointerY = quad.transform.position.y + 0.007f;
-                    UnityEngine.Vector3 pointerPosition = ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position;
+                    UnityEngine.Vector3 pointerPosition = ALRANOR_missionPointer.transform.position;
                     pointerPosition.y = pointerY;
-                    ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position = pointerPosition;
+                    ALRANOR_missionPointer.transform.position = pointerPosition;
                     ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339 = (int)(71.25f - ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695);
-                    ((ALRANOR_LookAtAim)ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.GetComponent(typeof(ALRANOR_LookAtAim))).aimX = ALRANOR_905d64ff31ced6e95c45dd5d15b8c95835839c41;
+                    ((ALRANOR_LookAtAim)ALRANOR_missionPointer.GetComponent(typeof(ALRANOR_LookAtAim))).aimX = ALRANOR_905d64ff31ced6e95c45dd5d15b8c95835839c41;
                     ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a = 12;
-                    ((ALRANOR_LookAtAim)ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.GetComponent(typeof(ALRANOR_LookAtAim))).aimZ = ALRANOR_e8dcd1f425ed9218f21abd395d672ad8bd8acd2d;
+                    ((ALRANOR_LookAtAim)ALRANOR_missionPointer.GetComponent(typeof(ALRANOR_LookAtAim))).aimZ = ALRANOR_e8dcd1f425ed9218f21abd395d672ad8bd8acd2d;
                     ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 = 58;
                 }
                 // The outpost picture falls back to the outer material, but a marker is drawn only
@@ -623,16 +623,16 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour
                     ALRANOR_cf948730b7cb82973d66dfa0684efe611648125d = -4f;
                     ALRANOR_6f9e3b93d78233ef8c407b6f93b2be4898f90894 = posZ + 0.85f;
                     ALRANOR_3cb2b883d071eef411ca87153d0c4bc5f816dcd7 = (int)(81.75f - ALRANOR_39ef2bafea3eb97a6b1d167d0a086813c1a45d43);
-                    ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4 = (UnityEngine.GameObject)UnityEngine.Object.Instantiate((UnityEngine.Object)hud.outpostPointerPrefab);
+                    ALRANOR_nastyasHoldoutPointer = (UnityEngine.GameObject)UnityEngine.Object.Instantiate((UnityEngine.Object)hud.outpostPointerPrefab);
                     ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 = (int)(44 + ALRANOR_e2d82df00b6d55585e0d3ecca6c3d552d3099829);
                     float pointerY = quad.transform.position.y + 0.007f;
-                    UnityEngine.Vector3 pointerPosition = ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position;
+                    UnityEngine.Vector3 pointerPosition = ALRANOR_nastyasHoldoutPointer.transform.position;
                     pointerPosition.y = pointerY;
-                    ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position = pointerPosition;
+                    ALRANOR_nastyasHoldoutPointer.transform.position = pointerPosition;
                     ALRANOR_db87a7fc5ae89cbe121a40aded8f7d0d25b1a5e6 = (int)(ALRANOR_c4c08a1e95a7891b0debef39d2d17666eab4a5db - ALRANOR_ab65c97ca388226fde8527c325c5d1c0837fc39f);
-                    ((ALRANOR_LookAtAim)ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.GetComponent(typeof(ALRANOR_LookAtAim))).aimX = ALRANOR_ff9306c7fb9666ab90534f2094e7f1236a38070d;
+                    ((ALRANOR_LookAtAim)ALRANOR_nastyasHoldoutPointer.GetComponent(typeof(ALRANOR_LookAtAim))).aimX = ALRANOR_ff9306c7fb9666ab90534f2094e7f1236a38070d;
                     ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819 = 171;
-                    ((ALRANOR_LookAtAim)ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.GetComponent(typeof(ALRANOR_LookAtAim))).aimZ = ALRANOR_6f9e3b93d78233ef8c407b6f93b2be4898f90894;
+                    ((ALRANOR_LookAtAim)ALRANOR_nastyasHoldoutPointer.GetComponent(typeof(ALRANOR_LookAtAim))).aimZ = ALRANOR_6f9e3b93d78233ef8c407b6f93b2be4898f90894;
                     ALRANOR_b1433bcf90b5d6edc3eadab7602943cfbba92a5d = 137f;
                 }
                 if (gridX == ALRANOR_WorldMap.ALRANOR_85b673037e420fb42ae14e620a6ea21731b57ba1 && gridZ == ALRANOR_WorldMap.ALRANOR_310b0d61e6f1b7f94ab74a0514f6eaaccb7bf76c)
@@ -667,16 +667,16 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour
                     ALRANOR_e025315590aadc74f57073793f08a5f395561abb = (int)(59.25f - ALRANOR_4ae1c5330685f7bd377256ffef2418ca10c95498);
                     ALRANOR_a9a59290348c5b4dab87ae421934547e839d1d96 = posZ + 0.85f;
                     ALRANOR_a0be389e50d0f7d8e855be76afe223ac70e94d88 = (int)(20.25f - ALRANOR_2f42eccae3eac32da9e3296d2c0652fd7017c641);
-                    ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9 = (UnityEngine.GameObject)UnityEngine.Object.Instantiate((UnityEngine.Object)hud.outpostPointerPrefab);
+                    ALRANOR_precinct13Pointer = (UnityEngine.GameObject)UnityEngine.Object.Instantiate((UnityEngine.Object)hud.outpostPointerPrefab);
                     ALRANOR_5ca1fccb20fbd78f5e65b46ed1e3630673247784 = (int)(ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a + ALRANOR_c4c08a1e95a7891b0debef39d2d17666eab4a5db);
                     float pointerY = quad.transform.position.y + 0.007f;
-                    UnityEngine.Vector3 pointerPosition = ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position;
+                    UnityEngine.Vector3 pointerPosition = ALRANOR_precinct13Pointer.transform.position;
                     pointerPosition.y = pointerY;
-                    ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position = pointerPosition;
+                    ALRANOR_precinct13Pointer.transform.position = pointerPosition;
                     ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 = 41;
-                    ((ALRANOR_LookAtAim)ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.GetComponent(typeof(ALRANOR_LookAtAim))).aimX = ALRANOR_fd3da6e9121422c39d7fa826585e4d54dadcb741;
+                    ((ALRANOR_LookAtAim)ALRANOR_precinct13Pointer.GetComponent(typeof(ALRANOR_LookAtAim))).aimX = ALRANOR_fd3da6e9121422c39d7fa826585e4d54dadcb741;
                     ALRANOR_cf948730b7cb82973d66dfa0684efe611648125d = 61.25f + ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f;
-                    ((ALRANOR_LookAtAim)ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.GetComponent(typeof(ALRANOR_LookAtAim))).aimZ = ALRANOR_a9a59290348c5b4dab87ae421934547e839d1d96;
+                    ((ALRANOR_LookAtAim)ALRANOR_precinct13Pointer.GetComponent(typeof(ALRANOR_LookAtAim))).aimZ = ALRANOR_a9a59290348c5b4dab87ae421934547e839d1d96;
                     ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339 = (int)(12f + ALRANOR_3b036d74b8c0dbb661735b98271c044ffc38ba3c);
                 }
                 if (gridX == ALRANOR_WorldMap.ALRANOR_fdd91c5989a42c9d30e6a5ff2bc0d149ad0a7444 && gridZ == ALRANOR_WorldMap.ALRANOR_b63720357fb5b5ea8b671ee250c408f722785534)

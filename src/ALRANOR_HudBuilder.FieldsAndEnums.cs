@@ -38,7 +38,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
     /// each use after a load.
     /// </summary>
     [System.NonSerialized]
-    public static UnityEngine.GameObject ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444;
+    public static UnityEngine.GameObject ALRANOR_missionPointer;
     [System.NonSerialized]
     public static float ALRANOR_905d64ff31ced6e95c45dd5d15b8c95835839c41;
     [System.NonSerialized]
@@ -56,13 +56,13 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     public static float ALRANOR_a42dd5074aae1b15942ad227670575a26294fdad;
     [System.NonSerialized]
-    public static UnityEngine.GameObject ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4;
+    public static UnityEngine.GameObject ALRANOR_nastyasHoldoutPointer;
     [System.NonSerialized]
     public static float ALRANOR_ff9306c7fb9666ab90534f2094e7f1236a38070d;
     [System.NonSerialized]
     public static float ALRANOR_6f9e3b93d78233ef8c407b6f93b2be4898f90894;
     [System.NonSerialized]
-    public static UnityEngine.GameObject ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9;
+    public static UnityEngine.GameObject ALRANOR_precinct13Pointer;
     [System.NonSerialized]
     public static float ALRANOR_fd3da6e9121422c39d7fa826585e4d54dadcb741;
     [System.NonSerialized]
@@ -166,7 +166,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     public static float ALRANOR_0694e82b47187015fc5ebe47885708c000664597;
     [System.NonSerialized]
-    public static ALRANOR_Weapon ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45;
+    public static ALRANOR_Weapon ALRANOR_playerWeapon;
     [System.NonSerialized]
     public static int ALRANOR_bd7309aef998aafb8eef4b7f4a98389d34a6794b;
     [System.NonSerialized]

@@ -172,7 +172,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
             // loading screen.
             GUI.skin.label.alignment = TextAnchor.MiddleCenter;
             ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 = 104.5F;
-            if (ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1)
+            if (ALRANOR_GlobalState.ALRANOR_levelReady == 1)
             {
                 // The mode name is lower-cased so the later comparisons with the mode names do not
                 // depend on case.

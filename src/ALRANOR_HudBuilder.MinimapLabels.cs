@@ -33,7 +33,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
 		
 		// The minimap instance is tested first, so the later reads of its mapSnippetToggled and
 		// enlargedMinimap fields are never reached when it is missing.
-		if ( ALRANOR_MinimapControl.instance && ALRANOR_MinimapControl.instance.mapSnippetToggled && !hideHud && ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e == 0 && ALRANOR_c2d0e4eee8610ae4032072c77cb6dd7dd48b40ef == 0 && ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1 && !ALRANOR_MinimapControl.instance.enlargedMinimap && !ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && !ALRANOR_WorldMap.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de )
+		if ( ALRANOR_MinimapControl.instance && ALRANOR_MinimapControl.instance.mapSnippetToggled && !hideHud && ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e == 0 && ALRANOR_c2d0e4eee8610ae4032072c77cb6dd7dd48b40ef == 0 && ALRANOR_GlobalState.ALRANOR_levelReady == 1 && !ALRANOR_MinimapControl.instance.enlargedMinimap && !ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && !ALRANOR_WorldMap.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de )
 		{
 			GUI.color = Colour_white100 ;
 			ALRANOR_2f42eccae3eac32da9e3296d2c0652fd7017c641 = ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a + ALRANOR_39ef2bafea3eb97a6b1d167d0a086813c1a45d43 ;
@@ -78,20 +78,20 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
 
 			// This marker is handled only if its object exists. The Unity object bool test is also
 			// false for a destroyed object.
-			if ( ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444 )
+			if ( ALRANOR_missionPointer )
 			{
 				// Transform.position returns a copy, so each axis change is made on a local
 				// Vector3 and written back. Assigning to position.x directly does not compile for
 				// a struct property.
-				markerPos = ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position;
+				markerPos = ALRANOR_missionPointer.transform.position;
 				markerPos.x = ALRANOR_905d64ff31ced6e95c45dd5d15b8c95835839c41;
-				ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position = markerPos;
+				ALRANOR_missionPointer.transform.position = markerPos;
 				ALRANOR_e2d82df00b6d55585e0d3ecca6c3d552d3099829 = 62.25f;
-				markerPos = ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position;
+				markerPos = ALRANOR_missionPointer.transform.position;
 				// Every marker gets the same +0.25 z offset on top of its configured z. The offset
 				// is added before clamping, so it can be cut off at the box edge.
 				markerPos.z = ALRANOR_e8dcd1f425ed9218f21abd395d672ad8bd8acd2d + 0.25f;
-				ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position = markerPos;
+				ALRANOR_missionPointer.transform.position = markerPos;
 				
 				ALRANOR_e2d82df00b6d55585e0d3ecca6c3d552d3099829 = 112.5f;
 				
@@ -99,29 +99,29 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
 				// outside the box therefore pins the marker to the nearest edge instead of leaving
 				// it off the minimap. Each test re-reads the position, so a value fixed on x is
 				// kept when z is checked.
-				if (ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position.x > mapMaxX)
+				if (ALRANOR_missionPointer.transform.position.x > mapMaxX)
 				{
-					var clampedPos = ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position;
+					var clampedPos = ALRANOR_missionPointer.transform.position;
 					clampedPos.x = mapMaxX;
-					ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position = clampedPos;
+					ALRANOR_missionPointer.transform.position = clampedPos;
 				}
-				if (ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position.x < mapMinX)
+				if (ALRANOR_missionPointer.transform.position.x < mapMinX)
 				{
-					var clampedPos = ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position;
+					var clampedPos = ALRANOR_missionPointer.transform.position;
 					clampedPos.x = mapMinX;
-					ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position = clampedPos;
+					ALRANOR_missionPointer.transform.position = clampedPos;
 				}
-				if (ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position.z > mapMaxZ)
+				if (ALRANOR_missionPointer.transform.position.z > mapMaxZ)
 				{
-					var clampedPos = ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position;
+					var clampedPos = ALRANOR_missionPointer.transform.position;
 					clampedPos.z = mapMaxZ;
-					ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position = clampedPos;
+					ALRANOR_missionPointer.transform.position = clampedPos;
 				}
-				if (ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position.z < mapMinZ)
+				if (ALRANOR_missionPointer.transform.position.z < mapMinZ)
 				{
-					var clampedPos = ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position;
+					var clampedPos = ALRANOR_missionPointer.transform.position;
 					clampedPos.z = mapMinZ;
-					ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position = clampedPos;
+					ALRANOR_missionPointer.transform.position = clampedPos;
 				}
 			
 				// GUI.skin is shared by all OnGUI code. The current fonts are saved here and
@@ -140,7 +140,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
 				ALRANOR_3fd756169cc177fb3d0c656e46a1682d2f465c61 = (int)presetDelta;
 				// WorldToScreenPoint uses the minimap camera, so the result is in that camera's
 				// screen space, with y measured from the bottom.
-				labelPos = ALRANOR_mapCamera.WorldToScreenPoint( ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position );
+				labelPos = ALRANOR_mapCamera.WorldToScreenPoint( ALRANOR_missionPointer.transform.position );
 				ALRANOR_8ee24a17cfaddd10acdb9c05f16fa67467840dc4 = (int)presetEcho;
 				// GUI coordinates put y = 0 at the top, so y is flipped. The label is then lifted
 				// another 20 px. For example, a screen y of 400 on a 1080-high screen becomes 1080
@@ -178,38 +178,38 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
 			
 			// The remaining markers use the same pattern: set x, set z with the 0.25 offset, then
 			// clamp to the box around the reference object.
-			markerPos = ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position;
+			markerPos = ALRANOR_nastyasHoldoutPointer.transform.position;
 			markerPos.x = ALRANOR_ff9306c7fb9666ab90534f2094e7f1236a38070d;
-			ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position = markerPos;
+			ALRANOR_nastyasHoldoutPointer.transform.position = markerPos;
 			ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862 = 29f;
-			markerPos = ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position;
+			markerPos = ALRANOR_nastyasHoldoutPointer.transform.position;
 			markerPos.z = ALRANOR_6f9e3b93d78233ef8c407b6f93b2be4898f90894 + 0.25f;
-			ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position = markerPos;
+			ALRANOR_nastyasHoldoutPointer.transform.position = markerPos;
 			ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 = 60.25f;
 			
-			if (ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position.x > mapMaxX)
+			if (ALRANOR_nastyasHoldoutPointer.transform.position.x > mapMaxX)
 			{
-				var clampedPos = ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position;
+				var clampedPos = ALRANOR_nastyasHoldoutPointer.transform.position;
 				clampedPos.x = mapMaxX;
-				ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position = clampedPos;
+				ALRANOR_nastyasHoldoutPointer.transform.position = clampedPos;
 			}
-			if (ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position.x < mapMinX)
+			if (ALRANOR_nastyasHoldoutPointer.transform.position.x < mapMinX)
 			{
-				var clampedPos = ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position;
+				var clampedPos = ALRANOR_nastyasHoldoutPointer.transform.position;
 				clampedPos.x = mapMinX;
-				ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position = clampedPos;
+				ALRANOR_nastyasHoldoutPointer.transform.position = clampedPos;
 			}
-			if (ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position.z > mapMaxZ)
+			if (ALRANOR_nastyasHoldoutPointer.transform.position.z > mapMaxZ)
 			{
-				var clampedPos = ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position;
+				var clampedPos = ALRANOR_nastyasHoldoutPointer.transform.position;
 				clampedPos.z = mapMaxZ;
-				ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position = clampedPos;
+				ALRANOR_nastyasHoldoutPointer.transform.position = clampedPos;
 			}
-			if (ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position.z < mapMinZ)
+			if (ALRANOR_nastyasHoldoutPointer.transform.position.z < mapMinZ)
 			{
-				var clampedPos = ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position;
+				var clampedPos = ALRANOR_nastyasHoldoutPointer.transform.position;
 				clampedPos.z = mapMinZ;
-				ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position = clampedPos;
+				ALRANOR_nastyasHoldoutPointer.transform.position = clampedPos;
 			}
 			
 			markerPos = ALRANOR_2ddb0799f1c262575401311c21f529811d482ead.transform.position;
@@ -246,38 +246,38 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
 				ALRANOR_2ddb0799f1c262575401311c21f529811d482ead.transform.position = clampedPos;
 			}
 			
-			markerPos = ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position;
+			markerPos = ALRANOR_precinct13Pointer.transform.position;
 			markerPos.x = ALRANOR_fd3da6e9121422c39d7fa826585e4d54dadcb741;
-			ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position = markerPos;
+			ALRANOR_precinct13Pointer.transform.position = markerPos;
 			ALRANOR_e45bf7dfd517df3c271730516c6e6ed3cbf55471 = (int)(14.75f - ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a);
-			markerPos = ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position;
+			markerPos = ALRANOR_precinct13Pointer.transform.position;
 			markerPos.z = ALRANOR_a9a59290348c5b4dab87ae421934547e839d1d96 + 0.25f;
-			ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position = markerPos;
+			ALRANOR_precinct13Pointer.transform.position = markerPos;
 			ALRANOR_4ae1c5330685f7bd377256ffef2418ca10c95498 = ALRANOR_2f42eccae3eac32da9e3296d2c0652fd7017c641 + ALRANOR_62f074c2eeee0c6ad7fc0c6accc17ed7893fdaed;
 			
-			if (ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position.x > mapMaxX)
+			if (ALRANOR_precinct13Pointer.transform.position.x > mapMaxX)
 			{
-				var clampedPos = ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position;
+				var clampedPos = ALRANOR_precinct13Pointer.transform.position;
 				clampedPos.x = mapMaxX;
-				ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position = clampedPos;
+				ALRANOR_precinct13Pointer.transform.position = clampedPos;
 			}
-			if (ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position.x < mapMinX)
+			if (ALRANOR_precinct13Pointer.transform.position.x < mapMinX)
 			{
-				var clampedPos = ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position;
+				var clampedPos = ALRANOR_precinct13Pointer.transform.position;
 				clampedPos.x = mapMinX;
-				ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position = clampedPos;
+				ALRANOR_precinct13Pointer.transform.position = clampedPos;
 			}
-			if (ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position.z > mapMaxZ)
+			if (ALRANOR_precinct13Pointer.transform.position.z > mapMaxZ)
 			{
-				var clampedPos = ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position;
+				var clampedPos = ALRANOR_precinct13Pointer.transform.position;
 				clampedPos.z = mapMaxZ;
-				ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position = clampedPos;
+				ALRANOR_precinct13Pointer.transform.position = clampedPos;
 			}
-			if (ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position.z < mapMinZ)
+			if (ALRANOR_precinct13Pointer.transform.position.z < mapMinZ)
 			{
-				var clampedPos = ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position;
+				var clampedPos = ALRANOR_precinct13Pointer.transform.position;
 				clampedPos.z = mapMinZ;
-				ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position = clampedPos;
+				ALRANOR_precinct13Pointer.transform.position = clampedPos;
 			}
 			
 			markerPos = ALRANOR_833db6aa5d04b3b387d0fee0c3935d35d45927bd.transform.position;
@@ -436,7 +436,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
 			// Each label position is converted, flipped and clamped the same way as the first
 			// marker's. labelPos is overwritten for each marker, so only the last computed value
 			// survives past this block.
-			labelPos = ALRANOR_mapCamera.WorldToScreenPoint( ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position );
+			labelPos = ALRANOR_mapCamera.WorldToScreenPoint( ALRANOR_nastyasHoldoutPointer.transform.position );
 			ALRANOR_59082e879a971fd051abe5e3845914023feb17fc = 113;
 			labelPos.y = Screen.height - labelPos.y - 20;
 			ALRANOR_2787789fb7daef3d5870db98feb4e212b431547a = (int)presetMike;
@@ -508,7 +508,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
 			    labelPos.y = labelTop + 35;
 			}
 			
-			labelPos = ALRANOR_mapCamera.WorldToScreenPoint( ALRANOR_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position );
+			labelPos = ALRANOR_mapCamera.WorldToScreenPoint( ALRANOR_precinct13Pointer.transform.position );
 			ALRANOR_cc07d470af654a5210bad0cbd9152259df49425b = 60;
 			labelPos.y = Screen.height - labelPos.y - 20;
 			ALRANOR_e2d82df00b6d55585e0d3ecca6c3d552d3099829 = ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 + ALRANOR_825573c0fdc7afb5eb9e6414c9075107e67c3296;

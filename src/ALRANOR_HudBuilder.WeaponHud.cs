@@ -16,9 +16,9 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
         var previousAlignment = GUI.skin.label.alignment;
         // The player is looked up lazily and cached. While cached_player0 is not yet set, the
         // field stays null, the lookup is retried on each call, and only the title is drawn.
-        if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45 == null) {
+        if (ALRANOR_playerWeapon == null) {
             GameObject playerObject = mainmanager.instance.cached_player0;
-            if (playerObject) ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45 = playerObject.GetComponent<ALRANOR_Weapon>();
+            if (playerObject) ALRANOR_playerWeapon = playerObject.GetComponent<ALRANOR_Weapon>();
         }
         string text;
         // The title line is drawn only when this flag is 0. With the alternate flag set to 1, the
@@ -37,29 +37,29 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
             ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680 = ALRANOR_3cb2b883d071eef411ca87153d0c4bc5f816dcd7 + ALRANOR_eb3d2624f87256fcd1b9ecc553f0e1dd186529da;
         }
         // The weapon block runs only once a Player component has been found.
-        if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45) {
+        if (ALRANOR_playerWeapon) {
             Texture2D tex = null;
             // Only weapons 0 to 3 have an icon. Any other index leaves tex null and no icon is
             // drawn.
-            if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 == 0) tex = weaponIcon0;
-            if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 == 1) {
+            if (ALRANOR_playerWeapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 == 0) tex = weaponIcon0;
+            if (ALRANOR_playerWeapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 == 1) {
                 tex = weaponIcon1;
                 ALRANOR_39ef2bafea3eb97a6b1d167d0a086813c1a45d43 = 51 - ALRANOR_ab65c97ca388226fde8527c325c5d1c0837fc39f;
-                if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.wAltFireOnWeapon1) {
+                if (ALRANOR_playerWeapon.wAltFireOnWeapon1) {
                     ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680 = (int)x;
                 }
             }
-            if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 == 2) {
+            if (ALRANOR_playerWeapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 == 2) {
                 tex = weaponIcon2;
                 ALRANOR_b1433bcf90b5d6edc3eadab7602943cfbba92a5d = ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393 + ALRANOR_59082e879a971fd051abe5e3845914023feb17fc;
-                if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.wAltFireOnWeapon2) {
+                if (ALRANOR_playerWeapon.wAltFireOnWeapon2) {
                     ALRANOR_39ef2bafea3eb97a6b1d167d0a086813c1a45d43 = (int)(ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862 + ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95);
                 }
             }
-            if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 == 3) {
+            if (ALRANOR_playerWeapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 == 3) {
                 tex = weaponIcon3;
                 ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393 = (int)y;
-                if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.wAltFireOnWeapon3) {
+                if (ALRANOR_playerWeapon.wAltFireOnWeapon3) {
                     ALRANOR_62f074c2eeee0c6ad7fc0c6accc17ed7893fdaed = (int)z;
                 }
             }
@@ -73,7 +73,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
             }
             // The alternate-fire label needs both the player's hasAltFire and wHasAltFire
             // converted to 1.
-            if ((ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.wHasAltFire) == 1)) {
+            if ((ALRANOR_playerWeapon.ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_playerWeapon.wHasAltFire) == 1)) {
                 // The colour is saved and restored around the green label, so the slot loop below
                 // starts from the prior colour.
                 var savedColor = GUI.color;
@@ -85,11 +85,11 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
             }
             // Only slots 1 to 3 are listed, and slot 0 is never shown. weaponNames must have at
             // least four entries, and slots with an empty name are skipped.
-            for (int i = 1; i <= 3; i++) if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_slotWeaponNames[i].Length > 0) {
+            for (int i = 1; i <= 3; i++) if (ALRANOR_playerWeapon.ALRANOR_slotWeaponNames[i].Length > 0) {
                 var weaponColour = Colour_white100;
                 // The selected slot is red by default. When the crosshair settings'
                 // selection-colour toggle is on, it uses the crosshair colour instead.
-                if (i == ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9) {
+                if (i == ALRANOR_playerWeapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9) {
                     weaponColour = Colour_red100;
                     if (CrosshairSettings.instance != null && CrosshairSettings.instance.weaponSelectionColorToggle) {
                         weaponColour = (Color)CrosshairSettings.instance.crosshairColor;
@@ -101,7 +101,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
                 // Each row sits 20 px below the previous one, starting 160 px above the bottom
                 // edge. For example, with a height of 1080, slots 1, 2 and 3 land at y = 930, 950
                 // and 970.
-                OutlinedLabel.Draw(new Rect(10, Screen.height - 70 + i * 20 - 90, 600, 50), Utilities.Combine(i.ToString(), Utilities.WeaponSeparator(), ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_slotWeaponNames[i]), Color.black, Color.white, 2);
+                OutlinedLabel.Draw(new Rect(10, Screen.height - 70 + i * 20 - 90, 600, 50), Utilities.Combine(i.ToString(), Utilities.WeaponSeparator(), ALRANOR_playerWeapon.ALRANOR_slotWeaponNames[i]), Color.black, Color.white, 2);
                 ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819 = 5 - ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a;
                 // Reset to white after each row so an unselected slot never inherits the highlight
                 // colour.

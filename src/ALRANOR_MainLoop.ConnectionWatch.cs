@@ -31,7 +31,7 @@ public partial class ALRANOR_MainLoop : UnityEngine.MonoBehaviour
             // Reconnect only when every flag allows it: two settings equal 1, a third equals 0, no
             // connection is open or in progress, and single-player mode is off. Checking
             // isTryingConnection keeps a second attempt from starting while one is pending.
-            if (ALRANOR_GlobalState.ALRANOR_inPlay == 1 && ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1 && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isConnected"), false) && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isTryingConnection"), false) && ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 0 && !ALRANOR_HudBuilder.singlePlayerOn)
+            if (ALRANOR_GlobalState.ALRANOR_inPlay == 1 && ALRANOR_GlobalState.ALRANOR_levelReady == 1 && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isConnected"), false) && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isTryingConnection"), false) && ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 0 && !ALRANOR_HudBuilder.singlePlayerOn)
             {
                 // A set flag skips this attempt but keeps the loop running, so the check comes
                 // back on the next 5-second tick instead of stopping.

@@ -178,7 +178,7 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
                     }
                     // Both flags must equal 1. Otherwise only the counter advances and no values
                     // are read or stored.
-                    if (ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1 && ALRANOR_GlobalState.ALRANOR_inPlay == 1)
+                    if (ALRANOR_GlobalState.ALRANOR_levelReady == 1 && ALRANOR_GlobalState.ALRANOR_inPlay == 1)
                     {
                         this.trackedObjects = ExplorationRegistry.all;
                         this.checkedCount = 0;
@@ -388,7 +388,7 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
                     this.reported = false;
                     // Requires at least 30 s since the stored time, two flags equal to 1 and three
                     // flags equal to 0. If any of these fails, the flag is not sent this tick.
-                    if (!(Time.realtimeSinceStartup - ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_5c8edcec402ae8f3b87939ac66f8091cb728c3da < 30) && ALRANOR_GlobalState.ALRANOR_inPlay == 1 && ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 && ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0 && ALRANOR_GlobalState.ALRANOR_bac87725c1512c12c4cbb17485a6c34202520ebd == 0 && ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 0)
+                    if (!(Time.realtimeSinceStartup - ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_5c8edcec402ae8f3b87939ac66f8091cb728c3da < 30) && ALRANOR_GlobalState.ALRANOR_inPlay == 1 && ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 && ALRANOR_GlobalState.ALRANOR_busy == 0 && ALRANOR_GlobalState.ALRANOR_bac87725c1512c12c4cbb17485a6c34202520ebd == 0 && ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 0)
                     {
                         // Sends the value 1 under the shown key.
                         ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_SendValue((object)(ALRANOR_StringTable.ALRANOR_720be20d184c24d218655020b4e15f810b63f3d6f()), (object)(1));

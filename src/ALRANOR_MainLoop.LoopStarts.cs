@@ -415,7 +415,7 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
             if (UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) < 1 &&
                 ALRANOR_GlobalState.ALRANOR_inPlay == 1 &&
                 ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 &&
-                ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0)
+                ALRANOR_GlobalState.ALRANOR_busy == 0)
             {
                 ALRANOR_GlobalTables.ALRANOR_dfceeed2b98f1d71387d09b940653dee7145b05a();
                 ALRANOR_41b95fb842a62ec149da7b4cb48464a64a9408ce = 69.5f;

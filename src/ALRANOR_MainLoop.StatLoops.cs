@@ -2,7 +2,7 @@ public partial class ALRANOR_MainLoop : UnityEngine.MonoBehaviour {
     public virtual System.Collections.IEnumerator TickLoop(object temp, object extra) {
         for (; ; ) {
             yield return new UnityEngine.WaitForSeconds(0.1f);
-            if (ALRANOR_GlobalState.ALRANOR_inPlay == 1 && ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 && ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0) {
+            if (ALRANOR_GlobalState.ALRANOR_inPlay == 1 && ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 && ALRANOR_GlobalState.ALRANOR_busy == 0) {
                 PlayerState.UpdateTick();
             }
             // Cleared every 0.1 s even when the tick was skipped, so a pending flag never stays
@@ -14,7 +14,7 @@ public partial class ALRANOR_MainLoop : UnityEngine.MonoBehaviour {
         for (; ; ) {
             yield return new UnityEngine.WaitForSeconds(120f);
             // Hunger is skipped entirely while the immortal value parses to 1 or more.
-            if (UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.ImmortalKey())) < 1 && ALRANOR_GlobalState.ALRANOR_inPlay == 1 && ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 && ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0) {
+            if (UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.ImmortalKey())) < 1 && ALRANOR_GlobalState.ALRANOR_inPlay == 1 && ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 && ALRANOR_GlobalState.ALRANOR_busy == 0) {
                 int food = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.FoodKey())) - 1;
                 // Food only goes below zero when it was already empty; that costs one damage and
                 // food stays clamped at 0.
@@ -58,7 +58,7 @@ public partial class ALRANOR_MainLoop : UnityEngine.MonoBehaviour {
     public virtual System.Collections.IEnumerator BoostsLoop(object temp, object extra) {
         for (; ; ) {
             yield return new UnityEngine.WaitForSeconds(5f);
-            if (UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.ImmortalKey())) < 1 && ALRANOR_GlobalState.ALRANOR_inPlay == 1 && ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 && ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0) {
+            if (UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.ImmortalKey())) < 1 && ALRANOR_GlobalState.ALRANOR_inPlay == 1 && ALRANOR_GlobalState.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 && ALRANOR_GlobalState.ALRANOR_busy == 0) {
                 if (HUDManager.instance != null) {
                     HUDManager.instance.playerBoostsUI.UpdateBoosts();
                     HUDManager.instance.playerCharacterInfoUI.UpdateBoostInfo();

@@ -150,7 +150,7 @@ public class ALRANOR_PageBridge : MonoBehaviour
 				// string or a boxed value.
 				if (RuntimeServices.ToBool(target) && target.ToString() == ALRANOR_StringTable.ALRANOR_41b55308db251f3f02c5bab2633aa1b1e248d66ff())
 				{
-					ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+					ALRANOR_GlobalState.ALRANOR_busy = 0;
                     ALRANOR_GlobalState.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039 = false;
                     ALRANOR_HudBuilder.ALRANOR_CloseMenus();
                     ALRANOR_HudBuilder.ALRANOR_803fcbb15b5a001b9922a4eb6e2227fb0bb3659f();

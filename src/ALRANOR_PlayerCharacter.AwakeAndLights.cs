@@ -106,7 +106,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
             // prefab has that child.
             ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 = this.transform.Find(ALRANOR_StringTable.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).gameObject;
             ALRANOR_c041c0381e22930ac2e1ee53c4735ab66fd109bb = 17.75f;
-            ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950 = ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.gameObject.GetComponent<AudioSource>();
+            ALRANOR_headAudioSource = ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.gameObject.GetComponent<AudioSource>();
             ALRANOR_d0d12e3cd5c9addc417fe63724854025fa1bec6e = (int) (ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc + ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb);
             // The manifest and multiplayer links come from the shared instance, which must exist
             // before this Awake runs.

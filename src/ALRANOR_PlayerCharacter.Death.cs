@@ -103,11 +103,11 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
 
         // Starts from the female body and switches to the male one only when gender matches. Any
         // other gender value keeps the female body.
-        Transform mainBody = ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().mainFemale;
+        Transform mainBody = ALRANOR_GetPlayerAnimation().mainFemale;
 
         if (gender == ALRANOR_StringTable.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f())
         {
-            mainBody = ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().mainMale;
+            mainBody = ALRANOR_GetPlayerAnimation().mainMale;
             ALRANOR_6a1c7b79465d443d418f07a199eaf07e79a7dc7d = -6f;
         }
         // The corpse prefab is chosen by gender in the same way as the clip.

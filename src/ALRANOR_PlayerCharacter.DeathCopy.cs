@@ -27,9 +27,9 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
         deathAudio.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position);
         deathAudio.Play();
         // Defaults to the female model and switches to the male model only when gender matches.
-        Transform body = ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().mainFemale;
+        Transform body = ALRANOR_GetPlayerAnimation().mainFemale;
         if (gender == ALRANOR_StringTable.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f()) {
-            body = ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().mainMale;
+            body = ALRANOR_GetPlayerAnimation().mainMale;
         }
         object deadPrefab = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[]{ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f())}, typeof(MonoBehaviour));
         if (!(deadPrefab is UnityEngine.Object)) deadPrefab = Boo.Lang.Runtime.RuntimeServices.Coerce(deadPrefab, typeof(UnityEngine.Object));

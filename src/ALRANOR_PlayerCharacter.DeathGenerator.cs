@@ -172,10 +172,10 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
                 ALRANOR_PlayerCharacter.ALRANOR_41437ed598161fe610a36eb4a21901003aaebf85 = 52.75f;
                 // Starts with the female model and switches to the male one only when gender
                 // matches the male value; any other gender value keeps the female model.
-                mainModel = self.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().mainFemale;
+                mainModel = self.ALRANOR_GetPlayerAnimation().mainFemale;
                 if (self.gender == ALRANOR_StringTable.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f())
                 {
-                    mainModel = self.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().mainMale;
+                    mainModel = self.ALRANOR_GetPlayerAnimation().mainMale;
                     ALRANOR_PlayerCharacter.ALRANOR_fc38c9843b47baa4ac4439d02cfd6668760d3e08 = (int) maleSeed;
                 }
                 // The ragdoll is spawned from a gender-specific prefab at the visible model's

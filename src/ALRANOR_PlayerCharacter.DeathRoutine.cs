@@ -108,10 +108,10 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 				ALRANOR_PlayerCharacter.ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf = ALRANOR_PlayerCharacter.ALRANOR_3e2e217410940543e76da80bd55ac5c7d89a7a6c + ALRANOR_PlayerCharacter.ALRANOR_66dd5afdb7f27824d5916d9e94154eaf2b97e50f;
 				// The female model is the default. Only the gender value that matches the check
 				// below selects the male model.
-				mainModel = owner.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().mainFemale;
+				mainModel = owner.ALRANOR_GetPlayerAnimation().mainFemale;
 				if (owner.gender == ALRANOR_StringTable.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f())
 				{
-					mainModel = owner.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().mainMale;
+					mainModel = owner.ALRANOR_GetPlayerAnimation().mainMale;
 					ALRANOR_PlayerCharacter.ALRANOR_6a1c7b79465d443d418f07a199eaf07e79a7dc7d = -6f;
 				}
 				object ragdollPrefab = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[]{ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, ALRANOR_StringTable.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f())}, typeof(UnityEngine.MonoBehaviour));

@@ -10,7 +10,7 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 		float scratchA = -49.25f;
 		float scratchB = 89.75f;
 		float scratchC = 6f;
-		ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+		ALRANOR_flowStepCount++;
 		ALRANOR_3bca62c07a67783c7a1cdfa2e76e8ba10beb7031 = (int)scratchA;
 		// When this flag is set, the hit is absorbed whatever playerNum is. Only player 0 also
 		// gets the 999999f value written back.
@@ -20,22 +20,22 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 			{
 				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(999999f);
 			}
-			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 4;
+			ALRANOR_flowStepCount = 4;
 		}
 		else if (playerNum == 0 && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) > 0)
 		{
 			// Reached only for player 0, and only when the parsed string is greater than zero.
 			// This call then absorbs the hit.
 			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_4f54f617c7ba4fc863917b5888981d2f37b645ca();
-			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 4;
+			ALRANOR_flowStepCount = 4;
 		}
 		else
 		{
 			// The other object's counter is reset before the damage report, so the later "< 8"
 			// test holds unless that report raises it again.
-			ALRANOR_GlobalState.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
+			ALRANOR_GlobalState.ALRANOR_flowStepCount = 0;
 			ALRANOR_ccc04af00cc059b6e7fc3ba0db52e317f3563a8c = ALRANOR_2aa306b7d66d635bb2edac46d37cc52aae96f5ae + ALRANOR_ce6c49127e5dc1d0e5aa78545d09384f56a5fa19;
-			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+			ALRANOR_flowStepCount++;
 			ALRANOR_4903d2a22be5b9433a32a8ceea7b92e8be7d9822 = 13.25f + ALRANOR_644dd96ae3736cb97bc148443117ce6568e654c3;
 			if (!wDbg)
 			{
@@ -46,13 +46,13 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 			}
 			// The Unity bool conversion is false for destroyed objects as well as null, so both
 			// must still exist before the audio source is touched.
-			if ((bool)(UnityEngine.Object)ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && (UnityEngine.Object)ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950 != (UnityEngine.Object)null)
+			if ((bool)(UnityEngine.Object)ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && (UnityEngine.Object)ALRANOR_headAudioSource != (UnityEngine.Object)null)
 			{
 				// Stopped first so that the new clip and volume apply to a fresh playback rather
 				// than one already running.
-				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.Stop();
+				ALRANOR_headAudioSource.Stop();
 				ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f = 34 + ALRANOR_c305141530857b3112f541cfc7744001c685e473;
-				UnityEngine.AudioSource audioSource = ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950;
+				UnityEngine.AudioSource audioSource = ALRANOR_headAudioSource;
 				// The clip is fetched by a late-bound call that names its method as a string.
 				// Renaming that method breaks it at runtime, not at compile time.
 				object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[1] { ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, ALRANOR_StringTable.ALRANOR_085142b6658fc30fed471413ac0702e2ce6e7ab7f(), ALRANOR_Utility.Rand(1, 2).ToString()) }, typeof(UnityEngine.MonoBehaviour));
@@ -64,18 +64,18 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 				}
 				audioSource.clip = (UnityEngine.AudioClip)clip;
 				ALRANOR_d0d12e3cd5c9addc417fe63724854025fa1bec6e = (int)scratchB;
-				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
+				ALRANOR_headAudioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
 				ALRANOR_c305141530857b3112f541cfc7744001c685e473 = 19.5f;
 				// Volume is recomputed from this object's current position on every hit, so the
 				// same clip gets louder or quieter as that position changes.
-				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(((UnityEngine.Component)this).transform.position);
+				ALRANOR_headAudioSource.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(((UnityEngine.Component)this).transform.position);
 				ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb = (int)(ALRANOR_2aa306b7d66d635bb2edac46d37cc52aae96f5ae - ALRANOR_df87a51558e1bfd432216a94bdac75826713aaea);
 				// Play comes after the clip and volume are set, so this hit's values are the ones
 				// heard.
-				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.Play();
+				ALRANOR_headAudioSource.Play();
 				ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f = 47.5f;
 			}
-			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+			ALRANOR_flowStepCount++;
 			ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc = ALRANOR_ab1a1f75c90f6963c05cabbf7e410d78f4b69bbd - ALRANOR_5a9a4a583ebc647ab512e8ef88db1433e85bd694;
 			// Reports the damage with this GameObject's name as the source label. Renaming the
 			// object in the scene changes what is reported.
@@ -83,11 +83,11 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 			ALRANOR_9cd2b12a8edcc4c203aed054760c4176c914d401 = 154.25f;
 			// Runs only while the other object's counter, zeroed above, is still under 8 after the
 			// report.
-			if (ALRANOR_GlobalState.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8)
+			if (ALRANOR_GlobalState.ALRANOR_flowStepCount < 8)
 			{
 				ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
 			}
-			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+			ALRANOR_flowStepCount++;
 			ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb = (int)scratchC;
 		}
 	}
@@ -112,7 +112,7 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 	{
 		float scratchA = 94f;
 		float scratchB = 79.75f;
-		ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+		ALRANOR_flowStepCount++;
 		ALRANOR_5a9a4a583ebc647ab512e8ef88db1433e85bd694 = 58 + ALRANOR_ab1a1f75c90f6963c05cabbf7e410d78f4b69bbd;
 		if (ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e)
 		{
@@ -120,29 +120,29 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 			{
 				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(999999f);
 			}
-			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 4;
+			ALRANOR_flowStepCount = 4;
 		}
 		else if (playerNum == 0 && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) > 0)
 		{
 			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_4f54f617c7ba4fc863917b5888981d2f37b645ca();
-			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 4;
+			ALRANOR_flowStepCount = 4;
 		}
 		else
 		{
-			ALRANOR_GlobalState.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
+			ALRANOR_GlobalState.ALRANOR_flowStepCount = 0;
 			ALRANOR_c305141530857b3112f541cfc7744001c685e473 = 70;
-			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+			ALRANOR_flowStepCount++;
 			ALRANOR_89e76f89e2a2159db6aa72beca3cd78251417c2b = (int)scratchA;
 			if (!wDbg)
 			{
 				ALRANOR_EffectSpawner.ALRANOR_SpawnBloodHit(((UnityEngine.Component)this).transform.position + new UnityEngine.Vector3((float)0, 1.5f, (float)0), ((UnityEngine.Component)this).transform.rotation, effectIndex, effectFlag);
 				ALRANOR_c041c0381e22930ac2e1ee53c4735ab66fd109bb = 86;
 			}
-			if ((bool)(UnityEngine.Object)ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && (UnityEngine.Object)ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950 != (UnityEngine.Object)null)
+			if ((bool)(UnityEngine.Object)ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && (UnityEngine.Object)ALRANOR_headAudioSource != (UnityEngine.Object)null)
 			{
-				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.Stop();
+				ALRANOR_headAudioSource.Stop();
 				ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f = ALRANOR_ab1a1f75c90f6963c05cabbf7e410d78f4b69bbd + ALRANOR_d0d12e3cd5c9addc417fe63724854025fa1bec6e;
-				UnityEngine.AudioSource audioSource = ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950;
+				UnityEngine.AudioSource audioSource = ALRANOR_headAudioSource;
 				object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[1] { ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, ALRANOR_StringTable.ALRANOR_085142b6658fc30fed471413ac0702e2ce6e7ab7f(), ALRANOR_Utility.Rand(1, 2).ToString()) }, typeof(UnityEngine.MonoBehaviour));
 				if (!(clip is UnityEngine.AudioClip))
 				{
@@ -150,14 +150,14 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 				}
 				audioSource.clip = (UnityEngine.AudioClip)clip;
 				ALRANOR_3bca62c07a67783c7a1cdfa2e76e8ba10beb7031 = (int)(ALRANOR_9cd2b12a8edcc4c203aed054760c4176c914d401 - ALRANOR_ce6c49127e5dc1d0e5aa78545d09384f56a5fa19);
-				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
+				ALRANOR_headAudioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
 				ALRANOR_0c31de048aa13fefb28132a162c0bfddc68bc0b9 = ALRANOR_b7f842815b9d78e6d4b61fbd2177036522c02a1c + ALRANOR_85ce0f6df83456d33dd422fef8d9b6b13e0aab0b;
-				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(((UnityEngine.Component)this).transform.position);
+				ALRANOR_headAudioSource.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(((UnityEngine.Component)this).transform.position);
 				ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc = 79.25f + ALRANOR_db6f85af8d6ef52e09c07eb106098b74363c85bd;
-				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.Play();
+				ALRANOR_headAudioSource.Play();
 				ALRANOR_ab1a1f75c90f6963c05cabbf7e410d78f4b69bbd = (int)(ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f + ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd);
 			}
-			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+			ALRANOR_flowStepCount++;
 			ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb = (int)scratchB;
 			// Bandits never call the damage report below and never update lastHitByPlayerGO. Their
 			// damage is only forwarded.
@@ -187,11 +187,11 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 				ALRANOR_GlobalState.ALRANOR_TakeDamage(damage, attackFlag, hitType, playerNum, ((UnityEngine.Object)((UnityEngine.Component)this).gameObject).name);
 				ALRANOR_c041c0381e22930ac2e1ee53c4735ab66fd109bb = ALRANOR_993aa9d24da3862a38a813552eaca7fdddedbf2f + ALRANOR_c041c0381e22930ac2e1ee53c4735ab66fd109bb;
 			}
-			if (ALRANOR_GlobalState.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8)
+			if (ALRANOR_GlobalState.ALRANOR_flowStepCount < 8)
 			{
 				ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
 			}
-			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+			ALRANOR_flowStepCount++;
 			ALRANOR_5a9a4a583ebc647ab512e8ef88db1433e85bd694 = 88 - ALRANOR_c31cbe928e60a5c107df340bf31ff4fc5826841e;
 		}
 	}

@@ -205,7 +205,7 @@ public partial class ALRANOR_PlayerCharacter : global::UnityEngine.MonoBehaviour
                 // Every correction is bracketed by this call before the move and by the matching
                 // call after MovePosition, both with this player's index and the wDbg flag. Keep
                 // the pair together so that neither one runs without the other.
-                ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object) wDbg);
+                ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(playerNum, (object) wDbg);
                 int limit = 192;
                 var position = ((global::UnityEngine.Component) this).gameObject.transform.position;
                 float coordinate;
@@ -225,7 +225,7 @@ public partial class ALRANOR_PlayerCharacter : global::UnityEngine.MonoBehaviour
 
             if (!(((global::UnityEngine.Component) this).gameObject.transform.position.z <= 192))
             {
-                ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object) wDbg);
+                ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(playerNum, (object) wDbg);
                 int limit = 192;
                 var position = ((global::UnityEngine.Component) this).gameObject.transform.position;
                 float coordinate;
@@ -241,7 +241,7 @@ public partial class ALRANOR_PlayerCharacter : global::UnityEngine.MonoBehaviour
             // fixed on both axes within the same step, giving (192, y, 10).
             if (!(((global::UnityEngine.Component) this).gameObject.transform.position.x >= 10))
             {
-                ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object) wDbg);
+                ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(playerNum, (object) wDbg);
                 int limit = 10;
                 var position = ((global::UnityEngine.Component) this).gameObject.transform.position;
                 float coordinate;
@@ -254,7 +254,7 @@ public partial class ALRANOR_PlayerCharacter : global::UnityEngine.MonoBehaviour
 
             if (!(((global::UnityEngine.Component) this).gameObject.transform.position.z >= 10))
             {
-                ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object) wDbg);
+                ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(playerNum, (object) wDbg);
                 int limit = 10;
                 var position = ((global::UnityEngine.Component) this).gameObject.transform.position;
                 float coordinate;

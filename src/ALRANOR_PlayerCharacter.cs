@@ -72,7 +72,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
 	/// Private fields without SerializeField are not saved, so these references start null and must
 	/// be filled in code.
 	/// </summary>
-	AudioSource ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950 = null;
+	AudioSource ALRANOR_headAudioSource = null;
 	
 	public ParticleEmitter vEm = null;
 	
@@ -96,7 +96,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
 	/// </summary>
 	private Dictionary<string,string>  ALRANOR_83ba97bc8c6a14b95e4d336eb946012552f5c960 = new  Dictionary<string, string>();
 	[System.NonSerialized]
-	public int ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
+	public int ALRANOR_flowStepCount = 0;
 	private float ALRANOR_2c8f8eb78d5d3f1dc704685495156c589bff6048;
 
 	// The hit entry (its body is the player handler's damage step, joined to this class).
@@ -116,7 +116,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
 	public Collider ALRANOR_GetPlayerCollider() { if (!playerCollider) playerCollider = GetComponent<Collider>(); return playerCollider; }
 	public ALRANOR_PlayerInput ALRANOR_GetPlayerInput() { if (!ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372) ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372 = GetComponent<ALRANOR_PlayerInput>(); return ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372; }
 	public ALRANOR_NPCController ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02() { if (!ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570) ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570 = GetComponent<ALRANOR_NPCController>(); return ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570; }
-	public ALRANOR_PlayerAnimation ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863() { if (!ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389) ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389 = GetComponent<ALRANOR_PlayerAnimation>(); return ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389; }
+	public ALRANOR_PlayerAnimation ALRANOR_GetPlayerAnimation() { if (!ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389) ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389 = GetComponent<ALRANOR_PlayerAnimation>(); return ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389; }
 	public static float ALRANOR_016081de72bbeb7046c66debe6b53bc05b9299a9, ALRANOR_0f169948092b5217c5fb45b5efe3211421394474, ALRANOR_17d347f866d294d83f3f6f43867abe4fb221e8d1;
 	public static float ALRANOR_18c93937e874221979460849f71f03fd1987146a, ALRANOR_1c4902d1b0937d56fa11b7b5dc6ddc5cda66bcab, ALRANOR_3804b4a61293df237921f61b83519f4019945676;
 	public static float ALRANOR_3b1169c7bfa0e07f2bbe426060ddb62ab47e4542, ALRANOR_41437ed598161fe610a36eb4a21901003aaebf85, ALRANOR_592142be15f99ad189c97eee260483a75706ed17;

@@ -70,7 +70,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 		for (;;)
 		{
 			yield return new WaitForSeconds(10f);
-			bool flag = ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1 && ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 0 && ALRANOR_GlobalState.ALRANOR_inPlay == 1;
+			bool flag = ALRANOR_GlobalState.ALRANOR_levelReady == 1 && ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 0 && ALRANOR_GlobalState.ALRANOR_inPlay == 1;
 			if (flag)
 			{
 				ALRANOR_PrefsUtility.ALRANOR_67045ef1f9fca8b7dc621a1af619ac5aacd51b61();
@@ -182,7 +182,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 	/// </summary>
 	public virtual void HandleMenuToggle()
 	{
-		bool flag = ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0 && ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 0;
+		bool flag = ALRANOR_GlobalState.ALRANOR_busy == 0 && ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 0;
 		if (flag)
 		{
 			bool flag2 = (Input.GetButtonDown(ALRANOR_StringTable.ALRANOR_9e9206d5de7499a54513d4e1a272bc135a40bf2df()) || Input.GetButtonDown(ALRANOR_StringTable.ALRANOR_26cca4ae1a053eb8310b56eac8cf38e14336dc9af()) || Input.GetButtonDown(ALRANOR_StringTable.ALRANOR_fae9da657a5d9ef347d7721a5784f98642f36286f())) && !ALRANOR_GlobalState.ALRANOR_72da88cb9df66fb48e9cc050a6aba9b6cd184424;
@@ -217,12 +217,12 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 	/// </summary>
 	public virtual void HandleActionKeys()
 	{
-		bool flag = this.surrenderKeyHeld && (Input.GetKey(KeyCode.LeftShift) || Input.GetKey(KeyCode.RightShift)) && ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0 && ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 0 && ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0;
+		bool flag = this.surrenderKeyHeld && (Input.GetKey(KeyCode.LeftShift) || Input.GetKey(KeyCode.RightShift)) && ALRANOR_GlobalState.ALRANOR_busy == 0 && ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 0 && ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0;
 		if (flag)
 		{
 			this.StartSurrender();
 		}
-		bool flag2 = this.respawnKeyHeld && ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0 && ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 0 && ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0;
+		bool flag2 = this.respawnKeyHeld && ALRANOR_GlobalState.ALRANOR_busy == 0 && ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 0 && ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0;
 		if (flag2)
 		{
 			bool flag3 = !this.CanLeaveMatch();
@@ -238,7 +238,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				this.StartRespawn();
 			}
 		}
-		bool flag5 = ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0 && ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 0 && ALRANOR_GlobalState.ALRANOR_inPlay == 1;
+		bool flag5 = ALRANOR_GlobalState.ALRANOR_busy == 0 && ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 0 && ALRANOR_GlobalState.ALRANOR_inPlay == 1;
 		if (flag5)
 		{
 			// Called on every frame that passes the three flag checks, with the player's current x
@@ -248,7 +248,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 		// While a countdown flag is 1, this button only requests a cancel. It shares its latch
 		// with the leave check below, so the press that cancels cannot also start a leave before
 		// it is released.
-		bool flag6 = (ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 1 || ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 1) && ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0;
+		bool flag6 = (ALRANOR_GlobalState.ALRANOR_busy == 1 || ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 1) && ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0;
 		if (flag6)
 		{
 			bool flag7 = Input.GetButton(ALRANOR_StringTable.ALRANOR_e72b39d263dee8a814e29f48c192574023a923c0f()) && !ALRANOR_GlobalState.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6;
@@ -322,7 +322,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				this.characterInfoKeyHeld = false;
 			}
 		}
-		bool flag15 = this.inputEnabled && ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0 && ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 0 && ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0;
+		bool flag15 = this.inputEnabled && ALRANOR_GlobalState.ALRANOR_busy == 0 && ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 0 && ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0;
 		if (flag15)
 		{
 			bool flag16 = Input.GetButton(ALRANOR_StringTable.ALRANOR_e72b39d263dee8a814e29f48c192574023a923c0f()) && !ALRANOR_GlobalState.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6;
@@ -553,7 +553,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 		}
 		if (!flag2)
 		{
-			flag2 = (ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 0);
+			flag2 = (ALRANOR_GlobalState.ALRANOR_levelReady == 0);
 		}
 		if (!flag2)
 		{
@@ -768,10 +768,10 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 	private IEnumerator SurrenderCountdown()
 	{
 		bool flag = true;
-		bool flag2 = ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 1 || ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) == 1;
+		bool flag2 = ALRANOR_GlobalState.ALRANOR_busy == 1 || ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) == 1;
 		if (!flag2)
 		{
-			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
+			ALRANOR_GlobalState.ALRANOR_busy = 1;
 			this.cancelRequested = false;
 			int num5 = 5;
 			while (num5 > 0)
@@ -791,7 +791,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 						ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
 						ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 0);
 					}
-					ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+					ALRANOR_GlobalState.ALRANOR_busy = 0;
 					yield break;
 				}
 				// The message changes to a different suffix when the count reaches 1. That
@@ -809,7 +809,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 			}
 			// Unlike the other countdowns, surrender leaves the flag at 1 when it finishes. Every
 			// check that needs this flag to be 0 stays off afterwards.
-			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
+			ALRANOR_GlobalState.ALRANOR_busy = 1;
 			ALRANOR_PlayerRegistry.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = RuntimeServices.UnboxInt64(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))));
 			// Together with the stored value 1 and the flag set below, this makes IsInputBlocked
 			// return true from the next frame on.
@@ -837,10 +837,10 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 	private IEnumerator LeaveCountdown()
 	{
 		bool flag = true;
-		bool flag2 = ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 1 || ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) == 1;
+		bool flag2 = ALRANOR_GlobalState.ALRANOR_busy == 1 || ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) == 1;
 		if (!flag2)
 		{
-			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
+			ALRANOR_GlobalState.ALRANOR_busy = 1;
 			this.cancelRequested = false;
 			int num = 5;
 			while (num > 0)
@@ -850,7 +850,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				{
 					ALRANOR_HudBuilder.ALRANOR_ShowNotice(ALRANOR_StringTable.ALRANOR_fbfc29436353f5c6087e73daf884cf864c2a428af(), 2);
 					this.cancelRequested = false;
-					ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+					ALRANOR_GlobalState.ALRANOR_busy = 0;
 					yield break;
 				}
 				string message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_91fe9cd40d12588c3932e7074ee6326f1ce24930f(), (object)num), ALRANOR_StringTable.ALRANOR_00b90403581d12bf170c5a87e4161b155461adbbf());
@@ -867,7 +867,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 			// An empty message is sent before the flag is reset, so the last countdown number is
 			// cleared from the screen.
 			ALRANOR_HudBuilder.ALRANOR_ShowNotice(string.Empty, 3);
-			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+			ALRANOR_GlobalState.ALRANOR_busy = 0;
 			ALRANOR_HudBuilder.ALRANOR_803fcbb15b5a001b9922a4eb6e2227fb0bb3659f();
 		}
 	}
@@ -880,10 +880,10 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 	private IEnumerator RestartCountdown()
 	{
 		bool flag = true;
-		bool flag2 = ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 1 || ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) == 1;
+		bool flag2 = ALRANOR_GlobalState.ALRANOR_busy == 1 || ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) == 1;
 		if (!flag2)
 		{
-			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
+			ALRANOR_GlobalState.ALRANOR_busy = 1;
 			this.cancelRequested = false;
 			int num3 = 5;
 			while (num3 > 0)
@@ -893,7 +893,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				{
 					ALRANOR_HudBuilder.ALRANOR_ShowNotice(ALRANOR_StringTable.ALRANOR_992c7b6298cefc44025b00b0c472d25e5ed788e3f(), 2);
 					this.cancelRequested = false;
-					ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+					ALRANOR_GlobalState.ALRANOR_busy = 0;
 					yield break;
 				}
 				string message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_d0713015978a5b151fd14000df8b87771fbbda47f(), (object)num3), ALRANOR_StringTable.ALRANOR_00b90403581d12bf170c5a87e4161b155461adbbf());
@@ -908,7 +908,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				num3 = num4 - 1;
 			}
 			ALRANOR_HudBuilder.ALRANOR_ShowNotice(string.Empty, 3);
-			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+			ALRANOR_GlobalState.ALRANOR_busy = 0;
 			ALRANOR_HudBuilder.ALRANOR_1c9276543474d77815d3ab4da2a9c00461bb472b();
 		}
 	}
@@ -921,10 +921,10 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 	private IEnumerator RespawnCountdown()
 	{
 		bool flag = true;
-		bool flag2 = ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 1 || ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) == 1;
+		bool flag2 = ALRANOR_GlobalState.ALRANOR_busy == 1 || ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) == 1;
 		if (!flag2)
 		{
-			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
+			ALRANOR_GlobalState.ALRANOR_busy = 1;
 			this.cancelRequested = false;
 			int num3 = 5;
 			while (num3 > 0)
@@ -934,7 +934,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				{
 					ALRANOR_HudBuilder.ALRANOR_ShowNotice(ALRANOR_StringTable.ALRANOR_2454796a9023ea7b913c20f581693dd4b1a9d371f(), 2);
 					this.cancelRequested = false;
-					ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+					ALRANOR_GlobalState.ALRANOR_busy = 0;
 					yield break;
 				}
 				string message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_23f4003ec3b811c37ff014e5ad37ef48324657c5f(), (object)num3), ALRANOR_StringTable.ALRANOR_00b90403581d12bf170c5a87e4161b155461adbbf());
@@ -949,7 +949,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				num3 = num4 - 1;
 			}
 			ALRANOR_HudBuilder.ALRANOR_ShowNotice(string.Empty, 3);
-			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+			ALRANOR_GlobalState.ALRANOR_busy = 0;
 			ALRANOR_GlobalState.ALRANOR_e57784809103d987d2a431605bb2772526ca41bb();
 		}
 	}
@@ -962,10 +962,10 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 	private IEnumerator QuitCountdown()
 	{
 		bool flag = true;
-		bool flag2 = ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 1 || ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) == 1;
+		bool flag2 = ALRANOR_GlobalState.ALRANOR_busy == 1 || ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) == 1;
 		if (!flag2)
 		{
-			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
+			ALRANOR_GlobalState.ALRANOR_busy = 1;
 			this.cancelRequested = false;
 			int num3 = 5;
 			while (num3 > 0)
@@ -975,7 +975,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				{
 					ALRANOR_HudBuilder.ALRANOR_ShowNotice(ALRANOR_StringTable.ALRANOR_fdd9f0668c4f5686f64a40bc069ef5ad2408042df(), 2);
 					this.cancelRequested = false;
-					ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+					ALRANOR_GlobalState.ALRANOR_busy = 0;
 					yield break;
 				}
 				string message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_f1db7a61399a1b10fb90abdf18e72a754b72b57bf(), (object)num3), ALRANOR_StringTable.ALRANOR_00b90403581d12bf170c5a87e4161b155461adbbf());
@@ -990,7 +990,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				num3 = num4 - 1;
 			}
 			ALRANOR_HudBuilder.ALRANOR_ShowNotice(string.Empty, 3);
-			ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+			ALRANOR_GlobalState.ALRANOR_busy = 0;
 			ALRANOR_HudBuilder.ALRANOR_ced31fbd702d0c8958c1e2e62fa317c47f765c9c = false;
 			ALRANOR_HudBuilder.ALRANOR_3aaa9a531d2e53aa9ff8716ff1a80d75e88d7672();
 		}

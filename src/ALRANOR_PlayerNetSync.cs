@@ -21,7 +21,7 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
     [NonSerialized]
     public ALRANOR_PlayerMovement movementComponent;
     [NonSerialized]
-    public ALRANOR_Weapon ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45;
+    public ALRANOR_Weapon ALRANOR_playerWeapon;
     [NonSerialized]
     public ALRANOR_AvatarSetter ALRANOR_5cb112090dc165ad91980874f5754b6b5bbd94e0;
     [NonSerialized]
@@ -66,7 +66,7 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
     private void InitComponents()
     {
         movementComponent = ((Component) this).GetComponent<ALRANOR_PlayerMovement>();
-        ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45 = ((Component) this).GetComponent<ALRANOR_Weapon>();
+        ALRANOR_playerWeapon = ((Component) this).GetComponent<ALRANOR_Weapon>();
         ALRANOR_5cb112090dc165ad91980874f5754b6b5bbd94e0 = ((Component) this).GetComponent<ALRANOR_AvatarSetter>();
         ALRANOR_482fd6606a265e9e7b4fd27ffafaef80d4023dc0 = ((Component) this).GetComponent<ALRANOR_PlayerCharacter>();
         MPScript = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
@@ -189,7 +189,7 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
                     {
                         int targId = Convert.ToInt32(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_ab756f9f5cd8b3158f6bae1aef72aa674f00307a[playerNum]));
                         int targMob = Convert.ToInt32(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_e510485bd7fcebb8cf3dfaddc671557a99b09287[playerNum]));
-                        if (targId > -1 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.wMeleeWeapon) == 1)
+                        if (targId > -1 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_playerWeapon.wMeleeWeapon) == 1)
                         {
                             if ((bool) ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[targId])
                             {
@@ -199,7 +199,7 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
                         }
                         else
                         {
-                            if (targMob > -1 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.wMeleeWeapon) == 1)
+                            if (targMob > -1 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_playerWeapon.wMeleeWeapon) == 1)
                             {
                                 if ((bool) ALRANOR_GlobalTables.ALRANOR_GetReleasedPeerObject(targMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()))
                                 {
@@ -232,7 +232,7 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
                             // The snap is wrapped between these two shared calls with the same
                             // player number. The rigidbody is moved to the new transform position,
                             // and the return skips the steering below for this step.
-                            ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum);
+                            ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(playerNum);
                             Vector3 myNPos = ((Component) this).gameObject.transform.position;
                             myNPos.x = plyX;
                             ((Component) this).gameObject.transform.position = myNPos;
@@ -280,27 +280,27 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
         // After that it is reapplied only when it changes.
         if (ALRANOR_f5d95a83bd1c6c10dc4c857c799b3d9f128a9369 != ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum]))
         {
-            ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_SelectSlot((int) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum]), (object) 0);
+            ALRANOR_playerWeapon.ALRANOR_SelectSlot((int) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum]), (object) 0);
             ALRANOR_f5d95a83bd1c6c10dc4c857c799b3d9f128a9369 = (int) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum]);
         }
         bool forceMoveTF = true;
         // This value is read every frame, independent of the FixedUpdate counter and of the stop
         // and timeout flags.
         long nowFunc = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_d45461490a43a7ec15523a52e7f7056fd5ad8ab4[playerNum]);
-        ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7 = false;
-        if (nowFunc == 1L) ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7 = true;
+        ALRANOR_playerWeapon.ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7 = false;
+        if (nowFunc == 1L) ALRANOR_playerWeapon.ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7 = true;
         // The previous value is kept boxed and starts as null, so the first frame counts as a
         // change. A new positive value calls the first method, and a change to 0 calls the second.
         // The flag above is true only for exactly 1.
         if (nowFunc > 0L && !RuntimeServices.EqualityOperator(nowFunc, ALRANOR_4ef1d220aa3933bf4c3775fbdfc4d6439cdf31c9))
         {
-            ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_StartFiring(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), (object) 0);
+            ALRANOR_playerWeapon.ALRANOR_StartFiring(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), (object) 0);
         }
-        if ((int) nowFunc == 0 && !RuntimeServices.EqualityOperator(nowFunc, ALRANOR_4ef1d220aa3933bf4c3775fbdfc4d6439cdf31c9)) ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_LoadGunModel(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), (object) 0);
+        if ((int) nowFunc == 0 && !RuntimeServices.EqualityOperator(nowFunc, ALRANOR_4ef1d220aa3933bf4c3775fbdfc4d6439cdf31c9)) ALRANOR_playerWeapon.ALRANOR_LoadGunModel(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), (object) 0);
         // The cache must be updated after both checks, or a change would be seen twice or not at
         // all.
         ALRANOR_4ef1d220aa3933bf4c3775fbdfc4d6439cdf31c9 = (object) nowFunc;
-        ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_d2cc6ea4726a8528f7852a2382709966840f6d74 = false;
+        ALRANOR_playerWeapon.ALRANOR_d2cc6ea4726a8528f7852a2382709966840f6d74 = false;
         int targetID = Convert.ToInt32(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_ab756f9f5cd8b3158f6bae1aef72aa674f00307a[playerNum]));
         int targetMob = Convert.ToInt32(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_e510485bd7fcebb8cf3dfaddc671557a99b09287[playerNum]));
         if (targetID > -1)
@@ -311,7 +311,7 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
             {
                 movementComponent.ALRANOR_LookAtPoint(ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[targetID].transform.position, (float) 0, (float) 0);
                 forceMoveTF = false;
-                ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_d2cc6ea4726a8528f7852a2382709966840f6d74 = false;
+                ALRANOR_playerWeapon.ALRANOR_d2cc6ea4726a8528f7852a2382709966840f6d74 = false;
             }
         }
         else
@@ -322,7 +322,7 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
                 {
                     movementComponent.ALRANOR_LookAtPoint(ALRANOR_GlobalTables.ALRANOR_GetReleasedPeerObject(targetMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position, (float) 0, (float) 0);
                     forceMoveTF = false;
-                    ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_d2cc6ea4726a8528f7852a2382709966840f6d74 = true;
+                    ALRANOR_playerWeapon.ALRANOR_d2cc6ea4726a8528f7852a2382709966840f6d74 = true;
                 }
                 else
                 {
@@ -330,7 +330,7 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
                     {
                         movementComponent.ALRANOR_LookAtPoint(ALRANOR_GlobalTables.ALRANOR_GetPeerObject(targetMob, ALRANOR_StringTable.ALRANOR_c1ef735de5f34fb35dd7d99fc692ff02e0d506f6f()).transform.position, (float) 0, (float) 0);
                         forceMoveTF = false;
-                        ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_d2cc6ea4726a8528f7852a2382709966840f6d74 = true;
+                        ALRANOR_playerWeapon.ALRANOR_d2cc6ea4726a8528f7852a2382709966840f6d74 = true;
                     }
                 }
             }

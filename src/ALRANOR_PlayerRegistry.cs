@@ -78,7 +78,7 @@ public partial class ALRANOR_PlayerRegistry : MonoBehaviour
         ALRANOR_2069f8c1f4497884da60842bae1636bba0c83eeb = 36;
     }
 
-    // As ALRANOR_562ed441's overload: wDbg is passed through, so a truthy value suppresses the report.
+    // As ALRANOR_CheckBoundsBeforeMove's overload: wDbg is passed through, so a truthy value suppresses the report.
     public static void ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(int playerNum, object wDbg)
     {
         ReportStuckOutOfBounds(playerNum, wDbg);
@@ -102,7 +102,7 @@ public partial class ALRANOR_PlayerRegistry : MonoBehaviour
         if (ALRANOR_e0df0d7522de51c21695477a9cbff00dbd8f5fe6 == ALRANOR_65e2104ad32176ae05a94397173b63cfad4d0650) ALRANOR_3f1d8f7527630f1617da790abd1a3e5827de60d2 = ALRANOR_3ddf4ee58a3fd35bdbc640c6a30636332e81ded5 + ALRANOR_cefac79b58890ed75ff5defd5a9f59ae05e0dcea;
     }
 
-    public static void ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(int playerNum)
+    public static void ALRANOR_CheckBoundsBeforeMove(int playerNum)
     {
         ReportStuckOutOfBounds(playerNum, false);
         ALRANOR_8c247a23058ec909ae722cd7a8e59e7322df3fb5 = ALRANOR_35be5d02a818ae4c22597bf3c67f869218aa3c7b + ALRANOR_886393519170a60c5e8d61727a64b78a373a3ec1;
@@ -149,7 +149,7 @@ public partial class ALRANOR_PlayerRegistry : MonoBehaviour
     /// wDbg is passed through unchanged, so a truthy value suppresses the report. The marker
     /// assignment still runs either way.
     /// </summary>
-    public static void ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(int playerNum, object wDbg)
+    public static void ALRANOR_CheckBoundsBeforeMove(int playerNum, object wDbg)
     {
         var marker = 174f;
         ReportStuckOutOfBounds(playerNum, wDbg);

@@ -35,7 +35,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
             // The vomit attack starts only when no other attack holds the busy flag, both switches
             // are on, the object is active and any screen fade is complete. With no fade
             // component, fade stays at 1 and does not block the attack.
-            if (!owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 && owner.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == enabledFlag && owner.ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 == enabledFlag && owner.gameObject.activeSelf && fade >= 1f)
+            if (!owner.ALRANOR_attackBusy && owner.ALRANOR_hasValidTarget == enabledFlag && owner.ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 == enabledFlag && owner.gameObject.activeSelf && fade >= 1f)
             {
                 owner.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
                 // Movement is stopped first. The attack-while-moving branch below then turns it
@@ -50,16 +50,16 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
                     owner.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
                 }
                 // Flag animation active.
-                owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
+                owner.ALRANOR_attackInProgress = true;
                 ALRANOR_SirenAttack.ALRANOR_fcfcf81399d762d3898271cbe9ec21458c014d93 = (int)(ALRANOR_SirenAttack.ALRANOR_6f5b6ff0a133b062d1a92e530e1aeaea4f97014a + ALRANOR_SirenAttack.ALRANOR_a4f9169e8531615f8fea510b93366fd1e5f9cffd);
                 // Setting the busy flag before the first yield stops a second attack from starting
                 // during the waits.
-                owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
+                owner.ALRANOR_attackBusy = true;
                 ALRANOR_SirenAttack.ALRANOR_a4f9169e8531615f8fea510b93366fd1e5f9cffd = (int)firstValue;
                 // The cross-fade runs only when the clip exists, and the same check chooses the
                 // wait length further down.
-                if (owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3]) owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
-                if (owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()) owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayVomitVoice();
+                if (owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_vomitAnimation]) owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_vomitAnimation);
+                if (owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()) owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayVomitVoice();
                 owner.ALRANOR_vomitEmitter.gameObject.SetActive(true);
                 ALRANOR_SirenAttack.ALRANOR_d954eaa40734e93e03c6c0592df4783b840d8fd4 = (int)secondValue;
                 // Emission begins here and ends only after the clip wait, so the spray lasts the
@@ -117,11 +117,11 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
                 }
                 owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
                 ALRANOR_SirenAttack.ALRANOR_ea30d1790acc1eaa62d6e5e97407661c0836ae1f = 3;
-                if (owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+                if (owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_vomitAnimation])
                 {
                     // The emitter is switched off 0.35 s before the clip ends. For a 1.5 s clip
                     // the wait is 1.15 s. Without the clip, a fixed 1 s wait is used instead.
-                    yield return new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f);
+                    yield return new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_vomitAnimation].length - 0.35f);
                 }
                 else
                 {
@@ -142,9 +142,9 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
                 // running during the spray.
                 if (owner.movementComp) owner.movementComp.ALRANOR_SetCanMove(true, 0);
                 // Flag animation idle.
-                owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
+                owner.ALRANOR_attackInProgress = false;
                 // Done animation.
-                owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+                owner.ALRANOR_attackBusy = false;
                 ALRANOR_SirenAttack.ALRANOR_fcfcf81399d762d3898271cbe9ec21458c014d93 = (int)fifthValue;
             }
             else
@@ -186,18 +186,18 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
             ALRANOR_SirenAttack.ALRANOR_8c85624f1004525ae482fc63e6226a1308806528 = (int)(59.5f - ALRANOR_SirenAttack.ALRANOR_834198fe4c4f860aa5b7127e5003044597433445);
             // Unlike the vomit attack, the scream requires its clip before it starts, so the
             // cross-fade and length reads below need no further check.
-            if (owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 && owner.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == enabledFlag && owner.gameObject.activeSelf && fade >= 1f)
+            if (owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_screamAnimation] && !owner.ALRANOR_attackBusy && owner.ALRANOR_hasValidTarget == enabledFlag && owner.gameObject.activeSelf && fade >= 1f)
             {
                 owner.ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4++;
                 ALRANOR_SirenAttack.ALRANOR_834198fe4c4f860aa5b7127e5003044597433445 = (int)firstValue;
                 owner.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
                 ALRANOR_SirenAttack.ALRANOR_d9bdbfac90fb72e5c0659ba2fcd98577937136c6 = 39f - ALRANOR_SirenAttack.ALRANOR_3bc3ad15bd9734fde216bd7d4595d9c7aa4e16bf;
                 // Flag animation active.
-                owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
+                owner.ALRANOR_attackInProgress = true;
                 ALRANOR_SirenAttack.ALRANOR_e8d3e7975cf63383745b751c654f5e4cddae9cda = 66 + ALRANOR_SirenAttack.ALRANOR_6f5b6ff0a133b062d1a92e530e1aeaea4f97014a;
                 // The scream shares the busy flag with the vomit attack, so the two attacks never
                 // overlap.
-                owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
+                owner.ALRANOR_attackBusy = true;
                 ALRANOR_SirenAttack.ALRANOR_af0e6a9afb9209e5d60f26980e4bbff885aa05e3 = 0;
                 // Frostbite siren intro.
                 if (owner.isFrostbiteSiren)
@@ -214,8 +214,8 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
                 // Movement stays stopped from here until the end step, including during the siren
                 // intro above.
                 if (owner.movementComp) owner.movementComp.ALRANOR_SetCanMove(false, 0);
-                owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-                if (owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()) owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayShoutVoice();
+                owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_screamAnimation);
+                if (owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()) owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayShoutVoice();
                 owner.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8++;
                 ALRANOR_SirenAttack.ALRANOR_d1071828c7210e3d11e32a485839105f42f8fb06 = ALRANOR_SirenAttack.ALRANOR_8c85624f1004525ae482fc63e6226a1308806528 + ALRANOR_SirenAttack.ALRANOR_4ff239d955f801c2e302267f1694992ba4a8ea9d;
                 // Frostbite siren main.
@@ -226,7 +226,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
                     owner.snowScreamCurrent.SetActive(true);
                     ALRANOR_SirenAttack.ALRANOR_cf9be12bca9e4e8310f387c23b0a1db872c0198f = (int)thirdValue;
                     // Shake camera.
-                    float shakeInterval = 0.25f + owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
+                    float shakeInterval = 0.25f + owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_screamAnimation].length * 0.7f / 4f;
                     yield return new WaitForSeconds(0.15f);
                     // Together with the four pulses in the loop, this gives five damage pulses,
                     // all centred on the monster. Nothing is sent when the damage value is zero or
@@ -244,7 +244,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
                 {
                     // The non-siren path waits 70% of the clip here and 30% at the end, so its
                     // total matches the clip length. For a 2 s clip that is 1.4 s plus 0.6 s.
-                    yield return new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
+                    yield return new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_screamAnimation].length * 0.7f);
                     ALRANOR_SirenAttack.ALRANOR_e8d3e7975cf63383745b751c654f5e4cddae9cda = ALRANOR_SirenAttack.ALRANOR_17dbe378d9bbb64de596428f998a3cbfd7287e7a - ALRANOR_SirenAttack.ALRANOR_17dbe378d9bbb64de596428f998a3cbfd7287e7a;
                 }
                 // Extra enemies are added three at a time, and only while the rush size is under
@@ -266,13 +266,13 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
                     ALRANOR_SirenAttack.ALRANOR_cd98195fa5ed0b2b7ccbea8111230796181564a3 = 45.25f;
                 }
                 // End.
-                yield return new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
+                yield return new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_screamAnimation].length * 0.3f);
                 ALRANOR_SirenAttack.ALRANOR_cf9be12bca9e4e8310f387c23b0a1db872c0198f = (int)fourthValue;
                 if (owner.movementComp) owner.movementComp.ALRANOR_SetCanMove(true, 0);
                 // Flag animation idle.
-                owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
+                owner.ALRANOR_attackInProgress = false;
                 // Done animation.
-                owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+                owner.ALRANOR_attackBusy = false;
                 ALRANOR_SirenAttack.ALRANOR_32f6ad745340ff740a8d61f1d2010e7b232799db = -17;
             }
             owner.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8++;

@@ -184,7 +184,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
 	public bool isFrozen;
 
 	[NonSerialized]
-	public bool ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a;
+	public bool ALRANOR_hasValidTarget;
 
 	[NonSerialized]
 	public bool isSlowed;
@@ -205,10 +205,10 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
 	public bool isInvulnerable;
 
 	[NonSerialized]
-	public bool ALRANOR_381112a6fc07346839e9cb04de249c2814291106;
+	public bool ALRANOR_attackInProgress;
 
 	[NonSerialized]
-	public bool ALRANOR_47c56b486515b8a1bade745c301fc79528869549;
+	public bool ALRANOR_attackBusy;
 
 	[NonSerialized]
 	public object mainPlayer;
@@ -271,10 +271,10 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
 		{
 			yield return new WaitForSeconds(0.35f / (movementComp ? movementComp.speedMultiplier : 1f));
 			if (movementComp) targetPlayer = movementComp.target;
-			if (!targetPlayer) { ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = false; continue; }
+			if (!targetPlayer) { ALRANOR_hasValidTarget = false; continue; }
 			if (ALRANOR_Utility.Rand(1, screamRatio) == 1 || ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0) StartCoroutine(new ScreamAttackRoutine(this).GetEnumerator());
 			StartCoroutine(new VomitAttackRoutine(this).GetEnumerator());
-			ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a = targetPlayer.activeSelf;
+			ALRANOR_hasValidTarget = targetPlayer.activeSelf;
 		}
 	}
 
@@ -288,7 +288,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
 		if (!sirenAI || !sirenAI.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d) return;
 		ALRANOR_vomitBox.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
 		ALRANOR_vomitEmitter.emit = false;
-		ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+		ALRANOR_attackBusy = false;
 		if (animationMesh[ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()] != null)
 			animationMesh.Play(ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f());
 		sirenAI.lastKnownMovementState = ALRANOR_StringTable.ALRANOR_fdc807a67b118e009c37c91a20950e282c95dfb1f();

@@ -11,8 +11,8 @@ public partial class ALRANOR_SwingBox
     public Dictionary<string, string> wUniqueAttributes = new Dictionary<string, string>();
     // The swinging weapon's name (the weapon's ALRANOR_03919adf, which its fire routine hands over).
     public string ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77 = string.Empty;
-    private List<GameObject> ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new List<GameObject>();
-    private List<bool> ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308 = new List<bool>();
+    private List<GameObject> ALRANOR_hitTargets = new List<GameObject>();
+    private List<bool> ALRANOR_hitFlags = new List<bool>();
     private int ALRANOR_52f9ca8c39c41fb21289b4b75807152cc659d655, ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53, ALRANOR_76b680032d363260c2e56c5c8a96400bbc16266d;
     private Vector3 ALRANOR_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff, ALRANOR_bac3994dc9b211b0a4d6cd43eacd04a43b6e3502, ALRANOR_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc;
     private float ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137, ALRANOR_67541015dcf8f671e8229041f43030a5ebea239f, ALRANOR_e7b0a7e4d5dfc772b61f123390739c05b29f0169, ALRANOR_1c7536da9710d1be828e5fd9dbb709409ad9251d;

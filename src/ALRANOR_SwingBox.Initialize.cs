@@ -49,9 +49,9 @@ public partial class ALRANOR_SwingBox : MonoBehaviour
         ALRANOR_67541015dcf8f671e8229041f43030a5ebea239f = RuntimeServices.UnboxSingle(secondFloatArg);
         ALRANOR_2c46047b790ac9e0a4871f3caf8a168008179e51 = 23.75f + ALRANOR_034061f3e18a94b008f49fa2f4cf85538e360cb7;
         // Fresh lists on each call drop anything collected during the previous attack.
-        ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new List<GameObject>();
+        ALRANOR_hitTargets = new List<GameObject>();
         ALRANOR_13d127da0699bf80a2009c2c7d96bcc82bc1e9fd = (int)(63.5f + ALRANOR_4f333d709de315b81c72f16c0a24c61a4a12a452);
-        ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308 = new List<bool>();
+        ALRANOR_hitFlags = new List<bool>();
         ALRANOR_65dcf04990c9c472aeeda1d4c1289cb1a67ef9e9 = 43.5f;
         ALRANOR_76b680032d363260c2e56c5c8a96400bbc16266d = RuntimeServices.UnboxInt32(chainsaw);
         ALRANOR_432273840dec2a62d62b2f17acb9f94ca5e10802 = 125f;

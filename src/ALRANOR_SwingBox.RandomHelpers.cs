@@ -43,10 +43,10 @@ public partial class ALRANOR_SwingBox : MonoBehaviour
     float distance;
     // Destroyed or null entries fail the Unity object check and are skipped, but the index still
     // advances, so they still use up a position counted against maxTargets.
-    for (index = 0; index < ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count; index++) if ((bool)(UnityEngine.Object)ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [index]) {
+    for (index = 0; index < ALRANOR_hitTargets.Count; index++) if ((bool)(UnityEngine.Object)ALRANOR_hitTargets [index]) {
       // Distance is Manhattan on X and Z, with height ignored. An offset of 3 on X and 4 on Z
       // gives 7, not 5.
-      distance = UnityEngine.Mathf.Abs (ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [index].transform.position.x - this.transform.root.position.x) + UnityEngine.Mathf.Abs (ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [index].transform.position.z - this.transform.root.position.z);
+      distance = UnityEngine.Mathf.Abs (ALRANOR_hitTargets [index].transform.position.x - this.transform.root.position.x) + UnityEngine.Mathf.Abs (ALRANOR_hitTargets [index].transform.position.z - this.transform.root.position.z);
       ALRANOR_032c0cfcb719d0fb1cc20b3d0e71a9997a8f8a60 = 38.5f;
       if (!(distance >= maxDistance)) {
         // The loop never breaks, so this ends as the highest in-range index, not the nearest
@@ -56,7 +56,7 @@ public partial class ALRANOR_SwingBox : MonoBehaviour
         // This compares the list position, not the number already added. With a cap of 3 and index
         // 0 out of range, only indices 1 and 2 can be added.
         if (index < maxTargets) {
-          targets.Add (ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [index]);
+          targets.Add (ALRANOR_hitTargets [index]);
           ALRANOR_fc19982b10fcf9f60514b689fd5d46cd765a74d4 = (int)(ALRANOR_2888e34cd7c41c8a60169013a3f6b367cbc9588d + ALRANOR_61c389e904539b9879b6f4e0bfecec557649ad71);
         }
       }
@@ -90,10 +90,10 @@ public partial class ALRANOR_SwingBox : MonoBehaviour
       }
       // The flag list is indexed in step with the candidate list, so it needs at least as many
       // entries.
-      if (ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308 [lastInRange] == expectedFlag) {
+      if (ALRANOR_hitFlags [lastInRange] == expectedFlag) {
         // If the candidate lacks this component, target is null and the member accesses below
         // throw.
-        target = ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [lastInRange].GetComponent<ALRANOR_PlayerCharacter> ();
+        target = ALRANOR_hitTargets [lastInRange].GetComponent<ALRANOR_PlayerCharacter> ();
         ALRANOR_53d00d6608c542d3d6c0692fc5655af6430e32f7 = 141;
         damageScale = 0.5f;
         if (target.isABandit) {
@@ -104,7 +104,7 @@ public partial class ALRANOR_SwingBox : MonoBehaviour
           }
           // The hit effect is placed at the target's screen position from the cached main camera
           // and points opposite the target's facing.
-          ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber (playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint (ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [lastInRange].transform.position), ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [lastInRange].transform.forward * (float)(-1), effectType);
+          ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber (playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint (ALRANOR_hitTargets [lastInRange].transform.position), ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, ALRANOR_hitTargets [lastInRange].transform.forward * (float)(-1), effectType);
           ALRANOR_7762cfcc91825f5a20efc17c8e6f0564ec9dcf19 = (int)valueB;
         }
         // This runs only for a hit from a nonzero player on player 0, and only while the stored
@@ -158,7 +158,7 @@ public partial class ALRANOR_SwingBox : MonoBehaviour
             ALRANOR_ce929cda5ecbe790624a653e5051a9d7e7576923 = (int)valueD;
           }
           // Targets whose flag at the same index is set are passed over without damage.
-          if (!ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308 [targetIndex]) {
+          if (!ALRANOR_hitFlags [targetIndex]) {
             // The counter can increase only while the field is still 1. After a later target
             // zeroes it, no further target in this swing adds to it.
             if (ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53 == 1 && playerNum == 0) {

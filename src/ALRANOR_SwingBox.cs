@@ -75,13 +75,13 @@ public partial class ALRANOR_SwingBox : MonoBehaviour
         {
             // OnTriggerStay fires on every physics step while overlapping, so this check keeps
             // each object to one entry for the zone's whole lifetime.
-            if (!ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(hitObject))
+            if (!ALRANOR_hitTargets.Contains(hitObject))
             {
-                ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(hitObject);
+                ALRANOR_hitTargets.Add(hitObject);
                 ALRANOR_d50a31cfc25fa9203377dc30a242e0a37fd1c799 = (int) (ALRANOR_70bc8844fdcd4e01cb9a14b0e140577e2d9dec14 - ALRANOR_06db4562871df6bc57838b78f876dd38e4a57f72);
                 // This flag list runs parallel to the hit list, with false for a unit and true for
                 // a player, so both lists must always be added to together and in the same order.
-                ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308.Add(false);
+                ALRANOR_hitFlags.Add(false);
                 ALRANOR_142d034d854aaf945f557a9d39ebfec63c8c4b21 = (int) value;
             }
         }
@@ -90,11 +90,11 @@ public partial class ALRANOR_SwingBox : MonoBehaviour
             ALRANOR_PlayerCharacter target = (ALRANOR_PlayerCharacter) other.gameObject.GetComponent(typeof(ALRANOR_PlayerCharacter));
             // The player-versus-player rule is checked before the duplicate test, so a player
             // refused now can still be recorded on a later step if the outcome changes.
-            if (ALRANOR_PlayerRegistry.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(target, pvpStatus, playerNum) && !ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(hitObject))
+            if (ALRANOR_PlayerRegistry.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(target, pvpStatus, playerNum) && !ALRANOR_hitTargets.Contains(hitObject))
             {
-                ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(hitObject);
+                ALRANOR_hitTargets.Add(hitObject);
                 ALRANOR_70bc8844fdcd4e01cb9a14b0e140577e2d9dec14 = 44;
-                ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308.Add(true);
+                ALRANOR_hitFlags.Add(true);
                 ALRANOR_25e93f41c3101dc3afab3a8f4d417d34fe672a95 = 65.5f + ALRANOR_fc19982b10fcf9f60514b689fd5d46cd765a74d4;
             }
         }

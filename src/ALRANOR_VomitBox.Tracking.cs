@@ -1,15 +1,15 @@
 public partial class ALRANOR_VomitBox : UnityEngine.MonoBehaviour {
     public static string ALRANOR_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(string part1, string part2, string part3, string part4, string part5, string part6, string part7) {
-        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[0] = part1;
-        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[1] = part2;
-        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[2] = part3;
-        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[3] = part4;
-        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[4] = part5;
-        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[5] = part6;
-        ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[6] = part7;
+        ALRANOR_sevenPieceBuffer[0] = part1;
+        ALRANOR_sevenPieceBuffer[1] = part2;
+        ALRANOR_sevenPieceBuffer[2] = part3;
+        ALRANOR_sevenPieceBuffer[3] = part4;
+        ALRANOR_sevenPieceBuffer[4] = part5;
+        ALRANOR_sevenPieceBuffer[5] = part6;
+        ALRANOR_sevenPieceBuffer[6] = part7;
         // Only the first seven slots are joined, so the shared array must hold at least seven
         // entries; being static and reused, concurrent callers would overwrite each other's parts.
-        string joined = string.Join(string.Empty, ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c, 0, 7);
+        string joined = string.Join(string.Empty, ALRANOR_sevenPieceBuffer, 0, 7);
         return joined;
     }
     public virtual void Awake() {

@@ -38,7 +38,7 @@ public partial class ALRANOR_VomitBox : MonoBehaviour
 	private int ALRANOR_hitIndex;
 	private int ALRANOR_fd99c77f4604c0940c9aa4b3111e38878c2f03e9;
 	public static float ALRANOR_9f98c1415d46b39f148e2fedb464644594d0b6d4;
-	public static string[] ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];
+	public static string[] ALRANOR_sevenPieceBuffer = new string[7];
 
 	// The hit step, as its readable repeat BallTriggerList.cs (checkTrigger) holds it: moved here.
 	private void ALRANOR_CheckTrigger(Collider other)

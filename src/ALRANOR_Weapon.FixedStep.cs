@@ -259,16 +259,16 @@ public partial class ALRANOR_Weapon : UnityEngine.MonoBehaviour
                     // This is a Unity null check through the implicit Object-to-bool conversion. A
                     // destroyed object also counts as absent here.
                     if (
-                        (bool)(UnityEngine.Object)ALRANOR_player.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863()
+                        (bool)(UnityEngine.Object)ALRANOR_player.ALRANOR_GetPlayerAnimation()
                     )
                     {
                         // Both angles are reset to -90. The second one is then changed to -80 only
                         // when the string lookup below matches at position 0, meaning it is a
                         // prefix.
-                        ALRANOR_player.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_SetSwingTorsoZ(
+                        ALRANOR_player.ALRANOR_GetPlayerAnimation().ALRANOR_SetSwingTorsoZ(
                             ((float)(-90))
                         );
-                        ALRANOR_player.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_SetSwingTorsoY(
+                        ALRANOR_player.ALRANOR_GetPlayerAnimation().ALRANOR_SetSwingTorsoY(
                             ((float)(-90))
                         );
                         ALRANOR_a3fcfb61f8b963ff5573b43a518b891121052393 =
@@ -282,7 +282,7 @@ public partial class ALRANOR_Weapon : UnityEngine.MonoBehaviour
                             )
                             == 0
                         )
-                            ALRANOR_player.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_SetSwingTorsoY(
+                            ALRANOR_player.ALRANOR_GetPlayerAnimation().ALRANOR_SetSwingTorsoY(
                                 ((float)(-80))
                             );
                     }

@@ -41,7 +41,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	[NonSerialized]
 	public static Color ALRANOR_f0c7d43467666152e4f98b69e6b64ac86f2d21a0;
 	[NonSerialized]
-	public static float ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b;
+	public static float ALRANOR_baseSunIntensity;
 	[NonSerialized]
 	public static Color ALRANOR_e853fb454218c867fee962fc7adfcdc3ce817958;
 	[NonSerialized]
@@ -295,13 +295,13 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			ALRANOR_f9e759e28a73e8848eabd6e8aeb094e29606a39e = false;
 			ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.SetActive(true);
 			ALRANOR_e853fb454218c867fee962fc7adfcdc3ce817958 = new Color(1f, 0.79f, 0.1f, 1f);
-			ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0.9f;
+			ALRANOR_baseSunIntensity = 0.9f;
 			// On the matching mode, when not inside, the base sun intensity drops from 0.9 to 0.6.
 			// The floor at 0 guards later edits to these numbers.
 			if (ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f()) == ALRANOR_StringTable.ALRANOR_a42efa9fae99e455222dc20965861991d75cd210f() && !ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
-				ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b -= 0.3f;
-				if (!(ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b >= 0)) ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0;
+				ALRANOR_baseSunIntensity -= 0.3f;
+				if (!(ALRANOR_baseSunIntensity >= 0)) ALRANOR_baseSunIntensity = 0;
 			}
 			ALRANOR_5fbb0ce6d85b8084cd3108620c1a4b35714f0ed1 = 45;
 			ALRANOR_ee295265498c9ceeca9291bb93615f8a6884edeb = 60;
@@ -318,7 +318,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			// grey.
 			if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
-				ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0;
+				ALRANOR_baseSunIntensity = 0;
 				ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.shadowStrength = 0;
 				ALRANOR_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 = 0.1f;
 				ALRANOR_2615c0f8a2e58c5d379558855578bf24f1aca6c9 = 0.1f;
@@ -331,11 +331,11 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			ALRANOR_f9e759e28a73e8848eabd6e8aeb094e29606a39e = false;
 			ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.SetActive(true);
 			ALRANOR_e853fb454218c867fee962fc7adfcdc3ce817958 = new Color(1f, 1f, 0.7f, 1f);
-			ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0.9f;
+			ALRANOR_baseSunIntensity = 0.9f;
 			if (ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f()) == ALRANOR_StringTable.ALRANOR_a42efa9fae99e455222dc20965861991d75cd210f() && !ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
-				ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b -= 0.3f;
-				if (!(ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b >= 0)) ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0;
+				ALRANOR_baseSunIntensity -= 0.3f;
+				if (!(ALRANOR_baseSunIntensity >= 0)) ALRANOR_baseSunIntensity = 0;
 			}
 			ALRANOR_5fbb0ce6d85b8084cd3108620c1a4b35714f0ed1 = 60;
 			ALRANOR_ee295265498c9ceeca9291bb93615f8a6884edeb = 180;
@@ -350,7 +350,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			ALRANOR_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e = 0.7f;
 			if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
-				ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0;
+				ALRANOR_baseSunIntensity = 0;
 				ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.shadowStrength = 0;
 				// The inside branch reloads the same afternoon clip, so the ambient clip is
 				// unchanged inside.
@@ -368,11 +368,11 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			ALRANOR_f9e759e28a73e8848eabd6e8aeb094e29606a39e = false;
 			ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.SetActive(true);
 			ALRANOR_e853fb454218c867fee962fc7adfcdc3ce817958 = new Color(1f, 0.37f, 0f, 1f);
-			ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0.9f;
+			ALRANOR_baseSunIntensity = 0.9f;
 			if (ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_fdb89335ce00bf5f9575fb151f91fbb8aa682241f()) == ALRANOR_StringTable.ALRANOR_a42efa9fae99e455222dc20965861991d75cd210f() && !ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
-				ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b -= 0.3f;
-				if (!(ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b >= 0)) ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0;
+				ALRANOR_baseSunIntensity -= 0.3f;
+				if (!(ALRANOR_baseSunIntensity >= 0)) ALRANOR_baseSunIntensity = 0;
 			}
 			ALRANOR_5fbb0ce6d85b8084cd3108620c1a4b35714f0ed1 = 20;
 			ALRANOR_ee295265498c9ceeca9291bb93615f8a6884edeb = 300;
@@ -387,7 +387,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			ALRANOR_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e = 0.1f;
 			if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
-				ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0;
+				ALRANOR_baseSunIntensity = 0;
 				ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.shadowStrength = 0;
 				ALRANOR_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 = 0.1f;
 				ALRANOR_2615c0f8a2e58c5d379558855578bf24f1aca6c9 = 0.1f;
@@ -398,7 +398,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 		{
 			ALRANOR_f9e759e28a73e8848eabd6e8aeb094e29606a39e = true;
 			ALRANOR_e853fb454218c867fee962fc7adfcdc3ce817958 = new Color(0f, 0f, 0f, 1f);
-			ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0;
+			ALRANOR_baseSunIntensity = 0;
 			ALRANOR_5fbb0ce6d85b8084cd3108620c1a4b35714f0ed1 = 0;
 			ALRANOR_ee295265498c9ceeca9291bb93615f8a6884edeb = 0;
 			ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 = 0.05f;
@@ -504,13 +504,13 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			}
 			ALRANOR_a78c19fcb7c55438727aee3b7bc3e1a247067623 = ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812;
 			ALRANOR_eedf574da4792d942f3a9ac42d0194ec2071b2ce = ALRANOR_f0c7d43467666152e4f98b69e6b64ac86f2d21a0;
-			ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 = ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b;
+			ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 = ALRANOR_baseSunIntensity;
 			ALRANOR_448efb72cb8d8e8eab3347ce8b8fb06b77d124bc = ALRANOR_e853fb454218c867fee962fc7adfcdc3ce817958;
 			string weatherType = weather;
 			if (weatherType == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
 			{
 				ALRANOR_a78c19fcb7c55438727aee3b7bc3e1a247067623 = ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 + 0.015f;
-				ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 = ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b - 0.2f;
+				ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 = ALRANOR_baseSunIntensity - 0.2f;
 			}
 			else if (weatherType == ALRANOR_StringTable.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f())
 			{
@@ -518,7 +518,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 				// This fog colour has alpha 0 and replaces the time-of-day fog colour entirely,
 				// unless the map flag keeps the base colour.
 				if (!ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917) ALRANOR_eedf574da4792d942f3a9ac42d0194ec2071b2ce = new Color(0.05f / nightFactor, 0.05f / nightFactor, 0.05f / nightFactor, 0);
-				ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 = ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b - 0.2f / nightFactor;
+				ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 = ALRANOR_baseSunIntensity - 0.2f / nightFactor;
 			}
 			else
 			{
@@ -528,7 +528,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 					return;
 				if (weatherType == ALRANOR_StringTable.ALRANOR_1989419763f2e41cdbea27c67edaf5a254247456f())
 				{
-					ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 = ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b + 0.2f;
+					ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 = ALRANOR_baseSunIntensity + 0.2f;
 					// The red channel rises by 0.2 while green and blue fall. Color addition is
 					// not clamped, so channels may leave the 0 to 1 range until the light uses
 					// them.
@@ -538,13 +538,13 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 				{
 					ALRANOR_a78c19fcb7c55438727aee3b7bc3e1a247067623 = ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 + 0.012f / nightFactor;
 					if (!ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917) ALRANOR_eedf574da4792d942f3a9ac42d0194ec2071b2ce = new Color(0.1f / nightFactor, 0.1f / nightFactor, 0.1f / nightFactor, 0);
-					ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 = ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b - 0.4f / nightFactor;
+					ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 = ALRANOR_baseSunIntensity - 0.4f / nightFactor;
 				}
 				else if (weatherType == ALRANOR_StringTable.ALRANOR_20b2deee6790f8c3b8bdf2adf225f31645f32165f())
 				{
 					ALRANOR_a78c19fcb7c55438727aee3b7bc3e1a247067623 = ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 + 0.01f;
 					ALRANOR_eedf574da4792d942f3a9ac42d0194ec2071b2ce = ALRANOR_f0c7d43467666152e4f98b69e6b64ac86f2d21a0 + new Color(0.1f, 0.1f, 0.1f, 0);
-					ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 = ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b - 0.3f;
+					ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 = ALRANOR_baseSunIntensity - 0.3f;
 				}
 			}
 		}
@@ -607,7 +607,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 		if (mapType == ALRANOR_StringTable.ALRANOR_e5a79125c581f1571d7717a50d5ed2385d786133f())
 		{
 			ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.SetActive(true);
-			ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0;
+			ALRANOR_baseSunIntensity = 0;
 			// This branch reads the stored time from the previous applied call, not the time being
 			// applied now.
 			if (ALRANOR_currentTime == ALRANOR_StringTable.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f() || ALRANOR_currentTime == ALRANOR_StringTable.ALRANOR_5c2fd778a78d35ed2ed1f0e5871a80dbe2f99faaf())
@@ -618,7 +618,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			}
 			else if (ALRANOR_currentTime == ALRANOR_StringTable.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f())
 			{
-				ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0.3f;
+				ALRANOR_baseSunIntensity = 0.3f;
 			}
 			ALRANOR_e853fb454218c867fee962fc7adfcdc3ce817958 = new Color(0.3f, 0.1f, 0.1f, 1f);
 			ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 = 0.025f;
@@ -633,7 +633,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 		{
 			ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 = 0.01f;
 			ALRANOR_f0c7d43467666152e4f98b69e6b64ac86f2d21a0 = new Color(0.1f, 0.1f, 0f, 0f);
-			ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b += 0.2f;
+			ALRANOR_baseSunIntensity += 0.2f;
 			if (ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
 			{
 				ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 = 0.06f;
@@ -671,7 +671,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 		ALRANOR_a78c19fcb7c55438727aee3b7bc3e1a247067623 = 0;
 		ALRANOR_eedf574da4792d942f3a9ac42d0194ec2071b2ce = Color.black;
 		ALRANOR_e853fb454218c867fee962fc7adfcdc3ce817958 = new Color(0f, 0f, 0f, 1f);
-		ALRANOR_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0;
+		ALRANOR_baseSunIntensity = 0;
 		ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 = 0;
 		ALRANOR_448efb72cb8d8e8eab3347ce8b8fb06b77d124bc = new Color(0f, 0f, 0f, 1f);
 	}

@@ -170,14 +170,14 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 					// Freeze and Unfreeze. Facing is applied to body and shadow alike.
 					if (mainmanager.instance.cached_player0)
 					{
-						ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+						ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(0);
 						mainmanager.instance.cached_player0.transform.position = new Vector3(bxy, 0.1f, bxz);
 						ALRANOR_WorldController.scratch27 = ALRANOR_WorldController.scratch18 - ALRANOR_WorldController.scratch28;
 						mainmanager.instance.cached_player0Rigidbody.position = new Vector3(bxy, 0.1f, bxz);
 						ALRANOR_WorldController.scratch11 = ALRANOR_WorldController.scratch15 - ALRANOR_WorldController.scratch19;
 						mainmanager.instance.cached_player0Handler.ALRANOR_GetPlayerMovement().ALRANOR_SetFacing(RuntimeServices.UnboxInt32(bye));
 						ALRANOR_WorldController.scratch29 = ALRANOR_WorldController.scratch07 - ALRANOR_WorldController.scratch30;
-						mainmanager.instance.cached_player0Handler.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_SetFacing(RuntimeServices.UnboxInt32(bye));
+						mainmanager.instance.cached_player0Handler.ALRANOR_GetPlayerAnimation().ALRANOR_SetFacing(RuntimeServices.UnboxInt32(bye));
 						ALRANOR_WorldController.scratch07 = ((int)(t69InMyHeroPositionZ));
 						mainmanager.instance.cached_player0Rigidbody.isKinematic = true;
 						ALRANOR_WorldController.scratch31 = ((int)(ALRANOR_WorldController.scratch32 - ALRANOR_WorldController.scratch12));

@@ -117,7 +117,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour {
 		// When a player exists, both the transform and the rigidbody are moved, so they agree.
 		// Without a player, the spawner creates one at the same spot.
 		if (mainmanager.instance.cached_player0) {
-			ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+			ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(0);
 			// Height is fixed at 0.1 wherever the player is placed.
 			mainmanager.instance.cached_player0.transform.position = new Vector3(tx, 0.1f, tz);
 			ALRANOR_e70565e6f7ed2316b36ddc54d37cab5e54b3aea6 = ALRANOR_9aa688b75427f86a768868289cd59eb24d57821e - ALRANOR_f30dee1ccec1febc7f91ff27dd1e0144dfe34060;
@@ -126,7 +126,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour {
 			// Body and camera are given the same angle, so the view faces the way the body does.
 			mainmanager.instance.cached_player0Handler.ALRANOR_GetPlayerMovement().ALRANOR_SetFacing(RuntimeServices.UnboxInt32(angle));
 			ALRANOR_6704284c03d2eb15c8fad7625017f916e022b6e7 = ALRANOR_00a43bcb28ec6cd5b9afab6d31b033bd10027b93 - ALRANOR_ab4fe5668596197afede14978c9212926c9eda3a;
-			mainmanager.instance.cached_player0Handler.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_SetFacing(RuntimeServices.UnboxInt32(angle));
+			mainmanager.instance.cached_player0Handler.ALRANOR_GetPlayerAnimation().ALRANOR_SetFacing(RuntimeServices.UnboxInt32(angle));
 			ALRANOR_00a43bcb28ec6cd5b9afab6d31b033bd10027b93 = 132;
 			mainmanager.instance.cached_player0Rigidbody.isKinematic = true;
 			ALRANOR_c147c2030c474292d6fa9e5ab703e678b311eec1 = (int)(ALRANOR_4b29bc53c4efb215d4be485199e64c7d98574f29 - ALRANOR_7bfd9c60afb3a878b3ddb1b9afa9731f1946a102);

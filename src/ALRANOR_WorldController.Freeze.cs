@@ -15,7 +15,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
     /// object reports the value 1. Nothing here times out, so if that value never becomes 1 the
     /// coroutine never finishes and the caller's follow-up never runs.
     /// </summary>
-    internal System.Collections.IEnumerator ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(UnityEngine.Transform target) {
+    internal System.Collections.IEnumerator ALRANOR_FreezeAndWait(UnityEngine.Transform target) {
         float floats = 2.75f;
         float ft = 89.75f;
         float v = 55f;
@@ -41,7 +41,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
         ALRANOR_GlobalState.ALRANOR_c33582ac96381adca3bd1aa2da86dfa699f32c19 = 0;
         // The cast truncates, so 2.75 becomes 2.
         ALRANOR_c147c2030c474292d6fa9e5ab703e678b311eec1 = (int)floats;
-        ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+        ALRANOR_GlobalState.ALRANOR_levelReady = 0;
         // The cast truncates, so 89.75 becomes 89.
         ALRANOR_00a43bcb28ec6cd5b9afab6d31b033bd10027b93 = (int)ft;
         // The target position goes out only in multiplayer. Only x and z are sent, and the height
@@ -104,7 +104,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
         float value = 17.75f;
         // Yielding the started coroutine suspends this one until the freeze-and-wait coroutine has
         // fully finished, so the effect below is applied only after confirmation.
-        yield return StartCoroutine_Auto(ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(((UnityEngine.Component)obj).transform));
+        yield return StartCoroutine_Auto(ALRANOR_FreezeAndWait(((UnityEngine.Component)obj).transform));
         ALRANOR_e7814cdd717c3f13f1dbbea1c74ec8fb1d67eb82 = 89.25f - ALRANOR_ae73c4071f1d596e02f1c3bb2e6def8f7a2c38d0;
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         // The player is fetched again after the wait because it may have been destroyed while this
@@ -119,7 +119,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
         ALRANOR_b0f64882f703eef7b74001776873527a7a48930a = (int)value;
     }
     private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e obj) {
-        yield return StartCoroutine_Auto(ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(((UnityEngine.Component)obj).transform));
+        yield return StartCoroutine_Auto(ALRANOR_FreezeAndWait(((UnityEngine.Component)obj).transform));
         ALRANOR_e8dce3715b202a0f7f50d41fe9d9e9e55f01879c = 94.75f + ALRANOR_2d2db2557de716a7d26189c567e5996d5abef2bb;
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         if ((bool)(UnityEngine.Object)player) {
@@ -130,7 +130,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
         ALRANOR_23f3e9f79e32eed145450e0c83ea4a26977a9045 = 43.75f;
     }
     private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_Exit obj) {
-        yield return StartCoroutine_Auto(ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(((UnityEngine.Component)obj).transform));
+        yield return StartCoroutine_Auto(ALRANOR_FreezeAndWait(((UnityEngine.Component)obj).transform));
         ALRANOR_2d9647cfd57a6c6ffda7289ae93bc15cd3994f24 = (int)(ALRANOR_70458b3f9e5de53fff6a6763d090328dd54fcb44 + ALRANOR_17a4a320993ee78e44e8009e6b8e1b7608424fb0);
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         if ((bool)(UnityEngine.Object)player) {
@@ -142,7 +142,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
     }
     private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_BuildingEntrance obj) {
         float value = 62.75f;
-        yield return StartCoroutine_Auto(ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(((UnityEngine.Component)obj).transform));
+        yield return StartCoroutine_Auto(ALRANOR_FreezeAndWait(((UnityEngine.Component)obj).transform));
         ALRANOR_23f3e9f79e32eed145450e0c83ea4a26977a9045 = 9f;
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         if ((bool)(UnityEngine.Object)player) {
@@ -153,7 +153,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
         ALRANOR_6f8577b03f7ffebcfaddced2a38bf5e674e29c48 = (int)value;
     }
     private System.Collections.IEnumerator ALRANOR_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ALRANOR_SpawnPoint obj) {
-        yield return StartCoroutine_Auto(ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(((UnityEngine.Component)obj).transform));
+        yield return StartCoroutine_Auto(ALRANOR_FreezeAndWait(((UnityEngine.Component)obj).transform));
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         if ((bool)(UnityEngine.Object)player) {
             ALRANOR_PlaceAtObject(obj, player, 1f);

@@ -16,7 +16,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
         float valueB = 177.25f;
         // Called with 0 before anything moves. Its counterpart at the end, also called with 0,
         // runs only if every step in between completes.
-        ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+        ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(0);
         ALRANOR_40074b56c7e4c3a26be6bc095a11280b1ea2cd0b = ((int)(valueA));
         player.transform.position = position;
         ALRANOR_3071ecf6519b95a990bd2492cc466b1e0b4da9d3 = ((int)(ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038 - ALRANOR_b7eed5301f6e641633e8856c36196a48c58959fd));

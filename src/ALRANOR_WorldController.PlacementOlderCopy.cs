@@ -14,7 +14,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 		const float presetA = 113f;
 		const float presetB = 58f;
 		const float presetC = 6.75f;
-		ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+		ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(0);
 		ALRANOR_e70565e6f7ed2316b36ddc54d37cab5e54b3aea6 = (int)(60f + ALRANOR_033e5b1ae099449a2499d99c42f7a8711ca04965);
 		player.transform.position = position;
 		ALRANOR_6ae6da2ab5dfc9fba4d82cb9e8278c6a992ba27d = 88f;

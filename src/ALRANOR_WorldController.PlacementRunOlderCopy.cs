@@ -87,7 +87,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 				switch (_state)
 				{
 				default:
-					ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+					ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(0);
 					ALRANOR_WorldController.ALRANOR_01eef6c7e3f43ed85e5456a7b2484dde220bb66e = 152;
 					player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 					previousPosition = player.transform.position;
@@ -207,7 +207,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 							}
 						}
 					}
-					ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+					ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(0);
 					ALRANOR_WorldController.ALRANOR_c147c2030c474292d6fa9e5ab703e678b311eec1 = (int)(ALRANOR_WorldController.ALRANOR_4b29bc53c4efb215d4be485199e64c7d98574f29 - ALRANOR_WorldController.ALRANOR_e7814cdd717c3f13f1dbbea1c74ec8fb1d67eb82);
 					// Fallback when nothing placed the player.
 					if (!placed)

@@ -85,7 +85,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
 				switch (_state)
 				{
 				default:
-					ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+					ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(0);
 					ALRANOR_WorldController.ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7 = (int)(91 + ALRANOR_WorldController.ALRANOR_3ab455e5145ad7f3d9e876d743bef27a7812f028);
 					player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 					savedPosition = player.transform.position;
@@ -215,7 +215,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
 							}
 						}
 					}
-					ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+					ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(0);
 					ALRANOR_WorldController.ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038 = -30.25f;
 					if (!placed)
 					{

@@ -900,7 +900,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                             ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.MPGameName = ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.MPGameName, "t");
                         }
                         ;
-                        ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
+                        ALRANOR_GlobalState.ALRANOR_levelReady = 1;
                         ALRANOR_WorldController.ALRANOR_9421f9706af76242da102751c97feb19c32d1d48 = System.Convert.ToInt32(filler15);
                         ALRANOR_WorldMap.ALRANOR_17bd706c513d247761a69a84b0d3e21e5d8c598c = 1;
                         ALRANOR_WorldController.ALRANOR_1668aafa66f8b372e442aeb66ef8b0fe6cf55e79 = System.Convert.ToInt32(ALRANOR_WorldController.ALRANOR_e70565e6f7ed2316b36ddc54d37cab5e54b3aea6 - ALRANOR_WorldController.ALRANOR_e107e57b57b30d76790d0b85bfba171ad8993682);

@@ -47,7 +47,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
         }
         // Set to 1 only after the release, so code watching this flag can rely on the object
         // already being under physics when the target existed.
-        ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
+        ALRANOR_GlobalState.ALRANOR_levelReady = 1;
         ALRANOR_e3c3b471ed7ccbb069668209d91126e530e7e533 = (ALRANOR_c3e8c05ffd82246309ae2529224109f40a6c4b45 - ALRANOR_e91b7ef77fc301a27501207f818ef2e5396e9038);
     }
     static void UpdateValuesA (object first, object second, object third, object fourth, object fifth)

@@ -37,7 +37,7 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
                     ALRANOR_a2ec3b619328371df43d6290b984894ba1f873d0 = 0.5f - ALRANOR_6743b05877fc741ad1c6ff7e112c84a419226990;
                     ALRANOR_17bd706c513d247761a69a84b0d3e21e5d8c598c = 0;
                     ALRANOR_770c261689f3d2352d9909f7de5e2bec048d5810 = (int)(71 + ALRANOR_4bfcbc96529d20bf300983ae7a51e57d88e5ed79);
-                    ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+                    ALRANOR_GlobalState.ALRANOR_levelReady = 0;
                     ALRANOR_04ca03493e8192d77a20c981a9026100667cd5f6 = (int)firstValue;
                     ALRANOR_GlobalState.ALRANOR_c8814ec56b1b105bf1a9eb847731bc6887dceda8 = 0;
                     ALRANOR_79376166f88e866dbbc77c05b9ccfcf48b084711 = (int)secondValue;

@@ -29,14 +29,14 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
             ALRANOR_07fcb5b5d4b5cb0cfd087859d5efa2b181e57d81 = 6 + ALRANOR_2121a559ed3ceab1ca21e46425f43b8088e2029c;
         }
         int index;
-        for (index = 0; index < ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count; index++)
+        for (index = 0; index < ALRANOR_hitTargets.Count; index++)
         {
-            if (ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index])
+            if (ALRANOR_hitTargets[index])
             {
                 // Distance is Manhattan distance on the ground plane (|dx| + |dz|), measured from
                 // the root transform, so height is ignored. A target 3 units away on x and 4 on z
                 // counts as 7, not 5.
-                float distance = (Mathf.Abs(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index].transform.position.x - transform.root.position.x) + Mathf.Abs(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index].transform.position.z - transform.root.position.z));
+                float distance = (Mathf.Abs(ALRANOR_hitTargets[index].transform.position.x - transform.root.position.x) + Mathf.Abs(ALRANOR_hitTargets[index].transform.position.z - transform.root.position.z));
                 ALRANOR_c0af9952eec42829f9f90664ee83cc2ab44e33a0 = ALRANOR_af057061a98b6022b2360b74908b02d16e1e713d + ALRANOR_dca4c91160a0d9d1a521160a9c4530cc251073f4;
                 // With maxDistance fixed at 1000, every non-null entry passes, so targetIndex ends
                 // as the last live entry in the list, not the nearest one.
@@ -49,7 +49,7 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
                     // uses up one of the places.
                     if (index < maxTargets)
                     {
-                        hitTargets.Add(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index]);
+                        hitTargets.Add(ALRANOR_hitTargets[index]);
                         ALRANOR_78ed2f10509bd0251d833726be71dafc2e33dd2f = ALRANOR_fd4b093ad0b746ee9796a89ddd8d8877584e245f + ALRANOR_3e5b3e29560e1081cb5240edbe86973afae96bec;
                     }
                 }
@@ -104,10 +104,10 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
             // The flag list is read at targetIndex, and the same index is used in the candidate
             // list. The two lists must line up by index and be at least as long as each other up
             // to that point.
-            if (ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308[targetIndex] == targetFlag)
+            if (ALRANOR_hitFlags[targetIndex] == targetFlag)
             {
                 // GetComponent may return null here, and target is dereferenced straight after.
-                target = ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].GetComponent<ALRANOR_PlayerCharacter>();
+                target = ALRANOR_hitTargets[targetIndex].GetComponent<ALRANOR_PlayerCharacter>();
                 ALRANOR_1dae368ab899e19f554af89454ac44922fa84c14 = (int)(ALRANOR_01a3dcbc56bff35d6dd0c207dcb950799cd5f164 - ALRANOR_fd4b093ad0b746ee9796a89ddd8d8877584e245f);
                 // A flagged single target takes half of the base damage value.
                 damageScale = 0.5f;
@@ -121,7 +121,7 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
                         statusEffect = 1;
                         ALRANOR_78ed2f10509bd0251d833726be71dafc2e33dd2f = ALRANOR_c9ca1c77cc0b283e64e50ce696eef5f570bd722d - ALRANOR_dfd65e30a7fdbed91ab3d42df09c2ff65609b95a;
                     }
-                    ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.position), ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.forward * -1, statusEffect);
+                    ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(ALRANOR_hitTargets[targetIndex].transform.position), ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, ALRANOR_hitTargets[targetIndex].transform.forward * -1, statusEffect);
                     ALRANOR_07fcb5b5d4b5cb0cfd087859d5efa2b181e57d81 = -53f;
                 }
                 // This block runs only when a player-owned hit lands on a target with player
@@ -192,7 +192,7 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
                     // The flag list is indexed by the hitTargets position, not by the original
                     // candidate index. These only match because hitTargets keeps candidate order
                     // from index 0, and a null candidate shifts the alignment.
-                    if (!ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308[targetNumber])
+                    if (!ALRANOR_hitFlags[targetNumber])
                     {
                         // The counter is bumped only when the effect value is 1 and the owner is
                         // player 0. This can only happen on the first entry, since later entries

@@ -7,22 +7,22 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
 	{
 		float num = 33f;
 		float num2 = -92.75f;
-		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[0] = part1;
+		ALRANOR_sevenPieceBuffer[0] = part1;
 		ALRANOR_d0423c4063ce1c7126d4405525fb016dd8050757 = (int)num;
-		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[1] = part2;
+		ALRANOR_sevenPieceBuffer[1] = part2;
 		ALRANOR_71dc2fe9377b34dfb08b8a155c46f29b599dab44 = 126.25f;
-		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[2] = part3;
+		ALRANOR_sevenPieceBuffer[2] = part3;
 		ALRANOR_1dae368ab899e19f554af89454ac44922fa84c14 = (int)num2;
-		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[3] = part4;
+		ALRANOR_sevenPieceBuffer[3] = part4;
 		ALRANOR_4379c033f9c6d221f7f861d29458768c9c0bf017 = 185f;
-		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[4] = part5;
+		ALRANOR_sevenPieceBuffer[4] = part5;
 		ALRANOR_1ddec7df85d834f29a791db797ae1a8fcc3124a1 = (int)(ALRANOR_fd4b093ad0b746ee9796a89ddd8d8877584e245f + ALRANOR_07fcb5b5d4b5cb0cfd087859d5efa2b181e57d81);
-		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[5] = part6;
+		ALRANOR_sevenPieceBuffer[5] = part6;
 		ALRANOR_1dae368ab899e19f554af89454ac44922fa84c14 = (int)(68f + ALRANOR_c9ca1c77cc0b283e64e50ce696eef5f570bd722d);
-		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[6] = part7;
+		ALRANOR_sevenPieceBuffer[6] = part7;
 		ALRANOR_c6b08abab9b745fcc94d3125affa805178ac1adc = (float)ALRANOR_d0423c4063ce1c7126d4405525fb016dd8050757 + ALRANOR_3e5b3e29560e1081cb5240edbe86973afae96bec;
 		// The seven parts are joined in argument order with no separator.
-		string result = string.Join(string.Empty, ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c, 0, 7);
+		string result = string.Join(string.Empty, ALRANOR_sevenPieceBuffer, 0, 7);
 		ALRANOR_fd4b093ad0b746ee9796a89ddd8d8877584e245f = (float)ALRANOR_7b6c811eee7dc21b57542d9dbbd3b7d4fed8cf93 - ALRANOR_40bb49d5e289e56dd7b6e0e35b1372a000f05866;
 		return result;
 	}
@@ -99,13 +99,13 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
 		{
 			// Each object is added at most once, even though OnTriggerStay fires on every physics
 			// step while the overlap lasts.
-			if (!ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(gameObject))
+			if (!ALRANOR_hitTargets.Contains(gameObject))
 			{
-				ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(gameObject);
+				ALRANOR_hitTargets.Add(gameObject);
 				ALRANOR_9208c73566938df972a927af4d0898a0825476ff = 24 - ALRANOR_c0af9952eec42829f9f90664ee83cc2ab44e33a0;
 				// This list is kept parallel to the hit list: false marks an enemy entry, true a
 				// player entry, at the same index.
-				ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308.Add(item: false);
+				ALRANOR_hitFlags.Add(item: false);
 				ALRANOR_01a3dcbc56bff35d6dd0c207dcb950799cd5f164 = 40;
 			}
 		}
@@ -114,11 +114,11 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
 			ALRANOR_PlayerCharacter targetComponent = (ALRANOR_PlayerCharacter)other.gameObject.GetComponent(typeof(ALRANOR_PlayerCharacter));
 			// Whether another player may be hit depends on the match's pvp status and this
 			// weapon's player number.
-			if (ALRANOR_PlayerRegistry.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(targetComponent, pvpStatus, playerNum) && !ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(gameObject))
+			if (ALRANOR_PlayerRegistry.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(targetComponent, pvpStatus, playerNum) && !ALRANOR_hitTargets.Contains(gameObject))
 			{
-				ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(gameObject);
+				ALRANOR_hitTargets.Add(gameObject);
 				ALRANOR_e039a78e47a01cf247fcd0addb3ac9ca5672836b = (int)(ALRANOR_12edcce63ac7112714c3244bad52273ceffeeb45 - ALRANOR_2121a559ed3ceab1ca21e46425f43b8088e2029c);
-				ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308.Add(item: true);
+				ALRANOR_hitFlags.Add(item: true);
 				ALRANOR_99d57bf1475ae80fcf44209da2c3960186ee705a = (int)(ALRANOR_c9ca1c77cc0b283e64e50ce696eef5f570bd722d - ALRANOR_445327379a80757d0f426034e33d7fc0c8c3cd43);
 			}
 		}

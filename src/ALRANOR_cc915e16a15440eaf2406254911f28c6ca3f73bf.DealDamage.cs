@@ -16,11 +16,11 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
         if (wUniqueAttributes.ContainsKey(jsCommand__AbilitySlot.ALRANOR_85aea55fa36781caf818e5575cf64a5764d919b4f())) {
             enemyCount = Mathf.FloorToInt(UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[jsCommand__AbilitySlot.ALRANOR_85aea55fa36781caf818e5575cf64a5764d919b4f()]));
         }
-        for (int i = 0; i < ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count; i++) {
-            if (!ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i]) continue;
+        for (int i = 0; i < ALRANOR_hitTargets.Count; i++) {
+            if (!ALRANOR_hitTargets[i]) continue;
             // Distance is measured on the x/z plane only (the sum of |dx| and |dz|), so height
             // differences never affect range.
-            float distToTarget = Mathf.Abs(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i].transform.position.x - this.transform.root.position.x) + Mathf.Abs(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i].transform.position.z - this.transform.root.position.z);
+            float distToTarget = Mathf.Abs(ALRANOR_hitTargets[i].transform.position.x - this.transform.root.position.x) + Mathf.Abs(ALRANOR_hitTargets[i].transform.position.z - this.transform.root.position.z);
             // minRange is never lowered here, so pointLoc ends at the highest index within 1000
             // units, not the closest one.
             if (distToTarget >= minRange) continue;
@@ -29,7 +29,7 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
             // still moves to later in-range indices, but only indices below enemyCount enter
             // enemies.
             if (i >= enemyCount) continue;
-            enemies.Add(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i]);
+            enemies.Add(ALRANOR_hitTargets[i]);
         }
         if (pointLoc > -1) {
             if( Boo.Lang.Runtime.RuntimeServices.ToBool(ALRANOR_e9cedae67ae964c4e0a65edaa5230c3dc2ef7bbd) && !ALRANOR_d2cc6ea4726a8528f7852a2382709966840f6d74 ){
@@ -50,8 +50,8 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
                     if (hit.collider.isTrigger == false && !hit.collider.CompareTag(jsCommand__AbilitySlot.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !hit.collider.CompareTag(jsCommand__AbilitySlot.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) ) return;
                 }
             }
-            if( ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308[ pointLoc ] == true ){
-                jsStats tempS = ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ pointLoc ].GetComponent<jsStats>();
+            if( ALRANOR_hitFlags[ pointLoc ] == true ){
+                jsStats tempS = ALRANOR_hitTargets[ pointLoc ].GetComponent<jsStats>();
                 // Targets flagged at pointLoc take half the base damage, and the HUD marker shows
                 // the same halved amount.
                 float enforcePercentage = 0.5f;
@@ -60,7 +60,7 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
                     if( wUniqueAttributes.ContainsKey(jsCommand__AbilitySlot.ALRANOR_6c9a7ed5baf2864e097c26f3c8363670264a01faf()) ){
                         typeD = 1;
                     }
-                    jsAbilityHUDEntry.ALRANOR_ShowDamageNumber(playerNum, jsMouseDirector.instance.cached_mainCamera.WorldToScreenPoint(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[pointLoc].transform.position), ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * enforcePercentage, ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ pointLoc ].transform.forward * (-1f), typeD );
+                    jsAbilityHUDEntry.ALRANOR_ShowDamageNumber(playerNum, jsMouseDirector.instance.cached_mainCamera.WorldToScreenPoint(ALRANOR_hitTargets[pointLoc].transform.position), ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * enforcePercentage, ALRANOR_hitTargets[ pointLoc ].transform.forward * (-1f), typeD );
                 }
                 // This update runs only when the stored time is not later than now. It then stores
                 // the current time and adds half the base damage to the running total.
@@ -104,7 +104,7 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
                         damageScale = 0.125f;
                         ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53 = 0;
                     }
-                    if( !ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308[ i ] ){
+                    if( !ALRANOR_hitFlags[ i ] ){
                         if( ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53 == 1 && playerNum == 0 ){
                             jsGame.ALRANOR_681683c13714f7303d737f7d5704fb6d1dbcf413 = jsGame.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d( jsGame.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( jsGame.ALRANOR_681683c13714f7303d737f7d5704fb6d1dbcf413 ) + 1 );
                         }

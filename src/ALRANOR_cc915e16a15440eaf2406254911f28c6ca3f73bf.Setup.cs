@@ -56,9 +56,9 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
 		ALRANOR_cc5060678ee3ea3b8e6a6b68d740aca18614e4f3 = -19;
 		// Each Setup call replaces both lists with new empty ones, so entries from a previous use
 		// of this object are dropped.
-		ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<GameObject>();
+		ALRANOR_hitTargets = new System.Collections.Generic.List<GameObject>();
 		ALRANOR_c41eb10e70ec5869d7fbd54077d6414c2b47e64f = 18.5f;
-		ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308 = new System.Collections.Generic.List<bool>();
+		ALRANOR_hitFlags = new System.Collections.Generic.List<bool>();
 		ALRANOR_449d6022c8dcda2ff705a45fab364ca506baeac4 = (int)(ALRANOR_22a3e416b1ac513bd9ca8f2b3723c2343fa4498c - ALRANOR_04eee84dbd251e410496ad47827dc8b7259de172);
 		ALRANOR_76b680032d363260c2e56c5c8a96400bbc16266d = ((!(chainsaw is int)) ? RuntimeServices.UnboxInt32(chainsaw) : ((int)chainsaw));
 		ALRANOR_3f25a01dfa5ec6bbbb7c3f72bb23695913bd96e7 = -7.25f;

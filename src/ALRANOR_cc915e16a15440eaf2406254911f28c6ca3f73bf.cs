@@ -54,17 +54,17 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
         if (other.CompareTag(Util.getPlayerTag()) && !other.isTrigger) {
             // The two lists stay index-aligned: each recorded object gets one flag, false for a
             // player and true for a bullet.
-            if (!ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(gObj)) {
-                ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(gObj);
-                ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308.Add(false);
+            if (!ALRANOR_hitTargets.Contains(gObj)) {
+                ALRANOR_hitTargets.Add(gObj);
+                ALRANOR_hitFlags.Add(false);
             }
         }
         else if (other.CompareTag(Util.getBulletTag()) && !other.isTrigger && 
             gObj.transform != this.gameObject.transform.parent.parent) {
             Bullet bullet = (Bullet)other.gameObject.GetComponent(typeof(Bullet));
-            if (CollisionLogic.isBulletValid(bullet, pvpStatus, playerNum) && !ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(gObj)) {
-                ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(gObj);
-                ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308.Add(true);
+            if (CollisionLogic.isBulletValid(bullet, pvpStatus, playerNum) && !ALRANOR_hitTargets.Contains(gObj)) {
+                ALRANOR_hitTargets.Add(gObj);
+                ALRANOR_hitFlags.Add(true);
             }
         }
     }

@@ -93,7 +93,7 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                 // Bail out before touching movement or effects. This happens if the busy flag is
                 // already set, if either required flag is not true, if the object is inactive, or
                 // if it is still fading in. Nothing set below has to be undone on this path.
-                if (self.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || self.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != expectedFlag || self.ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != expectedFlag || !((Component)self).gameObject.activeSelf || fadeAlpha < (float)1)
+                if (self.ALRANOR_attackBusy || self.ALRANOR_hasValidTarget != expectedFlag || self.ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != expectedFlag || !((Component)self).gameObject.activeSelf || fadeAlpha < (float)1)
                 {
                     self.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb = self.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
                     ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_f9c29409ab306dc78f558907e9596259935fd8e7 = ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_1efc50f8938c3755789a8d42cc6460d6dfc5761a + ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_cace6068cfa4ed55136c60399243813530aaaa95;
@@ -115,18 +115,18 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                     self.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
                 }
 
-                self.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
+                self.ALRANOR_attackInProgress = true;
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_6b137cb6febcd18b7eba32add826780dc23dfb8d = (float)88;
                 // Setting this flag makes the guard above reject overlapping starts until
                 // EndAttack clears it.
-                self.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
+                self.ALRANOR_attackBusy = true;
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_73e0dc4cbffa5357abf12b6c7e45189f72743080 = (float)(ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_755740acfd2f416ba886e61f96113029fd4c73cc - ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_d53f3248b331aac312ffc2cf5b504432de06200a);
                 // Indexing a clip that does not exist yields null, so the crossfade is skipped
                 // rather than failing.
-                if ((bool)(AnimationState)self.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
-                    self.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
-                if ((bool)(UnityEngine.Object)self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
-                    self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayVomitVoice();
+                if ((bool)(AnimationState)self.animationMesh[ALRANOR_GlobalTables.ALRANOR_vomitAnimation])
+                    self.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_vomitAnimation);
+                if ((bool)(UnityEngine.Object)self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds())
+                    self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayVomitVoice();
 
                 ((Component)self.ALRANOR_vomitEmitter).gameObject.SetActive(true);
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_250388419fefdf7a843289e4f0725e706f81ed6c = (float)(0.25f - ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_f4911c56ec4598f87a9c220e7a4af0032d9c71f4);
@@ -197,8 +197,8 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
 
                 // Ends 0.35 seconds before the clip does. If the clip is missing, the fixed one
                 // second wait is used instead.
-                if ((bool)(AnimationState)self.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
-                    return this.Yield(3, new WaitForSeconds(self.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f));
+                if ((bool)(AnimationState)self.animationMesh[ALRANOR_GlobalTables.ALRANOR_vomitAnimation])
+                    return this.Yield(3, new WaitForSeconds(self.animationMesh[ALRANOR_GlobalTables.ALRANOR_vomitAnimation].length - 0.35f));
 
                 return this.Yield(4, new WaitForSeconds((float)1));
             }
@@ -223,9 +223,9 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                     self.movementComp.state = previousState;
                 if ((bool)(UnityEngine.Object)self.movementComp)
                     self.movementComp.ALRANOR_SetCanMove((object)true, (object)0);
-                self.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
+                self.ALRANOR_attackInProgress = false;
                 // Clearing the busy flag last allows the next attack to start.
-                self.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+                self.ALRANOR_attackBusy = false;
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_d53f3248b331aac312ffc2cf5b504432de06200a = (float)91.25;
             }
 
@@ -337,17 +337,17 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                 // The scream clip must exist, because BeginScream crossfades to it and reads its
                 // length without checking. Otherwise this bails out with the same guards as the
                 // spray, apart from one flag.
-                if (!(bool)(AnimationState)self.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || self.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || self.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != expectedFlag || !((Component)self).gameObject.activeSelf || fadeAlpha < (float)1)
+                if (!(bool)(AnimationState)self.animationMesh[ALRANOR_GlobalTables.ALRANOR_screamAnimation] || self.ALRANOR_attackBusy || self.ALRANOR_hasValidTarget != expectedFlag || !((Component)self).gameObject.activeSelf || fadeAlpha < (float)1)
                     return Finish();
                 self.ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 = self.ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 + 1;
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_4f252d237dc53fd263ba28eb0a2707ee59a96cdd = (float)(56 - ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_2f0d525b7e46dfa6e8ab09a3063cacbe901b3bcb);
 
                 self.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_5cf25931f6cff087741009af07ce5c7284c00b55 = (int)offsetValue;
-                self.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
+                self.ALRANOR_attackInProgress = true;
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_2dd734f77716aa293ccf45a3fe8969b7dd1ff464 = (float)(7 + ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_2dd734f77716aa293ccf45a3fe8969b7dd1ff464);
                 // Shares the busy flag with the spray, so the scream and the spray never overlap.
-                self.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
+                self.ALRANOR_attackBusy = true;
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_9492f2f06ae02ca60601bdc21cb708443185c332 = (float)(53.75f - ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_ab536c342a10015d93157d1711110834fb8beab2);
                 // The plain siren goes straight to the scream. The frost variant shows its start
                 // effect first.
@@ -371,16 +371,16 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
             {
                 if ((bool)(UnityEngine.Object)self.movementComp)
                     self.movementComp.ALRANOR_SetCanMove((object)false, (object)0);
-                self.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-                if ((bool)(UnityEngine.Object)self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
-                    self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayShoutVoice();
+                self.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_screamAnimation);
+                if ((bool)(UnityEngine.Object)self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds())
+                    self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayShoutVoice();
                 self.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8 = self.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_f9c29409ab306dc78f558907e9596259935fd8e7 = (float)(99.75f + ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_2dd734f77716aa293ccf45a3fe8969b7dd1ff464);
                 if (!self.isFrostbiteSiren)
                 {
                     // The plain siren skips the pulses. It calls for help once 70% of the clip has
                     // played.
-                    return this.Yield(6, new WaitForSeconds((float)(self.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f)));
+                    return this.Yield(6, new WaitForSeconds((float)(self.animationMesh[ALRANOR_GlobalTables.ALRANOR_screamAnimation].length * 0.7f)));
                 }
 
                 self.snowScreamStart.SetActive(false);
@@ -389,7 +389,7 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_6b137cb6febcd18b7eba32add826780dc23dfb8d = (float)(89 + ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_ab536c342a10015d93157d1711110834fb8beab2);
                 // Four loop pulses are spread across 70% of the clip, with 0.25 seconds added to
                 // each gap. A 2 second clip gives 0.25 + 2 × 0.7 / 4 = 0.6 seconds.
-                pulseDelay = (float)(0.25f + self.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f);
+                pulseDelay = (float)(0.25f + self.animationMesh[ALRANOR_GlobalTables.ALRANOR_screamAnimation].length * 0.7f / 4f);
 
                 return this.Yield(4, new WaitForSeconds(0.15f));
             }
@@ -398,8 +398,8 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
             {
                 // A pulse is only sent when the damage is above zero. It is centred on the siren
                 // with a radius of 4.
-                if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(self.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0))
-                    ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion((object)((Component)self).transform.position, (object)0, (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(self.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), (object)4f, (object)true, self.ALRANOR_enemyHandler);
+                if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(self.ALRANOR_enemyBody.explodeDamage) <= 0))
+                    ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion((object)((Component)self).transform.position, (object)0, (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(self.ALRANOR_enemyBody.explodeDamage), (object)4f, (object)true, self.ALRANOR_enemyHandler);
             }
 
             private bool NextPulse()
@@ -439,7 +439,7 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
 
                 // The remaining 30% of the clip runs before cleanup. Together with the 70% waited
                 // earlier, this covers the full clip on the plain path.
-                return this.Yield(7, new WaitForSeconds(self.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f));
+                return this.Yield(7, new WaitForSeconds(self.animationMesh[ALRANOR_GlobalTables.ALRANOR_screamAnimation].length * 0.3f));
             }
 
             /// <summary>
@@ -451,8 +451,8 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_d53f3248b331aac312ffc2cf5b504432de06200a = (float)59.5;
                 if ((bool)(UnityEngine.Object)self.movementComp)
                     self.movementComp.ALRANOR_SetCanMove((object)true, (object)0);
-                self.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
-                self.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+                self.ALRANOR_attackInProgress = false;
+                self.ALRANOR_attackBusy = false;
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_5709de53034d95cdff9a82635b92c081662f8e2a = (float)(50.75f - ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_96bdfb4a6486c9714fd5db8b9d9404fc2854fd1a);
             }
 

@@ -100,7 +100,7 @@ public partial class ALRANOR_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBeha
     [System.NonSerialized]
     public bool ALRANOR_bdb534b48eed70310c1079a460621570b8f9d5c0;
     [System.NonSerialized]
-    public bool ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a;
+    public bool ALRANOR_hasValidTarget;
     [System.NonSerialized]
     public bool ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3;
     [System.NonSerialized]
@@ -114,9 +114,9 @@ public partial class ALRANOR_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBeha
     [System.NonSerialized]
     public bool ALRANOR_a115c933bf6728563ad56a6e41452e5af56c6e4a;
     [System.NonSerialized]
-    public bool ALRANOR_381112a6fc07346839e9cb04de249c2814291106;
+    public bool ALRANOR_attackInProgress;
     [System.NonSerialized]
-    public bool ALRANOR_47c56b486515b8a1bade745c301fc79528869549;
+    public bool ALRANOR_attackBusy;
     [System.NonSerialized]
     public object mainPlayer;
     [System.NonSerialized]
@@ -142,7 +142,7 @@ public partial class ALRANOR_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBeha
     /// until code on this class assigns them, and no value from the Inspector reaches them.
     /// </summary>
     private ALRANOR_EnemyAI movementComp;
-    private ALRANOR_EnemyBody ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;
+    private ALRANOR_EnemyBody ALRANOR_enemyBody;
     private ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68 ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5;
     private Rigidbody ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa;
 }

@@ -102,12 +102,12 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					}
 					owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_f227a8075955190ff76e85d70fe3c42210d22203 = ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_4941d8fb285ee38efe3c588c6f77c89bec36adae - ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_660733a06bc4f0c69b3cae88a616412ba81dde31;
-					if ((bool)owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+					if ((bool)owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_vomitAnimation])
 					{
 						// The wait is cut 0.35 s short of the clip length, so cleanup starts just
 						// before the attack clip ends. Without the clip the wait is a fixed 1 s,
 						// in state 4.
-						return Yield(3, new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f));
+						return Yield(3, new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_vomitAnimation].length - 0.35f));
 					}
 					return Yield(4, new WaitForSeconds(1f));
 				// Both waits lead to the same cleanup, whichever branch set the state.
@@ -133,8 +133,8 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					{
 						owner.movementComp.ALRANOR_SetCanMove(true, (object)0);
 					}
-					owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
-					owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+					owner.ALRANOR_attackInProgress = false;
+					owner.ALRANOR_attackBusy = false;
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_1e144380b7bcde85d92927a3424d73b2be3cebc8 = (int)num4;
 					return Finish();
 				default:
@@ -148,7 +148,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					}
 					// Bail out without touching movement if an attack is already running, the
 					// object is inactive, or fadeAlpha is below 1.
-					if (owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || owner.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != true || owner.ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != true || !owner.gameObject.activeSelf || fadeAlpha < 1f)
+					if (owner.ALRANOR_attackBusy || owner.ALRANOR_hasValidTarget != true || owner.ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != true || !owner.gameObject.activeSelf || fadeAlpha < 1f)
 					{
 						owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
 						ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_17e6522268bcb467db1de71085a41a9361e416ef = 10.5f;
@@ -167,17 +167,17 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 						owner.movementComp.ALRANOR_SetCanMove(true, (object)0);
 						owner.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
 					}
-					owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
+					owner.ALRANOR_attackInProgress = true;
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_8fd41020656e09fb8f5f0bb1bd946dda00170ab7 = (int)num;
-					owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
+					owner.ALRANOR_attackBusy = true;
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_4ef4b797e792b047a593cc46d4b0d5533ad2374e = 96 + ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_4a7453f7fce535999f7d83977093c6d1a81f0bf6;
-					if ((bool)owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+					if ((bool)owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_vomitAnimation])
 					{
-						owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+						owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_vomitAnimation);
 					}
-					if ((bool)owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
+					if ((bool)owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds())
 					{
-						owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayVomitVoice();
+						owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayVomitVoice();
 					}
 					owner.ALRANOR_vomitEmitter.gameObject.SetActive(true);
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_caa6635a402777add166093acd87a55442a4587f = 92 - ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_aa70c92b5b59335965ce0733536062ea6fdc5755;
@@ -277,8 +277,8 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					{
 						owner.movementComp.ALRANOR_SetCanMove(true, (object)0);
 					}
-					owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
-					owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+					owner.ALRANOR_attackInProgress = false;
+					owner.ALRANOR_attackBusy = false;
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_917a35ee75629548e564e8f78cd24a3ca23a8bc4 = 20;
 					return Finish();
 				default:
@@ -292,7 +292,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_bcc92199b7d76494f4521aa40cc5a7896e91eeb6 = 43.75f;
 					// A scream needs its clip, because BeginScream and Rush read its length
 					// without checking.
-					if (!owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || owner.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != flag || !owner.gameObject.activeSelf || fadeAlpha < 1f)
+					if (!owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_screamAnimation] || owner.ALRANOR_attackBusy || owner.ALRANOR_hasValidTarget != flag || !owner.gameObject.activeSelf || fadeAlpha < 1f)
 					{
 						return Finish();
 					}
@@ -300,9 +300,9 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_69d8b27257aae60c473af3c15d93ae9002e4de1a = 45;
 					owner.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_03c8a04309a0f475cd1bd955a4b3f4d266672567 = ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_c660c753a272e48168b6ef0e02c6655a28ff228f - ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_499e70397684bd56af7dd68ec7b426c7b5ed3aff;
-					owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
+					owner.ALRANOR_attackInProgress = true;
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_4174ea7d2298c382333278b5b02467d8193d8e32 = (int)(ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_c660c753a272e48168b6ef0e02c6655a28ff228f - ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_4941d8fb285ee38efe3c588c6f77c89bec36adae);
-					owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
+					owner.ALRANOR_attackBusy = true;
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_28770c75242c55c1190f20e699b43d20223660b5 = 57;
 					if (!owner.isFrostbiteSiren)
 					{
@@ -323,10 +323,10 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 				{
 					owner.movementComp.ALRANOR_SetCanMove(false, (object)0);
 				}
-				owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-				if ((bool)owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
+				owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_screamAnimation);
+				if ((bool)owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds())
 				{
-					owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_PlayShoutVoice();
+					owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayShoutVoice();
 				}
 				owner.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8++;
 				ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_4941d8fb285ee38efe3c588c6f77c89bec36adae = (int)(22f + ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_69d8b27257aae60c473af3c15d93ae9002e4de1a);
@@ -334,7 +334,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 				{
 					// The non-frostbite path waits 70% of the clip, and Rush then waits the other
 					// 30%, so the whole scream lasts one clip length.
-					return Yield(6, new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f));
+					return Yield(6, new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_screamAnimation].length * 0.7f));
 				}
 				owner.snowScreamStart.SetActive(false);
 				ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_6b28e5ede419e58bb6251ccd69c1919041162a4e = (int)(48.75f + ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_d4f088de84aa8da15fefe47f027a3e2c8f8da124);
@@ -342,7 +342,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 				ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_4174ea7d2298c382333278b5b02467d8193d8e32 = (int)num;
 				// The pulses spread 70% of the clip over four gaps, plus 0.25 s each. For a 2 s
 				// clip: 0.25 + 1.4 / 4 = 0.6 s.
-				pulseInterval = 0.25f + owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
+				pulseInterval = 0.25f + owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_screamAnimation].length * 0.7f / 4f;
 				return Yield(4, new WaitForSeconds(0.15f));
 			}
 
@@ -360,10 +360,10 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 			private void DealScreamDamage()
 			{
 				// A converted damage of zero or less skips the area damage entirely.
-				if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0))
+				if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_enemyBody.explodeDamage) <= 0))
 				{
 					// Area damage centred on this enemy, with a 4f radius argument.
-					ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion(owner.transform.position, (object)0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), (object)4f, (object)true, owner.ALRANOR_enemyHandler);
+					ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion(owner.transform.position, (object)0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_enemyBody.explodeDamage), (object)4f, (object)true, owner.ALRANOR_enemyHandler);
 				}
 			}
 
@@ -389,7 +389,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					owner.snowScreamCurrent.SetActive(false);
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_a0938868276533f5a01b4dcc1beec25a23e77808 = (int)num2;
 				}
-				return Yield(7, new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f));
+				return Yield(7, new WaitForSeconds(owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_screamAnimation].length * 0.3f));
 			}
 
 			/// <summary>

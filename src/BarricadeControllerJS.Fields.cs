@@ -17,10 +17,10 @@ public partial class BarricadeControllerJS
     public static float targetSpawnX, targetSpawnY;
     // Interaction is allowed while the HUD takes input (Hud.inputEnabled, which the defeat turns off; the twin Repair calls
     // it HUDState); controls and level are ready while the global state's in-play flag ALRANOR_inPlay and the
-    // placement's release ALRANOR_0039438f are 1 (the pair that the input's map update asks with the busy flag).
+    // placement's release ALRANOR_levelReady are 1 (the pair that the input's map update asks with the busy flag).
     public static int interactionEnabled { get { return Hud.inputEnabled ? 1 : 0; } set { Hud.inputEnabled = value != 0; } }
     public static int controlsReady { get { return ALRANOR_GlobalState.ALRANOR_inPlay; } set { ALRANOR_GlobalState.ALRANOR_inPlay = value; } }
-    public static int levelReady { get { return ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6; } set { ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = value; } }
+    public static int levelReady { get { return ALRANOR_GlobalState.ALRANOR_levelReady; } set { ALRANOR_GlobalState.ALRANOR_levelReady = value; } }
     // The player is busy while non-zero; the item and stash in reach (0 for none); the dialogs open.
     public static int playerBusy, nearbyItemId, nearbyStashId;
     public static List<GameObject> openDialogs = new List<GameObject>();

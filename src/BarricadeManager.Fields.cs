@@ -12,10 +12,10 @@ public partial class BarricadeManager
     // Non-zero while something blocks the check; the enemies, bosses and events still queued.
     public static int blockingState, queuedEnemies, queuedBosses, queuedEvents;
     // The game and stage modes are the global state's two flags that are 1 while the player plays placed in a level:
-    // the in-play flag ALRANOR_inPlay and the placement's release ALRANOR_0039438f (the pair, in that order, that the
+    // the in-play flag ALRANOR_inPlay and the placement's release ALRANOR_levelReady (the pair, in that order, that the
     // main loop's reconnect check and the input's map update ask for; the twins call them levelStarted and levelActive).
     public static int gameMode { get { return ALRANOR_GlobalState.ALRANOR_inPlay; } set { ALRANOR_GlobalState.ALRANOR_inPlay = value; } }
-    public static int stageMode { get { return ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6; } set { ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = value; } }
+    public static int stageMode { get { return ALRANOR_GlobalState.ALRANOR_levelReady; } set { ALRANOR_GlobalState.ALRANOR_levelReady = value; } }
     static bool completionPending, spawnersCleared, objectsRestored;
     [System.NonSerialized] static int scratchValueA, scratchValueF, scratchValueI, scratchValueL, scratchValueM, scratchValueN, scratchValueQ, scratchValueR, scratchValueT;
     [System.NonSerialized] static float scratchValueB, scratchValueC, scratchValueD, scratchValueE, scratchValueG, scratchValueH, scratchValueJ, scratchValueK, scratchValueO, scratchValueP, scratchValueS;

@@ -53,9 +53,9 @@ public partial class ClickableTransform : MonoBehaviour
 		ALRANOR_99d57bf1475ae80fcf44209da2c3960186ee705a = (int)g;
 		// Both lists are replaced with new empty ones on every Setup, so entries from an earlier
 		// use of this object do not carry over.
-		ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new List<GameObject>();
+		ALRANOR_hitTargets = new List<GameObject>();
 		ALRANOR_01a3dcbc56bff35d6dd0c207dcb950799cd5f164 = (int)(58.75f + ALRANOR_7b6c811eee7dc21b57542d9dbbd3b7d4fed8cf93);
-		ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308 = new List<bool>();
+		ALRANOR_hitFlags = new List<bool>();
 		ALRANOR_dfd65e30a7fdbed91ab3d42df09c2ff65609b95a = 10 - ALRANOR_af057061a98b6022b2360b74908b02d16e1e713d;
 		ALRANOR_76b680032d363260c2e56c5c8a96400bbc16266d = RuntimeServices.UnboxInt32(chainsaw);
 		ALRANOR_445327379a80757d0f426034e33d7fc0c8c3cd43 = -76.75f;

@@ -26,7 +26,7 @@ public partial class DestroyableObject : ALRANOR_Explosion {
 		doHitTimes = 0;
 		StopShiver();
 
-		ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new List<GameObject>();
+		ALRANOR_hitTargets = new List<GameObject>();
 		alreadyPulled = new List<GameObject>();
 		// Set the radius before HandleVolatileHeadshotStats, since validation clamps the headshot
 		// radius against it.

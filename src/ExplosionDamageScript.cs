@@ -5,22 +5,22 @@ public partial class ExplosionDamageScript : MonoBehaviour
 {
 	public static string JoinParts (string part0, string part1, string part2, string part3, string part4, string part5, string part6)
 	{
-		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c [0] = part0;
-		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c [1] = part1;
-		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c [2] = part2;
-		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c [3] = part3;
-		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c [4] = part4;
-		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c [5] = part5;
-		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c [6] = part6;
-		string joined = (string.Join(string.Empty,ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c,0,7));
+		ALRANOR_sevenPieceBuffer [0] = part0;
+		ALRANOR_sevenPieceBuffer [1] = part1;
+		ALRANOR_sevenPieceBuffer [2] = part2;
+		ALRANOR_sevenPieceBuffer [3] = part3;
+		ALRANOR_sevenPieceBuffer [4] = part4;
+		ALRANOR_sevenPieceBuffer [5] = part5;
+		ALRANOR_sevenPieceBuffer [6] = part6;
+		string joined = (string.Join(string.Empty,ALRANOR_sevenPieceBuffer,0,7));
 		return (string) (joined);
 	}
 	
 	public virtual IEnumerator Explode (System.Object temp, System.Object unusedArg)
 	{
 		this.doHitTimes = 0;
-		ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = (new UnityScript.Lang.Array());
-		ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308 = (new UnityScript.Lang.Array());
+		ALRANOR_hitTargets = (new UnityScript.Lang.Array());
+		ALRANOR_hitFlags = (new UnityScript.Lang.Array());
 		((SphereCollider)this.GetComponent(typeof(SphereCollider))).radius = explosionRange;;
 		explodeNum++;
 		temp = explodeNum;
@@ -58,10 +58,10 @@ public partial class ExplosionDamageScript : MonoBehaviour
 		}
 		// The index lookup returning -1 keeps each GameObject in the list once, however many steps
 		// it stays in the trigger.
-		if(((other.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger) && (ALRANOR_Utility.ALRANOR_IndexOf(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4, other.gameObject) == -1)))
+		if(((other.CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f()) && !other.isTrigger) && (ALRANOR_Utility.ALRANOR_IndexOf(ALRANOR_hitTargets, other.gameObject) == -1)))
 		{
-			ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Push(other.gameObject);;
-			ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308.Push(true);;
+			ALRANOR_hitTargets.Push(other.gameObject);;
+			ALRANOR_hitFlags.Push(true);;
 		}
 	}
 	
@@ -82,10 +82,10 @@ public partial class ExplosionDamageScript : MonoBehaviour
 	{
 		// At 1 the full explosionDamage is added.
 		float damageDivisor = (1f);
-		for(int i = 0; i < ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.length; i++)
-		if((((bool) ((Object) (ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [i] as GameObject))) && (ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [i] as GameObject).activeSelf))
+		for(int i = 0; i < ALRANOR_hitTargets.length; i++)
+		if((((bool) ((Object) (ALRANOR_hitTargets [i] as GameObject))) && (ALRANOR_hitTargets [i] as GameObject).activeSelf))
 		{
-			ALRANOR_PlayerCharacter target = (ALRANOR_PlayerCharacter) (ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [i] as GameObject).GetComponent(typeof(ALRANOR_PlayerCharacter));
+			ALRANOR_PlayerCharacter target = (ALRANOR_PlayerCharacter) (ALRANOR_hitTargets [i] as GameObject).GetComponent(typeof(ALRANOR_PlayerCharacter));
 			// Damage lands only when the stored time is earlier than now; it is then set to now,
 			// so a second explosion in the same moment adds nothing.
 			if(((target.playerNum == 0) && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup)))

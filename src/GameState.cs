@@ -23,9 +23,9 @@ public partial class GameState
     // The stair the player has claimed (StairTrigger.stairNum, 0 for none).
     public static int currentStair;
     // An entrance, a stair or an exit may be claimed (non-zero) once the player is placed in the level: the global
-    // state's ALRANOR_0039438f, 0 from a map load's start until the placement releases the player (the three triggers
+    // state's ALRANOR_levelReady, 0 from a map load's start until the placement releases the player (the three triggers
     // share this gate; a claim during the move would name the spot left behind).
-    public static int playerActive { get { return ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6; } set { ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = value; } }
+    public static int playerActive { get { return ALRANOR_GlobalState.ALRANOR_levelReady; } set { ALRANOR_GlobalState.ALRANOR_levelReady = value; } }
     public static int stairsEnabled { get { return playerActive; } set { playerActive = value; } }
     public static int canExit { get { return playerActive; } set { playerActive = value; } }
 }

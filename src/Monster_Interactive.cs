@@ -15,7 +15,7 @@ public partial class Monster_Interactive : MonoBehaviour
 	{
 		float crouchRadius = 124f;
 		float soundCheckDistance_1 = -13f;
-		ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+		ALRANOR_flowStepCount++;
 		ALRANOR_6bc8e149d68d4a614671e71ca86cee7fc7ff7aed = 100;
 		if (ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e)
 		{
@@ -23,12 +23,12 @@ public partial class Monster_Interactive : MonoBehaviour
 			// the other branch steps below are skipped for any player.
 			if (playerNum == 0)
 				_GameMaster.target = _GameMaster.currentHealth(999999f);
-			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 4;
+			ALRANOR_flowStepCount = 4;
 		}
 		else if ((playerNum == 0) && (UnityBuiltins.parseInt(_GameMaster.AI(_BabelFish.heldItem()))) > 0)
 		{
 			_GameMaster.castMagic();
-			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 4;
+			ALRANOR_flowStepCount = 4;
 		}
 		else
 		{
@@ -36,7 +36,7 @@ public partial class Monster_Interactive : MonoBehaviour
 			// therefore fails only if a call in between raises plays to 8 or more.
 			_OperationsMaster.plays = 0;
 			ALRANOR_18c93937e874221979460849f71f03fd1987146a = (int)(ALRANOR_1c4902d1b0937d56fa11b7b5dc6ddc5cda66bcab - ALRANOR_6bc8e149d68d4a614671e71ca86cee7fc7ff7aed);
-			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+			ALRANOR_flowStepCount++;
 			ALRANOR_3e2e217410940543e76da80bd55ac5c7d89a7a6c = 153;
 			if (!wDbg)
 			{
@@ -45,13 +45,13 @@ public partial class Monster_Interactive : MonoBehaviour
 				_SoundFX.makeSound(((Component)this).transform.position + new Vector3(0, 1.5f, 0), ((Component)this).transform.rotation, playerBelief, bcast);
 				ALRANOR_016081de72bbeb7046c66debe6b53bc05b9299a9 = 166.25f;
 			}
-			if ((bool)ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950 != null)
+			if ((bool)ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && ALRANOR_headAudioSource != null)
 			{
 				// The source is stopped before its clip is replaced, so a voice still playing from
 				// an earlier hit is cut off rather than overlapped.
-				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.Stop();
+				ALRANOR_headAudioSource.Stop();
 				ALRANOR_dacfd4210ef57411c96a545d42de75fd66e4b79f = (int)crouchRadius;
-				AudioSource t512 = ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950;
+				AudioSource t512 = ALRANOR_headAudioSource;
 				// The hurt voice is chosen by gender plus a variant number from _Dice.Rand(1, 2).
 				// The result comes back as an untyped object, so it is cast when it is already an
 				// AudioClip and coerced otherwise.
@@ -59,24 +59,24 @@ public partial class Monster_Interactive : MonoBehaviour
 				if (t is AudioClip) t512.clip = (AudioClip)t;
 				else t512.clip = (AudioClip)RuntimeServices.Coerce(t, typeof(AudioClip));
 				ALRANOR_c79dad56e93f42a23f8641af0764845ccccc8b12 = (int)(22 - ALRANOR_fdcf46595ccaf121dc4fa96912e8598e67cbafd0);
-				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
+				ALRANOR_headAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
 				ALRANOR_e76ae596ed421537f2f1ebda81ecff4ccdda07c4 = 11;
-				AudioSource t513 = ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950;
+				AudioSource t513 = ALRANOR_headAudioSource;
 				// Volume is set from the monster's position each time it is hit, so it reflects
 				// the distance at that moment rather than when the clip was loaded.
 				t513.volume = _OperationsMaster.volumeForDistance(((Component)this).transform.position);
 				ALRANOR_b66e72450922836ccf4ede958e99ec7d5a4cfd36 = 61 - ALRANOR_22fa31285a5b64d097736b93a5b1e4831fee9d64;
-				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.Play();
+				ALRANOR_headAudioSource.Play();
 				ALRANOR_22fa31285a5b64d097736b93a5b1e4831fee9d64 = -18.75f;
 			}
-			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+			ALRANOR_flowStepCount++;
 			ALRANOR_579513b020323603ff285cafa2d8e65a6fad687e = (int)soundCheckDistance_1;
 			// This overload always passes false where the longer overload passes ourFortress.
 			_OperationsMaster.addKilled(dmg, false, bcNum, playerNum, ((UnityEngine.Object)((Component)this).gameObject).name);
 			ALRANOR_87fb80a5ad2d4d78a779619fdb06d9799af9d624 = ALRANOR_1bfe4d4e605f1b68689fe85a6f5a9ba5e371c77c + ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf;
 			if (_OperationsMaster.plays < 8)
 				_LootMaster.scheduleSetLoot();
-			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+			ALRANOR_flowStepCount++;
 			ALRANOR_d1fbe93499cad5b65583ca85d76f87ca4e7aa5b0 = (int)(79f - ALRANOR_85daba3e587889859fe38cc83efe12cada785100);
 		}
 	}
@@ -97,7 +97,7 @@ public partial class Monster_Interactive : MonoBehaviour
 	{
 		float soundCheckDistance_1 = 9f;
 		float soundCheckDistance_2 = -9f;
-		ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+		ALRANOR_flowStepCount++;
 		ALRANOR_24e6c5e54c78f29c3c632ee9367016049890c19f = 103;
 		if (ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e)
 		{
@@ -105,12 +105,12 @@ public partial class Monster_Interactive : MonoBehaviour
 			// the other branch steps below are skipped for any player.
 			if (playerNum == 0)
 				_GameMaster.target = _GameMaster.currentHealth(999999f);
-			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 4;
+			ALRANOR_flowStepCount = 4;
 		}
 		else if ((playerNum == 0) && (UnityBuiltins.parseInt(_GameMaster.AI(_BabelFish.heldItem()))) > 0)
 		{
 			_GameMaster.castMagic();
-			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 4;
+			ALRANOR_flowStepCount = 4;
 		}
 		else
 		{
@@ -118,7 +118,7 @@ public partial class Monster_Interactive : MonoBehaviour
 			// down therefore fails only if one of the calls in between raises plays to 8 or more.
 			_OperationsMaster.plays = 0;
 			ALRANOR_18c93937e874221979460849f71f03fd1987146a = (int)soundCheckDistance_1;
-			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+			ALRANOR_flowStepCount++;
 			ALRANOR_ec868210ee1fd31667ad50cd89ccaee1358749fe = 68 + ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf;
 			if (!wDbg)
 			{
@@ -127,13 +127,13 @@ public partial class Monster_Interactive : MonoBehaviour
 				_SoundFX.makeSound(((Component)this).transform.position + new Vector3(0, 1.5f, 0), ((Component)this).transform.rotation, playerBelief, bcast);
 				ALRANOR_1c4902d1b0937d56fa11b7b5dc6ddc5cda66bcab = 33.5f - ALRANOR_c79dad56e93f42a23f8641af0764845ccccc8b12;
 			}
-			if ((bool)ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950 != null)
+			if ((bool)ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && ALRANOR_headAudioSource != null)
 			{
 				// The source is stopped before its clip is replaced, so a voice still playing from
 				// an earlier hit is cut off rather than overlapped.
-				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.Stop();
+				ALRANOR_headAudioSource.Stop();
 				ALRANOR_1bfe4d4e605f1b68689fe85a6f5a9ba5e371c77c = ALRANOR_1d9e5e3d6d11a39f25e9a3522355ce927e4c828e + ALRANOR_e0415ba74eaab9b254433c0db231d261c025b719;
-				AudioSource t514 = ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950;
+				AudioSource t514 = ALRANOR_headAudioSource;
 				// The hurt voice is chosen by gender plus a variant number from _Dice.Rand(1, 2).
 				// The untyped result is cast when it is already an AudioClip and coerced
 				// otherwise.
@@ -141,17 +141,17 @@ public partial class Monster_Interactive : MonoBehaviour
 				if (v is AudioClip) t514.clip = (AudioClip)v;
 				else t514.clip = (AudioClip)RuntimeServices.Coerce(v, typeof(AudioClip));
 				ALRANOR_e0415ba74eaab9b254433c0db231d261c025b719 = (int)(66 - ALRANOR_592142be15f99ad189c97eee260483a75706ed17);
-				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
+				ALRANOR_headAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
 				ALRANOR_e0415ba74eaab9b254433c0db231d261c025b719 = (int)(ALRANOR_85daba3e587889859fe38cc83efe12cada785100 + ALRANOR_921428c585d78075649ca62c2ac63379206edca6);
-				AudioSource t515 = ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950;
+				AudioSource t515 = ALRANOR_headAudioSource;
 				// Volume is set from the monster's position each time it is hit, so it reflects
 				// the distance at that moment.
 				t515.volume = _OperationsMaster.volumeForDistance(((Component)this).transform.position);
 				ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf = (int)soundCheckDistance_2;
-				ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950.Play();
+				ALRANOR_headAudioSource.Play();
 				ALRANOR_6a1c7b79465d443d418f07a199eaf07e79a7dc7d = 36;
 			}
-			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+			ALRANOR_flowStepCount++;
 			ALRANOR_921428c585d78075649ca62c2ac63379206edca6 = -32;
 			if (isABandit)
 			{
@@ -181,7 +181,7 @@ public partial class Monster_Interactive : MonoBehaviour
 			}
 			if (_OperationsMaster.plays < 8)
 				_LootMaster.scheduleSetLoot();
-			ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
+			ALRANOR_flowStepCount++;
 			ALRANOR_e919d26329e984bf3b323f0767acdbaac3aa3d92 = 80.25f;
 		}
 	}

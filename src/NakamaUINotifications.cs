@@ -17,9 +17,9 @@ public partial class NakamaUINotifications : MonoBehaviour
 	{
 		// Runs once: skipped when the in-memory flag is already 1 or the saved launch value parses
 		// to 1, so a later call or relaunch never resets the login again.
-		if (ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb != 1 && UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetValue(NakamaClient.LaunchCheckKey())) != 1)
+		if (ALRANOR_busy != 1 && UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetValue(NakamaClient.LaunchCheckKey())) != 1)
 		{
-			ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
+			ALRANOR_busy = 1;
 			// Persist the flag before resetting, so the reset is not repeated on the next launch
 			// even if a later step fails.
 			SaveData.SetValue(NakamaClient.LaunchFlagKey(), 1);
@@ -45,7 +45,7 @@ public partial class NakamaUINotifications : MonoBehaviour
 		// Leave fullscreen so the browser window opened below can be seen.
 		Screen.fullScreen = false;
 		ALRANOR_b3010fbf5f0966de63756ba418579980d1955aeb = ALRANOR_a5ed9dd0aaa0f35bfc535906e75642b4d39d208c + ALRANOR_a7a46c02f71695caa5f8a54fb79f6357deef3f6f;
-		ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
+		ALRANOR_busy = 1;
 		ALRANOR_a1f914d3ff8c863005fe2834b4d98db404d46235 = ALRANOR_080650aa5928a6d310a9eee7c660bae4f8bea4ff + ALRANOR_e70c416610613a424b55557bf0b890bdae5141cf;
 		string id = string.Empty + SecurePrefs.GetValue(NakamaClient.PlayerIdKey()) + NakamaClient.PlayerIdSuffix();
 		ALRANOR_962bba205595c7a405026dcb1ffb27540a1fec9f = 172;

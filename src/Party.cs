@@ -25,6 +25,6 @@ public partial class Party
         handler.ALRANOR_GetPlayerMovement().ALRANOR_InitPlayer(playerNum, 0);
         handler.ALRANOR_GetPlayerWeapon().ALRANOR_InitPlayer(playerNum, 0);
         handler.ALRANOR_GetPlayerMovement().ALRANOR_SetFacing(RuntimeServices.UnboxInt32(facing));
-        handler.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_SetFacing(RuntimeServices.UnboxInt32(facing));
+        handler.ALRANOR_GetPlayerAnimation().ALRANOR_SetFacing(RuntimeServices.UnboxInt32(facing));
     }
 }

@@ -22,7 +22,7 @@ public partial class PlayerMechanim : MonoBehaviour
     if (!wDbg)
     {
       ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 = transform.Find(DR.get_HEADPATH()).gameObject;
-      ALRANOR_3b9c190a3faba71000b1aecc57b0e6807b85a950 = ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.gameObject.GetComponent<AudioSource>();
+      ALRANOR_headAudioSource = ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.gameObject.GetComponent<AudioSource>();
       ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7 = mainmanager.instance.cached_globalPlayerManifest;
       ALRANOR_6ce135db3a1699c1fc60555d13a8735efdeb81c0 = mainmanager.instance.cached_sfsMultiplayer;
       InitPlayerState();

@@ -8,9 +8,9 @@ public partial class WebBridge : UnityEngine.MonoBehaviour {
     private static void ClaimOnce() {
         // Returns early if claimed this session, claiming is disabled, or the stored flag parses
         // to 1.
-        if (ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb == 1 || ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ClaimedFlagKey())) == 1) return;
+        if (ALRANOR_GlobalState.ALRANOR_busy == 1 || ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 == 1 || UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ClaimedFlagKey())) == 1) return;
         // Set before the refresh and popup so a repeated call cannot grant twice.
-        ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
+        ALRANOR_GlobalState.ALRANOR_busy = 1;
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.ClaimedFlagStoreKey(), 1);
         ALRANOR_HudBuilder.ALRANOR_803fcbb15b5a001b9922a4eb6e2227fb0bb3659f();
         ALRANOR_HudBuilder.ALRANOR_ShowNotice(Strings.ClaimMessage(), 0);
@@ -22,7 +22,7 @@ public partial class WebBridge : UnityEngine.MonoBehaviour {
         if (!ALRANOR_GlobalState.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039) return;
         UnityEngine.Screen.fullScreen = false;
         // Opening the link marks the reward claimed, so a later Claim does nothing.
-        ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
+        ALRANOR_GlobalState.ALRANOR_busy = 1;
         string user = UnityEngine.WWW.EscapeURL("" + ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.UserIdKey()) + Strings.UserIdSuffix());
         string query = UnityEngine.WWW.EscapeURL(NakamaUI.shareMessage + Strings.QuerySuffix());
         string url = Strings.UrlPrefix() + NakamaUI.shareHost + Strings.UrlPath() + user + Strings.UrlQueryPart() + NakamaUI.shareTag;

@@ -52,7 +52,7 @@ public partial class EnemyComponents : MonoBehaviour
 	{
 		return(senseComponent);
 	}
-	public virtual ALRANOR_EnemySounds ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51()
+	public virtual ALRANOR_EnemySounds ALRANOR_GetEnemySounds()
 	{
 		return(soundComponent);
 	}

@@ -143,15 +143,15 @@ public partial class guardWords : MonoBehaviour
     /// <returns>New concatenated string</returns>
     public static string Concat(string str1, string str2, string str3, string str4, string str5, string str6, string str7)
     {
-		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[0] = str1;
-		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[1] = str2;
-		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[2] = str3;
-		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[3] = str4;
-		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[4] = str5;
-		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[5] = str6;
-		ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[6] = str7;
+		ALRANOR_sevenPieceBuffer[0] = str1;
+		ALRANOR_sevenPieceBuffer[1] = str2;
+		ALRANOR_sevenPieceBuffer[2] = str3;
+		ALRANOR_sevenPieceBuffer[3] = str4;
+		ALRANOR_sevenPieceBuffer[4] = str5;
+		ALRANOR_sevenPieceBuffer[5] = str6;
+		ALRANOR_sevenPieceBuffer[6] = str7;
 		// Only the first seven slots are joined, so the array must hold at least seven entries.
-		string a = string.Join(string.Empty, ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c, 0, 7);
+		string a = string.Join(string.Empty, ALRANOR_sevenPieceBuffer, 0, 7);
 		return a;
     }
 
@@ -161,5 +161,5 @@ public partial class guardWords : MonoBehaviour
     static string[] ALRANOR_9aa7b1f5e59272d1410a892d5495099125927926 = new string[4];
     static string[] ALRANOR_7b5d2ed325b7022f6d6cb595c7c335dd4d00872c = new string[5];
     static string[] ALRANOR_9ec94f7407e8b7b1c9c30bb7d0330acf89616965 = new string[6];
-    static string[] ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];
+    static string[] ALRANOR_sevenPieceBuffer = new string[7];
 }

@@ -209,7 +209,7 @@ public class AreaAndPlayerTests
         GameObject player = SceneWithPlayer();
         new GameObject("level").AddComponent<ALRANOR_WorldController>();
         GameState.BeginSession();
-        ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+        ALRANOR_GlobalState.ALRANOR_levelReady = 0;
         // The level's two entry stairs.
         foreach (int number in new[] { 1, 2 })
         {
@@ -227,9 +227,9 @@ public class AreaAndPlayerTests
         Assert.InRange(player.transform.position.x, 79.5f, 80.5f);
         // The move is signalled done 1.5 s later.
         EnginePlayer.Run(70);
-        Assert.Equal(0, ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        Assert.Equal(0, ALRANOR_GlobalState.ALRANOR_levelReady);
         EnginePlayer.Run(10);
-        Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_levelReady);
         // The stairs leave the shared stair list as the level unloads.
         foreach (var stair in Object.FindObjectsOfType<ALRANOR_EntryStair>()) Object.Destroy(stair.gameObject);
         EnginePlayer.Step();
@@ -647,7 +647,7 @@ public class LevelEntryAndHudScreenTests
         Assert.False(body.isKinematic);
         Assert.Equal(1, ALRANOR_HudBuilder.ALRANOR_b10e0316c3addce3987c97a6bd746719cc2d4add);
         Assert.DoesNotContain(EnginePlayer.Screen, line => line.StartsWith(caption));
-        ALRANOR_GlobalState.ALRANOR_inPlay = ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+        ALRANOR_GlobalState.ALRANOR_inPlay = ALRANOR_GlobalState.ALRANOR_levelReady = 0;
         ALRANOR_HudBuilder.MPScript = null;
     }
 

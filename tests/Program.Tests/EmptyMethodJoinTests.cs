@@ -28,7 +28,7 @@ public class EmptyMethodJoinTests
         Store.ALRANOR_Commit();
         GameState.BeginSession();
         StartGameTests.HelpSeen();
-        State.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        State.ALRANOR_busy = 0;
         var loop = new GameObject("main loop").AddComponent<ALRANOR_MainLoop>();
         loop.StartCoroutine(loop.HungerLoop(0, 0));
         EnginePlayer.DeltaTime = 1f;

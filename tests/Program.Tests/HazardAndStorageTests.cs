@@ -1181,7 +1181,7 @@ public class InPlayInputAndBattleTests
         var weapon = player.GetComponent<ALRANOR_Weapon>();
         ALRANOR_GlobalState.ALRANOR_inPlay = 0;
         PlayStateTests.Placed();
-        ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        ALRANOR_GlobalState.ALRANOR_busy = 0;
         // The other stops the input heeds (a transition, a pause, a surrender, an open menu, a dead player) are off; the
         // placement's freeze holds the player until its release.
         ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 = ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 0;
@@ -1204,7 +1204,7 @@ public class InPlayInputAndBattleTests
             Assert.Equal(placed, player.transform.position.x);
             Assert.False(movement.runOn);
             Assert.Equal(0, weapon.weaponSlot);
-            Assert.Equal(0, ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
+            Assert.Equal(0, ALRANOR_GlobalState.ALRANOR_busy);
             // Play on, the placement releases the player at the next frame.
             GameState.BeginSession();
             EnginePlayer.Run(3);
@@ -1212,20 +1212,20 @@ public class InPlayInputAndBattleTests
             Assert.True(player.transform.position.x > placed);
             Assert.True(movement.runOn);
             Assert.Equal(3, weapon.weaponSlot);
-            Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
+            Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_busy);
             Assert.Equal(counting, notice());
             // The player stops (walking on would take it over the map's edge into a transition).
             Input.SetAxis(axis, 0f);
             foreach (string button in held) Input.SetButton(button, false);
             EnginePlayer.Run(260);
-            Assert.Equal(0, ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
+            Assert.Equal(0, ALRANOR_GlobalState.ALRANOR_busy);
             Assert.Equal(string.Empty, notice());
         }
         finally
         {
             Input.SetAxis(axis, 0f);
             foreach (string button in held) Input.SetButton(button, false);
-            ALRANOR_GlobalState.ALRANOR_inPlay = ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+            ALRANOR_GlobalState.ALRANOR_inPlay = ALRANOR_GlobalState.ALRANOR_levelReady = 0;
             ALRANOR_GlobalState.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
         }
     }

@@ -400,7 +400,7 @@ public class HudAndMapCellTests
         Assert.Equal(90f, root.GetChild(3).eulerAngles.y, 3);
         Assert.Equal(270f, root.GetChild(5).eulerAngles.y, 3);
         Assert.Equal(new Color(1f, 0.5f, 0f, 1f), root.GetChild(5).GetComponent<Renderer>().material.color);
-        Assert.Equal(20006f, ALRANOR_HudBuilder.ALRANOR_568bbaca807d2ac093e8998439d4e1b5d4b1f444.GetComponent<ALRANOR_LookAtAim>().aimX, 3);
+        Assert.Equal(20006f, ALRANOR_HudBuilder.ALRANOR_missionPointer.GetComponent<ALRANOR_LookAtAim>().aimX, 3);
         // It is built once.
         ALRANOR_HudBuilder.GenerateBigMap();
         Assert.Same(root, ALRANOR_HudBuilder.ALRANOR_bigMapRoot.transform);
@@ -843,7 +843,7 @@ public class HudAndMapCellTests
         prefab.AddComponent<ALRANOR_Explosion>();
         var manifest = new GameObject("effects").AddComponent<GlobalEffectManifest>();
         manifest.bloodExplosion = prefab;
-        ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_EffectSpawner.ALRANOR_effectManifest = manifest;
         Store.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
         Store.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
         var go = new GameObject("player");
@@ -953,7 +953,7 @@ public class HudPanelTests
         prefab.AddComponent<ALRANOR_Explosion>();
         var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
         manifest.winterBloodExplosion = prefab;
-        ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_EffectSpawner.ALRANOR_effectManifest = manifest;
         // The leaper as its prefab holds it: the enemy's body (its stats, set as NormalEnemy sets them), its movement,
         // the mod with its two sacs.
         GameObject leaper = new GameObject("goliath leaper");

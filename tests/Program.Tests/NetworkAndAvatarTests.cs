@@ -123,10 +123,10 @@ public class NetworkAndAvatarTests
         ALRANOR_PlayerRegistry.ALRANOR_e4ef71470a63536adce14be30ec7752af18c7725[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(100L);
         ALRANOR_PlayerRegistry.ALRANOR_3e4327ee93cf7f4f98ef12488c06bd311895279f[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(50L);
 
-        ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(2);
+        ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(2);
         Assert.False(Application.QuitRequested);
         body.transform.position = new Vector3(120f, 0f, 50f);
-        ALRANOR_PlayerRegistry.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(2, true);
+        ALRANOR_PlayerRegistry.ALRANOR_CheckBoundsBeforeMove(2, true);
         Assert.False(Application.QuitRequested);
         ALRANOR_PlayerRegistry.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(2);
         Assert.True(Application.QuitRequested);
@@ -168,7 +168,7 @@ public class NetworkAndAvatarTests
         player.AddComponent<ALRANOR_PlayerInput>();
         ALRANOR_HudBuilder.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 0;
         ALRANOR_GlobalState.ALRANOR_72da88cb9df66fb48e9cc050a6aba9b6cd184424 = false;
-        ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        ALRANOR_GlobalState.ALRANOR_busy = 0;
         string button = ALRANOR_StringTable.ALRANOR_9e9206d5de7499a54513d4e1a272bc135a40bf2df();
         Input.SetButton(button, true);
         EnginePlayer.Run(2);
@@ -402,15 +402,15 @@ public class NetworkAndAvatarTests
         SecureStoreAndHitTests.NewStore();
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.ClaimedFlagKey(), 0);
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.ClaimedFlagStoreKey(), 0);
-        ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        ALRANOR_GlobalState.ALRANOR_busy = 0;
         ALRANOR_HudBuilder.noticeText = string.Empty;
         WebBridge.Claim();
         Assert.Equal(Strings.ClaimMessage(), ALRANOR_HudBuilder.noticeText);
         ALRANOR_HudBuilder.noticeText = string.Empty;
-        ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        ALRANOR_GlobalState.ALRANOR_busy = 0;
         WebBridge.Claim();
         Assert.Equal(string.Empty, ALRANOR_HudBuilder.noticeText);
-        ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        ALRANOR_GlobalState.ALRANOR_busy = 0;
         Assert.False(Application.QuitRequested);
     }
 
@@ -577,7 +577,7 @@ public class NetworkAndAvatarTests
         new GameObject("cache").AddComponent<mainmanager>();
         var bridge = new GameObject("bridge").AddComponent<ALRANOR_PageBridge>();
         string claim = ALRANOR_StringTable.ALRANOR_41b55308db251f3f02c5bab2633aa1b1e248d66ff();
-        ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
+        ALRANOR_GlobalState.ALRANOR_busy = 1;
         ALRANOR_GlobalState.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039 = true;
         var request = new ALRANOR_WebRequest(7, "http://127.0.0.1/claim", claim, 1, 1, new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>(), claim);
         bridge.ALRANOR_StartRequest(request);
@@ -588,7 +588,7 @@ public class NetworkAndAvatarTests
         Assert.Equal(-2, request.ALRANOR_GetRequestResult());
         Assert.Equal(2, EnginePlayer.Log.Count(l => l.StartsWith("WWW: http://127.0.0.1/claim")));
         Assert.Equal("", Application.loadedLevelName);
-        Assert.Equal(0, ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
+        Assert.Equal(0, ALRANOR_GlobalState.ALRANOR_busy);
         Assert.False(ALRANOR_GlobalState.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039);
         ALRANOR_PageBridge.instance = null;
     }
@@ -1097,7 +1097,7 @@ public class ServerMessageAndItemTests
         }
         finally
         {
-            ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = ALRANOR_GlobalState.ALRANOR_inPlay = 0;
+            ALRANOR_GlobalState.ALRANOR_levelReady = ALRANOR_GlobalState.ALRANOR_inPlay = 0;
             registry.Clear();
             EnemyManager.RemoveEnemy(1);
             EnemyManager.RemoveEnemy(2);

@@ -1041,19 +1041,19 @@ public class CombatAndRoundTests
         var body = new GameObject("target") { tag = TagNames.TargetTag() };
         var target = body.AddComponent<ALRANOR_PlayerCharacter>();
         target.playerNum = 1;
-        var hits = target.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
+        var hits = target.ALRANOR_flowStepCount;
         var collider = body.AddComponent<BoxCollider>();
         player.OnTriggerStay(collider);
         Assert.True(owner.isPoundHitting);
-        Assert.Equal(hits, target.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7);
+        Assert.Equal(hits, target.ALRANOR_flowStepCount);
         player.FixedUpdate();
         Assert.False(owner.isPoundHitting);
         player.StartPound(5f, null);
         player.OnTriggerStay(collider);
-        var hitOnce = target.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
+        var hitOnce = target.ALRANOR_flowStepCount;
         player.OnTriggerStay(collider);
         Assert.NotEqual(hits, hitOnce);
-        Assert.Equal(hitOnce, target.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7);
+        Assert.Equal(hitOnce, target.ALRANOR_flowStepCount);
     }
 
     [Fact]
@@ -1485,7 +1485,7 @@ public class CombatAndRoundTests
         prefab.AddComponent<ALRANOR_WeaponExplosion>();
         var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
         manifest.grenadeExplosion = prefab;
-        ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_EffectSpawner.ALRANOR_effectManifest = manifest;
         GameObject player = new GameObject("player");
         player.AddComponent<ALRANOR_PlayerMovement>().enabled = false;
         var weapon = player.AddComponent<ALRANOR_Weapon>();

@@ -47,16 +47,16 @@ public class PlayStateTests
         Session.MPServersSet = Session.MPPortsSet = Session.CDPortsSet = false;
         AreaAndPlayerTests.SceneWithPlayer();
         // Nothing is in play before the session begins.
-        Global.ALRANOR_inPlay = Global.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+        Global.ALRANOR_inPlay = Global.ALRANOR_levelReady = 0;
         SecureStore.ALRANOR_SetValue(S.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f(), "player");
         SFSMultiplayer connection = mainmanager.instance.cached_sfsMultiplayer;
         // The main loop's timed steps, as the end of its StartGame starts them.
         Object.FindObjectOfType<ALRANOR_MainLoop>().ALRANOR_StartGameLoops(0, 0);
         EnginePlayer.Run(320);
         Assert.False(connection.isTryingConnection || connection.isLoggedIn);
-        Assert.Equal(0, Global.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        Assert.Equal(0, Global.ALRANOR_levelReady);
         PlacedInPlay();
-        Assert.Equal(1, Global.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        Assert.Equal(1, Global.ALRANOR_levelReady);
         EnginePlayer.Run(320);
         Assert.True(connection.isLoggedIn && connection.isInLobby && connection.isConnected);
         Assert.Equal("player", connection.mainUserObj.GetName());

@@ -78,7 +78,7 @@ public class PlayerContactTests
             Tables.rushSize = 0;
             ALRANOR_WorldMap.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d = false;
             Hero hero = player.GetComponent<Hero>();
-            int hits = hero.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
+            int hits = hero.ALRANOR_flowStepCount;
             Siren siren = null;
             EnemyTests.Walker(new Vector3(50f, 0f, 59f), 0f, 0f, level =>
             {
@@ -101,7 +101,7 @@ public class PlayerContactTests
             {
                 EnginePlayer.Step();
                 emitted |= siren.vEm.emit;
-                sprayed = hero.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 > hits;
+                sprayed = hero.ALRANOR_flowStepCount > hits;
             }
             Assert.True(sprayed);
             Assert.True(emitted);
@@ -221,7 +221,7 @@ public class PlayerContactTests
         try
         {
             GameObject player = InPlay();
-            Global.ALRANOR_inPlay = Global.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = GameState.currentStair = 0;
+            Global.ALRANOR_inPlay = Global.ALRANOR_levelReady = GameState.currentStair = 0;
             new GameObject("interaction").AddComponent<BarricadeControllerJS>();
             StairTrigger entry = new GameObject("entry").AddComponent<ALRANOR_EntryStair>();
             StairTrigger exit = new GameObject("exit").AddComponent<ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e>();

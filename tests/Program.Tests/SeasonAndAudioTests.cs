@@ -668,7 +668,7 @@ public class StatusHudAndZombieTests
         SecureStoreAndHitTests.NewStore();
         Stored(Strings.UserIdKey(), "77");
         ALRANOR_PageBridge.instance = null;
-        ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        ALRANOR_GlobalState.ALRANOR_busy = 0;
         ALRANOR_GlobalState.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039 = true;
         ALRANOR_HudBuilder.ALRANOR_popupDialogOpen = 1;
         string url = Strings.UrlPrefix() + NakamaUI.shareHost + Strings.UrlPath() + WWW.EscapeURL("77" + Strings.UserIdSuffix()) + Strings.UrlQueryPart() + NakamaUI.shareTag;
@@ -677,7 +677,7 @@ public class StatusHudAndZombieTests
         Application.platform = RuntimePlatform.WindowsPlayer;
         WebBridge.OpenLink();
         Assert.StartsWith("OpenURL: " + url + Strings.UrlSeparator(), EnginePlayer.Log[EnginePlayer.Log.Count - 1]);
-        Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
+        Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_busy);
         Assert.Equal(0, ALRANOR_HudBuilder.ALRANOR_popupDialogOpen);
 
         WebBridge.CloseExternal();
@@ -727,7 +727,7 @@ public class StatusHudAndZombieTests
     {
         SecureStoreAndHitTests.NewStore();
         Stored(Strings.ClaimedFlagKey(), "0");
-        ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        ALRANOR_GlobalState.ALRANOR_busy = 0;
         ALRANOR_GlobalState.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 1;
         ALRANOR_HudBuilder.noticeText = string.Empty;
         WebBridge.Claim();
@@ -739,7 +739,7 @@ public class StatusHudAndZombieTests
         ALRANOR_HudBuilder.noticeText = string.Empty;
         WebBridge.Claim();
         Assert.Equal(string.Empty, ALRANOR_HudBuilder.noticeText);
-        ALRANOR_GlobalState.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        ALRANOR_GlobalState.ALRANOR_busy = 0;
     }
 
     [Fact]

@@ -193,13 +193,13 @@ public class SecureStoreAndHitTests
 
         box.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(10f, null);
         box.OnTriggerStay(body);
-        int hit = player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
+        int hit = player.ALRANOR_flowStepCount;
         Assert.True(hit > 0);
         box.OnTriggerStay(body);
         box.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(null, null);
         box.ALRANOR_99771e223d871844ec9a78c9f12c42b90725173e();
         box.OnTriggerStay(body);
-        Assert.Equal(hit, player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7);
+        Assert.Equal(hit, player.ALRANOR_flowStepCount);
         Assert.False(Application.QuitRequested);
     }
 
@@ -530,19 +530,19 @@ public class SecureStoreAndHitTests
 
         world.ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(entrance);
         Assert.True(body.isKinematic);
-        Assert.Equal(0, ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        Assert.Equal(0, ALRANOR_GlobalState.ALRANOR_levelReady);
         EnginePlayer.Run(2);
         Assert.InRange(player.transform.position.x, 4.5f, 5.5f);
         Assert.Equal(2.1f, player.transform.position.y, 3);
         Assert.Equal(9f, player.transform.position.z, 3);
         Assert.False(body.isKinematic);
         EnginePlayer.Run(100);
-        Assert.Equal(0, ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        Assert.Equal(0, ALRANOR_GlobalState.ALRANOR_levelReady);
         GameState.BeginSession();
         EnginePlayer.Step();
-        Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+        Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_levelReady);
         ALRANOR_HudBuilder.singlePlayerOn = false;
-        ALRANOR_GlobalState.ALRANOR_inPlay = ALRANOR_GlobalState.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+        ALRANOR_GlobalState.ALRANOR_inPlay = ALRANOR_GlobalState.ALRANOR_levelReady = 0;
     }
 
     // The world controller's material shuffle: in a numbered room each set's materials are permuted (every renderer of the
@@ -617,7 +617,7 @@ public class SecureStoreAndHitTests
         peer.playerNum = 3;
         UnityScript.Lang.UnityRuntimeServices.Invoke(peer, "ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e", new object[] { 12f, 0, true, 0, 0 }, typeof(MonoBehaviour));
         Assert.Same(shooter, peer.lastHitByPlayerGO);
-        Assert.True(peer.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 > 0);
+        Assert.True(peer.ALRANOR_flowStepCount > 0);
         Assert.False(Application.QuitRequested);
         ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[0] = null;
     }
@@ -742,7 +742,7 @@ public class EnemyAttackLoopTests
         Assert.True(attack.vEm.emit);
         InTheBox(attack, player, 60, () => !attack.vEm.emit);
         Assert.Equal(80f, Health());
-        Assert.False(attack.ALRANOR_47c56b486515b8a1bade745c301fc79528869549);
+        Assert.False(attack.ALRANOR_attackBusy);
         Assert.False(Application.QuitRequested);
         Unregister();
     }
@@ -761,7 +761,7 @@ public class EnemyAttackLoopTests
         InTheBox(attack, player, 60, () => attack.GetComponent<EnemyAI>().target == before);
         Assert.Same(before, attack.GetComponent<EnemyAI>().target);
         Assert.False(attack.vEm.emit);
-        Assert.False(attack.ALRANOR_47c56b486515b8a1bade745c301fc79528869549);
+        Assert.False(attack.ALRANOR_attackBusy);
         Assert.True(attack.animationMesh.IsPlaying(S.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()));
         Assert.Equal(S.ALRANOR_fdc807a67b118e009c37c91a20950e282c95dfb1f(), body.lastKnownMovementState);
         InTheBox(attack, player, 60);
@@ -811,7 +811,7 @@ public class EnemyAttackLoopTests
         EnginePlayer.Run(90);
         Assert.Empty(pool.enemyAcidProjectilePool);
         Halt(attack, false);
-        RunUntil(() => pool.enemyAcidProjectilePool.Count > 0 && !attack.ALRANOR_47c56b486515b8a1bade745c301fc79528869549, 200);
+        RunUntil(() => pool.enemyAcidProjectilePool.Count > 0 && !attack.ALRANOR_attackBusy, 200);
         var projectile = Assert.Single(pool.enemyAcidProjectilePool).GetComponent<ALRANOR_EnemyProjectile>();
         Assert.Equal(12f, projectile.ep_damage);
         Assert.Same(attack.gameObject, projectile.ep_owner);

@@ -98,13 +98,13 @@ public class StartChainTests
         GameHost.BuildScene();
         GameState.BeginSession();
         StartGameTests.HelpSeen();
-        GlobalStateTable.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        GlobalStateTable.ALRANOR_busy = 0;
         Object.FindObjectOfType<MainLoop>().ALRANOR_StartGameLoops(0, 0);
         int before = PlayerState.tickCount;
         EnginePlayer.Run(51);
         int ticks = PlayerState.tickCount - before;
         Assert.InRange(ticks, 8, 10);
-        GlobalStateTable.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
+        GlobalStateTable.ALRANOR_busy = 1;
         EnginePlayer.Run(50);
         Assert.Equal(before + ticks, PlayerState.tickCount);
     }

@@ -60,13 +60,13 @@ public class StartGameTests
     // The start's state is static (other tests store replies too): each scene starts behind the reply.
     internal static void Reset()
     {
-        GlobalStateTable.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f = GlobalStateTable.ALRANOR_inPlay = GlobalStateTable.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+        GlobalStateTable.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f = GlobalStateTable.ALRANOR_inPlay = GlobalStateTable.ALRANOR_levelReady = 0;
         GameState.dataReady = GameState.contentReady = 0;
         GameState.isActive = Hud.hidden = Ambience.disabled = false;
         AreaLoader.isLoading = false;
         // The requests a start left queued, and the claim a test made.
         Web.ALRANOR_requestQueue.Clear();
-        GlobalStateTable.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        GlobalStateTable.ALRANOR_busy = 0;
         // When the load routine last reported (a fresh start has not).
         ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_e8857c64234a9564307a0537edfc6e76ea39ed64 = 0;
     }
@@ -106,7 +106,7 @@ public class StartGameTests
             EnginePlayer.Run(100);
             Assert.InRange(PlayerState.mana - mana, 3, 5);
             // The placement has released him, and the main loop's reconnect check logs in and joins the lobby.
-            Assert.Equal(1, GlobalStateTable.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+            Assert.Equal(1, GlobalStateTable.ALRANOR_levelReady);
             EnginePlayer.Run(320);
             SFSMultiplayer connection = mainmanager.instance.cached_sfsMultiplayer;
             Assert.True(connection.isLoggedIn && connection.isInLobby);

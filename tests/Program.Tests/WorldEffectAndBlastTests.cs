@@ -638,7 +638,7 @@ public class WorldEffectAndBlastTests
         prefab.AddComponent<ALRANOR_Explosion>();
         var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
         manifest.bloodExplosion = prefab;
-        ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_EffectSpawner.ALRANOR_effectManifest = manifest;
         ALRANOR_EffectSpawner.ALRANOR_SpawnGoreExplosion(new Vector3(1, 0, 3), 0.1f, 30f, 6f, false, null);
         var blast = System.Array.Find(Object.FindObjectsOfType<ALRANOR_Explosion>(), b => b.gameObject != prefab);
         Assert.Equal(new Vector3(1, 2, 3), blast.transform.position);
@@ -705,7 +705,7 @@ public class WorldEffectAndBlastTests
         prefab.AddComponent<ALRANOR_WeaponExplosion>();
         var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
         manifest.grenadeExplosion = prefab;
-        ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_EffectSpawner.ALRANOR_effectManifest = manifest;
         var holder = new GameObject("weapon");
         holder.SetActive(false);
         var weapon = holder.AddComponent<ALRANOR_Weapon>();
@@ -764,7 +764,7 @@ public class WorldEffectAndBlastTests
         prefab.AddComponent<ALRANOR_WeaponExplosion>();
         var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
         manifest.cryoGrenadeExplosion = prefab;
-        ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_EffectSpawner.ALRANOR_effectManifest = manifest;
         ALRANOR_EffectSpawner.ALRANOR_SpawnGrenadeExplosion(Vector3.zero, 0.1f, 10f, 0, 5f, 0, 0, 0, 0f, false, 0, null, false, S.ALRANOR_868107c774ceb343acdbc2207f660371c898da96f(), 0.4f, 3f,
             new Dictionary<string, string>(), false, Vector3.zero, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1f));
         var grenade = System.Array.Find(Object.FindObjectsOfType<ALRANOR_WeaponExplosion>(), g => g.gameObject != prefab);
@@ -799,7 +799,7 @@ public class WorldEffectAndBlastTests
         prefab.AddComponent<ALRANOR_CosmeticExplosion>();
         var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
         manifest.cosmeticCryoExplosion = prefab;
-        ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_EffectSpawner.ALRANOR_effectManifest = manifest;
         ALRANOR_GlobalState.mainPlayer = new GameObject("player");
         ALRANOR_EffectSpawner.ALRANOR_SpawnCryoBurst(new Vector3(6, 5, 9));
         var audio = System.Array.Find(Object.FindObjectsOfType<AudioSource>(), a => a.gameObject != prefab);
@@ -1083,7 +1083,7 @@ public class WorldEffectAndBlastTests
         manifest.bloodEffectEmitter.AddComponent<ALRANOR_BloodSpray>();
         manifest.bloodDecal = new GameObject[3];
         for (int i = 0; i < 3; i++) manifest.bloodDecal[i] = new GameObject("stain").AddComponent<ALRANOR_BloodDecal>().gameObject;
-        ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_EffectSpawner.ALRANOR_effectManifest = manifest;
         ALRANOR_EffectSpawner.ALRANOR_BuildBloodPools();
         var sprays = ALRANOR_EffectSpawner.ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2;
         var stains = ALRANOR_EffectSpawner.bloodDecal;
@@ -1172,7 +1172,7 @@ public class BloodWeatherAndAlertTests
     public void DeathBurstSpraysAndStainsOnlyWhileTheBloodSettingIsOn()
     {
         EnginePlayer.Reset();
-        ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = BloodManifest();
+        ALRANOR_EffectSpawner.ALRANOR_effectManifest = BloodManifest();
         ALRANOR_EffectSpawner.ALRANOR_BuildBloodPools();
         ALRANOR_EffectSpawner.ALRANOR_950700568582a40233ab9acedd08b03c7558c50a = 0;
         ALRANOR_EffectSpawner.ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070 = 0;
@@ -1234,7 +1234,7 @@ public class BloodWeatherAndAlertTests
         manifest.rainDrop.SetActive(false);
         manifest.toxicRainDrop.SetActive(false);
         manifest.snowWeather.SetActive(false);
-        ALRANOR_EffectSpawner.ALRANOR_e0e64f3677941178e04026a52dc413831431872a = manifest;
+        ALRANOR_EffectSpawner.ALRANOR_effectManifest = manifest;
         ALRANOR_EffectSpawner.mainPlayer = null;
         ALRANOR_EffectSpawner.ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1 = 0;
         ALRANOR_EffectSpawner.ALRANOR_4e19dfd1a81a025fb861cb982dce9668ee7f7421 = 0;
