@@ -273,7 +273,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
         return double.TryParse(((string)(text)), out parsed);
     }
 
-    public override void Main()
+    public virtual void Main()
     {
         // The cast truncates toward zero. For example, if the field held 127.25, then 27 - 127.25
         // = -100.25 would store -100.
