@@ -104,7 +104,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour {
                     // A rotation of 0 leaves the scene as loaded. Any other value turns the root
                     // by that many degrees about the world Y axis through the point (100.6, 0,
                     // 100.1). For example, 90 gives a quarter turn around that point.
-                    if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(rotation, 0)) sceneRoot.transform.RotateAround(new UnityEngine.Vector3(100.6f, 0f, 100.1f), UnityEngine.Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rotation));
+                    if (sceneRoot != null && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(rotation, 0)) sceneRoot.transform.RotateAround(new UnityEngine.Vector3(100.6f, 0f, 100.1f), UnityEngine.Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rotation));
                     if (!ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330) ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
                     // The flag is reset so the minimap counts as not yet made for the newly loaded
                     // scene.
