@@ -29,9 +29,9 @@ public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3 : MonoBeha
 			}
 			owner.idleTime = 0;
 			if ((bool)(UnityEngine.Object)owner.movementComp) owner.movementComp.SetMoving(false, 0);
-			// movementComp is read here without the null check used on the line above, so this
-			// routine expects it to be present.
-			string previousState = owner.movementComp.state;
+			// movementComp is read here with the same null check used on the line above.
+			string previousState = null;
+			if ((bool)(UnityEngine.Object)owner.movementComp) previousState = owner.movementComp.state;
 			if (owner.attackWhileMoving && (bool)(UnityEngine.Object)owner.movementComp)
 			{
 				owner.movementComp.SetMoving(true, 0);

@@ -119,7 +119,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
             // the two-frame wait at the end. With attackWhileMoving, movement is turned back on
             // under a different state instead.
             if ((bool)(UnityEngine.Object)movementComp) movementComp.ALRANOR_SetCanMove(false, 0);
-            previousState = movementComp.state;
+            if ((bool)(UnityEngine.Object)movementComp) previousState = movementComp.state;
             if (attackWhileMoving && (bool)(UnityEngine.Object)movementComp) {
                 movementComp.ALRANOR_SetCanMove(true, 0);
                 movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();

@@ -303,12 +303,12 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
                     return false;
                 }
 
-                // Movement is turned off before its state is saved. Line 260 reads movementComp
-                // without a Unity null check, so a missing movement component fails there even
-                // though line 258 allowed for it.
+                // Movement is turned off before its state is saved, both only where the enemy
+                // has a movement component.
                 if ((bool)(UnityEngine.Object)owner.movementComp)
                     owner.movementComp.ALRANOR_SetCanMove((object)false, (object)0);
-                savedMovementState = owner.movementComp.state;
+                if ((bool)(UnityEngine.Object)owner.movementComp)
+                    savedMovementState = owner.movementComp.state;
 
                 // An enemy that attacks while moving gets movement turned back on and a
                 // replacement state. FinishSpecialAttack restores savedMovementState only under

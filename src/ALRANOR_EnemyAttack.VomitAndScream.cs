@@ -169,9 +169,11 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 						{
 							self.movementComp.ALRANOR_SetCanMove(false, 0);
 						}
-						// movementComp is read here without the null check used just above, so the
-						// component is expected to exist.
-						savedState = self.movementComp.state;
+						// movementComp is read here with the same null check used just above.
+						if ((bool)self.movementComp)
+						{
+							savedState = self.movementComp.state;
+						}
 						// An enemy that attacks while moving has movement turned back on right
 						// away and its state switched for the length of the attack.
 						if (self.attackWhileMoving && (bool)self.movementComp)
