@@ -97,13 +97,14 @@ public partial class ALRANOR_Bomb : MonoBehaviour
             // timestamp and the damage counter are read through ALRANOR_59ea6407... and written
             // back through ALRANOR_06109c1a..., and every change has to keep that round trip.
             if(target.playerNum==0 && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728)>=Time.realtimeSinceStartup)){
-                // The cooldown stamp is set before the damage is added. Each later body in this
-                // same loop then fails the check above, so one explosion adds damage at most once.
+                // The cooldown stamp is set before the damage is added. The loop stops after this
+                // hit, so one explosion adds damage at most once.
                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728=ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
                 // The addition is explosionDamage divided by damageDivisor. With the divisor at 1
                 // and explosionDamage 40, a counter at 100 becomes 140.
                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad=ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad)+UnityScript.Lang.UnityBuiltins.parseFloat(explosionDamage/damageDivisor));
                 ALRANOR_6df64a6d0a46a8a3d62b4cd45ad1c94d9c0756ae=107.75f;
+                break;
             }
         }
         yield return null;

@@ -75,6 +75,7 @@ public partial class BombNet : MonoBehaviour
                 {
                     gameRule.Instance.jadeMagicTime = Time.realtimeSinceStartup;
                     gameRule.Instance.jadeMagicHP = gameRule.Instance.jadeMagicHP + UnityScript.Lang.UnityBuiltins.parseFloat(explosionDamage / damageTeamFactor);
+                    break;
                 }
             }
         yield return null;
