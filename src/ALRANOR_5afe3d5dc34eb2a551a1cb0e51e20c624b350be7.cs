@@ -152,8 +152,8 @@ public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBeha
 		if (ALRANOR_Utility.ALRANOR_IsNumeric(value))
 		{
 			double number = System.Convert.ToDouble(value) + 1;
-			// This uses valueMultiplier as it is, without drawing it first, so if no numeric save
-			// has drawn it yet, the text is scaled by 1.
+			// The multiplier is drawn here too if no numeric save has drawn it yet.
+			if (valueMultiplier == 1) valueMultiplier = (int)ALRANOR_Utility.Rand(2, 999);
 			number *= valueMultiplier;
 			noiseIntH = (int)filler;
 			value = number.ToString();

@@ -42,6 +42,7 @@ public class DebugConsole : UnityEngine.MonoBehaviour
 		// tell which overload wrote a key.
 		if (ALRANOR_Utility.ALRANOR_IsNumeric(value)) {
 		double scaled =	System.Convert.ToDouble(value) + 1;
+		if (multiplier ==	1)multiplier = (int)ALRANOR_Utility.Rand(2, 999);
 		scaled *=	multiplier;
 		value =	scaled.ToString();}
 		else value = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d( value);
