@@ -35,7 +35,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
     return double.TryParse((string) b, out a);
   }
 
-  public override void Main()
+  public virtual void Main()
   {
     ALRANOR_db6f85af8d6ef52e09c07eb106098b74363c85bd = 63 + ALRANOR_d0d12e3cd5c9addc417fe63724854025fa1bec6e;
   }
