@@ -1236,6 +1236,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                 anb.ALRANOR_stunIcon.transform.position = new Vector3(anb.transform.position.x, 3f, anb.transform.position.z);
                                 ALRANOR_03a93ed245dec0251c82ad31e28c962883165731 = 35 - ALRANOR_03a93ed245dec0251c82ad31e28c962883165731;
                                 anb.ALRANOR_eaa79bf6928b6355266c7e705101dccb78f02834 = 0;
+                                anb.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d = true;
                                 ALRANOR_dfe7c18992559d7461a3d91ca906a5a0a0e45cd1 = 89 + ALRANOR_6f925b3a1eeda269cc033aecffb3cec51779ec59;
                                 if (anb.animationMesh[ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()])
                                 {
