@@ -45,7 +45,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
             }
             // Hits within 0.28 units of the previous hit are treated as one and skipped. lastHit
             // still advances, so a chain of close hits collapses together.
-            if (lastHit.distance > 0f && (GetComponent<Collider>().transform.parent == lastHit.collider.transform.parent || hit.distance - lastHit.distance <= 0.28f))
+            if (lastHit.distance > 0f && ((hit.collider.transform.parent != null && hit.collider.transform.parent == lastHit.collider.transform.parent) || hit.distance - lastHit.distance <= 0.28f))
             {
                 skipped++;
                 lastHit = hit;
