@@ -406,7 +406,7 @@ public partial class ALRANOR_ItemTables
                     System.String secondSeparator = "/";
                     System.Object thirdPart = UnityRuntimeServices.Invoke(
                         prefix,
-                        "Substring", new System.Object[] { 2, 1 }, typeof (UnityEngine.MonoBehaviour));
+                        "Substring", new System.Object[] { 2 }, typeof (UnityEngine.MonoBehaviour));
                     if (!(thirdPart is System.String)) thirdPart = RuntimeServices.Coerce(thirdPart, typeof (System.String));
                     prefix = ALRANOR_StringTable
                         .ALRANOR_f8cf24342f15dbbbadfd251bcf5478eefaf567c0(
