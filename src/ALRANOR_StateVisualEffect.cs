@@ -31,8 +31,7 @@ public class ALRANOR_StateVisualEffect : MonoBehaviour {
             return;
         string inState = stateSource.state;
 
-        // Either of the two states turns the effect on; no branch turns it off, so once shown it
-        // stays active until OnDisable.
+        // Either of the two states turns the effect on; any other state turns it off.
         if (inState == ALRANOR_StringTable.ALRANOR_fdc807a67b118e009c37c91a20950e282c95dfb1f())
         {
             // Checking activeSelf first skips a redundant SetActive call every frame while the
@@ -50,6 +49,11 @@ public class ALRANOR_StateVisualEffect : MonoBehaviour {
                 visualEffectGO.SetActive(true);
             }
             
+        }
+        else
+        if (visualEffectGO.activeSelf)
+        {
+            visualEffectGO.SetActive(false);
         }
 
     }
