@@ -151,13 +151,13 @@ public class ALRANOR_KillTally : MonoBehaviour
 				UnityRuntimeServices.Update(convertedKeys, (object)convertedKey);
 			}
 		}
-		// The converted tallies are dropped entirely rather than reduced, so converted events
-		// recorded after the summary was built are lost too.
-		convertedLabelCounts.Clear();
+		// The converted tallies are reduced like the others, so converted events recorded after
+		// the summary was built survive.
 		// Clearing the snapshots makes a second call subtract nothing until a new summary is
 		// built.
 		sentEnemyCounts.Clear();
 		sentLabelCounts.Clear();
+		sentConvertedLabelCounts.Clear();
 	}
 
 	/// <summary>
@@ -172,6 +172,7 @@ public class ALRANOR_KillTally : MonoBehaviour
 		// the live tallies change in between.
 		sentEnemyCounts = new Dictionary<int, int>(enemyCounts);
 		sentLabelCounts = new Dictionary<string, int>(labelCounts);
+		sentConvertedLabelCounts = new Dictionary<string, int>(convertedLabelCounts);
 		IEnumerator enemyKeys = UnityRuntimeServices.GetEnumerator(enemyCounts.Keys);
 		while (enemyKeys.MoveNext())
 		{
