@@ -22,9 +22,9 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
 			self.ALRANOR_9f8c908a423a98c262fee91659b19885f89179ea();
 			ALRANOR_449d6022c8dcda2ff705a45fab364ca506baeac4 = (int)(ALRANOR_17de397c38c4ad022ed3dbe6f1e9bfdd4f09ded9 + ALRANOR_ba3dea3af6ee487617831721f179cff9cb275d04);
 		}
-		// ApplyScale runs before the chainsaw argument is stored further down, so it sizes the
-		// object from the chainsaw value this component already holds, not the one passed to this
-		// call.
+		// The chainsaw argument is stored before ApplyScale runs, so it sizes the object from the
+		// chainsaw value passed to this call.
+		ALRANOR_76b680032d363260c2e56c5c8a96400bbc16266d = ((!(chainsaw is int)) ? RuntimeServices.UnboxInt32(chainsaw) : ((int)chainsaw));
 		self.ApplyScale();
 		ALRANOR_a1ceb19d08c039f872c09b19d4f685b5e5b1b3af = (int)(ALRANOR_ad4ad33cecb278f0b9f5dc1f80b1493af2c95c56 - ALRANOR_8cb1cbdb773765c442ee561639182dbd93548c0c);
 		// Each boxed argument is cast directly when it already has the expected type. Otherwise
