@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections;
 
 public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
-    public override void ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(object pass) {
+    public void ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(object pass) {
         ALRANOR_PlayerCharacter self = this;
         StartCoroutine_Auto(self.ALRANOR_130888b88ebfe7026982d5e99f8096c6a97bc61e(pass));
     }
