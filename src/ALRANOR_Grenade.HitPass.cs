@@ -76,20 +76,18 @@ internal sealed partial class jy : Boo.Lang.GenericGenerator<UnityEngine.WaitFor
                         if ( bsv.explodeAltFire == false ) {
                             bsl = bsv.ALRANOR_hitTargets [ bsi ].transform.position.x - bsv.transform.position.x ;
                             bsm = bsv.ALRANOR_hitTargets [ bsi ].transform.position.z - bsv.transform.position.z ;
-                            // The branch is taken when |dx| > |dz|. bsl is set to 1 before it is
-                            // used as the divisor, so bsm keeps its raw distance. The direction
-                            // becomes (1, 0, dz) whatever the sign of dx.
+                            // The branch is taken when |dx| > |dz|. bsm is divided by |dx|, and
+                            // bsl becomes +1 or -1 by its sign, so the target is pushed away.
                             if ( ! ( UnityEngine.Mathf.Abs ( bsl ) <= UnityEngine.Mathf.Abs ( bsm ) ) ) {
-                                bsl = 1f ;
                                 bsm = bsm / UnityEngine.Mathf.Abs ( bsl ) ;
+                                bsl = UnityEngine.Mathf.Sign ( bsl ) ;
                                 ALRANOR_Grenade.ALRANOR_0b578bf992dd5e54c97a0bbb570f12c450cdd8e2 = ALRANOR_Grenade.ALRANOR_54486a9fa833361671c05162afad6d47674bcfc8 + ALRANOR_Grenade.ALRANOR_5a74cd2ae03826c35680bf9bd946836813ca13ab ;
                             }
                             else {
-                                // In this branch bsm becomes 1 before dividing, so bsl keeps the
-                                // raw dx. The direction is (dx, 0, 1), and a target straight
-                                // behind the blast is still pushed toward +z.
-                                bsm = 1f ;
-                                bsl = bsl / UnityEngine.Mathf.Abs ( bsm ) ;
+                                // In this branch bsl is divided by |dz| (a target at the centre
+                                // keeps dx 0), and bsm becomes +1 or -1 by its sign.
+                                if ( bsm != 0f ) bsl = bsl / UnityEngine.Mathf.Abs ( bsm ) ;
+                                bsm = UnityEngine.Mathf.Sign ( bsm ) ;
                                 ALRANOR_Grenade.ALRANOR_45083682ccccc1300276e4dd8793d53f9f6dc912 = 73.75f - ALRANOR_Grenade.ALRANOR_323986ed79a5e92fade28752b7cbc3878631942c ;
                             } bsj = new UnityEngine.Vector3 ( bsl , 0f , bsm ) ;
                             ALRANOR_Grenade.ALRANOR_295fb9c79c7f6255ce59a8b9bb7720367088784f = 101 ;

@@ -118,19 +118,20 @@ public partial class ALRANOR_WeaponExplosion : MonoBehaviour
                         float dx = explosions[i].transform.position.x - transform.position.x;
                         float dz = explosions[i].transform.position.z - transform.position.z;
                         // Knockback points along whichever horizontal axis the target is further
-                        // off on. That component becomes 1 and the other keeps its raw offset,
-                        // since dividing by Abs(1.0f) leaves it unchanged. An offset of (3, 2)
-                        // gives a direction of (1, 0, 2).
+                        // off on. That component becomes +1 or -1 by its sign, and the other is
+                        // divided by the dominant offset's magnitude. An offset of (3, 2)
+                        // gives a direction of (1, 0, 2/3).
                         if (Mathf.Abs(dx) > Mathf.Abs(dz))
                         {
-                            dx = 1.0f;
                             dz /= System.Math.Abs(dx);
+                            dx = Mathf.Sign(dx);
                             ALRANOR_WeaponExplosion.ALRANOR_f88efedc3601c10c35d7dedfc37fd3dc93ab6b7c = ALRANOR_WeaponExplosion.ALRANOR_d53474d979f2cb79eb268813b889e074cf2e1217 - ALRANOR_WeaponExplosion.ALRANOR_48d16d6095c3e71274843d56a847371dda8de1a2;
                         }
                         else
                         {
-                            dz = 1.0f;
-                            dx /= System.Math.Abs(dz);
+                            if (dz != 0f)
+                                dx /= System.Math.Abs(dz);
+                            dz = Mathf.Sign(dz);
                             ALRANOR_WeaponExplosion.ALRANOR_f83f20e6946aae21e7569b16a9bff1fce82f6313 = (int)(74.75f - ALRANOR_WeaponExplosion.ALRANOR_f6782fd10160ccbc9686a49537df6d1d9ee072b5);
                         }
                         pushDirection = new Vector3(dx, 0, dz);
