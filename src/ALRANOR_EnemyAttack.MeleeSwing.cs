@@ -50,7 +50,7 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
                 this.movementComp.ALRANOR_SetCanMove(false, 0);
             }
             
-            string previousState = this.movementComp.state;
+            string previousState = (((UnityEngine.Object)(this.movementComp) != ((UnityEngine.Object)null)) ? this.movementComp.state : null);
             if ((this.attackWhileMoving && ((UnityEngine.Object)(this.movementComp) != ((UnityEngine.Object)null)))) {
                 this.movementComp.ALRANOR_SetCanMove(true, 0);
                 this.movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
@@ -158,7 +158,7 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
             this.ALRANOR_vomitEmitter.emit = false;
             ALRANOR_bb7c727cdc049c43aa5c92fca0dc00c224c09de2 = ((int)((0 - ALRANOR_2ad8b883c291861e3c7581f8a820f62a3b9a645f)));
             if ((this.attackWhileMoving && ((UnityEngine.Object)(this.movementComp) != ((UnityEngine.Object)null)))) {
-                this.movementComp.state = this.movementComp.state;
+                this.movementComp.state = previousState;
             }
             
             // Movement is re-enabled after the attack, matching the disable call made when it
