@@ -156,13 +156,13 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
                         return YieldDefault(3);
                     }
                     // Reached only once loading has finished. If GameObject.Find returned null,
-                    // mapRoot is still null here, so a nonzero rotation would throw on
-                    // mapRoot.transform. The rotation is boxed, so it is compared with 0 through
+                    // mapRoot is still null here and is not turned. The rotation is boxed, so it
+                    // is compared with 0 through
                     // RuntimeServices and unboxed as a float, which means the caller must pass a
                     // float-compatible value. The map turns about the fixed pivot (100.6, 0,
                     // 100.1) on the world up axis, which lies near the middle of the four quarter
                     // positions below.
-                    if (!RuntimeServices.EqualityOperator(rotation, 0)) mapRoot.transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, RuntimeServices.UnboxSingle(rotation));
+                    if (mapRoot != null && !RuntimeServices.EqualityOperator(rotation, 0)) mapRoot.transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, RuntimeServices.UnboxSingle(rotation));
                     if (!ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330) ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
                     // Cleared so the minimap texture gets built again for the newly loaded map.
                     self.madeMinimapTexture = false;

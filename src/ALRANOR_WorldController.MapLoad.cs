@@ -135,7 +135,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 							// A rotation of 0 leaves the map as loaded. Any other value turns it
 							// about the vertical axis through (100.6, 0, 100.1) by that many
 							// degrees.
-							if (!RuntimeServices.EqualityOperator(rotation, 0))
+							if (mapObject != null && !RuntimeServices.EqualityOperator(rotation, 0))
 							{
 								mapObject.transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, RuntimeServices.UnboxSingle(rotation));
 							}
