@@ -161,7 +161,10 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					}
 					// The movement state is saved before line 139 overwrites it, so cleanup in
 					// state 3/4 can put it back.
-					savedState = owner.movementComp.state;
+					if ((bool)owner.movementComp)
+					{
+						savedState = owner.movementComp.state;
+					}
 					if (owner.attackWhileMoving && (bool)owner.movementComp)
 					{
 						owner.movementComp.ALRANOR_SetCanMove(true, (object)0);
