@@ -98,7 +98,7 @@ public class Auto_GetLookingImpulse : MonoBehaviour
 				// cache the listener
 				listenerPlayerTransform = mainmanager.instance.cached_player0.transform;
 			}
-			else
+			else if(listenerPlayerTransform != null)
 			{
 				// calculate the distance
 				float distance = Vector3.Distance(this.transform.position, listenerPlayerTransform.position);
