@@ -77,7 +77,7 @@ public partial class ALRANOR_AvatarSetter : MonoBehaviour
 
     public virtual void setPlayerNumChanger(int temp, int newNum)
     {
-        playerNum = temp;
+        playerNum = newNum;
 
     }
 
