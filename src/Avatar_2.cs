@@ -90,11 +90,11 @@ public partial class ALRANOR_Mechwarrior : MonoBehaviour
 			{
 				avatarHeaderFrame.SetCaption(checkTag);
 			}
-			if (avatarHeaderFrame.GetFrameButton())
+			if (avatarHeaderFrame && avatarHeaderFrame.GetFrameButton())
 			{
 				avatarHeaderFrame.GetFrameButton().SetCaption(checkTag);
 			}
-			if (avatarHeaderFrame.GetFrameChallengeButton())
+			if (avatarHeaderFrame && avatarHeaderFrame.GetFrameChallengeButton())
 			{
 				avatarHeaderFrame.GetFrameChallengeButton().SetCaption(checkTag);
 			}
