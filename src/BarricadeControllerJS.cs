@@ -208,7 +208,7 @@ public partial class BarricadeControllerJS : MonoBehaviour
                 scratchN = scratchY + scratchJ;
                 removeTimer = 0;
                 scratchM = 34;
-                if (nearbyExit.barricadeSoundComp != null)
+                if (nearbyExit != null && nearbyExit.barricadeSoundComp != null)
                     nearbyExit.barricadeSoundComp.StopSound();
                 isBarricading = false;
                 scratchD = (int)(scratchL - scratchE);
