@@ -209,10 +209,10 @@ public class BillboardFloatingText : MonoBehaviour
     public virtual void MoveText()
     {
         // Add float speed with delta time correction
-        screenPosition.x = screenPosition.x + (damageDirection.x + Time.deltaTime * floatDirectionStrength);
+        screenPosition.x = screenPosition.x + (damageDirection.x * Time.deltaTime * floatDirectionStrength);
         // Screen y grows upward here because OnGUI flips it with Screen.height; the world z of the
         // hit direction drives vertical drift.
-        screenPosition.y = screenPosition.y + (damageDirection.z + Time.deltaTime * floatDirectionStrength);
+        screenPosition.y = screenPosition.y + (damageDirection.z * Time.deltaTime * floatDirectionStrength);
     }
 
 
