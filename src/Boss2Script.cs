@@ -44,9 +44,9 @@ public partial class Boss2Script : MonoBehaviour {
 		{
 			filler03 = 0;
 			if ((bool)(UnityEngine.Object)movementComp) movementComp.SetCanMove((object)(false), (object)0);
-			// The state is read even when the movement check above fails, so a missing movement
-			// component throws here.
-			string previousState = movementComp.state;
+			// The state is read only when a movement component exists; otherwise nothing is
+			// saved.
+			string previousState = (bool)(UnityEngine.Object)movementComp ? movementComp.state : null;
 			if (attackWhileMoving && (bool)(UnityEngine.Object)movementComp)
 			{
 				movementComp.SetCanMove((object)(true), (object)0);
@@ -57,7 +57,7 @@ public partial class Boss2Script : MonoBehaviour {
 			isAttacking = true;
 			filler05 = filler06 - filler07;
 			if ((bool)(UnityEngine.TrackedReference)animationMesh[bossManager.vomitAnimation]) animationMesh.CrossFade(bossManager.vomitAnimation);
-			if ((bool)(UnityEngine.Object)gameController.GetLevel().GetSoundPlayer()) gameController.GetLevel().GetSoundPlayer().PlayVomitSound();
+			if ((bool)(UnityEngine.Object)gameController && (bool)(UnityEngine.Object)gameController.GetLevel().GetSoundPlayer()) gameController.GetLevel().GetSoundPlayer().PlayVomitSound();
 			// The emitter object must be active before emission is switched on.
 			vomitEmitter.gameObject.SetActive(true);
 			filler08 = 0.25f - filler09;
@@ -183,7 +183,7 @@ public partial class Boss2Script : MonoBehaviour {
 			}
 			if ((bool)(UnityEngine.Object)movementComp) movementComp.SetCanMove((object)(false), (object)0);
 			animationMesh.CrossFade(bossManager.screamAnimation);
-			if ((bool)(UnityEngine.Object)gameController.GetLevel().GetSoundPlayer()) gameController.GetLevel().GetSoundPlayer().PlayScreamSound();
+			if ((bool)(UnityEngine.Object)gameController && (bool)(UnityEngine.Object)gameController.GetLevel().GetSoundPlayer()) gameController.GetLevel().GetSoundPlayer().PlayScreamSound();
 			screamAttempts++;
 			filler20 = 99.75f + filler35;
 			if (isFrostbiteSiren)
