@@ -43,6 +43,7 @@ public partial class BossStat4 : BossBaseStat
 				targetBeforeStun = movementComp.target;
 			}
 			lastKnownMovementState = movementComp.state;
+			bool wasStunned = isStunned;
 			string hitAnimation = RuntimeServices.op_Addition(EnemyKeys.HitAnimation(), rand.Rand(1, 2));
 			if (animationMesh[hitAnimation])
 			{
@@ -59,7 +60,7 @@ public partial class BossStat4 : BossBaseStat
 			}
 			// Already stunned: extend the stun by making the timer more negative, capped at -3 so
 			// repeated hits cannot stack it further.
-			if (isStunned)
+			if (wasStunned)
 			{
 				stunTimer -= num;
 				if (!(stunTimer >= -3f))
