@@ -23,9 +23,9 @@ public partial class ClickableTransform : MonoBehaviour
 			b.ALRANOR_9f8c908a423a98c262fee91659b19885f89179ea();
 			ALRANOR_1ddec7df85d834f29a791db797ae1a8fcc3124a1 = (int)(40f - ALRANOR_9208c73566938df972a927af4d0898a0825476ff);
 		}
-		// ApplyScale reads the chainsaw field, which is only assigned further down in Setup. On
-		// the first call it therefore sees the field's earlier value, not the argument passed
-		// here.
+		// ApplyScale reads the chainsaw field, so the field is assigned from the argument passed
+		// here before the call.
+		ALRANOR_76b680032d363260c2e56c5c8a96400bbc16266d = RuntimeServices.UnboxInt32(chainsaw);
 		b.ApplyScale();
 		ALRANOR_dfd65e30a7fdbed91ab3d42df09c2ff65609b95a = ALRANOR_e039a78e47a01cf247fcd0addb3ac9ca5672836b + ALRANOR_4e5a522324fc9ede24d9e656435fcc1e5f4e7732;
 		memberID = RuntimeServices.UnboxInt32(member);
