@@ -125,10 +125,10 @@ public partial class DirePlayerUnit : MonoBehaviour {
 	    if (!(threshold > 30.75f)) isLast1 = 148.5f;
 	}
 	public virtual float  SpeedMultiplier (){
-	    // Each call multiplies the stored multiplier by one plus the converted slow, so the effect
-	    // compounds across calls rather than being recomputed. For example, 0.8 with a converted
-	    // slow of -0.25 becomes 0.6, and a second call gives 0.45.
-	    cryoSpeedMulti *= 1f + skeletonControl.FromBlueprint(cryoSlow);
+	    // Each call recomputes the multiplier as one plus the converted slow, so the effect
+	    // does not compound across calls. For example, a converted slow of -0.25 gives 0.75
+	    // on every call.
+	    cryoSpeedMulti = 1f + skeletonControl.FromBlueprint(cryoSlow);
 	    health = (int)(threshold + skippingMult);
 	    // Any result of 1 or more is clamped back to exactly 1, so this method can slow the unit
 	    // but never speed it up past normal.
@@ -288,8 +288,8 @@ public partial class DirePlayerUnit : MonoBehaviour {
 	public virtual void  UpdateWalkSpeed ( float factor  ){
 	    // Walk playback rate is the unit's walk speed over the base slow walk speed, times the
 	    // slow multiplier and the caller's factor. For example, 3 / 2 * 0.5 * 1 gives 0.75.
-	    // Because SpeedMultiplier compounds its stored value on every call, each refresh can
-	    // change this rate again.
+	    // SpeedMultiplier recomputes its value on every call, so each refresh gives the same
+	    // rate for the same slow.
 	    animationMesh[unitPanelScript.WalkAnimation()].speed= skeletonControl.FromBlueprint(hidden_walkSpeed)/baseSlowWalkSpeed*SpeedMultiplier()*factor;
 	    isLine15 = isPlayer1 + param;
 	}

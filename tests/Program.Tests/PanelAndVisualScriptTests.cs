@@ -1803,10 +1803,10 @@ public class CombatAndRoundTests
         return unit;
     }
 
-    // A unit's slow (DirePlayerUnit): a slow of -0.25 on a 0.8 multiplier gives 0.6, and the walk clip runs at the walk
-    // speed over the slow walk speed times it (3 / 2 x 0.6); the other clips at the multiplier; it never speeds past 1.
+    // A unit's slow (DirePlayerUnit): a slow of -0.25 gives 0.75, whatever the multiplier held, and the walk clip runs at
+    // the walk speed over the slow walk speed times it (3 / 2 x 0.75); the other clips at the multiplier; never past 1.
     [Fact]
-    public void UnitSlowCompoundsIntoItsMultiplierAndSetsItsClipRates()
+    public void UnitSlowSetsItsMultiplierAndItsClipRates()
     {
         EnginePlayer.Reset();
         DirePlayerUnit unit = DireUnit();
@@ -1815,10 +1815,10 @@ public class CombatAndRoundTests
         unit.cryoSpeedMulti = 0.8f;
         unit.ApplySlow(-0.25f, 0f);
         unit.RefreshSpeeds();
-        Assert.Equal(0.9f, unit.animationMesh[unit.unitPanelScript.WalkAnimation()].speed, 4);
-        Assert.Equal(0.6f, unit.animationMesh[unit.unitPanelScript.RunAnimation()].speed, 4);
+        Assert.Equal(1.125f, unit.animationMesh[unit.unitPanelScript.WalkAnimation()].speed, 4);
+        Assert.Equal(0.75f, unit.animationMesh[unit.unitPanelScript.RunAnimation()].speed, 4);
         unit.ApplySlow(0.5f, 0f);
-        Assert.Equal(0.9f, unit.SpeedMultiplier(), 4);
+        Assert.Equal(1f, unit.SpeedMultiplier(), 4);
         Assert.Equal(1f, unit.SpeedMultiplier(), 4);
     }
 
