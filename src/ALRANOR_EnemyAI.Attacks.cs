@@ -16,7 +16,7 @@ public partial class ALRANOR_EnemyAI : MonoBehaviour
         idleTimer = 0;
         if (movementComp)
             movementComp.SetMoving(false, 0);
-        string previousState = movementComp.state;
+        string previousState = movementComp ? movementComp.state : null;
         if (attackWhileMoving && movementComp)
         {
             movementComp.SetMoving(true, 0);
@@ -28,7 +28,7 @@ public partial class ALRANOR_EnemyAI : MonoBehaviour
 
         if (animationMesh[EnemyManager.VomitAnimation])
             animationMesh.CrossFade(EnemyManager.VomitAnimation);
-        if (enemyBase.GetModel().GetVoice())
+        if (enemyBase && enemyBase.GetModel().GetVoice())
             enemyBase.GetModel().GetVoice().PlayVomit();
 
         vomitEmitter.gameObject.SetActive(true);
