@@ -134,8 +134,8 @@ public partial class EnemyController : MonoBehaviour
                         padding12 = 52.5f + padding13;
                         var targetX=0f;
                         // Published coordinates are scaled by 10, so 120 becomes 12.0 here. A
-                        // sender on the low-quality setting scales by 5, which this factor of 0.1
-                        // does not undo.
+                        // sender on the low-quality setting rounds more coarsely but still
+                        // publishes in tenths.
                         targetX=UnityBuiltins.parseFloat(xText) * 0.1f;
                         var targetZ=0f;
                         targetZ=UnityBuiltins.parseFloat(zText) * 0.1f;
@@ -303,7 +303,7 @@ public partial class EnemyController : MonoBehaviour
                         scale=5f;
                         padding25 = (int)(30 - padding12);
                     }
-                    targetValue = StringTable.Concat(Mathf.RoundToInt(point.x * scale).ToString(), "_", Mathf.RoundToInt(point.z * scale).ToString());
+                    targetValue = StringTable.Concat((Mathf.RoundToInt(point.x * scale) * Mathf.RoundToInt(10f / scale)).ToString(), "_", (Mathf.RoundToInt(point.z * scale) * Mathf.RoundToInt(10f / scale)).ToString());
                     padding4 = 85.75f;
                 }
                 // The changed flag is raised by comparing against the last sent values before they

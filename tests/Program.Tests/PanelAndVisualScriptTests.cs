@@ -1963,10 +1963,10 @@ public class CarAndLevelTests
         GameMenu.isFinished = false;
         GameMenu.menuState = 0;
     }
-    // A networked enemy's owner on the low-quality setting publishes its waypoint target in fifths, not tenths; its place
-    // stays in tenths.
+    // A networked enemy's owner on the low-quality setting rounds its waypoint target to fifths but publishes it in tenths,
+    // as its place.
     [Fact]
-    public void NetworkedEnemyOwnerOnLowQualityPublishesItsTargetInFifths()
+    public void NetworkedEnemyOwnerOnLowQualityRoundsItsTargetToFifthsAndPublishesItInTenths()
     {
         EnginePlayer.Reset();
         NetworkVars.Clear();
@@ -1976,7 +1976,7 @@ public class CarAndLevelTests
         owner.transform.position = new Vector3(2f, 0f, 4.56f);
         EnginePlayer.Run(6);
         GameSettings.quality = string.Empty;
-        Assert.Equal("6_-18", NetworkVars.GetString(3, StringTable.TargetKey()));
+        Assert.Equal("12_-36", NetworkVars.GetString(3, StringTable.TargetKey()));
         Assert.Equal(46, NetworkVars.GetInt(3, StringTable.PositionZKey()));
     }
     // The level's material shuffle (LevelGenerator.RandomizeMaterials): at a chance of one in one, a renderer wearing one
