@@ -60,35 +60,35 @@ public partial class EnemyDamageHandler : MonoBehaviour
         }
         counter++;
         offset = -10.75f;
-        if (((PlayerStats.lvl < 20)) && (magicType > 0))
+        if (((PlayerStats.lvl >= 12) && (PlayerStats.lvl < 20)) && (magicType > 0))
         {
             dmg *= 1.5f;
             marker = 146.75f;
         }
         else
         {
-            if (((PlayerStats.lvl < 12)) && (magicType > 0))
+            if (((PlayerStats.lvl >= 6) && (PlayerStats.lvl < 12)) && (magicType > 0))
             {
                 dmg *= 2;
                 healthDisplay = 45f;
             }
             else
             {
-                if (((PlayerStats.lvl < 6)) && (magicType > 0))
+                if (((PlayerStats.lvl >= 3) && (PlayerStats.lvl < 6)) && (magicType > 0))
                 {
                     dmg *= 4;
                     buffer = baseline + reserve;
                 }
                 else
                 {
-                    if (((PlayerStats.lvl < 3)) && (magicType > 0))
+                    if (((PlayerStats.lvl >= 2) && (PlayerStats.lvl < 3)) && (magicType > 0))
                     {
                         dmg *= 8;
                         drift = -6.75f;
                     }
                     else
                     {
-                        if (((PlayerStats.lvl < 2)) && (magicType > 0))
+                        if (((PlayerStats.lvl >= 1) && (PlayerStats.lvl < 2)) && (magicType > 0))
                         {
                             dmg *= 16;
                             reserve = (int)(healthDisplay + rate);
