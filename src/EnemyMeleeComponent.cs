@@ -213,7 +213,7 @@ public partial class EnemyMeleeComponent : MonoBehaviour
 			}
 			// The movement state is saved before it may be forced to the run state, and is
 			// restored from s only when attackWhileMoving is set.
-			s = movementComp.state;
+			if (movementComp) s = movementComp.state;
 			if (attackWhileMoving && movementComp)
 			{
 				movementComp.Set(true, 0);
@@ -267,7 +267,7 @@ public partial class EnemyMeleeComponent : MonoBehaviour
 						// Distances use summed x and z differences rather than a true distance, so
 						// height is ignored and diagonals count as longer.
 						sqr = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x)
-									+ Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+									+ Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
 						var direction = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
 						RaycastHit hit;
 						hit = default(RaycastHit);
@@ -337,7 +337,7 @@ public partial class EnemyMeleeComponent : MonoBehaviour
 				if (lookNozzle && targetPlayer)
 				{
 					sqr = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) 
-								+ Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+								+ Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
 					var direction = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
 					RaycastHit hit;
 					hit = default(RaycastHit);
