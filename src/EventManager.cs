@@ -440,6 +440,11 @@ public partial class EventManager : MonoBehaviour
                 string labels = ReadEventValue(eventIndex, StringTable.DropLabelsSuffix());
                 if (HasValue(labels)) dropLabels = labels.Split(':');
                 dropEventId = eventId;
+                dropItemIds = new string[10];
+                dropItemRates = new string[10];
+                dropItemLabels = new string[10];
+                dropItemCounts = new string[10];
+                dropItemExtras = new string[10];
                 dropOncePerItem = ReadEventInt(eventIndex, StringTable.DropOnceSuffix());
                 for (;;)
                 {
@@ -452,7 +457,7 @@ public partial class EventManager : MonoBehaviour
                     if (!isQualified && dropOncePerItem == 1) collected = true;
                     // Ids, rates and platforms advance together. Rates and platforms wrap around,
                     // so shorter lists repeat. Example: 5 ids with 2 rates take rates 0,1,0,1,0.
-                    if (platformList[platformIndex] == versionId || platformList[platformIndex] == aliasId || dropsOnAllPlatforms)
+                    if (TextUtil.Trim(platformList[platformIndex]) == versionId || TextUtil.Trim(platformList[platformIndex]) == aliasId || dropsOnAllPlatforms)
                     {
                         // An item already collected is still listed when the once-per-item setting
                         // is 0. Its label is left out, though.
