@@ -95,16 +95,16 @@ public partial class Explosion : MonoBehaviour
                                 bfd = bfm.hitObjects[bez].transform.position.z - bfm.transform.position.z;
                                 // Normalise the horizontal push so the larger axis is one; e.g.
                                 // offset (4, 2) becomes (1, 0.5). A target exactly at the centre
-                                // on both axes gives a zero divisor.
+                                // is pushed along +z.
                                 if (!(Mathf.Abs(bfc) <= Mathf.Abs(bfd)))
                                 {
-                                    bfc = 1f;
                                     bfd /= Mathf.Abs(bfc);
+                                    bfc /= Mathf.Abs(bfc);
                                 }
                                 else
                                 {
-                                    bfd = 1f;
-                                    bfc /= Mathf.Abs(bfd);
+                                    if (bfd != 0f) bfc /= Mathf.Abs(bfd);
+                                    bfd = Mathf.Sign(bfd);
                                 }
                                 bfa = new Vector3(bfc, 0f, bfd);
                                 // Ordinary blasts push outward at a quarter of the damage;
