@@ -27,7 +27,7 @@ public partial class FlamerBugBoss : MonoBehaviour {
             }
             // The state is saved before it is forced to "Moving" so it can be restored once the
             // attack ends.
-            string tempMovementCompState = movementComp.state;
+            string tempMovementCompState = movementComp ? movementComp.state : null;
             if(attackWhileMoving && movementComp) {
                 movementComp.StopNavMovement(true, 0);
                 movementComp.state = "Moving";
