@@ -103,6 +103,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 			// Captured before the pellets so each pellet deviates from the original aim instead of
 			// adding to the last one.
 			float baseYaw = gNozz.transform.rotation.eulerAngles.y;
+			Quaternion baseRotation = gNozz.transform.rotation;
 
 			if (ALRANOR_6654d26a497917c836db4579d13f08da009f2fe0 > 1)
 			{
@@ -134,6 +135,8 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 
 				i++;
 			}
+
+			gNozz.transform.rotation = baseRotation;
 
 			// Reset before leaving so the next burst starts again at split entry 0.
 			if (!(ALRANOR_6654d26a497917c836db4579d13f08da009f2fe0 < ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireAmount)))
