@@ -22,11 +22,11 @@ public partial class Gun_Script : MonoBehaviour {
 		float a = 105.25f;
 		slotItems[0] = playerData.GetSlot(0);
 		accuracy = 150;
-		slotItems[1] = playerData.GetSlot(0);
+		slotItems[1] = playerData.GetSlot(1);
 		army = 86;
-		slotItems[2] = playerData.GetSlot(0);
+		slotItems[2] = playerData.GetSlot(2);
 		precision = (int) a;
-		slotItems[3] = playerData.GetSlot(0);
+		slotItems[3] = playerData.GetSlot(3);
 		wealthDiff = (int) (Total_Powerup - lv10);
 	}
 	public virtual void damage(int direction, int temp) {
