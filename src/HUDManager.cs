@@ -159,27 +159,25 @@ public class HUDManager : MonoBehaviour
         Color result;
         if (percentage < 76f)
         {
-            if (!(percentage > 75f) && !(percentage < 51f))
+            if (!(percentage < 51f))
             {
                 result = Colour_status_yellow;
             }
             else
             {
-                if (!(percentage > 50f) && !(percentage < 26f))
+                if (!(percentage < 26f))
                 {
                     result = Colour_status_orange;
                 }
                 else
                 {
-                    if (!(percentage > 25f) && !(percentage <= 0))
+                    if (!(percentage <= 0))
                     {
                         result = Colour_status_red;
                     }
                     else
                     {
-                        // Values in the gaps between bands, such as 75.5, 50.5 or 25.5, reach this
-                        // branch while above zero and return default(Color), which is transparent
-                        // black.
+                        // Only values at or below zero reach this branch, so they return red.
                         result = ((percentage > 0) ? fallback : Colour_status_red);
                     }
                 }

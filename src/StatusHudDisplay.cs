@@ -145,10 +145,10 @@ public class StatusHudDisplay : MonoBehaviour
     }
 
     /// <summary>
-    /// The backpack percentage is a float, so gap values such as 50.5 can reach the fallback label.
-    /// For example, 1 free slot of 3 gives 33.3, which is Low.
+    /// The backpack percentage is a float, so a value between bands, such as 50.5, takes the lower
+    /// band's label. For example, 1 free slot of 3 gives 33.3, which is Low.
     /// </summary>
-    private string GetBackpackLabel(float percentage) => percentage < 76f ? !(!(percentage > 75f) && !(percentage < 51f)) ? !(!(percentage > 50f) && !(percentage < 26f)) ? !(!(percentage > 25f) && !(percentage <= 0)) ? percentage > 0 ? StatusKeys.LabelFallback() : StatusKeys.BackpackLabelEmpty() : StatusKeys.BackpackLabelCritical() : StatusKeys.BackpackLabelLow() : StatusKeys.BackpackLabelGood() : StatusKeys.BackpackLabelFull();
+    private string GetBackpackLabel(float percentage) => percentage < 76f ? percentage < 51f ? percentage < 26f ? percentage <= 0 ? StatusKeys.BackpackLabelEmpty() : StatusKeys.BackpackLabelCritical() : StatusKeys.BackpackLabelLow() : StatusKeys.BackpackLabelGood() : StatusKeys.BackpackLabelFull();
 
 
     // Update worn armour durability and free backpack slot count.
