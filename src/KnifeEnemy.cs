@@ -92,6 +92,12 @@ public partial class KnifeEnemy : MonoBehaviour {
 			attackPatternIndex = NumberUtil.ToInt(attackPatternIndex);
 			patternDelay = 127;
 		}
+		if (!wDbg && string.IsNullOrEmpty(anim)) {
+			attackingPlayer = false;
+			isAttacking = false;
+			doingSpecial += 4;
+			yield break;
+		}
 		float maskWaitA = 1f;
 		if (gameController) {
 			// If the screen is still fading (alpha below 1), every hit check below fails, so no
