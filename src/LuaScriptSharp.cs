@@ -56,8 +56,8 @@ public partial class LuaScriptSharp : MonoBehaviour
       {
         for (int num1 = 0; num1 < Extensions.get_length((Array) slotIds); ++num1)
         {
-          // A slot counts as free when its id value converts to less than 1.
-          if (LuaValue.ToInt(slotIds[num1]) < 1)
+          // A slot counts as free when its id value converts to less than 1 and no number is mapped to it.
+          if (LuaValue.ToInt(slotIds[num1]) < 1 && !slotByMpnum.ContainsValue(num1))
           {
             // Claiming only records the mapping; the slot's id value stays as it was until the
             // caller writes the id key.
