@@ -15,12 +15,14 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
             return null;
         int x2 = 0;
         int y2 = 0;
+        bool placed = false;
         // A zero x, y or range falls through to the map-wide placement below, so a point on either
         // axis line can never be targeted.
         if (x != 0f && y != 0f && range != 0f)
         {
             // A range below 1 makes the random offset zero, so only the fixed point itself is
             // tried.
+            int tries = 0;
             while (true)
             {
                 // Offset from x by about minus half the range to plus half, plus a random
@@ -32,12 +34,17 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
                 ALRANOR_908f4b3b13a4943536617d0197ab4eb933065556 = 62.75f - ALRANOR_6c9bb2dd8539715baee3b3aa1011f10f1ab46f46;
                 // Retries until the spot is inside the configured bounds and outside all four
                 // corner squares (below 34 or above 165 on both axes). If no spot near the point
-                // qualifies, this loop never ends.
+                // qualifies, the map-wide placement below is used.
                 if (x2 >= ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0 && x2 <= ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941 && y2 >= ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919 && y2 <= ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488 && !(x2 < 34 && y2 < 34 || x2 < 34 && y2 > 165 || x2 > 165 && y2 > 165 || x2 > 165 && y2 < 34))
+                {
+                    placed = true;
+                    break;
+                }
+                if (++tries >= 1000)
                     break;
             }
         }
-        else
+        if (!placed)
         {
             while (true)
             {
