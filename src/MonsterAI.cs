@@ -157,7 +157,7 @@ public partial class MonsterAI {
 			float step = Mathf.Min(pullSpeed * GameTime.deltaTime, remaining);
 			if (!(step > 0)) return;
 			Vector3 move = toTarget.normalized * step;
-			TryMovePulled(move);
+			pullHalted = !TryMovePulled(move);
 		}
 	}
 
