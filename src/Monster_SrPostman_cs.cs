@@ -112,6 +112,7 @@ public partial class Monster_SrPostman_cs : MonoBehaviour
 			movementComp.SetCanMove ( false , 0 );
 			// Kept so the state can be restored once the attack ends when attackWhileMoving is
 			// set.
+			if (movementComp)
 			previousState = movementComp.state;
 			if (attackWhileMoving && movementComp)
 			{
@@ -134,6 +135,8 @@ public partial class Monster_SrPostman_cs : MonoBehaviour
 			// For a clip of length 2 at speed 1: 2/2/1 + 0.025 = 1.025 s. Frostbite uses the full
 			// length, giving 2.025 s. When attackSpeed is not 1, the delay becomes length * max(0,
 			// 2 - speed) + 0.025. At speed 1.5 that is 1.025 s.
+			if (animationMesh[animName])
+			{
 			attackDelay = (animationMesh[animName].length / 2) / animationMesh[animName].speed + 0.025f;
 			if (isFrostbiteSiren)
 			attackDelay = animationMesh[animName].length / animationMesh[animName].speed + 0.025f;
@@ -141,6 +144,7 @@ public partial class Monster_SrPostman_cs : MonoBehaviour
 			{
 				float speedFactor = Mathf.Max ( 0 , 1 - ( animationMesh[animName].speed - 1 ) );
 				attackDelay = animationMesh[animName].length * speedFactor + 0.025f;
+			}
 			}
 			if (isFrostbiteSiren)
 			{
@@ -153,7 +157,7 @@ public partial class Monster_SrPostman_cs : MonoBehaviour
 					float playerDistance = 9999f;
 					if (lookNozzle && targetPlayer)
 					{
-						playerDistance = Mathf.Abs ( targetPlayer.transform.position.x - lookNozzle.transform.position.x ) + Mathf.Abs ( transform.position.z - lookNozzle.transform.position.z );
+						playerDistance = Mathf.Abs ( targetPlayer.transform.position.x - lookNozzle.transform.position.x ) + Mathf.Abs ( targetPlayer.transform.position.z - lookNozzle.transform.position.z );
 						Vector3 forward = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
 						RaycastHit hit = default ( RaycastHit );
 						// The mask is inverted, so the listed layers are the ones the ray skips.
@@ -206,7 +210,7 @@ public partial class Monster_SrPostman_cs : MonoBehaviour
 				float playerDistance = 9999f;
 				if (lookNozzle && targetPlayer)
 				{
-					playerDistance = Mathf.Abs ( targetPlayer.transform.position.x - lookNozzle.transform.position.x ) + Mathf.Abs ( transform.position.z - lookNozzle.transform.position.z );
+					playerDistance = Mathf.Abs ( targetPlayer.transform.position.x - lookNozzle.transform.position.x ) + Mathf.Abs ( targetPlayer.transform.position.z - lookNozzle.transform.position.z );
 					Vector3 forward = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
 					RaycastHit hit = default ( RaycastHit );
 					int layerMask = 1793024;
@@ -259,19 +263,19 @@ public partial class Monster_SrPostman_cs : MonoBehaviour
 					{
 						hitEarly = ( true );
 						yield return new WaitForSeconds(attackDelay * 0.3f);
-						if (targetName == SafeValues.Put(targetPlayer.name) && isAlive == true && gameObject.activeSelf && !(fade < 1f))
+						if (targetPlayer && targetName == SafeValues.Put(targetPlayer.name) && isAlive == true && gameObject.activeSelf && !(fade < 1f))
 						{
 							victim.hitCombo = 0;
 							victim.TakeDamage ( SafeValues.Get(attackDamage) , 1 , true , 0 , -1 , false) ;
 						}
 						yield return new WaitForSeconds(attackDelay * 0.03f);
-						if (targetName == SafeValues.Put(targetPlayer.name) && isAlive == true && gameObject.activeSelf && !(fade < 1f))
+						if (targetPlayer && targetName == SafeValues.Put(targetPlayer.name) && isAlive == true && gameObject.activeSelf && !(fade < 1f))
 						{
 							victim.hitCombo = 0;
 							victim.TakeDamage ( SafeValues.Get(attackDamage) , 1 , true , 0 , -1 , false) ;
 						}
 						yield return new WaitForSeconds(attackDelay * 0.24f);
-						if (targetName == SafeValues.Put(targetPlayer.name) && isAlive == true && gameObject.activeSelf && !(fade < 1f))
+						if (targetPlayer && targetName == SafeValues.Put(targetPlayer.name) && isAlive == true && gameObject.activeSelf && !(fade < 1f))
 						{
 							victim.hitCombo = 0;
 							victim.TakeDamage ( SafeValues.Get(attackDamage) , 1 , true , 0 , -1 , false) ;
@@ -325,7 +329,7 @@ public partial class Monster_SrPostman_cs : MonoBehaviour
 			}
 			else
 			{
-				 yield return new WaitForSeconds(animationMesh[animName].length / 2 + 0.1f);
+				 yield return new WaitForSeconds((animationMesh[animName] ? animationMesh[animName].length / 2 : 0f) + 0.1f);
 			}
 		}
 		}
