@@ -73,11 +73,11 @@ public partial class MovementGuard : MonoBehaviour
         {
             ReportJump(SecureStrings.TeleportAllAxesTitle(), current, previous);
         }
-        if (deltaX > MaxPositionJump || deltaY > MaxPositionJump || deltaZ > MaxPositionJump)
+        else if (deltaX > MaxPositionJump || deltaY > MaxPositionJump || deltaZ > MaxPositionJump)
         {
             ReportJump(SecureStrings.TeleportTitle(), current, previous);
         }
-        if (deltaX > MaxPositionJump || deltaY > MaxPositionJump || deltaZ > MaxPositionJump)
+        else if (deltaX > MaxPositionJump || deltaY > MaxPositionJump || deltaZ > MaxPositionJump)
         {
             ReportJump(SecureStrings.TeleportTitle(), current, previous);
         }
