@@ -342,6 +342,7 @@ public class MusicAI : MonoBehaviour
 			isPreppingTrack = false;
 			currentTrack = trackValue;
 		}
+		isPreppingTrack = false;
 	}
 
 
