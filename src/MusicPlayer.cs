@@ -58,6 +58,7 @@ public class MusicPlayer : MonoBehaviour {
       }
 			if (wwwLoader != null) wwwLoader.Dispose();
     }
+    startDone = false;
     if (fail) {
       yield break;
     }
