@@ -651,11 +651,10 @@ public class ALRANOR_NPCController : MonoBehaviour
             return;
         Collider[] hits = Physics.OverlapSphere(point, 2f, layerMask);
         bool blocked = false;
-        // Only the first Length - 1 hits are checked. With a single hit, nothing is checked and
-        // the point is accepted.
-        if (hits.Length - 1 > 0)
+        // Every hit is checked. With no hits, the point is accepted.
+        if (hits.Length > 0)
         {
-            for (int i = 0; i < hits.Length - 1; i++)
+            for (int i = 0; i < hits.Length; i++)
             {
                 // Objects with these two names do not block a wander point.
                 if ((bool)hits[i] && (bool)hits[i].gameObject && (hits[i].gameObject.name == ALRANOR_StringTable.ALRANOR_7a9c74ae867837814fad0a8a522f367e652130aff() || hits[i].gameObject.name == ALRANOR_StringTable.ALRANOR_dc1a32a869f204baafa98299aff0f5aae44c8673f()))
