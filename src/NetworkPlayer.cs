@@ -8,8 +8,7 @@ public partial class ALRANOR_Mechwarrior : MonoBehaviour
 {
     /// <summary>
     /// Dresses one slot from the saved item for this player. The slot string must match one of the
-    /// ClothingSystem slot constants; any other value only logs a warning and leaves materialName
-    /// null.
+    /// ClothingSystem slot constants; any other value only logs a warning.
     /// </summary>
     public virtual void SetCloth(string clothing)
     {
@@ -59,9 +58,10 @@ public partial class ALRANOR_Mechwarrior : MonoBehaviour
         {
             Debug.LogWarning(ClothingSystem.SECURITY_WARNING + clothing);
             faceIndex = (int)FACE_POSITION;
+            return;
         }
-        // Precondition: materialName must be non-null here. An unknown slot, or a stored value
-        // that GetString returns as null, fails on IndexOf before the empty check further down.
+        // Precondition: materialName must be non-null here. A stored value that GetString
+        // returns as null fails on IndexOf before the empty check further down.
         // When several materials are stored comma-separated, only the first is used.
         if (materialName.IndexOf(",", 0) > -1)
         	materialName = GetFirstMaterial(materialName);
