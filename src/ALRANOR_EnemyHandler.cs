@@ -293,7 +293,7 @@ public class ALRANOR_EnemyHandler : MonoBehaviour
 
 		string attackRate = LookupStat(text, EnemyStats.AttackRateColumn());
 		// A value of -1 or an empty cell leaves the existing attack-rate multiplier unchanged.
-		if (!RuntimeServices.EqualityOperator(attackRate, -1) && attackRate != string.Empty)
+		if (attackRate != "-1" && attackRate != string.Empty)
 		{
 			this.attackComponent.attackRateMulti = UnityBuiltins.parseFloat(attackRate);
 		}
