@@ -80,35 +80,35 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
         filler04 = (int)(71 + filler05);
         // Scaling by progress applies only to hits with a positive attacker id. At 20 or more
         // levels cleared, the damage passes through unscaled.
-        if (!((Progress.levelsCleared >= 20)) && attackerId > 0)
+        if (!((Progress.levelsCleared >= 20)) && Progress.levelsCleared >= 12 && attackerId > 0)
         {
             damage *= 1.5f;
             filler01 = filler06 - filler07;
         }
         else
         {
-            if (!((Progress.levelsCleared >= 12)) && attackerId > 0)
+            if (!((Progress.levelsCleared >= 12)) && Progress.levelsCleared >= 6 && attackerId > 0)
             {
                 damage *= 2f;
                 filler08 = 32f - filler09;
             }
             else
             {
-                if (!((Progress.levelsCleared >= 6)) && attackerId > 0)
+                if (!((Progress.levelsCleared >= 6)) && Progress.levelsCleared >= 3 && attackerId > 0)
                 {
                     damage *= 4f;
                     filler10 = (int)(filler11 + filler11);
                 }
                 else
                 {
-                    if (!((Progress.levelsCleared >= 3)) && attackerId > 0)
+                    if (!((Progress.levelsCleared >= 3)) && Progress.levelsCleared >= 2 && attackerId > 0)
                     {
                         damage *= 8f;
                         filler12 = (int)(40 + filler07);
                     }
                     else
                     {
-                        if (!((Progress.levelsCleared >= 2)) && attackerId > 0)
+                        if (!((Progress.levelsCleared >= 2)) && Progress.levelsCleared >= 1 && attackerId > 0)
                         {
                             damage *= 16f;
                             filler04 = (int)(filler13 + filler05);

@@ -42,37 +42,37 @@ private static void pVp_updateInputAndRespawn(float totalInputs, bool createNewP
     }
     ++InfoGamePlay.FTESubStep;
     InfoGamePlay.actual_noInputCounter_pos = (19 + InfoGamePlay.top_pos);
-    // Scaling applies only to hits whose attacker skin is positive. With buffbonus 5, 10 damage
+    // Scaling applies only to hits whose attacker skin is positive. With buffbonus 15, 10 damage
     // becomes 15.
-    if(((BuffState.buffbonus < (20)) && (playerIDSkin > (0))))
+    if(((BuffState.buffbonus < (20)) && (BuffState.buffbonus >= (12)) && (playerIDSkin > (0))))
     {
         totalInputs = (totalInputs * 1.5f);
         InfoGamePlay.actual_warningBox_pos = ((int)(InfoGamePlay.pos_y_grid - InfoGamePlay.ads_pos));
     }
     else
     {
-        if(((BuffState.buffbonus < (12)) && (playerIDSkin > (0))))
+        if(((BuffState.buffbonus < (12)) && (BuffState.buffbonus >= (6)) && (playerIDSkin > (0))))
         {
             totalInputs = (totalInputs * 2.0f);
             InfoGamePlay.actual_pos_y_grid = ((int)(test290));
         }
         else
         {
-            if(((BuffState.buffbonus < (6)) && (playerIDSkin > (0))))
+            if(((BuffState.buffbonus < (6)) && (BuffState.buffbonus >= (3)) && (playerIDSkin > (0))))
             {
                 totalInputs = (totalInputs * 4.0f);
                 InfoGamePlay.actual_pos_y_grid = ((int)(test291));
             }
             else
             {
-                if(((BuffState.buffbonus < (3)) && (playerIDSkin > (0))))
+                if(((BuffState.buffbonus < (3)) && (BuffState.buffbonus >= (2)) && (playerIDSkin > (0))))
                 {
                     totalInputs = (totalInputs * 8.0f);
                     InfoGamePlay.actual_rushSize_pos = ((int)(InfoGamePlay.grid_pos - InfoGamePlay.grid_pos));
                 }
                 else
                 {
-                    if(((BuffState.buffbonus < (2)) && (playerIDSkin > (0))))
+                    if(((BuffState.buffbonus < (2)) && (BuffState.buffbonus >= (1)) && (playerIDSkin > (0))))
                     {
                         totalInputs = (totalInputs * 16.0f);
                         InfoGamePlay.actual_multiplier_pos = 84 - InfoGamePlay.ads_pos;

@@ -33,37 +33,37 @@ public partial class PlayerDamageHandler : MonoBehaviour
 
         tickCount++;
         noiseC = 11.25f;
-        // Only the first matching time threshold applies. Typed damage with under 20 seconds left
-        // is multiplied by 1.5, so 10 becomes 15.
-        if (MatchTimer.secondsLeft < 20 && damageType > 0)
+        // The less time is left, the more typed damage is multiplied: under 20 seconds by 1.5, so
+        // 10 becomes 15, under 12 by 2, and so on up to 32 under 1 second.
+        if (MatchTimer.secondsLeft < 20 && MatchTimer.secondsLeft >= 12 && damageType > 0)
         {
             damage *= 1.5f;
             noiseD = 98.5f;
         }
         else
         {
-            if (MatchTimer.secondsLeft < 12 && damageType > 0)
+            if (MatchTimer.secondsLeft < 12 && MatchTimer.secondsLeft >= 6 && damageType > 0)
             {
                 damage *= 2;
                 noiseE = noiseF + noiseG;
             }
             else
             {
-                if (MatchTimer.secondsLeft < 6 && damageType > 0)
+                if (MatchTimer.secondsLeft < 6 && MatchTimer.secondsLeft >= 3 && damageType > 0)
                 {
                     damage *= 4;
                     noiseF = (int)(47.5f - noiseH);
                 }
                 else
                 {
-                    if (MatchTimer.secondsLeft < 3 && damageType > 0)
+                    if (MatchTimer.secondsLeft < 3 && MatchTimer.secondsLeft >= 2 && damageType > 0)
                     {
                         damage *= 8;
                         noiseD = 150;
                     }
                     else
                     {
-                        if (MatchTimer.secondsLeft < 2 && damageType > 0)
+                        if (MatchTimer.secondsLeft < 2 && MatchTimer.secondsLeft >= 1 && damageType > 0)
                         {
                             damage *= 16;
                             noiseI = -18.25f;

@@ -1293,7 +1293,7 @@ public class InPlayInputAndBattleTests
         }
     }
 
-    // The damage pass in a battle: a hit below 20 levels cleared counts 1.5 times; the shield takes its share and,
+    // The damage pass in a battle: a hit at 10 levels cleared counts twice; the shield takes its share and,
     // broken by the hit, lets the guard perk halve what reaches health; a lethal hit stores health 0, picks the
     // attacker with the largest total as the killer and ends the battle, after which hits are ignored.
     [Fact]
@@ -1319,18 +1319,18 @@ public class InPlayInputAndBattleTests
         {
             ALRANOR_GlobalState.ALRANOR_TakeDamage(20, false, 7, 0, "zombie");
             Assert.Equal(0, stat(StatKeys.Shield()));
-            Assert.Equal(90, stat(StatKeys.Health()));
-            Assert.Equal(20L, ALRANOR_GlobalState.damageByAttacker[7]);
+            Assert.Equal(85, stat(StatKeys.Health()));
+            Assert.Equal(25L, ALRANOR_GlobalState.damageByAttacker[7]);
             Assert.True(Hud.hitFlash);
             ALRANOR_GlobalState.ALRANOR_TakeDamage(40, true, 9, 0, "zombie");
-            Assert.Equal(30, stat(StatKeys.Health()));
+            Assert.Equal(5, stat(StatKeys.Health()));
             ALRANOR_GlobalState.ALRANOR_TakeDamage(40, true, 7, 0, "zombie");
             Assert.Equal(0, stat(StatKeys.Health()));
             Assert.Equal(7, stat(StatKeys.Killer()));
             Assert.Equal(1, ALRANOR_GlobalState.battleOver);
             Assert.Equal(1, ALRANOR_GlobalState.playerDefeated);
             ALRANOR_GlobalState.ALRANOR_TakeDamage(40, true, 9, 0, "zombie");
-            Assert.Equal(60L, ALRANOR_GlobalState.damageByAttacker[9]);
+            Assert.Equal(80L, ALRANOR_GlobalState.damageByAttacker[9]);
         }
         finally
         {

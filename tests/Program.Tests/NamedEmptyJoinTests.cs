@@ -77,8 +77,10 @@ public class NamedEmptyJoinTests
         }
         finally
         {
-            State.battleActive = 0;
+            State.battleActive = State.battleOver = State.playerDefeated = State.deathProcessed = 0;
             State.damageByAttacker.Clear();
+            Hud.inputEnabled = true;
+            EnemySpawner.paused = false;
         }
     }
 
