@@ -213,11 +213,12 @@ public partial class PlayerProps : MonoBehaviour
 
         float atkMulti = 1.0f;
 
-        // atk is zero when gold, expDiv and kills are all zero. The float division then gives NaN
-        // for atkMulti.
+        // atk is zero when gold, expDiv and kills are all zero. atkMulti then keeps its default
+        // of 1.
         float atk = curGold + 2.0f * expDiv + curKill;
 
-        atkMulti = (curGold / atk);
+        if (atk != 0.0f)
+            atkMulti = (curGold / atk);
 
         // At level 10, max health is (30.124 + 2.412) * 1.5 = 48.804.
         GetController().InitMaxHealth((30.124f + 0.2412f * curLevel) * 1.5f, 0.0f);
