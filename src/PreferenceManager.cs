@@ -98,7 +98,7 @@ public class PreferenceManager
                 // value reads as null, which Convert.ToDateTime turns into DateTime.MinValue, so
                 // such a profile counts as oldest. Text that cannot be parsed throws
                 // FormatException.
-                date = Convert.ToDateTime(GetProtectedString(Keys.DateKey(), true));
+                date = Convert.ToDateTime(PlayerPrefs.GetString(ReadSecretHashValue(Keys.Hash((string)profiles[i], "$"), Keys.DateKey()), null));
                 if (oldestIndex == -1)
                 {
                     oldestIndex = i;
@@ -407,56 +407,57 @@ public class PreferenceManager
     /// </summary>
     public static void DeleteHashKeys(string key)
     {
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DateKey());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey1());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey2());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey3());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.ChecksumKey());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.ExistsKey());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey4());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey5());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey6());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey7());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey8());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey9());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey10());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey11());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey12());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey13());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey14());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey15());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey16());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey17());
+        string keyHash = Keys.Hash(key, "$");
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DateKey()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey1()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey2()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey3()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.ChecksumKey()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.ExistsKey()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey4()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey5()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey6()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey7()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey8()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey9()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey10()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey11()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey12()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey13()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey14()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey15()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey16()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey17()));
         // Also removes one entry per PointData.PointPref key and logs each deleted name.
         if (PointData.PointPref.Count > 0)
         {
             foreach (KeyValuePair<string, int> item in PointData.PointPref)
             {
-                string KeyAdd = key + "$" + item.Key;
+                string KeyAdd = ReadSecretHashValue(keyHash, item.Key);
                 PlayerPrefs.DeleteKey(KeyAdd);
                 Debug.Log(Keys.DeletedMessage() + KeyAdd);
             }
         }
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey18());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey19());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey20());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey21());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey22());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey23());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey24());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey25());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey28());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey26());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.LevelKey());
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey18()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey19()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey20()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey21()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey22()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey23()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey24()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey25()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey28()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey26()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.LevelKey()));
         // Covers levels 1 to hashLength with three suffixes each. With hashLength = 30, that is 90
         // deletions. Level entries above hashLength are left in place.
         for (int i = 1; i <= hashLength; i++)
         {
-            PlayerPrefs.DeleteKey(key + "$" + Keys.LevelKey() + i + Keys.LevelSuffix1());
-            PlayerPrefs.DeleteKey(key + "$" + Keys.LevelKey() + i + Keys.LevelSuffix2());
-            PlayerPrefs.DeleteKey(key + "$" + Keys.LevelKey() + i + Keys.LevelSuffix3());
+            PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.LevelKey() + i + Keys.LevelSuffix1()));
+            PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.LevelKey() + i + Keys.LevelSuffix2()));
+            PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.LevelKey() + i + Keys.LevelSuffix3()));
         }
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey29());
-        PlayerPrefs.DeleteKey(key + "$" + Keys.DataKey27());
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey29()));
+        PlayerPrefs.DeleteKey(ReadSecretHashValue(keyHash, Keys.DataKey27()));
     }
 }
