@@ -19,6 +19,7 @@ public class Preloader : MonoBehaviour
     private bool start;
     private bool done;
     private string statusText;
+    private bool failed;
     public Preloader()
     {
         loadProgress = 0.1f;
@@ -67,12 +68,14 @@ public class Preloader : MonoBehaviour
         if (!string.IsNullOrEmpty(www.error))
         {
             statusText = www.error;
+            failed = true;
             www.Dispose();
             yield break;
         }
         if (!(bool)www.assetBundle)
         {
             statusText = LoaderStrings.BundleMissing();
+            failed = true;
             yield break;
         }
         UnityEngine.AssetBundle bundle = www.assetBundle;
@@ -81,6 +84,7 @@ public class Preloader : MonoBehaviour
         else
         {
             statusText = LoaderStrings.BundleMissing();
+            failed = true;
             yield break;
         }
         done = true;
@@ -94,7 +98,7 @@ public class Preloader : MonoBehaviour
         if (www != null)
         {
             float num;
-            if (!done)
+            if (!done && !failed)
             {
                 progStep01 = www.progress * loadProgress;
                 num = progress + progStep01;
@@ -108,7 +112,8 @@ public class Preloader : MonoBehaviour
             if (!(num >= 0f))
                 num = 0f;
             GUI.color = new Color(1f, 0f, 0f, 1f);
-            statusText = RuntimeServices.op_Addition(RuntimeServices.op_Addition("Loading Game Data\n", Mathf.RoundToInt(num * 100).ToString()), "%");
+            if (!failed)
+                statusText = RuntimeServices.op_Addition(RuntimeServices.op_Addition("Loading Game Data\n", Mathf.RoundToInt(num * 100).ToString()), "%");
             GUI.Label(new Rect((float)(Screen.width / 2 - 300), (float)(Screen.height / 2 - 5), (float)600, (float)200), statusText);
         }
     }
