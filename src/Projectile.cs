@@ -287,6 +287,7 @@ public class Projectile : MonoBehaviour
 		// constructor.
 		pvpDamageMultiplier = 1f;
 		knockbackMultiplier = 1f;
+		projectileDamageSplitSequence = null;
 		if (HasUniqueParam(newProjectileUniqueParams, GameStrings.DamageSplitKey()))
 		{
 			object sequence = UnityRuntimeServices.Invoke(GetUniqueParam(newProjectileUniqueParams, GameStrings.DamageSplitKey()), "Split", new object[1] { ':' }, typeof(MonoBehaviour));
@@ -345,6 +346,15 @@ public class Projectile : MonoBehaviour
 		staggerPower = newProjectileStaggerPower;
 		// The lifetime starts only after any self-destruct override has been applied.
 		lifeTimer = projectileSelfDestructTime;
+		// Without a split param, every hit deals the full damage.
+		if (projectileDamageSplitSequence == null)
+		{
+			projectileDamageSplitSequence = new string[projectileHitCap];
+			for (int i = 0; i < projectileHitCap; i++)
+			{
+				projectileDamageSplitSequence[i] = "1";
+			}
+		}
 		// The buffer of hit targets always has exactly hit-cap slots; an existing buffer of the
 		// right size is cleared and reused.
 		if (hitTargetNames == null || hitTargetNames.Length != projectileHitCap)
