@@ -234,7 +234,7 @@ public partial class PropertiesUpdaterEngine : MonoBehaviour {
 
 			}
 
-			sfsHandler.propertiesUpdater(roomProperties, (bool)IsForceUpdate);
+			sfsHandler.propertiesUpdater(roomProperties, Convert.ToBoolean(IsForceUpdate));
 			bulletFrameCount = (int) (animationDelay + hitAnimationPath);
 
 
