@@ -4,7 +4,7 @@ using UnityScript.Lang;
 
 public partial class Repair : MonoBehaviour
 {
-    private static void Update()
+    private void Update()
     {
         var flag = true;
         var num = 122f;
@@ -278,6 +278,7 @@ public partial class Repair : MonoBehaviour
             {
                 buildingPressed = true;
                 SafeLinks(keypad);
+                keypad = 0;
                 limpetgunNotify = -35.5f;
                 crowbar = 0;
                 subTitleWait = 9;
