@@ -52,7 +52,7 @@ public partial class SELBEZA_Enemy_Juggernaut_Behavior {
 			
 			if(animationMesh[snowScreamMethod.abilityName1Active])
 				animationMesh.CrossFade(snowScreamMethod.abilityName1Active);
-			if(fadeControl.GetOwnerScreen().GetWarningOverlay())
+			if(fadeControl && fadeControl.GetOwnerScreen().GetWarningOverlay())
 				fadeControl.GetOwnerScreen().GetWarningOverlay().ShowAbilityOneWarning();
 			
 			dashEffectInfinite.gameObject.SetActive(true);
@@ -214,7 +214,7 @@ public partial class SELBEZA_Enemy_Juggernaut_Behavior {
 				movementComp.SetImmobile(false, 0);
 			
 			animationMesh.CrossFade(snowScreamMethod.abilityName2Active);
-			if(fadeControl.GetOwnerScreen().GetWarningOverlay())
+			if(fadeControl && fadeControl.GetOwnerScreen().GetWarningOverlay())
 				fadeControl.GetOwnerScreen().GetWarningOverlay().ShowAbilityTwoWarning();
 			
 			isPinEnabled++;
@@ -316,7 +316,8 @@ public partial class SELBEZA_Enemy_Juggernaut_Behavior {
 			
 			emitTimeMagicEffect = 36;
 			
-			movementComp.target = thePlayer.targetBeforeStun;
+			if(movementComp)
+				movementComp.target = thePlayer.targetBeforeStun;
 			
 			stunRecoveryValue = 59.25f - frostScreamTotal;
 		}
