@@ -59,7 +59,8 @@ public class Seeker : MonoBehaviour
     {
         if (!initialized)
         {
-            ExplosionPool.Instance.ExplosionEffect(seekerVisualTransform.position + new Vector3(0, 0.5f, 0), seekerVisualTransform.rotation, 0, true, 0.5f);
+            Transform visual = seekerVisualTransform != null ? seekerVisualTransform : transform;
+            ExplosionPool.Instance.ExplosionEffect(visual.position + new Vector3(0, 0.5f, 0), visual.rotation, 0, true, 0.5f);
         }
         initialized = false;
     }
@@ -147,7 +148,7 @@ public class Seeker : MonoBehaviour
 
     public void SteerBullet()
     {
-        Vector3 seekDirNormalized = (target.position - seekerVisualTransform.position).normalized;
+        Vector3 seekDirNormalized = (target.position - (seekerVisualTransform != null ? seekerVisualTransform.position : transform.position)).normalized;
         // Steering is kept in the horizontal plane; the lerp factor with power 5 at a 0.02 s step
         // is 0.1 of the way per step.
         seekDirNormalized.y = 0;
