@@ -22,7 +22,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
 		if (!tweaking && isTargetInSight == alreadyNoticedState && canAttackasap == alreadyNoticedState && gameObject.activeSelf && w >= 1) {
 				userHasHitThisAttack = 0;
 				if (movementComp) movementComp.SetMoving(false, 0);
-				string state = movementComp.state;
+				string state = movementComp ? movementComp.state : null;
 				if (attackWhileMoving) {
 					if (movementComp) {
 						movementComp.SetMoving(true, 0);
@@ -36,7 +36,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
 				tweaking = true;
 				theVomitRadiusMaxRange = (int)openingsFOV;
 				if (animationMesh[Swarm.laserAnimation]) animationMesh.CrossFade(Swarm.laserAnimation);
-				if (fader.GetAudio().GetSirenVoice()) fader.GetAudio().GetSirenVoice().PlayLaser();
+				if (fader && fader.GetAudio().GetSirenVoice()) fader.GetAudio().GetSirenVoice().PlayLaser();
 				laserThing.gameObject.SetActive(true);
 				laserOffsetHorizontalAngle = -5.5f;
 				laserThing.emit = true;
@@ -93,7 +93,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
 				attackAnimationSpeed = (int)restTime;
 				laserThing.emit = false;
 				attackStaleTime = 38.25f;
-				if (attackWhileMoving) {if (movementComp) movementComp.state = movementComp.state;}
+				if (attackWhileMoving) {if (movementComp) movementComp.state = state;}
 				// Movement resumes and both flags clear, so the next attack can start.
 				if (movementComp) movementComp.SetMoving(true, 0);
 				isAttacking = false;
@@ -140,7 +140,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
 				}
 				if (movementComp) movementComp.SetMoving(false, 0);
 				animationMesh.CrossFade(Swarm.screamAnimation);
-				if (fader.GetAudio().GetSirenVoice()) fader.GetAudio().GetSirenVoice().PlayScream();
+				if (fader && fader.GetAudio().GetSirenVoice()) fader.GetAudio().GetSirenVoice().PlayScream();
 				throwVelocitySpeedMaximum++;
 				attackInterval = (int)(minDistance + screamVolume);
 				if (isFrostbiteSiren) {
