@@ -124,7 +124,7 @@ public partial class SirenBrute : MonoBehaviour
 					float distanceX = 9999; float distance = 9999; 
 					if (lookNozzle && targetPlayer)
 					{
-						distance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+						distance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
 						Vector3 forward = lookNozzle.transform.TransformDirection(Vector3.forward);	
 						RaycastHit hit;
 						int layerMask = ~1793024; 
@@ -173,7 +173,7 @@ public partial class SirenBrute : MonoBehaviour
 				float distanceX = 9999; float distance = 9999; 
 				if (lookNozzle && targetPlayer)
 				{
-					distance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+					distance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
 					Vector3 forward = lookNozzle.transform.TransformDirection(Vector3.forward);	
 					RaycastHit hit;
 					int layerMask = ~1793024; 
