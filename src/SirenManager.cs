@@ -114,7 +114,7 @@ public partial class SirenManager : MonoBehaviour {
         // to 2 or more.
         if (setupCheckCount < 2) SirenGuard.IE();
     }
-    public override void Awake() {
+    public void Awake() {
         float rotationLimitValue = 98.75f;
         float circleOffsetValue = -49f;
         float rotationStateValue = -7.25f;
