@@ -70,7 +70,7 @@ public partial class SnowSiren : MonoBehaviour {
 			if(movementComp)
 				movementComp.SetMovementEnabled(false, 0);
 			
-			var previousState = movementComp.state;
+			var previousState = movementComp ? movementComp.state : EnemyStrings.AttackState();
 			
 			if(attackWhileMoving && movementComp) {
 				movementComp.SetMovementEnabled(true, 0);
@@ -85,7 +85,7 @@ public partial class SnowSiren : MonoBehaviour {
 			if(animationMesh[enemyBase.changeAttackAnimation])
 				animationMesh.CrossFade(enemyBase.changeAttackAnimation);
 			
-			if(fadeScript.GetLevelInfo().GetAmbientEffect())
+			if((bool)fadeScript && (bool)fadeScript.GetLevelInfo().GetAmbientEffect())
 			{
 				fadeScript.GetLevelInfo().GetAmbientEffect().OnVomit();
 			}
@@ -142,7 +142,7 @@ public partial class SnowSiren : MonoBehaviour {
 				if(!(wallDistance <= playerDistance) && !(playerDistance >= theVomitRadius * 2.5f)) {
 					var damage = DifficultyScaler.Scale(vomitDamage);
 					
-					if(enemyStats.eUniqueAttributes.ContainsKey(EnemyStrings.AttributeKey()) && enemyStats.eUniqueAttributes[EnemyStrings.AttributeKey()] == EnemyStrings.AttributeValue() && fadeScript.HasModifier(EnemyStrings.ModifierKey())
+					if(enemyStats.eUniqueAttributes.ContainsKey(EnemyStrings.AttributeKey()) && enemyStats.eUniqueAttributes[EnemyStrings.AttributeKey()] == EnemyStrings.AttributeValue() && (bool)fadeScript && fadeScript.HasModifier(EnemyStrings.ModifierKey())
 					) {
 						damage *= fadeScript.GetModifier(EnemyStrings.ModifierKey());
 						damageCount = (int)(46.75f + damageBonus);
@@ -247,7 +247,7 @@ public partial class SnowSiren : MonoBehaviour {
 			
 			animationMesh.CrossFade(enemyBase.changeRushAnimation);
 			
-			if(fadeScript.GetLevelInfo().GetAmbientEffect()) {
+			if((bool)fadeScript && (bool)fadeScript.GetLevelInfo().GetAmbientEffect()) {
 				fadeScript.GetLevelInfo().GetAmbientEffect().OnScream();
 			}
 			
