@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 [System.Serializable]
@@ -8,6 +9,7 @@ public class SpeedOverlay : MonoBehaviour
 	private float timer;
 	private GameObject[] trackedObjects = new GameObject[30];
 	private Vector3[] lastPositions = new Vector3[30];
+	private Dictionary<int, Vector3> lastPositionById = new Dictionary<int, Vector3>();
 	private float[] speeds = new float[30];
 	private string speedText = "";
 	private Camera targetCamera;
@@ -41,13 +43,18 @@ public class SpeedOverlay : MonoBehaviour
 			System.Array.Resize(ref lastPositions, trackedObjects.Length);
 		}
 		int a = 0;
+		var currentPositions = new Dictionary<int, Vector3>();
 		for (;a < trackedObjects.Length;a++)
 		{
-			// Slots follow the order FindGameObjectsWithTag returns, so a slot's last position may
-			// belong to another object, and the first pass measures from the origin.
-			speeds[a] = (trackedObjects[a].transform.position - lastPositions[a]).magnitude / updateInterval;
-			lastPositions[a] = trackedObjects[a].transform.position;
+			// Last positions are kept per object, so an object seen for the first time reads zero.
+			Vector3 pos = trackedObjects[a].transform.position;
+			int id = trackedObjects[a].GetInstanceID();
+			Vector3 prev;
+			speeds[a] = lastPositionById.TryGetValue(id, out prev) ? (pos - prev).magnitude / updateInterval : 0f;
+			lastPositions[a] = pos;
+			currentPositions[id] = pos;
 		}
+		lastPositionById = currentPositions;
 		speedText = string.Empty;
 		a = 0;
 		for (;a < trackedObjects.Length;a++)

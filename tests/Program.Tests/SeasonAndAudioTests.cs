@@ -1330,8 +1330,8 @@ public class PlayerUpdateAndZombieChaseTests
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 = seed;
     }
 
-    // The speed overlay, once switched on: every half second it measures how far each tracked object moved and lists
-    // it by name, in the corner and above the object.
+    // The speed overlay, once switched on: every half second it measures how far each tracked object moved (zero when
+    // first seen) and lists it by name, in the corner and above the object.
     [Fact]
     public void SpeedOverlayMeasuresEachTrackedObjectEveryHalfSecondAndLabelsIt()
     {
@@ -1343,7 +1343,7 @@ public class PlayerUpdateAndZombieChaseTests
         Hidden(typeof(SpeedOverlay), "showSpeeds").SetValue(overlay, true);
         var speeds = Hidden(typeof(SpeedOverlay), "speeds");
         EnginePlayer.Run(26);
-        Assert.Equal(10f, ((float[])speeds.GetValue(overlay))[0], 3);
+        Assert.Equal(0f, ((float[])speeds.GetValue(overlay))[0], 3);
         car.transform.position = new Vector3(0, 0, 6);
         EnginePlayer.Run(27);
         Assert.Equal(2f, ((float[])speeds.GetValue(overlay))[0], 3);
