@@ -82,7 +82,10 @@ public partial class StunState : MonoBehaviour
         {
             animationMesh.CrossFade(anim, 0.1f);
             ALRANOR_b9c5ba2f44bbe1c0d5ba2ca69da08e7385a32b99 = 142.75f;
-            waveTimer = 0;
+            if (!godpowerIsStunned)
+            {
+                waveTimer = 0;
+            }
             time_freezeTimer = 10 - smallStunTimerBounding;
             // Movement, the target component and this component are all immobilized, so no single
             // system keeps driving the enemy.
