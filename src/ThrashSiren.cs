@@ -265,19 +265,19 @@ public partial class ThrashSiren:MonoBehaviour{
 						yield return new WaitForSeconds(animLength * 0.3f);
 						// Each follow-up hit re-checks that the same target is still valid,
 						// because the target can change during the wait.
-						if (this.targetPlayerName == SecureStats.Store(this.targetPlayer.name) && this.keepEnemyZ == true && this.gameObject.activeSelf && !(alpha < 1f))
+						if (this.targetPlayer && this.targetPlayerName == SecureStats.Store(this.targetPlayer.name) && this.keepEnemyZ == true && this.gameObject.activeSelf && !(alpha < 1f))
 						{
 							target1Script.enemyAttackTimer = 0;
 							target1Script.TakeDamage(SecureStats.Read(this.attackDamage), 1, true, 0, -1, false);
 						}
 						yield return new WaitForSeconds(animLength * 0.03f);
-						if (this.targetPlayerName == SecureStats.Store(this.targetPlayer.name) && this.keepEnemyZ == true && this.gameObject.activeSelf && !(alpha < 1f))
+						if (this.targetPlayer && this.targetPlayerName == SecureStats.Store(this.targetPlayer.name) && this.keepEnemyZ == true && this.gameObject.activeSelf && !(alpha < 1f))
 						{
 							target1Script.enemyAttackTimer = 0;
 							target1Script.TakeDamage(SecureStats.Read(this.attackDamage), 1, true, 0, -1, false);
 						}
 						yield return new WaitForSeconds(animLength * 0.24f);
-						if (this.targetPlayerName == SecureStats.Store(this.targetPlayer.name) && this.keepEnemyZ == true && this.gameObject.activeSelf && !(alpha < 1f))
+						if (this.targetPlayer && this.targetPlayerName == SecureStats.Store(this.targetPlayer.name) && this.keepEnemyZ == true && this.gameObject.activeSelf && !(alpha < 1f))
 						{
 							target1Script.enemyAttackTimer = 0;
 							target1Script.TakeDamage(SecureStats.Read(this.attackDamage), 1, true, 0, -1, false);
