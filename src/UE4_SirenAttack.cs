@@ -188,7 +188,7 @@ public partial class UE4_SirenAttack : MonoBehaviour
                             if (this.lookNozzle && this.targetPlayer)
                             {
                                 // Both distances are x plus z, so height is ignored.
-                                px15 = Mathf.Abs(this.targetPlayer.transform.position.x - this.lookNozzle.transform.position.x) + Mathf.Abs(((Component)this.transform).position.z - this.lookNozzle.transform.position.z);
+                                px15 = Mathf.Abs(this.targetPlayer.transform.position.x - this.lookNozzle.transform.position.x) + Mathf.Abs(this.targetPlayer.transform.position.z - this.lookNozzle.transform.position.z);
                                 Vector3 z16 = this.lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
                                 RaycastHit r17 = new RaycastHit();
                                 int rn18 = 1793024;
@@ -255,7 +255,7 @@ public partial class UE4_SirenAttack : MonoBehaviour
 
                     if (this.lookNozzle && this.targetPlayer)
                     {
-                        px36 = Mathf.Abs(this.targetPlayer.transform.position.x - this.lookNozzle.transform.position.x) + Mathf.Abs(((Component)this.transform).position.z - this.lookNozzle.transform.position.z);
+                        px36 = Mathf.Abs(this.targetPlayer.transform.position.x - this.lookNozzle.transform.position.x) + Mathf.Abs(this.targetPlayer.transform.position.z - this.lookNozzle.transform.position.z);
                         Vector3 z37 = this.lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
                         RaycastHit r38 = new RaycastHit();
                         int rn39 = 1793024;
@@ -317,7 +317,7 @@ public partial class UE4_SirenAttack : MonoBehaviour
                             fireExtra12 = true;
                             yield return new WaitForSeconds(offX12 * 0.3f);
 
-                            if (this.targetId == ValueGuard.Encode(this.targetPlayer.name) && this.isActive && this.gameObject.activeSelf && !(dynScaleC < 1f))
+                            if (this.targetPlayer && this.targetId == ValueGuard.Encode(this.targetPlayer.name) && this.isActive && this.gameObject.activeSelf && !(dynScaleC < 1f))
                             {
                                 hh36.hitCounter = 0;
                                 hh36.ApplyDamage(ValueGuard.Decode(this.damage), 1, true, 0, -1, false);
@@ -325,7 +325,7 @@ public partial class UE4_SirenAttack : MonoBehaviour
 
                             yield return new WaitForSeconds(offX12 * 0.03f);
 
-                            if (this.targetId == ValueGuard.Encode(this.targetPlayer.name) && this.isActive && this.gameObject.activeSelf && !(dynScaleC < 1f))
+                            if (this.targetPlayer && this.targetId == ValueGuard.Encode(this.targetPlayer.name) && this.isActive && this.gameObject.activeSelf && !(dynScaleC < 1f))
                             {
                                 hh36.hitCounter = 0;
                                 hh36.ApplyDamage(ValueGuard.Decode(this.damage), 1, true, 0, -1, false);
@@ -333,7 +333,7 @@ public partial class UE4_SirenAttack : MonoBehaviour
 
                             yield return new WaitForSeconds(offX12 * 0.24f);
 
-                            if (this.targetId == ValueGuard.Encode(this.targetPlayer.name) && this.isActive && this.gameObject.activeSelf && !(dynScaleC < 1f))
+                            if (this.targetPlayer && this.targetId == ValueGuard.Encode(this.targetPlayer.name) && this.isActive && this.gameObject.activeSelf && !(dynScaleC < 1f))
                             {
                                 hh36.hitCounter = 0;
                                 hh36.ApplyDamage(ValueGuard.Decode(this.damage), 1, true, 0, -1, false);
