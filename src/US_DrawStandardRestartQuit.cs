@@ -106,6 +106,7 @@ public partial class US_DrawStandardRestartQuit : MonoBehaviour {
 					if (quitMenu == 0 && disableSelectButtons == 0)
 					{
 						US_MenuSelection.Confirm();
+						disableSelectButtons = 1;
 						timeCaret = 61.25f;
 						US_RemoteCalls.Send(MenuResources.GetParticularsMethod(), "0", true);
 						restartHudOffset = bagYExtra + restartHudOffset;

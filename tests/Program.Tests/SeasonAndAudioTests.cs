@@ -1139,8 +1139,9 @@ public class StatusHudAndZombieTests
         void OnGUI() { US_DrawStandardRestartQuit.DrawRestartQuitMenu(); }
     }
 
-    // The restart popup: the question with its goal line, a restart that confirms and tells the other racers, a cancel
-    // that greys the buttons until the selection ends; a restart request posts its message once and pins the car.
+    // The restart popup: the question with its goal line, a restart that confirms, tells the other racers and greys
+    // the buttons, a cancel that greys them too until the selection ends; a restart request posts its message once and
+    // pins the car.
     [Fact]
     public void RestartPopupConfirmsOrCancelsAndARestartIsRequestedOnce()
     {
@@ -1161,7 +1162,8 @@ public class StatusHudAndZombieTests
         EnginePlayer.Step();
         Assert.True(US_MenuSelection.confirmed);
         Assert.Equal(MenuResources.GetParticularsMethod(), US_RemoteCalls.lastMethod);
-        Assert.Equal(0, US_DrawStandardRestartQuit.disableSelectButtons);
+        Assert.Equal(1, US_DrawStandardRestartQuit.disableSelectButtons);
+        US_DrawStandardRestartQuit.disableSelectButtons = 0; // the selection ends
         GUI.Click(MenuResources.GetCancelButtonContent());
         EnginePlayer.Step();
         Assert.Equal(1, US_DrawStandardRestartQuit.disableSelectButtons);
