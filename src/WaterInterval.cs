@@ -22,8 +22,8 @@ public class WaterInterval : MonoBehaviour
         {
             intervalAudioSource = GetComponent<AudioSource>();
     
-            // creates an int within the range you specified
-            thisInt = RandomUtility.Rand((int)intervalSoundRateMin, (int)intervalSoundRateMax);
+            // creates a value within the range you specified
+            thisInt = Random.Range(intervalSoundRateMin, intervalSoundRateMax);
         }
     
     }
@@ -46,8 +46,8 @@ public class WaterInterval : MonoBehaviour
     
             intervalAudioSource.PlayOneShot(intervalSoundClip);
             
-            // In the final move, the int is randomly created again with the same min and max you specified.
-            thisInt = RandomUtility.Rand((int)intervalSoundRateMin, (int)intervalSoundRateMax);
+            // In the final move, the value is randomly created again with the same min and max you specified.
+            thisInt = Random.Range(intervalSoundRateMin, intervalSoundRateMax);
         }// end of the if statement
     }//void update close
 }
