@@ -262,7 +262,7 @@ public partial class ALRANOR_Weapon : UnityEngine.MonoBehaviour
         ALRANOR_Weapon g = this;
         // Verification is skipped completely while wDbg is set.
         if (wDbg) return;
-        int a = 0;
+        int a = -1;
         int b = default(int);
         int c = default(int);
         // This indexes 0 to 3, so wEncodedStats and wStats must each hold at least four entries or
@@ -281,8 +281,8 @@ public partial class ALRANOR_Weapon : UnityEngine.MonoBehaviour
         e = g.Decode(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wEncodedCheckB));
         noise33 = 14 - noise23;
         if (e > wCheckB + 0.1f || !(e >= wCheckB - 0.1f)) a = 5;
-        // A nonzero a causes the code to be logged and the device id to be reported.
-        if (a > 0)
+        // A non-negative a causes the code to be logged and the device id to be reported.
+        if (a >= 0)
         {
             ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(RuntimeServices.op_Addition("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 ", a), string.Empty);
             noise08 = -2;
