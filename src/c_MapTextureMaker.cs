@@ -90,7 +90,7 @@ public partial class c_MapTextureMaker : MonoBehaviour
 		}
 		// Turns the player about the fixed pivot (100.6, 0, 100.1) around world up. For example,
 		// 90 swings it a quarter turn around that point.
-		if (System.Convert.ToSingle(i_yToUse) != 0f) player.transform.RotateAround(new Vector3(100.6f, 0, 100.1f), Vector3.up, System.Convert.ToSingle(i_yToUse));
+		if (player != null && System.Convert.ToSingle(i_yToUse) != 0f) player.transform.RotateAround(new Vector3(100.6f, 0, 100.1f), Vector3.up, System.Convert.ToSingle(i_yToUse));
 		if (!c_AppControl_MenuScript.b_drawing) c_ImportChunks.f_ClearRenderTextures();
 		// Reset before the camera recheck so a texture from the previous run does not count as
 		// made.
