@@ -51,13 +51,13 @@ public partial class god_mode_5 : MonoBehaviour
     {
         randomIndex = seed;
         volume = 75;
-        // Subtracts the table length at most 1000 times to bring a large seed into range; a
+        // Reduces a large seed modulo the table length to bring it into range; a
         // negative seed is left as it is.
         for (int i = 1; i <= 1000; i++)
         {
             if (randomIndex >= randomTable.Length)
             {
-                randomIndex -= randomTable.Length;
+                randomIndex %= randomTable.Length;
             }
             else
             {
