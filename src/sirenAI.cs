@@ -30,7 +30,7 @@ public partial class sirenAI : MonoBehaviour
             // Movement is halted first; it is switched to attack-move only when attackWhileMoving
             // is set, and the old state is restored afterwards.
             if (movementComp) movementComp.isAttacking(false, 0);
-            string oldState = movementComp.state;
+            string oldState = movementComp ? movementComp.state : null;
             if (attackWhileMoving && movementComp)
             {
                 movementComp.isAttacking(true, 0);
@@ -44,7 +44,7 @@ public partial class sirenAI : MonoBehaviour
             own = 96 + audioGrabContent;
             if (animationMesh[enemyAI.attackR])
                 animationMesh.CrossFade(enemyAI.attackR);
-            if (targetPlayer_fov.GetPlayerScript().GetSirenNoiseEvent()) targetPlayer_fov.GetPlayerScript().GetSirenNoiseEvent().makeNoise();
+            if (targetPlayer_fov && targetPlayer_fov.GetPlayerScript().GetSirenNoiseEvent()) targetPlayer_fov.GetPlayerScript().GetSirenNoiseEvent().makeNoise();
             particlePause.gameObject.SetActive(true);
             Stop = 92 - nothingOver;
             particlePause.emit = true;
