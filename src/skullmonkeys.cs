@@ -132,9 +132,9 @@ public partial class skullmonkeys : MonoBehaviour
         {
             interruptCount = 0;
             if ((bool)movementComp) movementComp.SetMovable(false, 0);
-            // movementComp is read here even when it is missing, unlike the guarded calls around
+            // movementComp is read here only when it is present, like the guarded calls around
             // it.
-            oldState = movementComp.state;
+            if ((bool)movementComp) oldState = movementComp.state;
             // Enemies that attack while moving are made movable again and switched to the attack
             // state. The old state is restored at the end.
             if (attackWhileMoving && (bool)movementComp)
