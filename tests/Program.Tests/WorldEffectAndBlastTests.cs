@@ -364,6 +364,12 @@ public class WorldEffectAndBlastTests
         mover.state = S.ALRANOR_a250d2e3fb3259c9f5243501e38d5e471639acaaf();
         EnginePlayer.Step();
         Assert.True(fx.visualEffectGO.activeSelf);
+        mover.state = "idle";
+        EnginePlayer.Step();
+        Assert.False(fx.visualEffectGO.activeSelf);
+        mover.state = S.ALRANOR_fdc807a67b118e009c37c91a20950e282c95dfb1f();
+        EnginePlayer.Step();
+        Assert.True(fx.visualEffectGO.activeSelf);
         fx.enabled = false;
         Assert.False(fx.visualEffectGO.activeSelf);
     }
