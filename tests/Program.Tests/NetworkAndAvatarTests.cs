@@ -567,7 +567,7 @@ public class NetworkAndAvatarTests
     }
 
     // A request whose fail mode lets play go on is tried once more a second later, then ends failed without leaving
-    // the level; a failed claim request clears the claim and link flags for another try.
+    // the level; a failed claim request clears the claim and link flags for another try, and a heartbeat ends as well.
     [Fact]
     public void ARequestThatMayFailIsRetriedThenEndsFailedInPlace()
     {
@@ -590,6 +590,11 @@ public class NetworkAndAvatarTests
         Assert.Equal("", Application.loadedLevelName);
         Assert.Equal(0, ALRANOR_GlobalState.ALRANOR_busy);
         Assert.False(ALRANOR_GlobalState.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039);
+        // A heartbeat out of tries ends too, with no handler in the scene to tell.
+        var beat = new ALRANOR_WebRequest(3, "http://127.0.0.1/beat", ALRANOR_StringTable.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f(), 0, 1, new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>(), 3);
+        bridge.ALRANOR_StartRequest(beat);
+        EnginePlayer.Run(100);
+        Assert.True(beat.ALRANOR_IsRequestDone());
         ALRANOR_PageBridge.instance = null;
     }
 
