@@ -1746,6 +1746,27 @@ public class ReportAndLevelBuildTests
         Time.maximumDeltaTime = 0.3333333f;
     }
 
+    // A turned cell whose level holds no map root still goes on to place the player and ends on the ordinary frame cap.
+    [Fact]
+    public void LevelLoadWithoutAMapRootStillEndsOnTheOrdinaryFrameCap()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_PageBridge.instance = null;
+        GameHost.BuildScene();
+        new GameObject(ObjectNames.PlayerName()).AddComponent<Rigidbody>();
+        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f() + "\t7\n");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
+        var world = new GameObject("world").AddComponent<ALRANOR_WorldController>();
+        EnginePlayer.Step();
+        Time.maximumDeltaTime = 1f;
+        world.ALRANOR_LoadCellPlacedObject(3, 4, "tile", 90f);
+        EnginePlayer.Run(300);
+        float cap = Time.maximumDeltaTime;
+        Time.maximumDeltaTime = 0.3333333f;
+        Assert.True(cap == 0.1f, string.Join("\n", EnginePlayer.Log));
+    }
+
     // The world's populate step at the map's centre cell (20, 20), with vehicles and street misc asked for and the
     // manifest's lists as its inspector holds them: 200 + 3 × 100 vehicles (a centre cell has the full count, drawn from
     // the suburban, urban, service and military sets) and 250 + 5 × 30 misc pieces, none of the interior misc or bodies.
