@@ -647,6 +647,9 @@ public class HudAndMapCellTests
             Assert.InRange(spot.x, 10f, 190f);
             Assert.False((spot.x < 34 || spot.x > 165) && (spot.z < 34 || spot.z > 165));
         }
+        // A point in a corner square with no spot near it outside the corner: anywhere in the bounds instead.
+        Vector3 cornered = ALRANOR_WorldMap.ALRANOR_066ee0af66dfd66020d98de9ec14038986e54bd2(9, "trader", "", 0, "", "", 20f, 20f, 0.5f).transform.position;
+        Assert.False((cornered.x < 34 || cornered.x > 165) && (cornered.z < 34 || cornered.z > 165));
         // The NPCs leave the shared NPC registry with the scene.
         foreach (NPC placed in Object.FindObjectsOfType<NPC>()) Object.Destroy(placed.gameObject);
         EnginePlayer.Step();
