@@ -1402,6 +1402,14 @@ public class CombatAndRoundTests
             EnginePlayer.Run(26);
             played.Add(PanelAndVisualScriptTests.Field<int>(music, "currentTrack"));
         }
+        // Tracks whose bundles fail to load leave the music free to take the next loaded one.
+        music.lowTracks = music.midTracks = music.highTracks = new string[11];
+        for (int track = 0; track < 10; track++) music.trackIsLoaded[track] = false;
+        EnginePlayer.Run(60);
+        int stuck = PanelAndVisualScriptTests.Field<int>(music, "currentTrack");
+        for (int track = 0; track < 10; track++) music.trackIsLoaded[track] = true;
+        EnginePlayer.Run(20);
+        Assert.NotEqual(stuck, PanelAndVisualScriptTests.Field<int>(music, "currentTrack"));
         LevelInfo.areaName = string.Empty;
         Assert.All(played, track => Assert.Contains(track, new[] { 3, 6, 7 }));
         for (int i = 1; i < played.Count; i++) Assert.NotEqual(played[i - 1], played[i]);
