@@ -1636,7 +1636,8 @@ public class CombatAndRoundTests
         ServerConfig.values[StringTable.DataRevision()] = "4";
         ServerEvent(0, EventFields(7, 9000, 20000, "other, 1000_1000"));
         ServerEvent(0, StringTable.EnemyIdSuffix(), "5", StringTable.EnemyCountSuffix(), "10", StringTable.SpawnCountSuffix(), "3", StringTable.EnemyLevelSuffix(), "2",
-            StringTable.BonusListSuffix(), "a,b", StringTable.BonusRateSuffix(), "2", StringTable.HeadlineSuffix(), "Siege", StringTable.ThemeSuffix(), "snow", StringTable.TierSuffix(), "3");
+            StringTable.BonusListSuffix(), "a,b", StringTable.BonusRateSuffix(), "2", StringTable.HeadlineSuffix(), "Siege", StringTable.ThemeSuffix(), "snow", StringTable.TierSuffix(), "3",
+            StringTable.DropIdsSuffix(), "11,12", StringTable.DropRatesSuffix(), "5", StringTable.DropCountsSuffix(), "1,2", StringTable.DropExtrasSuffix(), "a|b", StringTable.DropLabelsSuffix(), "x:y");
         ServerEvent(1, EventFields(8, 1000, 9500, "1000_1000"));
         LoadEventSchedule("1000");
         Assert.Equal(new object[] { 0 }, EventManager.activeEvents.ToArray());
@@ -1651,6 +1652,7 @@ public class CombatAndRoundTests
         Assert.Equal("Siege", EventStatus.headline);
         Assert.Equal("snow", EventManager.activeTheme);
         Assert.Equal(3, EventManager.eventTier);
+        Assert.Equal(new[] { "12", "5" }, new[] { EventManager.dropItemIds[0], EventManager.dropItemRates[0] });
         Assert.Contains(7, EventManager.relevantEventIds);
         Assert.False(EventManager.eventTransitionSoon);
     }
