@@ -1272,6 +1272,18 @@ public class ProjectileTests
         ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
     }
 
+    // Launched without a damage split, its hit hands an enemy body the projectile's full 10 damage.
+    [Fact]
+    public void AProjectileWithoutADamageSplitHandsAnEnemyBodyItsFullDamage()
+    {
+        var body = SecureStoreAndHitTests.Enemy(150f, 1);
+        body.gameObject.tag = GameStrings.EnemyTag();
+        Projectile projectile = Launch(false);
+        projectile.SendMessage("OnTriggerEnter", body.gameObject.AddComponent<BoxCollider>());
+        Assert.Equal(140f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_health));
+        ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
+    }
+
     // A seeker finds the nearest enemy in sight ahead (an enemy's parts on the enemy layer) and turns the projectile's
     // course toward it, level, a tenth of the way each physics step.
     [Fact]
