@@ -20,8 +20,9 @@ public partial class ALRANOR_SwingBox : MonoBehaviour
             ALRANOR_9f8c908a423a98c262fee91659b19885f89179ea();
             ALRANOR_689bdd41cc18710fe62f7be90682a94dc6a2a7f8 = 62.25f;
         }
-        // Scale and position are reset before the new arguments are stored. The reset therefore
-        // reads the chainsaw flag left by the previous call, not the one passed in here.
+        // The chainsaw flag is stored before scale and position are reset, so the reset reads the
+        // one passed in here.
+        ALRANOR_76b680032d363260c2e56c5c8a96400bbc16266d = RuntimeServices.UnboxInt32(chainsaw);
         ResetTransformAndScale();
         ALRANOR_add1ec4f82abbd39c35ee4cd0e425eeeabd517c1 = 95 - ALRANOR_4f333d709de315b81c72f16c0a24c61a4a12a452;
         // The Unbox calls expect the boxed argument to already hold the matching type and do not
