@@ -604,6 +604,18 @@ public class WorldEffectAndBlastTests
         Assert.Equal(10f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad), 3);
     }
 
+    // A chainsaw's first swing takes the chainsaw's fixed footprint (1.65 wide and deep, pushed forward by half its depth).
+    [Fact]
+    public void AChainsawsFirstSwingBoxTakesTheChainsawFootprint()
+    {
+        var go = new GameObject("swing");
+        go.transform.parent = new GameObject("hand").transform;
+        var box = go.AddComponent<ALRANOR_SwingBox>();
+        box.ALRANOR_Initialize(20f, Vector3.zero, 0, 0, false, null, 0, 3, 0, 0f, 1, false, 0, -1, null, 0f);
+        Assert.Equal(1.65f, go.transform.localScale.x);
+        Assert.Equal(0.325f, go.transform.localPosition.z, 3);
+    }
+
     [Fact]
     public void MainCameraFollowsThePlayerAndFlashesThunderThenWaitsItsNextInterval()
     {
