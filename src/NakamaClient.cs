@@ -2,7 +2,7 @@
 public static class NakamaClient
 {
     public static string CloseScript() { return nameof(CloseScript); }
-    public static string LaunchCheckKey() { return nameof(LaunchCheckKey); }
+    public static string LaunchCheckKey() { return LaunchFlagKey(); }
     public static string LaunchFlagKey() { return nameof(LaunchFlagKey); }
     public static string PlayerIdKey() { return nameof(PlayerIdKey); }
     public static string PlayerIdSuffix() { return nameof(PlayerIdSuffix); }
