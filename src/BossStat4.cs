@@ -48,7 +48,7 @@ public partial class BossStat4 : BossBaseStat
 			if (animationMesh[hitAnimation])
 			{
 				animationMesh.CrossFade(hitAnimation, 0.1f);
-				stunTimer = 0f;
+				if (!isStunned) stunTimer = 0f;
 				movementComp.SetStunned(true, 0);
 				attackComp.SetStunned(true, 0);
 				SetStunned(true, 0);
