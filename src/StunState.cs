@@ -72,6 +72,7 @@ public partial class StunState : MonoBehaviour
                 boomSticksanityBeacon = 54;
         }
         lastKnownMovementState = movementComp.state;
+        bool wasStunned = godpowerIsStunned;
         ALRANOR_d85036d2ee3b112e1fee60a3883f8cef42bfec20 = time_freezeTimer + light_freezeTimer;
         // The suffix comes from Rnd.Rand(1, 2), so the clip name is the prefix plus one of those
         // values.
@@ -106,7 +107,7 @@ public partial class StunState : MonoBehaviour
         }
         // An enemy that is already stunned only has its meter lowered; no new icon is spawned and
         // no knockback is applied.
-        if (godpowerIsStunned)
+        if (wasStunned)
         {
             waveTimer = waveTimer - (stunningPowerPt1);
             smallStunTimerBounding = (int)(85 - ALRANOR_79403c925f0895ecc7e246e9ef78769574753ac4);
