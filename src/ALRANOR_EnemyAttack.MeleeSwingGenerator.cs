@@ -267,7 +267,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                     {
                         // btk is a sum of absolute x and z offsets (a Manhattan distance), not a
                         // straight-line distance.
-                        btk = UnityEngine.Mathf.Abs(bty.targetPlayer.transform.position.x - bty.lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(bty.transform.position.z - bty.lookNozzle.transform.position.z);
+                        btk = UnityEngine.Mathf.Abs(bty.targetPlayer.transform.position.x - bty.lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(bty.targetPlayer.transform.position.z - bty.lookNozzle.transform.position.z);
                         btl = bty.lookNozzle.transform.TransformDirection(new UnityEngine.Vector3(0f, 0f, 1f));
                         btm = default(UnityEngine.RaycastHit);
                         // The bitwise NOT makes the ray hit every layer except the bits in this
@@ -351,7 +351,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                 bts = 9999f;
                 if (bty.lookNozzle && bty.targetPlayer)
                 {
-                    bts = UnityEngine.Mathf.Abs(bty.targetPlayer.transform.position.x - bty.lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(bty.transform.position.z - bty.lookNozzle.transform.position.z);
+                    bts = UnityEngine.Mathf.Abs(bty.targetPlayer.transform.position.x - bty.lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(bty.targetPlayer.transform.position.z - bty.lookNozzle.transform.position.z);
                     btt = bty.lookNozzle.transform.TransformDirection(new UnityEngine.Vector3(0f, 0f, 1f));
                     btu = default(UnityEngine.RaycastHit);
                     btv = 1793024;
