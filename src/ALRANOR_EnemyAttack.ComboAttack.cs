@@ -165,7 +165,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                         // These distances are sums of absolute x and z offsets from the nozzle,
                         // not straight-line distances, and y is ignored. The obstacle distance
                         // below is measured the same way, so the two can be compared.
-                        targetDistance = (float)(UnityEngine.Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(((UnityEngine.Component)this).transform.position.z - lookNozzle.transform.position.z));
+                        targetDistance = (float)(UnityEngine.Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z));
                         UnityEngine.Vector3 forward = lookNozzle.transform.TransformDirection(new UnityEngine.Vector3((float)0, (float)0, (float)1));
                         UnityEngine.RaycastHit nozzleHit = default(UnityEngine.RaycastHit);
                         int nozzleMask = 1793024;
@@ -224,7 +224,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
             float blockDistance = (float)9999;
             float playerDistance = (float)9999;
             if ((bool)(UnityEngine.Object)lookNozzle && (bool)(UnityEngine.Object)targetPlayer) {
-                playerDistance = (float)(UnityEngine.Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(((UnityEngine.Component)this).transform.position.z - lookNozzle.transform.position.z));
+                playerDistance = (float)(UnityEngine.Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z));
                 UnityEngine.Vector3 direction = lookNozzle.transform.TransformDirection(new UnityEngine.Vector3((float)0, (float)0, (float)1));
                 UnityEngine.RaycastHit hit = default(UnityEngine.RaycastHit);
                 int layerMask = 1793024;
