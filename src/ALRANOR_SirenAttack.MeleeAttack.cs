@@ -191,7 +191,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
 					{
 						// Distance here is the sum of the absolute x and z differences, not a
 						// straight-line distance.
-						targetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+						targetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
 						Vector3 nozzleDirection = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
 						RaycastHit nozzleHit = default(RaycastHit);
 						int nozzleMask = 1793024;
@@ -245,7 +245,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
 			float playerDistance = 9999f;
 			if ((bool)lookNozzle && (bool)targetPlayer)
 			{
-				playerDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+				playerDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
 				Vector3 direction = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
 				RaycastHit hit = default(RaycastHit);
 				int layerMask = 1793024;
