@@ -151,7 +151,7 @@ public partial class ThrashSiren:MonoBehaviour{
 					float distanceToPlayer = 9999f;
 					if (this.lookNozzle && this.targetPlayer)
 					{
-						distanceToPlayer = Mathf.Abs(this.targetPlayer.transform.position.x - this.lookNozzle.transform.position.x) + Mathf.Abs(this.transform.position.z - this.lookNozzle.transform.position.z);
+						distanceToPlayer = Mathf.Abs(this.targetPlayer.transform.position.x - this.lookNozzle.transform.position.x) + Mathf.Abs(this.targetPlayer.transform.position.z - this.lookNozzle.transform.position.z);
 						Vector3 forward = this.lookNozzle.transform.TransformDirection(new Vector3(0f, 0f, 1f));
 						ignoreLayerMask = 1793024;
 						ignoreLayerMask = ~ignoreLayerMask;
@@ -210,7 +210,7 @@ public partial class ThrashSiren:MonoBehaviour{
 				float sideToPlayer = 9999f;
 				if (this.lookNozzle && this.targetPlayer)
 				{
-					sideToPlayer = Mathf.Abs(this.targetPlayer.transform.position.x - this.lookNozzle.transform.position.x) + Mathf.Abs(this.transform.position.z - this.lookNozzle.transform.position.z);
+					sideToPlayer = Mathf.Abs(this.targetPlayer.transform.position.x - this.lookNozzle.transform.position.x) + Mathf.Abs(this.targetPlayer.transform.position.z - this.lookNozzle.transform.position.z);
 					Vector3 forward = this.lookNozzle.transform.TransformDirection(new Vector3(0f, 0f, 1f));
 					ignoreLayerMask = 1793024;
 					ignoreLayerMask = ~ignoreLayerMask;
