@@ -185,7 +185,7 @@ public partial class skullmonkeys : MonoBehaviour
                     float playerDist = 9999f;
                     if ((bool)lookNozzle && (bool)targetPlayer)
                     {
-                        playerDist = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+                        playerDist = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
                         Vector3 fwd = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
                         RaycastHit hit;
                         hit = default(RaycastHit);
@@ -239,10 +239,9 @@ public partial class skullmonkeys : MonoBehaviour
                 float targetDist = 9999f;
                 if ((bool)lookNozzle && (bool)targetPlayer)
                 {
-                    // This is a Manhattan distance on x and z. The z term uses the enemy's own z,
-                    // not the player's. For example, a player 3 units away in x with a nozzle 0.5
-                    // units off in z gives 3.5.
-                    targetDist = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+                    // This is a Manhattan distance on x and z from the nozzle. For example, a
+                    // player 3 units away in x and 0.5 units in z gives 3.5.
+                    targetDist = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
                     Vector3 direction = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
                     RaycastHit hit;
                     hit = default(RaycastHit);
