@@ -59,7 +59,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
                 // The cross-fade runs only when the clip exists, and the same check chooses the
                 // wait length further down.
                 if (owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_vomitAnimation]) owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_vomitAnimation);
-                if (owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()) owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayVomitVoice();
+                if (owner.ALRANOR_enemyHandler && owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()) owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayVomitVoice();
                 owner.ALRANOR_vomitEmitter.gameObject.SetActive(true);
                 ALRANOR_SirenAttack.ALRANOR_d954eaa40734e93e03c6c0592df4783b840d8fd4 = (int)secondValue;
                 // Emission begins here and ends only after the clip wait, so the spray lasts the
@@ -215,7 +215,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
                 // intro above.
                 if (owner.movementComp) owner.movementComp.ALRANOR_SetCanMove(false, 0);
                 owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_screamAnimation);
-                if (owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()) owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayShoutVoice();
+                if (owner.ALRANOR_enemyHandler && owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()) owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayShoutVoice();
                 owner.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8++;
                 ALRANOR_SirenAttack.ALRANOR_d1071828c7210e3d11e32a485839105f42f8fb06 = ALRANOR_SirenAttack.ALRANOR_8c85624f1004525ae482fc63e6226a1308806528 + ALRANOR_SirenAttack.ALRANOR_4ff239d955f801c2e302267f1694992ba4a8ea9d;
                 // Frostbite siren main.
