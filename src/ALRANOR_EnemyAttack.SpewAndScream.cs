@@ -72,7 +72,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 				{
 					owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_vomitAnimation);
 				}
-				if ((bool)(UnityEngine.Object)owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds())
+				if ((bool)(UnityEngine.Object)owner.ALRANOR_enemyHandler && (bool)(UnityEngine.Object)owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds())
 				{
 					owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayVomitVoice();
 				}
@@ -219,7 +219,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 					owner.movementComp.ALRANOR_SetCanMove(false, 0);
 				}
 				owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_screamAnimation);
-				if ((bool)(UnityEngine.Object)owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds())
+				if ((bool)(UnityEngine.Object)owner.ALRANOR_enemyHandler && (bool)(UnityEngine.Object)owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds())
 				{
 					owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayShoutVoice();
 				}
