@@ -178,7 +178,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					{
 						owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_vomitAnimation);
 					}
-					if ((bool)owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds())
+					if ((bool)owner.ALRANOR_enemyHandler && (bool)owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds())
 					{
 						owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayVomitVoice();
 					}
@@ -327,7 +327,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					owner.movementComp.ALRANOR_SetCanMove(false, (object)0);
 				}
 				owner.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_screamAnimation);
-				if ((bool)owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds())
+				if ((bool)owner.ALRANOR_enemyHandler && (bool)owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds())
 				{
 					owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayShoutVoice();
 				}
