@@ -125,7 +125,7 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                 // rather than failing.
                 if ((bool)(AnimationState)self.animationMesh[ALRANOR_GlobalTables.ALRANOR_vomitAnimation])
                     self.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_vomitAnimation);
-                if ((bool)(UnityEngine.Object)self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds())
+                if ((bool)(UnityEngine.Object)self.ALRANOR_enemyHandler && (bool)(UnityEngine.Object)self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds())
                     self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayVomitVoice();
 
                 ((Component)self.ALRANOR_vomitEmitter).gameObject.SetActive(true);
@@ -372,7 +372,7 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                 if ((bool)(UnityEngine.Object)self.movementComp)
                     self.movementComp.ALRANOR_SetCanMove((object)false, (object)0);
                 self.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_screamAnimation);
-                if ((bool)(UnityEngine.Object)self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds())
+                if ((bool)(UnityEngine.Object)self.ALRANOR_enemyHandler && (bool)(UnityEngine.Object)self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds())
                     self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayShoutVoice();
                 self.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8 = self.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_f9c29409ab306dc78f558907e9596259935fd8e7 = (float)(99.75f + ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_2dd734f77716aa293ccf45a3fe8969b7dd1ff464);
