@@ -69,7 +69,7 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
                 this.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_vomitAnimation);
             }
             
-            if (((UnityEngine.Object)(this.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()) != ((UnityEngine.Object)null))) {
+            if (((UnityEngine.Object)(this.ALRANOR_enemyHandler) != ((UnityEngine.Object)null)) && ((UnityEngine.Object)(this.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()) != ((UnityEngine.Object)null))) {
                 this.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayVomitVoice();
             }
             
@@ -246,7 +246,7 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
             }
             
             this.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_screamAnimation);
-            if (((UnityEngine.Object)(this.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()) != ((UnityEngine.Object)null))) {
+            if (((UnityEngine.Object)(this.ALRANOR_enemyHandler) != ((UnityEngine.Object)null)) && ((UnityEngine.Object)(this.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()) != ((UnityEngine.Object)null))) {
                 this.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayShoutVoice();
             }
             
