@@ -191,7 +191,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 						{
 							self.animationMesh.CrossFade(ALRANOR_GlobalTables.ALRANOR_vomitAnimation);
 						}
-						if ((bool)self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds())
+						if ((bool)self.ALRANOR_enemyHandler && (bool)self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds())
 						{
 							self.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayVomitVoice();
 						}
