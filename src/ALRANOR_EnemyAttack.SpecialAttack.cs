@@ -356,6 +356,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
                 }
 
                 if (
+                    (bool)(UnityEngine.Object)owner.ALRANOR_enemyHandler &&
                     (bool)(UnityEngine.Object)
                     owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()
                 )
