@@ -59,7 +59,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
             yield break;
         }
         ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = true;
-        if (!wDbg && (bool)(UnityEngine.Object)ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()) ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayCombatVoice();
+        if (!wDbg && (bool)(UnityEngine.Object)ALRANOR_enemyHandler && (bool)(UnityEngine.Object)ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()) ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayCombatVoice();
         ALRANOR_attackInProgress = true;
         ALRANOR_1a74e52111f28144dc5d6cc8f2f4296709afc850 = (int)@add;
         string anim = string.Empty;
