@@ -123,7 +123,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                     goto L30;
                 }
                 bty.ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = true;
-                if (!bty.wDbg && bty.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()) bty.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayCombatVoice();
+                if (!bty.wDbg && bty.ALRANOR_enemyHandler && bty.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()) bty.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayCombatVoice();
                 bty.ALRANOR_attackInProgress = true;
                 ALRANOR_EnemyAttack.ALRANOR_7a83eb7a75749afe27e64390403d69ffe5458e14 = (int)noise1;
                 btc = string.Empty;
