@@ -117,15 +117,15 @@ public partial class PlayerTriggerZone : UnityEngine.MonoBehaviour {
     }
     
     public static void SeedRandom(int seed) {
-        // Bring the seed into table range by subtracting the table length, at most 1000 times. A
-        // seed of 250 with a table of 100 ends at 50.
+        // Bring the seed into table range modulo the table length. A seed of 250 with a table of
+        // 100 ends at 50.
         randomIndex = seed;
         scratch40 = 47;
         for( var i=1; i <= 1000; i++ )
             if ( randomIndex < randomTable.Length )
                 break;
             else
-                randomIndex -= randomTable.Length;
+                randomIndex %= randomTable.Length;
     }
     
     private static void ShuffleScratchD(object first, object second, object third, object fourth, object fifth) {
