@@ -49,10 +49,10 @@ public partial class TouchZone : MonoBehaviour
 	public static void RandSeed (int seed) 
 	{
 		randIndex = seed; 
-		// Wraps the seed into the table by repeated subtraction, at most 1000 rounds.
+		// Wraps the seed into the table modulo its length.
 		for (int i = 1; i <= 1000; ++i) 
 		{
-			if (randIndex >= randTable.Length) randIndex -= randTable.Length;
+			if (randIndex >= randTable.Length) randIndex %= randTable.Length;
 			else break; 
 		}
 	}
