@@ -185,6 +185,13 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                     bty.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(bty.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43);
                     ALRANOR_EnemyAttack.ALRANOR_35ad9242d1aa0f89bec29996bb0ef2ed373337fa = 66;
                 }
+                if (!bty.wDbg && string.IsNullOrEmpty(btc))
+                {
+                    bty.ALRANOR_attackInProgress = false;
+                    bty.ALRANOR_attackBusy = false;
+                    bty.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b = bty.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b + 4;
+                    goto L30;
+                }
                 // Defaults to fully visible. All the hit checks below require btf to be at least
                 // 1, so an enemy that is still fading in deals no damage.
                 btf = 1f;
