@@ -103,6 +103,12 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
             ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43);
             ALRANOR_050b0655b6e049ff9195daa5703db38feaf08243 = -26;
         }
+        if (!wDbg && string.IsNullOrEmpty(anim)) {
+            ALRANOR_attackInProgress = false;
+            ALRANOR_attackBusy = false;
+            ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b += 4;
+            yield break;
+        }
         // The fade value is read once here. The hit checks compare against this copy, so a change
         // in fade during the attack has no effect on them.
         float fadeAlpha = (float)1;
