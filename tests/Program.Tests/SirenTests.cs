@@ -41,4 +41,22 @@ public class SirenTests
         Assert.Equal(40f, siren.GetSecondary());
         Assert.False(Application.QuitRequested);
     }
+
+    // A siren without an enemy handler (the attack reads its fade only when one is there) screams at its target: the
+    // scream plays out and leaves the attack free, rather than dying at the voice with the attack held for good.
+    [Fact]
+    public void ASirenWithoutAHandlerEndsItsScreamAndIsFreeToAttackAgain()
+    {
+        EnginePlayer.Reset();
+        GameObject body = new GameObject("siren");
+        body.SetActive(false);
+        var siren = body.AddComponent<ALRANOR_EnemyAttack>();
+        var anim = body.AddComponent<ALRANOR_EnemyBody>().animationMesh = body.AddComponent<Animation>();
+        anim.AddClip(new AnimationClip(), ALRANOR_GlobalTables.ALRANOR_screamAnimation);
+        body.AddComponent<ALRANOR_EnemyAI>().target = new GameObject("target");
+        body.SetActive(true);
+        EnginePlayer.Run(60);
+        Assert.True(anim.IsPlaying(ALRANOR_GlobalTables.ALRANOR_screamAnimation));
+        Assert.False(siren.ALRANOR_attackBusy);
+    }
 }
