@@ -59,7 +59,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
             yield break;
         }
         ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = true;
-        if (!wDbg && (bool)(UnityEngine.Object)ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()) ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayCombatVoice();
+        if (!wDbg && (bool)(UnityEngine.Object)ALRANOR_enemyHandler && (bool)(UnityEngine.Object)ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()) ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayCombatVoice();
         ALRANOR_attackInProgress = true;
         ALRANOR_1a74e52111f28144dc5d6cc8f2f4296709afc850 = (int)@add;
         string anim = string.Empty;
@@ -103,6 +103,12 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
             ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43);
             ALRANOR_050b0655b6e049ff9195daa5703db38feaf08243 = -26;
         }
+        if (!wDbg && string.IsNullOrEmpty(anim)) {
+            ALRANOR_attackInProgress = false;
+            ALRANOR_attackBusy = false;
+            ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b += 4;
+            yield break;
+        }
         // The fade value is read once here. The hit checks compare against this copy, so a change
         // in fade during the attack has no effect on them.
         float fadeAlpha = (float)1;
@@ -119,7 +125,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
             // the two-frame wait at the end. With attackWhileMoving, movement is turned back on
             // under a different state instead.
             if ((bool)(UnityEngine.Object)movementComp) movementComp.ALRANOR_SetCanMove(false, 0);
-            previousState = movementComp.state;
+            if ((bool)(UnityEngine.Object)movementComp) previousState = movementComp.state;
             if (attackWhileMoving && (bool)(UnityEngine.Object)movementComp) {
                 movementComp.ALRANOR_SetCanMove(true, 0);
                 movementComp.state = ALRANOR_StringTable.ALRANOR_f16358d81441e8b051234bc2d5951c22349c03bff();
@@ -165,7 +171,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                         // These distances are sums of absolute x and z offsets from the nozzle,
                         // not straight-line distances, and y is ignored. The obstacle distance
                         // below is measured the same way, so the two can be compared.
-                        targetDistance = (float)(UnityEngine.Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(((UnityEngine.Component)this).transform.position.z - lookNozzle.transform.position.z));
+                        targetDistance = (float)(UnityEngine.Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z));
                         UnityEngine.Vector3 forward = lookNozzle.transform.TransformDirection(new UnityEngine.Vector3((float)0, (float)0, (float)1));
                         UnityEngine.RaycastHit nozzleHit = default(UnityEngine.RaycastHit);
                         int nozzleMask = 1793024;
@@ -224,7 +230,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
             float blockDistance = (float)9999;
             float playerDistance = (float)9999;
             if ((bool)(UnityEngine.Object)lookNozzle && (bool)(UnityEngine.Object)targetPlayer) {
-                playerDistance = (float)(UnityEngine.Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(((UnityEngine.Component)this).transform.position.z - lookNozzle.transform.position.z));
+                playerDistance = (float)(UnityEngine.Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z));
                 UnityEngine.Vector3 direction = lookNozzle.transform.TransformDirection(new UnityEngine.Vector3((float)0, (float)0, (float)1));
                 UnityEngine.RaycastHit hit = default(UnityEngine.RaycastHit);
                 int layerMask = 1793024;

@@ -123,7 +123,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                     goto L30;
                 }
                 bty.ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = true;
-                if (!bty.wDbg && bty.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()) bty.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayCombatVoice();
+                if (!bty.wDbg && bty.ALRANOR_enemyHandler && bty.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds()) bty.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayCombatVoice();
                 bty.ALRANOR_attackInProgress = true;
                 ALRANOR_EnemyAttack.ALRANOR_7a83eb7a75749afe27e64390403d69ffe5458e14 = (int)noise1;
                 btc = string.Empty;
@@ -184,6 +184,13 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                     }
                     bty.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(bty.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43);
                     ALRANOR_EnemyAttack.ALRANOR_35ad9242d1aa0f89bec29996bb0ef2ed373337fa = 66;
+                }
+                if (!bty.wDbg && string.IsNullOrEmpty(btc))
+                {
+                    bty.ALRANOR_attackInProgress = false;
+                    bty.ALRANOR_attackBusy = false;
+                    bty.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b = bty.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b + 4;
+                    goto L30;
                 }
                 // Defaults to fully visible. All the hit checks below require btf to be at least
                 // 1, so an enemy that is still fading in deals no damage.
@@ -267,7 +274,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                     {
                         // btk is a sum of absolute x and z offsets (a Manhattan distance), not a
                         // straight-line distance.
-                        btk = UnityEngine.Mathf.Abs(bty.targetPlayer.transform.position.x - bty.lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(bty.transform.position.z - bty.lookNozzle.transform.position.z);
+                        btk = UnityEngine.Mathf.Abs(bty.targetPlayer.transform.position.x - bty.lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(bty.targetPlayer.transform.position.z - bty.lookNozzle.transform.position.z);
                         btl = bty.lookNozzle.transform.TransformDirection(new UnityEngine.Vector3(0f, 0f, 1f));
                         btm = default(UnityEngine.RaycastHit);
                         // The bitwise NOT makes the ray hit every layer except the bits in this
@@ -351,7 +358,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                 bts = 9999f;
                 if (bty.lookNozzle && bty.targetPlayer)
                 {
-                    bts = UnityEngine.Mathf.Abs(bty.targetPlayer.transform.position.x - bty.lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(bty.transform.position.z - bty.lookNozzle.transform.position.z);
+                    bts = UnityEngine.Mathf.Abs(bty.targetPlayer.transform.position.x - bty.lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(bty.targetPlayer.transform.position.z - bty.lookNozzle.transform.position.z);
                     btt = bty.lookNozzle.transform.TransformDirection(new UnityEngine.Vector3(0f, 0f, 1f));
                     btu = default(UnityEngine.RaycastHit);
                     btv = 1793024;

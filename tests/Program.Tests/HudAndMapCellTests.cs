@@ -647,6 +647,9 @@ public class HudAndMapCellTests
             Assert.InRange(spot.x, 10f, 190f);
             Assert.False((spot.x < 34 || spot.x > 165) && (spot.z < 34 || spot.z > 165));
         }
+        // A point in a corner square with no spot near it outside the corner: anywhere in the bounds instead.
+        Vector3 cornered = ALRANOR_WorldMap.ALRANOR_066ee0af66dfd66020d98de9ec14038986e54bd2(9, "trader", "", 0, "", "", 20f, 20f, 0.5f).transform.position;
+        Assert.False((cornered.x < 34 || cornered.x > 165) && (cornered.z < 34 || cornered.z > 165));
         // The NPCs leave the shared NPC registry with the scene.
         foreach (NPC placed in Object.FindObjectsOfType<NPC>()) Object.Destroy(placed.gameObject);
         EnginePlayer.Step();
@@ -1266,6 +1269,18 @@ public class ProjectileTests
         Assert.Equal(145f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_health));
         Assert.Equal(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[1]));
         Assert.False(projectile.gameObject.activeSelf);
+        ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
+    }
+
+    // Launched without a damage split, its hit hands an enemy body the projectile's full 10 damage.
+    [Fact]
+    public void AProjectileWithoutADamageSplitHandsAnEnemyBodyItsFullDamage()
+    {
+        var body = SecureStoreAndHitTests.Enemy(150f, 1);
+        body.gameObject.tag = GameStrings.EnemyTag();
+        Projectile projectile = Launch(false);
+        projectile.SendMessage("OnTriggerEnter", body.gameObject.AddComponent<BoxCollider>());
+        Assert.Equal(140f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_health));
         ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
     }
 

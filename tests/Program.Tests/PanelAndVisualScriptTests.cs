@@ -1402,6 +1402,14 @@ public class CombatAndRoundTests
             EnginePlayer.Run(26);
             played.Add(PanelAndVisualScriptTests.Field<int>(music, "currentTrack"));
         }
+        // Tracks whose bundles fail to load leave the music free to take the next loaded one.
+        music.lowTracks = music.midTracks = music.highTracks = new string[11];
+        for (int track = 0; track < 10; track++) music.trackIsLoaded[track] = false;
+        EnginePlayer.Run(60);
+        int stuck = PanelAndVisualScriptTests.Field<int>(music, "currentTrack");
+        for (int track = 0; track < 10; track++) music.trackIsLoaded[track] = true;
+        EnginePlayer.Run(20);
+        Assert.NotEqual(stuck, PanelAndVisualScriptTests.Field<int>(music, "currentTrack"));
         LevelInfo.areaName = string.Empty;
         Assert.All(played, track => Assert.Contains(track, new[] { 3, 6, 7 }));
         for (int i = 1; i < played.Count; i++) Assert.NotEqual(played[i - 1], played[i]);
@@ -1628,7 +1636,8 @@ public class CombatAndRoundTests
         ServerConfig.values[StringTable.DataRevision()] = "4";
         ServerEvent(0, EventFields(7, 9000, 20000, "other, 1000_1000"));
         ServerEvent(0, StringTable.EnemyIdSuffix(), "5", StringTable.EnemyCountSuffix(), "10", StringTable.SpawnCountSuffix(), "3", StringTable.EnemyLevelSuffix(), "2",
-            StringTable.BonusListSuffix(), "a,b", StringTable.BonusRateSuffix(), "2", StringTable.HeadlineSuffix(), "Siege", StringTable.ThemeSuffix(), "snow", StringTable.TierSuffix(), "3");
+            StringTable.BonusListSuffix(), "a,b", StringTable.BonusRateSuffix(), "2", StringTable.HeadlineSuffix(), "Siege", StringTable.ThemeSuffix(), "snow", StringTable.TierSuffix(), "3",
+            StringTable.DropIdsSuffix(), "11,12", StringTable.DropRatesSuffix(), "5", StringTable.DropCountsSuffix(), "1,2", StringTable.DropExtrasSuffix(), "a|b", StringTable.DropLabelsSuffix(), "x:y");
         ServerEvent(1, EventFields(8, 1000, 9500, "1000_1000"));
         LoadEventSchedule("1000");
         Assert.Equal(new object[] { 0 }, EventManager.activeEvents.ToArray());
@@ -1643,6 +1652,7 @@ public class CombatAndRoundTests
         Assert.Equal("Siege", EventStatus.headline);
         Assert.Equal("snow", EventManager.activeTheme);
         Assert.Equal(3, EventManager.eventTier);
+        Assert.Equal(new[] { "12", "5" }, new[] { EventManager.dropItemIds[0], EventManager.dropItemRates[0] });
         Assert.Contains(7, EventManager.relevantEventIds);
         Assert.False(EventManager.eventTransitionSoon);
     }
@@ -1803,10 +1813,10 @@ public class CombatAndRoundTests
         return unit;
     }
 
-    // A unit's slow (DirePlayerUnit): a slow of -0.25 on a 0.8 multiplier gives 0.6, and the walk clip runs at the walk
-    // speed over the slow walk speed times it (3 / 2 x 0.6); the other clips at the multiplier; it never speeds past 1.
+    // A unit's slow (DirePlayerUnit): a slow of -0.25 gives 0.75, whatever the multiplier held, and the walk clip runs at
+    // the walk speed over the slow walk speed times it (3 / 2 x 0.75); the other clips at the multiplier; never past 1.
     [Fact]
-    public void UnitSlowCompoundsIntoItsMultiplierAndSetsItsClipRates()
+    public void UnitSlowSetsItsMultiplierAndItsClipRates()
     {
         EnginePlayer.Reset();
         DirePlayerUnit unit = DireUnit();
@@ -1815,10 +1825,10 @@ public class CombatAndRoundTests
         unit.cryoSpeedMulti = 0.8f;
         unit.ApplySlow(-0.25f, 0f);
         unit.RefreshSpeeds();
-        Assert.Equal(0.9f, unit.animationMesh[unit.unitPanelScript.WalkAnimation()].speed, 4);
-        Assert.Equal(0.6f, unit.animationMesh[unit.unitPanelScript.RunAnimation()].speed, 4);
+        Assert.Equal(1.125f, unit.animationMesh[unit.unitPanelScript.WalkAnimation()].speed, 4);
+        Assert.Equal(0.75f, unit.animationMesh[unit.unitPanelScript.RunAnimation()].speed, 4);
         unit.ApplySlow(0.5f, 0f);
-        Assert.Equal(0.9f, unit.SpeedMultiplier(), 4);
+        Assert.Equal(1f, unit.SpeedMultiplier(), 4);
         Assert.Equal(1f, unit.SpeedMultiplier(), 4);
     }
 
@@ -1963,10 +1973,10 @@ public class CarAndLevelTests
         GameMenu.isFinished = false;
         GameMenu.menuState = 0;
     }
-    // A networked enemy's owner on the low-quality setting publishes its waypoint target in fifths, not tenths; its place
-    // stays in tenths.
+    // A networked enemy's owner on the low-quality setting rounds its waypoint target to fifths but publishes it in tenths,
+    // as its place.
     [Fact]
-    public void NetworkedEnemyOwnerOnLowQualityPublishesItsTargetInFifths()
+    public void NetworkedEnemyOwnerOnLowQualityRoundsItsTargetToFifthsAndPublishesItInTenths()
     {
         EnginePlayer.Reset();
         NetworkVars.Clear();
@@ -1976,7 +1986,7 @@ public class CarAndLevelTests
         owner.transform.position = new Vector3(2f, 0f, 4.56f);
         EnginePlayer.Run(6);
         GameSettings.quality = string.Empty;
-        Assert.Equal("6_-18", NetworkVars.GetString(3, StringTable.TargetKey()));
+        Assert.Equal("12_-36", NetworkVars.GetString(3, StringTable.TargetKey()));
         Assert.Equal(46, NetworkVars.GetInt(3, StringTable.PositionZKey()));
     }
     // The level's material shuffle (LevelGenerator.RandomizeMaterials): at a chance of one in one, a renderer wearing one

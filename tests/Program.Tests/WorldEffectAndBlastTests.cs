@@ -364,6 +364,12 @@ public class WorldEffectAndBlastTests
         mover.state = S.ALRANOR_a250d2e3fb3259c9f5243501e38d5e471639acaaf();
         EnginePlayer.Step();
         Assert.True(fx.visualEffectGO.activeSelf);
+        mover.state = "idle";
+        EnginePlayer.Step();
+        Assert.False(fx.visualEffectGO.activeSelf);
+        mover.state = S.ALRANOR_fdc807a67b118e009c37c91a20950e282c95dfb1f();
+        EnginePlayer.Step();
+        Assert.True(fx.visualEffectGO.activeSelf);
         fx.enabled = false;
         Assert.False(fx.visualEffectGO.activeSelf);
     }
@@ -596,6 +602,18 @@ public class WorldEffectAndBlastTests
         EnginePlayer.Run(4);
         Assert.False(go.activeSelf);
         Assert.Equal(10f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad), 3);
+    }
+
+    // A chainsaw's first swing takes the chainsaw's fixed footprint (1.65 wide and deep, pushed forward by half its depth).
+    [Fact]
+    public void AChainsawsFirstSwingBoxTakesTheChainsawFootprint()
+    {
+        var go = new GameObject("swing");
+        go.transform.parent = new GameObject("hand").transform;
+        var box = go.AddComponent<ALRANOR_SwingBox>();
+        box.ALRANOR_Initialize(20f, Vector3.zero, 0, 0, false, null, 0, 3, 0, 0f, 1, false, 0, -1, null, 0f);
+        Assert.Equal(1.65f, go.transform.localScale.x);
+        Assert.Equal(0.325f, go.transform.localPosition.z, 3);
     }
 
     [Fact]
@@ -1738,6 +1756,27 @@ public class ReportAndLevelBuildTests
         Assert.False(world.madeMinimapTexture);
         Assert.True(Time.maximumDeltaTime == 0.1f, string.Join("\n", EnginePlayer.Log));
         Time.maximumDeltaTime = 0.3333333f;
+    }
+
+    // A turned cell whose level holds no map root still goes on to place the player and ends on the ordinary frame cap.
+    [Fact]
+    public void LevelLoadWithoutAMapRootStillEndsOnTheOrdinaryFrameCap()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        ALRANOR_PageBridge.instance = null;
+        GameHost.BuildScene();
+        new GameObject(ObjectNames.PlayerName()).AddComponent<Rigidbody>();
+        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f() + "\t7\n");
+        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
+        var world = new GameObject("world").AddComponent<ALRANOR_WorldController>();
+        EnginePlayer.Step();
+        Time.maximumDeltaTime = 1f;
+        world.ALRANOR_LoadCellPlacedObject(3, 4, "tile", 90f);
+        EnginePlayer.Run(300);
+        float cap = Time.maximumDeltaTime;
+        Time.maximumDeltaTime = 0.3333333f;
+        Assert.True(cap == 0.1f, string.Join("\n", EnginePlayer.Log));
     }
 
     // The world's populate step at the map's centre cell (20, 20), with vehicles and street misc asked for and the
