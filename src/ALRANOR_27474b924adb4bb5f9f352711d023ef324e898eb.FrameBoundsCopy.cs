@@ -164,7 +164,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                 AudioSource source = ALRANOR_headAudioSource;
                 // The clip is looked up by name through a dynamic call. Rand(1, 2) picks the
                 // variant suffix that is joined to the gender-based name.
-                object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, ALRANOR_StringTable.ALRANOR_085142b6658fc30fed471413ac0702e2ce6e7ab7f(), ALRANOR_Utility.Rand(1, 2).ToString())}, typeof(MonoBehaviour));
+                object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, ALRANOR_StringTable.ALRANOR_085142b6658fc30fed471413ac0702e2ce6e7ab7f(), ALRANOR_Utility.Rand(1, 2).ToString())}, typeof(MonoBehaviour));
                 // A result that is not already an AudioClip is coerced. If the coercion fails, the
                 // cast on the next line throws, and the report after it is never reached.
                 if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
@@ -243,7 +243,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                 ALRANOR_headAudioSource.Stop();
                 ALRANOR_7ba64949e614ed98a26f053bd5d922dc8878c1a3 = (int)(8 + ALRANOR_b4ea5149b1707b20fbd630c494a46d60b8dfb113);
                 AudioSource source = ALRANOR_headAudioSource;
-                object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, ALRANOR_StringTable.ALRANOR_085142b6658fc30fed471413ac0702e2ce6e7ab7f(), ALRANOR_Utility.Rand(1, 2).ToString())}, typeof(MonoBehaviour));
+                object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, ALRANOR_StringTable.ALRANOR_085142b6658fc30fed471413ac0702e2ce6e7ab7f(), ALRANOR_Utility.Rand(1, 2).ToString())}, typeof(MonoBehaviour));
                 if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
                 source.clip = (AudioClip)clip;
                 ALRANOR_1441fb7a568277311b1091dea41adc049328d797 = 28 + ALRANOR_1441fb7a568277311b1091dea41adc049328d797;
@@ -261,8 +261,8 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
             // times.
             if (isABandit)
             {
-                if (attackerPlayerNum == 0 && ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6())
-                    ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6().ALRANOR_8f5c84dc8f828a441f477332906c9b1db716da97(hitAmount);
+                if (attackerPlayerNum == 0 && ALRANOR_GetBandit())
+                    ALRANOR_GetBandit().ALRANOR_ApplyDamage(hitAmount);
             }
             else
             {

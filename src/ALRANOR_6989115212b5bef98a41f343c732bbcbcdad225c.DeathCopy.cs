@@ -91,7 +91,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 		var a = audioSource;
 		// The clip comes from a late-bound call by method name and is coerced to AudioClip if
 		// needed. The name string must match a method on that object.
-		var b = UnityScript.Lang.UnityRuntimeServices.Invoke( ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0( gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af() ) }, typeof( UnityEngine.MonoBehaviour ) );
+		var b = UnityScript.Lang.UnityRuntimeServices.Invoke( ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0( gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af() ) }, typeof( UnityEngine.MonoBehaviour ) );
 		if( !( b is UnityEngine.AudioClip ) ) b = Boo.Lang.Runtime.RuntimeServices.Coerce( b, typeof( UnityEngine.AudioClip ) );
 		a.clip = (UnityEngine.AudioClip) b;
 		ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc =  81.25f;
@@ -112,7 +112,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 		}
 		// The ragdoll is looked up by name and spawned at the live body's position and rotation,
 		// so it appears exactly where the character stood.
-		var e = UnityScript.Lang.UnityRuntimeServices.Invoke( ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0( gender, ALRANOR_StringTable.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f() ) }, typeof( UnityEngine.MonoBehaviour ) );
+		var e = UnityScript.Lang.UnityRuntimeServices.Invoke( ALRANOR_GlobalPlayerManifest, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0( gender, ALRANOR_StringTable.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f() ) }, typeof( UnityEngine.MonoBehaviour ) );
 		if( !( e is UnityEngine.Object ) ) e = Boo.Lang.Runtime.RuntimeServices.Coerce( e, typeof( UnityEngine.Object ) );
 		var g = UnityEngine.Object.Instantiate( (UnityEngine.Object) e, liveBody.position, liveBody.rotation );
 		if( !( g is UnityEngine.Transform ) ) g = Boo.Lang.Runtime.RuntimeServices.Coerce( g, typeof( UnityEngine.Transform ) );
@@ -121,9 +121,9 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 		var corpse = dead.GetComponent<ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
 		// The Unity bool conversion treats a missing or destroyed settings object as false, which
 		// skips the loot, the drop and the second sound.
-		if( (bool) ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6() )
+		if( (bool) ALRANOR_GetBandit() )
 		{
-			var lootSettings = ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6();
+			var lootSettings = ALRANOR_GetBandit();
 			// Loot needs either participation at or above the threshold, or the second value not
 			// below its own limit. The 999 call and an existing corpse are also required.
 			if( ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( lootSettings.killParticipationPercentage ) >= lootSettings.individualLootEligibityThreshold || !( ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_3ce44c5157a62df77079ba82a95f3128ed705e75 ) < ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_9844ee06501bb5810d5fdd8c53949f1d24ccf39b ) ) if( ALRANOR_GlobalTables.ALRANOR_RollLoot( 999, lootSettings ) && (bool) corpse ) corpse.ALRANOR_SetEnemyType( (object) ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0( ALRANOR_StringTable.ALRANOR_4ed4880195e9ae3eb4433b7722a4e601aede5394f(), ALRANOR_StringTable.ALRANOR_0cbfe38eeb2683697bc087c676e31e1c757df547f() ) );
@@ -134,7 +134,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 			audioSource.Stop();
 			ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb = (int)( v );
 			var h = audioSource;
-			var i = UnityScript.Lang.UnityRuntimeServices.Invoke( ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0( gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af() ) }, typeof( UnityEngine.MonoBehaviour ) );
+			var i = UnityScript.Lang.UnityRuntimeServices.Invoke( ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0( gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af() ) }, typeof( UnityEngine.MonoBehaviour ) );
 			if( !( i is UnityEngine.AudioClip ) ) i = Boo.Lang.Runtime.RuntimeServices.Coerce( i, typeof( UnityEngine.AudioClip ) );
 			h.clip = (UnityEngine.AudioClip) i;
 			ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd = (int)( x );
@@ -174,8 +174,8 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 		}
 		// Each of the four helpers gets the same value and is skipped when missing or destroyed.
 		if( (bool) ALRANOR_GetPlayerInput() ) ALRANOR_GetPlayerInput().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d( (object) ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f() );
-		if( (bool) ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0() ) ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d( (object) ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f() );
-		if( (bool) ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02() ) ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d( (object) ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f() );
+		if( (bool) ALRANOR_GetPlayerNetSync() ) ALRANOR_GetPlayerNetSync().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d( (object) ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f() );
+		if( (bool) ALRANOR_GetNPCController() ) ALRANOR_GetNPCController().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d( (object) ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f() );
 		if( (bool) ALRANOR_GetPlayerWeapon() ) ALRANOR_GetPlayerWeapon().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d( (object) ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f() );
 		// This stores the value that the check method later recomputes with the same expression
 		// and compares against.
@@ -206,7 +206,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 			ALRANOR_GlobalState.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
 			ALRANOR_5d58fa63e05f6f8093305d8dc8a57433e8eeac3a = ALRANOR_d0d12e3cd5c9addc417fe63724854025fa1bec6e - ALRANOR_be665ce88a1da7cb058264d440a51977eed49009;
 		}
-		else if( playerNum < 20 && playerNum > 0 ) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_d80aed151a5c44ecac951dcc045757ba04645604( playerNum, true );
+		else if( playerNum < 20 && playerNum > 0 ) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_SetPlayerDeadColor( playerNum, true );
 	}
 	
 	private static void ALRANOR_0511908d0a8d6661317730718a31b0eef8f42394( object arg1, object arg2, object arg3, object arg4, object arg5 )

@@ -109,7 +109,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
             audioSource = owner.ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.GetComponent<AudioSource>();
             audioSource.Stop();
             AudioSource fom = audioSource;
-            object values = UnityRuntimeServices.Invoke(owner.ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af()) }, typeof (MonoBehaviour));
+            object values = UnityRuntimeServices.Invoke(owner.ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af()) }, typeof (MonoBehaviour));
             fom.clip = (AudioClip) (values is AudioClip ? values : RuntimeServices.Coerce(values, typeof (AudioClip)));
             ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc = 81.25f;
             audioSource.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
@@ -128,16 +128,16 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
               mainBody = owner.ALRANOR_GetPlayerAnimation().mainMale;
               ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_85ce0f6df83456d33dd422fef8d9b6b13e0aab0b = -20;
             }
-            object values0 = UnityRuntimeServices.Invoke(owner.ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, ALRANOR_StringTable.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f()) }, typeof (MonoBehaviour));
+            object values0 = UnityRuntimeServices.Invoke(owner.ALRANOR_GlobalPlayerManifest, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, ALRANOR_StringTable.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f()) }, typeof (MonoBehaviour));
             // The ragdoll spawns at the live body's position and rotation, so it must be read
             // before that body is deactivated further down.
             object o = UnityEngine.Object.Instantiate((UnityEngine.Object) (values0 is UnityEngine.Object ? values0 : RuntimeServices.Coerce(values0, typeof (UnityEngine.Object))), mainBody.position, mainBody.rotation);
             ragdoll = (Transform) (o is Transform ? o : RuntimeServices.Coerce(o, typeof (Transform)));
             // May be null if the prefab lacks the component; every use below checks it first.
             ragdollComponent = ragdoll.GetComponent<ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
-            if (owner.ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6())
+            if (owner.ALRANOR_GetBandit())
             {
-              lootInfo = owner.ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6();
+              lootInfo = owner.ALRANOR_GetBandit();
               // Loot is rolled when this player's share of the kill meets the individual
               // threshold, or when the second value is not below its limit; either condition alone
               // is enough.
@@ -160,7 +160,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
               audioSource.Stop();
               ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb = (int)x;
               AudioSource som2 = audioSource;
-              object values1 = UnityRuntimeServices.Invoke(owner.ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af()) }, typeof (MonoBehaviour));
+              object values1 = UnityRuntimeServices.Invoke(owner.ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af()) }, typeof (MonoBehaviour));
               som2.clip = (AudioClip) (values1 is AudioClip ? values1 : RuntimeServices.Coerce(values1, typeof (AudioClip)));
               ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_952f511f6b28e11bae91d50cdbf968f6c99ad1cd = (int)y;
               audioSource.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
@@ -211,8 +211,8 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
               // Each optional component gets the same call only if present; any of the four may be
               // missing.
               if (owner.ALRANOR_GetPlayerInput()) owner.ALRANOR_GetPlayerInput().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
-              if (owner.ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0()) owner.ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
-              if (owner.ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02()) owner.ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+              if (owner.ALRANOR_GetPlayerNetSync()) owner.ALRANOR_GetPlayerNetSync().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+              if (owner.ALRANOR_GetNPCController()) owner.ALRANOR_GetNPCController().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
               if (owner.ALRANOR_GetPlayerWeapon()) owner.ALRANOR_GetPlayerWeapon().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
             }
             // The same parsed value is stored twice: as an int on the owner here and as a long in
@@ -270,7 +270,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
             // do.
             if (owner.playerNum < 20)
             {
-              if (owner.playerNum > 0) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_d80aed151a5c44ecac951dcc045757ba04645604(owner.playerNum, true);
+              if (owner.playerNum > 0) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_SetPlayerDeadColor(owner.playerNum, true);
             }
             // Ends the routine; case 1 returns false, so MoveNext never runs the sequence twice.
             YieldDefault(1);

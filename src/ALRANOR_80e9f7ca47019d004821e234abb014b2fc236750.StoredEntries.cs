@@ -100,7 +100,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
         // Called once after all entries are written, not once per entry.
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
         ALRANOR_a82eccdcea7e08a244e6b75778fbbeb906a69760 = ALRANOR_c8d5ac75a00b34f8c6eb02bd887af351ba3b6d6d + ALRANOR_83d2543eb6bb79eff76fac215485d888d0a85455;
-        ALRANOR_ItemTables.ALRANOR_2fa8c3b7df6e5bbfa80cbc64e040425024867a78();
+        ALRANOR_ItemTables.ALRANOR_MarkDataReady();
         ALRANOR_b61d8765d1ecb9f20490b04c6fddaba9ca921482 = (int)seed;
         // This must read the flag before the next line sets it. The timestamp is then recorded
         // only on the call that moves the flag from 0 to 1. Swapping the two lines would stop it

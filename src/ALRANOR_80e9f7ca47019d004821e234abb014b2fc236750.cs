@@ -44,13 +44,13 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 	}
 
 	// The variables of the player a heartbeat was sent for: ConnectToServer.OnPlayerVarsUpdate is this job under its readable name.
-	private static void ALRANOR_f7712485cea0b3758a69d052965f08796db46c71(global::System.Collections.Generic.KeyValuePair<global::System.Collections.Generic.List<string>, global::System.Collections.Generic.List<string>> reply, int playerIndex) {
+	private static void ALRANOR_OnPlayerVarsUpdate(global::System.Collections.Generic.KeyValuePair<global::System.Collections.Generic.List<string>, global::System.Collections.Generic.List<string>> reply, int playerIndex) {
 		ConnectToServer.OnPlayerVarsUpdate(reply, playerIndex);
 	}
 
 	// Counts the heartbeats built.
 	public static int heartbeats;
-	private static void ALRANOR_a55b814c6467d693bf385cf9b049e416654a8a91() {
+	private static void ALRANOR_CountHeartbeat() {
 		heartbeats++;
 	}
 
@@ -84,7 +84,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		// flow
 		ALRANOR_5a9fe2fc595040c1266048246bc61080c3426514 = global::Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(flagValue);
 		ALRANOR_b61d8765d1ecb9f20490b04c6fddaba9ca921482 = (int)firstSeed;
-		ALRANOR_a55b814c6467d693bf385cf9b049e416654a8a91();
+		ALRANOR_CountHeartbeat();
 		ALRANOR_7077fbcf01ec531709bdd8ca23547f41fed5e0e9 = (int)(ALRANOR_cb516f9f3b8c8d5fc24e7c3e7728a68487688793 + ALRANOR_d6b600dac12a3af0c0d45317b18456b155d71b07);
 		// A targetId of 0 falls back to the stored default, so 0 can never be sent as the target.
 		if(targetId == 0) targetId = ALRANOR_ServerSettings.UserId;
@@ -176,7 +176,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		// vars
 		float seedValue = 61.75f;
 		// flow
-		ALRANOR_f7712485cea0b3758a69d052965f08796db46c71(pair, global::Boo.Lang.Runtime.RuntimeServices.UnboxInt32(global::UnityScript.Lang.UnityRuntimeServices.Invoke((global::System.Object)typeof(global::UnityScript.Lang.UnityBuiltins), "parseInt", new global::System.Object[]{attemptText}, typeof(global::UnityEngine.MonoBehaviour))));
+		ALRANOR_OnPlayerVarsUpdate(pair, global::Boo.Lang.Runtime.RuntimeServices.UnboxInt32(global::UnityScript.Lang.UnityRuntimeServices.Invoke((global::System.Object)typeof(global::UnityScript.Lang.UnityBuiltins), "parseInt", new global::System.Object[]{attemptText}, typeof(global::UnityEngine.MonoBehaviour))));
 		// The text is turned into an int by UnityScript's parseInt and passed with the pair before
 		// this field is set, so the call sees the old value.
 		ALRANOR_7077fbcf01ec531709bdd8ca23547f41fed5e0e9 = (int)(seedValue);

@@ -41,7 +41,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 				// Without it, GetComponent would be called on a missing object.
 				if (((bool)((UnityEngine.Object)manager.inaccesibleBuildings[index])))
 				{
-					((ALRANOR_Building)(manager.inaccesibleBuildings[index].GetComponent(((System.Type)(typeof(ALRANOR_Building)))))).ALRANOR_08384fb28cac7e86b02b6e99a2480eaf82f694ec();
+					((ALRANOR_Building)(manager.inaccesibleBuildings[index].GetComponent(((System.Type)(typeof(ALRANOR_Building)))))).ALRANOR_Deactivate();
 				}
 			}
 		}
@@ -85,7 +85,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
 			}
 			else
 			{
-				buildings[buildingIndex].ALRANOR_08384fb28cac7e86b02b6e99a2480eaf82f694ec();
+				buildings[buildingIndex].ALRANOR_Deactivate();
 			}
 		}
 	}

@@ -268,7 +268,7 @@ public partial class ALRANOR_AreaBuilder : MonoBehaviour
     /// Comparison for sorting objects by world x, ascending. Equal x returns 0, so the order of
     /// ties depends on the sort used; both arguments must be non-null.
     /// </summary>
-    public virtual int ALRANOR_18f626d606f54c9f20c3da1009d92c43a1869695(GameObject first, GameObject second)
+    public virtual int ALRANOR_CompareByX(GameObject first, GameObject second)
     {
         return first.transform.position.x.CompareTo(second.transform.position.x);
     }

@@ -10,7 +10,7 @@ public partial class ALRANOR_AvatarSetter : MonoBehaviour
 
             // Only remote players get their material and texture reset here. The texture is
             // assigned after the material so that it lands on the newly set material.
-            Renderer renderer = ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetAttachtmentWithName(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_d4177484c62cb3e339337070f8e13e5558d27425f())).GetComponent<Renderer>();
+            Renderer renderer = ALRANOR_GlobalPlayerManifest.GetAttachtmentWithName(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_d4177484c62cb3e339337070f8e13e5558d27425f())).GetComponent<Renderer>();
             renderer.material = ALRANOR_9d294fcba9e141a40225ad2acb18e2a61c10fc17;
             renderer.material.mainTexture = ALRANOR_99f7eb3d9b04094e65477e367f0bb576535a85b2;
         }
@@ -58,7 +58,7 @@ public partial class ALRANOR_AvatarSetter : MonoBehaviour
         {
             ALRANOR_isFriendConfirmed = confirmed;
 
-            if(ALRANOR_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07 != null) ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetAttachtmentWithName(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_d4177484c62cb3e339337070f8e13e5558d27425f())).GetComponent<Renderer>().material.mainTexture = ALRANOR_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07;
+            if(ALRANOR_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07 != null) ALRANOR_GlobalPlayerManifest.GetAttachtmentWithName(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_d4177484c62cb3e339337070f8e13e5558d27425f())).GetComponent<Renderer>().material.mainTexture = ALRANOR_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07;
 
         }
 
@@ -66,7 +66,7 @@ public partial class ALRANOR_AvatarSetter : MonoBehaviour
         {
             ALRANOR_isFriendConfirmed = confirmed;
 
-            if (ALRANOR_99f7eb3d9b04094e65477e367f0bb576535a85b2 != null) ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetAttachtmentWithName(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_d4177484c62cb3e339337070f8e13e5558d27425f())).GetComponent<Renderer>().material.mainTexture = ALRANOR_99f7eb3d9b04094e65477e367f0bb576535a85b2;
+            if (ALRANOR_99f7eb3d9b04094e65477e367f0bb576535a85b2 != null) ALRANOR_GlobalPlayerManifest.GetAttachtmentWithName(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_d4177484c62cb3e339337070f8e13e5558d27425f())).GetComponent<Renderer>().material.mainTexture = ALRANOR_99f7eb3d9b04094e65477e367f0bb576535a85b2;
         }
     }
 

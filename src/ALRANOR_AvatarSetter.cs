@@ -19,7 +19,7 @@ public partial class ALRANOR_AvatarSetter : MonoBehaviour
     public Material ALRANOR_9d294fcba9e141a40225ad2acb18e2a61c10fc17;
     public Texture ALRANOR_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07;
     bool ALRANOR_isFriendConfirmed, ALRANOR_560014eea4a6221da1d9e8c0cac0ead25c52e6c2;
-    AvatarAttachtmentManifest ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7;
+    AvatarAttachtmentManifest ALRANOR_GlobalPlayerManifest;
     ALRANOR_PlayerCharacter ALRANOR_player;
 
     // The friends' saved avatars by player number, which setRandomAvatar reads (no file writes them): an empty entry
@@ -31,7 +31,7 @@ public partial class ALRANOR_AvatarSetter : MonoBehaviour
 
     public virtual void Awake()
     {
-        ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7 = GetComponent<AvatarAttachtmentManifest>();
+        ALRANOR_GlobalPlayerManifest = GetComponent<AvatarAttachtmentManifest>();
         ALRANOR_player = GetComponent<ALRANOR_PlayerCharacter>();
     }
 

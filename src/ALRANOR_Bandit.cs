@@ -452,7 +452,7 @@ this.UpdateHealth(currentHP);
 /// <summary>
 /// Public entry point that passes straight to ApplyDamage.
 /// </summary>
-public virtual void ALRANOR_8f5c84dc8f828a441f477332906c9b1db716da97 ( float damage ) {
+public virtual void ALRANOR_ApplyDamage ( float damage ) {
 this.ApplyDamage(damage);
 }
 

@@ -56,7 +56,7 @@ public partial class ALRANOR_Building : UnityEngine.MonoBehaviour {
 	/// Sets the flag before destroying boxes, so a later call to the method above returns early and
 	/// never touches the vanished boxes.
 	/// </summary>
-	public virtual void ALRANOR_08384fb28cac7e86b02b6e99a2480eaf82f694ec() {
+	public virtual void ALRANOR_Deactivate() {
 		isDeactivated = true;
 		for (int index = 0; index < ((System.Array) entranceBoxes).Length; index++) if (((UnityEngine.Object) entranceBoxes[index])) UnityEngine.Object.Destroy(((Component) entranceBoxes[index]).gameObject);
 	}

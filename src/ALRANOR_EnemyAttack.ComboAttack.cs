@@ -209,7 +209,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                                 ALRANOR_2302e076b7ad4dd5492c74a6a25a3db01917ecc2 = (int)-30;
                                 ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50 = grabbedPlayer;
                                 ALRANOR_703d1688388654c24c465d845b5569068551c4c1 = (float)149;
-                                if ((bool)(UnityEngine.Object)ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa) ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa.mass = (float)99999;
+                                if ((bool)(UnityEngine.Object)ALRANOR_enemyRigidbody) ALRANOR_enemyRigidbody.mass = (float)99999;
                             }
                         }
                     }
@@ -273,9 +273,9 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                         player.ALRANOR_GetPlayerMovement().ALRANOR_SetWalkSpeed(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_6772dacdc839f84837781d01674c92a4b77ef490), (float)0, false);
                         player.ALRANOR_GetPlayerMovement().ALRANOR_SetRunSpeed(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fe2b973cd88b0f13447ac2a942966214fba43692), (float)1, false);
                         ALRANOR_bece0ae21de733ed4ad26c7341180dd4a118f128 = (int)cza;
-                        player.ALRANOR_GetPlayerAnimation().ALRANOR_249a84a71416bdc701871df3c2687d271006a32b(player.ALRANOR_GetPlayerMovement().ALRANOR_GetWalkSpeed());
+                        player.ALRANOR_GetPlayerAnimation().ALRANOR_SetWalkAnimationSpeed(player.ALRANOR_GetPlayerMovement().ALRANOR_GetWalkSpeed());
                         ALRANOR_7a0eefe816b87cd5f43538f419ac8d9744c571c0 = (int)czb;
-                        player.ALRANOR_GetPlayerAnimation().ALRANOR_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.ALRANOR_GetPlayerMovement().ALRANOR_GetRunSpeed());
+                        player.ALRANOR_GetPlayerAnimation().ALRANOR_SetRunAnimationSpeed(player.ALRANOR_GetPlayerMovement().ALRANOR_GetRunSpeed());
                         ALRANOR_bece0ae21de733ed4ad26c7341180dd4a118f128 = (int)czc;
                     }
                 }
@@ -332,7 +332,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
         ALRANOR_908f03c628d632c73b9f89d06115d05ea079eca0();
         ALRANOR_ac8f0df87b086a3d48a127cdcc52e7ad68c32965 = (int)cze;
         // The second body's mass is set back only when both objects exist.
-        if ((bool)(UnityEngine.Object)ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa && (bool)(UnityEngine.Object)ALRANOR_enemyHandler) ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa.mass = ALRANOR_enemyHandler.ALRANOR_64cf04ed4f3e741cf02bc4a144e14841ca780123;
+        if ((bool)(UnityEngine.Object)ALRANOR_enemyRigidbody && (bool)(UnityEngine.Object)ALRANOR_enemyHandler) ALRANOR_enemyRigidbody.mass = ALRANOR_enemyHandler.ALRANOR_64cf04ed4f3e741cf02bc4a144e14841ca780123;
         // When this object is present, a follow-up animation plays and the recovery waits below
         // are skipped.
         if ((bool)(UnityEngine.Object)ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5) {

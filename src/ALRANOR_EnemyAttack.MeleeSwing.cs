@@ -130,7 +130,7 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
                 // hit within 6 therefore still gets sprayed.
                 if ((!((hitDistance <= targetDistance)) 
                             && !((targetDistance >= (this.theVomitRadius * 2.5f))))) {
-                    this.ALRANOR_vomitBox.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+                    this.ALRANOR_vomitBox.ALRANOR_StartSpraying(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
                 }
                 
             }
@@ -151,7 +151,7 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
             ALRANOR_12d8f1e8f6169727e4d1a40b07ad429acd515337 = ((int)((ALRANOR_6da94164c2e81becf47761bb836c5d7381536909 - ALRANOR_e984d0569b3f18891ef7c1b21beb887dc978d669)));
             this.ALRANOR_758fefa91f40bfa70ed7e341593dd4b6155fb66c = this.ALRANOR_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
             ALRANOR_84d1b122f82a16942e4a871b3996854d01b8daad = (6 - ALRANOR_6da94164c2e81becf47761bb836c5d7381536909);
-            this.ALRANOR_vomitBox.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+            this.ALRANOR_vomitBox.ALRANOR_StopSpraying(0, 0);
             ALRANOR_d97fc7b9781af0acbdcde3416986b3c4c00c5338 = (25.25f - ALRANOR_5f04a2725fd116f32f1730a692caed50575d3b68);
             // The trail stops emitting here, after the final stun check, so a normal finish and a
             // stun both leave it off.
@@ -375,7 +375,7 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
         float valueB = 6.5f;
         if ((((UnityEngine.Object)(this.ALRANOR_enemyBody) != ((UnityEngine.Object)null)) 
                     && this.ALRANOR_enemyBody.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)) {
-            this.ALRANOR_vomitBox.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+            this.ALRANOR_vomitBox.ALRANOR_StopSpraying(0, 0);
             ALRANOR_c7a93f787e8addfdb753844304f76f1f182bbcc6 = ((int)((valueA)));
             this.ALRANOR_vomitEmitter.emit = false;
             ALRANOR_1ed8ad609fe3976424ef803fd8f6cf9a52e7f7cf = 58.25f;

@@ -312,8 +312,8 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                                     ALRANOR_EnemyAttack.ALRANOR_327140e3a82d0dbdfa78f600364beb760d714b59 = (int)(65f - ALRANOR_EnemyAttack.ALRANOR_69503b33da03a01d66f033200e093f31a982bc3c);
                                     bty.ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50 = bto;
                                     ALRANOR_EnemyAttack.ALRANOR_83481f26c2ce4c265ca8af5c5ff18d13375639da = 64.5f;
-                                    if (bty.ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa)
-                                        bty.ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa.mass = 99999f;
+                                    if (bty.ALRANOR_enemyRigidbody)
+                                        bty.ALRANOR_enemyRigidbody.mass = 99999f;
                                 }
                             }
                         }
@@ -413,9 +413,9 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                         btw.ALRANOR_GetPlayerMovement().ALRANOR_SetWalkSpeed(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bty.ALRANOR_6772dacdc839f84837781d01674c92a4b77ef490), 0f, false);
                         btw.ALRANOR_GetPlayerMovement().ALRANOR_SetRunSpeed(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bty.ALRANOR_fe2b973cd88b0f13447ac2a942966214fba43692), 1f, false);
                         ALRANOR_EnemyAttack.ALRANOR_b5381a42e36503dcaf7c1a6d99b54a5c14b482fa = 99.75f;
-                        btw.ALRANOR_GetPlayerAnimation().ALRANOR_249a84a71416bdc701871df3c2687d271006a32b(btw.ALRANOR_GetPlayerMovement().ALRANOR_GetWalkSpeed());
+                        btw.ALRANOR_GetPlayerAnimation().ALRANOR_SetWalkAnimationSpeed(btw.ALRANOR_GetPlayerMovement().ALRANOR_GetWalkSpeed());
                         ALRANOR_EnemyAttack.ALRANOR_aaed4e71cad7f04887090c2cba42c64ae1d17e52 = (int)(ALRANOR_EnemyAttack.ALRANOR_044c572022f02227ac8d8962cbd15b0aa9ed45d1 + ALRANOR_EnemyAttack.ALRANOR_d97fc7b9781af0acbdcde3416986b3c4c00c5338);
-                        btw.ALRANOR_GetPlayerAnimation().ALRANOR_6f840e8e27f10c3f83f01d88b5cee95fecd79246(btw.ALRANOR_GetPlayerMovement().ALRANOR_GetRunSpeed());
+                        btw.ALRANOR_GetPlayerAnimation().ALRANOR_SetRunAnimationSpeed(btw.ALRANOR_GetPlayerMovement().ALRANOR_GetRunSpeed());
                         ALRANOR_EnemyAttack.ALRANOR_3cce2a0c638e2445deaa442c05e218fe336e4dc4 = (int)(22 + ALRANOR_EnemyAttack.ALRANOR_a8897634641c62f9aba7cba764852f12efef9a47);
                     }
                 }
@@ -501,7 +501,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                 bty.ALRANOR_908f03c628d632c73b9f89d06115d05ea079eca0();
                 ALRANOR_EnemyAttack.ALRANOR_05fc987f39502bce1048b82b260ea02f156e576b = (int)noise15;
                 // Undoes the 99999 grab mass, using the value held by 98d7.
-                if (bty.ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa && bty.ALRANOR_enemyHandler) bty.ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa.mass = bty.ALRANOR_enemyHandler.ALRANOR_64cf04ed4f3e741cf02bc4a144e14841ca780123;
+                if (bty.ALRANOR_enemyRigidbody && bty.ALRANOR_enemyHandler) bty.ALRANOR_enemyRigidbody.mass = bty.ALRANOR_enemyHandler.ALRANOR_64cf04ed4f3e741cf02bc4a144e14841ca780123;
                 // When 9068 is present, it is triggered and the af6f clip plays. The wait is then
                 // 0.5 − attAnimWait. A negative result makes the wait end at once.
                 if (bty.ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5)

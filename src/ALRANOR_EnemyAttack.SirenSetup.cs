@@ -172,8 +172,8 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour {
 		SetSecondary(0f);
 		if (ALRANOR_vomitEmitter) ALRANOR_vomitEmitter.emit = false;
 		awakeCheck++;
-		ALRANOR_65f88e8ab01b0de1673cb5172c1988a1c7a590bc = transform;
-		ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa = GetComponent<Rigidbody>();
+		ALRANOR_cachedTransform = transform;
+		ALRANOR_enemyRigidbody = GetComponent<Rigidbody>();
 		awakeCheck++;
 		movementComp = GetComponent<ALRANOR_EnemyAI>();
 		ALRANOR_enemyHandler = GetComponent<ALRANOR_EnemyHandler>();

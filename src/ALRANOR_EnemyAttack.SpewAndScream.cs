@@ -119,7 +119,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 					// deep scores 8, which is under 10 and is hit.
 					if (!(obstacleDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f))
 					{
-						owner.ALRANOR_vomitBox.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+						owner.ALRANOR_vomitBox.ALRANOR_StartSpraying(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
 					}
 				}
 				owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb = owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
@@ -140,7 +140,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 				ALRANOR_12d8f1e8f6169727e4d1a40b07ad429acd515337 = (int)(ALRANOR_6da94164c2e81becf47761bb836c5d7381536909 - ALRANOR_e984d0569b3f18891ef7c1b21beb887dc978d669);
 				owner.ALRANOR_758fefa91f40bfa70ed7e341593dd4b6155fb66c = owner.ALRANOR_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
 				ALRANOR_84d1b122f82a16942e4a871b3996854d01b8daad = 6 - ALRANOR_6da94164c2e81becf47761bb836c5d7381536909;
-				owner.ALRANOR_vomitBox.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+				owner.ALRANOR_vomitBox.ALRANOR_StopSpraying(0, 0);
 				ALRANOR_d97fc7b9781af0acbdcde3416986b3c4c00c5338 = 25.25f - ALRANOR_5f04a2725fd116f32f1730a692caed50575d3b68;
 				owner.ALRANOR_vomitEmitter.emit = false;
 				ALRANOR_bb7c727cdc049c43aa5c92fca0dc00c224c09de2 = (int)(ALRANOR_0d632cd02d688693ec8b45c3a927b89460890565 - ALRANOR_2ad8b883c291861e3c7581f8a820f62a3b9a645f);

@@ -109,7 +109,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 								damage *= self.ALRANOR_enemyHandler.ALRANOR_GetStatusEffectValue(ALRANOR_StringTable.ALRANOR_d3ba76a726f5e6889fddf66356562f5e2b16bae4f());
 								ALRANOR_18944e01e692eb5f578775f6cdf055faf6f886dc = (int)(46.75f + ALRANOR_740be2d4c7547918d9155db6007f11edf9174e84);
 							}
-							self.ALRANOR_vomitBox.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(damage, 0);
+							self.ALRANOR_vomitBox.ALRANOR_StartSpraying(damage, 0);
 							ALRANOR_4615a82a4c9f7776e46cc0f005ada9fb1f65d060 = 155.75f;
 						}
 					}
@@ -130,7 +130,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 					ALRANOR_af5b0f53ebe7886762a53ff2a1be69f1eaa425a2 = (int)resetMarker;
 					self.ALRANOR_758fefa91f40bfa70ed7e341593dd4b6155fb66c = self.ALRANOR_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
 					ALRANOR_af5b0f53ebe7886762a53ff2a1be69f1eaa425a2 = (int)resetMarkerAlt;
-					self.ALRANOR_vomitBox.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+					self.ALRANOR_vomitBox.ALRANOR_StopSpraying(0, 0);
 					ALRANOR_66daf146069a4d27b30d13ee644eec5829455b80 = 59.25f - ALRANOR_66daf146069a4d27b30d13ee644eec5829455b80;
 					self.ALRANOR_vomitEmitter.emit = false;
 					ALRANOR_1de4f809408e1e8648dc2666a6822a256a70b1c0 = 44f - ALRANOR_9a297c8f056c8bb9d41a6ed055516ee9d22cb7f3;

@@ -76,7 +76,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 	[NonSerialized]
 	public float theVomitRadius = 1f;
 
-	private Transform ALRANOR_65f88e8ab01b0de1673cb5172c1988a1c7a590bc;
+	private Transform ALRANOR_cachedTransform;
 
 	private bool ALRANOR_85fbec0b27485d9cde0e846f8ef6023287bbd788;
 
@@ -294,7 +294,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 
 	private ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68 ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5;
 
-	private Rigidbody ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa;
+	private Rigidbody ALRANOR_enemyRigidbody;
 
 	/// <summary>
 	/// This defaults to Vector3.zero and is never restored from saved data.

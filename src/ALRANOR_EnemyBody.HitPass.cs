@@ -298,7 +298,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                         if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", aok, (object)1)) || HasStat(ALRANOR_StringTable.ALRANOR_6c9a7ed5baf2864e097c26f3c8363670264a01faf()))
                         {
                             alk = UnityBuiltins.parseFloat(aov.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_564e2e76e45e941c489752cc58c38016b9394fc1f()]);
-                            if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
+                            if (aov.enemyComponents.ALRANOR_GetMovementComponent().ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
                             {
                                 alk += 0.15f;
                                 ALRANOR_9052d9aac7c7442770b0a48c9e2562dda9c27ca0 = -27f;
@@ -317,7 +317,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                     if (aov.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_171567ba2a9ccf7692186c84c62df19a22780f20f()) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThanOrEqual", aok, (object)0)) && !HasStat(ALRANOR_StringTable.ALRANOR_6c9a7ed5baf2864e097c26f3c8363670264a01faf()))
                     {
                         all = UnityBuiltins.parseFloat(aov.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_171567ba2a9ccf7692186c84c62df19a22780f20f()]);
-                        if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
+                        if (aov.enemyComponents.ALRANOR_GetMovementComponent().ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
                         {
                             all += 0.15f;
                             ALRANOR_88d20a05f196a2bc5fdff53cb0145a4c76c06ddc = ALRANOR_3f80dfe9ba3fbf2d26e4d744b68d67dada4256f6 - ALRANOR_b3c6b4b48ee336e398b17ceec2fe3544ded70d79;
@@ -335,7 +335,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                         alm = GetStatFloat(ALRANOR_StringTable.ALRANOR_dbb07dd9b221aa5f666e07364cfee6dc93d03555f());
                         if (!(UnityEngine.Random.Range(0f, 100f) >= alm))
                         {
-                            aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_AddStatusEffect(
+                            aov.enemyComponents.ALRANOR_GetMovementComponent().ALRANOR_AddStatusEffect(
                                 GetStatString(ALRANOR_StringTable.ALRANOR_35bb9ae3711d14aed8486b69f64afb0eb423dce4f()),
                                 GetStatFloat(ALRANOR_StringTable.ALRANOR_6fd17ea380825758c98b8f9e965d71fe368994f4f()),
                                 GetStatFloat(ALRANOR_StringTable.ALRANOR_c3f2a2ea8622770b29e504b31cd9fed86b56cd80f()));
@@ -388,15 +388,15 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                     // holds.
                     if (HasStat(ALRANOR_StringTable.ALRANOR_f4b28551d1d1a913a80c42fa4eefe0d82871ce63f()))
                     {
-                        if (!aov.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_bc3434543ded0be55286e03709e245de26035edaf()) || aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
+                        if (!aov.eUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_bc3434543ded0be55286e03709e245de26035edaf()) || aov.enemyComponents.ALRANOR_GetMovementComponent().ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
                         {
                             ali = GetStatFloat(ALRANOR_StringTable.ALRANOR_f4b28551d1d1a913a80c42fa4eefe0d82871ce63f());
                             ALRANOR_ff57a24723cfba300e2516b396c67a1fa0acd518 = (int)(ALRANOR_98b2b78148a890788cc8ff135ff24422041483e4 - ALRANOR_c73b8cd095c82100fb682a436b1b8bd2d502dfb6);
-                            if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_30976e0683b038dda1e428eb2194ec8bb12fbddbf()))
+                            if (aov.enemyComponents.ALRANOR_GetMovementComponent().ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_30976e0683b038dda1e428eb2194ec8bb12fbddbf()))
                             {
                                 // Scales the stun chance by the enemy's multiplier value for this
                                 // key.
-                                ali *= aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_GetStatusEffectValue(ALRANOR_StringTable.ALRANOR_30976e0683b038dda1e428eb2194ec8bb12fbddbf());
+                                ali *= aov.enemyComponents.ALRANOR_GetMovementComponent().ALRANOR_GetStatusEffectValue(ALRANOR_StringTable.ALRANOR_30976e0683b038dda1e428eb2194ec8bb12fbddbf());
                                 ALRANOR_2fff9aebcfa0ba208cf60f4b10517b7cb67ae6e2 = 4 - ALRANOR_ff57a24723cfba300e2516b396c67a1fa0acd518;
                             }
                         }
@@ -407,7 +407,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                     {
                         alj = GetStatFloat(ALRANOR_StringTable.ALRANOR_da3f9308eff30ea4fc51b09cf3899a9c07d5d5faf());
                         ALRANOR_002eb214e48d74fcec99c6287b7f0ff47c40a4a0 = ALRANOR_e1da069356fc2e741cab507102cfe7a0cff484cf + ALRANOR_3f80dfe9ba3fbf2d26e4d744b68d67dada4256f6;
-                        if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_30976e0683b038dda1e428eb2194ec8bb12fbddbf()) && HasStat(ALRANOR_StringTable.ALRANOR_c3f2a2ea8622770b29e504b31cd9fed86b56cd80f()))
+                        if (aov.enemyComponents.ALRANOR_GetMovementComponent().ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_30976e0683b038dda1e428eb2194ec8bb12fbddbf()) && HasStat(ALRANOR_StringTable.ALRANOR_c3f2a2ea8622770b29e504b31cd9fed86b56cd80f()))
                         {
                             alj = alj * GetStatFloat(ALRANOR_StringTable.ALRANOR_c3f2a2ea8622770b29e504b31cd9fed86b56cd80f());
                             ALRANOR_d85036d2ee3b112e1fee60a3883f8cef42bfec20 = 104.25f;
@@ -466,7 +466,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                 ALRANOR_b5978f6ab0ae09aac040776b80c574d4a61464a0 = -15f;
                             }
                         }
-                        if (aov.enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
+                        if (aov.enemyComponents.ALRANOR_GetMovementComponent().ALRANOR_HasStatusEffect(ALRANOR_StringTable.ALRANOR_3197125cfeffe1ceb9cdf37597f2cbb7d5f3232bf()))
                         {
                             alo += 0.15f;
                             ALRANOR_7c8926c61f4b3edfc14b60015d6cd3e2a489bde9 = (int)(ALRANOR_3f80dfe9ba3fbf2d26e4d744b68d67dada4256f6 - ALRANOR_c506299fc9fefc16a0f1512e506fbb66f1b42ad9);

@@ -100,7 +100,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour {
 			if (ALRANOR_GlobalTables.ALRANOR_GetPeerInt(movementComp.enemyId, Keys.Health()) < 1){
 				ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(0f);
 				ALRANOR_health = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
-				ALRANOR_GlobalTables.ALRANOR_02348d454bad03e11d42e1ef463c8154dbef0fb8(movementComp.enemyId);
+				ALRANOR_GlobalTables.ALRANOR_RemovePeerValues(movementComp.enemyId);
 				ALRANOR_GlobalTables.ALRANOR_d58d657007f9c9d63c336c7239028f6b6f47587f(movementComp.enemyId);
 			} else if (ALRANOR_GlobalTables.ALRANOR_GetPeerInt(movementComp.enemyId, Keys.Health()) < ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_health)){
 				ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_GlobalTables.ALRANOR_GetPeerInt(movementComp.enemyId, Keys.Health())));

@@ -152,7 +152,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 
 	public  Animation animationMesh= null;
 
-	private ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1 ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7= null;
+	private ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1 ALRANOR_GlobalPlayerManifest= null;
 
 	[System.NonSerialized]
 	public  ALRANOR_EnemyAI movementComp= null;

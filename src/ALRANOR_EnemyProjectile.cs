@@ -136,8 +136,8 @@ public class ALRANOR_EnemyProjectile : MonoBehaviour
                 secondValue = UnityScript.Lang.UnityBuiltins.parseFloat(ep_damageComp.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_eede5519589a797ca0b5c986d7dbbed6063b0dc6f()]);
                 target.ALRANOR_GetPlayerMovement().ALRANOR_e063e477da69e15297f552d7ead7e90063d88bf9(firstValue, 0, false);
                 target.ALRANOR_GetPlayerMovement().ALRANOR_c16e81a9496e8381a09eb026d93bf0235bf723aa(secondValue, 0, false);
-                target.ALRANOR_GetPlayerAnimation().ALRANOR_249a84a71416bdc701871df3c2687d271006a32b(target.ALRANOR_GetPlayerMovement().ALRANOR_GetWalkSpeed());
-                target.ALRANOR_GetPlayerAnimation().ALRANOR_6f840e8e27f10c3f83f01d88b5cee95fecd79246(target.ALRANOR_GetPlayerMovement().ALRANOR_GetRunSpeed());
+                target.ALRANOR_GetPlayerAnimation().ALRANOR_SetWalkAnimationSpeed(target.ALRANOR_GetPlayerMovement().ALRANOR_GetWalkSpeed());
+                target.ALRANOR_GetPlayerAnimation().ALRANOR_SetRunAnimationSpeed(target.ALRANOR_GetPlayerMovement().ALRANOR_GetRunSpeed());
             }
         }
         bool hasSpecialAttribute = false;

@@ -199,7 +199,7 @@ public class ALRANOR_EnemySounds : MonoBehaviour {
 	}
 	void UpdateFootsteps ()
 	{
-		if (enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().IsMoving()) {
+		if (enemyComponents.ALRANOR_GetMovementComponent().IsMoving()) {
 			footstepTimer = footstepTimer + Time.deltaTime;
 			// Reaching the step time resets the timer to zero, dropping any overshoot, so at low
 			// frame rates steps fall slightly behind the set pace.

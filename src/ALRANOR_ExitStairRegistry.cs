@@ -28,7 +28,7 @@ public class ALRANOR_ExitStairRegistry {
 	/// <summary>
 	/// Returns the same secondary list as the getter above.
 	/// </summary>
-	static public List<ALRANOR_EntryStair> ALRANOR_0f557241a8555cb9e4caa10539986c311e4de7d7(){
+	static public List<ALRANOR_EntryStair> ALRANOR_GetSecondaryEntries(){
 		return secondaryEntries;
 	}
 	static public List<ALRANOR_Exit> ALRANOR_GetExits(){

@@ -12,8 +12,8 @@ public partial class ALRANOR_Explosion
     public ALRANOR_EnemyHandler explosionEnemyHandlerComponent;
     public CastCircle circleLineRendererBloodExplode;
     protected int explodeNum, doHitTimes;
-    protected SphereCollider ALRANOR_8e6685fa2fbfb3cdbd3b59d8c41856d11af7805b;
-    protected Detonator ALRANOR_ff908d4621a678ecdcae27045971de51c42a2661;
+    protected SphereCollider ALRANOR_blastCollider;
+    protected Detonator ALRANOR_detonator;
     protected List<GameObject> ALRANOR_hitTargets = new List<GameObject>();
     static string[] ALRANOR_sevenPieceBuffer = new string[7];
 

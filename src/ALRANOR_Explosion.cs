@@ -28,8 +28,8 @@ public partial class ALRANOR_Explosion : MonoBehaviour
     }
     public virtual void Awake()
     {
-        ALRANOR_8e6685fa2fbfb3cdbd3b59d8c41856d11af7805b = GetComponent<SphereCollider>();
-        ALRANOR_ff908d4621a678ecdcae27045971de51c42a2661 = GetComponent<Detonator>();
+        ALRANOR_blastCollider = GetComponent<SphereCollider>();
+        ALRANOR_detonator = GetComponent<Detonator>();
     }
     public virtual void ALRANOR_Explode(object temp, object arg)
     {
@@ -40,7 +40,7 @@ public partial class ALRANOR_Explosion : MonoBehaviour
         doHitTimes = 0;
         // A fresh list per trigger, so objects hit by an earlier blast can be hit again.
         ALRANOR_hitTargets = new System.Collections.Generic.List<GameObject>();
-        ALRANOR_8e6685fa2fbfb3cdbd3b59d8c41856d11af7805b.radius = explosionRange;
+        ALRANOR_blastCollider.radius = explosionRange;
         if ((bool)circleLineRendererBloodExplode)
         {
             circleLineRendererBloodExplode.xRadius = explosionRange;
@@ -52,7 +52,7 @@ public partial class ALRANOR_Explosion : MonoBehaviour
         // The counter is captured before the delay; if another trigger ran meanwhile, explodeNum
         // has moved on and this older run stops, so only the latest trigger fires the blast.
         if (!RuntimeServices.EqualityOperator(temp, (object)explodeNum)) yield break;
-        ALRANOR_ff908d4621a678ecdcae27045971de51c42a2661.Explode();
+        ALRANOR_detonator.Explode();
         AudioSource audioSource = GetComponent<AudioSource>();
         if ((bool)audioSource)
         {

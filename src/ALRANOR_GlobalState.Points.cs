@@ -40,7 +40,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
                 Vector3 positionZ = pointObject.transform.position;
                 string line = RuntimeServices.op_Addition(withY, positionZ.z.ToString(ALRANOR_StringTable.ALRANOR_a7799477853e9c63c00bbde4de66e9262c1f974cf()));
                 UnityRuntimeServices.Update(e, pointObject);
-                ALRANOR_5dd8ca22a81b32ee5f2fc8d0bb0bfc2cb2ecbc18(line);
+                ALRANOR_Log(line);
                 // GetComponent returns null when the object has no such component, and this call
                 // would then throw partway through the list, before the Clear below.
                 pointComponent.FinishSearch(false, true);
@@ -266,7 +266,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
     }
 
     // The point report's line for each registered point object.
-    public static void ALRANOR_5dd8ca22a81b32ee5f2fc8d0bb0bfc2cb2ecbc18(string line)
+    public static void ALRANOR_Log(string line)
     {
         Debug.Log(line);
     }

@@ -20,7 +20,7 @@ public partial class ALRANOR_GlobalState : UnityEngine.MonoBehaviour
                 // The loading object receives the stair before the main camera is refreshed.
                 ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(stair as ALRANOR_EntryStair);
                 ALRANOR_903e91259a43d0dc1e9422847811ef9eaae11e5a = 103.5F;
-                ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.ALRANOR_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
+                ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.ALRANOR_SnapToPlayer();
                 ALRANOR_091b552683a7f58279c158cab134b3feb9bacd37 = 113;
                 break;
             }
@@ -46,7 +46,7 @@ public partial class ALRANOR_GlobalState : UnityEngine.MonoBehaviour
             {
                 ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(stair as ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e);
                 ALRANOR_091b552683a7f58279c158cab134b3feb9bacd37 = 53.25F;
-                ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.ALRANOR_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
+                ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.ALRANOR_SnapToPlayer();
                 // The cast drops the fraction of the sum toward zero.
                 ALRANOR_32501a3e8384cc6c9abd700f8664d17c26871f42 = (int) (43.5F + ALRANOR_25e7d2cef8ad09bf45c6f3fcb601ca4b9825fba0);
                 break;

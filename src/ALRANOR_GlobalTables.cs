@@ -133,7 +133,7 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour {
                                                             ALRANOR_StringTable.ALRANOR_400cf5323d903bb0ab37eed8dc9a099043ad325cf(), 2);
         }
         // This runs last, after every per-player write and the slot clearing.
-        ALRANOR_02348d454bad03e11d42e1ef463c8154dbef0fb8(mpnum);
+        ALRANOR_RemovePeerValues(mpnum);
         // (int)-48.75f is -48.
         ALRANOR_c4b71fcf0917a85ebf84005f7140e3f55918178e = (int)endValue;
     }
@@ -367,7 +367,7 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour {
     public static void ALRANOR_2b026241e94399a2357ab987ae1fc6b9b3cccaff(object mpnum) {
         ALRANOR_c6d0554ebb013ef1db3c77b23be36d663aa2ffa0(mpnum);
     }
-    public static void ALRANOR_02348d454bad03e11d42e1ef463c8154dbef0fb8(object mpnum) {
+    public static void ALRANOR_RemovePeerValues(object mpnum) {
         ALRANOR_peerValues.Remove(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mpnum));
     }
     public static void ALRANOR_d58d657007f9c9d63c336c7239028f6b6f47587f(object mpnum) {
@@ -503,7 +503,7 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour {
     }
 
     // The player manifest, as the player links it (ALRANOR_e41a5a10 there too): the scene cache's.
-    public static GlobalPlayerManifest ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7 { get { return ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest; } }
+    public static GlobalPlayerManifest ALRANOR_GlobalPlayerManifest { get { return ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest; } }
 
     // The chest tables of the loot roll, one entry a chest slot: its chest type, whether it drops, the drops it has
     // left and its one-in-n chance; and the drops counted per type. Their contents are in no file.

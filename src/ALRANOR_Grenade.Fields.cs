@@ -14,7 +14,7 @@ public partial class ALRANOR_Grenade
     public ALRANOR_Weapon pWeapon;
     public Dictionary<string, string> wUniqueAttributes = new Dictionary<string, string>();
     private AudioSource audioComponent;
-    private SphereCollider ALRANOR_0d60d0fb3bf5b3d6aea8a00596d070266c6b699b;
+    private SphereCollider ALRANOR_grenadeCollider;
     public static int ALRANOR_randomIndex;
     public static int[] ALRANOR_randomTable = ALRANOR_Utility.ALRANOR_randomTable;
 }

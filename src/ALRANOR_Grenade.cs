@@ -22,7 +22,7 @@ public partial class ALRANOR_Grenade : ALRANOR_Explosion
 		ALRANOR_a994da16c799cb539632cbbbfc150474d9b2161f = (int)num;
 		// The trigger sphere is resized to explosionRange on each trigger, so a range change takes
 		// effect at the next blast.
-		ALRANOR_0d60d0fb3bf5b3d6aea8a00596d070266c6b699b.radius = explosionRange;
+		ALRANOR_grenadeCollider.radius = explosionRange;
 		ALRANOR_3fe7853e30d7b0afc5130a31c3c4e76d6e70805e = ALRANOR_d290c97226587c06a92b4b8f711fad813d4f9e35 - ALRANOR_f9c3378cd574cf62667ae2b71c3fd2260750327d;
 		explodeNum++;
 		ALRANOR_2f0d563b2dbd651d23d8e62afb93ff97ea5847f5 = (int)(83 - ALRANOR_69159316d6dcbb4645153ac8bd3f2b8c5e9ca4aa);
@@ -35,7 +35,7 @@ public partial class ALRANOR_Grenade : ALRANOR_Explosion
 		// trigger detonates. The comparison is by value on the boxed counts.
 		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(temp, (object)explodeNum))
 			yield break;
-		ALRANOR_ff908d4621a678ecdcae27045971de51c42a2661.Explode();
+		ALRANOR_detonator.Explode();
 		ALRANOR_8ef0e7e23bcd408d4a9706fec7019ad90c31015e = 91.75f + ALRANOR_05d5635464e70ebe836d0fde1d45726982dfd86c;
 		// The blast sound is optional. Without an AudioSource the shell still explodes and
 		// collects hits.
@@ -130,9 +130,9 @@ public partial class ALRANOR_Grenade : ALRANOR_Explosion
 	{
 		audioComponent = GetComponent<AudioSource>();
 		ALRANOR_11f2d03d591265f04988cf8adeeb7e14b681907e = 23 + ALRANOR_11f2d03d591265f04988cf8adeeb7e14b681907e;
-		ALRANOR_0d60d0fb3bf5b3d6aea8a00596d070266c6b699b = GetComponent<SphereCollider>();
+		ALRANOR_grenadeCollider = GetComponent<SphereCollider>();
 		ALRANOR_9100bf24391e9f89bc1fffc6d6d4ab93b0eac410 = ALRANOR_ca35e6d8c26724399e289aae6c9a4175302958ba + ALRANOR_87cbd11a5ecef37312a50b07f8a9b14a9f871279;
-		ALRANOR_ff908d4621a678ecdcae27045971de51c42a2661 = GetComponent<Detonator>();
+		ALRANOR_detonator = GetComponent<Detonator>();
 		ALRANOR_a1184bb69d57ba97b83178fe926e30442c2c1b4f = (int)(ALRANOR_3fe7853e30d7b0afc5130a31c3c4e76d6e70805e + ALRANOR_ac70efdf69476676ae65606f4a48d96e2029567d);
 	}
 }

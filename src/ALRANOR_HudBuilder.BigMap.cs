@@ -150,7 +150,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour
                 // The marked test uses world coordinates, the reverse of the target parsing: grid
                 // (6,23) is asked as (1005,1003). When it matches, it overrides the distance and
                 // far colours.
-                if (ALRANOR_WorldMap.ALRANOR_bd02b93e50a45358f87fb64508ea41d96dd315af(gridX + 999, gridZ - 20 + 1000))
+                if (ALRANOR_WorldMap.ALRANOR_HasCellCaption(gridX + 999, gridZ - 20 + 1000))
                 {
                     tint = markedColor;
                 }

@@ -90,7 +90,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
         }
     }
     public static void DrawMarkers() {
-        UnityEngine.GUIStyle style = ALRANOR_b1e899b7dcd7a34ac4a381056e6ffaffaf465a5f(ALRANOR_StringTable.ALRANOR_afce1522308dbf687887f44fd3292fec50be2945f());
+        UnityEngine.GUIStyle style = ALRANOR_GetSkinStyle(ALRANOR_StringTable.ALRANOR_afce1522308dbf687887f44fd3292fec50be2945f());
         UnityEngine.Color previousColor = UnityEngine.GUI.color;
         UnityEngine.GameObject target;
         float height;

@@ -25,7 +25,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     public static UnityEngine.Vector2 ALRANOR_0eff2c12497249e6e5dd0856cc78becd633789f8;
     [System.NonSerialized]
-    public static ALRANOR_PlayerInput ALRANOR_1862594a6b39c8fd0428357b3a12494944e362bc;
+    public static ALRANOR_PlayerInput ALRANOR_player0Input;
     [System.NonSerialized]
     public static float ALRANOR_b2c21078ddbb0c88a9dceeac7bb5d71af55295b9;
     [System.NonSerialized]
@@ -264,9 +264,9 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     public static UnityEngine.GameObject mapPrefab;
     [System.NonSerialized]
-    public static UnityEngine.GameObject ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd;
+    public static UnityEngine.GameObject ALRANOR_minimapCameraObject;
     [System.NonSerialized]
-    public static UnityEngine.Camera ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf;
+    public static UnityEngine.Camera ALRANOR_minimapCamera;
     [System.NonSerialized]
     public static UnityEngine.GameObject ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f;
     [System.NonSerialized]

@@ -247,7 +247,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
             // itself is handed over separately on the next call.
             ALRANOR_HUDManager.instance.playerMinimapUI.minimapRenderTexture = (object)ALRANOR_8085cde5359cc411acbda0b18d965c7c7dd12829 as UnityEngine.RenderTexture;
             ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 = (int)(26 - ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95);
-            ALRANOR_HUDManager.instance.playerMinimapUI.ALRANOR_49e94d744b126c5a045bfec18f691cc6fa504080(ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e);
+            ALRANOR_HUDManager.instance.playerMinimapUI.ALRANOR_SetMinimapTexture(ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e);
             ALRANOR_cc07d470af654a5210bad0cbd9152259df49425b = (int)(ALRANOR_b1433bcf90b5d6edc3eadab7602943cfbba92a5d + ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393);
         }
         if ((bool)(UnityEngine.Object)ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f) {

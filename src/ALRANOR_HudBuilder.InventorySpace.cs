@@ -262,7 +262,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
             // inventory is open.
             player.GetComponent<UnityEngine.Rigidbody>().mass = (float)99999;
         }
-        ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6();
+        ALRANOR_MakePlayerKinematic();
         ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819 = ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339 + ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5;
         // The message call runs only when both of these flags are false.
         if (!ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && !ALRANOR_WorldMap.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de)

@@ -91,7 +91,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
             // body is skipped. The large mass keeps collisions from pushing the player while it
             // waits.
             if ((bool)player && (bool)player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = (float)99999;
-            ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6();
+            ALRANOR_MakePlayerKinematic();
             ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 = 1 - ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3;
             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f(), 1);
             ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 = (int)(55.25F - ALRANOR_2f42eccae3eac32da9e3296d2c0652fd7017c641);
@@ -156,14 +156,14 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
             // the dots grow to the right without shifting it. The two parseInt calls must stay
             // identical to the ones in the label below, or the measured and drawn text will
             // differ.
-            Vector2 labelSize = GUI.skin.label.CalcSize(new GUIContent(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_36202999bdcc7569453ecfbea77d5d07e3cac749f(), ALRANOR_WorldMap.ALRANOR_478249f8291ea6cfb9661cbe8fd459c3ef6936c7(
+            Vector2 labelSize = GUI.skin.label.CalcSize(new GUIContent(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_36202999bdcc7569453ecfbea77d5d07e3cac749f(), ALRANOR_WorldMap.ALRANOR_GetCellCaption(
                         UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f())),
                         UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef()))))));
             GUI.skin.label.alignment = TextAnchor.MiddleLeft;
             ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 = (int)(24.5F - ALRANOR_db87a7fc5ae89cbe121a40aded8f7d0d25b1a5e6);
             // x = width/2 - measured width/2. For example, on a 1280-wide screen a 200-pixel
             // caption starts at x = 540.
-            GUI.Label(new Rect(Screen.width / 2 - labelSize.x / 2, (float)(Screen.height / 2 - 30), (float)Screen.width, (float)50), RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_36202999bdcc7569453ecfbea77d5d07e3cac749f(), ALRANOR_WorldMap.ALRANOR_478249f8291ea6cfb9661cbe8fd459c3ef6936c7(
+            GUI.Label(new Rect(Screen.width / 2 - labelSize.x / 2, (float)(Screen.height / 2 - 30), (float)Screen.width, (float)50), RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_StringTable.ALRANOR_36202999bdcc7569453ecfbea77d5d07e3cac749f(), ALRANOR_WorldMap.ALRANOR_GetCellCaption(
                         UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f())),
                         UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef())))),
                 dots));
@@ -290,7 +290,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
         }
     }
     // Holds the player still: its body turns kinematic after the heavy mass is set; the release turns kinematic off.
-    public static void ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6()
+    public static void ALRANOR_MakePlayerKinematic()
     {
         GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         if ((bool)player && (bool)player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().isKinematic = true;

@@ -39,46 +39,46 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
             ALRANOR_7eca893409144afd3c3951a64f79c97e0f056ec0.AddComponent<ALRANOR_MinimapMarker>();
             ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695=137;
         }
-        ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd=((GameObject)((UnityEngine.Object)((new GameObject()))));
+        ALRANOR_minimapCameraObject=((GameObject)((UnityEngine.Object)((new GameObject()))));
         ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339=((int)firstOffset);
-        ((UnityEngine.Object)ALRANOR_HudBuilder.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd).name=ALRANOR_StringTable.ALRANOR_1e5921c65d75dc4b8ca371e44442eea198e2346df();
+        ((UnityEngine.Object)ALRANOR_HudBuilder.ALRANOR_minimapCameraObject).name=ALRANOR_StringTable.ALRANOR_1e5921c65d75dc4b8ca371e44442eea198e2346df();
         ALRANOR_3cb2b883d071eef411ca87153d0c4bc5f816dcd7=((int)(84.25f+ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5));
-        ALRANOR_HudBuilder.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.AddComponent<Camera>();
+        ALRANOR_HudBuilder.ALRANOR_minimapCameraObject.AddComponent<Camera>();
         ALRANOR_4ae1c5330685f7bd377256ffef2418ca10c95498=ALRANOR_59082e879a971fd051abe5e3845914023feb17fc+ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819;
-        ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf=((Camera)(ALRANOR_HudBuilder.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.GetComponent(typeof(Camera))));
+        ALRANOR_minimapCamera=((Camera)(ALRANOR_HudBuilder.ALRANOR_minimapCameraObject.GetComponent(typeof(Camera))));
         ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95=79f;
-        ALRANOR_HudBuilder.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.AddComponent<MinimapCameraFollow>();
+        ALRANOR_HudBuilder.ALRANOR_minimapCameraObject.AddComponent<MinimapCameraFollow>();
         ALRANOR_2787789fb7daef3d5870db98feb4e212b431547a=((int)secondOffset);
-        ((MinimapCameraFollow)(ALRANOR_HudBuilder.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.GetComponent(typeof(MinimapCameraFollow)))).target=ALRANOR_HudBuilder.ALRANOR_7eca893409144afd3c3951a64f79c97e0f056ec0;
+        ((MinimapCameraFollow)(ALRANOR_HudBuilder.ALRANOR_minimapCameraObject.GetComponent(typeof(MinimapCameraFollow)))).target=ALRANOR_HudBuilder.ALRANOR_7eca893409144afd3c3951a64f79c97e0f056ec0;
         ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695=((int)thirdOffset);
         // The camera sits 5 units above the map at 10005. With a far clip plane of 10 it sees down
         // to height 9995, which takes in the map at 10000 and the markers just above it.
-        ALRANOR_HudBuilder.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.transform.position=new Vector3(((float)(10000)),((float)(10005)),((float)(10000)));
+        ALRANOR_HudBuilder.ALRANOR_minimapCameraObject.transform.position=new Vector3(((float)(10000)),((float)(10005)),((float)(10000)));
         ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f=ALRANOR_acfe362e7ac2c248b81b6f91841faf2de8e30d6e-ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393;
         int tiltAngle = 90;
-        Quaternion cameraRotation = ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.transform.rotation;
+        Quaternion cameraRotation = ALRANOR_minimapCameraObject.transform.rotation;
         Vector3 cameraEuler = cameraRotation.eulerAngles;
         // Setting the X rotation to 90 degrees points the camera straight down, giving the
         // top-down view. Rotations already on Y and Z are kept.
         cameraEuler.x=tiltAngle;
         cameraRotation.eulerAngles=cameraEuler;
-        ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.transform.rotation=cameraRotation;
+        ALRANOR_minimapCameraObject.transform.rotation=cameraRotation;
         ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862=92;
-        ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf.orthographic=true;
+        ALRANOR_minimapCamera.orthographic=true;
         ALRANOR_2787789fb7daef3d5870db98feb4e212b431547a=69-ALRANOR_3cb2b883d071eef411ca87153d0c4bc5f816dcd7;
         // An orthographic size of 30 shows 60 world units vertically, whatever the camera's
         // height, because orthographic projection has no perspective shrink.
-        ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf.orthographicSize=((float)(30));
+        ALRANOR_minimapCamera.orthographicSize=((float)(30));
         ALRANOR_8ee24a17cfaddd10acdb9c05f16fa67467840dc4=((int)fourthOffset);
-        ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf.backgroundColor=ALRANOR_HudBuilder.Colour_black;
+        ALRANOR_minimapCamera.backgroundColor=ALRANOR_HudBuilder.Colour_black;
         ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862=39.75f;
         // Clearing to a solid colour means any area the map does not cover shows the black
         // background instead of the skybox.
-        ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf.clearFlags=UnityEngine.CameraClearFlags.SolidColor;
+        ALRANOR_minimapCamera.clearFlags=UnityEngine.CameraClearFlags.SolidColor;
         ALRANOR_2787789fb7daef3d5870db98feb4e212b431547a=((int)fifthOffset);
         // The short far clip plane keeps objects far below the map out of the view. Moving the
         // camera higher than 10 units above the map would cut off the map itself.
-        ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf.farClipPlane=((float)(10));
+        ALRANOR_minimapCamera.farClipPlane=((float)(10));
         ALRANOR_b1433bcf90b5d6edc3eadab7602943cfbba92a5d=15-ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30;
     }
     private static void ALRANOR_8ddc7b869813c97bbbb08101d4a80f2eaa6fb6b9(System.Object first  , System.Object second  , System.Object third  , System.Object fourth  , System.Object fifth  )

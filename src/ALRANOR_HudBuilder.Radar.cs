@@ -22,7 +22,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
         // Otherwise the camera would keep rendering over the screen even though no frame is drawn
         // around it.
         if (hideHud || !ALRANOR_82987a439d21942f905f8ee4bd1c3927182128a8 || ALRANOR_06b667e37ec5ea0048a99956c41416f8ed43218f) {
-            ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf.pixelRect = new Rect(0, 0, 0, 0);
+            ALRANOR_minimapCamera.pixelRect = new Rect(0, 0, 0, 0);
             ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f = 37f - ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f;
         }
         else {
@@ -61,9 +61,9 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
                 ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a = (int)fillerB;
                 // The camera pixelRect uses the same centre as the box but without padding. This
                 // keeps the rendered map inside the frame.
-                ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf.pixelRect = new Rect(Screen.width / 2f - ALRANOR_MinimapControl.instance.minimapSize / 2f, Screen.height / 2f - ALRANOR_MinimapControl.instance.minimapSize / 2f, ALRANOR_MinimapControl.instance.minimapSize, ALRANOR_MinimapControl.instance.minimapSize);
+                ALRANOR_minimapCamera.pixelRect = new Rect(Screen.width / 2f - ALRANOR_MinimapControl.instance.minimapSize / 2f, Screen.height / 2f - ALRANOR_MinimapControl.instance.minimapSize / 2f, ALRANOR_MinimapControl.instance.minimapSize, ALRANOR_MinimapControl.instance.minimapSize);
                 ALRANOR_cf948730b7cb82973d66dfa0684efe611648125d = 66 + ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30;
-                ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf.orthographicSize = ALRANOR_MinimapControl.instance.minimapOrthagraphicSize;
+                ALRANOR_minimapCamera.orthographicSize = ALRANOR_MinimapControl.instance.minimapOrthagraphicSize;
                 ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 = (int)(ALRANOR_59082e879a971fd051abe5e3845914023feb17fc - ALRANOR_c4c08a1e95a7891b0debef39d2d17666eab4a5db);
                 // Idle mode can be closed by Escape, F1 or the on-screen button. Each path calls
                 // the same instance method and then the same local method.
@@ -133,9 +133,9 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
                 // Camera pixelRect uses y-up screen coordinates, unlike GUI rects. So height -
                 // size - 21 places the map near the top edge to line up with the GUI box drawn at
                 // y 6.
-                ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf.pixelRect = new Rect(Screen.width - ALRANOR_MinimapControl.instance.minimapSize - 21.0f, Screen.height - ALRANOR_MinimapControl.instance.minimapSize - 21.0f, ALRANOR_MinimapControl.instance.minimapSize, ALRANOR_MinimapControl.instance.minimapSize);
+                ALRANOR_minimapCamera.pixelRect = new Rect(Screen.width - ALRANOR_MinimapControl.instance.minimapSize - 21.0f, Screen.height - ALRANOR_MinimapControl.instance.minimapSize - 21.0f, ALRANOR_MinimapControl.instance.minimapSize, ALRANOR_MinimapControl.instance.minimapSize);
                 ALRANOR_db87a7fc5ae89cbe121a40aded8f7d0d25b1a5e6 = (int)fillerE;
-                ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf.orthographicSize = ALRANOR_MinimapControl.instance.minimapOrthagraphicSize;
+                ALRANOR_minimapCamera.orthographicSize = ALRANOR_MinimapControl.instance.minimapOrthagraphicSize;
                 ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f = 99 - ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5;
                 GUI.skin.label.alignment = TextAnchor.UpperLeft;
                 ALRANOR_a0be389e50d0f7d8e855be76afe223ac70e94d88 = (int)fillerF;
@@ -147,7 +147,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
             ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 = (int)fillerG;
             // A very large depth makes the minimap camera render after every other camera, so it
             // draws on top of them.
-            ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf.depth = 99999999999999L;
+            ALRANOR_minimapCamera.depth = 99999999999999L;
             ALRANOR_3cb2b883d071eef411ca87153d0c4bc5f816dcd7 = (int)fillerH;
         }
     }

@@ -131,7 +131,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
     /// </summary>
     public static void DrawCrosshair() {
         // The aim point is the scene player's input controller's (its clamped mouse), fetched as the global state fetches it.
-        if (!ALRANOR_1862594a6b39c8fd0428357b3a12494944e362bc && (bool)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance && ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0) ALRANOR_1862594a6b39c8fd0428357b3a12494944e362bc = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0.GetComponent<ALRANOR_PlayerInput>();
+        if (!ALRANOR_player0Input && (bool)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance && ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0) ALRANOR_player0Input = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0.GetComponent<ALRANOR_PlayerInput>();
         float x = 112f;
         var previousColor = GUI.color;
         if (ALRANOR_027c6e5a2962e93be66cb35066eb1bb7b54a614d) if (CrosshairSettings.instance != null) {
@@ -140,7 +140,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
             // mx/my are flipped with Screen.height because IMGUI measures y from the top. The rect
             // is then centred on the point. For example, with size 32, my 100 and height 1080, the
             // top edge is 1080 - (100 + 16) = 964.
-            if (ALRANOR_1862594a6b39c8fd0428357b3a12494944e362bc) GUI.DrawTexture(new Rect(ALRANOR_1862594a6b39c8fd0428357b3a12494944e362bc.mx - CrosshairSettings.instance.crosshairSize / 2f, Screen.height - (ALRANOR_1862594a6b39c8fd0428357b3a12494944e362bc.my + CrosshairSettings.instance.crosshairSize / 2f), CrosshairSettings.instance.crosshairSize, CrosshairSettings.instance.crosshairSize), CrosshairSettings.instance.crosshairTexture);
+            if (ALRANOR_player0Input) GUI.DrawTexture(new Rect(ALRANOR_player0Input.mx - CrosshairSettings.instance.crosshairSize / 2f, Screen.height - (ALRANOR_player0Input.my + CrosshairSettings.instance.crosshairSize / 2f), CrosshairSettings.instance.crosshairSize, CrosshairSettings.instance.crosshairSize), CrosshairSettings.instance.crosshairTexture);
             else {
                 GUI.DrawTexture(new Rect(Input.mousePosition.x - CrosshairSettings.instance.crosshairSize / 2f, Input.mousePosition.y + CrosshairSettings.instance.crosshairSize / 2f, CrosshairSettings.instance.crosshairSize, CrosshairSettings.instance.crosshairSize), CrosshairSettings.instance.crosshairTexture);
                 ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3 = 178;
@@ -152,7 +152,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
             // The default cursor is always drawn untinted.
             GUI.color = Color.white;
             // The offset of 7 roughly centres the 15-pixel texture on the point.
-            GUI.DrawTexture(new Rect(ALRANOR_1862594a6b39c8fd0428357b3a12494944e362bc.mx - 7, Screen.height - (ALRANOR_1862594a6b39c8fd0428357b3a12494944e362bc.my - 7), 15, 15), ALRANOR_ec1b7d5235018144fde928ed16ca322e54b0b733);
+            GUI.DrawTexture(new Rect(ALRANOR_player0Input.mx - 7, Screen.height - (ALRANOR_player0Input.my - 7), 15, 15), ALRANOR_ec1b7d5235018144fde928ed16ca322e54b0b733);
             ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f = ALRANOR_825573c0fdc7afb5eb9e6414c9075107e67c3296 - ALRANOR_e45bf7dfd517df3c271730516c6e6ed3cbf55471;
         }
         // Restores the colour that was current on entry, discarding the white set in either

@@ -308,7 +308,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     }
     // The page opened the inventory (its pop-up was not blocked; ALRANOR_6c49f3f1 raises the pop-up dialog when it was):
     // the dialog closes.
-    public static void ALRANOR_3e8943b5fd6d320cb8b6e63bbac2e3401c09a61b() {
+    public static void ALRANOR_ClosePopupDialog() {
         ALRANOR_popupDialogOpen = 0;
     }
     // Called when a menu closes (A803fcb, Ad2acfe) and after a level's minimap is marked unmade (A282430); nothing in
@@ -330,7 +330,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     }
     // The HUD's label draw (TextOutline draws its outline passes and the text through it): the label in
     // the given style, or in the skin's when none is given.
-    public static void ALRANOR_121d2d148888e3532e27ebba3b3a131a8a5b163f(Rect rect, string text, GUIStyle style) {
+    public static void ALRANOR_DrawLabel(Rect rect, string text, GUIStyle style) {
         if (style != null) GUI.Label(rect, text, style);
         else GUI.Label(rect, text);
     }
@@ -346,7 +346,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     public static void ALRANOR_f4637be0616cad886fa7f391c33a1284005a0f5d() {
     }
     // The current skin's style of that name.
-    public static GUIStyle ALRANOR_b1e899b7dcd7a34ac4a381056e6ffaffaf465a5f(string styleName) {
+    public static GUIStyle ALRANOR_GetSkinStyle(string styleName) {
         return GUI.skin.GetStyle(styleName);
     }
     // The options panel's HUD toggle keeps its choice, as the backpack toggle does.

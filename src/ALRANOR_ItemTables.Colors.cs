@@ -62,9 +62,9 @@ public partial class ALRANOR_ItemTables {
 
         // Stretch contrast 1.25x around mid-grey 128, then brighten 1.25x and clamp to 0-1.
         // Example: 0.6 is 153, becomes 1.25*25+128 = 159.25, then *1.25/255 ≈ 0.78.
-        color.r = ALRANOR_a3f51dea52238ba355ca9550a1cb1c1dcd39a7a1((contrast * (color.r * 255 - 128) + 128) * 1.25f / 255);
-        color.g = ALRANOR_a3f51dea52238ba355ca9550a1cb1c1dcd39a7a1((contrast * (color.g * 255 - 128) + 128) * 1.25f / 255);
-        color.b = ALRANOR_a3f51dea52238ba355ca9550a1cb1c1dcd39a7a1((contrast * (color.b * 255 - 128) + 128) * 1.25f / 255);
+        color.r = ALRANOR_Clamp01((contrast * (color.r * 255 - 128) + 128) * 1.25f / 255);
+        color.g = ALRANOR_Clamp01((contrast * (color.g * 255 - 128) + 128) * 1.25f / 255);
+        color.b = ALRANOR_Clamp01((contrast * (color.b * 255 - 128) + 128) * 1.25f / 255);
         return color;
     }
     public static Color ALRANOR_2f00d6aa0d16726295239ea96c2335e94c56f37f(float tR, float tG, float tB) {
@@ -157,18 +157,18 @@ public partial class ALRANOR_ItemTables {
         G += m;
         B += m;
 
-        return new Color(ALRANOR_a3f51dea52238ba355ca9550a1cb1c1dcd39a7a1(R), ALRANOR_a3f51dea52238ba355ca9550a1cb1c1dcd39a7a1(G), ALRANOR_a3f51dea52238ba355ca9550a1cb1c1dcd39a7a1(B));
+        return new Color(ALRANOR_Clamp01(R), ALRANOR_Clamp01(G), ALRANOR_Clamp01(B));
     }
     /// <summary>
     /// Clamps to the 0-1 colour range. Out-of-range values snap to the nearer bound.
     /// </summary>
-    public static float ALRANOR_a3f51dea52238ba355ca9550a1cb1c1dcd39a7a1(float tVal) {
+    public static float ALRANOR_Clamp01(float tVal) {
         return tVal >= 0 ? (tVal <= 1 ? tVal : 1) : 0;
     }
     /// <summary>
     /// Same clamp for the 0-255 byte range.
     /// </summary>
-    public static float ALRANOR_0c463dd78ed66a73ed522a5ac78f2bedc76dcb35(float tVal) {
+    public static float ALRANOR_ClampByte(float tVal) {
         return tVal >= 0 ? (tVal <= 255 ? tVal : 255) : 0;
     }
     #endregion

@@ -245,7 +245,7 @@ public partial class ALRANOR_ItemTables
 
     // The rebuild after a reply's entries are stored: the tables' contents are in no file, so there is nothing to rebuild;
     // the data and content that the reply brings are then ready, which the start of a game (StartGame) waits for.
-    public static void ALRANOR_2fa8c3b7df6e5bbfa80cbc64e040425024867a78() {
+    public static void ALRANOR_MarkDataReady() {
         GameState.dataReady = GameState.contentReady = 1;
     }
 }

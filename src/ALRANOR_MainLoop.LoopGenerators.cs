@@ -317,7 +317,7 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
                             ALRANOR_MainLoop.ALRANOR_d8e45f033426ef5c78dbabcb4234d10caeaa8a93 = (int)(13 + ALRANOR_MainLoop.ALRANOR_9de25b4d17a4c13806addb23b304a8535e4463ee);
                         }
                     }
-                    ALRANOR_PrefsUtility.ALRANOR_6607dda022be0efede3153ffc69556b1e36d3434();
+                    ALRANOR_PrefsUtility.ALRANOR_SavePrefs();
                     ALRANOR_MainLoop.ALRANOR_886be77f6630ce7b4677c54d1feeeb0ab3cc6e35 = 77.75f - ALRANOR_MainLoop.ALRANOR_b21046db3baaae54dbb7b3eeab62a68a6d0cb31a;
                 }
                 else

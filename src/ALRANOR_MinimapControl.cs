@@ -215,7 +215,7 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 				// A very large mass is set on the player body for the AFK view; nothing in this
 				// class sets it back.
 				if( (bool)(UnityEngine.Object)a ) a.GetComponent<UnityEngine.Rigidbody>().mass = (float)99999;
-				ALRANOR_HudBuilder.ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6();
+				ALRANOR_HudBuilder.ALRANOR_MakePlayerKinematic();
 				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue( ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f() , 1 );
 			}
 		} else if( !enlargedMinimap ) {
@@ -444,7 +444,7 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 			// The default caption from ALRANOR_WorldMap replaces
 			// the one used for the presence text just above; that presence text keeps its earlier
 			// value unless a special cell below matches.
-			areaTypeText = ALRANOR_WorldMap.ALRANOR_478249f8291ea6cfb9661cbe8fd459c3ef6936c7( a , b );
+			areaTypeText = ALRANOR_WorldMap.ALRANOR_GetCellCaption( a , b );
 			if( a == 1000 && b == 1000 ) {
 				areaTypeText = ALRANOR_StringTable.ALRANOR_ce07fe4e3291f833d49479d9337f643f6d63f52ff();
 				if( (UnityEngine.Object)DiscordController.instance != (UnityEngine.Object)null && DiscordController.instance.richPresenceIsEnabled ) DiscordController.instance.activity.Details = ALRANOR_StringTable.ALRANOR_ce07fe4e3291f833d49479d9337f643f6d63f52ff();

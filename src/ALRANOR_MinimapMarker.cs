@@ -181,10 +181,10 @@ public class ALRANOR_MinimapMarker : MonoBehaviour
 	{
 		this.playerNum = RuntimeServices.UnboxInt32(pnum);
 		this.mainPlayer = ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[this.playerNum];
-		this.mainPlayerScript = ALRANOR_PlayerRegistry.ALRANOR_playerComponents[this.playerNum].ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0();
-		if (((UnityEngine.Object) linkedScript == ((UnityEngine.Object) null)) && ((bool) ALRANOR_PlayerRegistry.ALRANOR_playerComponents[this.playerNum].ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02()))
+		this.mainPlayerScript = ALRANOR_PlayerRegistry.ALRANOR_playerComponents[this.playerNum].ALRANOR_GetPlayerNetSync();
+		if (((UnityEngine.Object) linkedScript == ((UnityEngine.Object) null)) && ((bool) ALRANOR_PlayerRegistry.ALRANOR_playerComponents[this.playerNum].ALRANOR_GetNPCController()))
 		{
-			linkedScript = ALRANOR_PlayerRegistry.ALRANOR_playerComponents[this.playerNum].ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02();
+			linkedScript = ALRANOR_PlayerRegistry.ALRANOR_playerComponents[this.playerNum].ALRANOR_GetNPCController();
 			this.hasLinkedScript = true;
 		}
 	}

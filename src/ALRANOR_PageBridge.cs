@@ -257,7 +257,7 @@ public class ALRANOR_PageBridge : MonoBehaviour
 	public virtual void InventoryPopupResult(string blocked)
 	{
 	    if (blocked == "1") ALRANOR_HudBuilder.ALRANOR_6c49f3f1b3f620c7aa944029e7934457a1711850();
-	    else ALRANOR_HudBuilder.ALRANOR_3e8943b5fd6d320cb8b6e63bbac2e3401c09a61b();
+	    else ALRANOR_HudBuilder.ALRANOR_ClosePopupDialog();
 	}
 
 	/// <summary>

@@ -375,7 +375,7 @@ public class ALRANOR_PlayerAnimation : MonoBehaviour {
 		return angle;
 	}
 	
-	public void ALRANOR_249a84a71416bdc701871df3c2687d271006a32b (float speed) {
+	public void ALRANOR_SetWalkAnimationSpeed (float speed) {
 		animationMesh["StrideHell1/MallHell1BaseRunningThrustWood"].speed = speed/walkSpeed;
 		animationMesh["run_1.1"].speed = speed/walkSpeed;
 		// A footstep plays every half clip length at current playback rate; a 1 s clip at 7.8
@@ -383,7 +383,7 @@ public class ALRANOR_PlayerAnimation : MonoBehaviour {
 		walkFootstepTime = animationMesh["run_1.1"].length / (speed/walkSpeed) * 0.5f;
 	}
 	
-	public void ALRANOR_6f840e8e27f10c3f83f01d88b5cee95fecd79246 (float speed) {
+	public void ALRANOR_SetRunAnimationSpeed (float speed) {
 		animationMesh["run_1.2"].speed = speed/baseRunSpeed;
 		animationMesh["StrideHell1to2"].speed = speed/baseRunSpeed;
 		runFootstepTime = animationMesh["StrideHell1to2"].length / (speed/baseRunSpeed) * 0.5f;

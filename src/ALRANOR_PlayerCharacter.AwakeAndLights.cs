@@ -110,7 +110,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
             ALRANOR_d0d12e3cd5c9addc417fe63724854025fa1bec6e = (int) (ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc + ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb);
             // The manifest and multiplayer links come from the shared instance, which must exist
             // before this Awake runs.
-            ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest;
+            ALRANOR_GlobalPlayerManifest = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest;
             ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc = ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f + ALRANOR_64e795b09ef03f7ddbf904317e33bc5287c44733;
             ALRANOR_6ce135db3a1699c1fc60555d13a8735efdeb81c0 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
             ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb = (int) firstValue;
@@ -146,7 +146,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
         ALRANOR_db6f85af8d6ef52e09c07eb106098b74363c85bd = -11.75f;
     }
     // The nameplate that Awake caches: the player's name is written to it.
-    public virtual ALRANOR_AvatarSetter ALRANOR_148883e9eba38aafe056e37976b8359c959683fd() {
+    public virtual ALRANOR_AvatarSetter ALRANOR_GetAvatarSetter() {
         return ALRANOR_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62;
     }
 }

@@ -83,7 +83,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
         // The clip is looked up by a name built from gender, so each gender gets its own death
         // sound. The dynamic call returns object, and the result is coerced to AudioClip when it
         // is not already one.
-        object clipObject = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]
+        object clipObject = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]
         {
             ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())
         }, typeof(MonoBehaviour));
@@ -111,7 +111,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
             ALRANOR_6a1c7b79465d443d418f07a199eaf07e79a7dc7d = -6f;
         }
         // The corpse prefab is chosen by gender in the same way as the clip.
-        object corpsePrefab = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[]
+        object corpsePrefab = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_GlobalPlayerManifest, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[]
         {
             ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f())
         }, typeof(MonoBehaviour));
@@ -130,9 +130,9 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
         ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 corpse = ((Component)dead).GetComponent<ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
 
         // Loot and the second death sound happen only when this loot object exists.
-        if ((bool)(UnityEngine.Object)ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6())
+        if ((bool)(UnityEngine.Object)ALRANOR_GetBandit())
         {
-            ALRANOR_Bandit lootInfo = ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6();
+            ALRANOR_Bandit lootInfo = ALRANOR_GetBandit();
 
             // Loot is considered when the killer's participation reaches the individual threshold,
             // or when the global value is at or above its own threshold. Either condition is
@@ -148,7 +148,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
             ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf = ALRANOR_6bc8e149d68d4a614671e71ca86cee7fc7ff7aed + ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf;
 
             AudioSource deathAudio = audioSource;
-            object deathClipObject = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]
+            object deathClipObject = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]
             {
                 ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())
             }, typeof(MonoBehaviour));
@@ -201,10 +201,10 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
         // is absent.
         if ((bool)(UnityEngine.Object)ALRANOR_GetPlayerInput())
             ALRANOR_GetPlayerInput().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
-        if ((bool)(UnityEngine.Object)ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0())
-            ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
-        if ((bool)(UnityEngine.Object)ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02())
-            ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+        if ((bool)(UnityEngine.Object)ALRANOR_GetPlayerNetSync())
+            ALRANOR_GetPlayerNetSync().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+        if ((bool)(UnityEngine.Object)ALRANOR_GetNPCController())
+            ALRANOR_GetNPCController().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
         if ((bool)(UnityEngine.Object)ALRANOR_GetPlayerWeapon())
             ALRANOR_GetPlayerWeapon().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
         // Stores the encoded death marker as key * value + 5. For example, with key 3 and a parsed
@@ -240,7 +240,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
             ALRANOR_GlobalState.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
             ALRANOR_fdcf46595ccaf121dc4fa96912e8598e67cbafd0 = -64f;
         } else if (playerNum < 20 && playerNum > 0)
-            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_d80aed151a5c44ecac951dcc045757ba04645604(playerNum, true);
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_SetPlayerDeadColor(playerNum, true);
     }
 
     private static void ALRANOR_b0cdc07a6fcd42e47e352d375470689dde632894(object first, object second, object third, object fourth, object fifth)

@@ -19,7 +19,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
         AudioSource clipTarget = deathAudio;
         // The clip is found by invoking a method by name. A result that is not already an
         // AudioClip is coerced, and the cast throws if that fails.
-        object deathClip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())}, typeof(MonoBehaviour));
+        object deathClip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())}, typeof(MonoBehaviour));
         if (!(deathClip is UnityEngine.AudioClip)) deathClip = Boo.Lang.Runtime.RuntimeServices.Coerce(deathClip, typeof(UnityEngine.AudioClip));
         clipTarget.clip = (UnityEngine.AudioClip)deathClip;
         deathAudio.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
@@ -31,15 +31,15 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
         if (gender == ALRANOR_StringTable.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f()) {
             body = ALRANOR_GetPlayerAnimation().mainMale;
         }
-        object deadPrefab = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[]{ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f())}, typeof(MonoBehaviour));
+        object deadPrefab = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_GlobalPlayerManifest, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[]{ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f())}, typeof(MonoBehaviour));
         if (!(deadPrefab is UnityEngine.Object)) deadPrefab = Boo.Lang.Runtime.RuntimeServices.Coerce(deadPrefab, typeof(UnityEngine.Object));
         // Spawned at the live body's position and rotation so the swap does not jump.
         object spawned = global::UnityEngine.Object.Instantiate((UnityEngine.Object)deadPrefab, body.position, body.rotation);
         if (!(spawned is UnityEngine.Transform)) spawned = Boo.Lang.Runtime.RuntimeServices.Coerce(spawned, typeof(UnityEngine.Transform));
         UnityEngine.Transform dead = (UnityEngine.Transform)spawned;
         ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 deadBody = dead.GetComponent<ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
-        if (ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6()) {
-            ALRANOR_Bandit lootInfo = ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6();
+        if (ALRANOR_GetBandit()) {
+            ALRANOR_Bandit lootInfo = ALRANOR_GetBandit();
             // Loot is given when kill participation reaches the individual threshold, or when the
             // other stored value is not below its threshold. It also needs the call with 999 to
             // succeed and the corpse to have the component.
@@ -49,7 +49,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
             deathAudio = dead.gameObject.AddComponent<AudioSource>();
             deathAudio.Stop();
             AudioSource deadClipTarget = deathAudio;
-            object deadClip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())}, typeof(MonoBehaviour));
+            object deadClip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())}, typeof(MonoBehaviour));
             if (!(deadClip is UnityEngine.AudioClip)) deadClip = Boo.Lang.Runtime.RuntimeServices.Coerce(deadClip, typeof(UnityEngine.AudioClip));
             deadClipTarget.clip = (UnityEngine.AudioClip)deadClip;
             deathAudio.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
@@ -74,8 +74,8 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
             }
         }
         if (ALRANOR_GetPlayerInput()) ALRANOR_GetPlayerInput().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
-        if (ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0()) ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
-        if (ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02()) ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+        if (ALRANOR_GetPlayerNetSync()) ALRANOR_GetPlayerNetSync().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+        if (ALRANOR_GetNPCController()) ALRANOR_GetNPCController().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
         if (ALRANOR_GetPlayerWeapon()) ALRANOR_GetPlayerWeapon().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
         // Stores the encoded value before the flag on the next line is set. The check below
         // compares against it only once the flag is true.
@@ -93,7 +93,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
             ALRANOR_HudBuilder.ALRANOR_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
             yield return new UnityEngine.WaitForSeconds(1.5f);
             ALRANOR_GlobalState.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
-        } else if (playerNum < 20 && playerNum > 0) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_d80aed151a5c44ecac951dcc045757ba04645604(playerNum, true);
+        } else if (playerNum < 20 && playerNum > 0) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_SetPlayerDeadColor(playerNum, true);
     }
     /// <summary>
     /// Re-encodes the freshly parsed value and compares it with the stored one. A mismatch logs

@@ -158,7 +158,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
                 // so a clip already playing is cut off rather than overlapped.
                 deathAudio = self.ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.GetComponent<AudioSource>();
                 deathAudio.Stop();
-                deathAudio.clip = (AudioClip) RuntimeServices.Coerce(UnityRuntimeServices.Invoke(self.ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(self.gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af()) }, typeof(MonoBehaviour)), typeof(AudioClip));
+                deathAudio.clip = (AudioClip) RuntimeServices.Coerce(UnityRuntimeServices.Invoke(self.ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(self.gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af()) }, typeof(MonoBehaviour)), typeof(AudioClip));
                 ALRANOR_PlayerCharacter.ALRANOR_fc38c9843b47baa4ac4439d02cfd6668760d3e08 = (int) (ALRANOR_PlayerCharacter.ALRANOR_250fdf6571c9a33e9514eda6b571f930bf275794 - ALRANOR_PlayerCharacter.ALRANOR_4c900e0a3969d838737dd4841ee60d67dcf62567);
                 // Fixed velocity updates keep the source in step with physics, which matters once
                 // the body moves.
@@ -180,15 +180,15 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
                 }
                 // The ragdoll is spawned from a gender-specific prefab at the visible model's
                 // exact position and rotation, so the swap shows no jump.
-                ragdoll = (Transform) RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object) RuntimeServices.Coerce(UnityRuntimeServices.Invoke(self.ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(self.gender, ALRANOR_StringTable.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f()) }, typeof(MonoBehaviour)), typeof(UnityEngine.Object)), mainModel.position, mainModel.rotation), typeof(Transform));
+                ragdoll = (Transform) RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object) RuntimeServices.Coerce(UnityRuntimeServices.Invoke(self.ALRANOR_GlobalPlayerManifest, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(self.gender, ALRANOR_StringTable.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f()) }, typeof(MonoBehaviour)), typeof(UnityEngine.Object)), mainModel.position, mainModel.rotation), typeof(Transform));
                 // The ragdoll script may be absent from the prefab, so each later use of it is
                 // guarded by a bool check.
                 ragdollScript = ragdoll.GetComponent<ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
                 // This whole block, loot and the second sound alike, runs only when kill info
                 // exists.
-                if ((bool) self.ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6())
+                if ((bool) self.ALRANOR_GetBandit())
                 {
-                    killInfo = self.ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6();
+                    killInfo = self.ALRANOR_GetBandit();
                     // Loot is considered when the killer's participation reaches the individual
                     // threshold, or when the other value is not below its limit; the parse helper
                     // turns each stored value into a number before comparing.
@@ -200,7 +200,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
                     ALRANOR_PlayerCharacter.ALRANOR_ed6fc8a4bc534acbc201258bbab59610a1a88b33 = (int) (53.5f + ALRANOR_PlayerCharacter.ALRANOR_93afd44ccb1072965719402e1b63b71a3a654eb0);
                     deathAudio.Stop();
                     ALRANOR_PlayerCharacter.ALRANOR_42cadc7e944b352650a2820788ee865a5243110e = (int) volumeSeed;
-                    deathAudio.clip = (AudioClip) RuntimeServices.Coerce(UnityRuntimeServices.Invoke(self.ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(self.gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af()) }, typeof(MonoBehaviour)), typeof(AudioClip));
+                    deathAudio.clip = (AudioClip) RuntimeServices.Coerce(UnityRuntimeServices.Invoke(self.ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(self.gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af()) }, typeof(MonoBehaviour)), typeof(AudioClip));
                     ALRANOR_PlayerCharacter.ALRANOR_41437ed598161fe610a36eb4a21901003aaebf85 = 132.75f;
                     deathAudio.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
                     ALRANOR_PlayerCharacter.ALRANOR_97087e68fca87b6452eb470f38b0a4ff067e0ece = 78 + ALRANOR_PlayerCharacter.ALRANOR_97087e68fca87b6452eb470f38b0a4ff067e0ece;
@@ -245,8 +245,8 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
                 // Each held item that exists is told to drop with the same argument; missing ones
                 // are skipped, so a character holding nothing passes through without error.
                 if ((bool) self.ALRANOR_GetPlayerInput()) self.ALRANOR_GetPlayerInput().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
-                if ((bool) self.ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0()) self.ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
-                if ((bool) self.ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02()) self.ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+                if ((bool) self.ALRANOR_GetPlayerNetSync()) self.ALRANOR_GetPlayerNetSync().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+                if ((bool) self.ALRANOR_GetNPCController()) self.ALRANOR_GetNPCController().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
                 if ((bool) self.ALRANOR_GetPlayerWeapon()) self.ALRANOR_GetPlayerWeapon().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
                 // Death time is taken from a numeric string, parsed with parseInt and then
                 // converted; it is stored on the character here and again in the per-player table
@@ -268,7 +268,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
                 {
                     // Only player numbers 1 to 19 notify the server handler; other nonzero numbers
                     // end silently.
-                    if (self.playerNum < 20 && self.playerNum > 0) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_d80aed151a5c44ecac951dcc045757ba04645604(self.playerNum, true);
+                    if (self.playerNum < 20 && self.playerNum > 0) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_SetPlayerDeadColor(self.playerNum, true);
                     YieldDefault(1);
                     return false;
                 }

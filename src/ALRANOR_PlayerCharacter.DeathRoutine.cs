@@ -92,7 +92,7 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 				UnityEngine.AudioSource deathSource = audioSource;
 				// The method is called by name at run time. A result that is not an AudioClip goes
 				// through Coerce, which converts it or throws.
-				object deathClip = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())}, typeof(UnityEngine.MonoBehaviour));
+				object deathClip = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())}, typeof(UnityEngine.MonoBehaviour));
 				if (!(deathClip is UnityEngine.AudioClip))
 				{
 					deathClip = Boo.Lang.Runtime.RuntimeServices.Coerce(deathClip, typeof(UnityEngine.AudioClip));
@@ -114,7 +114,7 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 					mainModel = owner.ALRANOR_GetPlayerAnimation().mainMale;
 					ALRANOR_PlayerCharacter.ALRANOR_6a1c7b79465d443d418f07a199eaf07e79a7dc7d = -6f;
 				}
-				object ragdollPrefab = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[]{ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, ALRANOR_StringTable.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f())}, typeof(UnityEngine.MonoBehaviour));
+				object ragdollPrefab = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.ALRANOR_GlobalPlayerManifest, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[]{ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, ALRANOR_StringTable.ALRANOR_3909ab8fafd9e2300525e79bac3e2b6899358094f())}, typeof(UnityEngine.MonoBehaviour));
 				if (!(ragdollPrefab is UnityEngine.Object))
 				{
 					ragdollPrefab = Boo.Lang.Runtime.RuntimeServices.Coerce(ragdollPrefab, typeof(UnityEngine.Object));
@@ -130,9 +130,9 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 				// GetComponent may return null here. Every later use of ragdollComponent tests it
 				// first.
 				ragdollComponent = ((UnityEngine.Component)ragdoll).GetComponent<ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
-				if (owner.ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6())
+				if (owner.ALRANOR_GetBandit())
 				{
-					lootInfo = owner.ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6();
+					lootInfo = owner.ALRANOR_GetBandit();
 					// Loot can drop when the kill participation reaches the individual threshold,
 					// or when the other value is not below its own limit. The drop also needs the
 					// call with 999 to succeed and the ragdoll to have its component.
@@ -151,7 +151,7 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 					audioSource.Stop();
 					ALRANOR_PlayerCharacter.ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf = ALRANOR_PlayerCharacter.ALRANOR_6bc8e149d68d4a614671e71ca86cee7fc7ff7aed + ALRANOR_PlayerCharacter.ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf;
 					UnityEngine.AudioSource ragdollSource = audioSource;
-					object ragdollClip = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())}, typeof(UnityEngine.MonoBehaviour));
+					object ragdollClip = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af())}, typeof(UnityEngine.MonoBehaviour));
 					if (!(ragdollClip is UnityEngine.AudioClip))
 					{
 						ragdollClip = Boo.Lang.Runtime.RuntimeServices.Coerce(ragdollClip, typeof(UnityEngine.AudioClip));
@@ -199,13 +199,13 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 				{
 					owner.ALRANOR_GetPlayerInput().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
 				}
-				if (owner.ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0())
+				if (owner.ALRANOR_GetPlayerNetSync())
 				{
-					owner.ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+					owner.ALRANOR_GetPlayerNetSync().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
 				}
-				if (owner.ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02())
+				if (owner.ALRANOR_GetNPCController())
 				{
-					owner.ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
+					owner.ALRANOR_GetNPCController().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f());
 				}
 				if (owner.ALRANOR_GetPlayerWeapon())
 				{
@@ -230,7 +230,7 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 				}
 				if (owner.playerNum < 20 && owner.playerNum > 0)
 				{
-					ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_d80aed151a5c44ecac951dcc045757ba04645604(owner.playerNum, true);
+					ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_SetPlayerDeadColor(owner.playerNum, true);
 				}
 				YieldDefault(1);
 				return false;

@@ -55,7 +55,7 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 				UnityEngine.AudioSource audioSource = ALRANOR_headAudioSource;
 				// The clip is fetched by a late-bound call that names its method as a string.
 				// Renaming that method breaks it at runtime, not at compile time.
-				object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[1] { ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, ALRANOR_StringTable.ALRANOR_085142b6658fc30fed471413ac0702e2ce6e7ab7f(), ALRANOR_Utility.Rand(1, 2).ToString()) }, typeof(UnityEngine.MonoBehaviour));
+				object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[1] { ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, ALRANOR_StringTable.ALRANOR_085142b6658fc30fed471413ac0702e2ce6e7ab7f(), ALRANOR_Utility.Rand(1, 2).ToString()) }, typeof(UnityEngine.MonoBehaviour));
 				if (!(clip is UnityEngine.AudioClip))
 				{
 					// Coerce only runs when the returned object is not already an AudioClip. The
@@ -143,7 +143,7 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 				ALRANOR_headAudioSource.Stop();
 				ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f = ALRANOR_ab1a1f75c90f6963c05cabbf7e410d78f4b69bbd + ALRANOR_d0d12e3cd5c9addc417fe63724854025fa1bec6e;
 				UnityEngine.AudioSource audioSource = ALRANOR_headAudioSource;
-				object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[1] { ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, ALRANOR_StringTable.ALRANOR_085142b6658fc30fed471413ac0702e2ce6e7ab7f(), ALRANOR_Utility.Rand(1, 2).ToString()) }, typeof(UnityEngine.MonoBehaviour));
+				object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[1] { ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, ALRANOR_StringTable.ALRANOR_085142b6658fc30fed471413ac0702e2ce6e7ab7f(), ALRANOR_Utility.Rand(1, 2).ToString()) }, typeof(UnityEngine.MonoBehaviour));
 				if (!(clip is UnityEngine.AudioClip))
 				{
 					clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(UnityEngine.AudioClip));
@@ -165,9 +165,9 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 			{
 				// Forwarded only when attacker 0 landed the hit and the target returned by this
 				// call still exists. Hits from any other attacker are dropped here.
-				if (attackerNum == 0 && (bool)(UnityEngine.Object)ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6())
+				if (attackerNum == 0 && (bool)(UnityEngine.Object)ALRANOR_GetBandit())
 				{
-					ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6().ALRANOR_8f5c84dc8f828a441f477332906c9b1db716da97(damage);
+					ALRANOR_GetBandit().ALRANOR_ApplyDamage(damage);
 				}
 			}
 			else

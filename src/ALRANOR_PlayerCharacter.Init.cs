@@ -86,7 +86,7 @@ public partial class ALRANOR_PlayerCharacter : global::UnityEngine.MonoBehaviour
         }
 
         // The name built above is passed on together with 0 as the second argument.
-        ALRANOR_148883e9eba38aafe056e37976b8359c959683fd().ALRANOR_SetName(ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221, 0);
+        ALRANOR_GetAvatarSetter().ALRANOR_SetName(ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221, 0);
         ALRANOR_d0d12e3cd5c9addc417fe63724854025fa1bec6e = (int) fourth;
     }
 

@@ -37,7 +37,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
 	[System.NonSerialized]
 	public string gender = ALRANOR_StringTable.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f();
 
-	private object ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7 = null;
+	private object ALRANOR_GlobalPlayerManifest = null;
 	private GameObject ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 = null;
 
 	[System.NonSerialized]
@@ -108,14 +108,14 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
 		ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, effectIndex, effectFlag, hitType, attackerNum, false);
 	}
 	// The player's own components, found once and kept.
-	public ALRANOR_Bandit ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6() { if (!ALRANOR_ee67ccb8cc97bca96fba390aa9d85adbe166134b) ALRANOR_ee67ccb8cc97bca96fba390aa9d85adbe166134b = GetComponent<ALRANOR_Bandit>(); return ALRANOR_ee67ccb8cc97bca96fba390aa9d85adbe166134b; }
+	public ALRANOR_Bandit ALRANOR_GetBandit() { if (!ALRANOR_ee67ccb8cc97bca96fba390aa9d85adbe166134b) ALRANOR_ee67ccb8cc97bca96fba390aa9d85adbe166134b = GetComponent<ALRANOR_Bandit>(); return ALRANOR_ee67ccb8cc97bca96fba390aa9d85adbe166134b; }
 	public ALRANOR_PlayerMovement ALRANOR_GetPlayerMovement() { if (!ALRANOR_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4) ALRANOR_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4 = GetComponent<ALRANOR_PlayerMovement>(); return ALRANOR_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4; }
 	public ALRANOR_Weapon ALRANOR_GetPlayerWeapon() { if (!ALRANOR_77d1f2fdb778ddc46d594d3341669bb59129af4f) ALRANOR_77d1f2fdb778ddc46d594d3341669bb59129af4f = GetComponent<ALRANOR_Weapon>(); return ALRANOR_77d1f2fdb778ddc46d594d3341669bb59129af4f; }
-	public ALRANOR_PlayerNetSync ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0() { if (!ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79) ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79 = GetComponent<ALRANOR_PlayerNetSync>(); return ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79; }
+	public ALRANOR_PlayerNetSync ALRANOR_GetPlayerNetSync() { if (!ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79) ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79 = GetComponent<ALRANOR_PlayerNetSync>(); return ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79; }
 	public Rigidbody ALRANOR_GetPlayerRigidbody() { if (!ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3) ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3 = GetComponent<Rigidbody>(); return ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3; }
 	public Collider ALRANOR_GetPlayerCollider() { if (!playerCollider) playerCollider = GetComponent<Collider>(); return playerCollider; }
 	public ALRANOR_PlayerInput ALRANOR_GetPlayerInput() { if (!ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372) ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372 = GetComponent<ALRANOR_PlayerInput>(); return ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372; }
-	public ALRANOR_NPCController ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02() { if (!ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570) ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570 = GetComponent<ALRANOR_NPCController>(); return ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570; }
+	public ALRANOR_NPCController ALRANOR_GetNPCController() { if (!ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570) ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570 = GetComponent<ALRANOR_NPCController>(); return ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570; }
 	public ALRANOR_PlayerAnimation ALRANOR_GetPlayerAnimation() { if (!ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389) ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389 = GetComponent<ALRANOR_PlayerAnimation>(); return ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389; }
 	public static float ALRANOR_016081de72bbeb7046c66debe6b53bc05b9299a9, ALRANOR_0f169948092b5217c5fb45b5efe3211421394474, ALRANOR_17d347f866d294d83f3f6f43867abe4fb221e8d1;
 	public static float ALRANOR_18c93937e874221979460849f71f03fd1987146a, ALRANOR_1c4902d1b0937d56fa11b7b5dc6ddc5cda66bcab, ALRANOR_3804b4a61293df237921f61b83519f4019945676;

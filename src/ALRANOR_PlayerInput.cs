@@ -74,7 +74,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 			if (flag)
 			{
 				ALRANOR_PrefsUtility.ALRANOR_67045ef1f9fca8b7dc621a1af619ac5aacd51b61();
-				ALRANOR_PrefsUtility.ALRANOR_6607dda022be0efede3153ffc69556b1e36d3434();
+				ALRANOR_PrefsUtility.ALRANOR_SavePrefs();
 			}
 		}
 	}
@@ -309,7 +309,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				bool flag13 = ALRANOR_HUDManager.instance != null;
 				if (flag13)
 				{
-					ALRANOR_HUDManager.instance.playerCharacterInfoUI.ALRANOR_cc7c328ff865042865e508a37fddf5052f97baeb(showPanel);
+					ALRANOR_HUDManager.instance.playerCharacterInfoUI.ALRANOR_SetVisible(showPanel);
 				}
 			}
 			bool flag14 = Input.GetButton(ALRANOR_StringTable.ALRANOR_e9730e8c013372d793a9a96d06ac0489f718913ff());

@@ -27,8 +27,8 @@ public partial class ALRANOR_PlayerMovement
     // Only player 0 pushes a new speed to its live movement: the animation's walk or run rate.
     private void ApplyLocalPlayerSpeed(float speed, bool run)
     {
-        if (run) animationComponent.ALRANOR_6f840e8e27f10c3f83f01d88b5cee95fecd79246(speed);
-        else animationComponent.ALRANOR_249a84a71416bdc701871df3c2687d271006a32b(speed);
+        if (run) animationComponent.ALRANOR_SetRunAnimationSpeed(speed);
+        else animationComponent.ALRANOR_SetWalkAnimationSpeed(speed);
     }
 
     // Stuns the player for time seconds; an active stun is not lengthened.

@@ -17,13 +17,13 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
     [NonSerialized]
     public SmartFoxHandler MPScript;
     [NonSerialized]
-    public ALRANOR_PlayerCharacter ALRANOR_482fd6606a265e9e7b4fd27ffafaef80d4023dc0;
+    public ALRANOR_PlayerCharacter ALRANOR_playerCharacter;
     [NonSerialized]
     public ALRANOR_PlayerMovement movementComponent;
     [NonSerialized]
     public ALRANOR_Weapon ALRANOR_playerWeapon;
     [NonSerialized]
-    public ALRANOR_AvatarSetter ALRANOR_5cb112090dc165ad91980874f5754b6b5bbd94e0;
+    public ALRANOR_AvatarSetter ALRANOR_avatarSetter;
     [NonSerialized]
     public int playerNum;
     [NonSerialized]
@@ -67,13 +67,13 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
     {
         movementComponent = ((Component) this).GetComponent<ALRANOR_PlayerMovement>();
         ALRANOR_playerWeapon = ((Component) this).GetComponent<ALRANOR_Weapon>();
-        ALRANOR_5cb112090dc165ad91980874f5754b6b5bbd94e0 = ((Component) this).GetComponent<ALRANOR_AvatarSetter>();
-        ALRANOR_482fd6606a265e9e7b4fd27ffafaef80d4023dc0 = ((Component) this).GetComponent<ALRANOR_PlayerCharacter>();
+        ALRANOR_avatarSetter = ((Component) this).GetComponent<ALRANOR_AvatarSetter>();
+        ALRANOR_playerCharacter = ((Component) this).GetComponent<ALRANOR_PlayerCharacter>();
         MPScript = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
         // These two objects of the sibling component are destroyed during setup. Its own fields
         // still refer to them afterwards.
-        UnityEngine.Object.Destroy(ALRANOR_482fd6606a265e9e7b4fd27ffafaef80d4023dc0.sL);
-        UnityEngine.Object.Destroy(ALRANOR_482fd6606a265e9e7b4fd27ffafaef80d4023dc0.mL);
+        UnityEngine.Object.Destroy(ALRANOR_playerCharacter.sL);
+        UnityEngine.Object.Destroy(ALRANOR_playerCharacter.mL);
         int actMod = 12;
         // Layer 12 is used only when the mode is 3. Every other mode uses 15.
         if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_GlobalState.ALRANOR_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a) != 3) actMod = 15;
@@ -160,14 +160,14 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
                 isDead = true;
                 ALRANOR_PlayerRegistry.ALRANOR_isDead[playerNum] = true;
                 ALRANOR_PlayerRegistry.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum] = RuntimeServices.UnboxInt64(ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_e2aa1f98806b9aedbba0691544aeef40c82f2666f()))));
-                ALRANOR_5cb112090dc165ad91980874f5754b6b5bbd94e0.ALRANOR_SetDead((object) 0, (object) 0);
+                ALRANOR_avatarSetter.ALRANOR_SetDead((object) 0, (object) 0);
             }
             else if ((int) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_b4d0e6c1c2f0a088f2f281fe20132d9523700005[playerNum]) == 0 && isDead == trueValue)
             {
                 isDead = false;
                 ALRANOR_PlayerRegistry.ALRANOR_isDead[playerNum] = false;
                 ALRANOR_PlayerRegistry.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum] = 0L;
-                ALRANOR_5cb112090dc165ad91980874f5754b6b5bbd94e0.ALRANOR_SetAlive((object) 0, (object) 0);
+                ALRANOR_avatarSetter.ALRANOR_SetAlive((object) 0, (object) 0);
             }
             else
             {
@@ -307,7 +307,7 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
         {
             // A player target is faced only when fadeAlpha is at least 1. Otherwise the frame
             // falls through to the synced facing below.
-            if ((bool) ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[targetID] && !(ALRANOR_5cb112090dc165ad91980874f5754b6b5bbd94e0.fadeAlpha < 1f))
+            if ((bool) ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[targetID] && !(ALRANOR_avatarSetter.fadeAlpha < 1f))
             {
                 movementComponent.ALRANOR_LookAtPoint(ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[targetID].transform.position, (float) 0, (float) 0);
                 forceMoveTF = false;

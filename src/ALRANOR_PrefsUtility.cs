@@ -25,7 +25,7 @@ public class ALRANOR_PrefsUtility
     }
 
     // Writes the preferences out.
-    public static void ALRANOR_6607dda022be0efede3153ffc69556b1e36d3434()
+    public static void ALRANOR_SavePrefs()
     {
         PlayerPrefs.Save();
     }

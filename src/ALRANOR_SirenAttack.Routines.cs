@@ -113,7 +113,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
                     // ray hit nothing, the obstacle distance stays 9999, so a player in range
                     // always wins. If the nozzle or target is missing, the target distance stays
                     // 9999 and the monster never turns.
-                    if (obstacleDistance > targetDistance && targetDistance < owner.theVomitRadius * 2.5f) owner.ALRANOR_vomitBox.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+                    if (obstacleDistance > targetDistance && targetDistance < owner.theVomitRadius * 2.5f) owner.ALRANOR_vomitBox.ALRANOR_StartSpraying(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
                 }
                 owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
                 ALRANOR_SirenAttack.ALRANOR_ea30d1790acc1eaa62d6e5e97407661c0836ae1f = 3;
@@ -131,7 +131,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
                 ALRANOR_SirenAttack.ALRANOR_8c85624f1004525ae482fc63e6226a1308806528 = ALRANOR_SirenAttack.ALRANOR_11996e81fccd94176c97d8f4912a580528754413 - ALRANOR_SirenAttack.ALRANOR_d954eaa40734e93e03c6c0592df4783b840d8fd4;
                 owner.ALRANOR_758fefa91f40bfa70ed7e341593dd4b6155fb66c = owner.ALRANOR_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
                 ALRANOR_SirenAttack.ALRANOR_780600c5221f71642a965c0ed6c80e401f1d03e1 = ALRANOR_SirenAttack.ALRANOR_e8d3e7975cf63383745b751c654f5e4cddae9cda + ALRANOR_SirenAttack.ALRANOR_6f5b6ff0a133b062d1a92e530e1aeaea4f97014a;
-                owner.ALRANOR_vomitBox.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+                owner.ALRANOR_vomitBox.ALRANOR_StopSpraying(0, 0);
                 ALRANOR_SirenAttack.ALRANOR_32f6ad745340ff740a8d61f1d2010e7b232799db = (int)thirdValue;
                 owner.ALRANOR_vomitEmitter.emit = false;
                 ALRANOR_SirenAttack.ALRANOR_cf9be12bca9e4e8310f387c23b0a1db872c0198f = (int)fourthValue;

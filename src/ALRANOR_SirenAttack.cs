@@ -286,7 +286,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
 	private void ALRANOR_2a7a8215297f8fceebc5beeed2481a4676e78607()
 	{
 		if (!sirenAI || !sirenAI.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d) return;
-		ALRANOR_vomitBox.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+		ALRANOR_vomitBox.ALRANOR_StopSpraying(0, 0);
 		ALRANOR_vomitEmitter.emit = false;
 		ALRANOR_attackBusy = false;
 		if (animationMesh[ALRANOR_StringTable.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f()] != null)

@@ -27,17 +27,17 @@ public partial class ALRANOR_VomitBox : UnityEngine.MonoBehaviour {
         ALRANOR_hitIndex = 0;
         ALRANOR_spraying = false;
     }
-    public virtual void ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(object value, object temp) {
-        ALRANOR_ddc093e99fa720d8d379250a2ad353d37465c120(value, temp);
+    public virtual void ALRANOR_StartSpraying(object value, object temp) {
+        ALRANOR_ResetAndSpray(value, temp);
     }
-    private void ALRANOR_ddc093e99fa720d8d379250a2ad353d37465c120(object value, object temp) {
+    private void ALRANOR_ResetAndSpray(object value, object temp) {
         for (int i = 0; i < 5; i++) ALRANOR_hitObjects[i] = null;
         ALRANOR_hitIndex = 0;
         ALRANOR_spraying = true;
         // Only the first argument is used; it must unbox to a float or this throws.
         ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(value);
     }
-    public virtual void ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(object first, object second) {
+    public virtual void ALRANOR_StopSpraying(object first, object second) {
         // Stopping only clears the active flag, leaving tracked slots and the count intact.
         ALRANOR_spraying = false;
     }

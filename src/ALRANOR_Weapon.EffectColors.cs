@@ -7,11 +7,11 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
 	public Color defaultWeaponColor1 = Color.white;
 	public Color defaultWeaponColor2 = Color.white;
 
-	public Color ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(string tracerType = null) {
+	public Color ALRANOR_GetWeaponColor1(string tracerType = null) {
 		return defaultWeaponColor1;
 	}
 
-	public Color ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1(string tracerType = null) {
+	public Color ALRANOR_GetWeaponColor2(string tracerType = null) {
 		return defaultWeaponColor2;
 	}
 
@@ -39,12 +39,12 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
 		if (wUniqueAttributes.ContainsKey(WeaponFXKeys.GetWeaponUniqueType())) used = wUniqueAttributes[WeaponFXKeys.GetWeaponUniqueType()];
 		// Color 1 tints the light, the material and every particle system except those marked by
 		// the unique object name; each colour falls back to its default when its key is absent.
-		Color used1 = ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2();
+		Color used1 = ALRANOR_GetWeaponColor1();
 		if (wUniqueAttributes.ContainsKey(WeaponFXKeys.GetWeaponHitEffectColor1Type())) {
 			used1 = ColorFromString(wUniqueAttributes[WeaponFXKeys.GetWeaponHitEffectColor1Type()], used1);
 		}
 
-		Color color1 = ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1();
+		Color color1 = ALRANOR_GetWeaponColor2();
 		if (wUniqueAttributes.ContainsKey(WeaponFXKeys.GetWeaponHitEffectColor2Type())) {
 			color1 = ColorFromString(wUniqueAttributes[WeaponFXKeys.GetWeaponHitEffectColor2Type()], color1);
 		} 
@@ -157,8 +157,8 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
 		lineWidth = Mathf.Clamp(lineWidth , 0.02f , 0.5f);
 
 
-		Color tracerBeamColor1 = ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2();
-		Color tracerBeamColor2 = ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1();
+		Color tracerBeamColor1 = ALRANOR_GetWeaponColor1();
+		Color tracerBeamColor2 = ALRANOR_GetWeaponColor2();
 
 		if (wUniqueAttributes.ContainsKey(WeaponFXKeys.GetWeaponHitEffectColor1Type())) {
 			tracerBeamColor1 = ColorFromString(wUniqueAttributes[WeaponFXKeys.GetWeaponHitEffectColor1Type()], tracerBeamColor1);

@@ -195,7 +195,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
                 if (SecureValue.Get(wReloadReq) == -1) {
                     Activate();
                     if (shotFlash) {
-                        shotFlash.transform.position = ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position;
+                        shotFlash.transform.position = ALRANOR_GetNozzle().transform.position;
                         shotFlash.gameObject.SetActive(true);
                         shotFlash.Fire(false);
                     }
@@ -239,7 +239,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
                 }
                 // NPC and bandit alt-fire drop explosives directly at the landing point. Every
                 // other case launches a projectile along a spread direction instead.
-                if ((isNpcWeapon || ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit) && SecureValue.Get(wHasAltFire) == 1) {
+                if ((isNpcWeapon || ALRANOR_playerMovement.isABandit) && SecureValue.Get(wHasAltFire) == 1) {
                     // Example: wExplosive 90 gives a fuse of 1.5. A positive
                     // wFirstShotExplodeDelay replaces it outright.
                     float fuseTime = UnityBuiltins.parseFloat(SecureValue.Get(wExplosive)) / 60f;
@@ -248,7 +248,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
                     float scatterRadius = SecureValue.Get(fAccuracy) / 2.5f;
                     int bombCount = SecureValue.Get(wShotsFired);
                     if (bombCount <= 1) {
-                        ALRANOR_EffectSpawner.ALRANOR_SpawnGrenadeExplosion(position, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+                        ALRANOR_EffectSpawner.ALRANOR_SpawnGrenadeExplosion(position, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_playerMovement.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
                     } else {
                         // Multiple bombs form an even ring around the landing point. Example: 4
                         // bombs sit 90° apart at radius fAccuracy / 2.5, so fAccuracy 5 gives
@@ -257,7 +257,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
                         for (int bomb = 0; bomb < bombCount; bomb++) {
                             float angle = angleStep * bomb * Mathf.Deg2Rad;
                             Vector3 bombPosition = new Vector3(position.x + scatterRadius * Mathf.Cos(angle), 1f, position.z + scatterRadius * Mathf.Sin(angle));
-                            ALRANOR_EffectSpawner.ALRANOR_SpawnGrenadeExplosion(bombPosition, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+                            ALRANOR_EffectSpawner.ALRANOR_SpawnGrenadeExplosion(bombPosition, fuseTime, totalDamage, shooterNum, blastSize, playerNum, memberID, pvpStatus, SecureValue.Context, explosionPrefab, weaponSlot, this, ALRANOR_playerMovement.isABandit, SecureValue.Get(wElementalType), SecureValue.Get(wElementalAmount), SecureValue.Get(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
                         }
                     }
                 } else {
@@ -309,7 +309,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
                 if (SecureValue.Get(wReloadReq) == -1) {
                     Activate();
                     if (shotFlash) {
-                        shotFlash.transform.position = ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position;
+                        shotFlash.transform.position = ALRANOR_GetNozzle().transform.position;
                         shotFlash.gameObject.SetActive(true);
                         shotFlash.Fire(false);
                     }

@@ -301,7 +301,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 
 		// For a bandit, one bit is removed from the ignore set, so the matching layer becomes
 		// hittable.
-		if (ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit)
+		if (ALRANOR_playerMovement.isABandit)
 		{
 			mask &= -4194305;
 			spareIris =

@@ -23,7 +23,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 		// so the frost tracer never replaces it on this path.
 		if (RuntimeServices.ToBool(useDefaultTracer))
 		{
-			ALRANOR_EffectSpawner.ALRANOR_ShowTracer(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3)direction, Vector3.Distance(hit.point, gNozz.transform.position), ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(ALRANOR_StringTable.ALRANOR_d5ea581dd09fe10c75de1c898c5c2bbe13ee8a74f()), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1(ALRANOR_StringTable.ALRANOR_d5ea581dd09fe10c75de1c898c5c2bbe13ee8a74f()));
+			ALRANOR_EffectSpawner.ALRANOR_ShowTracer(playerNum, ALRANOR_GetNozzle().transform.position, (Vector3)direction, Vector3.Distance(hit.point, gNozz.transform.position), ALRANOR_GetWeaponColor1(ALRANOR_StringTable.ALRANOR_d5ea581dd09fe10c75de1c898c5c2bbe13ee8a74f()), ALRANOR_GetWeaponColor2(ALRANOR_StringTable.ALRANOR_d5ea581dd09fe10c75de1c898c5c2bbe13ee8a74f()));
 			return;
 		}
 		// Distance is measured from gNozz to the hit point and shared by every tracer branch
@@ -56,14 +56,14 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 			}
 			else
 			{
-				ALRANOR_EffectSpawner.ALRANOR_ShowTracer(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3)direction, distance, ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
+				ALRANOR_EffectSpawner.ALRANOR_ShowTracer(playerNum, ALRANOR_GetNozzle().transform.position, (Vector3)direction, distance, ALRANOR_GetWeaponColor1(), ALRANOR_GetWeaponColor2());
 				ALRANOR_74273b508a998d561b225160697a830b16161522 = -8.5f;
 				return;
 			}
 		}
 		else
 		{
-			ALRANOR_EffectSpawner.ALRANOR_ShowTracer(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3)direction, distance, ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
+			ALRANOR_EffectSpawner.ALRANOR_ShowTracer(playerNum, ALRANOR_GetNozzle().transform.position, (Vector3)direction, distance, ALRANOR_GetWeaponColor1(), ALRANOR_GetWeaponColor2());
 			ALRANOR_c7015a95c8ca8d5a624a514efb91bb304a0a2a58 = (int)secondValue;
 			return;
 		}
@@ -129,7 +129,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 		// the amount, start range and steepness.
 		if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffAmount) != -1f)
 		{
-			damage = ALRANOR_ce699a4a1a18dc6c44ffc9d9114fafa98eb8da26(RuntimeServices.UnboxSingle(damage), Vector3.Distance(gNozz.transform.position, hit.point), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffAmount), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffStartRange), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffSteepness));
+			damage = ALRANOR_DamageFalloff(RuntimeServices.UnboxSingle(damage), Vector3.Distance(gNozz.transform.position, hit.point), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffAmount), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffStartRange), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffSteepness));
 			ALRANOR_7b668d32ec8769d6c6e1f40c6db42e3f31ba9aa8 = (int)junkValue;
 		}
 		// Damage arrives as a boxed object and is unboxed as a float on both paths. A caller
@@ -165,7 +165,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 		// so the two scale together.
 		if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffAmount) != -1f)
 		{
-			force = ALRANOR_90c5e1417140d92ca93d1446b9dbb4fc79b4439e(RuntimeServices.UnboxSingle(force), Vector3.Distance(gNozz.transform.position, hit.point), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffAmount), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffStartRange), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffSteepness));
+			force = ALRANOR_ForceFalloff(RuntimeServices.UnboxSingle(force), Vector3.Distance(gNozz.transform.position, hit.point), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffAmount), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffStartRange), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffSteepness));
 			ALRANOR_627107f8a782eba82ecad9ca96df2c65bf653cbd = (int)(ALRANOR_73d8c55b3c52871c236d8f2f54b668cc371abebe - ALRANOR_627107f8a782eba82ecad9ca96df2c65bf653cbd);
 		}
 		return RuntimeServices.UnboxSingle(force);

@@ -200,7 +200,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
         // Unless the flagged object is a bandit, the PvP rule check must pass or the hit is
         // dropped. This check runs after the bandit display, so a rejected hit may still have
         // shown a number.
-        if (!ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit &&
+        if (!ALRANOR_playerMovement.isABandit &&
             !ALRANOR_PlayerRegistry.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(health,
                 pvpStatus, playerNum)) return false;
         // Damage taken by player 0 from another player is accumulated only when the stored time is
@@ -286,14 +286,14 @@ public partial class ALRANOR_Weapon : MonoBehaviour
     {
         float seed = 22.5f;
         // The shoot point's transform position is taken once and reused for every tracer path.
-        var shootPosition = ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2()
+        var shootPosition = ALRANOR_GetNozzle()
             .transform.position;
         if (useDefaultTracer)
         {
             ALRANOR_EffectSpawner.ALRANOR_ShowTracer(playerNum,
                 shootPosition, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range),
-                ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(),
-                ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
+                ALRANOR_GetWeaponColor1(),
+                ALRANOR_GetWeaponColor2());
             ALRANOR_7b668d32ec8769d6c6e1f40c6db42e3f31ba9aa8 = (int)(70 - ALRANOR_7e8f4caa0e7c59d5ca62b1c447bfb099a48e64bb);
         }
         else if (wUniqueAttributes.ContainsKey(ALRANOR_StringTable.ALRANOR_f8ad0cada1b7495008b35112fb9bbb982af66868f()))
@@ -324,7 +324,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
                     // position, direction and range.
                     cryostormTracerScript.ShowBeam(shootPosition, (Vector3)direction,
                         Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range),
-                        ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2()
+                        ALRANOR_GetNozzle()
                             .transform);
                     ALRANOR_ce3e9996f88228b11cea8cbd08e9270a91f83d42 =
                         (int)(ALRANOR_8fd5952052f5a2cb1c8b2c4bb864ec0b8690f145 + ALRANOR_27b91672da9ac0abb2e5f18c5eb18a3084eaa2e3);
@@ -334,8 +334,8 @@ public partial class ALRANOR_Weapon : MonoBehaviour
             {
                 ALRANOR_EffectSpawner.ALRANOR_ShowTracer(
                     playerNum, shootPosition, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range),
-                    ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(),
-                    ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
+                    ALRANOR_GetWeaponColor1(),
+                    ALRANOR_GetWeaponColor2());
                 ALRANOR_e21533e78c23e013655606b8f07c7de2bc3b30cc =
                     ALRANOR_d6bb3fc6903c4a866dff1b7c725b433522461902 - ALRANOR_ce3e9996f88228b11cea8cbd08e9270a91f83d42;
             }
@@ -344,8 +344,8 @@ public partial class ALRANOR_Weapon : MonoBehaviour
         {
             ALRANOR_EffectSpawner.ALRANOR_ShowTracer(playerNum,
                 shootPosition, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range),
-                ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(),
-                ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
+                ALRANOR_GetWeaponColor1(),
+                ALRANOR_GetWeaponColor2());
             ALRANOR_5b25f1031ff182bdabe5b83d7356527da29e40d3 = (int)(seed);
         }
     }

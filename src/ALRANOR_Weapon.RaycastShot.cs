@@ -117,7 +117,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 					}
 					// A shooter flagged isABandit bypasses the PvP check and can always damage
 					// players.
-					if (!ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit)
+					if (!ALRANOR_playerMovement.isABandit)
 					{
 						object target = targetPlayer;
 						if (!(targetPlayer is ALRANOR_PlayerCharacter))
@@ -167,7 +167,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 				{
 					// Any other tag goes to the effect call, once for each such hit. The loop
 					// continues, so the shot carries on past walls or props in this list.
-					ALRANOR_EffectSpawner.ALRANOR_ShowTracer(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3) (direction), RuntimeServices.UnboxSingle(range), ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
+					ALRANOR_EffectSpawner.ALRANOR_ShowTracer(playerNum, ALRANOR_GetNozzle().transform.position, (Vector3) (direction), RuntimeServices.UnboxSingle(range), ALRANOR_GetWeaponColor1(), ALRANOR_GetWeaponColor2());
 					ALRANOR_7b668d32ec8769d6c6e1f40c6db42e3f31ba9aa8 = -36;
 				}
 			}

@@ -108,7 +108,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
                 }
                 // Unless the shooter is a bandit, the PvP rule must allow the hit; otherwise this
                 // target is passed over and later hits are still processed.
-                if (!ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit && !ALRANOR_PlayerRegistry.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(target, pvpStatus, playerNum))
+                if (!ALRANOR_playerMovement.isABandit && !ALRANOR_PlayerRegistry.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(target, pvpStatus, playerNum))
                 {
                     continue;
                 }
@@ -147,7 +147,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
             {
                 // Every hit that is neither a creature nor a player draws a plain shot from the
                 // chosen origin across the full range, once per such hit.
-                ALRANOR_EffectSpawner.ALRANOR_ShowTracer(playerNum, GetShotOrigin().transform.position, (Vector3)direction, RuntimeServices.UnboxSingle(range), ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
+                ALRANOR_EffectSpawner.ALRANOR_ShowTracer(playerNum, GetShotOrigin().transform.position, (Vector3)direction, RuntimeServices.UnboxSingle(range), ALRANOR_GetWeaponColor1(), ALRANOR_GetWeaponColor2());
             }
         }
     }

@@ -79,7 +79,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 
 					if (shotFlash)
 					{
-						shotFlash.transform.position = ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position;
+						shotFlash.transform.position = ALRANOR_GetNozzle().transform.position;
 
 						shotFlash.gameObject.SetActive(true);
 

@@ -62,14 +62,14 @@ public partial class ALRANOR_Weapon : MonoBehaviour
         if (GameState.isActive == true)
         {
             // Moved before activating so the effect starts at the fire point.
-            ALRANOR_bdb467cabbe0555c9af9aa28ec8f12b2128388b3.gameObject.transform.position = ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position;
+            ALRANOR_bdb467cabbe0555c9af9aa28ec8f12b2128388b3.gameObject.transform.position = ALRANOR_GetNozzle().transform.position;
             // The effect component has no declared type: Activate is found by name, as UnityScript calls it.
             Boo.Lang.Runtime.RuntimeServices.Invoke(ALRANOR_bdb467cabbe0555c9af9aa28ec8f12b2128388b3, "Activate", new object[] { level });
         }
     }
 
     // The muzzle that shots and effects start from: the gun's muzzle point gNozz.
-    public GameObject ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2()
+    public GameObject ALRANOR_GetNozzle()
     {
         return gNozz;
     }

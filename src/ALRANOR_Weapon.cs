@@ -32,7 +32,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 	[System.NonSerialized] public object ALRANOR_bdcb5cfdfc6070a3e59a6c68ca2e20193f275e6b;
 	[System.NonSerialized] public string ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = string.Empty;
 	[System.NonSerialized] public string ALRANOR_c139ae5e032516ad9a1a523c6230d6807bc007f6 = string.Empty;
-	[System.NonSerialized] public ALRANOR_PlayerMovement ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664;
+	[System.NonSerialized] public ALRANOR_PlayerMovement ALRANOR_playerMovement;
 	[System.NonSerialized] public bool ALRANOR_d2cc6ea4726a8528f7852a2382709966840f6d74;
 	[System.NonSerialized] public ALRANOR_PlayerCharacter ALRANOR_player;
 	[System.NonSerialized] public GameObject ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a;
@@ -150,8 +150,8 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 	/// </summary>
 	private void ALRANOR_dc490a55c45cb243efbba9008b2c9769c54dfd9c()
 	{
-		ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664 = gameObject.GetComponent<ALRANOR_PlayerMovement>();
-		movementComponent = ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664;
+		ALRANOR_playerMovement = gameObject.GetComponent<ALRANOR_PlayerMovement>();
+		movementComponent = ALRANOR_playerMovement;
 		ALRANOR_player = gameObject.GetComponent<ALRANOR_PlayerCharacter>();
 		ALRANOR_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62 = gameObject.GetComponent<ALRANOR_AvatarSetter>();
 		ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372 = gameObject.GetComponent<ALRANOR_PlayerInput>();
@@ -189,14 +189,14 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 
 	// Damage and knockback past the falloff start halve every steepness units of distance and never fall below
 	// the amount's share of the full value (the readable twin's DistanceFalloff).
-	private float ALRANOR_ce699a4a1a18dc6c44ffc9d9114fafa98eb8da26(float damage, float distance, float amount, float start, float steepness)
+	private float ALRANOR_DamageFalloff(float damage, float distance, float amount, float start, float steepness)
 	{
 		return distance > start ? Mathf.Clamp(damage * Mathf.Pow(0.5f, (distance - start) / steepness), damage * amount, damage) : damage;
 	}
 
-	private float ALRANOR_90c5e1417140d92ca93d1446b9dbb4fc79b4439e(float force, float distance, float amount, float start, float steepness)
+	private float ALRANOR_ForceFalloff(float force, float distance, float amount, float start, float steepness)
 	{
-		return ALRANOR_ce699a4a1a18dc6c44ffc9d9114fafa98eb8da26(force, distance, amount, start, steepness);
+		return ALRANOR_DamageFalloff(force, distance, amount, start, steepness);
 	}
 
 	// Readies the gun model for the weapon just loaded (Controller_Manager's LoadGunModel, under the name the weapon's

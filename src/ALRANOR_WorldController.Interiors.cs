@@ -13,7 +13,7 @@ void RefreshInteriors() {
       for(int j = 0; j < extMassInfo.inaccesibleBuildings.Length; j++){
           // Unity's null test skips unassigned or destroyed entries.
           if(extMassInfo.inaccesibleBuildings[j])
-              (extMassInfo.inaccesibleBuildings[j].GetComponent(typeof(ALRANOR_Building)) as ALRANOR_Building).ALRANOR_08384fb28cac7e86b02b6e99a2480eaf82f694ec();
+              (extMassInfo.inaccesibleBuildings[j].GetComponent(typeof(ALRANOR_Building)) as ALRANOR_Building).ALRANOR_Deactivate();
       }
 
     }
@@ -87,7 +87,7 @@ void RefreshInteriors() {
         if(complete && uniqueRef>0 && ( (uniqueRef % 2) == 1) || shouldHandleInteriorShift ){
            buildingInteriorScripts[j].ALRANOR_Initialize(name, uniqueRef, rotV);
         }else{
-           buildingInteriorScripts[j].ALRANOR_08384fb28cac7e86b02b6e99a2480eaf82f694ec();
+           buildingInteriorScripts[j].ALRANOR_Deactivate();
         }
 
         

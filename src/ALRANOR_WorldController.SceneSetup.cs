@@ -89,7 +89,7 @@ public partial class ALRANOR_WorldController
             // which is also false for destroyed objects. The GetComponent result is cast and
             // called without a check, so an entry that lacks that component throws here.
             for (; index < UnityScript.Lang.Extensions.get_length((System.Array)areaArray[areaIndex].inaccesibleBuildings); index++)
-                if (areaArray[areaIndex].inaccesibleBuildings[index]) ((ALRANOR_Building)areaArray[areaIndex].inaccesibleBuildings[index].GetComponent(typeof(ALRANOR_Building))).ALRANOR_08384fb28cac7e86b02b6e99a2480eaf82f694ec(
+                if (areaArray[areaIndex].inaccesibleBuildings[index]) ((ALRANOR_Building)areaArray[areaIndex].inaccesibleBuildings[index].GetComponent(typeof(ALRANOR_Building))).ALRANOR_Deactivate(
                     
                     );
         }
@@ -159,7 +159,7 @@ public partial class ALRANOR_WorldController
             // as complete, its key is above zero, and the parsed key is odd. Keys of zero or less
             // never pass. A key of 12008 is even and fails, while 12009 passes.
             if (isComplete && !(positionKey <= 0) && UnityScript.Lang.UnityBuiltins.parseInt(positionKey) % 2 == 1 || isSpecial) buildingArray[buildingIndex].ALRANOR_Initialize((object)buildingName, (object)positionKey, (object)rotation);
-            else buildingArray[buildingIndex].ALRANOR_08384fb28cac7e86b02b6e99a2480eaf82f694ec();
+            else buildingArray[buildingIndex].ALRANOR_Deactivate();
         }
     }
     static void ALRANOR_35993ecc5e6cebde191d2ba6037c00ce9523a73f(object first, object second, object third, object fourth, object fifth)

@@ -322,16 +322,16 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
     /// The caption of the cell at world coordinates (x, y): the entry stored for its grid
     /// position, or an empty text when the cell has none.
     /// </summary>
-    public static string ALRANOR_478249f8291ea6cfb9661cbe8fd459c3ef6936c7(int x, int y)
+    public static string ALRANOR_GetCellCaption(int x, int y)
     {
         string caption;
-        return ALRANOR_cdec1332873064ffb218254849251182f31d7b5b.TryGetValue(ALRANOR_432b6885f8488ee614785413d4ad26003976de2f(x, y), out caption) ? caption : string.Empty;
+        return ALRANOR_cellCaptions.TryGetValue(ALRANOR_432b6885f8488ee614785413d4ad26003976de2f(x, y), out caption) ? caption : string.Empty;
     }
     /// <summary>
     /// Whether the cell at world coordinates (x, y) has a caption of its own, which the map marks.
     /// </summary>
-    public static bool ALRANOR_bd02b93e50a45358f87fb64508ea41d96dd315af(int x, int y)
+    public static bool ALRANOR_HasCellCaption(int x, int y)
     {
-        return ALRANOR_cdec1332873064ffb218254849251182f31d7b5b.ContainsKey(ALRANOR_432b6885f8488ee614785413d4ad26003976de2f(x, y));
+        return ALRANOR_cellCaptions.ContainsKey(ALRANOR_432b6885f8488ee614785413d4ad26003976de2f(x, y));
     }
 }

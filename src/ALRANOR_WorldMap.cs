@@ -307,7 +307,7 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
 	/// Keys are compared by exact float equality, so lookups match only when the coordinates are
 	/// built the same way. The conversions above produce whole numbers, which compare exactly.
 	/// </summary>
-	public static Dictionary<Vector2, string> ALRANOR_cdec1332873064ffb218254849251182f31d7b5b = new Dictionary<Vector2, string>();
+	public static Dictionary<Vector2, string> ALRANOR_cellCaptions = new Dictionary<Vector2, string>();
 	public static Dictionary<string, string> ALRANOR_efe26ed2ba09b228125d3e29ea4e2562147078de = new Dictionary<string, string>();
 	public static Dictionary<string, string> ALRANOR_12ac730d0cc484051cd71cae76bcb5ebbb651221 = new Dictionary<string, string>();
 }

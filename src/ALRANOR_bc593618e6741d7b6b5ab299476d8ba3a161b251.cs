@@ -99,7 +99,7 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : EnemyRagdoll
 			// Only enemies with a non-empty type get a search box and a loot marker; the rest fall
 			// through to the fade branch below.
 			GameObject searchBox = Instantiate(
-				ALRANOR_GlobalTables.ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.enemySearchBox,
+				ALRANOR_GlobalTables.ALRANOR_GlobalPlayerManifest.enemySearchBox,
 				new Vector3(bones[0].transform.position.x, 0, bones[0].transform.position.z), Quaternion.identity);
 			ALRANOR_SearchBox searchBoxScript = (ALRANOR_SearchBox)searchBox.GetComponent(typeof(ALRANOR_SearchBox));
 			searchBox.transform.localScale = new Vector3(2f, 1f, 4f);

@@ -9,7 +9,7 @@ public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : UnityEng
         for (int index = 0; index < stairs.Length; index++) if (stairs[index].stairNum == stairNumber) {
             ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(stairs[index]);
             // The camera refresh runs after the move so it reflects the new position.
-            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.ALRANOR_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.ALRANOR_SnapToPlayer();
             break;
         }
     }
@@ -21,7 +21,7 @@ public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : UnityEng
         // Same lookup as the primary staircase, but over the second staircase type.
         for (int index = 0; index < stairs.Length; index++) if (stairs[index].stairNum == stairNumber) {
             ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(stairs[index]);
-            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.ALRANOR_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.ALRANOR_SnapToPlayer();
             break;
         }
     }
@@ -63,7 +63,7 @@ public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : UnityEng
                 // Each line holds three looked-up words and then x, y and z, all separated by
                 // single spaces and formatted with the shared number format.
                 string line = prefix + position.x.ToString(numberFormat) + " " + position.y.ToString(numberFormat) + " " + position.z.ToString(numberFormat);
-                ALRANOR_5dd8ca22a81b32ee5f2fc8d0bb0bfc2cb2ecbc18(line);
+                ALRANOR_Log(line);
                 // The component is fetched without a null check, so every tracked GameObject is
                 // expected to carry it.
                 component.ALRANOR_8982caa74d8b30d5ef2d8cabae5d62c104a56545(false, true);

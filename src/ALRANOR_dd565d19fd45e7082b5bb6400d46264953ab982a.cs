@@ -189,7 +189,7 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                     // target, and the target must be closer than 2.5 times theVomitRadius, which
                     // is 10 units for a radius of 4.
                     if (!(hitDistance <= targetDistance) && !(targetDistance >= self.theVomitRadius * 2.5f))
-                        self.ALRANOR_vomitBox.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f((object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(self.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), (object)0);
+                        self.ALRANOR_vomitBox.ALRANOR_StartSpraying((object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(self.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), (object)0);
                 }
 
                 self.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb = self.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
@@ -213,7 +213,7 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_1efc50f8938c3755789a8d42cc6460d6dfc5761a = (float)3.5;
                 self.ALRANOR_758fefa91f40bfa70ed7e341593dd4b6155fb66c = self.ALRANOR_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_1cc526d689ef4efa078d3fe3c1dac25641f5025f = (float)(18.75f - ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_a74be1a4292cefcb3b98b3bf31ce427ede09973f);
-                self.ALRANOR_vomitBox.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e((object)0, (object)0);
+                self.ALRANOR_vomitBox.ALRANOR_StopSpraying((object)0, (object)0);
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_f85e4503316ce60acf70f28a455ffd57be819774 = 57;
                 self.ALRANOR_vomitEmitter.emit = false;
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_9debddec2e6f7ec326141a14650152bb30a9ca96 = (int)(63.75f - ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_9debddec2e6f7ec326141a14650152bb30a9ca96);

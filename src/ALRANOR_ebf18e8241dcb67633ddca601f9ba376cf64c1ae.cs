@@ -20,7 +20,7 @@ public partial class ALRANOR_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBeha
     private float ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e= 1;
     [System.NonSerialized]
     public float theVomitRadius= 1;
-    private Transform ALRANOR_65f88e8ab01b0de1673cb5172c1988a1c7a590bc;
+    private Transform ALRANOR_cachedTransform;
     private bool ALRANOR_85fbec0b27485d9cde0e846f8ef6023287bbd788= false;
     private int ALRANOR_b4d8a7b1e71dcc5003951f7e9708028c08b261b2;
     private bool ALRANOR_61e378d716f73df5dc80beb43b3f717adc9ab776= false;
@@ -144,5 +144,5 @@ public partial class ALRANOR_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBeha
     private ALRANOR_EnemyAI movementComp;
     private ALRANOR_EnemyBody ALRANOR_enemyBody;
     private ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68 ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5;
-    private Rigidbody ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa;
+    private Rigidbody ALRANOR_enemyRigidbody;
 }

@@ -97,7 +97,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 						// for a radius of 3 (limit 7.5) but not for a radius of 2 (limit 5).
 						if (!(obstacleDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f))
 						{
-							owner.ALRANOR_vomitBox.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), (object)0);
+							owner.ALRANOR_vomitBox.ALRANOR_StartSpraying(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), (object)0);
 						}
 					}
 					owner.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
@@ -117,7 +117,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_4ef4b797e792b047a593cc46d4b0d5533ad2374e = 122.75f;
 					owner.ALRANOR_758fefa91f40bfa70ed7e341593dd4b6155fb66c = owner.ALRANOR_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_bb54f84f3fb57207054b21c0a623169ad9a04d2f = (int)(ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_aa70c92b5b59335965ce0733536062ea6fdc5755 - ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_f227a8075955190ff76e85d70fe3c42210d22203);
-					owner.ALRANOR_vomitBox.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(0, (object)0);
+					owner.ALRANOR_vomitBox.ALRANOR_StopSpraying(0, (object)0);
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_7561fa0c3cc097311bbbfaa7dd082f58079d2e5d = 51.5f;
 					// Emission stops here, but the particle object stays active after line 153
 					// turned it on.

@@ -38,7 +38,7 @@ public partial class BarricadeControllerJS : MonoBehaviour
                 useButtonHeld = true;
                 ALRANOR_GlobalState.ALRANOR_ChangeArea(targetScene, targetSpawnX, targetSpawnY, targetBuilding);
                 scratchD = (int)x;
-                mainmanager.instance.cached_mainCameraComponent.ALRANOR_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
+                mainmanager.instance.cached_mainCameraComponent.ALRANOR_SnapToPlayer();
                 scratchE = (int)y;
             }
         }
@@ -90,7 +90,7 @@ public partial class BarricadeControllerJS : MonoBehaviour
                     // form of ChangeArea.
                     ALRANOR_GlobalState.ALRANOR_ChangeArea(string.Empty, 0, 0, currentBuilding);
                     scratchG = (int)@as;
-                    mainmanager.instance.cached_mainCameraComponent.ALRANOR_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
+                    mainmanager.instance.cached_mainCameraComponent.ALRANOR_SnapToPlayer();
                     scratchL = scratchC - scratchI;
                 }
             }

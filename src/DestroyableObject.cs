@@ -30,7 +30,7 @@ public partial class DestroyableObject : ALRANOR_Explosion {
 		alreadyPulled = new List<GameObject>();
 		// Set the radius before HandleVolatileHeadshotStats, since validation clamps the headshot
 		// radius against it.
-		ALRANOR_8e6685fa2fbfb3cdbd3b59d8c41856d11af7805b.radius = explosionRange;
+		ALRANOR_blastCollider.radius = explosionRange;
 
 		HandleVolatileHeadshotStats();
 
@@ -66,7 +66,7 @@ public partial class DestroyableObject : ALRANOR_Explosion {
 			StopShiver();
 		}
 
-		ALRANOR_ff908d4621a678ecdcae27045971de51c42a2661.Explode();
+		ALRANOR_detonator.Explode();
 
 		if (audioComponent) {
 			audioComponent.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position);
@@ -120,7 +120,7 @@ public partial class DestroyableObject : ALRANOR_Explosion {
 
 	// Keep the volatile headshot values within valid bounds.
 	void ValidateVolatileHeadshotStats(){
-		float colliderRadius = ALRANOR_8e6685fa2fbfb3cdbd3b59d8c41856d11af7805b.radius;
+		float colliderRadius = ALRANOR_blastCollider.radius;
 		volatileHeadshotDamage = Mathf.Max(0, volatileHeadshotDamage);
 		volatileHeadshotRadius = Mathf.Max(0, volatileHeadshotRadius);
 		// Keep the inner radius at least 0.1 below the collider radius, never negative; a radius

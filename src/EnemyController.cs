@@ -182,7 +182,7 @@ public partial class EnemyController : MonoBehaviour
                             padding15 = (int)fillB;
                             target = targetPlayer;
                             padding3 = (int)fillC;
-                            enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().wandering = false;
+                            enemyComponents.ALRANOR_GetMovementComponent().wandering = false;
                             targetFound = true;
                             padding12 = 3.25f;
                             StopMoving(0, 0);

@@ -218,7 +218,7 @@ public partial class GameInterface : MonoBehaviour
 			// The very large mass makes the player body hard to push in physics collisions. The
 			// mass is skipped when there is no player or no Rigidbody.
 			if (((player != null) && (player.GetComponent<Rigidbody>() != null))) player.GetComponent<Rigidbody>().mass = 99999;
-			ALRANOR_HudBuilder.ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6();
+			ALRANOR_HudBuilder.ALRANOR_MakePlayerKinematic();
 			noiseAM = (int) seedA;
 			if ((!GameState.isLoading && !GameState.isPaused)) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(Strings.LoginPrompt(), 1);
 			// The flag is set before the login dialog opens and the fields are cleared, so the

@@ -123,7 +123,7 @@ public partial class GameMenu : MonoBehaviour
 			// is over.
 			if (player != null && player.GetComponent<Rigidbody> () != null)
 				player.GetComponent<Rigidbody> ().mass = 99999f;
-			ALRANOR_HudBuilder.ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6 ();
+			ALRANOR_HudBuilder.ALRANOR_MakePlayerKinematic ();
 			noiseAlpha = 18;
 			// The game-over message appears only offline, and when spectating only if
 			// CanShowResult allows it. The round still finishes without it.
@@ -159,7 +159,7 @@ public partial class GameMenu : MonoBehaviour
 			noiseQuebec = noiseAmber + noiseEcho;
 			if (player != null && player.GetComponent<Rigidbody> () != null)
 				player.GetComponent<Rigidbody> ().mass = 99999f;
-			ALRANOR_HudBuilder.ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6 ();
+			ALRANOR_HudBuilder.ALRANOR_MakePlayerKinematic ();
 			noisePapa = -2.25f;
 			if (!GameSession.isOnline)
 				if (!GameSession.isSpectating || CanShowResult ()) {

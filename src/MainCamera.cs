@@ -82,7 +82,7 @@ public class MainCamera : MonoBehaviour
         smoothRotate = 4.0f;
     }
 
-    public void ALRANOR_141cacf78b512bc3f8e1c8a9f9708549ac87317c()
+    public void ALRANOR_SnapToPlayer()
     {
         // Running LateUpdate here places the camera over the player right away instead of waiting
         // for the next frame.

@@ -250,7 +250,7 @@ public partial class MapCamera : MonoBehaviour
 					
 						var mapValue = UnityScript.Lang.UnityBuiltins.parseInt(partsName[1]);
 					
-						var fullName = ALRANOR_WorldMap.ALRANOR_478249f8291ea6cfb9661cbe8fd459c3ef6936c7(bytesValue, mapValue);
+						var fullName = ALRANOR_WorldMap.ALRANOR_GetCellCaption(bytesValue, mapValue);
 
 						fullName2 = fullName;
 				

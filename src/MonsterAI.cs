@@ -47,7 +47,7 @@ public partial class MonsterAI {
 		if (!mainPlayer) mainPlayer = mainmanager.instance.cached_player0;
 		// Far-off sentinel meaning no target position is known yet.
 		lastKnownTargetPosition = new Vector3(-10000, -10000, -10000);
-		enemyComponents.ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().ResetState();
+		enemyComponents.ALRANOR_GetMovementComponent().ResetState();
 		target = null;
 		hasTarget = false;
 		targetPlayer = null;

@@ -55,7 +55,7 @@ public partial class Monster_Interactive : MonoBehaviour
 				// The hurt voice is chosen by gender plus a variant number from _Dice.Rand(1, 2).
 				// The result comes back as an untyped object, so it is cast when it is already an
 				// AudioClip and coerced otherwise.
-				object t = UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { _BabelFish.pick(gender, _BabelFish.come(), _Dice.Rand(1, 2).ToString()) }, typeof(MonoBehaviour));
+				object t = UnityRuntimeServices.Invoke(ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { _BabelFish.pick(gender, _BabelFish.come(), _Dice.Rand(1, 2).ToString()) }, typeof(MonoBehaviour));
 				if (t is AudioClip) t512.clip = (AudioClip)t;
 				else t512.clip = (AudioClip)RuntimeServices.Coerce(t, typeof(AudioClip));
 				ALRANOR_c79dad56e93f42a23f8641af0764845ccccc8b12 = (int)(22 - ALRANOR_fdcf46595ccaf121dc4fa96912e8598e67cbafd0);
@@ -137,7 +137,7 @@ public partial class Monster_Interactive : MonoBehaviour
 				// The hurt voice is chosen by gender plus a variant number from _Dice.Rand(1, 2).
 				// The untyped result is cast when it is already an AudioClip and coerced
 				// otherwise.
-				object v = UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { _BabelFish.pick(gender, _BabelFish.come(), _Dice.Rand(1, 2).ToString()) }, typeof(MonoBehaviour));
+				object v = UnityRuntimeServices.Invoke(ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { _BabelFish.pick(gender, _BabelFish.come(), _Dice.Rand(1, 2).ToString()) }, typeof(MonoBehaviour));
 				if (v is AudioClip) t514.clip = (AudioClip)v;
 				else t514.clip = (AudioClip)RuntimeServices.Coerce(v, typeof(AudioClip));
 				ALRANOR_e0415ba74eaab9b254433c0db231d261c025b719 = (int)(66 - ALRANOR_592142be15f99ad189c97eee260483a75706ed17);

@@ -22,7 +22,7 @@ public class PlayerCharacterInfoUI : MonoBehaviour
     }
 
     // The character info key shows or hides the panel.
-    public void ALRANOR_cc7c328ff865042865e508a37fddf5052f97baeb(bool show)
+    public void ALRANOR_SetVisible(bool show)
     {
         enabled = show;
     }

@@ -3,7 +3,7 @@ using System;
 
 public partial class PlayerColourManifest : MonoBehaviour
 {
-    public GlobalPlayerManifest ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7;
+    public GlobalPlayerManifest ALRANOR_GlobalPlayerManifest;
     public GlobalPlayerManifest globalManifest;
     public float fadeAlpha;
     public string gender;
@@ -45,13 +45,13 @@ public partial class PlayerColourManifest : MonoBehaviour
     {
         // Deactivates every registered object whose key shares a prefix with gender plus the
         // colour tag. Null entries are skipped.
-        foreach (string key in ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.objectVars.Keys)
+        foreach (string key in ALRANOR_GlobalPlayerManifest.objectVars.Keys)
         {
             // The single & evaluates both sides, so the null check does not guard the SceneCheck
             // call.
-            if (SceneCheck(key, gender + GlobalString.VarColour()) == true & ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.objectVars[key] != null)
+            if (SceneCheck(key, gender + GlobalString.VarColour()) == true & ALRANOR_GlobalPlayerManifest.objectVars[key] != null)
             {
-                ((GameObject)ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.objectVars[key]).SetActive(false);
+                ((GameObject)ALRANOR_GlobalPlayerManifest.objectVars[key]).SetActive(false);
             }
         }
     }
@@ -88,7 +88,7 @@ public partial class PlayerColourManifest : MonoBehaviour
         // The placeholder selection is rejected only after the object name has already been built.
         if (colourReplace == GlobalString.pleaseSelect()) {return;}
 
-        GameObject colorObject = (GameObject)ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetObject(objectName);
+        GameObject colorObject = (GameObject)ALRANOR_GlobalPlayerManifest.GetObject(objectName);
             
         if (!colorObject){return;}
 
@@ -100,7 +100,7 @@ public partial class PlayerColourManifest : MonoBehaviour
 
         float alpha = m.color.a;
         // Display the GameObject
-        ((GameObject)ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetObject(objectName)).SetActive (true);
+        ((GameObject)ALRANOR_GlobalPlayerManifest.GetObject(objectName)).SetActive (true);
         visibleRenderers.Add(r);
 
         if(accentColour.Length > 0) 
@@ -137,13 +137,13 @@ public partial class PlayerColourManifest : MonoBehaviour
     public void HideDefault()
     {
         string objectName = GlobalString.StringConcat(gender, GlobalString.VarDefault());
-        ((GameObject)ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetObject(objectName)).SetActive(false);
+        ((GameObject)ALRANOR_GlobalPlayerManifest.GetObject(objectName)).SetActive(false);
     }
 
     public void ShowDefault()
     {
         string objectName = GlobalString.StringConcat(gender, GlobalString.VarDefault());
-        ((GameObject)ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetObject(objectName)).SetActive(true);
+        ((GameObject)ALRANOR_GlobalPlayerManifest.GetObject(objectName)).SetActive(true);
     }
 
 } // end of PlayerColourManifest

@@ -24,7 +24,7 @@ public partial class PlayerDeath
 		AudioSource component = ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.GetComponent<AudioSource>();
 		component.Stop();
 		AudioSource audioSource = component;
-		object obj = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[1] { Consts.Combine(gender, Consts.DeathSoundSuffix()) }, typeof(MonoBehaviour));
+		object obj = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[1] { Consts.Combine(gender, Consts.DeathSoundSuffix()) }, typeof(MonoBehaviour));
 		if (!(obj is AudioClip))
 		{
 			obj = Boo.Lang.Runtime.RuntimeServices.Coerce(obj, typeof(AudioClip));
@@ -38,7 +38,7 @@ public partial class PlayerDeath
 		{
 			model = GetMainMaleNFemale().mainMale;
 		}
-		object obj3 = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[1] { Consts.Combine(gender, Consts.DeadBodySuffix()) }, typeof(MonoBehaviour));
+		object obj3 = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_GlobalPlayerManifest, "ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[1] { Consts.Combine(gender, Consts.DeadBodySuffix()) }, typeof(MonoBehaviour));
 		if (!(obj3 is UnityEngine.Object))
 		{
 			obj3 = Boo.Lang.Runtime.RuntimeServices.Coerce(obj3, typeof(UnityEngine.Object));
@@ -63,7 +63,7 @@ public partial class PlayerDeath
 			component = dead.gameObject.AddComponent<AudioSource>();
 			component.Stop();
 			AudioSource audioSource3 = component;
-			object obj7 = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[1] { Consts.Combine(gender, Consts.DeathSoundSuffix()) }, typeof(MonoBehaviour));
+			object obj7 = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[1] { Consts.Combine(gender, Consts.DeathSoundSuffix()) }, typeof(MonoBehaviour));
 			if (!(obj7 is AudioClip))
 			{
 				obj7 = Boo.Lang.Runtime.RuntimeServices.Coerce(obj7, typeof(AudioClip));
@@ -129,7 +129,7 @@ public partial class PlayerDeath
 		}
 		else if (playerNum < 20 && playerNum > 0)
 		{
-			mainmanager.instance.cached_sfsHandler.ALRANOR_d80aed151a5c44ecac951dcc045757ba04645604(playerNum, true);
+			mainmanager.instance.cached_sfsHandler.ALRANOR_SetPlayerDeadColor(playerNum, true);
 		}
 	}
 

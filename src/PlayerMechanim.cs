@@ -23,7 +23,7 @@ public partial class PlayerMechanim : MonoBehaviour
     {
       ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 = transform.Find(DR.get_HEADPATH()).gameObject;
       ALRANOR_headAudioSource = ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.gameObject.GetComponent<AudioSource>();
-      ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7 = mainmanager.instance.cached_globalPlayerManifest;
+      ALRANOR_GlobalPlayerManifest = mainmanager.instance.cached_globalPlayerManifest;
       ALRANOR_6ce135db3a1699c1fc60555d13a8735efdeb81c0 = mainmanager.instance.cached_sfsMultiplayer;
       InitPlayerState();
     }

@@ -97,7 +97,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	}
 
 	// A player seen to die shows in the death colour in the player list.
-	public virtual void ALRANOR_d80aed151a5c44ecac951dcc045757ba04645604 (int pNum, bool dead) {
+	public virtual void ALRANOR_SetPlayerDeadColor (int pNum, bool dead) {
 		fToggleRed[pNum] = PlayerDeadColor (dead ? 1 : 0);
 	}
 

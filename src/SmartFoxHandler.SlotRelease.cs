@@ -67,7 +67,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         {
             slot = emptySlots[index];
             ALRANOR_431acff3adf2e7b814e76d313f1a59be2091dcdd = 85 - ALRANOR_0f233b58d7a79a07cb3e58cf56c2ee30c8a4c078;
-            ALRANOR_GlobalTables.ALRANOR_02348d454bad03e11d42e1ef463c8154dbef0fb8(slot);
+            ALRANOR_GlobalTables.ALRANOR_RemovePeerValues(slot);
             ALRANOR_619cc329525c543bd1dfaac7292a6edff7e835f8 = 56;
         }
         // Called once after both loops rather than per slot, and called even when no slot

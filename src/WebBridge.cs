@@ -33,7 +33,7 @@ public partial class WebBridge : UnityEngine.MonoBehaviour {
             if (ALRANOR_PageBridge.instance != null) {
                 ALRANOR_PageBridge.instance.InventoryPopupResult("0");
             } else {
-                ALRANOR_HudBuilder.ALRANOR_3e8943b5fd6d320cb8b6e63bbac2e3401c09a61b();
+                ALRANOR_HudBuilder.ALRANOR_ClosePopupDialog();
             }
         } else UnityEngine.Application.ExternalEval(Strings.ScriptPrefix() + url + Strings.ScriptMiddle() + query + Strings.ScriptSuffix());
     }

@@ -31,7 +31,7 @@ public partial class EnemyComponents : MonoBehaviour
 	{
 		return(rigidbodyCache);
 	}
-	public virtual ALRANOR_EnemyHandler ALRANOR_b93a4c97f77f39cbd046cace2f4da4ee86ba855f()
+	public virtual ALRANOR_EnemyHandler ALRANOR_GetMovementComponent()
 	{
 		return(movementComponent);
 	}

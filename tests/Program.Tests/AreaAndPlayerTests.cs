@@ -414,7 +414,7 @@ public class AreaAndPlayerTests
         ALRANOR_HudBuilder.ALRANOR_BuildMinimap();
         GameObject map = ALRANOR_HudBuilder.ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f;
         GameObject marker = ALRANOR_HudBuilder.ALRANOR_7eca893409144afd3c3951a64f79c97e0f056ec0;
-        Camera camera = ALRANOR_HudBuilder.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.GetComponent<Camera>();
+        Camera camera = ALRANOR_HudBuilder.ALRANOR_minimapCameraObject.GetComponent<Camera>();
         Assert.Equal(10000f, map.transform.position.y);
         Assert.True(marker.transform.position.y > 10000f);
         Assert.NotNull(marker.GetComponent<ALRANOR_MinimapMarker>());

@@ -776,7 +776,7 @@ public class LogHudAndMoverTests
         manifest.objectVars = new System.Collections.Hashtable { { "male" + GlobalString.VarColour() + "red", red }, { "red_gold", gold } };
         var colours = new GameObject("hero").AddComponent<PlayerColourManifest>();
         colours.gender = "male";
-        colours.ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7 = colours.globalManifest = manifest;
+        colours.ALRANOR_GlobalPlayerManifest = colours.globalManifest = manifest;
         colours.UpdateColour(GlobalString.pleaseSelect());
         Assert.False(red.activeSelf);
         colours.fadeAlpha = 0.5f;

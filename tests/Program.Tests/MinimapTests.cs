@@ -26,9 +26,9 @@ public class MinimapTests
             int bar = EnginePlayer.Screen.IndexOf("label: HEALTH");
             Assert.Equal("label: 3/" + Tables.ratioSize, EnginePlayer.Screen[bar + 1]);
             GameObject marker = HudStatics.ALRANOR_7eca893409144afd3c3951a64f79c97e0f056ec0;
-            Assert.Same(marker, HudStatics.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.GetComponent<MinimapCameraFollow>().target);
+            Assert.Same(marker, HudStatics.ALRANOR_minimapCameraObject.GetComponent<MinimapCameraFollow>().target);
             Assert.Equal(new[] { player.transform.position.x - 101 + 10000, player.transform.position.z - 100 + 10000 }, new[] { marker.transform.position.x, marker.transform.position.z });
-            Vector3 camera = HudStatics.ALRANOR_2b87bfc03a374c89bfb46b827d5554c30a5851fd.transform.position;
+            Vector3 camera = HudStatics.ALRANOR_minimapCameraObject.transform.position;
             Assert.Equal(new[] { marker.transform.position.x, marker.transform.position.z }, new[] { camera.x, camera.z });
             // The map's material shows the control's stored transparency as its Start turns it (0.7 gives 0.3).
             Assert.Equal(0.3f, HudStatics.ALRANOR_e19dac88e9c9d090b6b03171d60ce320d017ff05.GetFloat(S.ALRANOR_df8f18b93754703447c2e289c5d0dd2c797c6d1ff()), 4);

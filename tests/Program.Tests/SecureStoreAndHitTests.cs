@@ -191,12 +191,12 @@ public class SecureStoreAndHitTests
         var player = peer.AddComponent<ALRANOR_PlayerCharacter>();
         player.playerNum = 3;
 
-        box.ALRANOR_5cb992ee28c152711a9dbe9f1236f7536662b53f(10f, null);
+        box.ALRANOR_StartSpraying(10f, null);
         box.OnTriggerStay(body);
         int hit = player.ALRANOR_flowStepCount;
         Assert.True(hit > 0);
         box.OnTriggerStay(body);
-        box.ALRANOR_7adaa95643d58c94dcbd81f88139e77531b1627e(null, null);
+        box.ALRANOR_StopSpraying(null, null);
         box.ALRANOR_99771e223d871844ec9a78c9f12c42b90725173e();
         box.OnTriggerStay(body);
         Assert.Equal(hit, player.ALRANOR_flowStepCount);
