@@ -28,8 +28,8 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                     // The rigidbody is moved to the corrected transform position, so the physics
                     // body ends up at the clamped point as well. Without this call it could carry
                     // the old position into the next step.
-                    ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(transform.position);
-                    ALRANOR_PlayerRegistry.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
+                    ALRANOR_playerRigidbody.MovePosition(transform.position);
+                    ALRANOR_PlayerRegistry.ALRANOR_ReportStuckOutOfBounds(playerNum, wDbg);
                 }
                 // This test reads the position again after the X clamp, so the X and Z corrections
                 // add up within one call.
@@ -42,8 +42,8 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                     clampedZ.z = newZ = maxZ;
                     Vector3 appliedZ;
                     gameObject.transform.position = appliedZ = clampedZ;
-                    ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(transform.position);
-                    ALRANOR_PlayerRegistry.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
+                    ALRANOR_playerRigidbody.MovePosition(transform.position);
+                    ALRANOR_PlayerRegistry.ALRANOR_ReportStuckOutOfBounds(playerNum, wDbg);
                 }
                 if (gameObject.transform.position.x < 10)
                 {
@@ -54,8 +54,8 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                     raisedX.x = lowX = minX;
                     Vector3 appliedLowX;
                     gameObject.transform.position = appliedLowX = raisedX;
-                    ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(transform.position);
-                    ALRANOR_PlayerRegistry.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
+                    ALRANOR_playerRigidbody.MovePosition(transform.position);
+                    ALRANOR_PlayerRegistry.ALRANOR_ReportStuckOutOfBounds(playerNum, wDbg);
                 }
                 if (gameObject.transform.position.z < 10)
                 {
@@ -66,8 +66,8 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                     raisedZ.z = lowZ = minZ;
                     Vector3 appliedLowZ;
                     gameObject.transform.position = appliedLowZ = raisedZ;
-                    ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(transform.position);
-                    ALRANOR_PlayerRegistry.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
+                    ALRANOR_playerRigidbody.MovePosition(transform.position);
+                    ALRANOR_PlayerRegistry.ALRANOR_ReportStuckOutOfBounds(playerNum, wDbg);
                 }
             }
         self.ALRANOR_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
@@ -76,7 +76,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
         // block.
         if (playerNum == 0)
         {
-            ALRANOR_GlobalState.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = true;
+            ALRANOR_GlobalState.ALRANOR_syncEnabled = true;
             // Both the stored X and Z pass through the same helper before they are compared with
             // the live position, so a change on either axis refreshes all of the stored values
             // together.
@@ -93,9 +93,9 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                 ALRANOR_236e29424e7f38d7b84b9b5d3909f5ec47cfb572 = 31.5f;
                 // mainPlayerX and mainPlayerZ are set by name at runtime. Renaming those
                 // properties on the target breaks this at runtime, not at compile time.
-                Boo.Lang.Runtime.RuntimeServices.SetProperty(ALRANOR_6ce135db3a1699c1fc60555d13a8735efdeb81c0, "mainPlayerX", gameObject.transform.position.x);
+                Boo.Lang.Runtime.RuntimeServices.SetProperty(ALRANOR_sfsMultiplayer, "mainPlayerX", gameObject.transform.position.x);
                 ALRANOR_8333131661d041f0a2b31cc8dfb3721458c676d7 = (int)(48.75f + ALRANOR_e142fa0deb4f5b9c5df8d4c689d916cbcf03fa2e);
-                Boo.Lang.Runtime.RuntimeServices.SetProperty(ALRANOR_6ce135db3a1699c1fc60555d13a8735efdeb81c0, "mainPlayerZ", gameObject.transform.position.z);
+                Boo.Lang.Runtime.RuntimeServices.SetProperty(ALRANOR_sfsMultiplayer, "mainPlayerZ", gameObject.transform.position.z);
                 ALRANOR_236e29424e7f38d7b84b9b5d3909f5ec47cfb572 = 155.5f;
             }
         }
@@ -157,7 +157,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
             }
             // The sound only plays when the flag is set and an AudioSource exists. Stop comes
             // first so that a clip already playing is cut off before the clip is swapped.
-            if (ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && ALRANOR_headAudioSource != null)
+            if (ALRANOR_headObject && ALRANOR_headAudioSource != null)
             {
                 ALRANOR_headAudioSource.Stop();
                 ALRANOR_03d73e1141e36484d3cdd0e64b6d0a9d29b916f4 = ALRANOR_61e635ed6041c93bdf7512be7b686e16ed6d294b - ALRANOR_574d2d8b06dd808f15cb36ed4b2ebd0dbdb7cb61;
@@ -238,7 +238,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
                 ALRANOR_EffectSpawner.ALRANOR_SpawnBloodHit(transform.position + new Vector3(0, 1.5f, 0), transform.rotation, deathEffectIndex, deathEffectFlag);
                 ALRANOR_9839705d3a42986195a8ebf8dbfffd8d4eeb66e4 = 50;
             }
-            if (ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && ALRANOR_headAudioSource != null)
+            if (ALRANOR_headObject && ALRANOR_headAudioSource != null)
             {
                 ALRANOR_headAudioSource.Stop();
                 ALRANOR_7ba64949e614ed98a26f053bd5d922dc8878c1a3 = (int)(8 + ALRANOR_b4ea5149b1707b20fbd630c494a46d60b8dfb113);

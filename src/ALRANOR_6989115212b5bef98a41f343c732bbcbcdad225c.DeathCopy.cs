@@ -84,7 +84,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
 		ALRANOR_GetPlayerRigidbody().isKinematic = true;
 		ALRANOR_0c31de048aa13fefb28132a162c0bfddc68bc0b9 = (int)( r );
 		// GetComponent must find an AudioSource on this object; the calls below assume one exists.
-		UnityEngine.AudioSource audioSource = ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.GetComponent<UnityEngine.AudioSource>();
+		UnityEngine.AudioSource audioSource = ALRANOR_headObject.GetComponent<UnityEngine.AudioSource>();
 		// Stopping before the clip changes cuts off whatever was playing instead of letting it
 		// overlap the death sound.
 		audioSource.Stop();

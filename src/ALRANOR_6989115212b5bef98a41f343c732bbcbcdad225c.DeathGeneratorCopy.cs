@@ -106,7 +106,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
             ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c.ALRANOR_0c31de048aa13fefb28132a162c0bfddc68bc0b9 = (int)s;
             // Stopping first means the death clip replaces whatever this source was playing
             // instead of being cut off by it.
-            audioSource = owner.ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.GetComponent<AudioSource>();
+            audioSource = owner.ALRANOR_headObject.GetComponent<AudioSource>();
             audioSource.Stop();
             AudioSource fom = audioSource;
             object values = UnityRuntimeServices.Invoke(owner.ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af()) }, typeof (MonoBehaviour));

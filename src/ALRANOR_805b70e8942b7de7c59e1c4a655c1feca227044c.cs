@@ -71,7 +71,7 @@ public partial class ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c : MonoBeha
     [NonSerialized]
     public static float ALRANOR_aa5e4c37f3aaf9a0fc9616658daaca3bc33b8f1d;
     [NonSerialized]
-    public static float ALRANOR_2e17c2236cbdaffb21db395f5769c251821c445a;
+    public static float ALRANOR_banditTotalHP;
     [NonSerialized]
     public static float ALRANOR_04818ed5a53026108b772787ba32a5e67090edc4;
     [NonSerialized]

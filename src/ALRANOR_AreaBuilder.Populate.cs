@@ -62,7 +62,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
 						// Picks the forest variant (normal, frozen, burning, toxic). Each variant
 						// spreads its scenery over several yielded steps. Any value matching none
 						// of the four falls through to the normal-forest path below.
-						azo = ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb;
+						azo = ALRANOR_WorldMap.ALRANOR_mapType;
 						if (azo == ALRANOR_StringTable.ALRANOR_2474e96cd05367b04f726f330a5f55a13a6a392ff())
 						{
 							// azk (5 to 15) and azl (5 to 10) were rolled in PlaceAshwoods with

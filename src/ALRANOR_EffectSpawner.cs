@@ -8,13 +8,13 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     [System.NonSerialized]
     public static object ALRANOR_effectManifest;
     [System.NonSerialized]
-    public static UnityEngine.GameObject[] ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2;
+    public static UnityEngine.GameObject[] ALRANOR_bloodSprayObjects;
     [System.NonSerialized]
-    public static ALRANOR_BloodSpray[] ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33;
+    public static ALRANOR_BloodSpray[] ALRANOR_bloodSprays;
     [System.NonSerialized]
     public static UnityEngine.GameObject[] bloodDecal;
     [System.NonSerialized]
-    public static ALRANOR_BloodDecal[] ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7;
+    public static ALRANOR_BloodDecal[] ALRANOR_bloodDecals;
     [System.NonSerialized]
     public static int ALRANOR_950700568582a40233ab9acedd08b03c7558c50a;
     [System.NonSerialized]
@@ -32,9 +32,9 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     [System.NonSerialized]
     public static RainGenerator[] ALRANOR_8426c855a338316f3c60c3a0f36020a8efe20742;
     [System.NonSerialized]
-    public static UnityEngine.GameObject[] ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c;
+    public static UnityEngine.GameObject[] ALRANOR_snowObjects;
     [System.NonSerialized]
-    public static SnowPSController[] ALRANOR_5d654748c60b84e7ad56c220d04245519eec563b;
+    public static SnowPSController[] ALRANOR_snowControllers;
     [System.NonSerialized]
     public static int ALRANOR_4e19dfd1a81a025fb861cb982dce9668ee7f7421;
     [System.NonSerialized]
@@ -57,12 +57,12 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
             ALRANOR_effectManifest=ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalEffectManifest;
         // Pool sizes set how many sprays and stains can be alive at once. When a ring cursor
         // wraps, the oldest entry is reused.
-        ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2=new UnityEngine.GameObject[30];
+        ALRANOR_bloodSprayObjects=new UnityEngine.GameObject[30];
         bloodDecal=new UnityEngine.GameObject[50];
-        ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33=new ALRANOR_BloodSpray[30];
-        ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7=new ALRANOR_BloodDecal[50];
+        ALRANOR_bloodSprays=new ALRANOR_BloodSpray[30];
+        ALRANOR_bloodDecals=new ALRANOR_BloodDecal[50];
         int index=0;
-        for(; index<ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2.Length; index++)
+        for(; index<ALRANOR_bloodSprayObjects.Length; index++)
         {
             // The prefab is looked up on every pass. This means a manifest change during the loop
             // would mix prefabs within one pool.
@@ -73,15 +73,15 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
             object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), new UnityEngine.Vector3(0f, -100000f, 0f), UnityEngine.Quaternion.identity);
             if (!(instance is UnityEngine.GameObject))
                 instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
-            ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[index]=((UnityEngine.GameObject)(instance));
+            ALRANOR_bloodSprayObjects[index]=((UnityEngine.GameObject)(instance));
             // The component array runs parallel to the object array. Entry i in one always belongs
             // to entry i in the other.
-            ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[index]=ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[index].GetComponent<ALRANOR_BloodSpray>();
+            ALRANOR_bloodSprays[index]=ALRANOR_bloodSprayObjects[index].GetComponent<ALRANOR_BloodSpray>();
             // Emission is switched off before deactivation, so reactivating a pooled spray does
             // not burst on its own. The spray methods start it through Emit.
-            ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[index].GetComponent<UnityEngine.ParticleEmitter>().emit=false;
-            ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[index].GetComponent<UnityEngine.ParticleEmitter>().enabled=false;
-            ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[index].SetActive(false);
+            ALRANOR_bloodSprayObjects[index].GetComponent<UnityEngine.ParticleEmitter>().emit=false;
+            ALRANOR_bloodSprayObjects[index].GetComponent<UnityEngine.ParticleEmitter>().enabled=false;
+            ALRANOR_bloodSprayObjects[index].SetActive(false);
         }
         index=0;
         for(; index<bloodDecal.Length; index++)
@@ -95,7 +95,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
             if (!(instance is UnityEngine.GameObject))
                 instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
             bloodDecal[index]=((UnityEngine.GameObject)(instance));
-            ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7[index]=bloodDecal[index].GetComponent<ALRANOR_BloodDecal>();
+            ALRANOR_bloodDecals[index]=bloodDecal[index].GetComponent<ALRANOR_BloodDecal>();
             bloodDecal[index].SetActive(false);
         }
     }
@@ -143,9 +143,9 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// </summary>
     public static void ALRANOR_BuildSnowPool()
     {
-        ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c=new UnityEngine.GameObject[200];
-        ALRANOR_5d654748c60b84e7ad56c220d04245519eec563b=new SnowPSController[200];
-        for(int index=0; index<ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c.Length; index++)
+        ALRANOR_snowObjects=new UnityEngine.GameObject[200];
+        ALRANOR_snowControllers=new SnowPSController[200];
+        for(int index=0; index<ALRANOR_snowObjects.Length; index++)
         {
             object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "snowWeather");
             if (!(prefab is UnityEngine.Object))
@@ -153,11 +153,11 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
             object instance=UnityEngine.Object.Instantiate(((UnityEngine.Object)(prefab)), new UnityEngine.Vector3(0f, -100000f, 0f), UnityEngine.Quaternion.identity);
             if (!(instance is UnityEngine.GameObject))
                 instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
-            ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c[index]=((UnityEngine.GameObject)(instance));
+            ALRANOR_snowObjects[index]=((UnityEngine.GameObject)(instance));
             // The component is fetched by Type and cast. Without that component, the snow emitter
             // fails later when it calls SetActive on a null entry.
-            ALRANOR_5d654748c60b84e7ad56c220d04245519eec563b[index]=((SnowPSController)(ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c[index].GetComponent(typeof(SnowPSController))));
-            ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c[index].SetActive(false);
+            ALRANOR_snowControllers[index]=((SnowPSController)(ALRANOR_snowObjects[index].GetComponent(typeof(SnowPSController))));
+            ALRANOR_snowObjects[index].SetActive(false);
         }
     }
     /// <summary>
@@ -183,7 +183,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
         UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(x, y, mainPlayer.transform.position.z+ALRANOR_Utility.Rand(-9, 9));
         // Toxic drops replace normal ones when the two values match, so the same cursor moves
         // through one pool or the other.
-        if (ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb==ALRANOR_StringTable.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf())
+        if (ALRANOR_WorldMap.ALRANOR_mapType==ALRANOR_StringTable.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf())
         {
             toxicRainDrop[ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1].transform.position=spawnPosition;
             ALRANOR_8426c855a338316f3c60c3a0f36020a8efe20742[ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1].SetActive(true);
@@ -221,11 +221,11 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
         UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(x, y, mainPlayer.transform.position.z+ALRANOR_Utility.Rand(-9, 9));
         // Only SetActive is called on the snow component, so any motion must come from that
         // component's own activation.
-        ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c[ALRANOR_4e19dfd1a81a025fb861cb982dce9668ee7f7421].transform.position=spawnPosition;
-        ALRANOR_5d654748c60b84e7ad56c220d04245519eec563b[ALRANOR_4e19dfd1a81a025fb861cb982dce9668ee7f7421].SetActive(true);
+        ALRANOR_snowObjects[ALRANOR_4e19dfd1a81a025fb861cb982dce9668ee7f7421].transform.position=spawnPosition;
+        ALRANOR_snowControllers[ALRANOR_4e19dfd1a81a025fb861cb982dce9668ee7f7421].SetActive(true);
         // Wraps at 200, the snow pool size.
         ALRANOR_4e19dfd1a81a025fb861cb982dce9668ee7f7421+=1;
-        if (ALRANOR_4e19dfd1a81a025fb861cb982dce9668ee7f7421==ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c.Length)
+        if (ALRANOR_4e19dfd1a81a025fb861cb982dce9668ee7f7421==ALRANOR_snowObjects.Length)
             ALRANOR_4e19dfd1a81a025fb861cb982dce9668ee7f7421=0;
     }
     public static void ALRANOR_9d7869c5e697f2ea8400c787e7c1e182f4d6d73e()
@@ -504,16 +504,16 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
             UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(position.x+ALRANOR_Utility.Rand(1, 10)*spread-5*spread, position.y+ALRANOR_Utility.Rand(1, 10)*spread-5*spread, position.z+ALRANOR_Utility.Rand(1, 10)*spread-5*spread);
             // The spray is activated before it is moved, so its first active frame can still be at
             // the previous position.
-            ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].SetActive(true);
-            ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].transform.position=spawnPosition;
-            ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].transform.rotation=rotation;
+            ALRANOR_bloodSprayObjects[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].SetActive(true);
+            ALRANOR_bloodSprayObjects[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].transform.position=spawnPosition;
+            ALRANOR_bloodSprayObjects[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].transform.rotation=rotation;
             // The spray's own index is passed in, so later sprays in a burst can be told apart
             // from the first.
-            ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].ALRANOR_SetBurstIndex((float)i);
+            ALRANOR_bloodSprays[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].ALRANOR_SetBurstIndex((float)i);
             // Only the first spray of a burst is started with true.
-            ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].StartCoroutine(ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].Emit(i==1));
+            ALRANOR_bloodSprays[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].StartCoroutine(ALRANOR_bloodSprays[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].Emit(i==1));
             ALRANOR_950700568582a40233ab9acedd08b03c7558c50a+=1;
-            if (ALRANOR_950700568582a40233ab9acedd08b03c7558c50a==ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2.Length)
+            if (ALRANOR_950700568582a40233ab9acedd08b03c7558c50a==ALRANOR_bloodSprayObjects.Length)
                 ALRANOR_950700568582a40233ab9acedd08b03c7558c50a=0;
             // The stain uses the first spray's position, flattened to y=0, so stains always sit on
             // the ground plane.
@@ -531,10 +531,10 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
                 euler=rotation.eulerAngles;
                 euler.z=0;
                 rotation.eulerAngles=euler;
-                ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].SetActive(true);
+                ALRANOR_bloodDecals[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].SetActive(true);
                 bloodDecal[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].transform.position=new UnityEngine.Vector3(spawnPosition.x, 0f, spawnPosition.z);
                 bloodDecal[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].transform.rotation=rotation;
-                ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].ALRANOR_ActivatePlacement();
+                ALRANOR_bloodDecals[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].ALRANOR_ActivatePlacement();
                 // The stain cursor wraps at 50, separate from the spray cursor, which wraps at 30.
                 ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070+=1;
                 if (ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070==bloodDecal.Length)
@@ -560,13 +560,13 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
         for(int i=1; i<=count; i++)
         {
             UnityEngine.Vector3 spawnPosition = new UnityEngine.Vector3(position.x+ALRANOR_Utility.Rand(1, 15)*spread-7*spread, position.y+ALRANOR_Utility.Rand(1, 15)*spread-7*spread, position.z+ALRANOR_Utility.Rand(1, 15)*spread-7*spread);
-            ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].SetActive(true);
-            ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].transform.position=spawnPosition;
-            ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].transform.rotation=rotation;
-            ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].ALRANOR_SetBurstIndex((float)i);
-            ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].StartCoroutine(ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].Emit(i==1));
+            ALRANOR_bloodSprayObjects[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].SetActive(true);
+            ALRANOR_bloodSprayObjects[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].transform.position=spawnPosition;
+            ALRANOR_bloodSprayObjects[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].transform.rotation=rotation;
+            ALRANOR_bloodSprays[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].ALRANOR_SetBurstIndex((float)i);
+            ALRANOR_bloodSprays[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].StartCoroutine(ALRANOR_bloodSprays[ALRANOR_950700568582a40233ab9acedd08b03c7558c50a].Emit(i==1));
             ALRANOR_950700568582a40233ab9acedd08b03c7558c50a+=1;
-            if (ALRANOR_950700568582a40233ab9acedd08b03c7558c50a==ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2.Length)
+            if (ALRANOR_950700568582a40233ab9acedd08b03c7558c50a==ALRANOR_bloodSprayObjects.Length)
                 ALRANOR_950700568582a40233ab9acedd08b03c7558c50a=0;
             if (i==1)
             {
@@ -580,10 +580,10 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
                 euler=rotation.eulerAngles;
                 euler.z=0;
                 rotation.eulerAngles=euler;
-                ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].SetActive(true);
+                ALRANOR_bloodDecals[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].SetActive(true);
                 bloodDecal[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].transform.position=new UnityEngine.Vector3(spawnPosition.x, 0f, spawnPosition.z);
                 bloodDecal[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].transform.rotation=rotation;
-                ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].ALRANOR_ActivatePlacement();
+                ALRANOR_bloodDecals[ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070].ALRANOR_ActivatePlacement();
                 ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070+=1;
                 if (ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070==bloodDecal.Length)
                     ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070=0;

@@ -80,9 +80,9 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
         // higher step reuses the first. When the step reaches the combo length, it resets to 0.
         // Example: with a length of 2, the steps run 1, 2, 1, 2.
         if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133) > 0) {
-            ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43) + 1;
+            ALRANOR_comboStep = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_comboStep) + 1;
             ALRANOR_e2db5a03c9b36b15105cb2bcc2998f793a5f7c58 = (int)(ALRANOR_2c6c6cbb5388049694ba7844e2b856f8ba360fe9 - ALRANOR_75a31f7bd393e0627e5943fdfb7288a2e3426f68);
-            int comboStep = ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43;
+            int comboStep = ALRANOR_comboStep;
             if (comboStep == 1) {
                 anim = ALRANOR_GlobalTables.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
                 ALRANOR_0b33ab42b33541abe9164b3130a3463d796ceab5 = 30 - ALRANOR_ab8d141db1341d6b8872f4e012ec3863a27a7c7d;
@@ -96,11 +96,11 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                 anim = ALRANOR_GlobalTables.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
                 ALRANOR_8c1f9c2d8f2f7ed4f6969d52e663d0baec3141d5 = (int)aim;
             }
-            if (ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 >= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133)) {
-                ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = 0;
+            if (ALRANOR_comboStep >= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133)) {
+                ALRANOR_comboStep = 0;
                 ALRANOR_8c1f9c2d8f2f7ed4f6969d52e663d0baec3141d5 = (int)(ALRANOR_e51e9cb71115a68de0f83379c367b40a7aed1c62 + ALRANOR_7a0eefe816b87cd5f43538f419ac8d9744c571c0);
             }
-            ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43);
+            ALRANOR_comboStep = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_comboStep);
             ALRANOR_050b0655b6e049ff9195daa5703db38feaf08243 = -26;
         }
         if (!wDbg && string.IsNullOrEmpty(anim)) {
@@ -207,7 +207,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                                 // ends.
                                 playerBody.mass = (float)99999;
                                 ALRANOR_2302e076b7ad4dd5492c74a6a25a3db01917ecc2 = (int)-30;
-                                ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50 = grabbedPlayer;
+                                ALRANOR_grabbedPlayer = grabbedPlayer;
                                 ALRANOR_703d1688388654c24c465d845b5569068551c4c1 = (float)149;
                                 if ((bool)(UnityEngine.Object)ALRANOR_enemyRigidbody) ALRANOR_enemyRigidbody.mass = (float)99999;
                             }

@@ -152,9 +152,9 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                 // attack starts again at 1.
                 if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bty.ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133) > 0)
                 {
-                    bty.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bty.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43) + 1;
+                    bty.ALRANOR_comboStep = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bty.ALRANOR_comboStep) + 1;
                     ALRANOR_EnemyAttack.ALRANOR_aea4b9bd867651982e58a19dc336fb620980f3f1 = 41;
-                    bte = bty.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43;
+                    bte = bty.ALRANOR_comboStep;
                     if (bte == 1)
                     {
                         btc = ALRANOR_GlobalTables.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
@@ -177,12 +177,12 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                     }
                     // Wraps once the counter reaches 7134. If 7134 is 1, every attack uses the bte
                     // == 1 clip.
-                    if (bty.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 >= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bty.ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133))
+                    if (bty.ALRANOR_comboStep >= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bty.ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133))
                     {
-                        bty.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = 0;
+                        bty.ALRANOR_comboStep = 0;
                         ALRANOR_EnemyAttack.ALRANOR_0badae21d8689f8676b4ba687d015f8ff9048e95 = (int)noise5;
                     }
-                    bty.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(bty.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43);
+                    bty.ALRANOR_comboStep = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(bty.ALRANOR_comboStep);
                     ALRANOR_EnemyAttack.ALRANOR_35ad9242d1aa0f89bec29996bb0ef2ed373337fa = 66;
                 }
                 if (!bty.wDbg && string.IsNullOrEmpty(btc))
@@ -310,7 +310,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                                     ALRANOR_EnemyAttack.ALRANOR_2ad8b883c291861e3c7581f8a820f62a3b9a645f = ALRANOR_EnemyAttack.ALRANOR_1ed8ad609fe3976424ef803fd8f6cf9a52e7f7cf - ALRANOR_EnemyAttack.ALRANOR_69503b33da03a01d66f033200e093f31a982bc3c;
                                     btp.mass = 99999f;
                                     ALRANOR_EnemyAttack.ALRANOR_327140e3a82d0dbdfa78f600364beb760d714b59 = (int)(65f - ALRANOR_EnemyAttack.ALRANOR_69503b33da03a01d66f033200e093f31a982bc3c);
-                                    bty.ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50 = bto;
+                                    bty.ALRANOR_grabbedPlayer = bto;
                                     ALRANOR_EnemyAttack.ALRANOR_83481f26c2ce4c265ca8af5c5ff18d13375639da = 64.5f;
                                     if (bty.ALRANOR_enemyRigidbody)
                                         bty.ALRANOR_enemyRigidbody.mass = 99999f;

@@ -59,9 +59,9 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 
 	private int ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133;
 
-	private int ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43;
+	private int ALRANOR_comboStep;
 
-	private ALRANOR_PlayerCharacter ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50;
+	private ALRANOR_PlayerCharacter ALRANOR_grabbedPlayer;
 
 	private ALRANOR_VomitBox ALRANOR_vomitBox;
 

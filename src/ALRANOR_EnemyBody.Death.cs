@@ -55,7 +55,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 			if (GameSettings.charType == 0 || GameSettings.charType == 1)
 				if (alternateTextureUsed != null)
 				{
-					ALRANOR_cdad4ea9f315c3aaa129d4b49bb3e279d0732e3e.mainTexture = alternateTextureBlood;
+					ALRANOR_bodyMaterial.mainTexture = alternateTextureBlood;
 				}
 		}
 		ALRANOR_GlobalTables.aliveCount--;

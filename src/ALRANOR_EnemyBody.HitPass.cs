@@ -244,7 +244,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                         // stagger that was started before yield 2, until the status update releases them.
                         aov.movementComp.ALRANOR_SetStunned((object)true, (object)0);
                         ALRANOR_fe6423d547af7e6f9c0f02ae6a5fdf141420aa53 = 86;
-                        aov.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_SetStunned((object)true, (object)0);
+                        aov.ALRANOR_enemyAttack.ALRANOR_SetStunned((object)true, (object)0);
                         ALRANOR_94c566151b4adacf2529cc5aa16b357fcdc87d60 = (int)filler24;
                         aov.ALRANOR_SetStunned((object)true, (object)0);
                         ALRANOR_2fff9aebcfa0ba208cf60f4b10517b7cb67ae6e2 = -69;
@@ -259,7 +259,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                     // stun check runs.
                     aov.movementComp.ALRANOR_SetStunned((object)true, (object)0);
                     ALRANOR_35a867fcfd6972b207616ccf1ab4f5ac7b1a9072 = ALRANOR_610f57bd4d0da12e65b440867764744f88940714 - ALRANOR_d2b2cbac845c1eddb81a22df61b43d850da2876b;
-                    aov.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_SetStunned((object)true, (object)0);
+                    aov.ALRANOR_enemyAttack.ALRANOR_SetStunned((object)true, (object)0);
                     ALRANOR_a4a8641094dd8f10cb4742c644d4981deb9b8b7c = ALRANOR_fe6423d547af7e6f9c0f02ae6a5fdf141420aa53 + ALRANOR_6f925b3a1eeda269cc033aecffb3cec51779ec59;
                     aov.ALRANOR_SetStunned((object)true, (object)0);
                     ALRANOR_35a867fcfd6972b207616ccf1ab4f5ac7b1a9072 = (int)filler25;
@@ -272,7 +272,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                     // freeze burst is checked.
                     aov.movementComp.ALRANOR_SetStunned((object)true, (object)0);
                     ALRANOR_c506299fc9fefc16a0f1512e506fbb66f1b42ad9 = (int)(ALRANOR_d85036d2ee3b112e1fee60a3883f8cef42bfec20 + ALRANOR_98b2b78148a890788cc8ff135ff24422041483e4);
-                    aov.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_SetStunned((object)true, (object)0);
+                    aov.ALRANOR_enemyAttack.ALRANOR_SetStunned((object)true, (object)0);
                     ALRANOR_c1dcba3bfbc8cf1c722afb21e7876d61991c30ce = 65.25f;
                     aov.ALRANOR_SetStunned((object)true, (object)0);
                     ALRANOR_03a93ed245dec0251c82ad31e28c962883165731 = 19 + ALRANOR_866ae512a18203205d709748e34aa9820d38625d;
@@ -610,11 +610,11 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                     {
                         aov.ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d = true;
                         ALRANOR_c1dcba3bfbc8cf1c722afb21e7876d61991c30ce = -55f;
-                        aov.ALRANOR_cdad4ea9f315c3aaa129d4b49bb3e279d0732e3e.mainTexture = (UnityEngine.Texture)aov.ALRANOR_e7b53dcb72f6bbf36e6cc10422262fd4ddd3a70c;
+                        aov.ALRANOR_bodyMaterial.mainTexture = (UnityEngine.Texture)aov.ALRANOR_e7b53dcb72f6bbf36e6cc10422262fd4ddd3a70c;
                         ALRANOR_610f57bd4d0da12e65b440867764744f88940714 = -9;
                         if ((UnityEngine.Object)aov.alternateTextureUsed != (UnityEngine.Object)null)
                         {
-                            aov.ALRANOR_cdad4ea9f315c3aaa129d4b49bb3e279d0732e3e.mainTexture = (UnityEngine.Texture)aov.alternateTextureBlood;
+                            aov.ALRANOR_bodyMaterial.mainTexture = (UnityEngine.Texture)aov.alternateTextureBlood;
                             ALRANOR_da854f7ccf6fa54d3e2a03128aea6c95baf6eb06 = (int)filler12;
                         }
                     }
@@ -657,39 +657,39 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                     // and gib entries must stay paired by index.
                                     ALRANOR_limbBones[0] = aov.HeadBone;
                                     ALRANOR_94c566151b4adacf2529cc5aa16b357fcdc87d60 = 49 - ALRANOR_c73b8cd095c82100fb682a436b1b8bd2d502dfb6;
-                                    ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[0] = aov.ALRANOR_6abac22d5cdb00386db562104d6e46b5ff0cf502;
+                                    ALRANOR_severedParts[0] = aov.ALRANOR_6abac22d5cdb00386db562104d6e46b5ff0cf502;
                                     ALRANOR_a4a8641094dd8f10cb4742c644d4981deb9b8b7c = (int)(11 - ALRANOR_e7f44f133e91b03c62773a68edf7c6b9a15f1029);
                                     ALRANOR_limbBones[1] = aov.LArmBone;
                                     ALRANOR_6f925b3a1eeda269cc033aecffb3cec51779ec59 = (int)(ALRANOR_2a818ea0ec63be3c35e2d2caf5ca0248bd3f066e - ALRANOR_03a93ed245dec0251c82ad31e28c962883165731);
-                                    ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[1] = aov.ALRANOR_b719f0a5162eadfc7be71d80d36d7b8e79059425;
+                                    ALRANOR_severedParts[1] = aov.ALRANOR_b719f0a5162eadfc7be71d80d36d7b8e79059425;
                                     ALRANOR_6f925b3a1eeda269cc033aecffb3cec51779ec59 = (int)(ALRANOR_da854f7ccf6fa54d3e2a03128aea6c95baf6eb06 + ALRANOR_ef830649ee4ca2f485ee9d3f294249c7f38b6a33);
                                     ALRANOR_limbBones[2] = aov.LShoulderBone;
                                     ALRANOR_88d20a05f196a2bc5fdff53cb0145a4c76c06ddc = 0;
-                                    ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[2] = aov.ALRANOR_90885508037d400ad84070e27d217d32bc2679f5;
+                                    ALRANOR_severedParts[2] = aov.ALRANOR_90885508037d400ad84070e27d217d32bc2679f5;
                                     ALRANOR_03a93ed245dec0251c82ad31e28c962883165731 = 88 + ALRANOR_c506299fc9fefc16a0f1512e506fbb66f1b42ad9;
                                     ALRANOR_limbBones[3] = aov.RArmBone;
                                     ALRANOR_a4a8641094dd8f10cb4742c644d4981deb9b8b7c = (int)(8.75f - ALRANOR_e1da069356fc2e741cab507102cfe7a0cff484cf);
-                                    ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[3] = aov.ALRANOR_8c457db777d3af47870b19d2db555f26e3aa6439;
+                                    ALRANOR_severedParts[3] = aov.ALRANOR_8c457db777d3af47870b19d2db555f26e3aa6439;
                                     ALRANOR_866ae512a18203205d709748e34aa9820d38625d = (int)filler13;
                                     ALRANOR_limbBones[4] = aov.RShoulderBone;
                                     ALRANOR_c1dcba3bfbc8cf1c722afb21e7876d61991c30ce = 22f - ALRANOR_c73b8cd095c82100fb682a436b1b8bd2d502dfb6;
-                                    ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[4] = aov.ALRANOR_6168df0e968d1ed36ebb320cd8c3bace1429dc1a;
+                                    ALRANOR_severedParts[4] = aov.ALRANOR_6168df0e968d1ed36ebb320cd8c3bace1429dc1a;
                                     ALRANOR_d85036d2ee3b112e1fee60a3883f8cef42bfec20 = 159;
                                     ALRANOR_limbBones[5] = aov.LLegBone;
                                     ALRANOR_e7f44f133e91b03c62773a68edf7c6b9a15f1029 = ALRANOR_03a93ed245dec0251c82ad31e28c962883165731 - ALRANOR_88d20a05f196a2bc5fdff53cb0145a4c76c06ddc;
-                                    ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[5] = aov.ALRANOR_b0b06fe92881d565a919de08641749543e73ffea;
+                                    ALRANOR_severedParts[5] = aov.ALRANOR_b0b06fe92881d565a919de08641749543e73ffea;
                                     ALRANOR_ef830649ee4ca2f485ee9d3f294249c7f38b6a33 = -22;
                                     ALRANOR_limbBones[6] = aov.LThighBone;
                                     ALRANOR_79403c925f0895ecc7e246e9ef78769574753ac4 = 45.5f;
-                                    ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[6] = aov.ALRANOR_f05b5297ee9fbf798f13f8d85f51d70f6a5550e7;
+                                    ALRANOR_severedParts[6] = aov.ALRANOR_f05b5297ee9fbf798f13f8d85f51d70f6a5550e7;
                                     ALRANOR_c73b8cd095c82100fb682a436b1b8bd2d502dfb6 = (int)(26f + ALRANOR_dfe7c18992559d7461a3d91ca906a5a0a0e45cd1);
                                     ALRANOR_limbBones[7] = aov.RLegBone;
                                     ALRANOR_88d20a05f196a2bc5fdff53cb0145a4c76c06ddc = ALRANOR_2fff9aebcfa0ba208cf60f4b10517b7cb67ae6e2 - ALRANOR_c73b8cd095c82100fb682a436b1b8bd2d502dfb6;
-                                    ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[7] = aov.ALRANOR_d758c8d1e15847ca15538fe762540d99cafd0676;
+                                    ALRANOR_severedParts[7] = aov.ALRANOR_d758c8d1e15847ca15538fe762540d99cafd0676;
                                     ALRANOR_d85036d2ee3b112e1fee60a3883f8cef42bfec20 = 45 - ALRANOR_a14a0f84d77daec48fdd8138a96b0a45a5db2e31;
                                     ALRANOR_limbBones[8] = aov.RThighBone;
                                     ALRANOR_9048534cba655501ae53feac1a40f1d83519e827 = -7.75f;
-                                    ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[8] = aov.ALRANOR_827353327adb92dea07eb1d3f2a9d17abe422112;
+                                    ALRANOR_severedParts[8] = aov.ALRANOR_827353327adb92dea07eb1d3f2a9d17abe422112;
                                     ALRANOR_3f80dfe9ba3fbf2d26e4d744b68d67dada4256f6 = ALRANOR_98b2b78148a890788cc8ff135ff24422041483e4 - ALRANOR_c506299fc9fefc16a0f1512e506fbb66f1b42ad9;
                                     ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3 = 9;
                                     ALRANOR_d2b2cbac845c1eddb81a22df61b43d850da2876b = 60 + ALRANOR_79b147c736e7d61e7761ff908db9043dcb77bd0e;
@@ -699,7 +699,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                     alu = 1;
                                     ALRANOR_limbBones[0] = aov.torsoBone;
                                     ALRANOR_2a818ea0ec63be3c35e2d2caf5ca0248bd3f066e = 69.75f;
-                                    ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[0] = aov.ALRANOR_352d20b0c42261dcfd6591df1f8161b006ae8c93;
+                                    ALRANOR_severedParts[0] = aov.ALRANOR_352d20b0c42261dcfd6591df1f8161b006ae8c93;
                                     ALRANOR_2ae72a8794cc36626a89de19c94f9dd0909afb83 = 7;
                                     ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3 = 1;
                                     ALRANOR_ff57a24723cfba300e2516b396c67a1fa0acd518 = (int)(ALRANOR_03a93ed245dec0251c82ad31e28c962883165731 + ALRANOR_ff57a24723cfba300e2516b396c67a1fa0acd518);
@@ -716,7 +716,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                     if (!(aov.HeadBone.localScale.x <= 0.01f))
                                     {
                                         ALRANOR_limbBones[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.HeadBone;
-                                        ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.ALRANOR_6abac22d5cdb00386db562104d6e46b5ff0cf502;
+                                        ALRANOR_severedParts[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.ALRANOR_6abac22d5cdb00386db562104d6e46b5ff0cf502;
                                         ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3++;
                                     }
                                 }
@@ -725,13 +725,13 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                     if (aov.leftArmDamage == 0 && aov.rightArmDamage == 0)
                                     {
                                         ALRANOR_limbBones[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.LArmBone;
-                                        ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.ALRANOR_b719f0a5162eadfc7be71d80d36d7b8e79059425;
+                                        ALRANOR_severedParts[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.ALRANOR_b719f0a5162eadfc7be71d80d36d7b8e79059425;
                                         ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3++;
                                     }
                                     if (aov.leftArmDamage == 1)
                                     {
                                         ALRANOR_limbBones[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.LShoulderBone;
-                                        ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.ALRANOR_90885508037d400ad84070e27d217d32bc2679f5;
+                                        ALRANOR_severedParts[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.ALRANOR_90885508037d400ad84070e27d217d32bc2679f5;
                                         ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3++;
                                     }
                                 }
@@ -740,13 +740,13 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                     if (aov.rightArmDamage == 0 && aov.leftArmDamage == 0)
                                     {
                                         ALRANOR_limbBones[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.RArmBone;
-                                        ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.ALRANOR_8c457db777d3af47870b19d2db555f26e3aa6439;
+                                        ALRANOR_severedParts[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.ALRANOR_8c457db777d3af47870b19d2db555f26e3aa6439;
                                         ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3++;
                                     }
                                     if (aov.rightArmDamage == 1)
                                     {
                                         ALRANOR_limbBones[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.RShoulderBone;
-                                        ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.ALRANOR_6168df0e968d1ed36ebb320cd8c3bace1429dc1a;
+                                        ALRANOR_severedParts[ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3] = aov.ALRANOR_6168df0e968d1ed36ebb320cd8c3bace1429dc1a;
                                         ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3++;
                                     }
                                 }
@@ -759,7 +759,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                         alu = 1;
                         ALRANOR_limbBones[0] = aov.torsoBone;
                         ALRANOR_88d20a05f196a2bc5fdff53cb0145a4c76c06ddc = 34 + ALRANOR_a4a8641094dd8f10cb4742c644d4981deb9b8b7c;
-                        ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[0] = aov.ALRANOR_352d20b0c42261dcfd6591df1f8161b006ae8c93;
+                        ALRANOR_severedParts[0] = aov.ALRANOR_352d20b0c42261dcfd6591df1f8161b006ae8c93;
                         ALRANOR_866ae512a18203205d709748e34aa9820d38625d = (int)(ALRANOR_98b2b78148a890788cc8ff135ff24422041483e4 - ALRANOR_d2b2cbac845c1eddb81a22df61b43d850da2876b);
                         ALRANOR_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3 = 1;
                         ALRANOR_d85036d2ee3b112e1fee60a3883f8cef42bfec20 = 8;
@@ -789,7 +789,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                 ano.y = 0.01f;
                                 ALRANOR_limbBones[aly].localScale = ano;
                                 ALRANOR_fe6423d547af7e6f9c0f02ae6a5fdf141420aa53 = (int)filler14;
-                                alz = ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[aly];
+                                alz = ALRANOR_severedParts[aly];
                                 if ((bool)(UnityEngine.Object)alz)
                                     alz.SetActive(true);
                                 if (!aov.ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d)
@@ -993,7 +993,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                     ALRANOR_002eb214e48d74fcec99c6287b7f0ff47c40a4a0 = 25 - ALRANOR_b5978f6ab0ae09aac040776b80c574d4a61464a0;
                                     amn.movementComp.ALRANOR_SetStunned((object)true, (object)0);
                                     ALRANOR_98b2b78148a890788cc8ff135ff24422041483e4 = ALRANOR_b3c6b4b48ee336e398b17ceec2fe3544ded70d79 - ALRANOR_79403c925f0895ecc7e246e9ef78769574753ac4;
-                                    amn.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_SetStunned((object)true, (object)0);
+                                    amn.ALRANOR_enemyAttack.ALRANOR_SetStunned((object)true, (object)0);
                                     ALRANOR_35a867fcfd6972b207616ccf1ab4f5ac7b1a9072 = (int)filler22;
                                     amn.ALRANOR_SetStunned((object)true, (object)0);
                                     ALRANOR_c1dcba3bfbc8cf1c722afb21e7876d61991c30ce = ALRANOR_79403c925f0895ecc7e246e9ef78769574753ac4 + ALRANOR_79403c925f0895ecc7e246e9ef78769574753ac4;
@@ -1007,9 +1007,9 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                         // Knockback force depends on a global mode: 1.25× in one mode and 0.75× in
                         // another.
                         amp = 1f;
-                        if (ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_3106b334bc440a97eaae1ea74aaa7e2d9a006fd1f())
+                        if (ALRANOR_WeatherSystem.ALRANOR_currentWeather == ALRANOR_StringTable.ALRANOR_3106b334bc440a97eaae1ea74aaa7e2d9a006fd1f())
                             amp = 1.25f;
-                        if (ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_b9d8616017099ea3ea738c571f582bfb7a1bbd05f())
+                        if (ALRANOR_WeatherSystem.ALRANOR_currentWeather == ALRANOR_StringTable.ALRANOR_b9d8616017099ea3ea738c571f582bfb7a1bbd05f())
                             amp = 0.75f;
                         aov.ALRANOR_rigidbody.AddForce(aoi * 4f * amp);
                         ALRANOR_c506299fc9fefc16a0f1512e506fbb66f1b42ad9 = -67;
@@ -1191,9 +1191,9 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                 continue;
                             if (!(UnityBuiltins.parseFloat(anb.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59) < 2001f))
                                 continue;
-                            if (anb.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_attackBusy)
+                            if (anb.ALRANOR_enemyAttack.ALRANOR_attackBusy)
                             {
-                                anb.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_CancelAttack();
+                                anb.ALRANOR_enemyAttack.ALRANOR_CancelAttack();
                                 ALRANOR_866ae512a18203205d709748e34aa9820d38625d = 153;
                             }
                             if ((UnityEngine.Object)anb.movementComp.target != (UnityEngine.Object)null)
@@ -1246,7 +1246,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                     ALRANOR_fe6423d547af7e6f9c0f02ae6a5fdf141420aa53 = ALRANOR_92a6a3ec0439731379e36ff70a91571741f76b18 - ALRANOR_7c8926c61f4b3edfc14b60015d6cd3e2a489bde9;
                                     anb.movementComp.ALRANOR_SetStunned((object)true, (object)0);
                                     ALRANOR_da854f7ccf6fa54d3e2a03128aea6c95baf6eb06 = (int)filler30;
-                                    anb.ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_SetStunned((object)true, (object)0);
+                                    anb.ALRANOR_enemyAttack.ALRANOR_SetStunned((object)true, (object)0);
                                     ALRANOR_b9c5ba2f44bbe1c0d5ba2ca69da08e7385a32b99 = 37 + ALRANOR_a14a0f84d77daec48fdd8138a96b0a45a5db2e31;
                                     anb.ALRANOR_SetStunned((object)true, (object)0);
                                     ALRANOR_94c566151b4adacf2529cc5aa16b357fcdc87d60 = (int)filler31;

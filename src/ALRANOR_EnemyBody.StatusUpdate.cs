@@ -10,9 +10,9 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour {
 			// Setting the flag first makes the texture swap happen only once. Health exactly at a
 			// fifth counts, for example 40 of 200.
 			ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d = true;
-			ALRANOR_cdad4ea9f315c3aaa129d4b49bb3e279d0732e3e.mainTexture = ALRANOR_e7b53dcb72f6bbf36e6cc10422262fd4ddd3a70c;
+			ALRANOR_bodyMaterial.mainTexture = ALRANOR_e7b53dcb72f6bbf36e6cc10422262fd4ddd3a70c;
 			if (alternateTextureUsed != null){
-				ALRANOR_cdad4ea9f315c3aaa129d4b49bb3e279d0732e3e.mainTexture = alternateTextureBlood;
+				ALRANOR_bodyMaterial.mainTexture = alternateTextureBlood;
 			}
 		}
 		
@@ -51,7 +51,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour {
 					if (movementComp.enemyId > 0){
 						// The stored value is truncated to int, so 99.7 is stored as 99.
 						ALRANOR_GlobalTables.ALRANOR_SetPeerValue(movementComp.enemyId, Keys.Health(), (int)health);
-						ALRANOR_GlobalTables.ALRANOR_adca0798025dcb9fa0b68cd7e3d4c2336eec2ed0(movementComp.enemyId, Keys.Health(), (int)ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(health));
+						ALRANOR_GlobalTables.ALRANOR_SetCurrentMarker(movementComp.enemyId, Keys.Health(), (int)ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(health));
 					}
 				}
 				// The timer restarts even when no health was added, which keeps the ticks evenly
@@ -79,7 +79,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour {
 			}
 			
 			movementComp.ALRANOR_SetStunned(false, 0);
-			ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_SetStunned(false, 0);
+			ALRANOR_enemyAttack.ALRANOR_SetStunned(false, 0);
 			ALRANOR_SetStunned(false, 0);
 			
 			if (animationMesh[Keys.StunAnimation()])

@@ -159,7 +159,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 
 	private ALRANOR_EnemyHandler ALRANOR_enemyHandler= null;
 
-	private ALRANOR_EnemyAttack ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9= null;
+	private ALRANOR_EnemyAttack ALRANOR_enemyAttack= null;
 
 	private EnemyComponents enemyComponents= null;
 
@@ -225,7 +225,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 
 	Renderer ALRANOR_b88e968f0a2921db4ee8e1eb3ea22f7c4817df84= null;
 
-	Material ALRANOR_cdad4ea9f315c3aaa129d4b49bb3e279d0732e3e= null;
+	Material ALRANOR_bodyMaterial= null;
 
 	[System.NonSerialized]
 	public  List<GameObject> boltsInsideOfMe = new List<GameObject>();
@@ -413,7 +413,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 	/// type above.
 	/// </summary>
 	[System.NonSerialized]
-	public  static ALRANOR_SeveredPart[] ALRANOR_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9 = new ALRANOR_SeveredPart[10];
+	public  static ALRANOR_SeveredPart[] ALRANOR_severedParts = new ALRANOR_SeveredPart[10];
 
 	/// <summary>
 	/// Clears the shared counter, runs the check below, and registers only if that counter is still
@@ -509,10 +509,10 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 		enemyComponents = GetComponent<EnemyComponents>();
 		movementComp = GetComponent<ALRANOR_EnemyAI>();
 		ALRANOR_enemyHandler = GetComponent<ALRANOR_EnemyHandler>();
-		ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9 = GetComponent<ALRANOR_EnemyAttack>();
+		ALRANOR_enemyAttack = GetComponent<ALRANOR_EnemyAttack>();
 		ALRANOR_rigidbody = GetComponent<Rigidbody>();
 		// The body's material, whose texture the hits swap for the bloodied one (as the death does on renderBody's).
-		if (renderBody) ALRANOR_cdad4ea9f315c3aaa129d4b49bb3e279d0732e3e = renderBody.GetComponent<Renderer>().material;
+		if (renderBody) ALRANOR_bodyMaterial = renderBody.GetComponent<Renderer>().material;
 	}
 
 }

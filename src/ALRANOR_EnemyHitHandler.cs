@@ -22,7 +22,7 @@ public class ALRANOR_EnemyHitHandler : MonoBehaviour
         ALRANOR_EnemyHandler entry = null;
         // Objects missing from this table are ignored entirely: no popup, no damage and no hit
         // count.
-        if (!ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.TryGetValue(target.GetInstanceID(), out entry)) return;
+        if (!ALRANOR_GlobalTables.ALRANOR_liveEnemies.TryGetValue(target.GetInstanceID(), out entry)) return;
         // The damage popup is placed at the hit point's screen position from the cached main
         // camera, before any damage is applied.
         ALRANOR_EffectSpawner.ALRANOR_ShowDamageNumber(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(ownerId), ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (Vector3) hitDirection, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(damageType));

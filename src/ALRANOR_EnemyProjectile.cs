@@ -134,8 +134,8 @@ public class ALRANOR_EnemyProjectile : MonoBehaviour
                 // absent, the dictionary indexer throws and no damage is applied.
                 firstValue = UnityScript.Lang.UnityBuiltins.parseFloat(ep_damageComp.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_29181fb63eaaf21efdf88c2ce858017551498a4ef()]);
                 secondValue = UnityScript.Lang.UnityBuiltins.parseFloat(ep_damageComp.eUniqueAttributes[ALRANOR_StringTable.ALRANOR_eede5519589a797ca0b5c986d7dbbed6063b0dc6f()]);
-                target.ALRANOR_GetPlayerMovement().ALRANOR_e063e477da69e15297f552d7ead7e90063d88bf9(firstValue, 0, false);
-                target.ALRANOR_GetPlayerMovement().ALRANOR_c16e81a9496e8381a09eb026d93bf0235bf723aa(secondValue, 0, false);
+                target.ALRANOR_GetPlayerMovement().ALRANOR_ApplyBonusSpeed(firstValue, 0, false);
+                target.ALRANOR_GetPlayerMovement().ALRANOR_ApplyMaxSpeed(secondValue, 0, false);
                 target.ALRANOR_GetPlayerAnimation().ALRANOR_SetWalkAnimationSpeed(target.ALRANOR_GetPlayerMovement().ALRANOR_GetWalkSpeed());
                 target.ALRANOR_GetPlayerAnimation().ALRANOR_SetRunAnimationSpeed(target.ALRANOR_GetPlayerMovement().ALRANOR_GetRunSpeed());
             }

@@ -28,11 +28,11 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
         // client is replaced from the shared cache on the next check.
         if (!(bool)SFSObject)
             SFSObject = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
-        if (!(bool)ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021)
-            ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
+        if (!(bool)ALRANOR_sfsHandler)
+            ALRANOR_sfsHandler = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
         // The cached client and handler are refreshed even when this flag is off; only the status
         // send is skipped.
-        if (!ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d)
+        if (!ALRANOR_syncEnabled)
             return;
         if (SFSObject.isConnected)
         {
@@ -49,10 +49,10 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
     {
         // Boo ToBool treats a missing entry and a stored zero alike, so either one restarts the
         // count at 1 instead of adding to it.
-        if (RuntimeServices.ToBool(ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79[playerNum]))
-            ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79[playerNum] = RuntimeServices.InvokeBinaryOperator("op_Addition", ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79[playerNum], 1);
+        if (RuntimeServices.ToBool(ALRANOR_damageTakenBy[playerNum]))
+            ALRANOR_damageTakenBy[playerNum] = RuntimeServices.InvokeBinaryOperator("op_Addition", ALRANOR_damageTakenBy[playerNum], 1);
         else
-            ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79[playerNum] = 1;
+            ALRANOR_damageTakenBy[playerNum] = 1;
     }
 
     public static void ALRANOR_IncrementCount(object key)
@@ -64,10 +64,10 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
     {
         // Same rule as the per-player table: a missing key or a stored zero resets to 1, and
         // otherwise the value is incremented through Boo's dynamic addition.
-        if (RuntimeServices.ToBool(ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78[key]))
-            ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78[key] = RuntimeServices.InvokeBinaryOperator("op_Addition", ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78[key], 1);
+        if (RuntimeServices.ToBool(ALRANOR_hitsDealtTo[key]))
+            ALRANOR_hitsDealtTo[key] = RuntimeServices.InvokeBinaryOperator("op_Addition", ALRANOR_hitsDealtTo[key], 1);
         else
-            ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78[key] = 1;
+            ALRANOR_hitsDealtTo[key] = 1;
     }
 
     public static void ALRANOR_f4a22941c940ad0bb4652ef7ade64e3143ac3beb()

@@ -76,13 +76,13 @@ public partial class ALRANOR_GlobalState : UnityEngine.MonoBehaviour
     private static void SelectDefaultEntry()
     {
         // Clears any earlier selection first, so an empty dictionary leaves nothing selected.
-        if (ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b) ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b = null;
+        if (ALRANOR_currentObject) ALRANOR_currentObject = null;
         // With no known levels, the method returns before indexing the list below.
-        if (ALRANOR_c45a297a85968be16bab51c48fbdc02b64465aca.Count == 0) return;
-        ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b = ALRANOR_72e27650594dd381ae68781eb7ab0a0b22bdd0e8[0];
+        if (ALRANOR_nearbyByName.Count == 0) return;
+        ALRANOR_currentObject = ALRANOR_nearbyObjects[0];
         ALRANOR_9fa55c67d54f2051422644b77aba0c6cb55d6d36 = 91.25F;
         // The remembered entry wins only if it still exists and its GameObject name is a key in
         // the dictionary; otherwise the first entry stays selected.
-        if (ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 && ALRANOR_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey(ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893.gameObject.name)) ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b = ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893;
+        if (ALRANOR_activeSearch && ALRANOR_nearbyByName.ContainsKey(ALRANOR_activeSearch.gameObject.name)) ALRANOR_currentObject = ALRANOR_activeSearch;
     }
 }

@@ -178,7 +178,7 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour {
 	/// assigning through the indexer overwrites it.
 	/// </summary>
 	[System.NonSerialized]
-	public static System.Collections.Generic.Dictionary<int, ALRANOR_EnemyHandler> ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2 = new System.Collections.Generic.Dictionary<int, ALRANOR_EnemyHandler>();
+	public static System.Collections.Generic.Dictionary<int, ALRANOR_EnemyHandler> ALRANOR_liveEnemies = new System.Collections.Generic.Dictionary<int, ALRANOR_EnemyHandler>();
 	/// <summary>
 	/// Starts at 1, matching firstId, so the first id handed out is never 0 or invalidId.
 	/// </summary>

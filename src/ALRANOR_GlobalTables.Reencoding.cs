@@ -113,7 +113,7 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour
             // value that gets rewritten.
             if (!RuntimeServices.EqualityOperator(ALRANOR_GetReleasedPeerInt(firstKey, sessionKey), null))
             {
-                ALRANOR_89c5fa3d187b88cf134635215e13426d5c57799c(firstKey, sessionKey, ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_GetReleasedPeerInt(firstKey, sessionKey)));
+                ALRANOR_SetKeptMarker(firstKey, sessionKey, ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_GetReleasedPeerInt(firstKey, sessionKey)));
                 UnityRuntimeServices.Update(firstEnumerator, firstKey);
             }
         }
@@ -124,7 +124,7 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour
             secondKey = RuntimeServices.UnboxInt32(secondEnumerator.Current);
             if (!RuntimeServices.EqualityOperator(ALRANOR_GetPeerInt(secondKey, sessionKey), null))
             {
-                ALRANOR_adca0798025dcb9fa0b68cd7e3d4c2336eec2ed0(secondKey, sessionKey, ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_GetPeerInt(secondKey, sessionKey)));
+                ALRANOR_SetCurrentMarker(secondKey, sessionKey, ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(ALRANOR_GetPeerInt(secondKey, sessionKey)));
                 UnityRuntimeServices.Update(secondEnumerator, secondKey);
             }
         }

@@ -361,8 +361,8 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour {
     // The re-key step keeps each table's session value again as its marker, beside the value (as the store keeps a
     // digest beside its values); the values themselves stay as they are.
     static System.Collections.Generic.Dictionary<int, System.Collections.Hashtable> currentMarkers = new System.Collections.Generic.Dictionary<int, System.Collections.Hashtable>(), keptMarkers = new System.Collections.Generic.Dictionary<int, System.Collections.Hashtable>();
-    public static void ALRANOR_adca0798025dcb9fa0b68cd7e3d4c2336eec2ed0(int mpnum, string key, object value) { SetPeerValue(currentMarkers, mpnum, key, value); }
-    public static void ALRANOR_89c5fa3d187b88cf134635215e13426d5c57799c(int mpnum, string key, object value) { SetPeerValue(keptMarkers, mpnum, key, value); }
+    public static void ALRANOR_SetCurrentMarker(int mpnum, string key, object value) { SetPeerValue(currentMarkers, mpnum, key, value); }
+    public static void ALRANOR_SetKeptMarker(int mpnum, string key, object value) { SetPeerValue(keptMarkers, mpnum, key, value); }
     // Releases a peer's unit (the values are kept), or drops the current values of a peer that holds none.
     public static void ALRANOR_2b026241e94399a2357ab987ae1fc6b9b3cccaff(object mpnum) {
         ALRANOR_c6d0554ebb013ef1db3c77b23be36d663aa2ffa0(mpnum);
@@ -499,7 +499,7 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour {
     }
     // Takes a dead enemy out of the live enemies (ALRANOR_22834625, kept by the enemy's object id).
     public static void RemoveEnemy(ALRANOR_EnemyHandler enemy) {
-        if (enemy) ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Remove(enemy.gameObject.GetInstanceID());
+        if (enemy) ALRANOR_liveEnemies.Remove(enemy.gameObject.GetInstanceID());
     }
 
     // The player manifest, as the player links it (ALRANOR_e41a5a10 there too): the scene cache's.

@@ -123,7 +123,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour
             {
                 // A value of zero or less means the cell is not explored. Such a cell gets no
                 // quads, no tint and no outpost marker at all.
-                if (ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[gridX, gridZ] <= 0)
+                if (ALRANOR_WorldMap.ALRANOR_landGrid[gridX, gridZ] <= 0)
                 {
                     continue;
                 }
@@ -200,22 +200,22 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour
                     linkPrevious = 1;
                     ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393 = 117;
                 }
-                if (gridX < 59 && ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[gridX + 1, gridZ] > 0)
+                if (gridX < 59 && ALRANOR_WorldMap.ALRANOR_landGrid[gridX + 1, gridZ] > 0)
                 {
                     linkNext = 1;
                     ALRANOR_3fd756169cc177fb3d0c656e46a1682d2f465c61 = -21;
                 }
-                if (gridX > 1 && ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[gridX - 1, gridZ] > 0)
+                if (gridX > 1 && ALRANOR_WorldMap.ALRANOR_landGrid[gridX - 1, gridZ] > 0)
                 {
                     linkPrevious = 1;
                     ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 = 120;
                 }
-                if (gridZ < 55 && ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[gridX, gridZ + 1] > 0)
+                if (gridZ < 55 && ALRANOR_WorldMap.ALRANOR_landGrid[gridX, gridZ + 1] > 0)
                 {
                     linkRight = 1;
                     ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f = (int)(36.75f - ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339);
                 }
-                if (gridZ > 1 && ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[gridX, gridZ - 1] > 0)
+                if (gridZ > 1 && ALRANOR_WorldMap.ALRANOR_landGrid[gridX, gridZ - 1] > 0)
                 {
                     linkLeft = 1;
                     ALRANOR_f8923abb7a38654f41055e2520b9c711c018c695 = 95;
@@ -336,9 +336,9 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour
                 }
                 // The inner shape and its rotation are read per cell from stored tables. Unlike
                 // the outer shape, they are not derived from the neighbours.
-                string innerShape = ALRANOR_WorldMap.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[gridX, gridZ];
+                string innerShape = ALRANOR_WorldMap.ALRANOR_tileGrid[gridX, gridZ];
                 ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819 = (int)(ALRANOR_e025315590aadc74f57073793f08a5f395561abb + ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862);
-                int innerRotation = ALRANOR_WorldMap.ALRANOR_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[gridX, gridZ];
+                int innerRotation = ALRANOR_WorldMap.ALRANOR_rotationGrid[gridX, gridZ];
                 ALRANOR_a0be389e50d0f7d8e855be76afe223ac70e94d88 = ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 - ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5;
                 if (innerShape == ALRANOR_StringTable.ALRANOR_a143bfc651a6fb48de81c21065705eafec6e4f09f())
                 {

@@ -45,15 +45,15 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
         // The six parallel lists hold one entry per chat line and must stay index-aligned, so each
         // trim removes the oldest entry from all of them together; at 16 entries the oldest is
         // dropped before the new one is added.
-        if (ALRANOR_c922bdd621fc97b374f89dec9d5c103c659813bf.Count > 15) {
-            ALRANOR_c922bdd621fc97b374f89dec9d5c103c659813bf.RemoveAt(0);
+        if (ALRANOR_chatLines.Count > 15) {
+            ALRANOR_chatLines.RemoveAt(0);
             ALRANOR_051e0404faed098f8b142fa9af9a7c6af8aef8c1.RemoveAt(0);
             ALRANOR_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd.RemoveAt(0);
             ALRANOR_000fa81547bebafca18b31ea5bf9b9191fedc7eb.RemoveAt(0);
             ALRANOR_9e1cc62193b266647d4548d5c564f2c4418e232d.RemoveAt(0);
             ALRANOR_7b05f88922980e4fbfc5f6ec417069426eaddd9f.RemoveAt(0);
         }
-        System.Collections.Generic.List<string> messages = ALRANOR_c922bdd621fc97b374f89dec9d5c103c659813bf;
+        System.Collections.Generic.List<string> messages = ALRANOR_chatLines;
         // A trailing newline is added to every stored line, so the list entries never equal the
         // raw message text.
         object line = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", message, "\n");

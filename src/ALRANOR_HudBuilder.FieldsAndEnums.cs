@@ -108,7 +108,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     public static bool ALRANOR_2f8fc40fe4ba370a9e8dcdc224260697f843c309;
     [System.NonSerialized]
-    public static int ALRANOR_e8b9e0f8a31ab1bdd4a134f0ae4b971248d5b9f3;
+    public static int ALRANOR_selectedID;
     [System.NonSerialized]
     public static int ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a;
     [System.NonSerialized]
@@ -256,9 +256,9 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     public static bool ALRANOR_15c0e1e6865580a8b06d057fcba1f311d69f0ed9;
     [System.NonSerialized]
-    public static UnityEngine.RenderTexture ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e;
+    public static UnityEngine.RenderTexture ALRANOR_mapRenderTexture;
     [System.NonSerialized]
-    public static UnityEngine.Texture2D ALRANOR_8085cde5359cc411acbda0b18d965c7c7dd12829;
+    public static UnityEngine.Texture2D ALRANOR_snapshotTexture;
     [System.NonSerialized]
     public static UnityEngine.RenderTexture ALRANOR_5a418eb735cafb3996d5301022ecdfe163c0b1fd;
     [System.NonSerialized]
@@ -268,11 +268,11 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     public static UnityEngine.Camera ALRANOR_minimapCamera;
     [System.NonSerialized]
-    public static UnityEngine.GameObject ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f;
+    public static UnityEngine.GameObject ALRANOR_mapObject;
     [System.NonSerialized]
     public static UnityEngine.GameObject ALRANOR_01de3e35d3ba59368fb630d19d0b2f555bc6a635;
     [System.NonSerialized]
-    public static UnityEngine.Material ALRANOR_e19dac88e9c9d090b6b03171d60ce320d017ff05;
+    public static UnityEngine.Material ALRANOR_mapMaterial;
     [System.NonSerialized]
     public static UnityEngine.GameObject mapMarkerPrefab;
     [System.NonSerialized]
@@ -288,9 +288,9 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     public static bool ALRANOR_128ff1c4335ef4567402d0dc37a373f45a1f8cb4;
     [System.NonSerialized]
-    public static UnityEngine.Texture2D ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482;
+    public static UnityEngine.Texture2D ALRANOR_dayTimeIcon;
     [System.NonSerialized]
-    public static UnityEngine.Texture2D ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409;
+    public static UnityEngine.Texture2D ALRANOR_weatherIcon;
     [System.NonSerialized]
     public static UnityEngine.Texture2D ALRANOR_628b2b5277d5ac30e7b2ad1891df7cb45d700233;
     /// <summary>

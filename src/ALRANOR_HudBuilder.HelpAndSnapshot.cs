@@ -83,32 +83,32 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
         }
         // The render target is built only once and reused on later captures. Changing the quality
         // setting after the first capture does not resize it.
-        if (!(bool)(UnityEngine.Object)ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e) {
+        if (!(bool)(UnityEngine.Object)ALRANOR_mapRenderTexture) {
             int quality = ALRANOR_GraphicsSettings.ALRANOR_qualityLevel;
             // Quality 4 and 3 give 1024 square, 2 and 1 give 512, and 0 gives 256. Any other value
             // falls back to 512.
             if (quality == 4) {
-                ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e = new UnityEngine.RenderTexture(1024, 1024, 24);
+                ALRANOR_mapRenderTexture = new UnityEngine.RenderTexture(1024, 1024, 24);
                 ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f = (int)seed2;
             } else if (quality == 3) {
-                ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e = new UnityEngine.RenderTexture(1024, 1024, 24);
+                ALRANOR_mapRenderTexture = new UnityEngine.RenderTexture(1024, 1024, 24);
                 ALRANOR_b1433bcf90b5d6edc3eadab7602943cfbba92a5d = ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 - ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a;
             } else if (quality == 2) {
-                ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e = new UnityEngine.RenderTexture(512, 512, 24);
+                ALRANOR_mapRenderTexture = new UnityEngine.RenderTexture(512, 512, 24);
                 ALRANOR_8ee24a17cfaddd10acdb9c05f16fa67467840dc4 = (int)(67f + ALRANOR_acfe362e7ac2c248b81b6f91841faf2de8e30d6e);
             } else if (quality == 1) {
-                ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e = new UnityEngine.RenderTexture(512, 512, 24);
+                ALRANOR_mapRenderTexture = new UnityEngine.RenderTexture(512, 512, 24);
                 ALRANOR_8ee24a17cfaddd10acdb9c05f16fa67467840dc4 = ALRANOR_e45bf7dfd517df3c271730516c6e6ed3cbf55471 + ALRANOR_3fd756169cc177fb3d0c656e46a1682d2f465c61;
             } else if (quality == 0) {
-                ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e = new UnityEngine.RenderTexture(256, 256, 24);
+                ALRANOR_mapRenderTexture = new UnityEngine.RenderTexture(256, 256, 24);
                 ALRANOR_e2d82df00b6d55585e0d3ecca6c3d552d3099829 = -10;
             } else {
-                ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e = new UnityEngine.RenderTexture(512, 512, 24);
+                ALRANOR_mapRenderTexture = new UnityEngine.RenderTexture(512, 512, 24);
                 ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95 = -12f;
             }
         }
         // Every size chosen above is a power of two, which matches this flag.
-        ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e.isPowerOfTwo = true;
+        ALRANOR_mapRenderTexture.isPowerOfTwo = true;
         ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819 = (int)seed3;
         UnityEngine.GameObject tempCamera = new UnityEngine.GameObject();
         tempCamera.AddComponent<UnityEngine.Camera>();
@@ -144,7 +144,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
         ALRANOR_b1433bcf90b5d6edc3eadab7602943cfbba92a5d = 76 + ALRANOR_2787789fb7daef3d5870db98feb4e212b431547a;
         tempcameraCameraComponent.orthographicSize = 100f;
         ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265 = 36.25f;
-        tempcameraCameraComponent.targetTexture = ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e;
+        tempcameraCameraComponent.targetTexture = ALRANOR_mapRenderTexture;
         ALRANOR_3fd756169cc177fb3d0c656e46a1682d2f465c61 = ALRANOR_e025315590aadc74f57073793f08a5f395561abb - ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393;
         // With a solid colour clear, anything the camera does not hit comes out black instead of
         // skybox.
@@ -226,37 +226,37 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
         ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 = ALRANOR_db87a7fc5ae89cbe121a40aded8f7d0d25b1a5e6 + ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819;
         // The readback texture is created only when none exists. It always takes its size from the
         // render target.
-        if (!(bool)(UnityEngine.Object)ALRANOR_8085cde5359cc411acbda0b18d965c7c7dd12829) ALRANOR_8085cde5359cc411acbda0b18d965c7c7dd12829 = new UnityEngine.Texture2D(ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e.width, ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e.height, UnityEngine.TextureFormat.ARGB32, false);
+        if (!(bool)(UnityEngine.Object)ALRANOR_snapshotTexture) ALRANOR_snapshotTexture = new UnityEngine.Texture2D(ALRANOR_mapRenderTexture.width, ALRANOR_mapRenderTexture.height, UnityEngine.TextureFormat.ARGB32, false);
         UnityEngine.RenderTexture previousActive = UnityEngine.RenderTexture.active;
         ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 = 88 - ALRANOR_8ee24a17cfaddd10acdb9c05f16fa67467840dc4;
-        UnityEngine.RenderTexture.active = ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e;
+        UnityEngine.RenderTexture.active = ALRANOR_mapRenderTexture;
         ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393 = 46;
         // ReadPixels copies from whichever RenderTexture is active. So the snapshot texture has to
         // be made active first, and the previous one is put back afterwards so other rendering is
         // not left drawing into it.
-        ALRANOR_8085cde5359cc411acbda0b18d965c7c7dd12829.ReadPixels(new UnityEngine.Rect(0f, 0f, ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e.width, ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e.height), 0, 0);
+        ALRANOR_snapshotTexture.ReadPixels(new UnityEngine.Rect(0f, 0f, ALRANOR_mapRenderTexture.width, ALRANOR_mapRenderTexture.height), 0, 0);
         ALRANOR_acfe362e7ac2c248b81b6f91841faf2de8e30d6e = 58 + ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5;
         // Apply uploads the pixels read back to the GPU. Until it runs, the minimap and the
         // display surface would sample stale contents.
-        ALRANOR_8085cde5359cc411acbda0b18d965c7c7dd12829.Apply();
+        ALRANOR_snapshotTexture.Apply();
         ALRANOR_3fd756169cc177fb3d0c656e46a1682d2f465c61 = 11 + ALRANOR_9deee6bb57db5ec652b7f4037a08e24f3a516680;
         UnityEngine.RenderTexture.active = previousActive;
         ALRANOR_59082e879a971fd051abe5e3845914023feb17fc = 26.25f;
         if ((UnityEngine.Object)ALRANOR_HUDManager.instance != null) {
             // The as-cast gives null when the Texture2D is not a RenderTexture. The RenderTexture
             // itself is handed over separately on the next call.
-            ALRANOR_HUDManager.instance.playerMinimapUI.minimapRenderTexture = (object)ALRANOR_8085cde5359cc411acbda0b18d965c7c7dd12829 as UnityEngine.RenderTexture;
+            ALRANOR_HUDManager.instance.playerMinimapUI.minimapRenderTexture = (object)ALRANOR_snapshotTexture as UnityEngine.RenderTexture;
             ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5 = (int)(26 - ALRANOR_2faa1738d572e3eb01240abcd864bb1469760d95);
-            ALRANOR_HUDManager.instance.playerMinimapUI.ALRANOR_SetMinimapTexture(ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e);
+            ALRANOR_HUDManager.instance.playerMinimapUI.ALRANOR_SetMinimapTexture(ALRANOR_mapRenderTexture);
             ALRANOR_cc07d470af654a5210bad0cbd9152259df49425b = (int)(ALRANOR_b1433bcf90b5d6edc3eadab7602943cfbba92a5d + ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393);
         }
-        if ((bool)(UnityEngine.Object)ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f) {
+        if ((bool)(UnityEngine.Object)ALRANOR_mapObject) {
             // The material property returns an instance of the material for this renderer, so the
             // tint and texture change only this surface.
-            UnityEngine.Material material = ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f.GetComponent<UnityEngine.Renderer>().material;
+            UnityEngine.Material material = ALRANOR_mapObject.GetComponent<UnityEngine.Renderer>().material;
             material.color = new UnityEngine.Color(1f, 1f, 1f, 1f);
             ALRANOR_2f42eccae3eac32da9e3296d2c0652fd7017c641 = 34;
-            material.mainTexture = ALRANOR_8085cde5359cc411acbda0b18d965c7c7dd12829;
+            material.mainTexture = ALRANOR_snapshotTexture;
             ALRANOR_2787789fb7daef3d5870db98feb4e212b431547a = (int)seed9;
         }
         // The player light goes back to its earlier state. At quality 0 it is switched off again

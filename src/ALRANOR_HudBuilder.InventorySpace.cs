@@ -17,7 +17,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
         // compare each slot's string against this value for an exact match.
         string selectString = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_4e9480461f29ff051f49a5020ab1c87c99bed2d6f());
         int selectID = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_cd937dd74584adda7d459afcee316d08ca400dfbf()));
-        ALRANOR_e8b9e0f8a31ab1bdd4a134f0ae4b971248d5b9f3 = selectID;
+        ALRANOR_selectedID = selectID;
         string selectContainer = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_b809f4eb4773b8c1639d82485d2dc9e2d72134fbf());
         int selectContainerID = ALRANOR_ItemTables.ALRANOR_3d393af5f3b915b85120c33493c7f0e3749bd96b(selectContainer);
         // A negative slot count for the container is treated as zero, so the container loops below

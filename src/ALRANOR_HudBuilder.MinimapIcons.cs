@@ -31,7 +31,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
 
         // Without the position icon nothing is drawn, not even the expand icon, because this
         // returns before that block.
-        if (ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 == null)
+        if (ALRANOR_dayTimeIcon == null)
             return; // Minimap Icon not loaded
 
         // Drawing hud text
@@ -43,12 +43,12 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
         // Normal layout puts the icon left of the minimap, 75 px beyond its width from the right
         // edge, drawn at half the texture size. For example, a 1280-wide screen with a 200 px
         // minimap and a 64x64 texture gives a 32x32 icon at x=1005, y=18.
-        Rect positionRect = new Rect(Screen.width-(instanceSize+75), 18, UnityBuiltins.parseFloat(ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482.width/2), UnityBuiltins.parseFloat(ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482.height/2));
+        Rect positionRect = new Rect(Screen.width-(instanceSize+75), 18, UnityBuiltins.parseFloat(ALRANOR_dayTimeIcon.width/2), UnityBuiltins.parseFloat(ALRANOR_dayTimeIcon.height/2));
         // When enlarged, the icon sits above the centered minimap, 60 px over its top edge and
         // aligned with its left edge.
         if(ALRANOR_MinimapControl.instance.enlargedMinimap)
-            positionRect = new Rect(Screen.width/2-instanceSize/2, Screen.height/2-instanceSize/2-60, UnityBuiltins.parseFloat(ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482.width/2), UnityBuiltins.parseFloat(ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482.height/2));
-        GUI.DrawTexture(positionRect, ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482);
+            positionRect = new Rect(Screen.width/2-instanceSize/2, Screen.height/2-instanceSize/2-60, UnityBuiltins.parseFloat(ALRANOR_dayTimeIcon.width/2), UnityBuiltins.parseFloat(ALRANOR_dayTimeIcon.height/2));
+        GUI.DrawTexture(positionRect, ALRANOR_dayTimeIcon);
         // The hover test uses the same rect as the drawn texture, so any change to the placement
         // above also moves the hover area.
         if(positionRect.Contains(Event.current.mousePosition))
@@ -78,18 +78,18 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
 
         // This check comes after the first tooltip is drawn, so a missing expand icon still leaves
         // the position icon and its tooltip shown.
-        if(ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 == null)
+        if(ALRANOR_weatherIcon == null)
             return; // Expand icon not loaded
 
         // Draw extend texture area
         drawTooltip = false;
         // This is the same column as the position icon but 45 px lower (63 vs 18).
-        positionRect = new Rect(Screen.width-(instanceSize+75), 63, UnityBuiltins.parseFloat(ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409.width/2), UnityBuiltins.parseFloat(ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409.height/2));
+        positionRect = new Rect(Screen.width-(instanceSize+75), 63, UnityBuiltins.parseFloat(ALRANOR_weatherIcon.width/2), UnityBuiltins.parseFloat(ALRANOR_weatherIcon.height/2));
         // When enlarged, the expand icon sits 40 px right of the position icon on the same row
         // above the centered minimap.
         if(ALRANOR_MinimapControl.instance.enlargedMinimap)
-            positionRect = new Rect(Screen.width/2-instanceSize/2+40, Screen.height/2-instanceSize/2-60, UnityBuiltins.parseFloat(ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409.width/2), UnityBuiltins.parseFloat(ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409.height/2));
-        GUI.DrawTexture(positionRect, ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409);
+            positionRect = new Rect(Screen.width/2-instanceSize/2+40, Screen.height/2-instanceSize/2-60, UnityBuiltins.parseFloat(ALRANOR_weatherIcon.width/2), UnityBuiltins.parseFloat(ALRANOR_weatherIcon.height/2));
+        GUI.DrawTexture(positionRect, ALRANOR_weatherIcon);
         if(positionRect.Contains(Event.current.mousePosition))
             if(ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 || ALRANOR_MinimapControl.instance.enlargedMinimap)
             {

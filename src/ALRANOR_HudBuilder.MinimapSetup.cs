@@ -20,15 +20,15 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
         {
             // The map surface is placed at height 10000, far from normal scene content, so that
             // only the map and markers fall inside the camera's short view range.
-            ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f=(UnityEngine.Object.Instantiate(ALRANOR_HudBuilder.mapPrefab,new Vector3(((float)(9900)),((float)(10000)),((float)(9900))),Quaternion.identity));
+            ALRANOR_mapObject=(UnityEngine.Object.Instantiate(ALRANOR_HudBuilder.mapPrefab,new Vector3(((float)(9900)),((float)(10000)),((float)(9900))),Quaternion.identity));
             ALRANOR_3cb2b883d071eef411ca87153d0c4bc5f816dcd7=((int)(ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862-ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819));
-            ALRANOR_01de3e35d3ba59368fb630d19d0b2f555bc6a635=ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f;
+            ALRANOR_01de3e35d3ba59368fb630d19d0b2f555bc6a635=ALRANOR_mapObject;
             ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339=((int)(66-ALRANOR_4ae1c5330685f7bd377256ffef2418ca10c95498));
             // Reading material on the renderer gives this object its own material instance, so
             // setting the texture does not change other objects sharing the prefab's material.
-            ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f.GetComponent<Renderer>().material.mainTexture=ALRANOR_HudBuilder.ALRANOR_a89fb56f90a5383bb7dd221f06de569db1a96f9e;
+            ALRANOR_mapObject.GetComponent<Renderer>().material.mainTexture=ALRANOR_HudBuilder.ALRANOR_mapRenderTexture;
             ALRANOR_4ae1c5330685f7bd377256ffef2418ca10c95498=ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265-ALRANOR_4ae1c5330685f7bd377256ffef2418ca10c95498;
-            ALRANOR_e19dac88e9c9d090b6b03171d60ce320d017ff05=(((Renderer)(ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f.GetComponent(typeof(Renderer)))).material);
+            ALRANOR_mapMaterial=(((Renderer)(ALRANOR_mapObject.GetComponent(typeof(Renderer)))).material);
             ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560=38.75f;
         }
         if(((UnityEngine.Object)ALRANOR_HudBuilder.mapMarkerPrefab))
@@ -114,7 +114,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     /// </summary>
     public static void ALRANOR_AddMapMarker(int pNum)
     {
-        if(((UnityEngine.Object)ALRANOR_PlayerRegistry.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[pNum]))
+        if(((UnityEngine.Object)ALRANOR_PlayerRegistry.ALRANOR_mapMarkers[pNum]))
         {
             return;
         }
@@ -134,7 +134,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
         ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862=55f+ALRANOR_acfe362e7ac2c248b81b6f91841faf2de8e30d6e;
         // Storing the marker here is what makes the early return above take effect on later calls
         // for this slot.
-        ALRANOR_PlayerRegistry.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[pNum]=marker;
+        ALRANOR_PlayerRegistry.ALRANOR_mapMarkers[pNum]=marker;
         ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265=78;
     }
     private static void ALRANOR_ec985ef8c760604c00f18c414d85e72fac9b8014(System.Object first  , System.Object second  , System.Object third  , System.Object fourth  , System.Object fifth  )

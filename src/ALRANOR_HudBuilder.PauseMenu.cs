@@ -251,17 +251,17 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
             ALRANOR_3b036d74b8c0dbb661735b98271c044ffc38ba3c = -62;
             // The slider clamps to 0.05–1.8, so the handler never receives 0. It runs only on a
             // pass where the value actually moved.
-            float previousSliderValue = ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d;
+            float previousSliderValue = ALRANOR_brightness;
             ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393 = 111;
-            ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d = GUI.HorizontalSlider(new Rect(ALRANOR_halfScreenWidth - 50 - 55,
+            ALRANOR_brightness = GUI.HorizontalSlider(new Rect(ALRANOR_halfScreenWidth - 50 - 55,
                                                                                             ALRANOR_halfScreenHeight - 65,
                                                                                             100,
                                                                                             20),
-                                                                                   ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d,
+                                                                                   ALRANOR_brightness,
                                                                                    0.05f, 1.8f);
             ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3 = (int) (54.5f - ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862);
-            if (previousSliderValue != ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d)
-                GameSettings.SetBrightness(ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d);
+            if (previousSliderValue != ALRANOR_brightness)
+                GameSettings.SetBrightness(ALRANOR_brightness);
             GUI.Label(new Rect(ALRANOR_halfScreenWidth - 50 - 160,
                                ALRANOR_halfScreenHeight - 40,
                                200,
@@ -291,24 +291,24 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
                                    40),
                           RuntimeServices.op_Addition(RuntimeServices.op_Addition(
                                                               ALRANOR_StringTable.ALRANOR_b2665fc50ca48e34823a9fc5a1542e604fd8970bf(),
-                                                              ALRANOR_2f7cba800d2e355a1234dcacf79878df778672f3),
+                                                              ALRANOR_frameLimit),
                                                       ALRANOR_StringTable
                                                          .ALRANOR_f91d4b5c4131d7ef7e108a0db27e1f4427413f40f()));
                 ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f = 149;
                 // Compared as an int because the stored value is truncated below. Sub-integer
                 // movement of the slider therefore does not call the handler.
-                int previousFrameLimit = ALRANOR_2f7cba800d2e355a1234dcacf79878df778672f3;
+                int previousFrameLimit = ALRANOR_frameLimit;
                 ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 = -32;
                 // The (int) cast truncates, so the slider moves in whole steps from 30 to 240. For
                 // example, 59.9 stores 59, and 240 is reached only at the far right end.
-                ALRANOR_2f7cba800d2e355a1234dcacf79878df778672f3 = (int) GUI.HorizontalSlider(new Rect(ALRANOR_halfScreenWidth - 50 - 55,
+                ALRANOR_frameLimit = (int) GUI.HorizontalSlider(new Rect(ALRANOR_halfScreenWidth - 50 - 55,
                                                                                                       ALRANOR_halfScreenHeight - 15,
                                                                                                       100, 20),
-                                                                                             ALRANOR_2f7cba800d2e355a1234dcacf79878df778672f3,
+                                                                                             ALRANOR_frameLimit,
                                                                                              30.0f, 240.0f);
                 ALRANOR_e2d82df00b6d55585e0d3ecca6c3d552d3099829 = 72 - ALRANOR_62f074c2eeee0c6ad7fc0c6accc17ed7893fdaed;
-                if (previousFrameLimit != ALRANOR_2f7cba800d2e355a1234dcacf79878df778672f3)
-                    GameSettings.SetTargetFrameRate(ALRANOR_2f7cba800d2e355a1234dcacf79878df778672f3);
+                if (previousFrameLimit != ALRANOR_frameLimit)
+                    GameSettings.SetTargetFrameRate(ALRANOR_frameLimit);
             }
 
             GUI.Label(new Rect(ALRANOR_halfScreenWidth - 50 - 160,
@@ -595,7 +595,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
                                   !hideHud, string.Empty);
             ALRANOR_db87a7fc5ae89cbe121a40aded8f7d0d25b1a5e6 = (int) filler12;
             if (previousHidden != hideHud)
-                ALRANOR_fd2251090fdcc2d5b6ba76d9ce28cec044af1d97(hideHud);
+                ALRANOR_SaveHudHidden(hideHud);
             GUI.Label(new Rect(ALRANOR_halfScreenWidth - 50 + 95,
                                ALRANOR_halfScreenHeight - 115,
                                200,

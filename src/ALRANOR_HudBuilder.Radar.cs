@@ -179,9 +179,9 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
     public static void ALRANOR_dec7cd67e97b7ea4dca6a31950d100976dba1c39() {
         float nightValue = 8.5f;
         float fallbackValue = 75.0f;
-        ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 = null;
+        ALRANOR_dayTimeIcon = null;
         ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393 = ALRANOR_39ef2bafea3eb97a6b1d167d0a086813c1a45d43 + ALRANOR_ab65c97ca388226fde8527c325c5d1c0837fc39f;
-        ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = null;
+        ALRANOR_weatherIcon = null;
         ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862 = 25;
         ALRANOR_628b2b5277d5ac30e7b2ad1891df7cb45d700233 = null;
         ALRANOR_a0be389e50d0f7d8e855be76afe223ac70e94d88 = (int)(ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 + ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f);
@@ -191,59 +191,59 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
         if (timeOfDay == ALRANOR_StringTable.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f()) {
             // Icons come from the cached_hud on the singleton. If that instance or cached_hud is
             // null, these reads throw.
-            ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.morningDayTimeIcon;
+            ALRANOR_dayTimeIcon = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.morningDayTimeIcon;
             ALRANOR_8ee24a17cfaddd10acdb9c05f16fa67467840dc4 = (int)(ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862 + ALRANOR_acfe362e7ac2c248b81b6f91841faf2de8e30d6e);
         }
         else if (timeOfDay == ALRANOR_StringTable.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f()) {
-            ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.afternoonDayTimeIcon;
+            ALRANOR_dayTimeIcon = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.afternoonDayTimeIcon;
             ALRANOR_cf948730b7cb82973d66dfa0684efe611648125d = -2;
         }
         else if (timeOfDay == ALRANOR_StringTable.ALRANOR_5c2fd778a78d35ed2ed1f0e5871a80dbe2f99faaf()) {
-            ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.eveningDayTimeIcon;
+            ALRANOR_dayTimeIcon = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.eveningDayTimeIcon;
             ALRANOR_c4c08a1e95a7891b0debef39d2d17666eab4a5db = ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a + ALRANOR_af5f0b6103cb6dbf83b0d94499a89374c5411862;
         }
         else if (timeOfDay == ALRANOR_StringTable.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f()) {
-            ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.nightDayTimeIcon;
+            ALRANOR_dayTimeIcon = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.nightDayTimeIcon;
             ALRANOR_d43bf1bca23d8378cc0654ae73d35ad70f0cb393 = (int)nightValue;
         }
         else {
-            ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 = null;
+            ALRANOR_dayTimeIcon = null;
             ALRANOR_5ca1fccb20fbd78f5e65b46ed1e3630673247784 = (int)fallbackValue;
         }
 
         // Weather is resolved on its own, after the time of day; an unknown weather string does
         // not affect the day icon.
-        string weather = ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c;
+        string weather = ALRANOR_WeatherSystem.ALRANOR_currentWeather;
         if (weather == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f()) {
-            ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.fogWeatherIcon;
+            ALRANOR_weatherIcon = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.fogWeatherIcon;
             ALRANOR_59082e879a971fd051abe5e3845914023feb17fc = 147;
         }
         else if (weather == ALRANOR_StringTable.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f()) {
-            ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.rainWeatherIcon;
+            ALRANOR_weatherIcon = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.rainWeatherIcon;
             ALRANOR_eb3d2624f87256fcd1b9ecc553f0e1dd186529da = (int)(ALRANOR_2787789fb7daef3d5870db98feb4e212b431547a + ALRANOR_2bd3550c80323f11bf5bc3418f59cc02889d8265);
         }
         else if (weather == ALRANOR_StringTable.ALRANOR_3106b334bc440a97eaae1ea74aaa7e2d9a006fd1f()) {
-            ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.windyWeatherIcon;
+            ALRANOR_weatherIcon = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.windyWeatherIcon;
             ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560 = 37 + ALRANOR_825573c0fdc7afb5eb9e6414c9075107e67c3296;
         }
         else if (weather == ALRANOR_StringTable.ALRANOR_1989419763f2e41cdbea27c67edaf5a254247456f()) {
-            ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.heatwaveWeatherIcon;
+            ALRANOR_weatherIcon = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.heatwaveWeatherIcon;
             ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3 = ALRANOR_3b036d74b8c0dbb661735b98271c044ffc38ba3c + ALRANOR_e45bf7dfd517df3c271730516c6e6ed3cbf55471;
         }
         else if (weather == ALRANOR_StringTable.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f()) {
-            ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.thunderstormWeatherIcon;
+            ALRANOR_weatherIcon = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.thunderstormWeatherIcon;
             ALRANOR_2f42eccae3eac32da9e3296d2c0652fd7017c641 = (int)(71.5f - ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339);
         }
         else if (weather == ALRANOR_StringTable.ALRANOR_20b2deee6790f8c3b8bdf2adf225f31645f32165f()) {
-            ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.snowWeatherIcon;
+            ALRANOR_weatherIcon = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.snowWeatherIcon;
             ALRANOR_ab65c97ca388226fde8527c325c5d1c0837fc39f = (int)(77.25f - ALRANOR_59082e879a971fd051abe5e3845914023feb17fc);
         }
         else if (weather == ALRANOR_StringTable.ALRANOR_b9d8616017099ea3ea738c571f582bfb7a1bbd05f()) {
-            ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.frenzyWeatherIcon;
+            ALRANOR_weatherIcon = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.frenzyWeatherIcon;
             ALRANOR_7dd981078e712664004ae2104e2ded2e50c0651a = (int)(ALRANOR_cf948730b7cb82973d66dfa0684efe611648125d + ALRANOR_59082e879a971fd051abe5e3845914023feb17fc);
         }
         else {
-            ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = null;
+            ALRANOR_weatherIcon = null;
             ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f = (int)(37.25f - ALRANOR_db87a7fc5ae89cbe121a40aded8f7d0d25b1a5e6);
         }
     }

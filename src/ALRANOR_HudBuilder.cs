@@ -158,7 +158,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     [System.NonSerialized] public static string ALRANOR_8f0f0a9c8bc3a444360b71b0dabb06619dedb0ac = string.Empty;
     [System.NonSerialized] public static bool ALRANOR_9752222c320555ddb82938faaf8c0e857fbb627b = true;
     [System.NonSerialized] public static bool ALRANOR_34b105fe04132e34fe826fdd89db4e38aebf5f1c = true;
-    [System.NonSerialized] public static int ALRANOR_2f7cba800d2e355a1234dcacf79878df778672f3 = 60;
+    [System.NonSerialized] public static int ALRANOR_frameLimit = 60;
     [System.NonSerialized] public static Color Colour_grey70 = new Color(0.7f, 0.7f, 0.7f, 1f);
     [System.NonSerialized] public static Color Colour_red100 = new Color(1f, 0f, 0f, 1f);
     [System.NonSerialized] public static Color Colour_grey50 = new Color(0.5f, 0.5f, 0.5f, 1f);
@@ -210,7 +210,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     /// </summary>
     [System.NonSerialized] public static Dictionary<string, Texture2D> ALRANOR_79178b5b109e6118a02ca44bc909a7cb02b01951 = new Dictionary<string, Texture2D>();
     [System.NonSerialized] public static float ALRANOR_volumeSlider = 1f;
-    [System.NonSerialized] public static float ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d = 0.3f;
+    [System.NonSerialized] public static float ALRANOR_brightness = 0.3f;
     [System.NonSerialized] public static bool ALRANOR_73b8fb87dca26be7ecf18a11ba716a92c9a9f56c = true;
     [System.NonSerialized] public static Texture2D ALRANOR_fc59c169c2a417fc9774c2a65f83818977854963 = new Texture2D(0, 0);
     /// <summary>
@@ -218,7 +218,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     /// Clear or Remove on one of them affects every reader at once.
     /// </summary>
     [System.NonSerialized] public static List<int> ALRANOR_7b05f88922980e4fbfc5f6ec417069426eaddd9f = new List<int>();
-    [System.NonSerialized] public static List<string> ALRANOR_c922bdd621fc97b374f89dec9d5c103c659813bf = new List<string>();
+    [System.NonSerialized] public static List<string> ALRANOR_chatLines = new List<string>();
     [System.NonSerialized] public static List<Color> ALRANOR_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd = new List<Color>();
     [System.NonSerialized] public static List<float> ALRANOR_000fa81547bebafca18b31ea5bf9b9191fedc7eb = new List<float>();
     [System.NonSerialized] public static List<string> ALRANOR_051e0404faed098f8b142fa9af9a7c6af8aef8c1 = new List<string>();
@@ -350,7 +350,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
         return GUI.skin.GetStyle(styleName);
     }
     // The options panel's HUD toggle keeps its choice, as the backpack toggle does.
-    public static void ALRANOR_fd2251090fdcc2d5b6ba76d9ce28cec044af1d97(bool hidden) {
+    public static void ALRANOR_SaveHudHidden(bool hidden) {
         ALRANOR_PrefsUtility.ALRANOR_SetInt(nameof(hideHud), hidden);
     }
     // The options panel's gameplay toggle has already set its flag; nothing shows what else it does.
@@ -365,7 +365,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
         ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 0;
     }
     // An NPC's line of dialogue to the player it speaks to, shown as the timed notice.
-    public static void ALRANOR_344422a364ca2c286f270980d1f510b2c9f8fc2e(int playerNum, string line) {
+    public static void ALRANOR_ShowDialogueLine(int playerNum, string line) {
         ALRANOR_ShowNotice(line, 3);
     }
     // Called when a respawn or revival countdown has run out; nothing shows what they do beyond their callers.

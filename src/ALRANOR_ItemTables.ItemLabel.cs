@@ -474,7 +474,7 @@ public partial class ALRANOR_ItemTables
             }
             // The header is looked up before the sentinel check, so it is fetched even when the
             // label ends up empty.
-            System.String header = ALRANOR_1e7bd0e5ae4e392976e7254af4e5c3b6956de076(itemKey);
+            System.String header = ALRANOR_GetItemHeader(itemKey);
             // This runs after the prefix is joined on, so a prefixed name never equals the
             // sentinel here. Only an unprefixed name equal to it gives an empty label.
             if (name == ALRANOR_StringTable.ALRANOR_40ba5889de8534fb64c7fdb1b828bf9143849f4cf()) result = System.String.Empty;

@@ -12,7 +12,7 @@ public partial class ALRANOR_ItemTables
     public static int ALRANOR_3d393af5f3b915b85120c33493c7f0e3749bd96b(string itemKey) { return IndexIn(ALRANOR_9e3a440a4dd378701aa02318b7e79346125f0dee, itemKey); }
     public static int ALRANOR_fd3f9979c838d01534fab4430ebe5a7ff72ad642(string itemKey) { return IndexIn(ALRANOR_0346241880ea2dd2d9e9c8dae1f02615d33ac40b, itemKey); }
 
-    public static string ALRANOR_1e7bd0e5ae4e392976e7254af4e5c3b6956de076(string itemKey) {
+    public static string ALRANOR_GetItemHeader(string itemKey) {
         string header;
         if (ALRANOR_adb1100bf851868833af67b470185964ec2487fb != null && itemKey != null && ALRANOR_adb1100bf851868833af67b470185964ec2487fb.TryGetValue(itemKey, out header)) return header;
         return string.Empty;

@@ -209,7 +209,7 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
                             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_2958ed071469df0bf3ba6f4ee61427b78af05197f(), (object)(this.checkedCount));
                             ALRANOR_MainLoop.ALRANOR_8dfae6c44f5c723e0a6fa018c5a58e8837355685 = ALRANOR_MainLoop.ALRANOR_abb30a626bf7414ae1978c708c297ca3bb1b8076 + ALRANOR_MainLoop.ALRANOR_02ace97b01d715126d6f4ca3758032368dbf4778;
                         }
-                        this.units = ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Values;
+                        this.units = ALRANOR_GlobalTables.ALRANOR_liveEnemies.Values;
                         // The minimums start from the stored values rather than from this pass's
                         // first unit. A unit only causes a write when it is below everything
                         // recorded before.

@@ -109,7 +109,7 @@ public virtual void Update()
 ALRANOR_aa2ce7735791b64b3e61af6b0a5b257382df0f84();
 // Time.deltaTime is scaled time, so a timeScale of 0 stops the timer. It also keeps running while
 // the app is unfocused, because runInBackground is set.
-if (!ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98) ALRANOR_GlobalState.ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056 += Time.deltaTime;
+if (!ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98) ALRANOR_GlobalState.ALRANOR_timePlayed += Time.deltaTime;
 ALRANOR_GlobalState.ALRANOR_bf392974a231985383c65cc08c6c0fb199d8b7ae();
 ALRANOR_GlobalState.ALRANOR_aca01fca1267d8f406ef1a9d7f1bcdf5a51fa9ce();
 ALRANOR_GlobalState.ALRANOR_50201cb51692d9649440f815c4266af9f805de0b();

@@ -73,7 +73,7 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 	private void Start() {
 		// Uses the same |t - 1| transform as the setter, so the value loaded in Awake looks the
 		// same as one set in play.
-		ALRANOR_HudBuilder.ALRANOR_e19dac88e9c9d090b6b03171d60ce320d017ff05.SetFloat( ALRANOR_StringTable.ALRANOR_df8f18b93754703447c2e289c5d0dd2c797c6d1ff() , ALRANOR_TransparencyToOpacity( minimapTransparencyValue ) );
+		ALRANOR_HudBuilder.ALRANOR_mapMaterial.SetFloat( ALRANOR_StringTable.ALRANOR_df8f18b93754703447c2e289c5d0dd2c797c6d1ff() , ALRANOR_TransparencyToOpacity( minimapTransparencyValue ) );
 		minimapOrthagraphicSize = 32f;
 		minimapSize = 200f;
 		// The 1281 and 850 width breakpoints give sizes of 200, 180 or 150 pixels; they are
@@ -330,7 +330,7 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 	/// back with a default of 0.7.
 	/// </summary>
 	public virtual void ALRANOR_SetTransparency( float transparency ) {
-		ALRANOR_HudBuilder.ALRANOR_e19dac88e9c9d090b6b03171d60ce320d017ff05.SetFloat( ALRANOR_StringTable.ALRANOR_df8f18b93754703447c2e289c5d0dd2c797c6d1ff() , ALRANOR_TransparencyToOpacity( transparency ) );
+		ALRANOR_HudBuilder.ALRANOR_mapMaterial.SetFloat( ALRANOR_StringTable.ALRANOR_df8f18b93754703447c2e289c5d0dd2c797c6d1ff() , ALRANOR_TransparencyToOpacity( transparency ) );
 		UnityEngine.PlayerPrefs.SetFloat( ALRANOR_StringTable.ALRANOR_9a622be4e67a8d31734b381cc3e2396a160d3847f() , transparency );
 	}
 	/// <summary>

@@ -107,16 +107,16 @@ public class ALRANOR_MinimapMarker : MonoBehaviour
 		if (((UnityEngine.Object) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.fogOfWarObject) == ((UnityEngine.Object) null)) return;
 		// The fog is created once, and only when one of the two fog modes is active. It is
 		// parented to the marker and offset by +1 on each axis.
-		if (((UnityEngine.Object) this.fogOfWarObject) == ((UnityEngine.Object) null)) if (ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 || ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
+		if (((UnityEngine.Object) this.fogOfWarObject) == ((UnityEngine.Object) null)) if (ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 || ALRANOR_WeatherSystem.ALRANOR_currentWeather == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
 		{
 			this.fogOfWarObject = ((UnityEngine.GameObject) UnityEngine.Object.Instantiate(((UnityEngine.Object) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.fogOfWarObject), UnityEngine.Vector3.zero, UnityEngine.Quaternion.identity));
 			this.fogOfWarObject.transform.parent = ((MonoBehaviour) this).transform;
 			this.fogOfWarObject.transform.position = new UnityEngine.Vector3(((float) (((MonoBehaviour) this).transform.position.x + 1)), ((float) (((MonoBehaviour) this).transform.position.y + 1)), ((float) (((MonoBehaviour) this).transform.position.z + 1)));
 			UnityEngine.Color fogColour;
 			fogColour = new UnityEngine.Color(0f, 0f, 0f, 0.95f);
-			if (ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f()) fogColour = new UnityEngine.Color(0.8f, 0.8f, 0.8f, 0.4f);
-			if (ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f() && ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894) fogColour = new UnityEngine.Color(0.4f, 0.25f, 0.05f, 0.4f);
-			if (ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_StringTable.ALRANOR_2191a90b141abd6ced34c169db35f9435c94e421f()) fogColour = new UnityEngine.Color(0.3f, 0.3f, 0.3f, 0.4f);
+			if (ALRANOR_WeatherSystem.ALRANOR_currentWeather == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f()) fogColour = new UnityEngine.Color(0.8f, 0.8f, 0.8f, 0.4f);
+			if (ALRANOR_WeatherSystem.ALRANOR_currentWeather == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f() && ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894) fogColour = new UnityEngine.Color(0.4f, 0.25f, 0.05f, 0.4f);
+			if (ALRANOR_WorldMap.ALRANOR_mapType == ALRANOR_StringTable.ALRANOR_2191a90b141abd6ced34c169db35f9435c94e421f()) fogColour = new UnityEngine.Color(0.3f, 0.3f, 0.3f, 0.4f);
 			// The colour checks run in order and later ones override earlier ones. This flag
 			// restores the opaque black default even if the other modes matched.
 			if (ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917) fogColour = new UnityEngine.Color(0f, 0f, 0f, 0.95f);
@@ -133,7 +133,7 @@ public class ALRANOR_MinimapMarker : MonoBehaviour
 			{
 				UnityEngine.Object.Destroy(this.fogOfWarObject);
 			}
-			if (!this.fogOfWarObject.activeSelf && (ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 || ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f()))
+			if (!this.fogOfWarObject.activeSelf && (ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 || ALRANOR_WeatherSystem.ALRANOR_currentWeather == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f()))
 			{
 				// Only slot 0 ever activates its fog, so remote markers keep theirs hidden.
 				if (this.playerNum <= 0)
@@ -141,11 +141,11 @@ public class ALRANOR_MinimapMarker : MonoBehaviour
 					this.fogOfWarObject.SetActive(true);
 				}
 			}
-			else if (this.fogOfWarObject.activeSelf && !ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 && ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c != ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
+			else if (this.fogOfWarObject.activeSelf && !ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 && ALRANOR_WeatherSystem.ALRANOR_currentWeather != ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
 			{
 				this.fogOfWarObject.SetActive(false);
 			}
-			if (this.fogOfWarObject.activeSelf && !ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 && ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f() && ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
+			if (this.fogOfWarObject.activeSelf && !ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 && ALRANOR_WeatherSystem.ALRANOR_currentWeather == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f() && ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
 				this.fogOfWarObject.SetActive(false);
 			}

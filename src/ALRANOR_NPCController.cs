@@ -422,7 +422,7 @@ public class ALRANOR_NPCController : MonoBehaviour
                 spoke = true;
                 if (ALRANOR_HudBuilder.ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[playerNum] <= -2f && idleTime > 0.35f && UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_032db4c534a2bea8749072137a0d633d5be330f0f())) != 1)
                 {
-                    ALRANOR_HudBuilder.ALRANOR_344422a364ca2c286f270980d1f510b2c9f8fc2e(playerNum, dialogue[dialogueIndex]);
+                    ALRANOR_HudBuilder.ALRANOR_ShowDialogueLine(playerNum, dialogue[dialogueIndex]);
                     // The index only moves forward. Once it reaches dialogue.Length, the scripted
                     // lines go quiet for good.
                     dialogueIndex++;
@@ -439,7 +439,7 @@ public class ALRANOR_NPCController : MonoBehaviour
             {
                 // A random line is picked from randomDialogue. The upper bound is Length - 1, so
                 // the index stays inside the array.
-                ALRANOR_HudBuilder.ALRANOR_344422a364ca2c286f270980d1f510b2c9f8fc2e(playerNum, randomDialogue[(int)ALRANOR_Utility.Rand(0, randomDialogue.Length - 1)]);
+                ALRANOR_HudBuilder.ALRANOR_ShowDialogueLine(playerNum, randomDialogue[(int)ALRANOR_Utility.Rand(0, randomDialogue.Length - 1)]);
             }
         }
     }

@@ -158,7 +158,7 @@ public class ALRANOR_PageBridge : MonoBehaviour
 				// For this type the target is unboxed as an int, so it must hold one here.
 				if (requestType == ALRANOR_StringTable.ALRANOR_1602e5e91fb911284b2ce7d2a46312c242aa4ac0f())
 				{
-					if ((bool) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_f4d7165c9d3cd13ae5cd35cf6e143f9e4b94c68f(RuntimeServices.UnboxInt32(target));
+					if ((bool) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_RemovePlayer(RuntimeServices.UnboxInt32(target));
 					if ((bool) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler)
                     {
                         SmartFoxHandler handler = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;

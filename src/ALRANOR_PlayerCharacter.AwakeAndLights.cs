@@ -11,24 +11,24 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
     /// keeps no reference to a destroyed player.
     /// </summary>
     public virtual void OnDestroy() {
-        if (ALRANOR_PlayerRegistry.ALRANOR_2db26310aa26700b0e2d7764df16636ae1c6d68a.ContainsKey(this.gameObject.GetInstanceID())) ALRANOR_PlayerRegistry.ALRANOR_2db26310aa26700b0e2d7764df16636ae1c6d68a.Remove(this.gameObject.GetInstanceID());
+        if (ALRANOR_PlayerRegistry.ALRANOR_playersById.ContainsKey(this.gameObject.GetInstanceID())) ALRANOR_PlayerRegistry.ALRANOR_playersById.Remove(this.gameObject.GetInstanceID());
     }
     public virtual void Update() {
         ALRANOR_80038e6a713b097eef8f15cd7a93b0d28651a09e();
         ALRANOR_a61465fbbb1dbf9b93fa173bce2614253fe6f163 = 89;
     }
     public virtual string ALRANOR_5745cdaa464a4e1f91ee50f034d3d1d73a8afbd8() => ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221;
-    public virtual System.Collections.Generic.Dictionary<string, string> ALRANOR_f1111ba207e61df340650b6a7e613d51ae568529() => ALRANOR_83ba97bc8c6a14b95e4d336eb946012552f5c960;
+    public virtual System.Collections.Generic.Dictionary<string, string> ALRANOR_f1111ba207e61df340650b6a7e613d51ae568529() => ALRANOR_perks;
     // The same settings map, under the name the movement's speed setters ask it by (their overrides).
-    public virtual System.Collections.Generic.Dictionary<string, string> ALRANOR_445e88de8ab27daf7812b2f83e6cdac16d08cd65() => ALRANOR_83ba97bc8c6a14b95e4d336eb946012552f5c960;
+    public virtual System.Collections.Generic.Dictionary<string, string> ALRANOR_445e88de8ab27daf7812b2f83e6cdac16d08cd65() => ALRANOR_perks;
     // The same map again: the perks the damage pass looks up by their encoded names (PlayerAttack); and the low-health
     // overlay it shows below a quarter of the player's health.
-    public virtual System.Collections.Generic.Dictionary<string, string> GetPerks() => ALRANOR_83ba97bc8c6a14b95e4d336eb946012552f5c960;
+    public virtual System.Collections.Generic.Dictionary<string, string> GetPerks() => ALRANOR_perks;
     public virtual LowHealthOverlay GetLowHealthOverlay() => GetComponent<LowHealthOverlay>();
     public virtual void ALRANOR_bfa4bd4b56f9e917ee2d31f1bcfadf8eb73edf67() {
         // Clearing first means an early return on a missing index leaves the map empty rather than
         // holding stale settings.
-        ALRANOR_83ba97bc8c6a14b95e4d336eb946012552f5c960.Clear();
+        ALRANOR_perks.Clear();
         ALRANOR_644dd96ae3736cb97bc148443117ce6568e654c3 = 34.5f;
         int settingsIndex = ALRANOR_ItemTables.ALRANOR_31abc885d6efb8d7bbbe03f1bc91c09e71d02646(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221, ALRANOR_StringTable.ALRANOR_43d88254e59e2fd54368ad8fbeb40fb006d86789f())));
         // A lookup result of -1 means no settings entry exists for this player, so nothing is
@@ -50,7 +50,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
                 }
                 // Keys and values are trimmed before conversion, and a repeated key overwrites the
                 // earlier entry, so the last occurrence wins.
-                ALRANOR_83ba97bc8c6a14b95e4d336eb946012552f5c960[ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(pair[0].Trim())] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(pair[1].Trim());
+                ALRANOR_perks[ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(pair[0].Trim())] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(pair[1].Trim());
                 ALRANOR_c31cbe928e60a5c107df340bf31ff4fc5826841e = 31 - ALRANOR_ce6c49127e5dc1d0e5aa78545d09384f56a5fa19;
             }
         }
@@ -104,15 +104,15 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
         if (!wDbg) {
             // Find returns null when the named child is absent, so this line throws unless the
             // prefab has that child.
-            ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 = this.transform.Find(ALRANOR_StringTable.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).gameObject;
+            ALRANOR_headObject = this.transform.Find(ALRANOR_StringTable.ALRANOR_83430725e587e97d9b6cdaba79e9583a17066776f()).gameObject;
             ALRANOR_c041c0381e22930ac2e1ee53c4735ab66fd109bb = 17.75f;
-            ALRANOR_headAudioSource = ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.gameObject.GetComponent<AudioSource>();
+            ALRANOR_headAudioSource = ALRANOR_headObject.gameObject.GetComponent<AudioSource>();
             ALRANOR_d0d12e3cd5c9addc417fe63724854025fa1bec6e = (int) (ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc + ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb);
             // The manifest and multiplayer links come from the shared instance, which must exist
             // before this Awake runs.
             ALRANOR_GlobalPlayerManifest = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest;
             ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc = ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f + ALRANOR_64e795b09ef03f7ddbf904317e33bc5287c44733;
-            ALRANOR_6ce135db3a1699c1fc60555d13a8735efdeb81c0 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
+            ALRANOR_sfsMultiplayer = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
             ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb = (int) firstValue;
             ALRANOR_80038e6a713b097eef8f15cd7a93b0d28651a09e();
             ALRANOR_a61465fbbb1dbf9b93fa173bce2614253fe6f163 = zeroValue;
@@ -136,13 +136,13 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
         ALRANOR_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62 = this.gameObject.GetComponent<ALRANOR_AvatarSetter>();
         ALRANOR_2aa306b7d66d635bb2edac46d37cc52aae96f5ae = (int) thirdValue;
         // The Rigidbody must be on this object, because its mass is changed at the end of Awake.
-        ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3 = this.gameObject.GetComponent<Rigidbody>();
+        ALRANOR_playerRigidbody = this.gameObject.GetComponent<Rigidbody>();
         ALRANOR_90320cb7b6a687a0ee8ff65c7e55e161a9a79b18 = -92;
         playerCollider = this.gameObject.GetComponent<Collider>();
         ALRANOR_2aa306b7d66d635bb2edac46d37cc52aae96f5ae = (int) (ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f - ALRANOR_90320cb7b6a687a0ee8ff65c7e55e161a9a79b18);
         // Scales the existing mass, so a body of mass 2 becomes 10; running this again would
         // multiply the mass again.
-        ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.mass = ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.mass * 5;
+        ALRANOR_playerRigidbody.mass = ALRANOR_playerRigidbody.mass * 5;
         ALRANOR_db6f85af8d6ef52e09c07eb106098b74363c85bd = -11.75f;
     }
     // The nameplate that Awake caches: the player's name is written to it.

@@ -76,7 +76,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
         ALRANOR_1bfe4d4e605f1b68689fe85a6f5a9ba5e371c77c = (int)(firstNoise);
         // The existing source is stopped before its clip is replaced, so a sound already playing
         // is cut off rather than overlapping the death sound.
-        AudioSource audioSource = ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.GetComponent<AudioSource>();
+        AudioSource audioSource = ALRANOR_headObject.GetComponent<AudioSource>();
         audioSource.Stop();
 
         AudioSource clipTarget = audioSource;

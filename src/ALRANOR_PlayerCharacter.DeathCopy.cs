@@ -14,7 +14,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
         if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(pass, ALRANOR_StringTable.ALRANOR_79c93fb7e770d8ae72cfb1bdb1d15e701ed846d0f())) yield break;
         // Made kinematic first so physics stops moving it before the component is destroyed below.
         ALRANOR_GetPlayerRigidbody().isKinematic = true;
-        AudioSource deathAudio = ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.GetComponent<AudioSource>();
+        AudioSource deathAudio = ALRANOR_headObject.GetComponent<AudioSource>();
         deathAudio.Stop();
         AudioSource clipTarget = deathAudio;
         // The clip is found by invoking a method by name. A result that is not already an

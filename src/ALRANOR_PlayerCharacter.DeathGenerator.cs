@@ -156,7 +156,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour
                 ALRANOR_PlayerCharacter.ALRANOR_41437ed598161fe610a36eb4a21901003aaebf85 = 1 - ALRANOR_PlayerCharacter.ALRANOR_c100caed1226ae6a87c0acaeb2e62450cb138b9a;
                 // Plays the death sound on the living body's own audio source; it is stopped first
                 // so a clip already playing is cut off rather than overlapped.
-                deathAudio = self.ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.GetComponent<AudioSource>();
+                deathAudio = self.ALRANOR_headObject.GetComponent<AudioSource>();
                 deathAudio.Stop();
                 deathAudio.clip = (AudioClip) RuntimeServices.Coerce(UnityRuntimeServices.Invoke(self.ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { ALRANOR_StringTable.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(self.gender, ALRANOR_StringTable.ALRANOR_5acd46c45874ee7e7a95384032bf95249e099b5af()) }, typeof(MonoBehaviour)), typeof(AudioClip));
                 ALRANOR_PlayerCharacter.ALRANOR_fc38c9843b47baa4ac4439d02cfd6668760d3e08 = (int) (ALRANOR_PlayerCharacter.ALRANOR_250fdf6571c9a33e9514eda6b571f930bf275794 - ALRANOR_PlayerCharacter.ALRANOR_4c900e0a3969d838737dd4841ee60d67dcf62567);

@@ -87,7 +87,7 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 				// it. The same object is destroyed further down.
 				owner.ALRANOR_GetPlayerRigidbody().isKinematic = true;
 				ALRANOR_PlayerCharacter.ALRANOR_1bfe4d4e605f1b68689fe85a6f5a9ba5e371c77c = (int)s;
-				audioSource = owner.ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.GetComponent<UnityEngine.AudioSource>();
+				audioSource = owner.ALRANOR_headObject.GetComponent<UnityEngine.AudioSource>();
 				audioSource.Stop();
 				UnityEngine.AudioSource deathSource = audioSource;
 				// The method is called by name at run time. A result that is not an AudioClip goes

@@ -46,7 +46,7 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 			}
 			// The Unity bool conversion is false for destroyed objects as well as null, so both
 			// must still exist before the audio source is touched.
-			if ((bool)(UnityEngine.Object)ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && (UnityEngine.Object)ALRANOR_headAudioSource != (UnityEngine.Object)null)
+			if ((bool)(UnityEngine.Object)ALRANOR_headObject && (UnityEngine.Object)ALRANOR_headAudioSource != (UnityEngine.Object)null)
 			{
 				// Stopped first so that the new clip and volume apply to a fresh playback rather
 				// than one already running.
@@ -138,7 +138,7 @@ public partial class ALRANOR_PlayerCharacter : UnityEngine.MonoBehaviour
 				ALRANOR_EffectSpawner.ALRANOR_SpawnBloodHit(((UnityEngine.Component)this).transform.position + new UnityEngine.Vector3((float)0, 1.5f, (float)0), ((UnityEngine.Component)this).transform.rotation, effectIndex, effectFlag);
 				ALRANOR_c041c0381e22930ac2e1ee53c4735ab66fd109bb = 86;
 			}
-			if ((bool)(UnityEngine.Object)ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && (UnityEngine.Object)ALRANOR_headAudioSource != (UnityEngine.Object)null)
+			if ((bool)(UnityEngine.Object)ALRANOR_headObject && (UnityEngine.Object)ALRANOR_headAudioSource != (UnityEngine.Object)null)
 			{
 				ALRANOR_headAudioSource.Stop();
 				ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f = ALRANOR_ab1a1f75c90f6963c05cabbf7e410d78f4b69bbd + ALRANOR_d0d12e3cd5c9addc417fe63724854025fa1bec6e;

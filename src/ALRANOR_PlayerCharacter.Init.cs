@@ -217,10 +217,10 @@ public partial class ALRANOR_PlayerCharacter : global::UnityEngine.MonoBehaviour
                 // The transform is written first and its position is then passed to the
                 // rigidbody's MovePosition, so the body follows the clamped point. Setting only
                 // the transform could let the physics step restore the old position.
-                ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(((global::UnityEngine.Component) this).transform.position);
+                ALRANOR_playerRigidbody.MovePosition(((global::UnityEngine.Component) this).transform.position);
                 // This is the closing half of the pair opened before the clamp. It runs only when
                 // a correction actually happened.
-                ALRANOR_PlayerRegistry.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object) wDbg);
+                ALRANOR_PlayerRegistry.ALRANOR_ReportStuckOutOfBounds(playerNum, (object) wDbg);
             }
 
             if (!(((global::UnityEngine.Component) this).gameObject.transform.position.z <= 192))
@@ -232,8 +232,8 @@ public partial class ALRANOR_PlayerCharacter : global::UnityEngine.MonoBehaviour
                 position.z = coordinate = limit;
                 global::UnityEngine.Vector3 newPosition;
                 ((global::UnityEngine.Component) this).gameObject.transform.position = newPosition = position;
-                ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(((global::UnityEngine.Component) this).transform.position);
-                ALRANOR_PlayerRegistry.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object) wDbg);
+                ALRANOR_playerRigidbody.MovePosition(((global::UnityEngine.Component) this).transform.position);
+                ALRANOR_PlayerRegistry.ALRANOR_ReportStuckOutOfBounds(playerNum, (object) wDbg);
             }
 
             // The lower bound is 10 on both x and z, so the playable square is [10, 192] on each
@@ -248,8 +248,8 @@ public partial class ALRANOR_PlayerCharacter : global::UnityEngine.MonoBehaviour
                 position.x = coordinate = limit;
                 global::UnityEngine.Vector3 newPosition;
                 ((global::UnityEngine.Component) this).gameObject.transform.position = newPosition = position;
-                ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(((global::UnityEngine.Component) this).transform.position);
-                ALRANOR_PlayerRegistry.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object) wDbg);
+                ALRANOR_playerRigidbody.MovePosition(((global::UnityEngine.Component) this).transform.position);
+                ALRANOR_PlayerRegistry.ALRANOR_ReportStuckOutOfBounds(playerNum, (object) wDbg);
             }
 
             if (!(((global::UnityEngine.Component) this).gameObject.transform.position.z >= 10))
@@ -261,8 +261,8 @@ public partial class ALRANOR_PlayerCharacter : global::UnityEngine.MonoBehaviour
                 position.z = coordinate = limit;
                 global::UnityEngine.Vector3 newPosition;
                 ((global::UnityEngine.Component) this).gameObject.transform.position = newPosition = position;
-                ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(((global::UnityEngine.Component) this).transform.position);
-                ALRANOR_PlayerRegistry.ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object) wDbg);
+                ALRANOR_playerRigidbody.MovePosition(((global::UnityEngine.Component) this).transform.position);
+                ALRANOR_PlayerRegistry.ALRANOR_ReportStuckOutOfBounds(playerNum, (object) wDbg);
             }
         }
 
@@ -272,7 +272,7 @@ public partial class ALRANOR_PlayerCharacter : global::UnityEngine.MonoBehaviour
         ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f = ALRANOR_ab1a1f75c90f6963c05cabbf7e410d78f4b69bbd - ALRANOR_3bca62c07a67783c7a1cdfa2e76e8ba10beb7031;
         if (playerNum == 0)
         {
-            ALRANOR_GlobalState.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = true;
+            ALRANOR_GlobalState.ALRANOR_syncEnabled = true;
             // Only the local player (index 0) publishes its position. It does so only when the
             // stored x or z, read back through the converter, differs from the current transform.
             // Unchanged frames therefore cause no writes.
@@ -291,9 +291,9 @@ public partial class ALRANOR_PlayerCharacter : global::UnityEngine.MonoBehaviour
                 // These properties are set late-bound by name. Renaming "mainPlayerX" or
                 // "mainPlayerZ" will not be caught at compile time, and a mismatch only shows up
                 // at run time.
-                RuntimeServices.SetProperty(ALRANOR_6ce135db3a1699c1fc60555d13a8735efdeb81c0, "mainPlayerX", ((global::UnityEngine.Component) this).gameObject.transform.position.x);
+                RuntimeServices.SetProperty(ALRANOR_sfsMultiplayer, "mainPlayerX", ((global::UnityEngine.Component) this).gameObject.transform.position.x);
                 ALRANOR_3bca62c07a67783c7a1cdfa2e76e8ba10beb7031 = (int) (ALRANOR_9cd2b12a8edcc4c203aed054760c4176c914d401 + ALRANOR_9cd2b12a8edcc4c203aed054760c4176c914d401);
-                RuntimeServices.SetProperty(ALRANOR_6ce135db3a1699c1fc60555d13a8735efdeb81c0, "mainPlayerZ", ((global::UnityEngine.Component) this).gameObject.transform.position.z);
+                RuntimeServices.SetProperty(ALRANOR_sfsMultiplayer, "mainPlayerZ", ((global::UnityEngine.Component) this).gameObject.transform.position.z);
                 ALRANOR_c31cbe928e60a5c107df340bf31ff4fc5826841e = (int) junkValue;
             }
         }

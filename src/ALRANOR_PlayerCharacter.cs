@@ -38,7 +38,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
 	public string gender = ALRANOR_StringTable.ALRANOR_788a22ce62c4b972961dacd6aa6ad4cf115181b5f();
 
 	private object ALRANOR_GlobalPlayerManifest = null;
-	private GameObject ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 = null;
+	private GameObject ALRANOR_headObject = null;
 
 	[System.NonSerialized]
 	public bool ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e = false;
@@ -60,7 +60,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
 	
 	private object ALRANOR_e921d2c31442ca8fc4608b6b381a6c234b653169 = null;
 	private int ALRANOR_0a3e39b7f9d236f05495eac2a9382daea37a3b65 = 0;
-	private object ALRANOR_6ce135db3a1699c1fc60555d13a8735efdeb81c0 = null;
+	private object ALRANOR_sfsMultiplayer = null;
 	[System.NonSerialized]
 	public GameObject lastHitByPlayerGO = null;
 
@@ -88,13 +88,13 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
 	ALRANOR_PlayerAnimation ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389 = null;
 	ALRANOR_AvatarSetter ALRANOR_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62 = null;
 	
-	Rigidbody ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3 = null;
+	Rigidbody ALRANOR_playerRigidbody = null;
 	Collider playerCollider = null;
 	
 	/// <summary>
 	/// Each component instance gets its own dictionary, which starts empty.
 	/// </summary>
-	private Dictionary<string,string>  ALRANOR_83ba97bc8c6a14b95e4d336eb946012552f5c960 = new  Dictionary<string, string>();
+	private Dictionary<string,string>  ALRANOR_perks = new  Dictionary<string, string>();
 	[System.NonSerialized]
 	public int ALRANOR_flowStepCount = 0;
 	private float ALRANOR_2c8f8eb78d5d3f1dc704685495156c589bff6048;
@@ -112,7 +112,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
 	public ALRANOR_PlayerMovement ALRANOR_GetPlayerMovement() { if (!ALRANOR_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4) ALRANOR_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4 = GetComponent<ALRANOR_PlayerMovement>(); return ALRANOR_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4; }
 	public ALRANOR_Weapon ALRANOR_GetPlayerWeapon() { if (!ALRANOR_77d1f2fdb778ddc46d594d3341669bb59129af4f) ALRANOR_77d1f2fdb778ddc46d594d3341669bb59129af4f = GetComponent<ALRANOR_Weapon>(); return ALRANOR_77d1f2fdb778ddc46d594d3341669bb59129af4f; }
 	public ALRANOR_PlayerNetSync ALRANOR_GetPlayerNetSync() { if (!ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79) ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79 = GetComponent<ALRANOR_PlayerNetSync>(); return ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79; }
-	public Rigidbody ALRANOR_GetPlayerRigidbody() { if (!ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3) ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3 = GetComponent<Rigidbody>(); return ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3; }
+	public Rigidbody ALRANOR_GetPlayerRigidbody() { if (!ALRANOR_playerRigidbody) ALRANOR_playerRigidbody = GetComponent<Rigidbody>(); return ALRANOR_playerRigidbody; }
 	public Collider ALRANOR_GetPlayerCollider() { if (!playerCollider) playerCollider = GetComponent<Collider>(); return playerCollider; }
 	public ALRANOR_PlayerInput ALRANOR_GetPlayerInput() { if (!ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372) ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372 = GetComponent<ALRANOR_PlayerInput>(); return ALRANOR_1daf979c275bea05048b5224c383ef8ca8088372; }
 	public ALRANOR_NPCController ALRANOR_GetNPCController() { if (!ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570) ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570 = GetComponent<ALRANOR_NPCController>(); return ALRANOR_1f7612013b5526a99cd4ebc55c87513887f78570; }

@@ -283,7 +283,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 			bool flag10 = Input.GetButton(ALRANOR_StringTable.ALRANOR_1743d4317325f833c4f17585466ccda5c787c9f9f()) && !this.panelKeyHeld;
 			if (flag10)
 			{
-				ALRANOR_HudBuilder.ALRANOR_fd2251090fdcc2d5b6ba76d9ce28cec044af1d97(showPanel);
+				ALRANOR_HudBuilder.ALRANOR_SaveHudHidden(showPanel);
 			}
 			bool flag11 = Input.GetButton(ALRANOR_StringTable.ALRANOR_1743d4317325f833c4f17585466ccda5c787c9f9f());
 			if (flag11)

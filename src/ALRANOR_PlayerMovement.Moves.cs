@@ -123,7 +123,7 @@ public partial class ALRANOR_PlayerMovement
     public virtual void ALRANOR_LookAtPoint(Vector3 lookAt, float temp, float time, float speed)
     {
         if (time == 0) time = Time.deltaTime;
-        ALRANOR_8ce1a9c7da16ab8835823dbe4ef60378484d8f01 = lookAt;
+        ALRANOR_lookAtPoint = lookAt;
         if (speed > 0)
             playerMathObject.rotation = Quaternion.Slerp(playerMathObject.rotation, Quaternion.LookRotation(lookAt - playerMathObject.position), Time.deltaTime * speed);
         else

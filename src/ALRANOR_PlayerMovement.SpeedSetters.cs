@@ -62,7 +62,7 @@ using UnityEngine;
 			scratch15 = 73.75f;
 		}
 	}
-	public virtual void ALRANOR_e063e477da69e15297f552d7ead7e90063d88bf9 (float speed, float temp, bool force) {
+	public virtual void ALRANOR_ApplyBonusSpeed (float speed, float temp, bool force) {
 		ApplyBonusSpeed (speed, temp, force);
 		scratch16 = scratch17 + scratch13;
 	}
@@ -77,7 +77,7 @@ using UnityEngine;
 		hidden_speedC = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d (speed);
 		scratch14 = (int)(48 + scratch9);
 	}
-	public virtual void ALRANOR_c16e81a9496e8381a09eb026d93bf0235bf723aa (float speed, float temp, bool force) {
+	public virtual void ALRANOR_ApplyMaxSpeed (float speed, float temp, bool force) {
 		float b = 93.75f;
 
 		ApplyMaxSpeed (speed, temp, force);

@@ -73,7 +73,7 @@ public partial class ALRANOR_PlayerMovement : MonoBehaviour
     private float stunTimer;
     [System.NonSerialized]public bool isGrabbed;
     private float grabTimer;
-    [System.NonSerialized]public Vector3 ALRANOR_8ce1a9c7da16ab8835823dbe4ef60378484d8f01;
+    [System.NonSerialized]public Vector3 ALRANOR_lookAtPoint;
     [System.NonSerialized]public bool isABandit;
     public object banditRotationSpeed;
     private bool banditState;

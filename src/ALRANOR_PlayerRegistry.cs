@@ -20,7 +20,7 @@ public partial class ALRANOR_PlayerRegistry : MonoBehaviour
     public static ALRANOR_PlayerCharacter[] ALRANOR_playerComponents = new ALRANOR_PlayerCharacter[30];
     public static ALRANOR_PlayerNetSync[] ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb = new ALRANOR_PlayerNetSync[30];
     public static ALRANOR_PlayerNetSync[] ALRANOR_334354ca3df2650f2e13c603d80e9a4cbe894956 = new ALRANOR_PlayerNetSync[30];
-    public static GameObject[] ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb = new GameObject[30];
+    public static GameObject[] ALRANOR_mapMarkers = new GameObject[30];
     public static bool[] ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be = new bool[30];
     public static float[] ALRANOR_95de4602f2a521110d2adfa9595b19b8adc4cf84 = new float[30];
     public static float[] ALRANOR_350420676b0c57068d28f66b55c90314dd695c38 = new float[30];
@@ -32,7 +32,7 @@ public partial class ALRANOR_PlayerRegistry : MonoBehaviour
     // Per player: its info (the id that PlayerSync's send names a target by).
     public static PlayerInfo[] playerInfos = new PlayerInfo[30];
     // Objects registered by their instance id.
-    public static System.Collections.Generic.Dictionary<int, GameObject> ALRANOR_2db26310aa26700b0e2d7764df16636ae1c6d68a = new System.Collections.Generic.Dictionary<int, GameObject>();
+    public static System.Collections.Generic.Dictionary<int, GameObject> ALRANOR_playersById = new System.Collections.Generic.Dictionary<int, GameObject>();
     static int ALRANOR_1597a438f3ea4cc967e13ed54c21347924ecdb47, ALRANOR_1d279eb90d7c24e9f4d75b3671148acaa9a33135, ALRANOR_20235545244ffe63fd9729cdd0a3d400a3760cbc;
     static int ALRANOR_2069f8c1f4497884da60842bae1636bba0c83eeb, ALRANOR_35be5d02a818ae4c22597bf3c67f869218aa3c7b;
     static int ALRANOR_4aa630a1aaa6c6bd718eca29b053a6828c4f72b1, ALRANOR_5c0f3f90382500c2f7d3318da8d3818941ce963e, ALRANOR_5c624b039f2165b453b0c4a93064c2ddd9b73f12;
@@ -72,14 +72,14 @@ public partial class ALRANOR_PlayerRegistry : MonoBehaviour
         ALRANOR_8c247a23058ec909ae722cd7a8e59e7322df3fb5 += ALRANOR_64a0317932c55995dccea4f0c705c0914664275e;
     }
 
-    public static void ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(int playerNum)
+    public static void ALRANOR_ReportStuckOutOfBounds(int playerNum)
     {
         ReportStuckOutOfBounds(playerNum, false);
         ALRANOR_2069f8c1f4497884da60842bae1636bba0c83eeb = 36;
     }
 
     // As ALRANOR_CheckBoundsBeforeMove's overload: wDbg is passed through, so a truthy value suppresses the report.
-    public static void ALRANOR_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(int playerNum, object wDbg)
+    public static void ALRANOR_ReportStuckOutOfBounds(int playerNum, object wDbg)
     {
         ReportStuckOutOfBounds(playerNum, wDbg);
     }

@@ -94,9 +94,9 @@ System.Collections.Generic.List<ALRANOR_DistrictBuildingDoors> ALRANOR_tempBuild
 		object ALRANOR_barricadeCount;
 
 		// Null or destroyed entries are skipped through Unity's object-to-bool check.
-		for (int ALRANOR_index = 0; ALRANOR_index < ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e.Length; ALRANOR_index ++ ) {
-			if (ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e [ALRANOR_index]) {
-				ALRANOR_doors = (ALRANOR_DistrictBuildingDoors) ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e [ALRANOR_index].GetComponent (typeof (ALRANOR_DistrictBuildingDoors));
+		for (int ALRANOR_index = 0; ALRANOR_index < ALRANOR_exitPoints.Length; ALRANOR_index ++ ) {
+			if (ALRANOR_exitPoints [ALRANOR_index]) {
+				ALRANOR_doors = (ALRANOR_DistrictBuildingDoors) ALRANOR_exitPoints [ALRANOR_index].GetComponent (typeof (ALRANOR_DistrictBuildingDoors));
 				if (ALRANOR_doors) {
 					// The key is three log parts and the door's exit number, joined by "_".
 					ALRANOR_barricadeCount = barricadeLog [ALRANOR_LogKeys.ALRANOR_Concat (ALRANOR_ValueConverter.ALRANOR_ToText (ALRANOR_LogKeys.ALRANOR_FirstPart ()), "_", ALRANOR_ValueConverter.ALRANOR_ToText (ALRANOR_LogKeys.ALRANOR_SecondPart ()), "_", ALRANOR_ValueConverter.ALRANOR_ToText (ALRANOR_LogKeys.ALRANOR_ThirdPart ()), "_", ALRANOR_doors.exitNum.ToString ())];

@@ -23,7 +23,7 @@ public class ALRANOR_TextureBaker : MonoBehaviour
     public static Material[] ALRANOR_7fd24fb9b587b6e71b8509429e1e1d1c565e57a9;
 
     [NonSerialized]
-    public static Shader ALRANOR_10e39782c0ebdd897411fe3aa0d64fb9c9207c22;
+    public static Shader ALRANOR_transparentShader;
 
     [NonSerialized]
     public static ALRANOR_TextureBaker instance;
@@ -154,8 +154,8 @@ public class ALRANOR_TextureBaker : MonoBehaviour
 
     public virtual IEnumerator ALRANOR_3c4e5ced2d17850b0c5c3b2c1961c021973c2d79(ALRANOR_AvatarSetter target, List<KeyValuePair<Material, float[]>> materialSettings)
     {
-        Shader texturedShader = GlobalPlayerManifest.ALRANOR_476cc77084b8ab2cd26e03fe1dbe28bbfce31f19;
-        Shader plainShader = GlobalPlayerManifest.ALRANOR_1d26aec3ae41c3165e0e64305fe9ffc4586a3806;
+        Shader texturedShader = GlobalPlayerManifest.ALRANOR_texturedShader;
+        Shader plainShader = GlobalPlayerManifest.ALRANOR_plainShader;
         RenderTexture renderTexture = new RenderTexture(256, 256, 24);
         renderTexture.Create();
         ALRANOR_bakeCamera.targetTexture = renderTexture;
@@ -257,7 +257,7 @@ public class ALRANOR_TextureBaker : MonoBehaviour
     /// </summary>
     public static void ALRANOR_cde3d4a5573ed75c5d55df51e0ae682cf26b8368()
     {
-        ALRANOR_10e39782c0ebdd897411fe3aa0d64fb9c9207c22 = GlobalPlayerManifest.shader_transparent;
+        ALRANOR_transparentShader = GlobalPlayerManifest.shader_transparent;
         ALRANOR_d83e1733b4bb9c9fed65cb5ff564d305d11450c1 = new RenderTexture(128, 128, 24);
         ALRANOR_d83e1733b4bb9c9fed65cb5ff564d305d11450c1.Create();
         cam = new GameObject();

@@ -38,7 +38,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
             target = transform.position + offset;
             target.y = 1;
         } else {
-            Vector3 movementTarget = movementComponent.ALRANOR_8ce1a9c7da16ab8835823dbe4ef60378484d8f01;
+            Vector3 movementTarget = movementComponent.ALRANOR_lookAtPoint;
             Vector3 offset = movementTarget - transform.position;
             offset = Vector3.ClampMagnitude(offset, 13);
             target = transform.position + offset;

@@ -8,7 +8,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
     public float altSwingFadeTime;
     public string bigMeleeWeapons = string.Empty;
     // The burst's continue flag that Fire_Split loops on and clears at the burst's end (ALRANOR_6f1cb5c0).
-    public bool burstFiring { get { return ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6; } set { ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 = value; } }
+    public bool burstFiring { get { return ALRANOR_burstFiring; } set { ALRANOR_burstFiring = value; } }
     public int critChance;
     public int critPower;
     public long[] critShotCount = new long[10];
@@ -229,7 +229,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
                     position = transform.position + throwOffset;
                     position.y = 1;
                 } else {
-                    Vector3 aimPoint = movementComponent.ALRANOR_8ce1a9c7da16ab8835823dbe4ef60378484d8f01;
+                    Vector3 aimPoint = movementComponent.ALRANOR_lookAtPoint;
                     float maxThrow = 13f;
                     Vector3 throwOffset = aimPoint - transform.position;
                     throwOffset = Vector3.ClampMagnitude(throwOffset, maxThrow);

@@ -586,7 +586,7 @@ public partial class ALRANOR_Weapon : UnityEngine.MonoBehaviour
             // This first call, with false, asks whether a shot can start. A nonzero result means
             // it can. The second call, with true, comes only after the coroutine has been started.
             int
-                shotStarted = ALRANOR_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(
+                shotStarted = ALRANOR_TryUseRound(
                     ((object)false)
                 );
             ALRANOR_16384b8dface37b715afe6e0367faefda55b3849 = false;
@@ -621,7 +621,7 @@ public partial class ALRANOR_Weapon : UnityEngine.MonoBehaviour
                 );
                 ALRANOR_0b01817890464e1f2dd162ec260034bdbac3c6e2 =
                     ALRANOR_7c62c1bbc3fd1d484edeb727c62ddaec83e1cde3 - ALRANOR_c7015a95c8ca8d5a624a514efb91bb304a0a2a58;
-                ALRANOR_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(
+                ALRANOR_TryUseRound(
                     ((object)true)
                 );
                 ALRANOR_3301a9998940a8d5717e8a2f74bd078a2ad7b3ee =

@@ -24,7 +24,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 		float shotDuration = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Division", fireDuration, fireAmount));
 
 		//if the weapon allowed to fire continuous fire, keep firing.
-		while (ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6)
+		while (ALRANOR_burstFiring)
 		{
 			//Stop when the weapon was switched or the world model is gone.
 			if (wWeaponName != ALRANOR_slotWeaponNames[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9] || ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a == null)
@@ -34,7 +34,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 
 				ALRANOR_0def1a45d2b7f893ffe04ac0dd445b107305385a = 0;
 
-				ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 = false;
+				ALRANOR_burstFiring = false;
 
 				break;
 			}
@@ -64,7 +64,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 
 					ALRANOR_0def1a45d2b7f893ffe04ac0dd445b107305385a = 0;
 
-					ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 = false;
+					ALRANOR_burstFiring = false;
 
 					yield break;
 				}
@@ -107,7 +107,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 
 			if (ALRANOR_6654d26a497917c836db4579d13f08da009f2fe0 > 1)
 			{
-				ALRANOR_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(true);
+				ALRANOR_TryUseRound(true);
 			}
 
 			Fire(shotDirection, shotDuration, spread, targetPosition, pointingRay, playerOffset, hitDirection, false);
@@ -146,7 +146,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 
 				ALRANOR_0def1a45d2b7f893ffe04ac0dd445b107305385a = 0;
 
-				ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 = false;
+				ALRANOR_burstFiring = false;
 
 				yield break;
 			}

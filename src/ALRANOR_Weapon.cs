@@ -6,7 +6,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 	[System.NonSerialized] private static float ALRANOR_0b01817890464e1f2dd162ec260034bdbac3c6e2, ALRANOR_3301a9998940a8d5717e8a2f74bd078a2ad7b3ee, ALRANOR_4af8bfe9625a8f79ccb75f10632ec3fdbc614530, ALRANOR_559c1543969f1f812d11b591936d9b4b8bf84ff1, ALRANOR_58390a51da515801c809b4a84a5a8b560e479cb3, ALRANOR_663d7ed6765013927cb6efe49386ed50110367ab, ALRANOR_73d8c55b3c52871c236d8f2f54b668cc371abebe, ALRANOR_74273b508a998d561b225160697a830b16161522, ALRANOR_7e8f4caa0e7c59d5ca62b1c447bfb099a48e64bb, ALRANOR_8fd5952052f5a2cb1c8b2c4bb864ec0b8690f145, ALRANOR_a3fcfb61f8b963ff5573b43a518b891121052393, ALRANOR_cdfce21eccbcdb1346d683f47479c57551d178ca, ALRANOR_d6bb3fc6903c4a866dff1b7c725b433522461902, ALRANOR_d707a27783daf60c9a2325bb93a7ffe64e952675, ALRANOR_e21533e78c23e013655606b8f07c7de2bc3b30cc, ALRANOR_e5d30487c401b7dda35c27bac8d547eb076dc4c0, ALRANOR_f3946a73512d88ee2e66193cdff6af41943e6ac9, ALRANOR_f7733a3b2dbf789f9b308057eb6c3732ea42a24b, ALRANOR_a89361ce726d9f0f6cbd3a3c969f1e35a90c59cd, ALRANOR_7445e2af583ab1540f73682e386fa3b766e648b6;
 	// The warm-up timer of this weapon's trigger, which its step raises while firing and cools otherwise.
 	[System.NonSerialized] private float ALRANOR_c73d31a58dae0b3b3f3356453e33ae3b5c20030f;
-	[System.NonSerialized] public bool ALRANOR_95894bd01d775db7b1e21ce77b2a372ec7c7f4c9, ALRANOR_16384b8dface37b715afe6e0367faefda55b3849, ALRANOR_f6271ceddc54188519b0b17314180a7cecd64927, ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6;
+	[System.NonSerialized] public bool ALRANOR_95894bd01d775db7b1e21ce77b2a372ec7c7f4c9, ALRANOR_16384b8dface37b715afe6e0367faefda55b3849, ALRANOR_f6271ceddc54188519b0b17314180a7cecd64927, ALRANOR_burstFiring;
 	[System.NonSerialized] public string ALRANOR_21d47fd93426db16700667ea2c04772d89159f79 = string.Empty;
 	// The weapon's per-slot tables, its state, and the components of its player that Awake caches.
 	[System.NonSerialized] public int ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9;
@@ -41,7 +41,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 
 
 
-	public virtual string ALRANOR_d80e7f265be22f210ac68c1ab942b8822d7f034c()
+	public virtual string ALRANOR_GetGunCode()
 	{
 		return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wGunCode);
 	}
@@ -82,7 +82,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 			return;
 		}
 		ALRANOR_0def1a45d2b7f893ffe04ac0dd445b107305385a = 0;
-		ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 = false;
+		ALRANOR_burstFiring = false;
 		ALRANOR_6654d26a497917c836db4579d13f08da009f2fe0 = 0;
 		// The -1, 99999f and 0f values here are passed through converter calls before storage, so
 		// the fields hold the converted form rather than the raw literal.
@@ -98,7 +98,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 		ALRANOR_LoadGunModel(ALRANOR_StringTable.ALRANOR_0ebf1160c320bda81adaa9621f0a6eb39c09e0a6f(), 0);
 	}
 
-	public virtual void ALRANOR_c938143ae6077846e7b8f65757146e2d508fcaef(object mID, object temp)
+	public virtual void ALRANOR_SetMemberID(object mID, object temp)
 	{
 		memberID = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mID);
 	}
@@ -255,7 +255,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 
 	// Whether a shot can start (non-zero): always for a melee weapon or one with no ranged entry, else while the slot
 	// has rounds left, as the step's cooldown tests it. Once the shot has started (spend), one round is used.
-	private int ALRANOR_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(object spend)
+	private int ALRANOR_TryUseRound(object spend)
 	{
 		if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMeleeWeapon) > 0 || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_21d47fd93426db16700667ea2c04772d89159f79).Length <= 0) return 1;
 		int rounds = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_slotRounds[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9]);

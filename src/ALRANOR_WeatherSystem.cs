@@ -11,9 +11,9 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	[NonSerialized]
 	public static GameObject sun;
 	[NonSerialized]
-	public static object ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d;
+	public static object ALRANOR_loadingObject;
 	[NonSerialized]
-	public static object ALRANOR_61e78b38a35369d8b6982f0f9a0f42d3ad2ebd0c;
+	public static object ALRANOR_musicAI;
 	[NonSerialized]
 	public static AudioClip ALRANOR_weatherClip;
 	[NonSerialized]
@@ -51,7 +51,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	[NonSerialized]
 	public static float ALRANOR_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e;
 	[NonSerialized]
-	public static string ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c = "-1";
+	public static string ALRANOR_currentWeather = "-1";
 	[NonSerialized]
 	public static string ALRANOR_currentTime = "-1";
 	[NonSerialized]
@@ -77,15 +77,15 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 		// The call is skipped only when the remapped weather, the time, the dark flag and the
 		// current map all equal the values last applied. The stored time and weather start as
 		// "-1", so the first call runs unless a caller passes that same value.
-		if (RuntimeServices.EqualityOperator(weather, ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c) && RuntimeServices.EqualityOperator(ALRANOR_currentTime, time) && RuntimeServices.EqualityOperator(isDark, ALRANOR_isDark) && ALRANOR_a2ce9c5e7c6b29c3005ceae17c90b9b63e7ec97f == ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb)
+		if (RuntimeServices.EqualityOperator(weather, ALRANOR_currentWeather) && RuntimeServices.EqualityOperator(ALRANOR_currentTime, time) && RuntimeServices.EqualityOperator(isDark, ALRANOR_isDark) && ALRANOR_a2ce9c5e7c6b29c3005ceae17c90b9b63e7ec97f == ALRANOR_WorldMap.ALRANOR_mapType)
 		{
 			return;
 		}
 		// Scene references are fetched lazily on the first call that gets past the early return,
 		// and fetched again only if they are later found null or false.
 		if (!sun) sun = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sun;
-		if (!RuntimeServices.ToBool(ALRANOR_61e78b38a35369d8b6982f0f9a0f42d3ad2ebd0c)) ALRANOR_61e78b38a35369d8b6982f0f9a0f42d3ad2ebd0c = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_musicAI;
-		if (!RuntimeServices.ToBool(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d)) ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject;
+		if (!RuntimeServices.ToBool(ALRANOR_musicAI)) ALRANOR_musicAI = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_musicAI;
+		if (!RuntimeServices.ToBool(ALRANOR_loadingObject)) ALRANOR_loadingObject = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject;
 		bool startTransition = false;
 		// The target fog density and colour are cleared before the time preset runs, so a time
 		// string that matches no preset leaves fog targets at zero density and black.
@@ -93,11 +93,11 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 		ALRANOR_f0c7d43467666152e4f98b69e6b64ac86f2d21a0 = Color.black;
 		// This is always true, so every call that gets past the early return starts a new blend.
 		startTransition = true;
-		if (!RuntimeServices.EqualityOperator(weather, ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c))
+		if (!RuntimeServices.EqualityOperator(weather, ALRANOR_currentWeather))
 		{
 			object newWeather = weather;
 			if (!(weather is string)) newWeather = Boo.Lang.Runtime.RuntimeServices.Coerce(newWeather, typeof(string));
-			ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c = (string)newWeather;
+			ALRANOR_currentWeather = (string)newWeather;
 		}
 		// The ambient clip is cleared here, so a time and weather with no matching clip end up
 		// stopping the camera audio in the final step.
@@ -158,9 +158,9 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 		// step.
 		ALRANOR_currentTime = (string)currentTime;
 		ALRANOR_isDark = RuntimeServices.UnboxBoolean(isDark);
-		ALRANOR_8022243eea9d117027b73a50c1ff80f788b8202a = ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c;
-		ALRANOR_a2ce9c5e7c6b29c3005ceae17c90b9b63e7ec97f = ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb;
-		UnityRuntimeServices.Invoke(ALRANOR_61e78b38a35369d8b6982f0f9a0f42d3ad2ebd0c, "ALRANOR_f6a1c84bf7b20d2ab16bcf340f61c049332401f5", new object[0], typeof(UnityEngine.MonoBehaviour));
+		ALRANOR_8022243eea9d117027b73a50c1ff80f788b8202a = ALRANOR_currentWeather;
+		ALRANOR_a2ce9c5e7c6b29c3005ceae17c90b9b63e7ec97f = ALRANOR_WorldMap.ALRANOR_mapType;
+		UnityRuntimeServices.Invoke(ALRANOR_musicAI, "ALRANOR_f6a1c84bf7b20d2ab16bcf340f61c049332401f5", new object[0], typeof(UnityEngine.MonoBehaviour));
 		// The clip is chosen last, after the time preset, interior preset and weather have each
 		// had the chance to overwrite it.
 		ALRANOR_PlayWeatherClip(ALRANOR_weatherClip);
@@ -190,7 +190,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 		}
 		if (ALRANOR_WorldMap.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b)
 		{
-			if (ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_StringTable.ALRANOR_03c4f6b0b7f757dfe96414871f1d4024c8fbe3bcf())
+			if (ALRANOR_WorldMap.ALRANOR_mapType == ALRANOR_StringTable.ALRANOR_03c4f6b0b7f757dfe96414871f1d4024c8fbe3bcf())
 			{
 				if (weather == ALRANOR_StringTable.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f() || weather == ALRANOR_StringTable.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f() || weather == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
 				{
@@ -201,7 +201,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 					result = ALRANOR_StringTable.ALRANOR_3106b334bc440a97eaae1ea74aaa7e2d9a006fd1f();
 				}
 			}
-			if (ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_StringTable.ALRANOR_2191a90b141abd6ced34c169db35f9435c94e421f())
+			if (ALRANOR_WorldMap.ALRANOR_mapType == ALRANOR_StringTable.ALRANOR_2191a90b141abd6ced34c169db35f9435c94e421f())
 				if (weather == ALRANOR_StringTable.ALRANOR_3106b334bc440a97eaae1ea74aaa7e2d9a006fd1f() || weather == ALRANOR_StringTable.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f() || weather == ALRANOR_StringTable.ALRANOR_20b2deee6790f8c3b8bdf2adf225f31645f32165f())
 				{
 					result = ALRANOR_StringTable.ALRANOR_1989419763f2e41cdbea27c67edaf5a254247456f();
@@ -225,15 +225,15 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 		{
 			ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.intensity = 1f;
 		}
-		if (!(ALRANOR_HudBuilder.ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d <= 1.8f))
+		if (!(ALRANOR_HudBuilder.ALRANOR_brightness <= 1.8f))
 		{
-			ALRANOR_HudBuilder.ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d = 1.8f;
+			ALRANOR_HudBuilder.ALRANOR_brightness = 1.8f;
 		}
 		if (!(ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 >= 0))
 			ALRANOR_b2e8e129c12c5686b96b9cdb4ba351703b592280 = 0;
 		// The ambient colour is a grey built from the capped scale. The blended extra colour is
 		// added on top only when the value is 0, so other values get the plain grey.
-		RenderSettings.ambientLight = new Color(ALRANOR_HudBuilder.ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d, ALRANOR_HudBuilder.ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d, ALRANOR_HudBuilder.ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d, 1f);
+		RenderSettings.ambientLight = new Color(ALRANOR_HudBuilder.ALRANOR_brightness, ALRANOR_HudBuilder.ALRANOR_brightness, ALRANOR_HudBuilder.ALRANOR_brightness, 1f);
 		if (ALRANOR_GraphicsSettings.ALRANOR_qualityLevel == 0)
 			RenderSettings.ambientLight += ALRANOR_414d8e0916b57bc0e7e7814b0b075c75b2f04301;
 	}
@@ -254,7 +254,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			ALRANOR_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 = 0.2f;
 			ALRANOR_2615c0f8a2e58c5d379558855578bf24f1aca6c9 = 0.2f;
 			ALRANOR_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e = 0.2f;
-			object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "interiorAmbient");
+			object clip = UnityRuntimeServices.GetProperty(ALRANOR_loadingObject, "interiorAmbient");
 			if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
 			ALRANOR_weatherClip = (AudioClip)clip;
 		}
@@ -270,7 +270,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 		RenderSettings.fogMode = global::UnityEngine.FogMode.Linear;
 		ALRANOR_eedf574da4792d942f3a9ac42d0194ec2071b2ce = new Color(0.15f, 0.15f, 0.15f, 1f);
 		RenderSettings.fogStartDistance = (float)11;
-		object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "arenaAmbient");
+		object clip = UnityRuntimeServices.GetProperty(ALRANOR_loadingObject, "arenaAmbient");
 		if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
 		ALRANOR_weatherClip = (AudioClip)clip;
 		ALRANOR_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 = 0.2f;
@@ -308,7 +308,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 = 0.001f;
 			ALRANOR_f0c7d43467666152e4f98b69e6b64ac86f2d21a0 = new Color(1f, 0.8f, 0.6f, 1f);
 			RenderSettings.fogMode = global::UnityEngine.FogMode.Exponential;
-			object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "morningAmbient");
+			object clip = UnityRuntimeServices.GetProperty(ALRANOR_loadingObject, "morningAmbient");
 			if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
 			ALRANOR_weatherClip = (AudioClip)clip;
 			ALRANOR_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 = 0.8f;
@@ -342,7 +342,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 = 0.005f;
 			ALRANOR_f0c7d43467666152e4f98b69e6b64ac86f2d21a0 = new Color(1f, 1f, 0.9f, 1f);
 			RenderSettings.fogMode = global::UnityEngine.FogMode.Exponential;
-			object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "afternoonAmbient");
+			object clip = UnityRuntimeServices.GetProperty(ALRANOR_loadingObject, "afternoonAmbient");
 			if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
 			ALRANOR_weatherClip = (AudioClip)clip;
 			ALRANOR_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 = 0.8f;
@@ -354,7 +354,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 				ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.shadowStrength = 0;
 				// The inside branch reloads the same afternoon clip, so the ambient clip is
 				// unchanged inside.
-				object interiorClip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "afternoonAmbient");
+				object interiorClip = UnityRuntimeServices.GetProperty(ALRANOR_loadingObject, "afternoonAmbient");
 				if (!(interiorClip is AudioClip)) interiorClip = Boo.Lang.Runtime.RuntimeServices.Coerce(interiorClip, typeof(AudioClip));
 				ALRANOR_weatherClip = (AudioClip)interiorClip;
 				ALRANOR_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 = 0.15f;
@@ -379,7 +379,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 = 0.001f;
 			ALRANOR_f0c7d43467666152e4f98b69e6b64ac86f2d21a0 = new Color(1f, 0.6f, 0.3f, 1f);
 			RenderSettings.fogMode = global::UnityEngine.FogMode.Exponential;
-			object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "eveningAmbient");
+			object clip = UnityRuntimeServices.GetProperty(ALRANOR_loadingObject, "eveningAmbient");
 			if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
 			ALRANOR_weatherClip = (AudioClip)clip;
 			ALRANOR_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 = 0.7f;
@@ -404,7 +404,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 = 0.05f;
 			ALRANOR_f0c7d43467666152e4f98b69e6b64ac86f2d21a0 = new Color(0.2f, 0.2f, 0.4f, 1f);
 			RenderSettings.fogMode = global::UnityEngine.FogMode.ExponentialSquared;
-			object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "nightAmbient");
+			object clip = UnityRuntimeServices.GetProperty(ALRANOR_loadingObject, "nightAmbient");
 			if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
 			ALRANOR_weatherClip = (AudioClip)clip;
 			ALRANOR_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 = 0.1f;
@@ -440,7 +440,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	public static bool ALRANOR_81b5ac91140715b5ec1818da7c67805dcb04bd82()
 	{
 		bool result = false;
-		if (ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f() || ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f() || ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f())
+		if (ALRANOR_currentWeather == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f() || ALRANOR_currentWeather == ALRANOR_StringTable.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f() || ALRANOR_currentWeather == ALRANOR_StringTable.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f())
 		{
 			result = true;
 		}
@@ -463,13 +463,13 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			string interiorWeather = weather;
 			if (interiorWeather == ALRANOR_StringTable.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f())
 			{
-				object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "interiorRainAmbient");
+				object clip = UnityRuntimeServices.GetProperty(ALRANOR_loadingObject, "interiorRainAmbient");
 				if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
 				ALRANOR_weatherClip = (AudioClip)clip;
 			}
 			else if (interiorWeather == ALRANOR_StringTable.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f())
 			{
-				object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "interiorRainAmbient");
+				object clip = UnityRuntimeServices.GetProperty(ALRANOR_loadingObject, "interiorRainAmbient");
 				if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
 				ALRANOR_weatherClip = (AudioClip)clip;
 			}
@@ -479,19 +479,19 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			string outdoorWeather = weather;
 			if (outdoorWeather == ALRANOR_StringTable.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f())
 			{
-				object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "rainAmbient");
+				object clip = UnityRuntimeServices.GetProperty(ALRANOR_loadingObject, "rainAmbient");
 				if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
 				ALRANOR_weatherClip = (AudioClip)clip;
 			}
 			else if (outdoorWeather == ALRANOR_StringTable.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f())
 			{
-				object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "rainAmbient");
+				object clip = UnityRuntimeServices.GetProperty(ALRANOR_loadingObject, "rainAmbient");
 				if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
 				ALRANOR_weatherClip = (AudioClip)clip;
 			}
 			else if (outdoorWeather == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
 			{
-				object clip = UnityRuntimeServices.GetProperty(ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d, "fogAmbient");
+				object clip = UnityRuntimeServices.GetProperty(ALRANOR_loadingObject, "fogAmbient");
 				if (!(clip is AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(AudioClip));
 				ALRANOR_weatherClip = (AudioClip)clip;
 			}
@@ -601,7 +601,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	/// </summary>
 	public static void ALRANOR_ApplyMapPreset()
 	{
-		string mapType = ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb;
+		string mapType = ALRANOR_WorldMap.ALRANOR_mapType;
 		// These maps keep the time preset unchanged.
 		if (mapType == ALRANOR_StringTable.ALRANOR_f2ec2aeaf43b46f3c3f4786b283b69691303c464f()) return;
 		if (mapType == ALRANOR_StringTable.ALRANOR_e5a79125c581f1571d7717a50d5ed2385d786133f())
@@ -634,7 +634,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 = 0.01f;
 			ALRANOR_f0c7d43467666152e4f98b69e6b64ac86f2d21a0 = new Color(0.1f, 0.1f, 0f, 0f);
 			ALRANOR_baseSunIntensity += 0.2f;
-			if (ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
+			if (ALRANOR_currentWeather == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
 			{
 				ALRANOR_c502b19424dc9241bd52ee9914b24dda5489e812 = 0.06f;
 				ALRANOR_f0c7d43467666152e4f98b69e6b64ac86f2d21a0 = new Color(0.48f, 0.4f, 0.25f, 1f);
@@ -749,18 +749,18 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 		string result;
 		if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47) result = ALRANOR_b5e69fa126dd31e5881c24a939a9bb9661d6fad0(); else
 		{
-			string weather = ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c;
+			string weather = ALRANOR_currentWeather;
 			if (weather == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
 			{
 				description = "Fog:\nDecreases Infected sight range by -25%\n\nCovers minimap in a layer of fog.";
 				// The later map check overrides this one when both match.
 				if (ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894) description = "Dust Storm:\nDecreases Infected sight range by -25%\n\nCovers minimap in a layer of dust.";
-				if (ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_StringTable.ALRANOR_2191a90b141abd6ced34c169db35f9435c94e421f()) description = "Smoke:\nDecreases Infected sight range by -25%\n\nCovers minimap in a layer of smoke.";
+				if (ALRANOR_WorldMap.ALRANOR_mapType == ALRANOR_StringTable.ALRANOR_2191a90b141abd6ced34c169db35f9435c94e421f()) description = "Smoke:\nDecreases Infected sight range by -25%\n\nCovers minimap in a layer of smoke.";
 			}
 			else if (weather == ALRANOR_StringTable.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f())
 			{
 				description = "Rain:\nDecreases Infected hearing range by -25%";
-				if (ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_StringTable.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf()) description = "Toxic Rain:\nDecreases Infected hearing range by -25%";
+				if (ALRANOR_WorldMap.ALRANOR_mapType == ALRANOR_StringTable.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf()) description = "Toxic Rain:\nDecreases Infected hearing range by -25%";
 			}
 			else if (weather == ALRANOR_StringTable.ALRANOR_3106b334bc440a97eaae1ea74aaa7e2d9a006fd1f())
 			{
@@ -773,7 +773,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 			else if (weather == ALRANOR_StringTable.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f())
 			{
 				description = "Thunderstorm:\nDecreases Infected hearing range by -30%";
-				if (ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_StringTable.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf()) description = "Toxicstorm:\nDecreases Infected hearing range by -30%";
+				if (ALRANOR_WorldMap.ALRANOR_mapType == ALRANOR_StringTable.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf()) description = "Toxicstorm:\nDecreases Infected hearing range by -30%";
 			}
 			else if (weather == ALRANOR_StringTable.ALRANOR_20b2deee6790f8c3b8bdf2adf225f31645f32165f())
 			{
@@ -799,17 +799,17 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	public static string ALRANOR_b5e69fa126dd31e5881c24a939a9bb9661d6fad0()
 	{
 		string description = string.Empty;
-		string weather = ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c;
+		string weather = ALRANOR_currentWeather;
 		if (weather == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
 		{
 			description = "Fog:\nNo effect while inside a building.";
 			if (ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894) description = "Dust Storm:\nNo effect while inside a building.";
-			if (ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_StringTable.ALRANOR_2191a90b141abd6ced34c169db35f9435c94e421f()) description = "Smoke:\nNo effect while inside a building.";
+			if (ALRANOR_WorldMap.ALRANOR_mapType == ALRANOR_StringTable.ALRANOR_2191a90b141abd6ced34c169db35f9435c94e421f()) description = "Smoke:\nNo effect while inside a building.";
 		}
 		else if (weather == ALRANOR_StringTable.ALRANOR_ecbea6143dce955738435a41d3344414cbeb51f3f())
 		{
 			description = "Rain:\nDecreases Infected hearing range by -15% (Inside Building Debuff)";
-			if (ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_StringTable.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf()) description = "Toxic Rain:\nDecreases Infected hearing range by -15% (Inside Building Debuff)";
+			if (ALRANOR_WorldMap.ALRANOR_mapType == ALRANOR_StringTable.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf()) description = "Toxic Rain:\nDecreases Infected hearing range by -15% (Inside Building Debuff)";
 		}
 		else if (weather == ALRANOR_StringTable.ALRANOR_3106b334bc440a97eaae1ea74aaa7e2d9a006fd1f())
 		{
@@ -822,7 +822,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 		else if (weather == ALRANOR_StringTable.ALRANOR_1bf8cec692e605727f891df1e3a3e59eb7f90520f())
 		{
 			description = "Thunderstorm:\nDecreases Infected hearing range by -20% (Inside Building Debuff)";
-			if (ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb == ALRANOR_StringTable.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf()) description = "Toxicstorm:\nDecreases Infected hearing range by -20% (Inside Building Debuff)";
+			if (ALRANOR_WorldMap.ALRANOR_mapType == ALRANOR_StringTable.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf()) description = "Toxicstorm:\nDecreases Infected hearing range by -20% (Inside Building Debuff)";
 		}
 		else if (weather == ALRANOR_StringTable.ALRANOR_20b2deee6790f8c3b8bdf2adf225f31645f32165f())
 		{

@@ -35,7 +35,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 		if (!ALRANOR_WorldMap.ALRANOR_cf0906a8ec43eee71bb6f8ad714b270feef7b313) {
 			// A second scene for the same cell is loaded only when that flag is false; the indexer
 			// is read per cell, so x and y must be inside its bounds.
-			Application.LoadLevelAdditive( ALRANOR_WorldMap.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[x, y] );
+			Application.LoadLevelAdditive( ALRANOR_WorldMap.ALRANOR_tileGrid[x, y] );
 			ALRANOR_309a58855cf466aacf8a3250e9b33f57662ef0bb = 25.25f;
 		}
 		do {
@@ -291,7 +291,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 		{
 			// After the blocks are placed, the object is given the cell's stored angle about the
 			// tile pivot.
-			GameObject.Find( ALRANOR_StringTable.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff() ).transform.RotateAround( new Vector3( 100.6f, ((float)0), 100.1f ), Vector3.up, ((float)(ALRANOR_WorldMap.ALRANOR_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[x, y])) );
+			GameObject.Find( ALRANOR_StringTable.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff() ).transform.RotateAround( new Vector3( 100.6f, ((float)0), 100.1f ), Vector3.up, ((float)(ALRANOR_WorldMap.ALRANOR_rotationGrid[x, y])) );
 			ALRANOR_89f03faede4469daaad70ca414f2792b5c71e107 = 75.5f;
 		}
 		// The new empty object groups the shared ground objects, so that CombineChildren can merge

@@ -45,7 +45,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                             // loaded.
                             if (!ALRANOR_WorldMap.ALRANOR_cf0906a8ec43eee71bb6f8ad714b270feef7b313 && !ALRANOR_WorldMap.ALRANOR_327be0154a18ed9bf3bf6aa0bf20ae7aa5fdf60e && !ALRANOR_WorldMap.ALRANOR_28c8b7ff8b9a8f17f528a5aca2f5739875723709)
                             {
-                                UnityEngine.Application.LoadLevelAdditive(ALRANOR_WorldMap.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[uc, ud]);
+                                UnityEngine.Application.LoadLevelAdditive(ALRANOR_WorldMap.ALRANOR_tileGrid[uc, ud]);
                                 ALRANOR_dc3cbca7b6a22cea381abb0bfe44ba14d1dadca3 = 8;
                             }
 
@@ -422,7 +422,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                 {
                     // The anchor is turned by the per-district angle from the table, about the
                     // same pivot the base scene uses.
-                    UnityEngine.GameObject.Find(ALRANOR_StringTable.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff()).transform.RotateAround(new UnityEngine.Vector3(100.6f, 0, 100.1f), UnityEngine.Vector3.up, ALRANOR_WorldMap.ALRANOR_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[uc, ud]);
+                    UnityEngine.GameObject.Find(ALRANOR_StringTable.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff()).transform.RotateAround(new UnityEngine.Vector3(100.6f, 0, 100.1f), UnityEngine.Vector3.up, ALRANOR_WorldMap.ALRANOR_rotationGrid[uc, ud]);
                     ALRANOR_476c2641db1cd30ddf16eecc93018ff4eda18096 = ALRANOR_b7eed5301f6e641633e8856c36196a48c58959fd - ALRANOR_a2d52b02c9ad42cadc21e99d9e8e6b5a4f43881a;
                 }
 

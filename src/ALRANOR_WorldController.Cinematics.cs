@@ -22,7 +22,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour {
 		// Runs only when more than 15 real seconds have passed since the time stored below on an
 		// earlier run, and the flag is not set. Real time is used, so a paused or scaled timeScale
 		// does not affect it.
-		if (Time.realtimeSinceStartup - ALRANOR_1425ec771a0e952518514a0df969da0db2cab175 > 15f && !ALRANOR_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87)
+		if (Time.realtimeSinceStartup - ALRANOR_lastTransitionTime > 15f && !ALRANOR_forceRefresh)
 		{
 			if (!AreaLoader.isLoading && !AreaLoader.isSaving)
 			{
@@ -38,9 +38,9 @@ public partial class ALRANOR_WorldController : MonoBehaviour {
 			RushMeter.Refresh((object)true);
 			ALRANOR_00a43bcb28ec6cd5b9afab6d31b033bd10027b93 = 187;
 		}
-		if (ALRANOR_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87)
-			ALRANOR_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87 = false;
-		ALRANOR_1425ec771a0e952518514a0df969da0db2cab175 = Time.realtimeSinceStartup;
+		if (ALRANOR_forceRefresh)
+			ALRANOR_forceRefresh = false;
+		ALRANOR_lastTransitionTime = Time.realtimeSinceStartup;
 		ALRANOR_e7e15caa7a6d2bb63ea831846cafc1e3b1122047 = -35;
 
 		GameObject player = mainmanager.instance.cached_player0;

@@ -364,7 +364,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour {
                                 ALRANOR_023324784f200dd8bbe8f2ca38a19383040bcc2c = 51.25f;
                                 yield return null;
                                 ALRANOR_a5b80ba1a97ace3e790796361a1033ab089b334f = ((int) (ALRANOR_190a98fb5be010cf567ec742b3a60b1e4db45218 - ALRANOR_d85be46be20cfd4053c49ad7fa8060ce50326176));
-                                aaf = ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb;
+                                aaf = ALRANOR_WorldMap.ALRANOR_mapType;
                                 // aaf selects the biome variant. Each match places its own arrays.
                                 // A value that matches none falls through to the last branch,
                                 // which uses the forest arrays with 200 trees and 7 small hazards.

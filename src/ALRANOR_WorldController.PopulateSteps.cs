@@ -202,7 +202,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                             // The array is sized to the collection count before the loop, and cat
                             // indexes it. An element that cannot be coerced to the component type
                             // would throw inside the loop.
-                            ALRANOR_GlobalState.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e = new UnityEngine.GameObject[cas.Count];
+                            ALRANOR_GlobalState.ALRANOR_exitPoints = new UnityEngine.GameObject[cas.Count];
                             cav = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(cas);
                             while (cav.MoveNext())
                             {
@@ -213,7 +213,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                                 }
                                 ;
                                 cau = (ALRANOR_Exit)current;
-                                ALRANOR_GlobalState.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e[cat] = ((UnityEngine.Component)(cau)).gameObject;
+                                ALRANOR_GlobalState.ALRANOR_exitPoints[cat] = ((UnityEngine.Component)(cau)).gameObject;
                                 UnityScript.Lang.UnityRuntimeServices.Update(cav, cau);
                                 cat++;
                                 ALRANOR_WorldController.ALRANOR_6704284c03d2eb15c8fad7625017f916e022b6e7 = System.Convert.ToInt32(ALRANOR_WorldController.ALRANOR_4b29bc53c4efb215d4be485199e64c7d98574f29 - ALRANOR_WorldController.ALRANOR_2d2db2557de716a7d26189c567e5996d5abef2bb);
@@ -834,7 +834,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                             ALRANOR_WorldController.ALRANOR_12dd7cb8e53a613c7a05196661d847ff6b9c9fa7 = System.Convert.ToInt32(filler13);
                         }
                         ;
-                        ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_2e17c2236cbdaffb21db395f5769c251821c445a = 0;
+                        ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_banditTotalHP = 0;
                         ALRANOR_WorldController.ALRANOR_01eef6c7e3f43ed85e5456a7b2484dde220bb66e = System.Convert.ToInt32(ALRANOR_WorldController.ALRANOR_ae73c4071f1d596e02f1c3bb2e6def8f7a2c38d0 + ALRANOR_WorldController.ALRANOR_c30b50aa45beb20f19d3fbbb06f0cae73d1335f7);
                         ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_04818ed5a53026108b772787ba32a5e67090edc4 = -1;
                         ALRANOR_WorldController.ALRANOR_5cc51e56bc18bac2ac30c47fda8a4c901ebc9b96 = System.Convert.ToInt32(filler14);

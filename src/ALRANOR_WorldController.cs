@@ -58,13 +58,13 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 	/// Unity does not save this value. It resets to 0 each time the component loads.
 	/// </summary>
 	[NonSerialized]
-	public float ALRANOR_1425ec771a0e952518514a0df969da0db2cab175;
+	public float ALRANOR_lastTransitionTime;
 	[NonSerialized]
 	public float ALRANOR_3eddc322d0bda8e3d51066fa0dae512c9fe8607d;
 	/// <summary>
 	/// Starts true on every new instance, because this private field is not shown in the Inspector.
 	/// </summary>
-	private bool ALRANOR_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87 = true;
+	private bool ALRANOR_forceRefresh = true;
 	public bool madeMinimapTexture;
 	[NonSerialized]
 	private static int ALRANOR_6f8577b03f7ffebcfaddced2a38bf5e674e29c48 = 47;
@@ -242,8 +242,8 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 	public static float ALRANOR_f74a4494ae64a11643558ed14e05ad50507547c1;
 	// When the last area transition ran (real time) and whether the next one is forced, as the fade-and-place routine reads them:
 	// the fields its readable copy (ALRANOR_WorldController.Cinematics.cs) keeps them in.
-	public float lastTransitionTime { get { return ALRANOR_1425ec771a0e952518514a0df969da0db2cab175; } set { ALRANOR_1425ec771a0e952518514a0df969da0db2cab175 = value; } }
-	public bool forceRefresh { get { return ALRANOR_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87; } set { ALRANOR_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87 = value; } }
+	public float lastTransitionTime { get { return ALRANOR_lastTransitionTime; } set { ALRANOR_lastTransitionTime = value; } }
+	public bool forceRefresh { get { return ALRANOR_forceRefresh; } set { ALRANOR_forceRefresh = value; } }
 	public static float scratch01, scratch02, scratch03, scratch04, scratch05, scratch06, scratch07, scratch08, scratch09, scratch10, scratch11, scratch12;
 	public static float scratch13, scratch14, scratch15, scratch16, scratch17, scratch18, scratch19, scratch20, scratch21, scratch22, scratch23, scratch24;
 	public static float scratch25, scratch26, scratch27, scratch28, scratch29, scratch30, scratch31, scratch32, scratch33, scratch34, scratch35, scratch36;

@@ -55,7 +55,7 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
         ALRANOR_880fc52345979a1292872ad850595aa58919e183 = (int) (58.25f + ALRANOR_04ca03493e8192d77a20c981a9026100667cd5f6);
         ALRANOR_5b378db54d8659491aef1534ca43d74a3e4cc50d = y;
         ALRANOR_98440232c3a302c975b6bc3535aea69a5d1baeaa = 55 - ALRANOR_fb31977f2c6e9c30bc3551e911478d4d49b78360;
-        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_seasonalMaterialEdits.ALRANOR_340fbbd8371c520b9ddf24ca2c350177e891d0d6(ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47);
+        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_seasonalMaterialEdits.ALRANOR_ApplyTextures(ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47);
         ALRANOR_70aa2aa3a5488d7243135e0eff6f3e5a64956f9c = -29f;
         // The seed depends only on the clamped cell and one parsed value, so the same cell always
         // gets the same variant and rotation. For x = 2 and y = 3 the first term is ((2 - 1) * 49
@@ -78,13 +78,13 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
             // Each neighbour test is guarded by the grid bounds so the array index stays inside
             // 1..59 for x and 1..55 for y. A neighbour counts as occupied when its stored value is
             // greater than zero.
-            if (x < 59 && ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[x + 1, y] > 0)
+            if (x < 59 && ALRANOR_landGrid[x + 1, y] > 0)
                 east = 1;
-            if (x > 1 && ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[x - 1, y] > 0)
+            if (x > 1 && ALRANOR_landGrid[x - 1, y] > 0)
                 west = 1;
-            if (y < 55 && ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[x, y + 1] > 0)
+            if (y < 55 && ALRANOR_landGrid[x, y + 1] > 0)
                 north = 1;
-            if (y > 1 && ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[x, y - 1] > 0)
+            if (y > 1 && ALRANOR_landGrid[x, y - 1] > 0)
                 south = 1;
             string prefix = ALRANOR_StringTable.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf();
             // Rows above 39 use a different prefix. The flag check on the next line runs

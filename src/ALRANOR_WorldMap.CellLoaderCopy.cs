@@ -65,7 +65,7 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
                 ALRANOR_880fc52345979a1292872ad850595aa58919e183 = (int)(58.25f + ALRANOR_04ca03493e8192d77a20c981a9026100667cd5f6);
                 ALRANOR_5b378db54d8659491aef1534ca43d74a3e4cc50d = sm;
                 ALRANOR_98440232c3a302c975b6bc3535aea69a5d1baeaa = 55 - ALRANOR_fb31977f2c6e9c30bc3551e911478d4d49b78360;
-                ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_seasonalMaterialEdits.ALRANOR_340fbbd8371c520b9ddf24ca2c350177e891d0d6(ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47);
+                ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_seasonalMaterialEdits.ALRANOR_ApplyTextures(ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47);
                 ALRANOR_70aa2aa3a5488d7243135e0eff6f3e5a64956f9c = -29f;
                 // Seeds the generator from the clamped cell, e.g. sl=2, sm=20 gives
                 // ((2-1)*49+20)*350 = 24150, plus the parsed number, so the same cell with the
@@ -85,13 +85,13 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
                     // Each neighbour flag is set only when that cell is inside the bounds and
                     // holds a value above zero; the guards on sl and sm stop the index from
                     // leaving the grid at the edges.
-                    if (sl < 59 && ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[sl + 1, sm] > 0)
+                    if (sl < 59 && ALRANOR_landGrid[sl + 1, sm] > 0)
                         sg = 1;
-                    if (sl > 1 && ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[sl - 1, sm] > 0)
+                    if (sl > 1 && ALRANOR_landGrid[sl - 1, sm] > 0)
                         sh = 1;
-                    if (sm < 55 && ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[sl, sm + 1] > 0)
+                    if (sm < 55 && ALRANOR_landGrid[sl, sm + 1] > 0)
                         sf = 1;
-                    if (sm > 1 && ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[sl, sm - 1] > 0)
+                    if (sm > 1 && ALRANOR_landGrid[sl, sm - 1] > 0)
                         se = 1;
                     // Chooses the tile family: a default, another one when sm is above 39, and a
                     // third whenever the flag is set, which overrides both.

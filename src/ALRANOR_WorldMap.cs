@@ -278,12 +278,12 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
 	/// This table has 60 rows while the tables below have 61. Indexing row 60 here throws, although
 	/// it is valid in the others.
 	/// </summary>
-	public static int[,] ALRANOR_3e9133c200d1740a8b76f0a86ec8ee9718ee8106 = new int[60, 57];
-	public static int[,] ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa = new int[61, 57];
+	public static int[,] ALRANOR_rotationGrid = new int[60, 57];
+	public static int[,] ALRANOR_landGrid = new int[61, 57];
 	/// <summary>
 	/// Rows and columns match the int table above (61 by 57). Entries start as null until assigned.
 	/// </summary>
-	public static string[,] ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9 = new string[61, 57];
+	public static string[,] ALRANOR_tileGrid = new string[61, 57];
 	/// <summary>
 	/// The first two dimensions match the cell tables, with a 2 by 2 block of labels per cell. Each
 	/// index must stay within its own bound or the access throws.
@@ -291,7 +291,7 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
 	public static string[,,,] ALRANOR_cellBlockNames = new string[61, 57, 2, 2];
 	public static int ALRANOR_78c58c8a1bdc8c3309893fd718b421fb29e9bdaa = 1;
 	public static int ALRANOR_01edda9edb655e11477d7d4b892c29a01dd7ee8f = 20;
-	public static string ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb = string.Empty;
+	public static string ALRANOR_mapType = string.Empty;
 	/// <summary>
 	/// Reading a missing key through the indexer throws. TryGetValue or ContainsKey avoids that
 	/// when a key may be absent.

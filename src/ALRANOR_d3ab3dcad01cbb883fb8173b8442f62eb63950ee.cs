@@ -38,15 +38,15 @@ public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : UnityEng
     private static void SelectStartPoint() {
         // Clears the previous selection first, so a stale start point never survives a call that
         // returns early.
-        if (ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b != null) ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b = null;
+        if (ALRANOR_currentObject != null) ALRANOR_currentObject = null;
         // With an empty dictionary the selection is left null, so callers must handle having no
         // start point.
-        if (ALRANOR_c45a297a85968be16bab51c48fbdc02b64465aca.Count == 0) return;
-        ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b = ALRANOR_72e27650594dd381ae68781eb7ab0a0b22bdd0e8[0];
+        if (ALRANOR_nearbyByName.Count == 0) return;
+        ALRANOR_currentObject = ALRANOR_nearbyObjects[0];
         // The remembered start point wins over the default only when it is non-null and its
         // object's name is a key in the dictionary checked above. Otherwise the first element
         // stays selected.
-        if (ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 != null && ALRANOR_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey(ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893.gameObject.name)) ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b = ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893;
+        if (ALRANOR_activeSearch != null && ALRANOR_nearbyByName.ContainsKey(ALRANOR_activeSearch.gameObject.name)) ALRANOR_currentObject = ALRANOR_activeSearch;
     }
     public static void ALRANOR_ReportPoints() {
         string numberFormat = ALRANOR_StringTable.ALRANOR_a7799477853e9c63c00bbde4de66e9262c1f974cf();

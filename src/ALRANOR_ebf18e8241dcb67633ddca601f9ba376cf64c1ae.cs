@@ -9,8 +9,8 @@ public partial class ALRANOR_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBeha
     public float aRad= 1;
     public float vRad= 1;
     private int ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133;
-    private int ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43;
-    private ALRANOR_PlayerCharacter ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50;
+    private int ALRANOR_comboStep;
+    private ALRANOR_PlayerCharacter ALRANOR_grabbedPlayer;
     public ALRANOR_VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;

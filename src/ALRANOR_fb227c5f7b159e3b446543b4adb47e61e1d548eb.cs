@@ -135,10 +135,10 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 	public static GameObject ALRANOR_5ab90dfe9fafe45f66e3508089195bbdf83ced99;
 
 	[NonSerialized]
-	public static ALRANOR_SearchBox ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b;
+	public static ALRANOR_SearchBox ALRANOR_currentObject;
 
 	[NonSerialized]
-	public static ALRANOR_SearchBox ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893;
+	public static ALRANOR_SearchBox ALRANOR_activeSearch;
 
 	[NonSerialized]
 	public static float ALRANOR_bf8cc413772de1584adbd51732065da6b4008938;
@@ -147,7 +147,7 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 	public static int ALRANOR_c346177477946df893fdfc7202df11c3fce7bd90;
 
 	[NonSerialized]
-	public static float ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056;
+	public static float ALRANOR_timePlayed;
 
 	[NonSerialized]
 	public static long ALRANOR_56b418f53f5cba0d72c2d2e6e7446713d250695d;
@@ -201,13 +201,13 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 	public static SFSMultiplayer SFSObject;
 
 	[NonSerialized]
-	public static SmartFoxHandler ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021;
+	public static SmartFoxHandler ALRANOR_sfsHandler;
 
 	[NonSerialized]
 	public static bool ALRANOR_be530585d61ba63a67020e8bbeee5bbdcf0e04be;
 
 	[NonSerialized]
-	public static bool ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d;
+	public static bool ALRANOR_syncEnabled;
 
 	[NonSerialized]
 	public static float ALRANOR_805927ed8d8cbc21c5d25cf0ebed616b535433bf;
@@ -413,7 +413,7 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 	/// Fixed at 3 slots, and each slot is null until assigned.
 	/// </summary>
 	[NonSerialized]
-	public static GameObject[] ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e = new GameObject[3];
+	public static GameObject[] ALRANOR_exitPoints = new GameObject[3];
 
 	[NonSerialized]
 	private static string ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323 = "Gamep";
@@ -434,10 +434,10 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 	public static string ALRANOR_85bac50b915e597b8a2d4d1c6d734565c23a5f99 = string.Empty;
 
 	[NonSerialized]
-	public static Dictionary<string, ALRANOR_SearchBox> ALRANOR_c45a297a85968be16bab51c48fbdc02b64465aca = new Dictionary<string, ALRANOR_SearchBox>();
+	public static Dictionary<string, ALRANOR_SearchBox> ALRANOR_nearbyByName = new Dictionary<string, ALRANOR_SearchBox>();
 
 	[NonSerialized]
-	public static List<ALRANOR_SearchBox> ALRANOR_72e27650594dd381ae68781eb7ab0a0b22bdd0e8 = new List<ALRANOR_SearchBox>();
+	public static List<ALRANOR_SearchBox> ALRANOR_nearbyObjects = new List<ALRANOR_SearchBox>();
 
 	[NonSerialized]
 	public static float ALRANOR_fe0e728f7050e032e23e985adde7cfba607f3084 = 0.3f;
@@ -459,7 +459,7 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 	public static string ALRANOR_b4ca352c3d496d87eca1f806167e4b9c9e9ef988 = string.Empty;
 
 	[NonSerialized]
-	public static Hashtable ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79 = new Hashtable();
+	public static Hashtable ALRANOR_damageTakenBy = new Hashtable();
 
 	[NonSerialized]
 	public static string ALRANOR_73b193ad234eaec885777f27a60c4dcd85a3b5cb = string.Empty;
@@ -468,7 +468,7 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 	private static string ALRANOR_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53 = "layStats_ls";
 
 	[NonSerialized]
-	public static Hashtable ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78 = new Hashtable();
+	public static Hashtable ALRANOR_hitsDealtTo = new Hashtable();
 
 	/// <summary>
 	/// Keyed by int. Writing to an existing key with the indexer replaces the old value, while Add

@@ -146,7 +146,7 @@ public partial class BarricadeSave : MonoBehaviour {
 	// The barricade log and the exits of the current building (filled by the world controller's map load) are the global
 	// state's; the last save time and the spot saved.
 	public static Hashtable barricadeLog { get { return ALRANOR_GlobalState.barricadeLog; } set { ALRANOR_GlobalState.barricadeLog = value; } }
-	public static GameObject[] exitPoints { get { return ALRANOR_GlobalState.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e; } }
+	public static GameObject[] exitPoints { get { return ALRANOR_GlobalState.ALRANOR_exitPoints; } }
 	static float lastSave = -3;
 	public static float barricadePosX, barricadePosZ, barricadeRotY;
 }

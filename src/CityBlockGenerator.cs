@@ -524,10 +524,10 @@ public partial class CityBlockGenerator : MonoBehaviour
 
     // The grids GenerateBlocks reads and writes are the world's cell tables (cells 1..59 by 1..55), which the cell
     // loader and the map read: land, the tile type (the map's inner shape), the 2 by 2 lot's blocks and the rotation.
-    public static int[,] landGrid { get { return ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa; } }
-    public static string[,] tileGrid { get { return ALRANOR_WorldMap.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9; } }
+    public static int[,] landGrid { get { return ALRANOR_WorldMap.ALRANOR_landGrid; } }
+    public static string[,] tileGrid { get { return ALRANOR_WorldMap.ALRANOR_tileGrid; } }
     public static string[,,,] lotGrid { get { return ALRANOR_WorldMap.ALRANOR_cellBlockNames; } }
-    public static int[,] rotationGrid { get { return ALRANOR_WorldMap.ALRANOR_3e9133c200d1740a8b76f0a86ec8ee9718ee8106; } }
+    public static int[,] rotationGrid { get { return ALRANOR_WorldMap.ALRANOR_rotationGrid; } }
     public static int landmarkAX, landmarkAY, landmarkBX, landmarkBY, landmarkCX, landmarkCY, landmarkDX, landmarkDY;
     public static bool miscOnly, miscOnlyAlt1, miscOnlyAlt2;
     public static int singleTileCount, doubleTileCount, tripleTileCount, quadTileCount;

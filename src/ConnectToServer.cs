@@ -49,7 +49,7 @@ public partial class ConnectToServer {
         } else if (UnityScript.Lang.UnityBuiltins.parseInt(NetVars.Get(prefix + Strings.ResetSuffix())) == 1 && playerIndex > 0) {
             NetVars.Remove(prefix + Strings.ResetSuffix(), (object)0);
             handler = mainmanager.instance.cached_sfsHandler;
-            handler.ALRANOR_f4d7165c9d3cd13ae5cd35cf6e143f9e4b94c68f(playerIndex);
+            handler.ALRANOR_RemovePlayer(playerIndex);
         } else {
             bool finished = false;
             if (playerIndex == -1 || playerIndex == 0) {

@@ -109,7 +109,7 @@ public partial class EnemyManager
         // It is set up from its table row, by the enemy name its type carries, before its first update.
         enemy.GetComponent<ALRANOR_EnemyHandler>().SetupStats(typeInfo, null);
         // It joins the live enemies by its object id, where the hits find it (Projectile.OnTriggerStay) and its death takes it out.
-        ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[enemy.GetInstanceID()] = enemy.GetComponent<ALRANOR_EnemyHandler>();
+        ALRANOR_GlobalTables.ALRANOR_liveEnemies[enemy.GetInstanceID()] = enemy.GetComponent<ALRANOR_EnemyHandler>();
         pendingSpawns.Remove(id);
         UpdateEnemy(id);
         spawnedCount++;

@@ -1,6 +1,6 @@
 public partial class GlobalPlayerManifest : UnityEngine.MonoBehaviour
 {
-    public static UnityEngine.Shader ALRANOR_476cc77084b8ab2cd26e03fe1dbe28bbfce31f19, ALRANOR_1d26aec3ae41c3165e0e64305fe9ffc4586a3806;
+    public static UnityEngine.Shader ALRANOR_texturedShader, ALRANOR_plainShader;
     // Added to the alpha of a tattoo or toner layer.
     public static float ALRANOR_ee28ac2f747a57ea077f7599675636781fd2c166;
 

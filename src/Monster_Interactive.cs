@@ -45,7 +45,7 @@ public partial class Monster_Interactive : MonoBehaviour
 				_SoundFX.makeSound(((Component)this).transform.position + new Vector3(0, 1.5f, 0), ((Component)this).transform.rotation, playerBelief, bcast);
 				ALRANOR_016081de72bbeb7046c66debe6b53bc05b9299a9 = 166.25f;
 			}
-			if ((bool)ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && ALRANOR_headAudioSource != null)
+			if ((bool)ALRANOR_headObject && ALRANOR_headAudioSource != null)
 			{
 				// The source is stopped before its clip is replaced, so a voice still playing from
 				// an earlier hit is cut off rather than overlapped.
@@ -127,7 +127,7 @@ public partial class Monster_Interactive : MonoBehaviour
 				_SoundFX.makeSound(((Component)this).transform.position + new Vector3(0, 1.5f, 0), ((Component)this).transform.rotation, playerBelief, bcast);
 				ALRANOR_1c4902d1b0937d56fa11b7b5dc6ddc5cda66bcab = 33.5f - ALRANOR_c79dad56e93f42a23f8641af0764845ccccc8b12;
 			}
-			if ((bool)ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && ALRANOR_headAudioSource != null)
+			if ((bool)ALRANOR_headObject && ALRANOR_headAudioSource != null)
 			{
 				// The source is stopped before its clip is replaced, so a voice still playing from
 				// an earlier hit is cut off rather than overlapped.

@@ -98,7 +98,7 @@ public partial class Player : MonoBehaviour {
 				gameObject.transform.position = _pos12 = _pos;
 				// The rigidbody is moved to the clamped transform position as well, so physics
 				// does not carry the piece back outside the range.
-				ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(transform.position);
+				ALRANOR_playerRigidbody.MovePosition(transform.position);
 				gameData.endMove(playerNum, wDbg);
 			}
 			if(gameObject.transform.position.z > 192) {
@@ -109,7 +109,7 @@ public partial class Player : MonoBehaviour {
 				_pos1.z = _pos13 = z0;
 				Vector3 _pos14;
 				gameObject.transform.position = _pos14 = _pos1;
-				ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(transform.position);
+				ALRANOR_playerRigidbody.MovePosition(transform.position);
 				gameData.endMove(playerNum, wDbg);
 			}
 			if(gameObject.transform.position.x < 10) {
@@ -120,7 +120,7 @@ public partial class Player : MonoBehaviour {
 				_pos2.x = _pos15 = x_;
 				Vector3 _pos16;
 				gameObject.transform.position = _pos16 = _pos2;
-				ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(transform.position);
+				ALRANOR_playerRigidbody.MovePosition(transform.position);
 				gameData.endMove(playerNum, wDbg);
 			}
 			if(gameObject.transform.position.z < 10) {
@@ -131,7 +131,7 @@ public partial class Player : MonoBehaviour {
 				_pos3.z = _pos17 = z_;
 				Vector3 _pos18;
 				gameObject.transform.position = _pos18 = _pos3;
-				ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(transform.position);
+				ALRANOR_playerRigidbody.MovePosition(transform.position);
 				gameData.endMove(playerNum, wDbg);
 			}
 		}
@@ -150,9 +150,9 @@ public partial class Player : MonoBehaviour {
 				ALRANOR_dacfd4210ef57411c96a545d42de75fd66e4b79f = (int)zMax;
 				mainPlayerScript.lastMainZ = numberUtils.fromFloat(gameObject.transform.position.z);
 				ALRANOR_6a1c7b79465d443d418f07a199eaf07e79a7dc7d = 104f;
-				RuntimeServices.SetProperty(ALRANOR_6ce135db3a1699c1fc60555d13a8735efdeb81c0, "mainPlayerX", (object)gameObject.transform.position.x);
+				RuntimeServices.SetProperty(ALRANOR_sfsMultiplayer, "mainPlayerX", (object)gameObject.transform.position.x);
 				ALRANOR_9d723ca6a13253b7ce0ac64ad65c3789210d4acf = (int)xMin;
-				RuntimeServices.SetProperty(ALRANOR_6ce135db3a1699c1fc60555d13a8735efdeb81c0, "mainPlayerZ", (object)gameObject.transform.position.z);
+				RuntimeServices.SetProperty(ALRANOR_sfsMultiplayer, "mainPlayerZ", (object)gameObject.transform.position.z);
 				ALRANOR_1c4902d1b0937d56fa11b7b5dc6ddc5cda66bcab = 36f + ALRANOR_1c4902d1b0937d56fa11b7b5dc6ddc5cda66bcab;
 			}
 		}

@@ -21,7 +21,7 @@ public partial class PlayerDeath
 		}
 		// Physics stops driving the character before the ragdoll copies its pose.
 		GetRigidBody().isKinematic = true;
-		AudioSource component = ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.GetComponent<AudioSource>();
+		AudioSource component = ALRANOR_headObject.GetComponent<AudioSource>();
 		component.Stop();
 		AudioSource audioSource = component;
 		object obj = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[1] { Consts.Combine(gender, Consts.DeathSoundSuffix()) }, typeof(MonoBehaviour));

@@ -21,10 +21,10 @@ public partial class PlayerMechanim : MonoBehaviour
     // In debug mode the head, audio, shared lookups and InitPlayerState are skipped.
     if (!wDbg)
     {
-      ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 = transform.Find(DR.get_HEADPATH()).gameObject;
-      ALRANOR_headAudioSource = ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.gameObject.GetComponent<AudioSource>();
+      ALRANOR_headObject = transform.Find(DR.get_HEADPATH()).gameObject;
+      ALRANOR_headAudioSource = ALRANOR_headObject.gameObject.GetComponent<AudioSource>();
       ALRANOR_GlobalPlayerManifest = mainmanager.instance.cached_globalPlayerManifest;
-      ALRANOR_6ce135db3a1699c1fc60555d13a8735efdeb81c0 = mainmanager.instance.cached_sfsMultiplayer;
+      ALRANOR_sfsMultiplayer = mainmanager.instance.cached_sfsMultiplayer;
       InitPlayerState();
     }
     if (pSB) ALRANOR_f339ce56f1a9c00cc89e2f8b8ef42bccb8c6a227 = pSB.GetComponent<Collider>();
@@ -36,11 +36,11 @@ public partial class PlayerMechanim : MonoBehaviour
     ALRANOR_4b55d32b257cefb5862477e7d6ee1f58f61dea79 = gameObject.GetComponent<PlayerRapidFireData>();
     ALRANOR_14ce38b453b810b4a8ebbe864bf1c75a16a2e389 = gameObject.GetComponent<PlayerFlameData>();
     ALRANOR_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62 = gameObject.GetComponent<PlayerHealthDamageData>();
-    ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3 = gameObject.GetComponent<Rigidbody>();
+    ALRANOR_playerRigidbody = gameObject.GetComponent<Rigidbody>();
     playerCollider = gameObject.GetComponent<Collider>();
     // Mass is multiplied rather than set, so it scales whatever the prefab holds: a mass of 2
     // becomes 10.
-    ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.mass = ALRANOR_76b559afd898d2c0f1144da12653a63ca893b1c3.mass * 5;
+    ALRANOR_playerRigidbody.mass = ALRANOR_playerRigidbody.mass * 5;
   }
   public IEnumerator DUScriptCoroutine()
   {

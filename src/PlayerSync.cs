@@ -6,9 +6,9 @@ using System.Collections;
 public partial class PlayerSync
 {
     static SFSMultiplayer SFSObject { get { return ALRANOR_GlobalState.SFSObject; } set { ALRANOR_GlobalState.SFSObject = value; } }
-    static SmartFoxHandler sfsHandler { get { return ALRANOR_GlobalState.ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021; } set { ALRANOR_GlobalState.ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021 = value; } }
-    static Hashtable damageTakenBy { get { return ALRANOR_GlobalState.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79; } }
-    static Hashtable hitsDealtTo { get { return ALRANOR_GlobalState.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78; } }
+    static SmartFoxHandler sfsHandler { get { return ALRANOR_GlobalState.ALRANOR_sfsHandler; } set { ALRANOR_GlobalState.ALRANOR_sfsHandler = value; } }
+    static Hashtable damageTakenBy { get { return ALRANOR_GlobalState.ALRANOR_damageTakenBy; } }
+    static Hashtable hitsDealtTo { get { return ALRANOR_GlobalState.ALRANOR_hitsDealtTo; } }
     static object ToNetworkId(int value) { return ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(value); }
     static object ToNetworkId(string value) { return ALRANOR_GlobalState.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(value); }
 
@@ -16,7 +16,7 @@ public partial class PlayerSync
     public static bool secureSpectating;
     // The send's switch is the global state's ALRANOR_585606a4, which its connection check (ALRANOR_GlobalState.Counts.cs) reads
     // at the same place after the same refresh of the connection and handler; player 0's physics step turns it on.
-    public static bool syncEnabled { get { return ALRANOR_GlobalState.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d; } set { ALRANOR_GlobalState.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = value; } }
+    public static bool syncEnabled { get { return ALRANOR_GlobalState.ALRANOR_syncEnabled; } set { ALRANOR_GlobalState.ALRANOR_syncEnabled = value; } }
     static Hashtable syncData = new Hashtable();
     // The ids to prune: pushed, walked and cleared as a collection (UnityScript's Array is a CollectionBase; the stand-in's
     // is an ArrayList).

@@ -461,11 +461,11 @@ public class Projectile : MonoBehaviour
 			ALRANOR_EnemyAI enemyCore = null;
 			// A hit on a sub-hitbox is redirected to the owner's main collider, so the name
 			// recorded matches the main collider.
-			if (other.gameObject.name == GameStrings.SubHitboxName() && ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.TryGetValue(other.transform.parent.gameObject.GetInstanceID(), out hitbox))
+			if (other.gameObject.name == GameStrings.SubHitboxName() && ALRANOR_GlobalTables.ALRANOR_liveEnemies.TryGetValue(other.transform.parent.gameObject.GetInstanceID(), out hitbox))
 			{
 				other = hitbox.ALRANOR_GetEnemyComponents().GetCollider();
 			}
-			if (!(bool)hitbox && !ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.TryGetValue(other.gameObject.GetInstanceID(), out hitbox))
+			if (!(bool)hitbox && !ALRANOR_GlobalTables.ALRANOR_liveEnemies.TryGetValue(other.gameObject.GetInstanceID(), out hitbox))
 			{
 				return;
 			}
@@ -491,7 +491,7 @@ public class Projectile : MonoBehaviour
 		}
 		else if (other.CompareTag(GameStrings.PlayerTag()))
 		{
-			ALRANOR_PlayerCharacter victim = ALRANOR_PlayerRegistry.ALRANOR_2db26310aa26700b0e2d7764df16636ae1c6d68a[other.gameObject.GetInstanceID()].GetComponent<ALRANOR_PlayerCharacter>();
+			ALRANOR_PlayerCharacter victim = ALRANOR_PlayerRegistry.ALRANOR_playersById[other.gameObject.GetInstanceID()].GetComponent<ALRANOR_PlayerCharacter>();
 			ALRANOR_PlayerCharacter attacker = weaponRef.ALRANOR_player;
 			if (!victim || !attacker)
 			{

@@ -40,10 +40,10 @@ public partial class RoomManager : UnityEngine.MonoBehaviour
       // values are kept.
       if (!SFSObject)
          SFSObject = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
-      if (!ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021)
-         ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
+      if (!ALRANOR_sfsHandler)
+         ALRANOR_sfsHandler = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
       // Returns before any send when this flag tests false; both fields are still cached.
-      if (!ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d)
+      if (!ALRANOR_syncEnabled)
          return;
       if (SFSObject.isConnected == expectedConnected)
       {
@@ -63,10 +63,10 @@ public partial class RoomManager : UnityEngine.MonoBehaviour
    {
       // A stored value that tests false under Boo rules, such as null or zero, restarts this tally
       // at 1 instead of adding to it.
-      if (Boo.Lang.Runtime.RuntimeServices.ToBool(ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79[playerNum]))
-         ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79[playerNum] = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79[playerNum], (object) 1);
+      if (Boo.Lang.Runtime.RuntimeServices.ToBool(ALRANOR_damageTakenBy[playerNum]))
+         ALRANOR_damageTakenBy[playerNum] = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", ALRANOR_damageTakenBy[playerNum], (object) 1);
       else
-         ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79[playerNum] = (object) 1;
+         ALRANOR_damageTakenBy[playerNum] = (object) 1;
    }
 
    public static void AddEntry(object key)
@@ -77,10 +77,10 @@ public partial class RoomManager : UnityEngine.MonoBehaviour
 
    private static void IncrementEntryCount(object key)
    {
-      if (Boo.Lang.Runtime.RuntimeServices.ToBool(ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78[key]))
-         ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78[key] = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78[key], (object) 1);
+      if (Boo.Lang.Runtime.RuntimeServices.ToBool(ALRANOR_hitsDealtTo[key]))
+         ALRANOR_hitsDealtTo[key] = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", ALRANOR_hitsDealtTo[key], (object) 1);
       else
-         ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78[key] = (object) 1;
+         ALRANOR_hitsDealtTo[key] = (object) 1;
    }
 
    public static void Process()

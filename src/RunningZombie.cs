@@ -31,7 +31,7 @@ public class RunningZombie : MonoBehaviour {
 			for (int y = 1; y <= 37; y++) { 
 				// Only blocks equal to 1 are drawn; each has a 2x2 set of sub-cells indexed by i
 				// and j.
-				if (ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[y,x]==1) {
+				if (ALRANOR_WorldMap.ALRANOR_landGrid[y,x]==1) {
 					for(int i=0;i<=1;i++) {
 						for(int j=0;j<=1;j++) {
 							if (!string.IsNullOrEmpty(ALRANOR_WorldMap.ALRANOR_cellBlockNames[y,x,i,j])) {

@@ -9,10 +9,10 @@ public class SearchManager
 {
     // The global state's: its selection (run each frame by the main loop) makes the first box in reach, or the one
     // being searched while still in reach, the current one.
-    public static ALRANOR_SearchBox currentObject { get { return ALRANOR_GlobalState.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b; } set { ALRANOR_GlobalState.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b = value; } }
-    public static ALRANOR_SearchBox activeSearch { get { return ALRANOR_GlobalState.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893; } set { ALRANOR_GlobalState.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 = value; } }
-    public static Dictionary<string, ALRANOR_SearchBox> nearbyByName { get { return ALRANOR_GlobalState.ALRANOR_c45a297a85968be16bab51c48fbdc02b64465aca; } }
-    public static List<ALRANOR_SearchBox> nearbyObjects { get { return ALRANOR_GlobalState.ALRANOR_72e27650594dd381ae68781eb7ab0a0b22bdd0e8; } }
+    public static ALRANOR_SearchBox currentObject { get { return ALRANOR_GlobalState.ALRANOR_currentObject; } set { ALRANOR_GlobalState.ALRANOR_currentObject = value; } }
+    public static ALRANOR_SearchBox activeSearch { get { return ALRANOR_GlobalState.ALRANOR_activeSearch; } set { ALRANOR_GlobalState.ALRANOR_activeSearch = value; } }
+    public static Dictionary<string, ALRANOR_SearchBox> nearbyByName { get { return ALRANOR_GlobalState.ALRANOR_nearbyByName; } }
+    public static List<ALRANOR_SearchBox> nearbyObjects { get { return ALRANOR_GlobalState.ALRANOR_nearbyObjects; } }
     public static int busyState;
     public static string pendingAction = string.Empty;
     public static int dialogState;

@@ -5,7 +5,7 @@ using UnityEngine;
 public class SeasonalMaterialEdits : MonoBehaviour
 {
     // Applies the season's textures; with forceDefault the default ones (the map state passes its custom-map flag).
-    public virtual void ALRANOR_340fbbd8371c520b9ddf24ca2c350177e891d0d6(bool forceDefault)
+    public virtual void ALRANOR_ApplyTextures(bool forceDefault)
     {
     }
 }

@@ -13,7 +13,7 @@ public class SeasonalTextureSwapper : SeasonalMaterialEdits {
     public UnityEngine.Texture2D[] burningBiomeTextures;
     public UnityEngine.Texture2D[] toxicBiomeTextures;
     // The scene cache's seasonal material editor: its swap is ApplyTextures.
-    public override void ALRANOR_340fbbd8371c520b9ddf24ca2c350177e891d0d6(bool forceDefault) {
+    public override void ALRANOR_ApplyTextures(bool forceDefault) {
         ApplyTextures(forceDefault);
     }
     public virtual void ApplyTextures(object forceDefault) {

@@ -2,7 +2,7 @@ using UnityEngine;
 
 public partial class ALRANOR_Mechwarrior : MonoBehaviour {
 	// The scene cache's detail shader applier, once the fade has fetched it.
-	object ALRANOR_64a9190359c0d9eb69016df58fac844fd5954d6c;
+	object ALRANOR_addDetail;
 	
 	// Update is called once per frame
 	public virtual void  Update (){
@@ -138,8 +138,8 @@ public partial class ALRANOR_Mechwarrior : MonoBehaviour {
 						visibleRenderers[i].material.shader = GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6(visibleRenderers[i].material);
 						
 						if (GlobalPlayerManifest.IsAdvancedShader(visibleRenderers[i].material.shader) && GlobalPlayerManifest.HasInstance() && GraphicsOptions.vfxEnabled == true){
-							if (!Boo.Lang.Runtime.RuntimeServices.ToBool(ALRANOR_64a9190359c0d9eb69016df58fac844fd5954d6c)){
-								ALRANOR_64a9190359c0d9eb69016df58fac844fd5954d6c = mainmanager.instance.cached_addDetail;
+							if (!Boo.Lang.Runtime.RuntimeServices.ToBool(ALRANOR_addDetail)){
+								ALRANOR_addDetail = mainmanager.instance.cached_addDetail;
 							}
 							// detail happens as the fade in completes
 							mainmanager.instance.cached_addDetail.ApplyDetailShader(visibleRenderers[i].material);

@@ -32,7 +32,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	}
 
 	// A player whose data could not be had is dropped from its slot, and taken in afresh by its next update.
-	public virtual void ALRANOR_f4d7165c9d3cd13ae5cd35cf6e143f9e4b94c68f (int pNum) {
+	public virtual void ALRANOR_RemovePlayer (int pNum) {
 		RemovePlayer (pNum, false);
 	}
 

@@ -283,7 +283,7 @@ public class AreaAndPlayerTests
         mainmanager.instance.cached_mainLoop.ALRANOR_StartGameLoops(0, 0);
         EnginePlayer.Run(251);
         Assert.Equal(S.ALRANOR_2ef8d0abceb7ebe7875722cc1c36c1d2acc0a204f(), ALRANOR_WeatherSystem.ALRANOR_currentTime);
-        Assert.Equal("snow", ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c);
+        Assert.Equal("snow", ALRANOR_WeatherSystem.ALRANOR_currentWeather);
     }
 
     [Fact]
@@ -293,17 +293,17 @@ public class AreaAndPlayerTests
         EnginePlayer.Step();
         ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
         GameObject page = GameObject.Find(ObjectNames.ServerObjectName());
-        float played = ALRANOR_GlobalState.ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056;
+        float played = ALRANOR_GlobalState.ALRANOR_timePlayed;
         EnginePlayer.Step();
-        Assert.True(ALRANOR_GlobalState.ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056 > played);
+        Assert.True(ALRANOR_GlobalState.ALRANOR_timePlayed > played);
         page.SendMessage("InventoryPopupResult", "1");
         Assert.Equal(1, ALRANOR_HudBuilder.ALRANOR_popupDialogOpen);
         Assert.Equal(99999f, player.GetComponent<Rigidbody>().mass);
         Assert.True(player.GetComponent<Rigidbody>().isKinematic);
         // The session's play time stands still meanwhile.
-        played = ALRANOR_GlobalState.ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056;
+        played = ALRANOR_GlobalState.ALRANOR_timePlayed;
         EnginePlayer.Run(5);
-        Assert.Equal(played, ALRANOR_GlobalState.ALRANOR_5acff21e17944eb2a3d13242f8338fa10c195056);
+        Assert.Equal(played, ALRANOR_GlobalState.ALRANOR_timePlayed);
         page.SendMessage("InventoryPopupResult", "0");
         Assert.Equal(0, ALRANOR_HudBuilder.ALRANOR_popupDialogOpen);
     }
@@ -325,7 +325,7 @@ public class AreaAndPlayerTests
         SceneWithPlayer();
         ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
         // No weather has been applied yet, as at a new run's start.
-        ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c = "-1";
+        ALRANOR_WeatherSystem.ALRANOR_currentWeather = "-1";
         var handler = new GameObject("other").AddComponent<ALRANOR_PlayerCharacter>();
         handler.fFL = new GameObject("front light");
         ALRANOR_WeatherSystem.ALRANOR_currentTime = S.ALRANOR_7d46fec36ccf5bb5877d1ad576c0600b3408c163f();
@@ -412,7 +412,7 @@ public class AreaAndPlayerTests
         ALRANOR_HudBuilder.mapPrefab.AddComponent<MeshRenderer>();
         ALRANOR_HudBuilder.mapMarkerPrefab = new GameObject("marker");
         ALRANOR_HudBuilder.ALRANOR_BuildMinimap();
-        GameObject map = ALRANOR_HudBuilder.ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f;
+        GameObject map = ALRANOR_HudBuilder.ALRANOR_mapObject;
         GameObject marker = ALRANOR_HudBuilder.ALRANOR_7eca893409144afd3c3951a64f79c97e0f056ec0;
         Camera camera = ALRANOR_HudBuilder.ALRANOR_minimapCameraObject.GetComponent<Camera>();
         Assert.Equal(10000f, map.transform.position.y);
@@ -432,7 +432,7 @@ public class AreaAndPlayerTests
         SceneWithPlayer();
         for (int i = 0; i < 20; i++)
             ALRANOR_HudBuilder.ALRANOR_AddChatLine(string.Empty, "line " + i, i % 2 == 0 ? Color.red : Color.blue);
-        var lines = ALRANOR_HudBuilder.ALRANOR_c922bdd621fc97b374f89dec9d5c103c659813bf;
+        var lines = ALRANOR_HudBuilder.ALRANOR_chatLines;
         Assert.Equal(16, lines.Count);
         Assert.Equal("line 4\n", lines[0]);
         Assert.Equal("line 19\n", lines[15]);
@@ -729,16 +729,16 @@ public class LevelEntryAndHudScreenTests
         EnemyTests.RegisteredPlayer(2, Vector3.zero);
         ALRANOR_HudBuilder.mapMPMarkerPrefab = new GameObject("online marker");
         ALRANOR_HudBuilder.ALRANOR_AddMapMarker(2);
-        GameObject marker = ALRANOR_PlayerRegistry.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[2];
+        GameObject marker = ALRANOR_PlayerRegistry.ALRANOR_mapMarkers[2];
         Assert.StartsWith("online marker", marker.name);
         Assert.InRange(marker.transform.position.y, 10000.1f, 10000.192f);
         Assert.Equal(2, marker.GetComponent<ALRANOR_MinimapMarker>().playerNum);
         ALRANOR_HudBuilder.ALRANOR_AddMapMarker(2);
-        Assert.Same(marker, ALRANOR_PlayerRegistry.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[2]);
+        Assert.Same(marker, ALRANOR_PlayerRegistry.ALRANOR_mapMarkers[2]);
         Assert.Single(Object.FindObjectsOfType<ALRANOR_MinimapMarker>(), m => m.playerNum == 2);
         ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[2] = null;
         ALRANOR_PlayerRegistry.ALRANOR_playerComponents[2] = null;
-        ALRANOR_PlayerRegistry.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[2] = null;
+        ALRANOR_PlayerRegistry.ALRANOR_mapMarkers[2] = null;
     }
 
     [Fact]
@@ -746,8 +746,8 @@ public class LevelEntryAndHudScreenTests
     {
         SceneWithPlayer();
         // The scene's minimap, as its Start sizes it on a 1024-wide screen; the HUD's icons, as its Awake loads them.
-        ALRANOR_HudBuilder.ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 = new Texture2D(64, 64) { name = "position" };
-        ALRANOR_HudBuilder.ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = new Texture2D(64, 64) { name = "expand" };
+        ALRANOR_HudBuilder.ALRANOR_dayTimeIcon = new Texture2D(64, 64) { name = "position" };
+        ALRANOR_HudBuilder.ALRANOR_weatherIcon = new Texture2D(64, 64) { name = "expand" };
         ALRANOR_WeatherSystem.ALRANOR_currentTime = S.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f();
         string tooltip = "label: " + ALRANOR_WeatherSystem.ALRANOR_b3ddd18f6ed8db6ea6742480dc1ebc878c232321();
         DrawEachFrame(ALRANOR_HudBuilder.ALRANOR_DrawMinimapIcons);
@@ -768,8 +768,8 @@ public class LevelEntryAndHudScreenTests
         Assert.DoesNotContain(tooltip, EnginePlayer.Screen);
         ALRANOR_HudBuilder.hideHud = false;
         ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
-        ALRANOR_HudBuilder.ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 = null;
-        ALRANOR_HudBuilder.ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 = null;
+        ALRANOR_HudBuilder.ALRANOR_dayTimeIcon = null;
+        ALRANOR_HudBuilder.ALRANOR_weatherIcon = null;
         ALRANOR_MinimapControl.instance = null;
     }
 
@@ -992,11 +992,11 @@ public class LevelEntryAndHudScreenTests
     public void TheDefaultEntryIsTheSearchStillNearbyElseTheFirstNearbyObjectElseNone()
     {
         EnginePlayer.Reset();
-        var nearby = ALRANOR_GlobalState.ALRANOR_c45a297a85968be16bab51c48fbdc02b64465aca;
-        var list = ALRANOR_GlobalState.ALRANOR_72e27650594dd381ae68781eb7ab0a0b22bdd0e8;
+        var nearby = ALRANOR_GlobalState.ALRANOR_nearbyByName;
+        var list = ALRANOR_GlobalState.ALRANOR_nearbyObjects;
         System.Func<string, ALRANOR_SearchBox> box = name => new GameObject(name).AddComponent<ALRANOR_SearchBox>();
-        System.Func<ALRANOR_SearchBox> entry = () => { ALRANOR_GlobalState.ALRANOR_50201cb51692d9649440f815c4266af9f805de0b(); return ALRANOR_GlobalState.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b; };
-        ALRANOR_GlobalState.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b = box("old");
+        System.Func<ALRANOR_SearchBox> entry = () => { ALRANOR_GlobalState.ALRANOR_50201cb51692d9649440f815c4266af9f805de0b(); return ALRANOR_GlobalState.ALRANOR_currentObject; };
+        ALRANOR_GlobalState.ALRANOR_currentObject = box("old");
         nearby.Clear();
         list.Clear();
         Assert.Null(entry());
@@ -1004,13 +1004,13 @@ public class LevelEntryAndHudScreenTests
         var first = box("crateA");
         var second = box("crateB");
         foreach (var near in new[] { first, second }) { nearby[near.name] = near; list.Add(near); }
-        ALRANOR_GlobalState.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 = second;
+        ALRANOR_GlobalState.ALRANOR_activeSearch = second;
         Assert.Same(second, entry());
-        ALRANOR_GlobalState.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 = box("crateC");
+        ALRANOR_GlobalState.ALRANOR_activeSearch = box("crateC");
         Assert.Same(first, entry());
         nearby.Clear();
         list.Clear();
-        ALRANOR_GlobalState.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 = ALRANOR_GlobalState.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b = null;
+        ALRANOR_GlobalState.ALRANOR_activeSearch = ALRANOR_GlobalState.ALRANOR_currentObject = null;
     }
 
     [Fact]
@@ -1018,7 +1018,7 @@ public class LevelEntryAndHudScreenTests
     {
         SceneWithPlayer();
         var map = typeof(ALRANOR_WorldMap);
-        int[,] grid = ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
+        int[,] grid = ALRANOR_WorldMap.ALRANOR_landGrid;
         string prefix = S.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf();
         // The session's instance number, which the cell's seed adds in.
         Settings(S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f(), "0");

@@ -14,7 +14,7 @@ public class EastEdgeCellTests
         AreaAndPlayerTests.SceneWithPlayer();
         AreaAndPlayerTests.Settings(S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f(), "0");
         EnginePlayer.Step();
-        int[,] grid = ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
+        int[,] grid = ALRANOR_WorldMap.ALRANOR_landGrid;
         int[][] occupied = { new[] { 58, 30 }, new[] { 59, 31 }, new[] { 59, 29 } };
         foreach (int[] cell in occupied) grid[cell[0], cell[1]] = 1;
         GameObject root = new GameObject(S.ALRANOR_9ab328213965cb5fd0444be288c8d4b93f291eb9f());

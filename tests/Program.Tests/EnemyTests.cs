@@ -243,7 +243,7 @@ public class EnemyTests
             GameMenu.isFinished = false;
             GameMenu.menuState = 0;
             var exit = new GameObject("exit").AddComponent<ALRANOR_Exit>();
-            ALRANOR_GlobalState.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e = new[] { exit.gameObject };
+            ALRANOR_GlobalState.ALRANOR_exitPoints = new[] { exit.gameObject };
             new GameObject("main").AddComponent<Main>();
             new GameObject("round").AddComponent<BarricadeManager>();
             exit.SetBarricaded(true, null);

@@ -891,7 +891,7 @@ public class LogHudAndMoverTests
         SecureStoreAndHitTests.NewStore();
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(MapKeys.ColumnKey(), "1005");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(MapKeys.RowKey(), "990");
-        var blocks = ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
+        var blocks = ALRANOR_WorldMap.ALRANOR_landGrid;
         var cells = ALRANOR_WorldMap.ALRANOR_cellBlockNames;
         blocks[3, 2] = 1;
         cells[3, 2, 1, 0] = "a" + MapKeys.MarkerR();
@@ -1555,14 +1555,14 @@ public class ShotChatAndMapWindowTests
         body.transform.position = new Vector3(0, 0, distance);
         body.AddComponent<BoxCollider>();
         body.tag = tag;
-        ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
+        ALRANOR_GlobalTables.ALRANOR_liveEnemies.Clear();
         // The spawn sets it up from the walker's row, with its attack and rigidbody.
         enemy.AddComponent<Rigidbody>();
         enemy.AddComponent<ALRANOR_EnemyAttack>();
         EnemyTests.WalkerRow(0f, 0f);
         enemy = EnemyTests.Spawned(enemy, 1);
         foreach (MonoBehaviour part in enemy.GetComponents<MonoBehaviour>()) part.enabled = false;
-        ALRANOR_GlobalState.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78.Clear();
+        ALRANOR_GlobalState.ALRANOR_hitsDealtTo.Clear();
         var guns = Held<ALRANOR_Weapon>("weapon");
         guns.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 3;
         WeaponStats.scores[3] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
@@ -1578,9 +1578,9 @@ public class ShotChatAndMapWindowTests
         var surface = Held<PenetrableSurface>("wall");
         var attrs = new System.Collections.Generic.Dictionary<string, string>();
         surface.Penetrate(0, 30f, 0, Vector3.forward, null, Vector3.forward, 1f, 1, 1f, guns, new Vector3(0, 0, -5), attrs);
-        Assert.False(ALRANOR_GlobalState.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78.ContainsKey("zombie"));
+        Assert.False(ALRANOR_GlobalState.ALRANOR_hitsDealtTo.ContainsKey("zombie"));
         surface.Penetrate(0, 30f, 0, Vector3.forward, null, Vector3.forward, 1f, 1, 1f, guns, Vector3.zero, attrs);
-        Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78["zombie"]);
+        Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_hitsDealtTo["zombie"]);
         Assert.Equal(1, guns.currentWeaponHitCount);
         mainmanager.instance = null;
     }
@@ -1595,7 +1595,7 @@ public class ShotChatAndMapWindowTests
         shield.RiotShieldHit(0, 30f, 0, Vector3.forward, 1f, Vector3.forward, 1f, 1, 1f, guns, new Vector3(0, 0, -1.5f), attrs);
         Assert.Equal(0, guns.currentWeaponHitCount);
         shield.RiotShieldHit(0, 30f, 0, Vector3.forward, 1f, Vector3.forward, 1f, 1, 1f, guns, Vector3.zero, attrs);
-        Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78["zombie"]);
+        Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_hitsDealtTo["zombie"]);
         Assert.Equal(1, guns.currentWeaponHitCount);
         mainmanager.instance = null;
     }

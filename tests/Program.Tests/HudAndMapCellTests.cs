@@ -383,11 +383,11 @@ public class HudAndMapCellTests
         hud.missionPointerPrefab = new GameObject("pointer");
         hud.missionPointerPrefab.AddComponent<ALRANOR_LookAtAim>();
         ALRANOR_HudBuilder.mapMarkerPrefab = new GameObject("marker");
-        var explored = ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
+        var explored = ALRANOR_WorldMap.ALRANOR_landGrid;
         System.Array.Clear(explored);
         explored[25, 30] = explored[26, 30] = explored[5, 30] = 1;
         // Cell (5, 30) holds the plan drawn over a background tile.
-        ALRANOR_WorldMap.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[5, 30] = S.ALRANOR_04294f4b9ee58c9970791b4ee8fc37208d18711af();
+        ALRANOR_WorldMap.ALRANOR_tileGrid[5, 30] = S.ALRANOR_04294f4b9ee58c9970791b4ee8fc37208d18711af();
         ALRANOR_HudBuilder.ALRANOR_731e3ded9e6c188dffa5783f069d432b148175e4 = new[] { "1025_1010" };
         ALRANOR_HudBuilder.ALRANOR_7cf4de1e2ff26ece0bdb4af2d0201c6ff452f21e.Clear();
         ALRANOR_HudBuilder.ALRANOR_0a98dec69f15dc15f60e846a53ad0ae3f0743f47 = false;
@@ -716,7 +716,7 @@ public class HudAndMapCellTests
         }
         // The keys, in the session's cipher (drawn by the exits' first stored values).
         string stem = text(BarricadeKeys.KeyPrefix()) + "_" + text(BarricadeKeys.KeyScope()) + "_" + text(BarricadeKeys.KeyBuilding()) + "_";
-        ALRANOR_GlobalState.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e = exits.Select(exit => exit.gameObject).ToArray();
+        ALRANOR_GlobalState.ALRANOR_exitPoints = exits.Select(exit => exit.gameObject).ToArray();
         exits[1].SetBarricaded(true, 0);
         exits[2].SetBarricaded(true, 0);
         BarricadeSave.barricadeLog = new System.Collections.Hashtable { { stem + "0", 5 }, { stem + "1", 0 } };
@@ -879,7 +879,7 @@ public class HudAndMapCellTests
         Assert.Equal(new Vector3(3f, 2f, 7f), blast.transform.position);
         Assert.Equal(25f, blast.explosionDamage);
         Assert.Equal(2.5f, blast.GetComponent<SphereCollider>().radius);
-        Assert.False(Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.ContainsKey(enemyId));
+        Assert.False(Tables.ALRANOR_liveEnemies.ContainsKey(enemyId));
         Assert.Equal(11f, GameObject.Find(GameStrings.RagdollName()).GetComponent<Rigidbody>().velocity.x, 3);
         for (int i = 0; i < 5; i++) { blast.OnTriggerStay(player); EnginePlayer.Step(); }
         Assert.Equal(25f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
@@ -893,7 +893,7 @@ public class HudAndMapCellTests
         var body = Exploder(out GameObject prefab, out BoxCollider player);
         int enemyId = body.gameObject.GetInstanceID();
         Assert.Empty(Kill(body, prefab, new System.Collections.Generic.Dictionary<string, string> { { S.ALRANOR_0218ed5ab10b17a0a22663bf5b080da0222993e5f(), "1" } }));
-        Assert.False(Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.ContainsKey(enemyId));
+        Assert.False(Tables.ALRANOR_liveEnemies.ContainsKey(enemyId));
     }
 
     // A single shot of player 0's weapon (Fire's last branch, no fire type) by the hit step's tag rule (Weapon.2): on an
@@ -1252,7 +1252,7 @@ public class ProjectileTests
     [Fact]
     public void ProjectileFliesAlongItsDirectionAndHandsAnEnemyBodyItsSplitDamage()
     {
-        ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
+        ALRANOR_GlobalTables.ALRANOR_liveEnemies.Clear();
         var body = SecureStoreAndHitTests.Enemy(150f, 1);
         body.gameObject.tag = GameStrings.EnemyTag();
         body.gameObject.layer = 12;
@@ -1269,7 +1269,7 @@ public class ProjectileTests
         Assert.Equal(145f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_health));
         Assert.Equal(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[1]));
         Assert.False(projectile.gameObject.activeSelf);
-        ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
+        ALRANOR_GlobalTables.ALRANOR_liveEnemies.Clear();
     }
 
     // Launched without a damage split, its hit hands an enemy body the projectile's full 10 damage.
@@ -1281,7 +1281,7 @@ public class ProjectileTests
         Projectile projectile = Launch(false);
         projectile.SendMessage("OnTriggerEnter", body.gameObject.AddComponent<BoxCollider>());
         Assert.Equal(140f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_health));
-        ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
+        ALRANOR_GlobalTables.ALRANOR_liveEnemies.Clear();
     }
 
     // A seeker finds the nearest enemy in sight ahead (an enemy's parts on the enemy layer) and turns the projectile's
@@ -1336,7 +1336,7 @@ public class ProjectileTests
         EnginePlayer.Step();
         Assert.Equal(110f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_health));
         Assert.False(shot.gameObject.activeSelf);
-        Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
+        Tables.ALRANOR_liveEnemies.Clear();
     }
 }
 

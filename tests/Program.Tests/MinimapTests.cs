@@ -31,7 +31,7 @@ public class MinimapTests
             Vector3 camera = HudStatics.ALRANOR_minimapCameraObject.transform.position;
             Assert.Equal(new[] { marker.transform.position.x, marker.transform.position.z }, new[] { camera.x, camera.z });
             // The map's material shows the control's stored transparency as its Start turns it (0.7 gives 0.3).
-            Assert.Equal(0.3f, HudStatics.ALRANOR_e19dac88e9c9d090b6b03171d60ce320d017ff05.GetFloat(S.ALRANOR_df8f18b93754703447c2e289c5d0dd2c797c6d1ff()), 4);
+            Assert.Equal(0.3f, HudStatics.ALRANOR_mapMaterial.GetFloat(S.ALRANOR_df8f18b93754703447c2e289c5d0dd2c797c6d1ff()), 4);
             // The round's finish (as a won barricade round calls it) opens the level's end menu; its Settings opens the options panel.
             new GameObject("end menu").AddComponent<GameMenu>();
             GameMenu.FinishGame();

@@ -1061,7 +1061,7 @@ public class ServerMessageAndItemTests
             still = ALRANOR_StringTable.ALRANOR_af61dda85059d09379309ed9d30c844e3a48741af(), boxes = ALRANOR_StringTable.ALRANOR_b9985900d912265ce09c95a1e57d22604d395cb6f();
         foreach (string[] value in new[] { new[] { attack, "5" }, new[] { walk, "5" }, new[] { run, "4" }, new[] { detached, "0" }, new[] { still, "0" }, new[] { boxes, "0" } })
             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(value[0], value[1]);
-        var registry = ALRANOR_GlobalTables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2;
+        var registry = ALRANOR_GlobalTables.ALRANOR_liveEnemies;
         registry.Clear();
         // The enemies' row: attack 3, run 2, walk 6, jog 1.
         var row = EnemyTests.WalkerRow(3f, 0f);

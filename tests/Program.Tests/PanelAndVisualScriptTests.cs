@@ -1090,8 +1090,8 @@ public class CombatAndRoundTests
         }
         mainmanager.instance.cached_globalExteriorManifest = manifest;
         // The world's land and tile tables, which the cell loader and the map read.
-        int[,] land = ALRANOR_WorldMap.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
-        string[,] tiles = ALRANOR_WorldMap.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9;
+        int[,] land = ALRANOR_WorldMap.ALRANOR_landGrid;
+        string[,] tiles = ALRANOR_WorldMap.ALRANOR_tileGrid;
         land[5, 6] = 1;
         tiles[5, 6] = " ";
         CityBlockGenerator.GenerateBlocks();

@@ -84,7 +84,7 @@ public class PlayStateTests
         EnemySpawner.spawnPointCounts = new[] { 0 };
         EnemySpawner.spawnPointActive = new[] { true };
         var exits = new[] { new GameObject("exit0").AddComponent<Exit>(), new GameObject("exit1").AddComponent<Exit>() };
-        Global.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e = new[] { exits[0].gameObject, null, exits[1].gameObject };
+        Global.ALRANOR_exitPoints = new[] { exits[0].gameObject, null, exits[1].gameObject };
         Global.barricadeLog = new System.Collections.Hashtable { { "exit0", 5 } };
         Prefs.SetString(TextTable.ProgressKey(), "40", false);
         PlacedInPlay();

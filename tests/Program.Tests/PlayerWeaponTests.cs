@@ -56,7 +56,7 @@ public class PlayerWeaponTests
     {
         EnemyStats.EnemyTable().Remove("walker");
         EnemyManager.RemoveEnemy(id);
-        Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
+        Tables.ALRANOR_liveEnemies.Clear();
         Tables.rushSize = 0;
         ALRANOR_GlobalState.battleActive = 0;
     }
@@ -102,7 +102,7 @@ public class PlayerWeaponTests
             weapon.ALRANOR_slotRounds[1] = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
             WeaponStats.scores[1] = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
             GameObject enemy = EnemyAheadRight(player, 5);
-            Assert.Same(enemy.GetComponent<ALRANOR_EnemyHandler>(), Tables.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[enemy.GetInstanceID()]);
+            Assert.Same(enemy.GetComponent<ALRANOR_EnemyHandler>(), Tables.ALRANOR_liveEnemies[enemy.GetInstanceID()]);
             float fromMuzzle = float.MaxValue;
             Fire(() => enemy.transform.position, () =>
             {

@@ -416,10 +416,10 @@ public class SeasonAndAudioTests
         swapper.materials = new[] { new Material(Shader.Find("a")), new Material(Shader.Find("b")) };
         swapper.winterTextures = new Texture2D[] { snow, null };
         swapper.defaultTextures = new[] { plainA, plainB };
-        edits.ALRANOR_340fbbd8371c520b9ddf24ca2c350177e891d0d6(false);
+        edits.ALRANOR_ApplyTextures(false);
         Assert.Same(snow, swapper.materials[0].GetTexture(Strings.MainTexture()));
         Assert.Null(swapper.materials[1].GetTexture(Strings.MainTexture()));
-        edits.ALRANOR_340fbbd8371c520b9ddf24ca2c350177e891d0d6(true);
+        edits.ALRANOR_ApplyTextures(true);
         Assert.Same(plainA, swapper.materials[0].GetTexture(Strings.MainTexture()));
         Assert.Same(plainB, swapper.materials[1].GetTexture(Strings.MainTexture()));
     }
@@ -1220,7 +1220,7 @@ public class PlayerUpdateAndZombieChaseTests
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
         PlayerSync.syncEnabled = true;
         PlayerSync.hasSpawned = PlayerSync.isAlive = 1;
-        var damage = ALRANOR_GlobalState.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79;
+        var damage = ALRANOR_GlobalState.ALRANOR_damageTakenBy;
         damage["3"] = 5;
         damage["4"] = 9;
         ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[4] = new GameObject("attacker");

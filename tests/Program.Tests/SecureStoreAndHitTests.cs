@@ -407,13 +407,13 @@ public class SecureStoreAndHitTests
         var bandit = Bandit();
         var player = bandit.GetComponent<ALRANOR_PlayerCharacter>();
         var world = Object.FindObjectOfType<ALRANOR_WorldController>();
-        float partyTotal = Session.ALRANOR_2e17c2236cbdaffb21db395f5769c251821c445a;
+        float partyTotal = Session.ALRANOR_banditTotalHP;
 
         bandit.ALRANOR_Setup("1000", "200", "1", "1", "1", "1", "1");
         EnginePlayer.Step();
         Assert.Equal(42, Tables.ALRANOR_f2cad9ba3067d0660c2f72d1c24c5ed3090f7dd9[1]);
         Assert.Equal(1000, Tables.ALRANOR_1925c5840abfa4ff81fba9cf10bd5af0ba9dd7a0[1]);
-        Assert.Equal(partyTotal + 1000f, Session.ALRANOR_2e17c2236cbdaffb21db395f5769c251821c445a);
+        Assert.Equal(partyTotal + 1000f, Session.ALRANOR_banditTotalHP);
         EnginePlayer.Run(100);
         world.ALRANOR_3eddc322d0bda8e3d51066fa0dae512c9fe8607d = Time.realtimeSinceStartup;
         player.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(250f, 0, false, 0, 0, false);

@@ -668,12 +668,12 @@ public class WorldEffectAndBlastTests
     public void WeatherSetsTheFogAndSunTargetsOfItsTimeAndWeatherAndTheCameraGlareLoopBlendsToThem()
     {
         EnginePlayer.Reset();
-        ALRANOR_WeatherSystem.ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c = ALRANOR_WeatherSystem.ALRANOR_currentTime = "-1";
+        ALRANOR_WeatherSystem.ALRANOR_currentWeather = ALRANOR_WeatherSystem.ALRANOR_currentTime = "-1";
         ALRANOR_WeatherSystem.sun = null;
-        ALRANOR_WeatherSystem.ALRANOR_bb2af2878e0882e9b60b944f419bc38cb607123d = ALRANOR_WeatherSystem.ALRANOR_61e78b38a35369d8b6982f0f9a0f42d3ad2ebd0c = null;
+        ALRANOR_WeatherSystem.ALRANOR_loadingObject = ALRANOR_WeatherSystem.ALRANOR_musicAI = null;
         ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
         ALRANOR_GlobalState.ALRANOR_inPlay = 0;
-        ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb = string.Empty;
+        ALRANOR_WorldMap.ALRANOR_mapType = string.Empty;
         ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 = false;
         GameState.gameType = Application_cs.GameTypeA();
         DefaultConfig_cs.disableGlare = false;
@@ -734,7 +734,7 @@ public class WorldEffectAndBlastTests
         var grenade = System.Array.Find(Object.FindObjectsOfType<ALRANOR_WeaponExplosion>(), g => g.gameObject != prefab);
         Assert.Equal(new Vector3(4, 0, 4), grenade.transform.position);
         Assert.Equal(5f, grenade.GetComponent<SphereCollider>().radius);
-        ALRANOR_GlobalState.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79.Clear();
+        ALRANOR_GlobalState.ALRANOR_damageTakenBy.Clear();
         var players = new List<Collider>();
         for (int n = 1; n <= 6; n++)
         {
@@ -754,7 +754,7 @@ public class WorldEffectAndBlastTests
     public void LocalPlayersGrenadeCountsItsHitsCappedAtFiveOnTheWeaponAndEachPlayerItHitsThenRemovesItself()
     {
         Assert.Equal(6, GrenadeScoreOverSixPlayers(new Dictionary<string, string>(), out GameObject go));
-        for (int n = 1; n <= 6; n++) Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79[n]);
+        for (int n = 1; n <= 6; n++) Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_damageTakenBy[n]);
         EnginePlayer.Run(140);
         Assert.True(go);
         EnginePlayer.Run(20);
@@ -978,7 +978,7 @@ public class WorldEffectAndBlastTests
         ALRANOR_HudBuilder.ALRANOR_c2d0e4eee8610ae4032072c77cb6dd7dd48b40ef = 0;
         ALRANOR_HudBuilder.ALRANOR_890b8bced3241486a53a84743dffbe82819ca39f = 0;
         ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
-        ALRANOR_HudBuilder.ALRANOR_e19dac88e9c9d090b6b03171d60ce320d017ff05 = new GameObject("minimap plane").AddComponent<MeshRenderer>().material;
+        ALRANOR_HudBuilder.ALRANOR_mapMaterial = new GameObject("minimap plane").AddComponent<MeshRenderer>().material;
         ALRANOR_MinimapControl.instance = null;
         var map = Make<ALRANOR_MinimapControl>("minimap");
         EnginePlayer.Step();
@@ -1103,15 +1103,15 @@ public class WorldEffectAndBlastTests
         for (int i = 0; i < 3; i++) manifest.bloodDecal[i] = new GameObject("stain").AddComponent<ALRANOR_BloodDecal>().gameObject;
         ALRANOR_EffectSpawner.ALRANOR_effectManifest = manifest;
         ALRANOR_EffectSpawner.ALRANOR_BuildBloodPools();
-        var sprays = ALRANOR_EffectSpawner.ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2;
+        var sprays = ALRANOR_EffectSpawner.ALRANOR_bloodSprayObjects;
         var stains = ALRANOR_EffectSpawner.bloodDecal;
         Assert.Equal(30, sprays.Length);
         Assert.Equal(50, stains.Length);
-        Assert.Equal(30, System.Array.FindAll(ALRANOR_EffectSpawner.ALRANOR_7ed3dcc590ff44d27e5bdeed6c0182f281421e33, c => c && c.gameObject != manifest.bloodEffectEmitter).Length);
+        Assert.Equal(30, System.Array.FindAll(ALRANOR_EffectSpawner.ALRANOR_bloodSprays, c => c && c.gameObject != manifest.bloodEffectEmitter).Length);
         Assert.All(sprays, s => Assert.False(s.activeSelf || s.GetComponent<ParticleEmitter>().emit || s.GetComponent<ParticleEmitter>().enabled));
         Assert.All(stains, s => Assert.False(s.activeSelf));
         Assert.All(stains, s => Assert.Equal(-100000f, s.transform.position.y));
-        Assert.Equal(50, System.Array.FindAll(ALRANOR_EffectSpawner.ALRANOR_40a3122cdeb517fa2ae398f73005fc45e7977bc7, c => c).Length);
+        Assert.Equal(50, System.Array.FindAll(ALRANOR_EffectSpawner.ALRANOR_bloodDecals, c => c).Length);
     }
 
     [Fact]
@@ -1142,11 +1142,11 @@ public class WorldEffectAndBlastTests
         var guns = weapon.AddComponent<ALRANOR_Weapon>();
         guns.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 3;
         WeaponStats.scores[3] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
-        ALRANOR_GlobalState.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78.Clear();
+        ALRANOR_GlobalState.ALRANOR_hitsDealtTo.Clear();
         Assert.True(Physics.Raycast(Vector3.zero, Vector3.forward, out RaycastHit hit, 20f));
         int hits = guns.currentWeaponHitCount;
         ALRANOR_EnemyHitHandler.ALRANOR_ApplyHit(hit, 0, 30f, 0, Vector3.forward, Vector3.forward, 1f, 1, 1f, guns, new Dictionary<string, string>());
-        Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78["zombie"]);
+        Assert.Equal(1, ALRANOR_GlobalState.ALRANOR_hitsDealtTo["zombie"]);
         Assert.Equal(hits + 1, guns.currentWeaponHitCount);
         Assert.Equal(1, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(WeaponStats.scores[3]));
     }
@@ -1194,7 +1194,7 @@ public class BloodWeatherAndAlertTests
         ALRANOR_EffectSpawner.ALRANOR_BuildBloodPools();
         ALRANOR_EffectSpawner.ALRANOR_950700568582a40233ab9acedd08b03c7558c50a = 0;
         ALRANOR_EffectSpawner.ALRANOR_fba6cfaaef908111b0806daa7fe6e96a1a56e070 = 0;
-        var sprays = ALRANOR_EffectSpawner.ALRANOR_8353bc9e6e6229f3a76a5395b0037e0915f97db2;
+        var sprays = ALRANOR_EffectSpawner.ALRANOR_bloodSprayObjects;
         var stains = ALRANOR_EffectSpawner.bloodDecal;
         var at = new Vector3(4, 1.5f, 6);
         ALRANOR_GraphicsSettings.ALRANOR_31bf91f02169f0e78d01d34e294bbfca65a346a1 = false;
@@ -1260,11 +1260,11 @@ public class BloodWeatherAndAlertTests
         ALRANOR_EffectSpawner.ALRANOR_BuildSnowPool();
         var drops = ALRANOR_EffectSpawner.rainDrop;
         var toxic = ALRANOR_EffectSpawner.toxicRainDrop;
-        var flakes = ALRANOR_EffectSpawner.ALRANOR_4b2510b1254f3c476ba83f8bd44f0e9853583e3c;
+        var flakes = ALRANOR_EffectSpawner.ALRANOR_snowObjects;
         Assert.Equal(new[] { 100, 100, 200 }, new[] { drops.Length, toxic.Length, flakes.Length });
         Assert.All(drops, d => Assert.False(d.activeSelf));
         Assert.All(flakes, f => Assert.False(f.activeSelf));
-        Assert.All(ALRANOR_EffectSpawner.ALRANOR_5d654748c60b84e7ad56c220d04245519eec563b, c => Assert.NotNull(c));
+        Assert.All(ALRANOR_EffectSpawner.ALRANOR_snowControllers, c => Assert.NotNull(c));
         ALRANOR_GraphicsSettings.ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e = false;
         ALRANOR_EffectSpawner.ALRANOR_EmitRainDrop();
         ALRANOR_EffectSpawner.ALRANOR_EmitSnowFlake();
@@ -1283,14 +1283,14 @@ public class BloodWeatherAndAlertTests
             EnginePlayer.Step();
             Assert.Equal(12f - 0.3f, drops[0].transform.position.y, 3);
             Assert.Equal(8f - 0.1f, flakes[0].transform.position.y, 3);
-            ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb = ALRANOR_StringTable.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf();
+            ALRANOR_WorldMap.ALRANOR_mapType = ALRANOR_StringTable.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf();
             ALRANOR_EffectSpawner.ALRANOR_EmitRainDrop();
             Assert.True(toxic[1].activeSelf && !drops[1].activeSelf);
         }
         finally
         {
             ALRANOR_GraphicsSettings.ALRANOR_f4632f14159e9c451135ef3c551e254b3948613e = false;
-            ALRANOR_WorldMap.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb = string.Empty;
+            ALRANOR_WorldMap.ALRANOR_mapType = string.Empty;
             ALRANOR_EffectSpawner.mainPlayer = null;
         }
     }
@@ -1649,7 +1649,7 @@ public class ReportAndLevelBuildTests
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(NetKeys.Voice(), "0");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_Commit();
         ALRANOR_GlobalState.SFSObject = null;
-        ALRANOR_GlobalState.ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021 = null;
+        ALRANOR_GlobalState.ALRANOR_sfsHandler = null;
         var sent = (System.Collections.Hashtable)Hidden(typeof(PlayerSync), "syncData").GetValue(null);
         sent.Clear();
         Hidden(typeof(PlayerSync), "targetRefreshCountdown").SetValue(null, 100);
@@ -1657,11 +1657,11 @@ public class ReportAndLevelBuildTests
         PlayerSync.hasSpawned = PlayerSync.isAlive = 1;
         try
         {
-            ALRANOR_GlobalState.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = false;
+            ALRANOR_GlobalState.ALRANOR_syncEnabled = false;
             ALRANOR_GlobalState.ALRANOR_CheckConnection();
             Assert.Same(sfs, ALRANOR_GlobalState.SFSObject);
             Assert.Empty(sent);
-            ALRANOR_GlobalState.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = true;
+            ALRANOR_GlobalState.ALRANOR_syncEnabled = true;
             ALRANOR_GlobalState.ALRANOR_CheckConnection();
             Assert.Equal(1, sent[NetKeys.VoiceChat()]);
             Assert.Equal(string.Empty, sent[NetKeys.Target()]);
@@ -1670,7 +1670,7 @@ public class ReportAndLevelBuildTests
         }
         finally
         {
-            ALRANOR_GlobalState.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = false;
+            ALRANOR_GlobalState.ALRANOR_syncEnabled = false;
             PlayerSync.syncEnabled = false;
             PlayerSync.hasSpawned = PlayerSync.isAlive = 0;
             sent.Clear();
@@ -1855,8 +1855,8 @@ public class ReportAndLevelBuildTests
         var blocks = ALRANOR_WorldMap.ALRANOR_cellBlockNames;
         blocks[3, 4, 0, 0] = blocks[3, 4, 1, 0] = top;
         blocks[3, 4, 0, 1] = blocks[3, 4, 1, 1] = bottom;
-        ALRANOR_WorldMap.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[3, 4] = "ground";
-        ALRANOR_WorldMap.ALRANOR_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[3, 4] = 180;
+        ALRANOR_WorldMap.ALRANOR_tileGrid[3, 4] = "ground";
+        ALRANOR_WorldMap.ALRANOR_rotationGrid[3, 4] = 180;
         var tile = new GameObject(S.ALRANOR_66c6d79ba5b6948a063777c8216e98874b86b94bf());
         tile.transform.position = new Vector3(100.6f, 0, 110.1f);
         var origin = new GameObject(S.ALRANOR_765737220f6b9abe816f88f36019bbe1a3a1097ff());
@@ -1883,8 +1883,8 @@ public class ReportAndLevelBuildTests
         finally
         {
             blocks[3, 4, 0, 0] = blocks[3, 4, 1, 0] = blocks[3, 4, 0, 1] = blocks[3, 4, 1, 1] = null;
-            ALRANOR_WorldMap.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[3, 4] = null;
-            ALRANOR_WorldMap.ALRANOR_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[3, 4] = 0;
+            ALRANOR_WorldMap.ALRANOR_tileGrid[3, 4] = null;
+            ALRANOR_WorldMap.ALRANOR_rotationGrid[3, 4] = 0;
         }
     }
 }
