@@ -452,7 +452,7 @@ this.UpdateHealth(currentHP);
 /// <summary>
 /// Public entry point that passes straight to ApplyDamage.
 /// </summary>
-public virtual void ALRANOR_8f5c84dc8f828a441f477332906c9b1db716da97 ( float damage ) {
+public virtual void ALRANOR_ApplyDamage ( float damage ) {
 this.ApplyDamage(damage);
 }
 
@@ -519,7 +519,7 @@ this.banditAI.banditTrackSpeed4 = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(U
 
 // Adds this bandit's starting HP to a running static total. UpdateLootEligibility divides the
 // group's damage by that total, so every bandit set up counts toward the denominator.
-ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_2e17c2236cbdaffb21db395f5769c251821c445a += ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.banditStartingHP);
+ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_banditTotalHP += ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.banditStartingHP);
 
 this.isSetUp = true;
 
@@ -619,7 +619,7 @@ this.rightTracer.GetComponent<BulletTracer>().ShowTracer(this.rightTracer.transf
 private void UpdateLootEligibility (  ) {
 killParticipationPercentage = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(damageDealt) / ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.banditStartingHP) * 100);
 
-ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_3ce44c5157a62df77079ba82a95f3128ed705e75 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_04818ed5a53026108b772787ba32a5e67090edc4) / ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_2e17c2236cbdaffb21db395f5769c251821c445a * 100);
+ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_3ce44c5157a62df77079ba82a95f3128ed705e75 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_04818ed5a53026108b772787ba32a5e67090edc4) / ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_banditTotalHP * 100);
 // The timer opens only 1.5 seconds after the stored realtime stamp. Damage taken right after that
 // stamp cannot start it.
 if ((Time.realtimeSinceStartup >= ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.ALRANOR_3eddc322d0bda8e3d51066fa0dae512c9fe8607d + 1.5f) && (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(killParticipationPercentage) >= individualLootEligibityAFKThreshold || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_3ce44c5157a62df77079ba82a95f3128ed705e75) >= ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_42975ef935ad67fc7cd7273c39f1af8aacf2b97c)) {

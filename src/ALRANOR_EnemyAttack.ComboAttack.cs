@@ -80,9 +80,9 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
         // higher step reuses the first. When the step reaches the combo length, it resets to 0.
         // Example: with a length of 2, the steps run 1, 2, 1, 2.
         if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133) > 0) {
-            ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43) + 1;
+            ALRANOR_comboStep = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_comboStep) + 1;
             ALRANOR_e2db5a03c9b36b15105cb2bcc2998f793a5f7c58 = (int)(ALRANOR_2c6c6cbb5388049694ba7844e2b856f8ba360fe9 - ALRANOR_75a31f7bd393e0627e5943fdfb7288a2e3426f68);
-            int comboStep = ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43;
+            int comboStep = ALRANOR_comboStep;
             if (comboStep == 1) {
                 anim = ALRANOR_GlobalTables.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
                 ALRANOR_0b33ab42b33541abe9164b3130a3463d796ceab5 = 30 - ALRANOR_ab8d141db1341d6b8872f4e012ec3863a27a7c7d;
@@ -96,11 +96,11 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                 anim = ALRANOR_GlobalTables.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
                 ALRANOR_8c1f9c2d8f2f7ed4f6969d52e663d0baec3141d5 = (int)aim;
             }
-            if (ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 >= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133)) {
-                ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = 0;
+            if (ALRANOR_comboStep >= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133)) {
+                ALRANOR_comboStep = 0;
                 ALRANOR_8c1f9c2d8f2f7ed4f6969d52e663d0baec3141d5 = (int)(ALRANOR_e51e9cb71115a68de0f83379c367b40a7aed1c62 + ALRANOR_7a0eefe816b87cd5f43538f419ac8d9744c571c0);
             }
-            ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43);
+            ALRANOR_comboStep = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_comboStep);
             ALRANOR_050b0655b6e049ff9195daa5703db38feaf08243 = -26;
         }
         if (!wDbg && string.IsNullOrEmpty(anim)) {
@@ -207,9 +207,9 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                                 // ends.
                                 playerBody.mass = (float)99999;
                                 ALRANOR_2302e076b7ad4dd5492c74a6a25a3db01917ecc2 = (int)-30;
-                                ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50 = grabbedPlayer;
+                                ALRANOR_grabbedPlayer = grabbedPlayer;
                                 ALRANOR_703d1688388654c24c465d845b5569068551c4c1 = (float)149;
-                                if ((bool)(UnityEngine.Object)ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa) ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa.mass = (float)99999;
+                                if ((bool)(UnityEngine.Object)ALRANOR_enemyRigidbody) ALRANOR_enemyRigidbody.mass = (float)99999;
                             }
                         }
                     }
@@ -273,9 +273,9 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                         player.ALRANOR_GetPlayerMovement().ALRANOR_SetWalkSpeed(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_6772dacdc839f84837781d01674c92a4b77ef490), (float)0, false);
                         player.ALRANOR_GetPlayerMovement().ALRANOR_SetRunSpeed(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_fe2b973cd88b0f13447ac2a942966214fba43692), (float)1, false);
                         ALRANOR_bece0ae21de733ed4ad26c7341180dd4a118f128 = (int)cza;
-                        player.ALRANOR_GetPlayerAnimation().ALRANOR_249a84a71416bdc701871df3c2687d271006a32b(player.ALRANOR_GetPlayerMovement().ALRANOR_GetWalkSpeed());
+                        player.ALRANOR_GetPlayerAnimation().ALRANOR_SetWalkAnimationSpeed(player.ALRANOR_GetPlayerMovement().ALRANOR_GetWalkSpeed());
                         ALRANOR_7a0eefe816b87cd5f43538f419ac8d9744c571c0 = (int)czb;
-                        player.ALRANOR_GetPlayerAnimation().ALRANOR_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.ALRANOR_GetPlayerMovement().ALRANOR_GetRunSpeed());
+                        player.ALRANOR_GetPlayerAnimation().ALRANOR_SetRunAnimationSpeed(player.ALRANOR_GetPlayerMovement().ALRANOR_GetRunSpeed());
                         ALRANOR_bece0ae21de733ed4ad26c7341180dd4a118f128 = (int)czc;
                     }
                 }
@@ -332,7 +332,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
         ALRANOR_908f03c628d632c73b9f89d06115d05ea079eca0();
         ALRANOR_ac8f0df87b086a3d48a127cdcc52e7ad68c32965 = (int)cze;
         // The second body's mass is set back only when both objects exist.
-        if ((bool)(UnityEngine.Object)ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa && (bool)(UnityEngine.Object)ALRANOR_enemyHandler) ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa.mass = ALRANOR_enemyHandler.ALRANOR_64cf04ed4f3e741cf02bc4a144e14841ca780123;
+        if ((bool)(UnityEngine.Object)ALRANOR_enemyRigidbody && (bool)(UnityEngine.Object)ALRANOR_enemyHandler) ALRANOR_enemyRigidbody.mass = ALRANOR_enemyHandler.ALRANOR_64cf04ed4f3e741cf02bc4a144e14841ca780123;
         // When this object is present, a follow-up animation plays and the recovery waits below
         // are skipped.
         if ((bool)(UnityEngine.Object)ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5) {

@@ -10,9 +10,9 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour {
 			// Setting the flag first makes the texture swap happen only once. Health exactly at a
 			// fifth counts, for example 40 of 200.
 			ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d = true;
-			ALRANOR_cdad4ea9f315c3aaa129d4b49bb3e279d0732e3e.mainTexture = ALRANOR_e7b53dcb72f6bbf36e6cc10422262fd4ddd3a70c;
+			ALRANOR_bodyMaterial.mainTexture = ALRANOR_e7b53dcb72f6bbf36e6cc10422262fd4ddd3a70c;
 			if (alternateTextureUsed != null){
-				ALRANOR_cdad4ea9f315c3aaa129d4b49bb3e279d0732e3e.mainTexture = alternateTextureBlood;
+				ALRANOR_bodyMaterial.mainTexture = alternateTextureBlood;
 			}
 		}
 		
@@ -51,7 +51,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour {
 					if (movementComp.enemyId > 0){
 						// The stored value is truncated to int, so 99.7 is stored as 99.
 						ALRANOR_GlobalTables.ALRANOR_SetPeerValue(movementComp.enemyId, Keys.Health(), (int)health);
-						ALRANOR_GlobalTables.ALRANOR_adca0798025dcb9fa0b68cd7e3d4c2336eec2ed0(movementComp.enemyId, Keys.Health(), (int)ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(health));
+						ALRANOR_GlobalTables.ALRANOR_SetCurrentMarker(movementComp.enemyId, Keys.Health(), (int)ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(health));
 					}
 				}
 				// The timer restarts even when no health was added, which keeps the ticks evenly
@@ -79,7 +79,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour {
 			}
 			
 			movementComp.ALRANOR_SetStunned(false, 0);
-			ALRANOR_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.ALRANOR_SetStunned(false, 0);
+			ALRANOR_enemyAttack.ALRANOR_SetStunned(false, 0);
 			ALRANOR_SetStunned(false, 0);
 			
 			if (animationMesh[Keys.StunAnimation()])
@@ -100,7 +100,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour {
 			if (ALRANOR_GlobalTables.ALRANOR_GetPeerInt(movementComp.enemyId, Keys.Health()) < 1){
 				ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(0f);
 				ALRANOR_health = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
-				ALRANOR_GlobalTables.ALRANOR_02348d454bad03e11d42e1ef463c8154dbef0fb8(movementComp.enemyId);
+				ALRANOR_GlobalTables.ALRANOR_RemovePeerValues(movementComp.enemyId);
 				ALRANOR_GlobalTables.ALRANOR_d58d657007f9c9d63c336c7239028f6b6f47587f(movementComp.enemyId);
 			} else if (ALRANOR_GlobalTables.ALRANOR_GetPeerInt(movementComp.enemyId, Keys.Health()) < ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_health)){
 				ALRANOR_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537 = ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseFloat(ALRANOR_GlobalTables.ALRANOR_GetPeerInt(movementComp.enemyId, Keys.Health())));

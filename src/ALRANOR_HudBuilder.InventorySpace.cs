@@ -17,7 +17,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
         // compare each slot's string against this value for an exact match.
         string selectString = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_4e9480461f29ff051f49a5020ab1c87c99bed2d6f());
         int selectID = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_cd937dd74584adda7d459afcee316d08ca400dfbf()));
-        ALRANOR_e8b9e0f8a31ab1bdd4a134f0ae4b971248d5b9f3 = selectID;
+        ALRANOR_selectedID = selectID;
         string selectContainer = ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_b809f4eb4773b8c1639d82485d2dc9e2d72134fbf());
         int selectContainerID = ALRANOR_ItemTables.ALRANOR_3d393af5f3b915b85120c33493c7f0e3749bd96b(selectContainer);
         // A negative slot count for the container is treated as zero, so the container loops below
@@ -262,7 +262,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
             // inventory is open.
             player.GetComponent<UnityEngine.Rigidbody>().mass = (float)99999;
         }
-        ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6();
+        ALRANOR_MakePlayerKinematic();
         ALRANOR_d87618377278087ee5bd830c3e0d9f337a3d4819 = ALRANOR_7e8749a55c009dfca56cfe1db4e85c69fa8ba339 + ALRANOR_e2ec4dacbd04763b0fafae647f349bbfd0ed64e5;
         // The message call runs only when both of these flags are false.
         if (!ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && !ALRANOR_WorldMap.ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de)

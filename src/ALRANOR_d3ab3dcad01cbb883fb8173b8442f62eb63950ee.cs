@@ -9,7 +9,7 @@ public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : UnityEng
         for (int index = 0; index < stairs.Length; index++) if (stairs[index].stairNum == stairNumber) {
             ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(stairs[index]);
             // The camera refresh runs after the move so it reflects the new position.
-            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.ALRANOR_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.ALRANOR_SnapToPlayer();
             break;
         }
     }
@@ -21,7 +21,7 @@ public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : UnityEng
         // Same lookup as the primary staircase, but over the second staircase type.
         for (int index = 0; index < stairs.Length; index++) if (stairs[index].stairNum == stairNumber) {
             ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.ALRANOR_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(stairs[index]);
-            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.ALRANOR_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.ALRANOR_SnapToPlayer();
             break;
         }
     }
@@ -38,15 +38,15 @@ public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : UnityEng
     private static void SelectStartPoint() {
         // Clears the previous selection first, so a stale start point never survives a call that
         // returns early.
-        if (ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b != null) ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b = null;
+        if (ALRANOR_currentObject != null) ALRANOR_currentObject = null;
         // With an empty dictionary the selection is left null, so callers must handle having no
         // start point.
-        if (ALRANOR_c45a297a85968be16bab51c48fbdc02b64465aca.Count == 0) return;
-        ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b = ALRANOR_72e27650594dd381ae68781eb7ab0a0b22bdd0e8[0];
+        if (ALRANOR_nearbyByName.Count == 0) return;
+        ALRANOR_currentObject = ALRANOR_nearbyObjects[0];
         // The remembered start point wins over the default only when it is non-null and its
         // object's name is a key in the dictionary checked above. Otherwise the first element
         // stays selected.
-        if (ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 != null && ALRANOR_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey(ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893.gameObject.name)) ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b = ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893;
+        if (ALRANOR_activeSearch != null && ALRANOR_nearbyByName.ContainsKey(ALRANOR_activeSearch.gameObject.name)) ALRANOR_currentObject = ALRANOR_activeSearch;
     }
     public static void ALRANOR_ReportPoints() {
         string numberFormat = ALRANOR_StringTable.ALRANOR_a7799477853e9c63c00bbde4de66e9262c1f974cf();
@@ -63,7 +63,7 @@ public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : UnityEng
                 // Each line holds three looked-up words and then x, y and z, all separated by
                 // single spaces and formatted with the shared number format.
                 string line = prefix + position.x.ToString(numberFormat) + " " + position.y.ToString(numberFormat) + " " + position.z.ToString(numberFormat);
-                ALRANOR_5dd8ca22a81b32ee5f2fc8d0bb0bfc2cb2ecbc18(line);
+                ALRANOR_Log(line);
                 // The component is fetched without a null check, so every tracked GameObject is
                 // expected to carry it.
                 component.ALRANOR_8982caa74d8b30d5ef2d8cabae5d62c104a56545(false, true);

@@ -45,7 +45,7 @@ public partial class Monster_Interactive : MonoBehaviour
 				_SoundFX.makeSound(((Component)this).transform.position + new Vector3(0, 1.5f, 0), ((Component)this).transform.rotation, playerBelief, bcast);
 				ALRANOR_016081de72bbeb7046c66debe6b53bc05b9299a9 = 166.25f;
 			}
-			if ((bool)ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && ALRANOR_headAudioSource != null)
+			if ((bool)ALRANOR_headObject && ALRANOR_headAudioSource != null)
 			{
 				// The source is stopped before its clip is replaced, so a voice still playing from
 				// an earlier hit is cut off rather than overlapped.
@@ -55,7 +55,7 @@ public partial class Monster_Interactive : MonoBehaviour
 				// The hurt voice is chosen by gender plus a variant number from _Dice.Rand(1, 2).
 				// The result comes back as an untyped object, so it is cast when it is already an
 				// AudioClip and coerced otherwise.
-				object t = UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { _BabelFish.pick(gender, _BabelFish.come(), _Dice.Rand(1, 2).ToString()) }, typeof(MonoBehaviour));
+				object t = UnityRuntimeServices.Invoke(ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { _BabelFish.pick(gender, _BabelFish.come(), _Dice.Rand(1, 2).ToString()) }, typeof(MonoBehaviour));
 				if (t is AudioClip) t512.clip = (AudioClip)t;
 				else t512.clip = (AudioClip)RuntimeServices.Coerce(t, typeof(AudioClip));
 				ALRANOR_c79dad56e93f42a23f8641af0764845ccccc8b12 = (int)(22 - ALRANOR_fdcf46595ccaf121dc4fa96912e8598e67cbafd0);
@@ -127,7 +127,7 @@ public partial class Monster_Interactive : MonoBehaviour
 				_SoundFX.makeSound(((Component)this).transform.position + new Vector3(0, 1.5f, 0), ((Component)this).transform.rotation, playerBelief, bcast);
 				ALRANOR_1c4902d1b0937d56fa11b7b5dc6ddc5cda66bcab = 33.5f - ALRANOR_c79dad56e93f42a23f8641af0764845ccccc8b12;
 			}
-			if ((bool)ALRANOR_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && ALRANOR_headAudioSource != null)
+			if ((bool)ALRANOR_headObject && ALRANOR_headAudioSource != null)
 			{
 				// The source is stopped before its clip is replaced, so a voice still playing from
 				// an earlier hit is cut off rather than overlapped.
@@ -137,7 +137,7 @@ public partial class Monster_Interactive : MonoBehaviour
 				// The hurt voice is chosen by gender plus a variant number from _Dice.Rand(1, 2).
 				// The untyped result is cast when it is already an AudioClip and coerced
 				// otherwise.
-				object v = UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { _BabelFish.pick(gender, _BabelFish.come(), _Dice.Rand(1, 2).ToString()) }, typeof(MonoBehaviour));
+				object v = UnityRuntimeServices.Invoke(ALRANOR_GlobalPlayerManifest, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { _BabelFish.pick(gender, _BabelFish.come(), _Dice.Rand(1, 2).ToString()) }, typeof(MonoBehaviour));
 				if (v is AudioClip) t514.clip = (AudioClip)v;
 				else t514.clip = (AudioClip)RuntimeServices.Coerce(v, typeof(AudioClip));
 				ALRANOR_e0415ba74eaab9b254433c0db231d261c025b719 = (int)(66 - ALRANOR_592142be15f99ad189c97eee260483a75706ed17);

@@ -32,7 +32,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	}
 
 	// A player whose data could not be had is dropped from its slot, and taken in afresh by its next update.
-	public virtual void ALRANOR_f4d7165c9d3cd13ae5cd35cf6e143f9e4b94c68f (int pNum) {
+	public virtual void ALRANOR_RemovePlayer (int pNum) {
 		RemovePlayer (pNum, false);
 	}
 
@@ -97,7 +97,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	}
 
 	// A player seen to die shows in the death colour in the player list.
-	public virtual void ALRANOR_d80aed151a5c44ecac951dcc045757ba04645604 (int pNum, bool dead) {
+	public virtual void ALRANOR_SetPlayerDeadColor (int pNum, bool dead) {
 		fToggleRed[pNum] = PlayerDeadColor (dead ? 1 : 0);
 	}
 
