@@ -1726,11 +1726,8 @@ public class ReportAndLevelBuildTests
         }
     }
 
-    // The level load of a grid cell, with the level's map root attached as the level would hold it: the level is loaded
-    // additively and its name kept, the map root is renamed, tagged and turned about the tile pivot by the cell's turn,
-    // and once the player is placed and the area populated the ordinary frame cap (0.1 s) is set.
-    [Fact]
-    public void LevelLoadRecordsTheLevelTurnsItsMapRootAndEndsOnTheOrdinaryFrameCap()
+    // The first scene with the player and a stored current cell, and a world controller to load the cell's level.
+    static ALRANOR_WorldController LevelLoadScene()
     {
         EnginePlayer.Reset();
         mainmanager.instance = null;
@@ -1740,6 +1737,16 @@ public class ReportAndLevelBuildTests
         PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f() + "\t7\n");
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
         var world = new GameObject("world").AddComponent<ALRANOR_WorldController>();
+        return world;
+    }
+
+    // The level load of a grid cell, with the level's map root attached as the level would hold it: the level is loaded
+    // additively and its name kept, the map root is renamed, tagged and turned about the tile pivot by the cell's turn,
+    // and once the player is placed and the area populated the ordinary frame cap (0.1 s) is set.
+    [Fact]
+    public void LevelLoadRecordsTheLevelTurnsItsMapRootAndEndsOnTheOrdinaryFrameCap()
+    {
+        var world = LevelLoadScene();
         var root = new GameObject(S.ALRANOR_9ab328213965cb5fd0444be288c8d4b93f291eb9f());
         root.transform.position = new Vector3(100.6f, 0, 110.1f);
         EnginePlayer.Step();
@@ -1762,14 +1769,7 @@ public class ReportAndLevelBuildTests
     [Fact]
     public void LevelLoadWithoutAMapRootStillEndsOnTheOrdinaryFrameCap()
     {
-        EnginePlayer.Reset();
-        mainmanager.instance = null;
-        ALRANOR_PageBridge.instance = null;
-        GameHost.BuildScene();
-        new GameObject(ObjectNames.PlayerName()).AddComponent<Rigidbody>();
-        PlayerPrefs.SetString(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).Name + 0, S.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f() + "\t7\n");
-        ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Load(0);
-        var world = new GameObject("world").AddComponent<ALRANOR_WorldController>();
+        var world = LevelLoadScene();
         EnginePlayer.Step();
         Time.maximumDeltaTime = 1f;
         world.ALRANOR_LoadCellPlacedObject(3, 4, "tile", 90f);
