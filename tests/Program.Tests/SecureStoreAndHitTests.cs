@@ -696,7 +696,8 @@ public class EnemyAttackLoopTests
 
     // The melee swing (the attack's Update starts it on the target its trigger locked): nothing while the enemy is
     // halted; once free, the check loop lets it attack and the first swing (after its 0.25 s wait) takes the table's
-    // damage off player 0's health and adds it to his damage-taken total.
+    // damage off player 0's health and adds it to his damage-taken total; once he stands 5 off along z (beyond 2.5 × the
+    // reach of 1, measured from the nozzle to him), the later swings miss him.
     [Fact]
     public void TheMeleeSwingHitsTheLockedPlayerOnlyOnceTheEnemyMayAttack()
     {
@@ -710,6 +711,9 @@ public class EnemyAttackLoopTests
         RunUntil(() => Health() < 100f, 60);
         Assert.Equal(70f, Health());
         Assert.Equal(taken + 30f, Store.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Store.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+        player.transform.position = new Vector3(10f, 0f, 15f);
+        EnginePlayer.Run(30);
+        Assert.Equal(70f, Health());
         Assert.False(Application.QuitRequested);
         Unregister();
     }
