@@ -107,7 +107,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		global::System.Collections.Generic.List<string> keys = new global::System.Collections.Generic.List<string>();
 		global::System.Collections.Generic.List<string> values = new global::System.Collections.Generic.List<string>();
 		keys.Add(ALRANOR_StringTable.ALRANOR_47895c8a97c265a1186fe901d55afaf404fe0ca2f());
-		ALRANOR_06fe379646f8e714845aa91826aaaddb56dcf312 = (float)(-76f);
+		ALRANOR_06fe379646f8e714845aa91826aaaddb56dcf312 = -76f;
 		// The first three values are the stored fields, not the targetId parameter; the parameter
 		// is sent later under its own key.
 		values.Add(ALRANOR_ServerSettings.UserId.ToString());
@@ -115,7 +115,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750 {
 		ALRANOR_62969b08ba4e16b56439fa677d435b5741f045f4 = (int)secondSeed;
 		values.Add(ALRANOR_ServerSettings.Password.ToString());
 		keys.Add(ALRANOR_StringTable.ALRANOR_9c87db597eb0661c9608f5dfdf202c252509aca9f());
-		ALRANOR_5cb6900ab81a14c0c90ebbd9af69e9dc9a6ae921 = (float)(54f - ALRANOR_62969b08ba4e16b56439fa677d435b5741f045f4);
+		ALRANOR_5cb6900ab81a14c0c90ebbd9af69e9dc9a6ae921 = 54f - ALRANOR_62969b08ba4e16b56439fa677d435b5741f045f4;
 		values.Add(ALRANOR_ServerSettings.Session.ToString());
 		keys.Add(ALRANOR_StringTable.ALRANOR_bbf77c0a6dbac40f865dc7b8530def2122fa5ccbf());
 		ALRANOR_7077fbcf01ec531709bdd8ca23547f41fed5e0e9 = 10;

@@ -394,6 +394,6 @@ public partial class ALRANOR_EnemyAI : UnityEngine.MonoBehaviour {
         if (intSeedM != 18) floatSeedF = 37f - intSeedJ;
         // This uses floatSeedH after the branch above may have set it to -13.75. In that case the
         // result is -13.75 - 5 = -18.75 rather than 38 - 5 = 33.
-        floatSeedM = (float)(floatSeedH - intSeedP);
+        floatSeedM = floatSeedH - intSeedP;
     }
 }

@@ -91,7 +91,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                 ALRANOR_2c6c6cbb5388049694ba7844e2b856f8ba360fe9 = 144;
             } else if (comboStep == 3) {
                 anim = ALRANOR_GlobalTables.ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
-                ALRANOR_d7ca2adf70ad2e2ac67ab9876bf306d658d9b727 = (float)((float)36 - ALRANOR_050b0655b6e049ff9195daa5703db38feaf08243);
+                ALRANOR_d7ca2adf70ad2e2ac67ab9876bf306d658d9b727 = (float)36 - ALRANOR_050b0655b6e049ff9195daa5703db38feaf08243;
             } else {
                 anim = ALRANOR_GlobalTables.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
                 ALRANOR_8c1f9c2d8f2f7ed4f6969d52e663d0baec3141d5 = (int)aim;
@@ -149,18 +149,18 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
             // The active window is half the clip, scaled by playback speed, plus 0.025. Example: a
             // clip of length 2 at speed 1 gives 1.025 s, and a Frostbite Siren gets the full clip,
             // 2.025 s.
-            attackDuration = (float)(animationMesh[anim].length / (float)2 / animationMesh[anim].speed + (float)0.025);
-            if (isFrostbiteSiren) attackDuration = (float)(animationMesh[anim].length / animationMesh[anim].speed + (float)0.025);
+            attackDuration = animationMesh[anim].length / (float)2 / animationMesh[anim].speed + (float)0.025;
+            if (isFrostbiteSiren) attackDuration = animationMesh[anim].length / animationMesh[anim].speed + (float)0.025;
             // When this field is not 1, this result replaces both values above, including the
             // Frostbite Siren one. It uses length × max(0, 2 − speed) + 0.025. Example: length 2
             // at speed 1.5 gives 1.025, and any speed of 2 or more leaves only 0.025.
             if (ALRANOR_8df87a34b2cfcb090c4ae810443315e2b70d4227 != (float)1) {
                 float speedFactor = UnityEngine.Mathf.Max(0, 1 - (animationMesh[anim].speed - 1));
-                attackDuration = (float)(animationMesh[anim].length * speedFactor + (float)0.025);
+                attackDuration = animationMesh[anim].length * speedFactor + (float)0.025;
             }
             // The grab check happens 15% into the attack duration.
             if (isFrostbiteSiren) {
-                yield return new UnityEngine.WaitForSeconds((float)(attackDuration * (float)0.15));
+                yield return new UnityEngine.WaitForSeconds(attackDuration * (float)0.15);
                 ALRANOR_ec1dc9abb1f4fdec21cc64da8ac9fa34f4f97e3d = (int)cam;
                 // Time has passed since the attack began, so the target identity, flags, active
                 // state and full opacity are all checked again before the grab.
@@ -171,7 +171,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                         // These distances are sums of absolute x and z offsets from the nozzle,
                         // not straight-line distances, and y is ignored. The obstacle distance
                         // below is measured the same way, so the two can be compared.
-                        targetDistance = (float)(UnityEngine.Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z));
+                        targetDistance = UnityEngine.Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
                         UnityEngine.Vector3 forward = lookNozzle.transform.TransformDirection(new UnityEngine.Vector3((float)0, (float)0, (float)1));
                         UnityEngine.RaycastHit nozzleHit = default(UnityEngine.RaycastHit);
                         int nozzleMask = 1793024;
@@ -184,7 +184,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                         // Trigger colliders and colliders carrying either of the two tags are
                         // ignored, so only solid, untagged geometry can block the grab.
                         if (UnityEngine.Physics.Raycast(lookNozzle.transform.position, forward, out nozzleHit, (float)(ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e * 1.5), nozzleMask) && !nozzleHit.collider.isTrigger && !((UnityEngine.Component)nozzleHit.collider).CompareTag(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !((UnityEngine.Component)nozzleHit.collider).CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f())) {
-                            obstacleDistance = (float)(UnityEngine.Mathf.Abs(nozzleHit.point.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(nozzleHit.point.z - lookNozzle.transform.position.z));
+                            obstacleDistance = UnityEngine.Mathf.Abs(nozzleHit.point.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(nozzleHit.point.z - lookNozzle.transform.position.z);
                             ALRANOR_7a0eefe816b87cd5f43538f419ac8d9744c571c0 = (int)((float)99.5 - ALRANOR_283710a7c199646085011936131b98a17bf12cc0);
                         }
                     }
@@ -217,7 +217,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
             }
             // This waits out the rest of the active window. A Frostbite Siren waits 22% here,
             // because its hits are spread across the later waits.
-            if (isFrostbiteSiren) yield return new UnityEngine.WaitForSeconds((float)(attackDuration * (float)0.22)); else yield return new UnityEngine.WaitForSeconds(attackDuration);
+            if (isFrostbiteSiren) yield return new UnityEngine.WaitForSeconds(attackDuration * (float)0.22); else yield return new UnityEngine.WaitForSeconds(attackDuration);
         }
         ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b++;
         ALRANOR_896e32674876c56444d69fd9d0f78a12790f84cb = (float)(84.75 - ALRANOR_454a9b96b0c66ab023b87aef72b9180b48567b30);
@@ -230,7 +230,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
             float blockDistance = (float)9999;
             float playerDistance = (float)9999;
             if ((bool)(UnityEngine.Object)lookNozzle && (bool)(UnityEngine.Object)targetPlayer) {
-                playerDistance = (float)(UnityEngine.Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z));
+                playerDistance = UnityEngine.Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
                 UnityEngine.Vector3 direction = lookNozzle.transform.TransformDirection(new UnityEngine.Vector3((float)0, (float)0, (float)1));
                 UnityEngine.RaycastHit hit = default(UnityEngine.RaycastHit);
                 int layerMask = 1793024;
@@ -238,7 +238,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                 branchCounter++;
                 ALRANOR_d8203e659a5494abbdfc96ea342e79e4f47f2262 = ALRANOR_2c6c6cbb5388049694ba7844e2b856f8ba360fe9 + ALRANOR_1a74e52111f28144dc5d6cc8f2f4296709afc850;
                 if (UnityEngine.Physics.Raycast(lookNozzle.transform.position, direction, out hit, (float)(ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e * 1.5), layerMask) && !hit.collider.isTrigger && !((UnityEngine.Component)hit.collider).CompareTag(ALRANOR_StringTable.ALRANOR_bdffa19314662121510135fc791b164d28a1422af()) && !((UnityEngine.Component)hit.collider).CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f())) {
-                    blockDistance = (float)(UnityEngine.Mathf.Abs(hit.point.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(hit.point.z - lookNozzle.transform.position.z));
+                    blockDistance = UnityEngine.Mathf.Abs(hit.point.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(hit.point.z - lookNozzle.transform.position.z);
                     ALRANOR_e51e9cb71115a68de0f83379c367b40a7aed1c62 = (int)(71.75 + ALRANOR_703d1688388654c24c465d845b5569068551c4c1);
                 }
             } else {
@@ -290,7 +290,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                 // = 98% of the duration plus 0.1 s. Without one, it is 15+22+57 = 94% plus 0.1 s.
                 if (isFrostbiteSiren) {
                     hitDelivered = true;
-                    yield return new UnityEngine.WaitForSeconds((float)(attackDuration * (float)0.3));
+                    yield return new UnityEngine.WaitForSeconds(attackDuration * (float)0.3);
                     ALRANOR_ec1dc9abb1f4fdec21cc64da8ac9fa34f4f97e3d = (int)(26.75 + ALRANOR_ec1dc9abb1f4fdec21cc64da8ac9fa34f4f97e3d);
                     if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && ALRANOR_hasValidTarget == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < (float)1)) {
                         player.ALRANOR_flowStepCount = 0;
@@ -298,7 +298,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                         player.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
                         ALRANOR_27602139e26e861c9decb2ae335d2141fdfb2e5a = 52;
                     }
-                    yield return new UnityEngine.WaitForSeconds((float)(attackDuration * (float)0.03));
+                    yield return new UnityEngine.WaitForSeconds(attackDuration * (float)0.03);
                     ALRANOR_283710a7c199646085011936131b98a17bf12cc0 = (int)(64 + ALRANOR_7a0eefe816b87cd5f43538f419ac8d9744c571c0);
                     if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && ALRANOR_hasValidTarget == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < (float)1)) {
                         player.ALRANOR_flowStepCount = 0;
@@ -306,7 +306,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                         player.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
                         ALRANOR_e51e9cb71115a68de0f83379c367b40a7aed1c62 = (int)(ALRANOR_27602139e26e861c9decb2ae335d2141fdfb2e5a + ALRANOR_454a9b96b0c66ab023b87aef72b9180b48567b30);
                     }
-                    yield return new UnityEngine.WaitForSeconds((float)(attackDuration * (float)0.24));
+                    yield return new UnityEngine.WaitForSeconds(attackDuration * (float)0.24);
                     ALRANOR_454a9b96b0c66ab023b87aef72b9180b48567b30 = (int)(ALRANOR_896e32674876c56444d69fd9d0f78a12790f84cb - ALRANOR_2c6c6cbb5388049694ba7844e2b856f8ba360fe9);
                     if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && ALRANOR_hasValidTarget == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < (float)1)) {
                         player.ALRANOR_flowStepCount = 0;

@@ -28,7 +28,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
             ALRANOR_18944e01e692eb5f578775f6cdf055faf6f886dc = (int)(
                     10.0f + ALRANOR_9a297c8f056c8bb9d41a6ed055516ee9d22cb7f3
                 );
-            ALRANOR_66daf146069a4d27b30d13ee644eec5829455b80 = (float)(
+            ALRANOR_66daf146069a4d27b30d13ee644eec5829455b80 = (
                     ALRANOR_b6356a4ec9bcca4b5b5c0359054d04c4aa76489c -
                     ALRANOR_740be2d4c7547918d9155db6007f11edf9174e84
                 );
@@ -60,7 +60,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
         ALRANOR_fed3ec4dbf250d28513f5249408fbcec0b1a40b7 = (int)(21.25f -
             ALRANOR_1de19bdc3042655a031489113eca48104f2afca5);
         ALRANOR_7fed22bd6345d1ef5b84751c25d7114edf48f9d5 = -1;
-        ALRANOR_50ee8ffa0608684d780bd64008f12999165cce59 = (float)(
+        ALRANOR_50ee8ffa0608684d780bd64008f12999165cce59 = (
                 ALRANOR_e8dae9608ab4727a6f6e50336a20010428dab9fd -
                 ALRANOR_097663aac285ef9f39ea21ad94546942a4c5e5a6
             );
@@ -112,7 +112,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
     {
         float seed = 111.75f;
 
-        ALRANOR_9a297c8f056c8bb9d41a6ed055516ee9d22cb7f3 = (float)(
+        ALRANOR_9a297c8f056c8bb9d41a6ed055516ee9d22cb7f3 = (
                 83.25f -
                 ALRANOR_254098e9779611a4ad5722288b9d2988be4f6763
             );
@@ -123,7 +123,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
             (float)(16)
         )
         {
-            ALRANOR_59aedf883f40b7c6ac2660da572a38b06b3342f2 = (float)(
+            ALRANOR_59aedf883f40b7c6ac2660da572a38b06b3342f2 = (
                     ALRANOR_fed3ec4dbf250d28513f5249408fbcec0b1a40b7 -
                     ALRANOR_6ccfc5c2e9cde745e45d6639db2782954097db1c
                 );
@@ -160,7 +160,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
                 ALRANOR_1de4f809408e1e8648dc2666a6822a256a70b1c0
             );
 
-        ALRANOR_1de19bdc3042655a031489113eca48104f2afca5 = (float)(
+        ALRANOR_1de19bdc3042655a031489113eca48104f2afca5 = (
                 74.25f + ALRANOR_30e7c67f7600cf06a47ff30bc6e75f65a651f660
             );
     }
@@ -328,7 +328,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
                 // FinishSpecialAttack clears both, and the early exit at line 238 tests the second
                 // one, so a new attack cannot begin while one is running.
                 owner.ALRANOR_attackInProgress = true;
-                ALRANOR_EnemyAttack.ALRANOR_6ccfc5c2e9cde745e45d6639db2782954097db1c = (float)(
+                ALRANOR_EnemyAttack.ALRANOR_6ccfc5c2e9cde745e45d6639db2782954097db1c = (
                         ALRANOR_EnemyAttack.ALRANOR_4615a82a4c9f7776e46cc0f005ada9fb1f65d060 +
                         ALRANOR_EnemyAttack.ALRANOR_50ee8ffa0608684d780bd64008f12999165cce59
                     );
@@ -347,7 +347,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
                     owner.animationMesh.CrossFade(
                         ALRANOR_GlobalTables.ALRANOR_vomitAnimation
                     );
-                    ALRANOR_EnemyAttack.ALRANOR_5a7b040410b5e74386cc5dce4bf1d7bdf0e71a82 = (float)(
+                    ALRANOR_EnemyAttack.ALRANOR_5a7b040410b5e74386cc5dce4bf1d7bdf0e71a82 = (
                             -19f
                         );
                 }
@@ -363,9 +363,8 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
                 {
                     owner.ALRANOR_enemyHandler.ALRANOR_GetEnemyComponents().ALRANOR_GetEnemySounds().ALRANOR_PlayVomitVoice();
                     ALRANOR_EnemyAttack.ALRANOR_f48f75adf1bf9f92941b437670645904cd039f6a = (int)(
-                            (float)(
                                 62.0f -
-                                ALRANOR_EnemyAttack.ALRANOR_eb437da38d0ecbd797b0522b260b4582e1efd497)
+                                ALRANOR_EnemyAttack.ALRANOR_eb437da38d0ecbd797b0522b260b4582e1efd497
                         );
                 }
                 else
@@ -399,7 +398,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
                     // Distance on the ground plane, measured as |dx| + |dz| with height left out.
                     // Example: a target 3 units along x and 4 along z gives 7, not 5. Line 375
                     // measures the hit point the same way so the two can be compared.
-                    targetDistance = (float)(
+                    targetDistance = (
                             Mathf.Abs(targetTransform.position.x - owner.lookNozzle.transform.position.x)
                             +
                             Mathf.Abs(targetTransform.position.z - owner.lookNozzle.transform.position.z)
@@ -428,7 +427,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
                                 out hit,
 
 
-                                (float)(
+                                (
                                     owner.theVomitRadius
                                     *
                                     1.5f
@@ -440,7 +439,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
                             !((Component)hit.collider).CompareTag(ALRANOR_StringTable.ALRANOR_969ee980b57b05ad29385b14a3af02457314ffe2f())
                        )
                     {
-                        hitDistance = (float)(
+                        hitDistance = (
                             Mathf.Abs(hit.point.x - owner.lookNozzle.transform.position.x)
                             +
                             Mathf.Abs(hit.point.z - owner.lookNozzle.transform.position.z)
@@ -466,7 +465,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
                         spawnPosition.y = 1.5f;
                         ALRANOR_EnemyAttack.ALRANOR_7fed22bd6345d1ef5b84751c25d7114edf48f9d5 = 32;
                         targetPosition.y = 1.5f;
-                        ALRANOR_EnemyAttack.ALRANOR_5a7b040410b5e74386cc5dce4bf1d7bdf0e71a82 = (float)(
+                        ALRANOR_EnemyAttack.ALRANOR_5a7b040410b5e74386cc5dce4bf1d7bdf0e71a82 = (
                                 ALRANOR_EnemyAttack.ALRANOR_4c02d48cd0e3c4b516a2134992c3d06143c21430 -
                                 ALRANOR_EnemyAttack.ALRANOR_6ccfc5c2e9cde745e45d6639db2782954097db1c
                             );
@@ -478,7 +477,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
                                 0
                             );
                         shootDirection.Normalize();
-                        ALRANOR_EnemyAttack.ALRANOR_1de19bdc3042655a031489113eca48104f2afca5 = (float)(
+                        ALRANOR_EnemyAttack.ALRANOR_1de19bdc3042655a031489113eca48104f2afca5 = (
                                             ALRANOR_EnemyAttack.ALRANOR_7fed22bd6345d1ef5b84751c25d7114edf48f9d5 -
                                             ALRANOR_EnemyAttack.ALRANOR_b6356a4ec9bcca4b5b5c0359054d04c4aa76489c
                                         );

@@ -111,7 +111,7 @@ public class ALRANOR_MinimapMarker : MonoBehaviour
 		{
 			this.fogOfWarObject = ((UnityEngine.GameObject) UnityEngine.Object.Instantiate(((UnityEngine.Object) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.fogOfWarObject), UnityEngine.Vector3.zero, UnityEngine.Quaternion.identity));
 			this.fogOfWarObject.transform.parent = ((MonoBehaviour) this).transform;
-			this.fogOfWarObject.transform.position = new UnityEngine.Vector3(((float) (((MonoBehaviour) this).transform.position.x + 1)), ((float) (((MonoBehaviour) this).transform.position.y + 1)), ((float) (((MonoBehaviour) this).transform.position.z + 1)));
+			this.fogOfWarObject.transform.position = new UnityEngine.Vector3((((MonoBehaviour) this).transform.position.x + 1), (((MonoBehaviour) this).transform.position.y + 1), (((MonoBehaviour) this).transform.position.z + 1));
 			UnityEngine.Color fogColour;
 			fogColour = new UnityEngine.Color(0f, 0f, 0f, 0.95f);
 			if (ALRANOR_WeatherSystem.ALRANOR_currentWeather == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f()) fogColour = new UnityEngine.Color(0.8f, 0.8f, 0.8f, 0.4f);

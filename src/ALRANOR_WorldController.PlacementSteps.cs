@@ -225,7 +225,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
 						// so arrivals spread about ±3 along z.
 						if (ALRANOR_GlobalState.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 == trueValue)
 						{
-							player.transform.position = new UnityEngine.Vector3(22f, 0.5f, 28f + (float)(ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f);
+							player.transform.position = new UnityEngine.Vector3(22f, 0.5f, 28f + (ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f);
 							ALRANOR_WorldController.ALRANOR_16e990ceabdc864a7420ec37b8b14d0cba74d511 = (ALRANOR_WorldController.ALRANOR_3ab455e5145ad7f3d9e876d743bef27a7812f028 + ALRANOR_WorldController.ALRANOR_871f72665708fc53dc90c49f29234288aa5e54d7);
 							// The saved position is updated to the start point, and the flag is
 							// cleared. This means the fixed start is used once, and later

@@ -631,7 +631,7 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_648daec4988d55ab239b406ccb8a598f5dc67476f(), ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(num6.ToString(), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28.ToString()));
 				ALRANOR_2ce0e2389a41b1bba873ebd4f3779676009e7685 = -19.25f;
 			}
-			num4 /= (float)(num6 + num5);
+			num4 /= num6 + num5;
 			ALRANOR_b3010fbf5f0966de63756ba418579980d1955aeb = (int)(ALRANOR_9e09a79d0299c95483bfe35b1d788b4df159d0a3 - ALRANOR_a5ed9dd0aaa0f35bfc535906e75642b4d39d208c);
 		}
 	}

@@ -30,7 +30,7 @@ public class ChatManager : MonoBehaviour
     private Text CreateMessageObject()
     {
         Text message;
-        message=((GameObject)Object.Instantiate(messagePrefab,Vector3.zero,Quaternion.identity)).GetComponent<Text>();
+        message=Object.Instantiate(messagePrefab,Vector3.zero,Quaternion.identity).GetComponent<Text>();
         // Parenting to the holder keeps pooled lines inside the message list.
         message.transform.parent=chatBoxMessageHolder;
         message.gameObject.SetActive(false);

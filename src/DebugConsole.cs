@@ -127,14 +127,14 @@ public class DebugConsole : UnityEngine.MonoBehaviour
 	// Each field is saved, overwritten and restored, so only pendingValues actually changes.
 	System.Collections.Generic.Dictionary<string, string> stored = storedValues;
 	storedValues =	new System.Collections.Generic.Dictionary<string, string>();
-	storedValues =	(System.Collections.Generic.Dictionary<string, string>)stored;
+	storedValues =	stored;
 	pendingValues =	new System.Collections.Generic.Dictionary<string, string>();
 	string savedChecksum =	checksum;
 	checksum =	new string(((char) 0), 0);
-	checksum =	(string)savedChecksum;
+	checksum =	savedChecksum;
 	string savedTime =	lastSaveTime;
 	lastSaveTime =	new string(((char) 0), 0);
-	lastSaveTime = (string)savedTime;
+	lastSaveTime = savedTime;
 	int savedMultiplier =	multiplier;
 	int reset = default(int);
 	multiplier =	reset;
