@@ -594,26 +594,22 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 			// 1.2 and 1.5. Each bound is exclusive, so level 25 gets 0.9, not 0.6.
 			if (num2 < 25)
 			{
-				float num3 = 0.6f;
-				num4 = num3;
+				num4 = 0.6f;
 				ALRANOR_3426bb9e3aa8c0c2a30a7b3575096e4006e2c094 = 19.75f - ALRANOR_a1f914d3ff8c863005fe2834b4d98db404d46235;
 			}
 			else if (num2 < 50)
 			{
-				float num3 = 0.9f;
-				num4 = num3;
+				num4 = 0.9f;
 				ALRANOR_e70c416610613a424b55557bf0b890bdae5141cf = (int)num;
 			}
 			else if (num2 < 75)
 			{
-				float num3 = 1.2f;
-				num4 = num3;
+				num4 = 1.2f;
 				ALRANOR_a1f914d3ff8c863005fe2834b4d98db404d46235 = -44.5f;
 			}
 			else
 			{
-				float num3 = 1.5f;
-				num4 = num3;
+				num4 = 1.5f;
 				ALRANOR_3426bb9e3aa8c0c2a30a7b3575096e4006e2c094 = 85.75f;
 			}
 			float num5 = 1.7f;

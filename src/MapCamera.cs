@@ -250,9 +250,7 @@ public partial class MapCamera : MonoBehaviour
 					
 						var mapValue = UnityScript.Lang.UnityBuiltins.parseInt(partsName[1]);
 					
-						var fullName = ALRANOR_WorldMap.ALRANOR_GetCellCaption(bytesValue, mapValue);
-
-						fullName2 = fullName;
+						fullName2 = ALRANOR_WorldMap.ALRANOR_GetCellCaption(bytesValue, mapValue);
 				
 						// The two strip phrases are removed so that only the distinctive part of
 						// the area name is drawn.

@@ -42,9 +42,7 @@ public class MeshFader : MonoBehaviour
 		}
 		float alpha = fadeValue;
 		Color color = cachedMaterial.color;
-		var newAlpha = alpha;
-		color.a = newAlpha;
-		var newColor = color;
-		cachedMaterial.color = newColor;
+		color.a = alpha;
+		cachedMaterial.color = color;
 	}
 }

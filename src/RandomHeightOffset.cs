@@ -7,9 +7,7 @@ public class RandomHeightOffset : MonoBehaviour
 		// Adds a small height offset: e.g. Rand returning 500 lifts y by 0.005 units.
 		float newY = transform.position.y + UnityScript.Lang.UnityBuiltins.parseFloat(RandomUtility.Rand(0, 1000)) * 0.00001f;
 		Vector3 position = transform.position;
-		var y = newY;
-		position.y = y;
-		var newPosition = position;
-		transform.position = newPosition;
+		position.y = newY;
+		transform.position = position;
 	}
 }
