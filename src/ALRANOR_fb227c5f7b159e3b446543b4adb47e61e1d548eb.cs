@@ -594,26 +594,22 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 			// 1.2 and 1.5. Each bound is exclusive, so level 25 gets 0.9, not 0.6.
 			if (num2 < 25)
 			{
-				float num3 = 0.6f;
-				num4 = num3;
+				num4 = 0.6f;
 				ALRANOR_3426bb9e3aa8c0c2a30a7b3575096e4006e2c094 = 19.75f - ALRANOR_a1f914d3ff8c863005fe2834b4d98db404d46235;
 			}
 			else if (num2 < 50)
 			{
-				float num3 = 0.9f;
-				num4 = num3;
+				num4 = 0.9f;
 				ALRANOR_e70c416610613a424b55557bf0b890bdae5141cf = (int)num;
 			}
 			else if (num2 < 75)
 			{
-				float num3 = 1.2f;
-				num4 = num3;
+				num4 = 1.2f;
 				ALRANOR_a1f914d3ff8c863005fe2834b4d98db404d46235 = -44.5f;
 			}
 			else
 			{
-				float num3 = 1.5f;
-				num4 = num3;
+				num4 = 1.5f;
 				ALRANOR_3426bb9e3aa8c0c2a30a7b3575096e4006e2c094 = 85.75f;
 			}
 			float num5 = 1.7f;
@@ -631,7 +627,7 @@ public partial class ALRANOR_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBeha
 				ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_648daec4988d55ab239b406ccb8a598f5dc67476f(), ALRANOR_StringTable.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(num6.ToString(), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28.ToString()));
 				ALRANOR_2ce0e2389a41b1bba873ebd4f3779676009e7685 = -19.25f;
 			}
-			num4 /= (float)(num6 + num5);
+			num4 /= num6 + num5;
 			ALRANOR_b3010fbf5f0966de63756ba418579980d1955aeb = (int)(ALRANOR_9e09a79d0299c95483bfe35b1d788b4df159d0a3 - ALRANOR_a5ed9dd0aaa0f35bfc535906e75642b4d39d208c);
 		}
 	}
