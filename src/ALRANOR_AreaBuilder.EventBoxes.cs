@@ -134,7 +134,7 @@ public partial class ALRANOR_AreaBuilder : MonoBehaviour
     /// Destroys every object in the scene holding the box component, not just those this class
     /// spawned, including pooled spares and event boxes.
     /// </summary>
-    public virtual void ALRANOR_0590e907b892edf9d3874413379bcaae493966c8()
+    public virtual void ALRANOR_DestroySearchBoxes()
     {
         ALRANOR_SearchBox[] boxes = Object.FindObjectsOfType<ALRANOR_SearchBox>();
         for (var index = 0; index < boxes.Length; index++)

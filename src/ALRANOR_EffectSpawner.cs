@@ -239,15 +239,15 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     {
         // Contains throws on a null searchType, so callers must always pass a string.
         if ((searchType.Contains((ALRANOR_StringTable.ALRANOR_34d681c62748028758a13c3f87335d3e8acebff1f()))))
-            ALRANOR_0d9c171b6860a488569111110da1a5135db94b8e(position);
+            ALRANOR_SpawnEasterBurst(position);
         else
         {
             if ((searchType.Contains((ALRANOR_StringTable.ALRANOR_8109a687de1e0f08708256c73ae9c9039541d91cf()))))
-                ALRANOR_78a43791fb3f60ad726ce2abf74b71eaff2812ba(position);
+                ALRANOR_SpawnSandBurst(position);
             else
             {
                 if ((searchType.Contains((ALRANOR_StringTable.ALRANOR_43d175a66896fae835f40b5bc58b04b598bab82cf()))))
-                    ALRANOR_5dd8a7c7cbf6257ccae3e15c6500f192556eb9fe(position);
+                    ALRANOR_SpawnHalloweenBurst(position);
                 else
                     ALRANOR_SpawnCryoBurst(position);
             }
@@ -271,7 +271,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
         ALRANOR_CosmeticExplosion effect=explosion.GetComponent<ALRANOR_CosmeticExplosion>();
         effect.ALRANOR_Explode();
     }
-    public static void ALRANOR_0d9c171b6860a488569111110da1a5135db94b8e(UnityEngine.Vector3 position)
+    public static void ALRANOR_SpawnEasterBurst(UnityEngine.Vector3 position)
     {
         object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "cosmeticEasterExplosion");
         if (!(prefab is UnityEngine.Object))
@@ -283,7 +283,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
         ALRANOR_CosmeticExplosion effect=explosion.GetComponent<ALRANOR_CosmeticExplosion>();
         effect.ALRANOR_Explode();
     }
-    public static void ALRANOR_78a43791fb3f60ad726ce2abf74b71eaff2812ba(UnityEngine.Vector3 position)
+    public static void ALRANOR_SpawnSandBurst(UnityEngine.Vector3 position)
     {
         object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "cosmeticSandExplosion");
         if (!(prefab is UnityEngine.Object))
@@ -295,7 +295,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
         ALRANOR_CosmeticExplosion effect=explosion.GetComponent<ALRANOR_CosmeticExplosion>();
         effect.ALRANOR_Explode();
     }
-    public static void ALRANOR_5dd8a7c7cbf6257ccae3e15c6500f192556eb9fe(UnityEngine.Vector3 position)
+    public static void ALRANOR_SpawnHalloweenBurst(UnityEngine.Vector3 position)
     {
         object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "cosmeticHalloweenExplosion");
         if (!(prefab is UnityEngine.Object))
@@ -682,7 +682,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     /// <summary>
     /// Smoke that copies the source's rotation and world position once, without parenting.
     /// </summary>
-    public static UnityEngine.GameObject ALRANOR_1985c815322f055b22231d87a027b9b82d6b8ada(UnityEngine.GameObject source)
+    public static UnityEngine.GameObject ALRANOR_SpawnSmokeAt(UnityEngine.GameObject source)
     {
         object prefab=UnityScript.Lang.UnityRuntimeServices.GetProperty(ALRANOR_effectManifest, "smokeSystemPrefab");
         if (!(prefab is UnityEngine.Object))

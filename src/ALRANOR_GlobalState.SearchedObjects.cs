@@ -53,7 +53,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
         // A stored count of zero or less leaves the current count untouched.
         if (count > 0)
         {
-            ALRANOR_6edf6027c5019e2cb626478517ea7cbc63fe5396 = count;
+            ALRANOR_searchedCount = count;
         }
 
         string list = SaveData.GetString(SaveKeys.SearchedObjectsKey(), true);
@@ -82,6 +82,6 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
         foreach (object name in searchedObjects.Keys)
             names.Add(name.ToString());
         SaveData.Save(SaveKeys.SearchedObjectsKey(), string.Join(",", names.ToArray()), true);
-        SaveData.Save(SaveKeys.SearchedCountKey(), ALRANOR_6edf6027c5019e2cb626478517ea7cbc63fe5396, true);
+        SaveData.Save(SaveKeys.SearchedCountKey(), ALRANOR_searchedCount, true);
     }
 }

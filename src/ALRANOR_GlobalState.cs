@@ -217,7 +217,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
     [NonSerialized]
     public static bool ALRANOR_ed67a3327c5ef4c7ebe763c456af33e1e9b9bebd;
     [NonSerialized]
-    public static int ALRANOR_6edf6027c5019e2cb626478517ea7cbc63fe5396;
+    public static int ALRANOR_searchedCount;
     [NonSerialized]
     private static int ALRANOR_f66e4e798cbb01c933d705d10a1387210f51c7ca;
     [NonSerialized]

@@ -72,7 +72,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
 
             // Drawing the Tooltip
             GUI.Box(tooltipRect, string.Empty);
-            GUI.Label(tooltipRect2, ALRANOR_WeatherSystem.ALRANOR_b3ddd18f6ed8db6ea6742480dc1ebc878c232321(), myLabel);
+            GUI.Label(tooltipRect2, ALRANOR_WeatherSystem.ALRANOR_GetTimeOfDayDescription(), myLabel);
             ALRANOR_acfe362e7ac2c248b81b6f91841faf2de8e30d6e = 16;
         }
 
@@ -104,7 +104,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
 
             // Drawing the Tooltip
             GUI.Box(tooltipRect, string.Empty);
-            GUI.Label(tooltipRect2, ALRANOR_WeatherSystem.ALRANOR_5b787a1fddf16ef8014842f93b089bf399790109(), myLabel);
+            GUI.Label(tooltipRect2, ALRANOR_WeatherSystem.ALRANOR_GetWeatherDescription(), myLabel);
             ALRANOR_1795b5024e90cd029f39193c09cea1af09ce9a30 = 35.5f - ALRANOR_9dad4fb258ccd8dc972f46134e810bc984c3e560;
         }
     }

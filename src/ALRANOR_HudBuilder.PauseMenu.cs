@@ -198,7 +198,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
                                        !hideBackpack, string.Empty);
             ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f = (int) filler3;
             if (previousHidden != hideBackpack)
-                ALRANOR_fe1ce281c0c49e84b63ba99afbe155a5aa2ac4ae(hideBackpack);
+                ALRANOR_SetHideBackpack(hideBackpack);
             GUI.Label(new Rect(ALRANOR_halfScreenWidth - 50 - 160,
                                ALRANOR_halfScreenHeight - 90,
                                200,

@@ -7,7 +7,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     // The menu skin, the hard-mode flag and the fade flag that the setters below write.
     public static UnityEngine.GUISkin menuSkin;
     public static bool hardModeOn, isFading;
- public static void ALRANOR_fe1ce281c0c49e84b63ba99afbe155a5aa2ac4ae ( object toggle ) {
+ public static void ALRANOR_SetHideBackpack ( object toggle ) {
 {
 hideBackpack = RuntimeServices.UnboxBoolean(toggle);
 ALRANOR_PrefsUtility.ALRANOR_SetInt("ALRANOR_0f75848336bbe7b7347b57a1ef73a13e12be2e64", hideBackpack);

@@ -142,7 +142,7 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 			// player; it repeats the placement in ALRANOR_ApplyMapSnippet,
 			// and the two copies must stay identical. The fixed part is 19980.5 - 0.025 + 0.5 =
 			// 19980.975 on x and 20019.975 on z, before the per-cell terms are added.
-			ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position = new UnityEngine.Vector3( (float)19980.5 + ( ALRANOR_WorldMap.ALRANOR_93fbfd75e037c0dbe306e4e583490100c6a94521 - 1 ) - 0.025f + 0.5f , (float)20000.1 , (float)20019.5 + -ALRANOR_WorldMap.ALRANOR_5b378db54d8659491aef1534ca43d74a3e4cc50d - 0.025f + 0.5f );
+			ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position = new UnityEngine.Vector3( (float)19980.5 + ( ALRANOR_WorldMap.ALRANOR_cellX - 1 ) - 0.025f + 0.5f , (float)20000.1 , (float)20019.5 + -ALRANOR_WorldMap.ALRANOR_cellY - 0.025f + 0.5f );
 			// The minimap reset in this branch drops minimapSize to 0 whenever the snippet view is
 			// on, keeping the snippet in place of the normal minimap after the flag in a forces
 			// the normal view.
@@ -287,7 +287,7 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 			minimapSize = 0;
 			ALRANOR_HudBuilder.ALRANOR_bigMapRoot.SetActive( true );
 			((UnityEngine.Behaviour)ALRANOR_HudBuilder.ALRANOR_mapCamera).enabled = true;
-			ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position = new UnityEngine.Vector3( (float)19980.5 + ( ALRANOR_WorldMap.ALRANOR_93fbfd75e037c0dbe306e4e583490100c6a94521 - 1 ) - 0.025f + 0.5f , (float)20000.1 , (float)20019.5 + -ALRANOR_WorldMap.ALRANOR_5b378db54d8659491aef1534ca43d74a3e4cc50d - 0.025f + 0.5f );
+			ALRANOR_HudBuilder.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position = new UnityEngine.Vector3( (float)19980.5 + ( ALRANOR_WorldMap.ALRANOR_cellX - 1 ) - 0.025f + 0.5f , (float)20000.1 , (float)20019.5 + -ALRANOR_WorldMap.ALRANOR_cellY - 0.025f + 0.5f );
 			UnityEngine.GameObject a = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 			if( (bool)(UnityEngine.Object)a ) {
 				float b = a.transform.position.x;

@@ -608,11 +608,11 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 		bool flag = this.sprintHeld;
 		if (flag)
 		{
-			this.movementComponent.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+			this.movementComponent.ALRANOR_SetRunning(1);
 		}
 		else
 		{
-			this.movementComponent.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(0);
+			this.movementComponent.ALRANOR_SetRunning(0);
 		}
 	}
 

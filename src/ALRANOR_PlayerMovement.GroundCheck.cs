@@ -7,7 +7,7 @@ using Boo.Lang;
 
 public partial class ALRANOR_PlayerMovement : MonoBehaviour {
 
-	bool ALRANOR_7195a2550f1a8b55e5beeaf8f0af853512b33121(Vector3 position, float radius) {
+	bool ALRANOR_IsBlockedAt(Vector3 position, float radius) {
 		{
 			// The sphere is raised by its radius so its bottom touches the given point; a radius
 			// of 0.5 checks the volume from position up to position plus 1 in Y.

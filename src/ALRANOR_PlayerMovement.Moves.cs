@@ -96,12 +96,12 @@ public partial class ALRANOR_PlayerMovement
                     playerRigidBody.AddForce(-dampingForceVector);
                 }
             }
-            if (!ALRANOR_7195a2550f1a8b55e5beeaf8f0af853512b33121(target + new Vector3(0, 0.7f, 0), 0.25f))
+            if (!ALRANOR_IsBlockedAt(target + new Vector3(0, 0.7f, 0), 0.25f))
                 playerRigidBody.MovePosition(target);
             else
             {
                 target = transform.position + dir * time * 0.5f;
-                if (!ALRANOR_7195a2550f1a8b55e5beeaf8f0af853512b33121(target + new Vector3(0, 0.7f, 0), 0.25f))
+                if (!ALRANOR_IsBlockedAt(target + new Vector3(0, 0.7f, 0), 0.25f))
                     playerRigidBody.MovePosition(target);
             }
         }
@@ -155,7 +155,7 @@ public partial class ALRANOR_PlayerMovement
     }
 
     // Running on or off: player 0 starts a run only above 3.48 energy and keeps it down to 0.0012.
-    public virtual void ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(int run)
+    public virtual void ALRANOR_SetRunning(int run)
     {
         bool running = run != 0;
         if (running && playerNum == 0 && (!(runEnergy > 0.0012f) || !(runEnergy > 3.48f) && !runOn))

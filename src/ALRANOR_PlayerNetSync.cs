@@ -217,7 +217,7 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
                             }
                         }
                     }
-                    movementComponent.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6((int) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_b16a2bce11bb7c869a047c0dc15630bb0fbc08d5[playerNum]));
+                    movementComponent.ALRANOR_SetRunning((int) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_b16a2bce11bb7c869a047c0dc15630bb0fbc08d5[playerNum]));
                     float p1 = plyX-((Component) this).gameObject.transform.position.x;
                     float p2 = plyZ-((Component) this).gameObject.transform.position.z;
                     int diffThresh = 3;

@@ -64,7 +64,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
         // A single ray stops at the first collider it hits, so only one target is damaged.
         if(Physics.Raycast(gNozz.transform.position, (Vector3)direction, out hit, RuntimeServices.UnboxSingle(range), RuntimeServices.UnboxInt32(layerMask))) {
             ALRANOR_16a6d092abcf93e7cf09b70fa9fe9812a8246ea9(hit, direction);
-            ALRANOR_b73c479f6746eab8d776def86338b4feed2c819e(hit, direction, damage, force, damageBonus, crit, range, shotIndex, layerMask, skipFirstShotExplode);
+            ALRANOR_HandleHit(hit, direction, damage, force, damageBonus, crit, range, shotIndex, layerMask, skipFirstShotExplode);
         } else {
             ALRANOR_80930dcad81ceafa26b3620d817fecc7cc64d10a(direction, range);
         }
@@ -96,7 +96,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
                 }
                 // A false return from the hit handler ends the piercing early, even when the hit
                 // limit has not been reached.
-                if(!ALRANOR_b73c479f6746eab8d776def86338b4feed2c819e(hit[i], direction, newForce, force, damageBonus, crit, range, shotIndex, layerMask, skipFirstShotExplode)) break;
+                if(!ALRANOR_HandleHit(hit[i], direction, newForce, force, damageBonus, crit, range, shotIndex, layerMask, skipFirstShotExplode)) break;
             }
         }
         // lastHit stays default unless some collider was added to the set, so the set's count

@@ -121,7 +121,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 		ALRANOR_f6d1a23e98d1ed6cbeb9c03e9c4d936fce0c2563 = (int)thirdValue;
 	}
 
-	private float ALRANOR_82cda7e3aaeac29ff72f012b1ae01fcc5e50576f(object damage, RaycastHit hit)
+	private float ALRANOR_ApplyDamageFalloff(object damage, RaycastHit hit)
 	{
 		float junkValue = 32f;
 		// A falloff amount of -1 turns falloff off, and the damage passes through unscaled. Any
@@ -159,7 +159,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 		}
 	}
 
-	private float ALRANOR_cc1c15b500b393f5c32926c8bc84cfe5872872d3(object force, RaycastHit hit)
+	private float ALRANOR_ApplyForceFalloff(object force, RaycastHit hit)
 	{
 		// Knockback force follows the same -1 rule and the same distance inputs as damage falloff,
 		// so the two scale together.
@@ -186,7 +186,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 		}
 	}
 
-	private bool ALRANOR_45b5a571c77e2f551167e0f22946f12935bbd1eb(RaycastHit hit, object direction, object damage, object crit, object force, object extraArg, object sourceArg, object layerMask)
+	private bool ALRANOR_HitEnemy(RaycastHit hit, object direction, object damage, object crit, object force, object extraArg, object sourceArg, object layerMask)
 	{
 		float junkValue = -55.75f;
 		int result;

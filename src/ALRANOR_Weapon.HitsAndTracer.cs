@@ -7,7 +7,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
     /// `isSecondary` and `layerMask` arrive boxed, so they are unboxed or compared through the Boo
     /// runtime helpers.
     /// </summary>
-    private bool ALRANOR_3016ce2e6046fa29ee997c09aaadb0979f4e6f0e(RaycastHit hit, object direction, object damage, object force, object forceScale, object crit, object hitInfo, object isSecondary, object layerMask)
+    private bool ALRANOR_HitBoss(RaycastHit hit, object direction, object damage, object force, object forceScale, object crit, object hitInfo, object isSecondary, object layerMask)
     {
         // The crit counter is bumped only when all three hold: `crit` equals 1, the shooter is
         // player 0, and the shot is not from the secondary fire.

@@ -51,16 +51,16 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
 			range, rof, layerMask, multishot));
 	}
 	
-	private bool ALRANOR_b73c479f6746eab8d776def86338b4feed2c819e (RaycastHit hit, object direction,
+	private bool ALRANOR_HandleHit (RaycastHit hit, object direction,
 		object spray, object force, object recoil,
 		object crit, object range, object rof, object layerMask, object multishot
 	) {
-		spray = ALRANOR_82cda7e3aaeac29ff72f012b1ae01fcc5e50576f(spray, hit);
+		spray = ALRANOR_ApplyDamageFalloff(spray, hit);
 		if(hit.collider.CompareTag(BuffData.EnemyTag()))
-			return ALRANOR_45b5a571c77e2f551167e0f22946f12935bbd1eb(hit, direction, spray,
+			return ALRANOR_HitEnemy(hit, direction, spray,
 				crit, force, recoil, rof, layerMask);
 		else if(hit.collider.CompareTag(BuffData.BossTag()))
-			return ALRANOR_3016ce2e6046fa29ee997c09aaadb0979f4e6f0e(hit, direction, spray,
+			return ALRANOR_HitBoss(hit, direction, spray,
 				force, recoil, crit, rof, multishot, layerMask);
 		else return hit.collider.CompareTag(BuffData.ObjectTag())
 				&& ALRANOR_611f2452ef8227a1854ffa51b5e05f88636e0460(hit, direction, spray,

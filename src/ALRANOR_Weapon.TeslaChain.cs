@@ -101,7 +101,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
 		}
 		// If the first strike is not accepted, the chain never starts, and currentWeaponHitCount
 		// is not reset at the end.
-		if ( !this.ALRANOR_b73c479f6746eab8d776def86338b4feed2c819e(firstHit, direction, damage, force, ALRANOR_ff1180fdcd02a9f72980a0eb13435d42f20b2f06, crit, baseRange, ALRANOR_67541015dcf8f671e8229041f43030a5ebea239f, layerMask, ALRANOR_72eeef672de1827233a05b3762ff08b28ec83a97) )
+		if ( !this.ALRANOR_HandleHit(firstHit, direction, damage, force, ALRANOR_ff1180fdcd02a9f72980a0eb13435d42f20b2f06, crit, baseRange, ALRANOR_67541015dcf8f671e8229041f43030a5ebea239f, layerMask, ALRANOR_72eeef672de1827233a05b3762ff08b28ec83a97) )
 			yield break;
 		// Targets are recorded by root GameObject, so every collider of one enemy counts as the
 		// same target and is never struck twice in one chain.
@@ -197,7 +197,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
 							// Chain hits use the chain range and force multiplied by
 							// chainForceMulti. A rejected hit moves on to the next candidate
 							// without marking it as visited.
-							if ( !this.ALRANOR_b73c479f6746eab8d776def86338b4feed2c819e(chainHit, chainDirection, damage, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", force, chainForceMulti), ALRANOR_ff1180fdcd02a9f72980a0eb13435d42f20b2f06, crit, chainRange, ALRANOR_67541015dcf8f671e8229041f43030a5ebea239f, layerMask, ALRANOR_72eeef672de1827233a05b3762ff08b28ec83a97) ) {
+							if ( !this.ALRANOR_HandleHit(chainHit, chainDirection, damage, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", force, chainForceMulti), ALRANOR_ff1180fdcd02a9f72980a0eb13435d42f20b2f06, crit, chainRange, ALRANOR_67541015dcf8f671e8229041f43030a5ebea239f, layerMask, ALRANOR_72eeef672de1827233a05b3762ff08b28ec83a97) ) {
 								continue;
 							}
 							Vector3 targetPoint = new Vector3(chainHit.collider.transform.position.x, 1.5f, chainHit.collider.transform.position.z);

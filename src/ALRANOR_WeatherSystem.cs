@@ -712,7 +712,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	/// Player-facing text for the stored time. It returns an empty string before the first applied
 	/// call or for an unknown time.
 	/// </summary>
-	public static string ALRANOR_b3ddd18f6ed8db6ea6742480dc1ebc878c232321()
+	public static string ALRANOR_GetTimeOfDayDescription()
 	{
 		string description = string.Empty;
 		string time = ALRANOR_currentTime;
@@ -743,11 +743,11 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	/// Player-facing text for the stored weather. Inside, the indoor variant is used instead. The
 	/// map checks rename the effect without changing its numbers.
 	/// </summary>
-	public static string ALRANOR_5b787a1fddf16ef8014842f93b089bf399790109()
+	public static string ALRANOR_GetWeatherDescription()
 	{
 		string description = string.Empty;
 		string result;
-		if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47) result = ALRANOR_b5e69fa126dd31e5881c24a939a9bb9661d6fad0(); else
+		if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47) result = ALRANOR_GetIndoorWeatherDescription(); else
 		{
 			string weather = ALRANOR_currentWeather;
 			if (weather == ALRANOR_StringTable.ALRANOR_adff0278f326fb059876d6fa40647fc0f55c6a45f())
@@ -796,7 +796,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	/// Indoor variants of the weather text. Some effects report none, and rain and storm report
 	/// reduced values.
 	/// </summary>
-	public static string ALRANOR_b5e69fa126dd31e5881c24a939a9bb9661d6fad0()
+	public static string ALRANOR_GetIndoorWeatherDescription()
 	{
 		string description = string.Empty;
 		string weather = ALRANOR_currentWeather;

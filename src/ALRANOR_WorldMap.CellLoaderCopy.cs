@@ -61,9 +61,9 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
                 // at most 59 and sm at most 55 so that sl+1 and sm+1 remain inside the grid.
                 if (sl > 59) sl = 59;
                 if (sm > 55) sm = 55;
-                ALRANOR_93fbfd75e037c0dbe306e4e583490100c6a94521 = sl;
+                ALRANOR_cellX = sl;
                 ALRANOR_880fc52345979a1292872ad850595aa58919e183 = (int)(58.25f + ALRANOR_04ca03493e8192d77a20c981a9026100667cd5f6);
-                ALRANOR_5b378db54d8659491aef1534ca43d74a3e4cc50d = sm;
+                ALRANOR_cellY = sm;
                 ALRANOR_98440232c3a302c975b6bc3535aea69a5d1baeaa = 55 - ALRANOR_fb31977f2c6e9c30bc3551e911478d4d49b78360;
                 ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_seasonalMaterialEdits.ALRANOR_ApplyTextures(ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47);
                 ALRANOR_70aa2aa3a5488d7243135e0eff6f3e5a64956f9c = -29f;

@@ -18,8 +18,8 @@ public partial class ALRANOR_WorldMap : MonoBehaviour
 	public static int ALRANOR_d57c140c9127d70fa0b5444d6e0dda3833d048fe;
 	public static int ALRANOR_17bd706c513d247761a69a84b0d3e21e5d8c598c;
 	public static DistChecker ALRANOR_2d3ae583537997e289375274cc5d2908d134b0fe;
-	public static int ALRANOR_93fbfd75e037c0dbe306e4e583490100c6a94521;
-	public static int ALRANOR_5b378db54d8659491aef1534ca43d74a3e4cc50d;
+	public static int ALRANOR_cellX;
+	public static int ALRANOR_cellY;
 	public static bool ALRANOR_f181c634138b8e7dab7ec9a0b2f0d8dab9e7335d;
 	public static bool ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330;
 	public static bool ALRANOR_9531c0a7f192aa11ea3088b10729d4f02aefc8de;

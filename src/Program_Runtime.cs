@@ -8,7 +8,7 @@ public partial class Program_Runtime : MonoBehaviour
 		//Saved number is only taken when it is above zero
 		int saved = ALRANOR_PrefsUtility.ALRANOR_GetInt(ALRANOR_StringTable.ALRANOR_3236d4d24b4eb7488fa8aef3df43cd4864d0ea54f(), true);
 		// Zero or negative keeps the current value rather than overwriting it.
-		if (saved > 0) ALRANOR_6edf6027c5019e2cb626478517ea7cbc63fe5396 = saved;
+		if (saved > 0) ALRANOR_searchedCount = saved;
 		
 		//Saved list of searched objects, separated by commas
 		string files = ALRANOR_PrefsUtility.ALRANOR_GetString(ALRANOR_StringTable.ALRANOR_49a0b798213010ecbd3183ccc3de24b9f5be6decf(), true);

@@ -554,10 +554,10 @@ public class LevelEntryAndHudScreenTests
     public void TheBackpackToggleHidesOrShowsTheBackpackAndKeepsTheChoice()
     {
         EnginePlayer.Reset();
-        ALRANOR_HudBuilder.ALRANOR_fe1ce281c0c49e84b63ba99afbe155a5aa2ac4ae(true);
+        ALRANOR_HudBuilder.ALRANOR_SetHideBackpack(true);
         Assert.True(BackpackView.hidden);
         Assert.Equal(1, PlayerPrefs.GetInt("ALRANOR_0f75848336bbe7b7347b57a1ef73a13e12be2e64"));
-        ALRANOR_HudBuilder.ALRANOR_fe1ce281c0c49e84b63ba99afbe155a5aa2ac4ae(false);
+        ALRANOR_HudBuilder.ALRANOR_SetHideBackpack(false);
         Assert.False(BackpackView.hidden);
         Assert.Equal(0, PlayerPrefs.GetInt("ALRANOR_0f75848336bbe7b7347b57a1ef73a13e12be2e64"));
     }
@@ -749,7 +749,7 @@ public class LevelEntryAndHudScreenTests
         ALRANOR_HudBuilder.ALRANOR_dayTimeIcon = new Texture2D(64, 64) { name = "position" };
         ALRANOR_HudBuilder.ALRANOR_weatherIcon = new Texture2D(64, 64) { name = "expand" };
         ALRANOR_WeatherSystem.ALRANOR_currentTime = S.ALRANOR_92bd1fa48dbf5760be194b876b3be86a16503db6f();
-        string tooltip = "label: " + ALRANOR_WeatherSystem.ALRANOR_b3ddd18f6ed8db6ea6742480dc1ebc878c232321();
+        string tooltip = "label: " + ALRANOR_WeatherSystem.ALRANOR_GetTimeOfDayDescription();
         DrawEachFrame(ALRANOR_HudBuilder.ALRANOR_DrawMinimapIcons);
         // The mouse on the position icon: 32 by 32 at x 1024 - (180 + 75), y 18.
         Input.mousePosition = new Vector3(1024 - 255 + 31, Screen.height - 49, 0f);

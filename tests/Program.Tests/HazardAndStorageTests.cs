@@ -845,12 +845,12 @@ public class LogHudAndMoverTests
         var movement = player.AddComponent<ALRANOR_PlayerMovement>();
         player.SetActive(true);
         movement.runEnergy = 3f;
-        movement.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+        movement.ALRANOR_SetRunning(1);
         Assert.False(movement.runOn);
         movement.runEnergy = 4f;
-        movement.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+        movement.ALRANOR_SetRunning(1);
         movement.runEnergy = 1f;
-        movement.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+        movement.ALRANOR_SetRunning(1);
         Assert.True(movement.runOn);
         movement.ALRANOR_MoveInDirection(Vector3.right, 0);
         Assert.Equal(0.94f, movement.runEnergy, 4);
@@ -862,10 +862,10 @@ public class LogHudAndMoverTests
         EnginePlayer.Run(26);
         Assert.False(movement.isPlayerStunned);
         movement.runEnergy = 0.001f;
-        movement.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+        movement.ALRANOR_SetRunning(1);
         Assert.False(movement.runOn);
         movement.ALRANOR_InitPlayer(1, 0);
-        movement.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+        movement.ALRANOR_SetRunning(1);
         Assert.True(movement.runOn);
     }
 

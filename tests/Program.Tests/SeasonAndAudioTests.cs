@@ -319,14 +319,14 @@ public class SeasonAndAudioTests
         ALRANOR_GlobalState.ResetSearchedObjects();
         ALRANOR_GlobalState.searchedObjects["crate"] = true;
         ALRANOR_GlobalState.searchedObjects["locker"] = true;
-        ALRANOR_GlobalState.ALRANOR_6edf6027c5019e2cb626478517ea7cbc63fe5396 = 2;
+        ALRANOR_GlobalState.ALRANOR_searchedCount = 2;
         ALRANOR_GlobalState.SaveSearchedObjects();
         ALRANOR_GlobalState.searchedObjects.Clear();
-        ALRANOR_GlobalState.ALRANOR_6edf6027c5019e2cb626478517ea7cbc63fe5396 = 0;
+        ALRANOR_GlobalState.ALRANOR_searchedCount = 0;
         ALRANOR_GlobalState.LoadSearchedObjects();
         Assert.True(ALRANOR_GlobalState.searchedObjects.ContainsKey("locker"));
         Assert.Equal(2, ALRANOR_GlobalState.searchedObjects.Count);
-        Assert.Equal(2, ALRANOR_GlobalState.ALRANOR_6edf6027c5019e2cb626478517ea7cbc63fe5396);
+        Assert.Equal(2, ALRANOR_GlobalState.ALRANOR_searchedCount);
         ALRANOR_GlobalState.ResetSearchedObjects();
         ALRANOR_GlobalState.LoadSearchedObjects();
         Assert.Empty(ALRANOR_GlobalState.searchedObjects);

@@ -700,8 +700,8 @@ public class WorldEffectAndBlastTests
         Assert.True(cache.cached_mainCameraAudioSource.isPlaying);
         Assert.False(lamp.enabled);
         Assert.True(cache.cached_sunLight.enabled);
-        Assert.StartsWith("Morning:", ALRANOR_WeatherSystem.ALRANOR_b3ddd18f6ed8db6ea6742480dc1ebc878c232321());
-        Assert.StartsWith("Fog:", ALRANOR_WeatherSystem.ALRANOR_5b787a1fddf16ef8014842f93b089bf399790109());
+        Assert.StartsWith("Morning:", ALRANOR_WeatherSystem.ALRANOR_GetTimeOfDayDescription());
+        Assert.StartsWith("Fog:", ALRANOR_WeatherSystem.ALRANOR_GetWeatherDescription());
         var cam = camera.AddComponent<MainCamera>();
         cam.enabled = false;
         cam.StartCoroutine(cam.GlareLoop());
