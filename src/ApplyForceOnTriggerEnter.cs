@@ -33,8 +33,8 @@ public class ApplyForceOnTriggerEnter : MonoBehaviour {
 	public void Update () {
 	 	// Keeps the object inside the 14 to 186 square on X and Z every frame, leaving Y free; an
 	 	// object at x = 200 snaps back to 186.
-	 	float x1 = Mathf.Clamp(transform.position.x, 14f, 186);
-	 	float z1 = Mathf.Clamp (transform.position.z, 14f, 186);
+	 	float x1 = Mathf.Clamp(transform.position.x, clampX1, clampX2);
+	 	float z1 = Mathf.Clamp (transform.position.z, clampZ1, clampZ2);
  	 	
 		transform.position = new Vector3(x1, transform.position.y, z1);
 	}
