@@ -672,7 +672,7 @@ public class ALRANOR_PlayerInput : MonoBehaviour
 				float x = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.transform.rotation.eulerAngles.x;
 				// This offset is zero at a camera pitch of 35 degrees. At 45 degrees it is tan(-10
 				// degrees), about -0.176. At 25 degrees it is about +0.176.
-				float num2 = Mathf.Tan(0.017453292f * (35f - x));
+				float num2 = Mathf.Tan(Mathf.Deg2Rad * (35f - x));
 				float z = 0.01f;
 				float num3 = 0.15f;
 				// Left of the screen threshold, the x offset changes sign and the z offset changes

@@ -133,10 +133,10 @@ public class CastCircle : MonoBehaviour {
 		// Runs segments + 1 times so the last point lands back on the first and closes the ring.
 		// With segments = 36 that is 37 points, 10 degrees apart.
 		for (int i = 0; i < (segments + 1); i++) {
-			// 0.0174532924 converts degrees to radians. Sin goes on x and cos on z, so with the
+			// Mathf.Deg2Rad converts degrees to radians. Sin goes on x and cos on z, so with the
 			// start angle of 20 the first point sits 20 degrees round from +z.
-			x_1 = (Mathf.Sin ((0.0174532924f * angle)) * xRadius); //create the points on the circe by using sin and cos
-			z_1 = (Mathf.Cos ((0.0174532924f * angle)) * zRadius); //create the points on the circe by using sin and cos
+			x_1 = (Mathf.Sin ((Mathf.Deg2Rad * angle)) * xRadius); //create the points on the circe by using sin and cos
+			z_1 = (Mathf.Cos ((Mathf.Deg2Rad * angle)) * zRadius); //create the points on the circe by using sin and cos
 			lineRenderer.SetPosition (i, new Vector3 (x_1, y, z_1) ); //Set the position of the line renderer circle...create the remaining points plus one to close the circle
 			// With segments at zero this step divides by zero. Fewer segments give a coarser
 			// polygon, not a smaller ring.
