@@ -49,7 +49,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
         if (observerModeOn && fogScreenOverlay) GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), fogScreenOverlay);
     }
 
-    // The time of day's and the weather's icons (ALRANOR_dec7cd67 picks them) beside the minimap, with their tooltips:
+    // The time of day's and the weather's icons (ALRANOR_PickTimeAndWeatherIcons picks them) beside the minimap, with their tooltips:
     // the first commit draws both in ALRANOR_DrawMinimapIcons, so the weather's own turn draws nothing.
     public static void BuildHUDDayTime() {
         ALRANOR_DrawMinimapIcons();

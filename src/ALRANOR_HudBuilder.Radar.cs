@@ -176,7 +176,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
     /// Both icons are cleared to null first, so any unmatched value leaves its icon null rather
     /// than stale.
     /// </summary>
-    public static void ALRANOR_dec7cd67e97b7ea4dca6a31950d100976dba1c39() {
+    public static void ALRANOR_PickTimeAndWeatherIcons() {
         float nightValue = 8.5f;
         float fallbackValue = 75.0f;
         ALRANOR_dayTimeIcon = null;

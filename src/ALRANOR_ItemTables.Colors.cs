@@ -56,8 +56,8 @@ public partial class ALRANOR_ItemTables {
             return null;
         }
     }
-    public static Color ALRANOR_462c6b63ed9918d59f55bf9f2f8bf221ab3416c5(float tR, float tG, float tB) {
-        Color color = ALRANOR_2f00d6aa0d16726295239ea96c2335e94c56f37f(tR, tG, tB);
+    public static Color ALRANOR_BrightColorFromRgb(float tR, float tG, float tB) {
+        Color color = ALRANOR_ColorFromRgb(tR, tG, tB);
         float contrast = 1.25f;
 
         // Stretch contrast 1.25x around mid-grey 128, then brighten 1.25x and clamp to 0-1.
@@ -67,7 +67,7 @@ public partial class ALRANOR_ItemTables {
         color.b = ALRANOR_Clamp01((contrast * (color.b * 255 - 128) + 128) * 1.25f / 255);
         return color;
     }
-    public static Color ALRANOR_2f00d6aa0d16726295239ea96c2335e94c56f37f(float tR, float tG, float tB) {
+    public static Color ALRANOR_ColorFromRgb(float tR, float tG, float tB) {
         // Inputs are on a 0-255 scale. Each channel is normalised to 0-1 before min, max and
         // lightness are found.
         float red = tR / 255;
@@ -92,7 +92,7 @@ public partial class ALRANOR_ItemTables {
 
         // Greys (all channels equal) keep hue and saturation 0, but still go through the darkening
         // conversion.
-        if (delta == 0) return ALRANOR_fe4b4d63bbb420905af4d5c67cbbd385e544200b(hue, saturation, lightness);
+        if (delta == 0) return ALRANOR_HslToColor(hue, saturation, lightness);
 
         // delta > 0 means lightness is strictly between 0 and 1, so the divisor here is never
         // zero.
@@ -109,9 +109,9 @@ public partial class ALRANOR_ItemTables {
             hue = 60 * ((red - green) / delta + 4);
         }
 
-        return ALRANOR_fe4b4d63bbb420905af4d5c67cbbd385e544200b(hue, saturation, lightness);
+        return ALRANOR_HslToColor(hue, saturation, lightness);
     }
-    public static Color ALRANOR_fe4b4d63bbb420905af4d5c67cbbd385e544200b(float hVal, float sVal, float lVal) {
+    public static Color ALRANOR_HslToColor(float hVal, float sVal, float lVal) {
         // Every colour through here has its hue moved down 7.357 degrees and its lightness cut to
         // 90%. Callers get a shifted, darker colour, not an exact inverse of the conversion above.
         hVal -= 7.357f;

@@ -27,7 +27,7 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
         ALRANOR_6a96f58e499bc84e744da82fc6e6b6dca12e3c6c = 41;
         // Goes through localSelf, which is this same instance, so it is just another
         // StartCoroutine on this component.
-        StartCoroutine(ALRANOR_24e2f57438260955e7a567180744662c89b2d37b(0, 0));
+        StartCoroutine(ALRANOR_ChoosePhaseLoop(0, 0));
         // The cast truncates 66.5 toward zero, giving 66.
         ALRANOR_ce94a15f551f04d5794f75f188edd11bd5bd2610 = (int)localConstant;
     }
@@ -93,7 +93,7 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
         ALRANOR_00fecdaba88d1cca581c59ed036fd44e22825a66 = (int)(89 + ALRANOR_41b95fb842a62ec149da7b4cb48464a64a9408ce);
         StartCoroutine_Auto(ALRANOR_b4986a3ee905e7edd5c24d76239e27a256a0008b(0, 0));
         ALRANOR_41b95fb842a62ec149da7b4cb48464a64a9408ce = 121.75f;
-        StartCoroutine_Auto(ALRANOR_24e2f57438260955e7a567180744662c89b2d37b(0, 0));
+        StartCoroutine_Auto(ALRANOR_ChoosePhaseLoop(0, 0));
         ALRANOR_eddba2a238956a8707af992d8c82b1cc8f3538fe = -28.75f;
     }
 
@@ -240,7 +240,7 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
     /// Every 5 s, with the first call 5 s after start, calls the shown method with no condition. It
     /// keeps running whatever the state of the flags the other loops test.
     /// </summary>
-    private System.Collections.IEnumerator ALRANOR_24e2f57438260955e7a567180744662c89b2d37b(object temp, object other)
+    private System.Collections.IEnumerator ALRANOR_ChoosePhaseLoop(object temp, object other)
     {
         float localConstant25 = 25f;
         
@@ -347,7 +347,7 @@ public partial class ALRANOR_MainLoop : MonoBehaviour
     /// Every 1 s calls the same method with 3 and then 4, always in that order and in the same
     /// frame.
     /// </summary>
-    public virtual System.Collections.IEnumerator ALRANOR_4e7163c424d16c79507013c7cd9966193d14b4b9()
+    public virtual System.Collections.IEnumerator ALRANOR_SaveEverySecond()
     {
         float localConstant = -87.75f;
         

@@ -14,7 +14,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
         if (ALRANOR_PlayerRegistry.ALRANOR_playersById.ContainsKey(this.gameObject.GetInstanceID())) ALRANOR_PlayerRegistry.ALRANOR_playersById.Remove(this.gameObject.GetInstanceID());
     }
     public virtual void Update() {
-        ALRANOR_80038e6a713b097eef8f15cd7a93b0d28651a09e();
+        ALRANOR_UpdatePlayerLights();
         ALRANOR_a61465fbbb1dbf9b93fa173bce2614253fe6f163 = 89;
     }
     public virtual string ALRANOR_5745cdaa464a4e1f91ee50f034d3d1d73a8afbd8() => ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221;
@@ -59,7 +59,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
     /// Runs every frame from Update and once from Awake, so lights are correct before the first
     /// frame.
     /// </summary>
-    public virtual void ALRANOR_80038e6a713b097eef8f15cd7a93b0d28651a09e() {
+    public virtual void ALRANOR_UpdatePlayerLights() {
         bool active = true;
         // Lights turn on only when this condition holds and the local flag is false; otherwise all
         // three are turned off.
@@ -114,7 +114,7 @@ public partial class ALRANOR_PlayerCharacter : MonoBehaviour {
             ALRANOR_cb49bea1f14913d8cc8cc7c380498e00259bf0dc = ALRANOR_91ad9a04f02066e74d627dc0886ba12381044f5f + ALRANOR_64e795b09ef03f7ddbf904317e33bc5287c44733;
             ALRANOR_sfsMultiplayer = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
             ALRANOR_4c7d2d5618416be328970fc76a356fb4f54b8adb = (int) firstValue;
-            ALRANOR_80038e6a713b097eef8f15cd7a93b0d28651a09e();
+            ALRANOR_UpdatePlayerLights();
             ALRANOR_a61465fbbb1dbf9b93fa173bce2614253fe6f163 = zeroValue;
         }
         // pSB is optional; its collider is cached only when it is assigned.

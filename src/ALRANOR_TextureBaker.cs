@@ -129,7 +129,7 @@ public class ALRANOR_TextureBaker : MonoBehaviour
                         materials[i].SetFloat(ALRANOR_StringTable.ALRANOR_50dfb95011f45f4d1b97c1a08c3eb51edb9e1c23f(), materialSettings[i].Value[3]);
                     else
                         materials[i].SetFloat(ALRANOR_StringTable.ALRANOR_50dfb95011f45f4d1b97c1a08c3eb51edb9e1c23f(), GlobalPlayerManifest.ALRANOR_ee28ac2f747a57ea077f7599675636781fd2c166);
-                    materials[i].SetColor(ALRANOR_StringTable.ALRANOR_6fdf6f0922ef1fa353d30f7fcf0b30560a4121b4f(), ALRANOR_ItemTables.ALRANOR_462c6b63ed9918d59f55bf9f2f8bf221ab3416c5(materialSettings[i].Value[0], materialSettings[i].Value[1], materialSettings[i].Value[2]));
+                    materials[i].SetColor(ALRANOR_StringTable.ALRANOR_6fdf6f0922ef1fa353d30f7fcf0b30560a4121b4f(), ALRANOR_ItemTables.ALRANOR_BrightColorFromRgb(materialSettings[i].Value[0], materialSettings[i].Value[1], materialSettings[i].Value[2]));
                 }
             }
         }
@@ -152,7 +152,7 @@ public class ALRANOR_TextureBaker : MonoBehaviour
         yield return texture;
     }
 
-    public virtual IEnumerator ALRANOR_3c4e5ced2d17850b0c5c3b2c1961c021973c2d79(ALRANOR_AvatarSetter target, List<KeyValuePair<Material, float[]>> materialSettings)
+    public virtual IEnumerator ALRANOR_BakeFaceTexture(ALRANOR_AvatarSetter target, List<KeyValuePair<Material, float[]>> materialSettings)
     {
         Shader texturedShader = GlobalPlayerManifest.ALRANOR_texturedShader;
         Shader plainShader = GlobalPlayerManifest.ALRANOR_plainShader;
@@ -255,7 +255,7 @@ public class ALRANOR_TextureBaker : MonoBehaviour
     /// Builds the shared preview rig. The camera and quad sit near 30000 on every axis, far from
     /// normal scene content, so the capture only sees the quad.
     /// </summary>
-    public static void ALRANOR_cde3d4a5573ed75c5d55df51e0ae682cf26b8368()
+    public static void ALRANOR_BuildBakeRig()
     {
         ALRANOR_transparentShader = GlobalPlayerManifest.shader_transparent;
         ALRANOR_d83e1733b4bb9c9fed65cb5ff564d305d11450c1 = new RenderTexture(128, 128, 24);

@@ -59,17 +59,17 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
             ALRANOR_EffectSpawner.ALRANOR_SpawnGrenadeExplosion(target, explodeDelay, damage, damageBonus, UnityBuiltins.parseFloat(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotSize)) / 40f, playerNum, memberID, pvpStatus, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_2ea1f5f27f57c47046b9b9b2845dfe08f25bf0f2, ALRANOR_4abd460378d7e0675fe35dff81d0b9a543e2cdb3, ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9, this, ALRANOR_playerMovement.isABandit, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
         }
     }
-    void ALRANOR_f62aad61d33e1d0230e011e7c73245539dfeff0e(object direction, object damage, object force, object damageBonus, object crit, object range, object shotIndex, object layerMask, object skipFirstShotExplode) {
+    void ALRANOR_FireSingleRay(object direction, object damage, object force, object damageBonus, object crit, object range, object shotIndex, object layerMask, object skipFirstShotExplode) {
         RaycastHit hit;
         // A single ray stops at the first collider it hits, so only one target is damaged.
         if(Physics.Raycast(gNozz.transform.position, (Vector3)direction, out hit, RuntimeServices.UnboxSingle(range), RuntimeServices.UnboxInt32(layerMask))) {
-            ALRANOR_16a6d092abcf93e7cf09b70fa9fe9812a8246ea9(hit, direction);
+            ALRANOR_ShowHitEffect(hit, direction);
             ALRANOR_HandleHit(hit, direction, damage, force, damageBonus, crit, range, shotIndex, layerMask, skipFirstShotExplode);
         } else {
-            ALRANOR_80930dcad81ceafa26b3620d817fecc7cc64d10a(direction, range);
+            ALRANOR_ShowMissEffect(direction, range);
         }
     }
-    void ALRANOR_d4f0842710c9b42f179ec7e2dc9ea40173df7dd1(object direction, object damage, object force, object damageBonus, object crit, object range, object shotIndex, object layerMask, object skipFirstShotExplode) {
+    void ALRANOR_FirePiercingRay(object direction, object damage, object force, object damageBonus, object crit, object range, object shotIndex, object layerMask, object skipFirstShotExplode) {
         ALRANOR_1a3ada34a87356f40ada75ee7d8d66fe9894d991.Clear();
         RaycastHit[] hit = Physics.RaycastAll(gNozz.transform.position, (Vector3)direction, RuntimeServices.UnboxSingle(range), RuntimeServices.UnboxInt32(layerMask));
         // Hits come back from RaycastAll in no set order; sorting puts them in the order the loop
@@ -102,9 +102,9 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
         // lastHit stays default unless some collider was added to the set, so the set's count
         // decides between the hit effect and the miss effect.
         if(ALRANOR_1a3ada34a87356f40ada75ee7d8d66fe9894d991.Count > 0) {
-            ALRANOR_16a6d092abcf93e7cf09b70fa9fe9812a8246ea9(lastHit, direction, true);
+            ALRANOR_ShowHitEffect(lastHit, direction, true);
         } else {
-            ALRANOR_80930dcad81ceafa26b3620d817fecc7cc64d10a(direction, range, true);
+            ALRANOR_ShowMissEffect(direction, range, true);
         }
         // The hit counter is reset after each ray so the next shot starts from the first falloff
         // entry.

@@ -31,7 +31,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
 	/// light and material from the weapon's unique attributes. Nothing plays unless
 	/// wUniqueAttributes has an entry for the unique-type key.
 	/// </summary>
-	public virtual void ALRANOR_68253e26cf73e519d416e2acae6cf1c24fcd3473(Vector3 hitPos, Vector3 hitNormal) {
+	public virtual void ALRANOR_SpawnPooledHitEffect(Vector3 hitPos, Vector3 hitNormal) {
 		string used = WeaponFXKeys.GetUsedWeaponType();
 		if (!wUniqueAttributes.ContainsKey(WeaponFXKeys.GetWeaponUniqueType())) return ;
 		// The unique-type entry replaces the used weapon type, so it alone decides which impact
@@ -145,7 +145,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
 	/// Draws a beam or bullet trail of distanceTracer along _fwdDir from startPosTracer.
 	/// forceElectric overrides any tracer type from the attributes.
 	/// </summary>
-	public virtual void ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(Vector3 startPosTracer , Vector3 _fwdDir, float distanceTracer, Transform lockTransform, bool forceElectric) {
+	public virtual void ALRANOR_ShowWeaponTracer(Vector3 startPosTracer , Vector3 _fwdDir, float distanceTracer, Transform lockTransform, bool forceElectric) {
 
 		float lineWidth = 0.05f;
 

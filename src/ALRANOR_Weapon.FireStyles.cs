@@ -118,20 +118,20 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 				    ALRANOR_8254667e6ba7ce5ee1fd1c0b1143270e175f5882 ==
 				    WeaponStrings.AltFireMode())
 				{
-					ALRANOR_f62aad61d33e1d0230e011e7c73245539dfeff0e(direction, damage, force, knockback, crit,
+					ALRANOR_FireSingleRay(direction, damage, force, knockback, crit,
 						range, shooter, hitMask,
 						hitId);
 					spareOscar = (int) (fillerA + spareNovember);
 				}
 				else if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponHitAmount) > 1 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wExplosive) <= 0)
 				{
-					ALRANOR_d4f0842710c9b42f179ec7e2dc9ea40173df7dd1(direction, damage, force, knockback, crit,
+					ALRANOR_FirePiercingRay(direction, damage, force, knockback, crit,
 						range, shooter, hitMask,
 						hitId);
 				}
 				else
 				{
-					ALRANOR_f62aad61d33e1d0230e011e7c73245539dfeff0e(direction, damage, force, knockback, crit,
+					ALRANOR_FireSingleRay(direction, damage, force, knockback, crit,
 						range, shooter, hitMask,
 						hitId);
 					sparePapa = (int) fillerB;

@@ -4,7 +4,7 @@ using UnityEngine;
 
 public partial class ALRANOR_Weapon : MonoBehaviour
 {
-	private void ALRANOR_16a6d092abcf93e7cf09b70fa9fe9812a8246ea9(RaycastHit hit, object direction, object useDefaultTracer)
+	private void ALRANOR_ShowHitEffect(RaycastHit hit, object direction, object useDefaultTracer)
 	{
 		float firstValue = 79f;
 		float secondValue = -66f;
@@ -97,7 +97,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
 		ALRANOR_f7733a3b2dbf789f9b308057eb6c3732ea42a24b = 153.75f;
 	}
 
-	public virtual float ALRANOR_2de4f0ce73b16a628dbce90c31ba21fc15872073(float damage, int targetCount)
+	public virtual float ALRANOR_DamagePerTarget(float damage, int targetCount)
 	{
 		// Per-hit multipliers take priority: while the multiplier array is non-empty and
 		// currentWeaponHitCount is a valid index, damage is scaled by the entry for that hit. Once

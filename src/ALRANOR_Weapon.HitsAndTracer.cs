@@ -282,7 +282,7 @@ public partial class ALRANOR_Weapon : MonoBehaviour
     /// Draws the shot's tracer from the shoot point. When `useDefaultTracer` is true, the standard
     /// tracer is always drawn, even on weapons that carry a tracer attribute.
     /// </summary>
-    private void ALRANOR_a5a79d1dea6e929e5d41bdb98290d7e46978dd2c(object direction, object range, bool useDefaultTracer)
+    private void ALRANOR_DrawMissTracer(object direction, object range, bool useDefaultTracer)
     {
         float seed = 22.5f;
         // The shoot point's transform position is taken once and reused for every tracer path.

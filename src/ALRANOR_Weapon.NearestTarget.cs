@@ -67,18 +67,18 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
 				force, recoil, crit, rof);
 	}
 	
-	private void ALRANOR_80930dcad81ceafa26b3620d817fecc7cc64d10a(object direction, object range)
+	private void ALRANOR_ShowMissEffect(object direction, object range)
 	{
-		ALRANOR_a5a79d1dea6e929e5d41bdb98290d7e46978dd2c(direction, range, false);
+		ALRANOR_DrawMissTracer(direction, range, false);
 	}
 	
-	private void ALRANOR_80930dcad81ceafa26b3620d817fecc7cc64d10a(object direction, object range, object force)
+	private void ALRANOR_ShowMissEffect(object direction, object range, object force)
 	{
-		ALRANOR_a5a79d1dea6e929e5d41bdb98290d7e46978dd2c(direction, range, (bool)force);
+		ALRANOR_DrawMissTracer(direction, range, (bool)force);
 	}
 	
-	private void ALRANOR_16a6d092abcf93e7cf09b70fa9fe9812a8246ea9(RaycastHit hit, object direction)
+	private void ALRANOR_ShowHitEffect(RaycastHit hit, object direction)
 	{
-		ALRANOR_16a6d092abcf93e7cf09b70fa9fe9812a8246ea9(hit, direction, (object)false);
+		ALRANOR_ShowHitEffect(hit, direction, (object)false);
 	}
 }

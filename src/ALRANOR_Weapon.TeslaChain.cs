@@ -74,9 +74,9 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
 			Vector3 missPoint = new Vector3(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", gNozz.transform.position.x, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply",  ((Vector3)direction).x, range))), 1.5f, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", gNozz.transform.position.z, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply",  ((Vector3)direction).z, range))));
 			ALRANOR_5b25f1031ff182bdabe5b83d7356527da29e40d3 = (int)(hp);
 			if ( showEffects ) {
-				ALRANOR_68253e26cf73e519d416e2acae6cf1c24fcd3473(missPoint, (Vector3)direction);
+				ALRANOR_SpawnPooledHitEffect(missPoint, (Vector3)direction);
 				ALRANOR_f3946a73512d88ee2e66193cdff6af41943e6ac9 = 30 + ALRANOR_6a63a17af83c8980c22b8dffe53382b01371d216;
-				ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a.transform.position, (Vector3)direction, Vector3.Distance(gNozz.transform.position, missPoint), ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a.transform, true);
+				ALRANOR_ShowWeaponTracer(ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a.transform.position, (Vector3)direction, Vector3.Distance(gNozz.transform.position, missPoint), ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a.transform, true);
 				ALRANOR_36037eea2412e6cdc015adb4a19a55d222b4e330 = (int)(46 + ALRANOR_3301a9998940a8d5717e8a2f74bd078a2ad7b3ee);
 			}
 			yield break;
@@ -90,13 +90,13 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
 		if ( ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a == null )
 			yield break;
 		if ( showEffects ) {
-			ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a.transform.position, (Vector3)direction, Vector3.Distance(gNozz.transform.position, firstHit.collider.transform.position), ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a.transform, true);
+			ALRANOR_ShowWeaponTracer(ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a.transform.position, (Vector3)direction, Vector3.Distance(gNozz.transform.position, firstHit.collider.transform.position), ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a.transform, true);
 			ALRANOR_75d157ffc2271c67c78d2ed68433689868be9e7d = (int)(id);
 		}
 		Vector3 hitPoint = new Vector3(firstHit.collider.transform.position.x, 1.5f, firstHit.collider.transform.position.z);
 		ALRANOR_d707a27783daf60c9a2325bb93a7ffe64e952675 = ALRANOR_0b01817890464e1f2dd162ec260034bdbac3c6e2 - ALRANOR_6ac70d6c07b8d76afc3125e1cae55d6b188d2968;
 		if ( showEffects ) {
-			ALRANOR_68253e26cf73e519d416e2acae6cf1c24fcd3473(hitPoint, (Vector3)direction);
+			ALRANOR_SpawnPooledHitEffect(hitPoint, (Vector3)direction);
 			ALRANOR_7c62c1bbc3fd1d484edeb727c62ddaec83e1cde3 = (int)(36 - ALRANOR_e5d30487c401b7dda35c27bac8d547eb076dc4c0);
 		}
 		// If the first strike is not accepted, the chain never starts, and currentWeaponHitCount
@@ -205,9 +205,9 @@ public partial class ALRANOR_Weapon : MonoBehaviour {
 							ALRANOR_1a3ada34a87356f40ada75ee7d8d66fe9894d991.Add(target);
 							ALRANOR_73d8c55b3c52871c236d8f2f54b668cc371abebe = ALRANOR_58390a51da515801c809b4a84a5a8b560e479cb3 + ALRANOR_d6bb3fc6903c4a866dff1b7c725b433522461902;
 							if ( showEffects ) {
-								ALRANOR_68253e26cf73e519d416e2acae6cf1c24fcd3473(targetPoint, chainDirection);
+								ALRANOR_SpawnPooledHitEffect(targetPoint, chainDirection);
 								ALRANOR_6a63a17af83c8980c22b8dffe53382b01371d216 = 87;
-								ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(chainOrigin, chainDirection, Vector3.Distance(chainOrigin, chainHit.point), null, true);
+								ALRANOR_ShowWeaponTracer(chainOrigin, chainDirection, Vector3.Distance(chainOrigin, chainHit.point), null, true);
 								ALRANOR_7e8f4caa0e7c59d5ca62b1c447bfb099a48e64bb = ALRANOR_d6bb3fc6903c4a866dff1b7c725b433522461902 - ALRANOR_36037eea2412e6cdc015adb4a19a55d222b4e330;
 							}
 							// The next hop searches from where this bolt landed.

@@ -150,7 +150,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 		// The clamps and ambient light are applied immediately rather than blended, so they use
 		// the values as they stand at this moment.
 		ALRANOR_ApplyClamps();
-		ALRANOR_HudBuilder.ALRANOR_dec7cd67e97b7ea4dca6a31950d100976dba1c39();
+		ALRANOR_HudBuilder.ALRANOR_PickTimeAndWeatherIcons();
 		object currentTime = time;
 		if (!(time is string)) currentTime = Boo.Lang.Runtime.RuntimeServices.Coerce(currentTime, typeof(string));
 		// The applied state is stored last. Anything that reads the current time during the steps
@@ -243,7 +243,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	/// channel and the interior clip. It writes the live fog targets directly rather than the base
 	/// targets.
 	/// </summary>
-	public static void ALRANOR_aab4c0e9f99b316fa81db06aff808bcddbc90210()
+	public static void ALRANOR_ApplyInteriorPreset()
 	{
 		if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 		{
@@ -264,7 +264,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	/// This preset is applied unconditionally and uses the same fog values as the interior preset,
 	/// but with the arena clip.
 	/// </summary>
-	public static void ALRANOR_a1b12910029cde1fc2a3f56dfe57c71462c9ac7b()
+	public static void ALRANOR_ApplyArenaPreset()
 	{
 		ALRANOR_a78c19fcb7c55438727aee3b7bc3e1a247067623 = 0.04f;
 		RenderSettings.fogMode = global::UnityEngine.FogMode.Linear;

@@ -936,7 +936,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_SetValue(ALRANOR_StringTable.ALRANOR_02a11c09aa87027c2425307ee4f8c718932af9a1f(), 0);
                     }
                     ;
-                    ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.ALRANOR_fa217983402f7cadfe8a01aab31c5a8cc36b5451();
+                    ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.ALRANOR_ResetAngleMover();
                     ALRANOR_WorldController.ALRANOR_89f03faede4469daaad70ca414f2792b5c71e107 = 58;
                     // The -1 call needs cck, a positive rushSize, and car still true from state 0.
                     if ((Boo.Lang.Runtime.RuntimeServices.ToBool(cck) && (ALRANOR_GlobalTables.rushSize > 0) && (car == trueFlag)))

@@ -72,7 +72,7 @@ public class MainCamera : MonoBehaviour
     /// This restores the defaults, with the full offset of 4 and no contact history (the world controller calls it once a
     /// map has loaded).
     /// </summary>
-    public void ALRANOR_fa217983402f7cadfe8a01aab31c5a8cc36b5451()
+    public void ALRANOR_ResetAngleMover()
     {
         angleMoverIsColliding = 0;
         lastAngleMoverIsColliding = 0;

@@ -102,11 +102,11 @@ public class NetworkAndAvatarTests
         Assert.Null(ALRANOR_ItemTables.ALRANOR_ParseCaretValues("1^x^3"));
 
         // A full red stays red; a mid grey comes out darkened, then stretched and brightened.
-        Color red = ALRANOR_ItemTables.ALRANOR_462c6b63ed9918d59f55bf9f2f8bf221ab3416c5(three[0], three[1], three[2]);
+        Color red = ALRANOR_ItemTables.ALRANOR_BrightColorFromRgb(three[0], three[1], three[2]);
         Assert.Equal(1f, red.r, 3);
         Assert.Equal(0f, red.g, 3);
         Assert.Equal(0f, red.b, 3);
-        Color grey = ALRANOR_ItemTables.ALRANOR_462c6b63ed9918d59f55bf9f2f8bf221ab3416c5(128, 128, 128);
+        Color grey = ALRANOR_ItemTables.ALRANOR_BrightColorFromRgb(128, 128, 128);
         Assert.Equal(0.549f, grey.r, 2);
         Assert.Equal(grey.r, grey.b, 5);
     }

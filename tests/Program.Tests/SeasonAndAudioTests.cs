@@ -556,12 +556,12 @@ public class StatusHudAndZombieTests
         pools.lightningTracerPrefab.AddComponent<LaserBeamAdvanced>().lineRenderer = pools.lightningTracerPrefab.AddComponent<LineRenderer>();
         var weapon = new GameObject("player").AddComponent<ALRANOR_Weapon>();
 
-        weapon.ALRANOR_68253e26cf73e519d416e2acae6cf1c24fcd3473(Vector3.one, Vector3.forward);
+        weapon.ALRANOR_SpawnPooledHitEffect(Vector3.one, Vector3.forward);
         Assert.Empty(pools.laserHitPool);
         weapon.wUniqueAttributes[WeaponFXKeys.GetWeaponUniqueType()] = WeaponFXKeys.GetLaserWeaponType();
         weapon.wUniqueAttributes[WeaponFXKeys.GetWeaponHitEffectColor1Type()] = "1,0,0";
         weapon.wUniqueAttributes[WeaponFXKeys.GetWeaponHitEffectColor2Type()] = "0,0,1";
-        weapon.ALRANOR_68253e26cf73e519d416e2acae6cf1c24fcd3473(new Vector3(1, 2, 3), Vector3.right);
+        weapon.ALRANOR_SpawnPooledHitEffect(new Vector3(1, 2, 3), Vector3.right);
         GameObject hit = Assert.Single(pools.laserHitPool);
         Assert.Equal(new Vector3(1, 2, 3), hit.transform.position);
         Assert.Equal(Color.red, hit.GetComponent<Light>().color);
@@ -570,7 +570,7 @@ public class StatusHudAndZombieTests
         Assert.Equal(Color.red, System.Array.Find(particles, p => p.name == "spark(Clone)" || p.name == "spark").startColor);
         Assert.Equal(Color.blue, System.Array.Find(particles, p => p.name.StartsWith(WeaponFXKeys.GetWeaponHitEffectUniqueObjName())).startColor);
 
-        weapon.ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(Vector3.zero, Vector3.forward, 10f, null, true);
+        weapon.ALRANOR_ShowWeaponTracer(Vector3.zero, Vector3.forward, 10f, null, true);
         GameObject bolt = Assert.Single(pools.lightningTracerPool);
         var line = bolt.GetComponent<LaserBeamAdvanced>().lineRenderer;
         Assert.Same(bolt, line.gameObject);
@@ -768,14 +768,14 @@ public class StatusHudAndZombieTests
         EnginePlayer.Step();
         var weapon = new GameObject("player").AddComponent<ALRANOR_Weapon>();
         weapon.wUniqueAttributes[WeaponFXKeys.GetWeaponTracerUniqueType()] = WeaponFXKeys.GetCryoWeaponType();
-        weapon.ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(Vector3.up, Vector3.right, 4f, null, false);
+        weapon.ALRANOR_ShowWeaponTracer(Vector3.up, Vector3.right, 4f, null, false);
         Assert.Equal(Vector3.up + Vector3.right * 4f, Assert.Single(pools.cryostormTracerPool).GetComponent<LineRenderer>().GetPosition(1));
 
         weapon.wUniqueAttributes[WeaponFXKeys.GetWeaponTracerUniqueType()] = WeaponFXKeys.GetDummyWeaponType();
-        weapon.ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(Vector3.up, Vector3.right, 4f, null, false);
+        weapon.ALRANOR_ShowWeaponTracer(Vector3.up, Vector3.right, 4f, null, false);
         Assert.DoesNotContain(pools.tracerPool, t => t.gameObject.activeSelf);
         weapon.wUniqueAttributes.Remove(WeaponFXKeys.GetWeaponTracerUniqueType());
-        weapon.ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(Vector3.up, Vector3.right, 4f, null, false);
+        weapon.ALRANOR_ShowWeaponTracer(Vector3.up, Vector3.right, 4f, null, false);
         BulletTracer trail = Assert.Single(pools.tracerPool, t => t.gameObject.activeSelf);
         Assert.Equal(Vector3.up + Vector3.right * 3f, trail.lineRenderer.GetPosition(1));
         Assert.Single(pools.cryostormTracerPool);
