@@ -440,13 +440,13 @@ public partial class ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c : MonoBeha
         if (ALRANOR_dd19faf6c75f75c0eaa2dd6597921e1c8385250b > 0)
         {
             // amount = round((v + 10) * count / 6), where v is the current value of
-            // ALRANOR_ae48fc0b2c1c8912e7c2d8de96473502aae25d47. For example, v = 2 and count = 3
+            // ALRANOR_cellDistance. For example, v = 2 and count = 3
             // give 12 * 0.5 = 6, and count = 6 gives the full 12. Mathf.RoundToInt sends an exact
             // .5 to the even integer: v = 5 and count = 1 give 2.5, which rounds to 2. parseFloat
             // turns the count into a float so the division by 6 keeps its fraction instead of
             // truncating.
             int amount = Mathf.RoundToInt(
-                (ALRANOR_GlobalTables.ALRANOR_ae48fc0b2c1c8912e7c2d8de96473502aae25d47 + 10) *
+                (ALRANOR_GlobalTables.ALRANOR_cellDistance + 10) *
                 (UnityBuiltins.parseFloat(ALRANOR_dd19faf6c75f75c0eaa2dd6597921e1c8385250b) * 1f / 6f));
 
             // Points are handed over before rushSize is cleared. If the two steps are swapped,

@@ -89,7 +89,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : global::
                         // Placement priority: a matching exit first, then a matching building
                         // entrance, then a random spawn point, then the default start area or the
                         // saved position. Each later step runs only while placed is still false.
-                        if (ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219 > 0)
+                        if (ALRANOR_WorldMap.ALRANOR_targetExitNum > 0)
                         {
                             exits = ALRANOR_ExitStairRegistry.ALRANOR_GetExits();
                             exitEnumerator = global::UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)exits);
@@ -107,7 +107,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : global::
                                     current = global::Boo.Lang.Runtime.RuntimeServices.Coerce(current, typeof(ALRANOR_Exit));
                                 }
                                 currentExit = (ALRANOR_Exit)current;
-                                if (currentExit.exitNum == ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219)
+                                if (currentExit.exitNum == ALRANOR_WorldMap.ALRANOR_targetExitNum)
                                 {
                                     delay = 1f;
                                     self.ALRANOR_PlaceAtObject(currentExit, player, delay);
@@ -120,7 +120,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : global::
                         }
                         else
                         {
-                            if (ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 > 0)
+                            if (ALRANOR_WorldMap.ALRANOR_targetEntranceNum > 0)
                             {
                                 entrances = (ALRANOR_BuildingEntrance[])(object)global::UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_BuildingEntrance));
                                 entranceIndex = 0;
@@ -133,7 +133,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : global::
                                     // An entrance must match both its entrance number and its
                                     // building ID. A number alone is not enough, because several
                                     // buildings can reuse the same entrance number.
-                                    if (entranceList[entranceIndex].entranceNum == ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 && entranceList[entranceIndex].buildingID == ALRANOR_WorldMap.ALRANOR_88733e92e5c4743768dea4fe69caac00203a3ccd)
+                                    if (entranceList[entranceIndex].entranceNum == ALRANOR_WorldMap.ALRANOR_targetEntranceNum && entranceList[entranceIndex].buildingID == ALRANOR_WorldMap.ALRANOR_targetBuildingId)
                                     {
                                         delay = 1f;
                                         self.ALRANOR_PlaceAtObject(entranceList[entranceIndex], player, delay);

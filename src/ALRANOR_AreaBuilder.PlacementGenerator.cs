@@ -142,7 +142,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
             delay = (0);
             // An exit number above zero takes priority. Building entrances are looked at only when
             // there is no exit number.
-            if (ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219 > 0)
+            if (ALRANOR_WorldMap.ALRANOR_targetExitNum > 0)
             {
               exits = ALRANOR_ExitStairRegistry.ALRANOR_GetExits();
               exitEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(exits);
@@ -152,7 +152,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
               {
                 object current = exitEnumerator.Current;
                 exit = ((ALRANOR_Exit) Boo.Lang.Runtime.RuntimeServices.Coerce(current, typeof(ALRANOR_Exit)));
-                if (exit.exitNum == ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219)
+                if (exit.exitNum == ALRANOR_WorldMap.ALRANOR_targetExitNum)
                 {
                   delay = 1f;
                   self.ALRANOR_PlaceAtObject(exit, player, delay);
@@ -165,7 +165,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
             }
             else
             {
-              if (ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 > 0)
+              if (ALRANOR_WorldMap.ALRANOR_targetEntranceNum > 0)
               {
                 entrances = ((ALRANOR_BuildingEntrance[]) UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_BuildingEntrance)));
                 entranceIndex = 0;
@@ -176,7 +176,7 @@ public partial class ALRANOR_AreaBuilder : UnityEngine.MonoBehaviour
                   entrance = entranceArray[entranceIndex];
                   // An entrance must match both the entrance number and the building id. A
                   // matching number in another building is ignored.
-                  if (entrance.entranceNum == ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 && entrance.buildingID == ALRANOR_WorldMap.ALRANOR_88733e92e5c4743768dea4fe69caac00203a3ccd)
+                  if (entrance.entranceNum == ALRANOR_WorldMap.ALRANOR_targetEntranceNum && entrance.buildingID == ALRANOR_WorldMap.ALRANOR_targetBuildingId)
                   {
                     delay = 1f;
                     self.ALRANOR_PlaceAtObject(entrance, player, delay);

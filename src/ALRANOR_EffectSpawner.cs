@@ -24,13 +24,13 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     [System.NonSerialized]
     public static UnityEngine.GameObject[] rainDrop;
     [System.NonSerialized]
-    public static RainGenerator[] ALRANOR_77ba6a944d79a3bad286c2e52c63bbcd60baa388;
+    public static RainGenerator[] ALRANOR_rainGenerators;
     [System.NonSerialized]
-    public static int ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1;
+    public static int ALRANOR_nextRainDrop;
     [System.NonSerialized]
     public static UnityEngine.GameObject[] toxicRainDrop;
     [System.NonSerialized]
-    public static RainGenerator[] ALRANOR_8426c855a338316f3c60c3a0f36020a8efe20742;
+    public static RainGenerator[] ALRANOR_toxicRainGenerators;
     [System.NonSerialized]
     public static UnityEngine.GameObject[] ALRANOR_snowObjects;
     [System.NonSerialized]
@@ -106,7 +106,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
     public static void ALRANOR_BuildRainPools()
     {
         rainDrop=new UnityEngine.GameObject[100];
-        ALRANOR_77ba6a944d79a3bad286c2e52c63bbcd60baa388=new RainGenerator[100];
+        ALRANOR_rainGenerators=new RainGenerator[100];
         int index=0;
         for(; index<rainDrop.Length; index++)
         {
@@ -119,11 +119,11 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
             if (!(instance is UnityEngine.GameObject))
                 instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
             rainDrop[index]=((UnityEngine.GameObject)(instance));
-            ALRANOR_77ba6a944d79a3bad286c2e52c63bbcd60baa388[index]=rainDrop[index].GetComponent<RainGenerator>();
+            ALRANOR_rainGenerators[index]=rainDrop[index].GetComponent<RainGenerator>();
             rainDrop[index].SetActive(false);
         }
         toxicRainDrop=new UnityEngine.GameObject[100];
-        ALRANOR_8426c855a338316f3c60c3a0f36020a8efe20742=new RainGenerator[100];
+        ALRANOR_toxicRainGenerators=new RainGenerator[100];
         index=0;
         for(; index<toxicRainDrop.Length; index++)
         {
@@ -134,7 +134,7 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
             if (!(instance is UnityEngine.GameObject))
                 instance=Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
             toxicRainDrop[index]=((UnityEngine.GameObject)(instance));
-            ALRANOR_8426c855a338316f3c60c3a0f36020a8efe20742[index]=toxicRainDrop[index].GetComponent<RainGenerator>();
+            ALRANOR_toxicRainGenerators[index]=toxicRainDrop[index].GetComponent<RainGenerator>();
             toxicRainDrop[index].SetActive(false);
         }
     }
@@ -185,23 +185,23 @@ public class ALRANOR_EffectSpawner : UnityEngine.MonoBehaviour
         // through one pool or the other.
         if (ALRANOR_WorldMap.ALRANOR_mapType==ALRANOR_StringTable.ALRANOR_7b9863ab389ff67b922c6a7c711d1700ec257c2cf())
         {
-            toxicRainDrop[ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1].transform.position=spawnPosition;
-            ALRANOR_8426c855a338316f3c60c3a0f36020a8efe20742[ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1].SetActive(true);
-            ALRANOR_8426c855a338316f3c60c3a0f36020a8efe20742[ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1].Rain();
+            toxicRainDrop[ALRANOR_nextRainDrop].transform.position=spawnPosition;
+            ALRANOR_toxicRainGenerators[ALRANOR_nextRainDrop].SetActive(true);
+            ALRANOR_toxicRainGenerators[ALRANOR_nextRainDrop].Rain();
             // Ring cursor: with 100 drops, after index 99 it returns to 0 and reuses the oldest
             // drop.
-            ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1+=1;
-            if (ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1==toxicRainDrop.Length)
-                ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1=0;
+            ALRANOR_nextRainDrop+=1;
+            if (ALRANOR_nextRainDrop==toxicRainDrop.Length)
+                ALRANOR_nextRainDrop=0;
         }
         else
         {
-            rainDrop[ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1].transform.position=spawnPosition;
-            ALRANOR_77ba6a944d79a3bad286c2e52c63bbcd60baa388[ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1].SetActive(true);
-            ALRANOR_77ba6a944d79a3bad286c2e52c63bbcd60baa388[ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1].Rain();
-            ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1+=1;
-            if (ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1==rainDrop.Length)
-                ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1=0;
+            rainDrop[ALRANOR_nextRainDrop].transform.position=spawnPosition;
+            ALRANOR_rainGenerators[ALRANOR_nextRainDrop].SetActive(true);
+            ALRANOR_rainGenerators[ALRANOR_nextRainDrop].Rain();
+            ALRANOR_nextRainDrop+=1;
+            if (ALRANOR_nextRainDrop==rainDrop.Length)
+                ALRANOR_nextRainDrop=0;
         }
     }
     /// <summary>

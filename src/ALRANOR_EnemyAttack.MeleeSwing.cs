@@ -219,7 +219,7 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
                         && (!(this.ALRANOR_attackBusy) 
                         && (this.ALRANOR_hasValidTarget == flag)))) 
                     && (this.gameObject.activeSelf && !((alpha < 1f))))) {
-            this.ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4++;
+            this.ALRANOR_screamCount++;
             ALRANOR_b5381a42e36503dcaf7c1a6d99b54a5c14b482fa = -valueA;
             this.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
             ALRANOR_bb7c727cdc049c43aa5c92fca0dc00c224c09de2 = ((int)(valueA));

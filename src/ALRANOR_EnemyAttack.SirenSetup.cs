@@ -199,7 +199,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour {
 		while (true) {
 			yield return new WaitForSeconds(0.35f / (movementComp ? movementComp.speedMultiplier : 1f));
 			if (!targetPlayer) { ALRANOR_hasValidTarget = false; continue; }
-			if (ALRANOR_Utility.Rand(1, screamRatio) == 1 || ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0) StartCoroutine(ALRANOR_a307044615c9c1470df51f30009607dee9897e0c());
+			if (ALRANOR_Utility.Rand(1, screamRatio) == 1 || ALRANOR_screamCount == 0) StartCoroutine(ALRANOR_a307044615c9c1470df51f30009607dee9897e0c());
 			if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd) > 0 && !ALRANOR_IsBlockedAhead(theVomitRadius)) StartCoroutine(new ej(this).GetEnumerator());
 			if (hasSpecialAttack && specialAttackTimer <= 0) { StartCoroutine(new ed(this).GetEnumerator()); specialAttackTimer = specialAttackCooldown; }
 			ALRANOR_hasValidTarget = targetPlayer.activeSelf && !isHalted;

@@ -195,7 +195,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 			// clip length are used below with no further check.
 			if (!(!((bool)(UnityEngine.TrackedReference)owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_screamAnimation]) || owner.ALRANOR_attackBusy || owner.ALRANOR_hasValidTarget != required || !((Component)owner).gameObject.activeSelf || fadeAlpha < 1))
 			{
-				owner.ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 = owner.ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 + 1;
+				owner.ALRANOR_screamCount = owner.ALRANOR_screamCount + 1;
 				ALRANOR_b5381a42e36503dcaf7c1a6d99b54a5c14b482fa = -36;
 				owner.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
 				ALRANOR_bb7c727cdc049c43aa5c92fca0dc00c224c09de2 = (int)firstValue;

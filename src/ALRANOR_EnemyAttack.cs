@@ -134,7 +134,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 
 	private int ALRANOR_0eaaa07450d08a4a567d4583c897d96d9400dd14;
 
-	private int ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4;
+	private int ALRANOR_screamCount;
 
 	/// <summary>
 	/// This is not saved with the prefab, so every instance starts at 30 regardless of inspector

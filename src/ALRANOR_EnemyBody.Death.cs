@@ -48,9 +48,9 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 		force *= 0.55f;
 
 		// The flag keeps the bloodied texture swap to a single time.
-		if (!ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d)
+		if (!ALRANOR_hurtTextureSet)
 		{
-			ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d = true;
+			ALRANOR_hurtTextureSet = true;
 			renderBody.GetComponent<Renderer>().material.mainTexture = ALRANOR_e7b53dcb72f6bbf36e6cc10422262fd4ddd3a70c;
 			if (GameSettings.charType == 0 || GameSettings.charType == 1)
 				if (alternateTextureUsed != null)

@@ -606,9 +606,9 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                     // Switches to the bloodied texture once, when health drops to a fifth of
                     // maximum or lower. The alternate blood texture is used when the enemy has an
                     // alternate skin.
-                    if (!aov.ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d && ALRANOR_GraphicsSettings.ALRANOR_qualityLevel > 1 && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_health) > aov.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 / 5f))
+                    if (!aov.ALRANOR_hurtTextureSet && ALRANOR_GraphicsSettings.ALRANOR_qualityLevel > 1 && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aov.ALRANOR_health) > aov.ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 / 5f))
                     {
-                        aov.ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d = true;
+                        aov.ALRANOR_hurtTextureSet = true;
                         ALRANOR_c1dcba3bfbc8cf1c722afb21e7876d61991c30ce = -55f;
                         aov.ALRANOR_bodyMaterial.mainTexture = (UnityEngine.Texture)aov.ALRANOR_e7b53dcb72f6bbf36e6cc10422262fd4ddd3a70c;
                         ALRANOR_610f57bd4d0da12e65b440867764744f88940714 = -9;
@@ -792,9 +792,9 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
                                 alz = ALRANOR_severedParts[aly];
                                 if ((bool)(UnityEngine.Object)alz)
                                     alz.SetActive(true);
-                                if (!aov.ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d)
+                                if (!aov.ALRANOR_hurtTextureSet)
                                 {
-                                    aov.ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d = true;
+                                    aov.ALRANOR_hurtTextureSet = true;
                                     ALRANOR_35a867fcfd6972b207616ccf1ab4f5ac7b1a9072 = (int)filler15;
                                     aov.renderBody.GetComponent<UnityEngine.Renderer>().material.mainTexture = (UnityEngine.Texture)aov.ALRANOR_e7b53dcb72f6bbf36e6cc10422262fd4ddd3a70c;
                                     ALRANOR_ff57a24723cfba300e2516b396c67a1fa0acd518 = (int)filler16;

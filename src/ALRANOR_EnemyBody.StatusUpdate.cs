@@ -6,10 +6,10 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour {
 		UpdateStatus();
 		
 		//Switch to the hurt texture once health is low
-		if (!ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d && ALRANOR_GraphicsSettings.ALRANOR_qualityLevel > 1 && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_health) > ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 / 5f)) {
+		if (!ALRANOR_hurtTextureSet && ALRANOR_GraphicsSettings.ALRANOR_qualityLevel > 1 && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_health) > ALRANOR_63ecbdea772724dbb4934363c37f86f80b331b59 / 5f)) {
 			// Setting the flag first makes the texture swap happen only once. Health exactly at a
 			// fifth counts, for example 40 of 200.
-			ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d = true;
+			ALRANOR_hurtTextureSet = true;
 			ALRANOR_bodyMaterial.mainTexture = ALRANOR_e7b53dcb72f6bbf36e6cc10422262fd4ddd3a70c;
 			if (alternateTextureUsed != null){
 				ALRANOR_bodyMaterial.mainTexture = alternateTextureBlood;

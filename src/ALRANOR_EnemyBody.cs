@@ -50,7 +50,7 @@ public partial class ALRANOR_EnemyBody : MonoBehaviour
 	[System.NonSerialized]
 	public  Color ALRANOR_62634f3e94de468780f68c228b8e35e378b27a19;
 
-	bool ALRANOR_3c1b02c55ba6954b7a683b66dca2c24bc6a7c81d= false;
+	bool ALRANOR_hurtTextureSet= false;
 
 	public  Transform torsoBone= null;
 

@@ -218,7 +218,7 @@ public partial class ALRANOR_GlobalState : UnityEngine.MonoBehaviour {
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         int cellX = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_07a93268f68d37132787c0c6529b9de0afa151a7f())) + Boo.Lang.Runtime.RuntimeServices.UnboxInt32(mx);
         int cellY = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_d1b5074660169f68a891d0fb50aa9ac9c99dc88ef())) + Boo.Lang.Runtime.RuntimeServices.UnboxInt32(my);
-        ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(entranceNum);
+        ALRANOR_WorldMap.ALRANOR_targetEntranceNum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(entranceNum);
         if (string.IsNullOrEmpty(label as string)) {
             player.transform.position = new UnityEngine.Vector3(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(x), player.transform.position.y, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(z));
             ALRANOR_PlayerMovement movement = player.GetComponent<ALRANOR_PlayerMovement>();

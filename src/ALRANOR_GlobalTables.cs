@@ -393,7 +393,7 @@ public partial class ALRANOR_GlobalTables : MonoBehaviour {
     }
     public static int ALRANOR_8ea4df81b7a640c90ae2fbae762ca87d787f460d, ALRANOR_825236f32404f12c326791f7e6d907fb52fea593 = 1;
     public static bool ALRANOR_17c098048ce016235c5fdc87829c32e228f21f21;
-    public static int ALRANOR_ae48fc0b2c1c8912e7c2d8de96473502aae25d47;
+    public static int ALRANOR_cellDistance;
     public static int[] ALRANOR_f2cad9ba3067d0660c2f72d1c24c5ed3090f7dd9 = new int[10], ALRANOR_1925c5840abfa4ff81fba9cf10bd5af0ba9dd7a0 = new int[10];
     public static GameObject[] ALRANOR_598e31973fbc712d6cfeeecc9cafcec2442c30d2 = new GameObject[0];
     public static System.Collections.Hashtable ALRANOR_3f072f0b456d2824e9841fb49f925f9a231482f4 = new System.Collections.Hashtable();

@@ -102,7 +102,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour
                             // The key is "x,z" in world cell numbers. Each block centre is visited
                             // exactly once per build, so the keys are unique within this pass. The
                             // one-time guard keeps a second pass from adding the same keys again.
-                            ALRANOR_7cf4de1e2ff26ece0bdb4af2d0201c6ff452f21e.Add(cellX.ToString() + "," + cellZ.ToString(), new UnityEngine.Vector3(centerX, centerY, centerZ));
+                            ALRANOR_cellCenters.Add(cellX.ToString() + "," + cellZ.ToString(), new UnityEngine.Vector3(centerX, centerY, centerZ));
                             ALRANOR_e45bf7dfd517df3c271730516c6e6ed3cbf55471 = 85;
                         }
                     }

@@ -36,7 +36,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
         }
         // The rank is pushed before the trim below, so that list briefly holds one more entry than
         // the others; the trim still keeps the lists aligned because it removes from every list.
-        ALRANOR_7b05f88922980e4fbfc5f6ec417069426eaddd9f.Add(rank);
+        ALRANOR_chatRanks.Add(rank);
         if (prefixed == 1) {
             // The prefix is added to the name after the rank has been recorded, so the rank lookup
             // always used the plain name.
@@ -47,11 +47,11 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
         // dropped before the new one is added.
         if (ALRANOR_chatLines.Count > 15) {
             ALRANOR_chatLines.RemoveAt(0);
-            ALRANOR_051e0404faed098f8b142fa9af9a7c6af8aef8c1.RemoveAt(0);
-            ALRANOR_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd.RemoveAt(0);
-            ALRANOR_000fa81547bebafca18b31ea5bf9b9191fedc7eb.RemoveAt(0);
-            ALRANOR_9e1cc62193b266647d4548d5c564f2c4418e232d.RemoveAt(0);
-            ALRANOR_7b05f88922980e4fbfc5f6ec417069426eaddd9f.RemoveAt(0);
+            ALRANOR_chatNames.RemoveAt(0);
+            ALRANOR_chatColors.RemoveAt(0);
+            ALRANOR_chatTimes.RemoveAt(0);
+            ALRANOR_chatFlagged.RemoveAt(0);
+            ALRANOR_chatRanks.RemoveAt(0);
         }
         System.Collections.Generic.List<string> messages = ALRANOR_chatLines;
         // A trailing newline is added to every stored line, so the list entries never equal the
@@ -59,13 +59,13 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
         object line = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", message, "\n");
         if (!(line is string)) line = Boo.Lang.Runtime.RuntimeServices.Coerce(line, typeof(string));
         messages.Add((string)line);
-        ALRANOR_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd.Add(color);
-        System.Collections.Generic.List<string> names = ALRANOR_051e0404faed098f8b142fa9af9a7c6af8aef8c1;
+        ALRANOR_chatColors.Add(color);
+        System.Collections.Generic.List<string> names = ALRANOR_chatNames;
         object senderName = name;
         if (!(name is string)) senderName = Boo.Lang.Runtime.RuntimeServices.Coerce(senderName, typeof(string));
         names.Add((string)senderName);
-        ALRANOR_000fa81547bebafca18b31ea5bf9b9191fedc7eb.Add(UnityEngine.Time.realtimeSinceStartup);
-        ALRANOR_9e1cc62193b266647d4548d5c564f2c4418e232d.Add(flagged);
+        ALRANOR_chatTimes.Add(UnityEngine.Time.realtimeSinceStartup);
+        ALRANOR_chatFlagged.Add(flagged);
         // Setting y to positive infinity presumably pushes the scroll position past the end so the
         // newest line is in view; GUI scroll views clamp the value.
         ALRANOR_2adeb823600126fe97abb722378264f4eecfa6a0.y = float.PositiveInfinity;
@@ -95,7 +95,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
         UnityEngine.GameObject target;
         float height;
         UnityEngine.Vector3 screenPos;
-        System.Collections.IEnumerator enumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(ALRANOR_28f90007c79afaa9269c77274b35ad56adf0e1c2);
+        System.Collections.IEnumerator enumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(ALRANOR_markerTargets);
         while (enumerator.MoveNext()) {
             object item = enumerator.Current;
             if (!(item is UnityEngine.GameObject)) item = Boo.Lang.Runtime.RuntimeServices.Coerce(item, typeof(UnityEngine.GameObject));

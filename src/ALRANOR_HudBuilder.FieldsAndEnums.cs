@@ -162,7 +162,7 @@ public partial class ALRANOR_HudBuilder : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     public static int ALRANOR_optionsPanelOpen;
     [System.NonSerialized]
-    public static int ALRANOR_c2bd77dc3a2aa66d217c62bccca910dcb7561606;
+    public static int ALRANOR_loadingDotCount;
     [System.NonSerialized]
     public static float ALRANOR_0694e82b47187015fc5ebe47885708c000664597;
     [System.NonSerialized]

@@ -45,7 +45,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
             ALRANOR_825573c0fdc7afb5eb9e6414c9075107e67c3296 = 12;
             // The caption gets one dot per step up to the counter value. If the counter is 0 or
             // negative the loop never runs and the caption shows with no dots.
-            for (int index = 1; index <= ALRANOR_c2bd77dc3a2aa66d217c62bccca910dcb7561606; index++)
+            for (int index = 1; index <= ALRANOR_loadingDotCount; index++)
             {
                 dots = RuntimeServices.op_Addition(dots, ".");
                 ALRANOR_cf948730b7cb82973d66dfa0684efe611648125d = -32.25F;
@@ -144,7 +144,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
             string dots = string.Empty;
             ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3 = (int)(96.5F - ALRANOR_825573c0fdc7afb5eb9e6414c9075107e67c3296);
             int index;
-            for (index = 1; index <= ALRANOR_c2bd77dc3a2aa66d217c62bccca910dcb7561606; index++)
+            for (index = 1; index <= ALRANOR_loadingDotCount; index++)
             {
                 dots = RuntimeServices.op_Addition(dots, ".");
                 ALRANOR_64f52df21e33ee668ce195e8a31ae2d27e8d344f = -62;

@@ -65,7 +65,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     /// The lookup rule is the same as for the style cache: a missing key read through the indexer
     /// throws.
     /// </summary>
-    [System.NonSerialized] public static Dictionary<string, Vector3> ALRANOR_7cf4de1e2ff26ece0bdb4af2d0201c6ff452f21e = new Dictionary<string, Vector3>();
+    [System.NonSerialized] public static Dictionary<string, Vector3> ALRANOR_cellCenters = new Dictionary<string, Vector3>();
     /// <summary>
     /// These strings start empty rather than null. Code can measure them or concatenate them before
     /// their first assignment without a null check.
@@ -217,12 +217,12 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     /// Entries in these static lists persist across scene loads until something removes them. A
     /// Clear or Remove on one of them affects every reader at once.
     /// </summary>
-    [System.NonSerialized] public static List<int> ALRANOR_7b05f88922980e4fbfc5f6ec417069426eaddd9f = new List<int>();
+    [System.NonSerialized] public static List<int> ALRANOR_chatRanks = new List<int>();
     [System.NonSerialized] public static List<string> ALRANOR_chatLines = new List<string>();
-    [System.NonSerialized] public static List<Color> ALRANOR_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd = new List<Color>();
-    [System.NonSerialized] public static List<float> ALRANOR_000fa81547bebafca18b31ea5bf9b9191fedc7eb = new List<float>();
-    [System.NonSerialized] public static List<string> ALRANOR_051e0404faed098f8b142fa9af9a7c6af8aef8c1 = new List<string>();
-    [System.NonSerialized] public static List<bool> ALRANOR_9e1cc62193b266647d4548d5c564f2c4418e232d = new List<bool>();
+    [System.NonSerialized] public static List<Color> ALRANOR_chatColors = new List<Color>();
+    [System.NonSerialized] public static List<float> ALRANOR_chatTimes = new List<float>();
+    [System.NonSerialized] public static List<string> ALRANOR_chatNames = new List<string>();
+    [System.NonSerialized] public static List<bool> ALRANOR_chatFlagged = new List<bool>();
     [System.NonSerialized] public static Vector2 ALRANOR_2adeb823600126fe97abb722378264f4eecfa6a0 = Vector2.zero;
     [System.NonSerialized] public static string ALRANOR_3f6720563c5731cf254d2d122bb2a44cbc1664e7 = string.Empty;
     [System.NonSerialized] public static string ALRANOR_cd5370f88dacfccfca7b5500713afe667537c2fb = string.Empty;
@@ -244,7 +244,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     /// A GameObject destroyed by a scene change or by Destroy stays in this list and then compares
     /// equal to null. Check each entry before using it.
     /// </summary>
-    [System.NonSerialized] public static List<GameObject> ALRANOR_28f90007c79afaa9269c77274b35ad56adf0e1c2 = new List<GameObject>();
+    [System.NonSerialized] public static List<GameObject> ALRANOR_markerTargets = new List<GameObject>();
     [System.NonSerialized] public static List<ALRANOR_SearchBox> ALRANOR_9c4f1504700821d120eeb261c444a6885b8c1a80 = new List<ALRANOR_SearchBox>();
     [System.NonSerialized] public static string ALRANOR_74d683608ff15edaa2a8fd68cbb8ceed5a402832 = string.Empty;
     [System.NonSerialized] public static string ALRANOR_42e36f135cb7cafe2f165ee09992ab0ee1282626 = string.Empty;
@@ -336,7 +336,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour
     }
     // The loading and start-up captions' dots: one more each half second, none after three.
     public static void ALRANOR_85a557b31a2e03a3ea29347b4a8c531f0f7fab87() {
-        ALRANOR_c2bd77dc3a2aa66d217c62bccca910dcb7561606 = (int)(Time.realtimeSinceStartup * 2f) % 4;
+        ALRANOR_loadingDotCount = (int)(Time.realtimeSinceStartup * 2f) % 4;
     }
     // The overlays drawn after the markers; nothing in the code shows what they draw.
     public static void ALRANOR_e1254d8ad31312ced432d60e3d536fe4da15b410() {

@@ -27,7 +27,7 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
     [NonSerialized]
     public int playerNum;
     [NonSerialized]
-    public int ALRANOR_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 = 1;
+    public int ALRANOR_frameSkipCounter = 1;
     [NonSerialized]
     public int ALRANOR_f5d95a83bd1c6c10dc4c857c799b3d9f128a9369 = -1;
     [NonSerialized]
@@ -116,10 +116,10 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
         // The sync body runs only once every N FixedUpdate steps, where N is the shared static
         // limit. The counter climbs to N and then resets to 1, so with N = 3 steps 1 and 2 are
         // skipped and step 3 syncs.
-        if (ALRANOR_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 < ALRANOR_GraphicsSettings.ALRANOR_frameSkip) ALRANOR_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 += 1;
+        if (ALRANOR_frameSkipCounter < ALRANOR_GraphicsSettings.ALRANOR_frameSkip) ALRANOR_frameSkipCounter += 1;
         else
         {
-            ALRANOR_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 = 1;
+            ALRANOR_frameSkipCounter = 1;
             // Nothing in this class clears isStopped or isTimedOut. Once either is set, this
             // method does nothing more for the life of the component, although LateUpdate keeps
             // running.
@@ -180,15 +180,15 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
                 }
                 else
                 {
-                    float plyX = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_0abc37e6daf875db13192535252fa81486ee7874[playerNum]);
-                    float plyZ = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_8d4a2e701c59e667d116646965d8e578e61eacad[playerNum]);
+                    float plyX = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_netPosX[playerNum]);
+                    float plyZ = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_netPosZ[playerNum]);
                     // The chase target overrides the synced position only for a melee weapon
                     // (value 1). A player target wins over a mob, and a mob is looked up first
                     // with one lookup and then with the other.
                     if (!isDead && !isStopped)
                     {
-                        int targId = Convert.ToInt32(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_ab756f9f5cd8b3158f6bae1aef72aa674f00307a[playerNum]));
-                        int targMob = Convert.ToInt32(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_e510485bd7fcebb8cf3dfaddc671557a99b09287[playerNum]));
+                        int targId = Convert.ToInt32(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_netTargetId[playerNum]));
+                        int targMob = Convert.ToInt32(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_netTargetMob[playerNum]));
                         if (targId > -1 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_playerWeapon.wMeleeWeapon) == 1)
                         {
                             if ((bool) ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[targId])
@@ -278,10 +278,10 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
     {
         // The cached value starts at -1, so the first LateUpdate always applies the synced value.
         // After that it is reapplied only when it changes.
-        if (ALRANOR_f5d95a83bd1c6c10dc4c857c799b3d9f128a9369 != ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum]))
+        if (ALRANOR_f5d95a83bd1c6c10dc4c857c799b3d9f128a9369 != ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_netWeaponSlot[playerNum]))
         {
-            ALRANOR_playerWeapon.ALRANOR_SelectSlot((int) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum]), (object) 0);
-            ALRANOR_f5d95a83bd1c6c10dc4c857c799b3d9f128a9369 = (int) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum]);
+            ALRANOR_playerWeapon.ALRANOR_SelectSlot((int) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_netWeaponSlot[playerNum]), (object) 0);
+            ALRANOR_f5d95a83bd1c6c10dc4c857c799b3d9f128a9369 = (int) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_netWeaponSlot[playerNum]);
         }
         bool forceMoveTF = true;
         // This value is read every frame, independent of the FixedUpdate counter and of the stop
@@ -301,8 +301,8 @@ public class ALRANOR_PlayerNetSync : MonoBehaviour
         // all.
         ALRANOR_4ef1d220aa3933bf4c3775fbdfc4d6439cdf31c9 = (object) nowFunc;
         ALRANOR_playerWeapon.ALRANOR_d2cc6ea4726a8528f7852a2382709966840f6d74 = false;
-        int targetID = Convert.ToInt32(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_ab756f9f5cd8b3158f6bae1aef72aa674f00307a[playerNum]));
-        int targetMob = Convert.ToInt32(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_e510485bd7fcebb8cf3dfaddc671557a99b09287[playerNum]));
+        int targetID = Convert.ToInt32(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_netTargetId[playerNum]));
+        int targetMob = Convert.ToInt32(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_netTargetMob[playerNum]));
         if (targetID > -1)
         {
             // A player target is faced only when fadeAlpha is at least 1. Otherwise the frame

@@ -188,7 +188,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
             // cross-fade and length reads below need no further check.
             if (owner.animationMesh[ALRANOR_GlobalTables.ALRANOR_screamAnimation] && !owner.ALRANOR_attackBusy && owner.ALRANOR_hasValidTarget == enabledFlag && owner.gameObject.activeSelf && fade >= 1f)
             {
-                owner.ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4++;
+                owner.ALRANOR_screamCount++;
                 ALRANOR_SirenAttack.ALRANOR_834198fe4c4f860aa5b7127e5003044597433445 = (int)firstValue;
                 owner.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
                 ALRANOR_SirenAttack.ALRANOR_d9bdbfac90fb72e5c0659ba2fcd98577937136c6 = 39f - ALRANOR_SirenAttack.ALRANOR_3bc3ad15bd9734fde216bd7d4595d9c7aa4e16bf;

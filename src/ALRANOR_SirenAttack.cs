@@ -118,7 +118,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
 
 	private int comboCount;
 
-	private int ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4;
+	private int ALRANOR_screamCount;
 
 	[NonSerialized]
 	public int screamRatio = 30;
@@ -272,7 +272,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
 			yield return new WaitForSeconds(0.35f / (movementComp ? movementComp.speedMultiplier : 1f));
 			if (movementComp) targetPlayer = movementComp.target;
 			if (!targetPlayer) { ALRANOR_hasValidTarget = false; continue; }
-			if (ALRANOR_Utility.Rand(1, screamRatio) == 1 || ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0) StartCoroutine(new ScreamAttackRoutine(this).GetEnumerator());
+			if (ALRANOR_Utility.Rand(1, screamRatio) == 1 || ALRANOR_screamCount == 0) StartCoroutine(new ScreamAttackRoutine(this).GetEnumerator());
 			StartCoroutine(new VomitAttackRoutine(this).GetEnumerator());
 			ALRANOR_hasValidTarget = targetPlayer.activeSelf;
 		}

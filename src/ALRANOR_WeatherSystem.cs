@@ -55,13 +55,13 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 	[NonSerialized]
 	public static string ALRANOR_currentTime = "-1";
 	[NonSerialized]
-	public static string ALRANOR_a2ce9c5e7c6b29c3005ceae17c90b9b63e7ec97f = string.Empty;
+	public static string ALRANOR_currentMapType = string.Empty;
 	[NonSerialized]
 	public static UnityScript.Lang.Array ALRANOR_d3bca5d66f91c36aa47c618c0d5be55baf409439 = new UnityScript.Lang.Array();
 	[NonSerialized]
 	public static Color ALRANOR_414d8e0916b57bc0e7e7814b0b075c75b2f04301 = new Color(0f, 0f, 0f);
 	[NonSerialized]
-	public static string ALRANOR_69e56beaf13ae878c02940e429c3e9764b1863c4 = string.Empty;
+	public static string ALRANOR_currentTimeCycle = string.Empty;
 	[NonSerialized]
 	public static float ALRANOR_821cdd9acb7c9365dbcbc8d5b394e5c9713775ed = 1f;
 	[NonSerialized]
@@ -77,7 +77,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 		// The call is skipped only when the remapped weather, the time, the dark flag and the
 		// current map all equal the values last applied. The stored time and weather start as
 		// "-1", so the first call runs unless a caller passes that same value.
-		if (RuntimeServices.EqualityOperator(weather, ALRANOR_currentWeather) && RuntimeServices.EqualityOperator(ALRANOR_currentTime, time) && RuntimeServices.EqualityOperator(isDark, ALRANOR_isDark) && ALRANOR_a2ce9c5e7c6b29c3005ceae17c90b9b63e7ec97f == ALRANOR_WorldMap.ALRANOR_mapType)
+		if (RuntimeServices.EqualityOperator(weather, ALRANOR_currentWeather) && RuntimeServices.EqualityOperator(ALRANOR_currentTime, time) && RuntimeServices.EqualityOperator(isDark, ALRANOR_isDark) && ALRANOR_currentMapType == ALRANOR_WorldMap.ALRANOR_mapType)
 		{
 			return;
 		}
@@ -128,7 +128,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 		{
 			object timeName = time;
 			if (!(time is string)) timeName = Boo.Lang.Runtime.RuntimeServices.Coerce(timeName, typeof(string));
-			DayNightCycle.currentTimeCycle = ALRANOR_69e56beaf13ae878c02940e429c3e9764b1863c4 = (string)timeName;
+			DayNightCycle.currentTimeCycle = ALRANOR_currentTimeCycle = (string)timeName;
 			WindowLightCycle[] interiorObjects = (WindowLightCycle[])(object)UnityEngine.Object.FindObjectsOfType(typeof(WindowLightCycle));
 			int index = 0;
 			WindowLightCycle[] items = interiorObjects;
@@ -159,7 +159,7 @@ public class ALRANOR_WeatherSystem : MonoBehaviour
 		ALRANOR_currentTime = (string)currentTime;
 		ALRANOR_isDark = RuntimeServices.UnboxBoolean(isDark);
 		ALRANOR_8022243eea9d117027b73a50c1ff80f788b8202a = ALRANOR_currentWeather;
-		ALRANOR_a2ce9c5e7c6b29c3005ceae17c90b9b63e7ec97f = ALRANOR_WorldMap.ALRANOR_mapType;
+		ALRANOR_currentMapType = ALRANOR_WorldMap.ALRANOR_mapType;
 		UnityRuntimeServices.Invoke(ALRANOR_musicAI, "ALRANOR_f6a1c84bf7b20d2ab16bcf340f61c049332401f5", new object[0], typeof(UnityEngine.MonoBehaviour));
 		// The clip is chosen last, after the time preset, interior preset and weather have each
 		// had the chance to overwrite it.

@@ -126,7 +126,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 					delay = 0f;
 					// An exit number above zero takes priority; entrances are checked only when no
 					// exit number is set.
-					if (ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219 > 0)
+					if (ALRANOR_WorldMap.ALRANOR_targetExitNum > 0)
 					{
 						exits = ALRANOR_ExitStairRegistry.ALRANOR_GetExits();
 						exitEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(exits);
@@ -137,7 +137,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 							// Every exit in the list is compared and none breaks the loop, so if
 							// several exits share the number, each match moves the player and the
 							// last one wins.
-							if (exit.exitNum == ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219)
+							if (exit.exitNum == ALRANOR_WorldMap.ALRANOR_targetExitNum)
 							{
 								delay = 1f;
 								owner.ALRANOR_PlaceAtObject(exit, player, delay);
@@ -148,7 +148,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 							}
 						}
 					}
-					else if (ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 > 0)
+					else if (ALRANOR_WorldMap.ALRANOR_targetEntranceNum > 0)
 					{
 						entrances = (ALRANOR_BuildingEntrance[])UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_BuildingEntrance));
 						entranceIndex = 0;
@@ -158,7 +158,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 						{
 							// An entrance must match both its number and its building ID, because
 							// entrance numbers alone can repeat across buildings.
-							if (entranceList[entranceIndex].entranceNum == ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 && entranceList[entranceIndex].buildingID == ALRANOR_WorldMap.ALRANOR_88733e92e5c4743768dea4fe69caac00203a3ccd)
+							if (entranceList[entranceIndex].entranceNum == ALRANOR_WorldMap.ALRANOR_targetEntranceNum && entranceList[entranceIndex].buildingID == ALRANOR_WorldMap.ALRANOR_targetBuildingId)
 							{
 								delay = 1f;
 								owner.ALRANOR_PlaceAtObject(entranceList[entranceIndex], player, delay);

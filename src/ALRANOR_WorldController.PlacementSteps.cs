@@ -129,7 +129,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
 					// An exit number above zero takes priority over an entrance number, because
 					// the entrance branch is an else. With neither above zero, only a spawn point
 					// or the fallback can place the player.
-					if (ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219 > 0)
+					if (ALRANOR_WorldMap.ALRANOR_targetExitNum > 0)
 					{
 						exits = ALRANOR_ExitStairRegistry.ALRANOR_GetExits();
 						exitEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(exits);
@@ -140,7 +140,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
 						{
 							object current = exitEnumerator.Current;
 							exit = (ALRANOR_Exit)(((current is ALRANOR_Exit) ? current : global::Boo.Lang.Runtime.RuntimeServices.Coerce(current, typeof(ALRANOR_Exit))));
-							if (exit.exitNum == ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219)
+							if (exit.exitNum == ALRANOR_WorldMap.ALRANOR_targetExitNum)
 							{
 								distance = 1f;
 								self.ALRANOR_PlaceAtObject(exit, player, distance);
@@ -153,7 +153,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
 							}
 						}
 					}
-					else if (ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 > 0)
+					else if (ALRANOR_WorldMap.ALRANOR_targetEntranceNum > 0)
 					{
 						entrances = (ALRANOR_BuildingEntrance[])(object)global::UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_BuildingEntrance));
 						entranceIndex = 0;
@@ -164,7 +164,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
 							// An entrance matches only if both its number and its building id
 							// equal the requested values. The same number on another building is
 							// ignored. As with exits, the last match wins.
-							if (entranceArray[entranceIndex].entranceNum == ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 && entranceArray[entranceIndex].buildingID == ALRANOR_WorldMap.ALRANOR_88733e92e5c4743768dea4fe69caac00203a3ccd)
+							if (entranceArray[entranceIndex].entranceNum == ALRANOR_WorldMap.ALRANOR_targetEntranceNum && entranceArray[entranceIndex].buildingID == ALRANOR_WorldMap.ALRANOR_targetBuildingId)
 							{
 								distance = 1f;
 								self.ALRANOR_PlaceAtObject(entranceArray[entranceIndex], player, distance);

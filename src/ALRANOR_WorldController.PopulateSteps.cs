@@ -109,25 +109,25 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                         // This uses the cch and cci left over from the previous run, because both
                         // are reread a few lines below. Example: cch = 3 and cci = 25 give 3 + |25
                         // - 20| = 8. The result is then clamped to the range 1 to 70.
-                        ALRANOR_GlobalTables.ALRANOR_ae48fc0b2c1c8912e7c2d8de96473502aae25d47 = UnityEngine.Mathf.Abs(cch) + UnityEngine.Mathf.Abs(cci - 20);
+                        ALRANOR_GlobalTables.ALRANOR_cellDistance = UnityEngine.Mathf.Abs(cch) + UnityEngine.Mathf.Abs(cci - 20);
                         ALRANOR_WorldController.ALRANOR_5cc51e56bc18bac2ac30c47fda8a4c901ebc9b96 = System.Convert.ToInt32(13.5f - ALRANOR_WorldController.ALRANOR_98de94d7fcccccad20fca765fc1ffcc3b2b79b1a);
                         // The clamps bound the later 200 + value * 8 in state 6 to the range 208
                         // to 760.
-                        if (ALRANOR_GlobalTables.ALRANOR_ae48fc0b2c1c8912e7c2d8de96473502aae25d47 > 70)
+                        if (ALRANOR_GlobalTables.ALRANOR_cellDistance > 70)
                         {
-                            ALRANOR_GlobalTables.ALRANOR_ae48fc0b2c1c8912e7c2d8de96473502aae25d47 = 70;
+                            ALRANOR_GlobalTables.ALRANOR_cellDistance = 70;
                         }
                         ;
-                        if (ALRANOR_GlobalTables.ALRANOR_ae48fc0b2c1c8912e7c2d8de96473502aae25d47 < 1)
+                        if (ALRANOR_GlobalTables.ALRANOR_cellDistance < 1)
                         {
-                            ALRANOR_GlobalTables.ALRANOR_ae48fc0b2c1c8912e7c2d8de96473502aae25d47 = 1;
+                            ALRANOR_GlobalTables.ALRANOR_cellDistance = 1;
                         }
                         ;
                         // Any of these four mode flags overrides the clamped value with the
                         // maximum of 70.
                         if (ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894 || ALRANOR_WorldMap.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917 || ALRANOR_WorldMap.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b || ALRANOR_WorldMap.ALRANOR_cf0906a8ec43eee71bb6f8ad714b270feef7b313)
                         {
-                            ALRANOR_GlobalTables.ALRANOR_ae48fc0b2c1c8912e7c2d8de96473502aae25d47 = 70;
+                            ALRANOR_GlobalTables.ALRANOR_cellDistance = 70;
                             ALRANOR_WorldController.ALRANOR_41db6e79109ada77eec7505b382a5dbf42eaf8ab = 114.5f;
                         }
                         ;
@@ -353,7 +353,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                         // FindObjectsOfType returns only active objects, and in no guaranteed
                         // order. That is why the list is copied and sorted before placement.
                         cbf = UnityEngine.Object.FindObjectsOfType<ALRANOR_SearchBox>();
-                        ALRANOR_HudBuilder.ALRANOR_28f90007c79afaa9269c77274b35ad56adf0e1c2 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+                        ALRANOR_HudBuilder.ALRANOR_markerTargets = new System.Collections.Generic.List<UnityEngine.GameObject>();
                         ALRANOR_HudBuilder.ALRANOR_9c4f1504700821d120eeb261c444a6885b8c1a80 = new System.Collections.Generic.List<ALRANOR_SearchBox>();
                         ALRANOR_WorldController.ALRANOR_79cf36626868ea59c903ef5e5d265ca9723f832c = System.Convert.ToInt32(19 - ALRANOR_WorldController.ALRANOR_12dd7cb8e53a613c7a05196661d847ff6b9c9fa7);
                         cbg = new System.Collections.Generic.List<ALRANOR_SearchBox>();
@@ -815,7 +815,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                         {
                             // 200 + value * 8 falls between 208 and 760. Example: 8 gives 264.
                             // Mode flags replace it with 500 or 250 before ccm adjusts it.
-                            ccd = 200 + ALRANOR_GlobalTables.ALRANOR_ae48fc0b2c1c8912e7c2d8de96473502aae25d47 * 8;
+                            ccd = 200 + ALRANOR_GlobalTables.ALRANOR_cellDistance * 8;
                             if (ALRANOR_WorldMap.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894)
                             {
                                 ccd = 500;
@@ -959,7 +959,7 @@ public partial class ALRANOR_WorldController : UnityEngine.MonoBehaviour
                     ALRANOR_WorldController.ALRANOR_0514b1c8dc8c91fb5052e8973cec87c410631eb1 = 47.75f;
                     ALRANOR_WorldMap.ALRANOR_ChoosePhaseAndEvent();
                     ALRANOR_WorldController.ALRANOR_17a4a320993ee78e44e8009e6b8e1b7608424fb0 = System.Convert.ToInt32(ALRANOR_WorldController.ALRANOR_2cf03487da69f76f27652f5fffbc7285632cf5b7 + ALRANOR_WorldController.ALRANOR_6ae6da2ab5dfc9fba4d82cb9e8278c6a992ba27d);
-                    if ((ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 > 0) || (ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219 > 0))
+                    if ((ALRANOR_WorldMap.ALRANOR_targetEntranceNum > 0) || (ALRANOR_WorldMap.ALRANOR_targetExitNum > 0))
                     {
                         ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.DoorOpenSound();
                     }

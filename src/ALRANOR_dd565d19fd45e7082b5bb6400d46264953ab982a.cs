@@ -339,7 +339,7 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                 // spray, apart from one flag.
                 if (!(bool)(AnimationState)self.animationMesh[ALRANOR_GlobalTables.ALRANOR_screamAnimation] || self.ALRANOR_attackBusy || self.ALRANOR_hasValidTarget != expectedFlag || !((Component)self).gameObject.activeSelf || fadeAlpha < (float)1)
                     return Finish();
-                self.ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 = self.ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 + 1;
+                self.ALRANOR_screamCount = self.ALRANOR_screamCount + 1;
                 ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_4f252d237dc53fd263ba28eb0a2707ee59a96cdd = (float)(56 - ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_2f0d525b7e46dfa6e8ab09a3063cacbe901b3bcb);
 
                 self.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;

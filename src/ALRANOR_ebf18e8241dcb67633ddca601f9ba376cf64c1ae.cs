@@ -49,7 +49,7 @@ public partial class ALRANOR_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBeha
     private int ALRANOR_eb76db52be51de5d3e877f9aa276201010a4978a;
     private int ALRANOR_eb545be1a3ac262cd63fcec919af310cfa1618cc;
     private int ALRANOR_0eaaa07450d08a4a567d4583c897d96d9400dd14;
-    private int ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4;
+    private int ALRANOR_screamCount;
     [System.NonSerialized]
     public int screamRatio= 30;
     [System.NonSerialized]

@@ -299,7 +299,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					{
 						return Finish();
 					}
-					owner.ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4++;
+					owner.ALRANOR_screamCount++;
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_69d8b27257aae60c473af3c15d93ae9002e4de1a = 45;
 					owner.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_03c8a04309a0f475cd1bd955a4b3f4d266672567 = ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_c660c753a272e48168b6ef0e02c6655a28ff228f - ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_499e70397684bd56af7dd68ec7b426c7b5ed3aff;

@@ -36,7 +36,7 @@ public class DistChecker : MonoBehaviour
     public virtual void Awake()
     {
         // The map state's distance checker, the one the running zombies register with.
-        ALRANOR_WorldMap.ALRANOR_2d3ae583537997e289375274cc5d2908d134b0fe = this;
+        ALRANOR_WorldMap.ALRANOR_distChecker = this;
         StartCoroutine(CheckActives());
     }
 

@@ -21,6 +21,6 @@ public class RunningZombieBig : MonoBehaviour {
 	/// Zombie behaviour starts once, on spawn, using the isBig value set before Start runs.
 	/// </summary>
 	public virtual void Start () {
-		StartCoroutine_Auto(ALRANOR_WorldMap.ALRANOR_2d3ae583537997e289375274cc5d2908d134b0fe.StabilizeOBJ(gameObject,isBig));
+		StartCoroutine_Auto(ALRANOR_WorldMap.ALRANOR_distChecker.StabilizeOBJ(gameObject,isBig));
 	}
 }

@@ -66,13 +66,13 @@ public partial class SmartFoxHandler : MonoBehaviour
     [NonSerialized] public long[] ALRANOR_40f6c2d9dcd19bb57b7c1dfaeefc18c8ab0fdbd3 = new long[20];
     [NonSerialized] public long[] ALRANOR_fbf1df7799c41f32d9591c810276d330667eddf3 = new long[20];
     [NonSerialized] public long[] ALRANOR_b4d0e6c1c2f0a088f2f281fe20132d9523700005 = new long[20];
-    [NonSerialized] public long[] ALRANOR_0abc37e6daf875db13192535252fa81486ee7874 = new long[20];
-    [NonSerialized] public long[] ALRANOR_8d4a2e701c59e667d116646965d8e578e61eacad = new long[20];
-    [NonSerialized] public long[] ALRANOR_ab756f9f5cd8b3158f6bae1aef72aa674f00307a = new long[20];
-    [NonSerialized] public long[] ALRANOR_e510485bd7fcebb8cf3dfaddc671557a99b09287 = new long[20];
+    [NonSerialized] public long[] ALRANOR_netPosX = new long[20];
+    [NonSerialized] public long[] ALRANOR_netPosZ = new long[20];
+    [NonSerialized] public long[] ALRANOR_netTargetId = new long[20];
+    [NonSerialized] public long[] ALRANOR_netTargetMob = new long[20];
     [NonSerialized] public long[] ALRANOR_b16a2bce11bb7c869a047c0dc15630bb0fbc08d5 = new long[20];
     [NonSerialized] public long[] ALRANOR_b6f0cc3d23f6f0e89468a72505a253f3eeca4d4a = new long[20];
-    [NonSerialized] public long[] ALRANOR_74f0f44c079d57ef1c0db9771c51b97e512239b6 = new long[20];
+    [NonSerialized] public long[] ALRANOR_netWeaponSlot = new long[20];
     [NonSerialized] public long[] ALRANOR_d45461490a43a7ec15523a52e7f7056fd5ad8ab4 = new long[20];
     [NonSerialized] public string[] ALRANOR_718e7f35ee8c5bd0c5b58d8453e1fcb131471f63 = new string[20];
     /// <summary>

@@ -436,10 +436,10 @@ public class AreaAndPlayerTests
         Assert.Equal(16, lines.Count);
         Assert.Equal("line 4\n", lines[0]);
         Assert.Equal("line 19\n", lines[15]);
-        Assert.Equal(16, ALRANOR_HudBuilder.ALRANOR_051e0404faed098f8b142fa9af9a7c6af8aef8c1.Count);
-        Assert.Equal(16, ALRANOR_HudBuilder.ALRANOR_7b05f88922980e4fbfc5f6ec417069426eaddd9f.Count);
-        Assert.Equal(Color.red, ALRANOR_HudBuilder.ALRANOR_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd[0]);
-        Assert.Equal(Color.blue, ALRANOR_HudBuilder.ALRANOR_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd[15]);
+        Assert.Equal(16, ALRANOR_HudBuilder.ALRANOR_chatNames.Count);
+        Assert.Equal(16, ALRANOR_HudBuilder.ALRANOR_chatRanks.Count);
+        Assert.Equal(Color.red, ALRANOR_HudBuilder.ALRANOR_chatColors[0]);
+        Assert.Equal(Color.blue, ALRANOR_HudBuilder.ALRANOR_chatColors[15]);
     }
 
     // Values as the session's settings hold them: key, value, key, value...
@@ -909,9 +909,9 @@ public class LevelEntryAndHudScreenTests
             exit.yHeightBonus = 0.2f;
             exit.transform.position = new Vector3(50f * number, 0f, 30f);
         }
-        ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219 = 2;
+        ALRANOR_WorldMap.ALRANOR_targetExitNum = 2;
         GameObject player = Place(false);
-        ALRANOR_WorldMap.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219 = 0;
+        ALRANOR_WorldMap.ALRANOR_targetExitNum = 0;
         Assert.Equal(30f, player.transform.position.z, 4);
         Assert.InRange(player.transform.position.x, 99.5f, 100.5f);
         foreach (var exit in Object.FindObjectsOfType<ALRANOR_Exit>()) Object.Destroy(exit.gameObject);
@@ -930,11 +930,11 @@ public class LevelEntryAndHudScreenTests
             entrance.buildingID = building;
             entrance.transform.position = new Vector3(10f * building, 0f, 40f);
         }
-        ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 = 1;
-        ALRANOR_WorldMap.ALRANOR_88733e92e5c4743768dea4fe69caac00203a3ccd = 7;
+        ALRANOR_WorldMap.ALRANOR_targetEntranceNum = 1;
+        ALRANOR_WorldMap.ALRANOR_targetBuildingId = 7;
         GameObject player = Place(false);
-        ALRANOR_WorldMap.ALRANOR_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 = 0;
-        ALRANOR_WorldMap.ALRANOR_88733e92e5c4743768dea4fe69caac00203a3ccd = 0;
+        ALRANOR_WorldMap.ALRANOR_targetEntranceNum = 0;
+        ALRANOR_WorldMap.ALRANOR_targetBuildingId = 0;
         Assert.Equal(40f, player.transform.position.z, 4);
         Assert.InRange(player.transform.position.x, 69.5f, 70.5f);
     }

@@ -389,7 +389,7 @@ public class HudAndMapCellTests
         // Cell (5, 30) holds the plan drawn over a background tile.
         ALRANOR_WorldMap.ALRANOR_tileGrid[5, 30] = S.ALRANOR_04294f4b9ee58c9970791b4ee8fc37208d18711af();
         ALRANOR_HudBuilder.ALRANOR_731e3ded9e6c188dffa5783f069d432b148175e4 = new[] { "1025_1010" };
-        ALRANOR_HudBuilder.ALRANOR_7cf4de1e2ff26ece0bdb4af2d0201c6ff452f21e.Clear();
+        ALRANOR_HudBuilder.ALRANOR_cellCenters.Clear();
         ALRANOR_HudBuilder.ALRANOR_0a98dec69f15dc15f60e846a53ad0ae3f0743f47 = false;
         ALRANOR_HudBuilder.GenerateBigMap();
         Transform root = ALRANOR_HudBuilder.ALRANOR_bigMapRoot.transform;

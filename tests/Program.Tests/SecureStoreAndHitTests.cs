@@ -832,7 +832,7 @@ public class EnemyAttackLoopTests
     public void PendingRushPointsAreHandedOverAndClearTheRush()
     {
         Tables.rushSize = 5;
-        Tables.ALRANOR_ae48fc0b2c1c8912e7c2d8de96473502aae25d47 = 2;
+        Tables.ALRANOR_cellDistance = 2;
         Session.ALRANOR_dd19faf6c75f75c0eaa2dd6597921e1c8385250b = 0;
         Session.ALRANOR_801608bc67697de67feccd8b57b475da218d03a4();
         Assert.Equal(5, Tables.rushSize);
@@ -840,6 +840,6 @@ public class EnemyAttackLoopTests
         Session.ALRANOR_801608bc67697de67feccd8b57b475da218d03a4();
         Assert.Equal(0, Tables.rushSize);
         Session.ALRANOR_dd19faf6c75f75c0eaa2dd6597921e1c8385250b = 0;
-        Tables.ALRANOR_ae48fc0b2c1c8912e7c2d8de96473502aae25d47 = 0;
+        Tables.ALRANOR_cellDistance = 0;
     }
 }

@@ -1254,7 +1254,7 @@ public class BloodWeatherAndAlertTests
         manifest.snowWeather.SetActive(false);
         ALRANOR_EffectSpawner.ALRANOR_effectManifest = manifest;
         ALRANOR_EffectSpawner.mainPlayer = null;
-        ALRANOR_EffectSpawner.ALRANOR_777e319fe92b72e441af5ce0bb2a288079644ab1 = 0;
+        ALRANOR_EffectSpawner.ALRANOR_nextRainDrop = 0;
         ALRANOR_EffectSpawner.ALRANOR_4e19dfd1a81a025fb861cb982dce9668ee7f7421 = 0;
         ALRANOR_EffectSpawner.ALRANOR_BuildRainPools();
         ALRANOR_EffectSpawner.ALRANOR_BuildSnowPool();
