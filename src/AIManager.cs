@@ -21,7 +21,7 @@ public partial class AIManager : MonoBehaviour
 
 		int nearbyPlayers = 0;
 
-		Vector3 center = ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[0].transform.position;
+		Vector3 center = ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[0] ? ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[0].transform.position : Vector3.zero;
 		for (var i = 1; i < ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects.Length; i++)
 		{
 			if (ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[i] && ALRANOR_PlayerRegistry.players_isActive[i] == testIriePlayer && ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[0])

@@ -1510,13 +1510,20 @@ public class WeaponAndRespawnTests
         AIManager.myMPs_blipType = new int[2];
         AIManager.myMPs_stealingTime = new int[2];
         Call(typeof(AIManager), "moveMPs", 0, 5);
+        Vector3 farAt = far.transform.position, nearAt = near.transform.position;
+        // With player 0's slot empty, as the step's later checks allow, the step still runs: a stealing time counts down.
         ALRANOR_PlayerRegistry.ALRANOR_playerGameObjects[0] = null;
+        AIManager.myMPs_active[1] = false;
+        AIManager.myMPs_stealingTime[0] = 2;
+        Call(typeof(AIManager), "moveMPs", 0, 5);
+        int stealing = AIManager.myMPs_stealingTime[0];
         AIManager.myMPs = new GameObject[0];
         AIManager.myMPs_active = AIManager.myMPs_isVIP = AIManager.myMPs_isVisible = new bool[0];
         AIManager.myMPs_moveSpeed = AIManager.myMPs_vip = AIManager.myMPs_blipType = AIManager.myMPs_stealingTime = new int[0];
-        Assert.Equal(new Vector3(48f, 0f, 38f), far.transform.position);
-        Assert.InRange(near.transform.position.x, 10f, 12f);
-        Assert.InRange(near.transform.position.z, 10f, 12f);
+        Assert.Equal(new Vector3(48f, 0f, 38f), farAt);
+        Assert.InRange(nearAt.x, 10f, 12f);
+        Assert.InRange(nearAt.z, 10f, 12f);
+        Assert.Equal(1, stealing);
     }
 
     // The respawn move as its caller starts it, with no fade, a spot and a heading: player 0 is put at the spot facing
