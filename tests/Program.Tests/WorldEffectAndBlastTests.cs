@@ -960,6 +960,12 @@ public class WorldEffectAndBlastTests
         EnginePlayer.Step();
         Assert.Equal(new Vector3(9909, 0, 9920), go.transform.position);
         Assert.Equal(ALRANOR_HudBuilder.Colour_status_red, look.material.color);
+        // With no linked script, a remote player whose tag matches the local one's shows cyan.
+        ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 = false;
+        ALRANOR_PlayerRegistry.ALRANOR_playerComponents[2].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b = ALRANOR_HudBuilder.ALRANOR_74d683608ff15edaa2a8fd68cbb8ceed5a402832 = "crew";
+        EnginePlayer.Step();
+        ALRANOR_HudBuilder.ALRANOR_74d683608ff15edaa2a8fd68cbb8ceed5a402832 = string.Empty;
+        Assert.Equal(ALRANOR_HudBuilder.Colour_status_cyan, look.material.color);
         Object.Destroy(player);
         EnginePlayer.Run(2);
         Assert.True(go == null);
