@@ -21,9 +21,8 @@ public partial class ALRANOR_MainLoop : UnityEngine.MonoBehaviour
             yield return new UnityEngine.WaitForSeconds((float) 5);
             ALRANOR_4e012800fde3cbc512f7637932be2abf86cc1509 = 24.75f + ALRANOR_b21046db3baaae54dbb7b3eeab62a68a6d0cb31a;
             // Drop the link only when the account name shown by MPScript differs from the
-            // signed-in account while connected; the MPScript and smartFox checks come after the
-            // name and isConnected lookups, so a missing MPScript is read before it is tested.
-            if (!RuntimeServices.EqualityOperator(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f()), UnityRuntimeServices.GetProperty(MPScript, "accountName")) && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isConnected"), true) && RuntimeServices.ToBool(MPScript) && !RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "smartFox"), null))
+            // signed-in account while connected; a missing MPScript is tested before it is read.
+            if (RuntimeServices.ToBool(MPScript) && !RuntimeServices.EqualityOperator(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f()), UnityRuntimeServices.GetProperty(MPScript, "accountName")) && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isConnected"), true) && !RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "smartFox"), null))
             {
                 UnityRuntimeServices.Invoke(MPScript, "DisconnectFromMP", new object[] {
                     }, typeof(UnityEngine.MonoBehaviour));
@@ -31,7 +30,7 @@ public partial class ALRANOR_MainLoop : UnityEngine.MonoBehaviour
             // Reconnect only when every flag allows it: two settings equal 1, a third equals 0, no
             // connection is open or in progress, and single-player mode is off. Checking
             // isTryingConnection keeps a second attempt from starting while one is pending.
-            if (ALRANOR_GlobalState.ALRANOR_inPlay == 1 && ALRANOR_GlobalState.ALRANOR_levelReady == 1 && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isConnected"), false) && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isTryingConnection"), false) && ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 0 && !ALRANOR_HudBuilder.singlePlayerOn)
+            if (ALRANOR_GlobalState.ALRANOR_inPlay == 1 && ALRANOR_GlobalState.ALRANOR_levelReady == 1 && RuntimeServices.ToBool(MPScript) && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isConnected"), false) && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isTryingConnection"), false) && ALRANOR_GlobalState.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 0 && !ALRANOR_HudBuilder.singlePlayerOn)
             {
                 // A set flag skips this attempt but keeps the loop running, so the check comes
                 // back on the next 5-second tick instead of stopping.

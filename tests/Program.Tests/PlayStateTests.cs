@@ -57,6 +57,13 @@ public class PlayStateTests
         Assert.Equal(0, Global.ALRANOR_levelReady);
         PlacedInPlay();
         Assert.Equal(1, Global.ALRANOR_levelReady);
+        // While the loop has no connection script the check waits; once it has one, the next check logs in.
+        var loop = Object.FindObjectOfType<ALRANOR_MainLoop>();
+        object script = loop.MPScript;
+        loop.MPScript = null;
+        EnginePlayer.Run(320);
+        Assert.False(connection.isTryingConnection || connection.isLoggedIn);
+        loop.MPScript = script;
         EnginePlayer.Run(320);
         Assert.True(connection.isLoggedIn && connection.isInLobby && connection.isConnected);
         Assert.Equal("player", connection.mainUserObj.GetName());
