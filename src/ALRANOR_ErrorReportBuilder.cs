@@ -30,6 +30,7 @@ public class ALRANOR_ErrorReportBuilder : MonoBehaviour
                                 UnityRuntimeServices.GetProperty(e, "message")),
                             "\nUserID: "),
                         ALRANOR_ServerSettings.UserId);
+        Debug.Log(errorReport);
     }
 
     public virtual void Main() { return; }
