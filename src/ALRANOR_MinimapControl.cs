@@ -105,9 +105,8 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 		// ALRANOR_WorldMap is set.
 		if( !enlargedMinimap && !enlargeMinimapAFKVersion && toggleKeyPressCount >= 1 ) {
 			toggleKeyTimer += UnityEngine.Time.deltaTime;
-			// The timer only grows from 0, so this check passes on the first frame after a press
-			// and leaves almost no window for a second one.
-			if( !( toggleKeyTimer < 0 ) ) {
+			// A second press within half a second of the first counts as a double press.
+			if( !( toggleKeyTimer < 0.5f ) ) {
 				if( toggleKeyPressCount >= 2 && ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 ) {
 					enlargeMinimapAFKVersion = true;
 					StartCoroutine_Auto( ALRANOR_AfkEnlargeCountdown() );

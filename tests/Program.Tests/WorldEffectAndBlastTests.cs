@@ -992,6 +992,8 @@ public class WorldEffectAndBlastTests
         string key = S.ALRANOR_d7aca703c8982adb28df765ae0d8baea337b8baef();
         Input.SetButton(key, true);
         EnginePlayer.Step();
+        Assert.False(map.enlargedMinimap);
+        EnginePlayer.Run(25);
         Assert.True(map.enlargedMinimap);
         Assert.Equal(450f, map.minimapSize);
         Assert.Equal(95f, map.minimapOrthagraphicSize);
@@ -1003,6 +1005,21 @@ public class WorldEffectAndBlastTests
         Assert.False(map.enlargedMinimap);
         Assert.Equal(180f, map.minimapSize);
         Assert.Equal(32f, map.minimapOrthagraphicSize);
+        // Two quick presses, where the AFK view is allowed, start its countdown instead.
+        bool afkAllowed = ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330;
+        ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 = true;
+        Input.SetButton(key, false);
+        EnginePlayer.Step();
+        Input.SetButton(key, true);
+        EnginePlayer.Step();
+        Input.SetButton(key, false);
+        EnginePlayer.Run(5);
+        Input.SetButton(key, true);
+        EnginePlayer.Run(25);
+        Input.SetButton(key, false);
+        ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 = afkAllowed;
+        Assert.True(map.enlargeMinimapAFKVersion);
+        Assert.False(map.enlargedMinimap);
         ALRANOR_MinimapControl.instance = null;
     }
 
