@@ -960,6 +960,12 @@ public class WorldEffectAndBlastTests
         EnginePlayer.Step();
         Assert.Equal(new Vector3(9909, 0, 9920), go.transform.position);
         Assert.Equal(ALRANOR_HudBuilder.Colour_status_red, look.material.color);
+        // With no linked script, a remote player whose tag matches the local one's shows cyan.
+        ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 = false;
+        ALRANOR_PlayerRegistry.ALRANOR_playerComponents[2].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b = ALRANOR_HudBuilder.ALRANOR_74d683608ff15edaa2a8fd68cbb8ceed5a402832 = "crew";
+        EnginePlayer.Step();
+        ALRANOR_HudBuilder.ALRANOR_74d683608ff15edaa2a8fd68cbb8ceed5a402832 = string.Empty;
+        Assert.Equal(ALRANOR_HudBuilder.Colour_status_cyan, look.material.color);
         Object.Destroy(player);
         EnginePlayer.Run(2);
         Assert.True(go == null);
@@ -986,6 +992,8 @@ public class WorldEffectAndBlastTests
         string key = S.ALRANOR_d7aca703c8982adb28df765ae0d8baea337b8baef();
         Input.SetButton(key, true);
         EnginePlayer.Step();
+        Assert.False(map.enlargedMinimap);
+        EnginePlayer.Run(25);
         Assert.True(map.enlargedMinimap);
         Assert.Equal(450f, map.minimapSize);
         Assert.Equal(95f, map.minimapOrthagraphicSize);
@@ -997,6 +1005,21 @@ public class WorldEffectAndBlastTests
         Assert.False(map.enlargedMinimap);
         Assert.Equal(180f, map.minimapSize);
         Assert.Equal(32f, map.minimapOrthagraphicSize);
+        // Two quick presses, where the AFK view is allowed, start its countdown instead.
+        bool afkAllowed = ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330;
+        ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 = true;
+        Input.SetButton(key, false);
+        EnginePlayer.Step();
+        Input.SetButton(key, true);
+        EnginePlayer.Step();
+        Input.SetButton(key, false);
+        EnginePlayer.Run(5);
+        Input.SetButton(key, true);
+        EnginePlayer.Run(25);
+        Input.SetButton(key, false);
+        ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 = afkAllowed;
+        Assert.True(map.enlargeMinimapAFKVersion);
+        Assert.False(map.enlargedMinimap);
         ALRANOR_MinimapControl.instance = null;
     }
 
