@@ -340,6 +340,32 @@ public class SecureStoreAndHitTests
         ALRANOR_ItemPool.instance = null;
     }
 
+    // A stunning hit with the freeze stat (radius 5, 3 s) also stuns a light enemy beside it: it is marked stunned under
+    // its own icon, and its status update ends that stun once its timer passes 0.3.
+    [Fact]
+    public void AFreezeStunMarksTheEnemyBesideItStunnedAndEndsItsStunInTime()
+    {
+        var body = Enemy(150f);
+        ALRANOR_ItemPool.instance = null;
+        var pool = new GameObject("pool").AddComponent<ALRANOR_ItemPool>();
+        pool.stunIconPrefab = new GameObject("stun");
+        pool.stunIconPoolHolder = new GameObject("stuns");
+        body.animationMesh.AddClip(new AnimationClip(), S.ALRANOR_03151a8c8cff282f24618b8e33c38e213b82eeb5f());
+        var near = Object.Instantiate(body.gameObject).GetComponent<ALRANOR_EnemyBody>();
+        near.transform.position = new Vector3(2f, 0f, 0f);
+        near.gameObject.AddComponent<BoxCollider>();
+        // The enemies' layer name is none the engine knows: -1, which the branch's & 31 makes layer 31.
+        near.gameObject.layer = 31;
+        Hit(body, 10f, 0, new Dictionary<string, string> { { S.ALRANOR_f4b28551d1d1a913a80c42fa4eefe0d82871ce63f(), "100" }, { S.ALRANOR_da3f9308eff30ea4fc51b09cf3899a9c07d5d5faf(), "2" },
+            { S.ALRANOR_7b548cb225341ed6994f7291b0a9fd4854bbf67ef(), S.ALRANOR_2fce0b350df932458d67d77f88e4ede53d8fdaa6f() }, { S.ALRANOR_9a1565f1e214051de2669441febcab227a3732bbf(), "5" }, { S.ALRANOR_13ae103a8a84ddc6960309fe4b55eb87ac6876a4f(), "3" } });
+        Assert.True(near.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d);
+        Assert.Contains(pool.stunIconPool, icon => icon.activeSelf && icon.transform.parent == near.transform);
+        EnginePlayer.Run(170);
+        Assert.False(near.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d);
+        Assert.DoesNotContain(pool.stunIconPool, icon => icon.activeSelf);
+        ALRANOR_ItemPool.instance = null;
+    }
+
     // A killing hit while player 0 is down (no dead line): the body dies once (its ragdoll is spawned where the mesh
     // stands, the kill is counted and one fewer enemy is alive) and a second hit on the dead body changes nothing.
     [Fact]
