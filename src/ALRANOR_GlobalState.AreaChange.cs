@@ -20,7 +20,7 @@ public partial class ALRANOR_GlobalState : UnityEngine.MonoBehaviour {
         // x>189 side is handled in this call and the z<13 side is left alone. On each edge the
         // flagged alternatives come first, and each also needs the parsed value to be below 75.
         // The entrance is placed only when none of them applies.
-        if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)189))) if (ALRANOR_WorldMap.ALRANOR_2e210d5ae657208035751bd41299a311a4603cc0 && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_a7b6e83cb5fff7801770af9366cdb5b81cc1a8aef())) < 75) {
+        if (!ALRANOR_WorldMap.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b) { if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)189))) if (ALRANOR_WorldMap.ALRANOR_2e210d5ae657208035751bd41299a311a4603cc0 && UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_SecureStoreAlias.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_StringTable.ALRANOR_a7b6e83cb5fff7801770af9366cdb5b81cc1a8aef())) < 75) {
             // This call replaces the entrance for this side, so nothing is placed here when this
             // branch runs.
             ALRANOR_HudBuilder.ALRANOR_ShowNotice(ALRANOR_StringTable.ALRANOR_83ec066fd29e3a51df4b288d8f8374bcf4435a6ff(), (object)1.35f);
@@ -75,7 +75,7 @@ public partial class ALRANOR_GlobalState : UnityEngine.MonoBehaviour {
             // 1).
             ALRANOR_ChangeArea((object)0, (object)1, x, (object)182, (object)180);
             ALRANOR_32501a3e8384cc6c9abd700f8664d17c26871f42 = (int)c;
-        } else if (ALRANOR_WorldMap.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b) if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)189))) {
+        } } else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)189))) {
             z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
             ALRANOR_50ee8d70b5819b4761450f87bd55a52846bb7ac0 = (int)e;
             ALRANOR_ChangeArea((object)1, (object)0, (object)15, z, (object)90);

@@ -184,7 +184,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
         if (ALRANOR_WorldMap.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 || !(ALRANOR_HudBuilder.ALRANOR_7edce9275fc75d4a2412f37c6f377f58c8c667e5 + 5f < Time.realtimeSinceStartup)) return;
         // Edge tests go in this order: x above 189, x below 13, z above 189, z below 13. A corner
         // point such as x 195, z 5 is handled only by the first match.
-        if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189))) {
+        if (!ALRANOR_WorldMap.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b) { if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189))) {
             // The cross coordinate is snapped to one of two lanes, 172 when above 100 and 28
             // otherwise, before the random offset is added.
             if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 100))) z = 172;
@@ -218,7 +218,7 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
             x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
             ALRANOR_ChangeArea((object)0, (object)1, x, (object)182, (object)180);
             ALRANOR_dba1e6622a4d20ca7382916d3a57ba3318ca149f = -33;
-        } else if (ALRANOR_WorldMap.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b) if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189))) {
+        } } else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189))) {
             z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_Utility.Rand(1, 1000) - 500) * 0.006f));
             ALRANOR_1a30983fb3d7e70046fd14d0a00422e7827be8b8 = 15 + ALRANOR_82635bf493093817f7bbea5deb9b0df31b9d4e22;
             ALRANOR_ChangeArea((object)1, (object)0, (object)15, z, (object)90);

@@ -129,7 +129,7 @@ public partial class RoomTransition : MonoBehaviour
 		if (GameState.IsPaused || GameState.IsBusy || !(Notice.LastShownTime + 5f < UnityEngine.Time.realtimeSinceStartup)) return;
 		// Branch order sets priority: east (x > 189), then west (x < 13), then south (z > 189),
 		// then north (z < 13). On a corner only the first matching edge fires.
-		if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189)))
+		if (!GameState.FreeRoam) { if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189)))
 		{
 			// The entry z snaps to one of two lanes, 172 if z was above 100 and 28 otherwise, so
 			// the player keeps to the same half of the screen in the next room.
@@ -205,7 +205,7 @@ public partial class RoomTransition : MonoBehaviour
 				);
 				scratch21 = scratch26 - scratch23;
 			}
-		else if (GameState.FreeRoam)
+		} else
 			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189)))
 			{
 				z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, ((Dice.Rand(1, 1000) - 500) * 0.006f));

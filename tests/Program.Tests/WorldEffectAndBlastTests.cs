@@ -1022,6 +1022,13 @@ public class WorldEffectAndBlastTests
         Assert.Equal(20f, at.x);
         Assert.Equal(1f, at.y);
         Assert.InRange(at.z, 169f, 175f);
+        // On the flagged map the crossing keeps its own z and lands nearer the edge.
+        ALRANOR_WorldMap.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b = true;
+        EnginePlayer.Run(260);
+        ALRANOR_GlobalState.ALRANOR_SpawnAtEdge(195f, 150f);
+        ALRANOR_WorldMap.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b = false;
+        Assert.Equal(15f, cache.cached_player0.transform.position.x);
+        Assert.InRange(cache.cached_player0.transform.position.z, 147f, 153f);
     }
 
     [Fact]
