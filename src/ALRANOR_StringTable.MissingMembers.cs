@@ -928,7 +928,8 @@ public partial class ALRANOR_StringTable : MonoBehaviour
 	public static string ALRANOR_d21d893cc9ce9468d133cd4f0e2656f9faaaaa14f() { return nameof(ALRANOR_d21d893cc9ce9468d133cd4f0e2656f9faaaaa14f); }
 	public static string ALRANOR_d255a18c5e19d7d474af4ef1d4c50867987f8ba0f() { return nameof(ALRANOR_d255a18c5e19d7d474af4ef1d4c50867987f8ba0f); }
 	public static string ALRANOR_d2b94c2ad7930897aa88589a607a8385636232a7f() { return nameof(ALRANOR_d2b94c2ad7930897aa88589a607a8385636232a7f); }
-	public static string ALRANOR_d305b15cbee92e2274c7d7a8391bbb729a57afc5f() { return nameof(ALRANOR_d305b15cbee92e2274c7d7a8391bbb729a57afc5f); }
+	// The cell load checks under this accessor for the object it then reparents under ALRANOR_026cd28c...: one name.
+	public static string ALRANOR_d305b15cbee92e2274c7d7a8391bbb729a57afc5f() { return ALRANOR_026cd28cfe2779b9bc3c0dfb3bb528a2f7a2b544f(); }
 	public static string ALRANOR_d34aef22de708c7cc92d1338dc61c6ea45cc980df() { return nameof(ALRANOR_d34aef22de708c7cc92d1338dc61c6ea45cc980df); }
 	public static string ALRANOR_d353ebf7273ea9fa02edbaf8fdfe072deac2da5bf() { return nameof(ALRANOR_d353ebf7273ea9fa02edbaf8fdfe072deac2da5bf); }
 	public static string ALRANOR_d3ba76a726f5e6889fddf66356562f5e2b16bae4f() { return nameof(ALRANOR_d3ba76a726f5e6889fddf66356562f5e2b16bae4f); }

@@ -298,8 +298,7 @@ public partial class ALRANOR_WorldController : MonoBehaviour
 		// their meshes under a single parent.
 		placed = new GameObject(  );
 		ALRANOR_f66d10e0dc3dce256d36457bf64e0892cdd97d64 = 50.75f;
-		// The existence check uses one name while a different name is reparented; if that second
-		// object is missing, Find returns null and the assignment throws.
+		// The existence check and the reparenting name the same object through two accessors.
 		if (GameObject.Find( ALRANOR_StringTable.ALRANOR_d305b15cbee92e2274c7d7a8391bbb729a57afc5f() )) GameObject.Find( ALRANOR_StringTable.ALRANOR_026cd28cfe2779b9bc3c0dfb3bb528a2f7a2b544f() ).transform.parent = placed.transform;
 		if (GameObject.Find( ALRANOR_StringTable.ALRANOR_2c9c91d089fc5e15110cdbe033c1141f928aab60f() )) GameObject.Find( ALRANOR_StringTable.ALRANOR_2c9c91d089fc5e15110cdbe033c1141f928aab60f() ).transform.parent = placed.transform;
 		placed.AddComponent( typeof(CombineChildren) );

@@ -1870,6 +1870,8 @@ public class ReportAndLevelBuildTests
         origin.transform.position = new Vector3(10, 0, 20);
         var first = new GameObject(S.ALRANOR_e58e53b5bb6d2cfe96d029081540785c54e9eaebf());
         var second = new GameObject(S.ALRANOR_e58e53b5bb6d2cfe96d029081540785c54e9eaebf());
+        // The scenery that the build checks for and then merges.
+        var scenery = new GameObject(S.ALRANOR_d305b15cbee92e2274c7d7a8391bbb729a57afc5f());
         try
         {
             world.ALRANOR_LoadCellTile(3, 4, "tile", 90f);
@@ -1885,6 +1887,7 @@ public class ReportAndLevelBuildTests
             Assert.Equal(191.2f, origin.transform.position.x, 3);
             Assert.Equal(180.2f, origin.transform.position.z, 3);
             Assert.NotNull(GameObject.Find(S.ALRANOR_4b31248afce876a945863318ee4388608831220af()).GetComponent<CombineChildren>());
+            Assert.Same(GameObject.Find(S.ALRANOR_4b31248afce876a945863318ee4388608831220af()).transform, scenery.transform.parent);
             Assert.False(world.madeMinimapTexture);
         }
         finally
