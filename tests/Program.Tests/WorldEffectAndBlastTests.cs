@@ -1045,6 +1045,13 @@ public class WorldEffectAndBlastTests
         Assert.Equal(20f, at.x);
         Assert.Equal(1f, at.y);
         Assert.InRange(at.z, 169f, 175f);
+        // On the flagged map the crossing keeps its own z and lands nearer the edge.
+        ALRANOR_WorldMap.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b = true;
+        EnginePlayer.Run(260);
+        ALRANOR_GlobalState.ALRANOR_SpawnAtEdge(195f, 150f);
+        ALRANOR_WorldMap.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b = false;
+        Assert.Equal(15f, cache.cached_player0.transform.position.x);
+        Assert.InRange(cache.cached_player0.transform.position.z, 147f, 153f);
     }
 
     [Fact]
@@ -1886,6 +1893,8 @@ public class ReportAndLevelBuildTests
         origin.transform.position = new Vector3(10, 0, 20);
         var first = new GameObject(S.ALRANOR_e58e53b5bb6d2cfe96d029081540785c54e9eaebf());
         var second = new GameObject(S.ALRANOR_e58e53b5bb6d2cfe96d029081540785c54e9eaebf());
+        // The scenery that the build checks for and then merges.
+        var scenery = new GameObject(S.ALRANOR_d305b15cbee92e2274c7d7a8391bbb729a57afc5f());
         try
         {
             world.ALRANOR_LoadCellTile(3, 4, "tile", 90f);
@@ -1901,6 +1910,7 @@ public class ReportAndLevelBuildTests
             Assert.Equal(191.2f, origin.transform.position.x, 3);
             Assert.Equal(180.2f, origin.transform.position.z, 3);
             Assert.NotNull(GameObject.Find(S.ALRANOR_4b31248afce876a945863318ee4388608831220af()).GetComponent<CombineChildren>());
+            Assert.Same(GameObject.Find(S.ALRANOR_4b31248afce876a945863318ee4388608831220af()).transform, scenery.transform.parent);
             Assert.False(world.madeMinimapTexture);
         }
         finally
