@@ -12,12 +12,12 @@ public partial class ALRANOR_52f21efc76b1eacbfcb99eed84cbd46f858f1d69 : MonoBeha
 	{
 		ALRANOR_randomIndex = seed;
 		ALRANOR_7d0baae63e9087505cc58c782e3cbc10650faee8 = 74.75f - (float)ALRANOR_f521dcea1248edd89daf2ccdffb4d75e1cb13efa;
-		// Wraps the seed into the table's range by repeated subtraction, capped at 1000 passes.
+		// Wraps the seed into the table's range modulo its length, a negative seed included.
 		for (int i = 1; i <= 1000; i++)
 		{
-			if (ALRANOR_randomIndex >= global::UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_randomTable))
+			if (ALRANOR_randomIndex >= global::UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_randomTable) || ALRANOR_randomIndex < 0)
 			{
-				ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
+				ALRANOR_randomIndex = (ALRANOR_randomIndex % ALRANOR_randomTable.Length + ALRANOR_randomTable.Length) % ALRANOR_randomTable.Length;
 				continue;
 			}
 			break;
