@@ -1,11 +1,10 @@
 public partial class ALRANOR_Weapon : UnityEngine.MonoBehaviour {
     /// <summary>
-    /// Reduces the seed to a table position by repeated subtraction, stopping after 1000 passes, so
-    /// a very large seed can remain out of range.
+    /// Reduces the seed to a table position modulo the table length, a negative seed included.
     /// </summary>
     public static void SetSeed(int seed) {
         ALRANOR_randomIndex = seed;
-        for (int a = 1; a <= 1000; a++) if (ALRANOR_randomIndex >= UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_randomTable)) ALRANOR_randomIndex -= ((System.Array)ALRANOR_randomTable).Length; else {
+        for (int a = 1; a <= 1000; a++) if (ALRANOR_randomIndex >= UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_randomTable) || ALRANOR_randomIndex < 0) ALRANOR_randomIndex = (ALRANOR_randomIndex % ((System.Array)ALRANOR_randomTable).Length + ((System.Array)ALRANOR_randomTable).Length) % ((System.Array)ALRANOR_randomTable).Length; else {
             break;
         }
     }
