@@ -8,9 +8,8 @@ public partial class ALRANOR_8836414a4c0e51017cec1b690755f58754b10626 : MonoBeha
 	[System.NonSerialized] private static int ALRANOR_1edc101bda51843d3b9243903037b27751675236, ALRANOR_1edfaf9198fd27e38cc6fbe06022ff1e3a21ae6c, ALRANOR_25d5eac27eb3ab084c86edd44fa70c387317c7f9, ALRANOR_2c8e7997486bcfc7ba02a83c74ee4a8959c99917, ALRANOR_2f4520bc2380941f1231f24ba62175b3ad613eda, ALRANOR_3af423a053b001ae540c0f7dfa2ba759b083a193, ALRANOR_472e84bbf4badfa01f9539aab4d4ff882f891d2d, ALRANOR_480a38fe6306832c2580cff03a664acc37cade06, ALRANOR_5fd401dd1abd2e8407696cfb92afe2a62afa5853, ALRANOR_656a02839df62019e6db0840288c02a193820cd8, ALRANOR_6e1c99c53dce4626d7c081553f47b2476bdea1f3, ALRANOR_aa2a02aa234a058c0f03bf3aa0d05f8631e83373, ALRANOR_e77bd063e227966c938be2b954e00d55d99195a1;
 	[System.NonSerialized] private static float ALRANOR_1a8e775baafdae8a7756c1845f47ad082768e9aa, ALRANOR_239036476f4e38bc0d08540d7c26771583353ded, ALRANOR_2af541c54250ad76ba5a43aa374372b98e0915d0, ALRANOR_552715b3c238700e1d87c29b577e976394b59ec7, ALRANOR_61cb7f120d0ef2d92b7a209805f06907958ef1f9, ALRANOR_705d35388f7d8476959d903052247709382ab2f2, ALRANOR_a489405b83da4064ea3ca58641ebcb6c85d9a8d2, ALRANOR_c154fb294beb0f9107a4c52c0618e901ef291d9f, ALRANOR_c44b576027773e3e5b7e765fa4ce4de070595310, ALRANOR_c73b65ea2257bcfede496425f49404a03990731a, ALRANOR_dea6521820bdf7f79af02ba81c1c232d441ae59e, ALRANOR_ea38ebad1366f3f2098dc9c3a2377240ca2f15dc, ALRANOR_f1b85c76ab1df477cd505218af07cd6d16395e34;
 	/// <summary>
-	/// Brings the seed inside the table by taking away the table length again and again, for at
-	/// most 1000 passes. With a length of 100, a seed of 250 becomes 150, then 50. A seed already
-	/// below the length, including a negative one, is kept as it is.
+	/// Brings the seed inside the table modulo the table length. With a length of 100, a seed of
+	/// 250 becomes 50 and a seed of -30 becomes 70. A seed already inside the table is kept as it is.
 	/// </summary>
 	public static void SetSeed(int seed)
 	{
@@ -18,9 +17,9 @@ public partial class ALRANOR_8836414a4c0e51017cec1b690755f58754b10626 : MonoBeha
 		ALRANOR_3af423a053b001ae540c0f7dfa2ba759b083a193 = -3;
 		for (int attempt = 1; attempt <= 1000; attempt++)
 		{
-			if (ALRANOR_randomIndex >= UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_randomTable))
+			if (ALRANOR_randomIndex >= UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_randomTable) || ALRANOR_randomIndex < 0)
 			{
-				ALRANOR_randomIndex -= ((System.Array)ALRANOR_randomTable).Length;
+				ALRANOR_randomIndex = (ALRANOR_randomIndex % ((System.Array)ALRANOR_randomTable).Length + ((System.Array)ALRANOR_randomTable).Length) % ((System.Array)ALRANOR_randomTable).Length;
 			}
 			else
 			{
