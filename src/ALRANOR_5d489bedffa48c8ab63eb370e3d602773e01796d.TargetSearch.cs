@@ -244,9 +244,9 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 	}
 
 	/// <summary>
-	/// This reduces the seed into the table range by repeated subtraction, capped at 1000 rounds.
-	/// For example, with a length of 100, a seed of 250 becomes 50. A negative seed is left
-	/// unchanged.
+	/// This reduces the seed into the table range modulo its length.
+	/// For example, with a length of 100, a seed of 250 becomes 50 and a seed of -30 becomes
+	/// 70.
 	/// </summary>
 	public static void ALRANOR_SetSeed(int seed)
 	{
@@ -254,9 +254,9 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 		ALRANOR_13d127da0699bf80a2009c2c7d96bcc82bc1e9fd = (int)(ALRANOR_8134bf593489ccc3a8323b91316607dcfdbd103d - ALRANOR_4800cd07e09c5abad3a32004667b2d41ee5283b1);
 		for (int attempt = 1; attempt <= 1000; attempt++)
 		{
-			if (ALRANOR_randomIndex >= Extensions.get_length(ALRANOR_randomTable))
+			if (ALRANOR_randomIndex >= Extensions.get_length(ALRANOR_randomTable) || ALRANOR_randomIndex < 0)
 			{
-				ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
+				ALRANOR_randomIndex = (ALRANOR_randomIndex % ALRANOR_randomTable.Length + ALRANOR_randomTable.Length) % ALRANOR_randomTable.Length;
 			}
 			else
 			{

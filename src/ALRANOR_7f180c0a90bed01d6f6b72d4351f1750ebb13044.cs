@@ -11,9 +11,9 @@ public partial class ALRANOR_7f180c0a90bed01d6f6b72d4351f1750ebb13044 : UnityEng
     public static void ALRANOR_SetSeed(int seed) {
         ALRANOR_randomIndex = seed;
         ALRANOR_d0c4699ca688ac66e7051a8b1b2f9d05300531dc = (int)(ALRANOR_a3bee591f079c15a3bba7e247a5ae20d3adcbd4a - ALRANOR_93fe0975c3ab831db7d8b62f7fc98ff564eed012);
-        // Subtracts the table length until the seed falls inside the table, at most 1000 times; a
-        // seed of 250 with a 100-entry table ends at 50. Larger seeds can stay out of range.
-        for (int attempt = 1; attempt <= 1000; attempt++) if (ALRANOR_randomIndex >= ALRANOR_randomTable.Length) ALRANOR_randomIndex -= ALRANOR_randomTable.Length; else {
+        // Wraps the seed into the table modulo its length, a negative seed included; a seed of 250
+        // with a 100-entry table ends at 50.
+        for (int attempt = 1; attempt <= 1000; attempt++) if (ALRANOR_randomIndex >= ALRANOR_randomTable.Length || ALRANOR_randomIndex < 0) ALRANOR_randomIndex = (ALRANOR_randomIndex % ALRANOR_randomTable.Length + ALRANOR_randomTable.Length) % ALRANOR_randomTable.Length; else {
             break;
         }
     }

@@ -60,11 +60,10 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
     {
         ALRANOR_randomIndex = seed;
         ALRANOR_16c78f0f636dd0451bc000d72774e66c32b1e2ba = 31-ALRANOR_9e51db4ca83195db6e52a662f7942123c914b134;
-        // Takes away one table length per pass until the cursor is in range, for up to 1000
-        // passes. A seed of 1000 or more table lengths stays out of range.
+        // Wraps the cursor into the table modulo its length, a negative seed included.
         for (int attempt = 1; attempt <= 1000; ++attempt) {
-            if (ALRANOR_randomIndex >= UnityScript.Lang.Extensions.get_length(ALRANOR_randomTable)) {
-                ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
+            if (ALRANOR_randomIndex >= UnityScript.Lang.Extensions.get_length(ALRANOR_randomTable) || ALRANOR_randomIndex < 0) {
+                ALRANOR_randomIndex = (ALRANOR_randomIndex % ALRANOR_randomTable.Length + ALRANOR_randomTable.Length) % ALRANOR_randomTable.Length;
             }
             else {
                 break;

@@ -8,9 +8,9 @@ public partial class ALRANOR_Grenade : ALRANOR_Explosion {
     }
     
     /// <summary>
-    /// Seeding picks the starting index into the number table. Each loop pass subtracts one table
-    /// length until the index is below it, capped at 1000 passes, so a seed of 2500 with a
-    /// 1000-entry table starts at 500. A negative seed is left unchanged.
+    /// Seeding picks the starting index into the number table. A seed outside the table wraps
+    /// modulo its length, so a seed of 2500 with a
+    /// 1000-entry table starts at 500 and a seed of -30 at 970.
     /// </summary>
     public static void ALRANOR_SetSeed(int seed) {
         float localVariable3 = -16.5F;
@@ -18,8 +18,8 @@ public partial class ALRANOR_Grenade : ALRANOR_Explosion {
         // The int cast truncates toward zero, so this field becomes -16, not -17.
         ALRANOR_b4c757d386c908b3110253b70d5aef1f74e7d02d = ((int) (localVariable3));
         for (int attempt = 1; (attempt <= 1000); attempt = (attempt + 1)) {
-            if ((ALRANOR_randomIndex >= global::UnityScript.Lang.Extensions.get_length(((global::System.Array) (ALRANOR_randomTable))))) {
-                ALRANOR_randomIndex = (ALRANOR_randomIndex - ((global::System.Array) (ALRANOR_randomTable)).Length);
+            if ((ALRANOR_randomIndex >= global::UnityScript.Lang.Extensions.get_length(((global::System.Array) (ALRANOR_randomTable))) || ALRANOR_randomIndex < 0)) {
+                ALRANOR_randomIndex = (ALRANOR_randomIndex % ((global::System.Array) (ALRANOR_randomTable)).Length + ((global::System.Array) (ALRANOR_randomTable)).Length) % ((global::System.Array) (ALRANOR_randomTable)).Length;
             } else {
                 break;
             }

@@ -221,17 +221,16 @@ public partial class ALRANOR_SwingBox : MonoBehaviour
     ALRANOR_53d00d6608c542d3d6c0692fc5655af6430e32f7 = (int)(ALRANOR_c82b526dee0069ad1e55cbf5d8bdb54ebf1ba953 + ALRANOR_f32f02f24855317042618e655cb3694dd4dbec66);
   }
   /// <summary>
-  /// Sets the seeded draw position and wraps it into the table by repeated subtraction. With a
-  /// table of 100 and a seed of 250, the start is 50. The loop stops after 1000 passes, so a seed
-  /// above 1000 times the table length stays out of range.
+  /// Sets the seeded draw position and wraps it into the table modulo its length. With a
+  /// table of 100 and a seed of 250, the start is 50; with a seed of -30, it is 70.
   /// </summary>
   public static void ALRANOR_SetSeed (int seed)
   {
     ALRANOR_randomIndex = seed;
     ALRANOR_f32f02f24855317042618e655cb3694dd4dbec66 = 50 + ALRANOR_142d034d854aaf945f557a9d39ebfec63c8c4b21;
     for (int attempt = 1; attempt <= 1000; attempt++)
-      if (ALRANOR_randomIndex >= Extensions.get_length (ALRANOR_randomTable))
-        ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
+      if (ALRANOR_randomIndex >= Extensions.get_length (ALRANOR_randomTable) || ALRANOR_randomIndex < 0)
+        ALRANOR_randomIndex = (ALRANOR_randomIndex % ALRANOR_randomTable.Length + ALRANOR_randomTable.Length) % ALRANOR_randomTable.Length;
        else {
         break;
       }

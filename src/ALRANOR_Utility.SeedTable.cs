@@ -13,8 +13,8 @@ public partial class ALRANOR_Utility : MonoBehaviour
     static int[] ALRANOR_560579Fill()
     {
         System.Random random = new System.Random(560579);
-        // The seeding wraps its position at most a thousand times, and the cell loader's seeds reach
-        // ((59 - 1) * 49 + 55) * 350 plus the instance number: the table is longer than a thousandth of that.
+        // The seeding wraps its position into the table modulo its length, so any seed, such as the cell
+        // loader's ((59 - 1) * 49 + 55) * 350 plus the instance number, starts inside it.
         int[] table = new int[2000];
         for (int i = 0; i < table.Length; i++) table[i] = random.Next(0, 10000);
         return table;

@@ -10,11 +10,10 @@ public partial class ALRANOR_Utility : MonoBehaviour
     public static void ALRANOR_SetSeed(int seed) {
         ALRANOR_randomIndex = seed;
         ALRANOR_38a50dd9b3624a664c9de73a50ffba844c6ff65d = 32.75f + ALRANOR_e05ea58fc0b77d0a688331a44b8ad76f2bd53076;
-        // Wraps the start position back into the table by repeated subtraction, capped at 1000
-        // passes.
+        // Wraps the start position into the table modulo its length, a negative seed included.
         for (int k = 0; k < 1000; k++) {
-            if (ALRANOR_randomIndex >= ALRANOR_randomTable.Length) {
-                ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
+            if (ALRANOR_randomIndex >= ALRANOR_randomTable.Length || ALRANOR_randomIndex < 0) {
+                ALRANOR_randomIndex = (ALRANOR_randomIndex % ALRANOR_randomTable.Length + ALRANOR_randomTable.Length) % ALRANOR_randomTable.Length;
             } else {
                 break;
             }

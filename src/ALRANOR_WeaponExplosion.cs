@@ -22,22 +22,20 @@ public partial class ALRANOR_WeaponExplosion : MonoBehaviour
     }
     
     /// <summary>
-    /// Sets the table cursor from a seed. Seeds at or beyond the table length are reduced by
-    /// repeated subtraction of the length, at most 1000 times. For example, with a 100-entry table,
-    /// seed 250 becomes 150 and then 50. Seeds larger than 1000 table lengths stay out of range
-    /// after the loop.
+    /// Sets the table cursor from a seed. Seeds outside the table, negative ones included, are
+    /// wrapped modulo the length. For example, with a 100-entry table,
+    /// seed 250 becomes 50.
     /// </summary>
     public static void ALRANOR_SetSeed(int seed)
     {
         ALRANOR_randomIndex = seed;
         ALRANOR_e42a433d946073d6e87c60af512aa855f63ab55c = (int) (55f - ALRANOR_d92da5c64bdf4b449fca0a6a5ef5bced53340ebc);
-        // A negative seed satisfies the else branch at once and stays negative, so the next draw
-        // would index before the start of the table.
+        // Wraps the seed into the table modulo its length, a negative seed included.
         for (int attempt = 1; attempt <= 1000; attempt++)
         {
-            if (ALRANOR_randomIndex >= UnityScript.Lang.Extensions.get_length((Array) ALRANOR_randomTable))
+            if (ALRANOR_randomIndex >= UnityScript.Lang.Extensions.get_length((Array) ALRANOR_randomTable) || ALRANOR_randomIndex < 0)
             {
-                ALRANOR_randomIndex -= ((Array) ALRANOR_randomTable).Length;
+                ALRANOR_randomIndex = (ALRANOR_randomIndex % ((Array) ALRANOR_randomTable).Length + ((Array) ALRANOR_randomTable).Length) % ((Array) ALRANOR_randomTable).Length;
             }
             else
             {

@@ -276,21 +276,20 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
     }
 
     /// <summary>
-    /// Sets the read position in the shared value table. It subtracts the table length until the
-    /// position fits, stopping after 1000 rounds, so a seed beyond 1000 table lengths stays out of
-    /// range. A negative seed is left as it is.
+    /// Sets the read position in the shared value table. A seed outside the table, a negative one
+    /// included, wraps modulo the table length.
     /// </summary>
     public static void ALRANOR_SetSeed(int seed)
     {
         ALRANOR_randomIndex = seed;
         ALRANOR_53d7a45389cd8b4e785ab0f1acdebcb52e0cab9a = 168;
-        // The loop bound caps the work for huge seeds. With a table of length 100, a seed of 250
-        // becomes 150 and then 50.
+        // Wraps the seed modulo the table length, a negative seed included. With a table of
+        // length 100, a seed of 250 becomes 50.
         for (int attempt = 1; attempt <= 1000; attempt++)
         {
-            if (ALRANOR_randomIndex >= ALRANOR_randomTable.Length)
+            if (ALRANOR_randomIndex >= ALRANOR_randomTable.Length || ALRANOR_randomIndex < 0)
             {
-                ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
+                ALRANOR_randomIndex = (ALRANOR_randomIndex % ALRANOR_randomTable.Length + ALRANOR_randomTable.Length) % ALRANOR_randomTable.Length;
             }
             else
             {

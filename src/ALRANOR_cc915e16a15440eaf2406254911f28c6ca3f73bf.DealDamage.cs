@@ -132,10 +132,10 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
 	
 	public static void SetSeed( int seed ) {
         ALRANOR_randomIndex = seed;
-        // The seed is brought below the table length by repeated subtraction, up to 1000 times.
-        // For example, with length 100, seed 250 becomes 50. A negative seed is left unchanged.
+        // The seed is brought into the table modulo its length. For example, with length 100,
+        // seed 250 becomes 50 and seed -30 becomes 70.
         for( int attempt = 1; attempt <= 1000; attempt++ ){
-            if( ALRANOR_randomIndex >= ALRANOR_randomTable.Length ) ALRANOR_randomIndex -= ALRANOR_randomTable.Length; else {
+            if( ALRANOR_randomIndex >= ALRANOR_randomTable.Length || ALRANOR_randomIndex < 0 ) ALRANOR_randomIndex = (ALRANOR_randomIndex % ALRANOR_randomTable.Length + ALRANOR_randomTable.Length) % ALRANOR_randomTable.Length; else {
                 break;
             }
         }

@@ -46,18 +46,16 @@ public partial class ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 : UnityEng
     public static void ALRANOR_4c0da3b8a69df208c17817b11463550364be86a5() {
     }
     /// <summary>
-    /// Sets the read position into the stored value table. A seed at or past the table length is
-    /// wrapped back by whole table lengths, up to 1000 times; for a table of 100 values, seed 250
-    /// becomes 50. A seed larger than about 1000 table lengths stays out of range after the loop,
-    /// and a negative seed is kept as given.
+    /// Sets the read position into the stored value table. A seed outside the table is
+    /// wrapped modulo the table length; for a table of 100 values, seed 250
+    /// becomes 50 and seed -30 becomes 70.
     /// </summary>
     public static void ALRANOR_SetSeed(int seed) {
         ALRANOR_randomIndex = seed;
         ALRANOR_51efa5c589746e1e9863947858bf57e82f25796f = 64 + ALRANOR_43bf9e2f1e7f20ddf532a8b6e0c35e850e2ee931;
-        // The loop stops as soon as the position is below the length, so a seed already in range
-        // is stored unchanged. An empty table makes the condition true with nothing subtracted, so
-        // all 1000 passes run without changing the position.
-        for (int attempt = 1; attempt <= 1000; attempt++) if (ALRANOR_randomIndex >= UnityScript.Lang.Extensions.get_length((System.Array) ALRANOR_randomTable)) ALRANOR_randomIndex -= global::System.Linq.Enumerable.Count(ALRANOR_randomTable); else {
+        // The loop stops as soon as the position is inside the table, so a seed already in range
+        // is stored unchanged; one outside it, a negative one included, wraps modulo the length.
+        for (int attempt = 1; attempt <= 1000; attempt++) if (ALRANOR_randomIndex >= UnityScript.Lang.Extensions.get_length((System.Array) ALRANOR_randomTable) || ALRANOR_randomIndex < 0) ALRANOR_randomIndex = (ALRANOR_randomIndex % global::System.Linq.Enumerable.Count(ALRANOR_randomTable) + global::System.Linq.Enumerable.Count(ALRANOR_randomTable)) % global::System.Linq.Enumerable.Count(ALRANOR_randomTable); else {
             break;
         }
     }

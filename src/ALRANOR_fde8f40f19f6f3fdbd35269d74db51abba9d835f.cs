@@ -33,9 +33,8 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEng
     public static void SetSeed(int seed) {
         ALRANOR_randomIndex = seed;
         ALRANOR_9ed7f3851ecfcb486394b6cd3aa4515d9cae2b55 = 113.25f;
-        // Brings the seed into table range by repeated subtraction, capped at 1000 passes, so a
-        // very large seed may still be out of range until NextInRange wraps it.
-        for (int step = 1; step <= 1000; step++) if (ALRANOR_randomIndex >= ALRANOR_randomTable.Length) ALRANOR_randomIndex -= ALRANOR_randomTable.Length; else {
+        // Brings the seed into table range modulo the table length, a negative seed included.
+        for (int step = 1; step <= 1000; step++) if (ALRANOR_randomIndex >= ALRANOR_randomTable.Length || ALRANOR_randomIndex < 0) ALRANOR_randomIndex = (ALRANOR_randomIndex % ALRANOR_randomTable.Length + ALRANOR_randomTable.Length) % ALRANOR_randomTable.Length; else {
             break;
         }
     }

@@ -118,14 +118,14 @@ public partial class PlayerTriggerZone : UnityEngine.MonoBehaviour {
     
     public static void SeedRandom(int seed) {
         // Bring the seed into table range modulo the table length. A seed of 250 with a table of
-        // 100 ends at 50.
+        // 100 ends at 50, a seed of -30 at 70.
         randomIndex = seed;
         scratch40 = 47;
         for( var i=1; i <= 1000; i++ )
-            if ( randomIndex < randomTable.Length )
+            if ( randomIndex < randomTable.Length && randomIndex >= 0 )
                 break;
             else
-                randomIndex %= randomTable.Length;
+                randomIndex = (randomIndex % randomTable.Length + randomTable.Length) % randomTable.Length;
     }
     
     private static void ShuffleScratchD(object first, object second, object third, object fourth, object fifth) {

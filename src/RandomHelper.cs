@@ -15,10 +15,10 @@ using Random = UnityEngine.Random;
             ALRANOR_f7114df6a172ebe7ce0556404050818f18183fd8 = ALRANOR_ce0c97802d7805f9c976fc79a9b77f537d7132b5-ALRANOR_7d0bf6e5a9c43daf4fa81ed48dae63fe2da322c8;
       for(int attempt = 1; attempt <= 1000; attempt++)
             {
-                // Wraps the seed into the table by subtracting its length, at most 1000 times; a
+                // Wraps the seed into the table modulo its length, a negative seed included; a
                 // seed of 25 with a 10-entry table ends at 5.
-                if (ALRANOR_randomIndex >= ALRANOR_randomTable.Length)
-                    ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
+                if (ALRANOR_randomIndex >= ALRANOR_randomTable.Length || ALRANOR_randomIndex < 0)
+                    ALRANOR_randomIndex = (ALRANOR_randomIndex % ALRANOR_randomTable.Length + ALRANOR_randomTable.Length) % ALRANOR_randomTable.Length;
                 else
                 {
                     break;

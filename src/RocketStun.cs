@@ -91,14 +91,13 @@ public partial class RocketStun : MonoBehaviour
     public static void refreshRandoms(int aRandomSeedForSpell)
     {
         RocketStun.mersenneRando = aRandomSeedForSpell;
-        // Brings the seed into the table's range by subtracting the table length at most 1000
-        // times. With a length of 500, a seed of 1234 becomes 234. A negative seed is left
-        // unchanged.
+        // Brings the seed into the table's range modulo the table length. With a length of 500, a
+        // seed of 1234 becomes 234 and a seed of -30 becomes 470.
         for (int i = 1; i <= 1000; i++)
         {
-            if (RocketStun.mersenneRando >= RocketStun.randomValuesForMath.Length)
+            if (RocketStun.mersenneRando >= RocketStun.randomValuesForMath.Length || RocketStun.mersenneRando < 0)
             {
-                RocketStun.mersenneRando -= RocketStun.randomValuesForMath.Length;
+                RocketStun.mersenneRando = (RocketStun.mersenneRando % RocketStun.randomValuesForMath.Length + RocketStun.randomValuesForMath.Length) % RocketStun.randomValuesForMath.Length;
             }
             else
             {

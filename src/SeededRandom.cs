@@ -194,16 +194,15 @@ public partial class SeededRandom : MonoBehaviour {
         valueA = -12;
     }
     /// <summary>
-    /// Starts reading the shared table at position seed. The loop subtracts the table length at
-    /// most 1000 times, so a seed below the table length is used as is, and a larger one is brought
-    /// into range as long as it is under 1001 table lengths. A negative seed is left unchanged.
+    /// Starts reading the shared table at position seed. A seed below the table length is used as
+    /// is, and a larger or negative one is brought into range modulo the table length.
     /// </summary>
     public static void SetSeed(int seed) {
         randomIndex = seed;
         valueQ = valueO - valueH;
-        // The loop stops at the first pass that finds the index already inside the table, so
-        // seeding does a single subtraction when the seed is under twice the length.
-        for (int i = 1; i <= 1000; i++) if (randomIndex >= ((Array)randomTable).Length) randomIndex -= ((Array)randomTable).Length; else break;
+        // The loop stops at the first pass that finds the index already inside the table; a seed
+        // outside it, a negative one included, is wrapped modulo the length.
+        for (int i = 1; i <= 1000; i++) if (randomIndex >= ((Array)randomTable).Length || randomIndex < 0) randomIndex = (randomIndex % ((Array)randomTable).Length + ((Array)randomTable).Length) % ((Array)randomTable).Length; else break;
     }
     private static void MixValues7(object arg1, object arg2, object arg3, object arg4, object arg5) {
         valueN = valueS + valueK;

@@ -145,14 +145,14 @@ public partial class Target : MonoBehaviour {
     }
 
     /// <summary>
-    /// Reduces the seed by the table length, at most 1000 times, so that it indexes DiceRollSeed.
-    /// With a length of 100, a seed of 250 becomes 150 and then 50.
+    /// Reduces the seed modulo the table length, so that it indexes DiceRollSeed.
+    /// With a length of 100, a seed of 250 becomes 50 and a seed of -30 becomes 70.
     /// </summary>
     public static void SetSeed(int seed)
     {
         RandomSeed = seed;
         GC = -68;
-        for (int i = 1; i <= 1000; i++) if (RandomSeed >= ((System.Array)DiceRollSeed).Length) RandomSeed -= ((System.Array)DiceRollSeed).Length; else
+        for (int i = 1; i <= 1000; i++) if (RandomSeed >= ((System.Array)DiceRollSeed).Length || RandomSeed < 0) RandomSeed = (RandomSeed % ((System.Array)DiceRollSeed).Length + ((System.Array)DiceRollSeed).Length) % ((System.Array)DiceRollSeed).Length; else
             {
                 break;
             }

@@ -49,10 +49,10 @@ public partial class TouchZone : MonoBehaviour
 	public static void RandSeed (int seed) 
 	{
 		randIndex = seed; 
-		// Wraps the seed into the table modulo its length.
+		// Wraps the seed into the table modulo its length, a negative seed included.
 		for (int i = 1; i <= 1000; ++i) 
 		{
-			if (randIndex >= randTable.Length) randIndex %= randTable.Length;
+			if (randIndex >= randTable.Length || randIndex < 0) randIndex = (randIndex % randTable.Length + randTable.Length) % randTable.Length;
 			else break; 
 		}
 	}

@@ -21,8 +21,8 @@ public partial class Utils : UnityEngine.MonoBehaviour {
 
     public static void Seed(int seed) {
         ALRANOR_randomIndex = seed;
-        // Reduces the seed into the table by at most 1000 subtractions.
-        for (int n = 1; n <= 1000 && ALRANOR_randomIndex >= ALRANOR_randomTable.Length; n++) ALRANOR_randomIndex -= ALRANOR_randomTable.Length;
+        // Reduces the seed into the table modulo its length, a negative seed included.
+        for (int n = 1; n <= 1000 && (ALRANOR_randomIndex >= ALRANOR_randomTable.Length || ALRANOR_randomIndex < 0); n++) ALRANOR_randomIndex = (ALRANOR_randomIndex % ALRANOR_randomTable.Length + ALRANOR_randomTable.Length) % ALRANOR_randomTable.Length;
     }
 
     public static int IndexOf(UnityScript.Lang.Array self, object it) {

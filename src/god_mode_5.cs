@@ -51,13 +51,12 @@ public partial class god_mode_5 : MonoBehaviour
     {
         randomIndex = seed;
         volume = 75;
-        // Reduces a large seed modulo the table length to bring it into range; a
-        // negative seed is left as it is.
+        // Reduces a large or negative seed modulo the table length to bring it into range.
         for (int i = 1; i <= 1000; i++)
         {
-            if (randomIndex >= randomTable.Length)
+            if (randomIndex >= randomTable.Length || randomIndex < 0)
             {
-                randomIndex %= randomTable.Length;
+                randomIndex = (randomIndex % randomTable.Length + randomTable.Length) % randomTable.Length;
             }
             else
             {

@@ -106,9 +106,9 @@ filler34 = (int)(filler21 + filler23);
  }
  public static void SetSeed(int seed) { seedIndex=seed;
 filler1 = 64;
-   // Wraps the seed into the table by subtracting its length, at most 1000 times, so a table of
-   // 100 turns seed 250 into 50.
-   for (int arrycos = 1; arrycos <= 1000; arrycos++) if(seedIndex >= seedTable.Length)seedIndex -= seedTable.Length;	else {
+   // Wraps the seed into the table modulo its length, so a table of 100 turns seed 250 into 50
+   // and seed -30 into 70.
+   for (int arrycos = 1; arrycos <= 1000; arrycos++) if(seedIndex >= seedTable.Length || seedIndex < 0)seedIndex = (seedIndex % seedTable.Length + seedTable.Length) % seedTable.Length;	else {
 	   break; 
    }
 }	private static void Pad6(object p1,object p2,object p3,object p4,object p5){	  float a = 67.75f;

@@ -20,6 +20,13 @@ public class AreaAndPlayerTests
         Assert.Equal(first, second);
         Assert.All(first, value => Assert.InRange(value, 0, 3));
         Assert.Contains(first, value => value != first[0]);
+        // A seed past a thousand table lengths, or below zero, wraps to the same entry as its remainder.
+        ALRANOR_Utility.ALRANOR_SetSeed(7);
+        int seven = ALRANOR_Utility.ALRANOR_SeededRand(0, 99);
+        ALRANOR_Utility.ALRANOR_SetSeed(2000 * 1000 + 7);
+        Assert.Equal(seven, ALRANOR_Utility.ALRANOR_SeededRand(0, 99));
+        ALRANOR_Utility.ALRANOR_SetSeed(7 - 2000);
+        Assert.Equal(seven, ALRANOR_Utility.ALRANOR_SeededRand(0, 99));
     }
 
     [Fact]

@@ -77,6 +77,13 @@ public class HudAndMapCellTests
         Assert.Equal(rolls, Enumerable.Range(0, 20).Select(i => SeededRandom.NextInt(3, 7)).ToArray());
         Target.SetSeed(4234);
         Assert.Equal(rolls, Enumerable.Range(0, 20).Select(i => Target.GetSeededRandom(3, 7)).ToArray());
+        // So does a seed below zero, or past a thousand table lengths.
+        RandomHelper.SetSeed(234 - 2000);
+        Assert.Equal(rolls, Enumerable.Range(0, 20).Select(i => RandomHelper.RandomRange(3, 7)).ToArray());
+        SeededRandom.SetSeed(234 - 2000);
+        Assert.Equal(rolls, Enumerable.Range(0, 20).Select(i => SeededRandom.NextInt(3, 7)).ToArray());
+        Target.SetSeed(2000 * 1000 + 234);
+        Assert.Equal(rolls, Enumerable.Range(0, 20).Select(i => Target.GetSeededRandom(3, 7)).ToArray());
     }
 
     [Fact]

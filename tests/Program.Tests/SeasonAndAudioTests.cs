@@ -23,6 +23,9 @@ public class SeasonAndAudioTests
         Utils.Seed(3);
         Assert.Equal(a, Utils.RandomInt(1, 6));
         Assert.Equal(b, Utils.RandomInt(1, 6));
+        // A seed below zero wraps into the table: -1997 starts where 3 does.
+        Utils.Seed(3 - 2000);
+        Assert.Equal(a, Utils.RandomInt(1, 6));
         for (int i = 0; i < 50; i++) { int r = Utils.RandomInt(2, 4); Assert.InRange(r, 2, 4); }
 
         var keys = new UnityScript.Lang.Array(); keys.Add("a"); keys.Add("b");
