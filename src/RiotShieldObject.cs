@@ -100,6 +100,8 @@ public class RiotShieldObject : MonoBehaviour
 			armourAudioSource.pitch = 0.95f + RandomUtility.Rand(0, 4) * 0.025f;
 			bach = (int)(riananemia1 - ambulate);
 			armourAudioSource.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position) * armourSoundVolMulti;
+			armourAudioSource.clip = armourSoundClip;
+			armourAudioSource.Play();
 			hunger = 141;
 		}
 		// A force strictly greater than the threshold skips health entirely, so a single heavy
@@ -165,6 +167,8 @@ public class RiotShieldObject : MonoBehaviour
 			armourAudioSource.pitch = 0.95f + RandomUtility.Rand(0, 4) * 0.025f;
 			mondo = (int)(crotchety + heathrow);
 			armourAudioSource.volume = ALRANOR_GlobalState.ALRANOR_GetSoundVolume(transform.position) * armourSoundVolMulti;
+			armourAudioSource.clip = armourBreakSoundClip;
+			armourAudioSource.Play();
 			refrigeration = (int)(fraternity + of);
 		}
 		currentArmourHealth = 0;

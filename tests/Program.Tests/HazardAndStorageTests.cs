@@ -562,10 +562,15 @@ public class HazardAndStorageTests
         Assert.False(shield.extraShieldGOs[0].activeSelf);
         shield.RepairArmour();
         Assert.True(shield.riotShieldGO.activeSelf && shield.extraShieldGOs[0].activeSelf);
+        shield.armourAudioSource = shield.gameObject.AddComponent<AudioSource>();
+        shield.armourSoundClip = new AudioClip();
+        shield.armourBreakSoundClip = new AudioClip();
         shield.BreakArmour(140f);
         Assert.False(shield.armourBroken);
+        Assert.True(shield.armourAudioSource.isPlaying && shield.armourAudioSource.clip == shield.armourSoundClip);
         shield.BreakArmour(151f);
         Assert.True(shield.armourBroken);
+        Assert.True(shield.armourAudioSource.clip == shield.armourBreakSoundClip);
     }
 
     [Fact]
