@@ -44,10 +44,9 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 					// distance.
 					closestIndex = i;
 					ALRANOR_3c2e5b3bc5eac54537348d92f420e62a96db5787 = (int)closestMarker;
-					// The cap compares the list position i, not how many targets have been added.
-					// So only in-range entries among the first maxTargets positions of the list
-					// can be splash targets.
-					if (i < maxTargets)
+					// The cap counts the targets already added, so skipped entries use up no
+					// place.
+					if (targetsInRange.Count < maxTargets)
 					{
 						targetsInRange.Add(this.ALRANOR_hitTargets[i]);
 						ALRANOR_432273840dec2a62d62b2f17acb9f94ca5e10802 = -1;

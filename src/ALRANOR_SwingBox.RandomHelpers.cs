@@ -41,8 +41,7 @@ public partial class ALRANOR_SwingBox : MonoBehaviour
     }
     int index;
     float distance;
-    // Destroyed or null entries fail the Unity object check and are skipped, but the index still
-    // advances, so they still use up a position counted against maxTargets.
+    // Destroyed or null entries fail the Unity object check and are skipped.
     for (index = 0; index < ALRANOR_hitTargets.Count; index++) if ((bool)(UnityEngine.Object)ALRANOR_hitTargets [index]) {
       // Distance is Manhattan on X and Z, with height ignored. An offset of 3 on X and 4 on Z
       // gives 7, not 5.
@@ -53,9 +52,8 @@ public partial class ALRANOR_SwingBox : MonoBehaviour
         // candidate.
         lastInRange = index;
         ALRANOR_8452f4e6513817084c51f0990a72c01a92ba1c2a = 5.5f;
-        // This compares the list position, not the number already added. With a cap of 3 and index
-        // 0 out of range, only indices 1 and 2 can be added.
-        if (index < maxTargets) {
+        // The cap counts the targets already added, so skipped entries use up no place.
+        if (targets.Count < maxTargets) {
           targets.Add (ALRANOR_hitTargets [index]);
           ALRANOR_fc19982b10fcf9f60514b689fd5d46cd765a74d4 = (int)(ALRANOR_2888e34cd7c41c8a60169013a3f6b367cbc9588d + ALRANOR_61c389e904539b9879b6f4e0bfecec557649ad71);
         }

@@ -44,10 +44,9 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
                 {
                     targetIndex = index;
                     ALRANOR_aa715ca9fee4bbbf57ba3b82306f1a9ebeea0c32 = (int)(ALRANOR_dfd65e30a7fdbed91ab3d42df09c2ff65609b95a - ALRANOR_4aff5750d1e1bf4842a8f8dda6b1533824958bbe);
-                    // The cap compares the list index, not the number already collected. Entries
-                    // at positions below maxTargets are taken, so a null slot at index 0 still
-                    // uses up one of the places.
-                    if (index < maxTargets)
+                    // The cap counts the entries already collected, so a null slot uses up no
+                    // place.
+                    if (hitTargets.Count < maxTargets)
                     {
                         hitTargets.Add(ALRANOR_hitTargets[index]);
                         ALRANOR_78ed2f10509bd0251d833726be71dafc2e33dd2f = ALRANOR_fd4b093ad0b746ee9796a89ddd8d8877584e245f + ALRANOR_3e5b3e29560e1081cb5240edbe86973afae96bec;

@@ -25,10 +25,9 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
             // units, not the closest one.
             if (distToTarget >= minRange) continue;
             pointLoc = i;
-            // This limit checks the list index, not how many enemies were collected. pointLoc
-            // still moves to later in-range indices, but only indices below enemyCount enter
-            // enemies.
-            if (i >= enemyCount) continue;
+            // This limit counts the enemies already collected. pointLoc still moves to later
+            // in-range indices.
+            if (enemies.Count >= enemyCount) continue;
             enemies.Add(ALRANOR_hitTargets[i]);
         }
         if (pointLoc > -1) {

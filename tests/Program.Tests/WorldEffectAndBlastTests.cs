@@ -604,6 +604,46 @@ public class WorldEffectAndBlastTests
         Assert.Equal(10f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad), 3);
     }
 
+    // A swing box of player 3 in a PvP round (its gun out of play), two enemies apart as the level holds them, and a first
+    // touched enemy that is gone before the swing ends.
+    static ALRANOR_SwingBox SplashSwing(out ALRANOR_EnemyBody a, out ALRANOR_EnemyBody b)
+    {
+        a = SecureStoreAndHitTests.LevelEnemy(150f, e => { e.tag = S.ALRANOR_bdffa19314662121510135fc791b164d28a1422af(); e.AddComponent<BoxCollider>(); });
+        a.transform.position = new Vector3(-5, 0, 0);
+        b = Object.Instantiate(a.gameObject).GetComponent<ALRANOR_EnemyBody>();
+        b.transform.position = new Vector3(5, 0, 0);
+        mainmanager.instance.cached_mainCamera = Make<Camera>("camera");
+        var hand = new GameObject("hand");
+        hand.transform.parent = new GameObject("attacker").transform;
+        var go = new GameObject("swing");
+        go.transform.parent = hand.transform;
+        var box = go.AddComponent<ALRANOR_SwingBox>();
+        var gun = new GameObject("gun");
+        gun.SetActive(false);
+        box.pWeapon = gun.AddComponent<ALRANOR_Weapon>();
+        box.ALRANOR_Initialize(40f, Vector3.zero, 0, 3, false, null, 2, 3, 0, 0f, 0, false, 0, -1, null, 0f);
+        var gone = new GameObject("gone");
+        gone.tag = a.tag;
+        box.OnTriggerStay(gone.AddComponent<BoxCollider>());
+        Object.Destroy(gone);
+        return box;
+    }
+
+    static float Health(ALRANOR_EnemyBody body) { return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(body.ALRANOR_health); }
+
+    // The splash cap of 2 takes the two live enemies (the first whole, the next an eighth): the gone one uses up no place.
+    [Fact]
+    public void SwingBoxSplashCapCountsTheEnemiesTakenNotTheirPlaceInItsList()
+    {
+        var box = SplashSwing(out var a, out var b);
+        box.wUniqueAttributes[S.ALRANOR_85aea55fa36781caf818e5575cf64a5764d919b4f()] = "2";
+        box.OnTriggerStay(a.GetComponent<Collider>());
+        box.OnTriggerStay(b.GetComponent<Collider>());
+        EnginePlayer.Run(6);
+        Assert.Equal(110f, Health(a));
+        Assert.Equal(145f, Health(b));
+    }
+
     // A chainsaw's first swing takes the chainsaw's fixed footprint (1.65 wide and deep, pushed forward by half its depth).
     [Fact]
     public void AChainsawsFirstSwingBoxTakesTheChainsawFootprint()
