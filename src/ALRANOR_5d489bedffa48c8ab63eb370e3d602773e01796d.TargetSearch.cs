@@ -159,9 +159,8 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 						this.ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53 = 0;
 						ALRANOR_13d127da0699bf80a2009c2c7d96bcc82bc1e9fd = 29 + ALRANOR_fcc3c1f8feb1f517101848a9e6a1345bdffceb32;
 					}
-					// This flag array is indexed by j, the position in targetsInRange, not by the
-					// original list index.
-					if (!this.ALRANOR_hitFlags[j])
+					// The flag is read at the target's own place in the original list.
+					if (!this.ALRANOR_hitFlags[this.ALRANOR_hitTargets.IndexOf(targetsInRange[j])])
 					{
 						// The counter increments only for hit type 1 from player 0. Since later
 						// entries reset the type to 0, this can only happen on the first entry.

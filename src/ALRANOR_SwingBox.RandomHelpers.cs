@@ -155,8 +155,8 @@ public partial class ALRANOR_SwingBox : MonoBehaviour
             ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53 = 0;
             ALRANOR_ce929cda5ecbe790624a653e5051a9d7e7576923 = (int)valueD;
           }
-          // Targets whose flag at the same index is set are passed over without damage.
-          if (!ALRANOR_hitFlags [targetIndex]) {
+          // Targets whose flag is set (players) are passed over without damage.
+          if (!ALRANOR_hitFlags [ALRANOR_hitTargets.IndexOf (targets [targetIndex])]) {
             // The counter can increase only while the field is still 1. After a later target
             // zeroes it, no further target in this swing adds to it.
             if (ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53 == 1 && playerNum == 0) {

@@ -188,10 +188,8 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
                         ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53 = 0;
                         ALRANOR_4e5a522324fc9ede24d9e656435fcc1e5f4e7732 = 93 + ALRANOR_aa715ca9fee4bbbf57ba3b82306f1a9ebeea0c32;
                     }
-                    // The flag list is indexed by the hitTargets position, not by the original
-                    // candidate index. These only match because hitTargets keeps candidate order
-                    // from index 0, and a null candidate shifts the alignment.
-                    if (!ALRANOR_hitFlags[targetNumber])
+                    // The flag is read at the entry's own place in the candidate list.
+                    if (!ALRANOR_hitFlags[ALRANOR_hitTargets.IndexOf(hitTargets[targetNumber])])
                     {
                         // The counter is bumped only when the effect value is 1 and the owner is
                         // player 0. This can only happen on the first entry, since later entries

@@ -103,7 +103,7 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
                         damageScale = 0.125f;
                         ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53 = 0;
                     }
-                    if( !ALRANOR_hitFlags[ i ] ){
+                    if( !ALRANOR_hitFlags[ ALRANOR_hitTargets.IndexOf( enemies[ i ] ) ] ){
                         if( ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53 == 1 && playerNum == 0 ){
                             jsGame.ALRANOR_681683c13714f7303d737f7d5704fb6d1dbcf413 = jsGame.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d( jsGame.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( jsGame.ALRANOR_681683c13714f7303d737f7d5704fb6d1dbcf413 ) + 1 );
                         }

@@ -644,6 +644,19 @@ public class WorldEffectAndBlastTests
         Assert.Equal(145f, Health(b));
     }
 
+    // A PvP player among the splash (after a gone enemy) is passed over by his own flag, and the enemy after him takes its eighth.
+    [Fact]
+    public void SwingBoxSplashPassesOverAPlayerByHisOwnFlag()
+    {
+        var box = SplashSwing(out var a, out _);
+        var player = TaggedPlayer();
+        player.GetComponent<ALRANOR_PlayerCharacter>().pvpStatus = 2;
+        box.OnTriggerStay(player);
+        box.OnTriggerStay(a.GetComponent<Collider>());
+        EnginePlayer.Run(6);
+        Assert.Equal(145f, Health(a));
+    }
+
     // A chainsaw's first swing takes the chainsaw's fixed footprint (1.65 wide and deep, pushed forward by half its depth).
     [Fact]
     public void AChainsawsFirstSwingBoxTakesTheChainsawFootprint()
