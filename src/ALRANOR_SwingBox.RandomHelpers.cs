@@ -150,8 +150,8 @@ public partial class ALRANOR_SwingBox : MonoBehaviour
             damageFactor = 0.125f;
             ALRANOR_954adbf0ce70cdffa94c1830eed999bc85a7e541 = -31.75f;
             // This is a field, not a local. Zeroing it changes the type passed to later targets
-            // and the check below for the rest of this swing, and later calls also read the zeroed
-            // value.
+            // and the check below for the rest of this swing; Initialize stores it again for the
+            // next swing.
             ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53 = 0;
             ALRANOR_ce929cda5ecbe790624a653e5051a9d7e7576923 = (int)valueD;
           }
