@@ -44,10 +44,9 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
                 {
                     targetIndex = index;
                     ALRANOR_aa715ca9fee4bbbf57ba3b82306f1a9ebeea0c32 = (int)(ALRANOR_dfd65e30a7fdbed91ab3d42df09c2ff65609b95a - ALRANOR_4aff5750d1e1bf4842a8f8dda6b1533824958bbe);
-                    // The cap compares the list index, not the number already collected. Entries
-                    // at positions below maxTargets are taken, so a null slot at index 0 still
-                    // uses up one of the places.
-                    if (index < maxTargets)
+                    // The cap counts the entries already collected, so a null slot uses up no
+                    // place.
+                    if (hitTargets.Count < maxTargets)
                     {
                         hitTargets.Add(ALRANOR_hitTargets[index]);
                         ALRANOR_78ed2f10509bd0251d833726be71dafc2e33dd2f = ALRANOR_fd4b093ad0b746ee9796a89ddd8d8877584e245f + ALRANOR_3e5b3e29560e1081cb5240edbe86973afae96bec;
@@ -189,10 +188,8 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
                         ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53 = 0;
                         ALRANOR_4e5a522324fc9ede24d9e656435fcc1e5f4e7732 = 93 + ALRANOR_aa715ca9fee4bbbf57ba3b82306f1a9ebeea0c32;
                     }
-                    // The flag list is indexed by the hitTargets position, not by the original
-                    // candidate index. These only match because hitTargets keeps candidate order
-                    // from index 0, and a null candidate shifts the alignment.
-                    if (!ALRANOR_hitFlags[targetNumber])
+                    // The flag is read at the entry's own place in the candidate list.
+                    if (!ALRANOR_hitFlags[ALRANOR_hitTargets.IndexOf(hitTargets[targetNumber])])
                     {
                         // The counter is bumped only when the effect value is 1 and the owner is
                         // player 0. This can only happen on the first entry, since later entries

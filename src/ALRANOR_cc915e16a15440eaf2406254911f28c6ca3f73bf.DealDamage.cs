@@ -25,10 +25,9 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
             // units, not the closest one.
             if (distToTarget >= minRange) continue;
             pointLoc = i;
-            // This limit checks the list index, not how many enemies were collected. pointLoc
-            // still moves to later in-range indices, but only indices below enemyCount enter
-            // enemies.
-            if (i >= enemyCount) continue;
+            // This limit counts the enemies already collected. pointLoc still moves to later
+            // in-range indices.
+            if (enemies.Count >= enemyCount) continue;
             enemies.Add(ALRANOR_hitTargets[i]);
         }
         if (pointLoc > -1) {
@@ -104,7 +103,7 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
                         damageScale = 0.125f;
                         ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53 = 0;
                     }
-                    if( !ALRANOR_hitFlags[ i ] ){
+                    if( !ALRANOR_hitFlags[ ALRANOR_hitTargets.IndexOf( enemies[ i ] ) ] ){
                         if( ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53 == 1 && playerNum == 0 ){
                             jsGame.ALRANOR_681683c13714f7303d737f7d5704fb6d1dbcf413 = jsGame.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d( jsGame.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1( jsGame.ALRANOR_681683c13714f7303d737f7d5704fb6d1dbcf413 ) + 1 );
                         }
