@@ -1016,9 +1016,16 @@ public class WorldEffectAndBlastTests
         // With no linked script, a remote player whose tag matches the local one's shows cyan.
         ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 = false;
         ALRANOR_PlayerRegistry.ALRANOR_playerComponents[2].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b = ALRANOR_HudBuilder.ALRANOR_74d683608ff15edaa2a8fd68cbb8ceed5a402832 = "crew";
+        // So does a marker linked to the player's NPC script, whose status it takes.
+        var npc = player.AddComponent<ALRANOR_NPCController>();
+        npc.enabled = false;
+        npc.ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6 = 3;
+        var linkedLook = new GameObject("linked marker").AddComponent<MeshRenderer>();
+        linkedLook.gameObject.AddComponent<ALRANOR_MinimapMarker>().ALRANOR_InitPlayer(2);
         EnginePlayer.Step();
         ALRANOR_HudBuilder.ALRANOR_74d683608ff15edaa2a8fd68cbb8ceed5a402832 = string.Empty;
         Assert.Equal(ALRANOR_HudBuilder.Colour_status_cyan, look.material.color);
+        Assert.Equal(ALRANOR_HudBuilder.Colour_status_cyan, linkedLook.material.color);
         Object.Destroy(player);
         EnginePlayer.Run(2);
         Assert.True(go == null);
