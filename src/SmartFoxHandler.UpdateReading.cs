@@ -199,8 +199,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                     EnemyManager.SetValue(enemyId, FieldKeys.OwnerIdKey(), global::UnityScript.Lang.UnityBuiltins.parseInt(user.GetId()));
                     fillerT = -74;
                     // A stored state above -1 means this id is already known. Every branch below
-                    // ends with a break that leaves the enemy loop, so records after this one in
-                    // the same message are not processed.
+                    // ends with a continue that goes on to the next record of the same message.
                     if (EnemyManager.GetStoredValue(enemyId, FieldKeys.StateKey()) > -1)
                     {
                         // The local copy is dropped when it has no object, its stored state is 0,
@@ -211,7 +210,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                             fillerU = 76 - fillerN;
                             EnemyManager.Refresh();
                             fillerL = fillerI - fillerA;
-                            break;
+                            continue;
                         }
                         else if (EnemyManager.GetValue(enemyId, FieldKeys.HealthKey()) > 0 && EnemyManager.GetValue(enemyId, FieldKeys.HealthKey()) < EnemyManager.GetStoredValue(enemyId, FieldKeys.HealthKey()))
                         {
@@ -224,7 +223,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                         fillerV = 65.5f;
                         EnemyManager.Refresh();
                         fillerU = ((int) padD);
-                        break;
+                        continue;
                     }
                     // A dead enemy with a pending object and positive health is set back to state
                     // 1 and revived instead of spawned again.
@@ -236,7 +235,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                         fillerR = 54 - fillerL;
                         EnemyManager.Refresh();
                         fillerE = ((int) padF);
-                        break;
+                        continue;
                     }
                     spawned = false;
                     // Spawning needs all of these: not dead, no live or pending object, target -1

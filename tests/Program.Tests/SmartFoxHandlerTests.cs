@@ -166,6 +166,27 @@ public class SmartFoxHandlerTests
         Assert.DoesNotContain(one.myUserId, two.UsersInInstance);
         Assert.Equal(-1, System.Array.IndexOf(handlers[1].playerNames, "one"));
     }
+
+    // Every enemy record of an update is read: one for an enemy already known (dropped here, as no object holds it)
+    // leaves the records after it to be read too.
+    [Fact]
+    public void AnUpdateReadsTheEnemyRecordsAfterOneForAKnownEnemy()
+    {
+        SmartFoxHandler two = TwoInArea()[1];
+        GameState.paused = 0;
+        two.playerFieldNames.Add(FieldKeys.StateKey());
+        two.enemyFieldNames.AddRange(new[] { FieldKeys.EnemyIdKey(), FieldKeys.StateKey(), FieldKeys.HealthKey() });
+        EnemyManager.storedValues[901] = new System.Collections.Hashtable { { FieldKeys.StateKey(), 1 } };
+        CallbackDataHolder update = new CallbackDataHolder(smartFoxCallback.PUBLIC_OBJECT_MESSAGE());
+        update.callbackCheckString = "enemies";
+        update.callbackHash = NetworkInterface.aB64Encode(update.callbackCheckString);
+        update.callbackEnemyArray = new[] { "901", "1", "50", "902", "1", "40" };
+        two.DispatchExtensionResponse(update.callbackCheckString, two.smartFoxInterface.roomObj.GetUser("one"), update);
+        Assert.Equal(-1, EnemyManager.GetStoredValue(901, FieldKeys.StateKey()));
+        Assert.Equal(40, EnemyManager.GetValue(902, FieldKeys.HealthKey()));
+        Assert.Equal("one", EnemyManager.GetText(902, FieldKeys.OwnerNameKey()));
+        EnemyManager.RemoveEnemy(902);
+    }
 }
 
 public class GlobalPlayerManifestTests
