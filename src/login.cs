@@ -91,7 +91,7 @@ public partial class login : MonoBehaviour
 					" "[0]
 				});
 				mainmanager.instance.cached_dfServerObject.SendUserID(extraArguments[0]);
-				string text = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_ShiftCharacters(extraArguments[1], -5);
+				string text = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_ShiftCharacters(extraArguments.Length > 1 ? extraArguments[1] : string.Empty, -5);
 				bool flag = true;
 				string session = string.Empty;
 				string password = string.Empty;
