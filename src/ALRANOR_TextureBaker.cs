@@ -89,7 +89,7 @@ public class ALRANOR_TextureBaker : MonoBehaviour
     public virtual IEnumerator ALRANOR_BakeMaterials(List<KeyValuePair<Material, float[]>> materialSettings)
     {
         // Each call allocates a new 256x256 render texture with a 24-bit depth buffer; it is left
-        // assigned as the camera target and is not released here.
+        // assigned as the camera target and is destroyed once read back.
         RenderTexture renderTexture = new RenderTexture(256, 256, 24);
         renderTexture.Create();
         ALRANOR_bakeCamera.targetTexture = renderTexture;
@@ -146,6 +146,7 @@ public class ALRANOR_TextureBaker : MonoBehaviour
         texture.ReadPixels(new Rect(0f, 0f, 256f, 256f), 0, 0);
         texture.Apply();
         RenderTexture.active = previousActive;
+        UnityEngine.Object.Destroy(renderTexture);
         texture.name = ALRANOR_StringTable.ALRANOR_59a2b4e299f36465f77ae2ce6c2d412d8965235df();
         // The finished texture is the last value this coroutine yields, so callers read it from
         // Current after iterating.
@@ -241,6 +242,7 @@ public class ALRANOR_TextureBaker : MonoBehaviour
         texture.ReadPixels(new Rect(0f, 0f, 256f, 256f), 0, 0);
         texture.Apply();
         RenderTexture.active = previousActive;
+        UnityEngine.Object.Destroy(renderTexture);
         texture.name = ALRANOR_StringTable.ALRANOR_59a2b4e299f36465f77ae2ce6c2d412d8965235df();
         // The target can be destroyed while the coroutine waits for frame end, so it is checked
         // before the texture is handed over.

@@ -297,7 +297,8 @@ public class NetworkAndAvatarTests
     }
 
     // The texture bake: each given material is copied onto the bake quad with its opacity, a missing one leaves its slot
-    // empty, and after the frame's render the baked texture is the coroutine's last value.
+    // empty, and after the frame's render the baked texture is the coroutine's last value and the render target is
+    // freed.
     [Fact]
     public void TheTextureBakeCopiesEachMaterialWithItsOpacityAndYieldsTheTexture()
     {
@@ -314,6 +315,10 @@ public class NetworkAndAvatarTests
         System.Collections.IEnumerator run = bake.ALRANOR_BakeMaterials(settings);
         while (run.MoveNext()) { }
         Assert.IsType<Texture2D>(run.Current);
+        RenderTexture target = ALRANOR_TextureBaker.ALRANOR_bakeCamera.targetTexture;
+        Assert.True(target);
+        EnginePlayer.Step();
+        Assert.False(target);
         Assert.NotSame(skin, quad.materials[0]);
         Assert.Equal(0.5f, quad.materials[0].GetFloat(ALRANOR_StringTable.ALRANOR_50dfb95011f45f4d1b97c1a08c3eb51edb9e1c23f()));
         Assert.Null(quad.materials[1]);
