@@ -38,9 +38,9 @@ public class AccuracyCone : MonoBehaviour
     {
         accuracyLineRenderer.receiveShadows = false;
         accuracyLineRenderer.useWorldSpace = true;
-        // The material is rebuilt every frame, so each call allocates a fresh Material that the
-        // renderer then holds.
-        accuracyLineRenderer.material = new Material(Shader.Find(ALRANOR_StringTable.ALRANOR_ef082781566108603a0945ba8adf875c1cee25d5f()));
+        // The material is built on the first frame only; later frames keep the one the renderer
+        // holds.
+        if (!accuracyLineRenderer.sharedMaterial) accuracyLineRenderer.material = new Material(Shader.Find(ALRANOR_StringTable.ALRANOR_ef082781566108603a0945ba8adf875c1cee25d5f()));
         accuracyLineRenderer.SetPosition(0, this.transform.position);
         accuracyLineRenderer.SetPosition(1, this.transform.position + (this.transform.forward * 15));
         // Start width 0 makes the line a point at the holder, fanning to endWidth 15 units ahead;

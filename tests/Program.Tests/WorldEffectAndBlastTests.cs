@@ -162,6 +162,9 @@ public class WorldEffectAndBlastTests
         EnginePlayer.Step();
         Assert.Same(cone.accuracyLineRenderer, cone.GetComponent<LineRenderer>());
         Assert.NotNull(cone.accuracyLineRenderer.material);
+        Material first = cone.accuracyLineRenderer.sharedMaterial;
+        EnginePlayer.Step();
+        Assert.Same(first, cone.accuracyLineRenderer.sharedMaterial);
     }
 
     [Fact]
