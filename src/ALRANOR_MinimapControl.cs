@@ -244,7 +244,8 @@ public class ALRANOR_MinimapControl : UnityEngine.MonoBehaviour {
 		// countdown at once.
 		afkCountdownCancelled = false;
 		int i = 5;
-		while ( i > 0 ) {
+		// A cancel during the last wait takes one more turn, so it ends at the check below too.
+		while ( i > 0 || afkCountdownCancelled ) {
 			if( afkCountdownCancelled ) {
 				ALRANOR_HudBuilder.ALRANOR_ShowNotice( ALRANOR_StringTable.ALRANOR_c45ce567d958e40a60c7c86e9251c55a7c64ad53f() , 2 );
 				afkCountdownCancelled = false;

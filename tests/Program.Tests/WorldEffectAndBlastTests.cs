@@ -1073,6 +1073,16 @@ public class WorldEffectAndBlastTests
         ALRANOR_WorldMap.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 = afkAllowed;
         Assert.True(map.enlargeMinimapAFKVersion);
         Assert.False(map.enlargedMinimap);
+        // Escape in the countdown's last second cancels it: the map stays normal and its key still works.
+        EnginePlayer.Run(215);
+        Input.SetKey(KeyCode.Escape, true);
+        EnginePlayer.Step();
+        Input.SetKey(KeyCode.Escape, false);
+        EnginePlayer.Run(60);
+        Assert.False(map.enlargeMinimapAFKVersion);
+        Assert.False(map.enlargedMinimap);
+        Assert.False(ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98);
+        ALRANOR_HudBuilder.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
         ALRANOR_MinimapControl.instance = null;
     }
 
