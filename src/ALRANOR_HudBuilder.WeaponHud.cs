@@ -127,14 +127,14 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
     }
     /// <summary>
     /// Draws the configured crosshair when enabled and settings exist. Otherwise a 15x15 default
-    /// cursor is drawn.
+    /// cursor is drawn at player 0's aim point (none before he is in the scene).
     /// </summary>
     public static void DrawCrosshair() {
         // The aim point is the scene player's input controller's (its clamped mouse), fetched as the global state fetches it.
         if (!ALRANOR_player0Input && (bool)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance && ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0) ALRANOR_player0Input = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0.GetComponent<ALRANOR_PlayerInput>();
         float x = 112f;
         var previousColor = GUI.color;
-        if (ALRANOR_027c6e5a2962e93be66cb35066eb1bb7b54a614d) if (CrosshairSettings.instance != null) {
+        if (ALRANOR_027c6e5a2962e93be66cb35066eb1bb7b54a614d && CrosshairSettings.instance != null) {
             GUI.color = (Color)CrosshairSettings.instance.crosshairColor;
             ALRANOR_cf948730b7cb82973d66dfa0684efe611648125d = ALRANOR_a0be389e50d0f7d8e855be76afe223ac70e94d88 - ALRANOR_3fd756169cc177fb3d0c656e46a1682d2f465c61;
             // mx/my are flipped with Screen.height because IMGUI measures y from the top. The rect
@@ -152,7 +152,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
             // The default cursor is always drawn untinted.
             GUI.color = Color.white;
             // The offset of 7 roughly centres the 15-pixel texture on the point.
-            GUI.DrawTexture(new Rect(ALRANOR_player0Input.mx - 7, Screen.height - (ALRANOR_player0Input.my - 7), 15, 15), ALRANOR_ec1b7d5235018144fde928ed16ca322e54b0b733);
+            if (ALRANOR_player0Input) GUI.DrawTexture(new Rect(ALRANOR_player0Input.mx - 7, Screen.height - (ALRANOR_player0Input.my - 7), 15, 15), ALRANOR_ec1b7d5235018144fde928ed16ca322e54b0b733);
             ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f = ALRANOR_825573c0fdc7afb5eb9e6414c9075107e67c3296 - ALRANOR_e45bf7dfd517df3c271730516c6e6ed3cbf55471;
         }
         // Restores the colour that was current on entry, discarding the white set in either

@@ -255,6 +255,15 @@ public class HudAndMapCellTests
         Assert.Equal(new Color32(200, 10, 20, 255), crosshair.crosshairColor);
         Assert.Equal(12f, crosshair.crosshairSize);
         Assert.Same(crosshair.crosshairImages[0], crosshair.crosshairTexture);
+        // With the configured crosshair not switched on, the HUD draws its default cursor at the aim point.
+        var holder = new GameObject("player");
+        holder.SetActive(false);
+        ALRANOR_HudBuilder.ALRANOR_player0Input = holder.AddComponent<ALRANOR_PlayerInput>();
+        ALRANOR_HudBuilder.ALRANOR_ec1b7d5235018144fde928ed16ca322e54b0b733 = new Texture2D(15, 15) { name = "cursor" };
+        ALRANOR_HudBuilder.DrawCrosshair();
+        Assert.Contains("texture: cursor", EnginePlayer.Screen);
+        ALRANOR_HudBuilder.ALRANOR_player0Input = null;
+        ALRANOR_HudBuilder.ALRANOR_ec1b7d5235018144fde928ed16ca322e54b0b733 = null;
     }
 
     [Fact]
