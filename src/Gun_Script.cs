@@ -45,9 +45,9 @@ public partial class Gun_Script : MonoBehaviour {
 		} else {
 			temp = primary_Id;
 			// Backward step from slot 0 wraps to slot 3; the loop decrements before testing, so it
-			// checks slots below the start and stops at 0 without selecting anything if none is
+			// starts at 4, checks slots below that and stops at 0 without selecting anything if none is
 			// usable.
-			if (temp == 0) temp = 3;
+			if (temp == 0) temp = 4;
 			while (temp > 0) {
 				temp--;
 				primaryI = (int) b;
