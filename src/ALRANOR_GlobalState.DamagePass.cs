@@ -382,10 +382,10 @@ public partial class ALRANOR_GlobalState : MonoBehaviour
                 // heal above the threshold clears it on the next hit.
                 if (!(ratioAfter >= 0.25f))
                 {
-                    if (mainmanager.instance.cached_player0Handler.GetLowHealthOverlay())
+                    if (handler && mainmanager.instance.cached_player0Handler.GetLowHealthOverlay())
                         mainmanager.instance.cached_player0Handler.GetLowHealthOverlay().SetVisible(true);
                 }
-                else if (mainmanager.instance.cached_player0Handler.GetLowHealthOverlay())
+                else if (handler && mainmanager.instance.cached_player0Handler.GetLowHealthOverlay())
                     mainmanager.instance.cached_player0Handler.GetLowHealthOverlay().SetVisible(false);
                 tickCount++;
                 filler12 = (int)(filler25 - filler23);

@@ -356,14 +356,14 @@ private static void pVp_updateInputAndRespawn(float totalInputs, bool createNewP
             // above. This is decided again on every surviving hit.
             if(!(starsSC >= 0.25f))
             {
-                if((mainmanager.instance.cached_player0Handler.getBrokenPowerUpSpawnManager() != null))
+                if((playerHandler3606 != null && mainmanager.instance.cached_player0Handler.getBrokenPowerUpSpawnManager() != null))
                 {
                     mainmanager.instance.cached_player0Handler.getBrokenPowerUpSpawnManager().setSpawning(true);
                 }
             }
             else
             {
-                if((mainmanager.instance.cached_player0Handler.getBrokenPowerUpSpawnManager() != null))
+                if((playerHandler3606 != null && mainmanager.instance.cached_player0Handler.getBrokenPowerUpSpawnManager() != null))
                 {
                     mainmanager.instance.cached_player0Handler.getBrokenPowerUpSpawnManager().setSpawning(false);
                 }

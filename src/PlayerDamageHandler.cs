@@ -384,14 +384,14 @@ public partial class PlayerDamageHandler : MonoBehaviour
                 // clears it on the next hit.
                 if (healthRatioAfter < 0.25f)
                 {
-                    if (mainmanager.instance.cached_player0Handler.GetStatusIcon() != null)
+                    if (playerHandler != null && mainmanager.instance.cached_player0Handler.GetStatusIcon() != null)
                     {
                         mainmanager.instance.cached_player0Handler.GetStatusIcon().SetDanger(true);
                     }
                 }
                 else
                 {
-                    if (mainmanager.instance.cached_player0Handler.GetStatusIcon() != null)
+                    if (playerHandler != null && mainmanager.instance.cached_player0Handler.GetStatusIcon() != null)
                     {
                         mainmanager.instance.cached_player0Handler.GetStatusIcon().SetDanger(false);
                     }

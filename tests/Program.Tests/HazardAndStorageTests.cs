@@ -1327,8 +1327,11 @@ public class InPlayInputAndBattleTests
             Assert.Equal(85, stat(StatKeys.Health()));
             Assert.Equal(25L, ALRANOR_GlobalState.damageByAttacker[7]);
             Assert.True(Hud.hitFlash);
+            // A hit that the player survives goes through while the scene cache holds no body of his.
+            mainmanager.instance.cached_player0Handler = null;
             ALRANOR_GlobalState.ALRANOR_TakeDamage(40, true, 9, 0, "zombie");
             Assert.Equal(5, stat(StatKeys.Health()));
+            mainmanager.instance.cached_player0Handler = hub;
             ALRANOR_GlobalState.ALRANOR_TakeDamage(40, true, 7, 0, "zombie");
             Assert.Equal(0, stat(StatKeys.Health()));
             Assert.Equal(7, stat(StatKeys.Killer()));
