@@ -66,6 +66,7 @@ public class NamedEmptyJoinTests
         PlayerStatusBarsUI bars = hud.AddComponent<PlayerStatusBarsUI>();
         bars.healthStatusUIPrefab = Gauge("health");
         hud.AddComponent<HUDManager>();
+        new GameObject("server").AddComponent<ALRANOR_PageBridge>();
         GameState.BeginSession();
         try
         {
