@@ -279,7 +279,7 @@ public partial class ALRANOR_EnemyAI : MonoBehaviour
 				var xdif = targetPosition.x - currentPosition.x;
 				var zdif = targetPosition.z - currentPosition.z;
 				
-				// The lock is always acquired, but the Release call sits inside the move branch.
+				// The lock is always acquired, and released after the move branch whether it ran or not.
 				// Changes to these branches must keep the acquire and release paired.
 				moveLock.Acquire(moveLockId);
 				
@@ -397,9 +397,9 @@ public partial class ALRANOR_EnemyAI : MonoBehaviour
 							ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Track(cachedRigidbody.position, nextPosition);
 						}
 					}
-					
-					moveLock.Release(moveLockId);
 				}
+				
+				moveLock.Release(moveLockId);
 			}
 		}
 	}

@@ -1653,7 +1653,7 @@ public class ShotChatAndMapWindowTests
     }
 
     // The enemy's gait step (ALRANOR_EnemyAI.Movement.cs), which no file calls, as its frame would: an idle enemy walks forward toward its
-    // target at its walk speed, and with no target it stands.
+    // target at its walk speed, at its target it stands and gives its movement lock back, and with no target it stands.
     [Fact]
     public void IdleEnemyWalksTowardItsTargetAtItsWalkSpeedAndStandsWithoutOne()
     {
@@ -1681,6 +1681,9 @@ public class ShotChatAndMapWindowTests
         var step = typeof(ALRANOR_EnemyAI).GetMethod("UpdateMovement", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
         step.Invoke(mover, null);
         Assert.Equal(0.04f, enemy.transform.position.z, 4);
+        mover.target.transform.position = enemy.transform.position;
+        step.Invoke(mover, null);
+        Assert.Equal(-1, ((MoveLock)typeof(ALRANOR_EnemyAI).GetField("moveLock", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(mover)).holder);
         mover.target = null;
         step.Invoke(mover, null);
         Assert.Equal(0.04f, enemy.transform.position.z, 4);
