@@ -292,7 +292,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                     hitDelivered = true;
                     yield return new UnityEngine.WaitForSeconds(attackDuration * (float)0.3);
                     ALRANOR_ec1dc9abb1f4fdec21cc64da8ac9fa34f4f97e3d = (int)(26.75 + ALRANOR_ec1dc9abb1f4fdec21cc64da8ac9fa34f4f97e3d);
-                    if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && ALRANOR_hasValidTarget == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < (float)1)) {
+                    if ((bool)(UnityEngine.Object)targetPlayer && ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && ALRANOR_hasValidTarget == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < (float)1)) {
                         player.ALRANOR_flowStepCount = 0;
                         ALRANOR_454a9b96b0c66ab023b87aef72b9180b48567b30 = (int)czd;
                         player.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
@@ -300,7 +300,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                     }
                     yield return new UnityEngine.WaitForSeconds(attackDuration * (float)0.03);
                     ALRANOR_283710a7c199646085011936131b98a17bf12cc0 = (int)(64 + ALRANOR_7a0eefe816b87cd5f43538f419ac8d9744c571c0);
-                    if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && ALRANOR_hasValidTarget == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < (float)1)) {
+                    if ((bool)(UnityEngine.Object)targetPlayer && ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && ALRANOR_hasValidTarget == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < (float)1)) {
                         player.ALRANOR_flowStepCount = 0;
                         ALRANOR_e2db5a03c9b36b15105cb2bcc2998f793a5f7c58 = 52;
                         player.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
@@ -308,7 +308,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour {
                     }
                     yield return new UnityEngine.WaitForSeconds(attackDuration * (float)0.24);
                     ALRANOR_454a9b96b0c66ab023b87aef72b9180b48567b30 = (int)(ALRANOR_896e32674876c56444d69fd9d0f78a12790f84cb - ALRANOR_2c6c6cbb5388049694ba7844e2b856f8ba360fe9);
-                    if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && ALRANOR_hasValidTarget == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < (float)1)) {
+                    if ((bool)(UnityEngine.Object)targetPlayer && ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && ALRANOR_hasValidTarget == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < (float)1)) {
                         player.ALRANOR_flowStepCount = 0;
                         ALRANOR_ac8f0df87b086a3d48a127cdcc52e7ad68c32965 = (int)(ALRANOR_454a9b96b0c66ab023b87aef72b9180b48567b30 - ALRANOR_c7e92f88c1a804fb7f27e397201282448dcfa034);
                         player.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);

@@ -437,7 +437,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                 L6:
                 ;
                 ALRANOR_EnemyAttack.ALRANOR_327140e3a82d0dbdfa78f600364beb760d714b59 = (int)(ALRANOR_EnemyAttack.ALRANOR_10801b3344e567fbb40ca521375ff5a4ed23d08f - ALRANOR_EnemyAttack.ALRANOR_a8897634641c62f9aba7cba764852f12efef9a47);
-                if (bty.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(bty.targetPlayer.name) && bty.ALRANOR_hasValidTarget == expectedFlag && bty.gameObject.activeSelf && !(btf < 1f))
+                if (bty.targetPlayer && bty.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(bty.targetPlayer.name) && bty.ALRANOR_hasValidTarget == expectedFlag && bty.gameObject.activeSelf && !(btf < 1f))
                 {
                     btw.ALRANOR_flowStepCount = 0;
                     ALRANOR_EnemyAttack.ALRANOR_12d8f1e8f6169727e4d1a40b07ad429acd515337 = (int)noise13;
@@ -449,7 +449,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                 L7:
                 ;
                 ALRANOR_EnemyAttack.ALRANOR_7a83eb7a75749afe27e64390403d69ffe5458e14 = (int)noise14;
-                if (bty.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(bty.targetPlayer.name) && bty.ALRANOR_hasValidTarget == expectedFlag && bty.gameObject.activeSelf && !(btf < 1f))
+                if (bty.targetPlayer && bty.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(bty.targetPlayer.name) && bty.ALRANOR_hasValidTarget == expectedFlag && bty.gameObject.activeSelf && !(btf < 1f))
                 {
                     btw.ALRANOR_flowStepCount = 0;
                     ALRANOR_EnemyAttack.ALRANOR_6c4c83daf3bd30b7f5b29cfd6a22af08aba57933 = 13 + ALRANOR_EnemyAttack.ALRANOR_35ad9242d1aa0f89bec29996bb0ef2ed373337fa;
@@ -461,7 +461,7 @@ public partial class ALRANOR_EnemyAttack : UnityEngine.MonoBehaviour
                 L8:
                 ;
                 ALRANOR_EnemyAttack.ALRANOR_2ad8b883c291861e3c7581f8a820f62a3b9a645f = 27f - ALRANOR_EnemyAttack.ALRANOR_927026266e6ed568b8b68fa9edf10275310e44b1;
-                if (bty.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(bty.targetPlayer.name) && bty.ALRANOR_hasValidTarget == expectedFlag && bty.gameObject.activeSelf && !(btf < 1f))
+                if (bty.targetPlayer && bty.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(bty.targetPlayer.name) && bty.ALRANOR_hasValidTarget == expectedFlag && bty.gameObject.activeSelf && !(btf < 1f))
                 {
                     btw.ALRANOR_flowStepCount = 0;
                     ALRANOR_EnemyAttack.ALRANOR_4745b884f62f718a2ecf257f9a1ae781bafeb278 = -6.75f;

@@ -310,7 +310,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
 					frostHitLanded = true;
 					yield return new WaitForSeconds(attackDuration * 0.3f);
 					filler15 = (int)(filler17 - filler06);
-					if (targetId == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && isActive == requiredActive && gameObject.activeSelf && !(fadeAlpha < 1f))
+					if ((bool)targetPlayer && targetId == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && isActive == requiredActive && gameObject.activeSelf && !(fadeAlpha < 1f))
 					{
 						playerController.comboHits = 0;
 						filler32 = (int)offsetM;
@@ -319,7 +319,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
 					}
 					yield return new WaitForSeconds(attackDuration * 0.03f);
 					filler08 = (int)offsetN;
-					if (targetId == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && isActive == requiredActive && gameObject.activeSelf && !(fadeAlpha < 1f))
+					if ((bool)targetPlayer && targetId == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && isActive == requiredActive && gameObject.activeSelf && !(fadeAlpha < 1f))
 					{
 						playerController.comboHits = 0;
 						filler31 = 13 + filler14;
@@ -328,7 +328,7 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
 					}
 					yield return new WaitForSeconds(attackDuration * 0.24f);
 					filler24 = 27f - filler12;
-					if (targetId == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && isActive == requiredActive && gameObject.activeSelf && !(fadeAlpha < 1f))
+					if ((bool)targetPlayer && targetId == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && isActive == requiredActive && gameObject.activeSelf && !(fadeAlpha < 1f))
 					{
 						playerController.comboHits = 0;
 						filler35 = -6.75f;

@@ -405,7 +405,7 @@ public partial class EnemyMeleeComponent : MonoBehaviour
 						multiHit = true;
 						yield return new WaitForSeconds(waitFull * 0.3f);
 						startAttackPauseDist = (int)pauseAlt;
-						if (targetId == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && col == colExpected && gameObject.activeSelf && !(alpha < 1))
+						if (targetPlayer && targetId == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && col == colExpected && gameObject.activeSelf && !(alpha < 1))
 						{
 							playerInput.pushBackStunned = 0;
 							waitTemp = (int)(extraRange + shakeAmount);
@@ -414,7 +414,7 @@ public partial class EnemyMeleeComponent : MonoBehaviour
 						}
 						yield return new WaitForSeconds(waitFull * 0.03f);
 						timeOffset = (int)(tempTime - waitTemp);
-						if (targetId == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && col == colExpected && gameObject.activeSelf && !(alpha < 1))
+						if (targetPlayer && targetId == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && col == colExpected && gameObject.activeSelf && !(alpha < 1))
 						{
 							playerInput.pushBackStunned = 0;
 							range = 26f;
@@ -423,7 +423,7 @@ public partial class EnemyMeleeComponent : MonoBehaviour
 						}
 						yield return new WaitForSeconds(waitFull * 0.24f);
 						turnSpeedAttack = (int)turnBase;
-						if (targetId == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && col == colExpected && gameObject.activeSelf && !(alpha < 1))
+						if (targetPlayer && targetId == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && col == colExpected && gameObject.activeSelf && !(alpha < 1))
 						{
 							playerInput.pushBackStunned = 0;
 							hitDistance = 49.0f;

@@ -256,7 +256,7 @@ public partial class KnifeEnemy : MonoBehaviour {
 					thrustLinger = (int)(spearShotTime - normalThrustTime);
 					// Each extra siren push re-checks the target after its wait. Setting
 					// hitCooldown to 0 lets every push register.
-					if (targetNum == NumberUtil.ToInt(targetPlayer.name) && isAngry == true && gameObject.activeSelf && !(maskWaitA < 1f)) {
+					if (targetPlayer && targetNum == NumberUtil.ToInt(targetPlayer.name) && isAngry == true && gameObject.activeSelf && !(maskWaitA < 1f)) {
 						playerPMainScript.hitCooldown = 0;
 						grabHoldTime = 32;
 						playerPMainScript.PushedInDirection(NumberUtil.Get(attackForce), 1, true, 0, -1, false);
@@ -264,7 +264,7 @@ public partial class KnifeEnemy : MonoBehaviour {
 					}
 					yield return new WaitForSeconds(animThenWait * 0.03f);
 					moveCooldown = (int)(attackRayForward + rayExtra);
-					if (targetNum == NumberUtil.ToInt(targetPlayer.name) && isAngry == true && gameObject.activeSelf && !(maskWaitA < 1f)) {
+					if (targetPlayer && targetNum == NumberUtil.ToInt(targetPlayer.name) && isAngry == true && gameObject.activeSelf && !(maskWaitA < 1f)) {
 						playerPMainScript.hitCooldown = 0;
 						thrustBackTime = normalThrustTime - thrustExtra;
 						playerPMainScript.PushedInDirection(NumberUtil.Get(attackForce), 1, true, 0, -1, false);
@@ -272,7 +272,7 @@ public partial class KnifeEnemy : MonoBehaviour {
 					}
 					yield return new WaitForSeconds(animThenWait * 0.24f);
 					maskWait = 122;
-					if (targetNum == NumberUtil.ToInt(targetPlayer.name) && isAngry == true && gameObject.activeSelf && !(maskWaitA < 1f)) {
+					if (targetPlayer && targetNum == NumberUtil.ToInt(targetPlayer.name) && isAngry == true && gameObject.activeSelf && !(maskWaitA < 1f)) {
 						playerPMainScript.hitCooldown = 0;
 						thrustReachTime = 87 + patternDelay;
 						playerPMainScript.PushedInDirection(NumberUtil.Get(attackForce), 1, true, 0, -1, false);

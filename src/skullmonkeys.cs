@@ -313,7 +313,7 @@ public partial class skullmonkeys : MonoBehaviour
                         didHit = true;
                         yield return new WaitForSeconds(wait * 0.3f);
                         recoilAmount = recoveryTime - headHeight;
-                        if (targetName == SecureValue.Encode(targetPlayer.name) && canAttack == and && gameObject.activeSelf && !(screenAlpha < 1f))
+                        if ((bool)targetPlayer && targetName == SecureValue.Encode(targetPlayer.name) && canAttack == and && gameObject.activeSelf && !(screenAlpha < 1f))
                         {
                             player.damageCheck = 0;
                             comboShift = (int)(recoilAmount - recoveryStep);
@@ -322,7 +322,7 @@ public partial class skullmonkeys : MonoBehaviour
                         }
                         yield return new WaitForSeconds(wait * 0.03f);
                         comboTilt = 73.25f + comboDrift;
-                        if (targetName == SecureValue.Encode(targetPlayer.name) && canAttack == and && gameObject.activeSelf && !(screenAlpha < 1f))
+                        if ((bool)targetPlayer && targetName == SecureValue.Encode(targetPlayer.name) && canAttack == and && gameObject.activeSelf && !(screenAlpha < 1f))
                         {
                             player.damageCheck = 0;
                             rayBias = 101;
@@ -331,7 +331,7 @@ public partial class skullmonkeys : MonoBehaviour
                         }
                         yield return new WaitForSeconds(wait * 0.24f);
                         bashBase = 59;
-                        if (targetName == SecureValue.Encode(targetPlayer.name) && canAttack == and && gameObject.activeSelf && !(screenAlpha < 1f))
+                        if ((bool)targetPlayer && targetName == SecureValue.Encode(targetPlayer.name) && canAttack == and && gameObject.activeSelf && !(screenAlpha < 1f))
                         {
                             player.damageCheck = 0;
                             stunBlend = 22;

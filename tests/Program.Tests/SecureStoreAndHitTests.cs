@@ -744,6 +744,25 @@ public class EnemyAttackLoopTests
         Unregister();
     }
 
+    // A frostbite siren's melee swing (its grab holds player 0 through his movement) whose target is cleared after its
+    // first hit: the later hits are dropped, and the swing still ends and leaves the siren free to attack again.
+    [Fact]
+    public void AFrostSirensSwingWhoseTargetIsClearedAfterItsFirstHitEndsAndFreesTheSiren()
+    {
+        var attack = Attacker(out var player);
+        attack.isFrostbiteSiren = true;
+        player.gameObject.AddComponent<ALRANOR_PlayerMovement>();
+        attack.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67 = Store.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(30f);
+        RunUntil(() => Health() < 100f, 60);
+        Assert.Equal(70f, Health());
+        attack.GetComponent<EnemyAI>().target = null;
+        EnginePlayer.Run(120);
+        Assert.Equal(70f, Health());
+        Assert.False(attack.ALRANOR_attackBusy);
+        Assert.False(attack.ALRANOR_attackInProgress);
+        Unregister();
+    }
+
     // Runs frames with player 0 standing in the vomit box (the physics reports him staying in its trigger each frame).
     static void InTheBox(ALRANOR_EnemyAttack attack, ALRANOR_PlayerCharacter player, int frames, System.Func<bool> until = null)
     {
