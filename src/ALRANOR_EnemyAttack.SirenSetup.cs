@@ -233,7 +233,7 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour {
 		if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 && ALRANOR_hasValidTarget && !ALRANOR_attackBusy && !ALRANOR_IsBlockedAhead(attackRadius))
 			StartCoroutine(ALRANOR_aa07d2140a8d5a6040b6b67862afa4d1f4c899d8());
 		if (ALRANOR_attackInProgress && attackFollowsPlayer)
-			transform.rotation = Quaternion.Slerp(transform.rotation, Quaternion.LookRotation(targetPlayer.transform.position - transform.position), Time.deltaTime * (attackFollowSpeed * movementComp.cryoSpeedMulti));
+			transform.rotation = Quaternion.Slerp(transform.rotation, Quaternion.LookRotation(targetPlayer.transform.position - transform.position), Time.deltaTime * (attackFollowSpeed * (movementComp ? movementComp.cryoSpeedMulti : 1f)));
 	}
 
 	public float animationSpeed = 1f;

@@ -164,7 +164,7 @@ public partial class BrigadeRavagerAnimationEvents : MonoBehaviour {
         {
             Quaternion lookRotation = Quaternion.LookRotation(targetPlayer.transform.position - transform.position);
             // Turn speed scales with cryoSpeedMulti, so a slowed unit also turns slower.
-            transform.rotation = Quaternion.Slerp(transform.rotation, lookRotation, Time.deltaTime * (attackFollowSpeed * movementComp.cryoSpeedMulti));
+            transform.rotation = Quaternion.Slerp(transform.rotation, lookRotation, Time.deltaTime * (attackFollowSpeed * (movementComp ? movementComp.cryoSpeedMulti : 1f)));
         }
     }
 

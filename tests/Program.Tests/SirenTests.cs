@@ -59,4 +59,24 @@ public class SirenTests
         Assert.True(anim.IsPlaying(ALRANOR_GlobalTables.ALRANOR_screamAnimation));
         Assert.False(siren.ALRANOR_attackBusy);
     }
+
+    // A frost siren without a movement component (its target is then the scene's test NPC) that follows its target while
+    // it attacks: through its scream's wind-up it turns toward the NPC at its follow speed, its frame failing nowhere.
+    [Fact]
+    public void AFrostSirenWithoutMovementTurnsTowardTheTestNpcWhileItScreams()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        GameObject npc = new GameObject("npc");
+        npc.transform.position = new Vector3(10f, 0f, 0f);
+        new GameObject("cache").AddComponent<mainmanager>().cached_testNPCPlayerHandler = npc;
+        var siren = Siren(true, new GameObject("snowScreamStart"), new GameObject("snowScreamCurrent"));
+        siren.attackFollowsPlayer = true;
+        siren.attackFollowSpeed = 5f;
+        siren.GetComponent<Animation>().AddClip(new AnimationClip(), ALRANOR_GlobalTables.ALRANOR_screamAnimation);
+        EnginePlayer.Run(120);
+        Assert.True(siren.ALRANOR_attackInProgress);
+        Assert.True(Vector3.Angle(siren.transform.forward, Vector3.right) < 1f);
+        Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains(nameof(ALRANOR_EnemyAttack) + ".Update"));
+    }
 }
