@@ -147,8 +147,8 @@ public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3 : MonoBeha
 					if (!(NumberUtil.ToInt(owner.explodeSettings.explodeDamage) <= 0)) Explosions.Spawn(owner.transform.position, 0, NumberUtil.ToInt(owner.explodeSettings.explodeDamage), 4f, true, owner.ownerCharacter);
 					for (int pulse = 0; pulse < 4; pulse++)
 					{
-						if (!(NumberUtil.ToInt(owner.explodeSettings.explodeDamage) <= 0)) Explosions.Spawn(owner.transform.position, 0, NumberUtil.ToInt(owner.explodeSettings.explodeDamage), 4f, true, owner.ownerCharacter);
 						yield return new WaitForSeconds(pulseDelay);
+						if (!(NumberUtil.ToInt(owner.explodeSettings.explodeDamage) <= 0)) Explosions.Spawn(owner.transform.position, 0, NumberUtil.ToInt(owner.explodeSettings.explodeDamage), 4f, true, owner.ownerCharacter);
 					}
 				}
 				else

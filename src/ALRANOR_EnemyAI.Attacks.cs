@@ -124,13 +124,13 @@ public partial class ALRANOR_EnemyAI : MonoBehaviour
 
             if (NumberUtil.ToInt(stats.explodeDamage) > 0)
                 AreaDamage.Explode(transform.position, 0, NumberUtil.ToInt(stats.explodeDamage), 4f, true, enemyBase);
-            // The blast before the loop and the first loop blast land together, giving five
+            // The blast before the loop and one after each of the loop's four waits give five
             // blasts. With a 2s clip the interval is 0.25 + 2 * 0.7 / 4 = 0.6s.
             for (int i = 0; i < 4; i++)
             {
+                yield return new WaitForSeconds(interval);
                 if (NumberUtil.ToInt(stats.explodeDamage) > 0)
                     AreaDamage.Explode(transform.position, 0, NumberUtil.ToInt(stats.explodeDamage), 4f, true, enemyBase);
-                yield return new WaitForSeconds(interval);
             }
         }
         else

@@ -274,11 +274,11 @@ public partial class ALRANOR_EnemyAttack:MonoBehaviour {
                 // With the 2 s clip example, the loop lasts 4 × 0.6 = 2.4 s. The frost scream
                 // therefore runs longer than the plain 1.4 s wait in the else branch.
                 while ((count < 4)) {
+                    yield return new WaitForSeconds(interval);
                     if (!((ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_enemyBody.explodeDamage) <= 0))) {
                         ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion(this.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_enemyBody.explodeDamage), 4f, true, this.ALRANOR_enemyHandler);
                     }
                     
-                    yield return new WaitForSeconds(interval);
                     count++;
                 }
                 

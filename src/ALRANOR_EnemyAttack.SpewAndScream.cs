@@ -244,11 +244,11 @@ public partial class ALRANOR_EnemyAttack : MonoBehaviour
 					}
 					for (int pulse = 0; pulse < 4; pulse++)
 					{
+						yield return new WaitForSeconds(pulseInterval);
 						if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_enemyBody.explodeDamage) <= 0))
 						{
 							ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion(((Component)owner).transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_enemyBody.explodeDamage), 4f, true, owner.ALRANOR_enemyHandler);
 						}
-						yield return new WaitForSeconds(pulseInterval);
 					}
 				}
 				else

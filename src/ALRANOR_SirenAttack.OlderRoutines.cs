@@ -156,8 +156,8 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
                     // when explodeDamage is positive.
                     if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(inhibitor.explodeDamage) > 0) Storm.ThunderPoint(transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(inhibitor.explodeDamage), 4f, true, fader);
                     for (int i = 0; i < 4; i++) {
-                        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(inhibitor.explodeDamage) > 0) Storm.ThunderPoint(transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(inhibitor.explodeDamage), 4f, true, fader);
                         yield return new WaitForSeconds(maxExplosions);
+                        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(inhibitor.explodeDamage) > 0) Storm.ThunderPoint(transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(inhibitor.explodeDamage), 4f, true, fader);
                     }
                 } else {
                     // Without frost, 70% of the clip plays here and the remaining 30% plays at the

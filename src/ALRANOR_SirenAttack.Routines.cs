@@ -235,8 +235,8 @@ public partial class ALRANOR_SirenAttack : MonoBehaviour
                     int shakeCount = 0;
                     while (shakeCount < 4)
                     {
-                        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.sirenAI.explodeDamage) > 0) ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion(owner.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.sirenAI.explodeDamage), 4f, true, owner.ALRANOR_enemyHandler);
                         yield return new WaitForSeconds(shakeInterval);
+                        if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.sirenAI.explodeDamage) > 0) ALRANOR_EffectSpawner.ALRANOR_SpawnWinterGoreExplosion(owner.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.sirenAI.explodeDamage), 4f, true, owner.ALRANOR_enemyHandler);
                         shakeCount++;
                     }
                 }

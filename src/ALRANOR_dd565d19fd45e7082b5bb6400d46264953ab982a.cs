@@ -304,15 +304,16 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                         ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a.ALRANOR_2c42c1799ef2738c2b97277156a656f8f2326b39 = (float)158.5;
                         return BeginScream();
 
-                    // The first pulse fires here, separate from the loop. With four more from
-                    // NextPulse, five pulses go out in total.
+                    // The first pulse fires here, separate from the loop. With four more, one
+                    // after each of NextPulse's waits, five pulses go out in total.
                     case 4:
                         EmitPulse();
                         pulseIndex = (int)0;
                         return NextPulse();
 
-                    // Each resume moves on to the next loop pulse until four have fired.
+                    // Each resume fires the next loop pulse, until four have fired.
                     case 5:
+                        EmitPulse();
                         pulseIndex++;
                         return NextPulse();
 
@@ -404,11 +405,10 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
 
             private bool NextPulse()
             {
-                // pulseIndex counts from 0 to 3, which gives four pulses here after the first one
-                // in state 4.
+                // pulseIndex counts from 0 to 3, which gives four waits here, each followed by a
+                // pulse in state 5.
                 if (pulseIndex < 4)
                 {
-                    EmitPulse();
                     return this.Yield(5, new WaitForSeconds(pulseDelay));
                 }
 

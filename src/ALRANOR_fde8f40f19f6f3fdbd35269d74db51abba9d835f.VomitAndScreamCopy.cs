@@ -261,12 +261,13 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 					ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_c070949136f9bd35d0bed4713ac80d67d10f579f = 18.25f - ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f.ALRANOR_dc42f36305dd2276a2e95c9dddb191a3f2a284cc;
 					return BeginScream();
 				case 4:
-					// Damage is dealt here, and Pulse deals it again straight away for index 0.
-					// Indices 1–3 then follow one pulseInterval apart, five calls in all.
+					// Damage is dealt here, and again after each of Pulse's four waits, one
+					// pulseInterval apart, five calls in all.
 					DealScreamDamage();
 					pulseIndex = 0;
 					return Pulse();
 				case 5:
+					DealScreamDamage();
 					pulseIndex++;
 					return Pulse();
 				case 6:
@@ -351,10 +352,9 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
 
 			private bool Pulse()
 			{
-				// After index 3, the next resume (index 4) goes to Rush and deals no damage.
+				// After index 3, the next resume deals its damage and (index 4) goes to Rush.
 				if (pulseIndex < 4)
 				{
-					DealScreamDamage();
 					return Yield(5, new WaitForSeconds(pulseInterval));
 				}
 				return Rush();

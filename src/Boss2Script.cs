@@ -202,8 +202,8 @@ public partial class Boss2Script : MonoBehaviour {
 				int pulse = 0;
 				while (pulse < 4)
 				{
-					if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(statusComp.explodeDamage) <= 0)) explosionSpawner.SpawnExplosion((object)(((Component)(object)this).transform.position), (object)0, (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(statusComp.explodeDamage), (object)(4f), (object)(true), gameController);
 					yield return new WaitForSeconds(pulseDelay);
+					if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(statusComp.explodeDamage) <= 0)) explosionSpawner.SpawnExplosion((object)(((Component)(object)this).transform.position), (object)0, (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(statusComp.explodeDamage), (object)(4f), (object)(true), gameController);
 					pulse++;
 				}
 			}

@@ -238,9 +238,9 @@ public partial class SELBEZA_Enemy_Juggernaut_Behavior {
 				// With the blast above, this makes five blasts, and a blast is skipped whenever
 				// the damage is zero or less.
 				for(int i = 0; i < 4; i++){
+					yield return new WaitForSeconds(twoWarningTime);
 					if(actionMethod.burnDamage(thePlayer.explodeDamage) > 0)
 						damageField.throwFielding(this.transform.position, 0, actionMethod.burnDamage(thePlayer.explodeDamage), 4f, true, fadeControl);
-					yield return new WaitForSeconds(twoWarningTime);
 				}
 			}
 			else{

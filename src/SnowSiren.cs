@@ -269,10 +269,9 @@ public partial class SnowSiren : MonoBehaviour {
 					ExplosionHelper.Explode(transform.position, 0, DifficultyScaler.Scale(enemyStats.explodeDamage), 4f, true, fadeScript);
 				
 				for(var blast = 0; blast < 4; blast++) {
+					yield return new WaitForSeconds(explodeInterval);
 					if(!(DifficultyScaler.Scale(enemyStats.explodeDamage) <= 0))
 						ExplosionHelper.Explode(transform.position, 0, DifficultyScaler.Scale(enemyStats.explodeDamage), 4f, true, fadeScript);
-					
-					yield return new WaitForSeconds(explodeInterval);
 				}
 			}
 			else {

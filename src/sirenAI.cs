@@ -206,9 +206,9 @@ public partial class sirenAI : MonoBehaviour
                 int i = 0;
                 while (i < 4)
                 {
+                    yield return new WaitForSeconds(screamTime);
                     if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyStats.explodeDamage) > 0)
                         DamageHelper.ApplyAreaDamage(transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyStats.explodeDamage), 4f, true, targetPlayer_fov);
-                    yield return new WaitForSeconds(screamTime);
                     i++;
                 }
             }

@@ -79,4 +79,47 @@ public class SirenTests
         Assert.True(Vector3.Angle(siren.transform.forward, Vector3.right) < 1f);
         Assert.DoesNotContain(EnginePlayer.Log, line => line.Contains(nameof(ALRANOR_EnemyAttack) + ".Update"));
     }
+
+    // A frost siren's scream, the enemy attack's (its target the scene's test NPC) and the siren attack's (its target set),
+    // each siren's body with an explode damage: after the wind-up its first damage pulse goes out alone, and four more
+    // follow, one after each gap of 0.25 s plus 70% of the clip over four.
+    [Fact]
+    public void AFrostSirensScreamSendsItsFivePulsesOneGapApart()
+    {
+        EnginePlayer.Reset();
+        mainmanager.instance = null;
+        new GameObject("cache").AddComponent<mainmanager>().cached_testNPCPlayerHandler = new GameObject("npc");
+        var prefab = new GameObject("winter blood prefab");
+        prefab.AddComponent<SphereCollider>();
+        prefab.AddComponent<Detonator>();
+        prefab.AddComponent<ALRANOR_Explosion>();
+        var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
+        manifest.winterBloodExplosion = prefab;
+        ALRANOR_EffectSpawner.ALRANOR_effectManifest = manifest;
+        System.Func<int> pulses = () => System.Array.FindAll(Object.FindObjectsOfType<ALRANOR_Explosion>(), b => b.gameObject != prefab && b.transform.root.gameObject.activeSelf).Length;
+        System.Action<GameObject> screams = siren =>
+        {
+            siren.GetComponent<ALRANOR_EnemyBody>().explodeDamage = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(40f);
+            siren.GetComponent<Animation>().AddClip(new AnimationClip(), ALRANOR_GlobalTables.ALRANOR_screamAnimation);
+            for (int i = 0; i < 300 && pulses() == 0; i++) EnginePlayer.Step();
+            Assert.Equal(1, pulses());
+            float first = Time.time;
+            for (int i = 0; i < 100 && pulses() < 5; i++) EnginePlayer.Step();
+            Assert.Equal(5, pulses());
+            Assert.Equal(4 * 0.25f, Time.time - first, 1);
+            siren.SetActive(false);
+            foreach (var blast in Object.FindObjectsOfType<ALRANOR_Explosion>()) if (blast.gameObject != prefab) blast.gameObject.SetActive(false);
+        };
+        screams(Siren(true, new GameObject("snowScreamStart"), new GameObject("snowScreamCurrent")).gameObject);
+        GameObject body = new GameObject("siren");
+        body.SetActive(false);
+        var attack = body.AddComponent<ALRANOR_SirenAttack>();
+        attack.isFrostbiteSiren = true;
+        attack.snowScreamStart = new GameObject("snowScreamStart");
+        attack.snowScreamCurrent = new GameObject("snowScreamCurrent");
+        attack.targetPlayer = new GameObject("target");
+        body.AddComponent<ALRANOR_EnemyBody>().animationMesh = body.AddComponent<Animation>();
+        body.SetActive(true);
+        screams(body);
+    }
 }
