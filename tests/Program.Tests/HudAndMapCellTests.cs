@@ -962,10 +962,9 @@ public class HudPanelTests
         Utility.UpdateWorld();
         Assert.Equal(4, floor.layer);
     }
-    [Fact]
-    public void GoliathLeaperSacsBlowUpWithTheEnemysExplodeDamageAndRegrowBeforeTheNextBlast()
+    // The winter blood blast's prefab, put in the effect manifest as the scene holds it.
+    internal static GameObject WinterBloodPrefab()
     {
-        EnginePlayer.Reset();
         var prefab = new GameObject("winter blood prefab");
         prefab.AddComponent<SphereCollider>();
         prefab.AddComponent<Detonator>();
@@ -973,6 +972,13 @@ public class HudPanelTests
         var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
         manifest.winterBloodExplosion = prefab;
         ALRANOR_EffectSpawner.ALRANOR_effectManifest = manifest;
+        return prefab;
+    }
+    [Fact]
+    public void GoliathLeaperSacsBlowUpWithTheEnemysExplodeDamageAndRegrowBeforeTheNextBlast()
+    {
+        EnginePlayer.Reset();
+        var prefab = WinterBloodPrefab();
         // The leaper as its prefab holds it: the enemy's body (its stats, set as NormalEnemy sets them), its movement,
         // the mod with its two sacs.
         GameObject leaper = new GameObject("goliath leaper");

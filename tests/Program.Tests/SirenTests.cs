@@ -89,13 +89,7 @@ public class SirenTests
         EnginePlayer.Reset();
         mainmanager.instance = null;
         new GameObject("cache").AddComponent<mainmanager>().cached_testNPCPlayerHandler = new GameObject("npc");
-        var prefab = new GameObject("winter blood prefab");
-        prefab.AddComponent<SphereCollider>();
-        prefab.AddComponent<Detonator>();
-        prefab.AddComponent<ALRANOR_Explosion>();
-        var manifest = new GameObject("manifest").AddComponent<GlobalEffectManifest>();
-        manifest.winterBloodExplosion = prefab;
-        ALRANOR_EffectSpawner.ALRANOR_effectManifest = manifest;
+        var prefab = HudPanelTests.WinterBloodPrefab();
         System.Func<int> pulses = () => System.Array.FindAll(Object.FindObjectsOfType<ALRANOR_Explosion>(), b => b.gameObject != prefab && b.transform.root.gameObject.activeSelf).Length;
         System.Action<GameObject> screams = siren =>
         {
