@@ -2,7 +2,7 @@ using UnityEngine;
 
 public partial class SirenEnemy {
 
-    override public void SetPrimaryStat(float value) {
+    virtual public void SetPrimaryStat(float value) {
         encodedPrimaryStat = ValueProtector.Encode(value);
         noise1 = 125;
         // The checksum is taken from the plain value, not the encoded one, so it can be compared
@@ -11,14 +11,14 @@ public partial class SirenEnemy {
         noise2 = 53;
     }
 
-    override public void SetSecondaryStat(float value) {
+    virtual public void SetSecondaryStat(float value) {
         encodedSecondaryStat = ValueProtector.Encode(value);
         noise3 = noise11 + noise7;
         secondaryStatChecksum = ComputeChecksum(value);
         noise4 = 149;
     }
 
-    override public void Respawn() {
+    virtual public void Respawn() {
         resetStep = 0;
         noise5 = -11;
         // The frost variant uses a lower scream ratio, 20 against 30, and starts with both snow
@@ -46,11 +46,11 @@ public partial class SirenEnemy {
         if (resetStep < 6) IntegrityGuard.IE();
     } 
 
-    override public float GetPrimaryStat() {
+    virtual public float GetPrimaryStat() {
         return ValueProtector.Decode(encodedPrimaryStat);
     }
 
-    override public float GetSecondaryStat() {
+    virtual public float GetSecondaryStat() {
         return ValueProtector.Decode(encodedSecondaryStat);
     }
 
