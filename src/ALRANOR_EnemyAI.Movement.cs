@@ -196,12 +196,11 @@ public partial class ALRANOR_EnemyAI : MonoBehaviour
 					
 					if(state == ZombieAnims.RunTransition() && !limping)
 					{
-						// runTransitionProgress ramps up by real time. Its product with GetDeltaTime is
-						// compared with the raw run speed, so the frame delta decides how soon the
-						// run starts.
+						// runTransitionProgress ramps up by real time to the run speed, scaled like
+						// the other gaits, so a slowed zombie starts its run as soon as any other.
 						runTransitionProgress += Time.deltaTime * runTransitionSpeedRate;
 						speed = runTransitionProgress * GetDeltaTime();
-						if(speed >= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_runSpeed))
+						if(runTransitionProgress >= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_runSpeed))
 						{
 							speed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_runSpeed) * GetDeltaTime();
 							runTransitionProgress = 0;

@@ -1253,7 +1253,8 @@ public class PlayerUpdateAndZombieChaseTests
     }
 
     // The zombie's gait, once a player is registered: it locks on and walks at its walk speed from its starting state;
-    // set jogging with a run to come, it ramps up through the transition until it runs at its run speed.
+    // set jogging with a run to come, it ramps up through the transition until it runs at its run speed; slowed to half
+    // by a cryo hit, it ramps as long and runs at half its run speed.
     [Fact]
     public void ZombieLocksOnTheListedPlayerWalksWhenIdleAndRampsFromJogIntoARun()
     {
@@ -1297,6 +1298,16 @@ public class PlayerUpdateAndZombieChaseTests
         EnginePlayer.Step();
         Assert.Equal(0.06f, zombie.transform.position.z - z, 3);
         Assert.True(parts.enemyAnimationMesh.IsPlaying(ZombieAnims.Run()));
+
+        ai.cryoSpeedMulti = 0.5f;
+        ai.state = ZombieAnims.Jog();
+        EnginePlayer.Run(149);
+        Assert.Equal(ZombieAnims.RunTransition(), ai.state);
+        EnginePlayer.Run(2);
+        Assert.Equal(ZombieAnims.Run(), ai.state);
+        z = zombie.transform.position.z;
+        EnginePlayer.Step();
+        Assert.Equal(0.03f, zombie.transform.position.z - z, 3);
         ALRANOR_PlayerRegistry.DestroyPlayer(1);
     }
 
