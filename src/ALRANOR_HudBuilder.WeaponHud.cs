@@ -142,7 +142,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
             // top edge is 1080 - (100 + 16) = 964.
             if (ALRANOR_player0Input) GUI.DrawTexture(new Rect(ALRANOR_player0Input.mx - CrosshairSettings.instance.crosshairSize / 2f, Screen.height - (ALRANOR_player0Input.my + CrosshairSettings.instance.crosshairSize / 2f), CrosshairSettings.instance.crosshairSize, CrosshairSettings.instance.crosshairSize), CrosshairSettings.instance.crosshairTexture);
             else {
-                GUI.DrawTexture(new Rect(Input.mousePosition.x - CrosshairSettings.instance.crosshairSize / 2f, Input.mousePosition.y + CrosshairSettings.instance.crosshairSize / 2f, CrosshairSettings.instance.crosshairSize, CrosshairSettings.instance.crosshairSize), CrosshairSettings.instance.crosshairTexture);
+                GUI.DrawTexture(new Rect(Input.mousePosition.x - CrosshairSettings.instance.crosshairSize / 2f, Screen.height - (Input.mousePosition.y + CrosshairSettings.instance.crosshairSize / 2f), CrosshairSettings.instance.crosshairSize, CrosshairSettings.instance.crosshairSize), CrosshairSettings.instance.crosshairTexture);
                 ALRANOR_99d2ab2a0526abd3f950405076a33d5a13da2fe3 = 178;
             }
             GUI.color = Color.white;

@@ -3,7 +3,8 @@ namespace UnityEngine
 {
     public partial class GUI
     {
-        public static void DrawTexture(Rect position, Texture image) { Record("texture", image?.name); }
+        public static Rect lastTextureRect; // Host side: where the last texture was drawn.
+        public static void DrawTexture(Rect position, Texture image) { lastTextureRect = position; Record("texture", image?.name); }
         public static void DrawTexture(Rect position, Texture image, ScaleMode scaleMode) { DrawTexture(position, image); }
         public static void DrawTexture(Rect position, Texture image, ScaleMode scaleMode, bool alphaBlend) { DrawTexture(position, image); }
         public static bool RepeatButton(Rect position, Texture image) { return Button(position, image?.name); }
