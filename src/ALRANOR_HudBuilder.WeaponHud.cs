@@ -152,7 +152,7 @@ public partial class ALRANOR_HudBuilder : MonoBehaviour {
             // The default cursor is always drawn untinted.
             GUI.color = Color.white;
             // The offset of 7 roughly centres the 15-pixel texture on the point.
-            if (ALRANOR_player0Input) GUI.DrawTexture(new Rect(ALRANOR_player0Input.mx - 7, Screen.height - (ALRANOR_player0Input.my - 7), 15, 15), ALRANOR_ec1b7d5235018144fde928ed16ca322e54b0b733);
+            if (ALRANOR_player0Input) GUI.DrawTexture(new Rect(ALRANOR_player0Input.mx - 7, Screen.height - (ALRANOR_player0Input.my + 7), 15, 15), ALRANOR_ec1b7d5235018144fde928ed16ca322e54b0b733);
             ALRANOR_b4b64a897fbc237ff919e2ddbd16e51d089d838f = ALRANOR_825573c0fdc7afb5eb9e6414c9075107e67c3296 - ALRANOR_e45bf7dfd517df3c271730516c6e6ed3cbf55471;
         }
         // Restores the colour that was current on entry, discarding the white set in either

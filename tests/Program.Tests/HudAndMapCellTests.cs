@@ -262,6 +262,11 @@ public class HudAndMapCellTests
         ALRANOR_HudBuilder.ALRANOR_ec1b7d5235018144fde928ed16ca322e54b0b733 = new Texture2D(15, 15) { name = "cursor" };
         ALRANOR_HudBuilder.DrawCrosshair();
         Assert.Contains("texture: cursor", EnginePlayer.Screen);
+        // Its 15 px are centred on the aim point, y counted from the top.
+        ALRANOR_HudBuilder.ALRANOR_player0Input.mx = 100;
+        ALRANOR_HudBuilder.ALRANOR_player0Input.my = 200;
+        ALRANOR_HudBuilder.DrawCrosshair();
+        Assert.Equal(new Rect(93, Screen.height - 207, 15, 15), GUI.lastTextureRect);
         ALRANOR_HudBuilder.ALRANOR_player0Input = null;
         ALRANOR_HudBuilder.ALRANOR_ec1b7d5235018144fde928ed16ca322e54b0b733 = null;
         // Switched on with no input controller, the crosshair is centred on the mouse, its y counted from the top.
