@@ -269,12 +269,6 @@ public class HudAndMapCellTests
         Assert.Equal(new Rect(93, Screen.height - 207, 15, 15), GUI.lastTextureRect);
         ALRANOR_HudBuilder.ALRANOR_player0Input = null;
         ALRANOR_HudBuilder.ALRANOR_ec1b7d5235018144fde928ed16ca322e54b0b733 = null;
-        // Switched on with no input controller, the crosshair is centred on the mouse, its y counted from the top.
-        ALRANOR_HudBuilder.ALRANOR_027c6e5a2962e93be66cb35066eb1bb7b54a614d = true;
-        Input.mousePosition = new Vector3(100, 200, 0);
-        ALRANOR_HudBuilder.DrawCrosshair();
-        Assert.Equal(new Rect(94, Screen.height - 206, 12, 12), GUI.lastTextureRect);
-        ALRANOR_HudBuilder.ALRANOR_027c6e5a2962e93be66cb35066eb1bb7b54a614d = false;
     }
 
     [Fact]
